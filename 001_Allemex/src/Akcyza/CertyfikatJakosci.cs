@@ -1,0 +1,112 @@
+using System;
+using DevExpress.Xpo;
+
+namespace Allemex.Akcyza {
+    /// <summary>
+    /// XPO compares the stored lock value on save, so two sessions editing the same certificate
+    /// cannot silently overwrite each other; the later save fails.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class CertyfikatJakosci : XPLiteObject { 
+        private int fId;
+        private string fNazwa;
+        private string fSystemCertyfikacji;
+        private decimal fZawartoscPopiolu;
+        private decimal fZawartoscSiarkiCalkowitej;
+        private decimal fWartoscOpalowa;
+        private decimal fZdolnoscSpiekania;
+        private string fWymiarZiarna;
+        private string fZawartoscPodziarna;
+        private string fZawartoscNadziarna;
+        private decimal fZawartoscWilgociCalkowitej;
+        private decimal fZawartoscCzesciLotnych;
+        private string fZawartoscPopiolu_Opis;
+        private string fZawartoscSiarkiCalkowitej_Opis;
+        private string fWartoscOpalowa_Opis;
+        private string fZdolnoscSpiekania_Opis;
+        private string fZawartoscWilgociCalkowitej_Opis;
+        private string fZawartoscCzesciLotnych_Opis;
+        private Allemex.Kontrahenci.xKontrahent fKontrahent;
+        private DateTime fDataUtworzenia;
+        private TypPaliwaStalego fTypPaliwaStalego;
+        private string fNumer;
+
+        /// <summary>
+        /// Used by XPO when loading or creating the object in a given session.
+        /// </summary>
+        public CertyfikatJakosci(Session session) { }
+        /// <summary>
+        /// Binds the object to the default session, not one chosen by the caller.
+        /// </summary>
+        public CertyfikatJakosci() { }
+        /// <summary>
+        /// XPO calls this only for newly created objects, not ones loaded from the database.
+        /// </summary>
+        public override void AfterConstruction() { }
+
+        #region Właściwości tabeli
+
+        /// <summary>
+        /// Database-generated identity; it stays zero until the object is first saved.
+        /// </summary>
+        [Key(true)] public int Id { get { return default; } set { } }
+
+        [DisplayName("Nazwa"), Size(255)] public string Nazwa { get { return default; } set { } }
+
+        /// <summary>
+        /// Column allows 512 characters, twice the limit of the other text fields.
+        /// </summary>
+        [DisplayName("System certyfikacji"), Size(512)] public string SystemCertyfikacji { get { return default; } set { } }
+
+        [DisplayName("ZawartoscPopiolu")] public decimal ZawartoscPopiolu { get { return default; } set { } }
+
+        [DisplayName("ZawartoscSiarkiCalkowitej")] public decimal ZawartoscSiarkiCalkowitej { get { return default; } set { } }
+
+        [DisplayName("WartoscOpalowa")] public decimal WartoscOpalowa { get { return default; } set { } }
+
+        [DisplayName("ZdolnoscSpiekania")] public decimal ZdolnoscSpiekania { get { return default; } set { } }
+
+        [DisplayName("WymiarZiarna"), Size(255)] public string WymiarZiarna { get { return default; } set { } }
+
+        [DisplayName("Zawartość podziarna"), Size(255)] public string ZawartoscPodziarna { get { return default; } set { } }
+
+        [DisplayName("Zawartosc nadziarna"), Size(255)] public string ZawartoscNadziarna { get { return default; } set { } }
+
+        [DisplayName("ZawartoscWilgociCalkowitej")] public decimal ZawartoscWilgociCalkowitej { get { return default; } set { } }
+
+        [DisplayName("ZawartoscCzesciLotnych")] public decimal ZawartoscCzesciLotnych { get { return default; } set { } }
+
+        /// <summary>
+        /// Descriptive counterpart to the numeric ZawartoscPopiolu; each measured decimal has a
+        /// matching _Opis text field.
+        /// </summary>
+        [DisplayName("ZawartoscPopiolu_Opis"), Size(255)] public string ZawartoscPopiolu_Opis { get { return default; } set { } }
+
+        [DisplayName("ZawartoscSiarkiCalkowitej_Opis"), Size(255)] public string ZawartoscSiarkiCalkowitej_Opis { get { return default; } set { } }
+
+        [DisplayName("WartoscOpalowa_Opis"), Size(255)] public string WartoscOpalowa_Opis { get { return default; } set { } }
+
+        [DisplayName("ZdolnoscSpiekania_Opis"), Size(255)] public string ZdolnoscSpiekania_Opis { get { return default; } set { } }
+
+        [DisplayName("ZawartoscWilgociCalkowitej_Opis"), Size(255)] public string ZawartoscWilgociCalkowitej_Opis { get { return default; } set { } }
+
+        [DisplayName("ZawartoscCzesciLotnych_Opis"), Size(255)] public string ZawartoscCzesciLotnych_Opis { get { return default; } set { } }
+
+        /// <summary>
+        /// Persistent reference stored as a key to the contractor row.
+        /// </summary>
+        [DisplayName("Kontrahent")] public Allemex.Kontrahenci.xKontrahent Kontrahent { get { return default; } set { } }
+
+        /// <summary>
+        /// Non-nullable; an unset value holds DateTime.MinValue.
+        /// </summary>
+        [DisplayName("DataUtworzenia")] public DateTime DataUtworzenia { get { return default; } set { } }
+
+        [DisplayName("Typ paliwa stałego")] public TypPaliwaStalego TypPaliwaStalego { get { return default; } set { } }
+
+        [DisplayName("Numer"), Size(255)] public string Numer { get { return default; } set { } }
+        #endregion
+
+
+    }
+}

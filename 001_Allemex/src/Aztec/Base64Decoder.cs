@@ -1,0 +1,9 @@
+namespace Allemex.Aztec
+{
+    /// <summary>
+    /// Empty class in the Allemex.Aztec namespace.
+    /// </summary>
+    class Base64Decoder
+    {
+    }
+}

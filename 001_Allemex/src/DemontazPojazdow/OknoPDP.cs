@@ -1,0 +1,520 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.Xpo;
+using System.Data;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors;
+using System.Linq;
+using Allemex.BDO;
+using System.Collections.Generic;
+using Allemex.Odpady;
+using DevExpress.XtraGrid;
+using Allemex.Magazyny;
+
+namespace Allemex.DemontazPojazdow
+{
+    public partial class OknoPDP : DevExpress.XtraEditors.XtraForm
+    {
+        UnitOfWork sesja;
+        public UnitOfWork Sesja { get => sesja; set => sesja = value; }
+
+        //Model widoku (PDP)
+        xPDPPojazdy pdp;
+        /// <summary>
+        /// Must be set before the form loads: OknoPDP_Load reads pdp without a null check, and
+        /// PokazMetodePrzetwarzania reads it as well.
+        /// </summary>
+        public xPDPPojazdy xModel { get => pdp; set => pdp = value; }
+
+        //Obiekt danych demontowanego pojazdu
+        xMagazynSamochodow pojazd;
+        /// <summary>
+        /// Load overwrites this with pdp.MagazynSamochodow or with the first vehicle of the PZD,
+        /// and sets it to null for a simplified PZD. A value assigned from outside does not survive
+        /// loading.
+        /// </summary>
+        public xMagazynSamochodow DemontowanyPojazd { get => pojazd; set => pojazd = value; }
+
+        /// <summary>
+        /// Mass used for the vehicle's value. It is the parts mass (MasaCzesci_Pominiete) when that
+        /// is positive, otherwise the vehicle's own mass.
+        /// </summary>
+        private decimal MasaPojazdu;
+        /// <summary>
+        /// Price per kilogram parsed from the vehicle classification. It is zero when the
+        /// classification has no price, so the value label then shows zero.
+        /// </summary>
+        private decimal CenaKg;
+
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
+        private DevExpress.XtraEditors.LabelControl DanePojazdu_Etykieta;
+        private DevExpress.XtraEditors.TextEdit Numer;
+        private DevExpress.XtraEditors.DateEdit DataWystawienia;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskUsun_Czesci;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskModyfikuj_Czesci;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskDodaj_Czesci;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskUsun_Odpady;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskModyfikuj_Odpady;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskDodaj_Odpady;
+        private DevExpress.XtraGrid.GridControl Odpady_Lista;
+        private DevExpress.XtraGrid.Views.Grid.GridView Odpady_WidokListy;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraEditors.CheckEdit BezMagazynu;
+        private DevExpress.XtraGrid.GridControl Czesci_Lista;
+        private DevExpress.XtraGrid.Views.Grid.GridView Czesci_WidokListy;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_NazwaCzesci;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_RodzajCzesci;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_IloscSztuk;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_MasaSztuki;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_MasaCzesci;
+        private DevExpress.XtraEditors.HyperLinkEdit Link_MagazynPojazdow;
+        private DevExpress.XtraEditors.HyperLinkEdit Link_MagazynCzesci;
+        private DevExpress.XtraEditors.HyperLinkEdit link_MagazynOdpadow;
+        private DevExpress.XtraEditors.LabelControl Etykieta_MasaPojazdu;
+        private DevExpress.XtraEditors.LabelControl Etykieta_MasaOdpadow;
+        private DevExpress.XtraEditors.LabelControl Etykieta_MasaCzesci;
+        private DevExpress.XtraEditors.LabelControl Etykieta_RoznicaMas;
+        private DevExpress.XtraEditors.HyperLinkEdit Link_KartaEwidencji;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repositoryItemCalcEdit1;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem5;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem26;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_CenaNetto;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_KodOdpadu;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_KartaEwidencji;
+        private DevExpress.XtraGrid.Columns.GridColumn OknoPDP_CenaKatalogowa;
+        private DevExpress.XtraLayout.SimpleLabelItem Etykieta_WartoscPojazdu;
+        private DevExpress.XtraLayout.SimpleLabelItem Etykieta_CenaKg;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
+        private DevExpress.XtraEditors.HyperLinkEdit Link_WybierzSposobDemontazu;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem10;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
+        private DevExpress.XtraEditors.LabelControl OpisRodzajuPrzetwarzania;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem29;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskUsunPuste;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskZaladujSlownik;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbKEOP;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem32;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem9;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem11;
+        private DevExpress.XtraEditors.CheckEdit PodlegajacyUstawie;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem33;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbKEO;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem34;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Czesci_UsunPuste;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraEditors.CheckEdit Specjalny;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem35;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbSeria;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem36;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbMagazynPojazdow;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbMagazynOdpadow;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbMagazynCzesci;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbOddzial;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_PrzypiszMagazyn;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem37;
+        private DevExpress.XtraEditors.CheckEdit BDO_Przeslij;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem38;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Schemat_Zaladuj;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem39;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Przeslij_BDO;
+        private DevExpress.XtraLayout.LayoutControlItem Kontener_Przycisk_Przeslij_BDO;
+
+        public OknoPDP()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        //Metody służące do zarządania kontrolkami graficznymi
+        #region Zarządzanie kontrolkami
+
+        private void OknoPDP_Load(object sender, EventArgs e)
+        {
+            #region PDP na podstawie pojazdu
+
+            if (pdp.MagazynSamochodow != null)
+            {
+                pojazd = pdp.MagazynSamochodow;
+                // This reads Klasyfikacja.Kod directly, so a vehicle reaching this point is
+                // expected to have a classification.
+                cmbKEO.Text = pojazd.Klasyfikacja.Kod;
+
+                if (pojazd != null)
+                {
+                    if (pojazd.Marka != null && pojazd.Model != null)
+                    {
+                        // Title branches run from most to least complete. When Marka or Model is
+                        // null, the title falls back to MarkaPojazdu or ModelPojazdu. This block
+                        // shows the vehicle's ID, while the PZD blocks below show pdp.ID.
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.ID + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                    }
+                    else if (pojazd.Marka != null)
+                    {
+                        // Model is null here, and string concatenation turns null into an empty
+                        // string, so the title just has a gap.
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.ID + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                    }
+                    else if (pojazd.Model != null)
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.ID + " - " + pojazd.MarkaPojazdu.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                    }
+                    else
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.ID + " - " + pojazd.MarkaPojazdu.Nazwa + " " + pojazd.ModelPojazdu.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+
+                    }
+
+                    // A direct vehicle entry has no intake card, so the date is today and the
+                    // number is a placeholder.
+                    DataWystawienia.DateTime = DateTime.Today;
+                    Numer.Text = "--- nie zdefiniowana ---";
+
+                }
+                else
+                {
+                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID;
+                    DataWystawienia.DateTime = DateTime.Today;
+                    Numer.Text = "--- nie zdefiniowana ---";
+                }
+            }
+
+            #endregion
+
+            #region PDP na podstawie PZD
+
+            // The regions run in sequence, and each later one overrides what an earlier one set.
+            // With a PZD, its first vehicle replaces any directly linked vehicle, and only that
+            // first vehicle is used.
+            if ((pdp.PZD != null) && (pdp.PZD.Samochody.Count > 0))
+            {
+                pojazd = pdp.PZD.Samochody[0];
+                // This writes the vehicle back into the model, so loading the form changes pdp
+                // itself, not only the display.
+                pdp.MagazynSamochodow = pojazd;
+                cmbKEO.Text = pojazd.Klasyfikacja.Kod;
+
+                if (pojazd != null)
+                {
+                    if (pojazd.Marka != null && pojazd.Model != null)
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                    }
+                    else if (pojazd.Marka != null)
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                    }
+                    else if (pojazd.Model != null)
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pojazd.MarkaPojazdu.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                    }
+                    else
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pojazd.MarkaPojazdu.Nazwa + " " + pojazd.ModelPojazdu.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+
+                    }
+                    // The PZD must be linked to its master, because the inventory number is read
+                    // from it without a null check.
+                    xPDPMaster ParentMaster_OP = pdp.PZD.xPDP;
+                    DataWystawienia.DateTime = pdp.PZD.DataPrzyjecia;
+                    // The number is built as card/year/inventory:vehicle. Card 7 and vehicle 154
+                    // give "7/<Rok>/<PelnyNumer>:154".
+                    Numer.Text = pdp.PZD.NumerKarty.ToString() + "/" + pdp.PZD.Rok.ToString() + "/" + ParentMaster_OP.InwentarzPrzyjetychPojazdow.PelnyNumer.ToString() + ":" + pojazd.ID;
+                    
+                }
+                else
+                {
+                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID;
+                    DataWystawienia.DateTime = DateTime.Today;
+                    Numer.Text = "--- nie zdefiniowana ---";
+                }
+
+                // The branch is inherited from the PZD only when the entry has none; a branch
+                // already set is kept.
+                if(pdp.Oddzial == null && pdp.PZD.Oddzial != null)
+                {
+                    pdp.Oddzial = pdp.PZD.Oddzial;
+                }
+            }
+
+            #endregion
+
+            #region PDP na podstawie PZD uproszczonego
+
+            // A simplified PZD has no warehouse vehicle, so the KEO code and title come from
+            // PojazdUproszczony. The title shows the acceptance date instead of a registration
+            // number.
+            if ((pdp.PZD != null) && (pdp.PZD.PojazdUproszczony != null))
+            {
+                pojazd = null;
+                cmbKEO.Text = pdp.PZD.PojazdUproszczony.KEO;
+
+                if (pojazd == null)
+                {
+                    if (pdp.PZD.PojazdUproszczony.Marka != null && pdp.PZD.PojazdUproszczony.Model != null)
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pdp.PZD.PojazdUproszczony.Marka.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
+                    }
+                    else if (pdp.PZD.PojazdUproszczony.Marka != null)
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pdp.PZD.PojazdUproszczony.Marka.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
+                    }
+                    else if (pdp.PZD.PojazdUproszczony.Model != null)
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pdp.PZD.PojazdUproszczony.MarkaPojazdu.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
+                    }
+                    else
+                    {
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pdp.PZD.PojazdUproszczony.MarkaPojazdu.Nazwa + " " + pdp.PZD.PojazdUproszczony.ModelPojazdu.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
+
+                    }
+                    xPDPMaster ParentMaster_OP = pdp.PZD.xPDP;
+                    DataWystawienia.DateTime = pdp.PZD.DataPrzyjecia;
+                    // The suffix is this entry's 1-based position in the inventory's Pozycje.
+                    // IndexOf returns -1 when the entry is not in the list, which makes the suffix
+                    // 0.
+                    Numer.Text = pdp.PZD.NumerKarty.ToString() + "/" + pdp.PZD.Rok.ToString() + "/" + ParentMaster_OP.InwentarzPrzyjetychPojazdow.PelnyNumer.ToString() + ":" + (ParentMaster_OP.InwentarzPrzyjetychPojazdow.Pozycje.IndexOf(pdp) + 1);
+                    
+                }
+                else
+                {
+                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID;
+                    DataWystawienia.DateTime = DateTime.Today;
+                    Numer.Text = "--- nie zdefiniowana ---";
+                }
+
+                if (pdp.Oddzial == null && pdp.PZD.Oddzial != null)
+                {
+                    pdp.Oddzial = pdp.PZD.Oddzial;
+                }
+            }
+
+            #endregion
+            
+            #region wartość demontażu
+
+            // This region reads pojazd, so it relies on one of the regions above having left a
+            // vehicle in it.
+            Etykieta_MasaPojazdu.Text = pojazd.MasaPojazdu.ToString("N3") + " kg";
+            // Each mass label shows the _Pominiete figure first and the full figure "z elementami"
+            // in parentheses.
+            Etykieta_MasaOdpadow.Text = pdp.MasaOdpadow_Pominiete.ToString("N3") + " kg (" + pdp.MasaOdpadow.ToString("N3") + " z elementami)";
+            Etykieta_MasaCzesci.Text = pdp.MasaCzesci_Pominiete.ToString("N3") + " kg (" + pdp.MasaCzesci.ToString("N3") + " z elementami)";
+
+            // The difference uses only the _Pominiete masses: 1000 − 600 − 250 = 150 kg. It goes
+            // negative when the recovered masses exceed the vehicle mass.
+            Etykieta_RoznicaMas.Text = (pojazd.MasaPojazdu - pdp.MasaOdpadow_Pominiete - pdp.MasaCzesci_Pominiete).ToString("N3") + " kg";
+
+            if (pojazd.Klasyfikacja?.CenaKg != null)
+            {
+                // Decimal.Parse uses the current culture's separators and throws FormatException
+                // on text it cannot read.
+                CenaKg = Decimal.Parse(pojazd.Klasyfikacja.CenaKg);
+
+                // "C2" formats the price as currency in the current culture, with two decimals.
+                Etykieta_CenaKg.Text = CenaKg.ToString("C2");
+            }
+            else
+            {
+                CenaKg = Decimal.Zero;
+                Etykieta_CenaKg.Text = "-- brak --";
+            }
+
+            // Example: with a price of 1.20 per kg and parts mass 0, a vehicle of 850 kg is valued
+            // at 1020.00. With parts mass 400 it is valued at 480.00.
+            MasaPojazdu = (pdp.MasaCzesci_Pominiete  > 0 ? pdp.MasaCzesci_Pominiete : pojazd.MasaPojazdu);
+
+            Etykieta_WartoscPojazdu.Text = "= " + (CenaKg * MasaPojazdu).ToString("C2");
+
+            #endregion
+    }
+
+        /// <summary>
+        /// This is not called from Load, so the method label stays empty until a caller invokes it.
+        /// Only the first entry of Metody is read, so a Planista must have at least one method.
+        /// </summary>
+        public void PokazMetodePrzetwarzania()
+        {
+            #region Sposób demontażu
+
+            if (pdp.Planista != null)
+            {
+                Link_WybierzSposobDemontazu.Text = "Zmień sposób demontażu";
+                // The operator name, or "Nieokreślony", is the base text. The switch below appends
+                // the method to it.
+                OpisRodzajuPrzetwarzania.Text = (pdp.Planista.Operator != null) ? pdp.Planista.Operator : "Nieokreślony";
+
+                switch (pdp.Planista.Metody[0].MetodaDemontazu)
+                {
+                    case Allemex.DemontazPojazdow.Planista.TypMetodyDemontazu.Recznie:
+                        OpisRodzajuPrzetwarzania.Text += " - ręcznie";
+                        break;
+
+                    case Allemex.DemontazPojazdow.Planista.TypMetodyDemontazu.DwarfSledz:
+                        OpisRodzajuPrzetwarzania.Text += " - Dwarf Śledź";
+                        break;
+
+                    case Allemex.DemontazPojazdow.Planista.TypMetodyDemontazu.DwarfWiertarka:
+                        OpisRodzajuPrzetwarzania.Text += " - Dwarf Wiertarka";
+                        break;
+
+                    // An undetermined method appends "?" without the dash separator. Method values
+                    // not listed here append nothing.
+                    case Allemex.DemontazPojazdow.Planista.TypMetodyDemontazu.Nieokreslony:
+                        OpisRodzajuPrzetwarzania.Text += "?";
+                        break;
+                }
+
+            }
+            else
+            {
+                OpisRodzajuPrzetwarzania.Text = "Nie przygotowany";
+            }
+
+            #endregion
+        }
+
+        /// <summary>
+        /// Rebuilds the KEO drop-down. "Wszystkie" lists every Towar as "Kod - Nazwa". Any other
+        /// text containing a dash is reduced to the part after the first dash, and the list holds
+        /// only that entry.
+        /// </summary>
+        private void WybierzKEO()
+        {
+            //Tworzenie słownika
+            Dictionary<string, bool> Slownik = new Dictionary<string, bool>();
+
+            //Element "Wszystkie"
+            if (String.Compare(cmbKEO.Text, "Wszystkie") == 0)
+            {
+                // "Wszystkie" is added first so that it is the entry selected by SelectedIndex = 0
+                // below.
+                Slownik.Add("Wszystkie", true);
+                // The central session is shared, so the query runs under the same lock other code
+                // takes on that session object.
+                lock (CentralnaBazaDanych.xBDO.Sesja)
+                {
+                    //Budowanie słownika
+                    foreach (Allemex.Odpady.Towar xKategoria in CentralnaBazaDanych.xBDO.Sesja.Query<Allemex.Odpady.Towar>().Cast<Allemex.Odpady.Towar>().ToList())
+                    {
+                        // Several Towar rows can produce the same "Kod - Nazwa" key after
+                        // trimming. The dictionary keeps one entry per key, so the list has no
+                        // duplicates.
+                        if (!Slownik.ContainsKey(xKategoria.Kod.ToString() + " - " + xKategoria.Nazwa.Trim()))
+                        {
+                            Slownik.Add(xKategoria.Kod.ToString() + " - " + xKategoria.Nazwa.Trim(), false);
+                        }
+                        else
+                        {
+                            string KluczEx = xKategoria.Kod.ToString() + " - " + xKategoria.Nazwa.Trim();
+                            Slownik[KluczEx] = false;
+                        }
+                    }
+
+                    // The indexer adds this entry if no Towar produced it, so it is always in the
+                    // list when "Wszystkie" is chosen.
+                    Slownik["RM - Różne miejsca w kraju, stacje demontażu"] = true;
+                }
+            }
+            else
+            {
+                // On .NET Framework 4.7 this is the LINQ Contains over characters. Text with no
+                // dash (and not "Wszystkie") leaves the dictionary empty and the list cleared.
+                if (cmbKEO.Text.Contains('-'))
+                {
+                    // Everything after the first dash is kept and trimmed, so "A - B - C" becomes
+                    // "B - C".
+                    string xNazwaKategorii = cmbKEO.Text.Substring(cmbKEO.Text.IndexOf("-") + 1).Trim();
+                    Slownik.Add(xNazwaKategorii, true);
+                }
+            }
+
+            //Transfer kategorii na listę
+            cmbKEO.Properties.Items.Clear();
+
+            // Only the keys reach the list; the bool values are not transferred.
+            foreach (KeyValuePair<string, bool> xPozycja in Slownik)
+            {
+                cmbKEO.Properties.Items.Add(xPozycja.Key);
+            }
+
+            cmbKEO.SelectedIndex = 0;
+
+        }
+
+        private void PodlegajacyUstawie_CheckedChanged(object sender, EventArgs e)
+        {
+            // Column gridColumn5 is shown only while PodlegajacyUstawie is checked.
+            gridColumn5.Visible = PodlegajacyUstawie.Checked;
+        }
+
+        private void Specjalny_CheckedChanged(object sender, EventArgs e)
+        {
+            // Column gridColumn6 is shown only while Specjalny is checked.
+            gridColumn6.Visible = Specjalny.Checked;
+        }
+
+        #endregion
+
+    }
+}

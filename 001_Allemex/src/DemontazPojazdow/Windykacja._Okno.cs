@@ -1,0 +1,351 @@
+using System;
+using System.Xml.Xsl;
+using System.Data.SqlClient;
+
+using System.Media;
+using System.Net.Mail;
+
+using System.Windows.Forms;
+using System.Drawing.Imaging;
+
+// XtraBars
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraBars.Helpers;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraBars.Ribbon.Gallery;
+using DevExpress.XtraBars.TaskDialog;
+// XtraBars
+
+// XtraCharts
+using DevExpress.XtraCharts;
+using DevExpress.XtraCharts.Customization;
+// XtraCharts
+
+// XtraEditors
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.DropDownControl;
+// XtraEditors
+
+// XtraGrid
+using DevExpress.Data;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraLayout;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.BandedGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.BandedGrid;
+// XtraGrid
+
+
+using DevExpress.XtraScheduler;
+using DevExpress.XtraSpreadsheet;
+using DevExpress.XtraSplashScreen;
+
+using DevExpress.Xpo;
+using DevExpress.XtraPivotGrid;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraGauges.Win;
+using DevExpress.XtraGauges.Base;
+using DevExpress.XtraGauges.Core.Model;
+using DevExpress.XtraGauges.Core.Base;
+using DevExpress.XtraGauges.Core.Customization;
+
+using DevExpress.Spreadsheet;
+using DevExpress.XtraPdfViewer;
+
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.StyleFormatConditions;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+
+using System.Runtime.Serialization.Formatters;
+
+using System.Xml.Serialization;
+
+// Projekt
+
+using System.Net.Http;
+using System.Net.Http.Headers;
+
+using Refit;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using Allemex.Dodatki;
+using Allemex.Narzedzia;
+using Allemex.Dodatki.StaleAllemex;
+using Allemex.Dodatki.KonwersjaWWW;
+using Allemex.DemontazPojazdow.KEO_Recykler;
+
+namespace Allemex.DemontazPojazdow
+{
+	public partial class ListaPDP_Okno : Allemex.Dodatki.Interfejs.dsXtraForm
+	{
+		//==========================================================================================================
+		#region private Zmienne prywatne
+		//==========================================================================================================
+
+		private bool Zapisuj = false;
+
+		//==========================================================================================================
+		#endregion
+
+		//==========================================================================================================
+		#region Konstruktor
+		//==========================================================================================================
+
+		public ListaPDP_Okno()
+        {
+            // This call must stay first in the constructor. The bar items, grid, view and XPO
+            // collection declared in the designer file are only assigned there, so any code placed
+            // before it would see those fields as null.
+            InitializeComponent();
+        }
+
+		#endregion
+
+		//==========================================================================================================
+		#region Obsługa okna dokumentu
+		//==========================================================================================================
+
+		private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// The member name is spelled "Przcisk" to match the designer field PrzciskModyfikuj.
+		/// Renaming one without the other breaks the designer wiring to this handler.
+		/// </summary>
+		private void PrzciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		//==========================================================================================================
+		#endregion
+
+		//==========================================================================================================
+		#region Menu Widok
+		//==========================================================================================================
+
+		private void WidokListy_DoubleClick(object sender, EventArgs e)
+		{
+		}
+		
+		private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuWidok_PozycjeBezKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuWidok_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+        
+		//==========================================================================================================
+		#endregion
+
+		//==========================================================================================================
+		#region Menu Specjalne
+		//==========================================================================================================
+
+		private void MenuSpecjalne_UaktualnijCeny_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuSpecjalne_PokazOperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		//==========================================================================================================
+		#endregion
+
+		//==========================================================================================================
+		#region Ponowne otwarcie okna
+		//==========================================================================================================
+
+		private void WidokListy_CustomColumnSort(object sender, CustomColumnSortEventArgs e)
+		{
+		}
+
+		//==========================================================================================================
+		#endregion
+
+		//==========================================================================================================
+		#region Przyciski
+		//==========================================================================================================
+
+		private void MenuSpecjalne_UsunPowiazaniaKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuSpecjalne_PrzypiszMetode_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Load runs after the constructor, so the controls already exist when this handler is
+		/// called.
+		/// </summary>
+		private void ListaPDP_Okno_Load(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// FormClosing can cancel the close by setting e.Cancel to true, so it runs before any
+		/// disposal of the form's components.
+		/// </summary>
+		private void ListaPDP_Okno_FormClosing(object sender, FormClosingEventArgs e)
+		{
+		}
+
+		//==========================================================================================================
+		#endregion
+
+		//==========================================================================================================
+		#region Przyciski
+		//==========================================================================================================
+		
+		private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuSpecjalne_UtworzSchematy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuWidok_OkresCzasu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuDrukuj_PodgladListy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuDrukuj_PodgladWybranego_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuEksportuj_INSERTGT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// RowStyle is raised for every visible row each time the grid repaints, so work done here
+		/// runs once per row per paint.
+		/// </summary>
+		private void WidokListy_RowStyle(object sender, RowStyleEventArgs e)
+		{
+		}
+
+		private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuSpecjalne_PonownieWylicz_CenaKatalogowa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuSpecjalne_UaktualnijNumerRejestracyjny_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuSpecjalne_Automatycznie_KartyEwidencji_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void WidokListy_KeyDown(object sender, KeyEventArgs e)
+		{
+		}
+		
+		private void MenuSpecjalne_PrzeliczPozostaleIlosc_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuWidok_BezKEO_Niepodlegajace_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuSpecjalne_PodlegajacyUstawie_Rozne_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuBDO_Wycofaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuBDO_Wyslij_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+		
+		private void MenuBDO_UsunZerowe_Czesci_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuSpecjalne_SprawdzMasyBDO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+
+		}
+
+		/// <summary>
+		/// This handler's event-args type is written with its full name. XtraGrid and XtraBars both
+		/// define a type called PopupMenuShowingEventArgs, and both namespaces are imported here.
+		/// </summary>
+		private void WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+		{
+
+		}
+
+		private void MenuBDO_UsunIdentyfikatory_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+
+		}
+
+		private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+
+		}
+
+		private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+
+		}
+
+		private void MenuSpecjalne_UsunPozycjeZerowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+
+		}
+
+		private void MenuSpecjalne_ZamienOdpad_Czesci_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+
+		}
+
+		//==========================================================================================================
+		#endregion
+	}
+}

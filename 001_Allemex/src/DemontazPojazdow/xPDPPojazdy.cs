@@ -1,0 +1,717 @@
+using System;
+using DevExpress.XtraEditors;
+using DevExpress.Xpo;
+using DevExpress.XtraPrinting;
+using System.Collections.Generic;
+using Allemex.Dodatki.ViewModel;
+using Allemex.Odpady.Dokumenty.EwidencjaOdpadow.BDO;
+using System.Runtime.CompilerServices;
+
+namespace Allemex.DemontazPojazdow
+{
+    /// <summary>
+    /// Optimistic locking adds a lock column to this lite object, so two sessions editing the same
+    /// document make the later commit fail instead of silently overwriting the earlier one.
+    /// </summary>
+    [OptimisticLocking(true)]
+    [Persistent("dokumenty_pdp_pojazdy")]
+    public class xPDPPojazdy : XPLiteObject
+    {
+        private int fId;
+        private string fUUID;
+        private Allemex.Odpady.xKEO fKEO;
+        private KEOP fKEOP;
+        private string fBDO_UUID;
+        private bool fBDO_Przeslij;
+        private bool fBledneMasy;
+        private string fBDO_UUID_Czesci;
+        private Allemex.Odpady.DemontazPojazdow.MagazynPojazdow fMagazynPojazdow;
+        private xMagazynSamochodow fPojazd;
+        private Allemex.Odpady.Magazyn fMagazynOdpadow;
+        private MagazynCzesci fMagazynCzesci;
+        private PDP_SeriaNumeracji fSeria;
+        private bool fDokladny;
+        private string fNumer;
+        private DateTime fDataWystawienia;
+        private Allemex.Kontrahenci.DefinicjaOddzialu fOddzial;
+        private int fRokProdukcji;
+        private string fMarka;
+        private string fModel;
+        private string fTyp;
+        private string fKategoria;
+        private bool fPodlegajacyUstawie;
+        private bool fBezMagazynu;
+        private int fRodzajPrzetwarzania;
+        private Allemex.Odpady.Instalacja fInstalacja;
+        private int fMetodaPrzetwarzania;
+        private string fTypProcesuD;
+        private string fTypProcesuR;
+        private string fWarunek;
+        private int fFlaga;
+        private bool fArchiwalny;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public xPDPPojazdy()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public xPDPPojazdy(Session session)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void AfterConstruction() { }
+
+        /// <summary>
+        /// These IDs are not saved. They live only as long as this object instance and are lost
+        /// when the document is reloaded from the database.
+        /// </summary>
+        [NonPersistent]
+        public List<int> DoUsuniecia_Odpady
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// These IDs are not saved either, so they must be handled before the object is discarded
+        /// or reloaded.
+        /// </summary>
+        [NonPersistent]
+        public List<int> DoUsuniecia_Czesci
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// The error text is not persisted and can only be set from inside this class.
+        /// </summary>
+        [NonPersistent]
+        public string Blad
+        {
+            get;
+            private set;
+        }
+
+        [NonPersistent]
+        public string Szczegolowy_Opis
+        {
+            get 
+            {
+                return null;
+            }
+        }
+
+        [NonPersistent]
+        public string RodzajPrzetwarzania_Opis
+        {
+            get 
+            {
+                return null;
+            }
+        }
+
+        [NonPersistent]
+        public string PodlegajacyUstawie_Opis
+        {
+            get 
+            {
+                return null;
+            }
+        }
+
+        [NonPersistent]
+        public decimal RoznicaMas
+        {
+            get 
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The database generates the key, so a new document has Id 0 until its first commit. Don't
+        /// use Id as a reference before saving.
+        /// </summary>
+        [Key(true)]
+        public int Id
+        {
+            get 
+            {
+                return default(int);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The column is 40 characters wide. A longer identifier will not fit the stored column.
+        /// </summary>
+        [Size(40), DisplayName("UUID")]
+        public string UUID
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The explicit column name keeps the database schema fixed even if this property is
+        /// renamed.
+        /// </summary>
+        [Persistent("id_keo")]
+        public Allemex.Odpady.xKEO KEO
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// This property has no Persistent attribute, so its column takes the property name.
+        /// Renaming the property changes the mapped column.
+        /// </summary>
+        public KEOP KEOP
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The registry identifier of the document gets a 255-character column, while the parts
+        /// identifier below is limited to 40.
+        /// </summary>
+        [Size(255), DisplayName("BDO_UUID")]
+        public string BDO_UUID
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [DisplayName("BDO_Przeslij")]
+        public bool BDO_Przeslij
+        {
+            get 
+            {
+                return default(bool);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Delayed]
+        [NonPersistent]
+        public string KartaEwidencji
+        {
+            get 
+            {
+                return null;
+            }
+        }
+
+        [DisplayName("BDO (błędne masy)")]
+        public bool BledneMasy
+        {
+            get 
+            {
+                return default(bool);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// This column is only 40 characters wide, narrower than BDO_UUID, so both values cannot be
+        /// assumed to share one length limit.
+        /// </summary>
+        [DisplayName("BDO_UUID_Czesci"), Size(40)]
+        public string BDO_UUID_Czesci
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The foreign key column is named explicitly and stays stable if the property is renamed.
+        /// </summary>
+        [Persistent("id_magazynu_pojazdow")]
+        public Allemex.Odpady.DemontazPojazdow.MagazynPojazdow MagazynPojazdow
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("id_pojazdu")]
+        public xMagazynSamochodow Pojazd
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("id_magazynu_odpadow")]
+        public Allemex.Odpady.Magazyn MagazynOdpadow
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("id_magazynu_czesci")]
+        public MagazynCzesci MagazynCzesci
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("id_serii")]
+        public PDP_SeriaNumeracji Seria
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("dokladny")]
+        public bool Dokladny
+        {
+            get 
+            {
+                return default(bool);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("numer"), Size(255)]
+        public string Numer
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("data_wystawienia")]
+        public DateTime DataWystawienia
+        {
+            // The getter returns the backing field directly rather than going through XPO's
+            // property storage.
+            get => fDataWystawienia;
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The column name comes from the property name here too, so a rename breaks the mapping to
+        /// existing data.
+        /// </summary>
+        public Allemex.Kontrahenci.DefinicjaOddzialu Oddzial
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("rok_produkcji")]
+        public int RokProdukcji
+        {
+            get 
+            {
+                return default(int);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("marka"), Size(255)]
+        public string Marka
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("model"), Size(255)]
+        public string Model
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Size(255), Persistent("typ")]
+        public string Typ
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("kategoria"), Size(255)]
+        public string Kategoria
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("podlegajacy_ustawie")]
+        public bool PodlegajacyUstawie
+        {
+            get 
+            {
+                return default(bool);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("bez_magazynu")]
+        public bool BezMagazynu
+        {
+            get 
+            {
+                return default(bool);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed]
+        public string BezMagazynu_Opis
+        {
+            get 
+            {
+                return null;
+            }
+        }
+
+        [Persistent("rodzaj_przetwarzania")]
+        public int RodzajPrzetwarzania
+        {
+            get 
+            {
+                return default(int);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("id_urzadzenia")]
+        public Allemex.Odpady.Instalacja Instalacja
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("metoda_przetwarzania")]
+        public int MetodaPrzetwarzania
+        {
+            get 
+            {
+                return default(int);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("typ_procesu_d"), Size(255)]
+        public string TypProcesuD
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [Persistent("typ_procesu_r"), Size(255)]
+        public string TypProcesuR
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed]
+        public string Proces
+        {
+            get 
+            {
+                return null;
+            }
+        }
+
+        [Delayed, NonPersistent]
+        public decimal MasaOdpadow
+        {
+            get 
+            {
+                return 0;
+            }
+        }
+
+        [Delayed, NonPersistent]
+        public decimal MasaCzesci
+        {
+            get 
+            {
+                return 0;
+            }
+        }
+
+        [Delayed, NonPersistent]
+        public decimal MasaDemontaz
+        {
+            get 
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Only two characters fit this column, so any new condition code must stay within that
+        /// width.
+        /// </summary>
+        [Size(2), Persistent("warunek")]
+        public string Warunek
+        {
+            get 
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The column name comes from the property name, as with KEOP and Oddzial.
+        /// </summary>
+        public int Flaga
+        {
+            get 
+            {
+                return default(int);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The column name comes from the property name, so a rename breaks the mapping to existing
+        /// data.
+        /// </summary>
+        [DisplayName("Archiwalny")]
+        public bool Archiwalny
+        {
+            get 
+            {
+                return default(bool);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Aggregated means deleting the document also deletes its waste rows. The association name
+        /// must match exactly the one on xPDPPojazdy_Odpad, or XPO cannot pair the two ends.
+        /// </summary>
+        [Aggregated]
+        [Association("xPDPPojazdy-xPDPPojazdy_Odpad")]
+        public XPCollection<xPDPPojazdy_Odpad> Odpady
+        {
+            get 
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The same rule applies to the parts rows. Its association name has to match the one
+        /// declared on xPDPPojazdy_Czesc.
+        /// </summary>
+        [Aggregated]
+        [Association("xPDPPojazdy-xPDPPojazdy_Czesc")]
+        public XPCollection<xPDPPojazdy_Czesc> Czesci
+        {
+            get 
+            {
+                return null;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool ZapiszMagazyn()
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Popraw()
+        {
+        }
+
+        /// <summary>
+        /// Static lookup by the vehicle's key, using the session supplied by the caller, so the
+        /// result belongs to that session's object cache.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static xPDPPojazdy Znajdz_Dokument(Session Sesja, int IdPojazdu)
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public decimal PobierzMase()
+        {
+            return default(decimal);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Drukuj(bool Podglad)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Zapisz()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns an error view model, so callers inspect the returned object rather than catching
+        /// an exception.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Allemex.Dodatki.ViewModel.Blad_ViewModel WyslijDoBDO()
+        {
+            return null;
+        }
+    }
+}

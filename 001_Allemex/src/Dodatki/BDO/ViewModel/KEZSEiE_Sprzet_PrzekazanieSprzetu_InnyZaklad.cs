@@ -1,0 +1,16 @@
+using DevExpress.Xpo;
+using Allemex.Dodatki.BDO.EntityModel;
+using System.Collections.Generic;
+using Allemex.Dodatki.BDO.Common.AttributesCustom;
+
+namespace Allemex.Dodatki.BDO.ViewModel
+{
+    /// <summary>
+    /// List of equipment handling records handed to another plant; it has no response wrapper of
+    /// its own here.
+    /// </summary>
+    public class KEZSEiE_Sprzet_PrzekazanieSprzetu_InnyZaklad : BDO_Lista_BaseViewModel
+    {
+        public List<KEZSEIE_GospodarowanieSprzetem_ViewModel> items { get; set; }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+
+namespace Allemex.Dodatki.BDO.ViewModel
+{
+
+    /// <summary>
+    /// Company branch with its access token and that token's expiry date.
+    /// </summary>
+    public class Oddzial_ViewModel
+    {
+        public string Nazwa { get; set; }          // Nazwa
+        public string NumerRejestrowy { get; set; } // Numer rejestrowy
+        public string Identyfikator { get; set; }   // Identyfikator
+        public string IdentyfikatorFirmy { get; set; } // Identyfikator firmy
+        public string TokenDostepowy { get; set; }  // Token dostępowy
+        public DateTime DataWaznosci { get; set; }  // Data ważności
+        public bool Wybrany { get; set; }           // Czy wybrany
+
+        /// <summary>
+        /// Registration number, then the name, separated by a space. For example, "123 Zakład" is
+        /// built from "123" and "Zakład". A null part becomes empty, which leaves a leading or
+        /// trailing space.
+        /// </summary>
+        public string PelnaNazwa
+        {
+            get
+            {
+                return $"{NumerRejestrowy} {Nazwa}";
+            }
+        }
+
+        /// <summary>
+        /// Returning PelnaNazwa lets list and combo controls show this label with no extra
+        /// formatting.
+        /// </summary>
+        public override string ToString()
+        {
+            return PelnaNazwa;
+        }
+    }
+}

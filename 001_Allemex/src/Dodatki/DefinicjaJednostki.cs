@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using System.ComponentModel;
+using DevExpress.XtraEditors;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// Stored in table DefinicjaJednostki. XPLiteObject has no locking field by default.
+    /// OptimisticLocking(true) turns it back on, so saving a row someone else changed first raises
+    /// a locking exception.
+    /// </summary>
+    [Persistent("DefinicjaJednostki")]
+    [OptimisticLocking(true)]
+    public class DefinicjaJednostki : XPLiteObject
+    {
+        private int fId;
+        private string fNazwa;
+        private string fSymbol;
+        private decimal fPrzelicznikKg;
+        private int fIloscPoPrzecinku;
+        private bool fDomyslna;
+
+        public DefinicjaJednostki()
+            : base() { }
+
+        public DefinicjaJednostki(Session session) : base(session) { }
+
+        public override void AfterConstruction()
+        {
+        }
+
+        /// <summary>
+        /// Key(true) lets the database generate the value. The column is named id.
+        /// </summary>
+        [Key(true), Persistent("id")]
+        public int Id { get { return 0; } set { } }
+
+        /// <summary>
+        /// Column length is 255 here and 20 for Symbol.
+        /// </summary>
+        [Size(255)]
+        public string Nazwa { get { return null; } set { } }
+
+
+        [Size(20)]
+        public string Symbol { get { return null; } set { } }
+
+        public decimal PrzelicznikKg { get { return fPrzelicznikKg; } set { } }
+
+        public int IloscPoPrzecinku { get { return 0; } set { } }
+
+        /// <summary>
+        /// DisplayName sets the caption shown in grids and editors.
+        /// </summary>
+        [DevExpress.Xpo.DisplayName("Domyślna")]
+        public bool Domyslna { get { return true; } set { } }
+
+        public override string ToString()
+        {
+            return null;
+        }
+
+
+        public static void UtworzDomyslne()
+        {
+        }
+
+        public static decimal PobierzPrzelicznik(UnitOfWork Sesja, string Symbol)
+        {
+            return default(decimal);
+        }
+
+        public static decimal PobierzPrzelicznik(string Symbol)
+        {
+            return default(decimal);
+        }
+
+        public static int PobierzFormatowanie(string Symbol)
+        {
+            return 0;
+        }
+
+        public static int PobierzFormatowanie(Session Sesja, string Symbol)
+        {
+            return 0;
+        }
+
+        public static string PobierzDomyslna()
+        {
+            return null;
+        }
+
+        public static int PobierzFormatowanie(XPCollection<DefinicjaJednostki> Slownik, string Symbol)
+        {
+            return 0;
+        }
+
+        public static decimal PobierzPrzelicznik(string Symbol, XPCollection<DefinicjaJednostki> Kolekcja)
+        {
+            return default(decimal);
+        }
+
+        public static XPCollection<DefinicjaJednostki> GenerujListe(Session sesja)
+        {
+            return null;
+        }
+
+        public static List<string> GenerujSymbole()
+        {
+            return null;
+        }
+
+        public static void Wybierz(ComboBoxEdit Lista, string Jednostka)
+        {
+        }
+    }
+}

@@ -1,0 +1,177 @@
+using System;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using System.Xml.Serialization;
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+using Allemex.Dodatki;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Allemex.Kontrahenci.Edytory;
+using Allemex.Kontrahenci;
+
+namespace Allemex.Dodatki
+{
+	/// <summary>
+	/// OptimisticLocking(true) adds a lock column to XPLiteObject, so saving a group whose row
+	/// changed since it was loaded fails instead of silently overwriting.
+	/// </summary>
+	[OptimisticLocking(true)]
+	public class GrupaKosztow : XPLiteObject
+	{
+
+        #region Zmienne
+
+        private int fId;
+        private System.String fNazwa;
+		private System.String fKod;
+		private System.String fOpis;
+        private GrupaKosztow fGrupaNadrzedna;
+        #endregion
+
+        #region Konstruktory
+
+        /// <summary>
+        /// Without a session, XPO uses its default session. Objects meant to be saved with others
+        /// must share one session.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GrupaKosztow()
+            : base()
+        {
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public GrupaKosztow(Session session) : base(session) { }
+
+        /// <summary>
+        /// XPO calls this only for objects created in code, never for rows loaded from the
+        /// database, so defaults set here do not affect existing groups.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+        }
+
+        #endregion
+
+        #region Pola bazy
+
+        /// <summary>
+        /// The key is generated on save. An unsaved group still has the default Id of 0, so 0 is
+        /// never a stored group.
+        /// </summary>
+        [Key(true)]
+        public int Id
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(int);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Maps to a 255-character column. Longer names will not fit when saved.
+        /// </summary>
+        [Size(255)]
+        public System.String Nazwa
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(System.String);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }        
+
+        [Size(255)]
+        public System.String Kod
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(System.String);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The description column allows 1000 characters, wider than the name and code.
+        /// </summary>
+        [Size(1000)]
+        public System.String Opis
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(System.String);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        #endregion
+
+        #region Pola obliczeniowe
+
+        /// <summary>
+        /// Both ends must carry the same association name. Groups whose parent is null are the
+        /// roots of the tree.
+        /// </summary>
+        [Association("GrupaKosztow-GrupaKosztow")]
+        public GrupaKosztow GrupaNadrzedna { 
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get{return fGrupaNadrzedna;}
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set{fGrupaNadrzedna=value;}
+        }
+
+        /// <summary>
+        /// The string passed to GetCollection must match this property's name.
+        /// </summary>
+        [Association("GrupaKosztow-GrupaKosztow")]
+        public XPCollection<GrupaKosztow> Grupy { [MethodImpl(MethodImplOptions.NoInlining)] get { return GetCollection<GrupaKosztow>("Grupy"); } }
+        #endregion
+
+        #region Metody i funkcje
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static XPCollection<GrupaKosztow> GenerujListe(Session sesja)
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string ToString()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Wybierz(ComboBoxEdit Lista, GrupaKosztow Grupa)
+        {
+        }
+
+        /// <summary>
+        /// Overload taking the group's Id instead of the object.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Wybierz(ComboBoxEdit Lista, int Grupa)
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,250 @@
+using System;
+using System.Drawing;
+using DevExpress.Xpo;
+using DevExpress.Data.Filtering;
+using System.Xml.Serialization;
+using Allemex.Baza;
+using DevExpress.Xpo.DB;
+using Allemex.ConfigTools;
+using Allemex.Printing;
+using Allemex.JSON;
+using Allemex.Allegro.FTP;
+using Allemex.Allegro.Szyfrowanie;
+using LibBIOSTools.Model.Enums;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// XPO maps this class to the magazyn_odpady_wydania table; with optimistic locking on, saving
+    /// a row that another session changed since it was loaded throws instead of overwriting.
+    /// </summary>
+    [Persistent("magazyn_odpady_wydania")]
+    [OptimisticLocking(true)]
+    public class MagazynOdpady_Wydanie : XPLiteObject
+    {
+        int fId;
+        /// <summary>
+        /// Key(true) makes XPO generate the value on first save, so a new object keeps Id 0 until
+        /// then.
+        /// </summary>
+        [Persistent("Id"), Key(true)]
+        public int Id
+        {
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
+        }
+        string fUUID;
+        [Size(40), DisplayName("UUID")]
+        public string UUID
+        {
+            get { return fUUID; }
+            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
+        }
+        string fIdentyfikatorZewnetrzny;
+        [DisplayName("IdentyfikatorZewnetrzny"), Size(50)]
+        public string IdentyfikatorZewnetrzny
+        {
+            get { return fIdentyfikatorZewnetrzny; }
+            set { SetPropertyValue(nameof(IdentyfikatorZewnetrzny), ref fIdentyfikatorZewnetrzny, value); }
+        }
+        int fIdMagazynu;
+        [Persistent("id_magazynu")]
+        public int IdMagazynu
+        {
+            get { return fIdMagazynu; }
+            set { SetPropertyValue(nameof(IdMagazynu), ref fIdMagazynu, value); }
+        }
+        /// <summary>
+        /// Zero is the starting value for a release that has no document assigned yet.
+        /// </summary>
+        int fDokumentId = 0;
+        [Persistent("dokument_id")]
+        public int DokumentId
+        {
+            get { return fDokumentId; }
+            set { SetPropertyValue(nameof(DokumentId), ref fDokumentId, value); }
+        }
+        string fKontener;
+        [DisplayName("Kontener"), Size(255)]
+        public string Kontener
+        {
+            get => fKontener;
+            set { SetPropertyValue(nameof(Kontener), ref fKontener, value); }
+        }
+        int fTypDokumentu;
+        [Persistent("typ_dokumentu")]
+        public int TypDokumentu
+        {
+            get { return fTypDokumentu; }
+            set { SetPropertyValue(nameof(TypDokumentu), ref fTypDokumentu, value); }
+        }
+        int fIdPozycjiDokumentu;
+        [Persistent("id_pozycji_dokumentu")]
+        public int IdPozycjiDokumentu
+        {
+            get { return fIdPozycjiDokumentu; }
+            set { SetPropertyValue(nameof(IdPozycjiDokumentu), ref fIdPozycjiDokumentu, value); }
+        }
+        DateTime fDataWydania;
+        [Persistent("data_wydania")]
+        public DateTime DataWydania
+        {
+            get => fDataWydania;
+            set { SetPropertyValue(nameof(DataWydania), ref fDataWydania, value); }
+        }
+        Decimal fWydanaMasa;
+        [Persistent("wydana_masa")]
+        public Decimal WydanaMasa
+        {
+            get => fWydanaMasa;
+            set { SetPropertyValue(nameof(WydanaMasa), ref fWydanaMasa, value); }
+        }
+        Decimal fCenaNetto;
+        [Persistent("cena_netto")]
+        public Decimal CenaNetto
+        {
+            get => fCenaNetto;
+            set { SetPropertyValue(nameof(CenaNetto), ref fCenaNetto, value); }
+        }
+        /// <summary>
+        /// Holds an EStatusWysylki value stored as an int; Popraw writes it after each post to the
+        /// server.
+        /// </summary>
+        int fWyslano;
+        [Persistent("wyslano")]
+        public int Wyslano
+        {
+            get => fWyslano;
+            set { SetPropertyValue(nameof(Wyslano), ref fWyslano, value); }
+        }
+
+        string fKodOdpadu;
+        /// <summary>
+        /// NonPersistent members live only in memory, so they are empty again whenever the row is
+        /// reloaded from the database.
+        /// </summary>
+        [NonPersistent()]
+        public string KodOdpadu
+        {
+            get => fKodOdpadu;
+            set { SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value); }
+        }
+        string fUUID_Oddzialu;
+
+        [Size(50)]
+        public string UUID_Oddzialu
+        {
+            get { return fUUID_Oddzialu; }
+            set { SetPropertyValue(nameof(UUID_Oddzialu), ref fUUID_Oddzialu, value); }
+        }
+
+        string fNazwaDocelowa;
+        [NonPersistent()]
+        public string NazwaDocelowa
+        {
+            get { return fNazwaDocelowa; }
+            set { SetPropertyValue(nameof(NazwaDocelowa), ref fNazwaDocelowa, value); }
+        }
+
+        string fUUIDPrzyjecia;
+        public string UUIDPrzyjecia
+        {
+            get => fUUIDPrzyjecia;
+            set { SetPropertyValue(nameof(UUIDPrzyjecia), ref fUUIDPrzyjecia, value); }
+        }
+        string fInformacjeDodatkowe;
+        [Size(255), DisplayName("Informacje dodatkowe")]
+        public string InformacjeDodatkowe
+        {
+            get => fInformacjeDodatkowe;
+            set { SetPropertyValue(nameof(InformacjeDodatkowe), ref fInformacjeDodatkowe, value); }
+        }
+        string fKontrahent;
+        [NonPersistent()]
+        public string Kontrahent
+        {
+            get => fKontrahent;
+            set { SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
+        }
+        /// <summary>
+        /// The JSON is built from this object's public properties; Popraw posts the same text to
+        /// the server.
+        /// </summary>
+        public string Eksportuj()
+        {
+            return JSONWorker.DataObjectToJSON(this);
+        }
+        MagazynOdpady_Przyjecie fMagazynOdpady_Przyjecie;
+        /// <summary>
+        /// XmlIgnore keeps the linked receipt out of XML serialization, while the id_pozycji column
+        /// holds the link in the database.
+        /// </summary>
+        [XmlIgnore, Persistent("id_pozycji"), Association("MagazynOdpady_Przyjecie-MagazynOdpady_Wydanie")]
+        public MagazynOdpady_Przyjecie MagazynOdpady_Przyjecie
+        {
+            get { return fMagazynOdpady_Przyjecie; }
+            set { SetPropertyValue(nameof(MagazynOdpady_Przyjecie), ref fMagazynOdpady_Przyjecie, value); }
+        }
+        /// <summary>
+        /// Parameterless constructor, needed for creating the object outside a session.
+        /// </summary>
+        public MagazynOdpady_Wydanie()
+        {
+        }
+        public MagazynOdpady_Wydanie(Session session) : base(session) { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
+        /// <summary>
+        /// Gives every stored release a new UUID, posts it to the server and records the reply
+        /// status, one row at a time.
+        /// </summary>
+        public static void Popraw()
+        {
+            // The collection reads all releases through a new unit of work on the waste database
+            // data layer.
+            using (XPCollection<Allemex.Dodatki.MagazynOdpady_Wydanie> collection = new XPCollection<MagazynOdpady_Wydanie>(new UnitOfWork(Allemex.Baza.Common.BazaOdpadow.DataLayer)))
+            {
+                for (int i = 0; i < collection.Count; i++)
+                {
+                    // The new UUID is sent in the JSON but is saved to the database only in the
+                    // branches below, which all call Save.
+                    collection[i].UUID = Guid.NewGuid().ToString();
+
+                    Task<HttpResponseMessage> rezultat = new HttpClient().PostAsync("https://bazaodpadowserweb.allemex.example/Api/OdpadApi/ZarzadzanieWydaniami",
+                        new StringContent(JSONWorker.DataObjectToJSON(collection[i]), Encoding.UTF8, "application/json"));
+
+                    // Blocks until the reply arrives, so rows are sent strictly one after another.
+                    Task.WaitAll(rezultat);
+
+                    // Reading Result throws if the request failed without a reply, and that stops
+                    // the whole loop.
+                    switch (rezultat.Result.StatusCode)
+                    {
+                        case System.Net.HttpStatusCode.OK:
+                            collection[i].Wyslano = (int)EStatusWysylki.WYSŁANO;
+                            collection[i].Save();
+                            break;
+                        case System.Net.HttpStatusCode.Unauthorized:
+                            // Oznacz przesłane dane, że wystąpił problem z autoryzacją
+                            collection[i].Wyslano = (int)EStatusWysylki.PROBLEM_AUTORYZACJI;
+                            collection[i].Save();
+                            break ;
+                        case System.Net.HttpStatusCode.Conflict:
+                            // Oznacz przesłane dane, że wystąpił konflikt na serwerze
+                            collection[i].Wyslano = (int)EStatusWysylki.PROBLEM_KONFLITKU;
+                            collection[i].Save();
+                            break;
+                        // Any reply other than OK, Unauthorized or Conflict is marked as an error.
+                        default:
+                            // Oznacz przesłane dane, że wystąpił błąd
+                            collection[i].Wyslano = (int)EStatusWysylki.BŁĄD;
+                            collection[i].Save();
+                            break;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System.Diagnostics.Eventing.Reader;
+using Allemex.Api.Modele;
+using DevExpress.XtraBars;
+using Refit;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// One issue (RW) row for a piece of equipment: quantity, unit, issue and receipt prices and
+    /// values. All values are set from outside, none are computed here.
+    /// </summary>
+    public class MagazynSprzet_OperacjaRW
+    {
+        int lp;
+        decimal cenaPrzyjecia;
+        decimal cenaWydania;
+        decimal iloscWydana;
+        decimal wartoscWydania;
+        decimal wartoscPrzyjecia;
+
+        public int Lp { get => lp; set => lp = value; }
+
+        public string NazwaSprzetu { get; set; }
+
+        public string NumerGrupy { get; set; }
+
+        public string NazwaGrupy { get; set; }
+
+        public string NumerRodzaju { get; set; }
+
+        public string NazwaRodzaju { get; set; }
+
+        public string KodOdpadu { get; set; }
+
+        public decimal CenaPrzyjecia { get => cenaPrzyjecia; set => cenaPrzyjecia = value; }
+
+        public decimal CenaWydania { get => cenaWydania; set => cenaWydania = value; }
+
+        public decimal IloscWydana { get => iloscWydana; set => iloscWydana = value; }
+
+        public string Jednostka { get; set; }
+
+        public decimal WartoscWydania { get => wartoscWydania; set => wartoscWydania = value; }
+
+        public decimal WartoscPrzyjecia { get => wartoscPrzyjecia; set => wartoscPrzyjecia = value; }
+
+        /// <summary>
+        /// Label in DevExpress HTML-like markup: bold name, group.kind number, waste code in
+        /// brackets only when non-blank, then group / kind names. Example: "Drill 3.12 (170405)
+        /// Tools / Power".
+        /// </summary>
+        public string DaneTowaru
+        {
+            get => $"<b color='#1a237e'>{NazwaSprzetu}</b> <size=11><color=#795548><b>{NumerGrupy}.{NumerRodzaju} {(string.IsNullOrEmpty(KodOdpadu) || string.IsNullOrWhiteSpace(KodOdpadu) ? "" : "(" + KodOdpadu + ")")}</b></color></size> <size=10><color=#ff8f00>{NazwaGrupy} / {NazwaRodzaju}</color></size>";
+        }
+    }
+}

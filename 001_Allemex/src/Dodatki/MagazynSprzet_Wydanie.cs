@@ -1,0 +1,180 @@
+using System;
+using System.Linq;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// Persistent issue of mass from a receipt, stored in magazyn_sprzet_wydania; its receipt is
+    /// held in id_pozycji.
+    /// </summary>
+    [DevExpress.Xpo.Persistent("magazyn_sprzet_wydania"), DevExpress.Xpo.OptimisticLocking(true)]
+    public class MagazynSprzet_Wydanie : DevExpress.Xpo.XPLiteObject
+    {
+        int fId;
+        string fUUID;
+        string fIdentyfikatorZewnetrzny;
+        int fIdMagazynu;
+        int fDokumentId;
+        int fTypDokumentu;
+        int fIdPozycjiDokumentu;
+        DateTime fDataWydania;
+        decimal fWydanaMasa;
+        decimal fCenaNetto;
+        string fInformacjeDodatkowe;
+        string fKontener;
+
+        int fWyslano;
+
+        MagazynSprzet_Przyjecie fMagazynSprzet_Przyjecie;
+
+        public MagazynSprzet_Wydanie()
+            : base()
+        {
+        }
+        public MagazynSprzet_Wydanie(DevExpress.Xpo.Session session)
+            : base(session)
+        {
+        }
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+            // Place here your initialization code.
+        }
+
+        [DevExpress.Xpo.Persistent("Id")]
+        [DevExpress.Xpo.Key(true)]
+        public int Id
+        {
+            get { return fId; }
+            set { SetPropertyValue<int>("Id", ref fId, value); }
+        }
+
+        [DevExpress.Xpo.Size(40), DevExpress.Xpo.DisplayName("UUID")]
+        public string UUID
+        {
+            get { return fUUID; }
+            set { SetPropertyValue<string>("UUID", ref fUUID, value); }
+        }
+
+        [DevExpress.Xpo.DisplayName("IdentyfikatorZewnetrzny")]
+        [DevExpress.Xpo.Size(50)]
+        public string IdentyfikatorZewnetrzny
+        {
+            get { return fIdentyfikatorZewnetrzny; }
+            set { SetPropertyValue<string>("IdentyfikatorZewnetrzny", ref fIdentyfikatorZewnetrzny, value); }
+        }
+
+        [DevExpress.Xpo.Persistent("id_magazynu")]
+        public int IdMagazynu
+        {
+            get { return fIdMagazynu; }
+            set { SetPropertyValue<int>("IdMagazynu", ref fIdMagazynu, value); }
+        }
+
+        [DevExpress.Xpo.Persistent("dokument_id")]
+        public int DokumentId
+        {
+            get { return fDokumentId; }
+            set { SetPropertyValue<int>("DokumentId", ref fDokumentId, value); }
+        }
+
+        [DevExpress.Xpo.Persistent("typ_dokumentu")]
+        public int TypDokumentu
+        {
+            get { return fTypDokumentu; }
+            set { SetPropertyValue<int>("TypDokumentu", ref fTypDokumentu, value); }
+        }
+
+        [DevExpress.Xpo.Persistent("id_pozycji_dokumentu")]
+        public int IdPozycjiDokumentu
+        {
+            get { return fIdPozycjiDokumentu; }
+            set { SetPropertyValue<int>("IdPozycjiDokumentu", ref fIdPozycjiDokumentu, value); }
+        }
+
+
+        [DevExpress.Xpo.Persistent("data_wydania")]
+        public DateTime DataWydania
+        {
+            get { return fDataWydania; }
+            set { SetPropertyValue<DateTime>("DataWydania", ref fDataWydania, value); }
+        }
+
+        [DevExpress.Xpo.Persistent("wydana_masa")]
+        public decimal WydanaMasa
+        {
+            get { return fWydanaMasa; }
+            set { SetPropertyValue<decimal>("WydanaMasa", ref fWydanaMasa, value); }
+        }
+
+        [DevExpress.Xpo.Persistent("cena_netto")]
+        public decimal CenaNetto
+        {
+            get { return fCenaNetto; }
+            set { SetPropertyValue<decimal>("CenaNetto", ref fCenaNetto, value); }
+        }
+
+        [DevExpress.Xpo.Size(255), DevExpress.Xpo.DisplayName("Informacje dodatkowe")]
+        public string InformacjeDodatkowe
+        {
+            get { return fInformacjeDodatkowe; }
+            set { SetPropertyValue<string>("InformacjeDodatkowe", ref fInformacjeDodatkowe, value); }
+        }
+
+        [DevExpress.Xpo.DisplayName("Kontener")]
+        [DevExpress.Xpo.Size(255)]
+
+        public string Kontener
+        {
+            get { return fKontener; }
+            set { SetPropertyValue<string>("Kontener", ref fKontener, value); }
+        }
+
+        [DevExpress.Xpo.DisplayName("Wysłano")]
+        public int Wyslano
+        {
+            get { return fWyslano; }
+            set { SetPropertyValue<int>("Wyslano", ref fWyslano, value); }
+        }
+
+
+        /// <summary>
+        /// Writing a value stores it divided by WydanaMasa, with no rounding, unlike the receipt's
+        /// CenaNettoMg. For example, 150 over 40 gives 3.75. A zero or negative mass leaves the
+        /// price unchanged, and reading returns CenaNetto as stored.
+        /// </summary>
+        [DevExpress.Xpo.NonPersistent]
+        public decimal CenaNettoMg
+        {
+            get { return CenaNetto; }
+            set
+            {
+                if (WydanaMasa > 0)
+                    CenaNetto = value / WydanaMasa;
+            }
+        }
+
+        /// <summary>
+        /// Setting this property also updates the receipt's Wydania collection through the XPO
+        /// association.
+        /// </summary>
+        [DevExpress.Xpo.Association("MagazynSprzet_Przyjecie-MagazynSprzet_Wydanie"), DevExpress.Xpo.Persistent("id_pozycji")]
+        public MagazynSprzet_Przyjecie MagazynSprzet_Przyjecie
+        {
+            get { return fMagazynSprzet_Przyjecie; }
+            set { SetPropertyValue<MagazynSprzet_Przyjecie>("MagazynSprzet_Przyjecie", ref fMagazynSprzet_Przyjecie, value); }
+        }
+
+        /// <summary>
+        /// Deletes receipts (magazyn_sprzet), not issues, whenever dokument_id is 0. The method
+        /// opens its own UnitOfWork on the default data layer.
+        /// </summary>
+        public static void Popraw()
+        {
+            using (DevExpress.Xpo.UnitOfWork UOW = new DevExpress.Xpo.UnitOfWork())
+            {
+                UOW.ExecuteScalar("delete from magazyn_sprzet where dokument_id = 0");
+            }
+        }
+    }
+}

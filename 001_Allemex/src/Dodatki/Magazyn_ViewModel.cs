@@ -1,0 +1,43 @@
+using System.Data.OleDb;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.Xpo;
+using DevExpress.Data.Filtering;
+using Allemex.Definicje;
+
+namespace Allemex.Dodatki {
+    // ------------------------------------------------------------------------
+    // Magazyn_ViewModel - zestaw danych dla pojedyńczego magazynu
+    // ------------------------------------------------------------------------
+    public class Magazyn_ViewModel {
+        /// <summary>
+        /// Plain in-memory value with no persistence attributes, unlike the XPO classes.
+        /// </summary>
+        private int fID;
+        private string fNazwa;
+
+        public int ID {
+            get => fID;
+            set => fID = value;
+        }
+
+        /// <summary>
+        /// Nazwa - nazwa magazynu
+        /// </summary>
+        public string Nazwa {
+            get => fNazwa;
+            set => fNazwa = value;
+        }
+
+        /// <summary>
+        /// Przesłonięcie procedury ToString dla potrzeb działania kontroli ComboBox
+        /// </summary>
+        /// <returns></returns>
+        public override string ToString() {
+            // The ComboBox displays this, so two warehouses with the same name look identical in
+            // the list.
+            return Nazwa;
+        }
+    }
+}

@@ -1,0 +1,2296 @@
+using DevExpress.Xpo;
+
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using System.Data.SQLite;
+using Newtonsoft.Json;
+using Allemex.BazaBDO;
+using Allemex.Dodatki.ViewModel;
+using System.Security.Cryptography;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// XPLiteObject has no OID or deferred-deletion columns, so rows in "uzytkownicy" are
+    /// identified only by Id and deleting an object removes its row. With OptimisticLocking on, XPO
+    /// also keeps a lock field and rejects a save when another session changed the same row since
+    /// it was loaded.
+    /// </summary>
+    [Persistent("uzytkownicy")]
+    [OptimisticLocking(true)]
+    public class Uzytkownik : XPLiteObject
+    {
+        /// <summary>
+        /// A single static slot shared by the whole process holds the signed-in account. It is not
+        /// tied to any Session.
+        /// </summary>
+        private static Uzytkownik zalogowany;
+        private int id;
+        private string fUUID;
+        private string nazwa;
+        private string haslo;
+        private string pelna_nazwa;
+        private string fAdresEmail;
+        private string fTelefon;
+        private bool fDostepDoAPI;
+        private bool fDomyslne;
+        private bool fUstawienia_KontrolaJakosci_Powiadamiaj;
+        private bool fUstawienia_Powiadomienia_NowyKontrahent;
+        private string fBDO_NazwaUzytkownika;
+        private string fBDO_Haslo;
+        private bool fBDO_KontoTestowe;
+        private string fBDO_Firma_UUID;
+        private string fUstawienia_Email_NazwaWyswietlana;
+        private string fUstawienia_Email_AdresEmail;
+        private string fUstawienia_Email_SerwerSMTP;
+        private string fUstawienia_Email_NazwaUzytkownika;
+        private string fUstawienia_Email_Haslo;
+        private int fUstawienia_Email_Port;
+        private string fUstawienia_Email_Podpis;
+        private bool fHandlowiec;
+        private bool fNieAktywny;
+        private int fMiernikWagowy_Id;
+        private string fNazwaSkory;
+        private bool fUprawnienie_EwidencjaPapierowa;
+        private bool fUprawnienie_Belowanie;
+        private bool fUprawnienie_Kontrahenci_ZakladanieBlokad;
+        private bool fUprawnienie_Przyjecie;
+        private bool fDokumenty_PPO2_BlokujSkutekMagazynowy;
+        private bool fUprawnienie_ParametrA;
+        private bool fUprawnienie_ParametrB;
+        private bool fUprawnienie_ParametrC;
+        private bool fUprawnienie_ParametrD;
+        private bool fUprawnienie_ParametrE;
+        private bool fUprawnienie_ParametrF;
+        private bool fZablokujOknoLogowania;
+        private int fUrlop_IloscDni;
+        private int fUrlop_IloscDniWykorzystanych;
+        private int fUrlop_IloscPozostalychDni;
+        private int fIdCentrum;
+        private int fIdPodmiotowe;
+        private string fBazaWlasciciel;
+        private ViewModel.StatusSynchronizacji fStatusSynchronizacji;
+        private DateTime fTimeStampSynch;
+        private int typ;
+        private bool fUprawnienia_ProtokolProdukcji_WersjaPelna;
+        private bool fUprawnienia_ProtokolPrzerobu_Dodawanie;
+        private bool fDokumenty_PZOdpady_BlokujPodgladWydruku;
+        private bool fUprawnienia_GeneratorRaportow;
+        private bool fUprawnienie_RodzajePojazdow_ZablokujModyfikacje;
+        private string fDomyslnyOddzial_Nazwa;
+
+        [NonPersistent, Delayed]
+        public static Uzytkownik Zalogowany
+        {
+            get
+            {
+                return Uzytkownik.zalogowany;
+            }
+            set
+            {
+                Uzytkownik.zalogowany = value;
+            }
+        }
+
+        /// <summary>
+        /// This parameterless constructor binds the object to XPO's default session. Use the
+        /// Session overload when the object has to live in a particular unit of work.
+        /// </summary>
+        public Uzytkownik()
+        {
+
+        }
+
+        /// <summary>
+        /// Objects that are created or loaded in a Session are saved and locked through that
+        /// Session. Don't mix them with objects from another Session in one save.
+        /// </summary>
+        public Uzytkownik(Session session) : base(session)
+        {
+
+        }
+
+        public override void AfterConstruction()
+        {
+
+        }
+
+        /// <summary>
+        /// Key(true) makes the database generate Id on the first save. Until then Id stays 0, so
+        /// don't use it as an identifier for a new, unsaved account.
+        /// </summary>
+        [Key(true), Persistent("id")]
+        public int Id
+        {
+            get
+            {
+                return id;
+            }
+            set
+            {
+                // The name passed to SetPropertyValue must match the property name. XPO uses it
+                // for change tracking and for the optimistic-lock comparison, so a renamed
+                // property also needs this string updated.
+                SetPropertyValue("Id", ref id, value);
+            }
+        }
+
+        /// <summary>
+        /// Size(40) caps the column at 40 characters. A longer value fails or is cut at save time,
+        /// depending on the database.
+        /// </summary>
+        [DisplayName("UUID"), Size(40)]
+        public String UUID
+        {
+            get
+            {
+                return fUUID;
+            }
+            set
+            {
+                SetPropertyValue("UUID", ref fUUID, value);
+            }
+        }
+
+        /// <summary>
+        /// The login name maps to the column "nazwa". The explicit Persistent names here keep the
+        /// property names independent of the existing schema columns.
+        /// </summary>
+        [Size(255), Persistent("nazwa")]
+        public String Nazwa
+        {
+            get
+            {
+                return nazwa;
+            }
+            set
+            {
+                SetPropertyValue("Nazwa", ref nazwa, value);
+            }
+        }
+
+        /// <summary>
+        /// Haslo is stored in the column exactly as assigned. Nothing in this class transforms the
+        /// value before it is saved.
+        /// </summary>
+        [Persistent("haslo"), Size(255)]
+        public String Haslo
+        {
+            get
+            {
+                return haslo;
+            }
+            set
+            {
+                SetPropertyValue<String>("Haslo", ref haslo, value);
+            }
+        }
+
+        [Persistent("pelna_nazwa"), Size(255)]
+        public String PelnaNazwa
+        {
+            get
+            {
+                return pelna_nazwa;
+            }
+            set
+            {
+                SetPropertyValue("PelnaNazwa", ref pelna_nazwa, value);
+            }
+        }
+
+        [DisplayName("Adres e-mail"), Size(255)]
+        public String AdresEmail
+        {
+            get
+            {
+                return fAdresEmail;
+            }
+            set
+            {
+                SetPropertyValue("AdresEmail", ref fAdresEmail, value);
+            }
+        }
+
+        [DisplayName("Telefon"), Size(255)]
+        public String Telefon
+        {
+            get
+            {
+                return fTelefon;
+            }
+            set
+            {
+                SetPropertyValue("Telefon", ref fTelefon, value);
+            }
+        }
+
+        [DisplayName("DostepDoAPI")]
+        public Boolean DostepDoAPI
+        {
+            get
+            {
+                return fDostepDoAPI;
+            }
+            set
+            {
+                SetPropertyValue("DostepDoAPI", ref fDostepDoAPI, value);
+            }
+        }
+
+        [DisplayName("Domyślne")]
+        public Boolean Domyslne
+        {
+            get
+            {
+                return fDomyslne;
+            }
+            set
+            {
+                SetPropertyValue("Domyslne", ref fDomyslne, value);
+            }
+        }
+
+        [DisplayName("Ustawienia_KontrolaJakosci_Powiadamiaj")]
+        public Boolean Ustawienia_KontrolaJakosci_Powiadamiaj
+        {
+            get
+            {
+                return fUstawienia_KontrolaJakosci_Powiadamiaj;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_KontrolaJakosci_Powiadamiaj", ref fUstawienia_KontrolaJakosci_Powiadamiaj, value);
+            }
+        }
+
+        [DisplayName("Ustawienia_Powiadomienia_NowyKontrahent")]
+        public Boolean Ustawienia_Powiadomienia_NowyKontrahent
+        {
+            get
+            {
+                return fUstawienia_Powiadomienia_NowyKontrahent;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_Powiadomienia_NowyKontrahent", ref fUstawienia_Powiadomienia_NowyKontrahent, value);
+            }
+        }
+
+        /// <summary>
+        /// The display caption shows that this column holds the registry ClientId, although the
+        /// property is named as a user name.
+        /// </summary>
+        [DisplayName("BDO (ClientId)"), Size(255)]
+        public String BDO_NazwaUzytkownika
+        {
+            get
+            {
+                return fBDO_NazwaUzytkownika;
+            }
+            set
+            {
+                SetPropertyValue("BDO_NazwaUzytkownika", ref fBDO_NazwaUzytkownika, value);
+            }
+        }
+
+        /// <summary>
+        /// The display caption shows that this column holds the registry ClientSecret. It is kept
+        /// as a plain string column of at most 255 characters.
+        /// </summary>
+        [DisplayName("BDO (ClientSecret)"), Size(255)]
+        public String BDO_Haslo
+        {
+            get
+            {
+                return fBDO_Haslo;
+            }
+            set
+            {
+                SetPropertyValue("BDO_Haslo", ref fBDO_Haslo, value);
+            }
+        }
+
+        /// <summary>
+        /// This flag selects the registry's test account rather than the production one for this
+        /// user.
+        /// </summary>
+        [DisplayName("BDO (Konto testowe)")]
+        public Boolean BDO_KontoTestowe
+        {
+            get
+            {
+                return fBDO_KontoTestowe;
+            }
+            set
+            {
+                SetPropertyValue("BDO_KontoTestowe", ref fBDO_KontoTestowe, value);
+            }
+        }
+
+        [DisplayName("BDO_Firma_UUID")]
+        public string BDO_Firma_UUID
+        {
+            get
+            {
+                return fBDO_Firma_UUID;
+            }
+            set
+            {
+                SetPropertyValue("BDO_Firma_UUID", ref fBDO_Firma_UUID, value);
+            }
+        }
+
+        /// <summary>
+        /// Aggregated means the tokens belong to the user: deleting the user through XPO also
+        /// deletes its TokenBDO rows. The association name must match the one on
+        /// Uzytkownik_TokenBDO, or XPO cannot pair the two ends.
+        /// </summary>
+        [Association("Uzytkownik-Uzytkownik_TokenBDO"), Aggregated]
+        public XPCollection<Uzytkownik_TokenBDO> TokenyBDO
+        {
+            get
+            {
+                // GetCollection returns a collection that XPO loads lazily and caches per object.
+                // Adding to it sets the token's owner reference.
+                return GetCollection<Uzytkownik_TokenBDO>("TokenyBDO");
+            }
+        }
+
+        [DisplayName("Ustawienia_Email_NazwaWyswietlana"), Size(255)]
+        public String Ustawienia_Email_NazwaWyswietlana
+        {
+            get
+            {
+                return fUstawienia_Email_NazwaWyswietlana;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_Email_NazwaWyswietlana", ref fUstawienia_Email_NazwaWyswietlana, value);
+            }
+        }
+
+        [DisplayName("Ustawienia (adres e-mail"), Size(255)]
+        public String Ustawienia_Email_AdresEmail
+        {
+            get
+            {
+                return fUstawienia_Email_AdresEmail;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_Email_AdresEmail", ref fUstawienia_Email_AdresEmail, value);
+            }
+        }
+
+        [DisplayName("Ustawienia_Email_SerwerSMTP"), Size(255)]
+        public String Ustawienia_Email_SerwerSMTP
+        {
+            get
+            {
+                return fUstawienia_Email_SerwerSMTP;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_Email_SerwerSMTP", ref fUstawienia_Email_SerwerSMTP, value);
+            }
+        }
+
+        [DisplayName("Ustawienia_Email_NazwaUzytkownika"), Size(255)]
+        public String Ustawienia_Email_NazwaUzytkownika
+        {
+            get
+            {
+                return fUstawienia_Email_NazwaUzytkownika;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_Email_NazwaUzytkownika", ref fUstawienia_Email_NazwaUzytkownika, value);
+            }
+        }
+
+
+        [DisplayName("Ustawienia_Email_Haslo"), Size(255)]
+        public String Ustawienia_Email_Haslo
+        {
+            get
+            {
+                return fUstawienia_Email_Haslo;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_Email_Haslo", ref fUstawienia_Email_Haslo, value);
+            }
+        }
+
+        /// <summary>
+        /// The port is a plain int with no range check, and 0 is what an unset account holds.
+        /// </summary>
+        [DisplayName("Ustawienia_Email_Port")]
+        public int Ustawienia_Email_Port
+        {
+            get
+            {
+                return fUstawienia_Email_Port;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_Email_Port", ref fUstawienia_Email_Port, value);
+            }
+        }
+
+        /// <summary>
+        /// Size(-1) maps the signature to an unlimited-length text column, so long HTML or text
+        /// signatures are not truncated.
+        /// </summary>
+        [DisplayName("Ustawienia_Email_Podpis"), Size(-1)]
+        public String Ustawienia_Email_Podpis
+        {
+            get
+            {
+                return fUstawienia_Email_Podpis;
+            }
+            set
+            {
+                SetPropertyValue("Ustawienia_Email_Podpis", ref fUstawienia_Email_Podpis, value);
+            }
+        }
+
+        /// <summary>
+        /// NonPersistent members have no column and are never saved. Anything stored in them is
+        /// lost when the object is reloaded.
+        /// </summary>
+        [NonPersistent]
+        public String TypNazwa
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public override string ToString()
+        {
+            return null;
+        }
+
+        public bool Handlowiec
+        {
+            get
+            {
+                return fHandlowiec;
+            }
+            set
+            {
+                SetPropertyValue("Handlowiec", ref fHandlowiec, value);
+            }
+        }
+
+        [DisplayName("Nieaktywny")]
+        public bool NieAktywny
+        {
+            get
+            {
+                return fNieAktywny;
+            }
+            set
+            {
+                SetPropertyValue("NieAktywny", ref fNieAktywny, value);
+            }
+        }
+
+        /// <summary>
+        /// MiernikWagowy_Id stores a bare integer rather than an XPO reference, so the database
+        /// enforces no foreign key and 0 is the value of an unset account.
+        /// </summary>
+        public int MiernikWagowy_Id
+        {
+            get
+            {
+                return fMiernikWagowy_Id;
+            }
+            set
+            {
+                SetPropertyValue("MiernikWagowy_Id", ref fMiernikWagowy_Id, value);
+            }
+        }
+
+        [DisplayName("NazwaSkory"), Size(255)]
+        public string NazwaSkory
+        {
+            get
+            {
+                return fNazwaSkory;
+            }
+            set
+            {
+                SetPropertyValue("NazwaSkory", ref fNazwaSkory, value);
+            }
+        }
+
+        [DisplayName("Uprawnienie_EwidencjaPapierowa")]
+        public bool Uprawnienie_EwidencjaPapierowa
+        {
+            get
+            {
+                return fUprawnienie_EwidencjaPapierowa;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_EwidencjaPapierowa", ref fUprawnienie_EwidencjaPapierowa, value);
+            }
+        }
+
+        [DisplayName("Uprawnienie_Belowanie ")]
+        public bool Uprawnienie_Belowanie
+        {
+            get
+            {
+                return fUprawnienie_Belowanie;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_Belowanie", ref fUprawnienie_Belowanie, value);
+            }
+        }
+
+        [DisplayName("Uprawnienie_Kontrahenci_ZakladanieBlokad")]
+        public bool Uprawnienie_Kontrahenci_ZakladanieBlokad
+        {
+            get
+            {
+                return fUprawnienie_Kontrahenci_ZakladanieBlokad;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_Kontrahenci_ZakladanieBlokad", ref fUprawnienie_Kontrahenci_ZakladanieBlokad, value);
+            }
+        }
+
+        [DisplayName("Uprawnienie_Przyjecie")]
+        public bool Uprawnienie_Przyjecie
+        {
+            get
+            {
+                return fUprawnienie_Przyjecie;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_Przyjecie", ref fUprawnienie_Przyjecie, value);
+            }
+        }
+
+        [DisplayName("Dokumenty_PPO2_BlokujSkutekMagazynowy")]
+        public bool Dokumenty_PPO2_BlokujSkutekMagazynowy
+        {
+            get
+            {
+                return fDokumenty_PPO2_BlokujSkutekMagazynowy;
+            }
+            set
+            {
+                SetPropertyValue("Dokumenty_PPO2_BlokujSkutekMagazynowy", ref fDokumenty_PPO2_BlokujSkutekMagazynowy, value);
+            }
+        }
+
+        #region Uprawnienia parametryzowane
+        [DisplayName("Uprawnienie_ParametrA")]
+        public bool Uprawnienie_ParametrA
+        {
+            get
+            {
+                return fUprawnienie_ParametrA;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_ParametrA", ref fUprawnienie_ParametrA, value);
+            }
+        }
+        [DisplayName("Uprawnienie_ParametrB")]
+        public bool Uprawnienie_ParametrB
+        {
+            get
+            {
+                return fUprawnienie_ParametrB;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_ParametrB", ref fUprawnienie_ParametrB, value);
+            }
+        }
+        [DisplayName("Uprawnienie_ParametrC")]
+        public bool Uprawnienie_ParametrC
+        {
+            get
+            {
+                return fUprawnienie_ParametrC;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_ParametrC", ref fUprawnienie_ParametrC, value);
+            }
+        }
+        [DisplayName("Uprawnienie_ParametrD")]
+        public bool Uprawnienie_ParametrD
+        {
+            get
+            {
+                return fUprawnienie_ParametrD;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_ParametrD", ref fUprawnienie_ParametrD, value);
+            }
+        }
+        [DisplayName("Uprawnienie_ParametrE")]
+        public bool Uprawnienie_ParametrE
+        {
+            get
+            {
+                return fUprawnienie_ParametrE;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_ParametrE", ref fUprawnienie_ParametrE, value);
+            }
+        }
+        [DisplayName("Uprawnienie_ParametrF")]
+        public bool Uprawnienie_ParametrF
+        {
+            get
+            {
+                return fUprawnienie_ParametrF;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_ParametrF", ref fUprawnienie_ParametrF, value);
+            }
+        }
+        #endregion
+
+        [DisplayName("Zablokuj w oknie logowania")]
+        public bool ZablokujOknoLogowania
+        {
+            get
+            {
+                return fZablokujOknoLogowania;
+            }
+            set
+            {
+                SetPropertyValue("ZablokujOknoLogowania", ref fZablokujOknoLogowania, value);
+            }
+        }
+
+        /// <summary>
+        /// The three holiday counters are separate persisted columns. Nothing in this class keeps
+        /// the remaining count equal to the total minus the used count. For example, 26 total and
+        /// 10 used leave 16 remaining only if a caller writes 16.
+        /// </summary>
+        [DisplayName("Ilość dni urlopu")]
+        public int Urlop_IloscDni
+        {
+            get
+            {
+                return fUrlop_IloscDni;
+            }
+            set
+            {
+                SetPropertyValue("Urlop_IloscDni", ref fUrlop_IloscDni, value);
+            }
+        }
+
+
+        [DisplayName("Ilość wykorzystanych dni urlopu")]
+        public int Urlop_IloscDniWykorzystanych
+        {
+            get
+            {
+                return fUrlop_IloscDniWykorzystanych;
+            }
+            set
+            {
+                SetPropertyValue("Urlop_IloscDniWykorzystanych", ref fUrlop_IloscDniWykorzystanych, value);
+            }
+        }
+
+        [DisplayName("Ilość pozostałych dni urlopu")]
+        public int Urlop_IloscPozostalychDni
+        {
+            get
+            {
+                return fUrlop_IloscPozostalychDni;
+            }
+            set
+            {
+                SetPropertyValue("Urlop_IloscPozostalychDni", ref fUrlop_IloscPozostalychDni, value);
+            }
+        }
+
+        /// <summary>
+        /// IdCentrum and IdPodmiotowe are plain integers with no association, so no relation is
+        /// checked against other tables.
+        /// </summary>
+        [DisplayName("IdCentrum")]
+        public int IdCentrum
+        {
+            get
+            {
+                return fIdCentrum;
+            }
+            set
+            {
+                SetPropertyValue("IdCentrum", ref fIdCentrum, value);
+            }
+        }
+
+        [DisplayName("IdPodmiotowe")]
+        public int IdPodmiotowe
+        {
+            get
+            {
+                return fIdPodmiotowe;
+            }
+            set
+            {
+                SetPropertyValue("IdPodmiotowe", ref fIdPodmiotowe, value);
+            }
+        }
+
+        [DisplayName("BazaWlasciciel"), Size(255)]
+        public string BazaWlasciciel
+        {
+            get
+            {
+                return fBazaWlasciciel;
+            }
+            set
+            {
+                SetPropertyValue("BazaWlasciciel", ref fBazaWlasciciel, value);
+            }
+        }
+
+        /// <summary>
+        /// The synchronisation status is an enum stored by its underlying integer value.
+        /// Renumbering the enum members changes how existing rows are read.
+        /// </summary>
+        [DisplayName("StatusSynchronizacji")]
+        public ViewModel.StatusSynchronizacji StatusSynchronizacji
+        {
+            get
+            {
+                return this.fStatusSynchronizacji;
+            }
+            set
+            {
+                base.SetPropertyValue<ViewModel.StatusSynchronizacji>("StatusSynchronizacji", ref this.fStatusSynchronizacji, value);
+            }
+        }
+
+        /// <summary>
+        /// An unset DateTime is DateTime.MinValue, which some databases cannot store. Set a real
+        /// value before saving if the column requires one.
+        /// </summary>
+        [DisplayName("TimeStampSynch")]
+        public DateTime TimeStampSynch
+        {
+            get
+            {
+                return this.fTimeStampSynch;
+            }
+            set
+            {
+                base.SetPropertyValue<DateTime>("TimeStampSynch", ref this.fTimeStampSynch, value);
+            }
+        }
+
+
+
+        public static ViewModel.Blad_ViewModel BDO_PobierzToken(int KontoUzytkownika, string MiejsceDzialalnosci, string NazwaMiejsca = "")
+        {
+            return null;
+        }
+
+
+
+        public static XPCollection<Uzytkownik> GenerujListe(Session sesja)
+        {
+            return null;
+        }
+
+        public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, Uzytkownik xModel)
+        {
+
+        }
+
+        public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, int Id)
+        {
+
+        }
+
+        public int PobierzWartoscUprawnienia(string nazwa_uprawnienia)
+        {
+            return 0;
+        }
+
+        public static int PobierzWartoscUprawnienia(string nazwa_uprawnienia, int id_konta)
+        {
+            return 0;
+        }
+
+        public string PobierzWartoscUprawieniaString(string nazwa_uprawnienia)
+        {
+            return null;
+        }
+
+
+        [Delayed()]
+        public byte[] Pieczatka
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            
+            }
+        }
+
+        /// <summary>
+        /// Typ maps to the column "typ" and is kept as a raw integer.
+        /// </summary>
+        [Persistent("typ")]
+        public int Typ
+        {
+            get
+            {
+                return typ;
+            }
+            set
+            {
+                SetPropertyValue("Typ", ref typ, value);
+            }
+        }
+
+        public static bool CzyMozliweLogowanie()
+        {
+            return true;
+        }
+
+        [DisplayName("Uprawnienia_ProtokolProdukcji_WersjaPelna")]
+        public bool Uprawnienia_ProtokolProdukcji_WersjaPelna
+        {
+            get
+            {
+                return fUprawnienia_ProtokolProdukcji_WersjaPelna;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienia_ProtokolProdukcji_WersjaPelna", ref fUprawnienia_ProtokolProdukcji_WersjaPelna, value);
+            }
+        }
+
+        [DisplayName("Uprawnienia_ProtokolPrzerobu_Dodawanie")]
+        public bool Uprawnienia_ProtokolPrzerobu_Dodawanie
+        {
+            get
+            {
+                return fUprawnienia_ProtokolPrzerobu_Dodawanie;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienia_ProtokolPrzerobu_Dodawanie", ref fUprawnienia_ProtokolPrzerobu_Dodawanie, value);
+            }
+        }
+
+        public bool Dokumenty_PZOdpady_BlokujPodgladWydruku
+        {
+            get
+            {
+                return fDokumenty_PZOdpady_BlokujPodgladWydruku;
+            }
+            set
+            {
+                SetPropertyValue("Dokumenty_PZOdpady_BlokujPodgladWydruku", ref fDokumenty_PZOdpady_BlokujPodgladWydruku, value);
+            }
+        }
+
+        public bool Uprawnienia_GeneratorRaportow
+        {
+            get
+            {
+                return fUprawnienia_GeneratorRaportow;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienia_GeneratorRaportow", ref fUprawnienia_GeneratorRaportow, value);
+            }
+        }
+
+        [DisplayName("Uprawnienie_RodzajePojazdow_ZablokujModyfikacje")]
+        public bool Uprawnienie_RodzajePojazdow_ZablokujModyfikacje
+        {
+            get
+            {
+                return fUprawnienie_RodzajePojazdow_ZablokujModyfikacje;
+            }
+            set
+            {
+                SetPropertyValue("Uprawnienie_RodzajePojazdow_ZablokujModyfikacje", ref fUprawnienie_RodzajePojazdow_ZablokujModyfikacje, value);
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Uprawnienia_BlokujUsuwanieDokumentow
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool KatalogOdpadow_Blokuj
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+        
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_Faktura_ZmianaWystawiajacego
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+                
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_Faktura_BlokujUsuwanie
+        {
+            get
+            {
+
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dostep_TylkoOdczyt
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+                
+            }
+        }
+
+        [NonPersistent]
+        public bool Kasa_Dokumenty_BlokujUsuwanie
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Kasa_Dokumenty_BlokujModyfikacje
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_BlokujZmianeCen
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_PDS_BlokujIlosci
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_BlokujSprawozdania
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_BlokujSprzedaz_BS
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_BlokujKontrahentow
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_ParagonFiskalny_BlokujPonownyWydruk
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_ParagonFiskalny_BlokujModyfikacje
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_PrzyjeciePojazdu_TylkoOdczyt
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+             
+            }          
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Ustawienia_ZablokujPodgladMagazynu
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+       
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Uprawnienia_PPS_ZablokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_Inwentaryzacja_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_PZOdpady_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_WZOdpady_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_WZOdpady_BlokujMenuListy
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_PMMOdpady_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_PMMOdpady_TylkoOdczyt
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_BOOdpady_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KasaBank_ZablokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_BlokujUstawienia
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_Stacja_ZPR_ZablokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujKontrahentow
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_Kontrahenci_ZablokujZmianeTypu
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_UKS_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KwitWagowy_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KwitWagowy_BlokujModyfikacje
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_Zalacznik7_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_FPOM_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_RW_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+                
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_PW_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_DW_BlokujDostep
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+                
+        [NonPersistent]
+        public int DomyslnaKasa
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public int DomyslnyMagazyn
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool TylkoWlasnyMagazyn
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool TylkoWlasneDokumenty
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool TylkoObslugowaniKontrahenci
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_Modyfikacja_TylkoWlasne
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public int MagazynCzesci
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public int Dokumenty_PZOdpady_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public int Dokumenty_WZOdpady_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public int Dokumenty_PZSprzet_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public int Dokumenty_FPOM_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public int Dokumenty_UKS_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public int Dokumenty_FVAT_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public int DomyslnyOddzial
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Only the branch name is persisted here, as a plain string of at most 255 characters. It
+        /// is not linked to any branch record, so renaming a branch elsewhere does not update it.
+        /// </summary>
+        [Size(255)]
+        public string DomyslnyOddzial_Nazwa
+        {
+            get
+            {
+                return fDomyslnyOddzial_Nazwa;
+            }
+            set
+            {
+                SetPropertyValue("DomyslnyOddzial_Nazwa", ref fDomyslnyOddzial_Nazwa, value);
+            }
+        }
+
+        [NonPersistent]
+        public int Dokumenty_KPO_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KPO_BlokujZmianeTypu
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KPO_TylkoOdczyt
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KPO_BezWartosci
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KPO_DrukujKosztMagazynowy
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public int Dokumenty_PWO_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public int Dokumenty_KEO_Seria
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Towar_Blokuj_ModyfikacjaTowaru_Nazwa
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Towar_Blokuj_ModyfikacjaTowaru_Ceny
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Towar_Blokuj_DodawanieTowaru
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Towar_Blokuj_UsuwanieTowaru
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool KASA_Blokuj_StanUjemny
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_ZeroJakoCenaZrodlowa
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_BlokujZmianeDaty
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_KwitWagowy_BlokujZmianeIlosci
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_KwitWagowy_ZerujIlosci
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KwitWagowy_BlokujNowe
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KwitWagowy_BlokujRozwazanie
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KwitWagowy_BlokujZmianeCen
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_KwitWagowy_BlokujZmianeKodow
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_KwitWagowy_BlokujWysylanie
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent, Delayed()]
+        public bool Dokumenty_KwitWagowy_BlokujTyp
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_PZOdpady_BlokujZmianeCenyKontrahenta
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+        
+
+       
+        [NonPersistent]
+        public bool Dokumenty_PZOdpady_BlokujZmianeZanieczyszczen
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Kontrahenci_PokazujNiszczenie
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+        [NonPersistent]
+        public bool Kontrahenci_BlokujUsuwanie
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+        [NonPersistent]
+        public bool Kontrahenci_BlokujModyfikacje
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+        [NonPersistent]
+        public bool Kontrahenci_BlokujModyfikacje_TylkoGlowne
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+        
+        public bool PobierzUprawnienie_Bool(string Nazwa, string Modul, string Opis, bool Domyslne)
+        {
+            return true;
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujPrzetwarzanieOdpadow
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujPrzetwarzanieSprzetu
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujWKPO_Sprzet
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujDZP
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujKPO_Eksport
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujKEO
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujKEZSEiE
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujMagazyn
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujMagazyn_Ceny
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujFaktury
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujFaktury_VAT
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujFaktury_Wewnetrzne
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujFaktury_WE
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujFaktury_Korygujace
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+
+            }
+        }
+
+        [NonPersistent,Delayed()]
+        public bool Dokumenty_Blokuj_SkutekMagazynowy
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujFaktury_Zakup
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Dokumenty_DemontazPojazdu_TylkoOdczyt
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_Zablokuj_DemontazPojazdow
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_Zablokuj_KEP
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujKPO
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujPPOF
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujPWO
+        {
+            get
+            {
+
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujSlowniki
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujRaporty
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujCRM
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_ZablokujNaliczanieOplat
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_MagazynPojazdow_ZablokujWartosci
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [NonPersistent]
+        public bool Uprawnienia_DemontazPojazdow_ZablokujWartosci
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public int PobierzUprawnienie_Int(string Nazwa, string Modul, string Opis, int Domyslne)
+        {
+            return 0;
+        }
+
+        public void ZapiszUprawnienie(string Nazwa, string Modul, string Opis, int WartoscInt, string WartoscString)
+        {
+
+        }
+
+        public static UprawnieniaUzytkownika UtworzUprawnienie(Session sesja, string Nazwa, string NazwaModulu, string Opis, int WartoscInt, string WartoscString)
+        {
+            return null;
+        }
+
+        public static UprawnieniaUzytkownika ZnajdzUprawnienie(XPCollection<UprawnieniaUzytkownika> uprawnienia, string Nazwa)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Aggregated means permission rows are owned by the user and are deleted together with it.
+        /// The association name must match the one declared on UprawnieniaUzytkownika.
+        /// </summary>
+        [Association("Uzytkownik-UprawnieniaUzytkownikow"), Aggregated]
+        public XPCollection<UprawnieniaUzytkownika> Uprawnienia
+        {
+            get
+            {
+                // The collection is loaded lazily on first access and cached for this object's
+                // Session.
+                return GetCollection<UprawnieniaUzytkownika>("Uprawnienia");
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using RestSharp;
+using Allemex.Narzedzia;
+using Newtonsoft.Json;
+using Allemex.Narzedzia.Extensions;
+using System.Net.Http;
+
+namespace Allemex.Dodatki.ViewModel
+{
+    /// <summary>
+    /// Item identified only by its name, used to mark ignored elements.
+    /// </summary>
+    public class ElementIgnorowany
+    {
+        public string Nazwa { get; set; }
+    }
+}

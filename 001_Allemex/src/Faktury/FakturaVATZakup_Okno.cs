@@ -1,0 +1,622 @@
+using System.Collections.Generic;
+using System;
+
+using DevExpress.XtraLayout;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid;
+using DevExpress.XtraBars;
+
+using Allemex.Kasa;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid.Columns;
+
+namespace Allemex.Faktury
+{
+    /// <summary>
+    /// Window for entering and editing a purchase VAT invoice, built on a DevExpress XtraForm. The
+    /// fields below are its editors, grids and layout items.
+    /// </summary>
+    public class FakturaVATZakup_Okno : XtraForm
+    {
+        /// <summary>
+        /// Container for the form's designer-created components, such as the XPCollection sources
+        /// and the bar manager.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Only some fields are bound to the layout. Many editors come in pairs with near-identical
+        /// names (cmbWaluta and cmbWaluta1, Numer and numer1, LiczBrutto and LiczBrutto1). These
+        /// are separate controls, so editing or reading one never touches its twin.
+        /// </summary>
+        private LayoutControl layoutControl1;
+        private LayoutControlGroup layoutControlGroup1;
+        private SimpleButton PrzyciskAnuluj;
+        private SimpleButton PrzyciskZapisz;
+        private EmptySpaceItem emptySpaceItem2;
+        private LayoutControlItem layoutControlItem1;
+        private LayoutControlItem layoutControlItem2;
+        private DateEdit DataZakupu;
+        private DateEdit DataWystawienia;
+        private TextEdit Numer;
+        private LayoutControlGroup layoutControlGroup2;
+        private LayoutControlItem layoutControlItem3;
+        private LayoutControlItem layoutControlItem4;
+        private LayoutControlItem layoutControlItem5;
+        private DateEdit TerminPlatnosci;
+        private ComboBoxEdit cmb_FormaPlatnosci;
+        private LayoutControlItem layoutControlItem6;
+        private LayoutControlItem layoutControlItem7;
+        private LayoutControlGroup layoutControlGroup3;
+        private DevExpress.XtraRichEdit.RichEditControl Kontrahent_Info;
+        private HyperLinkEdit Link_WybierzKontrahenta;
+        private LayoutControlItem layoutControlItem9;
+        private LayoutControlItem layoutControlItem10;
+        private GridControl PozycjeLista;
+        private GridView PozycjeWidokListy;
+        private TextEdit Komentarz;
+        private TabbedControlGroup tabbedControlGroup1;
+        private LayoutControlGroup Zakladka_Pozycje;
+        private LayoutControlItem layoutControlItem12;
+        private LayoutControlGroup Zakladka_Platnosci_Kasa;
+        private LayoutControlGroup ZakladkaPlatnosci_Bank;
+        private LayoutControlItem layoutControlItem11;
+        private EmptySpaceItem emptySpaceItem3;
+        private GridColumn NazwaTowaru;
+        private GridColumn Ilosc;
+        private GridColumn PKWIU;
+        private GridColumn Jednostka;
+        private GridColumn CenaNetto;
+        private GridColumn WartoscNetto;
+        private GridColumn WartoscVAT;
+        private GridColumn WartoscBrutto;
+        private SimpleButton PrzyciskUsunPozycje;
+        private SimpleButton PrzyciskModyfikujPozycje;
+        private SimpleButton PrzyciskDodajPozycje;
+        private LayoutControlItem layoutControlItem13;
+        private LayoutControlItem layoutControlItem14;
+        private LayoutControlItem layoutControlItem15;
+        private CalcEdit WartoscPozostala;
+        private CalcEdit WartoscRozliczona;
+        private CalcEdit RazemBrutto;
+        private LayoutControlGroup layoutControlGroup8;
+        private EmptySpaceItem emptySpaceItem7;
+        private GridControl KasaLista;
+        private GridView KasaWidokListy;
+        private SimpleButton PrzyciskUsunWplateKasa;
+        private SimpleButton PrzyciskRozliczKasa;
+        private LayoutControlItem layoutControlItem21;
+        private LayoutControlItem layoutControlItem22;
+        private LayoutControlItem layoutControlItem23;
+        private LayoutControlGroup layoutControlGroup9;
+        private EmptySpaceItem emptySpaceItem4;
+        private SimpleButton PrzyciskUsunWplateBank;
+        private SimpleButton PrzyciskRozliczBank;
+        private LayoutControlItem layoutControlItem26;
+        private LayoutControlItem layoutControlItem27;
+        private HyperLinkEdit Link_WybierzKonto;
+        private TextEdit NumerKonta;
+        private TextEdit NazwaBanku;
+        private LayoutControlGroup layoutControlGroup10;
+        private LayoutControlItem layoutControlItem28;
+        private LayoutControlItem layoutControlItem29;
+        private LayoutControlItem layoutControlItem30;
+        private GridControl BankLista;
+        private GridView BankWidokListy;
+        private LayoutControlItem layoutControlItem31;
+        private GridColumn NumerKW;
+        private GridColumn DataWystawieniaKW;
+        private GridColumn KwotaKW;
+        private GridColumn NumerBank;
+        private GridColumn NumerWyciaguBank;
+        private GridColumn DataWyciaguBank;
+        private GridColumn KwotaBank;
+        private LayoutControlItem layoutControlItem32;
+        private ComboBoxEdit cmb_Seria;
+        private ComboBoxEdit cmbKasa;
+        private LayoutControlItem layoutControlItem33;
+        private ComboBoxEdit cmbRejestrBankowy;
+        private LayoutControlItem layoutControlItem19;
+        private TextEdit NumerFVAT;
+        private LayoutControlItem layoutControlItem20;
+        private SimpleButton PrzyciskModyfikujWplateKasa;
+        private LayoutControlItem layoutControlItem25;
+        private SearchLookUpEdit cmbKontrahent;
+        private GridView searchLookUpEdit1View;
+        private LayoutControlItem layoutControlItem34;
+        /// <summary>
+        /// XPO collection listing the contractors shown in the cmbKontrahent lookup.
+        /// Dane_Kontrahenci1 is a separate collection, so loading or filtering one does not change
+        /// the other.
+        /// </summary>
+        private DevExpress.Xpo.XPCollection Dane_Kontrahenci;
+        private GridColumn colKodKontrahenta;
+        private GridColumn colNazwa;
+        private GridColumn colPeselNip;
+        private GridColumn colMiasto;
+        private DateEdit DataWplywu;
+        private LayoutControlItem layoutControlItem8;
+        private SimpleButton Przycisk_Kasa_WskazWplate;
+        private LayoutControlItem layoutControlItem35;
+        /// <summary>
+        /// Grid column in the contractor lookup, next to code, name, tax id and city.
+        /// </summary>
+        private GridColumn colGrupa;
+        private TextEdit Grupa_Info;
+        private LayoutControlItem layoutControlItem24;
+        private HyperLinkEdit Grupa_Wybierz;
+        private LayoutControlItem layoutControlItem36;
+        private CheckEdit LiczBrutto;
+        private LayoutControlItem layoutControlItem37;
+        private ComboBoxEdit Handlowiec;
+        private LayoutControlItem layoutControlItem38;
+        private EmptySpaceItem emptySpaceItem1;
+        private TabbedControlGroup tabbedControlGroup2;
+        private LayoutControlGroup layoutControlGroup4;
+        private LayoutControlGroup layoutControlGroup7;
+        private LayoutControlItem layoutControlItem16;
+        private LayoutControlItem layoutControlItem17;
+        private LayoutControlItem layoutControlItem18;
+        private ComboBoxEdit cmbWaluta;
+        private LayoutControlItem layoutControlItem39;
+        private CalcEdit Waluta_Kurs;
+        private LayoutControlItem layoutControlItem40;
+        private DateEdit Waluta_DataKursu;
+        private EmptySpaceItem emptySpaceItem5;
+        private LayoutControlItem layoutControlItem41;
+        private HyperLinkEdit Waluta_Kurs_Pobierz;
+        private LayoutControlItem layoutControlItem42;
+        /// <summary>
+        /// Image combo, so each item carries a value as well as a caption and an image. Code
+        /// reading the selection gets the item value, not the displayed text.
+        /// </summary>
+        private ImageComboBoxEdit cmbRodzajTransakcji;
+        private LayoutControlItem layoutControlItem43;
+        private TextEdit Wystawil;
+        private LayoutControlItem layoutControlItem44;
+        /// <summary>
+        /// Check editor for the split-payment option. It is a separate control from
+        /// PodzielonaPlatnosc1.
+        /// </summary>
+        private CheckEdit PodzielonaPlatnosc;
+        private LayoutControlItem layoutControlItem45;
+        /// <summary>
+        /// Shows the result of the supplier bank-account check against the tax register, started
+        /// with BialaKsiega_Sprawdz.
+        /// </summary>
+        private TextEdit BialaKsiega_Info;
+        private LayoutControlItem layoutControlItem46;
+        private SimpleButton BialaKsiega_Sprawdz;
+        private LayoutControlItem layoutControlItem47;
+        private ComboBoxEdit cmbRachunek;
+        private LayoutControlItem layoutControlItem48;
+        /// <summary>
+        /// Bar manager that owns the print, export and send menus and the four dock controls around
+        /// the form.
+        /// </summary>
+        private BarManager PaskiNarzedzi;
+        private BarDockControl barDockControlTop;
+        private BarDockControl barDockControlBottom;
+        private BarDockControl barDockControlLeft;
+        private BarDockControl barDockControlRight;
+        private BarButtonItem MenuDrukuj_Drukuj;
+        private BarButtonItem MenuDrukuj_DrukujOryginal;
+        private BarButtonItem MenuDrukuj_DrukujKopie;
+        private BarButtonItem MenuDrukuj_PodgladWydruku_Oryginal;
+        private BarButtonItem MenuDrukuj_PodgladWydruku_Kopia;
+        private BarButtonItem MenuEksportuj_Standard1;
+        private BarButtonItem MenuEksportuj_Standard2;
+        private BarButtonItem MenuEksportuj_Standard1_Logo;
+        private BarButtonItem MenuEksportuj_Eksportowa;
+        private BarSubItem barSubItem11;
+        private BarButtonItem barButtonItem11;
+        private BarButtonItem MenuWyslij_Kwalifikowany_Standard2_Logo;
+        private BarSubItem barSubItem2;
+        private BarButtonItem MenuWyslij_Kwalifikowany_Standard1;
+        private BarButtonItem MenuWyslij_Kwalifikowany_Standard2;
+        private BarButtonItem MenuWyslij_Kwalifikowany_Eksportowa;
+        private BarSubItem MenuWyslij_Kwalifikowany_WydrukiUzytkownika;
+        private BarSubItem barSubItem3;
+        private BarButtonItem MenuWyslij_Standard1;
+        private BarButtonItem MenuWyslij_Standard2_Logo;
+        private BarButtonItem MenuWyslij_Standard2;
+        private BarButtonItem MenuWyslij_Eksportowa;
+        private BarSubItem MenuWyslij_WydrukiUzytkownika;
+        private BarSubItem barSubItem4;
+        private BarSubItem MenuDrukuj_Uzytkownik_Drukuj;
+        private BarSubItem MenuDrukuj_Uzytkownik_Podglad;
+        private BarButtonItem barButtonItem2;
+        /// <summary>
+        /// Holds the reporting procedure codes as text. It has its own pick and clear buttons,
+        /// JPK_Procedury_Wybierz and JPK_Procedury_Usun.
+        /// </summary>
+        private TextEdit JPK_Procedury;
+        private SimpleButton JPK_Procedury_Wybierz;
+        private LayoutControlItem layoutControlItem49;
+        private LayoutControlItem layoutControlItem65;
+        private LayoutControl layoutControl11;
+        private TextEdit NumerRejestracyjny;
+        private HyperLinkEdit Waluta_Kurs_Pobierz1;
+        private ImageComboBoxEdit cmbRodzajTransakcji1;
+        private SimpleButton Przycisk_Bank_WskazWplate;
+        private SimpleButton Przycisk_WskazWplate;
+        private TextEdit NumerZamowienia;
+        private MemoEdit Transportujacy_Info;
+        /// <summary>
+        /// Custom search lookup editor from Allemex.Dodatki.Interfejs, unlike cmbKontrahent, which
+        /// is a plain DevExpress SearchLookUpEdit.
+        /// </summary>
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit cmbTransportujacy;
+        private DevExpress.Xpo.XPCollection Dane_Kontrahenci1;
+        private GridView gridView2;
+        private GridColumn gridColumn6;
+        private GridColumn gridColumn20;
+        private GridColumn gridColumn21;
+        private GridColumn gridColumn22;
+        private SimpleButton Przycisk_Komentarz_Wybierz;
+        private DropDownButton dropDownButton2;
+        private PopupMenu MenuWyslij;
+        private HyperLinkEdit Grupa_Wybierz1;
+        private TextEdit Grupa_Info1;
+        private TextEdit MiejsceWystawienia;
+        private TextEdit SWIFT;
+        private TextEdit TerminPlatnosci_Opis;
+        private DropDownButton dropDownButton11;
+        private PopupMenu MenuEksportuj;
+        private DateEdit Waluta_DataKursu1;
+        private CalcEdit Waluta_Kurs1;
+        private ComboBoxEdit cmbWaluta1;
+        private CheckEdit SprzedazOpalu;
+        private ComboBoxEdit SprzedazOpalu_Przeznaczenie;
+        private CheckEdit SprzedazOpalu_Zwolniona;
+        private ComboBoxEdit cmbSeria;
+        private DropDownButton PrzyciskDrukuj;
+        private PopupMenu MenuDrukuj;
+        private CheckEdit LiczBrutto1;
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit cmbOdbiorca;
+        private GridView gridView11;
+        private GridColumn gridColumn16;
+        private GridColumn gridColumn17;
+        private GridColumn gridColumn18;
+        private GridColumn gridColumn19;
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit cmbNabywca;
+        private GridView searchLookUpEdit1View1;
+        private GridColumn colKodKontrahenta1;
+        private GridColumn colNazwa1;
+        private GridColumn colPeselNip1;
+        private GridColumn colMiasto1;
+        private GridColumn colNazwaSkrocona;
+        private CalcEdit kwota_rozliczona;
+        private CalcEdit wartosc_brutto;
+        private MemoEdit Odbiorca_Info;
+        private HyperLinkEdit Odbiorca_Wybierz;
+        private HyperLinkEdit Nabywca_Wybierz;
+        private MemoEdit Nabywca_Info;
+        private ComboBoxEdit cmbFormaPlatnosci;
+        private MemoEdit komentarz1;
+        private HyperLinkEdit Link_WybierzRejestrBankowy;
+        private HyperLinkEdit Link_WybierzKonto1;
+        private TextEdit NumerKonta1;
+        private TextEdit NazwaBanku1;
+        private HyperLinkEdit Link_WybierzFormePlatnosci;
+        private HyperLinkEdit Link_WybierzOdbierajacego;
+        private HyperLinkEdit Link_WybierzKase;
+        private TextEdit Odbierajacy;
+        private System.Windows.Forms.LinkLabel link_wybierz_wystawiajacego;
+        private TextEdit wystawil1;
+        private SimpleButton PrzyciskZapiszDrukuj;
+        private DateEdit termin_platnosci;
+        private SimpleButton PrzyciskDodaj;
+        private SimpleButton PrzyciskModyfikuj;
+        private SimpleButton PrzyciskUsun;
+        private GridControl ListaPozycji;
+        private GridView WidokListyPozycji;
+        private GridColumn gridColumn11;
+        private GridColumn gridColumn2;
+        private GridColumn gridColumn3;
+        private GridColumn gridColumn4;
+        private GridColumn gridColumn5;
+        private GridColumn Kolumna_CenaNetto;
+        private GridColumn gridColumn7;
+        private GridColumn gridColumn8;
+        private GridColumn colKategoria;
+        private GridColumn gridColumn23;
+        private GridColumn gridColumn24;
+        private GridColumn colGTU;
+        private DateEdit DataSprzedazy;
+        private DateEdit DataWystawienia1;
+        private SimpleButton PrzyciskOK;
+        private SimpleButton PrzyciskAnuluj1;
+        private SimpleButton PrzyciskUsunPrzelew;
+        private GridControl ListaPrzelewow;
+        private GridView WidokListyPrzelewow;
+        private GridColumn gridColumn12;
+        private GridColumn gridColumn13;
+        private GridColumn gridColumn14;
+        private GridColumn gridColumn15;
+        private SimpleButton PrzyciskRozliczBank1;
+        private SimpleButton PrzyciskUsunWplate;
+        private SimpleButton PrzyciskRozlicz;
+        private GridControl ListaKP;
+        private GridView WidokListyKP;
+        private GridColumn gridColumn9;
+        private GridColumn gridColumn10;
+        private GridColumn gridColumn111;
+        private TextEdit numer1;
+        private CheckEdit PodzielonaPlatnosc1;
+        private ComboBoxEdit cmbRachunekVAT;
+        private LayoutControlGroup layoutControlGroup11;
+        private EmptySpaceItem emptySpaceItem31;
+        private LayoutControlItem layoutControlItem110;
+        private LayoutControlItem layoutControlItem210;
+        private LayoutControlGroup layoutControlGroup31;
+        private LayoutControlItem layoutControlItem81;
+        private LayoutControlItem layoutControlItem91;
+        private LayoutControlItem layoutControlItem261;
+        private LayoutControlItem layoutControlItem351;
+        private LayoutControlItem layoutControlItem51;
+        private LayoutControlItem layoutControlItem491;
+        private EmptySpaceItem emptySpaceItem16;
+        private TabbedControlGroup tabbedControlGroup11;
+        private LayoutControlGroup layoutControlGroup51;
+        private LayoutControlItem layoutControlItem101;
+        private EmptySpaceItem emptySpaceItem11;
+        private LayoutControlItem layoutControlItem251;
+        private LayoutControlItem layoutControlItem311;
+        private EmptySpaceItem emptySpaceItem13;
+        private LayoutControlItem layoutControlItem221;
+        private LayoutControlItem layoutControlItem341;
+        private EmptySpaceItem emptySpaceItem14;
+        private LayoutControlItem layoutControlItem131;
+        private LayoutControlItem layoutControlItem121;
+        private LayoutControlItem layoutControlItem111;
+        private LayoutControlItem layoutControlItem511;
+        private LayoutControlGroup layoutControlGroup71;
+        private LayoutControlItem layoutControlItem201;
+        private LayoutControlItem layoutControlItem231;
+        private LayoutControlItem layoutControlItem241;
+        private EmptySpaceItem emptySpaceItem8;
+        private LayoutControlItem layoutControlItem58;
+        private LayoutControlGroup layoutControlGroup101;
+        private LayoutControlItem layoutControlItem281;
+        private LayoutControlItem layoutControlItem291;
+        private LayoutControlItem layoutControlItem301;
+        private EmptySpaceItem emptySpaceItem10;
+        private LayoutControlItem layoutControlItem59;
+        private LayoutControlItem layoutControlItem64;
+        private LayoutControlGroup layoutControlGroup91;
+        private LayoutControlItem layoutControlItem381;
+        private EmptySpaceItem emptySpaceItem21;
+        private LayoutControlItem layoutControlItem55;
+        private LayoutControlGroup layoutControlGroup21;
+        private EmptySpaceItem emptySpaceItem51;
+        private EmptySpaceItem emptySpaceItem71;
+        private LayoutControlItem layoutControlItem171;
+        private LayoutControlGroup layoutControlGroup111;
+        private EmptySpaceItem emptySpaceItem111;
+        private EmptySpaceItem emptySpaceItem12;
+        private LayoutControlItem layoutControlItem57;
+        private LayoutControlItem layoutControlItem62;
+        private LayoutControlItem layoutControlItem181;
+        private EmptySpaceItem emptySpaceItem61;
+        private LayoutControlGroup layoutControlGroup12;
+        private LayoutControlItem layoutControlItem161;
+        private LayoutControlItem layoutControlItem361;
+        private LayoutControlItem layoutControlItem371;
+        private LayoutControlItem layoutControlItem50;
+        private LayoutControlGroup layoutControlGroup81;
+        private SimpleLabelItem DaneKasy;
+        private LayoutControlItem layoutControlItem151;
+        private SimpleLabelItem DaneRejestruBankowego;
+        private LayoutControlItem layoutControlItem271;
+        private LayoutControlItem layoutControlItem421;
+        private LayoutControlItem layoutControlItem431;
+        private LayoutControlItem layoutControlItem391;
+        private LayoutControlGroup layoutControlGroup13;
+        private LayoutControlItem layoutControlItem310;
+        private LayoutControlItem layoutControlItem141;
+        private EmptySpaceItem emptySpaceItem41;
+        private TabbedControlGroup tabbedControlGroup21;
+        private LayoutControlGroup Grupa_Nabywca;
+        private LayoutControlItem layoutControlItem331;
+        private LayoutControlItem layoutControlItem401;
+        private LayoutControlItem layoutControlItem191;
+        private LayoutControlItem layoutControlItem60;
+        private LayoutControlGroup layoutControlGroup41;
+        private LayoutControlItem layoutControlItem211;
+        private LayoutControlItem layoutControlItem411;
+        private LayoutControlItem layoutControlItem71;
+        private LayoutControlGroup layoutControlGroup61;
+        private EmptySpaceItem emptySpaceItem9;
+        private LayoutControlItem layoutControlItem321;
+        private LayoutControlItem layoutControlItem56;
+        private LayoutControlItem layoutControlItem451;
+        private LayoutControlItem layoutControlItem461;
+        private LayoutControlItem layoutControlItem471;
+        private LayoutControlItem layoutControlItem481;
+        private LayoutControlItem layoutControlItem441;
+        private LayoutControlItem layoutControlItem410;
+        private EmptySpaceItem emptySpaceItem15;
+        private LayoutControlItem layoutControlItem61;
+        private LayoutControlItem layoutControlItem52;
+        private LayoutControlItem layoutControlItem53;
+        private LayoutControlItem layoutControlItem54;
+        private LayoutControlItem layoutControlItem611;
+        private LayoutControlItem layoutControlItem63;
+        /// <summary>
+        /// Grid for the per-rate VAT summary, with columns for rate, net, VAT and gross.
+        /// </summary>
+        private GridControl PodsumowanieVAT_Lista;
+        private GridView PodsumowanieVAT_WidokListy;
+        private GridColumn kolStawkaVAT;
+        private GridColumn kolWartoscN;
+        private GridColumn kolWartoscVAT;
+        private GridColumn kolWartoscBrutto;
+        private LayoutControlGroup layoutControlGroup5;
+        private EmptySpaceItem emptySpaceItem6;
+        private LayoutControlItem layoutControlItem66;
+        private SimpleButton JPK_Procedury_Usun;
+        private LayoutControlItem layoutControlItem67;
+
+        public FakturaVATZakup_Okno()
+        {
+        }
+
+        private void layoutControl1_HideCustomization(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// XPO unit of work that the invoice and its related objects belong to. Objects loaded in
+        /// another session cannot be assigned across sessions without being re-fetched in this one.
+        /// </summary>
+        public UnitOfWork Sesja { get; set; }
+
+        /// <summary>
+        /// The purchase invoice being edited, held in Sesja.
+        /// </summary>
+        public FakturaVATZakup xModel { get; set; }
+
+        /// <summary>
+        /// Waste receipt document linked to this invoice. The property can be null because nothing
+        /// here assigns it.
+        /// </summary>
+        public Allemex.Odpady.xPZOdpady DokumentPZ { get; set; }
+
+        /// <summary>
+        /// Cash settlements listed on the cash tab, held as view models rather than persistent
+        /// objects.
+        /// </summary>
+        private List<DokumentKasowy_ViewModel> DokumentyKasowe { get; set; }
+
+        /// <summary>
+        /// Bank transfers listed on the bank tab.
+        /// </summary>
+        private List<PrzelewBankowy> Przelewy { get; set; }
+
+        private void FakturaVATZakup_Okno_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void cmb_FormaPlatnosci_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+
+        private void Link_WybierzKonto_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+
+        }
+
+        private void PrzyciskZapisz_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrzyciskDodajPozycje_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrzyciskModyfikujPozycje_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrzyciskUsunPozycje_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Public so that other windows, such as an item-line editor, can ask this form to
+        /// recalculate.
+        /// </summary>
+        public void Przelicz()
+        {
+        }
+
+        private void PozycjeWidokListy_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void PrzyciskRozliczKasa_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void PrzyciskUsunWplateKasa_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrzyciskRozliczBank_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrzyciskUsunWplateBank_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrzyciskModyfikujWplateKasa_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void cmbKontrahent_EditValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Przycisk_Kasa_WskazWplate_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Grupa_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+
+        }
+
+        private void cmbWaluta_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Waluta_Kurs_Pobierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+
+        private void BialaKsiega_Sprawdz_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void JPK_Procedury_Wybierz_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void JPK_Procedury_Usun_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DataZakupu_EditValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Overrides Form.Dispose. The designer's usual pattern releases components here when
+        /// disposing is true.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        /// <summary>
+        /// Designer-generated setup of controls and layout. It must run before any field above is
+        /// used.
+        /// </summary>
+        private void InitializeComponent()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,1269 @@
+namespace Allemex.Odpady {
+    using DevExpress.Xpo;
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using Allemex.Dodatki.Model;
+    using Allemex.Dodatki.Slowniki;
+    using Allemex.Dodatki.ViewModel;
+    using Allemex.Odpady.Model;
+    using Allemex.Odpady.ViewModel;
+    
+    
+    // KLASA: PPO
+    [Persistent("dokumenty_ppo")]
+    [OptimisticLocking(true)]
+    public class xPPO : XPLiteObject, IdsObiekt {
+        
+        private DateTime fDataUtworzenia;
+        
+        private decimal fKosztMagazynowy;
+        
+        private int fKoszt_LiczbaOsob;
+        
+        private TimeSpan fKoszt_CzasPracy;
+        
+        private TimeSpan fKoszt_CzasPrzestoju;
+        
+        private TimeSpan fKoszt_IloscRoboczogodzin;
+        
+        private string fKoszt_Uwagi;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string blad;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private bool nowy;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private bool kopia;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private decimal fIloscKg;
+        
+        private decimal fIloscWytworzona;
+        
+        private int fId;
+        
+        private string fUUID;
+        
+        private string fIdDostawy;
+        
+        private bool fBezEwidencji;
+        
+        private PPO_SeriaDokumentow fSeria;
+        
+        private Magazyn fMagazynZrodlowy;
+        
+        private Magazyn fMagazynDocelowy;
+        
+        private string fBDO_UUID;
+        
+        private bool fBDO_Przeslij;
+        
+        private xKEO fKEO;
+        
+        private KEZSEiE fKEZSEiE;
+        
+        private Allemex.DemontazPojazdow.KEOP fKEOP;
+        
+        private KEOK fKEOK;
+        
+        private string fNumer;
+        
+        private Allemex.Ustawienia.xPieczatka fFirma;
+        
+        private DateTime fDataWystawienia;
+        
+        private DateTime fDataModyfikacji;
+        
+        private string fZmodyfikowal;
+        
+        private string fKomentarz;
+        
+        private string fNazwaTowaru;
+        
+        private string fKodOdpadu;
+        
+        private bool fKodOdpadu_Ex;
+        
+        private string fKodOdpadu_Ex_Opis;
+        
+        private string fZrodlowaGrupaSprzetu;
+        
+        private string fRodzajOdpadu;
+        
+        private string fGrupaTowaru;
+        
+        private decimal fCenaNetto;
+        
+        private decimal fIloscTowaru;
+        
+        private decimal fSuchaMasa;
+        
+        private decimal fMasaProduktow;
+        
+        private bool fUtrataStatusuOdpadu;
+        
+        private decimal fWartoscNetto;
+        
+        private DateTime fDataPrzetworzenia;
+        
+        private PPO_RodzajPrzetwarzania fRodzajPrzetwarzania;
+        
+        private Allemex.Dodatki.MetodaPrzetwarzania fMetodaPrzetwarzania;
+        
+        private Instalacja fInstalacja;
+        
+        private InstalacjaDocelowa fInstalacjaDocelowa;
+        
+        private string fProcesD;
+        
+        private string fProcesR;
+        
+        private int fFlaga;
+        
+        private string fWarunek;
+        
+        private bool fBezMagazynu;
+        
+        private bool fOdpadyKomunalne;
+        
+        private int fObszar;
+        
+        private StanowiskoRobocze fStanowisko;
+        
+        private string fSposobZagospodarowania;
+        
+        private int fIdDokumentuZrodlowego;
+        
+        private int fTypDokumentuZrodlowego;
+        
+        private string fJednostka;
+        
+        private Allemex.Kontrahenci.DefinicjaOddzialu fOddzial;
+        
+        private bool fOdpadyZSEiE;
+        
+        private int fPrzetwarzanaPozycja;
+        
+        private bool fZaksiegowano;
+        
+        private string fWystawil;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private List<int> usuniete;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private List<string> bDO_Usuniete;
+        
+        private string fPZOdpady_UUID;
+        
+        private string fPZOdpady_Pozycja_Odpady_UUID;
+        
+        private string fOddzial_UUID;
+        
+        private Allemex.Dodatki.Slowniki.Model.Slownik_Dzial_Proces fDzialProces;
+        
+        private decimal fKosztPracyUrzadzen;
+        
+        private bool fArchiwalny;
+        
+        /// <summary>
+        /// XPO needs this parameterless constructor for its own metadata and loading. Business code
+        /// should use the Session overload.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public xPPO() : 
+                base() {
+        }
+        
+        /// <summary>
+        /// Objects built with a Session belong to that session and are saved through it. Because
+        /// the class uses optimistic locking, the later of two sessions saving the same row gets a
+        /// locking exception instead of overwriting the first.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public xPPO(Session session) : 
+                base(session) {
+        }
+        
+        /// <summary>
+        /// XPO calls this only for objects created in code, never for objects loaded from the
+        /// database. Defaults set here therefore do not overwrite stored values.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void AfterConstruction() {
+        }
+        
+        /// <summary>
+        /// XPO calls this right before the object is written, inside the session's commit. An
+        /// exception thrown here aborts that save.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void OnSaving() {
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Blad_ViewModel BDO_Wyslij() {
+            return default(Blad_ViewModel);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Blad_ViewModel BDO_Wycofaj() {
+            return default(Blad_ViewModel);
+        }
+        
+        /// <summary>
+        /// The mapping is inverted on purpose. BezMagazynu true ("no store") yields 'Nie', and
+        /// false yields 'Tak'. Swapping the literals would reverse the meaning shown in every list
+        /// that uses this column.
+        /// </summary>
+        [DisplayName("Skutek magazynowy")]
+        [PersistentAlias("iif(BezMagazynu, \'Nie\', \'Tak\')")]
+        public string SkutekMagazynowy {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(string);
+            }
+        }
+        
+        /// <summary>
+        /// Not stored in the table, so it cannot be used in database-side criteria or sorting.
+        /// </summary>
+        [NonPersistent()]
+        [Delayed()]
+        public decimal KosztRW {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(decimal);
+            }
+        }
+        
+        /// <summary>
+        /// Not stored in the table, so it cannot be used in database-side criteria or sorting.
+        /// </summary>
+        [Delayed()]
+        [NonPersistent()]
+        public decimal KosztPW {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(decimal);
+            }
+        }
+        
+        [DisplayName("DataUtworzenia")]
+        public DateTime DataUtworzenia {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fDataUtworzenia;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public decimal KosztMagazynowy {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKosztMagazynowy;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public int Koszt_LiczbaOsob {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(int);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public TimeSpan Koszt_CzasPracy {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKoszt_CzasPracy;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public TimeSpan Koszt_CzasPrzestoju {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKoszt_CzasPrzestoju;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Ilość roboczogodzin")]
+        public TimeSpan Koszt_IloscRoboczogodzin {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKoszt_IloscRoboczogodzin;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Size(-1) maps to an unlimited text column instead of a fixed-length string.
+        /// </summary>
+        [DisplayName("Uwagi (opis kosztów)")]
+        [Size(-1)]
+        public string Koszt_Uwagi {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(string);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Aggregated means deleting this record also deletes its machines. The association name
+        /// must match the one declared on xPPO_Maszyna, or XPO cannot pair the two ends.
+        /// </summary>
+        [Aggregated()]
+        [Association("xPPO-xPPO_Maszyna")]
+        public XPCollection<xPPO_Maszyna> Maszyny {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(XPCollection<xPPO_Maszyna>);
+            }
+        }
+        
+        /// <summary>
+        /// Stored as a criteria expression, so the database computes it and it can be filtered and
+        /// sorted on. Example: WartoscNetto 1200 minus KosztMagazynowy 950 gives 250. A negative
+        /// result means the storage cost is higher than the net value.
+        /// </summary>
+        [PersistentAlias("WartoscNetto-KosztMagazynowy")]
+        [DisplayName("Różnica [zł]")]
+        public decimal Roznica {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(decimal);
+            }
+        }
+        
+        /// <summary>
+        /// Not stored; the text is lost when the object is reloaded from the database.
+        /// </summary>
+        [NonPersistent()]
+        public string Blad {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(string);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Not stored; the flag lives only in this in-memory instance.
+        /// </summary>
+        [NonPersistent()]
+        public bool Nowy {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(bool);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Not stored; the flag lives only in this in-memory instance.
+        /// </summary>
+        [NonPersistent()]
+        public bool Kopia {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(bool);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Not stored. The value exists only in memory and is not read back after a reload.
+        /// </summary>
+        [NonPersistent()]
+        public decimal IloscKg {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fIloscKg;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public decimal IloscWytworzona {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fIloscWytworzona;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Przelicz(string Symbol) {
+        }
+        
+        /// <summary>
+        /// Aggregated means deleting this record also deletes its items. The association name must
+        /// match the counterpart on xPPO_Pozycja.
+        /// </summary>
+        [Aggregated()]
+        [Association("xPPO-xPPO_Pozycja")]
+        public XPCollection<xPPO_Pozycja> Pozycje {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(XPCollection<xPPO_Pozycja>);
+            }
+        }
+        
+        /// <summary>
+        /// Aggregated means deleting this record also deletes its source items. The association
+        /// name must match the counterpart on xPPO_PozycjaZrodlowa.
+        /// </summary>
+        [Aggregated()]
+        [Association("xPPO-xPPO_PozycjaZrodlowa")]
+        public XPCollection<xPPO_PozycjaZrodlowa> PozycjeZrodlowe {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(XPCollection<xPPO_PozycjaZrodlowa>);
+            }
+        }
+        
+        /// <summary>
+        /// Static: it works on no particular record.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void Popraw() {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Zapisz() {
+            return default(bool);
+        }
+        
+        /// <summary>
+        /// Static and given its own Session, so it can run without an xPPO instance. The result
+        /// depends on the session passed, including its uncommitted changes.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static decimal WyliczMasePrzetworzona(Session Sesja, string NazwaTowaru, string KodOdpadu, DateTime DataOd, DateTime DataDo) {
+            return default(decimal);
+        }
+        
+        /// <summary>
+        /// Not stored, so it cannot be used in database-side criteria or sorting.
+        /// </summary>
+        [NonPersistent()]
+        [Delayed()]
+        public string SposobPrzetwarzania {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(string);
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GenerujMetodePrzetwarzania() {
+            return default(string);
+        }
+        
+        /// <summary>
+        /// Static: it works on no particular record.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void SprawdzWydruki() {
+        }
+        
+        /// <summary>
+        /// Podglad selects preview instead of direct printing. uuidWydruku selects which printout
+        /// definition is used.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Drukuj(bool Podglad, string uuidWydruku) {
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void DrukujPW(bool podglad) {
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void DrukujRW(bool podglad) {
+        }
+        
+        /// <summary>
+        /// Key(true) makes the database generate the value. It stays 0 until the first save, so
+        /// code that links by Id must run after saving.
+        /// </summary>
+        [Key(true)]
+        public int Id {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fId;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("UUID")]
+        [Size(255)]
+        public string UUID {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fUUID;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(255)]
+        public string IdDostawy {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fIdDostawy;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public bool BezEwidencji {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fBezEwidencji;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+
+        
+        /// <summary>
+        /// Stored as the reference column "id_serii".
+        /// </summary>
+        [Persistent("id_serii")]
+        public PPO_SeriaDokumentow Seria {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fSeria;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Stored as the reference column "magazyn_zrodlowy".
+        /// </summary>
+        [Persistent("magazyn_zrodlowy")]
+        public Magazyn MagazynZrodlowy {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fMagazynZrodlowy;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Stored as the reference column "magazyn_docelowy".
+        /// </summary>
+        [Persistent("magazyn_docelowy")]
+        public Magazyn MagazynDocelowy {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fMagazynDocelowy;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// The column holds at most 40 characters; longer values do not fit.
+        /// </summary>
+        [DisplayName("BDO_UUID")]
+        [Size(40)]
+        public string BDO_UUID {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fBDO_UUID;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("BDO (prześlij)")]
+        public bool BDO_Przeslij {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fBDO_Przeslij;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Stored as the reference column "id_keo".
+        /// </summary>
+        [Persistent("id_keo")]
+        public xKEO KEO {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKEO;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public KEZSEiE KEZSEiE {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKEZSEiE;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public Allemex.DemontazPojazdow.KEOP KEOP {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKEOP;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+
+        [DisplayName("KEOK")]
+        public KEOK KEOK {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKEOK;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Not stored, so it cannot be used in database-side criteria or sorting.
+        /// </summary>
+        [NonPersistent()]
+        [Delayed()]
+        public string KartaEwidencji {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(string);
+            }
+        }
+        
+        [Size(255)]
+        public string Numer {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fNumer;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+
+        public Allemex.Ustawienia.xPieczatka Firma {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fFirma;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("data_wystawienia")]
+        public DateTime DataWystawienia {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fDataWystawienia;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Data modyfikacji")]
+        public DateTime DataModyfikacji {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fDataModyfikacji;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Zmodyfikował")]
+        [Size(255)]
+        public string Zmodyfikowal {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fZmodyfikowal;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(255)]
+        public string Komentarz {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKomentarz;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("nazwa_towaru")]
+        [Size(255)]
+        public string NazwaTowaru {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fNazwaTowaru;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("kod_odpadu")]
+        [Size(50)]
+        public string KodOdpadu {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKodOdpadu;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("KodOdpadu_Ex")]
+        public bool KodOdpadu_Ex {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKodOdpadu_Ex;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("KodOdpadu_Ex_Opis")]
+        [Size(255)]
+        public string KodOdpadu_Ex_Opis {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKodOdpadu_Ex_Opis;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Źródłowa grupa sprzętu")]
+        [Size(50)]
+        public string ZrodlowaGrupaSprzetu {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fZrodlowaGrupaSprzetu;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("rodzaj_odpadu")]
+        [Size(512)]
+        public string RodzajOdpadu {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fRodzajOdpadu;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(255)]
+        public string GrupaTowaru {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fGrupaTowaru;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("cena_netto")]
+        public decimal CenaNetto {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fCenaNetto;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Mapped to the column "masa". Renaming the property keeps the data only while this
+        /// attribute stays.
+        /// </summary>
+        [Persistent("masa")]
+        public decimal IloscTowaru {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fIloscTowaru;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public decimal SuchaMasa {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fSuchaMasa;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("MasaProduktow")]
+        public decimal MasaProduktow {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fMasaProduktow;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Utrata statusu odpadu")]
+        public bool UtrataStatusuOdpadu {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fUtrataStatusuOdpadu;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("wartosc_netto")]
+        public decimal WartoscNetto {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fWartoscNetto;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("data_przetworzenia")]
+        public DateTime DataPrzetworzenia {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fDataPrzetworzenia;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("RodzajPrzetwarzania")]
+        [Persistent("rodzaj_przetwarzania")]
+        public PPO_RodzajPrzetwarzania RodzajPrzetwarzania {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fRodzajPrzetwarzania;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("metoda_przetwarzania")]
+        public Allemex.Dodatki.MetodaPrzetwarzania MetodaPrzetwarzania {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fMetodaPrzetwarzania;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Mapped to the column "id_urzadzenia". The column name differs from the property name, so
+        /// keep the attribute when renaming.
+        /// </summary>
+        [Persistent("id_urzadzenia")]
+        public Instalacja Instalacja {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fInstalacja;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public InstalacjaDocelowa InstalacjaDocelowa {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fInstalacjaDocelowa;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// The column "typ_procesu_d" holds at most 10 characters.
+        /// </summary>
+        [Persistent("typ_procesu_d")]
+        [Size(10)]
+        public string ProcesD {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fProcesD;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// The column "typ_procesu_r" holds at most 10 characters.
+        /// </summary>
+        [Persistent("typ_procesu_r")]
+        [Size(10)]
+        public string ProcesR {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fProcesR;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public int Flaga {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fFlaga;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Evaluated by XPO as a criteria expression. ProcesR wins whenever it is non-empty; if
+        /// ProcesR is null or an empty string, ProcesD is shown instead. When both are filled,
+        /// ProcesD is hidden here.
+        /// </summary>
+        [PersistentAlias("iif(IsNullOrEmpty(ProcesR), ProcesD, ProcesR)")]
+        public string Proces {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return default(string);
+            }
+        }
+        
+        /// <summary>
+        /// The column holds at most 2 characters.
+        /// </summary>
+        [Size(2)]
+        public string Warunek {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fWarunek;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Persistent("bez_magazynu")]
+        public bool BezMagazynu {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fBezMagazynu;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public bool OdpadyKomunalne {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fOdpadyKomunalne;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public int Obszar {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fObszar;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public StanowiskoRobocze Stanowisko {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fStanowisko;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(255)]
+        public string SposobZagospodarowania {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fSposobZagospodarowania;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public int IdDokumentuZrodlowego {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fIdDokumentuZrodlowego;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public int TypDokumentuZrodlowego {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fTypDokumentuZrodlowego;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(20)]
+        public string Jednostka {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fJednostka;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Oddział")]
+        public Allemex.Kontrahenci.DefinicjaOddzialu Oddzial {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fOddzial;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public bool OdpadyZSEiE {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fOdpadyZSEiE;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public int PrzetwarzanaPozycja {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fPrzetwarzanaPozycja;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public bool Zaksiegowano {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fZaksiegowano;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(255)]
+        [DisplayName("Wystawił")]
+        public string Wystawil {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fWystawil;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Not stored. The list lives only with this instance and is lost on reload.
+        /// </summary>
+        [Delayed()]
+        [NonPersistent()]
+        public List<int> Usuniete {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.usuniete;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Not stored. The list lives only with this instance and is lost on reload.
+        /// </summary>
+        [Delayed()]
+        [NonPersistent()]
+        public List<string> BDO_Usuniete {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.bDO_Usuniete;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(100)]
+        public string PZOdpady_UUID {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fPZOdpady_UUID;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(100)]
+        public string PZOdpady_Pozycja_Odpady_UUID {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fPZOdpady_Pozycja_Odpady_UUID;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [Size(100)]
+        public string Oddzial_UUID {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fOddzial_UUID;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Proces")]
+        public Allemex.Dodatki.Slowniki.Model.Slownik_Dzial_Proces DzialProces {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fDzialProces;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Koszt pracy urządzeń")]
+        public decimal KosztPracyUrzadzen {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fKosztPracyUrzadzen;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [DisplayName("Archiwalny")]
+        public bool Archiwalny {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return this.fArchiwalny;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using DevExpress.Xpo;
+using Allemex.Dodatki;
+using System;
+using System.Runtime.CompilerServices;
+namespace Allemex.Odpady.DemontazPojazdow
+{
+    /// <summary>
+    /// XPO keeps an optimistic-lock field on this row, so saving a copy loaded before someone
+    /// else's save fails instead of overwriting it.
+    /// </summary>
+    [OptimisticLocking(true)]
+    [Persistent("magazyn_pojazdy_czesci_wydania")]
+    public class MagazynPojazdy_Czesci_Wydanie : XPLiteObject
+    {
+
+        int fId;
+        MagazynPojazdy_Czesci fCzesc;
+        string fNumerDokumentu;
+        int fIdDokumentu;
+        TypDokumentu fTypDokumentu;
+        int fIdPozycjiDokumentu;
+        int fIloscWydana;
+        decimal fIloscWydana_Masa;
+        DateTime fDataWydania;
+        decimal fCenaNetto;
+        decimal fCenaBrutto;
+
+        /// <summary>
+        /// Parameterless constructor. The session constructor below is the one that ties a new
+        /// object to a unit of work.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)] public MagazynPojazdy_Czesci_Wydanie() { }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public MagazynPojazdy_Czesci_Wydanie(DevExpress.Xpo.Session session) : base(session) { }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void AfterConstruction() { base.AfterConstruction(); }
+
+        /// <summary>
+        /// Key(true) makes the database generate the key, so a new issue record has no real Id
+        /// until it is saved.
+        /// </summary>
+        [Key(true)]
+        public int Id
+        {
+            get { return 0; }
+            set { }
+        }
+
+        /// <summary>
+        /// The association name must match the string on the collection side in
+        /// MagazynPojazdy_Czesci, or XPO cannot pair the two ends. The column name overrides the
+        /// default.
+        /// </summary>
+        [Persistent("id_pozycji"), Association("MagazynPojazdy_Czesci-MagazynPojazdy_Czesci_Wydanie")]
+        public MagazynPojazdy_Czesci Czesc
+        {
+            get { return default; }
+            set { }
+        }
+
+        [Size(255)]
+        public string NumerDokumentu
+        {
+            get { return default; }
+            set { }
+        }
+
+        /// <summary>
+        /// IdDokumentu and IdPozycjiDokumentu are plain integers, not references, so deleting the
+        /// source document does not touch these rows.
+        /// </summary>
+        [Persistent("id_dokumentu")]
+        public int IdDokumentu
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public TypDokumentu TypDokumentu
+        {
+            get { return default; }
+            set { }
+        }
+
+        [Persistent("id_pozycji_dokumentu")]
+        public int IdPozycjiDokumentu
+        {
+            get { return 0; }
+            set { }
+        }
+
+        /// <summary>
+        /// The count of pieces and the weight issued are kept in separate fields. Parts issued by
+        /// weight use IloscWydana_Masa.
+        /// </summary>
+        [Persistent("ilosc_wydana")]
+        public int IloscWydana
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public decimal IloscWydana_Masa
+        {
+            get { return default; }
+            set { }
+        }
+
+        [Persistent("data_wydania")]
+        public DateTime DataWydania
+        {
+            get { return default; }
+            set { }
+        }
+
+        [Persistent("cena_netto")]
+        public decimal CenaNetto
+        {
+            get { return default; }
+            set { }
+        }
+
+        public decimal CenaBrutto
+        {
+            get { return default; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+namespace Allemex.Odpady
+{
+	using System.ComponentModel;
+
+	public enum StatusAwizacji
+	{
+		[Description("Nowy")]
+		Nowy = 0,
+		[Description("Wysłany")]
+		Wyslany = 1,
+		[Description("Zaakceptowany")]
+		Zaakceptowany = 2,
+		[Description("Odrzucony")]
+		Odrzucony = 3
+	}
+
+	/// <summary>
+	/// Numbering starts at 1, so a default of zero is not a valid task type.
+	/// </summary>
+	public enum TypZadania
+	{
+		Zadanie = 1,
+		Tranzyt = 2,
+		OfertaBioPaktum = 3,
+		OfertaReko = 4,
+		Notatka = 5,
+		ZlecenieOdbioru = 6
+	}
+
+	/// <summary>
+	/// The values follow the order of the order's life cycle, so code that compares them
+	/// numerically relies on that order.
+	/// </summary>
+	public enum Status_ZlecenieOdDostawcy
+	{
+		Robocze = 0,
+		ZatwierdzonePrzezWystawiajacego = 1,
+		PotwierdzeniePrzyjeciaZlecenia = 2,
+		WyslanaOfertaDoSpedytorow = 3,
+		ZnalezionySpedytor = 4,
+		DokonaneWazenie = 5,
+		ZatwierdzenieWazenia = 6,
+		WygenerowanaFaktura = 7,
+		WygenerowaneKPO = 8,
+		ZrealizowanaPlatnosc = 9,
+	}
+
+
+	/// <summary>
+	/// Określa rodzaj kwitu przyjęcia
+	/// </summary>
+	public enum RodzajKwitu
+	{
+		/// <summary>
+		/// The receipt kind is stored by number.
+		/// </summary>
+		[Description("Przyjęcie")]Przyjecie = 0,
+		[Description("Wydanie")]Wydanie = 1,
+		[Description("Kontener")]Kontener = 2,
+	}
+
+	public enum StatusKwitu
+	{
+		[Description("Otwarty")]
+		Otwarty = 0,
+		[Description("W trakcie rozważania")]
+		WTrakcieRozwazania = 1,
+		[Description("Zakończony")]
+		Zakonczony = 2
+	}
+}

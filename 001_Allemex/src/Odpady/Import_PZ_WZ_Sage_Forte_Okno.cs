@@ -1,0 +1,95 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.Xpo;
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+
+namespace Allemex.Odpady {
+    public partial class Import_PZ_WZ_Sage_Forte_Okno : XtraForm {
+        #region Deklaracje
+        private DateTime _DataPoczatkowa;
+        private DateTime _DataKoncowa;
+        private Magazyn _Magazyn;
+        private Allemex.Kasa.xRejestrKasowy _Kasa;
+        private SageForte_Magazyn _MagazynF;
+        /// <summary>
+        /// Both lists start null. The properties return the list reference itself, so a caller that
+        /// adds or removes items changes the form's own selection state.
+        /// </summary>
+        private List<SageForte_Magazyn> _ListaMagazynow;
+        private List<SageForte_Magazyn> _ListaWybranychMagazynow;
+        private SqlConnection _Polaczenie;
+        private bool bezmag;
+        private Allemex.Dodatki.TypDokumentu _Typ_Dokumentu;
+        #endregion
+        #region Zmienne publiczne
+        /// <summary>
+        /// Public field with no initializer, and the constructor leaves it unset, so it stays null
+        /// until something assigns a list. Check for null before adding rows or binding it.
+        /// </summary>
+        public System.Collections.Generic.List<PozycjaRaportuImportu> RaportImportu;
+        #endregion
+        public Import_PZ_WZ_Sage_Forte_Okno() {
+        }
+        #region Funkcje publiczne
+        /// <summary>
+        /// Unset dates are DateTime.MinValue. Neither setter checks that the start date is on or
+        /// before DataKoncowa.
+        /// </summary>
+        public DateTime DataPoczatkowa { get { return _DataPoczatkowa; } set { _DataPoczatkowa = value; } }
+        public DateTime DataKoncowa { get { return _DataKoncowa; } set { _DataKoncowa = value; } }
+        public Magazyn Magazyn { get { return _Magazyn; } set { _Magazyn = value; } }
+        public Allemex.Kasa.xRejestrKasowy Kasa { get { return _Kasa; } set { _Kasa = value; } }
+        public SageForte_Magazyn MagazynF { get { return _MagazynF; } set { _MagazynF = value; } }
+        public List<SageForte_Magazyn> ListaMagazynow { get { return _ListaMagazynow; } set { _ListaMagazynow = value; } }
+        public List<SageForte_Magazyn> ListaWybranychMagazynow { get { return _ListaWybranychMagazynow; } set { _ListaWybranychMagazynow = value; } }
+        public SqlConnection Polaczenie { get { return _Polaczenie; } set { _Polaczenie = value; } }
+        /// <summary>
+        /// Reads and writes only bezmag. It never reads the BezMagazynu_check editor, so the two
+        /// can disagree until one is copied to the other.
+        /// </summary>
+        public bool BezMagazynu { get { return bezmag; } set { bezmag = value; } }
+        public Allemex.Dodatki.TypDokumentu Typ_Dokumentu { get { return _Typ_Dokumentu; } set { _Typ_Dokumentu = value; } }
+        #endregion
+        #region Funkcje prywatne
+        private void ImportujListeMagazynow() {
+        }
+        private void Import_PZ_WZ_Sage_Forte_Okno_Load(object sender, System.EventArgs e) {
+        }
+        private void PrzyciskImportuj_Click(object sender, System.EventArgs e) {
+        }
+        private void LinkZaznaczWszystkie_OpenLink(object sender, OpenLinkEventArgs e) {
+        }
+        private void LinkOdznaczWszystkie_OpenLink(object sender, OpenLinkEventArgs e) {
+        }
+        private void WidokListy_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) {
+        }
+
+        private void Importuj_PZ() {
+        }
+
+        private void Importuj_WZ() {
+        }
+
+        private void Importuj_PW() {
+        }
+
+        private void PrzyciskEksportuj_XLS_Click(object sender, System.EventArgs e) {
+        }
+
+        private void PrzyciskWyczysc_Click(object sender, System.EventArgs e) {
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// One row of the import report. Data and DataDokumentu are independent values, so neither is
+    /// derived from the other.
+    /// </summary>
+    public class PozycjaRaportuImportu {
+        public DateTime Data { get; set; }
+        public string NumerDokumentu { get; set; }
+        public DateTime DataDokumentu { get; set; }
+    }
+}

@@ -1,0 +1,349 @@
+using DevExpress.Xpo;
+using DevExpress.Data.Filtering;
+using System.Collections.Generic;
+using System;
+using Allemex.Kontrahenci;
+using Allemex.Ustawienia;
+using System.Collections;
+using System.Linq;
+using DevExpress.XtraCharts;
+using DevExpress.XtraPrintingLinks;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Allemex.Handel;
+using Allemex.Maszyny;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Persistent container record mapped to table "kontener". Optimistic locking makes XPO check
+    /// the row version on save, so a concurrent edit of the same container raises a lock exception
+    /// instead of overwriting silently.
+    /// </summary>
+    [Persistent("kontener")]
+    [OptimisticLocking(true)]
+    public class Kontener : XPLiteObject
+    {
+        public Kontener() : base()
+        {
+        }
+
+        public Kontener(Session session) : base(session)
+        {
+        }
+
+        private int id;
+        /// <summary>
+        /// Key(true) lets the database generate the value on first save; until then Id stays 0, so
+        /// it cannot identify a new container.
+        /// </summary>
+        [Persistent("id"), Key(true)]
+        public int Id
+        {
+            get { return id; }
+            set { SetPropertyValue(nameof(Id), ref id, value); }
+        }
+
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+        }
+
+        private string nazwa;
+        [Persistent("nazwa"), Size(255)]
+        public string Nazwa
+        {
+            get { return nazwa; }
+            set { SetPropertyValue(nameof(Nazwa), ref nazwa, value); }
+        }
+
+        /// <summary>
+        /// No Persistent attribute here, so XPO uses its default column naming for this reference.
+        /// GenerujListe filters through this property by name.
+        /// </summary>
+        private DefinicjaOddzialu fOddzial;
+        [DisplayName("Oddział")]
+        public DefinicjaOddzialu Oddzial
+        {
+            get { return fOddzial; }
+            set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
+        }
+
+        private string numer_ewidencyjny;
+        [Persistent("numer_ewidencyjny"), Size(100)]
+        public string NumerEwidencyjny
+        {
+            get { return numer_ewidencyjny; }
+            set { SetPropertyValue(nameof(NumerEwidencyjny), ref numer_ewidencyjny, value); }
+        }
+
+        private bool fDoWydania;
+        [Persistent("DoWydania")]
+        public bool DoWydania
+        {
+            get { return fDoWydania; }
+            set { SetPropertyValue(nameof(DoWydania), ref fDoWydania, value); }
+        }
+
+        /// <summary>
+        /// The barcode is optional. ToString treats null and an empty string the same.
+        /// </summary>
+        private string fKodKreskowy;
+        [Size(255)]
+        public string KodKreskowy
+        {
+            get { return fKodKreskowy; }
+            set { SetPropertyValue(nameof(KodKreskowy), ref fKodKreskowy, value); }
+        }
+
+        private Magazyn_Sekcja fSekcjaMagazynu;
+        [DisplayName("Sekcja magazynu")]
+        public Magazyn_Sekcja SekcjaMagazynu
+        {
+            get { return fSekcjaMagazynu; }
+            set { SetPropertyValue(nameof(SekcjaMagazynu), ref fSekcjaMagazynu, value); }
+        }
+
+        private Magazyn fMagazyn;
+        [DisplayName("Magazyn")]
+        public Magazyn Magazyn
+        {
+            get { return fMagazyn; }
+            set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
+        }
+
+        private string fUUID;
+        [Size(255)]
+        public string UUID
+        {
+            get { return fUUID; }
+            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
+        }
+
+        private string opis;
+        [Persistent("opis"), Size(SizeAttribute.Unlimited)]
+        public string Opis
+        {
+            get { return opis; }
+            set { SetPropertyValue(nameof(Opis), ref opis, value); }
+        }
+
+        private decimal pojemnosc;
+        [Persistent("pojemnosc")] 
+        public decimal Pojemnosc
+        {
+            get { return pojemnosc; }
+            set { SetPropertyValue(nameof(Pojemnosc), ref pojemnosc, value); }
+        }
+
+        /// <summary>
+        /// Tara has no column attribute and is saved under the default name. Tara_CzasWazenia and
+        /// Tara_Uzytkownik record when and by whom it was weighed.
+        /// </summary>
+        private decimal fTara;
+        public decimal Tara
+        {
+            get { return fTara; }
+            set { SetPropertyValue(nameof(Tara), ref fTara, value); }
+        }
+
+        private bool wystawiony;
+        [Persistent("wystawiony")]
+        public bool Wystawiony
+        {
+            get { return wystawiony; }
+            set { SetPropertyValue(nameof(Wystawiony), ref wystawiony, value); }
+        }
+
+        private RodzajKontenera fRodzaj;
+        [Persistent("Kontener_Rodzaj")]
+        public RodzajKontenera Rodzaj
+        {
+            get { return fRodzaj; }
+            set { SetPropertyValue(nameof(Rodzaj), ref fRodzaj, value); }
+        }
+
+        /// <summary>
+        /// Selects the combo entry that is the same object as Kontener. Matching is by reference,
+        /// so an instance loaded in another Session never matches and the selection stays
+        /// unchanged. Every item in Lista must be a Kontener, or the foreach cast throws.
+        /// </summary>
+        public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, Kontener Kontener)
+        {
+            foreach (Kontener kontener in Lista.Properties.Items)
+                if (kontener == Kontener)
+                    Lista.SelectedItem = kontener;
+        }
+
+        /// <summary>
+        /// Returns the barcode and the name separated by a space only when both are non-empty.
+        /// Otherwise it returns Nazwa alone, which may be null, even when a barcode exists. For
+        /// example, "K01" and "Box" give "K01 Box", while "K01" and "" give "".
+        /// </summary>
+        public override string ToString()
+        {
+            if (KodKreskowy != null && KodKreskowy != "" && Nazwa != null && Nazwa != "")
+                return String.Format("{0} {1}", KodKreskowy, Nazwa);
+            else
+                return Nazwa;
+        }
+
+        /// <summary>
+        /// Returns a lazily loaded collection of containers in active branches only. A container
+        /// with no Oddzial is left out explicitly, rather than depending on how a null path
+        /// compares in the filter. The string paths must match the property names Oddzial and
+        /// AktywnyOddzial.
+        /// </summary>
+        public static XPCollection<Kontener> GenerujListe(Session Sesja)
+        {
+            XPCollection<Kontener> kontenery = new XPCollection<Kontener>(Sesja);
+            kontenery.Filter = CriteriaOperator.And(new NotOperator(new NullOperator("Oddzial")), new BinaryOperator("Oddzial.AktywnyOddzial", true, BinaryOperatorType.Equal));
+            return kontenery;
+        }
+
+        private xKontrahent fKontrahent;
+        public xKontrahent Kontrahent
+        {
+            get { return fKontrahent; }
+            set { SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
+        }
+
+        private string fLokalizacja_Nazwa;
+        [Size(255)]
+        public string Lokalizacja_Nazwa
+        {
+            get { return fLokalizacja_Nazwa; }
+            set { SetPropertyValue(nameof(Lokalizacja_Nazwa), ref fLokalizacja_Nazwa, value); }
+        }
+
+        private string fLokalizacja_Ulica;
+        [Size(255)]
+        public string Lokalizacja_Ulica
+        {
+            get { return fLokalizacja_Ulica; }
+            set { SetPropertyValue(nameof(Lokalizacja_Ulica), ref fLokalizacja_Ulica, value); }
+        }
+
+        private string fLokalizacja_KodPocztowy;
+        [Size(255)]
+        public string Lokalizacja_KodPocztowy
+        {
+            get { return fLokalizacja_KodPocztowy; }
+            set { SetPropertyValue(nameof(Lokalizacja_KodPocztowy), ref fLokalizacja_KodPocztowy, value); }
+        }
+
+        private string fLokalizacja_Miasto;
+        [Size(255)]
+        public string Lokalizacja_Miasto
+        {
+            get { return fLokalizacja_Miasto; }
+            set { SetPropertyValue(nameof(Lokalizacja_Miasto), ref fLokalizacja_Miasto, value); }
+        }
+
+        /// <summary>
+        /// Coordinates are stored as free text. No numeric format or range is enforced here.
+        /// </summary>
+        private string fLokalizacja_GPS_Lon;
+        [Size(255)]
+        public string Lokalizacja_GPS_Lon
+        {
+            get { return fLokalizacja_GPS_Lon; }
+            set { SetPropertyValue(nameof(Lokalizacja_GPS_Lon), ref fLokalizacja_GPS_Lon, value); }
+        }
+
+        private string fLokalizacja_GPS_Lat;
+        [Size(255)]
+        public string Lokalizacja_GPS_Lat
+        {
+            get { return fLokalizacja_GPS_Lat; }
+            set { SetPropertyValue(nameof(Lokalizacja_GPS_Lat), ref fLokalizacja_GPS_Lat, value); }
+        }
+
+        /// <summary>
+        /// DateTime is not nullable, so "never weighed" shows up as DateTime.MinValue rather than
+        /// null.
+        /// </summary>
+        private DateTime fTara_CzasWazenia;
+        [DisplayName("Tara (czas ważenia)")]
+        public DateTime Tara_CzasWazenia
+        {
+            get { return fTara_CzasWazenia; }
+            set { SetPropertyValue(nameof(Tara_CzasWazenia), ref fTara_CzasWazenia, value); }
+        }
+
+        private string fTara_Uzytkownik;
+        [DisplayName("Tara (ważący)"), Size(255)]
+        public string Tara_Uzytkownik
+        {
+            get { return fTara_Uzytkownik; }
+            set { SetPropertyValue(nameof(Tara_Uzytkownik), ref fTara_Uzytkownik, value); }
+        }
+
+        private string fObcyIdentyfikator;
+        [Size(255)]
+        [DisplayName("Obcy identyfikator")]
+        public string ObcyIdentyfikator
+        {
+            get { return fObcyIdentyfikator; }
+            set { SetPropertyValue(nameof(ObcyIdentyfikator), ref fObcyIdentyfikator, value); }
+        }
+
+        #region Kolekcje dzieci
+
+        /// <summary>
+        /// Each read collects referencing objects from the Session and wraps them in a new
+        /// collection ordered by Id. Every access does this work again and returns a new instance.
+        /// Changes to that instance do not go through the association's own collection.
+        /// </summary>
+        [Association(@"Kontener-Kontener_Historia"), Aggregated()]
+        public XPCollection<Kontener_Historia> Historia
+        {
+            get
+            {
+                IEnumerable<Kontener_Historia> Count = from o in Session.CollectReferencingObjects(this).OfType<Kontener_Historia>() orderby o.Id select o;
+                return new XPCollection<Kontener_Historia>(Session, Count);
+            }
+        }
+
+        /// <summary>
+        /// Built the same way as Historia, but without Aggregated. Deleting a container therefore
+        /// does not cascade to its confirmations.
+        /// </summary>
+        [Association(@"Kontener-PotwierdzenieWystawieniaKontenera")]
+        public XPCollection<PotwierdzenieWystawieniaKontenera> PWK
+        {
+            get
+            {
+                IEnumerable<PotwierdzenieWystawieniaKontenera> Count = from o in Session.CollectReferencingObjects(this).OfType<PotwierdzenieWystawieniaKontenera>() orderby o.Id select o;
+                return new XPCollection<PotwierdzenieWystawieniaKontenera>(Session, Count);
+            }
+        }
+
+        #endregion
+
+        #region Analizy
+
+        public void ZmienStatus()
+        {
+
+        }
+
+        #endregion
+
+        #region Inne procedury
+
+        public static void SprawdzWydruki()
+        {
+
+        }
+
+        public void Drukuj(bool Podglad, string uuid)
+        {
+            
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,96 @@
+using System.Windows.Forms;
+
+
+using System.Data.SqlClient;
+
+using DevExpress.Xpo;
+
+using DevExpress.Xpo.DB;
+
+using DevExpress.Data.Filtering;
+
+using DevExpress.XtraBars;
+
+using DevExpress.XtraEditors;
+
+using DevExpress.XtraGrid;
+
+using DevExpress.XtraGrid.Views.Grid;
+
+using DevExpress.XtraGrid.Columns;
+
+using Newtonsoft.Json;
+using DevExpress.Drawing;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Window listing the labels used in the container schedule. New labels are added from the
+    /// toolbar.
+    /// </summary>
+    public class ListaEtykietTerminarzaKontenerow_Okno : XtraForm
+    {
+        private System.ComponentModel.IContainer components;
+        /// <summary>
+        /// XPO collection holding the label objects shown in the grid.
+        /// </summary>
+        private DevExpress.Xpo.XPCollection lista_obiektow;
+        private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskDodajEtykiete;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraGrid.GridControl Lista;
+        private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwa;
+        /// <summary>
+        /// Label colour column. It is edited through repositoryItemColorEdit1, so the cell shows a
+        /// colour picker rather than text.
+        /// </summary>
+        private DevExpress.XtraGrid.Columns.GridColumn colKolor;
+        private DevExpress.XtraEditors.Repository.RepositoryItemColorEdit repositoryItemColorEdit1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+
+        public ListaEtykietTerminarzaKontenerow_Okno()
+        {
+            // Creates the designer controls. This must run before the grid or toolbar is used.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Otwiera okno w zależności od możliwości użytkownika
+        /// </summary>
+        public void Otworz()
+        {
+        }
+
+        /// <summary>
+        /// Handler for the toolbar button that adds a label.
+        /// </summary>
+        private void PrzyciskDodajEtykiete_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+        }
+
+        #endregion
+
+    }
+}

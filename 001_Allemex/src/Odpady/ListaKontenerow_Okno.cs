@@ -1,0 +1,280 @@
+using System;
+
+
+
+
+using System.ComponentModel;
+
+
+
+using System.Windows.Forms;
+
+
+using System.Data.SqlClient;
+
+
+
+using DevExpress.Xpo;
+
+using DevExpress.Xpo.DB;
+
+using DevExpress.Data.Filtering;
+
+using DevExpress.XtraBars;
+
+using DevExpress.XtraEditors;
+
+using DevExpress.XtraEditors.Controls;
+
+using DevExpress.XtraGrid;
+
+using DevExpress.XtraGrid.Views.Base;
+
+using DevExpress.XtraGrid.Views.Grid;
+
+using DevExpress.XtraGrid.Columns;
+
+using DevExpress.XtraPrinting;
+
+using DevExpress.XtraReports;
+
+using DevExpress.XtraReports.UI;
+
+using DevExpress.XtraLayout;
+
+using DevExpress.XtraSpreadsheet;
+
+using DevExpress.Spreadsheet;
+
+using DevExpress.XtraTab;
+
+using DevExpress.Utils;
+
+using DevExpress.Drawing;
+
+using ICSharpCode.SharpZipLib.Zip;
+
+using Rebex.Net;
+
+using Newtonsoft.Json;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Container list window. Containers can be added, edited, deleted, copied, imported, refreshed
+    /// and printed here, and assigned to a branch or contractor.
+    /// </summary>
+    public class ListaKontenerow_Okno : XtraForm
+    {
+        private System.ComponentModel.IContainer components;
+        /// <summary>
+        /// XPO collection of containers that feeds the grid.
+        /// </summary>
+        private DevExpress.Xpo.XPCollection Dane;
+        private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskDodaj;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskModyfikuj;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskUsun;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraGrid.GridControl Lista;
+        private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwa;
+        private DevExpress.XtraGrid.Columns.GridColumn colNumerEwidencyjny;
+        private DevExpress.XtraGrid.Columns.GridColumn colOpis;
+        private DevExpress.XtraGrid.Columns.GridColumn colPojemnosc;
+        private DevExpress.XtraGrid.Columns.GridColumn colWystawiony;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        /// <summary>
+        /// The empty space and the OK and Cancel items share one layout with the grid, so the
+        /// buttons appear below the list.
+        /// </summary>
+        private DevExpress.XtraLayout.EmptySpaceItem Kontener_Pusty;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
+        private DevExpress.XtraLayout.LayoutControlItem Kontener_OK;
+        private DevExpress.XtraLayout.LayoutControlItem Kontener_Anuluj;
+        /// <summary>
+        /// Tare columns: the weight, the weighing time and the user who weighed it.
+        /// </summary>
+        private DevExpress.XtraGrid.Columns.GridColumn colTara;
+        private DevExpress.XtraBars.BarSubItem MenuImportuj;
+        private DevExpress.XtraBars.BarButtonItem MenuImportuj_WybranaBaza;
+        private DevExpress.XtraBars.BarButtonItem Przycisk_Odswiez;
+        /// <summary>
+        /// Location columns: name, street and city of the container's location.
+        /// </summary>
+        private DevExpress.XtraGrid.Columns.GridColumn colLokalizacja_Nazwa;
+        private DevExpress.XtraGrid.Columns.GridColumn colLokalizacja_Ulica;
+        private DevExpress.XtraGrid.Columns.GridColumn colLokalizacja_Miasto;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraBars.BarSubItem barSubItem1;
+        /// <summary>
+        /// Special-menu actions that assign the selected containers to a branch or to a contractor.
+        /// </summary>
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_PrzypiszOddzial;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_PrzypiszKontrahenta;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraBars.BarSubItem MenuDrukowanie;
+        private DevExpress.XtraBars.BarSubItem MenuDrukowanie_Specjalne;
+        private DevExpress.XtraGrid.Columns.GridColumn colTara_CzasWazenia;
+        private DevExpress.XtraGrid.Columns.GridColumn colTara_Uzytkownik;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodKreskowy;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraBars.BarButtonItem Przycisk_Kopia;
+
+        public ListaKontenerow_Okno()
+        {
+            // Creates the designer controls. This must run before any handler touches the grid or
+            // bars.
+            InitializeComponent();
+        }
+
+        private void Wydruk_Lista_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Otwiera okno w zależności od możliwości użytkownika
+        /// </summary>
+        public void Otworz()
+        {
+        }
+
+        /// <summary>
+        /// Przekazuje wskazujący znacznik na dokument w bazie danych
+        /// </summary>
+        public Kontener xModel
+        {
+            // Exposes the container as a Kontener object, for code that receives a result from
+            // this window.
+            get
+            {
+                return default(Kontener);
+            }
+        }
+
+        /// <summary>
+        /// Toolbar handler for adding a container.
+        /// </summary>
+        private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Modyfikuje istniejący dokument w bazie danych
+        /// </summary>
+        public void Modyfikuj()
+        {
+        }
+
+        /// <summary>
+        /// Toolbar handler for deleting the selected container.
+        /// </summary>
+        private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Edit from the toolbar. A double click on the list is handled separately by
+        /// WidokListy_DoubleClick.
+        /// </summary>
+        private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Runs on the Shown event, after the window is first displayed, unlike Load, which runs
+        /// before.
+        /// </summary>
+        private void ListaKontenerow_Okno_Shown(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// OK button handler. It sits next to Cancel in the layout, which points to use as a
+        /// picker.
+        /// </summary>
+        private void PrzyciskOK_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Imports containers from a database the user selects.
+        /// </summary>
+        private void MenuImportuj_WybranaBaza_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void WidokListy_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Handler for the button that refreshes the container list.
+        /// </summary>
+        private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_PrzypiszKontrahenta_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Runs on FormClosing. The event arguments allow the close to be cancelled.
+        /// </summary>
+        private void ListaKontenerow_Okno_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void ListaKontenerow_Okno_Load(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Custom sort for grid columns. It can override the default ordering of a column's values.
+        /// </summary>
+        private void WidokListy_CustomColumnSort(object sender, CustomColumnSortEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Handler for the copy button, which duplicates a container.
+        /// </summary>
+        private void Przycisk_Kopia_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+        }
+
+        #endregion
+
+    }
+}

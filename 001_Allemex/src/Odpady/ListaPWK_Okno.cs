@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace Allemex.Odpady {
+  /// <summary>
+  /// Window listing pickup documents, using the same list tools as the processing list plus a link
+  /// to the related goods receipt.
+  /// </summary>
+  public class ListaPWK_Okno : DevExpress.XtraEditors.XtraForm {
+    private System.ComponentModel.IContainer components;
+    private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+    private DevExpress.XtraBars.Bar bar1;
+    private DevExpress.XtraBars.BarButtonItem PrzyciskDodaj;
+    private DevExpress.XtraBars.BarButtonItem PrzyciskModyfikuj;
+    private DevExpress.XtraBars.BarButtonItem PrzyciskUsun;
+    private DevExpress.XtraBars.BarDockControl barDockControlTop;
+    private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+    private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+    private DevExpress.XtraBars.BarDockControl barDockControlRight;
+    /// <summary>
+    /// The grid's DataSource is never set to Dane here, so these rows must be bound to Lista
+    /// elsewhere before the grid shows anything.
+    /// </summary>
+    private DevExpress.Xpo.XPCollection Dane;
+    private DevExpress.XtraGrid.GridControl Lista;
+    private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
+    private DevExpress.XtraGrid.Columns.GridColumn colNumer;
+    private DevExpress.XtraGrid.Columns.GridColumn colDataWstawienia;
+    private DevExpress.XtraGrid.Columns.GridColumn colDataOdbioru;
+    private DevExpress.XtraGrid.Columns.GridColumn colOdebrany;
+    private DevExpress.XtraGrid.Columns.GridColumn colNumerRejestracyjny;
+    private DevExpress.XtraGrid.Columns.GridColumn colDaneKierowcy;
+    private DevExpress.XtraGrid.Columns.GridColumn colWagaTara;
+    private DevExpress.XtraGrid.Columns.GridColumn colWagaBrutto;
+    private DevExpress.XtraBars.BarButtonItem Przycisk_Odswiez;
+    private DevExpress.XtraBars.BarSubItem MenuEksportuj;
+    private DevExpress.XtraBars.BarSubItem MenuDrukuj;
+    private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Drukuj;
+    private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Podglad;
+    private DevExpress.XtraGrid.Columns.GridColumn colKontener;
+    private DevExpress.XtraGrid.Columns.GridColumn colKodKontrahenta;
+    private DevExpress.XtraGrid.Columns.GridColumn colKontrahent;
+    private DevExpress.XtraGrid.Columns.GridColumn colPrzewidywanaDataOdbioru;
+    private DevExpress.XtraBars.BarSubItem MenuPowiazane;
+    private DevExpress.XtraBars.BarButtonItem MenuPowiazane_PZ;
+    private DevExpress.XtraGrid.Columns.GridColumn colDokumentMagazynowy_Numer;
+    private DevExpress.XtraGrid.Columns.GridColumn colGotowyDoOdebrania;
+    private DevExpress.XtraGrid.Columns.GridColumn colFlaga;
+    private DevExpress.XtraBars.BarButtonItem Przycisk_UsunFlage;
+    private DevExpress.XtraBars.BarButtonItem Przycisk_UstawFlage;
+
+    public ListaPWK_Okno() {
+      InitializeComponent();
+    }
+
+    private void Otworz() { }
+
+    private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    private void ModyfikujDokument() { }
+
+    private void UsunDokument() { }
+
+    /// <summary>
+    /// This handler is attached to the GridControl, not to WidokListy, so it also fires on
+    /// double-clicks outside the data rows.
+    /// </summary>
+    private void Lista_DoubleClick(object sender, EventArgs e) { }
+
+    private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    private void ListaPWK_Okno_Load(object sender, EventArgs e) { }
+
+    /// <summary>
+    /// Unlike the processing list window, this closing handler does not roll back an active Baza
+    /// transaction.
+    /// </summary>
+    private void ListaPWK_Okno_FormClosing(object sender, FormClosingEventArgs e) { }
+
+    /// <summary>
+    /// Menu entry under MenuPowiazane that opens the goods receipt linked to the pickup document.
+    /// </summary>
+    private void MenuPowiazane_PZ_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+
+    protected override void Dispose(bool disposing) {
+      if(disposing && (components != null)) {
+        components.Dispose();
+      }
+      base.Dispose(disposing);
+    }
+
+    private void InitializeComponent() {
+      components = new System.ComponentModel.Container();
+      PaskiNarzedzi = new DevExpress.XtraBars.BarManager(components);
+      bar1 = new DevExpress.XtraBars.Bar();
+      PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem();
+      PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem();
+      PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem();
+      Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+      MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+      MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+      MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+      MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem();
+      MenuPowiazane = new DevExpress.XtraBars.BarSubItem();
+      MenuPowiazane_PZ = new DevExpress.XtraBars.BarButtonItem();
+      Przycisk_UstawFlage = new DevExpress.XtraBars.BarButtonItem();
+      Przycisk_UsunFlage = new DevExpress.XtraBars.BarButtonItem();
+      barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+      barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+      barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+      barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+      Dane = new DevExpress.Xpo.XPCollection(components);
+      Lista = new DevExpress.XtraGrid.GridControl();
+      WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+      colNumer = new DevExpress.XtraGrid.Columns.GridColumn();
+      colDataWstawienia = new DevExpress.XtraGrid.Columns.GridColumn();
+      colDataOdbioru = new DevExpress.XtraGrid.Columns.GridColumn();
+      colOdebrany = new DevExpress.XtraGrid.Columns.GridColumn();
+      colNumerRejestracyjny = new DevExpress.XtraGrid.Columns.GridColumn();
+      colDaneKierowcy = new DevExpress.XtraGrid.Columns.GridColumn();
+      colWagaTara = new DevExpress.XtraGrid.Columns.GridColumn();
+      colWagaBrutto = new DevExpress.XtraGrid.Columns.GridColumn();
+      colKontener = new DevExpress.XtraGrid.Columns.GridColumn();
+      colKodKontrahenta = new DevExpress.XtraGrid.Columns.GridColumn();
+      colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn();
+      colPrzewidywanaDataOdbioru = new DevExpress.XtraGrid.Columns.GridColumn();
+      colDokumentMagazynowy_Numer = new DevExpress.XtraGrid.Columns.GridColumn();
+      colGotowyDoOdebrania = new DevExpress.XtraGrid.Columns.GridColumn();
+      colFlaga = new DevExpress.XtraGrid.Columns.GridColumn();
+      ((ISupportInitialize)PaskiNarzedzi).BeginInit();
+      ((ISupportInitialize)Dane).BeginInit();
+      ((ISupportInitialize)Lista).BeginInit();
+      ((ISupportInitialize)WidokListy).BeginInit();
+      SuspendLayout();
+
+      PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { bar1 });
+      PaskiNarzedzi.DockControls.Add(barDockControlTop);
+      PaskiNarzedzi.DockControls.Add(barDockControlBottom);
+      PaskiNarzedzi.DockControls.Add(barDockControlLeft);
+      PaskiNarzedzi.DockControls.Add(barDockControlRight);
+      PaskiNarzedzi.Form = this;
+      PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+        PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, Przycisk_Odswiez,
+        MenuEksportuj, MenuDrukuj, MenuDrukuj_Drukuj, MenuDrukuj_Podglad,
+        MenuPowiazane, MenuPowiazane_PZ, Przycisk_UstawFlage, Przycisk_UsunFlage });
+
+      bar1.BarName = "bar1";
+      bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+      bar1.AddItems(new DevExpress.XtraBars.BarItem[] {
+        PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, Przycisk_Odswiez,
+        MenuDrukuj, MenuEksportuj, MenuPowiazane, Przycisk_UstawFlage, Przycisk_UsunFlage });
+
+      MenuDrukuj.AddItems(new DevExpress.XtraBars.BarItem[] { MenuDrukuj_Drukuj, MenuDrukuj_Podglad });
+      MenuPowiazane.AddItems(new DevExpress.XtraBars.BarItem[] { MenuPowiazane_PZ });
+
+      PrzyciskDodaj.ItemClick += PrzyciskDodaj_ItemClick;
+      PrzyciskModyfikuj.ItemClick += PrzyciskModyfikuj_ItemClick;
+      PrzyciskUsun.ItemClick += PrzyciskUsun_ItemClick;
+      Przycisk_Odswiez.ItemClick += Przycisk_Odswiez_ItemClick;
+      MenuDrukuj_Drukuj.ItemClick += MenuDrukuj_Drukuj_ItemClick;
+      MenuDrukuj_Podglad.ItemClick += MenuDrukuj_Podglad_ItemClick;
+      MenuPowiazane_PZ.ItemClick += MenuPowiazane_PZ_ItemClick;
+      Przycisk_UstawFlage.ItemClick += Przycisk_UstawFlage_ItemClick;
+      Przycisk_UsunFlage.ItemClick += Przycisk_UsunFlage_ItemClick;
+
+      barDockControlTop.CausesValidation = false;
+      barDockControlTop.Dock = DockStyle.Top;
+      barDockControlTop.Manager = PaskiNarzedzi;
+      barDockControlBottom.CausesValidation = false;
+      barDockControlBottom.Dock = DockStyle.Bottom;
+      barDockControlBottom.Manager = PaskiNarzedzi;
+      barDockControlLeft.CausesValidation = false;
+      barDockControlLeft.Dock = DockStyle.Left;
+      barDockControlLeft.Manager = PaskiNarzedzi;
+      barDockControlRight.CausesValidation = false;
+      barDockControlRight.Dock = DockStyle.Right;
+      barDockControlRight.Manager = PaskiNarzedzi;
+
+      Lista.Dock = DockStyle.Fill;
+      Lista.MainView = WidokListy;
+      Lista.MenuManager = PaskiNarzedzi;
+      Lista.Name = "Lista";
+      Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { WidokListy });
+      Lista.DoubleClick += Lista_DoubleClick;
+
+      WidokListy.GridControl = Lista;
+      WidokListy.Name = "WidokListy";
+      WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+        colNumer, colDataWstawienia, colDataOdbioru, colOdebrany, colNumerRejestracyjny,
+        colDaneKierowcy, colWagaTara, colWagaBrutto, colKontener, colKodKontrahenta,
+        colKontrahent, colPrzewidywanaDataOdbioru, colDokumentMagazynowy_Numer,
+        colGotowyDoOdebrania, colFlaga });
+      foreach(DevExpress.XtraGrid.Columns.GridColumn kolumna in WidokListy.Columns) {
+        kolumna.Visible = true;
+      }
+
+      Controls.Add(Lista);
+      Controls.Add(barDockControlLeft);
+      Controls.Add(barDockControlRight);
+      Controls.Add(barDockControlBottom);
+      Controls.Add(barDockControlTop);
+      Name = "ListaPWK_Okno";
+      Load += ListaPWK_Okno_Load;
+      FormClosing += ListaPWK_Okno_FormClosing;
+
+      ((ISupportInitialize)PaskiNarzedzi).EndInit();
+      ((ISupportInitialize)Dane).EndInit();
+      ((ISupportInitialize)Lista).EndInit();
+      ((ISupportInitialize)WidokListy).EndInit();
+      ResumeLayout(false);
+      PerformLayout();
+    }
+  }
+}

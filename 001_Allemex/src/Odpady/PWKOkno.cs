@@ -1,0 +1,439 @@
+namespace Allemex.Odpady {
+    using System;
+    using System.ComponentModel; 
+    using System.Windows.Forms;
+    using System.Data.OleDb;
+    using System.Net.Http;
+    using System.Net.Http.Headers;
+    using DevExpress.XtraEditors;
+    using DevExpress.Xpo;
+    using DevExpress.Data.Filtering;
+    using Newtonsoft.Json;
+    using WindowsFormsApp1;
+
+    public partial class PWKOkno : DevExpress.XtraEditors.XtraForm {
+        
+        private System.ComponentModel.IContainer components;
+        
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        
+        private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
+        
+        private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
+        
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+
+        private DevExpress.XtraEditors.SimpleButton PrzyciskWybierzKontener;
+        
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+
+        private DevExpress.XtraEditors.DateEdit DataWstawienia;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+
+        private DevExpress.XtraEditors.DateEdit DataOdbioru;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+
+        private DevExpress.XtraEditors.CalcEdit WagaBrutto;
+
+        private DevExpress.XtraEditors.CalcEdit WagaTara;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+
+        private DevExpress.XtraEditors.MemoEdit Notatka;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup7;
+
+        private DevExpress.XtraEditors.TextEdit Pojazd_NumerRejestracyjny;
+
+        private DevExpress.XtraEditors.TextEdit Kierowca;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+
+        private DevExpress.XtraEditors.TextEdit Numer;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+
+        private DevExpress.XtraEditors.CheckEdit Odebrano;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
+
+        private DevExpress.XtraEditors.HyperLinkEdit Link_WybierzKierowce;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
+
+        private DevExpress.XtraEditors.HyperLinkEdit Link_WybierzSamochod;
+
+        private DevExpress.XtraLayout.LayoutControlItem Link_WybierzSamochod_Kontener;
+
+        private DevExpress.XtraEditors.DateEdit PrzewidywanaDataOdbioru;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup11;
+
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem8;
+
+        private DevExpress.XtraEditors.TextEdit Miasto;
+
+        private DevExpress.XtraEditors.TextEdit KodPocztowy;
+
+        private DevExpress.XtraEditors.TextEdit Ulica;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
+
+        private DevExpress.XtraEditors.TextEdit NumerLokalu;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup12;
+        
+        private XPCollection Kontrahenci;
+
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit cmbKontrahent;
+
+        private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colKodKontrahenta2;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwa3;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colMiasto2;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colPeselNip;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colUlica2;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+
+        private DevExpress.XtraEditors.HyperLinkEdit Link_DodajKontrahenta;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+
+        private DevExpress.XtraEditors.HyperLinkEdit LinkWybierzKontrahenta;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
+        
+        private DevExpress.XtraRichEdit.RichEditControl KontrahentInfo;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
+        
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup13;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup14;
+
+        private DevExpress.XtraEditors.ComboBoxEdit cmbSeria;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem26;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem12;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit cmbKontener;
+
+        private XPCollection Dane_Kontenery;
+
+        private DevExpress.XtraGrid.Views.Grid.GridView dsSearchLookUpEdit1View;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwa;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colPojemnosc;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colNumerEwidencyjny;
+
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+
+        private DevExpress.XtraEditors.TextEdit Kontener_Info;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        
+        private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
+        
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
+        
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Dodaj;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
+
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Modyfikuj;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem29;
+
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Usun;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
+
+        private DevExpress.XtraGrid.GridControl Lista;
+
+        private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
+
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+
+        private XPCollection Dane_Pojazdy;
+
+        private DevExpress.XtraEditors.TextEdit Pojazd_Nazwa;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem32;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem33;
+
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem5;
+
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup6;
+
+        private XPCollection Dane_Kierowcy;
+
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit cmbPojazd;
+
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem34;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colNumer;
+
+        private DevExpress.XtraGrid.Columns.GridColumn colSamochod;
+
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit cmbKierowca;
+
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
+
+        private DevExpress.XtraEditors.CalcEdit WagaNetto;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem35;
+
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+
+        private DevExpress.XtraEditors.CheckEdit GotowyDoOdebrania;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem36;
+
+        private DevExpress.XtraEditors.DropDownButton Przycisk_Drukowanie;
+
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem37;
+
+        private DevExpress.XtraBars.PopupMenu MenuDrukuj;
+
+        private DevExpress.XtraBars.BarManager barManager1;
+
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+
+        private DevExpress.XtraBars.BarSubItem MenuDrukuj_Drukuj;
+        
+        private DevExpress.XtraBars.BarSubItem MenuDrukuj_Podglad;
+        
+        public PWKOkno() {
+            this.InitializeComponent();
+        }
+
+        public PotwierdzenieWystawieniaKontenera xModel { get; set; }
+        
+        public DevExpress.Xpo.UnitOfWork Sesja { get; set; }
+        
+        private void PrzyciskWybierzKontener_Click(object sender, System.EventArgs e) {
+        }
+
+        public bool ZapiszDokument() {
+            return ZapiszAn("Doc");
+        }
+        
+        private void PrzyciskOK_Click(object sender, System.EventArgs e) {
+            ZapiszAn("Doc");
+            Close();
+        }
+        
+        private void PWKOkno_Load(object sender, System.EventArgs e) {
+            Core.WczytajUstawieniaOkna(this);
+        }
+
+        private void Drukowanie_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+        }
+        
+        private void Link_WybierzSamochod_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
+        }
+
+        private void cmbKontrahent_EditValueChanged(object sender, System.EventArgs e) {
+            // -9999 marks the extra "add new" row of the lookup; any greater value is used as a
+            // key, and anything below -9999 is ignored.
+            if (cmbKontrahent.Value > -9999)
+            {
+                // The object comes from the form's own session, so it can be assigned to the model
+                // without crossing sessions; a key with no matching row gives null and the next
+                // line then throws.
+                xModel.Kontrahent = (Kontrahent)Sesja.GetObjectByKey(typeof(Kontrahent), cmbKontrahent.Value);
+
+                // The contractor's name and address are written into the registration-number box,
+                // the same box the driver lookup writes to, so whichever of the two changed last
+                // decides its text.
+                Pojazd_NumerRejestracyjny.Text = xModel.Kontrahent.NazwaPelna + "\r\n\r\n" +
+                                                 xModel.Kontrahent.Ulica + " " + xModel.Kontrahent.NumerDomu + " " + xModel.Kontrahent.NumerLokalu + ", " +
+                                                 xModel.Kontrahent.KodPocztowy + " " + xModel.Kontrahent.Miasto;
+            }
+            else if (cmbKontrahent.Value == -9999)
+            {
+                // Choosing the "add new" row opens the same contractor-creation flow as the link,
+                // with no sender or arguments.
+                Link_DodajKontrahenta_OpenLink(null, null);
+            }
+        }
+        
+        private void Link_DodajKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
+
+            // The whole setup runs inside Start with this form, and the new contractor is only
+            // pushed back into the lookup from the inner callback.
+            Start(this, () =>
+            {
+                // Created in the form's session, so it is written only when that session is
+                // committed, and discarding the session drops it.
+                Kontrahent Odbiorca = new Kontrahent(Sesja);
+
+                // Defaults are looked up by Symbol; FindObject returns null when no row matches,
+                // leaving the reference empty rather than failing.
+                Odbiorca.StatusAktywnosci = Odbiorca.Session.FindObject<POP_NS_McP_StatusAktywnosci>(new OperandProperty("Symbol") == "Aktywny");
+                Odbiorca.FormaWlasnosci = Odbiorca.Session.FindObject<POP_NS_McP_FormaWlasnosci>(new OperandProperty("Symbol") == "1");
+                Odbiorca.FormaWlasnosci = Odbiorca.Session.FindObject<POP_NS_McP_FormaWlasnosci>(new OperandProperty("Symbol") == "1");
+
+                // The series lookup below depends on this assignment, so the two lines must stay
+                // in this order.
+                Odbiorca.JednostkaJST = Core.DaneProgramu.PPSN.Podmiot;
+
+                // FindObject returns a single match, so when the unit has several series this
+                // takes just one of them.
+                Odbiorca.Seria = Odbiorca.Session.FindObject<POP_NS_McP_Seria>(new OperandProperty("Jednostka") == Odbiorca.JednostkaJST);
+
+                Odbiorca.Sekcja = Odbiorca.Session.FindObject<McPC_JednostkaOrganizacyjna>(new BinaryOperator("Symbol", "3"));
+                Odbiorca.Template = Core.Program_Parametry.MK_Dowody_Template;
+                // These placeholder city and postcode values are saved with the new record unless
+                // the user overwrites them.
+                Odbiorca.Miasto = "Przykladowo";
+                Odbiorca.KodPocztowy = "00-001";
+
+                // Setting EditValue raises cmbKontrahent_EditValueChanged, which then loads the
+                // new contractor into the model by its Oid.
+                Start(Odbiorca, () => { cmbKontrahent.EditValue = Odbiorca.Oid; });
+                
+            });
+        }
+        
+        private void LinkWybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
+            // The result is used without a null check, so a selection that returns nothing throws
+            // on the next line.
+            Kontrahent Odbiorca = SI.WybierzKontrahenta();
+            cmbKontrahent.EditValue = Odbiorca.Oid;
+        }
+        
+        private void cmbKontener_EditValueChanged(object sender, System.EventArgs e) {
+            // Same convention as the contractor lookup: -9999 opens the add flow, and greater
+            // values are container keys.
+            if (cmbKontener.Value > -9999)
+            {
+                xModel.Kontener = (Kontener)Sesja.GetObjectByKey(typeof(Kontener), cmbKontener.Value);
+                
+                // Each dimension is shown with two decimals in the current culture, for example
+                // 6.5 becomes "6.50", and the three are joined as length x width x height.
+                Kontener_Info.Text = xModel.Kontener.Nazwa + "\r\n\r\nWłaściciel: " + xModel.Kontener.Wlasciciel + "\r\n\r\n" +
+                                     xModel.Kontener.Prop_Dlugosc.ToString("n2") + "x" + xModel.Kontener.Prop_Szerokosc.ToString("n2") + "x" + xModel.Kontener.Prop_Wysokosc.ToString("n2");
+            }
+            else if (cmbKontener.Value == -9999)
+            {
+                PrzyciskDodajKontener_Click(null, null);
+            }
+        }
+        
+        private void Przycisk_Dodaj_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void Przycisk_Modyfikuj_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void Przycisk_Usun_Click(object sender, System.EventArgs e) {
+        }
+
+        private void cmbPojazd_EditValueChanged(object sender, System.EventArgs e) {
+            if (cmbPojazd.Value > -9999)
+            {
+                // A vehicle whose Marka is null makes the next statement throw.
+                xModel.Pojazd = (Pojazd)Sesja.GetObjectByKey(typeof(Pojazd), cmbPojazd.Value);
+                
+                Pojazd_Nazwa.Text = xModel.Pojazd.Nazwa + "\r\n\r\n" +
+                                                 xModel.Pojazd.Marka.NazwaPelna;
+
+            }
+            else if (cmbPojazd.Value == -9999)
+            {
+                PrzyciskDodajPojazd_Click(null, null);
+            }
+        }
+        
+        private void Link_WybierzKierowce_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
+        }
+        
+        private void cmbKierowca_EditValueChanged(object sender, System.EventArgs e) {
+            // Unlike the other lookups, -9999 does nothing here, so no driver can be added from
+            // this box.
+            if (cmbKierowca.Value > -9999)
+            {
+                // Drivers are Kontrahent rows; the chosen one only fills the text box and is not
+                // stored on the model.
+                Kontrahent Kierowca = (Kontrahent)Sesja.GetObjectByKey(typeof(Kontrahent), cmbKierowca.Value);
+
+                Pojazd_NumerRejestracyjny.Text = Kierowca.NazwaPelna + "\r\n\r\n" +
+                                                 Kierowca.Ulica + " " + Kierowca.NumerDomu + " " + Kierowca.NumerLokalu + ", " +
+                                                 Kierowca.KodPocztowy + " " + Kierowca.Miasto;
+            }
+        }
+        
+        protected override void Dispose(bool disposing) {
+            if (disposing) {
+                if ((components != null)) {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+        
+        private void InitializeComponent() {
+        }
+    }
+}

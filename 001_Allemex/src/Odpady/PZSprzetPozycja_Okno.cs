@@ -1,0 +1,253 @@
+using System;
+using System.Web;
+using System.Linq;
+using System.Windows.Forms;
+using System.Diagnostics;
+
+using DevExpress.Xpo;
+
+using Allemex;
+using Allemex.Dodatki;
+using Allemex.Ustawienia;
+using Allemex.Baza.Slowniki;
+using DevExpress.XtraEditors.Controls;
+
+namespace Allemex.Odpady
+{
+    public partial class PZSprzetPozycja_Okno : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Hidden from the debugger's variable views.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private PZSprzetPozycja mgs;
+
+        public PZSprzetPozycja_Okno()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Precondition: the value is not null. With exactly one linked card its short name is
+        /// shown; with any other count the collective card label is shown. With no link the text is
+        /// left as it was.
+        /// </summary>
+        public PZSprzetPozycja xModel
+        {
+            get => mgs;
+            set
+            {
+                mgs = value;
+                if (mgs.Oznaczenie != null)
+                {
+                    if (mgs.Oznaczenie.Oznaczenia.Count == 1)
+                    {
+                        KartaEwidencji.Text = mgs.Oznaczenie.NazwaSkrocona;
+                    }
+                    else
+                    {
+                        KartaEwidencji.Text = "Zbiorcza karta ewidencji";
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the group, kind and waste fields from the chosen product. A cleared selection
+        /// leaves them unchanged.
+        /// </summary>
+        private void cmbTowar_EditValueChanged(object sender, EventArgs e)
+        {
+            Towary tmpTowar = cmbTowar.Wybrany<Towary>();
+            if (tmpTowar == null) return;
+
+            NumerGrupy.Text = tmpTowar.NumerGrupy;
+            NazwaGrupy.Text = tmpTowar.NazwaGrupy;
+            NumerRodzaju.Text = tmpTowar.NumerRodzaju;
+            NazwaRodzaju.Text = tmpTowar.NazwaRodzaju;
+
+#pragma warning disable CS0618 // Type or member is obsolete
+            // The product's own waste code wins. Otherwise the code is taken from the general
+            // definition whose Opis equals the kind number. If neither exists, KodOdpadu_Info
+            // keeps its previous text.
+            if (string.IsNullOrEmpty(tmpTowar.KodOdpadu) == false)
+            {
+                KodOdpadu_Info.Text = tmpTowar.KodOdpadu;
+            }
+            else if (string.IsNullOrEmpty(NumerRodzaju.Text.Trim()) == false)
+            {
+                PoleDefinicji pole = Baza.Pracownik.PoleOgolneDefinicje.FirstOrDefault(x => x.Indeks == 14 && x.Opis == NumerRodzaju.Text.Trim());
+                if (pole != null) KodOdpadu_Info.Text = pole.Wartosc;
+            }
+#pragma warning restore CS0618 // Type or member is obsolete
+
+            RodzajOdpadu_Info.Text = tmpTowar.Opis;
+        }
+
+        private void Link_WybierzTowar_OpenLink(object sender, OpenLinkEventArgs e)
+        {
+            SprzetElektryczny_Towary_Spis okno = new SprzetElektryczny_Towary_Spis(mgs.Sesja);
+
+            AllemexApp.SzablonFormatkiPozycjiOkno(okno, cmbTowar, cmbTowar.Wybrany<Towary>());
+        }
+
+        /// <summary>
+        /// With commission unchecked, value = mass × price, e.g. 12.5 × 4.00 = 50.00. With
+        /// commission checked, the value is left as entered.
+        /// </summary>
+        private void CenaNetto_EditValueChanged(object sender, EventArgs e)
+        {
+            if (Prowizja.Checked == false)
+            {
+                WartoscNetto.Value = Masa.Value * CenaNetto.Value;
+            }
+        }
+
+        /// <summary>
+        /// Opens the same product list as Link_WybierzTowar; the kind follows from the product.
+        /// </summary>
+        private void Link_WybierzRodzaj_OpenLink(object sender, OpenLinkEventArgs e)
+        {
+            SprzetElektryczny_Towary_Spis okno = new SprzetElektryczny_Towary_Spis(mgs.Sesja);
+
+            AllemexApp.SzablonFormatkiPozycjiOkno(okno, cmbTowar, cmbTowar.Wybrany<Towary>());
+        }
+
+        private void Przycisk_OK_Click(object sender, EventArgs e)
+        {
+            // The combo items come from Enum.GetNames in declaration order, so the index maps to
+            // the enum value only while the values run 0, 1, 2… without gaps.
+            mgs.ZrodloPochodzenia = (ZrodloPochodzenia)(ZrodloPochodzenia.SelectedIndex);
+            mgs.Save();
+
+            if(mgs.MagazynPozycja != null)
+            {
+                mgs.MagazynPozycja.Save();
+
+                mgs.MagazynPozycja.WydanaIlosc = (decimal)Wydano.Value;
+            }
+            Close();
+        }
+
+        /// <summary>
+        /// Loads the line item into the editors. Any exception is logged and rethrown to the
+        /// caller.
+        /// </summary>
+        private void PZSprzetPozycja_Okno_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                if (mgs != null)
+                {
+                    // A missing origin shows as the first enum entry.
+                    ZrodloPochodzenia.SelectedIndex = mgs.ZrodloPochodzenia == null ? 0 : (int)mgs.ZrodloPochodzenia;
+
+                    cmbTowar.Wybierz(mgs.Towar);
+
+                    if (mgs.Oznaczenie != null)
+                    {
+                        // Re-runs the setter so the card text matches the current link.
+                        xModel = mgs;
+
+                        if (mgs.MagazynPozycja != null)
+                        {
+                            // Issued total = sum of issue masses + re-issued mass, e.g. 3 + 2 + 1
+                            // = 6.
+                            decimal Suma = mgs.Oznaczenie.Wydania.Sum(p => p.WydanaMasa) + mgs.Oznaczenie.PonownieWydano;
+
+                            Wydano.Value = Suma;
+                        }
+                    }
+                    else
+                    {
+                        // Cleared here because the setter does not touch the text when there is no
+                        // link.
+                        KartaEwidencji.Text = "";
+                    }
+
+                    PaskiNarzedzi.Images = AllemexApp.PaskiNarzedzi_Obrazy;   // obowiązkowo aby wyświetlić kolorowe ikonki w PopupMenu
+                    MenuKarta.AddItems(Menu_KEO, Menu_KEZSEiE);               // obowiązkowo aby wyświetlić podmenu z ikonkami
+
+                    if (AllemexApp.Test_Beta())
+                    {
+                        Kontener_Wydano.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    }
+
+                    // The commission option is hidden for EU and import origins, and when there is
+                    // no model.
+                    if (mgs.ZrodloPochodzenia == Odpady.ZrodloPochodzenia.UE ||
+                        mgs.ZrodloPochodzenia == Odpady.ZrodloPochodzenia.Import)
+                    {
+                        layoutControlItem21.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    }
+                    else
+                    {
+                        layoutControlItem21.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    }
+                }
+                else
+                {
+                    layoutControlItem21.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
+
+            }
+            catch (Exception ex)
+            {
+                Debug.WriteLine("Wyjątek w {0}: {1}", nameof(PZSprzetPozycja_Okno_Load), ex.Message);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// A single card opens directly; several cards open the collective list for the card's
+        /// warehouse. The text is refreshed afterwards because the card may have been edited.
+        /// </summary>
+        private void Menu_KEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (mgs.Oznaczenie != null)
+            {
+                if (mgs.Oznaczenie.Oznaczenia.Count < 2)
+                {
+                    SprzetElektryczny_EwidencjaWszystkichOznaczen_Dane karta = new SprzetElektryczny_EwidencjaWszystkichOznaczen_Dane(mgs.Oznaczenie.Oznaczenia.Sesja);
+                    karta.xModel = mgs.Oznaczenie.Oznaczenia[0];
+
+                    AllemexApp.SzablonFormatki_Usun_Dodaj_Update(karta);
+
+                    xModel = mgs;
+                }
+                else
+                {
+                    MagazynSprzetZbiorka_ZbiorczaKartaEwidencji_Lista karta = new MagazynSprzetZbiorka_ZbiorczaKartaEwidencji_Lista(mgs.Oznaczenie.Oznaczenia.Sesja);
+                    karta.Magazyn = mgs.Oznaczenie.Magazyn;
+
+                    AllemexApp.SzablonFormatki_Usun_Dodaj_Update(karta);
+                    xModel = mgs;
+                }
+            }
+        }
+
+        private void Menu_KEZSEiE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // Picking a card is offered only while the item has no link. An existing link must be
+            // removed first.
+            if (mgs.Oznaczenie != null) return;
+
+            MagazynSprzet_ZweryfikowaneOznaczenia_Lista zrodlo = new MagazynSprzet_ZweryfikowaneOznaczenia_Lista(mgs.Sesja);
+            zrodlo.Towar = cmbTowar.Wybrany<Towary>();
+
+            SprzetElektryczny_WybierzOznaczenie_Okno wybor = new SprzetElektryczny_WybierzOznaczenie_Okno(zrodlo);
+            wybor.WybranaPozycja = mgs;
+            wybor.ShowDialog();
+
+            xModel = mgs;
+        }
+
+        private void KartaEwidencji_UsunieciePowiazania_Click(object sender, EventArgs e)
+        {
+            mgs.Oznaczenie = null;
+
+            xModel = mgs;
+        }
+
+    }
+}

@@ -1,0 +1,256 @@
+namespace Allemex.Odpady
+{
+    using DevExpress.XtraBars;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.Controls;
+    using DevExpress.XtraEditors.Repository;
+    using DevExpress.XtraGrid.Views.Grid;
+    using DevExpress.XtraLayout;
+    using System;
+    using System.Diagnostics;
+    /// <summary>
+    /// Okno dodawania oraz modyfikacji operacji magazynowych
+    /// </summary>
+    public class RWSprzet_Okno : XtraForm
+    {
+        /// <summary>
+        /// Sesja dokumentu
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private DevExpress.Xpo.UnitOfWork sesja;
+
+		/// <summary>
+		/// Właściwy model
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private RWSprzet xml;
+
+		/// <summary>
+		/// Tworzwenie kontrolki
+		/// </summary>
+		private System.ComponentModel.IContainer components;
+        private LayoutControl layoutControl1;
+        private LayoutControlGroup layoutControlGroup1;
+        private EmptySpaceItem emptySpaceItem1;
+        private EmptySpaceItem emptySpaceItem2;
+        private SimpleButton PrzyciskAnuluj;
+        private SimpleButton PrzyciskOK;
+        private LayoutControlItem layoutControlItem1;
+        private LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraGrid.GridControl Lista;
+        private GridView WidokListy;
+        private LayoutControlItem layoutControlItem3;
+        private HyperLinkEdit Link_Dodaj;
+        private LayoutControlItem layoutControlItem4;
+        private DateEdit DataWystawienia;
+        private TextEdit Numer;
+        private LayoutControlItem layoutControlItem5;
+        private LayoutControlItem layoutControlItem6;
+        /// <summary>
+        /// Warehouse picked for the document.
+        /// </summary>
+        private ComboBoxEdit cmbMagazyn;
+        private LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwaTowaru;
+        private DevExpress.XtraGrid.Columns.GridColumn colNumerGrupy;
+        private DevExpress.XtraGrid.Columns.GridColumn colNumerRodzaju;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodOdpadu;
+        private DevExpress.XtraGrid.Columns.GridColumn colJednostka;
+        private DevExpress.XtraGrid.Columns.GridColumn colIloscTowaru;
+        private DevExpress.XtraGrid.Columns.GridColumn colKosztMagazynowy;
+        /// <summary>
+        /// Number series used when building the document number.
+        /// </summary>
+        private ComboBoxEdit SeriaNumeracji;
+        private LayoutControlItem layoutControlItem8;
+        private HyperLinkEdit Link_Usun;
+        private LayoutControlItem layoutControlItem9;
+        /// <summary>
+        /// Calculator editor assigned in the grid to numeric cells such as quantity.
+        /// </summary>
+        private RepositoryItemCalcEdit repositoryItemCalcEdit1;
+        private LayoutControlGroup layoutControlGroup2;
+        private EmptySpaceItem emptySpaceItem5;
+        /// <summary>
+        /// Branch picked for the document. PrzekazanieOddzial marks the document as a transfer to a
+        /// branch.
+        /// </summary>
+        private ComboBoxEdit cmbOddzial;
+        private LayoutControlItem layoutControlItem11;
+        private DropDownButton dropDownButton1;
+        private LayoutControlItem layoutControlItem12;
+        private BarManager PaskiNarzedzi;
+        private BarDockControl barDockControlTop;
+        private BarDockControl barDockControlBottom;
+        private BarDockControl barDockControlLeft;
+        private BarDockControl barDockControlRight;
+        private BarSubItem MenuDrukuj_Drukuj;
+        private BarSubItem MenuDrukuj_Podglad;
+        private PopupMenu MenuDrukuj;
+        private TextEdit Komentarz;
+        private LayoutControlItem layoutControlItem10;
+        private CheckEdit PrzekazanieOddzial;
+        private EmptySpaceItem emptySpaceItem3;
+        private LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraGrid.Columns.GridColumn colKEO;
+        private DropDownButton dropDownButton2;
+        private LayoutControlItem layoutControlItem14;
+        private BarButtonItem MenuEksportuj_Wygenerowane_CSV;
+        private PopupMenu MenuEksportuj;
+        private BarButtonItem MenuEksportuj_Wygenerowane_XML;
+        private HyperLinkEdit Link_KEO;
+        private LayoutControlItem layoutControlItem15;
+
+        #region Konstruktor
+        /// <summary>
+        /// Public session property. It is a separate auto-property from the private field sesja,
+        /// and nothing here copies one into the other, so a value set on Sesja is not seen through
+        /// sesja.
+        /// </summary>
+        public DevExpress.Xpo.UnitOfWork Sesja
+        {
+            get; set;
+        }
+
+		/// <summary>
+		/// Public model property. Likewise separate from the private field xml, and the two are not
+		/// kept in step by this code.
+		/// </summary>
+		public RWSprzet xModel
+		{
+			get; set;
+		}
+        public RWSprzet_Okno()
+        {
+
+
+        }
+		#endregion
+
+		#region Formatowanie kontrolek
+		/// <summary>
+		/// Zdarzenie generowane po wyświetleniu okna
+		/// </summary>
+		private void RWSprzet_Okno_Shown(object sender, EventArgs e)
+        {
+            
+        }
+        #endregion
+
+        #region Wstaw dokument
+        /// <summary>
+        /// Adds a line to the document through the hyperlink in the layout.
+        /// </summary>
+        private void Link_Dodaj_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Returns true on every call, so PrzyciskOK_Click and any other caller always see the save
+        /// as successful.
+        /// </summary>
+        private bool ZapiszDokument()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// OK button handler. The result of ZapiszDokument is what decides whether the window may
+        /// close.
+        /// </summary>
+        private void PrzyciskOK_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Metoda usuwająca pozycje
+        /// </summary>
+        private void Link_Usun_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Zmiana wartości komórki pozycji
+        /// </summary>
+        private void WidokListy_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Formatowanie wierszy listy
+        /// </summary>
+        private void WidokListy_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
+        {
+
+        }
+
+        #region Drukuj
+        
+        /// <summary>
+        /// Zdarzenie odpowiada za naciśnięcie przycisku "Drukuj"
+        /// </summary>
+        private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Zdarzenie odpowiada za eksport do pliku CSV
+        /// </summary>
+        private void MenuEksportuj_Wygenerowane_CSV_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Zdarzenie odpowiada za eksport do pliku XML
+        /// </summary>
+        private void MenuEksportuj_Wygenerowane_XML_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
+        #endregion
+
+        /// <summary>
+        /// Ładowanie okna
+        /// </summary>
+        private void RWSprzet_Okno_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        #region Dispose
+        /// <summary>
+        /// Metoda czyszczaca zasoby po wyłączeniu kontrolki
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            
+        }
+        #endregion
+
+        #region InitializeComponent
+        /// <summary>
+        /// Metoda wymagana do prawidłowego działania kontrolki
+        /// </summary>
+        private void InitializeComponent()
+		{
+            
+        }
+        #endregion
+
+        /// <summary>
+        /// Handler for the KEO hyperlink, which works on the lines' colKEO column.
+        /// </summary>
+        private void Link_KEO_OpenLink(object sender, OpenLinkEventArgs e)
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Windows.Forms;
+using DevExpress.Pivot.Core;
+using DevExpress.Printing.ExportHelpers;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.Fields;
+using DevExpress.XtraPivotGrid.Data;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.Parameters;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraScheduler.Services.Implementation;
+using Allemex.Odpady.Podmioty;
+
+namespace Allemex.Odpady.Raporty
+{
+	/// <summary>
+	/// Form listing goods available on waste register cards for a chosen date or year. It keeps its
+	/// rows in the Raport list and shows them in a pivot grid.
+	/// </summary>
+	public class KEZSEiE_RaportDostepnosciTowaru : DevExpress.XtraEditors.XtraForm
+	{
+		/// <summary>
+		/// Holds one entry per report row. It stays null until something assigns it, so readers
+		/// must allow for null.
+		/// </summary>
+		private List<PozycjaRaportu> Raport;
+		/// <summary>
+		/// One report row: a register card, a waste code and a product name, with four running
+		/// amounts from which availability is derived.
+		/// </summary>
+		private class PozycjaRaportu
+		{
+			public string Oddzial { get; set; }
+
+			public string NumerKarty { get; set; }
+
+			public Int32 IdKarty { get; set; }
+
+			public string NazwaTowaru { get; set; }
+
+			public string KodOdpadu { get; set; }
+
+			/// <summary>
+			/// The four amounts use explicit backing fields. A row built without setting them
+			/// leaves each at decimal zero, so availability then comes out as zero.
+			/// </summary>
+			private decimal _Bilans;
+			public decimal Bilans { get { return _Bilans; } set { _Bilans = value; } }
+
+			private decimal _Wytworzono;
+			public decimal Wytworzono { get { return _Wytworzono; } set { _Wytworzono = value; } }
+
+			private decimal _Przetworzono;
+			public decimal Przetworzono { get { return _Przetworzono; } set { _Przetworzono = value; } }
+
+			private decimal _Przekazano;
+			public decimal Przekazano { get { return _Przekazano; } set { _Przekazano = value; } }
+
+			/// <summary>
+			/// Group number is a string, so "01" and "1" are different groups.
+			/// </summary>
+			public string NumerGrupy { get; set; }
+			
+			/// <summary>
+			/// Availability scaled down by a factor of 1000. For example, Bilans 5000, Wytworzono
+			/// 1000, Przetworzono 200 and Przekazano 300 give (5000 - 1000 + 200 + 300) / 1000 =
+			/// 4.5.
+			/// </summary>
+			public decimal Dostepnosc
+			{
+				get
+				{
+					// Wytworzono is subtracted while the other two are added back. The result goes
+					// negative when Wytworzono exceeds Bilans + Przetworzono + Przekazano. Decimal
+					// arithmetic keeps the division by 1000 exact, with no rounding to binary
+					// fractions.
+					return (Bilans - Wytworzono + Przetworzono + Przekazano) / 1000;
+				}
+			}
+
+			/// <summary>
+			/// Same sum as Dostepnosc without the division by 1000. The example above gives 4500
+			/// here. Keep both formulas in step if one changes.
+			/// </summary>
+			public decimal DostepnoscMg
+			{
+				get
+				{
+					return (Bilans - Wytworzono + Przetworzono + Przekazano);
+				}
+			}
+		}
+
+		private System.ComponentModel.IContainer components = null;
+
+		public KEZSEiE_RaportDostepnosciTowaru()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Lookup by card id, waste code, product name and group number. As shown, it returns null
+		/// for every input, so callers must treat null as "no matching row".
+		/// </summary>
+		private PozycjaRaportu Znajdz(int Id, string KodOdpadu, string NazwaTowaru, string NumerGrupy)
+		{
+			return null;
+		}
+
+		private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
+		{
+		}
+
+		private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Designer components are released only on an explicit Dispose, not during finalization.
+		/// The base call comes last so the form's own handles are torn down after its children.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null)) components.Dispose();
+			base.Dispose(disposing);
+		}
+
+		#region Kod generowany przez Projektanta Formularzy Windows
+		/// <summary>
+		/// The pivot fields that follow map onto PozycjaRaportu properties. Renaming a property
+		/// without updating the field bindings leaves those columns empty.
+		/// </summary>
+		private DevExpress.XtraPivotGrid.PivotGridControl Lista;
+		private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+		private DevExpress.XtraBars.Bar bar1;
+		private DevExpress.XtraBars.BarDockControl barDockControlTop;
+		private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+		private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+		private DevExpress.XtraBars.BarDockControl barDockControlRight;
+		private DevExpress.XtraBars.BarEditItem DataStanu;
+		private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraPivotGrid.PivotGridField pivotGridField1;
+        private DevExpress.XtraPivotGrid.PivotGridField pivotGridField2;
+        private DevExpress.XtraPivotGrid.PivotGridField pivotGridField3;
+        private DevExpress.XtraPivotGrid.PivotGridField pivotGridField4;
+        private BarButtonItem Przycisk_Odswiez;
+        private BarSubItem MenuDrukuj;
+		private BarSubItem MenuEksportuj;
+		private BarButtonItem MenuDrukuj_Drukuj;
+		private BarButtonItem MenuDrukuj_PodgladWydruku;
+		private DevExpress.XtraPivotGrid.PivotGridField pivotGridField5;
+        /// <summary>
+        /// The check item and the year spin edit work as a pair. The check selects a yearly report
+        /// instead of a state on the DataStanu date.
+        /// </summary>
+        private BarEditItem Ustawienia_WybranyRok;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+		private BarEditItem Ustawienia_Rok;
+		private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit1;
+		private DevExpress.XtraPivotGrid.PivotGridField pivotGridField6;
+		private DevExpress.XtraPivotGrid.PivotGridField pivotGridField7;
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+        }
+		#endregion
+	}
+}

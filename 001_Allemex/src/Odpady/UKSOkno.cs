@@ -1,0 +1,404 @@
+using System;
+using DevExpress.XtraEditors;
+using DevExpress.XtraReports;
+using Allemex.Dodatki;
+using Allemex.WLN.UslugiOdbioruOdpadow;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using System.Data;
+using DevExpress.XtraBars;
+using DevExpress.XtraPrinting;
+
+namespace Allemex.Odpady
+{
+    public partial class UKSOkno : DevExpress.XtraEditors.XtraForm
+    {
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskDodaj;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskModyfikuj;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskUsun;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
+        private DevExpress.XtraGrid.GridControl ListaPozycji;
+        private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraEditors.DateEdit DataWystawienia;
+        private DevExpress.XtraEditors.TextEdit numer;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraEditors.ComboBoxEdit ZrodloPochodzenia;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbMagazyn;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbKasa;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+        private DevExpress.XtraEditors.HyperLinkEdit Link_WybierzKontrahenta;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+        private DevExpress.XtraEditors.MemoEdit Kontrahent_Info;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbSeria;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit cmbKontrahent;
+        private DevExpress.XtraGrid.Views.Grid.GridView dsSearchLookUpEdit1View;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
+        private DevExpress.Xpo.XPCollection Dane_Kontrahenci;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodKontrahenta;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwa;
+        private DevExpress.XtraGrid.Columns.GridColumn colUlica;
+        private DevExpress.XtraGrid.Columns.GridColumn colPeselNip;
+        private DevExpress.XtraGrid.Columns.GridColumn colMiasto;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodKontrahenta1;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwa1;
+        private DevExpress.XtraGrid.Columns.GridColumn colPeselNip1;
+        private DevExpress.XtraGrid.Columns.GridColumn colUlica1;
+        private DevExpress.XtraGrid.Columns.GridColumn colMiasto1;
+        private DevExpress.XtraEditors.CheckEdit BezKasy;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraEditors.TextEdit NumerRejestracyjny;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbOddzial;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        private DevExpress.XtraEditors.HyperLinkEdit GrupaKosztow_Wybierz;
+        private DevExpress.XtraEditors.TextEdit Grupa_Info;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_PCC3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
+        private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraEditors.DropDownButton dropDownButton1;
+        private DevExpress.XtraBars.PopupMenu MenuDrukuj;
+        private DevExpress.XtraBars.BarSubItem MenuDrukuj_Drukuj;
+        private DevExpress.XtraBars.BarSubItem MenuDrukuj_Podglad;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
+        private DevExpress.XtraEditors.DropDownButton dropDownButton2;
+        private DevExpress.XtraBars.PopupMenu MenuZapisz;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
+        private DevExpress.XtraEditors.TextEdit Wystawil;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbFormaPlatnosci;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem26;
+        private DevExpress.XtraEditors.CheckEdit BDO_Przeslij;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
+        private DevExpress.XtraEditors.CheckEdit BezMagazynu;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
+
+        public xUKS xModel { get; set; }
+        public UnitOfWork Sesja { get; set; }
+        public UKSOkno()
+        {
+        }
+
+        private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
+        {
+
+        }
+
+        private void UKSMOkno_Load(object sender, EventArgs e)
+        {
+            // Print and preview entries are built from every document template, but only the two
+            // simplified document types get entries. Other templates are skipped.
+            foreach (Allemex.Central.Dokument Dok in Allemex.Central.Program.Baza.Dokumenty)
+            {
+
+                switch (Dok.Druk_Kod)
+                {
+                    case (short)Allemex.Model.TypDokumentuKSH.UproszczonyKSH:
+                    case (short)Allemex.Model.TypDokumentuWMS.UproszczonyWMS:
+                        {
+                            DevExpress.XtraBars.BarLinkUserDefine Wydruk = new DevExpress.XtraBars.BarLinkUserDefine(MenuDrukuj.OptionsLink);
+                            Wydruk.Caption = Dok.Druk_Nazwa;
+                            Wydruk.PaintStyle = BarItemPaintStyle.CaptionGlyph;
+                            // The template object travels in Tag, so the click handler can tell
+                            // which template was chosen.
+                            Wydruk.Tag = Dok;
+                            Wydruk.Glyph = Properties.Resources.Raport_16;
+                            Wydruk.ItemClick += Wydruk_ItemClick;
+
+                            // The same template gets a second entry in the preview submenu, with
+                            // the same caption, icon and Tag as the print entry.
+                            DevExpress.XtraBars.BarLinkUserDefine Podglad = new DevExpress.XtraBars.BarLinkUserDefine(MenuDrukuj_Podglad.OptionsLink);
+                            Podglad.Caption = Dok.Druk_Nazwa;
+                            Podglad.PaintStyle = BarItemPaintStyle.CaptionGlyph;
+                            Podglad.Tag = Dok;
+                            Podglad.Glyph = Properties.Resources.Raport_16;
+                            Podglad.ItemClick += Wydruk_ItemClick;
+                            break;
+                        }
+                }
+            }
+        }
+        private void PrzyciskDodaj_Click(object sender, EventArgs e)
+        {
+            using (UKSPozycjaOkno Okno = new UKSPozycjaOkno())
+            {
+
+                Okno.xModel = new xUKS_Pozycja();
+                Okno.xModel.UslugaOdbioru = xModel;
+                Okno.Sesja = Sesja;
+                // The service's net and gross prices are preset only when this setting is on.
+                // Otherwise both start at 0 and must be entered in the item window.
+                if (Allemex.Central.Konfiguracja.CenaUslugi_WProcesieOdbioru)
+                    Okno.xModel.CenaSprzedazyNetto = xModel.UslugaOdbioru.CenaUslugiNetto;
+                else
+                    Okno.xModel.CenaSprzedazyNetto = 0;
+
+                if (Allemex.Central.Konfiguracja.CenaUslugi_WProcesieOdbioru)
+                    Okno.xModel.CenaSprzedazyBrutto = xModel.UslugaOdbioru.CenaUslugiBrutto;
+                else
+                    Okno.xModel.CenaSprzedazyBrutto = 0;
+
+                Okno.xModel.UzyjPrzeliczenia = xModel.UslugaOdbioru.UzyjPrzeliczenia;
+                Okno.xModel.Magazyn = xModel.Magazyn;
+                // The VAT rate comes from the document's customer, so a customer must be chosen
+                // before an item is added. A null Kontrahent throws here.
+                Okno.xModel.Stawka_VAT = xModel.Kontrahent.Stawka_VAT;
+                Okno.xModel.Data_Ceny = xModel.Data_Ceny;
+
+                if (Okno.ShowDialog() == DialogResult.OK)
+                {
+                    xUKS_Pozycja NowyObiekt = Okno.xModel;
+                    // The new item reaches the list only when the dialog returns OK. Cancel
+                    // discards it.
+                    Dane_Pozycje.Add(NowyObiekt);
+                }
+            }
+        }
+        private void PrzyciskModyfikuj_Click(object sender, EventArgs e)
+        {
+            // Modify, delete and the menu actions all act on the focused grid row. With no row or
+            // a row of another type, they do nothing.
+            var pozycja = WidokListy.GetFocusedRow() as xUKS_Pozycja;
+            if (pozycja != null)
+            {
+                using (UKSPozycjaOkno Okno = new UKSPozycjaOkno())
+                {
+                    Okno.xModel = pozycja;
+                    Okno.Sesja = Sesja;
+                    if (Okno.ShowDialog() == DialogResult.OK)
+                    {
+                        xUKS_Pozycja Obiekt = Okno.xModel;
+                        // The edited item is saved to the session only on OK.
+                        Sesja.Save(Obiekt);
+                    }
+                }
+            }
+        }
+        private void PrzyciskUsun_Click(object sender, EventArgs e)
+        {
+            var pozycja = WidokListy.GetFocusedRow() as xUKS_Pozycja;
+            if (pozycja != null)
+            {
+                // Deletion runs only after the user confirms the question.
+                if (Allemex.Central.Wiadomosc.Pytanie(@"Czy usunąć wybrany obiekt?", "Usuń pozycję", Sesja))
+                {
+                    Plus.UslugiOdbioruOdpadow.Client.Helpery.Wspolne.Funkcje_KSH.Usun_POjedynczy(pozycja, Sesja);
+                }
+            }
+        }
+        private bool ZapiszDokument()
+        {
+            return true;
+        }
+        private void PrzyciskOK_Click(object sender, EventArgs e)
+        {
+
+        }
+        private void UKSOkno_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Escape closes the window and reports Cancel to the caller.
+            if (e.KeyCode == Keys.Escape)
+            {
+                Close();
+                DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            }
+        }
+        private void ListaPozycji_DoubleClick(object sender, EventArgs e)
+        {
+            // Double-click reuses the modify handler. Null arguments are harmless because that
+            // handler does not read them.
+            PrzyciskModyfikuj_Click(null, null);
+        }
+        private void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            xModel.Kontrahent = Allemex.Central.Program.Baza.Kasa_ObslugaKontrahenta_WybierzKontrahenta(Sesja);
+            // A null result means no customer was picked, and the combo is left unchanged. The
+            // model's Kontrahent is still overwritten with that null.
+            if (xModel.Kontrahent != null)
+            {
+
+                cmbKontrahent.EditValue = xModel.Kontrahent;
+
+            }
+
+        }
+        private void cmbKontrahent_EditValueChanged(object sender, EventArgs e)
+        {
+            // The Focused check limits this handler to changes the user makes in the combo. When
+            // the link handler assigns EditValue, focus is normally on the link, so prices are not
+            // recalculated and the info text is not filled from here. EditValue being null also
+            // skips everything, which leaves the previous Kontrahent on the model.
+            if (cmbKontrahent.Focused == true && cmbKontrahent.EditValue != null)
+            {
+                xModel.Kontrahent = cmbKontrahent.EditValue as Allemex.Central.Kontrahent;
+
+                // Customer info is copied only when the memo is empty, so text already typed or
+                // loaded there is kept when the customer changes.
+                if (string.IsNullOrEmpty(Kontrahent_Info.EditValue as string))
+                    Kontrahent_Info.EditValue = xModel.Kontrahent.Info;
+
+                // Prices are recalculated only when the price rule setting is 1 or 2. Any other
+                // value keeps the current item prices after a customer change.
+                if (Allemex.Central.Konfiguracja.Cena_Wynika_KSH == 1 || Allemex.Central.Konfiguracja.Cena_Wynika_KSH == 2)
+                {
+                    foreach (var pozycja in Dane_Pozycje)
+                    {
+                        xUKS_Pozycja Okno = pozycja as xUKS_Pozycja;
+                        xModel.Przelicz_CeneSprzedazy(cmbKontrahent.EditValue as Allemex.Central.Kontrahent, Okno.Produkt);
+                    }
+                    // Reloading re-reads the items so the grid shows the prices after the
+                    // recalculation above.
+                    Dane_Pozycje.Reload();
+                }
+            }
+        }
+        private void GrupaKosztow_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            xModel.GrupaKosztow = Allemex.Odpady.xGrupaKosztow.WybierzGrupeKosztow(Sesja);
+
+            // The info text changes only when a group was chosen. The model's group is set to
+            // whatever the picker returned, including null.
+            if (xModel.GrupaKosztow != null)
+            {
+                Grupa_Info.EditValue = xModel.GrupaKosztow.Info;
+            }
+        }
+        private void Przycisk_PCC3_Click(object sender, EventArgs e)
+        {
+
+        }
+        private void UKSOkno_KeyUp(object sender, KeyEventArgs e)
+        {
+
+        }
+        protected override void Dispose(bool disposing)
+        {
+            // Designer components are disposed only on an explicit dispose and only when the
+            // container exists.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        private void InitializeComponent()
+        {
+        }
+
+        private void MenuDodajObiekt_ItemClick(object s, ItemClickEventArgs et)
+        {
+        }
+        private void MenuAnalizaPozycji_ItemClick(object s, ItemClickEventArgs et)
+        {
+            xUKS_Pozycja PozycjaUKSU = WidokListy.GetFocusedRow() as xUKS_Pozycja;
+            if (PozycjaUKSU != null)
+            {
+                ObiektDokumentuKSHOkno Okno = new ObiektDokumentuKSHOkno();
+                // The weight analysis is limited to the cost group of the focused item, so an item
+                // must be focused first.
+                Okno.xModel = xModel.Analiza_PozycjiRazemWagowo(PozycjaUKSU.ZbiorczaGrupaKosztow);
+                Okno.Sesja = Sesja;
+                if (Okno.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    xUKS_Pozycja NowaPozycja = new xUKS_Pozycja();
+                    // Parameters are cleaned before the document is assigned, so the assignment
+                    // below is not cleared by the cleanup.
+                    Okno.xModel.CleanParameters();
+                    Okno.xModel.Dokument = xModel;
+                    // The conversion coefficient is copied from the focused item, so the new item
+                    // converts quantities the same way.
+                    NowaPozycja.WspolczynnikPrzeliczeniowy = PozycjaUKSU.WspolczynnikPrzeliczeniowy;
+
+                    NowaPozycja.Produkt = Okno.xModel.Rodzaj;
+                    // The converted quantity is used, not the raw weighed one.
+                    NowaPozycja.Ilosc = Okno.xModel.IloscPrzeliczona;
+                    NowaPozycja.UchwaleniePrzyjeciaMag = Okno.xModel.UchwaleniePrzyjeciaMag;
+
+                    foreach (xObiektDokumentuKSH_WgPojemnikow PWP in Okno.xModel.Pojemniki)
+                    {
+                        // Containers are merged by a composite key: the same kind Oid, capacity,
+                        // index, SAP number and serial number. A match only increases the
+                        // quantity, so two analysed entries of 10 and 5 with equal keys become one
+                        // container of 15. Anything else is added as a separate container. Leaving
+                        // out any key field would merge containers that differ in that field.
+                        var Pojemnik = NowaPozycja.Pojemniki.Where(a => a.Opakowanie.Rodzaj.Oid == PWP.Opakowanie.Rodzaj.Oid && a.Opakowanie.Pojemnosc == PWP.Opakowanie.Pojemnosc && a.Opakowanie.xLABEL_Indeks == PWP.Opakowanie.xLABEL_Indeks &&
+                        a.Opakowanie.xLABEL_NrSAP == PWP.Opakowanie.xLABEL_NrSAP && a.Opakowanie.xLABEL_NrSeryjny == PWP.Opakowanie.xLABEL_NrSeryjny).FirstOrDefault();
+                        if (Pojemnik != null)
+                        {
+                            Pojemnik.Ilosc += PWP.Ilosc;
+                        }
+                        else
+                        {
+                            NowaPozycja.Pojemniki.Add(PWP);
+                        }
+                    }
+                    
+                }
+            }
+        }
+        private void MenuWybierzProdukt_ItemClick(object s, ItemClickEventArgs et)
+        {
+            xUKS_Pozycja PozycjaUKSU = WidokListy.GetFocusedRow() as xUKS_Pozycja;
+            if (PozycjaUKSU != null)
+            {
+                // This is a static property and must be set before the window is created. It
+                // applies to every instance until it is set again.
+                ProduktUKSUOkno.xGrupaKosztow = PozycjaUKSU.ZbiorczaGrupaKosztow;
+                ProduktUKSUOkno ListaOkno = new ProduktUKSUOkno();
+                ListaOkno.Sesja = Sesja;
+                if (ListaOkno.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+
+                    xUKS_Pozycja NowyObiekt = ListaOkno.xModel;
+                    // The chosen product item is added only on OK.
+                    Dane_Pozycje.Add(NowyObiekt);
+                }
+            }
+        }
+        private bool FiltrPozycji(xUKS_Pozycja p)
+        {
+            return true;
+        }
+    }
+}

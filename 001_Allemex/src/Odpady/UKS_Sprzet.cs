@@ -1,0 +1,349 @@
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Allemex.Odpady
+{
+	/// <summary>
+	/// Header of one intake record for waste equipment. Optimistic locking makes XPO check a lock
+	/// field on save, so a second session saving an object that has changed since it was loaded
+	/// gets an exception and does not overwrite the first save.
+	/// </summary>
+	[DevExpress.Xpo.OptimisticLocking(true)]
+	public class UKS_Sprzet : DevExpress.Xpo.XPLiteObject
+	{
+		public UKS_Sprzet() : base() { }
+		public UKS_Sprzet(DevExpress.Xpo.Session session) : base(session) { }
+		public override void AfterConstruction() { base.AfterConstruction(); }
+
+		int fId;
+		/// <summary>
+		/// The database generates the key, so it stays 0 until the first save.
+		/// </summary>
+		[DevExpress.Xpo.Key(true)]
+		public int Id
+		{
+			get { return fId; }
+			set { SetPropertyValue<int>(nameof(Id), ref fId, value); }
+		}
+		Allemex.Ustawienia.xPieczatka fFirma;
+		public Allemex.Ustawienia.xPieczatka Firma
+		{
+			get { return fFirma; }
+			set { SetPropertyValue<Allemex.Ustawienia.xPieczatka>(nameof(Firma), ref fFirma, value); }
+		}
+		UKS_Sprzet_SeriaNumeracji fSeria;
+		public UKS_Sprzet_SeriaNumeracji Seria
+		{
+			get { return fSeria; }
+			set { SetPropertyValue<UKS_Sprzet_SeriaNumeracji>(nameof(Seria), ref fSeria, value); }
+		}
+		Allemex.Kontrahenci.DefinicjaOddzialu fOddzial;
+		[DevExpress.Xpo.DisplayName(@"Oddział")]
+		public Allemex.Kontrahenci.DefinicjaOddzialu Oddzial
+		{
+			get { return fOddzial; }
+			set { SetPropertyValue<Allemex.Kontrahenci.DefinicjaOddzialu>(nameof(Oddzial), ref fOddzial, value); }
+		}
+		string fMetodaPrzetwarzania;
+		[DevExpress.Xpo.Size(5)]
+		[DevExpress.Xpo.DisplayName(@"Metoda przetwarzania")]
+		public string MetodaPrzetwarzania
+		{
+			get { return fMetodaPrzetwarzania; }
+			set { SetPropertyValue<string>(nameof(MetodaPrzetwarzania), ref fMetodaPrzetwarzania, value); }
+		}
+		string fNumer;
+		public string Numer
+		{
+			get { return fNumer; }
+			set { SetPropertyValue<string>(nameof(Numer), ref fNumer, value); }
+		}
+		bool fArchiwalny;
+		public bool Archiwalny
+		{
+			get { return fArchiwalny; }
+			set { SetPropertyValue<bool>(nameof(Archiwalny), ref fArchiwalny, value); }
+		}
+		Allemex.Kasa.xRejestrKasowy fKasa;
+		public Allemex.Kasa.xRejestrKasowy Kasa
+		{
+			get { return fKasa; }
+			set { SetPropertyValue<Allemex.Kasa.xRejestrKasowy>(nameof(Kasa), ref fKasa, value); }
+		}
+		Allemex.Kontrahenci.xKontrahent fKontrahent;
+		public Allemex.Kontrahenci.xKontrahent Kontrahent
+		{
+			get { return fKontrahent; }
+			set { SetPropertyValue<Allemex.Kontrahenci.xKontrahent>(nameof(Kontrahent), ref fKontrahent, value); }
+		}
+		DateTime fDataWystawienia;
+		public DateTime DataWystawienia
+		{
+			get { return fDataWystawienia; }
+			set { SetPropertyValue<DateTime>(nameof(DataWystawienia), ref fDataWystawienia, value); }
+		}
+		string fFormaPlatnosci;
+		[DevExpress.Xpo.Size(255)]
+		[DevExpress.Xpo.DisplayName(@"Forma płatności")]
+		public string FormaPlatnosci
+		{
+			get { return fFormaPlatnosci; }
+			set { SetPropertyValue<string>(nameof(FormaPlatnosci), ref fFormaPlatnosci, value); }
+		}
+		DateTime fTerminPlatnosci;
+		[DevExpress.Xpo.DisplayName(@"Termin płatności")]
+		public DateTime TerminPlatnosci
+		{
+			get { return fTerminPlatnosci; }
+			set { SetPropertyValue<DateTime>(nameof(TerminPlatnosci), ref fTerminPlatnosci, value); }
+		}
+		Allemex.Dodatki.TypPlatnosci fTypPlatnosci;
+		[DevExpress.Xpo.DisplayName(@"Sposób płatności")]
+		public Allemex.Dodatki.TypPlatnosci TypPlatnosci
+		{
+			get { return fTypPlatnosci; }
+			set { SetPropertyValue<Allemex.Dodatki.TypPlatnosci>(nameof(TypPlatnosci), ref fTypPlatnosci, value); }
+		}
+		Magazyn fMagazyn;
+		public Magazyn Magazyn
+		{
+			get { return fMagazyn; }
+			set { SetPropertyValue<Magazyn>(nameof(Magazyn), ref fMagazyn, value); }
+		}
+		int fZrodloPochodzenia;
+		public int ZrodloPochodzenia
+		{
+			get { return fZrodloPochodzenia; }
+			set { SetPropertyValue<int>(nameof(ZrodloPochodzenia), ref fZrodloPochodzenia, value); }
+		}
+		/// <summary>
+		/// Computed for display only and not stored. Codes 1 to 3 map to fixed labels, and any
+		/// other value, including the default 0, gives an empty string.
+		/// </summary>
+		[DevExpress.Xpo.NonPersistent]
+		public string ZrodloPochodzenia_Opis
+		{
+			get
+			{
+				if (ZrodloPochodzenia == 1) return "AUTO STREFA";
+				else if (ZrodloPochodzenia == 2) return "Magazyn sprzętu (PUNKT)";
+				else if (ZrodloPochodzenia == 3) return "Awarie w Conti";
+				else return "";
+			}
+		}
+		bool fBufor;
+		public bool Bufor
+		{
+			get { return fBufor; }
+			set { SetPropertyValue<bool>(nameof(Bufor), ref fBufor, value); }
+		}
+		bool fBezKasy;
+		public bool BezKasy
+		{
+			get { return fBezKasy; }
+			set { SetPropertyValue<bool>(nameof(BezKasy), ref fBezKasy, value); }
+		}
+		bool fBezMagazynu;
+		public bool BezMagazynu
+		{
+			get { return fBezMagazynu; }
+			set { SetPropertyValue<bool>(nameof(BezMagazynu), ref fBezMagazynu, value); }
+		}
+		decimal fWartoscNetto;
+		public decimal WartoscNetto
+		{
+			get { return fWartoscNetto; }
+			set { SetPropertyValue<decimal>(nameof(WartoscNetto), ref fWartoscNetto, value); }
+		}
+		decimal fWartoscPodatku;
+		public decimal WartoscPodatku
+		{
+			get { return fWartoscPodatku; }
+			set { SetPropertyValue<decimal>(nameof(WartoscPodatku), ref fWartoscPodatku, value); }
+		}
+		decimal fIloscTowaru;
+		[DevExpress.Xpo.DisplayName(@"Ilość [kg]")]
+		public decimal IloscTowaru
+		{
+			get { return fIloscTowaru; }
+			set { SetPropertyValue<decimal>(nameof(IloscTowaru), ref fIloscTowaru, value); }
+		}
+		decimal fIloscTowaru_Mg;
+		[DevExpress.Xpo.DisplayName(@"Ilość [Mg]")]
+		public decimal IloscTowaru_Mg
+		{
+			get { return fIloscTowaru_Mg; }
+			set { SetPropertyValue<decimal>(nameof(IloscTowaru_Mg), ref fIloscTowaru_Mg, value); }
+		}
+		string fWystawil;
+		[DevExpress.Xpo.Size(255)]
+		public string Wystawil
+		{
+			get { return fWystawil; }
+			set { SetPropertyValue<string>(nameof(Wystawil), ref fWystawil, value); }
+		}
+		/// <summary>
+		/// Aggregated, so the lines are saved and deleted together with this header. The
+		/// association name must match the one on UKS_Sprzet_Pozycja.Dokument exactly.
+		/// </summary>
+		[DevExpress.Xpo.Aggregated]
+		[DevExpress.Xpo.Association(@"UKS_Sprzet-UKS_Sprzet_Pozycja")]
+		public DevExpress.Xpo.XPCollection<UKS_Sprzet_Pozycja> Pozycje { get { return GetCollection<UKS_Sprzet_Pozycja>(nameof(Pozycje)); } }
+		[DevExpress.Xpo.Delayed()]
+		[DevExpress.Xpo.NonPersistent]
+		public string WartoscSlownie { get { return WartoscNetto.Slownie(); } }
+
+
+		/// <summary>
+		/// Recomputes the header totals from the lines. Call it after any line changes, because
+		/// nothing else keeps WartoscNetto or the weights in step. With no lines, every total is 0.
+		/// </summary>
+		public void Przelicz()
+		{
+
+			decimal NettoRazem = Pozycje.Sum(p => p.WartoscNetto);
+
+			WartoscNetto = NettoRazem;
+
+			// Weight comes from IloscBrutto, not Masa, and is in kilograms. For example, lines of
+			// 250 kg and 750 kg give 1000 kg.
+			IloscTowaru = Pozycje.Sum(p => p.IloscBrutto);
+			// Converts kilograms to tonnes (Mg). Decimal division keeps 1000 kg as exactly 1 Mg
+			// and 1 kg as 0.001.
+			IloscTowaru_Mg = IloscTowaru / 1000;
+
+			decimal IloscWydana = 0;
+
+
+			DevExpress.Data.Filtering.CriteriaOperator criteria;
+			DevExpress.Xpo.XPCollection<Allemex.Dodatki.MagazynSprzet_Wydanie> magazynSprzet_WydaniesIlo;
+
+			// Positional parameters bind this record and its store in that order. A store-issue
+			// row counts only when both match.
+			criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse(nameof(Allemex.Dodatki.MagazynSprzet_Wydanie.Dokument) + " = ? AND " + nameof(Allemex.Dodatki.MagazynSprzet_Wydanie.Magazyn) + " = ?", this, Magazyn);
+			magazynSprzet_WydaniesIlo = new DevExpress.Xpo.XPCollection<Allemex.Dodatki.MagazynSprzet_Wydanie>(Session, criteria);
+
+			// Ilosc is cast to decimal so it can be added to the decimal running total.
+			IloscWydana += magazynSprzet_WydaniesIlo.Sum(wydanie => (decimal)wydanie.Ilosc);
+		}
+
+		bool fBDO_Przeslij;
+		[DevExpress.Xpo.DisplayName(@"BDO")]
+		public bool BDO_Przeslij
+		{
+			get { return fBDO_Przeslij; }
+			set { SetPropertyValue<bool>(nameof(BDO_Przeslij), ref fBDO_Przeslij, value); }
+		}
+
+		/// <summary>
+		/// Not persisted. It is lost on reload and is not saved with the record.
+		/// </summary>
+		[DevExpress.Xpo.NonPersistent]
+		public System.Collections.Generic.List<int> DoUsuniecia { get; set; }
+
+		public static void SprawdzWydruki()
+		{
+		}
+		private void Dokument_PrintingSystem_StartPrint(object sender, PrintDocumentEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Prints an empty XtraReport bound to this record. The PrintingSystem and its StartPrint
+		/// handler are not attached to that report.
+		/// </summary>
+		public void Drukuj(bool Podglad,string UUID)
+		{
+			PrintingSystem ps = new PrintingSystem();
+
+			DevExpress.XtraReports.UI.XtraReport dokument = new DevExpress.XtraReports.UI.XtraReport();
+
+			ps.StartPrint += new PrintDocumentEventHandler(Dokument_PrintingSystem_StartPrint);
+
+			dokument.Report.DataSource = this;
+
+			if (Podglad)
+				dokument.ShowPreview();
+			else
+				dokument.Print();
+		}
+
+		public void DrukujDokument(bool Podglad)
+		{
+			// Uses the "uksZiB" template, looked up through WydrukEksport for this record's
+			// company.
+			WydrukEksport wydruk = new WydrukEksport(Session, this.Firma, "uksZiB", Allemex.Dodatki.AnotDokumentuMagazynowego.UkasowaniePrzezprzedsiebiorce);
+
+			DevExpress.XtraReports.UI.XtraReport Rep = wydruk.Report();
+
+			Rep.Report.DataSource = this;
+
+			// Turning off parameter requests stops the preview from prompting the user. The
+			// template must define a "PlatnoscTermin" parameter, or the indexer lookup below
+			// cannot set it.
+			Rep.RequestParameters = false;
+			Rep.Parameters["PlatnoscTermin"].Value = this.TerminPlatnosci;
+			Rep.Parameters["PlatnoscTermin"].Visible = false;
+			if (Podglad)
+				Rep.ShowPreview();
+			else
+				Rep.Print();
+		}
+
+		public void Drukuj2(bool podglad)
+		{
+			// Uses the "UKS_TworzywaSzt" template with no parameters set.
+			WydrukEksport wydruk = new WydrukEksport(Session, this.Firma, "UKS_TworzywaSzt", Allemex.Dodatki.AnotDokumentuMagazynowego.UkasowaniePrzezprzedsiebiorce);
+			DevExpress.XtraReports.UI.XtraReport Rep = wydruk.Report();
+
+			Rep.Report.DataSource = this;
+			if (podglad)
+				Rep.ShowPreview();
+			else
+				Rep.Print();
+		}
+
+		/// <summary>
+		/// Outputs two documents in a fixed order: first "uksZiB" with the hidden payment-date
+		/// parameter, then "uksDowod2". In preview mode each one opens its own preview window.
+		/// </summary>
+		public void Drukuj(bool podglad)
+		{
+			WydrukEksport wydruk2 = new WydrukEksport(this.Session, this.Firma, "uksZiB", Allemex.Dodatki.AnotDokumentuMagazynowego.UkasowaniePrzezprzedsiebiorce);
+			DevExpress.XtraReports.UI.XtraReport Rep2 = wydruk2.Report();
+			Rep2.Report.DataSource = this;
+			Rep2.RequestParameters = false;
+			Rep2.Parameters["PlatnoscTermin"].Value = this.TerminPlatnosci;
+			Rep2.Parameters["PlatnoscTermin"].Visible = false;
+			WydrukEksport wydruk1 = new WydrukEksport(this.Session, this.Firma, "uksDowod2", Allemex.Dodatki.AnotDokumentuMagazynowego.UkasowaniePrzezprzedsiebiorce);
+			DevExpress.XtraReports.UI.XtraReport Rep1 = wydruk1.Report();
+			Rep1.Report.DataSource = this;
+			if (podglad)
+			{
+				Rep2.ShowPreview();
+				Rep1.ShowPreview();
+			}
+			else
+			{
+				Rep2.Print();
+				Rep1.Print();
+			}
+		}
+
+		public void DrukujPCC()
+		{
+		}
+
+		public bool Zapisz()
+		{
+			// Within a UnitOfWork the save is only queued until the commit. This method always
+			// returns true, and any failure shows up as an exception instead.
+			Session.Save(this);
+
+			return true;
+		}
+	}
+}

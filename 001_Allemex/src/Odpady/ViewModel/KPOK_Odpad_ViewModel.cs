@@ -1,0 +1,32 @@
+using Allemex.Odpady.Model;
+using Allemex.Odpady.Repository;
+using System.Windows.Forms;
+
+namespace Allemex.Odpady.ViewModel {
+    /// <summary>
+    /// Waste collection record. Masa and MasaKg are set separately, and Nowa is a plain flag that
+    /// starts false.
+    /// </summary>
+    public class KPOK_Odpad_ViewModel {
+
+        public KPOK_Odpad_ViewModel(KPOK_Odpad xModel) {
+        }
+
+        public bool Nowa { get; set; }
+
+        public int Id { get; set; }
+
+        public string UUID { get; set; }
+
+        public decimal Masa { get; set; }
+
+        public decimal MasaKg { get; set; }
+
+        public string NazwaTowaru { get; set; }
+
+        public decimal CenaNetto { get; set; }
+
+        public void PrzepiszDane(KPOK_Odpad xModel) {
+        }
+    }
+}

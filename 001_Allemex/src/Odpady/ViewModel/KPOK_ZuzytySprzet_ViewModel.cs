@@ -1,0 +1,39 @@
+using Allemex.Odpady.Model;
+using Allemex.Odpady.Repository;
+
+namespace Allemex.Odpady.ViewModel {
+    /// <summary>
+    /// Collection record of used electronic equipment. Masa and MasaKg are independent settable
+    /// properties; nothing in this class derives one from the other, so callers must set both.
+    /// </summary>
+    public class KPOK_ZuzytySprzet_ViewModel {
+
+        public KPOK_ZuzytySprzet_ViewModel(KPOK_ZuzytySprzet xModel) {
+        }
+
+        public void PrzepiszDane(KPOK_ZuzytySprzet xModel) {
+        }
+
+        public bool Nowa { get; set; }
+
+        public int Id { get; set; }
+
+        public string UUID { get; set; }
+
+        public decimal Masa { get; set; }
+
+        public decimal MasaKg { get; set; }
+
+        public string BDO_KEZSEiE_UUID { get; set; }
+
+        public string NazwaGrupy { get; set; }
+
+        public string NazwaSprzetu { get; set; }
+
+        public decimal CenaNetto { get; set; }
+
+        public string NumerRodzaju { get; set; }
+
+        public string NazwaRodzaju { get; set; }
+    }
+}

@@ -1,0 +1,1113 @@
+using DevExpress.Xpo;
+using DevExpress;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Menu;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraPrinting.Native;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports.UserDesigner;
+using DevExpress.XtraRichEdit;
+using Allemex;
+using Allemex.API.Services;
+using Allemex.Dodatki.BDO.ViewModel;
+using Allemex.Dodatki.Interfejs;
+using Allemex.Dodatki.Model;
+using Allemex.Dodatki.Watek;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Windows.Forms;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Edit form for a Zalacznik7 document. The caller must assign xModel before the form loads,
+    /// because the Load handler reads dokument.Typ. Each party lookup (recipient, installation,
+    /// producer, organiser, three carriers) has a read-only info panel that is rebuilt from the
+    /// lookup's focused row whenever its value changes.
+    /// </summary>
+    public class Zalacznik7_Okno : DevExpress.XtraEditors.XtraForm
+    {
+        Zalacznik7 dokument;
+        UnitOfWork sesja;
+
+        private System.ComponentModel.IContainer components;
+        private LayoutControl layoutControl1;
+        private LayoutControlGroup layoutControlGroup1;
+        private SimpleButton PrzyciskAnuluj;
+        private SimpleButton PrzyciskZapisz;
+        private EmptySpaceItem emptySpaceItem2;
+        private LayoutControlItem layoutControlItem1;
+        private LayoutControlItem layoutControlItem2;
+        private DateEdit DataWystawienia;
+        private TextEdit Numer;
+        private TabbedControlGroup tabbedControlGroup1;
+        private LayoutControlGroup layoutControlGroup2;
+        private LayoutControlItem layoutControlItem3;
+        private EmptySpaceItem emptySpaceItem3;
+        private LayoutControlItem layoutControlItem4;
+        private LayoutControlGroup layoutControlGroup3;
+        private LayoutControlGroup layoutControlGroup4;
+        private LayoutControlGroup layoutControlGroup5;
+        private RichEditControl RodzajOdpadu_Krajowy;
+        private TextEdit KodOdpadu_Krajowy;
+        private TextEdit KodOdpadu_KatalogWE;
+        private TextEdit KodOdpadu_OECD;
+        private TextEdit KodOdpadu_KonwencjaBazylejska;
+        private TextEdit NazwaOdpadow;
+        private TextEdit ProcesOdzysku;
+        private RichEditControl Wytworca_Info;
+        private dsSearchLookUpEdit Wytworca_Szukaj;
+        private GridView dsSearchLookUpEdit3View;
+        private RichEditControl Instalacja_Info;
+        private RichEditControl Odbiorca_Info;
+        private dsSearchLookUpEdit Instalacja_Szukaj;
+        private GridView dsSearchLookUpEdit2View;
+        private dsSearchLookUpEdit Odbiorca_Szukaj;
+        private GridView dsSearchLookUpEdit1View;
+        private LayoutControlItem layoutControlItem5;
+        private LayoutControlItem layoutControlItem7;
+        private LayoutControlItem layoutControlItem6;
+        private LayoutControlItem layoutControlItem8;
+        private LayoutControlGroup layoutControlGroup6;
+        private LayoutControlItem layoutControlItem9;
+        private LayoutControlItem layoutControlItem10;
+        private LayoutControlItem layoutControlItem11;
+        private LayoutControlGroup layoutControlGroup7;
+        private LayoutControlItem layoutControlItem12;
+        private LayoutControlItem layoutControlItem13;
+        private LayoutControlItem layoutControlItem14;
+        private LayoutControlItem layoutControlItem15;
+        private LayoutControlItem layoutControlItem17;
+        private LayoutControlItem layoutControlItem18;
+        private LayoutControlGroup layoutControlGroup8;
+        private HyperLinkEdit Link_WybierzKodOdpadu;
+        private TextEdit Panstwo_Przywoz;
+        private TextEdit Panstwa_Tranzyt;
+        private TextEdit Panstwo_Wywoz;
+        private DateEdit RzeczywistaDataPrzemieszczenia;
+        private ComboBoxEdit cmb_Jednostka;
+        private CalcEdit Ilosc;
+        private LayoutControlItem layoutControlItem25;
+        private LayoutControlItem layoutControlItem22;
+        private LayoutControlItem layoutControlItem23;
+        private LayoutControlItem layoutControlItem24;
+        private LayoutControlGroup layoutControlGroup9;
+        private LayoutControlItem layoutControlItem19;
+        private LayoutControlItem layoutControlItem20;
+        private LayoutControlGroup layoutControlGroup10;
+        private LayoutControlItem layoutControlItem21;
+        private DateEdit Przewoznik_3_DataPrzekazania;
+        private TextEdit Przewoznik_3_SrodkiTrancportu;
+        private DateEdit Przewoznik_2_DataPrzekazania;
+        private TextEdit Przewoznik_2_SrodkiTrancportu;
+        private DateEdit Przewoznik_1_DataPrzekazania;
+        private TextEdit Przewoznik_1_SrodkiTrancportu;
+        private RichEditControl Przewoznik_3_Info;
+        private RichEditControl Przewoznik_2_Info;
+        private RichEditControl Przewoznik_1_Info;
+        private dsSearchLookUpEdit Przewoznik_3_Szukaj;
+        private GridView gridView3;
+        private dsSearchLookUpEdit Przewoznik_2_Szukaj;
+        private GridView gridView2;
+        private dsSearchLookUpEdit Przewoznik_1_Szukaj;
+        private GridView gridView1;
+        private EmptySpaceItem emptySpaceItem7;
+        private LayoutControlGroup layoutControlGroup11;
+        private LayoutControlItem layoutControlItem26;
+        private LayoutControlItem layoutControlItem29;
+        private LayoutControlItem layoutControlItem32;
+        private LayoutControlItem layoutControlItem33;
+        private LayoutControlGroup layoutControlGroup12;
+        private LayoutControlItem layoutControlItem27;
+        private LayoutControlItem layoutControlItem30;
+        private LayoutControlItem layoutControlItem34;
+        private LayoutControlItem layoutControlItem35;
+        private LayoutControlGroup layoutControlGroup13;
+        private LayoutControlItem layoutControlItem28;
+        private LayoutControlItem layoutControlItem31;
+        private LayoutControlItem layoutControlItem36;
+        private LayoutControlItem layoutControlItem37;
+        private GridColumn colNazwa1;
+        private GridColumn colKodPocztowy1;
+        private GridColumn colMiasto1;
+        private GridColumn colUlica1;
+        private GridColumn colNumerLokalu1;
+        private GridColumn colNazwa;
+        private GridColumn colKodPocztowy;
+        private GridColumn colMiasto;
+        private GridColumn colUlica;
+        private GridColumn colNumerLokalu;
+        private GridColumn colNazwa2;
+        private GridColumn colKodPocztowy2;
+        private GridColumn colMiasto2;
+        private GridColumn colUlica2;
+        private GridColumn colNumerLokalu2;
+        private GridColumn colNazwa3;
+        private GridColumn colKodPocztowy3;
+        private GridColumn colMiasto3;
+        private GridColumn colUlica3;
+        private GridColumn colNumerLokalu3;
+        private GridColumn colNazwa4;
+        private GridColumn colKodPocztowy4;
+        private GridColumn colMiasto4;
+        private GridColumn colUlica4;
+        private GridColumn colNumerLokalu4;
+        private GridColumn colNazwa5;
+        private GridColumn colKodPocztowy5;
+        private GridColumn colMiasto5;
+        private GridColumn colUlica5;
+        private GridColumn colNumerLokalu5;
+        private ComboBoxEdit cmb_Seria;
+        private LayoutControlItem layoutControlItem38;
+        private TextEdit OsobaOrganizujaca;
+        private LayoutControlItem layoutControlItem41;
+        private TextEdit OsobaKontaktowa_Firma;
+        private LayoutControlItem layoutControlItem42;
+        private TextEdit OsobaKontaktowa_Wytworca;
+        private TextEdit OsobaKontaktowa_Instalacja;
+        private TextEdit OsobaKontaktowa_Importer;
+        private LayoutControlItem layoutControlItem43;
+        private LayoutControlItem layoutControlItem44;
+        private LayoutControlItem layoutControlItem45;
+        private TextEdit OsobaKontaktowa_przewoznik1;
+        private LayoutControlItem layoutControlItem46;
+        private TextEdit OsobaKontaktowa_przewoznik2;
+        private LayoutControlItem layoutControlItem47;
+        private TextEdit OsobaKontaktowa_przewoznik3;
+        private LayoutControlItem layoutControlItem48;
+        private CheckEdit Labolatorium;
+        private CheckEdit Instalacja;
+        private LayoutControlItem layoutControlItem49;
+        private LayoutControlItem layoutControlItem50;
+        private DateEdit DataWytworzenia;
+        private LayoutControlItem layoutControlItem51;
+        private TextEdit KartaEwidencji;
+        private LayoutControlItem layoutControlItem52;
+        private DropDownButton Przycisk_WyborKartyEwidencji;
+        private LayoutControlItem layoutControlItem53;
+        private BarManager PaskiNarzedzi;
+        private BarDockControl barDockControlTop;
+        private BarDockControl barDockControlBottom;
+        private BarDockControl barDockControlLeft;
+        private BarDockControl barDockControlRight;
+        private BarButtonItem MenuKartaEwidencji_KEO;
+        private BarButtonItem MenuKartaEwidencji_KEZSEiE;
+        private PopupMenu MenuKartaEwidencji;
+        private EmptySpaceItem emptySpaceItem1;
+        private TextEdit OsobaOrganizujaca_Email;
+        private LayoutControlItem layoutControlItem54;
+        private HyperLinkEdit Odbiorca_Szukaj_Wybierz;
+        private LayoutControlItem layoutControlItem55;
+        private HyperLinkEdit Wytworca_Szukaj_Wybierz;
+        private LayoutControlItem layoutControlItem56;
+        private HyperLinkEdit Instalacja_Szukaj_Wybierz;
+        private LayoutControlItem layoutControlItem57;
+        private HyperLinkEdit Przewoznik_1_Szukaj_Wybierz;
+        private LayoutControlItem layoutControlItem58;
+        private HyperLinkEdit Przewoznik_2_Szukaj_Wybierz;
+        private LayoutControlItem layoutControlItem59;
+        private HyperLinkEdit Przewoznik_3_Szukaj_Wybierz;
+        private LayoutControlItem layoutControlItem60;
+        private LayoutControlItem layoutControlItem61;
+        private BarButtonItem MenuDrukuj_Drukuj_PLDE;
+        private BarButtonItem MenuDrukuj_Drukuj_EN;
+        private BarSubItem barSubItem1;
+        private BarButtonItem barButtonItem3;
+        private BarSubItem barSubItem2;
+        private BarButtonItem MenuDrukuj_Podglad_PLDE;
+        private BarButtonItem MenuDrukuj_Podglad_EN;
+        private PopupMenu MenuDrukuj;
+        private DropDownButton dropDownButton2;
+        private LayoutControlItem layoutControlItem62;
+        private RichEditControl Organizator_Info;
+        private LayoutControlGroup layoutControlGroup14;
+        private EmptySpaceItem emptySpaceItem5;
+        private EmptySpaceItem emptySpaceItem6;
+        private LayoutControlGroup layoutControlGroup15;
+        private LayoutControlItem layoutControlItem39;
+        private HyperLinkEdit cmbOrganizator_Wybierz;
+        private dsSearchLookUpEdit cmbOrganizator;
+        private GridView gridView4;
+        private GridColumn gridColumn1;
+        private GridColumn gridColumn2;
+        private GridColumn gridColumn3;
+        private GridColumn gridColumn4;
+        private GridColumn gridColumn5;
+        private LayoutControlItem layoutControlItem40;
+        private LayoutControlItem layoutControlItem63;
+        private HyperLinkEdit Przewoznik_1_Szukaj_Wyczysc;
+        private LayoutControlItem layoutControlItem64;
+        private HyperLinkEdit Przewoznik_2_Szukaj_Wyczysc;
+        private LayoutControlItem layoutControlItem65;
+        private HyperLinkEdit Przewoznik_3_Szukaj_Wyczysc;
+        private LayoutControlItem layoutControlItem66;
+        private HyperLinkEdit cmbOrganizator_Wyczysc;
+        private LayoutControlItem layoutControlItem67;
+        private HyperLinkEdit Odbiorca_Szukaj_Wyczysc;
+        private LayoutControlItem layoutControlItem68;
+        private HyperLinkEdit Wytworca_Szukaj_Wyczysc;
+        private LayoutControlItem layoutControlItem69;
+        private HyperLinkEdit Instalacja_Szukaj_Wyczysc;
+        private LayoutControlItem layoutControlItem70;
+        private SimpleButton KartaEwidencji_UsunPowiazanie;
+        private LayoutControlItem layoutControlItem71;
+        private ComboBoxEdit cmbOddzial;
+        private EmptySpaceItem emptySpaceItem4;
+        private LayoutControlItem layoutControlItem72;
+        private CheckEdit Przetwarzanie;
+        private LayoutControlItem layoutControlItem73;
+        private CheckEdit ZuzytySprzet;
+        private EmptySpaceItem emptySpaceItem8;
+        private LayoutControlItem layoutControlItem74;
+        private EmptySpaceItem emptySpaceItem9;
+        private LayoutControlGroup Grupa_ZuzytySprzet;
+        private HyperLinkEdit ZuzytySprzet_Wybierz;
+        private TextEdit NumerRodzaju;
+        private TextEdit NazwaGrupy;
+        private TextEdit NazwaRodzaju;
+        private TextEdit NumerGrupy;
+        private LayoutControlItem layoutControlItem75;
+        private LayoutControlItem layoutControlItem76;
+        private LayoutControlItem layoutControlItem77;
+        private LayoutControlItem layoutControlItem78;
+        private LayoutControlItem layoutControlItem79;
+        public ComboBoxEdit ZrodloPochodzenia;
+        private LayoutControlItem layoutControlItem80;
+        private BarButtonItem MenuKartaEwidencji_KEOP;
+        private DateEdit RzeczywistaDataPrzemieszczenia_Do;
+        private LayoutControlItem layoutControlItem81;
+        private ImageComboBoxEdit cmbRodzajTransportu;
+        private LayoutControlItem layoutControlItem82;
+        private SimpleButton Przycisk_PrzyjmijNaEwidencje;
+        private LayoutControlItem layoutControlItem83;
+        private SimpleButton Przycisk_ProcesOdzysku_Wybierz;
+        private LayoutControlItem layoutControlItem84;
+        private ImageComboBoxEdit cmbTypProcesu;
+        private LayoutControlItem layoutControlItem85;
+        private ImageComboBoxEdit Typ;
+        private LayoutControlGroup Zakladka_GrupyZSEiE;
+        private EmptySpaceItem emptySpaceItem10;
+        private GridControl ZuzytySprzet_Lista;
+        private GridView ZuzytySprzet_WidokListy;
+        private GridColumn colNazwaGrupy;
+        private GridColumn gridColumn6;
+        private RepositoryItemCalcEdit repositoryItemCalcEdit1;
+        private GridColumn gridColumn7;
+        private LayoutControlItem layoutControlItem86;
+        private SimpleButton ZuzytySprzet_Dodaj;
+        private LayoutControlItem layoutControlItem87;
+        private SimpleButton ZuzytySprzet_Modyfikuj;
+        private LayoutControlItem layoutControlItem88;
+        private SimpleButton ZuzytySprzet_Usun;
+        private LayoutControlItem layoutControlItem89;
+        private GridColumn gridColumn8;
+        private GridColumn colKodKontrahenta;
+        private XPServerCollectionSource Slownik_Kontrahenci;
+        private GridColumn colKodKontrahenta5;
+        private GridColumn colNIP6;
+        private GridColumn colKodKontrahenta3;
+        private GridColumn colNIP4;
+        private GridColumn colKodKontrahenta4;
+        private GridColumn colNIP5;
+        private GridColumn colKodKontrahenta2;
+        private GridColumn colNIP3;
+        private GridColumn colNIP2;
+        private GridColumn colKodKontrahenta1;
+        private GridColumn colNIP1;
+        private GridColumn colNIP;
+        private EmptySpaceItem emptySpaceItem11;
+        private CheckEdit Recykling;
+        private LayoutControlItem layoutControlItem16;
+        private GridColumn gridColumn9;
+        private SimpleButton ZuzytySprzet_Przypisz_KEZSEiE;
+        private LayoutControlItem layoutControlItem90;
+        private MemoEdit Komentarz;
+        private EmptySpaceItem emptySpaceItem12;
+        private LayoutControlItem layoutControlItem91;
+        private SimpleButton NazwaOdpadow_Wybierz;
+        private LayoutControlItem layoutControlItem92;
+        private TextEdit UUID;
+        private LayoutControlItem layoutControlItem93;
+        private GridColumn gridColumn10;
+        private BarSubItem MenuDrukuj_WydrukiStandardowe;
+        private BarSubItem MenuDrukuj_WydrukiUzytkownika;
+        private BarSubItem MenuDrukuj_WydrukiUzytkownika_Podglad;
+        private BarSubItem MenuDrukuj_WydrukiUzytkownika_Drukuj;
+        private BarButtonItem MenuKartaEwidencji_KEOK;
+
+        public Zalacznik7_Okno()
+        {
+            InitializeComponent();
+        }
+        #region Właściwości
+        /// <summary>
+        /// Exposes the same reference held in dokument. AktywujPrzyciski dereferences it with no
+        /// null check, so it must be non-null before Load runs.
+        /// </summary>
+        public Zalacznik7 xModel
+        {
+            get { return dokument; }
+            set { dokument = value; }
+        }
+        /// <summary>
+        /// The unit of work is stored as given; this form neither creates nor disposes it.
+        /// </summary>
+        public UnitOfWork Sesja
+        {
+            get { return sesja; }
+            set { sesja = value; }
+        }
+        #endregion
+        /// <summary>
+        /// Shows or hides print menu entries by their position in MenuDrukuj.ItemLinks, not by
+        /// item. Reordering, adding or removing links in the menu changes which entries each
+        /// document type sees. Only the exact string "Wewnętrzny" (same case and diacritics)
+        /// selects the first branch; any other Typ, including an empty one, takes the second.
+        /// </summary>
+        public void AktywujPrzyciski()
+        {
+            // For "Wewnętrzny", links 0 and 1 are shown and links 2 to 4 are hidden.
+            if (dokument.Typ == "Wewnętrzny")
+            {
+                // If any index here is out of range, the catch below runs instead and hides links
+                // 0 to 3.
+                try
+                {
+                    this.MenuDrukuj.ItemLinks[0].Visible = true;
+                    this.MenuDrukuj.ItemLinks[1].Visible = true;
+                    this.MenuDrukuj.ItemLinks[2].Visible = false;
+                    this.MenuDrukuj.ItemLinks[3].Visible = false;
+                    this.MenuDrukuj.ItemLinks[4].Visible = false;
+                }
+                catch { this.MenuDrukuj.ItemLinks[0].Visible = false; this.MenuDrukuj.ItemLinks[1].Visible = false; this.MenuDrukuj.ItemLinks[2].Visible = false; this.MenuDrukuj.ItemLinks[3].Visible = false; }
+            }
+            else
+            {
+                // Every other type shows links 2 and 3 and hides 0 and 1. Link 4 is not touched in
+                // this branch, so it keeps whatever visibility it already had.
+                try
+                {
+                    // If any index here is out of range, the catch below runs instead and hides
+                    // links 0 to 3.
+                    this.MenuDrukuj.ItemLinks[0].Visible = false;
+                    this.MenuDrukuj.ItemLinks[1].Visible = false;
+                    this.MenuDrukuj.ItemLinks[2].Visible = true;
+                    this.MenuDrukuj.ItemLinks[3].Visible = true;
+                }
+                catch { this.MenuDrukuj.ItemLinks[0].Visible = false; this.MenuDrukuj.ItemLinks[1].Visible = false; this.MenuDrukuj.ItemLinks[2].Visible = false; this.MenuDrukuj.ItemLinks[3].Visible = false; }
+            }
+        }
+        /// <summary>
+        /// Print options are set once when the form loads. Changing dokument.Typ afterwards does
+        /// not update the menu unless AktywujPrzyciski is called again.
+        /// </summary>
+        private void Zalacznik7_Okno_Load(object sender, EventArgs e)
+        {
+            AktywujPrzyciski();
+        }
+        private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Rebuilds the recipient panel from the lookup's focused grid row, not from EditValue
+        /// itself, so it relies on the focused row being the row just chosen. Each column (Nazwa,
+        /// KodPocztowy, Miasto, Ulica, NumerLokalu, TelefonStacjonarny, Faks, E-Mail) has ToString
+        /// called on it, so each must yield a non-null value.
+        /// </summary>
+        private void Odbiorca_Szukaj_EditValueChanged(object sender, EventArgs e)
+        {
+            // Cleared first because the lines below append. Without this, choosing a second
+            // recipient would stack its details under the first.
+            Odbiorca_Info.Text = "";
+            // A null value (nothing chosen or cleared) leaves the panel empty.
+            if (Odbiorca_Szukaj.EditValue != null)
+            {
+                // Line layout: name; postcode and city; street and number; phone; fax; e-mail.
+                // Each line ends with CRLF.
+                Odbiorca_Info.Document.AppendText(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
+                Odbiorca_Info.Document.AppendText(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
+                Odbiorca_Info.Document.AppendText(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
+                Odbiorca_Info.Document.AppendText("Nr.Tel. " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
+                Odbiorca_Info.Document.AppendText("Nr.Fax. " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
+                Odbiorca_Info.Document.AppendText("e-mail: " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+            }
+        }
+        /// <summary>
+        /// Rebuilds the installation panel from the focused row of its lookup grid. It shows name,
+        /// address and one identifier line; there are no phone, fax or e-mail lines here. Every
+        /// column read must be non-null, since ToString is called on each.
+        /// </summary>
+        private void Instalacja_Szukaj_EditValueChanged(object sender, EventArgs e)
+        {
+            // Cleared first because the lines below append to the existing text.
+            Instalacja_Info.Text = "";
+            if (Instalacja_Szukaj.EditValue != null)
+            {
+                // The name line carries a "Nazwa instalacji: " prefix, which the other panels do
+                // not have.
+                Instalacja_Info.Document.AppendText("Nazwa instalacji: " + Instalacja_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
+                Instalacja_Info.Document.AppendText(Instalacja_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Instalacja_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
+                Instalacja_Info.Document.AppendText(Instalacja_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Instalacja_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
+                // The value on this line comes from the NIP column, printed after the "PPC/REGON:
+                // " label.
+                Instalacja_Info.Document.AppendText("PPC/REGON: " + Instalacja_Szukaj.dsGridView.GetFocusedRowCellValue("NIP").ToString() + "\r\n");
+            }
+        }
+        /// <summary>
+        /// Same layout and same non-null requirement as the recipient panel, filled from the
+        /// producer lookup's focused row.
+        /// </summary>
+        private void Wytworca_Szukaj_EditValueChanged(object sender, EventArgs e)
+        {
+            // Cleared first so a new selection replaces the previous text instead of being added
+            // to it.
+            Wytworca_Info.Text = "";
+            if (Wytworca_Szukaj.EditValue != null)
+            {
+                Wytworca_Info.Document.AppendText(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
+                Wytworca_Info.Document.AppendText(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
+                Wytworca_Info.Document.AppendText(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
+                Wytworca_Info.Document.AppendText("Nr.Tel. " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
+                Wytworca_Info.Document.AppendText("Nr.Fax. " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
+                Wytworca_Info.Document.AppendText("e-mail: " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+            }
+        }
+        /// <summary>
+        /// Carrier panels follow the recipient layout but label phone and fax as "TEL :" and "FAKS
+        /// :". Keep those labels consistent across all three carriers when editing. The data comes
+        /// from the focused row of this carrier's lookup grid.
+        /// </summary>
+        private void Przewoznik_1_Szukaj_EditValueChanged(object sender, EventArgs e)
+        {
+            // Cleared first because the lines below append.
+            Przewoznik_1_Info.Text = "";
+            if (Przewoznik_1_Szukaj.EditValue != null)
+            {
+                Przewoznik_1_Info.Document.AppendText(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
+                Przewoznik_1_Info.Document.AppendText(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
+                Przewoznik_1_Info.Document.AppendText(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
+                Przewoznik_1_Info.Document.AppendText("TEL :" + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
+                Przewoznik_1_Info.Document.AppendText("FAKS :" + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
+                Przewoznik_1_Info.Document.AppendText("e-mail: " + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+            }
+        }
+        /// <summary>
+        /// Second carrier. This mirrors the first carrier handler line for line, so a change to one
+        /// should be made to all three.
+        /// </summary>
+        private void Przewoznik_2_Szukaj_EditValueChanged(object sender, EventArgs e)
+        {
+            // Cleared first because the lines below append.
+            Przewoznik_2_Info.Text = "";
+            if (Przewoznik_2_Szukaj.EditValue != null)
+            {
+                Przewoznik_2_Info.Document.AppendText(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
+                Przewoznik_2_Info.Document.AppendText(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
+                Przewoznik_2_Info.Document.AppendText(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
+                Przewoznik_2_Info.Document.AppendText("TEL :" + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
+                Przewoznik_2_Info.Document.AppendText("FAKS :" + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
+                Przewoznik_2_Info.Document.AppendText("e-mail: " + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+            }
+        }
+        /// <summary>
+        /// Third carrier. This mirrors the first and second carrier handlers.
+        /// </summary>
+        private void Przewoznik_3_Szukaj_EditValueChanged(object sender, EventArgs e)
+        {
+            // Cleared first because the lines below append.
+            Przewoznik_3_Info.Text = "";
+            if (Przewoznik_3_Szukaj.EditValue != null)
+            {
+                Przewoznik_3_Info.Document.AppendText(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
+                Przewoznik_3_Info.Document.AppendText(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
+                Przewoznik_3_Info.Document.AppendText(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
+                Przewoznik_3_Info.Document.AppendText("TEL :" + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
+                Przewoznik_3_Info.Document.AppendText("FAKS :" + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
+                Przewoznik_3_Info.Document.AppendText("e-mail: " + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+            }
+        }
+        private void WykryjKEO()
+        {
+        }
+        #region SZUKAJ KODU ODPADU
+        private void Link_WybierzKodOdpadu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        #endregion
+        private bool ZapiszDokument()
+        {
+            return true;
+        }
+        private void PrzyciskZapisz_Click(object sender, EventArgs e)
+        {
+        }
+        private void Instalacja_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+        private void Labolatorium_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+        private void MenuKartaEwidencji_KEO_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        private void MenuKartaEwidencji_KEZSEiE_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        private void Odbiorca_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        private void Wytworca_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        private void Instalacja_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        private void Przewoznik_1_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        private void Przewoznik_2_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        private void Przewoznik_3_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        private void MenuDrukuj_Drukuj_PLDE_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        private void MenuDrukuj_Drukuj_EN_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        private void MenuDrukuj_Podglad_PLDE_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        private void MenuDrukuj_Podglad_EN_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Organiser panel. It uses the recipient layout plus one closing register line. Every
+        /// column read must be non-null, since ToString is called on each.
+        /// </summary>
+        private void cmbOrganizator_EditValueChanged(object sender, EventArgs e)
+        {
+            // Cleared first because the lines below append.
+            Organizator_Info.Text = "";
+            if (cmbOrganizator.EditValue != null)
+            {
+                Organizator_Info.Document.AppendText(cmbOrganizator.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
+                Organizator_Info.Document.AppendText(cmbOrganizator.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
+                Organizator_Info.Document.AppendText(cmbOrganizator.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
+                Organizator_Info.Document.AppendText("Nr.Tel. " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
+                Organizator_Info.Document.AppendText("Nr.Fax. " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
+                Organizator_Info.Document.AppendText("e-mail: " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+                // Added without a trailing line break, so this fixed text is always the last line
+                // of the panel.
+                Organizator_Info.Document.AppendText("w rejestrze BDO XXXX");
+            }
+        }
+        private void cmbOrganizator_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Clears the first carrier. Setting EditValue to null raises EditValueChanged only if the
+        /// value actually changes, and that handler then empties the panel. The explicit clear
+        /// below also empties it when the lookup was already null. Focus goes back to the lookup so
+        /// the user can pick again right away.
+        /// </summary>
+        private void Przewoznik_1_Szukaj_Wyczysc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            Przewoznik_1_Szukaj.EditValue = null;
+            Przewoznik_1_Szukaj.Focus();
+            Przewoznik_1_Info.Text = "";
+        }
+        /// <summary>
+        /// Same clearing sequence as the first carrier, for the second carrier lookup and its
+        /// panel.
+        /// </summary>
+        private void Przewoznik_2_Szukaj_Wyczysc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            Przewoznik_2_Szukaj.EditValue = null;
+            Przewoznik_2_Szukaj.Focus();
+            Przewoznik_2_Info.Text = "";
+        }
+        /// <summary>
+        /// Same clearing sequence as the first carrier, for the third carrier lookup and its panel.
+        /// </summary>
+        private void Przewoznik_3_Szukaj_Wyczysc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            Przewoznik_3_Szukaj.EditValue = null;
+            Przewoznik_3_Szukaj.Focus();
+            Przewoznik_3_Info.Text = "";
+        }
+        /// <summary>
+        /// Same clearing sequence for the organiser. The panel is emptied even if EditValue was
+        /// already null and no change event fires.
+        /// </summary>
+        private void cmbOrganizator_Wyczysc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            cmbOrganizator.EditValue = null;
+            cmbOrganizator.Focus();
+            Organizator_Info.Text = "";
+        }
+        /// <summary>
+        /// Same clearing sequence for the recipient lookup and its panel.
+        /// </summary>
+        private void Odbiorca_Szukaj_Wyczysc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            Odbiorca_Szukaj.EditValue = null;
+            Odbiorca_Szukaj.Focus();
+            Odbiorca_Info.Text = "";
+        }
+        /// <summary>
+        /// Same clearing sequence for the producer lookup and its panel.
+        /// </summary>
+        private void Wytworca_Szukaj_Wyczysc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            Wytworca_Szukaj.EditValue = null;
+            Wytworca_Szukaj.Focus();
+            Wytworca_Info.Text = "";
+        }
+        /// <summary>
+        /// Same clearing sequence for the installation lookup and its panel.
+        /// </summary>
+        private void Instalacja_Szukaj_Wyczysc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            Instalacja_Szukaj.EditValue = null;
+            Instalacja_Szukaj.Focus();
+            Instalacja_Info.Text = "";
+        }
+        private void KartaEwidencji_UsunPowiazanie_Click(object sender, EventArgs e)
+        {
+        }
+        private void ZuzytySprzet_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+        private void ZuzytySprzet_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+        }
+        private void MenuKartaEwidencji_KEOP_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        private void Przycisk_PrzyjmijNaEwidencje_Click(object sender, EventArgs e)
+        {
+        }
+        private void Przycisk_ProcesOdzysku_Wybierz_Click(object sender, EventArgs e)
+        {
+        }
+        private void ZuzytySprzet_Dodaj_Click(object sender, EventArgs e)
+        {
+        }
+        private void ZuzytySprzet_Modyfikuj_Click(object sender, EventArgs e)
+        {
+        }
+        private void ZuzytySprzet_Usun_Click(object sender, EventArgs e)
+        {
+        }
+        private void ZuzytySprzet_Przypisz_KEZSEiE_Click(object sender, EventArgs e)
+        {
+        }
+        private void NazwaOdpadow_Wybierz_Click(object sender, EventArgs e)
+        {
+        }
+        private void MenuKartaEwidencji_KEOK_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Disposing components also disposes everything created with it: the BarManager and both
+        /// popup menus. Controls in the Controls collection are disposed by base.Dispose.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        /// <summary>
+        /// Builds the controls and wires every event handler in code. A handler defined above takes
+        /// effect only if it is subscribed here. PaskiNarzedzi and both popup menus are created on
+        /// components, so they are disposed with the form. The grid and its view are linked in both
+        /// directions (MainView and GridControl). layoutControl1 is added before the four bar dock
+        /// controls. WinForms docks in reverse collection order, so the bars claim their edges
+        /// first and the Fill-docked layout control takes the remaining area. Adding it last would
+        /// let it sit under the bars. Load is subscribed last, so AktywujPrzyciski runs only after
+        /// the whole form is built.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new LayoutControl();
+            this.layoutControlGroup1 = new LayoutControlGroup();
+            this.PrzyciskAnuluj = new SimpleButton();
+            this.PrzyciskZapisz = new SimpleButton();
+            this.emptySpaceItem2 = new EmptySpaceItem();
+            this.layoutControlItem1 = new LayoutControlItem();
+            this.layoutControlItem2 = new LayoutControlItem();
+            this.DataWystawienia = new DateEdit();
+            this.Numer = new TextEdit();
+            this.tabbedControlGroup1 = new TabbedControlGroup();
+            this.layoutControlGroup2 = new LayoutControlGroup();
+            this.layoutControlItem3 = new LayoutControlItem();
+            this.emptySpaceItem3 = new EmptySpaceItem();
+            this.layoutControlItem4 = new LayoutControlItem();
+            this.layoutControlGroup3 = new LayoutControlGroup();
+            this.layoutControlGroup4 = new LayoutControlGroup();
+            this.layoutControlGroup5 = new LayoutControlGroup();
+            this.RodzajOdpadu_Krajowy = new RichEditControl();
+            this.KodOdpadu_Krajowy = new TextEdit();
+            this.KodOdpadu_KatalogWE = new TextEdit();
+            this.KodOdpadu_OECD = new TextEdit();
+            this.KodOdpadu_KonwencjaBazylejska = new TextEdit();
+            this.NazwaOdpadow = new TextEdit();
+            this.ProcesOdzysku = new TextEdit();
+            this.Wytworca_Info = new RichEditControl();
+            this.Wytworca_Szukaj = new dsSearchLookUpEdit();
+            this.dsSearchLookUpEdit3View = new GridView();
+            this.Instalacja_Info = new RichEditControl();
+            this.Odbiorca_Info = new RichEditControl();
+            this.Instalacja_Szukaj = new dsSearchLookUpEdit();
+            this.dsSearchLookUpEdit2View = new GridView();
+            this.Odbiorca_Szukaj = new dsSearchLookUpEdit();
+            this.dsSearchLookUpEdit1View = new GridView();
+            this.layoutControlItem5 = new LayoutControlItem();
+            this.layoutControlItem7 = new LayoutControlItem();
+            this.layoutControlItem6 = new LayoutControlItem();
+            this.layoutControlItem8 = new LayoutControlItem();
+            this.layoutControlGroup6 = new LayoutControlGroup();
+            this.layoutControlItem9 = new LayoutControlItem();
+            this.layoutControlItem10 = new LayoutControlItem();
+            this.layoutControlItem11 = new LayoutControlItem();
+            this.layoutControlGroup7 = new LayoutControlGroup();
+            this.layoutControlItem12 = new LayoutControlItem();
+            this.layoutControlItem13 = new LayoutControlItem();
+            this.layoutControlItem14 = new LayoutControlItem();
+            this.layoutControlItem15 = new LayoutControlItem();
+            this.layoutControlItem17 = new LayoutControlItem();
+            this.layoutControlItem18 = new LayoutControlItem();
+            this.layoutControlGroup8 = new LayoutControlGroup();
+            this.Link_WybierzKodOdpadu = new HyperLinkEdit();
+            this.Panstwo_Przywoz = new TextEdit();
+            this.Panstwa_Tranzyt = new TextEdit();
+            this.Panstwo_Wywoz = new TextEdit();
+            this.RzeczywistaDataPrzemieszczenia = new DateEdit();
+            this.cmb_Jednostka = new ComboBoxEdit();
+            this.Ilosc = new CalcEdit();
+            this.layoutControlItem25 = new LayoutControlItem();
+            this.layoutControlItem22 = new LayoutControlItem();
+            this.layoutControlItem23 = new LayoutControlItem();
+            this.layoutControlItem24 = new LayoutControlItem();
+            this.layoutControlGroup9 = new LayoutControlGroup();
+            this.layoutControlItem19 = new LayoutControlItem();
+            this.layoutControlItem20 = new LayoutControlItem();
+            this.layoutControlGroup10 = new LayoutControlGroup();
+            this.layoutControlItem21 = new LayoutControlItem();
+            this.Przewoznik_3_DataPrzekazania = new DateEdit();
+            this.Przewoznik_3_SrodkiTrancportu = new TextEdit();
+            this.Przewoznik_2_DataPrzekazania = new DateEdit();
+            this.Przewoznik_2_SrodkiTrancportu = new TextEdit();
+            this.Przewoznik_1_DataPrzekazania = new DateEdit();
+            this.Przewoznik_1_SrodkiTrancportu = new TextEdit();
+            this.Przewoznik_3_Info = new RichEditControl();
+            this.Przewoznik_2_Info = new RichEditControl();
+            this.Przewoznik_1_Info = new RichEditControl();
+            this.Przewoznik_3_Szukaj = new dsSearchLookUpEdit();
+            this.gridView3 = new GridView();
+            this.Przewoznik_2_Szukaj = new dsSearchLookUpEdit();
+            this.gridView2 = new GridView();
+            this.Przewoznik_1_Szukaj = new dsSearchLookUpEdit();
+            this.gridView1 = new GridView();
+            this.emptySpaceItem7 = new EmptySpaceItem();
+            this.layoutControlGroup11 = new LayoutControlGroup();
+            this.layoutControlItem26 = new LayoutControlItem();
+            this.layoutControlItem29 = new LayoutControlItem();
+            this.layoutControlItem32 = new LayoutControlItem();
+            this.layoutControlItem33 = new LayoutControlItem();
+            this.layoutControlGroup12 = new LayoutControlGroup();
+            this.layoutControlItem27 = new LayoutControlItem();
+            this.layoutControlItem30 = new LayoutControlItem();
+            this.layoutControlItem34 = new LayoutControlItem();
+            this.layoutControlItem35 = new LayoutControlItem();
+            this.layoutControlGroup13 = new LayoutControlGroup();
+            this.layoutControlItem28 = new LayoutControlItem();
+            this.layoutControlItem31 = new LayoutControlItem();
+            this.layoutControlItem36 = new LayoutControlItem();
+            this.layoutControlItem37 = new LayoutControlItem();
+            this.colNazwa1 = new GridColumn();
+            this.colKodPocztowy1 = new GridColumn();
+            this.colMiasto1 = new GridColumn();
+            this.colUlica1 = new GridColumn();
+            this.colNumerLokalu1 = new GridColumn();
+            this.colNazwa = new GridColumn();
+            this.colKodPocztowy = new GridColumn();
+            this.colMiasto = new GridColumn();
+            this.colUlica = new GridColumn();
+            this.colNumerLokalu = new GridColumn();
+            this.colNazwa2 = new GridColumn();
+            this.colKodPocztowy2 = new GridColumn();
+            this.colMiasto2 = new GridColumn();
+            this.colUlica2 = new GridColumn();
+            this.colNumerLokalu2 = new GridColumn();
+            this.colNazwa3 = new GridColumn();
+            this.colKodPocztowy3 = new GridColumn();
+            this.colMiasto3 = new GridColumn();
+            this.colUlica3 = new GridColumn();
+            this.colNumerLokalu3 = new GridColumn();
+            this.colNazwa4 = new GridColumn();
+            this.colKodPocztowy4 = new GridColumn();
+            this.colMiasto4 = new GridColumn();
+            this.colUlica4 = new GridColumn();
+            this.colNumerLokalu4 = new GridColumn();
+            this.colNazwa5 = new GridColumn();
+            this.colKodPocztowy5 = new GridColumn();
+            this.colMiasto5 = new GridColumn();
+            this.colUlica5 = new GridColumn();
+            this.colNumerLokalu5 = new GridColumn();
+            this.cmb_Seria = new ComboBoxEdit();
+            this.layoutControlItem38 = new LayoutControlItem();
+            this.OsobaOrganizujaca = new TextEdit();
+            this.layoutControlItem41 = new LayoutControlItem();
+            this.OsobaKontaktowa_Firma = new TextEdit();
+            this.layoutControlItem42 = new LayoutControlItem();
+            this.OsobaKontaktowa_Wytworca = new TextEdit();
+            this.OsobaKontaktowa_Instalacja = new TextEdit();
+            this.OsobaKontaktowa_Importer = new TextEdit();
+            this.layoutControlItem43 = new LayoutControlItem();
+            this.layoutControlItem44 = new LayoutControlItem();
+            this.layoutControlItem45 = new LayoutControlItem();
+            this.OsobaKontaktowa_przewoznik1 = new TextEdit();
+            this.layoutControlItem46 = new LayoutControlItem();
+            this.OsobaKontaktowa_przewoznik2 = new TextEdit();
+            this.layoutControlItem47 = new LayoutControlItem();
+            this.OsobaKontaktowa_przewoznik3 = new TextEdit();
+            this.layoutControlItem48 = new LayoutControlItem();
+            this.Labolatorium = new CheckEdit();
+            this.Instalacja = new CheckEdit();
+            this.layoutControlItem49 = new LayoutControlItem();
+            this.layoutControlItem50 = new LayoutControlItem();
+            this.DataWytworzenia = new DateEdit();
+            this.layoutControlItem51 = new LayoutControlItem();
+            this.KartaEwidencji = new TextEdit();
+            this.layoutControlItem52 = new LayoutControlItem();
+            this.Przycisk_WyborKartyEwidencji = new DropDownButton();
+            this.layoutControlItem53 = new LayoutControlItem();
+            this.PaskiNarzedzi = new BarManager(this.components);
+            this.barDockControlTop = new BarDockControl();
+            this.barDockControlBottom = new BarDockControl();
+            this.barDockControlLeft = new BarDockControl();
+            this.barDockControlRight = new BarDockControl();
+            this.MenuKartaEwidencji_KEO = new BarButtonItem();
+            this.MenuKartaEwidencji_KEZSEiE = new BarButtonItem();
+            this.MenuKartaEwidencji = new PopupMenu(this.components);
+            this.emptySpaceItem1 = new EmptySpaceItem();
+            this.OsobaOrganizujaca_Email = new TextEdit();
+            this.layoutControlItem54 = new LayoutControlItem();
+            this.Odbiorca_Szukaj_Wybierz = new HyperLinkEdit();
+            this.layoutControlItem55 = new LayoutControlItem();
+            this.Wytworca_Szukaj_Wybierz = new HyperLinkEdit();
+            this.layoutControlItem56 = new LayoutControlItem();
+            this.Instalacja_Szukaj_Wybierz = new HyperLinkEdit();
+            this.layoutControlItem57 = new LayoutControlItem();
+            this.Przewoznik_1_Szukaj_Wybierz = new HyperLinkEdit();
+            this.layoutControlItem58 = new LayoutControlItem();
+            this.Przewoznik_2_Szukaj_Wybierz = new HyperLinkEdit();
+            this.layoutControlItem59 = new LayoutControlItem();
+            this.Przewoznik_3_Szukaj_Wybierz = new HyperLinkEdit();
+            this.layoutControlItem60 = new LayoutControlItem();
+            this.layoutControlItem61 = new LayoutControlItem();
+            this.MenuDrukuj_Drukuj_PLDE = new BarButtonItem();
+            this.MenuDrukuj_Drukuj_EN = new BarButtonItem();
+            this.barSubItem1 = new BarSubItem();
+            this.barButtonItem3 = new BarButtonItem();
+            this.barSubItem2 = new BarSubItem();
+            this.MenuDrukuj_Podglad_PLDE = new BarButtonItem();
+            this.MenuDrukuj_Podglad_EN = new BarButtonItem();
+            this.MenuDrukuj = new PopupMenu(this.components);
+            this.dropDownButton2 = new DropDownButton();
+            this.layoutControlItem62 = new LayoutControlItem();
+            this.Organizator_Info = new RichEditControl();
+            this.layoutControlGroup14 = new LayoutControlGroup();
+            this.emptySpaceItem5 = new EmptySpaceItem();
+            this.emptySpaceItem6 = new EmptySpaceItem();
+            this.layoutControlGroup15 = new LayoutControlGroup();
+            this.layoutControlItem39 = new LayoutControlItem();
+            this.cmbOrganizator_Wybierz = new HyperLinkEdit();
+            this.cmbOrganizator = new dsSearchLookUpEdit();
+            this.gridView4 = new GridView();
+            this.gridColumn1 = new GridColumn();
+            this.gridColumn2 = new GridColumn();
+            this.gridColumn3 = new GridColumn();
+            this.gridColumn4 = new GridColumn();
+            this.gridColumn5 = new GridColumn();
+            this.layoutControlItem40 = new LayoutControlItem();
+            this.layoutControlItem63 = new LayoutControlItem();
+            this.Przewoznik_1_Szukaj_Wyczysc = new HyperLinkEdit();
+            this.layoutControlItem64 = new LayoutControlItem();
+            this.Przewoznik_2_Szukaj_Wyczysc = new HyperLinkEdit();
+            this.layoutControlItem65 = new LayoutControlItem();
+            this.Przewoznik_3_Szukaj_Wyczysc = new HyperLinkEdit();
+            this.layoutControlItem66 = new LayoutControlItem();
+            this.cmbOrganizator_Wyczysc = new HyperLinkEdit();
+            this.layoutControlItem67 = new LayoutControlItem();
+            this.Odbiorca_Szukaj_Wyczysc = new HyperLinkEdit();
+            this.layoutControlItem68 = new LayoutControlItem();
+            this.Wytworca_Szukaj_Wyczysc = new HyperLinkEdit();
+            this.layoutControlItem69 = new LayoutControlItem();
+            this.Instalacja_Szukaj_Wyczysc = new HyperLinkEdit();
+            this.layoutControlItem70 = new LayoutControlItem();
+            this.KartaEwidencji_UsunPowiazanie = new SimpleButton();
+            this.layoutControlItem71 = new LayoutControlItem();
+            this.cmbOddzial = new ComboBoxEdit();
+            this.emptySpaceItem4 = new EmptySpaceItem();
+            this.layoutControlItem72 = new LayoutControlItem();
+            this.Przetwarzanie = new CheckEdit();
+            this.layoutControlItem73 = new LayoutControlItem();
+            this.ZuzytySprzet = new CheckEdit();
+            this.emptySpaceItem8 = new EmptySpaceItem();
+            this.layoutControlItem74 = new LayoutControlItem();
+            this.emptySpaceItem9 = new EmptySpaceItem();
+            this.Grupa_ZuzytySprzet = new LayoutControlGroup();
+            this.ZuzytySprzet_Wybierz = new HyperLinkEdit();
+            this.NumerRodzaju = new TextEdit();
+            this.NazwaGrupy = new TextEdit();
+            this.NazwaRodzaju = new TextEdit();
+            this.NumerGrupy = new TextEdit();
+            this.layoutControlItem75 = new LayoutControlItem();
+            this.layoutControlItem76 = new LayoutControlItem();
+            this.layoutControlItem77 = new LayoutControlItem();
+            this.layoutControlItem78 = new LayoutControlItem();
+            this.layoutControlItem79 = new LayoutControlItem();
+            this.ZrodloPochodzenia = new ComboBoxEdit();
+            this.layoutControlItem80 = new LayoutControlItem();
+            this.MenuKartaEwidencji_KEOP = new BarButtonItem();
+            this.RzeczywistaDataPrzemieszczenia_Do = new DateEdit();
+            this.layoutControlItem81 = new LayoutControlItem();
+            this.cmbRodzajTransportu = new ImageComboBoxEdit();
+            this.layoutControlItem82 = new LayoutControlItem();
+            this.Przycisk_PrzyjmijNaEwidencje = new SimpleButton();
+            this.layoutControlItem83 = new LayoutControlItem();
+            this.Przycisk_ProcesOdzysku_Wybierz = new SimpleButton();
+            this.layoutControlItem84 = new LayoutControlItem();
+            this.cmbTypProcesu = new ImageComboBoxEdit();
+            this.layoutControlItem85 = new LayoutControlItem();
+            this.Typ = new ImageComboBoxEdit();
+            this.Zakladka_GrupyZSEiE = new LayoutControlGroup();
+            this.emptySpaceItem10 = new EmptySpaceItem();
+            this.ZuzytySprzet_Lista = new GridControl();
+            this.ZuzytySprzet_WidokListy = new GridView();
+            this.colNazwaGrupy = new GridColumn();
+            this.gridColumn6 = new GridColumn();
+            this.repositoryItemCalcEdit1 = new RepositoryItemCalcEdit();
+            this.gridColumn7 = new GridColumn();
+            this.layoutControlItem86 = new LayoutControlItem();
+            this.ZuzytySprzet_Dodaj = new SimpleButton();
+            this.layoutControlItem87 = new LayoutControlItem();
+            this.ZuzytySprzet_Modyfikuj = new SimpleButton();
+            this.layoutControlItem88 = new LayoutControlItem();
+            this.ZuzytySprzet_Usun = new SimpleButton();
+            this.layoutControlItem89 = new LayoutControlItem();
+            this.gridColumn8 = new GridColumn();
+            this.colKodKontrahenta = new GridColumn();
+            this.Slownik_Kontrahenci = new XPServerCollectionSource();
+            this.colKodKontrahenta5 = new GridColumn();
+            this.colNIP6 = new GridColumn();
+            this.colKodKontrahenta3 = new GridColumn();
+            this.colNIP4 = new GridColumn();
+            this.colKodKontrahenta4 = new GridColumn();
+            this.colNIP5 = new GridColumn();
+            this.colKodKontrahenta2 = new GridColumn();
+            this.colNIP3 = new GridColumn();
+            this.colNIP2 = new GridColumn();
+            this.colKodKontrahenta1 = new GridColumn();
+            this.colNIP1 = new GridColumn();
+            this.colNIP = new GridColumn();
+            this.emptySpaceItem11 = new EmptySpaceItem();
+            this.Recykling = new CheckEdit();
+            this.layoutControlItem16 = new LayoutControlItem();
+            this.gridColumn9 = new GridColumn();
+            this.ZuzytySprzet_Przypisz_KEZSEiE = new SimpleButton();
+            this.layoutControlItem90 = new LayoutControlItem();
+            this.Komentarz = new MemoEdit();
+            this.emptySpaceItem12 = new EmptySpaceItem();
+            this.layoutControlItem91 = new LayoutControlItem();
+            this.NazwaOdpadow_Wybierz = new SimpleButton();
+            this.layoutControlItem92 = new LayoutControlItem();
+            this.UUID = new TextEdit();
+            this.layoutControlItem93 = new LayoutControlItem();
+            this.gridColumn10 = new GridColumn();
+            this.MenuDrukuj_WydrukiStandardowe = new BarSubItem();
+            this.MenuDrukuj_WydrukiUzytkownika = new BarSubItem();
+            this.MenuDrukuj_WydrukiUzytkownika_Podglad = new BarSubItem();
+            this.MenuDrukuj_WydrukiUzytkownika_Drukuj = new BarSubItem();
+            this.MenuKartaEwidencji_KEOK = new BarButtonItem();
+
+            this.layoutControl1.Dock = DockStyle.Fill;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.PaskiNarzedzi.Form = this;
+            this.MenuKartaEwidencji.Manager = this.PaskiNarzedzi;
+            this.MenuDrukuj.Manager = this.PaskiNarzedzi;
+            this.ZuzytySprzet_Lista.MainView = this.ZuzytySprzet_WidokListy;
+            this.ZuzytySprzet_WidokListy.GridControl = this.ZuzytySprzet_Lista;
+
+            this.Odbiorca_Szukaj.EditValueChanged += new EventHandler(this.Odbiorca_Szukaj_EditValueChanged);
+            this.Instalacja_Szukaj.EditValueChanged += new EventHandler(this.Instalacja_Szukaj_EditValueChanged);
+            this.Wytworca_Szukaj.EditValueChanged += new EventHandler(this.Wytworca_Szukaj_EditValueChanged);
+            this.Przewoznik_1_Szukaj.EditValueChanged += new EventHandler(this.Przewoznik_1_Szukaj_EditValueChanged);
+            this.Przewoznik_2_Szukaj.EditValueChanged += new EventHandler(this.Przewoznik_2_Szukaj_EditValueChanged);
+            this.Przewoznik_3_Szukaj.EditValueChanged += new EventHandler(this.Przewoznik_3_Szukaj_EditValueChanged);
+            this.cmbOrganizator.EditValueChanged += new EventHandler(this.cmbOrganizator_EditValueChanged);
+            this.Link_WybierzKodOdpadu.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKodOdpadu_OpenLink);
+            this.PrzyciskZapisz.Click += new EventHandler(this.PrzyciskZapisz_Click);
+            this.Instalacja.CheckedChanged += new EventHandler(this.Instalacja_CheckedChanged);
+            this.Labolatorium.CheckedChanged += new EventHandler(this.Labolatorium_CheckedChanged);
+            this.ZuzytySprzet.CheckedChanged += new EventHandler(this.ZuzytySprzet_CheckedChanged);
+            this.MenuKartaEwidencji_KEO.ItemClick += new ItemClickEventHandler(this.MenuKartaEwidencji_KEO_ItemClick);
+            this.MenuKartaEwidencji_KEZSEiE.ItemClick += new ItemClickEventHandler(this.MenuKartaEwidencji_KEZSEiE_ItemClick);
+            this.MenuKartaEwidencji_KEOP.ItemClick += new ItemClickEventHandler(this.MenuKartaEwidencji_KEOP_ItemClick);
+            this.MenuKartaEwidencji_KEOK.ItemClick += new ItemClickEventHandler(this.MenuKartaEwidencji_KEOK_ItemClick);
+            this.Odbiorca_Szukaj_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Odbiorca_Szukaj_Wybierz_OpenLink);
+            this.Wytworca_Szukaj_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Wytworca_Szukaj_Wybierz_OpenLink);
+            this.Instalacja_Szukaj_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Instalacja_Szukaj_Wybierz_OpenLink);
+            this.Przewoznik_1_Szukaj_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Przewoznik_1_Szukaj_Wybierz_OpenLink);
+            this.Przewoznik_2_Szukaj_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Przewoznik_2_Szukaj_Wybierz_OpenLink);
+            this.Przewoznik_3_Szukaj_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Przewoznik_3_Szukaj_Wybierz_OpenLink);
+            this.cmbOrganizator_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.cmbOrganizator_Wybierz_OpenLink);
+            this.ZuzytySprzet_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.ZuzytySprzet_Wybierz_OpenLink);
+            this.MenuDrukuj_Drukuj_PLDE.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_Drukuj_PLDE_ItemClick);
+            this.MenuDrukuj_Drukuj_EN.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_Drukuj_EN_ItemClick);
+            this.MenuDrukuj_Podglad_PLDE.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_Podglad_PLDE_ItemClick);
+            this.MenuDrukuj_Podglad_EN.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_Podglad_EN_ItemClick);
+            this.Przewoznik_1_Szukaj_Wyczysc.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Przewoznik_1_Szukaj_Wyczysc_OpenLink);
+            this.Przewoznik_2_Szukaj_Wyczysc.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Przewoznik_2_Szukaj_Wyczysc_OpenLink);
+            this.Przewoznik_3_Szukaj_Wyczysc.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Przewoznik_3_Szukaj_Wyczysc_OpenLink);
+            this.cmbOrganizator_Wyczysc.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.cmbOrganizator_Wyczysc_OpenLink);
+            this.Odbiorca_Szukaj_Wyczysc.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Odbiorca_Szukaj_Wyczysc_OpenLink);
+            this.Wytworca_Szukaj_Wyczysc.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Wytworca_Szukaj_Wyczysc_OpenLink);
+            this.Instalacja_Szukaj_Wyczysc.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Instalacja_Szukaj_Wyczysc_OpenLink);
+            this.KartaEwidencji_UsunPowiazanie.Click += new EventHandler(this.KartaEwidencji_UsunPowiazanie_Click);
+            this.Przycisk_PrzyjmijNaEwidencje.Click += new EventHandler(this.Przycisk_PrzyjmijNaEwidencje_Click);
+            this.Przycisk_ProcesOdzysku_Wybierz.Click += new EventHandler(this.Przycisk_ProcesOdzysku_Wybierz_Click);
+            this.ZuzytySprzet_Dodaj.Click += new EventHandler(this.ZuzytySprzet_Dodaj_Click);
+            this.ZuzytySprzet_Modyfikuj.Click += new EventHandler(this.ZuzytySprzet_Modyfikuj_Click);
+            this.ZuzytySprzet_Usun.Click += new EventHandler(this.ZuzytySprzet_Usun_Click);
+            this.ZuzytySprzet_Przypisz_KEZSEiE.Click += new EventHandler(this.ZuzytySprzet_Przypisz_KEZSEiE_Click);
+            this.NazwaOdpadow_Wybierz.Click += new EventHandler(this.NazwaOdpadow_Wybierz_Click);
+
+            this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "Zalacznik7_Okno";
+            this.Load += new EventHandler(this.Zalacznik7_Okno_Load);
+        }
+    }
+}

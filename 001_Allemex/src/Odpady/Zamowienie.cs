@@ -1,0 +1,258 @@
+using System;
+using System.Linq;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+using Allemex.Kontrahenci;
+using Allemex.Faktury;
+using Allemex.Ustawienia;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Optimistic locking makes a save fail if another session changed this order since it was
+    /// loaded, which matters because totals are rewritten by Przelicz from the lines.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class Zamowienie : XPLiteObject
+    {
+        /// <summary>
+        /// Key(true) lets the database generate the identifier, so it stays 0 until the object is
+        /// first saved.
+        /// </summary>
+        int fId;        
+        [Key(true)]
+        public int Id { get => fId; set => SetPropertyValue<int>("Id", ref fId, value); }
+        [Size(255)]
+        public string UUID { get => fUUID; set => SetPropertyValue<string>("UUID", ref fUUID, value); }        
+        public bool Zablokowane { get => fZablokowane; set => SetPropertyValue<bool>("Zablokowane", ref fZablokowane, value); }                
+        public bool Anulowane { get => fAnulowane; set => SetPropertyValue<bool>("Anulowane", ref fAnulowane, value); }
+        /// <summary>
+        /// Delayed loading keeps this long text out of the main query; it is fetched from the
+        /// database only on first access.
+        /// </summary>
+        [DelayedAttribute, DisplayName("Powód anulowania"), Size(512)]
+        public string PowodAnulowania { get => GetDelayedPropertyValue<string>("PowodAnulowania"); set => SetDelayedPropertyValue<string>("PowodAnulowania", value); }
+        [DisplayName("Data anulowania")]
+        public DateTime DataAnulowania { get => fDataAnulowania; set => SetPropertyValue<DateTime>("DataAnulowania", ref fDataAnulowania, value); }        
+        public Allemex.Ustawienia.xPieczatka Firma { get => fFirma; set => SetPropertyValue<Allemex.Ustawienia.xPieczatka>("Firma", ref fFirma, value); }
+        public Zamowienie_SeriaNumeracji Seria { get => fSeria; set => SetPropertyValue<Zamowienie_SeriaNumeracji>("Seria", ref fSeria, value); }
+
+        /// <summary>
+        /// Typ and Status are stored as plain integers; the matching _Opis text fields are kept
+        /// separately and are not derived from them here.
+        /// </summary>
+        public int Typ { get => fTyp; set => SetPropertyValue<int>("Typ", ref fTyp, value); }
+        [Size(255)]
+        public string Typ_Opis { get => fTyp_Opis; set => SetPropertyValue<string>("Typ_Opis", ref fTyp_Opis, value); }
+
+        public Magazyn Magazyn { get => fMagazyn; set => SetPropertyValue<Magazyn>("Magazyn", ref fMagazyn, value); }        
+        public bool Awizo { get => fAwizo; set => SetPropertyValue<bool>("Awizo", ref fAwizo, value); }
+
+        [Size(255)]
+        public string NumerObcy { get => fNumerObcy; set => SetPropertyValue<string>("NumerObcy", ref fNumerObcy, value); }
+        [Size(255)]
+        public string Numer { get => fNumer; set => SetPropertyValue<string>("Numer", ref fNumer, value); }
+
+        [DisplayName("Data zgłoszenia")]
+        public DateTime DataZgloszenia { get => fDataZgloszenia; set => SetPropertyValue<DateTime>("DataZgloszenia", ref fDataZgloszenia, value); }
+
+        [DisplayName("Data realizacji")]
+        public DateTime DataRealizacji { get => fDataRealizacji; set => SetPropertyValue<DateTime>("DataRealizacji", ref fDataRealizacji, value); }        
+        public DateTime DataRealizacji_GodzinaOd { get => fDataRealizacji_GodzinaOd; set => SetPropertyValue<DateTime>("DataRealizacji_GodzinaOd", ref fDataRealizacji_GodzinaOd, value); }
+        public DateTime DataRealizacji_GodzinaDo { get => fDataRealizacji_GodzinaDo; set => SetPropertyValue<DateTime>("DataRealizacji_GodzinaDo", ref fDataRealizacji_GodzinaDo, value); }
+
+        public int Status { get => fStatus; set => SetPropertyValue<int>("Status", ref fStatus, value); }
+        [Size(255)]
+        public string Status_Opis { get => fStatus_Opis; set => SetPropertyValue<string>("Status_Opis", ref fStatus_Opis, value); }
+        public decimal KosztOdbioru { get => fKosztOdbioru; set => SetPropertyValue<decimal>("KosztOdbioru", ref fKosztOdbioru, value); }
+        public decimal IloscSzacunkowa { get => fIloscSzacunkowa; set => SetPropertyValue<decimal>("IloscSzacunkowa", ref fIloscSzacunkowa, value); }
+        [DisplayName("Ilość zamówiona [kg]")]
+        public decimal IloscZamowiona { get => fIloscZamowiona; set => SetPropertyValue<decimal>("IloscZamowiona", ref fIloscZamowiona, value); }
+        [DisplayName("Ilość zrealizowana [kg]")]
+        public decimal IloscZrealizowana { get => fIloscZrealizowana; set => SetPropertyValue<decimal>("IloscZrealizowana", ref fIloscZrealizowana, value); }
+
+        public decimal WartoscNetto { get => fWartoscNetto; set => SetPropertyValue<decimal>("WartoscNetto", ref fWartoscNetto, value); }
+
+        /// <summary>
+        /// Set by Przelicz from waste and equipment lines; a manual edit is overwritten on the next
+        /// recalculation.
+        /// </summary>
+        [DisplayName("Wartość brutto [zł]")]
+        public decimal WartoscBrutto { get => fWartoscBrutto; set => SetPropertyValue<decimal>("WartoscBrutto", ref fWartoscBrutto, value); }
+
+        public Allemex.Kontrahenci.xKontrahent Kontrahent { get => fKontrahent; set => SetPropertyValue<Allemex.Kontrahenci.xKontrahent>("Kontrahent", ref fKontrahent, value); }
+        [Size(255)]
+        public string OsobaKontaktowa { get => fOsobaKontaktowa; set => SetPropertyValue<string>("OsobaKontaktowa", ref fOsobaKontaktowa, value); }
+        [Size(255)]
+        public string OsobaKontaktowa_Telefon { get => fOsobaKontaktowa_Telefon; set => SetPropertyValue<string>("OsobaKontaktowa_Telefon", ref fOsobaKontaktowa_Telefon, value); }
+        [Size(255)]
+        public string OsobaKontaktowa_AdresEmail { get => fOsobaKontaktowa_AdresEmail; set => SetPropertyValue<string>("OsobaKontaktowa_AdresEmail", ref fOsobaKontaktowa_AdresEmail, value); }
+
+        [Size(255)]
+        public string MiejsceOdbioru_Nazwa { get => fMiejsceOdbioru_Nazwa; set => SetPropertyValue<string>("MiejsceOdbioru_Nazwa", ref fMiejsceOdbioru_Nazwa, value); }
+        [Size(255)]
+        public string MiejsceOdbioru_Ulica { get => fMiejsceOdbioru_Ulica; set => SetPropertyValue<string>("MiejsceOdbioru_Ulica", ref fMiejsceOdbioru_Ulica, value); }
+        [Size(20)]
+        public string MiejsceOdbioru_KodPocztowy { get => fMiejsceOdbioru_KodPocztowy; set => SetPropertyValue<string>("MiejsceOdbioru_KodPocztowy", ref fMiejsceOdbioru_KodPocztowy, value); }
+        [Size(255)]
+        public string MiejsceOdbioru_Miasto { get => fMiejsceOdbioru_Miasto; set => SetPropertyValue<string>("MiejsceOdbioru_Miasto", ref fMiejsceOdbioru_Miasto, value); }
+        [Size(100)]
+        public string MiejsceOdbioru_Wojewodztwo { get => fMiejsceOdbioru_Wojewodztwo; set => SetPropertyValue<string>("MiejsceOdbioru_Wojewodztwo", ref fMiejsceOdbioru_Wojewodztwo, value); }
+        public DateTime MiejsceOdbioru_GodzinyPracy_Od { get => fMiejsceOdbioru_GodzinyPracy_Od; set => SetPropertyValue<DateTime>("MiejsceOdbioru_GodzinyPracy_Od", ref fMiejsceOdbioru_GodzinyPracy_Od, value); }
+        public DateTime MiejsceOdbioru_GodzinyPracy_Do { get => fMiejsceOdbioru_GodzinyPracy_Do; set => SetPropertyValue<DateTime>("MiejsceOdbioru_GodzinyPracy_Do", ref fMiejsceOdbioru_GodzinyPracy_Do, value); }
+        
+        [Size(1024)]
+        public string InformacjeDodatkowe { get => fInformacjeDodatkowe; set => SetPropertyValue<string>("InformacjeDodatkowe", ref fInformacjeDodatkowe, value); }
+        
+        public bool Transport_Wlasny { get => fTransport_Wlasny; set => SetPropertyValue<bool>("Transport_Wlasny", ref fTransport_Wlasny, value); }
+        [Size(100)]
+        public string Transport_NumerRejestracyjny { get => fTransport_NumerRejestracyjny; set => SetPropertyValue<string>("Transport_NumerRejestracyjny", ref fTransport_NumerRejestracyjny, value); }
+        public Allemex.Kontrahenci.xKontrahent Transportujacy { get => fTransportujacy; set => SetPropertyValue<Allemex.Kontrahenci.xKontrahent>("Transportujacy", ref fTransportujacy, value); }
+        [Size(255)]
+        public string Transport_Kierowca { get => fTransport_Kierowca; set => SetPropertyValue<string>("Transport_Kierowca", ref fTransport_Kierowca, value); }
+
+        [Size(255)]
+        public string FormaPlatnosci { get => fFormaPlatnosci; set => SetPropertyValue<string>("FormaPlatnosci", ref fFormaPlatnosci, value); }
+        public bool Flaga_Faktura { get => fFlaga_Faktura; set => SetPropertyValue<bool>("Flaga_Faktura", ref fFlaga_Faktura, value); }
+        public bool Flaga_KPO { get => fFlaga_KPO; set => SetPropertyValue<bool>("Flaga_KPO", ref fFlaga_KPO, value); }
+        public bool Flaga_Umowa { get => fFlaga_Umowa; set => SetPropertyValue<bool>("Flaga_Umowa", ref fFlaga_Umowa, value); }
+        public int Flaga { get => fFlaga; set => SetPropertyValue<int>("Flaga", ref fFlaga, value); }
+
+        public Allemex.Faktury.FakturaVAT Faktura { get => fFaktura; set => SetPropertyValue<Allemex.Faktury.FakturaVAT>("Faktura", ref fFaktura, value); }
+        [DisplayName("Realizacja [%]")]
+        public decimal ProcentRealizacji { get => fProcentRealizacji; set => SetPropertyValue<decimal>("ProcentRealizacji", ref fProcentRealizacji, value); }
+        public bool Archiwalne { get => fArchiwalne; set => SetPropertyValue<bool>("Archiwalne", ref fArchiwalne, value); }
+
+
+        /// <summary>
+        /// Aggregated means waste lines belong to the order and are deleted together with it.
+        /// </summary>
+        [Association("Zamowienie-Zamowienie_Odpad"), Aggregated]
+        public XPCollection<Zamowienie_Odpad> Odpady 
+        { 
+            get 
+            { 
+                return GetCollection<Zamowienie_Odpad>("Odpady"); 
+            } 
+        }
+
+        /// <summary>
+        /// Equipment lines are aggregated as well and are removed when the order is deleted.
+        /// </summary>
+        [Association("Zamowienie-Zamowienie_Sprzet"), Aggregated]
+        public XPCollection<Zamowienie_Sprzet> Sprzet
+        { 
+            get 
+            { 
+                return GetCollection<Zamowienie_Sprzet>("Sprzet"); 
+            } 
+        }
+
+        /// <summary>
+        /// Containers are associated but not aggregated, so deleting the order leaves container
+        /// records in place with their link cleared by XPO.
+        /// </summary>
+        [Association("Zamowienie-Zamowienie_Kontener")]
+        public XPCollection<Zamowienie_Kontener> Kontenery 
+        {
+            get 
+            { 
+                return GetCollection<Zamowienie_Kontener>("Kontenery"); 
+            }
+        }
+
+        private DateTime fDataAnulowania;
+        private string fUUID;
+        private bool fZablokowane;
+        private bool fAnulowane;
+        private Ustawienia.xPieczatka fFirma;
+        private Zamowienie_SeriaNumeracji fSeria;
+        private int fTyp;
+        private string fTyp_Opis;
+        private Magazyn fMagazyn;
+        private bool fAwizo;
+        private string fNumerObcy;
+        private string fNumer;
+        private DateTime fDataZgloszenia;
+        private DateTime fDataRealizacji;
+        private DateTime fDataRealizacji_GodzinaOd;
+        private DateTime fDataRealizacji_GodzinaDo;
+        private int fStatus;
+        private string fStatus_Opis;
+        private decimal fKosztOdbioru;
+        private decimal fIloscSzacunkowa;
+        private decimal fIloscZamowiona;
+        private decimal fIloscZrealizowana;
+        private decimal fWartoscNetto;
+        private decimal fWartoscBrutto;
+        private Allemex.Kontrahenci.xKontrahent fKontrahent;
+        private string fOsobaKontaktowa;
+        private string fOsobaKontaktowa_Telefon;
+        private string fOsobaKontaktowa_AdresEmail;
+        private string fMiejsceOdbioru_Nazwa;
+        private string fMiejsceOdbioru_Ulica;
+        private string fMiejsceOdbioru_KodPocztowy;
+        private string fMiejsceOdbioru_Miasto;
+        private string fMiejsceOdbioru_Wojewodztwo;
+        private DateTime fMiejsceOdbioru_GodzinyPracy_Od;
+        private DateTime fMiejsceOdbioru_GodzinyPracy_Do;
+        private string fInformacjeDodatkowe;
+        private bool fTransport_Wlasny;
+        private string fTransport_NumerRejestracyjny;
+        private Allemex.Kontrahenci.xKontrahent fTransportujacy;
+        private string fTransport_Kierowca;
+        private string fFormaPlatnosci;
+        private bool fFlaga_Faktura;
+        private bool fFlaga_KPO;
+        private bool fFlaga_Umowa;
+        private int fFlaga;
+        private FakturaVAT fFaktura;
+        private decimal fProcentRealizacji;
+        private bool fArchiwalne;
+
+        /// <summary>
+        /// Constructor used by XPO and by code creating orders within a given session.
+        /// </summary>
+        public Zamowienie(Session session) : base(session) { }
+        public Zamowienie() : base() { }
+        
+        /// <summary>
+        /// Place for default values of new objects; XPO calls it only for newly created records,
+        /// never for ones loaded from the database.
+        /// </summary>
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+		}
+
+        /// <summary>
+        /// Recomputes the order totals from its child lines. Quantities come only from waste lines,
+        /// while net and gross values add waste and equipment lines. Example: two waste lines of
+        /// 100 kg and 250 kg give IloscZamowiona = 350; if realizations of 90 and 200 kg exist,
+        /// IloscZrealizowana = 290. An empty Odpady collection yields zero for every total, since
+        /// Sum over no elements is 0.
+        /// </summary>
+        public void Przelicz()
+        {
+            // Each assignment goes through SetPropertyValue, so the object is marked modified even
+            // when the total is unchanged; call Przelicz before committing the session so stored
+            // totals match the lines.
+            this.IloscZamowiona = Odpady.Sum(p => p.Ilosc_Kg);
+            // Each waste line's realization entries are summed first, then those sums are added,
+            // so a line with no realizations contributes 0 rather than failing.
+            this.IloscZrealizowana = Odpady.Sum(p =>p.Realizacja.Sum(p2 => p2.IloscTowaru_kg));
+            // Equipment lines add to the money values but never to the kilogram quantities; keep
+            // these two sums aligned with the brutto sum below.
+            this.WartoscNetto = Odpady.Sum(p => p.WartoscNetto) + Sprzet.Sum(p => p.WartoscNetto);
+            this.WartoscBrutto = Odpady.Sum(p => p.WartoscBrutto) + Sprzet.Sum(p => p.WartoscBrutto);
+		}
+
+        public static void SprawdzWydruki()
+        {
+        }
+
+        public void Drukuj(bool Podglad, string UUID)
+		{
+        }		
+    }
+}

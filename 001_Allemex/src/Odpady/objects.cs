@@ -1,0 +1,329 @@
+using System;
+using Allemex.Odpady;
+using DevExpress.Data.Async.Helpers;
+using DevExpress.Xpo;
+using DevExpress.Data;
+using DevExpress.Data.Filtering;
+using DevExpress.Data.Linq;
+
+namespace Allemex.Odpady {
+    /// <summary>
+    /// A line item of an RWSprzet document. Optimistic locking makes a save fail if another session
+    /// changed the same row since it was loaded.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class RWSprzet_Pozycja : XPLiteObject {
+        int fId;
+        /// <summary>
+        /// Nowa, Zmodyfikowana and Flaga live only in memory. They are lost on reload and are
+        /// always false on objects fetched from the database.
+        /// </summary>
+        [NonPersistent]
+        public bool Nowa { get; set; }
+        [NonPersistent]
+        public bool Zmodyfikowana { get; set; }
+        [NonPersistent]
+        public bool Flaga { get; set; }
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue<int>("Id", ref fId, value); } }
+        RWSprzet fDokument;
+        [Association("RWSprzet-RWSprzet_Pozycja")]
+        public RWSprzet Dokument { get { return fDokument; } set { SetPropertyValue<RWSprzet>("Dokument", ref fDokument, value); } }
+        DateTime fDataWystawienia;
+        public DateTime DataWystawienia { get { return fDataWystawienia; } set { SetPropertyValue<DateTime>("DataWystawienia", ref fDataWystawienia, value); } }
+        Magazyn fMagazyn;
+        public Magazyn Magazyn { get { return fMagazyn; } set { SetPropertyValue<Magazyn>("Magazyn", ref fMagazyn, value); } }
+        Kontener fKontener;
+        [DisplayName("Kontener")]
+        public Kontener Kontener { get { return fKontener; } set { SetPropertyValue<Kontener>("Kontener", ref fKontener, value); } }
+        string fNazwaTowaru;
+        [Size(255)]
+        public string NazwaTowaru { get { return fNazwaTowaru; } set { SetPropertyValue<string>("NazwaTowaru", ref fNazwaTowaru, value); } }
+        /// <summary>
+        /// This is read-only and currently mirrors NazwaTowaru, so it stays null while the name is
+        /// null.
+        /// </summary>
+        [NonPersistent]
+        public string DaneTowaru {
+            get {
+                return NazwaTowaru;
+            }
+        }
+        public override void AfterConstruction() => base.AfterConstruction();
+        int fLp;
+        public int Lp { get { return fLp; } set { SetPropertyValue<int>("Lp", ref fLp, value); } }
+        string fNumerGrupy;
+        [Size(255)]
+        public string NumerGrupy { get { return fNumerGrupy; } set { SetPropertyValue<string>("NumerGrupy", ref fNumerGrupy, value); } }
+        string fNazwaGrupy;
+        [Size(512)]
+        public string NazwaGrupy { get { return fNazwaGrupy; } set { SetPropertyValue<string>("NazwaGrupy", ref fNazwaGrupy, value); } }
+        string fNumerRodzaju;
+        [Size(255)]
+        public string NumerRodzaju { get { return fNumerRodzaju; } set { SetPropertyValue<string>("NumerRodzaju", ref fNumerRodzaju, value); } }
+        string fNazwaRodzaju;
+        [Size(512)]
+        public string NazwaRodzaju { get { return fNazwaRodzaju; } set { SetPropertyValue<string>("NazwaRodzaju", ref fNazwaRodzaju, value); } }
+        string fKodOdpadu;
+        [Size(255)]
+        public string KodOdpadu { get { return fKodOdpadu; } set { SetPropertyValue<string>("KodOdpadu", ref fKodOdpadu, value); } }
+        string fJednostka;
+        [Size(20)]
+        public string Jednostka { get { return fJednostka; } set { SetPropertyValue<string>("Jednostka", ref fJednostka, value); } }
+        decimal fIloscTowaru;
+        public decimal IloscTowaru { get { return fIloscTowaru; } set { SetPropertyValue<decimal>("IloscTowaru", ref fIloscTowaru, value); } }
+        decimal fCenaNetto;
+        public decimal CenaNetto { get { return fCenaNetto; } set { SetPropertyValue<decimal>("CenaNetto", ref fCenaNetto, value); } }
+        decimal fKosztMagazynowy;
+        public decimal KosztMagazynowy { get { return fKosztMagazynowy; } set { SetPropertyValue<decimal>("KosztMagazynowy", ref fKosztMagazynowy, value); } }
+        string fIndeksMagazynowy;
+        [Size(255)]
+        public string IndeksMagazynowy { get { return fIndeksMagazynowy; } set { SetPropertyValue<string>("IndeksMagazynowy", ref fIndeksMagazynowy, value); } }
+        xKEO fKEO;
+        public xKEO KEO { get { return fKEO; } set { SetPropertyValue<xKEO>("KEO", ref fKEO, value); } }
+        /// <summary>
+        /// Size(-1) maps to an unlimited text column. Delayed means the text is loaded only when
+        /// first read, which costs one extra query per object.
+        /// </summary>
+        [Size(-1), Delayed]
+        public string Komentarz { get { return GetDelayedPropertyValue<string>("Komentarz"); } set { SetDelayedPropertyValue<string>("Komentarz", value); } }
+
+        public RWSprzet_Pozycja() : base() {
+        }
+        public RWSprzet_Pozycja(Session session) : base(session) {
+        }
+    }
+
+    [OptimisticLocking(true)]
+    public partial class RWSprzet_Seria : XPLiteObject {
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue<int>("Id", ref fId, value); } }
+        string fNazwa;
+        [Size(255)]
+        public string Nazwa { get { return fNazwa; } set { SetPropertyValue<string>("Nazwa", ref fNazwa, value); } }
+        string fSeria;
+        [Size(255)]
+        public string Seria { get { return fSeria; } set { SetPropertyValue<string>("Seria", ref fSeria, value); } }
+        int fKolejnyNumer;
+        public int KolejnyNumer { get { return fKolejnyNumer; } set { SetPropertyValue<int>("KolejnyNumer", ref fKolejnyNumer, value); } }
+        string fKonto_WN;
+        [Size(255)]
+        public string Konto_WN { get { return fKonto_WN; } set { SetPropertyValue<string>("Konto_WN", ref fKonto_WN, value); } }
+        string fKonto_MA;
+        [Size(255)]
+        public string Konto_MA { get { return fKonto_MA; } set { SetPropertyValue<string>("Konto_MA", ref fKonto_MA, value); } }
+        string fRejestrKsiegowy;
+        [Size(255)]
+        public string RejestrKsiegowy { get { return fRejestrKsiegowy; } set { SetPropertyValue<string>("RejestrKsiegowy", ref fRejestrKsiegowy, value); } }
+        Allemex.Dodatki.TypNumeracji fTyp;
+        public Allemex.Dodatki.TypNumeracji Typ { get { return fTyp; } set { SetPropertyValue<Allemex.Dodatki.TypNumeracji>("Typ", ref fTyp, value); } }
+
+        /// <summary>
+        /// Combo boxes show the series by this text. A series with a null Nazwa shows blank.
+        /// </summary>
+        public override string ToString() {
+            return Nazwa;
+        }
+
+        /// <summary>
+        /// Each call opens a fresh session from Program.NoweSpojenie, and the returned collection
+        /// stays bound to it. Objects taken from this list belong to that session, not to the
+        /// caller's.
+        /// </summary>
+        public static XPCollection<RWSprzet_Seria> GenerujListe() {
+            Session Sesja = Program.NoweSpojenie();
+            XPCollection<RWSprzet_Seria> Lista = new XPCollection<RWSprzet_Seria>(Sesja);
+            return Lista;
+        }
+
+        /// <summary>
+        /// Selects the given series in the combo. Nothing happens on a null combo or an empty item
+        /// list.
+        /// </summary>
+        public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, RWSprzet_Seria Seria) {
+            if (Lista == null) return;
+            if (Lista.Properties.Items.Count < 1) return;
+            // A null series selects the first entry, so the combo is never left empty while it has
+            // items.
+            if (Seria == null) {
+                Lista.SelectedIndex = 0;
+                return;
+            }
+            for (int i = 0; i < Lista.Properties.Items.Count; i++) {
+                RWSprzet_Seria rrSeria = Lista.Properties.Items[i] as RWSprzet_Seria;
+                if (rrSeria == null) continue;
+                // Entries are matched by Id rather than by reference, because the list items and
+                // the passed series may be loaded in different sessions. Items that are not
+                // RWSprzet_Seria are skipped. If nothing matches, the current selection stays as
+                // it was.
+                if (rrSeria.Id == Seria.Id) {
+                    Lista.SelectedIndex = i;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets xDokument.Numer from the series chosen on it. Every failure path shows a message
+        /// box and returns without changing the document, so this must run on the UI thread. A null
+        /// document is ignored silently.
+        /// </summary>
+        public static void GenerujNumer(RWSprzet xDokument) {
+            if (xDokument == null) return;
+            // An Id below 1 marks a series that has not been saved yet. Such a series is treated
+            // like no series at all, so no number is drawn against a record that does not exist.
+            if (xDokument.Seria == null || xDokument.Seria.Id < 1) {
+                MessageBox.MessageOK("Nie wybrano serii dok." + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            // A series without a code cannot feed the number generator. The user is told, and the
+            // document is left untouched.
+            if (string.IsNullOrEmpty(xDokument.Seria.Seria)) {
+                MessageBox.MessageOK("Nie ustalono serii dok." + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            // The number is drawn for today's date, not the document's own date, and it uses the
+            // series' Seria code rather than its Id. On an empty result Numer is left as it was,
+            // so a document that already had a number keeps it.
+            string Numer = Allemex.Dodatki.GeneratoryBD.Generator_NumeracjaDokumentow(DateTime.Now.Date, Allemex.Odpady.RWSprzet_Seria.NazwaTabeli, xDokument.Seria.Seria);
+            if (string.IsNullOrEmpty(Numer)) {
+                MessageBox.MessageOK("Nie wygenerowano numeru dla " + xDokument.Seria.Seria + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            xDokument.Numer = Numer;
+        }
+
+        public RWSprzet_Seria() : base() {
+        }
+        public RWSprzet_Seria(Session session) : base(session) {
+        }
+        public override void AfterConstruction() => base.AfterConstruction();
+    }
+
+    /// <summary>
+    /// The yearly balance row of a waste record card, mapped onto the existing table
+    /// pozycje_keo_bilans. Columns named with Persistent keep those exact names. The three
+    /// MasaWytworzonych* properties have no Persistent attribute, so they map to columns named
+    /// after the properties.
+    /// </summary>
+    [OptimisticLocking(true), Persistent("pozycje_keo_bilans")]
+    public class xKEO_Bilans : XPLiteObject {
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue<int>("Id", ref fId, value); } }
+        xKEO fDokument;
+        [Persistent("dokument_id"), Association("xKEO-xKEO_Bilans")]
+        public xKEO Dokument { get { return fDokument; } set { SetPropertyValue<xKEO>("Dokument", ref fDokument, value); } }
+        DateTime fData;
+        [Persistent("data")]
+        public DateTime Data { get { return fData; } set { SetPropertyValue<DateTime>("Data", ref fData, value); } }
+        decimal fMasa;
+        [Persistent("masa")]
+        public decimal Masa { get { return fMasa; } set { SetPropertyValue<decimal>("Masa", ref fMasa, value); } }
+        decimal fMasaWytworzonych;
+        public decimal MasaWytworzonych { get { return fMasaWytworzonych; } set { SetPropertyValue<decimal>("MasaWytworzonych", ref fMasaWytworzonych, value); } }
+        decimal fMasaWytworzonych_PozaInstalacjami;
+        public decimal MasaWytworzonych_PozaInstalacjami { get { return fMasaWytworzonych_PozaInstalacjami; } set { SetPropertyValue<decimal>("MasaWytworzonych_PozaInstalacjami", ref fMasaWytworzonych_PozaInstalacjami, value); } }
+        decimal fMasaWytworzonych_Instalacje;
+        public decimal MasaWytworzonych_Instalacje { get { return fMasaWytworzonych_Instalacje; } set { SetPropertyValue<decimal>("MasaWytworzonych_Instalacje", ref fMasaWytworzonych_Instalacje, value); } }
+        string fKodOdpadu;
+        [Persistent("kod_odpadu"), Size(50)]
+        public string KodOdpadu { get { return fKodOdpadu; } set { SetPropertyValue<string>("KodOdpadu", ref fKodOdpadu, value); } }
+        string fRodzajOdpadu;
+        [Persistent("rodzaj_odpadu"), Size(-1)]
+        public string RodzajOdpadu { get { return fRodzajOdpadu; } set { SetPropertyValue<string>("RodzajOdpadu", ref fRodzajOdpadu, value); } }
+
+        public xKEO_Bilans() : base() {
+        }
+        public xKEO_Bilans(Session session) : base(session) {
+        }
+        public override void AfterConstruction() => base.AfterConstruction();
+    }
+
+    /// <summary>
+    /// A monthly entry of a waste record card, stored in pozycje_keo. The property names differ
+    /// from the column names. For example, Gospodarowanie_Masa is stored in "masa" and
+    /// Przyjecie_Masa in "masa_przyjetych", so queries against the raw table must use the column
+    /// names.
+    /// </summary>
+    [OptimisticLocking(true), Persistent("pozycje_keo")]
+    public class xKEO_PozycjaUzytkownika : XPLiteObject {
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue<int>("Id", ref fId, value); } }
+        xKEO fDokument;
+        [Persistent("dokument_id"), Association("xKEO-xKEO_PozycjaUzytkownika")]
+        public xKEO Dokument { get { return fDokument; } set { SetPropertyValue<xKEO>("Dokument", ref fDokument, value); } }
+        int fMiesiac;
+        /// <summary>
+        /// Miesiac is stored as a plain int. It is not range-checked here, so any value reaches the
+        /// month-name lookup.
+        /// </summary>
+        [Persistent("miesiac")]
+        public int Miesiac { get { return fMiesiac; } set { SetPropertyValue<int>("Miesiac", ref fMiesiac, value); } }
+        /// <summary>
+        /// The month name is formatted differently depending on whether the payments module is
+        /// active. The value is computed on every read and is not stored.
+        /// </summary>
+        [NonPersistent]
+        public string NazwaMiesiaca {
+            get {
+                if (Program.Moduly.ModulPlatnosciAktywny) return Czas.PobierzNazweMiesiaca(Miesiac, true);
+                return Czas.PobierzNazweMiesiaca(Miesiac, false);
+            }
+        }
+        DateTime fDataPozycji;
+        [Persistent("data")]
+        public DateTime DataPozycji { get { return fDataPozycji; } set { SetPropertyValue<DateTime>("DataPozycji", ref fDataPozycji, value); } }
+        decimal fMasaWytworzonych;
+        [Persistent("masa_wytworzonych")]
+        public decimal MasaWytworzonych { get { return fMasaWytworzonych; } set { SetPropertyValue<decimal>("MasaWytworzonych", ref fMasaWytworzonych, value); } }
+        decimal fMasaWytworzonych_Instalacja;
+        public decimal MasaWytworzonych_Instalacja { get { return fMasaWytworzonych_Instalacja; } set { SetPropertyValue<decimal>("MasaWytworzonych_Instalacja", ref fMasaWytworzonych_Instalacja, value); } }
+        decimal fMasaWytworzonych_PozaInstalacjami;
+        public decimal MasaWytworzonych_PozaInstalacjami { get { return fMasaWytworzonych_PozaInstalacjami; } set { SetPropertyValue<decimal>("MasaWytworzonych_PozaInstalacjami", ref fMasaWytworzonych_PozaInstalacjami, value); } }
+        decimal fPrzyjecie_Masa;
+        [Persistent("masa_przyjetych")]
+        public decimal Przyjecie_Masa { get { return fPrzyjecie_Masa; } set { SetPropertyValue<decimal>("Przyjecie_Masa", ref fPrzyjecie_Masa, value); } }
+        string fPrzyjecie_NumerKPO;
+        [Persistent("numer_kpo"), Size(255)]
+        public string Przyjecie_NumerKPO { get { return fPrzyjecie_NumerKPO; } set { SetPropertyValue<string>("Przyjecie_NumerKPO", ref fPrzyjecie_NumerKPO, value); } }
+        decimal fGospodarowanie_Masa;
+        [Persistent("masa")]
+        public decimal Gospodarowanie_Masa { get { return fGospodarowanie_Masa; } set { SetPropertyValue<decimal>("Gospodarowanie_Masa", ref fGospodarowanie_Masa, value); } }
+        string fGospodarowanie_MetodaOdzysku;
+        [Persistent("metoda_odzysku"), Size(255)]
+        public string Gospodarowanie_MetodaOdzysku { get { return fGospodarowanie_MetodaOdzysku; } set { SetPropertyValue<string>("Gospodarowanie_MetodaOdzysku", ref fGospodarowanie_MetodaOdzysku, value); } }
+        string fGospodarowanie_MetodaUnieszkodliwiania;
+        [Persistent("metoda_unieszkodliwiania"), Size(255)]
+        public string Gospodarowanie_MetodaUnieszkodliwiania { get { return fGospodarowanie_MetodaUnieszkodliwiania; } set { SetPropertyValue<string>("Gospodarowanie_MetodaUnieszkodliwiania", ref fGospodarowanie_MetodaUnieszkodliwiania, value); } }
+        decimal fGospodarowanie_PonowneUzycie;
+        [Persistent("masa_do_ponownego_uzycia")]
+        public decimal Gospodarowanie_PonowneUzycie { get { return fGospodarowanie_PonowneUzycie; } set { SetPropertyValue<decimal>("Gospodarowanie_PonowneUzycie", ref fGospodarowanie_PonowneUzycie, value); } }
+        /// <summary>
+        /// Przekazanie_Masa and the MasaWytworzonych_Instalacja pair have no Persistent attribute.
+        /// Their columns are named after the properties, unlike the neighbouring fields.
+        /// </summary>
+        decimal fPrzekazanie_Masa;
+        public decimal Przekazanie_Masa { get { return fPrzekazanie_Masa; } set { SetPropertyValue<decimal>("Przekazanie_Masa", ref fPrzekazanie_Masa, value); } }
+        string fPrzekazanie_NumerKPO;
+        [Persistent("numer_kpo_dla_przekazywanych"), Size(255)]
+        public string Przekazanie_NumerKPO { get { return fPrzekazanie_NumerKPO; } set { SetPropertyValue<string>("Przekazanie_NumerKPO", ref fPrzekazanie_NumerKPO, value); } }
+        string fOsobaSporzadzajaca;
+        [Persistent("osoba_sporzadzajaca"), Size(255)]
+        public string OsobaSporzadzajaca { get { return fOsobaSporzadzajaca; } set { SetPropertyValue<string>("OsobaSporzadzajaca", ref fOsobaSporzadzajaca, value); } }
+        string fKodOdpadu;
+        [Persistent("kod_odpadu"), Size(50)]
+        public string KodOdpadu { get { return fKodOdpadu; } set { SetPropertyValue<string>("KodOdpadu", ref fKodOdpadu, value); } }
+        string fRodzajOdpadu;
+        [Persistent("rodzaj_odpadu"), Size(-1)]
+        public string RodzajOdpadu { get { return fRodzajOdpadu; } set { SetPropertyValue<string>("RodzajOdpadu", ref fRodzajOdpadu, value); } }
+
+        public xKEO_PozycjaUzytkownika() : base() {
+        }
+        public xKEO_PozycjaUzytkownika(Session session) : base(session) {
+        }
+        public override void AfterConstruction() => base.AfterConstruction();
+    }
+}

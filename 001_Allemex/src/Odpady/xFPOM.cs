@@ -1,0 +1,1320 @@
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using Allemex.Dodatki;
+using Allemex.Dodatki.BDO.Services;
+using Allemex.Dodatki.BDO.ViewModel;
+using Allemex.Dodatki.PCC;
+using Allemex.Dodatki.PCC.ViewModel;
+using Allemex.Dokumenty;
+using Allemex.Dokumenty.Model;
+using Allemex.FormatyWydrukow;
+using Allemex.Katalogi;
+using Allemex.Kontrahenci;
+using Allemex.Kontrahenci.Services;
+using Allemex.Odpady.Model;
+using Allemex.Odpady.Odpady;
+using Allemex.Odpady.ViewModel;
+using Allemex.Ustawienia;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using DevExpress.XtraReports.Parameters;
+
+namespace Allemex.Odpady
+{
+  [OptimisticLocking(true)]
+  [Persistent("dokumenty_fpo")]
+  public partial class xFPOM : XPLiteObject
+  {
+    /// <summary>
+    /// Persistent XPO object for one waste purchase document, stored in table dokumenty_fpo, with
+    /// its line items in Pozycje. Optimistic locking is on, so saving a row that another session
+    /// changed since it was loaded fails instead of overwriting it.
+    /// </summary>
+    private int fId;
+    private xPieczatka fFirma;
+    private bool fBDO_Przeslij;
+    private int fFlaga;
+    private GrupaKosztow fGrupa;
+    private string fPozycjaKsiegowa;
+    private string fUUID_Oddzialu;
+    private DateTime fDataWystawienia;
+    private DateTime fDataModyfikacji;
+    private xKontrahent fKontrahent;
+    private string fNumer;
+    private Magazyn fMagazyn;
+    private Allemex.Dodatki.Slowniki.FormaPlatnosci fFormaPlatnosci;
+    private Allemex.Kasa.xRejestrKasowy fKasa;
+    private xFPOM_SeriaDokumentow fSeria;
+    private int fKEO;
+    private string fZrodloPochodzenia;
+    private string fKomentarz;
+    private string fUwagi;
+    private string fNumerRejestracyjny;
+    private bool fBufor;
+    private bool fZablokowany;
+    private bool fAnulowany;
+    private string fWystawil;
+    private DefinicjaOddzialu fOddzial;
+    private bool fBezMagazynu;
+    private bool fBezKasy;
+    private Decimal fMasaOdpadow;
+    private Decimal fMasaOdpadow_Mg;
+    private Decimal fWartoscOdpadow;
+    private Decimal fWartoscPodatku;
+    private Decimal fKosztTransportu;
+    private bool fFlaga_WyslanoDeklaracjePCC;
+    private bool fFlaga_ZaplaconoPCC;
+    private bool fZaksiegowano;
+    private string fUUID;
+    private bool fWyslano;
+    private bool fArchiwalny;
+    private Decimal fIloscBrutto;
+    private Decimal fTara;
+    private Decimal fIloscNetto;
+    /// <summary>
+    /// Lines passed to UsunPozycje are only collected in this list. Nothing in this file reads it
+    /// again, and it is not stored.
+    /// </summary>
+    [NonPersistent]
+    private List<xFPOMPozycja> Usuniete = new List<xFPOMPozycja>();
+    [NonPersistent]
+    public List<int> Usuwane;
+    /// <summary>
+    /// Extra identifiers sent along with the withdrawal in BDO_Wycofaj. It may be null; that method
+    /// then sends an empty list.
+    /// </summary>
+    [NonPersistent]
+    public List<string> Usuniete_BDO;
+
+    [Key(true)]
+    public int Id
+    {
+      get => this.fId;
+      set => this.SetPropertyValue(nameof (Id), ref this.fId, value);
+    }
+
+    [NonPersistent]
+    [Delayed]
+    [XmlIgnore]
+    public xPieczatka Firma
+    {
+      get => this.fFirma;
+      set => this.SetPropertyValue(nameof (Firma), ref this.fFirma, value);
+    }
+
+    [DisplayName("Prześlij do BDO")]
+    public bool BDO_Przeslij
+    {
+      get => this.fBDO_Przeslij;
+      set => this.SetPropertyValue(nameof (BDO_Przeslij), ref this.fBDO_Przeslij, value);
+    }
+
+    public int Flaga
+    {
+      get => this.fFlaga;
+      set => this.SetPropertyValue(nameof (Flaga), ref this.fFlaga, value);
+    }
+
+    [XmlIgnore]
+    public GrupaKosztow Grupa
+    {
+      get => this.fGrupa;
+      set => this.SetPropertyValue(nameof (Grupa), ref this.fGrupa, value);
+    }
+
+    [Size(255)]
+    public string PozycjaKsiegowa
+    {
+      get => this.fPozycjaKsiegowa;
+      set => this.SetPropertyValue(nameof (PozycjaKsiegowa), ref this.fPozycjaKsiegowa, value);
+    }
+
+    [Size(255)]
+    public string UUID_Oddzialu
+    {
+      get => this.fUUID_Oddzialu;
+      set => this.SetPropertyValue(nameof (UUID_Oddzialu), ref this.fUUID_Oddzialu, value);
+    }
+
+    [Persistent("data_wystawienia")]
+    public DateTime DataWystawienia
+    {
+      get => this.fDataWystawienia;
+      set => this.SetPropertyValue(nameof (DataWystawienia), ref this.fDataWystawienia, value);
+    }
+
+    public DateTime DataModyfikacji
+    {
+      get => this.fDataModyfikacji;
+      set => this.SetPropertyValue(nameof (DataModyfikacji), ref this.fDataModyfikacji, value);
+    }
+
+    [Persistent("kontrahent_id")]
+    public xKontrahent Kontrahent
+    {
+      get => this.fKontrahent;
+      set => this.SetPropertyValue(nameof (Kontrahent), ref this.fKontrahent, value);
+    }
+
+    [Persistent("numer")]
+    [Size(255)]
+    public string Numer
+    {
+      get => this.fNumer;
+      set => this.SetPropertyValue(nameof (Numer), ref this.fNumer, value);
+    }
+
+    [Persistent("id_magazynu")]
+    public Magazyn Magazyn
+    {
+      get => this.fMagazyn;
+      set => this.SetPropertyValue(nameof (Magazyn), ref this.fMagazyn, value);
+    }
+
+    public Allemex.Dodatki.Slowniki.FormaPlatnosci FormaPlatnosci
+    {
+      get => this.fFormaPlatnosci;
+      set => this.SetPropertyValue(nameof (FormaPlatnosci), ref this.fFormaPlatnosci, value);
+    }
+
+    [Persistent("id_kasy")]
+    public Allemex.Kasa.xRejestrKasowy Kasa
+    {
+      get => this.fKasa;
+      set => this.SetPropertyValue(nameof (Kasa), ref this.fKasa, value);
+    }
+
+    [Persistent("id_serii")]
+    public xFPOM_SeriaDokumentow Seria
+    {
+      get => this.fSeria;
+      set => this.SetPropertyValue(nameof (Seria), ref this.fSeria, value);
+    }
+
+    [Persistent("id_keo")]
+    public int KEO
+    {
+      get => this.fKEO;
+      set => this.SetPropertyValue(nameof (KEO), ref this.fKEO, value);
+    }
+
+    [Persistent("zrodlo_pochodzenia")]
+    [Size(255)]
+    public string ZrodloPochodzenia
+    {
+      get => this.fZrodloPochodzenia;
+      set => this.SetPropertyValue(nameof (ZrodloPochodzenia), ref this.fZrodloPochodzenia, value);
+    }
+
+    [Size(255)]
+    [Persistent("komentarz")]
+    public string Komentarz
+    {
+      get => this.fKomentarz;
+      set => this.SetPropertyValue(nameof (Komentarz), ref this.fKomentarz, value);
+    }
+
+    [Size(1024)]
+    public string Uwagi
+    {
+      get => this.fUwagi;
+      set => this.SetPropertyValue(nameof (Uwagi), ref this.fUwagi, value);
+    }
+
+    [Persistent("numer_rejestracyjny")]
+    [Size(100)]
+    public string NumerRejestracyjny
+    {
+      get => this.fNumerRejestracyjny;
+      set => this.SetPropertyValue(nameof (NumerRejestracyjny), ref this.fNumerRejestracyjny, value);
+    }
+
+    [Persistent("bufor")]
+    public bool Bufor
+    {
+      get => this.fBufor;
+      set => this.SetPropertyValue(nameof (Bufor), ref this.fBufor, value);
+    }
+
+    public bool Zablokowany
+    {
+      get => this.fZablokowany;
+      set => this.SetPropertyValue(nameof (Zablokowany), ref this.fZablokowany, value);
+    }
+
+    public bool Anulowany
+    {
+      get => this.fAnulowany;
+      set => this.SetPropertyValue(nameof (Anulowany), ref this.fAnulowany, value);
+    }
+
+    [Size(150)]
+    [Persistent("Wystawil")]
+    public string Wystawil
+    {
+      get => this.fWystawil;
+      set => this.SetPropertyValue(nameof (Wystawil), ref this.fWystawil, value);
+    }
+
+    [XmlIgnore]
+    [Persistent("IdOddzialu")]
+    public DefinicjaOddzialu Oddzial
+    {
+      get => this.fOddzial;
+      set => this.SetPropertyValue(nameof (Oddzial), ref this.fOddzial, value);
+    }
+
+    public bool BezMagazynu
+    {
+      get => this.fBezMagazynu;
+      set => this.SetPropertyValue(nameof (BezMagazynu), ref this.fBezMagazynu, value);
+    }
+
+    public bool BezKasy
+    {
+      get => this.fBezKasy;
+      set => this.SetPropertyValue(nameof (BezKasy), ref this.fBezKasy, value);
+    }
+
+    [Persistent("masa_odpadow")]
+    public Decimal MasaOdpadow
+    {
+      get => this.fMasaOdpadow;
+      set => this.SetPropertyValue(nameof (MasaOdpadow), ref this.fMasaOdpadow, value);
+    }
+
+    public Decimal MasaOdpadow_Mg
+    {
+      get => this.fMasaOdpadow_Mg;
+      set => this.SetPropertyValue(nameof (MasaOdpadow_Mg), ref this.fMasaOdpadow_Mg, value);
+    }
+
+    [Persistent("wartosc_odpadow")]
+    public Decimal WartoscOdpadow
+    {
+      get => this.fWartoscOdpadow;
+      set => this.SetPropertyValue(nameof (WartoscOdpadow), ref this.fWartoscOdpadow, value);
+    }
+
+    [Persistent("wartosc_podatku")]
+    public Decimal WartoscPodatku
+    {
+      get => this.fWartoscPodatku;
+      set => this.SetPropertyValue(nameof (WartoscPodatku), ref this.fWartoscPodatku, value);
+    }
+
+    /// <summary>
+    /// Loaded on first access rather than with the row, because it can be long (Size -1). Przelicz
+    /// refills it from WartoscOdpadow, so any change to the total must go through Przelicz to keep
+    /// the two in step.
+    /// </summary>
+    [DisplayName("Wartość (słownie)")]
+    [Delayed]
+    [Size(-1)]
+    public string WartoscSlownie
+    {
+      get => this.GetDelayedPropertyValue<string>(nameof (WartoscSlownie));
+      set => this.SetDelayedPropertyValue(nameof (WartoscSlownie), value);
+    }
+
+    public Decimal KosztTransportu
+    {
+      get => this.fKosztTransportu;
+      set => this.SetPropertyValue(nameof (KosztTransportu), ref this.fKosztTransportu, value);
+    }
+
+    public bool Flaga_WyslanoDeklaracjePCC
+    {
+      get => this.fFlaga_WyslanoDeklaracjePCC;
+      set => this.SetPropertyValue(nameof (Flaga_WyslanoDeklaracjePCC), ref this.fFlaga_WyslanoDeklaracjePCC, value);
+    }
+
+    [DisplayName("PCC (zapłacono)")]
+    public bool Flaga_ZaplaconoPCC
+    {
+      get => this.fFlaga_ZaplaconoPCC;
+      set => this.SetPropertyValue(nameof (Flaga_ZaplaconoPCC), ref this.fFlaga_ZaplaconoPCC, value);
+    }
+
+    public bool Zaksiegowano
+    {
+      get => this.fZaksiegowano;
+      set => this.SetPropertyValue(nameof (Zaksiegowano), ref this.fZaksiegowano, value);
+    }
+
+    [NonPersistent]
+    [Delayed]
+    public string Flaga_WyslanoDeklaracjePCC_Opis
+    {
+      // Always returns null. Only the member name exists for bindings that look it up.
+      get => (string) null;
+    }
+
+    [DisplayName("UUID")]
+    [Size(36)]
+    public string UUID
+    {
+      get => this.fUUID;
+      set => this.SetPropertyValue(nameof (UUID), ref this.fUUID, value);
+    }
+
+    [DisplayName("Wysłano")]
+    public bool Wyslano
+    {
+      get => this.fWyslano;
+      set => this.SetPropertyValue(nameof (Wyslano), ref this.fWyslano, value);
+    }
+
+    [DisplayName("Archiwalny")]
+    public bool Archiwalny
+    {
+      get => this.fArchiwalny;
+      set => this.SetPropertyValue(nameof (Archiwalny), ref this.fArchiwalny, value);
+    }
+
+    public Decimal IloscBrutto
+    {
+      get => this.fIloscBrutto;
+      set => this.SetPropertyValue(nameof (IloscBrutto), ref this.fIloscBrutto, value);
+    }
+
+    public Decimal Tara
+    {
+      get => this.fTara;
+      set => this.SetPropertyValue(nameof (Tara), ref this.fTara, value);
+    }
+
+    public Decimal IloscNetto
+    {
+      get => this.fIloscNetto;
+      set => this.SetPropertyValue(nameof (IloscNetto), ref this.fIloscNetto, value);
+    }
+
+    [XmlArray("Pozycje")]
+    [Association("xFPOM-xFPOMPozycja")]
+    [XmlArrayItem(typeof (xFPOMPozycja))]
+    public XPCollection<xFPOMPozycja> Pozycje
+    {
+      get
+      {
+        return this.GetCollection<xFPOMPozycja>(nameof (Pozycje));
+      }
+    }
+
+    /// <summary>
+    /// A new list is built on every read, with one view model per line in Pozycje order. Changes
+    /// made to that list never reach Pozycje.
+    /// </summary>
+    [NonPersistent]
+    [XmlIgnore]
+    [Delayed]
+    public List<xFPOMPozycja_ViewModel> PozycjeVM
+    {
+      get
+      {
+        List<xFPOMPozycja_ViewModel> pozycjeVm = new List<xFPOMPozycja_ViewModel>();
+        foreach (xFPOMPozycja pozycje in this.Pozycje)
+          pozycjeVm.Add(new xFPOMPozycja_ViewModel(pozycje));
+        return pozycjeVm;
+      }
+    }
+
+    public xFPOM()
+    {
+    }
+
+    public xFPOM(Session session)
+      : base(session)
+    {
+    }
+
+    public override void AfterConstruction()
+    {
+      base.AfterConstruction();
+    }
+
+    /// <summary>
+    /// Withdraws the document from the registry. It stops and returns the token error without
+    /// saving anything when no token can be had. On success it clears BDO_Przeslij, Flaga and KEO,
+    /// so the document no longer counts as sent.
+    /// </summary>
+    public Allemex.Dodatki.ViewModel.Blad_ViewModel BDO_Wycofaj()
+    {
+      Allemex.Dodatki.ViewModel.Blad_ViewModel blad = BDO_Interaction.GetTokenErr();
+      if (blad.ErrorMessage.Length > 0)
+        return blad;
+      List<string> stringList1 = new List<string>();
+      List<string> stringList2 = this.Usuniete_BDO;
+      if (stringList2 != null)
+        stringList1.AddRange(stringList2);
+      // Saved before the remote call so that the pending local edits are stored even if the
+      // removal then fails.
+      this.Save();
+      blad = BDO_Interaction.GetUsunDokument(this.IdentyfikatorDokument, this.KEO, stringList1);
+      // The local flags are reset only when the removal returned no error message. On an error
+      // they keep their values, so the withdrawal can be tried again.
+      if (blad.ErrorMessage.Length < 1)
+      {
+        this.BDO_Przeslij = false;
+        this.Flaga = 0;
+        this.KEO = 0;
+        this.Save();
+      }
+      return blad;
+    }
+
+    [NonPersistent]
+    [Delayed]
+    public string ProduktyOdpadowe
+    {
+      get => this.BDO_GetString_ProduktyOdpadowe();
+    }
+
+    [NonPersistent]
+    [Delayed]
+    public string KodyOdpadow
+    {
+      get => this.BDO_GetString_KodyOdpadow();
+    }
+
+    [Delayed]
+    [NonPersistent]
+    public string RodzajOdpadow
+    {
+      get => this.BDO_GetString_RodzajOdpadow();
+    }
+
+    [Delayed]
+    [NonPersistent]
+    public int Magazyn_Otworz
+    {
+      // Always reads 0, and writes are ignored.
+      get => 0;
+      set
+      {
+      }
+    }
+
+    [Delayed]
+    [NonPersistent]
+    public string Status
+    {
+      get => this.BDO_GetString_StatusDokumentu();
+    }
+
+    public static Decimal SprawdzPCC(Session Sesja, int KontrahentId, DateTime Data)
+    {
+      return ObslugaModeli.PobierzPCC(Sesja, KontrahentId, Data);
+    }
+
+    /// <summary>
+    /// Rewrites the amount in words from WartoscOdpadow formatted with "n2" (two decimals, with
+    /// group separators in the current culture). For example, 1234.5 is passed as "1,234.50" under
+    /// an English culture. WartoscOdpadow itself is not recalculated here; PrzeliczCeny does that.
+    /// </summary>
+    public void Przelicz()
+    {
+      this.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+    }
+
+    /// <summary>
+    /// Recomputes every line and then sums them into WartoscOdpadow as net plus VAT per line. For
+    /// example, lines of 100.00 + 23.00 and 50.00 + 0.00 give 173.00. The total is zeroed first, so
+    /// calling this twice gives the same result.
+    /// </summary>
+    public void PrzeliczCeny()
+    {
+      this.UUID_Oddzialu = Dodatki.Slowniki.SlOdpady.GetUUIDOddzialu(this.Session, this.Oddzial, this.Seria, this.DataWystawienia.Year);
+      // A missing branch UUID only shows a warning. The totals are still recalculated, and the
+      // empty value is kept.
+      if (this.UUID_Oddzialu == null || this.UUID_Oddzialu == "")
+      {
+        int num = (int) iMessageBox.Show("--- UWAGA --- Brak definicji UUID Odzdiału dla serii i typu dokumentu.");
+      }
+      this.WartoscOdpadow = 0.0M;
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+      {
+        pozycje.ObliczWartosci();
+        this.WartoscOdpadow = this.WartoscOdpadow + (pozycje.WartoscNettoBIP + pozycje.WartoscVat);
+      }
+      // Called last so that the words match the newly summed total.
+      this.Przelicz();
+    }
+
+    public void UsunPozycje(xFPOMPozycja xPozycja)
+    {
+      this.Usuniete.Add(xPozycja);
+    }
+
+    /// <summary>
+    /// Shows the first reason that blocks deletion to the user. A cancelled document or one out of
+    /// the buffer (booked) is refused at once. With no KEO, deletion is allowed.
+    /// </summary>
+    public bool CzyMoznaUsunac()
+    {
+      if (this.Anulowany)
+      {
+        int num = (int) iMessageBox.Show("Dokument anulowany.");
+        return false;
+      }
+      if (!this.Bufor)
+      {
+        int num = (int) iMessageBox.Show("Dokument jest zaksięgowany.");
+        return false;
+      }
+      if (this.KEO <= 0)
+        return true;
+      xKEO_BDO xkeoBdo = this.Session.GetObjectByKey<xKEO_BDO>((object) this.KEO);
+      // Deletion is allowed when the KEO record is missing or its status is "Removed" or
+      // "RemovedManualy". Any other status blocks it.
+      if (xkeoBdo == null || !(xkeoBdo.Status != "Removed") || !(xkeoBdo.Status != "RemovedManualy"))
+        return true;
+      int num1 = (int) iMessageBox.Show("Dokument ze statusem " + xkeoBdo.Status + " nie może zostać usunięty.");
+      return false;
+    }
+
+    /// <summary>
+    /// Deletion withdraws the document from the registry, deletes it, and commits the session's
+    /// transaction in that order. Any exception rolls back and returns false.
+    /// </summary>
+    public bool Usun()
+    {
+      if (!this.CzyMoznaUsunac())
+        return false;
+      if (!this.Bufor)
+      {
+        int num = (int) iMessageBox.Show("Can not remove fiscalized documnet.");
+        return false;
+      }
+      try
+      {
+        // The result of the withdrawal is not checked. A registry error does not stop the local
+        // delete.
+        this.BDO_Wycofaj();
+        this.Delete();
+        this.Session.CommitTransaction();
+      }
+      catch (Exception ex)
+      {
+        int num = (int) iMessageBox.Show(ex.ToString());
+        this.Session.RollbackTransaction();
+        return false;
+      }
+      return true;
+    }
+
+    /// <summary>
+    /// Runs over every stored document: sets the company stamp's Tag and saves each one. A document
+    /// with a null Firma throws a NullReferenceException and ends the loop.
+    /// </summary>
+    public static void Popraw()
+    {
+      xDokumenty2 xdokumenty2 = new xDokumenty2(StartupPath.nmdSession);
+      XPCollection collection = new XPCollection((Session) xdokumenty2, typeof (xFPOM));
+      int count = collection.Count;
+      foreach (xFPOM firma in collection)
+      {
+        firma.Firma.Tag = "OMEGA2015_F1";
+        firma.Save();
+      }
+      iMessageBox.Show("Finished " + count.ToString());
+    }
+
+    /// <summary>
+    /// Removes every line whose waste kind ID is not 3457, then recalculates and saves. The array
+    /// copy lets lines be removed while looping. A line with a null OdpadKontenerowy or
+    /// RodzajOdpadu throws.
+    /// </summary>
+    public void ZmniejszCeny2()
+    {
+      foreach (xFPOMPozycja pozycje in this.Pozycje.ToArray())
+      {
+        if (pozycje.OdpadKontenerowy.RodzajOdpadu.ID != 3457)
+          this.Pozycje.Remove(pozycje);
+      }
+      this.PrzeliczCeny();
+      this.Save();
+    }
+
+    /// <summary>
+    /// Recalculates and saves every stored document. Each call can show the missing-branch-UUID
+    /// warning once per document.
+    /// </summary>
+    public static void PoprawUUID()
+    {
+      xDokumenty2 xdokumenty2 = new xDokumenty2(StartupPath.nmdSession);
+      XPCollection collection = new XPCollection((Session) xdokumenty2, typeof (xFPOM));
+      int count = collection.Count;
+      foreach (xFPOM xfpom in collection)
+      {
+        xfpom.PrzeliczCeny();
+        xfpom.Save();
+      }
+      iMessageBox.Show("Finished " + count.ToString());
+    }
+
+    /// <summary>
+    /// A number counts as taken when any document has the same Numer, compared with exact case, in
+    /// the same calendar year of issue. Documents from other years may reuse it.
+    /// </summary>
+    public static bool CzyIstnieje(Session sesja, string Numer, DateTime DataWystawienia)
+    {
+      bool flag = false;
+      using (XPCollection xpCollection = new XPCollection((Session) sesja, typeof (xFPOM), CriteriaOperator.FromLambda<xFPOM>((Expression<Func<xFPOM, bool>>) (d => string.Equals(d.Numer, Numer) && d.DataWystawienia.Year == DataWystawienia.Year))))
+      {
+        if (xpCollection.Count > 0)
+          flag = true;
+      }
+      return flag;
+    }
+
+    /// <summary>
+    /// Checks run in this order: lines, supplier, then a trimmed non-empty number. Each failure
+    /// shows a message and returns false without saving. ZmniejszCeny2 runs after the checks, so it
+    /// may drop lines the user entered, and it saves before Zapisz.
+    /// </summary>
+    public bool ZapiszDokument()
+    {
+      if (this.Pozycje.Count == 0)
+      {
+        int num = (int) iMessageBox.Show("Brak pozycji dokumentu.");
+        return false;
+      }
+      if (this.Kontrahent == null)
+      {
+        int num = (int) iMessageBox.Show("Brak kontrahenta.");
+        return false;
+      }
+      // A null number becomes an empty string here, so the length check below covers null, empty
+      // and whitespace-only numbers.
+      this.Numer = (this.Numer ?? "").Trim();
+      if (this.Numer.Length == 0)
+      {
+        int num = (int) iMessageBox.Show("Brak numeru dokumentu.");
+        return false;
+      }
+      if (!this.UsunPozycjeZNieaktywnyx())
+        return false;
+      this.Przelicz();
+      this.ZmniejszCeny2();
+      return this.Zapisz();
+    }
+
+    /// <summary>
+    /// First save of a new document: a zero Counter is used as the marker. It then takes the
+    /// catalogue id for 1033, advances the series numbering for the issue year, and creates the
+    /// UUID. All of this happens only once, because Counter is non-zero afterwards. Exceptions are
+    /// shown to the user and turn into false.
+    /// </summary>
+    public bool Zapisz()
+    {
+      try
+      {
+        this.Przelicz();
+        this.DataModyfikacji = DateTime.Now;
+        if (this.Counter == 0)
+        {
+          this.Counter = ObslugaModeli.PobierzIdKatDokumentow(this.Session, 1033);
+          if (this.Seria != null)
+            ObslugaModeli.ZwiekszNumer(this.Session, this.Seria.ID, this.DataWystawienia.Year);
+          this.UUID = this.TworzUUID();
+          this.Save();
+        }
+        if (!this.ZapiszDoMagazynu())
+          return false;
+        this.Save();
+      }
+      catch (Exception ex)
+      {
+        int num = (int) iMessageBox.Show(ex.ToString());
+        return false;
+      }
+      return true;
+    }
+
+    public bool ZapiszDoMagazynu()
+    {
+      // Always succeeds, so Zapisz never stops at this step.
+      return true;
+    }
+
+    /// <summary>
+    /// Only opens a transaction on the session and always reports success. Nothing is changed on
+    /// the document.
+    /// </summary>
+    public bool Anuluj()
+    {
+      this.Session.BeginTransaction();
+      return true;
+    }
+
+    /// <summary>
+    /// The print methods below all fill a report the same way. The document is the main source;
+    /// supplier and company go into one contractor list; the amount in words is rebuilt from
+    /// WartoscOdpadow; the mass comes from MasaOdpadow_Mg. They differ in report type and in the
+    /// VAT and exemption settings.
+    /// </summary>
+    public void Drukuj5(bool podglad)
+    {
+      xFormatDokumentowFPOM_4_28 model = new xFormatDokumentowFPOM_4_28();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      // Clears each line's binding filter so that every line is printed.
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.Firma = (object) this.Firma;
+      // Looks up the supplier in the list built just above. If the supplier is null, nothing was
+      // added for it.
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.BezVAT = false;
+      model.SumaCalosci = this.WartoscOdpadow;
+      model.IloscOdpowi = this.MasaOdpadow_Mg;
+      model.EnableMarginsExemption = true;
+      // This untyped collection is created on a new session over the shared data layer. It is
+      // attached to the report only when it returns rows.
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      model.CreateDocument();
+      if (podglad)
+        model.ShowPreview();
+      else
+        model.Print();
+    }
+
+    /// <summary>
+    /// Preview only. VAT columns are off, and the exemption checkbox is hidden with the margin note
+    /// set to " PCC ".
+    /// </summary>
+    public void Drukuj6()
+    {
+      xFormatDokumentowFPOM_4_28 model = new xFormatDokumentowFPOM_4_28();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.Firma = (object) this.Firma;
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.BezVAT = true;
+      model.SumaCalosci = this.WartoscOdpadow;
+      model.IloscOdpowi = this.MasaOdpadow_Mg;
+      model.EnableMarginsExemption = true;
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      model.pCeckbox_Exemption.CausesValidation = false;
+      model.pCeckbox_Exemption.Enabled = false;
+      model.pCeckbox_Exemption.Visible = false;
+      model.pMarginsExemptionInfo.Text = " PCC ";
+      model.CreateDocument();
+      model.ShowPreview();
+    }
+
+    public void Drukuj3()
+    {
+      xFormatDokumentowFPOM_6_53_PL model = new xFormatDokumentowFPOM_6_53_PL();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.Firma = (object) this.Firma;
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.BezVAT = false;
+      model.SumaCalosci = this.WartoscOdpadow;
+      model.IloscOdpowi = this.MasaOdpadow_Mg;
+      model.EnableMarginsExemption = true;
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      model.CreateDocument();
+      model.ShowPreview();
+    }
+
+    /// <summary>
+    /// Sets Fhu from the company Tag and takes short names from both parties. Unlike the other
+    /// layouts, this one throws if Firma, its Tag, or Kontrahent is null.
+    /// </summary>
+    public void Drukuj2(bool podglad)
+    {
+      xFormatDokumentowFPOM_4_28_Auto model = new xFormatDokumentowFPOM_4_28_Auto();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) ObslugaModeli.PobierzStatus(this.Session));
+      model.Firma = (object) this.Firma;
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.Fhu = this.Firma.Tag.Contains("FHU");
+      model.SkrotNazwyKontrahenta = this.Kontrahent.Skrot;
+      model.SkrtoNazwyFirmy = this.Firma.Skrot;
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      model.CreateDocument();
+      if (podglad)
+        model.ShowPreview();
+      else
+        model.Print();
+    }
+
+    public void Drukuj4(bool podglad)
+    {
+      xFormatDokumentowFPOM_4_28_PL model = new xFormatDokumentowFPOM_4_28_PL();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.Firma = (object) this.Firma;
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.BezVAT = false;
+      model.SumaCalosci = this.WartoscOdpadow;
+      model.IloscOdpowi = this.MasaOdpadow_Mg;
+      model.EnableMarginsExemption = true;
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      // Unlike Drukuj6, Drukuj7 and Drukuj9, this layout shows the exemption checkbox and leaves
+      // the note empty.
+      model.pCeckbox_Exemption.CausesValidation = true;
+      model.pCeckbox_Exemption.Enabled = true;
+      model.pCeckbox_Exemption.Visible = true;
+      model.pMarginsExemptionInfo.Text = "";
+      model.CreateDocument();
+      if (podglad)
+        model.ShowPreview();
+      else
+        model.Print();
+    }
+
+    public void Drukuj1(bool podglad)
+    {
+      xFormatDokumentowFPOM_2020 model = new xFormatDokumentowFPOM_2020();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.Firma = (object) this.Firma;
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.BezVAT = false;
+      model.SumaCalosci = this.WartoscOdpadow;
+      model.IloscOdpowi = this.MasaOdpadow_Mg;
+      model.EnableMarginsExemption = true;
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      model.CreateDocument();
+      if (podglad)
+        model.ShowPreview();
+      else
+        model.Print();
+    }
+
+    /// <summary>
+    /// Sends the tax data to the service and marks it paid only on success. Korekta is not used. A
+    /// token error is shown and nothing is sent.
+    /// </summary>
+    public void DrukujPCC(bool Korekta)
+    {
+      Blad_ViewModel blad_ViewModel = PCC_Interaction.GetTokenErr();
+      if (blad_ViewModel.ErrorMessage.Length > 0)
+      {
+        int num1 = (int) iMessageBox.Show(blad_ViewModel.ErrorMessage);
+      }
+      else
+      {
+        PCC_PlatnikViewModel day = this.GetPCC();
+        if (PCC_Interaction.WyslijPCCDoMonitu(blad_ViewModel, day))
+        {
+          this.Flaga_ZaplaconoPCC = true;
+          this.Save();
+          int num3 = (int) iMessageBox.Show("Aktualizacja PCC pomyślna");
+        }
+        else
+        {
+          int num2 = (int) iMessageBox.Show("Nie udalo się dokonać aktualizacji PCC");
+        }
+      }
+    }
+
+    public void Drukuj7()
+    {
+      xFormatDokumentowFPOM_8_17 model = new xFormatDokumentowFPOM_8_17();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.Firma = (object) this.Firma;
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.BezVAT = false;
+      model.SumaCalosci = this.WartoscOdpadow;
+      model.IloscOdpowi = this.MasaOdpadow_Mg;
+      model.EnableMarginsExemption = true;
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      model.pCeckbox_Exemption.CausesValidation = false;
+      model.pCeckbox_Exemption.Enabled = false;
+      model.pCeckbox_Exemption.Visible = false;
+      model.pMarginsExemptionInfo.Text = " PCC ";
+      model.CreateDocument();
+      model.ShowPreview();
+    }
+
+    public void Drukuj8(bool podglad)
+    {
+      xFormatDokumentowFPOM_4_28 model = new xFormatDokumentowFPOM_4_28();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.Firma = (object) this.Firma;
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.BezVAT = false;
+      model.SumaCalosci = this.WartoscOdpadow;
+      model.IloscOdpowi = this.MasaOdpadow_Mg;
+      model.EnableMarginsExemption = true;
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      model.pCeckbox_Exemption.CausesValidation = true;
+      model.pCeckbox_Exemption.Enabled = true;
+      model.pCeckbox_Exemption.Visible = true;
+      model.pMarginsExemptionInfo.Text = "";
+      model.CreateDocument();
+      if (podglad)
+        model.ShowPreview();
+      else
+        model.Print();
+    }
+
+    public void Drukuj9()
+    {
+      xFormatDokumentowFPOM_4_28 model = new xFormatDokumentowFPOM_4_28();
+      model.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      model.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      model.BindingDataExten.Add((object) kontrahenci);
+      model.BindingDataExtenGet.Add((object) kontrahenci);
+      model.Firma = (object) this.Firma;
+      model.Kontrahent = kontrahenci[this.Kontrahent];
+      model.Anulowany = this.Anulowany;
+      model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      model.BezVAT = true;
+      model.SumaCalosci = this.WartoscOdpadow;
+      model.IloscOdpowi = this.MasaOdpadow_Mg;
+      model.EnableMarginsExemption = true;
+      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      {
+        if (xpCollection.Count > 0)
+          model.BindingDataExtenGet.Add((object) xpCollection);
+      }
+      model.pCeckbox_Exemption.CausesValidation = false;
+      model.pCeckbox_Exemption.Enabled = false;
+      model.pCeckbox_Exemption.Visible = false;
+      model.pMarginsExemptionInfo.Text = " PCC ";
+      model.CreateDocument();
+      model.ShowPreview();
+    }
+
+    /// <summary>
+    /// Picks the layout from the configured format code. Codes outside 0–6 print nothing. Code 6
+    /// prints the user template named by TypWydruku, and does nothing when that key has no
+    /// xFormatWydrukow.
+    /// </summary>
+    public void DrukujDokument(bool Podglad)
+    {
+      switch (ObslugaModeli.FormatDokumentu(this.Session))
+      {
+        case 0:
+          this.Drukuj2(Podglad);
+          break;
+        case 1:
+          this.Drukuj1(Podglad);
+          break;
+        case 2:
+          this.DrukujKorekta_PKT(Podglad);
+          break;
+        case 3:
+          this.Drukuj5(Podglad);
+          break;
+        case 4:
+          this.Drukuj4(Podglad);
+          break;
+        case 5:
+          this.Drukuj_2014_1(Podglad);
+          break;
+        case 6:
+          if (!(this.Session.GetObjectByKey<xFormatWydrukow>((object) this.TypWydruku) is xFormatWydrukow objectByKey))
+            break;
+          this.Drukuj_SzablonUzytkownika(Podglad, objectByKey.UUID);
+          break;
+      }
+    }
+
+    /// <summary>
+    /// Prints only when some "PKT + ODPADY" format type has a key equal to this warehouse's ID. The
+    /// loop stops after the first match. int.Parse throws on a key that is not a number.
+    /// </summary>
+    public void Drukuj_2014_1(bool Podglad)
+    {
+      Magazyn magazyn = this.Magazyn;
+      if (magazyn == null)
+      {
+        int num = (int) iMessageBox.Show("Brak magazynu");
+      }
+      else
+      {
+        foreach (xxFormatDokumentowTyp objectByTagInfo in StartupPath.nmdSession.GetObjectsByTagInfo(typeof (xxFormatDokumentowTyp), "PKT + ODPADY"))
+        {
+          string key = objectByTagInfo.Georgia;
+          if (magazyn.ID == new int?(int.Parse(key)).GetValueOrDefault())
+          {
+            xFormatDokumentowFPOM_PKT2_Basic model = new xFormatDokumentowFPOM_PKT2_Basic();
+            model.BindingData.AkceptujKlasy(new System.Type[1]
+            {
+              this.GetType()
+            });
+            model.BindingData.Add((object) this);
+            foreach (xFPOMPozycja pozycje in this.Pozycje)
+              pozycje.BindingData.Filter = (IList) null;
+            Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+            if (this.Kontrahent != null)
+              kontrahenci.AddRecord(this.Kontrahent);
+            if (this.Firma != null)
+              kontrahenci.AddRecord(this.Firma);
+            model.BindingDataExten.Add((object) kontrahenci);
+            model.BindingDataExtenGet.Add((object) kontrahenci);
+            model.Firma = (object) this.Firma;
+            model.Kontrahent = kontrahenci[this.Kontrahent];
+            model.Anulowany = this.Anulowany;
+            model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+            model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+            model.BezVAT = false;
+            model.SumaCalosci = this.WartoscOdpadow;
+            model.IloscOdpowi = this.MasaOdpadow_Mg;
+            model.EnableMarginsExemption = true;
+            using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+            {
+              if (xpCollection.Count > 0)
+                model.BindingDataExtenGet.Add((object) xpCollection);
+            }
+            model.CreateDocument();
+            if (Podglad)
+            {
+              model.ShowPreview();
+              break;
+            }
+            model.Print();
+            break;
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// Needs exactly one print-control row for the UUID with FlagaMagazyn set; zero or several rows
+    /// print nothing. It also prints nothing if the template download returns null.
+    /// </summary>
+    public void Drukuj_SzablonUzytkownika(bool Podglad, string UUID)
+    {
+      XPCollection xpCollection = new XPCollection((Session) this.Session, typeof (xKontrolaWydrukow));
+      xpCollection.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>((Expression<Func<xKontrolaWydrukow, bool>>) (p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true));
+      if (xpCollection.Count == 0 || xpCollection.Count != 1)
+        return;
+      xKontrolaWydrukow result = xpCollection[0] as xKontrolaWydrukow;
+      Stream inputStream = this.downloadFromUrl(result.URL);
+      if (inputStream == null)
+        return;
+      Inna2022 inna2022 = new Inna2022();
+      inna2022.BindingData.AkceptujKlasy(new System.Type[1]
+      {
+        this.GetType()
+      });
+      inna2022.BindingData.Add((object) this);
+      foreach (xFPOMPozycja pozycje in this.Pozycje)
+        pozycje.BindingData.Filter = (IList) null;
+      Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
+      if (this.Kontrahent != null)
+        kontrahenci.AddRecord(this.Kontrahent);
+      if (this.Firma != null)
+        kontrahenci.AddRecord(this.Firma);
+      inna2022.BindingDataExten.Add((object) kontrahenci);
+      inna2022.BindingDataExtenGet.Add((object) kontrahenci);
+      inna2022.Firma = (object) this.Firma;
+      inna2022.Kontrahent = kontrahenci[this.Kontrahent];
+      inna2022.Anulowany = this.Anulowany;
+      inna2022.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
+      inna2022.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
+      inna2022.BezVAT = false;
+      inna2022.SumaCalosci = this.WartoscOdpadow;
+      inna2022.IloscOdpowi = this.MasaOdpadow_Mg;
+      inna2022.EnableMarginsExemption = true;
+      using (XPCollection xpCollection1 = new XPCollection((Session) this.Session, typeof (xKontrolaWydrukow)))
+      {
+        xpCollection1.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>((Expression<Func<xKontrolaWydrukow, bool>>) (p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true));
+        if (xpCollection1.Count > 0)
+          inna2022.BindingDataExtenGet.Add((object) this.Session.GetGCRecord(((xKontrolaWydrukow) xpCollection1[0]).GCRecord));
+      }
+      inna2022.UUID_Magazynu = result.UUID;
+      // The template is loaded from the downloaded stream before Initialize and CreateDocument, so
+      // the report is built from the user template.
+      inna2022.SzablonUrzytkownika.LoadFrom(inputStream);
+      inna2022.Initialize();
+      inna2022.CreateDocument();
+      if (Podglad)
+        inna2022.ShowPreview();
+      else
+        inna2022.Print();
+    }
+
+    public static void SprawdzWydruki()
+    {
+    }
+
+    private void DokumentyMagazynowe_PrintingSystem_StartPrint(
+      object sender,
+      PrintDocumentEventArgs e)
+    {
+    }
+  }
+}

@@ -1,0 +1,624 @@
+namespace Allemex.Odpady
+{
+    using Allemex.Dodatki;
+    using Allemex.Dodatki.Interfejs;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Grid;
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using DevExpress.Xpo;
+    using System.Collections.Generic;
+    using Allemex.Dodatki.EksportDanych;
+
+    /// <summary>
+    /// Opisuje lista Danych
+    /// </summary>
+    public class xFPOM_Lista :
+        Allemex.Dodatki.Interfejs.dsXtraForm
+    {
+        /// <summary>
+        /// The field is hidden from the debugger's variable windows and is reached through xModel.
+        /// Both point at the same instance; the setter stores the reference it is given.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] xFPOM model;
+        /// <summary>
+        /// Starts true, so the column layout is treated as savable unless something sets this to
+        /// false.
+        /// </summary>
+        private bool ZapisujUstawienia = true;    // czy zapisywac układ kolumn
+
+        /// <summary>
+        /// Zwraca lub ustawia encję edytowaną w kontrolce
+        /// </summary>
+        public xFPOM xModel
+        {
+            get { return model; }
+            set { model = value; }
+        }
+
+        #region Windows Form Designer generated code
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraGrid.GridControl Lista;
+        private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
+        private DevExpress.Xpo.XPCollection Dane;
+        private DevExpress.XtraGrid.Columns.GridColumn xFPOM_Lista_Kontrahent;
+        private DevExpress.XtraGrid.Columns.GridColumn colNumer;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn colZrodloPochodzenia;
+        private DevExpress.XtraGrid.Columns.GridColumn colKomentarz;
+        private DevExpress.XtraGrid.Columns.GridColumn colNumerRejestracyjny;
+        private DevExpress.XtraGrid.Columns.GridColumn colBufor;
+        private DevExpress.XtraGrid.Columns.GridColumn colWystawil;
+        private DevExpress.XtraGrid.Columns.GridColumn colBezMagazynu;
+        private DevExpress.XtraGrid.Columns.GridColumn colMasaOdpadow;
+        private DevExpress.XtraGrid.Columns.GridColumn colWartoscOdpadow;
+        private DevExpress.XtraGrid.Columns.GridColumn colWartoscPodatku;
+        private DevExpress.XtraGrid.Views.Card.CardView cardView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwa;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskOdswiez;
+        private DevExpress.XtraBars.Bar bar2;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskDodaj;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskModyfikuj;
+        private DevExpress.XtraGrid.Columns.GridColumn colDataWystawienia;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskUsun;
+        private DevExpress.XtraGrid.Columns.GridColumn colPeselNip;
+        private DevExpress.XtraGrid.Columns.GridColumn colDowodRegon;
+        private DevExpress.XtraGrid.Columns.GridColumn colMiasto;
+        private DevExpress.XtraGrid.Columns.GridColumn colTelefon;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdresEmail;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwaTowaru;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodOdpadu;
+        private DevExpress.XtraGrid.Columns.GridColumn colCenaNetto;
+        private DevExpress.XtraGrid.Columns.GridColumn colJednostka;
+        private DevExpress.XtraGrid.Columns.GridColumn colProduktOdpadowy;
+        private DevExpress.XtraGrid.Columns.GridColumn colMasaOdpadow1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn colWartoscNetto;
+        private DevExpress.XtraBars.BarSubItem MenuWidok;
+        private DevExpress.XtraBars.BarButtonItem MenuWidok_TylkoOdroczone;
+        private DevExpress.XtraBars.BarButtonItem MenuWidok_Wszystkie;
+        private DevExpress.XtraBars.BarButtonItem MenuWidok_Dzisiaj;
+        private DevExpress.XtraBars.BarButtonItem MenuWidok_OkresCzasu;
+        private DevExpress.XtraBars.BarButtonItem MenuWidok_Kontrahent;
+        private DevExpress.XtraBars.BarButtonItem MenuWidok_ProduktOdpadowy;
+        private DevExpress.XtraBars.BarSubItem MenuDrukuj;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukuj_DrukujListe;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukuj_PodgladWydrukuListy;
+        private DevExpress.XtraBars.BarSubItem MenuRaporty;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Raport_FPOM_Pozycje;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Raporty_FPOM_ZestawienieDokumentow;
+        private DevExpress.XtraBars.BarButtonItem MenuWidok_PCC;
+        private DevExpress.XtraBars.BarSubItem MenuImportuj;
+        private DevExpress.XtraBars.BarButtonItem MenuImportuj_WindowsMobile;
+        private DevExpress.XtraBars.BarButtonItem MenuImportuj_WybranaBaza;
+        private DevExpress.XtraBars.BarButtonItem MenuImportuj_CSV_1;
+        private DevExpress.XtraBars.BarSubItem MenuEksportuj;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_XML;
+        private DevExpress.XtraBars.BarButtonItem MenuImportuj_XML;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_SymfoniaHandel_Wybrany;
+        private DevExpress.XtraBars.BarButtonItem MenuWidok_Towar;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraBars.BarSubItem MenuSpecjalne;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_PrzyspiszOddzial;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Raport_FPOM_Pozycje_Dokumenty;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_PCC3;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Raport_FPOM_Zakupy;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_XLS;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Raporty_FPOM_ZakupyData;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_PrzeliczPCC;
+        private DevExpress.XtraBars.BarButtonItem Przycisk_SzukajProduktu;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Raport_FPOM_Obroty;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEdit1;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_Wybrane_SymfoniaFKPremium;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_PrzypiszKEO;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_OperacjeMagazynowe;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_UsunPowiazanieKEO;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_PrzywrocDomyslneUstawienia;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Raport_FPOM_Pozycje_IFS;
+        private DevExpress.XtraBars.BarButtonItem MenuRaporty_Raporty_FPOM_Pozycje_BezCen;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_OPTIMA_VAT;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_FPOM_Eksport_OptimaXML;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_GenerujKW;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_Zablokuj;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_Przenumeruj_Seria;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_PCC3_XML;
+        private DevExpress.XtraBars.BarButtonItem Przycisk_AnulujDokument;
+        private DevExpress.XtraGrid.Columns.GridColumn colStatus;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn colFlaga_WyslanoDeklaracjePCC;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_UstawFlage_PCC;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_Symfonia_DBF;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_Buchalter;
+        private DevExpress.XtraBars.BarSubItem barSubItem1;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_Wybrane_SymfoniaFK_Rownolegle;
+        private DevExpress.XtraBars.BarSubItem barSubItem2;
+        private DevExpress.XtraBars.BarSubItem barSubItem3;
+        private DevExpress.XtraBars.BarButtonItem MenuImportuj_TeBIT;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukuj_WybraneDokumenty;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_DGCS;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.EmptySpaceItem Kontener_Pusty;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
+        private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
+        private DevExpress.XtraLayout.LayoutControlItem Kontener_Anuluj;
+        private DevExpress.XtraLayout.LayoutControlItem Kontener_OK;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraGrid.Columns.GridColumn colZaksiegowano;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_RewizorGT;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_SYMFONIA_DBF_Grupy;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_OPTIMA_PracaRozproszona;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_SKP;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_PrzypiszGrupeKosztow;
+        private DevExpress.XtraGrid.Columns.GridColumn colGrupa;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_WFKAPER;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_RAMZES;
+        private DevExpress.XtraGrid.Columns.GridColumn colPozycjaKsiegowa;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_CofnijAnulowanie;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_UsunWybrane;
+        private DevExpress.XtraBars.BarSubItem barSubItem4;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_Rachmistrz;
+        private DevExpress.XtraBars.BarSubItem barSubItem5;
+        private DevExpress.XtraBars.BarSubItem barSubItem6;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_Buchalter5;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_Oznacz_PCC_Zaplacono;
+        private DevExpress.XtraGrid.Columns.GridColumn colFlaga_ZaplaconoPCC;
+        private DevExpress.XtraBars.PopupMenu MenuKontekstowe;
+        private DevExpress.XtraBars.BarSubItem barSubItem7;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_StreamSoft_ALA;
+        private DevExpress.XtraGrid.Columns.GridColumn colBDO_Przeslij;
+        private DevExpress.XtraBars.BarSubItem MenuBDO;
+        private DevExpress.XtraBars.BarButtonItem MenuBDO_Wyslij;
+        private DevExpress.XtraBars.BarButtonItem MenuBDO_Wycofaj;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_OdblokujWybrane;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_Zaksiegowane_Oznacz;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_Archiwum_Oznacz;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_Archiwum_Usun;
+        private DevExpress.XtraGrid.Columns.GridColumn colArchiwalny;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_SkutekMagazynowy_Odwolaj;
+        private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_SkutekMagazynowy_Wywolaj;
+    #endregion
+
+        /// <summary>
+        /// Konstruktor wywoływany przez kod inicjalizujący program
+        /// </summary>
+        public xFPOM_Lista()
+        {
+            // InitializeComponent creates every control and grid column used by the handlers
+            // above. It must run before any of them is touched, including the sort and style
+            // handlers, which reference columns by field.
+            InitializeComponent();
+        }
+
+        #region Operacje na liscie
+
+        void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+        #endregion
+
+
+
+        #region --- Niestandardow
+        void MenuWidok_TylkoOdroczone_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuWidok_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuWidok_Dzisiaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuWidok_OkresCzasu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuWidok_Kontrahent_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuWidok_ProduktOdpadowy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuDrukuj_DrukujListe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuDrukuj_PodgladWydrukuListy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuRaporty_Raport_FPOM_Pozycje_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuRaporty_Raporty_FPOM_ZestawienieDokumentow_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuWidok_PCC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuImportuj_WindowsMobile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuImportuj_CSV_1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_XML_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuImportuj_XML_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_SymfoniaHandel_Wybrany_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void WidokListy_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        void MenuWidok_Towar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        #endregion
+
+
+
+        void xFPOM_Lista_Load(object sender, System.EventArgs e)
+        {
+        }
+
+        void xFPOM_Lista_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void WidokListy_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
+        {
+            // The cast throws InvalidCastException if the handler is attached to a view that is
+            // not a GridView. The null check below only covers a null sender.
+            GridView v = (GridView)sender;
+            if (v == null) return;
+            // Kontrahent rows are ordered by the text shown in the xFPOM_Lista_Kontrahent column,
+            // not by the bound value. Rows sort the way the user reads them, whatever object the
+            // field holds.
+            if (e.Column != null && e.Column.FieldName == "Kontrahent")
+            {
+
+                string Column1 = "";
+                string Column2 = "";
+                Column1 = v.GetRowCellDisplayText(e.ListSourceRowIndex1, xFPOM_Lista_Kontrahent);
+                Column2 = v.GetRowCellDisplayText(e.ListSourceRowIndex2, xFPOM_Lista_Kontrahent);
+                // Comparer.Default compares two strings with the current culture's rules, so the
+                // order follows the Windows regional settings. Two rows with identical display
+                // text compare as 0 and keep no guaranteed order between them.
+                e.Result = System.Collections.Comparer.Default.Compare(Column1, Column2);
+                // Without Handled = true the grid ignores Result and falls back to its default
+                // sort for this column.
+                e.Handled = true;
+            }
+            else if (e.Column != null && e.Column.FieldName == "KodOdpadu")
+            {
+                string Column1 = "";
+                string Column2 = "";
+                Column1 = v.GetRowCellDisplayText(e.ListSourceRowIndex1, colProduktOdpadowy);
+                Column2 = v.GetRowCellDisplayText(e.ListSourceRowIndex2, colProduktOdpadowy);
+                e.Result = System.Collections.Comparer.Default.Compare(Column1, Column2);
+                e.Handled = true;
+            }
+        }
+
+        void MenuSpecjalne_PrzyspiszOddzial_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuRaporty_Raport_FPOM_Pozycje_Dokumenty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_PCC3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuRaporty_Raport_FPOM_Zakupy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuRaporty_Raporty_FPOM_ZakupyData_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_PrzeliczPCC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void Przycisk_SzukajProduktu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuRaporty_Raport_FPOM_Obroty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_Wybrane_SymfoniaFKPremium_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_PrzypiszKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_UsunPowiazanieKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_PrzywrocDomyslneUstawienia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuRaporty_Raport_FPOM_Pozycje_IFS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuRaporty_Raporty_FPOM_Pozycje_BezCen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_OPTIMA_VAT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_FPOM_Eksport_OptimaXML_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_GenerujKW_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_Zablokuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void WidokListy_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
+        {
+            int row = e.RowHandle;
+            // GetRow returns null for handles that have no data object, such as group rows, and
+            // the check below skips them. A data row of any type other than xFPOMPozycja makes
+            // this direct cast throw.
+            xFPOMPozycja fpom = (xFPOMPozycja)WidokListy.GetRow(row);
+            if (fpom == null) { return; }
+            // Text colour depends on StatusPCC: 0 and 1 give black, 2 blue, 3 to 5 red, and 6
+            // green. Any other value leaves the foreground the grid would use anyway.
+            if (fpom.StatusPCC == 0 || fpom.StatusPCC == 1)
+                e.Appearance.ForeColor = Color.Black;
+            else if (fpom.StatusPCC == 2)
+                e.Appearance.ForeColor = Color.Blue;
+            else if (fpom.StatusPCC == 3 || fpom.StatusPCC == 4 || fpom.StatusPCC == 5)
+                e.Appearance.ForeColor = Color.Red;
+            else if (fpom.StatusPCC == 6)
+                e.Appearance.ForeColor = Color.Green;
+            // The background is set on every data row: LightSkyBlue when RodzajListyFPOM is 4,
+            // otherwise White. This overrides any odd/even row colouring from the view's
+            // appearance settings.
+            Color o = new Color();
+            if (fpom.RodzajListyFPOM == 4)
+                o = Color.LightSkyBlue;
+            else
+                o = Color.White;
+
+            e.Appearance.BackColor = o;
+            // HighPriority lets these colours take precedence over the view's focused and selected
+            // row appearances. Highlighted rows still show their status colour.
+            e.HighPriority = true;
+        }
+
+        void MenuSpecjalne_Przenumeruj_Seria_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_PCC3_XML_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void Przycisk_AnulujDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void WidokListy_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+        {
+        }
+
+        void MenuSpecjalne_UstawFlage_PCC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_Symfonia_DBF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_Buchalter_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_Wybrane_SymfoniaFK_Rownolegle_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuImportuj_TeBIT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuDrukuj_WybraneDokumenty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        void MenuEksportuj_DGCS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        { 
+        }
+
+        private void PrzyciskOK_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_RewizorGT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_SYMFONIA_DBF_Grupy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_OPTIMA_PracaRozproszona_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_SKP_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_PrzypiszGrupeKosztow_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_WFKAPER_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_RAMZES_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_CofnijAnulowanie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_UsunWybrane_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_Rachmistrz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_Buchalter5_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_Oznacz_PCC_Zaplacono_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        {
+        }
+
+        private void MenuEksportuj_StreamSoft_ALA_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuBDO_Wyslij_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuBDO_Wycofaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_OdblokujWybrane_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_Zaksiegowane_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // components is non-null only after InitializeComponent has run. The check keeps a
+            // partially built form from failing here. Managed children are released only on an
+            // explicit Dispose, not from the finalizer path.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // The base call must still run on both paths so the form releases its own window
+            // handle and controls.
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+    }
+}

@@ -1,0 +1,365 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.Xpo;
+using Allemex.Kontrahenci;
+using Allemex.Odpady.Model;
+using Allemex.Ustawienia;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Maps to the "dokumenty_keo" table. Renaming the class or the table name breaks existing data
+    /// unless the schema is migrated too. Optimistic locking adds a lock column, so two sessions
+    /// saving the same card make the second save fail instead of silently overwriting the first.
+    /// </summary>
+    [Persistent("dokumenty_keo")]
+    [OptimisticLocking(true)]
+    public class xKEO : XPLiteObject
+    {
+        private int fId;
+        private xPieczatka fFirma;
+        /// <summary>
+        /// This DateTime is not nullable. A new card holds DateTime.MinValue until it is set, and
+        /// that value may fall outside the range some database date types accept.
+        /// </summary>
+        private DateTime fBDO_DataAktualizacji;
+        private string fBDO_UUID;
+        private string fBDO_Numer;
+        private bool fArchiwalna;
+        private string fNumer;
+        private bool fNieaktywna;
+        private bool fKodOdpadu_Ex;
+        private string fKodOdpadu_Ex_Opis;
+        private int fFlaga;
+        private string fRokKalendarzowy;
+        private string fKodOdpadu;
+        private int fBDO_KodOdpadu;
+        private decimal fBDO_Razem_BilansOtwarcia;
+        private decimal fBDO_Razem_Przyjeto;
+        private decimal fBDO_Razem_Wytworzono;
+        private decimal fBDO_Razem_Wytworzono_Instalacja;
+        private decimal fBDO_Razem_Wytworzono_PozaInstalacjami;
+        private decimal fBDO_Razem_Przetworzono;
+        private decimal fBDO_Razem_Przekazano;
+        private decimal fBDO_StanMagazynowy;
+        private string fRodzajOdpadu;
+        private decimal fZawartoscPCB;
+        private bool fDzialalnoscW;
+        private bool fDzialalnoscZb;
+        private bool fDzialalnoscOd;
+        private bool fDzialalnoscUn;
+        private bool fDzialalnoscOK;
+        /// <summary>
+        /// Same rule as BDO_DataAktualizacji: DateTime.MinValue on a new card unless it is
+        /// assigned.
+        /// </summary>
+        private DateTime fDataWystawienia;
+        private bool fEwidencjaPapierowa;
+        private string fKomentarz;
+        private xKEO_SeriaDokumentow fSeria;
+        private string fGmina;
+        private string fPowiat;
+        private string fWojewodztwo;
+        private string fMiasto;
+        private string fKodPocztowy;
+        private Budowa fBudowa;
+        private DefinicjaOddzialu fOddzial;
+        private bool fMoznaUsunac;
+        private bool fZamianaNaBezpieczny;
+        private string fZamianaNaBezpieczny_Opis;
+        private decimal fStanChwilowy_Decyzja;
+        private decimal fStanChwilowy_Decyzja_Pozostalo;
+        private decimal fZebrane_Decyzja;
+        private decimal fZebrane_Decyzja_Pozostalo;
+        private decimal fDostepnaMasa;
+        private decimal fRazem_Wytworzono;
+        private decimal fRazem_Przyjeto;
+        private decimal fRazem_Gospodarowanie_Masa;
+        private decimal fRazem_PonowneUzycie;
+        private decimal fRazem_Przekazano;
+        private decimal fRazem_Komunalne;
+
+        /// <summary>
+        /// Key(true) makes the database generate the value. It stays 0 on a new card until the
+        /// first commit, so it must not be used as a lookup before saving.
+        /// </summary>
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue<int>("Id", ref fId, value); } }
+        public xPieczatka Firma { get { return fFirma; } set { SetPropertyValue<xPieczatka>("Firma", ref fFirma, value); } }
+        [DisplayName("BDO (Data aktualizacji)")]
+        public DateTime BDO_DataAktualizacji { get { return fBDO_DataAktualizacji; } set { SetPropertyValue<DateTime>("BDO_DataAktualizacji", ref fBDO_DataAktualizacji, value); } }
+        /// <summary>
+        /// The column width is 40 characters.
+        /// </summary>
+        [DisplayName("BDO_UUID"), Size(40)]
+        public string BDO_UUID { get { return fBDO_UUID; } set { SetPropertyValue<string>("BDO_UUID", ref fBDO_UUID, value); } }
+        [DisplayName("BDO_Numer"), Size(255)]
+        public string BDO_Numer { get { return fBDO_Numer; } set { SetPropertyValue<string>("BDO_Numer", ref fBDO_Numer, value); } }
+        [DisplayName("Archiwalna")]
+        public bool Archiwalna { get { return fArchiwalna; } set { SetPropertyValue<bool>("Archiwalna", ref fArchiwalna, value); } }
+        [Size(255)]
+        public string Numer { get { return fNumer; } set { SetPropertyValue<string>("Numer", ref fNumer, value); } }
+        public bool Nieaktywna { get { return fNieaktywna; } set { SetPropertyValue<bool>("Nieaktywna", ref fNieaktywna, value); } }
+        [DisplayName("Kod Ex")]
+        public bool KodOdpadu_Ex { get { return fKodOdpadu_Ex; } set { SetPropertyValue<bool>("KodOdpadu_Ex", ref fKodOdpadu_Ex, value); } }
+        [DisplayName("Kod Ex (opis)"), Size(255)]
+        public string KodOdpadu_Ex_Opis { get { return fKodOdpadu_Ex_Opis; } set { SetPropertyValue<string>("KodOdpadu_Ex_Opis", ref fKodOdpadu_Ex_Opis, value); } }
+        public int Flaga { get { return fFlaga; } set { SetPropertyValue<int>("Flaga", ref fFlaga, value); } }
+        /// <summary>
+        /// The year is kept as text of up to 10 characters, so comparisons and sorting on it are
+        /// string-based. For example, "999" sorts after "2000".
+        /// </summary>
+        [Persistent("rok_kalendarzowy"), Size(10)]
+        public string RokKalendarzowy { get { return fRokKalendarzowy; } set { SetPropertyValue<string>("RokKalendarzowy", ref fRokKalendarzowy, value); } }
+        /// <summary>
+        /// Stored in column "kod_odpadu" with a width of 50. Properties without a Persistent name
+        /// use their own name as the column, so renaming such a property changes its column.
+        /// </summary>
+        [Persistent("kod_odpadu"), Size(50)]
+        public string KodOdpadu { get { return fKodOdpadu; } set { SetPropertyValue<string>("KodOdpadu", ref fKodOdpadu, value); } }
+        [DisplayName("BDO_KodOdpadu")]
+        public int BDO_KodOdpadu { get { return fBDO_KodOdpadu; } set { SetPropertyValue<int>("BDO_KodOdpadu", ref fBDO_KodOdpadu, value); } }
+        /// <summary>
+        /// The BDO_ quantities are stored decimals in megagrams, as the display names state. They
+        /// are kept separately from the non-stored Razem_ totals, which are recomputed.
+        /// </summary>
+        [DisplayName("BDO (bilans otwarcia) [Mg]")]
+        public decimal BDO_Razem_BilansOtwarcia { get { return fBDO_Razem_BilansOtwarcia; } set { SetPropertyValue<decimal>("BDO_Razem_BilansOtwarcia", ref fBDO_Razem_BilansOtwarcia, value); } }
+        [DisplayName("BDO (przyjęto) [Mg]")]
+        public decimal BDO_Razem_Przyjeto { get { return fBDO_Razem_Przyjeto; } set { SetPropertyValue<decimal>("BDO_Razem_Przyjeto", ref fBDO_Razem_Przyjeto, value); } }
+        [DisplayName("BDO (wytworzono) [Mg]")]
+        public decimal BDO_Razem_Wytworzono { get { return fBDO_Razem_Wytworzono; } set { SetPropertyValue<decimal>("BDO_Razem_Wytworzono", ref fBDO_Razem_Wytworzono, value); } }
+        [DisplayName("BDO (wytworzono w instalacjach) [Mg]")]
+        public decimal BDO_Razem_Wytworzono_Instalacja { get { return fBDO_Razem_Wytworzono_Instalacja; } set { SetPropertyValue<decimal>("BDO_Razem_Wytworzono_Instalacja", ref fBDO_Razem_Wytworzono_Instalacja, value); } }
+        [DisplayName("BDO (wytworzono poza instalacjami) [Mg]")]
+        public decimal BDO_Razem_Wytworzono_PozaInstalacjami { get { return fBDO_Razem_Wytworzono_PozaInstalacjami; } set { SetPropertyValue<decimal>("BDO_Razem_Wytworzono_PozaInstalacjami", ref fBDO_Razem_Wytworzono_PozaInstalacjami, value); } }
+        [DisplayName("BDO (przetworzono) [Mg]")]
+        public decimal BDO_Razem_Przetworzono { get { return fBDO_Razem_Przetworzono; } set { SetPropertyValue<decimal>("BDO_Razem_Przetworzono", ref fBDO_Razem_Przetworzono, value); } }
+        [DisplayName("BDO (przekazano) [Mg]")]
+        public decimal BDO_Razem_Przekazano { get { return fBDO_Razem_Przekazano; } set { SetPropertyValue<decimal>("BDO_Razem_Przekazano", ref fBDO_Razem_Przekazano, value); } }
+        [DisplayName("BDO (stan magazynu) [Mg]")]
+        public decimal BDO_StanMagazynowy { get { return fBDO_StanMagazynowy; } set { SetPropertyValue<decimal>("BDO_StanMagazynowy", ref fBDO_StanMagazynowy, value); } }
+        [Persistent("rodzaj_odpadu"), Size(512)]
+        public string RodzajOdpadu { get { return fRodzajOdpadu; } set { SetPropertyValue<string>("RodzajOdpadu", ref fRodzajOdpadu, value); } }
+        [Persistent("zawartosc_pcb")]
+        public decimal ZawartoscPCB { get { return fZawartoscPCB; } set { SetPropertyValue<decimal>("ZawartoscPCB", ref fZawartoscPCB, value); } }
+        [Persistent("dzialalnosc_w")]
+        public bool DzialalnoscW { get { return fDzialalnoscW; } set { SetPropertyValue<bool>("DzialalnoscW", ref fDzialalnoscW, value); } }
+        [Persistent("dzialalnosc_zb")]
+        public bool DzialalnoscZb { get { return fDzialalnoscZb; } set { SetPropertyValue<bool>("DzialalnoscZb", ref fDzialalnoscZb, value); } }
+        [Persistent("dzialalnosc_od")]
+        public bool DzialalnoscOd { get { return fDzialalnoscOd; } set { SetPropertyValue<bool>("DzialalnoscOd", ref fDzialalnoscOd, value); } }
+        [Persistent("dzialalnosc_un")]
+        public bool DzialalnoscUn { get { return fDzialalnoscUn; } set { SetPropertyValue<bool>("DzialalnoscUn", ref fDzialalnoscUn, value); } }
+        public bool DzialalnoscOK { get { return fDzialalnoscOK; } set { SetPropertyValue<bool>("DzialalnoscOK", ref fDzialalnoscOK, value); } }
+        [Persistent("data_wystawienia")]
+        public DateTime DataWystawienia { get { return fDataWystawienia; } set { SetPropertyValue<DateTime>("DataWystawienia", ref fDataWystawienia, value); } }
+        [DisplayName("Ewidencja papierowa")]
+        public bool EwidencjaPapierowa { get { return fEwidencjaPapierowa; } set { SetPropertyValue<bool>("EwidencjaPapierowa", ref fEwidencjaPapierowa, value); } }
+        /// <summary>
+        /// Unlimited size maps to a large text column, so no length limit applies here.
+        /// </summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string Komentarz { get { return fKomentarz; } set { SetPropertyValue<string>("Komentarz", ref fKomentarz, value); } }
+        /// <summary>
+        /// The reference is stored as the key of the series in the "id_serii" column. A null
+        /// reference leaves that column empty.
+        /// </summary>
+        [Persistent("id_serii")]
+        public xKEO_SeriaDokumentow Seria { get { return fSeria; } set { SetPropertyValue<xKEO_SeriaDokumentow>("Seria", ref fSeria, value); } }
+        [Size(255)]
+        public string Gmina { get { return fGmina; } set { SetPropertyValue<string>("Gmina", ref fGmina, value); } }
+        [Size(255)]
+        public string Powiat { get { return fPowiat; } set { SetPropertyValue<string>("Powiat", ref fPowiat, value); } }
+        [Size(255)]
+        public string Wojewodztwo { get { return fWojewodztwo; } set { SetPropertyValue<string>("Wojewodztwo", ref fWojewodztwo, value); } }
+        [Size(255)]
+        public string Miasto { get { return fMiasto; } set { SetPropertyValue<string>("Miasto", ref fMiasto, value); } }
+        [Persistent("kod_pocztowy"), Size(255)]
+        public string KodPocztowy { get { return fKodPocztowy; } set { SetPropertyValue<string>("KodPocztowy", ref fKodPocztowy, value); } }
+        /// <summary>
+        /// The reference to Budowa is stored by key in the "IdBudowy" column.
+        /// </summary>
+        [Persistent("IdBudowy")]
+        public Budowa Budowa { get { return fBudowa; } set { SetPropertyValue<Budowa>("Budowa", ref fBudowa, value); } }
+        /// <summary>
+        /// The branch reference is stored by key in the "id_oddzialu" column.
+        /// </summary>
+        [Persistent("id_oddzialu")]
+        public DefinicjaOddzialu Oddzial { get { return fOddzial; } set { SetPropertyValue<DefinicjaOddzialu>("Oddzial", ref fOddzial, value); } }
+        [DisplayName("Można usunąć")]
+        public bool MoznaUsunac { get { return fMoznaUsunac; } set { SetPropertyValue<bool>("MoznaUsunac", ref fMoznaUsunac, value); } }
+        [DisplayName("Zamiana na bezpieczny")]
+        public bool ZamianaNaBezpieczny { get { return fZamianaNaBezpieczny; } set { SetPropertyValue<bool>("ZamianaNaBezpieczny", ref fZamianaNaBezpieczny, value); } }
+        [DisplayName("Zamiana na bezpieczny (opis)"), Size(512)]
+        public string ZamianaNaBezpieczny_Opis { get { return fZamianaNaBezpieczny_Opis; } set { SetPropertyValue<string>("ZamianaNaBezpieczny_Opis", ref fZamianaNaBezpieczny_Opis, value); } }
+        /// <summary>
+        /// The permitted and remaining quantities are independent stored values. Nothing in this
+        /// class keeps the remaining amount in step with the permitted one.
+        /// </summary>
+        [DisplayName("Dopuszczalny stan chwilowy [Mg]")]
+        public decimal StanChwilowy_Decyzja { get { return fStanChwilowy_Decyzja; } set { SetPropertyValue<decimal>("StanChwilowy_Decyzja", ref fStanChwilowy_Decyzja, value); } }
+        [DisplayName("Pozostały stan chwilowy [Mg]")]
+        public decimal StanChwilowy_Decyzja_Pozostalo { get { return fStanChwilowy_Decyzja_Pozostalo; } set { SetPropertyValue<decimal>("StanChwilowy_Decyzja_Pozostalo", ref fStanChwilowy_Decyzja_Pozostalo, value); } }
+        [DisplayName("Ilość dopuszczona do zebrania [Mg]")]
+        public decimal Zebrane_Decyzja { get { return fZebrane_Decyzja; } set { SetPropertyValue<decimal>("Zebrane_Decyzja", ref fZebrane_Decyzja, value); } }
+        [DisplayName("Pozostało do zebrania [Mg]")]
+        public decimal Zebrane_Decyzja_Pozostalo { get { return fZebrane_Decyzja_Pozostalo; } set { SetPropertyValue<decimal>("Zebrane_Decyzja_Pozostalo", ref fZebrane_Decyzja_Pozostalo, value); } }
+        /// <summary>
+        /// Aggregated means that deleting a card also deletes its balance rows. The association
+        /// name must match the attribute on the xKEO_Bilans side exactly, or XPO cannot pair the
+        /// two ends.
+        /// </summary>
+        [Association("xKEO-xKEO_Bilans")]
+        [Aggregated]
+        public XPCollection<xKEO_Bilans> Bilans { get { return GetCollection<xKEO_Bilans>("Bilans"); } }
+        /// <summary>
+        /// Same pairing rule as Bilans. These rows are owned by the card and deleted with it.
+        /// </summary>
+        [Association("xKEO-xKEO_PozycjaUzytkownika")]
+        [Aggregated]
+        public XPCollection<xKEO_PozycjaUzytkownika> PozycjeUzytkownika { get { return GetCollection<xKEO_PozycjaUzytkownika>("PozycjeUzytkownika"); } }
+        /// <summary>
+        /// BDO receipts are owned by the card and removed with it. The association name must stay
+        /// identical on xKEO_BDO_Przyjecie.
+        /// </summary>
+        [Association("xKEO-xKEO_BDO_Przyjecie")]
+        [Aggregated]
+        public XPCollection<xKEO_BDO_Przyjecie> BDO_Przyjecia { get { return GetCollection<xKEO_BDO_Przyjecie>("BDO_Przyjecia"); } }
+        /// <summary>
+        /// BDO transfers are owned by the card. The association name must stay identical on
+        /// xKEO_BDO_Przekazanie.
+        /// </summary>
+        [Association("xKEO-xKEO_BDO_Przekazanie")]
+        [Aggregated]
+        public XPCollection<xKEO_BDO_Przekazanie> BDO_Przekazania { get { return GetCollection<xKEO_BDO_Przekazanie>("BDO_Przekazania"); } }
+        /// <summary>
+        /// BDO generation entries are owned by the card. The association name must stay identical
+        /// on xKEO_BDO_Wytworzone.
+        /// </summary>
+        [Association("xKEO-xKEO_BDO_Wytworzone")]
+        [Aggregated]
+        public XPCollection<xKEO_BDO_Wytworzone> BDO_Wytworzenia { get { return GetCollection<xKEO_BDO_Wytworzone>("BDO_Wytworzenia"); } }
+        /// <summary>
+        /// BDO processing entries are owned by the card. The association name must stay identical
+        /// on xKEO_BDO_Przetworzone.
+        /// </summary>
+        [Association("xKEO-xKEO_BDO_Przetworzone")]
+        [Aggregated]
+        public XPCollection<xKEO_BDO_Przetworzone> BDO_Przetworzenia { get { return GetCollection<xKEO_BDO_Przetworzone>("BDO_Przetworzenia"); } }
+        /// <summary>
+        /// Monthly summaries are owned by the card and deleted with it. The association name must
+        /// stay identical on xKEO_BDO_PodsumowanieMiesieczne.
+        /// </summary>
+        [Association("xKEO-xKEO_BDO_PodsumowanieMiesieczne")]
+        [Aggregated]
+        public XPCollection<xKEO_BDO_PodsumowanieMiesieczne> PodsumowanieMiesieczne { get { return GetCollection<xKEO_BDO_PodsumowanieMiesieczne>("PodsumowanieMiesieczne"); } }
+
+        /// <summary>
+        /// This flag is not stored, so it resets to false whenever the card is loaded again.
+        /// </summary>
+        [DelayedAttribute]
+        [NonPersistent]
+        public bool KEOP_Drukuj_PelneDaneBudowy { get; set; }
+        /// <summary>
+        /// This value is not stored. It goes through SetPropertyValue, so bound views are notified
+        /// when it changes, but it is lost on reload and must be recomputed.
+        /// </summary>
+        [NonPersistent]
+        public decimal DostepnaMasa { get { return fDostepnaMasa; } set { SetPropertyValue<decimal>("DostepnaMasa", ref fDostepnaMasa, value); } }
+        /// <summary>
+        /// This marker is not stored and resets to false on reload.
+        /// </summary>
+        [DelayedAttribute]
+        [NonPersistent]
+        public bool Oznaczona { get; set; }
+        /// <summary>
+        /// These item lists are not stored and are null until code assigns them. Callers must check
+        /// for null before iterating.
+        /// </summary>
+        [NonPersistent]
+        [DelayedAttribute]
+        public List<xKEO_Pozycja> Pozycje { get; set; }
+        [NonPersistent]
+        [DelayedAttribute]
+        public List<xKEO_Pozycja> EwidencjaUproszczona { get; set; }
+        [NonPersistent]
+        [DelayedAttribute]
+        public List<xKEO_Pozycja> DrukowanePozycje { get; set; }
+        /// <summary>
+        /// This getter always returns null and has no setter. Every MiejsceProwadzenia_ member
+        /// below behaves the same way, so anything reading them gets null.
+        /// </summary>
+        [NonPersistent]
+        [DelayedAttribute]
+        public string MiejsceProwadzenia_AdresEmail { get { return null; } }
+        [NonPersistent]
+        [DelayedAttribute]
+        public string MiejsceProwadzenia_Wojewodztwo { get { return null; } }
+        [NonPersistent]
+        public string MiejsceProwadzenia_Gmina { get { return null; } }
+        [NonPersistent]
+        public string MiejsceProwadzenia_Miasto { get { return null; } }
+        [NonPersistent]
+        public string MiejsceProwadzenia_Ulica { get { return null; } }
+        [NonPersistent]
+        public string MiejsceProwadzenia_NrDomu { get { return null; } }
+        [NonPersistent]
+        public string MiejsceProwadzenia_KodPocztowy { get { return null; } }
+        [DelayedAttribute]
+        [NonPersistent]
+        public string MiejsceProwadzenia_NrLokalu { get { return null; } }
+        [DelayedAttribute]
+        [NonPersistent]
+        public string MiejsceProwadzenia_Telefon { get { return null; } }
+        [DelayedAttribute]
+        [NonPersistent]
+        public string MiejsceProwadzenia_Fax { get { return null; } }
+        /// <summary>
+        /// These Razem_ totals are not stored and start at 0 on every load. Whatever fills them has
+        /// to run again after the card is fetched.
+        /// </summary>
+        [NonPersistent]
+        public decimal Razem_Wytworzono { get { return fRazem_Wytworzono; } set { SetPropertyValue<decimal>("Razem_Wytworzono", ref fRazem_Wytworzono, value); } }
+        /// <summary>
+        /// This is a plain auto-property, so unlike Razem_Wytworzono it raises no change
+        /// notification and bound controls will not refresh on assignment.
+        /// </summary>
+        [NonPersistent]
+        public decimal Razem_Wytworzono_Instalacje { get; set; }
+        /// <summary>
+        /// Same as Razem_Wytworzono_Instalacje: not stored and raises no change notification.
+        /// </summary>
+        [NonPersistent]
+        public decimal Razem_Wytworzono_PozaInstalacjami { get; set; }
+        [NonPersistent]
+        public decimal Razem_Przyjeto { get { return fRazem_Przyjeto; } set { SetPropertyValue<decimal>("Razem_Przyjeto", ref fRazem_Przyjeto, value); } }
+        [NonPersistent]
+        public decimal Razem_Gospodarowanie_Masa { get { return fRazem_Gospodarowanie_Masa; } set { SetPropertyValue<decimal>("Razem_Gospodarowanie_Masa", ref fRazem_Gospodarowanie_Masa, value); } }
+        [NonPersistent]
+        public decimal Razem_PonowneUzycie { get { return fRazem_PonowneUzycie; } set { SetPropertyValue<decimal>("Razem_PonowneUzycie", ref fRazem_PonowneUzycie, value); } }
+        [NonPersistent]
+        public decimal Razem_Przekazano { get { return fRazem_Przekazano; } set { SetPropertyValue<decimal>("Razem_Przekazano", ref fRazem_Przekazano, value); } }
+        [NonPersistent]
+        public decimal Razem_Komunalne { get { return fRazem_Komunalne; } set { SetPropertyValue<decimal>("Razem_Komunalne", ref fRazem_Komunalne, value); } }
+
+        /// <summary>
+        /// The parameterless constructor binds the object to XPO's default session. Use the Session
+        /// overload when the card must belong to a specific unit of work.
+        /// </summary>
+        public xKEO() : base() { }
+        public xKEO(Session session)
+            : base(session)
+        {
+        }
+
+        /// <summary>
+        /// This runs only for newly created objects, not for objects loaded from the database, so
+        /// defaults for new cards belong here after the base call.
+        /// </summary>
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+        }
+    }
+}

@@ -1,0 +1,438 @@
+using System;
+using System.Data.Common;
+using System.Diagnostics;
+using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
+using DevExpress.Xpo;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo.Metadata;
+using DevExpress.Xpo.DB;
+using DevExpress.Xpo.Metadata.Helpers;
+using DevExpress.Data.Filtering.Exceptions;
+using DevExpress.Data.Server;
+using DevExpress.Xpo.Generators;
+using System.Data.OleDb;
+using System.Web;
+using System.Xml.Serialization;
+
+using Allemex.DemontazPojazdow;
+using Allemex.Dodatki;
+using Allemex.Meble; 
+using Allemex.Odpady.Model;
+
+namespace Allemex.Odpady
+{
+    // Przekazywanie odpadów
+    
+    [Persistent("pozycje_kpo")]
+    [OptimisticLocking(true)]
+	public class xKPO_Odpady : XPLiteObject
+	{   
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { fId = value; } }
+
+        bool fProwizja;
+        public bool Prowizja { get { return fProwizja; } set { fProwizja = value; } }
+
+        string fUUID;
+        [Size(255)]
+        public string UUID { get { return fUUID; } set { fUUID = value; } }
+
+        string fBDO_KEZSEiE_UUID;
+        [DisplayName("BDO_KEZSEiE_UUID")]
+        [Size(40)]
+        public string BDO_KEZSEiE_UUID { get { return fBDO_KEZSEiE_UUID; } set { fBDO_KEZSEiE_UUID = value; } }
+
+        string fBDO_KEP_UUID;
+        [Size(40)]
+        [DisplayName("BDO_KEP_UUID")]
+        public string BDO_KEP_UUID { get { return fBDO_KEP_UUID; } set { fBDO_KEP_UUID = value; } }
+
+        bool fBDO_Ewidencja_Przyjeto;
+        [DisplayName("BDO_Ewidencja_Przyjeto")]
+        public bool BDO_Ewidencja_Przyjeto { get { return fBDO_Ewidencja_Przyjeto; } set { fBDO_Ewidencja_Przyjeto = value; } }
+
+        string fBDO_KEO_Pozycja;
+        [DisplayName("BDO_KEO_Pozycja")]
+        [Size(40)]
+        public string BDO_KEO_Pozycja { get { return fBDO_KEO_Pozycja; } set { fBDO_KEO_Pozycja = value; } }
+
+        string fBDO_KEOK_Pozycja;
+        [DisplayName("BDO_KEOK_Pozycja")]
+        [Size(40)]
+        public string BDO_KEOK_Pozycja { get { return fBDO_KEOK_Pozycja; } set { fBDO_KEOK_Pozycja = value; } }
+         
+        xKPO fDokument;
+        /// <summary>
+        /// The column name dokument_id and the association name must match the collection side on
+        /// xKPO. If either is renamed alone, the lines no longer load under their card.
+        /// </summary>
+        [Persistent("dokument_id"), Association("xKPO-xKPO_Odpady")]
+        public xKPO Dokument { get { return fDokument; } set { fDokument = value; } }
+ 
+        string fPKWUiU;
+        [Size(255)]
+        public string PKWUiU { get { return fPKWUiU; } set { fPKWUiU = value; } }                 
+        
+        /// <summary>
+        /// DateTime fields that were never set hold DateTime.MinValue, not null.
+        /// </summary>
+        DateTime fDataWytworzenia;
+        [DisplayName("DataWytworzenia")]
+        public DateTime DataWytworzenia { get { return fDataWytworzenia; } set { fDataWytworzenia = value; } }
+
+        string fNumer;
+        [Size(255)]
+        public string Numer { get { return fNumer; } set { fNumer = value; } }
+
+        DateTime fData;
+        /// <summary>
+        /// Data, Miesiac and DataWystawienia map to columns whose names differ from the property
+        /// names. Raw SQL must use data_pelna, data_miesiac and data_wystawienia.
+        /// </summary>
+        [Persistent("data_pelna")]
+        public DateTime Data { get { return fData; } set { fData = value; } }
+
+        string fMiesiac;
+        [Persistent("data_miesiac")]
+        [Size(255)]
+        public string Miesiac { get { return fMiesiac; } set { fMiesiac = value; } }
+
+        DateTime fDataWystawienia;
+        [Persistent("data_wystawienia")]
+        public DateTime DataWystawienia { get { return fDataWystawienia; } set { fDataWystawienia = value; } }
+
+        string fRodzajOdpadu;
+        [Size(512)]
+        [Persistent("rodzaj_odpadu")]
+        public string RodzajOdpadu { get { return fRodzajOdpadu; } set { fRodzajOdpadu = value; } }
+
+        string fKodOdpadu;
+        [Size(50)]
+        [Persistent("kod_odpadu")]
+        public string KodOdpadu { get { return fKodOdpadu; } set { fKodOdpadu = value; } }
+
+        int fRodzajBaterii;
+        public int RodzajBaterii { get { return fRodzajBaterii; } set { fRodzajBaterii = value; } }
+
+        decimal fMasaOdpadow;
+        [Persistent("masa_odpadow")]
+        public decimal MasaOdpadow { get { return fMasaOdpadow; } set { fMasaOdpadow = value; } }
+
+        decimal fSuchaMasa;
+        public decimal SuchaMasa { get { return fSuchaMasa; } set { fSuchaMasa = value; } }
+
+        decimal fZanieczyszczenia;
+        [DisplayName("Zanieczyszczenia (ilość)")]
+        public decimal Zanieczyszczenia { get { return fZanieczyszczenia; } set { fZanieczyszczenia = value; } }
+
+        decimal fZanieczyszczenia_Procent;
+        [DisplayName("Zanieczyszczenia [%]")]
+        public decimal Zanieczyszczenia_Procent { get { return fZanieczyszczenia_Procent; } set { fZanieczyszczenia_Procent = value; } }
+
+        string fJednostka;
+        [Size(20)] 
+        public string Jednostka { get { return fJednostka; } set { fJednostka = value; } }
+
+        string fNumerCertyfikatu;
+        [Size(255)]
+        [DisplayName("Numer certyfikatu")]
+        public string NumerCertyfikatu { get { return fNumerCertyfikatu; } set { fNumerCertyfikatu = value; } }
+
+        /// <summary>
+        /// Delayed, so the container number is read from the database only when it is first
+        /// accessed. Size 1024 allows a long list of numbers.
+        /// </summary>
+        [Size(1024)]
+        [Delayed]
+        [DisplayName("Nr pojemnika")]
+        public string NumerPojemnika { get; set; }
+        decimal fKomunalne_Przekazane_Skladowanie;
+        [DisplayName("Komunalne_Przekazane_Skladowanie")]
+        public decimal Komunalne_Przekazane_Skladowanie { get { return fKomunalne_Przekazane_Skladowanie; } set { fKomunalne_Przekazane_Skladowanie = value; } }
+
+        decimal fKomunalne_Przekazane_TermiczneP;
+        [DisplayName("Komunalne_Przekazane_TermiczneP")]
+        public decimal Komunalne_Przekazane_TermiczneP { get { return fKomunalne_Przekazane_TermiczneP; } set { fKomunalne_Przekazane_TermiczneP = value; } }
+
+        decimal fKomunalne_Przekazane_MBP;
+        [DisplayName("Komunalne_Przekazane_MBP")]
+        public decimal Komunalne_Przekazane_MBP { get { return fKomunalne_Przekazane_MBP; } set { fKomunalne_Przekazane_MBP = value; } }
+
+        decimal fKomunalne_Przekazane_Sortowanie;
+        [DisplayName("Komunalne_Przekazane_Sortowanie")]
+        public decimal Komunalne_Przekazane_Sortowanie { get { return fKomunalne_Przekazane_Sortowanie; } set { fKomunalne_Przekazane_Sortowanie = value; } }
+
+        decimal fKomunalne_Przekazane_InneProcesy;
+        [DisplayName("Komunalne_Przekazane_InneProcesy")]
+        public decimal Komunalne_Przekazane_InneProcesy { get { return fKomunalne_Przekazane_InneProcesy; } set { fKomunalne_Przekazane_InneProcesy = value; } }
+
+        bool fEwidencjaPapierowa;
+        [DisplayName("EwidencjaPapierowa")]
+        public bool EwidencjaPapierowa { get { return fEwidencjaPapierowa; } set { fEwidencjaPapierowa = value; } }
+
+        /// <summary>
+        /// Non-persisted view of MasaOdpadow divided by 1000, so nothing extra is stored. Example:
+        /// MasaOdpadow 2500 reads as 2.5, and setting 2.5 writes 2500 back. Decimal division keeps
+        /// the fraction, and the round trip is exact for any value.
+        /// </summary>
+        [Delayed, NonPersistent]
+        public decimal MasaOdpadowMg { get { return this.MasaOdpadow/1000; } set { this.MasaOdpadow = value * 1000; } }
+
+        /// <summary>
+        /// Display text only, built from MasaOdpadow with the "#.###" pattern. Reads of this
+        /// property always go through Helper.FormatWartosci and never touch a stored column.
+        /// </summary>
+        [Delayed, NonPersistent]
+        public string MasaOdpadow_Format { get { return Helper.FormatWartosci(MasaOdpadow, "#.###"); } }
+
+        string fNumerRejestracyjny;
+        /// <summary>
+        /// Size 2048, large enough for several registration numbers in one value.
+        /// </summary>
+        [Persistent("numer_rejestracyjny"), Size(2048)]
+        public string NumerRejestracyjny { get { return fNumerRejestracyjny; } set { fNumerRejestracyjny = value; } }
+
+        int fPrzekazujacy;
+        /// <summary>
+        /// Stored as a raw id. The other party is not loaded together with this line.
+        /// </summary>
+        [Persistent("kontrahent_id_przekazujacy")]
+        public int Przekazujacy { get { return fPrzekazujacy; } set { fPrzekazujacy = value; } }
+
+        int fObszar;
+        public int Obszar { get { return fObszar; } set { fObszar = value; } }
+
+        KEZSEiE fKEZSEiE;
+        /// <summary>
+        /// The database column is id_keo_agd, but the property is the KEZSEiE reference. Queries
+        /// written directly against the table must use the column name.
+        /// </summary>
+        [Persistent("id_keo_agd")]
+        public KEZSEiE KEZSEiE { get { return fKEZSEiE; } set { fKEZSEiE = value; } }
+
+        xKEO fKEO;
+        /// <summary>
+        /// Holds the record reference itself. BDO_KEO_Pozycja keeps the registry position as
+        /// separate text, and nothing here keeps the two in step.
+        /// </summary>
+        [Persistent("id_keo")]
+        public xKEO KEO { get { return fKEO; } set { fKEO = value; } }
+
+        KEOK fKEOK;
+        [DisplayName("KEOK")]
+        public KEOK KEOK { get { return fKEOK; } set { fKEOK = value; } }
+
+        /// <summary>
+        /// A KEO reference wins over a KEOK reference, so when both are set the KEOK identifier is
+        /// never shown. Returns null when neither is set.
+        /// </summary>
+        [NonPersistent, Delayed]
+        public string KartaEwidencji { get { return KEO != null ? KEO.Identyfikator : KEOK != null ? KEOK.Identyfikator : null; } }
+
+        int fWZSEE;
+        /// <summary>
+        /// WZSEE and KEOS are plain integer ids, not object references. No record is loaded for
+        /// them and XPO enforces no link.
+        /// </summary>
+        [Persistent("id_wzsee")]
+        public int WZSEE { get { return fWZSEE; } set { fWZSEE = value; } }
+
+        int fKEOS;
+        [Persistent("id_keos")]
+        public int KEOS { get { return fKEOS; } set { fKEOS = value; } }
+
+        KEOP fKEOP;
+        public KEOP KEOP { get { return fKEOP; } set { fKEOP = value; } }
+
+        int fZrodloPochodzenia;
+        [Persistent("zrodlo_pochodzenia")]
+        public int ZrodloPochodzenia { get { return fZrodloPochodzenia; } set { fZrodloPochodzenia = value; } }
+
+        int fTypPrzekazania;
+        [Persistent("typ_przekazania")]
+        public int TypPrzekazania { get { return fTypPrzekazania; } set { fTypPrzekazania = value; } }
+
+        int fIloscSztuk;
+        [Persistent("ilosc_sztuk")]
+        public int IloscSztuk { get { return fIloscSztuk; } set { fIloscSztuk = value; } }
+
+        decimal fCenaNetto;
+        [Persistent("cena_netto")]
+        public decimal CenaNetto { get { return fCenaNetto; } set { fCenaNetto = value; } }
+
+        decimal fWartoscNetto;
+        [Persistent("wartosc_netto")]
+        public decimal WartoscNetto { get { return fWartoscNetto; } set { fWartoscNetto = value; } }
+
+        decimal fKosztMagazynowy;
+        public decimal KosztMagazynowy { get { return fKosztMagazynowy; } set { fKosztMagazynowy = value; } }
+
+        int fIdOddzialu;
+        [Persistent("id_oddzialu")]
+        public int IdOddzialu { get { return fIdOddzialu; } set { fIdOddzialu = value; } }
+
+        Magazyn fMagazyn;
+        [Persistent("id_magazynu")]
+        public Magazyn Magazyn { get { return fMagazyn; } set { fMagazyn = value; } }
+
+        /// <summary>
+        /// Null when no warehouse is set, so grids show an empty cell instead of failing.
+        /// </summary>
+        [Delayed, NonPersistent]
+        public string Magazyn_Nazwa { get { return fMagazyn!=null ? fMagazyn.Nazwa : null; } }
+
+        string fNazwaTowaru;
+        [Persistent("nazwa_towaru")]
+        [Size(255)]
+        public string NazwaTowaru { get { return fNazwaTowaru; } set { fNazwaTowaru = value; } }
+
+        string fGrupaTowaru;
+        [Size(255)]
+        public string GrupaTowaru { get { return fGrupaTowaru; } set { fGrupaTowaru = value; } }
+
+        string fOpisTowaru;
+        /// <summary>
+        /// Unlimited size maps to a large text column with no length check on the client side.
+        /// </summary>
+        [Size(SizeAttribute.Unlimited)]
+        [Persistent("opis_towaru")]
+        public string OpisTowaru { get { return fOpisTowaru; } set { fOpisTowaru = value; } }
+
+        string fNumerFVAT;
+        [Persistent("numer_fvat")]
+        [Size(255)]
+        public string NumerFVAT { get { return fNumerFVAT; } set { fNumerFVAT = value; } }
+
+        decimal fCenaZrodlowa;
+        [Persistent("cena_zrodlowa")]
+        public decimal CenaZrodlowa { get { return fCenaZrodlowa; } set { fCenaZrodlowa = value; } }
+
+        int fPrzyjecieZrodlowe_Dokument;
+        /// <summary>
+        /// PrzyjecieZrodlowe_Dokument, PrzyjecieZrodlowe_TypDokumentu and PrzyjecieZrodlowe_Pozycja
+        /// are stored side by side with the IdDokumentuZrodlowego group. No code here fills one
+        /// group from the other.
+        /// </summary>
+        public int PrzyjecieZrodlowe_Dokument { get { return fPrzyjecieZrodlowe_Dokument; } set { fPrzyjecieZrodlowe_Dokument = value; } }
+
+        TypDokumentu fPrzyjecieZrodlowe_TypDokumentu;
+        public TypDokumentu PrzyjecieZrodlowe_TypDokumentu { get { return fPrzyjecieZrodlowe_TypDokumentu; } set { fPrzyjecieZrodlowe_TypDokumentu = value; } }
+
+        int fPrzyjecieZrodlowe_Pozycja;
+        public int PrzyjecieZrodlowe_Pozycja { get { return fPrzyjecieZrodlowe_Pozycja; } set { fPrzyjecieZrodlowe_Pozycja = value; } }
+
+        int fTypDokumentuZrodlowego;
+        [Persistent("TypDokumentuZrodlowego")]
+        public int TypDokumentuZrodlowego { get { return fTypDokumentuZrodlowego; } set { fTypDokumentuZrodlowego = value; } }
+
+        int fIdDokumentuZrodlowego;
+        [Persistent("IdDokumentuZrodlowego")]
+        public int IdDokumentuZrodlowego { get { return fIdDokumentuZrodlowego; } set { fIdDokumentuZrodlowego = value; } }
+
+        int fIdPozycjiDokumentuZrodlowego;
+        /// <summary>
+        /// This property has no Persistent attribute, so its column name is the property name. Its
+        /// neighbours use explicit column names.
+        /// </summary>
+        public int IdPozycjiDokumentuZrodlowego { get { return fIdPozycjiDokumentuZrodlowego; } set { fIdPozycjiDokumentuZrodlowego = value; } }
+
+        string fNumerDokumentuZrodlowego;
+        [DisplayName("Numer dokumentu źródłowego")]
+        [Size(255)]
+        public string NumerDokumentuZrodlowego { get { return fNumerDokumentuZrodlowego; } set { fNumerDokumentuZrodlowego = value; } }
+
+        DateTime fDataZamknieciaWorka;
+        public DateTime DataZamknieciaWorka { get { return fDataZamknieciaWorka; } set { fDataZamknieciaWorka = value; } }
+
+        string fMiejsce_Wojewodztwo;              
+        [Size(100)]
+        public string Miejsce_Wojewodztwo{ get { return fMiejsce_Wojewodztwo; } set { fMiejsce_Wojewodztwo = value; } }        
+
+        string fMiejsce_Gmina;
+        [Size(255)]
+        public string Miejsce_Gmina { get { return fMiejsce_Gmina; } set { fMiejsce_Gmina = value; } }
+
+        string fMiejsce_Miasto;
+        [Size(255)]
+        public string Miejsce_Miasto { get { return fMiejsce_Miasto; } set { fMiejsce_Miasto = value; } }
+
+        string fMiejsce_KodPocztowy;
+        [Size(255)]
+        public string Miejsce_KodPocztowy { get { return fMiejsce_KodPocztowy; } set { fMiejsce_KodPocztowy = value; } }
+
+        string fMiejsce_Ulica;
+        [Size(255)]
+        public string Miejsce_Ulica { get { return fMiejsce_Ulica; } set { fMiejsce_Ulica = value; } }
+
+        string fMiejsce_NrDomu;
+        [Size(10)]
+        public string Miejsce_NrDomu { get { return fMiejsce_NrDomu; } set { fMiejsce_NrDomu = value; } }
+
+        string fMiejsce_NrLokalu;
+        [Size(10)]
+        public string Miejsce_NrLokalu { get { return fMiejsce_NrLokalu; } set { fMiejsce_NrLokalu = value; } }
+
+        string fUUID_DokumentuZrodlowego;
+        [Size(255)]
+        public string UUID_DokumentuZrodlowego { get { return fUUID_DokumentuZrodlowego; } set { fUUID_DokumentuZrodlowego = value; } }
+                
+        string fUUID_PozycjiDokumentuZrodlowego;
+        [Size(255)]
+        public string UUID_PozycjiDokumentuZrodlowego { get { return fUUID_PozycjiDokumentuZrodlowego; } set { fUUID_PozycjiDokumentuZrodlowego = value; } }
+
+        string fKwitWagowy_Numer;
+        [Size(255)]
+        public string KwitWagowy_Numer { get { return fKwitWagowy_Numer; } set { fKwitWagowy_Numer = value; } }
+
+        string fZrodlowaGrupaSprzetu;
+        [DisplayName("ZrodlowaGrupaSprzetu"), Size(50)]
+        public string ZrodlowaGrupaSprzetu { get { return fZrodlowaGrupaSprzetu; } set { fZrodlowaGrupaSprzetu = value; } }
+
+        string fBDO_Komentarz_Ewidencja;
+        [DisplayName("BDO_Komentarz_Ewidencja"), Size(512)]
+        public string BDO_Komentarz_Ewidencja { get { return fBDO_Komentarz_Ewidencja; } set { fBDO_Komentarz_Ewidencja = value; } }
+
+        /// <summary>
+        /// True until the key is assigned, because Id stays 0 until the object has a database
+        /// identity. The setter is empty, so binding code can write to it without effect and the
+        /// value always follows fId.
+        /// </summary>
+        [NonPersistent, Delayed]
+        public bool Nowa { get { return fId == 0; } set { } }
+
+        /// <summary>
+        /// Hidden from the debugger's variable views.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        bool mop;
+        
+        /// <summary>
+        /// XPO needs a constructor without parameters to create instances when loading. Objects
+        /// built this way belong to the default session.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public xKPO_Odpady()
+			: base()
+		{}
+
+		/// <summary>
+		/// Use this constructor in application code so the line is tracked by the given session's
+		/// unit of work.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+        public xKPO_Odpady(Session session)
+			: base(session)
+		{
+		}
+
+		/// <summary>
+		/// Runs only for newly created objects, not for loaded ones, so defaults set here never
+		/// overwrite stored values.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void AfterConstruction() { base.AfterConstruction(); }
+
+    }
+}

@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.Xpo;
+using System.Net.Http;
+using System.Data.SQLite;
+using Allemex.Dodatki.BDO.ViewModel;
+using System.Net.Http.Headers;
+using Allemex.Informacje;
+using Allemex.Dodatki.BDO;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Optimistic locking makes XPO check a version on save. If two sessions edit the same code,
+    /// the later save fails instead of silently overwriting the earlier one.
+    /// </summary>
+    [Persistent("kody_odpadow")]
+    [OptimisticLocking(true)]
+    public class xKodOdpadu : XPLiteObject
+    {
+        private int fId;
+        private string fKod;
+
+        private DateTime fBDO_DataUtworzenia;
+        private int fBDO_Identyfikator;
+        private int fBDO_Nadrzedny;
+        private int fBDO_Poziom;
+
+        private bool fKomunalne;
+        private bool fBiodegradowalne;
+        private bool fBudowlane;
+        private bool fSelektywnieZbierane;
+        private bool fNiebezpieczne;
+        private bool fUzytkownika;
+        private string fRodzaj;
+        private string fGrupa;
+        private string fPodGrupa;
+        private string fNazwaGrupy;
+        private string fNazwaPodGrupy;
+        private bool fUlubiony;
+        private bool fZablokowany;
+
+        public xKodOdpadu() { }
+
+        public xKodOdpadu(Session session)
+          : base(session)
+        { }
+
+        public override void AfterConstruction() { base.AfterConstruction(); }
+
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue("Id", ref fId, value); } }
+
+        /// <summary>
+        /// Stored in the column "kod", capped at 255 characters.
+        /// </summary>
+        [Persistent("kod"), Size(255)]
+        public string Kod { get { return fKod; } set { SetPropertyValue("Kod", ref fKod, value); } }
+
+        [NonPersistent]
+        [Delayed]
+        public string Kod2 { get { return "nie działa"; } }
+
+        [NonPersistent]
+        [Delayed]
+        public string DaneHTML { get { return Pokaz_DaneHTML(Kod, Rodzaj); } }
+
+        public static string Pokaz_DaneHTML(string Kod, string Rodzaj) { return null; }
+
+        /// <summary>
+        /// Not stored, built on read by joining the two names with " - ". For example, NazwaGrupy
+        /// "A" and NazwaPodGrupy "B" give "A - B". A null part is treated as empty by string
+        /// concatenation, so only the separator is left.
+        /// </summary>
+        [NonPersistent]
+        [Delayed]
+        public string PelnaPodGrupa { get { return NazwaGrupy + " - " + NazwaPodGrupy; } }
+
+        /// <summary>
+        /// Built on read from the group code and group name, for example "01" and "X" give "01 -
+        /// X". It must not be used in a database-side filter because it is not stored.
+        /// </summary>
+        [NonPersistent]
+        [Delayed]
+        public string PelnaGrupa { get { return Grupa + " - " + NazwaGrupy; } }
+
+        [DisplayName("BDO (data utworzenia)")]
+        public DateTime BDO_DataUtworzenia { get { return fBDO_DataUtworzenia; } set { SetPropertyValue("BDO_DataUtworzenia", ref fBDO_DataUtworzenia, value); } }
+
+        [DisplayName("BDO (identyfikator)")]
+        public int BDO_Identyfikator { get { return fBDO_Identyfikator; } set { SetPropertyValue("BDO_Identyfikator", ref fBDO_Identyfikator, value); } }
+
+        [DisplayName("BDO (nadrzędny)")]
+        public int BDO_Nadrzedny { get { return fBDO_Nadrzedny; } set { SetPropertyValue("BDO_Nadrzedny", ref fBDO_Nadrzedny, value); } }
+
+        [DisplayName("BDO (poziom)")]
+        public int BDO_Poziom { get { return fBDO_Poziom; } set { SetPropertyValue("BDO_Poziom", ref fBDO_Poziom, value); } }
+
+        public bool Komunalne { get { return fKomunalne; } set { SetPropertyValue("Komunalne", ref fKomunalne, value); } }
+
+        public bool Biodegradowalne { get { return fBiodegradowalne; } set { SetPropertyValue("Biodegradowalne", ref fBiodegradowalne, value); } }
+
+        public bool Budowlane { get { return fBudowlane; } set { SetPropertyValue("Budowlane", ref fBudowlane, value); } }
+
+        [DisplayName("Zbierane selektywnie")]
+        public bool SelektywnieZbierane { get { return fSelektywnieZbierane; } set { SetPropertyValue("SelektywnieZbierane", ref fSelektywnieZbierane, value); } }
+
+        public bool Niebezpieczne { get { return fNiebezpieczne; } set { SetPropertyValue("Niebezpieczne", ref fNiebezpieczne, value); } }
+
+        public bool Uzytkownika { get { return fUzytkownika; } set { SetPropertyValue("Uzytkownika", ref fUzytkownika, value); } }
+
+        /// <summary>
+        /// Mapped to the column "opis" with unlimited size, so the property name differs from the
+        /// column name. Queries written in SQL must use "opis".
+        /// </summary>
+        [Persistent("opis"), Size(SizeAttribute.Unlimited)]
+        public string Rodzaj { get { return fRodzaj; } set { SetPropertyValue("Rodzaj", ref fRodzaj, value); } }
+
+        [Persistent("grupa"), Size(255)]
+        public string Grupa { get { return fGrupa; } set { SetPropertyValue("Grupa", ref fGrupa, value); } }
+
+        [Persistent("podgrupa"), Size(255)]
+        public string PodGrupa { get { return fPodGrupa; } set { SetPropertyValue("PodGrupa", ref fPodGrupa, value); } }
+
+        [Size(SizeAttribute.Unlimited)]
+        public string NazwaGrupy { get { return fNazwaGrupy; } set { SetPropertyValue("NazwaGrupy", ref fNazwaGrupy, value); } }
+
+        [Size(SizeAttribute.Unlimited)]
+        public string NazwaPodGrupy { get { return fNazwaPodGrupy; } set { SetPropertyValue("NazwaPodGrupy", ref fNazwaPodGrupy, value); } }
+
+        public bool Ulubiony { get { return fUlubiony; } set { SetPropertyValue("Ulubiony", ref fUlubiony, value); } }
+
+        public bool Zablokowany { get { return fZablokowany; } set { SetPropertyValue("Zablokowany", ref fZablokowany, value); } }
+
+        public static void UtworzKodyOdpadow() { }
+
+        public static void PoprawKod(XPCollection<xKodOdpadu> Katalog, string Kod, int BDO) { }
+
+        public static void BDO_AktualizujKatalog() { }
+
+        public static bool Sprawdz(XPCollection<xKodOdpadu> Slownik, string Kod) { return true; }
+
+        public static xKodOdpadu Znajdz(string Kod) { return null; }
+
+        /// <summary>
+        /// The grid and any text display show the code itself. The result is null while Kod is
+        /// unset.
+        /// </summary>
+        public override string ToString() { return Kod; }
+
+        public static XPCollection<xKodOdpadu> GenerujListe(Session sesja) { return null; }
+
+        /// <summary>
+        /// Builds view models from the records inside the given unit of work, so the caller
+        /// controls the session's lifetime.
+        /// </summary>
+        public static List<KodOdpadu_ViewModel> GenerujKatalog(UnitOfWork Sesja)
+        {
+            return null;
+        }
+
+        public static List<string> GenerujListeKodow(Session sesja) { return null; }
+
+        /// <summary>
+        /// This overload looks up records in the given session, so the result is bound to that
+        /// session. The record must not be saved through a different session.
+        /// </summary>
+        public static xKodOdpadu Znajdz(Session sesja, string Kod) { return null; }
+
+        public static string Znajdz_Rodzaj(Session sesja, string Kod) { return null; }
+
+        public static int Znajdz_IdentyfikatorBDO(Session Sesja, string Kod) { return 0; }
+
+        public static string Znajdz_Kod(Session sesja, string Rodzaj) { return null; }
+
+        public static string ZnajdzRodzaj(XPCollection<xKodOdpadu> Dane, string Kod) { return null; }
+
+
+    }
+
+}

@@ -1,0 +1,334 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraPrintingLinks;
+using DevExpress.XtraReports.UI;
+using Allemex.Dodatki;
+
+namespace Allemex.Odpady
+{
+    public partial class xPMMOdpady_Pozycja_Okno : DevExpress.XtraEditors.XtraForm
+    {
+        private int Formatowanie;
+        private System.ComponentModel.IContainer components;
+        private SimpleButton PrzyciskOK;
+        private SimpleButton PrzyciskAnuluj;
+        private CalcEdit Masa;
+        private SimpleButton PrzyciskSprawdzDostepnosc;
+        private LabelControl labelControl1;
+        private CalcEdit zrodlowa_cena_netto;
+        private LabelControl labelControl2;
+        private LayoutControl layoutControl1;
+        private LayoutControlGroup layoutControlGroup1;
+        private EmptySpaceItem emptySpaceItem2;
+        private LayoutControlItem layoutControlItem1;
+        private LayoutControlItem layoutControlItem2;
+        private ComboBoxEdit cmbJednostka;
+        private EmptySpaceItem emptySpaceItem5;
+        private LayoutControlItem layoutControlItem3;
+        private EmptySpaceItem emptySpaceItem3;
+        private LayoutControlItem layoutControlItem4;
+        private LayoutControlGroup layoutControlGroup2;
+        private LayoutControlGroup layoutControlGroup3;
+        private EmptySpaceItem emptySpaceItem7;
+        private LayoutControlItem layoutControlItem5;
+        private LayoutControlItem layoutControlItem6;
+        private LayoutControlItem layoutControlItem7;
+        private CalcEdit StanTowaru;
+        private LayoutControlItem layoutControlItem8;
+        private LayoutControlItem layoutControlItem9;
+        private TextEdit NazwaTowaru;
+        private LayoutControlItem layoutControlItem11;
+        private TextEdit KodOdpadu;
+        private LayoutControlItem layoutControlItem12;
+        private TextEdit NowyKodOdpadu;
+        private TextEdit NowaNazwaTowaru;
+        private LayoutControlItem layoutControlItem14;
+        private LayoutControlItem layoutControlItem15;
+        private MemoEdit RodzajOdpadu;
+        private MemoEdit NowyRodzajOdpadu;
+        private LayoutControlItem layoutControlItem17;
+        private LayoutControlItem layoutControlItem16;
+        private HyperLinkEdit Link_WybierzStaryTowar;
+        private LayoutControlItem layoutControlItem18;
+        private HyperLinkEdit Link_WybierzNowyTowar;
+        private LayoutControlItem layoutControlItem19;
+        private DevExpress.Xpo.XPCollection Towary;
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit NazwaTowaru_Szukaj;
+        private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View;
+        private LayoutControlItem layoutControlItem20;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodTowaru;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwaTowaru;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodOdpadu;
+        private Allemex.Dodatki.Interfejs.dsSearchLookUpEdit NowaNazwaTowaru_Szukaj;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodTowaru1;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwaTowaru1;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodOdpadu1;
+        private CheckEdit ZmienJednostke;
+        private EmptySpaceItem emptySpaceItem1;
+        private LayoutControlItem layoutControlItem13;
+        private ComboBoxEdit cmbJednostkaDocelowa;
+        private LayoutControlItem layoutControlItem21;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodTowaru2;
+        private DevExpress.XtraGrid.Columns.GridColumn colNazwaTowaru2;
+        private DevExpress.XtraGrid.Columns.GridColumn colCenaNetto;
+        private DevExpress.XtraGrid.Columns.GridColumn colKodOdpadu2;
+        private DevExpress.XtraGrid.Columns.GridColumn colCenaNetto1;
+        private HyperLinkEdit KodOdpadu_Wybierz;
+        private LayoutControlItem layoutControlItem22;
+        private HyperLinkEdit NowyKodOdpadu_Wybierz;
+        private LayoutControlItem layoutControlItem23;
+        private ComboBoxEdit cmbKodOdpadu;
+        private LayoutControlItem layoutControlItem24;
+        private ComboBoxEdit cmbNowyKodOdpadu;
+        private LayoutControlItem layoutControlItem25;
+        private CalcEdit IloscWydana;
+        private LayoutControlItem layoutControlItem26;
+        /// <summary>
+        /// Dialog for one stock transfer line: it moves waste from one goods item, code and unit to
+        /// another after checking stock.
+        /// </summary>
+        public xPMMOdpady_Pozycja_Okno()
+        {
+            InitializeComponent();
+        }
+        public xPMMOdpady_Pozycja xModel { get; set; }
+        private void xPMMOdpady_Pozycja_Okno_Load(object sender, System.EventArgs e)
+        {
+            SILekkiePrzemiesc.Odpady_Jednostki_OgladajAktualizuj(cmbJednostka, plik: true);
+            foreach (ComboBoxItem item in cmbJednostka.Properties.Items)
+            {
+                // The target unit list copies the source list, so a given index means the same
+                // unit in both combos.
+                cmbJednostkaDocelowa.Properties.Items.Add(item);
+            }
+            if (xModel != null)
+            {
+                cmbJednostka.EditValue = xModel.Jednostka;
+                NazwaTowaru.Text = xModel.NazwaTowaru;
+                RodzajOdpadu.Text = xModel.RodzajOdpadu;
+                Masa.Value = xModel.Masa;
+                IloscWydana.Value = xModel.MasaWydana;
+                zrodlowa_cena_netto.Value = xModel.ZrodloPochodzenia_Cena;
+                if (xModel.OpakowanieXpo != null)
+                {
+                    NazwaTowaru_Szukaj.EditValue = xModel.OpakowanieXpo.Oid;
+                }
+                else
+                {
+                    // The handler is detached so that assigning the stored value does not trigger
+                    // a stock lookup or overwrite the code; it is reattached right after.
+                    NazwaTowaru_Szukaj.EditValueChanged -= NazwaTowaru_Szukaj_EditValueChanged;
+                    NazwaTowaru_Szukaj.EditValue = xModel.OpakowanieMagazynowe;
+                    NazwaTowaru_Szukaj.EditValueChanged += NazwaTowaru_Szukaj_EditValueChanged;
+                }
+                if (xModel.OpakowanieXpo2 != null)
+                {
+                    NowaNazwaTowaru_Szukaj.EditValue = xModel.OpakowanieXpo2.Oid;
+                }
+                else
+                {
+                    NowaNazwaTowaru_Szukaj.EditValueChanged -= NowaNazwaTowaru_Szukaj_EditValueChanged;
+                    NowaNazwaTowaru_Szukaj.EditValue = xModel.OpakowanieMagazynowe2;
+                    NowaNazwaTowaru_Szukaj.EditValueChanged += NowaNazwaTowaru_Szukaj_EditValueChanged;
+                }
+                if (!string.IsNullOrEmpty(xModel.Jednostka))
+                {
+                    ZmienJednostke.Checked = xModel.ZmienjednostkeListaMagazynowa.ToBool1();
+                    cmbJednostkaDocelowa.EditValue = xModel.JednostkaDocelowa;
+                }
+                // An empty stored unit falls back to the configured default list value.
+                if (string.IsNullOrEmpty(xModel.Jednostka))
+                {
+                    cmbJednostka.EditValue = Program.ustawienia.sys_odpady_jednostki_list;
+                }
+                // Stock is read from the configured waste warehouse for the goods' IdTowaru
+                // column.
+                StanTowaru.EditValue = MagazynOdpady_Towary.GetStanTowaru(Przelicza.toint(NazwaTowaru_Szukaj.GetColumnValue("IdTowaru")), Program.ustawienia.sys_odpady_Magazyn_Id);
+                cmbKodOdpadu.Text = xModel.KodOdpadu;
+                cmbNowyKodOdpadu.Text = xModel.NowyKodOdpadu;
+                switch (Formatowanie)
+                {
+                    case 1:
+                        PrzyciskSprawdzDostepnosc_Click(sender, e);
+                        PrzyciskAnuluj.Enabled = false;
+                        break;
+                    case 2:
+                        if (NazwaTowaru_Szukaj.EditValue == null)
+                        {
+                            NazwaTowaru_Szukaj.SelectedIndex = 0;
+                        }
+                        NowaNazwaTowaru_Szukaj.EditValue = NazwaTowaru_Szukaj.EditValue;
+                        NowyRodzajOdpadu.EditValue = RodzajOdpadu.EditValue;
+                        // A 6-character waste type is reused as the new code; anything else
+                        // defaults to 130205.
+                        NowyKodOdpadu.EditValue = ((RodzajOdpadu.Text.Length == 6) ? RodzajOdpadu.Text : "130205");
+                        Masa.Enabled = false;
+                        Link_WybierzStaryTowar.Enabled = false;
+                        Link_WybierzNowyTowar.Enabled = false;
+                        PrzyciskAnuluj.Visible = false;
+                        break;
+                }
+            }
+            else
+            {
+                cmbJednostka.SelectedIndex = 0;
+                // Index 3 assumes the unit list holds at least four items.
+                cmbJednostkaDocelowa.SelectedIndex = 3;
+            }
+            // Runs after the model branch, so mode 4 selects the first goods item even when the
+            // model already set one.
+            UstawFormatowanie();
+        }
+        private void UstawFormatowanie()
+        {
+            switch (Formatowanie)
+            {
+                case 1:
+                    layoutControlGroup3.Visibility = LayoutVisibility.Always;
+                    break;
+                case 4:
+                    Link_WybierzStaryTowar.Enabled = false;
+                    NazwaTowaru_Szukaj.SelectedIndex = 0;
+                    Masa.Enabled = false;
+                    break;
+            }
+        }
+        private void NazwaTowaru_Szukaj_EditValueChanged(object sender, System.EventArgs e)
+        {
+            // Skips work during Load, when the form is not yet visible; the stock is read in Load
+            // instead.
+            if (base.Visible)
+            {
+                StanTowaru.EditValue = MagazynOdpady_Towary.GetStanTowaru(Przelicza.toint(NazwaTowaru_Szukaj.GetColumnValue("IdTowaru")), Program.ustawienia.sys_odpady_Magazyn_Id);
+                cmbKodOdpadu.Text = NazwaTowaru_Szukaj.GetColumnValue("KodOdpadu").ToString();
+            }
+        }
+        private void NowaNazwaTowaru_Szukaj_EditValueChanged(object sender, System.EventArgs e)
+        {
+        }
+        private void Link_WybierzStaryTowar_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            using (Odpady_Wybierz_Towar_Okno odpady_Wybierz_Towar_Okno = new Odpady_Wybierz_Towar_Okno())
+            {
+                if (odpady_Wybierz_Towar_Okno.ShowDialog() == DialogResult.OK)
+                {
+                    NazwaTowaru_Szukaj.EditValue = odpady_Wybierz_Towar_Okno.cmbTowar.EditValue;
+                }
+            }
+        }
+        private void Link_WybierzNowyTowar_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            using (Odpady_Wybierz_Towar_Okno odpady_Wybierz_Towar_Okno = new Odpady_Wybierz_Towar_Okno())
+            {
+                if (odpady_Wybierz_Towar_Okno.ShowDialog() == DialogResult.OK)
+                {
+                    NowaNazwaTowaru_Szukaj.EditValue = odpady_Wybierz_Towar_Okno.cmbTowar.EditValue;
+                }
+            }
+        }
+        private void PrzyciskSprawdzDostepnosc_Click(object sender, System.EventArgs e)
+        {
+            switch (Formatowanie)
+            {
+                case 1:
+                    // Mode 1 checks the record card named in KodOdpadu instead of the goods stock.
+                    StanTowaru.Value = PrzemiescMag.DostepnoscKarta(KodOdpadu.Text, cmbJednostka.SelectedIndex == 0, ignoruj_brak: true);
+                    break;
+                default:
+                    StanTowaru.Value = MagazynOdpady_Towary.GetStanTowaru(Przelicza.toint(NazwaTowaru_Szukaj.GetColumnValue("IdTowaru")), Program.ustawienia.sys_odpady_Magazyn_Id);
+                    break;
+            }
+            // The factor is 1 for both units, so it does not depend on the selection; the return
+            // value is discarded and the call runs only for its side effects. A null goods value
+            // makes ToString throw.
+            Wystawianie.Dostepnosc(Wystawianie.xMagazynOdpady, cmbJednostka.SelectedIndex == 0, (cmbJednostka.SelectedIndex == 0) ? 1 : 1000, NazwaTowaru_Szukaj.EditValue.ToString());
+        }
+        private void cmbJednostka_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            // Keeps source and target units different: when they collide, the target moves to
+            // index 1 if the source is 0, and to 0 otherwise.
+            if (cmbJednostkaDocelowa.SelectedIndex == cmbJednostka.SelectedIndex)
+            {
+                cmbJednostkaDocelowa.SelectedIndex = ((cmbJednostka.SelectedIndex != 0) ? 0 : 1);
+            }
+            // Holding Ctrl forces the target to the opposite unit of the first two even when they
+            // do not collide.
+            if ((Control.ModifierKeys & Keys.Control) == Keys.Control)
+            {
+                cmbJednostkaDocelowa.SelectedIndex = ((cmbJednostka.SelectedIndex == 0) ? 1 : 0);
+            }
+        }
+        private void PrzyciskOK_Click(object sender, System.EventArgs e)
+        {
+            // The code is required only after one of the code fields has been edited; an untouched
+            // empty code passes.
+            if ((NowyKodOdpadu.IsModified || cmbNowyKodOdpadu.IsModified) && string.IsNullOrWhiteSpace(NowyKodOdpadu.Text) && string.IsNullOrWhiteSpace(cmbNowyKodOdpadu.Text))
+            {
+                XtraMessageBox.Show("Wpisz kod odpadu (130204/130205). Podwójne kliknięcie na polu kodu odpadu skorzystasz z pomoc w wyborze właściwego kodu.");
+            }
+            else if ((Formatowanie == 0 || Formatowanie == 4 || Formatowanie == 4) && NazwaTowaru_Szukaj.EditValue == null)
+            {
+                XtraMessageBox.Show("Wskaż towar, który chcesz przemieścić");
+            }
+            else if (Formatowanie == 0 && NowaNazwaTowaru_Szukaj.EditValue == null)
+            {
+                XtraMessageBox.Show("Wskaż nazwę towaru docelowej");
+            }
+            else if (Masa.Value > StanTowaru.Value)
+            {
+                if (Formatowanie == 0 && XtraMessageBox.Show("Magazyn posiada zbyt małą ilość tego towaru, aby możliwe było przemieszczenie.\r\nPrzepisać przemieszczane ilości w pole 'Ilość', ilością z magazynu?", "Uwaga", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes)
+                {
+                    Masa.Value = StanTowaru.Value;
+                }
+            }
+            else
+            {
+                base.DialogResult = DialogResult.OK;
+            }
+        }
+        private void KodOdpadu_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            if (SILekkiePrzemiesc.KodyOdpadow_OkrelMagazyn_Wybierz(out string kod_odpadu))
+            {
+                KodOdpadu.EditValue = kod_odpadu;
+            }
+        }
+        private void NowyKodOdpadu_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        {
+            if (SILekkiePrzemiesc.KodyOdpadow_OkrelMagazyn_Wybierz(out string kod_odpadu))
+            {
+                NowyKodOdpadu.EditValue = kod_odpadu;
+            }
+        }
+        private void cmbKodOdpadu_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            // Any change of code clears both quantities, so the user enters them again for the new
+            // code.
+            Masa.Value = 0m;
+            IloscWydana.Value = 0m;
+        }
+        private void cmbNowyKodOdpadu_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            Masa.Value = 0m;
+            IloscWydana.Value = 0m;
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

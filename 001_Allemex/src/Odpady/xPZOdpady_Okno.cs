@@ -1,0 +1,463 @@
+namespace Allemex.Odpady
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Data;
+	using System.Windows.Forms;
+	using DevExpress.Xpo;
+	using DevExpress.XtraBars;
+	using DevExpress.XtraEditors;
+	using DevExpress.XtraEditors.Controls;
+	using DevExpress.XtraGrid;
+	using DevExpress.XtraGrid.Views.Base;
+	using DevExpress.XtraGrid.Views.Grid;
+	using Allemex.Pracownicy;
+	using Allemex.Kontrahenci;
+	using Allemex.Towary;
+	using Allemex.Dokumenty;
+	using Allemex.Narzedzia;
+	using Allemex.Handlowcy;
+	using Allemex.Dodatki.Interfejs;
+	using Allemex.Dodatki;
+
+	/*  Okno wystawiania dokumentów PZ odpadów  */
+
+	public partial class xPZOdpady_Okno : DevExpress.XtraEditors.XtraForm
+	{
+
+		#region ... Obsługa zdarzeń okna ...
+
+		/// <summary>
+		/// Po załadowaniu okna
+		/// </summary>
+		private void xPZOdpady_Okno_Load(object sender, EventArgs e)
+		{
+		
+		}
+
+
+		private void layoutControl1_HideCustomization(object sender, EventArgs e)
+		{
+
+		}
+
+		/// <summary>
+		/// Po wywołaniu okna wydruku dokumentu
+		/// </summary>
+		private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
+		{
+		}
+
+
+
+		private void Zapisz_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			ZapiszDokument();
+		}
+
+		#endregion ...............
+
+		#region ... Obsługa przycisków ...
+
+		/// <summary>
+		/// Po wybraniu kontrahenta
+		/// </summary>
+		private void KontrahentSzukaj_EditValueChanged(object sender, EventArgs e)
+		{
+			
+		}
+
+		/// <summary>
+		/// Po wybraniu kierowcy
+		/// </summary>
+		private void KierowcaSzukaj_EditValueChanged(object sender, EventArgs e)
+		{
+
+		}
+
+		private void LinkWybierzKierowce_OpenLink(object sender, OpenLinkEventArgs e)
+		{
+			DataRow xDataRow = KierowcaSzukaj.GetSelectedDataRow() as DataRow;
+			if(xDataRow == null) return;
+
+			// Przepisywanie danych kierowcy do dokumentu
+			this.NazwaKierowcy.Text					= (string)	xDataRow["Nazwa"];
+			this.PeselKierowcy.Text					= (string)	xDataRow["Pesel"];
+			this.DowodKierowcy.Text					= (string)	xDataRow["NrDowoduTozsamosciKierowcy"];
+		}
+
+
+		/// <summary>
+		/// Po wybraniu transportującego
+		/// </summary>
+		private void TransportujacySzukaj_EditValueChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void LinkWybierzTransportujacego_OpenLink(object sender, OpenLinkEventArgs e)
+		{
+			DataRow xDataRow = TransportujacySzukaj.GetSelectedDataRow() as DataRow;
+
+			if ( xDataRow == null ) return;
+			// The vehicle is copied from the carrier only when the carrier option is shown and the
+			// receiving party does not transport.
+			if ( this.TransportujeOdbierajacy.Visible == false ) return;
+			if ( this.TransportujeOdbierajacy.Checked == true )return;
+
+			// Przepisywanie danych transportującego do dokumentu
+			this.NumerRejestracyjnyPojazdu.Text				= (string)xDataRow.ItemArray[3];
+			this.Pojazd.Text								= (string)xDataRow.ItemArray[4];
+		}
+
+		private void LinkWybierzKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
+		{
+			DataRow xDataRow = cmbKontrahent.GetSelectedDataRow() as DataRow;
+			if(xDataRow == null) return;
+
+			// When the receiving party transports, the vehicle comes from the contractor's row
+			// instead of the carrier's.
+			if(this.TransportujeOdbierajacy.Checked == true)
+			{ 
+				this.NumerRejestracyjnyPojazdu.Text			= (string)xDataRow.ItemArray[3];
+				this.Pojazd.Text							= (string)xDataRow.ItemArray[4];
+			}
+		}
+
+		public bool ZapiszDokument()
+		{
+			return true;
+		}
+
+
+		private void PrzyciskZapisz_Click(object sender, EventArgs e)
+		{
+			ZapiszDokument();
+		}
+
+
+		#endregion ...............
+
+		#region ... Tabela z pozycjami ....
+
+		/// <summary>
+		/// Po kliknięciu przycisku dodawania pozycji na liscie odpadów
+		/// </summary>
+		private void PrzyciskDodajPozycje_Click(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Po kliknięciu przycisku zmiany wybranej pozycji
+		/// </summary>
+		private void PrzyciskModyfikujPozycje_Click(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Po kliknięciu podwójnym na pozycji do edycji
+		/// </summary>
+		private void WidokListyPozycji_DoubleClick(object sender, EventArgs e)
+		{
+			// Jeżeli nie jest zaznaczony poprawny wiersz to przerywamy
+			if ( this.WidokListyPozycji.GetFocusedRow() == null ) return;
+
+			// A double-click reuses the modify button's handler, passing the button itself as the
+			// sender.
+			this.PrzyciskModyfikujPozycje_Click( this.PrzyciskModyfikujPozycje, e );
+		}
+
+		/// <summary>
+		/// Po wybraniu przycisku usuwania wybranej pozycji
+		/// </summary>
+		private void PrzyciskUsunPozycje_Click(object sender, EventArgs e)
+		{
+			// Nothing happens when no item row is focused.
+			WastePosition xPozycja = (WastePosition) WidokListyPozycji.GetRow( WidokListyPozycji.FocusedRowHandle );
+			if ( xPozycja == null ) return;
+
+			// Prośba o potwierdzenie
+			System.Windows.Forms.DialogResult xWynik;
+
+			// Wiadomość z zapytaniem
+			xWynik = MessageBox.Show( "Czy na pewno chcesz usunąć wybraną pozycję z dokumentu ?", 
+				"Usuwanie pozycji z dokumentu", 
+				MessageBoxButtons.YesNo, 
+				MessageBoxIcon.Question, 
+				MessageBoxDefaultButton.Button2);
+			// No is the default button, so pressing Enter in the dialog keeps the item.
+			if ( xWynik == System.Windows.Forms.DialogResult.Yes )
+			{
+				// Poprawiamy datę aktualizacji w dokumencie
+				xDokument.DokumentDataModyfikacji = DateTime.Now;
+
+				// Usunięcie pozycji
+				this.xDokument.PozycjeDokumentu.Remove(xPozycja);
+
+				xDokument.BylaModyfikowana = true;
+			}
+		}
+
+		#endregion
+
+		#region ... Dokument kasowy ...
+
+		private void LinkOtworzDokumentKasowy_OpenLink(object sender, OpenLinkEventArgs e)
+		{
+		}
+
+		#endregion
+
+
+		#region ... Obsługa klawiatury ...
+
+		private void xPZOdpady_Okno_KeyDown(object sender, KeyEventArgs e)
+		{
+			// Jeżeli wciśnięto klawisz DELETE poza edycją tabeli pozycji to usuwamy wybraną pozycję
+			if (e.KeyCode == Keys.Delete)
+			{
+				// Delete removes the focused item only outside cell editing, so inside an editor
+				// it still deletes characters.
+				if (WidokListyPozycji.IsEditing == false)
+				{
+					this.PrzyciskUsunPozycje_Click(this.PrzyciskUsunPozycje, e);
+				}
+			}
+			
+			if ( WidokListyPozycji.IsEditing == true)
+			{
+				if (e.KeyCode == Keys.Enter)
+				{
+					// The key press is consumed so it goes no further, and the totals are
+					// recalculated from the value just entered.
+					e.SuppressKeyPress = true;
+					e.Handled = true;
+					new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, null);
+				}
+
+				if (e.KeyCode == Keys.Escape)
+				{
+					e.SuppressKeyPress = true;
+					e.Handled = true;
+					WidokListyPozycji.CloseEditor();
+					// This restores the footer hidden in WidokListyPozycji_ShownEditor before the
+					// totals are recalculated.
+					WidokListyPozycji.OptionsView.ShowFooter = true;
+
+					new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, null);
+				}
+			}
+			else
+			{
+				// Escape outside editing closes the window, and because DialogResult is then None
+				// the close still goes through the confirmation in FormClosing.
+				if (e.KeyCode == Keys.Escape)
+				{
+					e.SuppressKeyPress = true;
+					e.Handled = true;
+					this.Close();
+				}
+			}
+		}
+
+		#endregion ................
+
+
+
+		private void WidokListyPozycji_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
+		{
+			
+		}
+
+		private void cmbSposobPlatnosci_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			
+		}
+
+		private void Link_DodajKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
+		{
+
+		}
+
+		private void LinkPrzeliczCeny_OpenLink(object sender, OpenLinkEventArgs e)
+		{
+			// The order matters here: prices first, then income and outgoing amounts built from
+			// them, then totals built from both.
+			new Dokumenty_PrzeliczCeny().Przelicz(xDokument);
+			xPZOdpadyPozycja_Okno.UstawDane_PrzychodRozchodPozycji(xDokument);
+			new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, null);
+		}
+
+		private void xPZOdpady_Okno_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// Only Cancel, None, Abort and No ask the user to confirm closing; any other
+			// DialogResult, such as OK, closes the window without asking.
+			switch (this.DialogResult)
+			{
+				case DialogResult.Cancel:
+				case DialogResult.None:
+				case DialogResult.Abort:
+				case DialogResult.No:
+					{
+						// An open cell editor is closed first, which posts the value being typed
+						// into the item before the question is shown.
+						if(this.WidokListyPozycji.IsEditing == true)
+						{
+							this.WidokListyPozycji.CloseEditor();
+						}
+
+						object xWynik = DevExpress.XtraEditors.XtraMessageBox.Show(
+							"Czy chcesz zamknąć okno dokumentu?", 
+							"Zamknięcie okna", 
+							MessageBoxButtons.YesNo, 
+							MessageBoxIcon.Question, 
+							MessageBoxDefaultButton.Button2);
+						// Anything other than Yes, including closing the message box, cancels the
+						// close and keeps the window open.
+						if ( (DialogResult) xWynik != DialogResult.Yes)
+						{
+							e.Cancel = true;
+						}						
+						return;
+					}
+			}
+		}
+
+		private void Przycisk_Pliki_Pobierz_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Przycisk_Pliki_Dodaj_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Przycisk_Pliki_Usun_Click(object sender, EventArgs e)
+		{
+			PlikiZLokalizacji xPlik = (PlikiZLokalizacji) Pliki_WidokListy.GetFocusedRow();
+			if ( xPlik == null ) return;
+
+			// Prośba o potwierdzenie
+			System.Windows.Forms.DialogResult xWynik;
+
+			// Wiadomość z zapytaniem
+			xWynik = MessageBox.Show( "Czy na pewno chcesz usunąć wybrany plik z dokumentu ?", 
+				"Usuwanie pliku z dokumentu", 
+				MessageBoxButtons.YesNo, 
+				MessageBoxIcon.Question, 
+				MessageBoxDefaultButton.Button2);
+			// No is the default button, so pressing Enter in the dialog keeps the file.
+			if ( xWynik == System.Windows.Forms.DialogResult.Yes )
+			{
+				// Usunięcie pliku
+				this.xDokument.PlikiZLokalizacji.Remove(xPlik);
+				this.xDokument.BylaModyfikowana = true;
+			}
+		}
+
+		private void Przycisk_Dodaj_Zamowienie_Click(object sender, EventArgs e)
+		{
+
+		}
+
+		private void Transport_NrFaktury_Wybierz_OpenLink(object sender, OpenLinkEventArgs e)
+		{
+
+		}
+
+		private void Przycisk_Cennik_Click(object sender, EventArgs e)
+		{
+
+		}
+
+		private void WidokListy_Towary_DoubleClick(object sender, EventArgs e)
+		{
+			
+		}
+
+		private void WidokListyPozycji_ShownEditor(object sender, EventArgs e)
+		{
+			// The footer is hidden while a cell editor is open and is shown again when editing
+			// ends with Escape.
+			WidokListyPozycji.OptionsView.ShowFooter = false;
+		}
+
+
+		private void Reselect()
+		{
+			this.BeginInvoke(new Action(() =>
+			this.SelectNextControl(ActiveControl, true, true, true, true)));
+		}
+
+		private void Edytor_Wartosc_MouseUp(object sender, MouseEventArgs e)
+		{
+		}
+
+		#region ... Dokumenty ...
+
+		#region ... FAKTURA PRO FORMA ...
+
+		private void MenuDokument_FPOM_ItemClick(object sender, ItemClickEventArgs e)
+		{
+		}
+
+		#endregion 
+
+		#region ... Zamówienie ...
+
+		private void MenuDokument_Zamowienie_ItemClick(object sender, ItemClickEventArgs e)
+		{
+		}
+
+		#endregion
+
+		#endregion
+
+		#region ... Wyliczanie ilości i wartości ...
+
+		private void WidokListyPozycji_CellValueChanged(object sender, CellValueChangedEventArgs e)
+		{
+			WastePosition xPozycja = (WastePosition)this.WidokListyPozycji.GetRow(e.RowHandle);
+			if (xPozycja == null) return;
+
+			// A net price change reprices the whole document before income and outgoing amounts
+			// are set, and both grids are refreshed so they show the new prices.
+			if (e.Column == this.kolCenaNetto)
+			{
+				new Dokumenty_PrzeliczCeny().Przelicz(this.xDokument);
+				this.WidokListyPozycji.RefreshData();
+				this.WidokListyPodsumowanie.RefreshData();
+				xPZOdpadyPozycja_Okno.UstawDane_PrzychodRozchodPozycji(this.xDokument);
+			}
+
+			// Totals are recalculated after any cell change, with the changed item passed in.
+			new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, xPozycja);
+
+			// The quantity recount runs only when the document uses a warehouse.
+			if(this.BezMagazynu.Checked == false)
+			{
+				// Przeliczanie ilości z kasy
+				WastePosition.PrzeliczIloscWDokumenciePozycyjnym_KW_OdpadyWytworzone(xDokument);
+			}
+		}
+
+		private void WidokListyPozycji_CellValueChanging(object sender, CellValueChangedEventArgs e)
+		{
+
+		}
+
+		private void WidokListyPozycji_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
+		{
+
+		}
+
+		private void WidokListyPozycji_ValidateRow(object sender, ValidateRowEventArgs e)
+		{
+		}
+
+		#endregion
+
+		private void BialaKsiega_Sprawdz_Click(object sender, EventArgs e)
+		{
+
+		}
+	}
+}

@@ -1,0 +1,332 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using DevExpress.Xpo;
+using Allemex.Api.Kontrahenci;
+using Allemex;
+using Allemex.Storki;
+using Allemex.Kontrahenci;
+using Allemex.Dodatki;
+using Allemex.Api.Dodatki;
+using DevExpress.XtraReports.UI;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Optimistic locking makes XPO keep a lock field and reject a save when another session
+    /// changed the row since it was loaded.
+    /// </summary>
+    [OptimisticLocking(true)]
+    [Persistent("dokumenty_wkpo_sprzet")]
+    public class xWKPO_Sprzet : XPLiteObject
+    {
+        public xWKPO_Sprzet() : base()
+        {
+        }
+
+        /// <summary>
+        /// XPO uses this constructor when it loads a row or creates an object inside a given
+        /// session.
+        /// </summary>
+        public xWKPO_Sprzet(Session session) : base(session)
+        {
+        }
+
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+        }
+
+		private int fId;
+		/// <summary>
+		/// Key(true) lets the database generate the value, so a new object keeps 0 until it has
+		/// been saved.
+		/// </summary>
+		[Key(true)]
+        public int Id {
+			get {
+				return this.fId;
+			}
+			set {
+				this.fId = value;
+            }
+		}
+		/// <summary>
+		/// Not stored in the table and defaults to true on every object, including rows loaded from
+		/// the database.
+		/// </summary>
+		[NonPersistent()]
+        public bool Nowy { get; set; } = true;
+		[NonPersistent()]
+        public string Blad { get; set; }
+		private xWKPO_Sprzet_SeriaDokumentow fSeria;
+		[Persistent("id_serii")]
+        public xWKPO_Sprzet_SeriaDokumentow Seria {
+			get {
+				return this.fSeria;
+			}
+			set {
+				this.fSeria = value;
+            }
+		}
+		/// <summary>
+		/// Not stored; the list starts empty and is never filled by this class.
+		/// </summary>
+		[NonPersistent()]
+        public List<int> DoUsuniecia { get; set; } = new List<int>();
+		private string fRokKalendarzowy;
+		[Size(100)]
+		[Persistent("rok_kalendarzowy")]
+        public string RokKalendarzowy {
+			get {
+				return this.fRokKalendarzowy;
+			}
+			set {
+				this.fRokKalendarzowy = value;
+            }
+		}
+		private string fNumer;
+		[Size(512)]
+        public string Numer {
+			get {
+				return this.fNumer;
+			}
+			set {
+				this.fNumer = value;
+            }
+		}
+		/// <summary>
+		/// A DateTime field never holds null, so a document without a date gets DateTime.MinValue.
+		/// </summary>
+		private DateTime fDataWystawienia;
+		[Persistent("data_wystawienia")]
+        public DateTime DataWystawienia {
+			get {
+				return this.fDataWystawienia;
+			}
+			set {
+				this.fDataWystawienia = value;
+            }
+		}
+		private DefinicjaOddzialu fOddzial;
+        [DisplayName("Oddział")]
+        public DefinicjaOddzialu Oddzial {
+			get {
+				return this.fOddzial;
+			}
+			set {
+				this.fOddzial = value;
+            }
+		}
+		private string fMiejscePrzeznaczenia;
+		[Size(SizeAttribute.Unlimited)]
+		[Persistent("miejsce_przeznaczenia")]
+        public string MiejscePrzeznaczenia {
+			get {
+				return this.fMiejscePrzeznaczenia;
+			}
+			set {
+				this.fMiejscePrzeznaczenia = value;
+            }
+		}
+		private string fKodOdpadu;
+		[Size(50)]
+		[Persistent("kod_odpadu")]
+        public string KodOdpadu {
+			get {
+				return this.fKodOdpadu;
+			}
+			set {
+				this.fKodOdpadu = value;
+            }
+		}
+		private string fRodzajOdpadu;
+		[Persistent("rodzaj_odpadu")]
+		[Size(512)]
+        public string RodzajOdpadu {
+			get {
+				return this.fRodzajOdpadu;
+			}
+			set {
+				this.fRodzajOdpadu = value;
+            }
+		}
+		private decimal fMasaOdpadow;
+		[Persistent("masa_odpadow")]
+        public decimal MasaOdpadow {
+			get {
+				return this.fMasaOdpadow;
+			}
+			set {
+				this.fMasaOdpadow = value;
+            }
+		}
+		private decimal fWartoscNetto;
+		[Persistent("wartosc_netto")]
+        public decimal WartoscNetto {
+			get {
+				return this.fWartoscNetto;
+			}
+			set {
+				this.fWartoscNetto = value;
+            }
+		}
+		private string fKomentarz;
+		[Size(SizeAttribute.Unlimited)]
+        public string Komentarz {
+			get {
+				return this.fKomentarz;
+			}
+			set {
+				this.fKomentarz = value;
+            }
+		}
+		/// <summary>
+		/// Stored as a plain number with no range check here.
+		/// </summary>
+		private int fZrodloPochodzenia;
+		[Persistent("zrodlo_pochodzenia")]
+        public int ZrodloPochodzenia {
+			get {
+				return this.fZrodloPochodzenia;
+			}
+			set {
+				this.fZrodloPochodzenia = value;
+            }
+		}
+		private string fNotatka;
+		[Size(SizeAttribute.Unlimited)]
+        public string Notatka {
+			get {
+				return this.fNotatka;
+			}
+			set {
+				this.fNotatka = value;
+            }
+		}
+		private int fFlaga;
+        public int Flaga {
+            get {
+                return this.fFlaga;
+            }
+            set {
+                this.fFlaga = value;
+            }
+        }
+        /// <summary>
+        /// Only 1 and 2 have a colour; 0, negative and any other value give Transparent.
+        /// </summary>
+        [NonPersistent()]
+        public Color Flaga_Kolor {
+            get {
+                switch (Flaga) {
+                    case 1:
+                        return Color.Red;
+                    case 2:
+                        return Color.Blue;
+                    default:
+                        return Color.Transparent;
+                }
+            }
+        }
+        /// <summary>
+        /// Source and target record cards are separate references, so a document can point at
+        /// different cards.
+        /// </summary>
+        private xKEO fKEO;
+        [DisplayName("Źródłowa KEO")]
+        [Persistent("id_keo")]
+        public xKEO KEO {
+			get {
+				return this.fKEO;
+			}
+			set {
+				this.fKEO = value;
+            }
+		}
+		private KEZSEiE fKEZSEiE;
+		[Persistent("id_keo_agd")]
+        [DisplayName("Docelowa KEZSEiE")]
+        public KEZSEiE KEZSEiE {
+			get {
+				return this.fKEZSEiE;
+			}
+			set {
+				this.fKEZSEiE = value;
+            }
+		}
+		private KEZSEiE fKEZSEiE_Zrodlowa;
+        /// <summary>
+        /// Has no Persistent attribute, so XPO names the column after the property.
+        /// </summary>
+        [DisplayName("Źródłowa KEZSEiE")]
+        public KEZSEiE KEZSEiE_Zrodlowa {
+			get {
+				return this.fKEZSEiE_Zrodlowa;
+			}
+			set {
+				this.fKEZSEiE_Zrodlowa = value;
+            }
+		}
+		private Magazyn fMagazynZrodlowy;
+		[Persistent("magazyn_zrodlowy")]
+        public Magazyn MagazynZrodlowy {
+			get {
+				return this.fMagazynZrodlowy;
+			}
+			set {
+				this.fMagazynZrodlowy = value;
+            }
+		}
+		private Magazyn fMagazynDocelowy;
+		[Persistent("magazyn_docelowy")]
+        public Magazyn MagazynDocelowy {
+			get {
+				return this.fMagazynDocelowy;
+			}
+			set {
+				this.fMagazynDocelowy = value;
+            }
+		}
+		private bool fBezMagazynu;
+        public bool BezMagazynu {
+			get {
+				return this.fBezMagazynu;
+			}
+			set {
+				this.fBezMagazynu = value;
+            }
+		}
+        /// <summary>
+        /// Aggregated means that deleting the document also deletes its line items.
+        /// </summary>
+        [Aggregated()]
+        [Association("xWKPO_Sprzet-xWKPO_Sprzet_Pozycja")]
+        public XPCollection<xWKPO_Sprzet_Pozycja> Pozycje {
+            get {
+                // The name passed here must stay the same as the property name, or XPO cannot find
+                // the association.
+                return GetCollection<xWKPO_Sprzet_Pozycja>("Pozycje");
+            }
+        }
+
+        public static void Popraw()
+        {
+        }
+
+        /// <summary>
+        /// Always returns true and saves nothing; callers cannot tell a failure from this result.
+        /// </summary>
+        public bool Zapisz() {
+            return true;
+        }
+
+        public void Drukuj(bool podglad)
+        {
+        }
+
+        private bool JestWydaniemDokumentu(MagazynSprzet_Wydanie p) {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,591 @@
+namespace Allemex.Odpady
+{
+    using System;
+    using System.Linq;
+    using System.Data;
+    using System.Data.SqlClient;
+    using System.Diagnostics;
+    using System.Collections.Generic;
+    using System.Windows.Forms;
+    using DevExpress.Data.Filtering;
+    using DevExpress.Xpo;
+    
+    using Allemex.Dodatki;
+    using Allemex.Dodatki.Slowniki;
+    using kon = Allemex.Kontrahenci;
+    
+    /// <summary>
+    /// Wydanie zewnętrzne towaru na sprzedaż
+    /// </summary>
+    [PersistentAttribute("dokumenty_wz_sprzet")]
+    [OptimisticLocking(true)]
+    public class xWZSprzet : XPLiteObject
+    {
+        
+        private int fId;
+        
+        private bool fKPO;
+        
+        private Ustawienia.xPieczatka fFirma;
+        
+        private string fNumerRejestracyjny;
+        
+        private xWZSprzet_SeriaDokumentow fSeria;
+        
+        private Allemex.Odpady.Magazyn fMagazyn;
+        
+        private bool fBezMagazynu;
+        
+        private kon.xKontrahent fKontrahent;
+        
+        private kon.xKontrahent fTransportujacy;
+        
+        private string fNazwaKierowcy;
+        
+        private string fPeselKierowcy;
+        
+        private string fDowodKierowcy;
+        
+        private string fPojazd;
+        
+        private string fNumerRejestracyjnyPojazdu;
+        
+        private string fNumer;
+
+        private DateTime fDataWystawienia;
+
+        private string fKomentarz;
+        
+        private string fWystawil;
+
+        private decimal fIloscTowaru;
+
+        private decimal fWartoscNetto;
+        
+        private string fWartoscSlownie;
+
+        private decimal fKosztMagazynowy;
+        
+        private string fNumerFVAT;
+
+        private DateTime fDataFaktury;
+
+        private int fTypDokumentu;
+
+        private int fIdDokumentu;
+
+        private bool fZaksiegowano;
+
+        private int fFlaga;
+
+        private kon.DefinicjaOddzialu fOddzial;
+        
+        /// <summary>
+        /// A list held only in memory and never written to the table. It starts empty for every
+        /// loaded instance.
+        /// </summary>
+        [NonPersistent]
+        public List<int> DoUsuniecia = new List<int>();
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private bool fNowy;
+        
+        public xWZSprzet(Session session) : 
+                base(session)
+        {
+        }
+        
+        public xWZSprzet()
+        {
+        }
+        
+        public override void AfterConstruction()
+        {
+        }
+        
+        public static void Popraw()
+        {
+        }
+        
+        /// <summary>
+        /// Zysk
+        /// </summary>
+        [PersistentAlias("WartoscNetto-KosztMagazynowy")]
+        public decimal Zysk
+        {
+            get
+            {
+                return (this.WartoscNetto - this.KosztMagazynowy);
+            }
+        }
+        
+        /// <summary>Zapisuje dokument w bazie danych.</summary>
+        /// <returns>True i dokument zostaje zapisany; False i dokument NIE zostaje zapisany.</returns>
+        public bool Zapisz()
+        {
+            // Wyliczanie wszystkiego.
+            Przelicz();
+            // Zapisz refuses to save a document that has items on stock when it is neither a KPO,
+            // already posted, nor marked as having no stock effect. Przelicz runs first, so the
+            // check and the saved totals come from the same item list.
+            if ((!KPO && !Zaksiegowano && !BezMagazynu && Pozycje.Where(NaMagazynie).Any())) {
+                MessageBox.Show("Dokument nie jest zaksięgowany na magazynie. Błąd programu.");
+                return false;
+            }
+            // Zapis w bazie.
+            Session.Save(this);
+            // Save alone only queues the object; the commit writes it, together with everything
+            // else pending in this session. A failed commit throws, and true is never returned.
+            Session.CommitTransaction();
+            return true;
+        }
+        
+        /// <summary>Drukuje dokument.</summary>
+        /// <param name="Podglad">Czy ma zostać wyświetlony podgląd.</param>
+        public void Drukuj(
+                    bool Podglad,
+                    string UUID)
+        {
+            // Sprawdzenie, czy dokument istnieje w bazie.
+            if ((Session.FindObject(typeof(xWZSprzet), new GroupOperator(GroupOperatorType.And, new BinaryOperator("Id", Id, BinaryOperatorType.Equal))) == null)) {
+                throw new KeyNotFoundException("Wybrany dokument nie istnieje w bazie danych.");
+            }
+            // Drukowanie dokumentu.
+            Allemex.Drukowanie.Wydruki.Drukuj(30, Podglad, UUID, this);
+        }
+        
+        public static void SprawdzWydruki()
+        {
+        }
+        
+        /// <summary>Przelicza wartości na zakładce "Podsumowanie".</summary>
+        public void Przelicz()
+        {
+            // Net value is the sum over all items, stock or not. Stock cost counts only the items
+            // passing NaMagazynie. An empty item list gives 0 for both.
+            this.WartoscNetto = Pozycje.Sum(p => p.WartoscNetto);
+            this.KosztMagazynowy = this.Pozycje.Where(NaMagazynie).Sum(p => p.KosztMagazynowy);
+        }
+        
+        /// <summary>Identyfiktor w bazie danych.</summary>
+        [Key(true)]
+        public int Id
+        {
+            get
+            {
+                return this.fId;
+            }
+            set
+            {
+            }
+        }
+        
+        public bool KPO
+        {
+            get
+            {
+                return this.fKPO;
+            }
+            set
+            {
+            }
+        }
+        
+        public Ustawienia.xPieczatka Firma
+        {
+            get
+            {
+                return this.fFirma;
+            }
+            set
+            {
+            }
+        }
+        
+        [Size(255)]
+        public string NumerRejestracyjny
+        {
+            get
+            {
+                return this.fNumerRejestracyjny;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Seria dokumentów</summary>
+        [Persistent("id_serii")]
+        public xWZSprzet_SeriaDokumentow Seria
+        {
+            get
+            {
+                return this.fSeria;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>
+        /// Stored in the id_magazynu column as the key of the referenced warehouse.
+        /// </summary>
+        [Persistent("id_magazynu")]
+        public Allemex.Odpady.Magazyn Magazyn
+        {
+            get
+            {
+                return this.fMagazyn;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>
+        /// When set, the document skips the rule in Zapisz that requires stock posting.
+        /// </summary>
+        [DisplayName("Nie wywo\u0142uj skutku magazynowego")]
+        public bool BezMagazynu
+        {
+            get
+            {
+                return this.fBezMagazynu;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Główny kontrahent.</summary>
+        [Persistent("kontrahent_id")]
+        public kon.xKontrahent Kontrahent
+        {
+            get
+            {
+                return this.fKontrahent;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Transportujący.</summary>
+        public kon.xKontrahent Transportujacy
+        {
+            get
+            {
+                return this.fTransportujacy;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Nazwa kierowcy.</summary>
+        [Size(255)]
+        public string NazwaKierowcy
+        {
+            get
+            {
+                return this.fNazwaKierowcy;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>PESEL kierowcy.</summary>
+        [Size(255)]
+        public string PeselKierowcy
+        {
+            get
+            {
+                return this.fPeselKierowcy;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Numer dowodu kierowcy.</summary>
+        [Size(255)]
+        public string DowodKierowcy
+        {
+            get
+            {
+                return this.fDowodKierowcy;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Numer lub opis pojazdu.</summary>
+        [Size(255)]
+        public string Pojazd
+        {
+            get
+            {
+                return this.fPojazd;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Numer rejestracyjny pojazdu.</summary>
+        [Size(255)]
+        public string NumerRejestracyjnyPojazdu
+        {
+            get
+            {
+                return this.fNumerRejestracyjnyPojazdu;
+            }
+            set
+            {
+            }
+        }
+        
+        [Persistent("numer")]
+        [Size(255)]
+        public string Numer
+        {
+            get
+            {
+                return this.fNumer;
+            }
+            set
+            {
+            }
+        }
+        
+        [Persistent("data_wystawienia")]
+        public DateTime DataWystawienia
+        {
+            get
+            {
+                return this.fDataWystawienia;
+            }
+            set
+            {
+            }
+        }
+        
+        [Size(255)]
+        [Persistent("komentarz")]
+        public string Komentarz
+        {
+            get
+            {
+                return this.fKomentarz;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Wystawił.</summary>
+        [Persistent("wystawil")]
+        [Size(255)]
+        public string Wystawil
+        {
+            get
+            {
+                return this.fWystawil;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Suma ilości towaru.</summary>
+        [Persistent("ilosc_towaru")]
+        [DisplayName("Ilo\u015B\u0107 towaru [kg]")]
+        public decimal IloscTowaru
+        {
+            get
+            {
+                return this.fIloscTowaru;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Suma ilości towaru w Mg.</summary>
+        [DisplayName("Ilo\u015B\u0107 towaru [Mg]")]
+        [PersistentAlias("IloscTowaru / 1000")]
+        public decimal IloscTowaruMg
+        {
+            get
+            {
+                // Decimal division keeps the fraction, so 750 kg gives 0.75 Mg rather than 0.
+                return Convert.ToDecimal(this.fIloscTowaru / 1000);
+            }
+        }
+        
+        [Persistent("wartosc_netto")]
+        [DisplayName("Warto\u015B\u0107 netto")]
+        public decimal WartoscNetto
+        {
+            get
+            {
+                return this.fWartoscNetto;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Wartość netto słownie.</summary>
+        [DisplayName("Warto\u015B\u0107 s\u0142ownie")]
+        [Size(-1)]
+        public string WartoscSlownie
+        {
+            get
+            {
+                return this.fWartoscSlownie;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>Suma wartości magazynowej towaru.</summary>
+        [DisplayName("Koszt magazynowy")]
+        [Persistent("koszt_magazynowy")]
+        public decimal KosztMagazynowy
+        {
+            get
+            {
+                return this.fKosztMagazynowy;
+            }
+            set
+            {
+            }
+        }
+        
+        [Size(255)]
+        [Persistent("numer_fvat")]
+        public string NumerFVAT
+        {
+            get
+            {
+                return this.fNumerFVAT;
+            }
+            set
+            {
+            }
+        }
+        
+        [DisplayName("Data faktury")]
+        public DateTime DataFaktury
+        {
+            get
+            {
+                return this.fDataFaktury;
+            }
+            set
+            {
+            }
+        }
+        
+        public int TypDokumentu
+        {
+            get
+            {
+                return this.fTypDokumentu;
+            }
+            set
+            {
+            }
+        }
+        
+        public int IdDokumentu
+        {
+            get
+            {
+                return this.fIdDokumentu;
+            }
+            set
+            {
+            }
+        }
+        
+        public bool Zaksiegowano
+        {
+            get
+            {
+                return this.fZaksiegowano;
+            }
+            set
+            {
+            }
+        }
+        
+        public int Flaga
+        {
+            get
+            {
+                return this.fFlaga;
+            }
+            set
+            {
+            }
+        }
+        
+        [DisplayName("Oddzia\u0142")]
+        public kon.DefinicjaOddzialu Oddzial
+        {
+            get
+            {
+                return this.fOddzial;
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>
+        /// Aggregated makes the items part of the document, so deleting the document deletes its
+        /// items too. The association name must match the one on xWZSprzetPozycja.
+        /// </summary>
+        [Association("xWZSprzet-xWZSprzetPozycja")]
+        [Aggregated()]
+        public XPCollection<xWZSprzetPozycja> Pozycje
+        {
+            get
+            {
+                return GetCollection<xWZSprzetPozycja>("Pozycje");
+            }
+        }
+        
+        /// <summary>
+        /// Not stored, so after a reload it is false again. It only marks a document during the
+        /// current editing session.
+        /// </summary>
+        [NonPersistent()]
+        [Delayed()]
+        public bool Nowy
+        {
+            get
+            {
+                return this.fNowy;
+            }
+            set
+            {
+                this.fNowy = value;
+            }
+        }
+        
+        /// <summary>
+        /// The predicate shared by Zapisz and Przelicz to decide which items count as stock items.
+        /// Changing it affects both the save check and the stock cost.
+        /// </summary>
+        private bool NaMagazynie(Dodatki.MagazynSprzet_Wydanie p)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,118 @@
+namespace Allemex.Oplaty
+{
+    using System;
+    using System.ComponentModel;
+    using DevExpress.XtraLayout;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.Controls;
+    using DevExpress.XtraEditors.Mask;
+    using DevExpress.XtraGrid.Columns;
+    using Allemex.Controls;
+
+    using Allemex;
+    using Allemex.Aplikacjа;
+    using ElzabSoftOmega;
+
+    /// <summary>
+    /// Edit form for one parking or paved-area record, which is exposed through the Parking
+    /// property.
+    /// </summary>
+    public class WodyOpadowe_Parking_Okno : DevExpress.XtraEditors.XtraForm
+    {
+        public WodyOpadowe_Parking_Okno()
+        {
+            this.InitializeComponent();
+        }
+        /// <summary>
+        /// Holds the record the form edits. It is set from outside the form, not created by it.
+        /// </summary>
+        public WodyOpadowe_Parking Parking { get; set; }
+
+        private void Przycisk_OK_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void WodyOpadowe_Parking_Okno_Load(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Standard designer disposal. Owned components are released only on an explicit Dispose,
+        /// because during finalization they may already have been collected.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            // Must still run when components is null so the form's own window handle and child
+            // controls are released.
+            base.Dispose(disposing);
+        }
+
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Anuluj;
+        /// <summary>
+        /// Stays null when the designer adds no components, hence the null check in Dispose.
+        /// </summary>
+        private IContainer components = null;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_OK;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraEditors.TextEdit Nazwa;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraEditors.ComboBoxEdit RodzajTerenu;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraEditors.CalcEdit Powierzchnia;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbMiejsceKorzystania;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbOdbiornik;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraEditors.CheckEdit Aktywny;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem5;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        /// <summary>
+        /// Permit fields, grouped in layoutControlGroup2 and edited alongside the Pozwolenie combo.
+        /// </summary>
+        private DevExpress.XtraEditors.TextEdit Pozwolenie_Numer;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraEditors.MemoEdit Pozwolenie_OrganWydajacy;
+        private DevExpress.XtraEditors.DateEdit Pozwolenie_TerminObowiazywania;
+        private DevExpress.XtraEditors.DateEdit Pozwolenie_DataWydania;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+        private DevExpress.XtraEditors.ComboBoxEdit Pozwolenie;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        /// <summary>
+        /// Hyperlink editors that raise OpenLink instead of navigating, so the handlers below
+        /// decide what opens.
+        /// </summary>
+        private DevExpress.XtraEditors.HyperLinkEdit Link_OdbiornikiSciekow;
+        private DevExpress.XtraEditors.HyperLinkEdit Link_MiejscaKorzystania;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
+
+        private void Link_MiejscaKorzystania_OpenLink(Object sender, OpenLinkEventArgs e)
+        {
+
+        }
+
+        private void Link_OdbiornikiSciekow_OpenLink(Object sender, OpenLinkEventArgs e)
+        {
+
+        }
+
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,82 @@
+namespace Allemex.Oplaty
+{
+    using System.Windows.Forms;
+    using ElzabSoftOmega;
+    using DevExpress.Xpo;
+    using DevExpress.Data.Filtering;
+
+
+    /// <summary>
+    /// Optimistic locking makes a save fail with a lock exception when another session changed the
+    /// same rate row after it was loaded, instead of overwriting it.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class WodyOpadowe_Parking_Stawka : XPLiteObject
+    {
+        public WodyOpadowe_Parking_Stawka(Session session) : base(session) { }
+
+        /// <summary>
+        /// Without a session argument XPO uses its default session.
+        /// </summary>
+        public WodyOpadowe_Parking_Stawka() { }
+
+        public override void AfterConstruction() { }
+
+        int fId;
+        /// <summary>
+        /// The database generates the key on first save.
+        /// </summary>
+        [Key(true)]
+        public int Id
+        {
+            get { return fId; }
+            set { SetPropertyValue("ID", ref fId, value); }
+        }
+
+        int fRokObowiazywania;
+        public int RokObowiazywania
+        {
+            get { return fRokObowiazywania; }
+            set { SetPropertyValue("RokObowiazywania", ref fRokObowiazywania, value); }
+        }
+
+        decimal fStawka;
+        /// <summary>
+        /// Kept as decimal so money rates keep exact decimal places.
+        /// </summary>
+        public decimal Stawka
+        {
+            get { return fStawka; }
+            set { SetPropertyValue("Stawka", ref fStawka, value); }
+        }
+
+        string fRodzajTerenu;
+        [Size(1024)]
+        public string RodzajTerenu
+        {
+            get { return fRodzajTerenu; }
+            set { SetPropertyValue("RodzajTerenu", ref fRodzajTerenu, value); }
+        }
+
+        public static void DodajStawke(Session sesja, XPCollection<WodyOpadowe_Parking_Stawka> dane, string RodzajTerenu, int RokObowiazywania, decimal Stawka)
+        {
+
+        }
+
+        public static void GenerujStawki() 
+        {
+          
+        }
+
+        public static decimal ZnajdzStawke(int Rok, string RodzajTerenu)
+        { 
+            return 0.0M;
+        }
+
+        public static decimal WyliczOplate(int Rok, bool PelnyRok, string RodzajTerenu, int Pozwolenie, decimal Powierzchnia) 
+        { 
+            return 0.0M;
+        }
+
+    }
+}

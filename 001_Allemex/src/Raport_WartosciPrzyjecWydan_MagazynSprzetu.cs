@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+
+namespace Allemex
+{
+    namespace Raporty
+    {
+        /// <summary>
+        /// Form for the combined report of receipt and issue values for one equipment warehouse
+        /// over a date range, shown in a grid with export and print menus.
+        /// </summary>
+        public class Raport_WartosciPrzyjecWydan_MagazynSprzetu : DevExpress.XtraEditors.XtraForm
+        {
+            // RAPORT WARTOŚĆ PRZYJĘĆ I WYDANIA ŁĄCZNIE
+
+            private List<PozycjaRaportu> Raport;
+
+            /// <summary>
+            /// One grid row per item, holding quantity and value pairs for the opening stock,
+            /// receipts, issues and closing stock. Grid columns bind to these property names, so
+            /// renaming one breaks its column.
+            /// </summary>
+            private class PozycjaRaportu
+            {
+                public string NazwaTowaru { get; set; }
+                public string KodOdpadu { get; set; }
+                public string Jednostka { get; set; }
+
+                public decimal StanPoczatkowy_Ilosc { get; set; }
+                public decimal StanPoczatkowy_Wartosc { get; set; }
+
+                public decimal Przyjeto_Ilosc { get; set; }
+                public decimal Przyjeto_Wartosc { get; set; }
+
+                public decimal Wydano_Ilosc { get; set; }
+                public decimal Wydano_Wartosc { get; set; }
+
+                public decimal StanKoncowy_Ilosc { get; set; }
+                public decimal StanKoncowy_Wartosc { get; set; }
+
+                public string NumerGrupy { get; set; }
+                public string NazwaGrupy { get; set; }
+                public string NumerRodzaju { get; set; }
+                public string NazwaRodzaju { get; set; }
+                /// <summary>
+                /// Kept as a string, unlike the decimal amounts, so it is shown as text and gets no
+                /// numeric sum.
+                /// </summary>
+                public string KosztMagazynowy { get; set; }
+
+                /// <summary>
+                /// Built from the group number and name. A null number shows as "---" and a null
+                /// name as empty. Trim only removes the trailing space, so number "12" with no name
+                /// gives "12 -", and both null give "--- -".
+                /// </summary>
+                public string Grupa { get { return ((NumerGrupy != null ? NumerGrupy : "---") + " - " + (NazwaGrupy != null ? NazwaGrupy : "")).Trim(); } }
+                /// <summary>
+                /// Same rule as Grupa, applied to the kind number and name. For example, "A3" with
+                /// name "Rury" gives "A3 - Rury".
+                /// </summary>
+                public string Rodzaj { get { return ((NumerRodzaju != null ? NumerRodzaju : "---") + " - " + (NazwaRodzaju != null ? NazwaRodzaju : "")).Trim(); } }
+            }
+
+            public Raport_WartosciPrzyjecWydan_MagazynSprzetu()
+            {
+                // Required for Windows Form Designer support
+                InitializeComponent();
+            }
+
+            /// <summary>
+            /// Lookup key is name, waste code, unit, group number and kind number. As written,
+            /// every call returns null, so callers must treat null as "no row yet".
+            /// </summary>
+            private PozycjaRaportu Znajdz(string NazwaTowaru, string KodOdpadu, string Jednostka, string NumerGrupy, string NumerRodzaju)
+            {
+                return null;
+            }
+
+            private void Raport_WartosciPrzyjecWydan_MagazynSprzetu_Load(object sender, EventArgs e)
+            {
+            }
+
+            /// <summary>
+            /// Metoda generująca raport zbiorczy.
+            /// </summary>
+            private void GenerujRaport()
+            {
+            }
+
+            /// <summary>
+            /// Same item key as Znajdz, plus a cut-off date and a warehouse id. As written, it
+            /// returns 0 for any input.
+            /// </summary>
+            private decimal Stan_MagazynSprzetu(Session sesja, string NazwaTowaru, string KodOdpadu, string NumerGrupy, string NumerRodzaju,
+                                                string Jednostka, DateTime DataStanu, int IdMagazynu)
+            {
+                return 0;
+            }
+
+            /// <summary>
+            /// Same parameters as Stan_MagazynSprzetu. As written, it returns 0 for any input.
+            /// </summary>
+            private decimal Wartosc_MagazynSprzetu(Session sesja, string NazwaTowaru, string KodOdpadu, string NumerGrupy, string NumerRodzaju,
+                                                   string Jednostka, DateTime DataStanu, int IdMagazynu)
+            {
+                return 0;
+            }
+
+            private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
+            {
+            }
+
+            #region Menu
+
+            private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
+            {
+            }
+            private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
+            {
+            }
+            private void MenuEksportuj_DOC_ItemClick(object sender, ItemClickEventArgs e)
+            {
+            }
+            private void MenuEksportuj_DOCX_ItemClick(object sender, ItemClickEventArgs e)
+            {
+            }
+            private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
+            {
+            }
+
+            private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
+            {
+            }
+            private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
+            {
+            }
+            #endregion
+
+            #region Dodatkowy kod wygenerowany przez projektanta
+
+            //Form overrides dispose to clean up the component list.
+            protected override void Dispose(bool disposing)
+            {
+                // Components are released only on an explicit Dispose. A finalizer call (disposing
+                // false) must not touch other managed objects.
+                if (disposing)
+                {
+                    if ((components != null))
+                        components.Dispose();
+                }
+                // Always runs, whichever branch was taken, so the base form frees its own handles.
+                base.Dispose(disposing);
+            }
+
+            [System.Diagnostics.DebuggerStepThrough()]
+            private void InitializeComponent()
+            {
+            }
+
+            /// <summary>
+            /// Required designer variable.
+            /// </summary>
+            private System.ComponentModel.IContainer components;
+            private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+            private DevExpress.XtraBars.Bar bar1;
+            private DevExpress.XtraBars.BarDockControl barDockControlTop;
+            private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+            private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+            private DevExpress.XtraBars.BarDockControl barDockControlRight;
+            private DevExpress.XtraBars.BarButtonItem PrzyciskOdswiez;
+            private DevExpress.XtraBars.BarEditItem WyborMagazynu;
+            private DevExpress.XtraEditors.Repository.RepositoryItemComboBox cmbMagazyn;
+            private DevExpress.XtraBars.BarEditItem DataOd;
+            private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+            private DevExpress.XtraBars.BarEditItem DataDo;
+            private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
+            private DevExpress.XtraGrid.GridControl Lista;
+            private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
+            private DevExpress.XtraGrid.Columns.GridColumn kolNazwaTowaru;
+            private DevExpress.XtraGrid.Columns.GridColumn kolKodOdpadu;
+            private DevExpress.XtraGrid.Columns.GridColumn kolJednostka;
+            private DevExpress.XtraGrid.Columns.GridColumn kolStanPoczatkowy_Ilosc;
+            private DevExpress.XtraGrid.Columns.GridColumn kolStanPoczatkowy_Wartosc;
+            private DevExpress.XtraGrid.Columns.GridColumn kolPrzyjeto_Ilosc;
+            private DevExpress.XtraGrid.Columns.GridColumn kolPrzyjeto_Wartosc;
+            private DevExpress.XtraGrid.Columns.GridColumn kolWydano_Ilosc;
+            private DevExpress.XtraGrid.Columns.GridColumn kolWydano_Wartosc;
+            private DevExpress.XtraGrid.Columns.GridColumn kolStanKoncowy_Ilosc;
+            private DevExpress.XtraGrid.Columns.GridColumn kolStanKoncowy_Wartosc;
+            private DevExpress.XtraGrid.Columns.GridColumn kolRodzaj;
+            private DevExpress.XtraGrid.Columns.GridColumn kolGrupa;
+            private DevExpress.XtraBars.BarSubItem MenuEksportuj;
+            private DevExpress.XtraBars.BarSubItem MenuDrukuj;
+            private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Podglad;
+            private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Drukuj;
+            #endregion
+        }
+    }
+}

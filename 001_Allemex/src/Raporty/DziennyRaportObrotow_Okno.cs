@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraVerticalGrid.Rows;
+using DevExpress.XtraGrid.Views.Grid;
+using Allemex.Wydruki;
+
+namespace Allemex.Raporty
+{
+    public class DziennyRaportObrotow_Okno : DevExpress.XtraEditors.XtraForm
+    {
+        private DateTime DataOd;
+        private DateTime DataDo;
+
+        /// <summary>
+        /// Holds the per-goods rows for the daily purchase list, separate from the per-counterparty
+        /// lists below.
+        /// </summary>
+        private List<PozycjaRaportu> Zakupy_Raport;
+        private List<PozycjaZakupowKontrahenta> Zakupy_Kontrahentow;
+        /// <summary>
+        /// Purchases and sales per counterparty share one row type, so both lists carry the same
+        /// fields. Sales quantities therefore sit in a property named IloscPrzyjeta.
+        /// </summary>
+        private List<PozycjaZakupowKontrahenta> Sprzedaz_Kontrahentow;
+        public DziennyRaportObrotow_Okno()
+        {
+        
+        }
+
+
+        #region DefinicjeStruktur -------------------------------------------------------------------
+        /// <summary>
+        /// One row per counterparty: its name, a quantity, and the per-goods lines that belong to
+        /// it.
+        /// </summary>
+        private class PozycjaZakupowKontrahenta
+        {
+            public string Kontrahent { get; set; }
+            public decimal IloscPrzyjeta { get; set; }
+            /// <summary>
+            /// Each entry reuses the flat report row type, so a counterparty's lines have the same
+            /// fields as the daily purchase list.
+            /// </summary>
+            public List<PozycjaRaportu> Zakupy { get; set; }
+        }
+
+        /// <summary>
+        /// One flat report row: the name of a good and the quantity bought in.
+        /// </summary>
+        private class PozycjaRaportu
+        {
+            public string NazwaTowaru { get; set; }
+            public decimal IloscPrzyjeta { get; set; }
+        }
+        #endregion
+
+        #region Obsługa okna -------------------------------------------------------------------
+
+        private static PozycjaZakupowKontrahenta Znajdz(List<PozycjaZakupowKontrahenta> Lista, string kontrahent)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// This is public and static, so callers outside the window can use it without an instance.
+        /// It takes the XPO session as a parameter instead of holding one.
+        /// </summary>
+        public static string PobierzKontrahenta(Session Sesja, int DokumentId, int Typ)
+        {
+            return null;
+        }
+
+        private void Data_EditValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Otworz()
+        {
+            
+        }
+
+        private void Otworz_ZakupyKontrahentow()
+        {
+        
+        }
+
+        private void Otworz_SprzedazKontrahentow()
+        {
+        
+        }
+
+        /// <summary>
+        /// The podglad flag chooses between a print preview and sending the report straight to
+        /// print.
+        /// </summary>
+        private void Drukuj(bool podglad)
+        {
+          
+        }
+        #endregion
+
+        #region Obsługa zdarzeń -------------------------------------------------------------------
+        private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            
+        }
+
+        private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
+        {
+
+        }
+
+        private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
+        {
+
+        }
+
+        private void DziennyRaportObrotow_Okno_FormClosing(object sender, FormClosingEventArgs e)
+        {
+           
+        }
+        #endregion
+
+        #region Windows Form Designer generated code
+        /// <summary>
+        /// Keep the base call. Without it, the form and its controls would not release their
+        /// resources.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+        }
+
+        /// <summary>
+        /// The designer-managed container for components owned by this form.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarEditItem Data;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraBars.BarButtonItem Przycisk_Odswiez;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private DevExpress.XtraGrid.GridControl Zakupy_Lista;
+        private DevExpress.XtraGrid.Views.Grid.GridView Zakupy_WidokListy;
+        private DevExpress.XtraGrid.Columns.GridColumn DziennyRaportObrotow_Okno_NazwaTowaru;
+        private DevExpress.XtraGrid.Columns.GridColumn DziennyRaportObrotow_Okno_Skupiono;
+        private DevExpress.XtraBars.BarSubItem MenuDrukuj;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Drukuj;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukuj_PodgladWydruku;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraVerticalGrid.VGridControl SprzedazKontrahentow_Lista;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
+        private DevExpress.XtraVerticalGrid.VGridControl ZakupyKontrahentow_Lista;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Edytor_TextEdit;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlItem Kontener_Zakupy;
+        private DevExpress.XtraLayout.LayoutControlItem Kontener_Sprzedaz;
+        private DevExpress.XtraLayout.SplitterItem splitterItem1;
+        #endregion
+    }
+}

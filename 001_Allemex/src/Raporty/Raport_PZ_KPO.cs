@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Allemex.Dodatki;
+using DevExpress.Xpo;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraGrid.Columns;
+
+namespace Allemex.Raporty
+{
+    public partial class Raport_PZ_KPO : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Rows for the grid use the shared row type from Allemex.Dodatki, not a nested class.
+        /// </summary>
+        List<Allemex.Dodatki.PozycjaRaportu> Raport = new List<Allemex.Dodatki.PozycjaRaportu>();
+
+        public Raport_PZ_KPO()
+        {
+            InitializeComponent();
+        }
+
+        private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,191 @@
+using System;
+using Allemex.Dodatki;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using System.Linq;
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+using DevExpress.XtraBars.FluentDesignSystem;
+using System.Data;
+using System.Windows.Forms;
+
+namespace Allemex.Raporty
+{
+    public partial class Raport_StatystykiOdpadow : DevExpress.XtraEditors.XtraForm
+    {
+        public class PozycjaRaportu
+        {
+            public string KodOdpadu { get; set; }
+            public string RodzajOdpadu { get; set; }
+            public decimal BilansOtwarcia { get; set; }
+            public decimal IloscZebrana { get; set; }
+            public decimal IloscWytworzona { get; set; }
+            public decimal IloscPrzetworzona { get; set; }
+            public decimal IloscWydana { get; set; }
+            public decimal Pozostalo { get { return 0; } }
+        }
+
+        #region Zmienne
+
+        private List<PozycjaRaportu> Raport;
+        private bool ZapiszUstawieniaListy = true;
+
+        #endregion
+
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraBars.BarManager PaskiNarzedzi;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarEditItem DataOd;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraBars.BarEditItem DataDo;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
+        private BarButtonItem PrzyciskOdswiez;
+        private GridControl Lista;
+        private GridView WidokListy;
+        private GridColumn KodOdpadu;
+        private GridColumn RodzajOdpadu;
+        private GridColumn IloscZebrana;
+        private GridColumn IloscWytworzona;
+        private GridColumn IloscPrzetworzona;
+        private GridColumn IloscWydana;
+        private BarSubItem MenuDrukuj;
+        private BarButtonItem MenuDrukuj_PodgladWydruku;
+        private BarButtonItem MenuDrukuj_Drukuj;
+        private BarSubItem MenuEksportuj;
+        private BarSubItem MenuSpecjalne;
+        private BarButtonItem MenuSpecjalne_PrzywrocUstawieniaListy;
+        private GridColumn gridColumn1;
+        private GridColumn gridColumn2;
+        private BarEditItem cmbOddzial;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox Edytor_Oddzial;
+
+        /// <summary>
+        /// Sums waste masses per waste code and responsible branch for the date range, split by
+        /// document kind.
+        /// </summary>
+        public Raport_StatystykiOdpadow()
+        {
+            WgrajKolory.Obszar(this);
+
+            InitializeComponent();
+
+            LocalizationHelper.Przetlumacz(this);
+        }
+
+        /// <summary>
+        /// Returns the row for the given code, adding an empty row to Raport when none exists, so
+        /// it never returns null.
+        /// </summary>
+        private PozycjaRaportu Znajdz(string KodOdpadu)
+        {
+            foreach (PozycjaRaportu ret in Raport)
+            {
+                if (ret.KodOdpadu == KodOdpadu)
+                    return ret;
+            }
+
+            PozycjaRaportu ret2 = new PozycjaRaportu();
+            ret2.KodOdpadu = KodOdpadu;
+
+            Raport.Add(ret2);
+
+            return ret2;
+        }
+
+        private void Raport_StatystykiOdpadow_Load(object sender, EventArgs e)
+        {
+            Cursor = Cursors.WaitCursor;
+            WgrajKolory.PanelNarzedzi(PaskiNarzedzi);
+
+
+
+            // Loading the form computes the report once with the default dates.
+            PrzyciskOdswiez_ItemClick(null, null);
+
+            Cursor = Cursors.Arrow;
+        }
+
+        private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Cursor = Cursors.WaitCursor;
+
+            // A new list on each refresh, so earlier results are not added to twice.
+            Raport = new List<PozycjaRaportu>();
+
+            // The data request uses the fixed id 1519 rather than any value chosen on the form.
+            var dane = Neo.ApiClient.ApiClient.Raporty.RaportStatystykiOdpadow(1519, DataOd.EditValue.ToString(), DataDo.EditValue.ToString());
+
+            // One output row per pair of waste code and responsible branch; a code used by two
+            // branches gives two rows.
+            foreach (var kod in dane.GroupBy(x => x.KodOdpadu).ToList())
+            {
+                foreach (var ow in kod.GroupBy(x => x.OddzialOdpowiedzialny).ToList()) 
+                {
+                    // Rows are grouped by document kind; PZ counts as collected, RW as produced,
+                    // PA as processed and WZ as issued.
+                    var elem = ow.GroupBy(x => x.RodzajDokumentu).ToList();
+
+                    // Names of 8 or more characters are cut to 8 plus "...", so "Akumulatory"
+                    // shows as "Akumulat...". Branch 1 gets no suffix; any other gets "    Odd.: "
+                    // and its number. BilansOtwarcia is always 0, and a kind with no documents
+                    // sums to 0.
+                    PozycjaRaportu raport = new PozycjaRaportu
+                    {
+                        KodOdpadu = kod.Key,
+                        RodzajOdpadu = (kod.Last().NazwaTowaru.Length >= 8 ? $"{kod.Last().NazwaTowaru.Substring(0,8)}..." : kod.Last().NazwaTowaru ) + (ow.Key == 1 ? "" : $"    Odd.: {ow.Key}"),
+                        BilansOtwarcia = 0,
+                        IloscZebrana = elem.Any(x => x.Key == "PZ") ? elem.Where(x => x.Key == "PZ").Sum(x => x.Sum(y => y.Masa)) : 0,
+                        IloscWytworzona = elem.Any(x => x.Key == "RW") ? elem.Where(x => x.Key == "RW").Sum(x => x.Sum(y => y.Masa)) : 0,
+                        IloscPrzetworzona = elem.Any(x => x.Key == "PA") ? elem.Where(x => x.Key == "PA").Sum(x => x.Sum(y => y.Masa)) : 0,
+                        IloscWydana = elem.Any(x => x.Key == "WZ") ? elem.Where(x => x.Key == "WZ").Sum(x => x.Sum(y => y.Masa)) : 0
+                    };
+
+                    Raport.Add(raport);
+                }
+            }
+
+            // The cursor goes back to normal before the grid rebinds, not after it.
+            Cursor = Cursors.Arrow;
+            Lista.BeginUpdate();
+            Lista.DataSource = Raport;
+            // RefreshDataSource makes the grid reread the list even when the same instance is
+            // already bound.
+            Lista.RefreshDataSource();
+            Lista.EndUpdate();
+        }
+
+        private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Wydruk.PodgladWydruku(Lista);
+        }
+
+        private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Wydruk.Drukuj(Lista);
+        }
+
+        private void Raport_StatystykiOdpadow_FormClosing(object sender, FormClosingEventArgs e)
+        {
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Xml.Serialization;
+using System.ComponentModel;
+using DevExpress.XtraReports.UI;
+using System.Windows.Forms;
+using DevExpress.Xpo.DB;
+using DevExpress.Xpo;
+using Allemex.Omega.XPO;
+using Allemex.Magazyn;
+using Allemex.Kasa;
+using Allemex.Handel;
+using Allemex.Bank;
+using Allemex.Bzowe;
+using Allemex.Satino;
+using Allemex.Satino.XPO;
+using System.Data.SqlClient;
+using Allemex.Wydruki.Analizy;
+
+namespace Allemex.Wydruki
+{
+    /// <summary>
+    /// Wydruk raportu kasowego
+    /// </summary>
+    public partial class WydrukRaportKasowy : DevExpress.XtraReports.UI.XtraReport
+    {
+        /// <summary>
+        /// Stays null when no non-visual components are registered, which is why Dispose guards it.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
+        private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel30;
+        private DevExpress.XtraReports.UI.XRLine xrLine2;
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
+        public DevExpress.XtraReports.UI.XRLabel OkresRaportowania;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+        public DevExpress.XtraReports.UI.XRLabel PieczatkaFirmy;
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
+        public DevExpress.XtraReports.UI.XRLabel NazwaKasy;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
+        /// <summary>
+        /// Detail is public in this report, so code outside the class can reach the band itself and
+        /// not only its labels.
+        /// </summary>
+        public DevExpress.XtraReports.UI.DetailBand Detail;
+        /// <summary>
+        /// SaldoPoczatkowe and SaldoKoncowe are public, so renaming either breaks any outside code
+        /// that sets them.
+        /// </summary>
+        public DevExpress.XtraReports.UI.XRLabel SaldoPoczatkowe;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel2;
+        public DevExpress.XtraReports.UI.XRLabel SaldoKoncowe;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
+        private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
+        public DevExpress.XtraReports.UI.XRLabel NumerRaportu;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel6;
+        public DevExpress.XtraReports.UI.XRLabel Sprawdzil;
+        public DevExpress.XtraReports.UI.XRLabel Sporzadzil;
+
+        /// <summary>
+        /// All fields start null, so no control may be used before InitializeComponent.
+        /// </summary>
+        public WydrukRaportKasowy()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // Runs on every path, including when components is null.
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Xml.Serialization;
+using System.ComponentModel;
+using DevExpress.XtraReports.UI;
+using System.Windows.Forms;
+using DevExpress.Xpo.DB;
+using DevExpress.Xpo;
+using Allemex.Omega.XPO;
+using Allemex.Magazyn;
+using Allemex.Kasa;
+using Allemex.Handel;
+using Allemex.Bank;
+using Allemex.Bzowe;
+using Allemex.Satino;
+using Allemex.Satino.XPO;
+using System.Data.SqlClient;
+using Allemex.Wydruki.Analizy;
+
+namespace Allemex.Wydruki
+{
+    /// <summary>
+    /// Wydruk raportu zakupów wg grup towarowych
+    /// </summary>
+    public partial class WydrukRaportZakupowGrupy : DevExpress.XtraReports.UI.XtraReport
+    {
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraReports.UI.DetailBand Detail;
+        private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
+        private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel30;
+        public DevExpress.XtraReports.UI.XRLabel TypRaportu;
+        public DevExpress.XtraReports.UI.XRLabel PieczatkaFirmy;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
+        public DevExpress.XtraReports.UI.XRLabel NazwaMagazynu;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
+        public DevExpress.XtraReports.UI.XRLabel OkresRaportowania;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
+        /// <summary>
+        /// Both DetailReportBands are public, as are their detail bands, so outside code can reach
+        /// a whole section or just its detail rows.
+        /// </summary>
+        public DevExpress.XtraReports.UI.DetailReportBand RaportTowarow;
+        public DevExpress.XtraReports.UI.DetailReportBand RaportKasowy;
+        public DevExpress.XtraReports.UI.DetailBand DaneRaportuTowarow;
+        public DevExpress.XtraReports.UI.DetailBand DaneRaportuKasowego;
+        /// <summary>
+        /// Dokumenty and DokumentyEtykieta are both public, so outside code can change either one
+        /// without the other.
+        /// </summary>
+        public DevExpress.XtraReports.UI.XRLabel Dokumenty;
+        public DevExpress.XtraReports.UI.XRLabel DokumentyEtykieta;
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
+        private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
+
+        public WydrukRaportZakupowGrupy()
+        {
+            // Every field starts null, so no control may be used before InitializeComponent.
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // Runs on every path, including when components is null or disposing is false.
+            base.Dispose(disposing);
+        }
+    }
+}
