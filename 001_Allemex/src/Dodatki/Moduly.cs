@@ -10,24 +10,13 @@ using System.Security.Cryptography;
 using System.Web.Services.Description;
 using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
-using Allemex.Rejestracja;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
-using Allemex.Baza;
-using Allemex.ConfigTools;
-using Allemex.Koszyk;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using System.Net.Http;
 using Allemex.Dodatki.ViewModel;
-using Allemex.Window.OknoLadowanie;
-using Allemex.JSON.Model;
-using Allemex.Payload.Model;
-using LibBIOSTools.Model.Model;
-using LibBIOSTools.Model.Response;
-using Allemex.Walidator;
 using Newtonsoft.Json.Linq;
-using Allemex.JSON;
 /// <summary>
 /// klasa pomocnicza dla modułów
 /// </summary>

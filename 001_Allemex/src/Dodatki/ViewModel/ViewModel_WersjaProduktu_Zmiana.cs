@@ -1,7 +1,6 @@
 using System;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using Allemex.Dodatki.Funkcje;
 using Allemex.Dodatki.ViewModel;
 
 namespace Allemex.Dodatki.ViewModel

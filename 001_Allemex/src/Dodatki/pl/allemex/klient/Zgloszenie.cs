@@ -292,9 +292,15 @@ namespace Allemex.Dodatki.pl.allemex.klient {
     public class OstatniaWiadomoscCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal OstatniaWiadomoscCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public Wiadomosc_ViewModel Result {
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((Wiadomosc_ViewModel)(this.results[0]));
             }
         }
     }
@@ -305,9 +311,15 @@ namespace Allemex.Dodatki.pl.allemex.klient {
     public class PobierzWiadomosciCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal PobierzWiadomosciCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public Wiadomosc_ViewModel[] Result {
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((Wiadomosc_ViewModel[])(this.results[0]));
             }
         }
     }
@@ -318,9 +330,15 @@ namespace Allemex.Dodatki.pl.allemex.klient {
     public class PobierzSzkoleniaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal PobierzSzkoleniaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public Szkolenie_ViewModel[] Result {
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((Szkolenie_ViewModel[])(this.results[0]));
             }
         }
     }

@@ -1,0 +1,21 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.PictureEdit: an image editor: a picture box whose image is the EditValue.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class PictureEdit : BaseEdit
+    {
+        readonly PictureBox picture = new PictureBox { Dock = DockStyle.Fill, SizeMode = PictureBoxSizeMode.Zoom };
+        public PictureEdit() { Controls.Add(picture); }
+        public DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+        public Image Image { get => picture.Image; set => EditValue = value; }
+        protected override void OnEditValueChanged()
+        {
+            picture.Image = EditValue as Image;
+            base.OnEditValueChanged();
+        }
+    }
+}
