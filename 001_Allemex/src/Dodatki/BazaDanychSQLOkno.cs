@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Allemex.Dodatki.Dostep;
 using Allemex.Dodatki.Interfejs;
 using DevExpress.Xpo;
 using DevExpress.XtraLayout.Utils;

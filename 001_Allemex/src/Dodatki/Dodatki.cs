@@ -19,7 +19,6 @@ using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraPrinting;
-using MailKit;
 using HtmlAgilityPack;
 
 

@@ -1,7 +1,3 @@
-using Allemex.API;
-using Allemex.Drukowanie;
-using Allemex.Handel;
-using Allemex.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using System;
@@ -9,9 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
 using System.Data.OleDb;
-using Allemex.Dodatki.Walidacja;
-using Allemex.Dodatki.Silniki;
-using Allemex.Dodatki.Szablony;
 using System.IO.Compression;
 using ICSharpCode.SharpZipLib.Zip;
 

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using Allemex.Dodatki;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using Allemex.Kontrahenci.Edytory;
 using Allemex.Kontrahenci;
 
 namespace Allemex.Dodatki

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel;
-using Allemex.Przebiegi.Edytory;
-using Allemex.Przebiegi;
 using System.Runtime.CompilerServices;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;

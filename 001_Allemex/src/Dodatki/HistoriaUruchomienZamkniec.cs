@@ -1,7 +1,5 @@
 using System;
 using DevExpress.Xpo;
-using Allemex.Definicje;
-using Allemex.Formularze.Dodatki;
 using DevExpress.XtraEditors;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using System.Data.SqlClient;
-using System.Data.SQLite;
 using System.Data.OleDb;
 using DevExpress.Spreadsheet;
 using DevExpress.Map.Native;

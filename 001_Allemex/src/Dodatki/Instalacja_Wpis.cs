@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Data.SqlClient;
-using Allemex.Kontrahenci.Edytory;
 using Allemex.Kontrahenci;
 using DevExpress.XtraEditors;
 

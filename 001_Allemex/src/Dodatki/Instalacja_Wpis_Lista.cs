@@ -16,12 +16,10 @@ using System.Runtime.CompilerServices;
 using System.Net.Http;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using Allemex.Pomoc;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 
-using ElzabSoftOmega;
 using DevExpress.XtraGrid.Columns;
 
 namespace Allemex.Dodatki

@@ -1,4 +1,3 @@
-using Allemex.API;
 using System;
 
 namespace Allemex.Dodatki

@@ -1,5 +1,4 @@
 using System.Diagnostics.Eventing.Reader;
-using Allemex.Api.Modele;
 using DevExpress.XtraBars;
 using Refit;
 

@@ -5,8 +5,6 @@ using DevExpress.XtraBars;
 using System.Collections.Generic;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using Allemex.XPO;
-using Allemex.Utils;
 
 namespace Allemex.Dodatki
 {

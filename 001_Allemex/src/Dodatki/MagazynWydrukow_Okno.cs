@@ -3,7 +3,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using Allemex.Dodatki.Silniki;
 
 namespace Allemex.Dodatki
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using Allemex.Definicje;
 
 namespace Allemex.Dodatki {
     // ------------------------------------------------------------------------

@@ -1,5 +1,3 @@
-using Rebex.Net;
-using Allemex.Allegro.FTP;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Allemex.Baza;
-using Allemex.JSON;
 
 namespace Allemex.Dodatki
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data.OleDb;
-using ElzabSoftOmega;
 
 namespace Allemex.Dodatki
 {   

@@ -3,9 +3,7 @@ using DevExpress.Xpo;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using System.Data.SQLite;
 using Newtonsoft.Json;
-using Allemex.BazaBDO;
 using Allemex.Dodatki.ViewModel;
 using System.Security.Cryptography;
 

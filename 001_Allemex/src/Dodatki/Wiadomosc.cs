@@ -8,13 +8,7 @@ using DevExpress.Xpo.Logger;
 using DevExpress.Data.Filtering;
 using DevExpress.Data;
 
-using Allemex.Dodatki.Kontrahenci.Walidacja;
-using Allemex.Dodatki.Mail.Model;
 using System.Net.Http;
-using Allemex.Dodatki.Fs;
-using System.IdentityModel.Tokens.Jwt;
-using System.Text.Json;
-using Microsoft.IdentityModel.Tokens;
 using Newtonsoft.Json;
 using HtmlAgilityPack;
 

@@ -14,8 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows;
 using System.Net.Http;
-using System.Text.Json;
-using MailKit.Search;
 
 namespace Allemex.Dodatki
 {

@@ -4,7 +4,6 @@ using System.Net.Http;
 using Refit;
 using static Allemex.Interfejs.GUS.REGON_API;
 using static Allemex.Interfejs.GUS.REGON_API.Authorization;
-using System.Data.SQLite;
 using AlleMex.Sklepy.Dodatki.Uklad.GUS.Wyciagnij;
 using Allemex.model.MyModel;
 

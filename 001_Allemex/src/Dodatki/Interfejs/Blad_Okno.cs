@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using System;
 using System.Net.Http;
 using System.Windows.Forms;
-using dsTypyWymiany.dsAPI;
 
 namespace Allemex.Dodatki.Interfejs
 {

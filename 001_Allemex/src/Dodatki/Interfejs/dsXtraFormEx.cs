@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using dsIkonyEN;
 using Newtonsoft.Json;
-using dsFunkcje;
 
 namespace Allemex.Dodatki.Interfejs
 {

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 
-using Allemex.Skrypty;
-using Allemex.Encje;
-using Allemex.XpoExtensions;
 using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo.Metadata;

@@ -4,17 +4,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata.Helpers;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Allemex.JSON.Service;
-using OAI_Sdk.Sejm.Model.ViewModel;
-using OAI_Sdk.Sejm;
-using Allemex.Dodatki.LogMachinery;
-using Allemex.Sgw.Communication;
-using Allemex.Json;
-using Allemex.Dodatki.LogiczneDefinicje;
-using Allemex.Dodatki.Config.KL.JW;
-using Allemex.Dodatki.Struktury.Obliczenia.Oplaty.Opakowania.Rejestr.TKO.Pozycja;
-using Allemex.Dodatki.Struktury.Obliczenia.Oplaty.Opakowania.Deklaracje.TKO.RodzajeUM_PMTS;
-using Allemex.Dodatki.Interfaces.Deklaracje.Sklep.UM_PMTS;
 
 namespace Allemex.Dodatki.Slowniki
 {

@@ -4,8 +4,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata.Helpers;
 using System.Drawing;
 using System.Windows.Forms;
-using Allemex.JSON.Service;
-using Allemex.Json;
 
 namespace Allemex.Dodatki.Slowniki
 {

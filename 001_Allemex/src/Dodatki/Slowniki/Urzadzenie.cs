@@ -2,7 +2,6 @@ using DevExpress.Xpo;
 using System;
 using System.ComponentModel;
 using Allemex.Dodatki.Model;
-using Allemex.Dodatki.DokumentElementy;
 using DevExpress.XtraEditors;
 using System.Linq;
 

@@ -8,8 +8,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;
 using Allemex;
-using Allemex.Formatki;
-using Allemex.ZarzadzanieZadaniami;
 namespace Allemex.Dodatki.Slowniki
 {
 	public partial class Urzadzenie_Lista : XtraForm

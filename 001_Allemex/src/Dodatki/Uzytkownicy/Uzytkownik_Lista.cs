@@ -1,5 +1,3 @@
-using Allemex.XpoObjects;
-using Allemex.XpoObjects.UzytkownicyProgramu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;

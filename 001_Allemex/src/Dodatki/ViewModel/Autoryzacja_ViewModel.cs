@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using Allemex.Dodatki.Funkcje;
 using Allemex.Dodatki.ViewModel;
 
 namespace Allemex.Dodatki.ViewModel

@@ -1,7 +1,5 @@
 using RestSharp;
-using Allemex.Narzedzia;
 using Newtonsoft.Json;
-using Allemex.Narzedzia.Extensions;
 using System.Net.Http;
 
 namespace Allemex.Dodatki.ViewModel

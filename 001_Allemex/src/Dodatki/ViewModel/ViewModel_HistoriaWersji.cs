@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Collections.Generic;
-using Allemex.Dodatki.Funkcje;
 using Allemex.Dodatki.ViewModel;
 
 namespace Allemex.Dodatki.ViewModel

@@ -1,6 +1,3 @@
-using Allemex.Konfigurator;
-using Allemex.Programy.KontenerFormatek;
-using Allemex.XpoObjects.UzytkownicyProgramu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System;

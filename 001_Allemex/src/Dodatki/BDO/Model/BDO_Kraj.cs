@@ -1,5 +1,3 @@
-using NorroRex;
-using NorroRex.Slowniki;
 using Allemex.Dodatki.ViewModel;
 using DevExpress.Xpo;
 using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using Allemex.Okna.Core;
-using AlleMex.Dodatki.Data_i_Czas;
 using System;
 using DevExpress.Xpo;
 

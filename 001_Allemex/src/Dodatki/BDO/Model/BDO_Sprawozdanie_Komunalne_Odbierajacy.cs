@@ -20,9 +20,7 @@ using Allemex.Dodatki.ViewModel;
 using Allemex.Dodatki.ControllersBDO;
 
 
-using System.IdentityModel.Tokens.Jwt;
 using System.Security.Claims;
-using Microsoft.IdentityModel.Tokens;
 using System.IO;
 using System.Net;
 using System.Net.Http;

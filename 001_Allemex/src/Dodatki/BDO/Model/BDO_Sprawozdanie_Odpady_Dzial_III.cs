@@ -1,8 +1,6 @@
 using DevExpress.Xpo;
 using System.ComponentModel;
 using Allemex.Dodatki.Model;
-using Allemex.Dodatki.Model.Exceptions;
-using Allemex.Dodatki.Model.Types;
 using Newtonsoft.Json;
 
 namespace Allemex.Dodatki.BDO.Model

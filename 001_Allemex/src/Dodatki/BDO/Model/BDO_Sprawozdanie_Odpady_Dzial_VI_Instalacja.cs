@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Allemex.Dodatki.Model;
-using Allemex.Dodatki.Utils;
 using System.Net.Http;
 
 namespace Allemex.Dodatki.BDO.Model {

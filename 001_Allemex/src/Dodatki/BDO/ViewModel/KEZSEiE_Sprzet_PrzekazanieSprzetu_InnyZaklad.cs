@@ -1,7 +1,5 @@
 using DevExpress.Xpo;
-using Allemex.Dodatki.BDO.EntityModel;
 using System.Collections.Generic;
-using Allemex.Dodatki.BDO.Common.AttributesCustom;
 
 namespace Allemex.Dodatki.BDO.ViewModel
 {

@@ -2,9 +2,6 @@
 
 using System;
 using System.Diagnostics;
-using ElzabSoftOmega.ViewModel;
-using Allemex.BDO_API.PartyMap.Client;
-using stacja.Utilites;
 using System.Runtime.CompilerServices;
 
 #endregion;

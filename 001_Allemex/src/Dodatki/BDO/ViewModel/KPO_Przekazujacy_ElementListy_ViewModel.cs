@@ -2,8 +2,6 @@
 
 using System;
 using System.Diagnostics;
-using Allemex.BDO_API.PartyMap.Client;
-using stacja.Utilites;
 using System.Runtime.CompilerServices;
 
 

@@ -1,4 +1,3 @@
-using Allemex.Dodatki.BDO.Data;
 using Newtonsoft.Json;
 using System;
 using System.Linq;

@@ -1,8 +1,5 @@
 using DevExpress.Xpo;
-using Allemex.Dodatki.BDO.EntityModel;
-using Allemex.Dodatki.BDO.Common.AttributesCustom;
 using System.ComponentModel.DataAnnotations;
-using Allemex.Dodatki.BDO.Common.AttributesCustom.TrackingDataModification;
 using Newtonsoft.Json;
 
 namespace Allemex.Dodatki.BDO.ViewModel

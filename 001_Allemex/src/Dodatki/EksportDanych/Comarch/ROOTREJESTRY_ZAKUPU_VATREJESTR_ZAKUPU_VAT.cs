@@ -1,11 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml;
 using Allemex.Dodatki.EksportDanych.Comarch;
-using static Allemex.TabDriver.Loger;
-using stacja;
-using Allemex.TabDriver;
 using DevExpress.Internal.WinApi.Windows.UI.Notifications;
-using Allemex.TabDriver.Daneksportu;
 
 #pragma warning disable 1591
 

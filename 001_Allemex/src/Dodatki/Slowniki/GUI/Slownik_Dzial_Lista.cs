@@ -8,8 +8,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 
 using Allemex.Dodatki.Slowniki.Model;
-using SymetecData.Lib;
-using FirmaData.Lib;
 
 namespace Allemex.Dodatki.Slowniki.GUI
 {

@@ -20,8 +20,6 @@ using System.Net;
 using Allemex.Dodatki.BDO.Narzedzia;
 using DevExpress.XtraReports.UI;
 using RestSharp.Authenticators;
-using System.IdentityModel.Tokens.Jwt;
-using Microsoft.IdentityModel.Tokens;
 using System.Security.Claims;
 using Allemex.Dodatki.BDO.Sprawozdania.ViewModel;
 using DevExpress.XtraRichEdit.Layout;

@@ -1,8 +1,3 @@
-using Allemex.Dodatki.BDO.RestAPI.AccesToWasteObjects;
-using Allemex.Dodatki.BDO.RestAPI.SprawozdaniaOdpadowe;
-using Allemex.Dodatki.BDO.Services;
-using AlleMex.Dodatki.BDO.ClassBDO;
-using AlleMex.Dodatki.BDO.ClassManager;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraWaitForm;

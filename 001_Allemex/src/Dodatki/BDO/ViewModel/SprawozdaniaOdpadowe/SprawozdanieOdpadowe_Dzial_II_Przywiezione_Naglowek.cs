@@ -1,4 +1,3 @@
-using Allemex.Dodatki.BDO.RestAPI.SprawozdaniaOdpadowe;
 
 namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
 {

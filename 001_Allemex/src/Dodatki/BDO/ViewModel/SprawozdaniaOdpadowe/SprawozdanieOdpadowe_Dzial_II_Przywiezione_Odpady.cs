@@ -1,4 +1,3 @@
-using Allemex.Dodatki.BDO.RestAPI.SprawozdaniaOdpadowe;
 using System.Collections.Generic;
 
 namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe

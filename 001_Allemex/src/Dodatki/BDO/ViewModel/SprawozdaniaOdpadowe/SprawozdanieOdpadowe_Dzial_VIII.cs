@@ -1,4 +1,3 @@
-using Allemex.Dodatki.BDO.ViewModel.Bdo;
 using System;
 using System.Collections.Generic;
 

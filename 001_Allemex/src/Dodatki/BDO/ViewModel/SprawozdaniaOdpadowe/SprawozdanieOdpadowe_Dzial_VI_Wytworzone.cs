@@ -1,10 +1,8 @@
-using Allemex.API;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Net.Http;
-using Allemex.Dodatki.BDO.ViewModel.Helpers;
 
 namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
 {

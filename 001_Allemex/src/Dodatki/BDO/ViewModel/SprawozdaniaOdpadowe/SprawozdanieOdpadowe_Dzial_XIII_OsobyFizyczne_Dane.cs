@@ -1,8 +1,4 @@
-using Allemex.Dodatki.BDO.Models.Sprawozdania;
-using Allemex.Dodatki.BDO.Models;
 using Allemex.Dodatki.BDO.ViewModel;
-using Allemex.Dodatki.BDO.ViewModel.Administrator;
-using Allemex.Dodatki.BDO.ViewModel.KartaPrzekazaniaOdpadow;
 using Newtonsoft.Json;
 
 namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe {

@@ -1,6 +1,5 @@
 using Allemex.Dodatki.BDO.Sprawozdania.ViewModel;
 using Allemex.Dodatki.BDO.ViewModel;
-using Allemex.Dodatki.BDO.ViewModel.Administrator;
 using System.Collections.Generic;
 
 namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe {
