@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraEditors.LabelControl: a Windows Forms label.
+// Stand-in for the DevExpress type DevExpress.XtraEditors.LabelControl: a Windows Forms label; its look settings are held as set.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -8,6 +8,24 @@ namespace DevExpress.XtraEditors
 {
     public class LabelControl : Label
     {
+        LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
         public LabelControl() { AutoSize = true; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceHovered { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearancePressed { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceDisabled { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; } }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+        public bool AllowHtmlString { get; set; }
+        public bool ShowLineShadow { get; set; }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public Color LineColor { get; set; }
+        public bool LineVisible { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public string ToolTip { get; set; }
+        public object StyleController { get; set; }
     }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
 }

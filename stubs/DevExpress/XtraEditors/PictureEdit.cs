@@ -9,8 +9,9 @@ namespace DevExpress.XtraEditors
     public class PictureEdit : BaseEdit
     {
         readonly PictureBox picture = new PictureBox { Dock = DockStyle.Fill, SizeMode = PictureBoxSizeMode.Zoom };
-        public PictureEdit() { Controls.Add(picture); }
-        public DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+        public PictureEdit() { Controls.Add(picture); Forward(picture); }
+        protected override DevExpress.XtraEditors.Repository.RepositoryItem CreateRepositoryItem() => new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit)base.Properties;
         public Image Image { get => picture.Image; set => EditValue = value; }
         protected override void OnEditValueChanged()
         {

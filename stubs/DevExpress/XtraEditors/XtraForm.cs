@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraEditors.XtraForm: a Windows Forms form.
+// Stand-in for the DevExpress type DevExpress.XtraEditors.XtraForm: a Windows Forms form; its look settings are held as set.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -9,5 +9,19 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public XtraForm() { }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public FormIconOptions IconOptions { get; } = new FormIconOptions();
+        public FormBorderEffect FormBorderEffect { get; set; }
+        public bool AllowFormGlass { get; set; }
     }
+    // Stand-in: the icon settings of a form.
+    public class FormIconOptions
+    {
+        public bool ShowIcon { get; set; } = true;
+        public Image Image { get; set; }
+        public Icon Icon { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+    }
+    public enum FormBorderEffect { Default, None, Shadow, Glow }
 }

@@ -6,12 +6,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemPictureEdit : RepositoryItem, ISupportInitialize
+    public class RepositoryItemPictureEdit : RepositoryItem
     {
         public DevExpress.Utils.DefaultBoolean AllowScrollOnMouseWheel { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public bool ShowMenu { get; set; } = true;
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }

@@ -1,0 +1,49 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.ButtonEdit: a text editor with buttons beside the text; pressing one raises ButtonPressed and ButtonClick.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class ButtonEdit : TextEdit
+    {
+        readonly FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
+        public ButtonEdit()
+        {
+            Controls.Add(buttonPanel);
+            buttonPanel.SendToBack();
+        }
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        protected internal override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (Properties.TextEditStyle != TextEditStyles.Standard) Box.ReadOnly = true;
+            buttonPanel.Controls.Clear();
+            foreach (var eb in Properties.Buttons)
+            {
+                if (!eb.Visible) continue;
+                var b = new Button { Text = eb.GlyphText(), Image = eb.Image, Width = eb.Width > 0 ? eb.Width : 22, Height = Box.PreferredHeight, Margin = Padding.Empty, Enabled = eb.Enabled, Tag = eb, FlatStyle = FlatStyle.System, TabStop = false };
+                b.Click += (s, e) => PerformClick((EditorButton)((Control)s).Tag);
+                buttonPanel.Controls.Add(b);
+            }
+        }
+        // What pressing a button does: raises ButtonPressed and ButtonClick (for the editor and its Properties).
+        public virtual void PerformClick(EditorButton button)
+        {
+            if (button == null) return;
+            var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(this, e);
+            Properties.RaiseButtonPressed(this, e);
+            ButtonClick?.Invoke(this, e);
+            Properties.RaiseButtonClick(this, e);
+            OnButtonClicked(button);
+        }
+        protected virtual void OnButtonClicked(EditorButton button) { }
+    }
+}

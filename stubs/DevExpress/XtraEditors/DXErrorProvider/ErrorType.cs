@@ -1,0 +1,5 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.DXErrorProvider.ErrorType: the kinds of error an editor shows.
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
+}
