@@ -220,7 +220,7 @@ namespace Allemex.Dodatki
             this.PrzyciskDodaj.CloseWindowAfterLinkClick = false;
             this.PrzyciskDodaj.Description = "Dodaje nową pozycje do listy";
             this.PrzyciskDodaj.Id = 0;
-            this.PrzyciskDodaj.ImageOptions.Image = global::OmegaConnect_Pro.Properties.Resources.PlusIcon_24x24;
+            this.PrzyciskDodaj.ImageOptions.Image = global::Allemex.Dodatki.Properties.Resources.PlusIcon_24x24;
             this.PrzyciskDodaj.Name = "PrzyciskDodaj";
             this.PrzyciskDodaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskDodaj_ItemClick);
             // 
@@ -230,7 +230,7 @@ namespace Allemex.Dodatki
             this.PrzyciskModyfikuj.CloseWindowAfterLinkClick = false;
             this.PrzyciskModyfikuj.Description = "Modyfikuje zaznaczoną pozycje";
             this.PrzyciskModyfikuj.Id = 1;
-            this.PrzyciskModyfikuj.ImageOptions.Image = global::OmegaConnect_Pro.Properties.Resources.ModifyIcon_24x24;
+            this.PrzyciskModyfikuj.ImageOptions.Image = global::Allemex.Dodatki.Properties.Resources.ModifyIcon_24x24;
             this.PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
             this.PrzyciskModyfikuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskModyfikuj_ItemClick);
             // 
@@ -240,7 +240,7 @@ namespace Allemex.Dodatki
             this.PrzyciskUsun.CloseWindowAfterLinkClick = false;
             this.PrzyciskUsun.Description = "Usuwa zaznaczone pozycje";
             this.PrzyciskUsun.Id = 2;
-            this.PrzyciskUsun.ImageOptions.Image = global::OmegaConnect_Pro.Properties.Resources.DeleteIcon_24x24;
+            this.PrzyciskUsun.ImageOptions.Image = global::Allemex.Dodatki.Properties.Resources.DeleteIcon_24x24;
             this.PrzyciskUsun.Name = "PrzyciskUsun";
             this.PrzyciskUsun.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskUsun_ItemClick);
             // 
@@ -292,7 +292,7 @@ namespace Allemex.Dodatki
             this.PrzyciskAnuluj.Appearance.Options.UseTextOptions = true;
             this.PrzyciskAnuluj.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.PrzyciskAnuluj.ImageOptions.Image = global::OmegaConnect_Pro.Properties.Resources.ExitIcon_24x24;
+            this.PrzyciskAnuluj.ImageOptions.Image = global::Allemex.Dodatki.Properties.Resources.ExitIcon_24x24;
             this.PrzyciskAnuluj.Location = new System.Drawing.Point(507, 515);
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Size = new System.Drawing.Size(288, 40);
@@ -305,7 +305,7 @@ namespace Allemex.Dodatki
             this.PrzyciskOK.Appearance.Options.UseTextOptions = true;
             this.PrzyciskOK.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.PrzyciskOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.PrzyciskOK.ImageOptions.Image = global::OmegaConnect_Pro.Properties.Resources.OkIcon_24x24;
+            this.PrzyciskOK.ImageOptions.Image = global::Allemex.Dodatki.Properties.Resources.OkIcon_24x24;
             this.PrzyciskOK.Location = new System.Drawing.Point(199, 515);
             this.PrzyciskOK.Name = "PrzyciskOK";
             this.PrzyciskOK.Size = new System.Drawing.Size(288, 40);

@@ -444,7 +444,7 @@ namespace Allemex.Dodatki.Slowniki
             this.Przycisk_Odswiez.Caption = "Odśwież";
             this.Przycisk_Odswiez.Glyph = ((System.Drawing.Image)(resources.GetObject("Przycisk_Odswiez.Glyph")));
             this.Przycisk_Odswiez.Id = 0;
-            this.Przycisk_Odswiez.ImageOptions.SvgImage = global::MisaNor.Properties.Resources.refresh;
+            this.Przycisk_Odswiez.ImageOptions.SvgImage = global::Allemex.Dodatki.Properties.Resources.refresh;
             this.Przycisk_Odswiez.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
             this.Przycisk_Odswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Odswiez_ItemClick);
@@ -454,7 +454,7 @@ namespace Allemex.Dodatki.Slowniki
             this.Przycisk_Dodaj.Caption = "Dodaj";
             this.Przycisk_Dodaj.Glyph = ((System.Drawing.Image)(resources.GetObject("Przycisk_Dodaj.Glyph")));
             this.Przycisk_Dodaj.Id = 1;
-            this.Przycisk_Dodaj.ImageOptions.SvgImage = global::MisaNor.Properties.Resources.actions_addfile;
+            this.Przycisk_Dodaj.ImageOptions.SvgImage = global::Allemex.Dodatki.Properties.Resources.actions_addfile;
             this.Przycisk_Dodaj.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
             this.Przycisk_Dodaj.Name = "Przycisk_Dodaj";
             this.Przycisk_Dodaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Dodaj_ItemClick);
@@ -464,7 +464,7 @@ namespace Allemex.Dodatki.Slowniki
             this.Przycisk_Modyfikuj.Caption = "Modyfikuj";
             this.Przycisk_Modyfikuj.Glyph = ((System.Drawing.Image)(resources.GetObject("Przycisk_Modyfikuj.Glyph")));
             this.Przycisk_Modyfikuj.Id = 2;
-            this.Przycisk_Modyfikuj.ImageOptions.SvgImage = global::MisaNor.Properties.Resources.actions_edittask;
+            this.Przycisk_Modyfikuj.ImageOptions.SvgImage = global::Allemex.Dodatki.Properties.Resources.actions_edittask;
             this.Przycisk_Modyfikuj.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
             this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
             this.Przycisk_Modyfikuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Modyfikuj_ItemClick);
@@ -474,7 +474,7 @@ namespace Allemex.Dodatki.Slowniki
             this.Przycisk_Usun.Caption = "Usuń";
             this.Przycisk_Usun.Glyph = ((System.Drawing.Image)(resources.GetObject("Przycisk_Usun.Glyph")));
             this.Przycisk_Usun.Id = 3;
-            this.Przycisk_Usun.ImageOptions.SvgImage = global::MisaNor.Properties.Resources.actions_deletefile;
+            this.Przycisk_Usun.ImageOptions.SvgImage = global::Allemex.Dodatki.Properties.Resources.actions_deletefile;
             this.Przycisk_Usun.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
             this.Przycisk_Usun.Name = "Przycisk_Usun";
             this.Przycisk_Usun.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Usun_ItemClick);

@@ -349,7 +349,7 @@ namespace Allemex.Dodatki.Waga
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
-            this.IconOptions.Image = global::Allemex.Dodatki.Waga.Properties.Resources.OilPumpEquipment_32x32;
+            this.IconOptions.Image = global::Allemex.Dodatki.Properties.Resources.OilPumpEquipment_32x32;
             this.LookAndFeel.SkinMaskColor = System.Drawing.Color.DodgerBlue;
             this.LookAndFeel.SkinName = "The Asphalt World";
             this.LookAndFeel.UseDefaultLookAndFeel = false;
