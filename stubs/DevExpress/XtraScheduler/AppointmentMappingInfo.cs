@@ -1,0 +1,13 @@
+// Stand-in for the DevExpress type DevExpress.XtraScheduler.AppointmentMappingInfo: which data source members give an appointment's fields.
+namespace DevExpress.XtraScheduler
+{
+    public class AppointmentMappingInfo
+    {
+        public string Start { get; set; } = "Start";
+        public string End { get; set; } = "End";
+        public string Subject { get; set; } = "Subject";
+        public string Description { get; set; } = "Description";
+        public string Location { get; set; } = "Location";
+        public string AllDay { get; set; } = "AllDay";
+    }
+}
