@@ -1,14 +1,131 @@
-// Stand-in for the DevExpress type DevExpress.XtraGrid.GridControl: a control showing rows of its data source through its views.
+// Stand-in for the DevExpress type DevExpress.XtraGrid.GridControl: a control showing the rows of its data source through its main view, drawn as a table.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : Control
+    public class GridControl : UserControl
     {
-        public object DataSource { get; set; }
-        public System.Collections.Generic.List<DevExpress.XtraGrid.Views.Base.BaseView> Views { get; } = new System.Collections.Generic.List<DevExpress.XtraGrid.Views.Base.BaseView>();
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        internal readonly GridTable Table;
+        private object dataSource;
+        private string dataMember = "";
+        private BaseView mainView;
+        private int updateLock;
+
+        public GridControl()
+        {
+            ViewCollection = new ViewRepositoryCollection(this);
+            Table = new GridTable(this) { Dock = DockStyle.Fill };
+            Controls.Add(Table);
+        }
+
+        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
+        public string DataMember { get => dataMember; set { dataMember = value ?? ""; RefreshDataSource(); } }
+        /// <summary>The view whose rows and columns the control shows.</summary>
+        public BaseView MainView
+        {
+            get => mainView;
+            set
+            {
+                mainView = value;
+                if (value != null) { value.AttachTo(this); if (!ViewCollection.Contains(value)) ViewCollection.Add(value); }
+                RefreshDataSource();
+            }
+        }
+        public BaseView DefaultView => MainView;
+        public BaseView FocusedView { get => MainView; set { } }
+        public ViewRepositoryCollection ViewCollection { get; }
+        public ViewRepositoryCollection Views => ViewCollection;
+        public GridLevelNode LevelTree { get; } = new GridLevelNode();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public object MenuManager { get; set; }
+        public object ExternalRepository { get; set; }
+        public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
+        public bool UseEmbeddedNavigator { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public object ExportMode { get; set; }
+
+        public void BeginUpdate() { updateLock++; }
+        public void EndUpdate() { if (updateLock > 0 && --updateLock == 0) RefreshDataSource(); }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void ForceInitialize() { RefreshDataSource(); }
+        /// <summary>Reads the data source again into the main view and redraws the rows.</summary>
+        public void RefreshDataSource() { if (updateLock == 0 && mainView is ColumnView cv) cv.RefreshData(); }
+        public void RefreshData() { RefreshDataSource(); }
+        public void ShowDesignerView() { }
+
+        internal IList GetList()
+        {
+            if (dataSource == null) return null;
+            try { return ListBindingHelper.GetList(dataSource, string.IsNullOrEmpty(dataMember) ? null : dataMember) as IList; }
+            catch (ArgumentException) { return ListBindingHelper.GetList(dataSource) as IList; }
+        }
+
+        internal bool Updating => updateLock > 0;
+
+        // The user's actions on the table are the grid's own events too.
+        internal void RaiseClickFromTable(MouseEventArgs e) { OnClick(e); OnMouseClick(e); }
+        internal void RaiseDoubleClickFromTable(MouseEventArgs e) { OnDoubleClick(e); OnMouseDoubleClick(e); }
+        internal void RaiseKeyDownFromTable(KeyEventArgs e) { OnKeyDown(e); }
+        internal void RaiseKeyUpFromTable(KeyEventArgs e) { OnKeyUp(e); }
+        internal void RaiseKeyPressFromTable(KeyPressEventArgs e) { OnKeyPress(e); }
+
+        // Printing and export are a renderer's work: they only let the code run.
+        public void ShowPrintPreview() { }
+        public void ShowRibbonPrintPreview() { }
+        public void Print() { }
+        public void PrintDialog() { }
+        public void ExportToXls(string filePath) { MainView?.ExportToXls(filePath); }
+        public void ExportToXls(string filePath, object options) { MainView?.ExportToXls(filePath); }
+        public void ExportToXls(System.IO.Stream stream) { }
+        public void ExportToXls(System.IO.Stream stream, object options) { }
+        public void ExportToXlsx(string filePath) { MainView?.ExportToXlsx(filePath); }
+        public void ExportToXlsx(string filePath, object options) { MainView?.ExportToXlsx(filePath); }
+        public void ExportToXlsx(System.IO.Stream stream) { }
+        public void ExportToXlsx(System.IO.Stream stream, object options) { }
+        public void ExportToPdf(string filePath) { MainView?.ExportToPdf(filePath); }
+        public void ExportToPdf(string filePath, object options) { MainView?.ExportToPdf(filePath); }
+        public void ExportToPdf(System.IO.Stream stream) { }
+        public void ExportToCsv(string filePath) { MainView?.ExportToCsv(filePath); }
+        public void ExportToCsv(string filePath, object options) { MainView?.ExportToCsv(filePath); }
+        public void ExportToText(string filePath) { MainView?.ExportToText(filePath); }
+        public void ExportToText(string filePath, object options) { MainView?.ExportToText(filePath); }
+        public void ExportToRtf(string filePath) { MainView?.ExportToRtf(filePath); }
+        public void ExportToRtf(string filePath, object options) { MainView?.ExportToRtf(filePath); }
+        public void ExportToDoc(string filePath) { MainView?.ExportToDoc(filePath); }
+        public void ExportToDoc(string filePath, object options) { MainView?.ExportToDoc(filePath); }
+        public void ExportToDocx(string filePath) { MainView?.ExportToDocx(filePath); }
+        public void ExportToDocx(string filePath, object options) { MainView?.ExportToDocx(filePath); }
+        public void ExportToHtml(string filePath) { }
+        public void ExportToMht(string filePath) { }
+
+        public void RestoreLayoutFromXml(string xmlFile) { MainView?.RestoreLayoutFromXml(xmlFile); }
+        public void SaveLayoutToXml(string xmlFile) { MainView?.SaveLayoutToXml(xmlFile); }
+
+        protected override void Dispose(bool disposing) { base.Dispose(disposing); }
+    }
+
+    /// <summary>The views a grid holds.</summary>
+    public class ViewRepositoryCollection : System.Collections.ObjectModel.Collection<BaseView>
+    {
+        private readonly GridControl grid;
+        internal ViewRepositoryCollection(GridControl grid) { this.grid = grid; }
+        public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
+        protected override void InsertItem(int index, BaseView item)
+        {
+            base.InsertItem(index, item);
+            item?.AttachTo(grid);
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraGrid.Views.Base.BaseView: the base of a grid's views.
+// Stand-in for the DevExpress type DevExpress.XtraGrid.Views.Base.BaseView: the base of a grid's views; it belongs to one grid and raises the user's mouse and key events.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -8,6 +8,101 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class BaseView : Component
     {
+        private GridControl grid;
+        private int updateLock;
         public string Name { get; set; }
+        public object Tag { get; set; }
+        public string ViewCaption { get; set; }
+        public int ViewCaptionHeight { get; set; } = -1;
+        public string PaintStyleName { get; set; }
+        public bool IsDetailView => false;
+        public bool IsFocusedView => grid != null && grid.MainView == this;
+        public BaseView ParentView => null;
+        public GridControl GridControl { get => grid; set { if (value != null) value.MainView = this; else grid = null; } }
+        public GridControl BaseGridControl => grid;
+        public object DataSource => grid?.DataSource;
+        public virtual bool IsEditing => false;
+
+        internal virtual void AttachTo(GridControl g) { grid = g; }
+
+        public event EventHandler DoubleClick;
+        public event EventHandler Click;
+        public event KeyEventHandler KeyDown;
+        public event KeyEventHandler KeyUp;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event MouseEventHandler MouseMove;
+        public event EventHandler GotFocus;
+        public event EventHandler LostFocus;
+        public event EventHandler Layout;
+        public event EventHandler DataSourceChanged;
+
+        internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
+        internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
+        internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
+        internal void RaiseKeyUp(KeyEventArgs e) => KeyUp?.Invoke(this, e);
+        internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
+        internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
+        internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
+        internal void RaiseMouseMove(MouseEventArgs e) => MouseMove?.Invoke(this, e);
+        internal void RaiseDataSourceChanged() => DataSourceChanged?.Invoke(this, EventArgs.Empty);
+        internal void RaiseLayout() => Layout?.Invoke(this, EventArgs.Empty);
+
+        public virtual void BeginUpdate() { updateLock++; }
+        public virtual void EndUpdate() { if (updateLock > 0 && --updateLock == 0) LayoutChanged(); }
+        public virtual void BeginDataUpdate() { updateLock++; }
+        public virtual void EndDataUpdate() { if (updateLock > 0 && --updateLock == 0) RefreshData(); }
+        public void BeginInit() { }
+        public void EndInit() { }
+        protected bool Locked => updateLock > 0;
+        public virtual void RefreshData() { }
+        public virtual void LayoutChanged() { }
+        public void Invalidate() { grid?.Invalidate(true); }
+        public void Focus() { grid?.Focus(); }
+        public bool IsVisible => grid != null && grid.Visible;
+
+        // Printing and export are a renderer's work: they only let the code run.
+        public void ShowPrintPreview() { }
+        public void ShowRibbonPrintPreview() { }
+        public void Print() { }
+        public void PrintDialog() { }
+        public void ExportToXls(string filePath) { }
+        public void ExportToXls(string filePath, object options) { }
+        public void ExportToXls(System.IO.Stream stream) { }
+        public void ExportToXls(System.IO.Stream stream, object options) { }
+        public void ExportToXlsx(string filePath) { }
+        public void ExportToXlsx(string filePath, object options) { }
+        public void ExportToXlsx(System.IO.Stream stream) { }
+        public void ExportToXlsx(System.IO.Stream stream, object options) { }
+        public void ExportToPdf(string filePath) { }
+        public void ExportToPdf(string filePath, object options) { }
+        public void ExportToPdf(System.IO.Stream stream) { }
+        public void ExportToCsv(string filePath) { }
+        public void ExportToCsv(string filePath, object options) { }
+        public void ExportToText(string filePath) { }
+        public void ExportToText(string filePath, object options) { }
+        public void ExportToRtf(string filePath) { }
+        public void ExportToRtf(string filePath, object options) { }
+        public void ExportToDoc(string filePath) { }
+        public void ExportToDoc(string filePath, object options) { }
+        public void ExportToDocx(string filePath) { }
+        public void ExportToDocx(string filePath, object options) { }
+        public void ExportToHtml(string filePath) { }
+
+        // Layouts: the column view writes and reads its columns' visible state.
+        public virtual void SaveLayoutToXml(string xmlFile) { }
+        public virtual void SaveLayoutToXml(string xmlFile, object options) { SaveLayoutToXml(xmlFile); }
+        public virtual void RestoreLayoutFromXml(string xmlFile) { }
+        public virtual void RestoreLayoutFromXml(string xmlFile, object options) { RestoreLayoutFromXml(xmlFile); }
+        public virtual void SaveLayoutToStream(System.IO.Stream stream) { }
+        public virtual void SaveLayoutToStream(System.IO.Stream stream, object options) { SaveLayoutToStream(stream); }
+        public virtual void RestoreLayoutFromStream(System.IO.Stream stream) { }
+        public virtual void RestoreLayoutFromStream(System.IO.Stream stream, object options) { RestoreLayoutFromStream(stream); }
+        public virtual void SaveLayoutToRegistry(string path) { }
+        public virtual void SaveLayoutToRegistry(string path, object options) { SaveLayoutToRegistry(path); }
+        public virtual void RestoreLayoutFromRegistry(string path) { }
+        public virtual void RestoreLayoutFromRegistry(string path, object options) { RestoreLayoutFromRegistry(path); }
+        public virtual void RestoreDefaultLayout() { }
     }
 }

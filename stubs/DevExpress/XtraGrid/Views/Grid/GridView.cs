@@ -1,24 +1,120 @@
-// Stand-in for the DevExpress type DevExpress.XtraGrid.Views.Grid.GridView: a grid's table view.
+// Stand-in for the DevExpress type DevExpress.XtraGrid.Views.Grid.GridView: a grid's table view; rows and columns come from ColumnView, this adds the table's options, appearances and row/cell events.
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView : DevExpress.XtraGrid.Views.Base.BaseView
+    public class GridView : ColumnView
     {
-        public DevExpress.XtraGrid.Columns.GridColumnCollection Columns { get; } = new DevExpress.XtraGrid.Columns.GridColumnCollection();
+        public GridView() { GroupSummary = new GridGroupSummaryItemCollection { View = this }; }
+        public GridView(GridControl grid) : this() { grid.MainView = this; }
+
         public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
-        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
+        public GridGroupSummaryItemCollection GroupSummary { get; }
+        public DevExpress.XtraGrid.StyleFormatConditionCollection FormatConditions { get; } = new DevExpress.XtraGrid.StyleFormatConditionCollection();
+        public DevExpress.Utils.FormatInfo GroupFormat { get; } = new DevExpress.Utils.FormatInfo();
+        public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
+        public int RowHeight { get; set; } = -1;
+        public int GroupRowHeight { get; set; } = -1;
+        public int ColumnPanelRowHeight { get; set; } = -1;
+        public int IndicatorWidth { get; set; } = -1;
+        public int DetailHeight { get; set; } = 350;
+        public int FixedLineWidth { get; set; } = 2;
+        public int LevelIndent { get; set; } = -1;
+        public int PreviewIndent { get; set; } = -1;
+        public string NewItemRowText { get; set; }
+        public Rectangle CustomizationFormBounds { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility HorzScrollVisibility { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility VertScrollVisibility { get; set; }
+        public int GroupCount => 0;
+        public GridColumn[] GroupedColumns => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToArray();
+
+        internal override bool MultiSelectEnabled => OptionsSelection.MultiSelect;
+        public override bool IsEditing => false;
+
+        public void BestFitColumns() { GridControl?.Table.BestFit(); }
+        public void BestFitColumns(bool fast) => BestFitColumns();
+        public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; }
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public void ExpandGroupRow(int rowHandle) { }
+        public void ExpandGroupRow(int rowHandle, bool expanded, bool recursive) { }
+        public void CollapseAllDetails() { }
+        public void ShowCustomization() { }
+        public void HideCustomization() { }
+        public void ShowEditForm() { }
+        public void ShowRowCell(int rowHandle, GridColumn column) { FocusedColumn = column; FocusedRowHandle = rowHandle; }
+        public void CopyToClipboard()
+        {
+            var cols = VisibleColumns;
+            var sb = new System.Text.StringBuilder();
+            if (OptionsBehavior.CopyToClipboardWithColumnHeaders) sb.AppendLine(string.Join("\t", cols.Select(c => c.Caption)));
+            foreach (int h in GetSelectedRows()) sb.AppendLine(string.Join("\t", cols.Select(c => GetRowCellDisplayText(h, c))));
+            try { if (sb.Length > 0) Clipboard.SetText(sb.ToString()); } catch (Exception) { }
+        }
+        public int MeasurePreviewHeight(int rowHandle) => 0;
+
+        /// <summary>What lies under a point of the grid: the row and the column there.</summary>
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point pt) => GridControl?.Table.HitInfo(this, pt) ?? new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo();
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
+
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event RowClickEventHandler RowClick;
+        public event RowCellClickEventHandler RowCellClick;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
+        public event RowHeightEventHandler CalcRowHeight;
+        public event RowHeightEventHandler MeasurePreviewHeightEvent;
+
+        /// <summary>The look of a row as laid out: the code's RowStyle handler may change it.</summary>
+        internal DevExpress.Utils.AppearanceObject StyleRow(int rowHandle, DataGridViewElementStates state)
+        {
+            var app = new DevExpress.Utils.AppearanceObject();
+            if (RowStyle == null) return app;
+            var e = new RowStyleEventArgs(rowHandle, app, state);
+            RowStyle(this, e);
+            return e.Appearance;
+        }
+        internal DevExpress.Utils.AppearanceObject StyleCell(int rowHandle, GridColumn column, DevExpress.Utils.AppearanceObject rowAppearance)
+        {
+            if (RowCellStyle == null) return rowAppearance;
+            var e = new RowCellStyleEventArgs(rowHandle, column, rowAppearance);
+            RowCellStyle(this, e);
+            return e.Appearance;
+        }
+        internal bool HasStyleEvents => RowStyle != null || RowCellStyle != null;
+        internal bool RaisePopupMenuShowing(GridMenuType type, Point pt, DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hit)
+        {
+            var e = new PopupMenuShowingEventArgs(type, new DevExpress.XtraGrid.Menu.GridViewMenu(this), pt, hit);
+            PopupMenuShowing?.Invoke(this, e);
+            return e.Allow;
+        }
+        internal void RaiseRowClick(int rowHandle, MouseEventArgs m, GridColumn column)
+        {
+            RowClick?.Invoke(this, new RowClickEventArgs(m, rowHandle));
+            if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(m, rowHandle, column));
+        }
     }
-    public class GridOptionsFilter
-    {
-        public DevExpress.XtraGrid.Columns.ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
-    }
-    public class GridOptionsFind
-    {
-        public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
-        public string FindFilterColumns { get; set; }
-    }
+
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GridMenuType { User, Summary, Column, Group, Row, AutoFilter }
 }

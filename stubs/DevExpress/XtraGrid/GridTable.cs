@@ -1,0 +1,254 @@
+// Part of the stand-in for DevExpress.XtraGrid.GridControl (no DevExpress type of its own): the Windows Forms table that draws the main view's rows in its visible columns and passes the user's actions back to the view.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid
+{
+    internal class GridTable : DataGridView
+    {
+        private readonly GridControl grid;
+        private List<GridColumn> columns = new List<GridColumn>();
+        private bool syncing;
+
+        public GridTable(GridControl grid)
+        {
+            this.grid = grid;
+            VirtualMode = true;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            AllowUserToOrderColumns = false;
+            AutoGenerateColumns = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            MultiSelect = false;
+            RowHeadersWidth = 24;
+            BackgroundColor = SystemColors.Window;
+            ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+        }
+
+        private ColumnView View => grid.MainView as ColumnView;
+        private bool IsShown(ColumnView v) => v != null && ReferenceEquals(v, grid.MainView);
+
+        /// <summary>Lays out the view's visible columns and its rows.</summary>
+        public void ShowView(ColumnView view)
+        {
+            if (!IsShown(view) || grid.Updating) return;
+            syncing = true;
+            try
+            {
+                var gv = view as GridView;
+                columns = view.VisibleColumns;
+                Rows.Clear();
+                Columns.Clear();
+                bool editable = gv == null || (gv.OptionsBehavior.Editable && !gv.OptionsBehavior.ReadOnly);
+                foreach (var c in columns)
+                {
+                    Type t = Nullable.GetUnderlyingType(c.ColumnType) ?? c.ColumnType;
+                    DataGridViewColumn col = t == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    col.HeaderText = c.Caption;
+                    col.Name = c.Name ?? c.FieldName;
+                    col.Width = Math.Max(20, c.Width);
+                    col.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+                    col.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    if (c.SortOrder != DevExpress.Data.ColumnSortOrder.None) col.HeaderCell.SortGlyphDirection = c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
+                    Columns.Add(col);
+                }
+                if (gv != null)
+                {
+                    AutoSizeColumnsMode = gv.OptionsView.ColumnAutoWidth && columns.Count > 0 ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                    RowHeadersVisible = gv.OptionsView.ShowIndicator;
+                    ColumnHeadersVisible = gv.OptionsView.ShowColumnHeaders;
+                    MultiSelect = gv.OptionsSelection.MultiSelect;
+                }
+                RowCount = columns.Count == 0 ? 0 : view.RowCount;
+                PlaceFocus(view.FocusedRowHandle);
+                if (MultiSelect) ShowSelection(view, view.GetSelectedRows());
+            }
+            finally { syncing = false; }
+            Invalidate();
+        }
+
+        private void PlaceFocus(int rowHandle)
+        {
+            if (rowHandle >= 0 && rowHandle < RowCount && ColumnCount > 0)
+            {
+                int col = CurrentCell != null && CurrentCell.ColumnIndex < ColumnCount ? CurrentCell.ColumnIndex : 0;
+                try { CurrentCell = this[col, rowHandle]; } catch (InvalidOperationException) { }
+            }
+        }
+
+        public void FocusRow(ColumnView view, int rowHandle)
+        {
+            if (!IsShown(view)) return;
+            syncing = true;
+            try { PlaceFocus(rowHandle); } finally { syncing = false; }
+        }
+
+        public void ShowSelection(ColumnView view, IEnumerable<int> handles)
+        {
+            if (!IsShown(view)) return;
+            syncing = true;
+            try
+            {
+                var set = new HashSet<int>(handles);
+                foreach (DataGridViewRow r in Rows) r.Selected = set.Contains(r.Index);
+            }
+            finally { syncing = false; }
+        }
+
+        public void BestFit() { if (ColumnCount > 0) AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
+
+        public GridHitInfo HitInfo(ColumnView view, Point pt)
+        {
+            var info = new GridHitInfo { HitPoint = pt };
+            var h = HitTest(pt.X - Left, pt.Y - Top);
+            GridColumn col = h.ColumnIndex >= 0 && h.ColumnIndex < columns.Count ? columns[h.ColumnIndex] : null;
+            switch (h.Type)
+            {
+                case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; info.RowHandle = h.RowIndex; info.Column = col; break;
+                case DataGridViewHitTestType.RowHeader: info.HitTest = GridHitTest.RowIndicator; info.RowHandle = h.RowIndex; break;
+                case DataGridViewHitTestType.ColumnHeader: info.HitTest = GridHitTest.Column; info.Column = col; break;
+                case DataGridViewHitTestType.TopLeftHeader: info.HitTest = GridHitTest.ColumnPanel; break;
+                default: info.HitTest = GridHitTest.EmptyRow; break;
+            }
+            return info;
+        }
+
+        private GridColumn ColumnAt(int index) => index >= 0 && index < columns.Count ? columns[index] : null;
+
+        protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
+        {
+            base.OnCellValueNeeded(e);
+            var v = View; var c = ColumnAt(e.ColumnIndex);
+            if (v == null || c == null) return;
+            if (Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { e.Value = v.GetRowCellValue(e.RowIndex, c) as bool? ?? false; return; }
+            e.Value = v.GetRowCellDisplayText(e.RowIndex, c);
+        }
+
+        protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e)
+        {
+            base.OnCellValuePushed(e);
+            var v = View; var c = ColumnAt(e.ColumnIndex);
+            if (v == null || c == null) return;
+            object value = e.Value;
+            Type t = Nullable.GetUnderlyingType(c.ColumnType) ?? c.ColumnType;
+            if (value is string s && t != typeof(string) && t != typeof(object))
+            {
+                if (s.Length == 0) value = null;
+                else try { value = t.IsEnum ? Enum.Parse(t, s) : Convert.ChangeType(s, t); } catch (Exception) { return; }
+            }
+            v.CellEditedByUser(e.RowIndex, c, value);
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            if (View != null && !View.RaiseShowingEditor()) e.Cancel = true;
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            if (syncing || View == null || CurrentCell == null) return;
+            var v = View;
+            v.FocusedColumn = ColumnAt(CurrentCell.ColumnIndex);
+            v.FocusedRowHandle = CurrentCell.RowIndex;
+        }
+
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            if (syncing || View == null || !MultiSelect) return;
+            View.SetSelectionFromTable(SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i));
+        }
+
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            if (!(View is GridView gv) || e.RowIndex < 0) return;
+            var c = ColumnAt(e.ColumnIndex);
+            var app = gv.StyleRow(e.RowIndex, Rows.SharedRow(e.RowIndex).State);
+            app = gv.StyleCell(e.RowIndex, c, app);
+            if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
+            if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
+            if (app.Font != null) e.CellStyle.Font = app.Font;
+            else if (app.FontStyleDelta != FontStyle.Regular) e.CellStyle.Font = new Font(Font, app.FontStyleDelta);
+        }
+
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnColumnHeaderMouseClick(e);
+            var v = View; var c = ColumnAt(e.ColumnIndex);
+            if (v == null || c == null || e.Button != MouseButtons.Left || !c.OptionsColumn.AllowSort) return;
+            if (v is GridView gv && !gv.OptionsCustomization.AllowSort) return;
+            var order = c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? DevExpress.Data.ColumnSortOrder.Descending : DevExpress.Data.ColumnSortOrder.Ascending;
+            v.BeginDataUpdate();
+            foreach (var other in v.Columns) if (other != c) other.SortOrder = DevExpress.Data.ColumnSortOrder.None;
+            c.SortOrder = order;
+            v.EndDataUpdate();
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            var h = HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Right && h.Type == DataGridViewHitTestType.Cell && View != null && h.RowIndex >= 0)
+            {
+                if (!MultiSelect || !Rows[h.RowIndex].Selected) PlaceFocusFromUser(h.RowIndex, h.ColumnIndex);
+            }
+            base.OnMouseDown(e);
+            View?.RaiseMouseDown(e);
+            if (e.Button == MouseButtons.Right && View is GridView gv)
+            {
+                var info = HitInfo(gv, new Point(e.X + Left, e.Y + Top));
+                var type = info.InColumn ? GridMenuType.Column : info.InRow ? GridMenuType.Row : GridMenuType.User;
+                gv.RaisePopupMenuShowing(type, info.HitPoint, info);
+            }
+        }
+
+        private void PlaceFocusFromUser(int row, int col)
+        {
+            try { CurrentCell = this[Math.Max(0, col), row]; } catch (InvalidOperationException) { }
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); View?.RaiseMouseUp(e); }
+        protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); View?.RaiseMouseMove(e); }
+
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            if (e.RowIndex < 0) return;
+            var m = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+            (View as GridView)?.RaiseRowClick(e.RowIndex, m, ColumnAt(e.ColumnIndex));
+            View?.RaiseClick(m);
+            grid.RaiseClickFromTable(m);
+        }
+
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            var h = HitTest(e.X, e.Y);
+            if (h.Type == DataGridViewHitTestType.ColumnHeader) return;
+            var m = new MouseEventArgs(e.Button, e.Clicks, e.X + Left, e.Y + Top, e.Delta);
+            View?.RaiseDoubleClick(m);
+            grid.RaiseDoubleClickFromTable(m);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            View?.RaiseKeyDown(e);
+            if (!e.Handled) grid.RaiseKeyDownFromTable(e);
+            if (!e.Handled) base.OnKeyDown(e);
+        }
+        protected override void OnKeyUp(KeyEventArgs e) { View?.RaiseKeyUp(e); if (!e.Handled) grid.RaiseKeyUpFromTable(e); if (!e.Handled) base.OnKeyUp(e); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { View?.RaiseKeyPress(e); if (!e.Handled) grid.RaiseKeyPressFromTable(e); if (!e.Handled) base.OnKeyPress(e); }
+
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+    }
+}

@@ -1,0 +1,609 @@
+// Stand-in for the DevExpress type DevExpress.XtraGrid.Views.Base.ColumnView: a view with columns over the grid's data source; it reads, filters and sorts the rows, keeps the focused and selected rows, and raises the row events.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ColumnView : BaseView
+    {
+        private IList list;
+        private readonly List<object> source = new List<object>();
+        private readonly List<int> visible = new List<int>();
+        private readonly SortedSet<int> selected = new SortedSet<int>();
+        private int focusedRowHandle = GridControl.InvalidRowHandle;
+        private GridColumn focusedColumn;
+        private CriteriaOperator activeFilterCriteria;
+        private readonly Dictionary<Tuple<int, GridColumn>, object> unboundValues = new Dictionary<Tuple<int, GridColumn>, object>();
+
+        public ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection(this);
+            ActiveFilter = new ViewFilter(this);
+        }
+
+        public GridColumnCollection Columns { get; }
+        public GridColumnSortInfoCollection SortInfo { get; }
+        public ViewFilter ActiveFilter { get; }
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsFind OptionsFind { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsFind();
+        public ColumnViewOptionsLayout OptionsLayout { get; } = new ColumnViewOptionsLayout();
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public object ActiveEditor => null;
+
+        // ---- Data rows -------------------------------------------------------------------------
+
+        /// <summary>Reads the grid's data source again, applies the filter and the sort, and redraws.</summary>
+        public override void RefreshData()
+        {
+            if (Locked) return;
+            object focusedRow = GetFocusedRow();
+            list = GridControl?.GetList();
+            source.Clear();
+            unboundValues.Clear();
+            if (list != null) foreach (object o in list) source.Add(o);
+            if (Columns.Count == 0 && AutoPopulate && list != null) PopulateColumns();
+            Rebuild(focusedRow);
+        }
+        internal virtual bool AutoPopulate => true;
+
+        /// <summary>Filters and sorts the source rows; keeps the focus on the same object where it can.</summary>
+        internal void Rebuild(object keepFocusOn = null)
+        {
+            int oldHandle = focusedRowHandle;
+            visible.Clear();
+            Func<object, bool> fit = BuildFilter();
+            for (int i = 0; i < source.Count; i++)
+                if (fit == null || fit(source[i])) visible.Add(i);
+            var sortCols = SortedColumns();
+            if (sortCols.Count > 0)
+            {
+                var keyed = visible.ToArray();
+                var cmp = Comparer<int>.Create((a, b) => CompareRows(a, b, sortCols));
+                var sorted = keyed.OrderBy(i => i, cmp).ToList();
+                visible.Clear();
+                visible.AddRange(sorted);
+            }
+            selected.RemoveWhere(h => h >= visible.Count);
+            int newHandle = visible.Count == 0 ? GridControl.InvalidRowHandle : 0;
+            if (keepFocusOn != null)
+            {
+                int h = FindHandleOf(keepFocusOn);
+                if (h >= 0) newHandle = h;
+            }
+            else if (oldHandle >= 0 && oldHandle < visible.Count) newHandle = oldHandle;
+            focusedRowHandle = newHandle;
+            if (newHandle >= 0 && selected.Count == 0) selected.Add(newHandle);
+            GridControl?.Table.ShowView(this);
+            if (oldHandle != newHandle) OnFocusedRowChanged(oldHandle, newHandle);
+            RaiseDataSourceChanged();
+        }
+
+        private int FindHandleOf(object row)
+        {
+            for (int h = 0; h < visible.Count; h++) if (Equals(source[visible[h]], row)) return h;
+            return -1;
+        }
+
+        private List<GridColumn> SortedColumns() =>
+            Columns.Where(c => c.SortOrder != DevExpress.Data.ColumnSortOrder.None).OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex).ToList();
+
+        private int CompareRows(int a, int b, List<GridColumn> cols)
+        {
+            foreach (var c in cols)
+            {
+                object v1 = GetListSourceRowCellValue(a, c), v2 = GetListSourceRowCellValue(b, c);
+                int r = 0;
+                bool handled = false;
+                if (c.SortMode == DevExpress.XtraGrid.ColumnSortMode.Custom && CustomColumnSort != null)
+                {
+                    var e = new CustomColumnSortEventArgs(c, v1, v2, a, b, c.SortOrder);
+                    CustomColumnSort(this, e);
+                    if (e.Handled) { r = e.Result; handled = true; }
+                }
+                if (!handled)
+                {
+                    r = CompareValues(v1, v2);
+                    if (c.SortOrder == DevExpress.Data.ColumnSortOrder.Descending) r = -r;
+                }
+                if (r != 0) return r;
+            }
+            return a.CompareTo(b);
+        }
+
+        internal static int CompareValues(object v1, object v2)
+        {
+            if (v1 == DBNull.Value) v1 = null;
+            if (v2 == DBNull.Value) v2 = null;
+            if (v1 == null) return v2 == null ? 0 : -1;
+            if (v2 == null) return 1;
+            if (v1 is string s1 && v2 is string s2) return string.Compare(s1, s2, StringComparison.CurrentCultureIgnoreCase);
+            try { return Comparer.Default.Compare(v1, v2); }
+            catch (ArgumentException) { return string.Compare(v1.ToString(), v2.ToString(), StringComparison.CurrentCulture); }
+        }
+
+        /// <summary>The filter of the rows: the active filter criteria, the columns' filters and the find text.</summary>
+        private Func<object, bool> BuildFilter()
+        {
+            var tests = new List<Func<object, bool>>();
+            if (ActiveFilterEnabled)
+            {
+                var crit = new List<CriteriaOperator>();
+                if (!ReferenceEquals(activeFilterCriteria, null)) crit.Add(activeFilterCriteria);
+                if (!ReferenceEquals(ActiveFilter.NonColumnFilterCriteria, null)) crit.Add(ActiveFilter.NonColumnFilterCriteria);
+                foreach (var c in Columns) if (c.FilterInfo != null && !ReferenceEquals(c.FilterInfo.FilterCriteria, null)) crit.Add(c.FilterInfo.FilterCriteria);
+                foreach (var cr in crit)
+                {
+                    var f = RowFilter.Build(cr, this);
+                    if (f != null) tests.Add(f);
+                }
+            }
+            if (!string.IsNullOrEmpty(FindFilterText))
+            {
+                string text = FindFilterText;
+                var cols = Columns.Where(c => c.Visible).ToList();
+                int dummy = 0;
+                tests.Add(row => cols.Any(c => (FormatCell(c, GetValueOf(row, c, ref dummy)) ?? "").IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0));
+            }
+            if (tests.Count == 0) return null;
+            return row => tests.All(t => t(row));
+        }
+
+        public string FindFilterText { get; private set; }
+        public void ApplyFindFilter(string text) { FindFilterText = text; Rebuild(GetFocusedRow()); }
+
+        public CriteriaOperator ActiveFilterCriteria
+        {
+            get => activeFilterCriteria;
+            set { activeFilterCriteria = value; Rebuild(GetFocusedRow()); }
+        }
+        public string ActiveFilterString
+        {
+            get => ReferenceEquals(activeFilterCriteria, null) ? "" : activeFilterCriteria.ToString();
+            set => ActiveFilterCriteria = string.IsNullOrEmpty(value) ? null : RowFilter.Parse(value);
+        }
+        public void ClearColumnsFilter()
+        {
+            foreach (var c in Columns) c.FilterInfoSilent = null;
+            ActiveFilter.ClearSilent();
+            activeFilterCriteria = null;
+            FindFilterText = null;
+            Rebuild(GetFocusedRow());
+        }
+        public void ClearSorting()
+        {
+            foreach (var c in Columns) { c.SortOrderSilent = DevExpress.Data.ColumnSortOrder.None; c.SortIndexSilent = -1; }
+            Rebuild(GetFocusedRow());
+        }
+        public void BeginSort() { BeginDataUpdate(); }
+        public void EndSort() { EndDataUpdate(); }
+        public void ShowFilterEditor(GridColumn column) { }
+        public void ShowFilterPopup(GridColumn column) { }
+        public void ShowFilterPopupCheckedListBox(GridColumn column) { }
+
+        // ---- Row handles and values ---------------------------------------------------------
+
+        public int RowCount => visible.Count;
+        public int DataRowCount => visible.Count;
+        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < visible.Count;
+        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        public bool IsGroupRow(int rowHandle) => false;
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
+        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? visible[rowHandle] : -1;
+        public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(focusedRowHandle);
+        public int GetRowHandle(int dataSourceIndex) { int h = visible.IndexOf(dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
+        public int GetVisibleIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : -1;
+        public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
+
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? source[visible[rowHandle]] : null;
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
+        public object GetFocusedRow() => GetRow(focusedRowHandle);
+        public DataRow GetFocusedDataRow() => GetDataRow(focusedRowHandle);
+        public object FocusedRowObject => GetFocusedRow();
+
+        public int FocusedRowHandle
+        {
+            get => focusedRowHandle;
+            set
+            {
+                int old = focusedRowHandle;
+                if (value != GridControl.InvalidRowHandle && !IsValidRowHandle(value))
+                    value = visible.Count == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(value, visible.Count - 1));
+                if (old == value) return;
+                focusedRowHandle = value;
+                if (!MultiSelectEnabled) { selected.Clear(); if (value >= 0) selected.Add(value); }
+                GridControl?.Table.FocusRow(this, value);
+                OnFocusedRowChanged(old, value);
+            }
+        }
+        internal virtual bool MultiSelectEnabled => false;
+
+        public GridColumn FocusedColumn
+        {
+            get => focusedColumn ?? VisibleColumns.FirstOrDefault();
+            set { var old = focusedColumn; focusedColumn = value; if (old != value) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(old, value)); }
+        }
+        public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) => IsValidRowHandle(rowHandle) && column != null ? GetListSourceRowCellValue(visible[rowHandle], column) : null;
+        public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValue(rowHandle, ColumnOrField(fieldName));
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focusedRowHandle, column);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focusedRowHandle, fieldName);
+        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column)
+        {
+            if (listSourceRowIndex < 0 || listSourceRowIndex >= source.Count || column == null) return null;
+            return GetValueOf(source[listSourceRowIndex], column, ref listSourceRowIndex);
+        }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => GetListSourceRowCellValue(listSourceRowIndex, ColumnOrField(fieldName));
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            if (!IsValidRowHandle(rowHandle) || column == null) return "";
+            object v = GetRowCellValue(rowHandle, column);
+            string text = FormatCell(column, v);
+            if (CustomColumnDisplayText != null)
+            {
+                var e = new CustomColumnDisplayTextEventArgs(column, v, text, visible[rowHandle], rowHandle);
+                CustomColumnDisplayText(this, e);
+                text = e.DisplayText;
+            }
+            return text;
+        }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, ColumnOrField(fieldName));
+        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focusedRowHandle, column);
+        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focusedRowHandle, fieldName);
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (!IsValidRowHandle(rowHandle) || column == null) return;
+            int index = visible[rowHandle];
+            object row = source[index];
+            if (column.UnboundType != DevExpress.Data.UnboundColumnType.Bound)
+            {
+                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, index, row, value, false));
+                unboundValues[Tuple.Create(index, column)] = value;
+            }
+            else RowValues.Set(row, column.FieldName, value);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            GridControl?.Table.Invalidate();
+        }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, ColumnOrField(fieldName), value);
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focusedRowHandle, column, value);
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focusedRowHandle, fieldName, value);
+        public void SetFocusedValue(object value) => SetRowCellValue(focusedRowHandle, FocusedColumn, value);
+        public object GetFocusedValue() => GetFocusedRowCellValue(FocusedColumn);
+        public object EditingValue { get => GetFocusedValue(); set => SetFocusedValue(value); }
+
+        private GridColumn ColumnOrField(string fieldName) =>
+            Columns.ColumnByFieldName(fieldName) ?? (string.IsNullOrEmpty(fieldName) ? null : new GridColumn { FieldName = fieldName });
+
+        internal object GetValueOf(object row, GridColumn column, ref int listSourceRowIndex)
+        {
+            if (column.UnboundType != DevExpress.Data.UnboundColumnType.Bound || (!string.IsNullOrEmpty(column.UnboundExpression)))
+            {
+                if (listSourceRowIndex < 0) listSourceRowIndex = source.IndexOf(row);
+                unboundValues.TryGetValue(Tuple.Create(listSourceRowIndex, column), out object stored);
+                if (CustomUnboundColumnData != null)
+                {
+                    var e = new CustomColumnDataEventArgs(column, listSourceRowIndex, row, stored, true);
+                    CustomUnboundColumnData(this, e);
+                    return e.Value;
+                }
+                if (stored != null || string.IsNullOrEmpty(column.FieldName)) return stored;
+            }
+            return RowValues.Get(row, column.FieldName);
+        }
+
+        internal string FormatCell(GridColumn column, object v)
+        {
+            if (v == null || v == DBNull.Value) return "";
+            string fmt = column.DisplayFormat.FormatString;
+            if (!string.IsNullOrEmpty(fmt) && v is IFormattable f)
+            {
+                try { return fmt.Contains("{") ? string.Format(CultureInfo.CurrentCulture, fmt, v) : f.ToString(fmt, CultureInfo.CurrentCulture); }
+                catch (FormatException) { }
+            }
+            if (v is bool b) return b ? "Tak" : "Nie";
+            if (v is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString(CultureInfo.CurrentCulture);
+            return Convert.ToString(v, CultureInfo.CurrentCulture);
+        }
+
+        // ---- Selection ----------------------------------------------------------------------
+
+        public int[] GetSelectedRows()
+        {
+            if (!MultiSelectEnabled) return IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0];
+            return selected.Where(IsValidRowHandle).ToArray();
+        }
+        public int SelectedRowsCount => GetSelectedRows().Length;
+        public object GetSelectedRow(int index) { var s = GetSelectedRows(); return index >= 0 && index < s.Length ? GetRow(s[index]) : null; }
+        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
+        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selected.Add(rowHandle)) OnSelectionChanged(); }
+        public void UnselectRow(int rowHandle) { if (selected.Remove(rowHandle)) OnSelectionChanged(); }
+        public void SelectRange(int startRowHandle, int endRowHandle)
+        {
+            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) if (IsValidRowHandle(h)) selected.Add(h);
+            OnSelectionChanged();
+        }
+        public void SelectAll() { for (int h = 0; h < visible.Count; h++) selected.Add(h); OnSelectionChanged(); }
+        public void ClearSelection() { selected.Clear(); OnSelectionChanged(); }
+        public void BeginSelection() { }
+        public void EndSelection() { }
+        internal void SetSelectionFromTable(IEnumerable<int> handles)
+        {
+            selected.Clear();
+            foreach (int h in handles) selected.Add(h);
+            SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+        }
+        private void OnSelectionChanged()
+        {
+            GridControl?.Table.ShowSelection(this, selected);
+            SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+        }
+
+        // ---- Moving, locating ---------------------------------------------------------------
+
+        public void MoveFirst() => FocusedRowHandle = visible.Count > 0 ? 0 : GridControl.InvalidRowHandle;
+        public void MoveLast() => FocusedRowHandle = visible.Count - 1;
+        public void MoveNext() { if (focusedRowHandle + 1 < visible.Count) FocusedRowHandle = focusedRowHandle + 1; }
+        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
+        public void MakeRowVisible(int rowHandle) { GridControl?.Table.FocusRow(this, rowHandle); }
+        public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
+        public int TopRowIndex { get; set; }
+        public int LocateByValue(string fieldName, object value, params object[] unused) => LocateByValue(0, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
+        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < visible.Count; h++)
+            {
+                object v = GetRowCellValue(h, column);
+                if (Equals(v, value) || (v != null && value != null && CompareValues(v, value) == 0)) return h;
+            }
+            return GridControl.InvalidRowHandle;
+        }
+        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < visible.Count; h++)
+                if (GetRowCellDisplayText(h, column) == text) return h;
+            return GridControl.InvalidRowHandle;
+        }
+        public int FindRow(object row) { int h = FindHandleOf(row); return h < 0 ? GridControl.InvalidRowHandle : h; }
+
+        // ---- Editing ------------------------------------------------------------------------
+
+        public void AddNewRow()
+        {
+            if (list == null || list.IsReadOnly || list.IsFixedSize) return;
+            if (list is IBindingList bl && bl.AllowNew) bl.AddNew();
+            RefreshData();
+            MoveLast();
+        }
+        public void DeleteRow(int rowHandle)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null || list == null) return;
+            if (row is DataRowView drv) drv.Delete();
+            else if (!list.IsReadOnly && !list.IsFixedSize) list.Remove(row);
+            RefreshData();
+        }
+        public void DeleteSelectedRows() { foreach (object row in GetSelectedRows().Select(GetRow).ToList()) DeleteRow(FindRow(row)); }
+        public bool UpdateCurrentRow() { return true; }
+        public void CloseEditor() { }
+        public bool PostEditor() { return true; }
+        public void ShowEditor() { }
+        public void HideEditor() { }
+        public void CancelUpdateCurrentRow() { }
+        public void RefreshRow(int rowHandle) { GridControl?.Table.Invalidate(); }
+        public void InvalidateRow(int rowHandle) { GridControl?.Table.Invalidate(); }
+        public void InvalidateRowCell(int rowHandle, GridColumn column) { GridControl?.Table.Invalidate(); }
+        public void RefreshRowCell(int rowHandle, GridColumn column) { GridControl?.Table.Invalidate(); }
+        public void RefreshVisibleRows() { GridControl?.Table.Invalidate(); }
+        public override void LayoutChanged() { if (!Locked) GridControl?.Table.ShowView(this); RaiseLayout(); }
+
+        /// <summary>Makes a column for every field of the data source's rows.</summary>
+        public virtual void PopulateColumns()
+        {
+            Columns.Clear();
+            PropertyDescriptorCollection props = list != null ? ListBindingHelper.GetListItemProperties(list) : null;
+            if (props == null) return;
+            int i = 0;
+            foreach (PropertyDescriptor p in props)
+            {
+                if (typeof(IList).IsAssignableFrom(p.PropertyType) && p.PropertyType != typeof(byte[])) continue;
+                var c = CreateColumn();
+                c.FieldName = p.Name; c.Caption = p.DisplayName; c.Name = "col" + p.Name; c.Visible = true; c.VisibleIndex = i++;
+                Columns.Add(c);
+            }
+        }
+        public void PopulateColumns(object dataSource) { PopulateColumns(); }
+        public virtual GridColumn CreateColumn() => new GridColumn();
+
+        internal void OnColumnsChanged() { if (!Locked) GridControl?.Table.ShowView(this); }
+        internal void OnSortChanged() { if (!Locked && GridControl != null) Rebuild(GetFocusedRow()); }
+
+        // ---- Layout: columns' visible state --------------------------------------------------
+
+        public override void SaveLayoutToXml(string xmlFile) { File.WriteAllText(xmlFile, LayoutXml().ToString()); }
+        public override void RestoreLayoutFromXml(string xmlFile) { if (File.Exists(xmlFile)) ApplyLayout(XDocument.Load(xmlFile)); }
+        public override void SaveLayoutToStream(Stream stream) { LayoutXml().Save(stream); }
+        public override void RestoreLayoutFromStream(Stream stream) { ApplyLayout(XDocument.Load(stream)); }
+        public override void SaveLayoutToRegistry(string path)
+        {
+            using (var key = RegistryKeyFor(path, true)) key?.SetValue("Layout", LayoutXml().ToString());
+        }
+        public override void RestoreLayoutFromRegistry(string path)
+        {
+            using (var key = RegistryKeyFor(path, false)) if (key?.GetValue("Layout") is string s) ApplyLayout(XDocument.Parse(s));
+        }
+        private static Microsoft.Win32.RegistryKey RegistryKeyFor(string path, bool write)
+        {
+            try
+            {
+                string sub = path ?? "";
+                var root = Microsoft.Win32.Registry.CurrentUser;
+                foreach (var prefix in new[] { "HKEY_CURRENT_USER\\", "HKCU\\" }) if (sub.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)) sub = sub.Substring(prefix.Length);
+                return write ? root.CreateSubKey(sub) : root.OpenSubKey(sub);
+            }
+            catch (Exception) { return null; }
+        }
+        private XDocument LayoutXml() =>
+            new XDocument(new XElement("Layout", Columns.Select(c => new XElement("Column",
+                new XAttribute("Name", c.Name ?? ""), new XAttribute("FieldName", c.FieldName ?? ""),
+                new XAttribute("Visible", c.Visible), new XAttribute("VisibleIndex", c.VisibleIndex), new XAttribute("Width", c.Width)))));
+        private void ApplyLayout(XDocument doc)
+        {
+            foreach (var e in doc.Root?.Elements("Column") ?? Enumerable.Empty<XElement>())
+            {
+                string name = (string)e.Attribute("Name"), field = (string)e.Attribute("FieldName");
+                var c = Columns.FirstOrDefault(x => !string.IsNullOrEmpty(name) && x.Name == name) ?? Columns.FirstOrDefault(x => x.FieldName == field);
+                if (c == null) continue;
+                c.VisibleIndex = (int?)e.Attribute("VisibleIndex") ?? c.VisibleIndex;
+                c.Visible = (bool?)e.Attribute("Visible") ?? c.Visible;
+                c.Width = (int?)e.Attribute("Width") ?? c.Width;
+            }
+            LayoutChanged();
+        }
+
+        // ---- Summaries ----------------------------------------------------------------------
+
+        public event DevExpress.Data.CustomSummaryEventHandler CustomSummaryCalculate;
+
+        /// <summary>Works a summary out over the view's rows.</summary>
+        internal object CalculateSummary(GridSummaryItem item)
+        {
+            GridColumn column = string.IsNullOrEmpty(item.FieldName) ? null : ColumnOrField(item.FieldName);
+            var values = new List<object>();
+            for (int h = 0; h < visible.Count; h++) values.Add(column == null ? null : GetRowCellValue(h, column));
+            switch (item.SummaryType)
+            {
+                case DevExpress.Data.SummaryItemType.Count: return visible.Count;
+                case DevExpress.Data.SummaryItemType.Sum: return Numbers(values).Sum();
+                case DevExpress.Data.SummaryItemType.Average: { var n = Numbers(values).ToList(); return n.Count == 0 ? (object)null : n.Average(); }
+                case DevExpress.Data.SummaryItemType.Min: return values.Where(v => v != null && v != DBNull.Value).OrderBy(v => v, Comparer<object>.Create(CompareValues)).FirstOrDefault();
+                case DevExpress.Data.SummaryItemType.Max: return values.Where(v => v != null && v != DBNull.Value).OrderBy(v => v, Comparer<object>.Create(CompareValues)).LastOrDefault();
+                case DevExpress.Data.SummaryItemType.Custom:
+                    {
+                        var e = new DevExpress.Data.CustomSummaryEventArgs(GridControl.InvalidRowHandle, null, null, 0, DevExpress.Data.CustomSummaryProcess.Start, item, -1);
+                        CustomSummaryCalculate?.Invoke(this, e);
+                        e.SummaryProcess = DevExpress.Data.CustomSummaryProcess.Calculate;
+                        for (int h = 0; h < visible.Count; h++)
+                        {
+                            e.RowHandle = h; e.FieldValue = values[h]; e.Row = GetRow(h);
+                            CustomSummaryCalculate?.Invoke(this, e);
+                        }
+                        e.SummaryProcess = DevExpress.Data.CustomSummaryProcess.Finalize;
+                        e.RowHandle = GridControl.InvalidRowHandle; e.FieldValue = null; e.Row = null;
+                        CustomSummaryCalculate?.Invoke(this, e);
+                        return e.TotalValue;
+                    }
+                default: return null;
+            }
+        }
+        private static IEnumerable<decimal> Numbers(IEnumerable<object> values)
+        {
+            foreach (var v in values)
+            {
+                if (v == null || v == DBNull.Value || v is string || v is bool) continue;
+                decimal d;
+                try { d = Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch (Exception) { continue; }
+                yield return d;
+            }
+        }
+
+        /// <summary>The type of a column's values, read from the data source's fields.</summary>
+        internal Type ColumnTypeOf(GridColumn column)
+        {
+            if (list is ITypedList tl || list != null)
+            {
+                var props = ListBindingHelper.GetListItemProperties(list);
+                var p = props?.Find(column.FieldName ?? "", false);
+                if (p != null) return p.PropertyType;
+            }
+            if (source.Count > 0) return RowValues.TypeOf(source[0], column.FieldName) ?? typeof(object);
+            return typeof(object);
+        }
+
+        // ---- Events -------------------------------------------------------------------------
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+        public event CustomColumnSortEventHandler CustomColumnSort;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event ValidateRowEventHandler ValidateRow;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event EventHandler ColumnFilterChanged;
+
+        protected virtual void OnFocusedRowChanged(int prev, int current)
+        {
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, current));
+        }
+        internal bool RaiseShowingEditor()
+        {
+            var e = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, e);
+            if (!e.Cancel) ShownEditor?.Invoke(this, EventArgs.Empty);
+            return !e.Cancel;
+        }
+        /// <summary>A cell edited by the user in the table: the value is written to the row, then the row is validated.</summary>
+        internal void CellEditedByUser(int rowHandle, GridColumn column, object value)
+        {
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            SetRowCellValue(rowHandle, column, value);
+            HiddenEditor?.Invoke(this, EventArgs.Empty);
+            var vr = new ValidateRowEventArgs(rowHandle, GetRow(rowHandle));
+            ValidateRow?.Invoke(this, vr);
+        }
+        internal void RaiseColumnFilterChanged() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); Rebuild(GetFocusedRow()); }
+    }
+
+    /// <summary>The view's filter (held criteria that are applied to the rows).</summary>
+    public class ViewFilter
+    {
+        private readonly ColumnView view;
+        internal ViewFilter(ColumnView view) { this.view = view; }
+        public CriteriaOperator NonColumnFilterCriteria { get; private set; }
+        public string NonColumnFilter
+        {
+            get => ReferenceEquals(NonColumnFilterCriteria, null) ? "" : NonColumnFilterCriteria.ToString();
+            set { NonColumnFilterCriteria = string.IsNullOrEmpty(value) ? null : RowFilter.Parse(value); view.RaiseColumnFilterChanged(); }
+        }
+        public void Add(GridColumn column, ColumnFilterInfo info) { column.FilterInfo = info; }
+        public void Clear() { ClearSilent(); view.ClearColumnsFilter(); }
+        internal void ClearSilent() { NonColumnFilterCriteria = null; }
+        public bool IsEmpty => ReferenceEquals(NonColumnFilterCriteria, null) && view.Columns.All(c => c.FilterInfo == null || ReferenceEquals(c.FilterInfo.FilterCriteria, null));
+    }
+
+    /// <summary>Which of a view's settings a saved layout holds.</summary>
+    public class ColumnViewOptionsLayout
+    {
+        public bool StoreAppearance { get; set; }
+        public bool StoreDataSettings { get; set; } = true;
+        public bool StoreVisualOptions { get; set; } = true;
+        public bool StoreAllOptions { get; set; }
+        public bool StoreFormatRules { get; set; }
+        public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout();
+    }
+    public class OptionsColumnLayout
+    {
+        public bool StoreAppearance { get; set; }
+        public bool StoreLayout { get; set; } = true;
+        public bool StoreAllOptions { get; set; }
+        public bool AddNewColumns { get; set; } = true;
+        public bool RemoveOldColumns { get; set; } = true;
+        public bool StoreVersion { get; set; }
+    }
+}
