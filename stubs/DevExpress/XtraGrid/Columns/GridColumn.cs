@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress type DevExpress.XtraGrid.Columns.GridColumn: a column of a grid view (field, caption, visibility, order, format, sort, filter, summaries).
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
@@ -39,7 +40,7 @@ namespace DevExpress.XtraGrid.Columns
             {
                 if (visible == value) return;
                 visible = value;
-                if (value && visibleIndex < 0) visibleIndex = OwnerView == null ? 0 : OwnerView.Columns.Count(c => c != this && c.Visible);
+                if (value && visibleIndex < 0) visibleIndex = OwnerView == null ? 0 : Enumerable.Count(OwnerView.Columns, c => c != this && c.Visible);
                 if (!value) visibleIndex = -1;
                 Changed();
             }
@@ -83,7 +84,7 @@ namespace DevExpress.XtraGrid.Columns
             set
             {
                 sortOrder = value;
-                if (value != DevExpress.Data.ColumnSortOrder.None && sortIndex < 0) sortIndex = OwnerView == null ? 0 : OwnerView.Columns.Count(c => c != this && c.sortOrder != DevExpress.Data.ColumnSortOrder.None);
+                if (value != DevExpress.Data.ColumnSortOrder.None && sortIndex < 0) sortIndex = OwnerView == null ? 0 : Enumerable.Count(OwnerView.Columns, c => c != this && c.sortOrder != DevExpress.Data.ColumnSortOrder.None);
                 if (value == DevExpress.Data.ColumnSortOrder.None) sortIndex = -1;
                 OwnerView?.OnSortChanged();
             }
