@@ -1,17 +1,77 @@
-// Stand-in for the DevExpress type DevExpress.XtraBars.Bar: a menu bar, toolbar or status bar of a bar manager.
+// Stand-in for the DevExpress type DevExpress.XtraBars.Bar: a menu bar, toolbar or status bar of a bar manager, shown as a strip on its form.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class Bar
+    public class Bar : IBarLinksOwner, IDisposable
     {
-        public Bar() { }
-        public Bar(BarManager manager) { Manager = manager; }
-        public BarManager Manager { get; set; }
+        BarManager manager;
+        bool visible = true;
+        string text;
+        BarDockStyle dockStyle = BarDockStyle.Top;
+        public Bar() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public Bar(BarManager manager) : this() { manager?.Bars.Add(this); }
+        public Bar(BarManager manager, string name) : this(manager) { BarName = name; Text = name; }
+        public BarManager Manager { get => manager; set { if (manager == value) return; manager?.Bars.Remove(this); value?.Bars.Add(this); } }
+        internal void SetManager(BarManager m) => manager = m;
         public string BarName { get; set; }
-        public string Text { get; set; }
+        public string Text { get => text; set { text = value; if (Strip != null) Strip.Text = value; } }
+        public int DockCol { get; set; }
+        public int DockRow { get; set; }
+        public BarDockStyle DockStyle { get => dockStyle; set { dockStyle = value; manager?.RequestRebuild(); } }
+        public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
+        public Point FloatLocation { get; set; }
+        public Size FloatSize { get; set; }
+        public int Offset { get; set; }
+        public BarOptions OptionsBar { get; } = new BarOptions();
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; set; }
+        public StandaloneBarDockControl StandaloneBarDockControl { get; set; }
+        public BarDockControl DockControl => Strip?.Parent as BarDockControl;
+        public bool IsMainMenu => manager != null && manager.MainMenu == this;
+        public bool IsStatusBar => manager != null && manager.StatusBar == this;
+        public bool Visible { get => visible; set { if (visible == value) return; visible = value; manager?.RequestRebuild(); } }
+        public object Tag { get; set; }
+        /// <summary>The WinForms strip that shows this bar now (a menu strip, tool strip or status strip).</summary>
+        internal ToolStrip Strip { get; set; }
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
+        public void ClearLinks() => ItemLinks.Clear();
+        public void BeginUpdate() => manager?.BeginUpdate();
+        public void EndUpdate() => manager?.EndUpdate();
+        public void ApplyDockRowCol() { }
+        public void Dispose() => Manager = null;
+        BarManager IBarLinksOwner.LinksManager => manager;
+        void IBarLinksOwner.OnLinksChanged() => manager?.RequestRebuild();
     }
+
+    /// <summary>Settings of a bar; they only style it and are held as set.</summary>
+    public class BarOptions
+    {
+        public bool UseWholeRow { get; set; }
+        public bool MultiLine { get; set; }
+        public bool AllowQuickCustomization { get; set; } = true;
+        public bool DrawDragBorder { get; set; } = true;
+        public bool DisableCustomization { get; set; }
+        public bool DisableClose { get; set; }
+        public bool AllowDelete { get; set; }
+        public bool AllowRename { get; set; }
+        public bool RotateWhenVertical { get; set; } = true;
+        public bool DrawSizeGrip { get; set; }
+        public bool DrawBorder { get; set; } = true;
+        public bool AllowCollapse { get; set; }
+        public bool Hidden { get; set; }
+        public bool AutoPopupMode { get; set; }
+        public bool DisableCustomizationUserButtons { get; set; }
+        public int MinHeight { get; set; }
+    }
+
+    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+    [Flags]
+    public enum BarCanDockStyle { None = 0, Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
 }

@@ -1,5 +1,6 @@
-// Stand-in for the DevExpress type DevExpress.XtraBars.BarItem: a command of a bar manager.
+// Stand-in for the DevExpress type DevExpress.XtraBars.BarItem: a command of a bar manager, shown by its links as menu and tool items.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,15 +9,108 @@ namespace DevExpress.XtraBars
 {
     public class BarItem : Component
     {
-        public string Caption { get; set; }
+        string caption = "";
+        bool enabled = true;
+        BarItemVisibility visibility = BarItemVisibility.Always;
+        Image glyph;
+        // The menu and tool items that show this item now; property changes reach them at once.
+        internal readonly List<ToolStripItem> Views = new List<ToolStripItem>();
+
+        public BarItem() { ImageOptions = new BarItemImageOptions(this); }
+        public BarItem(BarManager manager) : this() { manager?.Items.Add(this); }
+        public BarItem(BarManager manager, string caption) : this(manager) { Caption = caption; }
+
         public string Name { get; set; }
+        public int Id { get; set; }
         public BarManager Manager { get; set; }
+        public object Tag { get; set; }
+        public string Hint { get; set; }
+        public string Description { get; set; }
+        public BarItemPaintStyle PaintStyle { get; set; }
+        public BarItemLinkAlignment Alignment { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
+        public BarShortcut ItemShortcut { get; set; } = BarShortcut.Empty;
+        public string ShortcutKeyDisplayString { get; set; }
+        public bool CloseWindowAfterLinkClick { get; set; }
+        public bool AllowRightClickInMenu { get; set; }
+        public BarItemImageOptions ImageOptions { get; }
+        public int ImageIndex { get; set; } = -1;
+        public int LargeImageIndex { get; set; } = -1;
+        public Image LargeGlyph { get; set; }
+        public Image Glyph { get => glyph ?? ImageOptions.Image; set { glyph = value; UpdateViews(); } }
+        public Image Image { get => Glyph; set => Glyph = value; }
+        public Image LargeImage { get => LargeGlyph; set => LargeGlyph = value; }
+
+        public virtual string Caption { get => caption; set { caption = value ?? ""; UpdateViews(); } }
+        public bool Enabled { get => enabled; set { enabled = value; UpdateViews(); } }
+        public BarItemVisibility Visibility { get => visibility; set { visibility = value; UpdateViews(); } }
+
+        /// <summary>Links of this item on bars, sub-menus and pop-up menus.</summary>
+        public List<BarItemLink> Links { get; } = new List<BarItemLink>();
+
         public event ItemClickEventHandler ItemClick;
-        public virtual void PerformClick()
+        public event ItemClickEventHandler ItemPress;
+        public event ItemClickEventHandler ItemDoubleClick;
+
+        internal bool ShownAtRuntime => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
+
+        public virtual void PerformClick() => RaiseClick(Links.Count > 0 ? Links[0] : null);
+
+        /// <summary>Raises the item's ItemClick, then its manager's, with this item in the arguments.</summary>
+        internal protected virtual void RaiseClick(BarItemLink link)
         {
-            var e = new ItemClickEventArgs(this, null);
+            if (!enabled) return;
+            var e = new ItemClickEventArgs(this, link);
+            ItemPress?.Invoke(this, e);
             ItemClick?.Invoke(this, e);
-            Manager?.RaiseItemClick(e);
+            (Manager ?? link?.Manager)?.RaiseItemClick(e);
+        }
+
+        public void Refresh() => UpdateViews();
+
+        /// <summary>Creates the WinForms item that shows a link of this item in a menu or on a strip.</summary>
+        internal protected virtual ToolStripItem CreateView(BarItemLink link, bool inMenu, bool inStatus)
+        {
+            ToolStripItem v = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
+            v.Click += (s, e) => RaiseClick(link);
+            return v;
+        }
+
+        internal ToolStripItem MakeView(BarItemLink link, bool inMenu, bool inStatus)
+        {
+            Views.RemoveAll(x => x.IsDisposed);
+            var v = CreateView(link, inMenu, inStatus);
+            v.Tag = link;
+            v.Name = Name;
+            Views.Add(v);
+            UpdateView(v);
+            return v;
+        }
+
+        internal void UpdateViews()
+        {
+            Views.RemoveAll(v => v.IsDisposed);
+            foreach (var v in Views.ToArray()) UpdateView(v);
+        }
+
+        internal protected virtual void UpdateView(ToolStripItem v)
+        {
+            var link = v.Tag as BarItemLink;
+            string text = link != null && !string.IsNullOrEmpty(link.Caption) ? link.Caption : caption;
+            if (!(v is ToolStripControlHost)) v.Text = text;
+            v.ToolTipText = string.IsNullOrEmpty(Hint) ? null : Hint;
+            v.Enabled = enabled;
+            v.Available = ShownAtRuntime && (link == null || link.Visible);
+            var img = Glyph;
+            if (img != null && !(v is ToolStripControlHost)) v.Image = img;
+            var style = link != null && link.PaintStyle != BarItemPaintStyle.Standard ? link.PaintStyle : PaintStyle;
+            if (!(v is ToolStripMenuItem) && !(v is ToolStripControlHost))
+                v.DisplayStyle = img != null && style != BarItemPaintStyle.Caption ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text;
         }
     }
+
+    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
+    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarButtonStyle { Default, DropDown, Check, CheckDropDown }
 }

@@ -1,10 +1,41 @@
 // Stand-in for the DevExpress type DevExpress.XtraBars.BarSubItem: a drop-down of a bar, holding links to other items.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class BarSubItem : BarItem { }
+    public class BarSubItem : BarItem, IBarLinksOwner
+    {
+        public BarSubItem() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public BarSubItem(BarManager manager, string caption) : this() { manager?.Items.Add(this); Caption = caption; }
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; set; }
+        public bool ShowNotificationMark { get; set; }
+        public bool ShowArrowButton { get; set; } = true;
+        public BarSubItemOptionsLink OptionsLink { get; } = new BarSubItemOptionsLink();
+        public MenuDrawMode MenuDrawMode { get; set; }
+        public int RowIndex { get; set; }
+        public event EventHandler Popup;
+        public event EventHandler CloseUp;
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
+        public void ClearLinks() => ItemLinks.Clear();
+        BarManager IBarLinksOwner.LinksManager => Manager;
+        void IBarLinksOwner.OnLinksChanged() => Manager?.RequestRebuild();
+
+        internal protected override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool inStatus)
+        {
+            ToolStripDropDownItem v = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            v.Click += (s, e) => RaiseClick(link);
+            v.DropDownOpening += (s, e) => Popup?.Invoke(this, EventArgs.Empty);
+            v.DropDownClosed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
+            if (BarManager.Depth(link) < 16) BarManager.FillStripItems(v.DropDownItems, ItemLinks, true, false);
+            return v;
+        }
+    }
+    public class BarSubItemOptionsLink { public bool UseMenuDrawMode { get; set; } public bool AllowRightClick { get; set; } }
+    public enum MenuDrawMode { Default, LargeImagesText, SmallImagesText, LargeImagesTextDescription }
 }

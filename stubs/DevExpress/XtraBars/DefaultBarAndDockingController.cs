@@ -10,5 +10,6 @@ namespace DevExpress.XtraBars
     {
         public DefaultBarAndDockingController() { }
         public DefaultBarAndDockingController(IContainer container) { container?.Add(this); }
+        public BarAndDockingController Controller { get; set; } = new BarAndDockingController();
     }
 }

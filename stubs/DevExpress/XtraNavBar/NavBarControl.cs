@@ -1,10 +1,193 @@
-// Stand-in for the DevExpress type DevExpress.XtraNavBar.NavBarControl: a navigation bar: groups of links.
+// Stand-in for the DevExpress type DevExpress.XtraNavBar.NavBarControl: a navigation bar: its groups as headers, each with its item links as link labels (or its control container) below.
 using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraNavBar
 {
-    public class NavBarControl : Panel { }
+    public class NavBarControl : Panel, ISupportInitialize
+    {
+        int initLock;
+        bool arranging;
+        NavBarGroup activeGroup;
+        readonly List<Control> views = new List<Control>();
+
+        public NavBarControl()
+        {
+            AutoScroll = true;
+            BackColor = SystemColors.Window;
+            Groups = new NavBarGroupCollection(this);
+            Items = new NavBarItemCollection(this);
+        }
+
+        public NavBarGroupCollection Groups { get; }
+        public NavBarItemCollection Items { get; }
+        public NavPaneOptions OptionsNavPane { get; } = new NavPaneOptions();
+        public object View { get; set; }
+        public object PaintStyleKind { get; set; }
+        public string StoreDefaultPaintStyleName { get; set; }
+        public object SmallImages { get; set; }
+        public object LargeImages { get; set; }
+        public object MenuManager { get; set; }
+        public LinkSelectionModeType LinkSelectionMode { get; set; }
+        public bool ShowGroupHint { get; set; }
+        public bool ShowLinkHint { get; set; }
+        public bool AllowSelectedLink { get; set; }
+        public bool SkinExplorerBarViewScrollStyle { get; set; }
+        public bool ExplorerBarShowGroupButtons { get; set; } = true;
+        public int ExplorerBarGroupInterval { get; set; }
+        public int ExplorerBarGroupOuterIndent { get; set; }
+        public NavBarItemLink SelectedLink { get; set; }
+        public NavBarItemLink PressedLink { get; private set; }
+        public NavBarGroup ActiveGroup
+        {
+            get => activeGroup ?? Groups.FirstOrDefault();
+            set { if (activeGroup == value) return; activeGroup = value; ActiveGroupChanged?.Invoke(this, new NavBarGroupEventArgs(value)); }
+        }
+
+        public event NavBarLinkEventHandler LinkClicked;
+        public event NavBarLinkEventHandler LinkPressed;
+        public event NavBarGroupEventHandler ActiveGroupChanged;
+        public event NavBarGroupEventHandler GroupExpanded;
+        public event NavBarGroupEventHandler GroupCollapsed;
+
+        public void BeginInit() => initLock++;
+        public void EndInit() { if (initLock > 0 && --initLock == 0) Rebuild(); }
+        public void BeginUpdate() => initLock++;
+        public void EndUpdate() => EndInit();
+
+        internal void RaiseLinkClicked(NavBarItemLink link)
+        {
+            var e = new NavBarLinkEventArgs(link);
+            PressedLink = link;
+            SelectedLink = link;
+            LinkPressed?.Invoke(this, e);
+            link.Item.RaiseLinkClicked(e);
+            LinkClicked?.Invoke(this, e);
+        }
+
+        internal void RaiseExpanded(NavBarGroup g)
+        {
+            var e = new NavBarGroupEventArgs(g);
+            if (g.Expanded) GroupExpanded?.Invoke(this, e); else GroupCollapsed?.Invoke(this, e);
+            Arrange();
+        }
+
+        /// <summary>Makes the group headers and link labels again after groups, items or links change.</summary>
+        internal void Rebuild()
+        {
+            if (initLock > 0) return;
+            SuspendLayout();
+            foreach (var v in views) { Controls.Remove(v); v.Dispose(); }
+            views.Clear();
+            foreach (var g in Groups)
+            {
+                g.Header = new Button
+                {
+                    Text = g.Caption, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, Height = 26,
+                    Font = new Font(Font, FontStyle.Bold), BackColor = SystemColors.Control, TabStop = false, Tag = g
+                };
+                g.Header.Click += (s, e) => { var grp = (NavBarGroup)((Control)s).Tag; ActiveGroup = grp; grp.Expanded = !grp.Expanded; };
+                views.Add(g.Header);
+                foreach (var link in g.ItemLinks)
+                {
+                    var l = new LinkLabel { AutoSize = false, Height = 20, Tag = link, LinkBehavior = LinkBehavior.HoverUnderline };
+                    l.LinkClicked += (s, e) => { var lk = (NavBarItemLink)((Control)s).Tag; if (lk.Enabled) RaiseLinkClicked(lk); };
+                    link.View = l;
+                    link.UpdateView();
+                    views.Add(l);
+                }
+            }
+            foreach (var v in views) Controls.Add(v);
+            ResumeLayout(false);
+            Arrange();
+        }
+
+        /// <summary>Places the headers one under another, with the links or the control container of each expanded group below its header.</summary>
+        internal void Arrange()
+        {
+            if (arranging || initLock > 0) return;
+            arranging = true;
+            try
+            {
+                int w = ClientSize.Width, y = AutoScrollPosition.Y;
+                foreach (var g in Groups)
+                {
+                    bool show = g.Visible;
+                    if (g.Header != null) { g.Header.Visible = show; if (show) { g.Header.SetBounds(0, y, w, 26); y += 27; } }
+                    bool container = g.GroupStyle == NavBarGroupStyle.ControlContainer && g.ControlContainer != null;
+                    if (g.ControlContainer != null)
+                    {
+                        g.ControlContainer.Visible = show && g.Expanded && container;
+                        if (g.ControlContainer.Visible)
+                        {
+                            int h = g.GroupClientHeight > 0 ? g.GroupClientHeight : g.ControlContainer.Height;
+                            g.ControlContainer.SetBounds(0, y, w, h);
+                            y += h + 1;
+                        }
+                    }
+                    foreach (var link in g.ItemLinks)
+                    {
+                        if (link.View == null) continue;
+                        bool vis = show && g.Expanded && !container && link.Visible && link.Item.Visible;
+                        link.View.Visible = vis;
+                        if (vis) { link.View.SetBounds(12, y, Math.Max(10, w - 14), 20); y += 21; }
+                    }
+                }
+                AutoScrollMinSize = new Size(0, y - AutoScrollPosition.Y);
+            }
+            finally { arranging = false; }
+        }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (views.Count == 0) Rebuild(); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); Arrange(); }
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is NavBarGroupControlContainer) Arrange();
+        }
+    }
+
+    /// <summary>Settings of the navigation pane view, held as set.</summary>
+    public class NavPaneOptions
+    {
+        public int ExpandedWidth { get; set; }
+        public bool ShowOverflowPanel { get; set; } = true;
+        public bool ShowExpandButton { get; set; } = true;
+        public bool ShowSplitter { get; set; } = true;
+        public bool ShowGroupImageInHeader { get; set; }
+        public bool AllowOptionsMenuItem { get; set; }
+        public NavPaneState NavPaneState { get; set; }
+        public int GroupImageShowMode { get; set; }
+    }
+    public enum NavPaneState { Expanded, Collapsed }
+    public enum LinkSelectionModeType { None, OneInGroup, OneInControl, OneInGroupAndAllowAutoSelect }
+
+    /// <summary>The groups of a navigation bar.</summary>
+    public class NavBarGroupCollection : Collection<NavBarGroup>
+    {
+        readonly NavBarControl owner;
+        internal NavBarGroupCollection(NavBarControl owner) { this.owner = owner; }
+        public NavBarGroup Add() { var g = new NavBarGroup(); Add(g); return g; }
+        public void AddRange(NavBarGroup[] groups) { owner.BeginInit(); foreach (var g in groups) Add(g); owner.EndInit(); }
+        public NavBarGroup this[string name] => this.FirstOrDefault(g => g.Name == name || g.Caption == name);
+        protected override void InsertItem(int index, NavBarGroup item) { base.InsertItem(index, item); item.NavBar = owner; owner.Rebuild(); }
+        protected override void RemoveItem(int index) { this[index].NavBar = null; base.RemoveItem(index); owner.Rebuild(); }
+        protected override void ClearItems() { base.ClearItems(); owner.Rebuild(); }
+    }
+
+    /// <summary>The items of a navigation bar.</summary>
+    public class NavBarItemCollection : Collection<NavBarItem>
+    {
+        readonly NavBarControl owner;
+        internal NavBarItemCollection(NavBarControl owner) { this.owner = owner; }
+        public NavBarItem Add() { var i = new NavBarItem(); Add(i); return i; }
+        public void AddRange(NavBarItem[] items) { foreach (var i in items) Add(i); }
+        public NavBarItem this[string name] => this.FirstOrDefault(i => i.Name == name || i.Caption == name);
+        protected override void InsertItem(int index, NavBarItem item) { base.InsertItem(index, item); item.NavBar = owner; }
+    }
 }

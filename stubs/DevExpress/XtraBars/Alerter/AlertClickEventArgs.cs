@@ -1,15 +1,19 @@
 // Stand-in for the DevExpress type DevExpress.XtraBars.Alerter.AlertClickEventArgs: the arguments of a click on a notice window.
 using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Alerter
 {
     public class AlertClickEventArgs : EventArgs
     {
-        public AlertClickEventArgs(object info) { Info = info; }
-        public object Info { get; }
+        public AlertClickEventArgs(AlertInfo info, Form alertForm) { Info = info; AlertForm = alertForm; }
+        public AlertInfo Info { get; }
+        public Form AlertForm { get; }
     }
     public delegate void AlertClickEventHandler(object sender, AlertClickEventArgs e);
 }

@@ -1,10 +1,138 @@
-// Stand-in for the DevExpress type DevExpress.XtraBars.Docking.DockPanel: a panel docked on its form.
+// Stand-in for the DevExpress type DevExpress.XtraBars.Docking.DockPanel: a panel docked on its form, with a caption bar and its ControlContainer; showing or hiding it raises VisibilityChanged.
 using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Docking
 {
-    public class DockPanel : Panel { }
+    public class DockPanel : Panel
+    {
+        DockingStyle dock = DockingStyle.Float;
+        DockVisibility visibility = DockVisibility.Visible;
+        readonly Label caption;
+        readonly Button close;
+
+        public DockPanel()
+        {
+            caption = new Label { Dock = System.Windows.Forms.DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText, Padding = new Padding(4, 0, 0, 0) };
+            close = new Button { Text = "x", Width = 20, Dock = System.Windows.Forms.DockStyle.Right, FlatStyle = FlatStyle.Flat, TabStop = false };
+            close.Click += (s, e) => Close();
+            caption.Controls.Add(close);
+            Controls.Add(caption);
+            caption.MouseDown += (s, e) => DockManager?.RaiseActivated(this);
+            Options = new DockPanelOptions(this);
+        }
+
+        public DockManager DockManager { get; internal set; }
+        public Guid ID { get; set; }
+        public Size OriginalSize { get; set; }
+        public Size FloatSize { get; set; }
+        public Point FloatLocation { get; set; }
+        public bool FloatVertical { get; set; }
+        public DockingStyle SavedDock { get; set; }
+        public int SavedIndex { get; set; }
+        public DockPanel SavedParent { get; set; }
+        public bool SavedTabbed { get; set; }
+        public string TabText { get; set; }
+        public bool Tabbed { get; set; }
+        public int Index { get; set; }
+        public string Hint { get; set; }
+        public Image Image { get; set; }
+        public DockPanelOptions Options { get; }
+        public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
+        public DockPanel ParentPanel => Parent as DockPanel;
+        public DockPanel RootPanel => ParentPanel?.RootPanel ?? this;
+        public bool IsActive => DockManager?.ActivePanel == this;
+        public override string Text { get => base.Text; set { base.Text = value; caption.Text = value; } }
+
+        /// <summary>The side of the form this panel is docked at.</summary>
+        public new DockingStyle Dock
+        {
+            get => dock;
+            set
+            {
+                dock = value;
+                base.Dock = value == DockingStyle.Left ? System.Windows.Forms.DockStyle.Left : value == DockingStyle.Right ? System.Windows.Forms.DockStyle.Right
+                    : value == DockingStyle.Top ? System.Windows.Forms.DockStyle.Top : value == DockingStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom
+                    : value == DockingStyle.Fill ? System.Windows.Forms.DockStyle.Fill : System.Windows.Forms.DockStyle.None;
+            }
+        }
+
+        /// <summary>Shown, hidden or auto-hidden; a change shows or hides the panel and raises VisibilityChanged.</summary>
+        public DockVisibility Visibility
+        {
+            get => visibility;
+            set
+            {
+                if (visibility == value) return;
+                visibility = value;
+                Visible = value != DockVisibility.Hidden;
+                VisibilityChanged?.Invoke(this, new VisibilityChangedEventArgs(this, value));
+            }
+        }
+
+        public event VisibilityChangedEventHandler VisibilityChanged;
+        public event DockPanelEventHandler ClosedPanel;
+        public event DockPanelCancelEventHandler ClosingPanel;
+
+        public new void Show() { Visibility = DockVisibility.Visible; Visible = true; }
+        public new void Hide() => Visibility = DockVisibility.Hidden;
+        public void HideImmediately() => Hide();
+        public void HideSliding() => Hide();
+        public void ShowSliding() => Show();
+        public void Restore() => Show();
+        public void DockTo(DockingStyle style) => Dock = style;
+        public void DockTo(DockManager manager, DockingStyle style) => Dock = style;
+        public void DockAsTab(DockPanel panel) { }
+        public void MakeFloat() => Dock = DockingStyle.Float;
+
+        /// <summary>Hides the panel as its close button does, unless a ClosingPanel handler cancels.</summary>
+        public void Close()
+        {
+            var e = new DockPanelCancelEventArgs(this);
+            ClosingPanel?.Invoke(this, e);
+            if (e.Cancel || DockManager != null && !DockManager.RaiseClosing(this)) return;
+            Hide();
+            ClosedPanel?.Invoke(this, new DockPanelEventArgs(this));
+            DockManager?.RaiseClosed(this);
+        }
+
+        internal void UpdateCaptionButtons() => close.Visible = Options.ShowCloseButton;
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is ControlContainer || e.Control is DockPanel)
+            {
+                e.Control.Dock = System.Windows.Forms.DockStyle.Fill;
+                e.Control.BringToFront();
+            }
+            if (e.Control is DockPanel child && DockManager != null) DockManager.Register(child);
+        }
+    }
+
+    /// <summary>Settings of a dock panel; ShowCloseButton shows or hides its close button.</summary>
+    public class DockPanelOptions
+    {
+        readonly DockPanel owner;
+        bool showClose = true;
+        internal DockPanelOptions(DockPanel owner) { this.owner = owner; }
+        public bool ShowCloseButton { get => showClose; set { showClose = value; owner.UpdateCaptionButtons(); } }
+        public bool ShowAutoHideButton { get; set; } = true;
+        public bool ShowMaximizeButton { get; set; } = true;
+        public bool ShowMinimizeButton { get; set; } = true;
+        public bool AllowFloating { get; set; } = true;
+        public bool FloatOnDblClick { get; set; } = true;
+        public bool AllowDockFill { get; set; } = true;
+        public bool AllowDockLeft { get; set; } = true;
+        public bool AllowDockRight { get; set; } = true;
+        public bool AllowDockTop { get; set; } = true;
+        public bool AllowDockBottom { get; set; } = true;
+        public bool AllowDockAsTabbedDocument { get; set; }
+        public bool ResizeDirection { get; set; }
+    }
 }

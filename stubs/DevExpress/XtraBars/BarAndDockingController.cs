@@ -1,0 +1,26 @@
+// Stand-in for the DevExpress type DevExpress.XtraBars.BarAndDockingController: look settings shared by bars and dock panels, held as set.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class BarAndDockingController : Component, ISupportInitialize
+    {
+        public BarAndDockingController() { }
+        public BarAndDockingController(IContainer container) { container?.Add(this); }
+        public BarManagerProperties PropertiesBar { get; } = new BarManagerProperties();
+        public object PaintStyleName { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+    /// <summary>Bar settings of a controller, held as set.</summary>
+    public class BarManagerProperties
+    {
+        public bool AllowLinkLighting { get; set; }
+        public bool ScaleIcons { get; set; }
+        public Size DefaultGlyphSize { get; set; }
+        public Size DefaultLargeGlyphSize { get; set; }
+    }
+}

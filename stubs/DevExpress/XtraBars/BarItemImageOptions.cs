@@ -1,0 +1,22 @@
+// Stand-in for the DevExpress type DevExpress.XtraBars.BarItemImageOptions: the images of a bar item, held as set; a new image shows at once.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class BarItemImageOptions
+    {
+        readonly BarItem owner;
+        Image image;
+        internal BarItemImageOptions(BarItem owner) { this.owner = owner; }
+        public Image Image { get => image; set { image = value; owner?.UpdateViews(); } }
+        public Image LargeImage { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public int LargeImageIndex { get; set; } = -1;
+        public bool AllowGlyphSkinning { get; set; }
+    }
+}

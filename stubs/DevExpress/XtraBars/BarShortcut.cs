@@ -1,0 +1,20 @@
+// Stand-in for the DevExpress type DevExpress.XtraBars.BarShortcut: the keyboard shortcut of a bar item.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class BarShortcut
+    {
+        public static readonly BarShortcut Empty = new BarShortcut(Keys.None);
+        public BarShortcut(Keys key) { Key = key; }
+        public BarShortcut(Shortcut shortcut) { Key = (Keys)shortcut; }
+        public BarShortcut(Keys key1, Keys key2) { Key = key1; SecondKey = key2; }
+        public Keys Key { get; }
+        public Keys SecondKey { get; }
+        public bool IsExist => Key != Keys.None;
+        public override string ToString() => IsExist ? Key.ToString() : "";
+    }
+}

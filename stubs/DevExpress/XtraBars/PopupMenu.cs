@@ -1,0 +1,68 @@
+// Stand-in for the DevExpress type DevExpress.XtraBars.PopupMenu: a context menu of bar item links, shown by ShowPopup.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class PopupMenu : Component, IBarLinksOwner, ISupportInitialize
+    {
+        ContextMenuStrip shown;
+        public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public PopupMenu(IContainer container) : this() { container?.Add(this); }
+        public PopupMenu(BarManager manager) : this() { Manager = manager; }
+        public BarManager Manager { get; set; }
+        public string Name { get; set; }
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; set; }
+        public MenuDrawMode MenuDrawMode { get; set; }
+        public string MenuCaption { get; set; }
+        public bool ShowCaption { get; set; }
+        public BarSubItemOptionsLink OptionsMultiColumn { get; } = new BarSubItemOptionsLink();
+        public object Tag { get; set; }
+        /// <summary>The context menu now open, if any.</summary>
+        public bool Visible => shown != null && shown.Visible;
+        public bool Opened => Visible;
+        public event CancelEventHandler BeforePopup;
+        public event EventHandler Popup;
+        public event EventHandler CloseUp;
+
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
+        public void ClearLinks() => ItemLinks.Clear();
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        /// <summary>Shows the links as a context menu at this screen point.</summary>
+        public void ShowPopup(Point screenPoint)
+        {
+            var ce = new CancelEventArgs();
+            BeforePopup?.Invoke(this, ce);
+            if (ce.Cancel) return;
+            HidePopup();
+            shown?.Dispose();
+            shown = new ContextMenuStrip();
+            if (ShowCaption && !string.IsNullOrEmpty(MenuCaption)) { shown.Items.Add(new ToolStripLabel(MenuCaption) { Font = new Font(shown.Font, FontStyle.Bold) }); shown.Items.Add(new ToolStripSeparator()); }
+            FillItems(shown.Items);
+            shown.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
+            Popup?.Invoke(this, EventArgs.Empty);
+            shown.Show(screenPoint);
+        }
+        public void ShowPopup(BarManager manager, Point screenPoint) { if (manager != null) Manager = manager; ShowPopup(screenPoint); }
+        public void ShowPopup(Point screenPoint, object link) => ShowPopup(screenPoint);
+        public void HidePopup() { if (shown != null && shown.Visible) shown.Close(); }
+
+        internal void FillItems(ToolStripItemCollection target) => BarManager.FillStripItems(target, ItemLinks, true, false);
+
+        BarManager IBarLinksOwner.LinksManager => Manager;
+        void IBarLinksOwner.OnLinksChanged() { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) shown?.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
