@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraReports.Design.VSCore.DataContracts;
 using DevExpress.XtraReports.Diagnostics;
-using DevExpress.XtraReports.Native.Data;
 
 namespace ReportDesignExternalTool.Extensions {
     public static class ErrorDataExtensions {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Reflection;
-using DevExpress.XtraPrinting.Diagnostics;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.Design.Tool.Services;
 using DevExpress.XtraReports.Design.VSCore;

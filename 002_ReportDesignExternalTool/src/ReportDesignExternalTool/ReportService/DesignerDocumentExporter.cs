@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using System.Linq;
 using System.Reflection;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Diagnostics;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.Design.Tool.Services;
 using DevExpress.XtraReports.Design.VSCore;

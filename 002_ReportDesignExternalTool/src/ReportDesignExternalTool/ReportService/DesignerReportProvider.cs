@@ -1,7 +1,6 @@
 using System.IO;
 using System.Reflection;
 using DevExpress.XtraReports.Design.Tool.Services;
-using DevExpress.XtraReports.Native.Services;
 using DevExpress.XtraReports.Service.Native.ServiceContainer;
 using DevExpress.XtraReports.Service.Native.Services.Factories;
 using DevExpress.XtraReports.Services;

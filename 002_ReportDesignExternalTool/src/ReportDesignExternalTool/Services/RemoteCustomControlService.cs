@@ -1,13 +1,11 @@
 using DevExpress.Drawing;
 using DevExpress.Entity.ProjectModel;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BrickExporters;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.Design;
-using DevExpress.XtraReports.Design.Localization;
 using DevExpress.XtraReports.Design.Tool.Services;
 using DevExpress.XtraReports.Design.VSCore;
 using DevExpress.XtraReports.Design.VSCore.CustomControl;

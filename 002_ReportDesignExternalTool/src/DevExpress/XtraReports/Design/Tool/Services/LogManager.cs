@@ -1,4 +1,3 @@
-using DevExpress.Utils.Internal;
 using DevExpress.XtraReports.Design.Tool.Services.LoggerProviders;
 using System;
 namespace DevExpress.XtraReports.Design.Tool.Services {

@@ -1,0 +1,6 @@
+// Stand-in for the DevExpress type DevExpress.XtraReports.Service.Native.Services.IDALService: stores documents of the report service.
+
+namespace DevExpress.XtraReports.Service.Native.Services
+{
+    public interface IDALService { }
+}
