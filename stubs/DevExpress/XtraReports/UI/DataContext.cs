@@ -1,0 +1,96 @@
+// Part of the report stand-in: the rows a report prints (from its data source and member) and the current row, read by bindings and GetCurrentColumnValue.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.UI
+{
+    internal class DataContext
+    {
+        public DataContext(XtraReport report, PageList pages) { Report = report; Pages = pages; }
+        public XtraReport Report { get; private set; }
+        public PageList Pages { get; private set; }
+        public object Row { get; set; }
+
+        public object Value(string member)
+        {
+            if (string.IsNullOrEmpty(member)) return null;
+            var dot = member.LastIndexOf('.');
+            var field = dot >= 0 ? member.Substring(dot + 1) : member;
+            if (Row != null)
+            {
+                var v = Field(Row, field);
+                if (v != null) return v;
+            }
+            var p = Report?.Parameters.Find(field);
+            return p?.Value;
+        }
+
+        public static object Field(object row, string field)
+        {
+            var drv = row as DataRowView;
+            if (drv != null) return drv.Row.Table.Columns.Contains(field) ? drv[field] : null;
+            var dr = row as DataRow;
+            if (dr != null) return dr.Table.Columns.Contains(field) ? dr[field] : null;
+            var prop = TypeDescriptor.GetProperties(row).Find(field, true);
+            return prop?.GetValue(row);
+        }
+
+        /// <summary>The rows of a data source and member: a table, a list, a list source, or one object.</summary>
+        public static IList Rows(object dataSource, string dataMember)
+        {
+            if (dataSource == null) return null;
+            var ds = dataSource as DataSet;
+            if (ds != null)
+            {
+                var name = string.IsNullOrEmpty(dataMember) ? null : dataMember.Split('.')[0];
+                var table = name != null && ds.Tables.Contains(name) ? ds.Tables[name] : (ds.Tables.Count > 0 ? ds.Tables[0] : null);
+                return table == null ? null : ((IListSource)table).GetList();
+            }
+            var ls = dataSource as IListSource;
+            if (ls != null) return ls.GetList();
+            var list = dataSource as IList;
+            if (list != null) return list;
+            var en = dataSource as IEnumerable;
+            if (en != null && !(dataSource is string)) { var l = new ArrayList(); foreach (var o in en) l.Add(o); return l; }
+            return new ArrayList { dataSource };
+        }
+    }
+
+    /// <summary>Evaluates the simple expressions the report bindings hold: a field or parameter ("[Field]", "?Param", "[Parameters.Param]"), a string literal, or several joined by "+".</summary>
+    internal static class ExpressionEvaluator
+    {
+        public static bool TryEvaluate(string expression, DataContext data, out object value)
+        {
+            value = null;
+            if (string.IsNullOrWhiteSpace(expression)) return false;
+            var parts = expression.Split('+');
+            if (parts.Length > 1)
+            {
+                var sb = new System.Text.StringBuilder();
+                foreach (var part in parts)
+                {
+                    object v;
+                    if (!TryEvaluate(part, data, out v)) return false;
+                    sb.Append(Convert.ToString(v));
+                }
+                value = sb.ToString();
+                return true;
+            }
+            var e = expression.Trim();
+            if (e.Length >= 2 && e[0] == '\'' && e[e.Length - 1] == '\'') { value = e.Substring(1, e.Length - 2).Replace("''", "'"); return true; }
+            if (e.StartsWith("?")) { value = data.Report?.Parameters.Find(e.Substring(1))?.Value; return true; }
+            if (e.StartsWith("[") && e.EndsWith("]"))
+            {
+                var name = e.Substring(1, e.Length - 2);
+                if (name.StartsWith("Parameters.")) { value = data.Report?.Parameters.Find(name.Substring(11))?.Value; return true; }
+                value = data.Value(name);
+                return true;
+            }
+            return false;
+        }
+    }
+}
