@@ -13,6 +13,11 @@ namespace DevExpress.XtraEditors
         protected override DevExpress.XtraEditors.Repository.RepositoryItem CreateRepositoryItem() => new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
         public new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit)base.Properties;
         public Image Image { get => picture.Image; set => EditValue = value; }
+        protected internal override void OnPropertiesChanged()
+        {
+            var m = Properties.SizeMode;
+            picture.SizeMode = m == DevExpress.XtraEditors.Controls.PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : m == DevExpress.XtraEditors.Controls.PictureSizeMode.Zoom || m == DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.StretchImage;
+        }
         protected override void OnEditValueChanged()
         {
             picture.Image = EditValue as Image;

@@ -4,9 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+
 namespace DevExpress.XtraSplashScreen
 {
-    public interface IOverlaySplashScreenHandle
+    public interface IOverlaySplashScreenHandle : IDisposable
     {
         void Close();
     }

@@ -1,10 +1,22 @@
-// Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit: the settings of a check editor.
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit: the settings of a check editor: caption and the values standing for checked, unchecked and grayed.
 using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemCheckEdit : RepositoryItem { }
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        string caption = "";
+        public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+        public object ValueGrayed { get; set; }
+        public bool AllowGrayed { get; set; }
+        public CheckStyles CheckStyle { get; set; }
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
+        public int RadioGroupIndex { get; set; } = -1;
+        public event EventHandler CheckedChanged;
+        internal void RaiseCheckedChanged(object sender, EventArgs e) => CheckedChanged?.Invoke(sender, e);
+        public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue) => Equals(editValue, ValueChecked) ? "Checked" : "Unchecked";
+    }
 }

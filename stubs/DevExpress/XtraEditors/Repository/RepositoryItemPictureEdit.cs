@@ -10,5 +10,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.Utils.DefaultBoolean AllowScrollOnMouseWheel { get; set; }
         public bool ShowMenu { get; set; } = true;
+        public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; Changed(); } }
+        DevExpress.XtraEditors.Controls.PictureSizeMode sizeMode;
+        public DevExpress.Utils.DefaultBoolean ShowZoomSubMenu { get; set; }
+        public bool AllowScrollViaMouseDrag { get; set; }
+        public bool ShowEditMenuItem { get; set; } = true;
     }
 }

@@ -26,7 +26,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool HideSelection { get; set; } = true;
         public bool BeepOnError { get; set; }
         public bool AllowHtmlDraw { get; set; }
-        public DevExpress.Utils.AppearanceObject AppearanceDropDown { get; } = new DevExpress.Utils.AppearanceObject();
         // The text put in the box while the user edits the value.
         public virtual string GetEditText(object value) => FormatValue(EditFormat.FormatString.Length > 0 ? EditFormat : null, value);
         public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue)

@@ -1,0 +1,6 @@
+// Stand-in for the DevExpress types DevExpress.XtraEditors.FindMode and FilterEditorViewMode: when a find panel searches, how a filter editor shows.
+namespace DevExpress.XtraEditors
+{
+    public enum FindMode { Default, Always, FindClick }
+    public enum FilterEditorViewMode { Visual, Text, VisualAndText, TextAndVisual }
+}

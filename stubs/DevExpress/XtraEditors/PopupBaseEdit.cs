@@ -1,0 +1,68 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.PopupBaseEdit: a button editor whose drop-down button (or F4 / Alt+Down) opens a pop-up below it.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class PopupBaseEdit : ButtonEdit
+    {
+        ToolStripDropDown dropDown;
+        public event CancelEventHandler QueryPopUp;
+        public event EventHandler Popup;
+        public event CloseUpEventHandler CloseUp;
+        public event ClosedEventHandler Closed;
+        public PopupBaseEdit()
+        {
+            Box.Click += (s, e) => { if (Properties.TextEditStyle == TextEditStyles.DisableTextEditor && !Properties.ReadOnly) ShowPopup(); };
+        }
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
+        public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
+        public bool IsPopupOpen => dropDown != null && dropDown.Visible;
+        protected override void OnButtonClicked(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
+        }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (!IsPopupOpen && (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down))) { ShowPopup(); e.Handled = true; }
+            base.OnKeyDown(e);
+        }
+        // The control shown in the pop-up; null means the editor has no pop-up.
+        protected virtual Control CreatePopupControl() => null;
+        public virtual void ShowPopup()
+        {
+            if (Properties.ReadOnly || !Enabled) return;
+            var q = new CancelEventArgs();
+            QueryPopUp?.Invoke(this, q);
+            Properties.RaiseQueryPopUp(this, q);
+            if (q.Cancel) return;
+            var content = CreatePopupControl();
+            if (content == null) return;
+            content.Width = Math.Max(content.Width, Width);
+            dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
+            dropDown.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = content.Size, Margin = Padding.Empty, Padding = Padding.Empty });
+            dropDown.Closed += (s, e) => Closed?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal));
+            Popup?.Invoke(this, EventArgs.Empty);
+            Properties.RaisePopup(this, EventArgs.Empty);
+            dropDown.Show(this, new Point(0, Height));
+            content.Focus();
+        }
+        // Closes the pop-up; with accept, the picked value goes through CloseUp and becomes the EditValue.
+        protected void ClosePopup(object value, bool accept)
+        {
+            dropDown?.Close();
+            if (!accept) return;
+            var e = new CloseUpEventArgs(value, true);
+            CloseUp?.Invoke(this, e);
+            Properties.RaiseCloseUp(this, e);
+            if (e.AcceptValue) EditValue = e.Value;
+            Box.Focus();
+        }
+        public virtual void ClosePopup() => dropDown?.Close();
+        public void CancelPopup() => dropDown?.Close();
+    }
+}

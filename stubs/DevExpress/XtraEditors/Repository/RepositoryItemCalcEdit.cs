@@ -1,0 +1,10 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit: the settings of a calculator editor.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemCalcEdit() { Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric; }
+        public int Precision { get; set; } = 2;
+        public bool ShowCloseButton { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit: the settings of a checked combo box: items to tick and the separator of the ticked values.
+using System;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemCheckedComboBoxEdit() { Items.Changed += (s, e) => Changed(); }
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public char SeparatorChar { get; set; } = ',';
+        public string SelectAllItemCaption { get; set; } = "(Select All)";
+        public bool SelectAllItemVisible { get; set; } = true;
+        public int DropDownRows { get; set; } = 7;
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemDateEdit: the settings of a date editor: date format, limits and the time part of its calendar.
+using System;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemDateEdit()
+        {
+            DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime; DisplayFormat.FormatString = "d";
+            EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime; EditFormat.FormatString = "d";
+            Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
+        }
+        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public RepositoryItemTimeEdit VistaTimeProperties => CalendarTimeProperties;
+        public object NullDate { get; set; }
+        public DateTime MinValue { get; set; }
+        public DateTime MaxValue { get; set; }
+        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
+        public bool ShowToday { get; set; } = true;
+        public bool ShowClear { get; set; } = true;
+        public DevExpress.XtraEditors.Repository.CalendarView CalendarView { get; set; }
+        public override string GetEditText(object value) => value is DateTime d && !string.IsNullOrEmpty(Mask.EditMask) && Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTime ? d.ToString(Mask.EditMask) : base.GetEditText(value);
+        public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue)
+        {
+            if (editValue is DateTime d && NullDate is DateTime n && d == n) editValue = null;
+            return base.GetDisplayText(format, editValue);
+        }
+    }
+    public enum CalendarView { Default, Classic, Vista, TouchUI }
+}

@@ -1,0 +1,29 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit: the settings of a look-up editor: data source, members and the pop-up's columns.
+using System;
+using System.ComponentModel;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public bool ShowHeader { get; set; } = true;
+        public bool ShowLines { get; set; } = true;
+        public int AutoSearchColumnIndex { get; set; }
+        public SearchMode SearchMode { get; set; }
+        public BestFitMode BestFitMode { get; set; }
+        public string KeyMember { get; set; } = "";
+        // Makes one pop-up column per public property of the rows.
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            var rows = GetRows();
+            PropertyDescriptorCollection props = rows.Count > 0 ? TypeDescriptor.GetProperties(rows[0]) : null;
+            if (props == null) return;
+            foreach (PropertyDescriptor p in props) Columns.Add(new LookUpColumnInfo(p.Name, p.DisplayName));
+        }
+    }
+    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+}

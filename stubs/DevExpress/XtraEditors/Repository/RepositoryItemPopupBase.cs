@@ -1,0 +1,24 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemPopupBase: the settings and pop-up events of editors with a drop-down.
+using System;
+using System.ComponentModel;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        public bool ShowPopupShadow { get; set; } = true;
+        public bool PopupSizeable { get; set; }
+        public System.Drawing.Size PopupFormSize { get; set; }
+        public System.Drawing.Size PopupFormMinSize { get; set; }
+        public bool ImmediatePopup { get; set; }
+        public bool ShowDropDown { get; set; } = true;
+        public DevExpress.Utils.AppearanceObject AppearanceDropDown { get; } = new DevExpress.Utils.AppearanceObject();
+        public event CancelEventHandler QueryPopUp;
+        public event EventHandler Popup;
+        public event CloseUpEventHandler CloseUp;
+        internal void RaiseQueryPopUp(object sender, CancelEventArgs e) => QueryPopUp?.Invoke(sender, e);
+        internal void RaisePopup(object sender, EventArgs e) => Popup?.Invoke(sender, e);
+        internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemProgressBar: the settings of a progress bar: its range and step.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        int minimum, maximum = 100;
+        public int Minimum { get => minimum; set { minimum = value; Changed(); } }
+        public int Maximum { get => maximum; set { maximum = value; Changed(); } }
+        public int Step { get; set; } = 10;
+        public bool ShowTitle { get; set; }
+        public bool PercentView { get; set; } = true;
+        public System.Drawing.Color StartColor { get; set; }
+        public System.Drawing.Color EndColor { get; set; }
+    }
+}
