@@ -21,6 +21,13 @@ namespace ReportDesignExternalTool {
 		}
 		public static string DXLibsPath => SystemHelper.GetDevExpressOfflinePackagesDirectory();
 		public static string PlatformDirectory => "netstandard2.0";
+		static void Main(string[] args) {
+			var program = new Program(DxLibNotFound(), args);
+			// Without the DevExpress libraries in the project, they are taken from the offline packages.
+			if(DxLibNotFound())
+				new AssemblyResolveService(DXLibsPath, PlatformDirectory);
+			program.Run().Wait();
+		}
 		public Program(bool withoutProjectDXAssemblies, string[] args) {
 			// Registered first so failures during startup are also written to the error file.
 			AppDomain.CurrentDomain.UnhandledException += AppExcetionHandler;

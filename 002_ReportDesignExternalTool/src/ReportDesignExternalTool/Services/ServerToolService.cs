@@ -40,7 +40,7 @@ namespace ReportDesignExternalTool.Services {
         async Task InitializeServices() {
             // The report service container has to be set before anything is registered into it
             // below.
-            ReportService.StaticSetContainer();
+            DevExpress.XtraReports.Service.ReportService.StaticSetContainer();
             // The client is registered first because the connection provider resolves
             // IDesignerClient from this container on every lookup.
             ServiceContainerNative.ServiceContainer.DefaultContainer.Current.RegisterInstance(client);

@@ -164,7 +164,7 @@ namespace DevExpress.XtraReports.Design.Tool.Services {
             var assemblyTypes = efConnectionParameters.Source?.Assembly?.GetTypes() ?? Enumerable.Empty<Type>();
             // Restricts type discovery to the assembly that holds the source type.
             var solutionTypesProvider = new RuntimeSolutionTypesProvider(() => assemblyTypes);
-            var connectionStringsProvider = ServiceContainer.DefaultContainer.Current.GetService<IConnectionStringsProvider>();
+            var connectionStringsProvider = Service.Native.ServiceContainer.DefaultContainer.Current.GetService<IConnectionStringsProvider>();
             return new EFDataConnection("connection", efConnectionParameters) {
                 SolutionTypesProvider = solutionTypesProvider,
                 ConnectionStringsProvider = connectionStringsProvider
