@@ -1,5 +1,8 @@
 using System.Drawing;
 using Allemex.CRM;
+using DevExpress.XtraScheduler;
+using DevExpress.XtraScheduler.Drawing;
+using DevExpress.XtraScheduler.Printing.Native;
 using Xunit;
 
 namespace Allemex.Tests
@@ -28,6 +31,19 @@ namespace Allemex.Tests
 
             Assert.Equal(0, e.Location.Latitude);
             Assert.Equal(0, e.Location.Longitude);
+        }
+
+        [Fact]
+        public void SchedulerBricksSplitAcrossPagesOnlyWhenTiedToAnAppointment()
+        {
+            var info = new AppointmentViewInfo(new Appointment());
+
+            Assert.False(new SchedulerBrushBrick(null, Brushes.Red).SeparableHorz);
+            Assert.True(new SchedulerBrushBrick(info, Brushes.Red).SeparableVert);
+            Assert.True(new SchedulerSeparableBrick(info).SeparableHorz);
+            Assert.False(new SchedulerSeparableBrick(null).SeparableVert);
+            Assert.False(new SchedulerLabelBrick(info).SeparableHorz);
+            Assert.Same(info, ((ISchedulerBrick)new SchedulerImageBrick(info)).ViewInfo);
         }
     }
 }

@@ -2,16 +2,11 @@ namespace DevExpress.XtraScheduler.Printing.Native {
 	#region SchedulerBrushBrick
 	using DevExpress.XtraScheduler.Drawing;
 	using System.Drawing;
-	using DevExpress.Portable;
-	using DevExpress.XtraScheduler.Export;
-	using DevExpress.XtraScheduler.Native;
-	using DevExpress.XtraScheduler.Localization;
 	using DevExpress.XtraPrinting;
 	using System.Drawing.Design;
 	using DevExpress.XtraPrinting.NativeBricks;
 	using DevExpress.Utils.Drawing;
 	using DevExpress.XtraReports.UI;
-	using DevExpress.XtraPrinting.Native.LayoutAdjustment;
 
 
 	/// <summary>

@@ -1,17 +1,12 @@
 namespace DevExpress.XtraScheduler.Printing.Native {
 	#region SchedulerSeparableBrick
 	using DevExpress.XtraScheduler.Drawing;
-	using DevExpress.Portable;
-	using DevExpress.XtraScheduler.Export;
-	using DevExpress.XtraScheduler.Native;
-	using DevExpress.XtraScheduler.Localization;
 	using DevExpress.XtraPrinting;
 	using System.Drawing.Design;
 	using DevExpress.XtraPrinting.NativeBricks;
 	using DevExpress.XtraScheduler.Printing.Native;
 	using DevExpress.Utils.Drawing;
 	using DevExpress.XtraReports.UI;
-	using DevExpress.XtraPrinting.Native.LayoutAdjustment;
 
 
 	/// <summary>
