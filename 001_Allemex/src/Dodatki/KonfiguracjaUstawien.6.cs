@@ -1,8 +1,6 @@
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
-using DevExpress.XtraScheduler.Drawing;
-using DevExpress.XtraScheduler.Native;
 
 namespace Allemex.Dodatki{
     public partial class KonfiguracjaUstawien : XPLiteObject

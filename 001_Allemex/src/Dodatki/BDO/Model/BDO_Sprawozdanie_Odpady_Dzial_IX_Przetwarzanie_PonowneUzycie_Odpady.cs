@@ -3,7 +3,6 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
 using DevExpress.Xpo.Metadata.Helpers;
-using DevExpress.Data.Summary;
 using System.Runtime.CompilerServices;
 
 namespace Allemex.Dodatki.BDO.Model

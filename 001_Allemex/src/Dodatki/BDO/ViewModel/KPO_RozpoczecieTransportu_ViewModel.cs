@@ -1,5 +1,4 @@
 using System;
-using DevExpress.Data.Linq.Helpers;
 
 
 namespace Allemex.Dodatki.BDO.ViewModel

@@ -1,4 +1,3 @@
-using DevExpress.Data.Linq.Helpers;
 
 namespace Allemex.Dodatki.BDO.ViewModel
 {

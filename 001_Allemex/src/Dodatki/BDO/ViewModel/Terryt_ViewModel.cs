@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.Filtering;
 using System;
 
 namespace Allemex.Dodatki.BDO.ViewModel

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Xml;
 using Allemex.Dodatki.EksportDanych.Comarch;
-using DevExpress.Internal.WinApi.Windows.UI.Notifications;
 
 #pragma warning disable 1591
 

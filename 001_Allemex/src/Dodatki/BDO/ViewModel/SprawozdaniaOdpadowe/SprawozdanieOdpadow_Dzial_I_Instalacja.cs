@@ -1,6 +1,3 @@
-using DevExpress.XtraGrid.Views.Layout.Events;
-using DevExpress.XtraRichEdit.Layout;
-using DevExpress.XtraWaitForm;
 using Newtonsoft.Json;
 using System.Reflection.Emit;
 using System.Security.Policy;
