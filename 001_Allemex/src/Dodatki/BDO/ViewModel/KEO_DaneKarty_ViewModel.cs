@@ -1,4 +1,3 @@
-using Allemex.Dodatki.BDO.KEO;
 using System.Collections.Generic;
 using Allemex.Dodatki.BDO.Model;
 

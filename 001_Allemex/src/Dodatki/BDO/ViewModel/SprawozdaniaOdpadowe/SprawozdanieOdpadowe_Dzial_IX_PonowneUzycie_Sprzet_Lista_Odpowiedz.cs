@@ -1,4 +1,3 @@
-using Allemex.Dodatki.BDO.ViewModel.Bdo;
 using Newtonsoft.Json;
 
 namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe

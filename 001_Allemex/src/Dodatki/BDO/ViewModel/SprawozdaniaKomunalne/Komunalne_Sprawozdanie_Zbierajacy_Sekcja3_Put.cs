@@ -1,0 +1,10 @@
+namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaKomunalne
+{
+    /// <summary>
+    /// Section 3 of a collector's municipal report, as it is saved.
+    /// </summary>
+    public class Komunalne_Sprawozdanie_Zbierajacy_Sekcja3_Put
+    {
+        public string zokReportId { get; set; }
+    }
+}
