@@ -10,6 +10,8 @@ namespace DevExpress.XtraGrid
         public bool Visible { get; set; }
         public string TextStringFormat { get; set; }
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+        public event NavigatorButtonClickEventHandler ButtonClick;
+        internal void RaiseButtonClick(NavigatorButton button) { ButtonClick?.Invoke(this, new NavigatorButtonClickEventArgs(button)); }
     }
     public class NavigatorButtons
     {
@@ -33,4 +35,12 @@ namespace DevExpress.XtraGrid
         public string Hint { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
+    /// <summary>A navigator button pressed; Handled stops its own action.</summary>
+    public class NavigatorButtonClickEventArgs : EventArgs
+    {
+        public NavigatorButtonClickEventArgs(NavigatorButton button) { Button = button; }
+        public NavigatorButton Button { get; }
+        public bool Handled { get; set; }
+    }
+    public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);
 }

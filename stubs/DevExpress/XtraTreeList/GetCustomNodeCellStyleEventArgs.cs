@@ -1,15 +1,13 @@
-// Stand-in for the DevExpress type DevExpress.XtraTreeList.GetCustomNodeCellStyleEventArgs: the arguments of a tree-list cell being styled.
+// Stand-in for the DevExpress type DevExpress.XtraTreeList.GetCustomNodeCellStyleEventArgs: the arguments of a tree-list cell being styled; the code may change its look.
 using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace DevExpress.XtraTreeList
 {
     public class GetCustomNodeCellStyleEventArgs : EventArgs
     {
-        public object Node { get; set; }
+        public DevExpress.XtraTreeList.Nodes.TreeListNode Node { get; set; }
         public DevExpress.XtraTreeList.Columns.TreeListColumn Column { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
     public delegate void GetCustomNodeCellStyleEventHandler(object sender, GetCustomNodeCellStyleEventArgs e);
 }

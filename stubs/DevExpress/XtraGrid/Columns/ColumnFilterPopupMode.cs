@@ -8,3 +8,8 @@ namespace DevExpress.XtraGrid.Columns
 {
     public enum ColumnFilterPopupMode { Default, Classic, Excel }
 }
+namespace DevExpress.XtraGrid.Columns
+{
+    // Stand-in for DevExpress.XtraGrid.Columns.FixedStyle: where a column or band is fixed while scrolling (held).
+    public enum FixedStyle { None, Left, Right }
+}

@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get => width; set { width = value; Changed(); } }
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
-        public bool Fixed { get; set; }
+        public FixedStyle Fixed { get; set; }
         public Type ColumnType => UnboundType != DevExpress.Data.UnboundColumnType.Bound ? UnboundTypeToType() : (OwnerView?.ColumnTypeOf(this) ?? typeof(object));
         public Type ColumnHandle => ColumnType;
         public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
@@ -66,6 +66,8 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public GridColumnSummaryItemCollection Summary { get; }
+        /// <summary>The text of the column's first summary, worked out from the rows.</summary>
+        public string SummaryText => Summary.Count == 0 ? "" : Summary[0].GetDisplayText(Summary[0].SummaryValue, false);
         /// <summary>The column's first summary (made on first use).</summary>
         public GridColumnSummaryItem SummaryItem
         {
@@ -163,6 +165,16 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowMRUFilterList { get; set; } = true;
         public AutoFilterCondition AutoFilterCondition { get; set; }
         public ColumnFilterPopupMode FilterPopupMode { get; set; }
+        public bool ImmediateUpdatePopup { get; set; } = true;
+        public bool PopupUseSimpleEditorForNumericFilter { get; set; }
+        public bool PopupUseSimpleDataFormatForDateFilter { get; set; }
+        public bool PopupUseMaskForFilterRow { get; set; }
+        public bool PopupUseMaskEditForFilterPanel { get; set; }
+        public bool PopupNumericFilterShowValueRangeItems { get; set; } = true;
+        public bool PopupNumericFilterShowSpecificNumberItems { get; set; } = true;
+        public bool PopupDateFilterShowSpecificDateItems { get; set; } = true;
+        public bool PopupDateFilterShowRunningDates { get; set; } = true;
+        public bool PopupDateFilterShowRelativeDateItems { get; set; } = true;
     }
 
     /// <summary>How a column shows on the edit form (held).</summary>

@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn AddField(string fieldName) { var c = view?.CreateColumn() ?? new GridColumn(); c.FieldName = fieldName; c.Name = "col" + fieldName; Add(c); return c; }
         public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
         public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
-        public IEnumerable<GridColumn> AllVisibleColumns => this.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
+        public List<GridColumn> AllVisibleColumns => this.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
         public int VisibleCount => this.Count(c => c.Visible);
 
         protected override void InsertItem(int index, GridColumn item)

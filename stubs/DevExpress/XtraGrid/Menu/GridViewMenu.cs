@@ -9,5 +9,7 @@ namespace DevExpress.XtraGrid.Menu
         public GridViewMenu(DevExpress.XtraGrid.Views.Grid.GridView view) { View = view; }
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; }
         public List<object> Items { get; } = new List<object>();
+        public bool ShowCaption { get; set; } = true;
+        public string MenuCaption { get; set; }
     }
 }

@@ -57,6 +57,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { }
         protected bool Locked => updateLock > 0;
         public virtual void RefreshData() { }
+        public virtual int RowCount => 0;
+        public virtual object GetRow(int rowHandle) => null;
+        /// <summary>The view's filter as text.</summary>
+        public virtual string FilterString => "";
         public virtual void LayoutChanged() { }
         public void Invalidate() { grid?.Invalidate(true); }
         public void Focus() { grid?.Focus(); }

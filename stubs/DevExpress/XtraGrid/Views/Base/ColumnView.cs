@@ -167,6 +167,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get => activeFilterCriteria;
             set { activeFilterCriteria = value; Rebuild(GetFocusedRow()); }
         }
+        public override string FilterString => ActiveFilterString;
         public string ActiveFilterString
         {
             get => ReferenceEquals(activeFilterCriteria, null) ? "" : activeFilterCriteria.ToString();
@@ -189,11 +190,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndSort() { EndDataUpdate(); }
         public void ShowFilterEditor(GridColumn column) { }
         public void ShowFilterPopup(GridColumn column) { }
-        public void ShowFilterPopupCheckedListBox(GridColumn column) { }
 
         // ---- Row handles and values ---------------------------------------------------------
 
-        public int RowCount => visible.Count;
+        public override int RowCount => visible.Count;
         public int DataRowCount => visible.Count;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < visible.Count;
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
@@ -205,7 +205,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetVisibleIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : -1;
         public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
 
-        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? source[visible[rowHandle]] : null;
+        public override object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? source[visible[rowHandle]] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(focusedRowHandle);
         public DataRow GetFocusedDataRow() => GetDataRow(focusedRowHandle);

@@ -57,8 +57,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowNewItemRow { get; set; }
         public bool WaitAnimationOptions { get; set; }
         public object NewItemRowPosition { get; set; }
-        public object GroupFooterShowMode { get; set; }
-        public object GroupDrawMode { get; set; }
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
+        public GroupDrawMode GroupDrawMode { get; set; }
         public object ShowFilterPanelMode { get; set; }
         public object HeaderFilterButtonShowMode { get; set; }
         public object AnimationType { get; set; }
@@ -69,10 +69,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowDeleteRows { get; set; } = true;
-        public bool AllowAddRows { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AlignGroupSummaryInGroupRow { get; set; }
+        public DevExpress.Utils.DefaultBoolean AlignGroupSummaryInGroupRow { get; set; }
         public bool AllowIncrementalSearch { get; set; }
         public bool SummariesIgnoreNullValues { get; set; }
         public bool FocusLeaveOnTab { get; set; }
@@ -107,6 +107,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool UseIndicatorForSelection { get; set; } = true;
         public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
     }
+    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum GroupDrawMode { Default, Standard, Office }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public class GridOptionsPrint
     {

@@ -53,6 +53,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
         public void ExpandGroupRow(int rowHandle) { }
+        public void ExpandGroupRow(int rowHandle, bool recursive) { }
         public void ExpandGroupRow(int rowHandle, bool expanded, bool recursive) { }
         public void CollapseAllDetails() { }
         public void ShowCustomization() { }
@@ -67,7 +68,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (int h in GetSelectedRows()) sb.AppendLine(string.Join("\t", cols.Select(c => GetRowCellDisplayText(h, c))));
             try { if (sb.Length > 0) Clipboard.SetText(sb.ToString()); } catch (Exception) { }
         }
-        public int MeasurePreviewHeight(int rowHandle) => 0;
 
         /// <summary>What lies under a point of the grid: the row and the column there.</summary>
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point pt) => GridControl?.Table.HitInfo(this, pt) ?? new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo();
@@ -83,7 +83,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         public event RowHeightEventHandler CalcRowHeight;
-        public event RowHeightEventHandler MeasurePreviewHeightEvent;
+        public event RowHeightEventHandler MeasurePreviewHeight;
+        public event FilterPopupCheckedListBoxEventHandler ShowFilterPopupCheckedListBox;
 
         /// <summary>The look of a row as laid out: the code's RowStyle handler may change it.</summary>
         internal DevExpress.Utils.AppearanceObject StyleRow(int rowHandle, DataGridViewElementStates state)
