@@ -224,7 +224,7 @@ namespace DevExpress.XtraGrid
         {
             base.OnCellMouseClick(e);
             if (e.RowIndex < 0) return;
-            var m = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+            var m = new DevExpress.Utils.DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
             (View as GridView)?.RaiseRowClick(e.RowIndex, m, ColumnAt(e.ColumnIndex));
             View?.RaiseClick(m);
             grid.RaiseClickFromTable(m);
@@ -235,7 +235,7 @@ namespace DevExpress.XtraGrid
             base.OnMouseDoubleClick(e);
             var h = HitTest(e.X, e.Y);
             if (h.Type == DataGridViewHitTestType.ColumnHeader) return;
-            var m = new MouseEventArgs(e.Button, e.Clicks, e.X + Left, e.Y + Top, e.Delta);
+            var m = new DevExpress.Utils.DXMouseEventArgs(e.Button, e.Clicks, e.X + Left, e.Y + Top, e.Delta);
             View?.RaiseDoubleClick(m);
             grid.RaiseDoubleClickFromTable(m);
         }

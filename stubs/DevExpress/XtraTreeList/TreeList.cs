@@ -248,6 +248,7 @@ namespace DevExpress.XtraTreeList
         {
             var e = new PopupMenuShowingEventArgs(TreeListMenuType.Node, new DevExpress.XtraTreeList.Menu.TreeListMenu(this), pt, new DevExpress.XtraTreeList.TreeListHitInfo { Node = focusedNode, Column = FocusedColumn ?? Columns.FirstOrDefault(c => c.Visible) });
             PopupMenuShowing?.Invoke(this, e);
+            if (e.Allow && e.Menu != null && e.Menu.Items.Count > 0) e.Menu.ShowPopup(this, pt);
         }
 
         // ---- Layout, export -----------------------------------------------------------------

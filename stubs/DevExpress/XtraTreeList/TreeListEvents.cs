@@ -54,6 +54,7 @@ namespace DevExpress.XtraTreeList
     {
         public FilterPopupCheckedListBoxEventArgs(TreeListColumn column) { Column = column; }
         public TreeListColumn Column { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit CheckedComboBox { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit();
     }
     public delegate void FilterPopupCheckedListBoxEventHandler(object sender, FilterPopupCheckedListBoxEventArgs e);
 }

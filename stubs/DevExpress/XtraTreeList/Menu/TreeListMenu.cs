@@ -1,13 +1,10 @@
-// Stand-in for the DevExpress type DevExpress.XtraTreeList.Menu.TreeListMenu: the menu a tree list offers on a right click (its items are held).
-using System.Collections.Generic;
-
+// Stand-in for the DevExpress type DevExpress.XtraTreeList.Menu.TreeListMenu: the menu a tree list offers on a right click; items the code adds are shown.
 namespace DevExpress.XtraTreeList.Menu
 {
-    public class TreeListMenu
+    public class TreeListMenu : DevExpress.Utils.Menu.DXPopupMenu
     {
         public TreeListMenu(TreeList treeList) { TreeList = treeList; }
         public TreeList TreeList { get; }
-        public List<object> Items { get; } = new List<object>();
         public bool ShowCaption { get; set; }
     }
 }

@@ -93,6 +93,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToDocx(string filePath) { }
         public void ExportToDocx(string filePath, object options) { }
         public void ExportToHtml(string filePath) { }
+        public void Export(DevExpress.XtraPrinting.ExportTarget target, string filePath) { }
+        public void Export(DevExpress.XtraPrinting.ExportTarget target, string filePath, DevExpress.XtraPrinting.ExportOptionsBase options) { }
 
         // Layouts: the column view writes and reads its columns' visible state.
         public virtual void SaveLayoutToXml(string xmlFile) { }

@@ -8,6 +8,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public FilterPopupCheckedListBoxEventArgs(GridColumn column) { Column = column; }
         public GridColumn Column { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit CheckedComboBox { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit();
     }
     public delegate void FilterPopupCheckedListBoxEventHandler(object sender, FilterPopupCheckedListBoxEventArgs e);
 }

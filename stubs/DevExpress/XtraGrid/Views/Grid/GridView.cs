@@ -107,6 +107,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var e = new PopupMenuShowingEventArgs(type, new DevExpress.XtraGrid.Menu.GridViewMenu(this), pt, hit);
             PopupMenuShowing?.Invoke(this, e);
+            if (e.Allow && e.Menu != null && e.Menu.Items.Count > 0 && GridControl != null) e.Menu.ShowPopup(GridControl, pt);
             return e.Allow;
         }
         internal void RaiseRowClick(int rowHandle, MouseEventArgs m, GridColumn column)
