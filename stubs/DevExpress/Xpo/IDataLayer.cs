@@ -1,10 +1,28 @@
 // Stand-in for the DevExpress type DevExpress.Xpo.IDataLayer: a data layer between sessions and a store.
 using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
+using DevExpress.Xpo.DB;
+using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
-    public interface IDataLayer : IDisposable { }
+    public interface IDataLayer : IDisposable
+    {
+        XPDictionary Dictionary { get; }
+        IDataStore ConnectionProvider { get; }
+        AutoCreateOption AutoCreateOption { get; }
+        System.Data.IDbConnection Connection { get; }
+    }
+
+    /// <summary>The object layer between sessions and a data layer.</summary>
+    public interface IObjectLayer
+    {
+        IDataLayer DataLayer { get; }
+    }
+
+    /// <summary>An object layer straight over a data layer.</summary>
+    public class SimpleObjectLayer : IObjectLayer
+    {
+        public SimpleObjectLayer(IDataLayer dataLayer) { DataLayer = dataLayer; }
+        public IDataLayer DataLayer { get; }
+    }
 }

@@ -1,0 +1,23 @@
+// Stand-in for the DevExpress type DevExpress.Xpo.UnitOfWork: a session that collects every change of its objects and writes them on CommitChanges (dropped on rollback).
+using System;
+using System.ComponentModel;
+
+namespace DevExpress.Xpo
+{
+    public class UnitOfWork : Session
+    {
+        public UnitOfWork() { }
+        public UnitOfWork(IContainer container) : base(container) { }
+        public UnitOfWork(IDataLayer layer, params IDisposable[] disposeOnDisconnect) : base(layer, disposeOnDisconnect) { }
+        public UnitOfWork(IObjectLayer layer, params IDisposable[] disposeOnDisconnect) : base(layer, disposeOnDisconnect) { }
+        public UnitOfWork(DevExpress.Xpo.Metadata.XPDictionary dictionary) { }
+
+        internal override bool CollectsChanges => true;
+        public override bool InTransaction => true;
+
+        public virtual void CommitChanges() => CommitTransaction();
+        public void FlushChanges() => CommitTransaction();
+        public void ReloadChangedObjects(bool force) => ReloadChangedObjects();
+        public override void BeginTransaction() { }
+    }
+}
