@@ -54,22 +54,4 @@ namespace DevExpress.Data.Filtering
 
         internal override object Eval(EvalContext context) => FunctionEvaluator.Evaluate(this, context);
     }
-
-    /// <summary>A function registered with CriteriaOperator.RegisterCustomFunction.</summary>
-    public interface ICustomFunctionOperator
-    {
-        string Name { get; }
-        object Evaluate(params object[] operands);
-        Type ResultType(params Type[] operands);
-    }
-
-    /// <summary>An aggregate registered with CriteriaOperator.RegisterCustomAggregate.</summary>
-    public interface ICustomAggregate
-    {
-        string Name { get; }
-        object CreateEvaluationContext();
-        bool Process(object context, object[] operands);
-        object GetResult(object context);
-        Type ResultType(params Type[] operands);
-    }
 }

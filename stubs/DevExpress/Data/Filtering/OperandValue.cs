@@ -51,14 +51,4 @@ namespace DevExpress.Data.Filtering
         public ConstantValue() { }
         public ConstantValue(object value) : base(value) { }
     }
-
-    /// <summary>A named parameter of criteria.</summary>
-    public class OperandParameter : OperandValue
-    {
-        public OperandParameter() { }
-        public OperandParameter(string parameterName) { ParameterName = parameterName; }
-        public OperandParameter(string parameterName, object value) : base(value) { ParameterName = parameterName; }
-        public string ParameterName { get; set; }
-        public override string ToString() => Value != null || string.IsNullOrEmpty(ParameterName) ? base.ToString() : "?" + ParameterName;
-    }
 }
