@@ -8,5 +8,6 @@ namespace DevExpress.Drawing
         public DXImage(Image image) { NativeImage = image; }
         public Image NativeImage { get; }
         public static explicit operator DXImage(Bitmap bitmap) => new DXImage(bitmap);
+    public static implicit operator Image(DXImage image) => image?.NativeImage;
     }
 }
