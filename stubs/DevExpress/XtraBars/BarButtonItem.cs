@@ -34,6 +34,8 @@ namespace DevExpress.XtraBars
             }
         }
         public event ItemClickEventHandler DownChanged;
+        /// <summary>The pressed state of a check-style button (the same as Down).</summary>
+        public bool Checked { get => Down; set => Down = value; }
 
         internal protected override void RaiseClick(BarItemLink link)
         {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
+using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
@@ -21,6 +22,7 @@ namespace DevExpress.XtraBars
         public int Width { get => EditWidth; set => EditWidth = value; }
         public bool CanOpenEdit { get; set; } = true;
         public bool AutoFillWidth { get; set; }
+        public bool EnabledStatePersistence { get; set; } = true;
         public event EventHandler EditValueChanged;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
@@ -64,21 +66,18 @@ namespace DevExpress.XtraBars
             return host;
         }
 
-        /// <summary>The editor control the repository item makes (its CreateEditor), else the nearest WinForms editor.</summary>
+        /// <summary>The editor of the repository item's kind (RepositoryItemDateEdit: DateEdit...) with its settings, else a WinForms text box.</summary>
         Control CreateEditor()
         {
-            if (Edit != null)
+            var n = Edit?.GetType().Name;
+            if (n != null && n.StartsWith("RepositoryItem"))
             {
-                var m = Edit.GetType().GetMethod("CreateEditor", Type.EmptyTypes);
-                if (m != null && typeof(Control).IsAssignableFrom(m.ReturnType))
+                var t = Edit.GetType().Assembly.GetType("DevExpress.XtraEditors." + n.Substring("RepositoryItem".Length));
+                if (t != null && typeof(BaseEdit).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 {
-                    try { if (m.Invoke(Edit, null) is Control c) return c; } catch (TargetInvocationException) { }
+                    try { var be = (BaseEdit)Activator.CreateInstance(t); be.Properties.Assign(Edit); return be; }
+                    catch (Exception) { }
                 }
-                var n = Edit.GetType().Name;
-                if (n.Contains("CheckEdit") || n.Contains("ToggleSwitch")) return new CheckBox { Text = "", BackColor = Color.Transparent };
-                if (n.Contains("DateEdit")) return new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = false };
-                if (n.Contains("SpinEdit")) return new NumericUpDown { Maximum = decimal.MaxValue, Minimum = decimal.MinValue, DecimalPlaces = 2 };
-                if (n.Contains("ComboBox") || n.Contains("LookUp")) return new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
             }
             return new TextBox();
         }
@@ -91,25 +90,12 @@ namespace DevExpress.XtraBars
             {
                 if (syncing) return;
                 syncing = true;
-                try { EditValue = ReadValue(editor); }
+                try { EditValue = editor is BaseEdit be ? be.EditValue : editor.Text; }
                 finally { syncing = false; }
+                if (editor is BaseEdit b && b.Properties != Edit) Edit?.RaiseEditValueChanged(b, e);
             };
-            var ev = editor.GetType().GetEvent("EditValueChanged");
-            if (ev != null && ev.EventHandlerType == typeof(EventHandler)) ev.AddEventHandler(editor, changed);
-            else if (editor is CheckBox cb) cb.CheckedChanged += changed;
-            else if (editor is DateTimePicker dp) dp.ValueChanged += changed;
-            else if (editor is NumericUpDown nu) nu.ValueChanged += changed;
+            if (editor is BaseEdit edit) edit.EditValueChanged += changed;
             else editor.TextChanged += changed;
-        }
-
-        static object ReadValue(Control editor)
-        {
-            var p = editor.GetType().GetProperty("EditValue");
-            if (p != null) return p.GetValue(editor, null);
-            if (editor is CheckBox cb) return cb.Checked;
-            if (editor is DateTimePicker dp) return dp.Value;
-            if (editor is NumericUpDown nu) return nu.Value;
-            return editor.Text;
         }
 
         void PutValue(ToolStripControlHost h, object value)
@@ -120,11 +106,7 @@ namespace DevExpress.XtraBars
             syncing = true;
             try
             {
-                var p = editor.GetType().GetProperty("EditValue");
-                if (p != null && p.CanWrite) p.SetValue(editor, value, null);
-                else if (editor is CheckBox cb) cb.Checked = value is bool b && b;
-                else if (editor is DateTimePicker dp) { if (value is DateTime d && d >= dp.MinDate && d <= dp.MaxDate) dp.Value = d; }
-                else if (editor is NumericUpDown nu) { try { nu.Value = Convert.ToDecimal(value ?? 0m); } catch (Exception) { } }
+                if (editor is BaseEdit be) be.EditValue = value;
                 else editor.Text = value?.ToString() ?? "";
             }
             finally { syncing = was; }

@@ -34,6 +34,8 @@ namespace DevExpress.XtraBars
         public bool CloseWindowAfterLinkClick { get; set; }
         public bool AllowRightClickInMenu { get; set; }
         public BarItemImageOptions ImageOptions { get; }
+        public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
         public Image LargeGlyph { get; set; }

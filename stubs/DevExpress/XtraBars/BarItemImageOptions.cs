@@ -6,15 +6,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class BarItemImageOptions
+    public class BarItemImageOptions : DevExpress.Utils.ImageOptions
     {
-        readonly BarItem owner;
-        Image image;
-        internal BarItemImageOptions(BarItem owner) { this.owner = owner; }
-        public Image Image { get => image; set { image = value; owner?.UpdateViews(); } }
+        internal BarItemImageOptions(BarItem owner) { Changed += (s, e) => owner?.UpdateViews(); }
         public Image LargeImage { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
         public bool AllowGlyphSkinning { get; set; }

@@ -66,6 +66,8 @@ namespace DevExpress.XtraBars
         public void RemoveAt(int index) => Remove(list[index]);
         public void Clear() { foreach (var l in list.ToArray()) Remove(l); }
         public int IndexOf(BarItemLink link) => list.IndexOf(link);
+        public void BeginUpdate() { }
+        public void EndUpdate() => Changed();
         public bool Contains(BarItem item) => list.Exists(l => l.Item == item);
         internal void Changed() => Owner?.OnLinksChanged();
         public IEnumerator<BarItemLink> GetEnumerator() => list.GetEnumerator();

@@ -22,7 +22,7 @@ namespace DevExpress.XtraBars
         public Bars Bars { get; }
         public BarManagerItems Items { get; }
         public BarDockControls DockControls { get; }
-        public List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<DevExpress.XtraEditors.Repository.RepositoryItem>();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public int MaxItemId { get; set; }
         public object Images { get; set; }
         public object LargeImages { get; set; }
@@ -41,6 +41,15 @@ namespace DevExpress.XtraBars
         public object Controller { get; set; }
         public DevExpress.XtraBars.Docking.DockManager DockManager { get; set; }
         public object Tag { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection Repository => repository;
+        readonly DevExpress.XtraEditors.Repository.RepositoryItemCollection repository = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        bool enabled = true;
+        /// <summary>When false, every bar of the manager is greyed and its items can't be clicked.</summary>
+        public bool Enabled
+        {
+            get => enabled;
+            set { enabled = value; foreach (var b in Bars) if (b.Strip != null) b.Strip.Enabled = value; }
+        }
 
         public Bar MainMenu { get => mainMenu; set { mainMenu = value; RequestRebuild(); } }
         public Bar StatusBar { get => statusBar; set { statusBar = value; RequestRebuild(); } }
@@ -130,6 +139,7 @@ namespace DevExpress.XtraBars
             ts.Name = bar.BarName;
             ts.Text = bar.Text;
             ts.Tag = bar;
+            ts.Enabled = enabled;
             ts.ShowItemToolTips = ShowItemToolTips;
             if (!(ts is StatusStrip)) ts.GripStyle = ToolStripGripStyle.Hidden;
             if (bar.OptionsBar.MultiLine && !(ts is StatusStrip)) ts.LayoutStyle = ToolStripLayoutStyle.Flow;

@@ -15,7 +15,8 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; set; }
         public bool ShowNotificationMark { get; set; }
         public bool ShowArrowButton { get; set; } = true;
-        public BarSubItemOptionsLink OptionsLink { get; } = new BarSubItemOptionsLink();
+        public BarLinkOptions OptionsLink => options ?? (options = new BarLinkOptions(this));
+        BarLinkOptions options;
         public MenuDrawMode MenuDrawMode { get; set; }
         public int RowIndex { get; set; }
         public event EventHandler Popup;
@@ -36,6 +37,13 @@ namespace DevExpress.XtraBars
             return v;
         }
     }
-    public class BarSubItemOptionsLink { public bool UseMenuDrawMode { get; set; } public bool AllowRightClick { get; set; } }
+    /// <summary>Link settings of a sub-menu or pop-up menu; a BarLinkUserDefine made from them is added to that menu.</summary>
+    public class BarLinkOptions
+    {
+        internal BarLinkOptions(object owner) { Owner = owner; }
+        internal object Owner { get; }
+        public bool UseMenuDrawMode { get; set; }
+        public bool AllowRightClick { get; set; }
+    }
     public enum MenuDrawMode { Default, LargeImagesText, SmallImagesText, LargeImagesTextDescription }
 }

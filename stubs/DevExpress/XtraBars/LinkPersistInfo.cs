@@ -11,8 +11,12 @@ namespace DevExpress.XtraBars
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
         public LinkPersistInfo(BarItem item, bool beginGroup) : this(item) { BeginGroup = beginGroup; }
-        public LinkPersistInfo(BarItem item, BarItemPaintStyle paintStyle) : this(item) { PaintStyle = paintStyle; }
+        public LinkPersistInfo(BarItem item, BarItemPaintStyle paintStyle) : this(item) { PaintStyle = paintStyle; UserDefine = BarLinkUserDefines.PaintStyle; }
+        public LinkPersistInfo(BarItem item, BarItemPaintStyle paintStyle, bool beginGroup) : this(item, paintStyle) { BeginGroup = beginGroup; }
+        public LinkPersistInfo(bool beginGroup, BarItem item) : this(item, beginGroup) { }
+        public LinkPersistInfo(BarItemLink link, bool beginGroup) : this(link?.Item, beginGroup) { }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item) : this(item) { UserDefine = userDefine; }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string keyTip) : this(item) { UserDefine = userDefine; KeyTip = keyTip; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) : this(item, beginGroup) { UserDefine = userDefine; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item, paintStyle) { UserDefine = userDefine; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool enabled, int width, Image glyph, BarItemPaintStyle paintStyle)
@@ -24,6 +28,7 @@ namespace DevExpress.XtraBars
         public string Caption { get; set; }
         public bool Visible { get; set; } = true;
         public int Width { get; set; }
+        public string KeyTip { get; set; }
     }
 
     /// <summary>The persisted links of a bar or menu: adding them adds links to the owner's ItemLinks.</summary>

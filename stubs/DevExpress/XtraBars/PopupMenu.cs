@@ -20,7 +20,8 @@ namespace DevExpress.XtraBars
         public MenuDrawMode MenuDrawMode { get; set; }
         public string MenuCaption { get; set; }
         public bool ShowCaption { get; set; }
-        public BarSubItemOptionsLink OptionsMultiColumn { get; } = new BarSubItemOptionsLink();
+        public BarLinkOptions OptionsLink => options ?? (options = new BarLinkOptions(this));
+        BarLinkOptions options;
         public object Tag { get; set; }
         /// <summary>The context menu now open, if any.</summary>
         public bool Visible => shown != null && shown.Visible;
