@@ -14,6 +14,9 @@ namespace DevExpress.Data
         }
         public int RowHandle { get; set; }
         public object TotalValue { get; set; }
+        // The value the code computes for the summary: the total shown.
+        public object CustomValue { get => TotalValue; set => TotalValue = value; }
+        public object SummaryValue => TotalValue;
         public bool TotalValueReady { get; set; }
         public object FieldValue { get; set; }
         public int GroupRowHandle { get; set; }

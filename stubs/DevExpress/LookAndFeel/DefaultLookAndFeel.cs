@@ -10,5 +10,7 @@ namespace DevExpress.LookAndFeel
     {
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
+        // The program-wide look: the default of every control.
+        public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
     }
 }

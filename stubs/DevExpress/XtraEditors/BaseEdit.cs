@@ -81,9 +81,15 @@ namespace DevExpress.XtraEditors
         public virtual void Reset() => EditValue = null;
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); OnPropertiesChanged(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this, e); }
+        protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this, e); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this, e); }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); properties.RaiseMouseUp(this, e); }
+        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); properties.RaiseValidating(this, e); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
+            properties.RaiseKeyDown(this, e);
             if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Handled) { FindForm()?.SelectNextControl(this, true, true, true, true); e.Handled = true; }
         }
         // Hands the inner control's keys, mouse clicks and focus to this editor, so the events the code subscribes to are raised.

@@ -29,6 +29,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
         public bool AllowFocus { get; set; } = true;
+        public bool AllowHtmlStringInCaption { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
         public bool AutoWidthInLayoutControl { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }

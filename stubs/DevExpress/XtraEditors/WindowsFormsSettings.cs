@@ -9,5 +9,7 @@ namespace DevExpress.XtraEditors
     public static class WindowsFormsSettings
     {
         public static ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
+        // Per-monitor DPI handling is left to Windows Forms here.
+        public static void SetPerMonitorDpiAware() { }
     }
 }

@@ -17,6 +17,12 @@ namespace DevExpress.XtraEditors.Controls
         public void Remove(object item) => List.Remove(item);
         public int IndexOf(object item) => List.IndexOf(item);
         public bool Contains(object item) => List.Contains(item);
+        // The item equal to the value (an item's own Value counts); an int not among the items picks by index.
+        public object GetItem(object value)
+        {
+            foreach (var i in List) if (Equals(i, value) || (i is ComboBoxItem c && Equals(c.Value, value))) return i;
+            return value is int n && n >= 0 && n < Count ? List[n] : null;
+        }
         public void BeginUpdate() => updateLock++;
         public void EndUpdate() { if (updateLock > 0) updateLock--; OnChanged(); }
         public void Assign(ComboBoxItemCollection source) { BeginUpdate(); Clear(); foreach (var i in source) List.Add(i); EndUpdate(); }

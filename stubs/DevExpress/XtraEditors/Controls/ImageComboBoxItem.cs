@@ -12,6 +12,7 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem(string description, int imageIndex) : this(description, description, imageIndex) { }
         public string Description { get; set; }
         public int ImageIndex { get; set; } = -1;
+        public object Tag { get; set; }
         public override string ToString() => Description;
     }
     // Stand-in: the items of an image combo box, found by value.

@@ -21,7 +21,10 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public string NullText { get; set; } = "";
         public string AccessibleRole { get; set; }
-        public DefaultBoolean AllowMouseWheel { get; set; }
+        public bool AllowMouseWheel { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
+        public AppearanceObject PaintAppearance => Appearance;
+        public string ErrorMessage { get; set; }
         public DefaultBoolean AllowFocused { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
@@ -40,6 +43,8 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Leave;
         public event CancelEventHandler Validating;
         public event KeyEventHandler KeyDown;
+        public event MouseEventHandler MouseUp;
+        internal void RaiseMouseUp(object sender, MouseEventArgs e) => MouseUp?.Invoke(sender, e);
         internal void RaiseEditValueChanged(object sender, EventArgs e) => EditValueChanged?.Invoke(sender, e);
         internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) => EditValueChanging?.Invoke(sender, e);
         public void BeginUpdate() => updateLock++;

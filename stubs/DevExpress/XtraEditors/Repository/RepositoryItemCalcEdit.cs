@@ -5,6 +5,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemCalcEdit() { Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric; }
         public int Precision { get; set; } = 2;
+        public bool IsFloatValue { get; set; } = true;
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
         public bool ShowCloseButton { get; set; }
     }
 }

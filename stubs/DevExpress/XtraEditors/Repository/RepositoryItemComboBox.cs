@@ -10,6 +10,7 @@ namespace DevExpress.XtraEditors.Repository
         protected virtual ComboBoxItemCollection CreateItemCollection() => new ComboBoxItemCollection();
         public ComboBoxItemCollection Items { get; }
         public int DropDownRows { get; set; } = 7;
+        public DevExpress.Utils.AppearanceObject AppearanceDropDownHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public int DropDownItemHeight { get; set; }
         public bool AutoComplete { get; set; } = true;
         public bool CaseSensitiveSearch { get; set; }

@@ -9,6 +9,7 @@ namespace DevExpress.XtraEditors.Repository
         protected override ComboBoxItemCollection CreateItemCollection() => new ImageComboBoxItemCollection();
         public new ImageComboBoxItemCollection Items => (ImageComboBoxItemCollection)base.Items;
         public object SmallImages { get; set; }
+        public int IndentBetweenImageAndText { get; set; }
         public object LargeImages { get; set; }
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
         internal override object ItemValue(object item) => item is ImageComboBoxItem i ? i.Value : item;

@@ -14,6 +14,6 @@ namespace DevExpress.XtraEditors.Repository
         DevExpress.XtraEditors.Controls.PictureSizeMode sizeMode;
         public DevExpress.Utils.DefaultBoolean ShowZoomSubMenu { get; set; }
         public bool AllowScrollViaMouseDrag { get; set; }
-        public bool ShowEditMenuItem { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ShowEditMenuItem { get; set; }
     }
 }

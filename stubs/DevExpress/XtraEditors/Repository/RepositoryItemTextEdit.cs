@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get => passwordChar; set { passwordChar = value; Changed(); } }
         public bool UseSystemPasswordChar { get => useSystemPasswordChar; set { useSystemPasswordChar = value; Changed(); } }
         public MaskProperties Mask { get; } = new MaskProperties();
-        public bool AllowNullInput { get; set; } = true;
+        public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ValidateOnEnterKey { get; set; }
