@@ -307,7 +307,6 @@ namespace DevExpress.Xpo
         public T FindObject<T>(CriteriaOperator criteria) => (T)FindObject(GetClassInfo(typeof(T)), criteria, false);
         public T FindObject<T>(CriteriaOperator criteria, bool selectDeleted) => (T)FindObject(GetClassInfo(typeof(T)), criteria, selectDeleted);
         public T FindObject<T>(PersistentCriteriaEvaluationBehavior behavior, CriteriaOperator criteria) => (T)FindObject(GetClassInfo(typeof(T)), criteria, false);
-        public T FindObject<T>(System.Linq.Expressions.Expression<Func<T, bool>> criteria) => (T)FindObject(GetClassInfo(typeof(T)), CriteriaOperator.FromLambda(criteria), false);
 
         public XPQuery<T> Query<T>() => new XPQuery<T>(this);
 
