@@ -18,6 +18,10 @@ namespace DevExpress.Data
         public object CustomValue { get => TotalValue; set => TotalValue = value; }
         public object SummaryValue => TotalValue;
         public bool TotalValueReady { get; set; }
+        /// <summary>The running total by another name (the code sets either).</summary>
+        public object CustomValue { get => TotalValue; set => TotalValue = value; }
+        /// <summary>The running total, DBNull until one is set.</summary>
+        public object SummaryValue => TotalValue ?? DBNull.Value;
         public object FieldValue { get; set; }
         public int GroupRowHandle { get; set; }
         public int GroupLevel { get; set; }

@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : UserControl
+    public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
@@ -53,12 +53,12 @@ namespace DevExpress.XtraGrid
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public object ExportMode { get; set; }
+        public DevExpress.Export.ExportType ExportMode { get; set; }
 
         public void BeginUpdate() { updateLock++; }
         public void EndUpdate() { if (updateLock > 0 && --updateLock == 0) RefreshDataSource(); }
-        public void BeginInit() { }
-        public void EndInit() { }
+        public void BeginInit() { updateLock++; }
+        public void EndInit() { EndUpdate(); }
         public void ForceInitialize() { RefreshDataSource(); }
         /// <summary>Reads the data source again into the main view and redraws the rows.</summary>
         public void RefreshDataSource() { if (updateLock == 0 && mainView is ColumnView cv) cv.RefreshData(); }
@@ -109,6 +109,19 @@ namespace DevExpress.XtraGrid
         public void ExportToDocx(string filePath, object options) { MainView?.ExportToDocx(filePath); }
         public void ExportToHtml(string filePath) { }
         public void ExportToMht(string filePath) { }
+        public void ExportToPdf(System.IO.Stream stream, object options) { }
+        public void ExportToCsv(System.IO.Stream stream) { }
+        public void ExportToCsv(System.IO.Stream stream, object options) { }
+        public void ExportToRtf(System.IO.Stream stream) { }
+        public void ExportToRtf(System.IO.Stream stream, object options) { }
+        public void ExportToDocx(System.IO.Stream stream) { }
+        public void ExportToDocx(System.IO.Stream stream, object options) { }
+        public void ExportToDoc(System.IO.Stream stream) { }
+        public void ExportToDoc(System.IO.Stream stream, object options) { }
+        public void ExportToText(System.IO.Stream stream) { }
+        public void ExportToText(System.IO.Stream stream, object options) { }
+        public void ExportToHtml(System.IO.Stream stream) { }
+        public void ExportToHtml(System.IO.Stream stream, object options) { }
 
         public void RestoreLayoutFromXml(string xmlFile) { MainView?.RestoreLayoutFromXml(xmlFile); }
         public void SaveLayoutToXml(string xmlFile) { MainView?.SaveLayoutToXml(xmlFile); }

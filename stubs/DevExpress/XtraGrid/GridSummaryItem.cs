@@ -68,6 +68,7 @@ namespace DevExpress.XtraGrid
         public void AddRange(GridSummaryItem[] items) { foreach (var i in items) Add(i as GridColumnSummaryItem ?? new GridColumnSummaryItem(i.SummaryType, i.FieldName, i.DisplayFormat, i.Tag)); }
         public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat) { var i = new GridColumnSummaryItem(summaryType, fieldName, displayFormat); Add(i); return i; }
         public GridColumnSummaryItem Add(SummaryItemType summaryType) => Add(summaryType, column.FieldName, "");
+        public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName) => Add(summaryType, fieldName, "");
         protected override void InsertItem(int index, GridColumnSummaryItem item)
         {
             base.InsertItem(index, item);

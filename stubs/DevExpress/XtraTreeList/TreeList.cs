@@ -13,7 +13,7 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public class TreeList : UserControl
+    public class TreeList : UserControl, ISupportInitialize
     {
         private readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true };
         private object dataSource;
@@ -132,6 +132,8 @@ namespace DevExpress.XtraTreeList
         public void ClearNodes() { Nodes.Clear(); FocusedNode = null; LayoutNodes(); }
         public void BeginUnboundLoad() { unboundLoad++; }
         public void EndUnboundLoad() { if (unboundLoad > 0 && --unboundLoad == 0) LayoutNodes(); }
+        public void BeginInit() { unboundLoad++; }
+        public void EndInit() { EndUnboundLoad(); }
         public void BeginUpdate() { unboundLoad++; }
         public void EndUpdate() { EndUnboundLoad(); }
 
@@ -287,6 +289,31 @@ namespace DevExpress.XtraTreeList
         public void ExportToDocx(string filePath) { }
         public void ExportToHtml(string filePath) { }
         public void ShowPrintPreview() { }
+        public void ExportToXls(System.IO.Stream stream) { }
+        public void ExportToXls(System.IO.Stream stream, object options) { }
+        public void ExportToXlsx(System.IO.Stream stream) { }
+        public void ExportToXlsx(System.IO.Stream stream, object options) { }
+        public void ExportToPdf(System.IO.Stream stream) { }
+        public void ExportToPdf(System.IO.Stream stream, object options) { }
+        public void ExportToCsv(System.IO.Stream stream) { }
+        public void ExportToCsv(System.IO.Stream stream, object options) { }
+        public void ExportToRtf(string filePath, object options) { }
+        public void ExportToRtf(System.IO.Stream stream) { }
+        public void ExportToRtf(System.IO.Stream stream, object options) { }
+        public void ExportToDocx(string filePath, object options) { }
+        public void ExportToDocx(System.IO.Stream stream) { }
+        public void ExportToDocx(System.IO.Stream stream, object options) { }
+        public void ExportToDoc(string filePath) { }
+        public void ExportToDoc(string filePath, object options) { }
+        public void ExportToDoc(System.IO.Stream stream) { }
+        public void ExportToDoc(System.IO.Stream stream, object options) { }
+        public void ExportToHtml(string filePath, object options) { }
+        public void ExportToHtml(System.IO.Stream stream) { }
+        public void ExportToHtml(System.IO.Stream stream, object options) { }
+        public void ExportToText(string filePath) { }
+        public void ExportToText(string filePath, object options) { }
+        public void ExportToText(System.IO.Stream stream) { }
+        public void ExportToText(System.IO.Stream stream, object options) { }
         public void ShowRibbonPrintPreview() { }
         public void Print() { }
 

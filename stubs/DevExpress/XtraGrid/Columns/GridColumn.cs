@@ -54,7 +54,7 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
         public FixedStyle Fixed { get; set; }
-        public Type ColumnType => UnboundType != DevExpress.Data.UnboundColumnType.Bound ? UnboundTypeToType() : (OwnerView?.ColumnTypeOf(this) ?? typeof(object));
+        public Type ColumnType => IsUnbound ? (UnboundDataType ?? UnboundTypeToType()) : (OwnerView?.ColumnTypeOf(this) ?? typeof(object));
         public Type ColumnHandle => ColumnType;
         public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.FormatInfo GroupFormat { get; } = new DevExpress.Utils.FormatInfo();
@@ -74,7 +74,9 @@ namespace DevExpress.XtraGrid.Columns
             get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); return Summary[0]; }
         }
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
-        public DevExpress.Data.UnboundColumnType UnboundDataType { get => UnboundType; set => UnboundType = value; }
+        public Type UnboundDataType { get; set; }
+        /// <summary>A column not bound to a field: its values come from CustomUnboundColumnData or are kept by the view.</summary>
+        internal bool IsUnbound => UnboundType != DevExpress.Data.UnboundColumnType.Bound || UnboundDataType != null;
         public string UnboundExpression { get; set; }
         public int GroupIndex { get; set; } = -1;
         public DevExpress.XtraGrid.ColumnGroupInterval GroupInterval { get; set; }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraTreeList.Columns
         public DevExpress.Utils.FormatInfo Format { get; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
-        public DevExpress.Data.UnboundColumnType UnboundDataType { get => UnboundType; set => UnboundType = value; }
+        public Type UnboundDataType { get; set; }
         public string UnboundExpression { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component
+    public class BaseView : Component, ISupportInitialize
     {
         private GridControl grid;
         private int updateLock;
@@ -50,11 +50,11 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseLayout() => Layout?.Invoke(this, EventArgs.Empty);
 
         public virtual void BeginUpdate() { updateLock++; }
-        public virtual void EndUpdate() { if (updateLock > 0 && --updateLock == 0) LayoutChanged(); }
+        public virtual void EndUpdate() { if (updateLock > 0 && --updateLock == 0) RefreshData(); }
         public virtual void BeginDataUpdate() { updateLock++; }
         public virtual void EndDataUpdate() { if (updateLock > 0 && --updateLock == 0) RefreshData(); }
-        public void BeginInit() { }
-        public void EndInit() { }
+        public void BeginInit() { BeginUpdate(); }
+        public void EndInit() { EndUpdate(); }
         protected bool Locked => updateLock > 0;
         public virtual void RefreshData() { }
         public virtual int RowCount => 0;
@@ -64,6 +64,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void LayoutChanged() { }
         public void Invalidate() { grid?.Invalidate(true); }
         public void Focus() { grid?.Focus(); }
+        public void ForceInitialize() { }
         public bool IsVisible => grid != null && grid.Visible;
 
         // Printing and export are a renderer's work: they only let the code run.
@@ -82,6 +83,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToPdf(string filePath) { }
         public void ExportToPdf(string filePath, object options) { }
         public void ExportToPdf(System.IO.Stream stream) { }
+        public void ExportToPdf(System.IO.Stream stream, object options) { }
+        public void ExportToCsv(System.IO.Stream stream) { }
+        public void ExportToCsv(System.IO.Stream stream, object options) { }
+        public void ExportToDocx(System.IO.Stream stream) { }
+        public void ExportToRtf(System.IO.Stream stream) { }
         public void ExportToCsv(string filePath) { }
         public void ExportToCsv(string filePath, object options) { }
         public void ExportToText(string filePath) { }

@@ -267,7 +267,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsValidRowHandle(rowHandle) || column == null) return;
             int index = visible[rowHandle];
             object row = source[index];
-            if (column.UnboundType != DevExpress.Data.UnboundColumnType.Bound)
+            if (column.IsUnbound)
             {
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, index, row, value, false));
                 unboundValues[Tuple.Create(index, column)] = value;
@@ -288,7 +288,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal object GetValueOf(object row, GridColumn column, ref int listSourceRowIndex)
         {
-            if (column.UnboundType != DevExpress.Data.UnboundColumnType.Bound || (!string.IsNullOrEmpty(column.UnboundExpression)))
+            if (column.IsUnbound || !string.IsNullOrEmpty(column.UnboundExpression))
             {
                 if (listSourceRowIndex < 0) listSourceRowIndex = source.IndexOf(row);
                 unboundValues.TryGetValue(Tuple.Create(listSourceRowIndex, column), out object stored);

@@ -101,9 +101,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool InvertSelection { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; }
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
         public bool ShowCheckBoxSelectorInGroupRow { get; set; }
-        public bool SelectNewItemRow { get; set; }
+        public DevExpress.Utils.DefaultBoolean SelectNewItemRow { get; set; }
         public bool UseIndicatorForSelection { get; set; } = true;
         public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
     }

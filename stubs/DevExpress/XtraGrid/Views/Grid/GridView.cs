@@ -27,7 +27,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public GridGroupSummaryItemCollection GroupSummary { get; }
         public DevExpress.XtraGrid.StyleFormatConditionCollection FormatConditions { get; } = new DevExpress.XtraGrid.StyleFormatConditionCollection();
-        public DevExpress.Utils.FormatInfo GroupFormat { get; } = new DevExpress.Utils.FormatInfo();
+        public string GroupFormat { get; set; }
         public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
         public int RowHeight { get; set; } = -1;
         public int GroupRowHeight { get; set; } = -1;
@@ -41,7 +41,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public Rectangle CustomizationFormBounds { get; set; }
         public DevExpress.XtraGrid.Views.Base.ScrollVisibility HorzScrollVisibility { get; set; }
         public DevExpress.XtraGrid.Views.Base.ScrollVisibility VertScrollVisibility { get; set; }
-        public int GroupCount => 0;
+        /// <summary>How many columns group the rows (held; the table shows no group rows).</summary>
+        public int GroupCount { get; set; }
         public GridColumn[] GroupedColumns => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToArray();
 
         internal override bool MultiSelectEnabled => OptionsSelection.MultiSelect;

@@ -1,0 +1,5 @@
+// Stand-in for the DevExpress type DevExpress.XtraPivotGrid.PivotArea: where a pivot field lies (rows, columns, data, filter).
+namespace DevExpress.XtraPivotGrid
+{
+    public enum PivotArea { RowArea, ColumnArea, FilterArea, DataArea }
+}
