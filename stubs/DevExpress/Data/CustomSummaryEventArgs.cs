@@ -14,9 +14,6 @@ namespace DevExpress.Data
         }
         public int RowHandle { get; set; }
         public object TotalValue { get; set; }
-        // The value the code computes for the summary: the total shown.
-        public object CustomValue { get => TotalValue; set => TotalValue = value; }
-        public object SummaryValue => TotalValue;
         public bool TotalValueReady { get; set; }
         /// <summary>The running total by another name (the code sets either).</summary>
         public object CustomValue { get => TotalValue; set => TotalValue = value; }

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Windows of the program that show their rows in a grid: the vehicle-category picker and the
+    /// grid setup every dsXtraForm window applies on Load.
+    /// </summary>
+    public class GridTests
+    {
+        private static void OnSta(Action body)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the window did not finish");
+            if (error != null) throw new Exception("on the window's thread: " + error, error);
+        }
+
+        private static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
+
+        private static DataGridView TableOf(GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
+
+        [Fact]
+        public void CategoryPickerShowsItsListAndReturnsTheRowTheUserFocused()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.DemontazPojazdow.WyborKategoriiPojazdu_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var lista = Field<GridControl>(okno, "Lista");
+                    var widok = (GridView)lista.MainView;
+                    var tabela = TableOf(lista);
+
+                    Assert.Equal(7, widok.RowCount);
+                    Assert.Equal(7, tabela.RowCount);
+                    Assert.Equal(new[] { "Kategoria", "Opis" }, tabela.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                    Assert.Equal("B+E", Convert.ToString(tabela[0, 2].Value));
+                    Assert.Equal(0, widok.FocusedRowHandle);
+
+                    // The user clicks the fourth row: the view's focus and selection follow it.
+                    int zmiany = 0;
+                    widok.FocusedRowChanged += (s, e) => zmiany++;
+                    tabela.CurrentCell = tabela[1, 3];
+                    Assert.Equal(3, widok.FocusedRowHandle);
+                    Assert.Equal(1, zmiany);
+                    Assert.Equal("C", widok.GetFocusedRowCellValue("Kategoria"));
+                    Assert.Equal(new[] { 3 }, widok.GetSelectedRows());
+
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal("C", okno.Kategoria);
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    okno.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void CategoryPickerKeepsTheFocusedCategoryWhenTheUserSortsByAColumn()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.DemontazPojazdow.WyborKategoriiPojazdu_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var lista = Field<GridControl>(okno, "Lista");
+                    var widok = (GridView)lista.MainView;
+                    widok.FocusedRowHandle = 4;
+                    Assert.Equal("D", widok.GetFocusedRowCellValue("Kategoria"));
+
+                    var kolumna = widok.Columns.ColumnByFieldName("Kategoria");
+                    kolumna.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                    Assert.Equal(new[] { "T", "O", "D", "C", "B+E", "B", "A" },
+                        Enumerable.Range(0, widok.RowCount).Select(h => (string)widok.GetRowCellValue(h, kolumna)));
+                    Assert.Equal("D", widok.GetFocusedRowCellValue(kolumna));
+                    Assert.Equal("T", Convert.ToString(TableOf(lista)[0, 0].Value));
+                    okno.Close();
+                }
+            });
+        }
+
+        private class Wiersz
+        {
+            public int Id { get; set; }
+            public string Nazwa { get; set; }
+            public string Ukryta { get; set; }
+        }
+
+        private class OknoZSiatka : Allemex.Dodatki.Interfejs.dsXtraForm
+        {
+            public readonly GridControl Lista = new GridControl { Dock = DockStyle.Fill };
+            public readonly GridView Widok = new GridView();
+            public readonly GridColumn KolId = new GridColumn { FieldName = "Id", Visible = true, Tag = 5 };
+            public readonly GridColumn KolNazwa = new GridColumn { FieldName = "Nazwa", Visible = true, Tag = "Pseudonim" };
+            public readonly GridColumn KolUkryta = new GridColumn { FieldName = "Ukryta", Visible = false };
+            public OknoZSiatka()
+            {
+                Lista.MainView = Widok;
+                Widok.Columns.AddRange(new[] { KolId, KolNazwa, KolUkryta });
+                var panel = new Panel { Dock = DockStyle.Fill };
+                panel.Controls.Add(Lista);
+                Controls.Add(panel);
+                Lista.DataSource = new List<Wiersz> { new Wiersz { Id = 1, Nazwa = "Złom" }, new Wiersz { Id = 2, Nazwa = "Akumulator" } };
+            }
+        }
+
+        [Fact]
+        public void DsXtraFormSetsUpTheFilteringOfGridsNestedInItsControlsOnLoad()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new OknoZSiatka())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(ColumnFilterPopupMode.Excel, okno.Widok.OptionsFilter.ColumnFilterPopupMode);
+                    Assert.Equal(DevExpress.XtraEditors.FindPanelBehavior.Filter, okno.Widok.OptionsFind.Behavior);
+                    Assert.Equal("*", okno.Widok.OptionsFind.FindFilterColumns);
+                    // Int32 columns (typed by the rows' field) and hidden columns lose filtering.
+                    Assert.Equal(typeof(int), okno.KolId.ColumnType);
+                    Assert.False(okno.KolId.OptionsFilter.AllowFilter);
+                    Assert.False(okno.KolUkryta.OptionsFilter.AllowFilter);
+                    Assert.True(okno.KolNazwa.OptionsFilter.AllowFilter);
+                    Assert.Equal("{1}: {2}", okno.KolNazwa.GroupFormat.FormatString);
+                    Assert.Equal("", okno.KolId.Tag);
+                    Assert.Equal("Pseudonim", okno.KolNazwa.Tag);
+                    Assert.Equal(new[] { "Id", "Nazwa" }, TableOf(okno.Lista).Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                    Assert.Equal("Akumulator", okno.Widok.GetRowCellValue(1, "Nazwa"));
+                    okno.Close();
+                }
+            });
+        }
+    }
+}
