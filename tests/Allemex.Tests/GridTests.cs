@@ -139,6 +139,9 @@ namespace Allemex.Tests
                     Assert.Equal("Pseudonim", okno.KolNazwa.Tag);
                     Assert.Equal(new[] { "Id", "Nazwa" }, TableOf(okno.Lista).Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                     Assert.Equal("Akumulator", okno.Widok.GetRowCellValue(1, "Nazwa"));
+                    okno.Widok.ActiveFilterString = "[Id] > 1";
+                    Assert.Equal(1, okno.Widok.RowCount);
+                    Assert.Equal("Akumulator", okno.Widok.GetFocusedRowCellValue(okno.KolNazwa));
                     okno.Close();
                 }
             });
