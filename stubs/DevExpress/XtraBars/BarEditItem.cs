@@ -46,24 +46,23 @@ namespace DevExpress.XtraBars
 
         internal protected override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool inStatus)
         {
-            var panel = new Panel { Height = Math.Max(EditHeight, 22), BackColor = Color.Transparent };
             var editor = CreateEditor();
-            editor.Dock = DockStyle.Fill;
-            panel.Controls.Add(editor);
-            var caption = link?.Caption ?? Caption;
-            if (!string.IsNullOrEmpty(caption))
-            {
-                var label = new Label { Text = caption, AutoSize = true, Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(0, 4, 4, 0) };
-                panel.Controls.Add(label);
-                panel.Width = EditWidth + label.PreferredWidth + 4;
-            }
-            else panel.Width = EditWidth;
-            var host = new ToolStripControlHost(panel) { AutoSize = false, Size = panel.Size };
+            editor.Size = new Size(EditWidth, Math.Max(EditHeight, editor.Height));
+            var host = new ToolStripControlHost(editor) { AutoSize = false, Size = editor.Size, Margin = new Padding(2, 1, 2, 1) };
             PutValue(host, editValue);
             Hook(editor, host);
             host.GotFocus += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             host.LostFocus += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             return host;
+        }
+
+        /// <summary>The caption shown before the editor on a bar.</summary>
+        internal ToolStripItem MakeCaptionView(BarItemLink link)
+        {
+            var l = new ToolStripLabel { Tag = link };
+            Views.Add(l);
+            UpdateView(l);
+            return l;
         }
 
         /// <summary>The editor of the repository item's kind (RepositoryItemDateEdit: DateEdit...) with its settings, else a WinForms text box.</summary>
@@ -82,7 +81,7 @@ namespace DevExpress.XtraBars
             return new TextBox();
         }
 
-        static Control Editor(ToolStripControlHost h) => h.Control.Controls.Count > 0 ? h.Control.Controls[0] : null;
+        static Control Editor(ToolStripControlHost h) => h.Control;
 
         void Hook(Control editor, ToolStripControlHost host)
         {

@@ -103,11 +103,40 @@ namespace DevExpress.XtraLayout
             {
                 foreach (var h in HiddenItems) h.HideViews();
                 var origin = AutoScrollPosition;
+                grow.Clear();
                 int bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, Math.Max(ClientSize.Width - 8, 60));
+                int extra = ClientSize.Height - 4 - (bottom - origin.Y);
+                var fill = extra > 8 ? FillChild(root) : null;
+                if (fill != null)
+                {
+                    Grow(fill, extra - 4);
+                    bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, Math.Max(ClientSize.Width - 8, 60));
+                }
                 var min = new Size(0, bottom - origin.Y + 4);
                 if (AutoScrollMinSize != min) AutoScrollMinSize = min;
             }
             finally { ResumeLayout(false); arranging = false; }
+        }
+
+        // Extra height given to the items that stretch, so that a window's grid or tabs fill it.
+        readonly Dictionary<BaseLayoutItem, int> grow = new Dictionary<BaseLayoutItem, int>();
+
+        static bool Stretches(BaseLayoutItem i) =>
+            i.Visible && (i is TabbedControlGroup
+                || i is LayoutControlGroup g && g.Expanded && g.Items.Any(Stretches)
+                || i is LayoutControlItem ci && ci.Control != null && !(ci.Control is TextBoxBase t && !t.Multiline) && Math.Max(ci.Height - 4, ci.Control.Height) > 60);
+
+        /// <summary>The last item of a group that can take more height (a tall control, a group holding one, tabs).</summary>
+        static BaseLayoutItem FillChild(LayoutControlGroup g) => g.Items.Where(Stretches).OrderBy(i => i.Y).ThenBy(i => i.X).LastOrDefault();
+
+        void Grow(BaseLayoutItem item, int extra)
+        {
+            switch (item)
+            {
+                case LayoutControlItem ci: grow[ci] = extra; break;
+                case LayoutControlGroup g: var f = FillChild(g); if (f != null) Grow(f, extra); break;
+                case TabbedControlGroup tg: foreach (var p in tg.TabPages) { var pf = FillChild(p); if (pf != null) Grow(pf, extra); } break;
+            }
         }
 
         /// <summary>Places a group's visible items row by row (items sharing a row side by side, widths as designed); returns the bottom.</summary>
@@ -186,6 +215,7 @@ namespace DevExpress.XtraLayout
             if (c == null) return Math.Max(labelH, 20);
             int h = ci.Height > 8 ? ci.Height - 4 - labelH : c.Height;
             h = Math.Max(h, 18);
+            if (grow.TryGetValue(ci, out var more)) h += more;
             if (c.Parent != host) host.Controls.Add(c);
             if (ci.HiddenByLayout) { c.Visible = true; ci.HiddenByLayout = false; }
             c.SetBounds(x + labelW, y + labelH, Math.Max(w - labelW, 10), h);
