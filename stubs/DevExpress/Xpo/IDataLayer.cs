@@ -17,12 +17,15 @@ namespace DevExpress.Xpo
     public interface IObjectLayer
     {
         IDataLayer DataLayer { get; }
+        Session Session { get; }
     }
 
     /// <summary>An object layer straight over a data layer.</summary>
     public class SimpleObjectLayer : IObjectLayer
     {
         public SimpleObjectLayer(IDataLayer dataLayer) { DataLayer = dataLayer; }
+        public SimpleObjectLayer(IDataLayer dataLayer, Session session) { DataLayer = dataLayer; Session = session; }
         public IDataLayer DataLayer { get; }
+        public Session Session { get; }
     }
 }

@@ -11,6 +11,7 @@ using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
+    public enum ObjectState { Unknown, New, Modified, Deleted, Unchanged }
     public enum LockingOption { None, Optimistic }
     public enum OptimisticLockingReadBehavior { Default, Ignore, ReloadObject, Mixed, ThrowException, MergeCollisionIgnore, MergeCollisionThrowException, MergeCollisionReload }
     public enum IdentityMapBehavior { Default, Weak, Strong }
@@ -65,7 +66,7 @@ namespace DevExpress.Xpo
             set { dataLayer = value; }
         }
 
-        public IObjectLayer ObjectLayer => new SimpleObjectLayer(DataLayer);
+        public IObjectLayer ObjectLayer => new SimpleObjectLayer(DataLayer, this);
 
         public string ConnectionString
         {
@@ -363,7 +364,7 @@ namespace DevExpress.Xpo
         }
 
         public void Save(ICollection objects) { foreach (var o in objects.Cast<object>().ToList()) Save(o); }
-        public void Save<T>(IEnumerable<T> objects) { foreach (var o in objects.ToList()) Save(o); }
+        public void Save(IEnumerable objects) { foreach (var o in objects.Cast<object>().ToList()) Save(o); }
 
         public virtual void Delete(object theObject)
         {
@@ -395,7 +396,7 @@ namespace DevExpress.Xpo
         }
 
         public void Delete(ICollection objects) { foreach (var o in objects.Cast<object>().ToList()) Delete(o); }
-        public void Delete<T>(IEnumerable<T> objects) { foreach (var o in objects.ToList()) Delete(o); }
+        public void Delete(IEnumerable objects) { foreach (var o in objects.Cast<object>().ToList()) Delete(o); }
 
         public void PurgeDeletedObjects() { }
 
@@ -471,7 +472,7 @@ namespace DevExpress.Xpo
                 values[m.MappingField] = v;
             }
             object key = ci.KeyProperty.GetValue(o);
-            bool check = LockingOption == LockingOption.Optimistic && ci.OptimisticLocking && !o.IsNewObjectState;
+            bool check = LockingOption == LockingOption.Optimistic && ci.OptimisticLocking && !o.IsNewObjectState && !uncheckedTypes.Any(t => t.IsInstanceOfType(o));
             o.StoredVersion = store.Write(ci.TableName, ci.ClassType, key, values, o.StoredVersion, check);
             Identity[IdentityKey(ci, key)] = o;
             if (o.IsNewObjectState) { o.IsNewObjectState = false; NewObjectsList.Remove(o); }
@@ -545,6 +546,72 @@ namespace DevExpress.Xpo
         }
 
         public UnitOfWork BeginNestedUnitOfWork() => new NestedUnitOfWork(this);
+        public NestedUnitOfWork GetNestedUnitOfWork() => new NestedUnitOfWork(this);
+
+        /// <summary>Commits what this session collected (a unit of work's changes, or an explicit transaction).</summary>
+        public virtual void CommitChanges() => CommitTransaction();
+        public void RevertChanges() => RollbackTransaction();
+        public void DropChanges() => RollbackTransaction();
+        public void Rollback() => RollbackTransaction();
+        public void ConformIdentityMap() => DropIdentityMap();
+        public IDisposable Enlist() => new Scope(null);
+
+        /// <summary>Makes a new object of the class in this session.</summary>
+        public T NewObject<T>() => (T)(object)CreateObjectInstance(typeof(T), false);
+        public void RegisterObject(object theObject) => Save(theObject);
+        public string GetNewGuid() => Guid.NewGuid().ToString();
+        public object GetGCRecord(object gcRecord) => gcRecord;
+        public IDataLayer GetDataLayer() => DataLayer ?? (Connect0());
+        private IDataLayer Connect0() { Connect(); return DataLayer; }
+
+        /// <summary>The number the store gives a persistent class (its object type record).</summary>
+        public int GetIdForObjectType(Type type, bool createIfNotExists) => Store.ObjectTypeId(type?.FullName);
+        public int GetIdForObjectType(XPClassInfo classInfo, bool createIfNotExists) => Store.ObjectTypeId(classInfo?.FullName);
+
+        public ObjectState GetObjectState(object theObject)
+        {
+            if (!(theObject is XPBaseObject o) || o.Session != this) return ObjectState.Unknown;
+            if (o.IsDeleted) return ObjectState.Deleted;
+            if (o.IsNewObjectState) return ObjectState.New;
+            if (o.IsModifiedState || ToSave.Contains(o)) return ObjectState.Modified;
+            return ObjectState.Unchanged;
+        }
+
+        public ICollection NewObjects => NewObjectsList.Where(o => !o.IsDeleted).ToList();
+        public ICollection ChangedObjects => Identity.Values.Where(o => o.IsModifiedState && !o.IsDeleted).ToList();
+        public ICollection DeletedObjects => ToDelete.ToList();
+
+        /// <summary>While the returned scope is open, objects read are not announced through ObjectLoaded.</summary>
+        public IDisposable DisableObjectLoadingEvents()
+        {
+            var handlers = ObjectLoaded;
+            ObjectLoaded = null;
+            return new Scope(() => ObjectLoaded = handlers);
+        }
+
+        /// <summary>While the returned scope is open, saving objects of T does not check that their rows are unchanged.</summary>
+        public IDisposable DisableObjectConcurrencyChecks<T>()
+        {
+            var type = typeof(T);
+            uncheckedTypes.Add(type);
+            return new Scope(() => uncheckedTypes.Remove(type));
+        }
+
+        private readonly List<Type> uncheckedTypes = new List<Type>();
+
+        private sealed class Scope : IDisposable
+        {
+            private Action onDispose;
+            public Scope(Action onDispose) { this.onDispose = onDispose; }
+            public void Dispose() { onDispose?.Invoke(); onDispose = null; }
+        }
+
+        /// <summary>The logged-in user the program attaches to the session.</summary>
+        public object User { get; set; }
+        public string UserName { get => userName ?? User?.ToString() ?? Environment.UserName; set => userName = value; }
+        private string userName;
+        public bool? IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
+        public XPDictionary ClassInfo => Dictionary;
 
         // ----- raw SQL: needs SQL Server, which is not here -----
 

@@ -15,7 +15,7 @@ namespace DevExpress.Xpo
         internal override bool CollectsChanges => true;
         public override bool InTransaction => true;
 
-        public virtual void CommitChanges() => CommitTransaction();
+        public bool PoolingEnabled { get; set; }
         public void FlushChanges() => CommitTransaction();
         public void ReloadChangedObjects(bool force) => ReloadChangedObjects();
         public override void BeginTransaction() { }

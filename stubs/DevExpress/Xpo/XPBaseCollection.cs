@@ -201,6 +201,39 @@ namespace DevExpress.Xpo
 
         public IEnumerator GetEnumerator() => Visible.ToList().GetEnumerator();
 
+        /// <summary>The criteria the collection was made with (the same as Criteria).</summary>
+        public CriteriaOperator BaseCriteria { get => Criteria; set => Criteria = value; }
+        public bool DeleteOnClear { get; set; }
+        public bool AutoRefresh { get; set; }
+        public bool IsChanged => Items.OfType<XPBaseObject>().Any(o => o.IsChanged || o.IsDeleted);
+
+        /// <summary>Saves every object of the collection in its session.</summary>
+        public void Save() { foreach (var o in Items.ToList()) Session.Save(o); }
+        public void Save(object theObject) => Session.Save(theObject);
+
+        /// <summary>Saves the objects and commits their session.</summary>
+        public void CommitChanges() { Save(); Session.CommitChanges(); }
+        public void Commit() => CommitChanges();
+
+        public object AddNew() => ((IBindingList)this).AddNew();
+        public object AddNewObject() => AddNew();
+        public void ForceReload() => Reload();
+        public void PrefetchPropertyValues() => Load();
+        public void FullFriendlyUserLayout() { }
+        public void SaveFriendlyUserLayout() { }
+
+        /// <summary>Removes every object from the collection (and deletes it when DeleteOnClear or DeleteObjectOnRemove asks so).</summary>
+        public void Clear()
+        {
+            foreach (var o in Visible.ToList())
+            {
+                BaseRemove(o);
+                if (DeleteOnClear && !DeleteObjectOnRemove) Session.Delete(o);
+            }
+        }
+
+        public T Find<T>(Func<T, bool> predicate) => Visible.OfType<T>().FirstOrDefault(predicate);
+
         public void BeginInit() { }
         public void EndInit() { }
 

@@ -41,6 +41,8 @@ namespace DevExpress.Xpo
 
         protected XPBaseObject() : this(null) { }
 
+        protected XPBaseObject(Session session, XPClassInfo classInfo) : this(session) { }
+
         protected XPBaseObject(Session session)
         {
             bool forLoad = constructingForLoad && constructingSession != null && (session == null || session == constructingSession);
@@ -65,6 +67,8 @@ namespace DevExpress.Xpo
         [Browsable(false), NonPersistent] public Session Session => session;
         [Browsable(false), NonPersistent] public XPClassInfo ClassInfo => XPDictionary.Default.GetClassInfo(GetType());
         [Browsable(false), NonPersistent] public object This => this;
+        [Browsable(false), NonPersistent] public XPClassInfo XPClassInfo => ClassInfo;
+        [Browsable(false), NonPersistent] public XPObjectType XPObjectType => new XPObjectType(session, GetType());
         [Browsable(false), NonPersistent] public bool IsLoading => loadingCount > 0;
         [Browsable(false), NonPersistent] public bool IsDeleted { get; internal set; }
         [Browsable(false), NonPersistent] public bool IsChanged => IsModifiedState || IsNewObjectState;

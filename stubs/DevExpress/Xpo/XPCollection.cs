@@ -11,10 +11,13 @@ namespace DevExpress.Xpo
     {
         public XPCollection() { }
         public XPCollection(IContainer container) { container?.Add(this); }
-        public XPCollection(Type objType) : this(null, objType) { }
-        public XPCollection(Type objType, CriteriaOperator theCriteria, params SortProperty[] sortProperties) : this(null, objType, theCriteria, sortProperties) { }
-        public XPCollection(Session session, Type objType) : this(session, objType, null) { }
-        public XPCollection(Session session, Type objType, bool loadingEnabled) : this(session, objType, null) { LoadingEnabled = loadingEnabled; }
+        public XPCollection(Type objType) : this((Session)null, objType) { }
+        public XPCollection(Type objType, CriteriaOperator theCriteria, params SortProperty[] sortProperties) : this((Session)null, objType, theCriteria, sortProperties) { }
+        public XPCollection(Session session, Type objType) : this(session, objType, (CriteriaOperator)null) { }
+        public XPCollection(Session session, Type objType, bool loadingEnabled) : this(session, objType, (CriteriaOperator)null) { LoadingEnabled = loadingEnabled; }
+        public XPCollection(Session session, Type objType, bool loadingEnabled, bool selectDeleted) : this(session, objType, (CriteriaOperator)null) { LoadingEnabled = loadingEnabled; SelectDeleted = selectDeleted; }
+        public XPCollection(Session session, Type objType, params SortProperty[] sortProperties) : this(session, objType, (CriteriaOperator)null, sortProperties) { }
+        public XPCollection(Session session, Type objType, CriteriaOperator theCriteria, SortingCollection sorting) : this(session, objType, theCriteria) { if (sorting != null) Sorting = sorting; }
         public XPCollection(Session session, Type objType, CriteriaOperator theCriteria, params SortProperty[] sortProperties)
             : this(session, objType == null ? null : XPDictionary.Default.GetClassInfo(objType), theCriteria, sortProperties) { }
         public XPCollection(Session session, XPClassInfo objInfo, CriteriaOperator theCriteria, params SortProperty[] sortProperties)
@@ -24,7 +27,7 @@ namespace DevExpress.Xpo
             Criteria = theCriteria;
             if (sortProperties != null && sortProperties.Length > 0) Sorting = new SortingCollection(sortProperties);
         }
-        public XPCollection(Session session, XPClassInfo objInfo) : this(session, objInfo, null) { }
+        public XPCollection(Session session, XPClassInfo objInfo) : this(session, objInfo, (CriteriaOperator)null) { }
         public XPCollection(PersistentCriteriaEvaluationBehavior behavior, Session session, Type objType, CriteriaOperator theCriteria) : this(session, objType, theCriteria) { }
         public XPCollection(Session session, IEnumerable originalCollection, CriteriaOperator copyFilter)
         {

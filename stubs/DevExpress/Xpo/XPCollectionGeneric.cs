@@ -23,6 +23,7 @@ namespace DevExpress.Xpo
             Criteria = theCriteria;
             if (sortProperties != null && sortProperties.Length > 0) Sorting = new SortingCollection(sortProperties);
         }
+        public XPCollection(Session session, CriteriaOperator theCriteria, SortingCollection sorting) : this(session, theCriteria) { if (sorting != null) Sorting = sorting; }
         public XPCollection(PersistentCriteriaEvaluationBehavior behavior, Session session, CriteriaOperator theCriteria, params SortProperty[] sortProperties) : this(session, theCriteria, sortProperties) { }
         public XPCollection(Session session, IEnumerable<T> originalCollection, CriteriaOperator copyFilter) : this(session, false)
         {
@@ -54,7 +55,6 @@ namespace DevExpress.Xpo
         public T Lookup(object key) => (T)Session.GetObjectByKey(ObjectClassInfo, key);
         public void Insert(int index, T item) => BaseAdd(item);
         public void RemoveAt(int index) => BaseRemove(BaseIndexer(index));
-        public void Clear() { foreach (var o in Visible.ToList()) BaseRemove(o); }
         public void CopyTo(T[] array, int arrayIndex) { foreach (var o in Visible) array[arrayIndex++] = (T)o; }
         public bool IsReadOnly => false;
         public new IEnumerator<T> GetEnumerator() => Visible.Cast<T>().ToList().GetEnumerator();

@@ -4,7 +4,10 @@ namespace DevExpress.Xpo
     [OptimisticLocking(true)]
     public abstract class XPCustomObject : XPBaseObject
     {
+        /// <summary>The deletion mark of deferred deletion; deleted objects leave the store here, so it stays null.</summary>
+        [NonPersistent, System.ComponentModel.Browsable(false)] public int? GCRecord { get; set; }
         protected XPCustomObject() { }
         protected XPCustomObject(Session session) : base(session) { }
+        protected XPCustomObject(Session session, DevExpress.Xpo.Metadata.XPClassInfo classInfo) : base(session) { }
     }
 }

@@ -6,5 +6,6 @@ namespace DevExpress.Xpo
     {
         protected XPLiteObject() { }
         protected XPLiteObject(Session session) : base(session) { }
+        protected XPLiteObject(Session session, DevExpress.Xpo.Metadata.XPClassInfo classInfo) : base(session) { }
     }
 }

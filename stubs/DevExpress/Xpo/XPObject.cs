@@ -6,6 +6,7 @@ namespace DevExpress.Xpo
         private int oid = -1;
         protected XPObject() { }
         protected XPObject(Session session) : base(session) { }
+        protected XPObject(Session session, DevExpress.Xpo.Metadata.XPClassInfo classInfo) : base(session) { }
 
         [Key(true)]
         public int Oid

@@ -32,6 +32,7 @@ namespace DevExpress.Xpo
         public bool CaseSensitive { get; set; }
 
         public void Reload() { list = null; }
+        public void AddTypeForReload(Type type) => Reload();
 
         bool IListSource.ContainsListCollection => false;
         IList IListSource.GetList()

@@ -25,6 +25,12 @@ namespace DevExpress.Xpo
             foreach (var p in (properties ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)) AddProperty(p.Trim());
             Criteria = criteria;
         }
+        public XPView(Session session, Type objType, params ViewProperty[] properties) : this(session, objType)
+        {
+            foreach (var p in properties) Properties.Add(p);
+        }
+        public string CriteriaString { get => Criteria?.ToString(); set => Criteria = CriteriaOperator.Parse(value); }
+        public string FilterString { get => Filter?.ToString(); set => Filter = CriteriaOperator.Parse(value); }
         public XPView(Session session, Type objType, CriteriaOperatorCollection properties, CriteriaOperator criteria) : this(session, objType)
         {
             foreach (var p in properties) AddProperty(p.ToString(), p);

@@ -55,6 +55,10 @@ namespace DevExpress.Data.Filtering
         public abstract override string ToString();
 
         public CriteriaOperator Clone() => Parse(ToString());
+        public string LegacyToString() => ToString();
+
+        /// <summary>Criteria every object meets.</summary>
+        public static CriteriaOperator TrueCriteria => new OperandValue(true);
 
         internal abstract object Eval(EvalContext context);
     }

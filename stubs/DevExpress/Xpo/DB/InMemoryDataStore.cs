@@ -48,6 +48,19 @@ namespace DevExpress.Xpo.DB
             return string.Join(";", parts);
         }
 
+        private readonly Dictionary<string, int> objectTypes = new Dictionary<string, int>();
+
+        /// <summary>The id of a class in the store's object type table (given on first use).</summary>
+        internal int ObjectTypeId(string typeName)
+        {
+            lock (Sync)
+            {
+                if (typeName == null) return 0;
+                if (!objectTypes.TryGetValue(typeName, out int id)) objectTypes[typeName] = id = objectTypes.Count + 1;
+                return id;
+            }
+        }
+
         internal sealed class Row
         {
             public Type ClassType;
