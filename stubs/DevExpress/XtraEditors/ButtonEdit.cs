@@ -25,10 +25,10 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             if (Properties.TextEditStyle != TextEditStyles.Standard) Box.ReadOnly = true;
             buttonPanel.Controls.Clear();
-            foreach (var eb in Properties.Buttons)
+            foreach (var eb in ShownButtons())
             {
                 if (!eb.Visible) continue;
-                var b = new Button { Text = eb.GlyphText(), Image = eb.Image, Width = eb.Width > 0 ? eb.Width : 22, Height = Box.PreferredHeight, Margin = Padding.Empty, Enabled = eb.Enabled, Tag = eb, FlatStyle = FlatStyle.System, TabStop = false };
+                var b = new EditorButtonControl(eb) { Width = eb.Width > 0 ? eb.Width : 22, Height = Box.PreferredHeight, Margin = Padding.Empty };
                 b.Click += (s, e) => PerformClick((EditorButton)((Control)s).Tag);
                 buttonPanel.Controls.Add(b);
             }
@@ -45,5 +45,25 @@ namespace DevExpress.XtraEditors
             OnButtonClicked(button);
         }
         protected virtual void OnButtonClicked(EditorButton button) { }
+        // The buttons drawn beside the text: those of Properties.
+        protected virtual System.Collections.Generic.IEnumerable<EditorButton> ShownButtons() => Properties.Buttons;
+    }
+    // The Windows Forms button drawn for an editor button: its image, or its kind's arrow or sign.
+    class EditorButtonControl : Button
+    {
+        readonly EditorButton button;
+        public EditorButtonControl(EditorButton button) { this.button = button; Tag = button; Image = button.Image; Enabled = button.Enabled; TabStop = false; }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (button.Image != null) return;
+            var r = ClientRectangle;
+            int cx = r.Width / 2, cy = r.Height / 2;
+            var k = button.Kind;
+            if (k == ButtonPredefines.Combo || k == ButtonPredefines.DropDown || k == ButtonPredefines.Down)
+                e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) });
+            else
+                TextRenderer.DrawText(e.Graphics, button.GlyphText(), Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
     }
 }

@@ -19,12 +19,15 @@ namespace DevExpress.XtraEditors
             Height = 20;
             Forward(box);
             base.EditValue = Properties.ValueUnchecked;
-            box.CheckStateChanged += (s, e) =>
-            {
-                if (showing) return;
-                if (Properties.ReadOnly) { Show(); return; }
-                EditValue = box.CheckState == CheckState.Checked ? Properties.ValueChecked : box.CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : Properties.ValueUnchecked;
-            };
+            box.CheckedChanged += (s, e) => OnBoxChanged();
+            box.CheckStateChanged += (s, e) => OnBoxChanged();
+        }
+        // The user ticked the box: its state becomes the EditValue.
+        void OnBoxChanged()
+        {
+            if (showing) return;
+            if (Properties.ReadOnly) { Show(); return; }
+            EditValue = box.CheckState == CheckState.Checked ? Properties.ValueChecked : box.CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : Properties.ValueUnchecked;
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;

@@ -17,6 +17,20 @@ namespace DevExpress.XtraEditors
             set => EditValue = value;
         }
         public override object EditValue { get => base.EditValue; set => base.EditValue = value is string s && s.Length == 0 ? null : Properties.CheckRange(value); }
+        readonly DevExpress.XtraEditors.Controls.EditorButton up = new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus), down = new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Minus);
+        // The plain button of a spin editor is drawn as its up and down buttons.
+        protected override System.Collections.Generic.IEnumerable<DevExpress.XtraEditors.Controls.EditorButton> ShownButtons()
+        {
+            foreach (var b in Properties.Buttons)
+                if (b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) { yield return down; yield return up; }
+                else yield return b;
+        }
+        protected override void OnButtonClicked(DevExpress.XtraEditors.Controls.EditorButton button)
+        {
+            if (Properties.ReadOnly) return;
+            if (button == up) Value += Properties.Increment;
+            else if (button == down) Value -= Properties.Increment;
+        }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (!Properties.ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)) { Value += e.KeyCode == Keys.Up ? Properties.Increment : -Properties.Increment; e.Handled = true; }

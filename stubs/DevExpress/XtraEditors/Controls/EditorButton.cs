@@ -29,19 +29,19 @@ namespace DevExpress.XtraEditors.Controls
             if (!string.IsNullOrEmpty(Caption)) return Caption;
             switch (Kind)
             {
-                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "▼";
-                case ButtonPredefines.Up: return "▲";
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "v";
+                case ButtonPredefines.Up: return "^";
                 case ButtonPredefines.Plus: return "+";
                 case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "×";
-                case ButtonPredefines.Redo: return "↻";
-                case ButtonPredefines.Undo: return "↺";
-                case ButtonPredefines.OK: return "✓";
-                case ButtonPredefines.Search: return "⌕";
-                case ButtonPredefines.Left: case ButtonPredefines.SpinLeft: return "◄";
-                case ButtonPredefines.Right: case ButtonPredefines.SpinRight: return "►";
-                case ButtonPredefines.Glyph: return Image == null ? "" : "";
-                default: return "…";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "x";
+                case ButtonPredefines.Redo: return "R";
+                case ButtonPredefines.Undo: return "U";
+                case ButtonPredefines.OK: return "OK";
+                case ButtonPredefines.Search: return "?";
+                case ButtonPredefines.Left: case ButtonPredefines.SpinLeft: return "<";
+                case ButtonPredefines.Right: case ButtonPredefines.SpinRight: return ">";
+                case ButtonPredefines.Glyph: return "";
+                default: return "...";
             }
         }
     }

@@ -1,0 +1,123 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Windows of the program built from editors: the waste-water receiver window (values put in and
+    /// read back from its text and combo editors) and the weighing-meter window (check box, combo
+    /// items and the limits of its spin editors).
+    /// </summary>
+    public class EditorsTests
+    {
+        private static void OnSta(Action body)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the window did not finish");
+            if (error != null) throw new Exception("on the window's thread: " + error, error);
+        }
+
+        private static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+        // What the user types lands in the editor's Windows Forms text box.
+        private static void Type(BaseEdit edit, string text) => edit.Controls.OfType<TextBox>().Single().Text = text;
+
+        [Fact]
+        public void ReceiverWindowShowsTheRecordAndWritesBackWhatTheUserTyped()
+        {
+            OnSta(() =>
+            {
+                var odbiornik = new Allemex.Oplaty.Scieki_Odbiornik { Nazwa = "Oczyszczalnia Północ", Rodzaj = "Oczyszczalnia", Adres_Ulica = "ul. Wodna 5", Adres_KodPocztowy = "00-950", Adres_Miasto = "Warszawa" };
+                using (var okno = new Allemex.Oplaty.Scieki_Odbiornik_Okno { Odbiornik = odbiornik })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var nazwa = Field<TextEdit>(okno, "Nazwa");
+                    var rodzaj = Field<ComboBoxEdit>(okno, "Rodzaj");
+                    Assert.Equal("Oczyszczalnia Północ", nazwa.Text);
+                    Assert.Equal("Oczyszczalnia Północ", nazwa.EditValue);
+                    Assert.Equal("Oczyszczalnia Północ", nazwa.Controls.OfType<TextBox>().Single().Text);
+                    Assert.Equal("Oczyszczalnia", rodzaj.Text);
+                    Assert.Equal("00-950", Field<TextEdit>(okno, "Adres_KodPocztowy").Text);
+
+                    int zmiany = 0;
+                    nazwa.EditValueChanged += (s, e) => zmiany++;
+                    Type(nazwa, "Oczyszczalnia Południe");
+                    Type(Field<TextEdit>(okno, "Adres_Miasto"), "Kraków");
+                    Assert.Equal(1, zmiany);
+                    Assert.Equal("Oczyszczalnia Południe", nazwa.EditValue);
+
+                    Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    Assert.Equal("Oczyszczalnia Południe", odbiornik.Nazwa);
+                    Assert.Equal("Kraków", odbiornik.Adres_Miasto);
+                    Assert.Equal("ul. Wodna 5", odbiornik.Adres_Ulica);
+                }
+            });
+        }
+
+        [Fact]
+        public void MeterWindowSwitchesToNetworkSettingsWhenTheUserTicksTheBox()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.Waga.MiernikWagowy_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var sieciowy = Field<CheckEdit>(okno, "MiernikSieciowy");
+                    var port = Field<DevExpress.XtraLayout.LayoutControlGroup>(okno, "Grupa_PortSzeregowy");
+                    var ip = Field<DevExpress.XtraLayout.LayoutControlGroup>(okno, "Grupa_KomunikacjaIP");
+                    Assert.False(sieciowy.Checked);
+                    Assert.Equal("Miernik sieciowy (TCP/IP)", sieciowy.Controls.OfType<CheckBox>().Single().Text);
+                    Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Always, port.Visibility);
+                    Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Never, ip.Visibility);
+
+                    sieciowy.Controls.OfType<CheckBox>().Single().Checked = true;
+                    Assert.True(sieciowy.Checked);
+                    Assert.Equal(true, sieciowy.EditValue);
+                    Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Never, port.Visibility);
+                    Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Always, ip.Visibility);
+                }
+            });
+        }
+
+        [Fact]
+        public void MeterWindowOffersItsUnitsAndKeepsDataBitsWithinFiveToEight()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.Waga.MiernikWagowy_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var jednostka = Field<ComboBoxEdit>(okno, "cmbJednostka");
+                    Assert.Equal(new object[] { "kg", "g", "t" }, jednostka.Properties.Items.Cast<object>());
+                    int wybory = 0;
+                    jednostka.SelectedIndexChanged += (s, e) => wybory++;
+                    jednostka.SelectedIndex = 2;
+                    Assert.Equal("t", jednostka.EditValue);
+                    Assert.Equal("t", jednostka.Text);
+                    Assert.Equal(1, wybory);
+
+                    var bity = Field<SpinEdit>(okno, "BityDanych");
+                    Type(bity, "12");
+                    Assert.Equal(8m, bity.Value);
+                    Type(bity, "6,6");
+                    Assert.Equal(7m, bity.Value);
+                    Type(bity, "3");
+                    Assert.Equal(5m, bity.Value);
+                }
+            });
+        }
+    }
+}
