@@ -97,5 +97,38 @@ namespace Allemex.Tests
             reader.CommitChanges();
             Assert.Empty(new XPCollection<PozycjaDecyzjiSprzet>(new Session(Layer(cs))));
         }
+            [Fact]
+        public void SavingADecisionChangedMeanwhileByAnotherSessionFails()
+        {
+            string cs = NewConnection();
+            var first = new UnitOfWork(Layer(cs));
+            var d = new DecyzjaSprzet(first) { NumerDecyzji = "L-1" };
+            first.CommitChanges();
+
+            var second = new UnitOfWork(Layer(cs));
+            var same = second.GetObjectByKey<DecyzjaSprzet>(d.Id);
+            same.Komentarz = "drugi";
+            second.CommitChanges();
+
+            d.Komentarz = "pierwszy";
+            Assert.Throws<DevExpress.Xpo.DB.Exceptions.LockingException>(() => first.CommitChanges());
+            Assert.Equal("drugi", new Session(Layer(cs)).GetObjectByKey<DecyzjaSprzet>(d.Id).Komentarz);
+        }
+
+        [Fact]
+        public void NestedUnitOfWorkReachesTheStoreOnlyThroughItsParent()
+        {
+            string cs = NewConnection();
+            var parent = new UnitOfWork(Layer(cs));
+            var nested = parent.BeginNestedUnitOfWork();
+            new DecyzjaSprzet(nested) { NumerDecyzji = "N-1" };
+            nested.CommitChanges();
+
+            var probe = CriteriaOperator.Parse("NumerDecyzji = 'N-1'");
+            Assert.Equal("N-1", parent.GetObjectsToSave().OfType<DecyzjaSprzet>().Single().NumerDecyzji);
+            Assert.Null(new Session(Layer(cs)).FindObject<DecyzjaSprzet>(probe));
+            parent.CommitChanges();
+            Assert.NotNull(new Session(Layer(cs)).FindObject<DecyzjaSprzet>(probe));
+        }
     }
 }

@@ -34,6 +34,7 @@ namespace DevExpress.Data.Filtering
                 case bool b: return b ? "True" : "False";
                 case DateTime d: return "#" + d.ToString(d.TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "#";
                 case Guid g: return "{" + g + "}";
+                case byte[] bytes: return "0x" + BitConverter.ToString(bytes).Replace("-", "");
                 case Enum e: return Convert.ToInt64(e).ToString(CultureInfo.InvariantCulture);
                 case decimal m: return m.ToString(CultureInfo.InvariantCulture) + "m";
                 case double db: return db.ToString("R", CultureInfo.InvariantCulture);
