@@ -71,7 +71,9 @@ namespace DevExpress.XtraBars
             var n = Edit?.GetType().Name;
             if (n != null && n.StartsWith("RepositoryItem"))
             {
-                var t = Edit.GetType().Assembly.GetType("DevExpress.XtraEditors." + n.Substring("RepositoryItem".Length));
+                var asm = Edit.GetType().Assembly;
+                var kind = "DevExpress.XtraEditors." + n.Substring("RepositoryItem".Length);
+                var t = asm.GetType(kind) ?? asm.GetType(kind + "Edit") ?? asm.GetType(kind + "Control");
                 if (t != null && typeof(BaseEdit).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 {
                     try { var be = (BaseEdit)Activator.CreateInstance(t); be.Properties.Assign(Edit); return be; }

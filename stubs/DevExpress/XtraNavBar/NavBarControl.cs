@@ -122,8 +122,9 @@ namespace DevExpress.XtraNavBar
                     bool container = g.GroupStyle == NavBarGroupStyle.ControlContainer && g.ControlContainer != null;
                     if (g.ControlContainer != null)
                     {
-                        g.ControlContainer.Visible = show && g.Expanded && container;
-                        if (g.ControlContainer.Visible)
+                        bool vis = show && g.Expanded && container;
+                        g.ControlContainer.Visible = vis;
+                        if (vis)
                         {
                             int h = g.GroupClientHeight > 0 ? g.GroupClientHeight : g.ControlContainer.Height;
                             g.ControlContainer.SetBounds(0, y, w, h);
