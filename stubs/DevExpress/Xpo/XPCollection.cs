@@ -13,6 +13,7 @@ namespace DevExpress.Xpo
         public XPCollection(IContainer container) { container?.Add(this); }
         public XPCollection(Type objType) : this((Session)null, objType) { }
         public XPCollection(Type objType, CriteriaOperator theCriteria, params SortProperty[] sortProperties) : this((Session)null, objType, theCriteria, sortProperties) { }
+        public XPCollection(Type objType, CriteriaOperator theCriteria, SortingCollection sorting) : this((Session)null, objType, theCriteria, sorting) { }
         public XPCollection(Session session, Type objType) : this(session, objType, (CriteriaOperator)null) { }
         public XPCollection(Session session, Type objType, bool loadingEnabled) : this(session, objType, (CriteriaOperator)null) { LoadingEnabled = loadingEnabled; }
         public XPCollection(Session session, Type objType, bool loadingEnabled, bool selectDeleted) : this(session, objType, (CriteriaOperator)null) { LoadingEnabled = loadingEnabled; SelectDeleted = selectDeleted; }

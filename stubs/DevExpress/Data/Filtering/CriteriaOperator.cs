@@ -46,6 +46,14 @@ namespace DevExpress.Data.Filtering
         internal static readonly Dictionary<string, ICustomFunctionOperator> CustomFunctions = new Dictionary<string, ICustomFunctionOperator>(StringComparer.OrdinalIgnoreCase);
         internal static readonly Dictionary<string, ICustomAggregate> CustomAggregates = new Dictionary<string, ICustomAggregate>(StringComparer.OrdinalIgnoreCase);
 
+        public static implicit operator CriteriaOperator(bool value) => new OperandValue(value);
+        public static implicit operator CriteriaOperator(int value) => new OperandValue(value);
+        public static implicit operator CriteriaOperator(long value) => new OperandValue(value);
+        public static implicit operator CriteriaOperator(decimal value) => new OperandValue(value);
+        public static implicit operator CriteriaOperator(double value) => new OperandValue(value);
+        public static implicit operator CriteriaOperator(DateTime value) => new OperandValue(value);
+        public static implicit operator CriteriaOperator(Guid value) => new OperandValue(value);
+
         public static CriteriaOperator operator &(CriteriaOperator left, CriteriaOperator right) => And(left, right);
         public static CriteriaOperator operator |(CriteriaOperator left, CriteriaOperator right) => Or(left, right);
         public static CriteriaOperator operator !(CriteriaOperator operand) => new UnaryOperator(UnaryOperatorType.Not, operand);
