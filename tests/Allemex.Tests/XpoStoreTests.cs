@@ -92,6 +92,8 @@ namespace Allemex.Tests
             Assert.Equal(3, saved.Pozycje.Count);
             Assert.Equal("1, 4", saved.DaneGrupSprzetu());
             Assert.Equal("1.1", saved.DaneRodzajowSprzetu());
+            Assert.Same(saved, reader.FindObject<DecyzjaSprzet>(CriteriaOperator.Parse("Pozycje[Typ = 0].Count() = 2 and StartsWith(NumerDecyzji, 'D-') and IsNull(Komentarz, '') = ''")));
+            Assert.Equal(new[] { "1", "4" }, reader.Query<PozycjaDecyzjiSprzet>().Where(p => p.Decyzja.NumerDecyzji == "D-7" && p.Typ == 0).OrderBy(p => p.NumerGrupy).Select(p => p.NumerGrupy).ToArray());
 
             saved.Delete();
             reader.CommitChanges();
