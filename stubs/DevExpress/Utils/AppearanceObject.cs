@@ -50,6 +50,7 @@ namespace DevExpress.Utils
         public bool UseBorderColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseImage { get; set; }
+        public bool UseFontStyleDelta { get; set; }
         public bool UseTextOptions { get; set; }
         public void Assign(AppearanceOptions s) { UseBackColor = s.UseBackColor; UseForeColor = s.UseForeColor; UseBorderColor = s.UseBorderColor; UseFont = s.UseFont; UseImage = s.UseImage; UseTextOptions = s.UseTextOptions; }
     }
@@ -61,6 +62,7 @@ namespace DevExpress.Utils
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
         public HKeyPrefix HotkeyPrefix { get; set; }
+        public HorzAlignment HorzAlignment { get => HAlignment; set => HAlignment = value; }
         public void Assign(TextOptions s) { HAlignment = s.HAlignment; VAlignment = s.VAlignment; WordWrap = s.WordWrap; Trimming = s.Trimming; HotkeyPrefix = s.HotkeyPrefix; }
     }
     public enum HorzAlignment { Default, Near, Center, Far }

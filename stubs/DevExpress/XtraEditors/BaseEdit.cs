@@ -59,6 +59,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public BaseEditErrorImageOptions ErrorImageOptions { get; }
+        public ErrorIconAlignment ErrorIconAlignment { get => ErrorImageOptions.Alignment; set => ErrorImageOptions.Alignment = value; }
         public Image ErrorIcon { get => ErrorImageOptions.Image; set => ErrorImageOptions.Image = value; }
         public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorIconType { get; private set; }
         // The error message shown beside the editor (nothing shown when empty).

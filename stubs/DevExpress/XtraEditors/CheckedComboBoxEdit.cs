@@ -35,6 +35,7 @@ namespace DevExpress.XtraEditors
             var list = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = BorderStyle.None };
             foreach (CheckedListBoxItem i in Properties.Items) list.Items.Add(i.ToString(), i.CheckState);
             list.Height = Math.Max(1, Math.Min(Properties.Items.Count, Math.Max(Properties.DropDownRows, 7))) * list.ItemHeight + 6;
+            if (Properties.HasDrawListBoxItem) { list.DrawMode = DrawMode.OwnerDrawFixed; list.DrawItem += (s, e) => { e.DrawBackground(); var a = new ListBoxDrawItemEventArgs(e.Index, e.Index >= 0 ? Properties.Items[e.Index] : null, e.Bounds, new DevExpress.Utils.Drawing.GraphicsCache(e.Graphics)); Properties.RaiseDrawListBoxItem(this, a); if (!a.Handled && e.Index >= 0) TextRenderer.DrawText(e.Graphics, list.Items[e.Index].ToString(), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left); }; }
             list.ItemCheck += (s, e) => { Properties.Items[e.Index].CheckState = e.NewValue; BeginInvoke((Action)SyncValue); };
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) ClosePopup(); };
             return list;

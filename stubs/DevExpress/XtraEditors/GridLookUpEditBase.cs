@@ -9,5 +9,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEditBase();
         public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
+        public object GetRow() => GetSelectedDataRow();
     }
 }

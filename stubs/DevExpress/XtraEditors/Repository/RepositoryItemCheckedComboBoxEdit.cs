@@ -12,5 +12,8 @@ namespace DevExpress.XtraEditors.Repository
         public string SelectAllItemCaption { get; set; } = "(Select All)";
         public bool SelectAllItemVisible { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
+        public event ListBoxDrawItemEventHandler DrawListBoxItem;
+        internal bool HasDrawListBoxItem => DrawListBoxItem != null;
+        internal void RaiseDrawListBoxItem(object sender, ListBoxDrawItemEventArgs e) => DrawListBoxItem?.Invoke(sender, e);
     }
 }

@@ -13,6 +13,10 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.AppearanceObject AppearanceDropDownHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public int DropDownItemHeight { get; set; }
         public bool AutoComplete { get; set; } = true;
+        public object EditValue { get; set; }
+        // A list given as the data source becomes the items.
+        public object DataSource { get => dataSource; set { dataSource = value; Items.BeginUpdate(); Items.Clear(); if (value is System.Collections.IEnumerable e) foreach (var i in e) Items.Add(i); Items.EndUpdate(); } }
+        object dataSource;
         public bool CaseSensitiveSearch { get; set; }
         public bool Sorted { get; set; }
         public bool HighlightedItemStyle { get; set; }
