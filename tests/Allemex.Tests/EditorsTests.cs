@@ -6,6 +6,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
 
+// Windows drawn on several threads at once crash Mono's text drawing (libgdiplus/pango is not
+// thread-safe), so the test classes of this assembly run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Allemex.Tests
 {
     /// <summary>
