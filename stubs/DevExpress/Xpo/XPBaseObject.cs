@@ -52,9 +52,7 @@ namespace DevExpress.Xpo
             if (!forLoad)
             {
                 this.session.RegisterNew(this);
-                loadingCount++;
-                try { AfterConstruction(); }
-                finally { loadingCount--; }
+                AfterConstruction();
             }
         }
 
