@@ -85,6 +85,8 @@ namespace DevExpress.XtraBars
             v.Tag = link;
             v.Name = Name;
             Views.Add(v);
+            if (v is ToolStripMenuItem m && ItemShortcut != null && ItemShortcut.IsExist && ToolStripManager.IsValidShortcut(ItemShortcut.Key))
+                m.ShortcutKeys = ItemShortcut.Key;
             UpdateView(v);
             return v;
         }

@@ -122,7 +122,6 @@ namespace DevExpress.XtraBars
                 foreach (var bar in kv.Value) strips.Add(bar.Strip = CreateStrip(bar));
                 kv.Key.SetStrips(strips);
             }
-            if (form is Form f && mainMenu?.Strip is MenuStrip ms) f.MainMenuStrip = ms;
         }
 
         BarDockControl AddDockControl(DockStyle side)

@@ -216,9 +216,15 @@ namespace DevExpress.XtraLayout
             int h = ci.Height > 8 ? ci.Height - 4 - labelH : c.Height;
             h = Math.Max(h, 18);
             if (grow.TryGetValue(ci, out var more)) h += more;
+            int cw = Math.Max(w - labelW, 10);
+            if (ci.SizeConstraintsType == SizeConstraintsType.Custom)
+            {
+                if (ci.MaxSize.Width > labelW) cw = Math.Min(cw, ci.MaxSize.Width - labelW);
+                if (ci.MaxSize.Height > labelH + 8) h = Math.Min(h, ci.MaxSize.Height - labelH - 4);
+            }
             if (c.Parent != host) host.Controls.Add(c);
             if (ci.HiddenByLayout) { c.Visible = true; ci.HiddenByLayout = false; }
-            c.SetBounds(x + labelW, y + labelH, Math.Max(w - labelW, 10), h);
+            c.SetBounds(x + labelW, y + labelH, cw, h);
             return labelH + h;
         }
 
