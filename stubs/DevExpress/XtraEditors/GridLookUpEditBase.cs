@@ -10,5 +10,12 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEditBase();
         public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
         public object GetRow() => GetSelectedDataRow();
+        // A pop-up row shows the values of the view's visible columns.
+        protected override string RowText(object row)
+        {
+            var parts = new List<string>();
+            foreach (var c in Properties.View.VisibleColumns) parts.Add(Convert.ToString(RepositoryItemLookUpEditBase.GetMemberValue(row, c.FieldName)));
+            return parts.Count > 1 ? string.Join("  |  ", parts) : base.RowText(row);
+        }
     }
 }

@@ -12,7 +12,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         object dataSource;
         string displayMember = "", valueMember = "";
-        public object DataSource { get => dataSource; set { dataSource = value; Changed(); } }
+        public object DataSource { get => dataSource; set { dataSource = value; OnDataSourceChanged(); Changed(); } }
+        protected virtual void OnDataSourceChanged() { }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; Changed(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; Changed(); } }
         public bool ShowFooter { get; set; }
@@ -20,13 +21,15 @@ namespace DevExpress.XtraEditors.Repository
         // The rows of the data source (a list, a list source such as a DataTable, or any sequence).
         public IList GetRows()
         {
-            object src = dataSource;
+            object src = RowSource;
             if (src == null) return new object[0];
             if (src is IListSource ls) src = ls.GetList();
             if (src is IList l) return l;
             if (src is IEnumerable e) { var list = new List<object>(); foreach (var o in e) list.Add(o); return list; }
             return new object[0];
         }
+        // Where the rows come from: the data source.
+        protected virtual object RowSource => dataSource;
         // The value of a member ("A" or "A.B") of a row; the row itself when the member is empty.
         public static object GetMemberValue(object row, string member)
         {
@@ -63,7 +66,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (editValue == null || editValue is DBNull) return base.GetDisplayText(format, null);
             var row = GetRowByKeyValue(editValue);
-            return base.GetDisplayText(format, row != null ? GetDisplayValue(row) : (dataSource == null ? editValue : null));
+            return base.GetDisplayText(format, row != null ? GetDisplayValue(row) : (RowSource == null ? editValue : null));
         }
     }
 }
