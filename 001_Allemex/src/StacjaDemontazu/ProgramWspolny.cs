@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+using DevExpress.Xpo;
+
+namespace Allemex
+{
+    /// <summary>
+    /// What the program's windows reach as Program.X: the main window, which shows the windows
+    /// opened on its tabs, and the connection its start-up made.
+    /// </summary>
+    public static class Program
+    {
+        /// <summary>
+        /// Set by the main window when it loads.
+        /// </summary>
+        public static Form OknoGlowne { get; set; }
+
+        /// <summary>
+        /// The default session of the connection that the start-up made.
+        /// </summary>
+        public static Session Session => XpoDefault.Session;
+
+        /// <summary>
+        /// The unit of work of that connection that windows share; its owner commits it.
+        /// </summary>
+        public static UnitOfWork CurrentUnitsOfWork { get; set; }
+
+        /// <summary>
+        /// Shows the window as a tab of the main window.
+        /// </summary>
+        public static void OtworzOknoNaKarcie(Form Okno)
+        {
+            Okno.MdiParent = OknoGlowne;
+            Okno.Show();
+        }
+    }
+}
