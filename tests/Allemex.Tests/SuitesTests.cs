@@ -1,5 +1,11 @@
+using System;
 using System.Drawing;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Allemex.CRM;
+using DevExpress.XtraGauges.Win;
+using DevExpress.XtraGauges.Win.Gauges.Digital;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.Printing.Native;
@@ -12,6 +18,35 @@ namespace Allemex.Tests
     /// </summary>
     public class SuitesTests
     {
+        private static void OnSta(Action body)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the window did not finish");
+            if (error != null) throw new Exception("on the window's thread: " + error, error);
+        }
+
+        [Fact]
+        public void WeighingMeterWindowShowsItsEightDigitGauge()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.Waga.MiernikWagowy_Monitor())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var kontener = (GaugeControl)okno.Controls.Find("Masa_Kontener", true).Single();
+                    Assert.True(kontener.Visible);
+                    var gauge = (DigitalGauge)kontener.Gauges.Single();
+                    Assert.Equal(8, gauge.DigitCount);
+                    Assert.Equal("8", ((DigitalBackgroundLayerComponent)gauge.Layers.Single()).WhiteDigit);
+                    okno.Close();
+                }
+            });
+        }
+
         [Fact]
         public void ElementMapyPlacesTheDotAtItsParsedCoordinates()
         {
