@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress types DevExpress.Skins.ColorCreator and CommonColors: named skin colours; without skins each name gives its fallback colour.
+// Stand-in for the DevExpress type DevExpress.Skins.ColorCreator (with CommonColors): named skin colours; without skins each name gives its fallback colour.
 using System;
 using System.Drawing;
 

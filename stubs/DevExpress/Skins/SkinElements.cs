@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress types DevExpress.Skins.ISkinElementDataProvider, SkinProductId and CommonSkins: which skin product and element an element is painted with.
+// Stand-in for the DevExpress type DevExpress.Skins.ISkinElementDataProvider (with SkinProductId, CommonSkins): which skin product and element an element is painted with.
 using System;
 
 namespace DevExpress.Skins

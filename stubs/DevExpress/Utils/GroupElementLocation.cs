@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress types DevExpress.Utils.GroupElementLocation and GroupStyle: where a group's caption image sits and how the group looks.
+// Stand-in for the DevExpress type DevExpress.Utils.GroupElementLocation (with GroupStyle): where a group's caption image sits and how the group looks.
 namespace DevExpress.Utils
 {
     public enum GroupElementLocation { Default, BeforeText, AfterText }

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress types DevExpress.XtraEditors.FindMode and FilterEditorViewMode: when a find panel searches, how a filter editor shows.
+// Stand-in for the DevExpress type DevExpress.XtraEditors.FindMode (with FilterEditorViewMode): when a find panel searches, how a filter editor shows.
 namespace DevExpress.XtraEditors
 {
     public enum FindMode { Default, Always, FindClick }

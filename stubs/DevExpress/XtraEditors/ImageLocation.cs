@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress types DevExpress.XtraEditors.ImageLocation and ImageAlignToText: where a button's image sits.
+// Stand-in for the DevExpress type DevExpress.XtraEditors.ImageLocation (with ImageAlignToText): where a button's image sits.
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }

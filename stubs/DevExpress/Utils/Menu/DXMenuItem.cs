@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress types DevExpress.Utils.Menu.DXMenuItem, DXPopupMenu and DXMenuItemCollection: menu items whose Click runs when picked; a pop-up menu shows them as a context menu.
+// Stand-in for the DevExpress type DevExpress.Utils.Menu.DXMenuItem (with DXPopupMenu, DXMenuItemCollection): menu items whose Click runs when picked; a pop-up menu shows them as a context menu.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress types DevExpress.XtraEditors.Controls.CloseUpEventArgs and ClosedEventArgs: a pop-up closing with the value picked in it.
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Controls.CloseUpEventArgs (with ClosedEventArgs): a pop-up closing with the value picked in it.
 using System;
 
 namespace DevExpress.XtraEditors.Controls

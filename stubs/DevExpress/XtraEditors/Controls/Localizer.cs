@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress types DevExpress.XtraEditors.Controls.Localizer and StringId: the texts of the editors' own buttons.
+// Stand-in for the DevExpress type DevExpress.XtraEditors.Controls.Localizer (with StringId): the texts of the editors' own buttons.
 namespace DevExpress.XtraEditors.Controls
 {
     public class Localizer
