@@ -1,6 +1,7 @@
 using DevExpress.Xpo;
 using System;
 using System.ComponentModel;
+using DisplayNameAttribute = DevExpress.Xpo.DisplayNameAttribute;
 using Allemex.Dodatki.Model;
 using DevExpress.XtraEditors;
 using System.Linq;

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.ComponentModel;
+using DisplayNameAttribute = DevExpress.Xpo.DisplayNameAttribute;
 using DevExpress.Xpo;
 using Allemex.Dodatki.Model;
 

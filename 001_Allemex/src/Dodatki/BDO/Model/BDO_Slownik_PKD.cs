@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using DisplayNameAttribute = DevExpress.Xpo.DisplayNameAttribute;
 using System.Xml.XPath;
 using DevExpress.Xpo;
 using Allemex.Dodatki.Model;

@@ -11,6 +11,7 @@ namespace Allemex.Dodatki.BDO.Model
     using DevExpress.Data.Filtering;
     using DevExpress.Xpo.DB;
     using System.ComponentModel;
+    using DisplayNameAttribute = DevExpress.Xpo.DisplayNameAttribute;
 
     /// <summary>
     /// XPO keeps a lock field for this row. If two sessions change the same report, the second save

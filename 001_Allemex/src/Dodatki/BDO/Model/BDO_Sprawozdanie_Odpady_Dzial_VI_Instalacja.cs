@@ -1,5 +1,6 @@
 using DevExpress.Xpo;
 using System.ComponentModel;
+using DisplayNameAttribute = DevExpress.Xpo.DisplayNameAttribute;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;

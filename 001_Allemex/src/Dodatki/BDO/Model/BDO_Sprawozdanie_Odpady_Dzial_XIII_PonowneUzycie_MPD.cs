@@ -1,6 +1,7 @@
 namespace Allemex.Dodatki.BDO.Model
 {
     using System.ComponentModel;
+    using DisplayNameAttribute = DevExpress.Xpo.DisplayNameAttribute;
 
     using DevExpress.Data.Filtering;
     using DevExpress.Xpo;
