@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text;
 
 namespace Allemex.Narzedzia.Extensions
 {
@@ -17,6 +18,24 @@ namespace Allemex.Narzedzia.Extensions
             var lista = new List<T>(Zrodlo);
             foreach (var element in lista) Akcja(element);
             return lista;
+        }
+
+        /// <summary>
+        /// The text that Tekst holds in Base64 (UTF-8); text that is not Base64 is given back as it is.
+        /// </summary>
+        public static string DecodeBase64(this string Tekst)
+        {
+            if (string.IsNullOrEmpty(Tekst)) return Tekst;
+            try { return Encoding.UTF8.GetString(Convert.FromBase64String(Tekst)); }
+            catch (FormatException) { return Tekst; }
+        }
+
+        /// <summary>
+        /// The right part of Tekst from position Od; the whole text when Od is outside it.
+        /// </summary>
+        public static string RightStr(this string Tekst, int Od)
+        {
+            return Od <= 0 || Od >= Tekst.Length ? Tekst : Tekst.Substring(Od);
         }
     }
 }

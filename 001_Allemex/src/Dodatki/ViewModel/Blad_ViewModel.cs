@@ -36,6 +36,14 @@ namespace Allemex.Dodatki.ViewModel
         public List<Blad_Element_ViewModel> Szczegoly { get; set; } = new List<Blad_Element_ViewModel>();
 
         /// <summary>
+        /// Set by the registry clients: whether the call failed, the message of the failure and
+        /// the group of calls it belongs to.
+        /// </summary>
+        public bool Blad { get; set; }
+        public string Wiadomosc { get; set; }
+        public string Ramka { get; set; }
+
+        /// <summary>
         /// Returns the details as indented JSON, or an empty string if building or serializing
         /// throws; decoding runs only while JSON is still null.
         /// </summary>
