@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraPrinting.Document: the created document, a list of pages each holding the texts printed on it.
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.Document: the created document of a printing system, a list of pages each holding the texts printed on it.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -25,20 +25,5 @@ namespace DevExpress.XtraPrinting
             foreach (var p in Pages) foreach (var t in p.Texts) sb.AppendLine(t);
             return sb.ToString();
         }
-    }
-
-    public class Page
-    {
-        public int Index { get; internal set; }
-        public int PageIndex { get { return Index; } }
-        /// <summary>The texts printed on the page, in print order.</summary>
-        public List<string> Texts { get; } = new List<string>();
-        public List<Brick> Bricks { get; } = new List<Brick>();
-    }
-
-    public class PageList : Collection<Page>
-    {
-        public void AddRange(IEnumerable<Page> pages) { foreach (var p in pages) Add(p); }
-        protected override void InsertItem(int index, Page item) { base.InsertItem(index, item); for (int i = 0; i < Count; i++) this[i].Index = i; }
     }
 }

@@ -115,15 +115,5 @@ namespace DevExpress.XtraPrinting
         public object ValueOf(string name) { return null; }
     }
 
-    public class PageWatermark
-    {
-        public string Text { get; set; }
-        public Image Image { get; set; }
-        public Font Font { get; set; }
-        public Color ForeColor { get; set; }
-        public int TextTransparency { get; set; }
-        public bool ShowBehind { get; set; }
-    }
-
     public enum PrintingSystemCommand { None, Print, PrintDirect, PageSetup, ExportPdf, ExportXls, ExportXlsx, ExportRtf, ExportDocx, ExportCsv, ExportTxt, ExportHtm, ExportGraphic, FitPage, SendPdf, SendXls, SendXlsx, Parameters, ClosePreview, Open, Save, Watermark, Scale, Find, Zoom, ZoomIn, ZoomOut, EditPageHF, Customize, DocumentMap, Thumbnails, Background, FillBackground, HandTool, Magnifier, MultiplePages, ViewWholePage, Pointer, StopPageBuilding, SubmitParameters, File, View, Background2 }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraReports.UI.Band: a horizontal strip of a report holding controls; the bands of each kind share this file.
+// Stand-in for the DevExpress type DevExpress.XtraReports.UI.Band: a horizontal strip of a report holding controls; prints its controls (with page breaks before/after as set).
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -7,10 +7,15 @@ using DevExpress.XtraPrinting;
 namespace DevExpress.XtraReports.UI
 {
     public enum BandKind { None, TopMargin, ReportHeader, PageHeader, GroupHeader, Detail, DetailReport, GroupFooter, ReportFooter, PageFooter, BottomMargin, SubBand, VerticalHeader, VerticalDetail, VerticalTotal }
+
     public enum PageBreak { None, BeforeBand, AfterBand, BeforeBandExceptFirstEntry, AfterBandExceptLastEntry }
+
     public enum GroupUnion { None, WholePage, WithFirstDetail }
+
     public enum GroupFooterUnion { None, WithLastDetail }
+
     public enum XRColumnSortOrder { None, Ascending, Descending }
+
     public enum PageFooterHeaderPrintOn { None, AllPages, NotWithReportHeader, NotWithReportFooter, NotWithReportHeaderAndReportFooter } 
 
     public class Band : XRControl
@@ -42,104 +47,8 @@ namespace DevExpress.XtraReports.UI
         public MultiColumnMode Mode { get; set; }
         public ColumnDirection Layout { get; set; }
     }
+
     public enum MultiColumnMode { None, UseColumnCount, UseColumnWidth }
+
     public enum ColumnDirection { DownThenAcross, AcrossThenDown }
-
-    public class SubBand : Band { public override BandKind BandKind { get { return BandKind.SubBand; } } }
-
-    public class SubBandCollection : Collection<SubBand>
-    {
-        public void AddRange(SubBand[] bands) { foreach (var b in bands) Add(b); }
-    }
-
-    public class DetailBand : Band
-    {
-        public override BandKind BandKind { get { return BandKind.Detail; } }
-        public XRGroupSortingSummary SortFields { get; } = new XRGroupSortingSummary();
-        public bool KeepTogetherWithDetailReports2 { get; set; }
-        public bool RepeatCountOnEmptyDataSource { get; set; }
-        public HierarchyPrintOptions HierarchyPrintOptions { get; } = new HierarchyPrintOptions();
-        public bool FillEmptySpace { get; set; }
-    }
-
-    public class HierarchyPrintOptions
-    {
-        public string KeyFieldName { get; set; }
-        public string ParentFieldName { get; set; }
-        public float Indent { get; set; }
-    }
-
-    public class XRGroupSortingSummary : Collection<GroupField>
-    {
-        public void AddRange(GroupField[] fields) { foreach (var f in fields) Add(f); }
-    }
-
-    public class TopMarginBand : Band { public override BandKind BandKind { get { return BandKind.TopMargin; } } }
-    public class BottomMarginBand : Band { public override BandKind BandKind { get { return BandKind.BottomMargin; } } }
-    public class ReportHeaderBand : Band { public override BandKind BandKind { get { return BandKind.ReportHeader; } } }
-    public class ReportFooterBand : Band
-    {
-        public override BandKind BandKind { get { return BandKind.ReportFooter; } }
-        public bool PrintAtBottom { get; set; }
-    }
-
-    public class PageBand : Band
-    {
-        public PageFooterHeaderPrintOn PrintOn { get; set; } = PageFooterHeaderPrintOn.AllPages;
-    }
-    public class PageHeaderBand : PageBand { public override BandKind BandKind { get { return BandKind.PageHeader; } } }
-    public class PageFooterBand : PageBand { public override BandKind BandKind { get { return BandKind.PageFooter; } } }
-
-    public class GroupBand : Band
-    {
-        public int Level { get; set; }
-        public bool RepeatEveryPage { get; set; }
-    }
-
-    public class GroupHeaderBand : GroupBand
-    {
-        public override BandKind BandKind { get { return BandKind.GroupHeader; } }
-        public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
-        public GroupUnion GroupUnion { get; set; }
-        public GroupSortingSummary SortingSummary { get; } = new GroupSortingSummary();
-    }
-
-    public class GroupSortingSummary
-    {
-        public bool Enabled { get; set; }
-        public string FieldName { get; set; }
-        public XRColumnSortOrder SortOrder { get; set; }
-    }
-
-    public class GroupFooterBand : GroupBand
-    {
-        public override BandKind BandKind { get { return BandKind.GroupFooter; } }
-        public GroupFooterUnion GroupUnion { get; set; }
-        public bool PrintAtBottom { get; set; }
-    }
-
-    public class GroupField
-    {
-        public GroupField() { }
-        public GroupField(string fieldName) { FieldName = fieldName; }
-        public GroupField(string fieldName, XRColumnSortOrder sortOrder) { FieldName = fieldName; SortOrder = sortOrder; }
-        public string FieldName { get; set; }
-        public XRColumnSortOrder SortOrder { get; set; } = XRColumnSortOrder.Ascending;
-    }
-
-    public class GroupFieldCollection : Collection<GroupField>
-    {
-        public void AddRange(GroupField[] fields) { foreach (var f in fields) Add(f); }
-    }
-
-    public class BandCollection : Collection<Band>
-    {
-        private readonly XtraReportBase owner;
-        public BandCollection(XtraReportBase owner) { this.owner = owner; }
-        public Band this[string name] { get { foreach (var b in this) if (b.Name == name) return b; return null; } }
-        public Band this[BandKind kind] { get { foreach (var b in this) if (b.BandKind == kind) return b; return null; } }
-        public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
-        public Band GetBandByType(Type bandType) { foreach (var b in this) if (bandType.IsInstanceOfType(b)) return b; return null; }
-        protected override void InsertItem(int index, Band item) { item.Parent = owner; base.InsertItem(index, item); }
-    }
 }

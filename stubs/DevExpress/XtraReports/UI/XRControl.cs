@@ -17,12 +17,15 @@ namespace DevExpress.XtraReports.UI
         public bool Cancel { get; set; }
     }
 
-    public class XRControl : Component
+    public class XRControl : Component, ISupportInitialize
     {
         private string text = "";
         private XRControlCollection controls;
 
         public XRControl() { }
+
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
 
         public virtual string Name { get; set; }
         public virtual string Text

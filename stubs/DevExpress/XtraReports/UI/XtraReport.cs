@@ -13,6 +13,7 @@ using DevExpress.XtraReports.Parameters;
 namespace DevExpress.XtraReports.UI
 {
     public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }
+
     public enum ScriptLanguage { CSharp, VisualBasic, JScript }
 
     public class XtraReport : XtraReportBase, IReport
@@ -233,13 +234,6 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    /// <summary>A report as the print tools see it.</summary>
-    public interface IReport : IComponent
-    {
-        PrintingSystemBase PrintingSystem { get; }
-        void CreateDocument();
-    }
-
     public class ParametersRequestEventArgs : EventArgs
     {
         public ParametersRequestEventArgs(ParameterInfo[] parametersInformation) { ParametersInformation = parametersInformation; }
@@ -251,11 +245,5 @@ namespace DevExpress.XtraReports.UI
         public ParameterInfo(Parameter parameter, Control editor) { Parameter = parameter; Editor = editor; }
         public Parameter Parameter { get; private set; }
         public Control Editor { get; set; }
-    }
-
-    public class XRWatermark : PageWatermark
-    {
-        public string ImageViewMode { get; set; }
-        public int ImageTransparency { get; set; }
     }
 }

@@ -87,20 +87,4 @@ namespace DevExpress.XtraReports.UI
         public bool PrintOnEmptyDataSource { get; set; } = true;
         public bool BlankDetailCount { get; set; }
     }
-
-    public class DetailReportBand : XtraReportBase
-    {
-        public override BandKind BandKind { get { return BandKind.DetailReport; } }
-        public int Level { get; set; }
-
-        internal override void PrintTo(Page page, DataContext data)
-        {
-            if (!Visible) return;
-            var e = new CancelEventArgs();
-            OnBeforePrint(e);
-            if (e.Cancel) return;
-            PrintBands(data);
-            OnAfterPrint(EventArgs.Empty);
-        }
-    }
 }

@@ -1,0 +1,13 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.CheckBoxBrick: a brick showing a check box state.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace DevExpress.XtraPrinting
+{
+    public class CheckBoxBrick : VisualBrick
+    {
+        public System.Windows.Forms.CheckState CheckState { get; set; }
+        public bool Checked { get { return CheckState == System.Windows.Forms.CheckState.Checked; } set { CheckState = value ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; } }
+    }
+}

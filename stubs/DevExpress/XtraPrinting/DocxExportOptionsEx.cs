@@ -1,0 +1,8 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.DocxExportOptionsEx: DOCX export settings including data-aware export.
+using System;
+using System.Text;
+
+namespace DevExpress.XtraPrinting
+{
+    public class DocxExportOptionsEx : DocxExportOptions { }
+}

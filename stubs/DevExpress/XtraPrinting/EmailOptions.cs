@@ -1,0 +1,14 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.EmailOptions: the e-mail settings of a document sent from the preview.
+using System;
+using System.Text;
+
+namespace DevExpress.XtraPrinting
+{
+    public class EmailOptions
+    {
+        public string RecipientAddress { get; set; }
+        public string RecipientName { get; set; }
+        public string Subject { get; set; }
+        public string Body { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.ExportTarget: the formats a control can be exported to.
+using System;
+using System.Text;
+
+namespace DevExpress.XtraPrinting
+{
+    public enum ExportTarget { Xls, Xlsx, Html, Mht, Pdf, PdfTextOnly, Text, Csv, Rtf, Docx, Image }
+}

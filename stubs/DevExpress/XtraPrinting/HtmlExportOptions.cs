@@ -1,0 +1,10 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.HtmlExportOptions: HTML export settings; MHT settings share this file.
+using System;
+using System.Text;
+
+namespace DevExpress.XtraPrinting
+{
+    public class HtmlExportOptions : HtmlExportOptionsBase { }
+
+    public class MhtExportOptions : HtmlExportOptionsBase { }
+}

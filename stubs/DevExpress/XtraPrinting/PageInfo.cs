@@ -1,0 +1,9 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.PageInfo: which page information a brick or control prints.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace DevExpress.XtraPrinting
+{
+    public enum PageInfo { None, Number, NumberOfTotal, RomLowNumber, RomHiNumber, DateTime, UserName, Total }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.PageInfoBrick: a brick showing page information.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace DevExpress.XtraPrinting
+{
+    public class PageInfoBrick : TextBrick
+    {
+        public PageInfo PageInfo { get; set; }
+        public string Format { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.PageOrientation: the page orientation of a printout.
+using System;
+using System.Text;
+
+namespace DevExpress.XtraPrinting
+{
+    public enum PageOrientation { Default, Portrait, Landscape }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.RtfExportOptions: RTF export settings, held as set.
+using System;
+using System.Text;
+
+namespace DevExpress.XtraPrinting
+{
+    public enum RtfExportMode { SingleFile, SingleFilePageByPage }
+
+    public class RtfExportOptions : PageByPageExportOptionsBase
+    {
+        public RtfExportMode ExportMode { get; set; }
+        public bool ExportWatermarks { get; set; }
+    }
+}

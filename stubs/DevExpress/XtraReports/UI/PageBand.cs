@@ -1,0 +1,13 @@
+// Stand-in for the DevExpress type DevExpress.XtraReports.UI.PageBand: the base of page header and footer bands.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.UI
+{
+    public class PageBand : Band
+    {
+        public PageFooterHeaderPrintOn PrintOn { get; set; } = PageFooterHeaderPrintOn.AllPages;
+    }
+}

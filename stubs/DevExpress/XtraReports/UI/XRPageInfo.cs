@@ -1,0 +1,30 @@
+// Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRPageInfo: prints the page number, page count, date or user name.
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.UI
+{
+    public class XRPageInfo : XRLabel
+    {
+        public PageInfo PageInfo { get; set; } = PageInfo.NumberOfTotal;
+        public string Format { get; set; }
+        public int StartPageNumber { get; set; } = 1;
+        public Band RunningBand { get; set; }
+        internal override void WriteContent(Page page, DataContext data)
+        {
+            string text;
+            switch (PageInfo)
+            {
+                case PageInfo.Number: text = (page.Index + 1).ToString(); break;
+                case PageInfo.NumberOfTotal: text = (page.Index + 1) + " / " + data.Pages.Count; break;
+                case PageInfo.DateTime: text = DateTime.Now.ToString(); break;
+                case PageInfo.UserName: text = Environment.UserName; break;
+                default: text = Text; break;
+            }
+            var fmt = string.IsNullOrEmpty(TextFormatString) ? Format : TextFormatString;
+            if (!string.IsNullOrEmpty(fmt) && PageInfo == PageInfo.DateTime) { try { text = string.Format(fmt, DateTime.Now); } catch (FormatException) { } }
+            page.Texts.Add(text);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRPanel: a container of report controls.
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.UI
+{
+    public class XRPanel : XRControl
+    {
+        public bool CanHaveChildren { get { return true; } }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRTableCell: a cell of a report table; a label with a width weight.
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.UI
+{
+    public class XRTableCell : XRLabel
+    {
+        public double Weight { get; set; } = 1;
+        public int RowSpan { get; set; } = 1;
+        public XRTableRow Row { get { return Parent as XRTableRow; } }
+    }
+}
