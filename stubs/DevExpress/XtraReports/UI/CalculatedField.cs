@@ -16,6 +16,19 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public event GetValueEventHandler GetValue;
+
+        /// <summary>The field's value for the current row: from its GetValue handlers, else from its expression.</summary>
+        internal object Evaluate(DataContext data)
+        {
+            if (GetValue != null)
+            {
+                var e = new GetValueEventArgs(data.Report, data.Row);
+                GetValue(this, e);
+                return e.Value;
+            }
+            object v;
+            return ExpressionEvaluator.TryEvaluate(Expression, data, out v) ? v : null;
+        }
     }
 
     public enum FieldType { None, String, DateTime, TimeSpan, Byte, Int16, Int32, Float, Double, Decimal, Boolean, Guid }

@@ -20,6 +20,8 @@ namespace DevExpress.XtraReports.UI
             if (string.IsNullOrEmpty(member)) return null;
             var dot = member.LastIndexOf('.');
             var field = dot >= 0 ? member.Substring(dot + 1) : member;
+            var cf = Report?.CalculatedFields[field];
+            if (cf != null && cf.Expression != "[" + field + "]") return cf.Evaluate(this);
             if (Row != null)
             {
                 var v = Field(Row, field);

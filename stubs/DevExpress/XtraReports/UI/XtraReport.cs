@@ -178,19 +178,41 @@ namespace DevExpress.XtraReports.UI
         {
             if (layoutBytes != null && !IsOwnLayout(layoutBytes)) return layoutBytes;
             var root = new XElement(LayoutRoot, new XAttribute("Name", Name ?? ""), new XAttribute("DisplayName", DisplayName ?? ""));
-            foreach (var band in Bands) AddControl(root, band);
+            var names = FieldNames();
+            foreach (var band in Bands) AddControl(root, band, names);
             foreach (var p in Parameters)
-                root.Add(new XElement("Parameter", new XAttribute("Name", p.Name ?? ""), new XAttribute("Value", Convert.ToString(p.Value, System.Globalization.CultureInfo.InvariantCulture) ?? "")));
+                root.Add(new XElement("Parameter", new XAttribute("Name", NameOf(p, p.Name, names) ?? ""), new XAttribute("Value", Convert.ToString(p.Value, System.Globalization.CultureInfo.InvariantCulture) ?? "")));
             return Encoding.UTF8.GetBytes(root.ToString());
         }
 
-        private static void AddControl(XElement root, XRControl c)
+        private static void AddControl(XElement root, XRControl c, System.Collections.Generic.Dictionary<object, string> names)
         {
-            if (!string.IsNullOrEmpty(c.Name))
-                root.Add(new XElement("Control", new XAttribute("Name", c.Name), new XAttribute("Text", c.Text ?? ""), new XAttribute("Visible", c.Visible)));
-            foreach (XRControl child in c.Controls) AddControl(root, child);
+            var name = NameOf(c, c.Name, names);
+            if (!string.IsNullOrEmpty(name))
+                root.Add(new XElement("Control", new XAttribute("Name", name), new XAttribute("Text", c.Text ?? ""), new XAttribute("Visible", c.Visible)));
+            foreach (XRControl child in c.Controls) AddControl(root, child, names);
             var rb = c as XtraReportBase;
-            if (rb != null) foreach (var b in rb.Bands) AddControl(root, b);
+            if (rb != null) foreach (var b in rb.Bands) AddControl(root, b, names);
+        }
+
+        private static string NameOf(object o, string name, System.Collections.Generic.Dictionary<object, string> names)
+        {
+            string field;
+            return !string.IsNullOrEmpty(name) ? name : names.TryGetValue(o, out field) ? field : null;
+        }
+
+        /// <summary>The report class's fields holding its controls and parameters, by object: the name a control or parameter goes by when the code gave it none.</summary>
+        private System.Collections.Generic.Dictionary<object, string> FieldNames()
+        {
+            var names = new System.Collections.Generic.Dictionary<object, string>();
+            for (var t = GetType(); t != null && t != typeof(XtraReport); t = t.BaseType)
+                foreach (var f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    if (!typeof(XRControl).IsAssignableFrom(f.FieldType) && !typeof(Parameter).IsAssignableFrom(f.FieldType)) continue;
+                    var v = f.GetValue(this);
+                    if (v != null && !names.ContainsKey(v)) names.Add(v, f.Name);
+                }
+            return names;
         }
 
         private static bool IsOwnLayout(byte[] bytes)
@@ -208,16 +230,22 @@ namespace DevExpress.XtraReports.UI
             if (!string.IsNullOrEmpty(name)) Name = name;
             var dn = (string)root.Attribute("DisplayName");
             if (!string.IsNullOrEmpty(dn)) DisplayName = dn;
+            var byName = new System.Collections.Generic.Dictionary<string, object>();
+            foreach (var kv in FieldNames()) byName[kv.Value] = kv.Key;
             foreach (var el in root.Elements("Control"))
             {
-                var c = FindInBands((string)el.Attribute("Name"));
+                var n = (string)el.Attribute("Name");
+                object o;
+                var c = FindInBands(n) ?? (byName.TryGetValue(n, out o) ? o as XRControl : null);
                 if (c == null) continue;
                 c.Text = (string)el.Attribute("Text");
                 c.Visible = (bool)el.Attribute("Visible");
             }
             foreach (var el in root.Elements("Parameter"))
             {
-                var p = Parameters[(string)el.Attribute("Name")];
+                var n = (string)el.Attribute("Name");
+                object o;
+                var p = Parameters.Find(n) ?? (byName.TryGetValue(n, out o) ? o as Parameter : null) ?? Parameters[n];
                 p.Value = (string)el.Attribute("Value");
             }
         }

@@ -75,7 +75,8 @@ namespace DevExpress.XtraReports.UI
         {
             var list = new System.Collections.Generic.List<GroupBand>();
             foreach (var b in Bands) { var g = b as GroupBand; if (g != null && g.BandKind == kind) list.Add(g); }
-            list.Sort((a, b) => innerFirst ? b.Level.CompareTo(a.Level) : a.Level.CompareTo(b.Level));
+            // level 0 is nearest the detail: headers print outermost first, footers innermost first
+            list.Sort((a, b) => innerFirst ? a.Level.CompareTo(b.Level) : b.Level.CompareTo(a.Level));
             foreach (var g in list) g.PrintTo(Band.CurrentPage(data), data);
         }
     }

@@ -1,0 +1,151 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Allemex.Wydruki._2011;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Reports built in code: the waste transfer card (WydrukKPO2) creates its document with the
+    /// values the code put into it, raises its controls' print events, previews, prints and keeps
+    /// its layout.
+    /// </summary>
+    public class ReportsTests
+    {
+        private static void OnSta(Action action)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { action(); } catch (Exception ex) { error = ex; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the report call did not return");
+            if (error != null) throw new Exception("failed on the UI thread", error);
+        }
+
+        private static WydrukKPO2 FilledCard()
+        {
+            var card = new WydrukKPO2();
+            card.NumerKarty.Text = "KPO/7/2024";
+            card.KodOdpadu.Text = "16 01 04*";
+            card.RodzajOdpadu.Text = "Zużyte lub nienadające się do użytkowania pojazdy";
+            card.NazwaPrzekazujacego.Text = "Stacja Demontażu Sp. z o.o.";
+            card.Wniosek_Tak.Checked = true;
+            card.Komentarz.Text = "Odbiór własnym transportem";
+            return card;
+        }
+
+        [Fact]
+        public void WasteCardDocumentHoldsTheValuesTheCodeSet()
+        {
+            OnSta(() =>
+            {
+                var card = FilledCard();
+                int beforePrint = 0, afterPrint = 0;
+                card.KodOdpadu.BeforePrint += (s, e) => beforePrint++;
+                card.KodOdpadu.AfterPrint += (s, e) => afterPrint++;
+
+                card.CreateDocument();
+
+                var texts = card.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.Contains("KPO/7/2024", texts);
+                Assert.Contains("16 01 04*", texts);
+                Assert.Contains("Stacja Demontażu Sp. z o.o.", texts);
+                Assert.Contains(texts, t => t.StartsWith("[x]"));
+                Assert.Equal(1, beforePrint);
+                Assert.Equal(1, afterPrint);
+                // the comment is in the level-1 group footer, printed after the card's table
+                Assert.True(texts.IndexOf("Odbiór własnym transportem") > texts.IndexOf("16 01 04*"));
+            });
+        }
+
+        [Fact]
+        public void ControlCancelledInBeforePrintIsLeftOutOfTheDocument()
+        {
+            OnSta(() =>
+            {
+                var card = FilledCard();
+                card.KodOdpadu.BeforePrint += (s, e) => e.Cancel = true;
+                card.NumerKarty.Visible = false;
+                card.CreateDocument();
+                var texts = card.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.DoesNotContain("16 01 04*", texts);
+                Assert.DoesNotContain("KPO/7/2024", texts);
+                Assert.Contains("Stacja Demontażu Sp. z o.o.", texts);
+            });
+        }
+
+        [Fact]
+        public void WasteCardPreviewDialogReturnsWhenClosed()
+        {
+            OnSta(() =>
+            {
+                var card = FilledCard();
+                card.Name = "KartaPrzekazaniaOdpadow";
+                string title = null;
+                EventHandler idle = null;
+                idle = (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (form == null) return;
+                    Application.Idle -= idle;
+                    title = form.Text;
+                    form.Close();
+                };
+                Application.Idle += idle;
+                card.ShowPreviewDialog();
+                Application.Idle -= idle;
+                Assert.Equal("KartaPrzekazaniaOdpadow", title);
+            });
+        }
+
+        [Fact]
+        public void WasteCardPrintRaisesThePrintingSystemEvents()
+        {
+            OnSta(() =>
+            {
+                var card = FilledCard();
+                bool started = false, ended = false;
+                card.PrintingSystem.StartPrint += (s, e) => started = true;
+                card.PrintingSystem.EndPrint += (s, e) => ended = true;
+                card.Print();
+                Assert.True(started && ended);
+                Assert.Contains("16 01 04*", card.PrintingSystem.Document.GetText());
+            });
+        }
+
+        [Fact]
+        public void SavedWasteCardLayoutLoadsBack()
+        {
+            OnSta(() =>
+            {
+                var card = FilledCard();
+                card.Parameters["IloscKopii"].Value = 2;
+                var path = Path.GetTempFileName();
+                try
+                {
+                    card.SaveLayout(path);
+                    var loaded = new WydrukKPO2();
+                    loaded.LoadLayout(path);
+                    Assert.Equal("KPO/7/2024", loaded.NumerKarty.Text);
+                    Assert.Equal("16 01 04*", loaded.KodOdpadu.Text);
+                    Assert.Equal("2", loaded.Parameters["IloscKopii"].Value);
+                    Assert.Equal(File.ReadAllBytes(path), loaded.LayoutBytes);
+
+                    // a layout of another format is kept as its bytes and saved back unchanged
+                    File.WriteAllText(path, "<XtraReportsLayoutSerializer Name=\"obcy\" />");
+                    var foreign = new WydrukKPO2();
+                    foreign.LoadLayout(path);
+                    using (var ms = new MemoryStream())
+                    {
+                        foreign.SaveLayout(ms);
+                        Assert.Equal(File.ReadAllBytes(path), ms.ToArray());
+                    }
+                }
+                finally { File.Delete(path); }
+            });
+        }
+    }
+}
