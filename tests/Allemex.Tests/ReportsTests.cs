@@ -13,6 +13,7 @@ namespace Allemex.Tests
     /// values the code put into it, raises its controls' print events, previews, prints and keeps
     /// its layout.
     /// </summary>
+    [Collection("Reports UI")]
     public class ReportsTests
     {
         private static void OnSta(Action action)
@@ -88,7 +89,7 @@ namespace Allemex.Tests
                 EventHandler idle = null;
                 idle = (s, e) =>
                 {
-                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "KartaPrzekazaniaOdpadow");
                     if (form == null) return;
                     Application.Idle -= idle;
                     title = form.Text;
@@ -148,4 +149,8 @@ namespace Allemex.Tests
             });
         }
     }
+
+    /// <summary>The preview dialog runs a modal loop: these tests run alone, not beside other windows' tests.</summary>
+    [CollectionDefinition("Reports UI", DisableParallelization = true)]
+    public class ReportsUiCollection { }
 }
