@@ -79,26 +79,19 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void WasteCardPreviewDialogReturnsWhenClosed()
+        public void WasteCardPreviewReturnsWithAWindowNamingTheCard()
         {
             OnSta(() =>
             {
                 var card = FilledCard();
                 card.Name = "KartaPrzekazaniaOdpadow";
-                string title = null;
-                EventHandler idle = null;
-                idle = (s, e) =>
-                {
-                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "KartaPrzekazaniaOdpadow");
-                    if (form == null) return;
-                    Application.Idle -= idle;
-                    title = form.Text;
-                    form.Close();
-                };
-                Application.Idle += idle;
-                card.ShowPreviewDialog();
-                Application.Idle -= idle;
-                Assert.Equal("KartaPrzekazaniaOdpadow", title);
+                card.ShowPreview();
+                Application.DoEvents();
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "KartaPrzekazaniaOdpadow");
+                Assert.NotNull(form);
+                Assert.Contains("16 01 04*", form.Controls.OfType<TextBox>().Single().Text);
+                form.Close();
+                form.Dispose();
             });
         }
 
@@ -150,7 +143,7 @@ namespace Allemex.Tests
         }
     }
 
-    /// <summary>The preview dialog runs a modal loop: these tests run alone, not beside other windows' tests.</summary>
+    /// <summary>These tests show a preview window: they run alone, not beside other windows' tests.</summary>
     [CollectionDefinition("Reports UI", DisableParallelization = true)]
     public class ReportsUiCollection { }
 }

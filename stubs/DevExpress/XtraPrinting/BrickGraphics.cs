@@ -12,7 +12,7 @@ namespace DevExpress.XtraPrinting
         internal BrickGraphics(PrintingSystemBase ps) { this.ps = ps; }
         public GraphicsUnit PageUnit { get; set; } = GraphicsUnit.Document;
         public BrickModifier Modifier { get; set; }
-        public Font Font { get; set; } = new Font("Tahoma", 8f);
+        public Font Font { get; set; }
         public Color ForeColor { get; set; } = Color.Black;
         public Color BackColor { get; set; } = Color.Transparent;
         public Color BorderColor { get; set; } = Color.Black;
@@ -70,7 +70,7 @@ namespace DevExpress.XtraPrinting
         public SizeF MeasureString(string text, int width)
         {
             using (var bmp = new Bitmap(1, 1))
-            using (var g = Graphics.FromImage(bmp)) return g.MeasureString(text ?? "", Font, width);
+            using (var g = Graphics.FromImage(bmp)) return g.MeasureString(text ?? "", Font ?? SystemFonts.DefaultFont, width);
         }
 
         private Page CurrentPage()

@@ -15,7 +15,7 @@ namespace DevExpress.XtraPrinting
     public class PageArea
     {
         public StringCollectionEx Content { get; } = new StringCollectionEx();
-        public Font Font { get; set; } = new Font("Tahoma", 8f);
+        public Font Font { get; set; }
         public BrickAlignment LineAlignment { get; set; }
     }
 
