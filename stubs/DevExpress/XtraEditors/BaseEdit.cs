@@ -84,7 +84,16 @@ namespace DevExpress.XtraEditors
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this, e); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this, e); }
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            properties.RaiseLeave(this, e);
+            // Bound EditValue goes back to its source when the user leaves the editor.
+            foreach (Binding b in DataBindings) if (b.PropertyName == nameof(EditValue) && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) b.WriteValue();
+        }
+        protected override Size DefaultSize => new Size(100, 20);
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (inner != null && !inner.Focused) inner.Focus(); }
+        Control inner;
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); properties.RaiseMouseUp(this, e); }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); properties.RaiseValidating(this, e); }
         protected override void OnKeyDown(KeyEventArgs e)
@@ -96,6 +105,7 @@ namespace DevExpress.XtraEditors
         // Hands the inner control's keys, mouse clicks and focus to this editor, so the events the code subscribes to are raised.
         protected void Forward(Control inner)
         {
+            this.inner = inner;
             inner.KeyDown += (s, e) => OnKeyDown(e);
             inner.KeyUp += (s, e) => OnKeyUp(e);
             inner.KeyPress += (s, e) => OnKeyPress(e);
