@@ -55,6 +55,7 @@ namespace DevExpress.XtraGrid
                     col.HeaderText = c.Caption;
                     col.Name = c.Name ?? c.FieldName;
                     col.Width = Math.Max(20, c.Width);
+                    col.FillWeight = Math.Max(1, c.Width);
                     col.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
                     col.SortMode = DataGridViewColumnSortMode.Programmatic;
                     if (c.SortOrder != DevExpress.Data.ColumnSortOrder.None) col.HeaderCell.SortGlyphDirection = c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
@@ -66,6 +67,8 @@ namespace DevExpress.XtraGrid
                     RowHeadersVisible = gv.OptionsView.ShowIndicator;
                     ColumnHeadersVisible = gv.OptionsView.ShowColumnHeaders;
                     MultiSelect = gv.OptionsSelection.MultiSelect;
+                    DefaultCellStyle.WrapMode = gv.OptionsView.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.False;
+                    AutoSizeRowsMode = gv.OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
                 }
                 RowCount = columns.Count == 0 ? 0 : view.RowCount;
                 PlaceFocus(view.FocusedRowHandle);

@@ -48,14 +48,31 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (Locked) return;
             object focusedRow = GetFocusedRow();
-            list = GridControl?.GetList();
+            var newList = GridControl?.GetList();
+            bool changed = !ReferenceEquals(newList, list);
+            if (changed)
+            {
+                if (list is IBindingList oldBl) oldBl.ListChanged -= OnListChanged;
+                if (newList is IBindingList newBl) newBl.ListChanged += OnListChanged;
+            }
+            list = newList;
             source.Clear();
             unboundValues.Clear();
             if (list != null) foreach (object o in list) source.Add(o);
             if (Columns.Count == 0 && AutoPopulate && list != null) PopulateColumns();
             Rebuild(focusedRow);
+            if (changed) RaiseDataSourceChanged();
         }
         internal virtual bool AutoPopulate => true;
+
+        private bool refreshing;
+        /// <summary>The data source's rows changed (added, removed, reloaded): the view reads them again.</summary>
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (refreshing || Locked || !ReferenceEquals(sender, list)) return;
+            refreshing = true;
+            try { RefreshData(); } finally { refreshing = false; }
+        }
 
         /// <summary>Filters and sorts the source rows; keeps the focus on the same object where it can.</summary>
         internal void Rebuild(object keepFocusOn = null)
@@ -86,7 +103,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (newHandle >= 0 && selected.Count == 0) selected.Add(newHandle);
             GridControl?.Table.ShowView(this);
             if (oldHandle != newHandle) OnFocusedRowChanged(oldHandle, newHandle);
-            RaiseDataSourceChanged();
         }
 
         private int FindHandleOf(object row)

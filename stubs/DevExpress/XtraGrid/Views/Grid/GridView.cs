@@ -46,6 +46,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn[] GroupedColumns => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToArray();
 
         internal override bool MultiSelectEnabled => OptionsSelection.MultiSelect;
+        internal override bool AutoPopulate => OptionsBehavior.AutoPopulateColumns;
         public override bool IsEditing => false;
 
         public void BestFitColumns() { GridControl?.Table.BestFit(); }
