@@ -8,9 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
-// Windows Forms under Mono is not safe with several UI threads at once: the window tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Allemex.Tests
 {
     /// <summary>
