@@ -146,5 +146,40 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void GridShowsTheObjectsOfAnXpoCollectionAndFollowsItsChanges()
+        {
+            string cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex");
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(warstwa))
+            {
+                new Allemex.Dodatki.Slowniki.Komentarz(uow) { Tresc = "pierwszy" };
+                new Allemex.Dodatki.Slowniki.Komentarz(uow) { Tresc = "drugi" };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new OknoZSiatka())
+                {
+                    var sesja = new DevExpress.Xpo.UnitOfWork(warstwa);
+                    var dane = new DevExpress.Xpo.XPCollection<Allemex.Dodatki.Slowniki.Komentarz>(sesja);
+                    okno.Widok.Columns.Clear();
+                    var kolTresc = new GridColumn { FieldName = "Tresc", Caption = "Treść", Visible = true };
+                    okno.Widok.Columns.Add(kolTresc);
+                    okno.Lista.DataSource = dane;
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(2, okno.Widok.RowCount);
+                    Assert.Equal(new[] { "drugi", "pierwszy" }, Enumerable.Range(0, 2).Select(h => Convert.ToString(TableOf(okno.Lista)[0, h].Value)).OrderBy(t => t));
+                    Assert.IsType<Allemex.Dodatki.Slowniki.Komentarz>(okno.Widok.GetFocusedRow());
+
+                    dane.Add(new Allemex.Dodatki.Slowniki.Komentarz(sesja) { Tresc = "trzeci" });
+                    Assert.Equal(3, okno.Widok.RowCount);
+                    Assert.Equal(3, TableOf(okno.Lista).RowCount);
+                    okno.Close();
+                }
+            });
+        }
     }
 }
