@@ -103,7 +103,8 @@ namespace DevExpress.XtraBars
             built = true;
             var bySide = new Dictionary<BarDockControl, List<Bar>>();
             foreach (var dc in DockControls) bySide[dc] = new List<Bar>();
-            foreach (var bar in Bars.Where(b => b.Visible).OrderBy(b => b.DockRow).ThenBy(b => b.DockCol))
+            // a bar without links (other than the main menu) would only leave an empty strip
+            foreach (var bar in Bars.Where(b => b.Visible && (b.ItemLinks.Count > 0 || b == mainMenu)).OrderBy(b => b.DockRow).ThenBy(b => b.DockCol))
             {
                 BarDockControl dc = bar.StandaloneBarDockControl;
                 if (dc == null)

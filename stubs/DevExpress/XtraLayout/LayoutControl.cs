@@ -104,13 +104,20 @@ namespace DevExpress.XtraLayout
                 foreach (var h in HiddenItems) h.HideViews();
                 var origin = AutoScrollPosition;
                 grow.Clear();
-                int bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, Math.Max(ClientSize.Width - 8, 60));
+                int width = Math.Max(ClientSize.Width - 8, 60);
+                int bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, width);
+                if (bottom - origin.Y + 4 > ClientSize.Height && !VerticalScroll.Visible)
+                {
+                    // the vertical scroll bar is coming: leave it room so no horizontal one is needed
+                    width = Math.Max(width - SystemInformation.VerticalScrollBarWidth, 60);
+                    bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, width);
+                }
                 int extra = ClientSize.Height - 4 - (bottom - origin.Y);
                 var fill = extra > 8 ? FillChild(root) : null;
                 if (fill != null)
                 {
                     Grow(fill, extra - 4);
-                    bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, Math.Max(ClientSize.Width - 8, 60));
+                    bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, width);
                 }
                 var min = new Size(0, bottom - origin.Y + 4);
                 if (AutoScrollMinSize != min) AutoScrollMinSize = min;

@@ -115,6 +115,7 @@ namespace DevExpress.XtraNavBar
             try
             {
                 int w = ClientSize.Width, y = AutoScrollPosition.Y;
+                if (!VerticalScroll.Visible && ContentHeight() > ClientSize.Height) w -= SystemInformation.VerticalScrollBarWidth;
                 foreach (var g in Groups)
                 {
                     bool show = g.Visible;
@@ -142,6 +143,19 @@ namespace DevExpress.XtraNavBar
                 AutoScrollMinSize = new Size(0, y - AutoScrollPosition.Y);
             }
             finally { arranging = false; }
+        }
+
+        int ContentHeight()
+        {
+            int h = 0;
+            foreach (var g in Groups.Where(x => x.Visible))
+            {
+                h += 27;
+                if (!g.Expanded) continue;
+                if (g.GroupStyle == NavBarGroupStyle.ControlContainer && g.ControlContainer != null) h += (g.GroupClientHeight > 0 ? g.GroupClientHeight : g.ControlContainer.Height) + 1;
+                else h += 21 * g.ItemLinks.Count(l => l.Visible && l.Item.Visible);
+            }
+            return h;
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (views.Count == 0) Rebuild(); }
