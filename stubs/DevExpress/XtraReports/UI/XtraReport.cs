@@ -16,12 +16,22 @@ namespace DevExpress.XtraReports.UI
 
     public enum ScriptLanguage { CSharp, VisualBasic, JScript }
 
-    public class XtraReport : XtraReportBase, IReport
+    public class XtraReport : XtraReportBase, IReport, System.ComponentModel.Design.IServiceContainer
     {
         private PrintingSystemBase printingSystem;
         private byte[] layoutBytes;
 
         public XtraReport() { }
+
+        // The report's own services (added by designers and report services), asked before the site's.
+        private readonly System.ComponentModel.Design.ServiceContainer services = new System.ComponentModel.Design.ServiceContainer();
+        public void AddService(Type serviceType, object serviceInstance) { services.AddService(serviceType, serviceInstance); }
+        public void AddService(Type serviceType, object serviceInstance, bool promote) { services.AddService(serviceType, serviceInstance, promote); }
+        public void AddService(Type serviceType, System.ComponentModel.Design.ServiceCreatorCallback callback) { services.AddService(serviceType, callback); }
+        public void AddService(Type serviceType, System.ComponentModel.Design.ServiceCreatorCallback callback, bool promote) { services.AddService(serviceType, callback, promote); }
+        public void RemoveService(Type serviceType) { services.RemoveService(serviceType); }
+        public void RemoveService(Type serviceType, bool promote) { services.RemoveService(serviceType, promote); }
+        object IServiceProvider.GetService(Type serviceType) { return services.GetService(serviceType) ?? base.GetService(serviceType); }
 
         public string DisplayName { get; set; }
         public string Version { get; set; }
