@@ -70,7 +70,7 @@ namespace DevExpress.XtraBars.Docking
             {
                 if (visibility == value) return;
                 visibility = value;
-                Visible = value != DockVisibility.Hidden;
+                base.Visible = value != DockVisibility.Hidden;
                 VisibilityChanged?.Invoke(this, new VisibilityChangedEventArgs(this, value));
             }
         }
@@ -79,7 +79,14 @@ namespace DevExpress.XtraBars.Docking
         public event DockPanelEventHandler ClosedPanel;
         public event DockPanelCancelEventHandler ClosingPanel;
 
-        public new void Show() { Visibility = DockVisibility.Visible; Visible = true; }
+        /// <summary>Whether the panel is shown (not hidden); setting it shows or hides the panel as Visibility does.</summary>
+        public new bool Visible
+        {
+            get => visibility != DockVisibility.Hidden;
+            set { if (value) Show(); else Hide(); }
+        }
+
+        public new void Show() { if (visibility == DockVisibility.Hidden) Visibility = DockVisibility.Visible; base.Visible = true; }
         public new void Hide() => Visibility = DockVisibility.Hidden;
         public void HideImmediately() => Hide();
         public void HideSliding() => Hide();
