@@ -8,7 +8,6 @@ using DevExpress.XtraPrintingLinks;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using DevExpress.Spreadsheet;
-using DevExpress.Map.Native;
 
 namespace Allemex.Dodatki
 {

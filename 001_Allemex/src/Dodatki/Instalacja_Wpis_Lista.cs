@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Export;
 using DevExpress.XtraWaitForm;
 using DevExpress.XtraSplashScreen;
 using System.Runtime.CompilerServices;

@@ -1,12 +1,9 @@
 using System;
-using Allemex.Handel;
 using System.Windows.Forms;
 using System.Net.Http;
 using Newtonsoft.Json;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using Allemex.API;
-using Allemex.Dodatki.Silniki;
 
 namespace Allemex.Dodatki
 {

@@ -1,4 +1,3 @@
-using Allemex.Tools;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using System;

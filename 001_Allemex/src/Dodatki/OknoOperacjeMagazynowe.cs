@@ -1,6 +1,3 @@
-using Allemex.Dodatki.Wykresy;
-using AllemexKEO.Ogolne;
-using DevExpress.XtraRichEdit.Fields.Expression;
 using System;
 using System.IO;
 using System.Collections.Generic;
@@ -8,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Menu;
 using DevExpress.Utils;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using Allemex.Dodatki.Interfejs;

@@ -3,7 +3,6 @@ using DevExpress.Utils;
 using DevExpress.Xpo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraTreeList.Data;
 using ElzabSoftOmega;
 using Newtonsoft.Json;
 using Refit;

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Logger;
 
 namespace Allemex.Dodatki
 {

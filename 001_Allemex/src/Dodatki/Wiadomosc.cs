@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using Allemex.Dodatki.ViewModel;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Logger;
 using DevExpress.Data.Filtering;
 using DevExpress.Data;
 

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.Xpo;
 using DevExpress.Data;
-using DevExpress.Xpo.Logger;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Grid;
 

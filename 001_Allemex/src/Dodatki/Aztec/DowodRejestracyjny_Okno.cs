@@ -1,7 +1,6 @@
 #region Using directives
 
 using DevExpress.XtraBars;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

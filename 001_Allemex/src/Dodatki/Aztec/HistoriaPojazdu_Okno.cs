@@ -1,7 +1,6 @@
 #region Using directives
 
 using DevExpress.XtraBars;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -26,7 +25,6 @@ using Allemex.Dodatki.Aztec;
 using Aztec;
 using FlukaLibrary;
 using Allemex.Funkcje.Flukowe;
-using DevExpress.XtraRichEdit.Model;
 using System.Drawing;
 using Aztec.StringsHelper;
 

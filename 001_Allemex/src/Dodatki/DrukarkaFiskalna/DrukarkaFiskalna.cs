@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Allemex.Fiskalna;
 using System.Security.Cryptography.X509Certificates;
 using System.IO.Ports;
-using realcash.DataModel;
 
 namespace Allemex.Dodatki.DrukarkaFiskalna
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Converter;
 using Newtonsoft.Json;
 using System;
 using System.Net.Http;

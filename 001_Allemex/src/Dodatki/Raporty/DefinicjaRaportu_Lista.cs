@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports;
-using DevExpress.Pdf;
-using DevExpress.PivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Controls;
 

@@ -11,16 +11,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 using DevExpress.Xpo;
 
-using Allemex.Skrypty;
-using Allemex.Encje;
-using Allemex.Formularze;
-using Allemex.Dodatki.Wprowadzanie;
-using Allemex.Karty;
 using Allemex.Dodatki.Interfejs;
 using System.Linq;
-using Allemex.Formularze.Wspolne;
-using Allemex.Dodatki.Dane;
-using Allemex.XpoExtensions;
 using Allemex.Dodatki.BDO.Model;
 
 namespace Allemex.Dodatki.Slowniki

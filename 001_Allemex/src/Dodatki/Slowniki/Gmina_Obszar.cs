@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo.Metadata.Helpers;
 using System.Drawing;
 using System.Windows.Forms;
 

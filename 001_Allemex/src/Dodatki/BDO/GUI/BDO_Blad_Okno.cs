@@ -1,11 +1,8 @@
 using Allemex.Dodatki.BDO.ViewModel;
-using Allemex.Dodatki.Baza;
 using Allemex.Dodatki.BDO.GUI;
 using Allemex.Dodatki.BDO.Model;
-using Allemex.Dodatki.BDO.Service;
 using Allemex.Dodatki.Interfejs;
 using Allemex.Dodatki.JIRA;
-using Allemex.Dodatki.JIRA.Service;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;

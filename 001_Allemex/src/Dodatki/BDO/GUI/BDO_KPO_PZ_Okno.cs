@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Allemex.Dodatki.BDO.ViewModel;
-using Allemex.Dodatki.BDO.Service;
 using Allemex.Dodatki.BDO.Model;
 using Allemex.Dodatki.Interfejs;
 

@@ -6,9 +6,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System.Linq;
 using System.Windows.Forms;
-using Allemex.Api;
 using Allemex.Dodatki.BDO.ViewModel;
-using Allemex.Core;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Allemex.Dodatki.BDO.GUI

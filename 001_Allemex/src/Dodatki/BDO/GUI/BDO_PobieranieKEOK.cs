@@ -1,5 +1,3 @@
-using Allemex.Api;
-using Allemex.Core;
 using Allemex.Dodatki.BDO.ViewModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Allemex.Api;
 using Allemex.Dodatki.BDO.ViewModel;
-using Allemex.Core;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Allemex.Dodatki.BDO.GUI

@@ -5,7 +5,6 @@ using System.Data;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using Allemex.Dodatki.Interfejs;
-using Allemex.Dodatki.Karta.Klient;
 using System.Net.Http;
 using Allemex.Dodatki.BDO.ViewModel;
 

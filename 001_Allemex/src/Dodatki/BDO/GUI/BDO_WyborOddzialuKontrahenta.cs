@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using Allemex.Dodatki.Interfejs;
-using Allemex.Dodatki.Karta.Klient;
 using DevExpress.XtraLayout.Utils;
 using System.Net.Http;
 using Allemex.Dodatki.BDO.ViewModel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Docking2010.Views;
 
 namespace Allemex.Dodatki.BDO.GUI
 {

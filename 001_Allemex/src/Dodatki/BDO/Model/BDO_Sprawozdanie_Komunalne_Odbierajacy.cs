@@ -17,7 +17,6 @@ using System.Data;
 using Refit;
 
 using Allemex.Dodatki.ViewModel;
-using Allemex.Dodatki.ControllersBDO;
 
 
 using System.Security.Claims;

@@ -3,7 +3,6 @@ using DisplayNameAttribute = DevExpress.Xpo.DisplayNameAttribute;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.Metadata.Helpers;
 using System.Runtime.CompilerServices;
 
 namespace Allemex.Dodatki.BDO.Model
