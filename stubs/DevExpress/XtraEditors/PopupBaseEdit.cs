@@ -21,6 +21,9 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
+        readonly EditorButton dropDownButton = new EditorButton(ButtonPredefines.Combo);
+        // A drop-down editor without buttons still shows its drop-down button.
+        protected override System.Collections.Generic.IEnumerable<EditorButton> ShownButtons() => Properties.Buttons.Count > 0 ? Properties.Buttons : (System.Collections.Generic.IEnumerable<EditorButton>)new[] { dropDownButton };
         public bool IsPopupOpen => dropDown != null && dropDown.Visible;
         protected override void OnButtonClicked(EditorButton button)
         {
@@ -42,6 +45,7 @@ namespace DevExpress.XtraEditors
             if (q.Cancel) return;
             var content = CreatePopupControl();
             if (content == null) return;
+            content.Font = Font;
             content.Width = Math.Max(content.Width, Width);
             dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
             dropDown.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = content.Size, Margin = Padding.Empty, Padding = Padding.Empty });

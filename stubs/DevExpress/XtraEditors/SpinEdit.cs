@@ -21,6 +21,7 @@ namespace DevExpress.XtraEditors
         // The plain button of a spin editor is drawn as its up and down buttons.
         protected override System.Collections.Generic.IEnumerable<DevExpress.XtraEditors.Controls.EditorButton> ShownButtons()
         {
+            if (Properties.Buttons.Count == 0) { yield return down; yield return up; }
             foreach (var b in Properties.Buttons)
                 if (b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) { yield return down; yield return up; }
                 else yield return b;

@@ -10,13 +10,13 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         protected readonly TextBox Box = new TextBox { Dock = DockStyle.Fill };
-        bool showing;
+        bool showing, typing;
         public TextEdit()
         {
             Controls.Add(Box);
             Height = Box.PreferredHeight;
             Forward(Box);
-            Box.TextChanged += (s, e) => { if (!showing) OnTextTyped(Box.Text); };
+            Box.TextChanged += (s, e) => { if (showing) return; typing = true; try { OnTextTyped(Box.Text); } finally { typing = false; } };
             Box.Leave += (s, e) => ShowValue();
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
@@ -25,7 +25,7 @@ namespace DevExpress.XtraEditors
         protected virtual void OnTextTyped(string text) => EditValue = Properties.ParseText(text, EditValue);
         protected override void OnEditValueChanged()
         {
-            if (!Box.Focused) ShowValue();
+            if (!typing) ShowValue();
             base.OnEditValueChanged();
         }
         // Writes the value's text into the box: the edit text while focused, else the display text.
