@@ -14,6 +14,9 @@ namespace DevExpress.XtraReports.UI
         public XtraReport Report { get; private set; }
         public PageList Pages { get; private set; }
         public object Row { get; set; }
+        /// <summary>What is done once all pages exist (page counts, PrintOnPage).</summary>
+        public List<Action> AfterLayout { get; } = new List<Action>();
+        public void FinishLayout() { foreach (var a in AfterLayout) a(); AfterLayout.Clear(); }
 
         public object Value(string member)
         {

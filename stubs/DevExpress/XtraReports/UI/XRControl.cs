@@ -138,7 +138,7 @@ namespace DevExpress.XtraReports.UI
         public object GetCurrentColumnValue(string columnName) { return Report?.GetCurrentColumnValue(columnName); }
         public T GetCurrentColumnValue<T>(string columnName) { var v = GetCurrentColumnValue(columnName); return v == null || v is DBNull ? default(T) : (T)v; }
 
-        /// <summary>Prints the control on the page: applies its bindings to the current row, raises BeforePrint (which may cancel it), writes its text and children, then raises AfterPrint and PrintOnPage.</summary>
+        /// <summary>Prints the control on the page: applies its bindings to the current row, raises BeforePrint (which may cancel it), writes its text and children, then raises AfterPrint (and PrintOnPage when the pages are done).</summary>
         internal virtual void PrintTo(Page page, DataContext data)
         {
             if (!Visible) return;
@@ -149,8 +149,8 @@ namespace DevExpress.XtraReports.UI
             WriteContent(page, data);
             foreach (XRControl c in Controls) c.PrintTo(page, data);
             OnAfterPrint(EventArgs.Empty);
-            var pe = new PrintOnPageEventArgs(page.Index, data.Pages.Count);
-            OnPrintOnPage(pe);
+            // PrintOnPage comes once the pages are laid out, with the final page count
+            data.AfterLayout.Add(() => OnPrintOnPage(new PrintOnPageEventArgs(page.Index, data.Pages.Count)));
         }
 
         internal virtual void WriteContent(Page page, DataContext data)

@@ -17,7 +17,12 @@ namespace DevExpress.XtraReports.UI
             switch (PageInfo)
             {
                 case PageInfo.Number: text = (page.Index + 1).ToString(); break;
-                case PageInfo.NumberOfTotal: text = (page.Index + 1) + " / " + data.Pages.Count; break;
+                case PageInfo.NumberOfTotal:
+                    // the total is known once all pages exist
+                    int at = page.Texts.Count;
+                    page.Texts.Add("");
+                    data.AfterLayout.Add(() => page.Texts[at] = (page.Index + 1) + " / " + data.Pages.Count);
+                    return;
                 case PageInfo.DateTime: text = DateTime.Now.ToString(); break;
                 case PageInfo.UserName: text = Environment.UserName; break;
                 default: text = Text; break;

@@ -96,6 +96,7 @@ namespace DevExpress.XtraReports.UI
             if (!e.Cancel)
             {
                 PrintBands(data);
+                data.FinishLayout();
                 OnAfterPrint(EventArgs.Empty);
             }
             ps.RaiseBuildPages(true);
