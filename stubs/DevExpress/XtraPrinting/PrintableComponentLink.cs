@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintableComponentLink: a link that prints one component (a grid, a tree...); its document names the component.
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintableComponentLink: a link that prints one component (a grid, a tree...); its document names the component and lists the rows of its data source.
 using System.ComponentModel;
 
 namespace DevExpress.XtraPrinting
@@ -8,11 +8,32 @@ namespace DevExpress.XtraPrinting
         public PrintableComponentLinkBase() { }
         public PrintableComponentLinkBase(PrintingSystemBase ps) : base(ps) { }
         public IComponent Component { get; set; }
+        /// <summary>Prints the component's name, then one line per row of its data source (the row's values joined by "; ").</summary>
         protected override void CreateDetailContent(BrickGraphics graph)
         {
             var c = Component as System.Windows.Forms.Control;
             var site = Component?.Site;
-            graph.DrawString(c?.Name ?? site?.Name ?? Component?.GetType().Name ?? "", new System.Drawing.RectangleF(0, 0, 600, 20));
+            float y = 0;
+            graph.DrawString(c?.Name ?? site?.Name ?? Component?.GetType().Name ?? "", new System.Drawing.RectangleF(0, y, 600, 20));
+            var prop = Component == null ? null : TypeDescriptor.GetProperties(Component)["DataSource"];
+            var rows = prop == null ? null : DevExpress.XtraReports.UI.DataContext.Rows(prop.GetValue(Component), null);
+            if (rows == null) return;
+            foreach (var row in rows)
+            {
+                y += 20;
+                graph.DrawString(RowText(row), new System.Drawing.RectangleF(0, y, 600, 20));
+            }
+        }
+
+        private static string RowText(object row)
+        {
+            var drv = row as System.Data.DataRowView;
+            if (drv != null) return string.Join("; ", drv.Row.ItemArray);
+            var values = new System.Collections.Generic.List<string>();
+            foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(row))
+                if (p.PropertyType.IsPrimitive || p.PropertyType == typeof(string) || p.PropertyType == typeof(decimal) || p.PropertyType == typeof(System.DateTime))
+                    values.Add(System.Convert.ToString(p.GetValue(row)));
+            return values.Count > 0 ? string.Join("; ", values) : System.Convert.ToString(row);
         }
     }
 
