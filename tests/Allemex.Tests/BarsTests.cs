@@ -70,5 +70,91 @@ namespace Allemex.Tests
                 }
             });
         }
+            [Fact]
+        public void UnitListPlacesItsGridAboveTheButtonsPushedRightByTheEmptySpace()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.DefinicjaJednostki_ListaOkno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var lista = Field<Control>(okno, "Lista");
+                    var ok = Field<Control>(okno, "PrzyciskOK");
+                    var anuluj = Field<Control>(okno, "PrzyciskAnuluj");
+                    Assert.True(lista.Visible && ok.Visible && anuluj.Visible);
+                    Assert.True(ok.Top >= lista.Bottom, "OK is under the grid");
+                    Assert.Equal(ok.Top, anuluj.Top);
+                    Assert.True(anuluj.Left >= ok.Right, "Anuluj is right of OK");
+                    Assert.True(ok.Left > okno.ClientSize.Width / 4, "the empty space keeps the buttons right");
+                    // the grid takes the height the buttons leave
+                    Assert.True(lista.Height > okno.ClientSize.Height / 2);
+                    var strip = All(okno).OfType<ToolStrip>().Single();
+                    Assert.Equal(new[] { "Odśwież", "Dodaj", "Modyfikuj", "Usuń", "Importuj" },
+                        strip.Items.Cast<ToolStripItem>().Select(i => i.Text).Where(t => t != "").ToArray());
+                }
+            });
+        }
+
+        [Fact]
+        public void ElementMenuAddsAClickableCommandUnderTheNamedSubMenu()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Form())
+                {
+                    var manager = new BarManager();
+                    var bar = new Bar(manager, "Menu");
+                    var raporty = new BarSubItem(manager, "Raporty") { Name = "MenuRaporty" };
+                    bar.AddItem(raporty);
+                    manager.MainMenu = bar;
+                    manager.Form = okno;
+                    okno.Show();
+                    var nowy = new Allemex.Dodatki.Interfejs.ElementMenu { Etykieta = "Zestawienie roczne" };
+                    object klikniety = null;
+
+                    Assert.True(Allemex.Dodatki.Interfejs.ElementMenu.DodajElement(manager, nowy, "MenuRaporty", null, (s, e) => klikniety = e.Item.Tag));
+
+                    var menu = All(okno).OfType<MenuStrip>().Single();
+                    var pozycja = Items(menu.Items).Single(i => i.Text == "Zestawienie roczne");
+                    Assert.Same(pozycja, ((ToolStripMenuItem)menu.Items[0]).DropDownItems.Cast<ToolStripItem>().Single());
+                    pozycja.PerformClick();
+                    Assert.Same(nowy, klikniety);
+                    // a name that is not a sub-menu fails the cast
+                    Assert.Throws<InvalidCastException>(() =>
+                        Allemex.Dodatki.Interfejs.ElementMenu.DodajElement(manager, new Allemex.Dodatki.Interfejs.ElementMenu { Etykieta = "X" }, "Zestawienie roczne", null, null));
+                }
+            });
+        }
+
+        [Fact]
+        public void WylaczKontrolkiSetsEveryTaggedControlInGroupsAndTabsFromItsTag()
+        {
+            OnSta(() =>
+            {
+                var layout = new DevExpress.XtraLayout.LayoutControl();
+                var wGrupie = new TextBox { Tag = false };
+                var naZakladce = new TextBox { Tag = true, Enabled = false };
+                var wykluczona = new TextBox { Tag = false };
+                var bezTagu = new TextBox();
+                var grupa = layout.Root.AddGroup("Dane");
+                grupa.AddItem("Nazwa", wGrupie);
+                grupa.AddItem("Inne", bezTagu);
+                var zakladki = layout.Root.AddTabbedGroup();
+                zakladki.AddTabPage("Strona").AddItem("Opis", naZakladce);
+                layout.Root.AddItem("Uwagi", wykluczona);
+
+                Allemex.Dodatki.Interfejs.dsLayout.WylaczKontrolki(layout, new List<string> { "X" });
+                Assert.False(wGrupie.Enabled);
+                Assert.True(naZakladce.Enabled);
+                Assert.True(bezTagu.Enabled);
+                Assert.False(wykluczona.Enabled);
+
+                wykluczona.Enabled = true;
+                // Wykluczone names tag values: controls whose Tag reads "False" are left alone
+                Allemex.Dodatki.Interfejs.dsLayout.WylaczKontrolki(layout, new List<string> { "False" });
+                Assert.True(wykluczona.Enabled);
+            });
+        }
     }
 }

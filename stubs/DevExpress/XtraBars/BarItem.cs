@@ -23,6 +23,19 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public int Id { get; set; }
         public BarManager Manager { get; set; }
+        [ThreadStatic] static int lookingUp;
+        /// <summary>The item's manager, else the manager of a bar or menu showing it.</summary>
+        internal BarManager OwningManager
+        {
+            get
+            {
+                if (Manager != null || lookingUp > 8) return Manager;
+                lookingUp++;
+                try { foreach (var l in Links) { var m = l.Collection?.Owner?.LinksManager; if (m != null) return m; } }
+                finally { lookingUp--; }
+                return null;
+            }
+        }
         public object Tag { get; set; }
         public string Hint { get; set; }
         public string Description { get; set; }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; set; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        BarManager IBarLinksOwner.LinksManager => Manager;
-        void IBarLinksOwner.OnLinksChanged() => Manager?.RequestRebuild();
+        BarManager IBarLinksOwner.LinksManager => OwningManager;
+        void IBarLinksOwner.OnLinksChanged() => OwningManager?.RequestRebuild();
     }
 }

@@ -24,8 +24,8 @@ namespace DevExpress.XtraBars
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         public void ClearLinks() => ItemLinks.Clear();
-        BarManager IBarLinksOwner.LinksManager => Manager;
-        void IBarLinksOwner.OnLinksChanged() => Manager?.RequestRebuild();
+        BarManager IBarLinksOwner.LinksManager => OwningManager;
+        void IBarLinksOwner.OnLinksChanged() => OwningManager?.RequestRebuild();
 
         internal protected override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool inStatus)
         {
