@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using Allemex.Dodatki;
+using DevExpress.Xpo;
 using Xunit;
 
 namespace Allemex.Tests
@@ -18,6 +20,64 @@ namespace Allemex.Tests
             profil.Nazwa = "Biuro";
             Assert.Equal("Biuro w wersji serwer1/odpady", profil.ToString());
             Assert.Null(ProfilSQL.Pobierz(null));
+        }
+
+        [Fact]
+        public void MssqlSessionKeepsTheDataOfItsServerAndDatabase()
+        {
+            try
+            {
+                var sesja = BazaDanychPolaczenie.UtworzSesjeMSSQL("serwer-testowy", "odpady_test", "sa", "haslo");
+                Assert.Same(sesja, XpoDefault.Session);
+                Assert.Contains("initial catalog=odpady_test", BazaDanychPolaczenie.CiagPolaczenia);
+                var ustawienie = new KonfiguracjaUstawien(sesja) { NazwaUstawienia = "Test_Polaczenia", WartoscInt = 7 };
+                ustawienie.Save();
+
+                var ponownie = BazaDanychPolaczenie.UtworzSesjeMSSQL("serwer-testowy", "odpady_test", "sa", "haslo");
+                Assert.NotSame(sesja, ponownie);
+                Assert.Equal(7, new XPCollection<KonfiguracjaUstawien>(ponownie).Single(u => u.NazwaUstawienia == "Test_Polaczenia").WartoscInt);
+
+                var inna = BazaDanychPolaczenie.UtworzSesjeMSSQL("serwer-testowy", "inna_baza", "sa", "haslo");
+                Assert.DoesNotContain(new XPCollection<KonfiguracjaUstawien>(inna), u => u.NazwaUstawienia == "Test_Polaczenia");
+            }
+            finally { BazaDanychPolaczenie.XPORozlacz(); }
+            Assert.Null(XpoDefault.Session);
+        }
+
+        [Fact]
+        public void SqlConnectionIsBuiltFromTheStoredSettingsAndChecked()
+        {
+            BazaDanychPolaczenie.xpo_adres_sql = "serwer2";
+            BazaDanychPolaczenie.xpo_uzytkownik = "operator";
+            BazaDanychPolaczenie.xpo_haslo = "tajne";
+            BazaDanychPolaczenie.xpo_baza = "magazyn";
+            BazaDanychPolaczenie.xpo_autoryzacja = 0;
+            var polaczenie = BazaDanychPolaczenie.UtworzPolaczenie("Kasa");
+            Assert.Equal("serwer2", polaczenie.DataSource);
+            Assert.Equal("magazyn", polaczenie.Database);
+            Assert.Contains("Application Name=Kasa", polaczenie.ConnectionString);
+            Assert.True(BazaDanychPolaczenie.SprawdzPolaczenie(polaczenie));
+            Assert.False(BazaDanychPolaczenie.SprawdzPolaczenie(null));
+            Assert.False(BazaDanychPolaczenie.SprawdzPolaczenie(BazaDanychPolaczenie.UtworzPolaczenie("", "", "", "", "Kasa")));
+            Assert.Same(BazaDanychPolaczenie.PobierzPolaczenie(), BazaDanychPolaczenie.PobierzPolaczenie());
+            Assert.True(BazaDanychPolaczenie.SprawdzStan());
+        }
+
+        [Fact]
+        public void NamedSettingsFallBackToTheirDefaultUntilSet()
+        {
+            Assert.True(KonfiguracjaUstawien.FVAT_Blokuj_DataSprzedazy);
+            KonfiguracjaUstawien.FVAT_PrecyzjaCeny = 3;
+            Assert.Equal(3, KonfiguracjaUstawien.FVAT_PrecyzjaCeny);
+            KonfiguracjaUstawien.KasaFiskalna_Skrot = null;
+            Assert.False(new Allemex.Dodatki.DrukarkaFiskalna.Konfiguracja().Load());
+            KonfiguracjaUstawien.KasaFiskalna_Skrot = "ELZAB";
+            KonfiguracjaUstawien.KasaFiskalna_PortCOM = "COM3";
+            KonfiguracjaUstawien.KasaFiskalna_SzybkoscTransmisji = 9600;
+            var konfiguracja = new Allemex.Dodatki.DrukarkaFiskalna.Konfiguracja();
+            Assert.True(konfiguracja.Load());
+            Assert.Equal("COM3", konfiguracja.drukarka_fiskalna_port);
+            Assert.Equal(9600, konfiguracja.drukarka_fiskalna_baudrate);
         }
     }
 }

@@ -15,9 +15,9 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return baza_danych;
             }
-            set { }
+            set { baza_danych = value; }
         }
 
         public static DevExpress.Xpo.DB.MSSqlConnectionProvider Baza;
@@ -44,51 +44,100 @@ namespace Allemex.Dodatki
         /// </summary>
         public static DevExpress.Xpo.Session sesja;
 
+        /// <summary>
+        /// Opens a session on the named database of the stored server (xpo_adres_sql); with
+        /// xpo_autoryzacja 1 the Windows login is used, else xpo_uzytkownik and xpo_haslo.
+        /// </summary>
         public static DevExpress.Xpo.Session UtworzSesjeMSSQL(string NazwaBazy)
         {
-            return null;
+            xpo_baza = NazwaBazy;
+            CiagPolaczenia = xpo_autoryzacja == 1
+                ? MSSqlConnectionProvider.GetConnectionString(xpo_adres_sql, NazwaBazy)
+                : MSSqlConnectionProvider.GetConnectionString(xpo_adres_sql, xpo_uzytkownik, xpo_haslo, NazwaBazy);
+            XPOPolacz();
+            return sesja;
         }
 
         public static DevExpress.Xpo.Session UtworzSesje_SQLite(string NazwaPliku)
         {
-            return null;
+            CiagPolaczenia = SQLiteConnectionProvider.GetConnectionString(NazwaPliku);
+            XPOPolacz();
+            return sesja;
         }
 
         public static Session UtworzSesjeMSSQL(string Serwer, string NazwaBazy, string Uzytkownik, string Haslo)
         {
-            return null;
+            xpo_adres_sql = Serwer;
+            xpo_uzytkownik = Uzytkownik;
+            xpo_haslo = Haslo;
+            xpo_autoryzacja = 0;
+            return UtworzSesjeMSSQL(NazwaBazy);
         }
 
         public static bool RozlaczSQL()
         {
+            if (PolaczenieSQL != null)
+            {
+                PolaczenieSQL.Dispose();
+                PolaczenieSQL = null;
+            }
             return true;
         }
 
+        /// <summary>
+        /// True when the connection names a server and a database whose data XPO can reach.
+        /// </summary>
         public static bool SprawdzPolaczenie(SqlConnection polaczenie)
         {
-            return true;
+            if (polaczenie == null || string.IsNullOrEmpty(polaczenie.DataSource) || string.IsNullOrEmpty(polaczenie.Database))
+                return false;
+            try
+            {
+                return XpoDefault.GetConnectionProvider(polaczenie, AutoCreateOption.DatabaseAndSchema) != null;
+            }
+            catch
+            {
+                return false;
+            }
         }
 
+        /// <summary>
+        /// A connection to the stored server and database (xpo_adres_sql, xpo_baza), named after
+        /// the client program.
+        /// </summary>
         public static SqlConnection UtworzPolaczenie(string klient)
         {
-            return null;
+            return UtworzPolaczenie(xpo_adres_sql, xpo_uzytkownik, xpo_haslo, string.IsNullOrEmpty(xpo_baza) ? BazaDanych : xpo_baza, klient);
         }
 
 
         public static SqlConnection UtworzPolaczenie(string AdresSerwera, string Uzytkownik, string Haslo, string BazaDanych, string Klient)
         {
-            return null;
+            var ciag = new SqlConnectionStringBuilder();
+            ciag.DataSource = AdresSerwera ?? "";
+            ciag.InitialCatalog = BazaDanych ?? "";
+            if (xpo_autoryzacja == 1 && string.IsNullOrEmpty(Uzytkownik))
+                ciag.IntegratedSecurity = true;
+            else
+            {
+                ciag.UserID = Uzytkownik ?? "";
+                ciag.Password = Haslo ?? "";
+            }
+            ciag.ApplicationName = string.IsNullOrEmpty(Klient) ? Aplikacja : Klient;
+            return new SqlConnection(ciag.ConnectionString);
         }
 
         public static bool PolaczSQL()
         {
-            return true;
+            RozlaczSQL();
+            PolaczenieSQL = UtworzPolaczenie(Aplikacja);
+            return SprawdzPolaczenie(PolaczenieSQL);
 
         }
 
         public static bool SprawdzStanSQL()
         {
-            return true;
+            return SprawdzPolaczenie(PolaczenieSQL);
         }
 
 
@@ -112,17 +161,28 @@ namespace Allemex.Dodatki
 
         public static void NawiazPolaczenie()
         {
-
+            lock (syncLock)
+            {
+                if (instancja == null) instancja = new BazaDanychPolaczenie();
+                instancja.baza_danych = UtworzPolaczenie(Aplikacja);
+            }
         }
 
+        /// <summary>
+        /// The shared connection, made on first use.
+        /// </summary>
         public static BazaDanychPolaczenie PobierzPolaczenie()
         {
-            return null;
+            lock (syncLock)
+            {
+                if (instancja == null) NawiazPolaczenie();
+                return instancja;
+            }
         }
 
         public static bool SprawdzStan()
         {
-            return true;
+            return instancja != null && SprawdzPolaczenie(instancja.baza_danych);
         }
 
         public static bool PolaczOLEDB()
@@ -130,13 +190,31 @@ namespace Allemex.Dodatki
             return true;
         }
 
+        /// <summary>
+        /// Makes the data layer and session of CiagPolaczenia and makes them the program's default.
+        /// </summary>
         public static void XPOPolacz()
         {
-
+            XPORozlacz();
+            dal = XpoDefault.GetDataLayer(CiagPolaczenia, AutoCreateOption.DatabaseAndSchema);
+            sesja = new Session(dal);
+            XpoDefault.DataLayer = dal;
+            XpoDefault.Session = sesja;
         }
         public static void XPORozlacz()
         {
-
+            if (sesja != null)
+            {
+                if (XpoDefault.Session == sesja) XpoDefault.Session = null;
+                sesja.Dispose();
+                sesja = null;
+            }
+            if (dal != null)
+            {
+                if (XpoDefault.DataLayer == dal) XpoDefault.DataLayer = null;
+                dal.Dispose();
+                dal = null;
+            }
         }
     }
 }
