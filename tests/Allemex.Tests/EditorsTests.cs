@@ -15,7 +15,7 @@ namespace Allemex.Tests
     /// <summary>
     /// Windows of the program built from editors: the waste-water receiver window (values put in and
     /// read back from its text and combo editors) and the weighing-meter window (check box, combo
-    /// items and the limits of its spin editors).
+    /// items and the limits of its spin editors), and the cash-desk window (its links open a list).
     /// </summary>
     public class EditorsTests
     {
@@ -120,6 +120,39 @@ namespace Allemex.Tests
                     Assert.Equal(7m, bity.Value);
                     Type(bity, "3");
                     Assert.Equal(5m, bity.Value);
+                }
+            });
+        }
+
+        [Fact]
+        public void CashDeskWindowShowsItsLinksWhenTickedAndALinkOpensTheCashDeskList()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.OknoWyborKasyMagazynu())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var link = Field<HyperLinkEdit>(okno, "Link_WybierzKase");
+                    var kasa = Field<ComboBoxEdit>(okno, "cmbKasa");
+                    kasa.Properties.Items.AddRange(new object[] { 1, 2, 3 });
+                    Assert.False(link.Visible);
+
+                    okno.generuj_wydania_kasowe.Controls.OfType<CheckBox>().Single().Checked = true;
+                    Assert.True(link.Visible);
+                    Assert.Equal("Wybierz kasę", link.Text);
+
+                    // The user clicks the link: its OpenLink handler drops the cash-desk list down.
+                    var tekst = link.Controls.OfType<TextBox>().Single();
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tekst, new object[] { EventArgs.Empty });
+                    Assert.True(kasa.IsPopupOpen);
+                    kasa.ClosePopup();
+
+                    kasa.SelectedIndex = 1;
+                    Assert.Equal(2, okno.WybranaKasa);
+                    Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(2, okno.WybranaKasa);
+                    Assert.Equal(0, okno.WybranyMagazyn);
                 }
             });
         }
