@@ -6,9 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Allemex.Dodatki;
 using DevExpress.XtraEditors.Repository;
 using Allemex.Faktury;
-using AlleMex.Obcy;
-using Allemex.Pracownicy;
-using realcash.DataModel;
 
 namespace Allemex.Dokumenty
 {

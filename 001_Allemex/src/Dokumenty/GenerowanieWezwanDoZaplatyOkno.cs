@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Allemex.Faktury;
-using Allemex.Pracownicy;
-using realcash.DataModel;
 
 namespace Allemex.Dokumenty
 {

@@ -6,9 +6,7 @@ using Allemex.Dodatki.Interfejs;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 
-using Nieczystosci_Raporty;
 using Allemex.Dokumenty;
-using Allemex.Dependencies;
 
 namespace Allemex.Dokumenty
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Allemex.Dodatki;
-using Allemex.Dependencies;
 
 namespace Allemex.Dokumenty
 {

@@ -3,7 +3,6 @@ using System;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
-using Allemex.Dokumenty.Raporty;
 using DevExpress.XtraEditors;
 using Allemex.Dodatki;
 using Allemex.Ustawienia;

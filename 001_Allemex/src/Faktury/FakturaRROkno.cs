@@ -11,11 +11,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts.Printing;
 using Allemex.Kontrahenci;
-using Allemex.Towary;
 using Allemex.Raporty;
-using Allemex.Rozliczenia;
 using Allemex.Dodatki;
-using Microsoft.IdentityModel.Tokens;
 using Allemex.Dodatki.Interfejs;
 
 namespace Allemex.Faktury

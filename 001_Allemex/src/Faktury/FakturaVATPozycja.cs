@@ -6,8 +6,6 @@ using DevExpress.Xpo;
 using Allemex.Dodatki;
 using Allemex.Dodatki.ViewModel;
 using System.Windows.Forms;
-using Allemex.Dodatki.Extensions;
-using Allemex.API.Windows.Models.SaftKsef.Currency;
 using System.Diagnostics;
 
 namespace Allemex.Faktury {

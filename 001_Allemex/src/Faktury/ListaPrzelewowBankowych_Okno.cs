@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Allemex.Dodatki;
-using Allemex.Drukowanie;
 
 namespace Allemex.Faktury
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Allemex.Dodatki;
-using Allemex.Drukowanie;
 
 namespace Allemex.Faktury
 {

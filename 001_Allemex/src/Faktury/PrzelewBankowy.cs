@@ -1,7 +1,6 @@
 using System;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using Allemex.Faktury_EF;
 using Allemex.Dodatki;
 
 namespace Allemex.Faktury

@@ -1,6 +1,5 @@
 using System;
 using DevExpress.Xpo;
-using Newtonsoft.Json;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils.Internal;

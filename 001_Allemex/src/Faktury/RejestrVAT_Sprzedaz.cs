@@ -9,7 +9,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using Kadry;
 using DevExpress.XtraPrinting;
 using Newtonsoft.Json;
 

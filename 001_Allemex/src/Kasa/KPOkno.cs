@@ -3,8 +3,6 @@ using DevExpress.Xpo;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraBars;
-using Allemex.Messaging;
-using Allemex.Kasa.Drukowanie;
 
 namespace Allemex.Kasa
 {

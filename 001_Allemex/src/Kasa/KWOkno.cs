@@ -3,10 +3,6 @@ using DevExpress.XtraBars;
 using DevExpress.Xpo;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Allemex.Drukowanie;
-using Allemex.Drukowanie.Oprogramowanie;
-using Allemex.Kasa.Drukowanie;
-using Allemex.Messaging;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 

@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using Newtonsoft.Json;
 
 namespace Allemex.Kontrahenci
 {

@@ -1,6 +1,5 @@
 using DevExpress.Accessibility;
 using DevExpress.XtraEditors;
-using Newtonsoft.Json;
 using System;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@ using DevExpress.Skins;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using HtmlAgilityPack;
 using System;
 using System.Data;
 using System.Data.OleDb;

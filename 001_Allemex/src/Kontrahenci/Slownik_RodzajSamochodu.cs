@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraLayout.Customization;
-using Allemex.Funkcje;
 
 namespace Allemex.Kontrahenci
 {

@@ -364,5 +364,13 @@ namespace Allemex.Kontrahenci
             get => fNumerPrzyczepy;
             set => SetPropertyValue(nameof(NumerPrzyczepy), ref fNumerPrzyczepy, value);
         }
+
+        string fSzablonPojazdu, fZespolMetkuj, fOpisSlowny;
+        [Size(100)]
+        public string SzablonPojazdu { get => fSzablonPojazdu; set => SetPropertyValue(nameof(SzablonPojazdu), ref fSzablonPojazdu, value); }
+        [Size(100)]
+        public string ZespolMetkuj { get => fZespolMetkuj; set => SetPropertyValue(nameof(ZespolMetkuj), ref fZespolMetkuj, value); }
+        [Size(255)]
+        public string OpisSlowny { get => fOpisSlowny; set => SetPropertyValue(nameof(OpisSlowny), ref fOpisSlowny, value); }
     }
 }

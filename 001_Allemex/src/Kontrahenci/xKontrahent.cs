@@ -11,8 +11,6 @@ using Allemex.Dodatki.ViewModel;
 using DevExpress.XtraRichEdit;
 using Allemex.Dodatki.Slowniki;
 using Allemex.Dodatki.BialaKsiega;
-using Allemex.Wspolne;
-using Allemex.Wspolne.Narzedzia;
 
 namespace Allemex.Kontrahenci
 {
@@ -250,7 +248,7 @@ namespace Allemex.Kontrahenci
         {
             // uwaga!!
             // nie stosować w pętli
-            xKontrahent kontrahent = dCentrum.Current.Session.GetObjectByKey<xKontrahent>(IdKontrahenta);
+            xKontrahent kontrahent = XpoDefault.Session.GetObjectByKey<xKontrahent>(IdKontrahenta);
             if (kontrahent != null)
                 return kontrahent.Nazwa;
             return "";
@@ -289,9 +287,9 @@ namespace Allemex.Kontrahenci
             XPCollection<xKontrahent_MiejsceDzialalnosci> dane2 = new XPCollection<xKontrahent_MiejsceDzialalnosci>(Sesja);
             if (dane2.Count > 0)
                 foreach (xKontrahent_MiejsceDzialalnosci pozycja in dane2)
-                    if (!String.IsNullOrEmpty(pozycja.Miasto) && !String.IsNullOrEmpty(pozycja.KodPocztowy) && !int.TryParse(pozycja.Miasto, out _)
-                        && pozycja.KodPocztowy.Length == 6 && pozycja.KodPocztowy.Contains("-") && !MenedzerString.CzyZawieraPolskieZnaki(pozycja.Miasto))
-                        Miasta.Add(new Miasto { NazwaMiasta = pozycja.Miasto, KodPocztowy = pozycja.KodPocztowy });
+                    if (!String.IsNullOrEmpty(pozycja.Miejscowosc) && !String.IsNullOrEmpty(pozycja.KodPocztowy) && !int.TryParse(pozycja.Miejscowosc, out _)
+                        && pozycja.KodPocztowy.Length == 6 && pozycja.KodPocztowy.Contains("-") && !MenedzerString.CzyZawieraPolskieZnaki(pozycja.Miejscowosc))
+                        Miasta.Add(new Miasto { NazwaMiasta = pozycja.Miejscowosc, KodPocztowy = pozycja.KodPocztowy });
 
             return Miasta;
         }
@@ -398,7 +396,7 @@ namespace Allemex.Kontrahenci
             if (Wynik_Error)
             {
                 // The "[#]" placeholder in the message is replaced with this partner's Id.
-                odpowiedz.Przyczyna = TextError.Replace("[#]", Id.ToString());
+                odpowiedz.Komunikat = TextError.Replace("[#]", Id.ToString());
                 return odpowiedz;
             }
             return null;
@@ -495,20 +493,20 @@ namespace Allemex.Kontrahenci
             // persisted only if saving the parent cascades to it.
             xKontrahent_Blokada blokada = new xKontrahent_Blokada
             {
-                UzytkownikBlokada = UzytkownikNarzedzia.ZwrocUzytkownika(Sesja),
-                SwiezyWpis = true,
-                xKontrahent = kontrahent
+                Utworzyl_Nazwa = Uzytkownik.Zalogowany?.Nazwa,
+                Aktywna = true,
+                Kontrahent = kontrahent
             };
             kontrahent.Blokady.Add(blokada);
 
             #region Adres
             xKontrahent_MiejsceDzialalnosci adres = new xKontrahent_MiejsceDzialalnosci();
             adres.Ulica = importowany.Ulica;
-            adres.NumerLokalu = importowany.NumerLokalu;
-            adres.NumerDomu = importowany.NumerDomu;
-            adres.Miasto = importowany.Miasto;
+            adres.NrLokalu = importowany.NumerLokalu;
+            adres.NrDomu = importowany.NumerDomu;
+            adres.Miejscowosc = importowany.Miasto;
             adres.KodPocztowy = importowany.KodPocztowy;
-            adres.xKontrahent = kontrahent;
+            adres.Kontrahent = kontrahent;
             adres.Save();
             #endregion
 

@@ -2,7 +2,6 @@ namespace Allemex.Oplaty
 {
     using System.Windows.Forms;
     using DevExpress.Xpo;
-    using Allemex.Aplikacjа;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     

@@ -2,14 +2,11 @@ namespace Allemex.Oplaty
 {
     using System;
     using System.Windows.Forms;
-    using ElzabSoftOmega;
     using DevExpress.Xpo;
     using DevExpress.Data.Filtering;
     using DevExpress.XtraEditors;
     using System.Diagnostics;
-    using Allemex.Aplikacjа;
     using DevExpress.Data.Filtering.Helpers;
-    using System.Data.SQLite;
     using DevExpress.XtraEditors.Controls;
     using System.Reflection.Emit;
     using System.Security.Cryptography.X509Certificates;

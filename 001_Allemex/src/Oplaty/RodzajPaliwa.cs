@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using Allemex.Utils;
 
 namespace Allemex.Oplaty
 {

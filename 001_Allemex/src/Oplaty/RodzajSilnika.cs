@@ -1,4 +1,3 @@
-using Allemex.Utils;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;

@@ -7,11 +7,8 @@ namespace Allemex.Oplaty
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Mask;
     using DevExpress.XtraGrid.Columns;
-    using Allemex.Controls;
 
     using Allemex;
-    using Allemex.Aplikacjа;
-    using ElzabSoftOmega;
 
     /// <summary>
     /// Edit form for one parking or paved-area record, which is exposed through the Parking

@@ -1,7 +1,6 @@
 namespace Allemex.Oplaty
 {
     using System.Windows.Forms;
-    using ElzabSoftOmega;
     using DevExpress.Xpo;
     using DevExpress.Data.Filtering;
 

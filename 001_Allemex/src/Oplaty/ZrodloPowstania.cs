@@ -6,7 +6,6 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 using DevExpress.Spreadsheet.Commands;
 using DevExpress.Spreadsheet.Implementation;
-using static Allemex.Oplaty.Deklaracja_OS;
 using Allemex.Oplaty;
 
 namespace Allemex.Oplaty

@@ -17,7 +17,6 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Allemex.Drukarki;
 

@@ -1,8 +1,6 @@
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 
-using Allemex.SystemoweWspolne;
-using Allemex.XpoWspolne;
 
 namespace Allemex.Dokumenty.ZSEiE
 {

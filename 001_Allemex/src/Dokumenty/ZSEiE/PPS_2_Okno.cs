@@ -22,7 +22,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using DevExpress.Printing;
 
-using Refit;
 
 using Allemex.SystemoweWspolne;
 using Allemex.XpoWspolne;

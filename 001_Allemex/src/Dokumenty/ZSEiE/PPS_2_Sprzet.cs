@@ -1,14 +1,11 @@
 using DevExpress.Xpo;
 using System;
 using Allemex.Odpady;
-using Allemex.Uczestnicy;
-using Allemex.Towary;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing;
 using System.Xml.Serialization;
 using System.Linq;
-using Allemex.Inwentaryzacja;
 using Allemex.Dodatki;
 
 namespace Allemex.Dokumenty.ZSEiE
