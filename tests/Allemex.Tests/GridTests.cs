@@ -181,5 +181,50 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void IgnoredNamesListShowsItsCollectionAndDeletesTheRowsTheUserSelected()
+        {
+            string g = Guid.NewGuid().ToString("N");
+            var sesja = DevExpress.Xpo.Session.DefaultSession;
+            foreach (var n in new[] { "A", "B", "C" }) new Allemex.Oplaty.Pojazd_Spalanie_Ignorowane(sesja) { Nazwa = n + g }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Oplaty.Pojazd_Spalanie_Ignorowane_Lista())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    var tabela = TableOf(Field<GridControl>(okno, "Lista"));
+                    Func<List<string>> nazwy = () => Enumerable.Range(0, tabela.RowCount).Select(r => Convert.ToString(tabela[0, r].Value)).Where(t => t.EndsWith(g)).OrderBy(t => t).ToList();
+                    Assert.Equal(new[] { "Nazwa" }, tabela.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                    Assert.Equal(new[] { "A" + g, "B" + g, "C" + g }, nazwy());
+
+                    // A name added elsewhere shows after Odśwież.
+                    new Allemex.Oplaty.Pojazd_Spalanie_Ignorowane(sesja) { Nazwa = "D" + g }.Save();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    Assert.Equal(4, nazwy().Count);
+
+                    // The user selects A and C, presses Usuń and answers Yes.
+                    tabela.ClearSelection();
+                    foreach (DataGridViewRow r in tabela.Rows)
+                        if (Convert.ToString(tabela[0, r.Index].Value) == "A" + g || Convert.ToString(tabela[0, r.Index].Value) == "C" + g) r.Selected = true;
+                    Assert.Equal(2, widok.GetSelectedRows().Length);
+                    var odpowiedz = new System.Windows.Forms.Timer { Interval = 200 };
+                    odpowiedz.Tick += (s, e) =>
+                    {
+                        var pytanie = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal);
+                        if (pytanie == null) return;
+                        odpowiedz.Stop();
+                        pytanie.DialogResult = DialogResult.Yes;
+                    };
+                    odpowiedz.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskUsun").PerformClick();
+                    odpowiedz.Dispose();
+                    Assert.Equal(new[] { "B" + g, "D" + g }, nazwy());
+                    okno.Close();
+                }
+            });
+        }
     }
 }

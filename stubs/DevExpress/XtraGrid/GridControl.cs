@@ -59,7 +59,11 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() { if (updateLock > 0 && --updateLock == 0) RefreshDataSource(); }
         public void BeginInit() { updateLock++; }
         public void EndInit() { EndUpdate(); }
-        public void ForceInitialize() { RefreshDataSource(); }
+        public void ForceInitialize() { forced = true; RefreshDataSource(); }
+        private bool forced;
+        /// <summary>Columns are made from the data source only once the grid is created (or forced), not while the designer code is still adding them.</summary>
+        internal bool Initialized => forced || IsHandleCreated;
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (mainView is ColumnView cv && cv.Columns.Count == 0) RefreshDataSource(); }
         /// <summary>Reads the data source again into the main view and redraws the rows.</summary>
         public void RefreshDataSource() { if (updateLock == 0 && mainView is ColumnView cv) cv.RefreshData(); }
         public void RefreshData() { RefreshDataSource(); }

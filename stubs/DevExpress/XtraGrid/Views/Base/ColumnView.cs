@@ -59,7 +59,7 @@ namespace DevExpress.XtraGrid.Views.Base
             source.Clear();
             unboundValues.Clear();
             if (list != null) foreach (object o in list) source.Add(o);
-            if (Columns.Count == 0 && AutoPopulate && list != null) PopulateColumns();
+            if (Columns.Count == 0 && AutoPopulate && list != null && GridControl.Initialized) PopulateColumns();
             Rebuild(focusedRow);
             if (changed) RaiseDataSourceChanged();
         }
