@@ -104,6 +104,7 @@ namespace DevExpress.XtraLayout
                 foreach (var h in HiddenItems) h.HideViews();
                 var origin = AutoScrollPosition;
                 grow.Clear();
+                alignedText.Clear();
                 int width = Math.Max(ClientSize.Width - 8, 60);
                 int bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, width);
                 if (bottom - origin.Y + 4 > ClientSize.Height && !VerticalScroll.Visible)
@@ -159,6 +160,10 @@ namespace DevExpress.XtraLayout
                 rowY = item.Y;
                 lastX = item.X;
             }
+            // labels of the items in the group's first column share one width, so their editors line up
+            var firstColumn = rows.Select(r => r[0]).OfType<LayoutControlItem>().Where(LabelAtLeft).ToList();
+            int shared = firstColumn.Count == 0 ? 0 : firstColumn.Max(TextWidth);
+            foreach (var i in firstColumn) alignedText[i] = shared;
             foreach (var row in rows)
             {
                 int total = row.Sum(i => Math.Max(i.Width, 1)), cx = x, rowH = 0;
@@ -172,6 +177,10 @@ namespace DevExpress.XtraLayout
             }
             return y;
         }
+
+        readonly Dictionary<BaseLayoutItem, int> alignedText = new Dictionary<BaseLayoutItem, int>();
+        static bool LabelAtLeft(LayoutControlItem i) => i.TextVisible && !string.IsNullOrEmpty(i.Text) && i.TextLocation != Locations.Top;
+        int TextWidth(LayoutControlItem i) => i.TextSize.Width > 0 ? i.TextSize.Width : TextRenderer.MeasureText(i.Text, Font).Width;
 
         int PlaceItem(BaseLayoutItem item, Control host, int x, int y, int w)
         {
@@ -213,7 +222,7 @@ namespace DevExpress.XtraLayout
             {
                 var l = LabelOf(ci, host);
                 l.Text = ci.Text;
-                int tw = ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text, l.Font).Width;
+                int tw = alignedText.TryGetValue(ci, out var shared) ? shared : TextWidth(ci);
                 if (top) { labelH = 18; l.SetBounds(x, y, w, labelH); }
                 else { labelW = Math.Min(tw + Math.Max(ci.TextToControlDistance, 4), w / 2); }
                 if (!top) l.SetBounds(x, y, labelW, Math.Min(Math.Max(c?.Height ?? 20, 20), 24));
