@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using DevExpress.Xpo;
 
 namespace Allemex
 {
@@ -18,6 +19,21 @@ namespace Allemex
         /// The start time by the NTP clock; until a caller stores the server's time it is the local one.
         /// </summary>
         public static DateTime DataUruchomieniaProgramuNTP { get; set; } = DataUruchomieniaProgramu;
+
+        static UnitOfWork sesja;
+
+        /// <summary>
+        /// The unit of work the dictionaries share, on the program's data layer; a new one is made
+        /// when the program connects to another database.
+        /// </summary>
+        public static UnitOfWork Sesja
+        {
+            get
+            {
+                if (sesja == null || sesja.DataLayer != XpoDefault.DataLayer) sesja = new UnitOfWork(XpoDefault.DataLayer);
+                return sesja;
+            }
+        }
 
         /// <summary>
         /// Parameters of the workstation.

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Newtonsoft.Json;
 using DevExpress.XtraReports.UI;
-using DevExpress.Spreadsheet.Export;
 using System.Data.OleDb;
 using System.Security.Policy;
-using static Allemex.KSeF.Funkcje;
 
 namespace Allemex.Dodatki
 {
@@ -33,6 +31,21 @@ namespace Allemex.Dodatki
         public static DateTime Data_UnixTime(Int64 unixTime) => default;
         public static String Enum_PobierzOpis(Object objEnum) => null;
         public static String Description(this Enum value) => null;
+
+        /// <summary>
+        /// The value as text; an empty text for null.
+        /// </summary>
+        public static String ToStr(this Object Wartosc) => Wartosc == null ? "" : Wartosc.ToString();
+
+        /// <summary>
+        /// The value as text; null for null.
+        /// </summary>
+        public static String ToStringObject(this Object Wartosc) => Wartosc?.ToString();
+
+        /// <summary>
+        /// The value as a whole number; 0 for null or an empty text.
+        /// </summary>
+        public static Int32 ToInt(this Object Wartosc) => Wartosc == null || Wartosc as String == "" ? 0 : Convert.ToInt32(Wartosc);
 
         /// <summary>
         /// The struct and IConvertible constraint lets enums through, but also any other
