@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
         public decimal Value
         {
-            get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue);
+            get { try { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { return 0m; } }
             set => EditValue = value;
         }
     }

@@ -15,7 +15,14 @@ namespace DevExpress.XtraEditors
             set => EditValue = value;
         }
         public DateTime DateTimeOffset => DateTime;
-        protected override void OnTextTyped(string text) => EditValue = string.IsNullOrWhiteSpace(text) ? null : DateTime.TryParse(text, out var d) ? (object)d : EditValue;
+        // Typed text is read by the edit mask first, then as any date.
+        protected override void OnTextTyped(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) { EditValue = null; return; }
+            string mask = Properties.Mask.EditMask;
+            if (!string.IsNullOrEmpty(mask) && DateTime.TryParseExact(text, mask, null, System.Globalization.DateTimeStyles.None, out var exact)) EditValue = exact;
+            else if (DateTime.TryParse(text, out var d)) EditValue = d;
+        }
         protected override void OnButtonClicked(DevExpress.XtraEditors.Controls.EditorButton button)
         {
             if (button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete || button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear) EditValue = null;

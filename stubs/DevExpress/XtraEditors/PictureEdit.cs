@@ -18,9 +18,14 @@ namespace DevExpress.XtraEditors
             var m = Properties.SizeMode;
             picture.SizeMode = m == DevExpress.XtraEditors.Controls.PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : m == DevExpress.XtraEditors.Controls.PictureSizeMode.Zoom || m == DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.StretchImage;
         }
+        static Image ImageFromBytes(byte[] bytes)
+        {
+            try { return Image.FromStream(new System.IO.MemoryStream(bytes)); } catch (ArgumentException) { return null; }
+        }
         protected override void OnEditValueChanged()
         {
-            picture.Image = EditValue as Image;
+            // An image, or the bytes of one as kept in a database column.
+            picture.Image = EditValue as Image ?? (EditValue is byte[] bytes && bytes.Length > 0 ? ImageFromBytes(bytes) : null);
             base.OnEditValueChanged();
         }
     }

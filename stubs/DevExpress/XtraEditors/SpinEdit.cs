@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public decimal Value
         {
-            get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue);
+            get { try { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { return 0m; } }
             set => EditValue = value;
         }
         public override object EditValue { get => base.EditValue; set => base.EditValue = value is string s && s.Length == 0 ? null : Properties.CheckRange(value); }
