@@ -17,6 +17,29 @@ namespace DevExpress.XtraGrid
         public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly GridTable Table;
+        /// <summary>The footer line: the visible columns' summaries.</summary>
+        internal readonly Label Footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleRight, BorderStyle = BorderStyle.FixedSingle };
+        /// <summary>The find panel: its text filters the rows of the main view.</summary>
+        internal readonly TextBox FindBox = new TextBox { Dock = DockStyle.Top, Visible = false };
+
+        /// <summary>Shows the summaries of the main view's visible columns under the rows (when the view shows its footer).</summary>
+        internal void UpdateFooter(ColumnView view)
+        {
+            var gv = view as DevExpress.XtraGrid.Views.Grid.GridView;
+            if (gv == null || !ReferenceEquals(view, mainView)) return;
+            if (!gv.OptionsView.ShowFooter) { Footer.Visible = false; return; }
+            var parts = new System.Collections.Generic.List<string>();
+            foreach (var c in gv.VisibleColumns)
+                foreach (var item in c.Summary)
+                {
+                    if (item.SummaryType == DevExpress.Data.SummaryItemType.None) continue;
+                    string text = gv.FooterText(c, item);
+                    if (!string.IsNullOrEmpty(text)) parts.Add(text);
+                }
+            Footer.Text = string.Join("     ", parts);
+            Footer.Visible = true;
+        }
+        internal void ShowFindPanel(bool show) { FindBox.Visible = show; if (show) FindBox.Focus(); }
         private object dataSource;
         private string dataMember = "";
         private BaseView mainView;
@@ -27,6 +50,10 @@ namespace DevExpress.XtraGrid
             ViewCollection = new ViewRepositoryCollection(this);
             Table = new GridTable(this) { Dock = DockStyle.Fill };
             Controls.Add(Table);
+            Controls.Add(Footer);
+            Controls.Add(FindBox);
+            FindBox.TextChanged += (s, e) => (mainView as ColumnView)?.ApplyFindFilter(FindBox.Text);
+            FindBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) { FindBox.Text = ""; if (!((mainView as ColumnView)?.OptionsFind.AlwaysVisible ?? false)) FindBox.Visible = false; Table.Focus(); } };
         }
 
         public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }

@@ -71,6 +71,8 @@ namespace DevExpress.XtraGrid
                     AutoSizeRowsMode = gv.OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
                 }
                 RowCount = columns.Count == 0 ? 0 : view.RowCount;
+                if (gv != null && gv.OptionsFind.AlwaysVisible && !grid.FindBox.Visible) grid.FindBox.Visible = true;
+                grid.UpdateFooter(view);
                 PlaceFocus(view.FocusedRowHandle);
                 if (MultiSelect) ShowSelection(view, view.GetSelectedRows());
             }
@@ -245,6 +247,7 @@ namespace DevExpress.XtraGrid
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            if (e.Control && e.KeyCode == Keys.F && View is GridView fv && fv.OptionsFind.AllowFindPanel) { fv.ShowFindPanel(); e.Handled = true; return; }
             View?.RaiseKeyDown(e);
             if (!e.Handled) grid.RaiseKeyDownFromTable(e);
             if (!e.Handled) base.OnKeyDown(e);

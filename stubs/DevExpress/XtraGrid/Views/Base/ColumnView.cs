@@ -291,6 +291,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else RowValues.Set(row, column.FieldName, value);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             GridControl?.Table.Invalidate();
+            GridControl?.UpdateFooter(this);
         }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, ColumnOrField(fieldName), value);
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focusedRowHandle, column, value);

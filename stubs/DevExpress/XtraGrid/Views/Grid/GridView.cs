@@ -105,6 +105,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             return e.Appearance;
         }
         internal bool HasStyleEvents => RowStyle != null || RowCellStyle != null;
+        /// <summary>A column summary's footer text: the code's CustomDrawFooterCell handler may replace it.</summary>
+        internal string FooterText(GridColumn column, GridSummaryItem item)
+        {
+            string text = item.GetDisplayText(item.SummaryValue, false);
+            if (CustomDrawFooterCell == null) return text;
+            var e = new FooterCellCustomDrawEventArgs(column, Rectangle.Empty, text);
+            CustomDrawFooterCell(this, e);
+            return e.Info.DisplayText;
+        }
+        public void ShowFindPanel() { if (OptionsFind.AllowFindPanel) GridControl?.ShowFindPanel(true); }
+        public void HideFindPanel() { GridControl?.ShowFindPanel(false); ApplyFindFilter(null); }
+        public bool IsFindPanelVisible => GridControl?.FindBox.Visible ?? false;
         internal bool RaisePopupMenuShowing(GridMenuType type, Point pt, DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hit)
         {
             var e = new PopupMenuShowingEventArgs(type, new DevExpress.XtraGrid.Menu.GridViewMenu(this), pt, hit);
