@@ -59,6 +59,7 @@ namespace DevExpress.XtraBars.Docking
                 base.Dock = value == DockingStyle.Left ? System.Windows.Forms.DockStyle.Left : value == DockingStyle.Right ? System.Windows.Forms.DockStyle.Right
                     : value == DockingStyle.Top ? System.Windows.Forms.DockStyle.Top : value == DockingStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom
                     : value == DockingStyle.Fill ? System.Windows.Forms.DockStyle.Fill : System.Windows.Forms.DockStyle.None;
+                (Parent as DockPanel)?.OrderChildren();
             }
         }
 
@@ -113,12 +114,32 @@ namespace DevExpress.XtraBars.Docking
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            if (e.Control is ControlContainer || e.Control is DockPanel)
+            if (e.Control is ControlContainer) e.Control.Dock = System.Windows.Forms.DockStyle.Fill;
+            if (e.Control is DockPanel child)
             {
-                e.Control.Dock = System.Windows.Forms.DockStyle.Fill;
-                e.Control.BringToFront();
+                childPanels.Add(child);
+                if (child.Dock == DockingStyle.Float) child.Dock = DockingStyle.Fill;
+                if (DockManager != null) DockManager.Register(child);
             }
-            if (e.Control is DockPanel child && DockManager != null) DockManager.Register(child);
+            OrderChildren();
+        }
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            if (e.Control is DockPanel child) { childPanels.Remove(child); OrderChildren(); }
+        }
+
+        readonly List<DockPanel> childPanels = new List<DockPanel>();
+
+        /// <summary>Orders the children so the caption docks first, then the panels docked at an edge in the order
+        /// they were added, and the filling panel or container last.</summary>
+        internal void OrderChildren()
+        {
+            // a panel split into child panels shows their captions only
+            caption.Visible = childPanels.Count == 0;
+            var front = Controls.Cast<Control>().Where(c => c != caption && !(c is DockPanel p && p.dock != DockingStyle.Fill)).ToList();
+            var seq = front.Concat(childPanels.Where(p => p.dock != DockingStyle.Fill).Reverse()).Concat(new Control[] { caption }).ToList();
+            for (int i = 0; i < seq.Count; i++) if (Controls.GetChildIndex(seq[i]) != i) Controls.SetChildIndex(seq[i], i);
         }
     }
 
