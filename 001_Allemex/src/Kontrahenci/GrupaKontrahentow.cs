@@ -35,7 +35,7 @@ namespace Allemex.Kontrahenci
 
 
         [Key(true),Persistent("id")]
-        public int Id { get { return fId; } set { } }
+        public int Id { get { return fId; } set { fId = value; } }
 
         [Persistent("nazwa_grupy")]
         [Size(255)]
@@ -92,8 +92,8 @@ namespace Allemex.Kontrahenci
                     {
                         // Partners are moved before the duplicate row is deleted, so none are left
                         // pointing at a removed group.
-                        DB.Execute("update kontrahenci set id_grupy=" + BazowaGrupa.Id + " where id_grupy=" + Grupa.Id);
-                        DB.Execute("delete from grupa_kontrahentow where id=" + Grupa.Id);
+                        SS.ExecuteNonQuery("update kontrahenci set id_grupy=" + BazowaGrupa.Id + " where id_grupy=" + Grupa.Id);
+                        SS.ExecuteNonQuery("delete from grupa_kontrahentow where id=" + Grupa.Id);
 
                         // This only changes the in-memory copy, because the Id setter discards its
                         // value.

@@ -69,7 +69,7 @@ namespace Allemex.Kontrahenci
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmbRodzaj.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Teren", Allemex.Kontrahenci.Kontrahent_Rodzaj.Teren, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Firma transportowa", Allemex.Kontrahenci.Kontrahent_Rodzaj.Firma_transportowa, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Firma transportowa", Allemex.Kontrahenci.Kontrahent_Rodzaj.FirmaTransportowa, -1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Spółka", Allemex.Kontrahenci.Kontrahent_Rodzaj.Spolka, -1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Odbiorca", Allemex.Kontrahenci.Kontrahent_Rodzaj.Odbiorca, -1)});
             this.cmbRodzaj.Size = new System.Drawing.Size(260, 32);

@@ -41,7 +41,13 @@ namespace Allemex.Kontrahenci
 		[Description("Gmina")]
 		Gmina = 12,
 		[Description("Nieprofesjonalny zbierający")]
-		NieprofesjonalnyZbieracy = 13
+		NieprofesjonalnyZbieracy = 13,
+		[Description("Teren")]
+		Teren = 14,
+		[Description("Spółka")]
+		Spolka = 15,
+		[Description("Odbiorca")]
+		Odbiorca = 16
 	}
 
 	/// <summary>

@@ -1,4 +1,3 @@
-using DevExpress.Drawing.Printing.Internal;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;

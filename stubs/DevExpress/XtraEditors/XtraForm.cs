@@ -14,6 +14,9 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public FormBorderEffect FormBorderEffect { get; set; }
         public bool AllowFormGlass { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
+        public Color BorderColor { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
     // Stand-in: the icon settings of a form.
     public class FormIconOptions

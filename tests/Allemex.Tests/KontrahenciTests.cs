@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Allemex.Kontrahenci;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Contractors and their groups: the records saved and found through XPO, the windows that list them.
+    /// </summary>
+    public class KontrahenciTests
+    {
+        static void OnSta(Action body)
+        {
+            Exception error = null;
+            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        /// <summary>Runs the body with the program's session on a fresh store.</summary>
+        static void WithSession(Action<Session> body)
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NewLayer());
+            try { body(XpoDefault.Session); }
+            finally { XpoDefault.Session = before; }
+        }
+
+        [Fact]
+        public void GroupListWindowShowsTheSavedGroups()
+        {
+            WithSession(sesja =>
+            {
+                new GrupaKontrahentow(sesja) { NazwaGrupy = "Hurt" }.Save();
+                new GrupaKontrahentow(sesja) { NazwaGrupy = "Detal" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaGrupKontrahentow_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var lista = Field<GridControl>(okno, "Lista");
+                        Assert.Equal(new[] { "Detal", "Hurt" }, ((System.Collections.IEnumerable)lista.DataSource).Cast<object>().Select(o => o.ToString()).OrderBy(n => n));
+                        Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)lista.MainView).RowCount);
+                    }
+                });
+            });
+        }
+        [Fact]
+        public void GroupComboListsGroupsFromTheSecondOnAndSelectsByKey()
+        {
+            WithSession(sesja =>
+            {
+                foreach (var nazwa in new[] { "Bez grupy", "Hurt", "Detal" })
+                    new GrupaKontrahentow(sesja) { NazwaGrupy = nazwa }.Save();
+                OnSta(() =>
+                {
+                    var lista = new ComboBoxEdit();
+                    GrupaKontrahentow.Wybierz(lista, 3);
+                    Assert.Equal(new[] { "Hurt", "Detal" }, lista.Properties.Items.Cast<object>().Select(o => o.ToString()));
+                    Assert.Equal("Detal", lista.SelectedItem.ToString());
+                    Assert.Null(GrupaKontrahentow.Znajdz(sesja, "Brak"));
+                    Assert.Equal(2, GrupaKontrahentow.Znajdz(sesja, "Hurt").Id);
+                });
+            });
+        }
+    }
+}
