@@ -52,7 +52,21 @@ namespace DevExpress.XtraEditors.Repository
         public void BeginInit() => updateLock++;
         public void EndInit() => EndUpdate();
         public void ForceInitialize() => Changed();
-        public virtual void Assign(RepositoryItem item) { if (item == null) return; ReadOnly = item.ReadOnly; NullText = item.NullText; AutoHeight = item.AutoHeight; }
+        // Copies the settings and the event handlers of another item (an editor made for a grid cell or a bar item behaves as the item says).
+        public virtual void Assign(RepositoryItem item)
+        {
+            if (item == null) return;
+            BeginUpdate();
+            ReadOnly = item.ReadOnly; NullText = item.NullText; AutoHeight = item.AutoHeight; BorderStyle = item.BorderStyle;
+            AllowNullInput = item.AllowNullInput; AllowMouseWheel = item.AllowMouseWheel; ErrorMessage = item.ErrorMessage; Tag = item.Tag;
+            DisplayFormat.FormatString = item.DisplayFormat.FormatString; DisplayFormat.FormatType = item.DisplayFormat.FormatType;
+            EditFormat.FormatString = item.EditFormat.FormatString; EditFormat.FormatType = item.EditFormat.FormatType;
+            Appearance.Assign(item.Appearance);
+            EditValueChanged = item.EditValueChanged; EditValueChanging = item.EditValueChanging; CustomDisplayText = item.CustomDisplayText;
+            FormatEditValue = item.FormatEditValue; ParseEditValue = item.ParseEditValue; Click = item.Click; Enter = item.Enter; Leave = item.Leave;
+            Validating = item.Validating; KeyDown = item.KeyDown; MouseUp = item.MouseUp;
+            EndUpdate();
+        }
         // Tells the owning editor that a setting it shows has changed.
         protected void Changed() { if (updateLock == 0) OwnerEdit?.OnPropertiesChanged(); }
         // The text shown for a value: formatted by DisplayFormat, then offered to CustomDisplayText.

@@ -9,5 +9,10 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public bool ShowCloseButton { get; set; }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemCalcEdit c) { Precision = c.Precision; IsFloatValue = c.IsFloatValue; MinValue = c.MinValue; MaxValue = c.MaxValue; }
+        }
     }
 }

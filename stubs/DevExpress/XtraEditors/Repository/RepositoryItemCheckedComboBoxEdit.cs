@@ -13,6 +13,11 @@ namespace DevExpress.XtraEditors.Repository
         public bool SelectAllItemVisible { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
         public event ListBoxDrawItemEventHandler DrawListBoxItem;
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemCheckedComboBoxEdit c) { Items.Assign(c.Items); SeparatorChar = c.SeparatorChar; DrawListBoxItem = c.DrawListBoxItem; }
+        }
         internal bool HasDrawListBoxItem => DrawListBoxItem != null;
         internal void RaiseDrawListBoxItem(object sender, ListBoxDrawItemEventArgs e) => DrawListBoxItem?.Invoke(sender, e);
     }

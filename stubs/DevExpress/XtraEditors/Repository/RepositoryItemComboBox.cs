@@ -23,6 +23,13 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseCtrlScroll { get; set; }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (!(item is RepositoryItemComboBox c)) return;
+            Items.Assign(c.Items); DropDownRows = c.DropDownRows; AutoComplete = c.AutoComplete;
+            SelectedIndexChanged = c.SelectedIndexChanged; SelectedValueChanged = c.SelectedValueChanged;
+        }
         internal void RaiseSelectedIndexChanged(object sender, EventArgs e) => SelectedIndexChanged?.Invoke(sender, e);
         internal void RaiseSelectedValueChanged(object sender, EventArgs e) => SelectedValueChanged?.Invoke(sender, e);
         // The value an item stands for (the item itself; image items give their Value).

@@ -22,6 +22,11 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowToday { get; set; } = true;
         public bool ShowClear { get; set; } = true;
         public DevExpress.XtraEditors.Repository.CalendarView CalendarView { get; set; }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemDateEdit d) { NullDate = d.NullDate; MinValue = d.MinValue; MaxValue = d.MaxValue; }
+        }
         public override string GetEditText(object value) => value is DateTime d && !string.IsNullOrEmpty(Mask.EditMask) && Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTime ? d.ToString(Mask.EditMask) : base.GetEditText(value);
         public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue)
         {

@@ -10,6 +10,11 @@ namespace DevExpress.XtraEditors.Repository
         public bool SingleClick { get; set; }
         public System.Drawing.Color LinkColor { get; set; }
         public event OpenLinkEventHandler OpenLink;
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemHyperLinkEdit h) { Caption = h.Caption; OpenLink = h.OpenLink; }
+        }
         internal void RaiseOpenLink(object sender, OpenLinkEventArgs e) => OpenLink?.Invoke(sender, e);
         public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue) => string.IsNullOrEmpty(Caption) ? base.GetDisplayText(format, editValue) : Caption;
     }

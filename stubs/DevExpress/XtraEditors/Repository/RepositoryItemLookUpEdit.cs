@@ -14,6 +14,11 @@ namespace DevExpress.XtraEditors.Repository
         public SearchMode SearchMode { get; set; }
         public BestFitMode BestFitMode { get; set; }
         public string KeyMember { get; set; } = "";
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemLookUpEdit l) { Columns.Clear(); foreach (var c in l.Columns) Columns.Add(c); ShowHeader = l.ShowHeader; }
+        }
         // Makes one pop-up column per public property of the rows.
         public void PopulateColumns()
         {

@@ -28,6 +28,11 @@ namespace DevExpress.XtraEditors.Repository
             if (src is IEnumerable e) { var list = new List<object>(); foreach (var o in e) list.Add(o); return list; }
             return new object[0];
         }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemLookUpEditBase l) { DataSource = l.DataSource; DisplayMember = l.DisplayMember; ValueMember = l.ValueMember; DropDownRows = l.DropDownRows; }
+        }
         // Where the rows come from: the data source.
         protected virtual object RowSource => dataSource;
         // The value of a member ("A" or "A.B") of a row; the row itself when the member is empty.

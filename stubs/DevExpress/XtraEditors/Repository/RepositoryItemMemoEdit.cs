@@ -12,5 +12,10 @@ namespace DevExpress.XtraEditors.Repository
         public bool AcceptsTab { get; set; }
         public bool AcceptsReturn { get; set; } = true;
         public int LinesCount { get; set; }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemMemoEdit m) { WordWrap = m.WordWrap; ScrollBars = m.ScrollBars; }
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.Utils.DefaultBoolean AllowScrollOnMouseWheel { get; set; }
         public bool ShowMenu { get; set; } = true;
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemPictureEdit p) SizeMode = p.SizeMode;
+        }
         public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; Changed(); } }
         DevExpress.XtraEditors.Controls.PictureSizeMode sizeMode;
         public DevExpress.Utils.DefaultBoolean ShowZoomSubMenu { get; set; }

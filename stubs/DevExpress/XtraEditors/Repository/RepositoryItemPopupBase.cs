@@ -17,6 +17,11 @@ namespace DevExpress.XtraEditors.Repository
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         public event CloseUpEventHandler CloseUp;
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemPopupBase p) { QueryPopUp = p.QueryPopUp; Popup = p.Popup; CloseUp = p.CloseUp; }
+        }
         internal void RaiseQueryPopUp(object sender, CancelEventArgs e) => QueryPopUp?.Invoke(sender, e);
         internal void RaisePopup(object sender, EventArgs e) => Popup?.Invoke(sender, e);
         internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);

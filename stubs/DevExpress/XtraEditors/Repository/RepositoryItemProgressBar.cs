@@ -8,6 +8,11 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get => maximum; set { maximum = value; Changed(); } }
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemProgressBar p) { Minimum = p.Minimum; Maximum = p.Maximum; Step = p.Step; }
+        }
         public bool PercentView { get; set; } = true;
         public System.Drawing.Color StartColor { get; set; }
         public System.Drawing.Color EndColor { get; set; }

@@ -14,6 +14,13 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
         public DevExpress.XtraEditors.RadioGroupItemsLayout ItemsLayout { get; set; }
         public event EventHandler SelectedIndexChanged;
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (!(item is RepositoryItemRadioGroup r)) return;
+            Items.Clear(); foreach (var i in r.Items) Items.Add(i);
+            Columns = r.Columns; SelectedIndexChanged = r.SelectedIndexChanged;
+        }
         internal void RaiseSelectedIndexChanged(object sender, EventArgs e) => SelectedIndexChanged?.Invoke(sender, e);
         public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue) { int i = Items.GetItemIndexByValue(editValue); return i >= 0 ? Items[i].Description : base.GetDisplayText(format, editValue); }
     }

@@ -11,6 +11,11 @@ namespace DevExpress.XtraEditors.Repository
         public bool IsFloatValue { get; set; } = true;
         public DevExpress.XtraEditors.Controls.SpinStyles SpinStyle { get; set; }
         public RepositoryItemSpinEdit() { Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric; }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemSpinEdit s) { MinValue = s.MinValue; MaxValue = s.MaxValue; Increment = s.Increment; IsFloatValue = s.IsFloatValue; }
+        }
         // A number is kept between MinValue and MaxValue (when they are set) and made whole unless IsFloatValue.
         internal object CheckRange(object value)
         {

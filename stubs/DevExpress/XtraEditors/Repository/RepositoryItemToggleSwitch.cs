@@ -7,5 +7,10 @@ namespace DevExpress.XtraEditors.Repository
         public string OnText { get => onText; set { onText = value; Changed(); } }
         public string OffText { get => offText; set { offText = value; Changed(); } }
         public bool ShowText { get; set; } = true;
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemToggleSwitch t) { OnText = t.OnText; OffText = t.OffText; }
+        }
     }
 }
