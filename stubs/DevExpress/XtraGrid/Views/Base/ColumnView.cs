@@ -322,6 +322,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal string FormatCell(GridColumn column, object v)
         {
+            // An editor with a text of its own (look-ups, image combos) shows the value as it would.
+            var edit = column.ColumnEdit;
+            if (edit != null && OwnDisplayText(edit.GetType()))
+                return edit.GetDisplayText(string.IsNullOrEmpty(column.DisplayFormat.FormatString) ? edit.DisplayFormat : column.DisplayFormat, v);
             if (v == null || v == DBNull.Value) return "";
             string fmt = column.DisplayFormat.FormatString;
             if (!string.IsNullOrEmpty(fmt) && v is IFormattable f)
@@ -332,6 +336,17 @@ namespace DevExpress.XtraGrid.Views.Base
             if (v is bool b) return b ? "Tak" : "Nie";
             if (v is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString(CultureInfo.CurrentCulture);
             return Convert.ToString(v, CultureInfo.CurrentCulture);
+        }
+
+        private static readonly Dictionary<Type, bool> ownDisplayText = new Dictionary<Type, bool>();
+        private static bool OwnDisplayText(Type t)
+        {
+            if (!ownDisplayText.TryGetValue(t, out bool own))
+            {
+                var m = t.GetMethod("GetDisplayText", new[] { typeof(DevExpress.Utils.FormatInfo), typeof(object) });
+                ownDisplayText[t] = own = m != null && m.DeclaringType != typeof(DevExpress.XtraEditors.Repository.RepositoryItem);
+            }
+            return own;
         }
 
         // ---- Selection ----------------------------------------------------------------------
