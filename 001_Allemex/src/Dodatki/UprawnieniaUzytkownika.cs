@@ -1,0 +1,69 @@
+using DevExpress.Xpo;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// One permission of a user: its name, the module it belongs to, a description and its value
+    /// as a number or a text.
+    /// </summary>
+    public class UprawnieniaUzytkownika : XPLiteObject
+    {
+        public UprawnieniaUzytkownika() : base() { }
+        public UprawnieniaUzytkownika(Session session) : base(session) { }
+
+        int fId;
+        [Key(true)]
+        public int Id
+        {
+            get { return fId; }
+            set { SetPropertyValue<int>(nameof(Id), ref fId, value); }
+        }
+
+        Uzytkownik fUzytkownik;
+        [Association("Uzytkownik-UprawnieniaUzytkownikow")]
+        public Uzytkownik Uzytkownik
+        {
+            get { return fUzytkownik; }
+            set { SetPropertyValue<Uzytkownik>(nameof(Uzytkownik), ref fUzytkownik, value); }
+        }
+
+        string fNazwa;
+        [Size(255)]
+        public string Nazwa
+        {
+            get { return fNazwa; }
+            set { SetPropertyValue<string>(nameof(Nazwa), ref fNazwa, value); }
+        }
+
+        string fNazwaModulu;
+        [Size(255)]
+        public string NazwaModulu
+        {
+            get { return fNazwaModulu; }
+            set { SetPropertyValue<string>(nameof(NazwaModulu), ref fNazwaModulu, value); }
+        }
+
+        string fOpis;
+        [Size(SizeAttribute.Unlimited)]
+        public string Opis
+        {
+            get { return fOpis; }
+            set { SetPropertyValue<string>(nameof(Opis), ref fOpis, value); }
+        }
+
+        int fWartoscInt;
+        public int WartoscInt
+        {
+            get { return fWartoscInt; }
+            set { SetPropertyValue<int>(nameof(WartoscInt), ref fWartoscInt, value); }
+        }
+
+        string fWartoscString;
+        [Size(SizeAttribute.Unlimited)]
+        public string WartoscString
+        {
+            get { return fWartoscString; }
+            set { SetPropertyValue<string>(nameof(WartoscString), ref fWartoscString, value); }
+        }
+    }
+}
