@@ -156,5 +156,28 @@ namespace Allemex.Tests
                 Assert.True(wykluczona.Enabled);
             });
         }
+            [Fact]
+        public void ReportWindowStoreEditorOnTheBarListsItemsAddedLaterAndHandsBackThePick()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Raporty.RaportZakupowSkupuGrupyCeny_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var magazyny = Field<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(okno, "Edytor_Magazyn");
+                    var cmbMagazyn = Field<BarEditItem>(okno, "cmbMagazyn");
+                    magazyny.Items.AddRange(new object[] { "Główny", "Oddział" });
+                    var combo = All(okno).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripControlHost>())
+                        .Select(h => h.Control).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single();
+                    Assert.Equal(2, combo.Properties.Items.Count);
+
+                    combo.SelectedIndex = 1;
+                    Assert.Equal("Oddział", cmbMagazyn.EditValue);
+                    cmbMagazyn.EditValue = "Główny";
+                    Assert.Equal("Główny", combo.EditValue);
+                }
+            });
+        }
     }
 }

@@ -76,11 +76,25 @@ namespace DevExpress.XtraBars
                 var t = asm.GetType(kind) ?? asm.GetType(kind + "Edit") ?? asm.GetType(kind + "Control");
                 if (t != null && typeof(BaseEdit).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 {
-                    try { var be = (BaseEdit)Activator.CreateInstance(t); be.Properties.Assign(Edit); return be; }
+                    try { var be = (BaseEdit)Activator.CreateInstance(t); UseSettings(be, Edit); return be; }
                     catch (Exception) { }
                 }
             }
             return new TextBox();
+        }
+
+        /// <summary>Makes the editor work on the item's own repository item, so items, data sources and events set on it
+        /// later (in a window's Load, say) reach the editor; a copy of its settings if that can't be done.</summary>
+        static void UseSettings(BaseEdit editor, DevExpress.XtraEditors.Repository.RepositoryItem edit)
+        {
+            var field = typeof(BaseEdit).GetField("properties", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (field != null && field.FieldType.IsAssignableFrom(edit.GetType()) && editor.Properties.GetType() == edit.GetType())
+            {
+                field.SetValue(editor, edit);
+                edit.SetOwner(editor);
+                editor.OnPropertiesChanged();
+            }
+            else editor.Properties.Assign(edit);
         }
 
         static Control Editor(ToolStripControlHost h) => h.Control;
