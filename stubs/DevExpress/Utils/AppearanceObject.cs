@@ -31,6 +31,13 @@ namespace DevExpress.Utils
             Options.Assign(source.Options); TextOptions.Assign(source.TextOptions);
         }
         public Font GetFont() => Font ?? Control.DefaultFont;
+        // Gives a Windows Forms control the font and colours this appearance sets.
+        internal void ApplyTo(Control control)
+        {
+            if (Font != null && !Equals(control.Font, Font)) control.Font = Font;
+            if (!ForeColor.IsEmpty && control.ForeColor != ForeColor) control.ForeColor = ForeColor;
+            if (!BackColor.IsEmpty && control.BackColor != BackColor && BackColor != Color.Transparent) control.BackColor = BackColor;
+        }
         public Color GetForeColor() => ForeColor.IsEmpty ? SystemColors.ControlText : ForeColor;
         public Color GetBackColor() => BackColor.IsEmpty ? SystemColors.Control : BackColor;
         public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
