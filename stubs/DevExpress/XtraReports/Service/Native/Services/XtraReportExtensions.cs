@@ -15,8 +15,8 @@ namespace DevExpress.XtraReports.Service.Native.Services
             report.PaperKind = pageSettings.PaperKind;
             report.Margins = pageSettings.Margins;
         }
-        /// <summary>A service of the report's site; null when the report is not sited or has no such service.</summary>
-        public static T GetService<T>(this XtraReport report) => (T)report.Site?.GetService(typeof(T));
+        /// <summary>A service the report holds (or its site gives); null when there is none.</summary>
+        public static T GetService<T>(this XtraReport report) => (T)((IServiceProvider)report).GetService(typeof(T));
         /// <summary>Loads the layout from the stream when the callback accepts it.</summary>
         public static void LoadLayoutInternal(this XtraReport report, Stream stream, bool isDesignTime, Func<bool> acceptLayout)
         {
