@@ -181,6 +181,8 @@ namespace DevExpress.XtraGrid
             var c = ColumnAt(e.ColumnIndex);
             var app = gv.StyleRow(e.RowIndex, Rows.SharedRow(e.RowIndex).State);
             app = gv.StyleCell(e.RowIndex, c, app);
+            var drawn = gv.DrawCell(e.RowIndex, c, e.Value as string, app);
+            if (drawn != null && e.Value is string && drawn.DisplayText != (string)e.Value) { e.Value = drawn.DisplayText; e.FormattingApplied = true; }
             if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
             if (app.Font != null) e.CellStyle.Font = app.Font;
@@ -252,6 +254,22 @@ namespace DevExpress.XtraGrid
             if (!e.Handled) grid.RaiseKeyDownFromTable(e);
             if (!e.Handled) base.OnKeyDown(e);
         }
+        /// <summary>Enter does not move to the next row (as in the grid): it goes to the KeyDown handlers.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) == Keys.Enter && !IsCurrentCellInEditMode)
+            {
+                OnKeyDown(new KeyEventArgs(keyData));
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && !IsCurrentCellInEditMode) return true;
+            return base.ProcessDataGridViewKey(e);
+        }
+
         protected override void OnKeyUp(KeyEventArgs e) { View?.RaiseKeyUp(e); if (!e.Handled) grid.RaiseKeyUpFromTable(e); if (!e.Handled) base.OnKeyUp(e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { View?.RaiseKeyPress(e); if (!e.Handled) grid.RaiseKeyPressFromTable(e); if (!e.Handled) base.OnKeyPress(e); }
 

@@ -111,8 +111,10 @@ namespace DevExpress.XtraGrid.Views.Base
             return -1;
         }
 
+        /// <summary>The columns the rows are ordered by: grouping columns first (so groups lie together), then the sorted ones.</summary>
         private List<GridColumn> SortedColumns() =>
-            Columns.Where(c => c.SortOrder != DevExpress.Data.ColumnSortOrder.None).OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex).ToList();
+            Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
+                .Concat(Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != DevExpress.Data.ColumnSortOrder.None).OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex)).ToList();
 
         private int CompareRows(int a, int b, List<GridColumn> cols)
         {
@@ -129,7 +131,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 if (!handled)
                 {
-                    r = CompareValues(v1, v2);
+                    r = c.SortMode == DevExpress.XtraGrid.ColumnSortMode.DisplayText ? string.Compare(FormatCell(c, v1), FormatCell(c, v2), StringComparison.CurrentCultureIgnoreCase) : CompareValues(v1, v2);
                     if (c.SortOrder == DevExpress.Data.ColumnSortOrder.Descending) r = -r;
                 }
                 if (r != 0) return r;

@@ -105,6 +105,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             return e.Appearance;
         }
         internal bool HasStyleEvents => RowStyle != null || RowCellStyle != null;
+        /// <summary>A cell about to be drawn: the code's CustomDrawCell handler may change its look and text.</summary>
+        internal RowCellCustomDrawEventArgs DrawCell(int rowHandle, GridColumn column, string text, DevExpress.Utils.AppearanceObject appearance)
+        {
+            if (CustomDrawCell == null) return null;
+            var e = new RowCellCustomDrawEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column), text, Rectangle.Empty, appearance);
+            CustomDrawCell(this, e);
+            return e;
+        }
         /// <summary>A column summary's footer text: the code's CustomDrawFooterCell handler may replace it.</summary>
         internal string FooterText(GridColumn column, GridSummaryItem item)
         {
