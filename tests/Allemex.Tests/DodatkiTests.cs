@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Allemex.Dodatki;
 using DevExpress.Xpo;
 using Xunit;
@@ -78,6 +80,35 @@ namespace Allemex.Tests
             Assert.True(konfiguracja.Load());
             Assert.Equal("COM3", konfiguracja.drukarka_fiskalna_port);
             Assert.Equal(9600, konfiguracja.drukarka_fiskalna_baudrate);
+        }
+
+        [Fact]
+        public void DodatkiWindowsOpenWithTheirControls()
+        {
+            Exception error = null;
+            var wyniki = new System.Collections.Generic.Dictionary<string, bool>();
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    foreach (var okno in new Form[] { new Allemex.Dodatki.Mail.GUI.KontoPocztowe_Okno(), new Allemex.Dodatki.Mail.GUI.KontoPocztowe_Lista(), new Allemex.Dodatki.OkresBlokowania_Okno(), new Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista(), new Allemex.Dodatki.Interfejs.Blad_Okno() })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        wyniki[okno.Name] = okno.Visible && okno.Controls.Count > 0;
+                        if (okno is Allemex.Dodatki.Mail.GUI.KontoPocztowe_Okno)
+                            wyniki["AdresSerwera"] = okno.Controls.Find("AdresSerwera", true).Length == 1 && okno.Controls.Find("Przycisk_OK", true).Length == 1;
+                        okno.Close();
+                    }
+                }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(60)));
+            Assert.Null(error);
+            Assert.Equal(6, wyniki.Count);
+            Assert.All(wyniki, w => Assert.True(w.Value, w.Key));
         }
     }
 }

@@ -67,8 +67,8 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Instalacja_Wpis_Lista()
         {
-
-        }
+    InitializeComponent();
+}
 
         #endregion
 
@@ -140,6 +140,87 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
+            this.PaskiNarzedzi = new BarManager();
+            this.bar1 = new Bar();
+            this.Przycisk_Odswiez = new BarButtonItem();
+            this.Przycisk_Importuj = new BarButtonItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.MenuEksportuj = new BarSubItem();
+            this.MenuEksportuj_XLS = new BarButtonItem();
+            this.MenuEksportuj_XLSX = new BarButtonItem();
+            this.MenuEksportuj_DOC = new BarButtonItem();
+            this.MenuEksportuj_DOCX = new BarButtonItem();
+            this.MenuEksportuj_PDF = new BarButtonItem();
+            this.colKolejnyNumer = new GridColumn();
+            this.colMasa = new GridColumn();
+            this.colCzas = new GridColumn();
+            this.SuspendLayout();
+            this.bar1.BarName = "bar1";
+            this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Importuj.Name = "Przycisk_Importuj";
+            this.Przycisk_Importuj.Caption = "Importuj";
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.MenuEksportuj.Name = "MenuEksportuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.MenuEksportuj_XLS.Name = "MenuEksportuj_XLS";
+            this.MenuEksportuj_XLS.Caption = "Eksportuj XLS";
+            this.MenuEksportuj_XLSX.Name = "MenuEksportuj_XLSX";
+            this.MenuEksportuj_XLSX.Caption = "Eksportuj XLSX";
+            this.MenuEksportuj_DOC.Name = "MenuEksportuj_DOC";
+            this.MenuEksportuj_DOC.Caption = "Eksportuj DOC";
+            this.MenuEksportuj_DOCX.Name = "MenuEksportuj_DOCX";
+            this.MenuEksportuj_DOCX.Caption = "Eksportuj DOCX";
+            this.MenuEksportuj_PDF.Name = "MenuEksportuj_PDF";
+            this.MenuEksportuj_PDF.Caption = "Eksportuj PDF";
+            this.colKolejnyNumer.Name = "colKolejnyNumer";
+            this.colKolejnyNumer.FieldName = "KolejnyNumer";
+            this.colKolejnyNumer.Caption = "KolejnyNumer";
+            this.colKolejnyNumer.Visible = true;
+            this.colMasa.Name = "colMasa";
+            this.colMasa.FieldName = "Masa";
+            this.colMasa.Caption = "Masa";
+            this.colMasa.Visible = true;
+            this.colCzas.Name = "colCzas";
+            this.colCzas.FieldName = "Czas";
+            this.colCzas.Caption = "Czas";
+            this.colCzas.Visible = true;
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Columns.Add(this.colKolejnyNumer);
+            this.WidokListy.Columns.Add(this.colMasa);
+            this.WidokListy.Columns.Add(this.colCzas);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
+            this.bar1.AddItem(this.Przycisk_Odswiez);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Importuj);
+            this.bar1.AddItem(this.Przycisk_Importuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_XLS);
+            this.bar1.AddItem(this.MenuEksportuj_XLS);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_XLSX);
+            this.bar1.AddItem(this.MenuEksportuj_XLSX);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_DOC);
+            this.bar1.AddItem(this.MenuEksportuj_DOC);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_DOCX);
+            this.bar1.AddItem(this.MenuEksportuj_DOCX);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_PDF);
+            this.bar1.AddItem(this.MenuEksportuj_PDF);
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
+            this.MenuEksportuj_XLSX.ItemClick += this.MenuEksportuj_XLSX_ItemClick;
+            this.MenuEksportuj_DOC.ItemClick += this.MenuEksportuj_DOC_ItemClick;
+            this.MenuEksportuj_DOCX.ItemClick += this.MenuEksportuj_DOCX_ItemClick;
+            this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.Przycisk_Importuj.ItemClick += this.Przycisk_Importuj_ItemClick;
+            this.Name = "Instalacja_Wpis_Lista";
+            this.ResumeLayout(false);
         }
 
         #endregion

@@ -60,6 +60,61 @@ namespace Allemex.Dodatki
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Aktywny = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Komentarz = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.DataDo = new DevExpress.XtraEditors.DateEdit();
+            this.DataOd = new DevExpress.XtraEditors.DateEdit();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Aktywny.Name = "Aktywny";
+            this.Aktywny.Text = "Aktywny";
+            this.Komentarz.Name = "Komentarz";
+            this.DataDo.Name = "DataDo";
+            this.DataOd.Name = "DataOd";
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControlItem1.Control = this.Przycisk_OK;
+            this.layoutControlItem1.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControlItem2.Control = this.Przycisk_Anuluj;
+            this.layoutControlItem2.Text = "Przycisk_Anuluj";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
+            this.layoutControl1.Controls.Add(this.Aktywny);
+            this.layoutControlItem3.Control = this.Aktywny;
+            this.layoutControlItem3.Text = "Aktywny";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem3);
+            this.layoutControl1.Controls.Add(this.Komentarz);
+            this.layoutControlItem4.Control = this.Komentarz;
+            this.layoutControlItem4.Text = "Komentarz";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem4);
+            this.layoutControl1.Controls.Add(this.DataDo);
+            this.layoutControlItem5.Control = this.DataDo;
+            this.layoutControlItem5.Text = "DataDo";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem5);
+            this.layoutControl1.Controls.Add(this.DataOd);
+            this.layoutControlItem6.Control = this.DataOd;
+            this.layoutControlItem6.Text = "DataOd";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem6);
+            this.Controls.Add(this.layoutControl1);
+            this.Load += new System.EventHandler(this.OkresBlokowania_Okno_Load);
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Name = "OkresBlokowania_Okno";
+            this.ResumeLayout(false);
         }
     }
 }

@@ -38,6 +38,14 @@ namespace Allemex.Dodatki
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.progressPanel1 = new DevExpress.XtraWaitForm.ProgressPanel();
+            this.SuspendLayout();
+            this.progressPanel1.Name = "progressPanel1";
+            this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.progressPanel1);
+            this.Name = "PanelPostepu";
+            this.ResumeLayout(false);
         }
     }
 }

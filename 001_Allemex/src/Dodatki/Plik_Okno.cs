@@ -58,6 +58,54 @@ namespace Allemex.Dodatki
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.NazwaPliku = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.NazwaPliku_Wybierz = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Opis = new DevExpress.XtraEditors.MemoEdit();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.NazwaPliku.Name = "NazwaPliku";
+            this.NazwaPliku_Wybierz.Name = "NazwaPliku_Wybierz";
+            this.NazwaPliku_Wybierz.Text = "NazwaPliku Wybierz";
+            this.Opis.Name = "Opis";
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControlItem1.Control = this.Przycisk_OK;
+            this.layoutControlItem1.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControlItem2.Control = this.Przycisk_Anuluj;
+            this.layoutControlItem2.Text = "Przycisk_Anuluj";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
+            this.layoutControl1.Controls.Add(this.NazwaPliku);
+            this.layoutControlItem3.Control = this.NazwaPliku;
+            this.layoutControlItem3.Text = "NazwaPliku";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem3);
+            this.layoutControl1.Controls.Add(this.NazwaPliku_Wybierz);
+            this.layoutControlItem4.Control = this.NazwaPliku_Wybierz;
+            this.layoutControlItem4.Text = "NazwaPliku_Wybierz";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem4);
+            this.layoutControl1.Controls.Add(this.Opis);
+            this.layoutControlItem5.Control = this.Opis;
+            this.layoutControlItem5.Text = "Opis";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem5);
+            this.Controls.Add(this.layoutControl1);
+            this.NazwaPliku_Wybierz.Click += this.NazwaPliku_Wybierz_Click;
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Name = "Plik_Okno";
+            this.ResumeLayout(false);
         }
     }
 }

@@ -54,6 +54,67 @@ namespace Allemex.Dodatki
         // Do not modify it using the code editor.
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager();
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.colTemat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLink = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDataPublikacji = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Przycisk_Odbierz = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_OznaczPrzeczytane = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_OtworzStrone = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Otworz = new DevExpress.XtraBars.BarButtonItem();
+            this.SuspendLayout();
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.bar1.BarName = "bar1";
+            this.colTemat.Name = "colTemat";
+            this.colTemat.FieldName = "Temat";
+            this.colTemat.Caption = "Temat";
+            this.colTemat.Visible = true;
+            this.colLink.Name = "colLink";
+            this.colLink.FieldName = "Link";
+            this.colLink.Caption = "Link";
+            this.colLink.Visible = true;
+            this.colDataPublikacji.Name = "colDataPublikacji";
+            this.colDataPublikacji.FieldName = "DataPublikacji";
+            this.colDataPublikacji.Caption = "DataPublikacji";
+            this.colDataPublikacji.Visible = true;
+            this.Przycisk_Odbierz.Name = "Przycisk_Odbierz";
+            this.Przycisk_Odbierz.Caption = "Odbierz";
+            this.Przycisk_OznaczPrzeczytane.Name = "Przycisk_OznaczPrzeczytane";
+            this.Przycisk_OznaczPrzeczytane.Caption = "OznaczPrzeczytane";
+            this.Przycisk_OtworzStrone.Name = "Przycisk_OtworzStrone";
+            this.Przycisk_OtworzStrone.Caption = "OtworzStrone";
+            this.Przycisk_Otworz.Name = "Przycisk_Otworz";
+            this.Przycisk_Otworz.Caption = "Otworz";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Columns.Add(this.colTemat);
+            this.WidokListy.Columns.Add(this.colLink);
+            this.WidokListy.Columns.Add(this.colDataPublikacji);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Odbierz);
+            this.bar1.AddItem(this.Przycisk_Odbierz);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_OznaczPrzeczytane);
+            this.bar1.AddItem(this.Przycisk_OznaczPrzeczytane);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_OtworzStrone);
+            this.bar1.AddItem(this.Przycisk_OtworzStrone);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Otworz);
+            this.bar1.AddItem(this.Przycisk_Otworz);
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.Przycisk_Odbierz.ItemClick += this.Przycisk_Odbierz_ItemClick;
+            this.WidokListy.RowStyle += this.WidokListy_RowStyle;
+            this.Przycisk_OznaczPrzeczytane.ItemClick += this.Przycisk_OznaczPrzeczytane_ItemClick;
+            this.Przycisk_OtworzStrone.ItemClick += this.Przycisk_OtworzStrone_ItemClick;
+            this.WidokListy.DoubleClick += this.WidokListy_DoubleClick;
+            this.Przycisk_Otworz.ItemClick += this.Przycisk_Otworz_ItemClick;
+            this.Name = "Wiadomosc_Lista";
+            this.ResumeLayout(false);
         }
 
         private DevExpress.XtraGrid.GridControl Lista;

@@ -26,7 +26,8 @@ namespace Allemex.Dodatki.Interfejs
     {
         public Blad_Okno()
         {
-        }
+    InitializeComponent();
+}
 
 
         /// <summary>
@@ -53,6 +54,85 @@ namespace Allemex.Dodatki.Interfejs
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Edytor_Opis = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Kopiuj_Schowek = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_PokazObiekt = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Kontener_Przycisk_PokazObiekt = new DevExpress.XtraLayout.LayoutControlItem();
+            this.AdresEmail = new DevExpress.XtraEditors.TextEdit();
+            this.NumerTelefonu = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Przycisk_Wyslij = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.FieldName = "gridColumn1";
+            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.FieldName = "gridColumn2";
+            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.Edytor_Opis.Name = "Edytor_Opis";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Kopiuj_Schowek.Name = "Przycisk_Kopiuj_Schowek";
+            this.Przycisk_Kopiuj_Schowek.Text = "Kopiuj Schowek";
+            this.Przycisk_PokazObiekt.Name = "Przycisk_PokazObiekt";
+            this.Przycisk_PokazObiekt.Text = "PokazObiekt";
+            this.AdresEmail.Name = "AdresEmail";
+            this.NumerTelefonu.Name = "NumerTelefonu";
+            this.Przycisk_Wyslij.Name = "Przycisk_Wyslij";
+            this.Przycisk_Wyslij.Text = "Wyslij";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Columns.Add(this.gridColumn1);
+            this.WidokListy.Columns.Add(this.gridColumn2);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControlItem2.Control = this.Lista;
+            this.layoutControlItem2.Text = "Lista";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControlItem1.Control = this.Przycisk_OK;
+            this.layoutControlItem1.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.Przycisk_Kopiuj_Schowek);
+            this.layoutControlItem3.Control = this.Przycisk_Kopiuj_Schowek;
+            this.layoutControlItem3.Text = "Przycisk_Kopiuj_Schowek";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem3);
+            this.layoutControl1.Controls.Add(this.Przycisk_PokazObiekt);
+            this.Kontener_Przycisk_PokazObiekt.Control = this.Przycisk_PokazObiekt;
+            this.Kontener_Przycisk_PokazObiekt.Text = "Przycisk_PokazObiekt";
+            this.layoutControl1.Root.AddItem(this.Kontener_Przycisk_PokazObiekt);
+            this.layoutControl1.Controls.Add(this.AdresEmail);
+            this.layoutControlItem4.Control = this.AdresEmail;
+            this.layoutControlItem4.Text = "AdresEmail";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem4);
+            this.layoutControl1.Controls.Add(this.NumerTelefonu);
+            this.layoutControlItem5.Control = this.NumerTelefonu;
+            this.layoutControlItem5.Text = "NumerTelefonu";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem5);
+            this.layoutControl1.Controls.Add(this.Przycisk_Wyslij);
+            this.layoutControlItem6.Control = this.Przycisk_Wyslij;
+            this.layoutControlItem6.Text = "Przycisk_Wyslij";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem6);
+            this.Controls.Add(this.layoutControl1);
+            this.Przycisk_Wyslij.Click += this.Przycisk_Wyslij_Click;
+            this.Name = "Blad_Okno";
+            this.ResumeLayout(false);
         }
 
         private DevExpress.XtraLayout.LayoutControl layoutControl1;

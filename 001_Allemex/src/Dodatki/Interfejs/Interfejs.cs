@@ -95,8 +95,8 @@ namespace Allemex.Dodatki.Interfejs
     {
         public WartoscNumeryczna_Okno()
         {
-
-        }
+    InitializeComponent();
+}
         #region "Designer generated code"
 
         //Form overrides dispose to clean up the component list.
@@ -114,6 +114,37 @@ namespace Allemex.Dodatki.Interfejs
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Wartosc = new DevExpress.XtraEditors.CalcEdit();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Wartosc.Name = "Wartosc";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Wartosc);
+            this.Kontener_OK.Control = this.Wartosc;
+            this.Kontener_OK.Text = "Wartosc";
+            this.layoutControl1.Root.AddItem(this.Kontener_OK);
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.Kontener_Anuluj.Control = this.Przycisk_OK;
+            this.Kontener_Anuluj.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.Kontener_Anuluj);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControlItem2.Control = this.Przycisk_Anuluj;
+            this.layoutControlItem2.Text = "Przycisk_Anuluj";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "WartoscNumeryczna_Okno";
+            this.ResumeLayout(false);
         }
 
         private DevExpress.XtraLayout.LayoutControl layoutControl1;

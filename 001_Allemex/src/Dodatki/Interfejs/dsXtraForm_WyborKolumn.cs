@@ -37,8 +37,8 @@ namespace Allemex.Dodatki.Interfejs
 
         public dsXtraForm_WyborKolumn()
         {
-
-        }
+    InitializeComponent();
+}
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
@@ -60,6 +60,47 @@ namespace Allemex.Dodatki.Interfejs
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.FieldName = "gridColumn1";
+            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Columns.Add(this.gridColumn1);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControlItem2.Control = this.Przycisk_OK;
+            this.layoutControlItem2.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControlItem1.Control = this.Przycisk_Anuluj;
+            this.layoutControlItem1.Text = "Przycisk_Anuluj";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControlItem3.Control = this.Lista;
+            this.layoutControlItem3.Text = "Lista";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem3);
+            this.Controls.Add(this.layoutControl1);
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Name = "DefinicjaKolumny";
+            this.ResumeLayout(false);
         }
 
         private DevExpress.XtraLayout.LayoutControl layoutControl1;

@@ -38,7 +38,8 @@ namespace Allemex.Dodatki.Raporty
 
         public DefinicjaRaportu_Lista()
         {
-        }
+    InitializeComponent();
+}
 
         private void DefinicjaRaportu_Lista_Load(object sender, EventArgs e)
         {
@@ -78,6 +79,102 @@ namespace Allemex.Dodatki.Raporty
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager();
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Dodaj = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Modyfikuj = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Usun = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.SesjaGlowna = new DevExpress.Xpo.UnitOfWork();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDataUtworzenia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDataModyfikacji = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOpis = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+            this.MenuGenerujRaport_Pivot = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuGenerujRaport_Grid = new DevExpress.XtraBars.BarButtonItem();
+            this.SuspendLayout();
+            this.bar1.BarName = "bar1";
+            this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Dodaj.Name = "Przycisk_Dodaj";
+            this.Przycisk_Dodaj.Caption = "Dodaj";
+            this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
+            this.Przycisk_Modyfikuj.Caption = "Modyfikuj";
+            this.Przycisk_Usun.Name = "Przycisk_Usun";
+            this.Przycisk_Usun.Caption = "Usun";
+            this.MenuEksportuj.Name = "MenuEksportuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.colId.Name = "colId";
+            this.colId.FieldName = "Id";
+            this.colId.Caption = "Id";
+            this.colId.Visible = true;
+            this.colDataUtworzenia.Name = "colDataUtworzenia";
+            this.colDataUtworzenia.FieldName = "DataUtworzenia";
+            this.colDataUtworzenia.Caption = "DataUtworzenia";
+            this.colDataUtworzenia.Visible = true;
+            this.colDataModyfikacji.Name = "colDataModyfikacji";
+            this.colDataModyfikacji.FieldName = "DataModyfikacji";
+            this.colDataModyfikacji.Caption = "DataModyfikacji";
+            this.colDataModyfikacji.Visible = true;
+            this.colNazwa.Name = "colNazwa";
+            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.Caption = "Nazwa";
+            this.colNazwa.Visible = true;
+            this.colOpis.Name = "colOpis";
+            this.colOpis.FieldName = "Opis";
+            this.colOpis.Caption = "Opis";
+            this.colOpis.Visible = true;
+            this.barSubItem1.Name = "barSubItem1";
+            this.barSubItem1.Caption = "barSubItem1";
+            this.MenuGenerujRaport_Pivot.Name = "MenuGenerujRaport_Pivot";
+            this.MenuGenerujRaport_Pivot.Caption = "GenerujRaport Pivot";
+            this.MenuGenerujRaport_Grid.Name = "MenuGenerujRaport_Grid";
+            this.MenuGenerujRaport_Grid.Caption = "GenerujRaport Grid";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Columns.Add(this.colId);
+            this.WidokListy.Columns.Add(this.colDataUtworzenia);
+            this.WidokListy.Columns.Add(this.colDataModyfikacji);
+            this.WidokListy.Columns.Add(this.colNazwa);
+            this.WidokListy.Columns.Add(this.colOpis);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
+            this.bar1.AddItem(this.Przycisk_Odswiez);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Dodaj);
+            this.bar1.AddItem(this.Przycisk_Dodaj);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Modyfikuj);
+            this.bar1.AddItem(this.Przycisk_Modyfikuj);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Usun);
+            this.bar1.AddItem(this.Przycisk_Usun);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.PaskiNarzedzi.Items.Add(this.barSubItem1);
+            this.bar1.AddItem(this.barSubItem1);
+            this.PaskiNarzedzi.Items.Add(this.MenuGenerujRaport_Pivot);
+            this.bar1.AddItem(this.MenuGenerujRaport_Pivot);
+            this.PaskiNarzedzi.Items.Add(this.MenuGenerujRaport_Grid);
+            this.bar1.AddItem(this.MenuGenerujRaport_Grid);
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.Load += new System.EventHandler(this.DefinicjaRaportu_Lista_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DefinicjaRaportu_Lista_FormClosing);
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.Przycisk_Dodaj.ItemClick += this.Przycisk_Dodaj_ItemClick;
+            this.Przycisk_Modyfikuj.ItemClick += this.Przycisk_Modyfikuj_ItemClick;
+            this.Przycisk_Usun.ItemClick += this.Przycisk_Usun_ItemClick;
+            this.MenuGenerujRaport_Pivot.ItemClick += this.MenuGenerujRaport_Pivot_ItemClick;
+            this.MenuGenerujRaport_Grid.ItemClick += this.MenuGenerujRaport_Grid_ItemClick;
+            this.Name = "DefinicjaRaportu_Lista";
+            this.ResumeLayout(false);
         }
     }
 }

@@ -57,7 +57,8 @@ namespace Allemex.Dodatki.Raporty
         /// <summary>Tworzy formę</summary>
         public DefinicjaRaportu_Okno()
         {
-        }
+    InitializeComponent();
+}
 
         /// <summary>Sesja, z której pobrano model i do której jest przypisany.</summary>
         public DevExpress.Xpo.UnitOfWork Sesja { get; set; }
@@ -102,6 +103,106 @@ namespace Allemex.Dodatki.Raporty
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new LayoutControl();
+            this.Przycisk_OK = new SimpleButton();
+            this.Przycisk_Anuluj = new SimpleButton();
+            this.Kontener_OK = new LayoutControlItem();
+            this.Kontener_Anuluj = new LayoutControlItem();
+            this.Zapytanie = new MemoEdit();
+            this.Nazwa = new TextEdit();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Przycisk_UtworzRaport = new SimpleButton();
+            this.layoutControlItem3 = new LayoutControlItem();
+            this.layoutControlItem4 = new LayoutControlItem();
+            this.layoutControlItem1 = new LayoutControlItem();
+            this.layoutControlItem2 = new LayoutControlItem();
+            this.Przycisk_Eksportuj_MSExcel = new SimpleButton();
+            this.layoutControlItem5 = new LayoutControlItem();
+            this.Lista_Uzytkownicy = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy_Uzytkownicy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControlItem6 = new LayoutControlItem();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Uzytkownicy_Usun = new SimpleButton();
+            this.layoutControlItem7 = new LayoutControlItem();
+            this.Opis = new MemoEdit();
+            this.layoutControlItem8 = new LayoutControlItem();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Zapytanie.Name = "Zapytanie";
+            this.Nazwa.Name = "Nazwa";
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.Przycisk_UtworzRaport.Name = "Przycisk_UtworzRaport";
+            this.Przycisk_UtworzRaport.Text = "UtworzRaport";
+            this.Przycisk_Eksportuj_MSExcel.Name = "Przycisk_Eksportuj_MSExcel";
+            this.Przycisk_Eksportuj_MSExcel.Text = "Eksportuj MSExcel";
+            this.Lista_Uzytkownicy.Name = "Lista_Uzytkownicy";
+            this.WidokListy_Uzytkownicy.Name = "WidokListy_Uzytkownicy";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.FieldName = "gridColumn1";
+            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.Uzytkownicy_Usun.Name = "Uzytkownicy_Usun";
+            this.Uzytkownicy_Usun.Text = "Uzytkownicy Usun";
+            this.Opis.Name = "Opis";
+            this.Lista.MainView = this.WidokListy;
+            this.Lista_Uzytkownicy.MainView = this.WidokListy_Uzytkownicy;
+            this.WidokListy.Columns.Add(this.gridColumn1);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.Kontener_OK.Control = this.Przycisk_OK;
+            this.Kontener_OK.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.Kontener_OK);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.Kontener_Anuluj.Control = this.Przycisk_Anuluj;
+            this.Kontener_Anuluj.Text = "Przycisk_Anuluj";
+            this.layoutControl1.Root.AddItem(this.Kontener_Anuluj);
+            this.layoutControl1.Controls.Add(this.Zapytanie);
+            this.layoutControlItem3.Control = this.Zapytanie;
+            this.layoutControlItem3.Text = "Zapytanie";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem3);
+            this.layoutControl1.Controls.Add(this.Nazwa);
+            this.layoutControlItem4.Control = this.Nazwa;
+            this.layoutControlItem4.Text = "Nazwa";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem4);
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControlItem1.Control = this.Lista;
+            this.layoutControlItem1.Text = "Lista";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.Przycisk_UtworzRaport);
+            this.layoutControlItem2.Control = this.Przycisk_UtworzRaport;
+            this.layoutControlItem2.Text = "Przycisk_UtworzRaport";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
+            this.layoutControl1.Controls.Add(this.Przycisk_Eksportuj_MSExcel);
+            this.layoutControlItem5.Control = this.Przycisk_Eksportuj_MSExcel;
+            this.layoutControlItem5.Text = "Przycisk_Eksportuj_MSExcel";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem5);
+            this.layoutControl1.Controls.Add(this.Lista_Uzytkownicy);
+            this.layoutControlItem6.Control = this.Lista_Uzytkownicy;
+            this.layoutControlItem6.Text = "Lista_Uzytkownicy";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem6);
+            this.layoutControl1.Controls.Add(this.Uzytkownicy_Usun);
+            this.layoutControlItem7.Control = this.Uzytkownicy_Usun;
+            this.layoutControlItem7.Text = "Uzytkownicy_Usun";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem7);
+            this.layoutControl1.Controls.Add(this.Opis);
+            this.layoutControlItem8.Control = this.Opis;
+            this.layoutControlItem8.Text = "Opis";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem8);
+            this.Controls.Add(this.layoutControl1);
+            this.Load += new System.EventHandler(this.DefinicjaRaportu_Okno_Load);
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Przycisk_UtworzRaport.Click += this.Przycisk_UtworzRaport_Click;
+            this.Przycisk_Eksportuj_MSExcel.Click += this.Przycisk_Eksportuj_MSExcel_Click;
+            this.Uzytkownicy_Usun.Click += this.Uzytkownicy_Usun_Click;
+            this.Name = "DefinicjaRaportu_Okno";
+            this.ResumeLayout(false);
         }
     }
 }
