@@ -27,7 +27,7 @@ namespace Allemex.Kasa.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return null;
+                return resourceMan ?? (resourceMan = new global::System.Resources.ResourceManager("Allemex.Kasa.Properties.Resources", typeof(Resources).Assembly));
             }
         }
         
@@ -227,6 +227,78 @@ namespace Allemex.Kasa.Properties {
         internal static System.Drawing.Bitmap saveto_32x32 {
             get {
                 return null;
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Arkusz {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Arkusz", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Arkusz_32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Arkusz_32", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Dodaj {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Dodaj", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Dodaj_graf32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Dodaj_graf32", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Drukuj {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Drukuj", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Drukuj_32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Drukuj_32", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Modyfikuj {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Modyfikuj", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Modyfikuj_graf32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Modyfikuj_graf32", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Odswiez {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Odswiez", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Odswiez_graf32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Odswiez_graf32", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Usun {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Usun", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Usun_graf32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Usun_graf32", resourceCulture)));
             }
         }
     }

@@ -1,0 +1,65 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Allemex.Kasa;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Cash registers and their cash reports: saved and found through XPO, listed by their windows.
+    /// </summary>
+    public class KasaTests
+    {
+        static void OnSta(Action body)
+        {
+            Exception error = null;
+            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        [Fact]
+        public void CashReportListShowsTheReportsOfTheRegisters()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NewLayer());
+            try
+            {
+                var sesja = XpoDefault.Session;
+                var kasa = new xRejestrKasowy(sesja) { Nazwa = "Kasa główna", Kasjer = "anna" };
+                kasa.Save();
+                new RejestrKasowy_Raport(sesja) { Kasa = kasa, Numer = "RK 1/2026", DataOd = new DateTime(2026, 1, 1), DataDo = new DateTime(2026, 1, 31) }.Save();
+                new RejestrKasowy_Raport(sesja) { Kasa = kasa, Numer = "RK 2/2026", DataOd = new DateTime(2026, 2, 1), DataDo = new DateTime(2026, 2, 28) }.Save();
+
+                var raport = new XPCollection<RejestrKasowy_Raport>(new Session(sesja.DataLayer)).Single(r => r.Numer == "RK 2/2026");
+                Assert.Equal(kasa.Id, raport.Kasa.Id);
+                Assert.True(raport.Kasa.CzyMaPrawoDostepu("Anna"));
+                Assert.False(raport.Kasa.CzyMaPrawoDostepu("jan"));
+
+                OnSta(() =>
+                {
+                    using (var okno = new RejestrKasowy_Raport_ListaOkno())
+                    {
+                        okno.Otworz();
+                        Application.DoEvents();
+                        var lista = Field<GridControl>(okno, "Lista");
+                        Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)lista.MainView).RowCount);
+                        okno.Close();
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; }
+        }
+    }
+}
