@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using DevExpress.DocumentServices.ServiceModel.DataContracts;
+using DevExpress.DocumentServices.ServiceModel.DataContracts.Native;
 using DevExpress.XtraReports.Design.VSCore.DataContracts;
 
 namespace ReportToolExample
@@ -20,6 +23,9 @@ namespace ReportToolExample
                 RemoteCtorInfo[] ctors = session.Tool.CallAsync<RemoteCtorInfo[]>("GetTypeCtors", "System.Text.StringBuilder").Result;
                 foreach (RemoteCtorInfo ctor in ctors)
                     Console.WriteLine("GetTypeCtors: StringBuilder(" + string.Join(", ", ctor.ParameterTypeNames.Zip(ctor.ParameterNames, (t, n) => t + " " + n)) + ")");
+                session.Tool.CallAsync("SetProjectDepsJsonFilesAsync", new List<string> { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReportToolExample.deps.json") }).Wait();
+                DocumentId document = session.Tool.CallAsync<DocumentId>("StartBuildByReportLayout", new ReportLayoutIdentity { TypeName = "DevExpress.XtraReports.UI.XtraReport" }, new ReportBuildArgs()).Result;
+                Console.WriteLine("StartBuildByReportLayout: document " + document.Value + ", " + session.Tool.CallAsync<BuildStatus>("GetBuildStatus", document).Result.Status);
                 try
                 {
                     session.Tool.CallAsync<int>("CreateMongoDBClient", "").Wait();

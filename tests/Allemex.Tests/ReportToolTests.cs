@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using DevExpress.DocumentServices.ServiceModel.DataContracts;
+using DevExpress.DocumentServices.ServiceModel.DataContracts.Native;
 using DevExpress.XtraReports.Design.VSCore.DataContracts;
 using ReportToolExample;
 using Xunit;
@@ -37,6 +40,18 @@ namespace Allemex.Tests
             RemoteCtorInfo[] ctors = session.Tool.CallAsync<RemoteCtorInfo[]>("GetTypeCtors", "System.Text.StringBuilder").Result;
             Assert.Empty(ctors[0].ParameterNames);
             Assert.Contains(ctors, c => c.ParameterTypeNames.SequenceEqual(new[] { "System.String", "System.Int32" }) && c.ParameterNames[1] == "capacity");
+        }
+
+        [Fact]
+        public void BuildingAReportLayoutClearsTheDesignersErrorListsFirst()
+        {
+            session.Tool.CallAsync("SetProjectDepsJsonFilesAsync", new List<string> { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReportToolExample.deps.json") }).Wait();
+            DocumentId id = session.Tool.CallAsync<DocumentId>("StartBuildByReportLayout", new ReportLayoutIdentity { TypeName = "DevExpress.XtraReports.UI.XtraReport" }, new ReportBuildArgs()).Result;
+            Assert.Equal(TaskStatus.Complete, session.Tool.CallAsync<BuildStatus>("GetBuildStatus", id).Result.Status);
+            for (int i = 0; i < 50 && !session.Designer.Calls.Contains("ClearExportErrorsAsync"); i++)
+                Thread.Sleep(100);
+            Assert.Contains("ClearPreviewErrorsAsync", session.Designer.Calls);
+            Assert.Contains("ClearExportErrorsAsync", session.Designer.Calls);
         }
 
         [Fact]

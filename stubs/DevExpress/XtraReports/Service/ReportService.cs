@@ -1,10 +1,14 @@
-// Stand-in for the DevExpress type DevExpress.XtraReports.Service.ReportService: the report service: builds a document from a report identity and serves its pages, print and export. The rendering is a plain stand-in: documents hold their report and have no pages, print and export give empty streams.
+// Stand-in for the DevExpress type DevExpress.XtraReports.Service.ReportService: the report service: builds a document from a report identity with the registered document builder and serves it; pages, print and export are a plain renderer (no page images, empty streams).
 using System;
 using System.Collections.Concurrent;
 using System.IO;
 using DevExpress.DocumentServices.ServiceModel.DataContracts;
 using DevExpress.DocumentServices.ServiceModel.DataContracts.Native;
+using DevExpress.XtraReports.Diagnostics;
 using DevExpress.XtraReports.Service.Native.ServiceContainer;
+using DevExpress.XtraReports.Service.Native.Services;
+using DevExpress.XtraReports.Service.Native.Services.Factories;
+using DevExpress.XtraReports.Service.Native.Services.Transient;
 using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraReports.Service
@@ -13,11 +17,12 @@ namespace DevExpress.XtraReports.Service
     {
         readonly ConcurrentDictionary<string, XtraReport> documents = new ConcurrentDictionary<string, XtraReport>();
 
-        /// <summary>Makes sure the services of the report service have a container to be registered in.</summary>
+        /// <summary>Makes sure the services of the report service have a container to be registered in, with the default report factory.</summary>
         public static void StaticSetContainer()
         {
             if (DefaultContainer.Current == null)
                 DefaultContainer.Current = new DefaultContainer();
+            DefaultContainer.Current.RegisterType<IReportFactory, ReportFactory>(ContainerRegistrationKind.Singleton);
         }
 
         XtraReport GetReport(InstanceIdentity identity)
@@ -30,17 +35,21 @@ namespace DevExpress.XtraReports.Service
             documents.TryGetValue(documentId?.Value ?? "", out XtraReport report) ? report : throw new InvalidOperationException("The document is not found.");
         static string NewId() => Guid.NewGuid().ToString("N");
 
+        /// <summary>Builds the document with the registered document builder (the report's errors go to an error container it holds) and keeps it.</summary>
         public DocumentId StartBuild(InstanceIdentity identity, ReportBuildArgs buildArgs)
         {
+            XtraReport report = GetReport(identity);
+            if (((IServiceProvider)report).GetService(typeof(IErrorContainer)) == null)
+                report.AddService(typeof(IErrorContainer), new ErrorContainer());
+            (DefaultContainer.Current.Resolve<IDocumentBuilder>() as DocumentBuilder)?.Build(report, DefaultContainer.Current.Resolve<IDocumentMediator>());
             var id = new DocumentId { Value = NewId() };
-            documents[id.Value] = GetReport(identity);
+            documents[id.Value] = report;
             return id;
         }
         public void StopBuild(DocumentId documentId) => GetDocument(documentId);
         public BuildStatus GetBuildStatus(DocumentId documentId)
         {
-            GetDocument(documentId);
-            return new BuildStatus { Status = TaskStatus.Complete };
+            return new BuildStatus { Status = TaskStatus.Complete, PageCount = GetDocument(documentId).Pages.Count };
         }
         public string GetPage(DocumentId documentId, int pageIndex, PageCompatibility compatibility)
         {

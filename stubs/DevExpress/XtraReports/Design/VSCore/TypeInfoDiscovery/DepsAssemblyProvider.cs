@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraReports.Design.VSCore.TypeInfoDiscovery.DepsAssemblyProvider: the project's assemblies named by its .deps.json files: the root assembly is the one beside the first file.
+// Stand-in for the DevExpress type DevExpress.XtraReports.Design.VSCore.TypeInfoDiscovery.DepsAssemblyProvider: the project's assemblies named by its .deps.json files: the root assembly is the one (dll or exe) beside the first file.
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
@@ -21,10 +21,11 @@ namespace DevExpress.XtraReports.Design.VSCore.TypeInfoDiscovery
         {
             foreach (string path in depsFilePaths ?? new List<string>())
             {
-                string dll = Path.Combine(Path.GetDirectoryName(path), Path.GetFileName(path).Replace(".deps.json", "") + ".dll");
-                if (RootAssembly == null && File.Exists(dll))
+                string name = Path.Combine(Path.GetDirectoryName(path), Path.GetFileName(path).Replace(".deps.json", ""));
+                string file = File.Exists(name + ".dll") ? name + ".dll" : name + ".exe";
+                if (RootAssembly == null && File.Exists(file))
                 {
-                    RootAssembly = Assembly.LoadFrom(dll);
+                    RootAssembly = Assembly.LoadFrom(file);
                     log.Info("DepsAssemblyProvider: root assembly '" + RootAssembly.FullName + "'");
                 }
             }

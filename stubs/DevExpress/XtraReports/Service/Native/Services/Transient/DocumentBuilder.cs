@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraReports.Service.Native.Services.Transient.DocumentBuilder: builds one document of a report.
+// Stand-in for the DevExpress type DevExpress.XtraReports.Service.Native.Services.Transient.DocumentBuilder: builds one document of a report (the report stand-in's renderer) and hands its page settings to the document's mediator.
 using DevExpress.XtraReports.Service.Native.Services.Factories;
 using DevExpress.XtraReports.UI;
 
@@ -8,7 +8,14 @@ namespace DevExpress.XtraReports.Service.Native.Services.Transient
     {
         public DocumentBuilder(IDocumentMediatorFactory documentMediatorFactory, IDocumentBuildFactory documentBuildFactory,
             IThreadFactoryService threadFactoryService, IPagesRequestProcessor pagesRequestProcessor, IExtensionsFactory extensionsFactory) { }
-        protected virtual void CreateDocument(XtraReport report) { }
+
+        public void Build(XtraReport report, IDocumentMediator mediator)
+        {
+            CreateDocument(report);
+            if (mediator != null)
+                SetDocumentData(report, mediator);
+        }
+        protected virtual void CreateDocument(XtraReport report) => report.CreateDocument();
         protected virtual void SetDocumentData(XtraReport report, IDocumentMediator mediator) { }
     }
 }
