@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
@@ -14,6 +15,60 @@ namespace DevExpress.XtraReports.UI
         public XtraReport Report { get; private set; }
         public PageList Pages { get; private set; }
         public object Row { get; set; }
+        /// <summary>All rows of the report being printed, and the rows of the current group (for summaries).</summary>
+        public IList AllRows { get; set; }
+        public IList GroupRows { get; set; }
+
+        private static readonly System.Text.RegularExpressions.Regex FieldToken = new System.Text.RegularExpressions.Regex(@"\[([^\[\]]+)\]");
+
+        /// <summary>A control text with its [Field] tokens replaced by the current row's (or parameters') values; a text that is one token takes the format string. With no row and no such parameter the text stays as it is.</summary>
+        public string Merge(string text, string format, XRControl control)
+        {
+            if (string.IsNullOrEmpty(text) || text.IndexOf('[') < 0) return text;
+            var m = FieldToken.Match(text);
+            if (m.Success && m.Length == text.Length)
+            {
+                object v;
+                return TryValue(m.Groups[1].Value, out v) ? control.FormatValue(v, format) : text;
+            }
+            return FieldToken.Replace(text, t => { object v; return TryValue(t.Groups[1].Value, out v) ? Convert.ToString(v) : t.Value; });
+        }
+
+        private bool TryValue(string name, out object value)
+        {
+            value = null;
+            if (name.StartsWith("Parameters.")) { var p = Report?.Parameters.Find(name.Substring(11)); value = p?.Value; return p != null; }
+            if (Row == null && Report?.Parameters.Find(name) == null && Report?.CalculatedFields[name] == null) return false;
+            value = Value(name);
+            return true;
+        }
+
+        /// <summary>The summary of a field over the rows in the summary's scope (group or whole report).</summary>
+        public object Summarize(XRSummary summary, string field)
+        {
+            var rows = summary.Running == SummaryRunning.Group ? GroupRows : AllRows;
+            if (rows == null) return null;
+            var saved = Row;
+            var values = new List<decimal>();
+            int count = 0;
+            foreach (var r in rows)
+            {
+                count++;
+                Row = r;
+                var v = Value(field);
+                if (v == null || v is DBNull) continue;
+                try { values.Add(Convert.ToDecimal(v)); } catch (FormatException) { } catch (InvalidCastException) { }
+            }
+            Row = saved;
+            switch (summary.Func)
+            {
+                case SummaryFunc.Count: case SummaryFunc.RecordNumber: return count;
+                case SummaryFunc.Avg: return values.Count == 0 ? (object)null : values.Average();
+                case SummaryFunc.Min: return values.Count == 0 ? (object)null : values.Min();
+                case SummaryFunc.Max: return values.Count == 0 ? (object)null : values.Max();
+                default: return values.Sum();
+            }
+        }
         /// <summary>What is done once all pages exist (page counts, PrintOnPage).</summary>
         public List<Action> AfterLayout { get; } = new List<Action>();
         public void FinishLayout() { foreach (var a in AfterLayout) a(); AfterLayout.Clear(); }

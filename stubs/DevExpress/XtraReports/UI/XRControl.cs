@@ -155,7 +155,8 @@ namespace DevExpress.XtraReports.UI
 
         internal virtual void WriteContent(Page page, DataContext data)
         {
-            if (!string.IsNullOrEmpty(Text)) page.Texts.Add(Text);
+            var text = data.Merge(Text, TextFormatString, this);
+            if (!string.IsNullOrEmpty(text)) page.Texts.Add(text);
         }
 
         internal void ApplyBindings(DataContext data)

@@ -13,6 +13,16 @@ namespace DevExpress.XtraReports.UI
         public XRSummary Summary { get; set; } = new XRSummary();
         public TextFitMode TextFitMode { get; set; }
         public bool KeepTogether2 { get; set; }
+
+        /// <summary>A label with a running summary prints the summary of its field (its [Field] text or Text binding) over the group's or report's rows.</summary>
+        internal override void WriteContent(DevExpress.XtraPrinting.Page page, DataContext data)
+        {
+            if (Summary == null || Summary.Running == SummaryRunning.None) { base.WriteContent(page, data); return; }
+            var binding = DataBindings["Text"];
+            var field = binding != null ? binding.DataMember : (Text ?? "").Trim('[', ']');
+            var format = !string.IsNullOrEmpty(Summary.FormatString) ? Summary.FormatString : TextFormatString;
+            page.Texts.Add(FormatValue(data.Summarize(Summary, field.Substring(field.LastIndexOf('.') + 1)), format));
+        }
     }
 
     public enum TextFitMode { None, GrowOnly, ShrinkOnly, ShrinkAndGrow }
