@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
-using StarDP8340;
 using Allemex.Ustawienia;
 
 namespace Allemex.Oplaty {

@@ -6,7 +6,6 @@ namespace Allemex.Oplaty
     using DevExpress.Data.Filtering;
     using DevExpress.XtraEditors;
     using System.Diagnostics;
-    using DevExpress.Data.Filtering.Helpers;
     using DevExpress.XtraEditors.Controls;
     using System.Reflection.Emit;
     using System.Security.Cryptography.X509Certificates;

@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using DevExpress.Xpo.Helpers;
 using System.Collections.Generic;
 using System;
 using System.ComponentModel;

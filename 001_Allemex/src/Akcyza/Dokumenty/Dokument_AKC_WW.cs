@@ -30,7 +30,7 @@ namespace Allemex.Akcyza.Dokumenty
 			public decimal WartoscOpalowa { get; set; }
 		}
 
-		public List<Dokument_AKC_WW_Pozycja> Pozycje { get; set; }
+		public List<Tow> Pozycje { get; set; }
 
 		public IdentyFikatorPodatkowy Identyfikator { get; set; }
 

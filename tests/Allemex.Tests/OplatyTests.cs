@@ -1,0 +1,40 @@
+using System;
+using System.Linq;
+using Allemex.Oplaty;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Environmental fees: the rates of the fee classes, stored and found through XPO.
+    /// </summary>
+    public class OplatyTests
+    {
+        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+
+        [Fact]
+        public void DustAndGasRatesAreGeneratedPerYearAndFoundByFuelAndYear()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NewLayer());
+            try
+            {
+                GazyPyly_Stawka.GenerujStawki();
+                var sesja = new Session(XpoDefault.Session.DataLayer);
+                Assert.Equal(15, new XPCollection<GazyPyly_Stawka>(sesja).Count);
+                var wegiel = GazyPyly_Stawka.Znajdz(sesja, "wegiel", 2023);
+                Assert.Equal(10.10M, wegiel.Stawka);
+                Assert.Equal("Mg", wegiel.Jednostka);
+                Assert.Equal("wegiel", wegiel.ToString());
+                Assert.Null(GazyPyly_Stawka.Znajdz(sesja, "wegiel", 2020));
+
+                // a second run adds every rate again, so one fuel and year is no longer single
+                GazyPyly_Stawka.GenerujStawki();
+                Assert.Throws<InvalidOperationException>(() => GazyPyly_Stawka.Znajdz(new Session(XpoDefault.Session.DataLayer), "koks", 2022));
+            }
+            finally { XpoDefault.Session = before; }
+        }
+    }
+}
