@@ -92,6 +92,26 @@ namespace Allemex.Tests
             });
         }
 
+        [Fact]
+        public void CategoryPickerKeepsTheRowFocusedBeforeItOpens()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.DemontazPojazdow.WyborKategoriiPojazdu_Okno())
+                {
+                    var widok = (GridView)Field<GridControl>(okno, "Lista").MainView;
+                    widok.FocusedRowHandle = 5;
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(5, widok.FocusedRowHandle);
+                    Assert.Equal(5, TableOf(Field<GridControl>(okno, "Lista")).CurrentCell.RowIndex);
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal("T", okno.Kategoria);
+                    okno.Close();
+                }
+            });
+        }
+
         private class Wiersz
         {
             public int Id { get; set; }

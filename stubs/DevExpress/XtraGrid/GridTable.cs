@@ -108,6 +108,12 @@ namespace DevExpress.XtraGrid
             finally { syncing = false; }
         }
 
+        // When the table is created or shown it puts its current cell on the first row: the view's focused row is put back.
+        protected override void OnHandleCreated(EventArgs e) { syncing = true; try { base.OnHandleCreated(e); } finally { syncing = false; } RestoreFocus(); }
+        protected override void OnVisibleChanged(EventArgs e) { syncing = true; try { base.OnVisibleChanged(e); } finally { syncing = false; } RestoreFocus(); }
+        protected override void OnBindingContextChanged(EventArgs e) { syncing = true; try { base.OnBindingContextChanged(e); } finally { syncing = false; } RestoreFocus(); }
+        private void RestoreFocus() { if (View != null) FocusRow(View, View.FocusedRowHandle); }
+
         public void BestFit() { if (ColumnCount > 0) AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
 
         public GridHitInfo HitInfo(ColumnView view, Point pt)
@@ -161,7 +167,7 @@ namespace DevExpress.XtraGrid
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            if (syncing || View == null || CurrentCell == null) return;
+            if (syncing || View == null || CurrentCell == null || !IsHandleCreated || !Visible) return;
             var v = View;
             v.FocusedColumn = ColumnAt(CurrentCell.ColumnIndex);
             v.FocusedRowHandle = CurrentCell.RowIndex;

@@ -15,7 +15,9 @@ namespace DevExpress.XtraTreeList
 {
     public class TreeList : UserControl, ISupportInitialize
     {
-        private readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true };
+        private readonly TreeListTable view;
+        private List<TreeListNode> shown = new List<TreeListNode>();
+        private List<TreeListColumn> shownColumns = new List<TreeListColumn>();
         private object dataSource;
         private string dataMember = "";
         private TreeListNode focusedNode;
@@ -28,19 +30,8 @@ namespace DevExpress.XtraTreeList
             Columns = new TreeListColumnCollection(this);
             Nodes = new TreeListNodes(this, null);
             SorterInfo = new DevExpress.XtraTreeList.Sorting.TreeListSortInfoCollection(this);
+            view = new TreeListTable(this) { Dock = DockStyle.Fill };
             Controls.Add(view);
-            view.AfterSelect += (s, e) => { if (!syncing) FocusedNode = e.Node?.Tag as TreeListNode; };
-            view.AfterCheck += (s, e) =>
-            {
-                if (syncing || !(e.Node.Tag is TreeListNode n)) return;
-                n.Checked = e.Node.Checked;
-                AfterCheckNode?.Invoke(this, new NodeEventArgs(n));
-            };
-            view.NodeMouseClick += (s, e) => { if (e.Button == MouseButtons.Right) { view.SelectedNode = e.Node; RaisePopupMenu(e.Location); } };
-            view.DoubleClick += (s, e) => OnDoubleClick(e);
-            view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-            view.KeyDown += (s, e) => OnKeyDown(e);
-            view.Click += (s, e) => OnClick(e);
         }
 
         public TreeListColumnCollection Columns { get; }
@@ -72,7 +63,7 @@ namespace DevExpress.XtraTreeList
                 Selection.Clear();
                 if (value != null) Selection.Add(value);
                 syncing = true;
-                try { view.SelectedNode = value?.ViewNode; } finally { syncing = false; }
+                try { view.PlaceFocus(shown.IndexOf(value)); } finally { syncing = false; }
                 FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, value));
             }
         }
@@ -164,36 +155,32 @@ namespace DevExpress.XtraTreeList
         public void SetFocusedNode(TreeListNode node) => FocusedNode = node;
         public void MoveFirst() => FocusedNode = Nodes.FirstNode;
         public void MoveLast() => FocusedNode = Nodes.LastNode;
-        public void ExpandAll() { foreach (var n in Nodes) n.ExpandAll(); }
-        public void CollapseAll() { foreach (var n in Nodes) n.CollapseAll(); }
+        public void ExpandAll() { BeginUnboundLoad(); foreach (var n in Nodes) n.ExpandAll(); EndUnboundLoad(); }
+        public void CollapseAll() { BeginUnboundLoad(); foreach (var n in Nodes) n.CollapseAll(); EndUnboundLoad(); }
         public void BestFitColumns() { }
         public bool PostEditor() => true;
         public void CloseEditor() { }
         public void ShowEditor() { }
         public void UpdateCurrentNode() { if (focusedNode != null) RefreshNode(focusedNode); }
-        public void RefreshNode(TreeListNode node) { if (node?.ViewNode != null) node.ViewNode.Text = NodeText(node); }
+        public void RefreshNode(TreeListNode node) { view.Invalidate(); }
         public void ForceInitialize() { }
-        public void ExpandToLevel(int level) { foreach (var n in AllNodes(Nodes)) n.Expanded = n.Level < level; }
+        public void ExpandToLevel(int level) { BeginUnboundLoad(); foreach (var n in AllNodes(Nodes)) n.Expanded = n.Level < level; EndUnboundLoad(); }
 
         // ---- Drawing ------------------------------------------------------------------------
 
-        /// <summary>Draws the nodes as a Windows Forms tree: each line shows the visible columns' values.</summary>
+        /// <summary>Lays the nodes out as table rows: the visible nodes in tree order (children of expanded nodes), in the visible columns.</summary>
         internal void LayoutNodes()
         {
             if (unboundLoad > 0) return;
+            shownColumns = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            if (shownColumns.Count == 0) shownColumns = Columns.ToList();
+            shown = new List<TreeListNode>();
+            AddShown(Nodes);
             syncing = true;
-            try
-            {
-                view.BeginUpdate();
-                view.CheckBoxes = OptionsView.ShowCheckBoxes;
-                view.Nodes.Clear();
-                AddViewNodes(view.Nodes, Nodes);
-                view.SelectedNode = focusedNode?.ViewNode;
-                view.EndUpdate();
-            }
+            try { view.Show(shownColumns, shown.Count, OptionsView.ShowCheckBoxes, !(OptionsBehavior.Editable && !OptionsBehavior.ReadOnly)); view.PlaceFocus(shown.IndexOf(focusedNode)); }
             finally { syncing = false; }
         }
-        private void AddViewNodes(TreeNodeCollection into, TreeListNodes nodes)
+        private void AddShown(TreeListNodes nodes)
         {
             IEnumerable<TreeListNode> ordered = nodes;
             var sort = Columns.Where(c => c.SortIndex >= 0).OrderBy(c => c.SortIndex).ToList();
@@ -211,41 +198,62 @@ namespace DevExpress.XtraTreeList
             foreach (var n in ordered)
             {
                 if (!n.Visible) continue;
-                var tn = new TreeNode(NodeText(n)) { Tag = n, Checked = n.Checked };
-                n.ViewNode = tn;
-                StyleNode(n, tn);
-                into.Add(tn);
-                AddViewNodes(tn.Nodes, n.Nodes);
-                if (n.Expanded) tn.Expand();
+                shown.Add(n);
+                if (n.Expanded) AddShown(n.Nodes);
             }
         }
-        private string NodeText(TreeListNode n)
+
+        // What the table asks for and tells back.
+        internal int FocusedRowIndex => shown.IndexOf(focusedNode);
+        internal TreeListNode NodeAt(int row) => row >= 0 && row < shown.Count ? shown[row] : null;
+        internal TreeListColumn ColumnAt(int col) => col >= 0 && col < shownColumns.Count ? shownColumns[col] : null;
+        internal string CellText(int row, int col)
         {
-            var cols = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-            if (cols.Count == 0) cols = Columns.ToList();
-            var parts = cols.Select(c =>
+            var n = NodeAt(row); var c = ColumnAt(col);
+            if (n == null || c == null) return "";
+            object v = n.GetValue(c);
+            string text = v is IFormattable f && !string.IsNullOrEmpty(c.Format.FormatString) ? f.ToString(c.Format.FormatString, null) : Convert.ToString(v);
+            if (CustomDrawNodeCell != null)
             {
-                object v = n.GetValue(c);
-                string text = v is IFormattable f && !string.IsNullOrEmpty(c.Format.FormatString) ? f.ToString(c.Format.FormatString, null) : Convert.ToString(v);
-                if (CustomDrawNodeCell != null)
-                {
-                    var e = new CustomDrawNodeCellEventArgs(n, c, v, text);
-                    CustomDrawNodeCell(this, e);
-                    text = e.CellText;
-                }
-                return text;
-            });
-            return string.Join("   ", parts.Where(p => !string.IsNullOrEmpty(p)));
+                var e = new CustomDrawNodeCellEventArgs(n, c, v, text);
+                CustomDrawNodeCell(this, e);
+                text = e.CellText;
+            }
+            if (col == 0) text = new string(' ', 4 * n.Level) + (n.HasChildren ? (n.Expanded ? "\u25BE " : "\u25B8 ") : "   ") + text;
+            return text;
         }
-        private void StyleNode(TreeListNode n, TreeNode tn)
+        internal DevExpress.Utils.AppearanceObject CellStyle(int row, int col)
         {
-            if (NodeCellStyle == null) return;
-            var col = Columns.FirstOrDefault(c => c.Visible) ?? Columns.FirstOrDefault();
-            var e = new GetCustomNodeCellStyleEventArgs { Node = n, Column = col };
-            NodeCellStyle(this, e);
-            if (!e.Appearance.BackColor.IsEmpty) tn.BackColor = e.Appearance.BackColor;
-            if (!e.Appearance.ForeColor.IsEmpty) tn.ForeColor = e.Appearance.ForeColor;
+            var e = new GetCustomNodeCellStyleEventArgs { Node = NodeAt(row), Column = ColumnAt(col) };
+            if (NodeCellStyle != null && e.Node != null) NodeCellStyle(this, e);
+            return e.Appearance;
         }
+        internal void FocusFromTable(int row, int col)
+        {
+            if (syncing) return;
+            FocusedColumn = ColumnAt(col) ?? FocusedColumn;
+            FocusedNode = NodeAt(row);
+        }
+        internal void SelectionFromTable(IEnumerable<int> rows)
+        {
+            if (syncing) return;
+            Selection.Clear();
+            Selection.AddRange(rows.Select(NodeAt).Where(n => n != null));
+        }
+        internal void ToggleFromTable(int row) { var n = NodeAt(row); if (n != null && n.HasChildren) n.Expanded = !n.Expanded; }
+        internal void CheckFromTable(int row, bool value)
+        {
+            var n = NodeAt(row);
+            if (n == null) return;
+            n.Checked = value;
+            AfterCheckNode?.Invoke(this, new NodeEventArgs(n));
+        }
+        internal bool CheckedAt(int row) => NodeAt(row)?.Checked ?? false;
+        internal void ValueFromTable(int row, int col, object value) { var n = NodeAt(row); var c = ColumnAt(col); if (n != null && c != null) n.SetValue(c, value); }
+        internal void ClickFromTable(MouseEventArgs e) { OnClick(e); OnMouseClick(e); }
+        internal void DoubleClickFromTable(MouseEventArgs e) { OnDoubleClick(e); OnMouseDoubleClick(e); }
+        internal void KeyDownFromTable(KeyEventArgs e) { OnKeyDown(e); }
+        internal void MenuFromTable(Point pt) { RaisePopupMenu(pt); }
         private void RaisePopupMenu(Point pt)
         {
             var e = new PopupMenuShowingEventArgs(TreeListMenuType.Node, new DevExpress.XtraTreeList.Menu.TreeListMenu(this), pt, new DevExpress.XtraTreeList.TreeListHitInfo { Node = focusedNode, Column = FocusedColumn ?? Columns.FirstOrDefault(c => c.Visible) });

@@ -10,7 +10,6 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         private static int nextId;
         private readonly Dictionary<TreeListColumn, object> values = new Dictionary<TreeListColumn, object>();
-        internal System.Windows.Forms.TreeNode ViewNode;
 
         public TreeListNode(TreeList treeList, TreeListNode parent, object dataRecord)
         {
@@ -28,7 +27,8 @@ namespace DevExpress.XtraTreeList.Nodes
         public int ImageIndex { get; set; } = -1;
         public int SelectImageIndex { get; set; } = -1;
         public int StateImageIndex { get; set; } = -1;
-        public bool Expanded { get => ViewNode?.IsExpanded ?? expanded; set { expanded = value; if (ViewNode != null) { if (value) ViewNode.Expand(); else ViewNode.Collapse(); } } }
+        /// <summary>Whether the node's children are shown; changing it lays the tree out again.</summary>
+        public bool Expanded { get => expanded; set { if (expanded == value) return; expanded = value; TreeList?.LayoutNodes(); } }
         private bool expanded;
         public bool Checked { get => CheckState == System.Windows.Forms.CheckState.Checked; set => CheckState = value ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; }
         public System.Windows.Forms.CheckState CheckState { get; set; }
@@ -67,8 +67,8 @@ namespace DevExpress.XtraTreeList.Nodes
             if (nodeData == null || TreeList == null) return;
             for (int i = 0; i < nodeData.Length && i < TreeList.Columns.Count; i++) values[TreeList.Columns[i]] = nodeData[i];
         }
-        public void ExpandAll() { Expanded = true; foreach (var n in Nodes) n.ExpandAll(); }
-        public void CollapseAll() { Expanded = false; foreach (var n in Nodes) n.CollapseAll(); }
+        public void ExpandAll() { TreeList?.BeginUnboundLoad(); Expanded = true; foreach (var n in Nodes) n.ExpandAll(); TreeList?.EndUnboundLoad(); }
+        public void CollapseAll() { TreeList?.BeginUnboundLoad(); Expanded = false; foreach (var n in Nodes) n.CollapseAll(); TreeList?.EndUnboundLoad(); }
         public TreeListNode NextNode => ParentNode == null ? SiblingAfter(TreeList?.Nodes) : SiblingAfter(ParentNode.Nodes);
         public TreeListNode PrevNode { get { var list = ParentNode == null ? TreeList?.Nodes : ParentNode.Nodes; int i = list?.IndexOf(this) ?? -1; return i > 0 ? list[i - 1] : null; } }
         private TreeListNode SiblingAfter(TreeListNodes list) { int i = list?.IndexOf(this) ?? -1; return i >= 0 && i + 1 < list.Count ? list[i + 1] : null; }
