@@ -1,5 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPdfViewer.PdfViewer: a control that shows a PDF file; here it keeps the document's bytes and saves them back.
-using System;
 using System.IO;
 using System.Windows.Forms;
 

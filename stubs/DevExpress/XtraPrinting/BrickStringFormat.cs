@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.BrickStringFormat: the alignment of a brick's text.
-using System;
-using System.Collections.Generic;
 using System.Drawing;
 
 namespace DevExpress.XtraPrinting

@@ -1,6 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.BrickStyle: the borders, colours, font and padding of a brick.
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 
 namespace DevExpress.XtraPrinting

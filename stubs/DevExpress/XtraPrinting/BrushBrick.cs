@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.BrushBrick: a brick filled with a brush.
-using System;
-using System.Collections.Generic;
 using System.Drawing;
 
 namespace DevExpress.XtraPrinting

@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.CheckBoxBrick: a brick showing a check box state.
-using System;
-using System.Collections.Generic;
-using System.Drawing;
 
 namespace DevExpress.XtraPrinting
 {

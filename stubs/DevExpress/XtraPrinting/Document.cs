@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.Document: the created document of a printing system, a list of pages each holding the texts printed on it.
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Drawing.Printing;
 using System.Text;
 

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.EmailOptions: the e-mail settings of a document sent from the preview.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

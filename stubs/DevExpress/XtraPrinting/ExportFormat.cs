@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.ExportFormat: document export formats.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

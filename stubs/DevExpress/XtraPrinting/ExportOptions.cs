@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.ExportOptions: the export settings of a document, per format; they hold what is set.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.ExportOptionsBase: the base of export settings (export type, options dialog); page-by-page options share this file.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.ExportTarget: the formats a control can be exported to.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

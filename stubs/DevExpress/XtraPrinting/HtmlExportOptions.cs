@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.HtmlExportOptions: HTML export settings; MHT settings share this file.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,5 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.HtmlExportOptionsBase: the base of HTML/MHT export settings (charset, title, mode).
-using System;
 using System.Text;
 
 namespace DevExpress.XtraPrinting

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.ImageBrick: a brick showing an image, with its sizing and alignment.
-using System;
-using System.Collections.Generic;
 using System.Drawing;
 
 namespace DevExpress.XtraPrinting

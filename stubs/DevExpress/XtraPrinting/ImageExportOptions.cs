@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.ImageExportOptions: image export settings (format, resolution), held as set.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,12 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.ImageLink: a link that prints one image.
-using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
-using System.IO;
-using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.LabelBrick: a text brick of a label (may be rotated).
-using System;
-using System.Collections.Generic;
-using System.Drawing;
 
 namespace DevExpress.XtraPrinting
 {

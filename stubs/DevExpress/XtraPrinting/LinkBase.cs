@@ -1,7 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.LinkBase: builds a document in a printing system from a component or from drawing events; preview/print/export go through the printing system stand-in.
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;

@@ -1,12 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.LinkCollection: the links of a composite link or printing system.
-using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.IO;
-using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,9 +1,6 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.Page: one page of a created document: the texts and bricks printed on it; the page list shares this file.
-using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Drawing.Printing;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

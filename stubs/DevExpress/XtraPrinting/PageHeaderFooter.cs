@@ -1,12 +1,6 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PageHeaderFooter: the page header and footer texts of a link (areas of lines with font and alignment).
-using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
-using System.IO;
-using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PageInfo: which page information a brick or control prints.
-using System;
-using System.Collections.Generic;
-using System.Drawing;
 
 namespace DevExpress.XtraPrinting
 {

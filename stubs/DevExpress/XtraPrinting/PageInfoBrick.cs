@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PageInfoBrick: a brick showing page information.
-using System;
-using System.Collections.Generic;
-using System.Drawing;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PageOrientation: the page orientation of a printout.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

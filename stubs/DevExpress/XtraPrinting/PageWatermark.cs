@@ -1,10 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PageWatermark: the watermark text or image of a document's pages, held as set.
-using System;
-using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
-using System.IO;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

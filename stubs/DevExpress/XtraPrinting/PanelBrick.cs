@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PanelBrick: a brick holding other bricks.
-using System;
-using System.Collections.Generic;
-using System.Drawing;
 
 namespace DevExpress.XtraPrinting
 {

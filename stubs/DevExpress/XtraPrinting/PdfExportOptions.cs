@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PdfExportOptions: PDF export settings (compression, image quality, passwords, document info), held as set.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintPreviewOptions: settings of exports started from the preview (default file name, action after export).
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

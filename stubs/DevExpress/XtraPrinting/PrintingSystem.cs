@@ -1,7 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintingSystem: the printing system of a document; its preview is a plain window naming the document.
-using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting

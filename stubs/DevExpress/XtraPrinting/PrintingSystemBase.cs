@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintingSystemBase: holds a document's pages, page settings and export options; printing and export are a plain stand-in.
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Text;

@@ -1,5 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.TextExportOptions: text export settings.
-using System;
 using System.Text;
 
 namespace DevExpress.XtraPrinting

@@ -1,5 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.TextExportOptionsBase: the base of text/CSV export settings (separator, encoding, mode).
-using System;
 using System.Text;
 
 namespace DevExpress.XtraPrinting

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.VisualBrick: a brick with a style (borders, colours, padding) and a text.
-using System;
-using System.Collections.Generic;
 using System.Drawing;
 
 namespace DevExpress.XtraPrinting

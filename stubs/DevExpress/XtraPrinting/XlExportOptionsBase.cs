@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.XlExportOptionsBase: the base of XLS/XLSX export settings (sheet name, grid lines, data-aware options).
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

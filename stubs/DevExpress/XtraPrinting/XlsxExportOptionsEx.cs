@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.XlsxExportOptionsEx: XLSX export settings including data-aware export.
-using System;
-using System.Text;
 
 namespace DevExpress.XtraPrinting
 {

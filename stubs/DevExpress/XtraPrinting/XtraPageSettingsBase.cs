@@ -1,5 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.XtraPageSettingsBase: paper, orientation and margins of a printing system.
-using System;
 using System.Drawing.Printing;
 
 namespace DevExpress.XtraPrinting

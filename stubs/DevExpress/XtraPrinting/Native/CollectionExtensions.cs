@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraPrinting.Native
 {

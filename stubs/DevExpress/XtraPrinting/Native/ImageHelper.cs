@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress type DevExpress.XtraPrinting.Native.ImageHelper: the bytes (PNG) of a brick's image.
 using System.Drawing.Imaging;
 using System.IO;
-using DevExpress.XtraPrinting.Drawing;
 
 namespace DevExpress.XtraPrinting.Native
 {

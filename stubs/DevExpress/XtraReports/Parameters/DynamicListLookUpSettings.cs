@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.Parameters.DynamicListLookUpSettings: values a parameter may take, read from a data source.
-using System;
-using System.Collections.ObjectModel;
-using System.ComponentModel;
 
 namespace DevExpress.XtraReports.Parameters
 {

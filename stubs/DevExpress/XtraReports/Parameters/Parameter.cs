@@ -1,6 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.Parameters.Parameter: a named report parameter holding its value.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 
 namespace DevExpress.XtraReports.Parameters

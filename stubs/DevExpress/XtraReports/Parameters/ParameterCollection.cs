@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.Parameters.ParameterCollection: the parameters of a report by name; reading a name the report does not hold adds an empty parameter of that name.
 using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 
 namespace DevExpress.XtraReports.Parameters
 {

@@ -1,7 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.Parameters.StaticListLookUpSettings: a fixed list of values a parameter may take.
-using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 
 namespace DevExpress.XtraReports.Parameters
 {

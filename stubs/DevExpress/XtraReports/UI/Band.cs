@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.Band: a horizontal strip of a report holding controls; prints its controls (with page breaks before/after as set).
-using System;
-using System.Collections.ObjectModel;
-using System.ComponentModel;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI

@@ -1,8 +1,6 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.BandCollection: the bands of a report; adding one makes the report its parent.
 using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,7 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.CalculatedField: a named field computed from an expression (or its GetValue event); the calculated fields of a report share this file.
 using System;
-using System.Collections.Generic;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,8 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.DetailBand: the band printed once per data row.
-using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

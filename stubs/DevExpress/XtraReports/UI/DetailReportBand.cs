@@ -1,6 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.DetailReportBand: a nested report printed for each row of its parent, over its own data source or a collection member of the parent row.
 using System;
-using System.Collections;
 using System.ComponentModel;
 using DevExpress.XtraPrinting;
 

@@ -1,8 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.GroupField: a field a group header groups by.
-using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,8 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.GroupHeaderBand: the band printed before a group, with its group fields.
-using System;
-using System.Collections.ObjectModel;
-using System.ComponentModel;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,8 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.PageHeaderBand: the band printed at the top of each page.
-using System;
-using System.Collections.ObjectModel;
-using System.ComponentModel;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,8 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.ReportFooterBand: the band printed once after the report data.
-using System;
-using System.Collections.ObjectModel;
-using System.ComponentModel;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,8 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.SubBand: a band printed right after its parent band.
-using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

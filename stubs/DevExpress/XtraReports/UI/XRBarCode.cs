@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRBarCode: a bar code control; its text and symbology are kept as set (no bars are drawn).
-using System;
-using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI

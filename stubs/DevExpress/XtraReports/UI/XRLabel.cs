@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRLabel: a text control of a report; its text (or summary of the rows) is printed.
-using System;
-using System.Collections.Generic;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRLine: a line control (prints no text).
-using System;
-using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI

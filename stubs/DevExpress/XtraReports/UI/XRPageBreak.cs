@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRPageBreak: starts a new page where it is printed.
-using System;
-using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI

@@ -1,6 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRPageInfo: prints the page number, page count, date or user name.
 using System;
-using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI

@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRPanel: a container of report controls.
-using System;
-using System.Collections.Generic;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

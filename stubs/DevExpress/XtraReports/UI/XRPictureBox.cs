@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRPictureBox: an image control; the image is kept as set.
-using System;
-using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI

@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRRichText: a rich text control holding RTF/HTML text.
-using System;
-using System.Collections.Generic;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,6 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRSubreport: prints another report inside this one.
-using System;
-using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI

@@ -1,7 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRTable: a table of rows of cells; adding rows makes them its children.
 using System;
-using System.Collections.Generic;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

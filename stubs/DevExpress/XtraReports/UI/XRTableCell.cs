@@ -1,7 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRTableCell: a cell of a report table; a label with a width weight.
-using System;
-using System.Collections.Generic;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {

@@ -1,6 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UI.XRTableRow: a row of table cells; adding cells makes them its children.
 using System;
-using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI

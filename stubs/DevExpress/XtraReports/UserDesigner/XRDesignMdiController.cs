@@ -1,5 +1,4 @@
 // Stand-in for the DevExpress type DevExpress.XtraReports.UserDesigner.XRDesignMdiController: the report designer's controller; it opens reports into design panels and passes designer commands to the handlers added to it.
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
