@@ -44,6 +44,27 @@ namespace Allemex.Dodatki.ViewModel
         public string Ramka { get; set; }
 
         /// <summary>
+        /// Extra text of a successful answer (e.g. the identifier found) and the HTTP code of a
+        /// failed one with its reason and description.
+        /// </summary>
+        public string Info { get; set; }
+        public int KodBledu { get; set; }
+        public string KodBledu_Przyczyna { get; set; }
+        public string KodBledu_Opis { get; set; }
+
+        /// <summary>
+        /// Kind of a result made with Blad_ViewModel(Typ, Komunikat).
+        /// </summary>
+        public enum Typ { Ok, Blad }
+
+        public Blad_ViewModel(Typ Rodzaj, string Komunikat) : this(Rodzaj == Typ.Ok)
+        {
+            this.Komunikat = Komunikat;
+            this.Powodzenie = Rodzaj == Typ.Ok;
+            this.Blad = Rodzaj == Typ.Blad;
+        }
+
+        /// <summary>
         /// Returns the details as indented JSON, or an empty string if building or serializing
         /// throws; decoding runs only while JSON is still null.
         /// </summary>

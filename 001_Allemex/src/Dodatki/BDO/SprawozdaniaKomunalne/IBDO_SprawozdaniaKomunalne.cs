@@ -74,6 +74,6 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
     public interface IBDO_SprawozdaniaKomunalne_UrzedyGmin
     {
         [Refit.Get("/municipalreportapi{Rok}/MunicipalReport/Dictionary/v1/PublicAdministrationUnit/CommuneCityOffice?PaginationParameters.Order.IsAscending=true&PaginationParameters.Page.Index={Strona}&PaginationParameters.Page.Size=50")]
-        Task<Blad_ViewModel> Zapytanie_Get_UrzedyGmin([Refit.Query] int Strona, [Refit.Authorize("Bearer")] string Token, [Refit.Query] int Rok, [Refit.Query] string Nazwa, [Refit.Query] string Wojewodztwo, [Refit.Query] string Powiat, [Refit.Query] string Gmina, [Refit.Query] string Miejscowosc, [Refit.Query] bool Malejaco, [Refit.Query] int Kolejnosc);
+        Task<Blad_ViewModel> Zapytanie_Get_UrzedyGmin([Refit.Query] int Strona, [Refit.Authorize("Bearer")] string Token, [Refit.Query] int Rok, [Refit.Query] string Nazwa, [Refit.Query] string Wojewodztwo, [Refit.Query] string Powiat, [Refit.Query] string Miejscowosc, [Refit.Query] bool Malejaco, [Refit.Query] int Kolejnosc);
     }
 }

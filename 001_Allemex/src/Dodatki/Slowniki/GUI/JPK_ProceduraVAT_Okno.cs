@@ -48,5 +48,15 @@ namespace Allemex.Dodatki.Slowniki.GUI
 
             JPK_ProceduraVAT.StaticEdit(this.Sesja, this.xModel.Oid, this.xModel.Skrot, this.xModel.Opis);
         }
+
+        /// <summary>
+        /// The code must be given; the description may stay empty.
+        /// </summary>
+        private bool Walidacja()
+        {
+            if (!string.IsNullOrWhiteSpace(this.xModel.Skrot)) return true;
+            XtraMessageBox.Show("Podaj skrót procedury.", "Procedura VAT", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
     }
 }
