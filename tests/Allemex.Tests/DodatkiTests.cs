@@ -110,5 +110,24 @@ namespace Allemex.Tests
             Assert.Equal(6, wyniki.Count);
             Assert.All(wyniki, w => Assert.True(w.Value, w.Key));
         }
+
+        [Fact]
+        public void DictionaryEntryIsSavedByItsEditAndFoundInAnotherSession()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("slowniki", "jpk_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            Guid klucz;
+            using (var sesja = new UnitOfWork(warstwa))
+            {
+                var procedura = new Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT(sesja) { Skrot = "SW", Opis = "Sprzedaz wysylkowa" };
+                klucz = procedura.Oid;
+                Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT.StaticEdit(sesja, procedura.Oid, "WSTO_EE", "Wewnatrzwspolnotowa sprzedaz na odleglosc");
+            }
+            using (var inna = new UnitOfWork(warstwa))
+            {
+                var znaleziona = new XPCollection<Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT>(inna).Single();
+                Assert.Equal("WSTO_EE", znaleziona.Skrot);
+                Assert.Equal("Wewnatrzwspolnotowa sprzedaz na odleglosc", znaleziona.Opis);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace Allemex.Dodatki.Slowniki.Model
@@ -36,12 +37,12 @@ namespace Allemex.Dodatki.Slowniki.Model
         }
 
         /// <summary>
-        /// Writes the code and description into the procedure of that key and commits the unit of
+        /// Writes the code and description into the procedure of that key (a new one of the unit of work too) and commits the unit of
         /// work, new procedures made in it included.
         /// </summary>
         public static void StaticEdit(UnitOfWork Sesja, Guid Oid, string Skrot, string Opis)
         {
-            var procedura = Sesja.GetObjectByKey<JPK_ProceduraVAT>(Oid);
+            var procedura = Sesja.GetObjectByKey<JPK_ProceduraVAT>(Oid) ?? Sesja.GetObjectsToSave().OfType<JPK_ProceduraVAT>().FirstOrDefault(o => o.Oid == Oid);
             if (procedura != null)
             {
                 procedura.Skrot = Skrot;

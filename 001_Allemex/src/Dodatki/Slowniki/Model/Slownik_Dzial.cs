@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace Allemex.Dodatki.Slowniki.Model
@@ -42,12 +43,12 @@ namespace Allemex.Dodatki.Slowniki.Model
         }
 
         /// <summary>
-        /// Writes the name into the department of that key and commits the unit of work, new
+        /// Writes the name into the department of that key (a new one of the unit of work too) and commits the unit of work, new
         /// departments made in it included.
         /// </summary>
         public static void StaticEdit(UnitOfWork Sesja, Guid Oid, string Nazwa)
         {
-            var dzial = Sesja.GetObjectByKey<Slownik_Dzial>(Oid);
+            var dzial = Sesja.GetObjectByKey<Slownik_Dzial>(Oid) ?? Sesja.GetObjectsToSave().OfType<Slownik_Dzial>().FirstOrDefault(o => o.Oid == Oid);
             if (dzial != null) dzial.Nazwa = Nazwa;
             Sesja.CommitChanges();
         }
