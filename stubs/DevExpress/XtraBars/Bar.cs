@@ -31,20 +31,13 @@ namespace DevExpress.XtraBars
         public BarOptions OptionsBar { get; } = new BarOptions();
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; set; }
-        public StandaloneBarDockControl StandaloneBarDockControl { get; set; }
         public BarDockControl DockControl => Strip?.Parent as BarDockControl;
         public bool IsMainMenu => manager != null && manager.MainMenu == this;
-        public bool IsStatusBar => manager != null && manager.StatusBar == this;
         public bool Visible { get => visible; set { if (visible == value) return; visible = value; manager?.RequestRebuild(); } }
-        public object Tag { get; set; }
         /// <summary>The WinForms strip that shows this bar now (a menu strip, tool strip or status strip).</summary>
         internal ToolStrip Strip { get; set; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ClearLinks() => ItemLinks.Clear();
-        public void BeginUpdate() => manager?.BeginUpdate();
-        public void EndUpdate() => manager?.EndUpdate();
-        public void ApplyDockRowCol() { }
         public void Dispose() => Manager = null;
         BarManager IBarLinksOwner.LinksManager => manager;
         void IBarLinksOwner.OnLinksChanged() => manager?.RequestRebuild();
@@ -64,11 +57,6 @@ namespace DevExpress.XtraBars
         public bool RotateWhenVertical { get; set; } = true;
         public bool DrawSizeGrip { get; set; }
         public bool DrawBorder { get; set; } = true;
-        public bool AllowCollapse { get; set; }
-        public bool Hidden { get; set; }
-        public bool AutoPopupMode { get; set; }
-        public bool DisableCustomizationUserButtons { get; set; }
-        public int MinHeight { get; set; }
     }
 
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }

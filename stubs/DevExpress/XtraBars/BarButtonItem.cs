@@ -18,7 +18,6 @@ namespace DevExpress.XtraBars
         public bool AllowAllUp { get; set; }
         public bool ActAsDropDown { get; set; }
         public PopupMenu DropDownControl { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
         public bool Down
         {
             get => down;

@@ -15,8 +15,6 @@ namespace DevExpress.XtraBars
         public BarCheckItem(BarManager manager, bool isChecked) : base(manager) { check = isChecked; }
         public int GroupIndex { get; set; }
         public bool AllowAllUp { get; set; }
-        public DevExpress.Utils.DefaultBoolean CheckBoxVisibility { get; set; }
-        public CheckStyles CheckStyle { get; set; }
         public bool Checked
         {
             get => check;
@@ -47,5 +45,4 @@ namespace DevExpress.XtraBars
             else if (v is ToolStripMenuItem m) m.Checked = check;
         }
     }
-    public enum CheckStyles { Standard, Radio }
 }

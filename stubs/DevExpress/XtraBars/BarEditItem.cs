@@ -20,8 +20,6 @@ namespace DevExpress.XtraBars
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
         public int Width { get => EditWidth; set => EditWidth = value; }
-        public bool CanOpenEdit { get; set; } = true;
-        public bool AutoFillWidth { get; set; }
         public bool EnabledStatePersistence { get; set; } = true;
         public event EventHandler EditValueChanged;
         public event EventHandler ShownEditor;
@@ -42,7 +40,6 @@ namespace DevExpress.XtraBars
         /// <summary>Puts the focus on the editor of this item's first link.</summary>
         public void Focus() { foreach (var v in Views) if (v is ToolStripControlHost h) { Editor(h)?.Focus(); break; } }
         public void ShowEditor(BarItemLink link) => Focus();
-        public void HideEditor() { }
 
         internal protected override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool inStatus)
         {

@@ -64,8 +64,6 @@ namespace DevExpress.XtraBars
         public List<BarItemLink> Links { get; } = new List<BarItemLink>();
 
         public event ItemClickEventHandler ItemClick;
-        public event ItemClickEventHandler ItemPress;
-        public event ItemClickEventHandler ItemDoubleClick;
 
         internal bool ShownAtRuntime => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
 
@@ -76,7 +74,6 @@ namespace DevExpress.XtraBars
         {
             if (!enabled) return;
             var e = new ItemClickEventArgs(this, link);
-            ItemPress?.Invoke(this, e);
             ItemClick?.Invoke(this, e);
             (Manager ?? link?.Manager)?.RaiseItemClick(e);
         }

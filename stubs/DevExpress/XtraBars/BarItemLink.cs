@@ -15,14 +15,11 @@ namespace DevExpress.XtraBars
         internal BarItemLink(BarItem item, BarItemLinkCollection owner) { Item = item; Collection = owner; }
         public BarItem Item { get; }
         internal BarItemLinkCollection Collection { get; set; }
-        public object LinkedObject => Collection?.Owner;
         public BarManager Manager => Item.Manager ?? Collection?.Owner?.LinksManager;
         public bool BeginGroup { get => beginGroup; set { beginGroup = value; Collection?.Changed(); } }
         public bool Visible { get => visible; set { visible = value; Item.UpdateViews(); } }
         public string Caption { get => caption; set { caption = value; Item.UpdateViews(); } }
-        public string UserCaption { get => caption; set => Caption = value; }
         public BarItemPaintStyle PaintStyle { get; set; }
-        public BarItemPaintStyle UserPaintStyle { get => PaintStyle; set => PaintStyle = value; }
         public int Width { get; set; }
         public object Data { get; set; }
         public bool Enabled => Item.Enabled;

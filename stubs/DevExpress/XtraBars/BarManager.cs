@@ -31,16 +31,8 @@ namespace DevExpress.XtraBars
         public bool AllowShowToolbarsPopup { get; set; } = true;
         public bool ShowItemToolTips { get; set; } = true;
         public bool ShowScreenMenu { get; set; }
-        public bool ShowFullMenus { get; set; }
-        public bool ShowFullMenusAfterDelay { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public bool CloseButtonAffectAllTabs { get; set; }
-        public bool TransparentEditors { get; set; }
-        public bool AutoSaveInRegistry { get; set; }
-        public string RegistryPath { get; set; }
         public object Controller { get; set; }
         public DevExpress.XtraBars.Docking.DockManager DockManager { get; set; }
-        public object Tag { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection Repository => repository;
         readonly DevExpress.XtraEditors.Repository.RepositoryItemCollection repository = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         bool enabled = true;
@@ -68,15 +60,12 @@ namespace DevExpress.XtraBars
         }
 
         public event ItemClickEventHandler ItemClick;
-        public event ItemClickEventHandler ItemPress;
-        internal void RaiseItemClick(ItemClickEventArgs e) { ItemPress?.Invoke(this, e); ItemClick?.Invoke(this, e); }
+        internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
 
         public void BeginInit() => initLock++;
         public void EndInit() { if (initLock > 0 && --initLock == 0) Flush(); }
         public void BeginUpdate() => updateLock++;
         public void EndUpdate() { if (updateLock > 0 && --updateLock == 0) Flush(); }
-        public void ForceInitialize() => Rebuild();
-        public void ForceLinkCreate() => Rebuild();
         void ISupportInitialize.BeginInit() => BeginInit();
         void ISupportInitialize.EndInit() => EndInit();
 
@@ -106,13 +95,9 @@ namespace DevExpress.XtraBars
             // a bar without links (other than the main menu) would only leave an empty strip
             foreach (var bar in Bars.Where(b => b.Visible && (b.ItemLinks.Count > 0 || b == mainMenu)).OrderBy(b => b.DockRow).ThenBy(b => b.DockCol))
             {
-                BarDockControl dc = bar.StandaloneBarDockControl;
-                if (dc == null)
-                {
-                    var side = bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : bar.DockStyle == BarDockStyle.Left ? DockStyle.Left
-                        : bar.DockStyle == BarDockStyle.Right ? DockStyle.Right : DockStyle.Top;
-                    dc = DockControls.FirstOrDefault(d => d.Dock == side && !(d is StandaloneBarDockControl)) ?? AddDockControl(side);
-                }
+                var side = bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : bar.DockStyle == BarDockStyle.Left ? DockStyle.Left
+                    : bar.DockStyle == BarDockStyle.Right ? DockStyle.Right : DockStyle.Top;
+                var dc = DockControls.FirstOrDefault(d => d.Dock == side) ?? AddDockControl(side);
                 if (!bySide.ContainsKey(dc)) bySide[dc] = new List<Bar>();
                 bySide[dc].Add(bar);
             }
@@ -208,7 +193,6 @@ namespace DevExpress.XtraBars
         internal BarManagerItems(BarManager manager) { this.manager = manager; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItem this[string name] => this.FirstOrDefault(i => i.Name == name);
-        public BarItem FindById(int id) => this.FirstOrDefault(i => i.Id == id);
         protected override void InsertItem(int index, BarItem item)
         {
             if (item == null || Contains(item)) return;

@@ -11,9 +11,7 @@ namespace DevExpress.XtraBars
         public static readonly BarShortcut Empty = new BarShortcut(Keys.None);
         public BarShortcut(Keys key) { Key = key; }
         public BarShortcut(Shortcut shortcut) { Key = (Keys)shortcut; }
-        public BarShortcut(Keys key1, Keys key2) { Key = key1; SecondKey = key2; }
         public Keys Key { get; }
-        public Keys SecondKey { get; }
         public bool IsExist => Key != Keys.None;
         public override string ToString() => IsExist ? Key.ToString() : "";
     }

@@ -9,13 +9,6 @@ namespace DevExpress.XtraBars
 {
     public class BarStaticItem : BarItem
     {
-        public bool AutoSize { get; set; } = true;
-        public BarStaticItemSize AutoSizeMode { get; set; }
-        public int Width { get; set; }
-        public StringAlignment TextAlignment { get; set; }
-        public int LeftIndent { get; set; }
-        public int RightIndent { get; set; }
-        public bool ShowImageInToolbar { get; set; }
         internal protected override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool inStatus)
         {
             ToolStripItem v = inStatus ? new ToolStripStatusLabel() : inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripLabel();
@@ -23,5 +16,4 @@ namespace DevExpress.XtraBars
             return v;
         }
     }
-    public enum BarStaticItemSize { None, Content, Spring }
 }

@@ -23,7 +23,6 @@ namespace DevExpress.XtraBars
         public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ClearLinks() => ItemLinks.Clear();
         BarManager IBarLinksOwner.LinksManager => OwningManager;
         void IBarLinksOwner.OnLinksChanged() => OwningManager?.RequestRebuild();
 
@@ -43,7 +42,6 @@ namespace DevExpress.XtraBars
         internal BarLinkOptions(object owner) { Owner = owner; }
         internal object Owner { get; }
         public bool UseMenuDrawMode { get; set; }
-        public bool AllowRightClick { get; set; }
     }
     public enum MenuDrawMode { Default, LargeImagesText, SmallImagesText, LargeImagesTextDescription }
 }

@@ -18,8 +18,6 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; set; }
         public MenuDrawMode MenuDrawMode { get; set; }
-        public string MenuCaption { get; set; }
-        public bool ShowCaption { get; set; }
         public BarLinkOptions OptionsLink => options ?? (options = new BarLinkOptions(this));
         BarLinkOptions options;
         public object Tag { get; set; }
@@ -32,7 +30,6 @@ namespace DevExpress.XtraBars
 
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ClearLinks() => ItemLinks.Clear();
         public void BeginInit() { }
         public void EndInit() { }
 
@@ -45,7 +42,6 @@ namespace DevExpress.XtraBars
             HidePopup();
             shown?.Dispose();
             shown = new ContextMenuStrip();
-            if (ShowCaption && !string.IsNullOrEmpty(MenuCaption)) { shown.Items.Add(new ToolStripLabel(MenuCaption) { Font = new Font(shown.Font, FontStyle.Bold) }); shown.Items.Add(new ToolStripSeparator()); }
             FillItems(shown.Items);
             shown.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
             Popup?.Invoke(this, EventArgs.Empty);

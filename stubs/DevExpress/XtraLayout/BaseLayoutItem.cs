@@ -41,7 +41,6 @@ namespace DevExpress.XtraLayout
         public Size MinSize { get; set; }
         public Size MaxSize { get; set; }
         public bool AllowHotTrack { get; set; } = true;
-        public bool AllowHide { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool StartNewLine { get; set; }
         public bool ContentVisible { get; set; } = true;
@@ -56,11 +55,8 @@ namespace DevExpress.XtraLayout
         /// <summary>The tabbed group or group this item was placed in (used to find the layout control).</summary>
         internal BaseLayoutItem Container { get; set; }
         public LayoutControl Owner => owner ?? Container?.Owner;
-        public bool IsGroup => this is LayoutControlGroup;
         public void BeginInit() { }
         public void EndInit() { }
-        public void HideToCustomization() => Visibility = LayoutVisibility.Never;
-        public void RestoreFromCustomization() => Visibility = LayoutVisibility.Always;
         /// <summary>Re-places the owner's items after a change.</summary>
         internal protected void Changed() => Owner?.Arrange();
         /// <summary>Hides what this item shows (its control, label, box or tabs).</summary>
@@ -80,8 +76,5 @@ namespace DevExpress.XtraLayout
     public class BaseLayoutItemOptionsToolTip
     {
         public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
-        public bool EnableIconToolTip { get; set; }
-        public string IconToolTip { get; set; }
     }
 }

@@ -54,21 +54,18 @@ namespace DevExpress.XtraLayout
         public AutoSizeMode AutoSizeMode { get; set; }
         public bool IsUpdateLocked => updateLock > 0;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
-        public event EventHandler Updated;
 
         public void BeginUpdate() => updateLock++;
-        public void EndUpdate() { if (updateLock > 0 && --updateLock == 0) { Arrange(); Updated?.Invoke(this, EventArgs.Empty); } }
+        public void EndUpdate() { if (updateLock > 0 && --updateLock == 0) Arrange(); }
         public void BeginInit() => BeginUpdate();
         public void EndInit() => EndUpdate();
         public void HideCustomization() { }
-        public void ShowCustomizationForm() { }
         public void BestFit() => Arrange();
         public void SaveLayoutToXml(string path) { }
         public void RestoreLayoutFromXml(string path) { }
         public void SaveLayoutToStream(Stream stream) { }
         public void RestoreLayoutFromStream(Stream stream) { }
         public void RestoreDefaultLayout() { }
-        public LayoutControlItem GetItemByControl(Control control) => AllItems().OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control);
         public LayoutControlGroup AddGroup(string text) => Root.AddGroup(text);
         public LayoutControlItem AddItem(string text, Control control) => Root.AddItem(text, control);
 
@@ -323,55 +320,30 @@ namespace DevExpress.XtraLayout
     public class LayoutAppearanceCollection
     {
         public AppearanceObject Control { get; } = new AppearanceObject();
-        public AppearanceObject ControlFocused { get; } = new AppearanceObject();
-        public AppearanceObject ControlReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject ControlDisabled { get; } = new AppearanceObject();
-        public AppearanceObject ControlDropDown { get; } = new AppearanceObject();
-        public AppearanceObject ControlDropDownHeader { get; } = new AppearanceObject();
         public AppearanceObject DisabledLayoutGroupCaption { get; } = new AppearanceObject();
-        public AppearanceObject DisabledLayoutItem { get; } = new AppearanceObject();
         public AppearanceObject Item { get; } = new AppearanceObject();
-        public AppearanceObject GroupCaption { get; } = new AppearanceObject();
     }
     /// <summary>Customization form settings, held as set.</summary>
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
         public bool ShowPropertyGrid { get; set; }
-        public bool ShowLayoutTreeView { get; set; } = true;
-        public bool ShowLoadButton { get; set; } = true;
-        public bool ShowSaveButton { get; set; } = true;
-        public bool ShowUndoButton { get; set; } = true;
-        public bool ShowRedoButton { get; set; } = true;
-        public bool EnableUndoManager { get; set; } = true;
     }
     /// <summary>Focus settings, held as set.</summary>
     public class OptionsFocus
     {
         public bool AllowFocusTabbedGroups { get; set; } = true;
-        public bool AllowFocusGroups { get; set; } = true;
-        public bool AllowFocusControlOnLabelClick { get; set; }
-        public bool AllowFocusControlOnActivatedTabPage { get; set; }
         public bool EnableAutoTabOrder { get; set; } = true;
-        public bool ActivateSelectedControlOnGotFocus { get; set; } = true;
     }
     /// <summary>View settings, held as set.</summary>
     public class OptionsView
     {
         public bool AutoSizeInLayoutControl { get; set; }
-        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool ShareLookAndFeelWithChildren { get; set; } = true;
-        public bool HighlightFocusedItem { get; set; }
-        public bool DrawItemBorders { get; set; }
-        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
-        public bool IsReadOnly { get; set; }
         public ContentVertAlignment ContentVerticalAlign { get; set; }
     }
     /// <summary>Keyboard settings, held as set.</summary>
     public class OptionsKeyboard
     {
         public object DefaultButton { get; set; }
-        public bool AllowTabNavigation { get; set; } = true;
     }
 }

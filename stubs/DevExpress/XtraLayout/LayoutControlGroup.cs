@@ -25,14 +25,12 @@ namespace DevExpress.XtraLayout
         public bool ExpandButtonVisible { get; set; }
         public LayoutMode LayoutMode { get; set; }
         public LayoutType DefaultLayoutType { get; set; }
-        public bool AllowDrawBackground { get; set; } = true;
         public bool EnableOverrideDefaultSpacing { get; set; }
         public bool EnableOverrideIndents { get; set; }
         public bool FillGaps { get; set; }
         public GroupStyle GroupStyle { get; set; }
         public DevExpress.Utils.Controls.ExpandButtonMode ExpandButtonMode { get; set; }
         public ItemLocationModeType ItemLocationMode { get; set; }
-        public GroupElementLocation ExpandButtonLocation { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public LayoutGroupTabPageAppearance AppearanceTabPage { get; } = new LayoutGroupTabPageAppearance();
@@ -41,7 +39,6 @@ namespace DevExpress.XtraLayout
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public LayoutGroupItemOptions ItemOptions { get; } = new LayoutGroupItemOptions();
-        public TabbedControlGroup ParentTabbedGroup => Container as TabbedControlGroup;
 
         public BaseLayoutItem AddItem(BaseLayoutItem item) { Place(item, null, InsertType.Bottom); Items.Add(item); return item; }
         public LayoutControlItem AddItem() => (LayoutControlItem)AddItem(new LayoutControlItem());
@@ -100,7 +97,6 @@ namespace DevExpress.XtraLayout
         readonly LayoutControlGroup group;
         internal LayoutGroupItemCollection(LayoutControlGroup group) { this.group = group; }
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
-        public BaseLayoutItem FindByName(string name) => this.FirstOrDefault(i => i.Name == name);
         protected override void InsertItem(int index, BaseLayoutItem item)
         {
             if (item == null || Contains(item)) return;
@@ -126,10 +122,6 @@ namespace DevExpress.XtraLayout
     public class LayoutGroupTabPageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
     /// <summary>The caption image of a group, held as set.</summary>
     public class GroupCaptionImageOptions

@@ -19,11 +19,6 @@ namespace DevExpress.XtraLayout
         public Control Control { get => control; set { control = value; Changed(); } }
         public bool Enabled { get; set; } = true;
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceItemCaptionDisabled { get; } = new AppearanceObject();
-        public bool TrimClientAreaToControl { get; set; } = true;
-        public bool FillControlToClientArea { get; set; } = true;
-        public Size ControlMaxSize { get; set; }
-        public Size ControlMinSize { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public Image Image { get; set; }
         public ContentAlignment ImageAlignment { get; set; }

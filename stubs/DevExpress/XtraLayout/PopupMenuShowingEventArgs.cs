@@ -9,7 +9,6 @@ namespace DevExpress.XtraLayout
         public PopupMenuShowingEventArgs(BaseLayoutItem hitItem, Point point) { HitInfo = hitItem; Point = point; }
         public BaseLayoutItem HitInfo { get; }
         public Point Point { get; }
-        public bool Allow { get; set; } = true;
         public object Menu { get; set; }
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);

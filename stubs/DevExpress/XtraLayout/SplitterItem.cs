@@ -11,11 +11,5 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
-    public class SplitterItem : BaseLayoutItem
-    {
-        public bool ShowSplitGlyph { get; set; }
-        public bool IsVertical { get; set; }
-        public int SplitterPosition { get; set; }
-        public bool IsCollapsible { get; set; }
-    }
+    public class SplitterItem : BaseLayoutItem { }
 }

@@ -23,10 +23,8 @@ namespace DevExpress.XtraLayout
             set
             {
                 if (selected == value) return;
-                var prev = SelectedTabPage;
                 selected = value;
                 if (Tabs != null && value >= 0 && value < Tabs.TabCount && Tabs.SelectedIndex != value) Tabs.SelectedIndex = value;
-                SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, SelectedTabPage));
             }
         }
         public LayoutControlGroup SelectedTabPage
@@ -34,27 +32,15 @@ namespace DevExpress.XtraLayout
             get => selected >= 0 && selected < TabPages.Count ? TabPages[selected] : null;
             set { var i = TabPages.IndexOf(value); if (i >= 0) SelectedTabPageIndex = i; }
         }
-        public bool ShowTabHeader { get; set; } = true;
         public bool MultiLine { get; set; }
         public LayoutGroupTabPageAppearance AppearanceTabPage { get; } = new LayoutGroupTabPageAppearance();
-        public event LayoutTabPageChangedEventHandler SelectedPageChanged;
-        public event LayoutTabPageChangingEventHandler SelectedPageChanging;
 
         public LayoutControlGroup AddTabPage() => AddTabPage(new LayoutControlGroup());
         public LayoutControlGroup AddTabPage(string text) => AddTabPage(new LayoutControlGroup { Text = text });
         public LayoutControlGroup AddTabPage(LayoutControlGroup page) { TabPages.Add(page); return page; }
-        public LayoutControlGroup InsertTabPage(int index, LayoutControlGroup page) { TabPages.Insert(index, page); return page; }
-        public void RemoveTabPage(LayoutControlGroup page) => TabPages.Remove(page);
 
         internal TabControl Tabs { get; set; }
-        internal void OnTabSelected(int index)
-        {
-            if (index == selected) return;
-            var e = new LayoutTabPageChangingEventArgs(SelectedTabPage, index >= 0 && index < TabPages.Count ? TabPages[index] : null);
-            SelectedPageChanging?.Invoke(this, e);
-            if (e.Cancel) { Tabs.SelectedIndex = selected; return; }
-            SelectedTabPageIndex = index;
-        }
+        internal void OnTabSelected(int index) => SelectedTabPageIndex = index;
         internal protected override void HideViews()
         {
             if (Tabs != null) Tabs.Visible = false;
@@ -85,20 +71,4 @@ namespace DevExpress.XtraLayout
             owner.Owner?.Arrange();
         }
     }
-
-    /// <summary>The arguments of the page change of a tabbed group.</summary>
-    public class LayoutTabPageChangedEventArgs : EventArgs
-    {
-        public LayoutTabPageChangedEventArgs(LayoutControlGroup prevPage, LayoutControlGroup page) { PrevPage = prevPage; Page = page; }
-        public LayoutControlGroup PrevPage { get; }
-        public LayoutControlGroup Page { get; }
-    }
-    public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
-    /// <summary>The arguments of a coming page change of a tabbed group; it may be cancelled.</summary>
-    public class LayoutTabPageChangingEventArgs : LayoutTabPageChangedEventArgs
-    {
-        public LayoutTabPageChangingEventArgs(LayoutControlGroup prevPage, LayoutControlGroup page) : base(prevPage, page) { }
-        public bool Cancel { get; set; }
-    }
-    public delegate void LayoutTabPageChangingEventHandler(object sender, LayoutTabPageChangingEventArgs e);
 }

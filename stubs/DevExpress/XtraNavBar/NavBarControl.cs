@@ -26,55 +26,19 @@ namespace DevExpress.XtraNavBar
 
         public NavBarGroupCollection Groups { get; }
         public NavBarItemCollection Items { get; }
-        public NavPaneOptions OptionsNavPane { get; } = new NavPaneOptions();
-        public object View { get; set; }
-        public object PaintStyleKind { get; set; }
-        public string StoreDefaultPaintStyleName { get; set; }
-        public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
-        public object MenuManager { get; set; }
-        public LinkSelectionModeType LinkSelectionMode { get; set; }
-        public bool ShowGroupHint { get; set; }
-        public bool ShowLinkHint { get; set; }
-        public bool AllowSelectedLink { get; set; }
-        public bool SkinExplorerBarViewScrollStyle { get; set; }
-        public bool ExplorerBarShowGroupButtons { get; set; } = true;
-        public int ExplorerBarGroupInterval { get; set; }
-        public int ExplorerBarGroupOuterIndent { get; set; }
-        public NavBarItemLink SelectedLink { get; set; }
-        public NavBarItemLink PressedLink { get; private set; }
-        public NavBarGroup ActiveGroup
-        {
-            get => activeGroup ?? Groups.FirstOrDefault();
-            set { if (activeGroup == value) return; activeGroup = value; ActiveGroupChanged?.Invoke(this, new NavBarGroupEventArgs(value)); }
-        }
+        public NavBarGroup ActiveGroup { get => activeGroup ?? Groups.FirstOrDefault(); set => activeGroup = value; }
 
+        /// <summary>Raised after the clicked link's item raised its own LinkClicked.</summary>
         public event NavBarLinkEventHandler LinkClicked;
-        public event NavBarLinkEventHandler LinkPressed;
-        public event NavBarGroupEventHandler ActiveGroupChanged;
-        public event NavBarGroupEventHandler GroupExpanded;
-        public event NavBarGroupEventHandler GroupCollapsed;
 
         public void BeginInit() => initLock++;
         public void EndInit() { if (initLock > 0 && --initLock == 0) Rebuild(); }
-        public void BeginUpdate() => initLock++;
-        public void EndUpdate() => EndInit();
 
         internal void RaiseLinkClicked(NavBarItemLink link)
         {
             var e = new NavBarLinkEventArgs(link);
-            PressedLink = link;
-            SelectedLink = link;
-            LinkPressed?.Invoke(this, e);
             link.Item.RaiseLinkClicked(e);
             LinkClicked?.Invoke(this, e);
-        }
-
-        internal void RaiseExpanded(NavBarGroup g)
-        {
-            var e = new NavBarGroupEventArgs(g);
-            if (g.Expanded) GroupExpanded?.Invoke(this, e); else GroupCollapsed?.Invoke(this, e);
-            Arrange();
         }
 
         /// <summary>Makes the group headers and link labels again after groups, items or links change.</summary>
@@ -167,29 +131,12 @@ namespace DevExpress.XtraNavBar
         }
     }
 
-    /// <summary>Settings of the navigation pane view, held as set.</summary>
-    public class NavPaneOptions
-    {
-        public int ExpandedWidth { get; set; }
-        public bool ShowOverflowPanel { get; set; } = true;
-        public bool ShowExpandButton { get; set; } = true;
-        public bool ShowSplitter { get; set; } = true;
-        public bool ShowGroupImageInHeader { get; set; }
-        public bool AllowOptionsMenuItem { get; set; }
-        public NavPaneState NavPaneState { get; set; }
-        public int GroupImageShowMode { get; set; }
-    }
-    public enum NavPaneState { Expanded, Collapsed }
-    public enum LinkSelectionModeType { None, OneInGroup, OneInControl, OneInGroupAndAllowAutoSelect }
-
     /// <summary>The groups of a navigation bar.</summary>
     public class NavBarGroupCollection : Collection<NavBarGroup>
     {
         readonly NavBarControl owner;
         internal NavBarGroupCollection(NavBarControl owner) { this.owner = owner; }
-        public NavBarGroup Add() { var g = new NavBarGroup(); Add(g); return g; }
         public void AddRange(NavBarGroup[] groups) { owner.BeginInit(); foreach (var g in groups) Add(g); owner.EndInit(); }
-        public NavBarGroup this[string name] => this.FirstOrDefault(g => g.Name == name || g.Caption == name);
         protected override void InsertItem(int index, NavBarGroup item) { base.InsertItem(index, item); item.NavBar = owner; owner.Rebuild(); }
         protected override void RemoveItem(int index) { this[index].NavBar = null; base.RemoveItem(index); owner.Rebuild(); }
         protected override void ClearItems() { base.ClearItems(); owner.Rebuild(); }
@@ -200,9 +147,7 @@ namespace DevExpress.XtraNavBar
     {
         readonly NavBarControl owner;
         internal NavBarItemCollection(NavBarControl owner) { this.owner = owner; }
-        public NavBarItem Add() { var i = new NavBarItem(); Add(i); return i; }
         public void AddRange(NavBarItem[] items) { foreach (var i in items) Add(i); }
-        public NavBarItem this[string name] => this.FirstOrDefault(i => i.Name == name || i.Caption == name);
         protected override void InsertItem(int index, NavBarItem item) { base.InsertItem(index, item); item.NavBar = owner; }
     }
 }

@@ -16,51 +16,26 @@ namespace DevExpress.XtraNavBar
         NavBarGroupStyle style;
         NavBarGroupControlContainer container;
         public NavBarGroup() { ItemLinks = new NavBarItemLinkCollection(this); }
-        public NavBarGroup(string caption) : this() { Caption = caption; }
         public string Name { get; set; }
-        public object Tag { get; set; }
-        public string Hint { get; set; }
-        public NavBarControl NavBar { get; internal set; }
+        internal NavBarControl NavBar { get; set; }
         public NavBarItemLinkCollection ItemLinks { get; }
         public int GroupClientHeight { get; set; }
-        public Image SmallImage { get; set; }
-        public Image LargeImage { get; set; }
-        public int SmallImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
-        public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
-        public bool UseSmallImage { get; set; } = true;
-        public int TopVisibleLinkIndex { get; set; }
-        public int SelectedLinkIndex { get; set; } = -1;
-        public NavBarItemLink SelectedLink { get; set; }
-        public NavBarGroupCaptionStyle GroupCaptionUseImage { get; set; }
         public string Caption { get => caption; set { caption = value ?? ""; if (Header != null) Header.Text = caption; } }
-        public bool Expanded { get => expanded; set { if (expanded == value) return; expanded = value; NavBar?.RaiseExpanded(this); } }
+        public bool Expanded { get => expanded; set { if (expanded == value) return; expanded = value; NavBar?.Arrange(); } }
         public bool Visible { get => visible; set { visible = value; NavBar?.Arrange(); } }
         public NavBarGroupStyle GroupStyle { get => style; set { style = value; NavBar?.Arrange(); } }
         public NavBarGroupControlContainer ControlContainer { get => container; set { container = value; NavBar?.Arrange(); } }
-        public NavBarItemLink AddItem() { var i = new NavBarItem(); NavBar?.Items.Add(i); return ItemLinks.Add(i); }
         internal Button Header { get; set; }
         internal void LinksChanged() => NavBar?.Rebuild();
     }
     public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList, SmallIconsList, ControlContainer }
-    public enum NavBarGroupCaptionStyle { Default, True, False }
-
-    /// <summary>The arguments of a group event of a navigation bar.</summary>
-    public class NavBarGroupEventArgs : EventArgs
-    {
-        public NavBarGroupEventArgs(NavBarGroup group) { Group = group; }
-        public NavBarGroup Group { get; }
-    }
-    public delegate void NavBarGroupEventHandler(object sender, NavBarGroupEventArgs e);
 
     /// <summary>The item links of a navigation bar group.</summary>
     public class NavBarItemLinkCollection : Collection<NavBarItemLink>
     {
         readonly NavBarGroup group;
         internal NavBarItemLinkCollection(NavBarGroup group) { this.group = group; }
-        public NavBarItemLink Add(NavBarItem item) { var l = new NavBarItemLink(item); Add(l); return l; }
         public void AddRange(NavBarItemLink[] links) { foreach (var l in links) Add(l); }
-        public void Remove(NavBarItem item) { foreach (var l in this.Where(x => x.Item == item).ToArray()) Remove(l); }
         protected override void InsertItem(int index, NavBarItemLink item)
         {
             base.InsertItem(index, item);

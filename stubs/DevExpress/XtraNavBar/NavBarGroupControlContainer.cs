@@ -12,6 +12,5 @@ namespace DevExpress.XtraNavBar
     public class NavBarGroupControlContainer : Panel
     {
         public NavBarGroupControlContainer() { BackColor = SystemColors.Window; }
-        public NavBarGroup OwnerGroup { get; set; }
     }
 }

@@ -14,13 +14,11 @@ namespace DevExpress.XtraNavBar
         bool visible = true;
         public NavBarItemLink(NavBarItem item) { Item = item; }
         public NavBarItem Item { get; }
-        public NavBarGroup Group { get; internal set; }
-        public NavBarControl NavBar => Group?.NavBar ?? Item.NavBar;
+        internal NavBarGroup Group { get; set; }
+        internal NavBarControl NavBar => Group?.NavBar ?? Item.NavBar;
         public string Caption => Item.Caption;
-        public bool Enabled => Item.Enabled;
+        internal bool Enabled => Item.Enabled;
         public bool Visible { get => visible; set { visible = value; NavBar?.Arrange(); } }
-        public int Index => Group == null ? -1 : Group.ItemLinks.IndexOf(this);
-        public void PerformClick() { if (NavBar != null) NavBar.RaiseLinkClicked(this); else Item.RaiseLinkClicked(new NavBarLinkEventArgs(this)); }
         internal LinkLabel View { get; set; }
         internal void UpdateView()
         {

@@ -23,30 +23,11 @@ namespace DevExpress.XtraBars.Docking
             close.Click += (s, e) => Close();
             caption.Controls.Add(close);
             Controls.Add(caption);
-            caption.MouseDown += (s, e) => DockManager?.RaiseActivated(this);
-            Options = new DockPanelOptions(this);
         }
 
-        public DockManager DockManager { get; internal set; }
+        internal DockManager DockManager { get; set; }
         public Guid ID { get; set; }
         public Size OriginalSize { get; set; }
-        public Size FloatSize { get; set; }
-        public Point FloatLocation { get; set; }
-        public bool FloatVertical { get; set; }
-        public DockingStyle SavedDock { get; set; }
-        public int SavedIndex { get; set; }
-        public DockPanel SavedParent { get; set; }
-        public bool SavedTabbed { get; set; }
-        public string TabText { get; set; }
-        public bool Tabbed { get; set; }
-        public int Index { get; set; }
-        public string Hint { get; set; }
-        public Image Image { get; set; }
-        public DockPanelOptions Options { get; }
-        public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
-        public DockPanel ParentPanel => Parent as DockPanel;
-        public DockPanel RootPanel => ParentPanel?.RootPanel ?? this;
-        public bool IsActive => DockManager?.ActivePanel == this;
         public override string Text { get => base.Text; set { base.Text = value; caption.Text = value; } }
 
         /// <summary>The side of the form this panel is docked at.</summary>
@@ -77,8 +58,6 @@ namespace DevExpress.XtraBars.Docking
         }
 
         public event VisibilityChangedEventHandler VisibilityChanged;
-        public event DockPanelEventHandler ClosedPanel;
-        public event DockPanelCancelEventHandler ClosingPanel;
 
         /// <summary>Whether the panel is shown (not hidden); setting it shows or hides the panel as Visibility does.</summary>
         public new bool Visible
@@ -89,27 +68,8 @@ namespace DevExpress.XtraBars.Docking
 
         public new void Show() { if (visibility == DockVisibility.Hidden) Visibility = DockVisibility.Visible; base.Visible = true; }
         public new void Hide() => Visibility = DockVisibility.Hidden;
-        public void HideImmediately() => Hide();
-        public void HideSliding() => Hide();
-        public void ShowSliding() => Show();
-        public void Restore() => Show();
-        public void DockTo(DockingStyle style) => Dock = style;
-        public void DockTo(DockManager manager, DockingStyle style) => Dock = style;
-        public void DockAsTab(DockPanel panel) { }
-        public void MakeFloat() => Dock = DockingStyle.Float;
-
-        /// <summary>Hides the panel as its close button does, unless a ClosingPanel handler cancels.</summary>
-        public void Close()
-        {
-            var e = new DockPanelCancelEventArgs(this);
-            ClosingPanel?.Invoke(this, e);
-            if (e.Cancel || DockManager != null && !DockManager.RaiseClosing(this)) return;
-            Hide();
-            ClosedPanel?.Invoke(this, new DockPanelEventArgs(this));
-            DockManager?.RaiseClosed(this);
-        }
-
-        internal void UpdateCaptionButtons() => close.Visible = Options.ShowCloseButton;
+        /// <summary>Hides the panel, as its close button does.</summary>
+        public void Close() => Hide();
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
@@ -141,26 +101,5 @@ namespace DevExpress.XtraBars.Docking
             var seq = front.Concat(childPanels.Where(p => p.dock != DockingStyle.Fill).Reverse()).Concat(new Control[] { caption }).ToList();
             for (int i = 0; i < seq.Count; i++) if (Controls.GetChildIndex(seq[i]) != i) Controls.SetChildIndex(seq[i], i);
         }
-    }
-
-    /// <summary>Settings of a dock panel; ShowCloseButton shows or hides its close button.</summary>
-    public class DockPanelOptions
-    {
-        readonly DockPanel owner;
-        bool showClose = true;
-        internal DockPanelOptions(DockPanel owner) { this.owner = owner; }
-        public bool ShowCloseButton { get => showClose; set { showClose = value; owner.UpdateCaptionButtons(); } }
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
-        public bool ShowMinimizeButton { get; set; } = true;
-        public bool AllowFloating { get; set; } = true;
-        public bool FloatOnDblClick { get; set; } = true;
-        public bool AllowDockFill { get; set; } = true;
-        public bool AllowDockLeft { get; set; } = true;
-        public bool AllowDockRight { get; set; } = true;
-        public bool AllowDockTop { get; set; } = true;
-        public bool AllowDockBottom { get; set; } = true;
-        public bool AllowDockAsTabbedDocument { get; set; }
-        public bool ResizeDirection { get; set; }
     }
 }
