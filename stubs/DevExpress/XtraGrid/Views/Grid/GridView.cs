@@ -26,6 +26,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public GridGroupSummaryItemCollection GroupSummary { get; }
+        public DevExpress.XtraGrid.Views.Printing.ViewPrintInfo PrintInfo { get; } = new DevExpress.XtraGrid.Views.Printing.ViewPrintInfo();
         public DevExpress.XtraGrid.StyleFormatConditionCollection FormatConditions { get; } = new DevExpress.XtraGrid.StyleFormatConditionCollection();
         public string GroupFormat { get; set; }
         public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
