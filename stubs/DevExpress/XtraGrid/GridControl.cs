@@ -157,7 +157,11 @@ namespace DevExpress.XtraGrid
         public void RestoreLayoutFromXml(string xmlFile) { MainView?.RestoreLayoutFromXml(xmlFile); }
         public void SaveLayoutToXml(string xmlFile) { MainView?.SaveLayoutToXml(xmlFile); }
 
-        protected override void Dispose(bool disposing) { base.Dispose(disposing); }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) foreach (var v in ViewCollection.ToList()) v.Dispose();
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>The views a grid holds.</summary>

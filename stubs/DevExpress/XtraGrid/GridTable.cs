@@ -39,7 +39,7 @@ namespace DevExpress.XtraGrid
         /// <summary>Lays out the view's visible columns and its rows.</summary>
         public void ShowView(ColumnView view)
         {
-            if (!IsShown(view) || grid.Updating) return;
+            if (!IsShown(view) || grid.Updating || IsDisposed || grid.IsDisposed) return;
             syncing = true;
             try
             {

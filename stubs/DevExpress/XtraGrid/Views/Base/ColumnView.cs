@@ -66,10 +66,15 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual bool AutoPopulate => true;
 
         private bool refreshing;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && list is IBindingList bl) bl.ListChanged -= OnListChanged;
+            base.Dispose(disposing);
+        }
         /// <summary>The data source's rows changed (added, removed, reloaded): the view reads them again.</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (refreshing || Locked || !ReferenceEquals(sender, list)) return;
+            if (refreshing || Locked || !ReferenceEquals(sender, list) || GridControl == null || GridControl.IsDisposed) return;
             refreshing = true;
             try { RefreshData(); } finally { refreshing = false; }
         }
