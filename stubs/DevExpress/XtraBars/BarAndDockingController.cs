@@ -10,17 +10,8 @@ namespace DevExpress.XtraBars
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
-        public BarManagerProperties PropertiesBar { get; } = new BarManagerProperties();
         public object PaintStyleName { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
-    }
-    /// <summary>Bar settings of a controller, held as set.</summary>
-    public class BarManagerProperties
-    {
-        public bool AllowLinkLighting { get; set; }
-        public bool ScaleIcons { get; set; }
-        public Size DefaultGlyphSize { get; set; }
-        public Size DefaultLargeGlyphSize { get; set; }
     }
 }

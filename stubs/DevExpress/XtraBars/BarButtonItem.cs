@@ -15,8 +15,6 @@ namespace DevExpress.XtraBars
         public BarButtonItem(BarManager manager, string caption, int imageIndex) : base(manager, caption) { ImageIndex = imageIndex; }
         public BarButtonStyle ButtonStyle { get; set; }
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
-        public bool ActAsDropDown { get; set; }
         public PopupMenu DropDownControl { get; set; }
         public bool Down
         {
@@ -29,10 +27,8 @@ namespace DevExpress.XtraBars
                     foreach (var i in Manager.Items)
                         if (i != this && i is BarButtonItem b && b.GroupIndex == GroupIndex) b.Down = false;
                 UpdateViews();
-                DownChanged?.Invoke(this, new ItemClickEventArgs(this, null));
             }
         }
-        public event ItemClickEventHandler DownChanged;
         /// <summary>The pressed state of a check-style button (the same as Down).</summary>
         public bool Checked { get => Down; set => Down = value; }
 
@@ -40,13 +36,13 @@ namespace DevExpress.XtraBars
         {
             if (!Enabled) return;
             if (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown)
-                Down = GroupIndex != 0 && !AllowAllUp ? true : !Down;
+                Down = GroupIndex != 0 || !Down;
             base.RaiseClick(link);
         }
 
         internal protected override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool inStatus)
         {
-            if (DropDownControl != null && (ButtonStyle == BarButtonStyle.DropDown || ActAsDropDown) && !inMenu)
+            if (DropDownControl != null && ButtonStyle == BarButtonStyle.DropDown && !inMenu)
             {
                 var b = new ToolStripSplitButton();
                 b.ButtonClick += (s, e) => RaiseClick(link);

@@ -14,7 +14,6 @@ namespace DevExpress.XtraBars
         public BarCheckItem(BarManager manager) : base(manager) { }
         public BarCheckItem(BarManager manager, bool isChecked) : base(manager) { check = isChecked; }
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
         public bool Checked
         {
             get => check;
@@ -34,7 +33,7 @@ namespace DevExpress.XtraBars
         internal protected override void RaiseClick(BarItemLink link)
         {
             if (!Enabled) return;
-            Checked = GroupIndex != 0 && !AllowAllUp ? true : !Checked;
+            Checked = GroupIndex != 0 || !Checked;
             base.RaiseClick(link);
         }
 

@@ -23,7 +23,6 @@ namespace DevExpress.XtraBars
         public bool EnabledStatePersistence { get; set; } = true;
         public event EventHandler EditValueChanged;
         public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
 
         public object EditValue
         {
@@ -49,7 +48,6 @@ namespace DevExpress.XtraBars
             PutValue(host, editValue);
             Hook(editor, host);
             host.GotFocus += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
-            host.LostFocus += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             return host;
         }
 

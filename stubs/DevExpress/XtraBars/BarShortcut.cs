@@ -12,7 +12,7 @@ namespace DevExpress.XtraBars
         public BarShortcut(Keys key) { Key = key; }
         public BarShortcut(Shortcut shortcut) { Key = (Keys)shortcut; }
         public Keys Key { get; }
-        public bool IsExist => Key != Keys.None;
+        internal bool IsExist => Key != Keys.None;
         public override string ToString() => IsExist ? Key.ToString() : "";
     }
 }

@@ -20,7 +20,6 @@ namespace DevExpress.XtraBars
         public MenuDrawMode MenuDrawMode { get; set; }
         public int RowIndex { get; set; }
         public event EventHandler Popup;
-        public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         BarManager IBarLinksOwner.LinksManager => OwningManager;
@@ -31,7 +30,6 @@ namespace DevExpress.XtraBars
             ToolStripDropDownItem v = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
             v.Click += (s, e) => RaiseClick(link);
             v.DropDownOpening += (s, e) => Popup?.Invoke(this, EventArgs.Empty);
-            v.DropDownClosed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
             if (BarManager.Depth(link) < 16) BarManager.FillStripItems(v.DropDownItems, ItemLinks, true, false);
             return v;
         }
@@ -41,7 +39,6 @@ namespace DevExpress.XtraBars
     {
         internal BarLinkOptions(object owner) { Owner = owner; }
         internal object Owner { get; }
-        public bool UseMenuDrawMode { get; set; }
     }
     public enum MenuDrawMode { Default, LargeImagesText, SmallImagesText, LargeImagesTextDescription }
 }

@@ -23,12 +23,12 @@ namespace DevExpress.XtraBars
             : this(item, beginGroup) { UserDefine = userDefine; Caption = caption; Visible = visible; Width = width; PaintStyle = paintStyle; }
         public BarItem Item { get; set; }
         public bool BeginGroup { get; set; }
-        public BarLinkUserDefines UserDefine { get; set; }
+        internal BarLinkUserDefines UserDefine { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public string Caption { get; set; }
         public bool Visible { get; set; } = true;
         public int Width { get; set; }
-        public string KeyTip { get; set; }
+        internal string KeyTip { get; set; }
     }
 
     /// <summary>The persisted links of a bar or menu: adding them adds links to the owner's ItemLinks.</summary>

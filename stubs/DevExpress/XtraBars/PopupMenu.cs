@@ -9,6 +9,7 @@ namespace DevExpress.XtraBars
 {
     public class PopupMenu : Component, IBarLinksOwner, ISupportInitialize
     {
+        // The context menu now open, if any.
         ContextMenuStrip shown;
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
@@ -21,12 +22,6 @@ namespace DevExpress.XtraBars
         public BarLinkOptions OptionsLink => options ?? (options = new BarLinkOptions(this));
         BarLinkOptions options;
         public object Tag { get; set; }
-        /// <summary>The context menu now open, if any.</summary>
-        public bool Visible => shown != null && shown.Visible;
-        public bool Opened => Visible;
-        public event CancelEventHandler BeforePopup;
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
 
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
@@ -36,20 +31,13 @@ namespace DevExpress.XtraBars
         /// <summary>Shows the links as a context menu at this screen point.</summary>
         public void ShowPopup(Point screenPoint)
         {
-            var ce = new CancelEventArgs();
-            BeforePopup?.Invoke(this, ce);
-            if (ce.Cancel) return;
             HidePopup();
             shown?.Dispose();
             shown = new ContextMenuStrip();
             FillItems(shown.Items);
-            shown.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
-            Popup?.Invoke(this, EventArgs.Empty);
             shown.Show(screenPoint);
         }
-        public void ShowPopup(BarManager manager, Point screenPoint) { if (manager != null) Manager = manager; ShowPopup(screenPoint); }
-        public void ShowPopup(Point screenPoint, object link) => ShowPopup(screenPoint);
-        public void HidePopup() { if (shown != null && shown.Visible) shown.Close(); }
+        void HidePopup() { if (shown != null && shown.Visible) shown.Close(); }
 
         internal void FillItems(ToolStripItemCollection target) => BarManager.FillStripItems(target, ItemLinks, true, false);
 
