@@ -67,31 +67,33 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ForceInitialize() { }
         public bool IsVisible => grid != null && grid.Visible;
 
-        // Printing and export are a renderer's work: they only let the code run.
+        // Printing and the document exports are a renderer's work: they only let the code run.
+        // The spreadsheet and text exports write the shown rows (see ColumnView).
+        protected virtual void ExportRows(string filePath, System.IO.Stream stream, bool spreadsheet) { }
         public void ShowPrintPreview() { }
         public void ShowRibbonPrintPreview() { }
         public void Print() { }
         public void PrintDialog() { }
-        public void ExportToXls(string filePath) { }
-        public void ExportToXls(string filePath, object options) { }
-        public void ExportToXls(System.IO.Stream stream) { }
-        public void ExportToXls(System.IO.Stream stream, object options) { }
-        public void ExportToXlsx(string filePath) { }
-        public void ExportToXlsx(string filePath, object options) { }
-        public void ExportToXlsx(System.IO.Stream stream) { }
-        public void ExportToXlsx(System.IO.Stream stream, object options) { }
+        public void ExportToXls(string filePath) { ExportRows(filePath, null, true); }
+        public void ExportToXls(string filePath, object options) { ExportRows(filePath, null, true); }
+        public void ExportToXls(System.IO.Stream stream) { ExportRows(null, stream, true); }
+        public void ExportToXls(System.IO.Stream stream, object options) { ExportRows(null, stream, true); }
+        public void ExportToXlsx(string filePath) { ExportRows(filePath, null, true); }
+        public void ExportToXlsx(string filePath, object options) { ExportRows(filePath, null, true); }
+        public void ExportToXlsx(System.IO.Stream stream) { ExportRows(null, stream, true); }
+        public void ExportToXlsx(System.IO.Stream stream, object options) { ExportRows(null, stream, true); }
         public void ExportToPdf(string filePath) { }
         public void ExportToPdf(string filePath, object options) { }
         public void ExportToPdf(System.IO.Stream stream) { }
         public void ExportToPdf(System.IO.Stream stream, object options) { }
-        public void ExportToCsv(System.IO.Stream stream) { }
-        public void ExportToCsv(System.IO.Stream stream, object options) { }
+        public void ExportToCsv(System.IO.Stream stream) { ExportRows(null, stream, false); }
+        public void ExportToCsv(System.IO.Stream stream, object options) { ExportRows(null, stream, false); }
         public void ExportToDocx(System.IO.Stream stream) { }
         public void ExportToRtf(System.IO.Stream stream) { }
-        public void ExportToCsv(string filePath) { }
-        public void ExportToCsv(string filePath, object options) { }
-        public void ExportToText(string filePath) { }
-        public void ExportToText(string filePath, object options) { }
+        public void ExportToCsv(string filePath) { ExportRows(filePath, null, false); }
+        public void ExportToCsv(string filePath, object options) { ExportRows(filePath, null, false); }
+        public void ExportToText(string filePath) { ExportRows(filePath, null, false); }
+        public void ExportToText(string filePath, object options) { ExportRows(filePath, null, false); }
         public void ExportToRtf(string filePath) { }
         public void ExportToRtf(string filePath, object options) { }
         public void ExportToDoc(string filePath) { }

@@ -468,6 +468,40 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnColumnsChanged() { if (!Locked) GridControl?.Table.ShowView(this); }
         internal void OnSortChanged() { if (!Locked && GridControl != null) Rebuild(GetFocusedRow()); }
 
+        // ---- Export of the shown rows ---------------------------------------------------------
+
+        /// <summary>Writes the shown rows in the visible columns: a worksheet (values, captions in the first row) or text separated by semicolons.</summary>
+        protected override void ExportRows(string filePath, Stream stream, bool spreadsheet)
+        {
+            if (stream == null && string.IsNullOrEmpty(filePath)) return;
+            var cols = VisibleColumns;
+            if (spreadsheet)
+            {
+                using (var book = new ClosedXML.Excel.XLWorkbook())
+                {
+                    var sheet = book.Worksheets.Add(string.IsNullOrEmpty(ViewCaption) ? "Arkusz1" : ViewCaption.Length > 31 ? ViewCaption.Substring(0, 31) : ViewCaption);
+                    for (int c = 0; c < cols.Count; c++) sheet.Cell(1, c + 1).Value = cols[c].Caption;
+                    for (int h = 0; h < RowCount; h++)
+                        for (int c = 0; c < cols.Count; c++)
+                        {
+                            object v = GetRowCellValue(h, cols[c]);
+                            var cell = sheet.Cell(h + 2, c + 1);
+                            if (v is DateTime d) cell.Value = d;
+                            else if (v is bool || v is string || v == null || v == DBNull.Value || !(v is IConvertible)) cell.Value = GetRowCellDisplayText(h, cols[c]);
+                            else try { cell.Value = Convert.ToDouble(v, CultureInfo.InvariantCulture); } catch (Exception) { cell.Value = GetRowCellDisplayText(h, cols[c]); }
+                        }
+                    if (stream != null) book.SaveAs(stream); else book.SaveAs(filePath);
+                }
+                return;
+            }
+            var sb = new System.Text.StringBuilder();
+            sb.AppendLine(string.Join(";", cols.Select(c => Quote(c.Caption))));
+            for (int h = 0; h < RowCount; h++) sb.AppendLine(string.Join(";", cols.Select(c => Quote(GetRowCellDisplayText(h, c)))));
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(sb.ToString());
+            if (stream != null) stream.Write(bytes, 0, bytes.Length); else File.WriteAllBytes(filePath, bytes);
+        }
+        private static string Quote(string s) => s == null ? "" : s.IndexOfAny(new[] { ';', '"', '\n', '\r' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s;
+
         // ---- Layout: columns' visible state --------------------------------------------------
 
         public override void SaveLayoutToXml(string xmlFile) { File.WriteAllText(xmlFile, LayoutXml().ToString()); }
