@@ -89,6 +89,9 @@ namespace Allemex.Tests
                     Assert.True(ok.Left > okno.ClientSize.Width / 4, "the empty space keeps the buttons right");
                     // the grid takes the height the buttons leave
                     Assert.True(lista.Height > okno.ClientSize.Height / 2);
+                    // disabling a layout item disables its button at once
+                    Field<DevExpress.XtraLayout.LayoutControlItem>(okno, "Kontener_OK").Enabled = false;
+                    Assert.False(ok.Enabled);
                     var strip = All(okno).OfType<ToolStrip>().Single();
                     Assert.Equal(new[] { "Odśwież", "Dodaj", "Modyfikuj", "Usuń", "Importuj" },
                         strip.Items.Cast<ToolStripItem>().Select(i => i.Text).Where(t => t != "").ToArray());

@@ -19,7 +19,23 @@ namespace DevExpress.XtraLayout
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get => bordersVisible; set { bordersVisible = value; Changed(); } }
         public bool Expanded { get => expanded; set { expanded = value; Changed(); } }
-        public bool Enabled { get => enabled; set { enabled = value; Changed(); } }
+        /// <summary>Disabling the group disables the controls of its items at once (and its frame).</summary>
+        public bool Enabled
+        {
+            get => enabled;
+            set
+            {
+                enabled = value;
+                foreach (var i in ControlItems(this)) if (i.Control != null) i.Control.Enabled = value && i.Enabled;
+                Changed();
+            }
+        }
+        static IEnumerable<LayoutControlItem> ControlItems(BaseLayoutItem item)
+        {
+            if (item is LayoutControlItem ci) yield return ci;
+            if (item is LayoutControlGroup g) foreach (var c in g.Items.SelectMany(ControlItems)) yield return c;
+            if (item is TabbedControlGroup t) foreach (var c in t.TabPages.SelectMany(ControlItems)) yield return c;
+        }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool EnableIndentsWithoutGroupBorders { get; set; }
         public bool ExpandButtonVisible { get; set; }

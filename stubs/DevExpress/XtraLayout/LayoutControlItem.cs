@@ -17,7 +17,18 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem() { }
         public LayoutControlItem(LayoutControl owner, Control control) { this.owner = owner; Control = control; owner?.Root.AddItem(this); }
         public Control Control { get => control; set { control = value; Changed(); } }
-        public bool Enabled { get; set; } = true;
+        bool enabled = true;
+        /// <summary>Disabling the item disables its control and label at once.</summary>
+        public bool Enabled
+        {
+            get => enabled;
+            set
+            {
+                enabled = value;
+                if (control != null) control.Enabled = value;
+                if (Label != null) Label.Enabled = value;
+            }
+        }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public Image Image { get; set; }
