@@ -39,6 +39,31 @@ namespace DevExpress.XtraGrid
             Footer.Text = string.Join("     ", parts);
             Footer.Visible = true;
         }
+        /// <summary>The auto filter row: a box over each visible column; its text filters the rows by that column.</summary>
+        internal readonly Panel FilterRow = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
+        private readonly System.Collections.Generic.Dictionary<DevExpress.XtraGrid.Columns.GridColumn, TextBox> filterBoxes = new System.Collections.Generic.Dictionary<DevExpress.XtraGrid.Columns.GridColumn, TextBox>();
+        internal void LayoutFilterRow(ColumnView view, System.Collections.Generic.IList<DevExpress.XtraGrid.Columns.GridColumn> columns)
+        {
+            var gv = view as DevExpress.XtraGrid.Views.Grid.GridView;
+            FilterRow.Visible = gv != null && gv.OptionsView.ShowAutoFilterRow;
+            if (!FilterRow.Visible) return;
+            foreach (var gone in filterBoxes.Keys.Where(c => !columns.Contains(c)).ToList()) { FilterRow.Controls.Remove(filterBoxes[gone]); filterBoxes[gone].Dispose(); filterBoxes.Remove(gone); }
+            for (int i = 0; i < columns.Count; i++)
+            {
+                var c = columns[i];
+                if (!filterBoxes.TryGetValue(c, out var box))
+                {
+                    box = new TextBox { Text = view.GetAutoFilterText(c) };
+                    box.TextChanged += (s, e) => view.SetAutoFilterValue(c, box.Text);
+                    filterBoxes[c] = box;
+                    FilterRow.Controls.Add(box);
+                }
+                var r = Table.GetColumnDisplayRectangle(i, false);
+                box.Visible = r.Width > 0 && c.OptionsFilter.AllowFilter;
+                box.SetBounds(Table.Left + r.X, 0, r.Width, FilterRow.Height);
+            }
+        }
+
         internal void ShowFindPanel(bool show) { FindBox.Visible = show; if (show) FindBox.Focus(); }
         private object dataSource;
         private string dataMember = "";
@@ -51,6 +76,7 @@ namespace DevExpress.XtraGrid
             Table = new GridTable(this) { Dock = DockStyle.Fill };
             Controls.Add(Table);
             Controls.Add(Footer);
+            Controls.Add(FilterRow);
             Controls.Add(FindBox);
             FindBox.TextChanged += (s, e) => (mainView as ColumnView)?.ApplyFindFilter(FindBox.Text);
             FindBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) { FindBox.Text = ""; if (!((mainView as ColumnView)?.OptionsFind.AlwaysVisible ?? false)) FindBox.Visible = false; Table.Focus(); } };

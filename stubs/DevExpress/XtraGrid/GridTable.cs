@@ -73,6 +73,7 @@ namespace DevExpress.XtraGrid
                 RowCount = columns.Count == 0 ? 0 : view.RowCount;
                 if (gv != null && gv.OptionsFind.AlwaysVisible && !grid.FindBox.Visible) grid.FindBox.Visible = true;
                 grid.UpdateFooter(view);
+                grid.LayoutFilterRow(view, columns);
                 PlaceFocus(view.FocusedRowHandle);
                 if (MultiSelect) ShowSelection(view, view.GetSelectedRows());
             }
@@ -113,6 +114,12 @@ namespace DevExpress.XtraGrid
         protected override void OnVisibleChanged(EventArgs e) { syncing = true; try { base.OnVisibleChanged(e); } finally { syncing = false; } RestoreFocus(); }
         protected override void OnBindingContextChanged(EventArgs e) { syncing = true; try { base.OnBindingContextChanged(e); } finally { syncing = false; } RestoreFocus(); }
         private void RestoreFocus() { if (View != null) FocusRow(View, View.FocusedRowHandle); }
+
+        // The auto filter boxes follow the columns.
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); FollowColumns(); }
+        protected override void OnScroll(ScrollEventArgs e) { base.OnScroll(e); FollowColumns(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FollowColumns(); }
+        private void FollowColumns() { if (!syncing && View != null && grid.FilterRow.Visible) grid.LayoutFilterRow(View, columns); }
 
         public void BestFit() { if (ColumnCount > 0) AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
 

@@ -175,12 +175,41 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 string text = FindFilterText;
                 var cols = Columns.Where(c => c.Visible).ToList();
-                int dummy = 0;
-                tests.Add(row => cols.Any(c => (FormatCell(c, GetValueOf(row, c, ref dummy)) ?? "").IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0));
+                tests.Add(row => cols.Any(c => TextOf(row, c).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0));
+            }
+            foreach (var pair in autoFilter.Where(p => !string.IsNullOrEmpty(p.Value) && Columns.Contains(p.Key)).ToList())
+            {
+                GridColumn c = pair.Key; string text = pair.Value;
+                var how = c.OptionsFilter.AutoFilterCondition != AutoFilterCondition.Default ? c.OptionsFilter.AutoFilterCondition : c.OptionsColumn.AutoFilterCondition;
+                tests.Add(row =>
+                {
+                    string t = TextOf(row, c);
+                    switch (how)
+                    {
+                        case AutoFilterCondition.Contains: return t.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0;
+                        case AutoFilterCondition.DoesNotContain: return t.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) < 0;
+                        case AutoFilterCondition.Equals: return string.Equals(t, text, StringComparison.CurrentCultureIgnoreCase);
+                        case AutoFilterCondition.DoesNotEqual: return !string.Equals(t, text, StringComparison.CurrentCultureIgnoreCase);
+                        case AutoFilterCondition.EndsWith: return t.EndsWith(text, StringComparison.CurrentCultureIgnoreCase);
+                        default: return t.StartsWith(text, StringComparison.CurrentCultureIgnoreCase);
+                    }
+                });
             }
             if (tests.Count == 0) return null;
             return row => tests.All(t => t(row));
         }
+
+        private string TextOf(object row, GridColumn c) { int index = -1; return FormatCell(c, GetValueOf(row, c, ref index)) ?? ""; }
+
+        private readonly Dictionary<GridColumn, string> autoFilter = new Dictionary<GridColumn, string>();
+        /// <summary>The text typed in a column's cell of the auto filter row: rows whose text there begins with it (or as the column's condition says) stay.</summary>
+        public void SetAutoFilterValue(GridColumn column, string text)
+        {
+            if (column == null) return;
+            autoFilter[column] = text;
+            RaiseColumnFilterChanged();
+        }
+        public string GetAutoFilterText(GridColumn column) => column != null && autoFilter.TryGetValue(column, out string t) ? t : "";
 
         public string FindFilterText { get; private set; }
         public void ApplyFindFilter(string text) { FindFilterText = text; Rebuild(GetFocusedRow()); }
@@ -202,6 +231,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ActiveFilter.ClearSilent();
             activeFilterCriteria = null;
             FindFilterText = null;
+            autoFilter.Clear();
             Rebuild(GetFocusedRow());
         }
         public void ClearSorting()
