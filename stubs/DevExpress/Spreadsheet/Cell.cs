@@ -4,28 +4,19 @@ namespace DevExpress.Spreadsheet
     public class Cell
     {
         readonly Worksheet worksheet;
+        readonly int row, column;
 
-        internal Cell(Worksheet worksheet, int rowIndex, int columnIndex)
+        internal Cell(Worksheet worksheet, int row, int column)
         {
             this.worksheet = worksheet;
-            RowIndex = rowIndex;
-            ColumnIndex = columnIndex;
+            this.row = row;
+            this.column = column;
         }
-
-        public int RowIndex { get; }
-        public int ColumnIndex { get; }
-        public Worksheet Worksheet { get { return worksheet; } }
 
         public CellValue Value
         {
-            get { return worksheet.GetValue(RowIndex, ColumnIndex); }
-            set { worksheet.SetValue(RowIndex, ColumnIndex, value); }
+            get { return worksheet.GetValue(row, column); }
+            set { worksheet.SetValue(row, column, value); }
         }
-
-        /// <summary>The cell's value as its text.</summary>
-        public string DisplayText { get { return Value.ToString(); } }
-
-        /// <summary>Sets the cell's value from any object (text, number, logical value, date; null empties it).</summary>
-        public void SetValue(object value) { Value = CellValue.FromObject(value); }
     }
 }

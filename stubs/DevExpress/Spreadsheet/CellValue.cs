@@ -12,16 +12,9 @@ namespace DevExpress.Spreadsheet
 
         public static readonly CellValue Empty = new CellValue(null);
 
-        public bool IsEmpty { get { return value == null; } }
-        public bool IsText { get { return value is string; } }
-        public bool IsNumeric { get { return value is double; } }
-        public bool IsBoolean { get { return value is bool; } }
-        public bool IsDateTime { get { return value is DateTime; } }
-
         /// <summary>The text of a text cell; null for any other value.</summary>
         public string TextValue { get { return value as string; } }
         public double NumericValue { get { return value is double d ? d : 0; } }
-        public bool BooleanValue { get { return value is bool b && b; } }
         public DateTime DateTimeValue { get { return value is DateTime t ? t : DateTime.MinValue; } }
 
         /// <summary>The value as the cell keeps it: null, string, double, bool or DateTime.</summary>

@@ -9,8 +9,8 @@ namespace DevExpress.Spreadsheet
     {
         public Workbook()
         {
-            Worksheets = new WorksheetCollection(this);
-            Worksheets.Add();
+            Worksheets = new WorksheetCollection();
+            Worksheets.Add("Sheet1");
         }
 
         public WorksheetCollection Worksheets { get; }
@@ -19,7 +19,7 @@ namespace DevExpress.Spreadsheet
         public void CreateNewDocument()
         {
             Worksheets.Clear();
-            Worksheets.Add();
+            Worksheets.Add("Sheet1");
         }
 
         /// <summary>Reads the sheets and cell values of an Excel workbook; false when the file is no workbook that can be read.</summary>
@@ -43,7 +43,7 @@ namespace DevExpress.Spreadsheet
                     foreach (IXLCell c in xs.CellsUsed())
                         sheet.SetValue(c.Address.RowNumber - 1, c.Address.ColumnNumber - 1, FromExcel(c.Value));
                 }
-                if (Worksheets.Count == 0) Worksheets.Add();
+                if (Worksheets.Count == 0) Worksheets.Add("Sheet1");
             }
             return true;
         }

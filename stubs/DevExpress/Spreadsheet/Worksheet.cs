@@ -9,33 +9,14 @@ namespace DevExpress.Spreadsheet
     {
         readonly Dictionary<long, CellValue> values = new Dictionary<long, CellValue>();
 
-        internal Worksheet(Workbook workbook, string name)
+        internal Worksheet(string name)
         {
-            Workbook = workbook;
             Name = name;
             Cells = new CellCollection(this);
         }
 
-        public Workbook Workbook { get; }
         public string Name { get; set; }
         public CellCollection Cells { get; }
-
-        /// <summary>A range by its A1 reference, e.g. Range["A1:C4"].</summary>
-        public RangeAccessor Range { get { return new RangeAccessor(this); } }
-
-        public class RangeAccessor
-        {
-            readonly Worksheet worksheet;
-            internal RangeAccessor(Worksheet worksheet) { this.worksheet = worksheet; }
-            public CellRange this[string reference] { get { return CellRange.Parse(worksheet, reference); } }
-        }
-
-        /// <summary>The range from A1 to the last row and column holding a value.</summary>
-        public CellRange GetUsedRange()
-        {
-            if (values.Count == 0) return new CellRange(this, 0, 0, 0, 0);
-            return new CellRange(this, 0, 0, values.Keys.Max(k => (int)(k >> 20)), values.Keys.Max(k => (int)(k & 0xFFFFF)));
-        }
 
         static long Key(int row, int column)
         {
@@ -50,7 +31,7 @@ namespace DevExpress.Spreadsheet
 
         internal void SetValue(int row, int column, CellValue value)
         {
-            if (value == null || value.IsEmpty) values.Remove(Key(row, column));
+            if (value == null || value.Raw == null) values.Remove(Key(row, column));
             else values[Key(row, column)] = value;
         }
 
@@ -58,7 +39,5 @@ namespace DevExpress.Spreadsheet
         {
             return values.Select(p => new KeyValuePair<(int, int), CellValue>(((int)(p.Key >> 20), (int)(p.Key & 0xFFFFF)), p.Value));
         }
-
-        internal void Clear() { values.Clear(); }
     }
 }

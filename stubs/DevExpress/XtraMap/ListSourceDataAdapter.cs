@@ -1,8 +1,5 @@
-// Stand-in for the DevExpress type DevExpress.XtraMap.ListSourceDataAdapter: the items of a vector layer, taken from a list (held as set).
+// Stand-in for the DevExpress type DevExpress.XtraMap.ListSourceDataAdapter: the items of a vector layer, taken from a list.
 namespace DevExpress.XtraMap
 {
-    public class ListSourceDataAdapter : MapDataAdapterBase
-    {
-        public object DataSource { get; set; }
-    }
+    public class ListSourceDataAdapter : MapDataAdapterBase { }
 }

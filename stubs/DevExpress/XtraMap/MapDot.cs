@@ -4,6 +4,5 @@ namespace DevExpress.XtraMap
     public class MapDot : MapShape
     {
         public GeoPoint Location { get; set; }
-        public double Size { get; set; } = 5;
     }
 }

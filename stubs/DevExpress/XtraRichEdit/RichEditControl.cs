@@ -90,7 +90,7 @@ namespace DevExpress.XtraRichEdit
             "colorschememapping", "datastore", "latentstyles", "mmathPr", "fldinst", "filetbl", "revtbl" };
 
         /// <summary>The plain text of an RTF document: paragraphs become line breaks, tables and pictures are left out.</summary>
-        public static string RtfToText(string rtf)
+        static string RtfToText(string rtf)
         {
             var sb = new StringBuilder();
             var stack = new Stack<bool>();
@@ -156,7 +156,7 @@ namespace DevExpress.XtraRichEdit
         }
 
         /// <summary>An RTF document holding the given plain text, one paragraph a line.</summary>
-        public static string TextToRtf(string text)
+        static string TextToRtf(string text)
         {
             var sb = new StringBuilder("{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0 Tahoma;}}\\uc1 ");
             string[] lines = (text ?? "").Replace("\r\n", "\n").Split('\n');
@@ -175,7 +175,7 @@ namespace DevExpress.XtraRichEdit
         }
 
         /// <summary>The plain text of an HTML document: line and block ends become line breaks, tags are left out.</summary>
-        public static string HtmlToText(string html)
+        static string HtmlToText(string html)
         {
             string s = Regex.Replace(html, "<(head|style|script)[^>]*>.*?</\\1\\s*>", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             s = Regex.Replace(s, "[\\r\\n]+", " ");
@@ -185,7 +185,7 @@ namespace DevExpress.XtraRichEdit
         }
 
         /// <summary>An HTML document holding the given plain text, one line break a line.</summary>
-        public static string TextToHtml(string text)
+        static string TextToHtml(string text)
         {
             string[] lines = (text ?? "").Replace("\r\n", "\n").Split('\n');
             for (int l = 0; l < lines.Length; l++) lines[l] = WebUtility.HtmlEncode(lines[l]);

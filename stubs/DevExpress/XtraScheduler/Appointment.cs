@@ -5,9 +5,8 @@ namespace DevExpress.XtraScheduler
 {
     public class Appointment
     {
-        string subject, description, location;
+        string subject;
         DateTime start, end;
-        bool allDay;
 
         public Appointment() { }
 
@@ -20,16 +19,9 @@ namespace DevExpress.XtraScheduler
 
         internal AppointmentStorage Storage { get; set; }
 
-        /// <summary>The data source row the appointment was read from; null for one added in code.</summary>
-        public object SourceObject { get; internal set; }
-
         public string Subject { get { return subject; } set { subject = value; Changed(); } }
-        public string Description { get { return description; } set { description = value; Changed(); } }
-        public string Location { get { return location; } set { location = value; Changed(); } }
         public DateTime Start { get { return start; } set { start = value; Changed(); } }
         public DateTime End { get { return end; } set { end = value; Changed(); } }
-        public bool AllDay { get { return allDay; } set { allDay = value; Changed(); } }
-        public TimeSpan Duration { get { return End - Start; } }
 
         void Changed() { Storage?.OnAppointmentChanged(this); }
     }

@@ -6,8 +6,5 @@ namespace DevExpress.XtraScheduler
         public string Start { get; set; } = "Start";
         public string End { get; set; } = "End";
         public string Subject { get; set; } = "Subject";
-        public string Description { get; set; } = "Description";
-        public string Location { get; set; } = "Location";
-        public string AllDay { get; set; } = "AllDay";
     }
 }

@@ -18,8 +18,6 @@ namespace DevExpress.XtraScheduler
         public AppointmentMappingInfo Mappings { get; } = new AppointmentMappingInfo();
 
         public IList<Appointment> Items { get { return items.AsReadOnly(); } }
-        public int Count { get { return items.Count; } }
-        public Appointment this[int index] { get { return items[index]; } }
 
         /// <summary>A list of objects read into appointments through Mappings.</summary>
         public object DataSource
@@ -37,12 +35,12 @@ namespace DevExpress.XtraScheduler
             return items.Count - 1;
         }
 
-        /// <summary>Removes the appointment and raises the storage's AppointmentsDeleted.</summary>
+        /// <summary>Removes the appointment from the storage.</summary>
         public void Remove(Appointment appointment)
         {
             if (!items.Remove(appointment)) return;
             appointment.Storage = null;
-            owner.RaiseDeleted(new[] { appointment });
+            owner.RaiseReloaded();
         }
 
         internal void OnAppointmentChanged(Appointment appointment)
@@ -61,14 +59,11 @@ namespace DevExpress.XtraScheduler
                 {
                     foreach (object row in rows)
                     {
-                        var a = new Appointment { Storage = this, SourceObject = row };
+                        var a = new Appointment { Storage = this };
                         PropertyDescriptorCollection props = TypeDescriptor.GetProperties(row);
                         a.Subject = Convert.ToString(Read(props, row, Mappings.Subject));
-                        a.Description = Convert.ToString(Read(props, row, Mappings.Description));
-                        a.Location = Convert.ToString(Read(props, row, Mappings.Location));
                         if (Read(props, row, Mappings.Start) is DateTime s) a.Start = s;
                         if (Read(props, row, Mappings.End) is DateTime e) a.End = e;
-                        if (Read(props, row, Mappings.AllDay) is bool d) a.AllDay = d;
                         items.Add(a);
                     }
                 }

@@ -44,12 +44,6 @@ namespace DevExpress.XtraScheduler
             return list.SelectedItems.Count == 0 ? null : list.SelectedItems[0].Tag as Appointment;
         }
 
-        /// <summary>Selects the appointment in the list (none with null).</summary>
-        public void SelectAppointment(Appointment appointment)
-        {
-            foreach (ListViewItem item in list.Items) item.Selected = item.Tag == appointment;
-        }
-
         /// <summary>Removes the selected appointment from the storage.</summary>
         public void DeleteSelectedAppointment()
         {

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraScheduler.SchedulerStorage: keeps a scheduler's appointments and reports their insertion, change and removal.
+// Stand-in for the DevExpress type DevExpress.XtraScheduler.SchedulerStorage: keeps a scheduler's appointments and reports their insertion and change.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,14 +15,12 @@ namespace DevExpress.XtraScheduler
 
         public event PersistentObjectsEventHandler AppointmentsInserted;
         public event PersistentObjectsEventHandler AppointmentsChanged;
-        public event PersistentObjectsEventHandler AppointmentsDeleted;
 
         /// <summary>Raised for the controls that show the appointments whenever the list changes.</summary>
         internal event EventHandler ContentsChanged;
 
         internal void RaiseInserted(IEnumerable<Appointment> a) { AppointmentsInserted?.Invoke(this, new PersistentObjectsEventArgs(a)); RaiseReloaded(); }
         internal void RaiseChanged(IEnumerable<Appointment> a) { AppointmentsChanged?.Invoke(this, new PersistentObjectsEventArgs(a)); RaiseReloaded(); }
-        internal void RaiseDeleted(IEnumerable<Appointment> a) { AppointmentsDeleted?.Invoke(this, new PersistentObjectsEventArgs(a)); RaiseReloaded(); }
         internal void RaiseReloaded() { ContentsChanged?.Invoke(this, EventArgs.Empty); }
 
         public void BeginInit() { }

@@ -15,9 +15,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         /// <summary>Sets or reads the document's contents: RTF when it is RTF, else plain text.</summary>
         public string DocumentText { get { return owner.Text; } set { owner.RtfText = value ?? ""; } }
 
-        public string RtfText { get { return owner.RtfText; } set { owner.RtfText = value; } }
-        public string HtmlText { get { return owner.HtmlText; } set { owner.HtmlText = value; } }
-
         public DocumentRange Range { get { return new DocumentRange(0, owner.Text.Length); } }
 
         public DocumentPosition CaretPosition { get { return new DocumentPosition(Math.Min(owner.SelectionStart, owner.Text.Length)); } }

@@ -8,6 +8,5 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentPosition(int offset) { this.offset = offset; }
 
         public int ToInt() { return offset; }
-        public override string ToString() { return offset.ToString(); }
     }
 }

@@ -6,12 +6,10 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentRange(int start, int length)
         {
             Start = new DocumentPosition(start);
-            End = new DocumentPosition(start + length);
             Length = length;
         }
 
         public DocumentPosition Start { get; }
-        public DocumentPosition End { get; }
         public int Length { get; }
     }
 }
