@@ -8,9 +8,9 @@ namespace DevExpress.XtraBars
 {
     public class BarShortcut
     {
-        public static readonly BarShortcut Empty = new BarShortcut(Keys.None);
+        internal static readonly BarShortcut Empty = new BarShortcut(Keys.None);
         public BarShortcut(Keys key) { Key = key; }
-        public BarShortcut(Shortcut shortcut) { Key = (Keys)shortcut; }
+        public BarShortcut(int keys) { Key = (Keys)keys; }
         public Keys Key { get; }
         internal bool IsExist => Key != Keys.None;
         public override string ToString() => IsExist ? Key.ToString() : "";

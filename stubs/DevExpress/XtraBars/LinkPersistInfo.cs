@@ -19,6 +19,16 @@ namespace DevExpress.XtraBars
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string keyTip) : this(item) { UserDefine = userDefine; KeyTip = keyTip; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) : this(item, beginGroup) { UserDefine = userDefine; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item, paintStyle) { UserDefine = userDefine; }
+        public LinkPersistInfo(BarItem item, string caption, bool beginGroup, bool visible, bool enabled, int width)
+            : this(BarLinkUserDefines.None, item, caption, beginGroup, visible, enabled, width, null, BarItemPaintStyle.Standard) { }
+        public LinkPersistInfo(BarItem item, string caption, bool beginGroup, bool visible, bool enabled, int width, Image glyph, BarItemPaintStyle paintStyle)
+            : this(BarLinkUserDefines.None, item, caption, beginGroup, visible, enabled, width, glyph, paintStyle) { }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool enabled, int width)
+            : this(userDefine, item, caption, beginGroup, visible, enabled, width, null, BarItemPaintStyle.Standard) { }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool enabled, BarItemPaintStyle paintStyle)
+            : this(userDefine, item, caption, beginGroup, visible, enabled, 0, null, paintStyle) { }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool enabled, BarItemPaintStyle paintStyle, bool flag)
+            : this(userDefine, item, caption, beginGroup, visible, enabled, 0, null, paintStyle) { }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool enabled, int width, Image glyph, BarItemPaintStyle paintStyle)
             : this(item, beginGroup) { UserDefine = userDefine; Caption = caption; Visible = visible; Width = width; PaintStyle = paintStyle; }
         public BarItem Item { get; set; }
