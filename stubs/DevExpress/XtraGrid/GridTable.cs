@@ -67,6 +67,7 @@ namespace DevExpress.XtraGrid
                     RowHeadersVisible = gv.OptionsView.ShowIndicator;
                     ColumnHeadersVisible = gv.OptionsView.ShowColumnHeaders;
                     MultiSelect = gv.OptionsSelection.MultiSelect;
+                    AllowUserToOrderColumns = gv.OptionsCustomization.AllowColumnMoving;
                     DefaultCellStyle.WrapMode = gv.OptionsView.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.False;
                     AutoSizeRowsMode = gv.OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
                 }
@@ -116,7 +117,19 @@ namespace DevExpress.XtraGrid
         private void RestoreFocus() { if (View != null) FocusRow(View, View.FocusedRowHandle); }
 
         // The auto filter boxes follow the columns.
-        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); FollowColumns(); }
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            if (!syncing && e.Column.Index < columns.Count && AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill) columns[e.Column.Index].WidthSilent = e.Column.Width;
+            FollowColumns();
+        }
+        protected override void OnColumnDisplayIndexChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnDisplayIndexChanged(e);
+            if (syncing) return;
+            for (int i = 0; i < columns.Count && i < ColumnCount; i++) columns[i].VisibleIndexSilent = Columns[i].DisplayIndex;
+            FollowColumns();
+        }
         protected override void OnScroll(ScrollEventArgs e) { base.OnScroll(e); FollowColumns(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FollowColumns(); }
         private void FollowColumns() { if (!syncing && View != null && grid.FilterRow.Visible) grid.LayoutFilterRow(View, columns); }

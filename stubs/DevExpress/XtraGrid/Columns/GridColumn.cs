@@ -105,6 +105,9 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
         internal DevExpress.Data.ColumnSortOrder SortOrderSilent { set => sortOrder = value; }
+        // The user resized or moved the column in the table: kept without laying the table out again.
+        internal int WidthSilent { set => width = value; }
+        internal int VisibleIndexSilent { set { if (visible) visibleIndex = value; } }
         internal int SortIndexSilent { set => sortIndex = value; }
 
         /// <summary>The column's filter; setting it filters the view's rows.</summary>
