@@ -11,12 +11,10 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle Style { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
-        public string ActiveSkinName => SkinName;
         public System.Drawing.Color SkinMaskColor { get; set; }
         public UserLookAndFeel LookAndFeelHandle => this;
         public void SetSkinStyle(string skinName) { SkinName = skinName; UseDefaultLookAndFeel = false; }
         public void SetSkinStyle(SkinStyle skin) => SetSkinStyle((string)skin);
-        public void SetDefaultStyle() { Style = LookAndFeelStyle.Skin; UseDefaultLookAndFeel = true; }
         public event EventHandler StyleChanged;
     }
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin, Office2010 }

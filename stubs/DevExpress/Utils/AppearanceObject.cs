@@ -68,14 +68,12 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
         public HorzAlignment HorzAlignment { get => HAlignment; set => HAlignment = value; }
-        public void Assign(TextOptions s) { HAlignment = s.HAlignment; VAlignment = s.VAlignment; WordWrap = s.WordWrap; Trimming = s.Trimming; HotkeyPrefix = s.HotkeyPrefix; }
+        public void Assign(TextOptions s) { HAlignment = s.HAlignment; VAlignment = s.VAlignment; WordWrap = s.WordWrap; Trimming = s.Trimming; }
     }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum HKeyPrefix { Default, None, Show, Hide }
     public enum Locations { Default, Left, Top, Right, Bottom }
 }

@@ -13,7 +13,6 @@ namespace DevExpress.Utils
         public ImageCollection(IContainer container) { container?.Add(this); }
         public List<Image> Images { get; } = new List<Image>();
         public Size ImageSize { get; set; } = new Size(16, 16);
-        public object ImageStream { get; set; }
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string name) => Images.Add(image);
         public void BeginInit() { }

@@ -59,7 +59,6 @@ namespace DevExpress.Utils
         }
         public void Reset() => ResetCore();
         protected virtual void ResetCore() { image = null; svgImage = null; svgImageSize = Size.Empty; ImageUri.Uri = ""; }
-        public bool ShouldSerialize() => ShouldSerializeCore();
         protected virtual bool ShouldSerializeCore() => !IsEmpty || !svgImageSize.IsEmpty;
     }
     // Stand-in for DevExpress.Utils.DxImageUri: the name of an image from the image gallery, held as set.

@@ -12,7 +12,6 @@ namespace DevExpress.Utils
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
         public DefaultBoolean AllowHtmlText { get; set; }
         public int MaxWidth { get; set; }
-        public bool FixedTooltipWidth { get; set; }
         public void Setup(SuperToolTipSetupArgs args) { Items.Clear(); if (args == null) return; if (!string.IsNullOrEmpty(args.Title.Text)) Items.Add(new ToolTipTitleItem { Text = args.Title.Text }); if (!string.IsNullOrEmpty(args.Contents.Text)) Items.Add(new ToolTipItem { Text = args.Contents.Text }); }
         public override string ToString() { var parts = new List<string>(); foreach (var i in Items) if (!string.IsNullOrEmpty(i.Text)) parts.Add(i.Text); return string.Join(Environment.NewLine, parts); }
     }
@@ -47,6 +46,5 @@ namespace DevExpress.Utils
         public ToolTipItem Title { get; } = new ToolTipItem();
         public ToolTipItem Contents { get; } = new ToolTipItem();
         public ToolTipItem Footer { get; } = new ToolTipItem();
-        public bool ShowFooterSeparator { get; set; }
     }
 }

@@ -14,7 +14,6 @@ namespace DevExpress.Utils
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool AllowHtmlText { get; set; }
         public int AutoPopDelay { get; set; } = 5000;
-        public int InitialDelay { get; set; } = 500;
         public ToolTipType ToolTipType { get; set; }
         public ToolTipControllerShowEventArgs CreateShowArgs() => new ToolTipControllerShowEventArgs();
         public void ShowHint(ToolTipControllerShowEventArgs args)
@@ -25,9 +24,7 @@ namespace DevExpress.Utils
             tip.ToolTipTitle = args.Title ?? "";
             tip.Show(text, target, target.PointToClient(args.ToolTipPosition.IsEmpty ? Cursor.Position : args.ToolTipPosition), AutoPopDelay);
         }
-        public void HideHint() { foreach (Form f in Application.OpenForms) tip.Hide(f); }
         public void SetToolTip(Control control, string text) => tip.SetToolTip(control, text);
-        public void SetSuperTip(Control control, SuperToolTip superTip) => tip.SetToolTip(control, superTip?.ToString());
     }
     // Stand-in: what a hint to be shown holds.
     public class ToolTipControllerShowEventArgs : EventArgs

@@ -60,7 +60,6 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         public BaseEditErrorImageOptions ErrorImageOptions { get; }
         public ErrorIconAlignment ErrorIconAlignment { get => ErrorImageOptions.Alignment; set => ErrorImageOptions.Alignment = value; }
-        public Image ErrorIcon { get => ErrorImageOptions.Image; set => ErrorImageOptions.Image = value; }
         public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorIconType { get; private set; }
         // The error message shown beside the editor (nothing shown when empty).
         public string ErrorText
@@ -78,7 +77,6 @@ namespace DevExpress.XtraEditors
         // Re-reads the settings of Properties (items, data source, read-only state...).
         protected internal virtual void OnPropertiesChanged() { }
         public virtual void SelectAll() { }
-        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
         public virtual void Reset() => EditValue = null;
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); OnPropertiesChanged(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }

@@ -13,9 +13,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
         public void CheckAll() => SetAll(CheckState.Checked);
-        public void UnCheckAll() => SetAll(CheckState.Unchecked);
         void SetAll(CheckState state) { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = state; SyncValue(); }
-        public void RefreshEditValue() => SyncValue();
         void SyncValue()
         {
             var parts = new List<string>();

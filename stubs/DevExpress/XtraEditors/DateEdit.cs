@@ -14,7 +14,6 @@ namespace DevExpress.XtraEditors
             get => EditValue is DateTime d ? d : (EditValue is string s && DateTime.TryParse(s, out var p) ? p : Properties.NullDate is DateTime n ? n : DateTime.MinValue);
             set => EditValue = value;
         }
-        public DateTime DateTimeOffset => DateTime;
         // Typed text is read by the edit mask first, then as any date.
         protected override void OnTextTyped(string text)
         {

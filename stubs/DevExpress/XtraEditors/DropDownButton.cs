@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors
         public DropDownButton() { Text = ""; }
         // The menu or control shown below the button (a pop-up menu, a context menu or any control).
         public object DropDownControl { get; set; }
-        public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public bool ActAsDropDown { get; set; }
         public event EventHandler ShowDropDownControl;
         protected override void OnPaint(PaintEventArgs e)
@@ -42,5 +41,4 @@ namespace DevExpress.XtraEditors
             }
         }
     }
-    public enum DropDownArrowStyle { Default, SplitButton, Show, Hide }
 }

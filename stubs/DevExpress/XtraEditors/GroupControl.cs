@@ -11,7 +11,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public DevExpress.Utils.GroupElementLocation CaptionImageLocation { get; set; }
         public DevExpress.Utils.Locations CaptionLocation { get; set; }
         public bool ShowCaption { get; set; } = true;
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }

@@ -18,10 +18,6 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; } }
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public bool AllowHtmlString { get; set; }
-        public bool ShowLineShadow { get; set; }
-        public LabelLineOrientation LineOrientation { get; set; }
-        public Color LineColor { get; set; }
-        public bool LineVisible { get; set; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
         public object StyleController { get; set; }
@@ -29,5 +25,4 @@ namespace DevExpress.XtraEditors
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Appearance.ApplyTo(this); }
     }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
 }

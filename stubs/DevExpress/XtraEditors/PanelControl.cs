@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors
             set { borderStyle = value; base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
-        public object ContentImage { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -67,6 +67,5 @@ namespace DevExpress.XtraEditors
             Box.Focus();
         }
         public virtual void ClosePopup() => dropDown?.Close();
-        public void CancelPopup() => dropDown?.Close();
     }
 }

@@ -13,7 +13,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
         public int Position { get => EditValue == null ? 0 : Convert.ToInt32(EditValue); set => EditValue = value; }
         public void Increment(int value) => Position += value;
-        public void PerformStep() => Position += Properties.Step;
         protected override void OnEditValueChanged() { OnPropertiesChanged(); base.OnEditValueChanged(); }
         protected internal override void OnPropertiesChanged()
         {

@@ -31,7 +31,6 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get; set; } = true;
         public bool AllowHtmlStringInCaption { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
-        public bool AutoWidthInLayoutControl { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
         public PaintStyles PaintStyle { get; set; }
     }

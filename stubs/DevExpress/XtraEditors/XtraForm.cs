@@ -13,7 +13,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public FormBorderEffect FormBorderEffect { get; set; }
-        public bool AllowFormGlass { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
         public Color BorderColor { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }

@@ -27,7 +27,6 @@ namespace DevExpress.XtraSplashScreen
         // The manager of the wait form shown last (a do-nothing one when none is open).
         public static SplashScreenManager Default => active ?? (active = new SplashScreenManager());
         public bool IsSplashFormVisible => shown != null && !shown.IsDisposed && shown.Visible;
-        public Type ActiveSplashFormTypeInfo => formType;
         public void ShowWaitForm()
         {
             if (IsSplashFormVisible) return;
@@ -42,9 +41,7 @@ namespace DevExpress.XtraSplashScreen
             shown = null;
             if (active == this) active = null;
         }
-        public void SetWaitFormCaption(string caption) { if (shown is WaitForm w) w.SetCaption(caption); else if (shown != null) shown.Text = caption; Application.DoEvents(); }
         public void SetWaitFormDescription(string description) { if (shown is WaitForm w) w.SetDescription(description); Application.DoEvents(); }
-        public void SendCommand(Enum cmd, object arg) { if (shown is WaitForm w) w.ProcessCommand(cmd, arg); }
         public static void ShowForm(Type formType) { var m = new SplashScreenManager(null, formType, false, false); m.ShowWaitForm(); }
         public static void ShowForm(Form parentForm, Type formType) { var m = new SplashScreenManager(parentForm, formType, false, false); m.ShowWaitForm(); }
         public static void ShowForm(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut) => ShowForm(parentForm, formType);

@@ -16,8 +16,6 @@ namespace DevExpress.XtraTab
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public TabHeaderLocation HeaderLocation { get; set; }
         XtraTabPage lastPage;
         protected override void OnSelected(TabControlEventArgs e)
         {
@@ -69,6 +67,4 @@ namespace DevExpress.XtraTab
         public XtraTabPage Page { get; }
     }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InTabControlHeader, InActiveTabPageAndTabControlHeader, InAllTabPagesAndTabControlHeader, InActiveTabPageHeaderAndOnMouseHover }
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
 }

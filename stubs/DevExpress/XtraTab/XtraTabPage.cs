@@ -8,11 +8,8 @@ namespace DevExpress.XtraTab
     {
         public XtraTabPage() { UseVisualStyleBackColor = true; }
         public XtraTabControl TabControl => Parent as XtraTabControl;
-        public bool PageVisible { get; set; } = true;
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public System.Drawing.Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public string Tooltip { get; set; }
     }
 }

@@ -13,11 +13,8 @@ namespace DevExpress.XtraWaitForm
         public string Description { get => description; set { description = value; ShowText(); } }
         public bool AutoHeight { get; set; }
         public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject AppearanceDescription { get; } = new DevExpress.Utils.AppearanceObject();
-        public int AnimationToTextDistance { get; set; }
         void ShowText() => Text = caption + Environment.NewLine + description;
     }
 }

@@ -10,5 +10,4 @@ namespace DevExpress.XtraEditors.Controls
         public bool Valid { get; set; } = true;
         public string ErrorText { get; set; } = "";
     }
-    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 }

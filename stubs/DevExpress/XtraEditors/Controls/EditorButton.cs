@@ -18,7 +18,6 @@ namespace DevExpress.XtraEditors.Controls
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
-        public bool IsLeft { get; set; }
         public int Width { get; set; } = -1;
         public object Tag { get; set; }
         public string ToolTip { get; set; }

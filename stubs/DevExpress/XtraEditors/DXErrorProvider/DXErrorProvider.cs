@@ -9,7 +9,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : base(container) { }
-        public void SetError(Control control, string text, ErrorType errorType) => SetError(control, text);
-        public void ClearErrors() => Clear();
     }
 }

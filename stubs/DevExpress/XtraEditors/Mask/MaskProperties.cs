@@ -10,8 +10,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool UseMaskAsDisplayFormat { get; set; }
         public char PlaceHolder { get; set; } = '_';
         public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
         public AutoCompleteType AutoComplete { get; set; }
         public bool BeepOnError { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }

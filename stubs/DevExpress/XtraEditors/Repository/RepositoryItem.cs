@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowNullInput { get; set; }
         public AppearanceObject PaintAppearance => Appearance;
         public string ErrorMessage { get; set; }
-        public DefaultBoolean AllowFocused { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public AppearanceObject Appearance { get; } = new AppearanceObject();

@@ -12,16 +12,13 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public bool AllowGrayed { get; set; }
-        public CheckStyles CheckStyle { get; set; }
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
         public event EventHandler CheckedChanged;
         public override void Assign(RepositoryItem item)
         {
             base.Assign(item);
             if (!(item is RepositoryItemCheckEdit c)) return;
-            Caption = c.Caption; ValueChecked = c.ValueChecked; ValueUnchecked = c.ValueUnchecked; ValueGrayed = c.ValueGrayed; AllowGrayed = c.AllowGrayed;
-            CheckStyle = c.CheckStyle; CheckedChanged = c.CheckedChanged;
+            Caption = c.Caption; ValueChecked = c.ValueChecked; ValueUnchecked = c.ValueUnchecked; ValueGrayed = c.ValueGrayed; AllowGrayed = c.AllowGrayed; CheckedChanged = c.CheckedChanged;
         }
         internal void RaiseCheckedChanged(object sender, EventArgs e) => CheckedChanged?.Invoke(sender, e);
         public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue) => Equals(editValue, ValueChecked) ? "Checked" : "Unchecked";

@@ -9,8 +9,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemCheckedComboBoxEdit() { Items.Changed += (s, e) => Changed(); }
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
-        public string SelectAllItemCaption { get; set; } = "(Select All)";
-        public bool SelectAllItemVisible { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
         public event ListBoxDrawItemEventHandler DrawListBoxItem;
         public override void Assign(RepositoryItem item)

@@ -11,16 +11,12 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; }
         public int DropDownRows { get; set; } = 7;
         public DevExpress.Utils.AppearanceObject AppearanceDropDownHeader { get; } = new DevExpress.Utils.AppearanceObject();
-        public int DropDownItemHeight { get; set; }
         public bool AutoComplete { get; set; } = true;
         public object EditValue { get; set; }
         // A list given as the data source becomes the items.
         public object DataSource { get => dataSource; set { dataSource = value; Items.BeginUpdate(); Items.Clear(); if (value is System.Collections.IEnumerable e) foreach (var i in e) Items.Add(i); Items.EndUpdate(); } }
         object dataSource;
-        public bool CaseSensitiveSearch { get; set; }
         public bool Sorted { get; set; }
-        public bool HighlightedItemStyle { get; set; }
-        public bool UseCtrlScroll { get; set; }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
         public override void Assign(RepositoryItem item)

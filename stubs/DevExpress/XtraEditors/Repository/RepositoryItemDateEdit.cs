@@ -16,12 +16,7 @@ namespace DevExpress.XtraEditors.Repository
         public object NullDate { get; set; }
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
-        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
         public bool ShowToday { get; set; } = true;
-        public bool ShowClear { get; set; } = true;
-        public DevExpress.XtraEditors.Repository.CalendarView CalendarView { get; set; }
         public override void Assign(RepositoryItem item)
         {
             base.Assign(item);
@@ -34,5 +29,4 @@ namespace DevExpress.XtraEditors.Repository
             return base.GetDisplayText(format, editValue);
         }
     }
-    public enum CalendarView { Default, Classic, Vista, TouchUI }
 }

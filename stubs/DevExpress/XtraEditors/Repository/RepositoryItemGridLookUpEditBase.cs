@@ -19,8 +19,5 @@ namespace DevExpress.XtraEditors.Repository
         // The rows: DataSource, or what the code gave the view's grid directly.
         protected override object RowSource => DataSource ?? view.GridControl?.DataSource;
         public bool AutoComplete { get; set; }
-        public bool ShowAddNewButton { get; set; }
-        public DevExpress.XtraEditors.Repository.PopupFilterMode PopupFilterMode { get; set; }
     }
-    public enum PopupFilterMode { Default, StartsWith, Contains }
 }

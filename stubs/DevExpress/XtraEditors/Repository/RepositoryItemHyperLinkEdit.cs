@@ -7,8 +7,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public string Caption { get; set; } = "";
-        public bool SingleClick { get; set; }
-        public System.Drawing.Color LinkColor { get; set; }
         public event OpenLinkEventHandler OpenLink;
         public override void Assign(RepositoryItem item)
         {

@@ -9,11 +9,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
-        public int AutoSearchColumnIndex { get; set; }
-        public SearchMode SearchMode { get; set; }
-        public BestFitMode BestFitMode { get; set; }
-        public string KeyMember { get; set; } = "";
         public override void Assign(RepositoryItem item)
         {
             base.Assign(item);
@@ -29,6 +24,4 @@ namespace DevExpress.XtraEditors.Repository
             foreach (PropertyDescriptor p in props) Columns.Add(new LookUpColumnInfo(p.Name, p.DisplayName));
         }
     }
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 }

@@ -59,7 +59,6 @@ namespace DevExpress.XtraEditors.Repository
             return -1;
         }
         public object GetRowByKeyValue(object keyValue) { int i = GetIndexByKeyValue(keyValue); return i >= 0 ? GetRows()[i] : null; }
-        public object GetDisplayValueByKeyValue(object keyValue) { var row = GetRowByKeyValue(keyValue); return row == null ? null : GetDisplayValue(row); }
         static bool KeyEquals(object a, object b)
         {
             if (Equals(a, b)) return true;

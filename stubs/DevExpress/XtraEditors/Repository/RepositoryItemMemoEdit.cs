@@ -11,7 +11,6 @@ namespace DevExpress.XtraEditors.Repository
         public ScrollBars ScrollBars { get => scrollBars; set { scrollBars = value; Changed(); } }
         public bool AcceptsTab { get; set; }
         public bool AcceptsReturn { get; set; } = true;
-        public int LinesCount { get; set; }
         public override void Assign(RepositoryItem item)
         {
             base.Assign(item);

@@ -7,11 +7,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public bool ShowPopupShadow { get; set; } = true;
-        public bool PopupSizeable { get; set; }
-        public System.Drawing.Size PopupFormSize { get; set; }
-        public System.Drawing.Size PopupFormMinSize { get; set; }
-        public bool ImmediatePopup { get; set; }
         public bool ShowDropDown { get; set; } = true;
         public DevExpress.Utils.AppearanceObject AppearanceDropDown { get; } = new DevExpress.Utils.AppearanceObject();
         public event CancelEventHandler QueryPopUp;

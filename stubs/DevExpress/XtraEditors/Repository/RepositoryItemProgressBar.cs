@@ -13,8 +13,5 @@ namespace DevExpress.XtraEditors.Repository
             base.Assign(item);
             if (item is RepositoryItemProgressBar p) { Minimum = p.Minimum; Maximum = p.Maximum; Step = p.Step; }
         }
-        public bool PercentView { get; set; } = true;
-        public System.Drawing.Color StartColor { get; set; }
-        public System.Drawing.Color EndColor { get; set; }
     }
 }

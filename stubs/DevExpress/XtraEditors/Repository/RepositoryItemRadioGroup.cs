@@ -10,9 +10,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemRadioGroup() { Items.Changed += (s, e) => Changed(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get => columns; set { columns = value; Changed(); } }
-        public bool EnableFocusRect { get; set; }
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
-        public DevExpress.XtraEditors.RadioGroupItemsLayout ItemsLayout { get; set; }
         public event EventHandler SelectedIndexChanged;
         public override void Assign(RepositoryItem item)
         {
@@ -24,8 +22,4 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseSelectedIndexChanged(object sender, EventArgs e) => SelectedIndexChanged?.Invoke(sender, e);
         public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue) { int i = Items.GetItemIndexByValue(editValue); return i >= 0 ? Items[i].Description : base.GetDisplayText(format, editValue); }
     }
-}
-namespace DevExpress.XtraEditors
-{
-    public enum RadioGroupItemsLayout { Default, Column, Flow }
 }

@@ -1,10 +1,5 @@
 // Stand-in for the DevExpress type DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit: the settings of a rich-text cell editor.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemRichTextEdit : RepositoryItem
-    {
-        public DevExpress.XtraEditors.Repository.RichTextEditDocumentFormat DocumentFormat { get; set; }
-        public int MaxHeight { get; set; }
-    }
-    public enum RichTextEditDocumentFormat { Rtf, Html, PlainText, Undefined }
+    public class RepositoryItemRichTextEdit : RepositoryItem { }
 }

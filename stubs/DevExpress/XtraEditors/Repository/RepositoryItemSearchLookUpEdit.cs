@@ -4,6 +4,5 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
         public bool ShowClearButton { get; set; } = true;
-        public string NullValuePromptText { get; set; }
     }
 }

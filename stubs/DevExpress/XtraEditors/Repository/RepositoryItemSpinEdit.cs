@@ -9,7 +9,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
-        public DevExpress.XtraEditors.Controls.SpinStyles SpinStyle { get; set; }
         public RepositoryItemSpinEdit() { Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric; }
         public override void Assign(RepositoryItem item)
         {

@@ -30,10 +30,8 @@ namespace DevExpress.XtraEditors.Repository
         public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; } = true;
         public bool BeepOnError { get; set; }
-        public bool AllowHtmlDraw { get; set; }
         // The text put in the box while the user edits the value.
         public virtual string GetEditText(object value) => FormatValue(EditFormat.FormatString.Length > 0 ? EditFormat : null, value);
         public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue)

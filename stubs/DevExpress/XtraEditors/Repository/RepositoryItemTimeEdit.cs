@@ -4,7 +4,5 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemTimeEdit() { DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime; DisplayFormat.FormatString = "t"; EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime; EditFormat.FormatString = "t"; }
-        public DevExpress.XtraEditors.Repository.TimeEditStyle TimeEditStyle { get; set; }
     }
-    public enum TimeEditStyle { SpinButtons, TouchUI }
 }

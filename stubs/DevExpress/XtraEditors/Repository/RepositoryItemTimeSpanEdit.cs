@@ -3,6 +3,5 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemTimeSpanEdit : RepositoryItemTimeEdit
     {
-        public bool AllowEditDays { get; set; } = true;
     }
 }
