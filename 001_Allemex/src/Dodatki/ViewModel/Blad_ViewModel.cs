@@ -57,6 +57,16 @@ namespace Allemex.Dodatki.ViewModel
         /// </summary>
         public enum Typ { Ok, Blad }
 
+        /// <summary>
+        /// A result with its message: Odpowiedz true for success, false for a failure.
+        /// </summary>
+        public Blad_ViewModel(bool Odpowiedz, string Komunikat) : this(Odpowiedz)
+        {
+            this.Komunikat = Komunikat;
+            this.Powodzenie = Odpowiedz;
+            this.Blad = !Odpowiedz;
+        }
+
         public Blad_ViewModel(Typ Rodzaj, string Komunikat) : this(Rodzaj == Typ.Ok)
         {
             this.Komunikat = Komunikat;

@@ -105,6 +105,19 @@ namespace Allemex.Dodatki.BDO.Model
             }
         }
         /// <summary>
+        /// Saves the country when its code and name are given (committing its unit of work);
+        /// Info names the country saved or says what is missing.
+        /// </summary>
+        public Blad_ViewModel ZapiszIZweryfikuj()
+        {
+            if (string.IsNullOrEmpty(Kod) || string.IsNullOrEmpty(Nazwa))
+                return new Blad_ViewModel(false, "Brak kodu lub nazwy kraju") { Info = $"Nie zapisano kraju {Nazwa} ({Kod})\n" };
+            Save();
+            if (Session is UnitOfWork uow) uow.CommitChanges();
+            return new Blad_ViewModel(true) { Info = $"Zapisano kraj {Nazwa} ({Kod})\n" };
+        }
+
+        /// <summary>
         /// This seeds the dictionary only when the table is completely empty. Any existing row,
         /// even an unrelated country, skips seeding entirely.
         /// </summary>
