@@ -36,6 +36,6 @@ namespace Allemex.Kontrahenci
         /// Not stored. Returns null when no Grupa is assigned.
         /// </summary>
         [Delayed, NonPersistent]
-        public string Sciezka {  get {return Grupa?.SciezkaPelna;  } }
+        public string Sciezka {  get {return Grupa?.PobierzSciezke(Grupa);  } }
     }
 }

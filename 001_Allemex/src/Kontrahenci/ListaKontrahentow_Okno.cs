@@ -250,6 +250,7 @@ namespace Allemex.Kontrahenci
 
          public ListaKontrahentow_Okno()
          {
+             InitializeComponent();
          }
 
         /// <summary>
@@ -756,6 +757,825 @@ namespace Allemex.Kontrahenci
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.bar2 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.PrzyciskDodajKontrahenta = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskModyfikujKontrahenta = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskZnajdzKontrahenta = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskPokazWszystkich = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.Menu_Import_Eksport = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuSpecjalne = new DevExpress.XtraBars.BarSubItem();
+            this.MenuImportuj_2006 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_2007 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Subiekt = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Verlag = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Medrek = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Forum3 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_GM_SSW = new DevExpress.XtraBars.BarButtonItem();
+            this.Menu_Import_Eksport_Eksport_CSV = new DevExpress.XtraBars.BarButtonItem();
+            this.Menu_Import_Eksport_Import_SYNTOM = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_DBF_RECOMP = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Optima = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_2004 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_01System = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_WAPRO = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_WAPRO_DOS = new DevExpress.XtraBars.BarButtonItem();
+            this.Menu_Import_Eksport_Import_DBF2 = new DevExpress.XtraBars.BarButtonItem();
+            this.Menu_Import_Eksport_Import_DBF3 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_WF_Fakturka = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Ewa = new DevExpress.XtraBars.BarButtonItem();
+            this.Menu_Import_Eksport_Import_DBF4 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Symfonia = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_LITE = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_MDB_1 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Forum2 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Zlomiarz = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Forum1 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Symfonia_20 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_SageSymfonia_DopiszNumery = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_FlySoft = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_ZPunkt = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_SOVA = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_SageForte = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_SymfoniaStart_F2 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj_RewizorGT = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_CDNXL = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_CDNXL_Akronimy = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_mBiuro = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Fakir = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Enova = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_CDNXL_Historia = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_FAKT = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj_XLSX = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_WybranaBaza_AdresyArchiwalne = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_MDB_2 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_FakturyExpress = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Forum_5X = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_InsertGT_KodyKontrahentow = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_MF = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_FireBird = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_CDNXL_AdresyArchiwalne = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_GM_FireBird = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_MSExcel = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_CDNXL_NumeryBDO = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuImportuj_Akcyza = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskDrukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Koperty_C5 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Koperty_C6 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Koperty_DL = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_ZniszczDane = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_PrzypiszGrupe = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_UsunGrupe = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_Kopiuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_OdwolajGeokodowanie = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_PrzepiszKod = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_PrzypiszUUID = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_UsunKreski = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_Importuj_NazwaSkrocona = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_Geokoduj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_Scal = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_Rozlacz = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_UsunZbednych = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_UsunSpacje = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_UaktualnijHandlowcow = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_UstawFlage = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_UsunFlage = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_PrzypiszDaneCentrali = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_ZmienTyp_Firma = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_PrzypiszRodzaj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_Wyslij_Mailing = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_OsobaFizyczna = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_Nieaktywny = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_PrzypiszWojewodztwo = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia_2 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuBDO_Weryfikuj = new DevExpress.XtraBars.BarButtonItem();
+            this.BDO_UsunPowiazanie = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_BezEmail = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskPokazFizyczne = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskPokazFirmy = new DevExpress.XtraBars.BarButtonItem();
+            var MenuImportuj_CSV_stary = new DevExpress.XtraBars.BarButtonItem();
+            var MenuImportuj_CSV_DABKOMP = new DevExpress.XtraBars.BarButtonItem();
+            var MenuImportuj_OsobyFizyczne = new DevExpress.XtraBars.BarButtonItem();
+            this.LiczbaKontrahentowTekst = new DevExpress.XtraBars.BarStaticItem();
+            this.ListaKontrahentow_DrzewoGrupTowarow = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.KolumnaKod = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KolumnaNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwaSkrocona = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KolumnaMiasto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodPocztowy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KolumnaUlica = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KolumnaNumerDomu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaKontrahentow_Telefon = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAdresEmail = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KolumnaPesel = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KolumnaDowod = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.WidokDrzewa = new DevExpress.XtraTreeList.TreeList();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Kontener_GrupyTowaru = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Kontener_PrzyciskOK = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Kontener_PrzyciskAnuluj = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Lista)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WidokListy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WidokDrzewa)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Dane)).BeginInit();
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.bar1,
+            this.bar2});
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.PrzyciskDodajKontrahenta,
+            this.PrzyciskModyfikujKontrahenta,
+            this.PrzyciskUsun,
+            this.PrzyciskZnajdzKontrahenta,
+            this.PrzyciskPokazWszystkich,
+            this.Przycisk_Odswiez,
+            this.Menu_Import_Eksport,
+            this.MenuDrukuj,
+            this.MenuSpecjalne,
+            this.MenuImportuj_2006,
+            this.MenuImportuj_2007,
+            this.MenuImportuj_Subiekt,
+            this.MenuImportuj_Verlag,
+            this.MenuImportuj_Medrek,
+            this.MenuImportuj_Forum3,
+            this.MenuImportuj_GM_SSW,
+            this.Menu_Import_Eksport_Eksport_CSV,
+            this.Menu_Import_Eksport_Import_SYNTOM,
+            this.MenuImportuj_DBF_RECOMP,
+            this.MenuImportuj_Optima,
+            this.MenuImportuj_2004,
+            this.MenuImportuj_01System,
+            this.MenuImportuj_WAPRO,
+            this.MenuImportuj_WAPRO_DOS,
+            this.Menu_Import_Eksport_Import_DBF2,
+            this.Menu_Import_Eksport_Import_DBF3,
+            this.MenuImportuj_WF_Fakturka,
+            this.MenuImportuj_Ewa,
+            this.Menu_Import_Eksport_Import_DBF4,
+            this.MenuImportuj_Symfonia,
+            this.MenuImportuj_LITE,
+            this.MenuImportuj_MDB_1,
+            this.MenuImportuj_Forum2,
+            this.MenuImportuj_Zlomiarz,
+            this.MenuImportuj_Forum1,
+            this.MenuImportuj_Symfonia_20,
+            this.MenuImportuj_SageSymfonia_DopiszNumery,
+            this.MenuImportuj_FlySoft,
+            this.MenuImportuj_ZPunkt,
+            this.MenuImportuj_SOVA,
+            this.MenuImportuj_SageForte,
+            this.MenuImportuj_SymfoniaStart_F2,
+            this.MenuEksportuj_RewizorGT,
+            this.MenuImportuj_CDNXL,
+            this.MenuImportuj_CDNXL_Akronimy,
+            this.MenuImportuj_mBiuro,
+            this.MenuImportuj_Fakir,
+            this.MenuImportuj_Enova,
+            this.MenuImportuj_CDNXL_Historia,
+            this.MenuImportuj_FAKT,
+            this.MenuEksportuj_XLS,
+            this.MenuEksportuj_XLSX,
+            this.MenuImportuj_WybranaBaza_AdresyArchiwalne,
+            this.MenuImportuj_MDB_2,
+            this.MenuImportuj_FakturyExpress,
+            this.MenuImportuj_Forum_5X,
+            this.MenuImportuj_InsertGT_KodyKontrahentow,
+            this.MenuImportuj_MF,
+            this.MenuImportuj_FireBird,
+            this.MenuImportuj_CDNXL_AdresyArchiwalne,
+            this.MenuImportuj_GM_FireBird,
+            this.MenuImportuj_MSExcel,
+            this.MenuImportuj_CDNXL_NumeryBDO,
+            this.MenuImportuj_Akcyza,
+            this.PrzyciskDrukuj,
+            this.MenuDrukuj_Koperty_C5,
+            this.MenuDrukuj_Koperty_C6,
+            this.MenuDrukuj_Koperty_DL,
+            this.MenuSpecjalne_ZniszczDane,
+            this.Przycisk_PrzypiszGrupe,
+            this.MenuSpecjalne_UsunGrupe,
+            this.MenuSpecjalne_Kopiuj,
+            this.MenuSpecjalne_OdwolajGeokodowanie,
+            this.MenuSpecjalne_PrzepiszKod,
+            this.MenuSpecjalne_PrzypiszUUID,
+            this.MenuSpecjalne_UsunKreski,
+            this.MenuSpecjalne_Importuj_NazwaSkrocona,
+            this.MenuSpecjalne_Geokoduj,
+            this.MenuSpecjalne_Scal,
+            this.MenuSpecjalne_Rozlacz,
+            this.MenuSpecjalne_UsunZbednych,
+            this.MenuSpecjalne_UsunSpacje,
+            this.MenuSpecjalne_UaktualnijHandlowcow,
+            this.Przycisk_UstawFlage,
+            this.Przycisk_UsunFlage,
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia,
+            this.MenuSpecjalne_PrzypiszDaneCentrali,
+            this.MenuSpecjalne_ZmienTyp_Firma,
+            this.MenuSpecjalne_PrzypiszRodzaj,
+            this.MenuSpecjalne_Wyslij_Mailing,
+            this.MenuSpecjalne_OsobaFizyczna,
+            this.MenuSpecjalne_Nieaktywny,
+            this.MenuSpecjalne_PrzypiszWojewodztwo,
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia_2,
+            this.MenuBDO_Weryfikuj,
+            this.BDO_UsunPowiazanie,
+            this.MenuSpecjalne_BezEmail,
+            this.PrzyciskPokazFizyczne,
+            this.PrzyciskPokazFirmy,
+            MenuImportuj_CSV_stary,
+            MenuImportuj_CSV_DABKOMP,
+            MenuImportuj_OsobyFizyczne,
+            this.LiczbaKontrahentowTekst,
+            this.ListaKontrahentow_DrzewoGrupTowarow});
+            this.PaskiNarzedzi.MainMenu = this.bar1;
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemCheckEdit1});
+            this.bar1.BarName = "Menu";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodajKontrahenta),
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikujKontrahenta),
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun),
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskZnajdzKontrahenta),
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskPokazWszystkich),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Import_Eksport),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne)});
+            this.bar1.Text = "Menu";
+            this.bar2.BarName = "Filtr";
+            this.bar2.DockRow = 1;
+            this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskPokazFizyczne),
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskPokazFirmy),
+            new DevExpress.XtraBars.LinkPersistInfo(this.ListaKontrahentow_DrzewoGrupTowarow),
+            new DevExpress.XtraBars.LinkPersistInfo(this.LiczbaKontrahentowTekst)});
+            this.bar2.Text = "Filtr";
+            this.PrzyciskDodajKontrahenta.Caption = "Dodaj";
+            this.PrzyciskDodajKontrahenta.Name = "PrzyciskDodajKontrahenta";
+            this.PrzyciskDodajKontrahenta.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.przycisk_dodaj_ItemClick);
+            this.PrzyciskModyfikujKontrahenta.Caption = "Modyfikuj";
+            this.PrzyciskModyfikujKontrahenta.Name = "PrzyciskModyfikujKontrahenta";
+            this.PrzyciskModyfikujKontrahenta.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskModyfikujKontrahenta_ItemClick);
+            this.PrzyciskUsun.Caption = "Usuń";
+            this.PrzyciskUsun.Name = "PrzyciskUsun";
+            this.PrzyciskUsun.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskUsun_ItemClick);
+            this.PrzyciskZnajdzKontrahenta.Caption = "Znajdź";
+            this.PrzyciskZnajdzKontrahenta.Name = "PrzyciskZnajdzKontrahenta";
+            this.PrzyciskZnajdzKontrahenta.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskZnajdzKontrahenta_ItemClick);
+            this.PrzyciskPokazWszystkich.Caption = "Pokaż wszystkich";
+            this.PrzyciskPokazWszystkich.Name = "PrzyciskPokazWszystkich";
+            this.PrzyciskPokazWszystkich.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPokazWszystkich_ItemClick);
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
+            this.Przycisk_Odswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Odswiez_ItemClick);
+            this.Menu_Import_Eksport.Caption = "Import / eksport";
+            this.Menu_Import_Eksport.Name = "Menu_Import_Eksport";
+            this.Menu_Import_Eksport.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_2006),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_2007),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Subiekt),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Verlag),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Medrek),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Forum3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_GM_SSW),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Import_Eksport_Eksport_CSV),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Import_Eksport_Import_SYNTOM),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_DBF_RECOMP),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Optima),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_2004),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_01System),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_WAPRO),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_WAPRO_DOS),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Import_Eksport_Import_DBF2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Import_Eksport_Import_DBF3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_WF_Fakturka),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Ewa),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Import_Eksport_Import_DBF4),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Symfonia),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_LITE),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_MDB_1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Forum2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Zlomiarz),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Forum1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Symfonia_20),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_SageSymfonia_DopiszNumery),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_FlySoft),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_ZPunkt),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_SOVA),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_SageForte),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_SymfoniaStart_F2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_RewizorGT),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_CDNXL),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_CDNXL_Akronimy),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_mBiuro),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Fakir),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Enova),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_CDNXL_Historia),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_FAKT),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLS),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLSX),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_WybranaBaza_AdresyArchiwalne),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_MDB_2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_FakturyExpress),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Forum_5X),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_InsertGT_KodyKontrahentow),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_MF),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_FireBird),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_CDNXL_AdresyArchiwalne),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_GM_FireBird),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_MSExcel),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_CDNXL_NumeryBDO),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuImportuj_Akcyza),
+            new DevExpress.XtraBars.LinkPersistInfo(MenuImportuj_CSV_stary),
+            new DevExpress.XtraBars.LinkPersistInfo(MenuImportuj_CSV_DABKOMP),
+            new DevExpress.XtraBars.LinkPersistInfo(MenuImportuj_OsobyFizyczne)});
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj.Name = "MenuDrukuj";
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDrukuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Koperty_C5),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Koperty_C6),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Koperty_DL)});
+            this.MenuSpecjalne.Caption = "Specjalne";
+            this.MenuSpecjalne.Name = "MenuSpecjalne";
+            this.MenuSpecjalne.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_ZniszczDane),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_PrzypiszGrupe),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_UsunGrupe),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Kopiuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_OdwolajGeokodowanie),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzepiszKod),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzypiszUUID),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_UsunKreski),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Importuj_NazwaSkrocona),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Geokoduj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Scal),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Rozlacz),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_UsunZbednych),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_UsunSpacje),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_UaktualnijHandlowcow),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UstawFlage),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UsunFlage),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzypiszMiejsceProwadzenia),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzypiszDaneCentrali),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_ZmienTyp_Firma),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzypiszRodzaj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Wyslij_Mailing),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_OsobaFizyczna),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Nieaktywny),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzypiszWojewodztwo),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzypiszMiejsceProwadzenia_2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuBDO_Weryfikuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.BDO_UsunPowiazanie),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_BezEmail)});
+            this.MenuImportuj_2006.Caption = "Importuj: 2006";
+            this.MenuImportuj_2006.Name = "MenuImportuj_2006";
+            this.MenuImportuj_2006.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_2006_ItemClick);
+            this.MenuImportuj_2007.Caption = "Importuj: 2007";
+            this.MenuImportuj_2007.Name = "MenuImportuj_2007";
+            this.MenuImportuj_2007.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_2007_ItemClick);
+            this.MenuImportuj_Subiekt.Caption = "Importuj: Subiekt";
+            this.MenuImportuj_Subiekt.Name = "MenuImportuj_Subiekt";
+            this.MenuImportuj_Subiekt.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Subiekt_ItemClick);
+            this.MenuImportuj_Verlag.Caption = "Importuj: Verlag";
+            this.MenuImportuj_Verlag.Name = "MenuImportuj_Verlag";
+            this.MenuImportuj_Verlag.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Verlag_ItemClick);
+            this.MenuImportuj_Medrek.Caption = "Importuj: Medrek";
+            this.MenuImportuj_Medrek.Name = "MenuImportuj_Medrek";
+            this.MenuImportuj_Medrek.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Medrek_ItemClick);
+            this.MenuImportuj_Forum3.Caption = "Importuj: Forum3";
+            this.MenuImportuj_Forum3.Name = "MenuImportuj_Forum3";
+            this.MenuImportuj_Forum3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Forum3_ItemClick);
+            this.MenuImportuj_GM_SSW.Caption = "Importuj: GM SSW";
+            this.MenuImportuj_GM_SSW.Name = "MenuImportuj_GM_SSW";
+            this.MenuImportuj_GM_SSW.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_GM_SSW_ItemClick);
+            this.Menu_Import_Eksport_Eksport_CSV.Caption = "Eksport CSV";
+            this.Menu_Import_Eksport_Eksport_CSV.Name = "Menu_Import_Eksport_Eksport_CSV";
+            this.Menu_Import_Eksport_Eksport_CSV.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_Import_Eksport_Eksport_CSV_ItemClick);
+            this.Menu_Import_Eksport_Import_SYNTOM.Caption = "Import SYNTOM";
+            this.Menu_Import_Eksport_Import_SYNTOM.Name = "Menu_Import_Eksport_Import_SYNTOM";
+            this.Menu_Import_Eksport_Import_SYNTOM.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_Import_Eksport_Import_SYNTOM_ItemClick);
+            this.MenuImportuj_DBF_RECOMP.Caption = "Importuj: DBF RECOMP";
+            this.MenuImportuj_DBF_RECOMP.Name = "MenuImportuj_DBF_RECOMP";
+            this.MenuImportuj_DBF_RECOMP.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_DBF_RECOMP_ItemClick);
+            this.MenuImportuj_Optima.Caption = "Importuj: Optima";
+            this.MenuImportuj_Optima.Name = "MenuImportuj_Optima";
+            this.MenuImportuj_Optima.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Optima_ItemClick);
+            this.MenuImportuj_2004.Caption = "Importuj: 2004";
+            this.MenuImportuj_2004.Name = "MenuImportuj_2004";
+            this.MenuImportuj_2004.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_2004_ItemClick);
+            this.MenuImportuj_01System.Caption = "Importuj: 01System";
+            this.MenuImportuj_01System.Name = "MenuImportuj_01System";
+            this.MenuImportuj_01System.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_01System_ItemClick);
+            this.MenuImportuj_WAPRO.Caption = "Importuj: WAPRO";
+            this.MenuImportuj_WAPRO.Name = "MenuImportuj_WAPRO";
+            this.MenuImportuj_WAPRO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_WAPRO_ItemClick);
+            this.MenuImportuj_WAPRO_DOS.Caption = "Importuj: WAPRO DOS";
+            this.MenuImportuj_WAPRO_DOS.Name = "MenuImportuj_WAPRO_DOS";
+            this.MenuImportuj_WAPRO_DOS.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_WAPRO_DOS_ItemClick);
+            this.Menu_Import_Eksport_Import_DBF2.Caption = "Import DBF2";
+            this.Menu_Import_Eksport_Import_DBF2.Name = "Menu_Import_Eksport_Import_DBF2";
+            this.Menu_Import_Eksport_Import_DBF2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_Import_Eksport_Import_DBF2_ItemClick);
+            this.Menu_Import_Eksport_Import_DBF3.Caption = "Import DBF3";
+            this.Menu_Import_Eksport_Import_DBF3.Name = "Menu_Import_Eksport_Import_DBF3";
+            this.Menu_Import_Eksport_Import_DBF3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_Import_Eksport_Import_DBF3_ItemClick);
+            this.MenuImportuj_WF_Fakturka.Caption = "Importuj: WF Fakturka";
+            this.MenuImportuj_WF_Fakturka.Name = "MenuImportuj_WF_Fakturka";
+            this.MenuImportuj_WF_Fakturka.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_WF_Fakturka_ItemClick);
+            this.MenuImportuj_Ewa.Caption = "Importuj: Ewa";
+            this.MenuImportuj_Ewa.Name = "MenuImportuj_Ewa";
+            this.MenuImportuj_Ewa.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Ewa_ItemClick);
+            this.Menu_Import_Eksport_Import_DBF4.Caption = "Import DBF4";
+            this.Menu_Import_Eksport_Import_DBF4.Name = "Menu_Import_Eksport_Import_DBF4";
+            this.Menu_Import_Eksport_Import_DBF4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_Import_Eksport_Import_DBF4_ItemClick);
+            this.MenuImportuj_Symfonia.Caption = "Importuj: Symfonia";
+            this.MenuImportuj_Symfonia.Name = "MenuImportuj_Symfonia";
+            this.MenuImportuj_Symfonia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Symfonia_ItemClick);
+            this.MenuImportuj_LITE.Caption = "Importuj: LITE";
+            this.MenuImportuj_LITE.Name = "MenuImportuj_LITE";
+            this.MenuImportuj_LITE.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_LITE_ItemClick);
+            this.MenuImportuj_MDB_1.Caption = "Importuj: MDB 1";
+            this.MenuImportuj_MDB_1.Name = "MenuImportuj_MDB_1";
+            this.MenuImportuj_MDB_1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_MDB_1_ItemClick);
+            this.MenuImportuj_Forum2.Caption = "Importuj: Forum2";
+            this.MenuImportuj_Forum2.Name = "MenuImportuj_Forum2";
+            this.MenuImportuj_Forum2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Forum2_ItemClick);
+            this.MenuImportuj_Zlomiarz.Caption = "Importuj: Zlomiarz";
+            this.MenuImportuj_Zlomiarz.Name = "MenuImportuj_Zlomiarz";
+            this.MenuImportuj_Zlomiarz.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Zlomiarz_ItemClick);
+            this.MenuImportuj_Forum1.Caption = "Importuj: Forum1";
+            this.MenuImportuj_Forum1.Name = "MenuImportuj_Forum1";
+            this.MenuImportuj_Forum1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Forum1_ItemClick);
+            this.MenuImportuj_Symfonia_20.Caption = "Importuj: Symfonia 20";
+            this.MenuImportuj_Symfonia_20.Name = "MenuImportuj_Symfonia_20";
+            this.MenuImportuj_Symfonia_20.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Symfonia_20_ItemClick);
+            this.MenuImportuj_SageSymfonia_DopiszNumery.Caption = "Importuj: SageSymfonia DopiszNumery";
+            this.MenuImportuj_SageSymfonia_DopiszNumery.Name = "MenuImportuj_SageSymfonia_DopiszNumery";
+            this.MenuImportuj_SageSymfonia_DopiszNumery.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_SageSymfonia_DopiszNumery_ItemClick);
+            this.MenuImportuj_FlySoft.Caption = "Importuj: FlySoft";
+            this.MenuImportuj_FlySoft.Name = "MenuImportuj_FlySoft";
+            this.MenuImportuj_FlySoft.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_FlySoft_ItemClick);
+            this.MenuImportuj_ZPunkt.Caption = "Importuj: ZPunkt";
+            this.MenuImportuj_ZPunkt.Name = "MenuImportuj_ZPunkt";
+            this.MenuImportuj_ZPunkt.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_ZPunkt_ItemClick);
+            this.MenuImportuj_SOVA.Caption = "Importuj: SOVA";
+            this.MenuImportuj_SOVA.Name = "MenuImportuj_SOVA";
+            this.MenuImportuj_SOVA.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_SOVA_ItemClick);
+            this.MenuImportuj_SageForte.Caption = "Importuj: SageForte";
+            this.MenuImportuj_SageForte.Name = "MenuImportuj_SageForte";
+            this.MenuImportuj_SageForte.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_SageForte_ItemClick);
+            this.MenuImportuj_SymfoniaStart_F2.Caption = "Importuj: SymfoniaStart F2";
+            this.MenuImportuj_SymfoniaStart_F2.Name = "MenuImportuj_SymfoniaStart_F2";
+            this.MenuImportuj_SymfoniaStart_F2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_SymfoniaStart_F2_ItemClick);
+            this.MenuEksportuj_RewizorGT.Caption = "Eksportuj: RewizorGT";
+            this.MenuEksportuj_RewizorGT.Name = "MenuEksportuj_RewizorGT";
+            this.MenuEksportuj_RewizorGT.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuEksportuj_RewizorGT_ItemClick);
+            this.MenuImportuj_CDNXL.Caption = "Importuj: CDNXL";
+            this.MenuImportuj_CDNXL.Name = "MenuImportuj_CDNXL";
+            this.MenuImportuj_CDNXL.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_CDNXL_ItemClick);
+            this.MenuImportuj_CDNXL_Akronimy.Caption = "Importuj: CDNXL Akronimy";
+            this.MenuImportuj_CDNXL_Akronimy.Name = "MenuImportuj_CDNXL_Akronimy";
+            this.MenuImportuj_CDNXL_Akronimy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_CDNXL_Akronimy_ItemClick);
+            this.MenuImportuj_mBiuro.Caption = "Importuj: mBiuro";
+            this.MenuImportuj_mBiuro.Name = "MenuImportuj_mBiuro";
+            this.MenuImportuj_mBiuro.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_mBiuro_ItemClick);
+            this.MenuImportuj_Fakir.Caption = "Importuj: Fakir";
+            this.MenuImportuj_Fakir.Name = "MenuImportuj_Fakir";
+            this.MenuImportuj_Fakir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Fakir_ItemClick);
+            this.MenuImportuj_Enova.Caption = "Importuj: Enova";
+            this.MenuImportuj_Enova.Name = "MenuImportuj_Enova";
+            this.MenuImportuj_Enova.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Enova_ItemClick);
+            this.MenuImportuj_CDNXL_Historia.Caption = "Importuj: CDNXL Historia";
+            this.MenuImportuj_CDNXL_Historia.Name = "MenuImportuj_CDNXL_Historia";
+            this.MenuImportuj_CDNXL_Historia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_CDNXL_Historia_ItemClick);
+            this.MenuImportuj_FAKT.Caption = "Importuj: FAKT";
+            this.MenuImportuj_FAKT.Name = "MenuImportuj_FAKT";
+            this.MenuImportuj_FAKT.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_FAKT_ItemClick);
+            this.MenuEksportuj_XLS.Caption = "Eksportuj: XLS";
+            this.MenuEksportuj_XLS.Name = "MenuEksportuj_XLS";
+            this.MenuEksportuj_XLS.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuEksportuj_XLS_ItemClick);
+            this.MenuEksportuj_XLSX.Caption = "Eksportuj: XLSX";
+            this.MenuEksportuj_XLSX.Name = "MenuEksportuj_XLSX";
+            this.MenuEksportuj_XLSX.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuEksportuj_XLSX_ItemClick);
+            this.MenuImportuj_WybranaBaza_AdresyArchiwalne.Caption = "Importuj: WybranaBaza AdresyArchiwalne";
+            this.MenuImportuj_WybranaBaza_AdresyArchiwalne.Name = "MenuImportuj_WybranaBaza_AdresyArchiwalne";
+            this.MenuImportuj_WybranaBaza_AdresyArchiwalne.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_WybranaBaza_AdresyArchiwalne_ItemClick);
+            this.MenuImportuj_MDB_2.Caption = "Importuj: MDB 2";
+            this.MenuImportuj_MDB_2.Name = "MenuImportuj_MDB_2";
+            this.MenuImportuj_MDB_2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_MDB_2_ItemClick);
+            this.MenuImportuj_FakturyExpress.Caption = "Importuj: FakturyExpress";
+            this.MenuImportuj_FakturyExpress.Name = "MenuImportuj_FakturyExpress";
+            this.MenuImportuj_FakturyExpress.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_FakturyExpress_ItemClick);
+            this.MenuImportuj_Forum_5X.Caption = "Importuj: Forum 5X";
+            this.MenuImportuj_Forum_5X.Name = "MenuImportuj_Forum_5X";
+            this.MenuImportuj_Forum_5X.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Forum_5X_ItemClick);
+            this.MenuImportuj_InsertGT_KodyKontrahentow.Caption = "Importuj: InsertGT KodyKontrahentow";
+            this.MenuImportuj_InsertGT_KodyKontrahentow.Name = "MenuImportuj_InsertGT_KodyKontrahentow";
+            this.MenuImportuj_InsertGT_KodyKontrahentow.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_InsertGT_KodyKontrahentow_ItemClick);
+            this.MenuImportuj_MF.Caption = "Importuj: MF";
+            this.MenuImportuj_MF.Name = "MenuImportuj_MF";
+            this.MenuImportuj_MF.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_MF_ItemClick);
+            this.MenuImportuj_FireBird.Caption = "Importuj: FireBird";
+            this.MenuImportuj_FireBird.Name = "MenuImportuj_FireBird";
+            this.MenuImportuj_FireBird.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_FireBird_ItemClick);
+            this.MenuImportuj_CDNXL_AdresyArchiwalne.Caption = "Importuj: CDNXL AdresyArchiwalne";
+            this.MenuImportuj_CDNXL_AdresyArchiwalne.Name = "MenuImportuj_CDNXL_AdresyArchiwalne";
+            this.MenuImportuj_CDNXL_AdresyArchiwalne.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_CDNXL_AdresyArchiwalne_ItemClick);
+            this.MenuImportuj_GM_FireBird.Caption = "Importuj: GM FireBird";
+            this.MenuImportuj_GM_FireBird.Name = "MenuImportuj_GM_FireBird";
+            this.MenuImportuj_GM_FireBird.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_GM_FireBird_ItemClick);
+            this.MenuImportuj_MSExcel.Caption = "Importuj: MSExcel";
+            this.MenuImportuj_MSExcel.Name = "MenuImportuj_MSExcel";
+            this.MenuImportuj_MSExcel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_MSExcel_ItemClick);
+            this.MenuImportuj_CDNXL_NumeryBDO.Caption = "Importuj: CDNXL NumeryBDO";
+            this.MenuImportuj_CDNXL_NumeryBDO.Name = "MenuImportuj_CDNXL_NumeryBDO";
+            this.MenuImportuj_CDNXL_NumeryBDO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_CDNXL_NumeryBDO_ItemClick);
+            this.MenuImportuj_Akcyza.Caption = "Importuj: Akcyza";
+            this.MenuImportuj_Akcyza.Name = "MenuImportuj_Akcyza";
+            this.MenuImportuj_Akcyza.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_Akcyza_ItemClick);
+            this.PrzyciskDrukuj.Caption = "Drukuj listę";
+            this.PrzyciskDrukuj.Name = "PrzyciskDrukuj";
+            this.PrzyciskDrukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskDrukuj_ItemClick);
+            this.MenuDrukuj_Koperty_C5.Caption = "Koperty C5";
+            this.MenuDrukuj_Koperty_C5.Name = "MenuDrukuj_Koperty_C5";
+            this.MenuDrukuj_Koperty_C5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Koperty_C5_ItemClick);
+            this.MenuDrukuj_Koperty_C6.Caption = "Koperty C6";
+            this.MenuDrukuj_Koperty_C6.Name = "MenuDrukuj_Koperty_C6";
+            this.MenuDrukuj_Koperty_C6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Koperty_C6_ItemClick);
+            this.MenuDrukuj_Koperty_DL.Caption = "Koperty DL";
+            this.MenuDrukuj_Koperty_DL.Name = "MenuDrukuj_Koperty_DL";
+            this.MenuDrukuj_Koperty_DL.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Koperty_DL_ItemClick);
+            this.MenuSpecjalne_ZniszczDane.Caption = "ZniszczDane";
+            this.MenuSpecjalne_ZniszczDane.Name = "MenuSpecjalne_ZniszczDane";
+            this.MenuSpecjalne_ZniszczDane.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_ZniszczDane_ItemClick);
+            this.Przycisk_PrzypiszGrupe.Caption = "Przypisz grupę";
+            this.Przycisk_PrzypiszGrupe.Name = "Przycisk_PrzypiszGrupe";
+            this.Przycisk_PrzypiszGrupe.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_PrzypiszGrupe_ItemClick);
+            this.MenuSpecjalne_UsunGrupe.Caption = "UsunGrupe";
+            this.MenuSpecjalne_UsunGrupe.Name = "MenuSpecjalne_UsunGrupe";
+            this.MenuSpecjalne_UsunGrupe.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_UsunGrupe_ItemClick);
+            this.MenuSpecjalne_Kopiuj.Caption = "Kopiuj";
+            this.MenuSpecjalne_Kopiuj.Name = "MenuSpecjalne_Kopiuj";
+            this.MenuSpecjalne_Kopiuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Kopiuj_ItemClick);
+            this.MenuSpecjalne_OdwolajGeokodowanie.Caption = "OdwolajGeokodowanie";
+            this.MenuSpecjalne_OdwolajGeokodowanie.Name = "MenuSpecjalne_OdwolajGeokodowanie";
+            this.MenuSpecjalne_OdwolajGeokodowanie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_OdwolajGeokodowanie_ItemClick);
+            this.MenuSpecjalne_PrzepiszKod.Caption = "PrzepiszKod";
+            this.MenuSpecjalne_PrzepiszKod.Name = "MenuSpecjalne_PrzepiszKod";
+            this.MenuSpecjalne_PrzepiszKod.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_PrzepiszKod_ItemClick);
+            this.MenuSpecjalne_PrzypiszUUID.Caption = "PrzypiszUUID";
+            this.MenuSpecjalne_PrzypiszUUID.Name = "MenuSpecjalne_PrzypiszUUID";
+            this.MenuSpecjalne_PrzypiszUUID.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_PrzypiszUUID_ItemClick);
+            this.MenuSpecjalne_UsunKreski.Caption = "UsunKreski";
+            this.MenuSpecjalne_UsunKreski.Name = "MenuSpecjalne_UsunKreski";
+            this.MenuSpecjalne_UsunKreski.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_UsunKreski_ItemClick);
+            this.MenuSpecjalne_Importuj_NazwaSkrocona.Caption = "Importuj NazwaSkrocona";
+            this.MenuSpecjalne_Importuj_NazwaSkrocona.Name = "MenuSpecjalne_Importuj_NazwaSkrocona";
+            this.MenuSpecjalne_Importuj_NazwaSkrocona.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Importuj_NazwaSkrocona_ItemClick);
+            this.MenuSpecjalne_Geokoduj.Caption = "Geokoduj";
+            this.MenuSpecjalne_Geokoduj.Name = "MenuSpecjalne_Geokoduj";
+            this.MenuSpecjalne_Geokoduj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Geokoduj_ItemClick);
+            this.MenuSpecjalne_Scal.Caption = "Scal";
+            this.MenuSpecjalne_Scal.Name = "MenuSpecjalne_Scal";
+            this.MenuSpecjalne_Scal.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Scal_ItemClick);
+            this.MenuSpecjalne_Rozlacz.Caption = "Rozlacz";
+            this.MenuSpecjalne_Rozlacz.Name = "MenuSpecjalne_Rozlacz";
+            this.MenuSpecjalne_Rozlacz.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Rozlacz_ItemClick);
+            this.MenuSpecjalne_UsunZbednych.Caption = "UsunZbednych";
+            this.MenuSpecjalne_UsunZbednych.Name = "MenuSpecjalne_UsunZbednych";
+            this.MenuSpecjalne_UsunZbednych.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_UsunZbednych_ItemClick);
+            this.MenuSpecjalne_UsunSpacje.Caption = "UsunSpacje";
+            this.MenuSpecjalne_UsunSpacje.Name = "MenuSpecjalne_UsunSpacje";
+            this.MenuSpecjalne_UsunSpacje.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_UsunSpacje_ItemClick);
+            this.MenuSpecjalne_UaktualnijHandlowcow.Caption = "UaktualnijHandlowcow";
+            this.MenuSpecjalne_UaktualnijHandlowcow.Name = "MenuSpecjalne_UaktualnijHandlowcow";
+            this.MenuSpecjalne_UaktualnijHandlowcow.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_UaktualnijHandlowcow_ItemClick);
+            this.Przycisk_UstawFlage.Caption = "Ustaw flagę";
+            this.Przycisk_UstawFlage.Name = "Przycisk_UstawFlage";
+            this.Przycisk_UstawFlage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_UstawFlage_ItemClick);
+            this.Przycisk_UsunFlage.Caption = "Usuń flagę";
+            this.Przycisk_UsunFlage.Name = "Przycisk_UsunFlage";
+            this.Przycisk_UsunFlage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_UsunFlage_ItemClick);
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia.Caption = "PrzypiszMiejsceProwadzenia";
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia.Name = "MenuSpecjalne_PrzypiszMiejsceProwadzenia";
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_PrzypiszMiejsceProwadzenia_ItemClick);
+            this.MenuSpecjalne_PrzypiszDaneCentrali.Caption = "PrzypiszDaneCentrali";
+            this.MenuSpecjalne_PrzypiszDaneCentrali.Name = "MenuSpecjalne_PrzypiszDaneCentrali";
+            this.MenuSpecjalne_PrzypiszDaneCentrali.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_PrzypiszDaneCentrali_ItemClick);
+            this.MenuSpecjalne_ZmienTyp_Firma.Caption = "ZmienTyp Firma";
+            this.MenuSpecjalne_ZmienTyp_Firma.Name = "MenuSpecjalne_ZmienTyp_Firma";
+            this.MenuSpecjalne_ZmienTyp_Firma.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_ZmienTyp_Firma_ItemClick);
+            this.MenuSpecjalne_PrzypiszRodzaj.Caption = "PrzypiszRodzaj";
+            this.MenuSpecjalne_PrzypiszRodzaj.Name = "MenuSpecjalne_PrzypiszRodzaj";
+            this.MenuSpecjalne_PrzypiszRodzaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_PrzypiszRodzaj_ItemClick);
+            this.MenuSpecjalne_Wyslij_Mailing.Caption = "Wyslij Mailing";
+            this.MenuSpecjalne_Wyslij_Mailing.Name = "MenuSpecjalne_Wyslij_Mailing";
+            this.MenuSpecjalne_Wyslij_Mailing.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Wyslij_Mailing_ItemClick);
+            this.MenuSpecjalne_OsobaFizyczna.Caption = "OsobaFizyczna";
+            this.MenuSpecjalne_OsobaFizyczna.Name = "MenuSpecjalne_OsobaFizyczna";
+            this.MenuSpecjalne_OsobaFizyczna.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_OsobaFizyczna_ItemClick);
+            this.MenuSpecjalne_Nieaktywny.Caption = "Nieaktywny";
+            this.MenuSpecjalne_Nieaktywny.Name = "MenuSpecjalne_Nieaktywny";
+            this.MenuSpecjalne_Nieaktywny.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Nieaktywny_ItemClick);
+            this.MenuSpecjalne_PrzypiszWojewodztwo.Caption = "PrzypiszWojewodztwo";
+            this.MenuSpecjalne_PrzypiszWojewodztwo.Name = "MenuSpecjalne_PrzypiszWojewodztwo";
+            this.MenuSpecjalne_PrzypiszWojewodztwo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_PrzypiszWojewodztwo_ItemClick);
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia_2.Caption = "PrzypiszMiejsceProwadzenia 2";
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia_2.Name = "MenuSpecjalne_PrzypiszMiejsceProwadzenia_2";
+            this.MenuSpecjalne_PrzypiszMiejsceProwadzenia_2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_PrzypiszMiejsceProwadzenia_2_ItemClick);
+            this.MenuBDO_Weryfikuj.Caption = "BDO: weryfikuj";
+            this.MenuBDO_Weryfikuj.Name = "MenuBDO_Weryfikuj";
+            this.MenuBDO_Weryfikuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuBDO_Weryfikuj_ItemClick);
+            this.BDO_UsunPowiazanie.Caption = "BDO: usuń powiązanie";
+            this.BDO_UsunPowiazanie.Name = "BDO_UsunPowiazanie";
+            this.BDO_UsunPowiazanie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BDO_UsunPowiazanie_ItemClick);
+            this.MenuSpecjalne_BezEmail.Caption = "BezEmail";
+            this.MenuSpecjalne_BezEmail.Name = "MenuSpecjalne_BezEmail";
+            this.MenuSpecjalne_BezEmail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_BezEmail_ItemClick);
+            this.PrzyciskPokazFizyczne.Caption = "Osoby fizyczne";
+            this.PrzyciskPokazFizyczne.Name = "PrzyciskPokazFizyczne";
+            this.PrzyciskPokazFizyczne.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPokazFizyczne_ItemClick);
+            this.PrzyciskPokazFirmy.Caption = "Firmy";
+            this.PrzyciskPokazFirmy.Name = "PrzyciskPokazFirmy";
+            this.PrzyciskPokazFirmy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPokazFirmy_ItemClick);
+            MenuImportuj_CSV_stary.Caption = "Importuj: CSV stary";
+            MenuImportuj_CSV_stary.Name = "MenuImportuj_CSV_stary";
+            MenuImportuj_CSV_stary.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_CSV_stary_ItemClick);
+            MenuImportuj_CSV_DABKOMP.Caption = "Importuj: CSV DABKOMP";
+            MenuImportuj_CSV_DABKOMP.Name = "MenuImportuj_CSV_DABKOMP";
+            MenuImportuj_CSV_DABKOMP.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_CSV_DABKOMP_ItemClick);
+            MenuImportuj_OsobyFizyczne.Caption = "Importuj: OsobyFizyczne";
+            MenuImportuj_OsobyFizyczne.Name = "MenuImportuj_OsobyFizyczne";
+            MenuImportuj_OsobyFizyczne.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuImportuj_OsobyFizyczne_ItemClick);
+            this.LiczbaKontrahentowTekst.Caption = "Kontrahentów: 0";
+            this.LiczbaKontrahentowTekst.Name = "LiczbaKontrahentowTekst";
+            this.ListaKontrahentow_DrzewoGrupTowarow.Caption = "Grupy towarów";
+            this.ListaKontrahentow_DrzewoGrupTowarow.Edit = this.repositoryItemCheckEdit1;
+            this.ListaKontrahentow_DrzewoGrupTowarow.Name = "ListaKontrahentow_DrzewoGrupTowarow";
+            this.ListaKontrahentow_DrzewoGrupTowarow.EditValueChanged += new System.EventHandler(this.ListaKontrahentow_DrzewoGrupTowarow_EditValueChanged);
+            this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
+            this.Lista.DataSource = this.Dane;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.Name = "Lista";
+            this.Lista.DoubleClick += new System.EventHandler(this.lista_DoubleClick);
+            this.Lista.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lista_KeyDown);
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.KolumnaKod,
+            this.KolumnaNazwa,
+            this.colNazwaSkrocona,
+            this.KolumnaMiasto,
+            this.colKodPocztowy,
+            this.KolumnaUlica,
+            this.KolumnaNumerDomu,
+            this.ListaKontrahentow_Telefon,
+            this.colAdresEmail,
+            this.KolumnaPesel,
+            this.KolumnaDowod});
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.OptionsView.ShowGroupPanel = false;
+            this.WidokListy.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.WidokListy_CustomColumnSort);
+            this.WidokListy.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.WidokListy_RowStyle);
+            this.KolumnaKod.Caption = "Kod";
+            this.KolumnaKod.FieldName = "KodKontrahenta";
+            this.KolumnaKod.Name = "KolumnaKod";
+            this.KolumnaKod.Visible = true;
+            this.KolumnaKod.VisibleIndex = 0;
+            this.KolumnaNazwa.Caption = "Nazwa";
+            this.KolumnaNazwa.FieldName = "Nazwa";
+            this.KolumnaNazwa.Name = "KolumnaNazwa";
+            this.KolumnaNazwa.Visible = true;
+            this.KolumnaNazwa.VisibleIndex = 1;
+            this.colNazwaSkrocona.Caption = "Nazwa skrócona";
+            this.colNazwaSkrocona.FieldName = "NazwaSkrocona";
+            this.colNazwaSkrocona.Name = "colNazwaSkrocona";
+            this.colNazwaSkrocona.Visible = true;
+            this.colNazwaSkrocona.VisibleIndex = 2;
+            this.KolumnaMiasto.Caption = "Miasto";
+            this.KolumnaMiasto.FieldName = "Miasto";
+            this.KolumnaMiasto.Name = "KolumnaMiasto";
+            this.KolumnaMiasto.Visible = true;
+            this.KolumnaMiasto.VisibleIndex = 3;
+            this.colKodPocztowy.Caption = "Kod pocztowy";
+            this.colKodPocztowy.FieldName = "KodPocztowy";
+            this.colKodPocztowy.Name = "colKodPocztowy";
+            this.colKodPocztowy.Visible = true;
+            this.colKodPocztowy.VisibleIndex = 4;
+            this.KolumnaUlica.Caption = "Ulica";
+            this.KolumnaUlica.FieldName = "Ulica";
+            this.KolumnaUlica.Name = "KolumnaUlica";
+            this.KolumnaUlica.Visible = true;
+            this.KolumnaUlica.VisibleIndex = 5;
+            this.KolumnaNumerDomu.Caption = "Nr domu";
+            this.KolumnaNumerDomu.FieldName = "NumerDomu";
+            this.KolumnaNumerDomu.Name = "KolumnaNumerDomu";
+            this.KolumnaNumerDomu.Visible = true;
+            this.KolumnaNumerDomu.VisibleIndex = 6;
+            this.ListaKontrahentow_Telefon.Caption = "Telefon";
+            this.ListaKontrahentow_Telefon.FieldName = "Telefon";
+            this.ListaKontrahentow_Telefon.Name = "ListaKontrahentow_Telefon";
+            this.ListaKontrahentow_Telefon.Visible = true;
+            this.ListaKontrahentow_Telefon.VisibleIndex = 7;
+            this.colAdresEmail.Caption = "E-mail";
+            this.colAdresEmail.FieldName = "AdresEmail";
+            this.colAdresEmail.Name = "colAdresEmail";
+            this.colAdresEmail.Visible = true;
+            this.colAdresEmail.VisibleIndex = 8;
+            this.KolumnaPesel.Caption = "PESEL";
+            this.KolumnaPesel.FieldName = "Pesel";
+            this.KolumnaPesel.Name = "KolumnaPesel";
+            this.KolumnaPesel.Visible = true;
+            this.KolumnaPesel.VisibleIndex = 9;
+            this.KolumnaDowod.Caption = "Dowód osobisty";
+            this.KolumnaDowod.FieldName = "DowodOsobisty";
+            this.KolumnaDowod.Name = "KolumnaDowod";
+            this.KolumnaDowod.Visible = true;
+            this.KolumnaDowod.VisibleIndex = 10;
+            this.WidokDrzewa.Name = "WidokDrzewa";
+            this.WidokDrzewa.AfterCheckNode += new DevExpress.XtraTreeList.NodeEventHandler(this.WidokDrzewa_AfterCheckNode);
+            this.PrzyciskOK.Name = "PrzyciskOK";
+            this.PrzyciskOK.Text = "Wybierz";
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.layoutControl1.Controls.Add(this.WidokDrzewa);
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControl1.Controls.Add(this.PrzyciskOK);
+            this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.Kontener_GrupyTowaru,
+            this.layoutControlItem1,
+            this.Kontener_PrzyciskOK,
+            this.Kontener_PrzyciskAnuluj});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.TextVisible = false;
+            this.Kontener_GrupyTowaru.Control = this.WidokDrzewa;
+            this.Kontener_GrupyTowaru.Name = "Kontener_GrupyTowaru";
+            this.Kontener_GrupyTowaru.TextVisible = false;
+            this.layoutControlItem1.Control = this.Lista;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.TextVisible = false;
+            this.Kontener_PrzyciskOK.Control = this.PrzyciskOK;
+            this.Kontener_PrzyciskOK.Name = "Kontener_PrzyciskOK";
+            this.Kontener_PrzyciskOK.TextVisible = false;
+            this.Kontener_PrzyciskAnuluj.Control = this.PrzyciskAnuluj;
+            this.Kontener_PrzyciskAnuluj.Name = "Kontener_PrzyciskAnuluj";
+            this.Kontener_PrzyciskAnuluj.TextVisible = false;
+            this.Kontener_GrupyTowaru.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            this.Dane.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
+            this.CancelButton = this.PrzyciskAnuluj;
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "ListaKontrahentow_Okno";
+            this.Text = "Kontrahenci";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ListaKontrahentow_Okno_FormClosing);
+            this.Load += new System.EventHandler(this.ListaKontrahentow_Okno_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.Lista)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WidokListy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WidokDrzewa)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Dane)).EndInit();
+            this.ResumeLayout(false);
         }
     }
 }
