@@ -110,6 +110,129 @@ namespace Allemex.Faktury
         private TextEdit KontoWN_VAT;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+        private void InitializeComponent()
+        {
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Schemat = new DevExpress.XtraEditors.TextEdit();
+            this.Nazwa = new DevExpress.XtraEditors.TextEdit();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskZapisz = new DevExpress.XtraEditors.SimpleButton();
+            this.TypNumeracji = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.KolejnyNumer = new DevExpress.XtraEditors.SpinEdit();
+            this.RejestrKsiegowy = new DevExpress.XtraEditors.TextEdit();
+            this.Konto_WN = new DevExpress.XtraEditors.TextEdit();
+            this.Konto_MA = new DevExpress.XtraEditors.TextEdit();
+            this.KontoMA_VAT = new DevExpress.XtraEditors.TextEdit();
+            this.KontoVAT_Stawki = new DevExpress.XtraEditors.TextEdit();
+            this.KontoWN_VAT = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            this.SuspendLayout();
+            this.Schemat.Name = "Schemat";
+            this.layoutControl1.Controls.Add(this.Schemat);
+            this.Nazwa.Name = "Nazwa";
+            this.layoutControl1.Controls.Add(this.Nazwa);
+            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
+            this.PrzyciskZapisz.Name = "PrzyciskZapisz";
+            this.PrzyciskZapisz.Text = "Zapisz";
+            this.PrzyciskZapisz.Click += new System.EventHandler(this.PrzyciskZapisz_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskZapisz);
+            this.TypNumeracji.Name = "TypNumeracji";
+            this.layoutControl1.Controls.Add(this.TypNumeracji);
+            this.KolejnyNumer.Name = "KolejnyNumer";
+            this.layoutControl1.Controls.Add(this.KolejnyNumer);
+            this.RejestrKsiegowy.Name = "RejestrKsiegowy";
+            this.layoutControl1.Controls.Add(this.RejestrKsiegowy);
+            this.Konto_WN.Name = "Konto_WN";
+            this.layoutControl1.Controls.Add(this.Konto_WN);
+            this.Konto_MA.Name = "Konto_MA";
+            this.layoutControl1.Controls.Add(this.Konto_MA);
+            this.KontoMA_VAT.Name = "KontoMA_VAT";
+            this.layoutControl1.Controls.Add(this.KontoMA_VAT);
+            this.KontoVAT_Stawki.Name = "KontoVAT_Stawki";
+            this.layoutControl1.Controls.Add(this.KontoVAT_Stawki);
+            this.KontoWN_VAT.Name = "KontoWN_VAT";
+            this.layoutControl1.Controls.Add(this.KontoWN_VAT);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.layoutControlItem3,
+            this.layoutControlItem4,
+            this.layoutControlItem5,
+            this.layoutControlItem6,
+            this.layoutControlItem7,
+            this.layoutControlItem8,
+            this.layoutControlItem9,
+            this.layoutControlItem10,
+            this.layoutControlItem11,
+            this.layoutControlItem12});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControlItem1.Control = this.Schemat;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Text = "Schemat";
+            this.layoutControlItem2.Control = this.Nazwa;
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Text = "Nazwa";
+            this.layoutControlItem3.Control = this.PrzyciskAnuluj;
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Text = "PrzyciskAnuluj";
+            this.layoutControlItem3.TextVisible = false;
+            this.layoutControlItem4.Control = this.PrzyciskZapisz;
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Text = "PrzyciskZapisz";
+            this.layoutControlItem4.TextVisible = false;
+            this.layoutControlItem5.Control = this.TypNumeracji;
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Text = "TypNumeracji";
+            this.layoutControlItem6.Control = this.KolejnyNumer;
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Text = "KolejnyNumer";
+            this.layoutControlItem7.Control = this.RejestrKsiegowy;
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Text = "RejestrKsiegowy";
+            this.layoutControlItem8.Control = this.Konto_WN;
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Text = "Konto WN";
+            this.layoutControlItem9.Control = this.Konto_MA;
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Text = "Konto MA";
+            this.layoutControlItem10.Control = this.KontoMA_VAT;
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Text = "KontoMA VAT";
+            this.layoutControlItem11.Control = this.KontoVAT_Stawki;
+            this.layoutControlItem11.Name = "layoutControlItem11";
+            this.layoutControlItem11.Text = "KontoVAT Stawki";
+            this.layoutControlItem12.Control = this.KontoWN_VAT;
+            this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.Text = "KontoWN VAT";
+            this.ClientSize = new System.Drawing.Size(480, 444);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "FakturaVATZakup_Seria_Okno";
+            this.Text = "Seria faktur zakupu";
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
         private void FakturaVATZakup_Seria_Okno_Load(object sender, EventArgs e)
         {
         }
