@@ -78,5 +78,36 @@ namespace Allemex.Tests
                 });
             });
         }
+        [Fact]
+        public void GroupEditorRejectsABlankNameAndTakesNameAndColourOnOk()
+        {
+            WithSession(sesja =>
+            {
+                OnSta(() =>
+                {
+                    var grupa = new GrupaKontrahentow(sesja) { NazwaGrupy = "Stara" };
+                    using (var okno = new GrupaKontrahentowOkno { xModel = grupa })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var nazwa = Field<TextEdit>(okno, "Nazwa");
+                        var ok = Field<SimpleButton>(okno, "PrzyciskOK");
+                        Assert.Equal("Stara", nazwa.Text);
+
+                        nazwa.Text = "   ";
+                        ok.PerformClick();
+                        Assert.Equal("Podaj nazwę grupy", nazwa.ErrorText);
+                        Assert.Equal(DialogResult.None, okno.DialogResult);
+
+                        nazwa.Text = "Złom stalowy";
+                        Field<ColorPickEdit>(okno, "cmbKolor").Color = System.Drawing.Color.FromArgb(255, 10, 20, 30);
+                        ok.PerformClick();
+                        Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    }
+                    Assert.Equal("Złom stalowy", grupa.NazwaGrupy);
+                    Assert.Equal(System.Drawing.Color.FromArgb(255, 10, 20, 30).ToArgb(), grupa.Kolor.ToArgb());
+                });
+            });
+        }
     }
 }

@@ -254,6 +254,287 @@ namespace Allemex.Dokumenty
         
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.data_wystawienia = new DevExpress.XtraEditors.DateEdit();
+            this.numer = new DevExpress.XtraEditors.TextEdit();
+            this.data_zakonczenia = new DevExpress.XtraEditors.DateEdit();
+            this.nazwa_uslugi = new DevExpress.XtraEditors.TextEdit();
+            this.cena_netto = new DevExpress.XtraEditors.CalcEdit();
+            this.liczba_osob = new DevExpress.XtraEditors.SpinEdit();
+            this.stawka_vat = new DevExpress.XtraEditors.CalcEdit();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.PrzyciskWystawFVAT = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskOdswiez = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton2 = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.link_nazwa_uslugi = new System.Windows.Forms.LinkLabel();
+            this.pkwiu = new DevExpress.XtraEditors.TextEdit();
+            this.link_pkwiu = new System.Windows.Forms.LinkLabel();
+            this.PrzyciskNowyAneks = new DevExpress.XtraEditors.SimpleButton();
+            this.ListaAneksow = new DevExpress.XtraGrid.GridControl();
+            this.PrzyciskUsunAneks = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_DrukujAneks = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskModyfikujAneks = new DevExpress.XtraEditors.SimpleButton();
+            this.Komentarz = new DevExpress.XtraEditors.TextEdit();
+            this.Rozwiazana = new DevExpress.XtraEditors.CheckEdit();
+            this.Link_WybierzSerie = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.Link_DodajKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.LinkWybierzKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.WidokListyAneksow = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.lista_obiektow = new DevExpress.Xpo.XPCollection(this.components);
+            this.lista_obiektow_aneksy = new DevExpress.Xpo.XPCollection(this.components);
+            this.Kontrahenci = new DevExpress.Xpo.XPCollection(this.components);
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem16 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem18 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem21 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem25 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem26 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem27 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem28 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            this.SuspendLayout();
+            this.PrzyciskOK.Name = "PrzyciskOK";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskOK);
+            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
+            this.data_wystawienia.Name = "data_wystawienia";
+            this.layoutControl1.Controls.Add(this.data_wystawienia);
+            this.numer.Name = "numer";
+            this.layoutControl1.Controls.Add(this.numer);
+            this.data_zakonczenia.Name = "data_zakonczenia";
+            this.layoutControl1.Controls.Add(this.data_zakonczenia);
+            this.nazwa_uslugi.Name = "nazwa_uslugi";
+            this.layoutControl1.Controls.Add(this.nazwa_uslugi);
+            this.cena_netto.Name = "cena_netto";
+            this.cena_netto.Click += new System.EventHandler(this.cena_netto_Click);
+            this.layoutControl1.Controls.Add(this.cena_netto);
+            this.liczba_osob.Name = "liczba_osob";
+            this.liczba_osob.Click += new System.EventHandler(this.liczba_osob_Click);
+            this.layoutControl1.Controls.Add(this.liczba_osob);
+            this.stawka_vat.Name = "stawka_vat";
+            this.layoutControl1.Controls.Add(this.stawka_vat);
+            this.Lista.Name = "Lista";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.GridControl = this.Lista;
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.PrzyciskWystawFVAT.Name = "PrzyciskWystawFVAT";
+            this.PrzyciskWystawFVAT.Text = "WystawFVAT";
+            this.PrzyciskWystawFVAT.Click += new System.EventHandler(this.PrzyciskWystawFVAT_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskWystawFVAT);
+            this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
+            this.PrzyciskOdswiez.Text = "Odswiez";
+            this.PrzyciskOdswiez.Click += new System.EventHandler(this.PrzyciskOdswiez_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskOdswiez);
+            this.simpleButton2.Name = "simpleButton2";
+            this.simpleButton2.Text = "simpleButton2";
+            this.layoutControl1.Controls.Add(this.simpleButton2);
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Text = "simpleButton1";
+            this.layoutControl1.Controls.Add(this.simpleButton1);
+            this.link_nazwa_uslugi.Name = "link_nazwa_uslugi";
+            this.link_nazwa_uslugi.Text = "nazwa uslugi";
+            this.link_nazwa_uslugi.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_nazwa_uslugi_LinkClicked);
+            this.layoutControl1.Controls.Add(this.link_nazwa_uslugi);
+            this.pkwiu.Name = "pkwiu";
+            this.layoutControl1.Controls.Add(this.pkwiu);
+            this.link_pkwiu.Name = "link_pkwiu";
+            this.link_pkwiu.Text = "pkwiu";
+            this.link_pkwiu.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_pkwiu_LinkClicked);
+            this.layoutControl1.Controls.Add(this.link_pkwiu);
+            this.PrzyciskNowyAneks.Name = "PrzyciskNowyAneks";
+            this.PrzyciskNowyAneks.Text = "NowyAneks";
+            this.PrzyciskNowyAneks.Click += new System.EventHandler(this.PrzyciskNowyAneks_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskNowyAneks);
+            this.ListaAneksow.Name = "ListaAneksow";
+            this.ListaAneksow.MainView = this.WidokListyAneksow;
+            this.WidokListyAneksow.GridControl = this.ListaAneksow;
+            this.layoutControl1.Controls.Add(this.ListaAneksow);
+            this.PrzyciskUsunAneks.Name = "PrzyciskUsunAneks";
+            this.PrzyciskUsunAneks.Text = "UsunAneks";
+            this.PrzyciskUsunAneks.Click += new System.EventHandler(this.PrzyciskUsunAneks_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskUsunAneks);
+            this.Przycisk_DrukujAneks.Name = "Przycisk_DrukujAneks";
+            this.Przycisk_DrukujAneks.Text = "DrukujAneks";
+            this.Przycisk_DrukujAneks.Click += new System.EventHandler(this.Przycisk_DrukujAneks_Click);
+            this.layoutControl1.Controls.Add(this.Przycisk_DrukujAneks);
+            this.PrzyciskModyfikujAneks.Name = "PrzyciskModyfikujAneks";
+            this.PrzyciskModyfikujAneks.Text = "ModyfikujAneks";
+            this.PrzyciskModyfikujAneks.Click += new System.EventHandler(this.PrzyciskModyfikujAneks_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskModyfikujAneks);
+            this.Komentarz.Name = "Komentarz";
+            this.layoutControl1.Controls.Add(this.Komentarz);
+            this.Rozwiazana.Name = "Rozwiazana";
+            this.Rozwiazana.Text = "Rozwiazana";
+            this.layoutControl1.Controls.Add(this.Rozwiazana);
+            this.Link_WybierzSerie.Name = "Link_WybierzSerie";
+            this.Link_WybierzSerie.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzSerie_OpenLink);
+            this.layoutControl1.Controls.Add(this.Link_WybierzSerie);
+            this.cmbKontrahent.Name = "cmbKontrahent";
+            this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.KontrahentSzukaj_EditValueChanged);
+            this.layoutControl1.Controls.Add(this.cmbKontrahent);
+            this.Link_DodajKontrahenta.Name = "Link_DodajKontrahenta";
+            this.Link_DodajKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_DodajKontrahenta_OpenLink);
+            this.layoutControl1.Controls.Add(this.Link_DodajKontrahenta);
+            this.LinkWybierzKontrahenta.Name = "LinkWybierzKontrahenta";
+            this.LinkWybierzKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.LinkWybierzKontrahenta_OpenLink);
+            this.layoutControl1.Controls.Add(this.LinkWybierzKontrahenta);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.layoutControlItem4,
+            this.layoutControlItem5,
+            this.layoutControlItem6,
+            this.layoutControlItem7,
+            this.layoutControlItem8,
+            this.layoutControlItem9,
+            this.layoutControlItem10,
+            this.layoutControlItem12,
+            this.layoutControlItem13,
+            this.layoutControlItem14,
+            this.layoutControlItem15,
+            this.layoutControlItem16,
+            this.layoutControlItem17,
+            this.layoutControlItem18,
+            this.layoutControlItem19,
+            this.layoutControlItem20,
+            this.layoutControlItem21,
+            this.layoutControlItem22,
+            this.layoutControlItem23,
+            this.layoutControlItem24,
+            this.layoutControlItem25,
+            this.layoutControlItem26,
+            this.layoutControlItem3,
+            this.layoutControlItem11,
+            this.layoutControlItem27,
+            this.layoutControlItem28});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControlItem1.Control = this.PrzyciskOK;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.TextVisible = false;
+            this.layoutControlItem2.Control = this.PrzyciskAnuluj;
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.TextVisible = false;
+            this.layoutControlItem4.Control = this.data_wystawienia;
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Text = "data wystawienia";
+            this.layoutControlItem5.Control = this.numer;
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Text = "numer";
+            this.layoutControlItem6.Control = this.data_zakonczenia;
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Text = "data zakonczenia";
+            this.layoutControlItem7.Control = this.nazwa_uslugi;
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Text = "nazwa uslugi";
+            this.layoutControlItem8.Control = this.cena_netto;
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Text = "cena netto";
+            this.layoutControlItem9.Control = this.liczba_osob;
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Text = "liczba osob";
+            this.layoutControlItem10.Control = this.stawka_vat;
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Text = "stawka vat";
+            this.layoutControlItem12.Control = this.Lista;
+            this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.TextVisible = false;
+            this.layoutControlItem13.Control = this.PrzyciskWystawFVAT;
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.TextVisible = false;
+            this.layoutControlItem14.Control = this.PrzyciskOdswiez;
+            this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.TextVisible = false;
+            this.layoutControlItem15.Control = this.simpleButton2;
+            this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.TextVisible = false;
+            this.layoutControlItem16.Control = this.simpleButton1;
+            this.layoutControlItem16.Name = "layoutControlItem16";
+            this.layoutControlItem16.TextVisible = false;
+            this.layoutControlItem17.Control = this.link_nazwa_uslugi;
+            this.layoutControlItem17.Name = "layoutControlItem17";
+            this.layoutControlItem17.TextVisible = false;
+            this.layoutControlItem18.Control = this.pkwiu;
+            this.layoutControlItem18.Name = "layoutControlItem18";
+            this.layoutControlItem18.Text = "pkwiu";
+            this.layoutControlItem19.Control = this.link_pkwiu;
+            this.layoutControlItem19.Name = "layoutControlItem19";
+            this.layoutControlItem19.TextVisible = false;
+            this.layoutControlItem20.Control = this.PrzyciskNowyAneks;
+            this.layoutControlItem20.Name = "layoutControlItem20";
+            this.layoutControlItem20.TextVisible = false;
+            this.layoutControlItem21.Control = this.ListaAneksow;
+            this.layoutControlItem21.Name = "layoutControlItem21";
+            this.layoutControlItem21.TextVisible = false;
+            this.layoutControlItem22.Control = this.PrzyciskUsunAneks;
+            this.layoutControlItem22.Name = "layoutControlItem22";
+            this.layoutControlItem22.TextVisible = false;
+            this.layoutControlItem23.Control = this.Przycisk_DrukujAneks;
+            this.layoutControlItem23.Name = "layoutControlItem23";
+            this.layoutControlItem23.TextVisible = false;
+            this.layoutControlItem24.Control = this.PrzyciskModyfikujAneks;
+            this.layoutControlItem24.Name = "layoutControlItem24";
+            this.layoutControlItem24.TextVisible = false;
+            this.layoutControlItem25.Control = this.Komentarz;
+            this.layoutControlItem25.Name = "layoutControlItem25";
+            this.layoutControlItem25.Text = "Komentarz";
+            this.layoutControlItem26.Control = this.Rozwiazana;
+            this.layoutControlItem26.Name = "layoutControlItem26";
+            this.layoutControlItem26.TextVisible = false;
+            this.layoutControlItem3.Control = this.Link_WybierzSerie;
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Text = "Link WybierzSerie";
+            this.layoutControlItem11.Control = this.cmbKontrahent;
+            this.layoutControlItem11.Name = "layoutControlItem11";
+            this.layoutControlItem11.Text = "cmbKontrahent";
+            this.layoutControlItem27.Control = this.Link_DodajKontrahenta;
+            this.layoutControlItem27.Name = "layoutControlItem27";
+            this.layoutControlItem27.Text = "Link DodajKontrahenta";
+            this.layoutControlItem28.Control = this.LinkWybierzKontrahenta;
+            this.layoutControlItem28.Name = "layoutControlItem28";
+            this.layoutControlItem28.Text = "LinkWybierzKontrahenta";
+            this.ClientSize = new System.Drawing.Size(800, 640);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "UWNOkno";
+            this.Text = "Umowa wywozu nieczystości";
+            this.Load += new System.EventHandler(this.UWNOkno_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }

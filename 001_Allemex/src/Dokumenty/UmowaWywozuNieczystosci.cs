@@ -7,6 +7,9 @@ namespace Allemex.Dokumenty
     [Persistent("dokumenty_uwn")]
     public partial class UmowaWywozuNieczystosci : XPBaseObject
     {
+        DateTime data_wystawienia, data_zakonczenia;
+        decimal zaleglosc, stawka_vat, cena_netto;
+
         /// <summary>
         /// Parameterless constructor, separate from the session-bound one below.
         /// </summary>
@@ -427,6 +430,7 @@ namespace Allemex.Dokumenty
 	[Persistent("pozycje_uwz")]
 	public partial class UmowaWywozuNieczystosciPozycja : XPBaseObject
 	{
+		DateTime data_wystawienia, termin_platnosci;
 		
 		/// <summary>
 		/// Generated key, as on the contract.

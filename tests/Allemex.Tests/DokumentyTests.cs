@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Windows of the documents, invoices and contractors part: each opens from the program with its controls.
+    /// </summary>
+    public class DokumentyTests
+    {
+        static void OnSta(Action body)
+        {
+            Exception error = null;
+            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        [Theory]
+        [InlineData(typeof(Allemex.Dokumenty.UWNOkno), "cmbKontrahent")]
+        [InlineData(typeof(Allemex.Kontrahenci.Kontrahent_Rodzaj_Okno), "cmbRodzaj")]
+        public void WindowOpensWithItsControls(Type okno, string kontrolka)
+        {
+            OnSta(() =>
+            {
+                using (var form = (Form)Activator.CreateInstance(okno))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.True(form.Visible);
+                    var wszystkie = All(form).ToList();
+                    Assert.True(wszystkie.Count > 3);
+                    if (kontrolka != null)
+                    {
+                        var c = wszystkie.Single(x => x.Name == kontrolka);
+                        Assert.True(c.Visible && c.Width > 0);
+                    }
+                    form.Close();
+                }
+            });
+        }
+    }
+}
