@@ -112,7 +112,7 @@ namespace DevExpress.XtraBars
             var link = v.Tag as BarItemLink;
             string text = link != null && !string.IsNullOrEmpty(link.Caption) ? link.Caption : caption;
             if (!(v is ToolStripControlHost)) v.Text = text;
-            v.ToolTipText = string.IsNullOrEmpty(Hint) ? null : Hint;
+            v.ToolTipText = !string.IsNullOrEmpty(Hint) ? Hint : SuperTip?.ToString();
             v.Enabled = enabled;
             v.Available = ShownAtRuntime && (link == null || link.Visible);
             var img = Glyph;
