@@ -205,6 +205,14 @@ namespace DevExpress.XtraGrid
             base.OnCellFormatting(e);
             if (!(View is GridView gv) || e.RowIndex < 0) return;
             var c = ColumnAt(e.ColumnIndex);
+            // The view's and the column's appearances, then what the code's handlers set.
+            Apply(e.CellStyle, gv.Appearance.Row);
+            if (gv.OptionsView.EnableAppearanceOddRow && e.RowIndex % 2 == 1) Apply(e.CellStyle, gv.Appearance.OddRow);
+            if (gv.OptionsView.EnableAppearanceEvenRow && e.RowIndex % 2 == 0) Apply(e.CellStyle, gv.Appearance.EvenRow);
+            if (c != null) Apply(e.CellStyle, c.AppearanceCell);
+            var focused = gv.Appearance.FocusedRow;
+            if (!focused.BackColor.IsEmpty) e.CellStyle.SelectionBackColor = focused.BackColor;
+            if (!focused.ForeColor.IsEmpty) e.CellStyle.SelectionForeColor = focused.ForeColor;
             var app = gv.StyleRow(e.RowIndex, Rows.SharedRow(e.RowIndex).State);
             app = gv.StyleCell(e.RowIndex, c, app);
             var drawn = gv.DrawCell(e.RowIndex, c, e.Value as string, app);
@@ -212,7 +220,22 @@ namespace DevExpress.XtraGrid
             if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
             if (app.Font != null) e.CellStyle.Font = app.Font;
-            else if (app.FontStyleDelta != FontStyle.Regular) e.CellStyle.Font = new Font(Font, app.FontStyleDelta);
+            else if (app.FontStyleDelta != FontStyle.Regular) e.CellStyle.Font = StyledFont(app.FontStyleDelta);
+        }
+
+        private readonly Dictionary<FontStyle, Font> styledFonts = new Dictionary<FontStyle, Font>();
+        private Font StyledFont(FontStyle style)
+        {
+            if (!styledFonts.TryGetValue(style, out var f)) styledFonts[style] = f = new Font(Font, style);
+            return f;
+        }
+
+        private void Apply(DataGridViewCellStyle style, DevExpress.Utils.AppearanceObject app)
+        {
+            if (!app.BackColor.IsEmpty) style.BackColor = app.BackColor;
+            if (!app.ForeColor.IsEmpty) style.ForeColor = app.ForeColor;
+            if (app.Font != null) style.Font = app.Font;
+            else if (app.FontStyleDelta != FontStyle.Regular) style.Font = StyledFont(app.FontStyleDelta);
         }
 
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
