@@ -15,7 +15,6 @@ namespace DevExpress.LookAndFeel
         public UserLookAndFeel LookAndFeelHandle => this;
         public void SetSkinStyle(string skinName) { SkinName = skinName; UseDefaultLookAndFeel = false; }
         public void SetSkinStyle(SkinStyle skin) => SetSkinStyle((string)skin);
-        public event EventHandler StyleChanged;
     }
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin, Office2010 }
 }

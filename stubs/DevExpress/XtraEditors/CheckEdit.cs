@@ -12,7 +12,6 @@ namespace DevExpress.XtraEditors
         readonly CheckBox box = new CheckBox { Dock = DockStyle.Fill, AutoSize = false };
         bool showing;
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
         public CheckEdit()
         {
             Controls.Add(box);
@@ -45,7 +44,6 @@ namespace DevExpress.XtraEditors
             base.OnEditValueChanged();
             CheckedChanged?.Invoke(this, EventArgs.Empty);
             Properties.RaiseCheckedChanged(this, EventArgs.Empty);
-            CheckStateChanged?.Invoke(this, EventArgs.Empty);
         }
         void Show()
         {

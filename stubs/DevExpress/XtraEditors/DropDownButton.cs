@@ -11,7 +11,6 @@ namespace DevExpress.XtraEditors
         // The menu or control shown below the button (a pop-up menu, a context menu or any control).
         public object DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
-        public event EventHandler ShowDropDownControl;
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -27,7 +26,6 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(EventArgs e) { if (!ActAsDropDown) base.OnClick(e); }
         public void ShowDropDown()
         {
-            ShowDropDownControl?.Invoke(this, EventArgs.Empty);
             var at = PointToScreen(new Point(0, Height));
             switch (DropDownControl)
             {

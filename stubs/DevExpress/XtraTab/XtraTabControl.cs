@@ -12,22 +12,13 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public new event TabPageEventHandler Selected;
-        public event TabPageChangedEventHandler SelectedPageChanged;
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
-        XtraTabPage lastPage;
         protected override void OnSelected(TabControlEventArgs e)
         {
             base.OnSelected(e);
             Selected?.Invoke(this, new TabPageEventArgs(e.TabPage as XtraTabPage));
-        }
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            var page = SelectedTabPage;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(lastPage, page));
-            lastPage = page;
         }
         public void BeginInit() { }
         public void EndInit() { }
@@ -59,12 +50,4 @@ namespace DevExpress.XtraTab
         public int PageIndex => Page?.TabControl?.TabPages.IndexOf(Page) ?? -1;
     }
     public delegate void TabPageEventHandler(object sender, TabPageEventArgs e);
-    // Stand-in: the page left and the page entered.
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
-    }
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 }

@@ -35,12 +35,10 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
-        public event ConvertEditValueEventHandler FormatEditValue;
         public event ConvertEditValueEventHandler ParseEditValue;
         public event EventHandler Click;
         public event EventHandler Enter;
         public event EventHandler Leave;
-        public event CancelEventHandler Validating;
         public event KeyEventHandler KeyDown;
         public event MouseEventHandler MouseUp;
         internal void RaiseMouseUp(object sender, MouseEventArgs e) => MouseUp?.Invoke(sender, e);
@@ -61,9 +59,8 @@ namespace DevExpress.XtraEditors.Repository
             DisplayFormat.FormatString = item.DisplayFormat.FormatString; DisplayFormat.FormatType = item.DisplayFormat.FormatType;
             EditFormat.FormatString = item.EditFormat.FormatString; EditFormat.FormatType = item.EditFormat.FormatType;
             Appearance.Assign(item.Appearance);
-            EditValueChanged = item.EditValueChanged; EditValueChanging = item.EditValueChanging; CustomDisplayText = item.CustomDisplayText;
-            FormatEditValue = item.FormatEditValue; ParseEditValue = item.ParseEditValue; Click = item.Click; Enter = item.Enter; Leave = item.Leave;
-            Validating = item.Validating; KeyDown = item.KeyDown; MouseUp = item.MouseUp;
+            EditValueChanged = item.EditValueChanged; EditValueChanging = item.EditValueChanging; CustomDisplayText = item.CustomDisplayText; ParseEditValue = item.ParseEditValue; Click = item.Click; Enter = item.Enter; Leave = item.Leave;
+            KeyDown = item.KeyDown; MouseUp = item.MouseUp;
             EndUpdate();
         }
         // Tells the owning editor that a setting it shows has changed.
@@ -94,7 +91,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseClick(object sender, EventArgs e) => Click?.Invoke(sender, e);
         internal void RaiseEnter(object sender, EventArgs e) => Enter?.Invoke(sender, e);
         internal void RaiseLeave(object sender, EventArgs e) => Leave?.Invoke(sender, e);
-        internal void RaiseValidating(object sender, CancelEventArgs e) => Validating?.Invoke(sender, e);
         internal void RaiseKeyDown(object sender, KeyEventArgs e) => KeyDown?.Invoke(sender, e);
         internal object RaiseParse(object value) { if (ParseEditValue == null) return value; var e = new ConvertEditValueEventArgs(value); ParseEditValue(OwnerEdit ?? (object)this, e); return e.Value; }
     }
