@@ -109,5 +109,27 @@ namespace Allemex.Tests
                 });
             });
         }
+        [Fact]
+        public void BranchesListActiveOnesAndTheLastBranchCannotBeDeleted()
+        {
+            var before = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NewLayer();
+            try
+            {
+                var sesja = new Session(XpoDefault.DataLayer);
+                var centrala = new DefinicjaOddzialu(sesja) { Nazwa = "Centrala", Opis = "C01", Domyslny = true };
+                centrala.Save();
+                Assert.Equal("Przed usunieciem oddzialu musi istnieć co najmniej jeden oddział.", centrala.CzyMoznaUsunac().Komunikat);
+
+                new DefinicjaOddzialu(sesja) { Nazwa = "Filia", Opis = "F02" }.Save();
+                new DefinicjaOddzialu(sesja) { Nazwa = "Stara filia", Opis = "F03", NieAktywny = true }.Save();
+                Assert.Null(centrala.CzyMoznaUsunac().Komunikat);
+                Assert.Equal(new[] { "Centrala", "Filia" }, DefinicjaOddzialu.GenerujListe(sesja).Select(o => o.Nazwa).OrderBy(n => n));
+                Assert.Equal(new[] { "Filia" }, DefinicjaOddzialu.GenerujListe(sesja, false).Select(o => o.Nazwa));
+                Assert.Equal("Filia", DefinicjaOddzialu.ZnajdzOddzial(sesja, "F02").Nazwa);
+                Assert.Null(DefinicjaOddzialu.ZnajdzOddzial(sesja, "X"));
+            }
+            finally { XpoDefault.DataLayer = before; }
+        }
     }
 }

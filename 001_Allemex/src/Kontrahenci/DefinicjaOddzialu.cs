@@ -664,8 +664,8 @@ namespace Allemex.Kontrahenci
                 // default, is not checked.
                 if (xOddzialy.Count <= 1)
                 {
-                    blad.Opis = "Przed usunieciem oddzialu musi istnieć co najmniej jeden oddział.";
-                    blad.Ikona = Blad_ViewModel.IkonaBledu.Blad;
+                    blad.Komunikat = "Przed usunieciem oddzialu musi istnieć co najmniej jeden oddział.";
+                    blad.Powodzenie = false;
                     return blad;
                 }
 
