@@ -44,7 +44,19 @@ namespace DevExpress.XtraBars
         {
             var editor = CreateEditor();
             editor.Size = new Size(EditWidth, Math.Max(EditHeight, editor.Height));
-            var host = new ToolStripControlHost(editor) { AutoSize = false, Size = editor.Size, Margin = new Padding(2, 1, 2, 1) };
+            Control shown = editor;
+            var caption = link?.Caption ?? Caption;
+            if (inMenu && !string.IsNullOrEmpty(caption))
+            {
+                // in a menu the caption sits in the same line, before the editor
+                var label = new Label { Text = caption, AutoSize = true, Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleLeft };
+                var line = new Panel { Height = editor.Height, Width = EditWidth + label.PreferredWidth + 6 };
+                editor.Dock = DockStyle.Fill;
+                line.Controls.Add(editor);
+                line.Controls.Add(label);
+                shown = line;
+            }
+            var host = new ToolStripControlHost(shown) { AutoSize = false, Size = shown.Size, Margin = new Padding(2, 1, 2, 1) };
             PutValue(host, editValue);
             Hook(editor, host);
             host.GotFocus += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
@@ -92,7 +104,7 @@ namespace DevExpress.XtraBars
             else editor.Properties.Assign(edit);
         }
 
-        static Control Editor(ToolStripControlHost h) => h.Control;
+        static Control Editor(ToolStripControlHost h) => h.Control is Panel p && p.Controls.Count > 0 ? p.Controls[0] : h.Control;
 
         void Hook(Control editor, ToolStripControlHost host)
         {

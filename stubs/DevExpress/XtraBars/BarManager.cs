@@ -146,7 +146,7 @@ namespace DevExpress.XtraBars
                 {
                     if (link.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
                     if (link.Item is BarLinkContainerItem c) { FillStripItems(target, c.ItemLinks, inMenu, inStatus); continue; }
-                    if (link.Item is BarEditItem be && !string.IsNullOrEmpty(link.Caption ?? be.Caption))
+                    if (link.Item is BarEditItem be && !inMenu && !string.IsNullOrEmpty(link.Caption ?? be.Caption))
                         target.Add(be.MakeCaptionView(link));
                     var v = link.Item.MakeView(link, inMenu, inStatus);
                     if (link.Item.Alignment == BarItemLinkAlignment.Right && !inMenu) v.Alignment = ToolStripItemAlignment.Right;
