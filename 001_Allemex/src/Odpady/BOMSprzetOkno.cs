@@ -4,19 +4,14 @@ using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using Allemex.Odpady.Drukowanie;
 using Allemex.Dodatki;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.StyleFormatConditions;
 using DevExpress.Utils;
 using DevExpress.Drawing;
-using DevExpress.XtraGrid.Editors;
-using System.Data.SQLite;
 using Allemex.Odpady;
-using BOMSortownia.Drukowanie.KE_Z_SEiE;
 
 namespace Allemex.Odpady
 {

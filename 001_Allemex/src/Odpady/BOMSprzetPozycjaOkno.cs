@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
-using BLL;
 
 namespace Allemex.Odpady
 {

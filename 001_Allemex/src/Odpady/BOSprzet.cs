@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using Allemex.API.Client;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo.DB;
 using ICSharpCode.SharpZipLib.Zip;

@@ -1,4 +1,3 @@
-using RalsaZo;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;

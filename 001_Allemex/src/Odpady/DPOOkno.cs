@@ -33,7 +33,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.Utils;
 
-using Allemex.FK;
 
 
 

@@ -8,11 +8,7 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 
 using Allemex.Kontrahenci;
-using Allemex.Common;
 using RestSharp;
-using Allemex.Drukarki;
-using DevExpress.XtraMap.Data;
-using DevExpress.XtraRichEdit.Model;
 using Newtonsoft.Json.Linq;
 using Allemex.Ustawienia;
 

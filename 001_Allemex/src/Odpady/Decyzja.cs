@@ -2,7 +2,6 @@ using System;
 using DevExpress.Xpo;
 using System.Linq;
 using DevExpress.Data.Filtering;
-using Allemex.Widokidlabazy;
 
 namespace Allemex.Odpady
 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using Allemex.Dodatki;
 using DevExpress.XtraReports.UI;
-using Allemex.Odpady.Obrobka_Danych;
-using DevExpress.XtraSpreadsheet.Commands;
 
 namespace Allemex.Odpady
 {

@@ -36,7 +36,6 @@ using DevExpress.Data.Filtering;
 
 using DevExpress.Xpo.DB;
 
-using Rebex.Net;
 
 using Newtonsoft.Json;
 
@@ -53,7 +52,6 @@ using System.Security.Cryptography;
 using DevExpress.XtraPivotGrid;
 using StarDP8340;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraPivotGrid.Data;
 
 namespace Allemex.Odpady
 {

@@ -1,4 +1,3 @@
-using RalsaZo;
 using DevExpress.XtraEditors;
 using System;
 using System.ComponentModel;

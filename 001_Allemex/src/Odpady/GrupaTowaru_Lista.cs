@@ -12,7 +12,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Menu;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using DevExpress.Data.Helpers;
 
 namespace Allemex.Odpady
 {

@@ -5,13 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Allemex.HUD.Komunikaty;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Serwis.Danetechniczne;
-using Allemex.Serwis.Interfejsy;
-using Allemex.HUD;
-using Allemex.Plikiprogramu;
-using Allemex.Odpady.Dzialania;
 
 namespace Allemex.Odpady
 {

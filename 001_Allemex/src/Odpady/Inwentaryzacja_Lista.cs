@@ -14,8 +14,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraPivotGrid;
 using Microsoft.Win32;
-using Dostawcy;
-using Firma;
 
 namespace Allemex.Odpady
 {

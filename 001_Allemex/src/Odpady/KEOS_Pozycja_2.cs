@@ -15,31 +15,17 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using System.Net.Http;
 using Newtonsoft.Json;
-using MimeKit;
 using HtmlAgilityPack;
 using System.Net.Http.Headers;
 using Refit;
-using Allemex.User;
 using Allemex.Kontrahenci;
 using Allemex.Utils;
-using Allemex.Utils.Ksef;
-using Allemex.Utils.NIP;
 using DevExpress.Xpo.DB;
 using System.Xml.Serialization;
 using System.Timers;
-using Allemex.Utils.PL.SplitPay_Response;
-using DevExpress.XtraSpreadsheet.Forms;
-using Allemex.Utils.RsaInterkomis.XmlClasses;
-using System.IdentityModel.Tokens.Jwt;
 using System.Security.Cryptography;
-using Microsoft.IdentityModel.Tokens;
-using Allemex.Utils.RsaInterkomis;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
-using DevExpress.Schedule;
-using DevExpress.Xpo.Logger;
-using HistoryES;
-using Allemex.Nieruchomosci;
 
 namespace Allemex.Odpady
 {

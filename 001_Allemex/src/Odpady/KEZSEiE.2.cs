@@ -3,10 +3,7 @@ namespace Allemex.Odpady
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Allemex.DokumentyMagazynowe;
-    using Allemex.IFSAdmin.EId;
     using Allemex.Ustawienia;
-    using Allemex.Zarzadzanie;
     using DevExpress.Xpo;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.Xpo;
 
 namespace Allemex.Odpady

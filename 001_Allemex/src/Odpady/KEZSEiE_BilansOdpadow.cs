@@ -1,7 +1,5 @@
 using System;
 using DevExpress.Xpo;
-using Allemex.API;
-using SharedClasses.Domain;
 
 namespace Allemex.Odpady
 {

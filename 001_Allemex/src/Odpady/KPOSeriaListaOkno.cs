@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Allemex.Omega;
 using System.Collections.Generic;
 
 namespace Allemex.Odpady {

@@ -1,9 +1,5 @@
-using DevExpress.Data.Helpers;
 using DevExpress.Skins;
 using DevExpress.Xpo;
-using Allemex.Odpady.Ceny;
-using Allemex.Odpady.Ewidencja;
-using Allemex.Odpady.Raport;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -14,10 +10,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using ZarzadcaOmega;
-using ZarzadcaOmega.Klasy.FormKontrahentModel;
 using DevExpress.XtraReports.UI;
-using Allemex.Dodatki.Wydruk;
 
 
 

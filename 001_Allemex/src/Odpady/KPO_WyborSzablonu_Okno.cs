@@ -5,9 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using Allemex.Odpady.Raporty;
 using Allemex.Ustawienia;
-using Allemex.BL;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Drukowanie;
 
 namespace Allemex.Odpady
 {

@@ -1,6 +1,5 @@
 using System;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using System.Data.SQLite;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -11,11 +10,8 @@ using System.Net.Http;
 using Allemex.Dodatki;
 
 using DevExpress.Xpo;
-using Allemex.Main;
 using Allemex.Dodatki.Interfejs;
-using Allemex.Oddzialy_Klientow;
 using Allemex.Dodatki.BDO.ViewModel;
-using Allemex.Windows;
 
 namespace Allemex.Odpady
 {

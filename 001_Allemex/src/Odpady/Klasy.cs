@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Filtering.Exceptions;
 using DevExpress.Xpo.DB;
 using System.Data.OleDb;
 using System.Windows.Forms;

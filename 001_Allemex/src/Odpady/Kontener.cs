@@ -12,8 +12,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Allemex.Handel;
-using Allemex.Maszyny;
 
 namespace Allemex.Odpady
 {

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Allemex.BL;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Drukowanie;
 using DevExpress.Data;
 
 namespace Allemex.Odpady

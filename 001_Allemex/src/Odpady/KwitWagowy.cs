@@ -3,7 +3,6 @@ using Allemex.Odpady.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Allemex.Odpady.BazaDanych;
 
 namespace Allemex.Odpady
 {

@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using DevExpress.Xpo;
 using Allemex.Kontrahenci;
-using Allemex.UI;
-using Allemex.Uzytkownicy;
 using Allemex.Dokumenty;
-using Allemex.Wyroby;
 using System.Drawing;
 using System.Windows.Forms;
 

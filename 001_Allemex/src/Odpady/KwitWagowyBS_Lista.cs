@@ -8,7 +8,6 @@ using DevExpress.Data.Filtering;
 using Allemex.Zasoby;
 using System.Resources;
 using Allemex.Kontrahenci;
-using Allemex.Kontrahenci.Konfiguracja;
 
 namespace Allemex.Odpady
 {

@@ -19,28 +19,19 @@ namespace Allemex.Odpady
     using DevExpress.Utils;
     using DevExpress.Utils.Drawing;
     using DevExpress.XtraGrid.Columns;
-    using Allemex.XPO;
     using Allemex.Dodatki;
-    using Allemex.MenuZewnetrzne;
-    using Allemex.WebAPI_BaseLinker;
     using Allemex.Kontrahenci;
     using System.IO;
     using System.Linq.Expressions;
     using DevExpress.XtraReports.Parameters;
     using DevExpress.XtraPrinting;
-    using PaInterfejsCsvMag;
-    using DevExpress.EMF;
-    using ElzabSoftOmega.Commands;
-    using Allemex.Towary;
     using Allemex.Odpady;
     using DevExpress.XtraTreeList.Nodes;
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraTab;
-    using Allemex.Handel;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
-    using Allemex.Programy;
     using Newtonsoft.Json;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Windows.Forms;
-using Allemex.Dodatki.Walidacja;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -10,7 +9,6 @@ using DevExpress.XtraRichEdit;
 using RestSharp;
 using Newtonsoft.Json;
 using DevExpress.XtraGauges.Win.Gauges;
-using DevExpress.XtraGauges.Core.Model;
 using Refit;
 using static Allemex.Odpady.IParentAPI;
 using System.Runtime.Remoting;

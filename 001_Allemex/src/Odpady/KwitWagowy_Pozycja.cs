@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using DevExpress.Xpo;
 using Allemex;
-using Allemex.Ewidencja;
 using DevExpress.Xpo.Metadata;
-using Allemex.Finanse;
 using Allemex.Magazyn;
 
 namespace Allemex.Odpady

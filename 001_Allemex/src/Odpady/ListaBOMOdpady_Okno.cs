@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ElzabSoftOmega;
 using System.Globalization;
 using DevExpress.Xpo;
-using DevExpress.PivotGrid;
 
 namespace Allemex.Odpady
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo;
-using Inne;
 using DevExpress.Spreadsheet;
 
 namespace Allemex.Odpady

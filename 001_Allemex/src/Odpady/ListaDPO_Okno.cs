@@ -7,10 +7,8 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using Inne;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Spreadsheet;
@@ -19,7 +17,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using Newtonsoft.Json;
-using DevExpress.Internal;
 
 namespace Allemex.Odpady
 {

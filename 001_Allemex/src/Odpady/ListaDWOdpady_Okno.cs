@@ -10,17 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Serwis.Danetechniczne;
-using Allemex.Serwis.Interfejsy;
-using Allemex.HUD;
-using Allemex.HUD.Pliki;
-using Allemex.HUD.Raporty;
-using Allemex.HUD.Serwis.Drukowanie;
-using Allemex.Plikiprogramu;
 using DevExpress.Data.Filtering;
 using Allemex.Odpady.Raporty;
-using AlleMex.ExportBDO;
-using AlleMex.Odpady.ExportBDO;
 
 namespace Allemex.Odpady
 {

@@ -42,7 +42,6 @@ using DevExpress.XtraReports.UI;
 
 using DevExpress.XtraLayout;
 
-using DevExpress.XtraSpreadsheet;
 
 using DevExpress.Spreadsheet;
 
@@ -54,7 +53,6 @@ using DevExpress.Drawing;
 
 using ICSharpCode.SharpZipLib.Zip;
 
-using Rebex.Net;
 
 using Newtonsoft.Json;
 

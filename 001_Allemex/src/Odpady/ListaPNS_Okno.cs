@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AllemexZarzadzanieSprzetem;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Xpo;
@@ -12,17 +11,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Allemex.Mapowanie;
-using Allemex.Klasy;
-using Allemex.Wyroby;
-using Allemex.Logowanie;
 using System.Linq;
-using Allemex.Sprzet;
 using Allemex.Dodatki;
-using Allemex.Ogolne;
-using Allemex.Logowanie.ObslugaUzytkownika;
 using Allemex.Odpady;
-using Allemex.Odpady.BazaDanychOdpadow;
 
 namespace Allemex.Odpady
 {

@@ -10,11 +10,9 @@ using DevExpress.XtraEditors;
 using Allemex.Dodatki;
 using Allemex.BazyDanych;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid.Handler;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Columns;
-using Allemex.Dodatki.Formatowanie;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Filtering;
 

@@ -9,12 +9,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
-using Allemex.DevExpress;
-using Allemex.DodatkiWydruk;
 
-using Allemex.HandlowyMag;
-using Allemex.HandlowyMag.Zbiorcze;
-using Allemex.HandlowyMag.Zbiorcze_Operacje;
 
 namespace Allemex.Odpady
 {

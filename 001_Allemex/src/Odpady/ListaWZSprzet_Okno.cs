@@ -3,17 +3,13 @@ using System.ComponentModel;
 
 using DevExpress.XtraLayout;
 using DevExpress.Xpo.DB;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.Map;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using Allemex.DevExpress;
 
 namespace Allemex.Odpady
 {

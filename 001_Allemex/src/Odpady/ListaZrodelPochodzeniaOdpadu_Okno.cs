@@ -5,13 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
-using Allemex.Dodatki.Koszyk;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Serwis.Danetechniczne;
-using Allemex.Serwis.Interfejsy;
-using Allemex.Plikiprogramu;
-using Allemex.HUD;
-using Allemex.HUD.Pliki;
 
 namespace Allemex.Odpady
 {

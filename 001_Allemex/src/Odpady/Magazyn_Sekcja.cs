@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Xpo;
-using DevExpress.Data.Linq;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.DB;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using Allemex.Dodatki.Messages;
 using DevExpress.Xpo.Metadata;
 using Allemex.Dodatki.Model;
 namespace Allemex.Odpady

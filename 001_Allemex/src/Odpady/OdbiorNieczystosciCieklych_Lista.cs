@@ -18,12 +18,10 @@ using DevExpress.Xpo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Odpady;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports;
 using DevExpress.Xpo.DB;
-using DevExpress.XtraExport;
 using System.Resources;
 using System.Drawing.Imaging;
 

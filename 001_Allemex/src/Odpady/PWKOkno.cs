@@ -9,7 +9,6 @@ namespace Allemex.Odpady {
     using DevExpress.Xpo;
     using DevExpress.Data.Filtering;
     using Newtonsoft.Json;
-    using WindowsFormsApp1;
 
     public partial class PWKOkno : DevExpress.XtraEditors.XtraForm {
         

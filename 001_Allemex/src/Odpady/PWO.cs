@@ -1,14 +1,10 @@
-using DarLib;
 using DevExpress.Utils;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Magazyny;
 using Allemex.Kontrahenci;
-using Elzab;
 using Allemex.Odpady;
 using DevExpress.Xpo;
 

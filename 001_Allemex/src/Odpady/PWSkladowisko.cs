@@ -1,13 +1,9 @@
 using System;
 using System.Drawing;
-using System.Data.SQLite;
 using System.Windows.Forms;
 
-using Allemex.Stale;
 using Allemex.Dodatki;
-using Allemex.Dane;
 
-using ADOX;
 
 using DevExpress.Xpo;
 using DevExpress.Data;

@@ -1,6 +1,5 @@
 using Allemex.Dodatki.Interfejs;
 using Allemex.Kontrahenci;
-using Allemex.Kontrahenci.Lista;
 using DevExpress.Xpo;
 using System;
 using System.Windows.Forms;

@@ -5,18 +5,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Allemex.Utils;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraEditors.Controls;
 using Allemex.Dodatki.Interfejs;
 using DevExpress.XtraRichEdit;
 using Allemex.Kontrahenci;
-using Allemex.Kontrahenci.Listy;
-using Allemex.Kontrahenci.Lista;
 using Allemex.Odpady;
-using Allemex.Kontrahenci.Interfejs;
 
 namespace Allemex.Odpady
 {

@@ -1,5 +1,4 @@
 using Allemex.Dodatki;
-using Allemex.Baza.Slowniki;
 
 namespace Allemex.Odpady
 {

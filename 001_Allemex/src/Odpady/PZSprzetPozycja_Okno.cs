@@ -9,7 +9,6 @@ using DevExpress.Xpo;
 using Allemex;
 using Allemex.Dodatki;
 using Allemex.Ustawienia;
-using Allemex.Baza.Slowniki;
 using DevExpress.XtraEditors.Controls;
 
 namespace Allemex.Odpady

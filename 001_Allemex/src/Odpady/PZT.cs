@@ -17,12 +17,9 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using OprogramowanieElzab;
-using Tytan;
 using Allemex.Kontrahenci;
-using Allemex.Kontrahenci.ViewModel;
 using Allemex.Odpady;
 using Allemex.Odpady.ViewModel;
-using OprogramowanieElzab.Faktury;
 using Allemex.Kasa;
 using Allemex.Dodatki;
 namespace Allemex.Odpady

@@ -10,7 +10,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.XtraPdfViewer;
 
-using ECR_;
 using ElzabSoftOmega;
 using Newtonsoft.Json;
 using StarDP8340;
@@ -21,16 +20,9 @@ using ParagonOdpady_Pozycja = Allemex.Odpady.ParagonOdpady_Pozycja;
 using DokumentOdpady = Allemex.Odpady.DokumentOdpady;
 using Allemex.Magazyn;
 using Allemex.Kasa;
-using Allemex.BankDB;
-using Allemex.Formularze;
 using Allemex.Kontrahenci;
-using Allemex.TNL;
-using Allemex.PanelAdministracyjny;
 using Allemex.Ustawienia;
-using Allemex.Komunikaty;
 using Allemex.Dodatki;
-using Allemex.Samochody;
-using Allemex.Samochody.Stacje;
 
 namespace Allemex.Odpady
 {

@@ -7,14 +7,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo;
-using Allemex.DB;
 
 
 using Allemex.Dodatki;
 using Allemex.Odpady.DemontazPojazdow;
-using Allemex.Odpady.Sprzedaz;
-using Allemex.Wspolne;
-using Allemex.Odpady.Baza;
 using InsERT;
 
 namespace Allemex.Odpady

@@ -7,14 +7,11 @@ using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
-using Allemex.DB;
 using Allemex.Dodatki;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Grid;
 using Allemex.DemontazPojazdow;
 using Allemex.Odpady.DemontazPojazdow;
-using Allemex.Odpady.Baza;
-using Allemex.Wspolne;
 
 namespace Allemex.Odpady
 {

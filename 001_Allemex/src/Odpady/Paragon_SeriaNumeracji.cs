@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraReports.UI;
 using Allemex.Dodatki;
 using Allemex.Odpady;
-using Allemex.Towary;
 using Allemex.Ustawienia;
 using DevExpress.Utils;
 using StarDP8340;

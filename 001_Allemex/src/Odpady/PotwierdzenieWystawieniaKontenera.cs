@@ -1,9 +1,4 @@
-using Allemex.Archiwum;
-using Allemex.Handel;
 using Allemex.Kontrahenci;
-using Allemex.Magazyny___Nowa_wersja.Raporty.Magazyn;
-using Allemex.Ogolneee;
-using Allemex.Statystyki;
 using Allemex.Ustawienia;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -11,7 +6,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.Native;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
-using DevExpress.XtraScheduler.Native;
 using DevExpress.Xpo;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using Allemex.Kierowcy;
 using Allemex.Kontrahenci;
 using System;
 

@@ -3,7 +3,6 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Collections.Generic;
 using Allemex.Dodatki;
-using Allemex.Messages;
 using Allemex.Dodatki.Slowniki;
 
 namespace Allemex.Odpady

@@ -7,13 +7,7 @@ using System.Runtime.CompilerServices;
 using DevExpress.XtraEditors;
 
 using Allemex.Narzedzia;
-using Allemex.Powiadomienia;
-using Allemex.Walidacje;
-using Allemex.Messages;
-using Allemex.PCC;
 using Allemex.Dodatki.Interfejs;
-using Allemex.DokumentyHandloweXPO;
-using Allemex.XPO;
 
 namespace Allemex.Odpady
 {

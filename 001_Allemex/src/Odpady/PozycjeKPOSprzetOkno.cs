@@ -20,17 +20,6 @@ using DevExpress.XtraBars;
 using Newtonsoft.Json;
 
 using Allemex.Narzedzia;
-using Allemex.Powiadomienia;
-using Allemex.Messages;
-using Allemex.Walidacje;
-using Allemex.PCC;
-using Allemex.LokalneUstawienia;
-using Allemex.DokumentyHandloweXPO;
-using Allemex.Drukowanie;
-using Allemex.Sesja;
-using Allemex.Grupy;
-using Allemex.XPO;
-using Allemex.Bdo;
 using Allemex.Dodatki.Interfejs;
 
 namespace Allemex.Odpady

@@ -3,14 +3,9 @@ using DevExpress.Xpo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
-using Allemex.Operations;
 using Allemex.Kontrahenci;
 using System.Runtime.Remoting.Contexts;
-using Allemex.Model.Kartoteki;
-using Allemex.Stale;
-using Allemex.Service;
 using System.ComponentModel.Design;
-using Allemex.Offline.CLS.Data.Zasoby;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady

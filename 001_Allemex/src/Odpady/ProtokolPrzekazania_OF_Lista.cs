@@ -6,11 +6,7 @@ using Allemex.Odpady;
 using Allemex.Dodatki;
 using DevExpress.Xpo;
 using System.Linq;
-using Allemex.Uczestnicy;
 using Allemex.Dokumenty.ZSEiE;
-using Allemex.Magazyny;
-using Elzab;
-using Allemex.Drukarki;
 
 namespace Allemex.Odpady
 {

@@ -7,17 +7,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 using Allemex.Dodatki;
 using System.Collections.Generic;
-using DA;
-using Allemex.Operations;
 using Allemex.Kontrahenci;
-using Allemex.Dodatki.BDO_API_POST;
-using Allemex.Stale;
-using Allemex.BDO;
-using Offline.BDO.ViewModel;
-using Allemex.BDO.Offline;
 using System.Net.NetworkInformation;
-using Allemex.Model.Kartoteki;
-using Allemex.CLS.Data.Operations;
 
 namespace Allemex.Odpady
 {

@@ -14,8 +14,6 @@ using DevExpress.Xpo.DB;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.Drawing;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
@@ -29,18 +27,10 @@ using DevExpress.Xpo.Metadata;
 using DevExpress.Printing.Core.PdfExport.Metafile;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Printing.Core.PdfExport;
-using DevExpress.Utils.Extensions;
 using System.Runtime.InteropServices.ComTypes;
 using Allemex.Odpady;
-using Allemex.Sprzet;
 using Allemex.Kontrahenci;
-using Allemex.Ewidencja;
-using Allemex.EwidencjaDocum;
-using Allemex.Prywatny;
 using Allemex.Dodatki;
-using Allemex.Inwentaryzacja;
-using Allemex.Globalne;
-using Allemex.Globalne.Struktury;
 
 namespace Allemex.Odpady
 {

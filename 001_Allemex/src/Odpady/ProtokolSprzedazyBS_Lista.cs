@@ -8,32 +8,10 @@ using DevExpress.XtraBars;
 using DevExpress.Xpo;
 using DevExpress.Utils;
 
-using Allemex.Grupy.Popups;
-using Allemex.Rejestracja.Popups;
-using Allemex.Procedury;
-using Allemex.Sql;
-using Allemex.Procedury.Serwer;
 using Allemex.Wydruki;
-using Allemex.Licencja;
-using Allemex.Grupy.Robocze;
-using Allemex.ManagerDokumentow;
-using Allemex.ManagerDokumentow.WirtualneFoldery;
-using Allemex.Doradca.Json;
-using Allemex.MioL.Komendy;
-using Allemex.LogistykaMagazynow;
-using Allemex.CustomCells;
 using static Allemex.Frad.RaportyFinansowo_Ksiegowe;
 using Allemex.Odpady;
-using Allemex.Frad.FRAD_Komendy;
-using Allemex.Podatki.krajowe;
-using Allemex.D153;
-using Allemex.ComputeLib;
-using Allemex.BankowoscElektroniczna;
-using Allemex.Automaty;
-using Allemex.MioL;
 using static Allemex.LogistykaMagazynow.lacz_joined;
-using Allemex.CennikiDostaw;
-using Allemex.Assembling;
 using Allemex.Kontrahenci;
 
 

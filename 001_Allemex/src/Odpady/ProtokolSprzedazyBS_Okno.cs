@@ -1,9 +1,4 @@
-using Allemex.Bazy;
-using Allemex.Dane.Bazy;
-using Allemex.Dane.Odpady;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Raportowanie;
-using Allemex.Firma;
 using Allemex.Odpady.Raporty;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Allemex.Framework.Data;
-using Allemex.Framework.Data.DevEx;
-using Allemex.Framework.Wersja;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
@@ -16,8 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraPivotGrid;
-using Allemex.Framework.Helpers;
-using Allemex.Framework;
 
 namespace Allemex.Odpady
 {

@@ -6,18 +6,14 @@ using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.SearchPopup;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Newtonsoft.Json;
 using Allemex.Dodatki.Interfejs;
-using Allemex.Dodatki.Uslugi;
-using Allemex.Odpady.Komponenty;
 using Allemex.Odpady.Model;
 
 namespace Allemex.Odpady

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Allemex.Kontrahenci;
-using Allemex.Oferty;
 
 namespace Allemex.Odpady
 {

@@ -2,7 +2,6 @@ namespace Allemex.Odpady {
     using System;
     using DevExpress.Xpo;
     using DevExpress.Xpo.Metadata;
-    using DevExpress.Data.Linq;
     using DevExpress.Data.Filtering;
     
     

@@ -8,16 +8,13 @@ using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Metadata;
 using Allemex.Ustawienia;
 using Allemex.Kontrahenci;
-using Allemex.API;
 using System.Data.SqlTypes;
 using Allemex.Odpady.ViewModel;
 using DevExpress.XtraReports.UI;
-using Allemex.AppHelp;
 using Allemex.Narzedzia;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using SharedClasses.Extensions;
 
 namespace Allemex.Odpady
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraPdfViewer;
 using DevExpress.XtraPivotGrid;
 using D = Allemex.Dodatki;
 using Allemex.Odpady;
-using Allemex.Odpady.Zestawienia;
 
 namespace Allemex.Odpady
 {

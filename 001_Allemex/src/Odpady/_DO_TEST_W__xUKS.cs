@@ -5,11 +5,9 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Collections.Generic;
 using System.Linq;
-using DBF;
 using System.ComponentModel.Design;
 using System.Security.AccessControl;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering;
 using System.Net.Http;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
@@ -21,7 +19,6 @@ using Allemex.Magazyn;
 using DevExpress.XtraEditors;
 using System.Diagnostics;
 using System.Drawing.Printing;
-using Allemex.Transport;
 namespace Allemex.Odpady
 {
     /// <summary>

@@ -3,11 +3,7 @@ using System.Security.Permissions;
 using DevExpress.Xpo;
 using Newtonsoft.Json;
 using Allemex;
-using Allemex.Ewidencja;
-using Allemex.Ewidencja.Grids;
-using Allemex.Odpady.Grids;
 using ElzabSoftOmega;
-using Allemex.SYSTEM;
 using System.Data.SqlClient;
 
 namespace Allemex.Odpady

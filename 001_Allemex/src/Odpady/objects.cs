@@ -1,10 +1,8 @@
 using System;
 using Allemex.Odpady;
-using DevExpress.Data.Async.Helpers;
 using DevExpress.Xpo;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
 
 namespace Allemex.Odpady {
     /// <summary>
