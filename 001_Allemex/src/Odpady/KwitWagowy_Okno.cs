@@ -10,7 +10,6 @@ using RestSharp;
 using Newtonsoft.Json;
 using DevExpress.XtraGauges.Win.Gauges;
 using Refit;
-using static Allemex.Odpady.IParentAPI;
 using System.Runtime.Remoting;
 
 

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using Allemex.Dodatki.Interfejs;
 using DevExpress.Xpo;
-using static Allemex.Dodatki.Dodatki;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ElzabSoftOmega;
 using InsERT;

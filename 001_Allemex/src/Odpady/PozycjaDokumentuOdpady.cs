@@ -185,7 +185,7 @@ namespace Allemex.Odpady
         /// int the enum does not define is still passed on to GetDescription.
         /// </summary>
         [NonPersistent()]
-        public string RodzajObszaru_Opis { get => ((RodzajzObszaru)RodzajObszaru).GetDescription(); }
+        public string RodzajObszaru_Opis { get => ((Allemex.Dodatki.Slowniki.RodzajObszaru)RodzajObszaru).GetDescription(); }
     }
 
     /// <summary>
