@@ -7,21 +7,21 @@ namespace DevExpress.XtraPrinting
     public class BrickSelector
     {
         /// <summary>Every visual brick held inside another visual brick of the page, with that parent.</summary>
-    public static IEnumerable<BrickInfo<VisualBrick>> GetBrickInfo(Page page)
-    {
-        var pending = new Stack<VisualBrick>(page.Bricks.OfType<VisualBrick>());
-        while (pending.Count > 0)
+        public static IEnumerable<BrickInfo<VisualBrick>> GetBrickInfo(Page page)
         {
-            VisualBrick parent = pending.Pop();
-            foreach (VisualBrick brick in parent.InnerBrickList.OfType<VisualBrick>())
+            var pending = new Stack<VisualBrick>(page.Bricks.OfType<VisualBrick>());
+            while (pending.Count > 0)
             {
-                yield return new BrickInfo<VisualBrick> { Brick = brick, ParentBrick = parent };
-                pending.Push(brick);
+                VisualBrick parent = pending.Pop();
+                foreach (VisualBrick brick in parent.InnerBrickList.OfType<VisualBrick>())
+                {
+                    yield return new BrickInfo<VisualBrick> { Brick = brick, ParentBrick = parent };
+                    pending.Push(brick);
+                }
             }
         }
-    }
 
-    public class BrickInfo<T> where T : VisualBrick
+        public class BrickInfo<T> where T : VisualBrick
         {
             public T Brick { get; set; }
             public VisualBrick ParentBrick { get; set; }
