@@ -57,6 +57,7 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         public BDO_Sprawozdanie_Kom_Odbierajacy_TypUmowy_Lista()
         {
+            InitializeComponent();
         }
 
         private void BDO_Sprawozdanie_Kom_Odbierajacy_TypUmowy_Lista_Load(System.Object sender, System.EventArgs e)
@@ -77,6 +78,64 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SesjaGlowna = new DevExpress.Xpo.UnitOfWork();
+            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.colKod = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.MenuEksportuj.Name = "MenuEksportuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.colKod.Name = "colKod";
+            this.colKod.FieldName = "Kod";
+            this.colKod.Caption = "Kod";
+            this.colKod.Visible = true;
+            this.colNazwa.Name = "colNazwa";
+            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.Caption = "Nazwa";
+            this.colNazwa.Visible = true;
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Columns.Add(this.colKod);
+            this.WidokListy.Columns.Add(this.colNazwa);
+            this.PaskiNarzedzi.Form = this;
+            var bar1 = new DevExpress.XtraBars.Bar();
+            this.PaskiNarzedzi.Bars.Add(bar1);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            bar1.AddItem(this.MenuEksportuj);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.Kontener_OK.Control = this.Przycisk_OK;
+            this.Kontener_OK.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.Kontener_OK);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.Kontener_Anuluj.Control = this.Przycisk_Anuluj;
+            this.Kontener_Anuluj.Text = "Przycisk_Anuluj";
+            this.layoutControl1.Root.AddItem(this.Kontener_Anuluj);
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControlItem1.Control = this.Lista;
+            this.layoutControlItem1.Text = "Lista";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.Controls.Add(this.layoutControl1);
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Name = "BDO_Sprawozdanie_Kom_Odbierajacy_TypUmowy_Lista";
+            this.ResumeLayout(false);
         }
     }
 
@@ -113,6 +172,7 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         public BDO_Terryt_Lista()
         {
+            InitializeComponent();
         }
 
         private void Przycisk_OK_Click(object sender, System.EventArgs e)
@@ -125,6 +185,67 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Dane = new DevExpress.Xpo.XPServerCollectionSource();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPowiat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWojewodztwo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRodzajGminy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.colNazwa.Name = "colNazwa";
+            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.Caption = "Nazwa";
+            this.colNazwa.Visible = true;
+            this.colPowiat.Name = "colPowiat";
+            this.colPowiat.FieldName = "Powiat";
+            this.colPowiat.Caption = "Powiat";
+            this.colPowiat.Visible = true;
+            this.colWojewodztwo.Name = "colWojewodztwo";
+            this.colWojewodztwo.FieldName = "Wojewodztwo";
+            this.colWojewodztwo.Caption = "Wojewodztwo";
+            this.colWojewodztwo.Visible = true;
+            this.colRodzajGminy.Name = "colRodzajGminy";
+            this.colRodzajGminy.FieldName = "RodzajGminy";
+            this.colRodzajGminy.Caption = "RodzajGminy";
+            this.colRodzajGminy.Visible = true;
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Columns.Add(this.colNazwa);
+            this.WidokListy.Columns.Add(this.colPowiat);
+            this.WidokListy.Columns.Add(this.colWojewodztwo);
+            this.WidokListy.Columns.Add(this.colRodzajGminy);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControlItem2.Control = this.Przycisk_OK;
+            this.layoutControlItem2.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControlItem1.Control = this.Przycisk_Anuluj;
+            this.layoutControlItem1.Text = "Przycisk_Anuluj";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControlItem3.Control = this.Lista;
+            this.layoutControlItem3.Text = "Lista";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem3);
+            this.Controls.Add(this.layoutControl1);
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Name = "BDO_Terryt_Lista";
+            this.ResumeLayout(false);
         }
     }
 
@@ -187,6 +308,7 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         public BDO_Gmina_Lista()
         {
+            InitializeComponent();
         }
 
         private void Przycisk_OK_Click(object sender, System.EventArgs e)
@@ -205,6 +327,118 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager();
+            this.Przycisk_Modyfikuj = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Usun = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.pk = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fulltext = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rodzaj_gminy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gmina = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.powiat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.wojewodztwo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SzukanyTekst = new DevExpress.XtraEditors.TextEdit();
+            this.Przycisk_Szukaj = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.fulltext_html = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.layoutControl1.Name = "layoutControl1";
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
+            this.Przycisk_Modyfikuj.Caption = "Modyfikuj";
+            this.Przycisk_Usun.Name = "Przycisk_Usun";
+            this.Przycisk_Usun.Caption = "Usun";
+            this.MenuEksportuj.Name = "MenuEksportuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.Lista.Name = "Lista";
+            this.WidokListy.Name = "WidokListy";
+            this.pk.Name = "pk";
+            this.pk.FieldName = "pk";
+            this.pk.Caption = "pk";
+            this.pk.Visible = true;
+            this.fulltext.Name = "fulltext";
+            this.fulltext.FieldName = "fulltext";
+            this.fulltext.Caption = "fulltext";
+            this.fulltext.Visible = true;
+            this.rodzaj_gminy.Name = "rodzaj_gminy";
+            this.rodzaj_gminy.FieldName = "rodzaj_gminy";
+            this.rodzaj_gminy.Caption = "rodzaj_gminy";
+            this.rodzaj_gminy.Visible = true;
+            this.gmina.Name = "gmina";
+            this.gmina.FieldName = "gmina";
+            this.gmina.Caption = "gmina";
+            this.gmina.Visible = true;
+            this.powiat.Name = "powiat";
+            this.powiat.FieldName = "powiat";
+            this.powiat.Caption = "powiat";
+            this.powiat.Visible = true;
+            this.wojewodztwo.Name = "wojewodztwo";
+            this.wojewodztwo.FieldName = "wojewodztwo";
+            this.wojewodztwo.Caption = "wojewodztwo";
+            this.wojewodztwo.Visible = true;
+            this.SzukanyTekst.Name = "SzukanyTekst";
+            this.Przycisk_Szukaj.Name = "Przycisk_Szukaj";
+            this.Przycisk_Szukaj.Text = "Szukaj";
+            this.fulltext_html.Name = "fulltext_html";
+            this.fulltext_html.FieldName = "fulltext_html";
+            this.fulltext_html.Caption = "fulltext_html";
+            this.fulltext_html.Visible = true;
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Columns.Add(this.pk);
+            this.WidokListy.Columns.Add(this.fulltext);
+            this.WidokListy.Columns.Add(this.rodzaj_gminy);
+            this.WidokListy.Columns.Add(this.gmina);
+            this.WidokListy.Columns.Add(this.powiat);
+            this.WidokListy.Columns.Add(this.wojewodztwo);
+            this.WidokListy.Columns.Add(this.fulltext_html);
+            this.PaskiNarzedzi.Form = this;
+            var bar1 = new DevExpress.XtraBars.Bar();
+            this.PaskiNarzedzi.Bars.Add(bar1);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Modyfikuj);
+            bar1.AddItem(this.Przycisk_Modyfikuj);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Usun);
+            bar1.AddItem(this.Przycisk_Usun);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            bar1.AddItem(this.MenuEksportuj);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.Kontener_OK.Control = this.Przycisk_OK;
+            this.Kontener_OK.Text = "Przycisk_OK";
+            this.layoutControl1.Root.AddItem(this.Kontener_OK);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.Kontener_Anuluj.Control = this.Przycisk_Anuluj;
+            this.Kontener_Anuluj.Text = "Przycisk_Anuluj";
+            this.layoutControl1.Root.AddItem(this.Kontener_Anuluj);
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControlItem1.Control = this.Lista;
+            this.layoutControlItem1.Text = "Lista";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.SzukanyTekst);
+            this.layoutControlItem2.Control = this.SzukanyTekst;
+            this.layoutControlItem2.Text = "SzukanyTekst";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
+            this.layoutControl1.Controls.Add(this.Przycisk_Szukaj);
+            this.layoutControlItem3.Control = this.Przycisk_Szukaj;
+            this.layoutControlItem3.Text = "Przycisk_Szukaj";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem3);
+            this.Controls.Add(this.layoutControl1);
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Przycisk_Szukaj.Click += this.Przycisk_Szukaj_Click;
+            this.Name = "BDO_Gmina_Lista";
+            this.ResumeLayout(false);
         }
     }
 }
