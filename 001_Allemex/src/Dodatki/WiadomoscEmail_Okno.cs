@@ -7,14 +7,10 @@ using System.Xml.XPath;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Logger;
-using ViewModel;
 using Allemex.Dodatki.Mail.Model;
 using Allemex.Dodatki.Model;
-using Allemex.Dodatki.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
-using Allemex.Dodatki.Fs;
 
 namespace Allemex.Dodatki
 {
