@@ -129,5 +129,23 @@ namespace Allemex.Tests
                 Assert.Equal("Wewnatrzwspolnotowa sprzedaz na odleglosc", znaleziona.Opis);
             }
         }
+
+        [Fact]
+        public void ToolsBuildTheConnectionStringAndSessionsOfAServer()
+        {
+            string ciag = Allemex.Dodatki.Narzedzia.GenerujCiagPolaczenia_MSSQL("serwer3", "kierownik", "h", "archiwum");
+            Assert.Contains("data source=serwer3", ciag);
+            Assert.Contains("initial catalog=archiwum", ciag);
+            Assert.Contains("user id=kierownik", ciag);
+            using (var sesja = Allemex.Dodatki.Narzedzia.UtworzSesje_MSSQL("serwer3", "kierownik", "h", "archiwum"))
+            {
+                new KonfiguracjaUstawien(sesja) { NazwaUstawienia = "Archiwum_Test" };
+                sesja.CommitChanges();
+            }
+            using (var ponownie = Allemex.Dodatki.Narzedzia.UtworzSesje_MSSQL("serwer3", "kierownik", "h", "archiwum"))
+                Assert.Single(new XPCollection<KonfiguracjaUstawien>(ponownie), u => u.NazwaUstawienia == "Archiwum_Test");
+            Assert.Equal("20240105____ABC00512H1", Allemex.Dodatki.Narzedzia.Dostawa_GenerujID("AB C", new DateTime(2024, 1, 5), 5, 12, "H1"));
+            Assert.Equal("20240105____ABC00512", Allemex.Dodatki.Narzedzia.Dostawa_GenerujID("AB C", new DateTime(2024, 1, 5), 5, 12, ""));
+        }
     }
 }

@@ -23,8 +23,6 @@ using System.Net.Http;
 using System.Linq;
 using DevExpress.Utils;
 using System.Text.RegularExpressions;
-using alleMex.Program;
-using static alleMex.Program.Program;
 using DevExpress.Data.Filtering;
 using System.Data.SqlClient;
 using System.Net.NetworkInformation;
@@ -233,6 +231,17 @@ namespace Allemex.Dodatki
                 GridHitInfo info = ((GridView)s).CalcHitInfo((e as DXMouseEventArgs).Location);
                 if (info.InRow || info.InRowCell) Funkcja(s, e);
             };
+        }
+
+        /// <summary>
+        /// Gives a filter list item the background of the colour its value names ("/" and "#"
+        /// removed, as for the cells) and its text.
+        /// </summary>
+        private static void Kolory_ListBoxItem(ListBoxDrawItemEventArgs e, string Kolor, string Tekst)
+        {
+            e.Appearance.BackColor = System.Drawing.Color.FromName((Kolor ?? "").Replace("/", "").Replace("#", ""));
+            if (e.Cache?.Graphics != null && Tekst != null) e.Cache.Graphics.DrawString(Tekst, e.Appearance.Font ?? System.Drawing.SystemFonts.DefaultFont, new System.Drawing.SolidBrush(e.Appearance.ForeColor), e.Bounds);
+            e.Handled = true;
         }
 
         public static void WidokDrzewa_FiltrowanieKolorem(TreeList Lista, string Kolumna)
@@ -773,6 +782,14 @@ namespace Allemex.Dodatki
             }
             return tekst;
         }
+        /// <summary>
+        /// Appends the salesperson's code to the delivery ID; an ID without a code stays as it is.
+        /// </summary>
+        private static string NadajKodHandlowca(string Identyfikator, string KodHandlowca)
+        {
+            return string.IsNullOrEmpty(KodHandlowca) ? Identyfikator : Identyfikator + KodHandlowca.Replace(" ", "");
+        }
+
         public static string Dostawa_GenerujID(string KodFirmy, DateTime Data, decimal Procent, int NumerZamowienia, string KodHandlowca)
         {
             // Builds the ID from the date as yyyyMMdd (8 digits), the company code with spaces
