@@ -26,6 +26,7 @@ namespace Allemex.Tests
 
         [Theory]
         [InlineData(typeof(Allemex.Dokumenty.UWNOkno), "cmbKontrahent")]
+        [InlineData(typeof(Allemex.Dokumenty.GenerowanieFVATOkno_UWN), "okres_fakturowania")]
         [InlineData(typeof(Allemex.Kontrahenci.Kontrahent_Rodzaj_Okno), "cmbRodzaj")]
         public void WindowOpensWithItsControls(Type okno, string kontrolka)
         {
