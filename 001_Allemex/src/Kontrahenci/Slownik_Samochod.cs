@@ -211,7 +211,7 @@ namespace Allemex.Kontrahenci
         public static bool Sprawdz(DevExpress.Xpo.Session sesja, Slownik_Samochod numer)
         {
             CriteriaOperator kryteria = CriteriaOperator.Parse("Numer = ?", numer.Numer);
-            DevExpress.Xpo.XPCollection<Slownik_Samochod> selekcja = GenerujUstawienia_Cennik.Samochody.Wyszukaj(sesja, kryteria);
+            DevExpress.Xpo.XPCollection<Slownik_Samochod> selekcja = new DevExpress.Xpo.XPCollection<Slownik_Samochod>(sesja, kryteria);
             // Nothing is changed unless the lookup returns at least two rows for this number.
             if (selekcja.Count >= 2)
             {
