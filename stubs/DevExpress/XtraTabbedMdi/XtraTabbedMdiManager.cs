@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraTabbedMdi.XtraTabbedMdiManager: shows the MDI children of its form as tabs.
+// Stand-in for the DevExpress type DevExpress.XtraTabbedMdi.XtraTabbedMdiManager: shows the MDI children of its form as a strip of tabs; a tab brings its window to the front, children open maximized.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -8,8 +8,43 @@ namespace DevExpress.XtraTabbedMdi
 {
     public class XtraTabbedMdiManager : Component
     {
+        Form mdiParent;
+        readonly ToolStrip tabs = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, RenderMode = ToolStripRenderMode.System };
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
-        public Form MdiParent { get; set; }
+        public Form MdiParent
+        {
+            get => mdiParent;
+            set
+            {
+                if (mdiParent != null) { mdiParent.MdiChildActivate -= OnChildActivate; mdiParent.Controls.Remove(tabs); }
+                mdiParent = value;
+                if (mdiParent == null) return;
+                mdiParent.Controls.Add(tabs);
+                mdiParent.MdiChildActivate += OnChildActivate;
+                Refresh();
+            }
+        }
+        void OnChildActivate(object sender, EventArgs e)
+        {
+            var child = mdiParent.ActiveMdiChild;
+            if (child != null && child.WindowState != FormWindowState.Maximized && child.FormBorderStyle != FormBorderStyle.FixedDialog) child.WindowState = FormWindowState.Maximized;
+            if (child != null) { child.FormClosed -= OnChildClosed; child.FormClosed += OnChildClosed; }
+            Refresh();
+        }
+        void OnChildClosed(object sender, FormClosedEventArgs e) { if (mdiParent != null && !mdiParent.IsDisposed) mdiParent.BeginInvoke((Action)Refresh); }
+        // One tab per open MDI child, the active one checked.
+        void Refresh()
+        {
+            tabs.Items.Clear();
+            foreach (var child in mdiParent.MdiChildren)
+            {
+                if (child.IsDisposed) continue;
+                var tab = new ToolStripButton(child.Text) { Checked = child == mdiParent.ActiveMdiChild, Tag = child };
+                tab.Click += (s, e) => ((Form)((ToolStripItem)s).Tag).Activate();
+                tabs.Items.Add(tab);
+            }
+            tabs.Visible = tabs.Items.Count > 0;
+        }
     }
 }
