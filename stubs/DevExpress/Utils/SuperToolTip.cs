@@ -13,6 +13,9 @@ namespace DevExpress.Utils
         public DefaultBoolean AllowHtmlText { get; set; }
         public int MaxWidth { get; set; }
         public void Setup(SuperToolTipSetupArgs args) { Items.Clear(); if (args == null) return; if (!string.IsNullOrEmpty(args.Title.Text)) Items.Add(new ToolTipTitleItem { Text = args.Title.Text }); if (!string.IsNullOrEmpty(args.Contents.Text)) Items.Add(new ToolTipItem { Text = args.Contents.Text }); }
+        [ThreadStatic] static ToolTip hints;
+        // Shows the text (or the super tool tip's text) when the mouse rests on the control.
+        internal static void Attach(Control control, string text, SuperToolTip superTip) => (hints ?? (hints = new ToolTip())).SetToolTip(control, superTip != null ? superTip.ToString() : text);
         public override string ToString() { var parts = new List<string>(); foreach (var i in Items) if (!string.IsNullOrEmpty(i.Text)) parts.Add(i.Text); return string.Join(Environment.NewLine, parts); }
     }
     // Stand-in: the items of a super tool tip.

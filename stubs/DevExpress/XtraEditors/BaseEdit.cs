@@ -54,9 +54,11 @@ namespace DevExpress.XtraEditors
         public virtual string DisplayText => properties.GetDisplayText(editValue);
         public object StyleController { get; set; }
         public object MenuManager { get; set; }
-        public string ToolTip { get; set; }
+        string toolTip;
+        DevExpress.Utils.SuperToolTip superTip;
+        public string ToolTip { get => toolTip; set { toolTip = value; DevExpress.Utils.SuperToolTip.Attach(inner ?? this, toolTip, superTip); } }
         public string ToolTipTitle { get; set; }
-        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get => superTip; set { superTip = value; DevExpress.Utils.SuperToolTip.Attach(inner ?? this, toolTip, superTip); } }
         public bool EnterMoveNextControl { get; set; }
         public BaseEditErrorImageOptions ErrorImageOptions { get; }
         public ErrorIconAlignment ErrorIconAlignment { get => ErrorImageOptions.Alignment; set => ErrorImageOptions.Alignment = value; }

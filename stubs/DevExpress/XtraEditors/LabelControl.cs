@@ -18,8 +18,10 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; } }
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public bool AllowHtmlString { get; set; }
-        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
-        public string ToolTip { get; set; }
+        string toolTip;
+        DevExpress.Utils.SuperToolTip superTip;
+        public DevExpress.Utils.SuperToolTip SuperTip { get => superTip; set { superTip = value; DevExpress.Utils.SuperToolTip.Attach(this, toolTip, superTip); } }
+        public string ToolTip { get => toolTip; set { toolTip = value; DevExpress.Utils.SuperToolTip.Attach(this, toolTip, superTip); } }
         public object StyleController { get; set; }
         protected override void OnPaint(PaintEventArgs e) { Appearance.ApplyTo(this); base.OnPaint(e); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Appearance.ApplyTo(this); }

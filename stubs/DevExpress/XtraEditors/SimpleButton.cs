@@ -26,8 +26,10 @@ namespace DevExpress.XtraEditors
         public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
         public object StyleController { get; set; }
         public object MenuManager { get; set; }
-        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
-        public string ToolTip { get; set; }
+        string toolTip;
+        DevExpress.Utils.SuperToolTip superTip;
+        public DevExpress.Utils.SuperToolTip SuperTip { get => superTip; set { superTip = value; DevExpress.Utils.SuperToolTip.Attach(this, toolTip, superTip); } }
+        public string ToolTip { get => toolTip; set { toolTip = value; DevExpress.Utils.SuperToolTip.Attach(this, toolTip, superTip); } }
         public bool AllowFocus { get; set; } = true;
         public bool AllowHtmlStringInCaption { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
