@@ -15,7 +15,8 @@ namespace Allemex.Tests
     /// <summary>
     /// Windows of the program built from editors: the waste-water receiver window (values put in and
     /// read back from its text and combo editors) and the weighing-meter window (check box, combo
-    /// items and the limits of its spin editors), and the cash-desk window (its links open a list).
+    /// items and the limits of its spin editors), the cash-desk window (its links open a list) and
+    /// the enum filler of image combos.
     /// </summary>
     public class EditorsTests
     {
@@ -154,6 +155,28 @@ namespace Allemex.Tests
                     Assert.Equal(2, okno.WybranaKasa);
                     Assert.Equal(0, okno.WybranyMagazyn);
                 }
+            });
+        }
+
+        [Fact]
+        public void EnumComboListsTheContractorKindsAndATypedKindPicksItsNumber()
+        {
+            OnSta(() =>
+            {
+                var lista = new ImageComboBoxEdit();
+                Allemex.Dodatki.Narzedzia.ImageComboBoxEdit_DodajEnum(lista, typeof(Allemex.Kontrahenci.Kontrahent_Rodzaj), e => e.ToString());
+                Assert.Equal(Enum.GetValues(typeof(Allemex.Kontrahenci.Kontrahent_Rodzaj)).Length, lista.Properties.Items.Count);
+                Assert.Equal((byte)0, lista.Properties.Items[0].Value);
+
+                lista.EditValue = (byte)Allemex.Kontrahenci.Kontrahent_Rodzaj.Recykler;
+                Assert.Equal("Recykler", lista.Text);
+                Type(lista, "FirmaTransportowa");
+                Assert.Equal((byte)7, lista.EditValue);
+                Assert.Equal("FirmaTransportowa", ((DevExpress.XtraEditors.Controls.ImageComboBoxItem)lista.SelectedItem).Description);
+
+                // Filling again replaces the items instead of adding to them.
+                Allemex.Dodatki.Narzedzia.ImageComboBoxEdit_DodajEnum(lista, typeof(Allemex.Kontrahenci.Kontrahent_Rodzaj), e => e.ToString());
+                Assert.Equal(Enum.GetValues(typeof(Allemex.Kontrahenci.Kontrahent_Rodzaj)).Length, lista.Properties.Items.Count);
             });
         }
     }

@@ -9,7 +9,6 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem(object value) : base(value) { Description = Convert.ToString(value); }
         public ImageComboBoxItem(string description, object value) : base(value) { Description = description; }
         public ImageComboBoxItem(string description, object value, int imageIndex) : this(description, value) { ImageIndex = imageIndex; }
-        public ImageComboBoxItem(string description, int imageIndex) : this(description, description, imageIndex) { }
         public string Description { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object Tag { get; set; }
