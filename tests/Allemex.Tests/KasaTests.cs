@@ -61,5 +61,31 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.Session = before; }
         }
+        [Fact]
+        public void CashDocumentPayoutFollowsTheEuroRateAndIsWrittenInWords()
+        {
+            var sesja = new Session(NewLayer());
+            var euro = new xRejestrKasowy(sesja) { Nazwa = "Kasa EUR", Typ = (int)RodzajKasyEnum.rkEurowa, Kurs = 4.30M, WalutaPorównağ = true, Waluta = "EUR" };
+            var dokument = new DokumentKasowy(sesja) { Kasa = euro };
+            dokument.Pozycje.Add(new DokumentKasowy_Pozycja(sesja) { Wyplata = 100.00M });
+            dokument.Pozycje.Add(new DokumentKasowy_Pozycja(sesja) { Wyplata = 23.45M });
+            dokument.PrzeliczWyplaty();
+            Assert.Equal(28.71M, dokument.Wyplata);
+            euro.WalutaPorównağ = false;
+            dokument.PrzeliczWyplaty();
+            Assert.Equal(530.84M, dokument.Wyplata);
+
+            xUstawienia.NazwaFirmy = "Klient A ";
+            try
+            {
+                dokument.Kasa = new xRejestrKasowy(sesja) { Nazwa = "Kasa", Waluta = "PLN" };
+                dokument.Wplata = 1234.05M;
+                Assert.Equal("Przyjęto gotówką od - tysiąc dwieście trzydzieści cztery złote 05/100", dokument.Wplata_Slownie);
+                Assert.Equal("", dokument.Wyplata_Slownie);
+            }
+            finally { xUstawienia.NazwaFirmy = ""; }
+            Assert.Equal("dwanaście tysięcy pięćset EUR 00/100", xKonwersja.JezykPolski(12500M, true, "EUR"));
+            Assert.Equal("zero złotych 99/100", xKonwersja.JezykPolski(0.99M, true, "PLN"));
+        }
     }
 }

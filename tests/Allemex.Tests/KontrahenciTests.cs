@@ -131,5 +131,66 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.DataLayer = before; }
         }
+        [Fact]
+        public void ContractorListWindowShowsTheSavedContractors()
+        {
+            WithSession(sesja =>
+            {
+                new xKontrahent(sesja) { KodKontrahenta = "K001", Nazwa = "Złomex", Miasto = "Kraków", NIP = "111" }.Save();
+                new xKontrahent(sesja) { KodKontrahenta = "K002", Nazwa = "Metal-Hurt", Miasto = "Łódź", NIP = "222" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaKontrahentow_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var widok = okno.WidokListy;
+                        Assert.Equal(2, widok.RowCount);
+                        Assert.Equal(new[] { "K001", "K002" }, Enumerable.Range(0, 2).Select(i => (string)widok.GetRowCellValue(i, "KodKontrahenta")).OrderBy(k => k));
+                        Assert.Contains(widok.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>(), c => c.FieldName == "Nazwa" && c.Visible);
+                        okno.Close();
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void ContractorCopyTakesItsDataAddressAndAccountsWithAFreshLock()
+        {
+            WithSession(sesja =>
+            {
+                var zrodlo = new xKontrahent(sesja) { KodKontrahenta = "K9", Nazwa = "Zbiórka", Ulica = "Leśna", NumerDomu = "7", Miasto = "Opole", KodPocztowy = "45-001", NIP = "999" };
+                zrodlo.Save();
+                new Kontrahent_KontoBankowe(sesja) { xKontrahent = zrodlo, NumeryKont = "PL61109010140000071219812874", SWIFTBIC = "WBKPPLPP", Waluta = "PLN" }.Save();
+
+                var kopia = xKontrahent.KopiujDaneKontrahenta(zrodlo, sesja);
+                Assert.NotSame(zrodlo, kopia);
+                Assert.Equal("Zbiórka", kopia.Nazwa);
+                Assert.Equal("999", kopia.NIP);
+                var konto = Assert.Single(kopia.KontaBankowe);
+                Assert.Equal("WBKPPLPP", konto.SWIFTBIC);
+                var blokada = Assert.Single(kopia.Blokady);
+                Assert.True(blokada.Aktywna);
+                var adres = new XPCollection<xKontrahent_MiejsceDzialalnosci>(kopia.Session).Single(a => a.Kontrahent == kopia);
+                Assert.Equal("Opole", adres.Miejscowosc);
+                Assert.Equal("Leśna", adres.Ulica);
+            });
+        }
+
+        [Fact]
+        public void CitiesArePairedWithPostcodesLeavingOutMalformedOnes()
+        {
+            WithSession(sesja =>
+            {
+                new xKontrahent(sesja) { Nazwa = "A", Miasto = "Opole", KodPocztowy = "45-001" }.Save();
+                new xKontrahent(sesja) { Nazwa = "B", Miasto = "Łódź", KodPocztowy = "90-001" }.Save();
+                new xKontrahent(sesja) { Nazwa = "C", Miasto = "Tarnow", KodPocztowy = "33100" }.Save();
+                var miasta = xKontrahent.GenerujMiasta(sesja);
+                Assert.Equal(new[] { "Opole" }, miasta.Select(m => m.NazwaMiasta));
+                Assert.Equal("45-001", xKontrahent.ZnajdzKodPocztowy(miasta, "Opole"));
+                Assert.Equal("", xKontrahent.ZnajdzKodPocztowy(miasta, "opole"));
+                Assert.True(MenedzerString.CzyZawieraPolskieZnaki("Łódź"));
+            });
+        }
     }
 }
