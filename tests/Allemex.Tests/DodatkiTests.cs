@@ -147,5 +147,23 @@ namespace Allemex.Tests
             Assert.Equal("20240105____ABC00512H1", Allemex.Dodatki.Narzedzia.Dostawa_GenerujID("AB C", new DateTime(2024, 1, 5), 5, 12, "H1"));
             Assert.Equal("20240105____ABC00512", Allemex.Dodatki.Narzedzia.Dostawa_GenerujID("AB C", new DateTime(2024, 1, 5), 5, 12, ""));
         }
+
+        [Fact]
+        public void ProgramIniSettingsAreWrittenAndReadBack()
+        {
+            string plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dodatki_" + Guid.NewGuid().ToString("N"), "program.ini");
+            try
+            {
+                Assert.Equal("", UstawieniaProgramu.Pobierz_Dane(plik, "login", "poczta_serwer"));
+                UstawieniaProgramu.Zapisz_Dane(plik, "login", "poczta_serwer", "smtp.example.com");
+                UstawieniaProgramu.Zapisz_Dane(plik, "login", "poczta_port", "587");
+                UstawieniaProgramu.Zapisz_Dane(plik, "login", "poczta_serwer", "smtp2.example.com");
+                Assert.Equal("smtp2.example.com", UstawieniaProgramu.Pobierz_Dane(plik, "login", "poczta_serwer"));
+                Assert.Equal("587", UstawieniaProgramu.Pobierz_Dane(plik, "login", "poczta_port"));
+                Assert.Equal("", UstawieniaProgramu.Pobierz_Dane(plik, "inne", "poczta_port"));
+            }
+            finally { System.IO.Directory.Delete(System.IO.Path.GetDirectoryName(plik), true); }
+            Assert.Null(IkonaAplikacji.GetExecutableIcon());
+        }
     }
 }

@@ -14,6 +14,21 @@ namespace Allemex.Api
         public static string NumerStanowiska { get; set; } = Environment.MachineName;
 
         /// <summary>
+        /// The kind of device the program works on (an EnumUrzadzenie value; 0 until set).
+        /// </summary>
+        public static int UrzadzeniePracy { get; set; }
+
+        /// <summary>
+        /// A program setting of that name from the named settings (KonfiguracjaUstawien); false
+        /// when it is not set.
+        /// </summary>
+        public static bool wez_wartosc_ustawienia_programu(string Nazwa, out string Wartosc)
+        {
+            Wartosc = Allemex.Dodatki._YesWare.GetValue<string>(Nazwa, null);
+            return !string.IsNullOrEmpty(Wartosc);
+        }
+
+        /// <summary>
         /// The folder the program's shared files live in (the program's folder until set).
         /// </summary>
         public static string FolderSieciowy { get; set; } = AppDomain.CurrentDomain.BaseDirectory;
