@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Allemex.CRM;
+using Allemex.Kontrahenci;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// CRM activities: the activity editor shows its contractor and saves what the user enters.
+    /// </summary>
+    public class CRMTests
+    {
+        static void OnSta(Action body)
+        {
+            Exception error = null;
+            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        [Fact]
+        public void ActivityEditorShowsTheContractorAndSavesTheActivity()
+        {
+            var warstwa = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            OnSta(() =>
+            {
+                var uow = new UnitOfWork(warstwa);
+                var kontrahent = new xKontrahent(uow) { Nazwa = "Złomex", Ulica = "Polna", NumerDomu = "5", KodPocztowy = "45-001", Miasto = "Opole" };
+                var czynnosc = new Czynnosc(uow);
+                using (var okno = new Czynnosc_Okno { Czynnosc = czynnosc, Kontrahent = kontrahent })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var info = Field<MemoEdit>(okno, "Kontrahent_Info");
+                    Assert.Equal("Złomex", info.Lines[0]);
+                    Assert.Equal("Polna 5", info.Lines[1]);
+                    Assert.Equal("45-001 Opole", info.Lines[2]);
+
+                    Field<TextEdit>(okno, "Temat").Text = "Odbiór kontenera";
+                    Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                uow.CommitChanges();
+                var zapisana = new XPCollection<Czynnosc>(new Session(warstwa)).Single();
+                Assert.Equal("Odbiór kontenera", zapisana.Temat);
+                Assert.Equal("Złomex", zapisana.Kontrahent.Nazwa);
+            });
+        }
+    }
+}
