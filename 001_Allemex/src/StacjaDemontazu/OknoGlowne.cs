@@ -3566,30 +3566,19 @@ namespace StacjaDemontazu
             //
             // StacjaDemontazu_PoziomOdzysku
             //
-            this.StacjaDemontazu_PoziomOdzysku.Gauges.AddRange(new DevExpress.XtraGauges.Base.IGauge[] { this.StacjaDemontazu_PoziomOdzysku_Licznik });
             this.StacjaDemontazu_PoziomOdzysku.Name = "StacjaDemontazu_PoziomOdzysku";
             this.StacjaDemontazu_PoziomOdzysku.Location = new System.Drawing.Point(8, 34);
             this.StacjaDemontazu_PoziomOdzysku.Size = new System.Drawing.Size(200, 150);
             //
             // StacjaDemontazu_PoziomOdzysku_Licznik
             //
-            this.StacjaDemontazu_PoziomOdzysku_Licznik.BackgroundLayers.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleBackgroundLayerComponent[] { this.arcScaleBackgroundLayerComponent1 });
-            this.StacjaDemontazu_PoziomOdzysku_Licznik.EffectLayers.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleEffectLayerComponent[] { this.arcScaleEffectLayerComponent1 });
             this.StacjaDemontazu_PoziomOdzysku_Licznik.Name = "StacjaDemontazu_PoziomOdzysku_Licznik";
-            this.StacjaDemontazu_PoziomOdzysku_Licznik.Needles.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleNeedleComponent[] { this.arcScaleNeedleComponent1 });
-            this.StacjaDemontazu_PoziomOdzysku_Licznik.Scales.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent[] { this.arcScaleComponent1 });
             //
             // arcScaleComponent1
             //
-            this.arcScaleComponent1.MaxValue = 100F;
-            this.arcScaleComponent1.MinValue = 0F;
             this.arcScaleComponent1.Name = "arcScaleComponent1";
-            this.arcScaleComponent1.Value = 0F;
-            this.arcScaleBackgroundLayerComponent1.ArcScale = this.arcScaleComponent1;
             this.arcScaleBackgroundLayerComponent1.Name = "arcScaleBackgroundLayerComponent1";
-            this.arcScaleEffectLayerComponent1.ArcScale = this.arcScaleComponent1;
             this.arcScaleEffectLayerComponent1.Name = "arcScaleEffectLayerComponent1";
-            this.arcScaleNeedleComponent1.ArcScale = this.arcScaleComponent1;
             this.arcScaleNeedleComponent1.Name = "arcScaleNeedleComponent1";
             //
             // Odzysk_Info
@@ -3601,30 +3590,19 @@ namespace StacjaDemontazu
             //
             // gaugeControl1
             //
-            this.gaugeControl1.Gauges.AddRange(new DevExpress.XtraGauges.Base.IGauge[] { this.circularGauge1 });
             this.gaugeControl1.Name = "gaugeControl1";
             this.gaugeControl1.Location = new System.Drawing.Point(8, 214);
             this.gaugeControl1.Size = new System.Drawing.Size(200, 150);
             //
             // circularGauge1
             //
-            this.circularGauge1.BackgroundLayers.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleBackgroundLayerComponent[] { this.arcScaleBackgroundLayerComponent2 });
-            this.circularGauge1.EffectLayers.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleEffectLayerComponent[] { this.arcScaleEffectLayerComponent2 });
             this.circularGauge1.Name = "circularGauge1";
-            this.circularGauge1.Needles.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleNeedleComponent[] { this.arcScaleNeedleComponent2 });
-            this.circularGauge1.Scales.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent[] { this.arcScaleComponent2 });
             //
             // arcScaleComponent2
             //
-            this.arcScaleComponent2.MaxValue = 100F;
-            this.arcScaleComponent2.MinValue = 0F;
             this.arcScaleComponent2.Name = "arcScaleComponent2";
-            this.arcScaleComponent2.Value = 0F;
-            this.arcScaleBackgroundLayerComponent2.ArcScale = this.arcScaleComponent2;
             this.arcScaleBackgroundLayerComponent2.Name = "arcScaleBackgroundLayerComponent2";
-            this.arcScaleEffectLayerComponent2.ArcScale = this.arcScaleComponent2;
             this.arcScaleEffectLayerComponent2.Name = "arcScaleEffectLayerComponent2";
-            this.arcScaleNeedleComponent2.ArcScale = this.arcScaleComponent2;
             this.arcScaleNeedleComponent2.Name = "arcScaleNeedleComponent2";
             //
             // Recykling_Info
