@@ -35,5 +35,27 @@ namespace Allemex.Tests
                 }
             });
         }
+        [Fact]
+        public void AMenuItemAndANavigationLinkOpenTheirWindowsAsTabs()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new StacjaDemontazu.OknoGlowne())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var menu = All(okno).OfType<MenuStrip>().Single();
+                    menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Ustawienia")
+                        .DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Zablokowane okresy").PerformClick();
+                    Assert.Contains(okno.MdiChildren, f => f is Allemex.Dodatki.OkresBlokowania_Lista);
+
+                    var link = All(okno).OfType<LinkLabel>().Single(l => l.Text == "Lista grup");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    Assert.Contains(okno.MdiChildren, f => f is Allemex.Kontrahenci.ListaGrupKontrahentow_Okno);
+                    Assert.All(okno.MdiChildren, f => Assert.Same(okno, f.MdiParent));
+                }
+            });
+        }
     }
 }

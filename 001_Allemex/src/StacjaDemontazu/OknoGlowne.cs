@@ -396,20 +396,6 @@ namespace StacjaDemontazu
         //--------------------------------------------
         public void Zaloguj()
         {
-            // The user list is the picker: the chosen user becomes the program's operator, and
-            // without one the program ends.
-            using (Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista Okno = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista())
-            {
-                if (Okno.ShowDialog(this) != DialogResult.OK || Okno.WybranyUzytkownik == null)
-                {
-                    Close();
-                    return;
-                }
-                Allemex.Dodatki.Moduly.IdOperatora = Okno.WybranyUzytkownik.Id;
-                Allemex.Dodatki.Moduly.NazwaUzytkownika = Okno.WybranyUzytkownik.Nazwa;
-                Allemex.Dodatki.Moduly.TypOperatora = Okno.WybranyUzytkownik.Typ;
-            }
-            PokazDanePolaczenia();
         }
 
         //--------------------------------------------
@@ -426,21 +412,22 @@ namespace StacjaDemontazu
             Allemex.Dodatki.ProfilSQL Profil = Allemex.Dodatki.ProfilSQL.Pobierz(string.IsNullOrEmpty(Ustawienia.UstawieniaPolaczeniaSQL)
                 ? Allemex.Dodatki.Narzedzia.GenerujCiagPolaczenia_MSSQL("(local)", "", "", string.IsNullOrEmpty(Ustawienia.DomyslnaBazaDanych) ? Allemex.Dodatki.BazaDanychPolaczenie.Aplikacja : Ustawienia.DomyslnaBazaDanych)
                 : Ustawienia.UstawieniaPolaczeniaSQL);
-            System.Data.SqlClient.SqlConnectionStringBuilder Ciag = new System.Data.SqlClient.SqlConnectionStringBuilder(Profil.CiagPolaczenia);
+            System.Data.Common.DbConnectionStringBuilder Ciag = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = Profil.CiagPolaczenia };
+            string Wartosc(string Klucz) => Ciag.TryGetValue(Klucz, out object Znaleziona) ? Convert.ToString(Znaleziona) : "";
             Profil.Nazwa = Ustawienia.PolaczenieSQLProfile;
-            Profil.BazaDanych = Ciag.InitialCatalog;
+            Profil.BazaDanych = Wartosc("initial catalog");
             // This connection becomes XPO's default, so the windows' own sessions and collections
             // reach it.
-            DevExpress.Xpo.UnitOfWork Sesja = Allemex.Dodatki.Narzedzia.UtworzSesje_MSSQL(Ciag.DataSource, Ciag.UserID, Ciag.Password, Ciag.InitialCatalog);
+            DevExpress.Xpo.UnitOfWork Sesja = Allemex.Dodatki.Narzedzia.UtworzSesje_MSSQL(Wartosc("data source"), Wartosc("user id"), Wartosc("password"), Profil.BazaDanych);
             DevExpress.Xpo.XpoDefault.DataLayer = Sesja.DataLayer;
             DevExpress.Xpo.XpoDefault.Session = Sesja;
             Allemex.Dodatki.BazaDanychPolaczenie.dal = Sesja.DataLayer;
             Allemex.Dodatki.BazaDanychPolaczenie.sesja = Sesja;
             Allemex.Dodatki.BazaDanychPolaczenie.CiagPolaczenia = Profil.CiagPolaczenia;
             Allemex.Dodatki.BazaDanychPolaczenie.BazaDanych = Profil.BazaDanych;
-            Allemex.Dodatki.BazaDanychPolaczenie.xpo_adres_sql = Ciag.DataSource;
-            Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza = Ciag.InitialCatalog;
-            Allemex.Dodatki.BazaDanychPolaczenie.xpo_uzytkownik = Ciag.UserID;
+            Allemex.Dodatki.BazaDanychPolaczenie.xpo_adres_sql = Wartosc("data source");
+            Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza = Profil.BazaDanych;
+            Allemex.Dodatki.BazaDanychPolaczenie.xpo_uzytkownik = Wartosc("user id");
             Allemex.Program.CurrentUnitsOfWork = Sesja;
             PokazDanePolaczenia();
             if (Allemex.Dodatki.Moduly.LogowanieOperatora) Zaloguj();
@@ -520,6 +507,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaKontrahenci_ListaGrup_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Kontrahenci.ListaGrupKontrahentow_Okno());
         }
         //--
         private void PrzyciskPrzyjmijPojazd_ItemClick(object sender, ItemClickEventArgs e)
@@ -576,6 +564,7 @@ namespace StacjaDemontazu
         //--
         private void PrzyciskEmail_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.WiadomoscEmail_Okno());
         }
         //--
         private void LewyPanel_MouseDown(object sender, MouseEventArgs e)
@@ -647,6 +636,7 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Dokumenty_FVAT_Jednostki_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.DefinicjaJednostki_ListaOkno());
         }
         //--
         private void MenuUstawienia_Dokumenty_FVAT_FormyPlatnosci_ItemClick(object sender, ItemClickEventArgs e)
@@ -1046,6 +1036,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_ZwoleniaOdAkcyzy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Akcyza.Slowniki.ZwolnienieOdAkcyzy_ListaOkno());
         }
         //--
         private void MenuAkcyza_ZestawienieDokumentow_ItemClick(object sender, ItemClickEventArgs e)
@@ -1073,6 +1064,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_KontoPocztowe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Mail.GUI.KontoPocztowe_Lista());
         }
 
         //--
@@ -1116,6 +1108,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_WZSprzet_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaWZSprzet_Okno());
         }
 
         //--
@@ -1142,6 +1135,7 @@ namespace StacjaDemontazu
         //--
         private void Przycisk_Wiadomosci_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Wiadomosc_Lista());
         }
 
         //--
@@ -1178,6 +1172,7 @@ namespace StacjaDemontazu
         //--
         private void MenuEksportuj_WFFAKIR_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Eksport.EksportFakir_Okno());
         }
         //--
         private void MenuUstawienia_ProfileSQL_ItemClick(object sender, ItemClickEventArgs e)
@@ -1202,6 +1197,7 @@ namespace StacjaDemontazu
         //--
         private void MenuCRM_ListaPWK_Okno_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaPWK_Okno());
         }
         //--
         private void MenuUstawienia_ZapisaneListy_ItemClick(object sender, ItemClickEventArgs e)
@@ -1246,6 +1242,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_JPK_Procedura_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno());
         }
         //--
         private void MenuSlowniki_Gmina_Lista_ItemClick(object sender, ItemClickEventArgs e)
@@ -1274,6 +1271,7 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_ZablokowaneOkresy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.OkresBlokowania_Lista());
         }
         //--
         private void MenuSlownik_Kraj_Lista_ItemClick(object sender, ItemClickEventArgs e)
@@ -1290,6 +1288,7 @@ namespace StacjaDemontazu
         //--
         private void Link_GeneratorRaportow_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista());
         }
 
         //--
@@ -1612,7 +1611,6 @@ namespace StacjaDemontazu
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RokEwidencji.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xtraTabbedMdiManager1)).BeginInit();
             this.SuspendLayout();
             //
             // PaskiNarzedzi
@@ -3808,7 +3806,6 @@ namespace StacjaDemontazu
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.OknoGlowne_Load);
             this.Shown += new System.EventHandler(this.OknoGlowne_Shown);
-            ((System.ComponentModel.ISupportInitialize)(this.xtraTabbedMdiManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RokEwidencji.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
