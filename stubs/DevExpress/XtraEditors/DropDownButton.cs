@@ -8,7 +8,7 @@ namespace DevExpress.XtraEditors
     public class DropDownButton : SimpleButton
     {
         public DropDownButton() { Text = ""; }
-        // The menu or control shown below the button (a pop-up menu, a context menu or any control).
+        // The menu or control shown below the button (a bar pop-up menu, a context menu or any control).
         public object DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
         protected override void OnPaint(PaintEventArgs e)
@@ -31,11 +31,7 @@ namespace DevExpress.XtraEditors
             {
                 case ContextMenuStrip menu: menu.Show(at); break;
                 case Control c: var dd = new ToolStripDropDown(); dd.Items.Add(new ToolStripControlHost(c)); dd.Show(at); break;
-                case null: break;
-                default:
-                    var show = DropDownControl.GetType().GetMethod("ShowPopup", new[] { typeof(Point) });
-                    show?.Invoke(DropDownControl, new object[] { at });
-                    break;
+                case DevExpress.XtraBars.PopupMenu popup: popup.ShowPopup(at); break;
             }
         }
     }
