@@ -10,8 +10,11 @@ using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
-    public class XPView : Component, IBindingList, ITypedList
+    public class XPView : Component, IBindingList, ITypedList, ISupportInitialize
     {
+        // Designer code brackets its settings with these; the view holds them as they are set.
+        public void BeginInit() { }
+        public void EndInit() { }
         private List<ViewRecord> rows;
         private Session session;
         private CriteriaOperator criteria;
