@@ -12,7 +12,7 @@ namespace Allemex.Tests
     /// The main window: its start-up connects and makes that connection XPO's default, and its menu
     /// items and navigation links open their windows as its tabs.
     /// </summary>
-    public class MainWindowTests
+    public class MainWindowTests : KeepsXpoDefaults
     {
         [Fact]
         public void StartUpMakesItsConnectionTheDefaultThatWindowsReach()

@@ -10,7 +10,7 @@ namespace Allemex.Tests
     /// <summary>
     /// The program's start: Program.Main runs its own setup and shows the main window.
     /// </summary>
-    public class StartTests
+    public class StartTests : KeepsXpoDefaults
     {
         [Fact]
         public void MainShowsTheMainWindowAndEndsWhenItCloses()

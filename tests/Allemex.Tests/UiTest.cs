@@ -30,4 +30,20 @@ namespace Allemex.Tests
 
         public static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
     }
+
+    /// <summary>
+    /// For tests that run the program's start-up, which makes its connection XPO's default for the
+    /// whole process: the other tests get back the defaults they had.
+    /// </summary>
+    public abstract class KeepsXpoDefaults : IDisposable
+    {
+        readonly DevExpress.Xpo.IDataLayer warstwa = DevExpress.Xpo.XpoDefault.DataLayer;
+        readonly DevExpress.Xpo.Session sesja = DevExpress.Xpo.XpoDefault.Session;
+
+        public void Dispose()
+        {
+            DevExpress.Xpo.XpoDefault.DataLayer = warstwa;
+            DevExpress.Xpo.XpoDefault.Session = sesja;
+        }
+    }
 }
