@@ -20,7 +20,13 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemHyperLinkEdit();
         public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
-        protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); Box.ReadOnly = true; }
+        protected internal override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            Box.ReadOnly = true;
+            // A link without a border reads as text on the window.
+            if (Properties.BorderStyle == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder && Parent != null) Box.BackColor = Parent.BackColor;
+        }
         // Raises OpenLink; the link is not followed by the stand-in.
         public void ShowBrowser() => OnOpenLink();
         protected virtual void OnOpenLink()

@@ -39,6 +39,7 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             Box.ReadOnly = Properties.ReadOnly;
+            Box.BorderStyle = Properties.BorderStyle == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.Fixed3D;
             Box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             Box.CharacterCasing = Properties.CharacterCasing;
             Box.UseSystemPasswordChar = Properties.UseSystemPasswordChar;

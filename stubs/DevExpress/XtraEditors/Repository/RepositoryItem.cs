@@ -18,7 +18,8 @@ namespace DevExpress.XtraEditors.Repository
         internal void SetOwner(BaseEdit owner) => OwnerEdit = owner;
         public bool ReadOnly { get => readOnly; set { readOnly = value; Changed(); } }
         public bool AutoHeight { get; set; } = true;
-        public BorderStyles BorderStyle { get; set; }
+        public BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; Changed(); } }
+        BorderStyles borderStyle;
         public string NullText { get; set; } = "";
         public string AccessibleRole { get; set; }
         public bool AllowMouseWheel { get; set; } = true;
