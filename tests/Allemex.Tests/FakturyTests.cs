@@ -1,0 +1,27 @@
+using System.Linq;
+using Allemex.Faktury;
+using DevExpress.XtraReports.UI;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Invoices: the export invoice printout is built with its bands, tables and the cells the caller fills.
+    /// </summary>
+    public class FakturyTests
+    {
+        [Fact]
+        public void ExportInvoicePrintoutHoldsItsBandsAndTheCellsTheCallerFills()
+        {
+            var wydruk = new Wydruk_FakturaEksportowa();
+            Assert.Equal(13, wydruk.Bands.Count);
+            Assert.Contains(wydruk.Bands.Cast<Band>(), b => b is DetailBand);
+            wydruk.Nabywca_Nazwa.Text = "Metal GmbH";
+            wydruk.WartoscSprzedazy_PLN.Text = "1 234,00 zł";
+            var naglowek = wydruk.Bands.Cast<Band>().Single(b => b.Name == "GroupHeader2");
+            var komorki = naglowek.Controls.OfType<XRTable>().SelectMany(t => t.Rows.Cast<XRTableRow>()).SelectMany(r => r.Cells.Cast<XRTableCell>());
+            Assert.Contains(komorki, c => c.Text == "Metal GmbH");
+            Assert.Same(wydruk.Bands.Cast<Band>().Single(b => b.Name == "GroupFooter4"), wydruk.WartoscSprzedazy_PLN.Parent);
+        }
+    }
+}
