@@ -122,9 +122,9 @@ namespace Allemex.Dodatki.BDO.ViewModel
         /// none matches. Because cardStatusId is a non-nullable int, an unset card searches for ID
         /// 0 rather than skipping the lookup.
         /// </summary>
-        public StatusKPO PobierzStatus()
+        public StatusKPO? PobierzStatus()
         {
-            var lista = XPOManager.GetObjects(typeof(StatusKPO), new object[] { "StatusKPO_ID=?", this.cardStatusId });
+            var lista = System.Enum.GetValues(typeof(StatusKPO)).Cast<StatusKPO>().Where(p => (int)p == this.cardStatusId).ToList();
             if (lista.Count == 0)
             {
                 return null;
@@ -134,7 +134,7 @@ namespace Allemex.Dodatki.BDO.ViewModel
                 // When several records share the same ID, the first one returned is used. ToList
                 // copies the whole result before indexing, and a result that is not a StatusKPO
                 // becomes null through the as cast.
-                return lista.ToList()[0] as StatusKPO;
+                return lista.ToList()[0];
             }
         }
     }
