@@ -96,6 +96,44 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PrintTemplateDesignerSavesTheOpenedCardUnderItsName()
+        {
+            OnSta(() =>
+            {
+                var card = FilledCard();
+                card.Name = "KPO_Szablon_Test";
+                var dir = Path.Combine(Path.GetTempPath(), "reports-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                var cwd = Environment.CurrentDirectory;
+                try
+                {
+                    Environment.CurrentDirectory = dir;
+                    using (var designer = new Allemex.Dodatki.MagazynWydrukow_Projektowanie { Szablon = card })
+                    {
+                        designer.Show();
+                        Application.DoEvents();
+                        Assert.Same(card, designer.DesignPanel.ActiveReport);
+                        // the user picks File > Save: the program's save handler writes <name>.repx
+                        var save = designer.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(i => i.Name == "SaveFile");
+                        save.PerformClick();
+                        designer.Close();
+                    }
+                    var path = Path.Combine(dir, "KPO_Szablon_Test.repx");
+                    Assert.True(File.Exists(path));
+                    var loaded = new WydrukKPO2();
+                    loaded.LoadLayout(path);
+                    Assert.Equal("KPO/7/2024", loaded.NumerKarty.Text);
+                    Assert.Equal("KPO_Szablon_Test", loaded.Name);
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = cwd;
+                    Directory.Delete(dir, true);
+                }
+            });
+        }
+
+        [Fact]
         public void WasteCardPrintRaisesThePrintingSystemEvents()
         {
             OnSta(() =>

@@ -7,10 +7,11 @@ namespace DevExpress.XtraReports.UserDesigner
 {
     public enum ReportCommand { None, NewReport, OpenFile, SaveFile, SaveFileAs, SaveAll, Closing, Close, Exit, ShowPreviewTab, ShowDesignerTab, Undo, Redo, Cut, Copy, Paste, Delete }
 
+    /// <summary>A handler of designer commands; setting handled stops the designer's own handling.</summary>
     public interface ICommandHandler
     {
-        void HandleCommand(ReportCommand command, object[] args);
-        bool CanHandleCommand(ReportCommand command, ref bool useNextHandler);
+        void HandleCommand(ReportCommand command, object[] args, ref bool handled);
+        bool CanHandleCommand(ReportCommand command);
     }
 
     public class XRDesignMdiController : Component
@@ -21,16 +22,19 @@ namespace DevExpress.XtraReports.UserDesigner
         public void RemoveCommandHandler(ICommandHandler handler) { handlers.Remove(handler); }
         public void OpenReport(XtraReport report) { ActiveDesignPanel.OpenReport(report); }
 
-        /// <summary>Runs a designer command through the added handlers (last added first), as the designer's menu would.</summary>
+        /// <summary>Runs a designer command through the added handlers (last added first), as the designer's menu would; when none handles it, the designer saves (SaveFile/SaveFileAs) the active report to its file.</summary>
         public void ExecCommand(ReportCommand command, object[] args)
         {
             for (int i = handlers.Count - 1; i >= 0; i--)
             {
-                bool next = false;
-                if (!handlers[i].CanHandleCommand(command, ref next)) continue;
-                handlers[i].HandleCommand(command, args);
-                if (!next) return;
+                if (!handlers[i].CanHandleCommand(command)) continue;
+                bool handled = false;
+                handlers[i].HandleCommand(command, args, ref handled);
+                if (handled) return;
             }
+            var panel = ActiveDesignPanel;
+            if ((command == ReportCommand.SaveFile || command == ReportCommand.SaveFileAs) && panel.ActiveReport != null)
+                panel.SaveReport(panel.FileName ?? (panel.ActiveReport.Name ?? "Report") + ".repx");
         }
         public void ExecCommand(ReportCommand command) { ExecCommand(command, new object[0]); }
     }
@@ -51,11 +55,22 @@ namespace DevExpress.XtraReports.UserDesigner
         public void EndInit() { }
     }
 
-    /// <summary>The report designer window: a plain form naming the opened report.</summary>
+    /// <summary>The report designer window: a plain form naming the opened report, with a File menu whose Save items run the designer's save commands.</summary>
     public class XRDesignForm : System.Windows.Forms.Form, ISupportInitialize
     {
         protected XRDesignMdiController xrDesignMdiController1 = new XRDesignMdiController();
         protected XRDesignDockManager xrDesignDockManager1 = new XRDesignDockManager();
+
+        public XRDesignForm()
+        {
+            var file = new System.Windows.Forms.ToolStripMenuItem("File");
+            file.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem("Save", null, (s, e) => xrDesignMdiController1.ExecCommand(ReportCommand.SaveFile)) { Name = "SaveFile" });
+            file.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem("Save As", null, (s, e) => xrDesignMdiController1.ExecCommand(ReportCommand.SaveFileAs)) { Name = "SaveFileAs" });
+            var menu = new System.Windows.Forms.MenuStrip { Name = "DesignerMenu" };
+            menu.Items.Add(file);
+            Controls.Add(menu);
+            MainMenuStrip = menu;
+        }
         public XRDesignMdiController DesignMdiController { get { return xrDesignMdiController1; } }
         public XRDesignMdiController Designer { get { return xrDesignMdiController1; } }
         public XRDesignPanel DesignPanel { get { return xrDesignMdiController1.ActiveDesignPanel; } }
