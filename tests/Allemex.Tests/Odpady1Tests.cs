@@ -1,9 +1,13 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
+using DevExpress.XtraGrid;
 using Xunit;
 
 namespace Allemex.Tests
@@ -19,9 +23,82 @@ namespace Allemex.Tests
         static void NaSesji(Action<Session> body)
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            var beforeLayer = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try { body(XpoDefault.Session); }
-            finally { XpoDefault.Session = before; }
+            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
+        }
+
+        static void OnSta(Action body)
+        {
+            Exception error = null;
+            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        [Fact]
+        public void DefaultWarehouseIsCreatedOnceAndListsKeepOnlyActiveOnesByName()
+        {
+            NaSesji(sesja =>
+            {
+                Magazyn.UtworzDomyslne();
+                Magazyn.UtworzDomyslne();
+                new Magazyn(sesja) { NazwaMagazynu = "B-plac", Nieaktywny = false }.Save();
+                new Magazyn(sesja) { NazwaMagazynu = "A-stary", Nieaktywny = true }.Save();
+                var odczyt = new Session(sesja.DataLayer);
+                Assert.Equal(new[] { "B-plac", "Magazyn główny" }, Magazyn.GenerujListe(odczyt).Select(m => m.NazwaMagazynu).ToArray());
+                Assert.Equal(3, Magazyn.GenerujListe(odczyt, true).Count);
+                Assert.Equal("Magazyn główny", Magazyn.PobierzDomyslny(odczyt).NazwaMagazynu);
+                Assert.Equal(0, Magazyn.PobierzId(odczyt, "nie ma"));
+                Assert.Equal("B-plac", Magazyn.PobierzNazwe(odczyt, Magazyn.PobierzId(odczyt, "B-plac")));
+            });
+        }
+
+        [Fact]
+        public void WarehouseDropDownSelectsTheWarehouseByItsId()
+        {
+            NaSesji(sesja =>
+            {
+                var b = new Magazyn(sesja) { NazwaMagazynu = "B-plac" }; b.Save();
+                new Magazyn(sesja) { NazwaMagazynu = "A-hala" }.Save();
+                OnSta(() =>
+                {
+                    var lista = new DevExpress.XtraEditors.ComboBoxEdit();
+                    Magazyn.Wybierz(lista, b.Id);
+                    Assert.Equal(2, lista.Properties.Items.Count);
+                    Assert.Equal("B-plac", lista.Text);
+                    var pusta = new DevExpress.XtraEditors.ComboBoxEdit();
+                    Magazyn.Wybierz(pusta, 0);
+                    Assert.Equal(0, pusta.SelectedIndex);
+                });
+            });
+        }
+
+        [Fact]
+        public void WarehouseListWindowShowsTheWarehouses()
+        {
+            NaSesji(sesja =>
+            {
+                new Magazyn(sesja) { NazwaMagazynu = "Plac" }.Save();
+                new Magazyn(sesja) { NazwaMagazynu = "Hala" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaMagazynow_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var lista = Field<GridControl>(okno, "Lista");
+                        Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)lista.MainView).RowCount);
+                        okno.Close();
+                    }
+                });
+            });
         }
 
         [Fact]

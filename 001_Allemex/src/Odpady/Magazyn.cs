@@ -253,7 +253,7 @@ namespace Allemex.Odpady
         /// UUID and MagazynDepozytowy are not carried over.
         /// </summary>
         public static List<Magazyn_ViewModel> GenerujListe(){
-            Session session = Allemex.Odpady.DaneWspolne.DaneCentrali.UOW;
+            Session session = Allemex.DaneWspolne.DaneCentrali.UOW;
             List<Magazyn_ViewModel> liscie=new List<Magazyn_ViewModel>();
             foreach(Magazyn obj in Magazyn.GenerujListe(session, true)){
                 Magazyn_ViewModel m = new Magazyn_ViewModel();

@@ -22,7 +22,7 @@ namespace DevExpress.Xpo
         public void Insert(int index, SortProperty sortProperty) => List.Insert(index, sortProperty);
         public bool Contains(SortProperty sortProperty) => List.Contains(sortProperty);
         public int IndexOf(SortProperty sortProperty) => List.IndexOf(sortProperty);
-        IEnumerator<SortProperty> IEnumerable<SortProperty>.GetEnumerator() => List.Cast<SortProperty>().GetEnumerator();
+        IEnumerator<SortProperty> IEnumerable<SortProperty>.GetEnumerator() => InnerList.Cast<SortProperty>().GetEnumerator();
 
         internal event EventHandler Changed;
         protected override void OnInsertComplete(int index, object value) { base.OnInsertComplete(index, value); Changed?.Invoke(this, EventArgs.Empty); }
