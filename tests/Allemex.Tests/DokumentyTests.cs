@@ -28,6 +28,9 @@ namespace Allemex.Tests
         [InlineData(typeof(Allemex.Dokumenty.UWNOkno), "cmbKontrahent")]
         [InlineData(typeof(Allemex.Dokumenty.GenerowanieFVATOkno_UWN), "okres_fakturowania")]
         [InlineData(typeof(Allemex.Kontrahenci.Kontrahent_Rodzaj_Okno), "cmbRodzaj")]
+        [InlineData(typeof(Allemex.Kasa.RaportKasowyOkno), "DataOtwarcia")]
+        [InlineData(typeof(Allemex.Kasa.KPOkno), "Kwota")]
+        [InlineData(typeof(Allemex.Kasa.KWOkno), "Kwota")]
         public void WindowOpensWithItsControls(Type okno, string kontrolka)
         {
             OnSta(() =>

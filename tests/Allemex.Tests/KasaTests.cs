@@ -87,5 +87,22 @@ namespace Allemex.Tests
             Assert.Equal("dwanaście tysięcy pięćset EUR 00/100", xKonwersja.JezykPolski(12500M, true, "EUR"));
             Assert.Equal("zero złotych 99/100", xKonwersja.JezykPolski(0.99M, true, "PLN"));
         }
+
+        [Fact]
+        public void CashReportEntriesNameTheirKindAndSettlement()
+        {
+            var warstwa = NewLayer();
+            using (var uow = new UnitOfWork(warstwa))
+            {
+                new RaportKasowy_Zapis(uow) { TypWpisu = 0, TypPlatnosci = 0 }.Save();
+                new RaportKasowy_Zapis(uow) { TypWpisu = 1, TypPlatnosci = 1 }.Save();
+                uow.CommitChanges();
+            }
+            var zapisy = new XPCollection<RaportKasowy_Zapis>(new Session(warstwa)).OrderBy(z => z.TypWpisu).ToList();
+            Assert.Equal(new[] { "Wpłata", "Wypłata" }, zapisy.Select(z => z.TypWpisu_Opis));
+            Assert.Equal(new[] { "Gotówka", "Przelew" }, zapisy.Select(z => z.TypPlatnosci_Opis));
+            Assert.Equal("", new RaportKasowy_Zapis(new Session(warstwa)) { TypWpisu = 7 }.TypWpisu_Opis);
+            Assert.NotNull(new RaportKasowy(new Session(warstwa)).Pozycje);
+        }
     }
 }

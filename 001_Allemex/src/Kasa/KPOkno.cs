@@ -136,7 +136,151 @@ namespace Allemex.Kasa
 
         private void InitializeComponent()
         {
-
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.Numer = new DevExpress.XtraEditors.TextEdit();
+            this.DataWystawienia = new DevExpress.XtraEditors.DateEdit();
+            this.Tytulem = new DevExpress.XtraEditors.MemoEdit();
+            this.Kwota = new DevExpress.XtraEditors.CalcEdit();
+            this.TypDokumentu = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbKasa = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Kontrahent_Info = new DevExpress.XtraEditors.MemoEdit();
+            this.Kontrahent_Wybierz = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.Odebral = new DevExpress.XtraEditors.TextEdit();
+            this.Przycisk_Drukuj = new DevExpress.XtraEditors.DropDownButton();
+            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            this.SuspendLayout();
+            this.PrzyciskOK.Name = "PrzyciskOK";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskOK);
+            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
+            this.Numer.Name = "Numer";
+            this.layoutControl1.Controls.Add(this.Numer);
+            this.DataWystawienia.Name = "DataWystawienia";
+            this.layoutControl1.Controls.Add(this.DataWystawienia);
+            this.Tytulem.Name = "Tytulem";
+            this.layoutControl1.Controls.Add(this.Tytulem);
+            this.Kwota.Name = "Kwota";
+            this.layoutControl1.Controls.Add(this.Kwota);
+            this.TypDokumentu.Name = "TypDokumentu";
+            this.TypDokumentu.SelectedIndexChanged += new System.EventHandler(this.TypDokumentu_SelectedIndexChanged);
+            this.layoutControl1.Controls.Add(this.TypDokumentu);
+            this.cmbKasa.Name = "cmbKasa";
+            this.cmbKasa.SelectedIndexChanged += new System.EventHandler(this.cmbKasa_SelectedIndexChanged);
+            this.layoutControl1.Controls.Add(this.cmbKasa);
+            this.Kontrahent_Info.Name = "Kontrahent_Info";
+            this.layoutControl1.Controls.Add(this.Kontrahent_Info);
+            this.Kontrahent_Wybierz.Name = "Kontrahent_Wybierz";
+            this.Kontrahent_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Kontrahent_Wybierz_OpenLink);
+            this.layoutControl1.Controls.Add(this.Kontrahent_Wybierz);
+            this.cmbKontrahent.Name = "cmbKontrahent";
+            this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.cmbKontrahent_EditValueChanged);
+            this.layoutControl1.Controls.Add(this.cmbKontrahent);
+            this.Odebral.Name = "Odebral";
+            this.layoutControl1.Controls.Add(this.Odebral);
+            this.Przycisk_Drukuj.Name = "Przycisk_Drukuj";
+            this.layoutControl1.Controls.Add(this.Przycisk_Drukuj);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.layoutControlItem3,
+            this.layoutControlItem4,
+            this.layoutControlItem7,
+            this.layoutControlItem8,
+            this.layoutControlItem6,
+            this.layoutControlItem12,
+            this.layoutControlItem9,
+            this.layoutControlItem13,
+            this.layoutControlItem15,
+            this.layoutControlItem5,
+            this.layoutControlItem14});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControlItem1.Control = this.PrzyciskOK;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.TextVisible = false;
+            this.layoutControlItem2.Control = this.PrzyciskAnuluj;
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.TextVisible = false;
+            this.layoutControlItem3.Control = this.Numer;
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Text = "Numer";
+            this.layoutControlItem4.Control = this.DataWystawienia;
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Text = "DataWystawienia";
+            this.layoutControlItem7.Control = this.Tytulem;
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Text = "Tytulem";
+            this.layoutControlItem8.Control = this.Kwota;
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Text = "Kwota";
+            this.layoutControlItem6.Control = this.TypDokumentu;
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Text = "TypDokumentu";
+            this.layoutControlItem12.Control = this.cmbKasa;
+            this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.Text = "cmbKasa";
+            this.layoutControlItem9.Control = this.Kontrahent_Info;
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Text = "Kontrahent Info";
+            this.layoutControlItem13.Control = this.Kontrahent_Wybierz;
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.Text = "Kontrahent Wybierz";
+            this.layoutControlItem15.Control = this.cmbKontrahent;
+            this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.Text = "cmbKontrahent";
+            this.layoutControlItem5.Control = this.Odebral;
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Text = "Odebral";
+            this.layoutControlItem14.Control = this.Przycisk_Drukuj;
+            this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.Text = "Przycisk Drukuj";
+            this.ClientSize = new System.Drawing.Size(520, 560);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "KPOkno";
+            this.Text = "Dokument KP - przyjęcie gotówki";
+            this.Load += new System.EventHandler(this.KPOkno_Load);
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.PaskiNarzedzi.Form = this;
+            this.MenuDrukowanie = new DevExpress.XtraBars.PopupMenu(this.PaskiNarzedzi);
+            this.MenuDrukowanie_Drukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukowanie_Drukuj.Caption = "Drukuj";
+            this.MenuDrukowanie_Drukuj.Name = "MenuDrukowanie_Drukuj";
+            this.MenuDrukowanie_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+            this.MenuDrukowanie_Podglad = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukowanie_Podglad.Caption = "Podgląd";
+            this.MenuDrukowanie_Podglad.Name = "MenuDrukowanie_Podglad";
+            this.MenuDrukowanie_Podglad.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.MenuDrukowanie_Drukuj, this.MenuDrukowanie_Podglad });
+            this.MenuDrukowanie.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuDrukowanie_Drukuj, this.MenuDrukowanie_Podglad });
+            this.Przycisk_Drukuj.DropDownControl = this.MenuDrukowanie;
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
         #endregion
 

@@ -145,7 +145,187 @@ namespace Allemex.Kasa
 
         private void InitializeComponent()
         {
-
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.DataWystawienia = new DevExpress.XtraEditors.DateEdit();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.Numer = new DevExpress.XtraEditors.TextEdit();
+            this.Kwota = new DevExpress.XtraEditors.CalcEdit();
+            this.TypDokumentu = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Tytulem = new DevExpress.XtraEditors.MemoEdit();
+            this.cmbKasa = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.cmbGrupa = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Kontrahent_Info = new DevExpress.XtraEditors.MemoEdit();
+            this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.Link_WybierzKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.Przycisk_Drukuj = new DevExpress.XtraEditors.DropDownButton();
+            this.Przycisk_Modyfikuj = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Dodaj = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Usun = new DevExpress.XtraEditors.SimpleButton();
+            this.Odebral = new DevExpress.XtraEditors.TextEdit();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem16 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem18 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            this.SuspendLayout();
+            this.DataWystawienia.Name = "DataWystawienia";
+            this.layoutControl1.Controls.Add(this.DataWystawienia);
+            this.PrzyciskOK.Name = "PrzyciskOK";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskOK);
+            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
+            this.Numer.Name = "Numer";
+            this.layoutControl1.Controls.Add(this.Numer);
+            this.Kwota.Name = "Kwota";
+            this.layoutControl1.Controls.Add(this.Kwota);
+            this.TypDokumentu.Name = "TypDokumentu";
+            this.TypDokumentu.SelectedIndexChanged += new System.EventHandler(this.TypDokumentu_SelectedIndexChanged);
+            this.layoutControl1.Controls.Add(this.TypDokumentu);
+            this.Tytulem.Name = "Tytulem";
+            this.layoutControl1.Controls.Add(this.Tytulem);
+            this.cmbKasa.Name = "cmbKasa";
+            this.cmbKasa.SelectedIndexChanged += new System.EventHandler(this.cmbKasa_SelectedIndexChanged);
+            this.layoutControl1.Controls.Add(this.cmbKasa);
+            this.Lista.Name = "Lista";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.GridControl = this.Lista;
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.cmbGrupa.Name = "cmbGrupa";
+            this.layoutControl1.Controls.Add(this.cmbGrupa);
+            this.Kontrahent_Info.Name = "Kontrahent_Info";
+            this.layoutControl1.Controls.Add(this.Kontrahent_Info);
+            this.cmbKontrahent.Name = "cmbKontrahent";
+            this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.cmbKontrahent_EditValueChanged);
+            this.layoutControl1.Controls.Add(this.cmbKontrahent);
+            this.Link_WybierzKontrahenta.Name = "Link_WybierzKontrahenta";
+            this.Link_WybierzKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKontrahenta_OpenLink);
+            this.layoutControl1.Controls.Add(this.Link_WybierzKontrahenta);
+            this.Przycisk_Drukuj.Name = "Przycisk_Drukuj";
+            this.layoutControl1.Controls.Add(this.Przycisk_Drukuj);
+            this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
+            this.Przycisk_Modyfikuj.Text = "Modyfikuj";
+            this.Przycisk_Modyfikuj.Click += new System.EventHandler(this.Przycisk_Modyfikuj_Click);
+            this.layoutControl1.Controls.Add(this.Przycisk_Modyfikuj);
+            this.Przycisk_Dodaj.Name = "Przycisk_Dodaj";
+            this.Przycisk_Dodaj.Text = "Dodaj";
+            this.Przycisk_Dodaj.Click += new System.EventHandler(this.Przycisk_Dodaj_Click);
+            this.layoutControl1.Controls.Add(this.Przycisk_Dodaj);
+            this.Przycisk_Usun.Name = "Przycisk_Usun";
+            this.Przycisk_Usun.Text = "Usun";
+            this.Przycisk_Usun.Click += new System.EventHandler(this.Przycisk_Usun_Click);
+            this.layoutControl1.Controls.Add(this.Przycisk_Usun);
+            this.Odebral.Name = "Odebral";
+            this.layoutControl1.Controls.Add(this.Odebral);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.layoutControlItem3,
+            this.layoutControlItem4,
+            this.layoutControlItem6,
+            this.layoutControlItem8,
+            this.layoutControlItem7,
+            this.layoutControlItem12,
+            this.layoutControlItem13,
+            this.layoutControlItem11,
+            this.layoutControlItem14,
+            this.layoutControlItem15,
+            this.layoutControlItem16,
+            this.layoutControlItem17,
+            this.layoutControlItem5,
+            this.layoutControlItem9,
+            this.layoutControlItem10,
+            this.layoutControlItem18});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControlItem1.Control = this.DataWystawienia;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Text = "DataWystawienia";
+            this.layoutControlItem2.Control = this.PrzyciskOK;
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.TextVisible = false;
+            this.layoutControlItem3.Control = this.PrzyciskAnuluj;
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.TextVisible = false;
+            this.layoutControlItem4.Control = this.Numer;
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Text = "Numer";
+            this.layoutControlItem6.Control = this.Kwota;
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Text = "Kwota";
+            this.layoutControlItem8.Control = this.TypDokumentu;
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Text = "TypDokumentu";
+            this.layoutControlItem7.Control = this.Tytulem;
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Text = "Tytulem";
+            this.layoutControlItem12.Control = this.cmbKasa;
+            this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.Text = "cmbKasa";
+            this.layoutControlItem13.Control = this.Lista;
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.TextVisible = false;
+            this.layoutControlItem11.Control = this.cmbGrupa;
+            this.layoutControlItem11.Name = "layoutControlItem11";
+            this.layoutControlItem11.Text = "cmbGrupa";
+            this.layoutControlItem14.Control = this.Kontrahent_Info;
+            this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.Text = "Kontrahent Info";
+            this.layoutControlItem15.Control = this.cmbKontrahent;
+            this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.Text = "cmbKontrahent";
+            this.layoutControlItem16.Control = this.Link_WybierzKontrahenta;
+            this.layoutControlItem16.Name = "layoutControlItem16";
+            this.layoutControlItem16.Text = "Link WybierzKontrahenta";
+            this.layoutControlItem17.Control = this.Przycisk_Drukuj;
+            this.layoutControlItem17.Name = "layoutControlItem17";
+            this.layoutControlItem17.Text = "Przycisk Drukuj";
+            this.layoutControlItem5.Control = this.Przycisk_Modyfikuj;
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.TextVisible = false;
+            this.layoutControlItem9.Control = this.Przycisk_Dodaj;
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.TextVisible = false;
+            this.layoutControlItem10.Control = this.Przycisk_Usun;
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.TextVisible = false;
+            this.layoutControlItem18.Control = this.Odebral;
+            this.layoutControlItem18.Name = "layoutControlItem18";
+            this.layoutControlItem18.Text = "Odebral";
+            this.ClientSize = new System.Drawing.Size(520, 600);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "KWOkno";
+            this.Text = "Dokument KW - wypłata gotówki";
+            this.Load += new System.EventHandler(this.KWOkno_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KWOkno_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
         #endregion
 

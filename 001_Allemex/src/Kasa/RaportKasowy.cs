@@ -173,8 +173,7 @@ namespace Allemex.Kasa
 		{
 			get
 			{
-				// Returns null, so callers must check before iterating the entries.
-				return null;
+				return GetCollection<RaportKasowy_Zapis>(nameof(Pozycje));
 			}
 		}
 
