@@ -5,31 +5,18 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Program windows built on the bar manager and layout control stand-ins: their bars show as strips,
-    /// their editors are placed, and a click on a bar button reaches the window's handlers.
+    /// Program windows built on the bar manager, layout, navigation bar and dock panel stand-ins: their
+    /// bars show as strips, their editors are placed, and the user's clicks reach the window's handlers.
     /// </summary>
-    public class BarsTests
+    public class BarsTests : KeepsXpoDefaults
     {
-        static void OnSta(Action body)
-        {
-            Exception error = null;
-            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
-            if (error != null) throw new Exception("UI thread failed", error);
-        }
-
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) =>
-            items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
         [Fact]
         public void ReportWindowShowsItsBarsAndGridsAndAClickReachesTheWindow()
         {
@@ -179,6 +166,44 @@ namespace Allemex.Tests
                     Assert.Equal("Oddział", cmbMagazyn.EditValue);
                     cmbMagazyn.EditValue = "Główny";
                     Assert.Equal("Główny", combo.EditValue);
+                }
+            });
+        }
+            [Fact]
+        public void MainWindowLeftPanelCheckHidesTheCommandsPanelAndItsGroupsFold()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new StacjaDemontazu.OknoGlowne())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var panel = Field<DockPanel>(okno, "PanelPolecenia");
+                    var zmiany = new List<DockVisibility>();
+                    panel.VisibilityChanged += (s, e) => zmiany.Add(e.Visibility);
+                    Assert.True(panel.Visible);
+
+                    // the "Lewy panel" check sits in the Ustawienia menu, on the line of its caption
+                    var menu = All(okno).OfType<MenuStrip>().Single();
+                    var ustawienia = menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Ustawienia");
+                    var check = ustawienia.DropDownItems.OfType<ToolStripControlHost>().Select(h => All(h.Control).OfType<DevExpress.XtraEditors.CheckEdit>().SingleOrDefault()).Single(c => c != null);
+                    check.EditValue = false;
+                    Assert.False(panel.Visible);
+                    Assert.Equal(DockVisibility.Hidden, Assert.Single(zmiany));
+                    check.EditValue = true;
+                    Assert.True(panel.Visible);
+                    Assert.Equal(DockVisibility.Visible, zmiany.Last());
+
+                    // a group header folds its links away and brings them back
+                    var lewyPanel = Field<DevExpress.XtraNavBar.NavBarControl>(okno, "LewyPanel");
+                    var naglowek = All(lewyPanel).OfType<Button>().Single(b => b.Text == "Kontrahenci");
+                    var lista = All(lewyPanel).OfType<LinkLabel>().Single(l => l.Text == "Lista grup");
+                    Assert.True(lista.Visible);
+                    naglowek.PerformClick();
+                    Assert.False(lista.Visible);
+                    naglowek.PerformClick();
+                    Assert.True(lista.Visible);
+                    Assert.True(lista.Top > naglowek.Bottom - 1);
                 }
             });
         }

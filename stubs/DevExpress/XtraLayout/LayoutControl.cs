@@ -104,10 +104,11 @@ namespace DevExpress.XtraLayout
                 alignedText.Clear();
                 int width = Math.Max(ClientSize.Width - 8, 60);
                 int bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, width);
-                if (bottom - origin.Y + 4 > ClientSize.Height && !VerticalScroll.Visible)
+                int narrower = Math.Max(Math.Min(width, Width - SystemInformation.VerticalScrollBarWidth - 8), 60);
+                if (bottom - origin.Y + 4 > ClientSize.Height && narrower < width)
                 {
-                    // the vertical scroll bar is coming: leave it room so no horizontal one is needed
-                    width = Math.Max(width - SystemInformation.VerticalScrollBarWidth, 60);
+                    // leave the vertical scroll bar room (whether or not the client size already leaves it out)
+                    width = narrower;
                     bottom = PlaceGroup(root, this, 4 + origin.X, 4 + origin.Y, width);
                 }
                 int extra = ClientSize.Height - 4 - (bottom - origin.Y);

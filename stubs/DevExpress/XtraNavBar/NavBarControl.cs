@@ -79,7 +79,10 @@ namespace DevExpress.XtraNavBar
             try
             {
                 int w = ClientSize.Width, y = AutoScrollPosition.Y;
-                if (!VerticalScroll.Visible && ContentHeight() > ClientSize.Height) w -= SystemInformation.VerticalScrollBarWidth;
+                // room for the vertical scroll bar (whether or not the client size already leaves it out)
+                if (ContentHeight() > ClientSize.Height) w = Math.Min(w, Width - SystemInformation.VerticalScrollBarWidth);
+                // a few pixels short of the edge, so the children's margins never call for a horizontal scroll bar
+                w -= 4;
                 foreach (var g in Groups)
                 {
                     bool show = g.Visible;
