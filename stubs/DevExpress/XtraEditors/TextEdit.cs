@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors
             Height = Box.PreferredHeight;
             Forward(Box);
             Box.TextChanged += (s, e) => { if (showing) return; typing = true; try { OnTextTyped(Box.Text); } finally { typing = false; } };
+            Box.TextChanged += (s, e) => OnTextChanged(e);
             Box.Leave += (s, e) => ShowValue();
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
