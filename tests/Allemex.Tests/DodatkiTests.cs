@@ -165,5 +165,31 @@ namespace Allemex.Tests
             finally { System.IO.Directory.Delete(System.IO.Path.GetDirectoryName(plik), true); }
             Assert.Null(IkonaAplikacji.GetExecutableIcon());
         }
+
+        [Fact]
+        public void ScaleEditorSavesTheRecordInItsUnitOfWorkOnOk()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("wagi", "edytor_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    using (var sesja = new UnitOfWork(warstwa))
+                    using (var okno = new Allemex.Dodatki.Waga.GUI.Edytor { Baza = sesja, Obiekt = new Allemex.Dodatki.Waga.MiernikWagowy(sesja) { Nazwa = "Waga wjazdowa", PortCOM = "COM2" } })
+                    {
+                        okno.Show();
+                        ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                    }
+                }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(30)));
+            Assert.Null(error);
+            using (var inna = new UnitOfWork(warstwa))
+                Assert.Equal("COM2", new XPCollection<Allemex.Dodatki.Waga.MiernikWagowy>(inna).Single(w => w.Nazwa == "Waga wjazdowa").PortCOM);
+        }
     }
 }
