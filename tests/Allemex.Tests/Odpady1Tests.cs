@@ -134,5 +134,25 @@ namespace Allemex.Tests
                 Assert.Equal(Color.White, GrupaTowaru.PobierzKolor("BRAK"));
             });
         }
+
+        [Fact]
+        public void PlannedMassesSumThePlanLinesOutsideGroup20AndTheExcludedCodes()
+        {
+            NaSesji(sesja =>
+            {
+                var plan = new PlanZP(sesja) { DataOd = DateTime.Today.AddDays(-40), DataDo = DateTime.Today.AddDays(40) };
+                plan.Save();
+                new PlanZP_Pozycja(sesja) { Dokument = plan, NrGrupy = "15", NrRodzaju = "15 01 01", MasaZebrana = 2.5m, MasaPrzetworzona = 1m }.Save();
+                new PlanZP_Pozycja(sesja) { Dokument = plan, NrGrupy = "17", NrRodzaju = "20 01 01", MasaZebrana = 7m, MasaPrzetworzona = 7m }.Save();
+                new PlanZP_Pozycja(sesja) { Dokument = plan, NrGrupy = "20", NrRodzaju = "20 03 01", MasaZebrana = 9m, MasaPrzetworzona = 9m }.Save();
+                string filtr = "[Dokument.Id] in (" + plan.Id + ") and [NrGrupy]<>? and (not [NrRodzaju] in (?,?,?))";
+                Assert.Equal(2.5m, Convert.ToDecimal(AppHelper.ExecuteScalarOdpady("select sum(MasaZebrana) from PlanZP_Pozycja where " + filtr, "20", "20 01 08", "20 01 25", "20 01 01")));
+                Assert.Equal(1m, Convert.ToDecimal(AppHelper.ExecuteScalarOdpady("select sum(MasaPrzetworzona) from PlanZP_Pozycja where " + filtr, "20", "20 01 08", "20 01 25", "20 01 01")));
+                // A plan of no commune contractor is not the company's plan: nothing is planned.
+                var wynik = PlanZP.Wylicz();
+                Assert.Equal(0m, wynik.Zbieranie_Zaplanowane);
+                Assert.Equal(0m, wynik.Przetwarzanie_Procent);
+            });
+        }
     }
 }

@@ -276,8 +276,8 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(Kontener), ref fKontener, value); }
         }
 
-        private Termin fTermin;
-        public Termin Termin
+        private Allemex.Terminarze.Termin fTermin;
+        public Allemex.Terminarze.Termin Termin
         {
             get { return fTermin; }
             set { SetPropertyValue(nameof(Termin), ref fTermin, value); }
