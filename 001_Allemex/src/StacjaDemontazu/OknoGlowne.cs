@@ -495,6 +495,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaKontrahenci_Lista_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Kontrahenci.ListaKontrahentow_Okno());
         }
         //--
         private void GrupaEwidencjaOdpadow_KEO_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -701,6 +702,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_MagazynyOdpadow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaMagazynow_Okno());
         }
         //--
         private void MenuSlowniki_MagazynyCzesci_ItemClick(object sender, ItemClickEventArgs e)
@@ -845,6 +847,7 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_MiernikWagowy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Waga.MiernikWagowy_Lista());
         }
         //--
         private void MenuSystem_UaktualnijWszystkieBazy_ItemClick(object sender, ItemClickEventArgs e)
