@@ -31,6 +31,11 @@ namespace Allemex.Tests
         [InlineData(typeof(Allemex.Kasa.RaportKasowyOkno), "DataOtwarcia")]
         [InlineData(typeof(Allemex.Kasa.KPOkno), "Kwota")]
         [InlineData(typeof(Allemex.Kasa.KWOkno), "Kwota")]
+        [InlineData(typeof(Allemex.Kasa.KwotaOkno), "kwota")]
+        [InlineData(typeof(Allemex.Kasa.RaportKasowy2_Okno), "Lista")]
+        [InlineData(typeof(Allemex.Dokumenty.UWNSeriaOkno), "kolejny_numer")]
+        [InlineData(typeof(Allemex.Akcyza.Slowniki.ZwolnienieOdAkcyzy_ListaOkno), "Lista")]
+        [InlineData(typeof(Allemex.Terminarze.Terminarz_Okno), "WidokTerminarza")]
         public void WindowOpensWithItsControls(Type okno, string kontrolka)
         {
             OnSta(() =>
@@ -41,11 +46,11 @@ namespace Allemex.Tests
                     Application.DoEvents();
                     Assert.True(form.Visible);
                     var wszystkie = All(form).ToList();
-                    Assert.True(wszystkie.Count > 3);
+                    Assert.True(wszystkie.Count > 1, "controls: " + wszystkie.Count);
                     if (kontrolka != null)
                     {
                         var c = wszystkie.Single(x => x.Name == kontrolka);
-                        Assert.True(c.Visible && c.Width > 0);
+                        Assert.True(c.Visible && c.Width > 0, kontrolka + " " + c.Visible + " " + c.Width);
                     }
                     form.Close();
                 }

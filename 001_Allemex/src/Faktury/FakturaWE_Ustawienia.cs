@@ -165,6 +165,160 @@ namespace Allemex.Faktury
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.FakturaWE_DrukujKurs = new DevExpress.XtraEditors.CheckEdit();
+            this.FakturaWE_KontoMA = new DevExpress.XtraEditors.TextEdit();
+            this.FakturaWE_KontoWN = new DevExpress.XtraEditors.TextEdit();
+            this.FakturaWE_DrukujKomentarz = new DevExpress.XtraEditors.CheckEdit();
+            this.FakturaWE_DrukujLogo = new DevExpress.XtraEditors.CheckEdit();
+            this.FakturaWE_RodzajWydruku = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.FakturaWE_CenaNetto_Precyzja = new DevExpress.XtraEditors.SpinEdit();
+            this.FakturaWE_DomyslnySzablon = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.FakturaWE_Drukowanie_IloscKopii = new DevExpress.XtraEditors.SpinEdit();
+            this.FakturaWE_DomyslneKonto = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Przycisk_SerieNumeracji_Usun = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_SerieNumeracji_Modyfikuj = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_SerieNumeracji_Dodaj = new DevExpress.XtraEditors.SimpleButton();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            this.SuspendLayout();
+            this.PrzyciskOK.Name = "PrzyciskOK";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.layoutControl1.Controls.Add(this.PrzyciskOK);
+            this.Lista.Name = "Lista";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.GridControl = this.Lista;
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.FakturaWE_DrukujKurs.Name = "FakturaWE_DrukujKurs";
+            this.FakturaWE_DrukujKurs.Text = "FakturaWE DrukujKurs";
+            this.layoutControl1.Controls.Add(this.FakturaWE_DrukujKurs);
+            this.FakturaWE_KontoMA.Name = "FakturaWE_KontoMA";
+            this.layoutControl1.Controls.Add(this.FakturaWE_KontoMA);
+            this.FakturaWE_KontoWN.Name = "FakturaWE_KontoWN";
+            this.layoutControl1.Controls.Add(this.FakturaWE_KontoWN);
+            this.FakturaWE_DrukujKomentarz.Name = "FakturaWE_DrukujKomentarz";
+            this.FakturaWE_DrukujKomentarz.Text = "FakturaWE DrukujKomentarz";
+            this.layoutControl1.Controls.Add(this.FakturaWE_DrukujKomentarz);
+            this.FakturaWE_DrukujLogo.Name = "FakturaWE_DrukujLogo";
+            this.FakturaWE_DrukujLogo.Text = "FakturaWE DrukujLogo";
+            this.layoutControl1.Controls.Add(this.FakturaWE_DrukujLogo);
+            this.FakturaWE_RodzajWydruku.Name = "FakturaWE_RodzajWydruku";
+            this.layoutControl1.Controls.Add(this.FakturaWE_RodzajWydruku);
+            this.FakturaWE_CenaNetto_Precyzja.Name = "FakturaWE_CenaNetto_Precyzja";
+            this.layoutControl1.Controls.Add(this.FakturaWE_CenaNetto_Precyzja);
+            this.FakturaWE_DomyslnySzablon.Name = "FakturaWE_DomyslnySzablon";
+            this.layoutControl1.Controls.Add(this.FakturaWE_DomyslnySzablon);
+            this.FakturaWE_Drukowanie_IloscKopii.Name = "FakturaWE_Drukowanie_IloscKopii";
+            this.layoutControl1.Controls.Add(this.FakturaWE_Drukowanie_IloscKopii);
+            this.FakturaWE_DomyslneKonto.Name = "FakturaWE_DomyslneKonto";
+            this.layoutControl1.Controls.Add(this.FakturaWE_DomyslneKonto);
+            this.Przycisk_SerieNumeracji_Usun.Name = "Przycisk_SerieNumeracji_Usun";
+            this.Przycisk_SerieNumeracji_Usun.Text = "SerieNumeracji Usun";
+            this.Przycisk_SerieNumeracji_Usun.Click += new System.EventHandler(this.Przycisk_SerieNumeracji_Usun_Click);
+            this.layoutControl1.Controls.Add(this.Przycisk_SerieNumeracji_Usun);
+            this.Przycisk_SerieNumeracji_Modyfikuj.Name = "Przycisk_SerieNumeracji_Modyfikuj";
+            this.Przycisk_SerieNumeracji_Modyfikuj.Text = "SerieNumeracji Modyfikuj";
+            this.Przycisk_SerieNumeracji_Modyfikuj.Click += new System.EventHandler(this.Przycisk_SerieNumeracji_Modyfikuj_Click);
+            this.layoutControl1.Controls.Add(this.Przycisk_SerieNumeracji_Modyfikuj);
+            this.Przycisk_SerieNumeracji_Dodaj.Name = "Przycisk_SerieNumeracji_Dodaj";
+            this.Przycisk_SerieNumeracji_Dodaj.Text = "SerieNumeracji Dodaj";
+            this.Przycisk_SerieNumeracji_Dodaj.Click += new System.EventHandler(this.Przycisk_SerieNumeracji_Dodaj_Click);
+            this.layoutControl1.Controls.Add(this.Przycisk_SerieNumeracji_Dodaj);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem3,
+            this.layoutControlItem6,
+            this.layoutControlItem8,
+            this.layoutControlItem9,
+            this.layoutControlItem10,
+            this.layoutControlItem11,
+            this.layoutControlItem12,
+            this.layoutControlItem13,
+            this.layoutControlItem19,
+            this.layoutControlItem20,
+            this.layoutControlItem2,
+            this.layoutControlItem5,
+            this.layoutControlItem14,
+            this.layoutControlItem15});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControlItem1.Control = this.PrzyciskOK;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.TextVisible = false;
+            this.layoutControlItem3.Control = this.Lista;
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.TextVisible = false;
+            this.layoutControlItem6.Control = this.FakturaWE_DrukujKurs;
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.TextVisible = false;
+            this.layoutControlItem8.Control = this.FakturaWE_KontoMA;
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Text = "FakturaWE KontoMA";
+            this.layoutControlItem9.Control = this.FakturaWE_KontoWN;
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Text = "FakturaWE KontoWN";
+            this.layoutControlItem10.Control = this.FakturaWE_DrukujKomentarz;
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.TextVisible = false;
+            this.layoutControlItem11.Control = this.FakturaWE_DrukujLogo;
+            this.layoutControlItem11.Name = "layoutControlItem11";
+            this.layoutControlItem11.TextVisible = false;
+            this.layoutControlItem12.Control = this.FakturaWE_RodzajWydruku;
+            this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.Text = "FakturaWE RodzajWydruku";
+            this.layoutControlItem13.Control = this.FakturaWE_CenaNetto_Precyzja;
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.Text = "FakturaWE CenaNetto Precyzja";
+            this.layoutControlItem19.Control = this.FakturaWE_DomyslnySzablon;
+            this.layoutControlItem19.Name = "layoutControlItem19";
+            this.layoutControlItem19.Text = "FakturaWE DomyslnySzablon";
+            this.layoutControlItem20.Control = this.FakturaWE_Drukowanie_IloscKopii;
+            this.layoutControlItem20.Name = "layoutControlItem20";
+            this.layoutControlItem20.Text = "FakturaWE Drukowanie IloscKopii";
+            this.layoutControlItem2.Control = this.FakturaWE_DomyslneKonto;
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Text = "FakturaWE DomyslneKonto";
+            this.layoutControlItem5.Control = this.Przycisk_SerieNumeracji_Usun;
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.TextVisible = false;
+            this.layoutControlItem14.Control = this.Przycisk_SerieNumeracji_Modyfikuj;
+            this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.TextVisible = false;
+            this.layoutControlItem15.Control = this.Przycisk_SerieNumeracji_Dodaj;
+            this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.TextVisible = false;
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.Size = new System.Drawing.Size(640, 480);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "FakturaWE_Ustawienia";
+            this.Load += new System.EventHandler(this.FakturaWE_Ustawienia_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }

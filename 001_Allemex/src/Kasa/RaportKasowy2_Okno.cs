@@ -277,6 +277,111 @@ namespace Allemex.Kasa
 
 		private void InitializeComponent()
 		{
+		    this.components = new System.ComponentModel.Container();
+		    this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+		    this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+		    this.Lista = new DevExpress.XtraGrid.GridControl();
+		    this.Numer = new DevExpress.XtraEditors.TextEdit();
+		    this.KolejnyNumer = new DevExpress.XtraEditors.SpinEdit();
+		    this.Ustawienia_GrupujParagony = new DevExpress.XtraEditors.CheckEdit();
+		    this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+		    this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+		    this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+		    this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+		    this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+		    ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+		    this.layoutControl1.SuspendLayout();
+		    this.SuspendLayout();
+		    this.Lista.Name = "Lista";
+		    this.Lista.MainView = this.WidokListy;
+		    this.WidokListy.GridControl = this.Lista;
+		    this.layoutControl1.Controls.Add(this.Lista);
+		    this.Numer.Name = "Numer";
+		    this.layoutControl1.Controls.Add(this.Numer);
+		    this.KolejnyNumer.Name = "KolejnyNumer";
+		    this.layoutControl1.Controls.Add(this.KolejnyNumer);
+		    this.Ustawienia_GrupujParagony.Name = "Ustawienia_GrupujParagony";
+		    this.Ustawienia_GrupujParagony.Text = "Ustawienia GrupujParagony";
+		    this.layoutControl1.Controls.Add(this.Ustawienia_GrupujParagony);
+		    this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+		    this.layoutControl1.Name = "layoutControl1";
+		    this.layoutControl1.Root = this.layoutControlGroup1;
+		    this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+		    this.layoutControlItem1,
+		    this.layoutControlItem8,
+		    this.layoutControlItem2,
+		    this.layoutControlItem3});
+		    this.layoutControlGroup1.Name = "Root";
+		    this.layoutControlGroup1.TextVisible = false;
+		    this.layoutControlItem1.Control = this.Lista;
+		    this.layoutControlItem1.Name = "layoutControlItem1";
+		    this.layoutControlItem1.TextVisible = false;
+		    this.layoutControlItem8.Control = this.Numer;
+		    this.layoutControlItem8.Name = "layoutControlItem8";
+		    this.layoutControlItem8.Text = "Numer";
+		    this.layoutControlItem2.Control = this.KolejnyNumer;
+		    this.layoutControlItem2.Name = "layoutControlItem2";
+		    this.layoutControlItem2.Text = "KolejnyNumer";
+		    this.layoutControlItem3.Control = this.Ustawienia_GrupujParagony;
+		    this.layoutControlItem3.Name = "layoutControlItem3";
+		    this.layoutControlItem3.TextVisible = false;
+		    this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+		    this.bar1 = new DevExpress.XtraBars.Bar();
+		    this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+		    this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+		    this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+		    this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+		    this.MenuEksportuj_CDNOPTIMA_Rozproszona = new DevExpress.XtraBars.BarButtonItem();
+		    this.Przycisk_PokazRaport = new DevExpress.XtraBars.BarButtonItem();
+		    this.Przycisk_ZapiszRaport = new DevExpress.XtraBars.BarButtonItem();
+		    this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+		    this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem();
+		    this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+		    this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+		    this.PaskiNarzedzi.Bars.Add(this.bar1);
+		    this.PaskiNarzedzi.Form = this;
+		    this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.MenuEksportuj_CDNOPTIMA_Rozproszona, this.Przycisk_PokazRaport, this.Przycisk_ZapiszRaport, this.barSubItem1, this.MenuDrukuj_Podglad, this.MenuDrukuj_Drukuj, this.MenuEksportuj });
+		    this.PaskiNarzedzi.MainMenu = this.bar1;
+		    this.bar1.BarName = "Menu";
+		    this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+		    this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_PokazRaport), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_ZapiszRaport), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Podglad), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj) });
+		    this.MenuEksportuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_CDNOPTIMA_Rozproszona) });
+		    this.MenuEksportuj_CDNOPTIMA_Rozproszona.Caption = "CDNOPTIMA Rozproszona";
+		    this.MenuEksportuj_CDNOPTIMA_Rozproszona.Name = "MenuEksportuj_CDNOPTIMA_Rozproszona";
+		    this.Przycisk_PokazRaport.Caption = "PokazRaport";
+		    this.Przycisk_PokazRaport.Name = "Przycisk_PokazRaport";
+		    this.Przycisk_PokazRaport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_PokazRaport_ItemClick);
+		    this.Przycisk_ZapiszRaport.Caption = "ZapiszRaport";
+		    this.Przycisk_ZapiszRaport.Name = "Przycisk_ZapiszRaport";
+		    this.Przycisk_ZapiszRaport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_ZapiszRaport_ItemClick);
+		    this.barSubItem1.Caption = "barSubItem1";
+		    this.barSubItem1.Name = "barSubItem1";
+		    this.MenuDrukuj_Podglad.Caption = "Podglad";
+		    this.MenuDrukuj_Podglad.Name = "MenuDrukuj_Podglad";
+		    this.MenuDrukuj_Podglad.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Podglad_ItemClick);
+		    this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+		    this.MenuDrukuj_Drukuj.Name = "MenuDrukuj_Drukuj";
+		    this.MenuDrukuj_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Drukuj_ItemClick);
+		    this.MenuEksportuj.Caption = "MenuEksportuj";
+		    this.MenuEksportuj.Name = "MenuEksportuj";
+		    this.ClientSize = new System.Drawing.Size(900, 640);
+		    this.Controls.Add(this.layoutControl1);
+		    this.Controls.Add(this.barDockControlLeft);
+		    this.Controls.Add(this.barDockControlRight);
+		    this.Controls.Add(this.barDockControlBottom);
+		    this.Controls.Add(this.barDockControlTop);
+		    this.Name = "RaportKasowy2_Okno";
+		    this.Text = "Raport kasowy";
+		    this.Shown += new System.EventHandler(this.RaportKasowy2_Okno_Shown);
+		    this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.RaportKasowy2_Okno_FormClosing);
+		    this.Load += new System.EventHandler(this.RaportKasowy2_Okno_Load);
+		    ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+		    this.layoutControl1.ResumeLayout(false);
+		    this.ResumeLayout(false);
 		}
 
 		/// <summary>

@@ -39,6 +39,7 @@ namespace Allemex.Terminarze
 		
 		public Terminarz_Okno()
 		{
+			InitializeComponent();
 		}
 		
 		public void Otworz()
@@ -106,6 +107,90 @@ namespace Allemex.Terminarze
 		
 		private void InitializeComponent()
 		{
+		    this.components = new System.ComponentModel.Container();
+		    var layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+		    var layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+		    this.WidokTerminarza = new DevExpress.XtraScheduler.SchedulerControl();
+		    var kontener_WidokTerminarza = new DevExpress.XtraLayout.LayoutControlItem();
+		    ((System.ComponentModel.ISupportInitialize)(layoutControl1)).BeginInit();
+		    layoutControl1.SuspendLayout();
+		    this.SuspendLayout();
+		    this.WidokTerminarza.Name = "WidokTerminarza";
+		    layoutControl1.Controls.Add(this.WidokTerminarza);
+		    layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+		    layoutControl1.Name = "layoutControl1";
+		    layoutControl1.Root = layoutControlGroup1;
+		    layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+		    kontener_WidokTerminarza});
+		    layoutControlGroup1.Name = "Root";
+		    layoutControlGroup1.TextVisible = false;
+		    kontener_WidokTerminarza.Control = this.WidokTerminarza;
+		    kontener_WidokTerminarza.Name = "kontener_WidokTerminarza";
+		    kontener_WidokTerminarza.TextVisible = false;
+		    this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+		    this.bar1 = new DevExpress.XtraBars.Bar();
+		    this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+		    this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+		    this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+		    this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+		    this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
+		    this.PrzyciskPokazDzisiaj = new DevExpress.XtraBars.BarButtonItem();
+		    this.MenuWidok = new DevExpress.XtraBars.BarSubItem();
+		    this.MenuWidok_Dzien = new DevExpress.XtraBars.BarButtonItem();
+		    this.MenuWidok_Tydzien = new DevExpress.XtraBars.BarButtonItem();
+		    this.MenuWidok_Miesiac = new DevExpress.XtraBars.BarButtonItem();
+		    this.MenuWidok_LiniaCzasu = new DevExpress.XtraBars.BarButtonItem();
+		    this.barStaticItem1 = new DevExpress.XtraBars.BarStaticItem();
+		    this.PrzyciskNowyTermin = new DevExpress.XtraBars.BarButtonItem();
+		    this.PaskiNarzedzi.Bars.Add(this.bar1);
+		    this.PaskiNarzedzi.Form = this;
+		    this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskOdswiez, this.PrzyciskPokazDzisiaj, this.MenuWidok, this.MenuWidok_Dzien, this.MenuWidok_Tydzien, this.MenuWidok_Miesiac, this.MenuWidok_LiniaCzasu, this.barStaticItem1, this.PrzyciskNowyTermin });
+		    this.PaskiNarzedzi.MainMenu = this.bar1;
+		    this.bar1.BarName = "Menu";
+		    this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+		    this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskPokazDzisiaj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok), new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskNowyTermin) });
+		    this.MenuWidok.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_Dzien), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_Tydzien), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_Miesiac), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_LiniaCzasu) });
+		    this.PrzyciskOdswiez.Caption = "Odswiez";
+		    this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
+		    this.PrzyciskOdswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);
+		    this.PrzyciskPokazDzisiaj.Caption = "PokazDzisiaj";
+		    this.PrzyciskPokazDzisiaj.Name = "PrzyciskPokazDzisiaj";
+		    this.PrzyciskPokazDzisiaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPokazDzisiaj_ItemClick);
+		    this.MenuWidok.Caption = "MenuWidok";
+		    this.MenuWidok.Name = "MenuWidok";
+		    this.MenuWidok_Dzien.Caption = "Dzien";
+		    this.MenuWidok_Dzien.Name = "MenuWidok_Dzien";
+		    this.MenuWidok_Dzien.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuWidok_Dzien_ItemClick);
+		    this.MenuWidok_Tydzien.Caption = "Tydzien";
+		    this.MenuWidok_Tydzien.Name = "MenuWidok_Tydzien";
+		    this.MenuWidok_Tydzien.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuWidok_Tydzien_ItemClick);
+		    this.MenuWidok_Miesiac.Caption = "Miesiac";
+		    this.MenuWidok_Miesiac.Name = "MenuWidok_Miesiac";
+		    this.MenuWidok_Miesiac.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuWidok_Miesiac_ItemClick);
+		    this.MenuWidok_LiniaCzasu.Caption = "LiniaCzasu";
+		    this.MenuWidok_LiniaCzasu.Name = "MenuWidok_LiniaCzasu";
+		    this.MenuWidok_LiniaCzasu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuWidok_LiniaCzasu_ItemClick);
+		    this.barStaticItem1.Caption = "barStaticItem1";
+		    this.barStaticItem1.Name = "barStaticItem1";
+		    this.PrzyciskNowyTermin.Caption = "NowyTermin";
+		    this.PrzyciskNowyTermin.Name = "PrzyciskNowyTermin";
+		    this.PrzyciskNowyTermin.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskNowyTermin_ItemClick);
+		    this.ClientSize = new System.Drawing.Size(900, 640);
+		    this.Controls.Add(layoutControl1);
+		    this.Controls.Add(this.barDockControlLeft);
+		    this.Controls.Add(this.barDockControlRight);
+		    this.Controls.Add(this.barDockControlBottom);
+		    this.Controls.Add(this.barDockControlTop);
+		    this.Name = "Terminarz_Okno";
+		    this.Text = "Terminarz";
+		    this.Shown += new System.EventHandler(this.Terminarz_Okno_Shown);
+		    ((System.ComponentModel.ISupportInitialize)(layoutControl1)).EndInit();
+		    layoutControl1.ResumeLayout(false);
+		    this.ResumeLayout(false);
 		}
 	}
 }

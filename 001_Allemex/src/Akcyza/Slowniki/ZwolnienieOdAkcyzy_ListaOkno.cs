@@ -35,6 +35,7 @@ namespace Allemex.Akcyza.Slowniki
 		
 		public ZwolnienieOdAkcyzy_ListaOkno()
 		{
+			InitializeComponent();
 		}
 
 		/// <summary>
@@ -73,7 +74,81 @@ namespace Allemex.Akcyza.Slowniki
 		}
 		
 		private void InitializeComponent()
-		{			
+		{
+		    this.components = new System.ComponentModel.Container();
+		    var layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+		    var layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+		    this.Lista = new DevExpress.XtraGrid.GridControl();
+		    this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+		    var kontener_Lista = new DevExpress.XtraLayout.LayoutControlItem();
+		    ((System.ComponentModel.ISupportInitialize)(layoutControl1)).BeginInit();
+		    layoutControl1.SuspendLayout();
+		    this.SuspendLayout();
+		    this.Lista.Name = "Lista";
+		    this.Lista.MainView = this.WidokListy;
+		    this.WidokListy.GridControl = this.Lista;
+		    layoutControl1.Controls.Add(this.Lista);
+		    layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+		    layoutControl1.Name = "layoutControl1";
+		    layoutControl1.Root = layoutControlGroup1;
+		    layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+		    kontener_Lista});
+		    layoutControlGroup1.Name = "Root";
+		    layoutControlGroup1.TextVisible = false;
+		    kontener_Lista.Control = this.Lista;
+		    kontener_Lista.Name = "kontener_Lista";
+		    kontener_Lista.TextVisible = false;
+		    this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+		    this.bar1 = new DevExpress.XtraBars.Bar();
+		    this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+		    this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+		    this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+		    this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+		    this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+		    this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
+		    this.PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem();
+		    this.PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem();
+		    this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem();
+		    this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+		    this.MenuSpecjalne_DomyslnyKatalog = new DevExpress.XtraBars.BarButtonItem();
+		    this.PaskiNarzedzi.Bars.Add(this.bar1);
+		    this.PaskiNarzedzi.Form = this;
+		    this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskOdswiez, this.PrzyciskDodaj, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.barSubItem1, this.MenuSpecjalne_DomyslnyKatalog });
+		    this.PaskiNarzedzi.MainMenu = this.bar1;
+		    this.bar1.BarName = "Menu";
+		    this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+		    this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_DomyslnyKatalog) });
+		    this.PrzyciskOdswiez.Caption = "Odswiez";
+		    this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
+		    this.PrzyciskOdswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);
+		    this.PrzyciskDodaj.Caption = "Dodaj";
+		    this.PrzyciskDodaj.Name = "PrzyciskDodaj";
+		    this.PrzyciskDodaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskDodaj_ItemClick);
+		    this.PrzyciskModyfikuj.Caption = "Modyfikuj";
+		    this.PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
+		    this.PrzyciskModyfikuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskModyfikuj_ItemClick);
+		    this.PrzyciskUsun.Caption = "Usun";
+		    this.PrzyciskUsun.Name = "PrzyciskUsun";
+		    this.PrzyciskUsun.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskUsun_ItemClick);
+		    this.barSubItem1.Caption = "barSubItem1";
+		    this.barSubItem1.Name = "barSubItem1";
+		    this.MenuSpecjalne_DomyslnyKatalog.Caption = "DomyslnyKatalog";
+		    this.MenuSpecjalne_DomyslnyKatalog.Name = "MenuSpecjalne_DomyslnyKatalog";
+		    this.MenuSpecjalne_DomyslnyKatalog.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_DomyslnyKatalog_ItemClick);
+		    this.ClientSize = new System.Drawing.Size(640, 480);
+		    this.Controls.Add(layoutControl1);
+		    this.Controls.Add(this.barDockControlLeft);
+		    this.Controls.Add(this.barDockControlRight);
+		    this.Controls.Add(this.barDockControlBottom);
+		    this.Controls.Add(this.barDockControlTop);
+		    this.Name = "ZwolnienieOdAkcyzy_ListaOkno";
+		    this.Text = "Zwolnienia od akcyzy";
+		    ((System.ComponentModel.ISupportInitialize)(layoutControl1)).EndInit();
+		    layoutControl1.ResumeLayout(false);
+		    this.ResumeLayout(false);
 		}
 	}
 }
