@@ -239,7 +239,7 @@ namespace Allemex.Dodatki {
             // 
             // Przycisk_OK
             // 
-            Przycisk_OK.ImageOptions.AllowGlyphSkinning = true;
+            Przycisk_OK.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.True;
             Przycisk_OK.ImageOptions.ImageIndex = 1;
             Przycisk_OK.Location = new System.Drawing.Point(94, 286);
             Przycisk_OK.Name = "Przycisk_OK";
@@ -251,7 +251,7 @@ namespace Allemex.Dodatki {
             // Przycisk_Anuluj
             // 
             Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            Przycisk_Anuluj.ImageOptions.AllowGlyphSkinning = true;
+            Przycisk_Anuluj.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.True;
             Przycisk_Anuluj.ImageOptions.ImageIndex = 0;
             Przycisk_Anuluj.Location = new System.Drawing.Point(174, 286);
             Przycisk_Anuluj.Name = "Przycisk_Anuluj";
