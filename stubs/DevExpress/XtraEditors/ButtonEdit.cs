@@ -23,7 +23,8 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            if (Properties.TextEditStyle != TextEditStyles.Standard) Box.ReadOnly = true;
+            // Text that only the buttons or the list change still looks editable unless the editor is read-only.
+            if (Properties.TextEditStyle != TextEditStyles.Standard) { Box.ReadOnly = true; Box.BackColor = Properties.ReadOnly ? SystemColors.Control : SystemColors.Window; }
             buttonPanel.Controls.Clear();
             foreach (var eb in ShownButtons())
             {
