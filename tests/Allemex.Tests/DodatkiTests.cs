@@ -191,5 +191,35 @@ namespace Allemex.Tests
             using (var inna = new UnitOfWork(warstwa))
                 Assert.Equal("COM2", new XPCollection<Allemex.Dodatki.Waga.MiernikWagowy>(inna).Single(w => w.Nazwa == "Waga wjazdowa").PortCOM);
         }
+
+        [Fact]
+        public void VoivodeshipWindowRegistersTheProvinceOnOk()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("slowniki", "wojewodztwa_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    using (var sesja = new UnitOfWork(warstwa))
+                    {
+                        using (var okno = new Allemex.Dodatki.Slowniki.Wojewodztwo_Okno { Sesja = sesja, xModel = new Allemex.Dodatki.Slowniki.Wojewodztwo(sesja) { Nazwa = "mazowieckie" } })
+                        {
+                            okno.Show();
+                            Application.DoEvents();
+                            ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                        }
+                        sesja.CommitChanges();
+                    }
+                }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(30)));
+            Assert.Null(error);
+            using (var inna = new UnitOfWork(warstwa))
+                Assert.Single(new XPCollection<Allemex.Dodatki.Slowniki.Wojewodztwo>(inna), w => w.Nazwa == "mazowieckie");
+        }
     }
 }
