@@ -19,7 +19,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
-using Alretia;
 
 namespace Allemex.Odpady
 {

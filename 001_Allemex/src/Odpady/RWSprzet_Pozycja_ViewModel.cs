@@ -1,4 +1,3 @@
-using Allemex.Modele;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

@@ -25,7 +25,6 @@ namespace Allemex.Odpady
 	using DevExpress.XtraPdfViewer;
 	using DevExpress.XtraPrinting.Preview;
 	using DevExpress.XtraSpreadsheet;
-	using System.IdentityModel.Tokens.Jwt;
 	using System.Xml.Serialization;
 	using Newtonsoft.Json;
     

@@ -28,14 +28,12 @@ namespace Allemex.Odpady
 	using DevExpress.XtraPdfViewer;
 	using DevExpress.XtraPrinting.Preview;
 	using DevExpress.XtraSpreadsheet;
-	using System.IdentityModel.Tokens.Jwt;
 	using System.Xml.Serialization;
 	using Newtonsoft.Json;
 
 	using Refit;
 	using RestSharp;
 
-	using ADOX;
 	using System.Data.OleDb;
 
 	using ElzabSoftOmega;

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Allemex.Dodatki;
 using Allemex.Dodatki.Slowniki;
 using DevExpress.XtraReports.UI;
-using Allemex.Sesje;
 
 namespace Allemex.Odpady
 {

@@ -2,7 +2,6 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Allemex.Zak;
 using Allemex.Dodatki;
 using Allemex.Dodatki.Model;
 using System.ComponentModel;

@@ -2,14 +2,9 @@ using System;
 using DevExpress.Xpo;
 using Allemex.Narzedzia;
 using Allemex.Dokumenty;
-using Allemex.Dokumenty.E;
-using Allemex.Ksiegowa;
 using System.Drawing;
-using Allemex.NarzedziaGraficzne;
 using Allemex.Kontrahenci;
 using Allemex.Dodatki;
-using Allemex.Logistyka;
-using Allemex.Enova;
 using System.Xml.Serialization;
 
 namespace Allemex.Odpady

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using Allemex.OMEGABD;
 using Allemex.Kontrahenci; // Wymagane dla typu xKontrahent
 using System.Linq;
 using System.Windows.Forms;

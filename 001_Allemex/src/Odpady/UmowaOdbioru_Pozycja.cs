@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using Allemex.OMEGABD;
 
 using DevExpress.Xpo.DB;
 

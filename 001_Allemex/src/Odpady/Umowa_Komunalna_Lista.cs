@@ -7,16 +7,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Allemex.Odpady.Ewidencja;
-using Allemex.Odpady.Rezerwacje;
 using Allemex.Dodatki.Interfejs;
-using Allemex.Odpady.Ceny;
-using ZarzadcaOmega;
-using Allemex.Odpady.Product;
-using Allemex.Odpady.Raport;
-using Allemex.Odpady.Partner;
 
-using Allemex.Dodatki.Wydruk;
 
 namespace Allemex.Odpady
 {

@@ -1,13 +1,10 @@
-using Allemex.Odpady.Dane;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using Odpady.Dane;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using Allemex.Odpady.Formularze.Informacje;
 using DevExpress.XtraEditors.Controls;
 
 namespace Allemex.Odpady

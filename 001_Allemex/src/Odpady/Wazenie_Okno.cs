@@ -1,8 +1,6 @@
 using DevExpress.Xpo;
 using System;
-using Allemex.Odpady.Baza;
 using System.Data.SqlClient;
-using Allemex.Odpady.Baza.DTO;
 using DevExpress.Xpo.DB;
 
 namespace Allemex.Odpady

@@ -17,17 +17,7 @@ namespace Allemex.Odpady
     using Refit;
     using Allemex;
     using Allemex.Dodatki;
-    using Allemex.Enova;
-    using Allemex.Firmy;
-    using Allemex.Patterns;
-    using Allemex.Szablony;
-    using Allemex.Uzytkownicy;
     using Allemex.Wydruki;
-    using Allemex.Windows.Dialogs;
-    using Allemex.Windows.Utils;
-    using Allemex.Dodatki.MS_Office;
-    using Allemex.Dodatki.Reflection;
-    using Allemex.Dodatki.OS;
     using Allemex.Dokumenty;
 
 

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Allemex.ENova.ENova__Dokument___Wewnetrzny;
-using Allemex.ENova.ENova__Uzytkownicy;
 using Allemex.Dodatki;
 using System;
 using System.ComponentModel;

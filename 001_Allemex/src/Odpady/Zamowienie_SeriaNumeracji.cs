@@ -6,7 +6,6 @@ using DevExpress.Xpo.Metadata;
 using System.Windows.Forms;
 using Allemex.Dodatki;
 using DevExpress.XtraEditors;
-using Allemex.Dodatki.OrganizacjaRoku;
 
 namespace Allemex.Odpady
 {

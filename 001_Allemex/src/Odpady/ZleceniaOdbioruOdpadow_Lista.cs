@@ -11,10 +11,7 @@ using System.Net;
 using System.Net.Http;
 using DevExpress.Xpo;
 using Allemex.Kontrahenci;
-using Allemex.Odpady.TransportEksportowy;
-using Allemex.Projekty;
 using DevExpress.XtraRichEdit.API.Word;
-using Allemex.Plakaty;
 
 namespace Allemex.Odpady
 {

@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using Allemex.Dodatki;
-using System.Data.SQLite;
 
 namespace Allemex.Odpady {
 	/// <summary>

@@ -1,17 +1,10 @@
 using DevExpress.Xpo;
 using System;
-using Allemex.NarzedziaGraficzne;
 using Allemex.Kontrahenci;
 using Allemex.Dodatki;
-using Allemex.Oddzialy;
 using Allemex.Narzedzia;
-using Allemex.Enova;
 using Newtonsoft.Json;
-using Allemex.Lispos;
-using Allemex.Lispos.Bdo;
-using Allemex.Lispos.BdoModels;
 using System.Xml.Serialization;
-using Allemex.Ksiegowa;
 
 namespace Allemex.Odpady
 {

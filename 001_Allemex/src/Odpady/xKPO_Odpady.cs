@@ -17,7 +17,6 @@ using System.Xml.Serialization;
 
 using Allemex.DemontazPojazdow;
 using Allemex.Dodatki;
-using Allemex.Meble; 
 using Allemex.Odpady.Model;
 
 namespace Allemex.Odpady

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using DevExpress.Xpo;
 using System.Net.Http;
-using System.Data.SQLite;
 using Allemex.Dodatki.BDO.ViewModel;
 using System.Net.Http.Headers;
-using Allemex.Informacje;
 using Allemex.Dodatki.BDO;
 
 namespace Allemex.Odpady

@@ -5,10 +5,8 @@ using Allemex.Dodatki;
 using Allemex.Dodatki.Slowniki;
 using Allemex.Dodatki.ViewModel;
 using Allemex.Kontrahenci;
-using Allemex.Nomenklatura;
 using AllemexOdpady;
 using DevExpress.Xpo;
-using Entity;
 using Allemex.Odpady.Model;
 
 namespace Allemex.Odpady

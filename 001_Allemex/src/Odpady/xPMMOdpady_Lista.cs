@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Allemex.Dodatki.Funkcje;
 using DevExpress;
 using Allemex.Baza;
-using Allemex.Start;
 using Allemex.Dodatki;
-using Allemex.Baza.Tabele;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -1,12 +1,9 @@
 using System;
 using Allemex.Dodatki;
 using Allemex.Baza;
-using Allemex.Baza.Tabele;
-using Allemex.Dodatki.Funkcje;
 using Allemex.Dodatki.Interfejs;
 using DevExpress.Xpo;
 using System.Collections.Generic;
-using Allemex.Start;
 
 namespace Allemex.Odpady
 {

@@ -6,7 +6,6 @@ using DevExpress.Data;
 using DevExpress.Data.Linq;
 
 using Allemex.Dodatki;
-using Allemex.Magazyny;
 using Allemex.Kontrahenci;
 
 namespace Allemex.Odpady

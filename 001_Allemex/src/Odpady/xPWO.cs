@@ -2,15 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Model.Reports;
-using Allemex.Dodatki.View.API.BDO_metody;
-using Odpady.Konfiguracja;
-using Odpady.Reports;
-using Allemex.Drukowanie;
 using Allemex.Kontrahenci;
 using Allemex.Dodatki.ViewModel;
-using Odpady.config.wersja;
-using Odpady.Dokumenty;
 
 namespace Allemex.Odpady
 {

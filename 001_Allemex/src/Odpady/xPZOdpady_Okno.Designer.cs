@@ -14,15 +14,12 @@ namespace Allemex.Odpady
 	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraRichEdit;
 	using DevExpress.Xpo.DB;
-	using Allemex.Pracownicy;
 	using Allemex.Kontrahenci;
-	using Allemex.Towary;
 	using Allemex.Dokumenty;
 	using Allemex.Narzedzia;
 	using Allemex.Dodatki.Interfejs;
 	using DevExpress.XtraGrid.Columns;
 	using Allemex.Dodatki;
-	using Allemex.Handlowcy;
 
 	public partial class xPZOdpady_Okno : DevExpress.XtraEditors.XtraForm
 	{

@@ -3,10 +3,7 @@ using System.Runtime.CompilerServices;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
 using Allemex.Dodatki.Model;
-using Odpady.Konfiguracja;
 using Newtonsoft.Json;
-using Allemex.Dodatki.View.JsonModels;
-using Odpady.config.wersja;
 
 namespace Allemex.Odpady
 {

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.Xpo;
-using Allemex.Api.Kontrahenci;
 using Allemex;
-using Allemex.Storki;
 using Allemex.Kontrahenci;
 using Allemex.Dodatki;
-using Allemex.Api.Dodatki;
 using DevExpress.XtraReports.UI;
 
 namespace Allemex.Odpady

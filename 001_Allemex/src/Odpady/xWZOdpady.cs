@@ -2,21 +2,14 @@ using DevExpress.Xpo;
 using System.Collections.Generic;
 using System.Drawing;
 using System;
-using Allemex.Handlowe;
 using System.Windows.Forms;
-using Allemex.Helpers;
 using Allemex.Ustawienia;
-using ADOX;
-using Excel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Allemex.Dodatki;
 using Allemex.Kontrahenci;
-using JPKNS;
 using DevExpress.XtraEditors;
 using System.Xml.Serialization;
-using Allemex.Produkcja;
-using AllemexPlus.Kasa;
 using Allemex.Magazyn;
 
 namespace Allemex.Odpady
