@@ -20,9 +20,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports.UI;
 
 using Allemex.Dodatki.Slowniki;
-using Allemex.Messages;
-using Allemex.Providers;
-using Allemex.Tools;
 using Allemex.Wydruki;
 
 

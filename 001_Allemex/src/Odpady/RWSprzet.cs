@@ -1,6 +1,4 @@
 using Allemex.Kontrahenci;
-using Allemex.Modele;
-using Allemex.Modele.Syfon;
 using Allemex.Ustawienia;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;

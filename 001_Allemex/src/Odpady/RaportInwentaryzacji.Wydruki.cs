@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 
 using Allemex.Dodatki;
 using Allemex.Ustawienia;
-using Allemex.Baza.Slowniki;
 using Allemex.Odpady;
 using System.Net.NetworkInformation;
 using DevExpress.XtraPrinting;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 
 using Allemex;
-using Allemex.Baza.Slowniki;
 using Allemex.Odpady;
 using Allemex.Dodatki;
 using DevExpress.XtraBars;

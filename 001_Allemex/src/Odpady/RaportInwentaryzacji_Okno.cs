@@ -11,7 +11,6 @@ using DevExpress.XtraLayout;
 using Allemex;
 using Allemex.Dodatki;
 using Allemex.Ustawienia;
-using Allemex.Baza.Slowniki;
 using System.Diagnostics;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;

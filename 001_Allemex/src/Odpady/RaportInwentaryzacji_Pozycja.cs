@@ -16,8 +16,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraPrinting;

@@ -24,7 +24,6 @@ namespace Allemex.Odpady
 	using DevExpress.XtraPivotGrid;
 	using DevExpress.XtraPdfViewer;
 	using DevExpress.XtraPrinting.Preview;
-	using DevExpress.XtraSpreadsheet;
 	using System.Xml.Serialization;
 	using Newtonsoft.Json;
     
@@ -34,7 +33,6 @@ namespace Allemex.Odpady
 	using ElzabSoftOmega;
 
 	using Allemex;
-	using Allemex.Odpady.IFS;
 
 	public class Raport_FPOM_Pozycje_IFS : DevExpress.XtraEditors.XtraForm
 	{

@@ -27,7 +27,6 @@ namespace Allemex.Odpady
 	using DevExpress.XtraPivotGrid;
 	using DevExpress.XtraPdfViewer;
 	using DevExpress.XtraPrinting.Preview;
-	using DevExpress.XtraSpreadsheet;
 	using System.Xml.Serialization;
 	using Newtonsoft.Json;
 

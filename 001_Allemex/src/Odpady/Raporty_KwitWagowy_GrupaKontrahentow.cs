@@ -1,5 +1,4 @@
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

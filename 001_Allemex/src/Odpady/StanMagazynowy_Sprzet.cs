@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Allemex.Omega;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

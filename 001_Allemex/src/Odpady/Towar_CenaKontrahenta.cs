@@ -3,8 +3,6 @@ using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.ComponentModel;
 using DevExpress.Xpo.DB;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using System.Linq;
 
 namespace Allemex.Odpady {

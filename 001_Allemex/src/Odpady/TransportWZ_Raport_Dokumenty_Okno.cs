@@ -8,7 +8,6 @@ using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 
-using DevExpress.Utils.Filtering;
 
 
 namespace Allemex.Odpady {

@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports;
 using Allemex.Dodatki;
-using Allemex.WLN.UslugiOdbioruOdpadow;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Allemex.Dodatki.Win;
-using Allemex.Framework;
-using Allemex.Framework.Wersja;
 using Allemex.Odpady.Model;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
@@ -17,13 +14,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using Newtonsoft.Json.Linq;
 using DevExpress.Data.Filtering;
-using Allemex.Framework.Data.DevEx;
-using Allemex.Framework.Helpers;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
-using Allemex.Dodatki.BDO.API.Responses;
 using Allemex.Dodatki.Model;
-using Allemex.Framework.Komunikaty;
 
 namespace Allemex.Odpady
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using Allemex.Odpady.Model;
-using Allemex.Dodatki.Statyczne;
 
 namespace Allemex.Odpady
 {

@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using Allemex.Odpady.Model;
-using Allemex.Biuro.Model;
 using ElzabSoftOmega;
-using Allemex.Raporty.Interfejs;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Statyczne;
-using Allemex.Raporty.Motor;
 using Allemex.Dodatki.Interfejs;
 
 namespace Allemex.Odpady

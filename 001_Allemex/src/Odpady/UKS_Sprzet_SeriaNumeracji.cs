@@ -1,14 +1,11 @@
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using S = Allemex.SlownikiCentralne2;
 using System;
 using System.Data.SqlClient;
 
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraEditors;
-using DevExpress.Xpo.Logger;
 using System.Runtime.CompilerServices;
-using DevExpress.Data.Helpers;
 using D = Allemex.Dodatki;
 
 namespace Allemex.Odpady

@@ -5,10 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo;
-using Allemex.Odpady.Ewidencja;
-using Allemex.Odpady.Partner;
-using Allemex.Odpady.Raport;
-using Allemex.Odpady.Dane;
 
 namespace Allemex.Odpady
 {

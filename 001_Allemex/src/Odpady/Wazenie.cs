@@ -25,7 +25,7 @@ namespace Allemex.Odpady
         private string fJednostka;
         private int fTyp;
         private string fTyp_Opis;
-        private LinkedDocument fKPO;
+        private xKPO fKPO;
 
         public Wazenie(Session session) : base(session)
         {
@@ -197,14 +197,14 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// The association name has to match the one on the LinkedDocument side. Many weighings can
+        /// The association name has to match the one on the xKPO side. Many weighings can
         /// point to the same document.
         /// </summary>
         [Association("xKPO-Wazenie")]
-        public LinkedDocument KPO
+        public xKPO KPO
         {
             get { return fKPO; }
-            set { SetPropertyValue<LinkedDocument>(nameof(KPO), ref fKPO, value); }
+            set { SetPropertyValue<xKPO>(nameof(KPO), ref fKPO, value); }
         }
 
     }

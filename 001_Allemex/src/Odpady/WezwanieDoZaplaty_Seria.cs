@@ -1,5 +1,4 @@
 using Allemex.Dodatki;
-using Allemex.Dodatki.MenedzerSql;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using System;

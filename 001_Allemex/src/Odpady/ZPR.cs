@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.Xpo;
-using Allemex.BL;
 using Allemex.Dodatki.Model;
 using Allemex.Dodatki;
 using Allemex.Odpady.Raporty;

@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using S = Allemex.SlownikiCentralne2;
 using System;
 using System.Data.SqlClient;
 

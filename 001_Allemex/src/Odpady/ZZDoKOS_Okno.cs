@@ -1,12 +1,9 @@
-using Allemex.OrganizationsDB;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
-using PrineRen;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static Allemex.OrganizationsDB.XpAdo;
 
 namespace Allemex.Odpady
 {

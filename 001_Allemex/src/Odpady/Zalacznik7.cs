@@ -343,7 +343,7 @@ namespace Allemex.Odpady
 
         public int ZrodloPochodzenia { get; set; }
 
-        public Ustawienia.xPieczatka Firma { get; set; }
+        public Allemex.Ustawienia.xPieczatka Firma { get; set; }
 
         #endregion
 
@@ -468,7 +468,7 @@ namespace Allemex.Odpady
                 return GetCollection<Model.Zalacznik7_ZuzytySprzet>(nameof(GrupySprzetu));
             }
         }
-        private Ustawienia.xPieczatka fFirma;
+        private Allemex.Ustawienia.xPieczatka fFirma;
 
         #endregion
     }

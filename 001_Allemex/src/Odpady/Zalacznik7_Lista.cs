@@ -1,23 +1,16 @@
 using Allemex.Dodatki.Interfejs;
-using Allemex.Dodatki.Konfiguracja;
-using Allemex.Dodatki.Parametry;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo.DB;
-using stacja;
 using System;
 using System.ComponentModel;
-using Allemex.Obywatelskie.MBDO;
-using Allemex.Odpady.KatalogiUE;
 using System.Drawing;
-using Allemex.Biezaca;
 using DevExpress.XtraEditors.Repository;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo;
-using Allemex.Odpady.BDO_API;
 
 namespace Allemex.Odpady
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraPrinting;
 
 namespace Allemex.Odpady
@@ -56,7 +55,7 @@ namespace Allemex.Odpady
 				return;
 			}
 			
-			OknoPowiazania.UruchomOkno(typeof(LinkedDocument), xModel.Dokumenty_KPO,
+			OknoPowiazania.UruchomOkno(typeof(xKPO), xModel.Dokumenty_KPO,
 				catalogKey: Konfiguracja.Magazyn.Kategoria.KPO,
 				description: String.Format("KPO powiązane z Zamówieniem {0} szczegóły", xModel.Numer));
 		}

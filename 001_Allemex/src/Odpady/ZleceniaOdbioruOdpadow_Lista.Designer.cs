@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO.Compression;
 using System.Windows.Forms;
 using DevExpress.Xpo;
-using WinCaS;
 
 namespace Allemex.Odpady
 {

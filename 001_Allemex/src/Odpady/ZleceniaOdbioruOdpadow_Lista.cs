@@ -4,14 +4,12 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using WinCaS;
 using Refit;
 using Newtonsoft.Json;
 using System.Net;
 using System.Net.Http;
 using DevExpress.Xpo;
 using Allemex.Kontrahenci;
-using DevExpress.XtraRichEdit.API.Word;
 
 namespace Allemex.Odpady
 {

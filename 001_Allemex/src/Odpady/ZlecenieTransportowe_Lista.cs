@@ -14,7 +14,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 
-using Allemex.Finanse;
 using Allemex.Narzedzia;
 using Allemex.Kontrahenci;
 using Allemex.Ustawienia;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ServiceReference;
 using DevExpress.XtraMap;
 using DevExpress.Xpo;
 

@@ -14,7 +14,6 @@ namespace Allemex.Odpady
   using Allemex.Ustawienia;
   using Allemex.Kasa;
   using Allemex.Kontrahenci;
-  using Allemex.Handel;
   using Refit;
   using System.Security.Cryptography;
   using System.Threading.Tasks;
@@ -55,7 +54,7 @@ namespace Allemex.Odpady
 
     private int fFlaga;
 
-    private TypDokumentu fDokumentZrodlowy_Typ;
+    private Dodatki.TypDokumentu fDokumentZrodlowy_Typ;
 
     private bool fArchiwalny;
 
@@ -265,7 +264,7 @@ namespace Allemex.Odpady
         SetPropertyValue<int>("Flaga", ref this.fFlaga, value);
       }
     }
-    public TypDokumentu DokumentZrodlowy_Typ
+    public Dodatki.TypDokumentu DokumentZrodlowy_Typ
     {
       get
       {
@@ -273,7 +272,7 @@ namespace Allemex.Odpady
       }
       set
       {
-        SetPropertyValue<TypDokumentu>("DokumentZrodlowy_Typ", ref this.fDokumentZrodlowy_Typ, value);
+        SetPropertyValue<Dodatki.TypDokumentu>("DokumentZrodlowy_Typ", ref this.fDokumentZrodlowy_Typ, value);
       }
     }
     [DisplayName("Archiwalny")]

@@ -10,14 +10,11 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors.Controls;
 using Allemex.Dodatki;
 using Allemex.Dodatki.Interfejs;
-using Allemex.Dodatki.Interfejs.Narzędzia;
-using Allemex.BDO;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using Allemex.Odpady.BDO;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 

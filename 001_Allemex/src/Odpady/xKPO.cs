@@ -107,7 +107,7 @@ namespace Allemex.Odpady
         private bool fBDO_Ewidencja_Przyjeto;
         private int fWZSEE;
         private int fKEOS;
-        private DemontazPojazdow.KEOP fKEOP;
+        private Allemex.DemontazPojazdow.KEOP fKEOP;
         private string fKomentarz;
         private int fZrodloPochodzenia;
         private TypPrzekazania fTypPrzekazania;
@@ -628,7 +628,7 @@ namespace Allemex.Odpady
         /// <summary>
         /// Właściwość oznacza identyfikator w ewidencji demontażu pojazdow
         /// </summary>
-        public DemontazPojazdow.KEOP KEOP { get => null; set { } }
+        public Allemex.DemontazPojazdow.KEOP KEOP { get => null; set { } }
         /// <summary>
         /// Komentarz do dokumentu
         /// </summary>

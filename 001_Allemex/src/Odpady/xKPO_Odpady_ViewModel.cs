@@ -5,7 +5,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Xpo.Exceptions;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo.Events;
 using DevExpress.Xpo.Metadata;
 using DevExpress.Xpo.DB;
 using Allemex.DemontazPojazdow;

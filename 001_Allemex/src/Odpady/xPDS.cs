@@ -5,7 +5,6 @@ using Allemex.Dodatki;
 using Allemex.Dodatki.Slowniki;
 using Allemex.Dodatki.ViewModel;
 using Allemex.Kontrahenci;
-using AllemexOdpady;
 using DevExpress.Xpo;
 using Allemex.Odpady.Model;
 

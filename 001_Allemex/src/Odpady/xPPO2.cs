@@ -5,7 +5,6 @@ using System.Linq;
 using DevExpress.Xpo;
 
 using Allemex.Dodatki;
-using Allemex.Dodatki.Common;
 using Allemex.Dodatki.ViewModel;
 using Allemex.Odpady.ViewModel;
 using Allemex.Kontrahenci;

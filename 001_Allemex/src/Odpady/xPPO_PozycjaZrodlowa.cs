@@ -3,7 +3,6 @@ using System.Drawing;
 
 using DevExpress.Xpo;
 using DevExpress.Data;
-using DevExpress.Data.Linq;
 
 using Allemex.Dodatki;
 using Allemex.Kontrahenci;

@@ -2,7 +2,6 @@ using System.Drawing;
 
 using DevExpress.Xpo;
 using DevExpress.Data;
-using DevExpress.Data.Linq;
 
 using Allemex.Dodatki;
 

@@ -11,12 +11,9 @@ namespace Allemex.Odpady
 	using DevExpress.XtraGrid;
 	using DevExpress.XtraGrid.Views.Base;
 	using DevExpress.XtraGrid.Views.Grid;
-	using Allemex.Pracownicy;
 	using Allemex.Kontrahenci;
-	using Allemex.Towary;
 	using Allemex.Dokumenty;
 	using Allemex.Narzedzia;
-	using Allemex.Handlowcy;
 	using Allemex.Dodatki.Interfejs;
 	using Allemex.Dodatki;
 

@@ -8,7 +8,6 @@ using DevExpress.Xpo;
 using Allemex.Dodatki;
 using System.Drawing.Printing;
 using Allemex.Kontrahenci;
-using Allemex.Adresy;
 using Allemex.Magazyn;
 using System.IO;
 using System.Diagnostics;
@@ -292,7 +291,7 @@ namespace Allemex.Odpady
             set { SetPropertyValue<bool>(nameof(Zaksiegowano), ref fZaksiegowano, value); }
         }
 
-        public Ustawienia.xPieczatka Firma
+        public Allemex.Ustawienia.xPieczatka Firma
         {
             get { return fFirma; }
             set { SetPropertyValue<xPieczatka>(nameof(Firma), ref fFirma, value); }

@@ -2,9 +2,7 @@ using DevExpress.Data.Filtering;
 using DevExpress.Drawing;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraBars.Docking2010.Views.NativeMdi;
 using DevExpress.Xpo;
-using Odpady;
 using System;
 
 namespace Allemex.Odpady

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 
 using Allemex.Dodatki;
 using Allemex.Dodatki.Interfejs;
-using Allemex.Magazyny;
 using Allemex.Kontrahenci;
 using DevExpress.XtraBars;
 

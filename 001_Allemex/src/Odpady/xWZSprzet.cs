@@ -26,7 +26,7 @@ namespace Allemex.Odpady
         
         private bool fKPO;
         
-        private Ustawienia.xPieczatka fFirma;
+        private Allemex.Ustawienia.xPieczatka fFirma;
         
         private string fNumerRejestracyjny;
         
@@ -191,7 +191,7 @@ namespace Allemex.Odpady
             }
         }
         
-        public Ustawienia.xPieczatka Firma
+        public Allemex.Ustawienia.xPieczatka Firma
         {
             get
             {

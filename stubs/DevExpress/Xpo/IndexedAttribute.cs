@@ -10,5 +10,6 @@ namespace DevExpress.Xpo
         public IndexedAttribute(string additionalFields) { AdditionalFields = additionalFields; }
         public string AdditionalFields { get; }
         public bool Unique { get; set; }
+        public string Name { get; set; }
     }
 }
