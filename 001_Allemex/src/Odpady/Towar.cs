@@ -784,7 +784,7 @@ namespace Allemex.Odpady
             // different session still matches.
             Towar_CenaKontrahenta recCenaKontrahenta = CenyKontrahentow.FirstOrDefault(p => p.Kontrahent.Id == IdKontrahenta);
             if (recCenaKontrahenta != null)
-                return recCenaKontrahenta.CenaNetto;
+                return recCenaKontrahenta.Cena;
             else
                 return this.CenaNetto;
         }

@@ -239,7 +239,7 @@ namespace Allemex.Odpady
             {
                 // This filters through the referenced customer's ID_Kontrahent field rather than
                 // the object reference.
-                CriteriaOperator filter = new BinaryOperator("Kontrahent.ID_Kontrahent", Kontrahent.ID_Kontrahent);
+                CriteriaOperator filter = new BinaryOperator("Kontrahent.Id", Kontrahent.Id);
                 return sesja.FindObject<UmowaOdbioru>(filter);
             }
             catch { return null; }

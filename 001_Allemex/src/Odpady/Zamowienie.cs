@@ -34,7 +34,7 @@ namespace Allemex.Odpady
         public string PowodAnulowania { get => GetDelayedPropertyValue<string>("PowodAnulowania"); set => SetDelayedPropertyValue<string>("PowodAnulowania", value); }
         [DisplayName("Data anulowania")]
         public DateTime DataAnulowania { get => fDataAnulowania; set => SetPropertyValue<DateTime>("DataAnulowania", ref fDataAnulowania, value); }        
-        public Allemex.Allemex.Ustawienia.xPieczatka Firma { get => fFirma; set => SetPropertyValue<Allemex.Allemex.Ustawienia.xPieczatka>("Firma", ref fFirma, value); }
+        public Allemex.Ustawienia.xPieczatka Firma { get => fFirma; set => SetPropertyValue<Allemex.Ustawienia.xPieczatka>("Firma", ref fFirma, value); }
         public Zamowienie_SeriaNumeracji Seria { get => fSeria; set => SetPropertyValue<Zamowienie_SeriaNumeracji>("Seria", ref fSeria, value); }
 
         /// <summary>

@@ -432,7 +432,7 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.DisplayName("BDO (identyfikator)"), DevExpress.Xpo.Size(40)]
         public string BDO_UUID { get => null; set { } }
         [DevExpress.Xpo.DisplayName("Kontekst")]
-        public Dodatki.BDO.ViewModel.Kontekst_ViewModel Kontekst { get => null; set { } }
+        public Dodatki.BDO.ViewModel.Kontekst_ViewModel Kontekst { get => default; set { } }
         [DevExpress.Xpo.DisplayName("Nie uwzględniaj w ewidencji odpadów")]
         public bool BezEwidencji { get => true; set { } }
         /// <summary>

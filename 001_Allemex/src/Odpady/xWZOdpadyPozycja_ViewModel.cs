@@ -1,0 +1,9 @@
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// A printed line of a waste issue document (xWZOdpady.PozycjeDrukowane).
+    /// </summary>
+    public class xWZOdpadyPozycja_ViewModel
+    {
+    }
+}
