@@ -1,0 +1,64 @@
+using System;
+using Allemex.Kontrahenci;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The waste part's documents and dictionaries (Odpady, files R-Z and x*): saved and found
+    /// through XPO on a session of their own store.
+    /// </summary>
+    public class Odpady2Tests
+    {
+        static Session NowaSesja() => new Session(XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema));
+
+        static xKontrahent KlientZUmowa(Session sesja)
+        {
+            var klient = new xKontrahent(sesja);
+            klient.Save();
+            var umowa = new UmowaOdbioru(sesja) { Numer = "U/1", Kontrahent = klient, Aktywna = true };
+            umowa.Pozycje.Add(new UmowaOdbioru_Pozycja(sesja) { NazwaTowaru = "Opakowania z papieru", KodOdpadu = "15 01 01", CenaNetto = 120m });
+            umowa.Pozycje.Add(new UmowaOdbioru_Pozycja(sesja) { NazwaTowaru = "Wywóz kontenera", KodOdpadu = "ABONAMENT", CenaNetto = 300m });
+            umowa.Save();
+            foreach (UmowaOdbioru_Pozycja p in umowa.Pozycje) p.Save();
+            return klient;
+        }
+
+        [Fact]
+        public void ContractPriceIsFoundByWasteCodeOrServiceName()
+        {
+            var sesja = NowaSesja();
+            var klient = KlientZUmowa(sesja);
+            var odczyt = new Session(sesja.DataLayer);
+            var tenSam = odczyt.GetObjectByKey<xKontrahent>(klient.Id);
+            Assert.Equal("U/1", UmowaOdbioru.ZnajdzUmowe(odczyt, tenSam).Numer);
+            Assert.Equal(120m, UmowaOdbioru.PobierzCene(odczyt, tenSam, "", "15 01 01", "Mg"));
+            Assert.Equal(300m, UmowaOdbioru.PobierzCene(odczyt, tenSam, "KONTENERA 7m3", "", "szt"));
+        }
+
+        [Fact]
+        public void CustomerWithoutContractHasNoPriceAndNoLine()
+        {
+            var sesja = NowaSesja();
+            KlientZUmowa(sesja);
+            var inny = new xKontrahent(sesja);
+            inny.Save();
+            Assert.Null(UmowaOdbioru.ZnajdzUmowe(sesja, inny));
+            Assert.Equal(0m, UmowaOdbioru.PobierzCene(sesja, inny, "Opakowania", "15 01 01", "Mg"));
+            Assert.Null(UmowaOdbioru.PobierzPozycje(sesja, null, "Opakowania", "15 01 01", "Mg"));
+        }
+
+        [Fact]
+        public void LineMatchedByAPartOfItsCodeTakesTheFullCode()
+        {
+            var sesja = NowaSesja();
+            var klient = KlientZUmowa(sesja);
+            var pozycja = UmowaOdbioru.PobierzPozycje(sesja, klient, "", "15 01 01 ", "Mg");
+            Assert.Equal(120m, pozycja.CenaNetto);
+            Assert.Equal("15 01 01", pozycja.KodOdpadu);
+        }
+    }
+}
