@@ -23,5 +23,15 @@ namespace Allemex.Tests
             Assert.Contains(komorki, c => c.Text == "Metal GmbH");
             Assert.Same(wydruk.Bands.Cast<Band>().Single(b => b.Name == "GroupFooter4"), wydruk.WartoscSprzedazy_PLN.Parent);
         }
+        [Theory]
+        [InlineData(typeof(WydrukFVAT_Logo), 14)]
+        [InlineData(typeof(WydrukFVAT_Netto), 11)]
+        [InlineData(typeof(WydrukFVAT_Wplaty), 8)]
+        public void InvoicePrintoutsAreBuiltWithTheirBands(System.Type wydruk, int pasma)
+        {
+            var raport = (XtraReport)System.Activator.CreateInstance(wydruk);
+            Assert.Equal(pasma, raport.Bands.Count);
+            Assert.Single(raport.Bands.Cast<Band>().OfType<DetailBand>());
+        }
     }
 }
