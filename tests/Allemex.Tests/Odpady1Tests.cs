@@ -154,5 +154,19 @@ namespace Allemex.Tests
                 Assert.Equal(0m, wynik.Przetwarzanie_Procent);
             });
         }
+
+        [Fact]
+        public void DefaultDocumentSeriesIsCreatedOnlyInAnEmptyTable()
+        {
+            NaSesji(sesja =>
+            {
+                PDS_SeriaDokumentow.UtworzDomyslne();
+                PDS_SeriaDokumentow.UtworzDomyslne();
+                var serie = PDS_SeriaDokumentow.GenerujListe(new Session(sesja.DataLayer));
+                Assert.Equal(1, serie.Count);
+                Assert.Equal("SER", serie[0].Seria);
+                Assert.Equal(10000000, serie[0].KolejnyNumer);
+            });
+        }
     }
 }

@@ -377,7 +377,7 @@ namespace Allemex.Odpady
             {
                 SetPropertyValue<Magazyn>("Magazyn", ref fMagazyn, value);
                 // Assigning null keeps the previous NazwaMagazynu.
-                if (value != null) NazwaMagazynu = value.Nazwa;
+                if (value != null) NazwaMagazynu = value.NazwaMagazynu;
             }
         }
 

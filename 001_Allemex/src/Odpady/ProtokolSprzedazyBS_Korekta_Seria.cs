@@ -182,7 +182,7 @@ namespace Allemex.Odpady
             // is 2. The year comes from the clock, not from the document date. Throws if the
             // document has no series.
             xDokument.Seria.KolejnyNumer++;
-            xDokument.NumerPelny = xDokument.Seria.Seria.Replace("[rok]", DateTime.Now.Year.ToString()).Replace("[nr]", xDokument.Seria.KolejnyNumer.ToString());
+            xDokument.Numer = xDokument.Seria.Seria.Replace("[rok]", DateTime.Now.Year.ToString()).Replace("[nr]", xDokument.Seria.KolejnyNumer.ToString());
         }
 
         /// <summary>

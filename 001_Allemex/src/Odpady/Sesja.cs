@@ -1,0 +1,18 @@
+using DevExpress.Xpo;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// The program's session: the session the start-up opened (Instancja) and the tools that open
+    /// new sessions on its database.
+    /// </summary>
+    public class Sesja : Session
+    {
+        public Sesja() { }
+        public Sesja(IDataLayer layer) : base(layer) { }
+
+        public static Session Instancja => Program.Session;
+
+        public static NarzedziaSesji Narzedzia => Ogolne.Narzedzia;
+    }
+}
