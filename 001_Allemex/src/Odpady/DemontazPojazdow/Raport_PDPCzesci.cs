@@ -1,6 +1,4 @@
-using System.Data.SQLite;
 using DevExpress.XtraEditors;
-using Allemex.Dodatki.Watki;
 
 namespace Allemex.Odpady.DemontazPojazdow
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.Windows.Forms;
 using DevExpress.Printing;
 using DevExpress.XtraBars;
@@ -7,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Allemex.Dodatki.Watki;
 
 namespace Allemex.Odpady.DemontazPojazdow
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Windows.Forms;
 using Allemex.Dodatki.Interfejs;
-using Allemex.Dodatki.Operacje;
-using Allemex.Dodatki.Okna;
-using Allemex.Dodatki.Watki;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -13,9 +9,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using InsERT;
-using Newtonsoft.Json;
-using Refit;
-using StarDP8340;
 
 namespace Allemex.Odpady.DemontazPojazdow
 {

@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using System;
-using System.Data.SQLite;
 namespace Allemex.Odpady.DemontazPojazdow
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using Allemex.Crm;
 
 namespace Allemex.Odpady.Faktury
 {

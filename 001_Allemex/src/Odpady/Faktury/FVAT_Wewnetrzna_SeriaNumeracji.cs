@@ -3,7 +3,6 @@ using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using Allemex.Dodatki;
-using Allemex.Crm;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady.Faktury

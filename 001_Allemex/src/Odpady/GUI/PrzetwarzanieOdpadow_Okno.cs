@@ -18,7 +18,6 @@ using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Diagnostics;
-using Newtonsoft.Json;
 using DevExpress.Skins;
 using Allemex.Odpady.Model;
 using Allemex.Dodatki;

@@ -1,7 +1,6 @@
 using DevExpress.Spreadsheet;
 using Allemex.Dodatki;
 using Allemex.Dodatki.ViewModel;
-using Allemex.User;
 
 using DevExpress.Xpo;
 using Allemex.Odpady;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using Allemex.Odpady.Medyczne;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using Allemex.Server;
 using Allemex.Kontrahenci;
 using Allemex.Dodatki.Slowniki;
 using System.Net.Http;
@@ -10,15 +9,9 @@ using Allemex.Dodatki.Model;
 using Allemex.Dodatki.ViewModel;
 using Allemex.Dodatki.BDO.ViewModel;
 using Allemex.Dodatki.Interfejs;
-using Refit;
-using Allemex.BDO.Refit;
-using BusinessObjects;
 using System.Windows.Forms;
 using System.Net.Mail;
-using Allemex.Dodatki.ModelowaniePredykcja;
 using DevExpress.Data.Linq;
-using Allemex.Dodatki.Baza;
-using Allemex.Odpady.Drukarnia;
 
 namespace Allemex.Odpady.Model
 {

@@ -1,6 +1,5 @@
 namespace Allemex.Odpady.Model
 {
-    using norroto.raport;
     using DevExpress.Xpo;
 
     /// <summary>

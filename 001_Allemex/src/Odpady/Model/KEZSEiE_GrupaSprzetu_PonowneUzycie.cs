@@ -1,7 +1,6 @@
 namespace Allemex.Odpady.Model
 {
     using Allemex.Dodatki.Model;
-    using norroto.raport;
     using DevExpress.Xpo;
     using System;
 

@@ -10,7 +10,6 @@ using Allemex.Dodatki.Model;
 using Allemex.Dodatki;
 using System.Windows.Forms;
 using Allemex.Dodatki.BDO.Model;
-using Allemex.Odpady.KPO;
 
 namespace Allemex.Odpady.Model
 {

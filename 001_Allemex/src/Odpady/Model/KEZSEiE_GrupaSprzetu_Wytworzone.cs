@@ -9,8 +9,6 @@ using Allemex;
 using Allemex.Dodatki.Model;
 using Allemex.Dodatki;
 using System.Windows.Forms;
-using Allemex.Odpady.Extensions;
-using Allemex.Odpady.BDO.Model;
 
 namespace Allemex.Odpady.Model
 {

@@ -3,7 +3,6 @@ using Allemex.Dodatki.BDO.ViewModel;
 using Allemex.Dodatki.ViewModel;
 using DevExpress.Xpo;
 using System;
-using Allemex.Odpady.API.Model;
 
 namespace Allemex.Odpady.Model
 {

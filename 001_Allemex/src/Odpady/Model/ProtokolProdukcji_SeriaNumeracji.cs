@@ -10,7 +10,6 @@ using Allemex;
 using Allemex.Dodatki.Model;
 using Allemex.Dodatki;
 using System.Windows.Forms;
-using Allemex.Odpady.Dodatki;
 
 namespace Allemex.Odpady.Model
 {

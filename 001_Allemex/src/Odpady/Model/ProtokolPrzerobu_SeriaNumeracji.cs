@@ -4,7 +4,6 @@ using Allemex.Dodatki;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Allemex.Odpady.Dodatki;
 
 namespace Allemex.Odpady.Model
 {

@@ -6,8 +6,6 @@ using DevExpress.Map.Dashboard;
 using Allemex.Dodatki.Model;
 using Allemex.Odpady.Model;
 using Allemex.Dodatki.BDO.Model;
-using Allemex.Odpady.Plugins;
-using ST = Allemex.Dodatki.STATIC;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;

@@ -5,8 +5,6 @@ using System;
 using DevExpress.Map.Dashboard;
 using Allemex.Dodatki.Model;
 using Allemex.Odpady.Model;
-using Allemex.Odpady.Plugins;
-using ST = Allemex.Dodatki.STATIC;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;

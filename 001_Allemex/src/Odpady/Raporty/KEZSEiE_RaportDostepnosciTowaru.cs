@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Windows.Forms;
 using DevExpress.Pivot.Core;
 using DevExpress.Printing.ExportHelpers;
@@ -11,7 +10,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraScheduler.Services.Implementation;
-using Allemex.Odpady.Podmioty;
 
 namespace Allemex.Odpady.Raporty
 {

@@ -3,8 +3,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using Allemex.Konfig;
-using Allemex.Odpady.Podmioty;
 
 namespace Allemex.Odpady.Raporty
 {

@@ -1,11 +1,8 @@
-using System.Data.SQLite;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Allemex.Konfig;
-using Allemex.Odpady.Zespol;
 
 namespace Allemex.Odpady.Raporty
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using Allemex.Admin;
 using DevExpress.Utils;
 
 namespace Allemex.Odpady.Raporty

@@ -1,9 +1,7 @@
 using DevExpress.Utils.Extensions;
-using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Allemex.Kasa.BDO;
 
 namespace Allemex.Odpady.Raporty
 {

@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
-using Allemex.Odpady.DesignTime;
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,4 @@
 using Allemex.Odpady.Model;
-using Allemex.Odpady.Repository;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady.ViewModel {

@@ -1,5 +1,4 @@
 using Allemex.Odpady.Model;
-using Allemex.Odpady.Repository;
 
 namespace Allemex.Odpady.ViewModel {
     /// <summary>

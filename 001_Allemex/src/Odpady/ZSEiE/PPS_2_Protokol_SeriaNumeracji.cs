@@ -11,7 +11,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 
 using Allemex.Dodatki;
-using Allemex.XPO;
 using Allemex.Dokumenty.ZSEiE;
 
 namespace Allemex.Odpady.ZSEiE {

@@ -1,16 +1,9 @@
 using DevExpress.Xpo;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
-using Newtonsoft.Json;
-using Allemex.ObslugaBazy;
-using Allemex.Serwisant.Omega;
-using Allemex.API;
 using Allemex.Dokumenty;
-using Allemex.Dokumenty.Ogolne;
 using Allemex.Dokumenty.ZSEiE;
 using Allemex.Dodatki;
-using Allemex.BDO;
-using Allemex.BDO.Model;
 
 namespace Allemex.Odpady.ZSEiE
 {

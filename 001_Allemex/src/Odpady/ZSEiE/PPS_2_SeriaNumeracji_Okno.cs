@@ -5,9 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.DB.Exceptions;
-using Allemex.Dokumenty.Ogolne;
 using Allemex.Dokumenty.ZSEiE;
-using Allemex.ObslugaBazy;
 using System.Runtime.CompilerServices;
 
 namespace Allemex.Odpady.ZSEiE

@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
-using RestSharp;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

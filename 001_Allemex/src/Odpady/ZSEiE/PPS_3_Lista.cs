@@ -1,7 +1,6 @@
 namespace Allemex.Odpady.ZSEiE;
 
 using Allemex.Dodatki;
-using Allemex.Dodatki.Dialogi;
 using Allemex.Dodatki.Interfejs;
 using Allemex.Dodatki.Rozszerzenia;
 using global::Allemex.Odpady.ASDOK;

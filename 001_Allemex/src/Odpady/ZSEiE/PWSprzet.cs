@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Filtering;
 using DevExpress.Data.Filtering;
 using Omega;
 using Firma;
-using Newtonsoft.Json;
 
 namespace Allemex.Odpady.ZSEiE
 {

@@ -337,6 +337,11 @@ namespace Allemex.Odpady.dsManagerWS {
         
         private object[] results;
         
+        internal PobierzCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public Polecenie_PMM[] Result {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Allemex.Odpady.GUI.DanePodstawowe;
-using Allemex.Odpady.GUI.Slowniki;
 
 namespace Allemex.Odpady.GUI.Ewidencja
 {

@@ -19,61 +19,36 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Data.Filtering;
 
 using Allemex.Dodatki;
-using Allemex.Zmienne;
-using Allemex.Magazyn.Model.Model;
-using Allemex.Magazyn.Cennik;
 
 using System.Net.Http;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit;
 
 using DevExpress.XtraGrid.Views.Layout;
-using Allemex.Dodatki.Klawiatura;
 using DevExpress.XtraReports.UI;
 
 using DevExpress.XtraGrid.Views.Tile;
-using RestSharp;
-using Newtonsoft.Json;
-using Allemex.API.BDO;
 using System.Security.Policy;
-using Allemex.Odpady.Interfejs;
-using Allemex.Odpady.Import;
 using Allemex.Kontrahenci.GUI;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo;
 using System.Security.AccessControl;
 using Allemex.Odpady.GUI;
 using Allemex.Odpady.Model;
-using static Allemex.Dodatki.Dodatki;
-using Allemex.Odpady.Dokumenty;
-using Allemex.Magazyn.GUI;
-using Allemex.Odpady.GUI.Dokumenty;
-using Allemex.Odpady.DataContext;
 using Allemex.Magazyn;
-using Allemex.Magazyn.Interfejs;
-using Allemex.Odpady.Interfejs.Ewidencja;
-using Allemex.Dodatki.EwidencjaOdpadow;
-using Allemex.Odpady.Dokumenty.KPOK;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.Xpo.DB;
 using DevExpress.Utils.Drawing.Helpers;
 using DevExpress.XtraRichEdit.Controls;
-using Allemex.Magazyn.Provider;
 using DevExpress.XtraRichEdit.Model;
-using Allemex.Magazyn.GUI.Sprzedaz;
 
-using Allemex.API.Enova;
-using Allemex.API.Model;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraTab;
-using Allemex.Odpady.GUI.Podmioty;
 using DevExpress.Utils;
 
 using Allemex.Dodatki.Interfejs;
 using DevExpress.XtraMap;
-using Allemex.Odpady.NoweModele;
-using Field = Allemex.Odpady.NoweModele.Field;
 
 namespace Allemex.Odpady.GUI.Komunalne
 {

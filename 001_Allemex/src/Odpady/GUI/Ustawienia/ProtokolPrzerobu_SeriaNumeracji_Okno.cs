@@ -1,4 +1,3 @@
-using Allemex.Odpady.GUI.Polecenia;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;

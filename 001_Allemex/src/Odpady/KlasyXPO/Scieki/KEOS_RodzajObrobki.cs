@@ -1,6 +1,4 @@
 using DevExpress.Xpo;
-using Allemex.CoreHelpers;
-using Allemex.Kontrahenci.XPO;
 using System.Security.Cryptography.X509Certificates;
 
 namespace Allemex.Odpady.KlasyXPO.Scieki

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo;
-using Allemex.Odpady.Uniwersalne;
 
 
 namespace Allemex.Odpady.Komunalne.GUI {

@@ -3,8 +3,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Allemex.Handel;
-using Allemex.Core;
 using DevExpress.XtraPrinting.BarCode;
 
 namespace Allemex.Odpady.Wydruki.Magazyn

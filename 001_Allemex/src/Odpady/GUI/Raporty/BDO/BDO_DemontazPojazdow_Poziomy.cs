@@ -1,7 +1,5 @@
-using Allemex.Data.Services;
 using Allemex.DemontazPojazdow;
 using Allemex.Kontrahenci;
-using Allemex.Raporty.VIEW_Models;
 using DevExpress.Xpo;
 using System;
 using System.ComponentModel;

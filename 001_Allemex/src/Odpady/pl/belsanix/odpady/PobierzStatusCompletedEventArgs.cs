@@ -4,6 +4,11 @@ namespace Allemex.Odpady.pl.belsanix.odpady {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class PobierzStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal PobierzStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public Allemex.Odpady.pl.belsanix.odpady.KPO_ViewModel[] Result {
             get {

@@ -7,6 +7,11 @@ namespace Allemex.Odpady.pl.belsanix.odpady {
         
         private object[] results;
         
+        internal WyslijZbiorczeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public string Result {
             get {
