@@ -56,5 +56,27 @@ namespace Allemex.Tests
                 }
             });
         }
+        [Fact]
+        public void PaymentDemandWindowFillsTheIssuerAndDates()
+        {
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(new DevExpress.Xpo.Session()) { PelnaNazwa = "Anna Nowak" };
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new Allemex.Dokumenty.GenerowanieWezwanDoZaplatyOkno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var pola = All(okno).ToList();
+                        Assert.Equal("Anna Nowak", pola.Single(c => c.Name == "Wystawil").Text);
+                        Assert.Equal(DateTime.Now.AddDays(7).ToShortDateString(), pola.Single(c => c.Name == "TerminPlatnosci").Text);
+                        okno.Close();
+                    }
+                });
+            }
+            finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+        }
     }
 }
