@@ -48,13 +48,13 @@ namespace Allemex.Dokumenty
                 // non-null, with default '1', so existing NULLs or longer codes may be rejected or
                 // altered. Re-running it applies the same definition again.
                 Sql1 = "ALTER TABLE WezwanieDoZaplaty_Seria CHANGE COLUMN seria seria VARCHAR(10) NOT NULL default '1'";
-                DB.ExecuteSQL(Sql1);
+                DevExpress.Xpo.Session.DefaultSession.ExecuteNonQuery(Sql1);
 
                 return true;
             }
             catch (Exception B)
             {
-                MessageBox.ERR_Show();
+                System.Windows.Forms.MessageBox.Show(B.Message, "Błąd", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
         }
