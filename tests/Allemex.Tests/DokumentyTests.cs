@@ -32,6 +32,7 @@ namespace Allemex.Tests
         [InlineData(typeof(Allemex.Kasa.KPOkno), "Kwota")]
         [InlineData(typeof(Allemex.Kasa.KWOkno), "Kwota")]
         [InlineData(typeof(Allemex.Kasa.KwotaOkno), "kwota")]
+        [InlineData(typeof(Allemex.Dokumenty.WaitForm1), "progressPanel1")]
         [InlineData(typeof(Allemex.Kasa.RaportKasowy2_Okno), "Lista")]
         [InlineData(typeof(Allemex.Dokumenty.UWNSeriaOkno), "kolejny_numer")]
         [InlineData(typeof(Allemex.Akcyza.Slowniki.ZwolnienieOdAkcyzy_ListaOkno), "Lista")]

@@ -25,6 +25,7 @@ namespace Allemex.Dokumenty
         /// </summary>
         public WaitForm1()
         {
+            InitializeComponent();
         }
         #endregion
         #region Function
@@ -62,6 +63,25 @@ namespace Allemex.Dokumenty
 
         private void InitializeComponent()
         {
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.progressPanel1 = new DevExpress.XtraWaitForm.ProgressPanel();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            this.progressPanel1.Caption = "Proszę czekać";
+            this.progressPanel1.Description = "Trwa przetwarzanie...";
+            this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.progressPanel1.Name = "progressPanel1";
+            this.tableLayoutPanel1.ColumnCount = 1;
+            this.tableLayoutPanel1.Controls.Add(this.progressPanel1, 0, 0);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 1;
+            this.ClientSize = new System.Drawing.Size(246, 73);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Name = "WaitForm1";
+            this.Text = "Form1";
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         #endregion
