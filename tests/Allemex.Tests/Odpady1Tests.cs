@@ -168,5 +168,29 @@ namespace Allemex.Tests
                 Assert.Equal(10000000, serie[0].KolejnyNumer);
             });
         }
+
+        [Fact]
+        public void WasteCatalogueWindowListsTheCodesAndGivesTheFocusedOne()
+        {
+            NaSesji(sesja =>
+            {
+                new xKodOdpadu(sesja) { Kod = "15 01 01", Rodzaj = "Opakowania z papieru i tektury" }.Save();
+                new xKodOdpadu(sesja) { Kod = "20 03 01", Rodzaj = "Niesegregowane odpady komunalne", Komunalne = true }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new KatalogOdpadow_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(2, widok.RowCount);
+                        widok.FocusedRowHandle = 1;
+                        Assert.Equal(widok.GetRowCellValue(1, "Kod"), okno.xModel.Kod);
+                        Assert.NotNull(Field<DevExpress.XtraEditors.TextEdit>(okno, "Szukaj"));
+                        okno.Close();
+                    }
+                });
+            });
+        }
     }
 }
