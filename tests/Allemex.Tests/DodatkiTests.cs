@@ -221,5 +221,16 @@ namespace Allemex.Tests
             using (var inna = new UnitOfWork(warstwa))
                 Assert.Single(new XPCollection<Allemex.Dodatki.Slowniki.Wojewodztwo>(inna), w => w.Nazwa == "mazowieckie");
         }
+
+        [Fact]
+        public void SynchronisationReadsWarehouseNumbers()
+        {
+            Assert.Equal(12, Allemex.Dodatki.Synchronizacja.Misc.Stardp_ClpToInt("12,7"));
+            Assert.Equal(40, Allemex.Dodatki.Synchronizacja.Misc.Stardp_ClpToInt(40m));
+            Assert.Equal(0, Allemex.Dodatki.Synchronizacja.Misc.Stardp_ClpToInt(DBNull.Value));
+            Assert.Equal(0, Allemex.Dodatki.Synchronizacja.Misc.Stardp_ClpToInt(" "));
+            Allemex.Dodatki.Synchronizacja.Misc.Stardp_UstawStatusSynchronizacji("Allemex.Dodatki.Synchronizacja");
+            Assert.Equal("Allemex.Dodatki.Synchronizacja", Allemex.Dodatki.Synchronizacja.Misc.StatusSynchronizacji);
+        }
     }
 }
