@@ -192,5 +192,28 @@ namespace Allemex.Tests
                 Assert.True(MenedzerString.CzyZawieraPolskieZnaki("Łódź"));
             });
         }
+        [Fact]
+        public void GmSswImportMakesItsSqliteFileBesideTheSourceAndItsWindowOpens()
+        {
+            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gmssw-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                var cs = POLACZENIE_SQLITE.CreateOrOpenGmSswDb(System.IO.Path.Combine(folder, "GMSSW.mdb"));
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(folder, "GMSSW.db")));
+                Assert.Contains(System.IO.Path.Combine(folder, "GMSSW.db"), cs);
+            }
+            finally { System.IO.Directory.Delete(folder, true); }
+            OnSta(() =>
+            {
+                using (var okno = new OknoImportGMSSW())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.True(Field<Control>(okno, "sciezka_forum").Visible);
+                    okno.Close();
+                }
+            });
+        }
     }
 }
