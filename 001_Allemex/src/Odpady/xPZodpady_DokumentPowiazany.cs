@@ -25,7 +25,7 @@ namespace Allemex.Odpady
 		/// <summary>
 		/// New entries start with this document type until it is assigned.
 		/// </summary>
-		private TypDokumentu fTypDokumentu = TypDokumentu.Nieznyt;
+		private TypDokumentu fTypDokumentu = TypDokumentu.Nieznany;
 
 		private string fNumerDokumentu;
 

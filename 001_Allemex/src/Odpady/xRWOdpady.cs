@@ -8,7 +8,6 @@ using DevExpress.Xpo;
 using Allemex.Dodatki;
 using System.Drawing.Printing;
 using Allemex.Kontrahenci;
-using Allemex.Magazyn;
 using System.IO;
 using System.Diagnostics;
 using System.Windows.Forms;

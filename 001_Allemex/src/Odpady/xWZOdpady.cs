@@ -10,7 +10,6 @@ using Allemex.Dodatki;
 using Allemex.Kontrahenci;
 using DevExpress.XtraEditors;
 using System.Xml.Serialization;
-using Allemex.Magazyn;
 
 namespace Allemex.Odpady
 {
