@@ -35,7 +35,7 @@ namespace Allemex.Odpady
         public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, ZPR_SeriaNumeracji Seria)
         {
             for (int i = 0; i <= Lista.Properties.Items.Count - 1; i++)
-                if (((ZPR_SeriaNumeracji)Lista.Properties.Items[i].Value).Id == Seria.Id)
+                if (((ZPR_SeriaNumeracji)Lista.Properties.Items[i]).Id == Seria.Id)
                 {
                     Lista.SelectedIndex = i;
                     break;
@@ -96,6 +96,32 @@ namespace Allemex.Odpady
 
             return Zwrot;
         }
+
+        /// <summary>
+        /// How many production-integration reports (ZPR) use this series.
+        /// </summary>
+        public int CountAll()
+        {
+            return new XPCollection<ZPR>(Session, new BinaryOperator("Seria.Id", Id)).Count;
+        }
+
+        /// <summary>
+        /// Number pattern of the series: {N} the current number, {DD}, {MM}, {RR}/{RRRR} the date.
+        /// </summary>
+        [Size(255)]
+        public string Wzorzec
+        {
+            get { return fWzorzec; }
+            set { SetPropertyValue<string>("Wzorzec", ref fWzorzec, value); }
+        }
+        string fWzorzec;
+
+        public int NumerAktualny
+        {
+            get { return fNumerAktualny; }
+            set { SetPropertyValue<int>("NumerAktualny", ref fNumerAktualny, value); }
+        }
+        int fNumerAktualny;
 
         [Key(true)]
         public int Id

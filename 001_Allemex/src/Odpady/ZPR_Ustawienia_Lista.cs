@@ -57,11 +57,11 @@ namespace Allemex.Odpady
             if ((((ZPR)Dane[WidokListy.GetFocusedDataSourceRowIndex()]).Seria.CountAll()) != 0)
             {
                 XtraMessageBox.Show("Nie można usunąć wybranej serii numeracji, gdyż są do niej przypisane dokumenty ZPR.\n" +
-                    "Najpierw należy usunąć wszystkie dokumenty ZPR przypisane do serii numeracji \"" + ((ZPR)Dane[WidokListy.GetFocusedDataSourceRowIndex()]).Nazwa + "\".",
+                    "Najpierw należy usunąć wszystkie dokumenty ZPR przypisane do serii numeracji \"" + ((ZPR)Dane[WidokListy.GetFocusedDataSourceRowIndex()]).Seria.Nazwa + "\".",
                     "BDO",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (XtraMessageBox.Show("Czy na pewno chcesz usunąć serię numeracji \"" + ((ZPR)Dane[WidokListy.GetFocusedDataSourceRowIndex()]).Nazwa + "\"",
+            else if (XtraMessageBox.Show("Czy na pewno chcesz usunąć serię numeracji \"" + ((ZPR)Dane[WidokListy.GetFocusedDataSourceRowIndex()]).Seria.Nazwa + "\"",
             "BDO", MessageBoxButtons.YesNo, MessageBoxIcon.Question)
                 == DialogResult.Yes)
             {
