@@ -60,5 +60,22 @@ namespace Allemex.Tests
             Assert.Equal(120m, pozycja.CenaNetto);
             Assert.Equal("15 01 01", pozycja.KodOdpadu);
         }
+    
+        [Fact]
+        public void ReportNumberComesFromItsSeriesPatternAndDate()
+        {
+            var sesja = NowaSesja();
+            var seria = ZPR_SeriaNumeracji.PobierzDomyslna(sesja, 2);
+            seria.Wzorzec = "{N}-{MM}-{RRRR}";
+            seria.NumerAktualny = 7;
+            seria.Save();
+            var zpr = new ZPR(sesja) { Seria = seria, DataWystawienia = new DateTime(2024, 3, 15) };
+            zpr.GenerujNumer();
+            Assert.Equal("7-03-2024", zpr.Numer);
+            zpr.Save();
+            Assert.Same(seria, ZPR_SeriaNumeracji.PobierzDomyslna(sesja, 2));
+            Assert.Equal(1, seria.CountAll());
+            Assert.Equal(0, ZPR_SeriaNumeracji.PobierzDomyslna(sesja, 3).CountAll());
+        }
     }
 }
