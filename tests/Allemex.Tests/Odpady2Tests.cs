@@ -4,6 +4,7 @@ using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -76,6 +77,31 @@ namespace Allemex.Tests
             Assert.Same(seria, ZPR_SeriaNumeracji.PobierzDomyslna(sesja, 2));
             Assert.Equal(1, seria.CountAll());
             Assert.Equal(0, ZPR_SeriaNumeracji.PobierzDomyslna(sesja, 3).CountAll());
+        }
+    
+        [Fact]
+        public void ReportListWindowShowsTheSavedReports()
+        {
+            var przed = XpoDefault.Session;
+            XpoDefault.Session = NowaSesja();
+            try
+            {
+                new ZPR(XpoDefault.Session) { Numer = "ZPR/1/2024", RokKalendarzowy = 2024 }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ZPR_Lista())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var lista = Field<DevExpress.XtraGrid.GridControl>(okno, "Lista");
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)lista.MainView;
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("ZPR/1/2024", widok.GetRowCellValue(0, "Numer"));
+                        Assert.Contains(All(okno), c => c is DevExpress.XtraGrid.GridControl);
+                    }
+                });
+            }
+            finally { XpoDefault.Session = przed; }
         }
     }
 }
