@@ -91,7 +91,7 @@ namespace Allemex.Tests
             {
                 try
                 {
-                    foreach (var okno in new Form[] { new Allemex.Dodatki.Mail.GUI.KontoPocztowe_Okno(), new Allemex.Dodatki.Mail.GUI.KontoPocztowe_Lista(), new Allemex.Dodatki.OkresBlokowania_Okno(), new Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista(), new Allemex.Dodatki.Interfejs.Blad_Okno(), new Allemex.Dodatki.Szablon_Wiadomosci_Lista(), new Allemex.Dodatki.Waga.MiernikWagowy_Lista() })
+                    foreach (var okno in new Form[] { new Allemex.Dodatki.Mail.GUI.KontoPocztowe_Okno(), new Allemex.Dodatki.Mail.GUI.KontoPocztowe_Lista(), new Allemex.Dodatki.OkresBlokowania_Okno(), new Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista(), new Allemex.Dodatki.Interfejs.Blad_Okno(), new Allemex.Dodatki.Szablon_Wiadomosci_Lista(), new Allemex.Dodatki.Waga.MiernikWagowy_Lista(), new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKPO() })
                     {
                         okno.Show();
                         Application.DoEvents();
@@ -107,7 +107,7 @@ namespace Allemex.Tests
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(60)));
             Assert.Null(error);
-            Assert.Equal(8, wyniki.Count);
+            Assert.Equal(9, wyniki.Count);
             Assert.All(wyniki, w => Assert.True(w.Value, w.Key));
         }
 
