@@ -192,5 +192,35 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void ListWindowsOpenWithTheirBarsAndColumns()
+        {
+            OnSta(() =>
+            {
+                foreach (var okno in new Form[] { new KPO_RIPOK_Lista(), new ListaWZSprzet_Okno(), new ProtokolSprzedazyBS_Korekta_Lista(), new ListaEtykietTerminarzaKontenerow_Okno() })
+                {
+                    using (okno)
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var lista = Field<GridControl>(okno, "Lista");
+                        Assert.True(lista != null, okno.GetType().Name);
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)lista.MainView;
+                        Assert.True(widok != null, okno.GetType().Name + " view");
+                        Assert.True(widok.Columns.Count > 0, okno.Name);
+                        Assert.True(Field<DevExpress.XtraBars.BarManager>(okno, "PaskiNarzedzi").Items.Count > 0, okno.Name);
+                        okno.Close();
+                    }
+                }
+                using (var wybor = new Magazyn_Wybor())
+                {
+                    wybor.Show();
+                    Application.DoEvents();
+                    Assert.Equal("OK", Field<DevExpress.XtraEditors.SimpleButton>(wybor, "PrzyciskOK").Text);
+                    Assert.True(Field<DevExpress.XtraEditors.ComboBoxEdit>(wybor, "Magazyny").Visible);
+                }
+            });
+        }
     }
 }

@@ -88,6 +88,47 @@ namespace Allemex.Odpady
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.lista_obiektow = new DevExpress.Xpo.XPCollection(this.components);
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.PrzyciskDodajEtykiete = new DevExpress.XtraBars.BarButtonItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKolor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemColorEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemColorEdit();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.bar1.BarName = "bar1";
+            this.PrzyciskDodajEtykiete.Name = "PrzyciskDodajEtykiete";
+            this.PrzyciskDodajEtykiete.Caption = "Dodaj Etykiete";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskDodajEtykiete);
+            this.bar1.AddItem(this.PrzyciskDodajEtykiete);
+            this.Lista.Name = "Lista";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.GridControl = this.Lista;
+            this.Lista.DataSource = this.lista_obiektow;
+            this.colNazwa.Name = "colNazwa";
+            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.Caption = "Nazwa";
+            this.colNazwa.Visible = true;
+            this.WidokListy.Columns.Add(this.colNazwa);
+            this.colKolor.Name = "colKolor";
+            this.colKolor.FieldName = "Kolor";
+            this.colKolor.Caption = "Kolor";
+            this.colKolor.Visible = true;
+            this.WidokListy.Columns.Add(this.colKolor);
+            this.Lista.Name = "Lista";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.PrzyciskDodajEtykiete.ItemClick += this.PrzyciskDodajEtykiete_ItemClick;
+            this.Name = "ListaEtykietTerminarzaKontenerow_Okno";
+            this.Text = "Etykiety terminarza kontenerów";
+            this.ResumeLayout(false);
         }
 
         #endregion

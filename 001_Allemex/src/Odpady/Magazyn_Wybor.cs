@@ -49,6 +49,33 @@ namespace Allemex.Odpady
 
 		private void InitializeComponent()
 		{
-		}
+            this.components = new System.ComponentModel.Container();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.Magazyny = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.SuspendLayout();
+            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.PrzyciskAnuluj.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.PrzyciskOK.Name = "PrzyciskOK";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "Magazyn:";
+            this.labelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Magazyny.Name = "Magazyny";
+            this.Magazyny.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Controls.Add(this.Magazyny);
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.PrzyciskOK);
+            this.Controls.Add(this.PrzyciskAnuluj);
+            this.Shown += this.Magazyn_Wybor_Shown;
+            this.PrzyciskOK.Click += this.PrzyciskOK_Click;
+            this.Name = "Magazyn_Wybor";
+            this.Text = "Wybór magazynu";
+            this.ResumeLayout(false);
+        }
 	}
 }
