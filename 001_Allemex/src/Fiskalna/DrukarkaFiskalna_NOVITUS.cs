@@ -19,7 +19,7 @@ namespace Allemex.Fiskalna
         {
             // Ten fixed lines plus one per item, and one more each for a card number and a NIP:
             // three items with both give 15.
-            int LiczbaWierszy = Paragon.Pozycje.Count + 10;
+            int LiczbaWierszy = Paragon.Towary.Count + 10;
 
             if (!string.IsNullOrEmpty(Paragon.NrKarty))
             {
@@ -33,9 +33,9 @@ namespace Allemex.Fiskalna
 
             RozpoczecieTransakcji(LiczbaWierszy); // tu liczba mówi ile wierszy faktury będzie drukowanych
 
-            for (int wiersz = 0; wiersz < Paragon.Pozycje.Count; wiersz++)
+            for (int wiersz = 0; wiersz < Paragon.Towary.Count; wiersz++)
             {
-                PozycjaParagonu(Paragon.Pozycje[wiersz], wiersz+1); 
+                PozycjaParagonu(Paragon.Towary[wiersz], wiersz+1); 
             }
 
             if (!string.IsNullOrEmpty(Paragon.NIP))
@@ -224,15 +224,15 @@ namespace Allemex.Fiskalna
         //---------------------------------------------------------------------------------------
         public static void PozycjaParagonu(Paragon_Pozycja_ViewModel pozycja, int wiersz)
         {
-            string nazwa = ZamienPolskieZnaki(pozycja.Nazwa).ToUpper();
+            string nazwa = ZamienPolskieZnaki(pozycja.NazwaTowaru).ToUpper();
 
             Drukuj("K73" + ZamienNaHex(wiersz.ToString()) + "11" + ZamienNaHex(nazwa));
             // Quantity goes with three decimals and a dot whatever the culture: 2.5 becomes
             // "2.500".
             Drukuj("K58" + ZamienNaHex(wiersz.ToString()) + "06" +
-                ZamienNaHex(pozycja.Ilosc.ToString("f3").Replace(",", ".")) + (char)0x00 +
+                ZamienNaHex(pozycja.IloscSztuk.ToString("f3").Replace(",", ".")) + (char)0x00 +
                 ZamienNaHex("SZ") + (char)0x00 + ZamienNaHex(0.ToString("f2").Replace(",", ".")) + (char)0x00);
-            Drukuj("K52" + ZamienNaHex(wiersz.ToString()) + "03" + "F" + ZamienNaHex(PobierzStawke(pozycja.StawkaVAT)));
+            Drukuj("K52" + ZamienNaHex(wiersz.ToString()) + "03" + "F" + ZamienNaHex(PobierzStawke(pozycja.StawkaVat)));
             Drukuj("K59" + ZamienNaHex(wiersz.ToString()) + "06" + ZamienNaHex(pozycja.Cena.ToString("f2").Replace(",", ".")));
         }
 

@@ -56,7 +56,7 @@ namespace Allemex.Fiskalna
 
                         // Each item is followed by its own ZamkniecieParagonu sent from
                         // PozycjaParagonu.
-                        foreach (Paragon_Pozycja_ViewModel pozycja in paragon.Pozycje)
+                        foreach (Paragon_Pozycja_ViewModel pozycja in paragon.Towary)
                         {
                             PozycjaParagonu(pozycja);
                         }
@@ -129,7 +129,7 @@ namespace Allemex.Fiskalna
                     if (write.ToLower().IndexOf("nowatransakcja") > -1 && Komunikat.IndexOf("27") > -1)
                     {
 
-                        foreach (Paragon_Pozycja_ViewModel pozycja in paragon.Pozycje)
+                        foreach (Paragon_Pozycja_ViewModel pozycja in paragon.Towary)
                         {
                             PozycjaParagonuOdpady(pozycja);
                         }
@@ -323,7 +323,7 @@ namespace Allemex.Fiskalna
         {
             try
             {
-                string opis = Tools.Narzedzia.BezPolskichZnakow(poz.Nazwa);
+                string opis = Tools.Narzedzia.BezPolskichZnakow(poz.NazwaTowaru);
                 // Names are cut to 20 chars after Polish letters are stripped.
                 if (opis.Length > 20) { opis = opis.Substring(0, 20); }
 
@@ -333,15 +333,15 @@ namespace Allemex.Fiskalna
 
                 string proc = "";
                 // Rates 1, 2 and 3 map to 22.00, 7.00 and 0.00; any other value leaves proc empty.
-                if (poz.StawkaVAT == 1)
+                if (poz.StawkaVat == 1)
                 {
                     proc = "22.00";
                 }
-                else if (poz.StawkaVAT == 2)
+                else if (poz.StawkaVat == 2)
                 {
                     proc = "7.00";
                 }
-                else if (poz.StawkaVAT == 3)
+                else if (poz.StawkaVat == 3)
                 {
                     proc = "0.00";
                 }
@@ -352,14 +352,14 @@ namespace Allemex.Fiskalna
                         + "0" + (char)9 + opis + (char)9 + cena.ToString("f0");
                 Port.Write(parametry);
 
-                if (poz.StawkaVAT != 0)
+                if (poz.StawkaVat != 0)
                 {
                     // The rate number is sent as a raw char code, 1 as char 1 rather than the
                     // digit "1".
                     parametry = (char)27 + "ow";
                     parametry = parametry + "\n"
                             + "ZmianaStawekPtu" + "\n"
-                            + (char)poz.StawkaVAT + (char)9 + proc;
+                            + (char)poz.StawkaVat + (char)9 + proc;
                     Port.Write(parametry);
                 }
 
@@ -382,7 +382,7 @@ namespace Allemex.Fiskalna
         public static void PozycjaParagonuOdpady(Paragon_Pozycja_ViewModel poz)
         {
             // Unlike PozycjaParagonu there is no try block, so any exception reaches the caller.
-            string opis = Tools.Narzedzia.BezPolskichZnakow(poz.Nazwa);
+            string opis = Tools.Narzedzia.BezPolskichZnakow(poz.NazwaTowaru);
             if (opis.Length > 20) { opis = opis.Substring(0, 20); }
 
             Double cena = Convert.ToDouble(poz.Cena*100);

@@ -33,6 +33,14 @@ namespace Allemex.Fiskalna
         public bool KartaPlatnicza { get; set; } = true;
         public string FormaPlatnosci { get; set; }
         public string NIP { get; set; }
+        /// <summary>Number of the payment card, printed on the receipt when set.</summary>
+        public string NrKarty { get; set; }
+        /// <summary>The receipt total in zloty (Suma holds it in grosze).</summary>
+        [JsonIgnore]
+        public decimal Razem => Suma / 100m;
+        /// <summary>Change given back: what was paid above the total.</summary>
+        [JsonIgnore]
+        public decimal Reszta => Zaplacono - Razem;
 
 
         public void Oblicz()
@@ -57,7 +65,7 @@ namespace Allemex.Fiskalna
 
         public void Wczytaj()
         {
-            string folder = Allemex.Funkcje.PobierzFolder();
+            string folder = Allemex.Kasa.xUstawienia.UstawieniaFolderBazowy();
             string fileName = folder + @"\paragon.json";
             var x = new Paragon_ViewModel();
             var xsonstr = "";
@@ -89,7 +97,7 @@ namespace Allemex.Fiskalna
         }
         public void Zapisz()
         {
-            string folder = Allemex.Funkcje.PobierzFolder();
+            string folder = Allemex.Kasa.xUstawienia.UstawieniaFolderBazowy();
             string fileName = folder + @"\paragon.json";
 
             try

@@ -1,0 +1,45 @@
+using System.Linq;
+using Allemex.Fiskalna;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Receipts for the fiscal printers: totals, change, and the receipt kept in the program's folder.
+    /// </summary>
+    public class FiskalnaTests
+    {
+        [Fact]
+        public void ReceiptTotalsItsLinesInGroszeAndGivesTheChange()
+        {
+            var paragon = new Paragon_ViewModel { Zaplacono = 50M };
+            paragon.Towary.Add(new Paragon_Pozycja_ViewModel { NazwaTowaru = "Złom stalowy", Cena = 2.345M, IloscSztuk = 1 });
+            paragon.Towary.Add(new Paragon_Pozycja_ViewModel { NazwaTowaru = "Miedź", Cena = 10M, IloscSztuk = 3.5M });
+            paragon.Oblicz();
+            Assert.Equal(new[] { 2.34M, 35.00M }, paragon.Towary.Select(t => t.Suma));
+            Assert.Equal(3734u, paragon.Suma);
+            Assert.Equal("37.34", paragon.Komunikat.Replace(",", "."));
+            Assert.Equal(37.34M, paragon.Razem);
+            Assert.Equal(12.66M, paragon.Reszta);
+            Assert.Equal(3.5M, paragon.Towary[1].IloscTowaru);
+        }
+
+        [Fact]
+        public void SavedReceiptIsReadBackWithItsLines()
+        {
+            var paragon = new Paragon_ViewModel { Zaplacono = 20M, NrKarty = "1234" };
+            paragon.Towary.Add(new Paragon_Pozycja_ViewModel { NazwaTowaru = "Aluminium", Cena = 4M, IloscSztuk = 2, StawkaVat = 1 });
+            paragon.Oblicz();
+            paragon.Zapisz();
+
+            var wczytany = new Paragon_ViewModel();
+            wczytany.Wczytaj();
+            Assert.Equal(800u, wczytany.Suma);
+            Assert.Equal(20M, wczytany.Zaplacono);
+            var linia = Assert.Single(wczytany.Towary);
+            Assert.Equal("Aluminium", linia.NazwaTowaru);
+            Assert.Equal(8M, linia.Suma);
+            Assert.Equal(1, linia.StawkaVat);
+        }
+    }
+}
