@@ -232,5 +232,34 @@ namespace Allemex.Tests
             Allemex.Dodatki.Synchronizacja.Misc.Stardp_UstawStatusSynchronizacji("Allemex.Dodatki.Synchronizacja");
             Assert.Equal("Allemex.Dodatki.Synchronizacja", Allemex.Dodatki.Synchronizacja.Misc.StatusSynchronizacji);
         }
+
+        [Fact]
+        public void CommentWindowSavesTheEditedTextOnOk()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("slowniki", "komentarze_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    using (var sesja = new UnitOfWork(warstwa))
+                    using (var okno = new Allemex.Dodatki.Slowniki.Komentarz_Okno { Sesja = sesja, xModel = new Allemex.Dodatki.Slowniki.Komentarz(sesja) { Tresc = "stary" } })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var tresc = (DevExpress.XtraEditors.BaseEdit)okno.Controls.Find("Tresc", true).Single();
+                        tresc.EditValue = "Odbior w poniedzialek";
+                        ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                    }
+                }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(30)));
+            Assert.Null(error);
+            using (var inna = new UnitOfWork(warstwa))
+                Assert.Equal("Odbior w poniedzialek", new XPCollection<Allemex.Dodatki.Slowniki.Komentarz>(inna).Single().Tresc);
+        }
     }
 }
