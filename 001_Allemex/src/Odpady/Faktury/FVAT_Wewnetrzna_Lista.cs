@@ -3,8 +3,6 @@ using System.ComponentModel;
 using DevExpress.Xpo; // Import this namespace to access the UnitOfWork class.
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;

@@ -11,7 +11,6 @@ using Allemex.Dodatki.BDO.ViewModel;
 using Allemex.Dodatki.Interfejs;
 using System.Windows.Forms;
 using System.Net.Mail;
-using DevExpress.Data.Linq;
 
 namespace Allemex.Odpady.Model
 {

@@ -2,7 +2,6 @@ using DevExpress.Xpo;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using System;
-using DevExpress.Map.Dashboard;
 using Allemex.Dodatki.Model;
 using Allemex.Odpady.Model;
 using DevExpress.XtraReports.UI;

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevExpress.Pivot.Core;
 using DevExpress.Printing.ExportHelpers;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Fields;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraScheduler.Services.Implementation;
 
 namespace Allemex.Odpady.Raporty
 {

@@ -1,5 +1,3 @@
-using DevExpress.Utils.Extensions;
-using DevExpress.XtraRichEdit.Model;
 using System.ComponentModel;
 using System.Windows.Forms;
 

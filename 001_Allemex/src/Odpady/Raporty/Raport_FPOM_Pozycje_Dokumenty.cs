@@ -1,9 +1,5 @@
 using DevExpress.Data;
-using DevExpress.Office.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;
-using DevExpress.XtraPivotGrid.Customization.Wizard;
-using DevExpress.XtraRichEdit.Model;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

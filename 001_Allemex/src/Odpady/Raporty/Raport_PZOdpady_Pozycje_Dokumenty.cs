@@ -8,9 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
 using DevExpress.Xpo.DB;
-using DevExpress.Data.Linq;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraExport;
 
 namespace Allemex.Odpady.Raporty
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.Commands;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using DevExpress.Utils.Extensions;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

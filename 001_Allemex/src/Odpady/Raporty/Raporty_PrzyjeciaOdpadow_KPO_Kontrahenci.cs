@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 
 namespace Allemex.Odpady.Raporty
 {

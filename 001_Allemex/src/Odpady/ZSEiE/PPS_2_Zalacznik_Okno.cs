@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.Data.Filtering;
 using Allemex.Dodatki;
 using DevExpress.XtraLayout.Utils;

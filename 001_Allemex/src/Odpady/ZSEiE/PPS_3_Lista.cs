@@ -3,8 +3,6 @@ namespace Allemex.Odpady.ZSEiE;
 using Allemex.Dodatki;
 using Allemex.Dodatki.Interfejs;
 using Allemex.Dodatki.Rozszerzenia;
-using global::Allemex.Odpady.ASDOK;
-using global::Allemex.Odpady.Finanse;
 using global::Allemex.Odpady.Model;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;

@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing.Printing;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.Data.Filtering;
 using Omega;
 using Firma;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Data;
 using DevExpress.XtraEditors.Repository;
 
 using DevExpress.Data.Filtering;
@@ -27,7 +26,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
 
-using DevExpress.XtraGrid.Views.Tile;
 using System.Security.Policy;
 using Allemex.Kontrahenci.GUI;
 using Allemex.Kontrahenci;
@@ -40,10 +38,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.Xpo.DB;
 using DevExpress.Utils.Drawing.Helpers;
-using DevExpress.XtraRichEdit.Controls;
-using DevExpress.XtraRichEdit.Model;
 
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraTab;
 using DevExpress.Utils;
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using System;
 using System.Linq;
 using DevExpress.Data.Filtering;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Linq;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
