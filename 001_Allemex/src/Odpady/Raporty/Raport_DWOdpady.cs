@@ -61,5 +61,98 @@ namespace Allemex.Odpady.Raporty
         {
 
         }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPView();
+            this.colNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGmina = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIloscDomowych = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLiczbaNieruchomosci = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLiczbaGospodarstwDomowych = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.Add(this.DataOd);
+            this.DataOd.Caption = "DataOd";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditValue = System.DateTime.Today;
+            this.bar1.AddItem(this.DataOd);
+            this.PaskiNarzedzi.Items.Add(this.DataDo);
+            this.DataDo.Caption = "DataDo";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditValue = System.DateTime.Today;
+            this.bar1.AddItem(this.DataDo);
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
+            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.bar1.AddItem(this.PrzyciskOdswiez);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.bar1.AddItem(this.MenuDrukuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Drukuj);
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_PodgladWydruku);
+            this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.colNazwaTowaru.FieldName = "NazwaTowaru";
+            this.colNazwaTowaru.Caption = "NazwaTowaru";
+            this.colNazwaTowaru.Visible = true;
+            this.WidokListy.Columns.Add(this.colNazwaTowaru);
+            this.colKodOdpadu.FieldName = "KodOdpadu";
+            this.colKodOdpadu.Caption = "KodOdpadu";
+            this.colKodOdpadu.Visible = true;
+            this.WidokListy.Columns.Add(this.colKodOdpadu);
+            this.colJednostka.FieldName = "Jednostka";
+            this.colJednostka.Caption = "Jednostka";
+            this.colJednostka.Visible = true;
+            this.WidokListy.Columns.Add(this.colJednostka);
+            this.colGmina.FieldName = "Gmina";
+            this.colGmina.Caption = "Gmina";
+            this.colGmina.Visible = true;
+            this.WidokListy.Columns.Add(this.colGmina);
+            this.colIloscTowaru.FieldName = "IloscTowaru";
+            this.colIloscTowaru.Caption = "IloscTowaru";
+            this.colIloscTowaru.Visible = true;
+            this.WidokListy.Columns.Add(this.colIloscTowaru);
+            this.colIloscDomowych.FieldName = "IloscDomowych";
+            this.colIloscDomowych.Caption = "IloscDomowych";
+            this.colIloscDomowych.Visible = true;
+            this.WidokListy.Columns.Add(this.colIloscDomowych);
+            this.colLiczbaNieruchomosci.FieldName = "LiczbaNieruchomosci";
+            this.colLiczbaNieruchomosci.Caption = "LiczbaNieruchomosci";
+            this.colLiczbaNieruchomosci.Visible = true;
+            this.WidokListy.Columns.Add(this.colLiczbaNieruchomosci);
+            this.colLiczbaGospodarstwDomowych.FieldName = "LiczbaGospodarstwDomowych";
+            this.colLiczbaGospodarstwDomowych.Caption = "LiczbaGospodarstwDomowych";
+            this.colLiczbaGospodarstwDomowych.Visible = true;
+            this.WidokListy.Columns.Add(this.colLiczbaGospodarstwDomowych);
+            this.PaskiNarzedzi.Form = this;
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.Text = "Raport_DWOdpady";
+        }
     }
 }

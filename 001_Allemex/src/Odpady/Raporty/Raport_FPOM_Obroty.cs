@@ -66,5 +66,84 @@ namespace Allemex.Odpady.Raporty
         {
 
         }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPView();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new RepositoryItemDateEdit();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit2 = new RepositoryItemDateEdit();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
+            this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPesel = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDowodOsobisty = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMiasto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.Add(this.DataOd);
+            this.DataOd.Caption = "DataOd";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditValue = System.DateTime.Today;
+            this.bar1.AddItem(this.DataOd);
+            this.PaskiNarzedzi.Items.Add(this.DataDo);
+            this.DataDo.Caption = "DataDo";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditValue = System.DateTime.Today;
+            this.bar1.AddItem(this.DataDo);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
+            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.bar1.AddItem(this.Przycisk_Odswiez);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.bar1.AddItem(this.MenuDrukuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Drukuj);
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_PodgladWydruku);
+            this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.colKontrahent.FieldName = "Kontrahent";
+            this.colKontrahent.Caption = "Kontrahent";
+            this.colKontrahent.Visible = true;
+            this.WidokListy.Columns.Add(this.colKontrahent);
+            this.colPesel.FieldName = "Pesel";
+            this.colPesel.Caption = "Pesel";
+            this.colPesel.Visible = true;
+            this.WidokListy.Columns.Add(this.colPesel);
+            this.colDowodOsobisty.FieldName = "DowodOsobisty";
+            this.colDowodOsobisty.Caption = "DowodOsobisty";
+            this.colDowodOsobisty.Visible = true;
+            this.WidokListy.Columns.Add(this.colDowodOsobisty);
+            this.colMiasto.FieldName = "Miasto";
+            this.colMiasto.Caption = "Miasto";
+            this.colMiasto.Visible = true;
+            this.WidokListy.Columns.Add(this.colMiasto);
+            this.colWartoscNetto.FieldName = "WartoscNetto";
+            this.colWartoscNetto.Caption = "WartoscNetto";
+            this.colWartoscNetto.Visible = true;
+            this.WidokListy.Columns.Add(this.colWartoscNetto);
+            this.PaskiNarzedzi.Form = this;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.Load += this.Raport_FPOM_Obroty_Load;
+            this.Text = "Raport_FPOM_Obroty";
+        }
     }
 }

@@ -88,5 +88,88 @@ namespace Allemex.Odpady.Raporty
         {
 
         }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Kolumna_IloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Kolumna_WartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.Add(this.DataOd);
+            this.DataOd.Caption = "DataOd";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditValue = System.DateTime.Today;
+            this.bar1.AddItem(this.DataOd);
+            this.PaskiNarzedzi.Items.Add(this.DataDo);
+            this.DataDo.Caption = "DataDo";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditValue = System.DateTime.Today;
+            this.bar1.AddItem(this.DataDo);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
+            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.bar1.AddItem(this.Przycisk_Odswiez);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.bar1.AddItem(this.MenuDrukuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_PodgladWydruku);
+            this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Drukuj);
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn1);
+            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn2);
+            this.gridColumn3.Caption = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn3);
+            this.gridColumn4.Caption = "gridColumn4";
+            this.gridColumn4.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn4);
+            this.gridColumn5.Caption = "gridColumn5";
+            this.gridColumn5.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn5);
+            this.gridColumn6.Caption = "gridColumn6";
+            this.gridColumn6.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn6);
+            this.Kolumna_IloscTowaru.Caption = "Kolumna_IloscTowaru";
+            this.Kolumna_IloscTowaru.Visible = true;
+            this.WidokListy.Columns.Add(this.Kolumna_IloscTowaru);
+            this.Kolumna_WartoscNetto.Caption = "Kolumna_WartoscNetto";
+            this.Kolumna_WartoscNetto.Visible = true;
+            this.WidokListy.Columns.Add(this.Kolumna_WartoscNetto);
+            this.PaskiNarzedzi.Form = this;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.Text = "Raporty_PWO";
+        }
     }
 }

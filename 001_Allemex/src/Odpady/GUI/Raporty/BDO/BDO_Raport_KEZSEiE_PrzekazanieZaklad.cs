@@ -130,5 +130,74 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
             }
             base.Dispose(disposing);
         }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new BarManager(this.components);
+            this.bar1 = new Bar();
+            this.DataOd = new BarEditItem();
+            this.repositoryItemDateEdit1 = new RepositoryItemDateEdit();
+            this.DataDo = new BarEditItem();
+            this.repositoryItemDateEdit2 = new RepositoryItemDateEdit();
+            this.Przycisk_Odswiez = new BarButtonItem();
+            this.MenuEksportuj = new BarSubItem();
+            this.Lista = new GridControl();
+            this.WidokListy = new GridView();
+            this.gridColumn60 = new GridColumn();
+            this.gridColumn61 = new GridColumn();
+            this.gridColumn65 = new GridColumn();
+            this.gridColumn66 = new GridColumn();
+            this.gridColumn70 = new GridColumn();
+            this.gridColumn1 = new GridColumn();
+            this.gridColumn2 = new GridColumn();
+            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.Add(this.DataOd);
+            this.DataOd.Caption = "DataOd";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditValue = System.DateTime.Today;
+            this.bar1.AddItem(this.DataOd);
+            this.PaskiNarzedzi.Items.Add(this.DataDo);
+            this.DataDo.Caption = "DataDo";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditValue = System.DateTime.Today;
+            this.bar1.AddItem(this.DataDo);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
+            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.bar1.AddItem(this.Przycisk_Odswiez);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.gridColumn60.Caption = "gridColumn60";
+            this.gridColumn60.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn60);
+            this.gridColumn61.Caption = "gridColumn61";
+            this.gridColumn61.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn61);
+            this.gridColumn65.Caption = "gridColumn65";
+            this.gridColumn65.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn65);
+            this.gridColumn66.Caption = "gridColumn66";
+            this.gridColumn66.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn66);
+            this.gridColumn70.Caption = "gridColumn70";
+            this.gridColumn70.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn70);
+            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn1);
+            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn2);
+            this.PaskiNarzedzi.Form = this;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.Load += this.BDO_Raport_KEZSEiE_PrzekazanieZaklad_Load;
+            this.FormClosing += this.BDO_Raport_KEZSEiE_PrzekazanieZaklad_FormClosing;
+            this.Text = "BDO_Raport_KEZSEiE_PrzekazanieZaklad";
+        }
     }
 }
