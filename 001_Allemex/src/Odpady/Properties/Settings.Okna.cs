@@ -3,28 +3,9 @@ using System.Diagnostics;
 
 namespace Allemex.Odpady.Properties
 {
-    // The rest of the waste part's settings: the shared instance and the settings its files read
-    // that the two designer files don't hold.
+    // The waste part's settings its files read that the designer files and Odpady/Settings.cs don't hold.
     public sealed partial class Settings
     {
-        private static Settings defaultInstance = ((Settings)(Synchronized(new Settings())));
-
-        public static Settings Default
-        {
-            get { return defaultInstance; }
-        }
-
-        // The program's database; the start-up's connection when none is configured.
-        [DebuggerNonUserCode, ApplicationScopedSetting(), SpecialSetting(SpecialSetting.ConnectionString), DefaultSettingValue("")]
-        public string dt_allemexConnectionString
-        {
-            get
-            {
-                string ciag = (string)(this["dt_allemexConnectionString"]);
-                return string.IsNullOrEmpty(ciag) ? DevExpress.Xpo.XpoDefault.ConnectionString : ciag;
-            }
-        }
-
         // The company (Firma.Id) the documents are issued by.
         [DebuggerNonUserCode, UserScopedSetting(), DefaultSettingValue("1")]
         public int IdFirmy
