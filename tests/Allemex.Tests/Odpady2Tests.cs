@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Allemex.Kontrahenci;
 using Allemex.Odpady;
 using DevExpress.Xpo;
@@ -102,6 +103,59 @@ namespace Allemex.Tests
                 });
             }
             finally { XpoDefault.Session = przed; }
+        }
+    
+        static void NaSesjiProgramu(Action<Session> body)
+        {
+            var przed = XpoDefault.Session;
+            XpoDefault.Session = NowaSesja();
+            try { body(XpoDefault.Session); }
+            finally { XpoDefault.Session = przed; }
+        }
+
+        static DevExpress.XtraGrid.Views.Grid.GridView PokazanaLista(System.Windows.Forms.Form okno)
+        {
+            okno.Show();
+            System.Windows.Forms.Application.DoEvents();
+            return (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
+        }
+
+        [Fact]
+        public void SeriesSettingsWindowListsTheReportSeries()
+        {
+            NaSesjiProgramu(sesja =>
+            {
+                ZPR_SeriaNumeracji.PobierzDomyslna(sesja, 1);
+                OnSta(() =>
+                {
+                    using (var okno = new ZPR_Ustawienia_Lista())
+                    {
+                        var widok = PokazanaLista(okno);
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("ZPR", widok.GetRowCellValue(0, "SeriaZPR"));
+                        Assert.Contains(All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text == "Usun");
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void MunicipalContractListShowsTheContracts()
+        {
+            NaSesjiProgramu(sesja =>
+            {
+                new Umowa_Komunalna(sesja) { Numer = "UK/7", Aktywna = true, Gmina = "Kórnik" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Umowa_Komunalna_Lista())
+                    {
+                        var widok = PokazanaLista(okno);
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("UK/7", widok.GetRowCellValue(0, "Numer"));
+                        Assert.Equal("Kórnik", widok.GetRowCellValue(0, "Gmina"));
+                    }
+                });
+            });
         }
     }
 }
