@@ -222,5 +222,36 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void DecisionOfABranchIsItsLatestActiveOneOfTheType()
+        {
+            NaSesji(sesja =>
+            {
+                var oddzial = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja); oddzial.Save();
+                var inny = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja); inny.Save();
+                new Decyzja(sesja) { Oddzial = oddzial, TypDecyzji = 1, Aktywna = true, ZnakDecyzji = "OS.2020", DataWydania = new DateTime(2020, 1, 1) }.Save();
+                new Decyzja(sesja) { Oddzial = oddzial, TypDecyzji = 1, Aktywna = true, ZnakDecyzji = "OS.2023", DataWydania = new DateTime(2023, 1, 1) }.Save();
+                new Decyzja(sesja) { Oddzial = oddzial, TypDecyzji = 1, Aktywna = false, ZnakDecyzji = "OS.2025", DataWydania = new DateTime(2025, 1, 1) }.Save();
+                new Decyzja(sesja) { Oddzial = inny, TypDecyzji = 1, Aktywna = true, ZnakDecyzji = "INNY", DataWydania = new DateTime(2026, 1, 1) }.Save();
+                Assert.Equal("OS.2023", Decyzja.WybierzDecyzje(1, oddzial.Id).ZnakDecyzji);
+                Assert.Null(Decyzja.WybierzDecyzje(2, oddzial.Id));
+                OnSta(() =>
+                {
+                    using (var okno = new ListaDecyzjiOkno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Assert.Same(okno, WCentrum.Formatka_ListaDecyzji_Okno);
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(4, widok.RowCount);
+                        new Decyzja(sesja) { TypDecyzji = 2, ZnakDecyzji = "NOWA" }.Save();
+                        okno.OdswiezDane();
+                        Assert.Equal(5, widok.RowCount);
+                        okno.Close();
+                    }
+                });
+            });
+        }
     }
 }

@@ -185,7 +185,7 @@ namespace Allemex.Odpady
 			try
 			{
 				XPCollection<Decyzja> xpDecyzje = new XPCollection<Decyzja>(Sesja, new BinaryOperator("TypDecyzji", typ, BinaryOperatorType.Equal));
-				Decyzja decyzja = xpDecyzje.Where(p => p.Aktywna == true && p.Oddzial.Oid == oddzial).
+				Decyzja decyzja = xpDecyzje.Where(p => p.Aktywna == true && p.Oddzial.Id == oddzial).
 					OrderByDescending(p => p.DataWydania).FirstOrDefault();
 				return decyzja;
 			}
@@ -220,11 +220,11 @@ namespace Allemex.Odpady
 		{
 			XPQuery<Ewidencja_przyjecia> przyjecia = new XPQuery<Ewidencja_przyjecia>(Sesja);
 			XPCollection<PozycjaDecyzji> pozycje = new XPCollection<PozycjaDecyzji>(Sesja, new BinaryOperator("KodOdpadu", KodOdpadu, BinaryOperatorType.Equal));
-			var pozycja_decyzji = from pd in pozycje where pd.Decyzja.Aktywna == true && pd.Decyzja.Oddzial.Oid == Oddzial.Oid select pd;
+			var pozycja_decyzji = from pd in pozycje where pd.Decyzja.Aktywna == true && pd.Decyzja.Oddzial.Id == Oddzial.Id select pd;
 			if(pozycja_decyzji.Any<PozycjaDecyzji>())
 			{
 				var wynik = from p in przyjecia
-					where p.Oddzial.Oid == Oddzial.Oid && ((p.Rodzaj_odpadu.Kod == KodOdpadu) &&
+					where p.Oddzial.Id == Oddzial.Id && ((p.Rodzaj_odpadu.Kod == KodOdpadu) &&
 					p.DataPrzyjecia.Date <= DataPrzyjecia.Date)
 					orderby p.DataPrzyjecia descending
 					select p;
@@ -259,7 +259,7 @@ namespace Allemex.Odpady
 		public static decimal Znajdz_MasaDopuszczona(Session Sesja, Kontrahenci.DefinicjaOddzialu Oddzial, string Proces, string KodOdpadu)
 		{
 			XPCollection<PozycjaDecyzji> pozycje = new XPCollection<PozycjaDecyzji>(Sesja, new BinaryOperator("KodOdpadu", KodOdpadu, BinaryOperatorType.Equal));
-			var pozycja_decyzji = from pd in pozycje where pd.Decyzja.Aktywna == true && pd.Decyzja.Oddzial.Oid == Oddzial.Oid select pd;
+			var pozycja_decyzji = from pd in pozycje where pd.Decyzja.Aktywna == true && pd.Decyzja.Oddzial.Id == Oddzial.Id select pd;
 			PozycjaDecyzji decyzja = default(PozycjaDecyzji);
 			if (pozycja_decyzji.Any())
 			{

@@ -79,6 +79,49 @@ namespace Allemex.Odpady
             ShowDialog();
         }
 
+        /// <summary>The decision focused in the list (null when the list is empty).</summary>
+        public Decyzja xModel { get { return WidokListy.GetFocusedRow() as Decyzja; } }
+
+        /// <summary>Adds a decision as a new row of the list, to be filled in place.</summary>
+        public void DodajDecyzje()
+        {
+            WidokListy.AddNewRow();
+        }
+
+        /// <summary>Opens the focused decision's cells for editing in the list.</summary>
+        public void EdytujDecyzje()
+        {
+            if (xModel == null) return;
+            WidokListy.ShowEditor();
+        }
+
+        /// <summary>Deletes the focused decision after the user confirms it.</summary>
+        public void UsunDecyzje()
+        {
+            Decyzja x = xModel;
+            if (x == null) return;
+            if (XtraMessageBox.Show("Usunąć decyzję " + x.ZnakDecyzji + "?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            x.Delete();
+            x.Session.CommitTransaction();
+            OdswiezDane();
+        }
+
+        /// <summary>Imports the decisions of another database; without a chosen database nothing is imported.</summary>
+        public void ImportujWybranaBaza(Session Zrodlo)
+        {
+            if (Zrodlo == null) { XtraMessageBox.Show("Nie wybrano bazy danych do importu decyzji.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+            foreach (Decyzja d in Decyzja.GenerujListe(Zrodlo))
+                if (Dane.Session.FindObject<Decyzja>(CriteriaOperator.Parse("ZnakDecyzji = ?", d.ZnakDecyzji)) == null)
+                    new Decyzja(Dane.Session) { ZnakDecyzji = d.ZnakDecyzji, DataWydania = d.DataWydania, TerminWaznosci = d.TerminWaznosci, TypDecyzji = d.TypDecyzji, Aktywna = d.Aktywna, OrganWydajacy = d.OrganWydajacy, Komentarz = d.Komentarz }.Save();
+            OdswiezDane();
+        }
+
+        /// <summary>Reads the decisions again from the database.</summary>
+        public void OdswiezDane()
+        {
+            Dane.Reload();
+        }
+
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
             WCentrum.Formatka_ListaDecyzji_Okno.DodajDecyzje();
@@ -117,6 +160,197 @@ namespace Allemex.Odpady
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
             WCentrum.Formatka_ListaDecyzji_Okno.OdswiezDane();
+        }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MenuImportuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuImportuj_WybranaBaza = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.WidokListy_Oddzialy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colOpis = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNIP = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGmina = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodPocztowy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMiasto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTelefon = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colUlica = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.WidokListy_Pozycje = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRodzajOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cmbInstalacja = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.bar1.BarName = "bar1";
+            this.PrzyciskDodaj.Name = "PrzyciskDodaj";
+            this.PrzyciskDodaj.Caption = "Dodaj";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskDodaj);
+            this.bar1.AddItem(this.PrzyciskDodaj);
+            this.PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
+            this.PrzyciskModyfikuj.Caption = "Modyfikuj";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskModyfikuj);
+            this.bar1.AddItem(this.PrzyciskModyfikuj);
+            this.PrzyciskUsun.Name = "PrzyciskUsun";
+            this.PrzyciskUsun.Caption = "Usun";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskUsun);
+            this.bar1.AddItem(this.PrzyciskUsun);
+            this.MenuImportuj.Name = "MenuImportuj";
+            this.MenuImportuj.Caption = "Importuj";
+            this.PaskiNarzedzi.Items.Add(this.MenuImportuj);
+            this.bar1.AddItem(this.MenuImportuj);
+            this.MenuImportuj_WybranaBaza.Name = "MenuImportuj_WybranaBaza";
+            this.MenuImportuj_WybranaBaza.Caption = "Wybrana Baza";
+            this.PaskiNarzedzi.Items.Add(this.MenuImportuj_WybranaBaza);
+            this.MenuImportuj.AddItem(this.MenuImportuj_WybranaBaza);
+            this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
+            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
+            this.bar1.AddItem(this.PrzyciskOdswiez);
+            this.Lista.Name = "Lista";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.GridControl = this.Lista;
+            this.Lista.DataSource = this.Dane;
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.FieldName = "ZnakDecyzji";
+            this.gridColumn1.Caption = "Znak decyzji";
+            this.gridColumn1.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn1);
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.FieldName = "RodzajDecyzjiTekst";
+            this.gridColumn2.Caption = "Rodzaj decyzji";
+            this.gridColumn2.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn2);
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.FieldName = "Oddzial";
+            this.gridColumn3.Caption = "Oddział";
+            this.gridColumn3.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn3);
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.FieldName = "DataWydania";
+            this.gridColumn4.Caption = "Data wydania";
+            this.gridColumn4.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn4);
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.FieldName = "TerminWaznosci";
+            this.gridColumn5.Caption = "Termin ważności";
+            this.gridColumn5.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn5);
+            this.gridColumn6.Name = "gridColumn6";
+            this.gridColumn6.FieldName = "OrganWydajacy";
+            this.gridColumn6.Caption = "Organ wydający";
+            this.gridColumn6.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn6);
+            this.gridColumn7.Name = "gridColumn7";
+            this.gridColumn7.FieldName = "AktywnaOpis";
+            this.gridColumn7.Caption = "Aktywna";
+            this.gridColumn7.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn7);
+            this.gridColumn8.Name = "gridColumn8";
+            this.gridColumn8.FieldName = "Komentarz";
+            this.gridColumn8.Caption = "Komentarz";
+            this.gridColumn8.Visible = true;
+            this.WidokListy.Columns.Add(this.gridColumn8);
+            this.colOpis.Name = "colOpis";
+            this.colOpis.FieldName = "Opis";
+            this.colOpis.Caption = "Opis";
+            this.colOpis.Visible = true;
+            this.WidokListy_Oddzialy.Columns.Add(this.colOpis);
+            this.colNazwa.Name = "colNazwa";
+            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.Caption = "Nazwa";
+            this.colNazwa.Visible = true;
+            this.WidokListy_Oddzialy.Columns.Add(this.colNazwa);
+            this.colNIP.Name = "colNIP";
+            this.colNIP.FieldName = "NIP";
+            this.colNIP.Caption = "NIP";
+            this.colNIP.Visible = true;
+            this.WidokListy_Oddzialy.Columns.Add(this.colNIP);
+            this.colGmina.Name = "colGmina";
+            this.colGmina.FieldName = "Gmina";
+            this.colGmina.Caption = "Gmina";
+            this.colGmina.Visible = true;
+            this.WidokListy_Oddzialy.Columns.Add(this.colGmina);
+            this.colKodPocztowy.Name = "colKodPocztowy";
+            this.colKodPocztowy.FieldName = "KodPocztowy";
+            this.colKodPocztowy.Caption = "Kod Pocztowy";
+            this.colKodPocztowy.Visible = true;
+            this.WidokListy_Oddzialy.Columns.Add(this.colKodPocztowy);
+            this.colMiasto.Name = "colMiasto";
+            this.colMiasto.FieldName = "Miasto";
+            this.colMiasto.Caption = "Miasto";
+            this.colMiasto.Visible = true;
+            this.WidokListy_Oddzialy.Columns.Add(this.colMiasto);
+            this.colTelefon.Name = "colTelefon";
+            this.colTelefon.FieldName = "Telefon";
+            this.colTelefon.Caption = "Telefon";
+            this.colTelefon.Visible = true;
+            this.WidokListy_Oddzialy.Columns.Add(this.colTelefon);
+            this.colUlica.Name = "colUlica";
+            this.colUlica.FieldName = "Ulica";
+            this.colUlica.Caption = "Ulica";
+            this.colUlica.Visible = true;
+            this.WidokListy_Oddzialy.Columns.Add(this.colUlica);
+            this.colKodOdpadu.Name = "colKodOdpadu";
+            this.colKodOdpadu.FieldName = "KodOdpadu";
+            this.colKodOdpadu.Caption = "Kod Odpadu";
+            this.colKodOdpadu.Visible = true;
+            this.WidokListy_Pozycje.Columns.Add(this.colKodOdpadu);
+            this.colRodzajOdpadu.Name = "colRodzajOdpadu";
+            this.colRodzajOdpadu.FieldName = "RodzajOdpadu";
+            this.colRodzajOdpadu.Caption = "Rodzaj Odpadu";
+            this.colRodzajOdpadu.Visible = true;
+            this.WidokListy_Pozycje.Columns.Add(this.colRodzajOdpadu);
+            this.cmbInstalacja.Name = "cmbInstalacja";
+            this.WidokListy_Pozycje.Columns.Add(this.cmbInstalacja);
+            this.Dane.ObjectType = typeof(Allemex.Odpady.Decyzja);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.PrzyciskOK.Name = "PrzyciskOK";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.layoutControl1.Controls.Add(this.PrzyciskOK);
+            this.layoutControlItem1.Control = this.PrzyciskOK;
+            this.layoutControlItem1.TextVisible = false;
+            this.layoutControlGroup1.Items.Add(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControlItem2.Control = this.Lista;
+            this.layoutControlItem2.TextVisible = false;
+            this.layoutControlGroup1.Items.Add(this.layoutControlItem2);
+            this.Controls.Add(this.layoutControl1);
+            this.PrzyciskDodaj.ItemClick += this.PrzyciskDodaj_ItemClick;
+            this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
+            this.PrzyciskUsun.ItemClick += this.PrzyciskUsun_ItemClick;
+            this.Lista.DoubleClick += this.Lista_DoubleClick;
+            this.MenuImportuj_WybranaBaza.ItemClick += this.MenuImportuj_WybranaBaza_ItemClick;
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.Name = "ListaDecyzjiOkno";
+            this.Text = "Lista decyzji";
+            this.ResumeLayout(false);
         }
     }
 }
