@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using EysiClasses;
 using DevExpress.XtraEditors;
 
 namespace Allemex.Allegro

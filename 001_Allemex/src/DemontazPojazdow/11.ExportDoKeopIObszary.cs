@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
-using DevExpress.Map;
 using System.Linq;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;

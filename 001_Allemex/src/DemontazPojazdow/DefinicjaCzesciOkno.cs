@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Newtonsoft.Json;
-using Formularze;
 
 namespace Allemex.DemontazPojazdow
 {

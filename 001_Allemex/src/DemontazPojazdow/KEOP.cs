@@ -4,22 +4,17 @@ using System.Windows.Forms;
 using Allemex.Dodatki;
 using Allemex.Dodatki.BDO;
 using Allemex.Dodatki.BDO.ViewModel;
-using Allemex.Dodatki.Eksport;
 using Allemex.Dodatki.Interfejs;
 using Allemex.Dodatki.ViewModel;
 using Allemex.DemontazPojazdow.Raporty;
 using Allemex.Kontrahenci;
 using Allemex.Odpady;
 using Allemex.Ustawienia;
-using AlleMex._1___Kontrahenci;
-using AlleMex._1___Kontrahenci.TechControllers;
-using AlleMex._1___Kontrahenci.Unmapped;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Newtonsoft.Json;
-using X = Allemex.Dodatki.BDO.ViewModel.KEI_X_ViewModel;
 
 namespace Allemex.DemontazPojazdow
 {

@@ -16,11 +16,8 @@ using DevExpress.Xpo;
 
 using Allemex.Dodatki;
 using Allemex.Dodatki.Interfejs;
-using Allemex.DemontazPojazdow.Dane;
 
-using Allemex.Dodatki.BDO.Service;
 using Newtonsoft.Json;
-using Allemex.Dodatki.REST;
 using Allemex.Dodatki.BDO.GUI;
 
 

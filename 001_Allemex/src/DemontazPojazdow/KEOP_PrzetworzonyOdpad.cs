@@ -2,7 +2,6 @@ using System;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.Metadata.Helpers;
 using System.ComponentModel;
 using Allemex.Dodatki.Model;
 
@@ -24,7 +23,7 @@ namespace Allemex.DemontazPojazdow {
 			set { SetPropertyValue<int>(nameof(Id), ref fId, value); }
 		}
 		string fUUID;
-		[DisplayName("UUID")]
+		[System.ComponentModel.DisplayName("UUID")]
 		[Size(40)]
 		public string UUID {
 			get { return fUUID; }
@@ -36,7 +35,7 @@ namespace Allemex.DemontazPojazdow {
 		/// it on only one side breaks the link.
 		/// </summary>
 		[Association(@"KEOP-KEOP_PrzetworzonyOdpad")]
-		[DisplayName("KEOP")]
+		[System.ComponentModel.DisplayName("KEOP")]
 		public KEOP KEOP {
 			get { return fKEOP; }
 			set { SetPropertyValue<KEOP>(nameof(KEOP), ref fKEOP, value); }
@@ -46,25 +45,25 @@ namespace Allemex.DemontazPojazdow {
 		/// same applies to DataPrzetworzenia.
 		/// </summary>
 		System.DateTime fDataUtworzenia;
-		[DisplayName("Data utworzenia")]
+		[System.ComponentModel.DisplayName("Data utworzenia")]
 		public System.DateTime DataUtworzenia {
 			get { return fDataUtworzenia; }
 			set { SetPropertyValue<System.DateTime>(nameof(DataUtworzenia), ref fDataUtworzenia, value); }
 		}
 		System.DateTime fDataPrzetworzenia;
-		[DisplayName("Data przetworzenia")]
+		[System.ComponentModel.DisplayName("Data przetworzenia")]
 		public System.DateTime DataPrzetworzenia {
 			get { return fDataPrzetworzenia; }
 			set { SetPropertyValue<System.DateTime>(nameof(DataPrzetworzenia), ref fDataPrzetworzenia, value); }
 		}
 		Allemex.Odpady.xKodOdpadu fKodOdpadu;
-		[DisplayName("KodOdpadu")]
+		[System.ComponentModel.DisplayName("KodOdpadu")]
 		public Allemex.Odpady.xKodOdpadu KodOdpadu {
 			get { return fKodOdpadu; }
 			set { SetPropertyValue<Allemex.Odpady.xKodOdpadu>(nameof(KodOdpadu), ref fKodOdpadu, value); }
 		}
 		bool fKodOdpadu_Ex;
-		[DisplayName("Kod Ex")]
+		[System.ComponentModel.DisplayName("Kod Ex")]
 		public bool KodOdpadu_Ex {
 			get { return fKodOdpadu_Ex; }
 			set { SetPropertyValue<bool>(nameof(KodOdpadu_Ex), ref fKodOdpadu_Ex, value); }
@@ -73,27 +72,27 @@ namespace Allemex.DemontazPojazdow {
 		/// Limited to 255 characters. Text copied from a longer description column may not fit.
 		/// </summary>
 		string fKodOdpadu_Ex_Opis;
-		[DisplayName("Kod Ex (opis)")]
+		[System.ComponentModel.DisplayName("Kod Ex (opis)")]
 		[Size(255)]
 		public string KodOdpadu_Ex_Opis {
 			get { return fKodOdpadu_Ex_Opis; }
 			set { SetPropertyValue<string>(nameof(KodOdpadu_Ex_Opis), ref fKodOdpadu_Ex_Opis, value); }
 		}
 		bool fKodOdpadu_Bezpieczny;
-		[DisplayName("Kod odpadu (zamiana na bezpieczny)")]
+		[System.ComponentModel.DisplayName("Kod odpadu (zamiana na bezpieczny)")]
 		public bool KodOdpadu_Bezpieczny {
 			get { return fKodOdpadu_Bezpieczny; }
 			set { SetPropertyValue<bool>(nameof(KodOdpadu_Bezpieczny), ref fKodOdpadu_Bezpieczny, value); }
 		}
 		string fKodOdpady_Bezpieczny_Opis;
-		[DisplayName("Bezpieczny rodzaj odpadu")]
+		[System.ComponentModel.DisplayName("Bezpieczny rodzaj odpadu")]
 		[Size(512)]
 		public string KodOdpady_Bezpieczny_Opis {
 			get { return fKodOdpady_Bezpieczny_Opis; }
 			set { SetPropertyValue<string>(nameof(KodOdpady_Bezpieczny_Opis), ref fKodOdpady_Bezpieczny_Opis, value); }
 		}
 		string fNazwaInstalacji;
-		[DisplayName("Nazwa instalacji")]
+		[System.ComponentModel.DisplayName("Nazwa instalacji")]
 		[Size(512)]
 		public string NazwaInstalacji {
 			get { return fNazwaInstalacji; }
@@ -104,25 +103,25 @@ namespace Allemex.DemontazPojazdow {
 		/// may fill any of them alone.
 		/// </summary>
 		decimal fMasaOdpadow_Recykling;
-		[DisplayName("Masa (recykling) [Mg]")]
+		[System.ComponentModel.DisplayName("Masa (recykling) [Mg]")]
 		public decimal MasaOdpadow_Recykling {
 			get { return fMasaOdpadow_Recykling; }
 			set { SetPropertyValue<decimal>(nameof(MasaOdpadow_Recykling), ref fMasaOdpadow_Recykling, value); }
 		}
 		decimal fMasaOdpadow_Odzysk;
-		[DisplayName("Masa (odzysk) [Mg]")]
+		[System.ComponentModel.DisplayName("Masa (odzysk) [Mg]")]
 		public decimal MasaOdpadow_Odzysk {
 			get { return fMasaOdpadow_Odzysk; }
 			set { SetPropertyValue<decimal>(nameof(MasaOdpadow_Odzysk), ref fMasaOdpadow_Odzysk, value); }
 		}
 		decimal fMasaOdpadow_OdzyskEnergii;
-		[DisplayName("Masa (odzysk energii) [Mg]")]
+		[System.ComponentModel.DisplayName("Masa (odzysk energii) [Mg]")]
 		public decimal MasaOdpadow_OdzyskEnergii {
 			get { return fMasaOdpadow_OdzyskEnergii; }
 			set { SetPropertyValue<decimal>(nameof(MasaOdpadow_OdzyskEnergii), ref fMasaOdpadow_OdzyskEnergii, value); }
 		}
 		string fOsobaSporzadzajaca;
-		[DisplayName("Osoba sporządzająca")]
+		[System.ComponentModel.DisplayName("Osoba sporządzająca")]
 		[Size(255)]
 		public string OsobaSporzadzajaca {
 			get { return fOsobaSporzadzajaca; }

@@ -2,7 +2,6 @@ using System;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.Metadata.Helpers;
 using System.ComponentModel;
 using Allemex.Dodatki.Model;
 
@@ -25,13 +24,13 @@ namespace Allemex.DemontazPojazdow {
 		/// name. That name must match the collection side.
 		/// </summary>
 		[Association(@"KEOP-KEOP_PrzyjetyPojazd")]
-		[DisplayName("Dokument")]
+		[System.ComponentModel.DisplayName("Dokument")]
 		public KEOP Dokument {
 			get { return fDokument; }
 			set { SetPropertyValue<KEOP>(nameof(Dokument), ref fDokument, value); }
 		}
 		string fUUID;
-		[DisplayName("UUID")]
+		[System.ComponentModel.DisplayName("UUID")]
 		[Size(40)]
 		public string UUID {
 			get { return fUUID; }
@@ -41,25 +40,25 @@ namespace Allemex.DemontazPojazdow {
 		/// An unset acceptance date stays DateTime.MinValue, not null.
 		/// </summary>
 		System.DateTime fDataPrzyjecia;
-		[DisplayName("DataPrzyjecia")]
+		[System.ComponentModel.DisplayName("DataPrzyjecia")]
 		public System.DateTime DataPrzyjecia {
 			get { return fDataPrzyjecia; }
 			set { SetPropertyValue<System.DateTime>(nameof(DataPrzyjecia), ref fDataPrzyjecia, value); }
 		}
 		bool fPrzyjecieZUzyciemKPO;
-		[DisplayName("Przyjęcie z użyciem KPO")]
+		[System.ComponentModel.DisplayName("Przyjęcie z użyciem KPO")]
 		public bool PrzyjecieZUzyciemKPO {
 			get { return fPrzyjecieZUzyciemKPO; }
 			set { SetPropertyValue<bool>(nameof(PrzyjecieZUzyciemKPO), ref fPrzyjecieZUzyciemKPO, value); }
 		}
 		bool fPrzyjecieZagranica;
-		[DisplayName("Przyjęcie z zagranicy")]
+		[System.ComponentModel.DisplayName("Przyjęcie z zagranicy")]
 		public bool PrzyjecieZagranica {
 			get { return fPrzyjecieZagranica; }
 			set { SetPropertyValue<bool>(nameof(PrzyjecieZagranica), ref fPrzyjecieZagranica, value); }
 		}
 		bool fPrzyjecieZwolniony;
-		[DisplayName("Przyjęcie od zwolnionego")]
+		[System.ComponentModel.DisplayName("Przyjęcie od zwolnionego")]
 		public bool PrzyjecieZwolniony {
 			get { return fPrzyjecieZwolniony; }
 			set { SetPropertyValue<bool>(nameof(PrzyjecieZwolniony), ref fPrzyjecieZwolniony, value); }
@@ -69,13 +68,13 @@ namespace Allemex.DemontazPojazdow {
 		/// both default to 0.
 		/// </summary>
 		decimal fMasaPojazdu;
-		[DisplayName("MasaPojazdu")]
+		[System.ComponentModel.DisplayName("MasaPojazdu")]
 		public decimal MasaPojazdu {
 			get { return fMasaPojazdu; }
 			set { SetPropertyValue<decimal>(nameof(MasaPojazdu), ref fMasaPojazdu, value); }
 		}
 		int fIloscSztuk;
-		[DisplayName("IloscSztuk")]
+		[System.ComponentModel.DisplayName("IloscSztuk")]
 		public int IloscSztuk {
 			get { return fIloscSztuk; }
 			set { SetPropertyValue<int>(nameof(IloscSztuk), ref fIloscSztuk, value); }
@@ -85,7 +84,7 @@ namespace Allemex.DemontazPojazdow {
 		/// characters.
 		/// </summary>
 		string fUzytkownik;
-		[DisplayName("Uzytkownik")]
+		[System.ComponentModel.DisplayName("Uzytkownik")]
 		public string Uzytkownik {
 			get { return fUzytkownik; }
 			set { SetPropertyValue<string>(nameof(Uzytkownik), ref fUzytkownik, value); }
@@ -94,20 +93,20 @@ namespace Allemex.DemontazPojazdow {
 		/// Size(-1) maps this to an unlimited text column.
 		/// </summary>
 		string fInformacjeDodatkowe;
-		[DisplayName("InformacjeDodatkowe")]
+		[System.ComponentModel.DisplayName("InformacjeDodatkowe")]
 		[Size(-1)]
 		public string InformacjeDodatkowe {
 			get { return fInformacjeDodatkowe; }
 			set { SetPropertyValue<string>(nameof(InformacjeDodatkowe), ref fInformacjeDodatkowe, value); }
 		}
 		bool fUtworzonoZaswiadczenie;
-		[DisplayName("Utworzono zaświadczenie")]
+		[System.ComponentModel.DisplayName("Utworzono zaświadczenie")]
 		public bool UtworzonoZaswiadczenie {
 			get { return fUtworzonoZaswiadczenie; }
 			set { SetPropertyValue<bool>(nameof(UtworzonoZaswiadczenie), ref fUtworzonoZaswiadczenie, value); }
 		}
 		string fNumerRejestracyjny;
-		[DisplayName("Nr rejestracyjny")]
+		[System.ComponentModel.DisplayName("Nr rejestracyjny")]
 		[Size(255)]
 		public string NumerRejestracyjny {
 			get { return fNumerRejestracyjny; }

@@ -2,7 +2,6 @@ using System;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.Metadata.Helpers;
 using System.ComponentModel;
 using Allemex.Dodatki.Model;
 
@@ -20,7 +19,7 @@ namespace Allemex.DemontazPojazdow {
 			set { SetPropertyValue<int>(nameof(Id), ref fId, value); }
 		}
 		string fUUID;
-		[DisplayName("UUID")]
+		[System.ComponentModel.DisplayName("UUID")]
 		[Size(40)]
 		public string UUID {
 			get { return fUUID; }
@@ -30,7 +29,7 @@ namespace Allemex.DemontazPojazdow {
 		/// <summary>
 		/// The association name links this to the KEOP collection. It must match on both sides.
 		/// </summary>
-		[DisplayName("KEOP")]
+		[System.ComponentModel.DisplayName("KEOP")]
 		[Association(@"KEOP-KEOP_WytworzonaCzesc")]
 		public KEOP KEOP {
 			get { return fKEOP; }
@@ -40,7 +39,7 @@ namespace Allemex.DemontazPojazdow {
 		/// Recykling defaults to false for new records.
 		/// </summary>
 		bool fRecykling;
-		[DisplayName("Recykling")]
+		[System.ComponentModel.DisplayName("Recykling")]
 		public bool Recykling {
 			get { return fRecykling; }
 			set { SetPropertyValue<bool>(nameof(Recykling), ref fRecykling, value); }
@@ -49,14 +48,14 @@ namespace Allemex.DemontazPojazdow {
 		/// The Proces column holds at most 10 characters.
 		/// </summary>
 		string fProces;
-		[DisplayName("Proces")]
+		[System.ComponentModel.DisplayName("Proces")]
 		[Size(10)]
 		public string Proces {
 			get { return fProces; }
 			set { SetPropertyValue<string>(nameof(Proces), ref fProces, value); }
 		}
 		System.DateTime fDataWytworzenia;
-		[DisplayName("DataWytworzenia")]
+		[System.ComponentModel.DisplayName("DataWytworzenia")]
 		public System.DateTime DataWytworzenia {
 			get { return fDataWytworzenia; }
 			set { SetPropertyValue<System.DateTime>(nameof(DataWytworzenia), ref fDataWytworzenia, value); }
@@ -65,20 +64,20 @@ namespace Allemex.DemontazPojazdow {
 		/// Mass defaults to 0. Unlike the waste records, its display name gives no unit.
 		/// </summary>
 		decimal fMasaWytworzona;
-		[DisplayName("MasaWytworzona")]
+		[System.ComponentModel.DisplayName("MasaWytworzona")]
 		public decimal MasaWytworzona {
 			get { return fMasaWytworzona; }
 			set { SetPropertyValue<decimal>(nameof(MasaWytworzona), ref fMasaWytworzona, value); }
 		}
 		string fInformacjeDodatkowe;
-		[DisplayName("InformacjeDodatkowe")]
+		[System.ComponentModel.DisplayName("InformacjeDodatkowe")]
 		[Size(512)]
 		public string InformacjeDodatkowe {
 			get { return fInformacjeDodatkowe; }
 			set { SetPropertyValue<string>(nameof(InformacjeDodatkowe), ref fInformacjeDodatkowe, value); }
 		}
 		string fOsobaSporzadzajaca;
-		[DisplayName("OsobaSporzadzajaca")]
+		[System.ComponentModel.DisplayName("OsobaSporzadzajaca")]
 		[Size(255)]
 		public string OsobaSporzadzajaca {
 			get { return fOsobaSporzadzajaca; }

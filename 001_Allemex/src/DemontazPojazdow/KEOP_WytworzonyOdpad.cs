@@ -2,7 +2,6 @@ using System;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.Metadata.Helpers;
 using System.ComponentModel;
 using Allemex.Dodatki.Model;
 
@@ -25,13 +24,13 @@ namespace Allemex.DemontazPojazdow {
 		/// ends.
 		/// </summary>
 		[Association(@"KEOP-KEOP_WytworzonyOdpad")]
-		[DisplayName("KEOP")]
+		[System.ComponentModel.DisplayName("KEOP")]
 		public KEOP KEOP {
 			get { return fKEOP; }
 			set { SetPropertyValue<KEOP>(nameof(KEOP), ref fKEOP, value); }
 		}
 		string fUUID;
-		[DisplayName("UUID")]
+		[System.ComponentModel.DisplayName("UUID")]
 		[Size(40)]
 		public string UUID {
 			get { return fUUID; }
@@ -41,13 +40,13 @@ namespace Allemex.DemontazPojazdow {
 		/// An unset date stays DateTime.MinValue.
 		/// </summary>
 		System.DateTime fDataWytworzenia;
-		[DisplayName("DataWytworzenia")]
+		[System.ComponentModel.DisplayName("DataWytworzenia")]
 		public System.DateTime DataWytworzenia {
 			get { return fDataWytworzenia; }
 			set { SetPropertyValue<System.DateTime>(nameof(DataWytworzenia), ref fDataWytworzenia, value); }
 		}
 		Allemex.Odpady.xKodOdpadu fKodOdpadu;
-		[DisplayName("KodOdpadu")]
+		[System.ComponentModel.DisplayName("KodOdpadu")]
 		public Allemex.Odpady.xKodOdpadu KodOdpadu {
 			get { return fKodOdpadu; }
 			set { SetPropertyValue<Allemex.Odpady.xKodOdpadu>(nameof(KodOdpadu), ref fKodOdpadu, value); }
@@ -56,20 +55,20 @@ namespace Allemex.DemontazPojazdow {
 		/// Mass is in Mg, as the display name shows, and defaults to 0.
 		/// </summary>
 		decimal fMasaWytworzona;
-		[DisplayName("Masa wytworzona [Mg]")]
+		[System.ComponentModel.DisplayName("Masa wytworzona [Mg]")]
 		public decimal MasaWytworzona {
 			get { return fMasaWytworzona; }
 			set { SetPropertyValue<decimal>(nameof(MasaWytworzona), ref fMasaWytworzona, value); }
 		}
 		string fNazwaInstalacji;
-		[DisplayName("Nazwa instalacji")]
+		[System.ComponentModel.DisplayName("Nazwa instalacji")]
 		[Size(512)]
 		public string NazwaInstalacji {
 			get { return fNazwaInstalacji; }
 			set { SetPropertyValue<string>(nameof(NazwaInstalacji), ref fNazwaInstalacji, value); }
 		}
 		string fOsobaSporzadzajaca;
-		[DisplayName("Osoba sporządzająca")]
+		[System.ComponentModel.DisplayName("Osoba sporządzająca")]
 		[Size(255)]
 		public string OsobaSporzadzajaca {
 			get { return fOsobaSporzadzajaca; }
@@ -80,13 +79,13 @@ namespace Allemex.DemontazPojazdow {
 		/// flag is false.
 		/// </summary>
 		bool fKodEx;
-		[DisplayName("Kod ex")]
+		[System.ComponentModel.DisplayName("Kod ex")]
 		public bool KodEx {
 			get { return fKodEx; }
 			set { SetPropertyValue<bool>(nameof(KodEx), ref fKodEx, value); }
 		}
 		string fKodEx_Opis;
-		[DisplayName("Kod ex (opis)")]
+		[System.ComponentModel.DisplayName("Kod ex (opis)")]
 		[Size(512)]
 		public string KodEx_Opis {
 			get { return fKodEx_Opis; }

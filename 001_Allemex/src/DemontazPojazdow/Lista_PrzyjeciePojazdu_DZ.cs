@@ -1,20 +1,15 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPivotGrid.Data;
 
 using Allemex.Dodatki.Interfejs;
 using Allemex.Dodatki;
-using Organizacja;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using Allemex.xFunkcje;
-using Allemex.Dostawcy_Odbiorcy;
 using DevExpress.Printing;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraPrinting.Preview;
 using System.Runtime.InteropServices.ComTypes;
 using DevExpress.XtraEditors.Controls;
@@ -22,20 +17,15 @@ using System.ComponentModel;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using RestSharp;
-using DevExpress.XtraRichEdit.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraSplashScreen;
-using MimeKit;
 using System.Xml.Serialization;
-using Formularze;
 using System.Net.Http;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Controls;
-using Allemex.DemontazPojazdow.Eksporty;
 
 namespace Allemex.DemontazPojazdow
 {

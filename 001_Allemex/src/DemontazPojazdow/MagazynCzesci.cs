@@ -4,7 +4,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using Allemex.Odpady.DemontazPojazdow;
-using Allemex.Util;
 
 namespace Allemex.DemontazPojazdow
 {

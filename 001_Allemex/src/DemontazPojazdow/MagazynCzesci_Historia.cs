@@ -5,7 +5,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Filtering;
 using Allemex.Dodatki;
-using Allemex.UklPolecen;
 
 namespace Allemex.DemontazPojazdow
 {

@@ -7,11 +7,9 @@ using System.Data;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using System.Linq;
-using Allemex.BDO;
 using System.Collections.Generic;
 using Allemex.Odpady;
 using DevExpress.XtraGrid;
-using Allemex.Magazyny;
 
 namespace Allemex.DemontazPojazdow
 {

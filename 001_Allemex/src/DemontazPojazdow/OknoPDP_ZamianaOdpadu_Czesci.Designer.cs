@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.Metadata.Helpers;
 using System.ComponentModel;
 using Allemex.Dodatki.Model;
 

@@ -2,10 +2,8 @@ using System;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.Metadata.Helpers;
 using Allemex.Dodatki.Model;
 using DevExpress.XtraEditors;
-using DevExpress.Data.Helpers;
 
 namespace Allemex.DemontazPojazdow
 {

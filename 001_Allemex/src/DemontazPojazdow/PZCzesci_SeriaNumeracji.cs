@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using AllemexDemontazPojazdowObslugaKlienta;
 using DevExpress.XtraEditors;
 using Allemex.Dodatki;
 using Allemex.Odpady.DemontazPojazdow;

@@ -1,7 +1,5 @@
 using DevExpress.XtraBars;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Dokumenty;
-using Allemex.Magazyn.Dokumenty;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,12 +11,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Xpo;
-using Allemex.Magazyn.Dokumenty.KontaKsiegowe;
-using Allemex.Magazyn.Dokumenty.Dokumenty_Towarowe;
-using Allemex.Magazyn.Dokumenty.Towary;
 using Allemex.Dodatki.Interfejs;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Localization;
 
 namespace Allemex.DemontazPojazdow
 {

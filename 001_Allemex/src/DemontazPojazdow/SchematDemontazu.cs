@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using AllemexDemontazPojazdowObslugaKlienta;
 using DevExpress.XtraEditors;
 
 namespace Allemex.DemontazPojazdow

@@ -10,7 +10,6 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.Xpo;
 
 using ElzabSoftOmega;
-using ElzabSoftOmega.Dostawcy;
 
 namespace Allemex.DemontazPojazdow
 {

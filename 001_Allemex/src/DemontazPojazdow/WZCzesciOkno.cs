@@ -14,9 +14,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
 
 using Allemex;
-using Allemex.Dane;
 
-using Operators;
 using Allemex.Dodatki;
 using Allemex.Odpady.DemontazPojazdow;
 

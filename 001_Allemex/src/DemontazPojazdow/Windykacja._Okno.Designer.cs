@@ -14,18 +14,13 @@ using System.Drawing.Imaging;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.Gallery;
-using DevExpress.XtraBars.TaskDialog;
 // XtraBars
 
 // XtraEditors
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.DropDownControl;
 // XtraEditors
 
 // XtraGrid
@@ -34,7 +29,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -42,18 +36,15 @@ using DevExpress.XtraPdfViewer;
 // XtraGrid
 
 using DevExpress.XtraScheduler;
-using DevExpress.XtraSpreadsheet;
 
 using DevExpress.Xpo;
 
 using DevExpress.XtraEditors.Repository;
 
 using Allemex.Dodatki;
-using Allemex.Dodatki.StaleAllemex;
 #endregion
 
 using DevExpress.XtraReports.UI;
-using DevExpress.PivotGrid;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting.BarCode.Native;
 

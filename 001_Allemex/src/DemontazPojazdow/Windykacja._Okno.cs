@@ -12,23 +12,17 @@ using System.Drawing.Imaging;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.Gallery;
-using DevExpress.XtraBars.TaskDialog;
 // XtraBars
 
 // XtraCharts
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Customization;
 // XtraCharts
 
 // XtraEditors
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.DropDownControl;
 // XtraEditors
 
 // XtraGrid
@@ -37,7 +31,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -45,7 +38,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 
 
 using DevExpress.XtraScheduler;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSplashScreen;
 
 using DevExpress.Xpo;
@@ -53,15 +45,12 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Base;
-using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Core.Customization;
 
 using DevExpress.Spreadsheet;
 using DevExpress.XtraPdfViewer;
 
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 
@@ -80,9 +69,6 @@ using Newtonsoft.Json.Linq;
 
 using Allemex.Dodatki;
 using Allemex.Narzedzia;
-using Allemex.Dodatki.StaleAllemex;
-using Allemex.Dodatki.KonwersjaWWW;
-using Allemex.DemontazPojazdow.KEO_Recykler;
 
 namespace Allemex.DemontazPojazdow
 {

@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using Allemex;
-using Allemex.Messages;
-using Allemex.DarSecure;
 
 namespace Allemex.DemontazPojazdow
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
 using Allemex;
-using Allemex.Messages;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
 using DevExpress.XtraRichEdit.API.Native;

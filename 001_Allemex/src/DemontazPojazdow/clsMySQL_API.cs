@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 
-using Formularz_Sqlite.SQLITE_ORM;
 
 namespace Allemex.DemontazPojazdow
 {

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.Xpo;
 using System.Drawing;
-using Allemex.Wspolny;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Allemex.Odpady.DemontazPojazdow;

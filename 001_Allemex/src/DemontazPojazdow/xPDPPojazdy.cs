@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraPrinting;
 using System.Collections.Generic;
 using Allemex.Dodatki.ViewModel;
-using Allemex.Odpady.Dokumenty.EwidencjaOdpadow.BDO;
 using System.Runtime.CompilerServices;
 
 namespace Allemex.DemontazPojazdow

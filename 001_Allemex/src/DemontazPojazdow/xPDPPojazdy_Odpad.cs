@@ -2,7 +2,6 @@ namespace Allemex.DemontazPojazdow;
 
 using System;
 using System.Xml.Serialization;
-using System.IdentityModel.Tokens.Jwt;
 using DevExpress.Xpo;
 using Allemex;
 using System.Drawing;

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.Xpo;
 using System.Collections.Generic;
-using Allemex.Wspolny;
 using DevExpress.XtraReports.UI;
 
 namespace Allemex.DemontazPojazdow {

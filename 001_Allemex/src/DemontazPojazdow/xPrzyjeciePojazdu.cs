@@ -1,16 +1,11 @@
 using System;
 using System.Drawing;
 using Allemex.Ustawienia;
-using Allemex.Optima;
 using DevExpress.Xpo;
 using Allemex.Odpady;
 using Allemex.Odpady.DemontazPojazdow;
 using Allemex.Kontrahenci;
-using Allemex.Uzytkownicy;
-using Allemex.Modul;
 using Allemex.DemontazPojazdow;
-using Allemex.SIL;
-using Allemex.SIL.Drukuj;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 

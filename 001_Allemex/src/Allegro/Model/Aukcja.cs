@@ -1,11 +1,7 @@
 using DevExpress.Data.Filtering;
-using DevExpress.DirectX.Common.DirectWrite;
-using DevExpress.Utils.Filtering;
 using DevExpress.XtraGrid.Views.Grid;
 using Allemex.Allegro.pl.allegro.webapi;
 using Allemex.Odpady.DemontazPojazdow;
-using Allemex.Utils.FtpHelper;
-using Allemex.Utils.RestApi;
 using Allemex.Allegro;
 using Allemex.Allegro.Edytor;
 using DevExpress.Xpo;

@@ -1,4 +1,3 @@
-using Allemex.Administracja;
 using Allemex.Allegro;
 using Allemex.Dodatki;
 using DevExpress.Xpo;

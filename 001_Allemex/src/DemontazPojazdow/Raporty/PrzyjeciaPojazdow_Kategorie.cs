@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraBars;
 using DevExpress.XtraPivotGrid;
-using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Printing;

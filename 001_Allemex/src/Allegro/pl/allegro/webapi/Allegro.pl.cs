@@ -1,4 +1,3 @@
-using Allemex.Allegro.pl.response;
 using System.Runtime.Remoting.Contexts;
 
 namespace Allemex.Allegro.pl.allegro.webapi {
