@@ -19,7 +19,7 @@ namespace Allemex.Projektowanie
         {
             Moduly.SzablonyWydrukow = typeof(GeneratorWydrukow).Assembly.GetTypes()
                 .Where(t => !t.IsAbstract && typeof(DevExpress.XtraReports.UI.XtraReport).IsAssignableFrom(t))
-                .Select(t => new SzablonWydruku { Typ = TypDokumentu.W | TypDokumentu.M, Wydruk = t })
+                .Select(t => new SzablonWydruku { Typ = Allemex.Dodatki.ViewModel.TypDokumentu.W | Allemex.Dodatki.ViewModel.TypDokumentu.M, Wydruk = t })
                 .ToList();
         }
     }
