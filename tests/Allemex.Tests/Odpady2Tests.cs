@@ -157,5 +157,20 @@ namespace Allemex.Tests
                 });
             });
         }
+    
+        [Fact]
+        public void ReportWindowsOpenWithTheirGridDatesAndPrintMenu()
+        {
+            OnSta(() =>
+            {
+                foreach (var okno in new System.Windows.Forms.Form[] { new Raporty_TowarDepozytowy_Okno(), new Raport_ZbieranieSprzetu_PPS() })
+                    using (okno)
+                    {
+                        PokazanaLista(okno);
+                        Assert.NotNull(Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").Edit);
+                        Assert.Contains(All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text == "PodgladWydruku");
+                    }
+            });
+        }
     }
 }
