@@ -172,5 +172,21 @@ namespace Allemex.Tests
                     }
             });
         }
+    
+        [Fact]
+        public void PaymentDemandListOpensWithItsColumnsAndMenus()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new WezwanieDoZaplaty_Lista())
+                {
+                    var widok = PokazanaLista(okno);
+                    Assert.Equal("Email_Adres", widok.Columns["Email_Adres"].FieldName);
+                    var pozycje = All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)).Select(i => i.Text).ToList();
+                    Assert.Contains("WyslijEmail", pozycje);
+                    Assert.Contains("Drukuj", pozycje);
+                }
+            });
+        }
     }
 }
