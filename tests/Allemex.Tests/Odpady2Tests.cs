@@ -174,7 +174,7 @@ namespace Allemex.Tests
         }
     
         [Fact]
-        public void PaymentDemandListOpensWithItsColumnsAndMenus()
+        public void PaymentDemandAndEquipmentIssueListsOpenWithTheirColumnsAndMenus()
         {
             OnSta(() =>
             {
@@ -185,6 +185,11 @@ namespace Allemex.Tests
                     var pozycje = All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)).Select(i => i.Text).ToList();
                     Assert.Contains("WyslijEmail", pozycje);
                     Assert.Contains("Drukuj", pozycje);
+                }
+                using (var okno = new RWSprzet_Lista())
+                {
+                    PokazanaLista(okno);
+                    Assert.Contains(All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text == "Powiaz KEO");
                 }
             });
         }
