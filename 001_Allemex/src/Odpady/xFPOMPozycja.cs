@@ -69,6 +69,26 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
+        /// State of the line in the PCC tax settlement (0-6; the list colours the line by it).
+        /// </summary>
+        public int StatusPCC
+        {
+            get { return fStatusPCC; }
+            set { SetPropertyValue(nameof(StatusPCC), ref fStatusPCC, value); }
+        }
+        int fStatusPCC;
+
+        /// <summary>
+        /// Which FPOM list the line belongs to (4 is shown on a blue background).
+        /// </summary>
+        public int RodzajListyFPOM
+        {
+            get { return fRodzajListyFPOM; }
+            set { SetPropertyValue(nameof(RodzajListyFPOM), ref fRodzajListyFPOM, value); }
+        }
+        int fRodzajListyFPOM;
+
+        /// <summary>
         /// The association name must match the collection on xFPOM. XmlIgnore keeps the parent out
         /// of XML output, so serializing a line does not pull in the whole document.
         /// </summary>
