@@ -1,7 +1,12 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Allemex.Odpady.DemontazPojazdow;
 using Allemex.Odpady.Raporty;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -13,8 +18,38 @@ namespace Allemex.Tests
     /// The waste part's subfolders (reports, dismantling, settings): their windows open with the
     /// controls their code works on.
     /// </summary>
-    public class Odpady3Tests
+    public class Odpady3Tests : KeepsXpoDefaults
     {
+        static Session NowaDomyslnaSesja()
+        {
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            return XpoDefault.Session = new Session(XpoDefault.DataLayer);
+        }
+
+        [Fact]
+        public void LostContaminantsReportListsTheLinesOfThePeriod()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Raport_PotraconeZanieczyszczenia_Wiersz(sesja) { DataDokumentu = new DateTime(2026, 3, 5), NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", JednostkaMiary = "Mg", CenaNetto = 800m }.Save();
+            new Raport_PotraconeZanieczyszczenia_Wiersz(sesja) { DataDokumentu = new DateTime(2026, 3, 20), NazwaTowaru = "Miedź", KodOdpadu = "17 04 01", JednostkaMiary = "kg", CenaNetto = 25m }.Save();
+            new Raport_PotraconeZanieczyszczenia_Wiersz(sesja) { DataDokumentu = new DateTime(2026, 4, 2), NazwaTowaru = "Aluminium", KodOdpadu = "17 04 02", JednostkaMiary = "kg", CenaNetto = 5m }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Raport_PotraconeZanieczyszczenia())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    typeof(Raport_PotraconeZanieczyszczenia).GetMethod("Przycisk_Odswiez_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
+                    var wiersze = (List<Allemex.Dodatki.PozycjaRaportu>)Field<GridControl>(okno, "Lista").DataSource;
+                    Assert.Equal(new[] { "Miedź", "Złom stalowy" }, wiersze.Select(w => w.NazwaTowaru).OrderBy(n => n));
+                    Assert.Equal("Mg", wiersze.Single(w => w.KodOdpadu == "17 04 05").Jednostka);
+                    Assert.Equal(Cursors.Default, okno.Cursor);
+                    okno.Close();
+                }
+            });
+        }
+
         [Fact]
         public void FpomTurnoverReportOpensWithItsDateRangeMenusAndColumns()
         {

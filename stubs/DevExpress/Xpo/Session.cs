@@ -266,6 +266,8 @@ namespace DevExpress.Xpo
             => Select(classInfo, condition, sorting, skipSelectedRecords, topSelectedRecords);
         public ICollection GetObjects(Type classType, CriteriaOperator condition, SortingCollection sorting, int topSelectedRecords, bool selectDeleted, bool force)
             => Select(GetClassInfo(classType), condition, sorting, 0, topSelectedRecords);
+        public ICollection GetObjects(Type classType, CriteriaOperator condition, int topSelectedRecords, bool selectDeleted)
+            => Select(GetClassInfo(classType), condition, null, 0, topSelectedRecords);
         public ICollection<T> GetObjects<T>(CriteriaOperator condition) => Select(GetClassInfo(typeof(T)), condition, null, 0, 0).Cast<T>().ToList();
         public ICollection GetObjects(XPClassInfo classInfo, CriteriaOperator condition) => Select(classInfo, condition, null, 0, 0);
 
