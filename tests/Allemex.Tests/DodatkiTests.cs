@@ -261,5 +261,34 @@ namespace Allemex.Tests
             using (var inna = new UnitOfWork(warstwa))
                 Assert.Equal("Odbior w poniedzialek", new XPCollection<Allemex.Dodatki.Slowniki.Komentarz>(inna).Single().Tresc);
         }
+
+        [Fact]
+        public void UserListPicksTheFocusedUserAndItsEditorSavesOnOk()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("uzytkownicy", "lista_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new UnitOfWork(warstwa)) { new Uzytkownik(uow) { Nazwa = "jan" }; uow.CommitChanges(); }
+            UiTest.OnSta(() =>
+            {
+                using (var sesja = new UnitOfWork(warstwa))
+                using (var lista = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista())
+                {
+                    UiTest.Field<XPCollection>(lista, "Dane").Session = sesja;
+                    lista.Show();
+                    Application.DoEvents();
+                    UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    ((Button)lista.Controls.Find("PrzyciskOK", true).Single()).PerformClick();
+                    Assert.Equal("jan", lista.WybranyUzytkownik.Nazwa);
+                    using (var okno = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Edytor())
+                    {
+                        okno.WczytajDane(lista.WybranyUzytkownik);
+                        okno.Show();
+                        lista.WybranyUzytkownik.PelnaNazwa = "Jan Kowalski";
+                        ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                    }
+                }
+            });
+            using (var inna = new UnitOfWork(warstwa))
+                Assert.Equal("Jan Kowalski", new XPCollection<Uzytkownik>(inna).Single(u => u.Nazwa == "jan").PelnaNazwa);
+        }
     }
 }
