@@ -13,8 +13,38 @@ namespace Allemex.Tests
     /// Vehicle dismantling, the About window and the station's own services: their windows open with
     /// the controls their code works on, and the licence details read as the key holds them.
     /// </summary>
-    public class PojazdyTests
+    public class PojazdyTests : KeepsXpoDefaults
     {
+        [Fact]
+        public void AuctionDurationsAreSeededOnceInTheSharedSessionAndChosenByTheirNumber()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            Allemex.Allegro.CzasTrwaniaAukcji.UtworzDomyslne();
+            Allemex.Allegro.CzasTrwaniaAukcji.UtworzDomyslne();
+            var lista = Allemex.Allegro.CzasTrwaniaAukcji.GenerujListe(new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema)));
+            Assert.Equal(new[] { 3, 5, 7, 10, 14, 30, 60, 90 }, lista.Select(c => c.Identyfikator).OrderBy(i => i).ToArray());
+            Assert.Equal("14 dni", lista.Single(c => c.Identyfikator == 14).ToString());
+            OnSta(() =>
+            {
+                var wybor = new DevExpress.XtraEditors.ComboBoxEdit();
+                foreach (var c in lista) wybor.Properties.Items.Add(c);
+                Allemex.Allegro.CzasTrwaniaAukcji.Wybierz(wybor, 30);
+                Assert.Equal("30 dni", wybor.SelectedItem.ToString());
+                Allemex.Allegro.CzasTrwaniaAukcji.Wybierz(wybor, 4);
+                Assert.Equal("30 dni", wybor.SelectedItem.ToString());
+            });
+        }
+
+        [Fact]
+        public void PushPercentReadsAFractionAsPercentAndRefusesNullForANonNullable()
+        {
+            var conv = new GcmSharp.Serialization.PercentJsonConverter();
+            Assert.Equal(12.5m, (decimal)Newtonsoft.Json.JsonConvert.DeserializeObject<GcmSharp.Percent>("0.125", conv));
+            Assert.Null(Newtonsoft.Json.JsonConvert.DeserializeObject<GcmSharp.Percent?>("null", conv));
+            Assert.ThrowsAny<System.Exception>(() => Newtonsoft.Json.JsonConvert.DeserializeObject<GcmSharp.Percent>("null", conv));
+        }
+
         [Fact]
         public void PdpListOpensWithItsMenusAndColumns()
         {
