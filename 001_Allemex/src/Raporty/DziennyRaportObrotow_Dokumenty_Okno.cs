@@ -2,15 +2,12 @@ using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.Xpo;
 using System;
 using System.Windows.Forms;
 using Allemex.Ustawienia;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Allemex.Handlowe;
-using Allemex.Udog;
 
 namespace Allemex.Raporty
 {

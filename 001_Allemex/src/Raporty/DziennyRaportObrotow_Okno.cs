@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
-using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraGrid.Views.Grid;
 using Allemex.Wydruki;
 

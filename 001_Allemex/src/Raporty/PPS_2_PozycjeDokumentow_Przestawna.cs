@@ -2,22 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using StarDP8340;
 using Allemex;
 using DevExpress.XtraScheduler;
-using Omega = ElzabSoftOmega.TOmegaDSGate;
-using ElzabSoftOmega;
-using Allemex.Handel;
-using Allemex.Logowanie;
 using Allemex.BazyDanych;
 using DevExpress.Utils;
 using System.Data.OleDb;
 using DevExpress.Pdf.Native;
 using DevExpress.Spreadsheet;
-using DevExpress.XtraRichEdit.Model.History;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ADOX;
 using DevExpress.XtraPivotGrid;
 
 namespace Allemex.Raporty

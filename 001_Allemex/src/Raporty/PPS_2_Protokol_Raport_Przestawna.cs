@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using StarDP8340;
 using Allemex;
 using DevExpress.XtraScheduler;
-using Omega = ElzabSoftOmega.TOmegaDSGate;
 using ElzabSoftOmega;
 using Allemex.Handel;
 using Allemex.Logowanie;
@@ -15,10 +14,8 @@ using DevExpress.Utils;
 using System.Data.OleDb;
 using DevExpress.Pdf.Native;
 using DevExpress.Spreadsheet;
-using DevExpress.XtraRichEdit.Model.History;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ADOX;
 using DevExpress.XtraPivotGrid;
 
 

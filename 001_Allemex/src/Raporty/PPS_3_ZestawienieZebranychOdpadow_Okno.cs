@@ -5,7 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ElzabSoftOmega;
 using System;
 using System.Collections.Generic;
 using System.Data;

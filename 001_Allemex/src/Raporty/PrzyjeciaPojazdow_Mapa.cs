@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraMap;
-using ElzabSoftOmega;
 
 namespace Allemex.Raporty
 {

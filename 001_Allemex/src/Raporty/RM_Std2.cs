@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Data.OleDb;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Newtonsoft.Json;
 
 namespace Allemex.Raporty
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using Microsoft.Win32;
 
-using System.Data.SQLite;
 using Allemex.Dodatki;
 using DevExpress.XtraPrinting;
 

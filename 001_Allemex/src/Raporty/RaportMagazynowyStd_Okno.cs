@@ -1,7 +1,6 @@
 using Allemex.Odpady;
 using DevExpress.LookAndFeel;
 using DevExpress.Spreadsheet;
-using DevExpress.Spreadsheet.Export;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -10,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSpreadsheet.Forms;
 using stacja.Raporty;
 using stacja.Raporty.Raport_Magazynowy;
 using stacja.Raporty.Raport_Pozycji_Magazynowych;

@@ -1,4 +1,3 @@
-using Allemex.Walidacje;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -7,8 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpreadsheet.Model;
-using DevExpress.XtraSpreadsheet.Services;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Windows.Forms;
 using Allemex.Raporty.Drukowanie;
 using Allemex.Repozytorium_ObslugiDanych;

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout.Customization;
-using DevExpress.XtraLayout.Customization.Controls;
 using StarDP8340;
 using ElzabSoftOmega;
 using DevExpress.XtraBars;

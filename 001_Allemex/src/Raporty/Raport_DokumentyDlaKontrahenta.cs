@@ -3,9 +3,7 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.Xpo;
-using ElzabSoftOmega.Dane;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Ribbon;
 using Allemex.Dodatki.Interfejs;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -17,7 +15,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 
-using Allemex.Aplikacja;
 
 namespace Allemex.Raporty
 {

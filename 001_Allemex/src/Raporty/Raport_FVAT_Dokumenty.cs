@@ -8,27 +8,19 @@ using DevExpress.Spreadsheet;
 
 using System.Net.Http.Headers;
 using System.Net.Http;
-using Newtonsoft.Json;
 
 using System.IO;
 using System.IO.Compression;
 
 using System.Xml.Serialization;
-using MimeKit;
-using RestSharp;
-using MailKit.Security;
 
-using MailKit;
 
-using ICSharpCode.SharpZipLib.GZip;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGauges.Core.Model;
-using Refit;
 using DevExpress.XtraPrinting;
 using ElzabSoftOmega;
 using System.Text;
@@ -36,10 +28,7 @@ using Allemex.Common;
 using Allemex.ZSM_KSH;
 using System.Runtime.InteropServices.ComTypes;
 using System.Linq;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraPrinting.BarCode.Native;
-using Microsoft.IdentityModel.Tokens;
-using System.IdentityModel.Tokens.Jwt;
 using DevExpress.XtraScheduler;
 using System.Data;
 using Allemex.Ewidencja;
@@ -49,7 +38,6 @@ using DevExpress.XtraReports.UI;
 using System.Data.OleDb;
 using System.IO.Ports;
 using DevExpress.XtraBars.Alerter;
-using MailKit.Net.Imap;
 using static Allemex.Magazynowe.PZ_Form;
 using DevExpress.XtraBars.Docking2010;
 using static Allemex.Ogólne.Wnioski_ListaDostawcow;

@@ -8,51 +8,32 @@ using DevExpress.Spreadsheet;
 
 using System.Net.Http.Headers;
 using System.Net.Http;
-using Newtonsoft.Json;
 
 using System.IO.Compression;
 
 using System.Xml.Serialization;
-using MimeKit;
-using RestSharp;
-using MailKit.Security;
 
-using MailKit;
 
-using ICSharpCode.SharpZipLib.GZip;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGauges.Core.Model;
-using Refit;
 using DevExpress.XtraPrinting;
-using ElzabSoftOmega;
-using Allemex.Common;
-using Allemex.ZSM_KSH;
 using System.Runtime.InteropServices.ComTypes;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraPrinting.BarCode.Native;
-using Microsoft.IdentityModel.Tokens;
-using System.IdentityModel.Tokens.Jwt;
 using DevExpress.XtraScheduler;
 using System.Data;
-using Allemex.Ewidencja;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using System.Data.OleDb;
 using System.IO.Ports;
 using DevExpress.XtraBars.Alerter;
-using MailKit.Net.Imap;
-using static Allemex.Magazynowe.PZ_Form;
 using DevExpress.XtraBars.Docking2010;
-using static Allemex.Ogólne.Wnioski_ListaDostawcow;
 using System.Data.SqlClient;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
-using ICSharpCode.SharpZipLib.Core;
 using System.Net.Mail;
 using DevExpress.XtraLayout;
 using System.Runtime.ExceptionServices;

@@ -2,12 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using ElzabSoftOmega.Dane;
-using ElzabSoftOmega.Formatki;
-using ElzabSoftOmega.Formatki.ExportujDane;
-using ElzabSoftOmega.Dokumenty;
 using Allemex.Dodatki;
-using Allemex.Dodatki.Ribbon;
 using Allemex.Dodatki.Interfejs;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -19,10 +14,8 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 using Allemex.Dodatki.Raporty;
-using Allemex.Formatki;
 using DevExpress.XtraPdfViewer;
 
-using Allemex.Aplikacja;
 
 namespace Allemex.Raporty 
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Export;
 using DevExpress.XtraEditors;
 
 namespace Allemex.Raporty

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Allemex.Dodatki;
-using DevExpress.XtraGrid.Export;
 using DevExpress.XtraPrinting;
 using Allemex.Serwis;
-using Allemex.SqlLite;
 
 namespace Allemex.Raporty
 {

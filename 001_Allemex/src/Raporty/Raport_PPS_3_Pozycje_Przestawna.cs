@@ -9,7 +9,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Funkcje;
-using Newtonsoft.Json;
 using SoftLogikDsp;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -11,9 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
 using DevExpress.Xpo;
 using DevExpress.XtraPivotGrid;
-using Galnotix.API;
-using Galnotix.DBHelping;
-using Galnotix.DBManager;
 
 namespace Allemex.Raporty
 {

@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Export;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using Allemex.Serwis;
 
 namespace Allemex.Raporty
 {

@@ -8,15 +8,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraScheduler.Outlook;
-using Allemex.Helpers;
-using Allemex.Messages;
-using Allemex.Model;
 using DevExpress.Xpo;
 using System.Linq;
-using Allemex.Klasy;
-using Allemex.Pracownicy;
-using DevExpress.Utils.Extensions;
 using DevExpress.Xpo.DB;
 
 

@@ -9,12 +9,9 @@ using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using DevExpress.XtraExport;
 using DevExpress.XtraReports;
 using DevExpress.XtraRichEdit;
 
-using Newtonsoft.Json;
-using Refit;
 
 using DevExpress.XtraPrinting;
 

@@ -1,11 +1,8 @@
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using DevExpress.XtraExport;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
 using DevExpress.Xpo;
-using Newtonsoft.Json;
-using Refit;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

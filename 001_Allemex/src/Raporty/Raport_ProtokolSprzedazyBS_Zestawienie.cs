@@ -1,12 +1,9 @@
-using TorbeDex_NET;
 using Allemex;
 using Allemex.Odpady;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraLayout.Resizing;
 using DevExpress.XtraPrinting;
-using ElzabSoftOmega;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,11 +1,9 @@
-using TorbeDex_NET;
 using Allemex;
 using Allemex.Odpady;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
-using ElzabSoftOmega;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

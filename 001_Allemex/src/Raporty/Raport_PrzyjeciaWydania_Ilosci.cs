@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraSpreadsheet;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;

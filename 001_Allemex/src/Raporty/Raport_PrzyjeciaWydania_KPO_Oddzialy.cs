@@ -1,4 +1,3 @@
-using TorbeDex_NET;
 using Allemex;
 using Allemex.Odpady;
 using DevExpress.XtraBars;
@@ -6,7 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using ElzabSoftOmega;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

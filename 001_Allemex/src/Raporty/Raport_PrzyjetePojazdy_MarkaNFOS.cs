@@ -1,5 +1,3 @@
-using DevExpress.PivotGrid.OLAP;
-using DevExpress.PivotGrid;
 using DevExpress.Spreadsheet;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;

@@ -1,4 +1,3 @@
-using DevExpress.Map.Native;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -10,8 +10,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Linq;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraBars.FluentDesignSystem;
 using System.Data;
 using System.Windows.Forms;
 

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Darwin.DO;
-using Darwin.Interfejs;
-using Darwin.Interfejs.Dane;
-using Darwin.Biblioteka;
 using DevExpress.XtraEditors;
-using Darwin;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;

@@ -1,21 +1,13 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Darwin.DO;
-using Darwin.Interfejs;
-using Darwin.Interfejs.Dane;
-using Darwin.Biblioteka;
 using DevExpress.XtraEditors;
-using Darwin;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.EditForm.Helper;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
-using DevExpress.Data.ChartDataSources;
 
 namespace Allemex.Raporty
 {

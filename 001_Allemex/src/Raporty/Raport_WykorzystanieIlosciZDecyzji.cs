@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using Allemex.Funkcje;
 using Allemex.Odpady;
-using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;

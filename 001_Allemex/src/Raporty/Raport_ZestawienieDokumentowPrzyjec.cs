@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.IO;
 using DevExpress.XtraEditors;
 using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
-using Allemex.Baza;
 
 namespace Allemex.Raporty
 {

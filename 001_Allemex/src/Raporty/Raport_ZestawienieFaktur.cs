@@ -4,11 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraGrid.Localization;
-using Allemex.Baza;
 
 namespace Allemex.Raporty
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using DevExpress.BarCodes;
 using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;

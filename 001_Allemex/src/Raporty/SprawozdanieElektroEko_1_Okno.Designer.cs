@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System;
 using System.ComponentModel;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 

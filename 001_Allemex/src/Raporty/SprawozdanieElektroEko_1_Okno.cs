@@ -1,9 +1,7 @@
-using DevExpress.Data.ChartDataSources;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Linq;
 
 namespace Allemex.Raporty

@@ -1,11 +1,7 @@
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.UI;
-using ElzabSoft;
-using SkladnikiBazodanowe;
 using System.ComponentModel;
-using static SkladnikiBazodanowe.BazaWOProgram;
 using DevExpress.Utils;
-using DevExpress.Data.Mask;
 
 
 namespace Allemex.Wydruki

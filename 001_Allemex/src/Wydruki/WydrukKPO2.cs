@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Layout;
 #endregion
 
 namespace Allemex.Wydruki

@@ -3,15 +3,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using StacjaDanych;
 using DevExpress.XtraEditors;
-using SystemSyleDanych;
-using SystemBazDanych;
-using ZPSystem;
-using ElzabSoft;
-using Uprawnienia;
-using Autoryzacja;
-using Operacje;
 
 namespace Allemex.Wydruki
 {

@@ -4,16 +4,9 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo;
-using Allemex.Omega.XPO;
 using Allemex.Magazyn;
 using Allemex.Kasa;
-using Allemex.Handel;
-using Allemex.Bank;
-using Allemex.Bzowe;
-using Allemex.Satino;
-using Allemex.Satino.XPO;
 using System.Data.SqlClient;
-using Allemex.Wydruki.Analizy;
 
 namespace Allemex.Wydruki
 {

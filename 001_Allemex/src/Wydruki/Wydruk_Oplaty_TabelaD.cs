@@ -1,11 +1,6 @@
 namespace Allemex.Wydruki {
     using System.ComponentModel;
-    using Allemex.BLL;
-    using Allemex.Data;
-    using Allemex.Data.Drukowanie;
-    using Allemex.Obsluga;
     using DevExpress.XtraReports.UI;
-    using StarDP8340;
 
     public partial class Wydruk_Oplaty_TabelaD : XtraReport {
         /// <summary>

@@ -6,7 +6,6 @@ using Printing = DevExpress.Printing;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraTreeList.Data;
 
 namespace Allemex.Wydruki {
     public partial class Wydruk_Oplaty_Tabela_C : DevExpress.XtraReports.UI.XtraReport {

@@ -1,4 +1,3 @@
-using DevExpress.XtraExport.Helpers;
 using DevExpress.XtraPrinting.Native.BarCode;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraReports.UI;
