@@ -290,5 +290,29 @@ namespace Allemex.Tests
             using (var inna = new UnitOfWork(warstwa))
                 Assert.Equal("Jan Kowalski", new XPCollection<Uzytkownik>(inna).Single(u => u.Nazwa == "jan").PelnaNazwa);
         }
+
+        [Fact]
+        public void SectionListGivesTheKeyOfTheFocusedSectionAndPicksItOnOk()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("slowniki", "dzialy_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            UiTest.OnSta(() =>
+            {
+                using (var sesja = new UnitOfWork(warstwa))
+                using (var lista = new Allemex.Dodatki.Slowniki.GUI.Slownik_Dzial_Lista())
+                {
+                    var dzial = new Allemex.Dodatki.Slowniki.Model.Slownik_Dzial(sesja) { Nazwa = "Demontaz" };
+                    sesja.CommitChanges();
+                    UiTest.Field<XPCollection>(lista, "Dane").Session = sesja;
+                    lista.Show();
+                    Application.DoEvents();
+                    var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    UiTest.Field<XPCollection>(lista, "Dane").Reload();
+                    widok.FocusedRowHandle = 0;
+                    Assert.Equal(dzial.Oid, Allemex.Dodatki.Slowniki.GUI.GridControl.GetFocusedRowPrimaryKey(widok));
+                    ((Button)lista.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                    Assert.Same(dzial, lista.xModel);
+                }
+            });
+        }
     }
 }

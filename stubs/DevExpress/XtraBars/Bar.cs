@@ -31,7 +31,8 @@ namespace DevExpress.XtraBars
         public BarOptions OptionsBar { get; } = new BarOptions();
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; set; }
-        public BarDockControl DockControl => Strip?.Parent as BarDockControl;
+        private BarDockControl dockControl;
+        public BarDockControl DockControl { get => dockControl ?? Strip?.Parent as BarDockControl; set => dockControl = value; }
         public bool IsMainMenu => manager != null && manager.MainMenu == this;
         public bool Visible { get => visible; set { if (visible == value) return; visible = value; manager?.RequestRebuild(); } }
         /// <summary>The WinForms strip that shows this bar now (a menu strip, tool strip or status strip).</summary>
