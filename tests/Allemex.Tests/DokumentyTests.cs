@@ -79,5 +79,17 @@ namespace Allemex.Tests
             }
             finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
         }
+
+        [Fact]
+        public void DprApplicationTotalsItsLinesInKilogramsAndTonnes()
+        {
+            var sesja = new DevExpress.Xpo.Session();
+            var wniosek = new Allemex.Dokumenty.WniosekDPR(sesja);
+            wniosek.Pozycje.Add(new Allemex.Dokumenty.WniosekDPR_Pozycja(sesja) { IloscOdpadu = 12000m, MasaWnioskowana = 1m });
+            wniosek.Pozycje.Add(new Allemex.Dokumenty.WniosekDPR_Pozycja(sesja) { IloscOdpadu = 345.5m });
+            wniosek.Przelicz();
+            Assert.Equal(12345.5m, wniosek.IloscOdpadow_kg);
+            Assert.Equal(12.3455m, wniosek.IloscOdpadow_Mg);
+        }
     }
 }

@@ -1,4 +1,3 @@
-using Allemex.Base;
 using DevExpress.Xpo;
 using DevExpress.XtraMap;
 using DevExpress.XtraReports.UI;

@@ -81,7 +81,7 @@ namespace Allemex.Dokumenty
             {
                 // Sums Ilosc, not MasaDoDPR, so an edited "mass for DPR" does not change the
                 // totals.
-                dKG += Poz.Ilosc;
+                dKG += Poz.IloscOdpadu;
             }
 
             // Tonnes are kilograms divided by 1000, with no rounding: 12 345.5 kg gives 12.3455

@@ -4,21 +4,15 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
-using Allemex.Magazyny;
 using Allemex.Kontrahenci;
 using Allemex.Ustawienia;
 using Allemex.Odpady;
 using Allemex.Odpady.Akcyza;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo.DB;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Tile;
 using Allemex.Wydruki.ViewModels;
 using Allemex.Odpady.Faktury.Wydruki;
-using Allemex.Odpady.Faktury.Eksport_FA_VAT7;
-using Allemex.Odpady.Faktury.Eksport_MPP_v4;
 
 namespace Allemex.Faktury
 {

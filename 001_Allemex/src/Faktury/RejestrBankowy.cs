@@ -2,7 +2,6 @@ using System;
 using DevExpress.Xpo;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using DevExpress.Utils.Internal;
 
 namespace Allemex.Faktury
 {

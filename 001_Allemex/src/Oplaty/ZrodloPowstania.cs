@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using DevExpress.Spreadsheet.Commands;
-using DevExpress.Spreadsheet.Implementation;
 using Allemex.Oplaty;
 
 namespace Allemex.Oplaty

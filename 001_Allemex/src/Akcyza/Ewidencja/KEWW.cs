@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using EwTransfer;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
@@ -18,7 +17,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
-using Allemex.Drukarki;
 
 namespace Allemex.Akcyza.Ewidencja
 {
