@@ -57,5 +57,39 @@ namespace Allemex.Tests
                 }
             });
         }
+        [Fact]
+        public void ModuleSwitchesAndTheOperatorsLocksHideTheirMenus()
+        {
+            var uzytkownik = new Allemex.Dodatki.Uzytkownik(new Session(XpoDefault.GetDataLayer(
+                Allemex.Dodatki.Narzedzia.GenerujCiagPolaczenia_MSSQL("(local)", "", "", "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema)));
+            uzytkownik.Save();
+            bool stacja = Allemex.Dodatki.Moduly.StacjaDemontazu;
+            try
+            {
+                OnSta(() =>
+                {
+                    Allemex.Dodatki.Moduly.StacjaDemontazu = true;
+                    using (var okno = new StacjaDemontazu.OknoGlowne())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var menu = All(okno).OfType<MenuStrip>().Single();
+                        Assert.True(menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Słowniki").Visible);
+                        Assert.True(Field<DevExpress.XtraNavBar.NavBarGroup>(okno, "GrupaEwidencjaPojazdow").Visible);
+
+                        Allemex.Dodatki.Moduly.StacjaDemontazu = false;
+                        Allemex.Dodatki.Moduly.IdOperatora = uzytkownik.Id;
+                        okno.WeryfikujUprawnienia();
+                        Assert.False(menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Słowniki").Visible);
+                        Assert.False(Field<DevExpress.XtraNavBar.NavBarGroup>(okno, "GrupaEwidencjaPojazdow").Visible);
+                    }
+                });
+            }
+            finally
+            {
+                Allemex.Dodatki.Moduly.StacjaDemontazu = stacja;
+                Allemex.Dodatki.Moduly.IdOperatora = -1;
+            }
+        }
     }
 }

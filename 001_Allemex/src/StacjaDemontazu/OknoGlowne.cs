@@ -396,6 +396,20 @@ namespace StacjaDemontazu
         //--------------------------------------------
         public void Zaloguj()
         {
+            // The user list is the picker: the chosen user becomes the program's operator, and
+            // without one the program ends.
+            using (Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista Okno = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista())
+            {
+                if (Okno.ShowDialog(this) != DialogResult.OK || Okno.WybranyUzytkownik == null)
+                {
+                    Close();
+                    return;
+                }
+                Allemex.Dodatki.Moduly.IdOperatora = Okno.WybranyUzytkownik.Id;
+                Allemex.Dodatki.Moduly.NazwaUzytkownika = Okno.WybranyUzytkownik.Nazwa;
+                Allemex.Dodatki.Moduly.TypOperatora = Okno.WybranyUzytkownik.Typ;
+            }
+            PokazDanePolaczenia();
         }
 
         //--------------------------------------------
@@ -529,6 +543,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaPojazdow_PDP_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.ListaPDP_Okno());
         }
         //--
         private void GrupaEwidencjaOdpadow_WidokMagazynuOdpadow_Ceny_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -561,6 +576,7 @@ namespace StacjaDemontazu
         //--
         private void PrzyciskDemontazPojazdow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.ListaPDP_Okno());
         }
         //--
         private void PrzyciskEmail_ItemClick(object sender, ItemClickEventArgs e)
@@ -606,6 +622,7 @@ namespace StacjaDemontazu
         //--
         private void MenuPomoc_Informacje_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new StacjaDemontazu.OknoInformacje());
         }
         //--
         private void Ustawienia_KasaBank_Kasa_ItemClick(object sender, ItemClickEventArgs e)
@@ -666,6 +683,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_KatalogOdpadow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.KatalogOdpadow_Okno());
         }
         //--
         private void MenuSlowniki_OddzialyFirmy_ItemClick(object sender, ItemClickEventArgs e)
@@ -727,15 +745,18 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Operatorzy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista());
         }
 
         //--
         private void GrupaCzesci_ZlomowanieCzesci_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.DemontazPojazdow.ZlomowanieCzesci_Lista());
         }
         //--
         private void MenuSlowniki_DecyzjeOdpadowe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaDecyzjiOkno());
         }
 
         //--
@@ -1015,6 +1036,7 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_WezwaniaDoZaplaty_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.WezwanieDoZaplaty_Lista());
         }
 
         //--
@@ -1073,6 +1095,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_SzabloWiadomosci_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Szablon_Wiadomosci_Lista());
         }
 
         //--
@@ -1233,6 +1256,7 @@ namespace StacjaDemontazu
         //--
         private void MenuOdpady_Przycisk_BDO_KPO_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKPO());
         }
         //--
         private void GrupaSkroty_StrefaKlienta_LinkClicked(object sender, NavBarLinkEventArgs e)
