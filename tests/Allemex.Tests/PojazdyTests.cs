@@ -37,6 +37,22 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AuctionAccountIsSavedWithItsPostSaleConditionsAndFoundByLogin()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema)))
+            {
+                var warunki = new Allemex.Allegro.WarunkiPoSprzedazy(uow) { Nazwa = "Zwroty 14 dni" };
+                new Allemex.Allegro.KontoAllegro(uow) { Login = "stacja", Domyslne = true, WarunkiPoSprzedazy = warunki };
+                uow.CommitChanges();
+            }
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var konto = sesja.FindObject<Allemex.Allegro.KontoAllegro>(new DevExpress.Data.Filtering.BinaryOperator("Login", "stacja"));
+            Assert.True(konto.Domyslne);
+            Assert.Equal("Zwroty 14 dni", konto.WarunkiPoSprzedazy.ToString());
+        }
+
+        [Fact]
         public void PushPercentReadsAFractionAsPercentAndRefusesNullForANonNullable()
         {
             var conv = new GcmSharp.Serialization.PercentJsonConverter();
