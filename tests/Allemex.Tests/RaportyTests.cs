@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Raporty;
+using Allemex.Wydruki;
+using DevExpress.XtraReports.UI;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Reports, printouts and charts (Raporty, Wydruki, Wykresy): the cash receipt and payment
+    /// printouts with the values their callers put in, and the report windows the main window lists.
+    /// </summary>
+    [Collection("Reports UI")]
+    public class RaportyTests
+    {
+        [Fact]
+        public void CashReceiptOfTypeZeroPrintsOneCopyAtTheTopWithTheValues()
+        {
+            OnSta(() =>
+            {
+                var kp = new WydrukKP { TypWydruku = 0 };
+                kp.InicjujWydruk();
+                kp.Numer = "KP/1/2026";
+                kp.Kwota = "125,50";
+                Assert.False(kp.Tabela_KP_1.Visible);
+                Assert.False(kp.PodzialStrony.Visible);
+                Assert.True(kp.Tabela_KP_2.Visible);
+                Assert.Equal(0, kp.Tabela_KP_2.Top);
+                Assert.Equal("KP/1/2026", Field<XRTableCell>(kp, "kp_2_numer").Text);
+                Assert.Equal("125,50", Field<XRTableCell>(kp, "kp_1_kwota").Text);
+            });
+        }
+
+        [Fact]
+        public void CashPaymentOfAnotherTypeKeepsTheFirstCopyAndTheCutLine()
+        {
+            OnSta(() =>
+            {
+                var kw = new WydrukKW { TypWydruku = 1 };
+                kw.InicjujWydruk();
+                kw.Odebral = "Jan Kowalski";
+                Assert.True(kw.Tabela_KP_1.Visible);
+                Assert.False(kw.Tabela_KP_2.Visible);
+                Assert.True(kw.PodzialStrony.Visible);
+                Assert.Equal(0, kw.Tabela_KP_1.Top);
+                Assert.Equal("Jan Kowalski", Field<XRTableCell>(kw, "kp_1_odebral").Text);
+            });
+        }
+
+        [Fact]
+        public void ReportWindowsOfTheTreeOpenWithTheirControls()
+        {
+            OnSta(() =>
+            {
+                foreach (var typ in new[] { typeof(Raport_PZT_Sprzedaz_Okno), typeof(Raport_PZ_KPO), typeof(Raport_RWOdpady_Pozycje) })
+                {
+                    Assert.NotNull(typ.GetConstructor(Type.EmptyTypes));
+                    using (var okno = (Form)Activator.CreateInstance(typ))
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Assert.Contains(All(okno), c => c is DevExpress.XtraGrid.GridControl);
+                    }
+                }
+            });
+        }
+    }
+}
