@@ -314,5 +314,20 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void PrintoutStoreWindowListsTheDocumentTypes()
+        {
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.MagazynWydrukow_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var typ = UiTest.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(okno, "Typ");
+                    Assert.Equal(Enum.GetValues(typeof(Allemex.Dodatki.TypDokumentu)).Length, typ.Properties.Items.Count);
+                }
+            });
+        }
     }
 }

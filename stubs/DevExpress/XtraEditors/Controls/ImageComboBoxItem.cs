@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem GetItem(object value) { foreach (ImageComboBoxItem i in this) if (Equals(i.Value, value)) return i; return null; }
         // Adds one item per enum member: its name shown, the member as the value.
         public void AddEnum(Type enumType) { BeginUpdate(); foreach (var v in Enum.GetValues(enumType)) Add(new ImageComboBoxItem(Enum.GetName(enumType, v), v)); EndUpdate(); }
+        public void AddEnum<TEnum>() { AddEnum(typeof(TEnum)); }
     }
 }
