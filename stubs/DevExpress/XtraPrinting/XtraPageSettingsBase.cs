@@ -9,8 +9,8 @@ namespace DevExpress.XtraPrinting
         internal XtraPageSettingsBase(PrintingSystemBase owner) { this.owner = owner; }
         private bool landscape;
         private DevExpress.Drawing.Printing.DXPaperKind paperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
-        public bool Landscape { get { return landscape; } set { landscape = value; owner?.RaiseAfterChange("PageSettingsChanged"); } }
-        public DevExpress.Drawing.Printing.DXPaperKind PaperKind { get { return paperKind; } set { paperKind = value; owner?.RaiseAfterChange("PageSettingsChanged"); } }
+        public bool Landscape { get { return landscape; } set { if (landscape == value) return; landscape = value; owner?.RaiseAfterChange("PageSettingsChanged"); } }
+        public DevExpress.Drawing.Printing.DXPaperKind PaperKind { get { return paperKind; } set { if (paperKind == value) return; paperKind = value; owner?.RaiseAfterChange("PageSettingsChanged"); } }
         public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
         public Margins MinMargins { get; set; } = new Margins(0, 0, 0, 0);
         public int LeftMargin { get { return Margins.Left; } set { Margins.Left = value; } }
