@@ -4,6 +4,7 @@ using Allemex.Oplaty;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -35,6 +36,26 @@ namespace Allemex.Tests
                 Assert.Throws<InvalidOperationException>(() => GazyPyly_Stawka.Znajdz(new Session(XpoDefault.Session.DataLayer), "koks", 2022));
             }
             finally { XpoDefault.Session = before; }
+        }
+
+        [Fact]
+        public void VehicleWindowSavesTheEditedVehicleUnderItsId()
+        {
+            var warstwa = NewLayer();
+            OnSta(() =>
+            {
+                var pojazd = new Pojazd(new Session(warstwa)) { Nazwa = "Stary" };
+                pojazd.Save();
+                using (var okno = new Pojazd_Okno { Dokument = pojazd })
+                {
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal("Stary", Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text);
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text = "Ciężarówka";
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                }
+                Assert.Equal("Ciężarówka", new Session(warstwa).GetObjectByKey<Pojazd>(pojazd.Id).Nazwa);
+            });
         }
     }
 }

@@ -475,7 +475,7 @@ namespace Allemex.Magazyn
 
             ((Allemex.Odpady.xRWOdpady_ViewModel)xModel).RWOdpady_Pozycje_ViewModel.ReadOnly = true;
 
-            Raport = new xRWOdpady(Sesja);
+            Raport = new Wydruki.WydrukOperacjeRWOdpady();
             Zbior.Tables.Add(null, "KopiaRWOdpady");
             Zbior.Tables[0].Columns.Add("Numer");
             Zbior.Tables[0].Columns.Add("DataWystawienia");

@@ -33,7 +33,7 @@ namespace Allemex.Oplaty
         /// </summary>
         [Persistent("OID")]
         [Key(true)]
-        public int OId
+        public int Id
         {
             get { return fOId; }
             set { SetPropertyValue("OID", ref fOId, value); }

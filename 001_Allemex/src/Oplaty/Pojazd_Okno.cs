@@ -1,0 +1,78 @@
+using System;
+using DevExpress.XtraEditors;
+
+namespace Allemex.Oplaty
+{
+    /// <summary>
+    /// Dialog for one vehicle, opened from the fuel-entry window's add-vehicle link. The caller sets
+    /// Dokument before ShowDialog; OK writes the edited name, registration and comment back and saves.
+    /// </summary>
+    public class Pojazd_Okno : XtraForm
+    {
+        private Pojazd uwj;
+        private TextEdit Nazwa;
+        private TextEdit NumerRejestracyjny;
+        private MemoEdit Komentarz;
+        private SimpleButton Przycisk_OK;
+        private SimpleButton Przycisk_Anuluj;
+
+        public Pojazd_Okno()
+        {
+            InitializeComponent();
+        }
+        public Pojazd Dokument
+        {
+            get { return uwj; }
+            set { uwj = value; }
+        }
+        private void Pojazd_Okno_Load(object sender, EventArgs e)
+        {
+            Nazwa.Text = uwj.Nazwa;
+            NumerRejestracyjny.Text = uwj.NumerRejestracyjny;
+            Komentarz.Text = uwj.Komentarz;
+        }
+        private void Przycisk_OK_Click(object sender, EventArgs e)
+        {
+            // A vehicle without a name can't be told apart in the picker.
+            if (string.IsNullOrWhiteSpace(Nazwa.Text))
+            {
+                XtraMessageBox.Show("Podaj nazwę pojazdu!", "Uwaga", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                return;
+            }
+            uwj.Nazwa = Nazwa.Text;
+            uwj.NumerRejestracyjny = NumerRejestracyjny.Text;
+            uwj.Komentarz = Komentarz.Text;
+            uwj.Save();
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Close();
+        }
+        private void InitializeComponent()
+        {
+            this.Nazwa = new TextEdit();
+            this.NumerRejestracyjny = new TextEdit();
+            this.Komentarz = new MemoEdit();
+            this.Przycisk_OK = new SimpleButton();
+            this.Przycisk_Anuluj = new SimpleButton();
+            this.Nazwa.Name = "Nazwa";
+            this.Nazwa.SetBounds(12, 12, 300, 20);
+            this.NumerRejestracyjny.Name = "NumerRejestracyjny";
+            this.NumerRejestracyjny.SetBounds(12, 40, 300, 20);
+            this.Komentarz.Name = "Komentarz";
+            this.Komentarz.SetBounds(12, 68, 300, 60);
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_OK.SetBounds(156, 136, 75, 23);
+            this.Przycisk_OK.Click += new EventHandler(this.Przycisk_OK_Click);
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Przycisk_Anuluj.SetBounds(237, 136, 75, 23);
+            this.ClientSize = new System.Drawing.Size(324, 170);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Nazwa, this.NumerRejestracyjny, this.Komentarz, this.Przycisk_OK, this.Przycisk_Anuluj });
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.Name = "Pojazd_Okno";
+            this.Text = "Pojazd";
+            this.Load += new EventHandler(this.Pojazd_Okno_Load);
+        }
+    }
+}
