@@ -57,5 +57,16 @@ namespace Allemex.Tests
                 Assert.Equal("Ciężarówka", new Session(warstwa).GetObjectByKey<Pojazd>(pojazd.Id).Nazwa);
             });
         }
+
+        [Fact]
+        public void BoilerFuelIsSummedInsideTheRangeAndAnOpenBoundTakesTheWholeEpoch()
+        {
+            var sesja = new Session();
+            var kociol = new Kociol_5MW(sesja);
+            kociol.Spalanie.Add(new Kociol_5MW_Spalanie(sesja) { Data = new DateTime(2023, 1, 10), Ilosc = 4m });
+            kociol.Spalanie.Add(new Kociol_5MW_Spalanie(sesja) { Data = new DateTime(2023, 3, 5), Ilosc = 6m });
+            Assert.Equal(4m, kociol.ObliczIloscPaliwa(new DateTime(2023, 1, 1), new DateTime(2023, 1, 31)));
+            Assert.Equal(10m, kociol.ObliczIloscPaliwa(DateTime.MinValue, DateTime.MaxValue));
+        }
     }
 }
