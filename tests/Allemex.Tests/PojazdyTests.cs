@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Allemex.DemontazPojazdow;
@@ -50,6 +51,42 @@ namespace Allemex.Tests
             var konto = sesja.FindObject<Allemex.Allegro.KontoAllegro>(new DevExpress.Data.Filtering.BinaryOperator("Login", "stacja"));
             Assert.True(konto.Domyslne);
             Assert.Equal("Zwroty 14 dni", konto.WarunkiPoSprzedazy.ToString());
+        }
+
+        [Fact]
+        public void WasteToPartSwapKeepsTheNameWhenTheChooserIsCancelledAndTakesTheChosenProduct()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            new Allemex.Odpady.Towar(DevExpress.Xpo.XpoDefault.Session).Save();
+            OnSta(() =>
+            {
+                bool zatwierdz = false;
+                EventHandler wybierz = (s, e) =>
+                {
+                    var w = Application.OpenForms.Cast<Form>().OfType<OknoPDP_Towar_EdycjaBOM>().FirstOrDefault();
+                    if (w == null || !w.Visible) return;
+                    Assert.Equal(1, Field<GridView>(w, "WidokListy").RowCount);
+                    Field<GridView>(w, "WidokListy").FocusedRowHandle = 0;
+                    if (zatwierdz) Field<DevExpress.XtraEditors.SimpleButton>(w, "PrzyciskOK").PerformClick(); else w.Close();
+                };
+                Application.Idle += wybierz;
+                using (var okno = new OknoPDP_ZamianaOdpadu_Czesci())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var przycisk = Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Towar_Wybierz");
+                    Assert.Contains(przycisk, All(okno));
+                    okno.NazwaTowaru.Text = "Stara";
+                    przycisk.PerformClick();
+                    Assert.Equal("Stara", okno.NazwaTowaru.Text);
+                    zatwierdz = true;
+                    przycisk.PerformClick();
+                    Assert.NotEqual("Stara", okno.NazwaTowaru.Text);
+                    okno.Close();
+                }
+                Application.Idle -= wybierz;
+            });
         }
 
         [Fact]

@@ -42,7 +42,7 @@ namespace DevExpress.XtraLayout
         public LayoutMode LayoutMode { get; set; }
         public LayoutType DefaultLayoutType { get; set; }
         public bool EnableOverrideDefaultSpacing { get; set; }
-        public bool EnableOverrideIndents { get; set; }
+        public DefaultBoolean EnableOverrideIndents { get; set; }
         public bool FillGaps { get; set; }
         public GroupStyle GroupStyle { get; set; }
         public DevExpress.Utils.Controls.ExpandButtonMode ExpandButtonMode { get; set; }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; Changed(); } }
         BorderStyles borderStyle;
         public string NullText { get; set; } = "";
-        public string AccessibleRole { get; set; }
+        public AccessibleRole AccessibleRole { get; set; }
         public bool AllowMouseWheel { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; }
         public AppearanceObject PaintAppearance => Appearance;
