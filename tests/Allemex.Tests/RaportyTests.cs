@@ -51,6 +51,23 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WasteProcessingPrintoutDocumentHoldsTheValuesPutIn()
+        {
+            OnSta(() =>
+            {
+                var ppo = new WydrukPPO();
+                ppo.Numer.Text = "PPO/3/2026";
+                ppo.MasaOdpadow.Text = "1 250,000";
+                ppo.Pieczatka.Text = "Stacja Demontażu";
+                ppo.CreateDocument();
+                var texts = ppo.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.Contains("PPO/3/2026", texts);
+                Assert.Contains("1 250,000", texts);
+                Assert.Contains("Stacja Demontażu", texts);
+            });
+        }
+
+        [Fact]
         public void ReportWindowsOfTheTreeOpenWithTheirControls()
         {
             OnSta(() =>
