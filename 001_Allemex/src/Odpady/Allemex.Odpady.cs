@@ -164,7 +164,7 @@ namespace Allemex.Odpady {
         
         private string fOddzial_UUID;
         
-        private Allemex.Dodatki.Slowniki.Model.Slownik_Dzial_Proces fDzialProces;
+        private Allemex.Dodatki.Slowniki.Model.Slownik_Dzial fDzialProces;
         
         private decimal fKosztPracyUrzadzen;
         
@@ -1234,7 +1234,7 @@ namespace Allemex.Odpady {
         }
         
         [DisplayName("Proces")]
-        public Allemex.Dodatki.Slowniki.Model.Slownik_Dzial_Proces DzialProces {
+        public Allemex.Dodatki.Slowniki.Model.Slownik_Dzial DzialProces {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 return this.fDzialProces;
