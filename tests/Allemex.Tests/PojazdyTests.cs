@@ -90,6 +90,40 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void DismantlingServiceClientReadsTheVehicleCountAndCatalogueFromTheAddressItIsGiven()
+        {
+            var port = new System.Random().Next(20000, 60000);
+            var serwer = new System.Net.HttpListener();
+            serwer.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            serwer.Start();
+            var odpowiedzi = new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    var k = serwer.GetContext();
+                    var akcja = k.Request.Headers["SOAPAction"] ?? "";
+                    var tresc = akcja.Contains("IloscPojazdow")
+                        ? "<KatalogPojazdow_IloscPojazdowResponse xmlns=\"http://allemex.pl/\"><KatalogPojazdow_IloscPojazdowResult>42</KatalogPojazdow_IloscPojazdowResult></KatalogPojazdow_IloscPojazdowResponse>"
+                        : "<KatalogPojazdow_PobierzResponse xmlns=\"http://allemex.pl/\"><KatalogPojazdow_PobierzResult><Pojazd><Id>7</Id><Marka>Fiat</Marka><Model>Punto</Model><RokProdukcji>2004</RokProdukcji></Pojazd></KatalogPojazdow_PobierzResult></KatalogPojazdow_PobierzResponse>";
+                    var bajty = System.Text.Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + tresc + "</soap:Body></soap:Envelope>");
+                    k.Response.ContentType = "text/xml; charset=utf-8";
+                    k.Response.OutputStream.Write(bajty, 0, bajty.Length);
+                    k.Response.Close();
+                }
+            });
+            odpowiedzi.Start();
+            try
+            {
+                var klient = new Allemex.DemontazPojazdow.Uslugi.DemontazPojazdow { Url = "http://127.0.0.1:" + port + "/DemontazPojazdow.asmx" };
+                Assert.Equal(42L, klient.KatalogPojazdow_IloscPojazdow());
+                var katalog = klient.KatalogPojazdow_Pobierz("licencja");
+                Assert.Equal("Punto", Assert.Single(katalog).Model);
+                Assert.Equal(2004, katalog[0].RokProdukcji);
+            }
+            finally { odpowiedzi.Join(5000); serwer.Stop(); }
+        }
+
+        [Fact]
         public void PushPercentReadsAFractionAsPercentAndRefusesNullForANonNullable()
         {
             var conv = new GcmSharp.Serialization.PercentJsonConverter();
