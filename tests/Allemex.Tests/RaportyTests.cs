@@ -72,7 +72,7 @@ namespace Allemex.Tests
         {
             OnSta(() =>
             {
-                foreach (var typ in new[] { typeof(Raport_PZT_Sprzedaz_Okno), typeof(Raport_PZ_KPO), typeof(Raport_RWOdpady_Pozycje) })
+                foreach (var typ in new[] { typeof(Raport_PZT_Sprzedaz_Okno), typeof(Raport_PZ_KPO), typeof(Raport_RWOdpady_Pozycje), typeof(Raport_DuplikatyKPO) })
                 {
                     Assert.NotNull(typ.GetConstructor(Type.EmptyTypes));
                     using (var okno = (Form)Activator.CreateInstance(typ))
@@ -81,6 +81,22 @@ namespace Allemex.Tests
                         Application.DoEvents();
                         Assert.Contains(All(okno), c => c is DevExpress.XtraGrid.GridControl);
                     }
+                }
+            });
+        }
+
+        [Fact]
+        public void VehicleReceiptsMapOpensAndRefreshesWithItsDates()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new PrzyjeciaPojazdow_Mapa())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Contains(All(okno), c => c is DevExpress.XtraMap.MapControl);
+                    var odswiez = Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez");
+                    odswiez.PerformClick();
                 }
             });
         }

@@ -39,6 +39,99 @@ namespace Allemex.Raporty
             InitializeComponent();
         }
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPView(this.components);
+            this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPrzejmujacy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPrzekazujacy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIlosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMasaOdpadow = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMasaSprzetu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOddzial = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.bar1.BarName = "bar1";
+            this.barButtonItem1.Name = "barButtonItem1";
+            this.barButtonItem1.Caption = "Odśwież";
+            this.PaskiNarzedzi.Items.Add(this.barButtonItem1);
+            this.bar1.AddItem(this.barButtonItem1);
+            this.MenuEksportuj.Name = "MenuEksportuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.MenuDrukuj.Name = "MenuDrukuj";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
+            this.bar1.AddItem(this.MenuDrukuj);
+            this.Lista.Name = "Lista";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.GridControl = this.Lista;
+            this.colNumer.Name = "colNumer";
+            this.colNumer.FieldName = "Numer";
+            this.colNumer.Caption = "Numer";
+            this.colNumer.Visible = true;
+            this.WidokListy.Columns.Add(this.colNumer);
+            this.colKodOdpadu.Name = "colKodOdpadu";
+            this.colKodOdpadu.FieldName = "KodOdpadu";
+            this.colKodOdpadu.Caption = "KodOdpadu";
+            this.colKodOdpadu.Visible = true;
+            this.WidokListy.Columns.Add(this.colKodOdpadu);
+            this.colPrzejmujacy.Name = "colPrzejmujacy";
+            this.colPrzejmujacy.FieldName = "Przejmujacy";
+            this.colPrzejmujacy.Caption = "Przejmujacy";
+            this.colPrzejmujacy.Visible = true;
+            this.WidokListy.Columns.Add(this.colPrzejmujacy);
+            this.colDataWystawienia.Name = "colDataWystawienia";
+            this.colDataWystawienia.FieldName = "DataWystawienia";
+            this.colDataWystawienia.Caption = "DataWystawienia";
+            this.colDataWystawienia.Visible = true;
+            this.WidokListy.Columns.Add(this.colDataWystawienia);
+            this.colPrzekazujacy.Name = "colPrzekazujacy";
+            this.colPrzekazujacy.FieldName = "Przekazujacy";
+            this.colPrzekazujacy.Caption = "Przekazujacy";
+            this.colPrzekazujacy.Visible = true;
+            this.WidokListy.Columns.Add(this.colPrzekazujacy);
+            this.colIlosc.Name = "colIlosc";
+            this.colIlosc.FieldName = "Ilosc";
+            this.colIlosc.Caption = "Ilosc";
+            this.colIlosc.Visible = true;
+            this.WidokListy.Columns.Add(this.colIlosc);
+            this.colMasaOdpadow.Name = "colMasaOdpadow";
+            this.colMasaOdpadow.FieldName = "MasaOdpadow";
+            this.colMasaOdpadow.Caption = "MasaOdpadow";
+            this.colMasaOdpadow.Visible = true;
+            this.WidokListy.Columns.Add(this.colMasaOdpadow);
+            this.colMasaSprzetu.Name = "colMasaSprzetu";
+            this.colMasaSprzetu.FieldName = "MasaSprzetu";
+            this.colMasaSprzetu.Caption = "MasaSprzetu";
+            this.colMasaSprzetu.Visible = true;
+            this.WidokListy.Columns.Add(this.colMasaSprzetu);
+            this.colOddzial.Name = "colOddzial";
+            this.colOddzial.FieldName = "Oddzial";
+            this.colOddzial.Caption = "Oddzial";
+            this.colOddzial.Visible = true;
+            this.WidokListy.Columns.Add(this.colOddzial);
+            this.Controls.Add(this.Lista);
+            this.Name = "Raport_DuplikatyKPO";
+            this.Text = "Zdublowane numery KPO";
+            this.ResumeLayout(false);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
