@@ -1,5 +1,3 @@
-using DarDatabase;
-using DarUtils;
 using DevExpress.XtraEditors;
 using System;
 using System.Diagnostics;
