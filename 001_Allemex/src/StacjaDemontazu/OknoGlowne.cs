@@ -737,6 +737,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_StawkiVAT_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.StawkaVAT_Lista());
         }
         //--
         private void MenuPomoc_ListaZmian_ItemClick(object sender, ItemClickEventArgs e)
@@ -1101,6 +1102,7 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Wydruki_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.MagazynWydrukow_Okno());
         }
 
         //--
