@@ -9,6 +9,7 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraEditors;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -17,18 +18,6 @@ namespace Allemex.Tests
     /// </summary>
     public class CRMTests
     {
-        static void OnSta(Action body)
-        {
-            Exception error = null;
-            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
-            if (error != null) throw new Exception("UI thread failed", error);
-        }
-
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
         [Fact]
         public void ActivityEditorShowsTheContractorAndSavesTheActivity()
         {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -12,18 +13,6 @@ namespace Allemex.Tests
     /// </summary>
     public class DokumentyTests
     {
-        static void OnSta(Action body)
-        {
-            Exception error = null;
-            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
-            if (error != null) throw new Exception("UI thread failed", error);
-        }
-
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
         [Theory]
         [InlineData(typeof(Allemex.Dokumenty.UWNOkno), "cmbKontrahent")]
         [InlineData(typeof(Allemex.Dokumenty.GenerowanieFVATOkno_UWN), "okres_fakturowania")]

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 // Windows drawn on several threads at once crash Mono's text drawing (libgdiplus/pango is not
 // thread-safe), so the test classes of this assembly run one after another.
@@ -20,19 +21,6 @@ namespace Allemex.Tests
     /// </summary>
     public class EditorsTests
     {
-        private static void OnSta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the window did not finish");
-            if (error != null) throw new Exception("on the window's thread: " + error, error);
-        }
-
-        private static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-
         // What the user types lands in the editor's Windows Forms text box.
         private static void Type(BaseEdit edit, string text) => edit.Controls.OfType<TextBox>().Single().Text = text;
 

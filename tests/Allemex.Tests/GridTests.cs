@@ -7,6 +7,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -16,19 +17,6 @@ namespace Allemex.Tests
     /// </summary>
     public class GridTests
     {
-        private static void OnSta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the window did not finish");
-            if (error != null) throw new Exception("on the window's thread: " + error, error);
-        }
-
-        private static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
-
         private static DataGridView TableOf(GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
 
         [Fact]

@@ -8,6 +8,7 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraGrid;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -16,19 +17,7 @@ namespace Allemex.Tests
     /// </summary>
     public class KasaTests
     {
-        static void OnSta(Action body)
-        {
-            Exception error = null;
-            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
-            if (error != null) throw new Exception("UI thread failed", error);
-        }
-
         static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
         [Fact]
         public void CashReportListShowsTheReportsOfTheRegisters()
         {

@@ -10,6 +10,7 @@ using DevExpress.Xpo.DB;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -18,19 +19,7 @@ namespace Allemex.Tests
     /// </summary>
     public class KontrahenciTests
     {
-        static void OnSta(Action body)
-        {
-            Exception error = null;
-            var t = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "UI thread did not end");
-            if (error != null) throw new Exception("UI thread failed", error);
-        }
-
         static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
         /// <summary>Runs the body with the program's session on a fresh store.</summary>
         static void WithSession(Action<Session> body)
         {

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Allemex.Wydruki._2011;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -16,16 +17,6 @@ namespace Allemex.Tests
     [Collection("Reports UI")]
     public class ReportsTests
     {
-        private static void OnSta(Action action)
-        {
-            Exception error = null;
-            var thread = new Thread(() => { try { action(); } catch (Exception ex) { error = ex; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the report call did not return");
-            if (error != null) throw new Exception("failed on the UI thread", error);
-        }
-
         private static WydrukKPO2 FilledCard()
         {
             var card = new WydrukKPO2();

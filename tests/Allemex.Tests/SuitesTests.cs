@@ -10,6 +10,7 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.Printing.Native;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -18,16 +19,6 @@ namespace Allemex.Tests
     /// </summary>
     public class SuitesTests
     {
-        private static void OnSta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception ex) { error = ex; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the window did not finish");
-            if (error != null) throw new Exception("on the window's thread: " + error, error);
-        }
-
         [Fact]
         public void WeighingMeterWindowShowsItsEightDigitGauge()
         {
