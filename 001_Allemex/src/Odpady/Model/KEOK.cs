@@ -82,13 +82,13 @@ namespace Allemex.Odpady.Model
             using (UnitOfWork uow = new UnitOfWork())
             {
                 // wyliczenie sum przyjeto/odebrano
-                Raport_Odebrane = new XPCollection<KEOK_Odebrane>(uow, CriteriaOperator.Parse("[Dokument.Oid] = ? and [KodOdpadu.Oid] = ? and [Rok] = ?", this.Oid, this.KodOdpadu.Oid, this.Rok));
+                Raport_Odebrane = new XPCollection<KEOK_Odebrane>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
                 // All four queries use the same filter: this card's Oid, its waste code and its
                 // year. An entry linked to this card but carrying a different code or year is not
                 // counted.
-                Raport_Przyjecie = new XPCollection<KEOK_Przyjecie>(uow, CriteriaOperator.Parse("[Dokument.Oid] = ? and [KodOdpadu.Oid] = ? and [Rok] = ?", this.Oid, this.KodOdpadu.Oid, this.Rok));
-                Raport_Przekazanie = new XPCollection<KEOK_Przekazanie>(uow, CriteriaOperator.Parse("[Dokument.Oid] = ? and [KodOdpadu.Oid] = ? and [Rok] = ?", this.Oid, this.KodOdpadu.Oid, this.Rok));
-                Raport_Przetwarzanie = new XPCollection<KEOK_Przetwarzanie>(uow, CriteriaOperator.Parse("[Dokument.Oid] = ? and [KodOdpadu.Oid] = ? and [Rok] = ?", this.Oid, this.KodOdpadu.Oid, this.Rok));
+                Raport_Przyjecie = new XPCollection<KEOK_Przyjecie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
+                Raport_Przekazanie = new XPCollection<KEOK_Przekazanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
+                Raport_Przetwarzanie = new XPCollection<KEOK_Przetwarzanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
 
                 // Sum over an empty collection gives 0, so a card with no entries has a stock
                 // equal to its opening balance.
@@ -132,10 +132,10 @@ namespace Allemex.Odpady.Model
             using (UnitOfWork uow = new UnitOfWork())
             {
                 // wyliczenie sum przyjeto/odebrano
-                Raport_Odebrane = new XPCollection<KEOK_Odebrane>(uow, CriteriaOperator.Parse("[Dokument.Oid] = ? and [KodOdpadu.Oid] = ? and [Rok] = ? and [Data] <= ?", this.Oid, this.KodOdpadu.Oid, this.Rok, Data));
-                Raport_Przyjecie = new XPCollection<KEOK_Przyjecie>(uow, CriteriaOperator.Parse("[Dokument.Oid] = ? and [KodOdpadu.Oid] = ? and [Rok] = ? and [Data] <= ?", this.Oid, this.KodOdpadu.Oid, this.Rok, Data));
-                Raport_Przekazanie = new XPCollection<KEOK_Przekazanie>(uow, CriteriaOperator.Parse("[Dokument.Oid] = ? and [KodOdpadu.Oid] = ? and [Rok] = ? and [Data] <= ?", this.Oid, this.KodOdpadu.Oid, this.Rok, Data));
-                Raport_Przetwarzanie = new XPCollection<KEOK_Przetwarzanie>(uow, CriteriaOperator.Parse("[Dokument.Oid] = ? and [KodOdpadu.Oid] = ? and [Rok] = ? and [Data] <= ?", this.Oid, this.KodOdpadu.Oid, this.Rok, Data));
+                Raport_Odebrane = new XPCollection<KEOK_Odebrane>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ? and [Data] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
+                Raport_Przyjecie = new XPCollection<KEOK_Przyjecie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ? and [Data] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
+                Raport_Przekazanie = new XPCollection<KEOK_Przekazanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ? and [Data] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
+                Raport_Przetwarzanie = new XPCollection<KEOK_Przetwarzanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ? and [Data] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
 
                 _BDO_Razem_Odebrano =
                 Raport_Odebrane.Sum(p => p.MasaOdebrana);
