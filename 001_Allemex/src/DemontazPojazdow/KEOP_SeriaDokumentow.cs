@@ -63,9 +63,9 @@ public class KEOP_SeriaDokumentow : XPLiteObject
     {
         // Reads the counter before advancing it in memory; the increment lasts only if the series
         // object is saved together with the document.
-        int numer = xDokument.IDKEOPSerii.KolejnyNumer;
-        xDokument.Numer = string.Concat(xDokument.IDKEOPSerii.Seria, " ", numer.ToString("0000000"), " ", DateTime.Now.Month.ToString("00"), "/", DateTime.Now.Year.ToString());
-        xDokument.IDKEOPSerii.KolejnyNumer++;
+        int numer = xDokument.Seria.KolejnyNumer;
+        xDokument.Numer = string.Concat(xDokument.Seria.Seria, " ", numer.ToString("0000000"), " ", DateTime.Now.Month.ToString("00"), "/", DateTime.Now.Year.ToString());
+        xDokument.Seria.KolejnyNumer++;
     }
     
     public static XPCollection<KEOP_SeriaDokumentow> GenerujListe(Session Sesja)
