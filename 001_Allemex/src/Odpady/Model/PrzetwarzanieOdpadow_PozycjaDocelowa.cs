@@ -34,7 +34,7 @@ namespace Allemex.Odpady.Model {
 		/// Capped at 40 characters, enough for a textual GUID with or without braces.
 		/// </summary>
 		[Size(40)]
-		[DisplayName(@"UUID")]
+		[DevExpress.Xpo.DisplayName(@"UUID")]
 		public string UUID {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fUUID; }
@@ -47,7 +47,7 @@ namespace Allemex.Odpady.Model {
 		/// exactly, or XPO cannot pair the two ends and loading the document's lines fails.
 		/// </summary>
 		[Association(@"PrzetwarzanieOdpadow-PrzetwarzanieOdpadow_PozycjaDocelowa")]
-		[DisplayName(@"Dokument")]
+		[DevExpress.Xpo.DisplayName(@"Dokument")]
 		public PrzetwarzanieOdpadow Dokument {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fDokument; }
@@ -56,7 +56,7 @@ namespace Allemex.Odpady.Model {
 		}
 		string fKodTowaru;
 		[Size(255)]
-		[DisplayName(@"Kod towaru")]
+		[DevExpress.Xpo.DisplayName(@"Kod towaru")]
 		public string KodTowaru {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fKodTowaru; }
@@ -65,7 +65,7 @@ namespace Allemex.Odpady.Model {
 		}
 		string fNazwaTowaru;
 		[Size(255)]
-		[DisplayName(@"Nazwa towaru")]
+		[DevExpress.Xpo.DisplayName(@"Nazwa towaru")]
 		public string NazwaTowaru {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fNazwaTowaru; }
@@ -74,7 +74,7 @@ namespace Allemex.Odpady.Model {
 		}
 		string fGrupaTowaru;
 		[Size(255)]
-		[DisplayName(@"Grupa towaru")]
+		[DevExpress.Xpo.DisplayName(@"Grupa towaru")]
 		public string GrupaTowaru {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fGrupaTowaru; }
@@ -82,7 +82,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<string>(nameof(GrupaTowaru), ref fGrupaTowaru, value); }
 		}
 		string fKodOdpadu;
-		[DisplayName(@"Kod odpadu")]
+		[DevExpress.Xpo.DisplayName(@"Kod odpadu")]
 		[Size(255)]
 		public string KodOdpadu {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,7 +91,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<string>(nameof(KodOdpadu), ref fKodOdpadu, value); }
 		}
 		string fRodzajOdpadu;
-		[DisplayName(@"Rodzaj odpadu")]
+		[DevExpress.Xpo.DisplayName(@"Rodzaj odpadu")]
 		[Size(SizeAttribute.Unlimited)]
 		public string RodzajOdpadu {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -100,7 +100,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<string>(nameof(RodzajOdpadu), ref fRodzajOdpadu, value); }
 		}
 		decimal fCenaNetto;
-		[DisplayName(@"Cena netto")]
+		[DevExpress.Xpo.DisplayName(@"Cena netto")]
 		public decimal CenaNetto {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fCenaNetto; }
@@ -112,7 +112,7 @@ namespace Allemex.Odpady.Model {
 		/// the two are stored independently, so nothing here keeps them consistent.
 		/// </summary>
 		decimal fIlosc;
-		[DisplayName(@"Ilość")]
+		[DevExpress.Xpo.DisplayName(@"Ilość")]
 		public decimal Ilosc {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fIlosc; }
@@ -120,7 +120,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<decimal>(nameof(Ilosc), ref fIlosc, value); }
 		}
 		string fJednostka;
-		[DisplayName(@"JM")]
+		[DevExpress.Xpo.DisplayName(@"JM")]
 		[Size(20)]
 		public string Jednostka {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,7 +132,7 @@ namespace Allemex.Odpady.Model {
 		/// Stored, not computed; changing CenaNetto or Ilosc does not update this value.
 		/// </summary>
 		decimal fWartoscNetto;
-		[DisplayName(@"Wartość netto")]
+		[DevExpress.Xpo.DisplayName(@"Wartość netto")]
 		public decimal WartoscNetto {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fWartoscNetto; }
@@ -144,7 +144,7 @@ namespace Allemex.Odpady.Model {
 		/// that shares of a document add up to 100.
 		/// </summary>
 		decimal fUdzialProcentowy;
-		[DisplayName(@"Udział procentowy")]
+		[DevExpress.Xpo.DisplayName(@"Udział procentowy")]
 		public decimal UdzialProcentowy {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fUdzialProcentowy; }
@@ -152,7 +152,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<decimal>(nameof(UdzialProcentowy), ref fUdzialProcentowy, value); }
 		}
 		string fProces;
-		[DisplayName(@"Proces")]
+		[DevExpress.Xpo.DisplayName(@"Proces")]
 		[Size(255)]
 		public string Proces {
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -164,7 +164,7 @@ namespace Allemex.Odpady.Model {
 		/// Stored as a plain integer code with no range check in this class.
 		/// </summary>
 		int fTypPrzetwarzania;
-		[DisplayName(@"Metoda przetwarzania")]
+		[DevExpress.Xpo.DisplayName(@"Metoda przetwarzania")]
 		public int TypPrzetwarzania {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fTypPrzetwarzania; }
@@ -172,7 +172,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<int>(nameof(TypPrzetwarzania), ref fTypPrzetwarzania, value); }
 		}
 		xKEO fKEO;
-		[DisplayName(@"Karta ewidencji")]
+		[DevExpress.Xpo.DisplayName(@"Karta ewidencji")]
 		public xKEO KEO {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fKEO; }
@@ -195,7 +195,7 @@ namespace Allemex.Odpady.Model {
 		/// bounds or a combined total check.
 		/// </summary>
 		decimal fZawartosc_CU;
-		[DisplayName(@"Zawartość CU [%]")]
+		[DevExpress.Xpo.DisplayName(@"Zawartość CU [%]")]
 		public decimal Zawartosc_CU {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fZawartosc_CU; }
@@ -203,7 +203,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<decimal>(nameof(Zawartosc_CU), ref fZawartosc_CU, value); }
 		}
 		decimal fZawartosc_AL;
-		[DisplayName(@"Zawartość AL [%]")]
+		[DevExpress.Xpo.DisplayName(@"Zawartość AL [%]")]
 		public decimal Zawartosc_AL {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fZawartosc_AL; }
@@ -211,7 +211,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<decimal>(nameof(Zawartosc_AL), ref fZawartosc_AL, value); }
 		}
 		decimal fZawartosc_FE;
-		[DisplayName(@"Zawartość FE [%]")]
+		[DevExpress.Xpo.DisplayName(@"Zawartość FE [%]")]
 		public decimal Zawartosc_FE {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fZawartosc_FE; }
@@ -219,7 +219,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<decimal>(nameof(Zawartosc_FE), ref fZawartosc_FE, value); }
 		}
 		decimal fZawartosc_ZN;
-		[DisplayName(@"Zawartość ZN [%]")]
+		[DevExpress.Xpo.DisplayName(@"Zawartość ZN [%]")]
 		public decimal Zawartosc_ZN {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fZawartosc_ZN; }
@@ -227,7 +227,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<decimal>(nameof(Zawartosc_ZN), ref fZawartosc_ZN, value); }
 		}
 		decimal fZawartosc_PB;
-		[DisplayName(@"Zawartość PB [%]")]
+		[DevExpress.Xpo.DisplayName(@"Zawartość PB [%]")]
 		public decimal Zawartosc_PB {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fZawartosc_PB; }
@@ -235,7 +235,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<decimal>(nameof(Zawartosc_PB), ref fZawartosc_PB, value); }
 		}
 		decimal fZawartosc_SN;
-		[DisplayName(@"Zawartość SN [%]")]
+		[DevExpress.Xpo.DisplayName(@"Zawartość SN [%]")]
 		public decimal Zawartosc_SN {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fZawartosc_SN; }
@@ -244,7 +244,7 @@ namespace Allemex.Odpady.Model {
 		}
 		string fBDO_UUID;
 		[Size(40)]
-		[DisplayName(@"BDO_UUID")]
+		[DevExpress.Xpo.DisplayName(@"BDO_UUID")]
 		public string BDO_UUID {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fBDO_UUID; }
@@ -252,7 +252,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<string>(nameof(BDO_UUID), ref fBDO_UUID, value); }
 		}
 		Magazyn fMagazyn;
-		[DisplayName(@"Magazyn")]
+		[DevExpress.Xpo.DisplayName(@"Magazyn")]
 		public Magazyn Magazyn {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fMagazyn; }
@@ -264,7 +264,7 @@ namespace Allemex.Odpady.Model {
 		/// target lines and deleting it does not cascade here.
 		/// </summary>
 		PrzetwarzanieOdpadow_PozycjaZrodlowa fPozycjaZrodlowa;
-		[DisplayName(@"Pozycja źródłowa")]
+		[DevExpress.Xpo.DisplayName(@"Pozycja źródłowa")]
 		public PrzetwarzanieOdpadow_PozycjaZrodlowa PozycjaZrodlowa {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fPozycjaZrodlowa; }
@@ -272,7 +272,7 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<PrzetwarzanieOdpadow_PozycjaZrodlowa>(nameof(PozycjaZrodlowa), ref fPozycjaZrodlowa, value); }
 		}
 		decimal fIloscKg;
-		[DisplayName(@"Ilość [kg]")]
+		[DevExpress.Xpo.DisplayName(@"Ilość [kg]")]
 		public decimal IloscKg {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return fIloscKg; }
