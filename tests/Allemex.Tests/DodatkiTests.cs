@@ -329,5 +329,43 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void WasteReceiptStockCountsIssuesUpToTheDayAndGetsAnIdentifier()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("magazyn", "odpady_stan_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var sesja = new UnitOfWork(warstwa))
+            {
+                var przyjecie = new MagazynOdpady_Przyjecie(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "170405", Jednostka = "kg", IdMagazynu = 1, Masa = 500, CenaNetto = 2, DataPrzyjecia = new DateTime(2024, 3, 1) };
+                foreach (var (dzien, masa) in new[] { (3, 100m), (10, 50m) })
+                    new MagazynOdpady_Wydanie(sesja) { MagazynOdpady_Przyjecie = przyjecie, IdMagazynu = 1, WydanaMasa = masa, CenaNetto = 3, DataWydania = new DateTime(2024, 3, dzien) };
+                sesja.CommitChanges();
+
+                Assert.Equal(400, przyjecie.StanBiezacy(new DateTime(2024, 3, 5)));
+                Assert.Equal(350, MagazynOdpady_Przyjecie.SprawdzStan(sesja, "Złom stalowy", "170405", "kg", 1, new DateTime(2024, 3, 31)));
+                Assert.Equal(450, przyjecie.WartoscWydania);
+                Assert.All(przyjecie.Wydania, w => Assert.Equal(przyjecie.Id, w.IdPrzyjecia));
+                Assert.Equal("PO/" + DateTime.Today.Year + "/000001", przyjecie.IdentyfikatorZewnetrzny);
+            }
+        }
+
+        [Fact]
+        public void EquipmentStockIsReceiptsLessIssuesAndTheIssuesMakeTheRwList()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("magazyn", "sprzet_stan_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var sesja = new UnitOfWork(warstwa))
+            {
+                var przyjecie = new MagazynSprzet_Przyjecie(sesja) { NumerGrupy = "1", NumerRodzaju = "2", NazwaRodzaju = "Lodówki", Jednostka = "kg", IdMagazynu = 1, Masa = 80, CenaNetto = 1.5m, DataPrzyjecia = new DateTime(2024, 5, 2), TypDokumentu = 1 };
+                new MagazynSprzet_Wydanie(sesja) { MagazynSprzet_Przyjecie = przyjecie, IdMagazynu = 1, DokumentId = 7, TypDokumentu = 64, WydanaMasa = 30, CenaNetto = 2, DataWydania = new DateTime(2024, 5, 6) };
+                sesja.CommitChanges();
+
+                Assert.Equal(80, MagazynSprzet_Przyjecie.SprawdzStan(sesja, "", "1", "2", "", 1, new DateTime(2024, 5, 5)));
+                Assert.Equal(50, MagazynSprzet_Przyjecie.SprawdzStan(sesja, "", "1", "2", "", 1, new DateTime(2024, 5, 31)));
+                var rw = Assert.Single(MagazynSprzet_Przyjecie.ListaRW(sesja, 7, 64));
+                Assert.Equal("Lodówki", rw.NazwaSprzetu);
+                Assert.Equal(45, rw.WartoscPrzyjecia);
+                Assert.Equal(60, rw.WartoscWydania);
+            }
+        }
     }
 }

@@ -4,7 +4,6 @@ using System;
 
 using DevExpress.Data;
 
-using CDNBase;
 using DevExpress.Data.Filtering;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -312,7 +311,7 @@ namespace Allemex.Dodatki {
         public static void Popraw() {
             //dodane z powodu zmiany w procedurze wydania i przyjecia-> added= wydania, work= przyjecia
             foreach (MagazynOdpady_Wydanie wydanie in CDN.NOB.Session().Query<MagazynOdpady_Wydanie>()) {
-                wydanie.Popraw();
+                MagazynOdpady_Wydanie.Popraw();
             }
         }
 
@@ -320,7 +319,7 @@ namespace Allemex.Dodatki {
         public static void PoprawUUID() {
             //dodane z powodu zmiany w procedurze wydania i przyjecia-> added= wydania, work= przyjecia
             foreach (MagazynOdpady_Wydanie wydanie in CDN.NOB.Session().Query<MagazynOdpady_Wydanie>()) {
-                wydanie.Popraw();
+                MagazynOdpady_Wydanie.Popraw();
             }
         }
 
@@ -440,7 +439,7 @@ namespace Allemex.Dodatki {
             // Only rows with positive stock up to DataStanu are revalued, so assortments with no
             // stock are absent from the result.
             List<StanMagazynuOdpady_ViewModel> stan = Sesja.Query<StanMagazynuOdpady_ViewModel>()
-                .Where(p => p.Magazyn == IdMagazynu && p.Stan > 0 && p.Data.Date <= DataStanu.Date)
+                .Where(p => p.MagazynId == IdMagazynu && p.Stan > 0 && p.Data.Date <= DataStanu.Date)
                 .OrderBy(p => p.NazwaTowaru)
                 .ToList();
 
@@ -523,7 +522,7 @@ namespace Allemex.Dodatki {
         }
         public static List<StanMagazynuOdpady_ViewModel> StanMagazynu_BezCen(Session Sesja, int IdMagazynu, DateTime DataStanu) {
             List<StanMagazynuOdpady_ViewModel> stanMagazynuOdpadyVM = Sesja.Query<StanMagazynuOdpady_ViewModel>()
-                .Where(p => p.Stan > 0 && p.Magazyn == IdMagazynu && p.Data.Date <= DataStanu.Date)
+                .Where(p => p.Stan > 0 && p.MagazynId == IdMagazynu && p.Data.Date <= DataStanu.Date)
                 .OrderBy(p => p.Data)
                 .ThenBy(p => p.Stan)
                 .ToList();

@@ -182,6 +182,15 @@ namespace Allemex.Dodatki
             get { return fMagazynOdpady_Przyjecie; }
             set { SetPropertyValue(nameof(MagazynOdpady_Przyjecie), ref fMagazynOdpady_Przyjecie, value); }
         }
+        /// <summary>Date of the release (DataWydania under the name the receipt's stock uses).</summary>
+        [NonPersistent]
+        public DateTime Data { get => DataWydania; set => DataWydania = value; }
+        /// <summary>Value of the release: released mass times its net price.</summary>
+        [NonPersistent]
+        public decimal Wartosc => WydanaMasa * CenaNetto;
+        /// <summary>Id of the receipt the mass was released from; 0 when there is none.</summary>
+        [NonPersistent]
+        public int IdPrzyjecia => MagazynOdpady_Przyjecie?.Id ?? 0;
         /// <summary>
         /// Parameterless constructor, needed for creating the object outside a session.
         /// </summary>

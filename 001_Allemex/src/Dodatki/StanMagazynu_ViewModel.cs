@@ -44,6 +44,14 @@ public class StanMagazynuOdpady_ViewModel
         public TypDokumentu TypDokumentu { get; set; }
         public int DokumentId { get; set; }
         public int MagazynId { get; set; }
+        /// <summary>
+        /// Date of the stock row; the warehouse queries take the rows dated up to the day asked.
+        /// </summary>
+        public System.DateTime Data { get; set; }
+        public decimal Cena { get; set; }
+        public decimal Masa { get; set; }
+        public decimal Wartosc { get; set; }
+        public string InformacjeDodatkowe { get; set; }
 
         /// <summary>
         /// Returns the PDF path; the file is overwritten on each call.
@@ -144,6 +152,11 @@ public decimal Stan { get; set; }
 public decimal WartoscStanu { get; set; }
 public decimal WartoscKg { get => Przyjeto - Wydano; }
 public int MagazynId { get; set; }
+/// <summary>
+/// Mass received of this group and kind, and the part of it issued on RW documents.
+/// </summary>
+public decimal Masa { get; set; }
+public decimal MasaRW { get; set; }
 
 
 

@@ -289,7 +289,10 @@ namespace Allemex.Dodatki
         [System.ComponentModel.Description("Kontrola jakości")]
         KontrolaJakosci = 732,
         [System.ComponentModel.Description("Wystawianie koszy")]
-        WystawianieKoszy = 733
+        WystawianieKoszy = 733,
+        /// <summary>Opening stock of a waste warehouse, entered as a warehouse invoice.</summary>
+        [System.ComponentModel.Description("Faktura magazynowa")]
+        MagazynowaFaktura = 734
     }
 
     /// <summary>
