@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo;
-using Allemex.Magazyn;
 using Allemex.Kasa;
 using System.Data.SqlClient;
 
@@ -58,6 +57,39 @@ namespace Allemex.Wydruki
         public WydrukRaportKasowy()
         {
             InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.xrLabel30 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine2 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.OkresRaportowania = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.PieczatkaFirmy = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.NazwaKasy = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.SaldoPoczatkowe = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.SaldoKoncowe = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.NumerRaportu = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Sprawdzil = new DevExpress.XtraReports.UI.XRLabel();
+            this.Sporzadzil = new DevExpress.XtraReports.UI.XRLabel();
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.PieczatkaFirmy, this.xrLabel30, this.NumerRaportu, this.xrLabel5, this.OkresRaportowania, this.xrLabel4 });
+            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLine2, this.xrPageInfo1, this.xrLabel7, this.xrLabel6, this.Sprawdzil, this.Sporzadzil });
+            this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel1, this.NazwaKasy });
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel2, this.SaldoPoczatkowe, this.xrLabel3, this.SaldoKoncowe });
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.PageHeader, this.GroupHeader1, this.Detail, this.PageFooter, this.bottomMarginBand1 });
         }
 
         protected override void Dispose(bool disposing)

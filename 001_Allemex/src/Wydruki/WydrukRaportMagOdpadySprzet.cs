@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo;
-using Allemex.Magazyn;
 using Allemex.Kasa;
 using System.Data.SqlClient;
 
@@ -57,6 +56,42 @@ namespace Allemex.Wydruki
         public WydrukRaportMagOdpadySprzet()
         {
             InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.PieczatkaFirmy = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.OkresRaportowania = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.NazwaMagazynu = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel30 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.xrLine2 = new DevExpress.XtraReports.UI.XRLine();
+            this.NaglowekTytulowyRaportu = new DevExpress.XtraReports.UI.XRLabel();
+            this.DetailReport = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.RaportOdpadow = new DevExpress.XtraReports.UI.DetailBand();
+            this.GroupHeader2 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupHeader3 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.RaportSprzetu = new DevExpress.XtraReports.UI.DetailBand();
+            this.SekcjaRaportuSprzetu = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.PieczatkaFirmy, this.NaglowekTytulowyRaportu, this.xrLabel30, this.xrLine1 });
+            this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel1, this.NazwaMagazynu, this.xrLabel4, this.OkresRaportowania });
+            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLine2, this.xrPageInfo1 });
+            this.GroupHeader2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel2 });
+            this.GroupHeader3.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel3 });
+            this.DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.GroupHeader2, this.RaportOdpadow });
+            this.SekcjaRaportuSprzetu.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.GroupHeader3, this.RaportSprzetu });
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.PageHeader, this.GroupHeader1, this.Detail, this.DetailReport, this.SekcjaRaportuSprzetu, this.PageFooter, this.bottomMarginBand1 });
         }
 
         protected override void Dispose(bool disposing)

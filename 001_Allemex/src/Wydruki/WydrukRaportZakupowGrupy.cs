@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo;
-using Allemex.Magazyn;
 using Allemex.Kasa;
 using System.Data.SqlClient;
 
@@ -50,6 +49,37 @@ namespace Allemex.Wydruki
         {
             // Every field starts null, so no control may be used before InitializeComponent.
             InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.xrLabel30 = new DevExpress.XtraReports.UI.XRLabel();
+            this.TypRaportu = new DevExpress.XtraReports.UI.XRLabel();
+            this.PieczatkaFirmy = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.NazwaMagazynu = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.OkresRaportowania = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.RaportTowarow = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.RaportKasowy = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.DaneRaportuTowarow = new DevExpress.XtraReports.UI.DetailBand();
+            this.DaneRaportuKasowego = new DevExpress.XtraReports.UI.DetailBand();
+            this.Dokumenty = new DevExpress.XtraReports.UI.XRLabel();
+            this.DokumentyEtykieta = new DevExpress.XtraReports.UI.XRLabel();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.PieczatkaFirmy, this.xrLabel30, this.TypRaportu });
+            this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel1, this.NazwaMagazynu, this.xrLabel3, this.OkresRaportowania, this.DokumentyEtykieta, this.Dokumenty });
+            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel4, this.xrPageInfo1 });
+            this.RaportTowarow.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.DaneRaportuTowarow });
+            this.RaportKasowy.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.DaneRaportuKasowego });
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.PageHeader, this.GroupHeader1, this.Detail, this.RaportTowarow, this.RaportKasowy, this.PageFooter, this.bottomMarginBand1 });
         }
 
         protected override void Dispose(bool disposing)

@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo;
-using Allemex.Magazyn;
 using Allemex.Kasa;
 using System.Data.SqlClient;
 
@@ -60,6 +59,52 @@ namespace Allemex.Wydruki
         {
             // Every field starts null, so no band or label may be used before InitializeComponent.
             InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.PieczatkaFirmy = new DevExpress.XtraReports.UI.XRLabel();
+            this.TypRaportu = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.NazwaMagazynu = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.OkresRaportowania = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrLabel30 = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.SumarycznyRaportZakupow = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.RaportZakupow_Fizyczne = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.RaportZakupow_Firmy = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.RaportKasowy = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.DaneRaportuSumarycznego = new DevExpress.XtraReports.UI.DetailBand();
+            this.DaneRaportuKasowego = new DevExpress.XtraReports.UI.DetailBand();
+            this.DaneRaportuZakupow_Fizyczne = new DevExpress.XtraReports.UI.DetailBand();
+            this.DaneRaportuZakupow_Firmy = new DevExpress.XtraReports.UI.DetailBand();
+            this.GroupHeader2 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupHeader3 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupHeader4 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.GroupHeader5 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.PieczatkaFirmy, this.xrLabel30, this.TypRaportu });
+            this.GroupHeader1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel1, this.NazwaMagazynu, this.xrLabel3, this.OkresRaportowania });
+            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLine1, this.xrLabel4, this.xrPageInfo1 });
+            this.GroupHeader2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel2 });
+            this.GroupHeader3.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel5 });
+            this.GroupHeader4.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel6 });
+            this.GroupHeader5.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel7 });
+            this.SumarycznyRaportZakupow.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.GroupHeader2, this.DaneRaportuSumarycznego });
+            this.RaportZakupow_Fizyczne.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.GroupHeader3, this.DaneRaportuZakupow_Fizyczne });
+            this.RaportZakupow_Firmy.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.GroupHeader4, this.DaneRaportuZakupow_Firmy });
+            this.RaportKasowy.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.GroupHeader5, this.DaneRaportuKasowego });
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.PageHeader, this.GroupHeader1, this.Detail, this.SumarycznyRaportZakupow, this.RaportZakupow_Fizyczne, this.RaportZakupow_Firmy, this.RaportKasowy, this.PageFooter });
         }
 
         protected override void Dispose(bool disposing)
