@@ -7,8 +7,6 @@ using StarDP8340;
 using Allemex;
 using DevExpress.XtraScheduler;
 using ElzabSoftOmega;
-using Allemex.Handel;
-using Allemex.Logowanie;
 using Allemex.BazyDanych;
 using DevExpress.Utils;
 using System.Data.OleDb;

@@ -9,14 +9,10 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using stacja.Raporty;
-using stacja.Raporty.Raport_Magazynowy;
-using stacja.Raporty.Raport_Pozycji_Magazynowych;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static stacja.CentrumInformacji;
 
 namespace Allemex.Raporty
 {

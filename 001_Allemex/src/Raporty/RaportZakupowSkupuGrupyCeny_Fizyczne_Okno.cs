@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
-using stacja;
 
 namespace Allemex.Raporty
 {

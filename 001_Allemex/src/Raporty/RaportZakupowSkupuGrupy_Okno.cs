@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using Allemex.Raporty.Drukowanie;
-using Allemex.Repozytorium_ObslugiDanych;
 using StarDP8340;
-using Allemex.Komunikaty_tekstowe;
 
 namespace Allemex.Raporty
 {

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ElzabSoftOmega;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using Allemex.Dane;
 using static Allemex.Raporty.RaportZakupow_Odroczone_Okno;
 
 namespace Allemex.Raporty

@@ -11,7 +11,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static Allemex.Dodatki;
+using Allemex.Dodatki;
 
 namespace Allemex.Raporty
 {

@@ -46,6 +46,142 @@ namespace Allemex.Raporty // Valrivo
         private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Podglad;
         private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Drukuj;
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.kolNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kolKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kolIlosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kolJednostka = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kolWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kolWartoscBrutto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kolKosztMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.DataOd,
+            this.DataDo,
+            this.PrzyciskOdswiez,
+            this.MenuEksportuj,
+            this.MenuDrukuj,
+            this.MenuDrukuj_Podglad,
+            this.MenuDrukuj_Drukuj});
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemDateEdit1,
+            this.repositoryItemDateEdit2});
+            this.bar1.BarName = "Narzędzia";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.DataOd),
+            new DevExpress.XtraBars.LinkPersistInfo(this.DataDo),
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj)});
+            this.bar1.Text = "Narzędzia";
+            this.DataOd.Caption = "Data od";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditWidth = 100;
+            this.repositoryItemDateEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.DataDo.Caption = "Data do";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditWidth = 100;
+            this.repositoryItemDateEdit2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.PrzyciskOdswiez.Caption = "Odśwież";
+            this.PrzyciskOdswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Podglad),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj)});
+            this.MenuDrukuj_Podglad.Caption = "Podgląd";
+            this.MenuDrukuj_Podglad.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Podglad_ItemClick);
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Drukuj_ItemClick);
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.MenuManager = this.PaskiNarzedzi;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.kolNazwaTowaru,
+            this.kolKodOdpadu,
+            this.kolIlosc,
+            this.kolJednostka,
+            this.kolWartoscNetto,
+            this.kolWartoscBrutto,
+            this.kolKosztMagazynowy});
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.kolNazwaTowaru.Caption = "Nazwa towaru";
+            this.kolNazwaTowaru.FieldName = "NazwaTowaru";
+            this.kolNazwaTowaru.Visible = true;
+            this.kolNazwaTowaru.VisibleIndex = 0;
+            this.kolKodOdpadu.Caption = "Kod odpadu";
+            this.kolKodOdpadu.FieldName = "KodOdpadu";
+            this.kolKodOdpadu.Visible = true;
+            this.kolKodOdpadu.VisibleIndex = 1;
+            this.kolIlosc.Caption = "Ilość";
+            this.kolIlosc.FieldName = "Ilosc";
+            this.kolIlosc.Visible = true;
+            this.kolIlosc.VisibleIndex = 2;
+            this.kolJednostka.Caption = "Jednostka";
+            this.kolJednostka.FieldName = "Jednostka";
+            this.kolJednostka.Visible = true;
+            this.kolJednostka.VisibleIndex = 3;
+            this.kolWartoscNetto.Caption = "Wartość netto";
+            this.kolWartoscNetto.FieldName = "WartoscNetto";
+            this.kolWartoscNetto.Visible = true;
+            this.kolWartoscNetto.VisibleIndex = 4;
+            this.kolWartoscBrutto.Caption = "Wartość brutto";
+            this.kolWartoscBrutto.FieldName = "WartoscBrutto";
+            this.kolWartoscBrutto.Visible = true;
+            this.kolWartoscBrutto.VisibleIndex = 5;
+            this.kolKosztMagazynowy.Caption = "Koszt magazynowy";
+            this.kolKosztMagazynowy.FieldName = "KosztMagazynowy";
+            this.kolKosztMagazynowy.Visible = true;
+            this.kolKosztMagazynowy.VisibleIndex = 6;
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Controls.Add(this.Lista);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Text = "Wartość sprzedaży (WZ)";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
         public Raport_FakturaWE_WZ_WartoscSprzedazy()
         {
             InitializeComponent();

@@ -30,7 +30,6 @@ using DevExpress.XtraReports.UI;
 using System.Data.OleDb;
 using System.IO.Ports;
 using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraBars.Docking2010;
 using System.Data.SqlClient;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;

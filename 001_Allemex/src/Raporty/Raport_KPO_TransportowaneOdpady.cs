@@ -20,15 +20,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-using Allemex.Slowniki;
-using Allemex.XPO;
 using Allemex.Odpady;
 using Allemex.Kontrahenci;
 using Allemex.Dodatki.Slowniki;
 using Allemex.Dodatki;
 
-using ElzabSoft.Omega.OmegaSDK;
-using Allemex.Rejestry_odpadow;
 
 namespace Allemex.Raporty
 {

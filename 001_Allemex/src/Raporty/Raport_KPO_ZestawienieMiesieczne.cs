@@ -15,14 +15,10 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
-using Allemex.Slowniki;
-using Allemex.XPO;
 using Allemex.Odpady;
 using Allemex.Kontrahenci;
 using Allemex.Dodatki.Slowniki;
 using Allemex.Dodatki;
-using ElzabSoft.Omega.OmegaSDK;
-using Allemex.Rejestry_odpadow;
 
 namespace Allemex.Raporty
 {

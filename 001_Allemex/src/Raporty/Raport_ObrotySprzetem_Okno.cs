@@ -6,14 +6,12 @@ using Allemex.Narzedzia;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ElzabSoftOmega;
-using Allemex.Dane;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
-using Allemex.Dodatki.Dane;
 
 namespace Allemex.Raporty
 {

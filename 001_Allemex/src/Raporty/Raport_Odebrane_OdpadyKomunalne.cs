@@ -12,8 +12,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using static Allemex.Dodatki;
-using static Transfer;
+using Allemex.Dodatki;
 using System.Windows.Forms;
 
 namespace Allemex.Raporty

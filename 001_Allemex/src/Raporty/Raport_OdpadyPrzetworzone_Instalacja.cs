@@ -13,8 +13,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using static Allemex.Dodatki;
-using static Transfer;
+using Allemex.Dodatki;
 using System.Windows.Forms;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Allemex.Wspolny;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

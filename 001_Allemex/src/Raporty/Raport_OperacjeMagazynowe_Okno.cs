@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Allemex.SqlLite;
 using System.Data;
 using System.Reflection;
 using DevExpress.XtraGrid.Columns;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Allemex.Dodatki;
 using DevExpress.XtraPrinting;
-using Allemex.Serwis;
 
 namespace Allemex.Raporty
 {

@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Funkcje;
-using SoftLogikDsp;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -14,9 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo;
-using Galnotix.API;
-using Galnotix.DBHelping;
-using Galnotix.DBManager;
 
 namespace Allemex.Raporty
 {

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using EsoTools;
-using NFZ.NAPI;
 using StarDP8340;
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using Allemex.Funkcje;
 using Allemex.Odpady;
 using System;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using Allemex.Okna;
 
 namespace Allemex.Raporty
 {

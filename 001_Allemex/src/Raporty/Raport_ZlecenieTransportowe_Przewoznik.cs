@@ -14,7 +14,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Allemex.Magazyn;
 using DevExpress.Xpo;
 
 namespace Allemex.Raporty

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using static Allemex.Dodatki;
+using Allemex.Dodatki;
 
 namespace Allemex.Raporty
 {

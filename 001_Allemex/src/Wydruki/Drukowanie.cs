@@ -1,5 +1,4 @@
 using System;
-using BaseControls;
 using DevExpress.XtraBars;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;

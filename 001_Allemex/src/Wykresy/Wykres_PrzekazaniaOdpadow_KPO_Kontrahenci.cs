@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Allemex.Data;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
