@@ -12,7 +12,7 @@ namespace Allemex.Odpady
     /// </summary>
     [Persistent("dokumenty_keoagd")]
     [OptimisticLocking(true)]
-    public class KEZSEiE : DevExpress.Xpo.XPLiteObject
+    public partial class KEZSEiE : DevExpress.Xpo.XPLiteObject
     {
         #region ================== Definicja tabeli w bazie danych ==================
         int fId;
@@ -615,9 +615,9 @@ namespace Allemex.Odpady
             {
                 // Raising the counter before reading it makes the first card of a fresh series
                 // number 1.
-                Seria.LastAutoNumer++;
+                Seria.KolejnyNumer++;
                 kartaEwidencji.Seria = Seria;
-                kartaEwidencji.Numer = Seria.LastAutoNumer.ToString();
+                kartaEwidencji.Numer = Seria.KolejnyNumer.ToString();
             }
 
             kartaEwidencji.DataWystawienia = DataWystawienia;

@@ -12,7 +12,7 @@ namespace Allemex.Odpady
     /// property change notification.
     /// </summary>
     [NonPersistent]
-    public class KEZSEiE_Przyjecia : XPLiteObject
+    public partial class KEZSEiE_Przyjecia : XPLiteObject
     {
         bool fBilansOtwarcia;
         public bool BilansOtwarcia

@@ -131,7 +131,7 @@ namespace Allemex.Odpady{
         [NonPersistent]
         public string ZrodloPochodzenia_Opis{
             get{
-                return Odpady.ZrodloPochodzenia_Odpad.PobierzNazwe(this.Session, this.ZrodloPochodzenia);
+                return Odpady.ZrodloPochodzeniaOdpadu.PobierzNazwe(this.Session, this.ZrodloPochodzenia);
             }
             set{
             }

@@ -16,7 +16,7 @@ namespace Allemex.Odpady
     /// </summary>
     [OptimisticLocking(true)]
     [Persistent("dokumenty_keoagd_ustawienia")]
-    public class KEZSEiE_SeriaDokumentow : XPLiteObject
+    public partial class KEZSEiE_SeriaDokumentow : XPLiteObject
     {
         /// <summary>
         /// Optimistic locking makes XPO reject a save of an object that another session changed
@@ -253,7 +253,7 @@ namespace Allemex.Odpady
             // callers must handle null.
             return
                 GenerujListe(Sesja)
-                    .Where(p => p.Domyslna == true && p.Typ == (Int32)TypNumeracji.Dokumenty_AGD)
+                    .Where(p => p.Domyslna == true && p.Typ == (Int32)TypNumeracji.Uzytkownika)
                     .FirstOrDefault();
         }
 

@@ -234,5 +234,13 @@ namespace Allemex.Odpady
             return fKod + " " + fZrodloPochodzenia;
         }
 
+        /// <summary>
+        /// The name (Kod and source) of the source with this Id, empty when there is none.
+        /// </summary>
+        public static string PobierzNazwe(Session sesja, int id)
+        {
+            return sesja.GetObjectByKey<ZrodloPochodzeniaOdpadu>(id)?.ToString() ?? "";
+        }
+
     }
 }
