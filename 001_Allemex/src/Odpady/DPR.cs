@@ -595,7 +595,7 @@ namespace Allemex.Odpady
 				// equals the name found above. When that name is null, only lines with a null name
 				// match.
 				return Przyjecia.Where(p => p.Grupa == "16")
-					.Where(p => p.NazwaOdpadu == Wielomaterialowe_Nazwa)
+					.Where(p => p.RodzajOdpadu == Wielomaterialowe_Nazwa)
 					.Sum(p => p.MasaMg);
 			}
 			set

@@ -86,5 +86,37 @@ namespace Allemex.Odpady
             get { return fNazwaRodzaju; }
             set { SetPropertyValue<string>(nameof(NazwaRodzaju), ref fNazwaRodzaju, value); }
         }
+
+        string fKod;
+        /// <summary>The waste code of the line; the report's totals pick lines by its last digits.</summary>
+        [Size(20)]
+        public string Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue<string>(nameof(Kod), ref fKod, value); }
+        }
+
+        decimal fMasa;
+        /// <summary>The mass recycled (recovery type 1).</summary>
+        public decimal Masa
+        {
+            get { return fMasa; }
+            set { SetPropertyValue<decimal>(nameof(Masa), ref fMasa, value); }
+        }
+
+        decimal fPrzezn_R20, fPrzezn_R7, fPrzezn_R12, fPrzezn_R13;
+        /// <summary>The masses meant for the recovery processes R20, R7, R12 and R13 (recovery types 2 to 5).</summary>
+        public decimal Przezn_R20 { get { return fPrzezn_R20; } set { SetPropertyValue<decimal>(nameof(Przezn_R20), ref fPrzezn_R20, value); } }
+        public decimal Przezn_R7 { get { return fPrzezn_R7; } set { SetPropertyValue<decimal>(nameof(Przezn_R7), ref fPrzezn_R7, value); } }
+        public decimal Przezn_R12 { get { return fPrzezn_R12; } set { SetPropertyValue<decimal>(nameof(Przezn_R12), ref fPrzezn_R12, value); } }
+        public decimal Przezn_R13 { get { return fPrzezn_R13; } set { SetPropertyValue<decimal>(nameof(Przezn_R13), ref fPrzezn_R13, value); } }
+
+        DPR_Odpad fOdpad;
+        /// <summary>The packaging waste of the line (its name, kind name and kind).</summary>
+        public DPR_Odpad Odpad
+        {
+            get { return fOdpad; }
+            set { SetPropertyValue<DPR_Odpad>(nameof(Odpad), ref fOdpad, value); }
+        }
     }
 }

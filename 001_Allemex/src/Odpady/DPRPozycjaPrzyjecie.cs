@@ -162,6 +162,15 @@ namespace Allemex.Odpady
             set { SetPropertyValue<xKPO>(nameof(KPO), ref fKPO, value); }
         }
 
+        string fGrupa;
+        /// <summary>The material group the report sums the line under ("1" glass, "2" metals, "3" plastics, "4" paper, "5" aluminium, "6" steel).</summary>
+        [Size(10)]
+        public string Grupa
+        {
+            get { return fGrupa; }
+            set { SetPropertyValue<string>(nameof(Grupa), ref fGrupa, value); }
+        }
+
         public DPR_Przyjecie_TypPozycji RodzajOpakowan
         {
             get { return fRodzajOpakowan; }

@@ -98,11 +98,11 @@ namespace Allemex.Odpady
                 {
                     // Numer takes the counter before it is incremented; with KolejnyNumer 7 the
                     // document gets 7 and the series moves to 8.
-                    xDokument.Numer = xDokument.Seria.KolejnyNumer;
+                    xDokument.Numer = xDokument.Seria.KolejnyNumer.ToString();
                     xDokument.Seria.KolejnyNumer++;
                     // Nazwa uses the already incremented value: series "DPR" at 8 gives "DPR8" for
                     // ascending numbering, otherwise "DPR-8".
-                    if (xDokument.Seria.TypNumeracji == TypNumeracji.Rosnaca)
+                    if (xDokument.Seria.TypNumeracji == TypNumeracji.Uzytkownika)
                         xDokument.Seria.Nazwa = xDokument.Seria.Seria + xDokument.Seria.KolejnyNumer;
                     else
                         xDokument.Seria.Nazwa = xDokument.Seria.Seria + "-" + xDokument.Seria.KolejnyNumer;
