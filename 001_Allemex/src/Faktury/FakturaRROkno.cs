@@ -9,7 +9,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraCharts.Printing;
 using Allemex.Kontrahenci;
 using Allemex.Raporty;
 using Allemex.Dodatki;

@@ -628,6 +628,20 @@ namespace Allemex.Kontrahenci
         }
 
         /// <summary>
+        /// The branch a new document starts on: the active branch whose Opis is Kod, or the default
+        /// active branch when Kod is empty. Looked up in a session on the connection's data layer.
+        /// </summary>
+        public static DefinicjaOddzialu Klucz(ref DarModules.Modul_Config.Polaczenie Dane, string Kod)
+        {
+            if (Dane == null)
+                Dane = new DarModules.Modul_Config.Polaczenie();
+            Session sesja = new Session(Dane.ConnectionProvider);
+            if (string.IsNullOrEmpty(Kod))
+                return sesja.FindObject<DefinicjaOddzialu>(CriteriaOperator.Parse("Domyslny = true and NieAktywny = false"));
+            return sesja.FindObject<DefinicjaOddzialu>(CriteriaOperator.Parse("Opis = ? and NieAktywny = false", Kod));
+        }
+
+        /// <summary>
         /// Unlike ZnajdzId, this searches the caller's session, so objects already loaded there are
         /// taken into account. Kod is matched against Opis exactly, without trimming.
         /// </summary>

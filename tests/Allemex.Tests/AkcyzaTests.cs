@@ -1,0 +1,36 @@
+using System;
+using Allemex.Akcyza;
+using Allemex.Kontrahenci;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Excise records (Akcyza): fuel delivery documents and their settings.
+    /// </summary>
+    public class AkcyzaTests
+    {
+        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+
+        [Fact]
+        public void NewDeliveryDocumentStartsOnTheDefaultActiveBranch()
+        {
+            var before = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NewLayer();
+            try
+            {
+                var sesja = new Session(XpoDefault.DataLayer);
+                new DefinicjaOddzialu(sesja) { Opis = "Filia", Domyslny = false }.Save();
+                new DefinicjaOddzialu(sesja) { Opis = "Stary", Domyslny = true, NieAktywny = true }.Save();
+                new DefinicjaOddzialu(sesja) { Opis = "Centrala", Domyslny = true }.Save();
+
+                var dokument = new DokumentDostawy(new Session(XpoDefault.DataLayer));
+                Assert.Equal("Centrala", dokument.Oddzial.Opis);
+                Assert.Equal(SIWZ.Para.enTyp.WydaniePaliw, (SIWZ.Para.enTyp)dokument.TypDokumentu);
+            }
+            finally { XpoDefault.DataLayer = before; }
+        }
+    }
+}
