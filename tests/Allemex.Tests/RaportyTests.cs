@@ -100,5 +100,24 @@ namespace Allemex.Tests
                 }
             });
         }
+        [Fact]
+        public void InvoicePrintoutForExportIsFilledFromTheInvoiceAndItsBuyer()
+        {
+            OnSta(() =>
+            {
+                var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                var nabywca = new Allemex.Kontrahenci.xKontrahent(new DevExpress.Xpo.UnitOfWork(warstwa)) { Nazwa = "Złomex Sp. z o.o.", NIP = "1234563218" };
+                var faktura = new { TytulDokumentu = "", Numer = "FV/7/2026", DataWystawienia = new DateTime(2026, 3, 2), RazemBrutto = 1230.5m, Nabywca = nabywca,
+                    Pozycje = new[] { new { NazwaTowaru = "Złom stalowy", Ilosc = 2m, JM = "t", CenaNetto = 500m, NazwaStawkiVat = "23%", WartoscNetto = 1000m } } };
+                var wydruk = new Allemex.Faktury.WydrukFVAT(faktura, null, false, 0, true);
+                Assert.True(wydruk.Ustawienia.TylkoEksport);
+                var texts = wydruk.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.Contains("Faktura VAT", texts);
+                Assert.Contains("FV/7/2026", texts);
+                Assert.Contains("02.03.2026", texts);
+                Assert.Contains(texts, t => t.StartsWith("Złomex Sp. z o.o.") && t.Contains("NIP: 1234563218"));
+                Assert.Contains("Złom stalowy", texts);
+            });
+        }
     }
 }

@@ -360,7 +360,7 @@ namespace Allemex.Raporty
                         System.IO.FileStream fStream = new System.IO.FileStream(Okno.FileName, System.IO.FileMode.Create);
 
                         // Przygotuj nową instancję klasy do przekonwertowania naszego DataGridView (obiekt DevExpress)
-                        PrintableComponentLink printLink = new PrintableComponentLink();
+                        DevExpress.XtraPrinting.PrintableComponentLink printLink = new DevExpress.XtraPrinting.PrintableComponentLink();
 
                         // Określ co ma być drukowane
                         printLink.Component = Lista;

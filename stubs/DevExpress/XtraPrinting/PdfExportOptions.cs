@@ -12,7 +12,7 @@ namespace DevExpress.XtraPrinting
         public PdfACompatibility PdfACompatibility { get; set; }
         public PdfUACompatibility PdfUACompatibility { get; set; }
         public PdfPasswordSecurityOptions PasswordSecurityOptions { get; } = new PdfPasswordSecurityOptions();
-        public PdfDocumentOptions DocumentOptions { get; } = new PdfDocumentOptions();
+        public PdfDocumentOptions DocumentOptions { get; set; } = new PdfDocumentOptions();
         public bool ExportEditingFieldsToAcroForms { get; set; }
     }
 
