@@ -1,0 +1,67 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using Allemex.Odpady;
+using Allemex.Odpady.Raporty;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The waste part's models, series and the reports over them (Odpady/Model, Raporty,
+    /// Ustawienia, SerieDokumentow, DemontazPojazdow): their jobs through the program's own classes.
+    /// </summary>
+    public class OdpadyModelTests : KeepsXpoDefaults
+    {
+        static Session NowaDomyslnaSesja()
+        {
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            return XpoDefault.Session = new Session(XpoDefault.DataLayer);
+        }
+
+        static void Odswiez(object okno, string Metoda) =>
+            okno.GetType().GetMethod(Metoda, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
+
+        static object Pole(object wiersz, string Nazwa) => wiersz.GetType().GetProperty(Nazwa).GetValue(wiersz, null);
+
+        static Czynnosci Produkcja(Session sesja, string Numer, DateTime Koniec, Magazyn magazyn)
+        {
+            var c = new Czynnosci(sesja) { NumerDokumentu = Numer, TypCzynnosci = (int)TypCzynnosci.ProdukcjaOdpadow, MagazynProdukcyjny = magazyn, DataWplywuDoStacji = Koniec.AddDays(-2), DataZakonczenia = Koniec, CzyZatwierdzona = true };
+            c.Save();
+            return c;
+        }
+
+        [Fact]
+        public void PouredOutQuantitiesReportGivesTheShareOfEachBatch()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var magazyn = new Magazyn(sesja) { NazwaMagazynu = "Produkcja" };
+            magazyn.Save();
+            var produkcja = Produkcja(sesja, "PR/7/2026", new DateTime(2026, 5, 6), magazyn);
+            new ProdukcjaOdpady_Wsad(sesja) { Produkcja = produkcja, DokumentZewnetrzny = "WZ 15/2026", RzeczywistaIlosc = 200.004m }.Save();
+            new ProdukcjaOdpady_Zsyp(sesja) { Produkcja = produkcja, NazwaZasypu = "Granulat Cu", Ilosc = 50m, Status = (int)StatusTowaru.Anulowany }.Save();
+            Assert.Equal("WZ 15/2026", produkcja.Skojarzony_Wsad_DokumentZewnetrzny);
+
+            OnSta(() =>
+            {
+                using (var okno = new Raport_IlosciOtrzymaneZsypy_Produkcja())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 5, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 5, 31);
+                    Odswiez(okno, "PrzyciskOdswiez_ItemClick");
+                    var wiersz = Assert.Single(((IEnumerable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista").DataSource).Cast<object>());
+                    Assert.Equal("WZ 15/2026", Pole(wiersz, "NumerDokumentu"));
+                    Assert.Equal(200m, Pole(wiersz, "IloscWsadu"));
+                    Assert.Equal("Granulat Cu", Pole(wiersz, "ZsypNazwa"));
+                    Assert.Equal(25m, Pole(wiersz, "ZsypProcent"));
+                    okno.Close();
+                }
+            });
+        }
+    }
+}
