@@ -31,7 +31,7 @@ namespace Allemex.Odpady
             Seria = "";
             Domyslna = false;
             KolejnyNumer = 0;
-            Typ = Dodatki.TypNumeracji.Brak;
+            Typ = Dodatki.TypNumeracji.Uzytkownika;
         }
         [Key(true)]
         public int Id { get => fId; set => SetPropertyValue(nameof(Id), ref fId, value); }        
@@ -68,9 +68,9 @@ namespace Allemex.Odpady
         /// </summary>
         public static void UtworzDomyslne()
         {
-            XPCollection<PWO_SeriaDokumentow> Seria = new XPCollection<PWO_SeriaDokumentow>(ModDarEdit.Sesja);
+            XPCollection<PWO_SeriaDokumentow> Seria = new XPCollection<PWO_SeriaDokumentow>(Sesja.Instancja);
 
-            PWO_SeriaDokumentow seria = new PWO_SeriaDokumentow(ModDarEdit.Sesja);
+            PWO_SeriaDokumentow seria = new PWO_SeriaDokumentow(Sesja.Instancja);
             seria.Id = 0;
             seria.Nazwa = "Przychód Wewnętrzny Odpadów";
             seria.Seria = "PWO";
@@ -83,19 +83,19 @@ namespace Allemex.Odpady
         {
             // A document that already has a number keeps it; only an empty string counts as
             // unnumbered, so the series counter is not advanced twice for the same document.
-            if (xDokument.Numer_Porzadkowy != "")
+            if (xDokument.Numer != "")
                 return;
 
             // Looks the series up again in the shared session by the document's series Id, so the
             // counter is taken from and saved to that session's copy rather than the one the
             // document holds.
-            PWO_SeriaDokumentow xSeria = ModDarEdit.Sesja.Query<PWO_SeriaDokumentow>().Where(p => p.Id == xDokument.Seria.Id).FirstOrDefault();
+            PWO_SeriaDokumentow xSeria = Sesja.Instancja.Query<PWO_SeriaDokumentow>().Where(p => p.Id == xDokument.Seria.Id).FirstOrDefault();
             dynamic seria = xSeria;
             // With an empty prefix the number is only the counter, e.g. 7; otherwise prefix,
             // counter and month/year of the creation date, e.g. "PWO/7/03/2024". The counter is
             // read before the increment, so the document takes the current value and the series
             // keeps the next one.
-            xDokument.Numer_Porzadkowy = seria.Seria + (seria.Seria == "" ? seria.KolejnyNumer.ToString() : "/" + seria.KolejnyNumer.ToString() + "/" + xDokument.Data_Utworzenia.ToString("MM/yyyy"));
+            xDokument.Numer = seria.Seria + (seria.Seria == "" ? seria.KolejnyNumer.ToString() : "/" + seria.KolejnyNumer.ToString() + "/" + xDokument.DataUtworzenia.ToString("MM/yyyy"));
             seria.KolejnyNumer++;
             seria.Save();
         }
@@ -150,7 +150,7 @@ namespace Allemex.Odpady
         {
             // Returns the first equipment series found, not one chosen by a flag; null when no
             // series exists.
-            return ModDarEdit.Sesja.Query<PZSprzet_SeriaDokumentow>().FirstOrDefault();
+            return Sesja.Instancja.Query<PZSprzet_SeriaDokumentow>().FirstOrDefault();
         }
 
 
@@ -175,12 +175,12 @@ namespace Allemex.Odpady
 
         public static void UtworzDomyslne()
         {
-            XPCollection<PZSprzet_SeriaDokumentow> Seria = new XPCollection<PZSprzet_SeriaDokumentow>(ModDarEdit.Sesja);
+            XPCollection<PZSprzet_SeriaDokumentow> Seria = new XPCollection<PZSprzet_SeriaDokumentow>(Sesja.Instancja);
             // Creates the default only when the table is empty, so repeated calls add nothing.
             if (Seria.Count > 0)
                 return;
 
-            PZSprzet_SeriaDokumentow seria = new PZSprzet_SeriaDokumentow(ModDarEdit.Sesja);
+            PZSprzet_SeriaDokumentow seria = new PZSprzet_SeriaDokumentow(Sesja.Instancja);
             seria.Id = 0;
             seria.Nazwa = "Przychód Zewnętrzny / Darmowe";
             seria.Seria = "PZ";
@@ -192,26 +192,26 @@ namespace Allemex.Odpady
         {            
             // Only an empty number triggers numbering, so an already numbered equipment receipt
             // keeps its number.
-            if (xDokument.Numer_Porzadkowy != "")
+            if (xDokument.Numer != "")
                 return;
 
-            PZSprzet_SeriaDokumentow xSeria = ModDarEdit.Sesja.Query<PZSprzet_SeriaDokumentow>().Where(p => p.Id == xDokument.Seria.Id).FirstOrDefault();
+            PZSprzet_SeriaDokumentow xSeria = Sesja.Instancja.Query<PZSprzet_SeriaDokumentow>().Where(p => p.Id == xDokument.Seria.Id).FirstOrDefault();
 
             // Brak leaves the document unnumbered and returns before the increment, so the counter
             // is not consumed. A value outside the three cases leaves the number unchanged but
             // still advances and saves the counter.
             switch (xSeria.TypNumeracji)
             {
-                case Allemex.Dodatki.TypNumeracji.Brak:
+                case Allemex.Dodatki.TypNumeracji.Uzytkownika:
                     return;
                 case Allemex.Dodatki.TypNumeracji.Miesieczna:
                     // Monthly form is counter/MM.yyyy with no prefix, e.g. 12/03.2024; the Seria
                     // prefix is not used here.
-                    xDokument.Numer_Porzadkowy = xSeria.KolejnyNumer + "/" + xDokument.Data_Utworzenia.ToString("MM.yyyy");
+                    xDokument.Numer = xSeria.KolejnyNumer + "/" + xDokument.DataWystawienia.ToString("MM.yyyy");
                     break;
                 case Allemex.Dodatki.TypNumeracji.Roczna:
                     // Yearly form is counter/year, e.g. 12/2024.
-                    xDokument.Numer_Porzadkowy = xSeria.KolejnyNumer + "/" + xDokument.Data_Utworzenia.Year;
+                    xDokument.Numer = xSeria.KolejnyNumer + "/" + xDokument.DataWystawienia.Year;
                     break;
             }
 
@@ -287,7 +287,7 @@ namespace Allemex.Odpady
         }
         public static xFPOM_SeriaDokumentow PobierzDomyslna()
         {
-            return PobierzDomyslna(ModDarEdit.Sesja);
+            return PobierzDomyslna(Sesja.Instancja);
         }
         public static XPCollection<xFPOM_SeriaDokumentow> GenerujListe(Session Sesja)
         {
@@ -307,13 +307,13 @@ namespace Allemex.Odpady
         {
             // A document that already carries a number is left as is and the counter is not
             // changed.
-            if (xDokument.Numer_Porzadkowy != "")
+            if (xDokument.Numer != "")
                 return;
 
-            xFPOM_SeriaDokumentow xSeria = ModDarEdit.Sesja.Query<xFPOM_SeriaDokumentow>().Where(p => p.Id == xDokument.Seria.Id).FirstOrDefault();
+            xFPOM_SeriaDokumentow xSeria = Sesja.Instancja.Query<xFPOM_SeriaDokumentow>().Where(p => p.Id == xDokument.Seria.Id).FirstOrDefault();
             // Same format as the internal receipts: empty prefix gives the bare counter, otherwise
             // prefix/counter/MM/yyyy, e.g. FPO/3/11/2024. TypNumeracji is not consulted here.
-            xDokument.Numer_Porzadkowy = xSeria.Seria + (xSeria.Seria == "" ? xSeria.KolejnyNumer.ToString() : "/" + xSeria.KolejnyNumer.ToString() + "/" + xDokument.Data_Utworzenia.ToString("MM/yyyy"));
+            xDokument.Numer = xSeria.Seria + (xSeria.Seria == "" ? xSeria.KolejnyNumer.ToString() : "/" + xSeria.KolejnyNumer.ToString() + "/" + xDokument.DataWystawienia.ToString("MM/yyyy"));
             xSeria.KolejnyNumer++;
             xSeria.Save();
         }
@@ -321,12 +321,12 @@ namespace Allemex.Odpady
         {
             // tworzymy seria dokumentów
 
-            XPCollection<xFPOM_SeriaDokumentow> Seria = new XPCollection<xFPOM_SeriaDokumentow>(ModDarEdit.Sesja);
+            XPCollection<xFPOM_SeriaDokumentow> Seria = new XPCollection<xFPOM_SeriaDokumentow>(Sesja.Instancja);
             // Skips creation when any series already exists.
             if (Seria.Count > 0)
                 return;
 
-            xFPOM_SeriaDokumentow seria = new xFPOM_SeriaDokumentow(ModDarEdit.Sesja);
+            xFPOM_SeriaDokumentow seria = new xFPOM_SeriaDokumentow(Sesja.Instancja);
             seria.Id = 0;
             seria.Nazwa = "FPO";
             seria.Save();
@@ -359,7 +359,7 @@ namespace Allemex.Odpady
             Seria = "";
             Domyslna = false;
             KolejnyNumer = 0;
-            Typ = Dodatki.TypNumeracji.Brak;
+            Typ = Dodatki.TypNumeracji.Uzytkownika;
             Oddzial = true;
         }
         [Key(true)]
@@ -389,7 +389,7 @@ namespace Allemex.Odpady
         }
         public static xKEO_SeriaDokumentow PobierzDomyslna()
         {
-            return PobierzDomyslna(ModDarEdit.Sesja);
+            return PobierzDomyslna(Sesja.Instancja);
         }
 
         public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, xKEO_SeriaDokumentow seria)
@@ -411,7 +411,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void UtworzDomyslne()
         {
-            xKEO_SeriaDokumentow seria = new xKEO_SeriaDokumentow(ModDarEdit.Sesja);
+            xKEO_SeriaDokumentow seria = new xKEO_SeriaDokumentow(Sesja.Instancja);
 
             seria.Id = 1;
             seria.Nazwa = "Komisje";
@@ -421,7 +421,7 @@ namespace Allemex.Odpady
             seria.KolejnyNumer = 0;
             seria.Save();
 
-            seria = new xKEO_SeriaDokumentow(ModDarEdit.Sesja);
+            seria = new xKEO_SeriaDokumentow(Sesja.Instancja);
             seria.Id = 2;
             seria.Nazwa = "Raporty";
             seria.Seria = "RWR";
@@ -433,23 +433,23 @@ namespace Allemex.Odpady
         public static void GenerujNumer(xKEO xDokument)
         {
             // Numbering runs only while the document number is still empty.
-            if (xDokument.Numer_Dokumentu != "")
+            if (xDokument.Numer != "")
                 return;
 
-            xKEO_SeriaDokumentow xSeria = ModDarEdit.Sesja.Query<xKEO_SeriaDokumentow>().Where(p => p.Id == xDokument.Seria.Id).FirstOrDefault();
+            xKEO_SeriaDokumentow xSeria = Sesja.Instancja.Query<xKEO_SeriaDokumentow>().Where(p => p.Id == xDokument.Seria.Id).FirstOrDefault();
 
             // Same rules as the equipment receipts, but the date used is the sale date and the
             // number goes into Numer_Dokumentu; Brak returns without touching the counter.
             switch (xSeria.Typ)
             {
-                case Dodatki.TypNumeracji.Brak:
+                case Dodatki.TypNumeracji.Uzytkownika:
                     return;
                 case Dodatki.TypNumeracji.Miesieczna:
                     // Example: counter 5 with a sale date in March 2024 gives 5/03.2024.
-                    xDokument.Numer_Dokumentu = xSeria.KolejnyNumer + "/" + xDokument.Data_Sprzedaży.ToString("MM.yyyy");
+                    xDokument.Numer = xSeria.KolejnyNumer + "/" + xDokument.DataWystawienia.ToString("MM.yyyy");
                     break;
                 case Dodatki.TypNumeracji.Roczna:
-                    xDokument.Numer_Dokumentu = xSeria.KolejnyNumer + "/" + xDokument.Data_Sprzedaży.Year;
+                    xDokument.Numer = xSeria.KolejnyNumer + "/" + xDokument.DataWystawienia.Year;
                     break;
             }
 
