@@ -242,5 +242,31 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void DepositIntakeTotalsItsLinesInWordsAndPrintsThem()
+        {
+            NaSesji(sesja =>
+            {
+                var dok = new PrzyjecieDepozytowe(sesja) { Numer = "PD/1", KierowcaNazwa = "Jan Nowak" };
+                dok.Pozycje.Add(new PrzyjecieDepozytowe_Pozycja(sesja) { NazwaTowaru = "Kabel Cu", IloscTowaru = 2.5m, CenaNetto = 40m, StawkaVAT = 23m });
+                dok.PozycjeRozliczone.Add(new PrzyjecieDepozytowe_Pozycja_Rozliczona(sesja) { NazwaTowaru = "Złom Al", IloscTowaru = 1m, WartoscBrutto = 10m });
+                dok.AktualizujWartosci();
+                dok.SprawdzGenerujPozycjeSlownie();
+                dok.Tworz_WydrukDokumentu();
+                dok.Save();
+                foreach (var p in dok.Pozycje) p.Save();
+                foreach (var p in dok.PozycjeRozliczone) p.Save();
+
+                var odczyt = new Session(sesja.DataLayer).Query<PrzyjecieDepozytowe>().Single();
+                Assert.Equal(100m, odczyt.WartoscNetto);
+                Assert.Equal(123m, odczyt.WartoscBrutto);
+                Assert.Equal("sto dwadzieścia trzy zł 00/100", odczyt.WartoscBruttoSlownie);
+                Assert.Equal("Kabel Cu", odczyt.Pozycje.Single().Opis);
+                var wydruk = System.IO.File.ReadAllText(odczyt.Url_Wydruku);
+                Assert.Contains("Jan Nowak", wydruk);
+                Assert.Contains("Złom Al", wydruk);
+            });
+        }
     }
 }
