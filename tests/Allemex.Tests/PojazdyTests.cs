@@ -156,6 +156,30 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void DefaultShippingProfileIsFoundInTheStoreAndChosenInItsListById()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema)))
+            {
+                new Allemex.Allegro.Model.KosztWysylki(uow) { Nazwa = "Kurier", PrzesylkaKurierska_PierwszaPaczka = 15m };
+                new Allemex.Allegro.Model.KosztWysylki(uow) { Nazwa = "Paczkomat", Domyslny = true };
+                uow.CommitChanges();
+            }
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var domyslny = Allemex.Allegro.Model.KosztWysylki.ZnajdzDomyslny(sesja);
+            Assert.Equal("Paczkomat", domyslny.ToString());
+            var lista = Allemex.Allegro.Model.KosztWysylki.GenerujListe(sesja);
+            Assert.Equal(15m, lista.Single(k => k.Nazwa == "Kurier").PrzesylkaKurierska_PierwszaPaczka);
+            OnSta(() =>
+            {
+                var wybor = new DevExpress.XtraEditors.ComboBoxEdit();
+                foreach (var k in lista) wybor.Properties.Items.Add(k);
+                Allemex.Allegro.Model.KosztWysylki.Wybierz(wybor, domyslny);
+                Assert.Same(domyslny, wybor.SelectedItem);
+            });
+        }
+
+        [Fact]
         public void AboutWindowOpensWithItsLicenceLabels()
         {
             OnSta(() =>

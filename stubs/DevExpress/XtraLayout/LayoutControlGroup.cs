@@ -153,6 +153,7 @@ namespace DevExpress.XtraLayout
     {
         public List<ColumnDefinition> ColumnDefinitions { get; } = new ColumnDefinitionCollection();
         public List<RowDefinition> RowDefinitions { get; } = new RowDefinitionCollection();
+        public DevExpress.Utils.Layout.TableGroupOrientation Orientation { get; set; }
     }
     public class ColumnDefinitionCollection : List<ColumnDefinition> { }
     public class RowDefinitionCollection : List<RowDefinition> { }
