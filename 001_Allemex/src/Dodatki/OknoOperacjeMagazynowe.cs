@@ -59,12 +59,12 @@ namespace Allemex.Dodatki
 			{
 				pozycja = new PozycjaDrzewa();
 
-				pozycja.Data = k.Data_rejestracji;
-				pozycja.NazwaTowaru = k.Nazwa;
-				pozycja.KodOdpadu = k.Kod_odpadu;
-				pozycja.Cena = k.Cena;
-				pozycja.Ilosc = k.Ilosc;
-				pozycja.IloscWydana = k.Ilosc_wydana;
+				pozycja.Data = k.DataPrzyjecia;
+				pozycja.NazwaTowaru = k.NazwaTowaru;
+				pozycja.KodOdpadu = k.KodOdpadu;
+				pozycja.Cena = k.CenaNetto;
+				pozycja.Ilosc = k.Masa;
+				pozycja.IloscWydana = k.SumaWydan;
 				pozycja.TypOperacji = "Przyjęcie odpadu";
                 // Every receipt row gets the same document type, which colTypDokumentu shows
                 // through Edytor_TypDokumentu.
