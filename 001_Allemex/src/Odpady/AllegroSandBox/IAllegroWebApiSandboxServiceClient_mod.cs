@@ -1,4 +1,5 @@
 namespace Allemex.Odpady.AllegroSandBox;
+using Allemex.Allegro.pl.allegro.webapi;
 
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:SandboxWebApi")]

@@ -1,3 +1,4 @@
+using Allemex.Allegro.pl.allegro.webapi;
 namespace Allemex.Odpady.AllegroSandBox
 {
 	using System.Diagnostics;

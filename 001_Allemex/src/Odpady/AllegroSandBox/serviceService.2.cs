@@ -1,4 +1,5 @@
 namespace Allemex.Odpady.AllegroSandBox {
+    using Allemex.Allegro.pl.allegro.webapi;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

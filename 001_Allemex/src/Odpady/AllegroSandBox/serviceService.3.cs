@@ -1,4 +1,5 @@
 namespace Allemex.Odpady.AllegroSandBox {
+    using Allemex.Allegro.pl.allegro.webapi;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -103,6 +104,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doChangeQuantityItem", RequestElementName="DoChangeQuantityItemRequest", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("itemInfo")]
         public string doChangeQuantityItem(string sessionHandle, ref long itemId, int newItemQuantity, out int itemQuantityLeft, out int itemQuantitySold) {
+            itemQuantityLeft = default; itemQuantitySold = default;
             return null;
         }
         
@@ -141,6 +143,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doCheckNewAuctionExt", RequestElementName="DoCheckNewAuctionExtRequest", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("itemPrice")]
         public string doCheckNewAuctionExt(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FieldsValue[] fields, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] VariantStruct[] variants, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] TagNameStruct[] tags, AfterSalesServiceConditionsStruct afterSalesServiceConditions, out string itemPriceDesc, out int itemIsAllegroStandard) {
+            itemPriceDesc = default; itemIsAllegroStandard = default;
             return null;
         }
         
@@ -199,6 +202,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         [return: System.Xml.Serialization.XmlArrayAttribute("finishItemsSucceed")]
         public long[] doFinishItems(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FinishItemsStruct[] finishItemsList, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out FinishFailureStruct[] finishItemsFailed) {
+            finishItemsFailed = default;
             return null;
         }
         
@@ -236,6 +240,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetArchiveRefundsList", RequestElementName="DoGetArchiveRefundsListRequest", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("refundsCount")]
         public int doGetArchiveRefundsList(string sessionId, long itemId, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out ArchiveRefundsListTypeStruct[] refundsList) {
+            refundsList = default;
             return ((int)(0));
         }
         
@@ -316,6 +321,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         [return: System.Xml.Serialization.XmlArrayAttribute("catsList")]
         public CatInfoType[] doGetCatsData(int countryId, long localVersion, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localVersionSpecified, string webapiKey, bool onlyLeaf, [System.Xml.Serialization.XmlIgnoreAttribute()] bool onlyLeafSpecified, out long verKey, out string verStr) {
+            verKey = default; verStr = default;
             return null;
         }
         
@@ -334,6 +340,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetCatsDataCount", RequestElementName="DoGetCatsDataCountRequest", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("catsCount")]
         public int doGetCatsDataCount(int countryId, long localVersion, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localVersionSpecified, string webapiKey, bool onlyLeaf, [System.Xml.Serialization.XmlIgnoreAttribute()] bool onlyLeafSpecified, out long verKey, out string verStr) {
+            verKey = default; verStr = default;
             return ((int)(0));
         }
         
@@ -354,6 +361,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         [return: System.Xml.Serialization.XmlArrayAttribute("catsList")]
         public CatInfoType[] doGetCatsDataLimit(int countryId, long localVersion, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localVersionSpecified, string webapiKey, int offset, [System.Xml.Serialization.XmlIgnoreAttribute()] bool offsetSpecified, int packageElement, [System.Xml.Serialization.XmlIgnoreAttribute()] bool packageElementSpecified, bool onlyLeaf, [System.Xml.Serialization.XmlIgnoreAttribute()] bool onlyLeafSpecified, out long verKey, out string verStr) {
+            verKey = default; verStr = default;
             return null;
         }
         

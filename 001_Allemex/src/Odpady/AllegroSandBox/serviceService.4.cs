@@ -1,4 +1,5 @@
 namespace Allemex.Odpady.AllegroSandBox {
+    using Allemex.Allegro.pl.allegro.webapi;
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -7,10 +8,6 @@ namespace Allemex.Odpady.AllegroSandBox {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="urn:SandboxWebApi")]
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -56,6 +53,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetFreeDeliveryAmount", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestElementName="DoGetFreeDeliveryAmountRequest")]
         [return: System.Xml.Serialization.XmlElementAttribute("freeDeliveryAmount")]
         public float doGetFreeDeliveryAmount(int userId, int countryId, string webapiKey, out int activeFlag) {
+            activeFlag = default;
             return 0;
         }
         
@@ -76,6 +74,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [return: System.Xml.Serialization.XmlArrayAttribute("itemFields")]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         public FieldsValue[] doGetItemFields(string sessionId, long itemId, out AfterSalesServiceConditionsStruct afterSalesServiceConditions) {
+            afterSalesServiceConditions = default;
             return null;
         }
         
@@ -115,6 +114,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [return: System.Xml.Serialization.XmlArrayAttribute("arrayItemListInfo")]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         public ItemInfoStruct[] doGetItemsInfo(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemsIdArray, int getDesc, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getDescSpecified, int getImageUrl, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getImageUrlSpecified, int getAttribs, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getAttribsSpecified, int getPostageOptions, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getPostageOptionsSpecified, int getCompanyInfo, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getCompanyInfoSpecified, int getProductInfo, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getProductInfoSpecified, int getAfterSalesServiceConditions, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getAfterSalesServiceConditionsSpecified, int getEan, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getEanSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out long[] arrayItemsNotFound, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out long[] arrayItemsAdminKilled) {
+            arrayItemsNotFound = default; arrayItemsAdminKilled = default;
             return null;
         }
         
@@ -134,6 +134,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetItemsList", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestElementName="DoGetItemsListRequest")]
         [return: System.Xml.Serialization.XmlElementAttribute("itemsCount")]
         public int doGetItemsList(string webapiKey, int countryId, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FilterOptionsType[] filterOptions, SortOptionsType sortOptions, int resultSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool resultSizeSpecified, int resultOffset, [System.Xml.Serialization.XmlIgnoreAttribute()] bool resultOffsetSpecified, int resultScope, [System.Xml.Serialization.XmlIgnoreAttribute()] bool resultScopeSpecified, out int itemsFeaturedCount, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool itemsFeaturedCountSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out ItemsListType[] itemsList, out CategoriesListType categoriesList, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out FiltersListType[] filtersList, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out string[] filtersRejected) {
+            itemsFeaturedCount = default; itemsFeaturedCountSpecified = default; itemsList = default; categoriesList = default; filtersList = default; filtersRejected = default;
             return 0;
         }
         
@@ -192,6 +193,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetMyBidItems", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestElementName="DoGetMyBidItemsRequest")]
         [return: System.Xml.Serialization.XmlElementAttribute("bidItemsCounter")]
         public int doGetMyBidItems(string sessionId, SortOptionsStruct sortOptions, string searchValue, int categoryId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool categoryIdSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemIds, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out BidItemStruct[] bidItemsList) {
+            bidItemsList = default;
             return 0;
         }
         
@@ -230,6 +232,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetMyData", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestElementName="DoGetMyDataRequest")]
         [return: System.Xml.Serialization.XmlElementAttribute("userData")]
         public UserDataStruct doGetMyData(string sessionHandle, out InvoiceDataStruct invoiceData, out CompanyExtraDataStruct companyExtraData, out CompanySecondAddressStruct companySecondAddress, out PharmacyDataStruct pharmacyData, out AlcoholDataStruct alcoholData, out RelatedPersonsStruct relatedPersons) {
+            invoiceData = default; companyExtraData = default; companySecondAddress = default; pharmacyData = default; alcoholData = default; relatedPersons = default;
             return null;
         }
         
@@ -249,6 +252,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetMyFutureItems", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestElementName="DoGetMyFutureItemsRequest")]
         [return: System.Xml.Serialization.XmlElementAttribute("futureItemsCounter")]
         public int doGetMyFutureItems(string sessionId, SortOptionsStruct sortOptions, FutureFilterOptionsStruct filterOptions, int categoryId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool categoryIdSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemIds, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out FutureItemStruct[] futureItemsList) {
+            futureItemsList = default;
             return 0;
         }
         
@@ -308,6 +312,7 @@ namespace Allemex.Odpady.AllegroSandBox {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetMyNotSoldItems", RequestNamespace="urn:SandboxWebApi", ResponseNamespace="urn:SandboxWebApi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestElementName="DoGetMyNotSoldItemsRequest")]
         [return: System.Xml.Serialization.XmlElementAttribute("notSoldItemsCounter")]
         public int doGetMyNotSoldItems(string sessionId, SortOptionsStruct sortOptions, NotSoldFilterOptionsStruct filterOptions, string searchValue, int categoryId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool categoryIdSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemIds, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out NotSoldItemStruct[] notSoldItemsList) {
+            notSoldItemsList = default;
             return 0;
         }
         

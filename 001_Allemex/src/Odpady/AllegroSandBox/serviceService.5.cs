@@ -1,9 +1,6 @@
 namespace Allemex.Odpady.AllegroSandBox {
+    using Allemex.Allegro.pl.allegro.webapi;
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="urn:SandboxWebApi")]
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

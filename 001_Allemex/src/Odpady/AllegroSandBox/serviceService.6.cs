@@ -1,3 +1,4 @@
+using Allemex.Allegro.pl.allegro.webapi;
 using System.Xml;
 
 namespace Allemex.Odpady.AllegroSandBox

@@ -4,10 +4,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.ComponentModel;
 namespace Allemex.Odpady.AllegroSandBox {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="urn:SandboxWebApi")]
+    using Allemex.Allegro.pl.allegro.webapi;
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
