@@ -6,7 +6,6 @@ using System.Data;
 using System.IO;
 using Allemex.Allegro.Model;
 using Allemex.Odpady.Wydruki;
-using Allemex.Odpady.Main;
 using System.Diagnostics;
 
 namespace Allemex.Odpady.DemontazPojazdow
@@ -76,6 +75,12 @@ namespace Allemex.Odpady.DemontazPojazdow
             get { return fId; }
             set { SetPropertyValue("Id", ref fId, value); }
         }
+
+        /// <summary>
+        /// The part's key under the name the reports pass on (Oid).
+        /// </summary>
+        [NonPersistent]
+        public int Oid => Id;
 
         [DisplayName("Półka")]
         public MagazynCzesci_Polka Polka
@@ -483,10 +488,10 @@ namespace Allemex.Odpady.DemontazPojazdow
                 // current transaction, so the location stays current before a commit. Returns an
                 // empty string when there is no shelf, the shelf is not found, or the shelf has no
                 // Polka.
-                if (this.Polka != null && Session.FindObject<MagazynCzesci_Polka>(PersistentCriteriaEvaluationBehavior.InTransaction, new BinaryOperator("Id", this.Polka.Id)) is MagazynCzesci_Polka OMagazynPolka)
+                if (this.Polka != null && Session.FindObject<MagazynCzesci_Polka>(PersistentCriteriaEvaluationBehavior.InTransaction, new DevExpress.Data.Filtering.BinaryOperator("Id", this.Polka.Id)) is MagazynCzesci_Polka OMagazynPolka)
                 {
                     if (OMagazynPolka.Polka != null)
-                        result = OMagazynPolka.Polka.Nazwa;
+                        result = OMagazynPolka.Nazwa;
                 }
 
                 return result;

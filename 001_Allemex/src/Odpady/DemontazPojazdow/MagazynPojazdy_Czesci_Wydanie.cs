@@ -44,8 +44,8 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Key(true)]
         public int Id
         {
-            get { return 0; }
-            set { }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         /// <summary>
@@ -56,15 +56,15 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Persistent("id_pozycji"), Association("MagazynPojazdy_Czesci-MagazynPojazdy_Czesci_Wydanie")]
         public MagazynPojazdy_Czesci Czesc
         {
-            get { return default; }
-            set { }
+            get { return fCzesc; }
+            set { SetPropertyValue(nameof(Czesc), ref fCzesc, value); }
         }
 
         [Size(255)]
         public string NumerDokumentu
         {
-            get { return default; }
-            set { }
+            get { return fNumerDokumentu; }
+            set { SetPropertyValue(nameof(NumerDokumentu), ref fNumerDokumentu, value); }
         }
 
         /// <summary>
@@ -74,21 +74,21 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Persistent("id_dokumentu")]
         public int IdDokumentu
         {
-            get { return 0; }
-            set { }
+            get { return fIdDokumentu; }
+            set { SetPropertyValue(nameof(IdDokumentu), ref fIdDokumentu, value); }
         }
 
         public TypDokumentu TypDokumentu
         {
-            get { return default; }
-            set { }
+            get { return fTypDokumentu; }
+            set { SetPropertyValue(nameof(TypDokumentu), ref fTypDokumentu, value); }
         }
 
         [Persistent("id_pozycji_dokumentu")]
         public int IdPozycjiDokumentu
         {
-            get { return 0; }
-            set { }
+            get { return fIdPozycjiDokumentu; }
+            set { SetPropertyValue(nameof(IdPozycjiDokumentu), ref fIdPozycjiDokumentu, value); }
         }
 
         /// <summary>
@@ -98,34 +98,34 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Persistent("ilosc_wydana")]
         public int IloscWydana
         {
-            get { return 0; }
-            set { }
+            get { return fIloscWydana; }
+            set { SetPropertyValue(nameof(IloscWydana), ref fIloscWydana, value); }
         }
 
         public decimal IloscWydana_Masa
         {
-            get { return default; }
-            set { }
+            get { return fIloscWydana_Masa; }
+            set { SetPropertyValue(nameof(IloscWydana_Masa), ref fIloscWydana_Masa, value); }
         }
 
         [Persistent("data_wydania")]
         public DateTime DataWydania
         {
-            get { return default; }
-            set { }
+            get { return fDataWydania; }
+            set { SetPropertyValue(nameof(DataWydania), ref fDataWydania, value); }
         }
 
         [Persistent("cena_netto")]
         public decimal CenaNetto
         {
-            get { return default; }
-            set { }
+            get { return fCenaNetto; }
+            set { SetPropertyValue(nameof(CenaNetto), ref fCenaNetto, value); }
         }
 
         public decimal CenaBrutto
         {
-            get { return default; }
-            set { }
+            get { return fCenaBrutto; }
+            set { SetPropertyValue(nameof(CenaBrutto), ref fCenaBrutto, value); }
         }
     }
 }

@@ -25,8 +25,8 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Key(true)]
         public int Id
         {
-            get { return 0; }
-            set { }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Association("MagazynPojazdy_Czesci-MagazynPojazdy_Czesci_Zdjecie")]
         public MagazynPojazdy_Czesci Czesc
         {
-            get { return default; }
-            set { }
+            get { return fCzesc; }
+            set { SetPropertyValue(nameof(Czesc), ref fCzesc, value); }
         }
 
         /// <summary>
@@ -47,15 +47,26 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Size(255)]
         public string NazwaPliku
         {
-            get { return default; }
-            set { }
+            get { return fNazwaPliku; }
+            set { SetPropertyValue(nameof(NazwaPliku), ref fNazwaPliku, value); }
         }
 
         [Size(255)]
         public string Opis
         {
-            get { return default; }
-            set { }
+            get { return fOpis; }
+            set { SetPropertyValue(nameof(Opis), ref fOpis, value); }
+        }
+
+        bool fMiniatura;
+        /// <summary>
+        /// The photo shown on the part's label (the thumbnail); without one the label takes the
+        /// first photo.
+        /// </summary>
+        public bool Miniatura
+        {
+            get { return fMiniatura; }
+            set { SetPropertyValue(nameof(Miniatura), ref fMiniatura, value); }
         }
     }
 }

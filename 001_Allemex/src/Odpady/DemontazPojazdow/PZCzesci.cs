@@ -1,6 +1,7 @@
 using DevExpress.Xpo;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using Allemex.Ustawienia;
 using Allemex.Kontrahenci;
@@ -48,8 +49,8 @@ namespace Allemex.Odpady.DemontazPojazdow
         [NonPersistent, Delayed]
         public List<int> DoUsuniecia
         {
-            get { return default(List<int>); }
-            set { }
+            get { return doUsuniecia ?? (doUsuniecia = new List<int>()); }
+            set { doUsuniecia = value; }
         }
 
         /// <summary>
@@ -59,7 +60,24 @@ namespace Allemex.Odpady.DemontazPojazdow
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Blad_ViewModel Zapisz()
         {
-            return default(Blad_ViewModel);
+            var xBlad = new Blad_ViewModel();
+            try
+            {
+                // Lines marked for removal go first, then the stored totals follow the lines left.
+                foreach (var xPozycja in Pozycje.Where(p => DoUsuniecia.Contains(p.Id)).ToList())
+                    xPozycja.Delete();
+                DoUsuniecia.Clear();
+                IloscSztuk = Pozycje.Sum(p => p.IloscSztuk);
+                WartoscNetto = Pozycje.Sum(p => p.WartoscNetto);
+                MasaCzesci = Pozycje.Sum(p => p.MasaRazem);
+                Save();
+            }
+            catch (Exception ex)
+            {
+                xBlad.Blad = true;
+                xBlad.Wiadomosc = ex.Message;
+            }
+            return xBlad;
         }
 
         /// <summary>
@@ -84,28 +102,28 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Key(true)]
         public int Id
         {
-            get { return 0; }
-            set { }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         [DisplayName("Data utworzenia")]
         public DateTime DataUtworzenia
         {
-            get { return default(DateTime); }
-            set { }
+            get { return fDataUtworzenia; }
+            set { SetPropertyValue(nameof(DataUtworzenia), ref fDataUtworzenia, value); }
         }
 
         [Size(255), DisplayName("Utworzył")]
         public string Utworzyl
         {
-            get { return default; }
-            set { }
+            get { return fUtworzyl; }
+            set { SetPropertyValue(nameof(Utworzyl), ref fUtworzyl, value); }
         }
 
         public xPieczatka Firma
         {
-            get { return default; }
-            set { }
+            get { return fFirma; }
+            set { SetPropertyValue(nameof(Firma), ref fFirma, value); }
         }
 
         /// <summary>
@@ -114,35 +132,35 @@ namespace Allemex.Odpady.DemontazPojazdow
         /// </summary>
         public PZCzesci_SeriaNumeracji Seria
         {
-            get { return default; }
-            set { }
+            get { return fSeria; }
+            set { SetPropertyValue(nameof(Seria), ref fSeria, value); }
         }
 
         [Size(255)]
         public string Numer
         {
-            get { return default; }
-            set { }
+            get { return fNumer; }
+            set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
         }
 
         [DisplayName("Data wystawienia")]
         public DateTime DataWystawienia
         {
-            get { return default(DateTime); }
-            set { }
+            get { return fDataWystawienia; }
+            set { SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value); }
         }
 
         public MagazynCzesci MagazynCzesci
         {
-            get { return default; }
-            set { }
+            get { return fMagazynCzesci; }
+            set { SetPropertyValue(nameof(MagazynCzesci), ref fMagazynCzesci, value); }
         }
 
         [Size(255)]
         public string NumerFVAT
         {
-            get { return default; }
-            set { }
+            get { return fNumerFVAT; }
+            set { SetPropertyValue(nameof(NumerFVAT), ref fNumerFVAT, value); }
         }
 
         /// <summary>
@@ -153,28 +171,28 @@ namespace Allemex.Odpady.DemontazPojazdow
         [DisplayName("Ilość [szt.]")]
         public int IloscSztuk
         {
-            get { return 0; }
-            set { }
+            get { return fIloscSztuk; }
+            set { SetPropertyValue(nameof(IloscSztuk), ref fIloscSztuk, value); }
         }
 
         [DisplayName("Wartość netto")]
         public decimal WartoscNetto
         {
-            get { return default; }
-            set { }
+            get { return fWartoscNetto; }
+            set { SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); }
         }
 
         [DisplayName("Masa części [kg]")]
         public decimal MasaCzesci
         {
-            get { return default; }
-            set { }
+            get { return fMasaCzesci; }
+            set { SetPropertyValue(nameof(MasaCzesci), ref fMasaCzesci, value); }
         }
 
         public xKontrahent Kontrahent
         {
-            get { return default; }
-            set { }
+            get { return fKontrahent; }
+            set { SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
         }
 
         /// <summary>
@@ -184,7 +202,23 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Association("PZCzesci-PZCzesci_Pozycja"), Aggregated]
         public XPCollection<PZCzesci_Pozycja> Pozycje
         {
-            get { return default; }
+            get { return GetCollection<PZCzesci_Pozycja>(nameof(Pozycje)); }
         }
+
+        /// <summary>
+        /// The document's date as its numbering series reads it: the issue date.
+        /// </summary>
+        [NonPersistent]
+        public DateTime Data
+        {
+            get { return DataWystawienia; }
+            set { DataWystawienia = value; }
+        }
+
+        /// <summary>
+        /// The key as the numbering series reads it: -1 while the document is not yet saved.
+        /// </summary>
+        [NonPersistent]
+        public int Oid => Session.IsNewObject(this) ? -1 : Id;
     }
 }

@@ -47,8 +47,8 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Key(true)]
         public int Id
         {
-            get { return 0; }
-            set { }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         /// <summary>
@@ -58,15 +58,15 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Association("PZCzesci-PZCzesci_Pozycja")]
         public PZCzesci Dokument
         {
-            get { return default; }
-            set { }
+            get { return fDokument; }
+            set { SetPropertyValue(nameof(Dokument), ref fDokument, value); }
         }
 
         [Size(255)]
         public string NazwaCzesci
         {
-            get { return default; }
-            set { }
+            get { return fNazwaCzesci; }
+            set { SetPropertyValue(nameof(NazwaCzesci), ref fNazwaCzesci, value); }
         }
 
         /// <summary>
@@ -76,15 +76,15 @@ namespace Allemex.Odpady.DemontazPojazdow
         [DisplayName("Półka")]
         public MagazynCzesci_Polka Polka
         {
-            get { return default; }
-            set { }
+            get { return fPolka; }
+            set { SetPropertyValue(nameof(Polka), ref fPolka, value); }
         }
 
         [Size(255)]
         public string RodzajCzesci
         {
-            get { return default; }
-            set { }
+            get { return fRodzajCzesci; }
+            set { SetPropertyValue(nameof(RodzajCzesci), ref fRodzajCzesci, value); }
         }
 
         /// <summary>
@@ -94,55 +94,55 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Size(255)]
         public string KodKreskowy
         {
-            get { return default; }
-            set { }
+            get { return fKodKreskowy; }
+            set { SetPropertyValue(nameof(KodKreskowy), ref fKodKreskowy, value); }
         }
 
         [Size(255)]
         public string Polozenie
         {
-            get { return default; }
-            set { }
+            get { return fPolozenie; }
+            set { SetPropertyValue(nameof(Polozenie), ref fPolozenie, value); }
         }
 
         [Size(255)]
         public string Marka
         {
-            get { return default; }
-            set { }
+            get { return fMarka; }
+            set { SetPropertyValue(nameof(Marka), ref fMarka, value); }
         }
 
         [Size(255)]
         public string Model
         {
-            get { return default; }
-            set { }
+            get { return fModel; }
+            set { SetPropertyValue(nameof(Model), ref fModel, value); }
         }
 
         [Size(255)]
         public string Typ
         {
-            get { return default; }
-            set { }
+            get { return fTyp; }
+            set { SetPropertyValue(nameof(Typ), ref fTyp, value); }
         }
 
         [Size(255)]
         public string Kategoria
         {
-            get { return default; }
-            set { }
+            get { return fKategoria; }
+            set { SetPropertyValue(nameof(Kategoria), ref fKategoria, value); }
         }
 
         public int RokProdukcji
         {
-            get { return 0; }
-            set { }
+            get { return fRokProdukcji; }
+            set { SetPropertyValue(nameof(RokProdukcji), ref fRokProdukcji, value); }
         }
 
         public int IloscSztuk
         {
-            get { return 0; }
-            set { }
+            get { return fIloscSztuk; }
+            set { SetPropertyValue(nameof(IloscSztuk), ref fIloscSztuk, value); }
         }
 
         /// <summary>
@@ -151,14 +151,14 @@ namespace Allemex.Odpady.DemontazPojazdow
         /// </summary>
         public decimal MasaSztuki
         {
-            get { return default; }
-            set { }
+            get { return fMasaSztuki; }
+            set { SetPropertyValue(nameof(MasaSztuki), ref fMasaSztuki, value); }
         }
 
         public decimal MasaRazem
         {
-            get { return default; }
-            set { }
+            get { return fMasaRazem; }
+            set { SetPropertyValue(nameof(MasaRazem), ref fMasaRazem, value); }
         }
 
         /// <summary>
@@ -167,27 +167,27 @@ namespace Allemex.Odpady.DemontazPojazdow
         /// </summary>
         public decimal CenaKatalogowa
         {
-            get { return default; }
-            set { }
+            get { return fCenaKatalogowa; }
+            set { SetPropertyValue(nameof(CenaKatalogowa), ref fCenaKatalogowa, value); }
         }
 
         public decimal CenaNetto
         {
-            get { return default; }
-            set { }
+            get { return fCenaNetto; }
+            set { SetPropertyValue(nameof(CenaNetto), ref fCenaNetto, value); }
         }
 
         public decimal CenaBrutto
         {
-            get { return default; }
-            set { }
+            get { return fCenaBrutto; }
+            set { SetPropertyValue(nameof(CenaBrutto), ref fCenaBrutto, value); }
         }
 
         [Size(255)]
         public string RodzajPaliwa
         {
-            get { return default; }
-            set { }
+            get { return fRodzajPaliwa; }
+            set { SetPropertyValue(nameof(RodzajPaliwa), ref fRodzajPaliwa, value); }
         }
 
         /// <summary>
@@ -197,14 +197,14 @@ namespace Allemex.Odpady.DemontazPojazdow
         [Size(255)]
         public string PojemnoscSilnika_Opis
         {
-            get { return default; }
-            set { }
+            get { return fPojemnoscSilnika_Opis; }
+            set { SetPropertyValue(nameof(PojemnoscSilnika_Opis), ref fPojemnoscSilnika_Opis, value); }
         }
 
         public int MocKM
         {
-            get { return 0; }
-            set { }
+            get { return fMocKM; }
+            set { SetPropertyValue(nameof(MocKM), ref fMocKM, value); }
         }
 
         /// <summary>
@@ -214,15 +214,15 @@ namespace Allemex.Odpady.DemontazPojazdow
         [DisplayName("Wartość netto")]
         public decimal WartoscNetto
         {
-            get { return default; }
-            set { }
+            get { return fWartoscNetto; }
+            set { SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); }
         }
 
         [Size(255)]
         public string Kolor
         {
-            get { return default; }
-            set { }
+            get { return fKolor; }
+            set { SetPropertyValue(nameof(Kolor), ref fKolor, value); }
         }
     }
 }

@@ -5,15 +5,9 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using System.Data;
 using Allemex.DemontazPojazdow;
-using Allemex.Odpady.Produkty;
 using Allemex.Tools;
-using Allemex.Odpady.Baza;
 using DevExpress.XtraReports.UI;
-using Allemex.API;
-using Allemex.Odpady.Dostawa;
 using Allemex.Odpady;
-using Allemex.Odpady.Receptura;
-using Allemex.Odpady.Opakowania;
 using System.Net.Http.Headers;
 using System.Net.Http;
 using DevExpress.Xpo.DB;
@@ -90,6 +84,25 @@ namespace Allemex.Odpady.DemontazPojazdow
         public string Nazwa { get { return fNazwa; } set { SetPropertyValue("Nazwa", ref fNazwa, value); } }
         [Size(255)]
         public string KodKreskowy { get { return fKodKreskowy; } set { SetPropertyValue("KodKreskowy", ref fKodKreskowy, value); } }
+
+        private int fGlebokosc;
+        private int fWysokosc;
+        private int fSzerokosc;
+        /// <summary>
+        /// The shelf's identifier in the location picker: its key.
+        /// </summary>
+        [NonPersistent]
+        public int Identyfikator => Id;
+        /// <summary>
+        /// The rack's size in places: segments deep, levels high and places wide, as the location
+        /// picker lays them out.
+        /// </summary>
+        [DisplayName("Głębokość")]
+        public int Glebokosc { get { return fGlebokosc; } set { SetPropertyValue("Glebokosc", ref fGlebokosc, value); } }
+        [DisplayName("Wysokość")]
+        public int Wysokosc { get { return fWysokosc; } set { SetPropertyValue("Wysokosc", ref fWysokosc, value); } }
+        [DisplayName("Szerokość")]
+        public int Szerokosc { get { return fSzerokosc; } set { SetPropertyValue("Szerokosc", ref fSzerokosc, value); } }
     }
 
     #region "Klasy pomocnicze"
@@ -230,6 +243,23 @@ namespace Allemex.Odpady.DemontazPojazdow
             // default already present writes nothing.
             if(Sesja.GetObjectsToSave().Count > 0 || Sesja.GetObjectsToDelete().Count > 0)
                 Sesja.CommitChanges();
+        }
+
+        /// <summary>
+        /// Makes the given yard the only default one: the flag is cleared on every other yard of its
+        /// session, set on it, and the session's changes are saved.
+        /// </summary>
+        public static void UstawMagazynDomyslny(MagazynPojazdow Magazyn)
+        {
+            if (Magazyn == null) return;
+            foreach (MagazynPojazdow magazyn in new XPCollection<MagazynPojazdow>(Magazyn.Session, CriteriaOperator.Parse("Domyslny = true")))
+                if (magazyn != Magazyn)
+                    magazyn.Domyslny = false;
+            Magazyn.Domyslny = true;
+            if (Magazyn.Session is UnitOfWork uow)
+                uow.CommitChanges();
+            else
+                Magazyn.Session.Save(new XPCollection<MagazynPojazdow>(Magazyn.Session));
         }
 
         public static bool CzyMoznaUsunac(Session Sesja, MagazynPojazdow Magazyn)
