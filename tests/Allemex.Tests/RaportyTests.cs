@@ -119,5 +119,26 @@ namespace Allemex.Tests
                 Assert.Contains("Złom stalowy", texts);
             });
         }
+        [Fact]
+        public void ListPrintoutShowsTheTitleAndTheGridsVisibleColumnsAndRows()
+        {
+            OnSta(() =>
+            {
+                var lista = new DevExpress.XtraGrid.GridControl();
+                var widok = new DevExpress.XtraGrid.Views.Grid.GridView();
+                lista.MainView = widok;
+                widok.Columns.AddRange(new[] {
+                    new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Kod", FieldName = "Kod", Visible = true, VisibleIndex = 0 },
+                    new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Ukryta", FieldName = "Masa", Visible = false } });
+                lista.DataSource = new[] { new { Kod = "17 04 05", Masa = 3m }, new { Kod = "16 01 06", Masa = 1m } };
+                var wydruk = Drukowanie.GenerujListe(false, lista, "Odpady w magazynie", "");
+                wydruk.CreateDocument();
+                var texts = wydruk.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.Contains("Odpady w magazynie", texts);
+                Assert.Contains("Kod", texts);
+                Assert.Contains("16 01 06", texts);
+                Assert.DoesNotContain("Ukryta", texts);
+            });
+        }
     }
 }

@@ -68,6 +68,7 @@ namespace DevExpress.XtraPivotGrid
 
         /// <summary>The lines as laid out: each one the grouping values and the summed data values.</summary>
         public int RowCount => table.RowCount;
+        public int ColumnCount => table.ColumnCount;
         public string GetCellText(int column, int row) => Convert.ToString(table[column, row].Value);
 
         private List<PivotGridField> InArea(PivotArea area) => Fields.Where(f => f.Visible && f.Area == area).OrderBy(f => f.AreaIndex < 0 ? int.MaxValue : f.AreaIndex).ToList();

@@ -10,6 +10,8 @@ namespace DevExpress.XtraReports.UI
         public string ImageUrl { get; set; }
         public ImageSizeMode Sizing { get; set; }
         public ImageAlignment ImageAlignment { get; set; }
+        /// <summary>Shows the image of the file named (kept as ImageUrl); a missing file leaves no image.</summary>
+        public void LoadImage(string fileName) { ImageUrl = fileName; Image = !string.IsNullOrEmpty(fileName) && System.IO.File.Exists(fileName) ? System.Drawing.Image.FromFile(fileName) : null; }
         internal override void WriteContent(Page page, DataContext data) { }
     }
 }
