@@ -44,6 +44,19 @@ namespace Allemex.Akcyza {
         /// </summary>
         public override void AfterConstruction() { }
 
+        /// <summary>
+        /// A certificate needs its name, its number and its supplier; the missing ones are named in
+        /// Komunikat, one per line.
+        /// </summary>
+        public bool Weryfikuj(ref string Komunikat)
+        {
+            Komunikat = "";
+            if (string.IsNullOrWhiteSpace(Nazwa)) Komunikat += "Podaj nazwę certyfikatu.\n";
+            if (string.IsNullOrWhiteSpace(Numer)) Komunikat += "Podaj numer certyfikatu.\n";
+            if (Kontrahent == null) Komunikat += "Wybierz kontrahenta.\n";
+            return Komunikat.Length == 0;
+        }
+
         #region Właściwości tabeli
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace Allemex.Akcyza
 
                 foreach (CertyfikatJakosci zListaModel in Dane)
                 {
-                    if (model.Oid == zListaModel.Oid)
+                    if (model.Id == zListaModel.Id)
                     {
                         WidokListy.FocusedRowHandle = WidokListy.FindRow(zListaModel);
                         WidokListy.SelectRow(WidokListy.FocusedRowHandle);
@@ -191,6 +191,82 @@ namespace Allemex.Akcyza
         {
             this.DialogResult = DialogResult.OK;
             this.Close();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Dodaj = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Modyfikuj = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Usun = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSystemCertyfikacji = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.bar1.BarName = "bar1";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.Przycisk_Dodaj.Caption = "Dodaj";
+            this.Przycisk_Modyfikuj.Caption = "Modyfikuj";
+            this.Przycisk_Usun.Caption = "Usuń";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            foreach (DevExpress.XtraBars.BarItem item in new DevExpress.XtraBars.BarItem[] { this.Przycisk_Odswiez, this.Przycisk_Dodaj, this.Przycisk_Modyfikuj, this.Przycisk_Usun, this.MenuEksportuj })
+            {
+                this.PaskiNarzedzi.Items.Add(item);
+                this.bar1.AddItem(item);
+            }
+            this.Dane.ObjectType = typeof(Allemex.Akcyza.CertyfikatJakosci);
+            this.colId.FieldName = "Id";
+            this.colNumer.FieldName = "Numer";
+            this.colNumer.Caption = "Numer";
+            this.colNumer.Visible = true;
+            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.Caption = "Nazwa";
+            this.colNazwa.Visible = true;
+            this.colSystemCertyfikacji.FieldName = "SystemCertyfikacji";
+            this.colSystemCertyfikacji.Caption = "System certyfikacji";
+            this.colSystemCertyfikacji.Visible = true;
+            this.gridColumn1.FieldName = "DataUtworzenia";
+            this.gridColumn1.Caption = "Data utworzenia";
+            this.gridColumn1.Visible = true;
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colId, this.colNumer, this.colNazwa, this.colSystemCertyfikacji, this.gridColumn1 });
+            this.WidokListy.GridControl = this.Lista;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Lista);
+            this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Przycisk_OK);
+            this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Przycisk_Anuluj);
+            this.Controls.Add(this.layoutControl1);
+            this.Load += this.CertyfikatJakosci_Lista_Load;
+            this.FormClosing += this.CertyfikatJakosci_Lista_FormClosing;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.Przycisk_Dodaj.ItemClick += this.Przycisk_Dodaj_ItemClick;
+            this.Przycisk_Modyfikuj.ItemClick += this.Przycisk_Modyfikuj_ItemClick;
+            this.Przycisk_Usun.ItemClick += this.Przycisk_Usun_ItemClick;
+            this.WidokListy.DoubleClick += this.WidokListy_DoubleClick;
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Name = "CertyfikatJakosci_Lista";
+            this.Text = "Certyfikaty jakości";
+            this.ResumeLayout(false);
         }
 
         protected override void Dispose(bool disposing)

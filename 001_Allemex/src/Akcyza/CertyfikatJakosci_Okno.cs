@@ -174,9 +174,9 @@ namespace Allemex.Akcyza
             model.ZawartoscCzesciLotnych = Convert.ToDecimal(ceZawartoscCzesciLotnych.EditValue);
             model.WartoscOpalowa = Convert.ToDecimal(ceWartoscOpalowa.EditValue);
             model.ZdolnoscSpiekania = Convert.ToDecimal(ceZdolnoscSpiekania.EditValue);
-            model.WymiarZiarna = Convert.ToDecimal(ceWymiarZiarna.EditValue);
-            model.ZawartoscPodziarna = Convert.ToDecimal(ceZawartoscPodziarna.EditValue);
-            model.ZawartoscNadziarna = Convert.ToDecimal(ceZawartoscNadziarna.EditValue);
+            model.WymiarZiarna = Convert.ToString(ceWymiarZiarna.EditValue);
+            model.ZawartoscPodziarna = Convert.ToString(ceZawartoscPodziarna.EditValue);
+            model.ZawartoscNadziarna = Convert.ToString(ceZawartoscNadziarna.EditValue);
             model.ZawartoscWilgociCalkowitej = Convert.ToDecimal(ceZawartoscWilgociCalkowitej.EditValue);
             model.ZawartoscSiarkiCalkowitej = Convert.ToDecimal(ceZawartoscSiarkiCalkowitej.EditValue);
             model.SystemCertyfikacji = SystemCertyfikacji.Text;
@@ -235,6 +235,90 @@ namespace Allemex.Akcyza
             {
                 teNazwaCertyfikatu.Text =  teNazwaCertyfikatu.Text + " -- "+ ((TypPaliwaStalego)srcTypPaliwaStalego.EditValue).Nazwa;
             }
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.teNazwaCertyfikatu = new DevExpress.XtraEditors.TextEdit();
+            this.teNumer = new DevExpress.XtraEditors.TextEdit();
+            this.dtDataUtworzenia = new DevExpress.XtraEditors.DateEdit();
+            this.srcKontrahent = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.srcTypPaliwaStalego = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.ceZawartoscPopiolu = new DevExpress.XtraEditors.TextEdit();
+            this.ceZawartoscCzesciLotnych = new DevExpress.XtraEditors.TextEdit();
+            this.ceWartoscOpalowa = new DevExpress.XtraEditors.TextEdit();
+            this.ceZdolnoscSpiekania = new DevExpress.XtraEditors.TextEdit();
+            this.ceWymiarZiarna = new DevExpress.XtraEditors.TextEdit();
+            this.ceZawartoscPodziarna = new DevExpress.XtraEditors.TextEdit();
+            this.ceZawartoscNadziarna = new DevExpress.XtraEditors.TextEdit();
+            this.ceZawartoscWilgociCalkowitej = new DevExpress.XtraEditors.TextEdit();
+            this.ceZawartoscSiarkiCalkowitej = new DevExpress.XtraEditors.TextEdit();
+            this.SystemCertyfikacji = new DevExpress.XtraEditors.TextEdit();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane_Kontrahent = new DevExpress.Xpo.XPCollection(this.components);
+            this.Dane_TypPaliwaStalego = new DevExpress.Xpo.XPCollection(this.components);
+            this.SuspendLayout();
+            this.Dane_Kontrahent.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
+            this.Dane_TypPaliwaStalego.ObjectType = typeof(Allemex.Akcyza.TypPaliwaStalego);
+            this.srcKontrahent.Properties.View = this.searchLookUpEdit1View;
+            this.srcKontrahent.Properties.DataSource = this.Dane_Kontrahent;
+            this.srcKontrahent.Properties.DisplayMember = "Nazwa";
+            this.srcTypPaliwaStalego.Properties.View = this.gridView1;
+            this.srcTypPaliwaStalego.Properties.DataSource = this.Dane_TypPaliwaStalego;
+            this.srcTypPaliwaStalego.Properties.DisplayMember = "Nazwa";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.NazwaCertyfikatu = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.teNazwaCertyfikatu);
+            this.NazwaCertyfikatu.Text = "Nazwa";
+            this.Numer = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.teNumer);
+            this.Numer.Text = "Numer";
+            this.DataUtworzenia = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.dtDataUtworzenia);
+            this.DataUtworzenia.Text = "Data utworzenia";
+            this.Kontrahent = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.srcKontrahent);
+            this.Kontrahent.Text = "Kontrahent";
+            this.TypPaliwaStalego = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.srcTypPaliwaStalego);
+            this.TypPaliwaStalego.Text = "Typ paliwa stałego";
+            this.ZawartoscPopiolu = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceZawartoscPopiolu);
+            this.ZawartoscPopiolu.Text = "Zawartość popiołu";
+            this.ZawartoscCzesciLotnych = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceZawartoscCzesciLotnych);
+            this.ZawartoscCzesciLotnych.Text = "Zawartość części lotnych";
+            this.WartoscOpalowa = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceWartoscOpalowa);
+            this.WartoscOpalowa.Text = "Wartość opałowa";
+            this.ZdolnoscSpiekania = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceZdolnoscSpiekania);
+            this.ZdolnoscSpiekania.Text = "Zdolność spiekania";
+            this.WymiarZiarna = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceWymiarZiarna);
+            this.WymiarZiarna.Text = "Wymiar ziarna";
+            this.ZawartoscPodziarna = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceZawartoscPodziarna);
+            this.ZawartoscPodziarna.Text = "Zawartość podziarna";
+            this.ZawartoscNadziarna = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceZawartoscNadziarna);
+            this.ZawartoscNadziarna.Text = "Zawartość nadziarna";
+            this.ZawartoscWilgociCalkowitej = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceZawartoscWilgociCalkowitej);
+            this.ZawartoscWilgociCalkowitej.Text = "Zawartość wilgoci całkowitej";
+            this.ZawartoscSiarkiCalkowitej = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ceZawartoscSiarkiCalkowitej);
+            this.ZawartoscSiarkiCalkowitej.Text = "Zawartość siarki całkowitej";
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.SystemCertyfikacji);
+            this.layoutControlItem10.Text = "System certyfikacji";
+            this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Przycisk_OK);
+            this.Kontener_OK.TextVisible = false;
+            this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Przycisk_Anuluj);
+            this.Kontener_Anuluj.TextVisible = false;
+            this.Controls.Add(this.layoutControl1);
+            this.Load += this.CertyfikatJakosci_Okno_Load;
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.srcKontrahent.EditValueChanged += this.srcKontrahent_EditValueChanged;
+            this.srcTypPaliwaStalego.EditValueChanged += this.srcTypPaliwaStalego_EditValueChanged;
+            this.Name = "CertyfikatJakosci_Okno";
+            this.Text = "Certyfikat jakości";
+            this.ResumeLayout(false);
         }
 
         protected override void Dispose(bool disposing)
