@@ -13,6 +13,24 @@ namespace Allemex.Tests
     /// </summary>
     public class DokumentyTests
     {
+        [Fact]
+        public void DefaultProtocolSeriesIsCreatedOnce()
+        {
+            var before = DevExpress.Xpo.XpoDefault.DataLayer;
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            try
+            {
+                Allemex.Dokumenty.ZSEiE.PPS_2_SeriaNumeracji.UtworzDomyslne();
+                Allemex.Dokumenty.ZSEiE.PPS_2_SeriaNumeracji.UtworzDomyslne();
+                var serie = new DevExpress.Xpo.XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2_SeriaNumeracji>(new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer)).ToList();
+                var seria = Assert.Single(serie);
+                Assert.True(seria.Domyslna);
+                Assert.Equal("PPS", seria.Seria);
+                Assert.False(string.IsNullOrEmpty(seria.MiejscePrzeznaczenia));
+            }
+            finally { DevExpress.Xpo.XpoDefault.DataLayer = before; }
+        }
+
         [Theory]
         [InlineData(typeof(Allemex.Dokumenty.UWNOkno), "cmbKontrahent")]
         [InlineData(typeof(Allemex.Dokumenty.GenerowanieFVATOkno_UWN), "okres_fakturowania")]
@@ -26,6 +44,7 @@ namespace Allemex.Tests
         [InlineData(typeof(Allemex.Dokumenty.UWNSeriaOkno), "kolejny_numer")]
         [InlineData(typeof(Allemex.Akcyza.Slowniki.ZwolnienieOdAkcyzy_ListaOkno), "Lista")]
         [InlineData(typeof(Allemex.Terminarze.Terminarz_Okno), "WidokTerminarza")]
+        [InlineData(typeof(Allemex.Akcyza.CertyfikatJakosci_Lista), "Lista")]
         public void WindowOpensWithItsControls(Type okno, string kontrolka)
         {
             OnSta(() =>

@@ -245,6 +245,7 @@ namespace Allemex.Akcyza
             this.gridColumn1.Visible = true;
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colId, this.colNumer, this.colNazwa, this.colSystemCertyfikacji, this.gridColumn1 });
             this.WidokListy.GridControl = this.Lista;
+            this.Lista.Name = "Lista";
             this.Lista.MainView = this.WidokListy;
             this.Lista.DataSource = this.Dane;
             this.Przycisk_OK.Text = "OK";

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Allemex.Dodatki;
+using DevExpress.XtraSplashScreen;
 
 namespace Allemex.Faktury
 {
@@ -125,7 +126,7 @@ namespace Allemex.Faktury
             // counterparties.
             Dane.Reload();
             Lista.RefreshDataSource();
-            Allemex.Dodatki.SplashScreenManager.CloseWaitForm();
+            SplashScreenManager.Default.CloseWaitForm();
         }
 
         private void ListaPrzelewowBankowych_Okno_Load(object sender, EventArgs e)
@@ -154,7 +155,7 @@ namespace Allemex.Faktury
                 {
                     if (i_dokumenty.Kontrahent == null)
                     {
-                        i_dokumenty.Kontrahent = Allemex.Kontrahenci.Kontrahenci.PobierzKontrahenta(i_dokumenty.DokumentId);
+                        i_dokumenty.Kontrahent = Allemex.Kontrahenci.xKontrahent.PobierzKontrahenta(i_dokumenty.DokumentId);
                         if (i_dokumenty.Kontrahent != null)
                         {
                             i_dokumenty.Save();
@@ -170,7 +171,7 @@ namespace Allemex.Faktury
 
             Dane.Reload();
             Lista.RefreshDataSource();
-            Allemex.Dodatki.SplashScreenManager.CloseWaitForm();
+            SplashScreenManager.Default.CloseWaitForm();
         }
 
         private void Przycisk_OK_Click(object sender, EventArgs e)

@@ -439,6 +439,47 @@ namespace Allemex.Kontrahenci
             return pojazdyLista;
         }
 
+        /// <summary>
+        /// The Id of the contractor a text names (a transfer title or statement line): one
+        /// whose NIP appears in the text's digits, or whose full name appears in the text (case
+        /// ignored). 0 when none does.
+        /// </summary>
+        public static int DoKontrahenta(string tekst)
+        {
+            xKontrahent kontrahent = PobierzKontrahenta(tekst);
+            return kontrahent == null ? 0 : kontrahent.Id;
+        }
+
+        /// <summary>
+        /// The contractor a text names, as DoKontrahenta finds it, from the program's
+        /// session; null when none.
+        /// </summary>
+        public static xKontrahent PobierzKontrahenta(string tekst)
+        {
+            if (string.IsNullOrWhiteSpace(tekst))
+                return null;
+            string cyfry = new string(tekst.Where(char.IsDigit).ToArray());
+            foreach (xKontrahent kontrahent in new XPCollection<xKontrahent>(XpoDefault.Session))
+            {
+                string nip = new string((kontrahent.NIP ?? "").Where(char.IsDigit).ToArray());
+                if (nip.Length >= 10 && cyfry.Contains(nip))
+                    return kontrahent;
+                if (!string.IsNullOrWhiteSpace(kontrahent.Nazwa) && tekst.IndexOf(kontrahent.Nazwa.Trim(), StringComparison.CurrentCultureIgnoreCase) >= 0)
+                    return kontrahent;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The buyer of the tax invoice with the given Id (a transfer's source document); null when
+        /// there is no such invoice or it has no buyer.
+        /// </summary>
+        public static xKontrahent PobierzKontrahenta(int DokumentId)
+        {
+            Allemex.Faktury.xFakturaLista faktura = XpoDefault.Session.FindObject<Allemex.Faktury.xFakturaLista>(CriteriaOperator.Parse("ID = ?", DokumentId));
+            return faktura == null ? null : faktura.Nabywca;
+        }
+
         public static int OkreslTyp(int DokumentId, int TypDokumentu)
         {
             return 0;

@@ -3,7 +3,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout.Helpers;
 using System;
 using System.Data.SqlTypes;
 using System.Drawing;
