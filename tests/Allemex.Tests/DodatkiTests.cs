@@ -367,5 +367,28 @@ namespace Allemex.Tests
                 Assert.Equal(60, rw.WartoscWydania);
             }
         }
+
+        [Fact]
+        public void ExchangeRateIsTheNewestStoredBeforeTheDayAndPlnIsOne()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("slowniki", "waluty_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var sesja = new UnitOfWork(warstwa))
+            {
+                var euro = new Allemex.Dodatki.Slowniki.Slownik_Waluta(sesja) { Skrot = "EUR", Nazwa = "euro" };
+                foreach (var (dzien, kurs) in new[] { (2, 4.30m), (3, 4.31m), (4, 4.35m) })
+                    new Allemex.Dodatki.Slowniki.Slownik_Waluta_Kurs(sesja) { Waluta = euro, Data = new DateTime(2024, 1, dzien), Wartosc = kurs, NumerTabeli = "00" + dzien + "/A/NBP/2024" };
+                sesja.CommitChanges();
+
+                var przed = Allemex.Dodatki.Slowniki.Slownik_Waluta.PobierzAktualnyKurs(sesja, "EUR", new DateTime(2024, 1, 4));
+                Assert.Equal(4.31m, przed.Sredni);
+                Assert.Equal("003/A/NBP/2024", przed.Tabela);
+                Assert.Equal(4.35m, Allemex.Dodatki.Slowniki.Slownik_Waluta.PobierzKurs(sesja, "EUR", new DateTime(2024, 1, 4), false).Sredni);
+                Assert.Equal(1, Allemex.Dodatki.Slowniki.Slownik_Waluta.PobierzKurs(sesja, "PLN", new DateTime(2024, 1, 4)).Sredni);
+                Assert.Null(Allemex.Dodatki.Slowniki.Slownik_Waluta.PobierzKurs(sesja, "", new DateTime(2024, 1, 4)));
+            }
+            var z_banku = Allemex.Dodatki.Comunication.NBP.PosFenvoto.HTTP.REST.Waluta.Odczytaj("{\"table\":\"A\",\"currency\":\"euro\",\"code\":\"EUR\",\"rates\":[{\"no\":\"002/A/NBP/2024\",\"effectiveDate\":\"2024-01-03\",\"mid\":4.3434}]}");
+            Assert.Equal(new DateTime(2024, 1, 3), Assert.Single(z_banku).Data);
+            Assert.Equal(4.3434m, z_banku[0].Sredni);
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo.Metadata.Helpers;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
