@@ -2,9 +2,6 @@ using System;
 using System.Net;
 using System.Net.Http;
 using Refit;
-using static Allemex.Interfejs.GUS.REGON_API;
-using static Allemex.Interfejs.GUS.REGON_API.Authorization;
-using AlleMex.Sklepy.Dodatki.Uklad.GUS.Wyciagnij;
 using Allemex.model.MyModel;
 
 namespace Allemex.Dodatki.GUS
