@@ -2,15 +2,12 @@ using System;
 using System.Linq;
 using DevExpress.Xpo;
 using Allemex.Kontrahenci;
-using Allemex.System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Allemex.Odpady.Forms.Operacje;
 using Allemex.Odpady.Model;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DevExpress.Xpo.DB;
-using Allemex.Odpady.Forms.DokumentyMagazyn;
 
 namespace Allemex.Odpady.Model
 {
@@ -78,6 +75,14 @@ namespace Allemex.Odpady.Model
         string fNumer;
         [DisplayName("Numer"), Size(255)]
         public string Numer { get { return fNumer; } set { SetPropertyValue<string>(nameof(Numer), ref fNumer, value); } }
+
+        string fNumerWewnetrzny;
+        /// <summary>
+        /// The number within the series (without its prefix); the series puts it after its prefix
+        /// to make Numer.
+        /// </summary>
+        [DisplayName("Numer wewnętrzny"), Size(50)]
+        public string NumerWewnetrzny { get { return fNumerWewnetrzny; } set { SetPropertyValue<string>(nameof(NumerWewnetrzny), ref fNumerWewnetrzny, value); } }
 
         System.DateTime fDataWystawienia;
         [DisplayName("DataWystawienia")]
@@ -258,7 +263,7 @@ namespace Allemex.Odpady.Model
                     // The approval time is the local clock of this machine.
                     DataZatwierdzenia = System.DateTime.Now;
                     // The approver is the user logged in at print time.
-                    Zatwierdzil = UzytkownikModule.DanedostepowaUzytkownikaZalogowanego.Nazwa;
+                    Zatwierdzil = Allemex.Dodatki.Uzytkownik.Zalogowany?.PelnaNazwa;
                     // Approval is committed before the report is built, so it stays stored even if
                     // the printout is later cancelled.
                     Session.CommitTransaction();
@@ -362,6 +367,56 @@ namespace Allemex.Odpady.Model
             // do not sum to a positive number.
             RoznicaCU = PozycjeZrodlowe.Sum(p => p.Ilosc) > 0 ? PozycjeZrodlowe.Sum(p => p.KorektaZawartosciMetalu * p.Ilosc) / PozycjeZrodlowe.Sum(p => p.Ilosc) : 0;
 
+        }
+    }
+    /// <summary>
+    /// The printout of a processing protocol (materials and waste): its number, dates, contractor
+    /// and declared contents, then one line per source item and per produced item.
+    /// </summary>
+    public class ProtokolPrzerobuMateriałOdpadowy : XtraReport
+    {
+        readonly Session Sesja;
+        readonly DetailBand Detail = new DetailBand();
+
+        public ProtokolPrzerobuMateriałOdpadowy(Session Sesja)
+        {
+            this.Sesja = Sesja;
+            Bands.Add(Detail);
+        }
+
+        /// <summary>The protocol printed last.</summary>
+        public ProtokolPrzerobu Protokol { get; private set; }
+
+        /// <summary>The lines of the printout, in order.</summary>
+        public System.Collections.Generic.List<string> Wiersze { get; } = new System.Collections.Generic.List<string>();
+
+        /// <summary>Fills the printout from the protocol, then shows its preview (Podglad) or prints it.</summary>
+        public void SetData(ProtokolPrzerobu Protokol, bool Podglad, string UUID)
+        {
+            this.Protokol = Protokol;
+            DisplayName = "Protokół przerobu " + Protokol.Numer;
+            Wiersze.Clear();
+            Wiersze.Add(string.Format("Protokół przerobu nr {0} z dnia {1:yyyy-MM-dd}", Protokol.Numer, Protokol.DataWystawienia));
+            Wiersze.Add("Kontrahent: " + (Protokol.Kontrahent != null ? Protokol.Kontrahent.ToString() : ""));
+            Wiersze.Add(string.Format("Ilość przyjęta: {0:n3}", Protokol.IloscPrzyjeta));
+            Wiersze.Add(string.Format("Zawartość deklarowana AL/CU/Pb: {0:n2} / {1:n2} / {2:n2}", Protokol.DeklarowanaZawartosc_AL, Protokol.DeklarowanaZawartosc_CU, Protokol.DeklarowanaZawartosc_Pb));
+            foreach (var xPozycja in Protokol.PozycjeZrodlowe)
+                Wiersze.Add(string.Format("Materiał: {0} {1:n3} {2}", xPozycja.NazwaTowaru, xPozycja.Ilosc, xPozycja.Jednostka));
+            foreach (var xPozycja in Protokol.PozycjeWytworzone)
+                Wiersze.Add(string.Format("Wytworzono: {0} {1:n3}", xPozycja.NazwaTowaru, xPozycja.Ilosc));
+            if (Protokol.Zatwierdzony)
+                Wiersze.Add(string.Format("Zatwierdził: {0} {1:yyyy-MM-dd HH:mm}", Protokol.Zatwierdzil, Protokol.DataZatwierdzenia));
+            Detail.Controls.Clear();
+            float y = 0;
+            foreach (var tekst in Wiersze)
+            {
+                Detail.Controls.Add(new XRLabel { Text = tekst, TopF = y, WidthF = 650, HeightF = 23 });
+                y += 23;
+            }
+            if (Podglad)
+                ShowPreview();
+            else
+                Print();
         }
     }
 }

@@ -156,5 +156,35 @@ namespace Allemex.Odpady.Model
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AfterConstruction() { base.AfterConstruction(); }
+		/// <summary>
+		/// Metal content of the produced item in percent; Przelicz weights it by Ilosc into the declared AL content.
+		/// </summary>
+		decimal fZawartoscMetalu_Procentowa;
+		[DisplayName(@"ZawartoscMetalu_Procentowa")]
+		public decimal ZawartoscMetalu_Procentowa
+		{
+			get => fZawartoscMetalu_Procentowa;
+			set => SetPropertyValue(nameof(ZawartoscMetalu_Procentowa), ref fZawartoscMetalu_Procentowa, value);
+		}
+		/// <summary>
+		/// Copper content declared for the operation that produced the item (percent).
+		/// </summary>
+		decimal fZawartoscMetalu_DeklarowanaWgOperacji_CU;
+		[DisplayName(@"ZawartoscMetalu_DeklarowanaWgOperacji_CU")]
+		public decimal ZawartoscMetalu_DeklarowanaWgOperacji_CU
+		{
+			get => fZawartoscMetalu_DeklarowanaWgOperacji_CU;
+			set => SetPropertyValue(nameof(ZawartoscMetalu_DeklarowanaWgOperacji_CU), ref fZawartoscMetalu_DeklarowanaWgOperacji_CU, value);
+		}
+		/// <summary>
+		/// Lead content declared for the operation that produced the item (percent).
+		/// </summary>
+		decimal fZawartoscMetalu_DeklarowanaWgOperacji_Pb;
+		[DisplayName(@"ZawartoscMetalu_DeklarowanaWgOperacji_Pb")]
+		public decimal ZawartoscMetalu_DeklarowanaWgOperacji_Pb
+		{
+			get => fZawartoscMetalu_DeklarowanaWgOperacji_Pb;
+			set => SetPropertyValue(nameof(ZawartoscMetalu_DeklarowanaWgOperacji_Pb), ref fZawartoscMetalu_DeklarowanaWgOperacji_Pb, value);
+		}
 	}
 }

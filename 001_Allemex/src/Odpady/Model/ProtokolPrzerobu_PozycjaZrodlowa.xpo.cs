@@ -149,5 +149,25 @@ namespace Allemex.Odpady.Model
 		public ProtokolPrzerobu_PozycjaZrodlowa(Session session) : base(session) { }
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ProtokolPrzerobu_PozycjaZrodlowa() : base() { }
+		/// <summary>
+		/// Metal content of the source material in percent; Przelicz weights it by Ilosc into the estimated content.
+		/// </summary>
+		decimal fZawartoscMetalu_Procentowa;
+		[DisplayName(@"ZawartoscMetalu_Procentowa")]
+		public decimal ZawartoscMetalu_Procentowa
+		{
+			get => fZawartoscMetalu_Procentowa;
+			set => SetPropertyValue(nameof(ZawartoscMetalu_Procentowa), ref fZawartoscMetalu_Procentowa, value);
+		}
+		/// <summary>
+		/// Correction of the metal content found for this material (percentage points); Przelicz averages it by Ilosc into RoznicaCU.
+		/// </summary>
+		decimal fKorektaZawartosciMetalu;
+		[DisplayName(@"KorektaZawartosciMetalu")]
+		public decimal KorektaZawartosciMetalu
+		{
+			get => fKorektaZawartosciMetalu;
+			set => SetPropertyValue(nameof(KorektaZawartosciMetalu), ref fKorektaZawartosciMetalu, value);
+		}
 	}
 }

@@ -132,22 +132,22 @@ namespace Allemex.Odpady.Model
         public static void GenerujNumer(ProtokolPrzerobu xDokument)
         {            
             xDokument.Numer = ""; xDokument.NumerWewnetrzny = "";
-            if (xDokument.SeriaNumeracji == null) { Messages.ShowWarning($"Wybierz serię numeracji"); return; };
-            switch (xDokument.SeriaNumeracji.TypNumeracji)
+            if (xDokument.Seria == null) { Messages.ShowWarning($"Wybierz serię numeracji"); return; };
+            switch (xDokument.Seria.TypNumeracji)
             {
                 case TypNumeracji.Automatyczna:
                     {
                         // The number is read, then incremented. The new counter persists only when
                         // the series is saved with the document's session.
-                        xDokument.NumerWewnetrzny = (xDokument.SeriaNumeracji.KolejnyNumer).ToString(); xDokument.SeriaNumeracji.KolejnyNumer += 1;
+                        xDokument.NumerWewnetrzny = (xDokument.Seria.KolejnyNumer).ToString(); xDokument.Seria.KolejnyNumer += 1;
                     }; break;
                 case TypNumeracji.AutomatycznaWRoku:
                     {
-                        xDokument.NumerWewnetrzny = xDokument.SeriaNumeracji.KolejnyNumer.ToString(); xDokument.SeriaNumeracji.KolejnyNumer += 1;
+                        xDokument.NumerWewnetrzny = xDokument.Seria.KolejnyNumer.ToString(); xDokument.Seria.KolejnyNumer += 1;
                     }; break;
                 case TypNumeracji.AutomatycznaWMiesiacu:
                     {
-                        xDokument.NumerWewnetrzny = xDokument.SeriaNumeracji.KolejnyNumer.ToString(); xDokument.SeriaNumeracji.KolejnyNumer += 1;
+                        xDokument.NumerWewnetrzny = xDokument.Seria.KolejnyNumer.ToString(); xDokument.Seria.KolejnyNumer += 1;
                     }; break;
                 // Mixed numbering sets no internal number, so Numer equals the series code alone.
                 case TypNumeracji.AutomatycznaMieszana:
@@ -158,7 +158,7 @@ namespace Allemex.Odpady.Model
             };
             // There is no prefix and no separator. For example, series "PROT" with internal "12"
             // gives "PROT12".
-            xDokument.Numer = xDokument.SeriaNumeracji.Seria + xDokument.NumerWewnetrzny;
+            xDokument.Numer = xDokument.Seria.Seria + xDokument.NumerWewnetrzny;
         }
     }
 }

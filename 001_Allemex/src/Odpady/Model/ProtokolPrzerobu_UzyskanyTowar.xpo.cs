@@ -129,5 +129,15 @@ namespace Allemex.Odpady.Model
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AfterConstruction() { base.AfterConstruction(); }
+		/// <summary>
+		/// Copper quantity of the delivery that this obtained good accounts for.
+		/// </summary>
+		decimal fIloscWDostawie_Cu;
+		[DisplayName(@"IloscWDostawie_Cu")]
+		public decimal IloscWDostawie_Cu
+		{
+			get => fIloscWDostawie_Cu;
+			set => SetPropertyValue(nameof(IloscWDostawie_Cu), ref fIloscWDostawie_Cu, value);
+		}
 	}
 }

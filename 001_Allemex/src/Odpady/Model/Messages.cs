@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace Allemex.Odpady.Model
+{
+    /// <summary>Messages the waste documents show the user while they number and save themselves.</summary>
+    public static class Messages
+    {
+        /// <summary>A warning box with the text, titled "Uwaga".</summary>
+        public static void ShowWarning(string Tresc) => XtraMessageBox.Show(Tresc, "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+    }
+}
