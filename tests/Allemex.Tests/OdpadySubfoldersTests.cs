@@ -1,0 +1,121 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady.ImportowanieDanych;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using Npgsql;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The waste part's subfolders AllegroSandBox, ImportowanieDanych, Komunalne, ZSEiE and Faktury:
+    /// their jobs run through their own windows and models.
+    /// </summary>
+    public class OdpadySubfoldersTests : KeepsXpoDefaults
+    {
+        static Session NowaDomyslnaSesja()
+        {
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            return XpoDefault.Session = new Session(XpoDefault.DataLayer);
+        }
+
+        /// <summary>
+        /// A PostgreSQL server of this machine (Debian's postgresql package) in a folder of its own,
+        /// reached only through its socket in that folder on the port the import window uses (5432),
+        /// so it takes no TCP port. Stopped and removed when disposed.
+        /// </summary>
+        sealed class SerwerPostgreSQL : IDisposable
+        {
+            public readonly string Katalog = Path.Combine(Path.GetTempPath(), "pg-" + Guid.NewGuid().ToString("N"));
+            readonly string bin;
+            string Dane => Path.Combine(Katalog, "dane");
+
+            public SerwerPostgreSQL(string baza)
+            {
+                bin = Directory.Exists("/usr/lib/postgresql") ? Directory.GetDirectories("/usr/lib/postgresql").Select(d => Path.Combine(d, "bin")).FirstOrDefault(d => File.Exists(Path.Combine(d, "initdb"))) : null;
+                Assert.True(bin != null, "PostgreSQL is not installed (apt-get install postgresql)");
+                Directory.CreateDirectory(Katalog);
+                Uruchom("chmod", "777 " + Katalog);
+                Uruchom(Path.Combine(bin, "initdb"), $"-D {Dane} -U import --auth=trust -E UTF8", jakoPostgres: true);
+                Uruchom(Path.Combine(bin, "pg_ctl"), $"-D {Dane} -w -t 60 -o \"-p 5432 -k {Katalog} -c listen_addresses=''\" -l {Katalog}/log start", jakoPostgres: true);
+                Uruchom(Path.Combine(bin, "createdb"), $"-h {Katalog} -p 5432 -U import {baza}", jakoPostgres: true);
+            }
+
+            static bool Root => Environment.UserName == "root";
+
+            static void Uruchom(string program, string argumenty, bool jakoPostgres = false)
+            {
+                var info = jakoPostgres && Root ? new ProcessStartInfo("runuser", $"-u postgres -- {program} {argumenty}") : new ProcessStartInfo(program, argumenty);
+                info.UseShellExecute = false;
+                info.RedirectStandardOutput = info.RedirectStandardError = true;
+                using (var p = Process.Start(info))
+                {
+                    string wyjscie = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                    Assert.True(p.WaitForExit(90000), program + " did not end");
+                    Assert.True(p.ExitCode == 0, program + " failed: " + wyjscie);
+                }
+            }
+
+            public void Dispose()
+            {
+                try { Uruchom(Path.Combine(bin, "pg_ctl"), $"-D {Dane} -m immediate stop", jakoPostgres: true); }
+                finally { Directory.Delete(Katalog, true); }
+            }
+        }
+
+        [Fact]
+        public void RegnatorImportConnectsToThePostgreSQLServerOfItsStoredSettings()
+        {
+            NowaDomyslnaSesja();
+            using (var serwer = new SerwerPostgreSQL("regnator_test"))
+            {
+                CommonMethods.Sql_ZapiszUstawienie("PostgreSQL_AdresSerwera", serwer.Katalog);
+                CommonMethods.Sql_ZapiszUstawienie("PostgreSQL_BazaDanych", "regnator_test");
+                CommonMethods.Sql_ZapiszUstawienie("PostgreSQL_Uzytkownik", "import");
+                OnSta(() =>
+                {
+                    using (var okno = new ImportDanych_PostgreSQL_Regnator())
+                    {
+                        okno.Show();
+                        ImportDanych_Ustawienia_PostgreSQL ustawienia = null;
+                        var zegar = new Timer { Interval = 50 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            ustawienia = Application.OpenForms.OfType<ImportDanych_Ustawienia_PostgreSQL>().FirstOrDefault();
+                            if (ustawienia == null || !ustawienia.Visible)
+                                return;
+                            zegar.Stop();
+                            Assert.Equal(serwer.Katalog, Field<TextEdit>(ustawienia, "PostgreSQL_AdresSerwera").EditValue);
+                            Assert.Equal("regnator_test", Field<TextEdit>(ustawienia, "PostgreSQL_BazaDanych").EditValue);
+                            ustawienia.PostgreSQL_Haslo.EditValue = "tajne";
+                            Field<SimpleButton>(ustawienia, "PrzyciskOK").PerformClick();
+                        };
+                        zegar.Start();
+                        Field<BarButtonItem>(okno, "PrzyciskPolacz").PerformClick();
+                        zegar.Dispose();
+
+                        var polaczenie = Field<NpgsqlConnection>(okno, "Polaczenie");
+                        Assert.Equal(System.Data.ConnectionState.Open, polaczenie.State);
+                        using (var polecenie = new NpgsqlCommand("SELECT current_database(), current_user", polaczenie))
+                        using (var wynik = polecenie.ExecuteReader())
+                        {
+                            Assert.True(wynik.Read());
+                            Assert.Equal("regnator_test", wynik.GetString(0));
+                            Assert.Equal("import", wynik.GetString(1));
+                        }
+                        polaczenie.Close();
+                        okno.Close();
+                    }
+                });
+            }
+            Assert.Equal("import", CommonMethods.Sql_WczytajUstawienia("PostgreSQL_Uzytkownik", ""));
+        }
+    }
+}
