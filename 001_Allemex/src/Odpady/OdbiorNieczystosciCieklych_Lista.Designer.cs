@@ -354,7 +354,7 @@ namespace Allemex.Odpady
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
-            this.Icon = global::Allemex.Properties.Resources.p48_Rozwoz;
+            this.Icon = System.Drawing.Icon.FromHandle(global::Allemex.Properties.Resources.p48_Rozwoz.GetHicon());
             this.LookAndFeel.SkinName = "McSkin";
             this.LookAndFeel.UseDefaultLookAndFeel = false;
             this.Name = "OdbiorNieczystosciCieklych_Lista";
