@@ -48,12 +48,12 @@ namespace Allemex.Odpady
         /// <summary>
         /// No Persistent attribute, so XPO maps this reference under its default column name.
         /// </summary>
-        private Ustawienia.xPieczatka fFirma;
+        private Allemex.Ustawienia.xPieczatka fFirma;
 
-        public Ustawienia.xPieczatka Firma
+        public Allemex.Ustawienia.xPieczatka Firma
         {
             get => fFirma;
-            set => SetPropertyValue<Ustawienia.xPieczatka>(nameof(Firma), ref fFirma, value);
+            set => SetPropertyValue<Allemex.Ustawienia.xPieczatka>(nameof(Firma), ref fFirma, value);
         }
 
 

@@ -15,7 +15,7 @@ namespace Allemex.Odpady
 
         int fId;
         DPOSeria fSeria;
-        Ustawienia.xPieczatka fFirma;
+        Allemex.Ustawienia.xPieczatka fFirma;
         DateTime fDataWystawienia;
         string fNumer;
         string fDecyzja;
@@ -73,7 +73,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void SprawdzWydruki()
         {
-            foreach (DPO d in new XPCollection<DPO>(DataLayer.UnitOfWork))
+            foreach (DPO d in new XPCollection<DPO>(Sesja.Instancja))
                 d.Sprawdz();
         }
 
@@ -740,7 +740,7 @@ namespace Allemex.Odpady
         /// Without a Persistent attribute, XPO names the column after the property. Renaming the
         /// property therefore renames the expected column.
         /// </summary>
-        public Ustawienia.xPieczatka Firma
+        public Allemex.Ustawienia.xPieczatka Firma
         {
             get { return fFirma; }
             set { SetPropertyValue("Firma", ref fFirma, value); }
