@@ -180,6 +180,49 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void RegistryWasteCardsAreSavedAsKeopCardsOnceAndTheListShowsOnlyActiveOnesUntilAllAreAsked()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            var rejestr = new KP_OdpadWytworzony { ID = "u-1", NumerDokumentu = "KEO/1/2026", DataUtworzenia = new DateTime(2026, 12, 30), KodOdpaduKomunikat = "16 01 04*", OpisOdpadu = "Pojazdy", MasaOdpadu = 1.25m };
+            OnSta(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                    using (var karta = new KEOP_Karta())
+                    {
+                        karta.UstawTrybPracy(Rekord.Dodaj, new System.Collections.Generic.List<KEP_Odpad> { KEP_Odpad.WczytajZDanychBDO_ObiektW(rejestr) });
+                        karta.Show();
+                        Field<DevExpress.XtraEditors.SimpleButton>(karta, "PrzyciskOK").PerformClick();
+                        Assert.Equal(DialogResult.OK, karta.DialogResult);
+                    }
+                using (var archiwalna = new KEOP_Karta())
+                {
+                    archiwalna.UstawTrybPracy(Rekord.Dodaj);
+                    archiwalna.Show();
+                    Field<DevExpress.XtraEditors.TextEdit>(archiwalna, "Numer").Text = "KEOP/2";
+                    Field<DevExpress.XtraEditors.CheckEdit>(archiwalna, "Archiwalna").Checked = true;
+                    Field<DevExpress.XtraEditors.SimpleButton>(archiwalna, "PrzyciskOK").PerformClick();
+                }
+                var karty = new DevExpress.Xpo.XPCollection<KEOP>(new DevExpress.Xpo.Session());
+                var zRejestru = karty.Single(k => k.BDO_UUID == "u-1");
+                Assert.Equal(2, karty.Count);
+                Assert.Equal(1.25m, zRejestru.BDO_MasaWytworzona);
+                Assert.Equal(2026, zRejestru.RokKalendarzowy);
+                Assert.Equal("KEO/1/2026", zRejestru.Numer);
+                using (var lista = new KEOP_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuWidok_Wszystkie").PerformClick();
+                    Assert.Equal(2, widok.RowCount);
+                    lista.Close();
+                }
+            });
+        }
+
+        [Fact]
         public void AboutWindowOpensWithItsLicenceLabels()
         {
             OnSta(() =>

@@ -58,30 +58,38 @@ namespace Allemex.DemontazPojazdow
         [Key(true)]
         public int Id
         {
-            get { return 0; }
-            set { }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         /// <summary>Firma</summary>
         public xPieczatka Firma
         {
-            get { return null; }
-            set { }
+            get { return fFirma; }
+            set { SetPropertyValue(nameof(Firma), ref fFirma, value); }
         }
 
         /// <summary>Seria dokumentu</summary>
         public KEOP_SeriaDokumentow Seria
         {
-            get { return null; }
-            set { }
+            get { return fSeria; }
+            set { SetPropertyValue(nameof(Seria), ref fSeria, value); }
         }
 
         /// <summary>Archiwalna</summary>
         [DisplayName("Archiwalna")]
         public bool Archiwalna
         {
-            get { return true; }
-            set { }
+            get { return fArchiwalna; }
+            set { SetPropertyValue(nameof(Archiwalna), ref fArchiwalna, value); }
+        }
+
+        /// <summary>A card not archived: what the list's "active only" view and its archive commands read and set.</summary>
+        [NonPersistent]
+        public bool Aktywna
+        {
+            get { return !Archiwalna; }
+            set { Archiwalna = !value; }
         }
 
         /// <summary>BDO_UUID</summary>
@@ -89,8 +97,8 @@ namespace Allemex.DemontazPojazdow
         [Size(40)]
         public string BDO_UUID
         {
-            get { return null; }
-            set { }
+            get { return fBDO_UUID; }
+            set { SetPropertyValue(nameof(BDO_UUID), ref fBDO_UUID, value); }
         }
 
         /// <summary>BDO_Numer</summary>
@@ -98,24 +106,24 @@ namespace Allemex.DemontazPojazdow
         [Size(255)]
         public string BDO_Numer
         {
-            get { return null; }
-            set { }
+            get { return fBDO_Numer; }
+            set { SetPropertyValue(nameof(BDO_Numer), ref fBDO_Numer, value); }
         }
 
         /// <summary>BDO_KodOdpadu</summary>
         [DisplayName("BDO_KodOdpadu")]
         public int BDO_KodOdpadu
         {
-            get { return 0; }
-            set { }
+            get { return fBDO_KodOdpadu; }
+            set { SetPropertyValue(nameof(BDO_KodOdpadu), ref fBDO_KodOdpadu, value); }
         }
 
         /// <summary>KodOdpadu_Ex</summary>
         [DisplayName("Kod odpadu (ex)")]
         public bool KodOdpadu_Ex
         {
-            get { return true; }
-            set { }
+            get { return fKodOdpadu_Ex; }
+            set { SetPropertyValue(nameof(KodOdpadu_Ex), ref fKodOdpadu_Ex, value); }
         }
 
         /// <summary>KodOdpadu_Ex_Opis</summary>
@@ -123,161 +131,161 @@ namespace Allemex.DemontazPojazdow
         [Size(255)]
         public string KodOdpadu_Ex_Opis
         {
-            get { return null; }
-            set { }
+            get { return fKodOdpadu_Ex_Opis; }
+            set { SetPropertyValue(nameof(KodOdpadu_Ex_Opis), ref fKodOdpadu_Ex_Opis, value); }
         }
 
         /// <summary>Oddział</summary>
         [DisplayName("Oddzial")]
         public DefinicjaOddzialu Oddzial
         {
-            get { return null; }
-            set { }
+            get { return fOddzial; }
+            set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
         }
 
         /// <summary>Numer</summary>
         [Size(255)]
         public string Numer
         {
-            get { return null; }
-            set { }
+            get { return fNumer; }
+            set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
         }
 
         /// <summary>RokKalendarzowy</summary>
         public int RokKalendarzowy
         {
-            get { return 0; }
-            set { }
+            get { return fRokKalendarzowy; }
+            set { SetPropertyValue(nameof(RokKalendarzowy), ref fRokKalendarzowy, value); }
         }
 
         /// <summary>Data wystawienia</summary>
         public DateTime DataWystawienia
         {
-            get { return default(DateTime); }
-            set { }
+            get { return fDataWystawienia; }
+            set { SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value); }
         }
 
         /// <summary>KodOdpadu</summary>
         [Size(20)]
         public string KodOdpadu
         {
-            get { return null; }
-            set { }
+            get { return fKodOdpadu; }
+            set { SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value); }
         }
 
         /// <summary>RodzajOdpadu</summary>
         [Size(512)]
         public string RodzajOdpadu
         {
-            get { return null; }
-            set { }
+            get { return fRodzajOdpadu; }
+            set { SetPropertyValue(nameof(RodzajOdpadu), ref fRodzajOdpadu, value); }
         }
 
         public bool StacjaDemontazu
         {
-            get { return true; }
-            set { }
+            get { return fStacjaDemontazu; }
+            set { SetPropertyValue(nameof(StacjaDemontazu), ref fStacjaDemontazu, value); }
         }
 
         public bool PunktZbierania
         {
-            get { return true; }
-            set { }
+            get { return fPunktZbierania; }
+            set { SetPropertyValue(nameof(PunktZbierania), ref fPunktZbierania, value); }
         }
 
         public bool DzialalnoscW
         {
-            get { return true; }
-            set { }
+            get { return fDzialalnoscW; }
+            set { SetPropertyValue(nameof(DzialalnoscW), ref fDzialalnoscW, value); }
         }
 
         public bool DzialalnoscZb
         {
-            get { return true; }
-            set { }
+            get { return fDzialalnoscZb; }
+            set { SetPropertyValue(nameof(DzialalnoscZb), ref fDzialalnoscZb, value); }
         }
 
         public bool DzialalnoscOd
         {
-            get { return true; }
-            set { }
+            get { return fDzialalnoscOd; }
+            set { SetPropertyValue(nameof(DzialalnoscOd), ref fDzialalnoscOd, value); }
         }
 
         public bool DzialalnoscUn
         {
-            get { return true; }
-            set { }
+            get { return fDzialalnoscUn; }
+            set { SetPropertyValue(nameof(DzialalnoscUn), ref fDzialalnoscUn, value); }
         }
 
         /// <summary>Zaznacz dla odpadów specjalnych</summary>
         public bool Specjalne
         {
-            get { return true; }
-            set { }
+            get { return fSpecjalne; }
+            set { SetPropertyValue(nameof(Specjalne), ref fSpecjalne, value); }
         }
 
         /// <summary>1.BDO_MasaPojazdow</summary>
         [DisplayName("Masa pojazdów [Mg]")]
         public decimal BDO_MasaPojazdow
         {
-            get { return this.fBDO_MasaPojazdow; }
-            set { }
+            get { return fBDO_MasaPojazdow; }
+            set { SetPropertyValue(nameof(BDO_MasaPojazdow), ref fBDO_MasaPojazdow, value); }
         }
 
         /// <summary>2.BDO_MasaWytworzona</summary>
         [DisplayName("Masa wytworzona [Mg]")]
         public decimal BDO_MasaWytworzona
         {
-            get { return this.fBDO_MasaWytworzona; }
-            set { }
+            get { return fBDO_MasaWytworzona; }
+            set { SetPropertyValue(nameof(BDO_MasaWytworzona), ref fBDO_MasaWytworzona, value); }
         }
 
         /// <summary>3.BDO_MasaPrzetworzona</summary>
         [DisplayName("Masa przetworzona [Mg]")]
         public decimal BDO_MasaPrzetworzona
         {
-            get { return this.fBDO_MasaPrzetworzona; }
-            set { }
+            get { return fBDO_MasaPrzetworzona; }
+            set { SetPropertyValue(nameof(BDO_MasaPrzetworzona), ref fBDO_MasaPrzetworzona, value); }
         }
 
         /// <summary>4.BDO_MasaPrzekazana</summary>
         [DisplayName("Masa przekazana [Mg]")]
         public decimal BDO_MasaPrzekazana
         {
-            get { return this.fBDO_MasaPrzekazana; }
-            set { }
+            get { return fBDO_MasaPrzekazana; }
+            set { SetPropertyValue(nameof(BDO_MasaPrzekazana), ref fBDO_MasaPrzekazana, value); }
         }
 
         /// <summary>5.BDO_MasaPozostala</summary>
         [DisplayName("Masa pozostała [Mg]")]
         public decimal BDO_MasaPozostala
         {
-            get { return this.fBDO_MasaPozostala; }
-            set { }
+            get { return fBDO_MasaPozostala; }
+            set { SetPropertyValue(nameof(BDO_MasaPozostala), ref fBDO_MasaPozostala, value); }
         }
 
         /// <summary>6.BDO_MasaCzesci</summary>
         [DisplayName("Masa części [Mg]")]
         public decimal BDO_MasaCzesci
         {
-            get { return this.fBDO_MasaCzesci; }
-            set { }
+            get { return fBDO_MasaCzesci; }
+            set { SetPropertyValue(nameof(BDO_MasaCzesci), ref fBDO_MasaCzesci, value); }
         }
 
         /// <summary>7.BDO_PozostalaMasaPojazdow</summary>
         [DisplayName("Pozostała masa pojazdów [Mg]")]
         public decimal BDO_PozostalaMasaPojazdow
         {
-            get { return this.fBDO_PozostalaMasaPojazdow; }
-            set { }
+            get { return fBDO_PozostalaMasaPojazdow; }
+            set { SetPropertyValue(nameof(BDO_PozostalaMasaPojazdow), ref fBDO_PozostalaMasaPojazdow, value); }
         }
 
         /// <summary>BDO_DataAktualizacji</summary>
         [DisplayName("Data aktualizacji")]
         public DateTime BDO_DataAktualizacji
         {
-            get { return this.fBDO_DataAktualizacji; }
-            set { }
+            get { return fBDO_DataAktualizacji; }
+            set { SetPropertyValue(nameof(BDO_DataAktualizacji), ref fBDO_DataAktualizacji, value); }
         }
 
         /// <summary>BDO_BilansOtwarcia</summary>
@@ -285,7 +293,7 @@ namespace Allemex.DemontazPojazdow
         [Association(@"KEOP-KEOP_BilansOtwarcia_Pozycja")]
         public XPCollection<KEOP_BilansOtwarcia_Pozycja> BDO_BilansOtwarcia
         {
-            get { return null; }
+            get { return GetCollection<KEOP_BilansOtwarcia_Pozycja>(nameof(BDO_BilansOtwarcia)); }
         }
 
         /// <summary>BDO_PrzyjetePojazdy</summary>
@@ -293,7 +301,7 @@ namespace Allemex.DemontazPojazdow
         [Association(@"KEOP-KEOP_PrzyjetyPojazd")]
         public XPCollection<KEOP_PrzyjetyPojazd> BDO_PrzyjetePojazdy
         {
-            get { return null; }
+            get { return GetCollection<KEOP_PrzyjetyPojazd>(nameof(BDO_PrzyjetePojazdy)); }
         }
 
         /// <summary>BDO_Podsumowanie</summary>
@@ -301,7 +309,7 @@ namespace Allemex.DemontazPojazdow
         [Association(@"KEOP-KEOP_Podsumowanie_Pozycja")]
         public XPCollection<KEOP_Podsumowanie_Pozycja> BDO_Podsumowanie
         {
-            get { return null; }
+            get { return GetCollection<KEOP_Podsumowanie_Pozycja>(nameof(BDO_Podsumowanie)); }
         }
 
         /// <summary>BDO_WytworzoneOdpady</summary>
@@ -309,7 +317,7 @@ namespace Allemex.DemontazPojazdow
         [Association(@"KEOP-KEOP_WytworzonyOdpad")]
         public XPCollection<KEOP_WytworzonyOdpad> BDO_WytworzoneOdpady
         {
-            get { return null; }
+            get { return GetCollection<KEOP_WytworzonyOdpad>(nameof(BDO_WytworzoneOdpady)); }
         }
 
         /// <summary>BDO_PrzekazaneOdpady</summary>
@@ -317,7 +325,7 @@ namespace Allemex.DemontazPojazdow
         [Association(@"KEOP-KEOP_PrzekazanyOdpad")]
         public XPCollection<KEOP_PrzekazanyOdpad> BDO_PrzekazaneOdpady
         {
-            get { return null; }
+            get { return GetCollection<KEOP_PrzekazanyOdpad>(nameof(BDO_PrzekazaneOdpady)); }
         }
 
         /// <summary>BDO_WytworzoneCzesci</summary>
@@ -325,7 +333,7 @@ namespace Allemex.DemontazPojazdow
         [Association(@"KEOP-KEOP_WytworzonaCzesc")]
         public XPCollection<KEOP_WytworzonaCzesc> BDO_WytworzoneCzesci
         {
-            get { return null; }
+            get { return GetCollection<KEOP_WytworzonaCzesc>(nameof(BDO_WytworzoneCzesci)); }
         }
 
         /// <summary>BDO_PrzetworzoneOdpady</summary>
@@ -333,14 +341,14 @@ namespace Allemex.DemontazPojazdow
         [Association(@"KEOP-KEOP_PrzetworzonyOdpad")]
         public XPCollection<KEOP_PrzetworzonyOdpad> BDO_PrzetworzoneOdpady
         {
-            get { return null; }
+            get { return GetCollection<KEOP_PrzetworzonyOdpad>(nameof(BDO_PrzetworzoneOdpady)); }
         }
 
         /// <summary>PodsumowanieDzienne</summary>
         [Association(@"KEOP-KEOP_Podsumowanie_Dzien")]
         public XPCollection<KEOP_Podsumowanie_Dzien> PodsumowanieDzienne
         {
-            get { return null; }
+            get { return GetCollection<KEOP_Podsumowanie_Dzien>(nameof(PodsumowanieDzienne)); }
         }
 
         /// <summary>

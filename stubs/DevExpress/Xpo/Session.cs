@@ -31,8 +31,11 @@ namespace DevExpress.Xpo
         public Session Session { get; }
     }
 
-    public class Session : Component
+    public class Session : Component, ISupportInitialize
     {
+        // Designer-built windows bracket their session's set-up with these; nothing to defer here.
+        public void BeginInit() { }
+        public void EndInit() { }
         private static Session defaultSession;
         private IDataLayer dataLayer;
         private string connectionString;
