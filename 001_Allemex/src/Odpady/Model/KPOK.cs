@@ -1,11 +1,9 @@
-using Allemex.MINEVIK.ViewModel;
 using Allemex.Dodatki;
 using Allemex.Dodatki.BDO.ViewModel;
 using Allemex.Dodatki.Model;
 using Allemex.Dodatki.Slowniki;
 using Allemex.Dodatki.ViewModel;
 using Allemex.Kontrahenci;
-using AllemexSoft.BDO.Base;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using System;
@@ -536,13 +534,13 @@ namespace Allemex.Odpady.Model
             WartoscNetto = 0;
             foreach (var p in Odpady)
             {
-                MasaOdpadow += p.Odpad_Masa;
+                MasaOdpadow += p.Masa;
                 KosztMagazynowy += p.KosztMagazynowy;
                 WartoscNetto += p.WartoscNetto;
             }
             foreach (var p in ZuzytySprzet)
             {
-                MasaOdpadow += p.Odpad_Masa;
+                MasaOdpadow += p.Masa;
                 KosztMagazynowy += p.KosztMagazynowy;
                 WartoscNetto += p.WartoscNetto;
             }
@@ -598,13 +596,13 @@ namespace Allemex.Odpady.Model
                 // store. An item without one stays in the collection.
                 if (xPozycja.Magazyn != null)
                 {
-                    List<MagazynOdpady_Wydanie> ListaWydan = Util.PobierzObiekty<MagazynOdpady_Wydanie>(Session, new BinaryOperator("Archiwalny", false)
-                        , new BinaryOperator("KPOK_ZuzytySprzet", xPozycja));
+                    List<MagazynOdpady_Wydanie> ListaWydan = Util.PobierzObiekty<MagazynOdpady_Wydanie>(Session, new BinaryOperator("TypDokumentu", (int)Allemex.Dodatki.TypDokumentu.KPOK)
+                        , new BinaryOperator("DokumentId", Id), new BinaryOperator("IdPozycjiDokumentu", xPozycja.Id));
                     foreach (var wydanie in ListaWydan)
                     {
                         // Each release is taken out of its stock state's collection before it is
                         // deleted, so the in-memory state no longer counts it.
-                        wydanie.MagOdpady_StanWydania.Wydania.Remove(wydanie);
+                        wydanie.MagazynOdpady_Przyjecie?.Wydania.Remove(wydanie);
                         wydanie.Delete();
                     }
                     xPozycja.Delete();
@@ -636,11 +634,11 @@ namespace Allemex.Odpady.Model
 
                 if (xPozycja.Magazyn != null)
                 {
-                    List<MagazynOdpady_Wydanie> ListaWydan = Util.PobierzObiekty<MagazynOdpady_Wydanie>(Session, new BinaryOperator("Archiwalny", false)
-                        , new BinaryOperator("KPOK_Odpad", xPozycja));
+                    List<MagazynOdpady_Wydanie> ListaWydan = Util.PobierzObiekty<MagazynOdpady_Wydanie>(Session, new BinaryOperator("TypDokumentu", (int)Allemex.Dodatki.TypDokumentu.KPOK)
+                        , new BinaryOperator("DokumentId", Id), new BinaryOperator("IdPozycjiDokumentu", xPozycja.Id));
                     foreach (var wydanie in ListaWydan)
                     {
-                        wydanie.MagOdpady_StanWydania.Wydania.Remove(wydanie);
+                        wydanie.MagazynOdpady_Przyjecie?.Wydania.Remove(wydanie);
                         wydanie.Delete();
                     }
                     xPozycja.Delete();
@@ -665,13 +663,13 @@ namespace Allemex.Odpady.Model
             WartoscNetto = 0;
             foreach (var p in Odpady)
             {
-                MasaMagazyn_Przyjecie = MasaMagazyn_Przyjecie + p.Odpad_Masa;
+                MasaMagazyn_Przyjecie = MasaMagazyn_Przyjecie + p.Masa;
                 KosztMagazynowy += p.KosztMagazynowy;
                 WartoscNetto += p.WartoscNetto;
             }
             foreach (var p in ZuzytySprzet)
             {
-                MasaMagazyn_Przyjecie = MasaMagazyn_Przyjecie + p.Odpad_Masa;
+                MasaMagazyn_Przyjecie = MasaMagazyn_Przyjecie + p.Masa;
                 KosztMagazynowy += p.KosztMagazynowy;
                 WartoscNetto += p.WartoscNetto;
             }
@@ -695,7 +693,7 @@ MasaMagazyn_Przyjecie: {0}; MasaOdpadow: {1}; DataPrzejecia: {2}; ", MasaMagazyn
 
             //Zapis w logu
             Util.LogujKomunikat(Session, "FZ_Przyjecie_Odpadow_MIF", string.Format(@"Przyjęcie dane: 
-magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? xPrzyjecieMagazyn.Odpady_Nazwa : "")));
+magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? xPrzyjecieMagazyn.NazwaMagazynu : "")));
 
             //pobranie odpadu z magazynu
 
@@ -714,11 +712,11 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
             // DataPrzejecia written above stay changed on the object.
             if (xWydanieMagazyn == null)
             {
-                xBlad.BladWystapil = true;
-                xBlad.BladOpis = "Niezdefiniowano magazynu wydania";
+                xBlad.Blad = true;
+                xBlad.Wiadomosc = "Niezdefiniowano magazynu wydania";
                 return xBlad;
             }
-            xBlad.BladWystapil = false;
+            xBlad.Blad = false;
             MasaSkorygowana = MasaMagazyn_Przyjecie;
             // The simplified weighting is applied to all three masses together so that they stay
             // equal to one another.
@@ -750,14 +748,14 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
 
                     // On failure this returns before any document is created, but the mass fields
                     // set above stay modified.
-                    if (xBlad.BladWystapil)
+                    if (xBlad.Blad)
                     {
                         return xBlad;
                     }
 
                     string messageFZ = "WartoscNetto: {0}; KosztMagazynowy: {1}; xWydanieDostawa.Odpady_Atrybuty.Koszt: {2}; SaldoPola: {3}; MasaOdpadow: {4}; ";
 
-                    Util.LogujKomunikat(Session, "FZ_Przyjecie_Odpadow", string.Format(@"Dane magazynu: {0}; MasaSkorygowana: {1}", xWydanieDostawa.Odpady_Magazyny.Odpady_Nazwa, MasaSkorygowana));
+                    Util.LogujKomunikat(Session, "FZ_Przyjecie_Odpadow", string.Format(@"Dane magazynu: {0}; MasaSkorygowana: {1}", xWydanieDostawa.Odpady_Magazyny.NazwaMagazynu, MasaSkorygowana));
                     Util.LogujKomunikat(Session, "FZ_Przyjecie_Odpadow", string.Format(messageFZ,
                         WartoscNetto, 
                         KosztMagazynowy, 
@@ -814,7 +812,7 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
                     
                     //też logowanie przyjęcia                    
                     Util.LogujKomunikat(Session, "FZ_Przyjecie_Magazynu",
-                        $"Przyjęto odpad: {xPrzyjecieMagazyn.Odpady_Nazwa}; w ilości Mg: {MasaOdpadow};");
+                        $"Przyjęto odpad: {xPrzyjecieMagazyn.NazwaMagazynu}; w ilości Mg: {MasaOdpadow};");
                 }
             }
 
@@ -862,16 +860,16 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
 
                     // When the remainder fits, the item is credited with its full Odpad_Masa and
                     // not just the remainder, so RozliczonaMasa can add up to more than xMasa.
-                    if (xMasa <= xZuzytySprzet.Odpad_Masa)
+                    if (xMasa <= xZuzytySprzet.Masa)
                     {
-                        xZuzytySprzet.RozliczonaMasa = xZuzytySprzet.Odpad_Masa;
+                        xZuzytySprzet.RozliczonaMasa = xZuzytySprzet.Masa;
                         xZuzytySprzet.Setki = xZuzytySprzet.Setki - xMasa / 100;
                         xMasa = 0;
                     }
                     else
                     {
-                        xZuzytySprzet.RozliczonaMasa = xZuzytySprzet.Odpad_Masa;
-                        xMasa = xMasa - xZuzytySprzet.Odpad_Masa;
+                        xZuzytySprzet.RozliczonaMasa = xZuzytySprzet.Masa;
+                        xMasa = xMasa - xZuzytySprzet.Masa;
                     }
                 }
             }
@@ -905,16 +903,16 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
                 {
                     if (xMasa <= 0) break;
 
-                    if (xMasa <= xOdpad.Odpad_Masa)
+                    if (xMasa <= xOdpad.Masa)
                     {
-                        xOdpad.RozliczonaMasa = xOdpad.Odpad_Masa;
+                        xOdpad.RozliczonaMasa = xOdpad.Masa;
                         xOdpad.Setki = xOdpad.Setki - xMasa / 100;
                         xMasa = 0;
                     }
                     else
                     {
-                        xOdpad.RozliczonaMasa = xOdpad.Odpad_Masa;
-                        xMasa = xMasa - xOdpad.Odpad_Masa;
+                        xOdpad.RozliczonaMasa = xOdpad.Masa;
+                        xMasa = xMasa - xOdpad.Masa;
                     }
                 }
             }
@@ -951,6 +949,86 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
         public Blad_ViewModel Powiadom_Odrzucenie(string UwagiOdrzucajacego)
         {
             return null;
+        }
+    }
+    /// <summary>
+    /// The stock movement of a card's line (KPOK_Odpad.DokMag, KPOK_ZuzytySprzet.DokMag): the
+    /// warehouse documents booked for it.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class KPOK_DokMag : XPLiteObject
+    {
+        public KPOK_DokMag(Session session) : base(session) { }
+
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue(nameof(Id), ref fId, value); } }
+
+        [Association("KPOK_DokMag-Magazyn_Dokument"), Aggregated]
+        public XPCollection<Magazyn_Dokument> DokumentyMagazynowe { get { return GetCollection<Magazyn_Dokument>(nameof(DokumentyMagazynowe)); } }
+    }
+
+    /// <summary>
+    /// A warehouse document of a card (issue, Flaga 100, or receipt, Flaga 101): its number and
+    /// name, date, installation, the card it comes from (Dokumenty, its BDO UUID in
+    /// KrajMarkaSamochodu) and the warehouse it was booked in.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class Magazyn_Dokument : XPLiteObject
+    {
+        public Magazyn_Dokument(Session session) : base(session) { }
+
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue(nameof(Id), ref fId, value); } }
+
+        int fFlaga;
+        public int Flaga { get { return fFlaga; } set { SetPropertyValue(nameof(Flaga), ref fFlaga, value); } }
+
+        string fNumer;
+        [Size(50)]
+        public string Numer { get { return fNumer; } set { SetPropertyValue(nameof(Numer), ref fNumer, value); } }
+
+        string fOdpady_Nazwa;
+        [Size(255)]
+        public string Odpady_Nazwa { get { return fOdpady_Nazwa; } set { SetPropertyValue(nameof(Odpady_Nazwa), ref fOdpady_Nazwa, value); } }
+
+        string fKrajMarkaSamochodu;
+        [Size(255)]
+        public string KrajMarkaSamochodu { get { return fKrajMarkaSamochodu; } set { SetPropertyValue(nameof(KrajMarkaSamochodu), ref fKrajMarkaSamochodu, value); } }
+
+        DateTime fData;
+        public DateTime Data { get { return fData; } set { SetPropertyValue(nameof(Data), ref fData, value); } }
+
+        Instalacja fInstalacja;
+        public Instalacja Instalacja { get { return fInstalacja; } set { SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); } }
+
+        KPOK fDokumenty;
+        public KPOK Dokumenty { get { return fDokumenty; } set { SetPropertyValue(nameof(Dokumenty), ref fDokumenty, value); } }
+
+        bool fRemanent;
+        /// <summary>A stocktaking document (not a movement of the card).</summary>
+        public bool Remanent { get { return fRemanent; } set { SetPropertyValue(nameof(Remanent), ref fRemanent, value); } }
+
+        DefinicjaOddzialu fOddzial;
+        public DefinicjaOddzialu Oddzial { get { return fOddzial; } set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); } }
+
+        Magazyn fMagazyn;
+        public Magazyn Magazyn { get { return fMagazyn; } set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); } }
+
+        DateTime fDataMagazynu;
+        public DateTime DataMagazynu { get { return fDataMagazynu; } set { SetPropertyValue(nameof(DataMagazynu), ref fDataMagazynu, value); } }
+
+        KPOK_DokMag fRuch;
+        [Association("KPOK_DokMag-Magazyn_Dokument")]
+        public KPOK_DokMag Ruch { get { return fRuch; } set { SetPropertyValue(nameof(Ruch), ref fRuch, value); } }
+
+        /// <summary>Books the document in the warehouse on the date given, with the warehouse's branch, and saves it.</summary>
+        public void AddMagazyn(Magazyn Magazyn, DateTime Data)
+        {
+            this.Magazyn = Magazyn;
+            DataMagazynu = Data;
+            Save();
         }
     }
 }

@@ -204,6 +204,50 @@ namespace Allemex.Odpady.Model
         [NonPersistent]
         public bool Nowa { get; set; } = true;
 
+        private decimal fSetki;
+        /// <summary>
+        /// The part of the line still to be settled on the record, in hundreds of kilograms;
+        /// KPOK.ZapiszMagazyn takes up to Setki * 100 of the received mass from it.
+        /// </summary>
+        public decimal Setki
+        {
+            get { return fSetki; }
+            set { SetPropertyValue(nameof(Setki), ref fSetki, value); }
+        }
+
+        private decimal fRozliczonaMasa;
+        /// <summary>
+        /// The received mass settled on this line by KPOK.ZapiszMagazyn.
+        /// </summary>
+        [DisplayName("Rozliczona masa")]
+        public decimal RozliczonaMasa
+        {
+            get { return fRozliczonaMasa; }
+            set { SetPropertyValue(nameof(RozliczonaMasa), ref fRozliczonaMasa, value); }
+        }
+
+        private KPOK_DokMag fDokMag;
+        /// <summary>
+        /// The stock movement booked for this line (its warehouse documents); removing the line
+        /// removes it.
+        /// </summary>
+        public KPOK_DokMag DokMag
+        {
+            get { return fDokMag; }
+            set { SetPropertyValue(nameof(DokMag), ref fDokMag, value); }
+        }
+
+        private Magazyn fMagazyn;
+        /// <summary>
+        /// The store the equipment was received into; without one the line has no stock to undo.
+        /// </summary>
+        [DisplayName("Magazyn")]
+        public Magazyn Magazyn
+        {
+            get { return fMagazyn; }
+            set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
+        }
+
         public override void AfterConstruction()
         {
 
