@@ -224,7 +224,7 @@ namespace Allemex.Odpady
         /// never shown. Returns null when neither is set.
         /// </summary>
         [NonPersistent, Delayed]
-        public string KartaEwidencji { get { return KEO != null ? KEO.Identyfikator : KEOK != null ? KEOK.Identyfikator : null; } }
+        public string KartaEwidencji { get { return KEO != null ? KEO.Numer : KEOK != null ? KEOK.Numer : null; } }
 
         int fWZSEE;
         /// <summary>
@@ -276,7 +276,7 @@ namespace Allemex.Odpady
         /// Null when no warehouse is set, so grids show an empty cell instead of failing.
         /// </summary>
         [Delayed, NonPersistent]
-        public string Magazyn_Nazwa { get { return fMagazyn!=null ? fMagazyn.Nazwa : null; } }
+        public string Magazyn_Nazwa { get { return fMagazyn!=null ? fMagazyn.NazwaMagazynu : null; } }
 
         string fNazwaTowaru;
         [Persistent("nazwa_towaru")]

@@ -152,7 +152,7 @@ namespace Allemex.Odpady
 				{
                     if(KEO!=null)
 					{
-                        return KEO.KartaEwidencji_Numer;
+                        return KEO.Numer;
 					}
 				}
                 return "";
@@ -174,7 +174,7 @@ namespace Allemex.Odpady
                 {
                     if (KEO != null)
                     {
-                        return KEO.KartaEwidencji_KodOdpadu;
+                        return KEO.KodOdpadu;
                     }
                 }
                 return "";
@@ -196,7 +196,7 @@ namespace Allemex.Odpady
                 {
                     if (KEO != null)
                     {
-                        return KEO.KartaEwidencji_Komentarz;
+                        return KEO.Komentarz;
                     }
                 }
                 return "";

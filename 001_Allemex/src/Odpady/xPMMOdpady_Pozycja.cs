@@ -99,7 +99,7 @@ namespace Allemex.Odpady
             {
                 // A new object counts only as Nowa, never as Zmodyfikowana, even when it has
                 // unsaved changes.
-                return IsDirty && !Session.IsNewObject(this);
+                return IsChanged && !Session.IsNewObject(this);
             }
             set
             {
