@@ -54,6 +54,33 @@ public class StanMagazynuOdpady_ViewModel
         public string InformacjeDodatkowe { get; set; }
 
         /// <summary>
+        /// The same figures under the names the warehouse windows and reports read: the item's
+        /// name, code and unit, its price, received and issued quantities and the balance.
+        /// </summary>
+        public string Nazwa { get => NazwaTowaru; set => NazwaTowaru = value; }
+        public string NazwaOdpadu { get => NazwaTowaru; set => NazwaTowaru = value; }
+        public string KodWgKlasyfikacji { get => KodOdpadu; set => KodOdpadu = value; }
+        public string Unit { get => Jednostka; set => Jednostka = value; }
+        public decimal CenaNetto { get => CenaNettoKg; set => CenaNettoKg = value; }
+        public int IdMagazynu { get => MagazynId; set => MagazynId = value; }
+        public decimal Przychod { get => Przyjeto; set => Przyjeto = value; }
+        public decimal PrzyjeciaIlosc { get => Przyjeto; set => Przyjeto = value; }
+        public decimal RozchodyIlosc { get => Wydano; set => Wydano = value; }
+        public decimal Saldo => BiezacyStan;
+        public decimal WartoscSaldo { get => WartoscStanu; set => WartoscStanu = value; }
+        public decimal PrzyjeciaWartosc { get; set; }
+        public decimal RozchodyWartosc { get; set; }
+        /// <summary>Stock at the start of the period the row covers.</summary>
+        public decimal StanPoczatkowy { get; set; }
+        /// <summary>Last day the row covers; null when it covers all movements.</summary>
+        public System.DateTime? DataDoDatetime { get; set; }
+        /// <summary>Id of the item (the waste record) the row is for.</summary>
+        public int TowarUID { get; set; }
+        public string NumerGrupy { get; set; }
+        /// <summary>Whether the row's warehouse is the central one.</summary>
+        public bool CzyCentralna { get; set; }
+
+        /// <summary>
         /// Returns the PDF path; the file is overwritten on each call.
         /// </summary>
         public string Eksportuj()
@@ -157,6 +184,16 @@ public int MagazynId { get; set; }
 /// </summary>
 public decimal Masa { get; set; }
 public decimal MasaRW { get; set; }
+/// <summary>
+/// The same figures under the names the warehouse windows read.
+/// </summary>
+public string Nazwa { get => NazwaSprzetu; set => NazwaSprzetu = value; }
+public string NazwaOdpadu { get => NazwaSprzetu; set => NazwaSprzetu = value; }
+public decimal Przychod { get => Przyjeto; set => Przyjeto = value; }
+public decimal Wartosc { get => WartoscStanu; set => WartoscStanu = value; }
+public decimal StanPoczatkowy { get; set; }
+public System.DateTime? DataDoDatetime { get; set; }
+public int TowarUID { get; set; }
 
 
 
