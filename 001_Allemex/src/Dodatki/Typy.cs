@@ -292,7 +292,10 @@ namespace Allemex.Dodatki
         WystawianieKoszy = 733,
         /// <summary>Opening stock of a waste warehouse, entered as a warehouse invoice.</summary>
         [System.ComponentModel.Description("Faktura magazynowa")]
-        MagazynowaFaktura = 734
+        MagazynowaFaktura = 734,
+        [System.ComponentModel.Description("Wezwanie do zapłaty")]
+        Odpady_WezwanieDoZaplaty = 735,
+        Odpady_WezwanieDoZaplaty_Pozycja = 736
     }
 
     /// <summary>
@@ -318,7 +321,56 @@ namespace Allemex.Dodatki
         Dzienna = 1,
         [System.ComponentModel.Description("Miesięczna")]
         Miesieczna = 2,
-        Roczna = 3
+        Roczna = 3,
+        // The kinds below are the series kinds of the document types that number their own way;
+        // each has its own value, so a switch may name any of them beside the four above.
+        [System.ComponentModel.Description("Ręczna")]
+        Reczna = 10,
+        [System.ComponentModel.Description("Automatyczna")]
+        Automatyczna = 11,
+        Automatyczny = 12,
+        [System.ComponentModel.Description("Automatyczna w miesiącu")]
+        AutomatycznaWMiesiacu = 13,
+        [System.ComponentModel.Description("Automatyczna w roku")]
+        AutomatycznaWRoku = 14,
+        [System.ComponentModel.Description("Automatyczna mieszana")]
+        AutomatycznaMieszana = 15,
+        [System.ComponentModel.Description("Ciągła")]
+        Ciagla = 16,
+        Miesiac = 17,
+        Miesieczny = 18,
+        Rok = 19,
+        [System.ComponentModel.Description("Roczna z miesiącem")]
+        Numeracja_Roczna_Z_Miesiacem = 20,
+        [System.ComponentModel.Description("Od zera")]
+        Od_Zera = 21,
+        [System.ComponentModel.Description("Przedział")]
+        Przedzial = 22,
+        [System.ComponentModel.Description("Krzyżowa")]
+        Krzyzowa = 23,
+        [System.ComponentModel.Description("Domyślna")]
+        Domyslna = 24,
+        [System.ComponentModel.Description("Systemowa")]
+        Systemowa = 25,
+        [System.ComponentModel.Description("Historia numeracji")]
+        HistoriaNumeracji = 26,
+        [System.ComponentModel.Description("Progresywna (4 cyfry)")]
+        Progresywna4cyfrowa = 27,
+        [System.ComponentModel.Description("Progresywna (4 cyfry, z zerami)")]
+        Progresywna4cyfrowaze0 = 28,
+        [System.ComponentModel.Description("DPO")]
+        DPO = 29,
+        [System.ComponentModel.Description("Załącznik 7")]
+        Zalacznik7 = 30,
+        DoTNiezdefiniowany = 31,
+        DoTMiesiac = 32,
+        DoTRok = 33,
+        DoTRokMiesiac = 34,
+        DoTRokMcSki = 35,
+        DoTNiezdefiniowany_Doradztwo = 36,
+        DoTMiesiac_Doradztwo = 37,
+        DoTRok_Doradztwo = 38,
+        DoTRokMiesiac_Doradztwo = 39
     }
 
     public enum TypPlatnosci
