@@ -390,5 +390,42 @@ namespace Allemex.Tests
             Assert.Equal(new DateTime(2024, 1, 3), Assert.Single(z_banku).Data);
             Assert.Equal(4.3434m, z_banku[0].Sredni);
         }
+
+        [Fact]
+        public void ListWindowGetsBackItsEditorValuesAndItsGridSortingAndGrouping()
+        {
+            UiTest.OnSta(() =>
+            {
+                string nazwa = "DodatkiTest_" + Guid.NewGuid().ToString("N");
+                using (var okno = new Form())
+                {
+                    var szukaj = new DevExpress.XtraEditors.TextEdit { Name = "Szukaj", EditValue = "kocioł" };
+                    var rok = new DevExpress.XtraEditors.SpinEdit { Name = "Rok", EditValue = 2024m };
+                    okno.Controls.AddRange(new Control[] { szukaj, rok });
+                    Allemex.Global.ZapamietajWartosci(okno, nazwa);
+                    szukaj.EditValue = "";
+                    rok.EditValue = 0m;
+                    Allemex.Global.OdzyskajWartosci(okno, nazwa);
+                    Assert.Equal("kocioł", szukaj.EditValue);
+                    Assert.Equal(2024m, rok.EditValue);
+                }
+
+                var widok = new DevExpress.XtraGrid.Views.Grid.GridView();
+                foreach (var pole in new[] { "Nazwa", "Gmina" })
+                    widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = pole });
+                Allemex.Global.PrzywrocUstawieniaWybranegoWidoku(widok, nazwa, "Nazwa", "Gmina");
+                Assert.Equal(DevExpress.Data.ColumnSortOrder.Ascending, widok.Columns.ColumnByFieldName("Nazwa").SortOrder);
+                Assert.Equal("Gmina", Assert.Single(widok.GroupedColumns).FieldName);
+
+                widok.ClearGrouping();
+                widok.Columns.ColumnByFieldName("Gmina").SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                widok.Columns.ColumnByFieldName("Nazwa").SortOrder = DevExpress.Data.ColumnSortOrder.None;
+                Allemex.Global.ZapiszUstawieniaWybranegoWidoku(widok, nazwa, "Nazwa", "Gmina");
+                Allemex.Global.PrzywrocUstawieniaWybranegoWidoku(widok, nazwa, "Nazwa", "Gmina");
+                Assert.Equal(DevExpress.Data.ColumnSortOrder.Descending, widok.Columns.ColumnByFieldName("Gmina").SortOrder);
+                Assert.Empty(widok.GroupedColumns);
+                foreach (var plik in System.IO.Directory.GetFiles(Allemex.Base.ProgramInfo.KatalogZUstawieniami, nazwa + ".*")) System.IO.File.Delete(plik);
+            });
+        }
     }
 }

@@ -1,0 +1,52 @@
+using DevExpress.XtraEditors;
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Allemex
+{
+    public static partial class Base
+    {
+        /// <summary>
+        /// Where the program keeps its settings files and the parts their names are made of: the
+        /// program, the user (client) the settings belong to, and the computer (system).
+        /// </summary>
+        public static class ProgramInfo
+        {
+            /// <summary>Folder of the settings files, ending with a separator.</summary>
+            public static string KatalogZUstawieniami =>
+                Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Allemex", "Ustawienia") + Path.DirectorySeparatorChar;
+
+            /// <summary>The program's name as a file name takes it.</summary>
+            public static string Nazwa_Aplikacji_ForPath => BezZnakow(typeof(Base).Assembly.GetName().Name);
+
+            /// <summary>The user the settings belong to.</summary>
+            public static string GetNazwaKlienta => BezZnakow(Environment.UserName);
+
+            /// <summary>The computer the settings belong to.</summary>
+            public static string GetNazwaSystemu => BezZnakow(Environment.MachineName);
+
+            static string BezZnakow(string Tekst)
+            {
+                foreach (char z in Path.GetInvalidFileNameChars()) Tekst = (Tekst ?? "").Replace(z, '_');
+                return Tekst;
+            }
+        }
+
+        /// <summary>The program's message boxes.</summary>
+        public static class mWindowsMsg
+        {
+            /// <summary>Shows an error: the text, then the heading of the details and the exception's message.</summary>
+            public static void PokazBlad(string Tekst, string Szczegoly, Exception Blad)
+            {
+                XtraMessageBox.Show(Tekst + (Blad == null ? "" : "\n\n" + Szczegoly + "\n" + Blad.Message), "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            /// <summary>Asks a yes/no question; true for yes.</summary>
+            public static bool PokazPytanie(string Pytanie)
+            {
+                return XtraMessageBox.Show(Pytanie, "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+            }
+        }
+    }
+}
