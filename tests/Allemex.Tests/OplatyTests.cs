@@ -39,6 +39,31 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WasteWaterReceiverListShowsTheNamedReceivers()
+        {
+            var before = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NewLayer();
+            try
+            {
+                var sesja = new Session(XpoDefault.DataLayer);
+                new Scieki_Odbiornik(sesja) { Nazwa = "Rzeka Wisła" }.Save();
+                new Scieki_Odbiornik(sesja) { Nazwa = "" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Odbiornik_Sciekow_Lista())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var lista = Field<DevExpress.XtraGrid.GridControl>(okno, "Lista");
+                        var wiersze = ((System.Collections.IEnumerable)lista.DataSource).Cast<Scieki_Odbiornik>().ToList();
+                        Assert.Equal("Rzeka Wisła", Assert.Single(wiersze).Nazwa);
+                    }
+                });
+            }
+            finally { XpoDefault.DataLayer = before; }
+        }
+
+        [Fact]
         public void VehicleWindowSavesTheEditedVehicleUnderItsId()
         {
             var warstwa = NewLayer();

@@ -239,11 +239,11 @@ namespace Allemex.Oplaty
         }
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Wydruki.DrukujListe(Lista, false);
+            Wydruki.Drukowanie.DrukujListe(false, Lista, this.Text, "");
         }
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Wydruki.DrukujListe(Lista, true);
+            Wydruki.Drukowanie.DrukujListe(true, Lista, this.Text, "");
         }
         /// <summary>
         /// Closes with OK. Anuluj carries DialogResult.Cancel and is the CancelButton, so Esc also

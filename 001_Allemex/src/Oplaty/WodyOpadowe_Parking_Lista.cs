@@ -137,11 +137,11 @@ namespace Allemex.Oplaty
         /// </summary>
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Wydruki.DrukujListe(this.Lista, false);
+            Wydruki.Drukowanie.DrukujListe(false, this.Lista, this.Text, "");
         }
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Wydruki.DrukujListe(this.Lista, true);
+            Wydruki.Drukowanie.DrukujListe(true, this.Lista, this.Text, "");
         }
         /// <summary>
         /// Exports follow one pattern: ask for a path, export WYSIWYG so the file matches the

@@ -41,6 +41,7 @@ namespace DevExpress.Xpo
             }
         }
         public XPCollection(Session session, IEnumerable originalCollection) : this(session, originalCollection, null) { }
+        public XPCollection(XPBaseCollection originalCollection) : this(originalCollection.Session, originalCollection, null) { }
 
         /// <summary>The association collection of an owner's member.</summary>
         public XPCollection(Session session, object theOwner, XPMemberInfo refProperty)
