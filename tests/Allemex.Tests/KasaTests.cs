@@ -19,6 +19,28 @@ namespace Allemex.Tests
     {
         static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
         [Fact]
+        public void CashReportsWindowListsTheSavedReports()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NewLayer());
+            try
+            {
+                new RaportKasowy(XpoDefault.Session) { Numer = "RK 7/2026", SymbolKasy = "KG" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new RaportyKasowe_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var lista = Field<GridControl>(okno, "Lista");
+                        Assert.Single(((System.Collections.IEnumerable)lista.DataSource).Cast<RaportKasowy>());
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; }
+        }
+
+        [Fact]
         public void CashReportListShowsTheReportsOfTheRegisters()
         {
             var before = XpoDefault.Session;

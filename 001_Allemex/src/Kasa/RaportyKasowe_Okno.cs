@@ -85,7 +85,7 @@ namespace Allemex.Kasa
             
 			using (RaportyKasowe_Zmiany wl_okno=new RaportyKasowe_Zmiany())
 			{
-				wl_okno.Opcje_Modyfikacja((RejestrKasowy)WidokListy.GetRow(WidokListy.FocusedRowHandle));
+				wl_okno.Opcje_Modyfikacja((RaportKasowy)WidokListy.GetRow(WidokListy.FocusedRowHandle));
                 wl_okno.ShowDialog();
 			}
         }
@@ -106,7 +106,7 @@ namespace Allemex.Kasa
             // report points to a row that is already gone.
             using(EDatabaseHelper kolekcja = NarzedziaBaza.KwerendaRozpocznij("Raport kasowy Usuwanie"))
 			{
-				int Id = ((RejestrKasowy)WidokListy.GetFocusedRow()).Id;
+				int Id = ((RaportKasowy)WidokListy.GetFocusedRow()).Id;
 				
 				try
 				{
@@ -266,7 +266,7 @@ namespace Allemex.Kasa
             // 
             // Dane
             // 
-            this.Dane.ObjectType = typeof(RejestrKasowy);
+            this.Dane.ObjectType = typeof(RaportKasowy);
             // 
             // Lista
             // 
