@@ -268,5 +268,24 @@ namespace Allemex.Tests
                 Assert.Contains("Złom Al", wydruk);
             });
         }
+
+        [Fact]
+        public void ContainerConfirmationsAreNumberedFromTheirSeries()
+        {
+            NaSesji(sesja =>
+            {
+                var seria = new SeriaPWK(sesja) { Seria = "PWK/", KolejnyNumer = 41 };
+                seria.Save();
+                var pierwsze = new PotwierdzenieWystawieniaKontenera(sesja) { Seria = seria };
+                var drugie = new PotwierdzenieWystawieniaKontenera(sesja) { Seria = seria };
+                SeriaPWK.GenerujNumer(pierwsze);
+                SeriaPWK.GenerujNumer(drugie);
+                seria.Save();
+
+                var odczyt = new Session(sesja.DataLayer);
+                Assert.Equal(new[] { "PWK/42", "PWK/43" }, odczyt.Query<PotwierdzenieWystawieniaKontenera>().OrderBy(p => p.Numer).Select(p => p.Numer).ToArray());
+                Assert.Equal(43, odczyt.Query<SeriaPWK>().Single().KolejnyNumer);
+            });
+        }
     }
 }
