@@ -63,5 +63,28 @@ namespace Allemex.Tests
                 }
             });
         }
+        [Fact]
+        public void WasteCardStockIsOpeningBalancePlusReceivedLessProcessedAndHandedOver()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var kod = new xKodOdpadu(sesja) { Kod = "20 03 01" };
+            var karta = new Allemex.Odpady.Model.KEOK(sesja) { Rok = 2026, KodOdpadu = kod, BilansOtwarcia = 10m };
+            kod.Save(); karta.Save();
+            new Allemex.Odpady.Model.KEOK_Odebrane(sesja) { Dokument = karta, DataPrzejecia = new DateTime(2026, 2, 1), MasaOdebrana = 4m }.Save();
+            new Allemex.Odpady.Model.KEOK_Przyjecie(sesja) { Dokument = karta, DataPrzyjecia = new DateTime(2026, 2, 10), MasaPrzyjeta = 6m }.Save();
+            new Allemex.Odpady.Model.KEOK_Przetwarzanie(sesja) { Dokument = karta, DataPrzetworzenia = new DateTime(2026, 3, 1), MasaPrzetworzona = 3m }.Save();
+            new Allemex.Odpady.Model.KEOK_Przekazanie(sesja) { Dokument = karta, DataPrzekazania = new DateTime(2026, 4, 1), MasaPrzekazana = 2m }.Save();
+            var inna = new Allemex.Odpady.Model.KEOK(sesja) { Rok = 2026, KodOdpadu = kod };
+            inna.Save();
+            new Allemex.Odpady.Model.KEOK_Przyjecie(sesja) { Dokument = inna, DataPrzyjecia = new DateTime(2026, 2, 10), MasaPrzyjeta = 50m }.Save();
+
+            karta.BDO_WyliczStan();
+
+            Assert.Equal(4m, karta.BDO_Razem_Odebrano);
+            Assert.Equal(6m, karta.BDO_Razem_Przyjeto);
+            Assert.Equal(15m, karta.BDO_StanMagazynowy);
+            Assert.Equal(20m, karta.WyliczStan_Dzien(new DateTime(2026, 2, 28)));
+            Assert.Equal(17m, karta.WyliczStan_Dzien(new DateTime(2026, 3, 31)));
+        }
     }
 }

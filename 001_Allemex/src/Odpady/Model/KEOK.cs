@@ -65,7 +65,7 @@ namespace Allemex.Odpady.Model
 
         /// <summary>
         /// Recomputes the four stored BDO totals and BDO_StanMagazynowy from the card's entries. It
-        /// reads KodOdpadu.Oid, so KodOdpadu must be set before calling. It always returns a new
+        /// reads KodOdpadu.Id, so KodOdpadu must be set before calling. It always returns a new
         /// Blad_ViewModel.
         /// </summary>
         public Blad_ViewModel BDO_WyliczStan()
@@ -82,13 +82,13 @@ namespace Allemex.Odpady.Model
             using (UnitOfWork uow = new UnitOfWork())
             {
                 // wyliczenie sum przyjeto/odebrano
-                Raport_Odebrane = new XPCollection<KEOK_Odebrane>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
-                // All four queries use the same filter: this card's Oid, its waste code and its
-                // year. An entry linked to this card but carrying a different code or year is not
-                // counted.
-                Raport_Przyjecie = new XPCollection<KEOK_Przyjecie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
-                Raport_Przekazanie = new XPCollection<KEOK_Przekazanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
-                Raport_Przetwarzanie = new XPCollection<KEOK_Przetwarzanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
+                Raport_Odebrane = new XPCollection<KEOK_Odebrane>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [Dokument.KodOdpadu.Id] = ? and [Dokument.Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
+                // All four queries use the same filter: this card's Id, its waste code and its
+                // year, the code and year read through the entry's card (the entries hold
+                // neither).
+                Raport_Przyjecie = new XPCollection<KEOK_Przyjecie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [Dokument.KodOdpadu.Id] = ? and [Dokument.Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
+                Raport_Przekazanie = new XPCollection<KEOK_Przekazanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [Dokument.KodOdpadu.Id] = ? and [Dokument.Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
+                Raport_Przetwarzanie = new XPCollection<KEOK_Przetwarzanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [Dokument.KodOdpadu.Id] = ? and [Dokument.Rok] = ?", this.Id, this.KodOdpadu.Id, this.Rok));
 
                 // Sum over an empty collection gives 0, so a card with no entries has a stock
                 // equal to its opening balance.
@@ -132,10 +132,10 @@ namespace Allemex.Odpady.Model
             using (UnitOfWork uow = new UnitOfWork())
             {
                 // wyliczenie sum przyjeto/odebrano
-                Raport_Odebrane = new XPCollection<KEOK_Odebrane>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ? and [Data] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
-                Raport_Przyjecie = new XPCollection<KEOK_Przyjecie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ? and [Data] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
-                Raport_Przekazanie = new XPCollection<KEOK_Przekazanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ? and [Data] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
-                Raport_Przetwarzanie = new XPCollection<KEOK_Przetwarzanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [KodOdpadu.Id] = ? and [Rok] = ? and [Data] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
+                Raport_Odebrane = new XPCollection<KEOK_Odebrane>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [Dokument.KodOdpadu.Id] = ? and [Dokument.Rok] = ? and [DataPrzejecia] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
+                Raport_Przyjecie = new XPCollection<KEOK_Przyjecie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [Dokument.KodOdpadu.Id] = ? and [Dokument.Rok] = ? and [DataPrzyjecia] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
+                Raport_Przekazanie = new XPCollection<KEOK_Przekazanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [Dokument.KodOdpadu.Id] = ? and [Dokument.Rok] = ? and [DataPrzekazania] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
+                Raport_Przetwarzanie = new XPCollection<KEOK_Przetwarzanie>(uow, CriteriaOperator.Parse("[Dokument.Id] = ? and [Dokument.KodOdpadu.Id] = ? and [Dokument.Rok] = ? and [DataPrzetworzenia] <= ?", this.Id, this.KodOdpadu.Id, this.Rok, Data));
 
                 _BDO_Razem_Odebrano =
                 Raport_Odebrane.Sum(p => p.MasaOdebrana);
