@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using DawneDodatkiDoStacji;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
