@@ -59,6 +59,7 @@ namespace Allemex.Odpady.ZSEiE
         private DevExpress.XtraBars.BarSubItem MenuDrukuj;
         private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Drukuj;
         private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Poglad;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
 
         public PPS_2_Zalacznik_Pozycja_Lista()
         {
@@ -117,7 +118,7 @@ namespace Allemex.Odpady.ZSEiE
                     catch (Exception Blad) {
                         // Failures to start the viewer or to delete the file are shown to the
                         // user. Export errors raised before the try block are not caught here.
-                        WyswietlBlad.WyswietlBlad(Blad);
+                        XtraMessageBox.Show(Blad.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -172,7 +173,7 @@ namespace Allemex.Odpady.ZSEiE
                         ProcesBiblGdrAdv.Dispose();
                     }
                     catch (Exception Blad) {
-                        WyswietlBlad.WyswietlBlad(Blad);
+                        XtraMessageBox.Show(Blad.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -227,7 +228,7 @@ namespace Allemex.Odpady.ZSEiE
                         ProcesBiblGdrAdv.Dispose();
                     }
                     catch (Exception Blad) {
-                        WyswietlBlad.WyswietlBlad(Blad);
+                        XtraMessageBox.Show(Blad.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -260,7 +261,7 @@ namespace Allemex.Odpady.ZSEiE
             }
             catch (Exception Blad)
             {
-                WyswietlBlad.WyswietlBlad(Blad);
+                XtraMessageBox.Show(Blad.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -290,6 +291,7 @@ namespace Allemex.Odpady.ZSEiE
         /// </summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.Lista = new DevExpress.XtraGrid.GridControl();
             this.Dane = new DevExpress.Xpo.XPCollection();
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -512,10 +514,6 @@ namespace Allemex.Odpady.ZSEiE
             this.MenuDrukuj,
             this.MenuDrukuj_Drukuj,
             this.MenuDrukuj_Poglad,
-            this.barDockControlLeft,
-            this.barDockControlRight,
-            this.barDockControlBottom,
-            this.barDockControlTop,
             this.DataOd,
             this.DataDo});
             this.PaskiNarzedzi.MaxItemId = 15;
@@ -727,6 +725,27 @@ namespace Allemex.Odpady.ZSEiE
     /// </summary>
     public class PPS_2_Zalacznik_Pozycja_ViewModel
     {
+        public PPS_2_Zalacznik_Pozycja_ViewModel() { }
+
+        /// <summary>A row showing the values of one stored position of the attachment.</summary>
+        public PPS_2_Zalacznik_Pozycja_ViewModel(PPS_2_Zalacznik_Pozycja Pozycja)
+        {
+            Lp = Pozycja.Lp;
+            NazwaTowaru = Pozycja.NazwaTowaru;
+            KodOdpadu = Pozycja.KodOdpadu;
+            RodzajOdpadu = Pozycja.RodzajOdpadu;
+            IloscTowaru = Pozycja.IloscTowaru;
+            Jednostka = Pozycja.Jednostka;
+            Bezplatnie = Pozycja.Bezplatnie;
+            Platnik_QUADETEC = Pozycja.Platnik_QUADETEC;
+            Platnik_Klient = Pozycja.Platnik_Klient;
+            WartoscNetto_Klient = Pozycja.WartoscNetto_Klient;
+            WartoscNetto_QUADETEC = Pozycja.WartoscNetto_QUADETEC;
+            WartoscBrutto_Klient = Pozycja.WartoscBrutto_Klient;
+            WartoscBrutto_QUADETEC = Pozycja.WartoscBrutto_QUADETEC;
+            StawkaVAT_Nazwa = Pozycja.StawkaVAT_Nazwa;
+            StawkaVAT_Wartosc = Pozycja.StawkaVAT_Wartosc;
+        }
 
         public int Lp
         {

@@ -1,6 +1,6 @@
-namespace Hermes.Properties {
+namespace Allemex.Odpady.ZSEiE.Properties {
     /// <summary>
-    ///   The images of the electrical-equipment (ZSEiE) windows, read by name: the windows' icon.
+    ///   The images of the ZSEiE windows' toolbars and menus, read by name.
     /// </summary>
     internal class Resources {
         
@@ -9,15 +9,45 @@ namespace Hermes.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    resourceMan = new global::System.Resources.ResourceManager("Hermes.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = new global::System.Resources.ResourceManager("Allemex.Odpady.ZSEiE.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
         }
         
-        internal static global::System.Drawing.Icon ZSEiE {
+        internal static global::System.Drawing.Bitmap excel2_trans_w_32 {
             get {
-                return global::System.Drawing.Icon.FromHandle(((global::System.Drawing.Bitmap)(ResourceManager.GetObject("ZSEiE"))).GetHicon());
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("excel2_trans_w_32")));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap word2_trans_w_32 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("word2_trans_w_32")));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap pdf2_trans_w_32 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("pdf2_trans_w_32")));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap reload2_32 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("reload2_32")));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap print_32 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("print_32")));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap preview2_32 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("preview2_32")));
             }
         }
     }
