@@ -30,6 +30,36 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void NewVehicleTypeWindowSavesTheTypeAndTheListShowsIt()
+        {
+            WithSession(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new Slownik_RodzajSamochodu_Nowy())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Field<TextEdit>(okno, "Nazwa").Text = "Wywrotka";
+                        Field<SpinEdit>(okno, "KosztFrachtu").Value = 350M;
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    }
+                    var zapisany = new XPCollection<Slownik_RodzajSamochodu>(new Session(sesja.DataLayer)).Single();
+                    Assert.Equal("Wywrotka", zapisany.Nazwa);
+                    Assert.Equal(350M, zapisany.KosztFrachtu);
+                    using (var lista = new Slownik_RodzajSamochodu_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        var siatka = Field<GridControl>(lista, "Lista");
+                        Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)siatka.MainView).RowCount);
+                    }
+                });
+            });
+        }
+
+        [Fact]
         public void GroupListWindowShowsTheSavedGroups()
         {
             WithSession(sesja =>

@@ -15,6 +15,8 @@ namespace DevExpress.LookAndFeel
         public UserLookAndFeel LookAndFeelHandle => this;
         public void SetSkinStyle(string skinName) { SkinName = skinName; UseDefaultLookAndFeel = false; }
         public void SetSkinStyle(SkinStyle skin) => SetSkinStyle((string)skin);
+        public void SetSkinStyle(string skinName, string paletteName) { SetSkinStyle(skinName); PaletteName = paletteName; }
+        public string PaletteName { get; set; } = "";
     }
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin, Office2010 }
 }
