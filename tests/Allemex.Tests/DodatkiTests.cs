@@ -427,5 +427,27 @@ namespace Allemex.Tests
                 foreach (var plik in System.IO.Directory.GetFiles(Allemex.Base.ProgramInfo.KatalogZUstawieniami, nazwa + ".*")) System.IO.File.Delete(plik);
             });
         }
+
+        [Fact]
+        public void WarehouseOperationsWindowListsEachReceiptWithWhatWasIssuedFromIt()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("magazyn", "operacje_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            UiTest.OnSta(() =>
+            {
+                using (var sesja = new UnitOfWork(warstwa))
+                using (var okno = new OknoOperacjeMagazynowe())
+                {
+                    var przyjecie = new MagazynOdpady_Przyjecie(sesja) { NazwaTowaru = "Aluminium", KodOdpadu = "170402", Masa = 12.5m, CenaNetto = 4.2m, DataPrzyjecia = new DateTime(2024, 2, 1) };
+                    new MagazynOdpady_Wydanie(sesja) { MagazynOdpady_Przyjecie = przyjecie, WydanaMasa = 5, DataWydania = new DateTime(2024, 2, 2) };
+                    sesja.CommitChanges();
+
+                    okno.DodajDane(sesja, new XPCollection<MagazynOdpady_Przyjecie>(sesja));
+                    var wiersz = Assert.Single((System.Collections.IList)UiTest.Field<DevExpress.XtraTreeList.TreeList>(okno, "drzewo").DataSource);
+                    Assert.Equal("Aluminium", wiersz.GetType().GetProperty("NazwaTowaru").GetValue(wiersz));
+                    Assert.Equal(12.5m, wiersz.GetType().GetProperty("Ilosc").GetValue(wiersz));
+                    Assert.Equal(5m, wiersz.GetType().GetProperty("IloscWydana").GetValue(wiersz));
+                }
+            });
+        }
     }
 }
