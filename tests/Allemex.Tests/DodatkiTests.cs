@@ -449,5 +449,25 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void RegisterCardsWindowOffersThePlacesThatHaveAnInventoryNumber()
+        {
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKEOK())
+                {
+                    okno.MiejscaDzialalnosci = new System.Collections.Generic.List<Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel>
+                    {
+                        new Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel { Nazwa = "Plac", Naglowki = { NUMERINWENTARZOWY = "INW-7" } },
+                        new Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel { Nazwa = "Biuro" }
+                    };
+                    okno.Show();
+                    var miejsca = UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMiejsceDzialalnosci");
+                    Assert.Equal(new object[] { "INW-7" }, miejsca.Properties.Items.Cast<object>().ToArray());
+                    okno.Close();
+                }
+            });
+        }
     }
 }

@@ -8,6 +8,10 @@ namespace Allemex.Dodatki.BDO.ViewModel
     {
         public string keokId { get; set; }
 
+        /// <summary>The card's number and the TERYT code of the commune its waste comes from, under the names the station's lists use.</summary>
+        public string NUMER { get => cardNumber; set => cardNumber = value; }
+        public string KodTerytGmina { get => wasteOriginTerytId; set => wasteOriginTerytId = value; }
+
         public string eupId { get; set; }
 
         public string cardNumber { get; set; }

@@ -34,6 +34,10 @@ namespace Allemex.Dodatki.BDO.ViewModel
     public class KEP_ViewModel
     {
         public string kepwId { get; set; }
+
+        /// <summary>The card's id and year under the names the station's lists use.</summary>
+        public string NumerID { get => kepwId; set => kepwId = value; }
+        public int ROK { get => year; set => year = value; }
         public string cardNumber { get; set; }
         public string calendarYear { get; set; }
         public string wasteCode { get; set; }

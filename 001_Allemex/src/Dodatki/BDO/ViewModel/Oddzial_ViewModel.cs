@@ -16,6 +16,12 @@ namespace Allemex.Dodatki.BDO.ViewModel
         public DateTime DataWaznosci { get; set; }  // Data ważności
         public bool Wybrany { get; set; }           // Czy wybrany
 
+        /// <summary>The place's identifier under the name the station's cards use.</summary>
+        public string IDENTYFIKATOR { get => Identyfikator; set => Identyfikator = value; }
+
+        /// <summary>The place's headers as the station's server keeps them (never null).</summary>
+        public Oddzial_Naglowki_ViewModel Naglowki { get; set; } = new Oddzial_Naglowki_ViewModel();
+
         /// <summary>
         /// Registration number, then the name, separated by a space. For example, "123 Zakład" is
         /// built from "123" and "Zakład". A null part becomes empty, which leaves a leading or

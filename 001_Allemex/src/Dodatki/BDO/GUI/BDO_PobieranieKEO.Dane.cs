@@ -1,0 +1,21 @@
+using Allemex.Dodatki.BDO.ViewModel;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Allemex.Dodatki.BDO.GUI
+{
+    public partial class BDO_PobieranieKEO
+    {
+        /// <summary>
+        /// Adds the fetched cards to the window's data, each card once: a card whose NumerID is already
+        /// there is not added again.
+        /// </summary>
+        void AddToXDane(List<KEO_ViewModel> Nowe)
+        {
+            Dane = Dane ?? new List<KEO_ViewModel>();
+            foreach (var karta in Nowe ?? new List<KEO_ViewModel>())
+                if (karta.NumerID == null || !Dane.Any(p => p.NumerID == karta.NumerID))
+                    Dane.Add(karta);
+        }
+    }
+}
