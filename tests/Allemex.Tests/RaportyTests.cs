@@ -140,5 +140,20 @@ namespace Allemex.Tests
                 Assert.DoesNotContain("Ukryta", texts);
             });
         }
+        [Fact]
+        public void WasteReportPrintoutListsTheLinesUnderItsTitleAndPeriod()
+        {
+            OnSta(() =>
+            {
+                var pozycje = new[] { new Allemex.Dodatki.PozycjaRaportu { NazwaTowaru = "Gruz", KodOdpadu = "17 01 07", Jednostka = "Mg", Ilosc = 12.5m } };
+                var wydruk = new Allemex.Raporty.Raporty().OdpadyPrzyjeteWDanymOkresie_BO(pozycje, "01.01.2026", "31.01.2026");
+                wydruk.CreateDocument();
+                var texts = wydruk.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.Contains("Odpady przyjęte w okresie od 01.01.2026 do 31.01.2026", texts);
+                Assert.Contains("KodOdpadu", texts);
+                Assert.Contains("17 01 07", texts);
+                Assert.Contains(12.5m.ToString("N2"), texts);
+            });
+        }
     }
 }

@@ -37,6 +37,31 @@ namespace Allemex.Wydruki
             foreach (string tekst in teksty) wiersz.Cells.Add(new XRTableCell() { Text = tekst });
             Tabela.Rows.Add(wiersz);
         }
+
+        /// <summary>
+        /// The table from a list of report lines: a header row with the names of the lines'
+        /// public properties, then each line's values (dates as days, amounts to two places).
+        /// </summary>
+        public void Wypelnij(System.Collections.IEnumerable pozycje)
+        {
+            System.Reflection.PropertyInfo[] pola = null;
+            foreach (object pozycja in pozycje ?? new object[0])
+            {
+                if (pola == null)
+                {
+                    pola = pozycja.GetType().GetProperties();
+                    DodajWiersz(System.Array.ConvertAll(pola, p => p.Name));
+                }
+                DodajWiersz(System.Array.ConvertAll(pola, p => Tekst(p.GetValue(pozycja, null))));
+            }
+        }
+
+        private static string Tekst(object wartosc)
+        {
+            if (wartosc is System.DateTime) return ((System.DateTime)wartosc).ToString("dd.MM.yyyy");
+            if (wartosc is decimal) return ((decimal)wartosc).ToString("N2");
+            return wartosc == null ? "" : wartosc.ToString();
+        }
     }
 
     /// <summary>The universal list printout on a landscape page.</summary>
