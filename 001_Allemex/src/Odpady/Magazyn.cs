@@ -274,5 +274,21 @@ namespace Allemex.Odpady
         public bool CzyMoznaUsunac(){
             return Emag.CzyJestEmagzwApp(this.Session);
         }
+
+        /// <summary>
+        /// The descriptions of the waste sources (ZrodloPochodzeniaOdpadu) of the warehouse's
+        /// database, each at the index of its number; numbers without a source have none.
+        /// </summary>
+        [NonPersistent]
+        public string[] zrodloPochodzOpisString
+        {
+            get
+            {
+                var zrodla = new XPCollection<ZrodloPochodzeniaOdpadu>(Session);
+                var opisy = new string[zrodla.Count == 0 ? 1 : System.Linq.Enumerable.Max(zrodla, z => z.Id) + 1];
+                foreach (ZrodloPochodzeniaOdpadu z in zrodla) opisy[z.Id] = z.ToString();
+                return opisy;
+            }
+        }
     }
 }
