@@ -853,7 +853,7 @@ namespace Allemex.Odpady
             PozycjeDrukowane_Przyjecia = new List<KEZSEiE_Przyjecia>();
             PozycjeDrukowane_Odpady = new List<KEZSEiE_Odpady>();
 
-            foreach (Model.KPOK ticket in Session.Query<Model.KPOK>().Where(p => p.Data.Date >= DataOd.Date && p.Data.Date <= DataDo.Date && p.Skup.NrBDO == Oddzial.NrBDO))
+            foreach (Model.KPOK ticket in Session.Query<Model.KPOK>().Where(p => p.Data.Date >= DataOd.Date && p.Data.Date <= DataDo.Date && p.Skup.NumerRejestrowy == Oddzial.NumerRejestrowy))
             {
                 foreach (Model.KPOK_ZuzytySprzet pr in ticket.ZuzytySprzet.Where(p => p.NumerGrupy == NumerGrupy && p.NumerRodzaju == NumerRodzaju))
                 {
@@ -1424,7 +1424,7 @@ namespace Allemex.Odpady
 
             // Stock is recomputed only when the call returned none of the three known no-data or
             // error results.
-            if (v.Blad != Allemex.Dodatki.LokalizacjaString.ZSinBDO_NoBDO2 && v.Blad != Allemex.Dodatki.ViewModel.Blad_ViewModel.Empty.Blad && v.Blad != Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3)
+            if (v.Komunikat != Allemex.Dodatki.LokalizacjaString.ZSinBDO_NoBDO2 && v.Komunikat != Allemex.Dodatki.ViewModel.Blad_ViewModel.Empty.Komunikat && v.Komunikat != Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3)
             {
                 // The recount uses the current time, not DataWystawienia.
                 BDO_WyliczStanSprzetu(DateTime.Now);
