@@ -101,6 +101,8 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doChangeQuantityItem", RequestElementName = "DoChangeQuantityItemRequest", RequestNamespace = "https://webapi.allegro.pl/service.php", ResponseNamespace = "https://webapi.allegro.pl/service.php", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("itemInfo")]
         public string doChangeQuantityItem(string sessionHandle, ref long itemId, int newItemQuantity, out int itemQuantityLeft, out int itemQuantitySold) {
+            itemQuantityLeft = default(int);
+            itemQuantitySold = default(int);
             return null;
         }
 
@@ -149,6 +151,8 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doCheckNewAuctionExt", RequestElementName = "DoCheckNewAuctionExtRequest", RequestNamespace = "https://webapi.allegro.pl/service.php", ResponseNamespace = "https://webapi.allegro.pl/service.php", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("itemPrice")]
         public string doCheckNewAuctionExt(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)] FieldsValue[] fields, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)] VariantStruct[] variants, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)] TagNameStruct[] tags, AfterSalesServiceConditionsStruct afterSalesServiceConditions, out string itemPriceDesc, out int itemIsAllegroStandard) {
+            itemPriceDesc = default(string);
+            itemIsAllegroStandard = default(int);
             return null;
         }
 
@@ -218,6 +222,7 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)]
         [return: System.Xml.Serialization.XmlArrayAttribute("finishItemsSucceed")]
         public long[] doFinishItems(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)] FinishItemsStruct[] finishItemsList, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)] out FinishFailureStruct[] finishItemsFailed) {
+            finishItemsFailed = default(FinishFailureStruct[]);
             return null;
         }
 
@@ -239,6 +244,7 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetArchiveRefundsList", RequestElementName = "DoGetArchiveRefundsListRequest", RequestNamespace = "https://webapi.allegro.pl/service.php", ResponseNamespace = "https://webapi.allegro.pl/service.php", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("refundsCount")]
         public int doGetArchiveRefundsList(string sessionId, long itemId, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)] out ArchiveRefundsListTypeStruct[] refundsList) {
+            refundsList = default(ArchiveRefundsListTypeStruct[]);
             return 0;
         }
 
@@ -329,6 +335,8 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)]
         [return: System.Xml.Serialization.XmlArrayAttribute("catsList")]
         public CatInfoType[] doGetCatsData(int countryId, long localVersion, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localVersionSpecified, string webapiKey, bool onlyLeaf, [System.Xml.Serialization.XmlIgnoreAttribute()] bool onlyLeafSpecified, out long verKey, out string verStr) {
+            verKey = default(long);
+            verStr = default(string);
             return null;
         }
 
@@ -351,6 +359,8 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetCatsDataCount", RequestElementName = "DoGetCatsDataCountRequest", RequestNamespace = "https://webapi.allegro.pl/service.php", ResponseNamespace = "https://webapi.allegro.pl/service.php", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("catsCount")]
         public int doGetCatsDataCount(int countryId, long localVersion, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localVersionSpecified, string webapiKey, bool onlyLeaf, [System.Xml.Serialization.XmlIgnoreAttribute()] bool onlyLeafSpecified, out long verKey, out string verStr) {
+            verKey = default(long);
+            verStr = default(string);
             return 0;
         }
 
@@ -374,6 +384,8 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable = false)]
         [return: System.Xml.Serialization.XmlArrayAttribute("catsList")]
         public CatInfoType[] doGetCatsDataLimit(int countryId, long localVersion, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localVersionSpecified, string webapiKey, int offset, [System.Xml.Serialization.XmlIgnoreAttribute()] bool offsetSpecified, int packageElement, [System.Xml.Serialization.XmlIgnoreAttribute()] bool packageElementSpecified, bool onlyLeaf, [System.Xml.Serialization.XmlIgnoreAttribute()] bool onlyLeafSpecified, out long verKey, out string verStr) {
+            verKey = default(long);
+            verStr = default(string);
             return null;
         }
 

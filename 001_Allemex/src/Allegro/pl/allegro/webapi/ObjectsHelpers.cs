@@ -7,7 +7,7 @@ namespace Allemex.Allegro.pl.allegro.webapi;
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetMyPaymentsInfoCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetMyPaymentsInfoCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -18,7 +18,7 @@ public class doGetMyPaymentsInfoCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetMyPaymentsRefundsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetMyPaymentsRefundsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -29,7 +29,7 @@ public class doGetMyPaymentsRefundsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetMyPayoutsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetMyPayoutsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -40,7 +40,7 @@ public class doGetMyPayoutsCompletedEventArgs : AsyncCompletedEventArgs
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetMyPayoutsDetailsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetMyPayoutsDetailsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -61,7 +61,7 @@ public class doGetMyPayoutsDetailsCompletedEventArgs : AsyncCompletedEventArgs
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetMySellItemsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetMySellItemsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -74,7 +74,7 @@ public class doGetMySellItemsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetMySoldItemsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetMySoldItemsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -87,7 +87,7 @@ public class doGetMySoldItemsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetMyWonItemsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetMyWonItemsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -100,7 +100,7 @@ public class doGetMyWonItemsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetPaymentMethodsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetPaymentMethodsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -111,7 +111,7 @@ public class doGetPaymentMethodsCompletedEventArgs : AsyncCompletedEventArgs
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetPostBuyDataCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetPostBuyDataCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -122,7 +122,7 @@ public class doGetPostBuyDataCompletedEventArgs : AsyncCompletedEventArgs
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetPostBuyFormsDataForBuyersCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetPostBuyFormsDataForBuyersCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -133,7 +133,7 @@ public class doGetPostBuyFormsDataForBuyersCompletedEventArgs : AsyncCompletedEv
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetPostBuyFormsDataForSellersCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetPostBuyFormsDataForSellersCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -144,7 +144,7 @@ public class doGetPostBuyFormsDataForSellersCompletedEventArgs : AsyncCompletedE
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetPostBuyFormsIdsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetPostBuyFormsIdsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -159,7 +159,7 @@ public class doGetPostBuyFormsIdsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
 [DesignerCategory("code")]
-public class doGetPostBuyItemInfoCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetPostBuyItemInfoCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -170,7 +170,7 @@ public class doGetPostBuyItemInfoCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
 [DesignerCategory("code")]
-public class doGetRefundsDealsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetRefundsDealsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -185,7 +185,7 @@ public class doGetRefundsDealsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetRefundsListCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetRefundsListCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -200,7 +200,7 @@ public class doGetRefundsListCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
 [DesignerCategory("code")]
-public class doGetRefundsReasonsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetRefundsReasonsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -213,7 +213,7 @@ public class doGetRefundsReasonsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetRelatedItemsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetRelatedItemsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -224,7 +224,7 @@ public class doGetRelatedItemsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetSellFormFieldsForCategoryCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetSellFormFieldsForCategoryCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -235,7 +235,7 @@ public class doGetSellFormFieldsForCategoryCompletedEventArgs : AsyncCompletedEv
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetSessionHandleForWidgetCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetSessionHandleForWidgetCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -248,7 +248,7 @@ public class doGetSessionHandleForWidgetCompletedEventArgs : AsyncCompletedEvent
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetShipmentDataCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetShipmentDataCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -261,7 +261,7 @@ public class doGetShipmentDataCompletedEventArgs : AsyncCompletedEventArgs
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetShipmentDataForRelatedItemsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetShipmentDataForRelatedItemsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -272,7 +272,7 @@ public class doGetShipmentDataForRelatedItemsCompletedEventArgs : AsyncCompleted
 [DebuggerStepThrough]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
-public class doGetShipmentPriceTypesCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetShipmentPriceTypesCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -283,7 +283,7 @@ public class doGetShipmentPriceTypesCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
 [DesignerCategory("code")]
-public class doGetShopsTagsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetShopsTagsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -296,7 +296,7 @@ public class doGetShopsTagsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetSiteJournalCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetSiteJournalCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -307,7 +307,7 @@ public class doGetSiteJournalCompletedEventArgs : AsyncCompletedEventArgs
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetSiteJournalDealsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetSiteJournalDealsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -318,7 +318,7 @@ public class doGetSiteJournalDealsCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
 [DesignerCategory("code")]
-public class doGetSiteJournalDealsInfoCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetSiteJournalDealsInfoCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -329,7 +329,7 @@ public class doGetSiteJournalDealsInfoCompletedEventArgs : AsyncCompletedEventAr
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
 [DesignerCategory("code")]
-public class doGetSiteJournalInfoCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetSiteJournalInfoCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -340,7 +340,7 @@ public class doGetSiteJournalInfoCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
 [DebuggerStepThrough]
-public class doGetStatesInfoCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetStatesInfoCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -351,7 +351,7 @@ public class doGetStatesInfoCompletedEventArgs : AsyncCompletedEventArgs
 [DebuggerStepThrough]
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
-public class doGetSystemTimeCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetSystemTimeCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -362,7 +362,7 @@ public class doGetSystemTimeCompletedEventArgs : AsyncCompletedEventArgs
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
 [DesignerCategory("code")]
-public class doGetTransactionsIDsCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetTransactionsIDsCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -373,7 +373,7 @@ public class doGetTransactionsIDsCompletedEventArgs : AsyncCompletedEventArgs
 [DebuggerStepThrough]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
-public class doGetUserIDCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetUserIDCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -384,7 +384,7 @@ public class doGetUserIDCompletedEventArgs : AsyncCompletedEventArgs
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doGetUserLoginCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doGetUserLoginCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -395,37 +395,7 @@ public class doGetUserLoginCompletedEventArgs : AsyncCompletedEventArgs
 [DesignerCategory("code")]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
-public class doLoginCompletedEventArgs : AsyncCompletedEventArgs
-{
-  private object[] results;
-
-  public string Result => null;
-
-  public long userId => 0;
-
-  public long serverTime => 0;
-}
-
-
-[GeneratedCode("System.Web.Services", "4.8.3752.0")]
-[DesignerCategory("code")]
-[DebuggerStepThrough]
-public class doLoginEncCompletedEventArgs : AsyncCompletedEventArgs
-{
-  private object[] results;
-
-  public string Result => null;
-
-  public long userId => 0;
-
-  public long serverTime => 0;
-}
-
-
-[DebuggerStepThrough]
-[GeneratedCode("System.Web.Services", "4.8.3752.0")]
-[DesignerCategory("code")]
-public class doLoginWithAccessTokenCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doLoginCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -438,9 +408,39 @@ public class doLoginWithAccessTokenCompletedEventArgs : AsyncCompletedEventArgs
 
 
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
+[DesignerCategory("code")]
+[DebuggerStepThrough]
+public partial class doLoginEncCompletedEventArgs : AsyncCompletedEventArgs
+{
+  private object[] results;
+
+  public string Result => null;
+
+  public long userId => 0;
+
+  public long serverTime => 0;
+}
+
+
+[DebuggerStepThrough]
+[GeneratedCode("System.Web.Services", "4.8.3752.0")]
+[DesignerCategory("code")]
+public partial class doLoginWithAccessTokenCompletedEventArgs : AsyncCompletedEventArgs
+{
+  private object[] results;
+
+  public string Result => null;
+
+  public long userId => 0;
+
+  public long serverTime => 0;
+}
+
+
+[GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DebuggerStepThrough]
 [DesignerCategory("code")]
-public class doMyAccount2CompletedEventArgs : AsyncCompletedEventArgs
+public partial class doMyAccount2CompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 
@@ -451,7 +451,7 @@ public class doMyAccount2CompletedEventArgs : AsyncCompletedEventArgs
 [DebuggerStepThrough]
 [GeneratedCode("System.Web.Services", "4.8.3752.0")]
 [DesignerCategory("code")]
-public class doMyAccountItemsCountCompletedEventArgs : AsyncCompletedEventArgs
+public partial class doMyAccountItemsCountCompletedEventArgs : AsyncCompletedEventArgs
 {
   private object[] results;
 

@@ -33,6 +33,7 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetFreeDeliveryAmount", RequestElementName="DoGetFreeDeliveryAmountRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("freeDeliveryAmount")]
         public float doGetFreeDeliveryAmount(int userId, int countryId, string webapiKey, out int activeFlag) {
+            activeFlag = default(int);
             return 0F;
         }
         
@@ -49,6 +50,8 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [return: System.Xml.Serialization.XmlArrayAttribute("itemFields")]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         public FieldsValue[] doGetItemFields(string sessionId, long itemId, out AfterSalesServiceConditionsStruct afterSalesServiceConditions, out string additionalServicesGroup) {
+            afterSalesServiceConditions = default(AfterSalesServiceConditionsStruct);
+            additionalServicesGroup = default(string);
             return null;
         }
         
@@ -96,6 +99,8 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [return: System.Xml.Serialization.XmlArrayAttribute("arrayItemListInfo")]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         public ItemInfoStruct[] doGetItemsInfo(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemsIdArray, int getDesc, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getDescSpecified, int getImageUrl, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getImageUrlSpecified, int getAttribs, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getAttribsSpecified, int getPostageOptions, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getPostageOptionsSpecified, int getCompanyInfo, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getCompanyInfoSpecified, int getProductInfo, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getProductInfoSpecified, int getAfterSalesServiceConditions, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getAfterSalesServiceConditionsSpecified, int getEan, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getEanSpecified, int getAdditionalServicesGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool getAdditionalServicesGroupSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out long[] arrayItemsNotFound, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out long[] arrayItemsAdminKilled) {
+            arrayItemsNotFound = default(long[]);
+            arrayItemsAdminKilled = default(long[]);
             return null;
         }
         
@@ -111,6 +116,12 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetItemsList", RequestElementName="DoGetItemsListRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("itemsCount")]
         public int doGetItemsList(string webapiKey, int countryId, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FilterOptionsType[] filterOptions, SortOptionsType sortOptions, int resultSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool resultSizeSpecified, int resultOffset, [System.Xml.Serialization.XmlIgnoreAttribute()] bool resultOffsetSpecified, int resultScope, [System.Xml.Serialization.XmlIgnoreAttribute()] bool resultScopeSpecified, out int itemsFeaturedCount, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool itemsFeaturedCountSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out ItemsListType[] itemsList, out CategoriesListType categoriesList, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out FiltersListType[] filtersList, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out string[] filtersRejected) {
+            itemsFeaturedCount = default(int);
+            itemsFeaturedCountSpecified = default(bool);
+            itemsList = default(ItemsListType[]);
+            categoriesList = default(CategoriesListType);
+            filtersList = default(FiltersListType[]);
+            filtersRejected = default(string[]);
             return 0;
         }
         
@@ -157,6 +168,7 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetMyBidItems", RequestElementName="DoGetMyBidItemsRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("bidItemsCounter")]
         public int doGetMyBidItems(string sessionId, SortOptionsStruct sortOptions, string searchValue, int categoryId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool categoryIdSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemIds, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out BidItemStruct[] bidItemsList) {
+            bidItemsList = default(BidItemStruct[]);
             return 0;
         }
         
@@ -187,6 +199,12 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetMyData", RequestElementName="DoGetMyDataRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("userData")]
         public UserDataStruct doGetMyData(string sessionHandle, out InvoiceDataStruct invoiceData, out CompanyExtraDataStruct companyExtraData, out CompanySecondAddressStruct companySecondAddress, out PharmacyDataStruct pharmacyData, out AlcoholDataStruct alcoholData, out RelatedPersonsStruct relatedPersons) {
+            invoiceData = default(InvoiceDataStruct);
+            companyExtraData = default(CompanyExtraDataStruct);
+            companySecondAddress = default(CompanySecondAddressStruct);
+            pharmacyData = default(PharmacyDataStruct);
+            alcoholData = default(AlcoholDataStruct);
+            relatedPersons = default(RelatedPersonsStruct);
             return null;
         }
         
@@ -202,6 +220,7 @@ namespace Allemex.Allegro.pl.allegro.webapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetMyFutureItems", RequestElementName="DoGetMyFutureItemsRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("futureItemsCounter")]
         public int doGetMyFutureItems(string sessionId, SortOptionsStruct sortOptions, FutureFilterOptionsStruct filterOptions, int categoryId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool categoryIdSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemIds, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out FutureItemStruct[] futureItemsList) {
+            futureItemsList = default(FutureItemStruct[]);
             return 0;
         }
         
