@@ -223,6 +223,32 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void RecoveryReportListOpensWithoutAServerAndItsLineWindowReturnsMassCodeAndMethod()
+        {
+            OnSta(() =>
+            {
+                using (var lista = new ZPR_PojazdyLista_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Assert.Null(Field<GridControl>(lista, "Lista").DataSource);
+                    lista.Close();
+                }
+                using (var okno = new ZPR_PojazdyPozycja_Okno())
+                {
+                    okno.Pozycja = new ZPR_PojazdyPozycja { Masa = 1.5m, KodUnieszkodliwiania = "16 01 04*" };
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    Assert.Equal(1.5m, okno.Pozycja.Masa);
+                    Assert.Equal("16 01 04*", okno.Pozycja.KodUnieszkodliwiania);
+                    Assert.Equal("Redukcja wagowa odpadu (R4)", okno.Pozycja.Metoda);
+                }
+            });
+        }
+
+        [Fact]
         public void AboutWindowOpensWithItsLicenceLabels()
         {
             OnSta(() =>

@@ -15,7 +15,7 @@ using System.Diagnostics;
 namespace Allemex.DemontazPojazdow
 {
     /// <summary>
-    /// Dialog for one Allegro.Model.Aukcja tied to a MagazynPojazdy_Czesci part. Przycisk_Anuluj
+    /// Dialog for one Allemex.Allegro.Model.Aukcja tied to a MagazynPojazdy_Czesci part. Przycisk_Anuluj
     /// carries DialogResult.Cancel and is the form's CancelButton, so both it and Escape close the
     /// dialog as Cancel without running any handler here.
     /// </summary>
@@ -26,7 +26,7 @@ namespace Allemex.DemontazPojazdow
         /// Hidden from the debugger's variable windows, so the value shows up once, under xModel.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Allegro.Model.Aukcja model;
+        private Allemex.Allegro.Model.Aukcja model;
         /// <summary>
         /// Hidden from the debugger's variable windows, so the value shows up once, under xCzesc.
         /// </summary>
@@ -36,18 +36,18 @@ namespace Allemex.DemontazPojazdow
         /// Public list with no initialiser, so it is null until someone outside the form assigns
         /// it.
         /// </summary>
-        public List<Allegro.Model.Aukcja> Aukcje;
+        public List<Allemex.Allegro.Model.Aukcja> Aukcje;
         /// <summary>
         /// Public list with no initialiser, so it is null until someone outside the form assigns
         /// it.
         /// </summary>
-        public List<Allegro.ViewModel.Aukcja_ViewModel> Wyszukiwarka_Aukcje;
+        public List<Allemex.Allegro.ViewModel.Aukcja_ViewModel> Wyszukiwarka_Aukcje;
         /// <summary>
         /// Non-generic Hashtable, so every lookup returns object and needs a cast. A missing key
         /// gives null rather than an exception.
         /// </summary>
         Hashtable Images;
-        private List<Allegro.ViewModel.ParametrAukcji_ViewModel> ListaDodatkowychPol;
+        private List<Allemex.Allegro.ViewModel.ParametrAukcji_ViewModel> ListaDodatkowychPol;
         private List<string> ListaNazwPol;
         #endregion
         #region Kontrolki
@@ -224,7 +224,7 @@ namespace Allemex.DemontazPojazdow
         /// Plain pass-through to model with no check, so null is stored as given. The field stays
         /// null until a caller assigns it.
         /// </summary>
-        public Allegro.Model.Aukcja xModel { get => model; set => model = value; }
+        public Allemex.Allegro.Model.Aukcja xModel { get => model; set => model = value; }
         /// <summary>
         /// Plain pass-through to czesc with no check; the field stays null until a caller assigns
         /// it.
