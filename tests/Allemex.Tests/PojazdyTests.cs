@@ -249,6 +249,40 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void RegisterReportsOpenOnTheYearThreeYearsBackAndStayEmptyWithoutTheRegisterFile()
+        {
+            Assert.Equal(new DateTime(2023, 12, 31), PDP.P6ToData("2023/12/31"));
+            Assert.Equal(new DateTime(2023, 12, 1), PDP.P6ToData("01/12/2023"));
+            Assert.Equal(0, PDP.JSLong("brak"));
+            OnSta(() =>
+            {
+                using (var okno = new Raporty_OdpadyDemontaz_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(new DateTime(DateTime.Now.Year - 3, 1, 1), Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
+                    Assert.Equal(2, Field<DevExpress.XtraTab.XtraTabControl>(okno, "xtraTabControl1").TabPages.Count);
+                    Assert.Empty((System.Collections.IList)Field<GridControl>(okno, "Lista1979").DataSource ?? new object[0]);
+                    okno.Close();
+                }
+                using (var okno = new Raporty_PrzyjetePojazdy())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(3, Field<DevExpress.XtraTab.XtraTabControl>(okno, "xtraTabControl1").TabPages.Count);
+                    okno.Close();
+                }
+                using (var okno = new Raporty_PDPPozycjeOdpady())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(0, Field<GridView>(okno, "WidokListy").RowCount);
+                    okno.Close();
+                }
+            });
+        }
+
+        [Fact]
         public void AboutWindowOpensWithItsLicenceLabels()
         {
             OnSta(() =>
