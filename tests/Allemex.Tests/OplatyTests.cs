@@ -64,6 +64,46 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PlaceOfUseIsAddedAndEditedFromItsWindows()
+        {
+            var before = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NewLayer();
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new MiejsceKorzystania_Dodaj())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text = "Parking przy hali";
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Gmina").Text = "Kutno";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }
+                    var sesja = new Session(XpoDefault.DataLayer);
+                    var wybor = new XPCollection<MiejsceKorzystania>(sesja);
+                    Assert.Equal("Kutno", Assert.Single(wybor).Gmina);
+                    using (var okno = new MiejsceKorzystania_Modyfikuj { Wybor = wybor })
+                    {
+                        okno.WybierzWskazanyElement(0);
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.Equal("Parking przy hali", Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text);
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Gmina").Text = "Łęczyca";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }
+                    Assert.Equal("Łęczyca", new XPCollection<MiejsceKorzystania>(new Session(XpoDefault.DataLayer)).Single().Gmina);
+                    using (var lista = new MiejsceKorzystania_Lista())
+                    {
+                        lista.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                    }
+                });
+            }
+            finally { XpoDefault.DataLayer = before; }
+        }
+
+        [Fact]
         public void VehicleWindowSavesTheEditedVehicleUnderItsId()
         {
             var warstwa = NewLayer();
