@@ -3,7 +3,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Allemex.Dokumenty.ZSEiE;
 using Allemex.Odpady.ImportowanieDanych;
+using Allemex.Odpady.ZSEiE;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;
@@ -116,6 +118,44 @@ namespace Allemex.Tests
                 });
             }
             Assert.Equal("import", CommonMethods.Sql_WczytajUstawienia("PostgreSQL_Uzytkownik", ""));
+        }
+            [Fact]
+        public void EquipmentSeriesMadeDefaultTakesTheMarkFromThePreviousDefault()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var dotychczasowa = new PPS_2_SeriaNumeracji(sesja) { Nazwa = "Stara", Seria = "PPS2/", MiejscePrzeznaczenia = "Magazyn", Domyslna = true };
+            dotychczasowa.Save();
+            var nowa = new PPS_2_SeriaNumeracji(sesja);
+            OnSta(() =>
+            {
+                using (var okno = new PPS_2_SeriaNumeracji_Okno { xModel = nowa })
+                {
+                    okno.Show();
+                    Field<TextEdit>(okno, "Nazwa").Text = "Nowa";
+                    Field<MemoEdit>(okno, "MiejscePrzeznaczenia").Text = "Plac";
+                    Field<CheckEdit>(okno, "Domyslna").Checked = true;
+                    Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                }
+            });
+            Assert.Equal("Nowa", nowa.Nazwa);
+            Assert.Equal("Plac", nowa.MiejscePrzeznaczenia);
+            Assert.True(nowa.Domyslna);
+            Assert.False(dotychczasowa.Domyslna);
+        }
+
+        [Fact]
+        public void EquipmentAttachmentShowsEachStoredPositionAsARow()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var zalacznik = new PPS_2_Zalacznik(sesja);
+            new PPS_2_Zalacznik_Pozycja(sesja) { Dokument = zalacznik, Lp = 1, NazwaTowaru = "Lodówka", KodOdpadu = "16 02 11*", IloscTowaru = 2, Jednostka = "szt", WartoscNetto_Klient = 40m };
+            new PPS_2_Zalacznik_Pozycja(sesja) { Dokument = zalacznik, Lp = 2, NazwaTowaru = "Pralka", KodOdpadu = "16 02 14", IloscTowaru = 1, Jednostka = "szt", Bezplatnie = true };
+            zalacznik.Save();
+            var wiersze = zalacznik.Pozycje_Grupowane;
+            Assert.Equal(new[] { "Lodówka", "Pralka" }, wiersze.Select(w => w.NazwaTowaru));
+            Assert.Equal(40m, wiersze[0].WartoscNetto_Klient);
+            Assert.True(wiersze[1].Bezplatnie);
+            Assert.Equal("16 02 11*", wiersze[0].KodOdpadu);
         }
     }
 }

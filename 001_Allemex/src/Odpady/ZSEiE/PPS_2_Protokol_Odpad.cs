@@ -16,7 +16,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors.Controls;
 
 using Allemex.Dodatki;
-using Allemex.XPO;
 using Allemex.Dokumenty.ZSEiE;
 
 namespace Allemex.Odpady.ZSEiE {
@@ -30,7 +29,7 @@ namespace Allemex.Odpady.ZSEiE {
         //
         PPS_2_Protokol fDokument;
         //
-        WasteClassifier fKEO;
+        xKEO fKEO;
         //
         string fNazwaTowaru;
         string fKodOdpadu;
@@ -80,14 +79,14 @@ namespace Allemex.Odpady.ZSEiE {
         }
 
         // Pole KEO
-        public WasteClassifier KEO {
-            // KEO has no association, so it is stored as a plain reference, and WasteClassifier
+        public xKEO KEO {
+            // KEO has no association, so it is stored as a plain reference, and xKEO
             // keeps no list of items.
             get {
                 return fKEO;
             }
             set {
-                SetPropertyValue<WasteClassifier>("KEO", ref fKEO, value);
+                SetPropertyValue<xKEO>("KEO", ref fKEO, value);
             }
         }
 
