@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Allemex.Odpady;
 using Allemex.Odpady.Raporty;
 using DevExpress.Xpo;
@@ -85,6 +86,40 @@ namespace Allemex.Tests
             Assert.Equal(15m, karta.BDO_StanMagazynowy);
             Assert.Equal(20m, karta.WyliczStan_Dzien(new DateTime(2026, 2, 28)));
             Assert.Equal(17m, karta.WyliczStan_Dzien(new DateTime(2026, 3, 31)));
+        }
+        [Fact]
+        public void UuidCheckGivesABranchIdToRecordsWithoutOne()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var bezUuid = new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { Kontener = "K1" };
+            var zUuid = new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { Kontener = "K2", UUID_Oddzialu = "oddzial-1" };
+            var przyjecie = new Allemex.Dodatki.MagazynOdpady_Przyjecie(sesja);
+            bezUuid.Save(); zUuid.Save(); przyjecie.Save();
+            string komunikat = null;
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Narzedzia.WeryfikacjaUUID())
+                {
+                    okno.Show();
+                    // The window reports the end in an information box: it is closed when it shows.
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                            if (f != okno && f.Modal) { komunikat = f.Text; f.Close(); }
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskSprawdz").PerformClick();
+                    zegar.Stop();
+                    okno.Close();
+                }
+            });
+            Assert.Equal("Informacja", komunikat);
+            var odczyt = new Session(XpoDefault.DataLayer);
+            var wydania = new XPCollection<Allemex.Dodatki.MagazynOdpady_Wydanie>(odczyt).ToList();
+            Assert.True(Guid.TryParse(wydania.Single(w => w.Kontener == "K1").UUID_Oddzialu, out _));
+            Assert.Equal("oddzial-1", wydania.Single(w => w.Kontener == "K2").UUID_Oddzialu);
+            Assert.False(string.IsNullOrEmpty(new XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(odczyt).Single().UUID_Oddzialu));
         }
     }
 }

@@ -1,8 +1,6 @@
-using Allemex.Odpady.DesignTime;
 using DevExpress.XtraEditors;
 using System;
 using DevExpress.Xpo;
-using StatParam;
 
 namespace Allemex.Odpady.Narzedzia
 {
@@ -36,36 +34,36 @@ namespace Allemex.Odpady.Narzedzia
         /// </summary>
         private void PrzyciskSprawdz_Click(object sender, EventArgs e)
         {
-            XPCollection MagazynOdpady_Wydania_Info_Kolekcja = new XPCollection(NazwaSesji.Sesja, typeof(MagazynOdpady_Wydania_Info));
+            XPCollection MagazynOdpady_Wydania_Info_Kolekcja = new XPCollection(NazwaSesji.Sesja, typeof(Allemex.Dodatki.MagazynOdpady_Wydanie));
 
-            foreach (MagazynOdpady_Wydania_Info item in MagazynOdpady_Wydania_Info_Kolekcja)
+            foreach (Allemex.Dodatki.MagazynOdpady_Wydanie item in MagazynOdpady_Wydania_Info_Kolekcja)
             {
-                if (item.UUIDOddzialu == string.Empty || item.UUIDOddzialu == null)
+                if (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null)
                 {
-                    item.UUIDOddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
+                    item.UUID_Oddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
                 }
             }
-            XPCollection MagazynOdpady_Info_Kolekcja = new XPCollection(NazwaSesji.Sesja, typeof(MagazynOdpady_Info));
+            XPCollection MagazynOdpady_Info_Kolekcja = new XPCollection(NazwaSesji.Sesja, typeof(Allemex.Dodatki.MagazynOdpady_Przyjecie));
 
-            foreach (MagazynOdpady_Info item in MagazynOdpady_Info_Kolekcja)
+            foreach (Allemex.Dodatki.MagazynOdpady_Przyjecie item in MagazynOdpady_Info_Kolekcja)
             {
-                if (item.UUIDOddzialu == string.Empty || item.UUIDOddzialu == null)
+                if (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null)
                 {
-                    item.UUIDOddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
+                    item.UUID_Oddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
                 }
             }
-            XPCollection DokumentKasowy_InfoKolekcja = new XPCollection(NazwaSesji.Sesja, typeof(DokumentKasowy_Info));
-            foreach (DokumentKasowy_Info item in DokumentKasowy_InfoKolekcja)
+            XPCollection DokumentKasowy_InfoKolekcja = new XPCollection(NazwaSesji.Sesja, typeof(Allemex.Kasa.DokumentKasowy));
+            foreach (Allemex.Kasa.DokumentKasowy item in DokumentKasowy_InfoKolekcja)
             {
-                if (item.UUIDOddzialu == string.Empty || item.UUIDOddzialu == null)
+                if (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null)
                 {
-                    item.UUIDOddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
+                    item.UUID_Oddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
                 }
             }
             // Nothing reaches the database before this single commit, so an exception in the loops
             // writes none of the new identifiers.
             NazwaSesji.Sesja.CommitChanges();
-            InformowanieOBledzie.Informuj("Aktualizowanie zakończone.");
+            App.Inf("Aktualizowanie zakończone.");
         }
 
         protected override void Dispose(bool disposing)

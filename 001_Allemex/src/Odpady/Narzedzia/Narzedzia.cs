@@ -1,0 +1,18 @@
+using System;
+using DevExpress.Xpo;
+
+namespace Allemex.Odpady.Narzedzia
+{
+    /// <summary>Tools of the waste part's maintenance windows.</summary>
+    public static class Narzedzia
+    {
+        /// <summary>A new identifier (UUID) for a record or branch.</summary>
+        public static string GenerujUUID() => Guid.NewGuid().ToString();
+    }
+
+    /// <summary>The session the maintenance windows work in (each window opens its own).</summary>
+    public static class NazwaSesji
+    {
+        public static UnitOfWork Sesja { get; set; }
+    }
+}
