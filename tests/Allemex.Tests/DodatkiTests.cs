@@ -469,5 +469,21 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void RegisterSearchWindowStartsFromTheGivenPhraseAndReturnsNothingWhenNothingIsChosen()
+        {
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.BDO.GUI.BDO_WyborKontrahenta { Szukany = "Złomex", Token = "t" })
+                {
+                    okno.Show();
+                    Assert.Equal("Złomex", UiTest.Field<DevExpress.XtraBars.BarEditItem>(okno, "SzukanyTekst").EditValue);
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Null(okno.xModel);
+                    Assert.False(okno.Visible);
+                }
+            });
+        }
     }
 }

@@ -1,6 +1,7 @@
 using Allemex.Dodatki.BDO.ViewModel;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace Allemex.Dodatki.BDO.GUI
 {
@@ -10,6 +11,16 @@ namespace Allemex.Dodatki.BDO.GUI
         /// Adds the fetched cards to the window's data, each card once: a card whose NumerID is already
         /// there is not added again.
         /// </summary>
+        /// <summary>
+        /// Opens the window as a dialog over the places of business set in MiejscaDzialalnosci
+        /// (none when the caller set none).
+        /// </summary>
+        public DialogResult Otworz()
+        {
+            if (MiejscaDzialalnosci == null) MiejscaDzialalnosci = new List<Oddzial_ViewModel>();
+            return ShowDialog();
+        }
+
         void AddToXDane(List<KEO_ViewModel> Nowe)
         {
             Dane = Dane ?? new List<KEO_ViewModel>();

@@ -6,6 +6,11 @@ namespace Allemex.Dodatki.BDO.ViewModel
     public class Kontrahent_ViewModel
     {
         public string companyId { get; set; }
+
+        /// <summary>Name, NIP and register number under the names the contractor windows use.</summary>
+        public string Nazwa { get => name; set => name = value; }
+        public string NIP { get => nip; set => nip = value; }
+        public string Rejestr { get => registrationNumber; set => registrationNumber = value; }
         /// <summary>
         /// Display labels name the columns shown to users; fields without one keep their property
         /// name.
