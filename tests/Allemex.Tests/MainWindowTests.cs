@@ -36,7 +36,7 @@ namespace Allemex.Tests
             });
         }
         [Fact]
-        public void AMenuItemAndANavigationLinkOpenTheirWindowsAsTabs()
+        public void EveryMenuItemAndNavigationLinkRunsAndOpensItsWindowAsATab()
         {
             OnSta(() =>
             {
@@ -44,16 +44,31 @@ namespace Allemex.Tests
                 {
                     okno.Show();
                     Application.DoEvents();
+                    var otwarte = new System.Collections.Generic.List<Type>();
+                    Action zamknij = () =>
+                    {
+                        Assert.All(okno.MdiChildren, f => Assert.Same(okno, f.MdiParent));
+                        otwarte.AddRange(okno.MdiChildren.Select(f => f.GetType()));
+                        foreach (var f in okno.MdiChildren) f.Close();
+                    };
                     var menu = All(okno).OfType<MenuStrip>().Single();
-                    menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Ustawienia")
-                        .DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Zablokowane okresy").PerformClick();
-                    Assert.Contains(okno.MdiChildren, f => f is Allemex.Dodatki.OkresBlokowania_Lista);
-
-                    var link = All(okno).OfType<LinkLabel>().Single(l => l.Text == "Lista grup");
-                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
-                    Assert.Contains(okno.MdiChildren, f => f is Allemex.Kontrahenci.ListaGrupKontrahentow_Okno);
-                    Assert.All(okno.MdiChildren, f => Assert.Same(okno, f.MdiParent));
+                    // Logging out shows the login window, which waits for an operator.
+                    foreach (var pozycja in Items(menu.Items).OfType<ToolStripMenuItem>().Where(i => i.DropDownItems.Count == 0 && i.Text != "Wyloguj").ToList())
+                    {
+                        pozycja.PerformClick();
+                        Application.DoEvents();
+                        zamknij();
+                    }
+                    foreach (var link in All(okno).OfType<LinkLabel>().ToList())
+                    {
+                        typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                        Application.DoEvents();
+                        zamknij();
+                    }
+                    Assert.Contains(typeof(Allemex.Dodatki.OkresBlokowania_Lista), otwarte);
+                    Assert.Contains(typeof(Allemex.Kontrahenci.ListaGrupKontrahentow_Okno), otwarte);
+                    Assert.Contains(typeof(Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno), otwarte);
                 }
             });
         }

@@ -733,6 +733,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_KEOP_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.KEOP_Lista());
         }
         //--
         private void MenuSlowniki_StawkiVAT_ItemClick(object sender, ItemClickEventArgs e)
@@ -1271,7 +1272,9 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_JPK_Procedura_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno());
+            // The procedures have only their editor: it opens on a new procedure of its own unit of work.
+            var sesja = new DevExpress.Xpo.UnitOfWork();
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno { Sesja = sesja, xModel = new Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT(sesja) });
         }
         //--
         private void MenuSlowniki_Gmina_Lista_ItemClick(object sender, ItemClickEventArgs e)
