@@ -283,6 +283,41 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PartKindsAreAddedOnceFromAnotherBaseEditedAndDeletedAsTheCatalogueDoes()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            Assert.Equal(2, Importuj_WybranaBaza_Okno.DodajBrakujace(new[] { "Silnik", "Drzwi", " silnik ", "" }));
+            Func<string[]> nazwy = () => RodzajCzesci.GenerujListe(new DevExpress.Xpo.Session()).Select(r => r.Nazwa).OrderBy(n => n).ToArray();
+            Assert.Equal(new[] { "Drzwi", "Silnik" }, nazwy());
+            OnSta(() =>
+            {
+                using (var okno = new KatalogRodzajowCzesci_Edycja())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text = "Zderzak";
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                using (var katalog = new KatalogRodzajowCzesci_Okno())
+                {
+                    katalog.Show();
+                    Application.DoEvents();
+                    Assert.Equal(3, Field<GridView>(katalog, "WidokListy").RowCount);
+                    katalog.Close();
+                }
+            });
+            int id = RodzajCzesci.GenerujListe(new DevExpress.Xpo.Session()).Single(r => r.Nazwa == "Drzwi").id;
+            var wzor = new RodzajCzesci(Slowniki_DataContext.Instancja.UnitOfWork());
+            wzor.Zaladuj(id);
+            Assert.Equal("Drzwi", wzor.Nazwa);
+            wzor.Usun();
+            Assert.Equal(new[] { "Silnik", "Zderzak" }, nazwy());
+        }
+
+        [Fact]
         public void AboutWindowOpensWithItsLicenceLabels()
         {
             OnSta(() =>

@@ -39,6 +39,36 @@ namespace Allemex.DemontazPojazdow
             return Nazwa;
         }
 
+        /// <summary>The key under the name the catalogue windows use.</summary>
+        [NonPersistent]
+        public int id
+        {
+            get { return Id; }
+        }
+
+        RodzajCzesci zaladowany;
+
+        /// <summary>
+        /// Takes the stored kind with this key as the one this object stands for (its key and
+        /// name are copied here); Usun then deletes that stored kind. An unknown key leaves the
+        /// object empty.
+        /// </summary>
+        public void Zaladuj(int id)
+        {
+            zaladowany = Session.GetObjectByKey<RodzajCzesci>(id);
+            if (zaladowany == null || zaladowany == this) return;
+            Nazwa = zaladowany.Nazwa;
+        }
+
+        /// <summary>Deletes the stored kind this object was loaded from, at once; this copy is never saved.</summary>
+        public void Usun()
+        {
+            Session.Delete(this);
+            if (zaladowany == null || zaladowany == this) return;
+            Session.Delete(zaladowany);
+            (Session as UnitOfWork)?.CommitChanges();
+        }
+
         public static XPCollection<RodzajCzesci> GenerujListe(Session Sesja)
         {
             return new XPCollection<RodzajCzesci>(Sesja);
