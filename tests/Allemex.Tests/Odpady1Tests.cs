@@ -287,5 +287,32 @@ namespace Allemex.Tests
                 Assert.Equal(43, odczyt.Query<SeriaPWK>().Single().KolejnyNumer);
             });
         }
+
+        [Fact]
+        public void InstallationWindowWritesTheEditedInstallation()
+        {
+            NaSesji(sesja =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var instalacja = new Instalacja(uow);
+                OnSta(() =>
+                {
+                    var okno = new Instalacja_Okno { Sesja = uow, xModel = instalacja };
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "nazwa").Text = "Sortownia";
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Wspolrzedne_X").EditValue = "52";
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "Decyzja_MocProjektowana").Value = 1200m;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                });
+                uow.CommitChanges();
+
+                var zapisana = new Session(sesja.DataLayer).Query<Instalacja>().Single();
+                Assert.Equal("Sortownia", zapisana.Nazwa);
+                Assert.Equal(52d.ToString(), zapisana.Wspolrzedne_X);
+                Assert.Equal(1200m, zapisana.Decyzja_MocProjektowana);
+            });
+        }
     }
 }

@@ -67,21 +67,21 @@ namespace Allemex.Odpady
             xModel.Adres_Miasto = Adres_Miasto.Text;
             // A null EditValue becomes 0, and text that is not a number in the current culture
             // throws FormatException.
-            xModel.Wspolrzedne_X = Convert.ToDouble(Wspolrzedne_X.EditValue);
-            xModel.Wspolrzedne_Y = Convert.ToDouble(Wspolrzedne_Y.EditValue);
+            xModel.Wspolrzedne_X = Convert.ToDouble(Wspolrzedne_X.EditValue).ToString();
+            xModel.Wspolrzedne_Y = Convert.ToDouble(Wspolrzedne_Y.EditValue).ToString();
             // Combo positions map to stored ids starting at 1, so the item order must match the
             // ids. With nothing selected, -1 + 1 stores 0.
-            xModel.IdOddzial = cmbOddzial.SelectedIndex + 1;
-            xModel.RodzajInstalacji = RodzajInstalacji.SelectedIndex + 1;
-            xModel.TypPrzetwarzania = cmbTypPrzetwarzania.SelectedIndex + 1;
+            xModel.Oddzial = xModel.Session.GetObjectByKey<Kontrahenci.DefinicjaOddzialu>(cmbOddzial.SelectedIndex + 1);
+            xModel.RodzajInstalacji = (RodzajInstalacji.SelectedIndex + 1).ToString();
+            xModel.TypPrzetwarzania = (cmbTypPrzetwarzania.SelectedIndex + 1).ToString();
 
-            xModel.Decyzja_IloscDopuszczona = (double)Decyzja_IloscDopuszczona.Value;
-            xModel.Decyzja_IloscDopuszczona_CzescMechaniczna = (double)Decyzja_IloscDopuszczona_CzescMechaniczna.Value;
-            xModel.Decyzja_IloscDopuszczona_CzescBiologiczna = (double)Decyzja_IloscDopuszczona_CzescBiologiczna.Value;
-            xModel.Decyzja_MocProjektowana = (double)Decyzja_MocProjektowana.Value;
-            xModel.Decyzja_MocProjektowana_CzescMechaniczna = (double)Decyzja_MocProjektowana_CzescMechaniczna.Value;
-            xModel.Decyzja_MocProjektowana_CzescBiologiczna = (double)Decyzja_MocProjektowana_CzescBiologiczna.Value;
-            xModel.Decyzja_IloscSiarczanowChlorkow = (double)Decyzja_IloscSiarczanowChlorkow.Value;
+            xModel.Decyzja_IloscDopuszczona = (decimal)Decyzja_IloscDopuszczona.Value;
+            xModel.Decyzja_IloscDopuszczona_CzescMechaniczna = (decimal)Decyzja_IloscDopuszczona_CzescMechaniczna.Value;
+            xModel.Decyzja_IloscDopuszczona_CzescBiologiczna = (decimal)Decyzja_IloscDopuszczona_CzescBiologiczna.Value;
+            xModel.Decyzja_MocProjektowana = (decimal)Decyzja_MocProjektowana.Value;
+            xModel.Decyzja_MocProjektowana_CzescMechaniczna = (decimal)Decyzja_MocProjektowana_CzescMechaniczna.Value;
+            xModel.Decyzja_MocProjektowana_CzescBiologiczna = (decimal)Decyzja_MocProjektowana_CzescBiologiczna.Value;
+            xModel.Decyzja_IloscSiarczanowChlorkow = (decimal)Decyzja_IloscSiarczanowChlorkow.Value;
 
             // Wprowadzanie informacji o rodzajach instalacji
             xModel.RodzajInstalacji_Kompostowanie = RodzajInstalacji_Kompostowanie.Checked;
