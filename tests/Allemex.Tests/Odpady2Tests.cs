@@ -193,5 +193,48 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void PaymentDemandAddOpensTheLetterWindowOnANewLetterInItsOwnUnitOfWork()
+        {
+            NaSesjiProgramu(sesja => OnSta(() =>
+            {
+                using (var lista = new WezwanieDoZaplaty_Lista())
+                {
+                    PokazanaLista(lista);
+                    WezwanieDoZaplaty_Okno okno = null;
+                    var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        okno = System.Windows.Forms.Application.OpenForms.OfType<WezwanieDoZaplaty_Okno>().FirstOrDefault();
+                        if (okno == null || !okno.Visible) return;
+                        zegar.Stop();
+                        okno.Close();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
+                    zegar.Dispose();
+                    Assert.NotNull(okno);
+                    Assert.Same(okno.Sesja, okno.xModel.Session);
+                    Assert.True(okno.Sesja.IsNewObject(okno.xModel));
+                }
+            }));
+        }
+
+        [Fact]
+        public void PaymentDemandTotalsAreSummedFromItsLinesAndItsSeriesListed()
+        {
+            var sesja = NowaSesja();
+            new WezwanieDoZaplaty_Seria(sesja) { Nazwa = "Wezwania", Seria = "WZ" }.Save();
+            var wezwanie = new WezwanieDoZaplaty(sesja);
+            wezwanie.Pozycje.Add(new WezwanieDoZaplaty_Pozycja(sesja) { KwotaNetto = 100m, KwotaBrutto = 123m, PozostaloDoZaplaty = 23m, Odsetki = 12.5m });
+            wezwanie.Pozycje.Add(new WezwanieDoZaplaty_Pozycja(sesja) { KwotaNetto = 50m, KwotaBrutto = 61.5m, PozostaloDoZaplaty = 61.5m, Odsetki = 7.5m });
+            wezwanie.Przelicz();
+            Assert.Equal(184.5m, wezwanie.RazemBrutto);
+            Assert.Equal(150m, wezwanie.RazemNetto);
+            Assert.Equal(84.5m, wezwanie.RazemPozostalo);
+            Assert.Equal(20m, wezwanie.OdsetkiRazem);
+            Assert.Equal("Wezwania", WezwanieDoZaplaty_Seria.GenerujListe(sesja).Single().ToString());
+        }
     }
 }

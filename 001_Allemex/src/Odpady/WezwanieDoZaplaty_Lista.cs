@@ -79,6 +79,12 @@ namespace Allemex.Odpady
         }
         void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // A new letter in a unit of work of its own, set on the window before it is shown,
+            // as the document window expects.
+            WezwanieDoZaplaty_Okno Okno = new WezwanieDoZaplaty_Okno();
+            Okno.Sesja = new UnitOfWork(Sesja.Instancja.DataLayer);
+            Okno.xModel = new WezwanieDoZaplaty(Okno.Sesja);
+            Okno.ShowDialog(this);
         }
         void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {

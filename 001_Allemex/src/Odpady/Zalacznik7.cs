@@ -427,6 +427,9 @@ namespace Allemex.Odpady
 
         [Size(255)] public string Numer { get; set; }
 
+        /// <summary>Name of the series the number was taken from (set with the number).</summary>
+        [Size(255)] public string Nazwa { get; set; }
+
         private ViewModel.Zalacznik7_Typ fTyp;
         public ViewModel.Zalacznik7_Typ Typ
         {

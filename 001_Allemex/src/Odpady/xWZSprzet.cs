@@ -151,7 +151,7 @@ namespace Allemex.Odpady
                 throw new KeyNotFoundException("Wybrany dokument nie istnieje w bazie danych.");
             }
             // Drukowanie dokumentu.
-            Allemex.Drukowanie.Wydruki.Drukuj(30, Podglad, UUID, this);
+            Allemex.Dodatki.DrukowanieDokumentow.DrukujSzablon(this, Session as UnitOfWork, UUID, Podglad);
         }
         
         public static void SprawdzWydruki()
@@ -583,7 +583,7 @@ namespace Allemex.Odpady
         /// The predicate shared by Zapisz and Przelicz to decide which items count as stock items.
         /// Changing it affects both the save check and the stock cost.
         /// </summary>
-        private bool NaMagazynie(Dodatki.MagazynSprzet_Wydanie p)
+        private bool NaMagazynie(xWZSprzetPozycja p)
         {
             return true;
         }
