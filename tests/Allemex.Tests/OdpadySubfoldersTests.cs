@@ -157,5 +157,53 @@ namespace Allemex.Tests
             Assert.True(wiersze[1].Bezplatnie);
             Assert.Equal("16 02 11*", wiersze[0].KodOdpadu);
         }
+            [Fact]
+        public void SpreadsheetImportTemplateMadeInTheFieldEditorIsSavedAndLoadedBack()
+        {
+            string plik = Path.Combine(x.Lokalizacja_KPO_Import_MSExcel, "Import.kpo");
+            string kopia = File.Exists(plik) ? File.ReadAllText(plik) : null;
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new KPO_Import_MSExcel_Okno())
+                    {
+                        okno.Show();
+                        foreach (var (pole, szukaj) in new[] { ("Odpad", true), ("Masa", false) })
+                        {
+                            var zegar = new Timer { Interval = 50 };
+                            zegar.Tick += (s, e) =>
+                            {
+                                var edytor = Application.OpenForms.OfType<UzupelnijPole_Okno>().FirstOrDefault(f => f.Visible);
+                                if (edytor == null)
+                                    return;
+                                zegar.Stop();
+                                Assert.Contains("Masa", edytor.Nazwa.Properties.Items.Cast<object>().Select(i => i.ToString()));
+                                edytor.Nazwa.EditValue = pole;
+                                Field<CheckEdit>(edytor, "Szukaj").Checked = szukaj;
+                                Field<SimpleButton>(edytor, "Przycisk_OK").PerformClick();
+                            };
+                            zegar.Start();
+                            Field<SimpleButton>(okno, "Przycisk_Dodaj").PerformClick();
+                            zegar.Dispose();
+                        }
+                        Field<SimpleButton>(okno, "Przycisk_ZapiszSzablon").PerformClick();
+                    }
+                    using (var okno = new KPO_Import_MSExcel_Okno())
+                    {
+                        okno.Show();
+                        Field<SimpleButton>(okno, "Przycisk_ZaladujSzablon").PerformClick();
+                        var pola = (System.Collections.Generic.List<KPO_Import_MSExcel_Okno.KPO_PoleImportowane>)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource;
+                        Assert.Equal(new[] { "Odpad", "Masa" }, pola.Select(p => p.Nazwa));
+                        Assert.Equal(new[] { 1, 2 }, pola.Select(p => p.Kolejnosc));
+                        Assert.Equal(new[] { true, false }, pola.Select(p => p.Szukaj));
+                    }
+                });
+            }
+            finally
+            {
+                if (kopia != null) File.WriteAllText(plik, kopia); else File.Delete(plik);
+            }
+        }
     }
 }

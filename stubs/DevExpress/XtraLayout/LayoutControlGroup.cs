@@ -167,7 +167,7 @@ namespace DevExpress.XtraLayout
     /// <summary>Item settings of a group, held as set.</summary>
     public class LayoutGroupItemOptions
     {
-        public ContentAlignment Alignment { get; set; }
+        public DevExpress.Utils.Locations Alignment { get; set; }
         public bool AllowHotTrack { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 using DevExpress.Spreadsheet;
 using Allemex.Dodatki;
 using Allemex.Dodatki.ViewModel;
-using Allemex.User;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -9,14 +8,12 @@ using System.Linq;
 using System.IO;
 using DevExpress.XtraEditors.Repository;
 
-using Allemex.Wiadomosci;
 
 using DevExpress.Xpo;
 using Allemex.Odpady;
 using Allemex.Odpady.ImportowanieDanych;
 using DevExpress.XtraEditors;
 
-using Allemex.Dodatki.xUstawienia;
 
 namespace Allemex.Odpady.ImportowanieDanych
 {
