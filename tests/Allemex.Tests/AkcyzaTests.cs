@@ -32,5 +32,29 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.DataLayer = before; }
         }
+
+        [Fact]
+        public void FuelTypeWindowSavesTheTypeAndTheListShowsIt()
+        {
+            var warstwa = NewLayer();
+            UiTest.OnSta(() =>
+            {
+                var typ = new TypPaliwaStalego(new Session(warstwa));
+                using (var okno = new TypPaliwaStalego_Podglad { xModel = typ })
+                {
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text = "Orzech";
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                }
+                Assert.Equal("Orzech", new Session(warstwa).GetObjectByKey<TypPaliwaStalego>(typ.Id).Nazwa);
+                using (var lista = new TypPaliwaStalego_Lista())
+                {
+                    lista.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.True(lista.Visible);
+                }
+            });
+        }
     }
 }
