@@ -11,6 +11,20 @@ namespace Allemex.Dodatki.BDO
     {
         /// <summary>A register client for the token, on the test or the live register.</summary>
         public static BDO_ApiKlient BDOApi(string Token, bool KontoTestowe) => new BDO_ApiKlient(Token, KontoTestowe);
+
+        /// <summary>Places of business of a contractor in the register.</summary>
+        public static class KontrahentMiejsca
+        {
+            /// <summary>
+            /// The places of business of the contractor Identyfikator that match NumerRejestrowy, as
+            /// the register client's search of places answers them; empty when it finds none.
+            /// </summary>
+            public static List<Kontrahent_MiejsceDzialanosci_ViewModel> PrzeszukajKontrahenta(string Token, string NumerRejestrowy, string Identyfikator, bool KontoTestowe)
+            {
+                var odpowiedz = BDO_Klient.Kontrahent_SzukajMiejscaDzialalnosci(Token, Identyfikator, NumerRejestrowy, KontoTestowe);
+                return ((odpowiedz?.Dane as IEnumerable)?.OfType<Kontrahent_MiejsceDzialanosci_ViewModel>() ?? Enumerable.Empty<Kontrahent_MiejsceDzialanosci_ViewModel>()).ToList();
+            }
+        }
     }
 
     /// <summary>Searches of the register made with one token, run off the window's thread.</summary>
