@@ -121,5 +121,48 @@ namespace Allemex.Tests
             Assert.Equal("oddzial-1", wydania.Single(w => w.Kontener == "K2").UUID_Oddzialu);
             Assert.False(string.IsNullOrEmpty(new XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(odczyt).Single().UUID_Oddzialu));
         }
+        [Fact]
+        public void ProcessingProtocolSeriesIsMadeInItsWindowAndNumbersTheProtocols()
+        {
+            NowaDomyslnaSesja();
+            OnSta(() =>
+            {
+                using (var uow = new UnitOfWork(XpoDefault.DataLayer))
+                using (var okno = new Allemex.Odpady.GUI.Ustawienia.ProtokolPrzerobu_SeriaNumeracji_Okno { Sesja = uow, xModel = new Allemex.Odpady.Model.ProtokolPrzerobu_SeriaNumeracji(uow) })
+                {
+                    okno.Show();
+                    Assert.Equal("Seria 0", Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text);
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Seria").Text = "PROT";
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    okno.Close();
+                }
+            });
+            var sesja = new UnitOfWork(XpoDefault.DataLayer);
+            var seria = new XPCollection<Allemex.Odpady.Model.ProtokolPrzerobu_SeriaNumeracji>(sesja).Single();
+            Assert.Equal("Seria 0", seria.Nazwa);
+            Assert.Equal(Allemex.Dodatki.TypNumeracji.Automatyczna, seria.TypNumeracji);
+            var protokol = new Allemex.Odpady.Model.ProtokolPrzerobu(sesja) { Seria = seria };
+            Allemex.Odpady.Model.ProtokolPrzerobu_SeriaNumeracji.GenerujNumer(protokol);
+            Assert.Equal("PROT1", protokol.Numer);
+            Assert.Equal(2, seria.KolejnyNumer);
+        }
+        [Fact]
+        public void ProcessingProtocolTotalsAreWeightedByTheItemsQuantities()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var protokol = new Allemex.Odpady.Model.ProtokolPrzerobu(sesja);
+            protokol.PozycjeZrodlowe.Add(new Allemex.Odpady.Model.ProtokolPrzerobu_PozycjaZrodlowa(sesja) { Ilosc = 4m, ZawartoscMetalu_Procentowa = 10m, KorektaZawartosciMetalu = 1.5m });
+            protokol.PozycjeZrodlowe.Add(new Allemex.Odpady.Model.ProtokolPrzerobu_PozycjaZrodlowa(sesja) { Ilosc = 6m, ZawartoscMetalu_Procentowa = 20m, KorektaZawartosciMetalu = -0.5m });
+            protokol.PozycjeWytworzone.Add(new Allemex.Odpady.Model.ProtokolPrzerobu_PozycjaWytworzona(sesja) { Ilosc = 2m, ZawartoscMetalu_Procentowa = 10m, ZawartoscMetalu_DeklarowanaWgOperacji_CU = 30m, ZawartoscMetalu_DeklarowanaWgOperacji_Pb = 1m });
+            protokol.PozycjeWytworzone.Add(new Allemex.Odpady.Model.ProtokolPrzerobu_PozycjaWytworzona(sesja) { Ilosc = 3m, ZawartoscMetalu_Procentowa = 20m, ZawartoscMetalu_DeklarowanaWgOperacji_CU = 40m, ZawartoscMetalu_DeklarowanaWgOperacji_Pb = 2m });
+
+            protokol.Przelicz();
+
+            Assert.Equal(160m, protokol.SzacowanaZawartosc);
+            Assert.Equal(16m, protokol.DeklarowanaZawartosc_AL);
+            Assert.Equal(36m, protokol.DeklarowanaZawartosc_CU);
+            Assert.Equal(1.6m, protokol.DeklarowanaZawartosc_Pb);
+            Assert.Equal(0.3m, protokol.RoznicaCU);
+        }
     }
 }

@@ -26,6 +26,9 @@ namespace Allemex.Odpady.GUI.Ustawienia
             if (Sesja == null)
                 Sesja = this.FindForm().Tag as UnitOfWork;
 
+            // The editors show the series (a new one gets its defaults below); OK puts them back on it.
+            Nazwa.Text = xModel.Nazwa;
+            Seria.Text = xModel.Seria;
             switch (Sesja.GetObjectState(xModel))
             {
                 case ObjectState.Unknown:
@@ -35,7 +38,7 @@ namespace Allemex.Odpady.GUI.Ustawienia
                     // series text.
                     if (Sesja.GetObjectState(xModel) == ObjectState.New)
                     {
-                        xModel.TypNumeracji = Enums.TypNumeracji.Auto;
+                        xModel.TypNumeracji = Allemex.Dodatki.TypNumeracji.Automatyczna;
                         xModel.KolejnyNumer = 1;
                         Seria.Text = string.Empty;
                         // The default name uses the current series count, for example "Seria 3".
@@ -60,10 +63,16 @@ namespace Allemex.Odpady.GUI.Ustawienia
                     Text = (Text + " (usunięty)");
                     break;
             }
+            TypNumeracji.EditValue = xModel.TypNumeracji;
+            KolejnyNumer.EditValue = xModel.KolejnyNumer;
         }
 
         private void Przycisk_OK_Click(System.Object sender, System.EventArgs e)
         {
+            xModel.Nazwa = Nazwa.Text;
+            xModel.Seria = Seria.Text;
+            if (TypNumeracji.EditValue is Allemex.Dodatki.TypNumeracji xTyp) xModel.TypNumeracji = xTyp;
+            xModel.KolejnyNumer = Convert.ToInt32(KolejnyNumer.EditValue);
             switch (Sesja.GetObjectState(xModel))
             {
                 case ObjectState.New:
