@@ -120,7 +120,7 @@ namespace DevExpress.XtraGrid
         /// <summary>Reads the data source again into the main view and redraws the rows.</summary>
         public void RefreshDataSource() { if (updateLock == 0 && mainView is ColumnView cv) cv.RefreshData(); }
         public void RefreshData() { RefreshDataSource(); }
-        public void ShowDesignerView() { }
+        public bool ShowDesignerView { get; set; }
 
         internal IList GetList()
         {
