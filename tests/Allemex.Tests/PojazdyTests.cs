@@ -318,6 +318,37 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void VehicleCatalogueImportsByHeaderUpdatesRepeatsAndHandsTheChosenVehicleBack()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            using (var uow = Slowniki_DataContext.Instancja.UnitOfWork())
+            {
+                Assert.Equal(3, xImporter.ImportujTekst("Marka;Model;Nazwa;RokProdukcji;Masa;Nieznana\nFiat;Panda;1.1;2004;840,5;x\nOpel;Astra;1.6;2010;1200;y\nFiat;Panda;1.1;2004;860;z\n", uow));
+                uow.CommitChanges();
+            }
+            var katalog = new DevExpress.Xpo.XPCollection<Pojazd>(new DevExpress.Xpo.Session());
+            Assert.Equal(2, katalog.Count);
+            Assert.Equal(860m, katalog.Single(p => p.Marka == "Fiat").Masa);
+            OnSta(() =>
+            {
+                using (var okno = new KatalogPojazdow_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    Assert.Equal(2, widok.RowCount);
+                    widok.FocusedRowHandle = Enumerable.Range(0, 2).Single(i => ((Pojazd)widok.GetRow(i)).Marka == "Opel");
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal("Astra", okno.WybranyPojazd.Model);
+                    Assert.Equal("1.6", okno.WybranyPojazd.Typ);
+                    Assert.Equal(2010, okno.WybranyPojazd.RokProdukcji);
+                }
+            });
+        }
+
+        [Fact]
         public void AboutWindowOpensWithItsLicenceLabels()
         {
             OnSta(() =>

@@ -100,13 +100,13 @@ namespace Allemex.DemontazPojazdow
             // WybranyPojazd is assigned before loading. If the object is still loading, the method
             // returns with only the id filled and the window left open.
             WybranyPojazd = new xPojazd();
-            WybranyPojazd.id = ((Allemex.DemontazPojazdow.Pojazd)WidokListy.GetRow(WidokListy.FocusedRowHandle)).id;
+            WybranyPojazd.Id = ((Allemex.DemontazPojazdow.Pojazd)WidokListy.GetRow(WidokListy.FocusedRowHandle)).id;
 
             // The fields are taken from a fresh load, not from the grid row, so the caller gets
             // the stored values.
             Allemex.DemontazPojazdow.Pojazd xWzor = new Allemex.DemontazPojazdow.Pojazd(Slowniki_DataContext.Instancja.UnitOfWork());
 
-            xWzor.Zaladuj(WybranyPojazd.id);
+            xWzor.Zaladuj(WybranyPojazd.Id);
 
             if (xWzor.IsLoading)
                 return;
@@ -114,7 +114,7 @@ namespace Allemex.DemontazPojazdow
             WybranyPojazd.Kategoria = xWzor.Kategoria;
             WybranyPojazd.Marka = xWzor.Marka;
             WybranyPojazd.Model = xWzor.Model;
-            WybranyPojazd.Nazwa = xWzor.Nazwa;
+            WybranyPojazd.Typ = xWzor.Nazwa;
             WybranyPojazd.RokProdukcji = xWzor.RokProdukcji;
             
             // The filter flag copies the visibility of the description item at the bottom of the

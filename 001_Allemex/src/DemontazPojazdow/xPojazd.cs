@@ -37,6 +37,7 @@ namespace Allemex.DemontazPojazdow {
                 return fId;
             }
             set {
+                SetPropertyValue(nameof(Id), ref fId, value);
             }
         }
         [Size(255)]
@@ -45,6 +46,7 @@ namespace Allemex.DemontazPojazdow {
                 return fMarka;
             }
             set {
+                SetPropertyValue(nameof(Marka), ref fMarka, value);
             }
         }
         [Size(255)]
@@ -53,6 +55,7 @@ namespace Allemex.DemontazPojazdow {
                 return fModel;
             }
             set {
+                SetPropertyValue(nameof(Model), ref fModel, value);
             }
         }
         [Size(50)]
@@ -61,6 +64,7 @@ namespace Allemex.DemontazPojazdow {
                 return fTyp;
             }
             set {
+                SetPropertyValue(nameof(Typ), ref fTyp, value);
             }
         }
         /// <summary>
@@ -72,11 +76,13 @@ namespace Allemex.DemontazPojazdow {
                 return fRokProdukcji;
             }
             set {
+                SetPropertyValue(nameof(RokProdukcji), ref fRokProdukcji, value);
             }
         }
         public decimal Masa {
             get { return fMasa; }
             set {
+                SetPropertyValue(nameof(Masa), ref fMasa, value);
             }
         }
         [Size(SizeAttribute.Unlimited)]
@@ -85,6 +91,7 @@ namespace Allemex.DemontazPojazdow {
                 return fNotatka;
             }
             set {
+                SetPropertyValue(nameof(Notatka), ref fNotatka, value);
             }
         }
         /// <summary>
@@ -96,6 +103,7 @@ namespace Allemex.DemontazPojazdow {
                 return fKodPojazdu;
             }
             set {
+                SetPropertyValue(nameof(KodPojazdu), ref fKodPojazdu, value);
             }
         }
         [Size(255)]
@@ -104,11 +112,13 @@ namespace Allemex.DemontazPojazdow {
                 return fKategoria;
             }
             set {
+                SetPropertyValue(nameof(Kategoria), ref fKategoria, value);
             }
         }
         [Size(255)]
         public string MarkaNFOS {
             set {
+                SetPropertyValue(nameof(MarkaNFOS), ref fMarkaNFOS, value);
             }
             get {
                 return fMarkaNFOS;
@@ -120,8 +130,11 @@ namespace Allemex.DemontazPojazdow {
         /// </summary>
         [Association("xPojazd-xPojazd_MasaWlasna"), Aggregated]
         public XPCollection<xPojazd_MasaWlasna> MasyWlasne {
-            get { return null; }
+            get { return GetCollection<xPojazd_MasaWlasna>(nameof(MasyWlasne)); }
         }
+        /// <summary>Set by the catalogue window: whether the choice filters by make and model.</summary>
+        [NonPersistent]
+        public bool FiltrujPoMarceModelu { get; set; }
         public override string ToString() {
             return null;
         }
