@@ -51,9 +51,9 @@ namespace Allemex.Tests
                         otwarte.AddRange(okno.MdiChildren.Select(f => f.GetType()));
                         foreach (var f in okno.MdiChildren) f.Close();
                     };
-                    var menu = All(okno).OfType<MenuStrip>().Single();
-                    // Logging out shows the login window, which waits for an operator.
-                    foreach (var pozycja in Items(menu.Items).OfType<ToolStripMenuItem>().Where(i => i.DropDownItems.Count == 0 && i.Text != "Wyloguj").ToList())
+                    // The menu bar and the toolbars; logging out shows the login window, which waits for an operator.
+                    var pozycje = All(okno).OfType<ToolStrip>().Where(t => !(t is StatusStrip)).SelectMany(t => Items(t.Items));
+                    foreach (var pozycja in pozycje.Where(i => (i is ToolStripMenuItem || i is ToolStripButton) && !(i is ToolStripDropDownItem d && d.DropDownItems.Count > 0) && i.Text != "Wyloguj").ToList())
                     {
                         pozycja.PerformClick();
                         Application.DoEvents();
