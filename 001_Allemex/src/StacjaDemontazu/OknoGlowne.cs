@@ -640,6 +640,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaZPO_ZPR_ListaZPR_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.ZPR_PojazdyLista_Okno());
         }
         //--
         private void OknoGlowne_Shown(object sender, EventArgs e)
@@ -1218,6 +1219,7 @@ namespace StacjaDemontazu
         //--
         private void MenuCRM_ListaKontenerow_Okno_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaKontenerow_Okno());
         }
         //--
         private void MenuCRM_TerminarzOdbioruKontenerow_Okno_ItemClick(object sender, ItemClickEventArgs e)
@@ -1316,6 +1318,8 @@ namespace StacjaDemontazu
         //--
         private void MenuOdpady_KEOK_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The window fetches for the sites it is handed; none is known before the registry gives them.
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKEOK { MiejscaDzialalnosci = new System.Collections.Generic.List<Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel>() });
         }
         //--
         private void Link_GeneratorRaportow_OpenLink(object sender, OpenLinkEventArgs e)
