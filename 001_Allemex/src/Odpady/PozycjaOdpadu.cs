@@ -834,7 +834,7 @@ namespace Allemex.Odpady
             List<string> ListaNumerow = new List<string>();
             // Uses the shared data layer, unlike the reseed methods, which use the default
             // UnitOfWork constructor. The session is not disposed here.
-            UnitOfWork Sesja = new UnitOfWork(DaneFirmy.PoleczeniaBazaDanych.WarstwaDanych);
+            UnitOfWork Sesja = new UnitOfWork(DARConnection.ConnectionProvider);
             // Reads only rows whose NazwaRodzaju equals the empty string. Rows with a null or
             // non-empty kind name are not included.
             XPCollection<RodzajeSprzetu> ListaRodzajowSprzetu = new XPCollection<RodzajeSprzetu>(Sesja, new BinaryOperator("NazwaRodzaju", "", BinaryOperatorType.Equal));
@@ -848,7 +848,7 @@ namespace Allemex.Odpady
         public static List<string> GenerujNazwyGrup()
         {
             List<string> ListaGrup = new List<string>();
-            UnitOfWork Sesja = new UnitOfWork(DaneFirmy.PoleczeniaBazaDanych.WarstwaDanych);
+            UnitOfWork Sesja = new UnitOfWork(DARConnection.ConnectionProvider);
             // Uses the same empty-kind-name filter as GenerujNumeryGrup, so the two lists come
             // from the same rows. They can still differ in length, because each list removes its
             // own duplicates.
@@ -861,7 +861,7 @@ namespace Allemex.Odpady
         public static List<string> GenerujNumeryRodzajow(string NumerGrupy)
         {
             List<string> ListaNumerow = new List<string>();
-            UnitOfWork Sesja = new UnitOfWork(DaneFirmy.PoleczeniaBazaDanych.WarstwaDanych);
+            UnitOfWork Sesja = new UnitOfWork(DARConnection.ConnectionProvider);
             // Filters by exact group number. Null or an unknown number gives an empty list.
             XPCollection<RodzajeSprzetu> ListaRodzajowSprzetu = new XPCollection<RodzajeSprzetu>(Sesja, new BinaryOperator("NumerGrupy", NumerGrupy, BinaryOperatorType.Equal));
             foreach (RodzajeSprzetu Rodzaj in ListaRodzajowSprzetu)
@@ -872,7 +872,7 @@ namespace Allemex.Odpady
         public static List<string> GenerujNazwyRodzajow(string NumerGrupy)
         {
             List<string> ListaGrup = new List<string>();
-            UnitOfWork Sesja = new UnitOfWork(DaneFirmy.PoleczeniaBazaDanych.WarstwaDanych);
+            UnitOfWork Sesja = new UnitOfWork(DARConnection.ConnectionProvider);
             // Same filter as GenerujNumeryRodzajow, but collects names. Two kinds with the same
             // name appear once, so this list can be shorter than the list of numbers.
             XPCollection<RodzajeSprzetu> ListaRodzajowSprzetu = new XPCollection<RodzajeSprzetu>(Sesja, new BinaryOperator("NumerGrupy", NumerGrupy, BinaryOperatorType.Equal));
@@ -884,7 +884,7 @@ namespace Allemex.Odpady
         public static List<string> GenerujNazwyRodzajow_Nazwa(string NazwaGrupy)
         {
             List<string> ListaGrup = new List<string>();
-            UnitOfWork Sesja = new UnitOfWork(DaneFirmy.PoleczeniaBazaDanych.WarstwaDanych);
+            UnitOfWork Sesja = new UnitOfWork(DARConnection.ConnectionProvider);
             // Matches on the group's full name, so a name with extra spaces or a different form
             // returns no kinds.
             XPCollection<RodzajeSprzetu> ListaRodzajowSprzetu = new XPCollection<RodzajeSprzetu>(Sesja, new BinaryOperator("NazwaGrupy", NazwaGrupy, BinaryOperatorType.Equal));
