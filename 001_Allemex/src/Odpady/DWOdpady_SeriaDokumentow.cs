@@ -200,7 +200,7 @@ namespace Allemex.Odpady
             // The counter is read and then written back as two separate statements in the same
             // session. The value written is the one read plus one.
             Session sesja = Ogolne.Narzedzia.NowaSesja();
-            Int32 IdSeriaDokumentow = (Int32)xDokument.SeriaDokumentu;
+            Int32 IdSeriaDokumentow = xDokument.Seria.Id;
             Int32 KolejnyNumer = Convert.ToInt32(sesja.ExecuteScalar("SELECT kolejny_numer FROM dokumenty_dw_odpady_ustawienia WHERE Id = @p0",
                 new QueryParameterCollection(new OperandValue(IdSeriaDokumentow))));
             try
@@ -217,7 +217,7 @@ namespace Allemex.Odpady
             {
                 // The series is loaded in yet another new session, by the same Id that was used
                 // for the counter.
-                DWOdpady_SeriaDokumentow s = Ogolne.Narzedzia.NowaSesja().FindObject<DWOdpady_SeriaDokumentow>(CriteriaOperator.Parse("Id=?", xDokument.SeriaDokumentu));
+                DWOdpady_SeriaDokumentow s = Ogolne.Narzedzia.NowaSesja().FindObject<DWOdpady_SeriaDokumentow>(CriteriaOperator.Parse("Id=?", xDokument.Seria.Id));
                 // Without an issue date, Numer is left unchanged but the document is still saved.
                 if (xDokument.DataWystawienia != null)
                 {

@@ -248,7 +248,7 @@ namespace Allemex.Odpady
             Session sesja = Ogolne.Narzedzia.NowaSesja();
             // Here the series Id comes from the document's PMMOdpadySeria member, not from a
             // SeriaDokumentu member.
-            Int32 IdSeriaDokumentow = (Int32)xDokument.PMMOdpadySeria;
+            Int32 IdSeriaDokumentow = xDokument.Seria.Id;
             Int32 KolejnyNumer = Convert.ToInt32(sesja.ExecuteScalar("SELECT kolejny_numer FROM dokumenty_pmm_odpady_ustawienia WHERE Id = @p0",
                 new QueryParameterCollection(new OperandValue(IdSeriaDokumentow))));
             try
@@ -265,7 +265,7 @@ namespace Allemex.Odpady
             {
                 // The series is loaded in a new session, by the same Id that was used for the
                 // counter.
-                PMMOdpadySeria s = Ogolne.Narzedzia.NowaSesja().FindObject<PMMOdpadySeria>(CriteriaOperator.Parse("Id=?", xDokument.PMMOdpadySeria));
+                PMMOdpadySeria s = Ogolne.Narzedzia.NowaSesja().FindObject<PMMOdpadySeria>(CriteriaOperator.Parse("Id=?", xDokument.Seria.Id));
                 // Without an issue date, Numer is left unchanged but the document is still saved.
                 if (xDokument.DataWystawienia != null)
                 {
