@@ -1,14 +1,25 @@
 using System.Linq.Expressions;
+using DevExpress.Xpo;
 
 namespace Allemex.Odpady.Komunalne.Model
 {
     /// <summary>
     /// One row of section 4d, same fields as 4a.
     /// </summary>
-    public class SprawozdanieKomunalne_2016_4d
+    public class SprawozdanieKomunalne_2016_4d : XPLiteObject
     {
+        public SprawozdanieKomunalne_2016_4d() : base() { }
+        public SprawozdanieKomunalne_2016_4d(Session session) : base(session) { }
+
+        [Key(true)]
+        public int Id { get; set; }
         public string KodOdpadu { get; set; }
         public string RodzajOdpadu { get; set; }
         public decimal Masa { get; set; }
+        public string Instalacja { get; set; }
+        public string Metoda { get; set; }
+        public string NumerRejestrowy { get; set; }
+        public int Polrocze { get; set; }
+        public int Rok { get; set; }
     }
 }

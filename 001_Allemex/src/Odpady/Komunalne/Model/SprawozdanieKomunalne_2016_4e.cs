@@ -1,15 +1,31 @@
+using System;
 using System.Linq.Expressions;
+using DevExpress.Xpo;
 
 namespace Allemex.Odpady.Komunalne.Model
 {
     /// <summary>
     /// One row of section 4e; adds Okres as unparsed text.
     /// </summary>
-    public class SprawozdanieKomunalne_2016_4e
+    public class SprawozdanieKomunalne_2016_4e : XPLiteObject
     {
+        public SprawozdanieKomunalne_2016_4e() : base() { }
+        public SprawozdanieKomunalne_2016_4e(Session session) : base(session) { }
+
+        [Key(true)]
+        public int Id { get; set; }
         public string KodOdpadu { get; set; }
         public string RodzajOdpadu { get; set; }
         public decimal Masa { get; set; }
         public string Okres { get; set; }
+        public DateTime DataPrzekazaniaInstalacji { get; set; }
+        public string Instalacja { get; set; }
+        public string InstalacjaNazwa { get; set; }
+        public string Metoda { get; set; }
+        public string NazwaPodmiotu { get; set; }
+        public string NumerRejestrowy { get; set; }
+        public int Polrocze { get; set; }
+        public int Rok { get; set; }
+        public string SposobOdzysku { get; set; }
     }
 }
