@@ -236,5 +236,31 @@ namespace Allemex.Tests
             Assert.Equal(20m, wezwanie.OdsetkiRazem);
             Assert.Equal("Wezwania", WezwanieDoZaplaty_Seria.GenerujListe(sesja).Single().ToString());
         }
+
+        [Fact]
+        public void ContainerKindAddedFromItsListIsStoredUnderTheNameTyped()
+        {
+            NaSesjiProgramu(sesja => OnSta(() =>
+            {
+                using (var lista = new RodzajKontenera_Lista())
+                {
+                    lista.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var okno = System.Windows.Forms.Application.OpenForms.OfType<RodzajKontenera_Okno>().FirstOrDefault();
+                        if (okno == null || !okno.Visible) return;
+                        zegar.Stop();
+                        okno.Nazwa.Text = " KP-7 ";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                    zegar.Dispose();
+                }
+                Assert.Equal("KP-7", new XPCollection<RodzajKontenera>(new Session(sesja.DataLayer)).Single().Nazwa);
+            }));
+        }
     }
 }

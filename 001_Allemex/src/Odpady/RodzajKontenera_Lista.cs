@@ -48,7 +48,7 @@ namespace Allemex.Odpady
         private void Odswiez()
         {
             bool VisibleMode;
-            if (Kontener_OK.Visibility == LayoutVisibility.Always)
+            if (Kontener_OK.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
                 VisibleMode = true;
             else
                 VisibleMode = false;
