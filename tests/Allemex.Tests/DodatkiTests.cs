@@ -485,5 +485,23 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void DepositReceiptTotalsAreTheSumsOfItsLines()
+        {
+            var przyjecie = new Allemex.Dodatki.Synchronizacja.PrzyjecieDepozytowe
+            {
+                WartoscNetto = 999,
+                Pozycje = new System.Collections.Generic.List<Allemex.Dodatki.Synchronizacja.PrzyjecieDepozytowe_Pozycja>
+                {
+                    new Allemex.Dodatki.Synchronizacja.PrzyjecieDepozytowe_Pozycja { WartoscNetto = 100, WartoscVAT = 23, WartoscBrutto = 123 },
+                    new Allemex.Dodatki.Synchronizacja.PrzyjecieDepozytowe_Pozycja { WartoscNetto = 50, WartoscVAT = 11.5m, WartoscBrutto = 61.5m }
+                }
+            };
+            przyjecie.Przelicz();
+            Assert.Equal(150, przyjecie.WartoscNetto);
+            Assert.Equal(34.5m, przyjecie.WartoscVAT);
+            Assert.Equal(184.5m, przyjecie.WartoscBrutto);
+        }
     }
 }
