@@ -164,5 +164,22 @@ namespace Allemex.Tests
             Assert.Equal(1.6m, protokol.DeklarowanaZawartosc_Pb);
             Assert.Equal(0.3m, protokol.RoznicaCU);
         }
+        [Fact]
+        public void ProductionProtocolNumberStartsWithTheOriginOfItsGroupOnIntake()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var seria = new Allemex.Odpady.Model.ProtokolProdukcji_SeriaNumeracji(sesja) { Seria = "PP/", TypNumeracji = Allemex.Dodatki.TypNumeracji.Automatyczna, KolejnyNumer = 7 };
+            var grupa = new Allemex.Odpady.Model.ProtokolProdukcji_Grupa(sesja) { Nazwa = "Kable", Pochodzenie = "K" };
+            var przyjecie = new Allemex.Odpady.Model.ProtokolProdukcji(sesja) { Seria = seria, Przyjecie = true, Grupa = grupa };
+            var produkcja = new Allemex.Odpady.Model.ProtokolProdukcji(sesja) { Seria = seria, Grupa = grupa };
+
+            Allemex.Odpady.Model.ProtokolProdukcji_SeriaNumeracji.GenerujNumer(przyjecie);
+            Allemex.Odpady.Model.ProtokolProdukcji_SeriaNumeracji.GenerujNumer(produkcja);
+
+            Assert.Equal("KPP/7", przyjecie.Numer);
+            Assert.Equal("PP/8", produkcja.Numer);
+            Assert.Equal(9, seria.KolejnyNumer);
+            Assert.Equal("DOMYSLNA", Allemex.Odpady.Model.ProtokolProdukcji_SeriaNumeracji.PobierzDomyslna(sesja).Seria);
+        }
     }
 }

@@ -43,6 +43,37 @@ namespace Allemex.Odpady.Model
             set { SetPropertyValue<string>("Numer", ref fNumer, value); }
         }
 
+        string fNumerWewnetrzny;
+        /// <summary>
+        /// The number within the series; the series puts its prefix before it to make Numer.
+        /// </summary>
+        [DisplayName("Numer wewnętrzny"), Size(50)]
+        public string NumerWewnetrzny
+        {
+            get { return fNumerWewnetrzny; }
+            set { SetPropertyValue<string>("NumerWewnetrzny", ref fNumerWewnetrzny, value); }
+        }
+
+        bool fPrzyjecie;
+        /// <summary>
+        /// An intake protocol (material taken in for production); its number starts with the
+        /// origin of its group.
+        /// </summary>
+        [DisplayName("Przyjęcie")]
+        public bool Przyjecie
+        {
+            get { return fPrzyjecie; }
+            set { SetPropertyValue<bool>("Przyjecie", ref fPrzyjecie, value); }
+        }
+
+        ProtokolProdukcji_Grupa fGrupa;
+        [DisplayName("Grupa")]
+        public ProtokolProdukcji_Grupa Grupa
+        {
+            get { return fGrupa; }
+            set { SetPropertyValue<ProtokolProdukcji_Grupa>("Grupa", ref fGrupa, value); }
+        }
+
         DateTime fDataRozpoczecia;
         [DisplayName("DataRozpoczecia")]
         public DateTime DataRozpoczecia

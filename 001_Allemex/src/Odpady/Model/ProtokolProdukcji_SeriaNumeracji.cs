@@ -106,7 +106,7 @@ namespace Allemex.Odpady.Model
                 ProtokolProdukcji_SeriaNumeracji xModel = new ProtokolProdukcji_SeriaNumeracji(Sesja);
                 xModel.Nazwa = "Seria domyślna";
                 xModel.Seria = "DOMYSLNA";
-                xModel.TypNumeracji = Allemex.Dodatki.TypNumeracji.Ręczna;
+                xModel.TypNumeracji = Allemex.Dodatki.TypNumeracji.Reczna;
                 xModel.KolejnyNumer = 1;
                 // Save only marks the object inside the session; it reaches the database when that
                 // session commits.
@@ -140,7 +140,7 @@ namespace Allemex.Odpady.Model
                 xModel = new ProtokolProdukcji_SeriaNumeracji(Sesja);
                 xModel.Nazwa = "Seria domyślna";
                 xModel.Seria = "DOMYSLNA";
-                xModel.TypNumeracji = Allemex.Dodatki.TypNumeracji.Ręczna;
+                xModel.TypNumeracji = Allemex.Dodatki.TypNumeracji.Reczna;
                 xModel.KolejnyNumer = 1;
                 xModel.Save();
             };
@@ -154,24 +154,24 @@ namespace Allemex.Odpady.Model
         public static void GenerujNumer(ProtokolProdukcji xDokument)
         {            
             xDokument.Numer = ""; xDokument.NumerWewnetrzny = "";
-            if (xDokument.SeriaNumeracji == null) { Messages.ShowWarning($"Wybierz serię numeracji"); return; };
-            switch (xDokument.SeriaNumeracji.TypNumeracji)
+            if (xDokument.Seria == null) { Messages.ShowWarning($"Wybierz serię numeracji"); return; };
+            switch (xDokument.Seria.TypNumeracji)
             {
                 case TypNumeracji.Automatyczna:
                     {
                         // The number is taken before the increment. With KolejnyNumer = 7,
                         // NumerWewnetrzny becomes "7" and the series then holds 8.
-                        xDokument.NumerWewnetrzny = (xDokument.SeriaNumeracji.KolejnyNumer).ToString(); xDokument.SeriaNumeracji.KolejnyNumer += 1;
+                        xDokument.NumerWewnetrzny = (xDokument.Seria.KolejnyNumer).ToString(); xDokument.Seria.KolejnyNumer += 1;
                     }; break;
                 // This yearly type is numbered exactly like the plain automatic type. Nothing here
                 // resets the counter when the year changes.
                 case TypNumeracji.AutomatycznaWRoku:
                     {
-                        xDokument.NumerWewnetrzny = xDokument.SeriaNumeracji.KolejnyNumer.ToString(); xDokument.SeriaNumeracji.KolejnyNumer += 1;
+                        xDokument.NumerWewnetrzny = xDokument.Seria.KolejnyNumer.ToString(); xDokument.Seria.KolejnyNumer += 1;
                     }; break;
                 case TypNumeracji.AutomatycznaWMiesiacu:
                     {
-                        xDokument.NumerWewnetrzny = xDokument.SeriaNumeracji.KolejnyNumer.ToString(); xDokument.SeriaNumeracji.KolejnyNumer += 1;
+                        xDokument.NumerWewnetrzny = xDokument.Seria.KolejnyNumer.ToString(); xDokument.Seria.KolejnyNumer += 1;
                     }; break;
                 // Mixed and manual series assign no internal number, so Numer ends up as the
                 // prefix plus the series code alone.
@@ -188,7 +188,7 @@ namespace Allemex.Odpady.Model
             };
             // Example: origin "X", series "DOMYSLNA" and internal "7" give "XDOMYSLNA7", with no
             // separators.
-            xDokument.Numer = xDokument.Numer + xDokument.SeriaNumeracji.Seria + xDokument.NumerWewnetrzny;
+            xDokument.Numer = xDokument.Numer + xDokument.Seria.Seria + xDokument.NumerWewnetrzny;
         }
     }
 }
