@@ -1801,7 +1801,7 @@ namespace Allemex.DemontazPojazdow
         /// The position being edited. When it is null, the Shown handler skips the method
         /// preselection.
         /// </summary>
-        public ZPO_PojazdyPozycja Pozycja
+        public ZPR_PojazdyPozycja Pozycja
         {
             get;
             set;
