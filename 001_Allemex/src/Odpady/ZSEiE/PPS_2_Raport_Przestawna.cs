@@ -10,11 +10,8 @@ using DevExpress.Data.PivotGrid;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
-using Allemex.Serwisant.Omega;
-using Allemex.ObslugaBazy;
 using System.Runtime.CompilerServices;
 using Allemex.Dokumenty.ZSEiE;
-using Allemex.Dokumenty.Ogolne;
 
 
 namespace Allemex.Odpady.ZSEiE

@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.Xpo;
+
+namespace Allemex.Odpady.ZSEiE
+{
+    /// <summary>The messages the equipment documents show the user: a notice, information and an error.</summary>
+    public static class Komunikat
+    {
+        public static void Wiadomosc(string Tekst)
+        {
+            XtraMessageBox.Show(Tekst, "Wiadomość", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        public static void Informacja(string Tekst)
+        {
+            XtraMessageBox.Show(Tekst, "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public static void Blad(string Tekst)
+        {
+            XtraMessageBox.Show(Tekst, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+    }
+
+    /// <summary>What the program's main menu gives the equipment documents: its open session (null while no database is open).</summary>
+    public static class Menu
+    {
+        public static Session Sesja
+        {
+            get { return XpoDefault.Session; }
+        }
+    }
+}
