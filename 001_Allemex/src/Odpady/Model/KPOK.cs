@@ -463,6 +463,45 @@ namespace Allemex.Odpady.Model
         public XPCollection<KPOK_Odpad> Odpady { get { return GetCollection<KPOK_Odpad>("Odpady"); } }
 
         /// <summary>
+        /// The card's date as the equipment record counts it by month: the day the waste was taken
+        /// over.
+        /// </summary>
+        [NonPersistent]
+        public DateTime Data => DataPrzejecia;
+
+        /// <summary>
+        /// The mass the card took over (the waste mass of the card).
+        /// </summary>
+        [NonPersistent]
+        public decimal MasaPrzyjeta => MasaOdpadow;
+
+        /// <summary>
+        /// The branch that took the waste in (the card's branch).
+        /// </summary>
+        [NonPersistent]
+        public DefinicjaOddzialu Skup => Oddzial;
+
+        /// <summary>
+        /// The handovers this card makes: the card itself when it is a handover card.
+        /// </summary>
+        [NonPersistent]
+        public IEnumerable<KPOK> Przekazania => Typ == TypKPO.Przekazanie ? new[] { this } : new KPOK[0];
+
+        /// <summary>
+        /// The intakes this card makes: the card itself when it records waste taken in (from its
+        /// producer or a collector).
+        /// </summary>
+        [NonPersistent]
+        public IEnumerable<KPOK> Przyjecia => Typ == TypKPO.PrzyjecieWytworca || Typ == TypKPO.PrzyjecieZbierajacy ? new[] { this } : new KPOK[0];
+
+        /// <summary>
+        /// What the card hands over: used equipment when it has equipment lines, otherwise waste;
+        /// null for a card without lines.
+        /// </summary>
+        [NonPersistent]
+        public KPOK_Wytworzony Wytworzony => ZuzytySprzet.Count == 0 && Odpady.Count == 0 ? null : new KPOK_Wytworzony(this);
+
+        /// <summary>
         /// These lists are not stored in the database and start out null. They collect the Ids of
         /// removed items while the card is being edited.
         /// </summary>
@@ -1010,8 +1049,9 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
         /// <summary>A stocktaking document (not a movement of the card).</summary>
         public bool Remanent { get { return fRemanent; } set { SetPropertyValue(nameof(Remanent), ref fRemanent, value); } }
 
-        DefinicjaOddzialu fOddzial;
-        public DefinicjaOddzialu Oddzial { get { return fOddzial; } set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); } }
+        Magazyn_NumeracjaOddzialu fOddzial;
+        /// <summary>The branch whose warehouse numbering the document took its number from.</summary>
+        public Magazyn_NumeracjaOddzialu Oddzial { get { return fOddzial; } set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); } }
 
         Magazyn fMagazyn;
         public Magazyn Magazyn { get { return fMagazyn; } set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); } }
@@ -1030,5 +1070,19 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
             DataMagazynu = Data;
             Save();
         }
+    }
+    /// <summary>What a card hands over: used equipment (its equipment lines) or waste.</summary>
+    public class KPOK_Wytworzony
+    {
+        public enum TypWytworzonegoEnum { Odpad, Sprzet }
+
+        public KPOK_Wytworzony(KPOK Karta)
+        {
+            Sprzet = Karta.ZuzytySprzet;
+            Type = Karta.ZuzytySprzet.Count > 0 ? TypWytworzonegoEnum.Sprzet : TypWytworzonegoEnum.Odpad;
+        }
+
+        public TypWytworzonegoEnum Type { get; }
+        public IEnumerable<KPOK_ZuzytySprzet> Sprzet { get; }
     }
 }

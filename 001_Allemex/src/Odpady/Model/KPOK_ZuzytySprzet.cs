@@ -248,6 +248,30 @@ namespace Allemex.Odpady.Model
             set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
         }
 
+        private string fNumerGrupy;
+        /// <summary>
+        /// The number of the equipment group (with NumerRodzaju it picks the equipment record
+        /// card the line counts on).
+        /// </summary>
+        [Size(50), DisplayName("Numer grupy")]
+        public string NumerGrupy
+        {
+            get { return fNumerGrupy; }
+            set { SetPropertyValue(nameof(NumerGrupy), ref fNumerGrupy, value); }
+        }
+
+        /// <summary>
+        /// The date of the line: the day its card took the waste over.
+        /// </summary>
+        [NonPersistent]
+        public DateTime Data => Dokument != null ? Dokument.DataPrzejecia : DateTime.MinValue;
+
+        /// <summary>
+        /// The mass taken over on this line.
+        /// </summary>
+        [NonPersistent]
+        public decimal MasaPrzyjeta => Masa;
+
         public override void AfterConstruction()
         {
 

@@ -141,4 +141,24 @@ namespace Allemex.Odpady.Model
                 MasaRobocza = Math.Round(MasaRobocza, 1, MidpointRounding.AwayFromZero);
         }
     }
+    /// <summary>
+    /// The warehouse document numbering of a branch: the number its next warehouse document
+    /// takes (a removed card line gives its document's number back).
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class Magazyn_NumeracjaOddzialu : XPLiteObject
+    {
+        public Magazyn_NumeracjaOddzialu(Session session) : base(session) { }
+
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue(nameof(Id), ref fId, value); } }
+
+        Allemex.Kontrahenci.DefinicjaOddzialu fOddzial;
+        public Allemex.Kontrahenci.DefinicjaOddzialu Oddzial { get { return fOddzial; } set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); } }
+
+        string fNastepnyNumerDokMag;
+        [Size(50)]
+        public string NastepnyNumerDokMag { get { return fNastepnyNumerDokMag; } set { SetPropertyValue(nameof(NastepnyNumerDokMag), ref fNastepnyNumerDokMag, value); } }
+    }
 }
