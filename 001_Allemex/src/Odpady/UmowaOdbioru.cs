@@ -295,6 +295,17 @@ namespace Allemex.Odpady
         public DateTime DataRozpoczeciaOdbiorow { get { return fDataRozpoczeciaOdbiorow; } set { SetPropertyValue<DateTime>("DataRozpoczeciaOdbiorow", ref fDataRozpoczeciaOdbiorow, value); } }
 
         /// <summary>
+        /// The route schedule of the place (Trasa.SprawdzOdbior): the first collection, its weekday
+        /// (DayOfWeek numbering, Sunday 0) and the interval in weeks.
+        /// </summary>
+        private DateTime fPierwszyOdbiorWDniu;
+        public DateTime PierwszyOdbiorWDniu { get { return fPierwszyOdbiorWDniu; } set { SetPropertyValue<DateTime>("PierwszyOdbiorWDniu", ref fPierwszyOdbiorWDniu, value); } }
+        private int fNumerDniaTygodnia;
+        public int NumerDniaTygodnia { get { return fNumerDniaTygodnia; } set { SetPropertyValue<int>("NumerDniaTygodnia", ref fNumerDniaTygodnia, value); } }
+        private int fZmianaCoTygodni;
+        public int ZmianaCoTygodni { get { return fZmianaCoTygodni; } set { SetPropertyValue<int>("ZmianaCoTygodni", ref fZmianaCoTygodni, value); } }
+
+        /// <summary>
         /// The _N fields hold one integer per weekday, Monday to Sunday. Nothing here limits their
         /// range.
         /// </summary>
