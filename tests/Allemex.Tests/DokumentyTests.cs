@@ -45,6 +45,7 @@ namespace Allemex.Tests
         [InlineData(typeof(Allemex.Akcyza.Slowniki.ZwolnienieOdAkcyzy_ListaOkno), "Lista")]
         [InlineData(typeof(Allemex.Terminarze.Terminarz_Okno), "WidokTerminarza")]
         [InlineData(typeof(Allemex.Akcyza.CertyfikatJakosci_Lista), "Lista")]
+        [InlineData(typeof(Allemex.Dodatki.OknoOperacjeMagazynoweSprzet), null)]
         [InlineData(typeof(Allemex.Oplaty.Pojazd_Spalanie_ListaPozycji), null)]
         public void WindowOpensWithItsControls(Type okno, string kontrolka)
         {
