@@ -44,6 +44,14 @@ namespace Allemex.Dodatki.ViewModel
         public string Ramka { get; set; }
 
         /// <summary>
+        /// The same under the names the register calls and the document classes read: whether the
+        /// call failed, its message, and the failure's text ("" when there is none).
+        /// </summary>
+        public bool IsError { get => Blad; set => Blad = value; }
+        public string Message { get => Komunikat; set => Komunikat = value; }
+        public string ErrorMessage { get => Wiadomosc ?? ""; set => Wiadomosc = value; }
+
+        /// <summary>
         /// Extra text of a successful answer (e.g. the identifier found) and the HTTP code of a
         /// failed one with its reason and description.
         /// </summary>
