@@ -31,4 +31,13 @@ namespace Allemex.Odpady.ZSEiE
             get { return XpoDefault.Session; }
         }
     }
+
+    /// <summary>The main module of the program as the PPS-3 documents reach it: its open session.</summary>
+    public static class Glowny
+    {
+        public static Session Xsesja
+        {
+            get { return XpoDefault.Session; }
+        }
+    }
 }

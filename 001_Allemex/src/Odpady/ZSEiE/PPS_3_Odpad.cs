@@ -199,6 +199,14 @@ namespace Allemex.Odpady.ZSEiE
             get { return fNazwaHandlowa; }
             set { SetPropertyValue<string>(nameof(NazwaHandlowa), ref fNazwaHandlowa, value); }
         }
+        string fAdnotacje;
+        /// <summary>Notes on the line; a complaint's lines carry the number of the base order they belong to.</summary>
+        [Size(255)]
+        public string Adnotacje
+        {
+            get { return fAdnotacje; }
+            set { SetPropertyValue<string>(nameof(Adnotacje), ref fAdnotacje, value); }
+        }
         /// <summary>
         /// The parameterless constructor binds the object to XPO's default session. Use the session
         /// overload when working with a specific unit of work.

@@ -129,7 +129,7 @@ namespace Allemex.Odpady.ZSEiE
         public static void GenerujNumer(PPS_3 xDokument)
         {
             // Used when the document has no series or the series text is null.
-            string seria = xDokument.Seria_Nazwa?.Seria ?? "PPS/{rok}/{miesiac}/{nr}";
+            string seria = xDokument.Seria?.Seria ?? "PPS/{rok}/{miesiac}/{nr}";
 
             // Zastąpienia
             seria = seria.Replace("{rok}", DateTime.Now.Year.ToString());
@@ -143,13 +143,13 @@ namespace Allemex.Odpady.ZSEiE
                 // The newest document is taken whatever its series, year or month, so the counter
                 // continues and is never reset per month.
                 PPS_3 lastDoc = Glowny.Xsesja.Query<PPS_3>()
-                    .OrderByDescending(x => x.DT_Utw)
+                    .OrderByDescending(x => x.DataUtworzenia)
                     .FirstOrDefault();
 
-                if (lastDoc != null && lastDoc.Nazwa != null)
+                if (lastDoc != null && lastDoc.Numer != null)
                 {
                     // Wyciągnij numer z nazwy
-                    string[] parts = lastDoc.Nazwa.Split('/');
+                    string[] parts = lastDoc.Numer.Split('/');
                     if (parts.Length > 0 && int.TryParse(parts[parts.Length - 1], out int currentNr))
                     {
                         // A newest name ending in "/017" gives 18. A last segment that is not a
@@ -163,7 +163,7 @@ namespace Allemex.Odpady.ZSEiE
             seria = seria.Replace("{nr}", nr.ToString("D3"));
 
             // Only sets the name; the document is not saved here.
-            xDokument.Nazwa = seria;
+            xDokument.Numer = seria;
         }
     }
 }
