@@ -349,6 +349,46 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PartSaleIsWrittenWithItsValueAndListedAndPartNamesAreKeptOnce()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            OnSta(() =>
+            {
+                using (var nazwy = new CzesciSprzedazyNazwy_Lista())
+                {
+                    nazwy.Show();
+                    foreach (var n in new[] { "Drzwi", "drzwi ", "Maska" })
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(nazwy, "Nazwa").Text = n;
+                        Field<DevExpress.XtraEditors.SimpleButton>(nazwy, "PrzyciskDodaj").PerformClick();
+                    }
+                    Assert.Equal(2, Field<GridView>(nazwy, "WidokListy").RowCount);
+                }
+                using (var okno = new SprzedazCzesci_Edycja(null))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "CzescNazwa").Text = "Drzwi";
+                    Field<DevExpress.XtraEditors.SpinEdit>(okno, "CzescIloscSztuk").EditValue = 2;
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "CzescCenaNetto").EditValue = 150.5m;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                using (var lista = new SprzedazCzesci_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var sprzedaz = (SprzedazCzesci)Field<GridView>(lista, "WidokListy").GetRow(0);
+                    Assert.Equal(301m, sprzedaz.WartoscNetto);
+                    Assert.Equal("Sprzedaż na części", sprzedaz.FormaSprzedazy_Opis);
+                    lista.Close();
+                }
+            });
+        }
+
+        [Fact]
         public void AboutWindowOpensWithItsLicenceLabels()
         {
             OnSta(() =>

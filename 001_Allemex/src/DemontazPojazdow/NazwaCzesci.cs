@@ -58,10 +58,14 @@ namespace Allemex.DemontazPojazdow
 
         public static XPCollection<NazwaCzesci> GenerujListe(Session Sesja)
         {
-            return null;
+            return new XPCollection<NazwaCzesci>(Sesja);
         }
         public static void DodajCzesc(Session Sesja,XPCollection<NazwaCzesci> Katalog, string Nazwa)
         {
+            // A blank name, or one already in the catalogue (compared without case), adds nothing.
+            if (string.IsNullOrWhiteSpace(Nazwa)) return;
+            foreach (NazwaCzesci c in Katalog) if (string.Equals(c.Nazwa, Nazwa.Trim(), System.StringComparison.OrdinalIgnoreCase)) return;
+            Katalog.Add(new NazwaCzesci(Sesja) { Nazwa = Nazwa.Trim() });
         }
 
 

@@ -165,7 +165,7 @@ namespace Allemex.DemontazPojazdow
 
         public void Przelicz()
         {
-            
+            WartoscNetto = CzescCenaNetto * CzescIloscSztuk;
         }
 
         #region XPObject stuff
@@ -173,7 +173,7 @@ namespace Allemex.DemontazPojazdow
         public SprzedazCzesci()
         { }
 
-        public SprzedazCzesci(Session session) { }
+        public SprzedazCzesci(Session session) : base(session) { }
 
         public override void AfterConstruction() { }
 

@@ -127,7 +127,7 @@ namespace Allemex.DemontazPojazdow
 
 		private void MenuKatalogi_RodzajeCzesci_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			CzesciSprzedazyRodzaje_Lista OknoCelowe = new CzesciSprzedazyRodzaje_Lista();
+			KatalogRodzajowCzesci_Okno OknoCelowe = new KatalogRodzajowCzesci_Okno();
 			OknoCelowe.ShowDialog();
 		}
 
@@ -355,7 +355,7 @@ namespace Allemex.DemontazPojazdow
 			// colFormaSprzedazy_Opis
 			// 
 			this.colFormaSprzedazy_Opis.Caption = "Forma sprzedaży";
-			this.colFormaSprzedazy_Opis.FieldName = "FormaSprzedazy.Opis";
+			this.colFormaSprzedazy_Opis.FieldName = "FormaSprzedazy_Opis";
 			this.colFormaSprzedazy_Opis.Name = "colFormaSprzedazy_Opis";
 			this.colFormaSprzedazy_Opis.Visible = true;
 			this.colFormaSprzedazy_Opis.VisibleIndex = 10;
