@@ -697,6 +697,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_KatalogPojazdow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.KatalogPojazdow_Okno());
         }
         //--
         private void MenuSlowniki_KatalogCzesci_ItemClick(object sender, ItemClickEventArgs e)
@@ -709,6 +710,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_KatalogRodzajowCzesci_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.KatalogRodzajowCzesci_Okno());
         }
         //--
         private void MenuSlowniki_Instalacje_ItemClick(object sender, ItemClickEventArgs e)
