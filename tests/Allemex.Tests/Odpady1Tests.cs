@@ -314,5 +314,36 @@ namespace Allemex.Tests
                 Assert.Equal(1200m, zapisana.Decyzja_MocProjektowana);
             });
         }
+
+        [Fact]
+        public void InventoryListAddsADocumentThroughItsWindow()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var lista = new Inwentaryzacja_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        var zegar = new System.Windows.Forms.Timer { Interval = 200 };
+                        zegar.Tick += (o, e) =>
+                        {
+                            var okno = Application.OpenForms.OfType<Inwentaryzacja_PK_Okno>().FirstOrDefault();
+                            if (okno == null) return;
+                            zegar.Stop();
+                            Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "INW/1/2026";
+                            Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
+                        zegar.Dispose();
+                        Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)Field<GridControl>(lista, "Lista").MainView).RowCount);
+                        lista.Close();
+                    }
+                });
+                Assert.Equal("INW/1/2026", new Session(sesja.DataLayer).Query<Inwentaryzacja>().Single().Numer);
+            });
+        }
     }
 }

@@ -309,7 +309,7 @@ namespace Allemex.Odpady
             // 
             // Dane
             // 
-            this.Dane.ObjectType = typeof(DokumentInwentaryzacji);
+            this.Dane.ObjectType = typeof(Inwentaryzacja);
             // 
             // Lista
             // 
