@@ -56,5 +56,27 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void DeliveryItemWindowSavesTheQuantityAndKeepsTheCnCode()
+        {
+            var warstwa = NewLayer();
+            UiTest.OnSta(() =>
+            {
+                var pozycja = new DokumentDostawy_Pozycja(new Session(warstwa)) { NazwaWyrobu = "Węgiel kamienny", Kod_CN = "2701", Jednostka = "t", Adnotacja = "" };
+                using (var okno = new DokumentDostawy_Pozycja_Okno { Pozycja = pozycja })
+                {
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal("2701", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Kod_CN").Text);
+                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "Ilosc").EditValue = 12.5M;
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                }
+                var zapisana = new Session(warstwa).GetObjectByKey<DokumentDostawy_Pozycja>(pozycja.Id);
+                Assert.Equal("2701", zapisana.KodCN);
+                Assert.Null(zapisana.Zwolnienie_Id);
+            });
+        }
     }
 }

@@ -115,6 +115,41 @@ namespace Allemex.Akcyza
             get { return fWartoscZAkcyza; }
             set { SetPropertyValue<decimal>("WartoscZAkcyza", ref fWartoscZAkcyza, value); }
         }
+        int? fTowar_Id;
+        /// <summary>The product (Allemex.Odpady.Towar) the line was picked from; null for a name typed by hand.</summary>
+        public int? Towar_Id
+        {
+            get { return fTowar_Id; }
+            set { SetPropertyValue<int?>("Towar_Id", ref fTowar_Id, value); }
+        }
+        string fNazwaTowaru;
+        [DevExpress.Xpo.SizeAttribute(255)]
+        public string NazwaTowaru
+        {
+            get { return fNazwaTowaru; }
+            set { SetPropertyValue<string>("NazwaTowaru", ref fNazwaTowaru, value); }
+        }
+        int? fZwolnienie_Id;
+        /// <summary>The excise exemption (ZwolnienieOdAkcyzy) the line uses; null when none.</summary>
+        public int? Zwolnienie_Id
+        {
+            get { return fZwolnienie_Id; }
+            set { SetPropertyValue<int?>("Zwolnienie_Id", ref fZwolnienie_Id, value); }
+        }
+        /// <summary>The CN code under the name the item window uses (stored in Kod_CN).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public string KodCN
+        {
+            get { return Kod_CN; }
+            set { Kod_CN = value; }
+        }
+        /// <summary>The value without excise under the name the item window uses (stored in WartoscbezAkcyzy).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public decimal WartoscBezAkcyzy
+        {
+            get { return WartoscbezAkcyzy; }
+            set { WartoscbezAkcyzy = value; }
+        }
         DokumentDostawy fDokument;
         /// <summary>
         /// The association name must match the one on the collection side in DokumentDostawy, or

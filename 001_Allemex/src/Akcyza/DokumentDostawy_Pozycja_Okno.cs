@@ -140,7 +140,7 @@ namespace Allemex.Akcyza
                 model.Zwolnienie_Id = okno.Zwolnienie.Id;
 
                 // The reference is set together with the Id so both describe the same exemption.
-                model.Zwolnienie = model.Session.GetObjectByKey<AkcyzaDokumentDostawyZwolnienie>(model.Zwolnienie_Id);
+                model.Zwolnienie = model.Session.GetObjectByKey<ZwolnienieOdAkcyzy>(model.Zwolnienie_Id) != null;
                 model.Save();
 
                 cmb_Zwolnienie.EditValue = model.Zwolnienie_Id;

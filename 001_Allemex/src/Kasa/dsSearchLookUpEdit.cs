@@ -10,5 +10,26 @@ namespace Allemex.Dodatki.Interfejs
     public class dsSearchLookUpEdit : SearchLookUpEdit2
     {
         public SearchLookUpEdit2 Lookup => this;
+
+        /// <summary>
+        /// The value the picked row holds in the given column of the pop-up list (named by the
+        /// column's Name or FieldName, else by the row's member of that name); null when no row is
+        /// picked.
+        /// </summary>
+        public object GetColumnValue(string Kolumna)
+        {
+            object wiersz = GetSelectedDataRow();
+            if (wiersz == null)
+                return null;
+            string pole = Kolumna;
+            foreach (DevExpress.XtraGrid.Columns.GridColumn kolumna in Properties.View.Columns)
+                if (kolumna.Name == Kolumna || kolumna.FieldName == Kolumna)
+                {
+                    pole = kolumna.FieldName;
+                    break;
+                }
+            System.Reflection.PropertyInfo wlasciwosc = wiersz.GetType().GetProperty(pole);
+            return wlasciwosc == null ? null : wlasciwosc.GetValue(wiersz, null);
+        }
     }
 }
