@@ -63,24 +63,24 @@ namespace Allemex.Odpady
         #region Właściwości
 
         [Key(true)]
-        public int Id { get { return 0; } set { } }
+        public int Id { get => fId; set => SetPropertyValue(nameof(Id), ref fId, value); }
 
-        public bool Nieaktywny { get { return true; } set { } }
+        public bool Nieaktywny { get => fNieaktywny; set => SetPropertyValue(nameof(Nieaktywny), ref fNieaktywny, value); }
 
         [Size(255)]
-        public string UUID { get { return null; } set { } }
+        public string UUID { get => fUUID; set => SetPropertyValue(nameof(UUID), ref fUUID, value); }
 
         [Size(255), Persistent("kod_towaru")]
-        public string KodTowaru { get { return null; } set { } }
+        public string KodTowaru { get => fKodTowaru; set => SetPropertyValue(nameof(KodTowaru), ref fKodTowaru, value); }
 
         [Size(255), Persistent("nazwa")]
-        public string Nazwa { get { return null; } set { } }
+        public string Nazwa { get => fNazwa; set => SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
 
         [Size(255), Persistent("producent")]
-        public string Producent { get { return null; } set { } }
+        public string Producent { get => fProducent; set => SetPropertyValue(nameof(Producent), ref fProducent, value); }
 
         [Size(255), Persistent("kod_odpadu")]
-        public string KodOdpadu { get { return null; } set { } }
+        public string KodOdpadu { get => fKodOdpadu; set => SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value); }
 
         /// <summary>
         /// Unlimited size maps to a large text column, unlike the 255-character limit on most other
@@ -88,31 +88,31 @@ namespace Allemex.Odpady
         /// </summary>
         [Persistent("rodzaj_odpadu")]
         [Size(SizeAttribute.Unlimited)]
-        public string RodzajOdpadu { get { return null; } set { } }
+        public string RodzajOdpadu { get => fRodzajOdpadu; set => SetPropertyValue(nameof(RodzajOdpadu), ref fRodzajOdpadu, value); }
 
         /// <summary>
         /// Group and kind numbers are limited to 10 characters, so longer values will not fit the
         /// column.
         /// </summary>
         [Size(10), Persistent("numer_grupy")]
-        public string NumerGrupy { get { return null; } set { } }
+        public string NumerGrupy { get => fNumerGrupy; set => SetPropertyValue(nameof(NumerGrupy), ref fNumerGrupy, value); }
 
         [Size(255), Persistent("nazwa_grupy")]
-        public string NazwaGrupy { get { return null; } set { } }
+        public string NazwaGrupy { get => fNazwaGrupy; set => SetPropertyValue(nameof(NazwaGrupy), ref fNazwaGrupy, value); }
 
         [Size(10), Persistent("numer_rodzaju")]
-        public string NumerRodzaju { get { return null; } set { } }
+        public string NumerRodzaju { get => fNumerRodzaju; set => SetPropertyValue(nameof(NumerRodzaju), ref fNumerRodzaju, value); }
 
         [Size(255), Persistent("nazwa_rodzaju")]
-        public string NazwaRodzaju { get { return null; } set { } }
+        public string NazwaRodzaju { get => fNazwaRodzaju; set => SetPropertyValue(nameof(NazwaRodzaju), ref fNazwaRodzaju, value); }
 
         [Persistent("informacje_dodatkowe")]
         [Size(SizeAttribute.Unlimited)]
-        public string InformacjeDodatkowe { get { return null; } set { } }
+        public string InformacjeDodatkowe { get => fInformacjeDodatkowe; set => SetPropertyValue(nameof(InformacjeDodatkowe), ref fInformacjeDodatkowe, value); }
 
-        public decimal Masa { get { return fMasa; } set { } }
+        public decimal Masa { get => fMasa; set => SetPropertyValue(nameof(Masa), ref fMasa, value); }
 
-        public int ZrodloPochodzenia { get { return 0; } set { } }
+        public int ZrodloPochodzenia { get => fZrodloPochodzenia; set => SetPropertyValue(nameof(ZrodloPochodzenia), ref fZrodloPochodzenia, value); }
 
         /// <summary>
         /// NonPersistent, so no column exists for it; its text is derived from ZrodloPochodzenia.
@@ -125,30 +125,30 @@ namespace Allemex.Odpady
         /// default column names.
         /// </summary>
         [Persistent("cena_netto")]
-        public decimal CenaNetto { get { return fCenaNetto; } set { } }
+        public decimal CenaNetto { get => fCenaNetto; set => SetPropertyValue(nameof(CenaNetto), ref fCenaNetto, value); }
 
-        public decimal CenaSprzedazy { get { return fCenaSprzedazy; } set { } }
+        public decimal CenaSprzedazy { get => fCenaSprzedazy; set => SetPropertyValue(nameof(CenaSprzedazy), ref fCenaSprzedazy, value); }
 
         [Size(255), Persistent("kod_pkwiu")]
-        public string KodPKWIU { get { return null; } set { } }
+        public string KodPKWIU { get => fKodPKWIU; set => SetPropertyValue(nameof(KodPKWIU), ref fKodPKWIU, value); }
 
         [Size(20)]
-        public string Jednostka { get { return null; } set { } }
+        public string Jednostka { get => fJednostka; set => SetPropertyValue(nameof(Jednostka), ref fJednostka, value); }
 
         [Size(20)]
-        public string NazwaStawkiVAT { get { return null; } set { } }
+        public string NazwaStawkiVAT { get => fNazwaStawkiVAT; set => SetPropertyValue(nameof(NazwaStawkiVAT), ref fNazwaStawkiVAT, value); }
 
-        public decimal WartoscStawkiVAT { get { return fWartoscStawkiVAT; } set { } }
+        public decimal WartoscStawkiVAT { get => fWartoscStawkiVAT; set => SetPropertyValue(nameof(WartoscStawkiVAT), ref fWartoscStawkiVAT, value); }
 
         [Size(512)]
-        public string MiejscePrzeznaczenia { get { return null; } set { } }
+        public string MiejscePrzeznaczenia { get => fMiejscePrzeznaczenia; set => SetPropertyValue(nameof(MiejscePrzeznaczenia), ref fMiejscePrzeznaczenia, value); }
 
         [Size(255)]
-        public string GrupaTowaru { get { return null; } set { } }
+        public string GrupaTowaru { get => fGrupaTowaru; set => SetPropertyValue(nameof(GrupaTowaru), ref fGrupaTowaru, value); }
 
         [Size(255)]
         [DisplayName("Nazwa handlowa")]
-        public string NazwaHandlowa { get { return null; } set { } }
+        public string NazwaHandlowa { get => fNazwaHandlowa; set => SetPropertyValue(nameof(NazwaHandlowa), ref fNazwaHandlowa, value); }
 
         #endregion
 

@@ -205,11 +205,11 @@ namespace Allemex.Odpady
         /// database may reject it.
         /// </summary>
         [Size(1024)]
-        public string Kontrahent_MiejsceDzialalnosci { get => null; set { } }
+        public string Kontrahent_MiejsceDzialalnosci { get => fKontrahent_MiejsceDzialalnosci; set => SetPropertyValue(nameof(Kontrahent_MiejsceDzialalnosci), ref fKontrahent_MiejsceDzialalnosci, value); }
         [Size(1024), Delayed]
         public string KontrahentPrzejmujacy_MiejsceDzialalnosci { get => null; set { } }
         [Size(1024)]
-        public string Firma_MiejsceDzialalnosci { get => null; set { } }
+        public string Firma_MiejsceDzialalnosci { get => fFirma_MiejsceDzialalnosci; set => SetPropertyValue(nameof(Firma_MiejsceDzialalnosci), ref fFirma_MiejsceDzialalnosci, value); }
         [NonPersistent, Delayed]
         public string Przejmujacy_MiejsceDzialalnosci { get {return null;}
         }
@@ -376,7 +376,7 @@ namespace Allemex.Odpady
         public xKontrahent_MiejsceDzialalnosci Kontrahent_MiejsceProwadzenia { get => null; }
         [NonPersistent, Delayed]
         public xKontrahent Kontrahent { get => null; set { } }
-        public int Platnik { get => 0; set { } }
+        public int Platnik { get => fPlatnik; set => SetPropertyValue(nameof(Platnik), ref fPlatnik, value); }
         [NonPersistent]
         public string Platnik_Opis
         {
@@ -392,352 +392,341 @@ namespace Allemex.Odpady
         /// </summary>
         [Key(true)]
 		public int Id
-		{
-            get
-            {
-                return 0;
-            }
-            set { }
-        }
+		{ get => fId; set => SetPropertyValue(nameof(Id), ref fId, value); }
         /// <summary>
         /// The column is limited to 100 characters.
         /// </summary>
         [Size(100)]
-        public string UUID { get => null; set { } }
+        public string UUID { get => fUUID; set => SetPropertyValue(nameof(UUID), ref fUUID, value); }
         /// <summary>
         /// Właściwość służąca do na grupowanie pozycji które mogły zostać wyprodukowane w instalacji, wyświetlane na PWO BDO
         /// </summary>
         [DisplayName("Potwierdzenie wytworzenia")]
-        public xPWO PWO { get => null; set { } }
+        public xPWO PWO { get => fPWO; set => SetPropertyValue(nameof(PWO), ref fPWO, value); }
         [DisplayName("Świadczenie usług")]
-        public bool SwiadczenieUslug { get => true; set { } }
+        public bool SwiadczenieUslug { get => fSwiadczenieUslug; set => SetPropertyValue(nameof(SwiadczenieUslug), ref fSwiadczenieUslug, value); }
         [DisplayName("SwiadczenieUslug_Gmina_Id"), Size(100)]
-        public string SwiadczenieUslug_Gmina_Id { get => null; set { } }
+        public string SwiadczenieUslug_Gmina_Id { get => fSwiadczenieUslug_Gmina_Id; set => SetPropertyValue(nameof(SwiadczenieUslug_Gmina_Id), ref fSwiadczenieUslug_Gmina_Id, value); }
         [Size(120), DisplayName("Świadczenie usług (Gmina)")]
-        public string SwiadczenieUslug_Gmina_Nazwa { get => null; set { } }
+        public string SwiadczenieUslug_Gmina_Nazwa { get => fSwiadczenieUslug_Gmina_Nazwa; set => SetPropertyValue(nameof(SwiadczenieUslug_Gmina_Nazwa), ref fSwiadczenieUslug_Gmina_Nazwa, value); }
         [DisplayName("Świadczenie usług (Województwo)")]
-        public string SwiadczenieUslug_Wojewodztwo_Nazwa { get => null; set { } }
+        public string SwiadczenieUslug_Wojewodztwo_Nazwa { get => fSwiadczenieUslug_Wojewodztwo_Nazwa; set => SetPropertyValue(nameof(SwiadczenieUslug_Wojewodztwo_Nazwa), ref fSwiadczenieUslug_Wojewodztwo_Nazwa, value); }
         [Size(1024), DisplayName("SwiadczenieUslug_Info")]
-        public string SwiadczenieUslug_Info { get => null; set { } }
+        public string SwiadczenieUslug_Info { get => fSwiadczenieUslug_Info; set => SetPropertyValue(nameof(SwiadczenieUslug_Info), ref fSwiadczenieUslug_Info, value); }
         [DisplayName("Archiwalna")]
-        public bool Archiwalna { get => true; set { } }
+        public bool Archiwalna { get => fArchiwalna; set => SetPropertyValue(nameof(Archiwalna), ref fArchiwalna, value); }
 
         [DisplayName("Przetworzona")]
-        public bool Przetworzona { get => true; set { } }
+        public bool Przetworzona { get => fPrzetworzona; set => SetPropertyValue(nameof(Przetworzona), ref fPrzetworzona, value); }
         [Size(512), DevExpress.Xpo.DisplayName("BDO_Komentarz_Ewidencja")]
-        public string BDO_Komentarz_Ewidencja { get => null; set { } }
+        public string BDO_Komentarz_Ewidencja { get => fBDO_Komentarz_Ewidencja; set => SetPropertyValue(nameof(BDO_Komentarz_Ewidencja), ref fBDO_Komentarz_Ewidencja, value); }
         /// <summary>
         /// The registry identifier is held in at most 40 characters.
         /// </summary>
         [DevExpress.Xpo.DisplayName("BDO (identyfikator)"), DevExpress.Xpo.Size(40)]
-        public string BDO_UUID { get => null; set { } }
+        public string BDO_UUID { get => fBDO_UUID; set => SetPropertyValue(nameof(BDO_UUID), ref fBDO_UUID, value); }
         [DevExpress.Xpo.DisplayName("Kontekst")]
         public Dodatki.BDO.ViewModel.Kontekst_ViewModel Kontekst { get => default; set { } }
         [DevExpress.Xpo.DisplayName("Nie uwzględniaj w ewidencji odpadów")]
-        public bool BezEwidencji { get => true; set { } }
+        public bool BezEwidencji { get => fBezEwidencji; set => SetPropertyValue(nameof(BezEwidencji), ref fBezEwidencji, value); }
         /// <summary>
         /// Size(-1) gives an unlimited text column, so long correction notes are never cut off.
         /// </summary>
         [DevExpress.Xpo.DisplayName("BDO (uwagi do korekty)"), DevExpress.Xpo.Size(-1)]
-        public string BDO_Komentarz_Korekta { get => null; set { } }
+        public string BDO_Komentarz_Korekta { get => fBDO_Komentarz_Korekta; set => SetPropertyValue(nameof(BDO_Komentarz_Korekta), ref fBDO_Komentarz_Korekta, value); }
         /// <summary>
         /// The getter returns the backing field, so a value loaded by XPO is exposed as stored.
         /// </summary>
         [DevExpress.Xpo.DisplayName("BDO (status)")]
-        public Dodatki.BDO.ViewModel.StatusKPO BDO_Status { get => fBDO_Status; set {  } }
+        public Dodatki.BDO.ViewModel.StatusKPO BDO_Status { get => fBDO_Status; set => SetPropertyValue(nameof(BDO_Status), ref fBDO_Status, value); }
         [DevExpress.Xpo.DisplayName("BDO_WygenerowanePotwierdzenie")]
 		public bool BDO_WygenerowanePotwierdzenie
-		{
-            get { return true; }
-            set { }
-        }
+		{ get => fBDO_WygenerowanePotwierdzenie; set => SetPropertyValue(nameof(BDO_WygenerowanePotwierdzenie), ref fBDO_WygenerowanePotwierdzenie, value); }
         [DevExpress.Xpo.DisplayName("BDO_KodOdpadu")]
-        public int BDO_KodOdpadu { get => 0; set { } }
+        public int BDO_KodOdpadu { get => fBDO_KodOdpadu; set => SetPropertyValue(nameof(BDO_KodOdpadu), ref fBDO_KodOdpadu, value); }
         [DevExpress.Xpo.DisplayName("BDO_DataTransportu")]
-        public System.DateTime BDO_DataTransportu { get => default(System.DateTime); set { } }
+        public System.DateTime BDO_DataTransportu { get => fBDO_DataTransportu; set => SetPropertyValue(nameof(BDO_DataTransportu), ref fBDO_DataTransportu, value); }
         /// <summary>
         /// DateTime.MinValue in the backing field means no date has been set. Treat it as empty,
         /// not as a real date.
         /// </summary>
         [DevExpress.Xpo.DisplayName("BDO (data planowanego transportu)")]
-        public System.DateTime BDO_PlanowanyTransport { get => fBDO_PlanowanyTransport; set {  } }
+        public System.DateTime BDO_PlanowanyTransport { get => fBDO_PlanowanyTransport; set => SetPropertyValue(nameof(BDO_PlanowanyTransport), ref fBDO_PlanowanyTransport, value); }
         [DevExpress.Xpo.DisplayName("BDO (Data wygenerowania potwierdzenia)")]
-        public System.DateTime BDO_DataPotwierdzenia { get => fBDO_DataPotwierdzenia; set {  } }
+        public System.DateTime BDO_DataPotwierdzenia { get => fBDO_DataPotwierdzenia; set => SetPropertyValue(nameof(BDO_DataPotwierdzenia), ref fBDO_DataPotwierdzenia, value); }
         [DevExpress.Xpo.DisplayName("BDO (Data potwierdzenia transportu)")]
-        public System.DateTime BDO_DataPotwierdzeniaTransportu { get => fBDO_DataPotwierdzeniaTransportu; set {  } }
+        public System.DateTime BDO_DataPotwierdzeniaTransportu { get => fBDO_DataPotwierdzeniaTransportu; set => SetPropertyValue(nameof(BDO_DataPotwierdzeniaTransportu), ref fBDO_DataPotwierdzeniaTransportu, value); }
         [DevExpress.Xpo.DisplayName("BDO (Masa skorygowana)")]
-        public decimal BDO_MasaSkorygowana { get => default(decimal); set { } }
+        public decimal BDO_MasaSkorygowana { get => fBDO_MasaSkorygowana; set => SetPropertyValue(nameof(BDO_MasaSkorygowana), ref fBDO_MasaSkorygowana, value); }
         [DevExpress.Xpo.DisplayName("BDO (data korekty)")]
-        public System.DateTime BDO_DataKorekty { get => default(System.DateTime); set { } }
+        public System.DateTime BDO_DataKorekty { get => fBDO_DataKorekty; set => SetPropertyValue(nameof(BDO_DataKorekty), ref fBDO_DataKorekty, value); }
         [DevExpress.Xpo.DisplayName("BDO (osoba korygująca)"), DevExpress.Xpo.Size(255)]
-        public string BDO_OsobaKorygujaca { get => null; set { } }
+        public string BDO_OsobaKorygujaca { get => fBDO_OsobaKorygujaca; set => SetPropertyValue(nameof(BDO_OsobaKorygujaca), ref fBDO_OsobaKorygujaca, value); }
         [DevExpress.Xpo.DisplayName("BDO (osoba zatwierdzająca)"), DevExpress.Xpo.Size(255)]
-        public string BDO_OsobaZatwierdzajaca { get => null; set { } }
+        public string BDO_OsobaZatwierdzajaca { get => fBDO_OsobaZatwierdzajaca; set => SetPropertyValue(nameof(BDO_OsobaZatwierdzajaca), ref fBDO_OsobaZatwierdzajaca, value); }
         [DevExpress.Xpo.DisplayName("BDO (Osoba odrzucająca)"), DevExpress.Xpo.Size(255)]
-        public string BDO_OsobaOdrzucajaca { get => null; set { } }
+        public string BDO_OsobaOdrzucajaca { get => fBDO_OsobaOdrzucajaca; set => SetPropertyValue(nameof(BDO_OsobaOdrzucajaca), ref fBDO_OsobaOdrzucajaca, value); }
         [DevExpress.Xpo.DisplayName("BDO (osoba potwierdząjaca przejęcie)"), DevExpress.Xpo.Size(255)]
-        public string BDO_OsobaPotwierdzajacaPrzejecie { get => null; set { } }
+        public string BDO_OsobaPotwierdzajacaPrzejecie { get => fBDO_OsobaPotwierdzajacaPrzejecie; set => SetPropertyValue(nameof(BDO_OsobaPotwierdzajacaPrzejecie), ref fBDO_OsobaPotwierdzajacaPrzejecie, value); }
         [DevExpress.Xpo.DisplayName("BDO (Generujący potwierdzenie)"), DevExpress.Xpo.Size(255)]
-        public string BDO_OsobaGenerujacaPotwierdzenie { get => null; set { } }
+        public string BDO_OsobaGenerujacaPotwierdzenie { get => fBDO_OsobaGenerujacaPotwierdzenie; set => SetPropertyValue(nameof(BDO_OsobaGenerujacaPotwierdzenie), ref fBDO_OsobaGenerujacaPotwierdzenie, value); }
         [DevExpress.Xpo.DisplayName("BDO (Data modyfikacji)")]
-        public System.DateTime BDO_DataModyfikacji { get => default(System.DateTime); set { } }
+        public System.DateTime BDO_DataModyfikacji { get => fBDO_DataModyfikacji; set => SetPropertyValue(nameof(BDO_DataModyfikacji), ref fBDO_DataModyfikacji, value); }
         [DevExpress.Xpo.DisplayName("Data aktualizacji")]
-        public System.DateTime DataAktualizacji { get => fDataAktualizacji; set {  } }
+        public System.DateTime DataAktualizacji { get => fDataAktualizacji; set => SetPropertyValue(nameof(DataAktualizacji), ref fDataAktualizacji, value); }
         [DevExpress.Xpo.DisplayName("BDO (Data przejęcia)")]
-        public System.DateTime BDO_DataPrzejecia { get => default(System.DateTime); set { } }
+        public System.DateTime BDO_DataPrzejecia { get => fBDO_DataPrzejecia; set => SetPropertyValue(nameof(BDO_DataPrzejecia), ref fBDO_DataPrzejecia, value); }
         [DevExpress.Xpo.DisplayName("BDO (skorygowana)")]
-        public bool BDO_Skorygowana { get => true; set { } }
+        public bool BDO_Skorygowana { get => fBDO_Skorygowana; set => SetPropertyValue(nameof(BDO_Skorygowana), ref fBDO_Skorygowana, value); }
         [DevExpress.Xpo.DisplayName("BDO (masa przed korektą)")]
-        public decimal BDO_Masa_PrzedKorekta { get => default(decimal); set { } }
+        public decimal BDO_Masa_PrzedKorekta { get => fBDO_Masa_PrzedKorekta; set => SetPropertyValue(nameof(BDO_Masa_PrzedKorekta), ref fBDO_Masa_PrzedKorekta, value); }
         [DevExpress.Xpo.DisplayName("BDO (masa po korekcie)")]
-        public decimal BDO_Masa_PoKorekcie { get => default(decimal); set { } }
+        public decimal BDO_Masa_PoKorekcie { get => fBDO_Masa_PoKorekcie; set => SetPropertyValue(nameof(BDO_Masa_PoKorekcie), ref fBDO_Masa_PoKorekcie, value); }
         /// <summary>
         /// Właściwość umożliwa przyjmowanie z firm zwolnionych
         /// </summary>
         [DevExpress.Xpo.DisplayName("Przyjęcie od podmiotu zwolnionego")]
-        public bool PrzyjecieOdZwolnionego { get => true; set { } }
+        public bool PrzyjecieOdZwolnionego { get => fPrzyjecieOdZwolnionego; set => SetPropertyValue(nameof(PrzyjecieOdZwolnionego), ref fPrzyjecieOdZwolnionego, value); }
         [DevExpress.Xpo.DisplayName("Wystaw za kontrahenta")]
-        public bool WystawZaKontrahenta { get => true; set { } }
+        public bool WystawZaKontrahenta { get => fWystawZaKontrahenta; set => SetPropertyValue(nameof(WystawZaKontrahenta), ref fWystawZaKontrahenta, value); }
         /// <summary>
         /// Oznacza czy dokument został wysłany w NPOK, jeśli nie to nie ma pozycji
         /// </summary>
         [DevExpress.Xpo.DisplayName("BDO_Ewidencja_PozycjeDokumentu")]
         public bool BDO_Ewidencja_PozycjeDokumentu
-        {
-            get => true; set { }
-        }
-        public bool Zaakceptowany { get => true; set { } }
+        { get => fBDO_Ewidencja_PozycjeDokumentu; set => SetPropertyValue(nameof(BDO_Ewidencja_PozycjeDokumentu), ref fBDO_Ewidencja_PozycjeDokumentu, value); }
+        public bool Zaakceptowany { get => fZaakceptowany; set => SetPropertyValue(nameof(Zaakceptowany), ref fZaakceptowany, value); }
         [DevExpress.Xpo.DisplayName("Zgodna z decyzją")]
-        public bool ZgodnaZDecyzja { get => true; set { } }
-        public InstalacjaDocelowa Instalacja { get => null; set { } }
-        public bool Prowizja { get => true; set { } }
+        public bool ZgodnaZDecyzja { get => fZgodnaZDecyzja; set => SetPropertyValue(nameof(ZgodnaZDecyzja), ref fZgodnaZDecyzja, value); }
+        public InstalacjaDocelowa Instalacja { get => fInstalacja; set => SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); }
+        public bool Prowizja { get => fProwizja; set => SetPropertyValue(nameof(Prowizja), ref fProwizja, value); }
         [DevExpress.Xpo.Size(255)]
-        public string Numer { get => null; set { } }
+        public string Numer { get => fNumer; set => SetPropertyValue(nameof(Numer), ref fNumer, value); }
         [DevExpress.Xpo.DisplayName("Dokument magazynowy (numer)")]
-        public string DokumentMagazynowy_Numer { get => null; set { } }
+        public string DokumentMagazynowy_Numer { get => fDokumentMagazynowy_Numer; set => SetPropertyValue(nameof(DokumentMagazynowy_Numer), ref fDokumentMagazynowy_Numer, value); }
         [DevExpress.Xpo.Size(255)]
-        public string NumerZlecenia { get => null; set { } }
+        public string NumerZlecenia { get => fNumerZlecenia; set => SetPropertyValue(nameof(NumerZlecenia), ref fNumerZlecenia, value); }
         [DevExpress.Xpo.DisplayName("Rok ewidencji")]
-        public int RokEwidencji { get => 0; set { } }
+        public int RokEwidencji { get => fRokEwidencji; set => SetPropertyValue(nameof(RokEwidencji), ref fRokEwidencji, value); }
         /// <summary>
         /// Przechowuje rok kalendarzowy, bez względu na rok ewidencji
         /// </summary>
         [Persistent("rok_kalendarzowy"), DevExpress.Xpo.Size(10)]
-        public string RokKalendarzowy { get => null; set { } }
-        public System.DateTime DataUtworzenia { get => default(System.DateTime); set { } }
+        public string RokKalendarzowy { get => fRokKalendarzowy; set => SetPropertyValue(nameof(RokKalendarzowy), ref fRokKalendarzowy, value); }
+        public System.DateTime DataUtworzenia { get => fDataUtworzenia; set => SetPropertyValue(nameof(DataUtworzenia), ref fDataUtworzenia, value); }
         /// <summary>
         /// An explicit column name is given, so renaming the property does not rename the column.
         /// </summary>
         [Persistent("data_wystawienia")]
-        public System.DateTime DataWystawienia { get => default(System.DateTime); set { } }
-        public bool Spalarnia_Online_Wyslana { get => true; set { } }
-        public System.DateTime Spalarnia_Online_DataWyslania { get => default(System.DateTime); set { } }
+        public System.DateTime DataWystawienia { get => fDataWystawienia; set => SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value); }
+        public bool Spalarnia_Online_Wyslana { get => fSpalarnia_Online_Wyslana; set => SetPropertyValue(nameof(Spalarnia_Online_Wyslana), ref fSpalarnia_Online_Wyslana, value); }
+        public System.DateTime Spalarnia_Online_DataWyslania { get => fSpalarnia_Online_DataWyslania; set => SetPropertyValue(nameof(Spalarnia_Online_DataWyslania), ref fSpalarnia_Online_DataWyslania, value); }
 
         /// <summary>
         /// This getter also returns the backing field, so a loaded print date is exposed as stored.
         /// </summary>
-        public System.DateTime DataWydruku { get => fDataWydruku; set {  } }
+        public System.DateTime DataWydruku { get => fDataWydruku; set => SetPropertyValue(nameof(DataWydruku), ref fDataWydruku, value); }
 
         /// <summary>
         /// Właściwość przechowuje identyfikator firmy transportującej odpady na rzecz wytwórcy
         /// </summary>
 		[Persistent("kontrahent_id_transport")]
-		public xKontrahent Transportujacy { get => null; set { } }
+		public xKontrahent Transportujacy { get => fTransportujacy; set => SetPropertyValue(nameof(Transportujacy), ref fTransportujacy, value); }
 
         /// <summary>
         /// Właściwość przechowuje clasę zajmującą się przyjmowaniem odpadów
         /// </summary>
 		[Persistent("kontrahent_id_przejmujacy")]
-		public xKontrahent Przejmujacy { get => null; set { } }
+		public xKontrahent Przejmujacy { get => fPrzejmujacy; set => SetPropertyValue(nameof(Przejmujacy), ref fPrzejmujacy, value); }
         [DisplayName("Przejmujacy_Oddzial")]
-        public xKontrahent_MiejsceDzialalnosci Przejmujacy_Oddzial { get => null; set { } }
+        public xKontrahent_MiejsceDzialalnosci Przejmujacy_Oddzial { get => fPrzejmujacy_Oddzial; set => SetPropertyValue(nameof(Przejmujacy_Oddzial), ref fPrzejmujacy_Oddzial, value); }
 
         /// <summary>
         /// Identyfikator wytwórcy
         /// </summary>
 		[Persistent("kontrahent_id_przekazujacy")]
-		public xKontrahent Przekazujacy { get => null; set { } }
-		public xKontrahent_MiejsceDzialalnosci Przekazujacy_Miejsce { get => null; set { } }
+		public xKontrahent Przekazujacy { get => fPrzekazujacy; set => SetPropertyValue(nameof(Przekazujacy), ref fPrzekazujacy, value); }
+		public xKontrahent_MiejsceDzialalnosci Przekazujacy_Miejsce { get => fPrzekazujacy_Miejsce; set => SetPropertyValue(nameof(Przekazujacy_Miejsce), ref fPrzekazujacy_Miejsce, value); }
         /// <summary>
         /// Właściwość informuje o tym że pozycje z dokumentu zostały przeniesione do magazynu (nie dotyczy to fizycznego przeniesienia towaru do magazynu)
         /// Generalnie istnieje przypadki które nie muszą być przekazanie na magazyn, a jednak mimo wszystko w ramch ewidencji muszą się pojawić np. punkt odbioru krajowego
         /// </summary>
         [DisplayName("Rozliczono z magazynem")]
-        public bool Magazyn_Rozliczono { get => true; set { } }
+        public bool Magazyn_Rozliczono { get => fMagazyn_Rozliczono; set => SetPropertyValue(nameof(Magazyn_Rozliczono), ref fMagazyn_Rozliczono, value); }
         /// <summary>
         /// Właściwość identyfikuje miejsce gdzie odpady na koniec zagospodarowania powinny trafić
         /// </summary>
         [Persistent("miejsce_przeznaczenia"), Size(512)]
-        public string MiejscePrzeznaczenia { get => null; set { } }
+        public string MiejscePrzeznaczenia { get => fMiejscePrzeznaczenia; set => SetPropertyValue(nameof(MiejscePrzeznaczenia), ref fMiejscePrzeznaczenia, value); }
         /// <summary>
         /// Kod odpadu
         /// </summary>
         [Persistent("kod_odpadu"), Size(50)]
-        public string KodOdpadu { get => null; set { } }
+        public string KodOdpadu { get => fKodOdpadu; set => SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value); }
         /// <summary>
         /// Rodzaj odpadu
         /// </summary>
         [Persistent("rodzaj_odpadu"), Size(512)]
-        public string RodzajOdpadu { get => null; set { } }
+        public string RodzajOdpadu { get => fRodzajOdpadu; set => SetPropertyValue(nameof(RodzajOdpadu), ref fRodzajOdpadu, value); }
         [DisplayName("Kod Ex")]
-        public bool KodOdpadu_Ex { get => true; set { } }
+        public bool KodOdpadu_Ex { get => fKodOdpadu_Ex; set => SetPropertyValue(nameof(KodOdpadu_Ex), ref fKodOdpadu_Ex, value); }
         [DisplayName("Kod Ex (opis)"), Size(255)]
-        public string KodOdpadu_Ex_Opis { get => null; set { } }
+        public string KodOdpadu_Ex_Opis { get => fKodOdpadu_Ex_Opis; set => SetPropertyValue(nameof(KodOdpadu_Ex_Opis), ref fKodOdpadu_Ex_Opis, value); }
         [Persistent("masa_odpadow")]
-        public decimal MasaOdpadow { get => default(decimal); set { } }
+        public decimal MasaOdpadow { get => fMasaOdpadow; set => SetPropertyValue(nameof(MasaOdpadow), ref fMasaOdpadow, value); }
         [Persistent("odpady_niebezpieczne")]
-        public bool OdpadyNiebezpieczne { get => true; set { } }
+        public bool OdpadyNiebezpieczne { get => fOdpadyNiebezpieczne; set => SetPropertyValue(nameof(OdpadyNiebezpieczne), ref fOdpadyNiebezpieczne, value); }
         [DisplayName("Kwit wagowy"), Size(255)]
-        public string KwitWagowy_Numer { get => null; set {  } }
+        public string KwitWagowy_Numer { get => fKwitWagowy_Numer; set => SetPropertyValue(nameof(KwitWagowy_Numer), ref fKwitWagowy_Numer, value); }
         /// <summary>
         /// Właściwość przechowuje identyfikator pozycji w karcie ewidencji AGD/ZSEiE
         /// </summary>
         [Persistent("id_keo_agd")]
-        public KEZSEiE KEZSEiE { get => null; set { } }
+        public KEZSEiE KEZSEiE { get => fKEZSEiE; set => SetPropertyValue(nameof(KEZSEiE), ref fKEZSEiE, value); }
         /// <summary>
         /// Właściwość przechowuje identyfikator pozycji w karcie ewidencji odpadu
         /// </summary>
         [Persistent("id_keo")]
-        public xKEO KEO { get => null; set { } }
+        public xKEO KEO { get => fKEO; set => SetPropertyValue(nameof(KEO), ref fKEO, value); }
         [DisplayName("KEOK")]
-        public Model.KEOK KEOK { get => null; set { } }
+        public Model.KEOK KEOK { get => fKEOK; set => SetPropertyValue(nameof(KEOK), ref fKEOK, value); }
         /// <summary>
         /// Zapisuje identyfikator pozycji karty ewidencji odpadu
         /// </summary>
         [DisplayName("Identyfikator pozycji karty ewidencji odpadów"), Size(40)]
-        public string BDO_KEO_Pozycja { get => null; set { } }
+        public string BDO_KEO_Pozycja { get => fBDO_KEO_Pozycja; set => SetPropertyValue(nameof(BDO_KEO_Pozycja), ref fBDO_KEO_Pozycja, value); }
         [DisplayName("BDO_KEZSEiE_Pozycja"), Size(40)]
-        public string BDO_KEZSEiE_Pozycja { get => null; set { } }
+        public string BDO_KEZSEiE_Pozycja { get => fBDO_KEZSEiE_Pozycja; set => SetPropertyValue(nameof(BDO_KEZSEiE_Pozycja), ref fBDO_KEZSEiE_Pozycja, value); }
         [DisplayName("BDO_KEOK_Pozycja"), Size(40)]
-        public string BDO_KEOK_Pozycja { get => null; set { } }
+        public string BDO_KEOK_Pozycja { get => fBDO_KEOK_Pozycja; set => SetPropertyValue(nameof(BDO_KEOK_Pozycja), ref fBDO_KEOK_Pozycja, value); }
         /// <summary>
         /// Oznacza że pozycje z dokumentu zostały wprowadzone na ewidencję odpadów
         /// </summary>
         [DisplayName("BDO (przyjęto na ewidencję odpadów)")]
-        public bool BDO_Ewidencja_Przyjeto { get => true; set { } }
+        public bool BDO_Ewidencja_Przyjeto { get => fBDO_Ewidencja_Przyjeto; set => SetPropertyValue(nameof(BDO_Ewidencja_Przyjeto), ref fBDO_Ewidencja_Przyjeto, value); }
         /// <summary>
         /// Właściwość jest wykorzystywana do wiązania z ewidencją AGD, używana dla dokumentów przyjęcia
         /// </summary>
         [Persistent("id_wzsee")]
-        public int WZSEE { get => 0; set { } }
+        public int WZSEE { get => fWZSEE; set => SetPropertyValue(nameof(WZSEE), ref fWZSEE, value); }
         /// <summary>
         /// Właściwość oznacza identyfikator w ewidencji odpadów
         /// </summary>
         [Persistent("id_keos")]
-        public int KEOS { get => 0; set { } }
+        public int KEOS { get => fKEOS; set => SetPropertyValue(nameof(KEOS), ref fKEOS, value); }
         /// <summary>
         /// Właściwość oznacza identyfikator w ewidencji demontażu pojazdow
         /// </summary>
-        public Allemex.DemontazPojazdow.KEOP KEOP { get => null; set { } }
+        public Allemex.DemontazPojazdow.KEOP KEOP { get => fKEOP; set => SetPropertyValue(nameof(KEOP), ref fKEOP, value); }
         /// <summary>
         /// Komentarz do dokumentu
         /// </summary>
         [Persistent("komentarz"), Size(-1)]
-        public string Komentarz { get => null; set { } }
+        public string Komentarz { get => fKomentarz; set => SetPropertyValue(nameof(Komentarz), ref fKomentarz, value); }
         /// <summary>
         /// Oznacza w czyim imieniu wystawiono dokument
         /// </summary>
         [Persistent("zrodlo_pochodzenia")]
-        public int ZrodloPochodzenia { get => 0; set { } }
+        public int ZrodloPochodzenia { get => fZrodloPochodzenia; set => SetPropertyValue(nameof(ZrodloPochodzenia), ref fZrodloPochodzenia, value); }
         /// <summary>
         /// Określa czy są to odpady komunalne, czy nie, wykorzystanywane podczas generowania raportu rocznego
         /// </summary>
         [Persistent("typ_przekazania")]
-        public TypPrzekazania TypPrzekazania { get => default(TypPrzekazania); set { } }
+        public TypPrzekazania TypPrzekazania { get => fTypPrzekazania; set => SetPropertyValue(nameof(TypPrzekazania), ref fTypPrzekazania, value); }
         /// <summary>
         /// Ostatnio używane warunki umowowe
         /// </summary>
         [Size(50)]
-        public string Warunek { get => null; set { } }
+        public string Warunek { get => fWarunek; set => SetPropertyValue(nameof(Warunek), ref fWarunek, value); }
 
         /// <summary>
         /// Właściwość przechowuje obekt reprezentujący magazyn przyporządkowany do dokumentu
         /// </summary>
 		[Persistent("id_magazynu")]
-		public Magazyn Magazyn { get => null; set { } }
+		public Magazyn Magazyn { get => fMagazyn; set => SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
         /// <summary>
         /// Wartość netto
         /// </summary>
         [DisplayName("Wartość netto"), Persistent("wartosc_netto")]
-        public decimal WartoscNetto { get => default(decimal); set { } }
+        public decimal WartoscNetto { get => fWartoscNetto; set => SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); }
         /// <summary>
         /// Delayed loads the column only on first access. Size(-1) leaves its length unlimited.
         /// </summary>
         [Delayed, Size(-1), DevExpress.Xpo.DisplayName("Wartość (słownie)")]
         public string WartoscNetto_Slownie { get => null; set { } }
-        public decimal KosztMagazynowy { get => default(decimal); set { } }
+        public decimal KosztMagazynowy { get => fKosztMagazynowy; set => SetPropertyValue(nameof(KosztMagazynowy), ref fKosztMagazynowy, value); }
         /// <summary>
         /// Identyfikator oddziału do współpracy ze spalarnia
         /// </summary>
         [Persistent("id_oddzialu")]
-        public DefinicjaOddzialu Oddzial { get => null; set { } }
+        public DefinicjaOddzialu Oddzial { get => fOddzial; set => SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
         /// <summary>
         /// Numer faktury VAT
         /// </summary>
         [Size(255), Persistent("numer_fvat")]
-        public string NumerFVAT { get => null; set { } }
-        public bool Faktura { get => true; set { } }
-        public bool Zaksiegowano { get => true; set { } }
+        public string NumerFVAT { get => fNumerFVAT; set => SetPropertyValue(nameof(NumerFVAT), ref fNumerFVAT, value); }
+        public bool Faktura { get => fFaktura; set => SetPropertyValue(nameof(Faktura), ref fFaktura, value); }
+        public bool Zaksiegowano { get => fZaksiegowano; set => SetPropertyValue(nameof(Zaksiegowano), ref fZaksiegowano, value); }
         /// <summary>
         /// służy do wyświetlenia zmiennej
         /// </summary>
         [Size(5), Persistent("nazwa_metody")]
-        public string NazwaMetody { get => null; set { } }
+        public string NazwaMetody { get => fNazwaMetody; set => SetPropertyValue(nameof(NazwaMetody), ref fNazwaMetody, value); }
         /// <summary>
         /// Właściwosć przechowuje masę sprzętu gdy zostanie przypisany typ sprzęt do dokumentu KPO
         /// </summary>
         [Persistent("masa_sprzetu")]
-        public decimal MasaSprzetu { get => default(decimal); set { } }
+        public decimal MasaSprzetu { get => fMasaSprzetu; set => SetPropertyValue(nameof(MasaSprzetu), ref fMasaSprzetu, value); }
         [Persistent("typ")]
-        public int Typ { get => 0; set { } }
+        public int Typ { get => fTyp; set => SetPropertyValue(nameof(Typ), ref fTyp, value); }
         [Persistent("numer_obcy"), Size(255)]
-        public string NumerObcy { get => null; set { } }
+        public string NumerObcy { get => fNumerObcy; set => SetPropertyValue(nameof(NumerObcy), ref fNumerObcy, value); }
         [Persistent("id_serii")]
-        public xKPO_SeriaDokumentow Seria { get => null; set { } }
+        public xKPO_SeriaDokumentow Seria { get => fSeria; set => SetPropertyValue(nameof(Seria), ref fSeria, value); }
         [Persistent("flaga")]
-        public int Flaga { get => 0; set { } }
+        public int Flaga { get => fFlaga; set => SetPropertyValue(nameof(Flaga), ref fFlaga, value); }
         /// <summary>
         /// Jeśli PZ powstał na podstawie KPO
         /// </summary>
         [DisplayName("Odpady komunalne")]
-        public bool OdpadyKomunalne { get => true; set { } }
+        public bool OdpadyKomunalne { get => fOdpadyKomunalne; set => SetPropertyValue(nameof(OdpadyKomunalne), ref fOdpadyKomunalne, value); }
         /// <summary>
         /// Jeśli dodatkowo uzytkownik zaznaczył jako OK zbierane
         /// </summary>
         [DisplayName("Odpady komunalne (zebrane)")]
-        public bool OdpadyKomunalne_Zebrane { get => true; set { } }
+        public bool OdpadyKomunalne_Zebrane { get => fOdpadyKomunalne_Zebrane; set => SetPropertyValue(nameof(OdpadyKomunalne_Zebrane), ref fOdpadyKomunalne_Zebrane, value); }
         [Persistent("bez_magazynu")]
-        public bool BezMagazynu { get => true; set { } }
+        public bool BezMagazynu { get => fBezMagazynu; set => SetPropertyValue(nameof(BezMagazynu), ref fBezMagazynu, value); }
         [Persistent("notatka"), Size(-1)]
-        public string Notatka { get => null; set { } }
+        public string Notatka { get => fNotatka; set => SetPropertyValue(nameof(Notatka), ref fNotatka, value); }
         /// <summary>
         /// Właściwość przechowuje informacje na podstawie jakiego dokumentu został utworzony
         /// </summary>
         [Persistent("TypDokumentuZrodlowego")]
-        public int TypDokumentuZrodlowego { get => 0; set { } }
+        public int TypDokumentuZrodlowego { get => fTypDokumentuZrodlowego; set => SetPropertyValue(nameof(TypDokumentuZrodlowego), ref fTypDokumentuZrodlowego, value); }
         /// <summary>
         /// These two columns form the source document reference used by ZnajdzDokumenty. Both are
         /// plain ints with no reference check.
         /// </summary>
         [Persistent("IdDokumentuZrodlowego")]
-        public int IdDokumentuZrodlowego { get => 0; set { } }
+        public int IdDokumentuZrodlowego { get => fIdDokumentuZrodlowego; set => SetPropertyValue(nameof(IdDokumentuZrodlowego), ref fIdDokumentuZrodlowego, value); }
         [Persistent("Wystawil"), DevExpress.Xpo.Size(255)]
-        public string Wystawil { get => null; set { } }
+        public string Wystawil { get => fWystawil; set => SetPropertyValue(nameof(Wystawil), ref fWystawil, value); }
         [Size(255), DevExpress.Xpo.DisplayName("Zmodyfikował")]
-        public string Zmodyfikowal { get => null; set { } }
+        public string Zmodyfikowal { get => fZmodyfikowal; set => SetPropertyValue(nameof(Zmodyfikowal), ref fZmodyfikowal, value); }
         [Persistent("IdBudowy")]
-        public Budowa Budowa { get => null; set { } }
+        public Budowa Budowa { get => fBudowa; set => SetPropertyValue(nameof(Budowa), ref fBudowa, value); }
         /// <summary>
         /// Wniosek odzysku przechowuje informację czy rozliczono ten wniosek
         /// </summary>
-        public bool Wniosek_Odzysk { get => true; set { } }
+        public bool Wniosek_Odzysk { get => fWniosek_Odzysk; set => SetPropertyValue(nameof(Wniosek_Odzysk), ref fWniosek_Odzysk, value); }
         [DevExpress.Xpo.DisplayName("Transakcja zagraniczna")]
-        public bool TransakcjaZagraniczna { get => true; set { } }
+        public bool TransakcjaZagraniczna { get => fTransakcjaZagraniczna; set => SetPropertyValue(nameof(TransakcjaZagraniczna), ref fTransakcjaZagraniczna, value); }
         [DevExpress.Xpo.DisplayName("Transakcja zagraniczna (rodzaj transportu)")]
-        public Dodatki.BDO.ViewModel.RodzajTransportu_ViewModel TransakcjaZagraniczna_RodzajTransportu { get => fTransakcjaZagraniczna_RodzajTransportu; set {  } }
-        public bool Wytworzone { get => true; set { } }
-        public bool Wytworzone_Instalacja { get => true; set { } }
-        public bool NiePrzenos_Do_ZakladuPrzetwarzania { get => true; set { } }
+        public Dodatki.BDO.ViewModel.RodzajTransportu_ViewModel TransakcjaZagraniczna_RodzajTransportu { get => fTransakcjaZagraniczna_RodzajTransportu; set => SetPropertyValue(nameof(TransakcjaZagraniczna_RodzajTransportu), ref fTransakcjaZagraniczna_RodzajTransportu, value); }
+        public bool Wytworzone { get => fWytworzone; set => SetPropertyValue(nameof(Wytworzone), ref fWytworzone, value); }
+        public bool Wytworzone_Instalacja { get => fWytworzone_Instalacja; set => SetPropertyValue(nameof(Wytworzone_Instalacja), ref fWytworzone_Instalacja, value); }
+        public bool NiePrzenos_Do_ZakladuPrzetwarzania { get => fNiePrzenos_Do_ZakladuPrzetwarzania; set => SetPropertyValue(nameof(NiePrzenos_Do_ZakladuPrzetwarzania), ref fNiePrzenos_Do_ZakladuPrzetwarzania, value); }
         /// <summary>
         /// The alias is evaluated by the database. It reads 'Nie' when
         /// NiePrzenos_Do_ZakladuPrzetwarzania is true and 'Tak' otherwise, so it can be used in
@@ -751,12 +740,12 @@ namespace Allemex.Odpady
         /// The column holds up to 2048 characters, so it can take several registration numbers.
         /// </summary>
         [Size(2048), DevExpress.Xpo.DisplayName("Numer nejestracyjny")]
-        public string NumerRejestracyjny { get => null; set { } }
-        public Allemex.Ustawienia.xPieczatka Firma { get => null; set { } }
-        public bool Wyslano { get => true; set { } }
-        public System.DateTime DataWyslania { get => default(System.DateTime); set { } }
-        public bool Zwrocono { get => true; set { } }
-        public System.DateTime DataZwrotu { get => default(System.DateTime); set { } }
+        public string NumerRejestracyjny { get => fNumerRejestracyjny; set => SetPropertyValue(nameof(NumerRejestracyjny), ref fNumerRejestracyjny, value); }
+        public Allemex.Ustawienia.xPieczatka Firma { get => fFirma; set => SetPropertyValue(nameof(Firma), ref fFirma, value); }
+        public bool Wyslano { get => fWyslano; set => SetPropertyValue(nameof(Wyslano), ref fWyslano, value); }
+        public System.DateTime DataWyslania { get => fDataWyslania; set => SetPropertyValue(nameof(DataWyslania), ref fDataWyslania, value); }
+        public bool Zwrocono { get => fZwrocono; set => SetPropertyValue(nameof(Zwrocono), ref fZwrocono, value); }
+        public System.DateTime DataZwrotu { get => fDataZwrotu; set => SetPropertyValue(nameof(DataZwrotu), ref fDataZwrotu, value); }
 
         /// <summary>
         /// Aggregated means that deleting the card also deletes its waste rows. The association
@@ -770,9 +759,9 @@ namespace Allemex.Odpady
         [Aggregated, Association("xKPO-xKPO_Sprzet")]
 		public XPCollection<xKPO_Sprzet> Sprzet { get => null; }
         [DevExpress.Xpo.DisplayName("Masa (ważenia)")]
-        public decimal Masa_Wazenia { get => default(decimal); set { } }
+        public decimal Masa_Wazenia { get => fMasa_Wazenia; set => SetPropertyValue(nameof(Masa_Wazenia), ref fMasa_Wazenia, value); }
         [DevExpress.Xpo.DisplayName("Ważenia (zanieczyszczenia)")]
-        public decimal Wazenia_MasaZanieczyszczen { get => default(decimal); set { } }
+        public decimal Wazenia_MasaZanieczyszczen { get => fWazenia_MasaZanieczyszczen; set => SetPropertyValue(nameof(Wazenia_MasaZanieczyszczen), ref fWazenia_MasaZanieczyszczen, value); }
         /// <summary>
         /// Właściwość wykorzystywane podczas rozliczania ważeń, informuje o identyfikatorze ważenia + wyciąga dane dotyczące masy zanieczyszczeń
         /// </summary>
@@ -783,25 +772,25 @@ namespace Allemex.Odpady
         /// (karty KEOK, faktura, papierki wysyłkowe o Umowa).
         /// </summary>
         [Association("xKPO-xKPO")]
-        public xKPO Nadrzedna { get => null; set { } }
+        public xKPO Nadrzedna { get => fNadrzedna; set => SetPropertyValue(nameof(Nadrzedna), ref fNadrzedna, value); }
         /// <summary>
         /// Właściwość wykorzystywana do przechowywania szczególnego rodzaju dokumentu, musi koniecznie posiadać pozycje jak i masę.
         /// przechowuje masę wszystkich pozycji.
         /// </summary>
-        public bool Zbiorcza { get => true; set { } }
+        public bool Zbiorcza { get => fZbiorcza; set => SetPropertyValue(nameof(Zbiorcza), ref fZbiorcza, value); }
         /// <summary>
         /// Kolekcja kart które wykorzystano do utworzenia nadrzędnej (dokument zbiorczy). tylko szczególne przypadki.
         /// </summary>
         [Association("xKPO-xKPO")]
         public XPCollection<xKPO> KartyWytworcow { get => null; }
-        public int Status { get => 0; set { } }
+        public int Status { get => fStatus; set => SetPropertyValue(nameof(Status), ref fStatus, value); }
 
 		public void PoprawKontekst()
 		{
 
         }
         [DisplayName("Rodzaj płatności")]
-        public RodzajPlatnosci RodzajPlatnosci { get => default(RodzajPlatnosci); set { } }
+        public RodzajPlatnosci RodzajPlatnosci { get => fRodzajPlatnosci; set => SetPropertyValue(nameof(RodzajPlatnosci), ref fRodzajPlatnosci, value); }
         #region konstruktor
         public xKPO()
 			: base()

@@ -68,34 +68,34 @@ namespace Allemex.Odpady
         /// set Id themselves.
         /// </summary>
         [Key(true)]
-        public int Id { get { return 0; } set { } }
+        public int Id { get => fId; set => SetPropertyValue(nameof(Id), ref fId, value); }
 
-        public bool Oddzial { get { return true; } set { } }
+        public bool Oddzial { get => fOddzial; set => SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
 
         /// <summary>
         /// The persistent column names for issues carry no suffix, so renaming the property must
         /// keep the Persistent attribute to avoid mapping a new column.
         /// </summary>
         [Persistent("kolejny_numer")]
-        public int Wydania_KolejnyNumer { get { return 0; } set { } }
+        public int Wydania_KolejnyNumer { get => fWydania_KolejnyNumer; set => SetPropertyValue(nameof(Wydania_KolejnyNumer), ref fWydania_KolejnyNumer, value); }
 
         [Persistent("seria")]
         [Size(255)]
-        public string Wydania_Seria { get { return null; } set { } }
+        public string Wydania_Seria { get => fWydania_Seria; set => SetPropertyValue(nameof(Wydania_Seria), ref fWydania_Seria, value); }
 
         [Persistent("kolejny_numer_przyjec")]
-        public int Przyjecia_KolejnyNumer { get { return 0; } set { } }
+        public int Przyjecia_KolejnyNumer { get => fPrzyjecia_KolejnyNumer; set => SetPropertyValue(nameof(Przyjecia_KolejnyNumer), ref fPrzyjecia_KolejnyNumer, value); }
 
         [Persistent("seria_przyjec")]
         [Size(255)]
-        public string Przyjecia_Seria { get { return null; } set { } }
+        public string Przyjecia_Seria { get => fPrzyjecia_Seria; set => SetPropertyValue(nameof(Przyjecia_Seria), ref fPrzyjecia_Seria, value); }
 
         /// <summary>
         /// Column domyslna marks the series that PobierzDomyslna and WybierzDomyslna are meant to
         /// pick.
         /// </summary>
         [Persistent("domyslna")]
-        public bool Domyslna { get { return true; } set { } }
+        public bool Domyslna { get => fDomyslna; set => SetPropertyValue(nameof(Domyslna), ref fDomyslna, value); }
 
         /// <summary>
         /// The property is called Nazwa but the column is opis, and the string is capped at 255
@@ -103,9 +103,9 @@ namespace Allemex.Odpady
         /// </summary>
         [Persistent("opis")]
         [Size(255)]
-        public string Nazwa { get { return null; } set { } }
+        public string Nazwa { get => fNazwa; set => SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
 
-        public Kontrahenci.xKontrahent Kontrahent { get { return null; } set { } }
+        public Kontrahenci.xKontrahent Kontrahent { get => fKontrahent; set => SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
 
         public override string ToString() { return null; }
 
@@ -113,33 +113,33 @@ namespace Allemex.Odpady
         /// Stored as a plain int, so any value outside the cases the numbering code handles will
         /// still persist.
         /// </summary>
-        public int TypNumeracji { get { return 0; } set { } }
+        public int TypNumeracji { get => fTypNumeracji; set => SetPropertyValue(nameof(TypNumeracji), ref fTypNumeracji, value); }
 
         [Size(255)]
-        public string Przyjecie_RejestrKsiegowy { get { return null; } set { } }
+        public string Przyjecie_RejestrKsiegowy { get => fPrzyjecie_RejestrKsiegowy; set => SetPropertyValue(nameof(Przyjecie_RejestrKsiegowy), ref fPrzyjecie_RejestrKsiegowy, value); }
 
         [Size(255)]
-        public string Wydanie_RejestrKsiegowy { get { return null; } set { } }
+        public string Wydanie_RejestrKsiegowy { get => fWydanie_RejestrKsiegowy; set => SetPropertyValue(nameof(Wydanie_RejestrKsiegowy), ref fWydanie_RejestrKsiegowy, value); }
 
         [Size(255)]
-        public string Przyjecie_Konto_MA { get { return null; } set { } }
+        public string Przyjecie_Konto_MA { get => fPrzyjecie_Konto_MA; set => SetPropertyValue(nameof(Przyjecie_Konto_MA), ref fPrzyjecie_Konto_MA, value); }
 
         [Size(255)]
-        public string Przyjecie_Konto_WN { get { return null; } set { } }
+        public string Przyjecie_Konto_WN { get => fPrzyjecie_Konto_WN; set => SetPropertyValue(nameof(Przyjecie_Konto_WN), ref fPrzyjecie_Konto_WN, value); }
 
         [Size(255)]
-        public string Wydanie_Konto_MA { get { return null; } set { } }
+        public string Wydanie_Konto_MA { get => fWydanie_Konto_MA; set => SetPropertyValue(nameof(Wydanie_Konto_MA), ref fWydanie_Konto_MA, value); }
 
         [Size(255)]
-        public string Wydanie_Konto_WN { get { return null; } set { } }
+        public string Wydanie_Konto_WN { get => fWydanie_Konto_WN; set => SetPropertyValue(nameof(Wydanie_Konto_WN), ref fWydanie_Konto_WN, value); }
         /// <summary>
         /// The second pair of issue accounts is stored alongside the first; both pairs share the
         /// 255-character limit.
         /// </summary>
         [Size(255)]
-        public string Wydanie_Konto_MA2 { get { return null; } set { } }
+        public string Wydanie_Konto_MA2 { get => fWydanie_Konto_MA2; set => SetPropertyValue(nameof(Wydanie_Konto_MA2), ref fWydanie_Konto_MA2, value); }
         [Size(255)]
-        public string Wydanie_Konto_WN2 { get { return null; } set { } }
+        public string Wydanie_Konto_WN2 { get => fWydanie_Konto_WN2; set => SetPropertyValue(nameof(Wydanie_Konto_WN2), ref fWydanie_Konto_WN2, value); }
 
         #endregion
 
