@@ -170,6 +170,39 @@ namespace Allemex.Odpady.Faktury
             get { return GetCollection<FVAT_Wewnetrzna_DokumentZrodlowy>("DokumentyZrodlowe"); }
         }
         
+        int fNrKolejny;
+        /// <summary>The series counter the number was made from (VAW-5 has 5).</summary>
+        public int NrKolejny
+        {
+            get { return fNrKolejny; }
+            set { SetPropertyValue<int>("NrKolejny", ref fNrKolejny, value); }
+        }
+
+        /// <summary>The number of the newest invoice (by issue date, then id); null when there is none.</summary>
+        public static string OstatnieWystapienie(Session Sesja)
+        {
+            return Najnowsza(Sesja)?.Numer;
+        }
+
+        /// <summary>The series prefix of the newest invoice's number (what stands before its last digits); null when there is none.</summary>
+        public static string OstatnieWystapienie_Seria(Session Sesja)
+        {
+            string numer = OstatnieWystapienie(Sesja);
+            if (numer == null)
+                return null;
+            string cyfry = dsStringGlobal.OstatniCiagCyfr(numer);
+            return (cyfry.Length == 0 ? numer : numer.Substring(0, numer.LastIndexOf(cyfry))).TrimEnd('-', '/', ' ');
+        }
+
+        static FVAT_Wewnetrzna Najnowsza(Session Sesja)
+        {
+            FVAT_Wewnetrzna najnowsza = null;
+            foreach (FVAT_Wewnetrzna f in new XPCollection<FVAT_Wewnetrzna>(Sesja))
+                if (najnowsza == null || f.DataWystawienia > najnowsza.DataWystawienia || (f.DataWystawienia == najnowsza.DataWystawienia && f.Id > najnowsza.Id))
+                    najnowsza = f;
+            return najnowsza;
+        }
+
         /// <summary>
         /// Resets the totals and sums the stored position values without recalculating from rates.
         /// With no positions all three stay 0. Example: 100.00/23.00/123.00 plus 50.00/4.00/54.00
@@ -183,9 +216,9 @@ namespace Allemex.Odpady.Faktury
 
             foreach (FVAT_Wewnetrzna_Pozycja P in Pozycje)
             {
-                Razem_Netto += P.Netto;
-                Razem_VAT += P.VAT;
-                Razem_Brutto += P.Brutto;
+                Razem_Netto += P.WartoscNetto;
+                Razem_VAT += P.WartoscVAT;
+                Razem_Brutto += P.WartoscBrutto;
             }
         }
 

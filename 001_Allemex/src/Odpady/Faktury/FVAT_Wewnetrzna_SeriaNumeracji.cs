@@ -245,12 +245,12 @@ namespace Allemex.Odpady.Faktury
                 return;
             }
 
-            if (xDokument.SeriaNumeracji != null)
+            if (xDokument.Seria != null)
             {
-                var nowyNumer = $"{xDokument.SeriaNumeracji.Seria}{xDokument.SeriaNumeracji.KolejnyNumer}";
+                var nowyNumer = $"{xDokument.Seria.Seria}{xDokument.Seria.KolejnyNumer}";
 
-                xDokument.NumerZewnetrzny = nowyNumer;
-                xDokument.NrKolejny = xDokument.SeriaNumeracji.KolejnyNumer;
+                xDokument.Numer = nowyNumer;
+                xDokument.NrKolejny = xDokument.Seria.KolejnyNumer;
             }
         }
     }

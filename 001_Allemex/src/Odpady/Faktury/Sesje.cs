@@ -33,5 +33,33 @@ namespace Allemex.Odpady.Faktury
                 public static ImageList SmallIcons { get; } = new ImageList();
             }
         }
+    
+        /// <summary>The office's files: the folder of the report templates, beside the program.</summary>
+        public static class Urzad
+        {
+            public static string KatalogSzablonow
+            {
+                get { return System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Szablony"); }
+            }
+        }
+
+        /// <summary>The settings of the user's project (texts of the printouts and the like), kept in the program's database.</summary>
+        public static class Projekty
+        {
+            /// <summary>The stored value of a project setting; Domyslna when none is stored.</summary>
+            public static string PobierzDaneL(string Klucz, string Domyslna = "")
+            {
+                return System.Convert.ToString(Allemex.Odpady.ImportowanieDanych.CommonMethods.Sql_WczytajUstawienia("Projekt" + Klucz, Domyslna));
+            }
+
+            public static class MenedzerProjektow
+            {
+                /// <summary>The name of the user's project (the setting #PROJEKT), as document numbers put it in.</summary>
+                public static string ProjektUzytkownika
+                {
+                    get { return PobierzDaneL("#PROJEKT"); }
+                }
+            }
+        }
     }
 }
