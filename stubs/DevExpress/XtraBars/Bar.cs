@@ -18,7 +18,7 @@ namespace DevExpress.XtraBars
         public Bar(BarManager manager) : this() { manager?.Bars.Add(this); }
         public Bar(BarManager manager, string name) : this(manager) { BarName = name; Text = name; }
         public BarManager Manager { get => manager; set { if (manager == value) return; manager?.Bars.Remove(this); value?.Bars.Add(this); } }
-        internal void SetManager(BarManager m) => manager = m;
+        internal void SetManager(BarManager m) { manager = m; if (m != null && mainMenuWanted) m.MainMenu = this; }
         public string BarName { get; set; }
         public string Text { get => text; set { text = value; if (Strip != null) Strip.Text = value; } }
         public int DockCol { get; set; }
@@ -33,7 +33,13 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; set; }
         private BarDockControl dockControl;
         public BarDockControl DockControl { get => dockControl ?? Strip?.Parent as BarDockControl; set => dockControl = value; }
-        public bool IsMainMenu => manager != null && manager.MainMenu == this;
+        bool mainMenuWanted;
+        /// <summary>True when this bar is its manager's main menu; set true before the bar has a manager, it becomes the main menu when it gets one.</summary>
+        public bool IsMainMenu
+        {
+            get => manager != null ? manager.MainMenu == this : mainMenuWanted;
+            set { mainMenuWanted = value; if (manager == null) return; if (value) manager.MainMenu = this; else if (manager.MainMenu == this) manager.MainMenu = null; }
+        }
         public bool Visible { get => visible; set { if (visible == value) return; visible = value; manager?.RequestRebuild(); } }
         /// <summary>The WinForms strip that shows this bar now (a menu strip, tool strip or status strip).</summary>
         internal ToolStrip Strip { get; set; }
