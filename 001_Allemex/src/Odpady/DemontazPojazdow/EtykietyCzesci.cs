@@ -133,7 +133,11 @@ namespace Allemex.Odpady.DemontazPojazdow
     {
         static int ostatnieId;
 
-        public EtykietaDrukJob() { Id = ++ostatnieId; }
+        /// <summary>A new job gets the next number and joins the queue.</summary>
+        public EtykietaDrukJob() { Id = ++ostatnieId; Kolejka.Add(this); }
+
+        /// <summary>The label jobs of this workstation waiting to be printed (and those printed, marked Wykonany).</summary>
+        public static List<EtykietaDrukJob> Kolejka { get; } = new List<EtykietaDrukJob>();
 
         public int Id { get; }
         public DateTime DataDodania { get; set; }

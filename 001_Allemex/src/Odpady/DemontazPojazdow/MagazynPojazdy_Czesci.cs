@@ -710,7 +710,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             OWydruk.Model = Model;
             OWydruk.Zaswiadczenie = Zaswiadczenie;
             OWydruk.Zdjecie = foto;
-            OWydruk.Wprowadzil = App.KontoAktywne;
+            OWydruk.Wprowadzil = Allemex.Dodatki.Uzytkownik.Zalogowany?.PelnaNazwa;
             
             if (!Podglad && !Eksportuj)
                 OWydruk.WydrukujBezPodgladu();
@@ -736,7 +736,7 @@ namespace Allemex.Odpady.DemontazPojazdow
                 // folder.
                 OWydruk.ExportToPdf(SciezkaEtykieta + "etykieta.pdf");
                 
-                OWydruk.Wprowadzil = App.KontoAktywne;
+                OWydruk.Wprowadzil = Allemex.Dodatki.Uzytkownik.Zalogowany?.PelnaNazwa;
 
                 if (OZdjecie != null)
                 {
@@ -768,7 +768,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             {
                 DateTime TimeSprawdz = DateTime.Now.AddDays(-3);
 
-                UoW = new UnitOfWork(Data.XPO);
+                UoW = new UnitOfWork(XpoDefault.DataLayer);
                 XPCollection<MagazynPojazdy_Czesci> cczesci24 = new XPCollection<MagazynPojazdy_Czesci>(UoW);
 
                 foreach (MagazynPojazdy_Czesci mpcz in cczesci24.Where(w => w.OstatniaPrzecena >= new DateTime(2024, 1, 1) && w.DataPrzyjecia >= new DateTime(2024, 1, 1) && w.Flaga == 0 && w.WydrukowanoEtykiete == false))
@@ -779,7 +779,7 @@ namespace Allemex.Odpady.DemontazPojazdow
                     {
                         // Reuses the oldest unfinished job for this part, so repeated passes do
                         // not queue duplicate jobs.
-                        EtykietaDrukJob EtyJob = Data.OJobs.Where(x => x.IdObiektuDrukowanego == mpcz.Id && x.Wykonany == false && x.TypObiektuDrukowanego == EtykietaJobType.CzescSamochodowa).OrderBy(x => x.Id).FirstOrDefault();
+                        EtykietaDrukJob EtyJob = EtykietaDrukJob.Kolejka.Where(x => x.IdObiektuDrukowanego == mpcz.Id && x.Wykonany == false && x.TypObiektuDrukowanego == EtykietaJobType.CzescSamochodowa).OrderBy(x => x.Id).FirstOrDefault();
 
                         if (EtyJob == null)
                         {
