@@ -780,6 +780,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaCzesci_SprzedazCzesci_Lista_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.SprzedazCzesci_Lista());
         }
         //--
         private void Przycisk_ZdalnaPomoc_ItemClick(object sender, ItemClickEventArgs e)
@@ -1079,6 +1080,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_Inwentaryzacja_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Inwentaryzacja_Lista());
         }
 
         //--
