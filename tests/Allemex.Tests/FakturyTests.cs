@@ -33,5 +33,19 @@ namespace Allemex.Tests
             Assert.Equal(pasma, raport.Bands.Count);
             Assert.Single(raport.Bands.Cast<Band>().OfType<DetailBand>());
         }
+        [Fact]
+        public void LogoInvoicePrintoutOfADuplicateIsMarkedAndFilledFromTheInvoice()
+        {
+            UiTest.OnSta(() =>
+            {
+                var faktura = new { TytulDokumentu = "", Numer = "FV/9/2026", RazemBrutto = 246m, Pozycje = new[] { new { NazwaTowaru = "Złom aluminium", Ilosc = 1m, JM = "t", CenaNetto = 200m, NazwaStawkiVat = "23%", WartoscNetto = 200m } } };
+                var wydruk = new WydrukFVAT_Logo(faktura, null, false, 0, true, true);
+                Assert.True(wydruk.Ustawienia.TylkoEksport);
+                var teksty = wydruk.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.Contains("DUPLIKAT", teksty);
+                Assert.Contains("FV/9/2026", teksty);
+                Assert.Contains("Złom aluminium", teksty);
+            });
+        }
     }
 }

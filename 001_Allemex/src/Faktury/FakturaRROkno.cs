@@ -248,6 +248,14 @@ namespace Allemex.Faktury
   /// </summary>
   public class FakturaVAT_PozycjaAkcyzy
   {
+    public FakturaVAT_PozycjaAkcyzy() { }
+
+    /// <summary>A line of the invoice's excise summary; the session is the invoice's (the line is not stored).</summary>
+    public FakturaVAT_PozycjaAkcyzy(DevExpress.Xpo.Session session) { }
+
+    /// <summary>The excise category the amount is summed for.</summary>
+    public object Kategoria { get; set; }
+
     private string kodCN;
     /// <summary>
     /// Money values use decimal rather than double, so amounts such as 0.10 are stored exactly and

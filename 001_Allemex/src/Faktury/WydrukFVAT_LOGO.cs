@@ -236,6 +236,44 @@ namespace Allemex.Faktury
             InitializeComponent();
         }
 
+        /// <summary>Settings of the printout with the company logo.</summary>
+        public class Config
+        {
+            /// <summary>Only build the document for an export, show and print nothing.</summary>
+            public bool TylkoEksport { get; set; }
+            /// <summary>The layout variant the invoice series chose (0 the plain invoice).</summary>
+            public int TypDokumentu { get; set; }
+        }
+
+        public Config Ustawienia { get; private set; }
+
+        /// <summary>
+        /// The invoice printout with the company logo, filled from the invoice; a duplicate is
+        /// marked so. Shown, printed or only built for an export as the settings say.
+        /// </summary>
+        public WydrukFVAT_Logo(object faktura, Config config, bool podglad, int TypWydruku, bool TylkoEksport, bool Duplikat) : this()
+        {
+            Ustawienia = config ?? new Config();
+            Ustawienia.TylkoEksport = TylkoEksport;
+            Ustawienia.TypDokumentu = TypWydruku;
+            string tytul = Allemex.Wydruki.Faktura_Dane.Tekst(faktura, "TytulDokumentu");
+            TytulDokumentu.Text = tytul.Length > 0 ? tytul : "Faktura VAT";
+            Oznaczenie.Text = Duplikat ? "DUPLIKAT" : "ORYGINAŁ";
+            Allemex.Wydruki.Faktura_Dane.Wpisz(Numer, faktura, "Numer");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(FormaPlatnosci, faktura, "FormaPlatnosci");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(DaneBanku, faktura, "DaneBanku");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(Wystawil, faktura, "Wystawil");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(Odebral, faktura, "Odebral");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(RazemNetto, faktura, "RazemNetto");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(KwotaDoZaplaty, faktura, "RazemBrutto");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(KwotaZaplacona, faktura, "KwotaRozliczona");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(KwotaPozostala, faktura, "KwotaPozostala");
+            Allemex.Wydruki.Faktura_Dane.Wpisz(Slownie, faktura, "KwotaSlownie_PLN");
+            DaneOdbiorcy.Text = Allemex.Wydruki.Faktura_Dane.DaneKontrahenta(Allemex.Wydruki.Faktura_Dane.Pole(faktura, "Nabywca"));
+            Allemex.Wydruki.Faktura_Dane.Pozycje(TabelaPozycje, faktura, "Lp", "NazwaTowaru", "PKWIU", "Ilosc", "JM", "CenaNetto", "NazwaStawkiVat", "WartoscNetto");
+            Allemex.Wydruki.Faktura_Dane.Pokaz(this, podglad, Ustawienia.TylkoEksport);
+        }
+
         /// <summary>
         /// Czyszczenie zasobów po wyrenderowaniu.
         /// </summary>
