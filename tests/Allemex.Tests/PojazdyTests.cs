@@ -17,6 +17,49 @@ namespace Allemex.Tests
     public class PojazdyTests : KeepsXpoDefaults
     {
         [Fact]
+        public void AuctionTemplateCopyTakesItsSectionsWithTheirPicturesUnderANewName()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            var png = new System.IO.MemoryStream();
+            new System.Drawing.Bitmap(4, 4).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                var piktogram = new Allemex.Allegro.Edytor.Edytor_Piktogram(uow) { Nazwa = "Logo", Obraz = png.ToArray() };
+                var szablon = new Allemex.Allegro.Edytor.SzablonAukcji(uow) { Nazwa = "Czesci", Szerokosc = 800 };
+                szablon.Sekcje.Add(new Allemex.Allegro.Edytor.SzablonAukcji_Sekcja(uow) { Kolejnosc = 1, RodzajSekcji = Allemex.Allegro.Edytor.Edytor_RodzajSekcji.Obraz_1, Obraz_1 = piktogram });
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                int grupy = -1;
+                EventHandler zatwierdz = (s, e) =>
+                {
+                    var w = Application.OpenForms.Cast<Form>().OfType<Allemex.Allegro.Edytor.SzablonAukcji_Okno>().FirstOrDefault();
+                    if (w == null || !w.Visible) return;
+                    grupy = w.Sekcje.Count;
+                    Field<DevExpress.XtraEditors.SimpleButton>(w, "Przycisk_OK").PerformClick();
+                };
+                Application.Idle += zatwierdz;
+                using (var lista = new Allemex.Allegro.Edytor.SzablonAukcji_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Kopia").PerformClick();
+                }
+                Application.Idle -= zatwierdz;
+                Assert.Equal(1, grupy);
+            });
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            var kopia = sesja.FindObject<Allemex.Allegro.Edytor.SzablonAukcji>(new DevExpress.Data.Filtering.BinaryOperator("Nazwa", "Kopia_Czesci"));
+            Assert.Equal(800, kopia.Szerokosc);
+            Assert.Equal("Logo", kopia.Sekcje.Single().Obraz_1.Nazwa);
+            Assert.Equal(2, new DevExpress.Xpo.XPCollection<Allemex.Allegro.Edytor.SzablonAukcji_Sekcja>(sesja).Count);
+        }
+
+        [Fact]
         public void AuctionDurationsAreSeededOnceInTheSharedSessionAndChosenByTheirNumber()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");

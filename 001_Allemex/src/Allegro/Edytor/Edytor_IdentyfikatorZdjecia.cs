@@ -6,6 +6,11 @@ namespace Allemex.Allegro.Edytor
     public enum Edytor_IdentyfikatorZdjecia
     {
         /// <summary>
+        /// Zdjęcie główne części (pierwsze w kolejności).
+        /// </summary>
+        Normalne = 0,
+
+        /// <summary>
         /// Identyfikator zdjęcia umieszczonego w opisie oferty.
         /// </summary>
         [System.ComponentModel.Description("PHOTO_FID_16")]

@@ -34,6 +34,22 @@ namespace Allemex.Allegro.Edytor
         /// Sekcja z dwuelementami.
         /// Tekst i Tekst.
         /// </summary>
-        Tekst_Tekst = 5
+        Tekst_Tekst = 5,
+        /// <summary>
+        /// Sekcje edytora szablonu: jeden obraz, dwa obrazy obok siebie, obraz z tekstem,
+        /// dwa obrazy z tekstami.
+        /// </summary>
+        Obraz_1 = 6,
+        Obraz_2 = 7,
+        Obraz_1_Tekst_1 = 8,
+        Obraz_1_Tekst_1_Obraz_2_Tekst_2 = 9,
+        /// <summary>
+        /// Pola tresci aukcji: tekst ze schematu z kodami cech, tabela cech, zdjecie czesci
+        /// wskazane identyfikatorem, zdjecie.
+        /// </summary>
+        Kod = 10,
+        TabelaCech = 11,
+        IdentyfikatorZdjecia = 12,
+        Zdjecie = 13
     }
 }

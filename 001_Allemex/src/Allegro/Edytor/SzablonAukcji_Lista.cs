@@ -190,8 +190,8 @@ namespace Allemex.Allegro.Edytor
                     // Photos are looked up by key in the new session because XPO does not let a
                     // persistent object reference an object from another session. A missing photo
                     // stays null.
-                    nowaSekcja.Obraz_1 = element.Obraz_1 != null ? sesja.GetObjectByKey<Edytor_IdentyfikatorZdjecia>(element.Session.GetKeyValue(element.Obraz_1)) : null;
-                    nowaSekcja.Obraz_2 = element.Obraz_2 != null ? sesja.GetObjectByKey<Edytor_IdentyfikatorZdjecia>(element.Session.GetKeyValue(element.Obraz_2)) : null;
+                    nowaSekcja.Obraz_1 = element.Obraz_1 != null ? sesja.GetObjectByKey<Edytor_Piktogram>(element.Session.GetKeyValue(element.Obraz_1)) : null;
+                    nowaSekcja.Obraz_2 = element.Obraz_2 != null ? sesja.GetObjectByKey<Edytor_Piktogram>(element.Session.GetKeyValue(element.Obraz_2)) : null;
                     nowaSekcja.Tekst_1 = element.Tekst_1;
                     nowaSekcja.Tekst_2 = element.Tekst_2;
                     kopie.Add(nowaSekcja);

@@ -19,7 +19,7 @@ namespace Allemex.Allegro.Edytor
         public SzablonAukcji xModel { get; set; }
         public UnitOfWork Sesja { get; set; }
 
-        private List<Edytor_IdentyfikatorZdjecia> Zdjecia;
+        private List<Edytor_Piktogram> Zdjecia;
 
         public List<dsLayoutControlGroup> Sekcje;
 
@@ -61,7 +61,7 @@ namespace Allemex.Allegro.Edytor
         /// </summary>
         private void Lista_DragOver(object sender, DragEventArgs e)
         {
-            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
             if (zdjecie != null)
             {
                 e.Effect = DragDropEffects.Copy;
@@ -101,7 +101,7 @@ namespace Allemex.Allegro.Edytor
             if ((e.Button & MouseButtons.Left) == MouseButtons.Left &&
                 _dragStartHitInfo != null && _dragStartHitInfo.InRow && _dragStartHitInfo.RowHandle >= 0)
             {
-                Edytor_IdentyfikatorZdjecia zdjecie = (Edytor_IdentyfikatorZdjecia)WidokListy.GetRow(_dragStartHitInfo.RowHandle);
+                Edytor_Piktogram zdjecie = (Edytor_Piktogram)WidokListy.GetRow(_dragStartHitInfo.RowHandle);
                 if (zdjecie != null)
                 {
                     WidokListy.FocusedRowHandle = _dragStartHitInfo.RowHandle;
@@ -125,7 +125,7 @@ namespace Allemex.Allegro.Edytor
             if (e.Column.FieldName == "Zdjecie")
             {
                 int indeks = WidokListy.GetRowHandle(e.ListSourceRowIndex);
-                Edytor_IdentyfikatorZdjecia zdjecie = (Edytor_IdentyfikatorZdjecia)WidokListy.GetRow(indeks);
+                Edytor_Piktogram zdjecie = (Edytor_Piktogram)WidokListy.GetRow(indeks);
                 e.Value = zdjecie.Obraz;
             }
         }
@@ -149,13 +149,13 @@ namespace Allemex.Allegro.Edytor
         private void SzablonAukcji_Okno_Load(object sender, System.EventArgs e)
         {
             // Odczytanie danych piktogramów
-            XPCollection piktogramy = new XPCollection(Sesja, typeof(Edytor_IdentyfikatorZdjecia));
+            XPCollection piktogramy = new XPCollection(Sesja, typeof(Edytor_Piktogram));
             // Photos are read through Sesja, the same session that holds the template. A photo
             // dropped on a section can then be assigned to it.
             piktogramy.Sorting.Add(new SortProperty("Nazwa", DevExpress.Xpo.DB.SortingDirection.Ascending));
 
-            Zdjecia = new List<Edytor_IdentyfikatorZdjecia>();
-            foreach (Edytor_IdentyfikatorZdjecia piktogram in piktogramy)
+            Zdjecia = new List<Edytor_Piktogram>();
+            foreach (Edytor_Piktogram piktogram in piktogramy)
             {
                 Zdjecia.Add(piktogram);
             }

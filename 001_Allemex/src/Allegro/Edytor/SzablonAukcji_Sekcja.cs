@@ -74,17 +74,17 @@ namespace Allemex.Allegro.Edytor
         /// <summary>
         /// Reference to a stored photo. Null leaves the slot empty.
         /// </summary>
-        private Edytor_IdentyfikatorZdjecia fObraz_1;
+        private Edytor_Piktogram fObraz_1;
         [DisplayName(@"Obraz_1")]
-        public Edytor_IdentyfikatorZdjecia Obraz_1
+        public Edytor_Piktogram Obraz_1
         {
             get { return fObraz_1; }
             set { SetPropertyValue(@"Obraz_1", ref fObraz_1, value); }
         }
 
-        private Edytor_IdentyfikatorZdjecia fObraz_2;
+        private Edytor_Piktogram fObraz_2;
         [DisplayName(@"Obraz_2")]
-        public Edytor_IdentyfikatorZdjecia Obraz_2
+        public Edytor_Piktogram Obraz_2
         {
             get { return fObraz_2; }
             set { SetPropertyValue(@"Obraz_2", ref fObraz_2, value); }
@@ -106,6 +106,27 @@ namespace Allemex.Allegro.Edytor
         {
             get { return GetDelayedPropertyValue<string>(@"Tekst_2"); }
             set { SetDelayedPropertyValue<string>(@"Tekst_2", value); }
+        }
+
+        /// <summary>
+        /// Code of the part feature whose value a Kod section writes into its text (Aukcja.GenerujTresc).
+        /// </summary>
+        private string fKodCechy;
+        [Size(255)]
+        public string KodCechy
+        {
+            get { return fKodCechy; }
+            set { SetPropertyValue(@"KodCechy", ref fKodCechy, value); }
+        }
+
+        /// <summary>
+        /// Which of the part's photos an IdentyfikatorZdjecia section shows.
+        /// </summary>
+        private Edytor_IdentyfikatorZdjecia fIdentyfikator;
+        public Edytor_IdentyfikatorZdjecia Identyfikator
+        {
+            get { return fIdentyfikator; }
+            set { SetPropertyValue(@"Identyfikator", ref fIdentyfikator, value); }
         }
 
         public SzablonAukcji_Sekcja(Session session) : base(session) { }
@@ -186,7 +207,7 @@ namespace Allemex.Allegro.Edytor
                         // with the copy effect.
                         Obraz_1.DragOver += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 e.Effect = DragDropEffects.Copy;
@@ -199,7 +220,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_1.DragDrop += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 // The handler is attached only to PictureEdit controls, so the
@@ -298,7 +319,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_1.DragOver += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 e.Effect = DragDropEffects.Copy;
@@ -311,7 +332,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_1.DragDrop += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 PictureEdit Czytuj_Obraz_1 = (PictureEdit)s;
@@ -356,7 +377,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_2.DragOver += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 e.Effect = DragDropEffects.Copy;
@@ -369,7 +390,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_2.DragDrop += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 PictureEdit Czytuj_Obraz_2 = (PictureEdit)s;
@@ -458,7 +479,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_1.DragOver += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 e.Effect = DragDropEffects.Copy;
@@ -471,7 +492,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_1.DragDrop += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 PictureEdit Czytuj_Obraz_1 = (PictureEdit)s;
@@ -590,7 +611,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_1.DragOver += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 e.Effect = DragDropEffects.Copy;
@@ -603,7 +624,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_1.DragDrop += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 PictureEdit Czytuj_Obraz_1 = (PictureEdit)s;
@@ -670,7 +691,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_2.DragOver += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 e.Effect = DragDropEffects.Copy;
@@ -683,7 +704,7 @@ namespace Allemex.Allegro.Edytor
 
                         Obraz_2.DragDrop += delegate (object s, System.Windows.Forms.DragEventArgs e)
                         {
-                            Edytor_IdentyfikatorZdjecia zdjecie = e.Data.GetData(typeof(Edytor_IdentyfikatorZdjecia)) as Edytor_IdentyfikatorZdjecia;
+                            Edytor_Piktogram zdjecie = e.Data.GetData(typeof(Edytor_Piktogram)) as Edytor_Piktogram;
                             if (zdjecie != null)
                             {
                                 PictureEdit Czytuj_Obraz_2 = (PictureEdit)s;
