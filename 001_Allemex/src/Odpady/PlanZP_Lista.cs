@@ -4,18 +4,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Allemex.Dodatki;
 using DevExpress.XtraGrid;
-using static Allemex.Dodatki.Dodatki;
-using static Allemex.Odpady.OperacjeMagazynowe;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Allemex.Dodatki.Interfejs;
-using static StarEOD.Funkcje.Funkcje;
-using static StarEOD.Kadry.PlikiAD;
-using static Allemex.Dodatki.Raporty;
 using DevExpress.Xpo;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors.Repository;
-using static Allemex.Dodatki.API;
-using static Allemex.Zgloszenia.Klient.KlientApi;
 
 namespace Allemex.Odpady
 {
