@@ -65,7 +65,7 @@ namespace Allemex.Odpady
         public int Id
         {
             get { return fId; }
-            set { }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         /// <summary>
@@ -96,13 +96,13 @@ namespace Allemex.Odpady
         public xFPOM Dokument
         {
             get { return fDokument; }
-            set { }
+            set { SetPropertyValue(nameof(Dokument), ref fDokument, value); }
         }
         [Persistent("kontrahent_id")]
         public xKontrahent Kontrahent
         {
             get { return fKontrahent; }
-            set { }
+            set { SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
         }
         /// <summary>
         /// Referenced objects marked XmlIgnore are left out of XML output; only their database
@@ -113,13 +113,13 @@ namespace Allemex.Odpady
         public xKEO KEO
         {
             get { return fKEO; }
-            set { }
+            set { SetPropertyValue(nameof(KEO), ref fKEO, value); }
         }
         [Persistent("id_magazynu"), XmlIgnore]
         public Magazyn Magazyn
         {
             get { return fMagazyn; }
-            set { }
+            set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
         }
         /// <summary>
         /// Size values set the column lengths, so longer text does not fit the column.
@@ -128,7 +128,7 @@ namespace Allemex.Odpady
         public string BDO_KEO_Pozycja
         {
             get { return fBDO_KEO_Pozycja; }
-            set { }
+            set { SetPropertyValue(nameof(BDO_KEO_Pozycja), ref fBDO_KEO_Pozycja, value); }
         }
 
         [NonPersistent]
@@ -143,8 +143,7 @@ namespace Allemex.Odpady
         public string JednostkaMagazynowa
         {
             get { return fJednostkaMagazynowa; }
-            set { 
-            }
+            set { SetPropertyValue(nameof(JednostkaMagazynowa), ref fJednostkaMagazynowa, value); }
         }
         /// <summary>
         /// Properties with an explicit Persistent name keep that column name when the property is
@@ -154,67 +153,67 @@ namespace Allemex.Odpady
         public DateTime DataWystawienia
         {
             get { return fDataWystawienia; }
-            set {}
+            set { SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value); }
         }
         public int RodzajBaterii
         {
             get { return fRodzajBaterii; }
-            set {}
+            set { SetPropertyValue(nameof(RodzajBaterii), ref fRodzajBaterii, value); }
         }
 
         [Persistent("nazwa_towaru"), Size(255)]
         public string NazwaTowaru
         {
             get { return fNazwaTowaru; }
-            set {}
+            set { SetPropertyValue(nameof(NazwaTowaru), ref fNazwaTowaru, value); }
         }
         [Size(255)]
         public string KodTowaru
         {
             get { return fKodTowaru; }
-            set {}
+            set { SetPropertyValue(nameof(KodTowaru), ref fKodTowaru, value); }
         }
         [Persistent("produkt_odpadowy"), Size(1024)]
         public string ProduktOdpadowy
         {
             get { return fProduktOdpadowy; }
-            set {}
+            set { SetPropertyValue(nameof(ProduktOdpadowy), ref fProduktOdpadowy, value); }
         }
         [Size(255)]
         public string ZrodloPochodzenia
         {
             get { return fZrodloPochodzenia; }
-            set {}
+            set { SetPropertyValue(nameof(ZrodloPochodzenia), ref fZrodloPochodzenia, value); }
         }
         [Persistent("kod_odpadu"), Size(50)]
         public string KodOdpadu
         {
             get { return fKodOdpadu; }
-            set {}
+            set { SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value); }
         }
         [Persistent("rodzaj_odpadu"), Size(512)]
         public string RodzajOdpadu
         {
             get { return fRodzajOdpadu; }
-            set {}
+            set { SetPropertyValue(nameof(RodzajOdpadu), ref fRodzajOdpadu, value); }
         }
         public decimal MasaBrutto
         {
             get { return fMasaBrutto; }
             set
-            {}
+            { SetPropertyValue(nameof(MasaBrutto), ref fMasaBrutto, value); }
         }
         public decimal Zanieczyszczenia
         {
             get { return fZanieczyszczenia; }
             set
-            {}
+            { SetPropertyValue(nameof(Zanieczyszczenia), ref fZanieczyszczenia, value); }
         }
         public RodzajZanieczyszczen Zanieczyszczenia_Typ
         {
             get { return fZanieczyszczenia_Typ; }
             set
-            {}
+            { SetPropertyValue(nameof(Zanieczyszczenia_Typ), ref fZanieczyszczenia_Typ, value); }
         }
         /// <summary>
         /// The column name is fixed as masa_odpadow. MasaOdpadow_Mg below has no explicit name, so
@@ -225,27 +224,27 @@ namespace Allemex.Odpady
         {
             get { return fMasaOdpadow; }
             set
-            {}
+            { SetPropertyValue(nameof(MasaOdpadow), ref fMasaOdpadow, value); }
         }
         public decimal MasaOdpadow_Mg
         {
             get { return fMasaOdpadow_Mg; }
             set
-            { }
+            { SetPropertyValue(nameof(MasaOdpadow_Mg), ref fMasaOdpadow_Mg, value); }
         }
         [Persistent("cena_netto")]
         public decimal CenaNetto
         {
             get { return fCenaNetto; }
             set
-            { }
+            { SetPropertyValue(nameof(CenaNetto), ref fCenaNetto, value); }
         }
         [Persistent("wartosc_netto")]
         public decimal WartoscNetto
         {
             get { return fWartoscNetto; }
             set
-            { }
+            { SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); }
         }
 
         /// <summary>
@@ -257,28 +256,27 @@ namespace Allemex.Odpady
         {
             get { return fOddzial; }
             set
-            {   }
+            { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
         }
 
         public bool BezMagazynu
         {
             get { return fBezMagazynu; }
-            set {}
+            set { SetPropertyValue(nameof(BezMagazynu), ref fBezMagazynu, value); }
         }
         [Size(20)]
         public string Jednostka
         {
             get { return fJednostka;}
             set
-            {              
-            }
+            { SetPropertyValue(nameof(Jednostka), ref fJednostka, value); }
         }
 
         public decimal JednostkaMagazynowa_Przelicznik
         {
             get { return fJednostkaMagazynowa_Przelicznik; }
             set
-            {}
+            { SetPropertyValue(nameof(JednostkaMagazynowa_Przelicznik), ref fJednostkaMagazynowa_Przelicznik, value); }
         }
 
         /// <summary>

@@ -55,6 +55,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Id), ref fId, value);
             }
         }
         
@@ -71,6 +72,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Dokument), ref fDokument, value);
             }
         }
         
@@ -83,6 +85,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Urzadzenie), ref fUrzadzenie, value);
             }
         }
         
@@ -99,6 +102,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(CzasPracy), ref fCzasPracy, value);
             }
         }
         
@@ -111,6 +115,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(CzasPrzestoju), ref fCzasPrzestoju, value);
             }
         }
         
@@ -123,6 +128,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(StawkaGodzinowa), ref fStawkaGodzinowa, value);
             }
         }
         
@@ -135,6 +141,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(KosztPracy), ref fKosztPracy, value);
             }
         }
         

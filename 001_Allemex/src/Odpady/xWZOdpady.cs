@@ -187,18 +187,18 @@ namespace Allemex.Odpady
         {
             get
             {
-                return 0;
+                return fId;
             }
-            set { }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
         [DisplayName("Transportuje odbiorca")]
         public bool TransportujeOdbierajacy
         {
             get
             {
-                return true;
+                return fTransportujeOdbierajacy;
             }
-            set { }
+            set { SetPropertyValue(nameof(TransportujeOdbierajacy), ref fTransportujeOdbierajacy, value); }
         }
         /// <summary>
         /// Size limits set the column width when XPO creates the schema. Longer values can fail or
@@ -209,36 +209,36 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fUUID;
             }
-            set { }
+            set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
         [Size(50)]
         public string UUID_Oddzialu
         {
             get
             {
-                return null;
+                return fUUID_Oddzialu;
             }
-            set { }
+            set { SetPropertyValue(nameof(UUID_Oddzialu), ref fUUID_Oddzialu, value); }
         }
         [Size(255)]
         public string UUID_Polecenia
         {
             get
             {
-                return null;
+                return fUUID_Polecenia;
             }
-            set { }
+            set { SetPropertyValue(nameof(UUID_Polecenia), ref fUUID_Polecenia, value); }
         }
         [DisplayName("Archiwalny")]
         public bool Archiwalny
         {
             get
             {
-                return true;
+                return fArchiwalny;
             }
-            set { }
+            set { SetPropertyValue(nameof(Archiwalny), ref fArchiwalny, value); }
         }
         /// <summary>
         /// Aggregated means the line items belong to this document: deleting the document deletes
@@ -276,104 +276,104 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fSeria;
             }
-            set { }
+            set { SetPropertyValue(nameof(Seria), ref fSeria, value); }
         }
         [Persistent("id_magazynu")]
         public Magazyn Magazyn
         {
             get
             {
-                return null;
+                return fMagazyn;
             }
-            set { }
+            set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
         }
         [Persistent("kontrahent_id")]
         public xKontrahent Kontrahent
         {
             get
             {
-                return null;
+                return fKontrahent;
             }
-            set { }
+            set { SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
         }
         [DisplayName("Kontrahent_Adres")]
         public xKontrahent_MiejsceDzialalnosci Kontrahent_Adres
         {
             get
             {
-                return null;
+                return fKontrahent_Adres;
             }
-            set { }
+            set { SetPropertyValue(nameof(Kontrahent_Adres), ref fKontrahent_Adres, value); }
 
         }
         public xKontrahent Transportujacy
         {
             get
             {
-                return null;
+                return fTransportujacy;
             }
-            set { }
+            set { SetPropertyValue(nameof(Transportujacy), ref fTransportujacy, value); }
         }
         public xKontrahent Odbiorca
         {
             get
             {
-                return null;
+                return fOdbiorca;
             }
-            set { }
+            set { SetPropertyValue(nameof(Odbiorca), ref fOdbiorca, value); }
         }
         public xPieczatka Firma
         {
             get
             {
-                return null;
+                return fFirma;
             }
-            set { }
+            set { SetPropertyValue(nameof(Firma), ref fFirma, value); }
         }
         [Size(2048)]
         public string WartoscSlownie
         {
             get
             {
-                return null;
+                return fWartoscSlownie;
             }
-            set { }
+            set { SetPropertyValue(nameof(WartoscSlownie), ref fWartoscSlownie, value); }
         }
         public DefinicjaOddzialu Oddzial
         {
             get
             {
-                return null;
+                return fOddzial;
             }
-            set { }
+            set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
         }
         [DisplayName("Numer zamówienia"), Size(255)]
         public string NumerZamowienia
         {
             get
             {
-                return null;
+                return fNumerZamowienia;
             }
-            set { }
+            set { SetPropertyValue(nameof(NumerZamowienia), ref fNumerZamowienia, value); }
         }
         public Zamowienie Zamowienie
         {
             get
             {
-                return null;
+                return fZamowienie;
             }
-            set { }
+            set { SetPropertyValue(nameof(Zamowienie), ref fZamowienie, value); }
         }
         [Size(255), Persistent("numer")]
         public string Numer
         {
             get
             {
-                return null;
+                return fNumer;
             }
-            set { }
+            set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace Allemex.Odpady
             {
                 return fDataWystawienia;
             }
-            set { }
+            set { SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value); }
         }
 
         public DateTime DataUtworzenia
@@ -396,7 +396,7 @@ namespace Allemex.Odpady
             {
                 return fDataUtworzenia;
             }
-            set { }
+            set { SetPropertyValue(nameof(DataUtworzenia), ref fDataUtworzenia, value); }
         }
         [DisplayName("Data wysłania")]
         public DateTime DataWyslania
@@ -405,42 +405,42 @@ namespace Allemex.Odpady
             {
                 return fDataWyslania;
             }
-            set { }
+            set { SetPropertyValue(nameof(DataWyslania), ref fDataWyslania, value); }
         }
         public bool Wytworzone_Instalacja
         {
             get
             {
-                return true;
+                return fWytworzone_Instalacja;
             }
-            set { }
+            set { SetPropertyValue(nameof(Wytworzone_Instalacja), ref fWytworzone_Instalacja, value); }
         }
         [Size(255)]
         public string Komentarz
         {
             get
             {
-                return null;
+                return fKomentarz;
             }
-            set { }
+            set { SetPropertyValue(nameof(Komentarz), ref fKomentarz, value); }
         }
         [Size(255)]
         public string Wystawil
         {
             get
             {
-                return null;
+                return fWystawil;
             }
-            set { }
+            set { SetPropertyValue(nameof(Wystawil), ref fWystawil, value); }
         }
         [DisplayName("Zmodyfikował"), Size(255)]
         public string Zmodyfikowal
         {
             get
             {
-                return null;
+                return fZmodyfikowal;
             }
-            set { }
+            set { SetPropertyValue(nameof(Zmodyfikowal), ref fZmodyfikowal, value); }
         }
         [DisplayName("Data modyfikacji")]
         public DateTime DataModyfikacji
@@ -449,7 +449,7 @@ namespace Allemex.Odpady
             {
                 return fDataModyfikacji;
             }
-            set { }
+            set { SetPropertyValue(nameof(DataModyfikacji), ref fDataModyfikacji, value); }
         }
         /// <summary>
         /// Quantities come in kg/Mg pairs for the same mass. For example, 2500 kg corresponds to
@@ -464,7 +464,7 @@ namespace Allemex.Odpady
             {
                 return fIloscTowaru;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscTowaru), ref fIloscTowaru, value); }
         }
         public decimal IloscZwrocona
         {
@@ -472,7 +472,7 @@ namespace Allemex.Odpady
             {
                 return fIloscZwrocona;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscZwrocona), ref fIloscZwrocona, value); }
         }
         public decimal IloscZwrocona_Mg
         {
@@ -480,7 +480,7 @@ namespace Allemex.Odpady
             {
                 return fIloscZwrocona_Mg;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscZwrocona_Mg), ref fIloscZwrocona_Mg, value); }
         }
         public decimal RozniceWagowe
         {
@@ -488,7 +488,7 @@ namespace Allemex.Odpady
             {
                 return fRozniceWagowe;
             }
-            set { }
+            set { SetPropertyValue(nameof(RozniceWagowe), ref fRozniceWagowe, value); }
         }
         public decimal RozniceWagowe_Mg
         {
@@ -496,7 +496,7 @@ namespace Allemex.Odpady
             {
                 return fRozniceWagowe_Mg;
             }
-            set { }
+            set { SetPropertyValue(nameof(RozniceWagowe_Mg), ref fRozniceWagowe_Mg, value); }
         }
         public decimal IloscWyslana
         {
@@ -504,7 +504,7 @@ namespace Allemex.Odpady
             {
                 return fIloscWyslana;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscWyslana), ref fIloscWyslana, value); }
         }
         public decimal IloscWyslana_Mg
         {
@@ -512,7 +512,7 @@ namespace Allemex.Odpady
             {
                 return fIloscWyslana_Mg;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscWyslana_Mg), ref fIloscWyslana_Mg, value); }
         }
         [DisplayName("Ilość [Mg]")]
         public decimal IloscTowaru_Mg
@@ -521,7 +521,7 @@ namespace Allemex.Odpady
             {
                 return fIloscTowaru_Mg;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscTowaru_Mg), ref fIloscTowaru_Mg, value); }
         }
         [DisplayName("Ilość przyjęta [kg]")]
         public decimal IloscPrzyjeta
@@ -530,7 +530,7 @@ namespace Allemex.Odpady
             {
                 return fIloscPrzyjeta;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscPrzyjeta), ref fIloscPrzyjeta, value); }
         }
         [DisplayName("Ilość przyjęta [Mg]")]
         public decimal IloscPrzyjeta_Mg
@@ -539,7 +539,7 @@ namespace Allemex.Odpady
             {
                 return fIloscPrzyjeta_Mg;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscPrzyjeta_Mg), ref fIloscPrzyjeta_Mg, value); }
         }
         /// <summary>
         /// The percentage columns express a share of the goods quantity. For example, 900 kg
@@ -552,7 +552,7 @@ namespace Allemex.Odpady
             {
                 return fIloscPrzyjeta_Procent;
             }
-            set { }
+            set { SetPropertyValue(nameof(IloscPrzyjeta_Procent), ref fIloscPrzyjeta_Procent, value); }
         }
         [DisplayName("Zanieczyszczenia [kg]")]
         public decimal Zanieczyszczenia
@@ -561,7 +561,7 @@ namespace Allemex.Odpady
             {
                 return fZanieczyszczenia;
             }
-            set { }
+            set { SetPropertyValue(nameof(Zanieczyszczenia), ref fZanieczyszczenia, value); }
         }
         [DisplayName("Zanieczyszczenia [Mg]")]
         public decimal Zanieczyszczenia_Mg
@@ -570,7 +570,7 @@ namespace Allemex.Odpady
             {
                 return fZanieczyszczenia_Mg;
             }
-            set { }
+            set { SetPropertyValue(nameof(Zanieczyszczenia_Mg), ref fZanieczyszczenia_Mg, value); }
         }
         [DisplayName("Zanieczyszczenia [%]")]
         public decimal Zanieczyszczenia_Procent
@@ -579,7 +579,7 @@ namespace Allemex.Odpady
             {
                 return fZanieczyszczenia_Procent;
             }
-            set { }
+            set { SetPropertyValue(nameof(Zanieczyszczenia_Procent), ref fZanieczyszczenia_Procent, value); }
         }
         /// <summary>
         /// Net, VAT and gross amounts are kept as separate columns. Gross is expected to equal net
@@ -592,7 +592,7 @@ namespace Allemex.Odpady
             {
                 return fWartoscNetto;
             }
-            set { }
+            set { SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); }
         }
         [DisplayName("Wartość brutto")]
         public decimal WartoscBrutto
@@ -601,7 +601,7 @@ namespace Allemex.Odpady
             {
                 return fWartoscBrutto;
             }
-            set { }
+            set { SetPropertyValue(nameof(WartoscBrutto), ref fWartoscBrutto, value); }
         }
         [DisplayName("Wartość VAT")]
         public decimal WartoscVAT
@@ -610,7 +610,7 @@ namespace Allemex.Odpady
             {
                 return fWartoscVAT;
             }
-            set { }
+            set { SetPropertyValue(nameof(WartoscVAT), ref fWartoscVAT, value); }
         }
         [Persistent("koszt_magazynowy")]
         public decimal KosztMagazynowy
@@ -619,16 +619,16 @@ namespace Allemex.Odpady
             {
                 return fKosztMagazynowy;
             }
-            set { }
+            set { SetPropertyValue(nameof(KosztMagazynowy), ref fKosztMagazynowy, value); }
         }
         [Persistent("numer_fvat"), Size(255)]
         public string NumerFVAT
         {
             get
             {
-                return null;
+                return fNumerFVAT;
             }
-            set { }
+            set { SetPropertyValue(nameof(NumerFVAT), ref fNumerFVAT, value); }
         }
         [DisplayName("Data faktury")]
         public DateTime DataFaktury
@@ -637,60 +637,60 @@ namespace Allemex.Odpady
             {
                 return fDataFaktury;
             }
-            set { }
+            set { SetPropertyValue(nameof(DataFaktury), ref fDataFaktury, value); }
         }
         public bool PomocnikKierowcy
         {
             get
             {
-                return true;
+                return fPomocnikKierowcy;
             }
-            set { }
+            set { SetPropertyValue(nameof(PomocnikKierowcy), ref fPomocnikKierowcy, value); }
         }
         [Size(255)]
         public string NazwaKierowcy
         {
             get
             {
-                return null;
+                return fNazwaKierowcy;
             }
-            set { }
+            set { SetPropertyValue(nameof(NazwaKierowcy), ref fNazwaKierowcy, value); }
         }
         [Size(255)]
         public string PeselKierowcy
         {
             get
             {
-                return null;
+                return fPeselKierowcy;
             }
-            set { }
+            set { SetPropertyValue(nameof(PeselKierowcy), ref fPeselKierowcy, value); }
         }
         [Size(255)]
         public string DowodKierowcy
         {
             get
             {
-                return null;
+                return fDowodKierowcy;
             }
-            set { }
+            set { SetPropertyValue(nameof(DowodKierowcy), ref fDowodKierowcy, value); }
         }
         [Size(255)]
         public string Pojazd
         {
             get
             {
-                return null;
+                return fPojazd;
             }
-            set { }
+            set { SetPropertyValue(nameof(Pojazd), ref fPojazd, value); }
         }
         [Size(255)]
         public string NumerRejestracyjnyPojazdu
         {
             get
             {
-                return null;
+                return fNumerRejestracyjnyPojazdu;
             }
-            set { }
+            set { SetPropertyValue(nameof(NumerRejestracyjnyPojazdu), ref fNumerRejestracyjnyPojazdu, value); }
         }
         /// <summary>
         /// Size(-1) asks XPO for an unlimited-length text column, so notes are not capped at 255
@@ -701,42 +701,42 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fNotatkaCentrali;
             }
-            set { }
+            set { SetPropertyValue(nameof(NotatkaCentrali), ref fNotatkaCentrali, value); }
         }
         [DisplayName("Transport do centrali")]
         public bool TransportDoCentrali
         {
             get
             {
-                return true;
+                return fTransportDoCentrali;
             }
-            set { }
+            set { SetPropertyValue(nameof(TransportDoCentrali), ref fTransportDoCentrali, value); }
         }
         public bool SprzedazOpalu
         {
             get
             {
-                return true;
+                return fSprzedazOpalu;
             }
-            set { }
+            set { SetPropertyValue(nameof(SprzedazOpalu), ref fSprzedazOpalu, value); }
         }
         public bool SprzedazOpalu_Zwolniona
         {
             get
             {
-                return true;
+                return fSprzedazOpalu_Zwolniona;
             }
-            set { }
+            set { SetPropertyValue(nameof(SprzedazOpalu_Zwolniona), ref fSprzedazOpalu_Zwolniona, value); }
         }
         public bool FlagaCentrali
         {
             get
             {
-                return true;
+                return fFlagaCentrali;
             }
-            set { }
+            set { SetPropertyValue(nameof(FlagaCentrali), ref fFlagaCentrali, value); }
         }
         /// <summary>
         /// Stored in the column "Flaga". It always reads 0 here, and written values are discarded.
@@ -746,9 +746,9 @@ namespace Allemex.Odpady
         {
             get
             {
-                return 0;
+                return fFlaga;
             }
-            set { }
+            set { SetPropertyValue(nameof(Flaga), ref fFlaga, value); }
         }
         public DateTime DataWeryfikacji
         {
@@ -756,56 +756,56 @@ namespace Allemex.Odpady
             {
                 return fDataWeryfikacji;
             }
-            set { }
+            set { SetPropertyValue(nameof(DataWeryfikacji), ref fDataWeryfikacji, value); }
         }
         public bool IgnorujKodyOdpadow
         {
             get
             {
-                return true;
+                return fIgnorujKodyOdpadow;
             }
-            set { }
+            set { SetPropertyValue(nameof(IgnorujKodyOdpadow), ref fIgnorujKodyOdpadow, value); }
         }
         public bool BezMagazynu
         {
             get
             {
-                return true;
+                return fBezMagazynu;
             }
-            set { }
+            set { SetPropertyValue(nameof(BezMagazynu), ref fBezMagazynu, value); }
         }
         public int TypDokumentu
         {
             get
             {
-                return 0;
+                return fTypDokumentu;
             }
-            set { }
+            set { SetPropertyValue(nameof(TypDokumentu), ref fTypDokumentu, value); }
         }
         [Size(255)]
         public string TytulDokumentu
         {
             get
             {
-                return null;
+                return fTytulDokumentu;
             }
-            set { }
+            set { SetPropertyValue(nameof(TytulDokumentu), ref fTytulDokumentu, value); }
         }
         public int IdDokumentu
         {
             get
             {
-                return 0;
+                return fIdDokumentu;
             }
-            set { }
+            set { SetPropertyValue(nameof(IdDokumentu), ref fIdDokumentu, value); }
         }
         public bool Zaksiegowano
         {
             get
             {
-                return true;
+                return fZaksiegowano;
             }
-            set { }
+            set { SetPropertyValue(nameof(Zaksiegowano), ref fZaksiegowano, value); }
         }
         public DateTime Weryfikacja_Centrala_Data
         {
@@ -813,58 +813,58 @@ namespace Allemex.Odpady
             {
                 return fWeryfikacja_Centrala_Data;
             }
-            set { }
+            set { SetPropertyValue(nameof(Weryfikacja_Centrala_Data), ref fWeryfikacja_Centrala_Data, value); }
         }
         [Size(255)]
         public string Weryfikacja_PracownikCentrali
         {
             get
             {
-                return null;
+                return fWeryfikacja_PracownikCentrali;
             }
-            set { }
+            set { SetPropertyValue(nameof(Weryfikacja_PracownikCentrali), ref fWeryfikacja_PracownikCentrali, value); }
         }
         [Size(2048)]
         public string Weryfikacja_Centrala_Uwagi
         {
             get
             {
-                return null;
+                return fWeryfikacja_Centrala_Uwagi;
             }
-            set { }
+            set { SetPropertyValue(nameof(Weryfikacja_Centrala_Uwagi), ref fWeryfikacja_Centrala_Uwagi, value); }
         }
         public bool Weryfikacja_Zatwierdzony
         {
             get
             {
-                return true;
+                return fWeryfikacja_Zatwierdzony;
             }
-            set { }
+            set { SetPropertyValue(nameof(Weryfikacja_Zatwierdzony), ref fWeryfikacja_Zatwierdzony, value); }
         }
         public bool Weryfikacja_Zaakceptowany
         {
             get
             {
-                return true;
+                return fWeryfikacja_Zaakceptowany;
             }
-            set { }
+            set { SetPropertyValue(nameof(Weryfikacja_Zaakceptowany), ref fWeryfikacja_Zaakceptowany, value); }
         }
         public bool KPO
         {
             get
             {
-                return true;
+                return fKPO;
             }
-            set { }
+            set { SetPropertyValue(nameof(KPO), ref fKPO, value); }
         }
         [DisplayName("Załącznik VII")]
         public bool Zalacznik7
         {
             get
             {
-                return true;
+                return fZalacznik7;
             }
-            set { }
+            set { SetPropertyValue(nameof(Zalacznik7), ref fZalacznik7, value); }
         }
         /// <summary>
         /// Computed description of the waste transfer card state. It is not stored and always
@@ -894,9 +894,9 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fHandlowiec;
             }
-            set { }
+            set { SetPropertyValue(nameof(Handlowiec), ref fHandlowiec, value); }
         }
         [DisplayName("Koszt transportu")]
         public decimal KosztTransportu
@@ -905,24 +905,24 @@ namespace Allemex.Odpady
             {
                 return fKosztTransportu;
             }
-            set { }
+            set { SetPropertyValue(nameof(KosztTransportu), ref fKosztTransportu, value); }
         }
         [Size(255)]
         public string Transport_NrFaktury
         {
             get
             {
-                return null;
+                return fTransport_NrFaktury;
             }
-            set { }
+            set { SetPropertyValue(nameof(Transport_NrFaktury), ref fTransport_NrFaktury, value); }
         }
         public int Transport_IloscKm
         {
             get
             {
-                return 0;
+                return fTransport_IloscKm;
             }
-            set { }
+            set { SetPropertyValue(nameof(Transport_IloscKm), ref fTransport_IloscKm, value); }
         }
         #endregion
 
@@ -965,17 +965,17 @@ namespace Allemex.Odpady
         {
             get
             {
-                return 0;
+                return fTypDokumentuZrodlowego;
             }
-            set { }
+            set { SetPropertyValue(nameof(TypDokumentuZrodlowego), ref fTypDokumentuZrodlowego, value); }
         }
         public int IdDokumentuZrodlowego
         {
             get
             {
-                return 0;
+                return fIdDokumentuZrodlowego;
             }
-            set { }
+            set { SetPropertyValue(nameof(IdDokumentuZrodlowego), ref fIdDokumentuZrodlowego, value); }
         }
         #region funkcje
         /// <summary>

@@ -177,6 +177,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Id), ref fId, value);
             }
         }
         
@@ -188,6 +189,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(KPO), ref fKPO, value);
             }
         }
         
@@ -199,6 +201,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Firma), ref fFirma, value);
             }
         }
         
@@ -211,6 +214,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(NumerRejestracyjny), ref fNumerRejestracyjny, value);
             }
         }
         
@@ -224,6 +228,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Seria), ref fSeria, value);
             }
         }
         
@@ -239,6 +244,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Magazyn), ref fMagazyn, value);
             }
         }
         
@@ -254,6 +260,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(BezMagazynu), ref fBezMagazynu, value);
             }
         }
         
@@ -267,6 +274,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value);
             }
         }
         
@@ -279,6 +287,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Transportujacy), ref fTransportujacy, value);
             }
         }
         
@@ -292,6 +301,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(NazwaKierowcy), ref fNazwaKierowcy, value);
             }
         }
         
@@ -305,6 +315,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(PeselKierowcy), ref fPeselKierowcy, value);
             }
         }
         
@@ -318,6 +329,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(DowodKierowcy), ref fDowodKierowcy, value);
             }
         }
         
@@ -331,6 +343,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Pojazd), ref fPojazd, value);
             }
         }
         
@@ -344,6 +357,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(NumerRejestracyjnyPojazdu), ref fNumerRejestracyjnyPojazdu, value);
             }
         }
         
@@ -357,6 +371,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Numer), ref fNumer, value);
             }
         }
         
@@ -369,6 +384,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value);
             }
         }
         
@@ -382,6 +398,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Komentarz), ref fKomentarz, value);
             }
         }
         
@@ -396,6 +413,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Wystawil), ref fWystawil, value);
             }
         }
         
@@ -410,6 +428,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(IloscTowaru), ref fIloscTowaru, value);
             }
         }
         
@@ -435,6 +454,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value);
             }
         }
         
@@ -449,6 +469,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(WartoscSlownie), ref fWartoscSlownie, value);
             }
         }
         
@@ -463,6 +484,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(KosztMagazynowy), ref fKosztMagazynowy, value);
             }
         }
         
@@ -476,6 +498,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(NumerFVAT), ref fNumerFVAT, value);
             }
         }
         
@@ -488,6 +511,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(DataFaktury), ref fDataFaktury, value);
             }
         }
         
@@ -499,6 +523,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(TypDokumentu), ref fTypDokumentu, value);
             }
         }
         
@@ -510,6 +535,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(IdDokumentu), ref fIdDokumentu, value);
             }
         }
         
@@ -521,6 +547,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Zaksiegowano), ref fZaksiegowano, value);
             }
         }
         
@@ -532,6 +559,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Flaga), ref fFlaga, value);
             }
         }
         
@@ -544,6 +572,7 @@ namespace Allemex.Odpady
             }
             set
             {
+                SetPropertyValue(nameof(Oddzial), ref fOddzial, value);
             }
         }
         
