@@ -119,6 +119,15 @@ namespace Allemex.Odpady
             }
         }
         
+        /// <summary>
+        /// The working and idle times as a time of day on today's date, as the machine window's
+        /// time editors show them; setting one keeps only its time of day.
+        /// </summary>
+        [NonPersistent]
+        public DateTime Czas_Pracy { get { return DateTime.Today + CzasPracy; } set { CzasPracy = value.TimeOfDay; } }
+        [NonPersistent]
+        public DateTime Czas_Przestoju { get { return DateTime.Today + CzasPrzestoju; } set { CzasPrzestoju = value.TimeOfDay; } }
+
         [DisplayName("Stawka godzinowa")]
         public decimal StawkaGodzinowa
         {
