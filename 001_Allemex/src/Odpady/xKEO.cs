@@ -268,6 +268,22 @@ namespace Allemex.Odpady
         [NonPersistent]
         public decimal DostepnaMasa { get { return fDostepnaMasa; } set { SetPropertyValue<decimal>("DostepnaMasa", ref fDostepnaMasa, value); } }
         /// <summary>
+        /// The card's calendar year as a number (RokKalendarzowy keeps it as text): 0 when the text
+        /// is empty or not a number; setting it writes the text.
+        /// </summary>
+        [NonPersistent]
+        public int Rok { get { int rok; return int.TryParse(RokKalendarzowy, out rok) ? rok : 0; } set { RokKalendarzowy = value.ToString(); } }
+        /// <summary>
+        /// What a document line takes from the card it is linked to: the waste name, the mass still
+        /// available on the card and its unit (the registry keeps card masses in Mg).
+        /// </summary>
+        [NonPersistent]
+        public string Nazwa { get { return RodzajOdpadu; } }
+        [NonPersistent]
+        public decimal Masa { get { return DostepnaMasa; } }
+        [NonPersistent]
+        public string Jednostka { get { return "Mg"; } }
+        /// <summary>
         /// This marker is not stored and resets to false on reload.
         /// </summary>
         [DelayedAttribute]

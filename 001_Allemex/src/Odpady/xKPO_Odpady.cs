@@ -286,6 +286,13 @@ namespace Allemex.Odpady
         string fGrupaTowaru;
         [Size(255)]
         public string GrupaTowaru { get { return fGrupaTowaru; } set { fGrupaTowaru = value; } }
+        /// <summary>The short names the card and protocol documents read: code, group, unit.</summary>
+        [NonPersistent]
+        public string Kod { get { return KodOdpadu; } }
+        [NonPersistent]
+        public string Grupa { get { return GrupaTowaru; } }
+        [NonPersistent]
+        public string JM { get { return Jednostka; } }
 
         string fOpisTowaru;
         /// <summary>

@@ -234,6 +234,8 @@ namespace Allemex.Odpady
 
         string fJednostka;
         [Size(20)]public string Jednostka { get => fJednostka;set => SetPropertyValue("Jednostka", ref fJednostka, value); }
+        /// <summary>The unit under the short name the sales protocol reads.</summary>
+        [NonPersistent] public string JM { get => Jednostka; }
 
         int fMagazyn;
         [Persistent("id_magazynu")] public int Magazyn { get => fMagazyn; set => SetPropertyValue("Magazyn", ref fMagazyn, value); }
