@@ -200,7 +200,7 @@ namespace Allemex.Odpady
         [Association("Sprzet-Sprzet_Odpady")]
         [Aggregated]
         [System.Xml.Serialization.XmlIgnore]
-        public XPCollection<Sprzet_Odpady> Pozycje { get { return null; } }
+        public XPCollection<Sprzet_Odpady> Pozycje { get { return GetCollection<Sprzet_Odpady>(nameof(Pozycje)); } }
 
         /// <summary>
         /// The waste codes are aggregated as well, so they are removed when the item is deleted.
@@ -208,7 +208,7 @@ namespace Allemex.Odpady
         [Association("Sprzet-Sprzet_KodOdpadu")]
         [Aggregated]
         [System.Xml.Serialization.XmlIgnore]
-        public XPCollection<Sprzet_KodOdpadu> KodyOdpadow { get { return null; } }
+        public XPCollection<Sprzet_KodOdpadu> KodyOdpadow { get { return GetCollection<Sprzet_KodOdpadu>(nameof(KodyOdpadow)); } }
 
         /// <summary>
         /// The trade products are also aggregated and XmlIgnore, and share their lifetime with the
@@ -217,7 +217,7 @@ namespace Allemex.Odpady
         [Association("Sprzet-Sprzet_ProduktHandlowy")]
         [Aggregated]
         [System.Xml.Serialization.XmlIgnore]
-        public XPCollection<Sprzet_ProduktHandlowy> ProduktyHandlowe { get { return null; } }
+        public XPCollection<Sprzet_ProduktHandlowy> ProduktyHandlowe { get { return GetCollection<Sprzet_ProduktHandlowy>(nameof(ProduktyHandlowe)); } }
 
         public static void Popraw() { }
     }

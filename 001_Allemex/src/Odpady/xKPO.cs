@@ -752,12 +752,12 @@ namespace Allemex.Odpady
         /// name must match the one on xKPO_Odpady.
         /// </summary>
         [Association("xKPO-xKPO_Odpady"), Aggregated]
-        public XPCollection<xKPO_Odpady> Odpady { get => null; }
+        public XPCollection<xKPO_Odpady> Odpady { get => GetCollection<xKPO_Odpady>(nameof(Odpady)); }
         /// <summary>
         /// Przechowuje pozycje zuzytego sprzetu agd
         /// </summary>
         [Aggregated, Association("xKPO-xKPO_Sprzet")]
-		public XPCollection<xKPO_Sprzet> Sprzet { get => null; }
+		public XPCollection<xKPO_Sprzet> Sprzet { get => GetCollection<xKPO_Sprzet>(nameof(Sprzet)); }
         [DevExpress.Xpo.DisplayName("Masa (ważenia)")]
         public decimal Masa_Wazenia { get => fMasa_Wazenia; set => SetPropertyValue(nameof(Masa_Wazenia), ref fMasa_Wazenia, value); }
         [DevExpress.Xpo.DisplayName("Ważenia (zanieczyszczenia)")]
@@ -766,7 +766,7 @@ namespace Allemex.Odpady
         /// Właściwość wykorzystywane podczas rozliczania ważeń, informuje o identyfikatorze ważenia + wyciąga dane dotyczące masy zanieczyszczeń
         /// </summary>
         [Association("xKPO-Wazenie")]
-        public XPCollection<Wazenie> Wazenia { get => null; }
+        public XPCollection<Wazenie> Wazenia { get => GetCollection<Wazenie>(nameof(Wazenia)); }
         /// <summary>
         /// Właściwość wykorzystywana jako pole wskazujące na obiekt główny dokumentu który grupuje dokumnety i przechowuje wszystkie dodatki
         /// (karty KEOK, faktura, papierki wysyłkowe o Umowa).
@@ -782,7 +782,7 @@ namespace Allemex.Odpady
         /// Kolekcja kart które wykorzystano do utworzenia nadrzędnej (dokument zbiorczy). tylko szczególne przypadki.
         /// </summary>
         [Association("xKPO-xKPO")]
-        public XPCollection<xKPO> KartyWytworcow { get => null; }
+        public XPCollection<xKPO> KartyWytworcow { get => GetCollection<xKPO>(nameof(KartyWytworcow)); }
         public int Status { get => fStatus; set => SetPropertyValue(nameof(Status), ref fStatus, value); }
 
 		public void PoprawKontekst()

@@ -250,7 +250,7 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return GetCollection<xWZOdpadyPozycja>(nameof(Pozycje));
             }
         }
 
