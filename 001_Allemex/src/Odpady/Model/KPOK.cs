@@ -499,7 +499,11 @@ namespace Allemex.Odpady.Model
         /// null for a card without lines.
         /// </summary>
         [NonPersistent]
-        public KPOK_Wytworzony Wytworzony => ZuzytySprzet.Count == 0 && Odpady.Count == 0 ? null : new KPOK_Wytworzony(this);
+        public KPOK_Wytworzony Wytworzony => ZuzytySprzet.Count == 0 && Odpady.Count == 0 ? null : new KPOK_Wytworzony
+        {
+            Type = ZuzytySprzet.Count > 0 ? KPOK_Wytworzony.TypWytworzonegoEnum.Sprzet : KPOK_Wytworzony.TypWytworzonegoEnum.Odpad,
+            Sprzet = ZuzytySprzet.ToList()
+        };
 
         /// <summary>
         /// These lists are not stored in the database and start out null. They collect the Ids of
@@ -1070,19 +1074,5 @@ magazyn przyjęcia: {1};", MasaMagazyn_Przyjecie, (xPrzyjecieMagazyn != null ? x
             DataMagazynu = Data;
             Save();
         }
-    }
-    /// <summary>What a card hands over: used equipment (its equipment lines) or waste.</summary>
-    public class KPOK_Wytworzony
-    {
-        public enum TypWytworzonegoEnum { Odpad, Sprzet }
-
-        public KPOK_Wytworzony(KPOK Karta)
-        {
-            Sprzet = Karta.ZuzytySprzet;
-            Type = Karta.ZuzytySprzet.Count > 0 ? TypWytworzonegoEnum.Sprzet : TypWytworzonegoEnum.Odpad;
-        }
-
-        public TypWytworzonegoEnum Type { get; }
-        public IEnumerable<KPOK_ZuzytySprzet> Sprzet { get; }
     }
 }
