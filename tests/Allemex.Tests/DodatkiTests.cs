@@ -503,5 +503,31 @@ namespace Allemex.Tests
             Assert.Equal(34.5m, przyjecie.WartoscVAT);
             Assert.Equal(184.5m, przyjecie.WartoscBrutto);
         }
+
+        [Fact]
+        public void EmailSettingsWindowSavesTheMailServerToProgramIniAndShowsItOnReopening()
+        {
+            UiTest.OnSta(() =>
+            {
+                string ini = Application.StartupPath + @"\Konfiguracja\program.ini";
+                UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_port", "25");
+                using (var okno = new OknoUstawieniaEmail())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "poczta_serwer").Text = "smtp.firma.pl";
+                    UiTest.Field<DevExpress.XtraEditors.SpinEdit>(okno, "poczta_port").Value = 587;
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                }
+                Assert.Equal("smtp.firma.pl", UstawieniaProgramu.Pobierz_Dane(ini, "login", "poczta_serwer"));
+                using (var okno = new OknoUstawieniaEmail())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal("smtp.firma.pl", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "poczta_serwer").Text);
+                    Assert.Equal(587m, UiTest.Field<DevExpress.XtraEditors.SpinEdit>(okno, "poczta_port").Value);
+                }
+            });
+        }
     }
 }

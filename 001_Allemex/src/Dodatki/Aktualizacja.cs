@@ -59,6 +59,13 @@ namespace Allemex.Dodatki
 
     public class Wersja
     {
+        /// <summary>
+        /// The application this published version is of, and its version number (the up-to-date
+        /// one the update window downloads into a folder named after both).
+        /// </summary>
+        public string aplikacja;
+        public string aktualna_wersja => NumerWersji;
+
         public DateTime DataPublikacji {
             get { return dataPublikacji; } 
             set {  } 
