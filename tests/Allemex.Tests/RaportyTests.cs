@@ -155,5 +155,49 @@ namespace Allemex.Tests
                 Assert.Contains(12.5m.ToString("N2"), texts);
             });
         }
+
+        [Fact]
+        public void PartSalesReportAsksTheApiForThePeriodAndListsItsRows()
+        {
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            int numer = ((System.Net.IPEndPoint)port.LocalEndpoint).Port;
+            port.Stop();
+            using (var serwer = new System.Net.HttpListener())
+            {
+                serwer.Prefixes.Add($"http://127.0.0.1:{numer}/");
+                serwer.Start();
+                string zapytanie = null;
+                var obsluga = System.Threading.Tasks.Task.Run(() =>
+                {
+                    var k = serwer.GetContext();
+                    zapytanie = k.Request.Url.PathAndQuery;
+                    var dane = System.Text.Encoding.UTF8.GetBytes("[{\"NazwaCzesci\":\"Alternator\",\"Marka\":\"Fiat\",\"Wydano\":1,\"CenaBrutto\":150.0,\"WartoscBrutto\":150.0}]");
+                    k.Response.ContentType = "application/json";
+                    k.Response.OutputStream.Write(dane, 0, dane.Length);
+                    k.Response.Close();
+                });
+                var dawny = Neo.ApiClient.ApiClient.AdresSerwera;
+                Neo.ApiClient.ApiClient.AdresSerwera = $"http://127.0.0.1:{numer}/api/";
+                try
+                {
+                    OnSta(() =>
+                    {
+                        using (var okno = new Raport_SprzedazCzesci_Paragon())
+                        {
+                            okno.Show();
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UtworzRaport").PerformClick();
+                            var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                            Assert.Equal(1, widok.DataRowCount);
+                            Assert.Equal("Alternator", widok.GetRowCellValue(0, "NazwaCzesci"));
+                        }
+                    });
+                }
+                finally { Neo.ApiClient.ApiClient.AdresSerwera = dawny; }
+                Assert.True(obsluga.Wait(5000));
+                Assert.StartsWith("/api/sprzedaz/czesci?idFirma=", zapytanie);
+                Assert.Contains("&dataOd=", zapytanie);
+            }
+        }
     }
 }

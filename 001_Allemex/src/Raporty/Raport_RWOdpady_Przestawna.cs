@@ -42,6 +42,98 @@ namespace Allemex.Raporty
         private DevExpress.XtraBars.BarEditItem DataDo;
         private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.Lista = new DevExpress.XtraPivotGrid.PivotGridControl();
+            this.fieldDokumentMagazynNazwaMagazynu = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fOddzial = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldKodOdpadu1 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldNazwaTowaru1 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldJednostka1 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldIloscTowaru1 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.fieldKosztMagazynowy1 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.DataOd, this.DataDo, this.Przycisk_Odswiez, this.barSubItem1, this.MenuDrukuj_PodgladWydruku, this.MenuDrukuj_Drukuj, this.MenuEksportuj });
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.DataOd), new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj) });
+            this.barSubItem1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj) });
+            this.DataOd.Caption = "Data od";
+            this.DataDo.Caption = "Data do";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.barSubItem1.Caption = "Drukuj";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditValue = System.DateTime.Today;
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditValue = System.DateTime.Today;
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] { this.fieldDokumentMagazynNazwaMagazynu, this.fOddzial, this.fieldKodOdpadu1, this.fieldNazwaTowaru1, this.fieldJednostka1, this.fieldIloscTowaru1, this.fieldKosztMagazynowy1 });
+            this.fieldDokumentMagazynNazwaMagazynu.Caption = "Magazyn";
+            this.fieldDokumentMagazynNazwaMagazynu.FieldName = "NazwaMagazynu";
+            this.fieldDokumentMagazynNazwaMagazynu.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fOddzial.Caption = "Oddział";
+            this.fOddzial.FieldName = "Oddzial";
+            this.fOddzial.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fieldKodOdpadu1.Caption = "Kod odpadu";
+            this.fieldKodOdpadu1.FieldName = "KodOdpadu";
+            this.fieldKodOdpadu1.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fieldNazwaTowaru1.Caption = "Nazwa towaru";
+            this.fieldNazwaTowaru1.FieldName = "NazwaTowaru";
+            this.fieldNazwaTowaru1.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fieldJednostka1.Caption = "Jednostka";
+            this.fieldJednostka1.FieldName = "Jednostka";
+            this.fieldJednostka1.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.fieldIloscTowaru1.Caption = "Ilość";
+            this.fieldIloscTowaru1.FieldName = "IloscTowaru";
+            this.fieldIloscTowaru1.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.fieldKosztMagazynowy1.Caption = "Koszt magazynowy";
+            this.fieldKosztMagazynowy1.FieldName = "KosztMagazynowy";
+            this.fieldKosztMagazynowy1.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.Controls.Add(this.Lista);
+            this.Controls.Add(this.barDockControlTop);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Load += this.Raport_RWOdpady_Przestawna_Load;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Text = "Dokumenty RW odpadów - tabela przestawna";
+        }
+
         /// <summary>
         /// Builds the pivot of waste issue documents for the date range chosen in DataOd and
         /// DataDo, keyed by the company id in _App.Id_Firma.

@@ -14,5 +14,16 @@ namespace Allemex.Raporty
         {
             Allemex.Wydruki.Drukowanie.DrukujListe(true, lista, lista.FindForm()?.Text ?? "", "");
         }
+
+        /// <summary>A pivot report prints through its own printout.</summary>
+        public static void Drukuj(DevExpress.XtraPivotGrid.PivotGridControl lista)
+        {
+            lista.Print();
+        }
+
+        public static void PodgladWydruku(DevExpress.XtraPivotGrid.PivotGridControl lista)
+        {
+            lista.ShowPrintPreview();
+        }
     }
 }
