@@ -354,10 +354,10 @@ public class Sprawozdanie_Komunalne_2018
             Kod_Odpadu = KodOdpadu,
             Nazwa_instalacji = Nazwa_instalacji,
             Instalacja_skladowisko = Instalacja_skladowisko,
-            Masa_Frakcja_Do_80 = RodzajFrakcji == RodzajFrakcji_ViewModel.DoOkreslonejFrakcji ? Masa : 0,
-            Masa_Frakcja_Ponad_80 = RodzajFrakcji == RodzajFrakcji_ViewModel.PonadOkreszlonaFrakcje ? Masa : 0,
+            Masa_Frakcja_Do_80 = RodzajFrakcji == RodzajFrakcji_ViewModel.Do_80_mm ? Masa : 0,
+            Masa_Frakcja_Ponad_80 = RodzajFrakcji == RodzajFrakcji_ViewModel.Ponad_80_mm ? Masa : 0,
             Masa_Calego_Strumienia_Odpadow = Masa,
-            Masa_Zawierajaca_Frakcje_Niebiodegradowalne = RodzajFrakcji != RodzajFrakcji_ViewModel.FrakcjaBiodegradowalna ? Masa : 0
+            Masa_Zawierajaca_Frakcje_Niebiodegradowalne = RodzajFrakcji != RodzajFrakcji_ViewModel.AT4 ? Masa : 0
         };
 
         pozycja_5A.Save();
@@ -397,8 +397,8 @@ public class Sprawozdanie_Komunalne_2018
             Kod_Odpadu = KodOdpadu,
             Nazwa_instalacji = Nazwa_instalacji,
             Instalacja_skladowisko = Instalacja_skladowisko,
-            Masa_Frakcja_Do_80 = RodzajFrakcji == RodzajFrakcji_ViewModel.DoOkreslonejFrakcji ? Masa : 0,
-            Masa_Frakcja_Ponad_80 = RodzajFrakcji == RodzajFrakcji_ViewModel.PonadOkreszlonaFrakcje ? Masa : 0,
+            Masa_Frakcja_Do_80 = RodzajFrakcji == RodzajFrakcji_ViewModel.Do_80_mm ? Masa : 0,
+            Masa_Frakcja_Ponad_80 = RodzajFrakcji == RodzajFrakcji_ViewModel.Ponad_80_mm ? Masa : 0,
             Masa_Calego_Strumienia_Odpadow = Masa,
         };
 
