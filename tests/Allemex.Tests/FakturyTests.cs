@@ -47,5 +47,20 @@ namespace Allemex.Tests
                 Assert.Contains("Złom aluminium", teksty);
             });
         }
+        [Fact]
+        public void TransferNumberFollowsItsRegistersMonthlyOrYearlySeries()
+        {
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var miesieczny = new RejestrBankowy(sesja) { Seria = "PB", KolejnyNumer = 7, Typ = Allemex.Dodatki.TypNumeracji.Miesieczna };
+            var przelew = new PrzelewBankowy(sesja) { Rejestr = miesieczny, DataWyciagu = new System.DateTime(2026, 3, 14) };
+            RejestrBankowy.GenerujNumer(przelew);
+            Assert.Equal("PB/03/7/2026", przelew.NumerPelny);
+
+            var roczny = new RejestrBankowy(sesja) { Seria = "pb ", KolejnyNumer = 8, Typ = Allemex.Dodatki.TypNumeracji.Roczna };
+            przelew.RejestrBankowy = roczny;
+            RejestrBankowy.GenerujNumer(przelew);
+            Assert.Equal("PB/8/2026", przelew.Numer);
+            Assert.True(Allemex.Dodatki.Numeracja.CzyZarezerwowany("pb /8/2026"));
+        }
     }
 }

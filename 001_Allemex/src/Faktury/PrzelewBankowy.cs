@@ -163,6 +163,50 @@ namespace Allemex.Faktury
             }
         }
 
+        /// <summary>Parts of a full transfer number: an optional and a required leading part (both empty here), then the register's series and the number, each followed by Separator.</summary>
+        public const string PoleOpcjonalne = "";
+        public const string PoleObowiazkowe = "";
+        public const char Separator = '/';
+        /// <summary>How the number is written into the full number (as it is, culture-independent).</summary>
+        public static readonly IFormatProvider SzablonNumeru = System.Globalization.CultureInfo.InvariantCulture;
+
+        /// <summary>Builds full transfer numbers.</summary>
+        public static class Zestawienie
+        {
+            public class TextBuilder
+            {
+                private readonly System.Text.StringBuilder tekst = new System.Text.StringBuilder();
+                public TextBuilder Clear() { tekst.Clear(); return this; }
+                public TextBuilder Append(string wartosc) { tekst.Append(wartosc); return this; }
+                public TextBuilder AppendFormat(string format, params object[] wartosci) { tekst.AppendFormat(format, wartosci); return this; }
+                public override string ToString() { return tekst.ToString(); }
+            }
+        }
+
+        /// <summary>The full number of the transfer (stored in Numer).</summary>
+        [NonPersistent]
+        public string NumerPelny
+        {
+            get { return Numer; }
+            set { Numer = value; }
+        }
+
+        /// <summary>The register the transfer belongs to (stored in Rejestr).</summary>
+        [NonPersistent]
+        public RejestrBankowy RejestrBankowy
+        {
+            get { return Rejestr; }
+            set { Rejestr = value; }
+        }
+
+        /// <summary>The date the transfer is numbered by: its statement date.</summary>
+        [NonPersistent]
+        public DateTime Data
+        {
+            get { return DataWyciagu; }
+            set { DataWyciagu = value; }
+        }
+
         [Persistent("data_wyciagu")]
         public DateTime DataWyciagu
         {
