@@ -17,6 +17,47 @@ namespace Allemex.Tests
     public class PojazdyTests : KeepsXpoDefaults
     {
         [Fact]
+        public void SynchronisationClientSendsTheLicenceAndTurnsTheReceivedCatalogueIntoVehicles()
+        {
+            var port = new System.Random().Next(20000, 60000);
+            var serwer = new System.Net.HttpListener();
+            serwer.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            serwer.Start();
+            string zapytanie = null;
+            var odpowiedz = new System.Threading.Thread(() =>
+            {
+                var k = serwer.GetContext();
+                zapytanie = new System.IO.StreamReader(k.Request.InputStream).ReadToEnd();
+                var bajty = System.Text.Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><KatalogPojazdow_OdbierzResponse xmlns=\"http://allemex.pl/\"><KatalogPojazdow_OdbierzResult><Pojazd><Id>3</Id><Kategoria>M1</Kategoria><Marka>Skoda</Marka><Model>Fabia</Model><Nazwa>Fabia 1.2</Nazwa><RokProdukcji>2008</RokProdukcji></Pojazd></KatalogPojazdow_OdbierzResult></KatalogPojazdow_OdbierzResponse></soap:Body></soap:Envelope>");
+                k.Response.ContentType = "text/xml; charset=utf-8";
+                k.Response.OutputStream.Write(bajty, 0, bajty.Length);
+                k.Response.Close();
+            });
+            odpowiedz.Start();
+            var adres = Allemex.DemontazPojazdow.Uslugi.Uslugi_Autoryzacja.AdresUslugi;
+            var licencja = Allemex.Dodatki.Moduly.Licencja;
+            try
+            {
+                Allemex.DemontazPojazdow.Uslugi.Uslugi_Autoryzacja.AdresUslugi = "http://127.0.0.1:" + port + "/DemontazPojazdow.asmx";
+                Allemex.Dodatki.Moduly.Licencja = "L-123";
+                var klient = new Allemex.DemontazPojazdow.Uslugi.DemontazPojazdow(Allemex.DemontazPojazdow.Uslugi.Uslugi_Autoryzacja.Inicjuj());
+                var pojazdy = xPojazd.Konwersja(klient.KatalogPojazdow_Odbierz(new Allemex.DemontazPojazdow.Uslugi.ZapytanieOPojazdy { Motocykl = true }));
+                var pojazd = Assert.Single(pojazdy);
+                Assert.Equal("Fabia 1.2", pojazd.Nazwa);
+                Assert.Equal(2008, pojazd.RokProdukcji);
+                Assert.Equal("M1", pojazd.Kategoria);
+            }
+            finally
+            {
+                Allemex.DemontazPojazdow.Uslugi.Uslugi_Autoryzacja.AdresUslugi = adres;
+                Allemex.Dodatki.Moduly.Licencja = licencja;
+                odpowiedz.Join(5000); serwer.Stop();
+            }
+            Assert.Contains("<Licencja>L-123</Licencja>", zapytanie);
+            Assert.Contains("<Motocykl>true</Motocykl>", zapytanie);
+        }
+
+        [Fact]
         public void AuctionTemplateCopyTakesItsSectionsWithTheirPicturesUnderANewName()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");

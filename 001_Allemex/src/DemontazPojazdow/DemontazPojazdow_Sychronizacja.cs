@@ -28,7 +28,7 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private Uslugi.DemontazPojazdow Klient = new Uslugi.DemontazPojazdow(Uslugi_Autoryzacja.Inicjuj());
 
-        private List<SchematDemontazu> PobraneSchematy = new List<SchematDemontazu>();
+        private List<Uslugi.SchematDemontazu> PobraneSchematy = new List<Uslugi.SchematDemontazu>();
 
         /// <summary>
         /// Schemes waiting to be sent. The list is emptied only after a send call returns without

@@ -132,6 +132,27 @@ namespace Allemex.DemontazPojazdow {
         public XPCollection<xPojazd_MasaWlasna> MasyWlasne {
             get { return GetCollection<xPojazd_MasaWlasna>(nameof(MasyWlasne)); }
         }
+        private string fNazwa;
+        /// <summary>The vehicle's name as the shared catalogue of the dismantling service gives it.</summary>
+        [Size(255)]
+        public string Nazwa {
+            get {
+                return fNazwa;
+            }
+            set {
+                SetPropertyValue(nameof(Nazwa), ref fNazwa, value);
+            }
+        }
+        /// <summary>
+        /// Vehicles received from the dismantling service as catalogue records (not saved: the
+        /// caller decides what to keep).
+        /// </summary>
+        public static List<xPojazd> Konwersja(Uslugi.Pojazd[] Pojazdy) {
+            List<xPojazd> Wynik = new List<xPojazd>();
+            foreach (Uslugi.Pojazd p in Pojazdy ?? new Uslugi.Pojazd[0])
+                Wynik.Add(new xPojazd { Kategoria = p.Kategoria, Marka = p.Marka, Model = p.Model, Nazwa = p.Nazwa, RokProdukcji = p.RokProdukcji });
+            return Wynik;
+        }
         /// <summary>Set by the catalogue window: whether the choice filters by make and model.</summary>
         [NonPersistent]
         public bool FiltrujPoMarceModelu { get; set; }

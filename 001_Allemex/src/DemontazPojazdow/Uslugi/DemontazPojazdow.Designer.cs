@@ -11,7 +11,7 @@ namespace Allemex.DemontazPojazdow.Uslugi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="DemontazPojazdowSoap", Namespace="http://allemex.pl/")]
-    public class DemontazPojazdow : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class DemontazPojazdow : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback SchematDemontazu_PobierzOperationCompleted;
         
@@ -267,7 +267,7 @@ namespace Allemex.DemontazPojazdow.Uslugi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://allemex.pl/")]
-    public class SchematDemontazu {
+    public partial class SchematDemontazu {
         
         private int idField;
         
