@@ -39,7 +39,7 @@ namespace Allemex.Odpady
             // These defaults run only for newly created objects, not for ones loaded from the
             // database.
             this.DataWystawienia = DateTime.Now;
-            this.Magazyn = Magazyn.GetMagazynDefault();
+            this.Magazyn = Magazyn.PobierzDomyslny(this.Session);
             // This must come after Magazyn is assigned, because the branch is read from the
             // warehouse just set.
             this.Oddzial = this.Magazyn.Oddzial;
@@ -106,7 +106,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void Popraw()
         {
-            var ps = new XPCollection<BOSprzet_Pozycja>(Shared.unitOfWork);
+            var ps = new XPCollection<BOSprzet_Pozycja>(Sesja.Instancja);
             foreach (var p in ps)
             {
                 if (p.Dokument != null)

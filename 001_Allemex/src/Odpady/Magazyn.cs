@@ -135,6 +135,30 @@ namespace Allemex.Odpady
             }
         }
 
+        Kontrahenci.DefinicjaOddzialu fOddzial;
+        /// <summary>The company branch the warehouse belongs to.</summary>
+        [DevExpress.Xpo.DisplayName("Oddział")]
+        [XmlIgnore]
+        public Kontrahenci.DefinicjaOddzialu Oddzial{
+            get{
+                return this.fOddzial;
+            }
+            set{
+                this.SetPropertyValue<Kontrahenci.DefinicjaOddzialu>(nameof(Oddzial), ref this.fOddzial, value);
+            }
+        }
+
+        MagazynTyp fTyp;
+        /// <summary>What the warehouse is: an ordinary one, or that of a plant preparing equipment for reuse.</summary>
+        public MagazynTyp Typ{
+            get{
+                return this.fTyp;
+            }
+            set{
+                this.SetPropertyValue<MagazynTyp>(nameof(Typ), ref this.fTyp, value);
+            }
+        }
+
         [DevExpress.Xpo.DisplayName("Domyślny")]
         public bool Domyslny{
             get{
