@@ -529,5 +529,48 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void EmptyPaymentFormsDictionaryGetsTransferAsDefaultAndCashOnce()
+        {
+            var przed = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            try
+            {
+                Allemex.Dodatki.Slowniki.FormaPlatnosci.UtworzDomyslne();
+                Allemex.Dodatki.Slowniki.FormaPlatnosci.UtworzDomyslne();
+                var formy = new XPCollection<Allemex.Dodatki.Slowniki.FormaPlatnosci>(new Session(XpoDefault.DataLayer)).ToList();
+                Assert.Equal(new[] { "Gotówka", "Przelew" }, formy.Select(f => f.Nazwa).OrderBy(n => n));
+                var domyslna = Allemex.Dodatki.Slowniki.FormaPlatnosci.PobierzDomyslna(new Session(XpoDefault.DataLayer));
+                Assert.Equal("Przelew", domyslna.Nazwa);
+                Assert.Equal(Allemex.Dodatki.TypPlatnosci.Przelew, domyslna.TypPlatnosci.Rodzaj);
+            }
+            finally { XpoDefault.DataLayer = przed; }
+        }
+
+        [Fact]
+        public void PaymentFormDialogSavesNameTypeAndDaysOfTheForm()
+        {
+            UiTest.OnSta(() =>
+            {
+                var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                var forma = new Allemex.Dodatki.Slowniki.FormaPlatnosci(new Session(warstwa));
+                using (var okno = new Allemex.Dodatki.Slowniki.FormaPlatnosciDaneOkno { xModel = forma })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var typ = UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "Typ");
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text = "Przelew 30 dni";
+                    typ.EditValue = typ.Properties.Items.Cast<Allemex.Dodatki.Slowniki.TypPlatnosci>().Single(t => t.Rodzaj == Allemex.Dodatki.TypPlatnosci.Przelew);
+                    UiTest.Field<DevExpress.XtraEditors.SpinEdit>(okno, "LiczbaDni").Value = 30;
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                var zapisana = new XPCollection<Allemex.Dodatki.Slowniki.FormaPlatnosci>(new Session(warstwa)).Single();
+                Assert.Equal("Przelew 30 dni", zapisana.Nazwa);
+                Assert.Equal(30, zapisana.LiczbaDni);
+                Assert.Equal("Przelew", zapisana.TypPlatnosci.Nazwa);
+            });
+        }
     }
 }
