@@ -46,11 +46,11 @@ namespace Allemex.Odpady
             }
 
             // Przypisanie wartości do modelu
-            xModel.NazwaSerii = NazwaSerii.Text;
+            xModel.Opis = NazwaSerii.Text;
             // The cast drops any fraction, and a value outside the int range throws
             // OverflowException.
             xModel.KolejnyNumer = (int)KolejnyNumer.Value;
-            xModel.SeriaDokumentow = SeriaDokumentow.Text;
+            xModel.Seria = SeriaDokumentow.Text;
             // On a UnitOfWork, Save only marks the object; it is written when the unit of work is
             // committed.
             Sesja.Save(xModel);
@@ -79,20 +79,20 @@ namespace Allemex.Odpady
             }
 
             // Wpisywanie danych do paneli
-            NazwaSerii.Text = xModel.NazwaSerii;
+            NazwaSerii.Text = xModel.Opis;
 
             // Each item must expose a Value property, or the dynamic call fails at run time. With
             // no match the selection stays as it was, and with several matches the last one wins.
             foreach(dynamic i in SposobNumeracji.Properties.Items)
             {
-                if(i.Value.ToString() == xModel.Sposob.ToString() == true)
+                if(i.Value.ToString() == xModel.TypNumeracji.ToString() == true)
                 {
                     SposobNumeracji.SelectedItem = i;
                 }
             }
 
             KolejnyNumer.Value = xModel.KolejnyNumer;
-            SeriaDokumentow.Text = xModel.SeriaDokumentow;
+            SeriaDokumentow.Text = xModel.Seria;
         }
     }
 }
