@@ -32,5 +32,21 @@ namespace Allemex
             Okno.MdiParent = OknoGlowne;
             Okno.Show();
         }
+
+        /// <summary>
+        /// The program's settings file (Konfiguracja\program.ini beside the program), as the
+        /// reports read their switches from it.
+        /// </summary>
+        public static PlikIni plikIni { get; } = new PlikIni(System.Windows.Forms.Application.StartupPath + @"\Konfiguracja\program.ini");
+
+        public class PlikIni
+        {
+            readonly string sciezka;
+
+            public PlikIni(string Sciezka) { sciezka = Sciezka; }
+
+            /// <summary>The value of the key of the section; an empty text when it is absent.</summary>
+            public string ReadValue(string Sekcja, string Klucz) => Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(sciezka, Sekcja, Klucz);
+        }
     }
 }

@@ -1,0 +1,51 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+
+namespace Allemex.Dane
+{
+    /// <summary>
+    /// The program's local SQLite database (Allemex.db in the settings folder) with the warehouse
+    /// movements, excise goods and stock the receipts-and-issues report reads.
+    /// </summary>
+    public class bd : IDisposable
+    {
+        readonly SQLiteConnection polaczenie;
+
+        /// <summary>The file of the local database.</summary>
+        public static string Plik => Path.Combine(Allemex.Base.ProgramInfo.KatalogZUstawieniami, "Allemex.db");
+
+        /// <summary>Dostawca names the data provider; only the local SQLite one is served.</summary>
+        public bd(string Dostawca)
+        {
+            if (Dostawca != "System.Data.SQLite")
+                throw new NotSupportedException("Nieobsługiwany dostawca danych: " + Dostawca);
+            Directory.CreateDirectory(Path.GetDirectoryName(Plik));
+            polaczenie = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = Plik }.ConnectionString);
+        }
+
+        /// <summary>Creates the tables the reports read when the database lacks them.</summary>
+        public void UpdateLiteDatabase()
+        {
+            using (SQLiteCommand polecenie = GetSQLITE(
+                "CREATE TABLE IF NOT EXISTS TowaryAkcyza (id INTEGER PRIMARY KEY, NazwaRodzajuTowaruPodAkcyza TEXT);" +
+                "CREATE TABLE IF NOT EXISTS PrzyjeciaWydania (id INTEGER PRIMARY KEY, ZakadowyNrMagazynu TEXT, DataQQQQMMDD TEXT, idTowariAkcyza INTEGER, GrupaOdpadow TEXT, KodOdpadow TEXT, Ilosc NUMERIC, Jednostka TEXT, ewidencja_bdo INTEGER DEFAULT 0);" +
+                "CREATE TABLE IF NOT EXISTS StanMagazynu (id INTEGER PRIMARY KEY, NrMagazynu TEXT, TowarAkcyzaId INTEGER, NrGrupyRodzajow TEXT, NrRodzaju TEXT, Jednostka TEXT, Potwierdzony INTEGER, DataQQQQMMDD TEXT, GodzinaQQQQMMDDTHHMMSS TEXT, Ilosc NUMERIC);"))
+            {
+                polecenie.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>A command of the given text on the open database.</summary>
+        public SQLiteCommand GetSQLITE(string Sql)
+        {
+            if (polaczenie.State != System.Data.ConnectionState.Open) polaczenie.Open();
+            return new SQLiteCommand(Sql, polaczenie);
+        }
+
+        public void Dispose()
+        {
+            polaczenie.Dispose();
+        }
+    }
+}
