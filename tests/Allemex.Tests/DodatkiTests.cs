@@ -572,5 +572,23 @@ namespace Allemex.Tests
                 Assert.Equal("Przelew", zapisana.TypPlatnosci.Nazwa);
             });
         }
+
+        [Fact]
+        public void MunicipalReportIsNotSentToTheRegisterFromItsTestAccount()
+        {
+            bool przed = Moduly.BDO_KontoTestowe;
+            Moduly.BDO_KontoTestowe = true;
+            try
+            {
+                var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                var raport = new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Komunalne_Odbierajacy(new Session(warstwa));
+                Assert.Null(raport.Sprawozdanie_PobierzToken());
+                Assert.Null(raport.Sprawozdanie_UtworzNowe());
+                var blad = raport.Wyslij_BDO();
+                Assert.Equal(500, blad.KodBledu);
+                Assert.Contains("trybie testowym", blad.KodBledu_Opis);
+            }
+            finally { Moduly.BDO_KontoTestowe = przed; }
+        }
     }
 }

@@ -51,6 +51,12 @@ namespace Allemex.Dodatki.Slowniki
             set { SetPropertyValue("BDO_Identyfikator", ref fBDO_Identyfikator, value); }
         }
 
+        /// <summary>
+        /// The municipality's identifier in the register, as the municipal reports send it.
+        /// </summary>
+        [NonPersistent]
+        public string Identyfikator => BDO_Identyfikator;
+
         string fPowiat;
         [Size(255)]
         public string Powiat

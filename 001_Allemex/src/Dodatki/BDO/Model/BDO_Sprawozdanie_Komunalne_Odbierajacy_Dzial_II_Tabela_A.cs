@@ -95,5 +95,45 @@ namespace Allemex.Dodatki.BDO.Model
             get => fMasaOdpadow;
             set { SetPropertyValue<decimal>(nameof(MasaOdpadow), ref fMasaOdpadow, value); }
         }
+
+        private string fPytanie3;
+        private BDO_Sprawozdanie_Komunalne_Odbierajacy_Dzial_II_Tabela_A_RodzajMasy fRodzajMasy;
+
+        /// <summary>
+        /// The answer to question 3 of the line ("p" when no waste was received: then the line
+        /// is sent with mass 0 and code 025).
+        /// </summary>
+        [DisplayName("Pytanie3"), Size(10)]
+        public string Pytanie3
+        {
+            get { return fPytanie3; }
+            set { SetPropertyValue<string>(nameof(Pytanie3), ref fPytanie3, value); }
+        }
+
+        /// <summary>
+        /// The unit the mass is entered in; kilograms are sent as megagrams.
+        /// </summary>
+        [DisplayName("RodzajMasy")]
+        public BDO_Sprawozdanie_Komunalne_Odbierajacy_Dzial_II_Tabela_A_RodzajMasy RodzajMasy
+        {
+            get { return fRodzajMasy; }
+            set { SetPropertyValue(nameof(RodzajMasy), ref fRodzajMasy, value); }
+        }
+
+        /// <summary>
+        /// The mass of the line as entered (in the unit of RodzajMasy).
+        /// </summary>
+        [NonPersistent]
+        public decimal Masa
+        {
+            get => MasaOdpadow;
+            set => MasaOdpadow = value;
+        }
+
+        /// <summary>
+        /// The waste code of the line; null when none is chosen.
+        /// </summary>
+        [NonPersistent]
+        public string KodOdpadu => string.IsNullOrEmpty(KodOdpadu_Kod) ? null : KodOdpadu_Kod;
     }
 }
