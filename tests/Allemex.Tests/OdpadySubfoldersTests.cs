@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Allemex.Dokumenty.ZSEiE;
 using Allemex.Odpady.ImportowanieDanych;
+using Allemex.Odpady.Komunalne.Model;
 using Allemex.Odpady.ZSEiE;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
@@ -204,6 +205,20 @@ namespace Allemex.Tests
             {
                 if (kopia != null) File.WriteAllText(plik, kopia); else File.Delete(plik);
             }
+        }
+            [Fact]
+        public void MunicipalSupplementTakesThePeriodAndCodesOfTheNewestMainReport()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Sprawozdanie_Komunalne_GosPl_2016_4e(sesja) { KodOdpadu = "200301", Rok = 2025, Polrocze = 2 }.Save();
+            new Sprawozdanie_Komunalne_GosPl_2016_4e(sesja) { KodOdpadu = "200201", Rok = 2025, Polrocze = 2 }.Save();
+            new Sprawozdanie_Komunalne_GosPl_2016_4e(sesja) { KodOdpadu = "150101", Rok = 2025, Polrocze = 1 }.Save();
+            var okres = Sprawozdanie_Komunalne_Glowny.ZRPOGetResponseSignature();
+            Assert.Equal(2025, okres.Rok);
+            Assert.Equal(2, okres.Polrocze);
+            Assert.Equal(new[] { "200201", "200301" }, Allemex.Odpady.Komunalne.Slowniki.Instalacja_Przetwarzania_Odp_Komunalnych_2016.ListaKodow(false, null, null).OrderBy(k => k));
+            Assert.Equal(new[] { "200201" }, Allemex.Odpady.Komunalne.Slowniki.Instalacja_Przetwarzania_Odp_Komunalnych_2016.ListaKodow(false, new System.Collections.Generic.List<string> { "200301" }, null));
+            Assert.Equal(3, Allemex.Odpady.Komunalne.Slowniki.Instalacja_Przetwarzania_Odp_Komunalnych_2016.ListaKodow(true, null, null).Count);
         }
     }
 }

@@ -11,8 +11,6 @@ using DevExpress.XtraPivotGrid;
 using Allemex.Dodatki.Slowniki;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using e90.XPO;
-using e90.Slowniki;
 using System.Security.Cryptography;
 
 namespace Allemex.Odpady.Komunalne.Model
