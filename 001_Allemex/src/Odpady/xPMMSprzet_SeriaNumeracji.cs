@@ -101,10 +101,10 @@ namespace Allemex.Odpady
         {
             // An empty criterion places no filter, so this counts every series. A default is
             // created only when the table holds none at all.
-            XPCollection<xPMMSprzet_SeriaNumeracji> LM = new XPCollection<xPMMSprzet_SeriaNumeracji>(xIB.Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse(""));
+            XPCollection<xPMMSprzet_SeriaNumeracji> LM = new XPCollection<xPMMSprzet_SeriaNumeracji>(Globalne.Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse(""));
             if (LM.Count == 0)
             {
-                xPMMSprzet_SeriaNumeracji aSeria = new xPMMSprzet_SeriaNumeracji(xIB.Sesja);
+                xPMMSprzet_SeriaNumeracji aSeria = new xPMMSprzet_SeriaNumeracji(Globalne.Sesja);
                 // Starting at 0 makes the first issued number 1.
                 aSeria.KolejnyNumer = 0;
                 aSeria.Seria = "Odpady";
@@ -120,7 +120,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static void GenerujNumer(xPMMSprzet xDokument)
         {
-            XPCollection<xPMMSprzet_SeriaNumeracji> LM = GenerujListe(xIB.Sesja);
+            XPCollection<xPMMSprzet_SeriaNumeracji> LM = GenerujListe(Globalne.Sesja);
             if (LM.Count >= 1)
             {
                 xPMMSprzet_SeriaNumeracji xSeria = LM.Where(p => true).First();
@@ -134,7 +134,7 @@ namespace Allemex.Odpady
                 xSeria.Save();
                 // Commits whatever else is pending in the shared session as well, not only the
                 // counter.
-                xIB.Sesja.CommitTransaction();
+                Globalne.Sesja.CommitTransaction();
             }
         }
     }
