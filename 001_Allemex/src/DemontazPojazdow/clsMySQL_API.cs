@@ -134,6 +134,58 @@ namespace Allemex.DemontazPojazdow
            set { SetPropertyValue<string>(nameof(KodTowaru), ref fKodTowaru, value); }
        }
 
+       /// <summary>
+       /// Name of the series that the dictionaries create when the first default vehicle yard is
+       /// set up (Slowniki), and its numbering: prefix, digits of the counter, description, and
+       /// whether it is internal, for purchases, or for vehicles to be obtained.
+       /// </summary>
+       public const string NazwaDomyslne = "Seria domyślna";
+
+       private string fPrefix;
+       [Size(255)]
+       public string Prefix
+       {
+           get { return fPrefix; }
+           set { SetPropertyValue<string>(nameof(Prefix), ref fPrefix, value); }
+       }
+
+       private int fLiczba_Cyfr;
+       public int Liczba_Cyfr
+       {
+           get { return fLiczba_Cyfr; }
+           set { SetPropertyValue<int>(nameof(Liczba_Cyfr), ref fLiczba_Cyfr, value); }
+       }
+
+       private string fOpis;
+       [Size(255)]
+       [Persistent("opis_serii")]
+       public string Opis
+       {
+           get { return fOpis; }
+           set { SetPropertyValue<string>(nameof(Opis), ref fOpis, value); }
+       }
+
+       private bool fWewnetrzna;
+       public bool Wewnetrzna
+       {
+           get { return fWewnetrzna; }
+           set { SetPropertyValue<bool>(nameof(Wewnetrzna), ref fWewnetrzna, value); }
+       }
+
+       private bool fZakup;
+       public bool Zakup
+       {
+           get { return fZakup; }
+           set { SetPropertyValue<bool>(nameof(Zakup), ref fZakup, value); }
+       }
+
+       private bool fDoPozyskania;
+       public bool DoPozyskania
+       {
+           get { return fDoPozyskania; }
+           set { SetPropertyValue<bool>(nameof(DoPozyskania), ref fDoPozyskania, value); }
+       }
+
                public PrzyjeciePojazdu_Seria() { }
                public PrzyjeciePojazdu_Seria(Session session) : base(session) { }
                public override void AfterConstruction() { }
