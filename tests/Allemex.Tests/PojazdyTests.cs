@@ -17,6 +17,29 @@ namespace Allemex.Tests
     public class PojazdyTests : KeepsXpoDefaults
     {
         [Fact]
+        public void ListingDescriptionTakesTheTemplateSectionsAndKeepsTheFeatureTableText()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(warstwa))
+            {
+                var szablon = new Allemex.Allegro.Edytor.SzablonAukcji_Sekcja(uow) { RodzajSekcji = Allemex.Allegro.Edytor.Edytor_RodzajSekcji.Tekst, Tekst_1 = "Czesc [MARKA]" };
+                var tresc = new Allemex.Allegro.Model.TrescAukcji(uow);
+                var sekcja = tresc.GenerujSekcje(uow, szablon);
+                var tabela = new Allemex.Allegro.Model.Charakterystyka { Session = uow, IdJednostka = 1 };
+                tabela.Pozycje.Add(new Allemex.Allegro.Model.Charakterystyka_Pozycja { NazwaCechy = "Marka", Wartosc = "Audi" });
+                tabela.Save();
+                sekcja.Charakterystyka = tabela;
+                uow.CommitChanges();
+            }
+            var sesja = new DevExpress.Xpo.Session(warstwa);
+            var zapisana = new DevExpress.Xpo.XPCollection<Allemex.Allegro.Model.TrescAukcji>(sesja).Single().Sekcje.Single();
+            Assert.True(zapisana.TextEdit);
+            Assert.Equal("Czesc [MARKA]", zapisana.SchematSekcji);
+            Assert.Equal("Marka: Audi\n", zapisana.Charakterystyka.Opis);
+        }
+
+        [Fact]
         public void SynchronisationClientSendsTheLicenceAndTurnsTheReceivedCatalogueIntoVehicles()
         {
             var port = new System.Random().Next(20000, 60000);

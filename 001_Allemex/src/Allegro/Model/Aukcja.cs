@@ -1213,7 +1213,7 @@ namespace Allemex.Allegro.Model
                     TrescAukcji_Sekcja xSekcja2 = TrescAukcji.GenerujSekcje(Session, x);
                     switch (x.RodzajSekcji)
                     {
-                        case Edytor_SzablonAukcji_Pole.Kod:
+                        case Edytor_RodzajSekcji.Kod:
                             {
                                 MagazynPojazdy_Czesci_Cechy x2;
                                 XPQuery<MagazynPojazdy_Czesci_Cechy> x2Lst = new XPQuery<MagazynPojazdy_Czesci_Cechy>(Session);
@@ -1233,12 +1233,12 @@ namespace Allemex.Allegro.Model
                                     // at the template section's kind matched by the switch. A Kod
                                     // template section therefore only adds to the feature table
                                     // when GenerujSekcje gives it the TabelaCech kind.
-                                    if (xSekcja2.RodzajSekcji == Edytor_SzablonAukcji_Pole.Kod)
+                                    if (xSekcja2.RodzajSekcji == Edytor_RodzajSekcji.Kod)
                                     {
                                         xSekcja2.Tekst = GenerujTekst(xSekcja2.SchematSekcji, xCzesc);
                                     }
 
-                                    if (xSekcja2.RodzajSekcji == Edytor_SzablonAukcji_Pole.TabelaCech)
+                                    if (xSekcja2.RodzajSekcji == Edytor_RodzajSekcji.TabelaCech)
                                     {
                                         Charakterystyka_Pozycja xPoz = new Charakterystyka_Pozycja();
                                         xPoz.NazwaCechy = x2.Cecha.NazwaPelna;
@@ -1255,7 +1255,7 @@ namespace Allemex.Allegro.Model
                                 }
                             }
                             break;
-                        case Edytor_SzablonAukcji_Pole.IdentyfikatorZdjecia:
+                        case Edytor_RodzajSekcji.IdentyfikatorZdjecia:
                             {
                                 // A missing photo collection skips the section instead of failing.
                                 if (Zdjecia == null)
@@ -1292,7 +1292,7 @@ namespace Allemex.Allegro.Model
                                 }
                             }
                             break;
-                        case Edytor_SzablonAukcji_Pole.Tekst:
+                        case Edytor_RodzajSekcji.Tekst:
                             break;
                         default:
                             // Any section kind not handled above stops the whole generation with
@@ -1331,7 +1331,7 @@ namespace Allemex.Allegro.Model
                         // When nothing matches, a new description is started with an editable text
                         // section holding the table text.
                         TrescAukcji_Sekcja xSekcjaTresc = new TrescAukcji_Sekcja(Session);
-                        xSekcjaTresc.Typ = (int)Edytor_SzablonAukcji_Pole.Tekst;
+                        xSekcjaTresc.Typ = (int)Edytor_RodzajSekcji.Tekst;
                         xSekcjaTresc.Tekst = c.Opis;
                         xSekcjaTresc.TextEdit = true;
                         xSekcjaTresc.Save();
@@ -1350,7 +1350,7 @@ namespace Allemex.Allegro.Model
                     }
 
                     TrescAukcji_Sekcja xSekcjaCharakterystyka = new TrescAukcji_Sekcja(Session);
-                    xSekcjaCharakterystyka.Typ = (int)Edytor_SzablonAukcji_Pole.TabelaCech;
+                    xSekcjaCharakterystyka.Typ = (int)Edytor_RodzajSekcji.TabelaCech;
                     // The table is reloaded by Id in this session so that the section references
                     // the persisted object.
                     xSekcjaCharakterystyka.Charakterystyka = Session.FindObject<Charakterystyka>(new BinaryOperator("Id", c.Id, BinaryOperatorType.Equal));
@@ -1427,7 +1427,7 @@ namespace Allemex.Allegro.Model
             Zdjecie xZdjecie = (from p in Zdjecia where p.Identyfikator == (int)Identyfikator select p).First();
 
             TrescAukcji_Sekcja_Zdjecie xSekcjaZdj = new TrescAukcji_Sekcja_Zdjecie(Session);
-            xSekcjaZdj.Typ = (int)Edytor_SzablonAukcji_Pole.Zdjecie;
+            xSekcjaZdj.Typ = (int)Edytor_RodzajSekcji.Zdjecie;
             xSekcjaZdj.Zdjecie = xZdjecie;
             xSekcjaZdj.Szerokosc = Identyfikator == Edytor_IdentyfikatorZdjecia.Normalne ? 600 : 63;
             xSekcjaZdj.Wysokosc = Identyfikator == Edytor_IdentyfikatorZdjecia.Normalne ? 450 : 63;

@@ -51,6 +51,23 @@ namespace Allemex.Allegro.Model
 		
 
 		/// <summary>
+		/// Adds a section made from a template section (Aukcja.GenerujTresc): it takes the
+		/// template's kind, its text as the schema with feature codes and, until filled, as its
+		/// text; a text section stays editable.
+		/// </summary>
+		public TrescAukcji_Sekcja GenerujSekcje(Session Sesja, Allemex.Allegro.Edytor.SzablonAukcji_Sekcja Szablon)
+		{
+			TrescAukcji_Sekcja Sekcja = new TrescAukcji_Sekcja(Sesja);
+			Sekcja.RodzajSekcji = Szablon.RodzajSekcji;
+			Sekcja.Typ = (int)Szablon.RodzajSekcji;
+			Sekcja.SchematSekcji = Szablon.Tekst_1;
+			Sekcja.Tekst = Szablon.Tekst_1;
+			Sekcja.TextEdit = Szablon.RodzajSekcji == Allemex.Allegro.Edytor.Edytor_RodzajSekcji.Tekst;
+			Sekcje.Add(Sekcja);
+			return Sekcja;
+		}
+
+		/// <summary>
 		/// Fixed caption, so every record shows the same text in lists.
 		/// </summary>
 		public override string ToString()

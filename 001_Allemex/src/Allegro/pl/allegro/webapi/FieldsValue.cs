@@ -5,8 +5,8 @@ namespace Allemex.Allegro.pl.allegro.webapi
 {
 	/// <summary>
 	/// One form field of an offer as the auction service takes it (Aukcja.GenerujKosztyWysylki,
-	/// Parametr_ViewModel.Pobierz): which value slot, which form field, and its integer or
-	/// single-choice value. The sandbox client (Odpady/AllegroSandBox) has its own, differently shaped
+	/// Parametr_ViewModel.Pobierz): which value slot, which form field, and its integer, float,
+	/// single-choice, multiple-choice or yes/no value (each sent only when its ...Specified is set). The sandbox client (Odpady/AllegroSandBox) has its own, differently shaped
 	/// FieldsValue in its namespace.
 	/// </summary>
 	[Serializable]
@@ -17,5 +17,15 @@ namespace Allemex.Allegro.pl.allegro.webapi
 		public int sellFormFieldId { get; set; }
 		public int sellFormIntegerValue { get; set; }
 		public int sellFormSingleValueId { get; set; }
+		[XmlIgnore] public bool sellFormIntegerValueSpecified { get; set; }
+		[XmlIgnore] public bool sellFormSingleValueIdSpecified { get; set; }
+		public string sellFormSingleValueValue { get; set; }
+		public float sellFormFloatValue { get; set; }
+		[XmlIgnore] public bool sellFormFloatValueSpecified { get; set; }
+		public int[] sellFormMultipleValueIdList { get; set; }
+		public string[] sellFormMultipleValueValueList { get; set; }
+		[XmlIgnore] public bool sellFormMultipleValueIdListSpecified { get; set; }
+		public bool sellFormBooleanValue { get; set; }
+		[XmlIgnore] public bool sellFormBooleanValueSpecified { get; set; }
 	}
 }
