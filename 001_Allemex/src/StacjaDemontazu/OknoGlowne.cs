@@ -660,6 +660,7 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Dokumenty_FVAT_FormyPlatnosci_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.FormaPlatnosciListaOkno());
         }
         //--
         private void GrupaKasaBank_KontaBankowe_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -1023,6 +1024,7 @@ namespace StacjaDemontazu
         //--
         private void MenuAllegro_SzablonLista_Okno_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Allegro.Edytor.SzablonAukcji_Lista());
         }
 
         //--
