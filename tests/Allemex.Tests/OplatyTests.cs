@@ -104,6 +104,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void BoilerWindowSavesTheBoilerAndTheBoilerAndVehicleListsOpen()
+        {
+            var warstwa = NewLayer();
+            OnSta(() =>
+            {
+                var kociol = new Kociol_5MW(new Session(warstwa));
+                using (var okno = new Kociol_5MW_Modyfikuj { Dane = kociol })
+                {
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text = "Kocioł K1";
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Gmina").Text = "Kutno";
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                }
+                var zapisany = new Session(warstwa).GetObjectByKey<Kociol_5MW>(kociol.Id);
+                Assert.Equal("Kocioł K1", zapisany.Nazwa);
+                Assert.Equal("Kutno", zapisany.Gmina);
+                foreach (var lista in new System.Windows.Forms.Form[] { new Kociol_5MW_Lista(), new ListaPojazdow() })
+                    using (lista)
+                    {
+                        lista.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.True(lista.Visible);
+                    }
+            });
+        }
+
+        [Fact]
         public void VehicleWindowSavesTheEditedVehicleUnderItsId()
         {
             var warstwa = NewLayer();

@@ -143,7 +143,7 @@ namespace Allemex.Oplaty
                 // Default grouping used when no saved grouping exists for this view.
                 domyslne_grupowanie[0] = "Nazwa";
                 //Grupowanie
-                Global.ZapiszUstawieniaWybranegoWidoku(this.WidokListy, "Listakotlow", "Gmina", domyslne_grupowanie);
+                Global.ZapiszUstawieniaWybranegoWidoku(this.WidokListy, "Listakotlow", "Gmina", string.Join(",", domyslne_grupowanie));
                 //Sortowanie
                 Global.ZapiszUstawieniaWybranegoWidoku(this.WidokListy, "Listakotlow", "Nazwa", "");
                 Global.ZapamietajWartosci(this, "Listakotlow");

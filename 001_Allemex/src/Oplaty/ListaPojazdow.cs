@@ -121,7 +121,7 @@ namespace Allemex.Oplaty
             string[] domyslne_grupowanie = new string[1];
             domyslne_grupowanie[0] = "Nazwa";
             //Grupowanie
-            Global.ZapiszUstawieniaWybranegoWidoku(this.WidokListy, "Listapojazdow", "Nazwa", domyslne_grupowanie);
+            Global.ZapiszUstawieniaWybranegoWidoku(this.WidokListy, "Listapojazdow", "Nazwa", string.Join(",", domyslne_grupowanie));
             //Sortowanie
             Global.ZapiszUstawieniaWybranegoWidoku(this.WidokListy, "Listapojazdow", "Nazwa", "");
             Global.ZapamietajWartosci(this, "Listapojazdow");
