@@ -199,5 +199,16 @@ namespace Allemex.Tests
                 Assert.Contains("&dataOd=", zapytanie);
             }
         }
+
+        [Fact]
+        public void ReportRowDescribesItsAreaCodeAndConvertsKilogramsToTonnes()
+        {
+            var wies = new Allemex.Dodatki.PozycjaRaportu { Obszar = 1, IloscTowaru_kg = 2500m, PrzyjetoKPO = 1000m, PrzyjetoPZ = 950m };
+            Assert.Equal("Wiejski", wies.Obszar_Opis);
+            Assert.Equal(2.5m, wies.IloscTowaru_Mg);
+            Assert.Equal(50m, wies.Roznica_PZ_KPO);
+            Assert.Equal("Miejski", new Allemex.Dodatki.PozycjaRaportu().Obszar_Opis);
+            Assert.Equal("7", new Allemex.Dodatki.PozycjaRaportu { Obszar = 7 }.Obszar_Opis);
+        }
     }
 }

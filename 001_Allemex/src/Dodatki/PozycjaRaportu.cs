@@ -291,6 +291,8 @@ namespace Allemex.Dodatki
 
         public decimal Efektywnosc { get; set; }
 
+        public decimal Ilosc { get; set; }
+
         public decimal IloscTowaru { get; set; }
 
         public decimal IloscTowaru_kg { get; set; }
