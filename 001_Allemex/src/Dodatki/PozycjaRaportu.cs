@@ -19,6 +19,13 @@ namespace Allemex.Dodatki
 
         public string Numer { get; set; }
 
+        public string NumerDokumentu { get; set; }
+
+        /// <summary>
+        /// The Ids of the documents merged into this row, appended as text with no separator.
+        /// </summary>
+        public string NumerGmRaportu { get; set; }
+
         public string Handlowiec { get; set; }
 
         public string Dokument { get; set; }
@@ -246,7 +253,7 @@ namespace Allemex.Dodatki
 
         public decimal WartoscBrutto_PLN { get; set; }
 
-        public int IdDokumentu { get; set; }
+        public long IdDokumentu { get; set; }
 
         public decimal Naleznosc { get; set; }
 
@@ -292,6 +299,8 @@ namespace Allemex.Dodatki
         public decimal Efektywnosc { get; set; }
 
         public decimal Ilosc { get; set; }
+
+        public decimal IloscOdpadow1 { get; set; }
 
         public decimal IloscTowaru { get; set; }
 
