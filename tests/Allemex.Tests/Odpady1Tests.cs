@@ -345,5 +345,19 @@ namespace Allemex.Tests
                 Assert.Equal("INW/1/2026", new Session(sesja.DataLayer).Query<Inwentaryzacja>().Single().Numer);
             });
         }
+
+        [Fact]
+        public void RejestrPozaZasiegiem_KartaZSEE_DostajeBladBezDanych()
+        {
+            var postep = new System.Collections.Generic.List<string>();
+            var v = Allemex.Dodatki.BDO.BDO_API.BIT_BDO_PobierzDaneDoKEOZSEE(7, new DateTime(2026, 3, 1), "1", "2", postep.Add);
+            Assert.False(v.Powodzenie);
+            Assert.Equal(Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3, v.Komunikat);
+            Assert.Contains(Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3, postep);
+            Assert.Equal(Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3, Allemex.Dodatki.BDO.BDO_API.BDO_WyliczStanSprzetu(7, DateTime.Now).Komunikat);
+            // A card without group has nothing in the register, and the empty answer is not it.
+            Assert.Equal(Allemex.Dodatki.LokalizacjaString.ZSinBDO_NoBDO2, Allemex.Dodatki.BDO.BDO_API.BIT_BDO_PobierzDaneDoKEOZSEE(7, DateTime.Now, "", "", null).Komunikat);
+            Assert.NotEqual(Allemex.Dodatki.ViewModel.Blad_ViewModel.Empty.Komunikat, v.Komunikat);
+        }
     }
 }

@@ -66,6 +66,12 @@ namespace Allemex.Dodatki.ViewModel
         public enum Typ { Ok, Blad }
 
         /// <summary>
+        /// A result that carries nothing: no message and no data ("nothing was fetched"). A new
+        /// copy on every read, so callers can't change the shared one.
+        /// </summary>
+        public static Blad_ViewModel Empty => new Blad_ViewModel(false) { Komunikat = "" };
+
+        /// <summary>
         /// A result with its message: Odpowiedz true for success, false for a failure.
         /// </summary>
         public Blad_ViewModel(bool Odpowiedz, string Komunikat) : this(Odpowiedz)
