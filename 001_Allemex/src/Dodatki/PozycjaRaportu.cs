@@ -15,7 +15,14 @@ namespace Allemex.Dodatki
 
         public string UUID { get; set; }
 
+        public int Id { get; set; }
+
         public int Lp { get; set; }
+
+        /// <summary>
+        /// The invoice list's own row number; a column of its own beside Lp.
+        /// </summary>
+        public int LP { get; set; }
 
         public string Numer { get; set; }
 
@@ -30,6 +37,8 @@ namespace Allemex.Dodatki
 
         public string Dokument { get; set; }
 
+        public string Nazwa { get; set; }
+
         public string NazwaTowaru { get; set; }
 
         public string ZrodlowaNazwaTowaru { get; set; }
@@ -43,6 +52,16 @@ namespace Allemex.Dodatki
         public string Kontrahent_NazwaSkrocona { get; set; }
 
         public string Kontrahent_Adres { get; set; }
+
+        public string Adres { get; set; }
+
+        public string Kod { get; set; }
+
+        public string NazwaJednostki { get; set; }
+
+        public Allemex.Kontrahenci.xKontrahent Przekazujacy { get; set; }
+
+        public Allemex.Kontrahenci.xKontrahent Przyjmujacy { get; set; }
 
         public string Ulica { get; set; }
 
@@ -90,6 +109,26 @@ namespace Allemex.Dodatki
         public decimal IloscSzacunkowa { get; set; }
 
         public decimal MasaCzesci { get; set; }
+
+        public decimal Masa { get; set; }
+
+        public decimal IloscPrzekazana { get; set; }
+
+        public decimal IloscPrzejeta { get; set; }
+
+        public int LiczbaDokumentow { get; set; }
+
+        public decimal Demontowane { get; set; }
+
+        public decimal WartoscDemontowane { get; set; }
+
+        public decimal Zwrocono { get; set; }
+
+        public decimal WartoscZwrocono { get; set; }
+
+        public decimal Wycofano { get; set; }
+
+        public decimal WartoscWycofano { get; set; }
 
         public decimal Wplata { get; set; }
 
@@ -139,6 +178,12 @@ namespace Allemex.Dodatki
 
         public string NumerGrupy { get; set; }
 
+        public string NrGrupy { get; set; }
+
+        public string Grupa { get; set; }
+
+        public string NrRodzaju { get; set; }
+
         public string NazwaGrupy { get; set; }
 
         public string NumerRodzaju { get; set; }
@@ -185,6 +230,8 @@ namespace Allemex.Dodatki
 
         public int Tydzien { get; set; }
 
+        public int NumerDnia { get; set; }
+
         public string Pozycja_TypPrzetwarzania { get; set; }
 
         public string NumerRejestracyjny { get; set; }
@@ -192,9 +239,12 @@ namespace Allemex.Dodatki
         /// <summary>
         /// ToLongDateString follows the current thread culture, so the text and its sort order vary
         /// by machine. It holds the full date, not just a month, so rows from the same month do not
-        /// group by this value. Convert.ToDateTime returns the DateTime unchanged.
+        /// group by this value. Convert.ToDateTime returns the DateTime unchanged. A report that
+        /// names its own period (such as a half of the month) sets the text, which then stands.
         /// </summary>
-        public string Miesiac => Convert.ToDateTime(this.Data).ToLongDateString();
+        public string Miesiac { get => this.fMiesiac ?? Convert.ToDateTime(this.Data).ToLongDateString(); set => this.fMiesiac = value; }
+
+        private string fMiesiac;
 
         /// <summary>
         /// Taken from Data. If Data was never set, this is year 1.
@@ -294,7 +344,7 @@ namespace Allemex.Dodatki
 
         public decimal Ilosc_DoDemontazu { get; set; }
 
-        public decimal Ilosc_Przetworzona { get; set; }
+        public decimal Ilosc_Przetworzony { get; set; }
 
         public decimal Efektywnosc { get; set; }
 
