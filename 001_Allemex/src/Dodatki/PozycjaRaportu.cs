@@ -63,6 +63,12 @@ namespace Allemex.Dodatki
 
         public Allemex.Kontrahenci.xKontrahent Przyjmujacy { get; set; }
 
+        public Allemex.Kontrahenci.xKontrahent Przekazacz { get; set; }
+
+        public string NazwaOperatora { get; set; }
+
+        public int TypPrzekazania { get; set; }
+
         public string Ulica { get; set; }
 
         public string Miejscowosc { get; set; }
@@ -174,6 +180,20 @@ namespace Allemex.Dodatki
 
         public string ZrodlowyKodOdpadu { get; set; }
 
+        public string KodWg2001 { get; set; }
+
+        public string NazwaOdpadu { get; set; }
+
+        public string RodzajKapieli { get; set; }
+
+        public decimal MasaOdpadowMg { get; set; }
+
+        public decimal UtylizacjaPozostalaMasa { get; set; }
+
+        public decimal UtylizacjaOdzysk { get; set; }
+
+        public decimal UtylizacjaRecykling { get; set; }
+
         public string RodzajOdpadu { get; set; }
 
         public string NumerGrupy { get; set; }
@@ -245,6 +265,13 @@ namespace Allemex.Dodatki
         public string Miesiac { get => this.fMiesiac ?? Convert.ToDateTime(this.Data).ToLongDateString(); set => this.fMiesiac = value; }
 
         private string fMiesiac;
+
+        public string MiesiacAsText { get; set; }
+
+        /// <summary>
+        /// The folder of the month's records the row comes from.
+        /// </summary>
+        public string Sciezka { get; set; }
 
         /// <summary>
         /// Taken from Data. If Data was never set, this is year 1.
