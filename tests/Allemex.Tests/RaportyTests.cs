@@ -201,7 +201,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void ReportRowDescribesItsAreaCodeAndConvertsKilogramsToTonnes()
+        public void ReportRowDescribesItsAreaCodeConvertsKilogramsAndKeepsAGivenPeriod()
         {
             var wies = new Allemex.Dodatki.PozycjaRaportu { Obszar = 1, IloscTowaru_kg = 2500m, PrzyjetoKPO = 1000m, PrzyjetoPZ = 950m };
             Assert.Equal("Wiejski", wies.Obszar_Opis);
@@ -209,6 +209,8 @@ namespace Allemex.Tests
             Assert.Equal(50m, wies.Roznica_PZ_KPO);
             Assert.Equal("Miejski", new Allemex.Dodatki.PozycjaRaportu().Obszar_Opis);
             Assert.Equal("7", new Allemex.Dodatki.PozycjaRaportu { Obszar = 7 }.Obszar_Opis);
+            Assert.Equal(new DateTime(2026, 3, 5).ToLongDateString(), new Allemex.Dodatki.PozycjaRaportu { Data = new DateTime(2026, 3, 5) }.Miesiac);
+            Assert.Equal("Druga Połowa", new Allemex.Dodatki.PozycjaRaportu { Data = new DateTime(2026, 3, 20), Miesiac = "Druga Połowa" }.Miesiac);
         }
     }
 }
