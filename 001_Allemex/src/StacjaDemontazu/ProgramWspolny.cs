@@ -7,7 +7,7 @@ namespace Allemex
     /// What the program's windows reach as Program.X: the main window, which shows the windows
     /// opened on its tabs, and the connection its start-up made.
     /// </summary>
-    public static class Program
+    public static partial class Program
     {
         /// <summary>
         /// Set by the main window when it loads.
