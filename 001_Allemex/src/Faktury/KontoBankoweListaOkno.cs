@@ -137,7 +137,7 @@ namespace Allemex.Faktury
             if (this.WidokListy.SelectedRowsCount == 1)
             {
                 var model = (KontoBankowe)WidokListy.PobierzObiektDanychZaznaczonegoWiersza();
-                model.CzyDomyslne = true;
+                model.Domyslne = true;
 
                 string komunikat = $"Chcesz ustawić następujący obiekt jako domyślny ?\n\nNazwa: {model.Nazwa}";
 
@@ -147,8 +147,8 @@ namespace Allemex.Faktury
                     // every other row, so only one account stays default.
                     Komendy.DoDarSQLite(
                         Program.ŚcieżkaBazyDanychMagazynu,
-                        $"UPDATE ObiektyDB_KONTABANK SET CzyDomyslne = 1 WHERE Oid = {model.Oid};",
-                        $"UPDATE ObiektyDB_KONTABANK SET CzyDomyslne = 0 WHERE CzyDomyslne = 1 AND Oid != {model.Oid};"
+                        $"UPDATE ObiektyDB_KONTABANK SET CzyDomyslne = 1 WHERE Oid = {model.Id};",
+                        $"UPDATE ObiektyDB_KONTABANK SET CzyDomyslne = 0 WHERE CzyDomyslne = 1 AND Oid != {model.Id};"
                     );
 
                     // The reload is needed because the update went through SQL, not through the
@@ -351,7 +351,7 @@ namespace Allemex.Faktury
             // colDomyslne
             //
             this.colDomyslne.Caption = "Domyślne";
-            this.colDomyslne.FieldName = "CzyDomyslne";
+            this.colDomyslne.FieldName = "Domyslne";
             this.colDomyslne.Name = "colDomyslne";
             this.colDomyslne.Visible = true;
             this.colDomyslne.VisibleIndex = 8;

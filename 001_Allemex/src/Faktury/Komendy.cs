@@ -1,0 +1,38 @@
+using System;
+using System.Data.SQLite;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace Allemex.Faktury
+{
+    /// <summary>Commands the invoice windows run straight on the warehouse's SQLite file.</summary>
+    public static class Komendy
+    {
+        /// <summary>
+        /// Runs the statements on the SQLite file in one transaction; on a failure nothing is kept,
+        /// the user is told and false is returned.
+        /// </summary>
+        public static bool DoDarSQLite(string plik, params string[] polecenia)
+        {
+            try
+            {
+                using (var polaczenie = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = plik }.ConnectionString))
+                {
+                    polaczenie.Open();
+                    using (var transakcja = polaczenie.BeginTransaction())
+                    {
+                        foreach (string sql in polecenia)
+                            using (var cmd = new SQLiteCommand(sql, polaczenie, transakcja)) cmd.ExecuteNonQuery();
+                        transakcja.Commit();
+                    }
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Błąd bazy danych", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+    }
+}
