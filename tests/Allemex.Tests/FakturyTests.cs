@@ -62,5 +62,54 @@ namespace Allemex.Tests
             Assert.Equal("PB/8/2026", przelew.Numer);
             Assert.True(Allemex.Dodatki.Numeracja.CzyZarezerwowany("pb /8/2026"));
         }
+
+        [Fact]
+        public void BankAccountAddedThroughItsDialogIsListedAndCanBeMadeDefault()
+        {
+            string g = System.Guid.NewGuid().ToString("N");
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new KontoBankoweListaOkno())
+                {
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    // Answers each modal window that opens while the button runs.
+                    void Kliknij(string przycisk, System.Action<System.Windows.Forms.Form> odpowiedz)
+                    {
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var d = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != okno && f.Modal && f.Visible);
+                            if (d != null) odpowiedz(d);
+                        };
+                        zegar.Start();
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, przycisk).PerformClick();
+                        zegar.Dispose();
+                    }
+
+                    Kliknij("Przycisk_Dodaj", d =>
+                    {
+                        UiTest.Field<DevExpress.XtraEditors.TextEdit>(d, "PoleNazwa").Text = "Konto " + g;
+                        UiTest.Field<DevExpress.XtraEditors.TextEdit>(d, "PoleNumerRachunku").Text = "61 1090 1014 0000 0712 1981 2874";
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(d, "PrzyciskOK").PerformClick();
+                    });
+                    var konto = new DevExpress.Xpo.XPCollection<KontoBankowe>(DevExpress.Xpo.Session.DefaultSession).Single(k => k.Nazwa == "Konto " + g);
+                    Assert.Equal("61 1090 1014 0000 0712 1981 2874", konto.NumerRachunku);
+                    Assert.True(konto.Id > 0);
+
+                    UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                    int wiersz = widok.LocateByValue("Nazwa", "Konto " + g);
+                    Assert.True(wiersz >= 0);
+                    widok.FocusedRowHandle = wiersz;
+
+                    // Ustaw jako domyślne: the user answers Yes (and closes any error of the warehouse file).
+                    Kliknij("Przycisk_Domyslne", d => d.DialogResult = System.Windows.Forms.DialogResult.Yes);
+                    Assert.True(konto.Domyslne);
+                    Assert.Same(konto, widok.GetFocusedRow());
+                    okno.Close();
+                }
+            });
+        }
     }
 }

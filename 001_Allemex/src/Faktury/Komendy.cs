@@ -9,8 +9,8 @@ namespace Allemex.Faktury
     public static class Komendy
     {
         /// <summary>
-        /// Runs the statements on the SQLite file in one transaction; on a failure nothing is kept,
-        /// the user is told and false is returned.
+        /// Runs the statements on the SQLite file in order (a caller wanting one unit writes its own
+        /// BEGIN/COMMIT); on a failure the user is told and false is returned.
         /// </summary>
         public static bool DoDarSQLite(string plik, params string[] polecenia)
         {
@@ -19,12 +19,8 @@ namespace Allemex.Faktury
                 using (var polaczenie = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = plik }.ConnectionString))
                 {
                     polaczenie.Open();
-                    using (var transakcja = polaczenie.BeginTransaction())
-                    {
-                        foreach (string sql in polecenia)
-                            using (var cmd = new SQLiteCommand(sql, polaczenie, transakcja)) cmd.ExecuteNonQuery();
-                        transakcja.Commit();
-                    }
+                    foreach (string sql in polecenia)
+                        using (var cmd = new SQLiteCommand(sql, polaczenie)) cmd.ExecuteNonQuery();
                 }
                 return true;
             }
