@@ -665,6 +665,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaKasaBank_KontaBankowe_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Faktury.KontoBankoweListaOkno());
         }
         //--
         private void GrupaEwidencjaOdpadow_PWO_LinkClicked(object sender, NavBarLinkEventArgs e)
