@@ -62,6 +62,14 @@ namespace Allemex.Odpady
             base.AfterConstruction();
         }
 
+        /// <summary>The VAT settings of the warehouse's documents: the rates known to its session.</summary>
+        [DevExpress.Xpo.NonPersistent, System.Xml.Serialization.XmlIgnore]
+        public Magazyn_VAT VAT{
+            get{
+                return new Magazyn_VAT(this.Session);
+            }
+        }
+
         [DevExpress.Xpo.Key(AutoGenerate = true)]
         public int Id{
             get{

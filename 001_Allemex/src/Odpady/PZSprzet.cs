@@ -428,7 +428,7 @@ namespace Allemex.Odpady
                     // cancel out to zero.
                     if (netto != 0)
                     {
-                        rv.Add(new PozycjaPodsumowaniaVAT(stawka.Nazwa, Convert.Zaokraglij(netto), Convert.Zaokraglij(vat), Convert.Zaokraglij(brutto)));
+                        rv.Add(new PozycjaPodsumowaniaVAT(stawka.Nazwa, Math.Round(netto, 2, MidpointRounding.AwayFromZero), Math.Round(vat, 2, MidpointRounding.AwayFromZero), Math.Round(brutto, 2, MidpointRounding.AwayFromZero)));
                     }
                 }
 
@@ -467,11 +467,27 @@ namespace Allemex.Odpady
             // 2.004 give gross 12.01 while net and VAT each round to 10.00 and 2.00.
             wartoscBrutto = wartoscNetto + wartoscVAT;
 
-            this.WartoscNetto = Convert.Zaokraglij(wartoscNetto);
-            this.WartoscVAT = Convert.Zaokraglij(wartoscVAT);
-            this.WartoscBrutto = Convert.Zaokraglij(wartoscBrutto);
+            this.WartoscNetto = Math.Round(wartoscNetto, 2, MidpointRounding.AwayFromZero);
+            this.WartoscVAT = Math.Round(wartoscVAT, 2, MidpointRounding.AwayFromZero);
+            this.WartoscBrutto = Math.Round(wartoscBrutto, 2, MidpointRounding.AwayFromZero);
             // Mass is stored without rounding.
             this.IloscTowaru = iloscTowaru;
+        }
+
+        /// <summary>
+        /// Whether the stored document of that id is locked (Zablokowany), read apart from the
+        /// pending edits of this object.
+        /// </summary>
+        public bool CzyZablokowany(int Id)
+        {
+            using (Session s = new Session(this.Session.DataLayer))
+                return s.GetObjectByKey<PZSprzet>(Id)?.Zablokowany == true;
+        }
+
+        /// <summary>Drops the pending edits: the object is read again from the database.</summary>
+        public void AnulujZmiany()
+        {
+            this.Reload();
         }
 
         /// <summary>
@@ -565,7 +581,7 @@ namespace Allemex.Odpady
             {
                 // The message is prefixed with the line number of the frame where the exception
                 // was thrown.
-                this.Blad = Convert.NaTekst(new StackTrace(Exc, true).GetFrame(0).GetFileLineNumber()) + Convert.ToString(Exc.Message);
+                this.Blad = Convert.ToString(new StackTrace(Exc, true).GetFrame(0).GetFileLineNumber()) + Convert.ToString(Exc.Message);
                 return false;
             }
 
@@ -605,7 +621,7 @@ namespace Allemex.Odpady
 
                 if (netto != 0)
                 {
-                    r.fDS.PodsumowanieVAT.AddPodsumowanieVATRow(stawka.Nazwa, Convert.Zaokraglij(netto), Convert.Zaokraglij(vat), Convert.Zaokraglij(brutto));
+                    r.fDS.PodsumowanieVAT.AddPodsumowanieVATRow(stawka.Nazwa, Math.Round(netto, 2, MidpointRounding.AwayFromZero), Math.Round(vat, 2, MidpointRounding.AwayFromZero), Math.Round(brutto, 2, MidpointRounding.AwayFromZero));
                 }
             }
 

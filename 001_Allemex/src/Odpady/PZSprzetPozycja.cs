@@ -227,7 +227,7 @@ namespace Allemex.Odpady
         [NonPersistentAttribute]
         public string KartaEwidencji_Numer
         {
-            get { return SQL.DB.ExecSc("SELECT ISNULL(dbo.tEfw_Kn(1, " + Convert.NaTekst(this.fKartaEwidencji) + "), 'BRAK KARTY EWIDENCJI')").ToString(); }
+            get { return SQL.DB.ExecSc("SELECT ISNULL(dbo.tEfw_Kn(1, " + Convert.ToString(this.fKartaEwidencji) + "), 'BRAK KARTY EWIDENCJI')").ToString(); }
         }
 
         /// <summary>
