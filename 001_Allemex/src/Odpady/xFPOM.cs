@@ -1309,4 +1309,25 @@ namespace Allemex.Odpady
     {
     }
   }
+
+  /// <summary>
+  /// Lookups the waste purchase documents (xFPOM) make when they are saved and printed.
+  /// </summary>
+  public static class ObslugaModeli
+  {
+    /// <summary>The issuer printed on the document: the signed-in user's full name.</summary>
+    public static string PobierzWystawil(Session sesja) => Allemex.Dokumenty.Uzytkownik.ImieNazwiskoStanowisko();
+
+    /// <summary>
+    /// The value of the purchases from the contractor on the given day that count towards the
+    /// civil-law transactions tax (PCC): the totals of its documents of that day, cancelled ones
+    /// left out.
+    /// </summary>
+    public static Decimal PobierzPCC(Session sesja, int kontrahentId, DateTime data)
+    {
+      using (XPCollection<xFPOM> dokumenty = new XPCollection<xFPOM>(sesja))
+        return dokumenty.Where(d => !d.Anulowany && d.Kontrahent != null && d.Kontrahent.Id == kontrahentId && d.DataWystawienia.Date == data.Date)
+          .Sum(d => d.WartoscOdpadow);
+    }
+  }
 }

@@ -287,6 +287,31 @@ namespace Allemex.Odpady
         public string Blad { get; set; }
         [NonPersistent, Delayed]
         public bool Nowa { get; set; }
+
+        /// <summary>
+        /// What a printout of the document shows of this line (a null Filter shows it whole).
+        /// </summary>
+        [NonPersistent, XmlIgnore]
+        public xBindingData BindingData { get; } = new xBindingData();
+
+        /// <summary>Net value used in the document total: the line's net value.</summary>
+        [NonPersistent]
+        public decimal WartoscNettoBIP => WartoscNetto;
+
+        /// <summary>
+        /// The purchase from the supplier is bought without VAT (the line holds no rate), so its VAT
+        /// is zero.
+        /// </summary>
+        [NonPersistent]
+        public decimal WartoscVat => 0M;
+
+        /// <summary>
+        /// Recomputes the net value as mass times net price, rounded to grosze.
+        /// </summary>
+        public void ObliczWartosci()
+        {
+            WartoscNetto = Math.Round(MasaOdpadow * CenaNetto, 2, MidpointRounding.AwayFromZero);
+        }
     }
 
     /// <summary>

@@ -12,6 +12,7 @@ namespace DevExpress.Xpo
         public XPCollection() { }
         public XPCollection(IContainer container) { container?.Add(this); }
         public XPCollection(Type objType) : this((Session)null, objType) { }
+        public XPCollection(Session session) : this(session, (XPClassInfo)null, (CriteriaOperator)null) { }
         public XPCollection(Type objType, CriteriaOperator theCriteria, params SortProperty[] sortProperties) : this((Session)null, objType, theCriteria, sortProperties) { }
         public XPCollection(Type objType, CriteriaOperator theCriteria, SortingCollection sorting) : this((Session)null, objType, theCriteria, sorting) { }
         public XPCollection(Session session, Type objType) : this(session, objType, (CriteriaOperator)null) { }
