@@ -94,6 +94,8 @@ namespace Allemex.Odpady {
 
     [OptimisticLocking(true)]
     public partial class RWSprzet_Seria : XPLiteObject {
+        /// <summary>The table the series are stored in, as the number generator names it.</summary>
+        public const string NazwaTabeli = "RWSprzet_Seria";
         int fId;
         [Key(true)]
         public int Id { get { return fId; } set { SetPropertyValue<int>("Id", ref fId, value); } }
@@ -171,22 +173,22 @@ namespace Allemex.Odpady {
             if (xDokument == null) return;
             // An Id below 1 marks a series that has not been saved yet. Such a series is treated
             // like no series at all, so no number is drawn against a record that does not exist.
-            if (xDokument.Seria == null || xDokument.Seria.Id < 1) {
-                MessageBox.MessageOK("Nie wybrano serii dok." + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxIcon.Hand);
+            if (xDokument.SeriaNumeracji == null || xDokument.SeriaNumeracji.Id < 1) {
+                System.Windows.Forms.MessageBox.Show("Nie wybrano serii dok." + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
             }
             // A series without a code cannot feed the number generator. The user is told, and the
             // document is left untouched.
-            if (string.IsNullOrEmpty(xDokument.Seria.Seria)) {
-                MessageBox.MessageOK("Nie ustalono serii dok." + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxIcon.Hand);
+            if (string.IsNullOrEmpty(xDokument.SeriaNumeracji.Seria)) {
+                System.Windows.Forms.MessageBox.Show("Nie ustalono serii dok." + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
             }
             // The number is drawn for today's date, not the document's own date, and it uses the
             // series' Seria code rather than its Id. On an empty result Numer is left as it was,
             // so a document that already had a number keeps it.
-            string Numer = Allemex.Dodatki.GeneratoryBD.Generator_NumeracjaDokumentow(DateTime.Now.Date, Allemex.Odpady.RWSprzet_Seria.NazwaTabeli, xDokument.Seria.Seria);
+            string Numer = Allemex.Dodatki.GeneratoryBD.Generator_NumeracjaDokumentow(DateTime.Now.Date, Allemex.Odpady.RWSprzet_Seria.NazwaTabeli, xDokument.SeriaNumeracji.Seria);
             if (string.IsNullOrEmpty(Numer)) {
-                MessageBox.MessageOK("Nie wygenerowano numeru dla " + xDokument.Seria.Seria + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show("Nie wygenerowano numeru dla " + xDokument.SeriaNumeracji.Seria + Environment.NewLine + "Nie można wygenerować numeru", "UWAGA!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
             }
             xDokument.Numer = Numer;

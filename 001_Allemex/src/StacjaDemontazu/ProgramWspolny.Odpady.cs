@@ -1,0 +1,26 @@
+using DevExpress.Xpo;
+
+namespace Allemex
+{
+    /// <summary>
+    /// What the waste documents reach as Program.X: a fresh session and the module switches.
+    /// </summary>
+    public static partial class Program
+    {
+        /// <summary>A new session on the connection the start-up made; the caller owns it.</summary>
+        public static Session NoweSpojenie()
+        {
+            return new Session(XpoDefault.DataLayer);
+        }
+
+        /// <summary>The program's module switches the documents read.</summary>
+        public static ModulyProgramu Moduly { get; } = new ModulyProgramu();
+    }
+
+    /// <summary>Module switches read through Program.Moduly; off until the start-up turns them on.</summary>
+    public class ModulyProgramu
+    {
+        /// <summary>The payments module.</summary>
+        public bool ModulPlatnosciAktywny { get; set; }
+    }
+}
