@@ -421,6 +421,49 @@ namespace Allemex.Odpady
       }
     }
 
+    private int fCounter;
+    private int fTypWydruku;
+
+    /// <summary>
+    /// The document catalogue id taken on the first save; zero until then.
+    /// </summary>
+    public int Counter
+    {
+      get => this.fCounter;
+      set => this.SetPropertyValue(nameof (Counter), ref this.fCounter, value);
+    }
+
+    /// <summary>
+    /// Key of the user print format (xFormatWydrukow) used by format code 6.
+    /// </summary>
+    public int TypWydruku
+    {
+      get => this.fTypWydruku;
+      set => this.SetPropertyValue(nameof (TypWydruku), ref this.fTypWydruku, value);
+    }
+
+    /// <summary>A new unique identifier for the document.</summary>
+    public string TworzUUID() => Guid.NewGuid().ToString();
+
+    /// <summary>
+    /// The file at the address, read into memory; null when the address is empty or the download
+    /// fails.
+    /// </summary>
+    public Stream downloadFromUrl(string url)
+    {
+      if (string.IsNullOrEmpty(url))
+        return (Stream) null;
+      try
+      {
+        using (System.Net.WebClient webClient = new System.Net.WebClient())
+          return (Stream) new MemoryStream(webClient.DownloadData(url));
+      }
+      catch (System.Net.WebException)
+      {
+        return (Stream) null;
+      }
+    }
+
     public xFPOM()
     {
     }
@@ -1007,7 +1050,7 @@ namespace Allemex.Odpady
     /// </summary>
     public void DrukujPCC(bool Korekta)
     {
-      Blad_ViewModel blad_ViewModel = PCC_Interaction.GetTokenErr();
+      Allemex.Dodatki.ViewModel.Blad_ViewModel blad_ViewModel = PCC_Interaction.GetTokenErr();
       if (blad_ViewModel.ErrorMessage.Length > 0)
       {
         int num1 = (int) iMessageBox.Show(blad_ViewModel.ErrorMessage);
