@@ -466,7 +466,7 @@ namespace Allemex.Odpady
 			{
 				// Lines are queried in the header's own session so each removal acts on the same
 				// object instances that Delete then sees.
-				new XPQuery<RWSprzet_Pozycja>(rWSprzet.Session).Where(p => p.RWSprzet == rWSprzet).ToList().ForEach(p => RWSprzet_Pozycja.Usun(p));
+				new XPQuery<RWSprzet_Pozycja>(rWSprzet.Session).Where(p => p.Dokument == rWSprzet).ToList().ForEach(p => RWSprzet_Pozycja.Usun(p));
 				rWSprzet.Delete();
 				result = true;
 			}
@@ -515,7 +515,7 @@ namespace Allemex.Odpady
 			dataTable.Columns.Add("ImieNazwisko");
 			foreach (RWSprzet_Pozycja pozycja in this.Pozycje)
 			{
-				dataTable.Rows.Add(pozycja.Magazyn?.Nazwa, pozycja.IloscTowaru, pozycja.CenaNetto, pozycja.KosztMagazynowy, Convert.ToString(przyjmujacy));
+				dataTable.Rows.Add(pozycja.Magazyn?.NazwaMagazynu, pozycja.IloscTowaru, pozycja.CenaNetto, pozycja.KosztMagazynowy, Convert.ToString(przyjmujacy));
 			}
 			string daneFirmy = "";
 			if (this.Firma != null && this.Firma.xInformacjeOFirmie != null)

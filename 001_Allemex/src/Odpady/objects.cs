@@ -90,12 +90,17 @@ namespace Allemex.Odpady {
         }
         public RWSprzet_Pozycja(Session session) : base(session) {
         }
+        /// <summary>Deletes the line (its document's Usun removes each line this way before itself).</summary>
+        public static void Usun(RWSprzet_Pozycja Pozycja) => Pozycja.Delete();
     }
 
     [OptimisticLocking(true)]
     public partial class RWSprzet_Seria : XPLiteObject {
         /// <summary>The table the series are stored in, as the number generator names it.</summary>
         public const string NazwaTabeli = "RWSprzet_Seria";
+        int fInformacjeDodatkowe1;
+        /// <summary>The key of the printout (Allemex.Modele.Syfon.Wydruki) the series prints with.</summary>
+        public int InformacjeDodatkowe1 { get { return fInformacjeDodatkowe1; } set { SetPropertyValue<int>("InformacjeDodatkowe1", ref fInformacjeDodatkowe1, value); } }
         int fId;
         [Key(true)]
         public int Id { get { return fId; } set { SetPropertyValue<int>("Id", ref fId, value); } }
