@@ -33,7 +33,7 @@ namespace Allemex.Odpady
         public int Id
         {
             get { return fId; }
-            set { }
+            set { SetPropertyValue("Id", ref fId, value); }
         }
 
         DateTime fDataUtworzenia;
@@ -41,7 +41,7 @@ namespace Allemex.Odpady
         public DateTime DataUtworzenia
         {
             get { return fDataUtworzenia; }
-            set { }
+            set { SetPropertyValue("DataUtworzenia", ref fDataUtworzenia, value); }
         }
 
         Dodatki.ViewModel.Slownik_KlasaGTU fGTU;
@@ -49,7 +49,7 @@ namespace Allemex.Odpady
         public Dodatki.ViewModel.Slownik_KlasaGTU GTU
         {
             get { return fGTU; }
-            set { }
+            set { SetPropertyValue("GTU", ref fGTU, value); }
         }
 
         string fUUID;
@@ -57,21 +57,21 @@ namespace Allemex.Odpady
         public string UUID
         {
             get { return fUUID; }
-            set { }
+            set { SetPropertyValue("UUID", ref fUUID, value); }
         }
 
         Dodatki.GrupaKosztow fGrupaKosztow;
         public Dodatki.GrupaKosztow GrupaKosztow
         {
             get { return fGrupaKosztow; }
-            set { }
+            set { SetPropertyValue("GrupaKosztow", ref fGrupaKosztow, value); }
         }
 
         int fTyp;
         public int Typ
         {
             get { return fTyp; }
-            set { }
+            set { SetPropertyValue("Typ", ref fTyp, value); }
         }
 
         string fTyp_Opis;
@@ -79,7 +79,7 @@ namespace Allemex.Odpady
         public string Typ_Opis
         {
             get { return fTyp_Opis; }
-            set { }
+            set { SetPropertyValue("Typ_Opis", ref fTyp_Opis, value); }
         }
 
         string fKodKreskowy;
@@ -87,7 +87,7 @@ namespace Allemex.Odpady
         public string KodKreskowy
         {
             get { return fKodKreskowy; }
-            set { }
+            set { SetPropertyValue("KodKreskowy", ref fKodKreskowy, value); }
         }
 
         string fNazwaTowaru;
@@ -96,7 +96,7 @@ namespace Allemex.Odpady
         public string NazwaTowaru
         {
             get { return fNazwaTowaru; }
-            set { }
+            set { SetPropertyValue("NazwaTowaru", ref fNazwaTowaru, value); }
         }
 
         string fKodTowaru;
@@ -105,7 +105,7 @@ namespace Allemex.Odpady
         public string KodTowaru
         {
             get { return fKodTowaru; }
-            set { }
+            set { SetPropertyValue("KodTowaru", ref fKodTowaru, value); }
         }
 
         string fKodPKWIU;
@@ -114,7 +114,7 @@ namespace Allemex.Odpady
         public string KodPKWIU
         {
             get { return fKodPKWIU; }
-            set { }
+            set { SetPropertyValue("KodPKWIU", ref fKodPKWIU, value); }
         }
 
         string fKodOdpadu;
@@ -123,7 +123,7 @@ namespace Allemex.Odpady
         public string KodOdpadu
         {
             get { return fKodOdpadu; }
-            set { }
+            set { SetPropertyValue("KodOdpadu", ref fKodOdpadu, value); }
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Allemex.Odpady
         public string RodzajOdpadu
         {
             get { return fRodzajOdpadu; }
-            set { }
+            set { SetPropertyValue("RodzajOdpadu", ref fRodzajOdpadu, value); }
         }
 
         string fGrupa;
@@ -145,7 +145,7 @@ namespace Allemex.Odpady
         public string Grupa
         {
             get { return fGrupa; }
-            set { }
+            set { SetPropertyValue("Grupa", ref fGrupa, value); }
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace Allemex.Odpady
         public string Jednostka
         {
             get { return fJednostka; }
-            set { }
+            set { SetPropertyValue("Jednostka", ref fJednostka, value); }
         }
 
         string fJednostkaMagazynowa;
@@ -165,7 +165,7 @@ namespace Allemex.Odpady
         public string JednostkaMagazynowa
         {
             get { return fJednostkaMagazynowa; }
-            set { }
+            set { SetPropertyValue("JednostkaMagazynowa", ref fJednostkaMagazynowa, value); }
         }
 
         /// <summary>
@@ -175,14 +175,14 @@ namespace Allemex.Odpady
         public decimal JednostkaMagazynowa_Przelicznik
         {
             get { return fJednostkaMagazynowa_Przelicznik; }
-            set { }
+            set { SetPropertyValue("JednostkaMagazynowa_Przelicznik", ref fJednostkaMagazynowa_Przelicznik, value); }
         }
 
         Magazyn fMagazyn;
         public Magazyn Magazyn
         {
             get { return fMagazyn; }
-            set { }
+            set { SetPropertyValue("Magazyn", ref fMagazyn, value); }
         }
 
         decimal fMasaSztuki;
@@ -190,28 +190,28 @@ namespace Allemex.Odpady
         public decimal MasaSztuki
         {
             get { return fMasaSztuki; }
-            set { }
+            set { SetPropertyValue("MasaSztuki", ref fMasaSztuki, value); }
         }
 
         decimal fCenaSprzedazy;
         public decimal CenaSprzedazy
         {
             get { return fCenaSprzedazy; }
-            set { }
+            set { SetPropertyValue("CenaSprzedazy", ref fCenaSprzedazy, value); }
         }
 
         decimal fCenaSprzedazy_Brutto;
         public decimal CenaSprzedazy_Brutto
         {
             get { return fCenaSprzedazy_Brutto; }
-            set { }
+            set { SetPropertyValue("CenaSprzedazy_Brutto", ref fCenaSprzedazy_Brutto, value); }
         }
         decimal fCenaNetto;
         [Persistent("cena_netto")]
         public decimal CenaNetto
         {
             get { return fCenaNetto; }
-            set { }
+            set { SetPropertyValue("CenaNetto", ref fCenaNetto, value); }
         }
         /// <summary>
         /// Not stored; exposes the same value as CenaNetto under a second name, so it always equals
@@ -227,7 +227,7 @@ namespace Allemex.Odpady
         public decimal CenaNetto_Przelew
         {
             get { return fCenaNetto_Przelew; }
-            set { }
+            set { SetPropertyValue("CenaNetto_Przelew", ref fCenaNetto_Przelew, value); }
         }
 
 
@@ -238,7 +238,7 @@ namespace Allemex.Odpady
         public decimal CenaNettoIlosc_Warunek
         {
             get { return fCenaNettoIlosc_Warunek; }
-            set { }
+            set { SetPropertyValue("CenaNettoIlosc_Warunek", ref fCenaNettoIlosc_Warunek, value); }
         }
 
 
@@ -246,7 +246,7 @@ namespace Allemex.Odpady
         public decimal CenaNettoIlosc
         {
             get { return fCenaNettoIlosc; }
-            set { }
+            set { SetPropertyValue("CenaNettoIlosc", ref fCenaNettoIlosc, value); }
         }
 
         decimal fCenaNettoMaksymalna;
@@ -254,7 +254,7 @@ namespace Allemex.Odpady
         public decimal CenaNettoMaksymalna
         {
             get { return fCenaNettoMaksymalna; }
-            set { }
+            set { SetPropertyValue("CenaNettoMaksymalna", ref fCenaNettoMaksymalna, value); }
         }
         /// <summary>
         /// Not stored; reads the same field as CenaNetto and CenaNetto_2, not fCenaNettoIlosc.
@@ -270,14 +270,14 @@ namespace Allemex.Odpady
         public string NazwaStawkiVAT
         {
             get { return fNazwaStawkiVAT; }
-            set { }
+            set { SetPropertyValue("NazwaStawkiVAT", ref fNazwaStawkiVAT, value); }
         }
 
         decimal fWartoscStawkiVAT;
         public decimal WartoscStawkiVAT
         {
             get { return fWartoscStawkiVAT; }
-            set { }
+            set { SetPropertyValue("WartoscStawkiVAT", ref fWartoscStawkiVAT, value); }
         }
 
         decimal fMasaZanieczyszczen;
@@ -285,28 +285,28 @@ namespace Allemex.Odpady
         public decimal MasaZanieczyszczen
         {
             get { return fMasaZanieczyszczen; }
-            set { }
+            set { SetPropertyValue("MasaZanieczyszczen", ref fMasaZanieczyszczen, value); }
         }
 
         int fZanieczyszczenia_Dokladnosc;
         public int Zanieczyszczenia_Dokladnosc
         {
             get { return fZanieczyszczenia_Dokladnosc; }
-            set { }
+            set { SetPropertyValue("Zanieczyszczenia_Dokladnosc", ref fZanieczyszczenia_Dokladnosc, value); }
         }
 
         int fZanieczyszczenia_Typ;
         public int Zanieczyszczenia_Typ
         {
             get { return fZanieczyszczenia_Typ; }
-            set { }
+            set { SetPropertyValue("Zanieczyszczenia_Typ", ref fZanieczyszczenia_Typ, value); }
         }
 
         bool fZanieczyszczenia_Zaokraglaj;
         public bool Zanieczyszczenia_Zaokraglaj
         {
             get { return fZanieczyszczenia_Zaokraglaj; }
-            set { }
+            set { SetPropertyValue("Zanieczyszczenia_Zaokraglaj", ref fZanieczyszczenia_Zaokraglaj, value); }
         }
 
         bool fNieaktywny;
@@ -314,14 +314,14 @@ namespace Allemex.Odpady
         public bool Nieaktywny
         {
             get { return fNieaktywny; }
-            set { }
+            set { SetPropertyValue("Nieaktywny", ref fNieaktywny, value); }
         }
 
         bool fFPOM_NieWykrywajKEO;
         public bool FPOM_NieWykrywajKEO
         {
             get { return fFPOM_NieWykrywajKEO; }
-            set { }
+            set { SetPropertyValue("FPOM_NieWykrywajKEO", ref fFPOM_NieWykrywajKEO, value); }
         }
 
         /// <summary>
@@ -333,21 +333,21 @@ namespace Allemex.Odpady
         public Towar TowarZanieczyszczajacy
         {
             get { return fTowarZanieczyszczajacy; }
-            set { }
+            set { SetPropertyValue("TowarZanieczyszczajacy", ref fTowarZanieczyszczajacy, value); }
         }
 
         decimal fCenaDetaliczna;
         public decimal CenaDetaliczna
         {
             get { return fCenaDetaliczna; }
-            set { }
+            set { SetPropertyValue("CenaDetaliczna", ref fCenaDetaliczna, value); }
         }
 
         decimal fCenaHurtowa;
         public decimal CenaHurtowa
         {
             get { return fCenaHurtowa; }
-            set { }
+            set { SetPropertyValue("CenaHurtowa", ref fCenaHurtowa, value); }
         }
 
         string fKodCN;
@@ -355,21 +355,21 @@ namespace Allemex.Odpady
         public string KodCN
         {
             get { return fKodCN; }
-            set { }
+            set { SetPropertyValue("KodCN", ref fKodCN, value); }
         }
 
         decimal fWartoscOpalowa;
         public decimal WartoscOpalowa
         {
             get { return fWartoscOpalowa; }
-            set { }
+            set { SetPropertyValue("WartoscOpalowa", ref fWartoscOpalowa, value); }
         }
 
         bool fDoliczajAkcyze;
         public bool DoliczajAkcyze
         {
             get { return fDoliczajAkcyze; }
-            set { }
+            set { SetPropertyValue("DoliczajAkcyze", ref fDoliczajAkcyze, value); }
         }
 
         string fKontoRozrachunkowe;
@@ -377,28 +377,28 @@ namespace Allemex.Odpady
         public string KontoRozrachunkowe
         {
             get { return fKontoRozrachunkowe; }
-            set { }
+            set { SetPropertyValue("KontoRozrachunkowe", ref fKontoRozrachunkowe, value); }
         }
 
         bool fBlokujZakupy;
         public bool BlokujZakupy
         {
             get { return fBlokujZakupy; }
-            set { }
+            set { SetPropertyValue("BlokujZakupy", ref fBlokujZakupy, value); }
         }
 
         bool fBlokujZmianeCeny;
         public bool BlokujZmianeCeny
         {
             get { return fBlokujZmianeCeny; }
-            set { }
+            set { SetPropertyValue("BlokujZmianeCeny", ref fBlokujZmianeCeny, value); }
         }
 
         bool fKwitWagowy_NieBlokujZmiany;
         public bool KwitWagowy_NieBlokujZmiany
         {
             get { return fKwitWagowy_NieBlokujZmiany; }
-            set { }
+            set { SetPropertyValue("KwitWagowy_NieBlokujZmiany", ref fKwitWagowy_NieBlokujZmiany, value); }
         }
 
         string fMiejscePrzeznaczenia;
@@ -406,7 +406,7 @@ namespace Allemex.Odpady
         public string MiejscePrzeznaczenia
         {
             get { return fMiejscePrzeznaczenia; }
-            set { }
+            set { SetPropertyValue("MiejscePrzeznaczenia", ref fMiejscePrzeznaczenia, value); }
         }
 
         bool fBDO;
@@ -414,7 +414,7 @@ namespace Allemex.Odpady
         public bool BDO
         {
             get { return fBDO; }
-            set { }
+            set { SetPropertyValue("BDO", ref fBDO, value); }
         }
 
         string fInsertGT_KontoAnalityczne;
@@ -423,7 +423,7 @@ namespace Allemex.Odpady
         public string InsertGT_KontoAnalityczne
         {
             get { return fInsertGT_KontoAnalityczne; }
-            set { }
+            set { SetPropertyValue("InsertGT_KontoAnalityczne", ref fInsertGT_KontoAnalityczne, value); }
         }
 
         string fInsertGT_NazwaTowaru;
@@ -432,7 +432,7 @@ namespace Allemex.Odpady
         public string InsertGT_NazwaTowaru
         {
             get { return fInsertGT_NazwaTowaru; }
-            set { }
+            set { SetPropertyValue("InsertGT_NazwaTowaru", ref fInsertGT_NazwaTowaru, value); }
         }
 
         string fInsertGT_NazwaSkrocona;
@@ -441,7 +441,7 @@ namespace Allemex.Odpady
         public string InsertGT_NazwaSkrocona
         {
             get { return fInsertGT_NazwaSkrocona; }
-            set { }
+            set { SetPropertyValue("InsertGT_NazwaSkrocona", ref fInsertGT_NazwaSkrocona, value); }
         }
 
         bool fZawieraCU;
@@ -449,7 +449,7 @@ namespace Allemex.Odpady
         public bool ZawieraCU
         {
             get { return fZawieraCU; }
-            set { }
+            set { SetPropertyValue("ZawieraCU", ref fZawieraCU, value); }
         }
         /// <summary>
         /// Content range bounds for copper; the Od/Do pair is meant to be read together with the
@@ -460,14 +460,14 @@ namespace Allemex.Odpady
         public decimal ZawartoscCU_Od
         {
             get { return fZawartoscCU_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscCU_Od", ref fZawartoscCU_Od, value); }
         }
         decimal fZawartoscCU_Do;
         [DisplayName("Zawartość CU (do)")]
         public decimal ZawartoscCU_Do
         {
             get { return fZawartoscCU_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscCU_Do", ref fZawartoscCU_Do, value); }
         }
 
         bool fZawieraAL;
@@ -475,21 +475,21 @@ namespace Allemex.Odpady
         public bool ZawieraAL
         {
             get { return fZawieraAL; }
-            set { }
+            set { SetPropertyValue("ZawieraAL", ref fZawieraAL, value); }
         }
         decimal fZawartoscAL_Od;
         [DisplayName("Zawartość AL (od)")]
         public decimal ZawartoscAL_Od
         {
             get { return fZawartoscAL_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscAL_Od", ref fZawartoscAL_Od, value); }
         }
         decimal fZawartoscAL_Do;
         [DisplayName("Zawartość AL (do)")]
         public decimal ZawartoscAL_Do
         {
             get { return fZawartoscAL_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscAL_Do", ref fZawartoscAL_Do, value); }
         }
 
         bool fZawieraFE;
@@ -497,21 +497,21 @@ namespace Allemex.Odpady
         public bool ZawieraFE
         {
             get { return fZawieraFE; }
-            set { }
+            set { SetPropertyValue("ZawieraFE", ref fZawieraFE, value); }
         }
         decimal fZawartoscFE_Od;
         [DisplayName("Zawartość FE (od)")]
         public decimal ZawartoscFE_Od
         {
             get { return fZawartoscFE_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscFE_Od", ref fZawartoscFE_Od, value); }
         }
         decimal fZawartoscFE_Do;
         [DisplayName("Zawartość FE (do)")]
         public decimal ZawartoscFE_Do
         {
             get { return fZawartoscFE_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscFE_Do", ref fZawartoscFE_Do, value); }
         }
 
 
@@ -520,21 +520,21 @@ namespace Allemex.Odpady
         public bool ZawieraPB
         {
             get { return fZawieraPB; }
-            set { }
+            set { SetPropertyValue("ZawieraPB", ref fZawieraPB, value); }
         }
         decimal fZawartoscPB_Od;
         [DisplayName("Zawartość PB (od)")]
         public decimal ZawartoscPB_Od
         {
             get { return fZawartoscPB_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscPB_Od", ref fZawartoscPB_Od, value); }
         }
         decimal fZawartoscPB_Do;
         [DisplayName("Zawartość PB (do)")]
         public decimal ZawartoscPB_Do
         {
             get { return fZawartoscPB_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscPB_Do", ref fZawartoscPB_Do, value); }
         }
 
 
@@ -543,21 +543,21 @@ namespace Allemex.Odpady
         public bool ZawieraZN
         {
             get { return fZawieraZN; }
-            set { }
+            set { SetPropertyValue("ZawieraZN", ref fZawieraZN, value); }
         }
         decimal fZawartoscZN_Od;
         [DisplayName("Zawartość ZN (od)")]
         public decimal ZawartoscZN_Od
         {
             get { return fZawartoscZN_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscZN_Od", ref fZawartoscZN_Od, value); }
         }
         decimal fZawartoscZN_Do;
         [DisplayName("Zawartość ZN (do)")]
         public decimal ZawartoscZN_Do
         {
             get { return fZawartoscZN_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscZN_Do", ref fZawartoscZN_Do, value); }
         }
 
 
@@ -566,21 +566,21 @@ namespace Allemex.Odpady
         public bool ZawieraSN
         {
             get { return fZawieraSN; }
-            set { }
+            set { SetPropertyValue("ZawieraSN", ref fZawieraSN, value); }
         }
         decimal fZawartoscSN_Od;
         [DisplayName("Zawartość SN (od)")]
         public decimal ZawartoscSN_Od
         {
             get { return fZawartoscSN_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscSN_Od", ref fZawartoscSN_Od, value); }
         }
         decimal fZawartoscSN_Do;
         [DisplayName("Zawartość SN (do)")]
         public decimal ZawartoscSN_Do
         {
             get { return fZawartoscSN_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscSN_Do", ref fZawartoscSN_Do, value); }
         }
 
         bool fZawieraAU;
@@ -588,21 +588,21 @@ namespace Allemex.Odpady
         public bool ZawieraAU
         {
             get { return fZawieraAU; }
-            set { }
+            set { SetPropertyValue("ZawieraAU", ref fZawieraAU, value); }
         }
         decimal fZawartoscAU_Od;
         [DisplayName("ZawartoscAU_Od")]
         public decimal ZawartoscAU_Od
         {
             get { return fZawartoscAU_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscAU_Od", ref fZawartoscAU_Od, value); }
         }
         decimal fZawartoscAU_Do;
         [DisplayName("ZawartoscAU_Do")]
         public decimal ZawartoscAU_Do
         {
             get { return fZawartoscAU_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscAU_Do", ref fZawartoscAU_Do, value); }
         }        
         /// <summary>
         /// Gold, silver, platinum and palladium carry an extra mass field alongside their range;
@@ -613,7 +613,7 @@ namespace Allemex.Odpady
         public decimal ZawartoscAU_Masa
         {
             get { return fZawartoscAU_Masa; }
-            set { }
+            set { SetPropertyValue("ZawartoscAU_Masa", ref fZawartoscAU_Masa, value); }
         }
 
 
@@ -622,28 +622,28 @@ namespace Allemex.Odpady
         public bool ZawieraAG
         {
             get { return fZawieraAG; }
-            set { }
+            set { SetPropertyValue("ZawieraAG", ref fZawieraAG, value); }
         }
         decimal fZawartoscAG_Od;
         [DisplayName("ZawartoscAG_Od")]
         public decimal ZawartoscAG_Od
         {
             get { return fZawartoscAG_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscAG_Od", ref fZawartoscAG_Od, value); }
         }
         decimal fZawartoscAG_Do;
         [DisplayName("ZawartoscAG_Do")]
         public decimal ZawartoscAG_Do
         {
             get { return fZawartoscAG_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscAG_Do", ref fZawartoscAG_Do, value); }
         }
         decimal fZawartoscAG_Masa;
         [DisplayName("ZawartoscAG_Masa")]
         public decimal ZawartoscAG_Masa
         {
             get { return fZawartoscAG_Masa; }
-            set { }
+            set { SetPropertyValue("ZawartoscAG_Masa", ref fZawartoscAG_Masa, value); }
         }
 
         bool fZawieraPT;
@@ -651,28 +651,28 @@ namespace Allemex.Odpady
         public bool ZawieraPT
         {
             get { return fZawieraPT; }
-            set { }
+            set { SetPropertyValue("ZawieraPT", ref fZawieraPT, value); }
         }
         decimal fZawartoscPT_Od;
         [DisplayName("ZawartoscPT_Od")]
         public decimal ZawartoscPT_Od
         {
             get { return fZawartoscPT_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscPT_Od", ref fZawartoscPT_Od, value); }
         }
         decimal fZawartoscPT_Do;
         [DisplayName("ZawartoscPT_Do")]
         public decimal ZawartoscPT_Do
         {
             get { return fZawartoscPT_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscPT_Do", ref fZawartoscPT_Do, value); }
         }
         decimal fZawartoscPT_Masa;
         [DisplayName("ZawartoscPT_Masa")]
         public decimal ZawartoscPT_Masa
         {
             get { return fZawartoscPT_Masa; }
-            set { }
+            set { SetPropertyValue("ZawartoscPT_Masa", ref fZawartoscPT_Masa, value); }
         }
 
         bool fZawieraPD;
@@ -680,28 +680,38 @@ namespace Allemex.Odpady
         public bool ZawieraPD
         {
             get { return fZawieraPD; }
-            set { }
+            set { SetPropertyValue("ZawieraPD", ref fZawieraPD, value); }
         }
         decimal fZawartoscPD_Od;
         [DisplayName("ZawartoscPD_Od")]
         public decimal ZawartoscPD_Od
         {
             get { return fZawartoscPD_Od; }
-            set { }
+            set { SetPropertyValue("ZawartoscPD_Od", ref fZawartoscPD_Od, value); }
         }
         decimal fZawartoscPD_Do;
         [DisplayName("ZawartoscPD_Do")]
         public decimal ZawartoscPD_Do
         {
             get { return fZawartoscPD_Do; }
-            set { }
+            set { SetPropertyValue("ZawartoscPD_Do", ref fZawartoscPD_Do, value); }
         }
         decimal fZawartoscPD_Masa;
         [DisplayName("ZawartoscPD_Masa")]
         public decimal ZawartoscPD_Masa
         {
             get { return fZawartoscPD_Masa; }
-            set { }
+            set { SetPropertyValue("ZawartoscPD_Masa", ref fZawartoscPD_Masa, value); }
+        }
+
+        Allemex.Odpady.Akcyza.AkcyzaTowaru fAkcyza;
+        /// <summary>
+        /// Excise data of the product (its excise category); null when the product carries no excise.
+        /// </summary>
+        public Allemex.Odpady.Akcyza.AkcyzaTowaru Akcyza
+        {
+            get { return fAkcyza; }
+            set { SetPropertyValue("Akcyza", ref fAkcyza, value); }
         }
 
         string fNazwaHandlowa;
@@ -710,7 +720,7 @@ namespace Allemex.Odpady
         public string NazwaHandlowa
         {
             get { return fNazwaHandlowa; }
-            set { }
+            set { SetPropertyValue("NazwaHandlowa", ref fNazwaHandlowa, value); }
         }
         /// <summary>
         /// Delayed means the value is loaded only on first access, not with the rest of the row;
@@ -720,7 +730,7 @@ namespace Allemex.Odpady
         public string NazwaDluga
         {
             get { return fNazwaHandlowa; }
-            set { }
+            set { SetPropertyValue("NazwaDluga", ref fNazwaHandlowa, value); }
         }
 
 
