@@ -30,29 +30,57 @@ namespace Allemex.Faktury {
 
         public string NazwaStawki {
             get {
-                return null;
+                return nazwaStawki;
             }
-            set { }
+            set => nazwaStawki = value;
         }
 
         public decimal Stawka {
-            get => this.stawka;
-            set { }
+            get => stawka;
+            set => stawka = value;
         }
 
         public decimal Netto {
-            get => this.netto;
-            set { }
+            get => netto;
+            set => netto = value;
         }
 
         public decimal VAT {
-            get => this.vat;
-            set { }
+            get => vat;
+            set => vat = value;
         }
 
         public decimal Brutto {
-            get => this.brutto;
-            set { }
+            get => brutto;
+            set => brutto = value;
+        }
+
+        public FakturaVATPozycjaStawkaVAT() { }
+        public FakturaVATPozycjaStawkaVAT(Session session) { }
+
+        /// <summary>The invoice whose lines this row sums.</summary>
+        public FakturaVAT FakturaVAT { get; set; }
+
+        public string Nazwa { get => NazwaStawki; set => NazwaStawki = value; }
+
+        /// <summary>The rate's own name while the row is shown as reverse charge ("O.O.").</summary>
+        public string NazwaVAT { get; set; }
+
+        public decimal Wartosc_Netto { get => Netto; set => Netto = value; }
+
+        public decimal Wartosc_VAT { get => VAT; set => VAT = value; }
+
+        public decimal Kwota_Brutto { get => Brutto; set => Brutto = value; }
+
+        /// <summary>
+        /// True when the line is taxed under this row: "zw." and "NP" by name, any other row
+        /// ("23%") by the line's rate.
+        /// </summary>
+        public bool Obejmuje(FakturaVATPozycja pozycja) {
+            string nazwa = (pozycja.NazwaStawkiVat ?? "").Trim();
+            if (nazwa == "zw." || nazwa == "NP" || Nazwa == "zw." || Nazwa == "NP")
+                return nazwa == Nazwa;
+            return pozycja.VAT == Stawka;
         }
 
         public string VAT_Format {
@@ -116,6 +144,66 @@ namespace Allemex.Faktury {
         public void Przelicz() {
         }
 
+        /// <summary>The line's name (the product name it was issued under).</summary>
+        [NonPersistent]
+        public string Nazwa {
+            get => NazwaTowaru;
+            set => NazwaTowaru = value;
+        }
+
+        /// <summary>The line's VAT rate in percent (23 for 23%).</summary>
+        [NonPersistent]
+        public decimal VAT {
+            get => WartoscStawkiVat;
+            set => WartoscStawkiVat = value;
+        }
+
+        [NonPersistent]
+        public decimal StawkaVAT {
+            get => WartoscStawkiVat;
+            set => WartoscStawkiVat = value;
+        }
+
+        [NonPersistent]
+        public string NazwaStawkiVAT {
+            get => NazwaStawkiVat;
+            set => NazwaStawkiVat = value;
+        }
+
+        [NonPersistent]
+        public decimal Wartosc_Brutto {
+            get => WartoscBrutto;
+            set => WartoscBrutto = value;
+        }
+
+        /// <summary>A member value by name, as the grouping by "VAT" reads it.</summary>
+        public object this[string nazwa] => GetMemberValue(nazwa);
+
+        bool fAkcyza;
+        /// <summary>The line's goods carry excise (summed per category by FakturaVAT.WyliczAkcyze).</summary>
+        [Persistent("akcyza")]
+        public bool Akcyza {
+            get => fAkcyza;
+            set => SetPropertyValue(nameof(Akcyza), ref fAkcyza, value);
+        }
+
+        /// <summary>
+        /// Recalculates the line from its price, quantity and rate, rounded to grosze:
+        /// net = price x quantity, VAT = net x rate / 100, gross = net + VAT.
+        /// </summary>
+        public void AktualizujWartosci() {
+            WartoscNetto = Math.Round(CenaNetto * Ilosc, 2, MidpointRounding.AwayFromZero);
+            WartoscVAT = Math.Round(WartoscNetto * WartoscStawkiVat / 100m, 2, MidpointRounding.AwayFromZero);
+            WartoscBrutto = WartoscNetto + WartoscVAT;
+        }
+
+        /// <summary>Criteria over the lines' columns.</summary>
+        public static class Criteria {
+            public static DevExpress.Data.Filtering.CriteriaOperator IdFakturyVAT(int id) {
+                return new DevExpress.Data.Filtering.BinaryOperator("FakturaVAT.Id", id);
+            }
+        }
+
         public void GenerujPozycje(string nazwa, decimal cena, decimal ilosc_towaru, decimal stawka, string nazwa_stawki, string jednostka, string pkwiu) {
         }
 
@@ -128,26 +216,26 @@ namespace Allemex.Faktury {
         /// </summary>
         [Key(true)]
         public int Id {
-            get { return 0; }
-            set { }
+            get => id;
+            set => SetPropertyValue(nameof(Id), ref id, value);
         }
 
         [DevExpress.Xpo.DisplayName("Lp")]
         public int Lp {
-            get { return 0; }
-            set { }
+            get => fLp;
+            set => SetPropertyValue(nameof(Lp), ref fLp, value);
         }
 
         [Persistent("typ_pozycji")]
         public int TypPozycji {
-            get { return 0; }
-            set { }
+            get => typ_pozycji;
+            set => SetPropertyValue(nameof(TypPozycji), ref typ_pozycji, value);
         }
 
         [DevExpress.Xpo.DisplayName("GTU")]
         public Slownik_KlasaGTU GTU {
             get => fGTU;
-            set { }
+            set => SetPropertyValue(nameof(GTU), ref fGTU, value);
         }
 
         /// <summary>
@@ -159,26 +247,26 @@ namespace Allemex.Faktury {
         }
 
         public int RodzajSprzedazy {
-            get { return 0; }
-            set { }
+            get => fRodzajSprzedazy;
+            set => SetPropertyValue(nameof(RodzajSprzedazy), ref fRodzajSprzedazy, value);
         }
 
         [Size(255)]
         public string RodzajSprzedazy_Opis {
-            get { return null; }
-            set { }
+            get => fRodzajSprzedazy_Opis;
+            set => SetPropertyValue(nameof(RodzajSprzedazy_Opis), ref fRodzajSprzedazy_Opis, value);
         }
 
         [Persistent("data_wystawienia")]
         public DateTime DataWystawienia {
             get => data_wystawienia;
-            set { }
+            set => SetPropertyValue(nameof(DataWystawienia), ref data_wystawienia, value);
         }
 
         [Persistent("data_sprzedazy")]
         public DateTime DataSprzedazy {
             get => data_sprzedazy;
-            set { }
+            set => SetPropertyValue(nameof(DataSprzedazy), ref data_sprzedazy, value);
         }
 
         /// <summary>
@@ -188,21 +276,22 @@ namespace Allemex.Faktury {
         [Persistent("nazwa_towaru")]
         [Size(255)]
         public string NazwaTowaru {
-            get { return null; }
-            set { }
+            get => nazwa_towaru;
+            set => SetPropertyValue(nameof(NazwaTowaru), ref nazwa_towaru, value);
         }
 
         [Persistent("opis_towaru")]
         [Size(255)]
         public string OpisTowaru {
-            get { return null; }
-            set { }
+            get => opis_towaru;
+            set => SetPropertyValue(nameof(OpisTowaru), ref opis_towaru, value);
         }
 
-        [NonPersistent]
-        [Delayed]
-        public string Towar {
-            get { return null; }
+        Allemex.Odpady.Towar fTowar;
+        [Persistent("towar")]
+        public Allemex.Odpady.Towar Towar {
+            get => fTowar;
+            set => SetPropertyValue(nameof(Towar), ref fTowar, value);
         }
 
         /// <summary>
@@ -211,15 +300,15 @@ namespace Allemex.Faktury {
         [Persistent("kod_odpadu")]
         [Size(50)]
         public string KodOdpadu {
-            get { return null; }
-            set { }
+            get => kod_odpadu;
+            set => SetPropertyValue(nameof(KodOdpadu), ref kod_odpadu, value);
         }
 
         [Persistent("pkwiu")]
         [Size(50)]
         public string PKWIU {
-            get { return null; }
-            set { }
+            get => pkwiu;
+            set => SetPropertyValue(nameof(PKWIU), ref pkwiu, value);
         }
 
         /// <summary>
@@ -228,8 +317,8 @@ namespace Allemex.Faktury {
         /// </summary>
         [Size(20)]
         public string KodCN {
-            get { return null; }
-            set { }
+            get => fKodCN;
+            set => SetPropertyValue(nameof(KodCN), ref fKodCN, value);
         }
 
         /// <summary>
@@ -239,20 +328,20 @@ namespace Allemex.Faktury {
         [NonPersistent]
         public decimal IloscP {
             get => ilosc;
-            set { }
+            set => SetPropertyValue(nameof(IloscP), ref ilosc, value);
         }
 
         [Persistent("ilosc")]
         public decimal Ilosc {
             get => ilosc;
-            set { }
+            set => SetPropertyValue(nameof(Ilosc), ref ilosc, value);
         }
 
         [DevExpress.Xpo.DisplayName("Ilość sformatowana")]
         [Size(255)]
         public string Ilosc_Format {
-            get { return null; }
-            set { }
+            get => fIlosc_Format;
+            set => SetPropertyValue(nameof(Ilosc_Format), ref fIlosc_Format, value);
         }
 
         /// <summary>
@@ -261,33 +350,33 @@ namespace Allemex.Faktury {
         [NonPersistent]
         public decimal CenaNettoP {
             get => cena_netto;
-            set { }
+            set => SetPropertyValue(nameof(CenaNettoP), ref cena_netto, value);
         }
 
         [Persistent("cena_netto")]
         public decimal CenaNetto {
             get => cena_netto;
-            set { }
+            set => SetPropertyValue(nameof(CenaNetto), ref cena_netto, value);
         }
 
         public decimal CenaNetto_PrzedRabatem {
             get => fCenaNetto_PrzedRabatem;
-            set { }
+            set => SetPropertyValue(nameof(CenaNetto_PrzedRabatem), ref fCenaNetto_PrzedRabatem, value);
         }
 
         public decimal CenaBrutto_PrzedRabatem {
             get => fCenaBrutto_PrzedRabatem;
-            set { }
+            set => SetPropertyValue(nameof(CenaBrutto_PrzedRabatem), ref fCenaBrutto_PrzedRabatem, value);
         }
 
         public decimal Rabat {
             get => fRabat;
-            set { }
+            set => SetPropertyValue(nameof(Rabat), ref fRabat, value);
         }
 
         public int TypRabatu {
-            get { return 0; }
-            set { }
+            get => fTypRabatu;
+            set => SetPropertyValue(nameof(TypRabatu), ref fTypRabatu, value);
         }
 
         /// <summary>
@@ -296,62 +385,62 @@ namespace Allemex.Faktury {
         [NonPersistent]
         public decimal CenaBruttoP {
             get => cena_brutto;
-            set { }
+            set => SetPropertyValue(nameof(CenaBruttoP), ref cena_brutto, value);
         }
 
         [Persistent("cena_brutto")]
         public decimal CenaBrutto {
             get => cena_brutto;
-            set { }
+            set => SetPropertyValue(nameof(CenaBrutto), ref cena_brutto, value);
         }
 
         [Persistent("wartosc_netto")]
         public decimal WartoscNetto {
             get => wartosc_netto;
-            set { }
+            set => SetPropertyValue(nameof(WartoscNetto), ref wartosc_netto, value);
         }
 
         [Persistent("wartosc_brutto")]
         public decimal WartoscBrutto {
             get => wartosc_brutto;
-            set { }
+            set => SetPropertyValue(nameof(WartoscBrutto), ref wartosc_brutto, value);
         }
 
         [Persistent("wartosc_vat")]
         public decimal WartoscVAT {
             get => wartosc_vat;
-            set { }
+            set => SetPropertyValue(nameof(WartoscVAT), ref wartosc_vat, value);
         }
 
         [Persistent("przelicznik")]
         public decimal PrzelicznikJednostki {
             get => przelicznik;
-            set { }
+            set => SetPropertyValue(nameof(PrzelicznikJednostki), ref przelicznik, value);
         }
 
         [Persistent("jm")]
         [Size(50)]
         public string JM {
-            get { return null; }
-            set { }
+            get => jm;
+            set => SetPropertyValue(nameof(JM), ref jm, value);
         }
 
         [Persistent("stawka_vat_nazwa")]
         [Size(50)]
         public string NazwaStawkiVat {
-            get { return null; }
-            set { }
+            get => stawka_vat_nazwa;
+            set => SetPropertyValue(nameof(NazwaStawkiVat), ref stawka_vat_nazwa, value);
         }
 
         [Persistent("stawka_vat_wartosc")]
         public decimal WartoscStawkiVat {
             get => stawka_vat_wartosc;
-            set { }
+            set => SetPropertyValue(nameof(WartoscStawkiVat), ref stawka_vat_wartosc, value);
         }
 
         public GrupaKosztow Grupa {
-            get { return null; }
-            set { }
+            get => fGrupa;
+            set => SetPropertyValue(nameof(Grupa), ref fGrupa, value);
         }
 
         /// <summary>
@@ -360,10 +449,28 @@ namespace Allemex.Faktury {
         /// </summary>
         [Association("FakturaVAT-FakturaVATPozycja")]
         public FakturaVAT FakturaVAT {
-            get { return null; }
-            set { }
+            get => fFakturaVAT;
+            set => SetPropertyValue(nameof(FakturaVAT), ref fFakturaVAT, value);
         }
 
     }
 
+    /// <summary>
+    /// Sums an invoice's lines into its VAT-rate rows.
+    /// </summary>
+    public static class FakturaVATPozycjaStawkaVAT_Lista {
+        /// <summary>Fills each row's net, VAT and gross with the sums of the invoice lines it covers.</summary>
+        public static void Commit(this System.Collections.Generic.List<FakturaVATPozycjaStawkaVAT> stawki) {
+            foreach (FakturaVATPozycjaStawkaVAT stawka in stawki) {
+                if (stawka.FakturaVAT == null) continue;
+                stawka.Wartosc_Netto = 0; stawka.Wartosc_VAT = 0; stawka.Kwota_Brutto = 0;
+                foreach (FakturaVATPozycja pozycja in stawka.FakturaVAT.Pozycje) {
+                    if (!stawka.Obejmuje(pozycja)) continue;
+                    stawka.Wartosc_Netto += pozycja.WartoscNetto;
+                    stawka.Wartosc_VAT += pozycja.WartoscVAT;
+                    stawka.Kwota_Brutto += pozycja.WartoscBrutto;
+                }
+            }
+        }
+    }
 }

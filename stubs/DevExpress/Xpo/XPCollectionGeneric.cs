@@ -51,6 +51,8 @@ namespace DevExpress.Xpo
         public bool Remove(T theObject) => BaseRemove(theObject);
         public bool Contains(T theObject) => BaseIndexOf(theObject) >= 0;
         public int IndexOf(T theObject) => BaseIndexOf(theObject);
+        /// <summary>The objects that fit a criteria string (a filter over the loaded objects).</summary>
+        public IEnumerable<T> Select(string filter) { var c = CriteriaOperator.Parse(filter); return this.Where(o => Session.Fits(c, o)).ToList(); }
         public void AddRange(IEnumerable<T> objects) { foreach (var o in objects.ToList()) BaseAdd(o); }
         public T Lookup(object key) => (T)Session.GetObjectByKey(ObjectClassInfo, key);
         public void Insert(int index, T item) => BaseAdd(item);
