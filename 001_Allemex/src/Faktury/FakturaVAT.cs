@@ -1260,6 +1260,48 @@ namespace Allemex.Faktury
             }
         }
         private xKontrahent fOdbiorca = null;
+
+        /// <summary>The buyer under the name the series' number pattern ({Kontrahent}) reads.</summary>
+        [NonPersistent]
+        public Allemex.Kontrahenci.xKontrahent Kontrahent => Nabywca;
+
+        [PersistentAttribute("kontrahent_id_sprzedawca")]
+        public Allemex.Kontrahenci.xKontrahent Sprzedawca
+        {
+            get => fSprzedawca;
+            set => SetPropertyValue(nameof(Sprzedawca), ref fSprzedawca, value);
+        }
+        private xKontrahent fSprzedawca = null;
+
+        /// <summary>The internal purchase number ({NrWeWn} of the number pattern).</summary>
+        [Size(50)]
+        public string Numer_WewnetrznyZakupu
+        {
+            get => fNumer_WewnetrznyZakupu;
+            set => SetPropertyValue(nameof(Numer_WewnetrznyZakupu), ref fNumer_WewnetrznyZakupu, value);
+        }
+        private string fNumer_WewnetrznyZakupu = "";
+
+        /// <summary>True: the number comes from the series' counter, which advances by one.</summary>
+        [NonPersistent]
+        public bool UzyjAutoNumer { get; set; } = true;
+
+        [NonPersistent]
+        public string StrWartoscNetto => RazemNetto.ToString("N2");
+        [NonPersistent]
+        public string StrWartoscVAT => RazemVAT.ToString("N2");
+        [NonPersistent]
+        public string StrWartoscBrutto => RazemBrutto.ToString("N2");
+
+        /// <summary>
+        /// Sums the lines into the totals, rounded to grosze (gross = net + VAT).
+        /// </summary>
+        public void ZaokraglijWartosci()
+        {
+            RazemNetto = Math.Round(Pozycje.Sum(p => p.WartoscNetto), 2, MidpointRounding.AwayFromZero);
+            RazemVAT = Math.Round(Pozycje.Sum(p => p.WartoscVAT), 2, MidpointRounding.AwayFromZero);
+            RazemBrutto = RazemNetto + RazemVAT;
+        }
         public Allemex.Kontrahenci.xKontrahent Transportujacy
         {
             get => fTransportujacy;

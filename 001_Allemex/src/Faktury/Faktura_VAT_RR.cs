@@ -327,7 +327,7 @@ namespace Allemex.Faktury
 
                                         // A null net price is passed as 0; null unit and VAT rate
                                         // name as empty strings.
-                                        element_import_pozycja.GenerujPozycje(pojedyncza_pozycja.NazwaTowaru, pojedyncza_pozycja.CenaNetto ?? 0, pojedyncza_pozycja.Ilosc, pojedyncza_pozycja.StawkaVAT, pojedyncza_pozycja.NazwaStawkiVAT ?? "", pojedyncza_pozycja.JM ?? "");
+                                        element_import_pozycja.GenerujPozycje(pojedyncza_pozycja.NazwaTowaru, pojedyncza_pozycja.CenaNetto, pojedyncza_pozycja.Ilosc, pojedyncza_pozycja.StawkaVAT, pojedyncza_pozycja.NazwaStawkiVAT ?? "", pojedyncza_pozycja.JM ?? "");
 
                                         // Every branch sets the same dates; they replace the
                                         // current time that GenerujPozycje set, so the line
