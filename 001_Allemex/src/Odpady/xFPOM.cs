@@ -464,6 +464,56 @@ namespace Allemex.Odpady
       }
     }
 
+    /// <summary>The distinct non-empty values of the lines, in line order, joined with ", ".</summary>
+    private string PolaczPozycje(Func<xFPOMPozycja, string> pole)
+    {
+      return string.Join(", ", this.Pozycje.Select(pole).Where(v => !string.IsNullOrEmpty(v)).Distinct());
+    }
+
+    public string BDO_GetString_ProduktyOdpadowe() => this.PolaczPozycje(p => p.ProduktOdpadowy);
+
+    public string BDO_GetString_KodyOdpadow() => this.PolaczPozycje(p => p.KodOdpadu);
+
+    public string BDO_GetString_RodzajOdpadow() => this.PolaczPozycje(p => p.RodzajOdpadu);
+
+    /// <summary>The register's status of the document's card entry; empty while it was not sent.</summary>
+    public string BDO_GetString_StatusDokumentu()
+    {
+      if (this.KEO <= 0)
+        return "";
+      return this.Session.GetObjectByKey<xKEO_BDO>((object) this.KEO)?.Status ?? "";
+    }
+
+    /// <summary>
+    /// Drops the lines whose goods (by KodTowaru) are marked inactive, telling the user which; the
+    /// save goes on only while some line is left.
+    /// </summary>
+    public bool UsunPozycjeZNieaktywnyx()
+    {
+      List<string> usuniete = new List<string>();
+      foreach (xFPOMPozycja pozycja in this.Pozycje.ToArray())
+      {
+        if (string.IsNullOrEmpty(pozycja.KodTowaru))
+          continue;
+        Towar towar = this.Session.FindObject<Towar>(CriteriaOperator.FromLambda<Towar>((Expression<Func<Towar, bool>>) (t => t.KodTowaru == pozycja.KodTowaru)));
+        if (towar != null && towar.Nieaktywny)
+        {
+          usuniete.Add(pozycja.KodTowaru);
+          this.Pozycje.Remove(pozycja);
+        }
+      }
+      if (usuniete.Count > 0)
+      {
+        int num = (int) iMessageBox.Show("Usunięto pozycje z nieaktywnymi towarami: " + string.Join(", ", usuniete));
+      }
+      if (this.Pozycje.Count == 0)
+      {
+        int num = (int) iMessageBox.Show("Brak pozycji dokumentu.");
+        return false;
+      }
+      return true;
+    }
+
     public xFPOM()
     {
     }
