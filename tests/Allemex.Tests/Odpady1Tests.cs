@@ -359,5 +359,25 @@ namespace Allemex.Tests
             Assert.Equal(Allemex.Dodatki.LokalizacjaString.ZSinBDO_NoBDO2, Allemex.Dodatki.BDO.BDO_API.BIT_BDO_PobierzDaneDoKEOZSEE(7, DateTime.Now, "", "", null).Komunikat);
             Assert.NotEqual(Allemex.Dodatki.ViewModel.Blad_ViewModel.Empty.Komunikat, v.Komunikat);
         }
-    }
+
+        [Fact]
+        public void Magazyn_VAT_ListsTheStoredRatesInTheirOrder()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Dodatki.StawkaVAT(sesja) { Nazwa = "23%", Wartosc = 23 }.Save();
+                new Allemex.Dodatki.StawkaVAT(sesja) { Nazwa = "8%", Wartosc = 8 }.Save();
+                var magazyn = new Magazyn(sesja) { NazwaMagazynu = "Główny" };
+                magazyn.Save();
+                Assert.Equal(new[] { "23%", "8%" }, magazyn.VAT.StawkiVAT.StawkiVAT.Select(x => x.Nazwa).ToArray());
+            });
+        }
+
+        [Fact]
+        public void KwotaSlownie_GivesWordsCurrencyAndGrosze()
+        {
+            Assert.Equal("dwanaście zł 50/100", 12.50m.NaSlowa("zł"));
+            Assert.Equal("zero EUR 05/100", 0.05m.NaSlowa("EUR"));
+        }
+}
 }
