@@ -442,6 +442,10 @@ namespace Allemex.Odpady
       set => this.SetPropertyValue(nameof (TypWydruku), ref this.fTypWydruku, value);
     }
 
+    /// <summary>The document's identifier in the waste register: its UUID.</summary>
+    [NonPersistent]
+    public string IdentyfikatorDokument => this.UUID;
+
     /// <summary>A new unique identifier for the document.</summary>
     public string TworzUUID() => Guid.NewGuid().ToString();
 
