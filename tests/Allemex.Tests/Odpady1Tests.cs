@@ -379,5 +379,5 @@ namespace Allemex.Tests
             Assert.Equal("dwanaście zł 50/100", 12.50m.NaSlowa("zł"));
             Assert.Equal("zero EUR 05/100", 0.05m.NaSlowa("EUR"));
         }
-}
+    }
 }
