@@ -111,5 +111,25 @@ namespace Allemex.Tests
                 }
             });
         }
+        [Fact]
+        public void AProductKeepsItsNameAndExciseCategoryAndTheLatestGlobalParametersAreCurrent()
+        {
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            var sesja = new DevExpress.Xpo.Session(warstwa);
+            var kategoria = new Allemex.Odpady.Akcyza.Kategoria(sesja) { Nazwa = "Węgiel", KgNaAkcyze = 1000, StawkaAkcyzy = 30.4m };
+            var towar = new Allemex.Odpady.Towar(sesja) { NazwaTowaru = "Ekogroszek", Akcyza = new Allemex.Odpady.Akcyza.AkcyzaTowaru(sesja) { Kategoria = kategoria } };
+            towar.Save();
+            Assert.Null(Allemex.Dodatki.ParametryGlobalne.PobierzAktualne(sesja));
+            new Allemex.Dodatki.ParametryGlobalne(sesja) { Drukarka_Faktury = "stara" }.Save();
+            new Allemex.Dodatki.ParametryGlobalne(sesja) { KRS_Odwrotne_Obciazenie = true, KRS_Odwrotne_Obciazenie_WartoscBrutto = 15000 }.Save();
+
+            var druga = new DevExpress.Xpo.Session(warstwa);
+            var wczytany = druga.FindObject<Allemex.Odpady.Towar>(Allemex.Odpady.Towar.Criteria.Nazwa("Ekogroszek"));
+            Assert.NotNull(wczytany);
+            Assert.Equal(30.4m, wczytany.Akcyza.Kategoria.StawkaAkcyzy);
+            var parametry = Allemex.Dodatki.ParametryGlobalne.PobierzAktualne(druga);
+            Assert.True(parametry.KRS_Odwrotne_Obciazenie);
+            Assert.Equal("", parametry.Drukarka_Faktury);
+        }
     }
 }

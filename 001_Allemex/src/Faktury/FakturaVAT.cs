@@ -528,7 +528,7 @@ namespace Allemex.Faktury
                             Allemex.Odpady.Towar towar;
                             if (pozycja.TowarZlozony == null)
                             {
-                                towar = this.Session.FindObject<Allemex.Odpady.Towar>(PersistentCriteriaEvaluationBehavior.InTransaction, Allemex.Kontrahenci.Towar.Criteria.Nazwa(pozycja.Nazwa));
+                                towar = this.Session.FindObject<Allemex.Odpady.Towar>(PersistentCriteriaEvaluationBehavior.InTransaction, Allemex.Odpady.Towar.Criteria.Nazwa(pozycja.Nazwa));
                             }
                             else
                             {
@@ -1143,7 +1143,7 @@ namespace Allemex.Faktury
         {
             get
             {
-                return Converter.PolishNumberConverter.ZlozPieniadze(this.RazemVAT);
+                return Allemex.Kasa.xKonwersja.JezykPolski(this.RazemVAT, true, "PLN");
             }
         }
 
@@ -1272,6 +1272,22 @@ namespace Allemex.Faktury
             set => SetPropertyValue(nameof(Sprzedawca), ref fSprzedawca, value);
         }
         private xKontrahent fSprzedawca = null;
+
+        /// <summary>The Id of the invoice's series (0 without one).</summary>
+        [NonPersistent]
+        public int IdSerii => Seria?.Id ?? 0;
+
+        /// <summary>The bank account number printed on the invoice, under the name the RR invoice uses.</summary>
+        [NonPersistent]
+        public string NumerKonta => NumerRachunku;
+
+        [PersistentAttribute("id_typu_platnosci")]
+        public Allemex.Dodatki.TypPlatnosci TypPlatnosci
+        {
+            get => fTypPlatnosci;
+            set => SetPropertyValue(nameof(TypPlatnosci), ref fTypPlatnosci, value);
+        }
+        private Allemex.Dodatki.TypPlatnosci fTypPlatnosci;
 
         /// <summary>The internal purchase number ({NrWeWn} of the number pattern).</summary>
         [Size(50)]

@@ -55,7 +55,7 @@ namespace Allemex.Faktury
 
                 // Series with a check date other than DateTime.MinValue count as already checked;
                 // an empty result is treated as a first run.
-                kolekcja_serii_archiwizacji = new DevExpress.Xpo.XPCollection<Allemex.Kasa.SerieArchiwizacji>(Kasa.UnitOfWorkSerieArchiwizacji, CriteriaOperator.Parse("DataSprawdzenia <> ?", DateTime.MinValue));
+                kolekcja_serii_archiwizacji = new DevExpress.Xpo.XPCollection<Allemex.Kasa.SerieArchiwizacji>(Program.UnitOfWorkSerieArchiwizacji, CriteriaOperator.Parse("DataSprawdzenia <> ?", DateTime.MinValue));
 
                 if (kolekcja_serii_archiwizacji.Count == 0)
                 {
@@ -68,17 +68,17 @@ namespace Allemex.Faktury
                     // On first run every document copies its finance archive series into the RR
                     // series column, so existing documents belong to a series before the new one
                     // is created.
-                    Kasa.UnitOfWorkSerieArchiwizacji.ExecuteNonQuery("UPDATE dokumenty SET id_serii_archiwizacji_vat_rr = id_serii_archiwizacji_finansow;");
+                    Program.UnitOfWorkSerieArchiwizacji.ExecuteNonQuery("UPDATE dokumenty SET id_serii_archiwizacji_vat_rr = id_serii_archiwizacji_finansow;");
 
-                    pojedyncza_seria_archiwizacji = new Allemex.Kasa.SerieArchiwizacji(Kasa.UnitOfWorkSerieArchiwizacji);
+                    pojedyncza_seria_archiwizacji = new Allemex.Kasa.SerieArchiwizacji(Program.UnitOfWorkSerieArchiwizacji);
                     pojedyncza_seria_archiwizacji.Nazwa = "Domyślny";
                     pojedyncza_seria_archiwizacji.TworzonaRecznie = true;
                     pojedyncza_seria_archiwizacji.DataSprawdzenia = System.DateTime.Now;
                     pojedyncza_seria_archiwizacji.NumerSeriiArchiwizacyjnej = 1;
                     // Series number 1 formatted as "00000" gives a file name ending in _00001.mdb.
                     pojedyncza_seria_archiwizacji.SciezkaLokalizacjiPlikuArchiwizacji = KatalogRoboczyProgramu + @"\DokumentyMagazyn_VAT_RR_" + pojedyncza_seria_archiwizacji.NumerSeriiArchiwizacyjnej.ToString("00000") + ".mdb";
-                    Kasa.UnitOfWorkSerieArchiwizacji.CommitChanges();
-                    Kasa.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
+                    Program.UnitOfWorkSerieArchiwizacji.CommitChanges();
+                    Program.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
                 }
 
                 // The collection was loaded before the default series was created, so it can still
@@ -86,7 +86,7 @@ namespace Allemex.Faktury
                 // instead.
                 if (kolekcja_serii_archiwizacji.Count == 0)
                 {
-                    kolekcja_serii_archiwizacji = new DevExpress.Xpo.XPCollection<Allemex.Kasa.SerieArchiwizacji>(Kasa.UnitOfWorkSerieArchiwizacji, CriteriaOperator.Parse("TworzonaRecznie = ?", false));
+                    kolekcja_serii_archiwizacji = new DevExpress.Xpo.XPCollection<Allemex.Kasa.SerieArchiwizacji>(Program.UnitOfWorkSerieArchiwizacji, CriteriaOperator.Parse("TworzonaRecznie = ?", false));
                 }
 
                 for (licznik_odczytu = 0; licznik_odczytu < kolekcja_serii_archiwizacji.Count; licznik_odczytu++)
@@ -95,12 +95,12 @@ namespace Allemex.Faktury
                     // Cleared and committed before the warehouse loop so a failure part way leaves
                     // the series not marked current.
                     pojedyncza_seria_archiwizacji.AktualnaDlaFinansow = false;
-                    Kasa.UnitOfWorkSerieArchiwizacji.CommitChanges();
-                    Kasa.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
+                    Program.UnitOfWorkSerieArchiwizacji.CommitChanges();
+                    Program.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
 
                     XPCollection<Kontrahenci.Magazyn> kolekcja_magazynów;
 
-                    kolekcja_magazynów = new XPCollection<Kontrahenci.Magazyn>(Kasa.UnitOfWorkSerieArchiwizacji);
+                    kolekcja_magazynów = new XPCollection<Kontrahenci.Magazyn>(Program.UnitOfWorkSerieArchiwizacji);
 
                     // Warehouses are processed in ascending Id order, so counter ranges are
                     // assigned in a stable sequence.
@@ -109,8 +109,8 @@ namespace Allemex.Faktury
 
                     pojedyncza_seria_archiwizacji.AktualnaDlaFinansow = true;
                     pojedyncza_seria_archiwizacji.DataSprawdzenia = System.DateTime.Now;
-                    Kasa.UnitOfWorkSerieArchiwizacji.CommitChanges();
-                    Kasa.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
+                    Program.UnitOfWorkSerieArchiwizacji.CommitChanges();
+                    Program.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
 
                     //robimy dokumenty
                     foreach (Kontrahenci.Magazyn pojedynczy_magazyn in kolekcja_magazynów)
@@ -120,8 +120,8 @@ namespace Allemex.Faktury
                         // Selects source invoices whose Id has no RR invoice yet, so rerunning
                         // skips ones already converted. IdMagazynu is the warehouse being
                         // processed, not a value from the invoice.
-                        var query = from fvat in Faktury.UnitOfWorkReadWriteFakturyRoboczyOdpady.Query<FakturaVAT>()
-                                    let wynik = Faktury.UnitOfWorkReadWriteFakturyRoboczyOdpady.Query<FakturaVATRR>().Where(element => element.Id == fvat.Id).FirstOrDefault()
+                        var query = from fvat in Program.UnitOfWorkReadWriteFakturyRoboczyOdpady.Query<FakturaVAT>()
+                                    let wynik = Program.UnitOfWorkReadWriteFakturyRoboczyOdpady.Query<FakturaVATRR>().Where(element => element.Id == fvat.Id).FirstOrDefault()
                                     where wynik == null
                                     select new { Id = fvat.Id, IdSerii = fvat.IdSerii, IdDokumentuZrodlowego = fvat.IdDokumentuZrodlowego, IdMagazynu = pojedynczy_magazyn.Id, TypDokumentuZrodlowego = fvat.TypDokumentuZrodlowego, TypDokumentu = fvat.TypDokumentu, NazwaBanku = fvat.NazwaBanku, NumerKonta = fvat.NumerKonta, IdKasy = fvat.IdKasy, TypPlatnosci = fvat.TypPlatnosci, DataWystawienia = fvat.DataWystawienia, DataSprzedazy = fvat.DataSprzedazy, Wystawil = fvat.Wystawil, Komentarz = fvat.Komentarz, TytulDokumentu = fvat.TytulDokumentu, Numer = fvat.Numer, FormaPlatnosci = fvat.FormaPlatnosci, TerminPlatnosci = fvat.TerminPlatnosci, LiczbaDni = fvat.LiczbaDni, NumerRachunku = fvat.NumerRachunku, RazemNetto = fvat.RazemNetto, RazemVAT = fvat.RazemVAT, RazemBrutto = fvat.RazemBrutto, Sprzedawca = fvat.Sprzedawca, DataZaplacenia = fvat.DataZaplacenia, KwotaRozliczona = fvat.KwotaRozliczona };
 
@@ -270,7 +270,7 @@ namespace Allemex.Faktury
                                     // are committed on their own and an error on one invoice does
                                     // not leave changes pending in the shared session.
                                     UnitOfWork koneksja_sql = new UnitOfWork();
-                                    koneksja_sql.ConnectionString = Faktury.UnitOfWorkReadWriteFakturyRoboczyOdpady.ConnectionString;
+                                    koneksja_sql.ConnectionString = Program.UnitOfWorkReadWriteFakturyRoboczyOdpady.ConnectionString;
 
                                     XPCollection<FakturaVAT> pojedyncza_faktura_ = new XPCollection<FakturaVAT>(koneksja_sql);
 
@@ -314,7 +314,7 @@ namespace Allemex.Faktury
                                     // The seller is looked up again by Oid in the session the RR
                                     // invoice uses; a null Sprzedawca throws and the invoice is
                                     // skipped by the catch below.
-                                    element_import.Sprzedawca = Faktury.UnitOfWorkReadWriteFakturyRoboczyOdpady.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(pojedyncza_faktura.Sprzedawca.Oid);
+                                    element_import.Sprzedawca = Program.UnitOfWorkReadWriteFakturyRoboczyOdpady.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(pojedyncza_faktura.Sprzedawca.Oid);
 
                                     element_import.Save();
 
@@ -385,8 +385,8 @@ namespace Allemex.Faktury
                     pojedyncza_seria_archiwizacji.DataSprawdzenia = System.DateTime.Now;
                     pojedyncza_seria_archiwizacji.AktualnaDlaFinansow = false;
 
-                    Kasa.UnitOfWorkSerieArchiwizacji.CommitChanges();
-                    Kasa.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
+                    Program.UnitOfWorkSerieArchiwizacji.CommitChanges();
+                    Program.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
                 }
 
                 // Only the last series handled is left marked current for finances; every earlier
@@ -394,8 +394,8 @@ namespace Allemex.Faktury
                 if (pojedyncza_seria_archiwizacji != null)
                 {
                     pojedyncza_seria_archiwizacji.AktualnaDlaFinansow = true;
-                    Kasa.UnitOfWorkSerieArchiwizacji.CommitChanges();
-                    Kasa.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
+                    Program.UnitOfWorkSerieArchiwizacji.CommitChanges();
+                    Program.UnitOfWorkSerieArchiwizacji.PurgeDeletedObjects();
                 }
             }
 

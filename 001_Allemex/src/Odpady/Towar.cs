@@ -734,6 +734,13 @@ namespace Allemex.Odpady
         }
 
 
+        /// <summary>Criteria over the product's columns.</summary>
+        public static class Criteria
+        {
+            /// <summary>The product with this name.</summary>
+            public static CriteriaOperator Nazwa(string nazwa) => new BinaryOperator("NazwaTowaru", nazwa);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static Towar Znajdz(XPCollection<Towar> dane, string Kod)
         {
@@ -745,7 +752,7 @@ namespace Allemex.Odpady
         { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public Towar(DevExpress.Xpo.Session session)
+        public Towar(DevExpress.Xpo.Session session) : base(session)
         { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -560,6 +560,8 @@ namespace DevExpress.Xpo
         public void Rollback() => RollbackTransaction();
         public void ConformIdentityMap() => DropIdentityMap();
         public IDisposable Enlist() => new Scope(null);
+        /// <summary>Ends an enlistment that Enlist() began.</summary>
+        public void Enlist(IDisposable scope) => scope?.Dispose();
 
         /// <summary>Makes a new object of the class in this session.</summary>
         public T NewObject<T>() => (T)(object)CreateObjectInstance(typeof(T), false);
