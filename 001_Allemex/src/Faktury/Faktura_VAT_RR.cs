@@ -314,7 +314,7 @@ namespace Allemex.Faktury
                                     // The seller is looked up again by Oid in the session the RR
                                     // invoice uses; a null Sprzedawca throws and the invoice is
                                     // skipped by the catch below.
-                                    element_import.Sprzedawca = Program.UnitOfWorkReadWriteFakturyRoboczyOdpady.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(pojedyncza_faktura.Sprzedawca.Oid);
+                                    element_import.Sprzedawca = Program.UnitOfWorkReadWriteFakturyRoboczyOdpady.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(pojedyncza_faktura.Sprzedawca.Id);
 
                                     element_import.Save();
 
