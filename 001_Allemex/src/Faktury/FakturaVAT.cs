@@ -1386,6 +1386,45 @@ namespace Allemex.Faktury
                 return GetCollection<FakturaVATPozycja>("Pozycje");
             }
         }
+
+        /// <summary>
+        /// The invoice's settlements (payments) in the order they were made.
+        /// </summary>
+        [Association("FakturaVAT-FakturaVATRozliczenie"), Aggregated]
+        public XPCollection<FakturaVATRozliczenie> Faktura_Rozliczenia
+        {
+            get
+            {
+                return GetCollection<FakturaVATRozliczenie>("Faktura_Rozliczenia");
+            }
+        }
         #endregion
+    }
+
+    /// <summary>
+    /// One settlement of a sales invoice: the amount paid and what was left to pay after it.
+    /// </summary>
+    [Persistent("faktura_vat_rozliczenia")]
+    public class FakturaVATRozliczenie : XPLiteObject
+    {
+        public FakturaVATRozliczenie() : base() { }
+        public FakturaVATRozliczenie(Session session) : base(session) { }
+
+        int fId;
+        [Key(true)]
+        public int Id { get => fId; set => SetPropertyValue(nameof(Id), ref fId, value); }
+
+        FakturaVAT fFakturaVAT;
+        [Association("FakturaVAT-FakturaVATRozliczenie")]
+        public FakturaVAT FakturaVAT { get => fFakturaVAT; set => SetPropertyValue(nameof(FakturaVAT), ref fFakturaVAT, value); }
+
+        DateTime fData;
+        public DateTime Data { get => fData; set => SetPropertyValue(nameof(Data), ref fData, value); }
+
+        decimal fKwota;
+        public decimal Kwota { get => fKwota; set => SetPropertyValue(nameof(Kwota), ref fKwota, value); }
+
+        decimal fPozostalaKwota;
+        public decimal PozostalaKwota { get => fPozostalaKwota; set => SetPropertyValue(nameof(PozostalaKwota), ref fPozostalaKwota, value); }
     }
 }

@@ -179,6 +179,14 @@ namespace Allemex.Faktury {
         /// <summary>A member value by name, as the grouping by "VAT" reads it.</summary>
         public object this[string nazwa] => GetMemberValue(nazwa);
 
+        TowarZlozony fTowarZlozony;
+        /// <summary>The composite item the line was sold as (its base product carries the excise data).</summary>
+        [Persistent("towar_zlozony")]
+        public TowarZlozony TowarZlozony {
+            get => fTowarZlozony;
+            set => SetPropertyValue(nameof(TowarZlozony), ref fTowarZlozony, value);
+        }
+
         bool fAkcyza;
         /// <summary>The line's goods carry excise (summed per category by FakturaVAT.WyliczAkcyze).</summary>
         [Persistent("akcyza")]
@@ -453,6 +461,26 @@ namespace Allemex.Faktury {
             set => SetPropertyValue(nameof(FakturaVAT), ref fFakturaVAT, value);
         }
 
+    }
+
+    /// <summary>
+    /// A composite item sold on an invoice line under its own name, made of a base product.
+    /// </summary>
+    [Persistent("towary_zlozone")]
+    public class TowarZlozony : XPLiteObject {
+        public TowarZlozony() : base() { }
+        public TowarZlozony(Session session) : base(session) { }
+
+        int fId;
+        [Key(true)]
+        public int Id { get => fId; set => SetPropertyValue(nameof(Id), ref fId, value); }
+
+        string fNazwa;
+        [Size(255)]
+        public string Nazwa { get => fNazwa; set => SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
+
+        Allemex.Odpady.Towar fTowar;
+        public Allemex.Odpady.Towar Towar { get => fTowar; set => SetPropertyValue(nameof(Towar), ref fTowar, value); }
     }
 
     /// <summary>

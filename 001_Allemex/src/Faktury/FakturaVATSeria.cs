@@ -127,7 +127,7 @@ namespace Allemex.Faktury
         /// Yields null when the stored value has no matching TypNumeracji_FakturaSprzedazy member.
         /// </summary>
         [NonPersistent]
-        public string TypNumeracji_Opis { get { return Enum.GetName(typeof(TypNumeracji_FakturaSprzedazy), fTypNumeracji); } }
+        public string TypNumeracji_Opis { get { return Enum.GetName(typeof(Allemex.Dodatki.TypNumeracji), fTypNumeracji); } }
 
         public override void AfterConstruction()
         {
@@ -277,6 +277,27 @@ namespace Allemex.Faktury
 
             xDokument.Numer = ParsujNumer(f, xDokument, OstatniNumer);
             xDokument.Save();
+        }
+    }
+
+    /// <summary>
+    /// Lists the invoice windows keep loaded: the sales invoice series, and the company whose
+    /// short name fills {Firma} of a number pattern.
+    /// </summary>
+    public static class Kolekcje
+    {
+        static ListaSerii serie;
+
+        /// <summary>The sales invoice series, read on first use.</summary>
+        public static ListaSerii fv_Ustawienia => serie ?? (serie = new ListaSerii(new XPCollection<FakturaVATSeria>(Session.DefaultSession)));
+
+        public static Allemex.Kontrahenci.xKontrahent dsi_Powiazany { get; set; }
+
+        public class ListaSerii : System.Collections.Generic.List<FakturaVATSeria>
+        {
+            public ListaSerii(System.Collections.Generic.IEnumerable<FakturaVATSeria> serie) : base(serie) { }
+
+            public void AddObject(FakturaVATSeria seria) => Add(seria);
         }
     }
 }
