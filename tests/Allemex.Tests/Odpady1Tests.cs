@@ -379,5 +379,40 @@ namespace Allemex.Tests
             Assert.Equal("dwanaście zł 50/100", 12.50m.NaSlowa("zł"));
             Assert.Equal("zero EUR 05/100", 0.05m.NaSlowa("EUR"));
         }
+
+        [Fact]
+        public void WasteIssueJoinsWarehouseAndRwThroughItsIdsAndSeriesNumberMovesOn()
+        {
+            NaSesji(sesja =>
+            {
+                var magazyn = new Magazyn(sesja) { NazwaMagazynu = "Plac" };
+                magazyn.Save();
+                var wydanie = new Allemex.Dodatki.MagazynSprzet_Wydanie(sesja) { IdMagazynu = magazyn.Id, WydanaMasa = 40m, CenaNetto = 3.75m, Kontener = "K1" };
+                Assert.Same(magazyn, wydanie.Magazyn);
+                Assert.Equal(150m, wydanie.KosztMagazynowy);
+                Assert.Equal(40m, wydanie.IloscWydanie);
+                Assert.Equal("K1", wydanie.Miejsce);
+                Assert.Null(wydanie.RWSprzet);
+
+                var seria = new xFPOM_SeriaDokumentow(sesja) { KolejnyNumer = 7 };
+                seria.Save();
+                ObslugaModeli.ZwiekszNumer(sesja, seria.Id, 2026);
+                Assert.Equal(8, new Session(sesja.DataLayer).GetObjectByKey<xFPOM_SeriaDokumentow>(seria.Id).KolejnyNumer);
+                Assert.Equal(1, ObslugaModeli.PobierzIdKatDokumentow(sesja, 1033));
+            });
+        }
+
+        [Fact]
+        public void RegistryAndTaxServicesAnswerWithTheErrorTheCallersStopOn()
+        {
+            Assert.NotEqual("", BDO_Interaction.GetTokenErr().ErrorMessage);
+            Assert.NotEqual("", PCC_Interaction.GetTokenErr().ErrorMessage);
+            var blad = new Allemex.Dodatki.ViewModel.Blad_ViewModel();
+            Assert.False(PCC_Interaction.WyslijPCCDoMonitu(blad, new Allemex.Odpady.ViewModel.PCC_PlatnikViewModel()));
+            Assert.NotEqual("", blad.ErrorMessage);
+            var firma = new Allemex.Ustawienia.xPieczatka { Nazwa = "Firma", Miasto = "Kraków", NIP = "123" };
+            Assert.Equal("Kraków", firma.xInformacjeOFirmie.Miejscowosc);
+            Assert.Equal("Firma", firma.xInformacjeOFirmie.NazwaFirmy);
+        }
     }
 }

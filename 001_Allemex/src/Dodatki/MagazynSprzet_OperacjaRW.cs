@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics.Eventing.Reader;
 using DevExpress.XtraBars;
 using Refit;
@@ -16,6 +17,29 @@ namespace Allemex.Dodatki
         decimal iloscWydana;
         decimal wartoscWydania;
         decimal wartoscPrzyjecia;
+
+        public MagazynSprzet_OperacjaRW() { }
+
+        /// <summary>Session kept only for callers that build rows from session objects.</summary>
+        public MagazynSprzet_OperacjaRW(DevExpress.Xpo.Session session) { Session = session; }
+
+        public DevExpress.Xpo.Session Session { get; }
+
+        public object DokPowiazany { get; set; }
+
+        public string NumerDokPowiazanego { get; set; }
+
+        public MagazynSprzet_Przyjecie MagazynSprzet { get; set; }
+
+        public Allemex.Odpady.Magazyn Magazyn { get; set; }
+
+        public decimal IloscPrzyjeta { get; set; }
+
+        public decimal Wartosc { get; set; }
+
+        public string Miejsce { get; set; }
+
+        public DateTime DataOperacji { get; set; }
 
         public int Lp { get => lp; set => lp = value; }
 

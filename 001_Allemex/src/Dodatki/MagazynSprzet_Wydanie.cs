@@ -166,6 +166,32 @@ namespace Allemex.Dodatki
         }
 
         /// <summary>
+        /// Issue document, joined through DokumentId (null when no such RW exists).
+        /// </summary>
+        [DevExpress.Xpo.NonPersistent]
+        public Allemex.Odpady.RWSprzet RWSprzet => Session.GetObjectByKey<Allemex.Odpady.RWSprzet>(DokumentId);
+
+        /// <summary>Warehouse, joined through IdMagazynu.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public Allemex.Odpady.Magazyn Magazyn => Session.GetObjectByKey<Allemex.Odpady.Magazyn>(IdMagazynu);
+
+        /// <summary>The receipt this issue draws from.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public MagazynSprzet_Przyjecie MagazynSprzet => MagazynSprzet_Przyjecie;
+
+        /// <summary>Issued quantity, the stored mass.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public decimal IloscWydanie => WydanaMasa;
+
+        /// <summary>Value of the issue: unit price times mass, e.g. 3.75 x 40 = 150.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public decimal KosztMagazynowy => CenaNetto * WydanaMasa;
+
+        /// <summary>Place of the issued equipment, the container it stands in.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public string Miejsce => Kontener;
+
+        /// <summary>
         /// Deletes receipts (magazyn_sprzet), not issues, whenever dokument_id is 0. The method
         /// opens its own UnitOfWork on the default data layer.
         /// </summary>

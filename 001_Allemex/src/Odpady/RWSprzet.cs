@@ -170,7 +170,7 @@ namespace Allemex.Odpady
 				return new XPQuery<Allemex.Dodatki.MagazynSprzet_Wydanie>(Session).Where(p => p.RWSprzet == this).ToList().Select(p => new Allemex.Dodatki.MagazynSprzet_OperacjaRW(Session)
 				{
 					DokPowiazany = p,
-					NumerDokPowiazanego = p.RWSprzet.Numer + "/" + p.Magazyn.Nazwa,
+					NumerDokPowiazanego = p.RWSprzet.Numer + "/" + p.Magazyn.NazwaMagazynu,
 					MagazynSprzet = p.MagazynSprzet,
 					Magazyn = p.Magazyn,
 					IloscPrzyjeta = p.IloscWydanie * -1m,

@@ -815,7 +815,7 @@ namespace Allemex.Odpady
         {
           this.Counter = ObslugaModeli.PobierzIdKatDokumentow(this.Session, 1033);
           if (this.Seria != null)
-            ObslugaModeli.ZwiekszNumer(this.Session, this.Seria.ID, this.DataWystawienia.Year);
+            ObslugaModeli.ZwiekszNumer(this.Session, this.Seria.Id, this.DataWystawienia.Year);
           this.UUID = this.TworzUUID();
           this.Save();
         }
@@ -1002,8 +1002,8 @@ namespace Allemex.Odpady
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
       model.WartoscSlownie = Slownie.Kwota(this.WartoscOdpadow.ToString("n2"));
       model.Fhu = this.Firma.Tag.Contains("FHU");
-      model.SkrotNazwyKontrahenta = this.Kontrahent.Skrot;
-      model.SkrtoNazwyFirmy = this.Firma.Skrot;
+      model.SkrotNazwyKontrahenta = this.Kontrahent.NazwaSkrocona;
+      model.SkrtoNazwyFirmy = this.Firma.PCC3_NazwaSkrocona;
       using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
@@ -1097,6 +1097,18 @@ namespace Allemex.Odpady
       else
         model.Print();
     }
+
+    /// <summary>PCC declaration data of this purchase: seller, date, value and number.</summary>
+    public PCC_PlatnikViewModel GetPCC() => new PCC_PlatnikViewModel
+    {
+      Platnik = this.Kontrahent,
+      DataCzynnosci = this.DataWystawienia,
+      Podstawa = this.WartoscOdpadow,
+      NumerDokumentu = this.Numer
+    };
+
+    /// <summary>The PKT correction prints with the PKT layout of the warehouse.</summary>
+    public void DrukujKorekta_PKT(bool Podglad) => this.Drukuj_2014_1(Podglad);
 
     /// <summary>
     /// Sends the tax data to the service and marks it paid only on success. Korekta is not used. A
@@ -1293,10 +1305,10 @@ namespace Allemex.Odpady
       }
       else
       {
-        foreach (xxFormatDokumentowTyp objectByTagInfo in StartupPath.nmdSession.GetObjectsByTagInfo(typeof (xxFormatDokumentowTyp), "PKT + ODPADY"))
+        foreach (xxFormatDokumentowTyp objectByTagInfo in StartupPath.nmdSession.GetObjects<xxFormatDokumentowTyp>(new BinaryOperator("Tag", "PKT + ODPADY")))
         {
           string key = objectByTagInfo.Georgia;
-          if (magazyn.ID == new int?(int.Parse(key)).GetValueOrDefault())
+          if (magazyn.Id == new int?(int.Parse(key)).GetValueOrDefault())
           {
             xFormatDokumentowFPOM_PKT2_Basic model = new xFormatDokumentowFPOM_PKT2_Basic();
             model.BindingData.AkceptujKlasy(new System.Type[1]
@@ -1420,6 +1432,28 @@ namespace Allemex.Odpady
     /// civil-law transactions tax (PCC): the totals of its documents of that day, cancelled ones
     /// left out.
     /// </summary>
+    /// <summary>Print layout for the documents: 0, the standard layout printed by Drukuj2.</summary>
+    public static int FormatDokumentu(Session sesja) => 0;
+
+    /// <summary>Status list bound to the print; no statuses are kept, so it is empty.</summary>
+    public static object PobierzStatus(Session sesja) => new List<object>();
+
+    /// <summary>
+    /// Next free document counter: the highest Counter of the documents plus one (1 when there
+    /// are none). The category is not stored on the documents and does not change the result.
+    /// </summary>
+    public static int PobierzIdKatDokumentow(Session sesja, int kategoria) => new XPQuery<xFPOM>(sesja).Select(d => d.Counter).ToList().DefaultIfEmpty(0).Max() + 1;
+
+    /// <summary>Moves the series' next number on by one and saves it; an unknown series is skipped.</summary>
+    public static void ZwiekszNumer(Session sesja, int seriaId, int rok)
+    {
+      xFPOM_SeriaDokumentow seria = sesja.GetObjectByKey<xFPOM_SeriaDokumentow>(seriaId);
+      if (seria == null)
+        return;
+      seria.KolejnyNumer++;
+      seria.Save();
+    }
+
     public static Decimal PobierzPCC(Session sesja, int kontrahentId, DateTime data)
     {
       using (XPCollection<xFPOM> dokumenty = new XPCollection<xFPOM>(sesja))

@@ -247,6 +247,10 @@ namespace Allemex.Odpady
             { SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); }
         }
 
+        /// <summary>Container waste of the line; not stored, null unless set.</summary>
+        [NonPersistent]
+        public xFPOMPozycja_OdpadKontenerowy OdpadKontenerowy { get; set; }
+
         /// <summary>
         /// The column name IdOddzialu differs in style from the other column names and must stay as
         /// written to match the table.
@@ -312,6 +316,18 @@ namespace Allemex.Odpady
         {
             WartoscNetto = Math.Round(MasaOdpadow * CenaNetto, 2, MidpointRounding.AwayFromZero);
         }
+    }
+
+    /// <summary>Container waste of a line: its waste kind.</summary>
+    public class xFPOMPozycja_OdpadKontenerowy
+    {
+        public xFPOMPozycja_RodzajOdpadu RodzajOdpadu { get; set; }
+    }
+
+    /// <summary>Waste kind by its dictionary ID.</summary>
+    public class xFPOMPozycja_RodzajOdpadu
+    {
+        public int ID { get; set; }
     }
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace Allemex.Ustawienia
     /// </summary>
     [Persistent("pieczatka_firmy")]
     [OptimisticLocking(true)]
-    public class xPieczatka : XPLiteObject 
+    public partial class xPieczatka : XPLiteObject 
     {         
         public xPieczatka() : base() { }
         public xPieczatka(Session session) : base(session) { }

@@ -1,0 +1,47 @@
+using DevExpress.Xpo;
+
+namespace Allemex.Ustawienia
+{
+    /// <summary>
+    /// Company data as printed on document headers. Telefon, Strona and Email have no column in
+    /// the stamp table and stay empty unless set.
+    /// </summary>
+    public class InformacjeOFirmie
+    {
+        public string NazwaFirmy { get; set; }
+        public string Ulica { get; set; }
+        public string NrLokalu { get; set; }
+        public string Telefon { get; set; }
+        public string KodPocztowy { get; set; }
+        public string Miejscowosc { get; set; }
+        public string NIP { get; set; }
+        public string Regon { get; set; }
+        public string Strona { get; set; }
+        public string Email { get; set; }
+    }
+
+    public partial class xPieczatka
+    {
+        string fTag;
+        /// <summary>Free label of the company, e.g. "FHU" for a sole trader's business.</summary>
+        [Size(255), Persistent("tag")]
+        public string Tag
+        {
+            get { return fTag; }
+            set { SetPropertyValue("Tag", ref fTag, value); }
+        }
+
+        /// <summary>Company data built from this stamp's name, address, NIP and REGON.</summary>
+        [NonPersistent]
+        public InformacjeOFirmie xInformacjeOFirmie => new InformacjeOFirmie
+        {
+            NazwaFirmy = Nazwa,
+            Ulica = Ulica,
+            NrLokalu = NrLokalu,
+            KodPocztowy = KodPocztowy,
+            Miejscowosc = Miasto,
+            NIP = NIP,
+            Regon = REGON
+        };
+    }
+}
