@@ -670,6 +670,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_PWO_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaPWO_Okno());
         }
         //--
         private void MenuUstawienia_DrukarkaGraficzna_ItemClick(object sender, ItemClickEventArgs e)
@@ -860,6 +861,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_FPOM_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xFPOM_Lista());
         }
         //--
         private void MenuMagazyn_WZOdpady_ItemClick(object sender, ItemClickEventArgs e)
@@ -1296,6 +1298,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaMagazyn_FPOM_Lista_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xFPOM_Lista());
         }
         //--
         private void GrupaMagazyn_KwitWagowy_LinkClicked(object sender, NavBarLinkEventArgs e)
