@@ -66,6 +66,18 @@ namespace Allemex.Tests
                         Application.DoEvents();
                         zamknij();
                     }
+                    foreach (var link in All(okno).OfType<DevExpress.XtraEditors.HyperLinkEdit>().ToList())
+                    {
+                        link.ShowBrowser();
+                        Application.DoEvents();
+                        zamknij();
+                    }
+                    // A click on a notification opens the messages.
+                    typeof(StacjaDemontazu.OknoGlowne).GetMethod("Powiadomienia_AlertClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
+                    Application.DoEvents();
+                    zamknij();
+                    Assert.Contains(typeof(Allemex.Dodatki.Wiadomosc_Lista), otwarte);
+                    Assert.Contains(typeof(Allemex.Odpady.PW_Sprzet_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Dodatki.OkresBlokowania_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Kontrahenci.ListaGrupKontrahentow_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno), otwarte);

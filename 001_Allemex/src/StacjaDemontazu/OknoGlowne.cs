@@ -531,6 +531,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_KPO_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.KPO_RIPOK_Lista());
         }
         //--
         private void GrupaEwidencjaPojazdow_PPNK_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -905,6 +906,9 @@ namespace StacjaDemontazu
         //--
         private void PoziomyOdzysku_Odswiez_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            int rok = Convert.ToInt32(RokEwidencji.EditValue);
+            Odzysk_Info.Text = "Odzysk: " + Allemex.Odpady.DemontazPojazdow.StacjaDemontazu_Poziomy.PoziomOdzysku(rok) + " %";
+            Recykling_Info.Text = "Recykling: " + Allemex.Odpady.DemontazPojazdow.StacjaDemontazu_Poziomy.PoziomRecyklingu(rok) + " %";
         }
         //--
         private void MenuMagazyn_BO_Czesci_ItemClick(object sender, ItemClickEventArgs e)
@@ -931,6 +935,7 @@ namespace StacjaDemontazu
         //--
         private void MenuDokumenty_PWOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaPWO_Okno());
         }
         //--
         private void Przycisk_SprawdzAktualizacje_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -1096,6 +1101,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_PZSprzet_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.PW_Sprzet_Lista());
         }
 
         //--
@@ -1170,6 +1176,7 @@ namespace StacjaDemontazu
         //--
         private void Powiadomienia_AlertClick(object sender, AlertClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Wiadomosc_Lista());
         }
         //--
         private void Przycisk_Wiadomosci_ItemClick(object sender, ItemClickEventArgs e)
