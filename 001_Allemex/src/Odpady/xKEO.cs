@@ -377,5 +377,13 @@ namespace Allemex.Odpady
         {
             base.AfterConstruction();
         }
+
+        /// <summary>
+        /// The card as window captions name it: its number and the waste code it records.
+        /// </summary>
+        public string NazwaWl()
+        {
+            return Numer + " (" + KodOdpadu + ")";
+        }
     }
 }
