@@ -39,6 +39,10 @@ namespace Allemex.Raporty
         private DevExpress.XtraBars.BarButtonItem Przycisk_PodgladWydruku;
         #endregion
         #region Inicjalizacja_okna
+        public DziennyRaportObrotow_Dokumenty_Okno()
+        {
+            InitializeComponent();
+        }
         #endregion
         #region Obsluga_zmiany_wartosci_w_edytku
 
@@ -74,8 +78,74 @@ namespace Allemex.Raporty
         #region Niszczenie
         #endregion
         #region Odswiezanie_listy, drukowanie, zamykanie_okna
+
+        private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // The chosen day, from its midnight to the next one.
+            DataOd = ((DateTime)Data.EditValue).Date;
+            DataDo = DataOd.AddDays(1);
+        }
+
         #endregion
         #region Wylapywacze_bledow
         #endregion
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.Data = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ZakupyKontrahentow_Lista = new DevExpress.XtraVerticalGrid.VGridControl();
+            this.Kontener_Zakupy = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SprzedazKontrahentow_Lista = new DevExpress.XtraVerticalGrid.VGridControl();
+            this.repositoryItemTextEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.Kontener_Sprzedaz = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Przycisk_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.Data, this.Przycisk_Odswiez, this.Przycisk_Drukuj, this.Przycisk_PodgladWydruku });
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemTextEdit2 });
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.Data), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_PodgladWydruku) });
+            this.Data.Caption = "Data";
+            this.Data.Edit = this.repositoryItemDateEdit1;
+            this.Data.EditValue = System.DateTime.Today;
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.Przycisk_Drukuj.Caption = "Drukuj";
+            this.Przycisk_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Controls.Add(this.ZakupyKontrahentow_Lista);
+            this.Kontener_Zakupy.Control = this.ZakupyKontrahentow_Lista;
+            this.layoutControl1.Controls.Add(this.SprzedazKontrahentow_Lista);
+            this.Kontener_Sprzedaz.Control = this.SprzedazKontrahentow_Lista;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.Kontener_Zakupy, this.Kontener_Sprzedaz });
+            this.Data.EditValueChanged += this.Data_EditValueChanged;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.layoutControl1, this.barDockControlTop, this.barDockControlBottom, this.barDockControlLeft, this.barDockControlRight });
+            this.Text = "Dzienny raport obrotow dokumenty";
+        }
     }
 }
