@@ -1740,5 +1740,25 @@ namespace Allemex.Kontrahenci
             get { return fTimeStampSynch; }
             set { SetPropertyValue<DateTime>("TimeStampSynch", ref fTimeStampSynch, value); }
         }
+
+        /// <summary>
+        /// The contractor with this key in the program's session; null for 0 or a key not found.
+        /// </summary>
+        public static xKontrahent Get(int Id)
+        {
+            return Id == 0 ? null : Program.Session.GetObjectByKey<xKontrahent>(Id);
+        }
+
+        /// <summary>
+        /// The PESEL of a person, else the NIP.
+        /// </summary>
+        [NonPersistent]
+        public string PESEL_NIP { get { return string.IsNullOrEmpty(Pesel) ? NIP : Pesel; } }
+
+        /// <summary>
+        /// Street, house and flat number in one line, e.g. "Lipowa 5 lok. 2".
+        /// </summary>
+        [NonPersistent]
+        public string Adres { get { return ((Ulica + " " + NumerDomu).Trim() + (string.IsNullOrEmpty(NumerLokalu) ? "" : " lok. " + NumerLokalu)).Trim(); } }
     }
 }

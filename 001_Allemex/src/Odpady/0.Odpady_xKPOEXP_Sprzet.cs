@@ -152,6 +152,11 @@ namespace Allemex.Odpady
             set { SetPropertyValue<int>("Typ", ref fTyp, value); }
         }
 
+        /// <summary>
+        /// Labels of the source codes an equipment line may carry (the same as on UKS lines).
+        /// </summary>
+        static readonly Dictionary<int, string> ZrodloPochodzenieOpisy = new Dictionary<int, string> { { 1, "AUTO STREFA" }, { 2, "Magazyn sprzętu (PUNKT)" }, { 3, "Awarie w Conti" } };
+
         int fZrodloPochodzenia;
 
         [Persistent("zrodlo_pochodzenia")]

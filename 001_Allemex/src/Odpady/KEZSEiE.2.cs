@@ -232,6 +232,13 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>
+        /// The card's calendar year as a number (RokKalendarzowy keeps it as text): 0 when the text
+        /// is empty or not a number; setting it writes the text.
+        /// </summary>
+        [NonPersistent]
+        public int Rok { get { int rok; return int.TryParse(RokKalendarzowy, out rok) ? rok : 0; } set { RokKalendarzowy = value.ToString(); } }
+
         public KEZSEiE_SeriaDokumentow Seria
         {
             get
