@@ -234,32 +234,58 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void CommentWindowSavesTheEditedTextOnOk()
+        public void CommentListAddsAndEditsACommentThroughItsDialog()
         {
-            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("slowniki", "komentarze_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-            Exception error = null;
-            var thread = new Thread(() =>
+            var (warstwaPrzed, sesjaPrzed) = (XpoDefault.DataLayer, XpoDefault.Session);
+            try
             {
-                try
+                UiTest.OnSta(() =>
                 {
-                    using (var sesja = new UnitOfWork(warstwa))
-                    using (var okno = new Allemex.Dodatki.Slowniki.Komentarz_Okno { Sesja = sesja, xModel = new Allemex.Dodatki.Slowniki.Komentarz(sesja) { Tresc = "stary" } })
+                    XpoDefault.DataLayer = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                    XpoDefault.Session = new Session(XpoDefault.DataLayer);
+                    Func<string[]> zapisane = () => new XPCollection<Allemex.Dodatki.Slowniki.Komentarz>(new Session(XpoDefault.DataLayer)).Select(k => k.Tresc).ToArray();
+                    using (var lista = new Allemex.Dodatki.Slowniki.Komentarz_Lista())
                     {
-                        okno.Show();
+                        lista.Show();
                         Application.DoEvents();
-                        var tresc = (DevExpress.XtraEditors.BaseEdit)okno.Controls.Find("Tresc", true).Single();
-                        tresc.EditValue = "Odbior w poniedzialek";
-                        ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                        var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        Action<string, string> dialog = (przycisk, tekst) =>
+                        {
+                            var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+                            zegar.Tick += (s, e) =>
+                            {
+                                var okno = Application.OpenForms.OfType<Allemex.Dodatki.Slowniki.Komentarz_Okno>().FirstOrDefault();
+                                if (okno == null) return;
+                                zegar.Stop();
+                                ((DevExpress.XtraEditors.BaseEdit)okno.Controls.Find("Tresc", true).Single()).EditValue = tekst;
+                                ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                            };
+                            zegar.Start();
+                            UiTest.Field<DevExpress.XtraBars.BarButtonItem>(lista, przycisk).PerformClick();
+                            zegar.Dispose();
+                        };
+
+                        dialog("Przycisk_Dodaj", "Odbior w poniedzialek");
+                        Assert.Equal(new[] { "Odbior w poniedzialek" }, zapisane());
+                        Assert.Equal(1, widok.RowCount);
+
+                        widok.FocusedRowHandle = 0;
+                        dialog("Przycisk_Modyfikuj", "Odbior we wtorek");
+                        Assert.Equal(new[] { "Odbior we wtorek" }, zapisane());
                     }
-                }
-                catch (Exception ex) { error = ex; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(30)));
-            Assert.Null(error);
-            using (var inna = new UnitOfWork(warstwa))
-                Assert.Equal("Odbior w poniedzialek", new XPCollection<Allemex.Dodatki.Slowniki.Komentarz>(inna).Single().Tresc);
+                });
+            }
+            finally { (XpoDefault.DataLayer, XpoDefault.Session) = (warstwaPrzed, sesjaPrzed); }
+        }
+
+        [Fact]
+        public void QueryIsFilteredByCriteriaTextsAndSortedByColumnName()
+        {
+            var sesja = new Session(XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var dane = new[] { 3, 1, 2, 5 }.Select(i => new Allemex.Dodatki.Slowniki.Komentarz(sesja) { Id = i, Tresc = "k" + i }).AsQueryable();
+            var filtry = new System.Collections.Generic.List<DevExpress.Data.Filtering.CriteriaOperator> { DevExpress.Data.Filtering.CriteriaOperator.Parse("[Id] > 1"), DevExpress.Data.Filtering.CriteriaOperator.Parse("[Id] < 5") };
+            Assert.Equal(new[] { 2, 3 }, dane.Filtruj_Dane(filtry, true).Sort("Id", DevExpress.Xpo.SortDirection.Ascending).Select(k => k.Id));
+            Assert.Equal(new[] { 5, 3, 2, 1 }, dane.Filtruj_Dane(filtry, false).Sort("Tresc", DevExpress.Xpo.SortDirection.Descending).Select(k => k.Id));
         }
 
         [Fact]
