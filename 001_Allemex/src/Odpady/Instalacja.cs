@@ -432,6 +432,30 @@ namespace Allemex.Odpady
         }
 
         #endregion
+
+        private string fGUID;
+        /// <summary>
+        /// The facility's identifier in the municipal reports: their rows find it through
+        /// "Instalacja.GUID".
+        /// </summary>
+        [Size(50)]
+        public string GUID
+        {
+            get { return fGUID; }
+            set { SetPropertyValue<string>("GUID", ref fGUID, value); }
+        }
+
+        private string fGUID_Parent;
+        /// <summary>
+        /// The identifier of the municipality the facility serves (Gmina.GUID), by which the
+        /// municipal supplement lists the facilities of its municipality.
+        /// </summary>
+        [Size(50)]
+        public string GUID_Parent
+        {
+            get { return fGUID_Parent; }
+            set { SetPropertyValue<string>("GUID_Parent", ref fGUID_Parent, value); }
+        }
     }
     #endregion
 
