@@ -366,5 +366,17 @@ namespace Allemex.Dodatki.Slowniki
 
             return 0.0M;
         }
+
+        /// <summary>
+        /// The municipality's identifier as the installations name it in GUID_Parent: its register
+        /// identifier, read in the given session. Null when no municipality is given.
+        /// </summary>
+        public static string GUID(Session Sesja, Gmina Gmina)
+        {
+            if (Gmina == null)
+                return null;
+            Gmina xGmina = Sesja.GetObjectByKey<Gmina>(Gmina.Id) ?? Gmina;
+            return xGmina.BDO_Identyfikator;
+        }
     }
 }
