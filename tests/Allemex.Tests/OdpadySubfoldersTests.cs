@@ -220,5 +220,33 @@ namespace Allemex.Tests
             Assert.Equal(new[] { "200201" }, Allemex.Odpady.Komunalne.Slowniki.Instalacja_Przetwarzania_Odp_Komunalnych_2016.ListaKodow(false, new System.Collections.Generic.List<string> { "200301" }, null));
             Assert.Equal(3, Allemex.Odpady.Komunalne.Slowniki.Instalacja_Przetwarzania_Odp_Komunalnych_2016.ListaKodow(true, null, null).Count);
         }
+        [Fact]
+        public void SupplementPositionTakesTheMainReportRowsOfItsMunicipalitysFacilitiesOnce()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var gmina = new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = "Gmina A", BDO_Identyfikator = "G-1" };
+            gmina.Save();
+            var nasza = new Allemex.Odpady.Instalacja(sesja) { Nazwa = "Sortownia", GUID = "I-1", GUID_Parent = "G-1" };
+            var obca = new Allemex.Odpady.Instalacja(sesja) { Nazwa = "Obca", GUID = "I-2", GUID_Parent = "G-2" };
+            nasza.Save(); obca.Save();
+            new Sprawozdanie_Komunalne_GosPl_2016_4e(sesja) { GUID = "R-1", LpW4e = 1, Instalacja = nasza, KodOdpadu = "200301", Masa = 2.5m, Rok = 2025, Polrocze = 2 }.Save();
+            new Sprawozdanie_Komunalne_GosPl_2016_4e(sesja) { GUID = "R-2", LpW4e = 2, Instalacja = obca, KodOdpadu = "200301", Masa = 9m, Rok = 2025, Polrocze = 2 }.Save();
+            new Sprawozdanie_Komunalne_GosPl_2016_4e(sesja) { GUID = "R-3", LpW4e = 3, Instalacja = nasza, KodOdpadu = "150101", Masa = 1m, Rok = 2025, Polrocze = 2 }.Save();
+
+            using (var uow = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                var dokument = new Sprawozdanie_Komunalne_2016_Uzupelnienie(uow) { Gmina = uow.GetObjectByKey<Allemex.Dodatki.Slowniki.Gmina>(gmina.Id), Rok = 2025, Polrocze = 2 };
+                var pozycja = new Sprawozdanie_Komunalne_2016_Uzupelnienie_2d(uow) { Dokument = dokument, KodOdpadu = "200301" };
+                pozycja.DodajPozycje_2e(dokument, uow, null);
+                uow.CommitChanges();
+                pozycja.DodajPozycje_2e(dokument, uow, null);
+                uow.CommitChanges();
+            }
+            var pozycje2e = new XPCollection<Sprawozdanie_Komunalne_2016_Uzupelnienie_2e>(new Session(XpoDefault.DataLayer)).ToList();
+            var jedna = Assert.Single(pozycje2e);
+            Assert.Equal("R-1", jedna.GUID);
+            Assert.Equal(2.5m, jedna.Masa);
+            Assert.True(jedna.Pobrano);
+        }
     }
 }
