@@ -307,7 +307,7 @@ namespace Allemex.Faktury
 
                 // A buyer flagged Referencyjny starts with reverse charge cleared. Because the
                 // threshold check below runs afterwards, it can still set the flag again.
-                if (this.Nabywca.FlagaKontrahenta == (int)Allemex.Kontrahenci.xKontrahent.Flaga.Referencyjny)
+                if (this.Nabywca.Flaga == (int)Allemex.Kontrahenci.FlagaKontrahenta.Referencyjny)
                 {
                     this.OdwrotneObciazenie = false;
                 }
@@ -324,7 +324,7 @@ namespace Allemex.Faktury
                             // Foreign buyers never get reverse charge from this rule. For other
                             // buyers, a single rate row that is not "zw." and has a positive gross
                             // amount is enough to set the flag.
-                            if (this.Nabywca.FlagaKontrahenta != (int)Allemex.Kontrahenci.xKontrahent.Flaga.Zagraniczny)
+                            if (this.Nabywca.Flaga != (int)Allemex.Kontrahenci.FlagaKontrahenta.Zagraniczny)
                             {
                                 if (p.Nazwa != "zw." && p.Kwota_Brutto > 0)
                                 {

@@ -220,7 +220,8 @@ namespace Allemex.Faktury
                     pos++;
                 }
 
-                int plat = (xDokument.RodzajTransakcji != null) ? xDokument.RodzajTransakcji.Platnosci.Count : 0;
+                // A transaction kind (an enum here) defines one payment, due on TerminPlatnosci.
+                int plat = (xDokument.RodzajTransakcji != null) ? 1 : 0;
                 // True when fewer settlements are recorded than payments defined by the
                 // transaction type.
                 if (xDokument.RodzajTransakcji != null && pos < plat)

@@ -63,4 +63,17 @@ namespace Allemex.Kontrahenci
 		[Description("Pozaunijna")]
 		Pozaunijny = 2
 	}
+
+	/// <summary>
+	/// Values of the contractor's flag (xKontrahent.Flaga); 0 means not flagged.
+	/// </summary>
+	public enum FlagaKontrahenta
+	{
+		[Description("Brak")]
+		Brak = 0,
+		[Description("Referencyjny")]
+		Referencyjny = 1,
+		[Description("Zagraniczny")]
+		Zagraniczny = 2
+	}
 }

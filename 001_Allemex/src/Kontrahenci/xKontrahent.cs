@@ -629,6 +629,18 @@ namespace Allemex.Kontrahenci
             set { SetPropertyValue<int>("Flaga", ref fFlaga, value); }
         }
 
+        bool fEtykietaPodzielonaPlatnosc;
+        /// <summary>Invoices to this contractor go under split payment (FakturaVAT sets it on save).</summary>
+        [DisplayName("Podzielona płatność")]
+        public bool EtykietaPodzielonaPlatnosc
+        {
+            get { return fEtykietaPodzielonaPlatnosc; }
+            set { SetPropertyValue<bool>("EtykietaPodzielonaPlatnosc", ref fEtykietaPodzielonaPlatnosc, value); }
+        }
+
+        /// <summary>Short name for document numbers: the shortened name, else the full name.</summary>
+        public string Skrot => string.IsNullOrEmpty(NazwaSkrocona) ? Nazwa : NazwaSkrocona;
+
         string fFormaPlatnosci_Nazwa;
         [Size(255)]
         public string FormaPlatnosci_Nazwa
