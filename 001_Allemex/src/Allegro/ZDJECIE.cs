@@ -94,6 +94,25 @@ namespace Allemex.Allegro {
 			get { return fWysylajAllegro; }
 			set { SetPropertyValue("WysylajAllegro", ref fWysylajAllegro, value); }
 		}
+		int fIdentyfikator;
+		/// <summary>
+		/// Which photo of the listing this is (Edytor_IdentyfikatorZdjecia as a number): the template's
+		/// photo sections pick their photo by it.
+		/// </summary>
+		public int Identyfikator
+		{
+			get { return fIdentyfikator; }
+			set { SetPropertyValue("Identyfikator", ref fIdentyfikator, value); }
+		}
+		/// <summary>
+		/// The photo's file as the program's image (folder and name), which gives its address in a
+		/// listing.
+		/// </summary>
+		[NonPersistent]
+		public Allemex.Images.AllemexObraz AllemexObraz
+		{
+			get { return new Allemex.Images.AllemexObraz(Folder, Nazwa); }
+		}
 		Aukcja fAukcja;
 		/// <summary>
 		/// The "Aukcja-Zdjecie" name must match the collection on Aukcja, or XPO cannot pair the

@@ -246,13 +246,13 @@ namespace Allemex.DemontazPojazdow
                 throw new Exception("Brak przekazanego dokumentu w GenerujNumer!");
             }
 
-            if (xDokument.Magazyn == null)
+            if (xDokument.Magazyn == 0)
             {
                 XtraMessageBox.Show("Nie ustawiono magazynu");
             }
             else
             {
-                xDokument.Numer = GenerujNumer(xDokument.Magazyn);
+                xDokument.KodKreskowy = GenerujNumer(xDokument.Session.GetObjectByKey<MagazynCzesci>(xDokument.Magazyn));
             }
         } //GenerujNumer
 

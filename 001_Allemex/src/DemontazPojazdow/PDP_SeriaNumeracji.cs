@@ -63,9 +63,9 @@ public class PDP_SeriaNumeracji : XPLiteObject
     /// </summary>
     public static void GenerujNumer(xPDPPojazdy xDokument)
     {
-        int numer = xDokument.PDP_SeriaNumeracji.KolejnyNumer;
-        xDokument.NUMER = string.Concat(xDokument.PDP_SeriaNumeracji.Seria, " ", numer.ToString("0000000"), " ", DateTime.Now.Month.ToString("00"), "/", DateTime.Now.Year.ToString());
-        xDokument.PDP_SeriaNumeracji.KolejnyNumer++;
+        int numer = xDokument.Seria.KolejnyNumer;
+        xDokument.Numer = string.Concat(xDokument.Seria.Seria, " ", numer.ToString("0000000"), " ", DateTime.Now.Month.ToString("00"), "/", DateTime.Now.Year.ToString());
+        xDokument.Seria.KolejnyNumer++;
     }
     
     public static PDP_SeriaNumeracji PobierzDomyslna(Session Sesja)

@@ -157,7 +157,7 @@ namespace Allemex.DemontazPojazdow
         public static void Wybierz(ComboBoxEdit Lista, PZCzesci_SeriaNumeracji Seria)
         {
             // Only series whose Nazwa equals the parts issue table name are listed.
-            XPCollection<PZCzesci_SeriaNumeracji> serie = new XPCollection<PZCzesci_SeriaNumeracji>(Session.DefaultSession, new GroupOperator(GroupOperatorType.And, new BinaryOperator("Nazwa", xPZWydanieCzesci.Tabela)));
+            XPCollection<PZCzesci_SeriaNumeracji> serie = new XPCollection<PZCzesci_SeriaNumeracji>(Session.DefaultSession, new GroupOperator(GroupOperatorType.And, new BinaryOperator("Nazwa", PZCzesci.Tabela)));
             {
                 PZCzesci_SeriaNumeracji e = null;
                 foreach (PZCzesci_SeriaNumeracji seria in serie)
@@ -177,7 +177,7 @@ namespace Allemex.DemontazPojazdow
 
         public static XPCollection<PZCzesci_SeriaNumeracji> GenerujListe(Session Sesja)
         {
-            return new XPCollection<PZCzesci_SeriaNumeracji>(Sesja, new BinaryOperator("Nazwa", xPZWydanieCzesci.Tabela));
+            return new XPCollection<PZCzesci_SeriaNumeracji>(Sesja, new BinaryOperator("Nazwa", PZCzesci.Tabela));
         }
 
         /// <summary>

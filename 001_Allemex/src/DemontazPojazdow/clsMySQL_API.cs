@@ -334,7 +334,7 @@ namespace Allemex.DemontazPojazdow
                                // throws into the catch, so no number is advanced.
                                PrzyjeciePojazdu_Seria seria = PobierzDomyslna(xKonfiguracja.SesjaXPO);
 
-                               if (xDokument.CzyKompletny) seria.Kompletny_KolejnyNumer += 1;
+                               if (xDokument.Kompletny) seria.Kompletny_KolejnyNumer += 1;
                                else seria.NieKompletny_KolejnyNumer += 1;
 
                                // Saving right away keeps the issued number from being reused; with

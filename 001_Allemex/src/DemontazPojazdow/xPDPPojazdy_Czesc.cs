@@ -46,7 +46,7 @@ public class xPDPPojazdy_Czesc : XPLiteObject
     /// </summary>
     public static void Popraw()
     {
-        Tools.SQLExecuteNonQuery("execute PoprawCzesci");
+        Tools.MyXpo.GetNestedUnitOfWork().ExecuteNonQuery("execute PoprawCzesci");
     }
     #endregion
 

@@ -724,13 +724,13 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPaczkomatyInpost;
                 pozycja.sellFormFieldId = 146869;
-                pozycja.sellFormIntegerValue = this.AllegroPaczkomatyInPost;
+                pozycja.sellFormIntegerValue = (int)this.AllegroPaczkomatyInPost;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPaczkomatyInpost_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146870;
-                pozycja.sellFormIntegerValue = this.AllegroPaczkomatyInPost_KolejnaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.AllegroPaczkomatyInPost_KolejnaPaczka;
                 pozycje.Add(pozycja);
 
                 // This entry carries only a single-choice option id and sets no sellFormFieldId,
@@ -786,13 +786,13 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPocztexKurier48;
                 pozycja.sellFormFieldId = 146829;
-                pozycja.sellFormIntegerValue = this.AllegroKurierInPost;
+                pozycja.sellFormIntegerValue = (int)this.AllegroKurierInPost;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPocztexKurier48_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146830;
-                pozycja.sellFormIntegerValue = this.AllegroKurierInPost_KolejnaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.AllegroKurierInPost_KolejnaPaczka;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
@@ -836,13 +836,13 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPocztexKurier48Pobraniowa;
                 pozycja.sellFormFieldId = 146831;
-                pozycja.sellFormIntegerValue = this.AllegroKurierInPost_Pobranie;
+                pozycja.sellFormIntegerValue = (int)this.AllegroKurierInPost_Pobranie;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPocztexKurier48Pobraniowa_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146832;
-                pozycja.sellFormIntegerValue = this.AllegroKurierInPost_Pobranie_KolejnaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.AllegroKurierInPost_Pobranie_KolejnaPaczka;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
@@ -880,7 +880,7 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idNormalnyCennik;
                 pozycja.sellFormFieldId = 146827;
-                pozycja.sellFormIntegerValue = this.PaczkaPocztowaEkonomiczna;
+                pozycja.sellFormIntegerValue = (int)this.PaczkaPocztowaEkonomiczna;
                 pozycje.Add(pozycja);
 
                 // The next-parcel value comes from a separate property, not from a next-parcel
@@ -889,7 +889,7 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idNormalnyCennik_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146828;
-                pozycja.sellFormIntegerValue = this.ListEkonomiczny;
+                pozycja.sellFormIntegerValue = (int)this.ListEkonomiczny;
                 pozycje.Add(pozycja);
 
             }
@@ -913,14 +913,14 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idNormalnyCennik;
                 pozycja.sellFormFieldId = 146827;
-                pozycja.sellFormIntegerValue = this.PaczkaPocztowaPriorytetowa;
+                pozycja.sellFormIntegerValue = (int)this.PaczkaPocztowaPriorytetowa;
                 pozycje.Add(pozycja);
 
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idNormalnyCennik_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146828;
-                pozycja.sellFormIntegerValue = this.ListPriorytetowy;
+                pozycja.sellFormIntegerValue = (int)this.ListPriorytetowy;
                 pozycje.Add(pozycja);
 
             }
@@ -942,13 +942,13 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idNormalnyCennik;
                 pozycja.sellFormFieldId = 146827;
-                pozycja.sellFormIntegerValue = this.PrzesylkaPobraniowa;
+                pozycja.sellFormIntegerValue = (int)this.PrzesylkaPobraniowa;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idNormalnyCennik_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146828;
-                pozycja.sellFormIntegerValue = this.ListPoleconyEkonomiczny;
+                pozycja.sellFormIntegerValue = (int)this.ListPoleconyEkonomiczny;
                 pozycje.Add(pozycja);
 
             }
@@ -972,13 +972,13 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idNormalnyCennik;
                 pozycja.sellFormFieldId = 146827;
-                pozycja.sellFormIntegerValue = this.PrzesylkaPobraniowaEkonomiczna;
+                pozycja.sellFormIntegerValue = (int)this.PrzesylkaPobraniowaEkonomiczna;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idNormalnyCennik_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146828;
-                pozycja.sellFormIntegerValue = this.ListPoleconyPriorytetowy;
+                pozycja.sellFormIntegerValue = (int)this.ListPoleconyPriorytetowy;
                 pozycje.Add(pozycja);
 
             }
@@ -1004,7 +1004,7 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPrzesylkaKurierska;
                 pozycja.sellFormFieldId = 146833;
-                pozycja.sellFormIntegerValue = this.PrzesylkaKurierska;
+                pozycja.sellFormIntegerValue = (int)this.PrzesylkaKurierska;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
@@ -1016,7 +1016,7 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPrzesylkaKurierska_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146877;
-                pozycja.sellFormIntegerValue = this.PrzesylkaKurierska_KolejnaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.PrzesylkaKurierska_KolejnaPaczka;
                 pozycje.Add(pozycja);
 
 
@@ -1049,7 +1049,7 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPrzesylkaKurierska_Pobraniowa;
                 pozycja.sellFormFieldId = 146874;
-                pozycja.sellFormIntegerValue = this.PrzesylkaKurierskaPobraniowa;
+                pozycja.sellFormIntegerValue = (int)this.PrzesylkaKurierskaPobraniowa;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
@@ -1061,7 +1061,7 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPrzesylkaKurierska_Pobraniowa_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146876;
-                pozycja.sellFormIntegerValue = this.PrzesylkaKurierskaPobraniowa_KolejnaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.PrzesylkaKurierskaPobraniowa_KolejnaPaczka;
                 pozycje.Add(pozycja);
 
             }
@@ -1086,13 +1086,13 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPaczkomatInPostPobranie;
                 pozycja.sellFormFieldId = 146867;
-                pozycja.sellFormIntegerValue = this.PaczkomatInPostPobranie_PierwszaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.PaczkomatInPostPobranie_PierwszaPaczka;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPaczkomatInPostPobranie_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146866;
-                pozycja.sellFormIntegerValue = this.PaczkomatInPostPobranie_KolejnaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.PaczkomatInPostPobranie_KolejnaPaczka;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
@@ -1131,13 +1131,13 @@ namespace Allemex.Allegro.Model
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPaczkomatyInpost_Przedplata;
                 pozycja.sellFormFieldId = 146863;
-                pozycja.sellFormIntegerValue = this.PaczkomatyInpost_Przedplata_PierwszaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.PaczkomatyInpost_Przedplata_PierwszaPaczka;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = idPaczkomatyInpost_Przedplata_KolejnaPaczka;
                 pozycja.sellFormFieldId = 146865;
-                pozycja.sellFormIntegerValue = this.PaczkomatyInpost_Przedplata_KolejnaPaczka;
+                pozycja.sellFormIntegerValue = (int)this.PaczkomatyInpost_Przedplata_KolejnaPaczka;
                 pozycje.Add(pozycja);
 
                 pozycja = new FieldsValue();

@@ -517,6 +517,31 @@ namespace Allemex.Odpady.DemontazPojazdow
         }
 
         /// <summary>
+        /// Aggregated, so deleting a part also deletes its feature values.
+        /// </summary>
+        [Aggregated, Association("MagazynPojazdy_Czesci-MagazynPojazdy_Czesci_Cechy"), DelayedAttribute()]
+        public XPCollection<MagazynPojazdy_Czesci_Cechy> Cechy
+        {
+            get { return GetCollection<MagazynPojazdy_Czesci_Cechy>("Cechy"); }
+        }
+
+        /// <summary>
+        /// The part's value of the feature with that Id (the listing texts use features 2, 7, 10,
+        /// 11, 15 and 51), or null when the part has none.
+        /// </summary>
+        MagazynPojazdy_Czesci_Cechy PobierzCeche(int IdCechy)
+        {
+            return Cechy.FirstOrDefault(c => c.Cecha != null && c.Cecha.Id == IdCechy);
+        }
+
+        [NonPersistent] public MagazynPojazdy_Czesci_Cechy Cecha2 => PobierzCeche(2);
+        [NonPersistent] public MagazynPojazdy_Czesci_Cechy Cecha7 => PobierzCeche(7);
+        [NonPersistent] public MagazynPojazdy_Czesci_Cechy Cecha10 => PobierzCeche(10);
+        [NonPersistent] public MagazynPojazdy_Czesci_Cechy Cecha11 => PobierzCeche(11);
+        [NonPersistent] public MagazynPojazdy_Czesci_Cechy Cecha15 => PobierzCeche(15);
+        [NonPersistent] public MagazynPojazdy_Czesci_Cechy Cecha51 => PobierzCeche(51);
+
+        /// <summary>
         /// Prints the custom layout, with name, make and model trimmed and upper-cased. These three
         /// fields must not be null, because Trim and ToUpper would throw.
         /// </summary>

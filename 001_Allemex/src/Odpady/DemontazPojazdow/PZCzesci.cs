@@ -18,6 +18,11 @@ namespace Allemex.Odpady.DemontazPojazdow
     [OptimisticLocking(true)]
     public class PZCzesci : XPLiteObject
     {
+        /// <summary>
+        /// The name its numbering series carry (PZCzesci_SeriaNumeracji.Nazwa): only those series are
+        /// offered for these documents.
+        /// </summary>
+        public static string Tabela = "pz";
         List<int> doUsuniecia;
         int fId;
         DateTime fDataUtworzenia;
