@@ -3,7 +3,6 @@ using System.Linq;
 using DevExpress.Xpo;
 using Allemex;
 using DevExpress.Xpo.Metadata;
-using Allemex.Magazyn;
 
 namespace Allemex.Odpady
 {

@@ -17,7 +17,6 @@ using StarDP8340;
 
 using Allemex.Odpady;
 using ParagonOdpady_Pozycja = Allemex.Odpady.ParagonOdpady_Pozycja;
-using Allemex.Magazyn;
 using Allemex.Kasa;
 using Allemex.Kontrahenci;
 using Allemex.Ustawienia;

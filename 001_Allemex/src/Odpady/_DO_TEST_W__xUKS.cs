@@ -15,7 +15,6 @@ using Newtonsoft.Json.Linq;
 using System.Net.Http.Headers;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
-using Allemex.Magazyn;
 using DevExpress.XtraEditors;
 using System.Diagnostics;
 using System.Drawing.Printing;
