@@ -135,7 +135,7 @@ namespace Allemex.Odpady
             for (int i = 0; i <= Lista.Properties.Items.Count - 1; i++)
                 
                 {               
-                if (((PWOdpadySeria)Lista.Properties.Items[i].Value).Id == IdSerii)
+                if (((PWOdpadySeria)Lista.Properties.Items[i]).Id == IdSerii)
                 {
                     Lista.SelectedIndex = i;
                     break;
@@ -149,7 +149,7 @@ namespace Allemex.Odpady
         public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, PWOdpadySeria Seria)
         {
             for (int i = 0; i <= Lista.Properties.Items.Count - 1; i++)
-                if (((PWOdpadySeria)Lista.Properties.Items[i].Value).Id == Seria.Id)
+                if (((PWOdpadySeria)Lista.Properties.Items[i]).Id == Seria.Id)
                 {
                     Lista.SelectedIndex = i;
                     break;
@@ -167,11 +167,11 @@ namespace Allemex.Odpady
 
                 // The series is cast from SeriaDokumentow, so the document must carry a
                 // PWOdpadySeria here.
-                PWOdpadySeria Seria = (PWOdpadySeria)xDokument.SeriaDokumentow;
+                PWOdpadySeria Seria = xDokument.Seria;
                 if (Seria.TypNumeracji != (int)D.TypNumeracji.Reczna)
-                    xDokument.NumerWewnetrzny = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.Data, (D.TypNumeracji)Seria.TypNumeracji, "Numer");
+                    xDokument.Numer = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.DataWystawienia, (D.TypNumeracji)Seria.TypNumeracji, "Numer");
 
-                xDokument.Session = generatorNumeru.WrocSesje();
+                generatorNumeru.WrocSesje();
         }
 
         /// <summary>
