@@ -1772,5 +1772,11 @@ namespace Allemex.Kontrahenci
         /// </summary>
         [NonPersistent]
         public string Adres { get { return ((Ulica + " " + NumerDomu).Trim() + (string.IsNullOrEmpty(NumerLokalu) ? "" : " lok. " + NumerLokalu)).Trim(); } }
+
+        /// <summary>The name with the postcode and town, and the street line, as an order prints its carrier.</summary>
+        [NonPersistent]
+        public string OpisPelny => (Nazwa + ", " + KodPocztowy + " " + Miasto).Trim(' ', ',');
+        [NonPersistent]
+        public string Ulica_Opis => PelnaUlica;
     }
 }

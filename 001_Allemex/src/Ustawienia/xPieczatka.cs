@@ -861,5 +861,17 @@ namespace Allemex.Ustawienia
             }
         }
 
+
+        /// <summary>The firm's address parts as the documents print them (name, street with house number, flat, postcode, town).</summary>
+        [NonPersistent]
+        public string Opis => Nazwa;
+        [NonPersistent]
+        public string Opis_Ulica => ((Ulica ?? "") + " " + (NrDomu ?? "")).Trim();
+        [NonPersistent]
+        public string Opis_Lokal => string.IsNullOrEmpty(NrLokalu) ? "" : "/" + NrLokalu;
+        [NonPersistent]
+        public string Opis_KodPocztowy => KodPocztowy;
+        [NonPersistent]
+        public string Opis_Miejscowosc => Miasto;
     }
 }
