@@ -9,5 +9,13 @@ namespace Allemex.Odpady
     {
         /// <summary>The session the start-up opened.</summary>
         public static Session Sesja => Allemex.Odpady.Sesja.Instancja;
+
+        /// <summary>Fills a combo box with the objects of a collection, an empty entry first when Pusty is set.</summary>
+        public static void Gui_WypelnijComboBoxEditXPC(DevExpress.XtraEditors.ComboBoxEdit Lista, System.Collections.IEnumerable Dane, bool Pusty)
+        {
+            Lista.Properties.Items.Clear();
+            if (Pusty) Lista.Properties.Items.Add("");
+            foreach (object Pozycja in Dane) Lista.Properties.Items.Add(Pozycja);
+        }
     }
 }

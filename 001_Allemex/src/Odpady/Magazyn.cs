@@ -322,5 +322,19 @@ namespace Allemex.Odpady
                 return opisy;
             }
         }
+
+        /// <summary>
+        /// The factor that turns the warehouse's quantities into tonnes (Mg), 0.001 for a warehouse
+        /// kept in kilograms.
+        /// </summary>
+        decimal fPrzelicznik = 0.001m;
+        public decimal Przelicznik{
+            get{
+                return this.fPrzelicznik;
+            }
+            set{
+                this.SetPropertyValue<decimal>(nameof(Przelicznik), ref this.fPrzelicznik, value);
+            }
+        }
     }
 }
