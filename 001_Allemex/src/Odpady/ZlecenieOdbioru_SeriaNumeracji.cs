@@ -95,7 +95,7 @@ namespace Allemex.Odpady
 			Session Sesja = Sesje.SesjaJednogoObiektu();
 			using (Sesja.DisableObjectLoadingEvents())
 			{
-				ZlecenieOdbioru_SeriaNumeracji Seria = Sesja.FindObject<ZlecenieOdbioru_SeriaNumeracji>(new BinaryOperator(ZlecenieOdbioru_SeriaNumeracji.Fields.Id.PropertyName, xDokument.ZlecenieOdbioru_SeriaNumeracji.Id));
+				ZlecenieOdbioru_SeriaNumeracji Seria = Sesja.FindObject<ZlecenieOdbioru_SeriaNumeracji>(new BinaryOperator(ZlecenieOdbioru_SeriaNumeracji.Fields.Id.PropertyName, xDokument.Seria.Id));
 				// Concurrency checks are off for this commit, so two clients committing at once do
 				// not raise a locking conflict on the series row.
 				using (Sesja.DisableObjectConcurrencyChecks<ZlecenieOdbioru_SeriaNumeracji>())
@@ -104,9 +104,16 @@ namespace Allemex.Odpady
 					// Nazwa "Domyślna" and Seria "ZO" yields "Domyślna_ZO1" and then holds 2.
 					xDokument.Numer = string.Format("{0}_{1}{2}", Seria.Nazwa, Seria.Seria, Seria.KolejnyNumer);
 					Seria.KolejnyNumer++;
+					Seria.Save();
 					Sesja.CommitTransaction();
 				}
 			}
+		}
+
+		/// <summary>The names of the stored fields, for criteria.</summary>
+		public static class Fields
+		{
+			public static OperandProperty Id => new OperandProperty("Id");
 		}
 	}
 

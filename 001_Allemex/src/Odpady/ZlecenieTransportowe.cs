@@ -155,12 +155,11 @@ namespace Allemex.Odpady
         {
             get
             {
-                // A stored null is replaced on first read by the main branch of the firm's
-                // receiver. This needs Firma, its Odbiorca and Ministerstwo to be non-null. The
+                // A stored null is replaced on first read by the default (main) branch. The
                 // field is set directly, so XPO does not mark the record as changed.
                 if (fOddzial == null)
                 {
-                    fOddzial = Firma.Odbiorca.Ministerstwo.OddzialGlowny;
+                    fOddzial = Session.FindObject<DefinicjaOddzialu>(new BinaryOperator("Domyslny", true));
                 }
 
                 return fOddzial;
@@ -180,7 +179,7 @@ namespace Allemex.Odpady
                 // An order with no series, or a series with no type, is shown with the default
                 // type text.
                 if (Seria != null && Seria.Typ != null)
-                    return Seria.Typ;
+                    return Seria.Typ_Opis;
 
                 return "Zwykły";
             }
@@ -376,5 +375,12 @@ namespace Allemex.Odpady
         {
             get { return GetCollection<ZlecenieOdbioru>("Zlecenia"); }
         }
+
+        /// <summary>The texts of a series' order types (ZlecenieTransportowe_SeriaNumeracji.Typ).</summary>
+        public static readonly System.Collections.Generic.Dictionary<int, string> ZlecenieTransportowe_Typ_Opisy = new System.Collections.Generic.Dictionary<int, string>
+        {
+            { 0, "Zwykły" },
+            { 1, "Wewnętrzne" },
+        };
     }
 }
