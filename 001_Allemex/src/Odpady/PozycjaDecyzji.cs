@@ -153,6 +153,19 @@ namespace Allemex.Odpady
 		{	
 
 		}
+
+		// The position as the decisions database holds it (row id, type: 1 recovery, 2 collection,
+		// 4 disposal; quantity in its unit, process code), read by the decision usage report.
+		[NonPersistent]
+		public long RowID { get; set; }
+		[NonPersistent]
+		public int Typ { get; set; }
+		[NonPersistent]
+		public decimal Ilosc { get; set; }
+		[NonPersistent]
+		public string Jedn { get; set; }
+		[NonPersistent]
+		public string Proces { get; set; }
 	}
 
 }
