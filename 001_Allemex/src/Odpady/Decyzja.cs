@@ -286,6 +286,16 @@ namespace Allemex.Odpady
 				return 0;
 			}
 		}
+
+		/// <summary>
+		/// The full name of a recovery or disposal process code (for example R12) as the methods
+		/// dictionary holds it; the code itself when the dictionary lacks it.
+		/// </summary>
+		public static string NazwaProcesu(string Proces)
+		{
+			MetodaOdzysku Metoda = Session.DefaultSession.FindObject<MetodaOdzysku>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Nazwa==?", Proces));
+			return Metoda != null ? Metoda.PelnaNazwa : Proces;
+		}
 	}
 
 }
