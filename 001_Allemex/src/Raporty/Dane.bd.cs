@@ -6,7 +6,8 @@ namespace Allemex.Dane
 {
     /// <summary>
     /// The program's local SQLite database (Allemex.db in the settings folder) with the warehouse
-    /// movements, excise goods and stock the receipts-and-issues report reads.
+    /// movements, excise goods and stock the receipts-and-issues report reads, and the decisions
+    /// (with their positions and sites) and waste names the decision usage report reads.
     /// </summary>
     public class bd : IDisposable
     {
@@ -30,6 +31,10 @@ namespace Allemex.Dane
             using (SQLiteCommand polecenie = GetSQLITE(
                 "CREATE TABLE IF NOT EXISTS TowaryAkcyza (id INTEGER PRIMARY KEY, NazwaRodzajuTowaruPodAkcyza TEXT);" +
                 "CREATE TABLE IF NOT EXISTS PrzyjeciaWydania (id INTEGER PRIMARY KEY, ZakadowyNrMagazynu TEXT, DataQQQQMMDD TEXT, idTowariAkcyza INTEGER, GrupaOdpadow TEXT, KodOdpadow TEXT, Ilosc NUMERIC, Jednostka TEXT, ewidencja_bdo INTEGER DEFAULT 0);" +
+                "CREATE TABLE IF NOT EXISTS Decyzje (RowID INTEGER PRIMARY KEY, NrDecyzji TEXT);" +
+                "CREATE TABLE IF NOT EXISTS Witryna (RowID INTEGER PRIMARY KEY, Typy TEXT);" +
+                "CREATE TABLE IF NOT EXISTS PozycjeDecyzji (RowID INTEGER PRIMARY KEY, IdRekordu INTEGER, PozycjaWitrynaId INTEGER, KodOdpadu TEXT, Typ INTEGER, Ilosc NUMERIC, Jedn TEXT, Proces TEXT);" +
+                "CREATE TABLE IF NOT EXISTS Odpady (KOD TEXT, NAZWA TEXT);" +
                 "CREATE TABLE IF NOT EXISTS StanMagazynu (id INTEGER PRIMARY KEY, NrMagazynu TEXT, TowarAkcyzaId INTEGER, NrGrupyRodzajow TEXT, NrRodzaju TEXT, Jednostka TEXT, Potwierdzony INTEGER, DataQQQQMMDD TEXT, GodzinaQQQQMMDDTHHMMSS TEXT, Ilosc NUMERIC);"))
             {
                 polecenie.ExecuteNonQuery();
