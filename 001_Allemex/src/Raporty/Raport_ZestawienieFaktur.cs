@@ -47,6 +47,11 @@ namespace Allemex.Raporty
                 return;
             }
         }
+        /// <summary>The invoice kind the combo's value stands for: 0 sales, any other purchase.</summary>
+        private static string tagRodzajFaktury(long Rodzaj)
+        {
+            return Rodzaj == 0 ? "Sprzedaż" : "Zakup";
+        }
         private void Raport_ZestawienieFaktur_Load(object sender, EventArgs e)
         {
             // Loading triggers a refresh through the invoice-type change handler, so both paths
@@ -110,7 +115,7 @@ namespace Allemex.Raporty
                         PozycjaRaportu.Numer = wierszTabeli.DokumentHandlowyNumer;
                         // The prefix is cast to int and shown as the raw number in the type
                         // column, which is also the grouping key.
-                        PozycjaRaportu.TypDokumentu = (int)wierszTabeli.DokumentHandlowyPrefix;
+                        PozycjaRaportu.TypDokumentu = ((int)wierszTabeli.DokumentHandlowyPrefix).ToString();
                         PozycjaRaportu.Kontrahent = wierszTabeli.Kontrahent;
                         // Convert.ToDateTime turns a DBNull into an exception, not a default date,
                         // so a document with no date stops the whole refresh.
