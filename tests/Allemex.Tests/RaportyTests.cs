@@ -72,16 +72,29 @@ namespace Allemex.Tests
         {
             OnSta(() =>
             {
-                foreach (var typ in new[] { typeof(Raport_PZT_Sprzedaz_Okno), typeof(Raport_PZ_KPO), typeof(Raport_RWOdpady_Pozycje), typeof(Raport_DuplikatyKPO), typeof(Raport_PrzyjeciaWydania_Ilosci), typeof(Raport_WykorzystanieIlosciZDecyzji) })
+                foreach (var typ in new[] { typeof(Raport_PZT_Sprzedaz_Okno), typeof(Raport_PZ_KPO), typeof(Raport_RWOdpady_Pozycje), typeof(Raport_DuplikatyKPO), typeof(Raport_PrzyjeciaWydania_Ilosci), typeof(Raport_WykorzystanieIlosciZDecyzji), typeof(Raport_OdpadyPrzetworzone_Instalacja), typeof(Raport_Odebrane_OdpadyKomunalne) })
                 {
                     Assert.NotNull(typ.GetConstructor(Type.EmptyTypes));
                     using (var okno = (Form)Activator.CreateInstance(typ))
                     {
                         okno.Show();
                         Application.DoEvents();
-                        Assert.Contains(All(okno), c => c is DevExpress.XtraGrid.GridControl);
+                        Assert.True(All(okno).Any(c => c is DevExpress.XtraGrid.GridControl), typ.Name);
                     }
                 }
+            });
+        }
+
+        [Fact]
+        public void AcceptedWasteReportClosesItselfForACompanyNotWorkingInBoMode()
+        {
+            OnSta(() =>
+            {
+                Assert.False(ParametryAplikacji.Firma_PracaBO);
+                var okno = new Raport_OdpadyPrzyjete_BO();
+                okno.Show();
+                Application.DoEvents();
+                Assert.True(okno.IsDisposed);
             });
         }
 

@@ -7,7 +7,8 @@ namespace Allemex.Dane
     /// <summary>
     /// The program's local SQLite database (Allemex.db in the settings folder) with the warehouse
     /// movements, excise goods and stock the receipts-and-issues report reads, and the decisions
-    /// (with their positions and sites) and waste names the decision usage report reads.
+    /// (with their positions and sites) and waste names the decision usage report reads, and the waste transfer cards of the BO
+    /// reports.
     /// </summary>
     public class bd : IDisposable
     {
@@ -35,6 +36,8 @@ namespace Allemex.Dane
                 "CREATE TABLE IF NOT EXISTS Witryna (RowID INTEGER PRIMARY KEY, Typy TEXT);" +
                 "CREATE TABLE IF NOT EXISTS PozycjeDecyzji (RowID INTEGER PRIMARY KEY, IdRekordu INTEGER, PozycjaWitrynaId INTEGER, KodOdpadu TEXT, Typ INTEGER, Ilosc NUMERIC, Jedn TEXT, Proces TEXT);" +
                 "CREATE TABLE IF NOT EXISTS Odpady (KOD TEXT, NAZWA TEXT);" +
+                "CREATE TABLE IF NOT EXISTS Baza_Dokumenty_Karty_Przekazan (Baza_Dokumenty_Karty_Przekazan_Id INTEGER PRIMARY KEY, Nr_dokumentu INT, Data_wystawienia DATETIME, Typ TEXT, StatusDokumentu INT, Firma_Odbierajaca_Id INT, Posrednik_Wpisany_Firma BOOLEAN, Posrednik_punkt_odbioru_gmina TEXT, Przekazujacy_punkt_odbioru_gmina TEXT, Instalacja_Id_BO INT, Instalacja_Nazwa_BO TEXT);" +
+                "CREATE TABLE IF NOT EXISTS Baza_Pozycje_Dokumentu_Karty_Przekazan (Baza_Pozycje_Dokumentu_Karty_Przekazan_Id INTEGER PRIMARY KEY, Baza_Dokumenty_Karty_Przekazan_Id INT, Kod_odpadu TEXT, Nazwa_towaru TEXT, Ilosc NUMERIC, Jednostka TEXT, Cena NUMERIC);" +
                 "CREATE TABLE IF NOT EXISTS StanMagazynu (id INTEGER PRIMARY KEY, NrMagazynu TEXT, TowarAkcyzaId INTEGER, NrGrupyRodzajow TEXT, NrRodzaju TEXT, Jednostka TEXT, Potwierdzony INTEGER, DataQQQQMMDD TEXT, GodzinaQQQQMMDDTHHMMSS TEXT, Ilosc NUMERIC);"))
             {
                 polecenie.ExecuteNonQuery();

@@ -21,7 +21,7 @@ namespace Allemex.Raporty
 	/// Window listing municipal waste positions received per document for the chosen period; one
 	/// row per position, no merging.
 	/// </summary>
-	public class Raport_Odebrane_OdpadyKomunalne : XtraForm
+	public class Raport_Odebrane_OdpadyKomunalne : OknoRaportuBO
     {
 
         private List<PozycjaRaportu> Raport;
@@ -87,7 +87,7 @@ namespace Allemex.Raporty
                         // entered, otherwise from the handing-over party's.
                         Element.Gmina = Dokument.Posrednik_Wpisany_Firma == true ? Dokument.Posrednik_punkt_odbioru_gmina : Dokument.Przekazujacy_punkt_odbioru_gmina;
                         Element.Data = Dokument.Data_wystawienia;
-                        Element.Typ = Dokument.Typ;
+                        Element.TypDokumentu = Dokument.Typ;
 
                         Raport.Add(Element);
                         }
@@ -220,11 +220,13 @@ namespace Allemex.Raporty
             bar1.Text = "Narzędzia";
 
             DataOd.Caption = "Od";
+            DataOd.EditValue = DateTime.Today;
             DataOd.Edit = repositoryItemDateEdit1;
             DataOd.EditWidth = 100;
             repositoryItemDateEdit1.AutoHeight = false;
 
             DataDo.Caption = "Do";
+            DataDo.EditValue = DateTime.Today;
             DataDo.Edit = repositoryItemDateEdit2;
             DataDo.EditWidth = 100;
             repositoryItemDateEdit2.AutoHeight = false;
@@ -276,7 +278,7 @@ namespace Allemex.Raporty
             WidokListy.OptionsView.ShowFooter = true;
 
             kolTypDokumentu.Caption = "Typ dokumentu";
-            kolTypDokumentu.FieldName = "Typ";
+            kolTypDokumentu.FieldName = "TypDokumentu";
             kolTypDokumentu.Visible = true;
             kolTypDokumentu.VisibleIndex = 0;
 

@@ -23,7 +23,7 @@ namespace Allemex.Raporty
 	/// Window totalling waste processed per installation for the chosen period, only for companies
 	/// working in BO mode.
 	/// </summary>
-	public class Raport_OdpadyPrzetworzone_Instalacja : XtraForm
+	public class Raport_OdpadyPrzetworzone_Instalacja : OknoRaportuBO
     {       
         private List<Pozycja_Raportu> Raport;
 
@@ -259,11 +259,13 @@ namespace Allemex.Raporty
             bar1.Text = "Narzędzia";
 
             DataOd.Caption = "Od";
+            DataOd.EditValue = DateTime.Today;
             DataOd.Edit = repositoryItemDateEdit1;
             DataOd.EditWidth = 100;
             repositoryItemDateEdit1.AutoHeight = false;
 
             DataDo.Caption = "Do";
+            DataDo.EditValue = DateTime.Today;
             DataDo.Edit = repositoryItemDateEdit2;
             DataDo.EditWidth = 100;
             repositoryItemDateEdit2.AutoHeight = false;

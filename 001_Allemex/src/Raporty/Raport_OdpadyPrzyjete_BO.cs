@@ -22,7 +22,7 @@ namespace Allemex.Raporty
 	/// Window totalling accepted waste per code, name and price, with its value, for BO-mode
 	/// companies.
 	/// </summary>
-	public class Raport_OdpadyPrzyjete_BO : XtraForm
+	public class Raport_OdpadyPrzyjete_BO : OknoRaportuBO
     {
         private List<PozycjaRaportu> Raport;
 
