@@ -72,7 +72,7 @@ namespace Allemex.Tests
         {
             OnSta(() =>
             {
-                foreach (var typ in new[] { typeof(Raport_PZT_Sprzedaz_Okno), typeof(Raport_PZ_KPO), typeof(Raport_RWOdpady_Pozycje), typeof(Raport_DuplikatyKPO), typeof(Raport_PrzyjeciaWydania_Ilosci), typeof(Raport_WykorzystanieIlosciZDecyzji), typeof(Raport_OdpadyPrzetworzone_Instalacja), typeof(Raport_Odebrane_OdpadyKomunalne) })
+                foreach (var typ in new[] { typeof(Raport_PZT_Sprzedaz_Okno), typeof(Raport_PZ_KPO), typeof(Raport_RWOdpady_Pozycje), typeof(Raport_DuplikatyKPO), typeof(Raport_PrzyjeciaWydania_Ilosci), typeof(Raport_WykorzystanieIlosciZDecyzji), typeof(Raport_OdpadyPrzetworzone_Instalacja), typeof(Raport_Odebrane_OdpadyKomunalne), typeof(RaportMagazynowyCena_Okno) })
                 {
                     Assert.NotNull(typ.GetConstructor(Type.EmptyTypes));
                     using (var okno = (Form)Activator.CreateInstance(typ))

@@ -70,6 +70,7 @@ namespace Allemex.Raporty
 
         public RaportMagazynowyCena_Okno()
         {
+            InitializeComponent();
         }
 
         public void GenerujRaport()
@@ -139,7 +140,7 @@ namespace Allemex.Raporty
                     DevExpress.XtraPrinting.ImageLink popraw_link = (DevExpress.XtraPrinting.ImageLink)wg.PrintInfo.PageHeaderArea.InitItems[0].Link;
                     if (popraw_link != null)
                     {
-                        popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Drukowanie.Drukowanie.CreateDetail);
+                        popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Wydruki.Drukowanie.CreateDetail);
                     }
                 }
 
@@ -169,7 +170,7 @@ namespace Allemex.Raporty
                     DevExpress.XtraPrinting.ImageLink popraw_link = (DevExpress.XtraPrinting.ImageLink)wg.PrintInfo.PageHeaderArea.InitItems[0].Link;
                     if (popraw_link != null)
                     {
-                        popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Drukowanie.Drukowanie.CreateDetail);
+                        popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Wydruki.Drukowanie.CreateDetail);
                     }
                 }
 
@@ -196,7 +197,7 @@ namespace Allemex.Raporty
                     DevExpress.XtraPrinting.ImageLink popraw_link = (DevExpress.XtraPrinting.ImageLink)wg.PrintInfo.PageHeaderArea.InitItems[0].Link;
                     if (popraw_link != null)
                     {
-                        popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Drukowanie.Drukowanie.CreateDetail);
+                        popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Wydruki.Drukowanie.CreateDetail);
                     }
                 }
 
@@ -223,7 +224,7 @@ namespace Allemex.Raporty
                     DevExpress.XtraPrinting.ImageLink popraw_link = (DevExpress.XtraPrinting.ImageLink)wg.PrintInfo.PageHeaderArea.InitItems[0].Link;
                     if (popraw_link != null)
                     {
-                        popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Drukowanie.Drukowanie.CreateDetail);
+                        popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Wydruki.Drukowanie.CreateDetail);
                     }
                 }
 
@@ -245,6 +246,155 @@ namespace Allemex.Raporty
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             GenerujRaport();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.ZarzadzanieWygladem = new DevExpress.XtraLayout.LayoutControl();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.RaportyR2_KolumnaNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaCena = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaPrzyjeto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaCenaWydania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaWydano = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaWartoscPrzyjecia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaWartoscWydania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaStan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportyR2_KolumnaStanWartosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem5 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colGrupa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Pionowo_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Pionowo_Podglad = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Poziomo_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Poziomo_Podglad = new DevExpress.XtraBars.BarButtonItem();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.cmbMagazyn = new DevExpress.XtraBars.BarEditItem();
+            this.Edytor_Magazyn = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.MenuDrukuj, this.MenuDrukuj_Pionowo_Drukuj, this.MenuDrukuj_Pionowo_Podglad, this.MenuDrukuj_Poziomo_Drukuj, this.MenuDrukuj_Poziomo_Podglad, this.DataOd, this.DataDo, this.Przycisk_Odswiez, this.cmbMagazyn, this.MenuEksportuj });
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.Edytor_Magazyn });
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj), new DevExpress.XtraBars.LinkPersistInfo(this.DataOd), new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez), new DevExpress.XtraBars.LinkPersistInfo(this.cmbMagazyn), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj) });
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Pionowo_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Pionowo_Podglad), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Poziomo_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Poziomo_Podglad) });
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Pionowo_Drukuj.Caption = "Pionowo drukuj";
+            this.MenuDrukuj_Pionowo_Podglad.Caption = "Pionowo podglad";
+            this.MenuDrukuj_Poziomo_Drukuj.Caption = "Poziomo drukuj";
+            this.MenuDrukuj_Poziomo_Podglad.Caption = "Poziomo podglad";
+            this.DataOd.Caption = "Data od";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditValue = System.DateTime.Today;
+            this.DataDo.Caption = "Data do";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditValue = System.DateTime.Today;
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.cmbMagazyn.Caption = "Cmb magazyn";
+            this.cmbMagazyn.Edit = this.Edytor_Magazyn;
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.RaportyR2_KolumnaNazwaTowaru, this.RaportyR2_KolumnaKodOdpadu, this.RaportyR2_KolumnaCena, this.RaportyR2_KolumnaPrzyjeto, this.RaportyR2_KolumnaCenaWydania, this.RaportyR2_KolumnaWydano, this.RaportyR2_KolumnaWartoscPrzyjecia, this.RaportyR2_KolumnaWartoscWydania, this.RaportyR2_KolumnaStan, this.RaportyR2_KolumnaStanWartosc, this.gridColumn1, this.gridColumn2, this.colGrupa });
+            this.RaportyR2_KolumnaNazwaTowaru.Caption = "Nazwa towaru";
+            this.RaportyR2_KolumnaNazwaTowaru.FieldName = "NazwaTowaru";
+            this.RaportyR2_KolumnaNazwaTowaru.Visible = true;
+            this.RaportyR2_KolumnaNazwaTowaru.VisibleIndex = 0;
+            this.RaportyR2_KolumnaKodOdpadu.Caption = "Kod odpadu";
+            this.RaportyR2_KolumnaKodOdpadu.FieldName = "KodOdpadu";
+            this.RaportyR2_KolumnaKodOdpadu.Visible = true;
+            this.RaportyR2_KolumnaKodOdpadu.VisibleIndex = 1;
+            this.RaportyR2_KolumnaCena.Caption = "Cena";
+            this.RaportyR2_KolumnaCena.FieldName = "Cena";
+            this.RaportyR2_KolumnaCena.Visible = true;
+            this.RaportyR2_KolumnaCena.VisibleIndex = 2;
+            this.RaportyR2_KolumnaPrzyjeto.Caption = "Przyjeto";
+            this.RaportyR2_KolumnaPrzyjeto.FieldName = "Przyjeto";
+            this.RaportyR2_KolumnaPrzyjeto.Visible = true;
+            this.RaportyR2_KolumnaPrzyjeto.VisibleIndex = 3;
+            this.RaportyR2_KolumnaCenaWydania.Caption = "Cena wydania";
+            this.RaportyR2_KolumnaCenaWydania.FieldName = "CenaWydania";
+            this.RaportyR2_KolumnaCenaWydania.Visible = true;
+            this.RaportyR2_KolumnaCenaWydania.VisibleIndex = 4;
+            this.RaportyR2_KolumnaWydano.Caption = "Wydano";
+            this.RaportyR2_KolumnaWydano.FieldName = "Wydano";
+            this.RaportyR2_KolumnaWydano.Visible = true;
+            this.RaportyR2_KolumnaWydano.VisibleIndex = 5;
+            this.RaportyR2_KolumnaWartoscPrzyjecia.Caption = "Wartosc przyjecia";
+            this.RaportyR2_KolumnaWartoscPrzyjecia.FieldName = "WartoscPrzyjecia";
+            this.RaportyR2_KolumnaWartoscPrzyjecia.Visible = true;
+            this.RaportyR2_KolumnaWartoscPrzyjecia.VisibleIndex = 6;
+            this.RaportyR2_KolumnaWartoscWydania.Caption = "Wartosc wydania";
+            this.RaportyR2_KolumnaWartoscWydania.FieldName = "WartoscWydania";
+            this.RaportyR2_KolumnaWartoscWydania.Visible = true;
+            this.RaportyR2_KolumnaWartoscWydania.VisibleIndex = 7;
+            this.RaportyR2_KolumnaStan.Caption = "Stan";
+            this.RaportyR2_KolumnaStan.FieldName = "Stan";
+            this.RaportyR2_KolumnaStan.Visible = true;
+            this.RaportyR2_KolumnaStan.VisibleIndex = 8;
+            this.RaportyR2_KolumnaStanWartosc.Caption = "Stan wartosc";
+            this.RaportyR2_KolumnaStanWartosc.FieldName = "StanWartosc";
+            this.RaportyR2_KolumnaStanWartosc.Visible = true;
+            this.RaportyR2_KolumnaStanWartosc.VisibleIndex = 9;
+            this.gridColumn1.Caption = "Grid column 1";
+            this.gridColumn1.FieldName = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 10;
+            this.gridColumn2.Caption = "Grid column 2";
+            this.gridColumn2.FieldName = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 11;
+            this.colGrupa.Caption = "Grupa";
+            this.colGrupa.FieldName = "Grupa";
+            this.colGrupa.Visible = true;
+            this.colGrupa.VisibleIndex = 12;
+            this.ZarzadzanieWygladem.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ZarzadzanieWygladem.Root = this.layoutControlGroup1;
+            this.ZarzadzanieWygladem.Controls.Add(this.Lista);
+            this.layoutControlItem5.Control = this.Lista;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem5 });
+            this.Shown += this.RaportMagazynowyCena_Okno_Shown;
+            this.FormClosing += this.RaportMagazynowyCena_Okno_FormClosing;
+            this.MenuDrukuj_Pionowo_Drukuj.ItemClick += this.MenuDrukuj_Pionowo_Drukuj_ItemClick;
+            this.MenuDrukuj_Pionowo_Podglad.ItemClick += this.MenuDrukuj_Pionowo_Podglad_ItemClick;
+            this.MenuDrukuj_Poziomo_Drukuj.ItemClick += this.MenuDrukuj_Poziomo_Drukuj_ItemClick;
+            this.MenuDrukuj_Poziomo_Podglad.ItemClick += this.MenuDrukuj_Poziomo_Podglad_ItemClick;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.ZarzadzanieWygladem, this.barDockControlTop, this.barDockControlBottom, this.barDockControlLeft, this.barDockControlRight });
+            this.Text = "Raport magazynowy cena";
         }
 
         protected override void Dispose(bool disposing)

@@ -344,5 +344,16 @@ namespace Allemex.Wydruki
             Menu.AddItem(PrzyciskDrukuj);
 
         }
+
+        /// <summary>
+        /// Draws the image of a page header's image link over the whole detail area, so the
+        /// company image of a list printout is shown at its size.
+        /// </summary>
+        public static void CreateDetail(object sender, CreateAreaEventArgs e)
+        {
+            ImageLink Link = sender as ImageLink;
+            if (Link != null && Link.Image != null)
+                e.Graph.DrawImage(Link.Image, new System.Drawing.RectangleF(0, 0, Link.Image.Width, Link.Image.Height));
+        }
     }
 }
