@@ -540,6 +540,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaPojazdow_MagazynPojazdow_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.ListaPrzyjetychPojazdow_Okno());
         }
         //--
         private void GrupaEwidencjaPojazdow_PDP_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -573,6 +574,7 @@ namespace StacjaDemontazu
         //--
         private void PrzyciskMagazynPojazdow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.ListaPrzyjetychPojazdow_Okno());
         }
         //--
         private void PrzyciskDemontazPojazdow_ItemClick(object sender, ItemClickEventArgs e)
@@ -913,6 +915,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_BO_Czesci_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.BO_Czesci_Lista());
         }
 
         //--
@@ -1134,6 +1137,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_Komentarz_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Komentarz_Lista());
         }
         //--
         private void MenuAllegro_ParametryAukcji_Lista_ItemClick(object sender, ItemClickEventArgs e)
