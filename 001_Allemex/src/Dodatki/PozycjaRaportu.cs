@@ -420,5 +420,11 @@ namespace Allemex.Dodatki
         public decimal WartoscWydania { get; set; }
 
         public decimal SredniaCenaSprzedazy { get; set; }
+
+        public string Producent { get; set; }
+
+        public string ModelPojazdu { get; set; }
+
+        public string MarkaPojazdu { get; set; }
     }
 }
