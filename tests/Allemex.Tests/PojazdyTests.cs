@@ -521,5 +521,82 @@ namespace Allemex.Tests
             Assert.Equal("2030-01-31", klucz.Informacje[TypInformacji.WazneDo]);
             Assert.Equal("Firma", klucz.Informacje[TypInformacji.Firma]);
         }
+
+        [Fact]
+        public void ListingParametersReachTheFormInTheUnitsAndRangesItsFieldsTake()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(warstwa))
+            {
+                var aukcja = new Allemex.Allegro.Model.Aukcja(uow);
+                aukcja.Pozycje.Add(new Allemex.Allegro.Model.Aukcja_Pozycja(uow) { RodzajParametru = 10177, Jednostka = (int)Allemex.Allegro.Model.Parametr_Jednostka.ml, LiczbaCalkowita = 1500 });
+                aukcja.Pozycje.Add(new Allemex.Allegro.Model.Aukcja_Pozycja(uow) { RodzajParametru = 5, LiczbaCalkowita = 12 });
+                aukcja.Pozycje.Add(new Allemex.Allegro.Model.Aukcja_Pozycja(uow)
+                {
+                    RodzajParametru = 7, Wartosc = "Używany",
+                    SellFormFieldValue = new[] { new Allemex.Allegro.pl.allegro.webapi.SellFormFieldValueType { sellFormOptId = 1, sellFormOptValue = "Nowy" }, new Allemex.Allegro.pl.allegro.webapi.SellFormFieldValueType { sellFormOptId = 2, sellFormOptValue = "Używany" } }
+                });
+                aukcja.parametry = new[]
+                {
+                    new Allemex.Allegro.pl.allegro.webapi.SellFormType { sellFormFieldId = 10177, sellFormType = (int)Allemex.Allegro.pl.allegro.webapi.WebApiFieldType.INTEGER, sellFormUnit = "literów" },
+                    new Allemex.Allegro.pl.allegro.webapi.SellFormType { sellFormFieldId = 5, sellFormType = (int)Allemex.Allegro.pl.allegro.webapi.WebApiFieldType.INTEGER, sellFormIntegerValueRange = new Allemex.Allegro.pl.allegro.webapi.RangeIntValueStruct { sellFormValueRangeFrom = 1, sellFormValueRangeTo = 10 } },
+                    new Allemex.Allegro.pl.allegro.webapi.SellFormType { sellFormFieldId = 7, sellFormType = (int)Allemex.Allegro.pl.allegro.webapi.WebApiFieldType.SINGLE_CHOICE },
+                };
+                var wartosci = aukcja.GenerujParametry();
+                Assert.Equal(new[] { 10177, 7 }, wartosci.Select(w => w.sellFormFieldId).ToArray());
+                Assert.Equal(1, wartosci[0].sellFormIntegerValue);
+                Assert.Equal(2, wartosci[1].sellFormSingleValueId);
+            }
+        }
+
+        [Fact]
+        public void PurchaseFormSavesItsBuyerAsAContractorFromTheInvoiceData()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(warstwa))
+            {
+                var formularz = new Allemex.Allegro.Aukcja_Formularz(uow) { Kupujacy_Imie = "Jan", Kupujacy_Nazwisko = "Nowak", Kupujacy_AdresEmail = "jan@example.com", Faktura = true, Faktura_NazwaFirmy = "Auto Nowak", Faktura_NIP = "5260001122", Faktura_Miasto = "Radom" };
+                uow.CommitChanges();
+                formularz.ZapiszKontrahenta();
+            }
+            var sesja = new DevExpress.Xpo.Session(warstwa);
+            var zapisany = new DevExpress.Xpo.XPCollection<Allemex.Allegro.Aukcja_Formularz>(sesja).Single();
+            Assert.Equal("Auto Nowak", zapisany.Kontrahent.Nazwa);
+            Assert.Equal("5260001122", zapisany.Kontrahent.NIP);
+            Assert.Equal("Radom", zapisany.Kontrahent.Miasto);
+            Assert.Equal("jan@example.com", zapisany.Kontrahent.AdresEmail);
+        }
+
+        [Fact]
+        public void VehicleWarehouseListShowsTheWarehousesAndMakesTheFocusedOneTheOnlyDefault()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                new Allemex.Odpady.DemontazPojazdow.MagazynPojazdow(uow) { Nazwa = "Plac A", Domyslny = true };
+                new Allemex.Odpady.DemontazPojazdow.MagazynPojazdow(uow) { Nazwa = "Plac B" };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.DemontazPojazdow.ListaMagazynowPojazdow_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Assert.Equal(2, widok.RowCount);
+                    Assert.True(widok.Columns.ColumnByFieldName("Domyslny").Visible);
+                    widok.FocusedRowHandle = Enumerable.Range(0, 2).Single(i => ((Allemex.Odpady.DemontazPojazdow.MagazynPojazdow)widok.GetRow(i)).Nazwa == "Plac B");
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Domyslny").PerformClick();
+                }
+            });
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            var domyslne = new DevExpress.Xpo.XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdow>(sesja).Where(m => m.Domyslny).Select(m => m.Nazwa);
+            Assert.Equal(new[] { "Plac B" }, domyslne.ToArray());
+        }
     }
 }
