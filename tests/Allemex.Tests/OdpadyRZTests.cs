@@ -41,5 +41,22 @@ namespace Allemex.Tests
                 Assert.Equal("Odebrane", zlecenie.Status_Opis);
             });
         }
+
+        [Fact]
+        public void OrderNumberTakesTheNextCounterOfItsYearlySeriesPaddedToTheDigitsOfItsPattern()
+        {
+            NaSesji(sesja =>
+            {
+                var rok = DateTime.Now.Year.ToString();
+                var seria = new Zamowienie_SeriaNumeracji(sesja) { Nazwa = "ZAM", Seria = rok, KolejnyNumer = 6, TypNumeracji = Allemex.Dodatki.TypNumeracji.DoTRok };
+                seria.Save();
+                var zamowienie = new Zamowienie(sesja) { Seria = seria, Numer = "ZAM/000/" + rok };
+                Zamowienie_SeriaNumeracji.GenerujNumer(zamowienie);
+                Assert.Equal("ZAM/007/" + rok, zamowienie.Numer);
+                Assert.Equal(7, seria.KolejnyNumer);
+                seria.Save();
+                Assert.Equal(7, new Session(sesja.DataLayer).GetObjectByKey<Zamowienie_SeriaNumeracji>(seria.Id).KolejnyNumer);
+            });
+        }
     }
 }

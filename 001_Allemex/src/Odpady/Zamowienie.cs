@@ -254,5 +254,34 @@ namespace Allemex.Odpady
         public void Drukuj(bool Podglad, string UUID)
 		{
         }		
+
+        /// <summary>The receiver the order is for: its contractor.</summary>
+        [NonPersistent]
+        public Allemex.Kontrahenci.xKontrahent Odbiorca => Kontrahent;
+
+        /// <summary>The kind of the order's document (from Typ): its symbol and title.</summary>
+        [NonPersistent]
+        public Zamowienie_TypStanowiska TypStanowiskaDokumentu => Zamowienie_TypStanowiska.Pobierz(Typ);
+        [NonPersistent]
+        public string TypStanowiskaDokumentu_Tytul => TypStanowiskaDokumentu.Tytul;
+
+        /// <summary>
+        /// Takes the waste lines of a list into this order (numbered after the lines it has),
+        /// recomputes the totals and saves the order with its lines.
+        /// </summary>
+        public void DodajPozycje(XPCollection Pozycje)
+        {
+            foreach (Zamowienie_Odpad Pozycja in Pozycje)
+            {
+                if (Pozycja.Dokument != this)
+                {
+                    Pozycja.Lp = Odpady.Count + 1;
+                    Pozycja.Dokument = this;
+                }
+            }
+            Przelicz();
+            Save();
+            foreach (Zamowienie_Odpad Pozycja in Odpady) Pozycja.Save();
+        }
     }
 }

@@ -97,7 +97,7 @@ namespace Allemex.Odpady
                 // Every series with a matching name is advanced. Two series sharing a Nazwa would
                 // both step forward on a single order.
                 foreach (Zamowienie_SeriaNumeracji Seria in (new XPCollection(Session.DefaultSession, typeof(Zamowienie_SeriaNumeracji))))
-                    if (Seria.Nazwa == xDokument.WystawcaDokumentu.TypDokumentuHandlowego.SzablonNumeracjiBO)
+                    if (Seria.Nazwa == xDokument.Seria?.Nazwa)
                         switch (Seria.TypNumeracji)
                         {
                             case Allemex.Dodatki.TypNumeracji.DoTNiezdefiniowany:
@@ -168,7 +168,7 @@ namespace Allemex.Odpady
                                     // Compares the issue date's year with the date read from the
                                     // first 10 characters of Seria. Substring throws if Seria is
                                     // shorter than 10, and that goes to the outer catch.
-                                    if (Convert.ToDateTime(xDokument.DataWystawienia).Year == Convert.ToDateTime(Seria.KonwersjaDatyObj(Seria.Seria.Substring(0, 10))).Year)
+                                    if (Convert.ToDateTime(xDokument.DataZgloszenia).Year == Convert.ToDateTime(Seria.KonwersjaDatyObj(Seria.Seria.Substring(0, 10))).Year)
                                     {
                                         Seria.KolejnyNumer = Convert.ToInt32(xDokument.Numer.Substring(cyfry_pos, cyfry_ilosc));
                                     }
@@ -211,6 +211,18 @@ namespace Allemex.Odpady
 
         public static void UtworzDomyslne()
         {
+        }
+
+        /// <summary>
+        /// Reads a date kept as text in a series key ("yyyy/MM/dd", "yyyy-MM-dd" or the local
+        /// format); text that is no date gives DBNull.
+        /// </summary>
+        public object KonwersjaDatyObj(string tekst)
+        {
+            DateTime data;
+            if (DateTime.TryParseExact(tekst, new[] { "yyyy/MM/dd", "yyyy-MM-dd", "yyyy.MM.dd" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out data) || DateTime.TryParse(tekst, out data))
+                return data;
+            return DBNull.Value;
         }
     }
 }
