@@ -248,5 +248,35 @@ namespace Allemex.Tests
             Assert.Equal(2.5m, jedna.Masa);
             Assert.True(jedna.Pobrano);
         }
+        [Fact]
+        public void AccountingNoteAddedInItsEditWindowIsSavedWithItsValueInWordsAndListed()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Odbiorca" };
+            kontrahent.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Faktury.NotaKsiegowa_Edycja())
+                {
+                    okno.Show();
+                    Field<ComboBoxEdit>(okno, "Kontrahent").SelectedIndex = 0;
+                    Field<TextEdit>(okno, "Numer").Text = "NK/1/2026";
+                    Field<MemoEdit>(okno, "Tresc").Text = "Obciążenie za transport";
+                    Field<CalcEdit>(okno, "Wartosc").Value = 123.45m;
+                    Field<SimpleButton>(okno, "Przycisk_Zapisz").PerformClick();
+                    Assert.True(okno.Sukces);
+                }
+                using (var lista = new Allemex.Odpady.Faktury.NotaKsiegowa_Lista())
+                {
+                    lista.Show();
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                }
+            });
+            var nota = Assert.Single(new XPCollection<Allemex.Odpady.Faktury.NotaKsiegowa>(new Session(XpoDefault.DataLayer)));
+            Assert.Equal("NK/1/2026", nota.Numer);
+            Assert.Equal(123.45m, nota.Wartosc);
+            Assert.Equal("Odbiorca", nota.Kontrahent.Nazwa);
+            Assert.Equal("sto dwadzieścia trzy złote 45/100", nota.Wartosc_Slownie);
+        }
     }
 }
