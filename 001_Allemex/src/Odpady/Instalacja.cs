@@ -456,6 +456,47 @@ namespace Allemex.Odpady
             get { return fGUID_Parent; }
             set { SetPropertyValue<string>("GUID_Parent", ref fGUID_Parent, value); }
         }
+
+        private string fKod;
+        /// <summary>
+        /// The facility's code, shown before its name in the municipal report windows.
+        /// </summary>
+        [Size(50)]
+        public string Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue<string>("Kod", ref fKod, value); }
+        }
+
+        /// <summary>
+        /// The facility's address as the municipal report windows print it: the street line split
+        /// into the street and its number ("Polna 5/2": "Polna", "5", flat "2") and the postcode
+        /// with the town; null when no address is filled in.
+        /// </summary>
+        [NonPersistent]
+        public Komunalne.Model.SpecyfikacjaAdresowa Lokalizacja
+        {
+            get
+            {
+                string Miejscowosc = ((Adres_KodPocztowy ?? "") + " " + (Adres_Miasto ?? "")).Trim();
+                string Ulica = (Adres_Ulica ?? "").Trim();
+                if (Ulica.Length == 0 && Miejscowosc.Length == 0) return null;
+                string Numer = "";
+                int Spacja = Ulica.LastIndexOf(' ');
+                if (Spacja > 0 && char.IsDigit(Ulica[Spacja + 1]))
+                {
+                    Numer = Ulica.Substring(Spacja + 1);
+                    Ulica = Ulica.Substring(0, Spacja);
+                }
+                else if (Ulica.Length > 0 && char.IsDigit(Ulica[0]))
+                {
+                    Numer = Ulica;
+                    Ulica = "";
+                }
+                string[] Czesci = Numer.Split(new[] { '/' }, 2);
+                return new Komunalne.Model.SpecyfikacjaAdresowa { Ulica = Ulica, NrMiejsca = Czesci[0], NrLokalu = Czesci.Length > 1 ? Czesci[1] : "", Miejscowosc = Miejscowosc };
+            }
+        }
     }
     #endregion
 
@@ -577,6 +618,17 @@ namespace Allemex.Odpady
         }
 
         #endregion
+
+        private Instalacja fIdInstalacji;
+        /// <summary>
+        /// The processing facility the target installation belongs to; the municipal report
+        /// windows describe the target through it.
+        /// </summary>
+        public Instalacja IdInstalacji
+        {
+            get { return fIdInstalacji; }
+            set { SetPropertyValue<Instalacja>("IdInstalacji", ref fIdInstalacji, value); }
+        }
     }
     #endregion
 }
