@@ -278,5 +278,46 @@ namespace Allemex.Tests
             Assert.Equal("Odbiorca", nota.Kontrahent.Nazwa);
             Assert.Equal("sto dwadzieścia trzy złote 45/100", nota.Wartosc_Slownie);
         }
+        [Fact]
+        public void SupplementItemEditWindowShowsItsFacilityAndWritesItsFieldsIntoTheItem()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var instalacja = new Allemex.Odpady.Instalacja(sesja) { Kod = "I1", Nazwa = "Sortownia", Adres_Ulica = "Polna 5/2", Adres_KodPocztowy = "00-001", Adres_Miasto = "Wieś" };
+            instalacja.Save();
+            var pozycja = new Sprawozdanie_Komunalne_2016_Uzupelnienie_2e(sesja) { Instalacja = instalacja };
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Okno { xModel_Pozycja = pozycja, Nowa = true })
+                {
+                    okno.Show();
+                    Assert.Equal("I1 Sortownia" + Environment.NewLine + "Polna 5/2 00-001 Wieś", Field<MemoEdit>(okno, "WybranaInstalacja_Info").Text);
+                    Assert.False(pozycja.UlegaIndywidualizacji.Value);
+                    Field<CalcEdit>(okno, "Masa").Value = 2.5m;
+                    Field<TextEdit>(okno, "SposobZagospodarowania").Text = "R12";
+                    Field<SpinEdit>(okno, "Rok").EditValue = 2025m;
+                    Field<SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                }
+            });
+            Assert.Equal(2.5m, pozycja.Masa);
+            Assert.Equal("R12", pozycja.SposobZagospodarowania);
+            Assert.Equal(2025, pozycja.Rok);
+        }
+
+        [Fact]
+        public void SupplementBalanceCheckCountsTheHandedOnMassOfEachPositionOfTheHalfYear()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var dokument = new Sprawozdanie_Komunalne_2016_Uzupelnienie(sesja) { Rok = 2025, Polrocze = 2 };
+            var pozycja = new Sprawozdanie_Komunalne_2016_Uzupelnienie_2d(sesja) { Dokument = dokument, KodOdpadu = "200301", Masa = 3m };
+            new Sprawozdanie_Komunalne_2016_Uzupelnienie_2e(sesja) { Dokument = dokument, PozycjaZrodlowa2d = pozycja, Masa = 1m, SposobZagospodarowania = "R12" };
+            new Sprawozdanie_Komunalne_2016_Uzupelnienie_4be(sesja) { Dokument = dokument, PozycjaZrodlowa2d = pozycja, Masa = 2m };
+            dokument.Save(); pozycja.Save();
+            foreach (var p in pozycja.Wydania2e) p.Save();
+            foreach (var p in pozycja.Wydania4be) p.Save();
+            Assert.True(Model_Ogolny.SprawdzZbilansowanieUzupelnienieKomunalne2016(2));
+            Assert.Equal(3m, pozycja.Zagospodarowano);
+            Assert.Equal(0m, pozycja.Pozostalo);
+        }
     }
 }

@@ -49,5 +49,14 @@ namespace Allemex.Odpady.Properties
             get { return ((int)(this["Raport_PrzetwarzanieSprzetu_Okno_StanOkna"])); }
             set { this["Raport_PrzetwarzanieSprzetu_Okno_StanOkna"] = value; }
         }
+
+        // How much the municipal report windows show: 0 the full mode (codes, kinds and the
+        // processes button), any other value the short one.
+        [DebuggerNonUserCode, UserScopedSetting(), DefaultSettingValue("0")]
+        public int TrybGUI
+        {
+            get { return ((int)(this["TrybGUI"])); }
+            set { this["TrybGUI"] = value; }
+        }
     }
 }

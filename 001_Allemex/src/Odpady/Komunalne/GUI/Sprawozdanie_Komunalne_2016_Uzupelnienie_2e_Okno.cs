@@ -12,9 +12,9 @@ using Allemex.Odpady.Uniwersalne;
 // Ulica, nr miejsca, nr lokalu, miejscowość
 using SpecyfikacjaAdresowa = Allemex.Odpady.Komunalne.Model.SpecyfikacjaAdresowa;
 // Instalacja przetwarzająca
-using Instalacja = Allemex.Odpady.Komunalne.Model.Instalacja;
+using Instalacja = Allemex.Odpady.Instalacja;
 // Instalacja docelowa
-using InstalacjaDocelowa = Allemex.Odpady.Komunalne.Model.InstalacjaDocelowa;
+using InstalacjaDocelowa = Allemex.Odpady.InstalacjaDocelowa;
 // Model odpadu z dodatkowymi kodami
 using RodzajOdpadu = Allemex.Odpady.Komunalne.Model.Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad;
 

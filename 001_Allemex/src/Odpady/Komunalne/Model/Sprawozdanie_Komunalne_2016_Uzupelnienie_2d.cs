@@ -338,6 +338,27 @@ namespace Allemex.Odpady.Komunalne.Model
             return true;
         }
 
+
+        /// <summary>The year of the position's document (0 without one).</summary>
+        [NonPersistent]
+        public int Rok
+        {
+            get
+            {
+                return Dokument == null ? 0 : Dokument.Rok;
+            }
+        }
+
+        /// <summary>The half-year of the position's document (0 without one).</summary>
+        [NonPersistent]
+        public int Polrocze
+        {
+            get
+            {
+                return Dokument == null ? 0 : Dokument.Polrocze;
+            }
+        }
+
         #endregion
 
     }

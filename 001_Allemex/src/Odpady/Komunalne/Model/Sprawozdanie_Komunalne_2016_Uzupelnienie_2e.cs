@@ -278,6 +278,69 @@ namespace Allemex.Odpady.Komunalne.Model
             }
         }
 
+
+        private bool? fUlegaIndywidualizacji;
+        /// <summary>
+        /// Whether the waste is individualised; null until the edit window opens the item, which
+        /// makes it false.
+        /// </summary>
+        public bool? UlegaIndywidualizacji
+        {
+            get
+            {
+                return fUlegaIndywidualizacji;
+            }
+            set
+            {
+                SetPropertyValue("UlegaIndywidualizacji", ref fUlegaIndywidualizacji, value);
+            }
+        }
+
+        private Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad fxModelOdpadu;
+        /// <summary>
+        /// The waste of the item in the code list of its section; its Kod is the code the edit
+        /// window shows.
+        /// </summary>
+        public Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad xModelOdpadu
+        {
+            get
+            {
+                return fxModelOdpadu;
+            }
+            set
+            {
+                SetPropertyValue("xModelOdpadu", ref fxModelOdpadu, value);
+            }
+        }
+
+        private DateTime fOstatniaEdycja;
+        /// <summary>When the item was last edited in the list.</summary>
+        public DateTime OstatniaEdycja
+        {
+            get
+            {
+                return fOstatniaEdycja;
+            }
+            set
+            {
+                SetPropertyValue("OstatniaEdycja", ref fOstatniaEdycja, value);
+            }
+        }
+
+        private int fNr;
+        /// <summary>The item's number; a new item from the list starts at 1.</summary>
+        public int Nr
+        {
+            get
+            {
+                return fNr;
+            }
+            set
+            {
+                SetPropertyValue("Nr", ref fNr, value);
+            }
+        }
+
         #endregion
     }
 

@@ -220,6 +220,58 @@ namespace Allemex.Odpady.Komunalne.Model
             }
         }
 
+
+        private bool? fUlegaIndywidualizacji;
+        /// <summary>
+        /// Whether the waste is individualised; null until the edit window opens the item, which
+        /// makes it false.
+        /// </summary>
+        public bool? UlegaIndywidualizacji
+        {
+            get
+            {
+                return fUlegaIndywidualizacji;
+            }
+            set
+            {
+                SetPropertyValue("UlegaIndywidualizacji", ref fUlegaIndywidualizacji, value);
+            }
+        }
+
+        private int? fStanFizyczny;
+        /// <summary>
+        /// The code of the waste's physical state; null until the edit window opens the item,
+        /// which makes it 60.
+        /// </summary>
+        public int? StanFizyczny
+        {
+            get
+            {
+                return fStanFizyczny;
+            }
+            set
+            {
+                SetPropertyValue("StanFizyczny", ref fStanFizyczny, value);
+            }
+        }
+
+        private Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Odpad fxModelOdpadu;
+        /// <summary>
+        /// The waste of the item in the code list of its section; its Kod is the code the edit
+        /// window shows.
+        /// </summary>
+        public Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Odpad xModelOdpadu
+        {
+            get
+            {
+                return fxModelOdpadu;
+            }
+            set
+            {
+                SetPropertyValue("xModelOdpadu", ref fxModelOdpadu, value);
+            }
+        }
+
         #endregion
     }
 
