@@ -319,5 +319,36 @@ namespace Allemex.Tests
             Assert.Equal(3m, pozycja.Zagospodarowano);
             Assert.Equal(0m, pozycja.Pozostalo);
         }
+        [Fact]
+        public void ProductionProtocolMadeInTheGenericEditWindowIsStoredAndACancelledEditIsUndone()
+        {
+            var sesja = NowaDomyslnaSesja();
+            OnSta(() =>
+            {
+                var klasa = sesja.GetClassInfo(typeof(Allemex.Odpady.Model.ProtokolProdukcji));
+                using (var okno = (Allemex.Odpady.GUI.OknoEdycjiObiektu)Allemex.Odpady.GUI.Funkcje.OknoEdycjiObiektu_Tworz(sesja, klasa, Allemex.Odpady.GUI.TAkcjaNaObiekcie.Nowy))
+                {
+                    okno.Show();
+                    ((Allemex.Odpady.Model.ProtokolProdukcji)okno.Obiekt).Numer = "PP/1/2026";
+                    Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                }
+                using (var okno = (Allemex.Odpady.GUI.OknoEdycjiObiektu)Allemex.Odpady.GUI.Funkcje.OknoEdycjiObiektu_Tworz(sesja, klasa, Allemex.Odpady.GUI.TAkcjaNaObiekcie.Edycja))
+                {
+                    okno.Show();
+                    var protokol = (Allemex.Odpady.Model.ProtokolProdukcji)okno.Obiekt;
+                    Assert.Equal("PP/1/2026", protokol.Numer);
+                    protokol.Numer = "zmieniony";
+                    Field<SimpleButton>(okno, "Przycisk_Anuluj").PerformClick();
+                    Assert.Equal("PP/1/2026", protokol.Numer);
+                }
+                using (var lista = new Allemex.Odpady.GUI.ProtokolProdukcji_Lista())
+                {
+                    lista.Show();
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                }
+            });
+            Assert.Equal("PP/1/2026", Assert.Single(new XPCollection<Allemex.Odpady.Model.ProtokolProdukcji>(new Session(XpoDefault.DataLayer))).Numer);
+        }
     }
 }
