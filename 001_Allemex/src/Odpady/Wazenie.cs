@@ -207,5 +207,15 @@ namespace Allemex.Odpady
             set { SetPropertyValue<xKPO>(nameof(KPO), ref fKPO, value); }
         }
 
+        /// <summary>
+        /// The portions the weighing is split into (PodzialWazenia_Okno adds them); they are
+        /// deleted with it.
+        /// </summary>
+        [Association("Wazenie-PodzialyWazenia"), Aggregated]
+        public XPCollection<PodzialWazenia> PodzialyWazenia
+        {
+            get { return GetCollection<PodzialWazenia>(nameof(PodzialyWazenia)); }
+        }
+
     }
 }
