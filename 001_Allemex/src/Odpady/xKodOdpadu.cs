@@ -140,6 +140,9 @@ namespace Allemex.Odpady
 
         public static xKodOdpadu Znajdz(string Kod) { return null; }
 
+        /// <summary>The catalogue entry of the given code in the session, or null.</summary>
+        public static xKodOdpadu Find_ByKod(Session Sesja, string Kod) { return Sesja.FindObject<xKodOdpadu>(new DevExpress.Data.Filtering.BinaryOperator("Kod", Kod)); }
+
         /// <summary>
         /// The grid and any text display show the code itself. The result is null while Kod is
         /// unset.
