@@ -350,5 +350,34 @@ namespace Allemex.Tests
             });
             Assert.Equal("PP/1/2026", Assert.Single(new XPCollection<Allemex.Odpady.Model.ProtokolProdukcji>(new Session(XpoDefault.DataLayer))).Numer);
         }
+        [Fact]
+        public void WeighingPortionIsTrimmedToTheMassLeftAndTakesItsCatalogueWaste()
+        {
+            NowaDomyslnaSesja();
+            using (var uow = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                var kod = new Allemex.Odpady.xKodOdpadu(uow) { Kod = "200301" };
+                var wazenie = new Allemex.Odpady.Wazenie(uow) { MasaNetto = 10m, Masa_Kontrahent = 9m };
+                wazenie.PodzialyWazenia.Add(new Allemex.Odpady.PodzialWazenia(uow) { MasaNetto = 7m, Masa_Kontrahent = 6m });
+                uow.CommitChanges();
+                OnSta(() =>
+                {
+                    using (var okno = new Allemex.Odpady.GUI.Wazenia.PodzialWazenia_Okno { Sesja = uow, xModel = wazenie })
+                    {
+                        okno.Show();
+                        Assert.Equal(3m, Field<CalcEdit>(okno, "Nowa_MasaNetto").Value);
+                        Assert.Equal(3m, Field<CalcEdit>(okno, "Nowa_Masa_Kontrahent").Value);
+                        Field<CalcEdit>(okno, "Nowa_MasaNetto").Value = 3.12m;
+                        Field<TextEdit>(okno, "KodOdpadu").Text = "200301";
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                    }
+                });
+                var nowa = wazenie.PodzialyWazenia.Single(p => p.MasaNetto != 7m);
+                Assert.Equal(2.97m, nowa.MasaNetto);
+                Assert.Equal(3m, nowa.Masa_Kontrahent);
+                Assert.Same(kod, nowa.Odpad);
+            }
+        }
     }
 }

@@ -8,9 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Allemex.Odpady.GUI.Ewidencja;
-using Allemex.Odpady.GUI.DanePodstawowe;
-using Allemex.Odpady.GUI.Slowniki;
 
 namespace Allemex.Odpady.GUI.Wazenia
 {
@@ -125,7 +122,7 @@ namespace Allemex.Odpady.GUI.Wazenia
             if (!string.IsNullOrEmpty(KodOdpadu.Text))
             {
                 // Runs only for a non-empty code; otherwise Odpad stays unset.
-                item.Odpad = KP_Odpad.Find_ByKod(Sesja, KodOdpadu.Text);
+                item.Odpad = xKodOdpadu.Find_ByKod(Sesja, KodOdpadu.Text);
             }
 
             // The portion only joins the collection; nothing is committed here.
