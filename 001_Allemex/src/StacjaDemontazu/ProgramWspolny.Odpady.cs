@@ -15,6 +15,9 @@ namespace Allemex
 
         /// <summary>The program's module switches the documents read.</summary>
         public static ModulyProgramu Moduly { get; } = new ModulyProgramu();
+
+        /// <summary>The Id of the warehouse this station works in (0 until one is chosen); the stock reports select it first.</summary>
+        public static int MagazynId { get; set; }
     }
 
     /// <summary>Module switches read through Program.Moduly; off until the start-up turns them on.</summary>
