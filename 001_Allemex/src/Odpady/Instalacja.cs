@@ -497,6 +497,30 @@ namespace Allemex.Odpady
                 return new Komunalne.Model.SpecyfikacjaAdresowa { Ulica = Ulica, NrMiejsca = Czesci[0], NrLokalu = Czesci.Length > 1 ? Czesci[1] : "", Miejscowosc = Miejscowosc };
             }
         }
+
+        private string fNr_Ewidencyjny;
+        /// <summary>The facility's registry number, printed after its address in the municipal reports.</summary>
+        [Size(50)]
+        public string Nr_Ewidencyjny
+        {
+            get { return fNr_Ewidencyjny; }
+            set { SetPropertyValue<string>("Nr_Ewidencyjny", ref fNr_Ewidencyjny, value); }
+        }
+
+        private Komunalne.Model.KEO_Kartoteka fKEO_Kartoteka;
+        /// <summary>The facility's waste record card in the register; when set, the 2018 municipal report names it by the card.</summary>
+        public Komunalne.Model.KEO_Kartoteka KEO_Kartoteka
+        {
+            get { return fKEO_Kartoteka; }
+            set { SetPropertyValue<Komunalne.Model.KEO_Kartoteka>("KEO_Kartoteka", ref fKEO_Kartoteka, value); }
+        }
+
+        /// <summary>The facility's address fields as one address (street, postcode, town).</summary>
+        [NonPersistent]
+        public Komunalne.Model.SpecyfikacjaAdresowa Adres
+        {
+            get { return new Komunalne.Model.SpecyfikacjaAdresowa { Ulica = Adres_Ulica, KodPocztowy = Adres_KodPocztowy, Miejscowosc = Adres_Miasto }; }
+        }
     }
     #endregion
 
@@ -628,6 +652,30 @@ namespace Allemex.Odpady
         {
             get { return fIdInstalacji; }
             set { SetPropertyValue<Instalacja>("IdInstalacji", ref fIdInstalacji, value); }
+        }
+
+        private string fNr_Ewidencyjny;
+        /// <summary>The target installation's registry number, printed after its address in the municipal reports.</summary>
+        [Size(50)]
+        public string Nr_Ewidencyjny
+        {
+            get { return fNr_Ewidencyjny; }
+            set { SetPropertyValue<string>("Nr_Ewidencyjny", ref fNr_Ewidencyjny, value); }
+        }
+
+        private Komunalne.Model.KEO_Kartoteka fKEO_Kartoteka;
+        /// <summary>The target installation's waste record card in the register; when set, the 2018 municipal report names it by the card.</summary>
+        public Komunalne.Model.KEO_Kartoteka KEO_Kartoteka
+        {
+            get { return fKEO_Kartoteka; }
+            set { SetPropertyValue<Komunalne.Model.KEO_Kartoteka>("KEO_Kartoteka", ref fKEO_Kartoteka, value); }
+        }
+
+        /// <summary>The target installation's address fields as one address (street, postcode, town).</summary>
+        [NonPersistent]
+        public Komunalne.Model.SpecyfikacjaAdresowa Adres
+        {
+            get { return new Komunalne.Model.SpecyfikacjaAdresowa { Ulica = Adres_Ulica, KodPocztowy = Adres_KodPocztowy, Miejscowosc = Adres_Miasto }; }
         }
     }
     #endregion
