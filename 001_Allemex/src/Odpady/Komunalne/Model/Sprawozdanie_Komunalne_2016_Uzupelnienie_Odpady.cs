@@ -111,6 +111,62 @@ namespace Allemex.Odpady.Komunalne.Model
         public String Ulica { get; set; }
         public String NrMiejsca { get; set; }
         public String NrLokalu { get; set; }
+        public String KodPocztowy { get; set; }
         public String Miejscowosc { get; set; }
+    }
+
+    /// <summary>
+    /// The waste record (KEO) card of an installation in the register: its registry number and the
+    /// address it is kept under. When an installation has one, the 2018 municipal report names the
+    /// installation by it.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class KEO_Kartoteka : XPLiteObject
+    {
+        private int fId;
+        private String fNr_Ewidencyjny;
+        private String fAdres_Nr;
+        private String fAdres_Kod_Pocztowy;
+        private String fAdres_Miejscowosc;
+
+        public KEO_Kartoteka(Session session) : base(session) { }
+
+        public KEO_Kartoteka() { }
+
+        [Key(true)]
+        public int Id
+        {
+            get { return fId; }
+            set { SetPropertyValue("Id", ref fId, value); }
+        }
+
+        [Size(50)]
+        public String Nr_Ewidencyjny
+        {
+            get { return fNr_Ewidencyjny; }
+            set { SetPropertyValue("Nr_Ewidencyjny", ref fNr_Ewidencyjny, value); }
+        }
+
+        /// <summary>The street with the house number.</summary>
+        [Size(255)]
+        public String Adres_Nr
+        {
+            get { return fAdres_Nr; }
+            set { SetPropertyValue("Adres_Nr", ref fAdres_Nr, value); }
+        }
+
+        [Size(10)]
+        public String Adres_Kod_Pocztowy
+        {
+            get { return fAdres_Kod_Pocztowy; }
+            set { SetPropertyValue("Adres_Kod_Pocztowy", ref fAdres_Kod_Pocztowy, value); }
+        }
+
+        [Size(255)]
+        public String Adres_Miejscowosc
+        {
+            get { return fAdres_Miejscowosc; }
+            set { SetPropertyValue("Adres_Miejscowosc", ref fAdres_Miejscowosc, value); }
+        }
     }
 }
