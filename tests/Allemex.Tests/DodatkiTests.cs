@@ -279,6 +279,72 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void MunicipalityListAddsAMunicipalityThroughItsRecordWindowAndFillsMissingDataFromTheRegister()
+        {
+            var (warstwaPrzed, sesjaPrzed) = (XpoDefault.DataLayer, XpoDefault.Session);
+            try
+            {
+                UiTest.OnSta(() =>
+                {
+                    XpoDefault.DataLayer = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                    XpoDefault.Session = new Session(XpoDefault.DataLayer);
+                    using (var uow = new UnitOfWork(XpoDefault.DataLayer))
+                    {
+                        new Allemex.Dodatki.BDO.Model.BDO_UrzadGminy(uow) { Nazwa = "Urząd Gminy Ryki", Identyfikator = "0614", NumerRejestrowy = "000123456", Powiat = "rycki", Wojewodztwo = "lubelskie", Urzad_Miasto = "Ryki" };
+                        uow.CommitChanges();
+                    }
+                    using (var lista = new Allemex.Dodatki.Slowniki.Gmina_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var okno = Application.OpenForms.OfType<Allemex.Dodatki.Interfejs.Przegladanie_Pojedyncze_Ekran>().FirstOrDefault();
+                            if (okno == null) return;
+                            zegar.Stop();
+                            var gmina = (Allemex.Dodatki.Slowniki.Gmina)okno.xModel.xObiekt;
+                            gmina.Nazwa = "Ryki";
+                            gmina.BDO_Identyfikator = "0614";
+                            ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                        };
+                        zegar.Start();
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                        zegar.Dispose();
+
+                        var zapisana = new XPCollection<Allemex.Dodatki.Slowniki.Gmina>(new Session(XpoDefault.DataLayer)).Single();
+                        Assert.Equal("Ryki", zapisana.Nazwa);
+                        Assert.Single(zapisana.Informacje);
+                        Assert.Equal(Global.UzytkownicyRobocze, zapisana.Zmienil);
+                    }
+                    using (var lista = new Allemex.Dodatki.Slowniki.Gmina_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        Assert.Equal(1, UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuImportuj_BDO_BrakujaceDane").PerformClick();
+                    }
+                    var uzupelniona = new XPCollection<Allemex.Dodatki.Slowniki.Gmina>(new Session(XpoDefault.DataLayer)).Single();
+                    Assert.Equal("000123456", uzupelniona.NumerRejestrowy);
+                    Assert.Equal("lubelskie", uzupelniona.Wojewodztwo);
+                    Assert.Equal("Ryki", uzupelniona.Urzad_Miasto);
+                });
+            }
+            finally { (XpoDefault.DataLayer, XpoDefault.Session) = (warstwaPrzed, sesjaPrzed); }
+        }
+
+        [Fact]
+        public void MunicipalityDataFileGivesTheFiguresOfItsNamedFields()
+        {
+            var plik = new Allemex.Dodatki.Slowniki.Iqua2024(null).UzyskajPlik(new Allemex.Dodatki.BDO.Model.BDO_UrzadGminy(new Session(XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema))) { TrescPliku = "Liczba mieszkańców miasta: 12 345\nLiczba mieszkańców wsie; 2 001,5" });
+            Assert.False(plik.CzyBlad);
+            Assert.Equal(12345, Allemex.Dodatki.Slowniki.IquaText_Rozszerzenia.DekodujLiczbeCalkowita(plik.PobierzWartoscZPolaPodanegoWyrazenia("mieszkancow miasto;miasta")));
+            Assert.Equal(2001, Allemex.Dodatki.Slowniki.IquaText_Rozszerzenia.DekodujLiczbeCalkowita(plik.PobierzWartoscZPolaPodanegoWyrazenia("mieszkancow wies;wsie")));
+            Assert.Equal("", plik.PobierzWartoscZPolaPodanegoWyrazenia("masa odpadow"));
+            Assert.True(new Allemex.Dodatki.Slowniki.Iqua2024(null).UzyskajPlik(null).CzyBlad);
+        }
+
+        [Fact]
         public void QueryIsFilteredByCriteriaTextsAndSortedByColumnName()
         {
             var sesja = new Session(XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));

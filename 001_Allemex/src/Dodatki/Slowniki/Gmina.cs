@@ -239,6 +239,43 @@ namespace Allemex.Dodatki.Slowniki
         [Association("Gmina-Gmina_Obszar"), Aggregated]
         public XPCollection<Gmina_Obszar> Obszary { get { return GetCollection<Gmina_Obszar>("Obszary"); } }
 
+        string fZmienil;
+        /// <summary>
+        /// Who last marked the municipality as changed (the working user of OznaczJakoZmienione).
+        /// </summary>
+        [Size(255), DisplayName("Zmienił")]
+        public string Zmienil
+        {
+            get { return fZmienil; }
+            set { SetPropertyValue("Zmienil", ref fZmienil, value); }
+        }
+
+        DateTime fDataZmiany;
+        [DisplayName("Data zmiany")]
+        public DateTime DataZmiany
+        {
+            get { return fDataZmiany; }
+            set { SetPropertyValue("DataZmiany", ref fDataZmiany, value); }
+        }
+
+        /// <summary>
+        /// Records the change: who made it (Uzytkownicy, the working users) and when.
+        /// </summary>
+        public void OznaczJakoZmienione(string Uzytkownicy)
+        {
+            Zmienil = Uzytkownicy;
+            DataZmiany = DateTime.Now;
+        }
+
+        /// <summary>
+        /// Whether the municipality holds changes its session has not saved yet (edited in the
+        /// list by the working users Uzytkownicy).
+        /// </summary>
+        public bool GetChanged(string Uzytkownicy)
+        {
+            return Session.IsObjectToSave(this) || Session.IsNewObject(this);
+        }
+
         public Gmina(Session session) : base(session) { }
 
         /// <summary>

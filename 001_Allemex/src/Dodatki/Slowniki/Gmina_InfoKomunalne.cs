@@ -111,6 +111,12 @@ namespace Allemex.Dodatki.Slowniki
 		}
 		decimal fLacznaMasaOdpadow;
 
+		/// <summary>
+		/// Takes the year's figures of this entry from a municipality's data file.
+		/// </summary>
+		[NonPersistent]
+		public Gmina_InfoKomunalne_Import EmiterPyl => new Gmina_InfoKomunalne_Import(this);
+
 		public Gmina_InfoKomunalne(Session session) : base(session) { }
 		
 		public Gmina_InfoKomunalne() : base() { }
