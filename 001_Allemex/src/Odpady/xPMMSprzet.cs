@@ -72,7 +72,7 @@ namespace Allemex.Odpady
                 if (!IsLoading && Session.IsNewObject(this))
                 {
                     // Needs Oddzial and its Waluta set, otherwise this throws.
-                    return fWartoscNetto.ToDziesWysokosc(fOddzial.Waluta.Symbol);
+                    return Allemex.Kasa.xKonwersja.JezykPolski(fWartoscNetto, true, "PLN");
                 }
 
                 return null;
@@ -88,7 +88,7 @@ namespace Allemex.Odpady
             // Without a series no number can be generated or checked, so nothing is saved.
             if (fSeria == null)
             {
-                return new Blad_ViewModel { status = Blad_ViewModel.Blad, komunikat = "Nie wybrano serii numeracji" };
+                return new Blad_ViewModel(Blad_ViewModel.Typ.Blad, "Nie wybrano serii numeracji");
             }
 
             // An empty number, or one the series rejects on the first check, is replaced by a
@@ -103,7 +103,7 @@ namespace Allemex.Odpady
                 // series' own message.
                 if (!fSeria.SprawdzNumer(this, false))
                 {
-                    return new Blad_ViewModel { status = Blad_ViewModel.Blad, komunikat = $"Uwaga! {fSeria.Komunikat}" };
+                    return new Blad_ViewModel(Blad_ViewModel.Typ.Blad, $"Uwaga! {fSeria.Komunikat}");
                 }
             }
 
@@ -207,7 +207,7 @@ group by rodzaj_odpadu
                 XDokBonus.lPodsumGolSuma.Text = $"{Brutto:0.00} zł";
                 XDokBonus.lPodsumGolIlosc.Text = $"{ilosc}";
                 // The amount in words is built from the net total, not the gross.
-                XDokBonus.lKwotaSlownie.Text = new PrintOffice().Slownie($"{SumaKwot:0.00}");
+                XDokBonus.lKwotaSlownie.Text = Allemex.Kasa.xKonwersja.JezykPolski(SumaKwot, true, "PLN");
 
                 XDokBonus.lBrutto0Suma.Text = $"{SumaKwot:0.00}";
                 XDokBonus.BRuto1Suma.Text = $"{ScaV:0.00}";

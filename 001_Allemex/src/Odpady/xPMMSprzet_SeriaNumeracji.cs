@@ -70,6 +70,47 @@ namespace Allemex.Odpady
             set { SetPropertyValue<TypNumeracji>("Typ", ref fTyp, value); }
         }
 
+        /// <summary>The series' symbol as printed on its documents.</summary>
+        [NonPersistent]
+        public string Symbol => Seria;
+
+        /// <summary>Why the last SprawdzNumer refused the number.</summary>
+        [NonPersistent]
+        public string Komunikat { get; private set; }
+
+        /// <summary>
+        /// With TylkoForma true: whether the document's number has this series' form
+        /// ("n/Seria"); with false also that no other document of the series holds it.
+        /// </summary>
+        public bool SprawdzNumer(xPMMSprzet Dokument, bool TylkoForma = true)
+        {
+            Komunikat = null;
+            string numer = Dokument.Numer ?? "";
+            int slash = numer.IndexOf('/');
+            if (slash <= 0 || !int.TryParse(numer.Substring(0, slash), out _) || numer.Substring(slash + 1) != (Seria ?? ""))
+            {
+                Komunikat = $"Numer {numer} nie należy do serii {Seria}.";
+                return false;
+            }
+            if (TylkoForma)
+                return true;
+            var inny = Dokument.Session.FindObject<xPMMSprzet>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Numer = ? AND Seria = ? AND Id <> ?", numer, this, Dokument.Id));
+            if (inny != null)
+                Komunikat = $"Numer {numer} jest już użyty w serii {Seria}.";
+            return inny == null;
+        }
+
+        /// <summary>
+        /// The next number of the series for the document ("KolejnyNumer+1/Seria"); the counter is
+        /// moved on and saved in the document's session.
+        /// </summary>
+        public string WygenerujNumer(xPMMSprzet Dokument)
+        {
+            KolejnyNumer++;
+            Save();
+            return KolejnyNumer + "/" + Seria;
+        }
+
         /// <summary>
         /// Metoda zwraca kolekcję wszystkich zdefiniowanych serii numeracji
         /// </summary>

@@ -308,7 +308,7 @@ namespace Allemex.Odpady
             // Only source items whose delivery's source warehouse has BezMagazynowy true add their
             // cost. Dostawa and its MagazynZrodlowy must be set on every item or this throws.
             // ToList loads the filtered items before summing in memory.
-            KosztMagazynowy = Przetworzone.Where(p => p.Dostawa.MagazynZrodlowy.BezMagazynowy == true).ToList().Sum(pozycja => pozycja.KosztMagazynowy);
+            KosztMagazynowy = Przetworzone.Where(p => p.BezMagazynu == true).ToList().Sum(pozycja => pozycja.KosztMagazynowy);
             // Dry mass, not Masa, is summed, and items marked BezMagazynu add 0. Example: dry
             // masses 2.5 and 1.0, the second without warehouse, give 2.5.
             MasaWytworzona = Wytworzone.Sum(pozycja => (pozycja.BezMagazynu ? 0 : pozycja.SuchaMasa));
@@ -316,15 +316,15 @@ namespace Allemex.Odpady
             // Exactly one of the two process-type fields gets the method header and the other is
             // set to empty. For any other processing type both end empty. fMetodaPrzetwarzania
             // must be set or this throws.
-            TypProcesuD = fRodzajPrzetwarzania == PPO_RodzajPrzetwarzania.D ? fMetodaPrzetwarzania.Naglowek : string.Empty;
-            TypProcesuR = fRodzajPrzetwarzania == PPO_RodzajPrzetwarzania.R ? fMetodaPrzetwarzania.Naglowek : string.Empty;
+            TypProcesuD = fMetodaPrzetwarzania == Allemex.Dodatki.MetodaPrzetwarzania.Unieszkodliwianie ? "D" : string.Empty;
+            TypProcesuR = fMetodaPrzetwarzania != Allemex.Dodatki.MetodaPrzetwarzania.Unieszkodliwianie ? "R" : string.Empty;
             // Read through the property rather than the field, but the same method object must be
             // non-null.
-            Warunek = MetodaPrzetwarzania.Kriteria;
+            Warunek = MetodaPrzetwarzania.ToString();
 
             // Processed mass sums WagaPojedynczejFaktura over all source items with no warehouse
             // filter, unlike the cost total above.
-            MasaPrzetwarzana = Przetworzone.Sum(pozycja => pozycja.WagaPojedynczejFaktura);
+            MasaPrzetwarzana = Przetworzone.Sum(pozycja => pozycja.Masa);
         }
     }
 }

@@ -73,7 +73,7 @@ namespace Allemex.Odpady
         public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, xWZSprzet_SeriaDokumentow Seria)
         {
             for (int i = 0; i <= Lista.Properties.Items.Count - 1; i++)
-                if (((xWZSprzet_SeriaDokumentow)Lista.Properties.Items[i].Value).Id == Seria.Id)
+                if (((xWZSprzet_SeriaDokumentow)Lista.Properties.Items[i]).Id == Seria.Id)
                 {
                     Lista.SelectedIndex = i;
                     break;
@@ -89,11 +89,11 @@ namespace Allemex.Odpady
             var generatorNumeru = new GeneratorNumeru();
             generatorNumeru.PodajSesje(xDokument.Session);
 
-                xWZSprzet_SeriaDokumentow Seria = xDokument.SeriaNumeracji;
+                xWZSprzet_SeriaDokumentow Seria = xDokument.Seria;
                 if (Seria.Typ != D.TypNumeracji.Reczna)
-                    xDokument.Numer = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.Data, Seria.Typ, "Numer");
+                    xDokument.Numer = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.DataWystawienia, Seria.Typ, "Numer");
 
-                xDokument.Session = generatorNumeru.WrocSesje();
+                generatorNumeru.WrocSesje();
             
         }
 

@@ -293,10 +293,10 @@ namespace Allemex.Odpady
         /// </summary>
         public static void UtworzDomyslne()
         {
-            if (System.IO.File.Exists(Firma.Lokalizacja + @"Dane\DPO\DB.DPO"))
+            if (System.IO.File.Exists(Ustawienia.Firma.Lokalizacja + @"Dane\DPO\DB.DPO"))
             {
-                String sqlConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Firma.Lokalizacja + @"Dane\DPO\DB.DPO";
-                new XPCollection<DPOSeria>(new UnitOfWork(XpoDefault.GetDataLayer(sqlConnectionString, AutoCreateOption.None))).ToList().ForEach(s => s.Save());
+                String sqlConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Ustawienia.Firma.Lokalizacja + @"Dane\DPO\DB.DPO";
+                new XPCollection<DPOSeria>(new UnitOfWork(XpoDefault.GetDataLayer(sqlConnectionString, DevExpress.Xpo.DB.AutoCreateOption.None))).ToList().ForEach(s => s.Save());
             }
         }
 
@@ -364,7 +364,7 @@ namespace Allemex.Odpady
                     xSeria.Save();
                 }
             }
-            xDokument.Seria = xSeria.Nazwa;
+            xDokument.Seria = xSeria;
             xDokument.Numer = xSeria.KolejnyNumer.ToString();
             int i = 1;
             // The series and number are compared as strings. Only documents visible through this
@@ -383,6 +383,48 @@ namespace Allemex.Odpady
             if (xDokument.Session == null)
                 Sesja.Dispose();
         }
+    }
+
+    /// <summary>
+    /// An old-style numbering series (one row per document type); GenerujNumer moves the DPO one into a DPOSeria.
+    /// </summary>
+    [Persistent("fp_serie_num")]
+    public class FPSerieNum : XPLiteObject
+    {
+        public FPSerieNum(Session session) : base(session) { }
+
+        int fId;
+        [Key(true)]
+        public int Id
+        {
+            get { return fId; }
+            set { SetPropertyValue<int>("Id", ref fId, value); }
+        }
+
+        string fSeria;
+        [Size(255)]
+        public string Seria
+        {
+            get { return fSeria; }
+            set { SetPropertyValue<string>("Seria", ref fSeria, value); }
+        }
+
+        int fKolejnyNumer;
+        public int KolejnyNumer
+        {
+            get { return fKolejnyNumer; }
+            set { SetPropertyValue<int>("KolejnyNumer", ref fKolejnyNumer, value); }
+        }
+
+        Dodatki.TypNumeracji fDokument;
+        public Dodatki.TypNumeracji Dokument
+        {
+            get { return fDokument; }
+            set { SetPropertyValue<Dodatki.TypNumeracji>("Dokument", ref fDokument, value); }
+        }
+
+        /// <summary>The series stored, read in a new unit of work that the caller commits.</summary>
+        public static XPCollection<FPSerieNum> SerieNum => new XPCollection<FPSerieNum>(new UnitOfWork());
     }
 
     #endregion

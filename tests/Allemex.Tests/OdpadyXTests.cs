@@ -1,0 +1,77 @@
+using System;
+using System.Linq;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+using D = Allemex.Dodatki;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The waste part's x* documents (xWZSprzet, xPPO2, the DPO series of xpoBaza): numbered,
+    /// totalled and saved through XPO on a fresh in-memory store.
+    /// </summary>
+    public class OdpadyXTests
+    {
+        static UnitOfWork NowaSesja() => new UnitOfWork(XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema));
+
+        [Fact]
+        public void EquipmentIssueNumbersCountOnWithinTheMonthAndStartAgainInTheNext()
+        {
+            var sesja = new Session(NowaSesja().DataLayer);
+            var seria = new xWZSprzet_SeriaDokumentow(sesja) { Seria = "WZS", Typ = D.TypNumeracji.Miesieczna };
+            var reczna = new xWZSprzet_SeriaDokumentow(sesja) { Seria = "R", Typ = D.TypNumeracji.Reczna };
+            string Numer(xWZSprzet_SeriaDokumentow s, DateTime data, string wpisany = null)
+            {
+                var wz = new xWZSprzet(sesja) { Seria = s, DataWystawienia = data, Numer = wpisany };
+                xWZSprzet_SeriaDokumentow.GenerujNumer(wz);
+                return wz.Numer;
+            }
+            Assert.Equal("WZS/1/05/2024", Numer(seria, new DateTime(2024, 5, 2)));
+            Assert.Equal("WZS/2/05/2024", Numer(seria, new DateTime(2024, 5, 30)));
+            Assert.Equal("WZS/1/06/2024", Numer(seria, new DateTime(2024, 6, 1)));
+            Assert.Equal("12/ręczny", Numer(reczna, new DateTime(2024, 6, 1), "12/ręczny"));
+            Assert.Equal(2, new XPCollection<GeneratorNumeru_Licznik>(new Session(sesja.DataLayer)).Count);
+        }
+
+        [Fact]
+        public void ProcessingProtocolTotalsItsLinesAndTakesTheProcessTypeFromTheMethod()
+        {
+            var sesja = NowaSesja();
+            var ppo = new xPPO2(sesja) { MetodaPrzetwarzania = D.MetodaPrzetwarzania.Unieszkodliwianie };
+            ppo.Wytworzone.Add(new xPPO2_PozycjaDocelowa(sesja) { WartoscNetto = 100m, SuchaMasa = 2.5m });
+            ppo.Wytworzone.Add(new xPPO2_PozycjaDocelowa(sesja) { WartoscNetto = 50.5m, SuchaMasa = 1m, BezMagazynu = true });
+            ppo.Przetworzone.Add(new xPPO2_PozycjaZrodlowa(sesja) { Masa = 3m, KosztMagazynowy = 10m, BezMagazynu = true });
+            ppo.Przetworzone.Add(new xPPO2_PozycjaZrodlowa(sesja) { Masa = 4m, KosztMagazynowy = 7m });
+            ppo.Przelicz();
+            Assert.Equal(150.5m, ppo.Wytworzone_WartoscNetto);
+            Assert.Equal(2.5m, ppo.MasaWytworzona);
+            Assert.Equal(7m, ppo.MasaPrzetwarzana);
+            Assert.Equal(10m, ppo.KosztMagazynowy);
+            Assert.Equal("D", ppo.TypProcesuD);
+            Assert.Equal("", ppo.TypProcesuR);
+
+            ppo.MetodaPrzetwarzania = D.MetodaPrzetwarzania.Recykling;
+            ppo.Przelicz();
+            Assert.Equal("R", ppo.TypProcesuR);
+            Assert.Equal("", ppo.TypProcesuD);
+        }
+
+        [Fact]
+        public void RegisterNumbersSkipNumbersAlreadyTakenInTheSeries()
+        {
+            var sesja = NowaSesja();
+            var seria = new DPOSeria(sesja) { Nazwa = "DPO", KolejnyNumer = 5, TypNumeracji = D.TypNumeracji.DPO };
+            seria.Save();
+            new DPO(sesja) { Seria = seria, Numer = "5" }.Save();
+            new DPO(sesja) { Seria = seria, Numer = "6" }.Save();
+            sesja.CommitChanges();
+            var nowy = new DPO(sesja);
+            DPOSeria.GenerujNumer(nowy);
+            Assert.Equal("7", nowy.Numer);
+            Assert.Same(seria, nowy.Seria);
+            Assert.Equal(8, seria.KolejnyNumer);
+        }
+    }
+}
