@@ -59,6 +59,48 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void EquipmentTransferGetsItsSeriesNumberAndRefusesOneAlreadyUsed()
+        {
+            var sesja = new Session(NowaSesja().DataLayer);
+            var seria = new xPMMSprzet_SeriaNumeracji(sesja) { Seria = "Odpady", Nazwa = "Odpady" };
+            seria.Save();
+            Assert.True(new xPMMSprzet(sesja) { Numer = "" }.Zapisz().Blad);
+
+            var pierwszy = new xPMMSprzet(sesja) { Seria = seria, Numer = "" };
+            pierwszy.Pozycje.Add(new xPMMSprzet_Pozycja(sesja) { Masa = 12.5m, WartoscNetto = 40m });
+            pierwszy.Pozycje.Add(new xPMMSprzet_Pozycja(sesja) { Masa = 2m, WartoscNetto = 10m });
+            Assert.False(pierwszy.Zapisz().Blad);
+            Assert.Equal("1/Odpady", pierwszy.Numer);
+            Assert.Equal(14.5m, pierwszy.Masa);
+            Assert.Equal(50m, pierwszy.WartoscNetto);
+
+            var wynik = new xPMMSprzet(sesja) { Seria = seria, Numer = "1/Odpady" }.Zapisz();
+            Assert.True(wynik.Blad);
+            Assert.Contains("1/Odpady", wynik.Komunikat);
+            var obcy = new xPMMSprzet(sesja) { Seria = seria, Numer = "7/Inna" };
+            Assert.False(obcy.Zapisz().Blad);
+            Assert.Equal("2/Odpady", obcy.Numer);
+            Assert.Equal(2, new XPCollection<xPMMSprzet>(new Session(sesja.DataLayer)).Count);
+        }
+
+        [Fact]
+        public void ExportCardTotalsSplitReceivedAndHandedOverByTheCardKind()
+        {
+            var sesja = NowaSesja();
+            var karta = new xKPOEXP(sesja) { Typ = 0 };
+            karta.Odpady.Add(new xKPOEXP_Odpady(sesja) { MasaOdpadow = 1500m });
+            karta.Sprzet.Add(new xKPOEXP_Sprzet(sesja) { Masa = 500m });
+            Assert.Equal(2000m, karta.Masa);
+            Assert.Equal(2m, karta.MasaMg);
+            Assert.Equal(2000m, karta.Masa_Przyjeto);
+            Assert.Equal(0m, karta.Masa_Przekazano);
+            karta.Typ = 1;
+            Assert.Equal(2m, karta.MasaMg_Przekazano);
+            Assert.Equal(0m, karta.MasaMg_Przyjeto);
+            Assert.Equal("Brak", karta.KartaEwidencji);
+        }
+
+        [Fact]
         public void RegisterNumbersSkipNumbersAlreadyTakenInTheSeries()
         {
             var sesja = NowaSesja();

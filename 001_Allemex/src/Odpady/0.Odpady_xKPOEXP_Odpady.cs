@@ -295,6 +295,21 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The line's quantity (kg): its waste mass; IloscMg is the same in tonnes (Mg).</summary>
+        [NonPersistent]
+        public decimal Ilosc => MasaOdpadow;
+        [NonPersistent]
+        public decimal IloscMg => Ilosc / 1000;
+        /// <summary>The quantity when its card receives (Typ 0 "Przyjęcie"), otherwise 0.</summary>
+        [NonPersistent]
+        public decimal Ilosc_Przyjeto => Dokument != null && Dokument.Typ == 0 ? Ilosc : 0;
+        [NonPersistent]
+        public decimal IloscMg_Przyjeto => Ilosc_Przyjeto / 1000;
+        /// <summary>The quantity when its card hands over (Typ 1 "Wydanie"), otherwise 0.</summary>
+        [NonPersistent]
+        public decimal Ilosc_Przekazano => Dokument != null && Dokument.Typ == 1 ? Ilosc : 0;
+        [NonPersistent]
+        public decimal IloscMg_Przekazano => Ilosc_Przekazano / 1000;
     }
 
 }

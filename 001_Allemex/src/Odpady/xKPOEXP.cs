@@ -386,7 +386,7 @@ namespace Allemex.Odpady
       {
         // Both KEO and its ProtokolPrzekazania may be null; either case gives "Brak" instead of
         // throwing.
-        return this.KEO != null && this.KEO.ProtokolPrzekazania != null ? this.KEO.ProtokolPrzekazania.NumerPelny : "Brak";
+        return this.KEO != null ? $"KEO-D: {this.KEO.Numer}/{this.KEO.Rok}" : "Brak";
       }
     }
 
@@ -400,11 +400,11 @@ namespace Allemex.Odpady
         if (this.KEOP == null)
           return "Brak";
         string str1 = "";
-        foreach (KEOP_Pojazd keopPojazd in ((XPBaseCollection) this.KEOP.POJAZDY).Cast<KEOP_Pojazd>().ToList<KEOP_Pojazd>())
+        foreach (KEOP_PrzyjetyPojazd keopPojazd in ((XPBaseCollection) this.KEOP.BDO_PrzyjetePojazdy).Cast<KEOP_PrzyjetyPojazd>().ToList<KEOP_PrzyjetyPojazd>())
         {
           // Each vehicle line must have a KEOPZ; a line without one throws NullReferenceException
           // while the text is built.
-          string str2 = keopPojazd.KEOPZ.NumerPelny;
+          string str2 = keopPojazd.NumerRejestracyjny;
           // The separator goes before every number except the first, so two vehicles give "A, B"
           // with no trailing comma. A first number that is itself empty leaves str1 empty, and the
           // next number then gets no separator.
