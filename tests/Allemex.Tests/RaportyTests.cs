@@ -99,6 +99,18 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void CatalogueReportStatementTakesThePeriodAsParametersUpToTheEndOfTheLastDay()
+        {
+            var zapytanie = new Katalog_QueryBuilder { TabelaBazowa = Allemex.Raporty.Baza.Db.KatalogCentralny("PPS_Sprzedaz_Summary_Raport_Przestawny") };
+            zapytanie.PodajDatyStr(new DateTime(2026, 3, 1).ToString(), new DateTime(2026, 3, 31, 10, 0, 0).ToString());
+            zapytanie.CommandText();
+            Assert.Equal("SELECT * FROM [dbo].[PPS_Sprzedaz_Summary_Raport_Przestawny] WHERE [Data] BETWEEN @DataOd AND @DataDo", zapytanie.Zapytanie);
+            var parametry = Allemex.Raporty.Baza.Db.Parametry[zapytanie.Zapytanie];
+            Assert.Equal(new DateTime(2026, 3, 1), parametry["@DataOd"]);
+            Assert.Equal(new DateTime(2026, 4, 1).AddTicks(-1), parametry["@DataDo"]);
+        }
+
+        [Fact]
         public void VehicleReceiptsMapOpensAndRefreshesWithItsDates()
         {
             OnSta(() =>

@@ -12,6 +12,48 @@ namespace Allemex.Raporty
     public static class Baza
     {
         public static readonly XPGradedRaportSQL Raport = new XPGradedRaportSQL();
+
+        /// <summary>Statements over the tables of the central catalogue (Katalog_QueryBuilder).</summary>
+        public static readonly KatalogBazy Db = new KatalogBazy();
+    }
+
+    /// <summary>
+    /// The tables of the central catalogue and the reads of them: a statement's rows as a table
+    /// of a data set, with the parameters its builder registered for it.
+    /// </summary>
+    public class KatalogBazy
+    {
+        /// <summary>The parameters each statement text takes (registered by its builder).</summary>
+        public readonly Dictionary<string, Dictionary<string, object>> Parametry = new Dictionary<string, Dictionary<string, object>>();
+
+        /// <summary>The name of a table of the central catalogue, quoted.</summary>
+        public string KatalogCentralny(string Tabela)
+        {
+            return "[dbo].[" + Tabela + "]";
+        }
+
+        /// <summary>The rows of the statement as the table NazwaTabeli of a new data set; a failed read is a DarExceptions.</summary>
+        public DataSet ReadDataSet(string Zapytanie, string NazwaTabeli)
+        {
+            DataSet Wynik = new DataSet();
+            try
+            {
+                using (SqlCommand polecenie = new SqlCommand(Zapytanie, Komendy.polaczenieSQL))
+                {
+                    Dictionary<string, object> parametry;
+                    if (Parametry.TryGetValue(Zapytanie, out parametry))
+                        foreach (KeyValuePair<string, object> p in parametry)
+                            polecenie.Parameters.AddWithValue(p.Key, p.Value);
+                    using (SqlDataAdapter adapter = new SqlDataAdapter(polecenie))
+                        adapter.Fill(Wynik, NazwaTabeli);
+                }
+            }
+            catch (Exception x)
+            {
+                throw new DarExceptions(x.Message, x is SqlException ? DarExceptionsCategory.ERROR_ADOQUERY : DarExceptionsCategory.ERROR_CONNECTION, x);
+            }
+            return Wynik;
+        }
     }
 
     /// <summary>The stored report queries and the rows they return.</summary>

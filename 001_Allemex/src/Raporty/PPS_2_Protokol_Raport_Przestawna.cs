@@ -71,8 +71,8 @@ namespace Allemex.Raporty
                     Pozycja.GrupaTowaru = DR.Field<string>("GrupaTowaru");
                     Pozycja.IloscTowaru = DR.Field<decimal>("IloscTowaru");
                     Pozycja.Wystawil = DR.Field<string>("Wystawil");
-                    Pozycja.NumerGrupy = DR.Field<int>("NumerGrupy");
-                    Pozycja.NumerRodzaju = DR.Field<int>("NumerRodzaju");
+                    Pozycja.NumerGrupy = DR.Field<int>("NumerGrupy").ToString();
+                    Pozycja.NumerRodzaju = DR.Field<int>("NumerRodzaju").ToString();
 
                     Raport.Add(Pozycja);
                 }
