@@ -48,5 +48,11 @@ namespace Allemex
             /// <summary>The value of the key of the section; an empty text when it is absent.</summary>
             public string ReadValue(string Sekcja, string Klucz) => Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(sciezka, Sekcja, Klucz);
         }
+
+        /// <summary>The signed-in user (null before the sign-in).</summary>
+        public static Allemex.Dodatki.Uzytkownik Uzytkownik => Allemex.Dodatki.Uzytkownik.Zalogowany;
+
+        /// <summary>The waste lines of the intake protocols (PPS_3) the summaries of collected waste read.</summary>
+        public static Allemex.Raporty.WidokZestawieniaPrzekazan ppViewZestawieniePrzekazan { get; } = new Allemex.Raporty.WidokZestawieniaPrzekazan();
     }
 }
