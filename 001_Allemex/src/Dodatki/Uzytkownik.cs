@@ -2290,5 +2290,9 @@ namespace Allemex.Dodatki
                 return GetCollection<UprawnieniaUzytkownika>("Uprawnienia");
             }
         }
+
+        /// <summary>The folder the user's exported files are offered in: the system's temporary folder.</summary>
+        [NonPersistent]
+        public string Lokalizacja_PlikiTymczasowe => System.IO.Path.GetTempPath();
     }
 }
