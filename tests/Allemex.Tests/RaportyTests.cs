@@ -111,6 +111,47 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void CollectedWasteSummaryTotalsTheIntakeLinesOfThePeriodPerCodeOrderingPartyAndContractor()
+        {
+            var warstwa = DevExpress.Xpo.XpoDefault.DataLayer;
+            var sesja = DevExpress.Xpo.XpoDefault.Session;
+            try
+            {
+                DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+                using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+                {
+                    var gmina = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Gmina Nowa Wieś" };
+                    var marcowy = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 3, 10), Kontrahent = gmina, Zleceniodawca = gmina };
+                    new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = marcowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 120 };
+                    new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = marcowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 80 };
+                    var styczniowy = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 1, 5), Kontrahent = gmina, Zleceniodawca = gmina };
+                    new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = styczniowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 500 };
+                    uow.CommitChanges();
+                }
+                OnSta(() =>
+                {
+                    using (var okno = new PPS_3_ZestawienieZebranychOdpadow_Okno())
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal(200m, widok.GetRowCellValue(0, "IloscZebrana"));
+                        Assert.Equal("Gmina Nowa Wieś", widok.GetRowCellValue(0, "Kontrahent"));
+                    }
+                });
+            }
+            finally
+            {
+                DevExpress.Xpo.XpoDefault.DataLayer = warstwa;
+                DevExpress.Xpo.XpoDefault.Session = sesja;
+            }
+        }
+
+        [Fact]
         public void VehicleReceiptsMapOpensAndRefreshesWithItsDates()
         {
             OnSta(() =>

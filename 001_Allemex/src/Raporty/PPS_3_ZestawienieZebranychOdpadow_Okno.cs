@@ -263,6 +263,108 @@ namespace Allemex.Raporty
             #endregion
         }
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj_XLSX = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj_PDF = new DevExpress.XtraBars.BarButtonItem();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.DataOd, this.DataDo, this.Przycisk_Odswiez, this.MenuDrukuj, this.MenuDrukuj_Drukuj, this.MenuDrukuj_PodgladWydruku, this.MenuEksportuj, this.MenuEksportuj_XLS, this.MenuEksportuj_XLSX, this.MenuEksportuj_PDF });
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.DataOd), new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj) });
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku) });
+            this.MenuEksportuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLS), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLSX), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_PDF) });
+            this.DataOd.Caption = "Data od";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditValue = System.DateTime.Today;
+            this.DataDo.Caption = "Data do";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditValue = System.DateTime.Today;
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.MenuEksportuj_XLS.Caption = "XLS";
+            this.MenuEksportuj_XLSX.Caption = "XLSX";
+            this.MenuEksportuj_PDF.Caption = "PDF";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_NazwaTowaru, this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_KodOdpadu, this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca, this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc, this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg, this.colKontrahent });
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_NazwaTowaru.Caption = "Nazwa towaru";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_NazwaTowaru.FieldName = "NazwaTowaru";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_NazwaTowaru.Visible = true;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_NazwaTowaru.VisibleIndex = 0;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_KodOdpadu.Caption = "Kod odpadu";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_KodOdpadu.FieldName = "KodOdpadu";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_KodOdpadu.Visible = true;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_KodOdpadu.VisibleIndex = 1;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca.Caption = "Zleceniodawca";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca.FieldName = "Zleceniodawca";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca.Visible = true;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca.VisibleIndex = 2;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.Caption = "Ilosc";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.FieldName = "IloscZebrana";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.Visible = true;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.VisibleIndex = 3;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.Caption = "Ilosc mg";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.FieldName = "IloscZebranaMg";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.Visible = true;
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.VisibleIndex = 4;
+            this.colKontrahent.Caption = "Kontrahent";
+            this.colKontrahent.FieldName = "Kontrahent";
+            this.colKontrahent.Visible = true;
+            this.colKontrahent.VisibleIndex = 5;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
+            this.MenuEksportuj_XLSX.ItemClick += this.MenuEksportuj_XLSX_ItemClick;
+            this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Lista, this.barDockControlTop, this.barDockControlBottom, this.barDockControlLeft, this.barDockControlRight });
+            this.Text = "PPS 3 zestawienie zebranych odpadow";
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
