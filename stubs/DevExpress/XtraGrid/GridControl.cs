@@ -97,6 +97,7 @@ namespace DevExpress.XtraGrid
         }
         public BaseView DefaultView => MainView;
         public BaseView FocusedView { get => MainView; set { } }
+        public void SaveLayoutToStream(System.IO.Stream stream) { MainView?.SaveLayoutToStream(stream); }
         public ViewRepositoryCollection ViewCollection { get; }
         public ViewRepositoryCollection Views => ViewCollection;
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
