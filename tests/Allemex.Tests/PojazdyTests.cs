@@ -598,5 +598,38 @@ namespace Allemex.Tests
             var domyslne = new DevExpress.Xpo.XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdow>(sesja).Where(m => m.Domyslny).Select(m => m.Nazwa);
             Assert.Equal(new[] { "Plac B" }, domyslne.ToArray());
         }
+
+        [Fact]
+        public void AuctionPurchaseListRefreshSetsEachFormsStatusAndFlagsTheSelectedForm()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                new Allemex.Allegro.Aukcja_Formularz(uow) { Oferta_Tytul = "Lampa", Wyslane = true };
+                new Allemex.Allegro.Aukcja_Formularz(uow) { Oferta_Tytul = "Zderzak", Zrealizowane = true };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.DemontazPojazdow.Allegro.Aukcja_Formularz_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Odswiez").PerformClick();
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((Allemex.Allegro.Aukcja_Formularz)widok.GetRow(i)).Oferta_Tytul == "Lampa");
+                    widok.SelectRow(widok.FocusedRowHandle);
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_UstawFlage").PerformClick();
+                }
+            });
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            var formularze = new DevExpress.Xpo.XPCollection<Allemex.Allegro.Aukcja_Formularz>(sesja).ToDictionary(f => f.Oferta_Tytul);
+            Assert.Equal(Allemex.Allegro.Aukcja_Formularz.StatusFormularza_Zakonczony, formularze["Lampa"].Status_Opis);
+            Assert.Equal(4, formularze["Zderzak"].Status);
+            Assert.Equal(Allemex.DemontazPojazdow.Allegro.PozycjeSlownikow.xKolorFlagaFormularzaAllegro.ToArgb(), formularze["Lampa"].Flaga);
+            Assert.Equal(0, formularze["Zderzak"].Flaga);
+        }
     }
 }

@@ -201,7 +201,7 @@ namespace Allemex.DemontazPojazdow.Allegro
 
                 // Each form is saved separately, and RefreshRow repaints the row so RowStyle picks
                 // up the new colour.
-                xFormularz.Flaga = AllemexXPO.Sesja.GetObjectByKey<System.Drawing.Color?>(PozycjeSlownikow.xKolorFlagaFormularzaAllegro.Oid);
+                xFormularz.Flaga = PozycjeSlownikow.xKolorFlagaFormularzaAllegro.ToArgb();
                 xFormularz.Save();
 
                 WidokListy.RefreshRow(i);
@@ -221,7 +221,7 @@ namespace Allemex.DemontazPojazdow.Allegro
                     continue;
                 }
 
-                xFormularz.Flaga = null;
+                xFormularz.Flaga = 0;
                 xFormularz.Save();
 
                 WidokListy.RefreshRow(i);
@@ -235,9 +235,9 @@ namespace Allemex.DemontazPojazdow.Allegro
         /// </summary>
         private void WidokListy_RowStyle(object sender, RowStyleEventArgs e)
         {
-            if (WidokListy.GetRowCellValue(e.RowHandle, colFlaga) != null)
+            if (WidokListy.GetRowCellValue(e.RowHandle, colFlaga) is int Kolor && Kolor != 0)
             {
-                e.Appearance.BackColor = (System.Drawing.Color)WidokListy.GetRowCellValue(e.RowHandle, colFlaga);
+                e.Appearance.BackColor = System.Drawing.Color.FromArgb(Kolor);
             }
             else
             {
