@@ -31,5 +31,8 @@ namespace Allemex.Dodatki.Interfejs
             System.Reflection.PropertyInfo wlasciwosc = wiersz.GetType().GetProperty(pole);
             return wlasciwosc == null ? null : wlasciwosc.GetValue(wiersz, null);
         }
+
+        /// <summary>The pop-up list's view: its focused row is the picked one.</summary>
+        public DevExpress.XtraGrid.Views.Grid.GridView dsGridView => Properties.View;
     }
 }
