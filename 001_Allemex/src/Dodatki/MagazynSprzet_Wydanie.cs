@@ -202,5 +202,13 @@ namespace Allemex.Dodatki
                 UOW.ExecuteScalar("delete from magazyn_sprzet where dokument_id = 0");
             }
         }
+
+        /// <summary>The scrapping record (UKS) this issue belongs to, joined through DokumentId.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public Allemex.Odpady.UKS_Sprzet Dokument => Session.GetObjectByKey<Allemex.Odpady.UKS_Sprzet>(DokumentId);
+
+        /// <summary>Issued quantity, the stored mass.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public decimal Ilosc => WydanaMasa;
     }
 }
