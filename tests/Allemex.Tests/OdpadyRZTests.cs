@@ -4,6 +4,7 @@ using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -56,6 +57,58 @@ namespace Allemex.Tests
                 Assert.Equal(7, seria.KolejnyNumer);
                 seria.Save();
                 Assert.Equal(7, new Session(sesja.DataLayer).GetObjectByKey<Zamowienie_SeriaNumeracji>(seria.Id).KolejnyNumer);
+            });
+        }
+
+        [Fact]
+        public void OrderListFlagsTheOrderAndMakesTheEquipmentReceiptOfItsLines()
+        {
+            NaSesji(sesja =>
+            {
+                var zamowienie = new Zamowienie(sesja) { Numer = "ZAM/1/2024", Transport_NumerRejestracyjny = "WX 1234" };
+                zamowienie.Save();
+                new Zamowienie_Sprzet(sesja) { Dokument = zamowienie, Lp = 1, NazwaTowaru = "Lodówka", Ilosc_Kg = 40, CenaNetto = 2, WartoscNetto = 80 }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Zamowienie_Lista())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Same(zamowienie, okno.xModel);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UstawFlage").PerformClick();
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuPowiazane_Generuj_PZ").PerformClick();
+                    }
+                });
+                var odczyt = new Session(sesja.DataLayer);
+                Assert.Equal(Colors.Kontrahent.Nieokreslony, odczyt.GetObjectByKey<Zamowienie>(zamowienie.Id).Flaga);
+                var pz = odczyt.Query<PZSprzet>().Single();
+                Assert.Equal(zamowienie.Id, pz.DokumentZrodlowy);
+                Assert.Equal("WX 1234", pz.NumerRejestracyjnyPojazdu);
+                var pozycja = odczyt.Query<PZSprzetPozycja>().Single();
+                Assert.Equal("Lodówka", pozycja.NazwaSprzetu);
+                Assert.Equal(40, pozycja.Masa);
+                Assert.False(zamowienie.MaP);
+            });
+        }
+
+        [Fact]
+        public void ScrappingRecordNumbersFromItsMonthlySeriesAndWritesItsValueInWords()
+        {
+            NaSesji(sesja =>
+            {
+                var seria = new UKS_Sprzet_SeriaNumeracji(sesja) { Seria = "UKSP", TypNumeracji = (int)Allemex.Dodatki.TypNumeracji.Miesiac };
+                seria.Save();
+                var data = new DateTime(2024, 3, 5);
+                var pierwszy = new UKS_Sprzet(sesja) { SeriaNumeracji = seria, DataWystawienia = data, WartoscNetto = 1234.56m };
+                var drugi = new UKS_Sprzet(sesja) { SeriaNumeracji = seria, DataWystawienia = data };
+                UKS_Sprzet_SeriaNumeracji.GenerujNumer(pierwszy);
+                UKS_Sprzet_SeriaNumeracji.GenerujNumer(drugi);
+                Assert.Equal("UKSP/1/03/2024", pierwszy.Numer);
+                Assert.Equal("UKSP/2/03/2024", drugi.Numer);
+                Assert.Equal("tysiąc dwieście trzydzieści cztery złote 56/100", pierwszy.WartoscSlownie);
+                Assert.Equal("zero złotych 00/100", drugi.WartoscSlownie);
             });
         }
     }

@@ -345,5 +345,14 @@ namespace Allemex.Odpady
 
 			return true;
 		}
+
+		UKS_Sprzet_SeriaNumeracji fSeriaNumeracji;
+		/// <summary>The numbering series the document's number is taken from (UKS_Sprzet_SeriaNumeracji.GenerujNumer).</summary>
+		[DevExpress.Xpo.DisplayName(@"Seria numeracji")]
+		public UKS_Sprzet_SeriaNumeracji SeriaNumeracji
+		{
+			get { return fSeriaNumeracji; }
+			set { SetPropertyValue<UKS_Sprzet_SeriaNumeracji>(nameof(SeriaNumeracji), ref fSeriaNumeracji, value); }
+		}
 	}
 }

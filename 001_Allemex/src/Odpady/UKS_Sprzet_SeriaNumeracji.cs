@@ -119,7 +119,7 @@ namespace Allemex.Odpady
         public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, UKS_Sprzet_SeriaNumeracji Seria)
         {
             for (int i = 0; i <= Lista.Properties.Items.Count - 1; i++)
-                if (((UKS_Sprzet_SeriaNumeracji)Lista.Properties.Items[i].Value).Id == Seria.Id)
+                if (((UKS_Sprzet_SeriaNumeracji)Lista.Properties.Items[i]).Id == Seria.Id)
                 {
                     Lista.SelectedIndex = i;
                     break;
@@ -161,8 +161,8 @@ namespace Allemex.Odpady
             return new XPCollection<UKS_Sprzet_SeriaNumeracji>(sesja, CriteriaOperator.Parse("Domyslna = True"))[0];
         }
         /// <summary>
-        /// Assigns NumerWlasny from the document's series unless it is Reczna, then replaces the
-        /// document's session with the one the generator returns.
+        /// Assigns Numer from the document's series unless it is Reczna; the document keeps the
+        /// session the generator was given.
         /// </summary>
         public static void GenerujNumer(UKS_Sprzet xDokument)
         {
@@ -172,9 +172,9 @@ namespace Allemex.Odpady
          
                  UKS_Sprzet_SeriaNumeracji Seria = (UKS_Sprzet_SeriaNumeracji)xDokument.SeriaNumeracji;
                 if (Seria.TypNumeracji != (int)D.TypNumeracji.Reczna)
-                    xDokument.NumerWlasny = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.Data, (D.TypNumeracji)Seria.TypNumeracji, "Numer"); 
+                    xDokument.Numer = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.DataWystawienia, (D.TypNumeracji)Seria.TypNumeracji, "Numer"); 
 
-                xDokument.Session = generatorNumeru.WrocSesje();
+                System.Diagnostics.Debug.Assert(xDokument.Session == generatorNumeru.WrocSesje());
             }
         
 

@@ -374,7 +374,7 @@ namespace Allemex.Odpady
         public void AktywujPrzyciski()
         {
             // For "Wewnętrzny", links 0 and 1 are shown and links 2 to 4 are hidden.
-            if (dokument.Typ == "Wewnętrzny")
+            if (dokument.Typ.ToString() == "Wewnętrzny")
             {
                 // If any index here is out of range, the catch below runs instead and hides links
                 // 0 to 3.

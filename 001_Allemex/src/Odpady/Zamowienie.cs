@@ -283,5 +283,85 @@ namespace Allemex.Odpady
             Save();
             foreach (Zamowienie_Odpad Pozycja in Odpady) Pozycja.Save();
         }
+
+        /// <summary>The KPO cards of the order's waste and equipment lines, each once.</summary>
+        [NonPersistent]
+        public System.Collections.Generic.List<xKPO> Dokumenty_KPO => Odpady.Select(p => p.KPO).Concat(Sprzet.Select(p => p.KPO)).Where(k => k != null).Distinct().ToList();
+
+        /// <summary>The invoices of the order (its invoice, when it has one).</summary>
+        [NonPersistent]
+        public System.Collections.Generic.List<FakturaVAT> Dokumenty_Faktury => Faktura == null ? new System.Collections.Generic.List<FakturaVAT>() : new System.Collections.Generic.List<FakturaVAT> { Faktura };
+
+        /// <summary>True when KPO cards or invoices are linked to the order: it may then not be deleted or cancelled.</summary>
+        [NonPersistent]
+        public bool MaP => Dokumenty_KPO.Count > 0 || Dokumenty_Faktury.Count > 0;
+
+        /// <summary>
+        /// Makes the receipt (PZ) of the order's equipment: its contractor, carrier, warehouse and
+        /// firm, dated now, with a line for each equipment line of the order; with Zapisz the
+        /// receipt and its lines are saved.
+        /// </summary>
+        public PZSprzet GenerujPZ(bool Zapisz)
+        {
+            var pz = new PZSprzet(Session)
+            {
+                Firma = Firma,
+                Kontrahent = Kontrahent,
+                Transportujacy = Transportujacy,
+                Magazyn = Magazyn,
+                DataWystawienia = DateTime.Now,
+                NumerRejestracyjnyPojazdu = Transport_NumerRejestracyjny,
+                NazwaKierowcy = Transport_Kierowca,
+                Komentarz = "Zamówienie " + Numer,
+                DokumentZrodlowy = Id,
+            };
+            foreach (Zamowienie_Sprzet p in Sprzet.OrderBy(p => p.Lp))
+            {
+                pz.Pozycje.Add(new PZSprzetPozycja(Session)
+                {
+                    Lp = pz.Pozycje.Count + 1,
+                    NumerGrupy = p.NumerGrupy,
+                    NazwaGrupy = p.NazwaGrupy,
+                    NumerRodzaju = p.NumerRodzaju,
+                    NazwaRodzaju = p.NazwaRodzaju,
+                    NazwaSprzetu = p.NazwaTowaru,
+                    CenaNetto = p.CenaNetto,
+                    NazwaStawkiVAT = p.StawkaVAT_Nazwa,
+                    WartoscNetto = p.WartoscNetto,
+                    WartoscVAT = p.WartoscVAT,
+                    Masa = p.Ilosc_Kg,
+                    Jednostka = p.Jednostka,
+                    KodOdpadu = p.KodOdpadu,
+                    RodzajOdpadu = p.RodzajOdpadu,
+                });
+            }
+            if (Zapisz)
+            {
+                pz.Save();
+                foreach (PZSprzetPozycja p in pz.Pozycje) p.Save();
+            }
+            return pz;
+        }
+
+        /// <summary>Previews the list of the order's waste lines: code, kind, quantity in kg, value.</summary>
+        public DevExpress.XtraReports.UI.XtraReport RaportZamowienieOdpad_Lista()
+        {
+            var wydruk = new DevExpress.XtraReports.UI.XtraReport { DisplayName = "Zamówienie " + Numer + " - odpady" };
+            var naglowek = new DevExpress.XtraReports.UI.ReportHeaderBand { HeightF = 30 };
+            naglowek.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Text = wydruk.DisplayName, WidthF = 650, HeightF = 25 });
+            var szczegoly = new DevExpress.XtraReports.UI.DetailBand { HeightF = 25 };
+            string[] pola = { "Lp", "KodOdpadu", "RodzajOdpadu", "Ilosc_Kg", "WartoscNetto" };
+            for (int i = 0; i < pola.Length; i++)
+            {
+                var pole = new DevExpress.XtraReports.UI.XRLabel { LeftF = i * 130, WidthF = 130, HeightF = 25 };
+                pole.ExpressionBindings.Add(new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[" + pola[i] + "]"));
+                szczegoly.Controls.Add(pole);
+            }
+            wydruk.Bands.Add(naglowek);
+            wydruk.Bands.Add(szczegoly);
+            wydruk.DataSource = Odpady.OrderBy(p => p.Lp).ToList();
+            wydruk.ShowPreview();
+            return wydruk;
+        }
     }
 }

@@ -68,7 +68,7 @@ namespace Allemex.Odpady
 				return;
 			}
 
-			OknoPowiazania.UruchomOkno(typeof(Allemex.Sprzedaz.xFaktura), xModel.Dokumenty_Faktury,
+			OknoPowiazania.UruchomOkno(typeof(Allemex.Faktury.FakturaVAT), xModel.Dokumenty_Faktury,
 				catalogKey: Konfiguracja.Sprzedaz.Kategoria.Faktura,
 				description: String.Format("Faktury powiązane z Zamówieniem {0} szczegóły", xModel.Numer));
 		}
@@ -218,5 +218,8 @@ namespace Allemex.Odpady
 			xZam.SetMemberValue("Archiwalne", true);
 			xZam.Save();
 		}
+
+		/// <summary>The category the list's views are named after.</summary>
+		string KategoriaListy => "Zamówienia";
 	}
 }

@@ -92,11 +92,11 @@ namespace Allemex.Odpady
                     cmbTowar.Properties.DataSource = Dane_Towary;
                     cmbJednostka.Properties.Items.Clear();
                     // Every unit except "Przedmiot" is offered.
-                    foreach (SysJednostkaMiary fJednostka in new XPCollection(Session.DefaultSession, typeof(SysJednostkaMiary), new DevExpress.Data.Filtering.BinaryOperator("Nazwa", "Przedmiot", DevExpress.Data.Filtering.BinaryOperatorType.NotEqual)))
+                    foreach (DefinicjaJednostki fJednostka in new XPCollection(Session.DefaultSession, typeof(DefinicjaJednostki), new DevExpress.Data.Filtering.BinaryOperator("Nazwa", "Przedmiot", DevExpress.Data.Filtering.BinaryOperatorType.NotEqual)))
                         cmbJednostka.Properties.Items.Add(fJednostka.Nazwa);
 
                     cmbStawkaVAT.Properties.Items.Clear();
-                    foreach (SysStawkaVAT fStawkaVAT in new XPCollection(Session.DefaultSession, typeof(SysStawkaVAT)))
+                    foreach (StawkaVAT fStawkaVAT in new XPCollection(Session.DefaultSession, typeof(StawkaVAT)))
                         cmbStawkaVAT.Properties.Items.Add(fStawkaVAT.Nazwa);
 
                     // Runs the selection handler once, so the editors reflect the lookup's initial
@@ -198,12 +198,12 @@ namespace Allemex.Odpady
             // Starts VAT from the netto value, then scales it by the matching rate. If no rate
             // name matches, VAT stays equal to netto.
             this.WartoscVAT.EditValue = this.WartoscNetto.EditValue;
-            foreach (SysStawkaVAT fStawkaVAT in new XPCollection(Session.DefaultSession, typeof(SysStawkaVAT)))
+            foreach (StawkaVAT fStawkaVAT in new XPCollection(Session.DefaultSession, typeof(StawkaVAT)))
                 if (this.cmbStawkaVAT.Text == fStawkaVAT.Nazwa)
                 {
                     // Rounding happens before the division by 100, so VAT itself can carry up to
                     // four decimals.
-                    this.WartoscVAT.EditValue= Math.Round(decimal.Multiply((decimal)this.WartoscVAT.EditValue, fStawkaVAT.Stawka), 2) / 100;
+                    this.WartoscVAT.EditValue= Math.Round(decimal.Multiply((decimal)this.WartoscVAT.EditValue, fStawkaVAT.Wartosc), 2) / 100;
                 }
             this.WartoscBrutto.EditValue = decimal.Round(decimal.Add(this.WartoscNetto.Value, this.WartoscVAT.Value), 2);
         }
@@ -215,10 +215,10 @@ namespace Allemex.Odpady
         private void cmbStawkaVAT_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.WartoscVAT.EditValue = this.WartoscNetto.EditValue;
-            foreach (SysStawkaVAT fStawkaVAT in new XPCollection(Session.DefaultSession, typeof(SysStawkaVAT)))
+            foreach (StawkaVAT fStawkaVAT in new XPCollection(Session.DefaultSession, typeof(StawkaVAT)))
                 if (this.cmbStawkaVAT.Text == fStawkaVAT.Nazwa)
                 {
-                    this.WartoscVAT.EditValue = Math.Round(decimal.Multiply((decimal)this.WartoscVAT.EditValue, fStawkaVAT.Stawka), 2) / 100;
+                    this.WartoscVAT.EditValue = Math.Round(decimal.Multiply((decimal)this.WartoscVAT.EditValue, fStawkaVAT.Wartosc), 2) / 100;
                 }
             this.WartoscBrutto.EditValue = decimal.Round(decimal.Add(this.WartoscNetto.Value, this.WartoscVAT.Value), 2);
         }
