@@ -345,6 +345,33 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void RegisterErrorWindowListsTheErrorsOfTheAnswerAndKeepsTheTicketWhenItCannotBeSent()
+        {
+            const string odpowiedz = "{\"errorList\":[{\"field\":\"wasteMass\",\"fieldName\":\"Masa odpadów\",\"entityId\":\"KPO-1\",\"path\":\"card.wasteMass\",\"message\":\"Masa musi być dodatnia\"},{\"field\":\"carrier\",\"message\":\"Brak przewoźnika\"}]}";
+            var bledy = Allemex.Dodatki.BDO.ViewModel.BDO_Blad_ViewModel.GenerujListe(odpowiedz);
+            Assert.Equal(new[] { "Masa musi być dodatnia", "Brak przewoźnika" }, bledy.Select(b => b.Opis));
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.BDO.GUI.BDO_Blad_Okno { Dane = bledy, KodStatusu = System.Net.HttpStatusCode.BadRequest })
+                {
+                    okno.JSON = odpowiedz;
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(2, widok.RowCount);
+                    Assert.Equal("\n\nwasteMassMasa odpadówKPO-1card.wasteMass\n\ncarrier", okno.PobierzSzczegoly());
+                    Assert.Contains("(BadRequest)", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Temat").Text);
+
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Wyslij").PerformClick();
+                    var koniec = DateTime.Now.AddSeconds(20);
+                    do { Application.DoEvents(); Thread.Sleep(20); } while (!okno.Enabled && DateTime.Now < koniec);
+                    Assert.True(okno.Enabled);
+                    Assert.True(okno.Visible);
+                }
+            });
+        }
+
+        [Fact]
         public void QueryIsFilteredByCriteriaTextsAndSortedByColumnName()
         {
             var sesja = new Session(XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));

@@ -228,7 +228,13 @@ namespace Allemex.Dodatki.BDO
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static List<BDO_Blad_ViewModel> GenerujBledy(IRestResponse Odpowiedz)
         {
-            return null;
+            // Errors without a code of their own get the answer's HTTP status; an answer with no
+            // content is one error described by the transport's message.
+            var bledy = BDO_Blad_ViewModel.GenerujListe(Odpowiedz.Content);
+            if (bledy.Count == 0)
+                bledy.Add(new BDO_Blad_ViewModel(null, Odpowiedz.ErrorMessage ?? Odpowiedz.StatusDescription));
+            bledy.ForEach(b => b.Kod = b.Kod ?? ((int)Odpowiedz.StatusCode).ToString());
+            return bledy;
         }
         #endregion
 

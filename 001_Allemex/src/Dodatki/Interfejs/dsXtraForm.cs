@@ -165,5 +165,78 @@ namespace Allemex.Dodatki.Interfejs
         }
 
         #endregion
+
+        #region Pomocnicze okien
+
+        /// <summary>
+        /// Gives the window the program's look: the base skin, and a place centred over the window
+        /// that opens it.
+        /// </summary>
+        protected void DostosujOkno()
+        {
+            LookAndFeel.UseDefaultLookAndFeel = false;
+            LookAndFeel.SkinName = dsMainClass.BazowyMotyw;
+            StartPosition = FormStartPosition.CenterParent;
+        }
+
+        /// <summary>
+        /// Sets a list view up for reading: no editing, no group panel, columns fitted to their
+        /// contents.
+        /// </summary>
+        protected void DostosujWidok(GridView Widok)
+        {
+            Widok.OptionsBehavior.Editable = false;
+            Widok.OptionsView.ShowGroupPanel = false;
+            Widok.BestFitColumns();
+        }
+
+        /// <summary>
+        /// Writes a line to the workstation's journal ("Dziennik" log) with the window's name; a
+        /// log that cannot be written is skipped.
+        /// </summary>
+        protected void Zapisz_LogDziennika(string Tresc)
+        {
+            try { TraceLog.Zapisz("Dziennik", Name + ": " + Tresc); }
+            catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Shows a notice over the window that closes itself after five seconds (or on a click).
+        /// </summary>
+        protected void Wiadomosc(string Tytul, string Tresc, VisualEffectTypes Rodzaj)
+        {
+            var powiadomienie = new Form
+            {
+                FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, Text = Tytul,
+                StartPosition = FormStartPosition.CenterScreen, Size = new Size(360, 110), Name = "Wiadomosc_" + Rodzaj,
+            };
+            var etykieta = new Label { Text = Tresc, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+            etykieta.Click += (s, e) => powiadomienie.Close();
+            powiadomienie.Controls.Add(etykieta);
+            var zegar = new Timer { Interval = 5000 };
+            zegar.Tick += (s, e) => { zegar.Dispose(); powiadomienie.Close(); };
+            powiadomienie.FormClosed += (s, e) => zegar.Dispose();
+            zegar.Start();
+            powiadomienie.Show();
+        }
+
+        /// <summary>
+        /// The text with the details of where it comes from appended: program, workstation, user,
+        /// window and time, as the support tickets carry them.
+        /// </summary>
+        protected string Det(string Tekst)
+        {
+            return $"{Tekst}\n\n---\nProgram: {Base.ProgramInfo.Nazwa_Aplikacji_ForPath} {Application.ProductVersion}\n" +
+                $"Stanowisko: {Environment.MachineName}\nUżytkownik: {Uzytkownik.Zalogowany?.Nazwa ?? Environment.UserName}\n" +
+                $"Okno: {Name}\nData: {DateTime.Now:yyyy-MM-dd HH:mm:ss}";
+        }
+
+        /// <summary>
+        /// Sends a support ticket (see JIRA_Zgloszenia.UtworzZgloszenie_SzablonWsparcia).
+        /// </summary>
+        protected System.Threading.Tasks.Task<Allemex.Dodatki.JIRA.JIRA_Zgloszenie_ViewModel> UtworzZgloszenie_SzablonWsparcia(Allemex.Dodatki.JIRA.JIRA_Konto_ViewModel Konto, string Opis, string Temat, string Grupa)
+            => Allemex.Dodatki.JIRA.JIRA_Zgloszenia.UtworzZgloszenie_SzablonWsparcia(Konto, Opis, Temat, Grupa);
+
+        #endregion
     }
 }

@@ -51,6 +51,14 @@ namespace Allemex.Dodatki.pl.allemex.klient {
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://allemex.pl/Wyslij", RequestNamespace="http://allemex.pl/", ResponseNamespace="http://allemex.pl/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Wyslij(System.DateTime Data, string Kontrahent, string Telefon, string AdresEmail, int Grupa, string Opis, string Token) {
+            this.Invoke("Wyslij", new object[] {
+                        Data,
+                        Kontrahent,
+                        Telefon,
+                        AdresEmail,
+                        Grupa,
+                        Opis,
+                        Token});
         }
         
         public void WyslijAsync(System.DateTime Data, string Kontrahent, string Telefon, string AdresEmail, int Grupa, string Opis, string Token) {
