@@ -50,7 +50,7 @@ namespace Allemex.Faktury
 		private string fNotatka;
 		private bool fSkutekMagazynowy;
 		private decimal fKosztMagazynowy;
-		private Magazyn fMagazyn;
+		private Odpady.Magazyn fMagazyn;
 		private int fFlaga;
 		private bool fEmail_Wyslano;
 		private DateTime fEmail_DataWyslania;
@@ -154,7 +154,7 @@ namespace Allemex.Faktury
 			}
 		}
 		[DevExpress.Xpo.NonPersistent]
-		public string Typ_Opis => Dodatki.TypStandardowyOpis(Typ);
+		public string Typ_Opis => Typ == 2 ? "Faktura WE (pro forma)" : "Faktura WE"; // 1: invoice (the default), 2: pro forma (TypDokumentu.FakturaWE_ProForma)
 		public FakturaWE_SeriaNumeracji Seria
 		{
 			get
@@ -514,7 +514,7 @@ namespace Allemex.Faktury
 				SetPropertyValue("KosztMagazynowy", ref fKosztMagazynowy, value);
 			}
 		}
-		public Magazyn Magazyn
+		public Odpady.Magazyn Magazyn
 		{
 			get
 			{
@@ -605,9 +605,9 @@ namespace Allemex.Faktury
 				{
 					if (Korekta)
 					{
-						return "Magazyn (zw.): " + Magazyn.Nazwa;
+						return "Magazyn (zw.): " + Magazyn.NazwaMagazynu;
 					}
-					return "Magazyn (p.): " + Magazyn.Nazwa;
+					return "Magazyn (p.): " + Magazyn.NazwaMagazynu;
 				}
 				return "Magazyn: brak";
 			}
