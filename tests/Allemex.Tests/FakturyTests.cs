@@ -131,5 +131,27 @@ namespace Allemex.Tests
             Assert.True(parametry.KRS_Odwrotne_Obciazenie);
             Assert.Equal("", parametry.Drukarka_Faktury);
         }
+        [Fact]
+        public void WeInvoiceTotalsItsLinesWritesTheAmountInWordsAndCountsWorkingDaysToItsDueDate()
+        {
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var faktura = new FakturaWE(sesja) { Waluta = "PLN" };
+            var pozycja = new FakturaWE_Pozycja(sesja) { Lp = 1, Nazwa = "Złom stalowy", Ilosc = 2, CenaNetto = 10.005m, WartoscStawkiVAT = 23, KosztMagazynowy = 15m };
+            pozycja.Przelicz();
+            faktura.Pozycje.Add(pozycja);
+            faktura.Przelicz();
+            Assert.Equal(20.01m, faktura.WartoscNetto);
+            Assert.Equal(24.61m, pozycja.WartoscBrutto);
+            Assert.Equal(15m, faktura.KosztMagazynowy);
+            faktura.WartoscBrutto = pozycja.WartoscBrutto;
+            Assert.Equal("dwadzieścia cztery zł 61/100", faktura.Slownie_PL);
+            Assert.Equal("twenty-four PLN 61/100", faktura.Slownie_EN);
+            // Any seven days in a row hold five working days; a settled invoice shows none.
+            faktura.TerminPlatnosci = System.DateTime.Today.AddDays(7);
+            Assert.Equal(5, faktura.PozostaloDni);
+            faktura.KwotaRozliczona = faktura.WartoscBrutto;
+            Assert.Equal(0, faktura.PozostaloDni);
+            Assert.Contains("Słownie: dwadzieścia cztery zł 61/100", new WydrukFakturyWE(faktura, false).Wiersze);
+        }
     }
 }

@@ -102,6 +102,13 @@ namespace Allemex.Faktury
             get { return 0; }
             set { }
         }
+        int fLp;
+        /// <summary>The number within its series, as GenerujNumer issued it.</summary>
+        public int Lp
+        {
+            get { return fLp; }
+            set { SetPropertyValue("Lp", ref fLp, value); }
+        }
         public Allemex.Ustawienia.xPieczatka Firma
         {
             get { return null; }

@@ -12,7 +12,7 @@ namespace Allemex.Faktury
     /// Typ 310.
     /// </summary>
     [OptimisticLocking(true), Persistent("FVATKorektaSeria")]
-    public class xFVATKorekta_SeriaDokumentow : XPLiteObject
+    public class xFVATKorekta_SeriaDokumentow : XPLiteObject, IDisposable
     {
         #region Id
         int fId;
@@ -110,6 +110,9 @@ namespace Allemex.Faktury
         {
             return Seria;
         }
+
+        /// <summary>Ends a <c>using</c> block around a new series; the object stays in its session.</summary>
+        public void Dispose() { }
 
         /// <summary>
         /// Sets Lp and Numer on the document. It uses the document's own series if it has one, and
