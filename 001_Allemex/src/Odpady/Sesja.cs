@@ -14,5 +14,11 @@ namespace Allemex.Odpady
         public static Session Instancja => Program.Session;
 
         public static NarzedziaSesji Narzedzia => Ogolne.Narzedzia;
+
+        /// <summary>
+        /// False while code stores rows under keys it sets itself (default series); the store keeps
+        /// a key that is set in any case and gives one only to rows saved without it.
+        /// </summary>
+        public static bool UseIdentityForKeyProperty { get; set; } = true;
     }
 }

@@ -8,5 +8,8 @@ namespace Allemex.Odpady.Model
     {
         /// <summary>A warning box with the text, titled "Uwaga".</summary>
         public static void ShowWarning(string Tresc) => XtraMessageBox.Show(Tresc, "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+        /// <summary>Why a document could not be numbered: no series given and no default one.</summary>
+        public const string NieZnalezionoSeriiDokumentu = "Nie znaleziono serii dokumentu.";
     }
 }
