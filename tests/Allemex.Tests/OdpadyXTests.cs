@@ -101,6 +101,24 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void ServiceCardTakesTheDefaultSeriesOfItsKindAndPadsItsNumber()
+        {
+            var sesja = new Session(NowaSesja().DataLayer);
+            new xWKPO_Sprzet_SeriaDokumentow(sesja) { Seria = "PU", Typ = 0, KolejnyNumer = 7, Domyslna = true }.Save();
+            var puii = new xWKPO_Sprzet_SeriaDokumentow(sesja) { Seria = "PUII", Typ = 1, KolejnyNumer = 12, Domyslna = true };
+            puii.Save();
+            var karta = new xWKPO_Sprzet(sesja) { Typ = 1, DataWystawienia = new DateTime(2024, 5, 9) };
+            xWKPO_Sprzet_SeriaDokumentow.GenerujNumer(karta);
+            Assert.Equal("012/PUII/05/2024", karta.Numer);
+            Assert.Same(puii, karta.Seria);
+            Assert.Equal(13, puii.KolejnyNumer);
+            var druga = new xWKPO_Sprzet(sesja) { Typ = 0, DataWystawienia = new DateTime(2024, 5, 9) };
+            xWKPO_Sprzet_SeriaDokumentow.GenerujNumer(druga);
+            Assert.Equal("007/PU/2024", druga.Numer);
+            Assert.Throws<Exception>(() => xWKPO_Sprzet_SeriaDokumentow.GenerujNumer(new xWKPO_Sprzet(sesja) { Typ = 2 }));
+        }
+
+        [Fact]
         public void RegisterNumbersSkipNumbersAlreadyTakenInTheSeries()
         {
             var sesja = NowaSesja();

@@ -307,6 +307,29 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The number within the series, as GenerujNumer of the series draws it; Numer (NrPelny) holds the full one.</summary>
+        [NonPersistent]
+        public string Nr { get; set; }
+        [NonPersistent]
+        public string NrPelny { get { return Numer; } set { Numer = value; } }
+        [NonPersistent]
+        public DateTime Data_Wystawienia { get { return DataWystawienia; } set { DataWystawienia = value; } }
+        /// <summary>The calendar year as a number (RokKalendarzowy holds it as text; 0 when it is not one).</summary>
+        [NonPersistent]
+        public int Rok { get { int rok; return int.TryParse(RokKalendarzowy, out rok) ? rok : 0; } set { RokKalendarzowy = value.ToString(); } }
+        [NonPersistent]
+        public int Msc { get; set; }
+        /// <summary>The series' key (0 without one); setting it takes that series in the document's session.</summary>
+        [NonPersistent]
+        public int Seria_Id { get { return Seria == null ? 0 : Seria.Id; } set { Seria = value == 0 ? null : Session.GetObjectByKey<xWKPO_Sprzet_SeriaDokumentow>(value); } }
+        private int fTyp;
+        /// <summary>The kind of service the document records (0, 1, 2: the default series PU, PUII, PUIII).</summary>
+        [Persistent("typ")]
+        public int Typ {
+            get { return fTyp; }
+            set { SetPropertyValue<int>("Typ", ref fTyp, value); }
+        }
+
         public static void Popraw()
         {
         }

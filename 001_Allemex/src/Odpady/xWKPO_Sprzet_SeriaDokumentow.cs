@@ -98,9 +98,9 @@ namespace Allemex.Odpady
         {
             // Each delete removes a row only when both Id and Typ match. A row with a matching Id
             // but another Typ stays and can then clash with the save below.
-            Sesja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=0 AND Id=1");
-            Sesja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=1 AND Id=2");
-            Sesja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=2 AND Id=3");
+            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=0 AND Id=1");
+            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=1 AND Id=2");
+            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=2 AND Id=3");
             // Identity is off so the fixed Ids 1 to 3 set below are stored as given.
             Sesja.UseIdentityForKeyProperty = false;
             // id=1
@@ -142,13 +142,13 @@ namespace Allemex.Odpady
             // The default series is looked up for the document's Typ. When Seria_Id is set, the
             // series is taken by key whatever its Typ.
             if (xDokument.Seria_Id == 0)
-                Seria = Sesja.FindObject<xWKPO_Sprzet_SeriaDokumentow>(CriteriaOperator.Parse(nameof(xWKPO_Sprzet_SeriaDokumentow.Domyslna) + "=True and " + nameof(xWKPO_Sprzet_SeriaDokumentow.Typ) + "=?", xDokument.Typ), null);
+                Seria = xDokument.Session.FindObject<xWKPO_Sprzet_SeriaDokumentow>(CriteriaOperator.Parse(nameof(xWKPO_Sprzet_SeriaDokumentow.Domyslna) + "=True and " + nameof(xWKPO_Sprzet_SeriaDokumentow.Typ) + "=?", xDokument.Typ));
             else
-                Seria = Sesja.GetObjectByKey<xWKPO_Sprzet_SeriaDokumentow>(xDokument.Seria_Id);
+                Seria = xDokument.Session.GetObjectByKey<xWKPO_Sprzet_SeriaDokumentow>(xDokument.Seria_Id);
             if (Seria == null)
-                throw new Exception(Messages.NieZnalezionoSeriiDokumentu);
+                throw new Exception(Allemex.Odpady.Model.Messages.NieZnalezionoSeriiDokumentu);
 
-            xDokument.Seria = Seria.Seria;
+            xDokument.Seria = Seria;
             xDokument.Seria_Id = Seria.Id;
             if (ModulDokumenty.NieUzupelniacZerami)
                 xDokument.Nr = Seria.KolejnyNumer.ToString();
@@ -160,8 +160,8 @@ namespace Allemex.Odpady
             switch (xDokument.Typ)
             {
                 case 0:
-                case 2: xDokument.NrPelny = xDokument.Nr + "/" + xDokument.Seria + "/" + xDokument.Rok; break;
-                case 1: xDokument.NrPelny = xDokument.Nr + "/" + xDokument.Seria + "/" + ModulDokumenty.DodajZera(xDokument.Msc, 2) + "/" + xDokument.Rok; break;
+                case 2: xDokument.NrPelny = xDokument.Nr + "/" + Seria.Seria + "/" + xDokument.Rok; break;
+                case 1: xDokument.NrPelny = xDokument.Nr + "/" + Seria.Seria + "/" + ModulDokumenty.DodajZera(xDokument.Msc, 2) + "/" + xDokument.Rok; break;
             }
             // The counter goes up only after the number is built. The commit saves it together
             // with any other pending changes in this session.
