@@ -725,6 +725,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_MagazynyPojazdow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.ListaMagazynowPojazdow_Okno());
         }
         //--
         private void MenuSlowniki_MagazynyOdpadow_ItemClick(object sender, ItemClickEventArgs e)
@@ -734,6 +735,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_MagazynyCzesci_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.ListaMagazynowCzesci_Okno());
         }
         //--
         private void MenuSystem_ImportujDaneFirmy_ItemClick(object sender, ItemClickEventArgs e)
@@ -948,6 +950,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSkroty_Raport_WykorzystanieIlosciZDecyzji_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Raporty.Raport_WykorzystanieIlosciZDecyzji());
         }
         //--
         private void MenuSkroty_MapaKontrahetow_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -1201,6 +1204,7 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_NotaKsiegowa_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Faktury.NotaKsiegowa_Lista());
         }
         //--
         private void Przycisk_Wyloguj_ItemClick(object sender, ItemClickEventArgs e)
@@ -1269,6 +1273,7 @@ namespace StacjaDemontazu
         //--
         private void Przycisk_Sprawozdanie_Komunalne_2016_Uzupelnienie_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Uzupelnienie_Lista());
         }
         //--
         private void OdswiezanieTokenow_DoWork(object sender, DoWorkEventArgs e)
@@ -1301,6 +1306,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_Gmina_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Gmina_Lista());
         }
         //--
         private void Przycisk_BDO_Integracja_LinkClicked(object sender, NavBarLinkEventArgs e)
