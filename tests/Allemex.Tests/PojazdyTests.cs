@@ -631,5 +631,30 @@ namespace Allemex.Tests
             Assert.Equal(Allemex.DemontazPojazdow.Allegro.PozycjeSlownikow.xKolorFlagaFormularzaAllegro.ToArgb(), formularze["Lampa"].Flaga);
             Assert.Equal(0, formularze["Zderzak"].Flaga);
         }
+
+        [Fact]
+        public void ReceivedVehiclesListShowsTheStoredVehiclesWithTheirRemainingValue()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                new Allemex.DemontazPojazdow.xMagazynSamochodow(uow) { Kategoria = "M1", KodOdpadu = "16 01 04*", WartoscNetto = 1200m };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.DemontazPojazdow.ListaPrzyjetychPojazdow_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("16 01 04*", widok.GetRowCellValue(0, widok.Columns.ColumnByFieldName("KodOdpadu")));
+                    Assert.Equal(1200m, widok.GetRowCellValue(0, widok.Columns.ColumnByFieldName("WartoscNetto")));
+                }
+            });
+        }
     }
 }

@@ -120,6 +120,144 @@ namespace Allemex.DemontazPojazdow {
         private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_ZnajdzNumerPDP;
 
         public ListaPrzyjetychPojazdow_Okno() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The list of received vehicles (Dane: the vehicles in the vehicle warehouses) with the
+        /// columns of their own names, and OK/Cancel under it.
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaPrzyjetychPojazdow_Okno_Kategoria = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMocKM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKolor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPojemnoscSilnika_Opis = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPrzebieg = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCenaNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPozostalaMasa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPozostalaWartosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaPrzyjetychPojazdow_Okno_Przetworzony = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDemontowany = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Kontener_Pusty = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.Dane)).BeginInit();
+            this.SuspendLayout();
+
+            // Dane
+            this.Dane.ObjectType = typeof(Allemex.DemontazPojazdow.xMagazynSamochodow);
+
+            // Kolumny
+            this.colId.Caption = "Id";
+            this.colId.FieldName = "Id";
+            this.colId.Visible = true;
+            this.colId.VisibleIndex = 0;
+            this.ListaPrzyjetychPojazdow_Okno_Kategoria.Caption = "Kategoria";
+            this.ListaPrzyjetychPojazdow_Okno_Kategoria.FieldName = "Kategoria";
+            this.ListaPrzyjetychPojazdow_Okno_Kategoria.Visible = true;
+            this.ListaPrzyjetychPojazdow_Okno_Kategoria.VisibleIndex = 1;
+            this.colKodOdpadu.Caption = "Kod odpadu";
+            this.colKodOdpadu.FieldName = "KodOdpadu";
+            this.colKodOdpadu.Visible = true;
+            this.colKodOdpadu.VisibleIndex = 2;
+            this.colMocKM.Caption = "Moc [KM]";
+            this.colMocKM.FieldName = "MocKM";
+            this.colMocKM.Visible = true;
+            this.colMocKM.VisibleIndex = 3;
+            this.colKolor.Caption = "Kolor";
+            this.colKolor.FieldName = "Kolor";
+            this.colKolor.Visible = true;
+            this.colKolor.VisibleIndex = 4;
+            this.colPojemnoscSilnika_Opis.Caption = "Pojemność silnika";
+            this.colPojemnoscSilnika_Opis.FieldName = "PojemnoscSilnika_Opis";
+            this.colPojemnoscSilnika_Opis.Visible = true;
+            this.colPojemnoscSilnika_Opis.VisibleIndex = 5;
+            this.colPrzebieg.Caption = "Przebieg";
+            this.colPrzebieg.FieldName = "Przebieg";
+            this.colPrzebieg.Visible = true;
+            this.colPrzebieg.VisibleIndex = 6;
+            this.colCenaNetto.Caption = "Cena netto";
+            this.colCenaNetto.FieldName = "CenaNetto";
+            this.colCenaNetto.Visible = true;
+            this.colCenaNetto.VisibleIndex = 7;
+            this.colWartoscNetto.Caption = "Wartość netto";
+            this.colWartoscNetto.FieldName = "WartoscNetto";
+            this.colWartoscNetto.Visible = true;
+            this.colWartoscNetto.VisibleIndex = 8;
+            this.colPozostalaMasa.Caption = "Pozostała masa";
+            this.colPozostalaMasa.FieldName = "PozostalaMasa";
+            this.colPozostalaMasa.Visible = true;
+            this.colPozostalaMasa.VisibleIndex = 9;
+            this.colPozostalaWartosc.Caption = "Pozostała wartość";
+            this.colPozostalaWartosc.FieldName = "PozostalaWartosc";
+            this.colPozostalaWartosc.Visible = true;
+            this.colPozostalaWartosc.VisibleIndex = 10;
+            this.ListaPrzyjetychPojazdow_Okno_Przetworzony.Caption = "Przetworzony";
+            this.ListaPrzyjetychPojazdow_Okno_Przetworzony.FieldName = "Przetworzony";
+            this.ListaPrzyjetychPojazdow_Okno_Przetworzony.Visible = true;
+            this.ListaPrzyjetychPojazdow_Okno_Przetworzony.VisibleIndex = 11;
+            this.colDemontowany.Caption = "Demontowany";
+            this.colDemontowany.FieldName = "Demontowany";
+            this.colDemontowany.Visible = true;
+            this.colDemontowany.VisibleIndex = 12;
+
+            // WidokListy
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colId, this.ListaPrzyjetychPojazdow_Okno_Kategoria, this.colKodOdpadu, this.colMocKM, this.colKolor, this.colPojemnoscSilnika_Opis, this.colPrzebieg, this.colCenaNetto, this.colWartoscNetto, this.colPozostalaMasa, this.colPozostalaWartosc, this.ListaPrzyjetychPojazdow_Okno_Przetworzony, this.colDemontowany });
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.OptionsBehavior.Editable = false;
+
+            // Lista
+            this.Lista.DataSource = this.Dane;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+
+            // Przyciski
+            this.Przycisk_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Przycisk_Anuluj.Text = "Anuluj";
+
+            // layoutControl1
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlItem3.Control = this.Lista;
+            this.layoutControlItem3.TextVisible = false;
+            this.Kontener_OK.Control = this.Przycisk_OK;
+            this.Kontener_OK.TextVisible = false;
+            this.Kontener_Anuluj.Control = this.Przycisk_Anuluj;
+            this.Kontener_Anuluj.TextVisible = false;
+
+            // layoutControlGroup1
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControlGroup1.AddItem(this.layoutControlItem3);
+            this.layoutControlGroup1.AddItem(this.Kontener_Pusty, this.layoutControlItem3, DevExpress.XtraLayout.Utils.InsertType.Bottom);
+            this.layoutControlGroup1.AddItem(this.Kontener_OK, this.Kontener_Pusty, DevExpress.XtraLayout.Utils.InsertType.Right);
+            this.layoutControlGroup1.AddItem(this.Kontener_Anuluj, this.Kontener_OK, DevExpress.XtraLayout.Utils.InsertType.Right);
+
+            // ListaPrzyjetychPojazdow_Okno
+            this.AcceptButton = this.Przycisk_OK;
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(900, 500);
+            this.Controls.Add(this.layoutControl1);
+            this.Text = "Przyjęte pojazdy";
+            ((System.ComponentModel.ISupportInitialize)(this.Dane)).EndInit();
+            this.ResumeLayout(false);
         }
 
         public xMagazynSamochodow xModel { get; set; }

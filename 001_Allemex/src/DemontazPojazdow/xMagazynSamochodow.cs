@@ -77,6 +77,7 @@ namespace Allemex.DemontazPojazdow {
                 return fId;
             }
             set {
+                SetPropertyValue("Id", ref fId, value);
             }
         }
         /// <summary>
@@ -109,12 +110,14 @@ namespace Allemex.DemontazPojazdow {
                 return fTypDokumentu;
             }
             set {
+                SetPropertyValue("TypDokumentu", ref fTypDokumentu, value);
             }
         }
         [Persistent("data_przyjecia")]
         public DateTime DataPrzyjecia {
             get { return fDataPrzyjecia; }
             set {
+                SetPropertyValue("DataPrzyjecia", ref fDataPrzyjecia, value);
             }
         }
         [Persistent("nazwa_pojazdu")]
@@ -124,6 +127,7 @@ namespace Allemex.DemontazPojazdow {
                 return fNazwaPojazdu;
             }
             set {
+                SetPropertyValue("NazwaPojazdu", ref fNazwaPojazdu, value);
             }
         }
         /// <summary>
@@ -136,6 +140,7 @@ namespace Allemex.DemontazPojazdow {
                 return fMarka;
             }
             set {
+                SetPropertyValue("Marka", ref fMarka, value);
             }
         }
         [Size(255)]
@@ -144,6 +149,7 @@ namespace Allemex.DemontazPojazdow {
                 return fTyp;
             }
             set {
+                SetPropertyValue("Typ", ref fTyp, value);
             }
         }
         [Size(255)]
@@ -152,6 +158,7 @@ namespace Allemex.DemontazPojazdow {
                 return fModel;
             }
             set {
+                SetPropertyValue("Model", ref fModel, value);
             }
         }
         /// <summary>
@@ -164,6 +171,7 @@ namespace Allemex.DemontazPojazdow {
                 return fNumerVIN;
             }
             set {
+                SetPropertyValue("NumerVIN", ref fNumerVIN, value);
             }
         }
         [Persistent("numer_rejestracyjny"), Size(50)]
@@ -172,6 +180,7 @@ namespace Allemex.DemontazPojazdow {
                 return fNumerRejestracyjny;
             }
             set {
+                SetPropertyValue("NumerRejestracyjny", ref fNumerRejestracyjny, value);
             }
         }
         [Persistent("dowod_rejestracyjny"), Size(50)]
@@ -180,6 +189,7 @@ namespace Allemex.DemontazPojazdow {
                 return fDowodRejestracyjny;
             }
             set {
+                SetPropertyValue("DowodRejestracyjny", ref fDowodRejestracyjny, value);
             }
         }
         [Persistent("karta_pojazdu"), Size(50)]
@@ -188,6 +198,7 @@ namespace Allemex.DemontazPojazdow {
                 return fKartaPojazdu;
             }
             set {
+                SetPropertyValue("KartaPojazdu", ref fKartaPojazdu, value);
             }
         }
         [Persistent("liczba_tablic")]
@@ -196,6 +207,7 @@ namespace Allemex.DemontazPojazdow {
                 return fLiczbaTablic;
             }
             set {
+                SetPropertyValue("LiczbaTablic", ref fLiczbaTablic, value);
             }
         }
         /// <summary>
@@ -208,6 +220,7 @@ namespace Allemex.DemontazPojazdow {
                 return fUwagi;
             }
             set {
+                SetPropertyValue("Uwagi", ref fUwagi, value);
             }
         }
         /// <summary>
@@ -220,6 +233,7 @@ namespace Allemex.DemontazPojazdow {
                 return fKodOdpadu;
             }
             set {
+                SetPropertyValue("KodOdpadu", ref fKodOdpadu, value);
             }
         }
         [Persistent("rodzaj_odpadu"), Size(512)]
@@ -228,6 +242,7 @@ namespace Allemex.DemontazPojazdow {
                 return fRodzajOdpadu;
             }
             set {
+                SetPropertyValue("RodzajOdpadu", ref fRodzajOdpadu, value);
             }
         }
         /// <summary>
@@ -238,12 +253,14 @@ namespace Allemex.DemontazPojazdow {
         public decimal MasaPojazdu {
             get { return fMasaPojazdu; }
             set {
+                SetPropertyValue("MasaPojazdu", ref fMasaPojazdu, value);
             }
         }
         [Persistent("masa_wlasna")]
         public decimal MasaWlasna {
             get { return fMasaWlasna; }
             set {
+                SetPropertyValue("MasaWlasna", ref fMasaWlasna, value);
             }
         }
         public bool Kompletny {
@@ -251,6 +268,7 @@ namespace Allemex.DemontazPojazdow {
                 return fKompletny;
             }
             set {
+                SetPropertyValue("Kompletny", ref fKompletny, value);
             }
         }
         public bool Przetworzony {
@@ -258,6 +276,7 @@ namespace Allemex.DemontazPojazdow {
                 return fPrzetworzony;
             }
             set {
+                SetPropertyValue("Przetworzony", ref fPrzetworzony, value);
             }
         }
         public bool Demontowany {
@@ -265,6 +284,7 @@ namespace Allemex.DemontazPojazdow {
                 return fDemontowany;
             }
             set {
+                SetPropertyValue("Demontowany", ref fDemontowany, value);
             }
         }
         [Size(50)]
@@ -273,6 +293,7 @@ namespace Allemex.DemontazPojazdow {
                 return fJednostka;
             }
             set {
+                SetPropertyValue("Jednostka", ref fJednostka, value);
             }
         }
         /// <summary>
@@ -283,12 +304,14 @@ namespace Allemex.DemontazPojazdow {
         public decimal CenaNetto {
             get { return fCenaNetto; }
             set {
+                SetPropertyValue("CenaNetto", ref fCenaNetto, value);
             }
         }
         [Persistent("wartosc_netto")]
         public decimal WartoscNetto {
             get { return fWartoscNetto; }
             set {
+                SetPropertyValue("WartoscNetto", ref fWartoscNetto, value);
             }
         }
         [Persistent("rok_produkcji")]
@@ -297,6 +320,7 @@ namespace Allemex.DemontazPojazdow {
                 return fRokProdukcji;
             }
             set {
+                SetPropertyValue("RokProdukcji", ref fRokProdukcji, value);
             }
         }
         [Persistent("podlegajacy_ustawie")]
@@ -305,6 +329,7 @@ namespace Allemex.DemontazPojazdow {
                 return fPodlegajacyUstawie;
             }
             set {
+                SetPropertyValue("PodlegajacyUstawie", ref fPodlegajacyUstawie, value);
             }
         }
         /// <summary>
@@ -323,6 +348,7 @@ namespace Allemex.DemontazPojazdow {
                 return fKategoria;
             }
             set {
+                SetPropertyValue("Kategoria", ref fKategoria, value);
             }
         }
         /// <summary>
@@ -333,6 +359,7 @@ namespace Allemex.DemontazPojazdow {
         public DateTime DataDemontazu {
             get { return fDataDemontazu; }
             set {
+                SetPropertyValue("DataDemontazu", ref fDataDemontazu, value);
             }
         }
         [Size(255)]
@@ -341,6 +368,7 @@ namespace Allemex.DemontazPojazdow {
                 return fDokumentDemontazu_Numer;
             }
             set {
+                SetPropertyValue("DokumentDemontazu_Numer", ref fDokumentDemontazu_Numer, value);
             }
         }
         [Size(50)]
@@ -349,6 +377,7 @@ namespace Allemex.DemontazPojazdow {
                 return fRodzajPaliwa;
             }
             set {
+                SetPropertyValue("RodzajPaliwa", ref fRodzajPaliwa, value);
             }
         }
         [Size(255)]
@@ -357,6 +386,7 @@ namespace Allemex.DemontazPojazdow {
                 return fPolozenie;
             }
             set {
+                SetPropertyValue("Polozenie", ref fPolozenie, value);
             }
         }
         public int PojemnoscSilnika {
@@ -364,6 +394,7 @@ namespace Allemex.DemontazPojazdow {
                 return fPojemnoscSilnika;
             }
             set {
+                SetPropertyValue("PojemnoscSilnika", ref fPojemnoscSilnika, value);
             }
         }
         [Size(255)]
@@ -372,6 +403,7 @@ namespace Allemex.DemontazPojazdow {
                 return fPojemnoscSilnika_Opis;
             }
             set {
+                SetPropertyValue("PojemnoscSilnika_Opis", ref fPojemnoscSilnika_Opis, value);
             }
         }
         public int Przebieg {
@@ -379,6 +411,7 @@ namespace Allemex.DemontazPojazdow {
                 return fPrzebieg;
             }
             set {
+                SetPropertyValue("Przebieg", ref fPrzebieg, value);
             }
         }
         [Size(255)]
@@ -387,6 +420,7 @@ namespace Allemex.DemontazPojazdow {
                 return fKolor;
             }
             set {
+                SetPropertyValue("Kolor", ref fKolor, value);
             }
         }
         public int MocKM {
@@ -394,6 +428,7 @@ namespace Allemex.DemontazPojazdow {
                 return fMocKM;
             }
             set {
+                SetPropertyValue("MocKM", ref fMocKM, value);
             }
         }
         public bool Specjalny {
@@ -401,6 +436,7 @@ namespace Allemex.DemontazPojazdow {
                 return fSpecjalny;
             }
             set {
+                SetPropertyValue("Specjalny", ref fSpecjalny, value);
             }
         }
         [Size(255)]
@@ -409,6 +445,7 @@ namespace Allemex.DemontazPojazdow {
                 return fRodzajNadwozia;
             }
             set {
+                SetPropertyValue("RodzajNadwozia", ref fRodzajNadwozia, value);
             }
         }
         public int IloscDrzwi {
@@ -416,6 +453,7 @@ namespace Allemex.DemontazPojazdow {
                 return fIloscDrzwi;
             }
             set {
+                SetPropertyValue("IloscDrzwi", ref fIloscDrzwi, value);
             }
         }
         /// <summary>
@@ -424,6 +462,7 @@ namespace Allemex.DemontazPojazdow {
         public decimal PozostalaMasa {
             get { return fPozostalaMasa; }
             set {
+                SetPropertyValue("PozostalaMasa", ref fPozostalaMasa, value);
             }
         }
         /// <summary>
@@ -456,6 +495,7 @@ namespace Allemex.DemontazPojazdow {
         public decimal WartoscZysku {
             get { return fWartoscZysku; }
             set {
+                SetPropertyValue("WartoscZysku", ref fWartoscZysku, value);
             }
         }
         [NonPersistent, Delayed]
