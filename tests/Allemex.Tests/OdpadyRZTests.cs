@@ -111,5 +111,34 @@ namespace Allemex.Tests
                 Assert.Equal("zero złotych 00/100", drugi.WartoscSlownie);
             });
         }
+
+        [Fact]
+        public void RouteListShowsTheRoutesAndItsMapListsEachRouteWithItsStopsInOrder()
+        {
+            NaSesji(sesja =>
+            {
+                var trasa = new Trasa(sesja) { DataWyjazdu = new DateTime(2030, 5, 6), Komentarz = "Północ" };
+                trasa.Save();
+                new Trasa_Punkt(sesja) { Trasa = trasa, Lp = 2, Adres_Miejscowosc = "Łomianki" }.Save();
+                new Trasa_Punkt(sesja) { Trasa = trasa, Lp = 1, Adres_Miejscowosc = "Jabłonna" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Trasa_Lista())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(1, widok.RowCount);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_DodajTrase").PerformClick();
+                        var mapa = System.Windows.Forms.Application.OpenForms.OfType<MapaWrapperBing>().Single();
+                        var wezel = mapa.Drzewo.Nodes.Cast<System.Windows.Forms.TreeNode>().Single();
+                        Assert.StartsWith(new DateTime(2030, 5, 6).ToShortDateString() + " - Północ", wezel.Text);
+                        Assert.Equal(new[] { "1. ", "2. " }, wezel.Nodes.Cast<System.Windows.Forms.TreeNode>().Select(n => n.Text.Substring(0, 3)).ToArray());
+                        Assert.Contains("Jabłonna", wezel.Nodes[0].Text);
+                        mapa.Close();
+                    }
+                });
+            });
+        }
     }
 }
