@@ -1079,6 +1079,7 @@ namespace StacjaDemontazu
         //--
         private void MenuAllegro_Aukcja_Formularz_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.Allegro.Aukcja_Formularz_Lista());
         }
         //--
         private void MenuSlowniki_ZwoleniaOdAkcyzy_ItemClick(object sender, ItemClickEventArgs e)
@@ -1199,6 +1200,7 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_FakturaWE_Korekta_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Faktury.FakturaWE_Korekta_Lista());
         }
 
         //--
@@ -1239,6 +1241,7 @@ namespace StacjaDemontazu
         //--
         private void MenuCRM_Zamowienia_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Zamowienie_Lista());
         }
         //--
         private void MenuCRM_ListaKontenerow_Okno_ItemClick(object sender, ItemClickEventArgs e)
