@@ -379,5 +379,23 @@ namespace Allemex.Tests
                 Assert.Same(kod, nowa.Odpad);
             }
         }
+
+        [Fact]
+        public void WeInvoiceCorrectionListOpensWithItsColumnsAndToolbarOverTheStoredCorrections()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Allemex.Odpady.Faktury.FakturaWE_Korekta(sesja).Save();
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.Odpady.Faktury.FakturaWE_Korekta_Lista())
+                {
+                    lista.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal(new[] { "Numer", "DataWystawienia", "Nabywca" }, widok.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Take(3).Select(c => c.FieldName));
+                    Assert.Contains(All(lista).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text.Replace("&", "") == "Odśwież");
+                }
+            });
+        }
     }
 }

@@ -624,6 +624,7 @@ namespace Allemex.Odpady.Faktury
         // Konstruktor
         public FakturaWE_Korekta_Lista()
         {
+            InitializeComponent();
         }
 
         // Wybrane zdarzenia
@@ -680,6 +681,150 @@ namespace Allemex.Odpady.Faktury
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Modyfikuj = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Usun = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuWidok = new DevExpress.XtraBars.BarSubItem();
+            this.MenuWidok_OkresCzasu = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTerminPlatnosci = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDataWykonania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDataZwrotu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFormaPlatnosci = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Dane)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lista)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WidokListy)).BeginInit();
+            this.SuspendLayout();
+            // PaskiNarzedzi
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.Przycisk_Odswiez, this.Przycisk_Modyfikuj, this.Przycisk_Usun, this.MenuDrukuj, this.MenuDrukuj_Drukuj, this.MenuDrukuj_PodgladWydruku, this.MenuWidok, this.MenuWidok_OkresCzasu, this.MenuEksportuj });
+            this.PaskiNarzedzi.MainMenu = this.bar1;
+            this.PaskiNarzedzi.MaxItemId = 9;
+            // bar1
+            this.bar1.BarName = "Menu";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Modyfikuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Usun),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj)});
+            this.bar1.Text = "Menu";
+            // Przyciski
+            this.Przycisk_Odswiez.Caption = "&Odśwież";
+            this.Przycisk_Odswiez.Id = 0;
+            this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
+            this.Przycisk_Odswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Odswiez_ItemClick);
+            this.Przycisk_Modyfikuj.Caption = "&Modyfikuj";
+            this.Przycisk_Modyfikuj.Id = 1;
+            this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
+            this.Przycisk_Modyfikuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Modyfikuj_ItemClick);
+            this.Przycisk_Usun.Caption = "&Usuń";
+            this.Przycisk_Usun.Id = 2;
+            this.Przycisk_Usun.Name = "Przycisk_Usun";
+            this.Przycisk_Usun.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Usun_ItemClick);
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj.Id = 3;
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku)});
+            this.MenuDrukuj.Name = "MenuDrukuj";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.Id = 4;
+            this.MenuDrukuj_Drukuj.Name = "MenuDrukuj_Drukuj";
+            this.MenuDrukuj_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_Drukuj_ItemClick);
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.MenuDrukuj_PodgladWydruku.Id = 5;
+            this.MenuDrukuj_PodgladWydruku.Name = "MenuDrukuj_PodgladWydruku";
+            this.MenuDrukuj_PodgladWydruku.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_PodgladWydruku_ItemClick);
+            this.MenuWidok.Caption = "Widok";
+            this.MenuWidok.Id = 6;
+            this.MenuWidok.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_OkresCzasu)});
+            this.MenuWidok.Name = "MenuWidok";
+            this.MenuWidok_OkresCzasu.Caption = "Okres czasu";
+            this.MenuWidok_OkresCzasu.Id = 7;
+            this.MenuWidok_OkresCzasu.Name = "MenuWidok_OkresCzasu";
+            this.MenuWidok_OkresCzasu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuWidok_OkresCzasu_ItemClick);
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.MenuEksportuj.Id = 8;
+            this.MenuEksportuj.Name = "MenuEksportuj";
+            // barDock
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            // Dane
+            this.Dane.ObjectType = typeof(Allemex.Odpady.Faktury.FakturaWE_Korekta);
+            // Lista
+            this.Lista.DataSource = this.Dane;
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.Name = "Lista";
+            this.Lista.TabIndex = 0;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            // WidokListy
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNumer, this.colDataWystawienia, this.gridColumn4, this.colWartoscNetto, this.gridColumn8, this.colFormaPlatnosci, this.colTerminPlatnosci, this.colDataWykonania, this.colDataZwrotu });
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.DoubleClick += new System.EventHandler(this.WidokListy_DoubleClick);
+            // kolumny
+            DevExpress.XtraGrid.Columns.GridColumn[] kolumny = { this.colNumer, this.colDataWystawienia, this.gridColumn4, this.colWartoscNetto, this.gridColumn8, this.colFormaPlatnosci, this.colTerminPlatnosci, this.colDataWykonania, this.colDataZwrotu };
+            string[] pola = { "Numer", "DataWystawienia", "Nabywca", "WartoscNetto", "WartoscBrutto", "FormaPlatnosci", "TerminPlatnosci", "DataWykonania", "DataZwrotu" };
+            string[] naglowki = { "Numer", "Data wystawienia", "Nabywca", "Wartość netto", "Wartość brutto", "Forma płatności", "Termin płatności", "Data wykonania", "Data zwrotu" };
+            for (int i = 0; i < kolumny.Length; i++)
+            {
+                kolumny[i].Caption = naglowki[i];
+                kolumny[i].FieldName = pola[i];
+                kolumny[i].Name = kolumny[i] == this.gridColumn4 ? "gridColumn4" : kolumny[i] == this.gridColumn8 ? "gridColumn8" : "col" + pola[i];
+                kolumny[i].Visible = true;
+                kolumny[i].VisibleIndex = i;
+            }
+            // FakturaWE_Korekta_Lista
+            this.ClientSize = new System.Drawing.Size(1024, 600);
+            this.Controls.Add(this.Lista);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "FakturaWE_Korekta_Lista";
+            this.Text = "Korekty faktur WE";
+            ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Dane)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lista)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WidokListy)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         #endregion
