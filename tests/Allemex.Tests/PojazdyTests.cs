@@ -656,5 +656,27 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void PartsOpeningBalancePostsEachLineIntoTheWarehouseStockOnce()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(warstwa))
+            {
+                var magazyn = new Allemex.DemontazPojazdow.MagazynCzesci(uow) { Nazwa = "Części" };
+                var seria = new Allemex.DemontazPojazdow.BO_Czesci_SeriaNumeracji(uow) { Seria = "BO" };
+                var bo = new Allemex.DemontazPojazdow.BO_Czesci(uow) { Magazyn = magazyn, Seria = seria };
+                bo.Pozycje.Add(new Allemex.DemontazPojazdow.BO_Czesci_Pozycja(uow) { NazwaCzesci = "Lampa", KodKreskowy = "000000001", IloscSztuk = 3 });
+                uow.CommitChanges();
+                bo.DoUsuniecia = new System.Collections.Generic.List<int>();
+                Assert.True(bo.ZapiszMagazyn(uow));
+                uow.CommitChanges();
+            }
+            var stan = new DevExpress.Xpo.XPCollection<Allemex.DemontazPojazdow.MagazynPojazdy_Stan>(new DevExpress.Xpo.Session(warstwa)).Single();
+            Assert.Equal(3m, stan.Ilosc);
+            Assert.Equal("BO", stan.Seria);
+            Assert.Equal("Lampa", stan.CzescPozycjaPojazdu.NazwaCzesci);
+        }
     }
 }
