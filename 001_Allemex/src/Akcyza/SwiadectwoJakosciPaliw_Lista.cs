@@ -81,7 +81,7 @@ namespace Allemex.Akcyza
 
             // Only the first selected certificate is deleted, and only after the user answers Yes.
             SwiadectwoJakosciPaliwStalych xModel = (SwiadectwoJakosciPaliwStalych)WidokListy.GetRow(Zaznaczone[0]);
-            if (Allemex.Komunikaty.XtraMessageBoxEx.Show("Czy na pewno chcesz usunąć z listy świadectwo?", "Pytanie", MessageBoxButtons.YesNo, "Tak", "Nie", MessageBoxIcon.Question) == DialogResult.Yes)
+            if (XtraMessageBox.Show("Czy na pewno chcesz usunąć z listy świadectwo?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 xModel.Delete();
                 // Reloading removes the deleted row from the grid.

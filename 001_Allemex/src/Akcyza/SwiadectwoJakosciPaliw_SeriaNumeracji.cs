@@ -9,14 +9,10 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Helpers;
 using DevExpress.Xpo.DB;
-using Allemex.Transakcja;
 using Allemex.Dodatki.Model;
 using Allemex.Dodatki;
-using Allemex.API.Klasy;
 
 namespace Allemex.Akcyza
 {
@@ -127,6 +123,12 @@ namespace Allemex.Akcyza
 				SetPropertyValue<TypNumeracji>(nameof(TypNumeracji), ref fTypNumeracji, value);
 			}
 		}
+
+		/// <summary>
+		/// The series' mark that starts a certificate's number ("ABC" in "ABC / 12").
+		/// </summary>
+		[NonPersistent]
+		public string Logo => Seria;
 
 		/// <summary>
 		/// Interpolation turns a null Nazwa into an empty string, so the combo never shows null.

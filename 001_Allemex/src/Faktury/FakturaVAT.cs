@@ -1276,6 +1276,9 @@ namespace Allemex.Faktury
         /// <summary>The Id of the invoice's series (0 without one).</summary>
         [NonPersistent]
         public int IdSerii => Seria?.Id ?? 0;
+        /// <summary>The series the invoice was numbered in; its Seria is the number's prefix.</summary>
+        [NonPersistent]
+        public FakturaVATSeria HistoriaPodmiotu => Seria;
 
         /// <summary>The bank account number printed on the invoice, under the name the RR invoice uses.</summary>
         [NonPersistent]
