@@ -78,5 +78,41 @@ namespace Allemex.Tests
                 Assert.Null(zapisana.Zwolnienie_Id);
             });
         }
+        [Fact]
+        public void CertificateListShowsStoredCertificatesAndItsRequirementsDictionaryAddsARow()
+        {
+            var before = XpoDefault.DataLayer;
+            var beforeSession = XpoDefault.Session;
+            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try
+            {
+                var sesja = new UnitOfWork(XpoDefault.DataLayer);
+                new SwiadectwoJakosciPaliwStalych(sesja) { Numer = "SJ / 7", DataWystawienia = new DateTime(2026, 3, 2), RodzajPaliwaStalego = "Pellet" }.Save();
+                sesja.CommitChanges();
+                UiTest.OnSta(() =>
+                {
+                    using (var lista = new SwiadectwoJakosciPaliw_Lista { Sesja = sesja })
+                    {
+                        lista.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("SJ / 7", ((SwiadectwoJakosciPaliwStalych)widok.GetRow(0)).Numer);
+                    }
+                    var slownikSesja = new Session(XpoDefault.DataLayer);
+                    using (var slownik = new SwiadectwoJakosciPaliw_WymaganiaJakosciowe_Lista { Sesja = slownikSesja })
+                    {
+                        slownik.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var dodaj = typeof(SwiadectwoJakosciPaliw_Slownik_Lista).GetField("Przycisk_Dodaj", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                        ((DevExpress.XtraBars.BarButtonItem)dodaj.GetValue(slownik)).PerformClick();
+                        System.Windows.Forms.Application.DoEvents();
+                    }
+                });
+                Assert.Single(new XPCollection<WymaganiaJakosciowePaliwaStalego>(new Session(XpoDefault.DataLayer)));
+            }
+            finally { XpoDefault.DataLayer = before; XpoDefault.Session = beforeSession; }
+        }
     }
 }
