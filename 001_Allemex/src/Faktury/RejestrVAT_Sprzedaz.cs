@@ -178,7 +178,7 @@ namespace Allemex.Faktury
                     foreach (FakturaVATPozycjaStawkaVAT st in stawki)
                     {
                         pr.WartoscNettoRazem += st.Netto;
-                        pr.WartoscVATRazem += st.Vat;
+                        pr.WartoscVATRazem += st.VAT;
                         pr.WartoscBruttoRazem += st.Brutto;
                     }
 
