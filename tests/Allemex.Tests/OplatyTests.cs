@@ -161,5 +161,27 @@ namespace Allemex.Tests
             Assert.Equal(4m, kociol.ObliczIloscPaliwa(new DateTime(2023, 1, 1), new DateTime(2023, 1, 31)));
             Assert.Equal(10m, kociol.ObliczIloscPaliwa(DateTime.MinValue, DateTime.MaxValue));
         }
+
+        [Fact]
+        public void RainwaterTableSumsTheFeesOfEachMunicipalityAtTheRateInForce()
+        {
+            var sesja = new Session(NewLayer());
+            new WodyOpadowe_Parking_Stawka(sesja) { RokObowiazywania = 2020, Stawka = 0.02M }.Save();
+            new WodyOpadowe_Parking_Stawka(sesja) { RokObowiazywania = 2025, Stawka = 9M }.Save();
+            var kutno = new MiejsceKorzystania(sesja) { Nazwa = "Hala", Gmina = "Kutno" };
+            kutno.Save();
+            new WodyOpadowe_Parking(sesja) { Nazwa = "A", Miejsce = kutno, Aktywny = true, RodzajTerenu = "Szczelny", Powierzchnia = 100 }.Save();
+            new WodyOpadowe_Parking(sesja) { Nazwa = "B", Miejsce = kutno, Aktywny = true, RodzajTerenu = "Trawa", Powierzchnia = 200 }.Save();
+            new WodyOpadowe_Parking(sesja) { Nazwa = "C", Miejsce = kutno, Aktywny = false, RodzajTerenu = "Szczelny", Powierzchnia = 500 }.Save();
+
+            var wiersze = WodyOpadowe_Parking.GenerujTabele(new XPCollection<WodyOpadowe_Parking>(new Session(sesja.DataLayer)), 0, 2023, out var gminy, out var razem);
+
+            Assert.Equal(new[] { "Kutno", "Nieznana" }, gminy.Select(g => g.Nazwa).ToArray());
+            Assert.Equal(1460M, Math.Round(gminy[0].Wartosc, 2));
+            Assert.Equal(0M, gminy[1].Wartosc);
+            Assert.Equal(1460M, Math.Round(razem, 2));
+            Assert.Equal(6, wiersze.Length);
+            Assert.Equal("Kutno", wiersze[4].Cells[0].Text);
+        }
     }
 }

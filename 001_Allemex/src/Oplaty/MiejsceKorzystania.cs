@@ -132,6 +132,15 @@ namespace Allemex.Oplaty
         }
 
         /// <summary>
+        /// The municipality of the address as a table row (its Nazwa); null when none is set.
+        /// </summary>
+        [NonPersistent]
+        public Tabela_A_Gmina Ulica_Gmina => string.IsNullOrWhiteSpace(Gmina) ? null : new Tabela_A_Gmina(Gmina.Trim());
+
+        [NonPersistent]
+        public StawkaOplat StawkaOplat => new StawkaOplat(Session);
+
+        /// <summary>
         /// Returns the name as stored: untrimmed, and null when no name was set.
         /// </summary>
         public override string ToString()

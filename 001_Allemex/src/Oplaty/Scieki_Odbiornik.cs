@@ -75,6 +75,8 @@ namespace Allemex.Oplaty
         {
             base.AfterConstruction();
         }
+        [NonPersistent]
+        public StawkaOplat StawkaOplat => new StawkaOplat(Session);
         public override string ToString()
         {
             return Nazwa;

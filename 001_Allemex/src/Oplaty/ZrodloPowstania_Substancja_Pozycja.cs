@@ -66,6 +66,24 @@ namespace Allemex.Oplaty
             get { return fStawka; }
             set { SetPropertyValue<decimal>(nameof(Stawka), ref fStawka, value); }
         }
+        int fRokRaportowania;
+        public int RokRaportowania
+        {
+            get { return fRokRaportowania; }
+            set { SetPropertyValue<int>(nameof(RokRaportowania), ref fRokRaportowania, value); }
+        }
+        decimal fIlosc;
+        public decimal Ilosc
+        {
+            get { return fIlosc; }
+            set { SetPropertyValue<decimal>(nameof(Ilosc), ref fIlosc, value); }
+        }
+        decimal fIloscUsunieta;
+        public decimal IloscUsunieta
+        {
+            get { return fIloscUsunieta; }
+            set { SetPropertyValue<decimal>(nameof(IloscUsunieta), ref fIloscUsunieta, value); }
+        }
         ZrodloPowstania_Substancja fDokument;
         /// <summary>
         /// This association name must match the one on the ZrodloPowstania_Substancja collection

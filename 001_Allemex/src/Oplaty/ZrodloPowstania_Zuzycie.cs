@@ -99,6 +99,13 @@ namespace Allemex.Oplaty
             get { return fDokumentPaliwo; }
             set { SetPropertyValue<ZrodloPowstania>(nameof(DokumentPaliwo), ref fDokumentPaliwo, value); }
         }
+        /// <summary>
+        /// The fuel is the kind's name and the amount its consumption.
+        /// </summary>
+        [NonPersistent]
+        public string Paliwo { get { return PobierzTyp; } }
+        [NonPersistent]
+        public decimal Ilosc { get { return Zuzycie; } }
         public ZrodloPowstania_Zuzycie() : base() { }
         public ZrodloPowstania_Zuzycie(Session session) : base(session) { }
         public override void AfterConstruction() { base.AfterConstruction(); }
