@@ -171,7 +171,7 @@ namespace Allemex.DemontazPojazdow.Allegro
                 this.model = value;
                 this.Faktura.DataBindings.Add("EditValue", this.xModel, "Faktura");
                 this.WartoscTransakcji.DataBindings.Add("EditValue", this.xModel, "WartoscTransakcji");
-                this.KosztDostawy.DataBindings.Add("EditValue", this.xModel, "KosztWysylki");
+                this.KosztDostawy.DataBindings.Add("EditValue", this.xModel, "KosztDostawy");
                 this.FormaPlatnosci.DataBindings.Add("Text", this.xModel, "FormaPlatnosci");
                 this.PayU_StatusTransakcji.DataBindings.Add("EditValue", this.xModel, "PayU_StatusTransakcji");
                 // The PayU field shows only when the payment form equals "PayU", ignoring case. It
@@ -183,8 +183,8 @@ namespace Allemex.DemontazPojazdow.Allegro
 
                 this.IloscZakupiona.DataBindings.Add("EditValue", this.xModel, "IloscZakupiona");
                 this.CenaSztuki.DataBindings.Add("EditValue", this.xModel, "CenaSztuki");
-                this.Oferta_Tytul.DataBindings.Add("EditValue", this.xModel, "NazwaTowaru");
-                this.textEdit1.DataBindings.Add("EditValue", this.xModel, "MetodaDostawy");
+                this.Oferta_Tytul.DataBindings.Add("EditValue", this.xModel, "Oferta_Tytul");
+                this.textEdit1.DataBindings.Add("EditValue", this.xModel, "SposobDostawy");
 
                 this.Notatka.DataBindings.Add("EditValue", this.xModel, "Notatka");
                 // StatusFormularza is bound to SelectedIndex, so the stored value is the item
