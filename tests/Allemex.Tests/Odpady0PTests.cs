@@ -4,6 +4,7 @@ using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -44,6 +45,204 @@ namespace Allemex.Tests
                 Assert.Equal("R/wpisany", wpisany.Numer);
                 Assert.Equal(2, new XPCollection<GeneratorNumeru_Licznik>(new Session(sesja.DataLayer)).Single(l => l.Okres == "2024").Numer);
                 Assert.Equal("Ręczna", reczna.TypNumeracji_Opis);
+
+                using (var uow = new UnitOfWork(sesja.DataLayer))
+                {
+                    seria.Save();
+                    var seriaUow = uow.GetObjectByKey<PWOdpadySeria>(seria.Id);
+                    var a = new xPWOdpady(uow) { Seria = seriaUow, DataWystawienia = new DateTime(2024, 5, 1) };
+                    var b = new xPWOdpady(uow) { Seria = seriaUow, DataWystawienia = new DateTime(2024, 6, 1) };
+                    PWOdpadySeria.GenerujNumer(a);
+                    PWOdpadySeria.GenerujNumer(b);
+                    Assert.Equal(new[] { "PWO/3/2024", "PWO/4/2024" }, new[] { a.Numer, b.Numer });
+                }
+            });
+        }
+
+        [Fact]
+        public void RwOperationsWindowListsTheIssuesByProductNameWithTheirValues()
+        {
+            NaSesji(sesja =>
+            {
+                var zlom = new Towar(sesja) { NazwaTowaru = "Złom stalowy" }; zlom.Save();
+                var kabel = new Towar(sesja) { NazwaTowaru = "Kable" }; kabel.Save();
+                new OperacjaRWOdpady(sesja) { Towar = zlom, IloscWydana = 4, CenaWydania = 2.5m, CenaPrzyjecia = 2m }.Save();
+                new OperacjaRWOdpady(sesja) { Towar = kabel, IloscWydana = 10, CenaWydania = 7m, CenaPrzyjecia = 5m }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new OknoOperacjeRWOdpady())
+                    {
+                        okno.Show();
+                        var wiersze = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource).Cast<object>().ToList();
+                        object Wartosc(object w, string nazwa) => w.GetType().GetProperty(nazwa).GetValue(w);
+                        Assert.Equal(new[] { "Kable", "Złom stalowy" }, wiersze.Select(w => (string)Wartosc(w, "NazwaTowaru")).ToArray());
+                        Assert.Equal(70m, Wartosc(wiersze[0], "WartoscWydania"));
+                        Assert.Equal(8m, Wartosc(wiersze[1], "WartoscPrzyjecia"));
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void InstallationsImportFromATextFileAndShowInTheirList()
+        {
+            NaSesji(sesja =>
+            {
+                new Instalacja(sesja) { Nazwa = "Sortownia", Opis = "stara" }.Save();
+                string plik = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllLines(plik, new[] { "# nazwa;opis;ulica;kod;miasto", "Kompostownia;kompost;Polna 1;00-001;Łódź", "Sortownia;nowa", "", "Spalarnia" }, System.Text.Encoding.UTF8);
+                try
+                {
+                    var import = new Allemex.Odpady.Importuj.TextFile_Instalacja();
+                    Assert.Equal(2, import.Importuj(plik, false));
+                    var odczyt = new Session(sesja.DataLayer);
+                    var instalacje = new XPCollection<Instalacja>(odczyt).ToList();
+                    Assert.Equal(new[] { "Kompostownia", "Sortownia", "Spalarnia" }, instalacje.Select(i => i.Nazwa).OrderBy(n => n).ToArray());
+                    Assert.Equal("Łódź", instalacje.Single(i => i.Nazwa == "Kompostownia").Adres_Miasto);
+                    Assert.Equal("stara", instalacje.Single(i => i.Nazwa == "Sortownia").Opis);
+                    Assert.Equal(3, import.Importuj(plik, true));
+                    Assert.Equal("nowa", new Session(sesja.DataLayer).FindObject<Instalacja>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Nazwa = 'Sortownia'")).Opis);
+                }
+                finally { System.IO.File.Delete(plik); }
+
+                OnSta(() =>
+                {
+                    using (var okno = new Instalacja_Lista())
+                    {
+                        okno.Show();
+                        Assert.Equal(3, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void BsWeighbridgeTicketNetsItsMassesAndItsListHidesFinishedTickets()
+        {
+            NaSesji(sesja =>
+            {
+                var worek = new Allemex.Dodatki.Slowniki.Opakowanie(sesja) { Nazwa = "Big-bag", Tara = 5000 }; worek.Save();
+                var kwit = new KwitWagowyBS(sesja) { Numer = "2024/1/BS", Jednostka = "Mg", Masa_Brutto = 12.5m, Masa_Tara = 4m, Status = StatusKwitu.Otwarty };
+                kwit.Save();
+                new KwitWagowyBS_Pozycja(sesja) { KwitWagowyBS = kwit, Odpad = worek, Masa = 5000, Zanieczyszczenie = 100 }.Save();
+                new KwitWagowyBS_Pozycja(sesja) { KwitWagowyBS = kwit, Odpad = worek, Masa = 3500, Zanieczyszczenie = 200 }.Save();
+                kwit.Przelicz();
+                Assert.Equal(300m, kwit.MasaZanieczyszczen);
+                Assert.Equal(8200m, kwit.Masa_Netto);
+                Assert.Equal(new[] { 4900m, 3300m }, kwit.Pozycje.Select(p => p.MasaNetto).OrderByDescending(m => m).ToArray());
+                kwit.Save();
+                new KwitWagowyBS(sesja) { Numer = "2024/2/BS", Status = StatusKwitu.Zakonczony }.Save();
+
+                OnSta(() =>
+                {
+                    using (var okno = new KwitWagowyBS_Lista())
+                    {
+                        okno.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("2024/1/BS", ((KwitWagowyBS)widok.GetRow(0)).Numer);
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void ProcessingProtocolTakesTheNextNumberOfTheDefaultSeriesForItsMonth()
+        {
+            NaSesji(sesja =>
+            {
+                new PPO_SeriaDokumentow(sesja) { Nazwa = "Stara", Seria = "X", KolejnyNumer = 1, Typ = Allemex.Dodatki.TypNumeracji.Roczna, Domyslna = false }.Save();
+                var seria = new PPO_SeriaDokumentow(sesja) { Nazwa = "PPO", Seria = "PPO", KolejnyNumer = 7, Typ = Allemex.Dodatki.TypNumeracji.Miesieczna, Domyslna = true };
+                seria.Save();
+                var ppo = new xPPO(sesja) { DataWystawienia = new DateTime(2024, 3, 15) };
+                PPO_SeriaDokumentow.GenerujNumer(ppo);
+                Assert.Equal("007", ppo.Numer);
+                Assert.Equal("007/PPO/03/2024", ppo.NumerPelny);
+                Assert.Equal(seria.Id, ppo.Seria_Id);
+                Assert.Equal(8, new Session(sesja.DataLayer).GetObjectByKey<PPO_SeriaDokumentow>(seria.Id).KolejnyNumer);
+            });
+        }
+
+        [Fact]
+        public void WasteSourceListShowsTheSourcesAndDeletesTheSelectedOne()
+        {
+            NaSesji(sesja =>
+            {
+                new ZrodloPowstaniaOdpadu(sesja) { Kod = "01", Nazwa = "Produkcja", Opis = "hala A" }.Save();
+                new ZrodloPowstaniaOdpadu(sesja) { Kod = "02", Nazwa = "Biuro" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaZrodelPowstaniaOdpadu_Okno())
+                    {
+                        okno.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(2, widok.RowCount);
+                        int wiersz = Enumerable.Range(0, widok.RowCount).Single(i => ((ZrodloPowstaniaOdpadu)widok.GetRow(i)).Kod == "02");
+                        widok.ClearSelection();
+                        widok.FocusedRowHandle = wiersz;
+                        widok.SelectRow(wiersz);
+                        okno.Usun();
+                    }
+                });
+                Assert.Equal(new[] { "01" }, new XPCollection<ZrodloPowstaniaOdpadu>(new Session(sesja.DataLayer)).Select(z => z.Kod).ToArray());
+            });
+        }
+
+        [Fact]
+        public void EquipmentCardListStartsOnTheDefaultBranchAndDocksAsTheOptionSays()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Zamknięty", Domyslny = true, NieAktywny = true }.Save();
+                new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Centrala" }.Save();
+                new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Filia", Domyslny = true }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new KEZSEiE_Lista())
+                    {
+                        Assert.Equal("Filia", okno.Filtr_Oddzial.Nazwa);
+                        okno.TopLevel = false;
+                        okno.Show();
+                        Sesja.Opcje_AplikacjaDockowanieOkien.IntValue = System.Windows.Forms.DockStyle.Fill;
+                        try { Assert.Equal(System.Windows.Forms.DockStyle.Fill, okno.Dock); }
+                        finally { Sesja.Opcje_AplikacjaDockowanieOkien.IntValue = System.Windows.Forms.DockStyle.None; }
+                        Assert.Equal(System.Windows.Forms.DockStyle.None, okno.Dock);
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void NewUksPurchaseTakesTheDefaultSeriesAndWarehouseAndWritesItsValueInWords()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Ustawienia.UKSSeria(sesja) { Seria = "UKS-A" }.Save();
+                var domyslna = new Allemex.Ustawienia.UKSSeria(sesja) { Seria = "UKS", Domyslna = true };
+                domyslna.Save();
+                var magazyn = new Magazyn(sesja) { NazwaMagazynu = "Plac", Domyslny = true };
+                magazyn.Save();
+                var uks = new xUKS(sesja);
+                Assert.NotEqual(0, uks.Id);
+                Assert.Equal("UKS", uks.Seria.Seria);
+                Assert.Equal("Plac", uks.Magazyn.NazwaMagazynu);
+                uks.WartoscOdpadow = 1234.567m;
+                Assert.Equal("tysiąc dwieście trzydzieści cztery zł pięćdziesiąt siedem gr", uks.WartoscSlownie);
+            });
+        }
+
+        [Fact]
+        public void TransferProtocolNamesItsRecordCard()
+        {
+            NaSesji(sesja =>
+            {
+                var seria = new xKEO_SeriaDokumentow(sesja) { Seria = "A" };
+                var protokol = new ProtokolPrzekazania_OF(sesja);
+                Assert.Equal("K", protokol.KartaEwidencji);
+                protokol.KEO = new xKEO(sesja) { Numer = "12", Rok = 2024, Seria = seria };
+                Assert.Equal("F12/2024A", protokol.KartaEwidencji);
+                protokol.KEZSEiE = new KEZSEiE(sesja) { Numer = "7", Masa = 3m };
+                Assert.Equal("K7-3", protokol.KartaEwidencji);
             });
         }
     }

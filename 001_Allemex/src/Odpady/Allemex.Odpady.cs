@@ -564,6 +564,36 @@ namespace Allemex.Odpady {
 
 
         
+        private string fNumerPelny;
+        private int fRok;
+        private int fMiesiac;
+
+        /// <summary>The number with its series and period, as the series builds it ("007/PPO/03/2024").</summary>
+        [Size(255)]
+        public string NumerPelny {
+            get { return fNumerPelny; }
+            set { SetPropertyValue(nameof(NumerPelny), ref fNumerPelny, value); }
+        }
+
+        /// <summary>The year of the document's numbering period.</summary>
+        public int Rok {
+            get { return fRok; }
+            set { SetPropertyValue(nameof(Rok), ref fRok, value); }
+        }
+
+        /// <summary>The month of the document's numbering period.</summary>
+        public int Miesiac {
+            get { return fMiesiac; }
+            set { SetPropertyValue(nameof(Miesiac), ref fMiesiac, value); }
+        }
+
+        /// <summary>The key of the document's series (0 for none); setting it picks that series.</summary>
+        [NonPersistent]
+        public int Seria_Id {
+            get { return Seria == null ? 0 : Seria.Id; }
+            set { Seria = value == 0 ? null : Session.GetObjectByKey<PPO_SeriaDokumentow>(value); }
+        }
+
         /// <summary>
         /// Stored as the reference column "id_serii".
         /// </summary>
@@ -575,6 +605,7 @@ namespace Allemex.Odpady {
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                SetPropertyValue(nameof(Seria), ref this.fSeria, value);
             }
         }
         
@@ -698,6 +729,7 @@ namespace Allemex.Odpady {
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                SetPropertyValue(nameof(Numer), ref this.fNumer, value);
             }
         }
 
@@ -720,6 +752,7 @@ namespace Allemex.Odpady {
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                SetPropertyValue(nameof(DataWystawienia), ref this.fDataWystawienia, value);
             }
         }
         

@@ -57,6 +57,15 @@ namespace Allemex.Odpady
 		[Description("Przyjęcie")]Przyjecie = 0,
 		[Description("Wydanie")]Wydanie = 1,
 		[Description("Kontener")]Kontener = 2,
+		[Description("Przychód usługowy")]PrzychodUslugowy = 3,
+		[Description("Rozchód usługowy z licznikiem")]RozchodUslugowyZLicznikiem = 4,
+		[Description("Rozchód usługowy z odbiorem")]RozchodUslugowyZOdbiorem = 5,
+		[Description("Rozchód usługowy bez odbioru")]RozchodUslugowyBezOdbioru = 6,
+		[Description("Przychód międzyoddziałowy")]PrzychodMiedzyoddzialowy = 7,
+		[Description("Rozchód międzyoddziałowy")]RozchodMiedzyoddialowy = 8,
+		[Description("Przychód wewnętrzny")]PrzychodWewnetrzny = 9,
+		[Description("Rozchód wewnętrzny")]RozchodWewnetrzny = 10,
+		[Description("Rozchód inny")]RozchodInny = 11,
 	}
 
 	public enum StatusKwitu

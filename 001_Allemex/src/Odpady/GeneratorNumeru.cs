@@ -29,7 +29,7 @@ namespace Allemex.Odpady
         /// The next number of the series for the date, e.g. "PWO/7/2024" for a yearly series, "PWO/7/03/2024"
         /// for a monthly one, "PWO/7/15/03/2024" for a daily one and "PWO/7" for any other kind. Pole names
         /// the document field that takes the number; the counter of the series and period is kept in the
-        /// session's database.
+        /// session's database and seen before it is committed, so one unit of work numbers on.
         /// </summary>
         public string PobierzNumerYMD(string Seria, DateTime Data, D.TypNumeracji Typ, string Pole)
         {
@@ -50,7 +50,7 @@ namespace Allemex.Odpady
                 default: okres = ""; break;
             }
 
-            GeneratorNumeru_Licznik licznik = sesja.FindObject<GeneratorNumeru_Licznik>(CriteriaOperator.Parse("Seria = ? And Okres = ? And Pole = ?", Seria, okres, Pole));
+            GeneratorNumeru_Licznik licznik = sesja.FindObject<GeneratorNumeru_Licznik>(PersistentCriteriaEvaluationBehavior.InTransaction, CriteriaOperator.Parse("Seria = ? And Okres = ? And Pole = ?", Seria, okres, Pole));
             if (licznik == null)
                 licznik = new GeneratorNumeru_Licznik(sesja) { Seria = Seria, Okres = okres, Pole = Pole };
             licznik.Numer++;

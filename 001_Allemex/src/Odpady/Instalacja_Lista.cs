@@ -83,7 +83,7 @@ namespace Allemex.Odpady
             var xObiekt = new Instalacja(PodstawowySession.SessionKonfiguracja);
 
             if (IdOddzialu > 0)
-                xObiekt.Oddzial.Oddzial = (uint)IdOddzialu;
+                xObiekt.Oddzial = xObiekt.Session.GetObjectByKey<Kontrahenci.DefinicjaOddzialu>(IdOddzialu);
 
             if (Instalacja_Edycja.UruchomOkno(ref xObiekt, eTryOkna.Dodaj) == DialogResult.OK)
             {

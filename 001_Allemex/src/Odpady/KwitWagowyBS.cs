@@ -621,7 +621,7 @@ namespace Allemex.Odpady
                 // values may be rounded on the printout.
                 r1.Waga = (float)poz.Masa;
                 // Every position needs a non-null Odpad here, or printing throws.
-                r1.Odpad = poz.Odpad.Nazwa_Pelna;
+                r1.Odpad = poz.Odpad.Nazwa;
                 r1.Zanieczyszczenia = (float)poz.Zanieczyszczenie;
                 dataset.Pozycje.AddPozycjeRow(r1);
             }

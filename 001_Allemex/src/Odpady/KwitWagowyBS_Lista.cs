@@ -156,7 +156,7 @@ namespace Allemex.Odpady
 
         private void MenuWidok_WTrakcieRozwazania_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Dane.Criteria = new BinaryOperator("Status", StatusKwitu.WTrakcieRozpatrywania);
+            Dane.Criteria = new BinaryOperator("Status", StatusKwitu.WTrakcieRozwazania);
         }
 
         private void MenuWidok_Zakonczone_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -217,13 +217,13 @@ namespace Allemex.Odpady
                         kn.NumerZlecenia = f.NumerZleceniaTextEdit.Text;
                         kn.OstatnieWazenie = 0;
                         kn.RodzajKwitu = RodzajKwitu.RozchodUslugowyZOdbiorem;
-                        kn.Status = StatusKwitu.WTrakcieRozpatrywania;
+                        kn.Status = StatusKwitu.WTrakcieRozwazania;
                         kn.Numer = numer;
 
                         // The dialog's waste item doubles as the packaging and as the single first
                         // position, with its mass used for both.
-                        kn.Opakowanie_Nazwa = f.Odpad.Nazwa_Pelna;
-                        kn.Opakowanie_Masa = Convert.ToDecimal(f.Odpad.Masa);
+                        kn.Opakowanie_Nazwa = f.Odpad.Nazwa;
+                        kn.Opakowanie_Masa = Convert.ToDecimal(f.Odpad.Tara);
                         kn.Uwagi = f.txtUwagi.Text;
 
                         try
@@ -242,7 +242,7 @@ namespace Allemex.Odpady
 
                         KwitWagowyBS_Pozycja kwp = new KwitWagowyBS_Pozycja(isesja);
 
-                        kwp.Masa = Convert.ToDecimal(f.Odpad.Masa);
+                        kwp.Masa = Convert.ToDecimal(f.Odpad.Tara);
                         kwp.Odpad = f.Odpad;
                         kwp.Zanieczyszczenie = 0.0m;
                         kwp.KwitWagowyBS = kn;

@@ -50,6 +50,36 @@ InitializeComponent();
 /// </summary>
 public ZrodloPowstaniaOdpadu xModel { get {return WidokListy.GetRow(WidokListy.FocusedRowHandle) as ZrodloPowstaniaOdpadu; } }
 
+/// <summary>
+/// The session the list reads: the program's own unless a caller gives another before showing it.
+/// </summary>
+public DevExpress.Xpo.Session DaneSesja { get; set; } = Program.Session;
+
+/// <summary>
+/// Edits the code, name and notes of a source in a small dialog; on OK they are written to the
+/// object and it is saved in its session. A null source does nothing.
+/// </summary>
+static void Edytuj(IWin32Window Wlasciciel, ZrodloPowstaniaOdpadu Zrodlo)
+{
+if (Zrodlo == null) return;
+using (var okno = new DevExpress.XtraEditors.XtraForm { Text = "Źródło powstania odpadu", ClientSize = new Size(420, 150), FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent })
+{
+var kod = new DevExpress.XtraEditors.TextEdit { Text = Zrodlo.Kod, Location = new Point(110, 12), Width = 300 };
+var nazwa = new DevExpress.XtraEditors.TextEdit { Text = Zrodlo.Nazwa, Location = new Point(110, 40), Width = 300 };
+var notatki = new DevExpress.XtraEditors.TextEdit { Text = Zrodlo.Opis, Location = new Point(110, 68), Width = 300 };
+var ok = new DevExpress.XtraEditors.SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(254, 110) };
+var anuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel, Location = new Point(335, 110) };
+okno.Controls.AddRange(new Control[] { new Label { Text = "Kod:", Location = new Point(12, 15) }, kod, new Label { Text = "Nazwa:", Location = new Point(12, 43) }, nazwa, new Label { Text = "Notatki:", Location = new Point(12, 71) }, notatki, ok, anuluj });
+okno.AcceptButton = ok;
+okno.CancelButton = anuluj;
+if (okno.ShowDialog(Wlasciciel) != DialogResult.OK) return;
+Zrodlo.Kod = kod.Text;
+Zrodlo.Nazwa = nazwa.Text;
+Zrodlo.Opis = notatki.Text;
+Zrodlo.Save();
+}
+}
+
 
 
 /// <summary>
@@ -160,7 +190,7 @@ new ZrodloPowstaniaOdpadu(Dane.Session)
 {
 Kod = importowany.Kod,
 Nazwa = importowany.Nazwa,
-Notatki = importowany.Notatki
+Opis = importowany.Opis
 };
 }
 
@@ -263,7 +293,7 @@ this.colGrupa.VisibleIndex = 2;
 // gridColumn2
 // 
 this.gridColumn2.Caption = "Notatki";
-this.gridColumn2.FieldName = "Notatki";
+this.gridColumn2.FieldName = "Opis";
 this.gridColumn2.Name = "gridColumn2";
 this.gridColumn2.Visible = true;
 this.gridColumn2.VisibleIndex = 3;

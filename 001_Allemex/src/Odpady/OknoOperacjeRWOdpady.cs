@@ -75,7 +75,7 @@ select new PozycjaListy
 // Indices 0, 3, 5, 7 and 8 map to ID, issued quantity, the Towar reference, issue price and
 // receipt price; a row without a Towar gets an empty name.
 ID = Convert.ToInt32(p[0]),
-NazwaTowaru = (p[5] as Towar)?.Nazwa??"",
+NazwaTowaru = (p[5] as Towar)?.NazwaTowaru??"",
 CenaPrzyjecia = Convert.ToDecimal(p[8]),
 CenaWydania= Convert.ToDecimal(p[7]),
 IloscWydana = Convert.ToDecimal(p[3]),
@@ -88,7 +88,7 @@ Lista.DataSource = Raport;
 private void Drukuj(bool podglad)
 {
 // This local report hides the Raport field; this.Raport below refers to the loaded list.
-XtraReport Raport = new Allemex.Odpady.oddawDokumenty();
+XtraReport Raport = new Allemex.Wydruki.WydrukOperacjeRWOdpady();
 Allemex.Raporty.RaportyUstawieniaStandardowe_Formatka.UstawDziendokumentuRaport(ref Raport);
 Raport.DataSource = this.Raport;
 // Prints whatever rows were loaded last; a refresh is needed to pick up new operations.

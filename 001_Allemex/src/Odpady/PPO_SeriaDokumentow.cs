@@ -148,7 +148,7 @@ namespace Allemex.Odpady
             Sesja.UseIdentityForKeyProperty = false;
             // Row 1 is deleted first so saving the new row 1 does not hit an existing key. Other
             // rows are left as they are.
-            Sesja.ExecuteQuery("DELETE FROM dokumenty_ppo_ustawienia WHERE Id=1");
+            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_ppo_ustawienia WHERE Id=1");
 
             PPO_SeriaDokumentow Seria = new PPO_SeriaDokumentow();
             Seria.Id = 1;
@@ -171,19 +171,19 @@ namespace Allemex.Odpady
             // or Typ matches no case, the old numbers are not left behind.
             xDokument.NumerPelny = "";
             xDokument.Numer = "";
-            xDokument.Rok = ModulDokumenty.PobierzRok(xDokument.Data);
-            xDokument.Miesiac = ModulDokumenty.PobierzMiesiac(xDokument.Data);
+            xDokument.Rok = ModulDokumenty.PobierzRok(xDokument.DataWystawienia);
+            xDokument.Miesiac = ModulDokumenty.PobierzMiesiac(xDokument.DataWystawienia);
             PPO_SeriaDokumentow Seria = null;
             // A Seria_Id of 0 means no series was chosen, so the default series is used. Its Id is
             // then written back to the document.
             if (xDokument.Seria_Id == 0)
-                Seria = Sesja.FindObject<PPO_SeriaDokumentow>(CriteriaOperator.Parse("Domyslna=True"), null);
+                Seria = Sesja.Instancja.FindObject<PPO_SeriaDokumentow>(CriteriaOperator.Parse("Domyslna=True"), false);
             else
-                Seria = Sesja.GetObjectByKey<PPO_SeriaDokumentow>(xDokument.Seria_Id);
+                Seria = Sesja.Instancja.GetObjectByKey<PPO_SeriaDokumentow>(xDokument.Seria_Id);
             if (Seria == null)
                 throw new Exception("Nie znaleziono serii dokumentu!!!");
 
-            xDokument.Seria = Seria.Seria;
+            xDokument.Seria = Seria;
             xDokument.Seria_Id = Seria.Id;
             // Example: KolejnyNumer 7 gives "7" unpadded, or "007" when padded to three digits.
             if (ModulDokumenty.NieUzupelniacZerami)

@@ -229,15 +229,15 @@ namespace Allemex.Odpady
                     ret = "F";
                     // Example: NumerEwidencji 12, RokEwidencji 2024 and SeriaEwidencji "A" give
                     // "F12/2024A".
-                    ret += KEO.NumerEwidencji.ToString() + "/" + KEO.RokEwidencji.ToString() + KEO.SeriaEwidencji.ToString();
+                    ret += KEO.Numer + "/" + KEO.Rok.ToString() + KEO.Seria?.Seria;
                 }
                 if (KEZSEiE != null)
                 {
                     // Keeps the text before the first comma of the quantity. Example: card 7 with
                     // quantity "3,500" gives "K7-3". Where the decimal separator is not a comma,
                     // the whole text is kept, e.g. "K7-3.500".
-                    int i = KEZSEiE.Ilosc.ToString().Split(',')[0].Length;
-                    ret = "K" + KEZSEiE.NumerKarty + "-" + KEZSEiE.Ilosc.ToString().Substring(0, i);
+                    int i = KEZSEiE.Masa.ToString().Split(',')[0].Length;
+                    ret = "K" + KEZSEiE.Numer + "-" + KEZSEiE.Masa.ToString().Substring(0, i);
                 }
                 return ret;
             }
@@ -308,6 +308,6 @@ namespace Allemex.Odpady
         /// <summary>
         /// A group matches when its source of origin equals the stored source group name exactly.
         /// </summary>
-        private bool ZnajdźKEZSEiEGrupa(Allemex.Odpady.Model.KEZSEiE_GrupaSprzetu chX) { return chX.ZrodloPochodzenia == this.ZrodlowaGrupaSprzetu; }
+        private bool ZnajdźKEZSEiEGrupa(Allemex.Odpady.Model.KEZSEiE_GrupaSprzetu chX) { return chX.NazwaGrupy == this.ZrodlowaGrupaSprzetu; }
     }
 }

@@ -20,5 +20,13 @@ namespace Allemex.Odpady
         /// a key that is set in any case and gives one only to rows saved without it.
         /// </summary>
         public static bool UseIdentityForKeyProperty { get; set; } = true;
+
+        /// <summary>
+        /// How the program's windows dock (not docked until set); windows bind their Dock to it.
+        /// </summary>
+        public static OpcjaAplikacji Opcje_AplikacjaDockowanieOkien { get; } = new OpcjaAplikacji();
+
+        /// <summary>The contractor and branch services of the program's session.</summary>
+        public static SerwisKontrahentow SerwisKontrahenci { get; } = new SerwisKontrahentow();
     }
 }

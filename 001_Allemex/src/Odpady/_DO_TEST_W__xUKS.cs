@@ -423,7 +423,7 @@ namespace Allemex.Odpady
             {
                 // Formats the value with two decimals using the shared culture from Funkcje.cult,
                 // followed by the currency code. It needs Kasa and its Waluta to be set.
-                return fWartoscOdpadow.ToString("N2", Allemex.Tools.Funkcje.cult) + " " + Kasa.Waluta.KodAlfabetyczny;
+                return fWartoscOdpadow.ToString("N2", Allemex.Tools.Funkcje.cult) + " " + Kasa.Waluta;
             }
         }
         #region Usuwanie

@@ -1,0 +1,59 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// The program's message boxes of the list windows.
+    /// </summary>
+    public static class okDialog
+    {
+        /// <summary>An information box with the title and text.</summary>
+        public static void Okno_Info(string Tytul, string Tresc)
+        {
+            XtraMessageBox.Show(Tresc, Tytul, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+
+    /// <summary>
+    /// The objects a list window shows, as the edit windows take them.
+    /// </summary>
+    public static class ObiektPodstawowy
+    {
+        /// <summary>
+        /// The row itself when it is an object of that class; a key value is looked up in the program's
+        /// session; anything else gives null.
+        /// </summary>
+        public static object PobierzObiekt(Type Klasa, object Wiersz)
+        {
+            if (Wiersz == null) return null;
+            if (Klasa.IsInstanceOfType(Wiersz)) return Wiersz;
+            if (Wiersz is int || Wiersz is long || Wiersz is Guid) return Program.Session.GetObjectByKey(Klasa, Wiersz);
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// The sessions of the program's dictionaries.
+    /// </summary>
+    public static class PodstawowySession
+    {
+        /// <summary>The session of the configuration dictionaries: the program's own session.</summary>
+        public static Session SessionKonfiguracja => Program.Session;
+    }
+
+    /// <summary>
+    /// The program's log of errors the windows catch and do not show.
+    /// </summary>
+    public static class Simple
+    {
+        /// <summary>Writes the exception, with its stack, to the program's trace log.</summary>
+        public static void tblLogujException(Exception Wyjatek)
+        {
+            Trace.TraceError("{0:yyyy-MM-dd HH:mm:ss} {1}", DateTime.Now, Wyjatek);
+        }
+    }
+}
