@@ -86,6 +86,26 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void DecisionUsageReportOffersTheRenameEntryOnAColumnHeader()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_WykorzystanieIlosciZDecyzji())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var tabela = All(okno).OfType<DataGridView>().First();
+                    var naglowek = tabela.GetCellDisplayRectangle(0, -1, false);
+                    DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs menu = null;
+                    ((DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)tabela.Parent).MainView).PopupMenuShowing += (s, e) => menu = e;
+                    typeof(DataGridView).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(tabela, new object[] { new MouseEventArgs(MouseButtons.Right, 1, naglowek.X + 2, naglowek.Y + 2, 0) });
+                    Assert.Equal("Zmień nazwę wybranej kolumny", menu.Menu.Items.Cast<DevExpress.Utils.Menu.DXMenuItem>().Single().Caption);
+                }
+            });
+        }
+
+        [Fact]
         public void AcceptedWasteReportClosesItselfForACompanyNotWorkingInBoMode()
         {
             OnSta(() =>

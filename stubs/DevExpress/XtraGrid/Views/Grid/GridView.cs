@@ -128,7 +128,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool IsFindPanelVisible => GridControl?.FindBox.Visible ?? false;
         internal bool RaisePopupMenuShowing(GridMenuType type, Point pt, DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hit)
         {
-            var e = new PopupMenuShowingEventArgs(type, new DevExpress.XtraGrid.Menu.GridViewMenu(this), pt, hit);
+            var e = new PopupMenuShowingEventArgs(type, type == GridMenuType.Column ? new DevExpress.XtraGrid.Menu.GridViewColumnMenu(this) : new DevExpress.XtraGrid.Menu.GridViewMenu(this), pt, hit);
             PopupMenuShowing?.Invoke(this, e);
             if (e.Allow && e.Menu != null && e.Menu.Items.Count > 0 && GridControl != null) e.Menu.ShowPopup(GridControl, pt);
             return e.Allow;
