@@ -183,5 +183,44 @@ namespace Allemex.Tests
             Assert.Equal(6, wiersze.Length);
             Assert.Equal("Kutno", wiersze[4].Cells[0].Text);
         }
+
+        [Fact]
+        public void PollutionSourceWindowSavesTheSourceAndTheListShowsIt()
+        {
+            var before = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NewLayer();
+            try
+            {
+                var sesja = new Session(XpoDefault.DataLayer);
+                new MiejsceKorzystania(sesja) { Nazwa = "Kotłownia", Ulica = "Polna 1" }.Save();
+                OnSta(() =>
+                {
+                    var zrodlo = new ZrodloPowstania(new Session(XpoDefault.DataLayer));
+                    using (var okno = new Dokument_Okno { Dokument = zrodlo })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var miejsce = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "MiejsceKorzystania");
+                        miejsce.SelectedIndex = 0;
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "RodzajInstalacji").Text = "Kocioł";
+                        Field<DevExpress.XtraEditors.CalcEdit>(okno, "MocCieplna").Value = 2.5M;
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }
+                    var zapisane = new Session(XpoDefault.DataLayer).GetObjectByKey<ZrodloPowstania>(zrodlo.Id);
+                    Assert.Equal("Kocioł", zapisane.RodzajInstalacji);
+                    Assert.Equal(2.5M, zapisane.MocCieplna);
+                    Assert.Equal("Kotłownia", zapisane.Nazwa);
+
+                    using (var lista = new Lista_ZrodelPowstania())
+                    {
+                        lista.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var wiersze = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(lista, "Lista").DataSource).Cast<ZrodloPowstania>().ToList();
+                        Assert.Equal("Kocioł", Assert.Single(wiersze).RodzajInstalacji);
+                    }
+                });
+            }
+            finally { XpoDefault.DataLayer = before; }
+        }
     }
 }

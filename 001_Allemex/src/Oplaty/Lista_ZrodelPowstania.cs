@@ -5,6 +5,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
+using Dokument_Oplaty_ZrodlaPowstania = Allemex.Oplaty.ZrodloPowstania;
 
 namespace Allemex.Oplaty
 {

@@ -126,6 +126,14 @@ namespace Allemex.Oplaty
             get { return GetCollection<ZrodloPowstania_Zuzycie>(nameof(PozycjePaliwa)); }
         }
 
+        /// <summary>The list shows the source by its place: name, address and permit number.</summary>
+        [NonPersistent]
+        public string Nazwa => MiejsceKorzystania?.Nazwa;
+        [NonPersistent]
+        public string Adres => MiejsceKorzystania?.Adres;
+        [NonPersistent]
+        public string Pozwolenie => PosiadaPozwolenie ? NumerPozwolenia : "";
+
         public ZrodloPowstania()
         {
             
