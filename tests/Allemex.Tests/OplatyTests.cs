@@ -188,7 +188,9 @@ namespace Allemex.Tests
         public void PollutionSourceWindowSavesTheSourceAndTheListShowsIt()
         {
             var before = XpoDefault.DataLayer;
+            var beforeSession = XpoDefault.Session;
             XpoDefault.DataLayer = NewLayer();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try
             {
                 var sesja = new Session(XpoDefault.DataLayer);
@@ -220,7 +222,7 @@ namespace Allemex.Tests
                     }
                 });
             }
-            finally { XpoDefault.DataLayer = before; }
+            finally { XpoDefault.DataLayer = before; XpoDefault.Session = beforeSession; }
         }
     }
 }
