@@ -100,6 +100,13 @@ namespace Allemex.Tests
                         Assert.Equal(1, widok.RowCount);
                         Assert.Equal("SJ / 7", ((SwiadectwoJakosciPaliwStalych)widok.GetRow(0)).Numer);
                     }
+                    // A new certificate's window fills its defaults on opening.
+                    using (var okno = new SwiadectwoJakosciPaliw_Okno { Sesja = sesja, xModel = new SwiadectwoJakosciPaliwStalych(sesja) })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.StartsWith("Paliwo do celów specjalnych", (string)UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "RodzajPaliwaStalego").EditValue);
+                    }
                     var slownikSesja = new Session(XpoDefault.DataLayer);
                     using (var slownik = new SwiadectwoJakosciPaliw_WymaganiaJakosciowe_Lista { Sesja = slownikSesja })
                     {

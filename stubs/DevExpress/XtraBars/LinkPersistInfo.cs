@@ -49,7 +49,8 @@ namespace DevExpress.XtraBars
         public new void Add(LinkPersistInfo info)
         {
             base.Add(info);
-            var l = links.Add(info.Item);
+            // An item already linked keeps its one link, which takes the settings described here.
+            var l = System.Linq.Enumerable.FirstOrDefault(links, x => x.Item == info.Item) ?? links.Add(info.Item);
             if (l == null) return;
             l.BeginGroup = info.BeginGroup;
             if ((info.UserDefine & BarLinkUserDefines.PaintStyle) != 0) l.PaintStyle = info.PaintStyle;
@@ -57,7 +58,8 @@ namespace DevExpress.XtraBars
             if (!info.Visible) l.Visible = false;
         }
         public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) Add(i); }
-        public new void Clear() { base.Clear(); links.Clear(); }
+        // The described links stay: they are the bar's own, made when the description was applied.
+        public new void Clear() { base.Clear(); }
     }
 
     [Flags]
