@@ -115,5 +115,32 @@ namespace Allemex.Tests
             Assert.Equal("", new RaportKasowy_Zapis(new Session(warstwa)) { TypWpisu = 7 }.TypWpisu_Opis);
             Assert.NotNull(new RaportKasowy(new Session(warstwa)).Pozycje);
         }
+
+        [Fact]
+        public void RegisterListPicksTheFocusedRegisterAndLocksEditingBelowLevelFour()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NewLayer());
+            try
+            {
+                new xRejestrKasowy(XpoDefault.Session) { Nazwa = "Kasa główna" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaRejestrowKasowych_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.False(Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskDodaj").Enabled);
+                        widok.FocusedRowHandle = 0;
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        Assert.Equal("Kasa główna", okno.WybranyRejestr.Nazwa);
+                        Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; }
+        }
     }
 }
