@@ -721,6 +721,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_Instalacje_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Instalacja_Lista());
         }
         //--
         private void MenuSlowniki_MagazynyPojazdow_ItemClick(object sender, ItemClickEventArgs e)
@@ -936,6 +937,7 @@ namespace StacjaDemontazu
         //--
         private void MenuDokumenty_RWOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.OknoOperacjeRWOdpady());
         }
         //--
         private void MenuDokumenty_PWOdpady_ItemClick(object sender, ItemClickEventArgs e)
