@@ -161,8 +161,8 @@ namespace DevExpress.Xpo
 
         public void SetMemberValue(string propertyName, object newValue) => ClassInfo.GetMember(propertyName).SetValue(this, newValue);
 
-        /// <summary>Computes a PersistentAlias member from its expression.</summary>
-        public object EvaluateAlias(string memberName)
+        /// <summary>Computes a PersistentAlias member from its expression; without a name, the calling property's.</summary>
+        public object EvaluateAlias([System.Runtime.CompilerServices.CallerMemberName] string memberName = null)
         {
             var m = ClassInfo.GetMember(memberName);
             var expression = m.AliasExpression;
