@@ -137,6 +137,19 @@ namespace Allemex.Odpady
 		[Size(255), DisplayName("Numer"),Persistent("numer")]
 		public string Numer { get => fNumer; set => SetPropertyValue(nameof(Numer), ref fNumer, value); }
 		string fNumer;
+		/// <summary>The number as the series builds it (number/series[/month]/year).</summary>
+		[Size(255), DisplayName("Numer pełny")]
+		public string NumerPelny { get => fNumerPelny; set => SetPropertyValue(nameof(NumerPelny), ref fNumerPelny, value); }
+		string fNumerPelny;
+		public int Rok { get => fRok; set => SetPropertyValue(nameof(Rok), ref fRok, value); }
+		int fRok;
+		public int Miesiac { get => fMiesiac; set => SetPropertyValue(nameof(Miesiac), ref fMiesiac, value); }
+		int fMiesiac;
+		public int Seria_Id { get => fSeria_Id; set => SetPropertyValue(nameof(Seria_Id), ref fSeria_Id, value); }
+		int fSeria_Id;
+		/// <summary>The document date the number is built from: the issue date.</summary>
+		[NonPersistent]
+		public DateTime Data { get => DataWystawienia; set => DataWystawienia = value; }
 		[DisplayName("Data utworzenia")]
 		public DateTime DataUtworzenia { get => fDataUtworzenia; set => SetPropertyValue(nameof(DataUtworzenia), ref fDataUtworzenia, value); }
 		DateTime fDataUtworzenia;
