@@ -29,7 +29,7 @@ namespace Allemex.DemontazPojazdow
         public int Id
         {
             get { return fId; }
-            set { }
+            set { SetPropertyValue("Id", ref fId, value); }
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Allemex.DemontazPojazdow
         public int Uzytkownik_Id
         {
             get { return fUzytkownik_Id; }
-            set { }
+            set { SetPropertyValue("Uzytkownik_Id", ref fUzytkownik_Id, value); }
         }
 
         string fUtworzyl;
@@ -52,7 +52,7 @@ namespace Allemex.DemontazPojazdow
         public string Utworzyl
         {
             get { return fUtworzyl; }
-            set { }
+            set { SetPropertyValue("Utworzyl", ref fUtworzyl, value); }
         }
 
         string fUUID;
@@ -64,7 +64,7 @@ namespace Allemex.DemontazPojazdow
         public string UUID
         {
             get { return fUUID; }
-            set { }
+            set { SetPropertyValue("UUID", ref fUUID, value); }
         }
 
         string fBDO_UUID;
@@ -76,7 +76,7 @@ namespace Allemex.DemontazPojazdow
         public string BDO_UUID
         {
             get { return fBDO_UUID; }
-            set { }
+            set { SetPropertyValue("BDO_UUID", ref fBDO_UUID, value); }
         }
 
         bool fBDO_Przeslij;
@@ -84,7 +84,7 @@ namespace Allemex.DemontazPojazdow
         public bool BDO_Przeslij
         {
             get { return fBDO_Przeslij; }
-            set { }
+            set { SetPropertyValue("BDO_Przeslij", ref fBDO_Przeslij, value); }
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace Allemex.DemontazPojazdow
         public string Decyzja
         {
             get { return fDecyzja; }
-            set { }
+            set { SetPropertyValue("Decyzja", ref fDecyzja, value); }
         }
 
         string fDecyzja_OrganWydajacy;
@@ -150,7 +150,7 @@ namespace Allemex.DemontazPojazdow
         public string Decyzja_OrganWydajacy
         {
             get { return fDecyzja_OrganWydajacy; }
-            set { }
+            set { SetPropertyValue("Decyzja_OrganWydajacy", ref fDecyzja_OrganWydajacy, value); }
         }
 
         string fMiejsceWystawienia;
@@ -158,7 +158,7 @@ namespace Allemex.DemontazPojazdow
         public string MiejsceWystawienia
         {
             get { return fMiejsceWystawienia; }
-            set { }
+            set { SetPropertyValue("MiejsceWystawienia", ref fMiejsceWystawienia, value); }
         }
 
         [NonPersistent]
@@ -194,7 +194,7 @@ namespace Allemex.DemontazPojazdow
         public bool Wyslane
         {
             get { return fWyslane; }
-            set { }
+            set { SetPropertyValue("Wyslane", ref fWyslane, value); }
         }
 
         bool fPrzekazano;
@@ -202,7 +202,7 @@ namespace Allemex.DemontazPojazdow
         public bool Przekazano
         {
             get { return fPrzekazano; }
-            set { }
+            set { SetPropertyValue("Przekazano", ref fPrzekazano, value); }
         }
 
         bool fZaksiegowano;
@@ -210,7 +210,7 @@ namespace Allemex.DemontazPojazdow
         public bool Zaksiegowano
         {
             get { return fZaksiegowano; }
-            set { }
+            set { SetPropertyValue("Zaksiegowano", ref fZaksiegowano, value); }
         }
 
         bool fWeksportowano;
@@ -218,7 +218,7 @@ namespace Allemex.DemontazPojazdow
         public bool Weksportowano
         {
             get { return fWeksportowano; }
-            set { }
+            set { SetPropertyValue("Weksportowano", ref fWeksportowano, value); }
         }
 
         xKontrahent fKontrahent;
@@ -230,7 +230,7 @@ namespace Allemex.DemontazPojazdow
         public xKontrahent Kontrahent
         {
             get { return fKontrahent; }
-            set { }
+            set { SetPropertyValue("Kontrahent", ref fKontrahent, value); }
         }
 
         DateTime fDataWystawienia;
@@ -238,14 +238,14 @@ namespace Allemex.DemontazPojazdow
         public DateTime DataWystawienia
         {
             get { return fDataWystawienia; }
-            set { }
+            set { SetPropertyValue("DataWystawienia", ref fDataWystawienia, value); }
         }
 
         DateTime fDataWazenia;
         public DateTime DataWazenia
         {
             get { return fDataWazenia; }
-            set { }
+            set { SetPropertyValue("DataWazenia", ref fDataWazenia, value); }
         }
 
         string fHandlowiec;
@@ -253,7 +253,7 @@ namespace Allemex.DemontazPojazdow
         public string Handlowiec
         {
             get { return fHandlowiec; }
-            set { }
+            set { SetPropertyValue("Handlowiec", ref fHandlowiec, value); }
         }
 
         string fNumer;
@@ -261,7 +261,7 @@ namespace Allemex.DemontazPojazdow
         public string Numer
         {
             get { return fNumer; }
-            set { }
+            set { SetPropertyValue("Numer", ref fNumer, value); }
         }
 
         string fNazwaPojazdu;
@@ -269,7 +269,7 @@ namespace Allemex.DemontazPojazdow
         public string NazwaPojazdu
         {
             get { return fNazwaPojazdu; }
-            set { }
+            set { SetPropertyValue("NazwaPojazdu", ref fNazwaPojazdu, value); }
         }
 
         string fMarka;
@@ -277,7 +277,7 @@ namespace Allemex.DemontazPojazdow
         public string Marka
         {
             get { return fMarka; }
-            set { }
+            set { SetPropertyValue("Marka", ref fMarka, value); }
         }
 
         string fTyp;
@@ -285,7 +285,7 @@ namespace Allemex.DemontazPojazdow
         public string Typ
         {
             get { return fTyp; }
-            set { }
+            set { SetPropertyValue("Typ", ref fTyp, value); }
         }
 
         string fModel;
@@ -293,7 +293,7 @@ namespace Allemex.DemontazPojazdow
         public string Model
         {
             get { return fModel; }
-            set { }
+            set { SetPropertyValue("Model", ref fModel, value); }
         }
 
         [NonPersistent]
@@ -308,7 +308,7 @@ namespace Allemex.DemontazPojazdow
         public string NumerVin
         {
             get { return fNumerVin; }
-            set { }
+            set { SetPropertyValue("NumerVin", ref fNumerVin, value); }
         }
 
         DateTime fPierwszaRejestracja;
@@ -316,7 +316,7 @@ namespace Allemex.DemontazPojazdow
         public DateTime PierwszaRejestracja
         {
             get { return fPierwszaRejestracja; }
-            set { }
+            set { SetPropertyValue("PierwszaRejestracja", ref fPierwszaRejestracja, value); }
         }
 
         string fNumerRejestracyjny;
@@ -324,7 +324,7 @@ namespace Allemex.DemontazPojazdow
         public string NumerRejestracyjny
         {
             get { return fNumerRejestracyjny; }
-            set { }
+            set { SetPropertyValue("NumerRejestracyjny", ref fNumerRejestracyjny, value); }
         }
 
         string fDowodRejestracyjny;
@@ -332,7 +332,7 @@ namespace Allemex.DemontazPojazdow
         public string DowodRejestracyjny
         {
             get { return fDowodRejestracyjny; }
-            set { }
+            set { SetPropertyValue("DowodRejestracyjny", ref fDowodRejestracyjny, value); }
         }
 
         string fKartaPojazdu;
@@ -340,7 +340,7 @@ namespace Allemex.DemontazPojazdow
         public string KartaPojazdu
         {
             get { return fKartaPojazdu; }
-            set { }
+            set { SetPropertyValue("KartaPojazdu", ref fKartaPojazdu, value); }
         }
 
         int fLiczbaTablic;
@@ -348,7 +348,7 @@ namespace Allemex.DemontazPojazdow
         public int LiczbaTablic
         {
             get { return fLiczbaTablic; }
-            set { }
+            set { SetPropertyValue("LiczbaTablic", ref fLiczbaTablic, value); }
         }
 
         string fUwagi;
@@ -356,7 +356,7 @@ namespace Allemex.DemontazPojazdow
         public string Uwagi
         {
             get { return fUwagi; }
-            set { }
+            set { SetPropertyValue("Uwagi", ref fUwagi, value); }
         }
 
         string fKodOdpadu;
@@ -364,7 +364,7 @@ namespace Allemex.DemontazPojazdow
         public string KodOdpadu
         {
             get { return fKodOdpadu; }
-            set { }
+            set { SetPropertyValue("KodOdpadu", ref fKodOdpadu, value); }
         }
 
         string fRodzajOdpadu;
@@ -372,7 +372,7 @@ namespace Allemex.DemontazPojazdow
         public string RodzajOdpadu
         {
             get { return fRodzajOdpadu; }
-            set { }
+            set { SetPropertyValue("RodzajOdpadu", ref fRodzajOdpadu, value); }
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace Allemex.DemontazPojazdow
         public decimal MasaPaliwa
         {
             get { return fMasaPaliwa; }
-            set { }
+            set { SetPropertyValue("MasaPaliwa", ref fMasaPaliwa, value); }
         }
 
         decimal fMasaPojazdu;
@@ -403,7 +403,7 @@ namespace Allemex.DemontazPojazdow
         public decimal MasaPojazdu
         {
             get { return fMasaPojazdu; }
-            set { }
+            set { SetPropertyValue("MasaPojazdu", ref fMasaPojazdu, value); }
         }
 
         decimal fMasaWlasna;
@@ -412,7 +412,7 @@ namespace Allemex.DemontazPojazdow
         public decimal MasaWlasna
         {
             get { return fMasaWlasna; }
-            set { }
+            set { SetPropertyValue("MasaWlasna", ref fMasaWlasna, value); }
         }
 
         decimal fCenaNetto;
@@ -420,7 +420,7 @@ namespace Allemex.DemontazPojazdow
         public decimal CenaNetto
         {
             get { return fCenaNetto; }
-            set { }
+            set { SetPropertyValue("CenaNetto", ref fCenaNetto, value); }
         }
 
         decimal fWartoscNetto;
@@ -428,7 +428,7 @@ namespace Allemex.DemontazPojazdow
         public decimal WartoscNetto
         {
             get { return fWartoscNetto; }
-            set { }
+            set { SetPropertyValue("WartoscNetto", ref fWartoscNetto, value); }
         }
 
         /// <summary>
@@ -445,7 +445,7 @@ namespace Allemex.DemontazPojazdow
         public string Jednostka
         {
             get { return fJednostka; }
-            set { }
+            set { SetPropertyValue("Jednostka", ref fJednostka, value); }
         }
 
         string fWlascicielNazwa;
@@ -453,7 +453,7 @@ namespace Allemex.DemontazPojazdow
         public string WlascicielNazwa
         {
             get { return fWlascicielNazwa; }
-            set { }
+            set { SetPropertyValue("WlascicielNazwa", ref fWlascicielNazwa, value); }
         }
 
         string fWlascicielUlica;
@@ -461,7 +461,7 @@ namespace Allemex.DemontazPojazdow
         public string WlascicielUlica
         {
             get { return fWlascicielUlica; }
-            set { }
+            set { SetPropertyValue("WlascicielUlica", ref fWlascicielUlica, value); }
         }
 
         string fWlascicielLokal;
@@ -469,7 +469,7 @@ namespace Allemex.DemontazPojazdow
         public string WlascicielLokal
         {
             get { return fWlascicielLokal; }
-            set { }
+            set { SetPropertyValue("WlascicielLokal", ref fWlascicielLokal, value); }
         }
 
         string fWlascicielNumerDomu;
@@ -481,7 +481,7 @@ namespace Allemex.DemontazPojazdow
         public string WlascicielNumerDomu
         {
             get { return fWlascicielNumerDomu; }
-            set { }
+            set { SetPropertyValue("WlascicielNumerDomu", ref fWlascicielNumerDomu, value); }
         }
 
         [NonPersistent]
@@ -496,7 +496,7 @@ namespace Allemex.DemontazPojazdow
         public string WlascicielKodPocztowy
         {
             get { return fWlascicielKodPocztowy; }
-            set { }
+            set { SetPropertyValue("WlascicielKodPocztowy", ref fWlascicielKodPocztowy, value); }
         }
 
         string fWlascicielMiasto;
@@ -504,7 +504,7 @@ namespace Allemex.DemontazPojazdow
         public string WlascicielMiasto
         {
             get { return fWlascicielMiasto; }
-            set { }
+            set { SetPropertyValue("WlascicielMiasto", ref fWlascicielMiasto, value); }
         }
 
         string fGPS_Lon;
@@ -516,7 +516,7 @@ namespace Allemex.DemontazPojazdow
         public string GPS_Lon
         {
             get { return fGPS_Lon; }
-            set { }
+            set { SetPropertyValue("GPS_Lon", ref fGPS_Lon, value); }
         }
 
         string fGPS_Lat;
@@ -524,7 +524,7 @@ namespace Allemex.DemontazPojazdow
         public string GPS_Lat
         {
             get { return fGPS_Lat; }
-            set { }
+            set { SetPropertyValue("GPS_Lat", ref fGPS_Lat, value); }
         }
 
         string fWlascicielObywatelstwo;
@@ -532,7 +532,7 @@ namespace Allemex.DemontazPojazdow
         public string WlascicielObywatelstwo
         {
             get { return fWlascicielObywatelstwo; }
-            set { }
+            set { SetPropertyValue("WlascicielObywatelstwo", ref fWlascicielObywatelstwo, value); }
         }
 
         string fUpowaznionyNazwa;
@@ -540,7 +540,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyNazwa
         {
             get { return fUpowaznionyNazwa; }
-            set { }
+            set { SetPropertyValue("UpowaznionyNazwa", ref fUpowaznionyNazwa, value); }
         }
 
         string fUpowaznionyUlica;
@@ -548,7 +548,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyUlica
         {
             get { return fUpowaznionyUlica; }
-            set { }
+            set { SetPropertyValue("UpowaznionyUlica", ref fUpowaznionyUlica, value); }
         }
 
         string fUpowaznionyLokal;
@@ -556,7 +556,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyLokal
         {
             get { return fUpowaznionyLokal; }
-            set { }
+            set { SetPropertyValue("UpowaznionyLokal", ref fUpowaznionyLokal, value); }
         }
 
         string fUpowaznionyNumerDomu;
@@ -568,7 +568,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyNumerDomu
         {
             get { return fUpowaznionyNumerDomu; }
-            set { }
+            set { SetPropertyValue("UpowaznionyNumerDomu", ref fUpowaznionyNumerDomu, value); }
         }
 
         string fUpowaznionyKodPocztowy;
@@ -576,7 +576,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyKodPocztowy
         {
             get { return fUpowaznionyKodPocztowy; }
-            set { }
+            set { SetPropertyValue("UpowaznionyKodPocztowy", ref fUpowaznionyKodPocztowy, value); }
         }
 
         string fUpowaznionyMiasto;
@@ -584,7 +584,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyMiasto
         {
             get { return fUpowaznionyMiasto; }
-            set { }
+            set { SetPropertyValue("UpowaznionyMiasto", ref fUpowaznionyMiasto, value); }
         }
 
         string fUpowaznionyObywatelstwo;
@@ -592,7 +592,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyObywatelstwo
         {
             get { return fUpowaznionyObywatelstwo; }
-            set { }
+            set { SetPropertyValue("UpowaznionyObywatelstwo", ref fUpowaznionyObywatelstwo, value); }
         }
 
         MagazynPojazdow fMagazyn;
@@ -603,7 +603,7 @@ namespace Allemex.DemontazPojazdow
         public MagazynPojazdow Magazyn
         {
             get { return fMagazyn; }
-            set { }
+            set { SetPropertyValue("Magazyn", ref fMagazyn, value); }
         }
 
         PrzyjeciePojazdu_Seria fSeria;
@@ -614,7 +614,7 @@ namespace Allemex.DemontazPojazdow
         public PrzyjeciePojazdu_Seria Seria
         {
             get { return fSeria; }
-            set { }
+            set { SetPropertyValue("Seria", ref fSeria, value); }
         }
         
         int fRokProdukcji;
@@ -622,7 +622,7 @@ namespace Allemex.DemontazPojazdow
         public int RokProdukcji
         {
             get { return fRokProdukcji; }
-            set { }
+            set { SetPropertyValue("RokProdukcji", ref fRokProdukcji, value); }
         }
 
         string fKategoria;
@@ -630,7 +630,7 @@ namespace Allemex.DemontazPojazdow
         public string Kategoria
         {
             get { return fKategoria; }
-            set { }
+            set { SetPropertyValue("Kategoria", ref fKategoria, value); }
         }
 
         bool fKompletny;
@@ -638,28 +638,28 @@ namespace Allemex.DemontazPojazdow
         public bool Kompletny
         {
             get { return fKompletny; }
-            set { }
+            set { SetPropertyValue("Kompletny", ref fKompletny, value); }
         }
 
         bool fOsuszony;
         public bool Osuszony
         {
             get { return fOsuszony; }
-            set { }
+            set { SetPropertyValue("Osuszony", ref fOsuszony, value); }
         }
 
         bool fPrzyjecie_PunktZbierania;
         public bool Przyjecie_PunktZbierania
         {
             get { return fPrzyjecie_PunktZbierania; }
-            set { }
+            set { SetPropertyValue("Przyjecie_PunktZbierania", ref fPrzyjecie_PunktZbierania, value); }
         }
 
         int fIloscSztuk;
         public int IloscSztuk
         {
             get { return fIloscSztuk; }
-            set { }
+            set { SetPropertyValue("IloscSztuk", ref fIloscSztuk, value); }
         }
 
         string fNumerKPO;
@@ -667,7 +667,7 @@ namespace Allemex.DemontazPojazdow
         public string NumerKPO
         {
             get { return fNumerKPO; }
-            set { }
+            set { SetPropertyValue("NumerKPO", ref fNumerKPO, value); }
         }
 
         [NonPersistent]
@@ -689,7 +689,7 @@ namespace Allemex.DemontazPojazdow
         public string ZnakPanstwa
         {
             get { return fZnakPanstwa; }
-            set { }
+            set { SetPropertyValue("ZnakPanstwa", ref fZnakPanstwa, value); }
         }
 
         bool fPodlegajacyUstawie;
@@ -697,14 +697,14 @@ namespace Allemex.DemontazPojazdow
         public bool PodlegajacyUstawie
         {
             get { return fPodlegajacyUstawie; }
-            set { }
+            set { SetPropertyValue("PodlegajacyUstawie", ref fPodlegajacyUstawie, value); }
         }
 
         bool fSpecjalny;
         public bool Specjalny
         {
             get { return fSpecjalny; }
-            set { }
+            set { SetPropertyValue("Specjalny", ref fSpecjalny, value); }
         }
 
         string fWystawiajacy;
@@ -712,7 +712,7 @@ namespace Allemex.DemontazPojazdow
         public string Wystawiajacy
         {
             get { return fWystawiajacy; }
-            set { }
+            set { SetPropertyValue("Wystawiajacy", ref fWystawiajacy, value); }
         }
 
         string fPesel;
@@ -724,7 +724,7 @@ namespace Allemex.DemontazPojazdow
         public string Pesel
         {
             get { return fPesel; }
-            set { }
+            set { SetPropertyValue("Pesel", ref fPesel, value); }
         }
 
         string fNotatka;
@@ -732,7 +732,7 @@ namespace Allemex.DemontazPojazdow
         public string Notatka
         {
             get { return fNotatka; }
-            set { }
+            set { SetPropertyValue("Notatka", ref fNotatka, value); }
         }
 
         string fWlascicielDowodOsobisty;
@@ -744,7 +744,7 @@ namespace Allemex.DemontazPojazdow
         public string WlascicielDowodOsobisty
         {
             get { return fWlascicielDowodOsobisty; }
-            set { }
+            set { SetPropertyValue("WlascicielDowodOsobisty", ref fWlascicielDowodOsobisty, value); }
         }
 
         int fWlascicielTyp;
@@ -752,7 +752,7 @@ namespace Allemex.DemontazPojazdow
         public int WlascicielTyp
         {
             get { return fWlascicielTyp; }
-            set { }
+            set { SetPropertyValue("WlascicielTyp", ref fWlascicielTyp, value); }
         }
 
         [NonPersistent]
@@ -767,7 +767,7 @@ namespace Allemex.DemontazPojazdow
         public string MarkaNFOS
         {
             get { return fMarkaNFOS; }
-            set { }
+            set { SetPropertyValue("MarkaNFOS", ref fMarkaNFOS, value); }
         }
 
         string fRodzajPaliwa;
@@ -775,21 +775,21 @@ namespace Allemex.DemontazPojazdow
         public string RodzajPaliwa
         {
             get { return fRodzajPaliwa; }
-            set { }
+            set { SetPropertyValue("RodzajPaliwa", ref fRodzajPaliwa, value); }
         }
 
         decimal fPojemnoscZbiornika;
         public decimal PojemnoscZbiornika
         {
             get { return fPojemnoscZbiornika; }
-            set { }
+            set { SetPropertyValue("PojemnoscZbiornika", ref fPojemnoscZbiornika, value); }
         }
 
         int fPojemnoscSilnika;
         public int PojemnoscSilnika
         {
             get { return fPojemnoscSilnika; }
-            set { }
+            set { SetPropertyValue("PojemnoscSilnika", ref fPojemnoscSilnika, value); }
         }
 
         string fPojemnoscSilnika_Opis;
@@ -797,7 +797,7 @@ namespace Allemex.DemontazPojazdow
         public string PojemnoscSilnika_Opis
         {
             get { return fPojemnoscSilnika_Opis; }
-            set { }
+            set { SetPropertyValue("PojemnoscSilnika_Opis", ref fPojemnoscSilnika_Opis, value); }
         }
 
         string fKolor;
@@ -805,21 +805,21 @@ namespace Allemex.DemontazPojazdow
         public string Kolor
         {
             get { return fKolor; }
-            set { }
+            set { SetPropertyValue("Kolor", ref fKolor, value); }
         }
 
         int fPrzebieg;
         public int Przebieg
         {
             get { return fPrzebieg; }
-            set { }
+            set { SetPropertyValue("Przebieg", ref fPrzebieg, value); }
         }
 
         int fMocKM;
         public int MocKM
         {
             get { return fMocKM; }
-            set { }
+            set { SetPropertyValue("MocKM", ref fMocKM, value); }
         }
 
         string fRodzajMasy;
@@ -827,7 +827,7 @@ namespace Allemex.DemontazPojazdow
         public string RodzajMasy
         {
             get { return fRodzajMasy; }
-            set { }
+            set { SetPropertyValue("RodzajMasy", ref fRodzajMasy, value); }
         }
 
         string fUpowaznionyPesel;
@@ -835,7 +835,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyPesel
         {
             get { return fUpowaznionyPesel; }
-            set { }
+            set { SetPropertyValue("UpowaznionyPesel", ref fUpowaznionyPesel, value); }
         }
 
         string fUpowaznionyDowod;
@@ -843,7 +843,7 @@ namespace Allemex.DemontazPojazdow
         public string UpowaznionyDowod
         {
             get { return fUpowaznionyDowod; }
-            set { }
+            set { SetPropertyValue("UpowaznionyDowod", ref fUpowaznionyDowod, value); }
         }
 
         [NonPersistent]
@@ -861,7 +861,7 @@ namespace Allemex.DemontazPojazdow
         public KEOP KEOP
         {
             get { return fKEOP; }
-            set { }
+            set { SetPropertyValue("KEOP", ref fKEOP, value); }
         }
 
         xKEO fKEO;
@@ -872,7 +872,7 @@ namespace Allemex.DemontazPojazdow
         public xKEO KEO
         {
             get { return fKEO; }
-            set { }
+            set { SetPropertyValue("KEO", ref fKEO, value); }
         }
 
         [NonPersistent]
@@ -887,35 +887,35 @@ namespace Allemex.DemontazPojazdow
         public string DaneWspolwlasciciela
         {
             get { return fDaneWspolwlasciciela; }
-            set { }
+            set { SetPropertyValue("DaneWspolwlasciciela", ref fDaneWspolwlasciciela, value); }
         }
 
         DefinicjaOddzialu fOddzial;
         public DefinicjaOddzialu Oddzial
         {
             get { return fOddzial; }
-            set { }
+            set { SetPropertyValue("Oddzial", ref fOddzial, value); }
         }
 
         decimal fLiczbaKilometrow;
         public decimal LiczbaKilometrow
         {
             get { return fLiczbaKilometrow; }
-            set { }
+            set { SetPropertyValue("LiczbaKilometrow", ref fLiczbaKilometrow, value); }
         }
 
         decimal fKosztTransportu;
         public decimal KosztTransportu
         {
             get { return fKosztTransportu; }
-            set { }
+            set { SetPropertyValue("KosztTransportu", ref fKosztTransportu, value); }
         }
 
         DaneKierowcy fKierowca;
         public DaneKierowcy Kierowca
         {
             get { return fKierowca; }
-            set { }
+            set { SetPropertyValue("Kierowca", ref fKierowca, value); }
         }
 
         string fWaluta;
@@ -926,7 +926,7 @@ namespace Allemex.DemontazPojazdow
         public string Waluta
         {
             get { return fWaluta; }
-            set { }
+            set { SetPropertyValue("Waluta", ref fWaluta, value); }
         }
 
         decimal fWaluta_Kurs;
@@ -937,14 +937,14 @@ namespace Allemex.DemontazPojazdow
         public decimal Waluta_Kurs
         {
             get { return fWaluta_Kurs; }
-            set { }
+            set { SetPropertyValue("Waluta_Kurs", ref fWaluta_Kurs, value); }
         }
 
         DateTime fWaluta_DataKursu;
         public DateTime Waluta_DataKursu
         {
             get { return fWaluta_DataKursu; }
-            set { }
+            set { SetPropertyValue("Waluta_DataKursu", ref fWaluta_DataKursu, value); }
         }
 
         decimal fWartoscNetto_PLN;
@@ -955,14 +955,14 @@ namespace Allemex.DemontazPojazdow
         public decimal WartoscNetto_PLN
         {
             get { return fWartoscNetto_PLN; }
-            set { }
+            set { SetPropertyValue("WartoscNetto_PLN", ref fWartoscNetto_PLN, value); }
         }
 
         int fFlaga;
         public int Flaga
         {
             get { return fFlaga; }
-            set { }
+            set { SetPropertyValue("Flaga", ref fFlaga, value); }
         }
 
         string fRodzajNadwozia;
@@ -970,14 +970,14 @@ namespace Allemex.DemontazPojazdow
         public string RodzajNadwozia
         {
             get { return fRodzajNadwozia; }
-            set { }
+            set { SetPropertyValue("RodzajNadwozia", ref fRodzajNadwozia, value); }
         }
 
         int fIloscDrzwi;
         public int IloscDrzwi
         {
             get { return fIloscDrzwi; }
-            set { }
+            set { SetPropertyValue("IloscDrzwi", ref fIloscDrzwi, value); }
         }
 
         string fDowodZakupu;
@@ -986,7 +986,7 @@ namespace Allemex.DemontazPojazdow
         public string DowodZakupu
         {
             get { return fDowodZakupu; }
-            set { }
+            set { SetPropertyValue("DowodZakupu", ref fDowodZakupu, value); }
         }
 
         string fDokumentKasowy;
@@ -995,14 +995,14 @@ namespace Allemex.DemontazPojazdow
         public string DokumentKasowy
         {
             get { return fDokumentKasowy; }
-            set { }
+            set { SetPropertyValue("DokumentKasowy", ref fDokumentKasowy, value); }
         }
 
         bool fFlaga_WyslanoDeklaracjePCC;
         public bool Flaga_WyslanoDeklaracjePCC
         {
             get { return fFlaga_WyslanoDeklaracjePCC; }
-            set { }
+            set { SetPropertyValue("Flaga_WyslanoDeklaracjePCC", ref fFlaga_WyslanoDeklaracjePCC, value); }
         }
 
         bool fFlaga_ZaplaconoPCC;
@@ -1010,7 +1010,7 @@ namespace Allemex.DemontazPojazdow
         public bool Flaga_ZaplaconoPCC
         {
             get { return fFlaga_ZaplaconoPCC; }
-            set { }
+            set { SetPropertyValue("Flaga_ZaplaconoPCC", ref fFlaga_ZaplaconoPCC, value); }
         }
 
         bool fArchiwalny;
@@ -1018,7 +1018,7 @@ namespace Allemex.DemontazPojazdow
         public bool Archiwalny
         {
             get { return fArchiwalny; }
-            set { }
+            set { SetPropertyValue("Archiwalny", ref fArchiwalny, value); }
         }
 
         /// <summary>
@@ -1070,13 +1070,13 @@ namespace Allemex.DemontazPojazdow
         /// XPO uses this constructor when it loads existing records and when code creates new ones
         /// within a given session or unit of work.
         /// </summary>
-        public xPrzyjeciePojazdu(Session session) { }
+        public xPrzyjeciePojazdu(Session session) : base(session) { }
 
         /// <summary>
         /// XPO calls AfterConstruction only for newly created objects, never for records loaded
         /// from the database. Defaults for new documents belong here, not in the constructors.
         /// </summary>
-        public override void AfterConstruction() { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
 
         public static void SprawdzWydruki()
         {
