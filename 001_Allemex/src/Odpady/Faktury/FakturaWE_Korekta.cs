@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Allemex.Dodatki;
 using DevExpress.Spreadsheet;
@@ -98,16 +99,36 @@ namespace Allemex.Odpady.Faktury
         // AfterConstruction
         public override void AfterConstruction()
         {
+            base.AfterConstruction();
         }
 
         // GenerujPozycjeStawekVAT
         public void GenerujPozycjeStawekVAT()
         {
+            // Per rate: the invoice as it stood, the correction (original minus new, see the items)
+            // and the state after the correction.
+            PodsumowanieVAT_PrzedKorekta = Pozycje.GroupBy(p => p.NazwaStawkiVAT)
+                .Select(g => new PozycjaPodsumowaniaVAT(g.Key, g.Sum(p => p.WartoscNetto), g.Sum(p => p.WartoscVAT), g.Sum(p => p.WartoscNetto + p.WartoscVAT))).ToList();
+            PodsumowanieVAT_Korekta = Pozycje.GroupBy(p => p.NowaNazwaStawkiVAT)
+                .Select(g => new PozycjaPodsumowaniaVAT(g.Key, g.Sum(p => p.Korekta_WartoscNetto), g.Sum(p => p.Nowa_WartoscVAT), g.Sum(p => p.Nowa_WartoscBrutto))).ToList();
+            PodsumowanieVAT = Pozycje.GroupBy(p => p.NowaNazwaStawkiVAT)
+                .Select(g => new PozycjaPodsumowaniaVAT(g.Key, g.Sum(p => p.WartoscNetto - p.Korekta_WartoscNetto), g.Sum(p => p.WartoscVAT - p.Nowa_WartoscVAT), g.Sum(p => p.WartoscNetto + p.WartoscVAT - p.Nowa_WartoscBrutto))).ToList();
         }
 
         // PrzeliczDokument
         public void PrzeliczDokument()
         {
+            GenerujPozycjeStawekVAT();
+            PrzedKorekta_WartoscNetto = PodsumowanieVAT_PrzedKorekta.Sum(p => p.Netto);
+            PrzedKorekta_WartoscVAT = PodsumowanieVAT_PrzedKorekta.Sum(p => p.VAT);
+            PrzedKorekta_WartoscBrutto = PodsumowanieVAT_PrzedKorekta.Sum(p => p.Brutto);
+            WartoscNetto = PodsumowanieVAT_Korekta.Sum(p => p.Netto);
+            WartoscVAT = PodsumowanieVAT_Korekta.Sum(p => p.VAT);
+            WartoscBrutto = PodsumowanieVAT_Korekta.Sum(p => p.Brutto);
+            PoKorekcie_WartoscNetto = PodsumowanieVAT.Sum(p => p.Netto);
+            PoKorekcie_WartoscVAT = PodsumowanieVAT.Sum(p => p.VAT);
+            PoKorekcie_WartoscBrutto = PodsumowanieVAT.Sum(p => p.Brutto);
+            Roznica = PoKorekcie_WartoscBrutto - PrzedKorekta_WartoscBrutto;
         }
 
         // SprawdzWydruki
@@ -135,10 +156,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return 0;
+                return fId;
             }
             set
             {
+                SetPropertyValue("Id", ref fId, value);
             }
         }
 
@@ -146,10 +168,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fFirma;
             }
             set
             {
+                SetPropertyValue("Firma", ref fFirma, value);
             }
         }
 
@@ -162,10 +185,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fNumer;
             }
             set
             {
+                SetPropertyValue("Numer", ref fNumer, value);
             }
         }
 
@@ -173,10 +197,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fSeria;
             }
             set
             {
+                SetPropertyValue("Seria", ref fSeria, value);
             }
         }
 
@@ -185,10 +210,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(System.DateTime);
+                return fDataWystawienia;
             }
             set
             {
+                SetPropertyValue("DataWystawienia", ref fDataWystawienia, value);
             }
         }
 
@@ -197,10 +223,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(System.DateTime);
+                return fTerminPlatnosci;
             }
             set
             {
+                SetPropertyValue("TerminPlatnosci", ref fTerminPlatnosci, value);
             }
         }
 
@@ -209,10 +236,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(System.DateTime);
+                return fDataWykonania;
             }
             set
             {
+                SetPropertyValue("DataWykonania", ref fDataWykonania, value);
             }
         }
 
@@ -221,10 +249,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(System.DateTime);
+                return fDataZwrotu;
             }
             set
             {
+                SetPropertyValue("DataZwrotu", ref fDataZwrotu, value);
             }
         }
 
@@ -232,10 +261,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fNabywca;
             }
             set
             {
+                SetPropertyValue("Nabywca", ref fNabywca, value);
             }
         }
 
@@ -243,10 +273,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fOdbiorca;
             }
             set
             {
+                SetPropertyValue("Odbiorca", ref fOdbiorca, value);
             }
         }
 
@@ -254,10 +285,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fFaktura;
             }
             set
             {
+                SetPropertyValue("Faktura", ref fFaktura, value);
             }
         }
 
@@ -265,10 +297,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fKontoBankowe;
             }
             set
             {
+                SetPropertyValue("KontoBankowe", ref fKontoBankowe, value);
             }
         }
 
@@ -276,10 +309,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fRejestrBankowy;
             }
             set
             {
+                SetPropertyValue("RejestrBankowy", ref fRejestrBankowy, value);
             }
         }
 
@@ -288,10 +322,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fWartoscNetto;
             }
             set
             {
+                SetPropertyValue("WartoscNetto", ref fWartoscNetto, value);
             }
         }
 
@@ -300,10 +335,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fWartoscVAT;
             }
             set
             {
+                SetPropertyValue("WartoscVAT", ref fWartoscVAT, value);
             }
         }
 
@@ -312,10 +348,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fWartoscBrutto;
             }
             set
             {
+                SetPropertyValue("WartoscBrutto", ref fWartoscBrutto, value);
             }
         }
 
@@ -324,10 +361,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fFormaPlatnosci;
             }
             set
             {
+                SetPropertyValue("FormaPlatnosci", ref fFormaPlatnosci, value);
             }
         }
 
@@ -340,10 +378,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fKomentarz;
             }
             set
             {
+                SetPropertyValue("Komentarz", ref fKomentarz, value);
             }
         }
 
@@ -351,10 +390,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fPoKorekcie_WartoscNetto;
             }
             set
             {
+                SetPropertyValue("PoKorekcie_WartoscNetto", ref fPoKorekcie_WartoscNetto, value);
             }
         }
 
@@ -362,10 +402,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fPoKorekcie_WartoscVAT;
             }
             set
             {
+                SetPropertyValue("PoKorekcie_WartoscVAT", ref fPoKorekcie_WartoscVAT, value);
             }
         }
 
@@ -373,10 +414,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fPoKorekcie_WartoscBrutto;
             }
             set
             {
+                SetPropertyValue("PoKorekcie_WartoscBrutto", ref fPoKorekcie_WartoscBrutto, value);
             }
         }
 
@@ -384,10 +426,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fWartosc_Opis;
             }
             set
             {
+                SetPropertyValue("Wartosc_Opis", ref fWartosc_Opis, value);
             }
         }
 
@@ -401,10 +444,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fWartoscBrutto_Slownie;
             }
             set
             {
+                SetPropertyValue("WartoscBrutto_Slownie", ref fWartoscBrutto_Slownie, value);
             }
         }
 
@@ -414,10 +458,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fWartoscBrutto_Slownie_EN;
             }
             set
             {
+                SetPropertyValue("WartoscBrutto_Slownie_EN", ref fWartoscBrutto_Slownie_EN, value);
             }
         }
 
@@ -425,10 +470,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fPrzedKorekta_WartoscNetto;
             }
             set
             {
+                SetPropertyValue("PrzedKorekta_WartoscNetto", ref fPrzedKorekta_WartoscNetto, value);
             }
         }
 
@@ -436,10 +482,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fPrzedKorekta_WartoscVAT;
             }
             set
             {
+                SetPropertyValue("PrzedKorekta_WartoscVAT", ref fPrzedKorekta_WartoscVAT, value);
             }
         }
 
@@ -447,10 +494,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fPrzedKorekta_WartoscBrutto;
             }
             set
             {
+                SetPropertyValue("PrzedKorekta_WartoscBrutto", ref fPrzedKorekta_WartoscBrutto, value);
             }
         }
 
@@ -463,10 +511,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fPowodKorekty;
             }
             set
             {
+                SetPropertyValue("PowodKorekty", ref fPowodKorekty, value);
             }
         }
 
@@ -474,10 +523,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fUUID;
             }
             set
             {
+                SetPropertyValue("UUID", ref fUUID, value);
             }
         }
 
@@ -485,10 +535,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return default(decimal);
+                return fRoznica;
             }
             set
             {
+                SetPropertyValue("Roznica", ref fRoznica, value);
             }
         }
 
@@ -497,10 +548,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return true;
+                return fEmail_Wyslano;
             }
             set
             {
+                SetPropertyValue("Email_Wyslano", ref fEmail_Wyslano, value);
             }
         }
 
@@ -512,6 +564,7 @@ namespace Allemex.Odpady.Faktury
             get => fEmail_DataWyslania;
             set
             {
+                SetPropertyValue("Email_DataWyslania", ref fEmail_DataWyslania, value);
             }
         }
 
@@ -524,10 +577,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fPodsumowanieVAT;
             }
             set
             {
+                fPodsumowanieVAT = value;
             }
         }
 
@@ -540,10 +594,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fPodsumowanieVAT_PrzedKorekta;
             }
             set
             {
+                fPodsumowanieVAT_PrzedKorekta = value;
             }
         }
 
@@ -556,10 +611,11 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return fPodsumowanieVAT_Korekta;
             }
             set
             {
+                fPodsumowanieVAT_Korekta = value;
             }
         }
 
@@ -572,7 +628,7 @@ namespace Allemex.Odpady.Faktury
         {
             get
             {
-                return null;
+                return GetCollection<FakturaWE_Korekta_Pozycja>("Pozycje");
             }
         }
     }
@@ -630,6 +686,8 @@ namespace Allemex.Odpady.Faktury
         // Wybrane zdarzenia
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
+            WidokListy.RefreshData();
         }
 
         /// <summary>
@@ -644,6 +702,16 @@ namespace Allemex.Odpady.Faktury
         /// </summary>
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // One confirmation covers every selected row; with no selection nothing is deleted.
+            if (this.Pytanie(this, "Czy czesz usunąc wszystkie zaznaczone dokumenty?") == true)
+            {
+                FakturaWE_Korekta[] xDokumenty = WidokListy.GetSelectedRows().Select(a => (FakturaWE_Korekta)WidokListy.GetRow(a)).ToArray();
+                Dane.Session.Delete(xDokumenty);
+
+                int tmpPozycja = WidokListy.FocusedRowHandle;
+                WidokListy.RefreshData();
+                WidokListy.FocusedRowHandle = tmpPozycja;
+            }
         }
 
         /// <summary>
@@ -651,14 +719,19 @@ namespace Allemex.Odpady.Faktury
         /// </summary>
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (int Pozycja in WidokListy.GetSelectedRows())
+                ((FakturaWE_Korekta)WidokListy.GetRow(Pozycja)).Drukuj(false, "");
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (int Pozycja in WidokListy.GetSelectedRows())
+                ((FakturaWE_Korekta)WidokListy.GetRow(Pozycja)).Drukuj(true, "");
         }
 
         private void WidokListy_DoubleClick(object sender, System.EventArgs e)
         {
+            Przycisk_Modyfikuj_ItemClick(null, null);
         }
 
         /// <summary>
@@ -671,6 +744,11 @@ namespace Allemex.Odpady.Faktury
         // Sprzątanie
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #region Kod generowany przez Projektanta Windows Forms
