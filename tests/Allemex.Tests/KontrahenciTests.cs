@@ -234,5 +234,15 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ContractorAddressTextInPolishNamesThePostOfficeOnlyWhenItDiffersFromTheCity()
+        {
+            var k = new Allemex.Kontrahenci.Kontrahent { KodKontrahenta = "K1", Nazwa = "Firma", Ulica = "Polna", NumerLokalu = "5", KodPocztowy = "00-001", Miasto = "Wieś", Poczta = "Miasto" };
+            Assert.Equal("K1 Firma<br><br>00-001 Wieś - Poczta Miasto", k.PelnyAdres);
+            Assert.Equal("K1|Firma|00-001 Wieś - Poczta Miasto", k.PelnyAdresLista);
+            k.Poczta = "Wieś";
+            Assert.Equal("K1 Firma<br><br>00-001 Wieś", k.PelnyAdres);
+        }
     }
 }

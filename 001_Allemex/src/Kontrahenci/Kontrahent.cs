@@ -5,7 +5,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Tyf;
 
 namespace Allemex.Kontrahenci
 {
