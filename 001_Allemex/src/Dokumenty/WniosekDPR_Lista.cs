@@ -1,5 +1,3 @@
-using AlleMexDokumentyDll;
-using Allemex.DokumentyDaneUzupelniajace;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using Allemex.Ustawienia.Narzedzia;
 using Allemex.Kontrahenci;
 
 namespace Allemex.Dokumenty

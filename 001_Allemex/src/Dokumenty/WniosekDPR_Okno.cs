@@ -1,5 +1,3 @@
-using AlleMexDokumentyDll;
-using Allemex.DokumentyDaneUzupelniajace;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,8 +15,6 @@ using DevExpress.XtraLayout;
 using Allemex.Ustawienia;
 using DevExpress.XtraEditors.Repository;
 using Allemex.Kontrahenci;
-using Allemex.Ustawienia.Narzedzia;
-using DevExpress.XtraPivotGrid.Data;
 
 namespace Allemex.Dokumenty
 {

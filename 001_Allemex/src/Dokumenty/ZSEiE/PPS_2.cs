@@ -3,11 +3,9 @@ namespace Allemex.Dokumenty.ZSEiE
     using DevExpress.Data.Filtering;
     using DevExpress.Xpo;
     using DevExpress.Xpo.Metadata;
-    using Allemex.Klienci;
     using Allemex.Kontrahenci;
     using Allemex.Odpady;
     using Allemex.Odpady.ZSEiE;
-    using Allemex.Ogolne;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -23,10 +23,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.Printing;
 
 
-using Allemex.SystemoweWspolne;
-using Allemex.XpoWspolne;
-using Allemex.XtraGridWspolne;
-using Allemex.XtraEditorsWspolne;
 using Allemex.Odpady;
 
 namespace Allemex.Dokumenty.ZSEiE
