@@ -101,5 +101,52 @@ namespace Allemex.Tests
             Assert.Equal(12345.5m, wniosek.IloscOdpadow_kg);
             Assert.Equal(12.3455m, wniosek.IloscOdpadow_Mg);
         }
-    }
+    
+
+        [Fact]
+        public void DprRequestTakesAKpoCardAndSavesWithItsNumber()
+        {
+            var before = DevExpress.Xpo.XpoDefault.DataLayer;
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            try
+            {
+                using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+                {
+                    var towar = new Allemex.Ewidencja_KPO.EwidencjaKPO_Towar(uow) { KodOdpadu = "16 01 03", Nazwa = "Zużyte opony", Masa = 1200m };
+                    new Allemex.Ewidencja_KPO.EwidencjaKPO(uow) { Numer = "KPO/7/2026", Towar = towar, MasaDoDPR = 800m };
+                    uow.CommitChanges();
+                }
+                OnSta(() =>
+                {
+                    EventHandler wybierz = null;
+                    wybierz = (s, e) =>
+                    {
+                        var kpf = Application.OpenForms.OfType<Allemex.Dokumenty.OknoKpoFormularz>().FirstOrDefault();
+                        if (kpf == null) return;
+                        Application.Idle -= wybierz;
+                        All(kpf).OfType<CheckedListBox>().Single().SetItemChecked(0, true);
+                        kpf.Zatwierdz();
+                    };
+                    using (var okno = new Allemex.Dokumenty.WniosekDPR_Okno())
+                    {
+                        okno.Sesja = Allemex.Dodatki.DokumentyModul.NewSession();
+                        okno.Show();
+                        Application.DoEvents();
+                        Assert.Equal("1/" + DateTime.Today.Year, okno.xModel.NumerWniosku);
+                        Application.Idle += wybierz;
+                        Field<Button>(okno, "Przycisk_DodajKPO").PerformClick();
+                        Field<Button>(okno, "PrzyciskZapisz").PerformClick();
+                    }
+                });
+                var wnioski = new DevExpress.Xpo.XPCollection<Allemex.Dokumenty.WniosekDPR>(new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer)).ToList();
+                var wniosek = Assert.Single(wnioski);
+                var poz = Assert.Single(wniosek.Pozycje);
+                Assert.Equal("KPO/7/2026", poz.NumerKPO);
+                Assert.Equal("16 01 03", poz.KodOdpadu);
+                Assert.Equal(800m, poz.MasaWnioskowana);
+                Assert.Equal(1, poz.LP);
+            }
+            finally { DevExpress.Xpo.XpoDefault.DataLayer = before; }
+        }
+}
 }
