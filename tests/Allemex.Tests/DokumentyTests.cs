@@ -47,6 +47,7 @@ namespace Allemex.Tests
         [InlineData(typeof(Allemex.Akcyza.CertyfikatJakosci_Lista), "Lista")]
         [InlineData(typeof(Allemex.Dodatki.OknoOperacjeMagazynoweSprzet), null)]
         [InlineData(typeof(Allemex.Oplaty.Pojazd_Spalanie_ListaPozycji), null)]
+        [InlineData(typeof(Allemex.Dokumenty.WniosekDPR_Lista), "Lista")]
         public void WindowOpensWithItsControls(Type okno, string kontrolka)
         {
             OnSta(() =>
