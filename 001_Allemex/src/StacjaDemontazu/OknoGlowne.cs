@@ -593,6 +593,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaKasaBank_RejestryKasowe_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Kasa.ListaRejestrowKasowych_Okno());
         }
         //--
         private void GrupaKasaBank_ListaKP_LinkClicked(object sender, NavBarLinkEventArgs e)
