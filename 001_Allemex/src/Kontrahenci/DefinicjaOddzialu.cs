@@ -686,5 +686,115 @@ namespace Allemex.Kontrahenci
                 return blad;
             }
         }
+
+        bool fWzorzec;
+        /// <summary>A template branch: new branches are filled from it and it can be neither changed nor deleted from the list.</summary>
+        public bool Wzorzec
+        {
+            get { return fWzorzec; }
+            set { SetPropertyValue<bool>("Wzorzec", ref fWzorzec, value); }
+        }
+
+        string fNrRejestrowyBDO;
+        [Size(50)]
+        public string NrRejestrowyBDO
+        {
+            get { return fNrRejestrowyBDO; }
+            set { SetPropertyValue<string>("NrRejestrowyBDO", ref fNrRejestrowyBDO, value); }
+        }
+
+        string fNazwaPelna;
+        /// <summary>The branch's full name; the short Nazwa while none is set.</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string NazwaPelna
+        {
+            get { return string.IsNullOrWhiteSpace(fNazwaPelna) ? Nazwa : fNazwaPelna; }
+            set { SetPropertyValue<string>("NazwaPelna", ref fNazwaPelna, value); }
+        }
+
+        int fRodzajDzialalnosci;
+        /// <summary>The BDO kind of activity (207: waste production).</summary>
+        public int RodzajDzialalnosci
+        {
+            get { return fRodzajDzialalnosci; }
+            set { SetPropertyValue<int>("RodzajDzialalnosci", ref fRodzajDzialalnosci, value); }
+        }
+
+        DateTime fGodzinaRozpoczeciaPracyBDO;
+        /// <summary>The hour the branch starts work in BDO, kept on 1970-01-01.</summary>
+        public DateTime GodzinaRozpoczeciaPracyBDO
+        {
+            get { return fGodzinaRozpoczeciaPracyBDO; }
+            set { SetPropertyValue<DateTime>("GodzinaRozpoczeciaPracyBDO", ref fGodzinaRozpoczeciaPracyBDO, value); }
+        }
+
+        string fKod_PKD_Krajowy;
+        [Size(512)]
+        public string Kod_PKD_Krajowy
+        {
+            get { return fKod_PKD_Krajowy; }
+            set { SetPropertyValue<string>("Kod_PKD_Krajowy", ref fKod_PKD_Krajowy, value); }
+        }
+
+        string fKod_PKD_Krajowy_Opis;
+        [Size(SizeAttribute.Unlimited)]
+        public string Kod_PKD_Krajowy_Opis
+        {
+            get { return fKod_PKD_Krajowy_Opis; }
+            set { SetPropertyValue<string>("Kod_PKD_Krajowy_Opis", ref fKod_PKD_Krajowy_Opis, value); }
+        }
+
+        /// <summary>The branch's identity across databases (UUID_Oddzialu).</summary>
+        [NonPersistent]
+        public string UUID
+        {
+            get { return UUID_Oddzialu; }
+            set { UUID_Oddzialu = value; }
+        }
+
+        /// <summary>The PKD codes assigned to the branch (the PKD collection).</summary>
+        [NonPersistent]
+        public XPCollection<DefinicjaOddzialu_PKD> BDO_Przypisane_Kody_PKD { get { return PKD; } }
+
+        /// <summary>The branch's settings, written into its own fields.</summary>
+        [NonPersistent]
+        public UstawieniaOddzialu Ustawienia { get { return new UstawieniaOddzialu(this); } }
+
+        public class UstawieniaOddzialu
+        {
+            readonly DefinicjaOddzialu oddzial;
+
+            public UstawieniaOddzialu(DefinicjaOddzialu oddzial)
+            {
+                this.oddzial = oddzial;
+            }
+
+            public string ustKod_PKD_Krajowy
+            {
+                get { return oddzial.Kod_PKD_Krajowy; }
+                set { oddzial.Kod_PKD_Krajowy = value; }
+            }
+
+            public string ustKod_PKD_Krajowy_Opis
+            {
+                get { return oddzial.Kod_PKD_Krajowy_Opis; }
+                set { oddzial.Kod_PKD_Krajowy_Opis = value; }
+            }
+        }
+
+        /// <summary>Stores the branch; in a unit of work its changes are committed.</summary>
+        public void Zapisz()
+        {
+            Save();
+            if (Session is UnitOfWork uow)
+                uow.CommitChanges();
+        }
+
+        /// <summary>Removes what belongs to the branch (its PKD codes) before the branch itself is deleted.</summary>
+        public void Usun()
+        {
+            foreach (DefinicjaOddzialu_PKD kod in PKD.ToList())
+                kod.Delete();
+        }
     }
 }
