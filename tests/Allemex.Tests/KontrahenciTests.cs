@@ -244,5 +244,30 @@ namespace Allemex.Tests
             k.Poczta = "Wieś";
             Assert.Equal("K1 Firma<br><br>00-001 Wieś", k.PelnyAdres);
         }
+
+        [Fact]
+        public void BranchSavedWithItsPkdCodeAndDeletedWithThem()
+        {
+            var layer = NewLayer();
+            using (var uow = new UnitOfWork(layer))
+            {
+                var o = new DefinicjaOddzialu(uow) { Nazwa = "Oddział 1" };
+                o.BDO_Przypisane_Kody_PKD.Add(new Allemex.Kontrahenci.Model.DefinicjaOddzialu_PKD(uow) { KodPKD = "38.32.Z", Aktywny = true });
+                o.Ustawienia.ustKod_PKD_Krajowy = "38.32.Z";
+                o.Zapisz();
+            }
+            using (var uow = new UnitOfWork(layer))
+            {
+                var o = uow.Query<DefinicjaOddzialu>().Single();
+                Assert.Equal("Oddział 1", o.NazwaPelna);
+                Assert.Equal("38.32.Z", o.Kod_PKD_Krajowy);
+                Assert.Equal("38.32.Z", o.BDO_Przypisane_Kody_PKD.Single(p => p.Aktywny).KodPKD);
+                o.Usun();
+                o.Delete();
+                uow.CommitChanges();
+            }
+            using (var uow = new UnitOfWork(layer))
+                Assert.Empty(uow.Query<Allemex.Kontrahenci.Model.DefinicjaOddzialu_PKD>().ToList());
+        }
     }
 }
