@@ -115,6 +115,7 @@ namespace Allemex.Odpady
     [MethodImpl(MethodImplOptions.NoInlining)]
     public Pozycja_WKPO_SprzetOkno()
     {
+        InitializeComponent();
     }
     #endregion
 
@@ -186,6 +187,97 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = this.layoutControl1.Root;
+            this.Dane_Towary = new DevExpress.Xpo.XPCollection(this.components);
+            this.cmbTowar = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwaGrupy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwaRodzaju = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colZrodloPochodzenia_Opis = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.NazwaSprzetu = new DevExpress.XtraEditors.TextEdit();
+            this.Link_WybierzSprzet = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.cmbKodOdpadu = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.KodOdpadu = new DevExpress.XtraEditors.TextEdit();
+            this.RodzajOdpadu = new DevExpress.XtraEditors.MemoEdit();
+            this.NumerGrupy = new DevExpress.XtraEditors.TextEdit();
+            this.NazwaGrupy = new DevExpress.XtraEditors.TextEdit();
+            this.NumerRodzaju = new DevExpress.XtraEditors.TextEdit();
+            this.NazwaRodzaju = new DevExpress.XtraEditors.TextEdit();
+            this.Link_WybierzRodzaj = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.ZrodloPochodzenia = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.NumerRejestracyjny = new DevExpress.XtraEditors.TextEdit();
+            this.Link_WybierzNumer = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.cmbJednostka = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Masa = new DevExpress.XtraEditors.CalcEdit();
+            this.MagazynDostepnosc = new DevExpress.XtraEditors.CalcEdit();
+            this.Link_SprawdzDostepnosc = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.SuspendLayout();
+            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.Caption = "Nazwa";
+            this.colNazwaGrupy.FieldName = "NazwaGrupy";
+            this.colNazwaGrupy.Caption = "Grupa";
+            this.colNazwaRodzaju.FieldName = "NazwaRodzaju";
+            this.colNazwaRodzaju.Caption = "Rodzaj";
+            this.colZrodloPochodzenia_Opis.FieldName = "ZrodloPochodzenia_Opis";
+            this.colZrodloPochodzenia_Opis.Caption = "Źródło pochodzenia";
+            this.colKodOdpadu.FieldName = "KodOdpadu";
+            this.colKodOdpadu.Caption = "Kod odpadu";
+            this.colKodTowaru.FieldName = "KodTowaru";
+            this.colKodTowaru.Caption = "Kod towaru";
+            foreach (DevExpress.XtraGrid.Columns.GridColumn kolumna in new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNazwa, this.colNazwaGrupy, this.colNazwaRodzaju, this.colZrodloPochodzenia_Opis, this.colKodOdpadu, this.colKodTowaru })
+                kolumna.Visible = true;
+            this.searchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNazwa, this.colNazwaGrupy, this.colNazwaRodzaju, this.colZrodloPochodzenia_Opis, this.colKodOdpadu, this.colKodTowaru });
+            this.cmbTowar.Properties.DisplayMember = "Nazwa";
+            this.cmbTowar.Properties.PopupView = this.searchLookUpEdit1View;
+            this.Link_WybierzSprzet.Text = "Wybierz sprzęt";
+            this.Link_WybierzRodzaj.Text = "Wybierz rodzaj";
+            this.Link_WybierzNumer.Text = "Wybierz numer";
+            this.Link_SprawdzDostepnosc.Text = "Sprawdź dostępność";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.cmbTowar) { Text = "Towar" };
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.NazwaSprzetu) { Text = "Nazwa sprzętu" };
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Link_WybierzSprzet);
+            this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.cmbKodOdpadu) { Text = "Kod odpadu" };
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.KodOdpadu) { Text = "Kod" };
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.RodzajOdpadu) { Text = "Rodzaj odpadu" };
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.NumerGrupy) { Text = "Numer grupy" };
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.NazwaGrupy) { Text = "Nazwa grupy" };
+            this.layoutControlItem16 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.NumerRodzaju) { Text = "Numer rodzaju" };
+            this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.NazwaRodzaju) { Text = "Nazwa rodzaju" };
+            this.layoutControlItem18 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Link_WybierzRodzaj);
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.ZrodloPochodzenia) { Text = "Źródło pochodzenia" };
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.NumerRejestracyjny) { Text = "Numer rejestracyjny" };
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Link_WybierzNumer);
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.cmbJednostka) { Text = "Jednostka" };
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Masa) { Text = "Masa" };
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.MagazynDostepnosc) { Text = "Dostępne w magazynie" };
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Link_SprawdzDostepnosc);
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.PrzyciskOK);
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.PrzyciskAnuluj);
+            this.Controls.Add(this.layoutControl1);
+            this.Load += this.Pozycja_WKPO_SprzetOkno_Load;
+            this.PrzyciskOK.Click += this.PrzyciskOK_Click;
+            this.Link_WybierzNumer.OpenLink += this.Link_WybierzNumer_OpenLink;
+            this.Link_SprawdzDostepnosc.OpenLink += this.Link_SprawdzDostepnosc_OpenLink;
+            this.Link_WybierzSprzet.OpenLink += this.Link_WybierzSprzet_OpenLink;
+            this.cmbTowar.EditValueChanged += this.cmbTowar_EditValueChanged;
+            this.cmbKodOdpadu.SelectedIndexChanged += this.cmbKodOdpadu_SelectedIndexChanged;
+            this.AcceptButton = this.PrzyciskOK;
+            this.CancelButton = this.PrzyciskAnuluj;
+            this.ClientSize = new System.Drawing.Size(640, 560);
+            this.Name = "Pozycja_WKPO_SprzetOkno";
+            this.Text = "Pozycja przekazania sprzętu";
+            this.ResumeLayout(false);
         }
     }
 }
