@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
+using Allemex.Magazyn.Model;
 
 
 namespace Allemex.Kontrahenci

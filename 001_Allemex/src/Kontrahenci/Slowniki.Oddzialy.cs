@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.Xpo;
 using Allemex.Kontrahenci.Model;
+using static Allemex.Model.Funkcje;
 
 namespace Allemex.Kontrahenci
 {
