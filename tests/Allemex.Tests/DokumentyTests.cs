@@ -149,5 +149,28 @@ namespace Allemex.Tests
             }
             finally { DevExpress.Xpo.XpoDefault.DataLayer = before; }
         }
+
+        [Fact]
+        public void Pps2SummaryGroupsItemsByCodeAndPricesThem()
+        {
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var dok = new Allemex.Dokumenty.ZSEiE.PPS_2(sesja);
+            var mag = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Główny" };
+            Allemex.Dokumenty.ZSEiE.PPS_2_Odpad Odpad(string kod, decimal kg, decimal cena, bool bezplatnie) =>
+                new Allemex.Dokumenty.ZSEiE.PPS_2_Odpad(sesja) { Dokument = dok, PozycjaKPO = new Allemex.Odpady.xKPO_Odpady(sesja) { KodOdpadu = kod, RodzajOdpadu = "Odpad " + kod }, Ilosc = kg, Jednostka = "kg", Magazyn = mag, CenaNetto = cena, Bezplatnie = bezplatnie };
+            var a = Odpad("16 02 14", 250m, 0.4m, false);
+            Odpad("16 02 14", 1250m, 0.4m, false);
+            Odpad("20 01 36", 100m, 1m, true);
+            dok.Przelicz();
+            Assert.Equal(2, dok.Podsumowanie.Count);
+            var pierwszy = dok.Podsumowanie[0];
+            Assert.Equal("16 02 14", pierwszy.KodOdpadu);
+            Assert.Equal(1500m, pierwszy.Masa);
+            Assert.Equal(1.5m, pierwszy.MasaMg);
+            Assert.Equal("Główny", pierwszy.Magazyn);
+            Assert.Equal(1600m, dok.MasaOdpadowKg);
+            Assert.Equal(600m, dok.WartoscNetto);
+            Assert.Equal("Odpad 16 02 14", a.RodzajOdpadu);
+        }
 }
 }

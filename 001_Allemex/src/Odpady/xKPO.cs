@@ -1029,6 +1029,50 @@ namespace Allemex.Odpady
         #endregion
         #endregion
         #endregion
+
+        #region PPS_2 (ZSEiE)
+        public xKPO(Session session, Allemex.Dokumenty.ZSEiE.PPS_2 Dokument, bool KopiujStrony) : base(session)
+        {
+            if (!KopiujStrony || Dokument == null) return;
+            Kontrahent = Dokument.Kontrahent;
+            Kontrahent_Adres = Dokument.Kontrahent_Adres;
+            Fakturujacy = Dokument.Fakturujacy;
+            Transportujacy = Dokument.Transportujacy;
+            Oddzial = Dokument.Oddzial;
+            Wystawiajacy = Dokument.Wystawiajacy;
+        }
+
+        public xKPO(Session session, Allemex.Dokumenty.ZSEiE.PPS_2 Dokument, Allemex.Dokumenty.ZSEiE.PPS_2_Odpad Odpad, bool KopiujStrony) : this(session, Dokument, KopiujStrony)
+        {
+            if (Odpad?.PozycjaKPO != null) Odpady.Add(Odpad.PozycjaKPO);
+        }
+
+        public xKPO(Session session, Allemex.Dokumenty.ZSEiE.PPS_2 Dokument, Allemex.Dokumenty.ZSEiE.PPS_2_Sprzet Sprzet, bool KopiujStrony) : this(session, Dokument, KopiujStrony)
+        {
+            if (Sprzet?.PozycjaKPO != null) this.Sprzet.Add(Sprzet.PozycjaKPO);
+        }
+
+        xKontrahent fKontrahent_Adres;
+        public xKontrahent Kontrahent_Adres { get => fKontrahent_Adres; set => SetPropertyValue(nameof(Kontrahent_Adres), ref fKontrahent_Adres, value); }
+
+        xKontrahent fFakturujacy;
+        public xKontrahent Fakturujacy { get => fFakturujacy; set => SetPropertyValue(nameof(Fakturujacy), ref fFakturujacy, value); }
+
+        string fWystawiajacy;
+        [Size(255)]
+        public string Wystawiajacy { get => fWystawiajacy; set => SetPropertyValue(nameof(Wystawiajacy), ref fWystawiajacy, value); }
+
+        TypPrzeznaczeniaMagazynuOdpady fPrzeznaczenieMagazyn;
+        public TypPrzeznaczeniaMagazynuOdpady PrzeznaczenieMagazyn { get => fPrzeznaczenieMagazyn; set => SetPropertyValue(nameof(PrzeznaczenieMagazyn), ref fPrzeznaczenieMagazyn, value); }
+
+        /// <summary>Whether a waste or equipment line of the card has this waste code.</summary>
+        public bool CzyZawieraKodOdpadu(string KodOdpadu)
+        {
+            foreach (xKPO_Odpady o in Odpady) if (o.KodOdpadu == KodOdpadu) return true;
+            foreach (xKPO_Sprzet s in Sprzet) if (s.KodOdpadu == KodOdpadu) return true;
+            return false;
+        }
+        #endregion
     }
     #endregion
 }

@@ -22,7 +22,7 @@ namespace Allemex.Dokumenty.ZSEiE
 
 		private decimal fPlatnik_Klient;
 
-		private Magazyn fMagazyn;
+		private Odpady.Magazyn fMagazyn;
 
 		private string fNazwaTowaru;
 
@@ -153,7 +153,7 @@ namespace Allemex.Dokumenty.ZSEiE
 			}
 		}
 
-		public Magazyn Magazyn
+		public Odpady.Magazyn Magazyn
 		{
 			get
 			{
@@ -161,7 +161,7 @@ namespace Allemex.Dokumenty.ZSEiE
 			}
 			set
 			{
-				base.SetPropertyValue<Magazyn>("Magazyn", ref this.fMagazyn, value);
+				base.SetPropertyValue<Odpady.Magazyn>("Magazyn", ref this.fMagazyn, value);
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace Allemex.Dokumenty.ZSEiE
 				{
 					// value.KPO_Pozycja must not be null here, or this line throws before the item
 					// is stored.
-					this.RodzajOdpadu = value.KPO_Pozycja.Nazwa;
+					this.RodzajOdpadu = value.RodzajOdpadu;
 				}
 				if (value != null)
 				{
@@ -399,5 +399,50 @@ namespace Allemex.Dokumenty.ZSEiE
 		/// </summary>
 		[NonPersistent]
 		public bool Nowa { get; set; }
+
+		/// <summary>The item's mass in kg: its quantity.</summary>
+		[NonPersistent]
+		public decimal Masa => this.Ilosc;
+
+		/// <summary>The card line the item comes from (PozycjaKPO).</summary>
+		[NonPersistent]
+		public xKPO_Odpady xKPO_Odpady => this.PozycjaKPO;
+
+		/// <summary>The transfer card (KPO) the item is on.</summary>
+		[NonPersistent]
+		public xKPO KartaPrzekazania
+		{
+			get => this.KPO;
+			set => this.KPO = value;
+		}
+
+		/// <summary>
+		/// Marks what the item lacks: [0] no mass, [1] no waste code, [2] no storage, [3] no price
+		/// while it is not free.
+		/// </summary>
+		public void PoprawnoscWartosci(ref bool[] Flagi)
+		{
+			Flagi[0] |= this.Ilosc <= 0M;
+			Flagi[1] |= string.IsNullOrEmpty(this.KodOdpadu);
+			Flagi[2] |= this.Magazyn == null;
+			Flagi[3] |= !this.Bezplatnie && this.CenaNetto <= 0M;
+		}
+
+		/// <summary>
+		/// Takes the item off its card: the card line is removed from the card and the item no
+		/// longer points to the card (the line itself stays on the item).
+		/// </summary>
+		public void UsunPozycje()
+		{
+			if (this.KPO != null && this.PozycjaKPO != null)
+				this.KPO.Odpady.Remove(this.PozycjaKPO);
+			this.KPO = null;
+		}
+
+		/// <summary>The item's net value: quantity times net price, nothing when it is free.</summary>
+		public void GenerujKosztTransportu()
+		{
+			this.WartoscNetto = this.Bezplatnie ? 0M : System.Math.Round(this.Ilosc * this.CenaNetto, 2);
+		}
 	}
 }

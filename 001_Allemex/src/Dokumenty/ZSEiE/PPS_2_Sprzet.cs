@@ -94,7 +94,7 @@ namespace Allemex.Dokumenty.ZSEiE
     }
 
     [NonPersistent]
-    public string KartaEwidencji => Dokument?.KartaEwidencji;
+    public string KartaEwidencji => KEZSEiE?.Numer;
 
 
     Allemex.Odpady.Magazyn fMagazyn;
@@ -268,11 +268,56 @@ namespace Allemex.Dokumenty.ZSEiE
     [NonPersistent]
     public bool Nowa { get; set; }
 
+    /// <summary>The item's mass in kg: its quantity.</summary>
     [NonPersistent]
-    public string Grupa => $"{KodOdpadu?.Substring(0, Math.Min(2, KodOdpadu.Length))} {KEZSEiE?.Grupa}";
+    public decimal Masa => Ilosc;
+
+    /// <summary>The card line the item comes from (PozycjaKPO).</summary>
+    [NonPersistent]
+    public Allemex.Odpady.xKPO_Sprzet xKPO_Sprzet => PozycjaKPO;
+
+    /// <summary>The transfer card (KPO) the item is on.</summary>
+    [NonPersistent]
+    public Allemex.Odpady.xKPO KartaPrzekazania
+    {
+      get { return KPO; }
+      set { KPO = value; }
+    }
+
+    /// <summary>
+    /// Marks what the item lacks: [0] no mass, [1] no waste code, [2] no storage, [3] no price
+    /// while it is not free.
+    /// </summary>
+    public void PoprawnoscWartosci(ref bool[] Flagi)
+    {
+      Flagi[0] |= Ilosc <= 0M;
+      Flagi[1] |= string.IsNullOrEmpty(KodOdpadu);
+      Flagi[2] |= Magazyn == null;
+      Flagi[3] |= !Bezplatnie && CenaNetto <= 0M;
+    }
+
+    /// <summary>
+    /// Takes the item off its card: the card line is removed from the card and the item no longer
+    /// points to the card (the line itself stays on the item).
+    /// </summary>
+    public void UsunPozycje()
+    {
+      if (KPO != null && PozycjaKPO != null)
+        KPO.Sprzet.Remove(PozycjaKPO);
+      KPO = null;
+    }
+
+    /// <summary>The item's net value: quantity times net price, nothing when it is free.</summary>
+    public void GenerujKosztTransportu()
+    {
+      WartoscNetto = Bezplatnie ? 0M : Math.Round(Ilosc * CenaNetto, 2);
+    }
 
     [NonPersistent]
-    public string Rodzaj => $"{KodOdpadu} {KEZSEiE?.Rodzaj}";
+    public string Grupa => $"{KodOdpadu?.Substring(0, Math.Min(2, KodOdpadu.Length))} {KEZSEiE?.NazwaGrupy}";
+
+    [NonPersistent]
+    public string Rodzaj => $"{KodOdpadu} {KEZSEiE?.NazwaRodzaju}";
 
     [NonPersistent]
     public string ZrodloPochodzenia_Opis
