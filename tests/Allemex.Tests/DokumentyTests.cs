@@ -172,5 +172,25 @@ namespace Allemex.Tests
             Assert.Equal(600m, dok.WartoscNetto);
             Assert.Equal("Odpad 16 02 14", a.RodzajOdpadu);
         }
+
+        [Fact]
+        public void Pps2ProtocolKeepsItsDataAndLines()
+        {
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(warstwa))
+            {
+                var dok = new Allemex.Dokumenty.ZSEiE.PPS_2(uow);
+                var protokol = new Allemex.Dokumenty.ZSEiE.PPS_2_Protokol(uow) { Dokument = dok, Numer = "PPS-P/1/2026", NumerRejestracyjny = "WX 12345", KonkursBateryjny = true };
+                protokol.Sprzet.Add(new Allemex.Odpady.ZSEiE.PPS_2_Protokol_Sprzet(uow) { KodOdpadu = "16 02 14", Ilosc = 80m });
+                uow.CommitChanges();
+            }
+            var wczytany = Assert.Single(new DevExpress.Xpo.XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2_Protokol>(new DevExpress.Xpo.Session(warstwa)).ToList());
+            Assert.Equal("PPS-P/1/2026", wczytany.Numer);
+            Assert.Equal("WX 12345", wczytany.NumerRejestracyjny);
+            Assert.True(wczytany.KonkursBateryjny);
+            Assert.False(wczytany.KonkursTelefony);
+            Assert.NotNull(wczytany.Dokument);
+            Assert.Equal(80m, Assert.Single(wczytany.Sprzet).Ilosc);
+        }
 }
 }

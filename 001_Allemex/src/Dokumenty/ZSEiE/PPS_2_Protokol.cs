@@ -42,12 +42,12 @@ namespace Allemex.Dokumenty.ZSEiE
 
         }
 
-        public PPS_2_Protokol(Session session)
+        public PPS_2_Protokol(Session session) : base(session)
         {
 
         }
 
-        public override void AfterConstruction() { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
 
         /// <summary>
         /// Key(true) makes the database generate the value on first save, so a new protocol has no
@@ -56,27 +56,27 @@ namespace Allemex.Dokumenty.ZSEiE
         [Key(true)]
         public Int32 Id
         {
-            get { return 0; }
-            set { }
+            get { return fId; }
+            set { SetPropertyValue<Int32>("Id", ref fId, value); }
         }
 
         [DisplayName("Data utworzenia")]
         public DateTime DataUtworzenia
         {
             get { return fDataUtworzenia; }
-            set { }
+            set { SetPropertyValue<DateTime>("DataUtworzenia", ref fDataUtworzenia, value); }
         }
 
         public Allemex.Odpady.ZSEiE.PPS_2_Protokol_SeriaNumeracji Seria
         {
-            get { return null; }
-            set { }
+            get { return fSeria; }
+            set { SetPropertyValue<Allemex.Odpady.ZSEiE.PPS_2_Protokol_SeriaNumeracji>("Seria", ref fSeria, value); }
         }
 
         public PPS_2_Protokol Nadrzedny
         {
-            get { return null; }
-            set { }
+            get { return fNadrzedny; }
+            set { SetPropertyValue<PPS_2_Protokol>("Nadrzedny", ref fNadrzedny, value); }
         }
 
         /// <summary>
@@ -86,27 +86,28 @@ namespace Allemex.Dokumenty.ZSEiE
         [Association("PPS_2-PPS_2_Protokol")]
         public PPS_2 Dokument
         {
-            get { return null; }
-            set { }
+            get { return fDokument; }
+            set { SetPropertyValue<PPS_2>("Dokument", ref fDokument, value); }
         }
 
         public Allemex.Dodatki.RodzajTransportu RodzajTransportu
         {
-            set { }
+            get { return fRodzajTransportu; }
+            set { SetPropertyValue<Allemex.Dodatki.RodzajTransportu>("RodzajTransportu", ref fRodzajTransportu, value); }
         }
 
         [DisplayName("Konkurs bateryjny")]
         public bool KonkursBateryjny
         {
-            get { return true; }
-            set { }
+            get { return fKonkursBateryjny; }
+            set { SetPropertyValue<bool>("KonkursBateryjny", ref fKonkursBateryjny, value); }
         }
 
         [DisplayName("Konkurs telefony")]
         public bool KonkursTelefony
         {
-            get { return true; }
-            set { }
+            get { return fKonkursTelefony; }
+            set { SetPropertyValue<bool>("KonkursTelefony", ref fKonkursTelefony, value); }
         }
 
         /// <summary>
@@ -115,106 +116,110 @@ namespace Allemex.Dokumenty.ZSEiE
         [Size(255)]
         public String RodzajTransportu_Opis
         {
-            get { return null; }
-            set { }
+            get { return fRodzajTransportu_Opis; }
+            set { SetPropertyValue<String>("RodzajTransportu_Opis", ref fRodzajTransportu_Opis, value); }
         }
 
         [Size(255)]
         public String Numer
         {
-            get { return null; }
-            set { }
+            get { return fNumer; }
+            set { SetPropertyValue<String>("Numer", ref fNumer, value); }
         }
 
         [Size(255)]
         public String NumerDokumentu
         {
-            get { return null; }
-            set { }
+            get { return fNumerDokumentu; }
+            set { SetPropertyValue<String>("NumerDokumentu", ref fNumerDokumentu, value); }
         }
 
         public DateTime DataWystawienia
         {
-            set { }
+            get { return fDataWystawienia; }
+            set { SetPropertyValue<DateTime>("DataWystawienia", ref fDataWystawienia, value); }
         }
 
         [Size(255)]
         public String NumerRejestracyjny
         {
-            get { return null; }
-            set { }
+            get { return fNumerRejestracyjny; }
+            set { SetPropertyValue<String>("NumerRejestracyjny", ref fNumerRejestracyjny, value); }
         }
 
         public Allemex.Kontrahenci.xKontrahent Spedytor
         {
-            get { return null; }
-            set { }
+            get { return fSpedytor; }
+            set { SetPropertyValue<Allemex.Kontrahenci.xKontrahent>("Spedytor", ref fSpedytor, value); }
         }
 
         public Allemex.Kontrahenci.xKontrahent Kontrahent
         {
-            get { return null; }
-            set { }
+            get { return fKontrahent; }
+            set { SetPropertyValue<Allemex.Kontrahenci.xKontrahent>("Kontrahent", ref fKontrahent, value); }
         }
         public Allemex.Kontrahenci.xKontrahent Kontrahent_Adres
         {
-            get { return null; }
-            set { }
+            get { return fKontrahent_Adres; }
+            set { SetPropertyValue<Allemex.Kontrahenci.xKontrahent>("Kontrahent_Adres", ref fKontrahent_Adres, value); }
         }
 
         public Allemex.Kontrahenci.xKontrahent Transportujacy
         {
-            get { return null; }
-            set { }
+            get { return fTransportujacy; }
+            set { SetPropertyValue<Allemex.Kontrahenci.xKontrahent>("Transportujacy", ref fTransportujacy, value); }
         }
 
         [Size(255)]
         public String KwitWagowy_Numer
         {
-            get { return null; }
-            set { }
+            get { return fKwitWagowy_Numer; }
+            set { SetPropertyValue<String>("KwitWagowy_Numer", ref fKwitWagowy_Numer, value); }
         }
 
         public Decimal KwitWagowy_Masa
         {
-            set { }
+            get { return fKwitWagowy_Masa; }
+            set { SetPropertyValue<Decimal>("KwitWagowy_Masa", ref fKwitWagowy_Masa, value); }
         }
 
         [Size(255)]
         public String NumerZlecenia
         {
-            get { return null; }
-            set { }
+            get { return fNumerZlecenia; }
+            set { SetPropertyValue<String>("NumerZlecenia", ref fNumerZlecenia, value); }
         }
 
         public Decimal Masa_Razem
         {
-            set { }
+            get { return fMasa_Razem; }
+            set { SetPropertyValue<Decimal>("Masa_Razem", ref fMasa_Razem, value); }
         }
 
         [Size(255)]
         public String Wystawiajacy
         {
-            get { return null; }
-            set { }
+            get { return fWystawiajacy; }
+            set { SetPropertyValue<String>("Wystawiajacy", ref fWystawiajacy, value); }
         }
 
         [Size(255)]
         public String Zmodyfikowal
         {
-            get { return null; }
-            set { }
+            get { return fZmodyfikowal; }
+            set { SetPropertyValue<String>("Zmodyfikowal", ref fZmodyfikowal, value); }
         }
 
         public DateTime DataModyfikacji
         {
-            set { }
+            get { return fDataModyfikacji; }
+            set { SetPropertyValue<DateTime>("DataModyfikacji", ref fDataModyfikacji, value); }
         }
 
         public bool Zatwierdzony
         {
-            get { return true; }
-            set { }
+            get { return fZatwierdzony; }
+            set { SetPropertyValue<bool>("Zatwierdzony", ref fZatwierdzony, value); }
         }
 
         /// <summary>
@@ -224,8 +229,8 @@ namespace Allemex.Dokumenty.ZSEiE
         [Size(-1)]
         public String Uwagi
         {
-            get { return null; }
-            set { }
+            get { return fUwagi; }
+            set { SetPropertyValue<String>("Uwagi", ref fUwagi, value); }
         }
 
         /// <summary>
@@ -235,7 +240,7 @@ namespace Allemex.Dokumenty.ZSEiE
         [Association("PPS_2_Protokol-PPS_2_Protokol_Sprzet"), Aggregated]
         public XPCollection<Allemex.Odpady.ZSEiE.PPS_2_Protokol_Sprzet> Sprzet
         {
-            get { return null; }
+            get { return GetCollection<Allemex.Odpady.ZSEiE.PPS_2_Protokol_Sprzet>("Sprzet"); }
         }
 
         /// <summary>
@@ -245,7 +250,7 @@ namespace Allemex.Dokumenty.ZSEiE
         [Association("PPS_2_Protokol-PPS_2_Protokol_Odpad"), Aggregated]
         public XPCollection<Allemex.Odpady.ZSEiE.PPS_2_Protokol_Odpad> Odpady
         {
-            get { return null; }
+            get { return GetCollection<Allemex.Odpady.ZSEiE.PPS_2_Protokol_Odpad>("Odpady"); }
         }
 
         /// <summary>
@@ -255,7 +260,7 @@ namespace Allemex.Dokumenty.ZSEiE
         [Association("PPS_2_Protokol-PPS_2_Protokol_Opakowanie"), Aggregated]
         public XPCollection<PPS_2_Protokol_Opakowanie> Opakowania
         {
-            get { return null; }
+            get { return GetCollection<PPS_2_Protokol_Opakowanie>("Opakowania"); }
         }
 
         public static void SprawdzWydruki()
