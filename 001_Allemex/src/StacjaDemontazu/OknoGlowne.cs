@@ -1139,6 +1139,7 @@ namespace StacjaDemontazu
         //--
         private void Dokumenty_Wniosek_DPODPR_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dokumenty.WniosekDPR_Lista());
         }
 
         //--
