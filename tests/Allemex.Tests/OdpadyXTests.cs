@@ -133,5 +133,15 @@ namespace Allemex.Tests
             Assert.Same(seria, nowy.Seria);
             Assert.Equal(8, seria.KolejnyNumer);
         }
+
+        [Fact]
+        public void TransferCardMadeInAUnitOfWorkIsSavedWithIt()
+        {
+            var sesja = NowaSesja();
+            var karta = new xKPO(sesja);
+            Assert.Same(sesja, karta.Session);
+            sesja.CommitChanges();
+            Assert.Single(new XPCollection<xKPO>(new Session(sesja.DataLayer)));
+        }
     }
 }

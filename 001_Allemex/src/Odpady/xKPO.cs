@@ -801,7 +801,7 @@ namespace Allemex.Odpady
 		/// <summary>
 		/// This is the constructor XPO uses to load and create objects in a given session.
 		/// </summary>
-		public xKPO(DevExpress.Xpo.Session session)
+		public xKPO(DevExpress.Xpo.Session session) : base(session)
 		{
 		}
 		/// <summary>
