@@ -11,5 +11,11 @@ namespace Allemex.Odpady.Model
 
         /// <summary>Why a document could not be numbered: no series given and no default one.</summary>
         public const string NieZnalezionoSeriiDokumentu = "Nie znaleziono serii dokumentu.";
+
+        /// <summary>Parts of the default PZ waste series: its name ("PZ odpady magazynowe") and its code.</summary>
+        public const string PZ = "PZ";
+        public const string Odpady = "odpady";
+        public const string Magazynowe = "magazynowe";
+        public const string PZ_O = "PZ-O";
     }
 }
