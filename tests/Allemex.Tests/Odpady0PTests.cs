@@ -164,6 +164,35 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WasteReceiptTakesTheNextNumberOfItsSeriesAndIsSavedWithIt()
+        {
+            NaSesji(sesja =>
+            {
+                var roczna = new PZOdpady_SeriaDokumentow(sesja) { Nazwa = "Roczna", Seria = "PZR", KolejnyNumer = 4, TypNumeracji = KodNumeracji.Roczna, Domyslna = false };
+                roczna.Save();
+                var domyslna = new PZOdpady_SeriaDokumentow(sesja) { Nazwa = "PZ odpady", Seria = "PZ-O", KolejnyNumer = 12, TypNumeracji = KodNumeracji.Miesieczna, Domyslna = true };
+                domyslna.Save();
+                var pz = new xPZOdpady(sesja) { DataWystawienia = new DateTime(2024, 11, 5) };
+                PZOdpady_SeriaDokumentow.GenerujNumer(pz);
+                pz.Save();
+                var wybrana = new xPZOdpady(sesja) { DataWystawienia = new DateTime(2024, 2, 1), Seria_Id = roczna.Id };
+                PZOdpady_SeriaDokumentow.GenerujNumer(wybrana);
+                wybrana.Save();
+
+                var odczyt = new Session(sesja.DataLayer);
+                var zapisany = odczyt.GetObjectByKey<xPZOdpady>(pz.Id);
+                Assert.Equal("012/PZ-O/11/2024", zapisany.NumerPelny);
+                Assert.Equal(domyslna.Id, zapisany.Seria.Id);
+                Assert.Equal(13, odczyt.GetObjectByKey<PZOdpady_SeriaDokumentow>(domyslna.Id).KolejnyNumer);
+                Assert.Equal("004/PZR/2024", odczyt.GetObjectByKey<xPZOdpady>(wybrana.Id).NumerPelny);
+                Assert.Equal("Miesięczna", domyslna.TypNumeracji_Opis);
+                domyslna.Domyslna = false; domyslna.Save();
+                var ex = Assert.Throws<Exception>(() => PZOdpady_SeriaDokumentow.GenerujNumer(new xPZOdpady(sesja) { DataWystawienia = DateTime.Today }));
+                Assert.Equal(Allemex.Odpady.Model.Messages.NieZnalezionoSeriiDokumentu, ex.Message);
+            });
+        }
+
+        [Fact]
         public void WasteSourceListShowsTheSourcesAndDeletesTheSelectedOne()
         {
             NaSesji(sesja =>

@@ -177,6 +177,15 @@ namespace Allemex.Faktury
             set { SetPropertyValue<DateTime>(nameof(DataWystawienia), ref fDataWystawienia, value); }
         }
 
+        bool fNieZliczajDoDokumentu;
+
+        /// <summary>The line stays on the invoice but is left out of its totals and VAT summary.</summary>
+        public bool NieZliczajDoDokumentu
+        {
+            get { return fNieZliczajDoDokumentu; }
+            set { SetPropertyValue<bool>(nameof(NieZliczajDoDokumentu), ref fNieZliczajDoDokumentu, value); }
+        }
+
         GrupaKosztow fGrupa;
 
         public GrupaKosztow Grupa

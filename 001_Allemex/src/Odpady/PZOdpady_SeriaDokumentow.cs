@@ -3,6 +3,7 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
 using Allemex.Dodatki;
 using DevExpress.Data.Filtering;
+using Allemex.Odpady.Model;
 
 namespace Allemex.Odpady
 {
@@ -105,12 +106,12 @@ namespace Allemex.Odpady
             xDokument.Miesiac = ModulDokumenty.PobierzMiesiac(xDokument.Data);
             PZOdpady_SeriaDokumentow Seria = null;
             if (xDokument.Seria_Id == 0)
-                Seria = Sesja.FindObject<PZOdpady_SeriaDokumentow>(CriteriaOperator.Parse("Domyslna=True"), null, false);
+                Seria = Sesja.Instancja.FindObject<PZOdpady_SeriaDokumentow>(CriteriaOperator.Parse("Domyslna=True"), false);
             else
-                Seria = Sesja.GetObjectByKey<PZOdpady_SeriaDokumentow>(xDokument.Seria_Id);
+                Seria = Sesja.Instancja.GetObjectByKey<PZOdpady_SeriaDokumentow>(xDokument.Seria_Id);
             if (Seria == null)
                 throw new Exception(Messages.NieZnalezionoSeriiDokumentu);
-            xDokument.Seria = Seria.Seria;
+            xDokument.Seria = Seria;
             xDokument.Seria_Id = Seria.Id;
             if (ModulDokumenty.NieUzupelniacZerami)
                 xDokument.Numer = Seria.KolejnyNumer.ToString();
@@ -120,8 +121,8 @@ namespace Allemex.Odpady
             // a value of 2 gives "012/S/11/<Rok>".
             switch (Seria.TypNumeracji)
             {
-                case 1: xDokument.NumerPelny = xDokument.Numer + "/" + xDokument.Seria + "/" + xDokument.Rok; break;
-                case 2: xDokument.NumerPelny = xDokument.Numer + "/" + xDokument.Seria + "/" + ModulDokumenty.DodajZera(xDokument.Miesiac, 2) + "/" + xDokument.Rok; break;
+                case 1: xDokument.NumerPelny = xDokument.Numer + "/" + Seria.Seria + "/" + xDokument.Rok; break;
+                case 2: xDokument.NumerPelny = xDokument.Numer + "/" + Seria.Seria + "/" + ModulDokumenty.DodajZera(xDokument.Miesiac, 2) + "/" + xDokument.Rok; break;
             }
             // The counter goes up only after the number is built. The commit saves it together
             // with any other pending changes in this session.
@@ -137,7 +138,7 @@ namespace Allemex.Odpady
             Sesja.UseIdentityForKeyProperty = false;
             // Identity is off and row 1 is deleted first, so the fixed Id of 1 below can be saved
             // again without a key clash.
-            Sesja.ExecuteQuery("DELETE FROM dokumenty_pz_odpady_ustawienia WHERE Id=1");
+            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_pz_odpady_ustawienia WHERE Id=1");
 
             //wszystkie odpady magazynowe oddajemy do magazynow i na wadze oddajemy jako magazynowe
             PZOdpady_SeriaDokumentow Seria = new PZOdpady_SeriaDokumentow();

@@ -326,7 +326,7 @@ namespace Allemex.Odpady
 		[Association("xPZOdpady-xPZOdpadyPozycja")]
 		public DevExpress.Xpo.XPCollection<xPZOdpadyPozycja> Pozycje { 
 			get {
-				return null;
+				return GetCollection<xPZOdpadyPozycja>(nameof(Pozycje));
 				}
 				}
 				
@@ -339,7 +339,7 @@ namespace Allemex.Odpady
 		[Aggregated]
 		public DevExpress.Xpo.XPCollection<xPZodpady_DokumentPowiazany> DokumentyPowiazane { 
 			get {
-				return null;
+				return GetCollection<xPZodpady_DokumentPowiazany>(nameof(DokumentyPowiazane));
 				}
 				}
 				
