@@ -193,6 +193,32 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PurchaseInvoiceSumsItsVatByRateWithoutTheLeftOutLinesAndTakesItsSeriesNumber()
+        {
+            NaSesji(sesja =>
+            {
+                var seria = new Allemex.Faktury.FakturaVATZakup_Seria(sesja) { Seria = "FVAT", KolejnyNumer = 7 };
+                seria.Save();
+                var faktura = new Allemex.Faktury.FakturaVATZakup(sesja) { Seria = seria, DataWystawienia = new DateTime(2024, 3, 15) };
+                faktura.Pozycje.Add(new Allemex.Faktury.FakturaVATZakup_Pozycja(sesja) { NazwaStawkiVAT = "23", StawkaVAT = 23, WartoscNetto = 100m, WartoscBrutto = 123m });
+                faktura.Pozycje.Add(new Allemex.Faktury.FakturaVATZakup_Pozycja(sesja) { NazwaStawkiVAT = "23", StawkaVAT = 23, WartoscNetto = 10.01m, WartoscBrutto = 12.32m });
+                faktura.Pozycje.Add(new Allemex.Faktury.FakturaVATZakup_Pozycja(sesja) { NazwaStawkiVAT = "8", StawkaVAT = 8, WartoscNetto = 50m, WartoscBrutto = 54m });
+                faktura.Pozycje.Add(new Allemex.Faktury.FakturaVATZakup_Pozycja(sesja) { NazwaStawkiVAT = "8", StawkaVAT = 8, WartoscNetto = 999m, WartoscBrutto = 1078.92m, NieZliczajDoDokumentu = true });
+
+                var netto = faktura.PodsumowanieVAT;
+                Assert.Equal(new[] { "23", "8" }, netto.Select(p => p.Stawka).ToArray());
+                Assert.Equal(new[] { 110.01m, 25.30m, 135.31m }, new[] { netto[0].Netto, netto[0].VAT, netto[0].Brutto });
+                Assert.Equal(new[] { 50m, 4m, 54m }, new[] { netto[1].Netto, netto[1].VAT, netto[1].Brutto });
+                faktura.LiczBrutto = true;
+                Assert.Equal(new[] { 110.02m, 25.30m, 135.32m }, new[] { faktura.PodsumowanieVAT[0].Netto, faktura.PodsumowanieVAT[0].VAT, faktura.PodsumowanieVAT[0].Brutto });
+
+                Allemex.Faktury.FakturaVATZakup_Seria.GenerujNumer(faktura);
+                Assert.Equal("FVAT/7/3/2024", faktura.Numer);
+                Assert.Equal(8, new Session(sesja.DataLayer).GetObjectByKey<Allemex.Faktury.FakturaVATZakup_Seria>(seria.Id).KolejnyNumer);
+            });
+        }
+
+        [Fact]
         public void WasteSourceListShowsTheSourcesAndDeletesTheSelectedOne()
         {
             NaSesji(sesja =>
