@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 using Allemex.Dodatki;
-using Allemex.Okresy;
-using Allemex.Podmioty;
 using Allemex.Wydruki;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

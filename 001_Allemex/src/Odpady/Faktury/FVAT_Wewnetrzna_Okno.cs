@@ -10,16 +10,10 @@ using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data.Filtering;
 using Allemex.Dodatki;
-using AllemexLocale;
-using Allemex.Odpady.Ewidencja;
-using Allemex.Odpady.Ewidencja.Wydruki;
 using DevExpress.XtraPrinting;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Repository;
-using Allemex.Crm;
-using Allemex.RegulyRecyklingu;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Allemex.Planer.Ksiegowosc;
 namespace Allemex.Odpady.Faktury
 {
     public partial class FVAT_Wewnetrzna_Okno : DevExpress.XtraEditors.XtraForm
