@@ -397,5 +397,17 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void DefaultPzsSeriesFirstClearsItsRowThroughSqlSoWithoutTheServerItStoresNothing()
+        {
+            var sesja = NowaDomyslnaSesja();
+            try
+            {
+                Assert.Throws<DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException>(() => Allemex.Odpady.PZS_SeriaDokumentow.UtworzDomyslne());
+                Assert.Empty(new XPCollection<Allemex.Odpady.PZS_SeriaDokumentow>(new Session(sesja.DataLayer)));
+            }
+            finally { Allemex.Odpady.Sesja.UseIdentityForKeyProperty = true; }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using DevExpress.Xpo;
 using Allemex.Dodatki;
 using DevExpress.Data.Filtering;
+using Allemex.Odpady.Model;
 
 namespace Allemex.Odpady
 {
@@ -57,7 +58,7 @@ namespace Allemex.Odpady
             // Identity is off so the fixed Id of 1 is kept. Row 1 is deleted before it is saved
             // again.
             Sesja.UseIdentityForKeyProperty = false;
-            Sesja.ExecuteQuery("DELETE FROM dokumenty_pzs_ustawienia WHERE Id=1");
+            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_pzs_ustawienia WHERE Id=1");
 
             //wszystkie odpady magazynowe oddajemy do magazynow i na wadze oddajemy jako magazynowe
             PZS_SeriaDokumentow Seria = new PZS_SeriaDokumentow();

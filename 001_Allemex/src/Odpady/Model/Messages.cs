@@ -17,5 +17,8 @@ namespace Allemex.Odpady.Model
         public const string Odpady = "odpady";
         public const string Magazynowe = "magazynowe";
         public const string PZ_O = "PZ-O";
+
+        /// <summary>Name part of the default PZS series ("PZS odpady magazynowe").</summary>
+        public const string PZS = "PZS";
     }
 }
