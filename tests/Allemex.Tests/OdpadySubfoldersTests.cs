@@ -409,5 +409,35 @@ namespace Allemex.Tests
             }
             finally { Allemex.Odpady.Sesja.UseIdentityForKeyProperty = true; }
         }
+
+        [Fact]
+        public void InternalInvoiceWindowSavesTheInvoiceWithTheNextNumberOfTheDefaultSeriesAndItsLines()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var seria = new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_SeriaNumeracji(sesja) { Nazwa = "Wewnętrzne", Seria = "VAW-", KolejnyNumer = 5, Typ = Allemex.Dodatki.TypNumeracji.Domyslna };
+            seria.Save();
+            OnSta(() =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var model = new Allemex.Odpady.Faktury.FVAT_Wewnetrzna(uow);
+                using (var okno = new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_Okno { xModel = model, Sesja = uow })
+                {
+                    okno.Show();
+                    Field<DateEdit>(okno, "DataWystawienia").DateTime = new DateTime(2024, 3, 5);
+                    Field<HyperLinkEdit>(okno, "Link_DodajPozycje").ShowBrowser();
+                    var pozycja = model.Pozycje.Single();
+                    pozycja.Nazwa = "Usługa"; pozycja.WartoscNetto = 100m; pozycja.WartoscVAT = 23m; pozycja.WartoscBrutto = 123m;
+                    Field<SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                }
+            });
+            var odczyt = new Session(sesja.DataLayer);
+            var faktura = new XPCollection<Allemex.Odpady.Faktury.FVAT_Wewnetrzna>(odczyt).Single();
+            Assert.Equal("VAW-5", faktura.Numer);
+            Assert.Equal(new DateTime(2024, 3, 5), faktura.DataWystawienia);
+            Assert.Equal(123m, faktura.Razem_Brutto);
+            Assert.Equal("Usługa", faktura.Pozycje.Single().Nazwa);
+            Assert.Equal(6, odczyt.GetObjectByKey<Allemex.Odpady.Faktury.FVAT_Wewnetrzna_SeriaNumeracji>(seria.Id).KolejnyNumer);
+        }
     }
 }

@@ -222,6 +222,46 @@ namespace Allemex.Odpady.Faktury
             }
         }
 
+        /// <summary>Why the last check (WalidujPoZapisie) refused the invoice; empty when it passed.</summary>
+        [NonPersistent]
+        public string LogBledu { get; set; }
+
+        /// <summary>
+        /// The check before the invoice is stored: it needs a number that no other internal invoice
+        /// has and at least one line. On a refusal LogBledu says why.
+        /// </summary>
+        public bool WalidujPoZapisie(Session Sesja)
+        {
+            LogBledu = "";
+            if (string.IsNullOrEmpty(Numer))
+                LogBledu = Lang.t("Uzupełnij numer dokumentu.", "FVAT_Wewnetrzna");
+            else if (Pozycje.Count == 0)
+                LogBledu = Lang.t("Dokument nie ma pozycji.", "FVAT_Wewnetrzna");
+            else
+                foreach (FVAT_Wewnetrzna f in new XPCollection<FVAT_Wewnetrzna>(Sesja))
+                    if (f != this && f.Id != Id && f.Numer == Numer)
+                        LogBledu = Lang.t("Dokument o tym numerze już istnieje.", "FVAT_Wewnetrzna");
+            return LogBledu.Length == 0;
+        }
+
+        /// <summary>
+        /// Finishes the save: the totals are summed again, the series counter moves past a number
+        /// taken from it (a number typed by hand leaves it), and the invoice with its lines is stored.
+        /// </summary>
+        public void ZakonczZapisDanych()
+        {
+            Przelicz();
+            if (Seria != null && NrKolejny == Seria.KolejnyNumer)
+            {
+                Seria.KolejnyNumer = NrKolejny + 1;
+                Seria.Save();
+            }
+            foreach (FVAT_Wewnetrzna_Pozycja P in Pozycje)
+                P.Save();
+            Save();
+            (Session as UnitOfWork)?.CommitChanges();
+        }
+
         public void Drukuj(bool podglad)
         {
             // The template file is looked up in the directory set by Sesje.Urzad.KatalogSzablonow.

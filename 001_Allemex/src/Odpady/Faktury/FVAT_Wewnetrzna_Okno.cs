@@ -53,20 +53,20 @@ namespace Allemex.Odpady.Faktury
             // kept as it is.
             if (string.IsNullOrEmpty(Numer.Text))
             {
-                if (_xModel.SeriaNumeracji == null)
+                if (_xModel.Seria == null)
                 {
                     // If no series is chosen, the series of type Domyslna is used, or else the
                     // first series found. This can still be null when no series exist.
-                    _xModel.SeriaNumeracji = FVAT_Wewnetrzna_SeriaNumeracji.ZnajdzDomyslna(_Sesja);
+                    _xModel.Seria = FVAT_Wewnetrzna_SeriaNumeracji.ZnajdzDomyslna(_Sesja);
                 }
 
-                if (_xModel.SeriaNumeracji != null)
+                if (_xModel.Seria != null)
                 {
                     // GenerujNumer only reads the series counter and does not advance it. Two
                     // documents saved before the counter changes elsewhere would get the same
                     // number.
                     FVAT_Wewnetrzna_SeriaNumeracji.GenerujNumer(_xModel, false);
-                    Numer.Text = _xModel.NumerZewnetrzny;
+                    Numer.Text = _xModel.Numer;
                 }
 
                 if (string.IsNullOrEmpty(Numer.Text))
@@ -153,15 +153,15 @@ namespace Allemex.Odpady.Faktury
 
             if (string.IsNullOrEmpty(Numer.Text))
             {
-                if (_xModel.SeriaNumeracji == null)
+                if (_xModel.Seria == null)
                 {
-                    _xModel.SeriaNumeracji = FVAT_Wewnetrzna_SeriaNumeracji.ZnajdzDomyslna(_Sesja);
+                    _xModel.Seria = FVAT_Wewnetrzna_SeriaNumeracji.ZnajdzDomyslna(_Sesja);
                 }
 
-                if (_xModel.SeriaNumeracji != null)
+                if (_xModel.Seria != null)
                 {
                     FVAT_Wewnetrzna_SeriaNumeracji.GenerujNumer(_xModel, false);
-                    Numer.Text = _xModel.NumerZewnetrzny;
+                    Numer.Text = _xModel.Numer;
                 }
 
                 if (string.IsNullOrEmpty(Numer.Text))
@@ -271,12 +271,36 @@ namespace Allemex.Odpady.Faktury
             // Guarded because EditValueChanged can fire while the form is being set up, before
             // xModel is assigned.
             if (_xModel != null)
-                _xModel.Kontrahent = (Allemex.Planer.Ksiegowosc.Kontrahent)cmbKontrahent.EditValue;
+                _xModel.Kontrahent = cmbKontrahent.EditValue as Allemex.Kontrahenci.xKontrahent;
         }
 
         private void Przycisk_ZapiszDrukuj_Click(object sender, EventArgs e)
         {
             Zapisz(true);
+        }
+
+        /// <summary>
+        /// Copies the form into the model: number, dates, comment, the chosen series and contractor.
+        /// The grids show the model's lines and source documents, and the totals are summed again.
+        /// </summary>
+        private void Model_SetData(FVAT_Wewnetrzna xDokument)
+        {
+            xDokument.Numer = Numer.Text;
+            xDokument.NumerFVAT = NumerFVAT.Text;
+            if (DataWystawienia.EditValue != null)
+                xDokument.DataWystawienia = DataWystawienia.DateTime;
+            if (DataSprzedazy.EditValue != null)
+                xDokument.DataSprzedazy = DataSprzedazy.DateTime;
+            xDokument.Komentarz = Komentarz.Text;
+            if (cmbSeria.SelectedItem is FVAT_Wewnetrzna_SeriaNumeracji xSeria)
+                xDokument.Seria = xSeria;
+            if (cmbKontrahent.EditValue is Allemex.Kontrahenci.xKontrahent xKontrahent)
+                xDokument.Kontrahent = xKontrahent;
+            if (Lista.DataSource != xDokument.Pozycje)
+                Lista.DataSource = xDokument.Pozycje;
+            if (Lista_Dokumenty.DataSource != xDokument.DokumentyZrodlowe)
+                Lista_Dokumenty.DataSource = xDokument.DokumentyZrodlowe;
+            xDokument.Przelicz();
         }
     }
 }
