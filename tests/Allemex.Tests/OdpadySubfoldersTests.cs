@@ -426,7 +426,7 @@ namespace Allemex.Tests
                     Field<DateEdit>(okno, "DataWystawienia").DateTime = new DateTime(2024, 3, 5);
                     Field<HyperLinkEdit>(okno, "Link_DodajPozycje").ShowBrowser();
                     var pozycja = model.Pozycje.Single();
-                    pozycja.Nazwa = "Usługa"; pozycja.WartoscNetto = 100m; pozycja.WartoscVAT = 23m; pozycja.WartoscBrutto = 123m;
+                    pozycja.Nazwa = "Usługa"; pozycja.NazwaStawkiVAT = "23"; pozycja.WartoscNetto = 100m; pozycja.WartoscVAT = 23m; pozycja.WartoscBrutto = 123m;
                     Field<SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
                     Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
                 }
@@ -437,6 +437,8 @@ namespace Allemex.Tests
             Assert.Equal(new DateTime(2024, 3, 5), faktura.DataWystawienia);
             Assert.Equal(123m, faktura.Razem_Brutto);
             Assert.Equal("Usługa", faktura.Pozycje.Single().Nazwa);
+            var vat = faktura.PodajPodsumowanieVAT().Single();
+            Assert.Equal(new object[] { "23", 100m, 23m, 123m }, new object[] { vat.Stawka, vat.Netto, vat.VAT, vat.Brutto });
             Assert.Equal(6, odczyt.GetObjectByKey<Allemex.Odpady.Faktury.FVAT_Wewnetrzna_SeriaNumeracji>(seria.Id).KolejnyNumer);
         }
     }

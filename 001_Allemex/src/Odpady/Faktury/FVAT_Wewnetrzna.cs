@@ -222,6 +222,25 @@ namespace Allemex.Odpady.Faktury
             }
         }
 
+        /// <summary>
+        /// The VAT summary by rate: one entry per rate name, in the order the lines first give it,
+        /// with the sums of the lines' stored net, VAT and gross values.
+        /// </summary>
+        public List<PozycjaPodsumowaniaVAT> PodajPodsumowanieVAT()
+        {
+            List<PozycjaPodsumowaniaVAT> Wynik = new List<PozycjaPodsumowaniaVAT>();
+            foreach (FVAT_Wewnetrzna_Pozycja P in Pozycje)
+            {
+                PozycjaPodsumowaniaVAT S = Wynik.Find(w => w.Stawka == P.NazwaStawkiVAT);
+                if (S == null)
+                    Wynik.Add(S = new PozycjaPodsumowaniaVAT(P.NazwaStawkiVAT, 0, 0, 0));
+                S.Netto += P.WartoscNetto;
+                S.VAT += P.WartoscVAT;
+                S.Brutto += P.WartoscBrutto;
+            }
+            return Wynik;
+        }
+
         /// <summary>Why the last check (WalidujPoZapisie) refused the invoice; empty when it passed.</summary>
         [NonPersistent]
         public string LogBledu { get; set; }
