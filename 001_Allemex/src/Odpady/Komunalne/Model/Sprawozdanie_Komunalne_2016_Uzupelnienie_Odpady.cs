@@ -4,20 +4,20 @@ using DevExpress.Xpo;
 namespace Allemex.Odpady.Komunalne.Model
 {
     /// <summary>
-    /// A waste of the code list of section 2e of the supplement: its code, a second code and its
-    /// kind, as the 2e edit window offers them to pick from.
+    /// A waste of a code list of the supplement: its code, a second code and its kind. Each
+    /// section's list (2e, 4be) is its own table of these.
     /// </summary>
-    [OptimisticLocking(true)]
-    public class Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad : XPLiteObject
+    [NonPersistent]
+    public abstract class Sprawozdanie_Komunalne_2016_Uzupelnienie_KodOdpadu : XPLiteObject
     {
         private int fId;
         private String fKod;
         private String fKod2;
         private String fRodzaj;
 
-        public Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad(Session session) : base(session) { }
+        protected Sprawozdanie_Komunalne_2016_Uzupelnienie_KodOdpadu(Session session) : base(session) { }
 
-        public Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad() { }
+        protected Sprawozdanie_Komunalne_2016_Uzupelnienie_KodOdpadu() { }
 
         [Key(true)]
         public int Id
@@ -54,53 +54,27 @@ namespace Allemex.Odpady.Komunalne.Model
     }
 
     /// <summary>
+    /// A waste of the code list of section 2e of the supplement, as the 2e edit window offers them
+    /// to pick from.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad : Sprawozdanie_Komunalne_2016_Uzupelnienie_KodOdpadu
+    {
+        public Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad(Session session) : base(session) { }
+
+        public Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Odpad() { }
+    }
+
+    /// <summary>
     /// A waste of the code list of section 4be of the supplement, as the 4be edit window offers
     /// them to pick from.
     /// </summary>
     [OptimisticLocking(true)]
-    public class Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Odpad : XPLiteObject
+    public class Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Odpad : Sprawozdanie_Komunalne_2016_Uzupelnienie_KodOdpadu
     {
-        private int fId;
-        private String fKod;
-        private String fKod2;
-        private String fRodzaj;
-
         public Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Odpad(Session session) : base(session) { }
 
         public Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Odpad() { }
-
-        [Key(true)]
-        public int Id
-        {
-            get { return fId; }
-            set { SetPropertyValue("Id", ref fId, value); }
-        }
-
-        [Size(20)]
-        public String Kod
-        {
-            get { return fKod; }
-            set { SetPropertyValue("Kod", ref fKod, value); }
-        }
-
-        [Size(20)]
-        public String Kod2
-        {
-            get { return fKod2; }
-            set { SetPropertyValue("Kod2", ref fKod2, value); }
-        }
-
-        [Size(512)]
-        public String Rodzaj
-        {
-            get { return fRodzaj; }
-            set { SetPropertyValue("Rodzaj", ref fRodzaj, value); }
-        }
-
-        public override string ToString()
-        {
-            return Kod + " " + Rodzaj;
-        }
     }
 
     /// <summary>
