@@ -130,8 +130,8 @@ namespace Allemex.Tests
             Assert.Equal(new DateTime(2026, 4, 1).AddTicks(-1), parametry["@DataDo"]);
         }
 
-        [Fact]
-        public void CollectedWasteSummaryTotalsTheIntakeLinesOfThePeriodPerCodeOrderingPartyAndContractor()
+        /// <summary>Fills a database of its own through a unit of work, then runs the body on the UI thread with it as the default.</summary>
+        private static void NaWlasnejBazie(Action<DevExpress.Xpo.UnitOfWork> wypelnij, Action test)
         {
             var warstwa = DevExpress.Xpo.XpoDefault.DataLayer;
             var sesja = DevExpress.Xpo.XpoDefault.Session;
@@ -141,34 +141,75 @@ namespace Allemex.Tests
                 DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
                 using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
                 {
-                    var gmina = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Gmina Nowa Wieś" };
-                    var marcowy = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 3, 10), Kontrahent = gmina, Zleceniodawca = gmina };
-                    new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = marcowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 120 };
-                    new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = marcowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 80 };
-                    var styczniowy = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 1, 5), Kontrahent = gmina, Zleceniodawca = gmina };
-                    new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = styczniowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 500 };
+                    wypelnij(uow);
                     uow.CommitChanges();
                 }
-                OnSta(() =>
-                {
-                    using (var okno = new PPS_3_ZestawienieZebranychOdpadow_Okno())
-                    {
-                        okno.Show();
-                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
-                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
-                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
-                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
-                        Assert.Equal(1, widok.RowCount);
-                        Assert.Equal(200m, widok.GetRowCellValue(0, "IloscZebrana"));
-                        Assert.Equal("Gmina Nowa Wieś", widok.GetRowCellValue(0, "Kontrahent"));
-                    }
-                });
+                OnSta(test);
             }
             finally
             {
                 DevExpress.Xpo.XpoDefault.DataLayer = warstwa;
                 DevExpress.Xpo.XpoDefault.Session = sesja;
             }
+        }
+
+        /// <summary>Shows the report window, asks it for March 2026 and hands back its list.</summary>
+        private static DevExpress.XtraGrid.Views.Grid.GridView OdswiezMarzec(Form okno)
+        {
+            okno.Show();
+            Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+            Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+            Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+            return Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+        }
+
+        [Fact]
+        public void CollectedWasteSummaryTotalsTheIntakeLinesOfThePeriodPerCodeOrderingPartyAndContractor()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                var gmina = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Gmina Nowa Wieś" };
+                var marcowy = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 3, 10), Kontrahent = gmina, Zleceniodawca = gmina };
+                new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = marcowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 120 };
+                new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = marcowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 80 };
+                var styczniowy = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 1, 5), Kontrahent = gmina, Zleceniodawca = gmina };
+                new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = styczniowy, KodOdpadu = "20 01 36", NazwaTowaru = "Zużyty sprzęt", Ilosc = 500 };
+            }, () =>
+            {
+                using (var okno = new PPS_3_ZestawienieZebranychOdpadow_Okno())
+                {
+                    var widok = OdswiezMarzec(okno);
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal(200m, widok.GetRowCellValue(0, "IloscZebrana"));
+                    Assert.Equal("Gmina Nowa Wieś", widok.GetRowCellValue(0, "Kontrahent"));
+                }
+            });
+        }
+
+        [Fact]
+        public void FiscalReceiptReportListsTheLinesOfTheReceiptsIssuedInThePeriodAndPrintsThem()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                var marcowy = new Allemex.Odpady.ParagonOdpady(uow) { Numer = "PAR/5/2026", DataWystawienia = new DateTime(2026, 3, 31, 17, 45, 0) };
+                new Allemex.Odpady.ParagonOdpady_Pozycja(uow) { Dokument = marcowy, NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", IloscTowaru = 250m, WartoscBrutto = 307.5m };
+                var kwietniowy = new Allemex.Odpady.ParagonOdpady(uow) { Numer = "PAR/6/2026", DataWystawienia = new DateTime(2026, 4, 1) };
+                new Allemex.Odpady.ParagonOdpady_Pozycja(uow) { Dokument = kwietniowy, NazwaTowaru = "Złom miedzi", KodOdpadu = "17 04 01", IloscTowaru = 10m };
+            }, () =>
+            {
+                using (var okno = new Raport_ParagonFiskalny())
+                {
+                    var widok = OdswiezMarzec(okno);
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("Złom stalowy", widok.GetRowCellValue(0, "NazwaTowaru"));
+                    Assert.Equal(307.5m, widok.GetRowCellValue(0, "WartoscBrutto"));
+                }
+                var wydruk = ParagonFiskalny_Raporty.RaportDrukuj(null, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31, 23, 59, 59), false, false, DrukujPodglad_Mode.DRUKUJ, true);
+                var texts = wydruk.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.True(wydruk.Landscape);
+                Assert.Contains("PAR/5/2026", texts);
+                Assert.DoesNotContain("PAR/6/2026", texts);
+            });
         }
 
         [Fact]

@@ -264,6 +264,10 @@ namespace Allemex.Odpady
 
         public bool BezMagazynu { get=> fBezMagazynu; set => SetPropertyValue("BezMagazynu", ref fBezMagazynu, value); }
 
+        /// <summary>The date of the sale: the issue date of the receipt the line belongs to.</summary>
+        [PersistentAlias("Dokument.DataWystawienia")]
+        public System.DateTime DataOperacji => System.Convert.ToDateTime(EvaluateAlias());
+
         /// <summary>
         /// Not stored in the database. An object that XPO loads starts with the initializer value
         /// true, so this flag is reliable only on objects filled through SetData.

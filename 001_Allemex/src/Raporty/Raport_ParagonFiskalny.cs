@@ -239,6 +239,8 @@ namespace Allemex.Raporty
             this.MenuEksportuj.Id = 8;
             this.MenuEksportuj.Name = "MenuEksportuj";
 
+            this.Dane.ObjectType = typeof(Allemex.Odpady.ParagonOdpady_Pozycja);
+            this.Dane.Properties.AddRange(new DevExpress.Xpo.ViewProperty[] { new DevExpress.Xpo.ViewProperty("NazwaTowaru", DevExpress.Xpo.SortDirection.None, "[NazwaTowaru]", false, true), new DevExpress.Xpo.ViewProperty("KodOdpadu", DevExpress.Xpo.SortDirection.None, "[KodOdpadu]", false, true), new DevExpress.Xpo.ViewProperty("CenaNetto", DevExpress.Xpo.SortDirection.None, "[CenaNetto]", false, true), new DevExpress.Xpo.ViewProperty("CenaBrutto", DevExpress.Xpo.SortDirection.None, "[CenaBrutto]", false, true), new DevExpress.Xpo.ViewProperty("Jednostka", DevExpress.Xpo.SortDirection.None, "[Jednostka]", false, true), new DevExpress.Xpo.ViewProperty("IloscTowaru", DevExpress.Xpo.SortDirection.None, "[IloscTowaru]", false, true), new DevExpress.Xpo.ViewProperty("WartoscNetto", DevExpress.Xpo.SortDirection.None, "[WartoscNetto]", false, true), new DevExpress.Xpo.ViewProperty("WartoscBrutto", DevExpress.Xpo.SortDirection.None, "[WartoscBrutto]", false, true), new DevExpress.Xpo.ViewProperty("KosztMagazynowy", DevExpress.Xpo.SortDirection.None, "[KosztMagazynowy]", false, true) });
             this.Lista.DataSource = this.Dane;
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Lista.MainView = this.WidokListy;

@@ -16,6 +16,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return null;
             }
             if (row is DataRow dr) return dr.Table.Columns.Contains(fieldName) ? dr[fieldName] : null;
+            if (row is DevExpress.Xpo.ViewRecord vr) return vr[fieldName];
             object current = row;
             foreach (string part in fieldName.Split('.'))
             {
