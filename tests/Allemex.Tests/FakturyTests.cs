@@ -153,5 +153,46 @@ namespace Allemex.Tests
             Assert.Equal(0, faktura.PozostaloDni);
             Assert.Contains("Słownie: dwadzieścia cztery zł 61/100", new WydrukFakturyWE(faktura, false).Wiersze);
         }
+        [Fact]
+        public void InvoiceListLoadsTheFilteringCheckedInItsMenuAndOpensAgainWithIt()
+        {
+            var przed = DevExpress.Xpo.XpoDefault.DataLayer;
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            try
+            {
+                using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+                {
+                    var dzis = System.DateTime.Today;
+                    new FakturaVAT(uow) { Numer = "FV/1", DataWystawienia = dzis, RazemBrutto = 100m, KwotaRozliczona = 100m };
+                    new FakturaVAT(uow) { Numer = "FV/2", DataWystawienia = dzis, RazemBrutto = 50m, KwotaRozliczona = 20m };
+                    new FakturaVAT(uow) { Numer = "FV/3", DataWystawienia = dzis.AddYears(-1), RazemBrutto = 80m };
+                    uow.CommitChanges();
+                }
+                UiTest.OnSta(() =>
+                {
+                    string[] Numery(ListaFVAT_Okno o)
+                    {
+                        var w = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(o, "WidokListy");
+                        return Enumerable.Range(0, w.RowCount).Select(i => ((FakturaVAT)w.GetRow(i)).Numer).OrderBy(n => n).ToArray();
+                    }
+                    using (var okno = new ListaFVAT_Okno())
+                    {
+                        okno.Otworz();
+                        okno.Show();
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuFiltry_Wszystkie").PerformClick();
+                        Assert.Equal(new[] { "FV/1", "FV/2" }, Numery(okno));
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuFiltry_WszystkieNierozliczone").PerformClick();
+                        Assert.Equal(new[] { "FV/2", "FV/3" }, Numery(okno));
+                    }
+                    using (var okno = new ListaFVAT_Okno())
+                    {
+                        okno.Otworz();
+                        Assert.True(UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuFiltry_WszystkieNierozliczone").Checked);
+                        Assert.False(UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuFiltry_Wszystkie").Checked);
+                    }
+                });
+            }
+            finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
+        }
     }
 }

@@ -10,8 +10,6 @@ namespace Allemex.Faktury
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.Xpo;
-    using Allemex.Client.Enova_Web_API;
-    using Allemex.PanelDostawcy.Formularze;
     using InsERT;
     using System;
     using System.ComponentModel;
@@ -242,7 +240,7 @@ namespace Allemex.Faktury
             {
                 // If creating the unit of work throws, the exception is swallowed and SesjaGlowna
                 // keeps its previous value, which is null on the first call.
-                SesjaGlowna = new UnitOfWork(Dane_Wspolne.UnitOfWork.DataLayer);
+                SesjaGlowna = new UnitOfWork(Program.CurrentUnitsOfWork.DataLayer);
             }
             catch { }
 
@@ -601,6 +599,214 @@ namespace Allemex.Faktury
         }
 
         private void InitializeComponent()
-        { }
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PasekNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.bar2 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.MenuFiltry = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuSpecjalne = new DevExpress.XtraBars.BarSubItem();
+            this.MenuPowiazane = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+            this.barSubItem2 = new DevExpress.XtraBars.BarSubItem();
+            this.MenuEksportuj_Lista = new DevExpress.XtraBars.BarSubItem();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.ListaFVAT_KolumnaNumer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaDataSprzedazy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaTerminPlatnosci = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaNabywca = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaWartoscVAT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaWartoscBrutto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaKwotaRozliczona = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.PasekNarzedzi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lista)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WidokListy)).BeginInit();
+            this.SuspendLayout();
+            // Przyciski: pole, opis, obsługa
+            (BarButtonItem Przycisk, string Opis, ItemClickEventHandler Obsluga)[] przyciski = {
+                (this.PrzyciskWystawDokument = new BarButtonItem(), "&Wystaw", this.PrzyciskWystawDokument_ItemClick),
+                (this.PrzyciskModyfikujDokument = new BarButtonItem(), "&Modyfikuj", this.PrzyciskModyfikujDokument_ItemClick),
+                (this.PrzyciskUsunDokument = new BarButtonItem(), "&Usuń", this.PrzyciskUsunDokument_ItemClick),
+                (this.Przycisk_WystawKorektę = new BarButtonItem(), "Wystaw korektę", this.Przycisk_WystawKorektę_ItemClick),
+                (this.Przycisk_Kopia = new BarButtonItem(), "Kopia", this.Przycisk_Kopia_ItemClick),
+                (this.PrzyciskOdswiez = new BarButtonItem(), "&Odśwież", this.PrzyciskOdswiez_ItemClick),
+                (this.Przycisk_UstawFlage = new BarButtonItem(), "Ustaw flagę", this.Przycisk_UstawFlage_ItemClick),
+                (this.Przycisk_UsunFlage = new BarButtonItem(), "Usuń flagę", this.Przycisk_UsunFlage_ItemClick),
+                (this.MenuWyswietl_WszystkieNierozliczone = new BarButtonItem(), "Wszystkie nierozliczone", this.MenuWyswietl_WszystkieNierozliczone_ItemClick),
+                (this.MenuFiltry_Wszystkie = new BarButtonItem(), "Wszystkie (bieżący rok)", this.MenuFiltry_Wszystkie_ItemClick),
+                (this.MenuFiltry_ProForma = new BarButtonItem(), "Pro forma", this.MenuFiltry_ProForma_ItemClick),
+                (this.MenuFiltr_WszystkieBezPF = new BarButtonItem(), "Wszystkie bez pro forma", this.MenuFiltr_WszystkieBezPF_ItemClick),
+                (this.MenuFiltry_WszystkieNierozliczone = new BarButtonItem(), "Nierozliczone", this.MenuFiltry_WszystkieNierozliczone_ItemClick),
+                (this.MenuFiltry_WszystkieNierozliczone_Nieprzekroczone = new BarButtonItem(), "Nierozliczone, nieprzeterminowane", this.MenuFiltry_WszystkieNierozliczone_Nieprzekroczone_ItemClick),
+                (this.MenuFiltry_BiezacyMiesiac = new BarButtonItem(), "Bieżący miesiąc", this.MenuFiltry_BiezacyMiesiac_ItemClick),
+                (this.MenuFiltry_OkresCzasu = new BarButtonItem(), "Okres czasu", this.MenuFiltry_OkresCzasu_ItemClick),
+                (this.PrzyciskDrukuj = new BarButtonItem(), "Drukuj", this.PrzyciskDrukuj_ItemClick),
+                (this.PrzyciskPodgladWydruku = new BarButtonItem(), "Podgląd wydruku", this.PrzyciskPodgladWydruku_ItemClick),
+                (this.MenuDrukuj_WybranaFVAT = new BarButtonItem(), "Wybrana faktura", this.MenuDrukuj_WybranaFVAT_ItemClick),
+                (this.MenuDrukuj_WybranaFVAT_Duplikat = new BarButtonItem(), "Wybrana faktura - duplikat", this.MenuDrukuj_WybranaFVAT_Duplikat_ItemClick),
+                (this.MenuDrukuj_WybranaFVAT_PodgladDuplikatu = new BarButtonItem(), "Podgląd duplikatu", this.MenuDrukuj_WybranaFVAT_PodgladDuplikatu_ItemClick),
+                (this.MenuDrukuj_Wybrana_ORYGINAL = new BarButtonItem(), "Wybrana - oryginał", this.MenuDrukuj_Wybrana_ORYGINAL_ItemClick),
+                (this.MenuDrukuj_Wybrana_KOPIA = new BarButtonItem(), "Wybrana - kopia", this.MenuDrukuj_Wybrana_KOPIA_ItemClick),
+                (this.MenuDrukuj_WybranaPodglad_ORYGINAL = new BarButtonItem(), "Podgląd - oryginał", this.MenuDrukuj_WybranaPodglad_ORYGINAL_ItemClick),
+                (this.MenuDrukuj_WybranaPodglad_KOPIA = new BarButtonItem(), "Podgląd - kopia", this.MenuDrukuj_WybranaPodglad_KOPIA_ItemClick),
+                (this.MenuDrukuj_Koperty_C5 = new BarButtonItem(), "Koperty C5", this.MenuDrukuj_Koperty_C5_ItemClick),
+                (this.MenuDrukuj_Koperty_C6 = new BarButtonItem(), "Koperty C6", this.MenuDrukuj_Koperty_C6_ItemClick),
+                (this.MenuDrukuj_Koperty_DL = new BarButtonItem(), "Koperty DL", this.MenuDrukuj_Koperty_DL_ItemClick),
+                (this.Przycisk_DrukujListe_Poziomo = new BarButtonItem(), "Drukuj listę (poziomo)", this.Przycisk_DrukujListe_Poziomo_ItemClick),
+                (this.Przycisk_PodgladListy_Poziomo = new BarButtonItem(), "Podgląd listy (poziomo)", this.Przycisk_PodgladListy_Poziomo_ItemClick),
+                (this.MenuSpecjalne_UsunFaktury = new BarButtonItem(), "Usuń faktury", this.MenuSpecjalne_UsunFaktury_ItemClick),
+                (this.MenuSpecjalne_RozliczBank = new BarButtonItem(), "Rozlicz z banku", this.MenuSpecjalne_RozliczBank_ItemClick),
+                (this.MenuSpecjalne_RozliczBank_Rejestr = new BarButtonItem(), "Rozlicz z rejestru bankowego", this.MenuSpecjalne_RozliczBank_Rejestr_ItemClick),
+                (this.MenuSpecjalne_PokazRozliczoneBezDokumentu = new BarButtonItem(), "Rozliczone bez dokumentu", this.MenuSpecjalne_PokazRozliczoneBezDokumentu_ItemClick),
+                (this.MenuSpecjalne_UstawJakoNierozliczona = new BarButtonItem(), "Ustaw jako nierozliczoną", this.MenuSpecjalne_UstawJakoNierozliczona_ItemClick),
+                (this.MenuSpecjalne_Eksport_OPTIMA_VATR = new BarButtonItem(), "Eksport rejestru VAT", this.MenuSpecjalne_Eksport_OPTIMA_VATR_ItemClick),
+                (this.MenuSpecjalne_Zaksiegowane = new BarButtonItem(), "Zaksięgowane", this.MenuSpecjalne_Zaksiegowane_ItemClick),
+                (this.MenuSpecjalne_GenerujWezwania = new BarButtonItem(), "Generuj wezwania", this.MenuSpecjalne_GenerujWezwania_ItemClick),
+                (this.MenuSpecjalne_OPTIMA_Rozproszona = new BarButtonItem(), "Eksport rozproszony", this.MenuSpecjalne_OPTIMA_Rozproszona_ItemClick),
+                (this.MenuSpecjalne_PrzypiszGrupe = new BarButtonItem(), "Przypisz grupę", this.MenuSpecjalne_PrzypiszGrupe_ItemClick),
+                (this.MenuSpecjalne_Przelicz_WartoscPLN = new BarButtonItem(), "Przelicz wartość PLN", this.MenuSpecjalne_Przelicz_WartoscPLN_ItemClick),
+                (this.MenuSpecjalne_PrzeliczIlosc = new BarButtonItem(), "Przelicz ilość", this.MenuSpecjalne_PrzeliczIlosc_ItemClick),
+                (this.MenuSpecjalne_CofnijOdwrotneObciazenie = new BarButtonItem(), "Cofnij odwrotne obciążenie", this.MenuSpecjalne_CofnijOdwrotneObciazenie_ItemClick),
+                (this.MenuSpecjalne_Archiwum_Oznacz = new BarButtonItem(), "Oznacz jako archiwalne", this.MenuSpecjalne_Archiwum_Oznacz_ItemClick),
+                (this.MenuSpecjalne_Archiwum_Usun = new BarButtonItem(), "Usuń oznaczenie archiwalne", this.MenuSpecjalne_Archiwum_Usun_ItemClick),
+                (this.MenuPowiazane_GenerujKPO = new BarButtonItem(), "Generuj KPO", this.MenuPowiazane_GenerujKPO_ItemClick),
+                (this.MenuPowiazane_PokazKPO = new BarButtonItem(), "Pokaż KPO", this.MenuPowiazane_PokazKPO_ItemClick),
+                (this.MenuPowiazane_WZOdpady = new BarButtonItem(), "WZ odpadów", this.MenuPowiazane_WZOdpady_ItemClick),
+                (this.MenuRaporty_Raport_FVAT_PozycjeDokumentow = new BarButtonItem(), "Pozycje dokumentów", this.MenuRaporty_Raport_FVAT_PozycjeDokumentow_ItemClick),
+                (this.MenuRaporty_Raport_FVAT_PozycjeTowary = new BarButtonItem(), "Pozycje według towarów", this.MenuRaporty_Raport_FVAT_PozycjeTowary_ItemClick),
+                (this.MenuImportuj_FlySoft = new BarButtonItem(), "FlySoft", this.MenuImportuj_FlySoft_ItemClick),
+                (this.MenuImportuj_BazaDanych = new BarButtonItem(), "Baza danych", this.MenuImportuj_BazaDanych_ItemClick),
+                (this.MenuImportuj_IBiznes_MDB = new BarButtonItem(), "iBiznes (MDB)", this.MenuImportuj_IBiznes_MDB_ItemClick),
+                (this.MenuImportuj_IBiznes_SQL = new BarButtonItem(), "iBiznes (SQL)", this.MenuImportuj_IBiznes_SQL_ItemClick),
+                (this.MenuImportuj_InsertGT = new BarButtonItem(), "InsERT GT", this.MenuImportuj_InsertGT_ItemClick),
+                (this.MenuImportuj_MSSQL = new BarButtonItem(), "MS SQL", this.MenuImportuj_MSSQL_ItemClick),
+                (this.MenuImportuj_MSSQL_2 = new BarButtonItem(), "MS SQL (2)", this.MenuImportuj_MSSQL_2_ItemClick),
+                (this.MenuEksportuj_RewizorGT = new BarButtonItem(), "Rewizor GT", this.MenuEksportuj_RewizorGT_ItemClick),
+                (this.MenuEksportuj_WFFakir = new BarButtonItem(), "WF-Fakir", this.MenuEksportuj_WFFakir_ItemClick),
+                (this.MenuEksportuj_FAKIR_PrzedzialCzasu = new BarButtonItem(), "WF-Fakir (przedział czasu)", this.MenuEksportuj_FAKIR_PrzedzialCzasu_ItemClick),
+                (this.MenuEksportuj_Wybrane_PDF = new BarButtonItem(), "Wybrane do PDF", this.MenuEksportuj_Wybrane_PDF_ItemClick),
+                (this.MenuEksportuj_RAMZES = new BarButtonItem(), "RAMZES", this.MenuEksportuj_RAMZES_ItemClick),
+                (this.MenuEksportuj_EDI = new BarButtonItem(), "EDI", this.MenuEksportuj_EDI_ItemClick),
+                (this.MenuEksportuj_StreamSoft_ALA = new BarButtonItem(), "StreamSoft", this.MenuEksportuj_StreamSoft_ALA_ItemClick),
+                (this.MenuEksportuj_KAPER = new BarButtonItem(), "KAPER", this.MenuEksportuj_KAPER_ItemClick) };
+            for (int i = 0; i < przyciski.Length; i++)
+            {
+                przyciski[i].Przycisk.Caption = przyciski[i].Opis;
+                przyciski[i].Przycisk.Id = i;
+                przyciski[i].Przycisk.ItemClick += przyciski[i].Obsluga;
+                this.PasekNarzedzi.Items.Add(przyciski[i].Przycisk);
+            }
+            foreach (BarButtonItem filtr in new[] { this.MenuFiltry_Wszystkie, this.MenuFiltry_ProForma, this.MenuFiltry_WszystkieNierozliczone, this.MenuFiltry_BiezacyMiesiac, this.MenuFiltry_OkresCzasu })
+                filtr.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
+            // Menu: każde podmenu z przyciskami z zakresu tablicy (od, ile)
+            (BarSubItem Menu, string Opis, int Od, int Ile)[] menu = {
+                (this.MenuFiltry, "Filtry", 9, 7), (this.MenuDrukuj, "Drukuj", 16, 14), (this.MenuSpecjalne, "Specjalne", 30, 15),
+                (this.MenuPowiazane, "Powiązane", 45, 3), (this.barSubItem1, "Raporty", 48, 2), (this.barSubItem2, "Importuj", 50, 7),
+                (this.MenuEksportuj_Lista, "Eksportuj", 57, 8) };
+            for (int i = 0; i < menu.Length; i++)
+            {
+                menu[i].Menu.Caption = menu[i].Opis;
+                menu[i].Menu.Id = przyciski.Length + i;
+                for (int p = menu[i].Od; p < menu[i].Od + menu[i].Ile; p++)
+                    menu[i].Menu.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(przyciski[p].Przycisk));
+                this.PasekNarzedzi.Items.Add(menu[i].Menu);
+            }
+            // PasekNarzedzi
+            this.PasekNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1, this.bar2 });
+            this.PasekNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PasekNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PasekNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PasekNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PasekNarzedzi.Form = this;
+            this.PasekNarzedzi.MainMenu = this.bar1;
+            this.PasekNarzedzi.MaxItemId = przyciski.Length + menu.Length;
+            // bar1
+            this.bar1.BarName = "Menu";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskWystawDokument),
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikujDokument),
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsunDokument),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_WystawKorektę),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Kopia),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuFiltry),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuPowiazane),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_Lista)});
+            this.bar1.Text = "Menu";
+            // bar2
+            this.bar2.BarName = "Narzędzia";
+            this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UstawFlage),
+            new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UsunFlage),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuWyswietl_WszystkieNierozliczone)});
+            this.bar2.Text = "Narzędzia";
+            // barDock
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PasekNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PasekNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PasekNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PasekNarzedzi;
+            // Lista
+            this.Lista.DataSource = Baza_Wszystko.xDokumentyVat;
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.Name = "Lista";
+            this.Lista.TabIndex = 0;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.Lista.DoubleClick += new System.EventHandler(this.Lista_DoubleClick);
+            // WidokListy
+            GridColumn[] kolumny = { this.ListaFVAT_KolumnaNumer, this.ListaFVAT_KolumnaDataWystawienia, this.ListaFVAT_KolumnaDataSprzedazy, this.ListaFVAT_KolumnaTerminPlatnosci, this.ListaFVAT_KolumnaNabywca, this.ListaFVAT_KolumnaWartoscNetto, this.ListaFVAT_KolumnaWartoscVAT, this.ListaFVAT_KolumnaWartoscBrutto, this.ListaFVAT_KolumnaKwotaRozliczona };
+            string[] pola = { "Numer", "DataWystawienia", "DataSprzedazy", "TerminPlatnosci", "Nabywca.Nazwa", "RazemNetto", "RazemVAT", "RazemBrutto", "KwotaRozliczona" };
+            string[] naglowki = { "Numer", "Data wystawienia", "Data sprzedaży", "Termin płatności", "Nabywca", "Wartość netto", "Wartość VAT", "Wartość brutto", "Kwota rozliczona" };
+            for (int i = 0; i < kolumny.Length; i++)
+            {
+                kolumny[i].Caption = naglowki[i];
+                kolumny[i].FieldName = pola[i];
+                kolumny[i].Visible = true;
+                kolumny[i].VisibleIndex = i;
+            }
+            this.WidokListy.Columns.AddRange(kolumny);
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.OptionsSelection.MultiSelect = true;
+            this.WidokListy.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.WidokListy_RowStyle);
+            this.WidokListy.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.WidokListy_CustomColumnSort);
+            this.WidokListy.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(this.WidokListy_SelectionChanged);
+            this.WidokListy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.WidokListy_KeyDown);
+            // ListaFVAT_Okno
+            this.ClientSize = new System.Drawing.Size(1024, 600);
+            this.Controls.Add(this.Lista);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "ListaFVAT_Okno";
+            this.Text = "Faktury VAT";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ListaFVAT_Okno_FormClosing);
+            this.Shown += new System.EventHandler(this.ListaFVAT_Okno_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.PasekNarzedzi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lista)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WidokListy)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
     }
 }
