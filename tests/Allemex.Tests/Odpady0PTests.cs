@@ -300,5 +300,29 @@ namespace Allemex.Tests
                 Assert.Equal("K7-3", protokol.KartaEwidencji);
             });
         }
+
+        [Fact]
+        public void KpoExportListShowsTheCardsOfItsWarehouseNewestFirst()
+        {
+            NaSesji(sesja =>
+            {
+                var plac = new Magazyn(sesja) { NazwaMagazynu = "Plac" };
+                var hala = new Magazyn(sesja) { NazwaMagazynu = "Hala" };
+                new xKPOEXP(sesja) { Numer = "1", Magazyn = plac, DataWystawienia = new DateTime(2024, 1, 5) }.Save();
+                new xKPOEXP(sesja) { Numer = "2", Magazyn = hala, DataWystawienia = new DateTime(2024, 2, 5) }.Save();
+                new xKPOEXP(sesja) { Numer = "3", Magazyn = plac, DataWystawienia = new DateTime(2024, 3, 5) }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaKPOEXP_Okno { NazwaMagazynu = "Plac" })
+                    {
+                        okno.WyswietlWszystkie();
+                        var dane = Field<XPCollection>(okno, "Dane");
+                        Assert.Equal(new[] { "3", "1" }, dane.Cast<xKPOEXP>().Select(k => k.Numer).ToArray());
+                        Assert.Equal("Liczba dokumentów: 2", Field<DevExpress.XtraBars.BarStaticItem>(okno, "LiczbaDokumentowTekst").Caption);
+                        Assert.False(Field<DevExpress.XtraGrid.Columns.GridColumn>(okno, "ListaKPOEXP_KolumnaMagazyn").Visible);
+                    }
+                });
+            });
+        }
     }
 }

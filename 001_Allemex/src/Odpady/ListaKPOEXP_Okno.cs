@@ -57,10 +57,10 @@ namespace Allemex.Odpady
         {
             // The session must be set before Reload, because Reload fetches through this session.
             Dane.Session = SOM2010.Sesja;
-            Dane.Filter = new DevExpress.Data.Filtering.OperandProperty(KPOEXP.Właściwość_Magazyn) == NazwaMagazynu;
+            Dane.Filter = new DevExpress.Data.Filtering.OperandProperty(xKPOEXP.Właściwość_Magazyn) == NazwaMagazynu;
             // Sorting.Add appends a sort entry and does not replace one. Each call of either
             // display method adds one more TimeStr sort to the collection.
-            Dane.Sorting.Add(new DevExpress.Xpo.SortProperty(KPOEXP.Właściwość_TimeStr, DevExpress.Xpo.DB.SortingDirection.Descending));
+            Dane.Sorting.Add(new DevExpress.Xpo.SortProperty(xKPOEXP.Właściwość_TimeStr, DevExpress.Xpo.DB.SortingDirection.Descending));
             Dane.Reload();
 
             // Count is read after Reload, so the status bar shows the number of rows that passed
@@ -76,13 +76,13 @@ namespace Allemex.Odpady
         {
             DevExpress.Data.Filtering.CriteriaOperator filtragrida = new DevExpress.Data.Filtering.GroupOperator()
                 { OperatorType = DevExpress.Data.Filtering.GroupOperatorType.And,
-                    Operands = { new DevExpress.Data.Filtering.OperandProperty("Data") >= DataOd, new DevExpress.Data.Filtering.OperandProperty("Data") <= DataDo       ,  new DevExpress.Data.Filtering.OperandProperty(KPOEXP.Właściwość_Magazyn) == NazwaMagazynu                 } };
+                    Operands = { new DevExpress.Data.Filtering.OperandProperty("Data") >= DataOd, new DevExpress.Data.Filtering.OperandProperty("Data") <= DataDo       ,  new DevExpress.Data.Filtering.OperandProperty(xKPOEXP.Właściwość_Magazyn) == NazwaMagazynu                 } };
 
             
           
             Dane.Session = SOM2010.Sesja;
             Dane.Filter = filtragrida;
-            Dane.Sorting.Add(new DevExpress.Xpo.SortProperty(KPOEXP.Właściwość_TimeStr, DevExpress.Xpo.DB.SortingDirection.Descending));
+            Dane.Sorting.Add(new DevExpress.Xpo.SortProperty(xKPOEXP.Właściwość_TimeStr, DevExpress.Xpo.DB.SortingDirection.Descending));
             Dane.Reload();
 
             LiczbaDokumentowTekst.Caption = "Liczba dokumentów: " + Dane.Count;
@@ -476,7 +476,7 @@ namespace Allemex.Odpady
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
             this.barDockControlRight.Manager = this.PaskiNarzedzi;
             // Dane
-            this.Dane.ObjectType = typeof(KPOEXP);
+            this.Dane.ObjectType = typeof(xKPOEXP);
             // lista
             this.lista.DataSource = this.Dane;
             this.lista.Dock = System.Windows.Forms.DockStyle.Fill;

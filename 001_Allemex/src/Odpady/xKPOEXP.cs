@@ -49,6 +49,10 @@ namespace Allemex.Odpady
     private int fSeria;
     private bool fBezMagazynu;
 
+    /// <summary>The property paths the KPO export list filters (by warehouse name) and sorts (by issue time) on.</summary>
+    public const string Właściwość_Magazyn = "Magazyn.NazwaMagazynu";
+    public const string Właściwość_TimeStr = nameof(DataWystawienia);
+
     /// <summary>
     /// A runtime-only marker that is never saved, so it is false again on every object loaded from
     /// the database.
