@@ -678,5 +678,45 @@ namespace Allemex.Tests
             Assert.Equal("BO", stan.Seria);
             Assert.Equal("Lampa", stan.CzescPozycjaPojazdu.NazwaCzesci);
         }
+
+        [Fact]
+        public void PartsCatalogueListsTheGivenMakesPartsAddsOnePrintsItsLabelAndHandsTheChosenPartBack()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            using (var uow = Slowniki_DataContext.Instancja.UnitOfWork())
+            {
+                new DefinicjaCzesci(uow) { NazwaCzesci = "Drzwi", Marka = "Fiat", Model = "Panda", KodKreskowy = "590001" };
+                new DefinicjaCzesci(uow) { NazwaCzesci = "Drzwi", Marka = "Opel", Model = "Astra" };
+                new DefinicjaCzesci(uow) { NazwaCzesci = "Lusterko", Marka = "Fiat", Model = "Panda", Usuniete = true };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var edycja = new KatalogCzesci_Edycja { xModel = "Zderzak", xMarka = "Fiat", xTyp = "Panda" })
+                {
+                    edycja.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.SimpleButton>(edycja, "PrzyciskOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, edycja.DialogResult);
+                }
+                using (var okno = new KatalogCzesci_Okno { xModel = new DefinicjaCzesci { Marka = "Fiat" } })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    Assert.Equal(new[] { "Drzwi", "Zderzak" }, Enumerable.Range(0, widok.RowCount).Select(i => ((DefinicjaCzesci)widok.GetRow(i)).NazwaCzesci).OrderBy(n => n));
+                    widok.FocusedRowHandle = Enumerable.Range(0, 2).Single(i => ((DefinicjaCzesci)widok.GetRow(i)).NazwaCzesci == "Drzwi");
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskDrukuj").PerformClick();
+                    var etykieta = Uzytkownik_Nastawy.Instancja.DodrukaKatalogiCzesci_Etykiety.DomyslnyWzor;
+                    Assert.Equal("Panda", etykieta.Czesc.Model);
+                    Assert.Contains("590001", etykieta.PrintingSystem.Document.GetText());
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal("Drzwi", okno.xModel.NazwaCzesci);
+                    Assert.Equal("Fiat", okno.xModel.Marka);
+                }
+            });
+        }
     }
 }

@@ -54,7 +54,7 @@ namespace Allemex.DemontazPojazdow {
         /// XPO uses this overload when it loads rows and when code creates objects bound to a
         /// Session; the object belongs to that session and is saved through it.
         /// </summary>
-        public DefinicjaCzesci(Session session)
+        public DefinicjaCzesci(Session session) : base(session)
         {
         }
 
@@ -64,6 +64,7 @@ namespace Allemex.DemontazPojazdow {
         /// </summary>
         public override void AfterConstruction()
         {
+            base.AfterConstruction();
         }
 
         /// <summary>
@@ -75,10 +76,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0;
+                return fId;
             }
             set
             {
+                SetPropertyValue(nameof(Id), ref fId, value);
             }
         }
 
@@ -90,10 +92,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fNazwaSkrocona;
             }
             set
             {
+                SetPropertyValue(nameof(NazwaSkrocona), ref fNazwaSkrocona, value);
             }
         }
 
@@ -106,10 +109,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fNazwaCzesci;
             }
             set
             {
+                SetPropertyValue(nameof(NazwaCzesci), ref fNazwaCzesci, value);
             }
         }
 
@@ -118,10 +122,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fRodzajCzesci;
             }
             set
             {
+                SetPropertyValue(nameof(RodzajCzesci), ref fRodzajCzesci, value);
             }
         }
 
@@ -134,10 +139,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fMarka;
             }
             set
             {
+                SetPropertyValue(nameof(Marka), ref fMarka, value);
             }
         }
 
@@ -146,10 +152,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fModel;
             }
             set
             {
+                SetPropertyValue(nameof(Model), ref fModel, value);
             }
         }
 
@@ -158,10 +165,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fTyp;
             }
             set
             {
+                SetPropertyValue(nameof(Typ), ref fTyp, value);
             }
         }
 
@@ -170,10 +178,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0;
+                return fRokProdukcji;
             }
             set
             {
+                SetPropertyValue(nameof(RokProdukcji), ref fRokProdukcji, value);
             }
         }
 
@@ -186,10 +195,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fMasaCzesci;
             }
             set
             {
+                SetPropertyValue(nameof(MasaCzesci), ref fMasaCzesci, value);
             }
         }
 
@@ -198,10 +208,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fCenaNetto;
             }
             set
             {
+                SetPropertyValue(nameof(CenaNetto), ref fCenaNetto, value);
             }
         }
 
@@ -212,10 +223,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fCenaBrutto;
             }
             set
             {
+                SetPropertyValue(nameof(CenaBrutto), ref fCenaBrutto, value);
             }
         }
 
@@ -227,10 +239,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fNotatka;
             }
             set
             {
+                SetPropertyValue(nameof(Notatka), ref fNotatka, value);
             }
         }
 
@@ -242,10 +255,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fKodOdpadu;
             }
             set
             {
+                SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value);
             }
         }
 
@@ -254,10 +268,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fRodzajOdpadu;
             }
             set
             {
+                SetPropertyValue(nameof(RodzajOdpadu), ref fRodzajOdpadu, value);
             }
         }
 
@@ -270,10 +285,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fPolka;
             }
             set
             {
+                SetPropertyValue(nameof(Polka), ref fPolka, value);
             }
         }
 
@@ -288,7 +304,7 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return (string)EvaluateAlias(nameof(SekcjaMagazynu));
             }
         }
 
@@ -296,10 +312,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return true;
+                return fZapotrzebowanie;
             }
             set
             {
+                SetPropertyValue(nameof(Zapotrzebowanie), ref fZapotrzebowanie, value);
             }
         }
 
@@ -311,10 +328,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0;
+                return fZapotrzebowanie_Ilosc;
             }
             set
             {
+                SetPropertyValue(nameof(Zapotrzebowanie_Ilosc), ref fZapotrzebowanie_Ilosc, value);
             }
         }
 
@@ -323,10 +341,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fPolozenie;
             }
             set
             {
+                SetPropertyValue(nameof(Polozenie), ref fPolozenie, value);
             }
         }
 
@@ -335,10 +354,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return null;
+                return fKodKreskowy;
             }
             set
             {
+                SetPropertyValue(nameof(KodKreskowy), ref fKodKreskowy, value);
             }
         }
 
@@ -354,10 +374,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return true;
+                return fKosztyWysylki;
             }
             set
             {
+                SetPropertyValue(nameof(KosztyWysylki), ref fKosztyWysylki, value);
             }
         }
 
@@ -369,10 +390,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fPaczkaPocztowaEkonomiczna;
             }
             set
             {
+                SetPropertyValue(nameof(PaczkaPocztowaEkonomiczna), ref fPaczkaPocztowaEkonomiczna, value);
             }
         }
 
@@ -380,10 +402,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fListEkonomiczny;
             }
             set
             {
+                SetPropertyValue(nameof(ListEkonomiczny), ref fListEkonomiczny, value);
             }
         }
 
@@ -391,10 +414,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fPaczkaPocztowaPriorytetowa;
             }
             set
             {
+                SetPropertyValue(nameof(PaczkaPocztowaPriorytetowa), ref fPaczkaPocztowaPriorytetowa, value);
             }
         }
 
@@ -402,10 +426,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fListPriorytetowy;
             }
             set
             {
+                SetPropertyValue(nameof(ListPriorytetowy), ref fListPriorytetowy, value);
             }
         }
 
@@ -413,10 +438,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fPrzesylkaPobraniowa;
             }
             set
             {
+                SetPropertyValue(nameof(PrzesylkaPobraniowa), ref fPrzesylkaPobraniowa, value);
             }
         }
 
@@ -424,10 +450,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fListPoleconyEkonomiczny;
             }
             set
             {
+                SetPropertyValue(nameof(ListPoleconyEkonomiczny), ref fListPoleconyEkonomiczny, value);
             }
         }
 
@@ -435,10 +462,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fPrzesylkaPobraniowaEkonomiczna;
             }
             set
             {
+                SetPropertyValue(nameof(PrzesylkaPobraniowaEkonomiczna), ref fPrzesylkaPobraniowaEkonomiczna, value);
             }
         }
 
@@ -446,10 +474,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fListPoleconyPriorytetowy;
             }
             set
             {
+                SetPropertyValue(nameof(ListPoleconyPriorytetowy), ref fListPoleconyPriorytetowy, value);
             }
         }
 
@@ -457,10 +486,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fPrzesylkaKurierska;
             }
             set
             {
+                SetPropertyValue(nameof(PrzesylkaKurierska), ref fPrzesylkaKurierska, value);
             }
         }
 
@@ -468,10 +498,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fPrzesylkaKurierskaPobraniowa;
             }
             set
             {
+                SetPropertyValue(nameof(PrzesylkaKurierskaPobraniowa), ref fPrzesylkaKurierskaPobraniowa, value);
             }
         }
 
@@ -479,10 +510,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fAllegroPaczkomatyInPost;
             }
             set
             {
+                SetPropertyValue(nameof(AllegroPaczkomatyInPost), ref fAllegroPaczkomatyInPost, value);
             }
         }
 
@@ -490,10 +522,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fAllegroKurierInPost;
             }
             set
             {
+                SetPropertyValue(nameof(AllegroKurierInPost), ref fAllegroKurierInPost, value);
             }
         }
 
@@ -501,10 +534,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0M;
+                return fAllegroKurierInPost_Pobranie;
             }
             set
             {
+                SetPropertyValue(nameof(AllegroKurierInPost_Pobranie), ref fAllegroKurierInPost_Pobranie, value);
             }
         }
 
@@ -512,10 +546,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0;
+                return fKategoria;
             }
             set
             {
+                SetPropertyValue(nameof(Kategoria), ref fKategoria, value);
             }
         }
 
@@ -523,10 +558,11 @@ namespace Allemex.DemontazPojazdow {
         {
             get
             {
-                return 0;
+                return fKategoriaSklep;
             }
             set
             {
+                SetPropertyValue(nameof(KategoriaSklep), ref fKategoriaSklep, value);
             }
         }
 
@@ -536,6 +572,38 @@ namespace Allemex.DemontazPojazdow {
         public static string GenerujKodKreskowy(Session sesja)
         {
             return null;
+        }
+        private bool fUsuniete;
+
+        /// <summary>A part taken out of the catalogue; the catalogue window lists only parts without it.</summary>
+        public bool Usuniete
+        {
+            get { return fUsuniete; }
+            set { SetPropertyValue(nameof(Usuniete), ref fUsuniete, value); }
+        }
+
+        private DefinicjaCzesci zaladowany;
+
+        /// <summary>
+        /// Takes the stored part with this key as the one this object stands for (its data are
+        /// copied here); Usun then deletes that stored part. An unknown key leaves the object empty.
+        /// </summary>
+        public void Zaladuj(int id)
+        {
+            zaladowany = Session.GetObjectByKey<DefinicjaCzesci>(id);
+            if (zaladowany == null || zaladowany == this) return;
+            foreach (var pole in ClassInfo.PersistentProperties)
+                if (!pole.IsKey)
+                    pole.SetValue(this, pole.GetValue(zaladowany));
+        }
+
+        /// <summary>Deletes the stored part this object was loaded from, at once; this copy is never saved.</summary>
+        public void Usun()
+        {
+            Session.Delete(this);
+            if (zaladowany == null || zaladowany == this) return;
+            Session.Delete(zaladowany);
+            (Session as UnitOfWork)?.CommitChanges();
         }
     }
 

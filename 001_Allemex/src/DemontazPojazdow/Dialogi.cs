@@ -7,5 +7,7 @@ namespace Allemex.DemontazPojazdow
         public static string Komunikat_UsunDane() { return "Czy usunąć wybrane dane?"; }
         public static string Komunikat_UsunDane_Opis() { return "Usuniętych danych nie można przywrócić."; }
         public static string Komunikat_OknoImportu() { return "Wybierz pliki do importu"; }
+        public static string Komunikat_Ostrzezenie() { return "Uwaga!"; }
+        public static string Komunikat_Symbol() { return "!"; }
     }
 }

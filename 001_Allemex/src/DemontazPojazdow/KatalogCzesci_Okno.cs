@@ -36,13 +36,13 @@ namespace Allemex.DemontazPojazdow
         public DefinicjaCzesci xModel { get; set; } = null;
         private void KatalogCzesci_Okno_Load(object sender, EventArgs e)
         {
-            string Nazwa = xModel?.Nazwa ?? string.Empty;
-            string Marka = xModel?.Pojazd_Marka ?? string.Empty;
-            string Model = xModel?.Pojazd_Model ?? string.Empty;
+            string Nazwa = xModel?.NazwaCzesci ?? string.Empty;
+            string Marka = xModel?.Marka ?? string.Empty;
+            string Model = xModel?.Model ?? string.Empty;
             // A blank Nazwa, Marka or Model compares the column with itself, which matches every
             // row. Only non-blank values narrow the list. For example, a part given with only a
             // make set shows all non-deleted parts of that make.
-            Dane = new XPCollection(Slowniki_DataContext.Instancja.UnitOfWork(), typeof(DefinicjaCzesci), CriteriaOperator.FromLambda<DefinicjaCzesci>(p => !p.Usuniete && p.Nazwa == (string.IsNullOrWhiteSpace(Nazwa) ? p.Nazwa : Nazwa) && p.Pojazd_Marka == (string.IsNullOrWhiteSpace(Marka) ? p.Pojazd_Marka : Marka) && p.Pojazd_Model == (string.IsNullOrWhiteSpace(Model) ? p.Pojazd_Model : Model)));
+            Dane = new XPCollection(Slowniki_DataContext.Instancja.UnitOfWork(), typeof(DefinicjaCzesci), CriteriaOperator.FromLambda<DefinicjaCzesci>(p => !p.Usuniete && p.NazwaCzesci == (string.IsNullOrWhiteSpace(Nazwa) ? p.NazwaCzesci : Nazwa) && p.Marka == (string.IsNullOrWhiteSpace(Marka) ? p.Marka : Marka) && p.Model == (string.IsNullOrWhiteSpace(Model) ? p.Model : Model)));
             Lista.DataSource = Dane;
         }
 
@@ -73,11 +73,11 @@ namespace Allemex.DemontazPojazdow
         {
             using (KatalogCzesci_Edycja okno = new KatalogCzesci_Edycja())
             {
-                // The edit form's xModel, xMarka and xTyp receive the part's Nazwa, Pojazd_Marka
-                // and Pojazd_Model, so a new part starts with the current filter values.
-                okno.xModel = xModel?.Nazwa;
-                okno.xMarka = xModel?.Pojazd_Marka;
-                okno.xTyp = xModel?.Pojazd_Model;
+                // The edit form's xModel, xMarka and xTyp receive the part's NazwaCzesci, Marka
+                // and Model, so a new part starts with the current filter values.
+                okno.xModel = xModel?.NazwaCzesci;
+                okno.xMarka = xModel?.Marka;
+                okno.xTyp = xModel?.Model;
                 okno.ShowDialog();
             }
 
@@ -93,7 +93,7 @@ namespace Allemex.DemontazPojazdow
             using (KatalogCzesci_Edycja okno = new KatalogCzesci_Edycja())
             {
                 // Only the id is passed, so the edit form loads its own copy of the record.
-                okno.xId = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).id;
+                okno.xId = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Id;
                 okno.ShowDialog();
             }
 
@@ -108,7 +108,7 @@ namespace Allemex.DemontazPojazdow
             if (new SzablonObjasnienie(Dialogi.Komunikat_UsunDane(), Dialogi.Komunikat_UsunDane_Opis()).ShowDialog() == DialogResult.Cancel)
                 return;
 
-            int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).id;
+            int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Id;
 
             // The record is loaded in a new unit of work rather than taken from the grid
             // collection, so the deletion does not depend on the grid's session.
@@ -150,7 +150,7 @@ namespace Allemex.DemontazPojazdow
             if (Dane.Count <= 0)
                 return;
 
-            int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).id;
+            int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Id;
 
             Allemex.DemontazPojazdow.DefinicjaCzesci xCzesc = new Allemex.DemontazPojazdow.DefinicjaCzesci(Slowniki_DataContext.Instancja.UnitOfWork());
 
@@ -178,7 +178,7 @@ namespace Allemex.DemontazPojazdow
             if (Dane.Count <= 0)
                 return;
 
-            int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).id;
+            int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Id;
 
             Allemex.DemontazPojazdow.DefinicjaCzesci xCzesc = new Allemex.DemontazPojazdow.DefinicjaCzesci(Slowniki_DataContext.Instancja.UnitOfWork());
 
@@ -195,7 +195,7 @@ namespace Allemex.DemontazPojazdow
             if (Dane.Count <= 0)
                 return;
 
-            int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).id;
+            int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Id;
 
             // The part is loaded here, but the labels preview receives a null selection.
             Allemex.DemontazPojazdow.DefinicjaCzesci xCzesc = new Allemex.DemontazPojazdow.DefinicjaCzesci(Slowniki_DataContext.Instancja.UnitOfWork());
@@ -478,19 +478,19 @@ namespace Allemex.DemontazPojazdow
             WidokListy.OptionsBehavior.Editable = false;
             WidokListy.DoubleClick += new EventHandler(WidokListy_DoubleClick);
             KatalogCzesci_KolumnaNazwa.Caption = "Nazwa";
-            KatalogCzesci_KolumnaNazwa.FieldName = "Nazwa";
+            KatalogCzesci_KolumnaNazwa.FieldName = "NazwaCzesci";
             KatalogCzesci_KolumnaNazwa.Visible = true;
             KatalogCzesci_KolumnaNazwa.VisibleIndex = 0;
             KatalogCzesci_KolumnaRodzaj.Caption = "Rodzaj";
-            KatalogCzesci_KolumnaRodzaj.FieldName = "Rodzaj";
+            KatalogCzesci_KolumnaRodzaj.FieldName = "RodzajCzesci";
             KatalogCzesci_KolumnaRodzaj.Visible = true;
             KatalogCzesci_KolumnaRodzaj.VisibleIndex = 1;
             KatalogCzesci_KolumnaMarka.Caption = "Marka";
-            KatalogCzesci_KolumnaMarka.FieldName = "Pojazd_Marka";
+            KatalogCzesci_KolumnaMarka.FieldName = "Marka";
             KatalogCzesci_KolumnaMarka.Visible = true;
             KatalogCzesci_KolumnaMarka.VisibleIndex = 2;
             KatalogCzesci_KolumnaModel.Caption = "Model";
-            KatalogCzesci_KolumnaModel.FieldName = "Pojazd_Model";
+            KatalogCzesci_KolumnaModel.FieldName = "Model";
             KatalogCzesci_KolumnaModel.Visible = true;
             KatalogCzesci_KolumnaModel.VisibleIndex = 3;
             colPolozenie.Caption = "Położenie";
@@ -506,7 +506,7 @@ namespace Allemex.DemontazPojazdow
             colZapotrzebowanie.Visible = true;
             colZapotrzebowanie.VisibleIndex = 6;
             colZapotrzebowanie_Ilosc.Caption = "Ilość";
-            colZapotrzebowanie_Ilosc.FieldName = "Zapotrzebowanie.Ilosc";
+            colZapotrzebowanie_Ilosc.FieldName = "Zapotrzebowanie_Ilosc";
             colZapotrzebowanie_Ilosc.Visible = true;
             colZapotrzebowanie_Ilosc.VisibleIndex = 7;
 

@@ -72,35 +72,17 @@ namespace Allemex.DemontazPojazdow
             this.PrzyciskOK = new SimpleButton();
             this.PrzyciskAnuluj = new SimpleButton();
             this.SuspendLayout();
-            int y = 12;
-            foreach (Control pole in new Control[] { this.Nazwa, this.Marka, this.Model, this.Kategoria, this.RokProdukcji, this.Masa })
-            {
-                pole.Location = new System.Drawing.Point(130, y);
-                pole.Size = new System.Drawing.Size(230, 20);
-                y += 28;
-            }
             this.Nazwa.Name = "Nazwa";
             this.Marka.Name = "Marka";
             this.Model.Name = "Model";
             this.Kategoria.Name = "Kategoria";
             this.RokProdukcji.Name = "RokProdukcji";
             this.Masa.Name = "Masa";
-            string[] etykiety = { "Nazwa (typ)", "Marka", "Model", "Kategoria", "Rok produkcji", "Masa [kg]" };
-            for (int i = 0; i < etykiety.Length; i++)
-                this.Controls.Add(new LabelControl { Text = etykiety[i], Location = new System.Drawing.Point(12, 15 + 28 * i) });
-            this.PrzyciskOK.Location = new System.Drawing.Point(196, y + 8);
             this.PrzyciskOK.Name = "PrzyciskOK";
-            this.PrzyciskOK.Text = "OK";
             this.PrzyciskOK.Click += new EventHandler(this.PrzyciskOK_Click);
-            this.PrzyciskAnuluj.DialogResult = DialogResult.Cancel;
-            this.PrzyciskAnuluj.Location = new System.Drawing.Point(284, y + 8);
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
-            this.PrzyciskAnuluj.Text = "Anuluj";
-            this.CancelButton = this.PrzyciskAnuluj;
-            this.ClientSize = new System.Drawing.Size(372, y + 44);
-            this.Controls.AddRange(new Control[] { this.Nazwa, this.Marka, this.Model, this.Kategoria, this.RokProdukcji, this.Masa, this.PrzyciskOK, this.PrzyciskAnuluj });
+            LayoutUtil.UlozPola(this, new Control[] { this.Nazwa, this.Marka, this.Model, this.Kategoria, this.RokProdukcji, this.Masa }, new[] { "Nazwa (typ)", "Marka", "Model", "Kategoria", "Rok produkcji", "Masa [kg]" }, this.PrzyciskOK, this.PrzyciskAnuluj);
             this.Name = "KatalogPojazdow_Edycja";
-            this.StartPosition = FormStartPosition.CenterParent;
             this.Shown += new EventHandler(this.KatalogPojazdow_Edycja_Shown);
             this.ResumeLayout(false);
         }

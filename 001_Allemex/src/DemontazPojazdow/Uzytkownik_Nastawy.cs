@@ -22,6 +22,7 @@ namespace Allemex.DemontazPojazdow
         public FormWindowState Form1 { get; set; }
         public int Form1_W { get; set; }
         public int Form1_H { get; set; }
+        public DodrukaKatalogiCzesci_Etykiety DodrukaKatalogiCzesci_Etykiety { get; set; }
 
         public Uzytkownik_Nastawy PrzywrocDomyslne()
         {
@@ -29,6 +30,7 @@ namespace Allemex.DemontazPojazdow
             Form1 = FormWindowState.Normal;
             Form1_W = 800;
             Form1_H = 600;
+            DodrukaKatalogiCzesci_Etykiety = new DodrukaKatalogiCzesci_Etykiety();
             return this;
         }
 
@@ -42,6 +44,7 @@ namespace Allemex.DemontazPojazdow
             }
             catch (Exception Blad) { Allemex.Dodatki.Log_.Zapisz(Blad); Instancja = new Uzytkownik_Nastawy().PrzywrocDomyslne(); }
             if (Instancja.KatalogPojazdow_Okno == null) Instancja.KatalogPojazdow_Okno = new Version(1, 0);
+            if (Instancja.DodrukaKatalogiCzesci_Etykiety == null) Instancja.DodrukaKatalogiCzesci_Etykiety = new DodrukaKatalogiCzesci_Etykiety();
         }
 
         public static void ZapiszDoPliku()

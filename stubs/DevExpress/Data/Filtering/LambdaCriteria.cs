@@ -58,6 +58,9 @@ namespace DevExpress.Data.Filtering
                     if (call.Method.Name == "IsNullOrEmpty" && call.Method.DeclaringType == typeof(string))
                         return new FunctionOperator(FunctionOperatorType.IsNullOrEmpty, Visit(call.Arguments[0], p));
                     break;
+                case ExpressionType.Conditional when UsesParameter(e, p):
+                    var c = (ConditionalExpression)e;
+                    return new FunctionOperator(FunctionOperatorType.Iif, Visit(c.Test, p), Visit(c.IfTrue, p), Visit(c.IfFalse, p));
             }
             if (!UsesParameter(e, p))
                 return new OperandValue(Expression.Lambda(e).Compile().DynamicInvoke());
