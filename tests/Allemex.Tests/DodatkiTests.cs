@@ -709,5 +709,58 @@ namespace Allemex.Tests
             }
             finally { Moduly.BDO_KontoTestowe = przed; }
         }
+    
+        [Fact]
+        public void RegistrationCertificateWindowFillsTheVehicleAndItsHolderFromTheScannedCode()
+        {
+            // The scanner gives the certificate as JSON of 169 characters, percent-encoded where needed.
+            var kod = "{\"Marka\":\"FIAT\",\"NumerVIN\":\"ZFA16900\",\"RokProdukcji\":2005,\"DataPierwszejRejestracji\":\"05.03.2010\",\"Posiadacz\":{\"Nazwa\":\"Jan%20Nowak\"},\"Wlasciciel\":{\"Nazwa\":\"Ewa\"}}".PadRight(169);
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.Aztec.DowodRejestracyjny_Okno())
+                {
+                    okno.Show();
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KodKreskowy").Text = kod.Substring(0, 168);
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal("", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Marka").Text);
+
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KodKreskowy").Text = kod;
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal("FIAT", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Marka").Text);
+                    Assert.Equal("ZFA16900", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "NumerVIN").Text);
+                    Assert.Equal(2005m, UiTest.Field<DevExpress.XtraEditors.SpinEdit>(okno, "RokProdukcji").Value);
+                    Assert.Equal(new DateTime(2010, 3, 5), UiTest.Field<DevExpress.XtraEditors.DateEdit>(okno, "DataPierwszejRejestracji").DateTime);
+                    Assert.Equal("Jan Nowak", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "PosiadaczDowodu_Nazwa").Text);
+                    Assert.Equal("Ewa", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "WlascicielPojazdu_Nazwa").Text);
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+            });
+        }
+
+        [Fact]
+        public void VehicleHistoryWindowAsksToSignInBeforeLookingUpTheVehicle()
+        {
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.Aztec.HistoriaPojazdu_Okno())
+                {
+                    okno.Show();
+                    Form komunikat = null;
+                    var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        komunikat = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal);
+                        if (komunikat == null) return;
+                        zegar.Stop();
+                        komunikat.DialogResult = DialogResult.OK;
+                    };
+                    zegar.Start();
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "NumerVIN").Text = "ZFA16900";
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskSprawdzPojazd").PerformClick();
+                    zegar.Dispose();
+                    Assert.Contains("Zaloguj się do systemu Fluka", (string)komunikat.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(komunikat));
+                }
+            });
+        }
     }
 }

@@ -25,10 +25,7 @@ using System.Web;
 using System.Windows.Forms;
 using Allemex.Dodatki.Aztec;
 using FlukaLibrary;
-using Allemex.Funkcje.Flukowe;
 using Aztec;
-using Aztec.Kalkulator;
-using Aztec.WyglądAplikacji;
 using Aztec.StringsHelper;
 
 #endregion

@@ -24,7 +24,6 @@ using System.Windows.Forms;
 using Allemex.Dodatki.Aztec;
 using Aztec;
 using FlukaLibrary;
-using Allemex.Funkcje.Flukowe;
 using System.Drawing;
 using Aztec.StringsHelper;
 
