@@ -143,5 +143,32 @@ namespace Allemex.Tests
             sesja.CommitChanges();
             Assert.Single(new XPCollection<xKPO>(new Session(sesja.DataLayer)));
         }
+        [Fact]
+        public void PZWasteWindowRepricesItsLinesIntoTheWarehouseAndSumsThemByVatRate()
+        {
+            var sesja = NowaSesja();
+            var magazyn = new Magazyn(sesja) { NazwaMagazynu = "Plac" };
+            magazyn.Save();
+            var pz = new xPZOdpady(sesja) { Magazyn = magazyn, DataWystawienia = new DateTime(2024, 5, 6), UUID = "pz-1" };
+            pz.Pozycje.Add(new xPZOdpadyPozycja(sesja) { NazwaTowaru = "Złom stalowy", IloscTowaru = 1000, CenaNetto = 0.85m, StawkaVAT = 23, NazwaStawkiVAT = "23" });
+            pz.Pozycje.Add(new xPZOdpadyPozycja(sesja) { NazwaTowaru = "Miedź", IloscTowaru = 12.5m, CenaNetto = 27.13m, StawkaVAT = 23, NazwaStawkiVAT = "23" });
+            pz.Pozycje.Add(new xPZOdpadyPozycja(sesja) { NazwaTowaru = "Makulatura", IloscTowaru = 300, CenaNetto = 0.1m, StawkaVAT = 0, NazwaStawkiVAT = "oo" });
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xPZOdpady_Okno { xModel = pz, Sesja = sesja })
+                {
+                    okno.Show();
+                    UiTest.Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "LinkPrzeliczCeny").ShowBrowser();
+                    var podsumowanie = (System.Collections.Generic.List<D.PozycjaPodsumowaniaVAT>)UiTest.Field<DevExpress.XtraGrid.GridControl>(okno, "ListaPodsumowanie").DataSource;
+                    Assert.Equal(new[] { "23 (23%)", "oo (0%)" }, podsumowanie.Select(p => p.Stawka).ToArray());
+                    Assert.Equal(1189.13m, podsumowanie[0].Netto);
+                    Assert.Equal(273.50m, podsumowanie[0].VAT);
+                }
+            });
+            Assert.Equal(339.13m, pz.Pozycje[1].WartoscNetto);
+            Assert.Equal(1219.13m, pz.WartoscNetto);
+            Assert.Equal(1492.63m, pz.WartoscBrutto);
+            Assert.All(pz.Pozycje, p => Assert.Equal(magazyn.Id, p.Magazyn));
+        }
     }
 }

@@ -396,6 +396,23 @@ namespace Allemex.Odpady
 		public void DrukujFVAT(bool Podglad, string UUID)
 		{
 		}
+
+		/// <summary>
+		/// Set by the document window when the user changes the document; never saved.
+		/// </summary>
+		[NonPersistent]
+		public bool BylaModyfikowana { get; set; }
+
+		/// <summary>
+		/// Files attached to the document, each by its location.
+		/// </summary>
+		[Association("xPZOdpady-PlikiZLokalizacji")]
+		[Aggregated]
+		public DevExpress.Xpo.XPCollection<PlikiZLokalizacji> PlikiZLokalizacji {
+			get {
+				return GetCollection<PlikiZLokalizacji>(nameof(PlikiZLokalizacji));
+				}
+				}
 	}
 
 

@@ -416,5 +416,15 @@ namespace Allemex.Odpady
         /// </summary>
         [Association("xPZOdpadyPozycja-xPZOdpadyPozycja_Pozycja"), Aggregated]
         public XPCollection<xPZOdpadyPozycja_Przetwarzanie> Przetwarzanie { get { return GetCollection<xPZOdpadyPozycja_Przetwarzanie>("Przetwarzanie"); } }
+
+        /// <summary>
+        /// The document's quantity is the sum of its lines' quantities.
+        /// </summary>
+        public static void PrzeliczIloscWDokumenciePozycyjnym_KW_OdpadyWytworzone(xPZOdpady Dokument)
+        {
+            decimal ilosc = 0;
+            foreach (xPZOdpadyPozycja pozycja in Dokument.Pozycje) ilosc += pozycja.IloscTowaru;
+            Dokument.IloscTowaru = ilosc;
+        }
     }
 }

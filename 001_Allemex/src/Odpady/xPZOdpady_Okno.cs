@@ -169,7 +169,7 @@ namespace Allemex.Odpady
 		private void PrzyciskUsunPozycje_Click(object sender, EventArgs e)
 		{
 			// Nothing happens when no item row is focused.
-			WastePosition xPozycja = (WastePosition) WidokListyPozycji.GetRow( WidokListyPozycji.FocusedRowHandle );
+			xPZOdpadyPozycja xPozycja = (xPZOdpadyPozycja) WidokListyPozycji.GetRow( WidokListyPozycji.FocusedRowHandle );
 			if ( xPozycja == null ) return;
 
 			// Prośba o potwierdzenie
@@ -185,10 +185,10 @@ namespace Allemex.Odpady
 			if ( xWynik == System.Windows.Forms.DialogResult.Yes )
 			{
 				// Poprawiamy datę aktualizacji w dokumencie
-				xDokument.DokumentDataModyfikacji = DateTime.Now;
+				xDokument.DataModyfikacji = DateTime.Now;
 
 				// Usunięcie pozycji
-				this.xDokument.PozycjeDokumentu.Remove(xPozycja);
+				this.xDokument.Pozycje.Remove(xPozycja);
 
 				xDokument.BylaModyfikowana = true;
 			}
@@ -412,7 +412,7 @@ namespace Allemex.Odpady
 
 		private void WidokListyPozycji_CellValueChanged(object sender, CellValueChangedEventArgs e)
 		{
-			WastePosition xPozycja = (WastePosition)this.WidokListyPozycji.GetRow(e.RowHandle);
+			xPZOdpadyPozycja xPozycja = (xPZOdpadyPozycja)this.WidokListyPozycji.GetRow(e.RowHandle);
 			if (xPozycja == null) return;
 
 			// A net price change reprices the whole document before income and outgoing amounts
@@ -432,7 +432,7 @@ namespace Allemex.Odpady
 			if(this.BezMagazynu.Checked == false)
 			{
 				// Przeliczanie ilości z kasy
-				WastePosition.PrzeliczIloscWDokumenciePozycyjnym_KW_OdpadyWytworzone(xDokument);
+				xPZOdpadyPozycja.PrzeliczIloscWDokumenciePozycyjnym_KW_OdpadyWytworzone(xDokument);
 			}
 		}
 
