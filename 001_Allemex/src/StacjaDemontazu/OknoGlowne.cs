@@ -834,6 +834,7 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_FakturyVAT_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Faktury.ListaFVAT_Okno());
         }
         //--
         private void MenuFaktury_FakturyKorygujace_ItemClick(object sender, ItemClickEventArgs e)
