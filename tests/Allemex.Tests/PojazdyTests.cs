@@ -718,5 +718,35 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void LocationPickerShowsTheWarehousesRacksFromTheirTopStoreyRecordAndReturnsTheChosenPlace()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var magazyn = new MagazynCzesci(uow) { Nazwa = "Hala", MaksymalnaIloscKondygnacji = 2 };
+            var inny = new MagazynCzesci(uow) { Nazwa = "Plac", MaksymalnaIloscKondygnacji = 2 };
+            var regal = new Allemex.Odpady.DemontazPojazdow.MagazynCzesci_Polka(uow) { Magazyn = magazyn, Nazwa = "A", Segment = 1, Kondygnacja = 2, Glebokosc = 2, Wysokosc = 1, Szerokosc = 2 };
+            new Allemex.Odpady.DemontazPojazdow.MagazynCzesci_Polka(uow) { Magazyn = magazyn, Nazwa = "A", Segment = 1, Kondygnacja = 1, Glebokosc = 2 };
+            new Allemex.Odpady.DemontazPojazdow.MagazynCzesci_Polka(uow) { Magazyn = inny, Nazwa = "B", Segment = 1, Kondygnacja = 2, Glebokosc = 1 };
+            uow.CommitChanges();
+            OnSta(() =>
+            {
+                using (var okno = new MagazynCzesci_WyborLokalizacji { Magazyn = magazyn, xModel = new MagazynCzesci_Lokalizacja_ViewModel { Sesja = uow } })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var drzewo = Field<DevExpress.XtraTreeList.TreeList>(okno, "DrzewoLokalizacji");
+                    var korzen = drzewo.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single();
+                    Assert.Equal(2, korzen.Nodes.Count);
+                    var miejsce = korzen.Nodes[1].Nodes[0].Nodes[1];
+                    Assert.Equal(0, miejsce.Nodes.Count);
+                    drzewo.FocusedNode = miejsce;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(MagazynCzesci_Lokalizacja_ViewModel.TypLokalizacji.Kondygnacja, okno.xModel.Typ);
+                    Assert.Equal(regal.Id, okno.xModel.Identyfikator);
+                }
+            });
+        }
     }
 }

@@ -101,6 +101,18 @@ namespace Allemex.DemontazPojazdow
             set { SetPropertyValue<bool>("Domyslny", ref fDomyslny, value); }
         }
 
+        private int fMaksymalnaIloscKondygnacji;
+
+        /// <summary>
+        /// How many storeys the warehouse's racks have: the location picker reads each rack from
+        /// its record on the top storey.
+        /// </summary>
+        public int MaksymalnaIloscKondygnacji
+        {
+            get { return fMaksymalnaIloscKondygnacji; }
+            set { SetPropertyValue<int>("MaksymalnaIloscKondygnacji", ref fMaksymalnaIloscKondygnacji, value); }
+        }
+
         /// <summary>
         /// Creates the default warehouse in the default session when none with that name exists.
         /// The new object is not saved here; it persists only when that session is committed.

@@ -37,7 +37,7 @@ namespace Allemex.DemontazPojazdow
 
         /// <summary>
         /// Magazyn and xModel must both be set before Load. The tree query reads
-        /// Magazyn.Identyfikator and uses xModel.Sesja as its session.
+        /// Magazyn.Id and uses xModel.Sesja as its session.
         /// </summary>
         public MagazynCzesci Magazyn { get; set; }
 
@@ -58,7 +58,7 @@ namespace Allemex.DemontazPojazdow
             // Clearing first keeps a rebuild from duplicating roots.
             DrzewoLokalizacji.Nodes.Clear();
 
-            foreach (var regal in new XPCollection<MagazynCzesci_Polka>(this.xModel.Sesja, CriteriaOperator.Parse("MagazynCzesci=? and Segment=? and Kondygnacja=?", Magazyn.Identyfikator, 1, MagazynCzesci.MaksymalnaIloscKondygnacji)))
+            foreach (var regal in new XPCollection<MagazynCzesci_Polka>(this.xModel.Sesja, CriteriaOperator.Parse("Magazyn=? and Segment=? and Kondygnacja=?", Magazyn.Id, 1, Magazyn.MaksymalnaIloscKondygnacji)))
             {
                 
                 // Nodes are appended with null data, so their cells hold no values. The selection

@@ -103,6 +103,14 @@ namespace Allemex.Odpady.DemontazPojazdow
         public int Wysokosc { get { return fWysokosc; } set { SetPropertyValue("Wysokosc", ref fWysokosc, value); } }
         [DisplayName("Szerokość")]
         public int Szerokosc { get { return fSzerokosc; } set { SetPropertyValue("Szerokosc", ref fSzerokosc, value); } }
+
+        private int fSegment;
+        private int fKondygnacja;
+        /// <summary>
+        /// Where in the rack this record stands: its segment and its storey (1 = the lowest).
+        /// </summary>
+        public int Segment { get { return fSegment; } set { SetPropertyValue("Segment", ref fSegment, value); } }
+        public int Kondygnacja { get { return fKondygnacja; } set { SetPropertyValue("Kondygnacja", ref fKondygnacja, value); } }
     }
 
     #region "Klasy pomocnicze"
