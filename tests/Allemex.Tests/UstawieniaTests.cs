@@ -33,5 +33,49 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.DataLayer = before; }
         }
+        [Fact]
+        public void CompanyWindowShowsTheStoredStampAndOkSavesTheEditedEditorsBack()
+        {
+            var before = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            try
+            {
+                using (var uow = new UnitOfWork(XpoDefault.DataLayer))
+                {
+                    new xPieczatka(uow) { Nazwa = "Złomex", NIP = "1234567890", TypFirmy = 2, Reprezentant1_Imie = "Jan", DataZakonczenia = new DateTime(1900, 1, 1) }.Save();
+                    uow.CommitChanges();
+                }
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new PieczatkaOkno())
+                    {
+                        okno.Show();
+                        Assert.Equal("1234567890", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "nip").Text);
+                        Assert.Equal("Jan", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "reprezent_1_imie").Text);
+                        Assert.Null(UiTest.Field<DevExpress.XtraEditors.DateEdit>(okno, "DataZakonczenia").EditValue);
+                        UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "nip").Text = "9876543210";
+                        UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "reprezent_1_nazwisko").Text = "Kowalski";
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                    }
+                });
+                var zapisana = new Session(XpoDefault.DataLayer).FindObject<xPieczatka>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=1"));
+                Assert.Equal("9876543210", zapisana.NIP);
+                Assert.Equal("Kowalski", zapisana.Reprezentant1_Nazwisko);
+                Assert.Equal(2, zapisana.TypFirmy);
+                Assert.Equal(new DateTime(1900, 1, 1), zapisana.DataZakonczenia);
+            }
+            finally { XpoDefault.DataLayer = before; }
+        }
+
+        [Theory]
+        [InlineData("44051401359", "1944-05-14")]
+        [InlineData("02271409867", "2002-07-14")]
+        [InlineData("02271409868", null)]
+        [InlineData("4405140135", null)]
+        public void PeselGivesTheBirthDateWithItsCenturyOnlyWhenItsCheckDigitHolds(string pesel, string data)
+        {
+            Assert.Equal(data == null ? (DateTime?)null : DateTime.Parse(data), PeselImportOkno.DataZPESEL(pesel));
+        }
     }
 }

@@ -10,9 +10,6 @@ using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
 using System.Net.Http;
-using Allemex.Ustawienia.Entities;
-using Allemex.Main;
-using Allemex.ImportDanych;  
 using DevExpress.XtraGrid.Columns; 
 
 namespace Allemex.Ustawienia
@@ -299,15 +296,15 @@ namespace Allemex.Ustawienia
         {
             // ToArray gives the editor a copy, so it never shares the array held by Pieczatka. A
             // null image leaves the editor empty.
-            pctPieczatka.EditValue = Pieczatka.pnPieczatka?.ToArray();
+            pctPieczatka.EditValue = Pieczatka.Pieczatka?.ToArray();
 
-            PodgladLoga.EditValue = Pieczatka.Logo?.ToArray();
+            PodgladLoga.EditValue = Pieczatka.LogoFirmy?.ToArray();
 
             typ_firmy.EditValue = Pieczatka.TypFirmy;
             KodKraju.Text = Pieczatka.KodKraju;
             NumerRejestrowy.Text = Pieczatka.NumerRejestrowy;
-            regon.Text = Pieczatka.Regon;
-            nip.Text = Pieczatka.Nip;
+            regon.Text = Pieczatka.REGON;
+            nip.Text = Pieczatka.NIP;
             DataRozpoczecia.DateTime = Pieczatka.DataRozpoczecia;
             // In storage, 1900-01-01 means no end date, and the editor shows it as empty. Keep it
             // equal to the value written on OK, or a saved empty end date will come back as
@@ -316,12 +313,12 @@ namespace Allemex.Ustawienia
             UrzadSkarbowy.Text = Pieczatka.UrzadSkarbowy;
             UrzadSkarbowy_Kod.Text = Pieczatka.UrzadSkarbowy_Kod;
 
-            numer_pkd.EditValue = Pieczatka.Pkd;
+            numer_pkd.EditValue = Pieczatka.NumerPKD;
           
             zbieranie.EditValue = Pieczatka.Zbieranie;
             wytwarzanie.EditValue = Pieczatka.Wytwarzanie;
             odzysk.EditValue = Pieczatka.Odzysk;
-            unieszkodliwianie.EditValue = Pieczatka.Unieszkodliwienie;
+            unieszkodliwianie.EditValue = Pieczatka.Unieszkodliwianie;
 
             nazwa.Text = Pieczatka.Nazwa;
             ulica.Text = Pieczatka.Ulica;
@@ -333,60 +330,60 @@ namespace Allemex.Ustawienia
             gmina.Text = Pieczatka.Gmina;
             powiat.Text = Pieczatka.Powiat;
             Wojewodztwo.Text = Pieczatka.Wojewodztwo;
-            Wojewodztwo_Skrot.Text = Pieczatka.WojewodztwoSkrot;
+            Wojewodztwo_Skrot.Text = Pieczatka.Wojewodztwo_Skrot;
 
-            AdresZamieszkania_Ulica.Text = Pieczatka.Ulica_zamieszkania;
-            AdresZamieszkania_NrDomu.Text = Pieczatka.NrDomu_zamieszkania;
-            AdresZamieszkania_NrLokalu.Text = Pieczatka.NrLokalu_zamieszkania;
-            AdresZamieszkania_KodPocztowy.Text = Pieczatka.KodPocztowy_zamieszkania;
-            AdresZamieszkania_Miasto.Text = Pieczatka.Miasto_zamieszkania;
-            AdresZamieszkania_Poczta.Text = Pieczatka.Poczta_zamieszkania;
-            AdresZamieszkania_Gmina.Text = Pieczatka.Gmina_zamieszkania;
-            AdresZamieszkania_Powiat.Text = Pieczatka.Powiat_zamieszkania;
-            AdresZamieszkania_Wojewodztwo.Text = Pieczatka.Wojewodztwo_zamieszkania;
+            AdresZamieszkania_Ulica.Text = Pieczatka.AdresZamieszkania_Ulica;
+            AdresZamieszkania_NrDomu.Text = Pieczatka.AdresZamieszkania_NrDomu;
+            AdresZamieszkania_NrLokalu.Text = Pieczatka.AdresZamieszkania_NrLokalu;
+            AdresZamieszkania_KodPocztowy.Text = Pieczatka.AdresZamieszkania_KodPocztowy;
+            AdresZamieszkania_Miasto.Text = Pieczatka.AdresZamieszkania_Miasto;
+            AdresZamieszkania_Poczta.Text = Pieczatka.AdresZamieszkania_Poczta;
+            AdresZamieszkania_Gmina.Text = Pieczatka.AdresZamieszkania_Gmina;
+            AdresZamieszkania_Powiat.Text = Pieczatka.AdresZamieszkania_Powiat;
+            AdresZamieszkania_Wojewodztwo.Text = Pieczatka.AdresZamieszkania_Wojewodztwo;
 
             UrzadCelny_Nazwa.EditValue = Pieczatka.UrzadCelny_Nazwa;
             UrzadCelny_Kod.EditValue = Pieczatka.UrzadCelny_Kod;
             UrzadCelny_Adres.EditValue = Pieczatka.UrzadCelny_Adres;
 
-            reprezent_1_imie.Text = Pieczatka.ReprezentantImie;
-            reprezent_1_nazwisko.Text = Pieczatka.ReprezentantNazwisko;
+            reprezent_1_imie.Text = Pieczatka.Reprezentant1_Imie;
+            reprezent_1_nazwisko.Text = Pieczatka.Reprezentant1_Nazwisko;
             Reprezentant2_Imie.Text = Pieczatka.Reprezentant2_Imie;
             Reprezentant2_Nazwisko.Text = Pieczatka.Reprezentant2_Nazwisko;
             Reprezentant2_Telefon.Text = Pieczatka.Reprezentant2_Telefon;
             Reprezentant2_Email.Text = Pieczatka.Reprezentant2_Email;
             Reprezentant1_PCC.Checked = Pieczatka.Reprezentant1_PCC;
 
-            telefon.Text = Pieczatka.TelefonReprezentanta;
-            fax.Text = Pieczatka.FaxReprezentanta;
+            telefon.Text = Pieczatka.Telefon;
+            fax.Text = Pieczatka.Fax;
           
-            PESEL.Text = Pieczatka.PESE_L;
+            PESEL.Text = Pieczatka.PESEL;
             ImieOjca.Text = Pieczatka.ImieOjca;
             ImieMatki.Text = Pieczatka.ImieMatki;
             DataUrodzenia.DateTime = Pieczatka.DataUrodzenia;
 
-            LokalnyOddzial_Ulica.Text = Pieczatka.AdresOddzialu_Ulica;
-            LokalnyOddzial_NrDomu.Text = Pieczatka.AdresOddzialu_NrDomu;
-            LokalnyOddzial_NrLokalu.Text = Pieczatka.AdresOddzialu_NrLokalu;
-            kod_pocztowy_oddzialu.Text = Pieczatka.AdresOddzialu_KodPocztowy;
-            miasto_oddzialu.Text = Pieczatka.Miasto_oddzialu;
-            nazwa_oddzialu.Text = Pieczatka.NazwaOddzialu;
-            telefon_lokalny.Text = Pieczatka.TelefonLokalnyOddzialu;
+            LokalnyOddzial_Ulica.Text = Pieczatka.LokalnyOddzial_Ulica;
+            LokalnyOddzial_NrDomu.Text = Pieczatka.LokalnyOddzial_NrDomu;
+            LokalnyOddzial_NrLokalu.Text = Pieczatka.LokalnyOddzial_NrLokalu;
+            kod_pocztowy_oddzialu.Text = Pieczatka.LokalnyOddzial_KodPocztowy;
+            miasto_oddzialu.Text = Pieczatka.LokalnyOddzial_Miasto;
+            nazwa_oddzialu.Text = Pieczatka.LokalnyOddzial_Nazwa;
+            telefon_lokalny.Text = Pieczatka.LokalnyOddzial_Telefon;
 
             StronaWWW.Text = Pieczatka.StronaWWW;
-            AdresEmail.Text = Pieczatka.Email;
+            AdresEmail.Text = Pieczatka.AdresEmail;
 
-            MiejsceProwadzenia_Ulica.Text = Pieczatka.AdresMiejscaProwadzenia_Ulica;
-            MiejsceProwadzenia_NrDomu.Text = Pieczatka.AdresMiejscaProwadzenia_NrDomu;
-            MiejsceProwadzenia_NrLokalu.Text = Pieczatka.AdresMiejscaProwadzenia_NrLokalu;
-            MiejsceProwadzenia_KodPocztowy.Text = Pieczatka.AdresMiejscaProwadzenia_KodPocztowy;
-            MiejsceProwadzenia_Miasto.Text = Pieczatka.AdresMiejscaProwadzenia_Miasto;
-            MiejsceProwadzenia_Wojewodztwo.Text = Pieczatka.AdresMiejscaProwadzenia_Wojewodztwo;
-            MiejsceProwadzenia_Gmina.Text = Pieczatka.AdresMiejscaProwadzenia_Gmina;
-            MiejsceProwadzenia_AdresEmail.Text = Pieczatka.AdresMiejscaProwadzenia_AdresEmail;
+            MiejsceProwadzenia_Ulica.Text = Pieczatka.MiejsceProwadzenia_Ulica;
+            MiejsceProwadzenia_NrDomu.Text = Pieczatka.MiejsceProwadzenia_NrDomu;
+            MiejsceProwadzenia_NrLokalu.Text = Pieczatka.MiejsceProwadzenia_NrLokalu;
+            MiejsceProwadzenia_KodPocztowy.Text = Pieczatka.MiejsceProwadzenia_KodPocztowy;
+            MiejsceProwadzenia_Miasto.Text = Pieczatka.MiejsceProwadzenia_Miasto;
+            MiejsceProwadzenia_Wojewodztwo.Text = Pieczatka.MiejsceProwadzenia_Wojewodztwo;
+            MiejsceProwadzenia_Gmina.Text = Pieczatka.MiejsceProwadzenia_Gmina;
+            MiejsceProwadzenia_AdresEmail.Text = Pieczatka.MiejsceProwadzenia_AdresEmail;
 
             // The full address is built from the stored fields, not from the editors filled above.
-            miejsce_prowadzenia.Text = Pieczatka.GetAdresPelny(Pieczatka, "Miejsca prowadzenia");
+            miejsce_prowadzenia.Text = Pieczatka.AdresMiejscaDzialalnosci;
 
             if (Pieczatka.ImportDanychPeselWykonany)
                 Kontener_ImportDanych.Visibility = LayoutVisibility.Never;
@@ -398,13 +395,13 @@ namespace Allemex.Ustawienia
             // it. A hidden box's value is still saved on OK.
             OdbiorKomunalnych.Visible = (FirmaUslugowa.Checked == true && zbieranie.Checked == true);
 
-            OdbiorKomunalnych.Checked = Pieczatka.OdbiorKomunalnychOdpadow;
+            OdbiorKomunalnych.Checked = Pieczatka.OdbiorKomunalnych;
 
-            // A null or empty stored value leaves the editor untouched.
-            if(!string.IsNullOrEmpty(Pieczatka.RodzajPodmiotu))
+            // An unset (0) stored value leaves the editor untouched.
+            if(Pieczatka.RodzajPodmiotu != 0)
                 RodzajPodmiotu.EditValue = Pieczatka.RodzajPodmiotu;
             
-            NumerRejestrowy_BDO.Text = Pieczatka.NumerRejestrowyBDO;
+            NumerRejestrowy_BDO.Text = Pieczatka.NumerRejestrowy_BDO;
             BDO_UUID.Text = Pieczatka.BDO_UUID;
             NumerStacjiDemontazu.Text = Pieczatka.NumerStacjiDemontazu;   
         }
@@ -451,16 +448,16 @@ namespace Allemex.Ustawienia
                 }
                 try
                 {
-                    Pieczatka.pnPieczatka = new byte[binaryData.Length];
+                    Pieczatka.Pieczatka = new byte[binaryData.Length];
                 } catch
                 {
                     binaryData = (byte[])pctPieczatka.EditValue;
-                    Pieczatka.pnPieczatka = new byte[binaryData.Length];
+                    Pieczatka.Pieczatka = new byte[binaryData.Length];
                 }
-                Buffer.BlockCopy(binaryData, 0, Pieczatka.pnPieczatka, 0, binaryData.Length);
+                Buffer.BlockCopy(binaryData, 0, Pieczatka.Pieczatka, 0, binaryData.Length);
             } 
             else
-                Pieczatka.pnPieczatka = null;
+                Pieczatka.Pieczatka = null;
 
             byte[] binaryData2;
             // The logo follows the same conversion as the stamp. An EditValue that is neither an
@@ -478,18 +475,18 @@ namespace Allemex.Ustawienia
 
             if (binaryData2 != null)
             {
-                Pieczatka.Logo = new byte[binaryData2.Length];
-                Buffer.BlockCopy(binaryData2, 0, Pieczatka.Logo, 0, binaryData2.Length);
+                Pieczatka.LogoFirmy = new byte[binaryData2.Length];
+                Buffer.BlockCopy(binaryData2, 0, Pieczatka.LogoFirmy, 0, binaryData2.Length);
             }
             else
-                Pieczatka.Logo = null;
+                Pieczatka.LogoFirmy = null;
 
-            Pieczatka.TypFirmy = typ_firmy.Text;
+            Pieczatka.TypFirmy = Convert.ToInt32(typ_firmy.EditValue);
 
             Pieczatka.KodKraju = KodKraju.Text;
             Pieczatka.NumerRejestrowy = NumerRejestrowy.Text;
-            Pieczatka.Regon = regon.Text;
-            Pieczatka.Nip = nip.Text;
+            Pieczatka.REGON = regon.Text;
+            Pieczatka.NIP = nip.Text;
             Pieczatka.DataRozpoczecia = DataRozpoczecia.DateTime;
 
             // An empty editor, whose EditValue is not a DateTime, is stored as 1900-01-01.
@@ -500,17 +497,17 @@ namespace Allemex.Ustawienia
             Pieczatka.UrzadSkarbowy_Kod = UrzadSkarbowy_Kod.Text;
 
             // A null EditValue stores null rather than an empty string.
-            Pieczatka.Pkd = numer_pkd.EditValue?.ToString();
+            Pieczatka.NumerPKD = numer_pkd.EditValue?.ToString();
 
             // Convert.ToBoolean turns a null EditValue into false, so an unset check box is stored
             // as unchecked.
             Pieczatka.Zbieranie = Convert.ToBoolean(zbieranie.EditValue);
             Pieczatka.Wytwarzanie = Convert.ToBoolean(wytwarzanie.EditValue);
             Pieczatka.Odzysk = Convert.ToBoolean(odzysk.EditValue);
-            Pieczatka.Unieszkodliwienie = Convert.ToBoolean(unieszkodliwianie.EditValue);
+            Pieczatka.Unieszkodliwianie = Convert.ToBoolean(unieszkodliwianie.EditValue);
 
             Pieczatka.Nazwa = nazwa.Text;
-            Pieczatka.NazwaOddzialu = nazwa_oddzialu.Text;
+            Pieczatka.LokalnyOddzial_Nazwa = nazwa_oddzialu.Text;
             Pieczatka.Ulica = ulica.Text;
             Pieczatka.NrDomu = numer_domu.Text;
             Pieczatka.NrLokalu = numer_lokalu.Text;
@@ -520,61 +517,61 @@ namespace Allemex.Ustawienia
             Pieczatka.Gmina = gmina.Text;
             Pieczatka.Powiat = powiat.Text;
             Pieczatka.Wojewodztwo = Wojewodztwo.Text;
-            Pieczatka.WojewodztwoSkrot = Wojewodztwo_Skrot.Text;
+            Pieczatka.Wojewodztwo_Skrot = Wojewodztwo_Skrot.Text;
 
-            Pieczatka.Ulica_zamieszkania = AdresZamieszkania_Ulica.Text;
-            Pieczatka.NrDomu_zamieszkania = AdresZamieszkania_NrDomu.Text;
-            Pieczatka.NrLokalu_zamieszkania = AdresZamieszkania_NrLokalu.Text;
-            Pieczatka.KodPocztowy_zamieszkania = AdresZamieszkania_KodPocztowy.Text;
-            Pieczatka.Miasto_zamieszkania = AdresZamieszkania_Miasto.Text;
-            Pieczatka.Poczta_zamieszkania = AdresZamieszkania_Poczta.Text;
-            Pieczatka.Gmina_zamieszkania = AdresZamieszkania_Gmina.Text;
-            Pieczatka.Powiat_zamieszkania = AdresZamieszkania_Powiat.Text;
-            Pieczatka.Wojewodztwo_zamieszkania = AdresZamieszkania_Wojewodztwo.Text;
+            Pieczatka.AdresZamieszkania_Ulica = AdresZamieszkania_Ulica.Text;
+            Pieczatka.AdresZamieszkania_NrDomu = AdresZamieszkania_NrDomu.Text;
+            Pieczatka.AdresZamieszkania_NrLokalu = AdresZamieszkania_NrLokalu.Text;
+            Pieczatka.AdresZamieszkania_KodPocztowy = AdresZamieszkania_KodPocztowy.Text;
+            Pieczatka.AdresZamieszkania_Miasto = AdresZamieszkania_Miasto.Text;
+            Pieczatka.AdresZamieszkania_Poczta = AdresZamieszkania_Poczta.Text;
+            Pieczatka.AdresZamieszkania_Gmina = AdresZamieszkania_Gmina.Text;
+            Pieczatka.AdresZamieszkania_Powiat = AdresZamieszkania_Powiat.Text;
+            Pieczatka.AdresZamieszkania_Wojewodztwo = AdresZamieszkania_Wojewodztwo.Text;
 
             Pieczatka.UrzadCelny_Nazwa = UrzadCelny_Nazwa.Text;
             Pieczatka.UrzadCelny_Kod = UrzadCelny_Kod.Text;
             Pieczatka.UrzadCelny_Adres = UrzadCelny_Adres.Text;
 
-            Pieczatka.ReprezentantImie = reprezent_1_imie.Text;
-            Pieczatka.ReprezentantNazwisko = reprezent_1_nazwisko.Text;
+            Pieczatka.Reprezentant1_Imie = reprezent_1_imie.Text;
+            Pieczatka.Reprezentant1_Nazwisko = reprezent_1_nazwisko.Text;
             Pieczatka.Reprezentant2_Imie = Reprezentant2_Imie.Text;
             Pieczatka.Reprezentant2_Nazwisko = Reprezentant2_Nazwisko.Text;
             Pieczatka.Reprezentant2_Telefon = Reprezentant2_Telefon.Text;
             Pieczatka.Reprezentant2_Email = Reprezentant2_Email.Text;
             Pieczatka.Reprezentant1_PCC = Reprezentant1_PCC.Checked;
 
-            Pieczatka.FaxReprezentanta = fax.Text;
-            Pieczatka.TelefonReprezentanta = telefon.Text;
+            Pieczatka.Fax = fax.Text;
+            Pieczatka.Telefon = telefon.Text;
           
-            Pieczatka.PESE_L = PESEL.Text;
+            Pieczatka.PESEL = PESEL.Text;
             Pieczatka.ImieOjca = ImieOjca.Text;
             Pieczatka.ImieMatki = ImieMatki.Text;
             Pieczatka.DataUrodzenia = DataUrodzenia.DateTime;
 
-            Pieczatka.AdresOddzialu_Ulica = LokalnyOddzial_Ulica.Text;
-            Pieczatka.AdresOddzialu_NrDomu = LokalnyOddzial_NrDomu.Text;
-            Pieczatka.AdresOddzialu_NrLokalu = LokalnyOddzial_NrLokalu.Text;
-            Pieczatka.AdresOddzialu_KodPocztowy = kod_pocztowy_oddzialu.Text;
-            Pieczatka.Miasto_oddzialu = miasto_oddzialu.Text;
-            Pieczatka.TelefonLokalnyOddzialu = telefon_lokalny.Text;
+            Pieczatka.LokalnyOddzial_Ulica = LokalnyOddzial_Ulica.Text;
+            Pieczatka.LokalnyOddzial_NrDomu = LokalnyOddzial_NrDomu.Text;
+            Pieczatka.LokalnyOddzial_NrLokalu = LokalnyOddzial_NrLokalu.Text;
+            Pieczatka.LokalnyOddzial_KodPocztowy = kod_pocztowy_oddzialu.Text;
+            Pieczatka.LokalnyOddzial_Miasto = miasto_oddzialu.Text;
+            Pieczatka.LokalnyOddzial_Telefon = telefon_lokalny.Text;
 
             Pieczatka.StronaWWW = StronaWWW.Text;
-            Pieczatka.Email = AdresEmail.Text;
+            Pieczatka.AdresEmail = AdresEmail.Text;
 
-            Pieczatka.AdresMiejscaProwadzenia_Ulica = MiejsceProwadzenia_Ulica.Text;
-            Pieczatka.AdresMiejscaProwadzenia_NrDomu = MiejsceProwadzenia_NrDomu.Text;
-            Pieczatka.AdresMiejscaProwadzenia_NrLokalu = MiejsceProwadzenia_NrLokalu.Text;
-            Pieczatka.AdresMiejscaProwadzenia_KodPocztowy = MiejsceProwadzenia_KodPocztowy.Text;
-            Pieczatka.AdresMiejscaProwadzenia_Miasto = MiejsceProwadzenia_Miasto.Text;
-            Pieczatka.AdresMiejscaProwadzenia_Wojewodztwo = MiejsceProwadzenia_Wojewodztwo.Text;
-            Pieczatka.AdresMiejscaProwadzenia_Gmina = MiejsceProwadzenia_Gmina.Text;
-            Pieczatka.AdresMiejscaProwadzenia_AdresEmail = MiejsceProwadzenia_AdresEmail.Text;
+            Pieczatka.MiejsceProwadzenia_Ulica = MiejsceProwadzenia_Ulica.Text;
+            Pieczatka.MiejsceProwadzenia_NrDomu = MiejsceProwadzenia_NrDomu.Text;
+            Pieczatka.MiejsceProwadzenia_NrLokalu = MiejsceProwadzenia_NrLokalu.Text;
+            Pieczatka.MiejsceProwadzenia_KodPocztowy = MiejsceProwadzenia_KodPocztowy.Text;
+            Pieczatka.MiejsceProwadzenia_Miasto = MiejsceProwadzenia_Miasto.Text;
+            Pieczatka.MiejsceProwadzenia_Wojewodztwo = MiejsceProwadzenia_Wojewodztwo.Text;
+            Pieczatka.MiejsceProwadzenia_Gmina = MiejsceProwadzenia_Gmina.Text;
+            Pieczatka.MiejsceProwadzenia_AdresEmail = MiejsceProwadzenia_AdresEmail.Text;
 
             // The full address is saved from the memo text as shown or edited, not rebuilt from
             // the place-of-business fields just copied. Changing only those fields leaves it as it
             // was.
-            Pieczatka.MiejsceProwadzeniaDzialanosci = miejsce_prowadzenia.Text;
+            Pieczatka.MiejsceProwadzeniaDzialalnosci = miejsce_prowadzenia.Text;
 
             // The import flag is only ever cleared here. If PokazDane hid the import button
             // because the stored flag was set, the flag is left as loaded. While the button is
@@ -582,15 +579,16 @@ namespace Allemex.Ustawienia
             if (!Kontener_ImportDanych.Visibility.HasFlag(LayoutVisibility.Never)) Pieczatka.ImportDanychPeselWykonany = false;
 
             Pieczatka.FirmaUslugowa = FirmaUslugowa.Checked;
-            Pieczatka.OdbiorKomunalnychOdpadow = OdbiorKomunalnych.Checked;
+            Pieczatka.OdbiorKomunalnych = OdbiorKomunalnych.Checked;
 
-            Pieczatka.RodzajPodmiotu = RodzajPodmiotu.EditValue?.ToString();
+            Pieczatka.RodzajPodmiotu = Convert.ToInt32(RodzajPodmiotu.EditValue);
 
-            Pieczatka.NumerRejestrowyBDO = NumerRejestrowy_BDO.Text;
+            Pieczatka.NumerRejestrowy_BDO = NumerRejestrowy_BDO.Text;
             Pieczatka.BDO_UUID = BDO_UUID.Text;
             Pieczatka.NumerStacjiDemontazu = NumerStacjiDemontazu.Text;
 
             Pieczatka.Save();
+            Sesja.CommitChanges();
 
             DialogResult = DialogResult.OK;
         }
@@ -601,7 +599,7 @@ namespace Allemex.Ustawienia
             {
                 if(okno.ShowDialog() == DialogResult.OK)
                 {
-                    Pieczatka.PESE_L = okno.PESEL;
+                    Pieczatka.PESEL = okno.PESEL;
                     Pieczatka.ImieOjca = okno.ImieOjca;
                     Pieczatka.ImieMatki = okno.ImieMatki;
                     Pieczatka.DataUrodzenia = okno.DataUrodzenia;
@@ -825,7 +823,7 @@ namespace Allemex.Ustawienia
                 Pieczatka.BDO_UUID = odpowiedz_bdo_klient_bdo.bdo_uuid;
 
             if (odpowiedz_baza_danych_odpadowych.idPrzedsiebiorcy1 != null)
-                Pieczatka.NumerRejestrowyBDO = odpowiedz_baza_danych_odpadowych.idPrzedsiebiorcy1.ToString();
+                Pieczatka.NumerRejestrowy_BDO = odpowiedz_baza_danych_odpadowych.idPrzedsiebiorcy1.ToString();
 
             if(odpowiedz_baza_danych_odpadowych.idPrzedsiebiorcy2 != null)
             {
@@ -834,7 +832,7 @@ namespace Allemex.Ustawienia
 
             // The editors are refreshed from Pieczatka because OK copies the editors back. Without
             // this, OK would overwrite the new identifiers with the old text.
-            NumerRejestrowy_BDO.Text = Pieczatka.NumerRejestrowyBDO;
+            NumerRejestrowy_BDO.Text = Pieczatka.NumerRejestrowy_BDO;
             BDO_UUID.Text = Pieczatka.BDO_UUID;
             NumerStacjiDemontazu.Text = Pieczatka.NumerStacjiDemontazu;
 

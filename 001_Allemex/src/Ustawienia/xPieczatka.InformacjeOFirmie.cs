@@ -43,5 +43,31 @@ namespace Allemex.Ustawienia
             NIP = NIP,
             Regon = REGON
         };
+
+        bool fImportDanychPeselWykonany;
+        /// <summary>Set once the owner's personal data (PESEL, parents' names, birth date) were imported.</summary>
+        public bool ImportDanychPeselWykonany
+        {
+            get { return fImportDanychPeselWykonany; }
+            set { SetPropertyValue("ImportDanychPeselWykonany", ref fImportDanychPeselWykonany, value); }
+        }
+
+        string fAdresSiedziby;
+        /// <summary>The seat's address as the register gives it, its parts joined with ", ".</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string AdresSiedziby
+        {
+            get { return fAdresSiedziby; }
+            set { SetPropertyValue("AdresSiedziby", ref fAdresSiedziby, value); }
+        }
+
+        string fPodatnicyAkcyzy;
+        /// <summary>The excise taxpayers' surnames, separated by "⻏".</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string PodatnicyAkcyzy
+        {
+            get { return fPodatnicyAkcyzy; }
+            set { SetPropertyValue("PodatnicyAkcyzy", ref fPodatnicyAkcyzy, value); }
+        }
     }
 }
