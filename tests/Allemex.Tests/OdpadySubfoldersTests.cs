@@ -441,5 +441,43 @@ namespace Allemex.Tests
             Assert.Equal(new object[] { "23", 100m, 23m, 123m }, new object[] { vat.Stawka, vat.Netto, vat.VAT, vat.Brutto });
             Assert.Equal(6, odczyt.GetObjectByKey<Allemex.Odpady.Faktury.FVAT_Wewnetrzna_SeriaNumeracji>(seria.Id).KolejnyNumer);
         }
+    
+        [Fact]
+        public void EquipmentReceiptTakesTheCounterNumberTheSeriesWarehouseAndItsLinesTotalAndPreviewsThem()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            var oknoGlowne = Allemex.Program.OknoGlowne;
+            try
+            {
+                Allemex.Program.OknoGlowne = null;
+                Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "jan" };
+                new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Centrala", Domyslny = true }.Save();
+                new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Sprzęt" }.Save();
+                var seria = new Allemex.Odpady.PWSprzet_SeriaNumeracji(sesja) { Nazwa = "PW", Magazyn = "Sprzęt" };
+                seria.Save();
+                CommonMethods.Sql_ZapiszUstawienie("ZSEiE.Numer_PWSprzet", 7);
+                var pw = new PWSprzet(sesja) { Seria = seria };
+                pw.Pozycje.Add(new PWSprzet_Pozycja(sesja) { KodTowaru = "LOD", WartoscNetto = 10m });
+                pw.Pozycje.Add(new PWSprzet_Pozycja(sesja) { KodTowaru = "TV", WartoscNetto = 2.5m });
+                Assert.True(pw.Zapisz());
+
+                var odczyt = new XPCollection<PWSprzet>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(new object[] { "7", 12.5m, "Sprzęt", "Centrala", "jan" },
+                    new object[] { odczyt.Numer, odczyt.WartoscNetto, odczyt.Magazyn.NazwaMagazynu, odczyt.Oddzial.Nazwa, odczyt.Wystawil });
+                Assert.Equal(8, DB.Numer_PWSprzet);
+                OnSta(() =>
+                {
+                    pw.Drukuj(true, null);
+                    using (var podglad = Application.OpenForms.OfType<frmRaportPodglad>().Single())
+                    {
+                        string tekst = All(podglad.reportViewer).OfType<TextBox>().Single().Text;
+                        Assert.Contains("PW 7", tekst);
+                        Assert.Contains("LOD", tekst);
+                    }
+                });
+            }
+            finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; Allemex.Program.OknoGlowne = oknoGlowne; }
+        }
     }
 }

@@ -782,6 +782,15 @@ namespace Allemex.Kontrahenci
             }
         }
 
+        string fSkrot;
+        /// <summary>The branch's short name, which labels and printouts of the branch carry.</summary>
+        [Size(50)]
+        public string Skrot
+        {
+            get { return fSkrot; }
+            set { SetPropertyValue<string>("Skrot", ref fSkrot, value); }
+        }
+
         /// <summary>Stores the branch; in a unit of work its changes are committed.</summary>
         public void Zapisz()
         {

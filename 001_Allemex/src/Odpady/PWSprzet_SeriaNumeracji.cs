@@ -83,6 +83,18 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(Konto_WN), ref fKonto_WN, value); }
         }
 
+        private string fMagazyn;
+
+        /// <summary>
+        /// The name of the warehouse the documents of this series receive into.
+        /// </summary>
+        [Size(255)]
+        public string Magazyn
+        {
+            get { return fMagazyn; }
+            set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
+        }
+
         public PWSprzet_SeriaNumeracji(DevExpress.Xpo.Session session) : base(session) { }
 
         public PWSprzet_SeriaNumeracji() { }

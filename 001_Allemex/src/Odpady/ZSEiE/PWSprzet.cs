@@ -7,8 +7,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using DevExpress.Data.Filtering;
-using Omega;
-using Firma;
+using OmegaFramework = Allemex.Odpady.ZSEiE;
 
 namespace Allemex.Odpady.ZSEiE
 {
@@ -44,12 +43,12 @@ namespace Allemex.Odpady.ZSEiE
 				this.DataWystawienia = DateTime.Now;
 				// Seria must be set before the first save, or reading Seria.Magazyn throws; no
 				// matching warehouse name leaves Magazyn null.
-				this.Magazyn = this.Session.FindObject<Magazyn>(new BinaryOperator("Nazwa", this.Seria.Magazyn, BinaryOperatorType.Equal));
-				this.Wystawil = Allemex.Users.CurrentUser.Name;
+				this.Magazyn = this.Session.FindObject<Magazyn>(new BinaryOperator("NazwaMagazynu", this.Seria.Magazyn, BinaryOperatorType.Equal));
+				this.Wystawil = Allemex.Dodatki.Uzytkownik.Zalogowany.Nazwa;
 				Numera.NowyNumerPW(this);
 				// The stored counter advances only when the assigned number equals it, so a number
 				// taken from elsewhere leaves the counter unchanged.
-				if (DB.Numer_PWSprzet == this.Numer)
+				if (DB.Numer_PWSprzet.ToString() == this.Numer)
 					DB.Numer_PWSprzet++;
 			}
 			// Totals are refreshed on every save so WartoscNetto always matches the lines being
@@ -155,6 +154,15 @@ namespace Allemex.Odpady.ZSEiE
 			}
 			catch (Exception e) { App.Error(e.Message); }
 		}
+		/// <summary>
+		/// A label's print job ended: its pages are dropped, so the report is not printed again
+		/// from them.
+		/// </summary>
+		private static void ZakonczWydruk(object sender, EventArgs e)
+		{
+			((PrintingSystemBase)sender).ClearContent();
+		}
+
 		/// <summary>
 		/// Podglad true opens a maximised preview; false marks the document posted and prints
 		/// straight to the receipt printer.
