@@ -3,6 +3,7 @@ using System.Linq;
 using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
+using DevExpress.XtraEditors;
 using Xunit;
 using static Allemex.Tests.UiTest;
 
@@ -298,6 +299,39 @@ namespace Allemex.Tests
                 Assert.Equal("F12/2024A", protokol.KartaEwidencji);
                 protokol.KEZSEiE = new KEZSEiE(sesja) { Numer = "7", Masa = 3m };
                 Assert.Equal("K7-3", protokol.KartaEwidencji);
+            });
+        }
+
+        [Fact]
+        public void WasteSourceListShowsImportsAndEditsTheSources()
+        {
+            NaSesji(sesja =>
+            {
+                new ZrodloPochodzeniaOdpadu(sesja) { Kod = "01", ZrodloPochodzenia = "Gospodarstwa domowe" }.Save();
+                string plik = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllLines(plik, new[] { "# kod;nazwa;domyślne", "01;Nie zastąpione", "02;Punkt zbiórki;1" });
+                try { Assert.Equal(1, new Allemex.Odpady.Importuj.TextFile_ZrodloPochodzeniaOdpadu().Importuj(plik, false)); }
+                finally { System.IO.File.Delete(plik); }
+                OnSta(() =>
+                {
+                    using (var okno = new ListaZrodelPochodzeniaOdpadu_Okno())
+                    {
+                        okno.Show();
+                        var zrodla = Field<XPCollection>(okno, "Dane").Cast<ZrodloPochodzeniaOdpadu>().OrderBy(z => z.Kod).ToList();
+                        Assert.Equal(new[] { "Gospodarstwa domowe", "Punkt zbiórki" }, zrodla.Select(z => z.ZrodloPochodzenia).ToArray());
+                        Assert.True(zrodla[1].Domyslne);
+
+                        using (var edycja = new DokZlomEdycjaKONTROLKA(zrodla[0], "", eTryOkna.Edycja))
+                        {
+                            edycja.Show();
+                            Assert.Equal("Gospodarstwa domowe", Field<TextEdit>(edycja, "ZrodloPochodzenia").Text);
+                            Field<TextEdit>(edycja, "ZrodloPochodzenia").Text = "Handel";
+                            Field<SimpleButton>(edycja, "PrzyciskOK").PerformClick();
+                            Assert.Equal(System.Windows.Forms.DialogResult.OK, edycja.DialogResult);
+                            Assert.Equal("Handel", zrodla[0].ZrodloPochodzenia);
+                        }
+                    }
+                });
             });
         }
 

@@ -13,7 +13,7 @@ namespace AlleMex.Importuje.Projekt
     /// </summary>
     public interface Importuj_UI
     {
-        void ImportDanychStart(bool ZastapIstniejace);
+        void ImportDanychStart(bool ZastapIstniejace = false);
     }
 }
 

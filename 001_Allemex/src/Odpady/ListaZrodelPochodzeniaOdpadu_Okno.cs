@@ -79,7 +79,7 @@ namespace Allemex.Odpady
             // The new source lives in its own unit of work. Nothing is written until CommitChanges
             // below.
             UnitOfWork DajSesjeManager = Simple.NoweUOW();
-            Odpady_ZrodloPochodzeniaOdpadu NowyDocument = new Odpady_ZrodloPochodzeniaOdpadu(DajSesjeManager);
+            ZrodloPochodzeniaOdpadu NowyDocument = new ZrodloPochodzeniaOdpadu(DajSesjeManager);
 
             // "SIAPOPSRKO" matches both conditions, so it shows both editors one after the other.
             // Cancelling either one returns without saving. If the value matches neither
@@ -115,10 +115,10 @@ namespace Allemex.Odpady
         {
             UnitOfWork DajSesjeManager = Simple.NoweUOW();
 
-            Odpady.Odpady_ZrodloPochodzeniaOdpadu odp = (Odpady.Odpady_ZrodloPochodzeniaOdpadu)this.WidokListy.GetFocusedRow();
-            // The focused row is re-fetched by Indeks into the new session, so a cancelled edit
+            Odpady.ZrodloPochodzeniaOdpadu odp = (Odpady.ZrodloPochodzeniaOdpadu)this.WidokListy.GetFocusedRow();
+            // The focused row is re-fetched by Id into the new session, so a cancelled edit
             // leaves the grid's object untouched.
-            Odpady.Odpady_ZrodloPochodzeniaOdpadu ObiektDlaEdycji = (Odpady.Odpady_ZrodloPochodzeniaOdpadu)DajSesjeManager.GetObjectByKey(typeof(Odpady.Odpady_ZrodloPochodzeniaOdpadu), ((Odpady.Odpady_ZrodloPochodzeniaOdpadu)odp).Indeks);
+            Odpady.ZrodloPochodzeniaOdpadu ObiektDlaEdycji = (Odpady.ZrodloPochodzeniaOdpadu)DajSesjeManager.GetObjectByKey(typeof(Odpady.ZrodloPochodzeniaOdpadu), ((Odpady.ZrodloPochodzeniaOdpadu)odp).Id);
 
             if (Simple.Plik().AdresPlikuEcho.ToUpper().Equals("DARKOMPXP") || Simple.Plik().AdresPlikuEcho.ToUpper().Equals("SIAPOPSRKO"))
             {
@@ -204,6 +204,8 @@ namespace Allemex.Odpady
             // 
             // gridColumn1
             // 
+            this.gridColumn1.Caption = "Źródło pochodzenia";
+            this.gridColumn1.FieldName = "ZrodloPochodzenia";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
@@ -333,7 +335,7 @@ namespace Allemex.Odpady
             // 
             // Dane
             // 
-            this.Dane.ObjectType = typeof(Odpady_ZrodloPochodzeniaOdpadu);
+            this.Dane.ObjectType = typeof(ZrodloPochodzeniaOdpadu);
             // 
             // ListaZrodelPochodzeniaOdpadu_Okno
             // 

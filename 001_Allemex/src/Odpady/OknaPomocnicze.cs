@@ -55,5 +55,20 @@ namespace Allemex.Odpady
         {
             Trace.TraceError("{0:yyyy-MM-dd HH:mm:ss} {1}", DateTime.Now, Wyjatek);
         }
+
+        /// <summary>A new unit of work on the program's database.</summary>
+        public static UnitOfWork NoweUOW() => new UnitOfWork(Program.Session.DataLayer);
+
+        /// <summary>The program's settings file as the dictionary windows read it.</summary>
+        public static PlikUstawien Plik() => new PlikUstawien();
+
+        public class PlikUstawien
+        {
+            /// <summary>
+            /// Which installation's edit windows the dictionaries open (AdresPlikuEcho of section
+            /// Odpady in Konfiguracja\program.ini; empty when not set).
+            /// </summary>
+            public string AdresPlikuEcho => Program.plikIni.ReadValue("Odpady", "AdresPlikuEcho");
+        }
     }
 }
