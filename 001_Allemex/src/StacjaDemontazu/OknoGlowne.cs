@@ -709,6 +709,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_KatalogCzesci_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.KatalogCzesci_Okno());
         }
         //--
         private void MenuSlowniki_DefinicjeTowarow_ItemClick(object sender, ItemClickEventArgs e)
