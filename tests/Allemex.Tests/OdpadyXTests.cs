@@ -170,5 +170,44 @@ namespace Allemex.Tests
             Assert.Equal(1492.63m, pz.WartoscBrutto);
             Assert.All(pz.Pozycje, p => Assert.Equal(magazyn.Id, p.Magazyn));
         }
+        [Fact]
+        public void PZWasteWindowTakesTheVehicleFromTheCarrierUnlessTheReceivingPartyTransports()
+        {
+            System.Data.DataTable Wiersze(string kod, string numer, string pojazd)
+            {
+                var tabela = new System.Data.DataTable();
+                foreach (var kolumna in new[] { "Kod", "Nazwa", "NIP", "NumerRejestracyjnyPojazdu", "Pojazd" }) tabela.Columns.Add(kolumna);
+                tabela.Rows.Add(kod, "Firma " + kod, "", numer, pojazd);
+                return tabela;
+            }
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xPZOdpady_Okno())
+                {
+                    okno.Show();
+                    var transportujacy = UiTest.Field<DevExpress.XtraEditors.SearchLookUpEdit>(okno, "TransportujacySzukaj");
+                    transportujacy.Properties.DataSource = Wiersze("T", "WX 111", "Scania");
+                    transportujacy.Properties.ValueMember = "Kod";
+                    transportujacy.EditValue = "T";
+                    var kontrahent = UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent");
+                    kontrahent.Properties.DataSource = Wiersze("K", "PO 222", "MAN");
+                    kontrahent.Properties.ValueMember = "Kod";
+                    kontrahent.EditValue = "K";
+                    var numer = UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "NumerRejestracyjnyPojazdu");
+                    var odbierajacy = UiTest.Field<DevExpress.XtraEditors.CheckEdit>(okno, "TransportujeOdbierajacy");
+
+                    UiTest.Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "LinkWybierzKontrahenta").ShowBrowser();
+                    Assert.Equal("", numer.Text);
+                    UiTest.Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "LinkWybierzTransportujacego").ShowBrowser();
+                    Assert.Equal("WX 111", numer.Text);
+
+                    odbierajacy.Checked = true;
+                    UiTest.Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "LinkWybierzKontrahenta").ShowBrowser();
+                    UiTest.Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "LinkWybierzTransportujacego").ShowBrowser();
+                    Assert.Equal("PO 222", numer.Text);
+                    Assert.Equal("MAN", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Pojazd").Text);
+                }
+            });
+        }
     }
 }
