@@ -16,6 +16,14 @@ namespace Allemex.Tests
     /// </summary>
     public class PojazdyTests : KeepsXpoDefaults
     {
+        /// <summary>A new empty store made XPO's default data layer and session.</summary>
+        static void NowaDomyslnaBaza()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+        }
+
         [Fact]
         public void ListingDescriptionTakesTheTemplateSectionsAndKeepsTheFeatureTableText()
         {
@@ -83,9 +91,7 @@ namespace Allemex.Tests
         [Fact]
         public void AuctionTemplateCopyTakesItsSectionsWithTheirPicturesUnderANewName()
         {
-            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
-            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            NowaDomyslnaBaza();
             var png = new System.IO.MemoryStream();
             new System.Drawing.Bitmap(4, 4).Save(png, System.Drawing.Imaging.ImageFormat.Png);
             using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
@@ -392,9 +398,7 @@ namespace Allemex.Tests
         [Fact]
         public void PartKindsAreAddedOnceFromAnotherBaseEditedAndDeletedAsTheCatalogueDoes()
         {
-            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
-            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            NowaDomyslnaBaza();
             Assert.Equal(2, Importuj_WybranaBaza_Okno.DodajBrakujace(new[] { "Silnik", "Drzwi", " silnik ", "" }));
             Func<string[]> nazwy = () => RodzajCzesci.GenerujListe(new DevExpress.Xpo.Session()).Select(r => r.Nazwa).OrderBy(n => n).ToArray();
             Assert.Equal(new[] { "Drzwi", "Silnik" }, nazwy());
@@ -427,9 +431,7 @@ namespace Allemex.Tests
         [Fact]
         public void VehicleCatalogueImportsByHeaderUpdatesRepeatsAndHandsTheChosenVehicleBack()
         {
-            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
-            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            NowaDomyslnaBaza();
             using (var uow = Slowniki_DataContext.Instancja.UnitOfWork())
             {
                 Assert.Equal(3, xImporter.ImportujTekst("Marka;Model;Nazwa;RokProdukcji;Masa;Nieznana\nFiat;Panda;1.1;2004;840,5;x\nOpel;Astra;1.6;2010;1200;y\nFiat;Panda;1.1;2004;860;z\n", uow));
@@ -458,9 +460,7 @@ namespace Allemex.Tests
         [Fact]
         public void PartSaleIsWrittenWithItsValueAndListedAndPartNamesAreKeptOnce()
         {
-            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
-            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            NowaDomyslnaBaza();
             OnSta(() =>
             {
                 using (var nazwy = new CzesciSprzedazyNazwy_Lista())
@@ -602,9 +602,7 @@ namespace Allemex.Tests
         [Fact]
         public void AuctionPurchaseListRefreshSetsEachFormsStatusAndFlagsTheSelectedForm()
         {
-            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
-            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            NowaDomyslnaBaza();
             using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
             {
                 new Allemex.Allegro.Aukcja_Formularz(uow) { Oferta_Tytul = "Lampa", Wyslane = true };
@@ -635,9 +633,7 @@ namespace Allemex.Tests
         [Fact]
         public void ReceivedVehiclesListShowsTheStoredVehiclesWithTheirRemainingValue()
         {
-            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
-            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            NowaDomyslnaBaza();
             using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
             {
                 new Allemex.DemontazPojazdow.xMagazynSamochodow(uow) { Kategoria = "M1", KodOdpadu = "16 01 04*", WartoscNetto = 1200m };
@@ -682,9 +678,7 @@ namespace Allemex.Tests
         [Fact]
         public void PartsCatalogueListsTheGivenMakesPartsAddsOnePrintsItsLabelAndHandsTheChosenPartBack()
         {
-            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
-            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            NowaDomyslnaBaza();
             using (var uow = Slowniki_DataContext.Instancja.UnitOfWork())
             {
                 new DefinicjaCzesci(uow) { NazwaCzesci = "Drzwi", Marka = "Fiat", Model = "Panda", KodKreskowy = "590001" };
@@ -745,6 +739,48 @@ namespace Allemex.Tests
                     Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
                     Assert.Equal(MagazynCzesci_Lokalizacja_ViewModel.TypLokalizacji.Kondygnacja, okno.xModel.Typ);
                     Assert.Equal(regal.Id, okno.xModel.Identyfikator);
+                }
+            });
+        }
+
+        [Fact]
+        public void IssuedPartsReportListsTheWarehouseIssuesOfThePeriodAndPrintsThemUnderTheCompanyAndBranch()
+        {
+            NowaDomyslnaBaza();
+            using (var uow = Slowniki_DataContext.Instancja.UnitOfWork())
+            {
+                new Allemex.Ustawienia.xPieczatka(uow) { Nazwa = "Auto-Zlom", NIP = "5260001246", LokalnyOddzial_Nazwa = "Oddzial Radom" };
+                foreach (var (data, bezMagazynu, czesc) in new[] { (new DateTime(2024, 3, 5, 15, 0, 0), false, "Drzwi"), (new DateTime(2024, 3, 31), false, "Lusterko"), (new DateTime(2024, 4, 1), false, "Fotel"), (new DateTime(2024, 3, 10), true, "Usluga") })
+                    new xWZCzesci(uow) { DataWystawienia = data, BezMagazynu = bezMagazynu }.Pozycje.Add(new xWZCzesciPozycja(uow) { NazwaCzesci = czesc, IloscWydana = 1, CenaNetto = 50 });
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.DemontazPojazdow.Raporty.Raport_WZCzesciPozycja())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2024, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2024, 3, 31);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    Assert.Equal(new[] { "Drzwi", "Lusterko" }, Enumerable.Range(0, widok.RowCount).Select(i => ((Allemex.Dodatki.PozycjaRaportu)widok.GetRow(i)).Nazwa));
+                    string wydruk = null;
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var podglad = Application.OpenForms.OfType<Allemex.DemontazPojazdow.Raporty.frmPodgladWydruku>().FirstOrDefault(f => f.Visible);
+                        if (podglad == null) return;
+                        wydruk = ((Allemex.DemontazPojazdow.Raporty.Raport_WZZestawienie)podglad.xPodgląd.DocumentSource).PrintingSystem.Document.GetText();
+                        podglad.Close();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuDrukuj_PodgladWydruku").PerformClick();
+                    zegar.Dispose();
+                    Assert.Contains("Auto-Zlom", wydruk);
+                    Assert.Contains("Oddzial Radom", wydruk);
+                    Assert.Contains("Lusterko", wydruk);
+                    Assert.DoesNotContain("Fotel", wydruk);
                 }
             });
         }

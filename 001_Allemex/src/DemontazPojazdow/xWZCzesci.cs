@@ -199,7 +199,7 @@ namespace Allemex.DemontazPojazdow
         bool fOdBrutto;
         public bool OdBrutto
         {
-            get { return true; }
+            get { return fOdBrutto; }
 
             set { SetPropertyValue<bool>("OdBrutto", ref fOdBrutto, value); }
         }
@@ -210,7 +210,7 @@ namespace Allemex.DemontazPojazdow
         bool fIlosciowa;
         public bool Ilosciowa
         {
-            get { return true; }
+            get { return fIlosciowa; }
 
             set { SetPropertyValue<bool>("Ilosciowa", ref fIlosciowa, value); }
         }
@@ -223,7 +223,7 @@ namespace Allemex.DemontazPojazdow
         bool fBezMagazynu;
         public bool BezMagazynu
         {
-            get { return true; }
+            get { return fBezMagazynu; }
 
             set { SetPropertyValue<bool>("BezMagazynu", ref fBezMagazynu, value); }
         }
@@ -286,9 +286,9 @@ namespace Allemex.DemontazPojazdow
             DataWystawienia = DateTime.Now;
         }
 
-        public xWZCzesci(Session session) { }
+        public xWZCzesci(Session session) : base(session) { }
 
-        public override void AfterConstruction() { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
 
         static xWZCzesci()
         { }

@@ -131,6 +131,15 @@ namespace Allemex.DemontazPojazdow
             set { SetPropertyValue("IdPozycjiPrzyjecia", ref fIdPozycjiPrzyjecia, value); }
         }
 
+        string fNumerKatalogowyCzesci;
+        /// <summary>The catalogue number of the issued part.</summary>
+        [DevExpress.Xpo.Size(255)]
+        public string NumerKatalogowyCzesci
+        {
+            get { return fNumerKatalogowyCzesci; }
+            set { SetPropertyValue("NumerKatalogowyCzesci", ref fNumerKatalogowyCzesci, value); }
+        }
+
         #region Relacje
         /// <summary>
         /// Stored in column IdDokumentu. This is the many side of the xWZCzesci-xWZCzesciPozycja

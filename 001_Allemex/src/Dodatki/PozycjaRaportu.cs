@@ -426,5 +426,13 @@ namespace Allemex.Dodatki
         public string ModelPojazdu { get; set; }
 
         public string MarkaPojazdu { get; set; }
+
+        public int Identyfikator { get; set; }
+
+        public string NumerKatalogowy { get; set; }
+
+        public string StawkaVAT { get; set; }
+
+        public decimal IloscWydana { get; set; }
     }
 }

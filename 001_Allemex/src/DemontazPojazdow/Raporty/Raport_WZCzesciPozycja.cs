@@ -86,13 +86,13 @@ namespace Allemex.DemontazPojazdow.Raporty
                 List<PozycjaRaportu> x = xRaport.
                     Select(xPozycja => new PozycjaRaportu
                     {
-                        Identyfikator = xPozycja.UID,
+                        Identyfikator = xPozycja.Id,
                         NumerKatalogowy = xPozycja.NumerKatalogowyCzesci,
                         Nazwa = xPozycja.NazwaCzesci,
-                        Marka = xPozycja.MarkaSamochodu,
-                        Model = xPozycja.ModelSamochodu,
+                        Marka = xPozycja.Marka,
+                        Model = xPozycja.Model,
                         RokProdukcji = xPozycja.RokProdukcji,
-                        StawkaVAT = xPozycja.StawkaVAT,
+                        StawkaVAT = xPozycja.StawkaVAT_Nazwa,
                         CenaNetto = xPozycja.CenaNetto,
                         IloscWydana = xPozycja.IloscWydana,
                         WartoscNetto = xPozycja.WartoscNetto
@@ -121,7 +121,7 @@ namespace Allemex.DemontazPojazdow.Raporty
             }
 
             Raport_WZZestawienie xRaport = new Raport_WZZestawienie();
-            Firma xFirma = PozycjeSlownikow.xFirma;
+            Ustawienia.xPieczatka xFirma = Ustawienia.xPieczatka.Pobierz(Slowniki_DataContext.Instancja.UnitOfWork());
             // Header text and data are assigned between Begin() and Finish(). CreateDocument also
             // runs before Finish, so new assignments belong above it.
             xRaport.Begin();
@@ -132,7 +132,7 @@ namespace Allemex.DemontazPojazdow.Raporty
             xRaport.xMiasto.Text = xFirma.Miasto;
             xRaport.xNIP.Text = xFirma.NIP;
 
-            xRaport.xOddział.Text = DodatkiAplikacji.PrzeliczOddział();
+            xRaport.xOddział.Text = xFirma.LokalnyOddzial_Nazwa;
 
             // Dates are read from the editors again, not taken from the last refresh. The header
             // therefore shows the current editor values even if they changed after refreshing.
@@ -194,7 +194,7 @@ namespace Allemex.DemontazPojazdow.Raporty
                 return;
             }
 
-            Firma xFirma = PozycjeSlownikow.xFirma;
+            Ustawienia.xPieczatka xFirma = Ustawienia.xPieczatka.Pobierz(Slowniki_DataContext.Instancja.UnitOfWork());
 
             Raport_WZZestawienie xRaport = new Raport_WZZestawienie();
             xRaport.Begin();
@@ -205,7 +205,7 @@ namespace Allemex.DemontazPojazdow.Raporty
             xRaport.xMiasto.Text = xFirma.Miasto;
             xRaport.xNIP.Text = xFirma.NIP;
 
-            xRaport.xOddział.Text = DodatkiAplikacji.PrzeliczOddział();
+            xRaport.xOddział.Text = xFirma.LokalnyOddzial_Nazwa;
 
             DateTime xPierwszygDzień = Convert.ToDateTime(DataOd.EditValue);
             DateTime xOstatniDzień = Convert.ToDateTime(DataDo.EditValue);
@@ -260,7 +260,7 @@ namespace Allemex.DemontazPojazdow.Raporty
                 return;
             }
 
-            Firma xFirma = PozycjeSlownikow.xFirma;
+            Ustawienia.xPieczatka xFirma = Ustawienia.xPieczatka.Pobierz(Slowniki_DataContext.Instancja.UnitOfWork());
 
             Raport_WZZestawienie xRaport = new Raport_WZZestawienie();
             xRaport.Begin();
@@ -271,7 +271,7 @@ namespace Allemex.DemontazPojazdow.Raporty
             xRaport.xMiasto.Text = xFirma.Miasto;
             xRaport.xNIP.Text = xFirma.NIP;
 
-            xRaport.xOddział.Text = DodatkiAplikacji.PrzeliczOddział();
+            xRaport.xOddział.Text = xFirma.LokalnyOddzial_Nazwa;
 
             DateTime xPierwszygDzień = Convert.ToDateTime(DataOd.EditValue);
             DateTime xOstatniDzień = Convert.ToDateTime(DataDo.EditValue);
@@ -321,7 +321,7 @@ namespace Allemex.DemontazPojazdow.Raporty
                 return;
             }
 
-            Firma xFirma = PozycjeSlownikow.xFirma;
+            Ustawienia.xPieczatka xFirma = Ustawienia.xPieczatka.Pobierz(Slowniki_DataContext.Instancja.UnitOfWork());
 
             Raport_WZZestawienie xRaport = new Raport_WZZestawienie();
             xRaport.Begin();
@@ -332,7 +332,7 @@ namespace Allemex.DemontazPojazdow.Raporty
             xRaport.xMiasto.Text = xFirma.Miasto;
             xRaport.xNIP.Text = xFirma.NIP;
 
-            xRaport.xOddział.Text = DodatkiAplikacji.PrzeliczOddział();
+            xRaport.xOddział.Text = xFirma.LokalnyOddzial_Nazwa;
 
             DateTime xPierwszygDzień = Convert.ToDateTime(DataOd.EditValue);
             DateTime xOstatniDzień = Convert.ToDateTime(DataDo.EditValue);
@@ -384,7 +384,7 @@ namespace Allemex.DemontazPojazdow.Raporty
                 return;
             }
 
-            Firma xFirma = PozycjeSlownikow.xFirma;
+            Ustawienia.xPieczatka xFirma = Ustawienia.xPieczatka.Pobierz(Slowniki_DataContext.Instancja.UnitOfWork());
 
             Raport_WZZestawienie xRaport = new Raport_WZZestawienie();
             xRaport.Begin();
@@ -395,7 +395,7 @@ namespace Allemex.DemontazPojazdow.Raporty
             xRaport.xMiasto.Text = xFirma.Miasto;
             xRaport.xNIP.Text = xFirma.NIP;
 
-            xRaport.xOddział.Text = DodatkiAplikacji.PrzeliczOddział();
+            xRaport.xOddział.Text = xFirma.LokalnyOddzial_Nazwa;
 
             DateTime xPierwszygDzień = Convert.ToDateTime(DataOd.EditValue);
             DateTime xOstatniDzień = Convert.ToDateTime(DataDo.EditValue);
@@ -447,7 +447,7 @@ namespace Allemex.DemontazPojazdow.Raporty
                 return;
             }
 
-            Firma xFirma = PozycjeSlownikow.xFirma;
+            Ustawienia.xPieczatka xFirma = Ustawienia.xPieczatka.Pobierz(Slowniki_DataContext.Instancja.UnitOfWork());
 
             Raport_WZZestawienie xRaport = new Raport_WZZestawienie();
             xRaport.Begin();
@@ -458,7 +458,7 @@ namespace Allemex.DemontazPojazdow.Raporty
             xRaport.xMiasto.Text = xFirma.Miasto;
             xRaport.xNIP.Text = xFirma.NIP;
 
-            xRaport.xOddział.Text = DodatkiAplikacji.PrzeliczOddział();
+            xRaport.xOddział.Text = xFirma.LokalnyOddzial_Nazwa;
 
             DateTime xPierwszygDzień = Convert.ToDateTime(DataOd.EditValue);
             DateTime xOstatniDzień = Convert.ToDateTime(DataDo.EditValue);

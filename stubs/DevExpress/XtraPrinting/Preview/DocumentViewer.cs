@@ -11,6 +11,9 @@ namespace DevExpress.XtraPrinting.Preview
 
         public DocumentViewer() { Controls.Add(text); }
 
+        /// <summary>The zoom the document is shown at (1 = 100%).</summary>
+        public float ZoomFactor { get; set; } = 1;
+
         /// <summary>A report (its created document is shown) or a printing system.</summary>
         public object DocumentSource
         {
