@@ -327,6 +327,62 @@ namespace Allemex.Tests
             }
         }
 
+        /// <summary>Runs the action and closes the message box it shows; hands back its text.</summary>
+        private static string Komunikat(Action akcja)
+        {
+            Form komunikat = null;
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                komunikat = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (komunikat == null) return;
+                zegar.Stop();
+                komunikat.DialogResult = DialogResult.OK;
+            };
+            zegar.Start();
+            akcja();
+            zegar.Dispose();
+            return (string)komunikat?.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(komunikat);
+        }
+
+        [Fact]
+        public void KeopWasteReportRunsItsStatementsOnOpeningAndReportsTheMissingServer()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_OdpadyZDemontazu_KEOP())
+                {
+                    Assert.StartsWith("Błąd: ", Komunikat(() => { okno.Show(); Application.DoEvents(); }));
+                    Assert.True(Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").Enabled);
+                }
+            });
+        }
+
+        [Fact]
+        public void ReceiptAndReverseChargeReportsOpenTheirStatementsPageForThePeriod()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_Odpady_PZ_UKS())
+                {
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    okno.Show();
+                    var strona = Application.OpenForms.OfType<Allemex.Dodatki.MyBrowserForm>().Single();
+                    Assert.True(strona.SlideNavigatorVisible);
+                    Assert.Contains("Błąd: ", strona.Strona);
+                    strona.Close();
+                }
+                using (var okno = new Raport_OdwrotneObciazenie())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "cmbMiesiac").EditValue = new DateTime(2026, 2, 14);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                    Application.OpenForms.OfType<Allemex.Dodatki.MyBrowserForm>().Single().Close();
+                }
+            });
+        }
+
         [Fact]
         public void ReportRowDescribesItsAreaCodeConvertsKilogramsAndKeepsAGivenPeriod()
         {

@@ -89,7 +89,7 @@ from dbo.Lista_Dok_PrzyjecieWewnetrzneKEOP p
 join dbo.Zestawienie_Wiersze_KEOP zWK on p.Id_Dok=zWK.Id_Dok
 where p.Data >= @DataOd and p.Data <= @DataDo
 and p.Status_KEOP=1 and p.Usuniety is null and p.Typ='F'
-group by p.Id_KEOP,zWK.Kod_odpadu,p.Metoda"));
+group by p.Id_KEOP,zWK.Kod_odpadu,p.Metoda", SqlDataHelper.Parametry(new Dictionary<string, string>() { { "@DataOd", $"{DataOd.EditValue:yyyyMMdd}" }, { "@DataDo", $"{DataDo.EditValue:yyyyMMdd}" } })));
 
                     // The first branch takes lines that have an input document id. The second
                     // takes lines whose input document exists in the same document list. Neither
@@ -110,7 +110,7 @@ left join dbo.Lista_Dok_PrzyjecieWewnetrzneKEOP p2 on zWK.Id_Dok_Wejscie=p2.Id_D
 where p.Data >= @DataOd and p.Data <= @DataDo and  p2.Id_Dok is not null
 and p.Status_KEOP=1 and p.Usuniety is null 
 group by p.Id_KEOP,zWK.Kod_Odpadu,p.Metoda
-"));
+", SqlDataHelper.Parametry(new Dictionary<string, string>() { { "@DataOd", $"{DataOd.EditValue:yyyyMMdd}" }, { "@DataDo", $"{DataDo.EditValue:yyyyMMdd}" } })));
 
 
                     // The list is rebuilt on every run, so refreshing never adds to earlier
@@ -186,6 +186,91 @@ group by p.Id_KEOP,zWK.Kod_Odpadu,p.Metoda
         private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Lista.ShowPrintPreview();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new BarManager(this.components);
+            this.bar1 = new Bar();
+            this.barDockControlTop = new BarDockControl();
+            this.barDockControlBottom = new BarDockControl();
+            this.barDockControlLeft = new BarDockControl();
+            this.barDockControlRight = new BarDockControl();
+            this.DataOd = new BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataDo = new BarEditItem();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.PrzyciskOdswiez = new BarButtonItem();
+            this.MenuDrukuj = new BarSubItem();
+            this.MenuDrukuj_Drukuj = new BarButtonItem();
+            this.MenuDrukuj_Podglad = new BarButtonItem();
+            this.MenuEksportuj = new BarSubItem();
+            this.Lista = new DevExpress.XtraPivotGrid.PivotGridControl();
+            this.kolKEOP = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.kolKodOdpadu = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.kolProces = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.kolWytworzono = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.kolPrzetworzono = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.kolPrzekazano = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.kolPozostalo = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.PaskiNarzedzi.Bars.AddRange(new Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new BarItem[] { this.DataOd, this.DataDo, this.PrzyciskOdswiez, this.MenuDrukuj, this.MenuDrukuj_Drukuj, this.MenuDrukuj_Podglad, this.MenuEksportuj });
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.bar1.DockStyle = BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.DataOd), new LinkPersistInfo(this.DataDo), new LinkPersistInfo(this.PrzyciskOdswiez), new LinkPersistInfo(this.MenuDrukuj), new LinkPersistInfo(this.MenuEksportuj) });
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.MenuDrukuj_Drukuj), new LinkPersistInfo(this.MenuDrukuj_Podglad) });
+            this.DataOd.Caption = "Od";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataDo.Caption = "Do";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.PrzyciskOdswiez.Caption = "Odśwież";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Podglad.Caption = "Podgląd wydruku";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] { this.kolKEOP, this.kolKodOdpadu, this.kolProces, this.kolWytworzono, this.kolPrzetworzono, this.kolPrzekazano, this.kolPozostalo });
+            this.kolKEOP.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.kolKEOP.Caption = "KEOP";
+            this.kolKEOP.FieldName = "KEOP";
+            this.kolKodOdpadu.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.kolKodOdpadu.Caption = "Kod odpadu";
+            this.kolKodOdpadu.FieldName = "KodOdpadu";
+            this.kolProces.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.kolProces.Caption = "Proces";
+            this.kolProces.FieldName = "Proces";
+            this.kolWytworzono.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.kolWytworzono.Caption = "Wytworzono";
+            this.kolWytworzono.FieldName = "Wytworzono";
+            this.kolPrzetworzono.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.kolPrzetworzono.Caption = "Przetworzono";
+            this.kolPrzetworzono.FieldName = "Przetworzono";
+            this.kolPrzekazano.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.kolPrzekazano.Caption = "Przekazano";
+            this.kolPrzekazano.FieldName = "Przekazano";
+            this.kolPozostalo.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.kolPozostalo.Caption = "Pozostało";
+            this.kolPozostalo.FieldName = "Pozostalo";
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.Load += this.Raport_OdpadyZDemontazu_KEOP_Load;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Lista, this.barDockControlLeft, this.barDockControlRight, this.barDockControlBottom, this.barDockControlTop });
+            this.Text = "Odpady z demontażu według KEOP";
         }
 
         protected override void Dispose(bool disposing)

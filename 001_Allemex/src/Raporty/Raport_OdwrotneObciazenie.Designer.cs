@@ -94,6 +94,65 @@ where 	zwgw.Nr_Dok not like 'ED-%' and zwgw.Data>=@DataOd and zwgw.Data<=@DataDo
         {
         }
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.cmbMiesiac = new DevExpress.XtraBars.BarEditItem();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem();
+            this.barSubItem2 = new DevExpress.XtraBars.BarSubItem();
+            this.MenuEksportuj_EDeklaracje = new DevExpress.XtraBars.BarButtonItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.cmbMiesiac, this.Przycisk_Odswiez, this.barSubItem1, this.MenuDrukuj_Drukuj, this.MenuDrukuj_Podglad, this.barSubItem2, this.MenuEksportuj_EDeklaracje });
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1 });
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.cmbMiesiac), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2) });
+            this.barSubItem1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Podglad) });
+            this.barSubItem2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_EDeklaracje) });
+            this.cmbMiesiac.Caption = "Miesiąc";
+            this.cmbMiesiac.Edit = this.repositoryItemDateEdit1;
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.barSubItem1.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Podglad.Caption = "Podgląd wydruku";
+            this.barSubItem2.Caption = "Eksportuj";
+            this.MenuEksportuj_EDeklaracje.Caption = "e-Deklaracje";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.WidokListy.GridControl = this.Lista;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.MenuEksportuj_EDeklaracje.ItemClick += this.MenuEksportuj_EDeklaracje_ItemClick;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Lista, this.barDockControlLeft, this.barDockControlRight, this.barDockControlBottom, this.barDockControlTop });
+            this.Text = "Odwrotne obciążenie";
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
