@@ -15,6 +15,20 @@ namespace AlleMex.Importuje.Projekt
     {
         void ImportDanychStart(bool ZastapIstniejace = false);
     }
+
+    /// <summary>Asks for a text file, imports it and tells how many records the import stored.</summary>
+    public static class ImportZPlikuTekstowego
+    {
+        public static void Uruchom(string Tytul, string Komunikat, Func<string, int> Importuj)
+        {
+            using (var okno = new OpenFileDialog { Title = Tytul, Filter = "Pliki tekstowe (*.txt;*.csv)|*.txt;*.csv|Wszystkie pliki (*.*)|*.*" })
+            {
+                if (okno.ShowDialog() != DialogResult.OK) return;
+                int ile = Importuj(okno.FileName);
+                MessageBox.Show(Komunikat + ile, Tytul, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+    }
 }
 
 namespace Allemex.Odpady.Importuj
@@ -36,12 +50,7 @@ namespace Allemex.Odpady.Importuj
         /// </summary>
         public void ImportDanychStart(bool ZastapIstniejace)
         {
-            using (var okno = new OpenFileDialog { Title = "Import instalacji", Filter = "Pliki tekstowe (*.txt;*.csv)|*.txt;*.csv|Wszystkie pliki (*.*)|*.*" })
-            {
-                if (okno.ShowDialog() != DialogResult.OK) return;
-                int ile = Importuj(okno.FileName, ZastapIstniejace);
-                MessageBox.Show("Zaimportowano instalacji: " + ile, "Import instalacji", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
+            AlleMex.Importuje.Projekt.ImportZPlikuTekstowego.Uruchom("Import instalacji", "Zaimportowano instalacji: ", plik => Importuj(plik, ZastapIstniejace));
         }
 
         /// <summary>Reads the file into the program's database; returns how many installations it stored.</summary>

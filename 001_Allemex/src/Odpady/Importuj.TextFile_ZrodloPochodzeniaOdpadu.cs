@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 
@@ -27,12 +26,7 @@ namespace Allemex.Odpady.Importuj
         /// </summary>
         public void ImportDanychStart(bool ZastapIstniejace)
         {
-            using (var okno = new OpenFileDialog { Title = "Import źródeł pochodzenia odpadów", Filter = "Pliki tekstowe (*.txt;*.csv)|*.txt;*.csv|Wszystkie pliki (*.*)|*.*" })
-            {
-                if (okno.ShowDialog() != DialogResult.OK) return;
-                int ile = Importuj(okno.FileName, ZastapIstniejace);
-                MessageBox.Show("Zaimportowano źródeł pochodzenia: " + ile, "Import źródeł pochodzenia odpadów", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
+            AlleMex.Importuje.Projekt.ImportZPlikuTekstowego.Uruchom("Import źródeł pochodzenia odpadów", "Zaimportowano źródeł pochodzenia: ", plik => Importuj(plik, ZastapIstniejace));
         }
 
         /// <summary>Reads the file into the program's database; returns how many sources it stored.</summary>
