@@ -479,5 +479,37 @@ namespace Allemex.Tests
             }
             finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; Allemex.Program.OknoGlowne = oknoGlowne; }
         }
+
+        [Fact]
+        public void InternalInvoiceListShowsTheStoredInvoicesAndItsAddButtonSavesANewOneIntoTheList()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_SeriaNumeracji(sesja) { Nazwa = "Wewnętrzne", Seria = "VAW-", KolejnyNumer = 2, Typ = Allemex.Dodatki.TypNumeracji.Domyslna }.Save();
+            new Allemex.Odpady.Faktury.FVAT_Wewnetrzna(sesja) { Numer = "VAW-1" }.Save();
+            OnSta(() =>
+            {
+                EventHandler zapisz = (s, e) =>
+                {
+                    var okno = Application.OpenForms.OfType<Allemex.Odpady.Faktury.FVAT_Wewnetrzna_Okno>().FirstOrDefault(o => o.Visible);
+                    if (okno == null) return;
+                    Field<HyperLinkEdit>(okno, "Link_DodajPozycje").ShowBrowser();
+                    var pozycja = okno.xModel.Pozycje.Single();
+                    pozycja.Nazwa = "Usługa"; pozycja.NazwaStawkiVAT = "23"; pozycja.WartoscNetto = 10m; pozycja.WartoscVAT = 2.3m; pozycja.WartoscBrutto = 12.3m;
+                    Field<SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                };
+                using (var lista = new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_Lista())
+                {
+                    lista.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Application.Idle += zapisz;
+                    try { Field<BarButtonItem>(lista, "PrzyciskDodaj").PerformClick(); }
+                    finally { Application.Idle -= zapisz; }
+                    Assert.Equal(2, widok.RowCount);
+                    Assert.Equal("VAW-2", ((Allemex.Odpady.Faktury.FVAT_Wewnetrzna)widok.GetRow(1)).Numer);
+                }
+            });
+            Assert.Equal(12.3m, new XPCollection<Allemex.Odpady.Faktury.FVAT_Wewnetrzna>(new Session(sesja.DataLayer)).Single(f => f.Numer == "VAW-2").Razem_Brutto);
+        }
     }
 }

@@ -233,5 +233,13 @@ namespace InsERT
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
 		}
+
+		// The price type and amounts of a line of an exported invoice (as text, as GT takes them).
+		object TypCeny { get; set; }
+		string Ilosc { get; set; }
+		string WartNetto { get; set; }
+		string Stawka { get; set; }
+		string WartVAT { get; set; }
+		string WartBrutto { get; set; }
 	}
 }

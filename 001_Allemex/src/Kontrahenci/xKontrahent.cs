@@ -1778,5 +1778,14 @@ namespace Allemex.Kontrahenci
         public string OpisPelny => (Nazwa + ", " + KodPocztowy + " " + Miasto).Trim(' ', ',');
         [NonPersistent]
         public string Ulica_Opis => PelnaUlica;
+
+        string fNumerKontrahentaINSERT;
+        /// <summary>The contractor's symbol in the GT accounting program, which its exported invoices name.</summary>
+        [Size(50)]
+        public string NumerKontrahentaINSERT
+        {
+            get { return fNumerKontrahentaINSERT; }
+            set { SetPropertyValue<string>("NumerKontrahentaINSERT", ref fNumerKontrahentaINSERT, value); }
+        }
     }
 }

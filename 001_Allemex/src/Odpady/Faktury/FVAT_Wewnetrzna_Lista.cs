@@ -15,6 +15,7 @@ using Allemex.Dodatki;
 using Allemex.Wydruki;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using Allemex.Podmioty;
 
 namespace Allemex.Odpady.Faktury
 {

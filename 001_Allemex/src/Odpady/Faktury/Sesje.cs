@@ -44,22 +44,59 @@ namespace Allemex.Odpady.Faktury
         }
 
         /// <summary>The settings of the user's project (texts of the printouts and the like), kept in the program's database.</summary>
-        public static class Projekty
+        public static ProjektyUzytkownika Projekty { get; } = new ProjektyUzytkownika();
+
+        public class ProjektyUzytkownika
         {
             /// <summary>The stored value of a project setting; Domyslna when none is stored.</summary>
-            public static string PobierzDaneL(string Klucz, string Domyslna = "")
+            public string PobierzDaneL(string Klucz, string Domyslna = "")
             {
                 return System.Convert.ToString(Allemex.Odpady.ImportowanieDanych.CommonMethods.Sql_WczytajUstawienia("Projekt" + Klucz, Domyslna));
             }
 
-            public static class MenedzerProjektow
+            /// <summary>Stores the value of a project setting.</summary>
+            public void ZapiszDaneL(string Klucz, string Wartosc)
             {
-                /// <summary>The name of the user's project (the setting #PROJEKT), as document numbers put it in.</summary>
-                public static string ProjektUzytkownika
-                {
-                    get { return PobierzDaneL("#PROJEKT"); }
-                }
+                Allemex.Odpady.ImportowanieDanych.CommonMethods.Sql_ZapiszUstawienie("Projekt" + Klucz, Wartosc);
             }
+
+            public MenedzerProjektowUzytkownika MenedzerProjektow => new MenedzerProjektowUzytkownika(this);
+        }
+
+        public class MenedzerProjektowUzytkownika
+        {
+            readonly ProjektyUzytkownika projekty;
+
+            public MenedzerProjektowUzytkownika(ProjektyUzytkownika Projekty) { projekty = Projekty; }
+
+            /// <summary>The name of the user's project (the setting #PROJEKT), as document numbers put it in.</summary>
+            public string ProjektUzytkownika
+            {
+                get { return projekty.PobierzDaneL("#PROJEKT"); }
+            }
+        }
+
+        static UnitOfWork dokumenty;
+
+        /// <summary>The unit of work of the invoice lists and their documents on the program's database.</summary>
+        public static UnitOfWork Dokumenty
+        {
+            get
+            {
+                if (dokumenty == null || dokumenty.DataLayer != XpoDefault.DataLayer)
+                    dokumenty = new UnitOfWork(XpoDefault.DataLayer);
+                return dokumenty;
+            }
+        }
+
+        /// <summary>Where the lists keep their layouts, and the version of those layouts.</summary>
+        public static class Ustawienia
+        {
+            /// <summary>The version of the lists' layouts, kept with them.</summary>
+            public static string WersjaUkladuOkien => "1";
+
+            /// <summary>The key under which the lists' layouts are kept.</summary>
+            public static string KluczRejestruWidokow => @"Software\Allemex\Faktury\Widoki";
         }
     }
 }

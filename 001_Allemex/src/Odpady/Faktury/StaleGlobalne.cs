@@ -11,6 +11,9 @@ namespace Allemex.Odpady.Faktury
         public const string Int3 = "000";
         public const string Int4 = "0000";
         public const string Int5 = "00000";
+
+        /// <summary>The characters an amount is written with: digits, decimal separators and the minus sign.</summary>
+        public const string CyfryLiczbowe = "0123456789,.-";
     }
 
     /// <summary>Texts of the invoice windows in the user's language; the program speaks Polish, so a text comes back as written.</summary>

@@ -707,6 +707,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool StoreAllOptions { get; set; }
         public bool AddNewColumns { get; set; } = true;
         public bool RemoveOldColumns { get; set; } = true;
-        public bool StoreVersion { get; set; }
+        public string StoreVersion { get; set; }
     }
 }
