@@ -121,5 +121,32 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.DataLayer = before; XpoDefault.Session = beforeSession; }
         }
+        [Fact]
+        public void ExciseRegisterListShowsTheRegistersAndItsPrintoutStaysBehindTheOdbcLicence()
+        {
+            var before = XpoDefault.DataLayer;
+            var beforeSession = XpoDefault.Session;
+            XpoDefault.DataLayer = NewLayer();
+            try
+            {
+                // The program's start-up makes its connection's session the default one.
+                var sesja = XpoDefault.Session = new Session(XpoDefault.DataLayer);
+                var rejestr = new Allemex.Akcyza.Ewidencja.KEWW(sesja) { Numer = "KEWW/1/2026", Kod = "27101943", Rok = 2026 };
+                rejestr.Save();
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new Allemex.Akcyza.Ewidencja.KEWW_Lista())
+                    {
+                        okno.Show();
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                        var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("KEWW/1/2026", ((Allemex.Akcyza.Ewidencja.KEWW)widok.GetRow(0)).Numer);
+                    }
+                });
+                Assert.Throws<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(() => rejestr.Drukuj(true, null));
+            }
+            finally { XpoDefault.DataLayer = before; XpoDefault.Session = beforeSession; }
+        }
     }
 }

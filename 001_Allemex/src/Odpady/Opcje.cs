@@ -13,5 +13,8 @@ namespace Allemex
         {
             return typPozycji.ToString();
         }
+
+        /// <summary>The licence the program runs under (its printouts' header).</summary>
+        public static LicencjaProgramu Licencja { get; } = new LicencjaProgramu();
     }
 }
