@@ -714,6 +714,38 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PartsCatalogueDeletesTheFocusedPartOnlyWhenTheQuestionIsConfirmed()
+        {
+            NowaDomyslnaBaza();
+            using (var uow = Slowniki_DataContext.Instancja.UnitOfWork())
+            {
+                new DefinicjaCzesci(uow) { NazwaCzesci = "Drzwi", Marka = "Fiat" };
+                new DefinicjaCzesci(uow) { NazwaCzesci = "Zderzak", Marka = "Fiat" };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new KatalogCzesci_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    foreach (var odpowiedz in new[] { DialogResult.Cancel, DialogResult.OK })
+                    {
+                        widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((DefinicjaCzesci)widok.GetRow(i)).NazwaCzesci == "Zderzak");
+                        var zegar = new Timer { Interval = 100 };
+                        zegar.Tick += (s, e) => { var pytanie = Application.OpenForms.OfType<SzablonObjasnienie>().FirstOrDefault(f => f.Visible); if (pytanie != null) pytanie.DialogResult = odpowiedz; };
+                        zegar.Start();
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskUsun").PerformClick();
+                        zegar.Dispose();
+                    }
+                    Assert.Equal(new[] { "Drzwi" }, Enumerable.Range(0, widok.RowCount).Select(i => ((DefinicjaCzesci)widok.GetRow(i)).NazwaCzesci));
+                }
+            });
+            Assert.Equal(new[] { "Drzwi" }, new DevExpress.Xpo.XPCollection<DefinicjaCzesci>(new DevExpress.Xpo.Session()).Select(c => c.NazwaCzesci));
+        }
+
+        [Fact]
         public void LocationPickerShowsTheWarehousesRacksFromTheirTopStoreyRecordAndReturnsTheChosenPlace()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
