@@ -384,6 +384,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void SalesValueReportTotalsThePeriodsInvoiceLinesPerProductWithTheirWarehouseCost()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Odpady.Towar(uow) { KodTowaru = "ZS-1", CenaNetto = 0.8m };
+                var marcowa = new DocumentObject(uow) { TYP = 5, DATA_WYSTAWIENIA = new DateTime(2026, 3, 12) };
+                new DocumentObjectItem(uow) { Dokument = marcowa, KodTowaru = "ZS-1", NAZWA = "Złom stalowy", KOD_ODPADU = "17 04 05", JM = "kg", ILOSC = 100m, WARTNetto = 120m, WARTBrutto = 147.6m };
+                new DocumentObjectItem(uow) { Dokument = marcowa, KodTowaru = "ZS-1", NAZWA = "Złom stalowy", KOD_ODPADU = "17 04 05", JM = "kg", ILOSC = 50m, WARTNetto = 60m, WARTBrutto = 73.8m };
+                var protokol = new DocumentObject(uow) { TYP = 5, PROTOKOL = 1, DATA_WYSTAWIENIA = new DateTime(2026, 3, 13) };
+                new DocumentObjectItem(uow) { Dokument = protokol, KodTowaru = "ZS-1", NAZWA = "Złom stalowy", KOD_ODPADU = "17 04 05", JM = "kg", ILOSC = 999m };
+            }, () =>
+            {
+                using (var okno = new Raport_FakturaWE_WartoscSprzedazy())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal(150m, widok.GetRowCellValue(0, "Ilosc"));
+                    Assert.Equal(221.4m, widok.GetRowCellValue(0, "WartoscBrutto"));
+                    Assert.Equal(120m, widok.GetRowCellValue(0, "KosztMagazynowy"));
+                }
+            });
+        }
+
+        [Fact]
         public void ReportRowDescribesItsAreaCodeConvertsKilogramsAndKeepsAGivenPeriod()
         {
             var wies = new Allemex.Dodatki.PozycjaRaportu { Obszar = 1, IloscTowaru_kg = 2500m, PrzyjetoKPO = 1000m, PrzyjetoPZ = 950m };
