@@ -414,5 +414,36 @@ namespace Allemex.Tests
             Assert.Equal("Kraków", firma.xInformacjeOFirmie.Miejscowosc);
             Assert.Equal("Firma", firma.xInformacjeOFirmie.NazwaFirmy);
         }
+
+        [Fact]
+        public void PztPurchaseLineBooksACashPayoutAndAGoodsOperationOnTheWarehouseSeries()
+        {
+            NaSesji(sesja =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var sposob = new Allemex.Kontrahenci.SposobKsiegowaniaMagazynu(uow) { Id = 3 };
+                var oddzial = new Allemex.Kontrahenci.DefinicjaOddzialu(uow) { Nazwa = "Plac", IdMagazynu = 1, SposobKsiegowaniaMagazynu = sposob };
+                var magazyn = new Magazyn(uow) { NazwaMagazynu = "Plac", Seria = "MP" };
+                var kasa = new Allemex.Kasa.xRejestrKasowy(uow);
+                var towar = new Towar(uow) { NazwaTowaru = "Złom stalowy" };
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Jan" };
+                uow.CommitChanges();
+                var pzt = new PZT(uow) { Typ = (int)EnumTyp.DokumentZakupu, BezKasy = true, Numer = "PZT/1", DataWystawienia = new DateTime(2024, 1, 5), Oddzial = oddzial, Magazyn = magazyn, Kasa = kasa, Kontrahent = kontrahent };
+                pzt.DoUsuniecia.Add(new Allemex.Odpady.ViewModel.PZT_Pozycja_ViewModel { Pozycja_Id = 7, Typ = 1, Towar_Id = towar.Id, Towar_Nazwa = "Złom stalowy", Ilosc = 150, CenaBrutto = 2.40m, Cena = 2m, KosztMagazynowy = 1.90m });
+                Assert.True(pzt.ZapiszKasa(uow));
+                uow.CommitChanges();
+
+                var odczyt = new Session(sesja.DataLayer);
+                var dk = odczyt.FindObject<Allemex.Kasa.DokumentKasowy>(DevExpress.Data.Filtering.CriteriaOperator.Parse("RodzajWiazania = 1 AND IdWiazania = 7"));
+                Assert.Equal(360m, dk.KwotaWaluta);
+                Assert.Equal("Złom stalowy", dk.Tytulem);
+                var to = odczyt.FindObject<TowarOperacja>(DevExpress.Data.Filtering.CriteriaOperator.Parse("IdWiazania = 7"));
+                Assert.Equal((int)TowarOperacja.EnumTypOperacji.Zakup, to.Typ);
+                Assert.Equal(0.50m, to.Marza);
+                Assert.Equal(75m, to.KwotaWaluta);
+                Assert.Equal("MP", to.RecMID);
+                Assert.NotEqual(dk.Konto, to.Konto);
+            });
+        }
     }
 }

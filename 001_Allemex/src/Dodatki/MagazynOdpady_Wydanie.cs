@@ -249,5 +249,105 @@ namespace Allemex.Dodatki
                 }
             }
         }
+        Allemex.Odpady.Towar fTowar;
+        /// <summary>The goods of a stock record written by a PZT document.</summary>
+        public Allemex.Odpady.Towar Towar
+        {
+            get { return fTowar; }
+            set { SetPropertyValue(nameof(Towar), ref fTowar, value); }
+        }
+        Allemex.Odpady.PZT fPZT;
+        /// <summary>The PZT sale document that issued this record; null for other records.</summary>
+        public Allemex.Odpady.PZT PZT
+        {
+            get { return fPZT; }
+            set { SetPropertyValue(nameof(PZT), ref fPZT, value); }
+        }
+        string fObsluga_Opis;
+        [Size(255)]
+        public string Obsluga_Opis
+        {
+            get { return fObsluga_Opis; }
+            set { SetPropertyValue(nameof(Obsluga_Opis), ref fObsluga_Opis, value); }
+        }
+        int fTyp_Pochodzenia;
+        public int Typ_Pochodzenia
+        {
+            get { return fTyp_Pochodzenia; }
+            set { SetPropertyValue(nameof(Typ_Pochodzenia), ref fTyp_Pochodzenia, value); }
+        }
+        int fTyp;
+        /// <summary>Direction of the record: 1 for stock taken in, -1 for stock issued.</summary>
+        public int Typ
+        {
+            get { return fTyp; }
+            set { SetPropertyValue(nameof(Typ), ref fTyp, value); }
+        }
+        int fTypPozycji;
+        public int TypPozycji
+        {
+            get { return fTypPozycji; }
+            set { SetPropertyValue(nameof(TypPozycji), ref fTypPozycji, value); }
+        }
+        string fNumer;
+        [Size(255)]
+        public string Numer
+        {
+            get { return fNumer; }
+            set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
+        }
+        DateTime fDataDokumentu;
+        public DateTime DataDokumentu
+        {
+            get { return fDataDokumentu; }
+            set { SetPropertyValue(nameof(DataDokumentu), ref fDataDokumentu, value); }
+        }
+        decimal fWydanie_StanKoncowy;
+        public decimal Wydanie_StanKoncowy
+        {
+            get { return fWydanie_StanKoncowy; }
+            set { SetPropertyValue(nameof(Wydanie_StanKoncowy), ref fWydanie_StanKoncowy, value); }
+        }
+        string fNazwaWyswietlana;
+        [Size(255)]
+        public string NazwaWyswietlana
+        {
+            get { return fNazwaWyswietlana; }
+            set { SetPropertyValue(nameof(NazwaWyswietlana), ref fNazwaWyswietlana, value); }
+        }
+        string fTworca_Nazwa;
+        [Size(255)]
+        public string Tworca_Nazwa
+        {
+            get { return fTworca_Nazwa; }
+            set { SetPropertyValue(nameof(Tworca_Nazwa), ref fTworca_Nazwa, value); }
+        }
+        string fTxt;
+        [Size(255)]
+        public string Txt
+        {
+            get { return fTxt; }
+            set { SetPropertyValue(nameof(Txt), ref fTxt, value); }
+        }
+        string fRecSeria;
+        [Size(255)]
+        public string RecSeria
+        {
+            get { return fRecSeria; }
+            set { SetPropertyValue(nameof(RecSeria), ref fRecSeria, value); }
+        }
+        string fRecNrDok;
+        [Size(255)]
+        public string RecNrDok
+        {
+            get { return fRecNrDok; }
+            set { SetPropertyValue(nameof(RecNrDok), ref fRecNrDok, value); }
+        }
+        DateTime fRecData;
+        public DateTime RecData
+        {
+            get { return fRecData; }
+            set { SetPropertyValue(nameof(RecData), ref fRecData, value); }
+        }
     }
 }

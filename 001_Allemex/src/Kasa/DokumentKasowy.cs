@@ -625,6 +625,106 @@ namespace Allemex.Kasa
         }
 
 
+        string fCelDokumentu;
+        [Size(255)]
+        public string CelDokumentu
+        {
+            get { return fCelDokumentu; }
+            set { SetPropertyValue("CelDokumentu", ref fCelDokumentu, value); }
+        }
+        int fTyp;
+        public int Typ
+        {
+            get { return fTyp; }
+            set { SetPropertyValue("Typ", ref fTyp, value); }
+        }
+        string fSeria;
+        [Size(50)]
+        public string Seria
+        {
+            get { return fSeria; }
+            set { SetPropertyValue("Seria", ref fSeria, value); }
+        }
+        string fNumerRecepty;
+        [Size(255)]
+        public string NumerRecepty
+        {
+            get { return fNumerRecepty; }
+            set { SetPropertyValue("NumerRecepty", ref fNumerRecepty, value); }
+        }
+        int fOddzial_Id;
+        public int Oddzial_Id
+        {
+            get { return fOddzial_Id; }
+            set { SetPropertyValue("Oddzial_Id", ref fOddzial_Id, value); }
+        }
+        string fOddzial_Nazwa;
+        [Size(255)]
+        public string Oddzial_Nazwa
+        {
+            get { return fOddzial_Nazwa; }
+            set { SetPropertyValue("Oddzial_Nazwa", ref fOddzial_Nazwa, value); }
+        }
+        int fTyp_PowiazaniaOperModulu;
+        public int Typ_PowiazaniaOperModulu
+        {
+            get { return fTyp_PowiazaniaOperModulu; }
+            set { SetPropertyValue("Typ_PowiazaniaOperModulu", ref fTyp_PowiazaniaOperModulu, value); }
+        }
+        string fWaluta;
+        [Size(10)]
+        public string Waluta
+        {
+            get { return fWaluta; }
+            set { SetPropertyValue("Waluta", ref fWaluta, value); }
+        }
+        decimal fKursWaluty;
+        public decimal KursWaluty
+        {
+            get { return fKursWaluty; }
+            set { SetPropertyValue("KursWaluty", ref fKursWaluty, value); }
+        }
+        decimal fKwotaWaluta;
+        public decimal KwotaWaluta
+        {
+            get { return fKwotaWaluta; }
+            set { SetPropertyValue("KwotaWaluta", ref fKwotaWaluta, value); }
+        }
+        bool fCzyPorownywacPrzyRW;
+        public bool CzyPorownywacPrzyRW
+        {
+            get { return fCzyPorownywacPrzyRW; }
+            set { SetPropertyValue("CzyPorownywacPrzyRW", ref fCzyPorownywacPrzyRW, value); }
+        }
+        /// <summary>
+        /// What IdWiazania points to (SluDokRodzajWiazania): 1 a document line, 3 a whole document.
+        /// </summary>
+        int fRodzajWiazania;
+        public int RodzajWiazania
+        {
+            get { return fRodzajWiazania; }
+            set { SetPropertyValue("RodzajWiazania", ref fRodzajWiazania, value); }
+        }
+        int fIdWiazania;
+        public int IdWiazania
+        {
+            get { return fIdWiazania; }
+            set { SetPropertyValue("IdWiazania", ref fIdWiazania, value); }
+        }
+        string fIdWiazaniaCzesc;
+        [Size(255)]
+        public string IdWiazaniaCzesc
+        {
+            get { return fIdWiazaniaCzesc; }
+            set { SetPropertyValue("IdWiazaniaCzesc", ref fIdWiazaniaCzesc, value); }
+        }
+        int fKonto;
+        /// <summary>Id of the financial account the entry is booked on (KontoFinansowe).</summary>
+        public int Konto
+        {
+            get { return fKonto; }
+            set { SetPropertyValue("Konto", ref fKonto, value); }
+        }
     }
     [OptimisticLocking(true)]
     public class DokumentKasowy_Pozycja : XPLiteObject

@@ -805,5 +805,23 @@ namespace Allemex.Kontrahenci
             foreach (DefinicjaOddzialu_PKD kod in PKD.ToList())
                 kod.Delete();
         }
+
+        SposobKsiegowaniaMagazynu fSposobKsiegowaniaMagazynu;
+        /// <summary>How the branch books its stock; PZT documents book their lines under methods 3 and 5.</summary>
+        public SposobKsiegowaniaMagazynu SposobKsiegowaniaMagazynu
+        {
+            get { return fSposobKsiegowaniaMagazynu; }
+            set { SetPropertyValue<SposobKsiegowaniaMagazynu>("SposobKsiegowaniaMagazynu", ref fSposobKsiegowaniaMagazynu, value); }
+        }
+
+        /// <summary>True when the branch has a warehouse (IdMagazynu set).</summary>
+        [NonPersistent]
+        public bool PodlaczonyDoMagazynu => IdMagazynu != 0;
+
+        /// <summary>The branch as stored in its session's database.</summary>
+        public DefinicjaOddzialu Pobierz()
+        {
+            return Session.GetObjectByKey<DefinicjaOddzialu>(Id);
+        }
     }
 }

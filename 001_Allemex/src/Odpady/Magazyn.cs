@@ -336,5 +336,17 @@ namespace Allemex.Odpady
                 this.SetPropertyValue<decimal>(nameof(Przelicznik), ref this.fPrzelicznik, value);
             }
         }
+
+        /// <summary>The warehouse's series symbol, written on the stock records and operations of its documents.</summary>
+        [DevExpress.Xpo.Size(50)]
+        public string Seria{
+            get{
+                return this.fSeria;
+            }
+            set{
+                this.SetPropertyValue<string>(nameof(Seria), ref this.fSeria, value);
+            }
+        }
+        private string fSeria;
     }
 }

@@ -10,6 +10,16 @@ namespace Allemex.Odpady
 		[System.ComponentModel.Description("PZ")]
 		PZ = 1,
 		[System.ComponentModel.Description("WZ")]
-		WZ = 2
+		WZ = 2,
+		[System.ComponentModel.Description("Przyjęcia wewnętrzne")]
+		PWEW = 3,
+		[System.ComponentModel.Description("Rozchody wewnętrzne")]
+		RWEW = 4,
+		[System.ComponentModel.Description("Wydania na projekty")]
+		WPROJ = 5,
+		[System.ComponentModel.Description("Przyjęcia zewnętrzne")]
+		WPZ = 6,
+		[System.ComponentModel.Description("Przyjęcia produkcyjne")]
+		PW = 7
 	}
 }

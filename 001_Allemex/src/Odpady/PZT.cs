@@ -65,8 +65,8 @@ namespace Allemex.Odpady
                     foreach (PZT_Pozycja_ViewModel Pozycja in DoUsuniecia.Where(p => p.ŹródłoPozycjiDokumentu ==1))
                     {
                         // GetObjectByKey returns null when no goods row has this key, and the next
-                        // lines then dereference it. Towar_Id must point to an existing xTowar.
-                        xTowar ZaDowladowanyTowar = Sesja.GetObjectByKey<xTowar>(Pozycja.Towar_Id);
+                        // lines then dereference it. Towar_Id must point to an existing Towar.
+                        Towar ZaDowladowanyTowar = Sesja.GetObjectByKey<Towar>(Pozycja.Towar_Id);
                         MagazynOdpady_Wydanie StanPoczatkowy = new MagazynOdpady_Wydanie(Sesja);
 
                         StanPoczatkowy.Towar = ZaDowladowanyTowar;
@@ -75,15 +75,15 @@ namespace Allemex.Odpady
                         // ties its records to this document.
                         StanPoczatkowy.Typ_Pochodzenia = 0;
                         StanPoczatkowy.Typ = 1;
-                        StanPoczatkowy.Fa_Ilosc = Pozycja.Ilosc;
-                        StanPoczatkowy.Fa_CenaZaModul = Pozycja.CenaZaModul;
+                        StanPoczatkowy.WydanaMasa = Pozycja.Ilosc;
+                        StanPoczatkowy.CenaNetto = Pozycja.CenaZaModul;
                         // The creation time is the current clock time, while DataDokumentu keeps
                         // the document's issue date.
                         StanPoczatkowy.Data = DateTime.Now;
                         StanPoczatkowy.Numer = Numer;
                         StanPoczatkowy.DataDokumentu = DataWystawienia;
                         StanPoczatkowy.Wydanie_StanKoncowy = Pozycja.WagaZaladunku;
-                        StanPoczatkowy.NazwaWyswietlana = StanPoczatkowy.Towar.Nazwa + " " + StanPoczatkowy.Numer;
+                        StanPoczatkowy.NazwaWyswietlana = StanPoczatkowy.Towar.NazwaTowaru + " " + StanPoczatkowy.Numer;
                         StanPoczatkowy.Tworca_Nazwa = Wystawiajacy_PelnaNazwa;
                         StanPoczatkowy.Txt = "Stan początkowy";
                         StanPoczatkowy.TypPozycji = Pozycja.TypPozycji;
@@ -98,7 +98,7 @@ namespace Allemex.Odpady
                     // key of Magazyn.Id, RecSeria stays empty. Magazyn itself must not be null,
                     // because Magazyn.Id is read here.
                     string Seria = "";
-                    DefinicjaMagazynu DM = Sesja.GetObjectByKey<DefinicjaMagazynu>(this.Magazyn.Id);
+                    Magazyn DM = Sesja.GetObjectByKey<Magazyn>(this.Magazyn.Id);
                     if (DM != null)
                         Seria = DM.Seria;
                     #endregion
@@ -108,19 +108,19 @@ namespace Allemex.Odpady
                     {
                         MagazynOdpady_Wydanie Wydanie = new MagazynOdpady_Wydanie(Sesja);
                         Wydanie.PZT = this;
-                        Wydanie.Towar = Sesja.GetObjectByKey<xTowar>(Pozycja.Towar_Id);
-                        Wydanie.Fa_Ilosc = Pozycja.Ilosc;
+                        Wydanie.Towar = Sesja.GetObjectByKey<Towar>(Pozycja.Towar_Id);
+                        Wydanie.WydanaMasa = Pozycja.Ilosc;
                         Wydanie.Typ = -1;
                         Wydanie.RecSeria = Seria;
                         Wydanie.Numer = this.Numer;
                         Wydanie.Txt = "";
                         Wydanie.TypPozycji = Pozycja.TypPozycji;
-                        Wydanie.Fa_CenaZaModul = Pozycja.CenaZaModul;
+                        Wydanie.CenaNetto = Pozycja.CenaZaModul;
                         Wydanie.RecNrDok = Numer;
                         Wydanie.RecData = DataWystawienia;
                         // Kontrahent must be set at this point. The buyer text is name, town and
                         // street joined with "; ", for example "Name; Town; Street".
-                        Wydanie.RecNabywca = Kontrahent.Nazwa + "; " + Kontrahent.Miejscowosc + "; " + Kontrahent.Ulica;
+                        Wydanie.Kontrahent = Kontrahent.Nazwa + "; " + Kontrahent.Miasto + "; " + Kontrahent.Ulica;
                     }
                 }
             }
@@ -205,13 +205,13 @@ namespace Allemex.Odpady
                                     // in the session.
                                     if (DK != null && Pozycja.CenaBrutto != 0)
                                     {
-                                        DK.Data = this.DataWystawienia;
+                                        DK.DataWystawienia = this.DataWystawienia;
                                         DK.Oddzial_Id = this.Oddzial_Id;
                                         DK.Oddzial_Nazwa = this.Oddzial_Nazwa;
                                         DK.Typ = (int)EnumTypDokumentuKasowego.RW;
                                         DK.Waluta = Pozycja.Waluta;
-                                        DK.RejestrDefinicja = this.Kasa;
-                                        DK.Opis = Pozycja.Towar_Nazwa;
+                                        DK.Kasa = this.Kasa;
+                                        DK.Tytulem = Pozycja.Towar_Nazwa;
                                         DK.NumerRecepty = Numer;
                                         DK.Seria = "";
                                         DK.Typ_PowiazaniaOperModulu = (int)Allemex.Kasa.EnumRodzajPracownika.Kontrahent;
@@ -252,7 +252,7 @@ namespace Allemex.Odpady
                                     TO.Typ = (int)TowarOperacja.EnumTypOperacji.Sprzedaz;
                                     if (Typ == (int)Allemex.Odpady.EnumTyp.DokumentZakupu)
                                         TO.Typ = (int)TowarOperacja.EnumTypOperacji.Zakup;
-                                    TO.Towar = Sesja.GetObjectByKey<xTowar>(Pozycja.Towar_Id);
+                                    TO.Towar = Sesja.GetObjectByKey<Towar>(Pozycja.Towar_Id);
                                     // The quantity is stored without its sign. The direction comes
                                     // from TO.Typ alone: Zakup on purchases, Sprzedaz otherwise.
                                     TO.Ilosc = Math.Abs(Pozycja.Ilosc);
@@ -271,7 +271,7 @@ namespace Allemex.Odpady
                                     }
                                     // There is no null check. Magazyn must be set and its
                                     // definition must exist, or this line throws.
-                                    DefinicjaMagazynu DefinicjaMagazynu = Sesja.GetObjectByKey<DefinicjaMagazynu>(Magazyn.Id);
+                                    Magazyn DefinicjaMagazynu = Sesja.GetObjectByKey<Magazyn>(Magazyn.Id);
                                     TO.RecMID = DefinicjaMagazynu.Seria;
                                     TO.Data = DataWystawienia; ;
                                     TO.DataDokumentu = this.DataWystawienia;
@@ -326,7 +326,7 @@ namespace Allemex.Odpady
                         // This branch handles lines copied from PZTS documents. Its steps are the
                         // same as the Typ 1 branch, but it runs only under booking method 5 and
                         // only for equipment goods.
-                        xTowar xk = Pozycja.Towar;
+                        Towar xk = Pozycja.Towar;
                         if (Oddzial.Pobierz().SposobKsiegowaniaMagazynu.Id == 5 && xk is TowarSprzet)
                         {
                             if (BezMagazynu == false && Oddzial.PodlaczonyDoMagazynu)
@@ -340,13 +340,13 @@ namespace Allemex.Odpady
                                     #endregion
                                     if (DK != null && Pozycja.CenaBrutto != 0)
                                     {
-                                        DK.Data = this.DataWystawienia;
+                                        DK.DataWystawienia = this.DataWystawienia;
                                         DK.Oddzial_Id = this.Oddzial_Id;
                                         DK.Oddzial_Nazwa = this.Oddzial_Nazwa;
                                         DK.Typ = (int)EnumTypDokumentuKasowego.RW;
                                         DK.Waluta = Pozycja.Waluta;
-                                        DK.RejestrDefinicja = this.Kasa;
-                                        DK.Opis = Pozycja.Towar_Nazwa;
+                                        DK.Kasa = this.Kasa;
+                                        DK.Tytulem = Pozycja.Towar_Nazwa;
                                         DK.NumerRecepty = Numer;
                                         DK.Seria = "";
                                         DK.Typ_PowiazaniaOperModulu = (int)Allemex.Kasa.EnumRodzajPracownika.Kontrahent;
@@ -377,7 +377,7 @@ namespace Allemex.Odpady
                                     TO.Typ = (int)TowarOperacja.EnumTypOperacji.Sprzedaz;
                                     if (Typ == (int)Allemex.Odpady.EnumTyp.DokumentZakupu)
                                         TO.Typ = (int)TowarOperacja.EnumTypOperacji.Zakup;
-                                    TO.Towar = Sesja.GetObjectByKey<xTowar>(Pozycja.Towar_Id);
+                                    TO.Towar = Sesja.GetObjectByKey<Towar>(Pozycja.Towar_Id);
                                     TO.Ilosc = Math.Abs(Pozycja.Ilosc);
                                     TO.CenaBrutto = Pozycja.CenaBrutto;
                                     TO.Marza = TO.CenaBrutto - Pozycja.KosztMagazynowy;
@@ -390,7 +390,7 @@ namespace Allemex.Odpady
                                         OprogramowanieElzab.UniversalMsgBox.Show("Kontrahent nie został wskazany lub nie istnieje", "Majster", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                         return false;
                                     }
-                                    DefinicjaMagazynu DefinicjaMagazynu = Sesja.GetObjectByKey<DefinicjaMagazynu>(Magazyn.Id);
+                                    Magazyn DefinicjaMagazynu = Sesja.GetObjectByKey<Magazyn>(Magazyn.Id);
                                     TO.RecMID = DefinicjaMagazynu.Seria;
                                     TO.Data = DataWystawienia; ;
                                     TO.DataDokumentu = this.DataWystawienia;
@@ -465,7 +465,7 @@ namespace Allemex.Odpady
         {
             get
             {
-                return Enum.GetName(typeof(EnumFormyPlatnosci), FormaPlatnosci);
+                return Enum.GetName(typeof(TypPlatnosci), FormaPlatnosci);
             }
         }
         /// <summary>
@@ -674,7 +674,7 @@ namespace Allemex.Odpady
         {
             get
             {
-                return (Enum.GetName(typeof(EnumTypKontrahenta), Typ_Kontrahenta));
+                return (Enum.GetName(typeof(Kontrahent_Rodzaj), Typ_Kontrahenta));
             }
         }
         #endregion

@@ -914,5 +914,14 @@ namespace Allemex.Odpady
         {
            
         }
+
+        string fObsluga_Opis;
+        /// <summary>How the goods are handled; copied onto the stock records written for them.</summary>
+        [Size(255)]
+        public string Obsluga_Opis
+        {
+            get { return fObsluga_Opis; }
+            set { SetPropertyValue("Obsluga_Opis", ref fObsluga_Opis, value); }
+        }
     }
 }

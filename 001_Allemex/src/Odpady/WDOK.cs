@@ -144,11 +144,11 @@ namespace Allemex.Odpady
                  a++;
              // Reloads the series by Id after taking the lock so the counter read is not one
              // cached before another client incremented it.
-             PZT_SeriaNumeracji xSeria = xDokument.Session.FindObject<PZT_SeriaNumeracji>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", xDokument.SeriaNumeracji.Id));
+             PZT_SeriaNumeracji xSeria = xDokument.Session.FindObject<PZT_SeriaNumeracji>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", xDokument.Seria.Id));
              // Prefix comes from the document's reference, counter from the reloaded row. Example:
              // Seria "P", counter 7, in 2024 gives "P7/2024". The counter never resets at the
              // start of a year.
-             xDokument.NumerDok = string.Concat(xDokument.SeriaNumeracji.Seria, xSeria.KolejnyNumer.ToString(), "/", DateTime.Now.Year.ToString());
+             xDokument.Numer = string.Concat(xDokument.Seria.Seria, xSeria.KolejnyNumer.ToString(), "/", DateTime.Now.Year.ToString());
              xSeria.KolejnyNumer++;
 
              // Both objects are saved and committed before unlocking, so the next holder of the
@@ -442,7 +442,7 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// Same lock, wait and commit order as PZT_SeriaNumeracji.GenerujNumer, but it reads
-        /// xDokument.SeriaNumeracjiWydan, which must be set.
+        /// xDokument.SeriaWydan, which must be set.
         /// </summary>
         public static void GenerujNumer(PZT xDokument)
         {
@@ -451,8 +451,8 @@ namespace Allemex.Odpady
             var a = 1;
             while (!xKonfId.WaitForUnlock(10000*a))
             a++;
-            PZT_SeriaNumeracjiWydan xSeria = xDokument.Session.FindObject<PZT_SeriaNumeracjiWydan>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", xDokument.SeriaNumeracjiWydan.Id));
-            xDokument.NumerDok = string.Concat(xDokument.SeriaNumeracjiWydan.Seria, xSeria.KolejnyNumer.ToString(), "/", DateTime.Now.Year.ToString());
+            PZT_SeriaNumeracjiWydan xSeria = xDokument.Session.FindObject<PZT_SeriaNumeracjiWydan>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", xDokument.SeriaWydan.Id));
+            xDokument.Numer = string.Concat(xDokument.SeriaWydan.Seria, xSeria.KolejnyNumer.ToString(), "/", DateTime.Now.Year.ToString());
             xSeria.KolejnyNumer++;
             
             xSeria.Save();
