@@ -49,7 +49,8 @@ namespace Allemex.Tests
                     {
                         Assert.All(okno.MdiChildren, f => Assert.Same(okno, f.MdiParent));
                         otwarte.AddRange(okno.MdiChildren.Select(f => f.GetType()));
-                        foreach (var f in okno.MdiChildren) f.Close();
+                        // OK closes a document window without its "close the document?" question.
+                        foreach (var f in okno.MdiChildren) { f.DialogResult = DialogResult.OK; f.Close(); }
                     };
                     // The menu bar and the toolbars; logging out shows the login window, which waits for an operator.
                     var pozycje = All(okno).OfType<ToolStrip>().Where(t => !(t is StatusStrip)).SelectMany(t => Items(t.Items));

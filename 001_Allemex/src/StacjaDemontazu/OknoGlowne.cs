@@ -909,6 +909,9 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_PZOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The PZ waste receipt has only its document window: it opens on a new receipt of its own unit of work.
+            var sesja = new DevExpress.Xpo.UnitOfWork();
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xPZOdpady_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xPZOdpady(sesja) });
         }
 
         //--
@@ -1333,6 +1336,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaMagazyn_PZOdpady_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            MenuMagazyn_PZOdpady_ItemClick(sender, null);
         }
         //--
         private void GrupaMagazyn_WZOdpady_LinkClicked(object sender, NavBarLinkEventArgs e)
