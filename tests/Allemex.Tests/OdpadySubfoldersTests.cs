@@ -511,5 +511,33 @@ namespace Allemex.Tests
             });
             Assert.Equal(12.3m, new XPCollection<Allemex.Odpady.Faktury.FVAT_Wewnetrzna>(new Session(sesja.DataLayer)).Single(f => f.Numer == "VAW-2").Razem_Brutto);
         }
+
+        [Fact]
+        public void Pps2WasteListShowsTheProtocolsWasteLinesAfterItsNotice()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new PPS_2_Protokol_Odpad(sesja) { KodOdpadu = "150101", NazwaTowaru = "Karton" }.Save();
+            OnSta(() =>
+            {
+                bool komunikat = false;
+                EventHandler zamknijKomunikat = (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Wiadomość").ToList()) { komunikat = true; f.Close(); }
+                };
+                Application.Idle += zamknijKomunikat;
+                try
+                {
+                    using (var lista = new PPS_2_Odpad_Lista())
+                    {
+                        lista.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("150101", widok.GetRowCellValue(0, "KodOdpadu"));
+                    }
+                    Assert.True(komunikat);
+                }
+                finally { Application.Idle -= zamknijKomunikat; }
+            });
+        }
     }
 }

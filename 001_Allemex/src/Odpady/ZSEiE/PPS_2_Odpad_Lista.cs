@@ -14,7 +14,6 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraBars;
 
 using Allemex.Dodatki;
-using Allemex.XPO;
 using Allemex.Dokumenty.ZSEiE;
 
 namespace Allemex.Odpady.ZSEiE {

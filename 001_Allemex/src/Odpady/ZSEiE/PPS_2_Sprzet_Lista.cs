@@ -6,9 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
 using Allemex.Dokumenty;
-using Allemex.ObslugaBazy;
-using Allemex.Dokumenty.Ogolne;
-using Allemex.Serwisant.Omega;
 using System.Runtime.CompilerServices;
 
 namespace Allemex.Odpady.ZSEiE
