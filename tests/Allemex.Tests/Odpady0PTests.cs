@@ -336,6 +336,20 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void KeosDefaultSeriesIsSeededOnceAndNamedWithTheYear()
+        {
+            NaSesji(sesja =>
+            {
+                XpoDefault.Session = new UnitOfWork(sesja.DataLayer);
+                var seria = KEOS_SeriaNumeracji.PobierzDomyslna(sesja);
+                Assert.StartsWith("Numer ewidencyjny", seria.Nazwa);
+                Assert.EndsWith(DateTime.Today.Year.ToString(), seria.Nazwa);
+                Assert.Equal(seria.Id, KEOS_SeriaNumeracji.PobierzDomyslna(sesja).Id);
+                Assert.Equal(2, new XPCollection<KEOS_SeriaNumeracji>(new Session(sesja.DataLayer)).Count);
+            });
+        }
+
+        [Fact]
         public void KpoExportListShowsTheCardsOfItsWarehouseNewestFirst()
         {
             NaSesji(sesja =>
