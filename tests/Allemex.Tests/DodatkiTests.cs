@@ -762,5 +762,60 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void WasteReportOfAYearKeepsItsSectionsAndListsEachInstallationOnce()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new UnitOfWork(warstwa))
+            {
+                var raport = new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady(uow) { Rok = 2024, Numer = "S/7", Wojewodztwo = "lubelskie" };
+                var mpd = new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady_MPD(uow) { UUID = "mpd-1" };
+                var plac = new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady_MPD_Instalacja(uow) { UUID = "inst-1", Nazwa = "Plac" };
+                mpd.Instalacje.Add(plac);
+                raport.Dzial_I.Add(mpd);
+                raport.Dzial_VI.Add(new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja(uow) { Instalacja = plac, Zatwierdzony = true });
+                var xiii = new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD(uow) { MPD = mpd };
+                xiii.Instalacje.Add(new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja(uow) { Instalacja = raport.Dzial_VI[0] });
+                raport.Dzial_XIII_OsobyFizyczne.Add(xiii);
+                uow.CommitChanges();
+            }
+            using (var uow = new UnitOfWork(warstwa))
+            {
+                var raport = new XPCollection<Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady>(uow).Single();
+                Assert.Equal("Sprawozdanie S/7, rok sprawozdawczy 2024", raport.ToString());
+                Assert.Equal("Plac", raport.Dzial_XIII_OsobyFizyczne.Single().Instalacje.Single().DaneInstalacji.Nazwa);
+                Assert.Equal(new[] { "inst-1" }, raport.PobierzInstalacje().Select(i => i.UUID).ToArray());
+
+                raport.UUID = "uuid-bdo";
+                raport.UsunIdentyfikatory();
+                uow.CommitChanges();
+            }
+            using (var uow = new UnitOfWork(warstwa))
+            {
+                var raport = new XPCollection<Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady>(uow).Single();
+                Assert.Equal("", raport.UUID);
+                Assert.Empty(raport.Dzial_I);
+                Assert.Empty(raport.Dzial_VI);
+                Assert.Empty(raport.Dzial_XIII_OsobyFizyczne);
+            }
+        }
+
+        [Fact]
+        public void WasteReportSectionIsNotSentWhileTheRegisterGivesNoTokenAndStaysApproved()
+        {
+            var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            var raport = new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady(new Session(warstwa)) { Numer = "S/8", TokenDostepowy = "stary", Ustawienia_BDO_Wyslij = true };
+            var wiersz = new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady_Dzial_II_Import(raport.Session) { Ilosc = 1.5m, Zatwierdzony = true };
+            raport.Dzial_II_Import.Add(wiersz);
+
+            var blad = raport.Wyslij_Dzial_II();
+
+            Assert.True(blad.IsError);
+            Assert.Equal(Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3, blad.Komunikat);
+            Assert.True(wiersz.Zatwierdzony);
+            Assert.Equal("stary", raport.TokenDostepowy);
+            Assert.True(raport.Importuj_Dzial_XI().IsError);
+        }
     }
 }

@@ -55,5 +55,11 @@ namespace Allemex.Dodatki.BDO.Model
         {
             return null;
         }
+
+        /// <summary>
+        /// The code under the name the waste report reads it (the Symbol).
+        /// </summary>
+        [NonPersistent]
+        public string Kod => Symbol;
     }
 }

@@ -191,6 +191,24 @@ namespace Allemex.Dodatki.BDO.Model
             get { return fStrumien_Pozostale; }
             set { SetPropertyValue(nameof(Strumien_Pozostale), ref fStrumien_Pozostale, value); }
         }
+
+        /// <summary>
+        /// The processed waste in the register's form.
+        /// </summary>
+        public Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_VI_OdpadWytworzony ToBDO()
+        {
+            return new Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_VI_OdpadWytworzony
+            {
+                woSection6T1ManagementGeneratedWasteId = UUID,
+                wasteCodeId = KodOdpadu_Identyfikator,
+                wasteCodeExtended = KodEx,
+                wasteCodeExtendedDescription = KodEx_Opis,
+                hazardousWasteReclassification = ZmianaNaBezpieczny,
+                hazardousWasteReclassificationDescription = ZmianaNaBezpieczny_RodzajOdpadu,
+                wasteMassInMgUnit = MasaOdpadow,
+                dryWasteMassInMgUnit = SuchaMasaOdpadow
+            };
+        }
     }
 
     /// <summary>
@@ -429,5 +447,58 @@ namespace Allemex.Dodatki.BDO.Model
         /// </summary>
         [Aggregated, Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad")]
         public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad> Odpady { get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad>(nameof(Odpady)); } }
+
+        /// <summary>
+        /// The place of business under the name the report's import gives it (MiejsceDzialalnosci),
+        /// the register's station and the installations with their waste.
+        /// </summary>
+        [NonPersistent]
+        public BDO_Sprawozdanie_Odpady_MPD MPD
+        {
+            get { return MiejsceDzialalnosci; }
+            set { MiejsceDzialalnosci = value; }
+        }
+
+        BDO_StacjaDemontazu_Stacja fStacja;
+        [DevExpress.Xpo.DisplayName("Stacja")]
+        public BDO_StacjaDemontazu_Stacja Stacja
+        {
+            get { return fStacja; }
+            set { SetPropertyValue<BDO_StacjaDemontazu_Stacja>(nameof(Stacja), ref fStacja, value); }
+        }
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja> Instalacje
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja>(nameof(Instalacje)); }
+        }
+    }
+
+    /// <summary>
+    /// An installation of the place of business in this section XIII table (import from the register).
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+    {
+        BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD fMPD;
+        [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja")]
+        public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD MPD
+        {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD>(nameof(MPD), ref fMPD, value); }
+        }
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad> Odpady
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad>(nameof(Odpady)); }
+        }
+        /// <summary>
+        /// The installation's entry as it is sent to the register (its Zatwierdzony flag says whether).
+        /// </summary>
+        [NonPersistent]
+        public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja WytworzonyUnieszkodliwianie => this;
+        public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja(Session session) : base(session) { }
+        public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja() : base() { }
     }
 }

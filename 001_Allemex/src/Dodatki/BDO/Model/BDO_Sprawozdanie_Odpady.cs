@@ -497,7 +497,7 @@ namespace Allemex.Dodatki.BDO.Model
 
         /// <summary>
         /// Asks the register for the report's status and access token. On success Status is always
-        /// replaced. The token and its expiry are stored only when the status is Przyjete;
+        /// replaced. The token and its expiry are stored only when the status is Confirmed (przyjęte);
         /// otherwise the previously stored token stays as it was. An empty Blad_ViewModel means
         /// success.
         /// </summary>
@@ -508,11 +508,11 @@ namespace Allemex.Dodatki.BDO.Model
             if (odp.IsError == true)
                 return odp;
 
-            this.Status = new Allemex.Dodatki.BDO.ViewModel.Sprawozdanie_Status_ViewModel(odp.Value);
+            this.Status = odp.Value.Status.Symbol;
 
             // For any other status, TokenDostepowy and TokenDostepowy_DataWaznosci are left
             // untouched, so the send methods go on with whatever token is stored.
-            if (odp.Value.Status.Symbol == Allemex.Dodatki.BDO.ViewModel.Sprawozdanie_Status_ViewModel.Przyjete)
+            if (odp.Value.Status.Symbol == Allemex.Dodatki.BDO.ViewModel.Sprawozdanie_Status_ViewModel.Confirmed)
             {
                 this.TokenDostepowy = odp.Value.TokenDostepuPublicznego;
                 this.TokenDostepowy_DataWaznosci = odp.Value.TokenDostepuPublicznego_DataWygasniecia;
@@ -646,7 +646,7 @@ namespace Allemex.Dodatki.BDO.Model
             if (odp.IsError == true)
                 return odp;
 
-            this.Status = new Allemex.Dodatki.BDO.ViewModel.Sprawozdanie_Status_ViewModel(odp.Value);
+            this.Status = odp.Value.Status.Symbol;
 
             return new Allemex.Dodatki.ViewModel.Blad_ViewModel();
         }
@@ -755,7 +755,7 @@ namespace Allemex.Dodatki.BDO.Model
                 var dane_do_wyslania = this.Dzial_VI.Where(p => p.Zatwierdzony == true).ToList();
 
                 //Wyślij za pomocą API
-                var odp = Allemex.Dodatki.BDO.BDO_API.Sprawozdanie_Dzial_VI_Wyslij(this.UUID, this.TokenDostepowy, dane_do_wyslania.Select(p => p.DaneInstalacji.UUID).ToList(), dane_do_wyslania.SelectMany(p => p.Przetworzone.Where(r => r.Ilosc.ToBigDecimal() > 0).Select(r => r.ToBDO())).ToList());
+                var odp = Allemex.Dodatki.BDO.BDO_API.Sprawozdanie_Dzial_VI_Wyslij(this.UUID, this.TokenDostepowy, dane_do_wyslania.Select(p => p.DaneInstalacji.UUID).ToList(), dane_do_wyslania.SelectMany(p => p.Przetworzone.Where(r => r.MasaOdpadow > 0).Select(r => r.ToBDO())).ToList());
                 // Both lists come from the same approved rows: the installation UUIDs, and the
                 // processed items whose Ilosc converts to more than zero. An item with zero or
                 // negative quantity is never sent, but its row is still un-approved below. When
@@ -968,9 +968,9 @@ namespace Allemex.Dodatki.BDO.Model
                     if (odp.IsError == true)
                         return odp;
 
-                    this.Status = new Allemex.Dodatki.BDO.ViewModel.Sprawozdanie_Status_ViewModel(odp.Value);
+                    this.Status = odp.Value.Status.Symbol;
 
-                    if (odp.Value.Status.Symbol == Allemex.Dodatki.BDO.ViewModel.Sprawozdanie_Status_ViewModel.Przyjete)
+                    if (odp.Value.Status.Symbol == Allemex.Dodatki.BDO.ViewModel.Sprawozdanie_Status_ViewModel.Confirmed)
                     {
                         this.TokenDostepowy = odp.Value.TokenDostepuPublicznego;
                         this.TokenDostepowy_DataWaznosci = odp.Value.TokenDostepuPublicznego_DataWygasniecia;
@@ -1022,7 +1022,7 @@ namespace Allemex.Dodatki.BDO.Model
                         var vPKD = pkd;
                         var daneMPD_PKD = new BDO_Sprawozdanie_Odpady_MPD_PKD(this.Session)
                         {
-                            PKD = this.Session.FindObject<BDO_PKD>(p => p.Kod == vPKD.PKD.Kod)
+                            PKD = this.Session.FindObject<BDO_Slownik_PKD>(p => p.Kod == vPKD.PKD.Kod)
                         };
 
                         // PKD entries whose code is not found get a null PKD reference. They are
@@ -1245,7 +1245,7 @@ namespace Allemex.Dodatki.BDO.Model
                     var wybrany_MPD = daneMPD.Pojazdy_MPD
                         .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                         .Where(filtr_MPD)
-                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                         .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                         .OrderByDescending(p => p.OsobaDecyzyjnaRok)
                         .ThenByDescending(p => p.OsobaDecyzyjnaMiesiac)
@@ -1258,7 +1258,7 @@ namespace Allemex.Dodatki.BDO.Model
                         wybrany_MPD = daneMPD.Pojazdy_MPD
                             .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                             .Where(filtr_MPD)
-                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                             .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                             .OrderBy(p => p.OsobaDecyzyjnaRok)
                             .ThenBy(p => p.OsobaDecyzyjnaMiesiac)
@@ -1371,7 +1371,7 @@ namespace Allemex.Dodatki.BDO.Model
                     var wybrany_MPD = daneMPD.Czesci_MPD
                         .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                         .Where(filtr_MPD)
-                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                         .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                         .OrderByDescending(p => p.OsobaDecyzyjnaRok)
                         .ThenByDescending(p => p.OsobaDecyzyjnaMiesiac)
@@ -1381,7 +1381,7 @@ namespace Allemex.Dodatki.BDO.Model
                         wybrany_MPD = daneMPD.Pojazdy_MPD
                             .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                             .Where(filtr_MPD)
-                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                             .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                             .OrderBy(p => p.OsobaDecyzyjnaRok)
                             .ThenBy(p => p.OsobaDecyzyjnaMiesiac)
@@ -1503,7 +1503,7 @@ namespace Allemex.Dodatki.BDO.Model
                     var wybrany_MPD = daneMPD.Przedsiebiorcy_MPD
                         .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                         .Where(filtr_MPD)
-                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                         .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                         .OrderByDescending(p => p.OsobaDecyzyjnaRok)
                         .ThenByDescending(p => p.OsobaDecyzyjnaMiesiac)
@@ -1513,7 +1513,7 @@ namespace Allemex.Dodatki.BDO.Model
                         wybrany_MPD = daneMPD.Pojazdy_MPD
                             .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                             .Where(filtr_MPD)
-                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                             .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                             .OrderBy(p => p.OsobaDecyzyjnaRok)
                             .ThenBy(p => p.OsobaDecyzyjnaMiesiac)
@@ -1588,7 +1588,7 @@ namespace Allemex.Dodatki.BDO.Model
                     var wybrany_MPD = daneMPD.Recykling_MPD
                         .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                         .Where(filtr_MPD)
-                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                         .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                         .OrderByDescending(p => p.OsobaDecyzyjnaRok)
                         .ThenByDescending(p => p.OsobaDecyzyjnaMiesiac)
@@ -1598,7 +1598,7 @@ namespace Allemex.Dodatki.BDO.Model
                         wybrany_MPD = daneMPD.Pojazdy_MPD
                             .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                             .Where(filtr_MPD)
-                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                             .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                             .OrderBy(p => p.OsobaDecyzyjnaRok)
                             .ThenBy(p => p.OsobaDecyzyjnaMiesiac)
@@ -1673,7 +1673,7 @@ namespace Allemex.Dodatki.BDO.Model
                     var wybrany_MPD = daneMPD.Poziomy_MPD
                         .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                         .Where(filtr_MPD)
-                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                        .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                         .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                         .OrderByDescending(p => p.OsobaDecyzyjnaRok)
                         .ThenByDescending(p => p.OsobaDecyzyjnaMiesiac)
@@ -1683,7 +1683,7 @@ namespace Allemex.Dodatki.BDO.Model
                         wybrany_MPD = daneMPD.Pojazdy_MPD
                             .Cast<BDO_Sprawozdanie_Odpady_MPD>()
                             .Where(filtr_MPD)
-                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Pojazdy.Any(m => true)))
+                            .Where(p => !daneMPD.Pojazdy_SDP.Any(r => r.StanKoncowy.Any(m => true)))
                             .Where(p => DateTime.Parse($"{p.OsobaDecyzyjnaRok}-{p.OsobaDecyzyjnaMiesiac:D2}-01") < DateTime.Now)
                             .OrderBy(p => p.OsobaDecyzyjnaRok)
                             .ThenBy(p => p.OsobaDecyzyjnaMiesiac)
@@ -1795,7 +1795,7 @@ namespace Allemex.Dodatki.BDO.Model
                         //Stan końcowy
                         var daneStacji_Stan = new BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieKrajowe(this.Session)
                         {
-                            Ilosc = vPrzekazanie.OdpadyPrzekazane.Sum(p => decimal.Parse(p.Wywieziony.ilosc_w_Mg)),
+                            Ilosc = vPrzekazanie.OdpadyPrzekazane.Sum(p => p.Wywieziony.ilosc_w_Mg),
                             Kod = vPrzekazanie.Kod_Wywieziony,
                             Odbiorca = this.Session.FindObject<BDO_DaneFirmy>(p => p.UUID == vPrzekazanie.OdbiorcaDane.UUID)
                         };
@@ -1817,7 +1817,7 @@ namespace Allemex.Dodatki.BDO.Model
                         DataPrzekazania = vPrzekazanie.DataPrzekazania > rok_sprawozdania ? vPrzekazanie.DataPrzekazania : rok_sprawozdania,
 
                         //Stan końcowy
-                        Ilosc = vPrzekazanie.OdpadyPrzekazane.Sum(p => decimal.Parse(p.Wywieziony.ilosc_w_Mg)),
+                        Ilosc = vPrzekazanie.OdpadyPrzekazane.Sum(p => p.Wywieziony.ilosc_w_Mg),
                         Kraj = vPrzekazanie.Kraj,
                         KodCN = vPrzekazanie.Kod_Wywieziony,
                         Odbiorca = this.Session.FindObject<BDO_DaneFirmy>(p => p.UUID == vPrzekazanie.OdbiorcaDane.UUID)
@@ -2155,7 +2155,7 @@ namespace Allemex.Dodatki.BDO.Model
                     var daneInstalacji = new BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja(this.Session)
                     {
                         MPD = daneMPD,
-                        PKD = this.Session.FindObject<BDO_PKD>(p => p.Kod == vMPD2.Pkd)
+                        PKD = this.Session.FindObject<BDO_Slownik_PKD>(p => p.Kod == vMPD2.Pkd)
                     };
 
 
@@ -2333,5 +2333,17 @@ namespace Allemex.Dodatki.BDO.Model
         }
 
         #endregion
+
+        private string fStrumienOdpadow;
+        /// <summary>
+        /// Strumień odpadów, który podają wiersze importu (Dzial_II_Import.StrumienOdpadow)
+        /// </summary>
+        [DisplayName("StrumienOdpadow")]
+        [Size(255)]
+        public string StrumienOdpadow
+        {
+            get { return fStrumienOdpadow; }
+            set { SetPropertyValue<string>(nameof(StrumienOdpadow), ref fStrumienOdpadow, value); }
+        }
     }
 }

@@ -480,6 +480,69 @@ namespace Allemex.Dodatki.BDO.Model
 
            
         }
+
+        private BDO_Sprawozdanie_Odpady_Instalacja fPrzetwarzane;
+        /// <summary>
+        /// Instalacja, w której odpady przetworzono (import z BDO)
+        /// </summary>
+        [DevExpress.Xpo.DisplayName(@"Przetwarzane")]
+        public BDO_Sprawozdanie_Odpady_Instalacja Przetwarzane
+        {
+            get { return fPrzetwarzane; }
+            set { SetPropertyValue(nameof(Przetwarzane), ref fPrzetwarzane, value); }
+        }
+
+        private BDO_Sprawozdanie_Odpady_Instalacja fWytwarzane;
+        /// <summary>
+        /// Instalacja, w której odpady wytworzono (import z BDO)
+        /// </summary>
+        [DevExpress.Xpo.DisplayName(@"Wytwarzane")]
+        public BDO_Sprawozdanie_Odpady_Instalacja Wytwarzane
+        {
+            get { return fWytwarzane; }
+            set { SetPropertyValue(nameof(Wytwarzane), ref fWytwarzane, value); }
+        }
+
+        /// <summary>
+        /// The installations of the section that are set: the processing one, then the producing one.
+        /// </summary>
+        [NonPersistent]
+        public System.Collections.Generic.IEnumerable<BDO_Sprawozdanie_Odpady_Instalacja> Instalacje
+        {
+            get { return System.Linq.Enumerable.Where(new[] { Przetwarzane, Wytwarzane }, p => p != null); }
+        }
+
+        /// <summary>
+        /// The processed and produced waste under the names the report's import gives them.
+        /// </summary>
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane> Przetwarzane_GospodarkaOdpadami => Przetworzone;
+
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone> Przetwarzane_Wytworzone => Wytworzone;
+
+        private bool fZatwierdzony;
+        /// <summary>
+        /// Whether the section is approved for the next send to the register; a send clears it.
+        /// </summary>
+        [DevExpress.Xpo.DisplayName(@"Zatwierdzony")]
+        public bool Zatwierdzony
+        {
+            get { return fZatwierdzony; }
+            set { SetPropertyValue(nameof(Zatwierdzony), ref fZatwierdzony, value); }
+        }
+
+        /// <summary>
+        /// The section in the register's form.
+        /// </summary>
+        public Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_III_Instalacja ToBDO()
+        {
+            return new Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_III_Instalacja
+            {
+                woSection3T1InstallationId = UUID,
+                installationName = Instalacja?.Nazwa
+            };
+        }
     }
     #endregion
 }

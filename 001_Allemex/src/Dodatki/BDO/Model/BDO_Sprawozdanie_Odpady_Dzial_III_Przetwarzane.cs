@@ -281,5 +281,19 @@ namespace Allemex.Dodatki.BDO.Model
             get => fZawartoscPCB;
             set => SetPropertyValue<decimal>(nameof(ZawartoscPCB), ref fZawartoscPCB, value);
         }
+
+        BDO_Odpad fOdpad;
+        [DisplayName(@"Odpad")]
+        public BDO_Odpad Odpad
+        {
+            get => fOdpad;
+            set => SetPropertyValue<BDO_Odpad>(nameof(Odpad), ref fOdpad, value);
+        }
+
+        /// <summary>
+        /// The mass under the name the report's import gives it (MasaOdpadow).
+        /// </summary>
+        [NonPersistent]
+        public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
     }
 }

@@ -155,5 +155,15 @@ namespace Allemex.Dodatki.BDO.Model
             set => SetPropertyValue<decimal>(nameof(SuchaMasaOdpadow), ref fSuchaMasaOdpadow, value);
         }
 
+
+        /// <summary>
+        /// The waste code and the mass under the names the report's import gives them (KodOdpadu_Kod,
+        /// MasaOdpadow).
+        /// </summary>
+        [NonPersistent]
+        public string Kod { get => KodOdpadu_Kod; set => KodOdpadu_Kod = value; }
+
+        [NonPersistent]
+        public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
     }
 }

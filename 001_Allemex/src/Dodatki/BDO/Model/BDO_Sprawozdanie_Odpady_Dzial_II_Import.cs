@@ -212,5 +212,52 @@ namespace Allemex.Dodatki.BDO.Model
         public BDO_Sprawozdanie_Odpady_Dzial_II_Import(Session session) : base(session) { }
         public BDO_Sprawozdanie_Odpady_Dzial_II_Import() : base() { }
         public override void AfterConstruction() { base.AfterConstruction(); }
+
+        [DisplayName("Odpad")]
+        public BDO_Odpad Odpad { get => fOdpad; set => SetPropertyValue<BDO_Odpad>(nameof(Odpad), ref fOdpad, value); }
+        BDO_Odpad fOdpad;
+
+        /// <summary>
+        /// The mass in Mg under the name the report's import gives it (MasaOdpadow).
+        /// </summary>
+        [NonPersistent]
+        public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
+
+        /// <summary>
+        /// Whether the row is approved for the next send to the register; a send clears it.
+        /// </summary>
+        [DisplayName("Zatwierdzony")]
+        public bool Zatwierdzony { get => fZatwierdzony; set => SetPropertyValue<bool>(nameof(Zatwierdzony), ref fZatwierdzony, value); }
+        bool fZatwierdzony;
+
+        /// <summary>
+        /// The row in the register's form.
+        /// </summary>
+        public Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_II_Przywiezione_Odpad ToBDO()
+        {
+            return new Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_II_Przywiezione_Odpad
+            {
+                wasteImportedId = UUID,
+                crossBorderWasteCode = KodOdpadu_Zagranica,
+                wasteCodeId = KodOdpadu_Identyfikator,
+                wasteCodeExtended = KodEx,
+                wasteCodeExtendedDescription = KodEx_Opis,
+                hazardousWasteReclassification = ZmianaNaBezpieczny,
+                hazardousWasteReclassificationDescription = ZmianaNaBezpieczny_RodzajOdpadu,
+                municipalGroup20 = Strumien_Komunalne_Grupa20,
+                municipalExceptGroup20 = Strumien_Komunalne_PozaGrupa20,
+                others = Strumien_Pozostale,
+                wasteManagementWayCollecting = RodzajDzialalnosci_Zbieranie,
+                wasteManagementWayRecovering = RodzajDzialalnosci_Odzysk,
+                wasteManagementWayRecoveringPreparingToReuse = RodzajDzialalnosci_Odzysk_PonowneUzycie,
+                wasteManagementWayRecoveringRecycling = RodzajDzialalnosci_Recykling,
+                wasteManagementWayRecoveringGroundworks = RodzajDzialalnosci_PraceZiemne,
+                wasteManagementWayRecoveringOtherRecoveringProcesses = RodzajDzialalnosci_PozostalyOdzysk,
+                wasteManagementWayDisposal = RodzajDzialalnosci_Unieszkodliwianie,
+                wasteManagementWayDisposalStorage = RodzajDzialalnosci_Unieszkodliwianie_Skladowanie,
+                wasteManagementWayDisposalOtherDisposalProcess = RodzajDzialalnosci_PozostaleUnieszkodliwianie,
+                wasteMass = MasaOdpadow
+            };
+        }
     }
 }

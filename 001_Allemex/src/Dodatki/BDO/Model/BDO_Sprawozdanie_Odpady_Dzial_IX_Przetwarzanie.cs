@@ -179,6 +179,31 @@ namespace Allemex.Dodatki.BDO.Model {
 				return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_IX_Przetwarzanie_PonowneUzycie_Odpady>("PonowneUzycie_Odpady");
 			}
 		}
+
+		/// <summary>
+		/// The plant's installation, as a list like the other sections give theirs.
+		/// </summary>
+		[NonPersistent]
+		public System.Collections.Generic.IEnumerable<BDO_Sprawozdanie_Odpady_MPD_Instalacja> Instalacje {
+			get { return System.Linq.Enumerable.Where(new[] { Instalacja }, p => p != null); }
+		}
+
+		bool fZatwierdzony;
+		/// <summary>
+		/// Whether the plant is approved for the next send to the register; a send clears it.
+		/// </summary>
+		[DisplayName(@"Zatwierdzony")]
+		public bool Zatwierdzony {
+			get { return fZatwierdzony; }
+			set { SetPropertyValue<bool>(nameof(Zatwierdzony), ref fZatwierdzony, value); }
+		}
+
+		/// <summary>
+		/// The plant in the register's form.
+		/// </summary>
+		public Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_IX_Instalacja ToBDO() {
+			return new Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_IX_Instalacja { equipmentReprocessingPlantId = UUID, installationName = Instalacja?.Nazwa };
+		}
 	}
 }
 #pragma warning restore 1591

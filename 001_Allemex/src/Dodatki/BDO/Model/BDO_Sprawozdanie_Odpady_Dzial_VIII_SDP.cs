@@ -301,6 +301,74 @@ namespace Allemex.Dodatki.BDO.Model
         {
             base.AfterConstruction();
         }
+
+        BDO_StacjaDemontazu_Stacja fStacja;
+        [DevExpress.Xpo.DisplayName("Stacja")]
+        public BDO_StacjaDemontazu_Stacja Stacja
+        {
+            get { return fStacja; }
+            set { SetPropertyValue<BDO_StacjaDemontazu_Stacja>(nameof(Stacja), ref fStacja, value); }
+        }
+
+        /// <summary>
+        /// The station's vehicles, parts and companies, recyclers and handed-on waste under the names the
+        /// report's import gives them.
+        /// </summary>
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd> Pojazdy_SDP => Pojazdy;
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP-BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-Czesci"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd> Czesci_SDP
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd>(nameof(Czesci_SDP)); }
+        }
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP-BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-Przedsiebiorcy"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd> Przedsiebiorcy_SDP
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd>(nameof(Przedsiebiorcy_SDP)); }
+        }
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP-BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling> Recykling
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling>(nameof(Recykling)); }
+        }
+
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieKrajowe> PrzekazaneOdpady_Kraj => PrzekazanieKrajowe;
+
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieZagranica> PrzekazaneOdpady_Zagranica => PrzekazanieZagranica;
+
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_PrzekazanieStrzepiarka> PrzekazaneOdpady_Nadawa => PrzekazanieStrzepiarka;
+
+        /// <summary>
+        /// The places of business of the report that belong to this station: the ones a vehicle, part,
+        /// company, recycler or level row of the station may be reported under.
+        /// </summary>
+        [NonPersistent]
+        public System.Collections.Generic.List<BDO_Sprawozdanie_Odpady_MPD> Pojazdy_MPD => MiejscaDzialalnosciStacji();
+
+        [NonPersistent]
+        public System.Collections.Generic.List<BDO_Sprawozdanie_Odpady_MPD> Czesci_MPD => MiejscaDzialalnosciStacji();
+
+        [NonPersistent]
+        public System.Collections.Generic.List<BDO_Sprawozdanie_Odpady_MPD> Przedsiebiorcy_MPD => MiejscaDzialalnosciStacji();
+
+        [NonPersistent]
+        public System.Collections.Generic.List<BDO_Sprawozdanie_Odpady_MPD> Recykling_MPD => MiejscaDzialalnosciStacji();
+
+        [NonPersistent]
+        public System.Collections.Generic.List<BDO_Sprawozdanie_Odpady_MPD> Poziomy_MPD => MiejscaDzialalnosciStacji();
+
+        private System.Collections.Generic.List<BDO_Sprawozdanie_Odpady_MPD> MiejscaDzialalnosciStacji()
+        {
+            if (Sprawozdanie == null || Stacja == null)
+                return new System.Collections.Generic.List<BDO_Sprawozdanie_Odpady_MPD>();
+            return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(Sprawozdanie.Dzial_I, p => p.Stacja == Stacja));
+        }
     }
 
     /// <summary>
@@ -441,6 +509,28 @@ namespace Allemex.Dodatki.BDO.Model
         {
             base.AfterConstruction();
         }
+
+        BDO_Sprawozdanie_Odpady_MPD fMPD;
+        [DevExpress.Xpo.DisplayName("MPD")]
+        public BDO_Sprawozdanie_Odpady_MPD MPD
+        {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_MPD>(nameof(MPD), ref fMPD, value); }
+        }
+
+        BDO_Slownik_PKD fMPD_PKD;
+        [DevExpress.Xpo.DisplayName("MPD_PKD")]
+        public BDO_Slownik_PKD MPD_PKD
+        {
+            get { return fMPD_PKD; }
+            set { SetPropertyValue<BDO_Slownik_PKD>(nameof(MPD_PKD), ref fMPD_PKD, value); }
+        }
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Przejmujacy-BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP> StanPoczatkowy
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP>(nameof(StanPoczatkowy)); }
+        }
     }
 
     /// <summary>
@@ -565,5 +655,234 @@ namespace Allemex.Dodatki.BDO.Model
         {
             base.AfterConstruction();
         }
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP fStacjaDemontazu_Czesci;
+        [DevExpress.Xpo.DisplayName("StacjaDemontazu_Czesci"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP-BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-Czesci")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP StacjaDemontazu_Czesci
+        {
+            get { return fStacjaDemontazu_Czesci; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP>(nameof(StacjaDemontazu_Czesci), ref fStacjaDemontazu_Czesci, value); }
+        }
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP fStacjaDemontazu_Przedsiebiorcy;
+        [DevExpress.Xpo.DisplayName("StacjaDemontazu_Przedsiebiorcy"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP-BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-Przedsiebiorcy")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP StacjaDemontazu_Przedsiebiorcy
+        {
+            get { return fStacjaDemontazu_Przedsiebiorcy; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP>(nameof(StacjaDemontazu_Przedsiebiorcy), ref fStacjaDemontazu_Przedsiebiorcy, value); }
+        }
+
+        BDO_Pojazd fPojazd;
+        [DevExpress.Xpo.DisplayName("Pojazd")]
+        public BDO_Pojazd Pojazd
+        {
+            get { return fPojazd; }
+            set { SetPropertyValue<BDO_Pojazd>(nameof(Pojazd), ref fPojazd, value); }
+        }
+
+        BDO_Sprawozdanie_Odpady_MPD fMPD;
+        [DevExpress.Xpo.DisplayName("MPD")]
+        public BDO_Sprawozdanie_Odpady_MPD MPD
+        {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_MPD>(nameof(MPD), ref fMPD, value); }
+        }
+
+        BDO_Slownik_PKD fMPD_PKD;
+        [DevExpress.Xpo.DisplayName("MPD_PKD")]
+        public BDO_Slownik_PKD MPD_PKD
+        {
+            get { return fMPD_PKD; }
+            set { SetPropertyValue<BDO_Slownik_PKD>(nameof(MPD_PKD), ref fMPD_PKD, value); }
+        }
+
+        /// <summary>
+        /// The waste the vehicle or part was at the start (StanPoczatkowy, StanPoczatkowyCzesci) and the
+        /// waste it became (StanKoncowy).
+        /// </summary>
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP> StanPoczatkowy
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP>(nameof(StanPoczatkowy)); }
+        }
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP-Czesci"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP> StanPoczatkowyCzesci
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP>(nameof(StanPoczatkowyCzesci)); }
+        }
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-BDO_Sprawozdanie_Odpady_Dzial_III_Przetworzone_SDP"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Przetworzone_SDP> StanKoncowy
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Przetworzone_SDP>(nameof(StanKoncowy)); }
+        }
+    }
+
+    /// <summary>
+    /// A recycler a dismantling station handed waste to (section VIII, import from the register).
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling : BDO_Sprawozdanie_Odpady_ObiektBDO
+    {
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP fStacjaDemontazu;
+        [DevExpress.Xpo.DisplayName("StacjaDemontazu"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP-BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP StacjaDemontazu
+        {
+            get { return fStacjaDemontazu; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP>(nameof(StacjaDemontazu), ref fStacjaDemontazu, value); }
+        }
+
+        BDO_Sprawozdanie_Odpady_MPD fMPD;
+        [DevExpress.Xpo.DisplayName("MPD")]
+        public BDO_Sprawozdanie_Odpady_MPD MPD
+        {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_MPD>(nameof(MPD), ref fMPD, value); }
+        }
+
+        BDO_Slownik_PKD fMPD_PKD;
+        [DevExpress.Xpo.DisplayName("MPD_PKD")]
+        public BDO_Slownik_PKD MPD_PKD
+        {
+            get { return fMPD_PKD; }
+            set { SetPropertyValue<BDO_Slownik_PKD>(nameof(MPD_PKD), ref fMPD_PKD, value); }
+        }
+
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling-BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP> StanPoczatkowy
+        {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP>(nameof(StanPoczatkowy)); }
+        }
+
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling(Session session) : base(session) { }
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling() : base() { }
+    }
+
+    /// <summary>
+    /// A waste a vehicle or part of a dismantling station was at the start (section VIII): the waste
+    /// and its mass.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP : BDO_Sprawozdanie_Odpady_ObiektBDO
+    {
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd fPojazd;
+        [DevExpress.Xpo.DisplayName("Pojazd"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd Pojazd
+        {
+            get { return fPojazd; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd>(nameof(Pojazd), ref fPojazd, value); }
+        }
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd fCzesc;
+        [DevExpress.Xpo.DisplayName("Czesc"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP-Czesci")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd Czesc
+        {
+            get { return fCzesc; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd>(nameof(Czesc), ref fCzesc, value); }
+        }
+
+        BDO_Odpad fOdpad;
+        [DevExpress.Xpo.DisplayName("Odpad")]
+        public BDO_Odpad Odpad
+        {
+            get { return fOdpad; }
+            set { SetPropertyValue<BDO_Odpad>(nameof(Odpad), ref fOdpad, value); }
+        }
+
+        decimal fMasa;
+        [DevExpress.Xpo.DisplayName("Masa")]
+        public decimal Masa
+        {
+            get { return fMasa; }
+            set { SetPropertyValue<decimal>(nameof(Masa), ref fMasa, value); }
+        }
+
+        public BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP(Session session) : base(session) { }
+        public BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP() : base() { }
+
+    }
+
+    /// <summary>
+    /// A waste a vehicle or part of a dismantling station became (section VIII): its code and mass.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class BDO_Sprawozdanie_Odpady_Dzial_III_Przetworzone_SDP : BDO_Sprawozdanie_Odpady_ObiektBDO
+    {
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd fPojazd;
+        [DevExpress.Xpo.DisplayName("Pojazd"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd-BDO_Sprawozdanie_Odpady_Dzial_III_Przetworzone_SDP")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd Pojazd
+        {
+            get { return fPojazd; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_Pojazd>(nameof(Pojazd), ref fPojazd, value); }
+        }
+
+        string fKod;
+        [DevExpress.Xpo.DisplayName("Kod"), Size(20)]
+        public string Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue<string>(nameof(Kod), ref fKod, value); }
+        }
+
+        decimal fMasa;
+        [DevExpress.Xpo.DisplayName("Masa")]
+        public decimal Masa
+        {
+            get { return fMasa; }
+            set { SetPropertyValue<decimal>(nameof(Masa), ref fMasa, value); }
+        }
+
+        public BDO_Sprawozdanie_Odpady_Dzial_III_Przetworzone_SDP(Session session) : base(session) { }
+        public BDO_Sprawozdanie_Odpady_Dzial_III_Przetworzone_SDP() : base() { }
+
+    }
+
+    /// <summary>
+    /// A waste a company or recycler of a dismantling station took over (section VIII): its code and
+    /// mass.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP : BDO_Sprawozdanie_Odpady_ObiektBDO
+    {
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Przejmujacy fPrzejmujacy;
+        [DevExpress.Xpo.DisplayName("Przejmujacy"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Przejmujacy-BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Przejmujacy Przejmujacy
+        {
+            get { return fPrzejmujacy; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Przejmujacy>(nameof(Przejmujacy), ref fPrzejmujacy, value); }
+        }
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling fRecykling;
+        [DevExpress.Xpo.DisplayName("Recykling"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling-BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling Recykling
+        {
+            get { return fRecykling; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling>(nameof(Recykling), ref fRecykling, value); }
+        }
+
+        string fKod;
+        [DevExpress.Xpo.DisplayName("Kod"), Size(20)]
+        public string Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue<string>(nameof(Kod), ref fKod, value); }
+        }
+
+        decimal fIlosc;
+        [DevExpress.Xpo.DisplayName("Ilosc")]
+        public decimal Ilosc
+        {
+            get { return fIlosc; }
+            set { SetPropertyValue<decimal>(nameof(Ilosc), ref fIlosc, value); }
+        }
+
+        public BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP(Session session) : base(session) { }
+        public BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP() : base() { }
+
     }
 }

@@ -222,5 +222,28 @@ namespace Allemex.Dodatki.BDO.Model
         /// </summary>
         public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_PrzekazanieStrzepiarka() : base(Session.DefaultSession) { }
         public override void AfterConstruction() {  }
+
+        string fKod;
+        [DevExpress.Xpo.DisplayName("Kod"), Size(20)]
+        public string Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue<string>(nameof(Kod), ref fKod, value); }
+        }
+
+        /// <summary>
+        /// The mass handed over under the name the report's import gives it (MasaPrzekazana), and the
+        /// station's feed row this row is counted against.
+        /// </summary>
+        [NonPersistent]
+        public decimal Ilosc { get => MasaPrzekazana; set => MasaPrzekazana = value; }
+
+        BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_PrzekazanieStrzepiarka fNadawa;
+        [DevExpress.Xpo.DisplayName("Nadawa")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_PrzekazanieStrzepiarka Nadawa
+        {
+            get { return fNadawa; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_PrzekazanieStrzepiarka>(nameof(Nadawa), ref fNadawa, value); }
+        }
     }
 }

@@ -210,5 +210,22 @@ namespace Allemex.Dodatki.BDO.Model {
         [DisplayName("UUID")]
         [Size(40)]
         public string UUID { get => fUUID; set => SetPropertyValue(nameof(UUID), ref fUUID, value); }
+
+        /// <summary>
+        /// The installation's data and its processed waste under the names the report gives them
+        /// (Instalacja, OdpadyPrzetworzone).
+        /// </summary>
+        [NonPersistent]
+        public BDO_Sprawozdanie_Odpady_MPD_Instalacja DaneInstalacji => Instalacja;
+
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_VI_Przetworzone> Przetworzone => OdpadyPrzetworzone;
+
+        /// <summary>
+        /// Whether the installation is approved for the next send to the register; a send clears it.
+        /// </summary>
+        [DisplayName("Zatwierdzony")]
+        public bool Zatwierdzony { get => fZatwierdzony; set => SetPropertyValue(nameof(Zatwierdzony), ref fZatwierdzony, value); }
+        bool fZatwierdzony;
     }
 }

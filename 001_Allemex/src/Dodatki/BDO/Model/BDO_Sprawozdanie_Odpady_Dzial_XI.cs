@@ -102,5 +102,28 @@ namespace Allemex.Dodatki.BDO.Model {
         public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XI_PozaInstalacjami> Wytworzone_PozaInstalacjami {
             get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XI_PozaInstalacjami>(nameof(Wytworzone_PozaInstalacjami)); }
         }
+
+        /// <summary>
+        /// The place of business and the produced waste under the names the report's import gives them
+        /// (MiejsceDzialalnosci, Wytworzone_Instalacja, Wytworzone_PozaInstalacjami).
+        /// </summary>
+        [NonPersistent]
+        public BDO_Sprawozdanie_Odpady_MPD MPD {
+            get { return MiejsceDzialalnosci; }
+            set { MiejsceDzialalnosci = value; }
+        }
+
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XI_Instalacja> WytworzonyWInstalacjach => Wytworzone_Instalacja;
+
+        [NonPersistent]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XI_PozaInstalacjami> WytworzonyPozaInstalacjami => Wytworzone_PozaInstalacjami;
+
+        BDO_StacjaDemontazu_Stacja fStacja;
+        [DisplayName("Stacja")]
+        public BDO_StacjaDemontazu_Stacja Stacja {
+            get { return fStacja; }
+            set { SetPropertyValue<BDO_StacjaDemontazu_Stacja>(nameof(Stacja), ref fStacja, value); }
+        }
     }
 }

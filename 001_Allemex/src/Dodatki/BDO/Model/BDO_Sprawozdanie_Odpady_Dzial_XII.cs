@@ -57,5 +57,43 @@ namespace Allemex.Dodatki.BDO.Model {
         public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XII_Odpad> Odpady {
             get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XII_Odpad>(nameof(Odpady)); }
         }
+
+        /// <summary>
+        /// The place of business under the name the report's import gives it (MiejsceDzialalnosci).
+        /// </summary>
+        [NonPersistent]
+        public BDO_Sprawozdanie_Odpady_MPD MPD {
+            get { return MiejsceDzialalnosci; }
+            set { MiejsceDzialalnosci = value; }
+        }
+
+        BDO_StacjaDemontazu_Stacja fStacja;
+        [DisplayName("Stacja")]
+        public BDO_StacjaDemontazu_Stacja Stacja {
+            get { return fStacja; }
+            set { SetPropertyValue<BDO_StacjaDemontazu_Stacja>(nameof(Stacja), ref fStacja, value); }
+        }
+
+        bool fZatwierdzony;
+        /// <summary>
+        /// Whether the section is approved for the next send to the register; a send clears it.
+        /// </summary>
+        [DisplayName("Zatwierdzony")]
+        public bool Zatwierdzony {
+            get { return fZatwierdzony; }
+            set { SetPropertyValue<bool>(nameof(Zatwierdzony), ref fZatwierdzony, value); }
+        }
+
+        /// <summary>
+        /// The section in the register's form: its identifier and its place of business.
+        /// </summary>
+        public Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_XII_MPD_Info ToBDO() {
+            return new Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_XII_MPD_Info {
+                woSection12T1CollectedWasteGeneralInformationId = UUID,
+                eupName = MiejsceDzialalnosci?.MPD_Nazwa,
+                eupIdentificationNumber = MiejsceDzialalnosci?.MPD_NumerRejestrowy,
+                eupFormattedAddress = MiejsceDzialalnosci?.MPD_Adres
+            };
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// overwritten.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad : BDO_Sprawozdanie_Odpady_Dzial_XIII_Odpad_Masy, IdsObiekt
     {
         int fId;
         /// <summary>
@@ -177,6 +177,40 @@ namespace Allemex.Dodatki.BDO.Model
         /// for new entries belong here.
         /// </summary>
         public override void AfterConstruction() { base.AfterConstruction(); }
+
+        BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja fMPD;
+        /// <summary>
+        /// The installation the row was imported under, and the masses
+        /// the register gives: the mass (MasaOdpadow); the waste and the other masses are the base's.
+        /// </summary>
+        [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad")]
+        public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja MPD
+        {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja>(nameof(MPD), ref fMPD, value); }
+        }
+
+        [NonPersistent]
+        public decimal Masa
+        {
+            get { return MasaOdpadow; }
+            set { MasaOdpadow = value; }
+        }
+
+        decimal fMasa_WMiejscu;
+        [DevExpress.Xpo.DisplayName("Masa_WMiejscu")]
+        public decimal Masa_WMiejscu
+        {
+            get { return fMasa_WMiejscu; }
+            set { SetPropertyValue<decimal>(nameof(Masa_WMiejscu), ref fMasa_WMiejscu, value); }
+        }
+        BDO_RodzajeDzialaniaUnieszkodliwianie fDzialanie;
+        [DevExpress.Xpo.DisplayName("Dzialanie")]
+        public BDO_RodzajeDzialaniaUnieszkodliwianie Dzialanie
+        {
+            get { return fDzialanie; }
+            set { SetPropertyValue<BDO_RodzajeDzialaniaUnieszkodliwianie>(nameof(Dzialanie), ref fDzialanie, value); }
+        }
     }
 
 }

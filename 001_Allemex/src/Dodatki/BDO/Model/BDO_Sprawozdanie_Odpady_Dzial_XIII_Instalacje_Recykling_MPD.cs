@@ -65,4 +65,52 @@ public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD : XPLit
         get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_Odpad>(nameof(Odpady)); }
     }
     #endregion Odpady
+
+    /// <summary>
+    /// The place of business under the name the report's import gives it (MiejsceDzialalnosci),
+    /// the register's station and the installations with their waste.
+    /// </summary>
+    [NonPersistent]
+    public BDO_Sprawozdanie_Odpady_MPD MPD
+    {
+        get { return MiejsceDzialalnosci; }
+        set { MiejsceDzialalnosci = value; }
+    }
+
+    BDO_StacjaDemontazu_Stacja fStacja;
+    [DevExpress.Xpo.DisplayName("Stacja")]
+    public BDO_StacjaDemontazu_Stacja Stacja
+    {
+        get { return fStacja; }
+        set { SetPropertyValue<BDO_StacjaDemontazu_Stacja>(nameof(Stacja), ref fStacja, value); }
+    }
+
+    [Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja"), Aggregated]
+    public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja> Instalacje
+    {
+        get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja>(nameof(Instalacje)); }
+    }
+}
+
+/// <summary>
+/// An installation of the place of business in this section XIII table (import from the register).
+/// </summary>
+[OptimisticLocking(true)]
+public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+{
+    BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD fMPD;
+    [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja")]
+    public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD MPD
+    {
+        get { return fMPD; }
+        set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD>(nameof(MPD), ref fMPD, value); }
+    }
+
+    /// <summary>
+    /// The installation's entry as it is sent to the register (its Zatwierdzony flag says whether).
+    /// </summary>
+    [NonPersistent]
+    public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja WytworzonyRecykling => this;
+    public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja(Session session) : base(session) { }
+    public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja() : base() { }
 }

@@ -9,7 +9,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// changed elsewhere since loading.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_Odpad : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_Odpad : BDO_Sprawozdanie_Odpady_Dzial_XIII_Odpad_Masy, IdsObiekt
     {
         int fId;
         /// <summary>
@@ -180,6 +180,76 @@ namespace Allemex.Dodatki.BDO.Model
         /// Runs only for newly created objects, not for ones loaded from the database.
         /// </summary>
         public override void AfterConstruction() { base.AfterConstruction(); }
+
+        BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja fMPD;
+        /// <summary>
+        /// The installation the row was imported under, and the masses
+        /// the register gives: the mass (MasaOdpadow); the waste and the other masses are the base's.
+        /// </summary>
+        [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja-BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_Odpad")]
+        public BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja MPD
+        {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja>(nameof(MPD), ref fMPD, value); }
+        }
+
+        [NonPersistent]
+        public decimal Masa
+        {
+            get { return MasaOdpadow; }
+            set { MasaOdpadow = value; }
+        }
     }
 
+
+    /// <summary>
+    /// The waste of a section XIII row as the register gives it: the waste (or its other name when
+    /// the catalogue has none) and the masses declared and reported; each row adds its own mass.
+    /// </summary>
+    [NonPersistent]
+    public abstract class BDO_Sprawozdanie_Odpady_Dzial_XIII_Odpad_Masy : XPLiteObject
+    {
+        BDO_Odpad fOdpad;
+        [DevExpress.Xpo.DisplayName("Odpad")]
+        public BDO_Odpad Odpad
+        {
+            get { return fOdpad; }
+            set { SetPropertyValue<BDO_Odpad>(nameof(Odpad), ref fOdpad, value); }
+        }
+
+        string fOdpadInny;
+        [DevExpress.Xpo.DisplayName("OdpadInny"), Size(512)]
+        public string OdpadInny
+        {
+            get { return fOdpadInny; }
+            set { SetPropertyValue<string>(nameof(OdpadInny), ref fOdpadInny, value); }
+        }
+
+        decimal fMasa_WZUZ;
+        [DevExpress.Xpo.DisplayName("Masa_WZUZ")]
+        public decimal Masa_WZUZ
+        {
+            get { return fMasa_WZUZ; }
+            set { SetPropertyValue<decimal>(nameof(Masa_WZUZ), ref fMasa_WZUZ, value); }
+        }
+
+        decimal fMasa_Deklaracji;
+        [DevExpress.Xpo.DisplayName("Masa_Deklaracji")]
+        public decimal Masa_Deklaracji
+        {
+            get { return fMasa_Deklaracji; }
+            set { SetPropertyValue<decimal>(nameof(Masa_Deklaracji), ref fMasa_Deklaracji, value); }
+        }
+
+        decimal fMasa_Zaraportowana;
+        [DevExpress.Xpo.DisplayName("Masa_Zaraportowana")]
+        public decimal Masa_Zaraportowana
+        {
+            get { return fMasa_Zaraportowana; }
+            set { SetPropertyValue<decimal>(nameof(Masa_Zaraportowana), ref fMasa_Zaraportowana, value); }
+        }
+
+        protected BDO_Sprawozdanie_Odpady_Dzial_XIII_Odpad_Masy(Session session) : base(session) { }
+        protected BDO_Sprawozdanie_Odpady_Dzial_XIII_Odpad_Masy() : base() { }
+    }
 }

@@ -67,4 +67,65 @@ public class BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD : XPLiteObject,
         get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_Odpad>(nameof(Odpady)); }
     }
     #endregion Odpady
+
+    /// <summary>
+    /// The place of business under the name the report's import gives it (MiejsceDzialalnosci),
+    /// the register's station and the installations with their waste.
+    /// </summary>
+    [NonPersistent]
+    public BDO_Sprawozdanie_Odpady_MPD MPD
+    {
+        get { return MiejsceDzialalnosci; }
+        set { MiejsceDzialalnosci = value; }
+    }
+
+    BDO_StacjaDemontazu_Stacja fStacja;
+    [DevExpress.Xpo.DisplayName("Stacja")]
+    public BDO_StacjaDemontazu_Stacja Stacja
+    {
+        get { return fStacja; }
+        set { SetPropertyValue<BDO_StacjaDemontazu_Stacja>(nameof(Stacja), ref fStacja, value); }
+    }
+
+    [Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja"), Aggregated]
+    public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja> Instalacje
+    {
+        get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja>(nameof(Instalacje)); }
+    }
+}
+
+/// <summary>
+/// An installation of the place of business in this section XIII table (import from the register).
+/// </summary>
+[OptimisticLocking(true)]
+public class BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+{
+    BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD fMPD;
+    [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja")]
+    public BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD MPD
+    {
+        get { return fMPD; }
+        set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD>(nameof(MPD), ref fMPD, value); }
+    }
+
+    BDO_Slownik_PKD fPKD;
+    [DevExpress.Xpo.DisplayName("PKD")]
+    public BDO_Slownik_PKD PKD
+    {
+        get { return fPKD; }
+        set { SetPropertyValue<BDO_Slownik_PKD>(nameof(PKD), ref fPKD, value); }
+    }
+
+    [Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja-BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_Odpad"), Aggregated]
+    public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_Odpad> Odpady
+    {
+        get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_Odpad>(nameof(Odpady)); }
+    }
+    /// <summary>
+    /// The installation's entry as it is sent to the register (its Zatwierdzony flag says whether).
+    /// </summary>
+    [NonPersistent]
+    public BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja Wytworzony => this;
+    public BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja(Session session) : base(session) { }
+    public BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja() : base() { }
 }

@@ -9,7 +9,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// changed since it was loaded, so concurrent edits of one report fail on commit.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_Odpad : XPLiteObject, Allemex.Dodatki.Model.IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_Odpad : BDO_Sprawozdanie_Odpady_Dzial_XIII_Odpad_Masy, Allemex.Dodatki.Model.IdsObiekt
     {
         /// <summary>
         /// Field values are only persisted and tracked through the property setters; assigning a
@@ -195,6 +195,33 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get => fCelMagazynowania;
             set => SetPropertyValue(nameof(CelMagazynowania), ref fCelMagazynowania, value);
+        }
+
+        BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja fMPD;
+        /// <summary>
+        /// The installation the row was imported under, and the masses
+        /// the register gives: the mass (MasaOdpadow); the waste and the other masses are the base's.
+        /// </summary>
+        [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja-BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_Odpad")]
+        public BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja MPD
+        {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja>(nameof(MPD), ref fMPD, value); }
+        }
+
+        [NonPersistent]
+        public decimal Masa
+        {
+            get { return MasaOdpadow; }
+            set { MasaOdpadow = value; }
+        }
+
+        BDO_RodzajMagazynowania fMagazynowanie;
+        [DevExpress.Xpo.DisplayName("Magazynowanie")]
+        public BDO_RodzajMagazynowania Magazynowanie
+        {
+            get { return fMagazynowanie; }
+            set { SetPropertyValue<BDO_RodzajMagazynowania>(nameof(Magazynowanie), ref fMagazynowanie, value); }
         }
     }
 }

@@ -177,5 +177,46 @@ namespace Allemex.Dodatki.BDO.Model
             get => fSuchaMasaOdpadow;
             set => SetPropertyValue(nameof(SuchaMasaOdpadow), ref fSuchaMasaOdpadow, value);
         }
+
+        BDO_Odpad fOdpad;
+        [DisplayName("Odpad")]
+        public BDO_Odpad Odpad
+        {
+            get => fOdpad;
+            set => SetPropertyValue(nameof(Odpad), ref fOdpad, value);
+        }
+
+        /// <summary>
+        /// The mass under the name the report's import gives it (MasaOdpadow), and the least and the
+        /// most mass the register gives for the row.
+        /// </summary>
+        [NonPersistent]
+        public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
+
+        decimal fIloscMinimalna;
+        [DisplayName("IloscMinimalna")]
+        public decimal IloscMinimalna
+        {
+            get => fIloscMinimalna;
+            set => SetPropertyValue(nameof(IloscMinimalna), ref fIloscMinimalna, value);
+        }
+
+        decimal fIloscMaksymalna;
+        [DisplayName("IloscMaksymalna")]
+        public decimal IloscMaksymalna
+        {
+            get => fIloscMaksymalna;
+            set => SetPropertyValue(nameof(IloscMaksymalna), ref fIloscMaksymalna, value);
+        }
+
+        /// <summary>
+        /// The section under the name the report's import gives it (Dzial_XII).
+        /// </summary>
+        [NonPersistent]
+        public BDO_Sprawozdanie_Odpady_Dzial_XII Dzial_XIII
+        {
+            get => Dzial_XII;
+            set => Dzial_XII = value;
+        }
     }
 }

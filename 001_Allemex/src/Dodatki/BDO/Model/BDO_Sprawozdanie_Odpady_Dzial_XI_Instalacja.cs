@@ -170,5 +170,44 @@ namespace Allemex.Dodatki.BDO.Model
             get => fSuchaMasaOdpadow;
             set => SetPropertyValue(nameof(SuchaMasaOdpadow), ref fSuchaMasaOdpadow, value);
         }
+
+        BDO_Odpad fOdpad;
+        [DisplayName("Odpad")]
+        public BDO_Odpad Odpad
+        {
+            get => fOdpad;
+            set => SetPropertyValue(nameof(Odpad), ref fOdpad, value);
+        }
+
+        /// <summary>
+        /// The mass under the name the report's import gives it (MasaOdpadow), and the least and the
+        /// most mass the register gives for the row.
+        /// </summary>
+        [NonPersistent]
+        public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
+
+        decimal fIloscMinimalna;
+        [DisplayName("IloscMinimalna")]
+        public decimal IloscMinimalna
+        {
+            get => fIloscMinimalna;
+            set => SetPropertyValue(nameof(IloscMinimalna), ref fIloscMinimalna, value);
+        }
+
+        decimal fIloscMaksymalna;
+        [DisplayName("IloscMaksymalna")]
+        public decimal IloscMaksymalna
+        {
+            get => fIloscMaksymalna;
+            set => SetPropertyValue(nameof(IloscMaksymalna), ref fIloscMaksymalna, value);
+        }
+
+        BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja fInstalacja;
+        [DisplayName("Instalacja")]
+        public BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja Instalacja
+        {
+            get => fInstalacja;
+            set => SetPropertyValue(nameof(Instalacja), ref fInstalacja, value);
+        }
     }
 }

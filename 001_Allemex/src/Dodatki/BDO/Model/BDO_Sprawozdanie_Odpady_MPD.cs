@@ -220,5 +220,36 @@ namespace Allemex.Dodatki.BDO.Model
         {
             return $"{MPD_UUID}";
         }
+
+        BDO_StacjaDemontazu_Stacja fStacja;
+        /// <summary>
+        /// Stacja (firma) w BDO, do której należy miejsce działalności
+        /// </summary>
+        [DisplayName("Stacja")]
+        public BDO_StacjaDemontazu_Stacja Stacja
+        {
+            get { return fStacja; }
+            set { SetPropertyValue(nameof(Stacja), ref fStacja, value); }
+        }
+
+        int fOsobaDecyzyjnaRok;
+        /// <summary>
+        /// Rok i miesiąc, od którego obowiązuje decyzja dla miejsca działalności; przy imporcie działu
+        /// VIII wybierane jest miejsce z najpóźniejszą decyzją sprzed dnia dzisiejszego
+        /// </summary>
+        [DisplayName("Decyzja - rok")]
+        public int OsobaDecyzyjnaRok
+        {
+            get { return fOsobaDecyzyjnaRok; }
+            set { SetPropertyValue(nameof(OsobaDecyzyjnaRok), ref fOsobaDecyzyjnaRok, value); }
+        }
+
+        int fOsobaDecyzyjnaMiesiac;
+        [DisplayName("Decyzja - miesiąc")]
+        public int OsobaDecyzyjnaMiesiac
+        {
+            get { return fOsobaDecyzyjnaMiesiac; }
+            set { SetPropertyValue(nameof(OsobaDecyzyjnaMiesiac), ref fOsobaDecyzyjnaMiesiac, value); }
+        }
     }
 }

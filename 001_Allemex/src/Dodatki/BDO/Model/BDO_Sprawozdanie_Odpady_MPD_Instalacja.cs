@@ -112,5 +112,33 @@ namespace Allemex.Dodatki.BDO.Model
         {
             return $"{UUID}";
         }
+
+		/// <summary>
+		/// Dane instalacji, do których odwołują się działy sprawozdania: ten wiersz
+		/// </summary>
+		[NonPersistent]
+		public BDO_Sprawozdanie_Odpady_MPD_Instalacja DaneInstalacji => this;
+
+		BDO_Instalacja fInstalacja;
+		[DisplayName("Instalacja")]
+		public BDO_Instalacja Instalacja
+		{
+		    get { return fInstalacja; }
+		    set { SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); }
+		}
+
+		BDO_StacjaDemontazu_Stacja fStacjaDemontazu;
+		/// <summary>
+		/// Stacja demontażu prowadzona w tej instalacji (pusta, gdy instalacja nie jest stacją)
+		/// </summary>
+		[DisplayName("Stacja demontażu")]
+		public BDO_StacjaDemontazu_Stacja StacjaDemontazu
+		{
+		    get { return fStacjaDemontazu; }
+		    set { SetPropertyValue(nameof(StacjaDemontazu), ref fStacjaDemontazu, value); }
+		}
+
+		[Association("BDO_Sprawozdanie_Odpady_MPD_Instalacja-BDO_Sprawozdanie_Odpady_MPD_PKD")]
+		public XPCollection<BDO_Sprawozdanie_Odpady_MPD_PKD> PKD { get { return GetCollection<BDO_Sprawozdanie_Odpady_MPD_PKD>(nameof(PKD)); } }
 	}
 }

@@ -76,5 +76,21 @@ namespace Allemex.Dodatki.BDO.Model
         {
             base.AfterConstruction();
         }
+
+    BDO_Slownik_PKD fPKD;
+    [DisplayName("PKD")]
+    public BDO_Slownik_PKD PKD
+    {
+        get { return fPKD; }
+        set { SetPropertyValue(nameof(PKD), ref fPKD, value); }
+    }
+
+    BDO_Sprawozdanie_Odpady_MPD_Instalacja fInstalacja;
+    [DisplayName("Instalacja"), Association("BDO_Sprawozdanie_Odpady_MPD_Instalacja-BDO_Sprawozdanie_Odpady_MPD_PKD")]
+    public BDO_Sprawozdanie_Odpady_MPD_Instalacja Instalacja
+    {
+        get { return fInstalacja; }
+        set { SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); }
+    }
 }
 }

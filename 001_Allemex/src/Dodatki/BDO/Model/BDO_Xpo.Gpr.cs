@@ -248,6 +248,45 @@ namespace Allemex.Dodatki.BDO.Model {
         public BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD(Session session) : base(session) { }
         public BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD() : base() { }
         public override void AfterConstruction() { base.AfterConstruction(); }
+
+        /// <summary>
+        /// The place of business the site belongs to (import from the register).
+        /// </summary>
+        BDO_Sprawozdanie_Odpady_MPD fMPD;
+        [DisplayName(@"MPD")]
+        public BDO_Sprawozdanie_Odpady_MPD MPD {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_MPD>(nameof(MPD), ref fMPD, value); }
+        }
+        /// <summary>
+        /// The waste collected at the site (import from the register).
+        /// </summary>
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD-BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie"), Aggregated]
+        public XPCollection<BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie> Odpady {
+            get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie>(nameof(Odpady)); }
+        }
+        /// <summary>
+        /// The site's installation, as a list like the other sections give theirs.
+        /// </summary>
+        [NonPersistent]
+        public System.Collections.Generic.IEnumerable<BDO_Sprawozdanie_Odpady_MPD_Instalacja> Instalacje {
+            get { return System.Linq.Enumerable.Where(new[] { Instalacja }, p => p != null); }
+        }
+        bool fZatwierdzony;
+        /// <summary>
+        /// Whether the site is approved for the next send to the register; a send clears it.
+        /// </summary>
+        [DisplayName(@"Zatwierdzony")]
+        public bool Zatwierdzony {
+            get { return fZatwierdzony; }
+            set { SetPropertyValue<bool>(nameof(Zatwierdzony), ref fZatwierdzony, value); }
+        }
+        /// <summary>
+        /// The site in the register's form.
+        /// </summary>
+        public Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_IX_Instalacja ToBDO() {
+            return new Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadowe_Dzial_IX_Instalacja { equipmentReprocessingPlantId = UUID, installationName = Instalacja?.Nazwa };
+        }
     }
     /// <summary>
     /// Each row holds the masses of one equipment group at one collection site.
@@ -310,5 +349,63 @@ namespace Allemex.Dodatki.BDO.Model {
         public BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_Sprzet(Session session) : base(session) { }
         public BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_Sprzet() : base() { }
         public override void AfterConstruction() { base.AfterConstruction(); }
+    }
+
+    /// <summary>
+    /// One waste row collected at a site (section IX), as the register gives it.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie : BDO_Sprawozdanie_Odpady_ObiektBDO {
+        BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD fMPD;
+        [DisplayName("MPD")]
+        [Association(@"BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD-BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie")]
+        public BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD MPD {
+            get { return fMPD; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD>(nameof(MPD), ref fMPD, value); }
+        }
+        BDO_Odpad fOdpad;
+        [DisplayName(@"Odpad")]
+        public BDO_Odpad Odpad {
+            get { return fOdpad; }
+            set { SetPropertyValue<BDO_Odpad>(nameof(Odpad), ref fOdpad, value); }
+        }
+        decimal fIlosc;
+        [DisplayName(@"Ilosc")]
+        public decimal Ilosc {
+            get { return fIlosc; }
+            set { SetPropertyValue<decimal>(nameof(Ilosc), ref fIlosc, value); }
+        }
+        SprawozdanieOdpadowe_Dzial_IX_RodzajWpisu fRodzaj;
+        [DisplayName(@"Rodzaj")]
+        public SprawozdanieOdpadowe_Dzial_IX_RodzajWpisu Rodzaj {
+            get { return fRodzaj; }
+            set { SetPropertyValue<SprawozdanieOdpadowe_Dzial_IX_RodzajWpisu>(nameof(Rodzaj), ref fRodzaj, value); }
+        }
+        SprawozdanieOdpadowe_Dzial_IX_EtapMagazynowania fMagazynowanie;
+        [DisplayName(@"Magazynowanie")]
+        public SprawozdanieOdpadowe_Dzial_IX_EtapMagazynowania Magazynowanie {
+            get { return fMagazynowanie; }
+            set { SetPropertyValue<SprawozdanieOdpadowe_Dzial_IX_EtapMagazynowania>(nameof(Magazynowanie), ref fMagazynowanie, value); }
+        }
+        public BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie(Session session) : base(session) { }
+        public BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie() : base() { }
+
+    }
+
+    /// <summary>
+    /// An installation of the register a section of the waste report points at (section III: where
+    /// waste was processed or produced), with the installation's data.
+    /// </summary>
+    [OptimisticLocking(true)]
+    public class BDO_Sprawozdanie_Odpady_Instalacja : BDO_Sprawozdanie_Odpady_ObiektBDO {
+        BDO_Sprawozdanie_Odpady_MPD_Instalacja fDaneInstalacji;
+        [DisplayName(@"DaneInstalacji")]
+        public BDO_Sprawozdanie_Odpady_MPD_Instalacja DaneInstalacji {
+            get { return fDaneInstalacji; }
+            set { SetPropertyValue<BDO_Sprawozdanie_Odpady_MPD_Instalacja>(nameof(DaneInstalacji), ref fDaneInstalacji, value); }
+        }
+        public BDO_Sprawozdanie_Odpady_Instalacja(Session session) : base(session) { }
+        public BDO_Sprawozdanie_Odpady_Instalacja() : base() { }
+
     }
 }

@@ -26,6 +26,21 @@ namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
         public string eupName { get; set; }
         public string eupIdentificationNumber { get; set; }
         public string woSection13T6InfoOfDamagedWasteInInstallationId { get; set; }
+
+        /// <summary>
+        /// The place of business and its installations with their waste, as the report's import reads
+        /// them.
+        /// </summary>
+        public SprawozdanieOdpadowe_Identyfikator MPD { get; set; }
+        public List<SprawozdanieOdpadowe_Instalacja_Odpady> Instalacje { get; set; } = new List<SprawozdanieOdpadowe_Instalacja_Odpady>();
+
+        public SprawozdanieOdpadowe_Dzial_XIII_Unieszkodliwianie_MPD() { }
+
+        public SprawozdanieOdpadowe_Dzial_XIII_Unieszkodliwianie_MPD(SprawozdanieOdpadowe_Dzial_XIII_Unieszkodliwianie_MPD Dane)
+        {
+            MPD = Dane.MPD;
+            Instalacje = Dane.Instalacje;
+        }
     }
 
     public class SprawozdanieOdpadowe_Dzial_XIII_Unieszkodliwianie_Dane

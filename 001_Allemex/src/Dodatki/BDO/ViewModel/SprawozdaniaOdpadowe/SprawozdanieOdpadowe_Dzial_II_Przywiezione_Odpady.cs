@@ -42,5 +42,16 @@ namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
         /// Decimal keeps the mass exact; the explicit 0 matches the type's default.
         /// </summary>
         public decimal wasteMass { get; set; } = 0;
+        /// <summary>
+        /// The waste taken out as the report's import and section VIII read it.
+        /// </summary>
+        public SprawozdanieOdpadowe_Dzial_II_Wywieziony Wywieziony { get; set; }
+
+        public SprawozdanieOdpadowe_Dzial_II_Przywiezione_Odpad() { }
+
+        public SprawozdanieOdpadowe_Dzial_II_Przywiezione_Odpad(SprawozdanieOdpadowe_Dzial_II_Przywiezione_Odpad Dane)
+        {
+            Wywieziony = Dane.Wywieziony;
+        }
     }
 }

@@ -27,6 +27,33 @@ namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
 		public string eupIdentificationNumber { get; set; }
 		public string eupAddress { get; set; }
 		public DateTime createdAt { get; set; }
+
+		/// <summary>
+		/// The station with its vehicles, parts, companies, recyclers, levels and the waste it handed
+		/// on, as the report's import reads them.
+		/// </summary>
+		public SprawozdanieOdpadowe_Identyfikator Stacja { get; set; }
+		public List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane> Pojazdy { get; set; } = new List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane>();
+		public List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane> Czesci { get; set; } = new List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane>();
+		public List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane> Przedsiebiorcy { get; set; } = new List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane>();
+		public List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane> Recykler { get; set; } = new List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane>();
+		public List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane> Poziomy { get; set; } = new List<SprawozdanieOdpadowe_Dzial_VIII_Pojazd_Dane>();
+		public List<SprawozdanieOdpadowe_Dzial_VIII_Przekazanie> OdpadyPrzekazane_Kraj { get; set; } = new List<SprawozdanieOdpadowe_Dzial_VIII_Przekazanie>();
+		public List<SprawozdanieOdpadowe_Dzial_VIII_Przekazanie> OdpadyPrzekazane_Zagranica { get; set; } = new List<SprawozdanieOdpadowe_Dzial_VIII_Przekazanie>();
+
+		public SprawozdanieOdpadowe_Dzial_VIII_StacjeDemontazu_Element() { }
+
+		public SprawozdanieOdpadowe_Dzial_VIII_StacjeDemontazu_Element(SprawozdanieOdpadowe_Dzial_VIII_StacjeDemontazu_Element Dane)
+		{
+		    Stacja = Dane.Stacja;
+		    Pojazdy = Dane.Pojazdy;
+		    Czesci = Dane.Czesci;
+		    Przedsiebiorcy = Dane.Przedsiebiorcy;
+		    Recykler = Dane.Recykler;
+		    Poziomy = Dane.Poziomy;
+		    OdpadyPrzekazane_Kraj = Dane.OdpadyPrzekazane_Kraj;
+		    OdpadyPrzekazane_Zagranica = Dane.OdpadyPrzekazane_Zagranica;
+		}
 	}
 
 	public class SprawozdanieOdpadowe_Dzial_VIII_StacjaDemontazu

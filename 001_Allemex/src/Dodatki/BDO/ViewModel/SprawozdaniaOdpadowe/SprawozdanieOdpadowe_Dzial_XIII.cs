@@ -89,5 +89,19 @@ namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
         public string eupName { get; set; }
         public string eupIdentificationNumber { get; set; }
         public string woSection13T7InfoOnStoredWasteEndOfYearId { get; set; }
+
+        /// <summary>
+        /// The place of business and its stored waste per PKD entry, as the report's import reads them.
+        /// </summary>
+        public string IdentyfikatorFunkcjonowaniaBdo { get; set; }
+        public List<SprawozdanieOdpadowe_Instalacja_Odpady> InformacjeZWszystkichPkd { get; set; } = new List<SprawozdanieOdpadowe_Instalacja_Odpady>();
+
+        public SprawozdanieOdpadowe_Dzial_XIII_StanMagazynu_MPD() { }
+
+        public SprawozdanieOdpadowe_Dzial_XIII_StanMagazynu_MPD(SprawozdanieOdpadowe_Dzial_XIII_StanMagazynu_MPD Dane)
+        {
+            IdentyfikatorFunkcjonowaniaBdo = Dane.IdentyfikatorFunkcjonowaniaBdo;
+            InformacjeZWszystkichPkd = Dane.InformacjeZWszystkichPkd;
+        }
     }
 }

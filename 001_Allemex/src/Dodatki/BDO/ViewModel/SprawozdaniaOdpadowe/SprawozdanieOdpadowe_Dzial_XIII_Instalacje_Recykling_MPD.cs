@@ -10,5 +10,20 @@ namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
 
 		public string woSection13T1InfoOnRecycledWasteInInstallationsOrDevicesId
 		{ get; set; }
+
+		/// <summary>
+		/// The place of business and its installations with their waste, as the report's import reads
+		/// them.
+		/// </summary>
+		public SprawozdanieOdpadowe_Identyfikator MPD { get; set; }
+		public System.Collections.Generic.List<SprawozdanieOdpadowe_Instalacja_Odpady> Instalacje { get; set; } = new System.Collections.Generic.List<SprawozdanieOdpadowe_Instalacja_Odpady>();
+
+		public SprawozdanieOdpadowe_Dzial_XIII_Instalacje_Recykling_MPD() { }
+
+		public SprawozdanieOdpadowe_Dzial_XIII_Instalacje_Recykling_MPD(SprawozdanieOdpadowe_Dzial_XIII_Instalacje_Recykling_MPD Dane)
+		{
+		    MPD = Dane.MPD;
+		    Instalacje = Dane.Instalacje;
+		}
 	}
 }

@@ -16,5 +16,20 @@ namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
 		{ get; set; }
 		public string eupFormattedAddress
 		{ get; set; }
+
+		/// <summary>
+		/// The place of business and its waste collected outside the store, as the report's import
+		/// reads them.
+		/// </summary>
+		public SprawozdanieOdpadowe_Identyfikator Stacja { get; set; }
+		public System.Collections.Generic.List<SprawozdanieOdpadowe_Odpad_Dane> OdpadyPozaMagazynem { get; set; } = new System.Collections.Generic.List<SprawozdanieOdpadowe_Odpad_Dane>();
+
+		public SprawozdanieOdpadowe_Dzial_XII_MPD_Info() { }
+
+		public SprawozdanieOdpadowe_Dzial_XII_MPD_Info(SprawozdanieOdpadowe_Dzial_XII_MPD_Info Dane)
+		{
+		    Stacja = Dane.Stacja;
+		    OdpadyPozaMagazynem = Dane.OdpadyPozaMagazynem;
+		}
 	}
 }
