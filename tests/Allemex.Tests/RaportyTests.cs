@@ -412,6 +412,37 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AveragePriceStockReportTakesTheChosenWarehouseAndReportsTheMissingServerOnRefresh()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Dodatki.Slowniki.Slownik_Waluta(uow) { Skrot = "PLN" };
+                new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Plac główny" };
+            }, () =>
+            {
+                using (var okno = new RaportOdpady_StanSredniaCena())
+                {
+                    okno.Show();
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var wybor = Application.OpenForms.OfType<Allemex.Odpady.WyborMagazynuOkno>().FirstOrDefault();
+                        if (wybor == null) return;
+                        zegar.Stop();
+                        var lista = All(wybor).OfType<ListBox>().Single();
+                        lista.SelectedIndex = 0;
+                        All(wybor).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "OK").PerformClick();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "Link_WybierzMagazyn").ShowBrowser();
+                    zegar.Dispose();
+                    Assert.Equal("Plac główny", Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMagazyn").EditValue.ToString());
+                    Assert.StartsWith("Exc:", Komunikat(() => Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOdswiez").PerformClick()));
+                }
+            });
+        }
+
+        [Fact]
         public void ReportRowDescribesItsAreaCodeConvertsKilogramsAndKeepsAGivenPeriod()
         {
             var wies = new Allemex.Dodatki.PozycjaRaportu { Obszar = 1, IloscTowaru_kg = 2500m, PrzyjetoKPO = 1000m, PrzyjetoPZ = 950m };

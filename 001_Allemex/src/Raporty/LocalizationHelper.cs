@@ -13,5 +13,11 @@ namespace Allemex.Raporty
         {
             if (string.IsNullOrEmpty(okno.Text)) okno.Text = "Allemex";
         }
+
+        /// <summary>The text in the program's language: the Polish text itself (its number names it in other languages).</summary>
+        public static string GetString(string tekst, int numer)
+        {
+            return tekst;
+        }
     }
 }

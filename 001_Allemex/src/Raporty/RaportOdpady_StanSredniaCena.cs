@@ -130,8 +130,8 @@ namespace Allemex.Raporty
             // throws here.
             Allemex.Dodatki.Magazyn_ViewModel magazyn = (Allemex.Dodatki.Magazyn_ViewModel)cmbMagazyn.EditValue;
 
-            Dodatki.Waluta w;
-            w = Dodatki.Waluta.ZnajdzPoKodzie("PLN");
+            Dodatki.Slowniki.Slownik_Waluta w;
+            w = Dodatki.Slowniki.Slownik_Waluta.ZnajdzPoKodzie("PLN");
             if (w == null)
             {
                 MessageBox.Show(LocalizationHelper.GetString("Nie zanleziono waluty o kodzie PLN. Nie można wykonać raportu. Jeśli jest to program pierwszego uruchomienia, wprowadź dane podstawowe. Jeśli program nie jest pierwszym uruchomieniem i zanlazł się w tym stanie, przywróć kopię bezpieczeństwa sprzed awarii i uruchom program ponownie.", 699));
@@ -386,6 +386,80 @@ namespace Allemex.Raporty
                     }
                 }
             }
+        }
+
+        private void InitializeComponent()
+        {
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.RaportOdpady_StanSredniaCena_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_StanSredniaCena_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_StanSredniaCena_Jednostka = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_StanSredniaCena_SredniaCena = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_StanSredniaCena_StanBiezacy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_StanSredniaCena_WartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_StanSredniaCena_WartoscNetto_Srednie = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.DataStanu = new DevExpress.XtraEditors.DateEdit();
+            this.cmbMagazyn = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Link_WybierzMagazyn = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.PrzyciskOdswiez = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_PodgladWydruku = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Drukuj = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.RaportOdpady_StanSredniaCena_NazwaTowaru, this.RaportOdpady_StanSredniaCena_KodOdpadu, this.RaportOdpady_StanSredniaCena_Jednostka, this.RaportOdpady_StanSredniaCena_SredniaCena, this.RaportOdpady_StanSredniaCena_StanBiezacy, this.RaportOdpady_StanSredniaCena_WartoscNetto, this.RaportOdpady_StanSredniaCena_WartoscNetto_Srednie });
+            this.RaportOdpady_StanSredniaCena_NazwaTowaru.Caption = "Nazwa towaru";
+            this.RaportOdpady_StanSredniaCena_NazwaTowaru.FieldName = "NazwaTowaru";
+            this.RaportOdpady_StanSredniaCena_NazwaTowaru.Visible = true;
+            this.RaportOdpady_StanSredniaCena_NazwaTowaru.VisibleIndex = 0;
+            this.RaportOdpady_StanSredniaCena_KodOdpadu.Caption = "Kod odpadu";
+            this.RaportOdpady_StanSredniaCena_KodOdpadu.FieldName = "KodOdpadu";
+            this.RaportOdpady_StanSredniaCena_KodOdpadu.Visible = true;
+            this.RaportOdpady_StanSredniaCena_KodOdpadu.VisibleIndex = 1;
+            this.RaportOdpady_StanSredniaCena_Jednostka.Caption = "Jednostka";
+            this.RaportOdpady_StanSredniaCena_Jednostka.FieldName = "Jednostka";
+            this.RaportOdpady_StanSredniaCena_Jednostka.Visible = true;
+            this.RaportOdpady_StanSredniaCena_Jednostka.VisibleIndex = 2;
+            this.RaportOdpady_StanSredniaCena_SredniaCena.Caption = "Cena średnia";
+            this.RaportOdpady_StanSredniaCena_SredniaCena.FieldName = "CenaSrednia";
+            this.RaportOdpady_StanSredniaCena_SredniaCena.Visible = true;
+            this.RaportOdpady_StanSredniaCena_SredniaCena.VisibleIndex = 3;
+            this.RaportOdpady_StanSredniaCena_StanBiezacy.Caption = "Stan bieżący";
+            this.RaportOdpady_StanSredniaCena_StanBiezacy.FieldName = "StanBiezacy";
+            this.RaportOdpady_StanSredniaCena_StanBiezacy.Visible = true;
+            this.RaportOdpady_StanSredniaCena_StanBiezacy.VisibleIndex = 4;
+            this.RaportOdpady_StanSredniaCena_WartoscNetto.Caption = "Wartość netto";
+            this.RaportOdpady_StanSredniaCena_WartoscNetto.FieldName = "WartoscNetto";
+            this.RaportOdpady_StanSredniaCena_WartoscNetto.Visible = true;
+            this.RaportOdpady_StanSredniaCena_WartoscNetto.VisibleIndex = 5;
+            this.RaportOdpady_StanSredniaCena_WartoscNetto_Srednie.Caption = "Wartość netto (średnie)";
+            this.RaportOdpady_StanSredniaCena_WartoscNetto_Srednie.FieldName = "WartoscNetto_Srednie";
+            this.RaportOdpady_StanSredniaCena_WartoscNetto_Srednie.Visible = true;
+            this.RaportOdpady_StanSredniaCena_WartoscNetto_Srednie.VisibleIndex = 6;
+            this.Link_WybierzMagazyn.EditValue = "Wybierz magazyn";
+            this.PrzyciskOdswiez.Text = "Odśwież";
+            this.Przycisk_PodgladWydruku.Text = "Podgląd wydruku";
+            this.Przycisk_Drukuj.Text = "Drukuj";
+            this.layoutControlGroup1.AddItem("Stan na dzień", this.DataStanu);
+            this.layoutControlGroup1.AddItem("Magazyn", this.cmbMagazyn);
+            this.layoutControlGroup1.AddItem("", this.Link_WybierzMagazyn);
+            this.layoutControlGroup1.AddItem("", this.PrzyciskOdswiez);
+            this.layoutControlGroup1.AddItem("", this.Przycisk_PodgladWydruku);
+            this.layoutControlGroup1.AddItem("", this.Przycisk_Drukuj);
+            this.layoutControlGroup1.AddItem("", this.Lista);
+            this.Load += this.RaportOdpady_StanSredniaCena_Load;
+            this.PrzyciskOdswiez.Click += this.PrzyciskOdswiez_Click;
+            this.Przycisk_Drukuj.Click += this.Przycisk_Drukuj_Click;
+            this.Przycisk_PodgladWydruku.Click += this.Przycisk_PodgladWydruku_Click;
+            this.Link_WybierzMagazyn.OpenLink += this.Link_WybierzMagazyn_OpenLink;
+            this.WidokListy.CustomSummaryCalculate += this.WidokListy_CustomSummaryCalculate;
+            this.Controls.Add(this.layoutControl1);
+            this.Text = "Stan magazynu według średnich cen";
         }
 
         protected override void Dispose(bool disposing)

@@ -65,6 +65,12 @@ namespace Allemex.Dodatki.Slowniki
         }
 
 
+        /// <summary>The currency of the symbol (PLN, EUR) in the program's session; null when there is none.</summary>
+        public static Slownik_Waluta ZnajdzPoKodzie(string Kod)
+        {
+            return Allemex.Global.Sesja.FindObject<Slownik_Waluta>(new BinaryOperator("Skrot", Kod));
+        }
+
         public static XPCollection<Slownik_Waluta> GenerujListe(Session Sesja)
         {
             // Excludes the placeholder symbol XXX and the base currency PLN, so PLN never appears
