@@ -835,7 +835,9 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_FakturyVAT_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Faktury.ListaFVAT_Okno());
+            var okno = new Allemex.Faktury.ListaFVAT_Okno();
+            okno.Otworz();
+            Allemex.Program.OtworzOknoNaKarcie(okno);
         }
         //--
         private void MenuFaktury_FakturyKorygujace_ItemClick(object sender, ItemClickEventArgs e)
@@ -1101,6 +1103,7 @@ namespace StacjaDemontazu
         //--
         private void MenuAkcyza_KEWW_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Akcyza.Ewidencja.KEWW_Lista());
         }
         //--
         private void MenuMagazyn_Inwentaryzacja_ItemClick(object sender, ItemClickEventArgs e)
@@ -1160,6 +1163,7 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Konfiguracja_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Ustawienia.PieczatkaOkno());
         }
 
         //--
