@@ -539,5 +539,30 @@ namespace Allemex.Tests
                 finally { Application.Idle -= zamknijKomunikat; }
             });
         }
+
+        [Fact]
+        public void MachineWindowSelectsTheMachinesDeviceAndStoresTheChosenDeviceAndTimes()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var prasa = new Allemex.Dodatki.Slowniki.Urzadzenie(sesja) { Nazwa = "Prasa" };
+            var rozdrabniacz = new Allemex.Dodatki.Slowniki.Urzadzenie(sesja) { Nazwa = "Rozdrabniacz" };
+            prasa.Save(); rozdrabniacz.Save();
+            var maszyna = new Allemex.Odpady.xPPO_Maszyna(sesja) { Urzadzenie = rozdrabniacz };
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.GUI.Ewidencja.xPPO_Maszyna_Okno { xModel = maszyna })
+                {
+                    okno.Show();
+                    var lista = Field<ComboBoxEdit>(okno, "cmbUrzadzenie");
+                    Assert.Same(rozdrabniacz, lista.SelectedItem);
+                    lista.SelectedItem = prasa;
+                    Field<TimeSpanEdit>(okno, "CzasPracy").TimeSpan = new TimeSpan(2, 30, 0);
+                    Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+            });
+            Assert.Same(prasa, maszyna.Urzadzenie);
+            Assert.Equal(new TimeSpan(2, 30, 0), maszyna.CzasPracy);
+        }
     }
 }

@@ -66,6 +66,12 @@ namespace Allemex.Dodatki.Slowniki
             return Result;
         }
 
+        /// <summary>The device of the given id in Sesja; null when there is none.</summary>
+        public static Urzadzenie Find_ByID(Session Sesja, int Id)
+        {
+            return Sesja.GetObjectByKey<Urzadzenie>(Id);
+        }
+
         /// <summary>
         /// Matches by reference, so xModel must be the same instance held by the combo, from the
         /// same session. No match sets the index to -1, which clears the selection. Items that are

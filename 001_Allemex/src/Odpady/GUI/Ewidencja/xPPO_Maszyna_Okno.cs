@@ -5,6 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
+using Allemex.Dodatki.Slowniki;
 
 namespace Allemex.Odpady.GUI.Ewidencja
 {
@@ -56,13 +57,13 @@ namespace Allemex.Odpady.GUI.Ewidencja
         private void xPPO_Maszyna_Okno_Load(object sender, EventArgs e)
         {
             //Pzreładowanie słowników
-            cmbUrzadzenie.Properties.Items.AddRange(Urzadzenie.Find_All(xModel.Session));
+            cmbUrzadzenie.Properties.Items.AddRange(Urzadzenie.GenerujListe(xModel.Session));
 
             if (!(xModel.Urzadzenie is null))
             {
                 // Looked up by ID in the same session the list was loaded from, rather than
                 // assigning the model's object directly.
-                cmbUrzadzenie.SelectedItem = Urzadzenie.Find_ByID(xModel.Session, xModel.Urzadzenie.ID);
+                cmbUrzadzenie.SelectedItem = Urzadzenie.Find_ByID(xModel.Session, xModel.Urzadzenie.Id);
             }
             else
             {
