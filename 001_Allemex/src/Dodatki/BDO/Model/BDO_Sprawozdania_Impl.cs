@@ -478,7 +478,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// An installation of the place of business in this section XIII table (import from the register).
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja
     {
         BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD fMPD;
         [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja")]
@@ -493,11 +493,13 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_Odpad>(nameof(Odpady)); }
         }
+
         /// <summary>
         /// The installation's entry as it is sent to the register (its Zatwierdzony flag says whether).
         /// </summary>
         [NonPersistent]
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja WytworzonyUnieszkodliwianie => this;
+
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja(Session session) : base(session) { }
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD_Instalacja() : base() { }
     }

@@ -91,7 +91,7 @@ namespace Allemex.Dodatki.BDO.Model {
     /// An installation of the place of business in this section XIII table (import from the register).
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja
     {
         BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD fMPD;
         [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD_Instalacja")]
@@ -106,6 +106,7 @@ namespace Allemex.Dodatki.BDO.Model {
         /// </summary>
         [NonPersistent]
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD_Instalacja WytworzonyOdzysk => this;
+
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD_Instalacja(Session session) : base(session) { }
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD_Instalacja() : base() { }
     }

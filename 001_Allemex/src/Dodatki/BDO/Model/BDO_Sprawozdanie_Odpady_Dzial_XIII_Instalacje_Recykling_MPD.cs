@@ -96,7 +96,7 @@ public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD : XPLit
 /// An installation of the place of business in this section XIII table (import from the register).
 /// </summary>
 [OptimisticLocking(true)]
-public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja
 {
     BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD fMPD;
     [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja")]
@@ -111,6 +111,7 @@ public class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instala
     /// </summary>
     [NonPersistent]
     public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja WytworzonyRecykling => this;
+
     public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja(Session session) : base(session) { }
     public BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD_Instalacja() : base() { }
 }

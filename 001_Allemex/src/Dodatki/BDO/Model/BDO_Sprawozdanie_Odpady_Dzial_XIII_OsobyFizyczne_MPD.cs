@@ -91,7 +91,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// An installation of the place of business in this section XIII table (import from the register).
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja
     {
         BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD fMPD;
         [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja")]
@@ -106,11 +106,13 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_Odpad>(nameof(Odpady)); }
         }
+
         /// <summary>
         /// The installation's entry as it is sent to the register (its Zatwierdzony flag says whether).
         /// </summary>
         [NonPersistent]
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja Wytworzony => this;
+
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja(Session session) : base(session) { }
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD_Instalacja() : base() { }
     }

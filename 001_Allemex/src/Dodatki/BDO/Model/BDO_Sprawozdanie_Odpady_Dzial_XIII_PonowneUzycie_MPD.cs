@@ -94,7 +94,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// section VI installation it is, its data, and whether it is approved for the next send.
     /// </summary>
     [NonPersistent]
-    public abstract class BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja : BDO_Sprawozdanie_Odpady_ObiektBDO
+    public abstract class BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja : BDO_Sprawozdanie_Odpady_ObiektBDO
     {
 
         BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja fInstalacja;
@@ -116,8 +116,8 @@ namespace Allemex.Dodatki.BDO.Model
             set { SetPropertyValue<bool>(nameof(Zatwierdzony), ref fZatwierdzony, value); }
         }
 
-        protected BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja(Session session) : base(session) { }
-        protected BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja() : base() { }
+        protected BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja(Session session) : base(session) { }
+        protected BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja() : base() { }
 
     }
 
@@ -125,7 +125,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// An installation of the place of business in this section XIII table (import from the register).
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+    public class BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja
     {
         BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD fMPD;
         [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD_Instalacja")]
@@ -140,11 +140,13 @@ namespace Allemex.Dodatki.BDO.Model
         {
             get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie>(nameof(Wytworzony)); }
         }
+
         /// <summary>
         /// The installation's entry as it is sent to the register (its Zatwierdzony flag says whether).
         /// </summary>
         [NonPersistent]
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD_Instalacja WytworzonyPonowneUzycie => this;
+
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD_Instalacja(Session session) : base(session) { }
         public BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD_Instalacja() : base() { }
     }

@@ -98,7 +98,7 @@ public class BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD : XPLiteObject,
 /// An installation of the place of business in this section XIII table (import from the register).
 /// </summary>
 [OptimisticLocking(true)]
-public class BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja
+public class BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja : BDO_Sprawozdanie_Odpady_Dzial_XIII_MPD_Instalacja
 {
     BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD fMPD;
     [DevExpress.Xpo.DisplayName("MPD"), Association(@"BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD-BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja")]
@@ -121,11 +121,13 @@ public class BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja : BD
     {
         get { return GetCollection<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_Odpad>(nameof(Odpady)); }
     }
+
     /// <summary>
     /// The installation's entry as it is sent to the register (its Zatwierdzony flag says whether).
     /// </summary>
     [NonPersistent]
     public BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja Wytworzony => this;
+
     public BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja(Session session) : base(session) { }
     public BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD_Instalacja() : base() { }
 }

@@ -42,6 +42,7 @@ namespace Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe
         /// Decimal keeps the mass exact; the explicit 0 matches the type's default.
         /// </summary>
         public decimal wasteMass { get; set; } = 0;
+
         /// <summary>
         /// The waste taken out as the report's import and section VIII read it.
         /// </summary>
