@@ -443,6 +443,35 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AveragePurchasePriceReportAveragesTheReceiptLineValuesAndValuesTheStockLeft()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Dodatki.Slowniki.Slownik_Waluta(uow) { Skrot = "PLN" };
+                var plac = new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Plac" };
+                var zlom = new Allemex.Dodatki.Produkt(uow) { Nazwa = "Złom stalowy", Kod = "17 04 05", Jednostka = new Allemex.Dodatki.Jednostka(uow) { Nazwa = "Mg" } };
+                var pz = new Allemex.Dodatki.PZ(uow) { Magazyn = plac };
+                new Allemex.Dodatki.PZ_Pozycja(uow) { PZ_ = pz, Produkt = zlom, IloscBrutto = 10m, Wartosc = 100m };
+                new Allemex.Dodatki.PZ_Pozycja(uow) { PZ_ = pz, Produkt = zlom, IloscBrutto = 30m, Wartosc = 300m };
+                new Allemex.Dodatki.WZ_Pozycja(uow) { Produkt = zlom, Magazyn = plac, IloscBrutto = 4m, Wartosc = 50m };
+            }, () =>
+            {
+                using (var okno = new RaportOdpady_SredniaCenaZakupu_Okno())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UtworzRaport").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal(40m, widok.GetRowCellValue(0, "IloscPrzyjeta"));
+                    Assert.Equal(200m, widok.GetRowCellValue(0, "SredniaCena"));
+                    Assert.Equal(12.5m, widok.GetRowCellValue(0, "SredniaCenaSprzedazy"));
+                    Assert.Equal(7200m, widok.GetRowCellValue(0, "Wartosc"));
+                    okno.Drukuj(false);
+                }
+            });
+        }
+
+        [Fact]
         public void ReportRowDescribesItsAreaCodeConvertsKilogramsAndKeepsAGivenPeriod()
         {
             var wies = new Allemex.Dodatki.PozycjaRaportu { Obszar = 1, IloscTowaru_kg = 2500m, PrzyjetoKPO = 1000m, PrzyjetoPZ = 950m };

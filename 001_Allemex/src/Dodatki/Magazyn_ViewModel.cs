@@ -16,6 +16,17 @@ namespace Allemex.Dodatki {
         private int fID;
         private string fNazwa;
 
+        public Magazyn_ViewModel() {
+        }
+
+        /// <summary>
+        /// The warehouse's number and name.
+        /// </summary>
+        public Magazyn_ViewModel(Allemex.Odpady.Magazyn magazyn) {
+            fID = magazyn.Id;
+            fNazwa = magazyn.NazwaMagazynu;
+        }
+
         public int ID {
             get => fID;
             set => fID = value;

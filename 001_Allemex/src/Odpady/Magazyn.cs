@@ -268,6 +268,13 @@ namespace Allemex.Odpady
         /// With Wszystkie false only active warehouses are fetched; otherwise the null criteria
         /// fetches all of them. The result is sorted by name, ascending.
         /// </summary>
+        /// <summary>
+        /// The active warehouses of the program's session, by name.
+        /// </summary>
+        public static XPCollection<Magazyn> Wszystkie => GenerujListe(Allemex.Global.Sesja);
+
+        public static Magazyn Znajdz(int Id) => Allemex.Global.Sesja.GetObjectByKey<Magazyn>(Id);
+
         public static XPCollection<Magazyn> GenerujListe(Session Sesja, bool Wszystkie = false){
             CriteriaOperator Kryteria=null;
             if (Wszystkie == false)

@@ -137,7 +137,7 @@ namespace Allemex.Raporty
             Raport = new List<PozycjaRaportu>();
             // Nothing is listed without a PLN currency record; the grid update is closed before
             // returning so the grid is not left frozen.
-            Dodatki.Waluta w = Dodatki.Waluta.ZnajdzPoKodzie("PLN");
+            Dodatki.Slowniki.Slownik_Waluta w = Dodatki.Slowniki.Slownik_Waluta.ZnajdzPoKodzie("PLN");
             if (w == null)
             {
                 MessageBox.Show(LocalizationHelper.GetString("Nie zanleziono waluty o kodzie PLN. Nie można wykonać raportu. Jeśli jest to program pierwszego uruchomienia, wprowadź dane podstawowe. Jeśli program nie jest pierwszym uruchomieniem i zanlazł się w tym stanie, przywróć kopię bezpieczeństwa sprzed awarii i uruchom program ponownie.", 699));
@@ -157,7 +157,7 @@ namespace Allemex.Raporty
             // Załaduj listę magazynów
             Edytor_Magazyn.Items.Clear();
             cmbMagazyn.EditValue = null;
-            foreach (Dodatki.Magazyn magazyn in Dodatki.Magazyn.Wszystkie)
+            foreach (Odpady.Magazyn magazyn in Odpady.Magazyn.Wszystkie)
             {
                 Allemex.Dodatki.Magazyn_ViewModel magazyn_viewModel = new Allemex.Dodatki.Magazyn_ViewModel(magazyn);
                 Edytor_Magazyn.Items.Add(magazyn_viewModel);
@@ -200,7 +200,7 @@ namespace Allemex.Raporty
             // Starting from a new list means repeated clicks never add onto earlier totals.
             Raport = new List<PozycjaRaportu>();
 
-            Dodatki.Waluta w = Dodatki.Waluta.ZnajdzPoKodzie("PLN");
+            Dodatki.Slowniki.Slownik_Waluta w = Dodatki.Slowniki.Slownik_Waluta.ZnajdzPoKodzie("PLN");
             if (w == null)
             {
                 MessageBox.Show(LocalizationHelper.GetString("Nie zanleziono waluty o kodzie PLN. Nie można wykonać raportu. Jeśli jest to program pierwszego uruchomienia, wprowadź dane podstawowe. Jeśli program nie jest pierwszym uruchomieniem i zanlazł się w tym stanie, przywróć kopię bezpieczeństwa sprzed awarii i uruchom program ponownie.", 699));
@@ -209,11 +209,11 @@ namespace Allemex.Raporty
             }
 
             // Odczytaj magazyn
-            Dodatki.Magazyn magazyn = null;
+            Odpady.Magazyn magazyn = null;
             // A null warehouse means no filter: receipts and issues from every warehouse are
             // counted.
             if (cmbMagazyn.EditValue is Allemex.Dodatki.Magazyn_ViewModel m)
-                magazyn = Dodatki.Magazyn.Znajdz(m.ID);
+                magazyn = Odpady.Magazyn.Znajdz(m.ID);
 
             // Odczytaj produkty
             DevExpress.Xpo.XPCollection<Dodatki.Produkt> Produkty = new DevExpress.Xpo.XPCollection<Dodatki.Produkt>();
@@ -316,6 +316,118 @@ namespace Allemex.Raporty
             // The grid is bound only after all rows are built.
             Lista.DataSource = Raport;
             Lista.EndUpdate();
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.cmbMagazyn = new DevExpress.XtraBars.BarEditItem();
+            this.Przycisk_UtworzRaport = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Edytor_Magazyn = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.repositoryItemMemoEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIlosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIloscWydana = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCena = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCenaSprzedazy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartoscWydania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.DataOd, this.DataDo, this.cmbMagazyn, this.Przycisk_UtworzRaport, this.MenuDrukuj, this.MenuDrukuj_Drukuj, this.MenuDrukuj_PodgladWydruku, this.MenuEksportuj });
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.Edytor_Magazyn, this.repositoryItemMemoEdit1 });
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.DataOd), new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.cmbMagazyn), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UtworzRaport), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj) });
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku) });
+            this.DataOd.Caption = "Od";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataDo.Caption = "Do";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.cmbMagazyn.Caption = "Magazyn";
+            this.cmbMagazyn.Edit = this.Edytor_Magazyn;
+            this.Przycisk_UtworzRaport.Caption = "Utwórz raport";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.RaportOdpady_SredniaCenaZakupu_KolumnaNazwaTowaru, this.RaportOdpady_SredniaCenaZakupu_KolumnaKodOdpadu, this.gridColumn1, this.RaportOdpady_SredniaCenaZakupu_KolumnaIlosc, this.RaportOdpady_SredniaCenaZakupu_KolumnaIloscWydana, this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCena, this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCenaSprzedazy, this.RaportOdpady_SredniaCenaZakupu_KolumnaWartosc, this.RaportOdpady_SredniaCenaZakupu_KolumnaWartoscWydania });
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaNazwaTowaru.Caption = "Nazwa towaru";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaNazwaTowaru.FieldName = "NazwaTowaru";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaNazwaTowaru.Visible = true;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaNazwaTowaru.VisibleIndex = 0;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaKodOdpadu.Caption = "Kod odpadu";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaKodOdpadu.FieldName = "KodOdpadu";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaKodOdpadu.Visible = true;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaKodOdpadu.VisibleIndex = 1;
+            this.gridColumn1.Caption = "Jednostka";
+            this.gridColumn1.FieldName = "Jednostka";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 2;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIlosc.Caption = "Ilość przyjęta";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIlosc.FieldName = "IloscPrzyjeta";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIlosc.Visible = true;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIlosc.VisibleIndex = 3;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIloscWydana.Caption = "Ilość wydana";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIloscWydana.FieldName = "IloscWydana";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIloscWydana.Visible = true;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaIloscWydana.VisibleIndex = 4;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCena.Caption = "Średnia cena zakupu";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCena.FieldName = "SredniaCena";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCena.Visible = true;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCena.VisibleIndex = 5;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCenaSprzedazy.Caption = "Średnia cena sprzedaży";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCenaSprzedazy.FieldName = "SredniaCenaSprzedazy";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCenaSprzedazy.Visible = true;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaSredniaCenaSprzedazy.VisibleIndex = 6;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartosc.Caption = "Wartość";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartosc.FieldName = "Wartosc";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartosc.Visible = true;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartosc.VisibleIndex = 7;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartoscWydania.Caption = "Wartość wydania";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartoscWydania.FieldName = "WartoscWydania";
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartoscWydania.Visible = true;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaWartoscWydania.VisibleIndex = 8;
+            this.RaportOdpady_SredniaCenaZakupu_KolumnaNazwaTowaru.ColumnEdit = this.repositoryItemMemoEdit1;
+            this.Przycisk_UtworzRaport.ItemClick += this.Przycisk_UtworzRaport_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.Load += this.RaportOdpady_SredniaCenaZakupu_Okno_Load;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Lista, this.barDockControlLeft, this.barDockControlRight, this.barDockControlBottom, this.barDockControlTop });
+            this.Text = "Średnie ceny zakupu";
         }
 
         protected override void Dispose(bool disposing)

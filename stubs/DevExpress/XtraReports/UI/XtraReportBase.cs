@@ -25,6 +25,15 @@ namespace DevExpress.XtraReports.UI
         public event EventHandler DataSourceRowChanged;
 
         public object GetCurrentRow() { return currentRow; }
+
+        /// <summary>A report's controls stand in its bands, so they are searched too.</summary>
+        public new XRControl FindControl(string name, bool ignoreCase)
+        {
+            var found = base.FindControl(name, ignoreCase);
+            foreach (Band b in Bands)
+                found = found ?? (string.Equals(b.Name, name, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal) ? b : b.FindControl(name, ignoreCase));
+            return found;
+        }
         public new object GetCurrentColumnValue(string columnName)
         {
             if (currentRow != null) { var v = DataContext.Field(currentRow, columnName); if (v != null) return v; }
