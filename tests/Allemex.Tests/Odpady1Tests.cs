@@ -445,5 +445,25 @@ namespace Allemex.Tests
                 Assert.NotEqual(dk.Konto, to.Konto);
             });
         }
+
+        [Fact]
+        public void WasteIntakeIsNumberedFromItsSeriesOnlyOnTheServiceDatabaseItWasMadeOn()
+        {
+            NaSesji(sesja =>
+            {
+                var seria = new PrzyjecieOdpadu_SeriaNumeracji(sesja) { Nazwa = "Domyślna", Seria = "PO", TypNumeracji = Allemex.Dodatki.TypNumeracji.Rok, PrefixWydruku = API.xNumerProtokolu.PrefixWewnetrzny };
+                seria.Save();
+                var baza = new Allemex.SlownikiCentralne2.BazaEll(sesja);
+                var tutaj = new PrzyjecieOdpadu(sesja) { Seria = seria, Data = new DateTime(2024, 3, 1), Kod = baza.Kod + "--" + baza.Port };
+                var gdzieIndziej = new PrzyjecieOdpadu(sesja) { Seria = seria, Data = new DateTime(2024, 3, 1), Kod = "inny--1", Numer = "R/7" };
+                PrzyjecieOdpadu_SeriaNumeracji.GenerujNumer(tutaj);
+                PrzyjecieOdpadu_SeriaNumeracji.GenerujNumer(gdzieIndziej);
+                Assert.Equal("PO/1/2024", tutaj.Numer);
+                Assert.Equal("R/7", gdzieIndziej.Numer);
+
+                Assert.True(tutaj.Zapisz());
+                Assert.Equal(1, new Session(sesja.DataLayer).GetObjectByKey<PrzyjecieOdpadu_SeriaNumeracji>(seria.Id).KolejnyNumerPrzyjecia);
+            });
+        }
     }
 }

@@ -44,5 +44,16 @@ namespace Allemex
             string funkcja = char.ToUpper(m.Groups[1].Value[0]) + m.Groups[1].Value.Substring(1).ToLower();
             return sesja.Evaluate(typ, CriteriaOperator.Parse(funkcja + "([" + m.Groups[2].Value + "])"), CriteriaOperator.Parse(m.Groups[4].Value, parametry));
         }
+
+        /// <summary>The address of the REST terminal's POST method.</summary>
+        public static string TerminalMetodaPost = "";
+
+        /// <summary>
+        /// Shows or saves a report given as text (Tryb "preview" or "pdf"); the report renderer is a
+        /// stand-in here, so nothing is shown.
+        /// </summary>
+        public static void PokazPodglad(string Raport, string Tryb, object Parametry, string NazwaPliku, int Rodzaj)
+        {
+        }
     }
 }

@@ -119,6 +119,18 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.Aggregated]
         public XPCollection<PrzyjecieOdpadu_PozycjaSprzet> PozycjeSprzetu { get { return GetCollection<PrzyjecieOdpadu_PozycjaSprzet>(nameof(PozycjeSprzetu)); } }
 
+        string fKod;
+        /// <summary>The service database the intake was made on: its server and port joined by "--".</summary>
+        [Size(255)]
+        public string Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue<string>(nameof(Kod), ref fKod, value); }
+        }
+
+        /// <summary>The signed-in user, as the REST terminal is told.</summary>
+        static string DaneLogowania => Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
+
         [DevExpress.Xpo.NonPersistent]
         [DevExpress.Xpo.Delayed]
         public List<int> OdpadDoUsuniecia { get; set; }
@@ -157,29 +169,29 @@ namespace Allemex.Odpady
             {
                 // Internal and default series use the branch's own storage location; with no
                 // branch the branch key 0 is searched.
-                case API.xNumerProtokolu.PrefixWewnetrzny: X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and DefinicjaOddzialu=?", "Wlasny", Oddzial?.Oddzial ?? 0), true); break;
-                case API.xNumerProtokolu.PrefixZwrotny: X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and DefinicjaOddzialu=?", "Zwrot", Oddzial?.Oddzial ?? 0), true); break;
+                case API.xNumerProtokolu.PrefixWewnetrzny: X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and DefinicjaOddzialu=?", "Wlasny", Oddzial?.Id ?? 0), true); break;
+                case API.xNumerProtokolu.PrefixZwrotny: X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and DefinicjaOddzialu=?", "Zwrot", Oddzial?.Id ?? 0), true); break;
                 // External series pick by the series contractor's country: none or blank goes to
                 // the main location for PL/00, "V" to the main location for V/01, otherwise the
                 // contractor's foreign location, falling back to the main foreign one.
                 case API.xNumerProtokolu.PrefixZewnetrzny:
                     //SÓ-482 / Posiadacz, Podmiot zarządzający 
-                    if (Seria.Kontrahent == null || Seria.Kontrahent.Kontrahent.Kraj == null || String.IsNullOrWhiteSpace(Seria.Kontrahent.Kontrahent.Kraj.Symbol))
+                    if (Seria.Kontrahent == null || String.IsNullOrWhiteSpace(Seria.Kontrahent.Kontrahent.Kraj))
                         X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and isnull(Kontrahent,0)=0 and (Kraj is null or Kraj.Symbol in ('PL','00'))", "Glowny"), true);
-                    else if (Seria.Kontrahent.Kontrahent.Kraj.Symbol == "V")
+                    else if (Seria.Kontrahent.Kontrahent.Kraj == "V")
                         X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and isnull(Kontrahent,0)=0 and (Kraj is null or Kraj.Symbol in ('V','01'))", "Glowny"), true);
                     else
                         X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("Kontrahent=? and (Kraj is null or (Kraj.Symbol <> 'PL' and Kraj.Symbol <> '00'))", Seria.Kontrahent.Kontrahent), true) ?? 
                             AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and isnull(Kontrahent,0)=0 and (Kraj is null or (Kraj.Symbol <> 'PL' and Kraj.Symbol <> '00'))", "Glowny"), true);
                     break;
-                default: X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and DefinicjaOddzialu=?", "Wlasny", Oddzial?.Oddzial ?? 0), true); break;//pusty
+                default: X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and DefinicjaOddzialu=?", "Wlasny", Oddzial?.Id ?? 0), true); break;//pusty
             }
             // When no match is found an already set location is kept; only an empty one falls back
             // to the branch's main location, which may also be null.
             if (X != null) Magazyn = (Magazyn)X;
             else if (Magazyn == null)
             {
-                X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and DefinicjaOddzialu=?", "Glowny", Oddzial?.Oddzial ?? 0), true);
+                X = AppHelper.RejestrySesja.GetDataLayer().FindObject(AppHelper.RejestrySesja, typeof(Magazyn), CriteriaOperator.Parse("LNazwa=? and DefinicjaOddzialu=?", "Glowny", Oddzial?.Id ?? 0), true);
                 Magazyn = (Magazyn)X;
             }
             using (UnitWork Uow = new UnitWork(AppHelper.OdpadyConnectionString))
@@ -395,5 +407,9 @@ ORDER BY [1_Wydruk_pdf].PrzyjOdp_Guid DESC";
         #endregion
 
         #endregion
+
+        public PrzyjecieOdpadu() : base() { }
+
+        public PrzyjecieOdpadu(Session session) : base(session) { }
     }
 }

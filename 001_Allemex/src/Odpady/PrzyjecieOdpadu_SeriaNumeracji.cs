@@ -59,6 +59,28 @@ namespace Allemex.Odpady
             get { return fKolejnyNumer; }
             set { SetPropertyValue<int>("KolejnyNumer", ref fKolejnyNumer, value); }
         }
+        Allemex.Kontrahenci.xKontrahent_MiejsceDzialalnosci fKontrahent;
+        /// <summary>The holder or managing entity the series takes waste in from (external series).</summary>
+        public Allemex.Kontrahenci.xKontrahent_MiejsceDzialalnosci Kontrahent
+        {
+            get { return fKontrahent; }
+            set { SetPropertyValue("Kontrahent", ref fKontrahent, value); }
+        }
+        string fPrefixWydruku;
+        /// <summary>The print prefix of the series' protocols (API.xNumerProtokolu.Prefix*).</summary>
+        [Size(20)]
+        public string PrefixWydruku
+        {
+            get { return fPrefixWydruku; }
+            set { SetPropertyValue("PrefixWydruku", ref fPrefixWydruku, value); }
+        }
+        int fKolejnyNumerPrzyjecia;
+        /// <summary>Counts the intakes saved on the series.</summary>
+        public int KolejnyNumerPrzyjecia
+        {
+            get { return fKolejnyNumerPrzyjecia; }
+            set { SetPropertyValue("KolejnyNumerPrzyjecia", ref fKolejnyNumerPrzyjecia, value); }
+        }
         public override string ToString()
         {
             return String.Format("Seria: {0}", this.Seria);
@@ -84,7 +106,7 @@ namespace Allemex.Odpady
         public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, PrzyjecieOdpadu_SeriaNumeracji Seria)
         {
             for (int i = 0; i <= Lista.Properties.Items.Count - 1; i++)
-                if (((PrzyjecieOdpadu_SeriaNumeracji)Lista.Properties.Items[i].Value).Id == Seria.Id)
+                if (((PrzyjecieOdpadu_SeriaNumeracji)Lista.Properties.Items[i]).Id == Seria.Id)
                 {
                     Lista.SelectedIndex = i;
                     break;
@@ -105,16 +127,16 @@ namespace Allemex.Odpady
             {
                 // The session is handed back on both paths, so the early return must keep this
                 // call.
-                xDokument.Session = generatorNumeru.WrocSesje();
+                generatorNumeru.WrocSesje();
                 return;
             }
 
-            PrzyjecieOdpadu_SeriaNumeracji Seria = xDokument.SeriaNumeracji;
+            PrzyjecieOdpadu_SeriaNumeracji Seria = xDokument.Seria;
             // With Reczna numbering the number typed by the user is kept.
             if (Seria.TypNumeracji != D.TypNumeracji.Reczna)
                 xDokument.Numer = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.Data, (D.TypNumeracji)Seria.TypNumeracji, "Numer");
 
-            xDokument.Session = generatorNumeru.WrocSesje();
+            generatorNumeru.WrocSesje();
         }
         /// <summary>
         /// Inserts the default series "PO" with yearly numbering straight through SQL, outside any

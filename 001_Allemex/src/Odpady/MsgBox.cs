@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace Allemex.Odpady
+{
+    /// <summary>Short messages of the waste part.</summary>
+    public static class MsgBox
+    {
+        public static DialogResult ShowInformation(string Tekst)
+        {
+            return MessageBox.Show(Tekst, "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+}
