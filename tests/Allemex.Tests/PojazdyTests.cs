@@ -816,5 +816,49 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void PartsSalesListAddsASaleAndChangesTheSaleDateMakingItThePartsLastSale()
+        {
+            OnSta(() =>
+            {
+                NowaDomyslnaBaza();
+                var zapis = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+                var czesc = new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci(zapis) { NazwaCzesci = "Lusterko" };
+                czesc.Save();
+                new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Wydanie(zapis) { Czesc = czesc, DataWydania = new DateTime(2024, 1, 5) }.Save();
+                Func<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Wydanie[]> sprzedaze = () =>
+                    new DevExpress.Xpo.XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Wydanie>(new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer)).OrderBy(w => w.Id).ToArray();
+                using (var lista = new Allemex.Odpady.DemontazPojazdow.PZCzesci_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Action<string, DateTime> dialog = (przycisk, data) =>
+                    {
+                        var zegar = new Timer { Interval = 50 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var okno = Application.OpenForms.OfType<Allemex.Odpady.DemontazPojazdow.PZCzesci_Okno>().FirstOrDefault();
+                            if (okno == null) return;
+                            zegar.Stop();
+                            Field<DevExpress.XtraEditors.DateEdit>(okno, "DataSprzedazy").DateTime = data;
+                            Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, przycisk).PerformClick();
+                        zegar.Dispose();
+                    };
+
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    widok.FocusedRowHandle = 0;
+                    dialog("Przycisk_Modyfikuj", new DateTime(2024, 2, 7));
+                    dialog("Przycisk_Dodaj", new DateTime(2024, 3, 9));
+                }
+                var zapisane = sprzedaze();
+                Assert.Equal(new[] { new DateTime(2024, 2, 7), new DateTime(2024, 3, 9) }, zapisane.Select(w => w.DataWydania));
+                Assert.Equal(1, zapisane[1].Typ);
+                Assert.Equal(zapisane[0].Id, zapisane[0].Czesc.OstatniSprzedaz.Id);
+            });
+        }
     }
 }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; set; }
         public bool ShowNotificationMark { get; set; }
-        public bool ShowArrowButton { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ShowArrowButton { get; set; } = DevExpress.Utils.DefaultBoolean.True;
         public BarLinkOptions OptionsLink => options ?? (options = new BarLinkOptions(this));
         BarLinkOptions options;
         public MenuDrawMode MenuDrawMode { get; set; }

@@ -507,6 +507,14 @@ namespace Allemex.Odpady.DemontazPojazdow
             get { return GetCollection<MagazynPojazdy_Czesci_Wydanie>("Wydania"); }
         }
 
+        private MagazynPojazdy_Czesci_Wydanie fOstatniSprzedaz;
+        /// <summary>The part's last sale; cleared when that sale is deleted.</summary>
+        public MagazynPojazdy_Czesci_Wydanie OstatniSprzedaz
+        {
+            get { return fOstatniSprzedaz; }
+            set { SetPropertyValue("OstatniSprzedaz", ref fOstatniSprzedaz, value); }
+        }
+
         /// <summary>
         /// Aggregated, so deleting a part also deletes its photo records.
         /// </summary>

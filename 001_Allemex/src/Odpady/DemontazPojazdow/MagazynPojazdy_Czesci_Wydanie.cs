@@ -127,5 +127,13 @@ namespace Allemex.Odpady.DemontazPojazdow
             get { return fCenaBrutto; }
             set { SetPropertyValue(nameof(CenaBrutto), ref fCenaBrutto, value); }
         }
+
+        int fTyp;
+        /// <summary>The kind of issue; a sale of a part entered on the parts sales list is 1.</summary>
+        public int Typ
+        {
+            get { return fTyp; }
+            set { SetPropertyValue(nameof(Typ), ref fTyp, value); }
+        }
     }
 }

@@ -79,7 +79,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             rekord.Typ = 1;
             this.Lista.RefreshDataSource();
 
-            PZCzesci panel = new PZCzesci(rekord);
+            PZCzesci_Okno panel = new PZCzesci_Okno(rekord);
             panel.ShowDialog();
         }
 
@@ -100,7 +100,7 @@ namespace Allemex.Odpady.DemontazPojazdow
                 // InTransaction also finds objects changed or added in this session but not yet
                 // committed.
                 MagazynPojazdy_Czesci_Wydanie rekord = this.Dane.Session.FindObject<MagazynPojazdy_Czesci_Wydanie>(PersistentCriteriaEvaluationBehavior.InTransaction, new BinaryOperator("Id", Id[0]));
-                PZCzesci panel = new PZCzesci(rekord);
+                PZCzesci_Okno panel = new PZCzesci_Okno(rekord);
                 panel.ShowDialog();
                 this.Lista.RefreshDataSource();
             }
