@@ -140,5 +140,33 @@ namespace Allemex.Tests
                 });
             });
         }
+            [Fact]
+        public void PickUpAgreementListAddsAnAgreementThroughItsEditorAndShowsItAfterRefresh()
+        {
+            NaSesji(sesja =>
+            {
+                new UmowaOdbioru(sesja) { Numer = "U/1", Aktywna = true }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new UmowaOdbioru_Lista())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(1, widok.RowCount);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskDodaj").PerformClick();
+                        var edytor = System.Windows.Forms.Application.OpenForms.OfType<UmowaOdbioru_Element>().Single();
+                        Assert.Same(okno, edytor.OknoNadrzedne);
+                        edytor.Numer.Text = "U/2";
+                        edytor.DataZawarcia.DateTime = new DateTime(2030, 1, 2);
+                        Field<DevExpress.XtraEditors.SimpleButton>(edytor, "Przycisk_OK").PerformClick();
+                        var zapisana = new XPCollection<UmowaOdbioru>(new Session(sesja.DataLayer)).Single(u => u.Numer == "U/2");
+                        Assert.Equal(new DateTime(2030, 1, 2), zapisana.DataZawarcia);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                        Assert.Equal(2, widok.RowCount);
+                    }
+                });
+            });
+        }
     }
 }

@@ -27,6 +27,7 @@ using DevExpress.Spreadsheet;
 using System.Xml.Serialization;
 using HtmlAgilityPack;
 using ICSharpCode.SharpZipLib.Zip;
+using Allemex.Raporty;
 namespace Allemex.Odpady
 {
     /// <summary>
@@ -63,6 +64,12 @@ namespace Allemex.Odpady
         public UmowaOdbioru_Lista()
         {
             InitializeComponent();
+        }
+
+        /// <summary>The session of the listed agreements: new ones are made in it.</summary>
+        private Session Sesja
+        {
+            get { return Dane.Session; }
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -240,6 +247,7 @@ namespace Allemex.Odpady
             // 
             // Lista
             // 
+            this.Lista.DataSource = this.Dane;
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Lista.Location = new System.Drawing.Point(0, 31);
             this.Lista.MainView = this.WidokListy;

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Data;
+using System.Data.OleDb;
 using DevExpress.Xpo.DB;
 
 namespace Allemex.Raporty
@@ -34,6 +36,26 @@ namespace Allemex.Raporty
                 if (!Czytaj(miejsca.Select(i => i < 0 ? "" : Convert.ToString(wiersz.Values[i])).ToArray()))
                     break;
             }
+        }
+
+        /// <summary>
+        /// Reads every table of an Access database file into a data set, each under its own name;
+        /// without the Access database engine the connection fails as a missing server does.
+        /// </summary>
+        public static DataSet MdbToData(string Plik)
+        {
+            DataSet Dane = new DataSet();
+            using (OleDbConnection Polaczenie = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.16.0; Data Source=" + Plik + ";Persist Security Info=False;"))
+            {
+                Polaczenie.Open();
+                DataTable Tabele = Polaczenie.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
+                foreach (DataRow Tabela in Tabele.Rows)
+                {
+                    string Nazwa = Convert.ToString(Tabela["TABLE_NAME"]);
+                    new OleDbDataAdapter("SELECT * FROM [" + Nazwa + "]", Polaczenie).Fill(Dane, Nazwa);
+                }
+            }
+            return Dane;
         }
     }
 }

@@ -238,5 +238,16 @@ namespace Allemex.Dodatki.Interfejs
             => Allemex.Dodatki.JIRA.JIRA_Zgloszenia.UtworzZgloszenie_SzablonWsparcia(Konto, Opis, Temat, Grupa);
 
         #endregion
+
+        /// <summary>
+        /// The window runs for a kiosk stand; the windows it opens take the same mode.
+        /// </summary>
+        public bool TrybKiosk { get; set; }
+
+        /// <summary>The window's heading, as its title bar shows it.</summary>
+        public string Naglowek()
+        {
+            return Text;
+        }
     }
 }
