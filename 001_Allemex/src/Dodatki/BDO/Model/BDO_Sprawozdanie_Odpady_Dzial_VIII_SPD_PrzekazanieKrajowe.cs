@@ -8,7 +8,7 @@ namespace Allemex.Dodatki.BDO.Model {
     /// same takeover row fail instead of silently overwriting each other.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieKrajowe : XPLiteObject, IdsObiekt {
+    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieKrajowe : BDO_Sprawozdanie_Odpady_Dzial_VIII_Przekazanie, IdsObiekt {
         /// <summary>
         /// Each persisted property writes through SetPropertyValue on its f-field so XPO tracks the
         /// change; assigning a field directly is not saved.
@@ -206,6 +206,29 @@ namespace Allemex.Dodatki.BDO.Model {
             set { SetPropertyValue<decimal>(nameof(Przekazanie_Unieszkodliwianie), ref fPrzekazanie_Unieszkodliwianie, value); }
         }
 
+        /// <summary>
+        /// The waste code under the name the report's import gives it (KodOdpadu_Kod).
+        /// </summary>
+        [NonPersistent]
+        public string Kod { get => KodOdpadu_Kod; set => KodOdpadu_Kod = value; }
+
+        /// <summary>
+        /// The handed-on waste at the start (StanPoczatkowy) as the report's import builds it: rows of this
+        /// section and shredder rows, kept with the row while the session lives.
+        /// </summary>
+        [NonPersistent]
+        public XPCollection<XPLiteObject> StanPoczatkowy => fStanPoczatkowy ?? (fStanPoczatkowy = new XPCollection<XPLiteObject>(Session, false));
+        XPCollection<XPLiteObject> fStanPoczatkowy;
+    }
+
+    /// <summary>
+    /// Waste a dismantling station handed on (section VIII, in the country or abroad) as the
+    /// report's import builds it: the place of business, the day, the mass, the receiving company
+    /// and the rows at the end.
+    /// </summary>
+    [NonPersistent]
+    public abstract class BDO_Sprawozdanie_Odpady_Dzial_VIII_Przekazanie : XPLiteObject
+    {
         string fMPD;
         [DevExpress.Xpo.DisplayName("MPD"), Size(40)]
         public string MPD
@@ -230,12 +253,6 @@ namespace Allemex.Dodatki.BDO.Model {
             set { SetPropertyValue<decimal>(nameof(Ilosc), ref fIlosc, value); }
         }
 
-        /// <summary>
-        /// The waste code under the name the report's import gives it (KodOdpadu_Kod).
-        /// </summary>
-        [NonPersistent]
-        public string Kod { get => KodOdpadu_Kod; set => KodOdpadu_Kod = value; }
-
         BDO_DaneFirmy fOdbiorca;
         [DevExpress.Xpo.DisplayName("Odbiorca")]
         public BDO_DaneFirmy Odbiorca
@@ -245,19 +262,14 @@ namespace Allemex.Dodatki.BDO.Model {
         }
 
         /// <summary>
-        /// The handed-on waste at the start (StanPoczatkowy) as the report's import builds it: rows of this
-        /// section and shredder rows, kept with the row while the session lives.
-        /// </summary>
-        [NonPersistent]
-        public XPCollection<XPLiteObject> StanPoczatkowy => fStanPoczatkowy ?? (fStanPoczatkowy = new XPCollection<XPLiteObject>(Session, false));
-        XPCollection<XPLiteObject> fStanPoczatkowy;
-
-        /// <summary>
-        /// The handed-on waste at the end (StanKoncowy) as the report's import builds it: rows of this
-        /// section and shredder rows, kept with the row while the session lives.
+        /// The handed-on waste at the end as the report's import builds it: rows of this section and
+        /// shredder rows, kept with the row while the session lives.
         /// </summary>
         [NonPersistent]
         public XPCollection<XPLiteObject> StanKoncowy => fStanKoncowy ?? (fStanKoncowy = new XPCollection<XPLiteObject>(Session, false));
         XPCollection<XPLiteObject> fStanKoncowy;
+
+        protected BDO_Sprawozdanie_Odpady_Dzial_VIII_Przekazanie(Session session) : base(session) { }
+        protected BDO_Sprawozdanie_Odpady_Dzial_VIII_Przekazanie() : base() { }
     }
 }

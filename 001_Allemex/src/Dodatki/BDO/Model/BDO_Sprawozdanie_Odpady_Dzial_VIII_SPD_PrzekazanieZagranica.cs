@@ -7,7 +7,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// this object was loaded.
     /// </summary>
     [OptimisticLocking()]
-    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieZagranica : XPLiteObject, Allemex.Dodatki.Model.IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_VIII_SPD_PrzekazanieZagranica : BDO_Sprawozdanie_Odpady_Dzial_VIII_Przekazanie, Allemex.Dodatki.Model.IdsObiekt
     {
         private int fId;
         private string fUUID;
@@ -142,30 +142,6 @@ namespace Allemex.Dodatki.BDO.Model
             set { SetPropertyValue<decimal>(nameof(Przekazanie_Unieszkodliwianie), ref fPrzekazanie_Unieszkodliwianie, value); }
         }
 
-        string fMPD;
-        [DevExpress.Xpo.DisplayName("MPD"), Size(40)]
-        public string MPD
-        {
-            get { return fMPD; }
-            set { SetPropertyValue<string>(nameof(MPD), ref fMPD, value); }
-        }
-
-        System.DateTime fDataPrzekazania;
-        [DevExpress.Xpo.DisplayName("DataPrzekazania")]
-        public System.DateTime DataPrzekazania
-        {
-            get { return fDataPrzekazania; }
-            set { SetPropertyValue<System.DateTime>(nameof(DataPrzekazania), ref fDataPrzekazania, value); }
-        }
-
-        decimal fIlosc;
-        [DevExpress.Xpo.DisplayName("Ilosc")]
-        public decimal Ilosc
-        {
-            get { return fIlosc; }
-            set { SetPropertyValue<decimal>(nameof(Ilosc), ref fIlosc, value); }
-        }
-
         string fKraj;
         [DevExpress.Xpo.DisplayName("Kraj"), Size(100)]
         public string Kraj
@@ -181,21 +157,5 @@ namespace Allemex.Dodatki.BDO.Model
             get { return fKodCN; }
             set { SetPropertyValue<string>(nameof(KodCN), ref fKodCN, value); }
         }
-
-        BDO_DaneFirmy fOdbiorca;
-        [DevExpress.Xpo.DisplayName("Odbiorca")]
-        public BDO_DaneFirmy Odbiorca
-        {
-            get { return fOdbiorca; }
-            set { SetPropertyValue<BDO_DaneFirmy>(nameof(Odbiorca), ref fOdbiorca, value); }
-        }
-
-        /// <summary>
-        /// The handed-on waste at the end (StanKoncowy) as the report's import builds it: rows of this
-        /// section and shredder rows, kept with the row while the session lives.
-        /// </summary>
-        [NonPersistent]
-        public XPCollection<XPLiteObject> StanKoncowy => fStanKoncowy ?? (fStanKoncowy = new XPCollection<XPLiteObject>(Session, false));
-        XPCollection<XPLiteObject> fStanKoncowy;
     }
 }

@@ -7,7 +7,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Optimistic locking rejects saving a row that another session changed after it was loaded.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XII_Odpad : XPLiteObject, Allemex.Dodatki.Model.IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_XII_Odpad : BDO_Sprawozdanie_Odpady_Odpad_Zakres, Allemex.Dodatki.Model.IdsObiekt
     {
         private int fId;
         private string fUUID;
@@ -178,36 +178,12 @@ namespace Allemex.Dodatki.BDO.Model
             set => SetPropertyValue(nameof(SuchaMasaOdpadow), ref fSuchaMasaOdpadow, value);
         }
 
-        BDO_Odpad fOdpad;
-        [DisplayName("Odpad")]
-        public BDO_Odpad Odpad
-        {
-            get => fOdpad;
-            set => SetPropertyValue(nameof(Odpad), ref fOdpad, value);
-        }
-
         /// <summary>
-        /// The mass under the name the report's import gives it (MasaOdpadow), and the least and the
-        /// most mass the register gives for the row.
+        /// The mass under the name the report's import gives it (MasaOdpadow); the waste and the least
+        /// and most mass the register gives for the row are the base's.
         /// </summary>
         [NonPersistent]
         public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
-
-        decimal fIloscMinimalna;
-        [DisplayName("IloscMinimalna")]
-        public decimal IloscMinimalna
-        {
-            get => fIloscMinimalna;
-            set => SetPropertyValue(nameof(IloscMinimalna), ref fIloscMinimalna, value);
-        }
-
-        decimal fIloscMaksymalna;
-        [DisplayName("IloscMaksymalna")]
-        public decimal IloscMaksymalna
-        {
-            get => fIloscMaksymalna;
-            set => SetPropertyValue(nameof(IloscMaksymalna), ref fIloscMaksymalna, value);
-        }
 
         /// <summary>
         /// The section under the name the report's import gives it (Dzial_XII).

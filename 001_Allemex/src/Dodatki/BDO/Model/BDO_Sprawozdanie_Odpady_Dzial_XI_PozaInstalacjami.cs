@@ -7,7 +7,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// Model dla "Masa odpadów wytworzonych lub pozyskanych w wyniku ich zbierania lub przetwarzania poza instalacjami"
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_XI_PozaInstalacjami : XPLiteObject, Allemex.Dodatki.Model.IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_XI_PozaInstalacjami : BDO_Sprawozdanie_Odpady_Odpad_Zakres, Allemex.Dodatki.Model.IdsObiekt
     {
         /// <summary>
         /// The class is marked with optimistic locking, so a save fails if another session changed
@@ -228,6 +228,21 @@ namespace Allemex.Dodatki.BDO.Model
             base.AfterConstruction();
         }
 
+        /// <summary>
+        /// The mass under the name the report's import gives it (MasaOdpadow); the waste and the least
+        /// and most mass the register gives for the row are the base's.
+        /// </summary>
+        [NonPersistent]
+        public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
+    }
+
+    /// <summary>
+    /// A produced or collected waste row of sections XI and XII as the register gives it: the
+    /// waste and the least and the most mass for the row; each row adds its own mass.
+    /// </summary>
+    [NonPersistent]
+    public abstract class BDO_Sprawozdanie_Odpady_Odpad_Zakres : XPLiteObject
+    {
         BDO_Odpad fOdpad;
         [DisplayName("Odpad")]
         public BDO_Odpad Odpad
@@ -235,13 +250,6 @@ namespace Allemex.Dodatki.BDO.Model
             get => fOdpad;
             set => SetPropertyValue(nameof(Odpad), ref fOdpad, value);
         }
-
-        /// <summary>
-        /// The mass under the name the report's import gives it (MasaOdpadow), and the least and the
-        /// most mass the register gives for the row.
-        /// </summary>
-        [NonPersistent]
-        public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
 
         decimal fIloscMinimalna;
         [DisplayName("IloscMinimalna")]
@@ -258,5 +266,8 @@ namespace Allemex.Dodatki.BDO.Model
             get => fIloscMaksymalna;
             set => SetPropertyValue(nameof(IloscMaksymalna), ref fIloscMaksymalna, value);
         }
+
+        protected BDO_Sprawozdanie_Odpady_Odpad_Zakres(Session session) : base(session) { }
+        protected BDO_Sprawozdanie_Odpady_Odpad_Zakres() : base() { }
     }
 }
