@@ -209,5 +209,29 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void DismantlingProtocolTakesItsStoreCostFromTheSourceWarehousesEquipment()
+        {
+            var sesja = NowaSesja();
+            var magazyn = new Magazyn(sesja) { NazwaMagazynu = "M1" };
+            magazyn.Save();
+            sesja.CommitChanges();
+            foreach (decimal masa in new[] { 40m, 60m })
+                new D.MagazynSprzet_Przyjecie(sesja) { IdMagazynu = magazyn.Id, Opis = "Pralka", KodOdpadu = "160214", CenaNetto = 0.5m, Masa = masa, DataPrzyjecia = new DateTime(2024, 5, 2) }.Save();
+            new D.MagazynSprzet_Przyjecie(sesja) { IdMagazynu = magazyn.Id, Opis = "Pralka", KodOdpadu = "160214", CenaNetto = 9m, Masa = 9m, DataPrzyjecia = new DateTime(2024, 5, 4) }.Save();
+            sesja.CommitChanges();
+            var pds = new xPDS(sesja) { MagazynZrodlowy = magazyn, NazwaSprzetu = "Pralka", KodOdpadu = "160214", DataWystawienia = new DateTime(2024, 5, 3), ZrodloPochodzenia = 4 };
+            pds.Odpady.Add(new xPDS_Odpad(sesja) { IloscTowaruKg = 100m, MasaSprzetu = 30m });
+            pds.PrzeliczKosztMagazynowy();
+            Assert.Equal(0.25m, pds.KosztMagazynowy);
+            Assert.Equal(25m, pds.WartoscNetto);
+            Assert.Equal(30m, pds.MasaSprzetu);
+
+            pds.MagazynZrodlowy = null;
+            pds.PrzeliczKosztMagazynowy();
+            Assert.Equal(0m, pds.KosztMagazynowy);
+            Assert.Equal(0m, pds.WartoscNetto);
+        }
     }
 }

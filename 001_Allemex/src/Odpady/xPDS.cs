@@ -194,7 +194,7 @@ namespace Allemex.Odpady
             if (edycja && !Nowy)
             {
                 this.DataModyfikacji = DateTime.Now;
-                this.Zmodyfikowal = Allemex.Dodatki.ParametryProgramu.aUzytkownik.Nazwa;
+                this.Zmodyfikowal = Allemex.Dodatki.Uzytkownik.Zalogowany.Nazwa;
             }
         }
 
@@ -231,9 +231,9 @@ namespace Allemex.Odpady
             {
                 // Throws when MagazynZrodlowy is null; the empty catch below then leaves the cost
                 // at 0.
-                decimal sumaKosztow = Global.WyliczSumeCenKosztow(this.Session, this.MagazynZrodlowy.DefinicjaMagazynuRec, this.NazwaSprzetu, this.KodOdpadu, this.DataWystawienia);
-                decimal iloscSztuk = Global.WyliczLiczbeSztucZaPodDaneNazwyTowaru(this.Session, this.MagazynZrodlowy.DefinicjaMagazynuRec, this.NazwaSprzetu, this.KodOdpadu, this.DataWystawienia);
-                decimal masa = Global.WyliczMase(this.Session, this.MagazynZrodlowy.DefinicjaMagazynuRec, this.NazwaSprzetu, this.KodOdpadu, this.DataWystawienia);                if (iloscSztuk != 0)
+                decimal sumaKosztow = Global.WyliczSumeCenKosztow(this.Session, this.MagazynZrodlowy, this.NazwaSprzetu, this.KodOdpadu, this.DataWystawienia);
+                decimal iloscSztuk = Global.WyliczLiczbeSztucZaPodDaneNazwyTowaru(this.Session, this.MagazynZrodlowy, this.NazwaSprzetu, this.KodOdpadu, this.DataWystawienia);
+                decimal masa = Global.WyliczMase(this.Session, this.MagazynZrodlowy, this.NazwaSprzetu, this.KodOdpadu, this.DataWystawienia);                if (iloscSztuk != 0)
                 {
                     // Cost per piece first; with zero pieces the whole cost sum is used instead of
                     // dividing by zero.

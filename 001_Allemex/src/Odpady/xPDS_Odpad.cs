@@ -33,7 +33,7 @@ namespace Allemex.Odpady
 
         DateTime fDataWystawienia;
         string fKodOdpadu, fRodzajOdpadu, fNazwaTowaru, fKomentarz;
-        decimal fIloscTowaru, fIloscTowaruKg, fUdzialProcentowy;
+        decimal fIloscTowaru, fIloscTowaruKg, fUdzialProcentowy, fMasaSprzetu;
         string fJednostka;
         decimal fCenaNetto;
         string fRodzajDemontazu;
@@ -112,6 +112,8 @@ namespace Allemex.Odpady
         public decimal IloscTowaru { get { return this.fIloscTowaru; } set { SetPropertyValue(nameof(IloscTowaru), ref fIloscTowaru, value); } }
         [DisplayName("Ilość towaru [kg]")]
         public decimal IloscTowaruKg { get { return this.fIloscTowaruKg; } set { SetPropertyValue(nameof(IloscTowaruKg), ref fIloscTowaruKg, value); } }
+        [DisplayName("Masa sprzętu")]
+        public decimal MasaSprzetu { get { return this.fMasaSprzetu; } set { SetPropertyValue(nameof(MasaSprzetu), ref fMasaSprzetu, value); } }
         [DisplayName("Udział procentowy")]
         public decimal UdzialProcentowy { get { return this.fUdzialProcentowy; } set { SetPropertyValue(nameof(UdzialProcentowy), ref fUdzialProcentowy, value); } }
         [Size(20)]
