@@ -327,22 +327,22 @@ namespace Allemex.Tests
             }
         }
 
-        /// <summary>Runs the action and closes the message box it shows; hands back its text.</summary>
+        /// <summary>Runs the action and closes the message boxes it shows; hands back the first one's text.</summary>
         private static string Komunikat(Action akcja)
         {
-            Form komunikat = null;
+            string tekst = null;
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) =>
             {
-                komunikat = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                var komunikat = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
                 if (komunikat == null) return;
-                zegar.Stop();
+                tekst = tekst ?? (string)komunikat.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(komunikat);
                 komunikat.DialogResult = DialogResult.OK;
             };
             zegar.Start();
             akcja();
             zegar.Dispose();
-            return (string)komunikat?.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(komunikat);
+            return tekst;
         }
 
         [Fact]
@@ -468,6 +468,23 @@ namespace Allemex.Tests
                     Assert.Equal(7200m, widok.GetRowCellValue(0, "Wartosc"));
                     okno.Drukuj(false);
                 }
+            });
+        }
+
+        [Fact]
+        public void PurchaseReportsR10OfferTheWarehousesAndReportTheMissingServerWhenGenerating()
+        {
+            NaWlasnejBazie(uow => new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Plac" }, () =>
+            {
+                foreach (var okno in new Form[] { new RaportZakupowSkupu_Okno(), new RaportZakupowSkupuGrupy_Okno() })
+                    using (okno)
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Assert.Single(Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMagazyn").Properties.Items);
+                        Assert.Contains("SQL Server", Komunikat(() => Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskGenerujRaport").PerformClick()));
+                        Assert.StartsWith("Nie wygenerowano danych", Komunikat(() => Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskDrukuj").PerformClick()));
+                    }
             });
         }
 
