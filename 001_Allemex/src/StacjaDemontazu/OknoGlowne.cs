@@ -778,6 +778,7 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_FVATWewnetrzna_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_Lista());
         }
         //--
         private void MenuSlowniki_UrzedyMarszalkowskie_ItemClick(object sender, ItemClickEventArgs e)
@@ -885,6 +886,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_KwitWagowy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.KwitWagowyBS_Lista());
         }
         //--
         private void MenuUstawienia_MiernikWagowy_ItemClick(object sender, ItemClickEventArgs e)
@@ -907,6 +909,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_ZrodlaPochodzeniaOdpadow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaZrodelPochodzeniaOdpadu_Okno());
         }
         //--
         private void MenuMagazyn_PZOdpady_ItemClick(object sender, ItemClickEventArgs e)
@@ -1336,6 +1339,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaMagazyn_KwitWagowy_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.KwitWagowyBS_Lista());
         }
         //--
         private void GrupaMagazyn_PZOdpady_LinkClicked(object sender, NavBarLinkEventArgs e)
