@@ -466,6 +466,9 @@ namespace Allemex.Tests
                 Assert.Equal(new object[] { "7", 12.5m, "Sprzęt", "Centrala", "jan" },
                     new object[] { odczyt.Numer, odczyt.WartoscNetto, odczyt.Magazyn.NazwaMagazynu, odczyt.Oddzial.Nazwa, odczyt.Wystawil });
                 Assert.Equal(8, DB.Numer_PWSprzet);
+                pw.Pozycje.Add(new PWSprzet_Pozycja(sesja) { KodTowaru = "PC", WartoscNetto = 1m });
+                Assert.True(pw.Zapisz());
+                Assert.Equal(new object[] { "7", 13.5m, 8 }, new object[] { pw.Numer, pw.WartoscNetto, DB.Numer_PWSprzet });
                 OnSta(() =>
                 {
                     pw.Drukuj(true, null);
@@ -481,7 +484,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void InternalInvoiceListShowsTheStoredInvoicesAndItsAddButtonSavesANewOneIntoTheList()
+        public void InternalInvoiceListShowsTheStoredInvoicesAddSavesANewOneIntoItAndModifyOpensTheFocusedOne()
         {
             var sesja = NowaDomyslnaSesja();
             new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_SeriaNumeracji(sesja) { Nazwa = "Wewnętrzne", Seria = "VAW-", KolejnyNumer = 2, Typ = Allemex.Dodatki.TypNumeracji.Domyslna }.Save();
@@ -507,6 +510,19 @@ namespace Allemex.Tests
                     finally { Application.Idle -= zapisz; }
                     Assert.Equal(2, widok.RowCount);
                     Assert.Equal("VAW-2", ((Allemex.Odpady.Faktury.FVAT_Wewnetrzna)widok.GetRow(1)).Numer);
+                    string otwarty = null;
+                    EventHandler anuluj = (s, e) =>
+                    {
+                        var okno = Application.OpenForms.OfType<Allemex.Odpady.Faktury.FVAT_Wewnetrzna_Okno>().FirstOrDefault(o => o.Visible);
+                        if (okno == null) return;
+                        otwarty = okno.xModel.Numer;
+                        okno.Close();
+                    };
+                    widok.FocusedRowHandle = 0;
+                    Application.Idle += anuluj;
+                    try { Field<BarButtonItem>(lista, "PrzyciskModyfikuj").PerformClick(); }
+                    finally { Application.Idle -= anuluj; }
+                    Assert.Equal("VAW-1", otwarty);
                 }
             });
             Assert.Equal(12.3m, new XPCollection<Allemex.Odpady.Faktury.FVAT_Wewnetrzna>(new Session(sesja.DataLayer)).Single(f => f.Numer == "VAW-2").Razem_Brutto);
