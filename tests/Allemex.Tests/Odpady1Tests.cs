@@ -465,5 +465,44 @@ namespace Allemex.Tests
                 Assert.Equal(1, new Session(sesja.DataLayer).GetObjectByKey<PrzyjecieOdpadu_SeriaNumeracji>(seria.Id).KolejnyNumerPrzyjecia);
             });
         }
+
+        [Fact]
+        public void EquipmentReceiptWindowTakesTheKindAndGroupChosenInTheKindPicker()
+        {
+            NaSesji(sesja =>
+            {
+                var przed = Program.CurrentUnitsOfWork;
+                Program.CurrentUnitsOfWork = new UnitOfWork(sesja.DataLayer);
+                new RodzajeSprzetu(sesja) { NumerGrupy = "1", NazwaGrupy = "Wielkogabarytowe", NumerRodzaju = "1.1", NazwaRodzaju = "Lodówki" }.Save();
+                try
+                {
+                    OnSta(() =>
+                    {
+                        using (var okno = new PZSOkno())
+                        {
+                            okno.Show();
+                            Application.DoEvents();
+                            var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                            zegar.Tick += (s, e) =>
+                            {
+                                var d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is Allemex.Kontrahenci.Interfejs.fWybierzRodzajSprzetu && f.Visible);
+                                if (d == null) return;
+                                Field<ListBox>(d, "Lista").SelectedIndex = 0;
+                                d.DialogResult = DialogResult.OK;
+                            };
+                            zegar.Start();
+                            Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "Link_WybierzRodzajSprzetu").ShowBrowser();
+                            zegar.Dispose();
+                            Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                            Assert.Equal("1", okno.Dokument.NumerGrupy);
+                            Assert.Equal("Wielkogabarytowe", okno.Dokument.NazwaGrupy);
+                            Assert.Equal("1.1", okno.Dokument.NumerRodzaju);
+                            Assert.Equal("Lodówki", okno.Dokument.NazwaRodzaju);
+                        }
+                    });
+                }
+                finally { Program.CurrentUnitsOfWork = przed; }
+            });
+        }
     }
 }

@@ -1787,5 +1787,31 @@ namespace Allemex.Kontrahenci
             get { return fNumerKontrahentaINSERT; }
             set { SetPropertyValue<string>("NumerKontrahentaINSERT", ref fNumerKontrahentaINSERT, value); }
         }
+
+        /// <summary>
+        /// The contractor's name, address and NIP as RTF text, one per line; PogrubionaNazwa sets the
+        /// name in bold.
+        /// </summary>
+        public string ToRTF(bool PogrubionaNazwa)
+        {
+            System.Text.StringBuilder Tekst = new System.Text.StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0 Tahoma;}}\f0\fs18 ");
+            Tekst.Append(PogrubionaNazwa ? @"\b " + RTF(Nazwa) + @"\b0\par " : RTF(Nazwa) + @"\par ");
+            Tekst.Append(RTF(PelnaUlica) + @"\par ");
+            Tekst.Append(RTF((KodPocztowy + " " + Miasto).Trim()) + @"\par ");
+            if (!string.IsNullOrEmpty(NIP)) Tekst.Append(RTF("NIP: " + NIP) + @"\par ");
+            return Tekst.Append("}").ToString();
+        }
+
+        static string RTF(string Tekst)
+        {
+            System.Text.StringBuilder Wynik = new System.Text.StringBuilder();
+            foreach (char Znak in Tekst ?? "")
+            {
+                if (Znak == '\\' || Znak == '{' || Znak == '}') Wynik.Append('\\').Append(Znak);
+                else if (Znak > 127) Wynik.Append(@"\u").Append((int)Znak).Append('?');
+                else Wynik.Append(Znak);
+            }
+            return Wynik.ToString();
+        }
     }
 }
