@@ -168,5 +168,30 @@ namespace Allemex.Tests
                 });
             });
         }
+            [Fact]
+        public void MunicipalContractWindowShowsThePickedContractorAndSavesTheContract()
+        {
+            NaSesji(sesja =>
+            {
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Gmina Łomianki", Ulica = "Warszawska" };
+                kontrahent.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Umowa_Komunalna_Okno { Dokument = new Umowa_Komunalna(sesja) { Numer = "UK/1", Kontrahent = kontrahent } })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.Equal("Gmina Przykładowa", Field<DevExpress.XtraEditors.TextEdit>(okno, "Gmina").Text);
+                        Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "WyborKontrahenta").EditValue = kontrahent.Id;
+                        Assert.Contains("Gmina Łomianki", Field<DevExpress.XtraRichEdit.RichEditControl>(okno, "KontrahentInfo").RtfText);
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "UK/1";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                        var zapisana = new XPCollection<Umowa_Komunalna>(new Session(sesja.DataLayer)).Single();
+                        Assert.Equal("Gmina Łomianki", zapisana.Kontrahent.Nazwa);
+                    }
+                });
+            });
+        }
     }
 }

@@ -1577,5 +1577,23 @@ namespace Allemex.Kontrahenci
             ((System.ComponentModel.ISupportInitialize)(this.Dane)).EndInit();
             this.ResumeLayout(false);
         }
+
+        /// <summary>The list is opened to pick one contractor.</summary>
+        public bool Wybor { get; set; }
+
+        /// <summary>The contractor picked: the focused row of the list.</summary>
+        public xKontrahent Zaznaczony
+        {
+            get { return WidokListy.GetFocusedRow() as xKontrahent; }
+        }
+
+        /// <summary>
+        /// Narrows the list to the contractors whose name holds the given text; the contractor
+        /// model holds no client-manager mark, so ZarzadcaKlienta narrows nothing.
+        /// </summary>
+        public void AktualizujSzukajPolukiZFiltrem(bool ZarzadcaKlienta, string Nazwa)
+        {
+            Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("Contains([Nazwa], ?)", Nazwa);
+        }
     }
 }

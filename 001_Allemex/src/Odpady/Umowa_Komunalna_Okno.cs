@@ -84,7 +84,7 @@ namespace Allemex.Odpady
             DevExpress.XtraEditors.SearchLookUpEdit wybor = (DevExpress.XtraEditors.SearchLookUpEdit)sender;
             // A cleared selection yields null, which skips the block and leaves the previous
             // client's info text on screen.
-            Kontrahent kontr = (Kontrahent)wybor.GetSelectedDataRow();
+            Kontrahenci.xKontrahent kontr = (Kontrahenci.xKontrahent)wybor.GetSelectedDataRow();
             if (kontr != null)
             {
                 // Cleared first because the text below is appended, so details of an earlier pick
@@ -113,7 +113,7 @@ namespace Allemex.Odpady
         {
             DevExpress.XtraEditors.HyperLinkEdit link = (DevExpress.XtraEditors.HyperLinkEdit)sender;
 
-            Kontrahenci lista = new Kontrahenci();
+            Kontrahenci.ListaKontrahentow_Okno lista = new Kontrahenci.ListaKontrahentow_Okno();
             // Opens the client list as a chooser that returns a pick in Zaznaczony.
             lista.Wybor = true;
 
@@ -180,6 +180,118 @@ namespace Allemex.Odpady
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.asd = new DevExpress.XtraLayout.LayoutControlItem();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.WyborKontrahenta = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.dsSearchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colKodKontrahenta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPeselNip = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Numer = new DevExpress.XtraEditors.TextEdit();
+            this.Wybierz = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.KontrahentInfo = new DevExpress.XtraRichEdit.RichEditControl();
+            this.Gmina = new DevExpress.XtraEditors.TextEdit();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.WyborKontrahenta);
+            this.layoutControl1.Controls.Add(this.Numer);
+            this.layoutControl1.Controls.Add(this.Wybierz);
+            this.layoutControl1.Controls.Add(this.KontrahentInfo);
+            this.layoutControl1.Controls.Add(this.Gmina);
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            // 
+            // Dane
+            // 
+            this.Dane.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
+            // 
+            // WyborKontrahenta
+            // 
+            this.WyborKontrahenta.Name = "WyborKontrahenta";
+            this.WyborKontrahenta.Properties.DataSource = this.Dane;
+            this.WyborKontrahenta.Properties.DisplayMember = "Nazwa";
+            this.WyborKontrahenta.Properties.ValueMember = "Id";
+            this.WyborKontrahenta.Properties.PopupView = this.dsSearchLookUpEdit1View;
+            this.WyborKontrahenta.EditValueChanged += new System.EventHandler(this.WyborKontrahenta_EditValueChanged);
+            // 
+            // dsSearchLookUpEdit1View
+            // 
+            this.dsSearchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colKodKontrahenta,
+            this.colNazwa,
+            this.colPeselNip});
+            this.dsSearchLookUpEdit1View.Name = "dsSearchLookUpEdit1View";
+            this.colKodKontrahenta.FieldName = "KodKontrahenta";
+            this.colKodKontrahenta.Visible = true;
+            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.Visible = true;
+            this.colPeselNip.FieldName = "PeselNip";
+            this.colPeselNip.Visible = true;
+            // 
+            // Numer, Wybierz, KontrahentInfo, Gmina
+            // 
+            this.Numer.Name = "Numer";
+            this.Wybierz.Name = "Wybierz";
+            this.Wybierz.EditValue = "Wybierz kontrahenta";
+            this.KontrahentInfo.Name = "KontrahentInfo";
+            this.Gmina.Name = "Gmina";
+            // 
+            // Przycisk_OK, Przycisk_Anuluj
+            // 
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_OK.Click += new System.EventHandler(this.Przycisk_OK_Click);
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.asd,
+            this.layoutControlItem2,
+            this.layoutControlItem3,
+            this.layoutControlItem13,
+            this.layoutControlItem10,
+            this.layoutControlItem11});
+            this.layoutControlItem1.Control = this.Numer;
+            this.layoutControlItem1.Text = "Numer";
+            this.asd.Control = this.WyborKontrahenta;
+            this.asd.Text = "Kontrahent";
+            this.layoutControlItem2.Control = this.Wybierz;
+            this.layoutControlItem3.Control = this.KontrahentInfo;
+            this.layoutControlItem13.Control = this.Gmina;
+            this.layoutControlItem13.Text = "Gmina";
+            this.layoutControlItem10.Control = this.Przycisk_OK;
+            this.layoutControlItem11.Control = this.Przycisk_Anuluj;
+            // 
+            // Umowa_Komunalna_Okno
+            // 
+            this.AcceptButton = this.Przycisk_OK;
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(520, 360);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "Umowa_Komunalna_Okno";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Umowa komunalna";
+            this.Load += new System.EventHandler(this.Umowa_Komunalna_Okno_Load);
         }
         #endregion
     }

@@ -73,6 +73,7 @@ namespace DevExpress.Xpo
         [Browsable(false), NonPersistent] protected bool IsSaving => session != null && session.IsObjectsSaving;
         [Browsable(false), NonPersistent] protected bool IsInvalidated => false;
         [Browsable(false), NonPersistent] public bool IsNew => IsNewObjectState;
+        [Browsable(false), NonPersistent] public bool IsNewObject => IsNewObjectState;
 
         internal bool IsNewObjectState { get; set; }
         internal bool IsModifiedState { get; set; }
