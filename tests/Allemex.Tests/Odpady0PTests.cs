@@ -372,5 +372,36 @@ namespace Allemex.Tests
                 });
             });
         }
-    }
+
+        [Fact]
+        public void UksListShowsTheCompanysPurchasesOfTheRangeWithoutDeclarationsOrAllOfThem()
+        {
+            NaSesji(sesja =>
+            {
+                var firma = new Allemex.Ustawienia.xPieczatka(sesja) { Nazwa = "Skup", Tag = "S" }; firma.Save();
+                var obca = new Allemex.Ustawienia.xPieczatka(sesja) { Nazwa = "Inna", Tag = "I" }; obca.Save();
+                void Uks(string numer, DateTime data, Allemex.Ustawienia.xPieczatka f, bool deklaracja)
+                {
+                    var d = new xUKS(sesja); d.Numer = numer; d.DataWystawienia = data; d.Firma = f; d.Deklaracja = deklaracja; d.Save();
+                }
+                Uks("U/1", new DateTime(2024, 3, 10), firma, false);
+                Uks("U/2", new DateTime(2024, 3, 12), firma, true);
+                Uks("U/3", new DateTime(2024, 6, 1), firma, false);
+                Uks("U/4", new DateTime(2024, 3, 11), obca, false);
+                Dana.WyswietlWszystkieDokumentyUKS = false;
+                Dana.WyswietlFiltrowaneDokumentyUKS = false;
+                OnSta(() =>
+                {
+                    using (var okno = new ListaUKS_Okno { DataOd = "2024-03-01", DataDo = "2024-03-31" })
+                    {
+                        okno.Show();
+                        string[] Numery() => Field<XPCollection>(okno, "Dane").Cast<xUKS>().Select(d => d.Numer).OrderBy(n => n).ToArray();
+                        Assert.Equal(new[] { "U/1" }, Numery());
+                        okno.WyswietlWszystko();
+                        Assert.Equal(new[] { "U/1", "U/2", "U/3" }, Numery());
+                    }
+                });
+            });
+        }
+}
 }

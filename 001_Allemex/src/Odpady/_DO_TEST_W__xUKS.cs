@@ -379,6 +379,22 @@ namespace Allemex.Odpady
                 fFirma = value;
             }
         }
+        private bool fDeklaracja;
+        /// <summary>
+        /// Set on a purchase kept as a declaration; the list's date-range view leaves these out.
+        /// </summary>
+        [Persistent("deklaracja")]
+        public bool Deklaracja
+        {
+            get
+            {
+                return fDeklaracja;
+            }
+            set
+            {
+                fDeklaracja = value;
+            }
+        }
         /// <summary>
         /// The text is always derived from WartoscOdpadow, and the setter discards what it is
         /// given. Size(-1) maps it to an unlimited-length column.
@@ -885,6 +901,17 @@ namespace Allemex.Odpady
             {
                 fBDO_KEO_Pozycja = value;
             }
+        }
+        /// <summary>
+        /// The documents the lines of the signed-in user's base group (branch) belong to: those of
+        /// the user's branch and those of no branch; no restriction when the user has no branch.
+        /// </summary>
+        public CriteriaOperator WyrazenieGrupyBazowej()
+        {
+            Allemex.Kontrahenci.DefinicjaOddzialu oddzial = Allemex.Odpady.ZSEiE.DaneGlobalne.DefinicjaOddzialu;
+            if (oddzial == null)
+                return null;
+            return CriteriaOperator.Or(new NullOperator("Oddzial"), new BinaryOperator("Oddzial.Nazwa", oddzial.Nazwa));
         }
     }
 }

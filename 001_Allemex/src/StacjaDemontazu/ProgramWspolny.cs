@@ -47,6 +47,9 @@ namespace Allemex
 
             /// <summary>The value of the key of the section; an empty text when it is absent.</summary>
             public string ReadValue(string Sekcja, string Klucz) => Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(sciezka, Sekcja, Klucz);
+
+            /// <summary>Writes the value under the key of the section.</summary>
+            public void WriteValue(string Sekcja, string Klucz, string Wartosc) => Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(sciezka, Sekcja, Klucz, Wartosc);
         }
 
         /// <summary>The signed-in user (null before the sign-in).</summary>

@@ -31,6 +31,10 @@ namespace Allemex.Ustawienia
             set { SetPropertyValue("Tag", ref fTag, value); }
         }
 
+        /// <summary>The company's designation the document lists pick by: its label (Tag).</summary>
+        [NonPersistent]
+        public string Oznaczenie => Tag;
+
         /// <summary>Company data built from this stamp's name, address, NIP and REGON.</summary>
         [NonPersistent]
         public InformacjeOFirmie xInformacjeOFirmie => new InformacjeOFirmie
