@@ -489,6 +489,30 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PayablesReportListsTheDocumentsDueThisYearUpToTodayOrAnyRecentOnesWithoutAPeriod()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new ToDoDokument(uow) { Numer = "DZIS", TerminPlatnosci = DateTime.Today, RazemBrutto = 500m, KwotaRozliczona = 120m };
+                new ToDoDokument(uow) { Numer = "ZALEGLY", TerminPlatnosci = DateTime.Today.AddDays(-40) };
+                new ToDoDokument(uow) { Numer = "PRZYSZLY", TerminPlatnosci = DateTime.Today.AddDays(10) };
+            }, () =>
+            {
+                using (var okno = new Raport_Zobowiazania())
+                {
+                    okno.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("DZIS", widok.GetRowCellValue(0, "Numer"));
+                    Assert.Equal(380m, widok.GetRowCellValue(0, "KwotaPozostala"));
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "BezOkresu").EditValue = true;
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    Assert.Equal(2, widok.RowCount);
+                }
+            });
+        }
+
+        [Fact]
         public void ReportRowDescribesItsAreaCodeConvertsKilogramsAndKeepsAGivenPeriod()
         {
             var wies = new Allemex.Dodatki.PozycjaRaportu { Obszar = 1, IloscTowaru_kg = 2500m, PrzyjetoKPO = 1000m, PrzyjetoPZ = 950m };

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Columns;
+using static Allemex.Raporty.Daty;
 
 namespace Allemex.Raporty
 {
@@ -147,6 +148,137 @@ namespace Allemex.Raporty
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
             UtworzRaport();
+        }
+
+        /// <summary>False while the list is being rebuilt.</summary>
+        private bool Modyfikuj;
+
+        /// <summary>The program's session the documents are read in.</summary>
+        private Session Sesja
+        {
+            get { return DaneSql.Sesja; }
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.BezOkresu = new DevExpress.XtraBars.BarEditItem();
+            this.FormaPlatnosci = new DevExpress.XtraBars.BarEditItem();
+            this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskOtworzDokument = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.cmbFormaPlatnosci = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNumerFVAT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTerminPlatnosci = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPozostaloDni = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRazemBrutto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWartoscVAT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKwotaRozliczona = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKwotaPozostala = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWaluta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.DataOd, this.DataDo, this.BezOkresu, this.FormaPlatnosci, this.PrzyciskOdswiez, this.PrzyciskOtworzDokument, this.MenuEksportuj, this.MenuDrukuj, this.MenuDrukuj_Podglad, this.MenuDrukuj_Drukuj });
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.repositoryItemCheckEdit1, this.cmbFormaPlatnosci });
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.PaskiNarzedzi;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.PaskiNarzedzi;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.DataOd), new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.BezOkresu), new DevExpress.XtraBars.LinkPersistInfo(this.FormaPlatnosci), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOtworzDokument), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj) });
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Podglad), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj) });
+            this.DataOd.Caption = "Od";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataDo.Caption = "Do";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.BezOkresu.Caption = "Bez okresu";
+            this.BezOkresu.Edit = this.repositoryItemCheckEdit1;
+            this.FormaPlatnosci.Caption = "Forma płatności";
+            this.FormaPlatnosci.Edit = this.cmbFormaPlatnosci;
+            this.PrzyciskOdswiez.Caption = "Odśwież";
+            this.PrzyciskOtworzDokument.Caption = "Otwórz dokument";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Podglad.Caption = "Podgląd wydruku";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNumer, this.colNumerFVAT, this.colDataWystawienia, this.colTerminPlatnosci, this.colPozostaloDni, this.colRazemBrutto, this.colWartoscVAT, this.colKwotaRozliczona, this.colKwotaPozostala, this.colWaluta });
+            this.colNumer.Caption = "Numer";
+            this.colNumer.FieldName = "Numer";
+            this.colNumer.Visible = true;
+            this.colNumer.VisibleIndex = 0;
+            this.colNumerFVAT.Caption = "Numer faktury";
+            this.colNumerFVAT.FieldName = "NumerFVAT";
+            this.colNumerFVAT.Visible = true;
+            this.colNumerFVAT.VisibleIndex = 1;
+            this.colDataWystawienia.Caption = "Data wystawienia";
+            this.colDataWystawienia.FieldName = "DataWystawienia";
+            this.colDataWystawienia.Visible = true;
+            this.colDataWystawienia.VisibleIndex = 2;
+            this.colTerminPlatnosci.Caption = "Termin płatności";
+            this.colTerminPlatnosci.FieldName = "TerminPlatnosci";
+            this.colTerminPlatnosci.Visible = true;
+            this.colTerminPlatnosci.VisibleIndex = 3;
+            this.colPozostaloDni.Caption = "Pozostało dni";
+            this.colPozostaloDni.FieldName = "PozostaloDni";
+            this.colPozostaloDni.Visible = true;
+            this.colPozostaloDni.VisibleIndex = 4;
+            this.colRazemBrutto.Caption = "Razem brutto";
+            this.colRazemBrutto.FieldName = "RazemBrutto";
+            this.colRazemBrutto.Visible = true;
+            this.colRazemBrutto.VisibleIndex = 5;
+            this.colWartoscVAT.Caption = "Wartość VAT";
+            this.colWartoscVAT.FieldName = "WartoscVAT";
+            this.colWartoscVAT.Visible = true;
+            this.colWartoscVAT.VisibleIndex = 6;
+            this.colKwotaRozliczona.Caption = "Kwota rozliczona";
+            this.colKwotaRozliczona.FieldName = "KwotaRozliczona";
+            this.colKwotaRozliczona.Visible = true;
+            this.colKwotaRozliczona.VisibleIndex = 7;
+            this.colKwotaPozostala.Caption = "Kwota pozostała";
+            this.colKwotaPozostala.FieldName = "KwotaPozostala";
+            this.colKwotaPozostala.Visible = true;
+            this.colKwotaPozostala.VisibleIndex = 8;
+            this.colWaluta.Caption = "Waluta";
+            this.colWaluta.FieldName = "Waluta";
+            this.colWaluta.Visible = true;
+            this.colWaluta.VisibleIndex = 9;
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.PrzyciskOtworzDokument.ItemClick += this.PrzyciskOtworzDokument_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.Load += this.Raport_Zobowiazania_Load;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Lista, this.barDockControlLeft, this.barDockControlRight, this.barDockControlBottom, this.barDockControlTop });
+            this.Text = "Zobowiązania";
         }
 
         private void Drukuj(bool Podglad)
