@@ -504,5 +504,43 @@ namespace Allemex.Tests
                 finally { Program.CurrentUnitsOfWork = przed; }
             });
         }
+
+        [Fact]
+        public void CostRecalculationSubtractsTheQuantitiesCollectedOnCountingScheduleInvoices()
+        {
+            NaSesji(sesja =>
+            {
+                var zlom = new xKodOdpadu(sesja) { Kod = "17 04 05" };
+                var inny = new xKodOdpadu(sesja) { Kod = "15 01 01" };
+                var wydanie = new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { Opis = "Złom", Numer = "RW/1", DataWydania = new DateTime(2024, 5, 10), KosztMagazynowy = 100, Odpady = zlom };
+                wydanie.Save();
+                new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { DataWydania = new DateTime(2024, 5, 10), Archiwalny = true }.Save();
+                foreach (bool bufor in new[] { false, true })
+                {
+                    var faktura = new tHarmonogramOdbioruOdpadow_Raport(sesja) { DataWystawienia = new DateTime(2024, 5, 12), Bufor = bufor };
+                    var pozycja = new tHarmonogramOdbioruOdpadow_RaportPozycja(sesja) { Raport = faktura };
+                    new tHarmonogramOdbioruOdpadow_RaportPozycjaOdpad(sesja) { Pozycja = pozycja, Odpady = zlom, IloscOdebrana = 2 };
+                    new tHarmonogramOdbioruOdpadow_RaportPozycjaOdpad(sesja) { Pozycja = pozycja, Odpady = zlom, IloscOdebrana = 3 };
+                    new tHarmonogramOdbioruOdpadow_RaportPozycjaOdpad(sesja) { Pozycja = pozycja, Odpady = inny, IloscOdebrana = 7 };
+                    faktura.Save();
+                }
+                OnSta(() =>
+                {
+                    using (var okno = new PrzeliczanieKosztow_Okno())
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2024, 5, 1);
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2024, 5, 31);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskPrzeliczKosztMagazynowy").PerformClick();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("RW/1", widok.GetRowCellValue(0, "Numer"));
+                        Assert.Equal(100m, widok.GetRowCellValue(0, "StaryKosztMagazynowy"));
+                        Assert.Equal(-5m, widok.GetRowCellValue(0, "NowyKosztMagazynowy"));
+                    }
+                });
+            });
+        }
     }
 }

@@ -349,5 +349,34 @@ namespace Allemex.Dodatki
             get { return fRecData; }
             set { SetPropertyValue(nameof(RecData), ref fRecData, value); }
         }
+        /// <summary>Date of the release under the name the cost recalculation reads (DataWydania).</summary>
+        [PersistentAlias("DataWydania")]
+        public DateTime DataWystawienia => DataWydania;
+        string fOpis;
+        [Size(255)]
+        public string Opis
+        {
+            get { return fOpis; }
+            set { SetPropertyValue(nameof(Opis), ref fOpis, value); }
+        }
+        decimal fKosztMagazynowy;
+        public decimal KosztMagazynowy
+        {
+            get { return fKosztMagazynowy; }
+            set { SetPropertyValue(nameof(KosztMagazynowy), ref fKosztMagazynowy, value); }
+        }
+        bool fArchiwalny;
+        public bool Archiwalny
+        {
+            get { return fArchiwalny; }
+            set { SetPropertyValue(nameof(Archiwalny), ref fArchiwalny, value); }
+        }
+        Allemex.Odpady.xKodOdpadu fOdpady;
+        /// <summary>The waste the release is of.</summary>
+        public Allemex.Odpady.xKodOdpadu Odpady
+        {
+            get { return fOdpady; }
+            set { SetPropertyValue(nameof(Odpady), ref fOdpady, value); }
+        }
     }
 }
