@@ -399,6 +399,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WeInvoiceCorrectionWindowCopiesTheInvoiceLinesNumbersItselfFromItsSeriesAndSavesOnOk()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Allemex.Odpady.Faktury.FakturaWE_Korekta_SeriaNumeracji(sesja) { Nazwa = "Korekty", Seria = "KOR/NNN/YYYY", KolejnyNumer = 7, Typ = Allemex.Dodatki.TypNumeracji.Numeracja_Roczna_Z_Miesiacem }.Save();
+            var nabywca = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Złomex", Miasto = "Łódź" };
+            var faktura = new Allemex.Faktury.FakturaWE(sesja) { Numer = "FV/1/2024", Kontrahent = nabywca, Odbiorca = nabywca, DataWystawienia = new DateTime(2024, 2, 1) };
+            new Allemex.Faktury.FakturaWE_Pozycja(sesja) { Dokument = faktura, Lp = 1, Nazwa = "Złom stalowy", Ilosc = 10, CenaNetto = 2m, NazwaStawkiVAT = "23", WartoscStawkiVAT = 23, WartoscNetto = 20m, WartoscVAT = 4.6m, WartoscBrutto = 24.6m }.Save();
+            OnSta(() =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                using (var okno = new Allemex.Odpady.Faktury.FakturaWE_Korekta_Okno { Sesja = uow, Korygowany = uow.GetObjectByKey<Allemex.Faktury.FakturaWE>(faktura.Id) })
+                {
+                    okno.Show();
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                    Assert.Contains("Złomex", Field<DevExpress.XtraRichEdit.RichEditControl>(okno, "Nabywca_Info").Document.Text);
+                    Assert.Equal("KOR/007/" + DateTime.Now.Year, okno.xModel.Numer);
+                    Field<TextEdit>(okno, "Numer").Text = okno.xModel.Numer;
+                    Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+            });
+            var korekta = new XPCollection<Allemex.Odpady.Faktury.FakturaWE_Korekta>(new Session(sesja.DataLayer)).Single();
+            Assert.Equal(new object[] { "FV/1/2024", new DateTime(2024, 2, 1), faktura.Id, "Złomex" }, new object[] { korekta.NrKorygowany, korekta.DataWystKorygowany, korekta.Faktura.Id, korekta.Nabywca.Nazwa });
+            var pozycja = korekta.Pozycje.Single();
+            Assert.Equal(new object[] { "Złom stalowy", 10m, 10m, 24.6m, 0m }, new object[] { pozycja.NazwaTowaru, pozycja.Ilosc, pozycja.NowaIlosc, pozycja.WartoscBrutto, pozycja.Korekta_WartoscNetto });
+        }
+
+        [Fact]
         public void DefaultPzsSeriesFirstClearsItsRowThroughSqlSoWithoutTheServerItStoresNothing()
         {
             var sesja = NowaDomyslnaSesja();

@@ -74,6 +74,9 @@ namespace Allemex.Kontrahenci
         /// </summary>
         [DisplayName("Informacje dodatkowe"), Size(255)]
         public string InformacjeDodatkowe { get { return fInformacjeDodatkowe; } set { SetPropertyValue(nameof(InformacjeDodatkowe), ref fInformacjeDodatkowe, value); } }
+        bool fOdbiorcaEfakturyPDF;
+        /// <summary>This contact takes invoices sent as PDF files by e-mail.</summary>
+        public bool OdbiorcaEfakturyPDF { get { return fOdbiorcaEfakturyPDF; } set { SetPropertyValue(nameof(OdbiorcaEfakturyPDF), ref fOdbiorcaEfakturyPDF, value); } }
     }
 
 }

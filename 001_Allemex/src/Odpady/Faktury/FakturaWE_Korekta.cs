@@ -631,6 +631,82 @@ namespace Allemex.Odpady.Faktury
                 return GetCollection<FakturaWE_Korekta_Pozycja>("Pozycje");
             }
         }
+
+        private Rodzaj fRodzaj;
+        private String fNrKorygowany;
+        private System.DateTime fDataWystKorygowany;
+        private Allemex.Kontrahenci.xKontrahent fPlatnik;
+
+        public Rodzaj Rodzaj
+        {
+            get
+            {
+                return fRodzaj;
+            }
+            set
+            {
+                SetPropertyValue("Rodzaj", ref fRodzaj, value);
+            }
+        }
+
+        /// <summary>
+        /// The number of the corrected invoice as it stood when the correction was made.
+        /// </summary>
+        [Size(255)]
+        public String NrKorygowany
+        {
+            get
+            {
+                return fNrKorygowany;
+            }
+            set
+            {
+                SetPropertyValue("NrKorygowany", ref fNrKorygowany, value);
+            }
+        }
+
+        public System.DateTime DataWystKorygowany
+        {
+            get
+            {
+                return fDataWystKorygowany;
+            }
+            set
+            {
+                SetPropertyValue("DataWystKorygowany", ref fDataWystKorygowany, value);
+            }
+        }
+
+        public Allemex.Kontrahenci.xKontrahent Platnik
+        {
+            get
+            {
+                return fPlatnik;
+            }
+            set
+            {
+                SetPropertyValue("Platnik", ref fPlatnik, value);
+            }
+        }
+
+        /// <summary>
+        /// What happens after the correction is saved: whether a printout is made, with preview or
+        /// not, and under which file name. Nothing is printed unless WygenerujFakturę is set.
+        /// </summary>
+        [NonPersistent]
+        public FakturaWE_Korekta_Status Status { get; } = new FakturaWE_Korekta_Status();
+
+        /// <summary>
+        /// Numbers the correction from its series; without a series the first one of the
+        /// correction series is taken. With no series at all the number stays as it is.
+        /// </summary>
+        public void NadajNumerNaPodstawieZasad()
+        {
+            if (Seria == null)
+                Seria = FakturaWE_Korekta_SeriaNumeracji.GenerujListe(Session).FirstOrDefault();
+            if (Seria != null)
+                FakturaWE_Korekta_SeriaNumeracji.GenerujNumer(this);
+        }
     }
 
     /// <summary>

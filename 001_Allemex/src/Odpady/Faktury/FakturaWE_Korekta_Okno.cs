@@ -92,8 +92,8 @@ namespace Allemex.Odpady.Faktury
             var Zrodlo_Podsumowanie = Lista_PodsumowanieVAT.DataSource as IEnumerable<Allemex.Dodatki.PozycjaPodsumowaniaVAT>;
             if (Zrodlo_Podsumowanie == null)
                 return;
-            _Faktura.RazemWartoscKorekty = Zrodlo_Podsumowanie.Sum(p => p.WartoscBrutto);
-            RazemZwrot.EditValue = Zrodlo_Podsumowanie.Sum(p => p.WartoscBrutto);
+            _Faktura.WartoscBrutto = Zrodlo_Podsumowanie.Sum(p => p.Brutto);
+            RazemZwrot.EditValue = Zrodlo_Podsumowanie.Sum(p => p.Brutto);
         }
 
         private void FakturaWE_Korekta_Okno_Load(object sender, EventArgs e)
@@ -101,15 +101,15 @@ namespace Allemex.Odpady.Faktury
             // Builds the correction in the window's unit of work, copying header data from the
             // corrected invoice. Korygowany and Sesja must be set before the form loads.
             xModel = new FakturaWE_Korekta(Sesja);
-            xModel.Firma = Sesja.FindObject<Firma>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id = ?", Properties.Settings.Default.IdFirmy));
+            xModel.Firma = Sesja.FindObject<Allemex.Ustawienia.xPieczatka>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id = ?", Properties.Settings.Default.IdFirmy));
             xModel.Rodzaj = Faktury.Rodzaj.Korekta;
-            xModel.DokKorygowany = Korygowany;
+            xModel.Faktura = Korygowany;
             xModel.NrKorygowany = Korygowany.Numer;
             xModel.DataWystKorygowany = Korygowany.DataWystawienia;
             xModel.FormaPlatnosci = Korygowany.FormaPlatnosci;
             xModel.TerminPlatnosci = Korygowany.TerminPlatnosci;
             xModel.Platnik = Korygowany.Odbiorca;
-            xModel.Nabywca = Korygowany.Nabywca;
+            xModel.Nabywca = Korygowany.Kontrahent;
             xModel.Odbiorca = Korygowany.Odbiorca;
             xModel.DataWystawienia = DateTime.Now;
             
@@ -149,7 +149,7 @@ namespace Allemex.Odpady.Faktury
 
             // The NIP line is left out when the number is blank or "b/d".
             Nabywca_Info.Document.Text = xModel.Nabywca.Nazwa + "\n" +
-                xModel.Nabywca.Ulica + "\n" + xModel.Nabywca.Kraj + " " + xModel.Nabywca.KodPocztowy + " " + xModel.Nabywca.Miejscowosc +
+                xModel.Nabywca.Ulica + "\n" + xModel.Nabywca.Kraj + " " + xModel.Nabywca.KodPocztowy + " " + xModel.Nabywca.Miasto +
                 ((string.IsNullOrWhiteSpace(xModel.Nabywca.NIP) || xModel.Nabywca.NIP == "b/d") ? 
                     "" : "\nNIP: " + xModel.Nabywca.NIP);
 
@@ -166,21 +166,21 @@ namespace Allemex.Odpady.Faktury
         {
             if (e.Item == MenuDrukuj)
             {
-                xModel.Drukuj();
+                xModel.Drukuj(false, xModel.UUID);
             }
 
             if (e.Item == MenuPodgladWydruku)
             {
-                xModel.PodgladWydruku();
+                xModel.Drukuj(true, xModel.UUID);
             }
         }
 
         void Wyslij_Uzytkownika_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // A buyer counts as reachable when any address differs from the empty string.
-            if (xModel.Nabywca.AdresyEmail.Any(w => w.Email != ""))
+            if (xModel.Nabywca.Kontakty.Any(w => w.AdresEmail != ""))
             {
-                Wyslij(xModel.Drukuj(Wydruki.ruWM, "Faktura.repx", true));
+                Wyslij(xModel.Drukuj(false, true, xModel.UUID));
             }
             else
             {
@@ -213,19 +213,19 @@ namespace Allemex.Odpady.Faktury
             }
             _Faktura.DataWystawienia = DataWystawienia.DateTime;
             // The sale date is always set equal to the issue date.
-            _Faktura.DataSprzedazy = DataWystawienia.DateTime;
+            _Faktura.DataWykonania = DataWystawienia.DateTime;
 
             // The commit comes before the notice, mailing and printing, so those act on the saved
             // document.
             _Sesja.CommitTransaction();
             Komunikaty_Biezace.Komunikat_FakturaWE_Korekta_Zmodyfikowana(_Faktura);
-            if(xModel.Nabywca.AdresyEmail.Any(w => w.WysylacPowiadomienie == true))
+            if(xModel.Nabywca.Kontakty.Any(w => w.Powiadamiaj == true))
             {
                 // Mail is sent only to a buyer who has an address flagged both for notification
                 // and for PDF invoices.
-                if (xModel.Nabywca.AdresyEmail.Any(zz => zz.WysylacPowiadomienie == true && zz.OdbiorcaEfakturyPDF == true))
+                if (xModel.Nabywca.Kontakty.Any(zz => zz.Powiadamiaj == true && zz.OdbiorcaEfakturyPDF == true))
                 {
-                    Wyslij(xModel.Drukuj(Wydruki.ruWM, "Faktura.repx", true));
+                    Wyslij(xModel.Drukuj(false, true, xModel.UUID));
                 }
             }
             // Status decides whether a printout is produced automatically after saving.
@@ -250,6 +250,37 @@ namespace Allemex.Odpady.Faktury
             _Faktura.Pozycje.Remove(Pozycja);
             Nowa = true;
             Lista.RefreshDataSource();
+        }
+
+        /// <summary>
+        /// Sends the printout as a PDF file to the buyer's contacts that have an e-mail address,
+        /// through the mail server of the program's settings (Konfiguracja\program.ini, section
+        /// login), and marks the correction as sent. A missing printout sends nothing.
+        /// </summary>
+        void Wyslij(DevExpress.XtraReports.UI.XtraReport Wydruk)
+        {
+            if (Wydruk == null)
+                return;
+            string Ustawienia = Application.StartupPath + @"\Konfiguracja\program.ini";
+            string Plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Korekta_" + xModel.Id + ".pdf");
+            Wydruk.ExportToPdf(Plik);
+            using (var Wiadomosc = new System.Net.Mail.MailMessage())
+            {
+                Wiadomosc.From = new System.Net.Mail.MailAddress(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_od"));
+                foreach (var Kontakt in xModel.Nabywca.Kontakty.Where(k => !string.IsNullOrWhiteSpace(k.AdresEmail)))
+                    Wiadomosc.To.Add(Kontakt.AdresEmail);
+                Wiadomosc.Subject = "Korekta faktury " + xModel.Numer;
+                Wiadomosc.Attachments.Add(new System.Net.Mail.Attachment(Plik));
+                int Port;
+                int.TryParse(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_port"), out Port);
+                using (var Serwer = new System.Net.Mail.SmtpClient(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_serwer"), Port))
+                {
+                    Serwer.Credentials = new System.Net.NetworkCredential(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_uzytkownik"), Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_haslo"));
+                    Serwer.Send(Wiadomosc);
+                }
+            }
+            xModel.Email_Wyslano = true;
+            xModel.Email_DataWyslania = DateTime.Now;
         }
 
         protected override void Dispose(bool disposing)

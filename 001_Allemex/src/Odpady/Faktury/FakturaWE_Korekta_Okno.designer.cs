@@ -82,5 +82,183 @@ namespace Allemex.Odpady.Faktury
 		private DevExpress.XtraEditors.DropDownButton dropDownButton2;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
 		private DevExpress.XtraBars.PopupMenu MenuWyslij;
+
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			DevExpress.XtraBars.BarButtonItem MenuWyslij_Uzytkownika_BarButtonItem;
+			this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+			this.Numer = new DevExpress.XtraEditors.TextEdit();
+			this.DataWystawienia = new DevExpress.XtraEditors.DateEdit();
+			this.cmbFormaPlatnosci = new DevExpress.XtraEditors.ComboBoxEdit();
+			this.Nabywca_Info = new DevExpress.XtraRichEdit.RichEditControl();
+			this.Lista = new DevExpress.XtraGrid.GridControl();
+			this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+			this.colNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.colIlosc = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.colNowaIlosc = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.colWartoscKorekty = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.Przycisk_Modyfikuj = new DevExpress.XtraEditors.SimpleButton();
+			this.Przycisk_Usun = new DevExpress.XtraEditors.SimpleButton();
+			this.Lista_PodsumowanieVAT = new DevExpress.XtraGrid.GridControl();
+			this.WidokListyPodsumowanie = new DevExpress.XtraGrid.Views.Grid.GridView();
+			this.kolStawkaVAT = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.kolWartoscN = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.kolWartoscVAT = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.kolWartoscBrutto = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.RazemZwrot = new DevExpress.XtraEditors.CalcEdit();
+			this.dropDownButton1 = new DevExpress.XtraEditors.DropDownButton();
+			this.dropDownButton2 = new DevExpress.XtraEditors.DropDownButton();
+			this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+			this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+			this.MenuDrukowanie = new DevExpress.XtraBars.PopupMenu(this.components);
+			this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+			this.MenuPodgladWydruku = new DevExpress.XtraBars.BarSubItem();
+			this.MenuWyslij = new DevExpress.XtraBars.PopupMenu(this.components);
+			MenuWyslij_Uzytkownika_BarButtonItem = new DevExpress.XtraBars.BarButtonItem();
+			this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+			this.SuspendLayout();
+			// 
+			// layoutControl1
+			// 
+			this.layoutControl1.Controls.Add(this.Numer);
+			this.layoutControl1.Controls.Add(this.DataWystawienia);
+			this.layoutControl1.Controls.Add(this.cmbFormaPlatnosci);
+			this.layoutControl1.Controls.Add(this.Nabywca_Info);
+			this.layoutControl1.Controls.Add(this.Lista);
+			this.layoutControl1.Controls.Add(this.Przycisk_Modyfikuj);
+			this.layoutControl1.Controls.Add(this.Przycisk_Usun);
+			this.layoutControl1.Controls.Add(this.Lista_PodsumowanieVAT);
+			this.layoutControl1.Controls.Add(this.RazemZwrot);
+			this.layoutControl1.Controls.Add(this.dropDownButton1);
+			this.layoutControl1.Controls.Add(this.dropDownButton2);
+			this.layoutControl1.Controls.Add(this.Przycisk_OK);
+			this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.layoutControl1.Name = "layoutControl1";
+			// 
+			// cmbFormaPlatnosci
+			// 
+			this.cmbFormaPlatnosci.SelectedIndexChanged += new System.EventHandler(this.cmbFormaPlatnosci_SelectedIndexChanged);
+			// 
+			// Lista
+			// 
+			this.Lista.MainView = this.WidokListy;
+			this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+			this.WidokListy});
+			this.WidokListy.GridControl = this.Lista;
+			this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+			this.colNazwaTowaru,
+			this.colIlosc,
+			this.colNowaIlosc,
+			this.colWartoscKorekty});
+			this.colNazwaTowaru.Caption = "Nazwa";
+			this.colNazwaTowaru.FieldName = "NazwaTowaru";
+			this.colNazwaTowaru.Visible = true;
+			this.colIlosc.Caption = "Ilość";
+			this.colIlosc.FieldName = "Ilosc";
+			this.colIlosc.Visible = true;
+			this.colNowaIlosc.Caption = "Nowa ilość";
+			this.colNowaIlosc.FieldName = "NowaIlosc";
+			this.colNowaIlosc.Visible = true;
+			this.colWartoscKorekty.Caption = "Wartość korekty";
+			this.colWartoscKorekty.FieldName = "Nowa_WartoscBrutto";
+			this.colWartoscKorekty.Visible = true;
+			// 
+			// Przycisk_Modyfikuj
+			// 
+			this.Przycisk_Modyfikuj.Text = "Modyfikuj";
+			this.Przycisk_Modyfikuj.Click += new System.EventHandler(this.Przycisk_Modyfikuj_Click);
+			// 
+			// Przycisk_Usun
+			// 
+			this.Przycisk_Usun.Text = "Usuń";
+			this.Przycisk_Usun.Click += new System.EventHandler(this.Przycisk_Usun_Click);
+			// 
+			// Lista_PodsumowanieVAT
+			// 
+			this.Lista_PodsumowanieVAT.MainView = this.WidokListyPodsumowanie;
+			this.Lista_PodsumowanieVAT.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+			this.WidokListyPodsumowanie});
+			this.WidokListyPodsumowanie.GridControl = this.Lista_PodsumowanieVAT;
+			this.WidokListyPodsumowanie.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+			this.kolStawkaVAT,
+			this.kolWartoscN,
+			this.kolWartoscVAT,
+			this.kolWartoscBrutto});
+			this.kolStawkaVAT.Caption = "Stawka VAT";
+			this.kolStawkaVAT.FieldName = "Stawka";
+			this.kolStawkaVAT.Visible = true;
+			this.kolWartoscN.Caption = "Netto";
+			this.kolWartoscN.FieldName = "Netto";
+			this.kolWartoscN.Visible = true;
+			this.kolWartoscVAT.Caption = "VAT";
+			this.kolWartoscVAT.FieldName = "VAT";
+			this.kolWartoscVAT.Visible = true;
+			this.kolWartoscBrutto.Caption = "Brutto";
+			this.kolWartoscBrutto.FieldName = "Brutto";
+			this.kolWartoscBrutto.Visible = true;
+			// 
+			// dropDownButton1
+			// 
+			this.dropDownButton1.DropDownControl = this.MenuDrukowanie;
+			this.dropDownButton1.Text = "Drukuj";
+			// 
+			// dropDownButton2
+			// 
+			this.dropDownButton2.DropDownControl = this.MenuWyslij;
+			this.dropDownButton2.Text = "Wyślij";
+			// 
+			// Przycisk_OK
+			// 
+			this.Przycisk_OK.Text = "OK";
+			this.Przycisk_OK.Click += new System.EventHandler(this.Przycisk_OK_Click);
+			// 
+			// PaskiNarzedzi
+			// 
+			this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+			this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+			this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+			this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+			this.PaskiNarzedzi.Form = this;
+			this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+			this.MenuDrukuj,
+			this.MenuPodgladWydruku,
+			MenuWyslij_Uzytkownika_BarButtonItem});
+			// 
+			// MenuDrukowanie
+			// 
+			this.MenuDrukowanie.Manager = this.PaskiNarzedzi;
+			this.MenuDrukowanie.AddItems(new DevExpress.XtraBars.BarItem[] {
+			this.MenuDrukuj,
+			this.MenuPodgladWydruku});
+			this.MenuDrukuj.Caption = "Drukuj";
+			this.MenuDrukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+			this.MenuPodgladWydruku.Caption = "Podgląd wydruku";
+			this.MenuPodgladWydruku.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+			// 
+			// MenuWyslij
+			// 
+			this.MenuWyslij.Manager = this.PaskiNarzedzi;
+			this.MenuWyslij.AddItem(MenuWyslij_Uzytkownika_BarButtonItem);
+			MenuWyslij_Uzytkownika_BarButtonItem.Caption = "Wyślij do nabywcy";
+			MenuWyslij_Uzytkownika_BarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wyslij_Uzytkownika_ItemClick);
+			// 
+			// FakturaWE_Korekta_Okno
+			// 
+			this.ClientSize = new System.Drawing.Size(900, 700);
+			this.Controls.Add(this.layoutControl1);
+			this.Controls.Add(this.barDockControlLeft);
+			this.Controls.Add(this.barDockControlRight);
+			this.Controls.Add(this.barDockControlBottom);
+			this.Controls.Add(this.barDockControlTop);
+			this.Name = "FakturaWE_Korekta_Okno";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "Korekta faktury";
+			this.Load += new System.EventHandler(this.FakturaWE_Korekta_Okno_Load);
+			this.ResumeLayout(false);
+		}
     }
 }

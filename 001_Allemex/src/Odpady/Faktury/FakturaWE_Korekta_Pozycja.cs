@@ -222,5 +222,15 @@ namespace Allemex.Odpady.Faktury
             get { return fKorekta_WartoscNetto; }
             set { SetPropertyValue("Korekta_WartoscNetto", ref fKorekta_WartoscNetto, value); }
         }
+
+        decimal fWartoscBrutto;
+        /// <summary>
+        /// Gross value of the item on the corrected invoice.
+        /// </summary>
+        public decimal WartoscBrutto
+        {
+            get { return fWartoscBrutto; }
+            set { SetPropertyValue("WartoscBrutto", ref fWartoscBrutto, value); }
+        }
     }
 }
