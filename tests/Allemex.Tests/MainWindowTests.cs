@@ -43,6 +43,8 @@ namespace Allemex.Tests
                 using (var okno = new StacjaDemontazu.OknoGlowne())
                 {
                     okno.Show();
+                    // A set-up installation holds its company's data, which the document lists read.
+                    using (var uow = new UnitOfWork(XpoDefault.DataLayer)) { new Allemex.Ustawienia.xPieczatka(uow); uow.CommitChanges(); }
                     Application.DoEvents();
                     var otwarte = new System.Collections.Generic.List<Type>();
                     Action zamknij = () =>

@@ -34,7 +34,8 @@ namespace Allemex
 
         static string Plik(string Nazwa, string Rodzaj)
         {
-            foreach (char z in Path.GetInvalidFileNameChars()) Nazwa = (Nazwa ?? "").Replace(z, '_');
+            // A name may be a registry-style key ("Software\\..."): its separators become part of the file name too.
+            foreach (char z in Path.GetInvalidFileNameChars().Concat(new[] { '\\', '/' })) Nazwa = (Nazwa ?? "").Replace(z, '_');
             Directory.CreateDirectory(Base.ProgramInfo.KatalogZUstawieniami);
             return Path.Combine(Base.ProgramInfo.KatalogZUstawieniami, Nazwa + "." + Rodzaj);
         }

@@ -857,6 +857,9 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_ListaUKS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The list's period has no editor of its own: like the UKS settings' default, it opens on today.
+            var dzis = DateTime.Today.ToString("yyyy-MM-dd");
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaUKS_Okno { DataOd = dzis, DataDo = dzis });
         }
         //--
         private void MenuMagazyn_DWOdpady_ItemClick(object sender, ItemClickEventArgs e)
@@ -1172,6 +1175,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_PZCzesci_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.DemontazPojazdow.PZCzesci_Lista());
         }
 
         //--
