@@ -269,5 +269,40 @@ namespace Allemex.Tests
             using (var uow = new UnitOfWork(layer))
                 Assert.Empty(uow.Query<Allemex.Kontrahenci.Model.DefinicjaOddzialu_PKD>().ToList());
         }
+
+        [Fact]
+        public void BranchListAddsABranchFilledFromTheTemplateWithItsOwnIdentity()
+        {
+            WithSession(sesja => OnSta(() =>
+            {
+                new DefinicjaOddzialu(sesja) { Nazwa = "Wzorzec", Miasto = "Opole", NIP = "7540001122", Wzorzec = true, NrRejestrowyBDO = "000012345", UUID = "w-1" }.Save();
+                using (var lista = new ListaOddzialowOkno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var okno = Application.OpenForms.OfType<Oddzial_Szczegolowo_Okno>().FirstOrDefault();
+                        if (okno == null) return;
+                        zegar.Stop();
+                        Assert.Equal("Opole", okno.Controls.Find("Miasto", true).Single().Text);
+                        okno.Controls.Find("Nazwa", true).Single().Text = "Oddział Brzeg";
+                        ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
+                    zegar.Dispose();
+                }
+                var zapisane = new XPCollection<DefinicjaOddzialu>(new Session(sesja.DataLayer)).ToList();
+                var nowy = zapisane.Single(o => o.Nazwa == "Oddział Brzeg");
+                Assert.Equal("Opole", nowy.Miasto);
+                Assert.Equal("7540001122", nowy.NIP);
+                Assert.False(nowy.Wzorzec);
+                Assert.False(string.IsNullOrEmpty(nowy.UUID));
+                Assert.NotEqual("w-1", nowy.UUID);
+                Assert.Equal("Wzorzec", zapisane.Single(o => o.Wzorzec).Nazwa);
+            }));
+        }
     }
 }

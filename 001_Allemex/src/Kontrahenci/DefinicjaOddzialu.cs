@@ -446,6 +446,10 @@ namespace Allemex.Kontrahenci
         [Association("DefinicjaOddzialu-DefinicjaOddzialu_PKD"), Aggregated]
         public XPCollection<DefinicjaOddzialu_PKD> PKD { get { return GetCollection<DefinicjaOddzialu_PKD>("PKD"); } }
 
+        /// <summary>The PKD codes last fetched for the branch from the GUS register.</summary>
+        [Association("DefinicjaOddzialu-DefinicjaOddzialu_GUS_PKD_Pobranie"), Aggregated]
+        public XPCollection<Model.DefinicjaOddzialu_GUS_PKD_Pobranie> GUS_PKD_Pobranie { get { return GetCollection<Model.DefinicjaOddzialu_GUS_PKD_Pobranie>("GUS_PKD_Pobranie"); } }
+
         /// <summary>
         /// Metoda generuje listę oddziałów.
         /// </summary>

@@ -61,5 +61,9 @@ namespace Allemex.Dodatki.BDO.Model
         /// </summary>
         [NonPersistent]
         public string Kod => Symbol;
+
+        /// <summary>The code as a branch keeps it (DefinicjaOddzialu_PKD.PKD_Kod).</summary>
+        [NonPersistent]
+        public string KodZOpisem => Symbol;
     }
 }

@@ -38,5 +38,7 @@ namespace Allemex.Dodatki.BDO.ViewModel
         /// Defaults to true when the value is never assigned.
         /// </summary>
         public bool isActive { get; set; } = true;
+        /// <summary>The identity (UUID) of the branch this place of business is.</summary>
+        public string uuid { get; set; }
     }
 }

@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+
+namespace Allemex.Dodatki.GUS
+{
+    /// <summary>A PKD code of a business as the branch list reads it: PKD is its code, Opis its name.</summary>
+    public class Podmiot_PKD_Element : Allemex.model.MyModel.Podmiot_PKD
+    {
+        public string PKD { get => Kod; set => Kod = value; }
+        public string Opis { get => Nazwa; set => Nazwa = value; }
+    }
+}
+
+namespace Allemex.Dodatki.BDO.Model
+{
+    /// <summary>A PKD code chosen from the BDO dictionary: the code as a branch keeps it, and its description.</summary>
+    public class BDO_Slownik_PKD_Element
+    {
+        public string KodZOpisem { get; set; }
+        public string Opis { get; set; }
+    }
+}
+
+namespace Allemex.Dodatki.BDO.GUI.Slowniki
+{
+    /// <summary>The BDO dictionary of PKD codes stored in the program's base.</summary>
+    public class BDO_Slownik_PKD_Lista : DevExpress.XtraEditors.XtraForm
+    {
+        private DevExpress.XtraGrid.GridControl Lista;
+        private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
+
+        public XPCollection<Model.BDO_Slownik_PKD> Dane { get; }
+
+        public BDO_Slownik_PKD_Lista()
+        {
+            Dane = new XPCollection<Model.BDO_Slownik_PKD>(XpoDefault.Session);
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.Dock = DockStyle.Fill;
+            this.Lista.DataSource = Dane;
+            this.Controls.Add(this.Lista);
+            this.Text = "Słownik kodów PKD";
+        }
+
+        /// <summary>The dictionary entry of this description, as the code and description a branch keeps.</summary>
+        public Model.BDO_Slownik_PKD_Element NazwaBezKodu_ZwracaModel(string Nazwa)
+        {
+            Model.BDO_Slownik_PKD kod = Dane.First(p => p.Opis == Nazwa);
+            return new Model.BDO_Slownik_PKD_Element { KodZOpisem = kod.KodZOpisem, Opis = kod.Opis };
+        }
+    }
+
+    /// <summary>Picking a PKD code from the dictionary, starting on a given one; Wybrane holds the descriptions picked.</summary>
+    public class BDO_Slownik_PKD_Wyszukiwanie : DevExpress.XtraEditors.XtraForm
+    {
+        private ListBox Kody;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_OK;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Anuluj;
+
+        public WybranePozycje Wybrane { get; } = new WybranePozycje();
+
+        public BDO_Slownik_PKD_Wyszukiwanie(IEnumerable<Model.BDO_Slownik_PKD> Dane, Model.BDO_Slownik_PKD Wybrany)
+        {
+            this.Kody = new ListBox { Dock = DockStyle.Top, Height = 300, DisplayMember = "KodZOpisem" };
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton { Text = "OK", Location = new System.Drawing.Point(230, 310) };
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", Location = new System.Drawing.Point(310, 310), DialogResult = DialogResult.Cancel };
+            this.Przycisk_OK.Click += new EventHandler(this.Przycisk_OK_Click);
+            this.Kody.Items.AddRange(Dane.Cast<object>().ToArray());
+            this.Kody.SelectedItem = Wybrany;
+            this.Controls.Add(this.Kody);
+            this.Controls.Add(this.Przycisk_OK);
+            this.Controls.Add(this.Przycisk_Anuluj);
+            this.AcceptButton = this.Przycisk_OK;
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(400, 345);
+            this.Text = "Wyszukiwanie kodu PKD";
+        }
+
+        private void Przycisk_OK_Click(object sender, EventArgs e)
+        {
+            Wybrane.Clear();
+            foreach (Model.BDO_Slownik_PKD kod in Kody.SelectedItems) Wybrane.Add(kod.Opis);
+            DialogResult = DialogResult.OK;
+        }
+
+        public class WybranePozycje : List<string>
+        {
+            public string Pierwszy => this.FirstOrDefault();
+        }
+    }
+}
+
+namespace Allemex.Dodatki.BDO.GUI.MiejscaDzialalnosci
+{
+    /// <summary>A place of business as BDO keeps it, shown for checking before the branch takes its data.</summary>
+    public class MiejsceDzialalnosci_Edycja : DevExpress.XtraEditors.XtraForm
+    {
+        private PropertyGrid Dane;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_OK;
+
+        public ViewModel.MiejsceDzialalnosci_ViewModel xModel
+        {
+            get => (ViewModel.MiejsceDzialalnosci_ViewModel)Dane.SelectedObject;
+            set => Dane.SelectedObject = value;
+        }
+
+        public MiejsceDzialalnosci_Edycja()
+        {
+            this.Dane = new PropertyGrid { Dock = DockStyle.Top, Height = 360, ToolbarVisible = false };
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton { Text = "OK", Location = new System.Drawing.Point(310, 370), DialogResult = DialogResult.OK };
+            this.Controls.Add(this.Dane);
+            this.Controls.Add(this.Przycisk_OK);
+            this.AcceptButton = this.Przycisk_OK;
+            this.ClientSize = new System.Drawing.Size(400, 405);
+            this.Text = "Miejsce działalności";
+        }
+    }
+}
+
+namespace Allemex.Dodatki.BDO.Funkcje.SpecjalneFunkcje
+{
+    /// <summary>Places of business of the BDO register and the program's branches.</summary>
+    public static class MiejscaDzialalnosci
+    {
+        /// <summary>The branch as a BDO place of business (its registry data and address).</summary>
+        public static ViewModel.MiejsceDzialalnosci_ViewModel GenerujMiejsceDzialalnosci_ViewModel(Allemex.Kontrahenci.DefinicjaOddzialu Oddzial)
+        {
+            return new ViewModel.MiejsceDzialalnosci_ViewModel
+            {
+                uuid = Oddzial.UUID,
+                eupId = Oddzial.BDO_UUID,
+                name = Oddzial.NazwaPelna,
+                registrationNumber = Oddzial.NrRejestrowyBDO,
+                province = Oddzial.Wojewodztwo,
+                district = Oddzial.Powiat,
+                commune = Oddzial.Gmina,
+                locality = Oddzial.Miasto,
+                street = Oddzial.Ulica,
+                buildingNumber = Oddzial.NumerDomu,
+                localNumber = Oddzial.NumerLokalu,
+                address = Oddzial.PelnyAdres,
+                isActive = !Oddzial.NieAktywny
+            };
+        }
+    }
+}
