@@ -304,5 +304,43 @@ namespace Allemex.Tests
                 Assert.Equal("Wzorzec", zapisane.Single(o => o.Wzorzec).Nazwa);
             }));
         }
+
+        [Fact]
+        public void VehicleDictionaryAddsAVehicleAndCopiesItIntoAnotherBranchsDatabase()
+        {
+            WithSession(sesja => OnSta(() =>
+            {
+                var bazaOddzialu = MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Oddzial2");
+                using (var lista = new Slownik_Samochod_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Action<string, Action<Form>> dialog = (przycisk, wypelnij) =>
+                    {
+                        var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var okno = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f is Slownik_Samochod_Okno || f is OkDialog_klasa);
+                            if (okno == null) return;
+                            zegar.Stop();
+                            wypelnij(okno);
+                            ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, przycisk).PerformClick();
+                        zegar.Dispose();
+                    };
+                    dialog("PrzyciskDodaj", okno => okno.Controls.Find("Numer", true).Single().Text = "OP 12345");
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Odswiez").PerformClick();
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    dialog("MenuImportuj_WybranaBaza", okno => okno.Controls.Find("Baza", true).Single().Text = bazaOddzialu);
+                }
+                var zapisany = new XPCollection<Slownik_Samochod>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal("OP 12345", zapisany.Numer);
+                var skopiowany = new XPCollection<Slownik_Samochod>(new Session(XpoDefault.GetDataLayer(bazaOddzialu, AutoCreateOption.DatabaseAndSchema))).Single();
+                Assert.Equal("OP 12345", skopiowany.Numer);
+                Assert.Equal(zapisany.UUID, skopiowany.UUID);
+            }));
+        }
     }
 }

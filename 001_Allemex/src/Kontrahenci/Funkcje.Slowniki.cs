@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
-using Allemex.Magazyn.Model;
+using Allemex.Narzedzia.Raporty;
 
 
 namespace Allemex.Kontrahenci

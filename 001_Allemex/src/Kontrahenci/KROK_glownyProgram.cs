@@ -24,6 +24,52 @@ namespace Allemex.Kontrahenci
                     kopia.Zapisz();
                 }
             }
+
+            /// <summary>A vehicle of the vehicle dictionary copied into another branch's database.</summary>
+            public static class Samochody
+            {
+                /// <summary>Copies the vehicle (found there by its UUID, or added) with its operating records.</summary>
+                public static void Eksploatacja(Session Sesja, Slownik_Samochod Samochod, string BazaDocelowa)
+                {
+                    WBazie(BazaDocelowa, Samochod, (uow, kopia) =>
+                    {
+                        foreach (Slownik_Samochod_Eksploatacja wpis in Samochod.Eksploatacja)
+                            kopia.Eksploatacja.Add(new Slownik_Samochod_Eksploatacja(uow));
+                    });
+                }
+
+                /// <summary>Copies the vehicle (found there by its UUID, or added) with the containers it takes.</summary>
+                public static void Kontenery(Session Sesja, Slownik_Samochod Samochod, string BazaDocelowa)
+                {
+                    WBazie(BazaDocelowa, Samochod, (uow, kopia) =>
+                    {
+                        foreach (Slownik_Samochod_Kontener kontener in Samochod.ZabieraneKontenery)
+                            kopia.ZabieraneKontenery.Add(new Slownik_Samochod_Kontener(uow));
+                    });
+                }
+
+                /// <summary>The vehicle's copy in the other database, changed by Dodaj and committed.</summary>
+                static void WBazie(string BazaDocelowa, Slownik_Samochod Samochod, System.Action<UnitOfWork, Slownik_Samochod> Dodaj)
+                {
+                    using (UnitOfWork uow = new UnitOfWork(XpoDefault.GetDataLayer(BazaDocelowa, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema)))
+                    {
+                        Dodaj(uow, WBazie(uow, Samochod));
+                        uow.CommitChanges();
+                    }
+                }
+
+                static Slownik_Samochod WBazie(UnitOfWork uow, Slownik_Samochod Samochod)
+                {
+                    Slownik_Samochod kopia = uow.FindObject<Slownik_Samochod>(new DevExpress.Data.Filtering.BinaryOperator("UUID", Samochod.UUID));
+                    if (kopia != null) return kopia;
+                    return new Slownik_Samochod(uow)
+                    {
+                        UUID = Samochod.UUID, Numer = Samochod.Numer, Nazwa = Samochod.Nazwa, Spalanie = Samochod.Spalanie,
+                        Amortyzacja = Samochod.Amortyzacja, StawkaGodzinowa = Samochod.StawkaGodzinowa, Sposob_Rozladunku = Samochod.Sposob_Rozladunku,
+                        Wlasny = Samochod.Wlasny, StawkaPrzewozowa = Samochod.StawkaPrzewozowa
+                    };
+                }
+            }
         }
     }
 
@@ -46,6 +92,9 @@ namespace Allemex.Kontrahenci
 
         /// <summary>Where the postal codes base lies, for the GUS lookups of the branches.</summary>
         public string Oddzialy_KodPocztowy_Baza_Lokalizacja { get; set; }
+
+        /// <summary>The code of the default branch (SlownikOddzial.Kod).</summary>
+        public string Domyslny_OddzialKod { get; set; }
 
         /// <summary>The user's key to the GUS register.</summary>
         public string Oddzialy_KodPocztowy_GUS_Klucz { get; set; }
