@@ -399,6 +399,22 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void FpomPurchaseReportOpensOnTodaysDeliveriesReadFromTheErpConnection()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Raporty.Raport_FPOM_Zakupy())
+                {
+                    okno.Show();
+                    var dane = Field<XPView>(okno, "Dane");
+                    Assert.Equal(typeof(Core.Modules.ERP.FK_Dokument_LP), dane.ObjectType);
+                    Assert.Contains(DateTime.Today.ToString("yyyy-MM-dd"), dane.Criteria.ToString());
+                    Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                }
+            });
+        }
+
+        [Fact]
         public void WeInvoiceCorrectionWindowCopiesTheInvoiceLinesNumbersItselfFromItsSeriesAndSavesOnOk()
         {
             var sesja = NowaDomyslnaSesja();

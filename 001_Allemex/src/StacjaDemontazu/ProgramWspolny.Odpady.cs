@@ -18,6 +18,9 @@ namespace Allemex
 
         /// <summary>The Id of the warehouse this station works in (0 until one is chosen); the stock reports select it first.</summary>
         public static int MagazynId { get; set; }
+
+        /// <summary>The connection to the ERP database the purchase reports read.</summary>
+        public static Core.Modules.ERP.Polaczenie PolaczenieBazough { get; } = new Core.Modules.ERP.Polaczenie();
     }
 
     /// <summary>Module switches read through Program.Moduly; off until the start-up turns them on.</summary>
