@@ -233,5 +233,39 @@ namespace Allemex.Tests
             Assert.Equal(0m, pds.KosztMagazynowy);
             Assert.Equal(0m, pds.WartoscNetto);
         }
+
+        [Fact]
+        public void WasteIssueFillsMissingDeliveryPricesAndTotalsItsLinesAndIssues()
+        {
+            var sesja = NowaSesja();
+            var rw = new xRWOdpady(sesja) { Numer = "1/2024" };
+            rw.Pozycje.Add(new xRWOdpady_Pozycja(sesja) { WartoscNetto = 100m });
+            rw.Pozycje.Add(new xRWOdpady_Pozycja(sesja) { WartoscNetto = 50m });
+            rw.Save();
+            sesja.CommitChanges();
+            D.MagazynOdpady_OperacjaRW Operacja(int dokument, decimal cenaZrodlowa, string pole, decimal koszt)
+            {
+                var o = new D.MagazynOdpady_OperacjaRW(sesja) { DokumentZrodloIdTyp = 10, DokumentZrodlo = dokument, CenaBrutto = 7m, KosztMagazynowy = koszt,
+                    MagazynOdpady_Przychod = new D.MagazynOdpady_Przyjecie(sesja) { CenaZrodlowa = cenaZrodlowa }, MagazynOdpady_Wydanie = new D.MagazynOdpady_Wydanie(sesja) { Pole = pole } };
+                o.Save();
+                return o;
+            }
+            var zeZrodla = Operacja(rw.Id, 4m, "", 10m);
+            var brutto = Operacja(rw.Id, 0m, "", 5m);
+            var oznaczona = Operacja(rw.Id, 4m, "X", 1m);
+            var inna = Operacja(rw.Id + 1, 4m, "", 100m);
+            sesja.CommitChanges();
+
+            Assert.True(rw.Zapisz());
+            sesja.CommitChanges();
+            Assert.Equal(4m, zeZrodla.CenaDostawy);
+            Assert.Equal(7m, brutto.CenaDostawy);
+            Assert.Equal(0m, oznaczona.CenaDostawy);
+            Assert.Equal(0m, inna.CenaDostawy);
+
+            rw.Przelicz();
+            Assert.Equal(150m, rw.WartoscNetto);
+            Assert.Equal(16m, rw.KosztMagazynowy);
+        }
     }
 }

@@ -149,6 +149,10 @@ namespace Allemex.Dodatki {
         [DevExpress.Xpo.Persistent("cena_netto")]
         public decimal CenaNetto { get { return fCenaNetto; } set { SetPropertyValue("CenaNetto", ref fCenaNetto, value); } }
 
+        // Source (delivery) price of the receipt; 0 when not known
+        private decimal fCenaZrodlowa;
+        public decimal CenaZrodlowa { get { return fCenaZrodlowa; } set { SetPropertyValue("CenaZrodlowa", ref fCenaZrodlowa, value); } }
+
         private decimal fMasa;
         [DevExpress.Xpo.Persistent("masa")]
         public decimal Masa { get { return fMasa; } set { SetPropertyValue("Masa", ref fMasa, value); } }

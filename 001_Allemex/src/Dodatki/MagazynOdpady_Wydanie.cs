@@ -378,5 +378,13 @@ namespace Allemex.Dodatki
             get { return fOdpady; }
             set { SetPropertyValue(nameof(Odpady), ref fOdpady, value); }
         }
+        string fPole = "";
+        /// <summary>Field tag of the release; empty on an ordinary release.</summary>
+        [Size(255)]
+        public string Pole
+        {
+            get { return fPole; }
+            set { SetPropertyValue(nameof(Pole), ref fPole, value); }
+        }
     }
 }

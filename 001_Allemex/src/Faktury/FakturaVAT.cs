@@ -1085,6 +1085,16 @@ namespace Allemex.Faktury
         }
         private string numer = "";
 
+        /// <summary>The invoice's number (Numer), as the waste documents' exports name it.</summary>
+        [NonPersistent]
+        public string NumerFZ => Numer;
+        /// <summary>The number the invoice was confirmed under: its number (Numer).</summary>
+        [NonPersistent]
+        public string NumerFZConf => Numer;
+        /// <summary>The warehouse the invoice was issued from (IdMagazynu).</summary>
+        [NonPersistent]
+        public Allemex.Odpady.Magazyn Magazyn => Session.GetObjectByKey<Allemex.Odpady.Magazyn>(IdMagazynu);
+
         [Size(255), PersistentAttribute("forma_platnosci")]
         public string FormaPlatnosci
         {

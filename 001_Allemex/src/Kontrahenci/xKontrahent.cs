@@ -1813,5 +1813,29 @@ namespace Allemex.Kontrahenci
             }
             return Wynik.ToString();
         }
+
+        bool fBIorstwo;
+        /// <summary>The counterparty is a BIorstwo client: its RW exports use the NWW template.</summary>
+        public bool BIorstwo
+        {
+            get { return fBIorstwo; }
+            set { SetPropertyValue<bool>(nameof(BIorstwo), ref fBIorstwo, value); }
+        }
+
+        bool fBacillus;
+        /// <summary>The counterparty is a Bacillus client: its RW exports use the NWW template.</summary>
+        public bool Bacillus
+        {
+            get { return fBacillus; }
+            set { SetPropertyValue<bool>(nameof(Bacillus), ref fBacillus, value); }
+        }
+
+        bool fwFAJestKontrahentemEksportu;
+        /// <summary>Invoices to the counterparty are exported (named after the invoice in RW exports).</summary>
+        public bool wFAJestKontrahentemEksportu
+        {
+            get { return fwFAJestKontrahentemEksportu; }
+            set { SetPropertyValue<bool>(nameof(wFAJestKontrahentemEksportu), ref fwFAJestKontrahentemEksportu, value); }
+        }
     }
 }

@@ -355,5 +355,27 @@ namespace Allemex.Odpady
             }
         }
         private string fSeria;
+
+        string fKod;
+        /// <summary>The warehouse's short code, put into the numbers of its exported documents.</summary>
+        [Size(20)]
+        public string Kod{
+            get{ return this.fKod; }
+            set{ this.SetPropertyValue<string>(nameof(Kod), ref this.fKod, value); }
+        }
+
+        Kontrahenci.xKontrahent fKontrahent;
+        /// <summary>The counterparty that stands for the warehouse itself in its documents.</summary>
+        public Kontrahenci.xKontrahent Kontrahent{
+            get{ return this.fKontrahent; }
+            set{ this.SetPropertyValue<Kontrahenci.xKontrahent>(nameof(Kontrahent), ref this.fKontrahent, value); }
+        }
+
+        Allemex.Ustawienia.xPieczatka fFirma;
+        /// <summary>The company (its stamp data) the warehouse belongs to.</summary>
+        public Allemex.Ustawienia.xPieczatka Firma{
+            get{ return this.fFirma; }
+            set{ this.SetPropertyValue<Allemex.Ustawienia.xPieczatka>(nameof(Firma), ref this.fFirma, value); }
+        }
     }
 }

@@ -15,6 +15,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using Allemex.Ustawienia;
+using xFaktura = Allemex.Faktury.FakturaVAT;
 
 namespace Allemex.Odpady
 {
@@ -439,8 +440,7 @@ namespace Allemex.Odpady
 
             if (this.KontrahentOdbierajacy != null)
             {
-                // Assumes the counterparty always has a main address and throws if it is missing.
-                odbiorca = this.KontrahentOdbierajacy.AdresGlowny.Nazwa;
+                odbiorca = this.KontrahentOdbierajacy.Nazwa;
             }
 
             Raporty.xRWOdpady.rapOdpadyRW raport = new Raporty.xRWOdpady.rapOdpadyRW(this, this.Firma == null ? 0 : this.Firma.Id, this.Magazyn, odbiorca, zaokrDokumenty, zaokrDokumentyObliczeniaNbp, drukuj2wartoscina1, horizontalTabMargin, false, "", false);
@@ -805,7 +805,7 @@ namespace Allemex.Odpady
                 iDocDelete = Session.ExecuteScalar("select Id from Wydruki where Nazwa = @Nazwa", new string[] { "Nazwa" }, new object[] { "RW_" + Numer.Replace("/", "_") }) as dynamic;
             }
 
-            Wydruki wyd_doc = Session.GetObjectByKey<Wydruki>(iDocDelete);
+            Modele.Syfon.Wydruki wyd_doc = Session.GetObjectByKey<Modele.Syfon.Wydruki>(iDocDelete);
 
             try
             {
@@ -837,7 +837,7 @@ namespace Allemex.Odpady
             {
                 // The registration number prefers RejestracjaNrID4 and falls back to
                 // RejestracjaNrID1 only when ID4 is exactly empty; a null ID4 is passed through.
-                ExportFactoryTool.UpdateProperties(wyd_doc, this.Session, NowaSciezka, sciezkaProperties, Sciezka, this.DataWystawienia, Numer, this.Magazyn.Firma.AdresGlowny.Ulica + " " + this.Magazyn.Firma.AdresGlowny.NrDomu + "/" + this.Magazyn.Firma.AdresGlowny.NrLokalu, this.Magazyn.Firma.AdresGlowny.KodPocztowy, this.Magazyn.Firma.AdresGlowny.Miejscowosc, this.Magazyn.Firma.RejestracjaNrID4 == "" ? this.Magazyn.Firma.RejestracjaNrID1 : this.Magazyn.Firma.RejestracjaNrID4, this.Magazyn.Firma.Nazwa, false, null, typFakturyGenerowanej, 0, false, false, false, 0, 0, "", typDokumentuEksportu);
+                ExportFactoryTool.UpdateProperties(wyd_doc, this.Session, NowaSciezka, sciezkaProperties, Sciezka, this.DataWystawienia, Numer, this.Magazyn.Firma.Ulica + " " + this.Magazyn.Firma.NrDomu + "/" + this.Magazyn.Firma.NrLokalu, this.Magazyn.Firma.KodPocztowy, this.Magazyn.Firma.Miasto, this.Magazyn.Firma.RejestracjaNrID4 == "" ? this.Magazyn.Firma.RejestracjaNrID1 : this.Magazyn.Firma.RejestracjaNrID4, this.Magazyn.Firma.Nazwa, false, null, typFakturyGenerowanej, 0, false, false, false, 0, 0, "", typDokumentuEksportu);
             }
             catch (Exception e)
             {
@@ -891,7 +891,7 @@ namespace Allemex.Odpady
                     ExcelsConstans.masterProductNumber++;
                 }
 
-                MessageBox.Show(ExcelsSave.PobierzDaneZListyDoArkusza(SettingsApp.EksportPlikiSciezka + Path.DirectorySeparatorChar + "XMLData.xml", KontrahentOdbierajacy.Skrot == null ? "" : KontrahentOdbierajacy.Skrot, KontrahentOdbierajacy.Symbol == null ? "" : KontrahentOdbierajacy.Symbol == "" ? "" : KontrahentOdbierajacy.Symbol, KontrahentOdbierajacy.PL_NIP == null ? "" : KontrahentOdbierajacy.PL_NIP == "" ? "" : KontrahentOdbierajacy.PL_NIP, KontrahentOdbierajacy.PL_REGON == null ? "" : KontrahentOdbierajacy.PL_REGON == "" ? "" : KontrahentOdbierajacy.PL_REGON, KontrahentOdbierajacy.AdresGlowny.Ulica, KontrahentOdbierajacy.AdresGlowny.NrDomu, KontrahentOdbierajacy.AdresGlowny.NrLokalu, KontrahentOdbierajacy.AdresGlowny.KodPocztowy, KontrahentOdbierajacy.AdresGlowny.Miejscowosc, KontrahentOdbierajacy.Miejscowosc, DataWystawienia.Date.ToString("yyyy-MM-dd"), Convert.ToDateTime(this.DataWystawienia).AddDays(7).ToString("yyyy-MM-dd"), DataWystawienia.ToString("yyyy-MM-dd"), DataWystawienia.ToString("yyyy-MM-dd"), "1.23", Magazyn.Kod + "/" + Numer + "/2015", true, this.Pozycje.Sum(p => p.WartoscNetto) != 0 ? this.Pozycje.Sum(p => p.WartoscNetto) : this.Pozycje.Sum(p => p.WartoscNetto), this.Pozycje.Sum(p => p.WartoscNetto) != 0 ? this.Pozycje.Sum(p => p.WartoscNetto) : 0.00M, false, false, false, produkty, poradkiProduktow, ilosciProduktow, -1));
+                MessageBox.Show(ExcelsSave.PobierzDaneZListyDoArkusza(SettingsApp.EksportPlikiSciezka + Path.DirectorySeparatorChar + "XMLData.xml", KontrahentOdbierajacy.Skrot == null ? "" : KontrahentOdbierajacy.Skrot, KontrahentOdbierajacy.KodKontrahenta == null ? "" : KontrahentOdbierajacy.KodKontrahenta == "" ? "" : KontrahentOdbierajacy.KodKontrahenta, KontrahentOdbierajacy.NIP == null ? "" : KontrahentOdbierajacy.NIP == "" ? "" : KontrahentOdbierajacy.NIP, KontrahentOdbierajacy.REGON == null ? "" : KontrahentOdbierajacy.REGON == "" ? "" : KontrahentOdbierajacy.REGON, KontrahentOdbierajacy.Ulica, KontrahentOdbierajacy.NumerDomu, KontrahentOdbierajacy.NumerLokalu, KontrahentOdbierajacy.KodPocztowy, KontrahentOdbierajacy.Miasto, KontrahentOdbierajacy.Miasto, DataWystawienia.Date.ToString("yyyy-MM-dd"), Convert.ToDateTime(this.DataWystawienia).AddDays(7).ToString("yyyy-MM-dd"), DataWystawienia.ToString("yyyy-MM-dd"), DataWystawienia.ToString("yyyy-MM-dd"), "1.23", Magazyn.Kod + "/" + Numer + "/2015", true, this.Pozycje.Sum(p => p.WartoscNetto) != 0 ? this.Pozycje.Sum(p => p.WartoscNetto) : this.Pozycje.Sum(p => p.WartoscNetto), this.Pozycje.Sum(p => p.WartoscNetto) != 0 ? this.Pozycje.Sum(p => p.WartoscNetto) : 0.00M, false, false, false, produkty, poradkiProduktow, ilosciProduktow, -1));
             }
 
             if (uzupelnijBoBacillus == 1 && KontrahentOdbierajacy != null && (KontrahentOdbierajacy.BIorstwo == true || KontrahentOdbierajacy.Bacillus == true))
@@ -913,7 +913,7 @@ namespace Allemex.Odpady
                     ExcelsConstans.masterProductNumber++;
                 }
 
-                MessageBox.Show(ExcelsSave.PobierzDaneZListyDoArkusza(SettingsApp.EksportPlikiSciezka + Path.DirectorySeparatorChar + "XMLData.xml", KontrahentOdbierajacy.Skrot == null ? "" : KontrahentOdbierajacy.Skrot, KontrahentOdbierajacy.Symbol == null ? "" : KontrahentOdbierajacy.Symbol == "" ? "" : KontrahentOdbierajacy.Symbol, KontrahentOdbierajacy.PL_NIP == null ? "" : KontrahentOdbierajacy.PL_NIP == "" ? "" : KontrahentOdbierajacy.PL_NIP, KontrahentOdbierajacy.PL_REGON == null ? "" : KontrahentOdbierajacy.PL_REGON == "" ? "" : KontrahentOdbierajacy.PL_REGON, KontrahentOdbierajacy.AdresGlowny.Ulica, KontrahentOdbierajacy.AdresGlowny.NrDomu, KontrahentOdbierajacy.AdresGlowny.NrLokalu, KontrahentOdbierajacy.AdresGlowny.KodPocztowy, KontrahentOdbierajacy.AdresGlowny.Miejscowosc, KontrahentOdbierajacy.Miejscowosc, DataWystawienia.Date.ToString("yyyy-MM-dd"), Convert.ToDateTime(this.DataWystawienia).AddDays(7).ToString("yyyy-MM-dd"), DataWystawienia.ToString("yyyy-MM-dd"), DataWystawienia.ToString("yyyy-MM-dd"), "1.23", Magazyn.Kod + "/" + Numer + "/2015", true, this.Pozycje.Sum(p => p.WartoscNetto) != 0 ? this.Pozycje.Sum(p => p.WartoscNetto) : this.Pozycje.Sum(p => p.WartoscNetto), this.Pozycje.Sum(p => p.WartoscNetto) != 0 ? this.Pozycje.Sum(p => p.WartoscNetto) : 0.00M, false, false, false, produkty, poradkiProduktow, ilosciProduktow, -1));
+                MessageBox.Show(ExcelsSave.PobierzDaneZListyDoArkusza(SettingsApp.EksportPlikiSciezka + Path.DirectorySeparatorChar + "XMLData.xml", KontrahentOdbierajacy.Skrot == null ? "" : KontrahentOdbierajacy.Skrot, KontrahentOdbierajacy.KodKontrahenta == null ? "" : KontrahentOdbierajacy.KodKontrahenta == "" ? "" : KontrahentOdbierajacy.KodKontrahenta, KontrahentOdbierajacy.NIP == null ? "" : KontrahentOdbierajacy.NIP == "" ? "" : KontrahentOdbierajacy.NIP, KontrahentOdbierajacy.REGON == null ? "" : KontrahentOdbierajacy.REGON == "" ? "" : KontrahentOdbierajacy.REGON, KontrahentOdbierajacy.Ulica, KontrahentOdbierajacy.NumerDomu, KontrahentOdbierajacy.NumerLokalu, KontrahentOdbierajacy.KodPocztowy, KontrahentOdbierajacy.Miasto, KontrahentOdbierajacy.Miasto, DataWystawienia.Date.ToString("yyyy-MM-dd"), Convert.ToDateTime(this.DataWystawienia).AddDays(7).ToString("yyyy-MM-dd"), DataWystawienia.ToString("yyyy-MM-dd"), DataWystawienia.ToString("yyyy-MM-dd"), "1.23", Magazyn.Kod + "/" + Numer + "/2015", true, this.Pozycje.Sum(p => p.WartoscNetto) != 0 ? this.Pozycje.Sum(p => p.WartoscNetto) : this.Pozycje.Sum(p => p.WartoscNetto), this.Pozycje.Sum(p => p.WartoscNetto) != 0 ? this.Pozycje.Sum(p => p.WartoscNetto) : 0.00M, false, false, false, produkty, poradkiProduktow, ilosciProduktow, -1));
             }
 
             int idObecnejFaktury = 0;
@@ -957,7 +957,7 @@ namespace Allemex.Odpady
                             }
 
                             try
-                            { ExportFactoryTool.UpdateProperties(wyd_doc, faktura, NowaSciezka, sciezkaProperties, Sciezka, this.DataWystawienia, Numer, faktura.Magazyn.Firma.AdresGlowny.Ulica + " " + faktura.Magazyn.Firma.AdresGlowny.NrDomu + "/" + faktura.Magazyn.Firma.AdresGlowny.NrLokalu, faktura.Magazyn.Firma.AdresGlowny.KodPocztowy, faktura.Magazyn.Firma.AdresGlowny.Miejscowosc,
+                            { ExportFactoryTool.UpdateProperties(wyd_doc, faktura, NowaSciezka, sciezkaProperties, Sciezka, this.DataWystawienia, Numer, faktura.Magazyn.Firma.Ulica + " " + faktura.Magazyn.Firma.NrDomu + "/" + faktura.Magazyn.Firma.NrLokalu, faktura.Magazyn.Firma.KodPocztowy, faktura.Magazyn.Firma.Miasto,
                                     faktura.Magazyn.Firma.RejestracjaNrID4 == "" ? faktura.Magazyn.Firma.RejestracjaNrID1 : faktura.Magazyn.Firma.RejestracjaNrID4,
                                     faktura.Magazyn.Firma.Nazwa, false, null, typFakturyGenerowanej, 0, false, false, false, 0, 0, "", 1); }
                             catch (Exception e)
@@ -999,7 +999,7 @@ namespace Allemex.Odpady
             dynamic drukuj2wartoscina1 = this.Session.ExecuteScalar("select case WartoscParametru when 'Tak' then 1 else 2 end from Ustawienia where Parametr = 'Odpady2wydrukiNa1Dokument'");
             dynamic horizontalTabMargin = this.Session.ExecuteScalar("select WartoscParametru from Ustawienia where Parametr = 'OdpadyHorizontalTabMargin'");
 
-            Raporty.xRWOdpady.rapOdpadyRW raport = new Raporty.xRWOdpady.rapOdpadyRW(this, 1, this.Magazyn, this.KontrahentOdbierajacy == null ? "" : this.KontrahentOdbierajacy.AdresGlowny.Nazwa, zaokrDokumenty, zaokrDokumentyObliczeniaNbp, drukuj2wartoscina1, horizontalTabMargin, true, UUID, true);
+            Raporty.xRWOdpady.rapOdpadyRW raport = new Raporty.xRWOdpady.rapOdpadyRW(this, 1, this.Magazyn, this.KontrahentOdbierajacy == null ? "" : this.KontrahentOdbierajacy.Nazwa, zaokrDokumenty, zaokrDokumentyObliczeniaNbp, drukuj2wartoscina1, horizontalTabMargin, true, UUID, true);
 
             if (Podglad == true)
             {
@@ -1027,7 +1027,7 @@ namespace Allemex.Odpady
 
             foreach (var rw in session.Query<xRWOdpady>().Where(p => p.IloscTowaru == 0))
             {
-                Raporty.xRWOdpady.rapOdpadyRW raport = new Raporty.xRWOdpady.rapOdpadyRW(rw, rw.Firma == null ? 0 : rw.Firma.Id, rw.Magazyn, rw.KontrahentOdbierajacy == null ? "" : rw.KontrahentOdbierajacy.AdresGlowny.Nazwa, zaokrDokumenty, zaokrDokumentyObliczeniaNbp, drukuj2wartoscina1, horizontalTabMargin, false, "", rw.Zaksiegowano);
+                Raporty.xRWOdpady.rapOdpadyRW raport = new Raporty.xRWOdpady.rapOdpadyRW(rw, rw.Firma == null ? 0 : rw.Firma.Id, rw.Magazyn, rw.KontrahentOdbierajacy == null ? "" : rw.KontrahentOdbierajacy.Nazwa, zaokrDokumenty, zaokrDokumentyObliczeniaNbp, drukuj2wartoscina1, horizontalTabMargin, false, "", rw.Zaksiegowano);
 
                 try
                 {

@@ -873,5 +873,22 @@ namespace Allemex.Ustawienia
         public string Opis_KodPocztowy => KodPocztowy;
         [NonPersistent]
         public string Opis_Miejscowosc => Miasto;
+
+        string fRejestracjaNrID1;
+        /// <summary>The company's first registration number (used when the fourth is empty).</summary>
+        [Size(50)]
+        public string RejestracjaNrID1
+        {
+            get { return fRejestracjaNrID1; }
+            set { SetPropertyValue(nameof(RejestracjaNrID1), ref fRejestracjaNrID1, value); }
+        }
+        string fRejestracjaNrID4;
+        /// <summary>The company's fourth registration number, preferred in document exports.</summary>
+        [Size(50)]
+        public string RejestracjaNrID4
+        {
+            get { return fRejestracjaNrID4; }
+            set { SetPropertyValue(nameof(RejestracjaNrID4), ref fRejestracjaNrID4, value); }
+        }
     }
 }
