@@ -268,4 +268,28 @@ namespace Allemex.Tests
             Assert.Equal(16m, rw.KosztMagazynowy);
         }
     }
+
+    /// <summary>The equipment intake protocol's KPO check, which reads its rules from the program's default database.</summary>
+    public class OdpadyXProtokolTests : KeepsXpoDefaults
+    {
+        [Fact]
+        public void IntakeProtocolCountsTheKpoRulesOfEachCodesZoneAndZeroesCodesWithoutAZoneRule()
+        {
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            foreach (var (strefa, zpz) in new[] { ("160214-Gmina-nie-Promnik-OD", false), ("160214-Gmina-nie-Promnik-PRO", true), ("160214-Gmina-nie-Promnik-PRO", true), ("160214-Gmina-nie-Promnik-PRO", false) })
+                new Allemex.PPOZEE.ViewModel.ZastosowanyParametr(XpoDefault.Session) { Strefa = strefa, Filtr_ZPZ = zpz, Wyjasnienie = "KPO: " + strefa }.Save();
+
+            var sesja = new UnitOfWork(XpoDefault.DataLayer);
+            var protokol = new xProtokolPrzyjeciaSprzetu(sesja) { Przekazujacy = new Allemex.Kontrahenci.xKontrahent(sesja) };
+            foreach (string kod in new[] { "160214", "170405" })
+            {
+                protokol.KodyOdpadow.Add(new xProtokolPrzyjeciaSprzetu_PozycjaKodow(sesja) { KodOdpadu = kod, KPO = 9 });
+                protokol.Odpady.Add(new xProtokolPrzyjeciaSprzetu_PozycjaOdpadow(sesja) { KodOdpadu = kod });
+            }
+            protokol.SzukajKPO();
+            Assert.Equal(2, protokol.ZnajdzKod("160214").KPO);
+            Assert.Equal(0, protokol.ZnajdzKod("170405").KPO);
+        }
+    }
 }

@@ -1837,5 +1837,21 @@ namespace Allemex.Kontrahenci
             get { return fwFAJestKontrahentemEksportu; }
             set { SetPropertyValue<bool>(nameof(wFAJestKontrahentemEksportu), ref fwFAJestKontrahentemEksportu, value); }
         }
+
+        bool fDzialalnoscNaTerenieGminyPromnik;
+        /// <summary>The counterparty operates within the Promnik municipality (its KPO zone).</summary>
+        public bool DzialalnoscNaTerenieGminyPromnik
+        {
+            get { return fDzialalnoscNaTerenieGminyPromnik; }
+            set { SetPropertyValue<bool>(nameof(DzialalnoscNaTerenieGminyPromnik), ref fDzialalnoscNaTerenieGminyPromnik, value); }
+        }
+
+        bool fWDemontazu;
+        /// <summary>The counterparty is a dismantling station.</summary>
+        public bool WDemontazu
+        {
+            get { return fWDemontazu; }
+            set { SetPropertyValue<bool>(nameof(WDemontazu), ref fWDemontazu, value); }
+        }
     }
 }

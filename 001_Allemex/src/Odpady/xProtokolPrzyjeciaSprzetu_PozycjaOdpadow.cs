@@ -99,5 +99,25 @@ namespace Allemex.Odpady {
             get { return fMasa; }
             set { SetPropertyValue<decimal>("Masa", ref fMasa, value); }
         }
+
+        bool fTypODzysk;
+        /// <summary>The waste goes to recovery (counted only with a recovery method set).</summary>
+        public bool TypODzysk
+        {
+            get { return fTypODzysk; }
+            set { SetPropertyValue<bool>(nameof(TypODzysk), ref fTypODzysk, value); }
+        }
+        MetodaOdzysku fMetodaOdzysku;
+        public MetodaOdzysku MetodaOdzysku
+        {
+            get { return fMetodaOdzysku; }
+            set { SetPropertyValue<MetodaOdzysku>(nameof(MetodaOdzysku), ref fMetodaOdzysku, value); }
+        }
+        MetodaUnieszkodliwiania fMetodaUnieszkodliwiania;
+        public MetodaUnieszkodliwiania MetodaUnieszkodliwiania
+        {
+            get { return fMetodaUnieszkodliwiania; }
+            set { SetPropertyValue<MetodaUnieszkodliwiania>(nameof(MetodaUnieszkodliwiania), ref fMetodaUnieszkodliwiania, value); }
+        }
     }
 }
