@@ -193,5 +193,28 @@ namespace Allemex.Tests
                 });
             });
         }
+            [Fact]
+        public void TransportOrderMapShowsTheStreetMapAndDrawsNoRouteWhenNoPickUpAddressIsFound()
+        {
+            NaSesji(sesja =>
+            {
+                var zlecenie = new ZlecenieTransportowe(sesja);
+                zlecenie.Save();
+                new ZlecenieOdbioru(sesja) { Zlecenie = zlecenie, MiejsceOdbioru_Ulica = "Warszawska 1", MiejsceOdbioru_Miasto = "Łomianki" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ZlecenieTransportowe_Mapa { xModel = zlecenie })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var mapa = Field<DevExpress.XtraMap.MapControl>(okno, "Mapa");
+                        Assert.IsType<DevExpress.XtraMap.OpenStreetMapDataProvider>(((DevExpress.XtraMap.ImageLayer)mapa.Layers[0]).DataProvider);
+                        System.Threading.Thread.Sleep(1000);
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.Null(Field<DevExpress.XtraMap.VectorItemsLayer>(okno, "vectorItemsLayer1").Data);
+                    }
+                });
+            });
+        }
     }
 }

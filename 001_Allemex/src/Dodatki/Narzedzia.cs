@@ -1309,5 +1309,22 @@ namespace Allemex.Dodatki
         } 
 
         #endregion
+
+        /// <summary>The coordinates found for an address.</summary>
+        public class GeoKod
+        {
+            public double lat { get; set; }
+            public double lon { get; set; }
+        }
+
+        /// <summary>
+        /// Looks the address up in the route service's geocoder, off the calling thread; the list
+        /// holds the places found (empty when none is).
+        /// </summary>
+        public static System.Threading.Tasks.Task<List<GeoKod>> ZwrocGeoKod(Session Sesja, string Adres)
+        {
+            return System.Threading.Tasks.Task.Run(() => new OpenRouteService.Geocoding().DoGeocodingForward(Sesja, new[] { Adres })
+                .Where(x => x.Found).Select(x => new GeoKod { lat = x.Lattitude, lon = x.Longitude }).ToList());
+        }
     }
 }

@@ -24,7 +24,7 @@ namespace Allemex.Odpady {
     /// </summary>
     private void ZlecenieTransportowe_Mapa_Load(object sender, EventArgs e) {
       new System.Threading.Thread(() => {
-        var lokacje = xModel.Ldbc_Punkty.Select(x => x.Ldbc_Lokacja).ToArray();
+        var lokacje = xModel.Zlecenia.Select(x => x.MiejsceOdbioru_Adres).ToArray();
         OpenRouteService.Geocoding geocoder = new OpenRouteService.Geocoding();
         OpenRouteService.Geocoding.Feature[] geodata = geocoder.DoGeocodingForward(xModel.Session, lokacje);
         System.Collections.Generic.List<OpenRouteService.Directions.APIPoint> punkty = new List<OpenRouteService.Directions.APIPoint>();
@@ -93,6 +93,30 @@ namespace Allemex.Odpady {
           }
         }
       }).Start();
+    }
+
+    private void InitializeComponent() {
+      this.components = new System.ComponentModel.Container();
+      this.Mapa = new DevExpress.XtraMap.MapControl();
+      this.imageTilesLayer1 = new DevExpress.XtraMap.ImageLayer();
+      this.openStreetMapDataProvider1 = new DevExpress.XtraMap.OpenStreetMapDataProvider();
+      this.vectorItemsLayer1 = new DevExpress.XtraMap.VectorItemsLayer();
+      // 
+      // Mapa
+      // 
+      this.imageTilesLayer1.DataProvider = this.openStreetMapDataProvider1;
+      this.Mapa.Layers.Add(this.imageTilesLayer1);
+      this.Mapa.Layers.Add(this.vectorItemsLayer1);
+      this.Mapa.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.Mapa.Name = "Mapa";
+      // 
+      // ZlecenieTransportowe_Mapa
+      // 
+      this.ClientSize = new System.Drawing.Size(800, 600);
+      this.Controls.Add(this.Mapa);
+      this.Name = "ZlecenieTransportowe_Mapa";
+      this.Text = "Trasa zlecenia transportowego";
+      this.Load += new System.EventHandler(this.ZlecenieTransportowe_Mapa_Load);
     }
 
     protected override void Dispose(bool disposing) {
