@@ -201,6 +201,7 @@ namespace Allemex.Tests
                 var zlecenie = new ZlecenieTransportowe(sesja);
                 zlecenie.Save();
                 new ZlecenieOdbioru(sesja) { Zlecenie = zlecenie, MiejsceOdbioru_Ulica = "Warszawska 1", MiejsceOdbioru_Miasto = "Łomianki" }.Save();
+                Assert.Single(zlecenie.Zlecenia);
                 OnSta(() =>
                 {
                     using (var okno = new ZlecenieTransportowe_Mapa { xModel = zlecenie })
