@@ -403,5 +403,39 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void WasteProductsListShowsDeletesAndImportsProductsOfAnotherDatabase()
+        {
+            string inna = MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex");
+            var zrodlo = new Session(XpoDefault.GetDataLayer(inna, AutoCreateOption.DatabaseAndSchema));
+            new xKody(zrodlo) { Numer = "P9", Nazwa = "Granulat", Domyslny = true }.Save();
+            NaSesji(sesja =>
+            {
+                new xKody(sesja) { Numer = "P1", Nazwa = "Paliwo RDF" }.Save();
+                new xKody(sesja) { Numer = "P2", Nazwa = "Kompost" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaProduktowOdpadowychOkno())
+                    {
+                        okno.Show();
+                        okno.Otworz();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        var dane = Field<XPCollection>(okno, "Dane");
+                        Assert.Equal(2, widok.RowCount);
+                        widok.FocusedRowHandle = Enumerable.Range(0, 2).Single(h => ((xKody)widok.GetRow(h)).Numer == "P2");
+                        Assert.Equal("P2", okno.WybranyProdukt);
+                        widok.ClearSelection();
+                        widok.SelectRow(widok.FocusedRowHandle);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskUsun").PerformClick();
+                        Assert.Equal(new[] { "P1" }, new XPCollection<xKody>(new Session(sesja.DataLayer)).Select(k => k.Numer).ToArray());
+                        Assert.Equal(1, new Allemex.Importer.GUI.ListaTransferow().Importuj(dane, inna));
+                        var granulat = new Session(sesja.DataLayer).FindObject<xKody>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Numer = 'P9'"));
+                        Assert.True(granulat.Domyslny);
+                        Assert.Equal("Granulat", granulat.Nazwa);
+                    }
+                });
+            });
+        }
 }
 }

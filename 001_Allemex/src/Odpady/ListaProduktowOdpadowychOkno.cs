@@ -110,6 +110,12 @@ namespace Allemex.Odpady
             Allemex.DaneWspolne.StaleMetody.ModyfikujWybranyZListyDanych(WidokListy, this);
         }
 
+        /// <summary>The products read again from the database.</summary>
+        void Odswiez()
+        {
+            Dane.Reload();
+        }
+
         /// <summary>
         /// Designer components are released only when disposing is true.
         /// </summary>
