@@ -367,6 +367,7 @@ namespace Allemex.Odpady
 
         void MenuRaporty_Raport_FPOM_Zakupy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raporty.Raport_FPOM_Zakupy());
         }
 
         void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -696,6 +696,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_OddzialyFirmy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Kontrahenci.ListaOddzialowOkno());
         }
         //--
         private void MenuSlowniki_KomentarzePrzyjecPojazdow_ItemClick(object sender, ItemClickEventArgs e)
