@@ -217,5 +217,26 @@ namespace Allemex.Tests
                 });
             });
         }
+            [Fact]
+        public void FpomIfsReportAsksTheProgramsDatabaseForTheDayAndExportsItsListToTheReportsFolder()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_FPOM_Pozycje_IFS())
+                {
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataRaportowania").EditValue = new DateTime(2030, 3, 4);
+                    string paleta = Opakowania.ParametrWartosc("PALETA");
+                    Allemex.Program.plikIni.WriteValue("Opakowania", "PALETA", "7");
+                    try { Assert.ThrowsAny<DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException>(() => Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskUtworzRaport").PerformClick()); }
+                    finally { Allemex.Program.plikIni.WriteValue("Opakowania", "PALETA", paleta); }
+                    string plik = Opakowania.KatalogRaportow + "Raport_FPOM_IFS.csv";
+                    System.IO.File.Delete(plik);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuEksportuj_CSV").PerformClick();
+                    Assert.Contains("Koordynator", System.IO.File.ReadAllText(plik));
+                }
+            });
+        }
     }
 }

@@ -157,7 +157,7 @@ namespace Allemex.Odpady
 					" AND s.KoordynatorMagazynuIFSID = k.ID" +
 					" AND s.TypID = " + TC.Identyfikator(typeof(TypMaterialu), (int)TypMaterialu.Skup) +
 					" AND p.TowarID <> " + Int32.Parse(Opakowania.ParametrWartosc("PALETA")) +
-					" AND s.Data = " + Baza.FormatowanieNaSQL(Data, Baza.TypBazySQL) +
+					" AND s.Data = " + ZSEiE.Funkcje.DoSQLDate(Data, true) +
 				" GROUP BY" +
 					" s.Data," +
 					" k.Branzysta," +
@@ -239,7 +239,7 @@ namespace Allemex.Odpady
 					" AND p.TowarID = t.ID" +
 					" AND s.KoordynatorMagazynuIFSID = k.ID" +
 					" AND p.TowarID <> " + Int32.Parse(Opakowania.ParametrWartosc("PALETA")) +
-					" AND s.DataPrzyjecia = " + Baza.FormatowanieNaSQL(Data, Baza.TypBazySQL) +
+					" AND s.DataPrzyjecia = " + ZSEiE.Funkcje.DoSQLDate(Data, true) +
 				" GROUP BY" +
 					" s.DataPrzyjecia" +
 					", k.Branzysta" +
