@@ -414,6 +414,24 @@ namespace Allemex.Tests
             });
         }
 
+        static DateTime PoczatekKwartalu => new DateTime(DateTime.Today.Year, (DateTime.Today.Month - 1) / 3 * 3 + 1, 1);
+
+        [Fact]
+        public void DeliveryLinesReportOpensOnTheCurrentQuarterAndListsNothingFromTheEmptyErp()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Raporty.Raport_PZOdpady_Pozycje_Dokumenty())
+                {
+                    okno.Show();
+                    var kryteria = Field<XPCollection>(okno, "Dane").Criteria.ToString();
+                    Assert.Contains(PoczatekKwartalu.ToString("yyyy-MM-dd"), kryteria);
+                    Assert.Contains(PoczatekKwartalu.AddMonths(3).AddDays(-1).ToString("yyyy-MM-dd"), kryteria);
+                    Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                }
+            });
+        }
+
         [Fact]
         public void WeInvoiceCorrectionWindowCopiesTheInvoiceLinesNumbersItselfFromItsSeriesAndSavesOnOk()
         {
