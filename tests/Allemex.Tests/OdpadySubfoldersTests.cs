@@ -433,6 +433,22 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void EquipmentProcessingReportWithNoProcessedEquipmentListsTheQuartersWasteUnnarrowed()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Raporty.Raport_PrzetwarzanieSprzetu_Okno())
+                {
+                    okno.Show();
+                    Assert.Equal(0, Field<XPView>(okno, "Widok").Count);
+                    var kryteria = Field<XPView>(okno, "Widok_Odpady").Criteria.ToString();
+                    Assert.DoesNotContain(" In ", kryteria, StringComparison.OrdinalIgnoreCase);
+                    Assert.Contains(PoczatekKwartalu.ToString("yyyy-MM-dd"), kryteria);
+                }
+            });
+        }
+
+        [Fact]
         public void WeInvoiceCorrectionWindowCopiesTheInvoiceLinesNumbersItselfFromItsSeriesAndSavesOnOk()
         {
             var sesja = NowaDomyslnaSesja();
