@@ -273,6 +273,8 @@ namespace DevExpress.Xpo
             => Select(GetClassInfo(classType), condition, null, 0, topSelectedRecords);
         public ICollection<T> GetObjects<T>(CriteriaOperator condition) => Select(GetClassInfo(typeof(T)), condition, null, 0, 0).Cast<T>().ToList();
         public ICollection GetObjects(XPClassInfo classInfo, CriteriaOperator condition) => Select(classInfo, condition, null, 0, 0);
+        /// <summary>Loads the objects of a class meeting the statement's condition into this session.</summary>
+        public ICollection LoadDataForObjects(XPClassInfo classInfo, DevExpress.Xpo.DB.SelectStatement statement) => Select(classInfo, statement.Condition, null, 0, 0);
 
         /// <summary>Objects of a class meeting criteria, sorted, skipped and cut as asked; evaluated on this session's instances.</summary>
         internal List<XPBaseObject> Select(XPClassInfo ci, CriteriaOperator criteria, SortingCollection sorting, int skip, int top)
