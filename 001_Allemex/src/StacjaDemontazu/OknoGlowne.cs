@@ -909,6 +909,9 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_ProduktyOdpadowe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var okno = new Allemex.Odpady.ListaProduktowOdpadowychOkno();
+            okno.Otworz();
+            Allemex.Program.OtworzOknoNaKarcie(okno);
         }
         //--
         private void MenuSlowniki_ZrodlaPochodzeniaOdpadow_ItemClick(object sender, ItemClickEventArgs e)
