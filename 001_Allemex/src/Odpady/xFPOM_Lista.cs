@@ -412,6 +412,7 @@ namespace Allemex.Odpady
 
         void MenuRaporty_Raport_FPOM_Pozycje_IFS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raport_FPOM_Pozycje_IFS());
         }
 
         void MenuRaporty_Raporty_FPOM_Pozycje_BezCen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
