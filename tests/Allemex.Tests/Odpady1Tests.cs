@@ -542,5 +542,24 @@ namespace Allemex.Tests
                 });
             });
         }
+    
+
+        [Fact]
+        public void SaleLineCountsOnlyIssueLinesOfItsCodeKindAndWarehouse()
+        {
+            NaSesji(sesja =>
+            {
+                var plac = new Magazyn(sesja); var hala = new Magazyn(sesja);
+                var rw = new xRWOdpady(sesja);
+                void Linia(string indeks, string rodzaj, Magazyn magazyn, decimal ilosc) =>
+                    rw.Pozycje.Add(new xRWOdpady_Pozycja(sesja) { IndeksMagazynowy = indeks, RodzajOdpadu = rodzaj, Magazyn = magazyn, IloscTowaru = ilosc });
+                Linia("T1", "złom", plac, 2.5m);
+                Linia("T1", "złom", plac, 1.25m);
+                Linia("T1", "złom", hala, 7m);
+                Linia("T2", "złom", plac, 9m);
+                var pozycja = new ProtokolSprzedazyBS_PozycjaKW(sesja) { KodTowaru = "T1", RodzajOdpadu = "złom", Magazyn = plac, DokumentRW = rw };
+                Assert.Equal(3.75m, pozycja.WZ_PrzydzielonaIlosc);
+            });
+        }
     }
 }

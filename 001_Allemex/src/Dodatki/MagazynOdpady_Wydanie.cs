@@ -386,5 +386,8 @@ namespace Allemex.Dodatki
             get { return fPole; }
             set { SetPropertyValue(nameof(Pole), ref fPole, value); }
         }
+    
+        public bool NieAktualizujStanuMagazynowego { get; set; }
+        public bool NieAktualizujMagazynuIlosci { get; set; }
     }
 }

@@ -210,5 +210,8 @@ namespace Allemex.Dodatki
         /// <summary>Issued quantity, the stored mass.</summary>
         [DevExpress.Xpo.NonPersistent]
         public decimal Ilosc => WydanaMasa;
+    
+        public bool NieAktualizujStanuMagazynowego { get; set; }
+        public bool NieAktualizujMagazynuIlosci { get; set; }
     }
 }

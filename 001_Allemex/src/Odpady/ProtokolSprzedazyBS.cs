@@ -372,5 +372,10 @@ namespace Allemex.Odpady
             return false;
         }
         #endregion
+    
+        public Magazyn WZ_Magazyn_CentralnyLubObrot { get; set; }
+
+        [NonPersistent]
+        public Session Sesja => Session;
     }
 }

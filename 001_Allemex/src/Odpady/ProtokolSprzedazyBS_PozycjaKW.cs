@@ -295,12 +295,12 @@ namespace Allemex.Odpady
                     if (UnitOfWork == null)
                         return this.DokumentRW.PozycjeDokumentu.Where(p => p.KodTowaru == this.KodTowaru && p.RodzajOdpadu == this.RodzajOdpadu && p.Magazyn == this.Magazyn).Sum(p => p.Ilosc);
                     else
-                        return this.DokumentRW.PozycjeDokumentu.Where(p => p.KodTowaru == this.KodTowaru && p.RodzajOdpadu == this.RodzajOdpadu && p.Magazyn.Oid == this.Magazyn.Oid).Sum(p => p.Ilosc);
+                        return this.DokumentRW.PozycjeDokumentu.Where(p => p.KodTowaru == this.KodTowaru && p.RodzajOdpadu == this.RodzajOdpadu && p.Magazyn.Id == this.Magazyn.Id).Sum(p => p.Ilosc);
                 if (this.DokumentRW_Sprzet != null)
                     if(UnitOfWork == null)
                         return this.DokumentRW_Sprzet.Pozycje.Where(p => p.KodTowaru == this.KodTowaru && p.RodzajOdpadu == this.RodzajOdpadu && p.Magazyn == this.Magazyn).Sum(p => p.Ilosc);
                     else
-                        return this.DokumentRW_Sprzet.Pozycje.Where(p => p.KodTowaru == this.KodTowaru && p.RodzajOdpadu == this.RodzajOdpadu && p.Magazyn.Oid == this.Magazyn.Oid).Sum(p => p.Ilosc);
+                        return this.DokumentRW_Sprzet.Pozycje.Where(p => p.KodTowaru == this.KodTowaru && p.RodzajOdpadu == this.RodzajOdpadu && p.Magazyn.Id == this.Magazyn.Id).Sum(p => p.Ilosc);
 
                 return 0;
             }
@@ -493,7 +493,7 @@ namespace Allemex.Odpady
         /// The match is on the waste code only. Product code and warehouse are ignored, unlike in
         /// WZ_PrzydzielonaIlosc.
         /// </summary>
-        private bool PozycjaSprzetuPasuje(PWSprzet_Pozycja p)
+        private bool PozycjaSprzetuPasuje(RWSprzet_Pozycja p)
         {
             return p.RodzajOdpaduOznaczKod == this.KodOdpadu;
         }
@@ -502,9 +502,16 @@ namespace Allemex.Odpady
         /// This follows the same waste-code-only rule as PozycjaSprzetuPasuje, applied to waste
         /// document lines.
         /// </summary>
-        private bool PozycjaOdpaduPasuje(xPWOdpady_Pozycja p)
+        private bool PozycjaOdpaduPasuje(xRWOdpady_Pozycja p)
         {
             return p.RodzajOdpaduOznaczKod == this.KodOdpadu;
         }
+    
+        [NonPersistent]
+        public decimal Ilosc => MasaTowaru;
+        [NonPersistent]
+        public string Towar => NazwaTowaru;
+        [NonPersistent]
+        public UnitOfWork UnitOfWork => Session as UnitOfWork;
     }
 }

@@ -47,7 +47,7 @@ namespace Allemex.Odpady
         {
             get
             {
-                if (this.Pozycja != null) { return this.Pozycja.Magazyn; }
+                if (this.Pozycja != null) { return this.Pozycja.Magazyn?.NazwaMagazynu; }
                 else { return ""; }
             }
         }

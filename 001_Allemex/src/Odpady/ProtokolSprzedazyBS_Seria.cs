@@ -129,7 +129,7 @@ namespace Allemex.Odpady
             if (xDokument.Seria == null) return;
             if (xDokument.Numer == null || xDokument.Numer == "")
             {
-                xDokument.Numer = Path.GenerujNumerDokumentu(xDokument.Numer, xDokument.Seria.KolejnyNumer, xDokument.Seria.Seria);
+                xDokument.Numer = GenerujNumerDokumentu(xDokument.Numer, xDokument.Seria.KolejnyNumer, xDokument.Seria.Seria);
                 xDokument.Seria.KolejnyNumer++;
             }
 
@@ -138,6 +138,11 @@ namespace Allemex.Odpady
         public static void UtworzDomyslne()
         {
 
+        }
+    
+        private static string GenerujNumerDokumentu(string numer, int kolejnyNumer, string seria)
+        {
+            return seria + "/" + kolejnyNumer;
         }
     }
 

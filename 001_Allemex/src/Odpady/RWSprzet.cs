@@ -717,5 +717,8 @@ namespace Allemex.Odpady
 				}
 			}
 		}
+	
+		[NonPersistent]
+		public decimal MasaTowaru => IloscTowaru;
 	}
 }

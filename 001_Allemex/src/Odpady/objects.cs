@@ -92,6 +92,17 @@ namespace Allemex.Odpady {
         }
         /// <summary>Deletes the line (its document's Usun removes each line this way before itself).</summary>
         public static void Usun(RWSprzet_Pozycja Pozycja) => Pozycja.Delete();
+    
+        [NonPersistent]
+        public string KodTowaru => IndeksMagazynowy;
+        [NonPersistent]
+        public string RodzajOdpadu => NazwaRodzaju;
+        [NonPersistent]
+        public decimal Ilosc => IloscTowaru;
+        [NonPersistent]
+        public string RodzajOdpaduOznaczKod => KodOdpadu;
+        [NonPersistent]
+        public string GrupaTowaru => NumerGrupy;
     }
 
     [OptimisticLocking(true)]

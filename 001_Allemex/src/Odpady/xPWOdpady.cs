@@ -251,5 +251,10 @@ namespace Allemex.Odpady {
             get { return fOddzialZrodlowy; }
             set { SetPropertyValue<Allemex.Kontrahenci.DefinicjaOddzialu>("OddzialZrodlowy", ref fOddzialZrodlowy, value); }
         }
+    
+        [NonPersistent]
+        public XPCollection<xPWOdpady_Pozycja> PozycjeDokumentu => Pozycje;
+        [NonPersistent]
+        public decimal MasaTowaru => IloscTowaru;
     }
 }

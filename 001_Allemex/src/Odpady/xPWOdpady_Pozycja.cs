@@ -164,5 +164,14 @@ namespace Allemex.Odpady
             set { SetPropertyValue<Kontener>(nameof(Kontener), ref fKontener, value); }
         }
 
+    
+        [NonPersistent]
+        public string KodTowaru => IndeksMagazynowy;
+        [NonPersistent]
+        public decimal Ilosc => IloscTowaru;
+        [NonPersistent]
+        public string RodzajOdpaduOznaczKod => KodOdpadu;
+        [Size(255)]
+        public string GrupaTowaru { get; set; }
     }
 }

@@ -1044,5 +1044,10 @@ namespace Allemex.Odpady
                 }
             }
         }
+    
+        [NonPersistent]
+        public XPCollection<xRWOdpady_Pozycja> PozycjeDokumentu => Pozycje;
+        [NonPersistent]
+        public decimal MasaTowaru => IloscTowaru;
     }
 }

@@ -259,5 +259,14 @@ namespace Allemex.Odpady
             get { return GetDelayedPropertyValue<string>(nameof(Komentarz)); }
             set { SetDelayedPropertyValue(nameof(Komentarz), value); }
         }
+    
+        [NonPersistent]
+        public string KodTowaru => IndeksMagazynowy;
+        [NonPersistent]
+        public decimal Ilosc => IloscTowaru;
+        [NonPersistent]
+        public string RodzajOdpaduOznaczKod => KodOdpadu;
+        [Size(255)]
+        public string GrupaTowaru { get; set; }
     }
 }

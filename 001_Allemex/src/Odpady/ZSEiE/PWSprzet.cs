@@ -443,5 +443,8 @@ namespace Allemex.Odpady.ZSEiE
 			base.AfterConstruction();
 		}
 		#endregion
+	
+		[NonPersistent]
+		public decimal MasaTowaru => IloscTowaru;
 	}
 }
