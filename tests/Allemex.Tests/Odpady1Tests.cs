@@ -561,5 +561,25 @@ namespace Allemex.Tests
                 Assert.Equal(3.75m, pozycja.WZ_PrzydzielonaIlosc);
             });
         }
+    
+
+        [Fact]
+        public void CorrectionSeriesWindowListsTheStoredSeriesWhenItLoads()
+        {
+            NaSesji(sesja =>
+            {
+                new ProtokolSprzedazyBS_Korekta_Seria(sesja) { Seria = "KOR" }.Save();
+                OnSta(() =>
+                {
+                    using (var forma = new Form())
+                    {
+                        var okno = new ProtokolSprzedazyBS_Korekta_Seria_Okno();
+                        forma.Controls.Add(okno);
+                        forma.Show();
+                        Assert.Equal("KOR", ((ProtokolSprzedazyBS_Korekta_Seria)Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").GetRow(0)).Seria);
+                    }
+                });
+            });
+        }
     }
 }
