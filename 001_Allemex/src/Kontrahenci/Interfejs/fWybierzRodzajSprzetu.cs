@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
-using DevExpress.XtraEditors;
 using Allemex.Odpady;
 
 namespace Allemex.Kontrahenci.Interfejs
@@ -11,7 +10,7 @@ namespace Allemex.Kontrahenci.Interfejs
     /// Picks an equipment kind from the kinds table (RodzajeSprzetu); the choice is handed to the
     /// caller's callback with its group, once the window closes.
     /// </summary>
-    public class fWybierzRodzajSprzetu : XtraForm
+    public class fWybierzRodzajSprzetu : OknoWyboruZListy
     {
         public class Grupa
         {
@@ -32,39 +31,13 @@ namespace Allemex.Kontrahenci.Interfejs
             public RodzajSprzetu Rodzaj { get; set; }
         }
 
-        ListBox Lista;
-        SimpleButton PrzyciskOK;
-        SimpleButton PrzyciskAnuluj;
-
         public fWybierzRodzajSprzetu(Session Sesja)
+            : base("Wybierz rodzaj sprzętu", "NazwaRodzaju", new XPCollection<RodzajeSprzetu>(Sesja).OrderBy(r => r.NumerRodzaju).ToArray())
         {
-            Text = "Wybierz rodzaj sprzętu";
-            Width = 500;
-            Height = 400;
-            StartPosition = FormStartPosition.CenterParent;
-            Lista = new ListBox { Dock = DockStyle.Fill, DisplayMember = "NazwaRodzaju" };
-            Lista.Items.AddRange(new XPCollection<RodzajeSprzetu>(Sesja).OrderBy(r => r.NumerRodzaju).ToArray());
-            Lista.DoubleClick += (s, e) => Zatwierdz();
-            Panel Dol = new Panel { Dock = DockStyle.Bottom, Height = 36 };
-            PrzyciskOK = new SimpleButton { Text = "OK", Left = 8, Top = 6, Width = 90 };
-            PrzyciskAnuluj = new SimpleButton { Text = "Anuluj", Left = 106, Top = 6, Width = 90 };
-            PrzyciskOK.Click += (s, e) => Zatwierdz();
-            PrzyciskAnuluj.Click += (s, e) => { DialogResult = DialogResult.Cancel; Close(); };
-            Dol.Controls.Add(PrzyciskOK);
-            Dol.Controls.Add(PrzyciskAnuluj);
-            Controls.Add(Lista);
-            Controls.Add(Dol);
         }
 
         /// <summary>The chosen kind, or null.</summary>
         public RodzajeSprzetu Wybrany => Lista.SelectedItem as RodzajeSprzetu;
-
-        void Zatwierdz()
-        {
-            if (Wybrany == null) return;
-            DialogResult = DialogResult.OK;
-            Close();
-        }
 
         /// <summary>Shows the picker over Wlasciciel and hands the result to Koniec.</summary>
         public static void WybierzRodzaj_Start(IWin32Window Wlasciciel, Session Sesja, Action<Wynik> Koniec)
