@@ -43,6 +43,11 @@ namespace Allemex.Tests
                 using (var okno = new StacjaDemontazu.OknoGlowne())
                 {
                     okno.Show();
+                    // As the program's start does, a handler's error goes to the thread's handler: the
+                    // only one expected is the missing database server's.
+                    var bledy = new System.Collections.Generic.List<Exception>();
+                    System.Threading.ThreadExceptionEventHandler zapisz = (s, e) => bledy.Add(e.Exception);
+                    Application.ThreadException += zapisz;
                     // A set-up installation holds its company's data, which the document lists read.
                     using (var uow = new UnitOfWork(XpoDefault.DataLayer)) { new Allemex.Ustawienia.xPieczatka(uow); uow.CommitChanges(); }
                     Application.DoEvents();
@@ -79,6 +84,9 @@ namespace Allemex.Tests
                     typeof(StacjaDemontazu.OknoGlowne).GetMethod("Powiadomienia_AlertClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
                     Application.DoEvents();
                     zamknij();
+                    Application.ThreadException -= zapisz;
+                    Assert.All(bledy, b => Assert.IsType<DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException>(b));
+                    Assert.Contains(typeof(Allemex.Faktury.ListaPrzelewowBankowych_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Dodatki.Wiadomosc_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.PW_Sprzet_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Dodatki.OkresBlokowania_Lista), otwarte);

@@ -1248,6 +1248,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaKasaBank_Przelewy_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Faktury.ListaPrzelewowBankowych_Okno());
         }
         //--
         private void MenuEksportuj_WFFAKIR_ItemClick(object sender, ItemClickEventArgs e)
