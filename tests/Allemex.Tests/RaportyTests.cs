@@ -524,5 +524,35 @@ namespace Allemex.Tests
             Assert.Equal(new DateTime(2026, 3, 5).ToLongDateString(), new Allemex.Dodatki.PozycjaRaportu { Data = new DateTime(2026, 3, 5) }.Miesiac);
             Assert.Equal("Druga Połowa", new Allemex.Dodatki.PozycjaRaportu { Data = new DateTime(2026, 3, 20), Miesiac = "Druga Połowa" }.Miesiac);
         }
+
+        [Fact]
+        public void TransferPurposeReportListsTheSignedInUsersCardsOfThePeriod()
+        {
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            try
+            {
+                NaWlasnejBazie(uow =>
+                {
+                    Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(uow) { Id = 7 };
+                    new Allemex.Odpady.xKPO(uow) { KodOdpadu = "16 01 03", MasaOdpadow = 1500m, DataWystawienia = new DateTime(2026, 3, 12) };
+                    new Allemex.Odpady.xKPO(uow) { KodOdpadu = "16 01 17", MasaOdpadow = 900m, DataWystawienia = new DateTime(2026, 4, 2) };
+                    new Allemex.Odpady.xKPO(uow) { KodOdpadu = "16 01 19", MasaOdpadow = 300m, DataWystawienia = new DateTime(2026, 3, 14), Uzytkownik_ID = 8 };
+                }, () =>
+                {
+                    using (var okno = new RaportKPO_CelPrzekazania())
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("16 01 03", widok.GetRowCellValue(0, "KodOdpadu"));
+                        Assert.Equal(1.5m, widok.GetRowCellValue(0, "MasaMg"));
+                    }
+                });
+            }
+            finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+        }
     }
 }

@@ -132,6 +132,7 @@ namespace Allemex.Odpady
         private int fTypDokumentuZrodlowego;
         private int fIdDokumentuZrodlowego;
         private string fWystawil;
+        private int fUzytkownik_ID;
         private string fZmodyfikowal;
         private Budowa fBudowa;
         private bool fWniosek_Odzysk;
@@ -712,6 +713,11 @@ namespace Allemex.Odpady
         public int IdDokumentuZrodlowego { get => fIdDokumentuZrodlowego; set => SetPropertyValue(nameof(IdDokumentuZrodlowego), ref fIdDokumentuZrodlowego, value); }
         [Persistent("Wystawil"), DevExpress.Xpo.Size(255)]
         public string Wystawil { get => fWystawil; set => SetPropertyValue(nameof(Wystawil), ref fWystawil, value); }
+        /// <summary>
+        /// The account that created the card; the reports of one user's cards filter on it.
+        /// </summary>
+        [Persistent("Uzytkownik_ID")]
+        public int Uzytkownik_ID { get => fUzytkownik_ID; set => SetPropertyValue(nameof(Uzytkownik_ID), ref fUzytkownik_ID, value); }
         [Size(255), DevExpress.Xpo.DisplayName("Zmodyfikował")]
         public string Zmodyfikowal { get => fZmodyfikowal; set => SetPropertyValue(nameof(Zmodyfikowal), ref fZmodyfikowal, value); }
         [Persistent("IdBudowy")]
@@ -815,6 +821,7 @@ namespace Allemex.Odpady
 		/// </summary>
 		public override void AfterConstruction()
 		{
+            Uzytkownik_ID = Program.Uzytkownik?.Id ?? 0;
 		}
         #endregion
         #region Operacje wykonywane na KPO
