@@ -103,5 +103,37 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void KpoMismatchReportComparesEachProtocolOfThePeriodWithItsKpoReleases()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var zgodny = new Allemex.Odpady.ProtokoColTrash(sesja) { Numer = "PO/1/2026", DataWys = new DateTime(2026, 3, 5) };
+            var niezgodny = new Allemex.Odpady.ProtokoColTrash(sesja) { Numer = "PO/2/2026", DataWys = new DateTime(2026, 3, 9) };
+            var pozniejszy = new Allemex.Odpady.ProtokoColTrash(sesja) { Numer = "PO/3/2026", DataWys = new DateTime(2026, 4, 9) };
+            zgodny.Save(); niezgodny.Save(); pozniejszy.Save();
+            new Allemex.Odpady.ProtOdbiorPoz(sesja) { IdProtok = zgodny.IdProtok, Ilosc = 10m }.Save();
+            new Allemex.Odpady.ProtOdbiorPoz(sesja) { IdProtok = zgodny.IdProtok, Ilosc = 5m }.Save();
+            new Allemex.Odpady.ProtOdbiorPoz(sesja) { IdProtok = niezgodny.IdProtok, Ilosc = 7m }.Save();
+            new Allemex.Odpady.LinkedDocument(sesja) { WUSC_Nr = "PO/1/2026", Masa = 15m }.Save();
+            new Allemex.Odpady.LinkedDocument(sesja) { WUSC_Nr = "PO/2/2026", Masa = 3m }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.ZSEiE.PPS_3_Raport_NiezgodnosciKPO())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    Assert.Equal(2, widok.RowCount);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuWidok_PokazNiezgodne").PerformClick();
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("PO/2/2026", widok.GetRowCellValue(0, "Numer"));
+                    Assert.Equal(3m, widok.GetRowCellValue(0, "Masa_KPO"));
+                    okno.Close();
+                }
+            });
+        }
     }
 }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using Allemex.Odpady.XPO;
 using DevExpress.Xpo;
 using Allemex.Odpady.Narzedzia;
 using DevExpress.Data.Filtering;
@@ -14,8 +13,6 @@ using DevExpress.Drawing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using static Allemex.Odpady.Faktury.NotaKsiegowa_Glowny;
-using Allemex.Odpady.Debug;
 
 namespace Allemex.Odpady.Faktury
 {

@@ -2,7 +2,6 @@ using DevExpress.Xpo;
 using Allemex.Odpady.Narzedzia;
 using System;
 using DevExpress.XtraGrid.Views.Grid;
-using StatParam;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Id3EksportEwidencjiPrzeplywaOdpadow;
 using Allemex.Odpady;
 using Allemex;
 using DevExpress.XtraBars;

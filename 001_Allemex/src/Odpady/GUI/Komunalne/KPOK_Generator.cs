@@ -27,13 +27,11 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
 
 using System.Security.Policy;
-using Allemex.Kontrahenci.GUI;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo;
 using System.Security.AccessControl;
 using Allemex.Odpady.GUI;
 using Allemex.Odpady.Model;
-using Allemex.Magazyn;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.Xpo.DB;

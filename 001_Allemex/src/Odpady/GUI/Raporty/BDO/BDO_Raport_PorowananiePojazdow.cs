@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data.Filtering;
 using Allemex.Dodatki.BDO.Model;
-using Allemex.GUI;
 
 namespace Allemex.Odpady.GUI.Raporty.BDO
 {
