@@ -817,5 +817,23 @@ namespace Allemex.Tests
             Assert.Equal("stary", raport.TokenDostepowy);
             Assert.True(raport.Importuj_Dzial_XI().IsError);
         }
+    
+
+        [Fact]
+        public void FiscalReceiptIsSentOnlyToAnElzabPrinterOnItsConfiguredPort()
+        {
+            var paragon = new Allemex.Fiskalna.Paragon_ViewModel();
+            try
+            {
+                KonfiguracjaUstawien.KasaFiskalna_PortCOM = "/dev/brak-drukarki-fiskalnej";
+                KonfiguracjaUstawien.KasaFiskalna_SzybkoscTransmisji = 9600;
+                KonfiguracjaUstawien.KasaFiskalna_Skrot = "POSNET";
+                Allemex.Dodatki.DrukarkaFiskalna.DrukarkaFiskalna.Drukuj_ParagonOdpady(paragon);
+
+                KonfiguracjaUstawien.KasaFiskalna_Skrot = "ELZAB";
+                Assert.Throws<System.IO.IOException>(() => Allemex.Dodatki.DrukarkaFiskalna.DrukarkaFiskalna.Drukuj_ParagonOdpady(paragon));
+            }
+            finally { KonfiguracjaUstawien.KasaFiskalna_Skrot = null; }
+        }
     }
 }

@@ -35,6 +35,8 @@ namespace Allemex.Fiskalna
         public string NIP { get; set; }
         /// <summary>Number of the payment card, printed on the receipt when set.</summary>
         public string NrKarty { get; set; }
+        /// <summary>The receipt's number, shown when the printer has printed it.</summary>
+        public string Nr { get; set; }
         /// <summary>The receipt total in zloty (Suma holds it in grosze).</summary>
         [JsonIgnore]
         public decimal Razem => Suma / 100m;

@@ -116,14 +116,14 @@ namespace Allemex.Dodatki.DrukarkaFiskalna
                     Port.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);
                     PoczatekParagonu();
 
-                    foreach (Paragon_Pozycja_ViewModel pozycja in Paragon.Pozycje)
+                    foreach (Paragon_Pozycja_ViewModel pozycja in Paragon.Towary)
                     {
                         PozycjaParagonu(pozycja);
                     }
 
                     // The total is sent in hundredths, truncated: 12.345 becomes 1234, sent as hex
                     // "4D2".
-                    SumaParagonu((int)(Paragon.SumaBrutto * 100));
+                    SumaParagonu((int)(Paragon.Razem * 100));
                     ZakonczenieParagonu();
 
                     // The first character of kom is skipped and the rest is compared with "!". An
