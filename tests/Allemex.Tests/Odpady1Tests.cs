@@ -581,5 +581,41 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void WasteIntakeLineTakesTheCodeChosenInTheCatalogueAndNeedsAProduct()
+        {
+            NaSesji(sesja =>
+            {
+                new xKodOdpadu(sesja) { Kod = "15 01 01", Rodzaj = "Opakowania z papieru i tektury" }.Save();
+                new Towar(sesja) { NazwaTowaru = "Makulatura", Typ = 1 }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new PrzyjecieOdpadu_PozycjaOdpad_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var d = Application.OpenForms.OfType<PrzyjecieOdpadu_Odpad_SlownikOdpadow>().FirstOrDefault(f => f.Visible);
+                            if (d == null) return;
+                            ((DevExpress.XtraGrid.Views.Grid.GridView)All(d).OfType<GridControl>().First().MainView).FocusedRowHandle = 0;
+                            All(d).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "OK").PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "Wybierz_KodOdpadu").ShowBrowser();
+                        zegar.Dispose();
+                        Assert.Equal("15 01 01", Field<DevExpress.XtraEditors.TextEdit>(okno, "KodOdpadu").Text);
+                        Assert.Equal("Opakowania z papieru i tektury", Field<DevExpress.XtraEditors.MemoEdit>(okno, "RodzajOdpadu").Text);
+                        var towar = Field<DevExpress.XtraEditors.SearchLookUpEdit>(okno, "cmbTowar");
+                        Assert.Single(Field<XPCollection>(okno, "Dane"));
+                        towar.EditValue = Field<XPCollection>(okno, "Dane")[0];
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    }
+                });
+            });
+        }
     }
 }

@@ -217,6 +217,7 @@ namespace Allemex.Odpady
             // cmbTowar
             // 
             this.cmbTowar.Name = "cmbTowar";
+            this.Dane.ObjectType = typeof(Towar);
             this.cmbTowar.Properties.DataSource = this.Dane;
             this.cmbTowar.Properties.PopupView = this.searchLookUpEdit1View;
             this.cmbTowar.StyleController = this.layoutControl1;
