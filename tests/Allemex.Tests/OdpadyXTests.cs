@@ -292,4 +292,44 @@ namespace Allemex.Tests
             Assert.Equal(0, protokol.ZnajdzKod("170405").KPO);
         }
     }
+
+    /// <summary>The waste windows of the x* files, opened on the program's default database.</summary>
+    public class OdpadyXOknaTests : KeepsXpoDefaults
+    {
+        static Session NowaDomyslnaSesja()
+        {
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            return XpoDefault.Session = new Session(XpoDefault.DataLayer);
+        }
+
+        [Fact]
+        public void WasteTransferListShowsTheStoredDocumentsAndTheirTotalsComeFromTheLines()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var pmm = new xPMMOdpady(sesja) { Numer = "PMM/SER/5/2026" };
+            pmm.Pozycje.Add(new xPMMOdpady_Pozycja(sesja) { IloscTowaru = 1.5m, WartoscNetto = 300m });
+            pmm.Pozycje.Add(new xPMMOdpady_Pozycja(sesja) { IloscTowaru = 2m, WartoscNetto = 120m });
+            pmm.Przelicz_Ilosc();
+            pmm.Przelicz_Wartosc();
+            pmm.Save();
+            Assert.Equal(3.5m, pmm.IloscTowaru);
+            Assert.Equal(420m, pmm.WartoscNetto);
+            new xPMMOdpady(sesja) { Numer = "PMM/SER/6/2026" }.Save();
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xPMMOdpady_Lista())
+                {
+                    okno.Show();
+                    var dane = UiTest.Field<XPCollection>(okno, "Dane");
+                    Assert.Equal(new[] { "PMM/SER/5/2026", "PMM/SER/6/2026" }, dane.Cast<xPMMOdpady>().Select(d => d.Numer).OrderBy(n => n));
+                }
+            });
+        }
+
+        [Fact]
+        public void WasteCodeWindowStaysBehindTheLicenceCheck()
+        {
+            UiTest.OnSta(() => Assert.Throws<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(() => new xKodOdpadu_Okno()));
+        }
+    }
 }

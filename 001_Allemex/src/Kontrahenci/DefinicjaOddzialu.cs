@@ -827,5 +827,11 @@ namespace Allemex.Kontrahenci
         {
             return Session.GetObjectByKey<DefinicjaOddzialu>(Id);
         }
+
+        /// <summary>The branches whose template hints this branch may set: itself, while active.</summary>
+        public List<DefinicjaOddzialu> Inne_GetPozwoleniaOddzialu(Session sesja)
+        {
+            return new XPCollection<DefinicjaOddzialu>(sesja, CriteriaOperator.Parse("Id = ? And NieAktywny = false", Id)).ToList();
+        }
     }
 }

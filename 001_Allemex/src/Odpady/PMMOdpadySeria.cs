@@ -167,6 +167,55 @@ namespace Allemex.Odpady
         ///     Funkcja odpowiedzialna za wywoływanie obiektyw klasy
         /// </summary>
         /// <returns>Zwraca pelne oznaczenie serii dokumentu</returns>
+        private string fWystawca;
+
+        /// <summary>
+        ///     Wystawca dokumentów serii; zablokowana seria wystawcy wstrzymuje wydruk jego dokumentów
+        /// </summary>
+        [Size(255)]
+        public string Wystawca
+        {
+            get
+            {
+                return fWystawca;
+            }
+            set
+            {
+                SetPropertyValue("Wystawca", ref fWystawca, value);
+            }
+        }
+
+        private bool fBlokada;
+
+        public bool Blokada
+        {
+            get
+            {
+                return fBlokada;
+            }
+            set
+            {
+                SetPropertyValue("Blokada", ref fBlokada, value);
+            }
+        }
+
+        private int fTypDokumentu;
+
+        /// <summary>
+        ///     Rodzaj dokumentów serii: 0 wydania PMM
+        /// </summary>
+        public int TypDokumentu
+        {
+            get
+            {
+                return fTypDokumentu;
+            }
+            set
+            {
+                SetPropertyValue("TypDokumentu", ref fTypDokumentu, value);
+            }
+        }
+
         public override string ToString()
         {
             return Seria;

@@ -332,7 +332,7 @@ namespace Allemex.Odpady
                 return;
             }
             
-            DevExpress.Xpo.XPClassInfo classInfo = GetSession().GetClassInfo(typeof(xPMMOdpady));
+            DevExpress.Xpo.Metadata.XPClassInfo classInfo = GetSession().GetClassInfo(typeof(xPMMOdpady));
             // The filter identifies the document by its flag, number and stores rather than by Id.
             // A missing store is matched as 0, so documents without a store can still be found.
             List<DevExpress.Data.Filtering.CriteriaOperator> props = new List<DevExpress.Data.Filtering.CriteriaOperator>(3);
@@ -360,7 +360,7 @@ namespace Allemex.Odpady
             }
                 // This step runs after the service print, so one call can produce both outputs.
                 if (!Printing.UzywacStarychSzablonow)
-                    DrukujSzablon(podglad, this.Oddzial.Id);
+                    DrukujSzablon(podglad, this.Oddzial.Id.ToString());
                 else if (GetSession().FindObject<xPMMOdpadyDokumentOZDziennikowy>(DevExpress.Data.Filtering.CriteriaOperator.Parse("[Id_xPMMOdpady]=?", this.Id)) == null)
                 {
                     if (podglad)
@@ -432,7 +432,7 @@ namespace Allemex.Odpady
         {
             // Renders the stored net value in words, so it reflects the last Przelicz_Wartosc
             // result and not the current lines.
-            get { return kolne.OD_SLOW.zloty(WartoscNetto); }
+            get { return Allemex.Kasa.xKonwersja.JezykPolski(WartoscNetto, true, "PLN"); }
         }
         [DevExpress.Xpo.NonPersistent]
         public string Blad
@@ -446,7 +446,7 @@ namespace Allemex.Odpady
         {
             // Call this again after lines are added, removed or changed, because the stored total
             // is not updated on its own. With no lines the sum is 0.
-            IloscTowaru = Pozycje.Sum(p => p.Ilosc);
+            IloscTowaru = Pozycje.Sum(p => p.IloscTowaru);
         }
         public void Przelicz_Wartosc()
         {
@@ -473,7 +473,7 @@ namespace Allemex.Odpady
 
         public void Drukuj_Szczegolowy(bool podglad)
         {
-            DevExpress.Xpo.XPClassInfo classInfo = GetSession().GetClassInfo(typeof(xPMMOdpady));
+            DevExpress.Xpo.Metadata.XPClassInfo classInfo = GetSession().GetClassInfo(typeof(xPMMOdpady));
             // Unlike Drukuj, the detailed print selects the document by Id alone.
             List<DevExpress.Data.Filtering.CriteriaOperator> props = new List<DevExpress.Data.Filtering.CriteriaOperator>(1);
             props.Add(new DevExpress.Data.Filtering.BinaryOperator(classInfo.GetMember("Id").Name, this.Id));
@@ -491,6 +491,34 @@ namespace Allemex.Odpady
         {
             return true;
         }
-        
+
+        DevExpress.Xpo.Session GetSession()
+        {
+            return Session;
+        }
+
+        /// <summary>The document's header: the document itself, whose branch ZlozOddzial gives.</summary>
+        xPMMOdpady GetNaglowek()
+        {
+            return this;
+        }
+
+        Kontrahenci.DefinicjaOddzialu ZlozOddzial()
+        {
+            return Oddzial;
+        }
+
+        bool fPokazNaSwieciePrzyzywZawsze;
+
+        /// <summary>While set, the service print shows its preview instead of printing.</summary>
+        void PokazNaSwieciePrzyzywZawsze(bool pokaz)
+        {
+            fPokazNaSwieciePrzyzywZawsze = pokaz;
+        }
+
+        SerwisWydrukow GetPF()
+        {
+            return new SerwisWydrukow { PokazZawsze = fPokazNaSwieciePrzyzywZawsze };
+        }
     }
 }

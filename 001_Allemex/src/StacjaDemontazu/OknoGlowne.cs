@@ -869,6 +869,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_PMMOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xPMMOdpady_Lista());
         }
         //--
         private void MenuMagazyn_BO_Odpady_ItemClick(object sender, ItemClickEventArgs e)
