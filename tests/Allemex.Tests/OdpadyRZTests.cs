@@ -238,5 +238,59 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void StockTakeReportTakesTheWarehousesPeriodPerWasteCodeAndTheListWritesItOnOk()
+        {
+            var before = XpoDefault.Session;
+            var beforeLayer = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NewLayer();
+            var sesja = new UnitOfWork(XpoDefault.DataLayer);
+            XpoDefault.Session = sesja;
+            try
+            {
+                var magazyn = new Magazyn(sesja) { NazwaMagazynu = "Główny" };
+                magazyn.Save();
+                sesja.CommitChanges();
+                var przyjecie = new Allemex.Dodatki.MagazynOdpady_Przyjecie(sesja) { IdMagazynu = magazyn.Id, KodOdpadu = "16 02 14", NazwaTowaru = "Zużyty sprzęt", Jednostka = "kg", Masa = 100, CenaNetto = 2, DataPrzyjecia = new DateTime(2030, 3, 5) };
+                new Allemex.Dodatki.MagazynOdpady_Przyjecie(sesja) { IdMagazynu = magazyn.Id, KodOdpadu = "16 02 14", Masa = 50, CenaNetto = 1, DataPrzyjecia = new DateTime(2030, 2, 5) };
+                new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { MagazynOdpady_Przyjecie = przyjecie, WydanaMasa = 30, CenaNetto = 3, DataWydania = new DateTime(2030, 3, 9) };
+                sesja.CommitChanges();
+                OnSta(() =>
+                {
+                    using (var lista = new RaportInwentaryzacji_Lista())
+                    {
+                        lista.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var okno = System.Windows.Forms.Application.OpenForms.OfType<RaportInwentaryzacji_Okno>().FirstOrDefault();
+                            if (okno == null) return;
+                            zegar.Stop();
+                            Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMagazyn").SelectedIndex = 0;
+                            Field<DevExpress.XtraEditors.DateEdit>(okno, "DataOd").DateTime = new DateTime(2030, 3, 1);
+                            Field<DevExpress.XtraEditors.DateEdit>(okno, "DataDo").DateTime = new DateTime(2030, 3, 31);
+                            Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_PobierzDane").PerformClick();
+                            Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                        zegar.Dispose();
+                    }
+                });
+                var zapisany = new XPCollection<RaportInwentaryzacji>(new Session(XpoDefault.DataLayer)).Single();
+                Assert.Equal("Główny", zapisany.Magazyn.NazwaMagazynu);
+                var pozycja = zapisany.Pozycje.Single();
+                Assert.Equal("16 02 14", pozycja.KodWgKlasyfikacji);
+                Assert.Equal(100m, pozycja.PrzyjeciaIlosc);
+                Assert.Equal(200m, pozycja.PrzyjeciaWartosc);
+                Assert.Equal(30m, pozycja.RozchodyIlosc);
+                Assert.Equal(90m, pozycja.RozchodyWartosc);
+                Assert.Equal(70m, pozycja.StanKoncowyIlosc);
+                Assert.Equal(120m, pozycja.StanPoprzedni);
+            }
+            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
+        }
     }
 }

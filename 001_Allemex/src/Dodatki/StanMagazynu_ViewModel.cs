@@ -70,6 +70,8 @@ public class StanMagazynuOdpady_ViewModel
         public decimal WartoscSaldo { get => WartoscStanu; set => WartoscStanu = value; }
         public decimal PrzyjeciaWartosc { get; set; }
         public decimal RozchodyWartosc { get; set; }
+        /// <summary>The IROS mark of the row's waste, shown on the stock-take report.</summary>
+        public string Iros { get; set; }
         /// <summary>Stock at the start of the period the row covers.</summary>
         public decimal StanPoczatkowy { get; set; }
         /// <summary>Last day the row covers; null when it covers all movements.</summary>

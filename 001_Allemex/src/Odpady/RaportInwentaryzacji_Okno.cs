@@ -61,13 +61,13 @@ namespace Allemex.Odpady
 
             // Dates are passed as yyyy-MM-dd strings.
             foreach (StanMagazynuOdpady_ViewModel Stan in Baza.Magazyn.StanMagazynuOdpady(0,
-                DataOd.DateTime.ToString("yyyy-MM-dd"), DataDo.DateTime.ToString("yyyy-MM-dd"), TMP.id.ToString()))
+                DataOd.DateTime.ToString("yyyy-MM-dd"), DataDo.DateTime.ToString("yyyy-MM-dd"), TMP.Id.ToString()))
             {
                 RaportInwentaryzacji_Pozycja Pozycja = new RaportInwentaryzacji_Pozycja(mgw);
 
                 // The opening quantity comes from a second query with no start date, run once per
                 // row. Single throws if that query returns the code zero times or more than once.
-                Pozycja.StanPoprzedni = Baza.Magazyn.StanMagazynuOdpady(0, null, DataDo.DateTime.ToString("yyyy-MM-dd"), TMP.id.ToString()).Single(p => p.KodWgKlasyfikacji == Stan.KodWgKlasyfikacji).Saldo;
+                Pozycja.StanPoprzedni = Baza.Magazyn.StanMagazynuOdpady(0, null, DataDo.DateTime.ToString("yyyy-MM-dd"), TMP.Id.ToString()).Single(p => p.KodWgKlasyfikacji == Stan.KodWgKlasyfikacji).Saldo;
 
                 Pozycja.KodWgKlasyfikacji = Stan.KodWgKlasyfikacji;
                 Pozycja.NazwaTowaru = Stan.NazwaTowaru;
@@ -76,7 +76,7 @@ namespace Allemex.Odpady
                 Pozycja.PrzyjeciaWartosc = Stan.PrzyjeciaWartosc;
 
                 // Depends only on the warehouse and period, so every row gets the same value.
-                Pozycja.IlosciSetek = Baza.SprzetElektryczny.IlePochodziZSiatek(TMP.id,
+                Pozycja.IlosciSetek = Baza.SprzetElektryczny.IlePochodziZSiatek(TMP.Id,
                     DataOd.DateTime.ToString("yyyy-MM-dd"), DataDo.DateTime.ToString("yyyy-MM-dd"));
 
                 Pozycja.RozchodyIlosc = Stan.RozchodyIlosc;
@@ -139,6 +139,7 @@ namespace Allemex.Odpady
                 Pozycja.Save();
             }
 
+            DialogResult = DialogResult.OK;
             Close();
         }
     }

@@ -80,6 +80,72 @@ namespace Allemex.Odpady
             set { SetPropertyValue<decimal>(nameof(StanKoncowy), ref fStanKoncowy, value); }
         }
 
+        string fKodWgKlasyfikacji;
+        [Size(20)]
+        public string KodWgKlasyfikacji
+        {
+            get { return fKodWgKlasyfikacji; }
+            set { SetPropertyValue<string>(nameof(KodWgKlasyfikacji), ref fKodWgKlasyfikacji, value); }
+        }
+
+        string fUnit;
+        [Size(20)]
+        public string Unit
+        {
+            get { return fUnit; }
+            set { SetPropertyValue<string>(nameof(Unit), ref fUnit, value); }
+        }
+
+        string fIros;
+        [Size(50)]
+        public string Iros
+        {
+            get { return fIros; }
+            set { SetPropertyValue<string>(nameof(Iros), ref fIros, value); }
+        }
+
+        decimal fPrzyjeciaIlosc;
+        public decimal PrzyjeciaIlosc {
+            get { return fPrzyjeciaIlosc; }
+            set { SetPropertyValue<decimal>(nameof(PrzyjeciaIlosc), ref fPrzyjeciaIlosc, value); }
+        }
+
+        decimal fPrzyjeciaWartosc;
+        public decimal PrzyjeciaWartosc {
+            get { return fPrzyjeciaWartosc; }
+            set { SetPropertyValue<decimal>(nameof(PrzyjeciaWartosc), ref fPrzyjeciaWartosc, value); }
+        }
+
+        decimal fIlosciSetek;
+        public decimal IlosciSetek {
+            get { return fIlosciSetek; }
+            set { SetPropertyValue<decimal>(nameof(IlosciSetek), ref fIlosciSetek, value); }
+        }
+
+        decimal fRozchodyIlosc;
+        public decimal RozchodyIlosc {
+            get { return fRozchodyIlosc; }
+            set { SetPropertyValue<decimal>(nameof(RozchodyIlosc), ref fRozchodyIlosc, value); }
+        }
+
+        decimal fRozchodyWartosc;
+        public decimal RozchodyWartosc {
+            get { return fRozchodyWartosc; }
+            set { SetPropertyValue<decimal>(nameof(RozchodyWartosc), ref fRozchodyWartosc, value); }
+        }
+
+        /// <summary>
+        /// Not stored: the closing quantity under the name the stock-take window sets.
+        /// </summary>
+        [NonPersistent]
+        public decimal StanKoncowyIlosc { get => StanKoncowy; set => StanKoncowy = value; }
+
+        decimal fStanKoncowyWartosc;
+        public decimal StanKoncowyWartosc {
+            get { return fStanKoncowyWartosc; }
+            set { SetPropertyValue<decimal>(nameof(StanKoncowyWartosc), ref fStanKoncowyWartosc, value); }
+        }
+
         decimal fIloscTowaru_PPO;
         public decimal IloscTowaru_PPO {
             get { return fIloscTowaru_PPO; }
