@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
@@ -435,6 +436,33 @@ namespace Allemex.Tests
                         Assert.Equal("Granulat", granulat.Nazwa);
                     }
                 });
+            });
+        }
+
+        [Fact]
+        public void BuildingSiteWindowShowsTheSiteAndSavesTheEditedFieldsOnOk()
+        {
+            NaSesji(sesja =>
+            {
+                var seria = new xKPO_SeriaDokumentow(sesja) { Nazwa = "KPO budowy" };
+                seria.Save();
+                var budowa = new Budowa(sesja) { KodBudowy = "B1", NazwaBudowy = "Hala", Wojewodztwo = "śląskie", IdSerii_KPO = seria.Id };
+                budowa.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new BudowaOkno { Budowa = budowa })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Assert.Equal("Hala", Field<TextEdit>(okno, "NazwaBudowy").EditValue);
+                        Assert.Equal("KPO budowy", Field<TextEdit>(okno, "SeriaKPO_Opis").EditValue);
+                        Field<TextEdit>(okno, "NazwaBudowy").EditValue = "Magazyn";
+                        Field<CheckEdit>(okno, "Aktywna").Checked = true;
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }
+                });
+                var zapisana = new Session(sesja.DataLayer).GetObjectByKey<Budowa>(budowa.Id);
+                Assert.Equal(new object[] { "B1", "Magazyn", "śląskie", true }, new object[] { zapisana.KodBudowy, zapisana.NazwaBudowy, zapisana.Wojewodztwo, zapisana.Aktywna });
             });
         }
 }

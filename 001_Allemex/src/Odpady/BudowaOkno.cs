@@ -133,19 +133,25 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_WybierzOddzial_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            NazwaOddzialu.EditValue = Obsluga.WyborSlownika(typeof(OddzialFirmy),NazwaOddzialu.EditValue, ref niv.Oddzial);
+            Allemex.Kontrahenci.DefinicjaOddzialu oddzial = niv.Oddzial;
+            NazwaOddzialu.EditValue = Obsluga.WyborSlownika(typeof(Allemex.Kontrahenci.DefinicjaOddzialu),NazwaOddzialu.EditValue, ref oddzial);
+            niv.Oddzial = oddzial;
         }
 
         private void Link_WybierzSerieKEO_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             // KEO and KPO series are picked from the same SeriaDokumentow dictionary with the same
             // "Symbol" and "Opis" arguments. They differ only in which field receives the choice.
-            SeriaKEO_Opis.EditValue = Obsluga.WyborSlownika(typeof(SeriaDokumentow), SeriaKEO_Opis.EditValue, ref niv.SeriaKEO, SeriaKEO_Opis.EditValue, "Symbol", "Opis");
+            xKEO_SeriaDokumentow seriaKEO = niv.KEO_SeriaNumeracji;
+            SeriaKEO_Opis.EditValue = Obsluga.WyborSlownika(typeof(xKEO_SeriaDokumentow), SeriaKEO_Opis.EditValue, ref seriaKEO, SeriaKEO_Opis.EditValue, "Seria", "Nazwa");
+            niv.KEO_SeriaNumeracji = seriaKEO;
         }
 
         private void Link_WybierzSerieKPO_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            SeriaKPO_Opis.EditValue = Obsluga.WyborSlownika(typeof(SeriaDokumentow), SeriaKPO_Opis.EditValue, ref niv.SeriaKPO, SeriaKPO_Opis.EditValue, "Symbol", "Opis");
+            xKPO_SeriaDokumentow seriaKPO = niv.Session.GetObjectByKey<xKPO_SeriaDokumentow>(niv.IdSerii_KPO);
+            SeriaKPO_Opis.EditValue = Obsluga.WyborSlownika(typeof(xKPO_SeriaDokumentow), SeriaKPO_Opis.EditValue, ref seriaKPO, SeriaKPO_Opis.EditValue, "Przyjecia_Seria", "Nazwa");
+            niv.IdSerii_KPO = seriaKPO == null ? 0 : seriaKPO.Id;
         }
         private void Przycisk_Pomoc_Click(object sender, EventArgs e)
         {
@@ -168,7 +174,65 @@ namespace Allemex.Odpady
         {
             // The voivodeship is chosen only from the dictionary. The text box is read-only, and
             // the pick is written into niv at once by ref.
-            Wojewodztwo.EditValue = Obsluga.WyborSlownika(typeof(SlownikRodzajOkreslajacyRodzajWojewodztwa), Wojewodztwo.EditValue, ref niv.Wojewodztwo);
+            string wojewodztwo = niv.Wojewodztwo;
+            Wojewodztwo.EditValue = Obsluga.WyborSlownika(typeof(Allemex.Dodatki.Slowniki.Wojewodztwo), Wojewodztwo.EditValue, ref wojewodztwo);
+            niv.Wojewodztwo = wojewodztwo;
+        }
+
+        /// <summary>
+        /// Fills the editors from the site: its fields, the branch's name and the names of its KEO
+        /// and KPO series.
+        /// </summary>
+        private void Wczytaj(Budowa budowa)
+        {
+            KodBudowy.EditValue = budowa.KodBudowy;
+            NazwaBudowy.EditValue = budowa.NazwaBudowy;
+            Ulica.EditValue = budowa.Ulica;
+            NrDomu.EditValue = budowa.NrDomu;
+            NrLokalu.EditValue = budowa.NrLokalu;
+            KodPocztowy.EditValue = budowa.KodPocztowy;
+            Miasto.EditValue = budowa.Miasto;
+            Gmina.EditValue = budowa.Gmina;
+            Powiat.EditValue = budowa.Powiat;
+            Wojewodztwo.EditValue = budowa.Wojewodztwo;
+            Kontakt_Nazwa.EditValue = budowa.Kontakt_Nazwa;
+            Kontakt_Telefon.EditValue = budowa.Kontakt_Telefon;
+            Kontakt_Fax.EditValue = budowa.Kontakt_Fax;
+            Kontakt_Email.EditValue = budowa.Kontakt_Email;
+            Notatka.EditValue = budowa.Notatka;
+            DataRozpoczecia.DateTime = budowa.DataRozpoczecia;
+            DataZakonczenia.DateTime = budowa.DataZakonczenia;
+            Aktywna.Checked = budowa.Aktywna;
+            NazwaOddzialu.EditValue = budowa.Oddzial == null ? null : budowa.Oddzial.Nazwa;
+            SeriaKEO_Opis.EditValue = budowa.KEO_SeriaNumeracji == null ? null : budowa.KEO_SeriaNumeracji.Nazwa;
+            xKPO_SeriaDokumentow seriaKPO = budowa.Session.GetObjectByKey<xKPO_SeriaDokumentow>(budowa.IdSerii_KPO);
+            SeriaKPO_Opis.EditValue = seriaKPO == null ? null : seriaKPO.Nazwa;
+        }
+
+        /// <summary>
+        /// Writes the editors into the site and saves it. The branch, series and voivodeship are
+        /// already written by their pickers.
+        /// </summary>
+        private void ZapiszDane(Budowa budowa)
+        {
+            budowa.KodBudowy = (string)KodBudowy.EditValue;
+            budowa.NazwaBudowy = (string)NazwaBudowy.EditValue;
+            budowa.Ulica = (string)Ulica.EditValue;
+            budowa.NrDomu = (string)NrDomu.EditValue;
+            budowa.NrLokalu = (string)NrLokalu.EditValue;
+            budowa.KodPocztowy = (string)KodPocztowy.EditValue;
+            budowa.Miasto = (string)Miasto.EditValue;
+            budowa.Gmina = (string)Gmina.EditValue;
+            budowa.Powiat = (string)Powiat.EditValue;
+            budowa.Kontakt_Nazwa = (string)Kontakt_Nazwa.EditValue;
+            budowa.Kontakt_Telefon = (string)Kontakt_Telefon.EditValue;
+            budowa.Kontakt_Fax = (string)Kontakt_Fax.EditValue;
+            budowa.Kontakt_Email = (string)Kontakt_Email.EditValue;
+            budowa.Notatka = (string)Notatka.EditValue;
+            budowa.DataRozpoczecia = DataRozpoczecia.DateTime;
+            budowa.DataZakonczenia = DataZakonczenia.DateTime;
+            budowa.Aktywna = Aktywna.Checked;
+            budowa.Save();
         }
 
         protected override void Dispose(bool disposing)

@@ -61,7 +61,30 @@ namespace Allemex.Odpady
         {
             // The customer is written into nix by ref as soon as it is picked, so Cancel does not
             // undo this choice.
-            NazwaKontrahenta.EditValue = Obsluga.WyborSlownika(typeof(SlownikKontrahent),NazwaKontrahenta.EditValue, ref nix.Kontrahent);
+            Allemex.Kontrahenci.xKontrahent kontrahent = nix.Kontrahent;
+            NazwaKontrahenta.EditValue = Obsluga.WyborSlownika(typeof(Allemex.Kontrahenci.xKontrahent),NazwaKontrahenta.EditValue, ref kontrahent, null, null, "Nazwa");
+            nix.Kontrahent = kontrahent;
+        }
+
+        /// <summary>
+        /// Fills the editors from the price: its description, contractor and amount.
+        /// </summary>
+        private void Wczytaj(Towar_CenaKontrahenta cena)
+        {
+            OpisCeny.EditValue = cena.OpisCeny;
+            NazwaKontrahenta.EditValue = cena.Kontrahent == null ? null : cena.Kontrahent.Nazwa;
+            Cena.Value = cena.Cena;
+        }
+
+        /// <summary>
+        /// Writes the description and amount into the price and saves it; the contractor is
+        /// written by its picker.
+        /// </summary>
+        private void ZapiszDane(Towar_CenaKontrahenta cena)
+        {
+            cena.OpisCeny = (string)OpisCeny.EditValue;
+            cena.Cena = Cena.Value;
+            cena.Save();
         }
 
         protected override void Dispose(bool disposing)
