@@ -142,5 +142,34 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.Session = before; }
         }
+    
+
+        [Fact]
+        public void VoucherListShowsThisYearsVouchersAndRenumbersThemByDate()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NewLayer());
+            try
+            {
+                int rok = DateTime.Now.Year;
+                new DokumentKasowy(XpoDefault.Session) { Numer = "KW/9/" + rok, DataWystawienia = new DateTime(rok, 3, 1) }.Save();
+                new DokumentKasowy(XpoDefault.Session) { Numer = "KW/5/" + rok, DataWystawienia = new DateTime(rok, 1, 10) }.Save();
+                new DokumentKasowy(XpoDefault.Session) { Numer = "KW/1/" + (rok - 1), DataWystawienia = new DateTime(rok - 1, 6, 1) }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaKW_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var widoczne = ((System.Collections.IEnumerable)Field<GridControl>(okno, "Lista").DataSource).Cast<DokumentKasowy>().ToList();
+                        Assert.Equal(2, widoczne.Count);
+
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuSpecjalne2_PonownieNumeruj").PerformClick();
+                        Assert.Equal(new[] { "KW/0001/" + rok, "KW/0002/" + rok }, widoczne.OrderBy(d => d.DataWystawienia).Select(d => d.Numer));
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; }
+        }
     }
 }

@@ -218,6 +218,16 @@ namespace Allemex.Kasa
             set { SetPropertyValue("Anulowany", ref fAnulowany, value); }
         }
 
+        /// <summary>The contractor, as the voucher list and its exports name it.</summary>
+        [NonPersistent]
+        public Allemex.Kontrahenci.xKontrahent xKontrahent { get => Kontrahent; set => Kontrahent = value; }
+        /// <summary>The cash register, as the voucher list names it.</summary>
+        [NonPersistent]
+        public xRejestrKasowy xRejestrKasowy { get => Kasa; set => Kasa = value; }
+        /// <summary>Who issued the voucher: the user who created it.</summary>
+        [NonPersistent]
+        public string NazwaWystawiajacego => Utworzyl;
+
         /// <summary>
         /// Aggregated: lines belong to the document and are deleted with it.
         /// </summary>

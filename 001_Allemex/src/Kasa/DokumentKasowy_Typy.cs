@@ -12,6 +12,13 @@ namespace Allemex.Kasa
         dktwWyplata = 1
     }
 
+    /// <summary>The kind of cash a voucher belongs to (its TypDokumentu on the voucher list).</summary>
+    public enum DokumentKasowyRodzajEnum
+    {
+        kasaOperacyjna = 0,
+        kasaTechniczna = 1
+    }
+
     /// <summary>Marks of a cash document.</summary>
     public enum DokumentKasowyFlaga
     {

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -40,9 +41,42 @@ namespace Allemex.Kasa
         }
     }
 
-    /// <summary>Cash documents brought in from another accounting base.</summary>
-    public static class DokumentKasowe
+    /// <summary>Tells that a query of the cash documents has completed.</summary>
+    public delegate void QueryOperation_CompletedEventHandler(object sender, EventArgs e);
+
+    /// <summary>
+    /// The cash documents as the lists read them (one row per document, with its contractor), and
+    /// cash documents brought in from another accounting base.
+    /// </summary>
+    public class DokumentKasowe
     {
+        public DokumentKasowy Dokument { get; }
+        public Allemex.Kontrahenci.xKontrahent xKontrahent => Dokument.Kontrahent;
+
+        public DokumentKasowe(DokumentKasowy Dokument) { this.Dokument = Dokument; }
+
+        /// <summary>The cash documents of the program's session, one row each.</summary>
+        public static System.Collections.Generic.IEnumerable<DokumentKasowe> GetData()
+        {
+            return new DevExpress.Xpo.XPCollection<DokumentKasowy>(DevExpress.Xpo.XpoDefault.Session).Select(d => new DokumentKasowe(d));
+        }
+
+        /// <summary>
+        /// Raised when a query of the cash documents completes. The documents are read at once
+        /// here, so a handler added after a list has loaded runs straight away.
+        /// </summary>
+        public static event QueryOperation_CompletedEventHandler GetData_AnyAsynchronousOperation
+        {
+            add { value?.Invoke(null, EventArgs.Empty); }
+            remove { }
+        }
+
+        /// <summary>The listed documents to print in one go, by date and number.</summary>
+        public static System.Collections.Generic.List<DokumentKasowy> GetListaDokumentowDlaHurtowegoWydruku(System.Collections.IEnumerable Dane)
+        {
+            return Dane.OfType<DokumentKasowy>().OrderBy(d => d.DataWystawienia).ThenBy(d => d.Numer).ToList();
+        }
+
         /// <summary>
         /// Imports the cash documents of the year from the named base on the program's server.
         /// Returns an empty text when done, otherwise what stopped it: no connection to the base,

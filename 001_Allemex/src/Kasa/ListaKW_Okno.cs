@@ -489,7 +489,7 @@ namespace Allemex.Kasa
             {
             // Only user levels above 3 may open a voucher for editing by double-click. Lower
             // levels get a refusal message.
-            if (Program.PoziomRytkownikaEnum > 3)
+            if (OwnerForm.Program.PoziomRytkownikaEnum > 3)
                 ModyfikujDokument();
             else
                 RentaRaViaDialog.XtraMessageBox.Show(this,
@@ -806,13 +806,13 @@ namespace Allemex.Kasa
                     // line. Adding or removing a separator moves every later field.
                     if (Wybrana != null)
                         Plik.WriteLine(";;" + Wybrana.Numer + ";;" + Wybrana.DataWystawienia.ToShortDateString() + ";;;;" + Wybrana.NazwaWystawiajacego + ";KW;;;;;;;;;" +
-                            Wybrana.xKontrahent.Kod + "; "+
-                            Wybrana.xKontrahent.xNazwaPelna + "; "+
-                            Wybrana.xKontrahent.Rejon + "; "+
-                            Wybrana.xKontrahent.AdresWysylkaNazwa + "; "+
-                            Wybrana.xKontrahent.AdresWysylkaUlica + "; "+
-                            Wybrana.xKontrahent.AdresWysylkaKod + "; "+
-                            Wybrana.xKontrahent.AdresWysylkaMiejscowosc + ";;;;;;;" +
+                            Wybrana.xKontrahent.KodKontrahenta + "; "+
+                            Wybrana.xKontrahent.Nazwa + "; "+
+                            Wybrana.xKontrahent.Wojewodztwo + "; "+
+                            Wybrana.xKontrahent.Nazwa + "; "+
+                            Wybrana.xKontrahent.PelnaUlica + "; "+
+                            Wybrana.xKontrahent.KodPocztowy + "; "+
+                            Wybrana.xKontrahent.Miasto + ";;;;;;;" +
                             Wybrana.Tytulem + ";0;;JPK;;;"+
                             Wybrana.Numer + ";");
                     }
@@ -1197,7 +1197,7 @@ namespace Allemex.Kasa
             this.ListaKW_KolumnaData.VisibleIndex = 1;
             this.ListaKW_KolumnaKontrahent.Caption = "Kontrahent";
             this.ListaKW_KolumnaKontrahent.ColumnEdit = this.repositoryItemMemoEdit1;
-            this.ListaKW_KolumnaKontrahent.FieldName = "xKontrahent.xNazwaPelna";
+            this.ListaKW_KolumnaKontrahent.FieldName = "xKontrahent.Nazwa";
             this.ListaKW_KolumnaKontrahent.Name = "ListaKW_KolumnaKontrahent";
             this.ListaKW_KolumnaKontrahent.Visible = true;
             this.ListaKW_KolumnaKontrahent.VisibleIndex = 2;

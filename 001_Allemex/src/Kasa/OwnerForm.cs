@@ -20,6 +20,57 @@ namespace Allemex.Kasa
 
         public int PoziomRytkownikaEnum => Program.PoziomRytkownikaEnum;
 
+        /// <summary>The user's settings of the cash windows (section Kasa of program.ini).</summary>
+        public static class UstawieniaUzytkownika
+        {
+            /// <summary>The printer the reports go to (key DrukarkaRaportow); empty for the default printer.</summary>
+            public static string PodajDomyslnaDrukarkeDlaRaportow() => Allemex.Program.plikIni.ReadValue("Kasa", "DrukarkaRaportow") ?? "";
+        }
+
+        /// <summary>Gives the contractor of a row of the window's data.</summary>
+        public delegate Allemex.Kontrahenci.xKontrahent KontrahentWiersza<T>(T Wiersz, ref Allemex.Kontrahenci.xKontrahent Kontrahent);
+
+        private System.Delegate ZrodloKontrahentow;
+        private System.Delegate KontrahentZrodla;
+
+        /// <summary>Links the window's data to the contractor each of its rows names, until the link is broken.</summary>
+        public void PolaczZKontrahentem<T>(System.Func<System.Collections.Generic.IEnumerable<T>> Dane, KontrahentWiersza<T> Kontrahent)
+        {
+            ZrodloKontrahentow = Dane;
+            KontrahentZrodla = Kontrahent;
+        }
+
+        /// <summary>Breaks the window's link to the contractors of that data.</summary>
+        public void PrzerwijPolaczenieZKontrahentem<T>(System.Func<System.Collections.Generic.IEnumerable<T>> Dane)
+        {
+            if (Equals(ZrodloKontrahentow, Dane))
+            {
+                ZrodloKontrahentow = null;
+                KontrahentZrodla = null;
+            }
+        }
+
+        /// <summary>Gives the window the size it was closed with (section Okna of program.ini, key: the window's name).</summary>
+        public void ZachowajRozmiarOkna(Form Forma)
+        {
+            string[] Rozmiar = (Allemex.Program.plikIni.ReadValue("Okna", Forma.Name) ?? "").Split(';');
+            if (Rozmiar.Length == 2 && int.TryParse(Rozmiar[0], out int Szerokosc) && int.TryParse(Rozmiar[1], out int Wysokosc))
+                Forma.Size = new System.Drawing.Size(Szerokosc, Wysokosc);
+        }
+
+        /// <summary>Keeps the window's size for its next opening.</summary>
+        public void ZapiszRozmiarOkna(Form Forma)
+        {
+            Allemex.Program.plikIni.WriteValue("Okna", Forma.Name, Forma.Width + ";" + Forma.Height);
+        }
+
+        /// <summary>Keeps a feature of the window (its section of program.ini); an empty value clears it.</summary>
+        public void ZapiszCechyDoPamieci(Form Forma, string Cecha, string Wartosc, bool Zastap)
+        {
+            if (Zastap || string.IsNullOrEmpty(Allemex.Program.plikIni.ReadValue(Forma.Name, Cecha)))
+                Allemex.Program.plikIni.WriteValue(Forma.Name, Cecha, Wartosc);
+        }
+
         /// <summary>Closes the window: result 1 is OK, any other Cancel.</summary>
         public void WyslijIJZamknijFormePositTemat(RentaRa.PortalMessage.ZakonczMenu Wiadomosc)
         {
@@ -52,6 +103,11 @@ namespace Allemex.Kasa
             public static DialogResult Show(IWin32Window Wlasciciel, string Tekst, string Tytul, MessageBoxButtons Przyciski)
             {
                 return DevExpress.XtraEditors.XtraMessageBox.Show(Wlasciciel, Tekst, Tytul, Przyciski);
+            }
+
+            public static DialogResult Show(string Tekst, string Tytul, MessageBoxButtons Przyciski)
+            {
+                return DevExpress.XtraEditors.XtraMessageBox.Show(Tekst, Tytul, Przyciski);
             }
         }
     }
@@ -113,6 +169,35 @@ namespace Allemex.Kasa.Raporty
         public static void Ustaw_Standardowa_Szerokosc_Kolumny(DevExpress.XtraGrid.Views.Grid.GridView Widok)
         {
             Widok.BestFitColumns();
+        }
+
+        /// <summary>Opens a saved report file in the program the system gives its kind (or the one named).</summary>
+        public static void Uruchom_Przegladarke(string Sciezka, Allemex.Kasa.TypPliku Typ, string Program = "")
+        {
+            if (string.IsNullOrEmpty(Program))
+                System.Diagnostics.Process.Start(Sciezka);
+            else
+                System.Diagnostics.Process.Start(Program, "\"" + Sciezka + "\"");
+        }
+    }
+}
+
+namespace Allemex.Kasa.JLib.Parametry
+{
+    /// <summary>The settings of the cash windows, kept in Konfiguracja\program.ini.</summary>
+    public static class Parametry
+    {
+        /// <summary>The value of the key in the section; the default when none is set.</summary>
+        public static string G(string Sekcja, string Klucz, string Domyslna)
+        {
+            string Wartosc = Allemex.Program.plikIni.ReadValue(Sekcja, Klucz);
+            return string.IsNullOrEmpty(Wartosc) ? Domyslna : Wartosc;
+        }
+
+        /// <summary>Keeps the value of the key in the section.</summary>
+        public static void Z(string Sekcja, string Klucz, string Wartosc)
+        {
+            Allemex.Program.plikIni.WriteValue(Sekcja, Klucz, Wartosc);
         }
     }
 }

@@ -602,6 +602,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaKasaBank_ListaKW_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Kasa.ListaKW_Okno());
         }
         //--
         private void GrupaCzesci_WZCzesciLista_LinkClicked(object sender, NavBarLinkEventArgs e)

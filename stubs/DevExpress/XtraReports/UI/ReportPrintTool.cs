@@ -20,6 +20,7 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreviewDialog(IWin32Window owner) { Ps().ShowPreviewDialog(owner); }
         public void ShowRibbonPreview() { ShowPreview(); }
         public void ShowRibbonPreviewDialog() { ShowPreviewDialog(); }
+        public void ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel) { ShowPreviewDialog(); }
         public void Print() { Ps().Print(Report?.PrinterName); }
         public void Print(string printerName) { Ps().Print(printerName); }
         public bool? PrintDialog() { Ps().Print(Report?.PrinterName); return true; }
