@@ -292,5 +292,46 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
         }
+
+        [Fact]
+        public void EquipmentStockSumsTheLinesPerWasteKindAndPriceInTonnesWithIssuesAndDepositReturnsSubtracted()
+        {
+            NaSesji(sesja =>
+            {
+                new Magazyn(sesja) { Id = 90, NazwaMagazynu = "Główny", Domyslny = true }.Save();
+                var grupa = new WielkaListaKategoriiOdpadowGrupy(sesja) { Kod = "4", Nazwa = "Sprzęt wielkogabarytowy" };
+                grupa.Save();
+                var rodzaj = new WielkaListaKategoriiOdpadow(sesja) { NumerKategoriiOdpadPelny = "4.1", Nazwa = "Pralki", WielkaListaKategoriiOdpadowGru = grupa.WielkaListaKategoriiOdpadowGruId };
+                rodzaj.Save();
+                var odpad = new Odpad(sesja) { Kod = "16 02 14", Nazwa = "Pralka", Kategorie = rodzaj.WielkaListaKategoriiOdpadowId };
+                odpad.Save();
+                var przyjecie = new MagazynHandlowy(sesja) { MagazynRodzaj = OdpadyHelper.MagazynRodzaj.PRZYJECIE };
+                var wydanie = new MagazynHandlowy(sesja) { MagazynRodzaj = OdpadyHelper.MagazynRodzaj.WYDANIE, KaucjaOdpad = 1 };
+                var zwykly = new MagazynHandlowy(sesja);
+                foreach (var d in new[] { przyjecie, wydanie, zwykly }) d.Save();
+                Action<MagazynHandlowy, double, decimal, decimal> linia = (dok, kg, ilosc, kaucja) =>
+                    new MagazynHandlowy_Sprzet(sesja) { MagazynHandlowy = dok, Odpad = odpad.OdpadyId, MagazynHandlowy_CaloscKg = kg, MagazynHandlowy_Ilosc = ilosc, KaucjaOdpad = kaucja, MagazynHandlowy_HistoriaCena = 300, DataUtworzenia = new DateTime(2030, 3, 1) }.Save();
+                linia(przyjecie, 2500, 0, 0);
+                linia(zwykly, 0, 4, 0);
+                linia(wydanie, 500, 0, 0);
+                linia(zwykly, 1000, 0, 1);
+                OnSta(() =>
+                {
+                    using (var okno = new StanMagazynowy_Sprzet())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.Equal("Główny", Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMagazyn").Text);
+                        Field<DevExpress.XtraEditors.DateEdit>(okno, "DataStanu").DateTime = new DateTime(2030, 3, 1);
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOdswiez").PerformClick();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal(5m, widok.GetRowCellValue(0, "DostepnaIlosc"));
+                        Assert.Equal("4 Sprzęt wielkogabarytowy", widok.GetRowCellValue(0, "Grupa"));
+                        Assert.Equal(1500m, widok.GetRowCellValue(0, "WartoscNetto"));
+                    }
+                });
+            });
+        }
     }
 }
