@@ -465,5 +465,60 @@ namespace Allemex.Tests
                 Assert.Equal(new object[] { "B1", "Magazyn", "śląskie", true }, new object[] { zapisana.KodBudowy, zapisana.NazwaBudowy, zapisana.Wojewodztwo, zapisana.Aktywna });
             });
         }
+
+        [Fact]
+        public void TransferCertificateListAddsACertificateThroughItsEditorAndSavesItAsPdf()
+        {
+            NaSesji(sesja =>
+            {
+                var odbiorca = new Allemex.Kontrahenci.xKontrahent(sesja) { NazwaSkrocona = "Odzysk Sp.", Ulica = "Polna 1", KodPocztowy = "00-001", Miasto = "Radom", Typ = 3 };
+                odbiorca.Save();
+                var firma = new Allemex.Ustawienia.Stamp(sesja) { Oznaczenie = "F1", Drukarka = "" };
+                firma.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new DPO2_Lista())
+                    {
+                        lista.Show();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                        var edytor = Application.OpenForms.OfType<DPO2_Edytor>().Single();
+                        Application.DoEvents();
+                        All(edytor).OfType<TextEdit>().Single(t => t.Name == "Numer").EditValue = "Z/7";
+                        edytor.Zapisz();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Odswiez").PerformClick();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        var dokument = (DPO2)widok.GetRow(0);
+                        Assert.Equal("Z/7", dokument.Numer);
+                        dokument.Firma = firma;
+                        dokument.Kontrahent = odbiorca;
+                        dokument.Pozycje.Add(new DPO2_Pozycja(dokument.Session) { KodOdpadu = "17 04 05", Ilosc = 12.5m, Kontrahent = odbiorca });
+                        var raport = dokument.Drukuj(false, false, "");
+                        Assert.Equal("17 04 05", raport.Parameters["OdpadySymbol1"].Value);
+                        Assert.Equal("Odzysk Sp.\nPolna 1\n00-001 Radom", raport.Parameters["DestynatorOdp1"].Value);
+                        Assert.True(System.IO.File.Exists(Opakowania.KatalogRaportow + "Zaswiadczenie Z-7.pdf"));
+                    }
+                });
+                Assert.Equal(new[] { "Z/7" }, new XPCollection<DPO2>(new Session(sesja.DataLayer)).Select(d => d.Numer).ToArray());
+            });
+        }
+
+        [Fact]
+        public void TransferCertificateTakesTheNextNumberOfTheSeriesOfItsPlace()
+        {
+            NaSesji(sesja =>
+            {
+                new DPO2_SeriaNumeracji(sesja) { Seria = "A", KolejnyNumer = 7, Typ = Allemex.Dodatki.TypNumeracji.Rok }.Save();
+                new DPO2_SeriaNumeracji(sesja) { Seria = "B", KolejnyNumer = 3, Typ = Allemex.Dodatki.TypNumeracji.Od_Zera }.Save();
+                var pierwszy = new DPO2(sesja) { MiejsceInd1 = "A" };
+                var ponowiony = new DPO2(sesja) { MiejsceInd1 = "B", Numer = "1" };
+                DPO2_SeriaNumeracji.GenerujNumer(pierwszy);
+                DPO2_SeriaNumeracji.GenerujNumer(pierwszy);
+                DPO2_SeriaNumeracji.GenerujNumer(ponowiony);
+                Assert.Equal(new[] { "8", "1" }, new[] { pierwszy.Numer, ponowiony.Numer });
+                var serie = new XPCollection<DPO2_SeriaNumeracji>(new Session(sesja.DataLayer)).ToDictionary(s => s.Seria, s => s.KolejnyNumer);
+                Assert.Equal(9, serie["A"]);
+                Assert.Equal(3, serie["B"]);
+            });
+        }
 }
 }

@@ -1853,5 +1853,17 @@ namespace Allemex.Kontrahenci
             get { return fWDemontazu; }
             set { SetPropertyValue<bool>(nameof(WDemontazu), ref fWDemontazu, value); }
         }
+
+        /// <summary>The full name (Nazwa), as the certificates print it.</summary>
+        [NonPersistent]
+        public string AllNames => Nazwa;
+
+        /// <summary>The flat number (NumerLokalu).</summary>
+        [NonPersistent]
+        public string NumerMieszkania => NumerLokalu;
+
+        /// <summary>The town of the address (Miasto).</summary>
+        [NonPersistent]
+        public string Miejscowosc => Miasto;
     }
 }

@@ -51,14 +51,14 @@ namespace Allemex.Odpady
             ReportParameters ReportParams = new ReportParameters();
             XtraReport Raport = new XtraReport();
             // Typ must be set.
-            switch (Typ.Id)
+            switch ((int)Typ)
             {
                 case 0:
                     // Counterparties of type 3 go to DestynatorOdp1–4 and those of type 6 to
                     // DestynatorPrzeds1–4. Only the first four of each are printed. The query is
-                    // run again on every Count and ElementAt, and each line needs a Podpis with a
+                    // run again on every Count and ElementAt, and each line needs a
                     // Kontrahent.
-                    IEnumerable<xKontrahent> ZesflateOdpadowe = from DPO_Towar DPOPodpis in Pozycje where DPOPodpis.Podpis.Kontrahent.Typ.Id == 3 select DPOPodpis.Podpis.Kontrahent;
+                    IEnumerable<xKontrahent> ZesflateOdpadowe = from DPO2_Pozycja DPOPodpis in Pozycje where DPOPodpis.Kontrahent.Typ == 3 select DPOPodpis.Kontrahent;
 
                     // The flat number gets a "/" only when present: house 5, flat 2 prints "5/2",
                     // and house 5 with no flat prints "5". Parts are joined by line breaks.
@@ -73,7 +73,7 @@ namespace Allemex.Odpady
                     ReportParams.Parametry.Add(new DocumentParameters(this, "DestynatorOdp3", ZesflateOdpadowe.Count() >= 3 ? ZesflateOdpadowe.ElementAt(2).NazwaSkrocona + "\n" + ZesflateOdpadowe.ElementAt(2).Ulica + "\n" + ZesflateOdpadowe.ElementAt(2).KodPocztowy + " " + ZesflateOdpadowe.ElementAt(2).Miejscowosc : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "DestynatorOdp4", ZesflateOdpadowe.Count() >= 4 ? ZesflateOdpadowe.ElementAt(3).NazwaSkrocona + "\n" + ZesflateOdpadowe.ElementAt(3).Ulica + "\n" + ZesflateOdpadowe.ElementAt(3).KodPocztowy + " " + ZesflateOdpadowe.ElementAt(3).Miejscowosc : null));
                     
-                    IEnumerable<xKontrahent> ZesflatePrzedsiebiorcy =  from DPO_Towar DPOPodpis in Pozycje where DPOPodpis.Podpis.Kontrahent.Typ.Id == 6 select DPOPodpis.Podpis.Kontrahent;
+                    IEnumerable<xKontrahent> ZesflatePrzedsiebiorcy =  from DPO2_Pozycja DPOPodpis in Pozycje where DPOPodpis.Kontrahent.Typ == 6 select DPOPodpis.Kontrahent;
                     ReportParams.Parametry.Add(new DocumentParameters(this, "DestynatorPrzeds1", ZesflatePrzedsiebiorcy.Count() >= 1 ? ZesflatePrzedsiebiorcy.ElementAt(0).NazwaSkrocona + "\n" + ZesflatePrzedsiebiorcy.ElementAt(0).Ulica + "\n" + ZesflatePrzedsiebiorcy.ElementAt(0).KodPocztowy + " " + ZesflatePrzedsiebiorcy.ElementAt(0).Miejscowosc : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "DestynatorPrzeds2", ZesflatePrzedsiebiorcy.Count() >= 2 ? ZesflatePrzedsiebiorcy.ElementAt(1).NazwaSkrocona + "\n" + ZesflatePrzedsiebiorcy.ElementAt(1).Ulica + "\n" + ZesflatePrzedsiebiorcy.ElementAt(1).KodPocztowy + " " + ZesflatePrzedsiebiorcy.ElementAt(1).Miejscowosc : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "DestynatorPrzeds3", ZesflatePrzedsiebiorcy.Count() >= 3 ? ZesflatePrzedsiebiorcy.ElementAt(2).NazwaSkrocona + "\n" + ZesflatePrzedsiebiorcy.ElementAt(2).Ulica + "\n" + ZesflatePrzedsiebiorcy.ElementAt(2).KodPocztowy + " " + ZesflatePrzedsiebiorcy.ElementAt(2).Miejscowosc : null));
@@ -81,18 +81,18 @@ namespace Allemex.Odpady
 
                     // Only the first three lines reach the certificate. Any further lines are not
                     // printed.
-                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol1", Pozycje.Count >= 1 ? Pozycje[0].Przedmiot.KodOdpadu : null));
+                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol1", Pozycje.Count >= 1 ? Pozycje[0].KodOdpadu : null));
                     // "####.####" drops leading and trailing zeros and rounds to four decimals.
                     // 12.5 prints 12.5, 0.25 prints .25, and 0 prints nothing. The decimal
                     // separator comes from the current culture.
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyIlosc1", Pozycje.Count >= 1 ? Pozycje[0].Ilosc.ToString("####.####") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyOdDnia1", Pozycje.Count >= 1 ? Pozycje[0].OdDnia.ToString("dd.MM.yyyy") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyDoDnia1", Pozycje.Count >= 1 ? Pozycje[0].DoDnia.ToString("dd.MM.yyyy") : null));
-                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol2", Pozycje.Count >= 2 ? Pozycje[1].Przedmiot.KodOdpadu : null));
+                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol2", Pozycje.Count >= 2 ? Pozycje[1].KodOdpadu : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyIlosc2", Pozycje.Count >= 2 ? Pozycje[1].Ilosc.ToString("####.####") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyOdDnia2", Pozycje.Count >= 2 ? Pozycje[1].OdDnia.ToString("dd.MM.yyyy") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyDoDnia2", Pozycje.Count >= 2 ? Pozycje[1].DoDnia.ToString("dd.MM.yyyy") : null));
-                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol3", Pozycje.Count >= 3 ? Pozycje[2].Przedmiot.KodOdpadu : null));
+                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol3", Pozycje.Count >= 3 ? Pozycje[2].KodOdpadu : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyIlosc3", Pozycje.Count >= 3 ? Pozycje[2].Ilosc.ToString("####.####") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyOdDnia3", Pozycje.Count >= 3 ? Pozycje[2].OdDnia.ToString("dd.MM.yyyy") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyDoDnia3", Pozycje.Count >= 3 ? Pozycje[2].DoDnia.ToString("dd.MM.yyyy") : null));
@@ -113,7 +113,7 @@ namespace Allemex.Odpady
                     break;
                 case 1:
                     // Type 1 fills only DestynatorOdp1–4. It adds no DestynatorPrzeds parameters.
-                    IEnumerable<xKontrahent> Podpisy = from DPO_Towar DPOPodpis in Pozycje where DPOPodpis.Podpis.Kontrahent.Typ.Id == 3 select DPOPodpis.Podpis.Kontrahent;
+                    IEnumerable<xKontrahent> Podpisy = from DPO2_Pozycja DPOPodpis in Pozycje where DPOPodpis.Kontrahent.Typ == 3 select DPOPodpis.Kontrahent;
 
                     ReportParams.Parametry.Add(new DocumentParameters(this, "ProducentOdpadu", Kontrahent.AllNames + "\nul. " + Kontrahent.Ulica + " " + Kontrahent.NumerDomu + (string.IsNullOrEmpty(Kontrahent.NumerMieszkania) ? null : "/" + Kontrahent.NumerMieszkania) + "\n" + Kontrahent.KodPocztowy + " " + Kontrahent.Miejscowosc));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "ZaswiadczenieNr", Numer));
@@ -125,15 +125,15 @@ namespace Allemex.Odpady
                     ReportParams.Parametry.Add(new DocumentParameters(this, "DestynatorOdp3", Podpisy.Count() >= 3 ? Podpisy.ElementAt(2).NazwaSkrocona + "\n" + Podpisy.ElementAt(2).Ulica + "\n" + Podpisy.ElementAt(2).KodPocztowy + " " + Podpisy.ElementAt(2).Miejscowosc : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "DestynatorOdp4", Podpisy.Count() >= 4 ? Podpisy.ElementAt(3).NazwaSkrocona + "\n" + Podpisy.ElementAt(3).Ulica + "\n" + Podpisy.ElementAt(3).KodPocztowy + " " + Podpisy.ElementAt(3).Miejscowosc : null));
 
-                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol1", Pozycje.Count >= 1 ? Pozycje[0].Przedmiot.KodOdpadu : null));
+                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol1", Pozycje.Count >= 1 ? Pozycje[0].KodOdpadu : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyIlosc1", Pozycje.Count >= 1 ? Pozycje[0].Ilosc.ToString("####.####") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyOdDnia1", Pozycje.Count >= 1 ? Pozycje[0].OdDnia.ToString("dd.MM.yyyy") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyDoDnia1", Pozycje.Count >= 1 ? Pozycje[0].DoDnia.ToString("dd.MM.yyyy") : null));
-                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol2", Pozycje.Count >= 2 ? Pozycje[1].Przedmiot.KodOdpadu : null));
+                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol2", Pozycje.Count >= 2 ? Pozycje[1].KodOdpadu : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyIlosc2", Pozycje.Count >= 2 ? Pozycje[1].Ilosc.ToString("####.####") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyOdDnia2", Pozycje.Count >= 2 ? Pozycje[1].OdDnia.ToString("dd.MM.yyyy") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyDoDnia2", Pozycje.Count >= 2 ? Pozycje[1].DoDnia.ToString("dd.MM.yyyy") : null));
-                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol3", Pozycje.Count >= 3 ? Pozycje[2].Przedmiot.KodOdpadu : null));
+                    ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadySymbol3", Pozycje.Count >= 3 ? Pozycje[2].KodOdpadu : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyIlosc3", Pozycje.Count >= 3 ? Pozycje[2].Ilosc.ToString("####.####") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyOdDnia3", Pozycje.Count >= 3 ? Pozycje[2].OdDnia.ToString("dd.MM.yyyy") : null));
                     ReportParams.Parametry.Add(new DocumentParameters(this, "OdpadyDoDnia3", Pozycje.Count >= 3 ? Pozycje[2].DoDnia.ToString("dd.MM.yyyy") : null));
@@ -275,6 +275,17 @@ namespace Allemex.Odpady
         {
             get { return fRok; }
             set { SetPropertyValue<int>(nameof(Rok), ref fRok, value); }
+        }
+
+        private string fMiejsceInd1;
+        /// <summary>
+        /// The place's mark; the series whose Seria equals it numbers the certificate.
+        /// </summary>
+        [Size(255)]
+        public string MiejsceInd1
+        {
+            get { return fMiejsceInd1; }
+            set { SetPropertyValue<string>(nameof(MiejsceInd1), ref fMiejsceInd1, value); }
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using System;
+using Allemex.Kontrahenci;
 using DevExpress.Xpo;
 
 namespace Allemex.Odpady
@@ -74,6 +76,33 @@ namespace Allemex.Odpady
         }
 
 
+
+        private DateTime fOdDnia;
+        /// <summary>First day of the period the waste was collected in.</summary>
+        public DateTime OdDnia
+        {
+            get { return fOdDnia; }
+            set { SetPropertyValue(nameof(OdDnia), ref fOdDnia, value); }
+        }
+
+        private DateTime fDoDnia;
+        /// <summary>Last day of the period the waste was collected in.</summary>
+        public DateTime DoDnia
+        {
+            get { return fDoDnia; }
+            set { SetPropertyValue(nameof(DoDnia), ref fDoDnia, value); }
+        }
+
+        private xKontrahent fKontrahent;
+        /// <summary>
+        /// Who the waste goes to; the certificate lists recipients of type 3 and entrepreneurs of
+        /// type 6 as its destinations.
+        /// </summary>
+        public xKontrahent Kontrahent
+        {
+            get { return fKontrahent; }
+            set { SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
+        }
 
         public DPO2_Pozycja(Session session)
             : base(session)

@@ -1,0 +1,25 @@
+using DevExpress.Xpo;
+
+namespace Allemex.Odpady
+{
+    /// <summary>The waste module's database: the program's default session and data layer.</summary>
+    public static class Modul
+    {
+        public static Session DBS => XpoDefault.Session ?? Session.DefaultSession;
+
+        public static IDataLayer data_layer => DBS.DataLayer;
+    }
+
+    /// <summary>The module's settings, kept in program.ini.</summary>
+    public static class Config
+    {
+        /// <summary>The value of Nazwa in section Sekcja; null when it is not set.</summary>
+        public static string OdczytajParametr(string Sekcja, string Nazwa) => Program.plikIni.ReadValue(Sekcja, Nazwa);
+    }
+
+    /// <summary>The receipts' module, under whose name its settings are kept.</summary>
+    public static class Paragony
+    {
+        public const string ModulNazwa = "Paragony";
+    }
+}
