@@ -674,5 +674,34 @@ namespace Allemex.Tests
             Assert.Same(prasa, maszyna.Urzadzenie);
             Assert.Equal(new TimeSpan(2, 30, 0), maszyna.CzasPracy);
         }
+
+        [Fact]
+        public void StockWindowListsTheChosenWarehousesWasteWithWhatIsLeftAtTheDay()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var plac = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" };
+            plac.Save();
+            var przyjecie = new Allemex.Dodatki.MagazynOdpady_Przyjecie(sesja) { IdMagazynu = plac.Id, NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", Jednostka = "kg", Masa = 100, DataPrzyjecia = DateTime.Today.AddDays(-2) };
+            przyjecie.Save();
+            new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { MagazynOdpady_Przyjecie = przyjecie, WydanaMasa = 30, DataWydania = DateTime.Today.AddDays(-1) }.Save();
+            new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { MagazynOdpady_Przyjecie = przyjecie, WydanaMasa = 50, DataWydania = DateTime.Today.AddDays(1) }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.GUI.StanMagazynu.StanMagazynowy_Okno())
+                {
+                    okno.Show();
+                    var magazyn = Field<BarEditItem>(okno, "cmbMagazyn");
+                    magazyn.EditValue = Field<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(okno, "Edytor_Magazyn").Items.Cast<Allemex.Odpady.Magazyn>().Single();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy_Odpady");
+                    var koniec = DateTime.Now.AddSeconds(20);
+                    while (!Field<BarButtonItem>(okno, "PrzyciskOdswiez").Enabled && DateTime.Now < koniec) Application.DoEvents();
+                    Field<BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    while (widok.RowCount == 0 && DateTime.Now < koniec) Application.DoEvents();
+                    var wiersz = Assert.IsType<Allemex.Dodatki.StanMagazynuOdpady_ViewModel>(widok.GetRow(0));
+                    Assert.Equal("17 04 05", wiersz.KodOdpadu);
+                    Assert.Equal(70m, wiersz.BiezacyStan);
+                }
+            });
+        }
     }
 }

@@ -15,7 +15,6 @@ using Allemex.Odpady;
 using Allemex.Narzedzia;
 using Allemex.Ustawienia;
 using Allemex.Odpady.Medyczne;
-using Allemex.Wydruki._2014;
 
 namespace Allemex.Odpady.Medyczne {
 

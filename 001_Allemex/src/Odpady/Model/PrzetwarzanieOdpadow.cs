@@ -8,31 +8,14 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using System.Data.OleDb;
 
-using Allemex.Faktury.Model;
-using Allemex.Faktury.Formularze;
-using Allemex.EDokumenty.Model;
 
-using Allemex.Odpady.Formularze;
 
-using Allemex.Dodatki.Informatki;
-using Allemex.Dodatki.Flaga;
-using Allemex.Dodatki.Raport;
-using Allemex.Dodatki.Reports;
 using Allemex.Dodatki;
 
 using Allemex.Ustawienia;
-using Allemex.Ustawienia.Controls;
-using Allemex.Ustawienia.Formularze;
-using Allemex.Ustawienia.Raport;
-using Allemex.Dodatki.Szablony;
 
-using Allemex.Odpady.Model.Repozytoria;
-using Allemex.EDokumenty.Repozytoria;
 
-using Allemex.Dodatki.Threads.EPW;
-using Allemex.Odpady.Formularze.Raport;
 using Allemex.Kontrahenci;
-using Allemex.Odpady.BDO.CRUZ.Model;
 
 
 namespace Allemex.Odpady.Model

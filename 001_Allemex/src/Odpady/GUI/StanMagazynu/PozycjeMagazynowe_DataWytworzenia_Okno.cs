@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Allemex.Dodatki.Interfejs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Allemex.Odpady.Komunikaty;
 
 namespace Allemex.Odpady.GUI.StanMagazynu
     {

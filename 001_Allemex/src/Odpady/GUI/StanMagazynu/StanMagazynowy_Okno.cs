@@ -29,6 +29,8 @@ namespace Allemex.Odpady.GUI.StanMagazynu
             // The stock date defaults to today; the refresh below runs from the constructor before
             // Load has filled the warehouse list.
             DataStanu.EditValue = DateTime.Now.Date;
+            // The window's handle is made first, so that the refresh's worker can reach the window.
+            CreateHandle();
             PrzyciskOdswiez_ItemClick(null, null);
             Tools.WczytajKonfiguracjeCheckboxow(PaskiNarzedzi);
             }
@@ -51,9 +53,9 @@ namespace Allemex.Odpady.GUI.StanMagazynu
                 bool uwzgledniajWydaniaBezSkutku = chkUwzgledniajWydaniaBezSkutku.Checked;
                 bool uwzgledniajKodyOdpadu = chkUwzgledniajKodyOdpadu.Checked;
 
-                // The combo box must hold an int here; an empty selection fails this cast inside
+                // The combo box holds the chosen warehouse; an empty selection fails here inside
                 // the task.
-                int idMagazynu = (int)cmbMagazyn.EditValue;
+                int idMagazynu = ((Magazyn)cmbMagazyn.EditValue).Id;
 
                 // The date passed on is rebuilt as the day plus 23:59:59, whatever time it held.
                 Odpady = Tools.PobierzListeStanuMagazynuOdpady(OpcjeAplikacji.SesjaDomyslna, data_stanu.Date + new TimeSpan(23,59,59), Th, idMagazynu);
@@ -83,8 +85,8 @@ namespace Allemex.Odpady.GUI.StanMagazynu
                     Lista_Odpady.BeginInvoke(new Action(() =>
                     {
                         Lista_Odpady.BeginUpdate();
-                        // Waste rows are ordered by the number of their waste type.
-                        Odpady.Sort((o1, o2) => o1.RodzajOdpadu.Numer.CompareTo(o2.RodzajOdpadu.Numer));
+                        // Waste rows are ordered by their waste code.
+                        Odpady.Sort((o1, o2) => string.Compare(o1.KodOdpadu, o2.KodOdpadu));
                         Lista_Odpady.DataSource = Odpady;
                         // Column filters and grouping are cleared after each rebind so earlier
                         // user settings don't hide new rows.
@@ -121,7 +123,7 @@ namespace Allemex.Odpady.GUI.StanMagazynu
                 bool uwzgledniajWydaniaBezSkutku = chkUwzgledniajWydaniaBezSkutku.Checked;
                 bool uwzgledniajKodyOdpadu = chkUwzgledniajKodyOdpadu.Checked;
 
-                int idMagazynu = (int)cmbMagazyn.EditValue;
+                int idMagazynu = ((Magazyn)cmbMagazyn.EditValue).Id;
 
                 Sprzet = Tools.PobierzListeStanuMagazynuSprzet(OpcjeAplikacji.SesjaDomyslna, data_stanu.Date + new TimeSpan(23,59,59), Th, idMagazynu);
 
