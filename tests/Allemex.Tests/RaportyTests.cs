@@ -554,5 +554,34 @@ namespace Allemex.Tests
             }
             finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
         }
+
+        [Fact]
+        public void CollectionProtocolPivotTakesTheEquipmentLinesOfThePeriodWithTheirContractor()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                var sklep = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Elektro-Sklep", Miasto = "Opole" };
+                var marcowy = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 3, 31, 16, 0, 0), Kontrahent = sklep, NumerZlecenia = "ZL/3" };
+                new Allemex.Odpady.ZSEiE.PPS_3_Sprzet(uow) { Dokument = marcowy, KodOdpadu = "20 01 35*", NumerGrupy = "1", IloscSztuk = 4, Ilosc = 180m };
+                var kwietniowy = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 4, 1), Kontrahent = sklep };
+                new Allemex.Odpady.ZSEiE.PPS_3_Sprzet(uow) { Dokument = kwietniowy, KodOdpadu = "20 01 36", IloscSztuk = 2 };
+            }, () =>
+            {
+                using (var okno = new Raport_PPS_3_Pozycje_Przestawna())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                    var wiersz = ((System.Collections.IList)Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista").DataSource).Cast<object>().Single();
+                    Func<string, object> pole = nazwa => wiersz.GetType().GetProperty(nazwa).GetValue(wiersz);
+                    Assert.Equal("20 01 35*", pole("KodOdpadu"));
+                    Assert.Equal(4, pole("IloscSztuk"));
+                    Assert.Equal("Elektro-Sklep", pole("Kontrahent"));
+                    Assert.Equal("ZL/3", pole("Zlecenie"));
+                    Assert.Equal(3, pole("Miesiac"));
+                }
+            });
+        }
     }
 }

@@ -380,8 +380,8 @@ namespace Allemex.Raporty
             // 
             this.MenuDrukuj.Caption = "Drukuj";
             this.MenuDrukuj.Id = 6;
-            this.MenuDrukuj.ImageOptions.Image = global::Elteto.Innovations.Raporty.Properties.Resources.Print_ikona32_Color_64;
-            this.MenuDrukuj.ImageOptions.LargeImage = global::Elteto.Innovations.Raporty.Properties.Resources.Print_ikona32_Color_64;
+            this.MenuDrukuj.ImageOptions.Image = global::Allemex.Raporty.Properties.Resources.Print_ikona32_Color_64;
+            this.MenuDrukuj.ImageOptions.LargeImage = global::Allemex.Raporty.Properties.Resources.Print_ikona32_Color_64;
             this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku)});
@@ -405,8 +405,8 @@ namespace Allemex.Raporty
             // 
             this.MenuEksportuj.Caption = "Eksportuj";
             this.MenuEksportuj.Id = 9;
-            this.MenuEksportuj.ImageOptions.Image = global::Elteto.Innovations.Raporty.Properties.Resources.Odrzut_do_produkcji_ikona32_Wykonczanie_32_Color;
-            this.MenuEksportuj.ImageOptions.LargeImage = global::Elteto.Innovations.Raporty.Properties.Resources.Odrzut_do_produkcji_ikona32_Wykonczanie_32_Color;
+            this.MenuEksportuj.ImageOptions.Image = global::Allemex.Raporty.Properties.Resources.Odrzut_do_produkcji_ikona32_Wykonczanie_32_Color;
+            this.MenuEksportuj.ImageOptions.LargeImage = global::Allemex.Raporty.Properties.Resources.Odrzut_do_produkcji_ikona32_Wykonczanie_32_Color;
             this.MenuEksportuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLS),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLSX),

@@ -47,6 +47,7 @@ namespace Allemex.Raporty
             // Both date editors must hold a value, because a null EditValue makes ToString throw.
             // The dates are passed as strings formatted by the current culture.
             Raport = new UniwersalnyRaport(DataOd.EditValue.ToString(), DataDo.EditValue.ToString()).RaportPozycje();
+            Lista.DataSource = Raport;
            
             // Waiting Off
             WaitingHelper.WaitingOff();

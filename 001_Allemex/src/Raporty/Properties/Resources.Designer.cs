@@ -56,5 +56,17 @@ namespace Allemex.Raporty.Properties {
                 return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("ToPrinter_32")));
             }
         }
+        
+        internal static global::System.Drawing.Bitmap Print_ikona32_Color_64 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("Print_ikona32_Color_64")));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap Odrzut_do_produkcji_ikona32_Wykonczanie_32_Color {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("Odrzut_do_produkcji_ikona32_Wykonczanie_32_Color")));
+            }
+        }
     }
 }
