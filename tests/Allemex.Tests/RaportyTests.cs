@@ -154,13 +154,19 @@ namespace Allemex.Tests
         }
 
         /// <summary>Shows the report window, asks it for March 2026 and hands back its list.</summary>
-        private static DevExpress.XtraGrid.Views.Grid.GridView OdswiezMarzec(Form okno)
+        private static DevExpress.XtraGrid.Views.Grid.GridView OdswiezMarzec(Form okno, string przycisk = "Przycisk_Odswiez")
         {
             okno.Show();
             Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
             Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
-            Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
-            return Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+            Field<DevExpress.XtraBars.BarButtonItem>(okno, przycisk).PerformClick();
+            return okno.GetType().GetField("WidokListy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(okno) as DevExpress.XtraGrid.Views.Grid.GridView;
+        }
+
+        /// <summary>The rows a pivot report window shows, as its list holds them.</summary>
+        private static System.Collections.Generic.List<object> WierszePrzestawne(Form okno)
+        {
+            return ((System.Collections.IEnumerable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista").DataSource).Cast<object>().ToList();
         }
 
         [Fact]
@@ -541,11 +547,7 @@ namespace Allemex.Tests
                 {
                     using (var okno = new RaportKPO_CelPrzekazania())
                     {
-                        okno.Show();
-                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
-                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
-                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
-                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        var widok = OdswiezMarzec(okno, "PrzyciskOdswiez");
                         Assert.Equal(1, widok.RowCount);
                         Assert.Equal("16 01 03", widok.GetRowCellValue(0, "KodOdpadu"));
                         Assert.Equal(1.5m, widok.GetRowCellValue(0, "MasaMg"));
@@ -569,17 +571,68 @@ namespace Allemex.Tests
             {
                 using (var okno = new Raport_PPS_3_Pozycje_Przestawna())
                 {
-                    okno.Show();
-                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
-                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
-                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
-                    var wiersz = ((System.Collections.IList)Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista").DataSource).Cast<object>().Single();
+                    OdswiezMarzec(okno);
+                    var wiersz = WierszePrzestawne(okno).Single();
                     Func<string, object> pole = nazwa => wiersz.GetType().GetProperty(nazwa).GetValue(wiersz);
                     Assert.Equal("20 01 35*", pole("KodOdpadu"));
                     Assert.Equal(4, pole("IloscSztuk"));
                     Assert.Equal("Elektro-Sklep", pole("Kontrahent"));
                     Assert.Equal("ZL/3", pole("Zlecenie"));
                     Assert.Equal(3, pole("Miesiac"));
+                }
+            });
+        }
+
+        [Fact]
+        public void InstallationReportTotalsThePeriodsIssueLinesOfTheListedBranchesPerCommuneAndInstallation()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                var iko = new DowodWydania_Magazyn(uow) { Nazwa = "Poz-IKO" };
+                var inny = new DowodWydania_Magazyn(uow) { Nazwa = "Centrala" };
+                var spalarnia = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Spalarnia " };
+                var olej = new DowodWydania_Towar(uow) { Nazwa = "Olej" };
+                foreach (var (magazyn, gmina, data, ilosc) in new[] { (iko, "Suchy Las", new DateTime(2026, 3, 3), 100m), (iko, " suchy las", new DateTime(2026, 3, 20), 50m), (inny, "Suchy Las", new DateTime(2026, 3, 4), 70m), (iko, "Suchy Las", new DateTime(2026, 4, 1), 90m) })
+                {
+                    var dw = new DowodWydania(uow) { Grupa = 1, DataWystawienia = data, PrzekazujacyMiejscowosc = gmina, Przejmujacy = spalarnia, Magazyn = magazyn };
+                    dw.Pozycje.Add(new DowodWydania_Pozycja(uow) { Towar = olej, NumerTowaru = "13 02 05*", Ilosc = ilosc });
+                }
+            }, () =>
+            {
+                using (var okno = new Raport_DW_Instalacje())
+                {
+                    OdswiezMarzec(okno);
+                    var wiersz = (Allemex.Dodatki.PozycjaRaportu)WierszePrzestawne(okno).Single();
+                    Assert.Equal("SUCHY LAS", wiersz.Gmina);
+                    Assert.Equal("SPALARNIA", wiersz.Instalacja);
+                    Assert.Equal(150m, wiersz.IloscPrzekazana);
+                    Assert.Equal(2, wiersz.LiczbaDokumentow);
+                }
+            });
+        }
+
+        [Fact]
+        public void ContractorTransferPivotListsEachIssueLineOfThePeriodWithItsDocumentAndGoods()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                var lodowka = new DowodWydania_Towar(uow) { Nazwa = "Lodówka", NumerGrupyDepartamentKPO = new DowodWydania_Slownik(uow) { Numer = "1" }, NumerRodzajuKPO = new DowodWydania_Slownik(uow) { Numer = "1.1" }, KategoriaTowaru = new DowodWydania_Slownik(uow) { Nazwa = "AGD" } };
+                var marcowy = new DowodWydania(uow) { Grupa = 1, Numer = "DW/7/2026", NazwaPrzekazujacego = "Gmina Kórnik", DataWystawienia = new DateTime(2026, 3, 10), Magazyn = new DowodWydania_Magazyn(uow) { Nazwa = "Poznań" } };
+                marcowy.Pozycje.Add(new DowodWydania_Pozycja(uow) { Towar = lodowka, NumerTowaru = "20 01 23*", Ilosc = 45m });
+                var anulowany = new DowodWydania(uow) { Grupa = 1, Status = 8, DataWystawienia = new DateTime(2026, 3, 11), Magazyn = marcowy.Magazyn };
+                anulowany.Pozycje.Add(new DowodWydania_Pozycja(uow) { Towar = lodowka, Ilosc = 10m });
+            }, () =>
+            {
+                using (var okno = new Raporty_PrzekazanieOdpadow_Kontrahenci())
+                {
+                    OdswiezMarzec(okno);
+                    var wiersz = WierszePrzestawne(okno).Single();
+                    Func<string, object> pole = nazwa => wiersz.GetType().GetProperty(nazwa).GetValue(wiersz);
+                    Assert.Equal("Gmina Kórnik", pole("Kontrahent"));
+                    Assert.Equal(45m, pole("Masa"));
+                    Assert.Equal("1", pole("NumerGrupy"));
+                    Assert.Equal("AGD", pole("GrupaTowaru"));
+                    Assert.Equal("Poznań", pole("Oddzial"));
                 }
             });
         }

@@ -73,6 +73,8 @@ namespace Allemex.Raporty
                     Gmina = i.PrzekazujacyMiejscowosc.Trim().ToUpper(),
                     Instalacja = i.Przejmujacy.Nazwa.Trim().ToUpper(),
                     Magazyn = i.Magazyn?.Nazwa.Trim(),
+                    IloscPrzekazana = o.Ilosc,
+                    IloscPrzejeta = o.IloscPrzejeta,
 
                 }).Where(p => p.Magazyn == "Poz-IKO" || p.Magazyn == "Ryb-IKO" || p.Magazyn == "WloZdr-IKO" || p.Magazyn == "Zdr-IK").ObjToList();
 
@@ -115,6 +117,79 @@ namespace Allemex.Raporty
 
                 methods.RestoreFormLayout(new List<Control>() { Lista }, this.Name);
             }
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem();
+            this.DataDo = new DevExpress.XtraBars.BarEditItem();
+            this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.Lista = new DevExpress.XtraPivotGrid.PivotGridControl();
+            this.pivotGridField1 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField2 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField3 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField4 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField5 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.colMagazyn = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.bar1.BarName = "bar1";
+            this.DataOd.Name = "DataOd";
+            this.DataOd.Caption = "Data od";
+            this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.PaskiNarzedzi.Items.Add(this.DataOd);
+            this.bar1.AddItem(this.DataOd);
+            this.DataDo.Name = "DataDo";
+            this.DataDo.Caption = "Data do";
+            this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.PaskiNarzedzi.Items.Add(this.DataDo);
+            this.bar1.AddItem(this.DataDo);
+            this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.Przycisk_Odswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Odswiez_ItemClick);
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
+            this.bar1.AddItem(this.Przycisk_Odswiez);
+            this.pivotGridField1.Name = "pivotGridField1";
+            this.pivotGridField1.FieldName = "Gmina";
+            this.pivotGridField1.Caption = "Gmina";
+            this.pivotGridField1.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.pivotGridField1.AreaIndex = 0;
+            this.pivotGridField2.Name = "pivotGridField2";
+            this.pivotGridField2.FieldName = "Instalacja";
+            this.pivotGridField2.Caption = "Instalacja";
+            this.pivotGridField2.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.pivotGridField2.AreaIndex = 1;
+            this.pivotGridField3.Name = "pivotGridField3";
+            this.pivotGridField3.FieldName = "KodOdpadu";
+            this.pivotGridField3.Caption = "Kod odpadu";
+            this.pivotGridField3.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.pivotGridField3.AreaIndex = 2;
+            this.pivotGridField4.Name = "pivotGridField4";
+            this.pivotGridField4.FieldName = "NazwaTowaru";
+            this.pivotGridField4.Caption = "Towar";
+            this.pivotGridField4.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.pivotGridField4.AreaIndex = 3;
+            this.pivotGridField5.Name = "pivotGridField5";
+            this.pivotGridField5.FieldName = "IloscPrzekazana";
+            this.pivotGridField5.Caption = "Ilość przekazana";
+            this.pivotGridField5.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.colMagazyn.Name = "colMagazyn";
+            this.colMagazyn.FieldName = "Magazyn";
+            this.colMagazyn.Caption = "Magazyn";
+            this.colMagazyn.Area = DevExpress.XtraPivotGrid.PivotArea.ColumnArea;
+            this.Lista.Name = "Lista";
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] { this.pivotGridField1, this.pivotGridField2, this.pivotGridField3, this.pivotGridField4, this.pivotGridField5, this.colMagazyn });
+            this.Controls.Add(this.Lista);
+            this.Name = "Raport_DW_Instalacje";
+            this.Text = "Odpady przekazane do instalacji";
+            this.ResumeLayout(false);
         }
 
         protected override void Dispose(bool disposing)
