@@ -135,5 +135,19 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void VehicleRecoveryLevelsWindowOpensOnThePreviousYear()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.GUI.Raporty.BDO.BDO_DemontazPojazdow_Poziomy())
+                {
+                    okno.Show();
+                    Assert.Equal(DateTime.Now.Year - 1, Convert.ToInt32(Field<DevExpress.XtraEditors.SpinEdit>(okno, "cmbRok").Value));
+                    okno.Close();
+                }
+            });
+        }
     }
 }

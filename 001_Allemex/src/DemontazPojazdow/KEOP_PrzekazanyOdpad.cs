@@ -474,5 +474,44 @@ namespace Allemex.DemontazPojazdow
                 SetPropertyValue(nameof(MasaOdpadow_PrzekazanaPozaRp), ref fMasaOdpadow_PrzekazanaPozaRp, value);
             }
         }
+
+        bool fZewidencjonowany;
+        /// <summary>The handed-over waste is entered in the records (counted in the recovery levels).</summary>
+        public bool Zewidencjonowany
+        {
+            get { return fZewidencjonowany; }
+            set { SetPropertyValue(nameof(Zewidencjonowany), ref fZewidencjonowany, value); }
+        }
+
+        bool fCzy_PodanoPrzyczyneNiepodania;
+        public bool Czy_PodanoPrzyczyneNiepodania
+        {
+            get { return fCzy_PodanoPrzyczyneNiepodania; }
+            set { SetPropertyValue(nameof(Czy_PodanoPrzyczyneNiepodania), ref fCzy_PodanoPrzyczyneNiepodania, value); }
+        }
+
+        DateTime? fDataPrzjecia;
+        public DateTime? DataPrzjecia
+        {
+            get { return fDataPrzjecia; }
+            set { SetPropertyValue(nameof(DataPrzjecia), ref fDataPrzjecia, value); }
+        }
+
+        bool fAnulowany;
+        public bool Anulowany
+        {
+            get { return fAnulowany; }
+            set { SetPropertyValue(nameof(Anulowany), ref fAnulowany, value); }
+        }
+
+        string fTeryt_WytworzeniaOdpadow;
+        public string Teryt_WytworzeniaOdpadow
+        {
+            get { return fTeryt_WytworzeniaOdpadow; }
+            set { SetPropertyValue(nameof(Teryt_WytworzeniaOdpadow), ref fTeryt_WytworzeniaOdpadow, value); }
+        }
+
+        /// <summary>The branch of the record card the waste was handed over from.</summary>
+        public Kontrahenci.DefinicjaOddzialu Oddzial => KEOP?.Oddzial;
     }
 }

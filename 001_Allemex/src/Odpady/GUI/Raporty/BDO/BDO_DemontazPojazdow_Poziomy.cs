@@ -30,7 +30,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
 
             // Each item in the branch list is cast to Oddzial, so any other item type throws
             // InvalidCastException.
-            foreach (Oddzial xLoopOddzial in this.cmbOddzial.Properties.Items)
+            foreach (DefinicjaOddzialu xLoopOddzial in this.cmbOddzial.Properties.Items)
             {
                 // XPQuery is lazy; each Where(...).ToList() below runs its own query against the
                 // session.
@@ -50,7 +50,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
                p.DataPrzjecia.Value.CompareTo(new DateTime((int)this.cmbRok.Value, 12, 31)) <= 0 &&
            p.Oddzial.Nazwa == xLoopOddzial.Nazwa &&
            p.Anulowany == false &&
-               p.Teryt_WytworzeniaOdpadow != null).ToList().Sum(p => p.MasaOdpadow_Recykling);
+               p.Teryt_WytworzeniaOdpadow != null).ToList().Sum(p => p.MasaOdpadow_Recykling) ?? 0;
 
                 // This is true only when the branch has at least one record under the same filter.
                 bool oddzialIlosc = _Odpadow.Where(p =>
@@ -73,7 +73,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
                p.DataPrzjecia.Value.CompareTo(new DateTime((int)this.cmbRok.Value, 12, 31)) <= 0 &&
            p.Oddzial.Nazwa == xLoopOddzial.Nazwa &&
            p.Anulowany == false &&
-               p.Teryt_WytworzeniaOdpadow != null).ToList().Sum(p => p.MasaOdpadow_OdzyskEnergii);
+               p.Teryt_WytworzeniaOdpadow != null).ToList().Sum(p => p.MasaOdpadow_OdzyskEnergii) ?? 0;
 
                 // This uses the same filter again, and totals the mass sent to recovery.
                 decimal MasaOdzysk = _Odpadow.Where(p =>
@@ -84,12 +84,34 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
                p.DataPrzjecia.Value.CompareTo(new DateTime((int)this.cmbRok.Value, 12, 31)) <= 0 &&
            p.Oddzial.Nazwa == xLoopOddzial.Nazwa &&
            p.Anulowany == false &&
-               p.Teryt_WytworzeniaOdpadow != null).ToList().Sum(p => p.MasaOdpadow_Odzysk);
+               p.Teryt_WytworzeniaOdpadow != null).ToList().Sum(p => p.MasaOdpadow_Odzysk) ?? 0;
             }
         }
 
         private void Przycisk_UtworzRaport_Click(object sender, EventArgs e)
         {
+        }
+
+        private void InitializeComponent()
+        {
+            this.cmbRok = new DevExpress.XtraEditors.SpinEdit();
+            this.cmbOddzial = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Przycisk_UtworzRaport = new DevExpress.XtraEditors.SimpleButton();
+            this.cmbRok.Dock = System.Windows.Forms.DockStyle.Top;
+            this.cmbRok.Name = "cmbRok";
+            this.cmbOddzial.Dock = System.Windows.Forms.DockStyle.Top;
+            this.cmbOddzial.Name = "cmbOddzial";
+            this.Przycisk_UtworzRaport.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Przycisk_UtworzRaport.Name = "Przycisk_UtworzRaport";
+            this.Przycisk_UtworzRaport.Text = "Utwórz raport";
+            this.Przycisk_UtworzRaport.Click += new System.EventHandler(this.Przycisk_UtworzRaport_Click);
+            this.ClientSize = new System.Drawing.Size(500, 200);
+            this.Controls.Add(this.Przycisk_UtworzRaport);
+            this.Controls.Add(this.cmbOddzial);
+            this.Controls.Add(this.cmbRok);
+            this.Name = "BDO_DemontazPojazdow_Poziomy";
+            this.Text = "BDO - poziomy odzysku i recyklingu pojazdów";
+            this.Load += new System.EventHandler(this.BDO_DemontazPojazdow_Poziomy_Load);
         }
 
         protected override void Dispose(bool disposing)
