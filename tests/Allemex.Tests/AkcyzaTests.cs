@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Allemex.Akcyza;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo;
@@ -147,6 +148,41 @@ namespace Allemex.Tests
                 Assert.Throws<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(() => rejestr.Drukuj(true, null));
             }
             finally { XpoDefault.DataLayer = before; XpoDefault.Session = beforeSession; }
+        }
+    
+
+        [Fact]
+        public void DeliveryListShowsTheDocumentsAndTheMonthsTownsWithoutPostalCodeGetOne()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NewLayer());
+            try
+            {
+                var sesja = XpoDefault.Session;
+                new DokumentDostawy(sesja) { Numer = "1", DataWystawienia = new DateTime(2026, 5, 4), Odbior_Miasto = "Nysa" }.Save();
+                new DokumentDostawy(sesja) { Numer = "2", DataWystawienia = new DateTime(2026, 5, 9), Odbior_Miasto = "Brzeg", Odbior_KodPocztowy = "49-300" }.Save();
+                new DokumentDostawy(sesja) { Numer = "3", DataWystawienia = new DateTime(2026, 4, 30), Odbior_Miasto = "Opole" }.Save();
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new DokumentDostawy_Lista())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var dane = (System.Collections.IEnumerable)UiTest.Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource;
+                        Assert.Equal(3, dane.Cast<DokumentDostawy>().Count());
+
+                        var raport = new XtraReport1_Akcyza { DataSource = dane };
+                        raport.FiltrujLata(new DateTime(2026, 5, 1), new DateTime(2026, 5, 31, 23, 59, 59));
+                        Assert.Equal(new[] { "Nysa" }, raport.CodesPostal);
+
+                        var kody = new RaportDlaClientow_PrzypisywanieKodowPocztowych(raport.CodesPostal, dane);
+                        kody.Lista[0].KodPocztowy = "48-300";
+                        kody.Przypisz();
+                    }
+                });
+                Assert.Equal("48-300", new XPCollection<DokumentDostawy>(new Session(sesja.DataLayer)).Single(d => d.Numer == "1").Odbior_KodPocztowy);
+            }
+            finally { XpoDefault.Session = before; }
         }
     }
 }

@@ -133,6 +133,14 @@ namespace Allemex.Akcyza
 
         #endregion
 
+        private Akcyza2022.RodzajDokumentu fRodzajDokumentu;
+        /// <summary>The kind of the document (its dictionary row).</summary>
+        public Akcyza2022.RodzajDokumentu RodzajDokumentu
+        {
+            get { return fRodzajDokumentu; }
+            set { SetPropertyValue("RodzajDokumentu", ref fRodzajDokumentu, value); }
+        }
+
         public DokumentDostawy_Ustawienia Seria
         {
             get { return fSeria; }

@@ -247,10 +247,10 @@ namespace Allemex.Akcyza
                     if (GridColumn1.SortOrder != DevExpress.Data.ColumnSortOrder.None)
                     {
 
-                        DevExpress.Xpo.DB.SortingCollection Zbiorka = new DevExpress.Xpo.DB.SortingCollection();
-                        Zbiorka.Add(new DevExpress.Xpo.DB.SortProperty(GridColumn1.FieldName, GridColumn1.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ?
+                        DevExpress.Xpo.SortingCollection Zbiorka = new DevExpress.Xpo.SortingCollection();
+                        Zbiorka.Add(new DevExpress.Xpo.SortProperty(GridColumn1.FieldName, GridColumn1.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ?
                                                                                         DevExpress.Xpo.DB.SortingDirection.Ascending : DevExpress.Xpo.DB.SortingDirection.Descending));
-                        foreach (DevExpress.Xpo.DB.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
+                        foreach (DevExpress.Xpo.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
                     }
                 }
                 else
@@ -342,9 +342,9 @@ namespace Allemex.Akcyza
                     Lista_Z_Wybranymi.Sorting.Clear();
 
                     // Filtrujemy dane na postawie sortowania widoku.
-                    DevExpress.Xpo.DB.SortingCollection Zbiorka = new DevExpress.Xpo.DB.SortingCollection();
-                    Zbiorka.Add(new DevExpress.Xpo.DB.SortProperty("Numer", DevExpress.Xpo.DB.SortingDirection.Ascending));
-                    foreach (DevExpress.Xpo.DB.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
+                    DevExpress.Xpo.SortingCollection Zbiorka = new DevExpress.Xpo.SortingCollection();
+                    Zbiorka.Add(new DevExpress.Xpo.SortProperty("Numer", DevExpress.Xpo.DB.SortingDirection.Ascending));
+                    foreach (DevExpress.Xpo.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
 
                     // Przypisujemy zebrane dane do raportu jako źródło danych.
                     WidokListy.RefreshData();
@@ -375,9 +375,9 @@ namespace Allemex.Akcyza
                 Lista_Z_Wybranymi.Sorting.Clear();
 
                 // Filtrujemy dane na postawie sortowania widoku.
-                DevExpress.Xpo.DB.SortingCollection Zbiorka = new DevExpress.Xpo.DB.SortingCollection();
-                Zbiorka.Add(new DevExpress.Xpo.DB.SortProperty("Numer", DevExpress.Xpo.DB.SortingDirection.Ascending));
-                foreach (DevExpress.Xpo.DB.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
+                DevExpress.Xpo.SortingCollection Zbiorka = new DevExpress.Xpo.SortingCollection();
+                Zbiorka.Add(new DevExpress.Xpo.SortProperty("Numer", DevExpress.Xpo.DB.SortingDirection.Ascending));
+                foreach (DevExpress.Xpo.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
 
                 // Przypisujemy zebrane dane do raportu jako źródło danych.
                 WidokListy.RefreshData();
@@ -415,10 +415,10 @@ namespace Allemex.Akcyza
                     if (GridColumn1.SortOrder != DevExpress.Data.ColumnSortOrder.None)
                     {
 
-                        DevExpress.Xpo.DB.SortingCollection Zbiorka = new DevExpress.Xpo.DB.SortingCollection();
-                        Zbiorka.Add(new DevExpress.Xpo.DB.SortProperty(GridColumn1.FieldName, GridColumn1.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ?
+                        DevExpress.Xpo.SortingCollection Zbiorka = new DevExpress.Xpo.SortingCollection();
+                        Zbiorka.Add(new DevExpress.Xpo.SortProperty(GridColumn1.FieldName, GridColumn1.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ?
                                                                                         DevExpress.Xpo.DB.SortingDirection.Ascending : DevExpress.Xpo.DB.SortingDirection.Descending));
-                        foreach (DevExpress.Xpo.DB.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
+                        foreach (DevExpress.Xpo.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
                     }
                 }
                 else
@@ -463,10 +463,10 @@ namespace Allemex.Akcyza
                     if (GridColumn1.SortOrder != DevExpress.Data.ColumnSortOrder.None)
                     {
 
-                        DevExpress.Xpo.DB.SortingCollection Zbiorka = new DevExpress.Xpo.DB.SortingCollection();
-                        Zbiorka.Add(new DevExpress.Xpo.DB.SortProperty(GridColumn1.FieldName, GridColumn1.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ?
+                        DevExpress.Xpo.SortingCollection Zbiorka = new DevExpress.Xpo.SortingCollection();
+                        Zbiorka.Add(new DevExpress.Xpo.SortProperty(GridColumn1.FieldName, GridColumn1.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ?
                                                                                         DevExpress.Xpo.DB.SortingDirection.Ascending : DevExpress.Xpo.DB.SortingDirection.Descending));
-                        foreach (DevExpress.Xpo.DB.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
+                        foreach (DevExpress.Xpo.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
                     }
                 }
                 else
@@ -529,9 +529,9 @@ namespace Allemex.Akcyza
                 if ((!WidokListy.GroupedColumns.Contains(GridColumn1))
                     && (GridColumn1.FieldName == "Numer" || "DataWystawienia" == GridColumn1.FieldName))
                 {
-                    DevExpress.Xpo.DB.SortingCollection Zbiorka = new DevExpress.Xpo.DB.SortingCollection();
-                    Zbiorka.Add(new DevExpress.Xpo.DB.SortProperty(GridColumn1.FieldName, DevExpress.Xpo.DB.SortingDirection.Ascending));
-                    foreach (DevExpress.Xpo.DB.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
+                    DevExpress.Xpo.SortingCollection Zbiorka = new DevExpress.Xpo.SortingCollection();
+                    Zbiorka.Add(new DevExpress.Xpo.SortProperty(GridColumn1.FieldName, DevExpress.Xpo.DB.SortingDirection.Ascending));
+                    foreach (DevExpress.Xpo.SortProperty Sortowanie in Zbiorka) Lista_Z_Wybranymi.Sorting.Add(Sortowanie);
                 }
             }
             
@@ -599,13 +599,13 @@ namespace Allemex.Akcyza
             DokumentDostawy Pozycja1 = WidokListy.GetRow(WidokListy.FocusedRowHandle) as DokumentDostawy;
             if (Pozycja1.Zatwierdzony)
             {
-                mWindowsMsg.PokazInfo("Niemożliwy do modyfikacji został już zatwierdzony!\nZgłoszenie do JKiMNO 2025-09-07");
+                Base.mWindowsMsg.PokazInfo("Niemożliwy do modyfikacji został już zatwierdzony!\nZgłoszenie do JKiMNO 2025-09-07");
                 return; // Brak modyfikacji.   
             }
 
             if (Pozycja1.RodzajDokumentu.Guid != Controller.Stale[2,0])
             {
-                mWindowsMsg.PokazBlad("Nieoczekiwany!\nDokument nie ROWu z strony producenta.\nZgłoszenie do JKiMNO 2025-09-07");
+                Base.mWindowsMsg.PokazBlad("Nieoczekiwany!\nDokument nie ROWu z strony producenta.\nZgłoszenie do JKiMNO 2025-09-07");
                 return; // Brak modyfikacji.   
             }
 

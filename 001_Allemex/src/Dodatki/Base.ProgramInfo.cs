@@ -42,6 +42,18 @@ namespace Allemex
                 XtraMessageBox.Show(Tekst + (Blad == null ? "" : "\n\n" + Szczegoly + "\n" + Blad.Message), "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            /// <summary>Shows an error message.</summary>
+            public static void PokazBlad(string Tekst)
+            {
+                PokazBlad(Tekst, "", null);
+            }
+
+            /// <summary>Shows an information message.</summary>
+            public static void PokazInfo(string Tekst)
+            {
+                XtraMessageBox.Show(Tekst, "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+
             /// <summary>Asks a yes/no question; true for yes.</summary>
             public static bool PokazPytanie(string Pytanie)
             {

@@ -998,6 +998,7 @@ namespace StacjaDemontazu
         //--
         private void MenuAkcyza_DokumentDostawy_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Akcyza.DokumentDostawy_Lista());
         }
         //--
         private void MenuAkcyza_RaportMiesieczny_ItemClick(object sender, ItemClickEventArgs e)
