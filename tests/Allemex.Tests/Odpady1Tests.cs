@@ -617,5 +617,45 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void ProcessingListRebuildsTheStockReceiptsOfTheProductsAndDropsLinesWithoutTheirRelease()
+        {
+            NaSesji(sesja =>
+            {
+                var plac = new Magazyn(sesja) { NazwaMagazynu = "Plac" };
+                plac.Save();
+                var dokument = new xPPO2(sesja) { Numer = "PPO2/1", DataWystawienia = new DateTime(2024, 5, 10), MagazynDocelowy = plac };
+                dokument.Save();
+                xPPO2_PozycjaDocelowa Linia(bool zWydaniem)
+                {
+                    var zrodlowa = new xPPO2_PozycjaZrodlowa(sesja) { Dokument = dokument, KodOdpadu = "17 04 05" };
+                    zrodlowa.Save();
+                    if (zWydaniem)
+                        new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { TypDokumentu = (int)Allemex.Dodatki.TypDokumentu.PPO2, DokumentId = dokument.Id, IdPozycjiDokumentu = zrodlowa.Id }.Save();
+                    var produkt = new xPPO2_PozycjaDocelowa(sesja) { Dokument = dokument, PozycjaZrodlowa = zrodlowa, NazwaTowaru = "Złom stalowy", Masa = 2.5m };
+                    produkt.Save();
+                    return produkt;
+                }
+                var zostaje = Linia(true);
+                Linia(false);
+                OnSta(() =>
+                {
+                    using (var okno = new ListaPPO2_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").FocusedRowHandle = 0;
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuSpecjalne_WywolajSkutekMagazynowy").PerformClick();
+                        Assert.Equal(new[] { zostaje.Id }, new XPCollection<xPPO2_PozycjaDocelowa>(sesja).Select(p => p.Id).ToArray());
+                        Assert.Single(new XPCollection<xPPO2_PozycjaZrodlowa>(sesja));
+                        var przyjecie = Assert.Single(new XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(sesja));
+                        Assert.Equal(("PPO2/1", plac.Id, 2.5m, zostaje.Id), (przyjecie.Numer, przyjecie.IdMagazynu, przyjecie.Masa, przyjecie.IdPozycjiDokumentu));
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuSpecjalne_OdwolajSkutekMagazynowy").PerformClick();
+                        Assert.Empty(new XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(sesja));
+                    }
+                });
+            });
+        }
     }
 }

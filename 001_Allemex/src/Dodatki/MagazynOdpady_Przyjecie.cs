@@ -533,5 +533,10 @@ namespace Allemex.Dodatki {
 
             return stanMagazynuOdpadyVM;
         }
+
+        string fNumer;
+        /// <summary>Number of the document that made the receipt.</summary>
+        [Size(255)]
+        public string Numer { get { return fNumer; } set { SetPropertyValue(nameof(Numer), ref fNumer, value); } }
     }
 }

@@ -69,6 +69,14 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
         }
 
+        private Instalacja fInstalacja;
+        /// <summary>The installation whose waste the container holds.</summary>
+        public Instalacja Instalacja
+        {
+            get { return fInstalacja; }
+            set { SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); }
+        }
+
         private string numer_ewidencyjny;
         [Persistent("numer_ewidencyjny"), Size(100)]
         public string NumerEwidencyjny

@@ -159,7 +159,7 @@ namespace Allemex.Odpady {
       try {
         // Each line is saved right after it changes. If one line fails, the lines before it keep
         // the new Instalacja.
-        foreach (var pozycja in xDokument.Przetwarzane) {
+        foreach (var pozycja in xDokument.Przetworzone) {
           pozycja.Instalacja = xDokument.Instalacja;
           pozycja.Save();
 
@@ -171,9 +171,9 @@ namespace Allemex.Odpady {
 
         // A commit is issued only on the goods receipt's session, and only when a receipt exists.
         // The line saves above are left to whatever unit of work owns their session.
-        xDokument.CzyIstniejePZ(out MagazynOdpady_DokumentPZ xPZ);
+        xDokument.CzyIstniejePZ(out xPZOdpady xPZ);
         if(!(xPZ is null)) {
-          xPZ.Pozycje.ForEach(p => p.Pojemnik.Instalacja = xDokument.Instalacja);
+          xPZ.Pozycje.ForEach(p => p.Kontener.Instalacja = xDokument.Instalacja);
           xPZ.Save();
           xPZ.Session.CommitTransaction();
         }
@@ -223,13 +223,13 @@ namespace Allemex.Odpady {
         try {
           // Product lines are filtered before their parent processed lines. Deleting a parent
           // first would drop its Przetworzone collection before it could be cleaned.
-          foreach(var pozycjaZrodlowa in xDokument.Przetwarzane) {
+          foreach(var pozycjaZrodlowa in xDokument.Przetworzone) {
             // The out value xWyjecie is discarded. Only the bool result selects which lines get
             // deleted.
-            pozycjaZrodlowa.Przetworzone.RemoveListAndDelete(pozycjaZrodlowa.Przetworzone.Where(p => p.NieistniejeOperacjaWyjęcia_MagazynowaOdpadow_Przyjecie(out MagazynOdpady_Wyjecie xWyjecie)));
+            pozycjaZrodlowa.Przetworzone.RemoveListAndDelete(pozycjaZrodlowa.Przetworzone.Where(p => p.NieistniejeOperacjaWyjęcia_MagazynowaOdpadow_Przyjecie(out MagazynOdpady_Wydanie xWyjecie)));
           }
 
-          xDokument.Przetwarzane.RemoveListAndDelete(xDokument.Przetwarzane.Where(p => p.NieistniejeOperacjaWyjęcia_MagazynowaOdpadow_Przyjecie(out MagazynOdpady_Wyjecie xWyjecie)));
+          xDokument.Przetworzone.RemoveListAndDelete(xDokument.Przetworzone.Where(p => p.NieistniejeOperacjaWyjęcia_MagazynowaOdpadow_Przyjecie(out MagazynOdpady_Wydanie xWyjecie)));
 
           // Runs only after the deletions above, so the effect is built from the lines that
           // remain.

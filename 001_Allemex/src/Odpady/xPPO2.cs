@@ -270,6 +270,22 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
         }
 
+        bool fNiepotwierdzony;
+        /// <summary>True while the document is not confirmed; its lines are not changed then.</summary>
+        public bool Niepotwierdzony
+        {
+            get { return fNiepotwierdzony; }
+            set { SetPropertyValue(nameof(Niepotwierdzony), ref fNiepotwierdzony, value); }
+        }
+
+        xPZOdpady fZrodlo;
+        /// <summary>The waste goods receipt (PZ) whose waste the document processes; null without one.</summary>
+        public xPZOdpady Zrodlo
+        {
+            get { return fZrodlo; }
+            set { SetPropertyValue(nameof(Zrodlo), ref fZrodlo, value); }
+        }
+
         /// <summary>
         /// Aggregated: items are owned by the document and deleted with it.
         /// </summary>
@@ -325,6 +341,44 @@ namespace Allemex.Odpady
             // Processed mass sums WagaPojedynczejFaktura over all source items with no warehouse
             // filter, unlike the cost total above.
             MasaPrzetwarzana = Przetworzone.Sum(pozycja => pozycja.Masa);
+        }
+
+        /// <summary>Gives the goods receipt the document processes (Zrodlo); false when there is none.</summary>
+        public bool CzyIstniejePZ(out xPZOdpady xPZ)
+        {
+            xPZ = Zrodlo;
+            return xPZ != null;
+        }
+
+        /// <summary>
+        /// Takes the products into stock: one receipt of the target warehouse per product line kept
+        /// in stock (not BezMagazynu), made anew or updated, with the document's number and date.
+        /// </summary>
+        public void UstawSkutekMagazynowy_Przyjecie()
+        {
+            foreach (xPPO2_PozycjaDocelowa pozycja in Wytworzone.Where(p => !p.BezMagazynu))
+            {
+                MagazynOdpady_Przyjecie xPrzyjecie = MagazynOdpady_Przyjecie.ZnajdzDlaPozycji(Session, Id, pozycja.Id, (int)Allemex.Dodatki.TypDokumentu.PPO2)
+                    ?? new MagazynOdpady_Przyjecie(Session) { DokumentId = Id, IdPozycjiDokumentu = pozycja.Id, TypDokumentu = (int)Allemex.Dodatki.TypDokumentu.PPO2 };
+                xPrzyjecie.IdMagazynu = MagazynDocelowy?.Id ?? 0;
+                xPrzyjecie.Numer = Numer;
+                xPrzyjecie.DataPrzyjecia = DataWystawienia;
+                xPrzyjecie.NazwaTowaru = pozycja.NazwaTowaru;
+                xPrzyjecie.KodOdpadu = pozycja.KodOdpadu;
+                xPrzyjecie.Masa = pozycja.Masa;
+                xPrzyjecie.Jednostka = pozycja.Jednostka;
+                xPrzyjecie.CenaNetto = pozycja.CenaNetto;
+                xPrzyjecie.Save();
+            }
+        }
+
+        /// <summary>Calls the products' stock receipts off: the receipts of the document's lines are deleted.</summary>
+        public void OdwolajSkutekMagazynowy_Przyjecie()
+        {
+            foreach (xPPO2_PozycjaDocelowa pozycja in Wytworzone)
+            {
+                MagazynOdpady_Przyjecie.ZnajdzDlaPozycji(Session, Id, pozycja.Id, (int)Allemex.Dodatki.TypDokumentu.PPO2)?.Delete();
+            }
         }
     }
 }

@@ -235,6 +235,32 @@ namespace Allemex.Odpady
             get { return fPrzyczynaPowstania; }
             set { SetPropertyValue(nameof(PrzyczynaPowstania), ref fPrzyczynaPowstania, value); }
         }
+
+        Instalacja fInstalacja;
+        public Instalacja Instalacja
+        {
+            get { return fInstalacja; }
+            set { SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); }
+        }
+
+        xPPO2_PozycjaZrodlowa fPozycjaZrodlowa;
+        /// <summary>The processed line the product was made from; null for a product of the whole document.</summary>
+        [Association("xPPO2_PozycjaZrodlowa-xPPO2_PozycjaDocelowa")]
+        public xPPO2_PozycjaZrodlowa PozycjaZrodlowa
+        {
+            get { return fPozycjaZrodlowa; }
+            set { SetPropertyValue(nameof(PozycjaZrodlowa), ref fPozycjaZrodlowa, value); }
+        }
+
+        /// <summary>
+        /// True when the stock release of the processed line the product was made from does not
+        /// exist (or the product has no such line); xWyjecie is that release.
+        /// </summary>
+        public bool NieistniejeOperacjaWyjęcia_MagazynowaOdpadow_Przyjecie(out Allemex.Dodatki.MagazynOdpady_Wydanie xWyjecie)
+        {
+            xWyjecie = null;
+            return PozycjaZrodlowa == null || PozycjaZrodlowa.NieistniejeOperacjaWyjęcia_MagazynowaOdpadow_Przyjecie(out xWyjecie);
+        }
     }
 
 

@@ -2,6 +2,7 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Allemex.Odpady.ViewModel;
 using System;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Windows.Forms;
@@ -258,5 +259,28 @@ namespace Allemex.Odpady
     /// </summary>
     [NonPersistent]
     public bool Flaga { get; set; } = true;
+
+    private Instalacja fInstalacja;
+    public Instalacja Instalacja
+    {
+      get { return fInstalacja; }
+      set { SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); }
+    }
+
+    /// <summary>The products made from this line.</summary>
+    [Association("xPPO2_PozycjaZrodlowa-xPPO2_PozycjaDocelowa")]
+    public XPCollection<xPPO2_PozycjaDocelowa> Przetworzone { get { return GetCollection<xPPO2_PozycjaDocelowa>(nameof(Przetworzone)); } }
+
+    /// <summary>
+    /// True when the stock release that takes this line's waste out of the source warehouse (the
+    /// release of the document's type, id and line id) does not exist; xWyjecie is that release.
+    /// </summary>
+    public bool NieistniejeOperacjaWyjęcia_MagazynowaOdpadow_Przyjecie(out Allemex.Dodatki.MagazynOdpady_Wydanie xWyjecie)
+    {
+      int IdDokumentu = Dokument?.Id ?? 0;
+      xWyjecie = new XPQuery<Allemex.Dodatki.MagazynOdpady_Wydanie>(Session)
+        .FirstOrDefault(w => w.TypDokumentu == (int)Allemex.Dodatki.TypDokumentu.PPO2 && w.DokumentId == IdDokumentu && w.IdPozycjiDokumentu == Id);
+      return xWyjecie == null;
+    }
   }
 }

@@ -1222,6 +1222,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaPPO2_Okno());
         }
 
         //--
