@@ -703,5 +703,31 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ProductionDateWindowListsTheReceiptsWithMassLeftWithTheirIssuedMassAndDelivery()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var przyjecie = new Allemex.Dodatki.MagazynOdpady_Przyjecie(sesja) { NazwaTowaru = "Złom miedzi", KodOdpadu = "17 04 01", Jednostka = "kg", Masa = 100, CenaNetto = 20, DataWytworzenia = new DateTime(2026, 3, 5), DataPrzyjecia = new DateTime(2026, 3, 6), Kontrahent = "Huta", IdDostawy = "PZ/7" };
+            var wydane = new Allemex.Dodatki.MagazynOdpady_Przyjecie(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", Masa = 10 };
+            przyjecie.Save(); wydane.Save();
+            new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { MagazynOdpady_Przyjecie = przyjecie, WydanaMasa = 40 }.Save();
+            new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { MagazynOdpady_Przyjecie = wydane, WydanaMasa = 10 }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.GUI.StanMagazynu.PozycjeMagazynowe_DataWytworzenia_Okno())
+                {
+                    okno.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal(new DateTime(2026, 3, 5), widok.GetRowCellValue(0, "DataWytworzenia"));
+                    Assert.Equal(60m, widok.GetRowCellValue(0, "PozostalaMasa"));
+                    Assert.Equal(40m, widok.GetRowCellValue(0, "MasaWydana"));
+                    Assert.Equal("Huta", widok.GetRowCellValue(0, "Kontrahent"));
+                    Assert.Equal("PZ/7", widok.GetRowCellValue(0, "Dokument"));
+                    Assert.Equal("kg", widok.GetRowCellValue(0, "Jednostka"));
+                }
+            });
+        }
     }
 }

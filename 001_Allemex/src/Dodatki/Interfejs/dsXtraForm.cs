@@ -249,5 +249,13 @@ namespace Allemex.Dodatki.Interfejs
         {
             return Text;
         }
+
+        /// <summary>Keeps the window no higher than the working area of its screen.</summary>
+        protected void HeightFixer()
+        {
+            int wysokosc = Screen.FromControl(this).WorkingArea.Height;
+            if (Height > wysokosc)
+                Height = wysokosc;
+        }
     }
 }

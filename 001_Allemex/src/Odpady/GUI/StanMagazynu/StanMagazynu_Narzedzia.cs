@@ -132,6 +132,44 @@ namespace Allemex.Odpady.GUI.StanMagazynu
             }
         }
 
+        /// <summary>The list's column layout kept on this computer under the key (Allemex.Uniwersalne.LokalneUstawieniaListy).</summary>
+        public static void ZapiszRozmiarKomorkiListy(DevExpress.XtraGrid.Views.Grid.GridView Widok, string Klucz) => Allemex.Uniwersalne.LokalneUstawieniaListy.Zapisz(Widok, Klucz);
+
+        public static void OdczytajRozmiarKomorkiListy(DevExpress.XtraGrid.Views.Grid.GridView Widok, string Klucz) => Allemex.Uniwersalne.LokalneUstawieniaListy.Odczytaj(Widok, Klucz);
+
+        /// <summary>The window's place, size and state kept between openings (Allemex.Raporty.OknoStanPlikIni).</summary>
+        public static void ZapiszLokalizacjaOkna(Form Okno) => Allemex.Raporty.OknoStanPlikIni.ZapiszStanOkna(Okno);
+
+        public static void OdczytajLokalizacjaOkna(Form Okno) => Allemex.Raporty.OknoStanPlikIni.OdtworzStanOkna(Okno);
+
+        const string PlikEksportu = @"Konfiguracja\okna.ini";
+        static readonly Dictionary<DevExpress.XtraBars.BarSubItem, DevExpress.XtraBars.BarItem> OstatnioUzyte = new Dictionary<DevExpress.XtraBars.BarSubItem, DevExpress.XtraBars.BarItem>();
+
+        /// <summary>Keeps the name of the export menu's item used last (in the window's section of Konfiguracja\okna.ini).</summary>
+        public static void ZapiszOstatniUzytyMenuEksportu(DevExpress.XtraBars.BarSubItem Menu)
+        {
+            if (OstatnioUzyte.TryGetValue(Menu, out DevExpress.XtraBars.BarItem element))
+                UstawieniaProgramu.Zapisz_Dane(PlikEksportu, Menu.Manager?.Form?.Name ?? "", Menu.Name + ".Ostatni", element.Name);
+        }
+
+        /// <summary>
+        /// From now on remembers the menu's item the user uses, and puts the one kept last time on the
+        /// bar, beside the menu.
+        /// </summary>
+        public static void OdczytajOstatniUzytyMenuEksportu(DevExpress.XtraBars.BarSubItem Menu, DevExpress.XtraBars.Bar Pasek)
+        {
+            var elementy = Menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).ToList();
+            foreach (var element in elementy)
+                element.ItemClick += (s, e) => OstatnioUzyte[Menu] = e.Item;
+            string nazwa = UstawieniaProgramu.Pobierz_Dane(PlikEksportu, Menu.Manager?.Form?.Name ?? "", Menu.Name + ".Ostatni");
+            var ostatni = elementy.FirstOrDefault(e => e.Name == nazwa);
+            if (ostatni != null)
+                Pasek.AddItem(ostatni);
+        }
+
+        /// <summary>The last part of a code kept under its groups ("17/17 04/17 04 05" gives "17 04 05").</summary>
+        public static string OstatniElement(string Kod) => Kod?.Split('/').Last();
+
         /// <summary>The text made fit for a file name: each character a file name can't hold becomes "_".</summary>
         public static string EskportujCiagZnakow(string Tekst)
         {
@@ -151,10 +189,102 @@ namespace Allemex.Odpady.GUI.StanMagazynu
         public DevExpress.XtraPrinting.PdfExportOptions Opcje { get; set; } = new DevExpress.XtraPrinting.PdfExportOptions();
     }
 
-    /// <summary>The settings of the system level the stock windows read.</summary>
+    /// <summary>
+    /// What the stock windows read of the warehouse: the system level's settings, and the waste
+    /// receipts of the program's session (Allemex.Dodatki.MagazynOdpady_Przyjecie) seen as stock
+    /// positions, each with its goods, waste code, unit and delivery under the receipt's Id.
+    /// </summary>
     public static class UchwytSP
     {
         public static PoziomSystemu PoziomSystemu { get; } = new PoziomSystemu();
+        public static PoziomOdpadu PoziomOdpadu { get; } = new PoziomOdpadu();
+        public static PoziomSprzetu PoziomSprzetu { get; } = new PoziomSprzetu();
+
+        internal static IEnumerable<MagazynOdpady_Przyjecie> Przyjecia => new XPCollection<MagazynOdpady_Przyjecie>(OpcjeAplikacji.SesjaDomyslna);
+
+        static MagazynOdpady_Przyjecie Przyjecie(int Id) => OpcjeAplikacji.SesjaDomyslna.GetObjectByKey<MagazynOdpady_Przyjecie>(Id);
+
+        /// <summary>Each receipt with the mass still left on it.</summary>
+        public static List<PozycjaMagazynowa> ListaPozycjMagazynowych => Przyjecia.Select(p => new PozycjaMagazynowa { IdPozycjiSrodka = p.Id, Pozostalo = p.PozostalaMasa }).ToList();
+
+        public static PozycjaMagazynuSprzet PozycjaMagazynuSprzet(int Id)
+        {
+            var p = Przyjecie(Id);
+            return p == null ? null : new PozycjaMagazynuSprzet { Id = p.Id, DataUtworzenia = p.DataUtworzenia, DataWytworzenia = p.DataWytworzenia, DataPrzyjecia = p.DataPrzyjecia, Ilosc = p.Masa, IdSprzetu = p.Id, IdSrodkaTransportu = p.Id };
+        }
+
+        /// <summary>The delivery the receipt came with: its number and counterparty.</summary>
+        public static SrodekTransportu PozycjaSrodkaTransportu(int Id)
+        {
+            var p = Przyjecie(Id);
+            return p == null ? null : new SrodekTransportu { Numer = p.IdDostawy, Kontrahent = string.IsNullOrEmpty(p.Kontrahent) ? null : new KontrahentDostawy { DisplayText = p.Kontrahent } };
+        }
+    }
+
+    public class PozycjaMagazynowa
+    {
+        public int IdPozycjiSrodka { get; set; }
+        public decimal Pozostalo { get; set; }
+    }
+
+    public class PozycjaMagazynuSprzet
+    {
+        public int Id { get; set; }
+        public DateTime DataUtworzenia { get; set; }
+        public DateTime DataWytworzenia { get; set; }
+        public DateTime DataPrzyjecia { get; set; }
+        public decimal Ilosc { get; set; }
+        public int IdSprzetu { get; set; }
+        public int IdSrodkaTransportu { get; set; }
+    }
+
+    public class SrodekTransportu
+    {
+        public string Numer { get; set; }
+        public KontrahentDostawy Kontrahent { get; set; }
+    }
+
+    public class KontrahentDostawy
+    {
+        public string DisplayText { get; set; }
+    }
+
+    /// <summary>The goods of the receipts: name and net price per kg.</summary>
+    public class PoziomSprzetu
+    {
+        public List<Sprzet> PobierzListeSprzetu() => UchwytSP.Przyjecia.Select(p => new Sprzet { Id = p.Id, Nazwa = p.NazwaTowaru, CenaNettoKg = p.CenaNetto, IdOdpadu = p.Id }).ToList();
+    }
+
+    public class Sprzet
+    {
+        public int Id { get; set; }
+        public string Nazwa { get; set; }
+        public decimal CenaNettoKg { get; set; }
+        public int IdOdpadu { get; set; }
+    }
+
+    /// <summary>The waste codes and units of the receipts.</summary>
+    public class PoziomOdpadu
+    {
+        public List<Odpad> PobierzListeOdpadow() => UchwytSP.Przyjecia.Select(p => new Odpad { Id = p.Id, Kod = p.KodOdpadu, IdJednostki = p.Id }).ToList();
+
+        public Jednostka PobierzJednostke(int Id)
+        {
+            var p = OpcjeAplikacji.SesjaDomyslna.GetObjectByKey<MagazynOdpady_Przyjecie>(Id);
+            return p == null ? null : new Jednostka { Nazwa = p.Jednostka };
+        }
+    }
+
+    public class Odpad
+    {
+        public int Id { get; set; }
+        public string Kod { get; set; }
+        public int IdJednostki { get; set; }
+    }
+
+    public class Jednostka
+    {
+        public string Nazwa { get; set; }
     }
 
     public class PoziomSystemu
