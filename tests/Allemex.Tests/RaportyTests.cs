@@ -636,5 +636,53 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void SaleProtocolReportListsThePeriodsActiveProtocolsAndCountsTheirLinesWithAQuantity()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                var bs = new Allemex.Dokumenty.PPS_1_BS_RodzajDokumentu(uow) { Symbol = "PPS_1_BS" };
+                var marcowy = new Allemex.Dokumenty.PPS_1_BS(uow) { Dokument = bs, Aktywny = true, Numer_Dokumentu = "12-PN/P", Data = new DateTime(2026, 3, 9) };
+                marcowy.Towary.Add(new Allemex.Dokumenty.PPS_1_BS.Towary(uow) { Ilosc_Razem = 3m });
+                marcowy.Towary.Add(new Allemex.Dokumenty.PPS_1_BS.Towary(uow));
+                new Allemex.Dokumenty.PPS_1_BS(uow) { Dokument = bs, Aktywny = false, Data = new DateTime(2026, 3, 9) };
+                new Allemex.Dokumenty.PPS_1_BS(uow) { Dokument = bs, Aktywny = true, Data = new DateTime(2026, 4, 1) };
+            }, () =>
+            {
+                using (var okno = new Raport_ProtokolSprzedazyBS_Pozycje())
+                {
+                    var widok = OdswiezMarzec(okno, "PrzyciskOdswiez");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("12-PN/P", widok.GetRowCellValue(0, "Numer_Dokumentu"));
+                    Assert.Equal("Raport sprzedaży BS - Pozycje (1)", okno.Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void SaleProtocolLineDescriptionsGiveTheFirstLineOfASourceTheSourcesCumulativeMonthlyTotals()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                var lodowka = new Allemex.Dokumenty.PPS_1_BS_Towar(uow) { Nazwa = "Lodówka", KodTowaru = "AGD-1" };
+                var magazyn = new Allemex.Dokumenty.PPS_1_BS_Magazyn(uow) { Symbol = "M1", Nazwa = "Plac" };
+                var przychodzacy = new Allemex.Dokumenty.PPS_1_BS(uow) { Numer_Dokumentu = "3-PN/P", Data = new DateTime(2026, 3, 2) };
+                przychodzacy.Towary.Add(new Allemex.Dokumenty.PPS_1_BS.Towary(uow) { Towar = lodowka, Magazyn = magazyn, Ilosc = 2m, CenaNetto = 10m, Data = new DateTime(2026, 3, 5) });
+                var sprzedaz = new Allemex.Dokumenty.PPS_1_BS(uow) { Dokument = new Allemex.Dokumenty.PPS_1_BS_RodzajDokumentu(uow) { Symbol = "PPS_1_BS" }, Aktywny = true, Numer_Dokumentu = "7-PN/P", Data = new DateTime(2026, 3, 20) };
+                sprzedaz.Towary.Add(new Allemex.Dokumenty.PPS_1_BS.Towary(uow) { Towar = lodowka, Magazyn = magazyn, Ilosc = 1m, CenaNetto = 40m, Ilosc_Razem = 1m, PPS_1_Przychodzace = przychodzacy });
+            }, () =>
+            {
+                using (var okno = new Raport_ProtokolSprzedazyBS_OpisyPozycji())
+                {
+                    var widok = OdswiezMarzec(okno, "PrzyciskOdswiez");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("7-PN/P", widok.GetRowCellValue(0, "Numer_Dokumentu"));
+                    Assert.Equal(40m, widok.GetRowCellValue(0, "Wartosc_Towaru"));
+                    Assert.Equal(10m, widok.GetRowCellValue(0, "Ilosc_Razem"));
+                    Assert.Equal(200m, widok.GetRowCellValue(0, "Ilosc_Razem_Wartosc"));
+                }
+            });
+        }
     }
 }
