@@ -327,6 +327,62 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void DwDocumentSumsItsTopLevelLinesAndRemovesAnAddOnWithItsParent()
+        {
+            var sesja = new UnitOfWork(NowaDomyslnaSesja().DataLayer);
+            var dw = new xDWOdpady(sesja);
+            var glowna = new xDWOdpady_Pozycja(sesja) { IloscTowaru = 100m, WartoscNetto = 50m, KodOdpadu = "17 04 05" };
+            var dodatek = new xDWOdpady_Pozycja(sesja) { IloscTowaru = 10m, WartoscNetto = 5m, IdNadrzednej = glowna.IdUnikalny };
+            var druga = new xDWOdpady_Pozycja(sesja) { IloscTowaru = 20m, WartoscNetto = 8m, KodOdpadu = "17 04 01" };
+            dw.Pozycje.AddRange(new[] { glowna, dodatek, druga });
+            dw.Przelicz();
+            Assert.Equal(120m, dw.IloscTowaru);
+            Assert.Equal(58m, dw.WartoscNetto);
+            Assert.Equal("17 04 05,17 04 01", dw.Operacja_Lista);
+
+            dw.UsunPozycje(glowna);
+            Assert.Equal(new[] { druga }, dw.Pozycje.ToArray());
+            Assert.Equal(20m, dw.IloscTowaru);
+        }
+
+        [Fact]
+        public void DwDocumentNeedsAReceiverAndNumbersItsCardsWhenTheStationIsSignedInToTheRegister()
+        {
+            var sesja = new UnitOfWork(NowaDomyslnaSesja().DataLayer);
+            var oddzial = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja);
+            var dw = new xDWOdpady(sesja) { Oddzial = oddzial, DataWystawienia = new DateTime(2026, 3, 5), Seria = new DWOdpady_SeriaDokumentow(sesja) { Seria = "SER/" } };
+            dw.Pozycje.Add(new xDWOdpady_Pozycja(sesja) { IloscTowaru = 100m });
+            Assert.False(dw.Zapisz());
+            Assert.Equal("BRAK ODBIORCY", dw.Blad);
+
+            oddzial.Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { BDO_UUID = "uid-odbiorcy" };
+            Assert.True(dw.Zapisz());
+            Assert.Null(dw.Pozycje[0].ZaladunkNumer);
+
+            var stacja = new UnitOfWork(XpoDefault.DataLayer);
+            new stacja_polaczenie(stacja) { BDO_ApiKey = "klucz" }.Save();
+            stacja.CommitChanges();
+            Assert.True(dw.Zapisz());
+            Assert.Equal("ZAL/SER/1/03/2026", dw.Pozycje[0].ZaladunkNumer);
+            Assert.Equal("PRZ/SER/1/03/2026", dw.Pozycje[0].PrzekazanieNumer);
+            Assert.Equal("uid-odbiorcy", dw.Pozycje[0].ZaladunekLadunekId);
+        }
+
+        [Fact]
+        public void DwDocumentSendRecordsTheRegistersRefusalOnItsLines()
+        {
+            var sesja = new UnitOfWork(NowaDomyslnaSesja().DataLayer);
+            new stacja_polaczenie(sesja) { BDO_ApiKey = "klucz" }.Save();
+            var dw = new xDWOdpady(sesja) { Oddzial = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) } };
+            dw.Pozycje.Add(new xDWOdpady_Pozycja(sesja) { IloscTowaru = 100m, ZaladunkNumer = "ZAL/1" });
+            sesja.CommitChanges();
+
+            var wynik = dw.BDO_Wyslij();
+            Assert.Equal(D.ViewModel.Blad_Status.BLAD, wynik.status);
+            Assert.Equal(wynik.message, dw.Pozycje[0].BDO_BLAD_Formularz);
+        }
+
+        [Fact]
         public void WasteCodeWindowStaysBehindTheLicenceCheck()
         {
             UiTest.OnSta(() => Assert.Throws<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(() => new xKodOdpadu_Okno()));

@@ -1326,5 +1326,30 @@ namespace Allemex.Dodatki
             return System.Threading.Tasks.Task.Run(() => new OpenRouteService.Geocoding().DoGeocodingForward(Sesja, new[] { Adres })
                 .Where(x => x.Found).Select(x => new GeoKod { lat = x.Lattitude, lon = x.Longitude }).ToList());
         }
+
+        /// <summary>The server's clock and stored report layouts.</summary>
+        public static class Serwer
+        {
+            public static DateTime DataCzas => DateTime.Now;
+
+            /// <summary>The file of the stored layout a report's tag names ("xLayout-" + name): Szablony\name.repx in the program's folder.</summary>
+            public static string CheckTag(XtraReport Raport, string Nazwa)
+            {
+                return Path.Combine(Application.StartupPath, "Szablony", Nazwa + ".repx");
+            }
+        }
+
+        /// <summary>
+        /// The next number of a register card (loading or transfer) of a document's series for its
+        /// date and branch, e.g. "ZAL/SER/1/03/2026"; numbers are not checked for uniqueness, and
+        /// each kind of card, series and branch counts on its own month by month.
+        /// </summary>
+        public static string NadajNumerSeriiZOperatem_Nieunikalna(UnitOfWork Sesja, string Operacje, Allemex.Odpady.FirmaEnum Rodzaj, DateTime Data, Allemex.Ustawienia.xPieczatka Firma, Allemex.Odpady.DWOdpady_SeriaDokumentow Seria, bool Unikalna, Allemex.Kontrahenci.DefinicjaOddzialu Oddzial)
+        {
+            var generator = new Allemex.Odpady.GeneratorNumeru();
+            generator.PodajSesje(Sesja);
+            string prefiks = Rodzaj == Allemex.Odpady.FirmaEnum.BdoZal ? "ZAL" : "PRZ";
+            return generator.PobierzNumerYMD(prefiks + "/" + Seria.Seria.TrimEnd('/'), Data, TypNumeracji.Miesieczna, Rodzaj + (Oddzial == null ? "" : "/" + Oddzial.Id));
+        }
     }
 }

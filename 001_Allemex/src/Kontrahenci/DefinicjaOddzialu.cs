@@ -138,6 +138,14 @@ namespace Allemex.Kontrahenci
             set { SetPropertyValue<string>("Nazwa", ref fNazwa, value); }
         }
 
+        xKontrahent fKontrahent;
+        /// <summary>The contractor the branch stands for: the receiver of its DW documents.</summary>
+        public xKontrahent Kontrahent
+        {
+            get { return fKontrahent; }
+            set { SetPropertyValue<xKontrahent>("Kontrahent", ref fKontrahent, value); }
+        }
+
         string fUlica;
         [Persistent("adres_ulica"), Size(255)]
         public string Ulica

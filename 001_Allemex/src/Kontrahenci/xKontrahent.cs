@@ -922,6 +922,32 @@ namespace Allemex.Kontrahenci
             set { SetPropertyValue<string>("BDO_UUID", ref fBDO_UUID, value); }
         }
 
+        /// <summary>The contractor's register identifier under the name the DW documents read.</summary>
+        [NonPersistent]
+        public string Bdo_UID
+        {
+            get { return BDO_UUID; }
+            set { BDO_UUID = value; }
+        }
+
+        string fBdo_BDOApiKey;
+        /// <summary>The contractor's own key to the register service, used before the station's.</summary>
+        [Size(255)]
+        public string Bdo_BDOApiKey
+        {
+            get { return fBdo_BDOApiKey; }
+            set { SetPropertyValue<string>("Bdo_BDOApiKey", ref fBdo_BDOApiKey, value); }
+        }
+
+        string fBdo_BDOApiKeyOddzial;
+        /// <summary>The key of the contractor's branch to the register service, used before its own.</summary>
+        [Size(255)]
+        public string Bdo_BDOApiKeyOddzial
+        {
+            get { return fBdo_BDOApiKeyOddzial; }
+            set { SetPropertyValue<string>("Bdo_BDOApiKeyOddzial", ref fBdo_BDOApiKeyOddzial, value); }
+        }
+
         bool fBDO_Zweryfikowany;
         [DisplayName("BDO_Zweryfikowany")]
         public bool BDO_Zweryfikowany

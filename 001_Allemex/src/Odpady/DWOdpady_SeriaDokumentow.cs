@@ -191,6 +191,23 @@ namespace Allemex.Odpady
             }
         }
 
+        private ModelNumeracjiEnum fModelNumeracji;
+
+        /// <summary>
+        ///     Model numeracji kart BDO dokumentów serii
+        /// </summary>
+        public ModelNumeracjiEnum ModelNumeracji
+        {
+            get
+            {
+                return fModelNumeracji;
+            }
+            set
+            {
+                SetPropertyValue("ModelNumeracji", ref fModelNumeracji, value);
+            }
+        }
+
         /// <summary>
         ///     Funkcja odpowiedzialna za generowanie numeru dokumentu
         /// </summary>

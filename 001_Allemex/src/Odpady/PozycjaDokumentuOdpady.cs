@@ -1,6 +1,7 @@
 using DevExpress.Xpo;
 using Allemex.Kontrahenci;
 using System;
+using System.Collections.Generic;
 
 namespace Allemex.Odpady
 {
@@ -47,10 +48,10 @@ namespace Allemex.Odpady
         int fRodzajObszaru;
 
         [Key(true)]
-        public int Id { get { return fId; } set { } }
+        public int Id { get { return fId; } set { SetPropertyValue(nameof(Id), ref fId, value); } }
 
         [Persistent("data_wystawienia")]
-        public DateTime DataWystawienia { get { return fDataWystawienia; } set { } }
+        public DateTime DataWystawienia { get { return fDataWystawienia; } set { SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value); } }
 
         /// <summary>
         /// This association name must match the collection on xDWOdpady that lists its lines, or
@@ -58,99 +59,99 @@ namespace Allemex.Odpady
         /// </summary>
         [Association("xDWOdpady-xDWOdpady_Pozycja")]
         [Persistent("dokument_id")]
-        public xDWOdpady Dokument { get => fDokument; set {  } }
+        public xDWOdpady Dokument { get => fDokument; set { SetPropertyValue(nameof(Dokument), ref fDokument, value); } }
 
         /// <summary>
         /// There is no Persistent attribute, so XPO names the foreign-key column after the
         /// property. Renaming the property changes the column.
         /// </summary>
-        public xKPO KPO { get => fKPO; set {  } }
+        public xKPO KPO { get => fKPO; set { SetPropertyValue(nameof(KPO), ref fKPO, value); } }
 
         [Persistent("id_keo")]
-        public xKEO KEO { get => fKEO; set {  } }
+        public xKEO KEO { get => fKEO; set { SetPropertyValue(nameof(KEO), ref fKEO, value); } }
 
         [Persistent("id_magazynu")]
-        public Magazyn Magazyn { get { return fMagazyn; } set {  } }
+        public Magazyn Magazyn { get { return fMagazyn; } set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); } }
 
         /// <summary>
         /// Size sets the column length. Longer values will not fit the column.
         /// </summary>
         [Size(40)]
         [DisplayName("BDO_KEO_Pozycja")]
-        public string BDO_KEO_Pozycja { get => fBDO_KEO_Pozycja; set { } }
+        public string BDO_KEO_Pozycja { get => fBDO_KEO_Pozycja; set { SetPropertyValue(nameof(BDO_KEO_Pozycja), ref fBDO_KEO_Pozycja, value); } }
 
         [DisplayName("BDO")]
-        public bool BDO_Przeslij { get => fBDO_Przeslij; set {  } }
+        public bool BDO_Przeslij { get => fBDO_Przeslij; set { SetPropertyValue(nameof(BDO_Przeslij), ref fBDO_Przeslij, value); } }
 
         [DisplayName("Odpady komunalne")]
         [Persistent("odpady_komunalne")]
-        public bool OdpadyKomunalne { get => fOdpadyKomunalne; set {  } }
+        public bool OdpadyKomunalne { get => fOdpadyKomunalne; set { SetPropertyValue(nameof(OdpadyKomunalne), ref fOdpadyKomunalne, value); } }
         
         [DisplayName("Zebrane")]
-        public bool OdpadyKomunalne_Zebrane { get => fOdpadyKomunalne_Zebrane; set {  } }
+        public bool OdpadyKomunalne_Zebrane { get => fOdpadyKomunalne_Zebrane; set { SetPropertyValue(nameof(OdpadyKomunalne_Zebrane), ref fOdpadyKomunalne_Zebrane, value); } }
 
         [DisplayName("Przyjęcie od podmiotu zwolnionego z prowadzenia ewidencji odpadów")]
-        public bool Przyjecie_PodmiotZwolniony { get => fPrzyjecie_PodmiotZwolniony; set {  } }
+        public bool Przyjecie_PodmiotZwolniony { get => fPrzyjecie_PodmiotZwolniony; set { SetPropertyValue(nameof(Przyjecie_PodmiotZwolniony), ref fPrzyjecie_PodmiotZwolniony, value); } }
 
         [Persistent("liczba_nieruchomosci")]
-        public int LiczbaNieruchomosci { get { return fLiczbaNieruchomosci; } set {  } }
+        public int LiczbaNieruchomosci { get { return fLiczbaNieruchomosci; } set { SetPropertyValue(nameof(LiczbaNieruchomosci), ref fLiczbaNieruchomosci, value); } }
 
         [Persistent("liczba_gospodarstw_domowych")]
-        public int LiczbaGospodarstwDomowych { get { return fLiczbaGospodarstwDomowych; } set { } }
+        public int LiczbaGospodarstwDomowych { get { return fLiczbaGospodarstwDomowych; } set { SetPropertyValue(nameof(LiczbaGospodarstwDomowych), ref fLiczbaGospodarstwDomowych, value); } }
 
         [Persistent("bez_magazynu")]
-        public bool BezMagazynu { get { return fBezMagazynu; } set { } }
+        public bool BezMagazynu { get { return fBezMagazynu; } set { SetPropertyValue(nameof(BezMagazynu), ref fBezMagazynu, value); } }
 
         [Persistent("bez_kasy")]
-        public bool BezKasy { get { return fBezKasy; } set { } }
+        public bool BezKasy { get { return fBezKasy; } set { SetPropertyValue(nameof(BezKasy), ref fBezKasy, value); } }
 
         [Persistent("nazwa_towaru"), Size(255)]
-        public string NazwaTowaru { get { return fNazwaTowaru; } set { } }
+        public string NazwaTowaru { get { return fNazwaTowaru; } set { SetPropertyValue(nameof(NazwaTowaru), ref fNazwaTowaru, value); } }
 
         [Persistent("kod_odpadu"), Size(20)]
-        public string KodOdpadu { get { return fKodOdpadu; } set { } }
+        public string KodOdpadu { get { return fKodOdpadu; } set { SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value); } }
 
         [Persistent("rodzaj_odpadu"), Size(512)]
-        public string RodzajOdpadu { get { return fRodzajOdpadu; } set { } }
+        public string RodzajOdpadu { get { return fRodzajOdpadu; } set { SetPropertyValue(nameof(RodzajOdpadu), ref fRodzajOdpadu, value); } }
 
         /// <summary>
         /// Dry mass, the household quantity and the net price are separate stored values. Nothing
         /// in this class derives one from another.
         /// </summary>
         [Persistent("ilosc_towaru")]
-        public decimal IloscTowaru { get { return fIloscTowaru; } set { } }
+        public decimal IloscTowaru { get { return fIloscTowaru; } set { SetPropertyValue(nameof(IloscTowaru), ref fIloscTowaru, value); } }
 
-        public decimal SuchaMasa { get { return fSuchaMasa; } set { } }
+        public decimal SuchaMasa { get { return fSuchaMasa; } set { SetPropertyValue(nameof(SuchaMasa), ref fSuchaMasa, value); } }
 
-        public decimal IloscTowaru_GospodarstwaDomowe { get { return fIloscTowaru_GospodarstwaDomowe; } set {  } }
+        public decimal IloscTowaru_GospodarstwaDomowe { get { return fIloscTowaru_GospodarstwaDomowe; } set { SetPropertyValue(nameof(IloscTowaru_GospodarstwaDomowe), ref fIloscTowaru_GospodarstwaDomowe, value); } }
 
         [Persistent("cena_netto")]
-        public decimal CenaNetto { get { return fCenaNetto; } set { } }
+        public decimal CenaNetto { get { return fCenaNetto; } set { SetPropertyValue(nameof(CenaNetto), ref fCenaNetto, value); } }
 
         [Persistent("wartosc_netto")]
-        public decimal WartoscNetto { get { return fWartoscNetto; } set { } }
+        public decimal WartoscNetto { get { return fWartoscNetto; } set { SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); } }
 
         [Size(50)]
-        public string Jednostka { get { return fJednostka; } set { } }
+        public string Jednostka { get { return fJednostka; } set { SetPropertyValue(nameof(Jednostka), ref fJednostka, value); } }
 
         [Size(255)]
-        public string Gmina { get { return fGmina; } set { } }
+        public string Gmina { get { return fGmina; } set { SetPropertyValue(nameof(Gmina), ref fGmina, value); } }
 
         [Size(255)]
-        public string Miasto { get { return fMiasto; } set { } }
+        public string Miasto { get { return fMiasto; } set { SetPropertyValue(nameof(Miasto), ref fMiasto, value); } }
 
         [Size(255)]
-        public string Wojewodztwo { get { return fWojewodztwo; } set { } }
+        public string Wojewodztwo { get { return fWojewodztwo; } set { SetPropertyValue(nameof(Wojewodztwo), ref fWojewodztwo, value); } }
 
         [Size(255)]
-        public string Kierowca { get => fKierowca; set {  } }
+        public string Kierowca { get => fKierowca; set { SetPropertyValue(nameof(Kierowca), ref fKierowca, value); } }
 
         [Size(255)]
-        public string NumerRejestracyjny { get => fNumerRejestracyjny; set {  } }
+        public string NumerRejestracyjny { get => fNumerRejestracyjny; set { SetPropertyValue(nameof(NumerRejestracyjny), ref fNumerRejestracyjny, value); } }
 
-        public InstalacjaDocelowa InstalacjaDocelowa { get => fInstalacjaDocelowa; set {  } }
+        public InstalacjaDocelowa InstalacjaDocelowa { get => fInstalacjaDocelowa; set { SetPropertyValue(nameof(InstalacjaDocelowa), ref fInstalacjaDocelowa, value); } }
 
-        public int RodzajBaterii { get => fRodzajBaterii; set {  } }
+        public int RodzajBaterii { get => fRodzajBaterii; set { SetPropertyValue(nameof(RodzajBaterii), ref fRodzajBaterii, value); } }
 
         /// <summary>
         /// Aggregated makes the owners part of this line. Deleting the line deletes its owner rows
@@ -172,13 +173,14 @@ namespace Allemex.Odpady
         public override void AfterConstruction()
         {
             base.AfterConstruction();
+            fIdUnikalny = Guid.NewGuid();
         }
         
         public void Przelicz()
         {
         }
 
-        public int RodzajObszaru { get => fRodzajObszaru; set {  } }
+        public int RodzajObszaru { get => fRodzajObszaru; set { SetPropertyValue(nameof(RodzajObszaru), ref fRodzajObszaru, value); } }
 
         /// <summary>
         /// Computed on every read and never stored. The stored int is cast to RodzajzObszaru, so an
@@ -186,6 +188,55 @@ namespace Allemex.Odpady
         /// </summary>
         [NonPersistent()]
         public string RodzajObszaru_Opis { get => ((Allemex.Dodatki.Slowniki.RodzajObszaru)RodzajObszaru).GetDescription(); }
+
+        decimal fMasa;
+        Guid fIdUnikalny;
+        Guid fIdNadrzednej;
+        string fZaladunkNumer;
+        string fPrzekazanieNumer;
+        string fZaladunekLadunekId;
+        string fBDO_ID_Zaladunek;
+        string fBDO_BLAD_Formularz;
+
+        /// <summary>The line's quantity and net value under the names the document's totals read.</summary>
+        [NonPersistent]
+        public decimal Ilosc { get => IloscTowaru; set => IloscTowaru = value; }
+
+        [NonPersistent]
+        public decimal Wartosc { get => WartoscNetto; set => WartoscNetto = value; }
+
+        /// <summary>Gross mass of the load, sent to the register as its expected gross mass.</summary>
+        public decimal Masa { get => fMasa; set { SetPropertyValue(nameof(Masa), ref fMasa, value); } }
+
+        /// <summary>The line's own identifier, given when it is made; a stored copy of the line is matched by it.</summary>
+        public Guid IdUnikalny { get => fIdUnikalny; set { SetPropertyValue(nameof(IdUnikalny), ref fIdUnikalny, value); } }
+
+        /// <summary>The identifier of the line this one is an add-on of; empty for a top-level line.</summary>
+        public Guid IdNadrzednej { get => fIdNadrzednej; set { SetPropertyValue(nameof(IdNadrzednej), ref fIdNadrzednej, value); } }
+
+        /// <summary>The line as an add-on: its identifier and its parent line's.</summary>
+        [NonPersistent]
+        public DodatekPozycji Dodatek { get => new DodatekPozycji { Id = IdUnikalny, ParentId = IdNadrzednej }; }
+
+        [Size(100)]
+        public string ZaladunkNumer { get => fZaladunkNumer; set { SetPropertyValue(nameof(ZaladunkNumer), ref fZaladunkNumer, value); } }
+
+        [Size(100)]
+        public string PrzekazanieNumer { get => fPrzekazanieNumer; set { SetPropertyValue(nameof(PrzekazanieNumer), ref fPrzekazanieNumer, value); } }
+
+        [Size(100)]
+        public string ZaladunekLadunekId { get => fZaladunekLadunekId; set { SetPropertyValue(nameof(ZaladunekLadunekId), ref fZaladunekLadunekId, value); } }
+
+        /// <summary>The register's identifier of the line's loading card ("ERROR" while none was read from its answer).</summary>
+        [Size(100)]
+        public string BDO_ID_Zaladunek { get => fBDO_ID_Zaladunek; set { SetPropertyValue(nameof(BDO_ID_Zaladunek), ref fBDO_ID_Zaladunek, value); } }
+
+        [Size(SizeAttribute.Unlimited)]
+        public string BDO_BLAD_Formularz { get => fBDO_BLAD_Formularz; set { SetPropertyValue(nameof(BDO_BLAD_Formularz), ref fBDO_BLAD_Formularz, value); } }
+
+        /// <summary>The register's cards the line is tied to: its loading card, once it has one.</summary>
+        [NonPersistent]
+        public List<string> PowiazanieBDO { get => string.IsNullOrEmpty(BDO_ID_Zaladunek) || BDO_ID_Zaladunek == "ERROR" ? new List<string>() : new List<string> { BDO_ID_Zaladunek }; }
     }
 
     /// <summary>
@@ -207,16 +258,23 @@ namespace Allemex.Odpady
         }
 
         [Key(true)]
-        public int Id { get { return fId; } set { } }
+        public int Id { get { return fId; } set { SetPropertyValue(nameof(Id), ref fId, value); } }
 
         [Association("xDWOdpady_Pozycja-xDWOdpady_Pozycja_WlascicielNieruchomosci")]
-        public xDWOdpady_Pozycja Pozycja { get => fPozycja; set {  } }
+        public xDWOdpady_Pozycja Pozycja { get => fPozycja; set { SetPropertyValue(nameof(Pozycja), ref fPozycja, value); } }
 
         /// <summary>
         /// This is a plain reference with no association, so xKontrahent has no reverse collection
         /// of these links.
         /// </summary>
-        public xKontrahent Kontrahent { get => fKontrahent; set {  } }
+        public xKontrahent Kontrahent { get => fKontrahent; set { SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); } }
     }
 
+    /// <summary>A line as an add-on of another: its identifier and its parent's (empty for a top-level line).</summary>
+    public class DodatekPozycji
+    {
+        public Guid Id { get; set; }
+
+        public Guid ParentId { get; set; }
+    }
 }

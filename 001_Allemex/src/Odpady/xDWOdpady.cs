@@ -400,7 +400,7 @@ namespace Allemex.Odpady
         }
         else
         {
-          return Narzedzia.PrzeliczNaSlownie(this.WartoscNetto);
+          return Allemex.Kasa.xKonwersja.JezykPolski(this.WartoscNetto, true, "PLN");
         }
       }
     }
@@ -1072,6 +1072,43 @@ namespace Allemex.Odpady
 
         return sOdpowiedz;
       }
+    }
+      private string fUUID;
+
+    [Size(255)]
+    public string UUID
+    {
+      get
+      {
+        return this.fUUID;
+      }
+      set
+      {
+        SetPropertyValue<string>("UUID", ref this.fUUID, value);
+      }
+    }
+
+    /// <summary>
+    /// The waste the document hands over, as the register names it: the code and the full name of
+    /// its first top-level line, and the codes of all its top-level lines.
+    /// </summary>
+    [NonPersistent]
+    public string Operacja_Kod => this.Pozycje.Where(p => p.Dodatek.ParentId == Guid.Empty).Select(p => p.KodOdpadu).FirstOrDefault();
+
+    [NonPersistent]
+    public string Operacja_NazwaPelna => this.Pozycje.Where(p => p.Dodatek.ParentId == Guid.Empty).Select(p => p.RodzajOdpadu).FirstOrDefault();
+
+    [NonPersistent]
+    public string Operacja_Lista => string.Join(",", this.Pozycje.Where(p => p.Dodatek.ParentId == Guid.Empty).Select(p => p.KodOdpadu).Distinct());
+
+    /// <summary>The document's own branch definition, which numbers its cards outside the series-or-default model.</summary>
+    [NonPersistent]
+    public DefinicjaOddzialu xDefinicjaOddzialu => this.Oddzial;
+
+    /// <summary>A print definition of the company applies when it names a printer or only shows the printout.</summary>
+    private bool walidujDefinicje(xPieczatka_DefinicjaWydruku Definicja)
+    {
+      return !string.IsNullOrEmpty(Definicja.Drukarka_Nazwa) || Definicja.Wariant != WariantWydruku.Drukuj;
     }
   }
 }

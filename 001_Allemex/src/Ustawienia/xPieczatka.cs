@@ -890,5 +890,12 @@ namespace Allemex.Ustawienia
             get { return fRejestracjaNrID4; }
             set { SetPropertyValue(nameof(RejestracjaNrID4), ref fRejestracjaNrID4, value); }
         }
+
+        /// <summary>The company's print definitions: printer and how its documents are printed.</summary>
+        [Aggregated, Association("xPieczatka-DefinicjaWydruku")]
+        public XPCollection<xPieczatka_DefinicjaWydruku> DefinicjaWydruku
+        {
+            get { return GetCollection<xPieczatka_DefinicjaWydruku>(nameof(DefinicjaWydruku)); }
+        }
     }
 }

@@ -61,6 +61,12 @@ namespace Allemex.Dodatki.ViewModel
         public string KodBledu_Opis { get; set; }
 
         /// <summary>
+        /// The same under the names the register service's answers use: OK or BLAD, and the message.
+        /// </summary>
+        public Blad_Status status { get => Blad ? Blad_Status.BLAD : Blad_Status.OK; set => Blad = value == Blad_Status.BLAD; }
+        public string message { get => Komunikat; set => Komunikat = value; }
+
+        /// <summary>
         /// Kind of a result made with Blad_ViewModel(Typ, Komunikat).
         /// </summary>
         public enum Typ { Ok, Blad }
@@ -481,5 +487,12 @@ namespace Allemex.Dodatki.ViewModel
         {
             Dane = new List<object>();
         }
+    }
+
+    /// <summary>The status of a register service's answer.</summary>
+    public enum Blad_Status
+    {
+        OK,
+        BLAD
     }
 }
