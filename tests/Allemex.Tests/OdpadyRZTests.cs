@@ -333,5 +333,33 @@ namespace Allemex.Tests
                 });
             });
         }
+            static void Klik(object okno, string handler) =>
+            okno.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, EventArgs.Empty });
+
+        [Fact]
+        public void ContainerOrderWindowTakesThePickedContainerAndSavesItsPlacementWithPickupTwoDaysLater()
+        {
+            NaSesji(sesja =>
+            {
+                var kontener = new Kontener(sesja) { Nazwa = "KP7", Opis = "gruz" };
+                kontener.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Zamowienie_Kontener_Okno())
+                    {
+                        Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontener").EditValue = kontener.Oid;
+                        Field<DevExpress.XtraEditors.DateEdit>(okno, "DataWstawienia").DateTime = new DateTime(2030, 5, 1, 10, 0, 0);
+                        Klik(okno, "cmbKontener_Wybierz_Click");
+                        Assert.Equal("KP7 - gruz", Field<DevExpress.XtraEditors.TextEdit>(okno, "Kontener_Nazwa").Text);
+                        Field<DevExpress.XtraEditors.CalcEdit>(okno, "CenaNetto").Value = 150;
+                        Klik(okno, "Przycisk_OK_Click");
+                    }
+                });
+                var zapisane = new XPCollection<Zamowienie_Kontener>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(kontener.Id.ToString(), zapisane.Kontener_UUID);
+                Assert.Equal(150m, zapisane.CenaNetto);
+                Assert.Equal(new DateTime(2030, 5, 3, 10, 0, 0), zapisane.DataOdebrania);
+            });
+        }
     }
 }

@@ -34,5 +34,39 @@ namespace Allemex.Dodatki.Interfejs
 
         /// <summary>The pop-up list's view: its focused row is the picked one.</summary>
         public DevExpress.XtraGrid.Views.Grid.GridView dsGridView => Properties.View;
+            /// <summary>The kind of record the editor lists (its pop-up's rows), loaded by PobierzDane.</summary>
+        public System.Type OwnerType { get; set; }
+
+        /// <summary>The conditions the listed records must all meet.</summary>
+        public System.Collections.Generic.List<DevExpress.Data.Filtering.CriteriaOperator> Conditions { get; set; }
+
+        /// <summary>
+        /// Loads into the pop-up list the records of OwnerType from the program's session that
+        /// meet every one of Conditions; with no OwnerType there is nothing to load.
+        /// </summary>
+        public void PobierzDane()
+        {
+            if (OwnerType == null)
+                return;
+            DevExpress.Data.Filtering.CriteriaOperator warunek = null;
+            if (Conditions != null)
+                foreach (DevExpress.Data.Filtering.CriteriaOperator c in Conditions)
+                    warunek = DevExpress.Data.Filtering.CriteriaOperator.And(warunek, c);
+            Properties.DataSource = new DevExpress.Xpo.XPCollection(DevExpress.Xpo.Session.DefaultSession, OwnerType, warunek);
+        }
+
+        /// <summary>Settings the designer sets on the editor, kept as set.</summary>
+        public System.Collections.Generic.List<string> Categories { get; set; }
+        public System.Collections.Generic.List<string> ColumnsExtraDisplay { get; set; }
+        public System.Collections.Generic.List<int> ColumnWidths { get; set; }
+        public System.Windows.Forms.Control ConnectedControl { get; set; }
+        public string DictionaryCode { get; set; }
+        public bool DisableEdit { get; set; }
+        public System.Collections.Generic.List<string> Divisions { get; set; }
+        public System.Windows.Forms.Control DocumentControl { get; set; }
+        public bool DontAutoSelectFirst { get; set; }
+        public object ParentObject { get; set; }
+        public int PopupWidth { get; set; }
+        public System.Collections.Generic.List<string> SQLWheres { get; set; }
     }
 }

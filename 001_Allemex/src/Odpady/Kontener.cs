@@ -351,5 +351,25 @@ namespace Allemex.Odpady
         }
 
         #endregion
+            /// <summary>The container's key under the name the pickers use as their value.</summary>
+        [NonPersistent]
+        public int Oid
+        {
+            get { return Id; }
+        }
+
+        /// <summary>Where the container is: placed at a customer (Wystawiony) or in the warehouse.</summary>
+        [NonPersistent]
+        public KontenerStan Stan
+        {
+            get { return Wystawiony ? KontenerStan.Wystawiony : KontenerStan.Magazyn; }
+        }
+
+        /// <summary>The container's name followed by its description, when it has one.</summary>
+        [NonPersistent]
+        public string Nazwa_Opis
+        {
+            get { return String.IsNullOrEmpty(Opis) ? Nazwa : Nazwa + " - " + Opis; }
+        }
     }
 }

@@ -117,5 +117,7 @@ namespace DevExpress.XtraEditors
             inner.GotFocus += (s, e) => OnGotFocus(e);
             inner.LostFocus += (s, e) => OnLostFocus(e);
         }
+        /// <summary>The editor's look: that of its settings.</summary>
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel => Properties.LookAndFeel;
     }
 }

@@ -8,6 +8,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         public ColumnFilterInfo() { }
         public ColumnFilterInfo(CriteriaOperator filterCriteria) { FilterCriteria = filterCriteria; }
+        public ColumnFilterInfo(CriteriaOperator filterCriteria, string displayText) { FilterCriteria = filterCriteria; DisplayText = displayText; }
+        public string DisplayText { get; }
         public ColumnFilterInfo(string filterString) { FilterCriteria = string.IsNullOrEmpty(filterString) ? null : DevExpress.XtraGrid.Views.Base.RowFilter.Parse(filterString); }
         public CriteriaOperator FilterCriteria { get; }
         public string FilterString => ReferenceEquals(FilterCriteria, null) ? "" : FilterCriteria.ToString();
