@@ -835,5 +835,23 @@ namespace Allemex.Tests
             }
             finally { KonfiguracjaUstawien.KasaFiskalna_Skrot = null; }
         }
+    
+
+        [Fact]
+        public void WasteCollectionCardsWindowOffersTheSearchAndKeepsTheExtendedPrintoutsLocked()
+        {
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKPOK { Kontekst = new Allemex.Dodatki.Karta.Klient.Kontekst() })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(Enum.GetValues(typeof(Allemex.Dodatki.BDO.ViewModel.KPOK_ApiSearchStatus)).Length, UiTest.Field<DevExpress.XtraEditors.CheckedComboBoxEdit>(okno, "cmbStatusy").Properties.Items.Count);
+                    Assert.Equal("OKRES", UiTest.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(okno, "cmbTypOkresu").SelectedItem.ToString());
+                    Assert.Equal(DateTime.Now.Date.AddDays(-3), UiTest.Field<DevExpress.XtraEditors.DateEdit>(okno, "DataOd").DateTime);
+                    Assert.False(UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_PobierzWydrukiKPO").Enabled);
+                }
+            });
+        }
     }
 }

@@ -47,6 +47,48 @@ namespace Allemex.Dodatki
         {
             public static class OpcjeKarty
             {
+                /// <summary>The extended option of the BDO module (printouts of the cards).</summary>
+                public const string opcjaModulBDO2 = "ModulBDO2";
+
+                /// <summary>
+                /// Whether the licence grants the extended option. No licence granting options is
+                /// held here, so every extended option is refused.
+                /// </summary>
+                public static bool UprawnienieRozszerzone(string Opcja) => false;
+
+                public static class PobieranieKPOK
+                {
+                    public static class Plik
+                    {
+                        /// <summary>Whether a card's printout is saved to a file after it is fetched.</summary>
+                        public static bool UkradWydrukKPOPoPobraniu
+                        {
+                            get => Wez("PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu", false);
+                            set => Ustaw("PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu", value);
+                        }
+
+                        /// <summary>Whether a file is saved also for a card whose printout came back empty.</summary>
+                        public static bool UkradWydrukKPOPoPobraniuPusty
+                        {
+                            get => Wez("PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty", false);
+                            set => Ustaw("PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty", value);
+                        }
+                    }
+                }
+
+                public static class PobieranieKPO
+                {
+                    public static class Opcje
+                    {
+                        /// <summary>Whether the documents of a card are processed after its printout is fetched.</summary>
+                        public static bool UkradWydrukKPOPoPobraniu
+                        {
+                            get => Wez("PobieranieKPO.Opcje.UkradWydrukKPOPoPobraniu", false);
+                            set => Ustaw("PobieranieKPO.Opcje.UkradWydrukKPOPoPobraniu", value);
+                        }
+                    }
+                }
+
                 public static class WyszukiwanieBDO
                 {
                     public static class OddzialKontrahenta

@@ -1375,6 +1375,7 @@ namespace StacjaDemontazu
         //--
         private void MenuOdpady_KPOK_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKPOK { Kontekst = new Allemex.Dodatki.Karta.Klient.Kontekst(), WybraneMiejsce = new Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel() });
         }
         //--
         private void MenuOdpady_KEOK_Lista_ItemClick(object sender, ItemClickEventArgs e)

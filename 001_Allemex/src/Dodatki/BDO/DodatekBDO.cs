@@ -1,8 +1,11 @@
 using Allemex.Dodatki.BDO.ViewModel;
+using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 
 namespace Allemex.Dodatki.BDO
 {
@@ -23,6 +26,96 @@ namespace Allemex.Dodatki.BDO
             {
                 var odpowiedz = BDO_Klient.Kontrahent_SzukajMiejscaDzialalnosci(Token, Identyfikator, NumerRejestrowy, KontoTestowe);
                 return ((odpowiedz?.Dane as IEnumerable)?.OfType<Kontrahent_MiejsceDzialanosci_ViewModel>() ?? Enumerable.Empty<Kontrahent_MiejsceDzialanosci_ViewModel>()).ToList();
+            }
+        }
+
+        // The waste collection cards (KPOK): the register is not reachable here (as BDO_Klient
+        // answers for it), so every call answers with no data and the message ZSinBDO_Blad3.
+        /// <summary>A register's answer: its data (null when none came), the page size and the message.</summary>
+        public class Odpowiedz<T> where T : class
+        {
+            public T Wynik { get; set; }
+            public int RozmiarStrony { get; set; }
+            public string Komunikat { get; set; }
+        }
+
+        /// <summary>A page of cards found.</summary>
+        public class ListaKPOK
+        {
+            public List<KPOK_ViewModel> DaneLista { get; set; } = new List<KPOK_ViewModel>();
+        }
+
+        /// <summary>The places of business of a commune area.</summary>
+        public class ObszarKPOK
+        {
+            public List<MiejsceDzialalnosci_ViewModel> MiejscaDzialalnosci { get; set; } = new List<MiejsceDzialalnosci_ViewModel>();
+            public string Komunikat { get; set; }
+        }
+
+        public static class PobieranieKPOK
+        {
+            private static Odpowiedz<T> Niedostepny<T>() where T : class
+            {
+                return new Odpowiedz<T> { Komunikat = LokalizacjaString.ZSinBDO_Blad3 };
+            }
+
+            /// <summary>Searches the cards (one page) by period, year, number, subtype, contractor, codes, place and statuses.</summary>
+            public static Odpowiedz<ListaKPOK> PobierzKPOWidok(int Strona, int RozmiarStrony, string TypOkresu, DateTime DataOd, DateTime DataDo, bool Wyszukaj, decimal Rok, string NumerKarty, string PodTyp, string NIP, string NumerRejestrowy, string Nazwa, string[] KodyOdpadow, string[] Gminy, string NumerRejestrowyMiejsca, string[] Statusy, Allemex.Dodatki.Karta.Klient.Kontekst Kontekst)
+            {
+                return Niedostepny<ListaKPOK>();
+            }
+
+            /// <summary>The places of business of the commune area.</summary>
+            public static ObszarKPOK PobierzKPOObszar(string Gmina, Allemex.Dodatki.Karta.Klient.Kontekst Kontekst)
+            {
+                return new ObszarKPOK { Komunikat = LokalizacjaString.ZSinBDO_Blad3 };
+            }
+
+            /// <summary>The receipt confirmation of the card.</summary>
+            public static Odpowiedz<KPOK_ViewModel> PobierzPotwierdzenieKPO(string IdentyfikatorKarty, Allemex.Dodatki.Karta.Klient.Kontekst Kontekst)
+            {
+                return Niedostepny<KPOK_ViewModel>();
+            }
+
+            /// <summary>The card with the documents of its printout.</summary>
+            public static Odpowiedz<KPOK_ViewModel> PobierzWydrukiKPO(int DocumentObjectId, string PodTyp, Allemex.Dodatki.Karta.Klient.Kontekst Kontekst)
+            {
+                return Niedostepny<KPOK_ViewModel>();
+            }
+
+            /// <summary>The folder the cards' printouts are saved in.</summary>
+            public static string KatalogWydrukow => Path.Combine(Allemex.Base.ProgramInfo.KatalogZUstawieniami, "WydrukiKPOK");
+
+            /// <summary>
+            /// Saves the documents of the card's printout as files named by the card's number
+            /// (Obrob: processed at all; Zapisz: saved; ZapiszPusty: an empty file for a card whose
+            /// printout has no documents).
+            /// </summary>
+            public static void ObrobWydrukuKPO(List<string> Dokumenty, KPOK_ViewModel Karta, bool Obrob, bool Zapisz, bool ZapiszPusty)
+            {
+                if (!Obrob || !Zapisz || Karta == null)
+                    return;
+                Directory.CreateDirectory(KatalogWydrukow);
+                string Nazwa = string.Concat((Karta.cardNumber ?? Karta.kpokId ?? "karta").Select(z => Path.GetInvalidFileNameChars().Contains(z) ? '_' : z));
+                if (Dokumenty == null || Dokumenty.Count == 0)
+                {
+                    if (ZapiszPusty)
+                        File.WriteAllBytes(Path.Combine(KatalogWydrukow, Nazwa + ".pdf"), new byte[0]);
+                    return;
+                }
+                for (int i = 0; i < Dokumenty.Count; i++)
+                    File.WriteAllBytes(Path.Combine(KatalogWydrukow, Nazwa + (i == 0 ? "" : "_" + i) + ".pdf"), Convert.FromBase64String(Dokumenty[i]));
+            }
+
+            /// <summary>Fits the program's open windows that are larger than the screen into it.</summary>
+            public static void DostosujWielkoscOkien()
+            {
+                foreach (Form Okno in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var Ekran = Screen.FromControl(Okno).WorkingArea;
+                    if (Okno.Width > Ekran.Width || Okno.Height > Ekran.Height)
+                        Okno.Size = new System.Drawing.Size(Math.Min(Okno.Width, Ekran.Width), Math.Min(Okno.Height, Ekran.Height));
+                }
             }
         }
     }

@@ -12,8 +12,8 @@ using Allemex.Dodatki.Interfejs;
 using Allemex.Dodatki.BDO.ViewModel;
 using Allemex.Dodatki.Karta.Klient;
 using Allemex.Dodatki.ViewModel;
-using static Allemex.Dodatki.Karta.Klient.DodatekBDO.PobieranieKPOK;
-using static Allemex.Dodatki.Ustawienia.OpcjeKarty;
+using static Allemex.Dodatki.BDO.DodatekBDO.PobieranieKPOK;
+using static Allemex.Dodatki.AllemexShared.Ustawienia.OpcjeKarty;
 using System.Net.Http;
 using static Allemex.Dodatki.ViewModel.EnumEx;
 
@@ -33,7 +33,7 @@ namespace Allemex.Dodatki.BDO.GUI
         /// Opcje wybrane przez użytkownika
         public List<KPOK_ViewModel> Wybrane { get; set; }
         /// Token sesji stworzonej tutaj przez tę biblioteczkę
-        public Kontekst_ViewModel Kontekst { get; set; }
+        public Kontekst Kontekst { get; set; }
         /// Oddział wybrany przez użytkownika w formie modelu
         public Oddzial_ViewModel WybraneMiejsce { get; set; }
 
@@ -402,7 +402,7 @@ namespace Allemex.Dodatki.BDO.GUI
                 Kontekst ext = this.Kontekst as Kontekst;
                 var rezultat = DodatekBDO.PobieranieKPOK.PobierzWydrukiKPO(iddok, cmbPodTyp.SelectedItem.ToString(), ext);
                 // Processes the documents of the freshly fetched card, not those of the grid row.
-                DodatekBDO.PobieranieKPOK.ObrobWydrukuKPO(rezultat.Wynik.ZaszyteDokumenty, rezultat.Wynik, true, Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu, Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty);
+                DodatekBDO.PobieranieKPOK.ObrobWydrukuKPO(rezultat.Wynik.ZaszyteDokumenty, rezultat.Wynik, true, AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu, AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty);
                 // The pause follows every request, including the last, so 10 cards at 500 ms block
                 // the form for about 5 s.
                 if (Ustawienia_CzasOpoznienia.Value > 0)
@@ -436,9 +436,9 @@ namespace Allemex.Dodatki.BDO.GUI
                                                                                ext);
                     DodatekBDO.PobieranieKPOK.ObrobWydrukuKPO(vKPO.ZaszyteDokumenty, 
                                                               vKPO, 
-                                                              Ustawienia.OpcjeKarty.PobieranieKPO.Opcje.UkradWydrukKPOPoPobraniu, 
-                                                              Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu, 
-                                                              Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty);
+                                                              AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPO.Opcje.UkradWydrukKPOPoPobraniu, 
+                                                              AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu, 
+                                                              AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty);
                 }
                 DodatekBDO.PobieranieKPOK.DostosujWielkoscOkien();
                 Close();
@@ -488,8 +488,8 @@ namespace Allemex.Dodatki.BDO.GUI
                 DodatekBDO.PobieranieKPOK.ObrobWydrukuKPO(rezultat.Wynik.ZaszyteDokumenty, 
                                                           rezultat.Wynik,
                                                           true,
-                                                          Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu, 
-                                                          Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty);
+                                                          AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu, 
+                                                          AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty);
                 if (Ustawienia_CzasOpoznienia.Value > 0)
                     System.Threading.Thread.Sleep(Convert.ToInt32(Ustawienia_CzasOpoznienia.Value));
             }

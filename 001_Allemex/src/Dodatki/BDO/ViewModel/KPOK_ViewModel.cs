@@ -185,5 +185,18 @@ namespace Allemex.Dodatki.BDO.ViewModel
         /// </summary>
         public string JSON { get; set; }
 
+        /// <summary>The card's document in the register's printout service.</summary>
+        public int DocumentObjectId { get; set; }
+
+        /// <summary>The card's identifier in the register, by which its confirmation is fetched.</summary>
+        [JsonIgnore]
+        public string DataStamp => kpokId;
+
+        /// <summary>The card's place in the register's answer.</summary>
+        public int Ordinal { get; set; }
+
+        /// <summary>The documents the register's printout of the card carries (their content, base64).</summary>
+        public System.Collections.Generic.List<string> ZaszyteDokumenty { get; set; } = new System.Collections.Generic.List<string>();
+
     }
 }

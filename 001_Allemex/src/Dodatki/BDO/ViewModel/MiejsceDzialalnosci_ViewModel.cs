@@ -23,6 +23,9 @@ namespace Allemex.Dodatki.BDO.ViewModel
         public string district { get; set; }
         [DisplayName("Gmina")]
         public string commune { get; set; }
+        /// <summary>The commune, as the card windows name it.</summary>
+        [Newtonsoft.Json.JsonIgnore, Browsable(false)]
+        public string Gmina => commune;
         [DisplayName("Miejscowość")]
         public string locality { get; set; }
         [DisplayName("Ulica")]
