@@ -149,5 +149,39 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void MunicipalCardGeneratorTakesTheReceiverOfThePlaceOfBusinessChosenInTheContractorTree()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var firma = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko-Odbiór" };
+            firma.Save();
+            var miejsce = new Allemex.Kontrahenci.xKontrahent_MiejsceDzialalnosci(sesja) { Kontrahent = firma, Nazwa = "Baza Radom" };
+            miejsce.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.GUI.Komunalne.KPOK_Generator())
+                {
+                    okno.Show();
+                    var zegar = new Timer { Interval = 50 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var drzewo = Application.OpenForms.OfType<Allemex.Kontrahenci.GUI.DrzewoKontrahentow>().FirstOrDefault();
+                        if (drzewo == null) return;
+                        zegar.Stop();
+                        var lista = All(drzewo).OfType<ListBox>().Single();
+                        Assert.Equal(new object[] { firma, miejsce }, lista.Items.Cast<object>());
+                        lista.SelectedItem = miejsce;
+                        All(drzewo).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "cmbKontrahent_Wybierz").PerformClick();
+                    zegar.Dispose();
+                    Assert.Same(firma, Field<Allemex.Kontrahenci.xKontrahent>(okno, "Przejmujacy"));
+                    Assert.Equal(miejsce.Id, Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbKontrahent_Adres").EditValue);
+                    okno.Close();
+                }
+            });
+        }
     }
 }

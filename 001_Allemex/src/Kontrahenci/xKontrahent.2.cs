@@ -71,6 +71,9 @@ namespace Allemex.Kontrahenci
             set => SetPropertyValue(nameof(Id), ref fId, value);
         }
 
+        /// <summary>The code of the place of business (its key), as the address lists name it.</summary>
+        public int KodMiejsceDzialalnosci => Id;
+
         /// <summary>
         /// The association name must match the one on the xKontrahent side of the collection, or
         /// the relation will not bind.

@@ -49,6 +49,8 @@ namespace Allemex.Odpady
         [Key(true)]
         public int Id { get { return fId; } set { SetPropertyValue("Id", ref fId, value); } }
 
+        public int Oid => Id;
+
         /// <summary>
         /// Stored in the column "kod", capped at 255 characters.
         /// </summary>

@@ -27,6 +27,7 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
 
 using System.Security.Policy;
+using Allemex.Kontrahenci.GUI;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo;
 using System.Security.AccessControl;
@@ -251,7 +252,7 @@ namespace Allemex.Odpady.GUI.Komunalne
             if (drzewoKontrahentow.ShowDialog() == DialogResult.OK)
             {
                 // A null selection is allowed and changes nothing.
-                Kontrahent_MiejsceDzialalnosci wybrany = (Kontrahent_MiejsceDzialalnosci)drzewoKontrahentow.Wybrany_Element;
+                xKontrahent_MiejsceDzialalnosci wybrany = (xKontrahent_MiejsceDzialalnosci)drzewoKontrahentow.Wybrany_Element;
 
                 if (wybrany != null)
                 {
@@ -302,7 +303,7 @@ namespace Allemex.Odpady.GUI.Komunalne
             {
                 // On OK, the grid focus moves to the chosen code by its Oid. This focused row is
                 // the selected waste code.
-                KodyOdpadow_WidokListy.FocusedRowHandle = KodyOdpadow_WidokListy.LocateByValue("Oid", (lista.Wybrany_Element as Allemex.Odpady.Model.KodOdpadu).Oid);
+                KodyOdpadow_WidokListy.FocusedRowHandle = KodyOdpadow_WidokListy.LocateByValue("Oid", (lista.Wybrany_Element as xKodOdpadu).Oid);
             }
 
         }
