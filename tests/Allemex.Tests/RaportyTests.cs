@@ -684,5 +684,34 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void StockMovementReportMergesTheGoodsReceiptsAndIssuesOfThePeriodWithARunningBalance()
+        {
+            DaneTowary lodowka = null;
+            NaWlasnejBazie(uow =>
+            {
+                lodowka = new DaneTowary(uow) { Nazwa = "Lodówka", KodS = "L1" };
+                uow.CommitChanges();
+                new Ruch(uow) { IdTowaru_Kosz = lodowka.Id, NazwaTowaru_Kosz = "Lodówka", Jednostka_Kosz = "SZT", CenaNetto_Kosz = 20, Ilosc = 5, NumerDokumentu = "PZ/1", DataOperacji_Kosz = new DateTime(2026, 3, 10, 9, 0, 0) };
+                new Wydanie(uow) { IdTowaru_Kosz = lodowka.Id, NazwaTowaru_Kosz = "Lodówka", Jednostka_Kosz = "SZT", CenaNetto_Kosz = 20, Ilosc = 1, Netto = 3, NumerDokumentu = "WZ/1", DataOperacji_Kosz = new DateTime(2026, 3, 10, 8, 0, 0) };
+                new Wydanie(uow) { IdTowaru_Kosz = lodowka.Id, NazwaTowaru_Kosz = "Lodówka", Ilosc = 4, Anulowany_Kosz = 1, DataOperacji_Kosz = new DateTime(2026, 3, 11) };
+                new Ruch(uow) { IdTowaru_Kosz = lodowka.Id + 1, NazwaTowaru_Kosz = "Pralka", Ilosc = 7, DataOperacji_Kosz = new DateTime(2026, 3, 12) };
+            }, () =>
+            {
+                using (var okno = new Raport_OperacjeMagazynowe_Okno())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "TowarLista").EditValue = DevExpress.Xpo.XpoDefault.Session.GetObjectByKey<DaneTowary>(lodowka.Id);
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "calcStanPoczatkowy").EditValue = 10m;
+                    var widok = OdswiezMarzec(okno, "PrzyciskOdswiez");
+                    Assert.True(widok.RowCount == 2, string.Join(";", Enumerable.Range(0, widok.RowCount).Select(r => widok.GetRowCellValue(r, "NumerDokumentu") + "/" + widok.GetRowCellValue(r, "Przychod") + "/" + widok.GetRowCellValue(r, "Rozchod"))) + " T=" + Field<DevExpress.Xpo.XPCollection>(okno, "Przyjecia").CriteriaString + " W=" + Field<DevExpress.Xpo.XPCollection>(okno, "Wydania").CriteriaString + " n=" + new DevExpress.Xpo.XPCollection<Wydanie>(DevExpress.Xpo.XpoDefault.Session).Count + " r=" + new DevExpress.Xpo.XPCollection<Ruch>(DevExpress.Xpo.XpoDefault.Session).Count + string.Join(",", new DevExpress.Xpo.XPCollection<Wydanie>(DevExpress.Xpo.XpoDefault.Session).Select(w => w.IdTowaru_Kosz + ":" + w.Anulowany_Kosz + ":" + w.DataOperacji_Kosz.ToString("s") + ":" + w.TypKontrahenta_Kosz)));
+                    Assert.Equal("PZ/1", widok.GetRowCellValue(0, "NumerDokumentu"));
+                    Assert.Equal(15m, widok.GetRowCellValue(0, "Stan"));
+                    Assert.Equal(3m, widok.GetRowCellValue(1, "Rozchod"));
+                    Assert.Equal(12m, widok.GetRowCellValue(1, "Stan"));
+                }
+            });
+        }
     }
 }
