@@ -361,5 +361,39 @@ namespace Allemex.Tests
                 Assert.Equal(new DateTime(2030, 5, 3, 10, 0, 0), zapisane.DataOdebrania);
             });
         }
+            [Fact]
+        public void EquipmentIntakeWindowOffersTheSeriesValidOnItsDateAndOkCopiesIssuerAndPaymentIntoTheDocument()
+        {
+            NaSesji(sesja =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                new UKS_Sprzet_SeriaNumeracji(uow) { Seria = "UKS", Opis = "Skup", NrWojewodztwa = 28, DataOd = new DateTime(2030, 1, 1) };
+                new UKS_Sprzet_SeriaNumeracji(uow) { Seria = "OLD", Opis = "Dawna", NrWojewodztwa = 28, DataOd = new DateTime(2029, 1, 1), DataDo = new DateTime(2029, 12, 31) };
+                var dokument = new UKS_Sprzet(uow) { Kontrahent = new Allemex.Kontrahenci.xKontrahent(uow), FormaPlatnosci = "przelew", Odbiorca = Odbiorca.MAGAZYN };
+                new UKS_Sprzet_Pozycja(uow) { Dokument = dokument, NazwaSprzetu = "Pralka" };
+                uow.CommitChanges();
+                OnSta(() =>
+                {
+                    using (var okno = new UKS_Sprzet_Okno { xModel = dokument })
+                    {
+                        Field<DevExpress.XtraEditors.DateEdit>(okno, "DataWystawienia").DateTime = new DateTime(2030, 2, 1);
+                        Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbFormaPlatnosci").Properties.Items.AddRange(new[] { "gotówka", "przelew" });
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var serie = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_Seria");
+                        Assert.Equal(new[] { "UKS Skup" }, serie.Properties.Items.Cast<object>().Select(x => x.ToString()));
+                        Assert.True(Field<DevExpress.XtraEditors.DateEdit>(okno, "TerminPlatnosci").Visible);
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Wystawil").Text = "J. Nowak";
+                        Field<DevExpress.XtraEditors.DateEdit>(okno, "TerminPlatnosci").EditValue = new DateTime(2030, 2, 15);
+                        okno.DialogResult = System.Windows.Forms.DialogResult.OK;
+                        Klik(okno, "Przycisk_OK_Click");
+                        Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                    }
+                });
+                Assert.Equal("J. Nowak", dokument.Wystawil);
+                Assert.Equal("przelew", dokument.FormaPlatnosci);
+                Assert.Equal(new DateTime(2030, 2, 15), dokument.TerminPlatnosci);
+            });
+        }
     }
 }

@@ -354,5 +354,35 @@ namespace Allemex.Odpady
 			get { return fSeriaNumeracji; }
 			set { SetPropertyValue<UKS_Sprzet_SeriaNumeracji>(nameof(SeriaNumeracji), ref fSeriaNumeracji, value); }
 		}
+
+		/// <summary>The document's lines, under the name its edit window reads them by.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public DevExpress.Xpo.XPCollection<UKS_Sprzet_Pozycja> Pozycja { get { return Pozycje; } }
+
+		DevExpress.Xpo.UnitOfWork fMyUnitOfWork;
+		/// <summary>
+		/// The unit of work the edit window saves the document through: the one set by the window,
+		/// else the document's own session when that is a unit of work.
+		/// </summary>
+		[DevExpress.Xpo.NonPersistent]
+		public DevExpress.Xpo.UnitOfWork MyUnitOfWork
+		{
+			get { return fMyUnitOfWork ?? Session as DevExpress.Xpo.UnitOfWork; }
+			set { fMyUnitOfWork = value; }
+		}
+
+		Odbiorca fOdbiorca;
+		/// <summary>Where the accepted equipment goes; BRAK: nowhere, the document is not written.</summary>
+		public Odbiorca Odbiorca
+		{
+			get { return fOdbiorca; }
+			set { SetPropertyValue<Odbiorca>(nameof(Odbiorca), ref fOdbiorca, value); }
+		}
+
+		/// <summary>Prints the document (not a preview).</summary>
+		public void xDrukuj()
+		{
+			Drukuj(false);
+		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using Allemex.Odpady.Model;
+using Allemex.Dodatki.Slowniki;
 
 namespace Allemex.Odpady
 {
@@ -61,7 +62,7 @@ namespace Allemex.Odpady
             // have a transaction to act on.
             if (xModel.MyUnitOfWork.InTransaction == false)
             {
-                DevExpress.Xpo.DB.IDataLayer Warstwa = xModel.MyUnitOfWork.DataLayer;
+                DevExpress.Xpo.IDataLayer Warstwa = xModel.MyUnitOfWork.DataLayer;
                 xModel.MyUnitOfWork = new UnitOfWork(Warstwa);
                 xModel.MyUnitOfWork.DisableAuditing();
                 xModel.MyUnitOfWork.LockingOption = LockingOption.Optimistic;
@@ -229,7 +230,7 @@ namespace Allemex.Odpady
             bool pierwszy = true;
             // A series is offered only if it is for the fixed voivodeship code and is valid on the
             // issue date. A null DataDo means it has no end date.
-            foreach (Seria s in xModel.MyUnitOfWork.Query<Seria>().Where(r => r.NrWojewodztwa == Wojewodztwo.KodWojewodztwaWarmia  && r.DataOd <= DataWystawienia.DateTime && (r.DataDo >= DataWystawienia.DateTime || r.DataDo == null)))
+            foreach (UKS_Sprzet_SeriaNumeracji s in xModel.MyUnitOfWork.Query<UKS_Sprzet_SeriaNumeracji>().Where(r => r.NrWojewodztwa == Wojewodztwo.KodWojewodztwaWarmia  && r.DataOd <= DataWystawienia.DateTime && (r.DataDo >= DataWystawienia.DateTime || r.DataDo == null)))
             {
                 ComboBoxPozycja cbp = new ComboBoxPozycja(s.Oid, s.Numer + " " + s.NazwaSerii);
                 int NowyRec = cmb_Seria.Properties.Items.Add(cbp);
@@ -243,7 +244,7 @@ namespace Allemex.Odpady
             }
 
             cmb_Kasa.Properties.Items.Clear();
-            foreach (Kasa k in xModel.MyUnitOfWork.Query<Kasa>())
+            foreach (Allemex.Kasa.xRejestrKasowy k in xModel.MyUnitOfWork.Query<Allemex.Kasa.xRejestrKasowy>())
             {
                 ComboBoxPozycja cbp = new ComboBoxPozycja(k.Oid, k.Nazwa);
                 cmb_Kasa.Properties.Items.Add(cbp);
@@ -295,9 +296,9 @@ namespace Allemex.Odpady
 
             cmb_Magazyn.Properties.Items.Clear();
             
-            foreach (Magazyny m in xModel.MyUnitOfWork.Query<Magazyny>())
+            foreach (Magazyn m in xModel.MyUnitOfWork.Query<Magazyn>())
             {
-                ComboBoxPozycja cbp = new ComboBoxPozycja(m.Oid, m.Nazwa);
+                ComboBoxPozycja cbp = new ComboBoxPozycja(m.Id, m.NazwaMagazynu);
                 cmb_Magazyn.Properties.Items.Add(cbp);
             }
 
@@ -878,5 +879,15 @@ namespace Allemex.Odpady
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
         private DevExpress.XtraEditors.ComboBoxEdit MetodaPrzetarzania;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
+
+        /// <summary>
+        /// Hands the saved document on to the outside registers: marks it to be sent to BDO (the
+        /// list's BDO items send the marked documents) and saves that mark.
+        /// </summary>
+        private void PrzeslijDaneDoSystemow()
+        {
+            xModel.BDO_Przeslij = true;
+            xModel.MyUnitOfWork.CommitChanges();
+        }
     }
 }

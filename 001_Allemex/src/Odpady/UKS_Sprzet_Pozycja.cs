@@ -216,6 +216,29 @@ namespace Allemex.Odpady
 		/// </summary>
 		[DevExpress.Xpo.NonPersistent]
 		public bool Nowa { get; set; }
+
+		/// <summary>What the edit window has done with the line; Deleted lines stay in the list until saved.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public EditStatus EditStatus { get; set; }
+
+		Sprzet fSprzet;
+		/// <summary>The equipment card of the line.</summary>
+		public Sprzet Sprzet
+		{
+			get { return fSprzet; }
+			set { SetPropertyValue<Sprzet>(nameof(Sprzet), ref fSprzet, value); }
+		}
+
+		/// <summary>The line's equipment card number (its record card).</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public string NrKartySprzetu { get { return KartaEwidencji; } }
+
+		/// <summary>The value of the line's property of that name; null when the line has none.</summary>
+		public object GetProperty(string Nazwa)
+		{
+			DevExpress.Xpo.Metadata.XPMemberInfo pole = ClassInfo.FindMember(Nazwa);
+			return pole == null ? null : pole.GetValue(this);
+		}
 	}
 
 

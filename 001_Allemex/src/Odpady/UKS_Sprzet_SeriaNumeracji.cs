@@ -178,5 +178,37 @@ namespace Allemex.Odpady
             }
         
 
+
+        int fNrWojewodztwa;
+        /// <summary>The voivodeship code the series is kept for.</summary>
+        public int NrWojewodztwa
+        {
+            get { return fNrWojewodztwa; }
+            set { SetPropertyValue<int>(nameof(NrWojewodztwa), ref fNrWojewodztwa, value); }
+        }
+
+        DateTime fDataOd;
+        /// <summary>The first day the series may be used.</summary>
+        public DateTime DataOd
+        {
+            get { return fDataOd; }
+            set { SetPropertyValue<DateTime>(nameof(DataOd), ref fDataOd, value); }
+        }
+
+        DateTime? fDataDo;
+        /// <summary>The last day the series may be used; null: no end.</summary>
+        public DateTime? DataDo
+        {
+            get { return fDataDo; }
+            set { SetPropertyValue<DateTime?>(nameof(DataDo), ref fDataDo, value); }
+        }
+
+        /// <summary>The series' key, its code and its description under the names the edit window reads.</summary>
+        [NonPersistent]
+        public int Oid { get { return Id; } }
+        [NonPersistent]
+        public string Numer { get { return Seria; } }
+        [NonPersistent]
+        public string NazwaSerii { get { return Opis; } }
     }
 }

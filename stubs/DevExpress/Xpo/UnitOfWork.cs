@@ -19,5 +19,7 @@ namespace DevExpress.Xpo
         public void FlushChanges() => CommitTransaction();
         public void ReloadChangedObjects(bool force) => ReloadChangedObjects();
         public override void BeginTransaction() { }
+        /// <summary>This data layer keeps no audit trail, so there is nothing to switch off.</summary>
+        public void DisableAuditing() { }
     }
 }

@@ -19,6 +19,11 @@ namespace Allemex.Dodatki.Slowniki
     [OptimisticLocking] // lub  false , zależnie czy konflikty współbieżnego dostępu mają być obsługiwane
     public class Gmina : XPLiteObject
     {
+        /// <summary>The unit numbers (Kasa_Operacja.NrJednostki) of the offices with a cash desk of their own.</summary>
+        public const int OblenoMiasto = 1;
+        public const int OblenoMiastoB = 2;
+        public const int Sysanex = 3;
+
         int fId;
         /// <summary>
         /// Key(true) makes XPO generate the value on first save, so new objects leave Id unset.

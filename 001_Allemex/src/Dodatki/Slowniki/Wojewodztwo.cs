@@ -32,6 +32,9 @@ namespace Allemex.Dodatki.Slowniki
             set { SetPropertyValue<string>(nameof(Nazwa), ref fNazwa, value); }
         }
 
+        /// <summary>The official (TERYT) code of the Warmian-Masurian voivodeship.</summary>
+        public const int KodWojewodztwaWarmia = 28;
+
         public Wojewodztwo() : base() { }
         public Wojewodztwo(Session session) : base(session) { }
         public override void AfterConstruction() { }
