@@ -383,6 +383,46 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PurchaseWindowOpensOnANewDocumentWithCashAsItsPaymentForm()
+        {
+            var sesja = new UnitOfWork(NowaDomyslnaSesja().DataLayer);
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xFPOM_Okno { Sesja = sesja, xModel = new xFPOM(sesja), TrybZapisu = Allemex.Dodatki.Interfejs.dsTrybiZapisu.Nowy })
+                {
+                    okno.Show();
+                    var formy = UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbFormaPlatnosci");
+                    Assert.Equal(6, formy.Properties.Items.Count);
+                    Assert.Equal("GOTÓWKA", formy.SelectedItem.ToString());
+                }
+            });
+        }
+
+        [Fact]
+        public void PurchaseDeclarationIsSignedAndThenRefusedByTheUnreachableTaxGateway()
+        {
+            var sesja = new UnitOfWork(NowaDomyslnaSesja().DataLayer);
+            new D.StawkaVAT(sesja) { Nazwa = "23%", Wartosc = 23 }.Save();
+            new W3Magazyn(sesja) { Symbol = "150 MAG" }.Save();
+            sesja.CommitChanges();
+            var fpom = new xFPOM(sesja) { Bufor = true };
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xFPOM_Okno { Sesja = sesja, xModel = fpom })
+                {
+                    okno.Show();
+                    var blad = Assert.Throws<System.Reflection.TargetInvocationException>(() => typeof(xFPOM_Okno).GetMethod("MenuPCC_Zlozenie_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null }));
+                    Assert.IsType<System.Net.Http.HttpRequestException>(blad.InnerException);
+                }
+            });
+            Assert.False(fpom.Bufor);
+            Assert.Equal("NEW", fpom.PccSstatusDokumentuZl);
+            Assert.Equal(23m, fpom.BTStawka.Wartosc);
+            Assert.Equal("150 MAG", ((W3Magazyn)fpom.Magazyn).Symbol);
+            Assert.Matches("^([0-9A-F]{2}-){31}[0-9A-F]{2}$", fpom.aFirmaSygnatura);
+        }
+
+        [Fact]
         public void WasteCodeWindowStaysBehindTheLicenceCheck()
         {
             UiTest.OnSta(() => Assert.Throws<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(() => new xKodOdpadu_Okno()));

@@ -13,7 +13,7 @@ namespace Allemex.Odpady
     /// was read.
     /// </summary>
     [OptimisticLocking(true), Persistent("pozycje_fpo")]
-    public class xFPOMPozycja : XPLiteObject
+    public class xFPOMPozycja : XPLiteObject, xPozycjaDokumentuOdpadowego
     {
         int fId;
         xFPOM fDokument;
@@ -315,6 +315,24 @@ namespace Allemex.Odpady
         public void ObliczWartosci()
         {
             WartoscNetto = Math.Round(MasaOdpadow * CenaNetto, 2, MidpointRounding.AwayFromZero);
+        }
+
+        decimal? fMasaNetto;
+        /// <summary>The net mass weighed for the line, when one was.</summary>
+        public decimal? MasaNetto
+        {
+            get { return fMasaNetto; }
+            set { SetPropertyValue(nameof(MasaNetto), ref fMasaNetto, value); }
+        }
+
+        decimal xPozycjaDokumentuOdpadowego.MasaNetto => MasaNetto ?? 0m;
+
+        decimal fWartoscZakupu;
+        /// <summary>The purchase value of the line: its net price times its net mass.</summary>
+        public decimal WartoscZakupu
+        {
+            get { return fWartoscZakupu; }
+            set { SetPropertyValue(nameof(WartoscZakupu), ref fWartoscZakupu, value); }
         }
     }
 

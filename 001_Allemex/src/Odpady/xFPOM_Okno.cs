@@ -381,7 +381,7 @@ namespace Allemex.Odpady
 
         void Link_ProduktyOdpadowe_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            AppForms.xFPOM_ProduktyOdpadowe.ShowDialog();
+            new ListaProduktowOdpadowychOkno().ShowDialog();
         }
 
         void xFPOM_Okno_KeyDown(object sender, KeyEventArgs e)
@@ -506,7 +506,7 @@ namespace Allemex.Odpady
             if (TrybZapisu == dsTrybiZapisu.Wylaczony)
                 return;
 
-            if (SeriaNumeracji.SelectedItem is dsSerieNumeracji)
+            if (SeriaNumeracji.SelectedItem is xFPOM_SeriaDokumentow)
                 xModel.PoleWymagajacePrzeliczeniaPozycji();
             return;
         }
@@ -645,7 +645,7 @@ namespace Allemex.Odpady
             xModel.PccMiesiac = DateTime.Now.Month;
             wStawkiVAT wPodatki = new wStawkiVAT(Sesja);
             // First() throws if no VAT rate of 23 percent exists in the session.
-            xModel.BTStawka = wPodatki.Kolekcja.Cast<dsStawkaVAT>().Where(x => x.Procent == 23).First();
+            xModel.BTStawka = wPodatki.Kolekcja.Cast<StawkaVAT>().Where(x => x.Wartosc == 23).First();
 
             PccPozycja tPozycja = new PccPozycja();
             tPozycja.NazwaTowaru = "złoto - stopy i półprodukty";
@@ -740,6 +740,30 @@ namespace Allemex.Odpady
 
         void Przycisk_UsunPozycje_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>What saving does: set by the opener to a new or a changed document; off while the layout is customised.</summary>
+        public dsTrybiZapisu TrybZapisu { get; set; }
+
+        /// <summary>The document's lines.</summary>
+        KolekcjaPozycji Kolekcja => new KolekcjaPozycji(xModel.Pozycje);
+
+        /// <summary>Before a declaration is signed: the document is stamped with the time of its change.</summary>
+        void setProperty(xFPOM Dokument)
+        {
+            Dokument.DataModyfikacji = DateTime.Now;
+        }
+
+        static byte[] sha256_hash(string Tekst)
+        {
+            using (var sha = System.Security.Cryptography.SHA256.Create())
+                return sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(Tekst));
+        }
+
+        /// <summary>Deletes the local copy of a linked document.</summary>
+        void dsUsunDokument(XPBaseObject Dokument)
+        {
+            Dokument.Delete();
         }
 
         protected override void Dispose(bool disposing)

@@ -944,6 +944,9 @@ namespace StacjaDemontazu
         //--
         private void Przycisk_FPOM_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            // A new purchase document, in its own unit of work.
+            var sesja = new DevExpress.Xpo.UnitOfWork();
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xFPOM_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xFPOM(sesja), TrybZapisu = Allemex.Dodatki.Interfejs.dsTrybiZapisu.Nowy });
         }
         //--
         private void Przycisk_KPO_LinkClicked(object sender, NavBarLinkEventArgs e)

@@ -59,7 +59,7 @@ namespace DevExpress.XtraLayout
         public void EndUpdate() { if (updateLock > 0 && --updateLock == 0) Arrange(); }
         public void BeginInit() => BeginUpdate();
         public void EndInit() => EndUpdate();
-        public void HideCustomization() { }
+        public event EventHandler HideCustomization;
         public void BestFit() => Arrange();
         public void SaveLayoutToXml(string path) { }
         public void RestoreLayoutFromXml(string path) { }
