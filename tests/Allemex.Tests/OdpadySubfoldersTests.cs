@@ -729,5 +729,52 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ProcessingDocumentPostsItsOutputsIntoTheirStorageAndItsSourcesOutOfTheirsByTheirWeighings()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var plac = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" };
+            var hala = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Hala" };
+            var wejscie = new Allemex.Odpady.Wazenie(sesja) { MasaNetto = 500 };
+            var wyjscie = new Allemex.Odpady.Wazenie(sesja) { MasaNetto = 480 };
+            plac.Save(); hala.Save(); wejscie.Save(); wyjscie.Save();
+            var dokument = new Allemex.Odpady.Model.PrzetwarzanieOdpadow(sesja) { Numer = "PO/1" };
+            dokument.Save();
+            new Allemex.Odpady.Model.PrzetwarzanieOdpadow_PozycjaZrodlowa(sesja) { Dokument = dokument, KodOdpadu = "17 04 05", NazwaTowaru = "Złom", Magazyn = plac, IdWagi = wejscie.Id, Ilosc = 0.5m }.Save();
+            new Allemex.Odpady.Model.PrzetwarzanieOdpadow_PozycjaDocelowa(sesja) { Dokument = dokument, KodOdpadu = "19 12 02", NazwaTowaru = "Stal", Magazyn = hala, IdWagi = wyjscie.Id, Ilosc = 0.48m }.Save();
+
+            Assert.True(dokument.ZapiszMagazyn());
+
+            var ruchy = new XPCollection<Allemex.Odpady.Model.Magazyn_Waga>(new Session(XpoDefault.DataLayer)).ToList();
+            var przesuniecie = ruchy.Single(r => r.Operacja == Allemex.Odpady.Model.Magazyn_Waga.TypOperacji.Przesuniecie);
+            var zmniejszenie = ruchy.Single(r => r.Operacja == Allemex.Odpady.Model.Magazyn_Waga.TypOperacji.Zmniejszenie);
+            Assert.Equal(("19 12 02", hala.Id, 480m, 480m), (przesuniecie.KodOdpadu, przesuniecie.IdMagazynuDocelowego, przesuniecie.IloscMas, przesuniecie.StanPoOperacji));
+            Assert.Equal(("17 04 05", plac.Id, 500m, -500m), (zmniejszenie.KodOdpadu, zmniejszenie.IdMagazynuZrodlowego, zmniejszenie.IloscMas, zmniejszenie.StanPoOperacji));
+            Assert.All(ruchy, r => Assert.Equal("Operacja_ID:" + dokument.Id + ";ModulPrzetwarzanieOdpadow", r.DodatkoweInformacje));
+            Assert.Single(ruchy.Select(r => r.Opis).Distinct());
+        }
+
+        [Fact]
+        public void ProcessingCodeIsR12OnlyWhenTheBranchsOwnStampCountsItsCostsAsWasteCosts()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var firma = new Allemex.Ustawienia.xPieczatka(sesja) { Nazwa = "Firma", KosztyDzialalnosciOdpadami = Allemex.Odpady.Model.Default.TakNie.Tak };
+            firma.Save();
+            var oddzialFirmy = new Allemex.Ustawienia.xPieczatka(sesja) { Nazwa = "Oddział Kraków", Rodzic = firma };
+            oddzialFirmy.Save();
+            var oddzial = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Oddział Kraków" };
+            oddzial.Save();
+            var kontekst = Allemex.Odpady.MainForm.Current.BazaDanych.singleContext;
+            new Allemex.Odpady.Model.Magazyn_Waga(null, 0, 1, Allemex.Odpady.Model.Magazyn_Waga.TypOperacji.Przesuniecie, 100, 100, "17 04 05", "", "", "PZ", "", "", "", 100, "kg", "", "", 0, 0, Allemex.Dodatki.TypDokumentu.PrzetwarzanieOdpadow, "", "", "", true).Zapisz(kontekst);
+            Allemex.Odpady.MainForm.Current.BazaDanych.singleMagazynWaga = null;
+
+            Assert.Equal("R12", new Allemex.Odpady.Model.PrzetwarzanieOdpadow(sesja) { Flaga = 1 }.GenerujMetodePrzetwarzania());
+            Assert.Equal("R13", new Allemex.Odpady.Model.PrzetwarzanieOdpadow(sesja) { Flaga = 1, Oddzial = oddzial }.GenerujMetodePrzetwarzania());
+            oddzialFirmy.KosztyDzialalnosciOdpadami = Allemex.Odpady.Model.Default.TakNie.Tak;
+            oddzialFirmy.Save();
+            Assert.Equal("R12", new Allemex.Odpady.Model.PrzetwarzanieOdpadow(sesja) { Flaga = 1, Oddzial = oddzial }.GenerujMetodePrzetwarzania());
+            Assert.Equal("R13", new Allemex.Odpady.Model.PrzetwarzanieOdpadow(sesja) { Flaga = 0 }.GenerujMetodePrzetwarzania());
+        }
     }
 }

@@ -8,6 +8,9 @@ namespace Allemex.Odpady
     /// </summary>
     public static class MainForm
     {
+        /// <summary>What the processing documents read of the main window: the program's data they use.</summary>
+        public static Model.OknoGlowneDanych Current { get; } = new Model.OknoGlowneDanych();
+
         /// <summary>The firm's data: the program's session.</summary>
         public static Session DaneFirmy => XpoDefault.Session;
 

@@ -13,6 +13,9 @@ namespace Allemex
             return new Session(XpoDefault.DataLayer);
         }
 
+        /// <summary>The context the processing documents' reports and templates are read and saved in.</summary>
+        public static Allemex.Odpady.Model.Context TempContext => Allemex.Odpady.MainForm.Current.BazaDanych.singleContext;
+
         /// <summary>The program's module switches the documents read.</summary>
         public static ModulyProgramu Moduly { get; } = new ModulyProgramu();
 

@@ -897,5 +897,26 @@ namespace Allemex.Ustawienia
         {
             get { return GetCollection<xPieczatka_DefinicjaWydruku>(nameof(DefinicjaWydruku)); }
         }
+
+        xPieczatka fRodzic;
+        /// <summary>The company stamp a branch's stamp belongs to; null for the company's own.</summary>
+        public xPieczatka Rodzic { get { return fRodzic; } set { SetPropertyValue("Rodzic", ref fRodzic, value); } }
+
+        /// <summary>The stamps of the company's branches.</summary>
+        [NonPersistent]
+        public XPCollection<xPieczatka> Dzieci => new XPCollection<xPieczatka>(Session, new DevExpress.Data.Filtering.BinaryOperator("Rodzic", this));
+
+        Allemex.Odpady.Model.Default.TakNie fKosztyDzialalnosciOdpadami;
+        /// <summary>Whether the costs of the company's (or branch's) business are waste costs; such a company's processing is recovery R12.</summary>
+        public Allemex.Odpady.Model.Default.TakNie KosztyDzialalnosciOdpadami { get { return fKosztyDzialalnosciOdpadami; } set { SetPropertyValue("KosztyDzialalnosciOdpadami", ref fKosztyDzialalnosciOdpadami, value); } }
+
+        string fMiejsce_Id;
+        /// <summary>The BDO ids of the company's place of business and of the company as an entity.</summary>
+        [Size(40)]
+        public string Miejsce_Id { get { return fMiejsce_Id; } set { SetPropertyValue("Miejsce_Id", ref fMiejsce_Id, value); } }
+
+        string fPodmiot_Id;
+        [Size(40)]
+        public string Podmiot_Id { get { return fPodmiot_Id; } set { SetPropertyValue("Podmiot_Id", ref fPodmiot_Id, value); } }
     }
 }

@@ -324,7 +324,7 @@ namespace Allemex.Odpady.Model
                                         // full name with the branch name exactly, so any
                                         // difference in spelling or spacing leaves the result at
                                         // R13.
-                                        if(xpOddzial.NazwaPelna == Oddzial.Nazwa)
+                                        if(xpOddzial.Nazwa == Oddzial.Nazwa)
                                         {
                                             xPieczatkaOddzial = xpOddzial;
                                             break;
@@ -407,36 +407,36 @@ namespace Allemex.Odpady.Model
                                 Context Kontekst = MainForm.Current.BazaDanych.singleContext;
                                 // The id is concatenated into the formula as a quoted string, so
                                 // it must stay an integer value.
-                                List<Context_Waga> dMasWaga = Kontekst.SelectByFormula<Context_Waga>("Id = '" + p.IdWagi.ToString() + "'");
+                                List<Wazenie> dMasWaga = Kontekst.SelectByFormula<Wazenie>("Id = '" + p.IdWagi.ToString() + "'");
                                 // The query is expected to return one weight record; if it returns
                                 // none, the index throws and the catch below shows the error and
                                 // the method returns false.
-                                decimal lIloscMas = dMasWaga[0].Waga;
+                                decimal lIloscMas = dMasWaga[0].MasaNetto;
 
-                                Default.DebugInformation(string.Format("przetwarzanie odpadow {0}", dMasWaga[0].Waga));
+                                Default.DebugInformation(string.Format("przetwarzanie odpadow {0}", dMasWaga[0].MasaNetto));
                                 
                                 // For a transfer the source storage id is 0 and the item's
                                 // transfer storage is the target.
                                 Magazyn_Waga w = new Magazyn_Waga(
                                                                   lMagWaga,
                                                                   0,
-                                                                  p.IdMagazynu_Przesuniecie,
+                                                                  p.Magazyn?.Id ?? 0,
                                                                   Magazyn_Waga.TypOperacji.Przesuniecie,
                                                                   lIloscMas,
-                                                                  dMasWaga[0].CalkowitaMagazynu,
+                                                                  dMasWaga[0].MasaNetto,
                                                                   p.KodOdpadu,
                                                                   "",
                                                                   "",
                                                                   string.Format("Przetwarzanie {0}", Numer),
-                                                                  p.Nazwa,
-                                                                  p.TypOdpadu,
-                                                                  p.Nazwa,
+                                                                  p.NazwaTowaru,
+                                                                  p.RodzajOdpadu,
+                                                                  p.NazwaTowaru,
                                                                   p.Ilosc,
                                                                   p.Jednostka,
-                                                                  p.Nazwa,
-                                                                  p.MetodaPrzetworzenia,
+                                                                  p.NazwaTowaru,
+                                                                  p.Proces,
                                                                   Wydania_ID: p.Id,
-                                                                  Operacja_ID: p.IdPrzetwarzanieOdpadow,
+                                                                  Operacja_ID: Id,
                                                                   Wydania_Typ: Allemex.Dodatki.TypDokumentu.PrzetwarzanieOdpadow,
                                                                   StatusBDO: p.StatusBDO,
                                                                   p.KodUwagi,
@@ -461,30 +461,30 @@ namespace Allemex.Odpady.Model
                             if (p != null)
                             {
                                 Context Kontekst = MainForm.Current.BazaDanych.singleContext;
-                                List<Context_Waga> dMasWaga = Kontekst.SelectByFormula<Context_Waga>("Id = '" + p.IdWagi.ToString() + "'");
-                                decimal lIloscMas = dMasWaga[0].Waga;
+                                List<Wazenie> dMasWaga = Kontekst.SelectByFormula<Wazenie>("Id = '" + p.IdWagi.ToString() + "'");
+                                decimal lIloscMas = dMasWaga[0].MasaNetto;
                                 // For a reduction the target storage id is 0 and the item's own
                                 // storage is the one reduced.
                                 Magazyn_Waga w = new Magazyn_Waga(
                                                                   lMagWaga,
-                                                                  p.IdMagazynu,
+                                                                  p.Magazyn?.Id ?? 0,
                                                                   0,
                                                                   Magazyn_Waga.TypOperacji.Zmniejszenie,
                                                                   lIloscMas,
-                                                                  dMasWaga[0].CalkowitaMagazynu,
+                                                                  dMasWaga[0].MasaNetto,
                                                                   p.KodOdpadu,
                                                                   "",
                                                                   "",
                                                                   string.Format("Przetwarzanie {0}", Numer),
-                                                                  p.Zawartosc,
-                                                                  p.TypOdpadu.ToString(),
-                                                                  p.Zawartosc,
+                                                                  p.NazwaTowaru,
+                                                                  p.RodzajOdpadu,
+                                                                  p.NazwaTowaru,
                                                                   p.Ilosc,
-                                                                  p.Jednostka.ToString(),
-                                                                  p.Zawartosc,
-                                                                  p.MetodaPrzetworzenia.ToString(),
+                                                                  p.Jednostka,
+                                                                  p.NazwaTowaru,
+                                                                  Proces,
                                                                   Wydania_ID: p.Id,
-                                                                  Operacja_ID: p.IdPrzetwarzanieOdpadow,
+                                                                  Operacja_ID: Id,
                                                                   Wydania_Typ: Allemex.Dodatki.TypDokumentu.PrzetwarzanieOdpadow,
                                                                   StatusBDO: p.StatusBDO,
                                                                   p.KodUwagi,
@@ -644,13 +644,13 @@ namespace Allemex.Odpady.Model
 
                             // magazyn źródłowy przetworzenia
                             Model.Repozytoria.r_Magazyn rMag = new Model.Repozytoria.r_Magazyn();
-                            Magazyn dMag = rMag.PobierzMagazyn(dOdpad.IdMagazynu);
+                            Magazyn dMag = rMag.PobierzMagazyn(dOdpad.Magazyn?.Id ?? 0);
                             // The storage label adds the place and entity names from the company
                             // settings, for example "Plac A (place - entity)", and these are the
                             // same for every row.
                             string NazwaMagazynu = string.Format(
                                                            "{0} ({1} - {2})",
-                                                           dMag.Nazwa,
+                                                           dMag.NazwaMagazynu,
                                                            new Dodatki.r_CRUZTabele().NazwaMiejsca(xP.Miejsce_Id),
                                                            new Dodatki.r_CRUZTabele().NazwaPodmiotu(xP.Podmiot_Id)
                                                            );
@@ -669,12 +669,12 @@ namespace Allemex.Odpady.Model
                             }
 
                             // nazwa odpadu
-                            nDr[2] = dOdpad.Zawartosc;
+                            nDr[2] = dOdpad.NazwaTowaru;
 
                             // typ odpadu
-                            if (dOdpad.TypOdpadu != Magazyn_Waga.TypOdpadu.Inny)
+                            if (!string.IsNullOrWhiteSpace(dOdpad.RodzajOdpadu))
                             {
-                                nDr[3] = dOdpad.TypOdpadu.ToString();
+                                nDr[3] = dOdpad.RodzajOdpadu;
                             }
                             else
                             {
@@ -697,10 +697,10 @@ namespace Allemex.Odpady.Model
 
                             // magazyn docelowy przetworzenia
                             Model.Repozytoria.r_Magazyn rMag = new Model.Repozytoria.r_Magazyn();
-                            Magazyn dMag = rMag.PobierzMagazyn(dOdpad.IdMagazynu_Przesuniecie);
+                            Magazyn dMag = rMag.PobierzMagazyn(dOdpad.Magazyn?.Id ?? 0);
                             string NazwaMagazynu = string.Format(
                                                            "{0} ({1} - {2})",
-                                                           dMag.Nazwa,
+                                                           dMag.NazwaMagazynu,
                                                            new Dodatki.r_CRUZTabele().NazwaMiejsca(xP.Miejsce_Id),
                                                            new Dodatki.r_CRUZTabele().NazwaPodmiotu(xP.Podmiot_Id)
                                                            );
@@ -719,12 +719,12 @@ namespace Allemex.Odpady.Model
                             }
 
                             // nazwa odpadu
-                            nDr[2] = dOdpad.Nazwa;
+                            nDr[2] = dOdpad.NazwaTowaru;
 
                             // typ odpadu
-                            if (dOdpad.TypOdpadu != Magazyn_Waga.TypOdpadu.Inny)
+                            if (!string.IsNullOrWhiteSpace(dOdpad.RodzajOdpadu))
                             {
-                                nDr[3] = dOdpad.TypOdpadu.ToString();
+                                nDr[3] = dOdpad.RodzajOdpadu;
                             }
                             else
                             {
@@ -767,13 +767,13 @@ namespace Allemex.Odpady.Model
           {
               if (PozycjeZrodlowe.Count > 0)
               {
-                  kmPozRe = PozycjeZrodlowe.Sum(s => s.IloscMateczna);
+                  kmPozRe = PozycjeZrodlowe.Sum(s => s.Ilosc);
                   flagaRe = true;
               }
 
               if (PozycjeDocelowe.Count > 0)
               {
-                  kmPoDo = PozycjeDocelowe.Sum(s => s.IloscMateczna);
+                  kmPoDo = PozycjeDocelowe.Sum(s => s.Ilosc);
               }
               // With no items on either side both sums stay 0, so the cost becomes 0.
               KosztMagazynowy = flagaRe ? kmPozRe : kmPoDo;

@@ -279,6 +279,42 @@ namespace Allemex.Odpady.Model {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { SetPropertyValue<decimal>(nameof(IloscKg), ref fIloscKg, value); }
 		}
+		/// <summary>The weighing the line's mass is posted from (Wazenie.Id), and the line's BDO status and remark.</summary>
+		int fIdWagi;
+		[DevExpress.Xpo.DisplayName(@"Ważenie")]
+		public int IdWagi {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return fIdWagi; }
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { SetPropertyValue<int>(nameof(IdWagi), ref fIdWagi, value); }
+		}
+		string fStatusBDO;
+		[Size(255)]
+		[DevExpress.Xpo.DisplayName(@"Status BDO")]
+		public string StatusBDO {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return fStatusBDO; }
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { SetPropertyValue<string>(nameof(StatusBDO), ref fStatusBDO, value); }
+		}
+		string fKodUwagi;
+		[Size(255)]
+		[DevExpress.Xpo.DisplayName(@"Kod uwagi")]
+		public string KodUwagi {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return fKodUwagi; }
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { SetPropertyValue<string>(nameof(KodUwagi), ref fKodUwagi, value); }
+		}
+		string fKategoriaUwagi;
+		[Size(255)]
+		[DevExpress.Xpo.DisplayName(@"Kategoria uwagi")]
+		public string KategoriaUwagi {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return fKategoriaUwagi; }
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { SetPropertyValue<string>(nameof(KategoriaUwagi), ref fKategoriaUwagi, value); }
+		}
 		/// <summary>
 		/// Not stored in the database; the getter always returns true and the setter discards its
 		/// value, so every loaded or created line reports itself as new regardless of its persisted

@@ -358,6 +358,42 @@ namespace Allemex.Odpady.Model
             set { SetPropertyValue<decimal>(nameof(IloscKg), ref iloscKg, value); }
         }
 
+        /// <summary>The weighing the line's mass is posted from (Wazenie.Id), and the line's BDO status and remark.</summary>
+        private int idWagi;
+        [DisplayName("Ważenie")]
+        public int IdWagi
+        {
+            get { return idWagi; }
+            set { SetPropertyValue<int>(nameof(IdWagi), ref idWagi, value); }
+        }
+
+        private string statusBDO;
+        [Size(255)]
+        [DisplayName("Status BDO")]
+        public string StatusBDO
+        {
+            get { return statusBDO; }
+            set { SetPropertyValue<string>(nameof(StatusBDO), ref statusBDO, value); }
+        }
+
+        private string kodUwagi;
+        [Size(255)]
+        [DisplayName("Kod uwagi")]
+        public string KodUwagi
+        {
+            get { return kodUwagi; }
+            set { SetPropertyValue<string>(nameof(KodUwagi), ref kodUwagi, value); }
+        }
+
+        private string kategoriaUwagi;
+        [Size(255)]
+        [DisplayName("Kategoria uwagi")]
+        public string KategoriaUwagi
+        {
+            get { return kategoriaUwagi; }
+            set { SetPropertyValue<string>(nameof(KategoriaUwagi), ref kategoriaUwagi, value); }
+        }
+
         /// <summary>
         /// Not stored; every object, including one loaded from the database, starts as true, so
         /// callers must clear it themselves to tell loaded lines from new ones.
