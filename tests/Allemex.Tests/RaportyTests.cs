@@ -713,5 +713,41 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ReportLineDialogTakesTheChosenEquipmentAndWasteCodeFromTheCatalogues()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Odpady.Sprzet(uow) { Nazwa = "Pralka", NumerGrupy = "2", NumerRodzaju = "2.1" };
+                new Allemex.Odpady.xKodOdpadu(uow) { Kod = "20 01 36" };
+            }, () =>
+            {
+                using (var okno = new RaportPDSPozycja_Okno())
+                {
+                    okno.Show();
+                    Action<string> wybierzPierwszy = link =>
+                    {
+                        var zegar = new Timer { Interval = 50 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var wybor = Application.OpenForms.OfType<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>().FirstOrDefault();
+                            if (wybor == null) return;
+                            zegar.Stop();
+                            All(wybor).OfType<ListBox>().Single().SelectedIndex = 0;
+                            All(wybor).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, link).ShowBrowser();
+                        zegar.Dispose();
+                    };
+                    wybierzPierwszy("Link_WybierzSprzet");
+                    wybierzPierwszy("Link_WybierzKodOdpadu");
+                    Assert.Equal("Pralka", okno.NazwaSprzetu.EditValue);
+                    Assert.Equal("2.1", okno.NumerRodzaju.EditValue);
+                    Assert.Equal("20 01 36", okno.KodOdpadu.EditValue);
+                }
+            });
+        }
     }
 }

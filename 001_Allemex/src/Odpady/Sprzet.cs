@@ -54,7 +54,7 @@ namespace Allemex.Odpady
         {
         }
 
-        public Sprzet(Session session) { }
+        public Sprzet(Session session) : base(session) { }
 
         public override void AfterConstruction() { }
 
