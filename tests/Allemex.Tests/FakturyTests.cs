@@ -194,5 +194,20 @@ namespace Allemex.Tests
             }
             finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
         }
+
+        [Fact]
+        public void SubiektImportWindowOffersTheRangeUpToNowAndNoInstallationDateWithoutALicence()
+        {
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new ImportFakturySubiekt())
+                {
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(System.DateTime.Today, UiTest.Field<DevExpress.XtraEditors.DateEdit>(okno, "DataDo").DateTime.Date);
+                    Assert.Equal(System.DateTime.MinValue, UiTest.Field<DevExpress.XtraEditors.DateEdit>(okno, "DataOd").DateTime);
+                }
+            });
+        }
     }
 }

@@ -53,11 +53,11 @@ namespace Allemex.Faktury
             {
                 xFaktruaKorekta = ((xFVATKorekta)Metody.Sesja.GetObjectByKey(typeof(xFVATKorekta), 143115));
 
-                xStarePozycje = new XPCollection<FakturaVATPozycja>(Metody.Sesja, new BinaryOperator("IdFaktury", 68862, BinaryOperatorType.Equal));
+                xStarePozycje = new XPCollection<FakturaVATPozycja>(Metody.Sesja, new BinaryOperator("FakturaVAT.Id", 68862, BinaryOperatorType.Equal));
 
-                xFaktruaKorekta.StareWystawienie = xStarePozycje.First().Wystawienie_Data;
-                xFaktruaKorekta.StareKontrahent = xStarePozycje.First().KontrahentNazwa;
-                xFaktruaKorekta.StareKontrahentNIP = xStarePozycje.First().KontrahentNIP;
+                xFaktruaKorekta.DataWystawieniaDokumentuZrodlowego = xStarePozycje.First().DataWystawienia;
+                xFaktruaKorekta.Nabywca_NazwaKontrahenta = xStarePozycje.First().FakturaVAT.Nabywca.Nazwa;
+                xFaktruaKorekta.Nabywca_NIP = xStarePozycje.First().FakturaVAT.Nabywca.NIP;
                 foreach (FakturaVATPozycja Pozycja in xStarePozycje)
                 {
                     xPozycja = new FakturaVATPozycja(Metody.Sesja);

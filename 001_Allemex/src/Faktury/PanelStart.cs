@@ -21,6 +21,29 @@ namespace Allemex.PanelStart
 
         /// <summary>The accounting registers documents are booked in.</summary>
         public static RejestryKsiegowe xRejestryKsiegowe { get; } = new RejestryKsiegowe();
+
+        /// <summary>What the documents' dialogs do with their window.</summary>
+        public static class Okno
+        {
+            /// <summary>Hides the dialog; a modal one ends its ShowDialog.</summary>
+            public static void Ukryj(System.Windows.Forms.Form Forma) => Forma.Hide();
+        }
+    }
+
+    /// <summary>
+    /// The product's licence as the program reads it. No licence is held here: there is no
+    /// licensed company, so its data are empty (no installation date).
+    /// </summary>
+    public static class DostepDoProduktu
+    {
+        public static FirmaLicencjonowana LicencjonowanaFirma { get; } = new FirmaLicencjonowana();
+    }
+
+    /// <summary>The licensed company's data, as the licence gives them.</summary>
+    public class FirmaLicencjonowana
+    {
+        /// <summary>When the product was installed for the company; unset without a licence.</summary>
+        public System.DateTime DataInstalacji { get; }
     }
 
     /// <summary>The accounting registers; sales documents go to the default one, "Sprzedaż".</summary>
