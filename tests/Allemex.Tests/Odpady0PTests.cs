@@ -520,5 +520,37 @@ namespace Allemex.Tests
                 Assert.Equal(3, serie["B"]);
             });
         }
+
+        [Fact]
+        public void KpoTemplateChoiceGivesTheChosenCardPrintoutAndExportsItAsPdf()
+        {
+            OnSta(() =>
+            {
+                string folder = Allemex.Program.Globalne.KatalogRaportPlik + "PDF_KPO";
+                int przed = System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder).Length : 0;
+                using (var okno = new KPO_WyborSzablonu_Okno { Eksportuj = true })
+                {
+                    okno.Show();
+                    var menu = Field<DevExpress.XtraBars.BarSubItem>(okno, "MenuStandard");
+                    DevExpress.XtraBars.BarItem Przycisk(string nazwa) => menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).Single(i => i.Caption == nazwa);
+                    okno.Eksportuj = false;
+                    Przycisk("Pozioma").PerformClick();
+                    Assert.IsType<Allemex.Wydruki.KPO_Wydruk_Poziom>(okno.Wydruk);
+                    okno.Eksportuj = true;
+                    var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                    zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                    zegar.Start();
+                    Przycisk("Standardowa").PerformClick();
+                    zegar.Dispose();
+                    Assert.IsType<Allemex.Wydruki._2011.WydrukKPO>(okno.Wydruk);
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                Assert.Equal(przed + 1, System.IO.Directory.GetFiles(folder).Length);
+                string podsumowanie = System.IO.Path.Combine(folder, "Podsumowanie.pdf");
+                System.IO.File.Delete(podsumowanie);
+                Podsumowanie_KPO.GenerujPDF(podsumowanie, DateTime.Today, new System.Collections.Generic.List<xKPO>());
+                Assert.True(System.IO.File.Exists(podsumowanie));
+            });
+        }
 }
 }

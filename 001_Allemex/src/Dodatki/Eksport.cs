@@ -264,5 +264,16 @@ namespace Allemex.Dodatki
             return true;
         }
 
+        /// <summary>
+        /// Saves the report as a PDF file named after it and the moment of saving into Folder
+        /// (made when missing); true once the file is written.
+        /// </summary>
+        public static bool ZapiszPDF(DevExpress.XtraReports.UI.XtraReport Raport, string Folder)
+        {
+            System.IO.Directory.CreateDirectory(Folder);
+            string Plik = System.IO.Path.Combine(Folder, Raport.GetType().Name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".pdf");
+            Raport.ExportToPdf(Plik);
+            return System.IO.File.Exists(Plik);
+        }
     }
 }

@@ -49,7 +49,7 @@ namespace Allemex.Odpady
                 DialogResult = DialogResult.OK;
                 if (Eksportuj)
                 {
-                    if (Eksport.ZapiszPDF(Wydruk, Program.Globalne.KatalogRaportPlik + "PDF_KPO\\"))
+                    if (Allemex.Dodatki.Eksport.ZapiszPDF(Wydruk, Program.Globalne.KatalogRaportPlik + "PDF_KPO\\"))
                         DevExpress.XtraEditors.XtraMessageBox.Show("Zakończono");
                 }
             }
@@ -62,7 +62,7 @@ namespace Allemex.Odpady
 
         private void Wydruk_Standard1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Wydruk = new KPO_Standard();
+            Wydruk = new Allemex.Wydruki._2011.WydrukKPO();
             Wydruk_ItemClick(sender, e);
         }
 
@@ -74,7 +74,7 @@ namespace Allemex.Odpady
 
         private void Wydruk_Pozioma_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Wydruk = new KPO_Pozioma();
+            Wydruk = new Allemex.Wydruki.KPO_Wydruk_Poziom();
             Wydruk_ItemClick(sender, e);
         }
 

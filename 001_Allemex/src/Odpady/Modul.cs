@@ -13,7 +13,7 @@ namespace Allemex.Odpady
     /// <summary>The module's settings, kept in program.ini.</summary>
     public static class Config
     {
-        /// <summary>The value of Nazwa in section Sekcja; null when it is not set.</summary>
+        /// <summary>The value of Nazwa in section Sekcja; empty when it is not set.</summary>
         public static string OdczytajParametr(string Sekcja, string Nazwa) => Program.plikIni.ReadValue(Sekcja, Nazwa);
     }
 

@@ -57,5 +57,12 @@ namespace Allemex
 
         /// <summary>The waste lines of the intake protocols (PPS_3) the summaries of collected waste read.</summary>
         public static Allemex.Raporty.WidokZestawieniaPrzekazan ppViewZestawieniePrzekazan { get; } = new Allemex.Raporty.WidokZestawieniaPrzekazan();
+
+        /// <summary>The program's common folders.</summary>
+        public static class Globalne
+        {
+            /// <summary>The folder the reports are saved to (the waste module's reports' folder).</summary>
+            public static string KatalogRaportPlik => Allemex.Odpady.Opakowania.KatalogRaportow;
+        }
     }
 }
