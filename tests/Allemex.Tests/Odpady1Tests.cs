@@ -657,5 +657,47 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void ProcessingListGivesTheInstallationToLinesProductsAndReceiptContainersOfAConfirmedDocumentOnly()
+        {
+            NaSesji(sesja =>
+            {
+                var instalacja = new Instalacja(sesja) { Nazwa = "Strzępiarka" };
+                var kontener = new Kontener(sesja) { Nazwa = "KP-7" };
+                var pz = new xPZOdpady(sesja);
+                new xPZOdpadyPozycja(sesja) { Dokument = pz, Kontener = kontener };
+                var dokument = new xPPO2(sesja) { Numer = "PPO2/2", Instalacja = instalacja, Zrodlo = pz, Niepotwierdzony = true };
+                var zrodlowa = new xPPO2_PozycjaZrodlowa(sesja) { Dokument = dokument };
+                var produkt = new xPPO2_PozycjaDocelowa(sesja) { Dokument = dokument, PozycjaZrodlowa = zrodlowa };
+                foreach (var o in new XPBaseObject[] { instalacja, kontener, pz, dokument, zrodlowa, produkt }) o.Save();
+                pz.Pozycje.ToList().ForEach(p => p.Save());
+                OnSta(() =>
+                {
+                    using (var okno = new ListaPPO2_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").FocusedRowHandle = 0;
+                        var przypisz = Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuSpecjalne_PrzypiszInstalacje");
+                        przypisz.PerformClick();
+                        Assert.Null(zrodlowa.Instalacja);
+                        dokument.Niepotwierdzony = false;
+                        var odpowiedz = new System.Windows.Forms.Timer { Interval = 100 };
+                        odpowiedz.Tick += (s, e) =>
+                        {
+                            var pytanie = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal);
+                            if (pytanie != null) pytanie.DialogResult = DialogResult.Yes;
+                        };
+                        odpowiedz.Start();
+                        przypisz.PerformClick();
+                        odpowiedz.Dispose();
+                        Assert.Same(instalacja, zrodlowa.Instalacja);
+                        Assert.Same(instalacja, produkt.Instalacja);
+                        Assert.Same(instalacja, kontener.Instalacja);
+                    }
+                });
+            });
+        }
     }
 }
