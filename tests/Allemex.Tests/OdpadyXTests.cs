@@ -423,6 +423,41 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void DwLinesListShowsTheLinesOfThePeriodAndMakesOneTransferCardOfThoseOnNone()
+        {
+            var sesja = new UnitOfWork(NowaDomyslnaSesja().DataLayer);
+            xDWOdpady Dokument(DateTime data, bool usuniety, params string[] kody)
+            {
+                var dw = new xDWOdpady(sesja) { DataWystawienia = data, CzyUsunieta = usuniety };
+                foreach (string kod in kody)
+                    dw.Pozycje.Add(new xDWOdpady_Pozycja(sesja) { KodOdpadu = kod, IloscTowaru = 250m, Jednostka = "kg" });
+                dw.Save();
+                return dw;
+            }
+            var marcowy = Dokument(new DateTime(2026, 3, 5), false, "17 04 05", "17 04 01");
+            Dokument(new DateTime(2026, 3, 6), true, "15 01 01");
+            Dokument(new DateTime(2026, 5, 1), false, "16 01 17");
+            sesja.CommitChanges();
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Raporty.DWOdpady_Pozycja_Lista())
+                {
+                    okno.Show();
+                    UiTest.Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    UiTest.Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    typeof(Allemex.Odpady.Raporty.DWOdpady_Pozycja_Lista).GetMethod("Przycisk_Odswiez_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
+                    var pozycje = (XPCollection)UiTest.Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource;
+                    Assert.Equal(new[] { "17 04 01", "17 04 05" }, pozycje.Cast<xDWOdpady_Pozycja>().Select(p => p.KodOdpadu).OrderBy(k => k));
+                }
+            });
+
+            var karta = new Allemex.Odpady.Formatki.Odpady_GenerowanieKartyPrzekazaniaOdpadu(marcowy.Pozycje.ToList()).Generuj();
+            Assert.Equal(new[] { 250m, 250m }, karta.Odpady.Select(o => o.MasaOdpadow));
+            Assert.All(marcowy.Pozycje, p => Assert.Same(karta, p.KPO));
+            Assert.Null(new Allemex.Odpady.Formatki.Odpady_GenerowanieKartyPrzekazaniaOdpadu(marcowy.Pozycje.ToList()).Generuj());
+        }
+
+        [Fact]
         public void WasteCodeWindowStaysBehindTheLicenceCheck()
         {
             UiTest.OnSta(() => Assert.Throws<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(() => new xKodOdpadu_Okno()));

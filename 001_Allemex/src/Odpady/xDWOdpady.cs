@@ -1073,7 +1073,22 @@ namespace Allemex.Odpady
         return sOdpowiedz;
       }
     }
-      private string fUUID;
+      private bool fCzyUsunieta;
+
+    /// <summary>A deleted document: kept, but left out of the lists of its lines.</summary>
+    public bool CzyUsunieta
+    {
+      get
+      {
+        return this.fCzyUsunieta;
+      }
+      set
+      {
+        SetPropertyValue<bool>("CzyUsunieta", ref this.fCzyUsunieta, value);
+      }
+    }
+
+    private string fUUID;
 
     [Size(255)]
     public string UUID

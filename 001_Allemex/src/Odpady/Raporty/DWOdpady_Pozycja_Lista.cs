@@ -76,7 +76,7 @@ namespace Allemex.Odpady.Raporty
             Cursor.Current = Cursors.WaitCursor;
             // Filters on the document issue date and skips deleted documents. The collection is
             // bound directly, so rows stay live session objects.
-            var Pozycje = new XPCollection(Sesja.Instancja, typeof(DWOdpady_Pozycja), CriteriaOperator.Parse("Dokument.CzyUsunieta = false And Dokument.DataWystawienia >= ? And Dokument.DataWystawienia <= ?", DataOd.EditValue, DataDo.EditValue));
+            var Pozycje = new XPCollection(Sesja.Instancja, typeof(xDWOdpady_Pozycja), CriteriaOperator.Parse("Dokument.CzyUsunieta = false And Dokument.DataWystawienia >= ? And Dokument.DataWystawienia <= ?", DataOd.EditValue, DataDo.EditValue));
             Lista.DataSource = Pozycje;
             Cursor.Current = Cursors.Default;
         }
@@ -85,7 +85,7 @@ namespace Allemex.Odpady.Raporty
         {
             Cursor.Current = Cursors.WaitCursor;
             // Ignores the date range and shows every position of non-deleted documents.
-            var Pozycje = new XPCollection(Sesja.Instancja, typeof(DWOdpady_Pozycja), CriteriaOperator.Parse("Dokument.CzyUsunieta = false"));
+            var Pozycje = new XPCollection(Sesja.Instancja, typeof(xDWOdpady_Pozycja), CriteriaOperator.Parse("Dokument.CzyUsunieta = false"));
             Lista.DataSource = Pozycje;
             Cursor.Current = Cursors.Default;
         }
@@ -97,7 +97,7 @@ namespace Allemex.Odpady.Raporty
             {
                 // Passes the selected rows in the order GetSelectedRows returns them; multi-select
                 // is enabled in the designer.
-                var Operaor = new Allemex.Odpady.Formatki.Odpady_GenerowanieKartyPrzekazaniaOdpadu(WidokListy.GetSelectedRows().Select(p => (DWOdpady_Pozycja)WidokListy.GetRow(p)).ToList());
+                var Operaor = new Allemex.Odpady.Formatki.Odpady_GenerowanieKartyPrzekazaniaOdpadu(WidokListy.GetSelectedRows().Select(p => (xDWOdpady_Pozycja)WidokListy.GetRow(p)).ToList());
                 Operaor.ShowDialog();
             }
             finally
