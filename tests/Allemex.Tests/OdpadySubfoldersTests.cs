@@ -776,5 +776,43 @@ namespace Allemex.Tests
             Assert.Equal("R12", new Allemex.Odpady.Model.PrzetwarzanieOdpadow(sesja) { Flaga = 1, Oddzial = oddzial }.GenerujMetodePrzetwarzania());
             Assert.Equal("R13", new Allemex.Odpady.Model.PrzetwarzanieOdpadow(sesja) { Flaga = 0 }.GenerujMetodePrzetwarzania());
         }
+
+        [Fact]
+        public void MedicalWasteListShowsTheStoredDocumentsAndADocumentsPlacesAreItsContainersDistinctAddresses()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var dokument = new Allemex.Odpady.Medyczne.DPU(sesja) { Numer = "DPU/1", DataWystawienia = DateTime.Today };
+            dokument.Save();
+            new Allemex.Odpady.Medyczne.DPU(sesja) { Numer = "DPU/2" }.Save();
+            foreach (var miasto in new[] { "Kraków", "Tarnów", "Kraków" })
+                new Allemex.Odpady.Medyczne.DPU_Pojemnik(sesja) { Dokument = dokument, Miejscowosc = miasto, Ulica = "Szpitalna" }.Save();
+            Assert.Equal(new[] { (1, "Kraków"), (2, "Tarnów") }, dokument.Miejsca.Select(m => (m.Lp, m.Miejscowosc)));
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.Odpady.Medyczne.DPU_Lista())
+                {
+                    lista.Show();
+                    Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                }
+            });
+        }
+
+        [Fact]
+        public void MedicalWasteDocumentTakesTheNextFreeNumberOfItsSeriesMask()
+        {
+            NowaDomyslnaSesja();
+            var sesja = new UnitOfWork(XpoDefault.DataLayer);
+            var seria = new Allemex.Odpady.Medyczne.DPU_SeriaNumeracji(sesja) { Nazwa = "Szpitale", Seria = "DPU/<ROK>/<ID:3>" };
+            seria.Save();
+            var rok = DateTime.Today.Year;
+            new Allemex.Odpady.Medyczne.DPU(sesja) { Seria = seria, Numer = "DPU/" + rok + "/001", DataWystawienia = DateTime.Today }.Save();
+            var dokument = new Allemex.Odpady.Medyczne.DPU(sesja) { Seria = seria, DataWystawienia = DateTime.Today };
+            dokument.Save();
+            sesja.CommitChanges();
+
+            Allemex.Odpady.Medyczne.DPU_SeriaNumeracji.GenerujNumer(dokument);
+
+            Assert.Equal("DPU/" + rok + "/002", dokument.Numer);
+        }
     }
 }

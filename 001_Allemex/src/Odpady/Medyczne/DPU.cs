@@ -53,7 +53,7 @@ namespace Allemex.Odpady.Medyczne {
 		/// key, Spalarnia.Gid, from this object's session.
 		/// </summary>
 		[NonPersistent, Delayed]
-		public Allemex.Kontrahenci.Kontrahent_ViewModel Wydruk_Spalarnia => Spalarnia == null ? null : Session?.GetObjectByKey<Kontrahent_ViewModel>(Spalarnia.Gid);
+		public Allemex.Kontrahenci.Kontrahent_ViewModel Wydruk_Spalarnia => Spalarnia == null ? null : Session?.GetObjectByKey<Kontrahent_ViewModel>(Spalarnia.Id);
         #region Metody
 
 		public void Eksportuj() {
@@ -85,7 +85,7 @@ namespace Allemex.Odpady.Medyczne {
 					// fields by value, so containers sharing an address give one entry. Lp counts
 					// from 1 in order of first appearance: containers at A, B, A give 1 = A, 2 =
 					// B. No containers gives an empty list.
-					foreach (var g in (from p in Pojemniki select new { p.Miejsce_Wojewodztwo, p.Miejsce_Gmina, p.Miejsce_Miejscowosc, p.Miejsce_Ulica, p.Miejsce_NrDomu, p.Miejsce_NrLokalu, p.Miejsce_KodPocztowy }).Distinct())
+					foreach (var g in (from p in Pojemniki select new { Miejsce_Wojewodztwo = p.Wojewodztwo, Miejsce_Gmina = p.Gmina, Miejsce_Miejscowosc = p.Miejscowosc, Miejsce_Ulica = p.Ulica, Miejsce_NrDomu = p.NrDomu, Miejsce_NrLokalu = p.NrLokalu, Miejsce_KodPocztowy = p.KodPocztowy }).Distinct())
 						fMiejsca.Add(new DPU_Miejsce() { Lp = fMiejsca.Count + 1, Wojewodztwo = g.Miejsce_Wojewodztwo, Gmina = g.Miejsce_Gmina, Miejscowosc = g.Miejsce_Miejscowosc, Ulica = g.Miejsce_Ulica, NrDomu = g.Miejsce_NrDomu, NrLokalu = g.Miejsce_NrLokalu, KodPocztowy = g.Miejsce_KodPocztowy });
 				}
 				return fMiejsca;
@@ -176,6 +176,46 @@ namespace Allemex.Odpady.Medyczne {
 
 		[DevExpress.Xpo.Association("DPU-DPU_Pojemnik")]
 		public XPCollection<DPU_Pojemnik> Pojemniki => GetCollection<DPU_Pojemnik>(nameof(Pojemniki));
+
+		EDokumenty fTypDokumentu;
+		DPU_Symbol fGrupa;
+		DPU_Symbol fDokumentSymbol;
+		DPU_Symbol fRodzajDokumentu;
+		DPU fDokumentNadrzedny;
+
+		/// <summary>The kind of document its counter is kept for.</summary>
+		public EDokumenty TypDokumentu {
+			get => fTypDokumentu;
+			set => SetPropertyValue<EDokumenty>(nameof(TypDokumentu), ref fTypDokumentu, value);
+		}
+
+		/// <summary>The group, symbol and kind the document's number shows.</summary>
+		public DPU_Symbol Grupa {
+			get => fGrupa;
+			set => SetPropertyValue<DPU_Symbol>(nameof(Grupa), ref fGrupa, value);
+		}
+
+		public DPU_Symbol DokumentSymbol {
+			get => fDokumentSymbol;
+			set => SetPropertyValue<DPU_Symbol>(nameof(DokumentSymbol), ref fDokumentSymbol, value);
+		}
+
+		public DPU_Symbol RodzajDokumentu {
+			get => fRodzajDokumentu;
+			set => SetPropertyValue<DPU_Symbol>(nameof(RodzajDokumentu), ref fRodzajDokumentu, value);
+		}
+
+		/// <summary>The document this one is linked to; its linked documents are those that name it.</summary>
+		public DPU DokumentNadrzedny {
+			get => fDokumentNadrzedny;
+			set => SetPropertyValue<DPU>(nameof(DokumentNadrzedny), ref fDokumentNadrzedny, value);
+		}
+
+		[NonPersistent]
+		public XPCollection<DPU> DokumentyPowiazane => new XPCollection<DPU>(Session, new BinaryOperator(nameof(DokumentNadrzedny), this));
+
+		/// <summary>The documents numbered by the same counter as this one: those of its series.</summary>
+		public CriteriaOperator GetKryteriumWspolnotyNumeratora() => new BinaryOperator(nameof(Seria), Seria);
 	}
 
 }

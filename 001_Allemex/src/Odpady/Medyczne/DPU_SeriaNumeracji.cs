@@ -95,7 +95,7 @@ namespace Allemex.Odpady.Medyczne
         }
         public static void GenerujNumer(DPU xDokument)
         {
-            int xRokSprzedazy = (xDokument.DataWystawienia ?? DateTime.Now).Year;
+            int xRokSprzedazy = (xDokument.DataWystawienia == DateTime.MinValue ? DateTime.Now : xDokument.DataWystawienia).Year;
             string xNumer = xDokument.Numer ?? "";
             short xRokNumeru;
             // The number is read as ending in a 3-digit field followed by 4 characters, so the
@@ -219,7 +219,7 @@ namespace Allemex.Odpady.Medyczne
                                 // counter until the number is free. With no ID token the text
                                 // never changes, so a taken number repeats the probe until the
                                 // counter check throws.
-                                while (DM.Session.FindObject(xDokument.ClassInfo, CriteriaOperator.And(CriteriaOperator.Parse("Numer=?", xMascara), xDokument.GetKryteriumWspolnotyNumeratora(), new BinaryOperator("Oid", xDokument.Oid, BinaryOperatorType.NotEqual))) != null)
+                                while (DM.Session.FindObject(xDokument.ClassInfo, CriteriaOperator.And(CriteriaOperator.Parse("Numer=?", xMascara), xDokument.GetKryteriumWspolnotyNumeratora(), new BinaryOperator("Id", xDokument.Id, BinaryOperatorType.NotEqual))) != null)
                                 {
                                     // Stops before the increment would overflow past
                                     // Int32.MaxValue into a negative counter.
