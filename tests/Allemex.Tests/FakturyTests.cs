@@ -209,5 +209,28 @@ namespace Allemex.Tests
                 }
             });
         }
+    
+
+        [Fact]
+        public void InvoiceSeriesWindowFindsItsAccountsByTheNumberBeforeTheName()
+        {
+            var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var odbiorcy = new KontoBilansowe(sesja) { Numer = "201-1", Nazwa = "Odbiorcy" };
+            sesja.CommitChanges();
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new SeriaFVATOkno { Sesja = sesja })
+                {
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KontoWN_Brutto").Text = "201-1 - Odbiorcy";
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KontoMA_VAT").Text = "221";
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Same(odbiorcy, UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KontoWN_Brutto").EditValue);
+                    var nowe = (KontoBilansowe)UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KontoMA_VAT").EditValue;
+                    Assert.Equal("221", nowe.Numer);
+                    Assert.True(nowe.IsNewObject);
+                }
+            });
+        }
     }
 }
