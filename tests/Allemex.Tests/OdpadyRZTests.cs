@@ -395,5 +395,24 @@ namespace Allemex.Tests
                 Assert.Equal(new DateTime(2030, 2, 15), dokument.TerminPlatnosci);
             });
         }
+            [Fact]
+        public void KeosPlantReportWindowOpensOnLastYearWithThePlantPickerKeyedByTheContractor()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new ZZDoKOS_Okno())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.Equal(DateTime.Now.Year - 1, Convert.ToInt32(Field<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").Value));
+                        var wybor = Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "WyborOczyszczalni");
+                        Assert.IsType<OczyszczalnieXpGridView>(wybor.Properties.PopupView);
+                        Assert.Equal("Id", wybor.Properties.ValueMember);
+                    }
+                });
+            });
+        }
     }
 }

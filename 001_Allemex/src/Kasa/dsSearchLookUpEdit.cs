@@ -68,5 +68,11 @@ namespace Allemex.Dodatki.Interfejs
         public object ParentObject { get; set; }
         public int PopupWidth { get; set; }
         public System.Collections.Generic.List<string> SQLWheres { get; set; }
+
+        /// <summary>Sets up the editor with its pop-up list view.</summary>
+        public void dsInicjuj(DevExpress.XtraGrid.Views.Grid.GridView Widok)
+        {
+            Properties.PopupView = Widok;
+        }
     }
 }

@@ -1891,5 +1891,47 @@ namespace Allemex.Kontrahenci
         /// <summary>The town of the address (Miasto).</summary>
         [NonPersistent]
         public string Miejscowosc => Miasto;
+
+        /// <summary>The name, tax/personal number, town and street under the names the KEOS windows use.</summary>
+        [NonPersistent]
+        public string _Nazwa { get => Nazwa; set => Nazwa = value; }
+        /// <summary>The NIP, else the PESEL; a value of 11 digits is taken as a PESEL, any other as a NIP.</summary>
+        [NonPersistent]
+        public string _NipPesel
+        {
+            get => String.IsNullOrEmpty(NIP) ? Pesel : NIP;
+            set { if (value != null && value.Length == 11) Pesel = value; else NIP = value; }
+        }
+        [NonPersistent]
+        public string _MiastoId { get => Miasto; set => Miasto = value; }
+        [NonPersistent]
+        public string _UlicaNrDom { get => Ulica; set => Ulica = value; }
+
+        /// <summary>The contractor as a record of fields by name ("Oid": its key).</summary>
+        public RekordAdo Ado() => new RekordAdo(this);
+
+        /// <summary>A record of an object's fields by name; "Oid" gives the object's key.</summary>
+        public class RekordAdo
+        {
+            readonly XPBaseObject obiekt;
+            public RekordAdo(XPBaseObject obiekt) { this.obiekt = obiekt; }
+            public PoleAdo this[string Nazwa]
+            {
+                get
+                {
+                    if (Nazwa == "Oid")
+                        return new PoleAdo(obiekt.Session.GetKeyValue(obiekt));
+                    DevExpress.Xpo.Metadata.XPMemberInfo pole = obiekt.ClassInfo.FindMember(Nazwa);
+                    return new PoleAdo(pole == null ? null : pole.GetValue(obiekt));
+                }
+            }
+        }
+
+        /// <summary>One field of a record: its value.</summary>
+        public class PoleAdo
+        {
+            public PoleAdo(object Value) { this.Value = Value; }
+            public object Value { get; }
+        }
     }
 }

@@ -21,5 +21,9 @@ namespace Allemex.Odpady
 
         [Association("KEOS-KEOS_Badanie"), Aggregated]
         public XPCollection<KEOS_Badanie> Badania { get { return GetCollection<KEOS_Badanie>("Badania"); } }
+
+        Allemex.Kontrahenci.xKontrahent fPosiadacz;
+        /// <summary>The holder of the waste the card records.</summary>
+        public Allemex.Kontrahenci.xKontrahent Posiadacz { get { return fPosiadacz; } set { SetPropertyValue("Posiadacz", ref fPosiadacz, value); } }
     }
 }

@@ -328,5 +328,11 @@ namespace Allemex.Odpady
             this.layoutControl1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        /// <summary>The object of that key in the program's session.</summary>
+        private static T XpNaId<T>(int Id)
+        {
+            return XP.Session.GetObjectByKey<T>(Id);
+        }
     }
 }
