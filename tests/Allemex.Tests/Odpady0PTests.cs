@@ -552,5 +552,28 @@ namespace Allemex.Tests
                 Assert.True(System.IO.File.Exists(podsumowanie));
             });
         }
+        [Fact]
+        public void ContractorPriceWindowSavesTheDescriptionAndPriceOfTheProduct()
+        {
+            NaSesji(sesja =>
+            {
+                var towar = new Towar(sesja) { NazwaTowaru = "Złom stalowy" };
+                towar.Save();
+                var cena = new Towar_CenaKontrahenta(sesja) { Towar = towar, Jednostka = "kg" };
+                OnSta(() =>
+                {
+                    using (var okno = new DefinicjaTowaru_CenaKontrahenta_Okno { CenaKontrahenta = cena })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Field<TextEdit>(okno, "OpisCeny").EditValue = "Cena umowna";
+                        Field<CalcEdit>(okno, "Cena").Value = 1.25m;
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }
+                });
+                var zapisana = new Session(sesja.DataLayer).GetObjectByKey<Towar_CenaKontrahenta>(cena.Id);
+                Assert.Equal(new object[] { "Cena umowna", 1.25m, "kg", towar.Id }, new object[] { zapisana.OpisCeny, zapisana.Cena, zapisana.Jednostka, zapisana.Towar.Id });
+            });
+        }
 }
 }

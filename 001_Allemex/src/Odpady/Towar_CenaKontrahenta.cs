@@ -19,11 +19,10 @@ namespace Allemex.Odpady {
             [Key(true), DevExpress.Xpo.Persistent(@"id")]
             public int Id {
                 get {
-                    // Id always reads 0 and the setter keeps nothing, so every instance reports
-                    // the same key.
-                    return 0;
+                    return fId;
                 }
                 set {
+                    SetPropertyValue<int>("Id", ref fId, value);
                 }
             }
         string fOpisCeny;
@@ -33,17 +32,17 @@ namespace Allemex.Odpady {
             [Size(255)]
             public string OpisCeny {
                 get {
-                    return null;
+                    return fOpisCeny;
                 }
                 set {
+                    SetPropertyValue<string>("OpisCeny", ref fOpisCeny, value);
                 }
             }
         decimal fCena;
             public decimal Cena {
-            // Reads the backing field, but the setter never writes it, so Cena stays 0 on a new
-            // instance.
             get => fCena;
             set {
+                SetPropertyValue<decimal>("Cena", ref fCena, value);
             }
         }
         string fJednostka;
@@ -53,9 +52,10 @@ namespace Allemex.Odpady {
             [Size(20)]
             public string Jednostka {
                 get {
-                    return null;
+                    return fJednostka;
                 }
                 set {
+                    SetPropertyValue<string>("Jednostka", ref fJednostka, value);
                 }
             }
         Towar fTowar;
@@ -67,26 +67,26 @@ namespace Allemex.Odpady {
             [Association(@"Towar-Towar_CenaKontrahenta")]
             public Towar Towar {
                 get {
-                    return null;
+                    return fTowar;
                 }
                 set {
+                    SetPropertyValue<Towar>("Towar", ref fTowar, value);
                 }
             }
         DateTime fDataPobrania;
             [DevExpress.Xpo.DisplayName(@"Data pobrania")]
             public DateTime DataPobrania {
-            // Stays DateTime.MinValue unless the field is set some other way, because the setter
-            // is empty.
             get => fDataPobrania;
             set {
+                SetPropertyValue<DateTime>("DataPobrania", ref fDataPobrania, value);
             }
         }
         decimal fMasaGraniczna;
             [DevExpress.Xpo.DisplayName(@"MasaGraniczna")]
             public decimal MasaGraniczna {
-            // Like Cena, MasaGraniczna only reads its field, so a new instance reports 0.
             get => fMasaGraniczna;
             set {
+                SetPropertyValue<decimal>("MasaGraniczna", ref fMasaGraniczna, value);
             }
         }
         decimal fWspolczynnik_Max;
@@ -94,18 +94,20 @@ namespace Allemex.Odpady {
             public decimal Wspolczynnik_Max {
             get => fWspolczynnik_Max;
             set {
+                SetPropertyValue<decimal>("Wspolczynnik_Max", ref fWspolczynnik_Max, value);
             }
         }
         Allemex.Kontrahenci.xKontrahent fxKontrahent;
             /// <summary>
-            /// Stored as the IdKontrahenta foreign key; the getter always returns null.
+            /// Stored as the IdKontrahenta foreign key.
             /// </summary>
             [DevExpress.Xpo.Persistent(@"IdKontrahenta")]
             public Allemex.Kontrahenci.xKontrahent Kontrahent {
                 get {
-                    return null;
+                    return fxKontrahent;
                 }
                 set {
+                    SetPropertyValue<Allemex.Kontrahenci.xKontrahent>("Kontrahent", ref fxKontrahent, value);
                 }
             }
         [System.Diagnostics.DebuggerNonUserCode]
