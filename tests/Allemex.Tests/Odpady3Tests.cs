@@ -183,5 +183,41 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void FpomDocumentsSummaryTotalsEachDayOfTheMonthUpToTheChosenDate()
+        {
+            var sesja = NowaDomyslnaSesja();
+            Action<string, string, string, DateTime, decimal[]> dokument = (numer, wtorny, stan, data, netto) =>
+            {
+                var fpom = new Allemex.Odpady.xFPOM(sesja) { Numer = numer, NumerWtornyUslugi = wtorny, StanDokumentu = stan, DataWystawienia = data };
+                foreach (var n in netto) fpom.Pozycje.Add(new Allemex.Odpady.xFPOMPozycja(sesja) { WartoscNetto = n });
+                fpom.Save();
+                foreach (var pozycja in fpom.Pozycje) pozycja.Save();
+            };
+            dokument("FPOM/1", "U/1", "0", new DateTime(2026, 3, 5), new[] { 100m, 50m });
+            dokument("FPOM/2", "U/1", "1", new DateTime(2026, 3, 5, 14, 0, 0), new[] { 30m });
+            dokument("FPOM/3", "U/3", "5", new DateTime(2026, 3, 7), new[] { 70m });
+            dokument("FPOM/4", "U/4", "2", new DateTime(2026, 3, 20), new[] { 90m });
+            OnSta(() =>
+            {
+                using (var okno = new Raporty_FPOM_ZestawienieDokumentow())
+                {
+                    okno.Show();
+                    Assert.IsType<DateTime>(Field<DevExpress.XtraBars.BarEditItem>(okno, "Data").EditValue);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "Data").EditValue = new DateTime(2026, 3, 15);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    Assert.Equal(31, widok.RowCount);
+                    Assert.Equal("05.03", widok.GetRowCellValue(4, "Data"));
+                    Assert.Equal(180m, widok.GetRowCellValue(4, "Kwota"));
+                    Assert.Equal(new[] { "FPOM/1", "U/1", "FPOM/2" }, (List<string>)widok.GetRowCellValue(4, "Dokumenty"));
+                    Assert.Equal(0m, widok.GetRowCellValue(6, "Kwota"));
+                    Assert.Equal(0m, widok.GetRowCellValue(19, "Kwota"));
+                    Assert.Equal(Cursors.Default, okno.Cursor);
+                    okno.Close();
+                }
+            });
+        }
     }
 }

@@ -268,6 +268,7 @@ namespace Allemex.Odpady
 
         void MenuRaporty_Raporty_FPOM_ZestawienieDokumentow_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raporty.Raporty_FPOM_ZestawienieDokumentow());
         }
 
         void MenuWidok_PCC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

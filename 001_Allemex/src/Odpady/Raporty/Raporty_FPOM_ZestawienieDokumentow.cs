@@ -164,6 +164,69 @@ namespace Allemex.Odpady.Raporty
       Konfiguracja.EwidencjaXLSX(MenuEksportuj, Lista);
     }
 
+    private void InitializeComponent()
+    {
+      this.components = new System.ComponentModel.Container();
+      this.PaskiNarzedzi = new BarManager(this.components);
+      this.bar1 = new Bar();
+      this.barDockControlTop = new BarDockControl();
+      this.barDockControlBottom = new BarDockControl();
+      this.barDockControlLeft = new BarDockControl();
+      this.barDockControlRight = new BarDockControl();
+      this.Data = new BarEditItem();
+      this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+      this.PrzyciskOdswiez = new BarButtonItem();
+      this.MenuDrukuj = new BarSubItem();
+      this.MenuDrukuj_PogladWydruku = new BarButtonItem();
+      this.MenuDrukuj_Drukuj = new BarButtonItem();
+      this.MenuEksportuj = new BarSubItem();
+      this.Lista = new DevExpress.XtraGrid.GridControl();
+      this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+      this.PaskiNarzedzi.Bars.AddRange(new Bar[] { this.bar1 });
+      this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+      this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+      this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+      this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+      this.PaskiNarzedzi.Form = this;
+      this.PaskiNarzedzi.Items.AddRange(new BarItem[] { this.Data, this.PrzyciskOdswiez, this.MenuDrukuj, this.MenuDrukuj_PogladWydruku, this.MenuDrukuj_Drukuj, this.MenuEksportuj });
+      this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1 });
+      this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+      this.barDockControlTop.Manager = this.PaskiNarzedzi;
+      this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+      this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+      this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+      this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+      this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+      this.barDockControlRight.Manager = this.PaskiNarzedzi;
+      this.bar1.DockStyle = BarDockStyle.Top;
+      this.bar1.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.Data), new LinkPersistInfo(this.PrzyciskOdswiez), new LinkPersistInfo(this.MenuDrukuj), new LinkPersistInfo(this.MenuEksportuj) });
+      this.Data.Caption = "Data";
+      this.Data.Edit = this.repositoryItemDateEdit1;
+      this.Data.Name = "Data";
+      this.PrzyciskOdswiez.Caption = "Odśwież";
+      this.PrzyciskOdswiez.ItemClick += new ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);
+      this.MenuDrukuj.Caption = "Drukuj";
+      this.MenuDrukuj.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(this.MenuDrukuj_PogladWydruku), new LinkPersistInfo(this.MenuDrukuj_Drukuj) });
+      this.MenuDrukuj_PogladWydruku.Caption = "Podgląd wydruku";
+      this.MenuDrukuj_PogladWydruku.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_PogladWydruku_ItemClick);
+      this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+      this.MenuDrukuj_Drukuj.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_Drukuj_ItemClick);
+      this.MenuEksportuj.Caption = "Eksportuj";
+      this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.Lista.MainView = this.WidokListy;
+      this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+      this.WidokListy.GridControl = this.Lista;
+      this.ClientSize = new System.Drawing.Size(800, 500);
+      this.Controls.Add(this.Lista);
+      this.Controls.Add(this.barDockControlLeft);
+      this.Controls.Add(this.barDockControlRight);
+      this.Controls.Add(this.barDockControlBottom);
+      this.Controls.Add(this.barDockControlTop);
+      this.Name = "Raporty_FPOM_ZestawienieDokumentow";
+      this.Text = "Zestawienie dokumentów FPOM";
+      this.Load += new System.EventHandler(this.Raporty_FPOM_ZestawienieDokumentow_Load);
+    }
+
     protected override void Dispose(bool disposing)
     {
       if (disposing && (components != null))

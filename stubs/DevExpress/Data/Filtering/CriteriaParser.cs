@@ -349,6 +349,7 @@ namespace DevExpress.Data.Filtering
                     object value;
                     if (DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out var d)) value = d;
                     else if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)) value = d;
+                    else if (DateTime.TryParseExact(text, new[] { "yyyyMMdd", "yyyyMMdd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) value = d;
                     else if (TimeSpan.TryParse(text, CultureInfo.InvariantCulture, out var ts)) value = ts;
                     else throw new CriteriaParserException("Criteria '" + s + "': bad date #" + text + "#.");
                     list.Add(new Tok { Kind = K.Date, Text = text, Value = value, Pos = start });

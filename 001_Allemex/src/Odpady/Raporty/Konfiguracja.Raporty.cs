@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraReports.UI;
+using Microsoft.Win32;
+
+namespace Allemex.Odpady
+{
+  /// <summary>What the report windows share: their data, their kept dates, printing and exports.</summary>
+  public static partial class Konfiguracja
+  {
+    const string KluczOkien = @"Software\Allemex\Okna\";
+
+    /// <summary>The program's database as the FPOM reports read it.</summary>
+    public static class POMObjectSpace
+    {
+      /// <summary>A new unit of work on the program's database.</summary>
+      public static UnitOfWork Session => new UnitOfWork(Sesja.Instancja.DataLayer);
+    }
+
+    /// <summary>
+    /// Puts into the date editors of a window the dates kept for it (HKCU\Software\Allemex\Okna\window,
+    /// one value per editor name); an editor with no kept date gets today.
+    /// </summary>
+    public static void RegistryLoad(string Okno, params BarEditItem[] Edytory)
+    {
+      using (RegistryKey klucz = Registry.CurrentUser.OpenSubKey(KluczOkien + Okno))
+        foreach (BarEditItem edytor in Edytory)
+          edytor.EditValue = klucz?.GetValue(edytor.Name) is string data && DateTime.TryParse(data, out DateTime zapisana) ? zapisana : DateTime.Today;
+    }
+
+    /// <summary>
+    /// Gives the report its parameters (by name; a parameter the report lacks is added) and
+    /// previews or prints it; a layout address, when given, is loaded first.
+    /// </summary>
+    public static void RaportPDF(XtraReport Raport, bool Podglad, string URL, Dictionary<string, object> Parametry)
+    {
+      if (!string.IsNullOrEmpty(URL))
+        Raport.LoadLayout(URL);
+      foreach (KeyValuePair<string, object> parametr in Parametry)
+      {
+        if (Raport.Parameters[parametr.Key] == null)
+          Raport.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = parametr.Key });
+        Raport.Parameters[parametr.Key].Value = parametr.Value;
+      }
+      if (Podglad)
+        Raport.ShowPreviewDialog();
+      else
+        Raport.Print();
+    }
+
+    /// <summary>Adds to an export menu the item that saves the grid's rows as an XLSX file chosen by the user.</summary>
+    public static void EwidencjaXLSX(BarSubItem Menu, GridControl Lista)
+    {
+      BarButtonItem pozycja = new BarButtonItem { Caption = "Eksportuj do MS Excel (XLSX)" };
+      pozycja.ItemClick += (s, e) =>
+      {
+        using (var okno = new System.Windows.Forms.SaveFileDialog { Filter = "MS Excel (*.xlsx)|*.xlsx", FileName = Menu.Manager?.Form?.Name + ".xlsx" })
+          if (okno.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            Lista.ExportToXlsx(okno.FileName);
+      };
+      Menu.Manager?.Items.Add(pozycja);
+      Menu.AddItem(pozycja);
+    }
+  }
+}
