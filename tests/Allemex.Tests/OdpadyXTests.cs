@@ -458,6 +458,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WasteTransferLineWindowShowsTheStockOfTheChosenGoodsAndAcceptsAMoveWithinIt()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var zrodlowy = new MagazynOdpady_Towary(sesja) { IdTowaru = 7, NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", Stan = 500m };
+            zrodlowy.Save();
+            new MagazynOdpady_Towary(sesja) { IdTowaru = 7, IdMagazynu = 2, Stan = 900m }.Save();
+            var docelowy = new MagazynOdpady_Towary(sesja) { IdTowaru = 8, NazwaTowaru = "Złom mieszany", KodOdpadu = "17 04 07" };
+            docelowy.Save();
+            var pozycja = new xPMMOdpady_Pozycja(sesja) { IloscTowaru = 200m, Jednostka = "kg", OpakowanieXpo = zrodlowy, OpakowanieXpo2 = docelowy };
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xPMMOdpady_Pozycja_Okno { xModel = pozycja })
+                {
+                    okno.Show();
+                    Assert.Equal(500m, UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "StanTowaru").Value);
+                    Assert.Equal(200m, UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "Masa").Value);
+                    var towar = UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "NazwaTowaru_Szukaj");
+                    towar.EditValue = docelowy.Oid;
+                    Assert.Equal(0m, UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "StanTowaru").Value);
+                    Assert.Equal("17 04 07", UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbKodOdpadu").Text);
+                    towar.EditValue = zrodlowy.Oid;
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                }
+            });
+        }
+
+        [Fact]
         public void WasteCodeWindowStaysBehindTheLicenceCheck()
         {
             UiTest.OnSta(() => Assert.Throws<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(() => new xKodOdpadu_Okno()));

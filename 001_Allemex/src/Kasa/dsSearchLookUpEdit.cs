@@ -11,6 +11,9 @@ namespace Allemex.Dodatki.Interfejs
     {
         public SearchLookUpEdit2 Lookup => this;
 
+        /// <summary>The position of the picked row in the pop-up list (setting it picks that row).</summary>
+        public int SelectedIndex { get => ItemIndex; set => ItemIndex = value; }
+
         /// <summary>
         /// The value the picked row holds in the given column of the pop-up list (named by the
         /// column's Name or FieldName, else by the row's member of that name); null when no row is

@@ -456,5 +456,108 @@ namespace Allemex.Odpady
                 SetPropertyValue(nameof(KartaDocelowa), ref fKartaDocelowa, value);
             }
         }
+
+        /// <summary>The quantity moved and the source net price, under the names the line's window reads.</summary>
+        [NonPersistent]
+        public decimal Masa
+        {
+            get
+            {
+                return IloscTowaru;
+            }
+        }
+
+        [NonPersistent]
+        public decimal ZrodloPochodzenia_Cena
+        {
+            get
+            {
+                return ZrodlowaCenaNetto;
+            }
+        }
+
+        decimal fMasaWydana;
+
+        /// <summary>The quantity already issued from the source goods.</summary>
+        public decimal MasaWydana
+        {
+            get
+            {
+                return fMasaWydana;
+            }
+            set
+            {
+                SetPropertyValue(nameof(MasaWydana), ref fMasaWydana, value);
+            }
+        }
+
+        MagazynOdpady_Towary fOpakowanieXpo;
+
+        /// <summary>The goods of the waste warehouse moved from, and (…2) to; the OpakowanieMagazynowe ids stand for goods kept without a link.</summary>
+        public MagazynOdpady_Towary OpakowanieXpo
+        {
+            get
+            {
+                return fOpakowanieXpo;
+            }
+            set
+            {
+                SetPropertyValue(nameof(OpakowanieXpo), ref fOpakowanieXpo, value);
+            }
+        }
+
+        MagazynOdpady_Towary fOpakowanieXpo2;
+        public MagazynOdpady_Towary OpakowanieXpo2
+        {
+            get
+            {
+                return fOpakowanieXpo2;
+            }
+            set
+            {
+                SetPropertyValue(nameof(OpakowanieXpo2), ref fOpakowanieXpo2, value);
+            }
+        }
+
+        int fOpakowanieMagazynowe;
+        public int OpakowanieMagazynowe
+        {
+            get
+            {
+                return fOpakowanieMagazynowe;
+            }
+            set
+            {
+                SetPropertyValue(nameof(OpakowanieMagazynowe), ref fOpakowanieMagazynowe, value);
+            }
+        }
+
+        int fOpakowanieMagazynowe2;
+        public int OpakowanieMagazynowe2
+        {
+            get
+            {
+                return fOpakowanieMagazynowe2;
+            }
+            set
+            {
+                SetPropertyValue(nameof(OpakowanieMagazynowe2), ref fOpakowanieMagazynowe2, value);
+            }
+        }
+
+        int fZmienjednostkeListaMagazynowa;
+
+        /// <summary>1 when the line changes the unit on the warehouse's list.</summary>
+        public int ZmienjednostkeListaMagazynowa
+        {
+            get
+            {
+                return fZmienjednostkeListaMagazynowa;
+            }
+            set
+            {
+                SetPropertyValue(nameof(ZmienjednostkeListaMagazynowa), ref fZmienjednostkeListaMagazynowa, value);
+            }
+        }
         }
 }

@@ -322,6 +322,94 @@ namespace Allemex.Odpady
             Masa.Value = 0m;
             IloscWydana.Value = 0m;
         }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new LayoutControl();
+            this.layoutControlGroup1 = this.layoutControl1.Root;
+            this.layoutControlGroup3 = new LayoutControlGroup();
+            this.Towary = new DevExpress.Xpo.XPCollection(Sesja.Instancja, typeof(MagazynOdpady_Towary));
+            this.NazwaTowaru = new TextEdit();
+            this.RodzajOdpadu = new MemoEdit();
+            this.KodOdpadu = new TextEdit();
+            this.NazwaTowaru_Szukaj = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.Link_WybierzStaryTowar = new HyperLinkEdit();
+            this.cmbKodOdpadu = new ComboBoxEdit();
+            this.KodOdpadu_Wybierz = new HyperLinkEdit();
+            this.cmbJednostka = new ComboBoxEdit();
+            this.Masa = new CalcEdit();
+            this.IloscWydana = new CalcEdit();
+            this.zrodlowa_cena_netto = new CalcEdit();
+            this.NowaNazwaTowaru_Szukaj = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.Link_WybierzNowyTowar = new HyperLinkEdit();
+            this.NowyRodzajOdpadu = new MemoEdit();
+            this.NowyKodOdpadu = new TextEdit();
+            this.cmbNowyKodOdpadu = new ComboBoxEdit();
+            this.NowyKodOdpadu_Wybierz = new HyperLinkEdit();
+            this.ZmienJednostke = new CheckEdit();
+            this.cmbJednostkaDocelowa = new ComboBoxEdit();
+            this.StanTowaru = new CalcEdit();
+            this.PrzyciskSprawdzDostepnosc = new SimpleButton();
+            this.PrzyciskOK = new SimpleButton();
+            this.PrzyciskAnuluj = new SimpleButton();
+            foreach (var lookup in new[] { this.NazwaTowaru_Szukaj, this.NowaNazwaTowaru_Szukaj })
+            {
+                lookup.Properties.DataSource = this.Towary;
+                lookup.Properties.ValueMember = "Oid";
+                lookup.Properties.DisplayMember = "NazwaTowaru";
+            }
+            this.Link_WybierzStaryTowar.Text = "Wybierz towar";
+            this.Link_WybierzNowyTowar.Text = "Wybierz towar";
+            this.KodOdpadu_Wybierz.Text = "Wybierz kod odpadu";
+            this.NowyKodOdpadu_Wybierz.Text = "Wybierz kod odpadu";
+            this.ZmienJednostke.Text = "Zmień jednostkę";
+            this.PrzyciskSprawdzDostepnosc.Text = "Sprawdź dostępność";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = DialogResult.Cancel;
+            this.layoutControl1.Dock = DockStyle.Fill;
+            this.layoutControlGroup1.AddItem("Towar", this.NazwaTowaru_Szukaj);
+            this.layoutControlGroup1.AddItem("", this.Link_WybierzStaryTowar);
+            this.layoutControlGroup1.AddItem("Nazwa towaru", this.NazwaTowaru);
+            this.layoutControlGroup1.AddItem("Rodzaj odpadu", this.RodzajOdpadu);
+            this.layoutControlGroup1.AddItem("Kod odpadu", this.KodOdpadu);
+            this.layoutControlGroup1.AddItem("Kod odpadu", this.cmbKodOdpadu);
+            this.layoutControlGroup1.AddItem("", this.KodOdpadu_Wybierz);
+            this.layoutControlGroup1.AddItem("Jednostka", this.cmbJednostka);
+            this.layoutControlGroup1.AddItem("Ilość", this.Masa);
+            this.layoutControlGroup1.AddItem("Ilość wydana", this.IloscWydana);
+            this.layoutControlGroup1.AddItem("Cena źródłowa netto", this.zrodlowa_cena_netto);
+            this.layoutControlGroup1.AddItem("Towar docelowy", this.NowaNazwaTowaru_Szukaj);
+            this.layoutControlGroup1.AddItem("", this.Link_WybierzNowyTowar);
+            this.layoutControlGroup1.AddItem("Nowy rodzaj odpadu", this.NowyRodzajOdpadu);
+            this.layoutControlGroup1.AddItem("Nowy kod odpadu", this.NowyKodOdpadu);
+            this.layoutControlGroup1.AddItem("Nowy kod odpadu", this.cmbNowyKodOdpadu);
+            this.layoutControlGroup1.AddItem("", this.NowyKodOdpadu_Wybierz);
+            this.layoutControlGroup1.AddItem("", this.ZmienJednostke);
+            this.layoutControlGroup1.AddItem("Jednostka docelowa", this.cmbJednostkaDocelowa);
+            this.layoutControlGroup3.Text = "Stan magazynu";
+            this.layoutControlGroup3.Visibility = LayoutVisibility.Never;
+            this.layoutControlGroup1.AddItem(this.layoutControlGroup3);
+            this.layoutControlGroup3.AddItem("Stan towaru", this.StanTowaru);
+            this.layoutControlGroup3.AddItem("", this.PrzyciskSprawdzDostepnosc);
+            this.layoutControlGroup1.AddItem("", this.PrzyciskOK);
+            this.layoutControlGroup1.AddItem("", this.PrzyciskAnuluj);
+            this.NazwaTowaru_Szukaj.EditValueChanged += new System.EventHandler(this.NazwaTowaru_Szukaj_EditValueChanged);
+            this.NowaNazwaTowaru_Szukaj.EditValueChanged += new System.EventHandler(this.NowaNazwaTowaru_Szukaj_EditValueChanged);
+            this.Link_WybierzStaryTowar.OpenLink += new OpenLinkEventHandler(this.Link_WybierzStaryTowar_OpenLink);
+            this.Link_WybierzNowyTowar.OpenLink += new OpenLinkEventHandler(this.Link_WybierzNowyTowar_OpenLink);
+            this.KodOdpadu_Wybierz.OpenLink += new OpenLinkEventHandler(this.KodOdpadu_Wybierz_OpenLink);
+            this.NowyKodOdpadu_Wybierz.OpenLink += new OpenLinkEventHandler(this.NowyKodOdpadu_Wybierz_OpenLink);
+            this.cmbJednostka.SelectedIndexChanged += new System.EventHandler(this.cmbJednostka_SelectedIndexChanged);
+            this.cmbKodOdpadu.SelectedIndexChanged += new System.EventHandler(this.cmbKodOdpadu_SelectedIndexChanged);
+            this.cmbNowyKodOdpadu.SelectedIndexChanged += new System.EventHandler(this.cmbNowyKodOdpadu_SelectedIndexChanged);
+            this.PrzyciskSprawdzDostepnosc.Click += new System.EventHandler(this.PrzyciskSprawdzDostepnosc_Click);
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.Controls.Add(this.layoutControl1);
+            this.ClientSize = new System.Drawing.Size(520, 720);
+            this.Text = "Pozycja przemieszczenia odpadów";
+            this.Load += new System.EventHandler(this.xPMMOdpady_Pozycja_Okno_Load);
+        }
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

@@ -22,5 +22,11 @@ namespace Allemex
     {
         /// <summary>Report mode: the parts sales may only be viewed, not added, changed or deleted.</summary>
         public bool PUPr_Wydania { get; set; }
+
+        /// <summary>The unit a waste line takes when it names none.</summary>
+        public string sys_odpady_jednostki_list { get; set; } = "kg";
+
+        /// <summary>The station's waste warehouse, whose goods' stock the waste windows read.</summary>
+        public int sys_odpady_Magazyn_Id { get; set; }
     }
 }
