@@ -853,5 +853,46 @@ namespace Allemex.Tests
                 }
             });
         }
+    
+
+        [Fact]
+        public void KeoOpeningBalanceRenumbersTheYearsActiveCardsOfEachSeriesByDate()
+        {
+            var przed = XpoDefault.Session;
+            XpoDefault.Session = new Session(XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            try
+            {
+                var sesja = XpoDefault.Session;
+                int rok = DateTime.Now.Year;
+                var seria = new Allemex.Odpady.xKEO_SeriaDokumentow(sesja) { Seria = "KEO" };
+                Func<string, DateTime, bool, Allemex.Odpady.xKEO> karta = (numer, data, archiwalna) => { var k = new Allemex.Odpady.xKEO(sesja) { Numer = numer, DataWystawienia = data, Rok = data.Year, Archiwalna = archiwalna, Seria = seria }; k.Save(); return k; };
+                var pozna = karta("x", new DateTime(rok, 5, 1), false);
+                var wczesna = karta("y", new DateTime(rok, 2, 1), false);
+                var archiwalna = karta("z", new DateTime(rok, 1, 1), true);
+                var zeszloroczna = karta("w", new DateTime(rok - 1, 3, 1), false);
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new ImportKEO_Bilans_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var odpowiedz = new System.Windows.Forms.Timer { Interval = 200 };
+                        odpowiedz.Tick += (s, e) =>
+                        {
+                            var pytanie = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal);
+                            if (pytanie == null) return;
+                            odpowiedz.Stop();
+                            pytanie.DialogResult = DialogResult.No;
+                        };
+                        odpowiedz.Start();
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskImportuj").PerformClick();
+                        odpowiedz.Dispose();
+                    }
+                });
+                Assert.Equal(new[] { "KEO/1/" + rok, "KEO/2/" + rok, "z", "w" }, new[] { wczesna.Numer, pozna.Numer, archiwalna.Numer, zeszloroczna.Numer });
+                Assert.Equal(3, seria.KolejnyNumer);
+            }
+            finally { XpoDefault.Session = przed; }
+        }
     }
 }
