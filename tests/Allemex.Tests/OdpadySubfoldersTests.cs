@@ -814,5 +814,28 @@ namespace Allemex.Tests
 
             Assert.Equal("DPU/" + rok + "/002", dokument.Numer);
         }
+
+        [Fact]
+        public void MunicipalReport2016SumsTheYearsR3LinesAndTakesTheBiodegradableShareValidNow()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var keo = new Allemex.Odpady.xKEO(sesja) { Rok = 2016 };
+            var inneKeo = new Allemex.Odpady.xKEO(sesja) { Rok = 2015 };
+            keo.Save(); inneKeo.Save();
+            foreach (var (karta, proces, masa) in new[] { (keo, "R3", 150m), (keo, "R3", 50m), (keo, "D5", 30m), (inneKeo, "R3", 99m) })
+                new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = karta, Proces = proces, MasaOdpadow = masa, KodOdpadu = "200301" }.Save();
+            new Allemex.Dodatki.Slowniki.Odpad_UlegajacyBiodegradacji(sesja) { KodOdpadu = "200108", Udzial_Skladow = 0.3m, ROW_ValidTimeFrom = DateTime.Today.AddYears(-2), ROW_ValidTimeTo = DateTime.Today.AddDays(-1) }.Save();
+            new Allemex.Dodatki.Slowniki.Odpad_UlegajacyBiodegradacji(sesja) { KodOdpadu = "200108", Udzial_Skladow = 0.5m, ROW_ValidTimeFrom = DateTime.Today.AddDays(-1) }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno())
+                {
+                    okno.Show();
+                    Field<SpinEdit>(okno, "Rok").Value = 2016;
+                    Assert.Equal(200m, okno.Pobierz_M_SR_Kod("200301"));
+                    Assert.Equal(0.5m, okno.Pobierz_U_S("200108"));
+                }
+            });
+        }
     }
 }

@@ -249,6 +249,23 @@ namespace Allemex.Odpady
         [Persistent("typ_przekazania")]
         public int TypPrzekazania { get { return fTypPrzekazania; } set { fTypPrzekazania = value; } }
 
+        /// <summary>Whether the line's waste was received or produced by the company.</summary>
+        public enum enmObieg { Przyjecie, Wytworzenie }
+
+        enmObieg fObieg;
+        [Persistent("obieg")]
+        public enmObieg Obieg { get { return fObieg; } set { fObieg = value; } }
+
+        string fProces;
+        /// <summary>The code of the process the waste goes to, for example R3 or D5.</summary>
+        [Persistent("proces"), Size(10)]
+        public string Proces { get { return fProces; } set { fProces = value; } }
+
+        bool fDlaAudytu;
+        /// <summary>Whether the line counts in the municipal reports' audit.</summary>
+        [Persistent("dla_audytu")]
+        public bool DlaAudytu { get { return fDlaAudytu; } set { fDlaAudytu = value; } }
+
         int fIloscSztuk;
         [Persistent("ilosc_sztuk")]
         public int IloscSztuk { get { return fIloscSztuk; } set { fIloscSztuk = value; } }

@@ -1304,6 +1304,7 @@ namespace StacjaDemontazu
         //--
         private void Przycisk_Sprawozdanie_Komunalne_2016_Okno_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno());
         }
         //--
         private void Przycisk_Sprawozdanie_Komunalne_2016_Uzupelnienie_Lista_ItemClick(object sender, ItemClickEventArgs e)

@@ -111,6 +111,65 @@ namespace Allemex.Dodatki.Slowniki
 		}
 		decimal fLacznaMasaOdpadow;
 
+		/// <summary>The waste code of the entry's collected mass, and the rural and town figures of the 2016 report.</summary>
+		[Size(20)]
+		public string KodOdpadu
+		{
+			get { return fKodOdpadu; }
+			set { SetPropertyValue<string>("KodOdpadu", ref fKodOdpadu, value); }
+		}
+		string fKodOdpadu;
+
+		public decimal MasaOdebranych
+		{
+			get { return fMasaOdebranych; }
+			set { SetPropertyValue<decimal>("MasaOdebranych", ref fMasaOdebranych, value); }
+		}
+		decimal fMasaOdebranych;
+
+		public decimal Wies_Odpady_Komunalne_Odebrane_2016
+		{
+			get { return fWies_Odpady_Komunalne_Odebrane_2016; }
+			set { SetPropertyValue<decimal>("Wies_Odpady_Komunalne_Odebrane_2016", ref fWies_Odpady_Komunalne_Odebrane_2016, value); }
+		}
+		decimal fWies_Odpady_Komunalne_Odebrane_2016;
+
+		public decimal Wies_Odpady_Komunalne_Poddane_2016
+		{
+			get { return fWies_Odpady_Komunalne_Poddane_2016; }
+			set { SetPropertyValue<decimal>("Wies_Odpady_Komunalne_Poddane_2016", ref fWies_Odpady_Komunalne_Poddane_2016, value); }
+		}
+		decimal fWies_Odpady_Komunalne_Poddane_2016;
+
+		public decimal Wies_Odpady_Komunalne_Powstajace_2016
+		{
+			get { return fWies_Odpady_Komunalne_Powstajace_2016; }
+			set { SetPropertyValue<decimal>("Wies_Odpady_Komunalne_Powstajace_2016", ref fWies_Odpady_Komunalne_Powstajace_2016, value); }
+		}
+		decimal fWies_Odpady_Komunalne_Powstajace_2016;
+
+		public decimal Miasto_Odpady_Komunalne_Odebrane_2016
+		{
+			get { return fMiasto_Odpady_Komunalne_Odebrane_2016; }
+			set { SetPropertyValue<decimal>("Miasto_Odpady_Komunalne_Odebrane_2016", ref fMiasto_Odpady_Komunalne_Odebrane_2016, value); }
+		}
+		decimal fMiasto_Odpady_Komunalne_Odebrane_2016;
+
+		public decimal Miasto_Odpady_Komunalne_Poddane_2016
+		{
+			get { return fMiasto_Odpady_Komunalne_Poddane_2016; }
+			set { SetPropertyValue<decimal>("Miasto_Odpady_Komunalne_Poddane_2016", ref fMiasto_Odpady_Komunalne_Poddane_2016, value); }
+		}
+		decimal fMiasto_Odpady_Komunalne_Poddane_2016;
+
+		public decimal Miasto_Odpady_Komunalne_Powstajace_2016
+		{
+			get { return fMiasto_Odpady_Komunalne_Powstajace_2016; }
+			set { SetPropertyValue<decimal>("Miasto_Odpady_Komunalne_Powstajace_2016", ref fMiasto_Odpady_Komunalne_Powstajace_2016, value); }
+		}
+		decimal fMiasto_Odpady_Komunalne_Powstajace_2016;
+
+
 		/// <summary>
 		/// Takes the year's figures of this entry from a municipality's data file.
 		/// </summary>

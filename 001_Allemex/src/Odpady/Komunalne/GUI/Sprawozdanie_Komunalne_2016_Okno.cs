@@ -164,7 +164,7 @@ namespace Allemex.Odpady.Komunalne.GUI
                 var NowaPozycja = new Pozycja_Dzial_5()
                 {
                     KodOdpadu = KodOdpadu,
-                    RodzajOdpadu = new XPQuery<xKPO_Odpady>(sesja).Where(p => p.Kod == KodOdpadu).Select(p => p.Odpad).FirstOrDefault(),
+                    RodzajOdpadu = new XPQuery<xKPO_Odpady>(sesja).Where(p => p.Kod == KodOdpadu).Select(p => p.RodzajOdpadu).FirstOrDefault(),
                     MasaOdebranych = MasaOdebranych,
                     MasaPoddanaRecyklingowi = MasaPoddanaRecyklingowi,
                     MasaPrzygotowanychDoPonownegoUzycia = MasaPrzygotowanychDoPonownegoUzycia
@@ -201,7 +201,7 @@ namespace Allemex.Odpady.Komunalne.GUI
                 var NowaPozycja = new Pozycja_Dzial_6()
                 {
                     KodOdpadu = KodOdpadu,
-                    RodzajOdpadu = new XPQuery<xKPO_Odpady>(sesja).Where(p => p.Kod == KodOdpadu).Select(p => p.Odpad).FirstOrDefault(),
+                    RodzajOdpadu = new XPQuery<xKPO_Odpady>(sesja).Where(p => p.Kod == KodOdpadu).Select(p => p.RodzajOdpadu).FirstOrDefault(),
                     MasaOdebranych = MasaOdebranych,
                     MasaPoddanychRecyklingowi = MasaPoddanychRecyklingowi,
                     MasaPrzygotowanychDoPonownegoUzycia = MasaPrzygotowanychDoPonownegoUzycia,
@@ -318,13 +318,13 @@ namespace Allemex.Odpady.Komunalne.GUI
 
             // The KEO record is chosen by reporting year alone. When none exists, every sum stays
             // 0, and MW_PMTS becomes the whole collected mass.
-            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(kk => kk.rok_sprawozdawczy == Convert.ToInt32(Rok.Value)).FirstOrDefault();
+            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(kk => kk.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(kk => kk.KEO.Oid == keo.Oid && kk.Obieg == xKPO_Odpady.enmObieg.Wytworzenie);
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(kk => kk.KEO.Id == keo.Id && kk.Obieg == xKPO_Odpady.enmObieg.Wytworzenie);
                 foreach (var Odpad in Odpady)
                 {
-                    if (Recykling(Odpad.Proces.Kod))
+                    if (Recykling(Odpad.Proces))
                     {
                         // This code list splits the recycled mass in two. Listed codes go to MR,
                         // every other recycled code goes to MR1, so each record counts once.
@@ -338,11 +338,11 @@ namespace Allemex.Odpady.Komunalne.GUI
                             Odpad.Kod == "200201" ||
                             Odpad.Kod == "200307")
                         {
-                            MR = MR + Odpad.Masa;
+                            MR = MR + Odpad.MasaOdpadow;
                         }
                         else
                         {
-                            MR1 = MR1 + Odpad.Masa;
+                            MR1 = MR1 + Odpad.MasaOdpadow;
                         }
                     }
                 }
@@ -356,7 +356,7 @@ namespace Allemex.Odpady.Komunalne.GUI
                  .Select(k => new
                  {
                      Kod = k.Key,
-                     Masa = k.Sum(p => p.Masa)
+                     Masa = k.Sum(p => p.MasaOdpadow)
                  });
 
                 // The commune's own figures are used only when no produced-waste records exist for
@@ -386,7 +386,7 @@ namespace Allemex.Odpady.Komunalne.GUI
                 MW1 = MW1 + Odpady.Where(p => p.DlaAudytu && p.Obieg == xKPO_Odpady.enmObieg.Wytworzenie).GroupBy(k => k.Kod).Select(k => new
                 {
                     Kod = k.Key,
-                    Masa = k.Sum(p => p.Masa)
+                    Masa = k.Sum(p => p.MasaOdpadow)
                 }).Where(p => p.Kod == "180103" || p.Kod == "200110").Select(b => b.Masa).Sum();
             }
 
@@ -406,16 +406,16 @@ namespace Allemex.Odpady.Komunalne.GUI
 
             decimal Suma = 0;
 
-            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.rok_sprawozdawczy == Convert.ToInt32(Rok.Value)).FirstOrDefault();
+            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
 
                 // Every record of the year processed with R3 is summed, whatever KodOdpadu is
                 // passed in.
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Oid == keo.Oid && k.Proces.Kod == "R3");
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Proces == "R3");
                 foreach (var Odpad in Odpady)
                 {
-                    Suma = Suma + Odpad.Masa;
+                    Suma = Suma + Odpad.MasaOdpadow;
                 }
             }
 
@@ -446,15 +446,15 @@ namespace Allemex.Odpady.Komunalne.GUI
         public void Pobierz_M_BR()
         {
             M_BR = 0;
-            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.rok_sprawozdawczy == Convert.ToInt32(Rok.Value)).FirstOrDefault();
+            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
                 // Only records processed with D5 count toward M_BR. A year without a KEO record
                 // gives 0.
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Oid == keo.Oid && k.Proces.Kod == "D5");
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Proces == "D5");
                 foreach (var Odpad in Odpady)
                 {
-                    M_BR = M_BR + Odpad.Masa;
+                    M_BR = M_BR + Odpad.MasaOdpadow;
                 }
             }
         }
@@ -480,15 +480,15 @@ namespace Allemex.Odpady.Komunalne.GUI
         public void Pobierz_M_O()
         {
             M_O = 0;
-            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.rok_sprawozdawczy == Convert.ToInt32(Rok.Value)).FirstOrDefault();
+            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
 
                 // Only hand-overs of type 3 count as recovery, as decided by Odzysk.
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Oid == keo.Oid && Odzysk(k.Przekazanie.Typ));
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && Odzysk(k.TypPrzekazania));
                 foreach (var Odpad in Odpady)
                 {
-                    M_O = M_O + Odpad.Masa;
+                    M_O = M_O + Odpad.MasaOdpadow;
                 }
             }
         }
@@ -508,13 +508,13 @@ namespace Allemex.Odpady.Komunalne.GUI
         {
             MR_PMTS = 0;
 
-            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.rok_sprawozdawczy == Convert.ToInt32(Rok.Value)).FirstOrDefault();
+            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Oid == keo.Oid && k.Obieg == xKPO_Odpady.enmObieg.Wytworzenie).ToList();
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Obieg == xKPO_Odpady.enmObieg.Wytworzenie).ToList();
                 foreach (var Odpad in Odpady)
                 {
-                    if (Recykling(Odpad.Proces.Kod))
+                    if (Recykling(Odpad.Proces))
                     {
                         if ((Odpad.Kod == "191206")
                             ||
@@ -535,7 +535,7 @@ namespace Allemex.Odpady.Komunalne.GUI
                             (Odpad.Kod == "200307")
                             )
                         {
-                            MR_PMTS = MR_PMTS + Odpad.Masa;
+                            MR_PMTS = MR_PMTS + Odpad.MasaOdpadow;
                         }
                     }
                 }
@@ -570,13 +570,13 @@ namespace Allemex.Odpady.Komunalne.GUI
         {
             MR_BR = 0;
 
-            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.rok_sprawozdawczy == Convert.ToInt32(Rok.Value)).FirstOrDefault();
+            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Oid == keo.Oid && k.Obieg == xKPO_Odpady.enmObieg.Wytworzenie).ToList();
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Obieg == xKPO_Odpady.enmObieg.Wytworzenie).ToList();
                 foreach (var Odpad in Odpady)
                 {
-                    if (Recykling(Odpad.Proces.Kod))
+                    if (Recykling(Odpad.Proces))
                     {
                         // The empty branch is deliberate. Codes on the list belong to MR_PMTS, and
                         // only the other recycled codes go to MR_BR. The two lists must stay
@@ -603,7 +603,7 @@ namespace Allemex.Odpady.Komunalne.GUI
                         }
                         else
                         {
-                            MR_BR = MR_BR + Odpad.Masa;
+                            MR_BR = MR_BR + Odpad.MasaOdpadow;
                         }
                     }
                 }
@@ -615,7 +615,7 @@ namespace Allemex.Odpady.Komunalne.GUI
         {
             MW_BR = 0;
 
-            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.rok_sprawozdawczy == Convert.ToInt32(Rok.Value)).FirstOrDefault();
+            var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             decimal MW = 0;
             if (keo != null)
             {
@@ -623,12 +623,12 @@ namespace Allemex.Odpady.Komunalne.GUI
                 // count. StartsWith matches the text prefix, so 150101 and 200301 qualify and
                 // 160101 does not.
                 MW = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje())
-                    .Where(kk => kk.KEO.Oid == keo.Oid && (kk.Kod.StartsWith("15") || kk.Kod.StartsWith("20") || kk.Kod.StartsWith("12") || kk.Kod.StartsWith("17") || kk.Kod.StartsWith("19")) && kk.DlaAudytu == true && kk.Obieg == xKPO_Odpady.enmObieg.Wytworzenie)
+                    .Where(kk => kk.KEO.Id == keo.Id && (kk.Kod.StartsWith("15") || kk.Kod.StartsWith("20") || kk.Kod.StartsWith("12") || kk.Kod.StartsWith("17") || kk.Kod.StartsWith("19")) && kk.DlaAudytu == true && kk.Obieg == xKPO_Odpady.enmObieg.Wytworzenie)
                     .GroupBy(k => k.Kod)
                     .Select(k => new
                     {
                         Kod = k.Key,
-                        Masa = k.Sum(p => p.Masa)
+                        Masa = k.Sum(p => p.MasaOdpadow)
                     })
                     .Select(b => b.Masa).Sum();
             }
@@ -918,7 +918,7 @@ namespace Allemex.Odpady.Komunalne.GUI
             // Przycisk_GenerujPodgladWydruku
             // 
             this.Przycisk_GenerujPodgladWydruku.Caption = "Generuj podgląd wydruku...";
-            this.Przycisk_GenerujPodgladWydruku.Glyph = global::Allemex.Odpady.Komunalne.GUI.Properties.Resources.printpreview_16x16;
+            this.Przycisk_GenerujPodgladWydruku.Glyph = global::Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Zasoby.printpreview_16x16;
             this.Przycisk_GenerujPodgladWydruku.Id = 2;
             this.Przycisk_GenerujPodgladWydruku.Name = "Przycisk_GenerujPodgladWydruku";
             this.Przycisk_GenerujPodgladWydruku.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_GenerujPodgladWydruku_ItemClick);
@@ -926,7 +926,7 @@ namespace Allemex.Odpady.Komunalne.GUI
             // Przycisk_GenerujPodgladWydruku_Edycja
             // 
             this.Przycisk_GenerujPodgladWydruku_Edycja.Caption = "Generuj podgląd edycyjny wydruku...";
-            this.Przycisk_GenerujPodgladWydruku_Edycja.Glyph = global::Allemex.Odpady.Komunalne.GUI.Properties.Resources.Edit_16x16;
+            this.Przycisk_GenerujPodgladWydruku_Edycja.Glyph = global::Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Zasoby.Edit_16x16;
             this.Przycisk_GenerujPodgladWydruku_Edycja.Id = 3;
             this.Przycisk_GenerujPodgladWydruku_Edycja.Name = "Przycisk_GenerujPodgladWydruku_Edycja";
             this.Przycisk_GenerujPodgladWydruku_Edycja.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_GenerujPodgladWydruku_Edycja_ItemClick);
@@ -1125,7 +1125,7 @@ namespace Allemex.Odpady.Komunalne.GUI
             // layoutControlGroup1
             // 
             this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-            this.layoutControlGroup1.EnableIndentsWithoutGroupBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.EnableIndentsWithoutGroupBorders = true;
             this.layoutControlGroup1.GroupBordersVisible = false;
             this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlGroup2,
