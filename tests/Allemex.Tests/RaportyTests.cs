@@ -749,5 +749,37 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void LoyaltyProgramReportListsTheWasteLinesOfThePeriodsActiveProtocolsByHalfOfTheMonth()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                var sklep = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Elektro-Sklep", Miasto = "Opole" };
+                var towar = new Allemex.Odpady.Towar(uow) { NazwaTowaru = "Lodówka" };
+                var magazyn = new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Plac", Strefa = "B2" };
+                var grupa = new Allemex.Odpady.ZSEiE.TypSprzetu_GrupaSprzetu(uow) { NrGrupy = 1, NazwaPelna = "Sprzęt chłodniczy" };
+                var sposob = new Allemex.Odpady.ZSEiE.TypSprzetu_GrupaSprzetu_SposobTraktowania(uow) { NrRodzaju = "1.1", Odpad_Symbol = "20 01 23*" };
+                foreach (var (dzien, aktywny) in new[] { (20, true), (5, false) })
+                {
+                    var pps = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 3, dzien), Kontrahent = sklep, Towar = towar, Magazyn = magazyn, Aktywny = aktywny };
+                    new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = pps, Magazyn = magazyn, Ilosc = 75m, TypSprzetu_GrupaSprzetu = grupa, TypSprzetu_GrupaSprzetu_SposobTraktowania = sposob };
+                }
+            }, () =>
+            {
+                using (var okno = new Raport_ProgramLojalnosciowy())
+                {
+                    OdswiezMarzec(okno);
+                    var wiersz = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource).Cast<Allemex.Dodatki.PozycjaRaportu>().Single();
+                    Assert.Equal("Lodówka", wiersz.Nazwa);
+                    Assert.Equal("Opole", wiersz.Miasto);
+                    Assert.Equal("1", wiersz.NrGrupy);
+                    Assert.Equal("20 01 23*", wiersz.KodOdpadu);
+                    Assert.Equal("B2", wiersz.Magazyn);
+                    Assert.Equal(75m, wiersz.Masa);
+                    Assert.Equal("Druga Połowa", wiersz.Miesiac);
+                }
+            });
+        }
     }
 }

@@ -377,5 +377,13 @@ namespace Allemex.Odpady
             get{ return this.fFirma; }
             set{ this.SetPropertyValue<Allemex.Ustawienia.xPieczatka>(nameof(Firma), ref this.fFirma, value); }
         }
+
+        string fStrefa;
+        /// <summary>The zone of the warehouse the goods lie in, shown in the reports of the documents taking them in.</summary>
+        [Size(255)]
+        public string Strefa{
+            get{ return this.fStrefa; }
+            set{ this.SetPropertyValue<string>(nameof(Strefa), ref this.fStrefa, value); }
+        }
     }
 }

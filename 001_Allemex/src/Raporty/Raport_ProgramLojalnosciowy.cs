@@ -63,8 +63,8 @@ namespace Allemex.Raporty
 			XPCollection<Allemex.Odpady.ZSEiE.PPS_3> _PPS_3 = new XPCollection<Allemex.Odpady.ZSEiE.PPS_3>(
 				UnitOfWork, CriteriaOperator.And(
 				new BinaryOperator("Aktywny", true), 
-				new BetweenOperator("Data", Data_Poczatek.Date, Data_Koniec.Date)));
-			_PPS_3.Sorting.Add(new SortProperty("Data", DevExpress.Xpo.DB.SortingDirection.Ascending));
+				new BetweenOperator("DataWystawienia", Data_Poczatek.Date, Data_Koniec.Date)));
+			_PPS_3.Sorting.Add(new SortProperty("DataWystawienia", DevExpress.Xpo.DB.SortingDirection.Ascending));
 			_PPS_3.Load();
 
 			// A document with no Odpady adds no rows.
@@ -73,7 +73,7 @@ namespace Allemex.Raporty
 				foreach (Allemex.Odpady.ZSEiE.PPS_3_Odpad Odpad in xPPS_3.Odpady)
 				{
 					var Pozycja = new Dodatki.PozycjaRaportu();
-					Pozycja.Nazwa = xPPS_3.Towar.Nazwa;
+					Pozycja.Nazwa = xPPS_3.Towar.NazwaTowaru;
 					Pozycja.Miasto = xPPS_3.Kontrahent.Miasto;
 					Pozycja.NrGrupy = Odpad.TypSprzetu_GrupaSprzetu.NrGrupy.ToString();
 					Pozycja.Grupa = Odpad.TypSprzetu_GrupaSprzetu.NazwaPelna;
@@ -81,7 +81,7 @@ namespace Allemex.Raporty
 					Pozycja.KodOdpadu = Odpad.TypSprzetu_GrupaSprzetu_SposobTraktowania.Odpad_Symbol;
 					Pozycja.Magazyn = xPPS_3.Magazyn.Strefa;
 					Pozycja.Masa = Odpad.Ilosc;
-					Pozycja.NumerDnia = xPPS_3.Data.Day;
+					Pozycja.NumerDnia = xPPS_3.DataWystawienia.Day;
 					// Days 1 to 15 map to the first half and days 16 onward to the second.
 					Pozycja.Miesiac = Pozycja.NumerDnia <= 15 ? "Pierwsza Połowa" : "Druga Połowa";
 					Raport.Add(Pozycja);

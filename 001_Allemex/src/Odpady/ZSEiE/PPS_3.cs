@@ -635,5 +635,27 @@ namespace Allemex.Odpady.ZSEiE
 
 
         #endregion
+
+        bool fAktywny = true;
+        /// <summary>A document taken off the lists stays in the database with this flag cleared.</summary>
+        public bool Aktywny
+        {
+            get { return fAktywny; }
+            set { SetPropertyValue<bool>("Aktywny", ref fAktywny, value); }
+        }
+        Towar fTowar;
+        /// <summary>The goods the document takes in.</summary>
+        public Towar Towar
+        {
+            get { return fTowar; }
+            set { SetPropertyValue<Towar>("Towar", ref fTowar, value); }
+        }
+        Magazyn fMagazyn;
+        /// <summary>The warehouse (and its zone) the document takes the goods into.</summary>
+        public Magazyn Magazyn
+        {
+            get { return fMagazyn; }
+            set { SetPropertyValue<Magazyn>("Magazyn", ref fMagazyn, value); }
+        }
     }
 }

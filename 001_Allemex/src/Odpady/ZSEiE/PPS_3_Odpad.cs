@@ -218,5 +218,19 @@ namespace Allemex.Odpady.ZSEiE
         /// references start null, Magazyn included.
         /// </summary>
         public override void AfterConstruction() { }
+        TypSprzetu_GrupaSprzetu fTypSprzetu_GrupaSprzetu;
+        /// <summary>The equipment group the line's waste comes from.</summary>
+        public TypSprzetu_GrupaSprzetu TypSprzetu_GrupaSprzetu
+        {
+            get { return fTypSprzetu_GrupaSprzetu; }
+            set { SetPropertyValue<TypSprzetu_GrupaSprzetu>(nameof(TypSprzetu_GrupaSprzetu), ref fTypSprzetu_GrupaSprzetu, value); }
+        }
+        TypSprzetu_GrupaSprzetu_SposobTraktowania fTypSprzetu_GrupaSprzetu_SposobTraktowania;
+        /// <summary>How the group's equipment is treated: its kind number and the waste code it gives.</summary>
+        public TypSprzetu_GrupaSprzetu_SposobTraktowania TypSprzetu_GrupaSprzetu_SposobTraktowania
+        {
+            get { return fTypSprzetu_GrupaSprzetu_SposobTraktowania; }
+            set { SetPropertyValue<TypSprzetu_GrupaSprzetu_SposobTraktowania>(nameof(TypSprzetu_GrupaSprzetu_SposobTraktowania), ref fTypSprzetu_GrupaSprzetu_SposobTraktowania, value); }
+        }
     }
 }
