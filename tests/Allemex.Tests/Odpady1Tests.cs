@@ -699,5 +699,34 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void TransferProtocolListReleasesTheEquipmentLinesFromTheirWarehouseOnce()
+        {
+            NaSesji(sesja =>
+            {
+                var plac = new Magazyn(sesja) { NazwaMagazynu = "Plac" };
+                plac.Save();
+                var protokol = new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/1", DataWystawienia = new DateTime(2024, 6, 3) };
+                protokol.Save();
+                var linia = new Allemex.Dokumenty.ZSEiE.PPS_2_Sprzet(sesja) { Dokument = protokol, Magazyn = plac, NazwaTowaru = "Lodówka", Ilosc = 0.05m, CenaNetto = 100m };
+                linia.Save();
+                new Allemex.Dokumenty.ZSEiE.PPS_2_Sprzet(sesja) { Dokument = protokol, NazwaTowaru = "Bez magazynu", Ilosc = 1m }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ProtokolPrzekazania_OF_Lista())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                        var operacje = Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuSpecjalne_OperacjeMagazynowe");
+                        operacje.PerformClick();
+                        operacje.PerformClick();
+                        var wydanie = Assert.Single(new XPCollection<Allemex.Dodatki.MagazynSprzet_Wydanie>(new Session(sesja.DataLayer)));
+                        Assert.Equal((plac.Id, protokol.Id, linia.Id, 0.05m, new DateTime(2024, 6, 3)), (wydanie.IdMagazynu, wydanie.DokumentId, wydanie.IdPozycjiDokumentu, wydanie.WydanaMasa, wydanie.DataWydania));
+                    }
+                });
+            });
+        }
     }
 }

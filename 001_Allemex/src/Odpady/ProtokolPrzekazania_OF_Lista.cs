@@ -133,7 +133,7 @@ namespace Allemex.Odpady
       XPCollection<PPS_2_Sprzet> Sprzet = new XPCollection<PPS_2_Sprzet>();
       foreach(var a in Dane.Cast<PPS_2>())
       {
-        foreach (var b in a.Pozycje_Sprzet) Sprzet.Add(b);
+        foreach (var b in a.Sprzet) Sprzet.Add(b);
       }
 
       MagazynArgs ArgMagazyn = new MagazynArgs();

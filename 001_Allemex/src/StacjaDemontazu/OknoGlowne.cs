@@ -988,6 +988,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_PPOF_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ProtokolPrzekazania_OF_Lista());
         }
         //--
         private void GrupaCzesci_Paragony_LinkClicked(object sender, NavBarLinkEventArgs e)

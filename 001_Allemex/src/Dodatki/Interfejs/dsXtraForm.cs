@@ -257,5 +257,15 @@ namespace Allemex.Dodatki.Interfejs
             if (Height > wysokosc)
                 Height = wysokosc;
         }
+
+        /// <summary>Clears the row selection of every grid view on the form.</summary>
+        public void UsunZaznaczenie()
+        {
+            foreach (DevExpress.XtraGrid.GridControl grid in KontrolkiFormularza(this).OfType<DevExpress.XtraGrid.GridControl>())
+                foreach (GridView widok in grid.Views.OfType<GridView>()) widok.ClearSelection();
+        }
+
+        static IEnumerable<Control> KontrolkiFormularza(Control kontrolka) =>
+            kontrolka.Controls.Cast<Control>().SelectMany(p => new[] { p }.Concat(KontrolkiFormularza(p)));
     }
 }

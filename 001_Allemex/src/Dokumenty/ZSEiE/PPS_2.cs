@@ -569,5 +569,68 @@ namespace Allemex.Dokumenty.ZSEiE
                 this.KartyPrzekazania = dokumenty;
             }
         }
+
+        private bool fArchiwum;
+
+        /// <summary>The protocol's card is archived (marked from the protocols' list).</summary>
+        public bool Archiwum
+        {
+            get => this.fArchiwum;
+            set => base.SetPropertyValue<bool>("Archiwum", ref this.fArchiwum, value);
+        }
+
+        /// <summary>Makes the contractor of the given Id the one taking over the equipment (none for an unknown Id).</summary>
+        public void DodajPodmiotPrzejmujacy(int IdKontrahenta)
+        {
+            this.Kontrahent = base.Session.GetObjectByKey<xKontrahent>(IdKontrahenta);
+        }
+
+        /// <summary>
+        /// Gives each equipment line without a waste record card the card of its waste code for the
+        /// protocol's year, with the given source, and saves the lines that got one.
+        /// </summary>
+        public void DodajPozycjeKEO(Z_PPS_2 Zrodlo)
+        {
+            string rok = this.DataWystawienia.Year.ToString();
+            foreach (PPS_2_Sprzet sprzet in this.Sprzet.Where(p => p.KEO == null).ToList())
+            {
+                xKEO karta = base.Session.FindObject<xKEO>(CriteriaOperator.And(new BinaryOperator("KodOdpadu", sprzet.KodOdpadu), new BinaryOperator("RokKalendarzowy", rok)));
+                if (karta == null) continue;
+                sprzet.KEO = karta;
+                sprzet.ZrodloPochodzenia = (int)Zrodlo;
+                sprzet.Save();
+            }
+        }
+
+        /// <summary>The transfer cards the protocol's lines are on, each once.</summary>
+        public IEnumerable<xKPO> KartyPozycji() =>
+            this.Odpady.Select(o => o.KartaPrzekazania).Concat(this.Sprzet.Select(s => s.KartaPrzekazania)).Where(k => k != null).Distinct();
+
+        /// <summary>Withdraws from the BDO register the transfer cards of the protocol's lines.</summary>
+        public void Wycofaj()
+        {
+            foreach (xKPO karta in KartyPozycji())
+                karta.BDO_Wycofaj();
+        }
+
+        /// <summary>Marks the protocol's card as archived and saves it.</summary>
+        public void GenerujArchiwumKarty()
+        {
+            this.Archiwum = true;
+            this.Save();
+        }
+
+        /// <summary>Takes the archive mark off the protocol and saves it.</summary>
+        public void UsuńArchiwum()
+        {
+            this.Archiwum = false;
+            this.Save();
+        }
+    }
+
+    /// <summary>The source of the waste of the equipment lines given a waste record card.</summary>
+    public enum Z_PPS_2
+    {
+        NieOkreslono = 0
     }
 }
