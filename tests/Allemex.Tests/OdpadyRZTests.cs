@@ -410,6 +410,8 @@ namespace Allemex.Tests
                         var wybor = Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "WyborOczyszczalni");
                         Assert.IsType<OczyszczalnieXpGridView>(wybor.Properties.PopupView);
                         Assert.Equal("Id", wybor.Properties.ValueMember);
+                        var wydruk = new KEOS_nrOczyszczalni().DeTablica(new[] { new System.Collections.Generic.Dictionary<string, dynamic> { { "aRok", 2029 } } })[0];
+                        Assert.Equal(2029, wydruk.Parameters["aRok"].Value);
                     }
                 });
             });
