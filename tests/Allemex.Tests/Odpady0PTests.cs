@@ -575,5 +575,27 @@ namespace Allemex.Tests
                 Assert.Equal(new object[] { "Cena umowna", 1.25m, "kg", towar.Id }, new object[] { zapisana.OpisCeny, zapisana.Cena, zapisana.Jednostka, zapisana.Towar.Id });
             });
         }
+        [Fact]
+        public void BuildingSitesListShowsTheSitesOfItsSessionAndStoresThemOnOk()
+        {
+            NaSesji(sesja =>
+            {
+                var budowa = new Budowa(sesja) { KodBudowy = "B1", NazwaBudowy = "Hala" };
+                budowa.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Budowa_ListaOkno { xModel = new Budowa(sesja) })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var wiersze = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource).Cast<Budowa>().ToList();
+                        Assert.Equal(new[] { "B1" }, wiersze.Select(b => b.KodBudowy).ToArray());
+                        wiersze[0].NazwaBudowy = "Magazyn";
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }
+                });
+                Assert.Equal("Magazyn", new Session(sesja.DataLayer).GetObjectByKey<Budowa>(budowa.Id).NazwaBudowy);
+            });
+        }
 }
 }

@@ -212,6 +212,23 @@ namespace Allemex.Odpady
             get { return fIdSerii_KPO; }
             set { SetPropertyValue<int>(nameof(IdSerii_KPO), ref fIdSerii_KPO, value); }
         }
+
+        Budowa_Ustawienia fUstawienia;
+        /// <summary>
+        /// The site's own settings, attached when the site is added from the list.
+        /// </summary>
+        [Persistent("IdUstawien")]
+        public Budowa_Ustawienia Ustawienia
+        {
+            get { return fUstawienia; }
+            set { SetPropertyValue<Budowa_Ustawienia>(nameof(Ustawienia), ref fUstawienia, value); }
+        }
+
+        /// <summary>
+        /// State flag of the list the site was opened from, set when that list is confirmed.
+        /// </summary>
+        [NonPersistent]
+        public bool AJ;
         #endregion
 
         #region Konstruktory

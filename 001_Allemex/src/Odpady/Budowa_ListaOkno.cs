@@ -219,6 +219,46 @@ namespace Allemex.Odpady
             WidokListy.WczytajUstawienia();
         }
 
+        /// <summary>
+        /// Lists the sites of the model's session.
+        /// </summary>
+        private void Wczytaj(Budowa model)
+        {
+            Dane.Session = model.Session;
+            Dane.Reload();
+        }
+
+        /// <summary>
+        /// Stores the listed sites with their settings in the model's session.
+        /// </summary>
+        private void Zapisz(Budowa model)
+        {
+            if (model.Session is DevExpress.Xpo.UnitOfWork uow)
+            {
+                uow.CommitChanges();
+                return;
+            }
+            foreach (Budowa budowa in Dane)
+            {
+                if (budowa.Ustawienia != null)
+                    budowa.Ustawienia.Save();
+                budowa.Save();
+            }
+        }
+
+        private void Zamknij()
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Reads the sites again, so those added or changed since the list was opened show.
+        /// </summary>
+        private void DatyCiagleAktualizuj()
+        {
+            Dane.Reload();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -45,5 +45,40 @@ namespace Allemex.Odpady
                     if (this.Tekst(Pozycja) == Tekst) Lista.SelectedItem = Pozycja;
             }
         }
+
+        /// <summary>The program's name, printed in the header of list printouts.</summary>
+        public static class Projekt
+        {
+            public static string Nazwa => Application.ProductName;
+        }
+
+        /// <summary>
+        /// Gives the form the texts of its controls from the file Tlumaczenia\&lt;form name&gt;.txt
+        /// beside the program (lines "control=text"), when that file exists.
+        /// </summary>
+        public static void UstawTeczke_Tlumaczenia(Form Okno)
+        {
+            string plik = System.IO.Path.Combine(Application.StartupPath, "Tlumaczenia", Okno.Name + ".txt");
+            if (!System.IO.File.Exists(plik)) return;
+            foreach (string linia in System.IO.File.ReadAllLines(plik))
+            {
+                int znak = linia.IndexOf('=');
+                if (znak <= 0) continue;
+                Control[] kontrolki = Okno.Controls.Find(linia.Substring(0, znak).Trim(), true);
+                if (kontrolki.Length > 0) kontrolki[0].Text = linia.Substring(znak + 1);
+            }
+        }
+
+        /// <summary>Sets the record's state flag to Stan.</summary>
+        public static void StanFAJ(ref bool Flaga, object Obiekt, bool Stan)
+        {
+            Flaga = Stan;
+        }
+
+        /// <summary>Imports the entries of the active list window from another database.</summary>
+        public static void ImportujDane(DZCBazaDanych Baza)
+        {
+            new Allemex.Importer.GUI.ListaTransferow().PokazImportDanych(Form.ActiveForm);
+        }
     }
 }
