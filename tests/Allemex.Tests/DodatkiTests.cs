@@ -894,5 +894,39 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.Session = przed; }
         }
+    
+
+        [Fact]
+        public void WasteTransferCardWindowWritesTheCardFromItsEditorsAndTheChosenPlace()
+        {
+            var karta = new Allemex.Dodatki.BDO.ViewModel.KPO_ViewModel();
+            karta.Transportujacy.Siedziba.Adres.Ulica = "Stara";
+            var miejsce = new Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel { IdUBDO = "501", Identyfikator = "M-1", Nazwa = "Baza Nysa", Ulica = "Polna", Miejscowosc = "Nysa" };
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.BDO.GUI.BDO_KPO_PZ_Okno { vKarta = karta })
+                {
+                    okno.MiejscaDzialalnosci = new System.Collections.Generic.List<Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel> { miejsce };
+                    okno.KatalogOdpadow = new System.Collections.Generic.List<Allemex.Dodatki.BDO.ViewModel.KodOdpadu_ViewModel> { new Allemex.Dodatki.BDO.ViewModel.KodOdpadu_ViewModel { code = "16 01 04*" } };
+                    okno.Show();
+                    Application.DoEvents();
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "KPO/7/2026";
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KodOdpadu").Text = "16 01 04*";
+                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "Masa").Value = 3.5m;
+                    UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMiejsceDzialalnosci").SelectedIndex = 0;
+                    UiTest.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(okno, "cmbStatus").SelectedIndex = 1;
+                    UiTest.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(okno, "cmbKontekst").SelectedIndex = 0;
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+            });
+            Assert.Equal("KPO/7/2026", karta.Numer);
+            Assert.Equal("16 01 04*", karta.KodOdpadu);
+            Assert.Equal(4, karta.Masa);
+            Assert.Equal(501, karta.Przekazujacy.Miejsce.Id);
+            Assert.Equal("Nysa", karta.Przekazujacy.Siedziba.Adres.Miejscowosc);
+            Assert.Equal("", karta.Transportujacy.Siedziba.Adres.Ulica);
+            Assert.Equal(Allemex.Dodatki.BDO.ViewModel.StatusKPO.APPROVED, karta.Status.Wartosc);
+        }
     }
 }

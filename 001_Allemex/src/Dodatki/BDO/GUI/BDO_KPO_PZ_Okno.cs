@@ -16,7 +16,7 @@ namespace Allemex.Dodatki.BDO.GUI
   /// Dialog for editing one waste transfer card. The caller fills MiejscaDzialalnosci,
   /// KatalogOdpadow and vKarta, and reads vKarta back after DialogResult.OK.
   /// </summary>
-  public class BDO_KPO_PZ_Okno : dsXtraForm
+  public partial class BDO_KPO_PZ_Okno : dsXtraForm
   {
 
     #region Zmienne i właściwości prywatne
@@ -251,7 +251,7 @@ namespace Allemex.Dodatki.BDO.GUI
       #region Przygotuj i wykonaj funkcję
 
       // Przpisz pole
-      var vKodOdpadu = KatalogOdpadow.FirstOrDefault(p => p.Kod == KodOdpadu.Text);
+      var vKodOdpadu = KatalogOdpadow.FirstOrDefault(p => p.code == KodOdpadu.Text);
       // Throws InvalidCastException if the value is not an Oddzial_ViewModel. A null value gets
       // through the cast and fails at line 719.
       var vMiejsceDzialalnosci = (Oddzial_ViewModel)cmbMiejsceDzialalnosci.EditValue;
@@ -271,7 +271,7 @@ namespace Allemex.Dodatki.BDO.GUI
       // 2024-03-05.
       vKarta.Transport.DataTransportu = DataTransportu.EditValue == null ? "" : Convert.ToDateTime(DataTransportu.EditValue).ToString("yyyy-MM-dd");
       vKarta.Kontekst = ((ImageComboBoxItem)cmbKontekst.SelectedItem).Value;
-      vKarta.KodOdpadu = vKodOdpadu.Kod;
+      vKarta.KodOdpadu = vKodOdpadu.code;
       // Convert.ToInt64 rounds half to even, so a mass of 2.5 is stored as 2 and 3.5 as 4.
       vKarta.Masa = Convert.ToInt64(Masa.Value);
       // IdUBDO must convert to a number. An empty or non-numeric value throws FormatException.
@@ -409,6 +409,8 @@ namespace Allemex.Dodatki.BDO.GUI
 
       // cmbStatus
       cmbStatus.Name = "cmbStatus";
+      foreach (StatusKPO status in Enum.GetValues(typeof(StatusKPO)))
+        cmbStatus.Properties.Items.Add(new ImageComboBoxItem(status.ToString(), status, -1));
 
       // KodKreskowy_Status
       KodKreskowy_Status.Name = "KodKreskowy_Status";
@@ -424,6 +426,8 @@ namespace Allemex.Dodatki.BDO.GUI
 
       // cmbKontekst
       cmbKontekst.Name = "cmbKontekst";
+      foreach (Kontekst_ViewModel kontekst in Enum.GetValues(typeof(Kontekst_ViewModel)))
+        cmbKontekst.Properties.Items.Add(new ImageComboBoxItem(kontekst.ToString(), kontekst, -1));
 
       // KodOdpadu
       KodOdpadu.Name = "KodOdpadu";

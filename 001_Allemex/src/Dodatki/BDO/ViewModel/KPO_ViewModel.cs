@@ -117,6 +117,38 @@ namespace Allemex.Dodatki.BDO.ViewModel
         public string wasteGeneratingAdditionalInfo { get; set; }
         public bool isUsed { get; set; }
 
+        /// <summary>The card's bar code, as the card window sets it.</summary>
+        public string KodKreskowy { get; set; }
+
+        /// <summary>The card's number (cardNumber).</summary>
+        [JsonIgnore]
+        public string Numer { get => cardNumber; set => cardNumber = value; }
+
+        /// <summary>The card's year (year).</summary>
+        [JsonIgnore]
+        public int Rok { get => year; set => year = value; }
+
+        /// <summary>The waste code (wasteCode).</summary>
+        [JsonIgnore]
+        public string KodOdpadu { get => wasteCode; set => wasteCode = value; }
+
+        /// <summary>The mass of the waste in whole units (wasteMass).</summary>
+        [JsonIgnore]
+        public long Masa { get => (long)wasteMass; set => wasteMass = value; }
+
+        /// <summary>In which part the user acts on the card (a Kontekst_ViewModel).</summary>
+        public object Kontekst { get; set; }
+
+        public KPO_Status_ViewModel Status { get; set; } = new KPO_Status_ViewModel();
+
+        public KPO_Transport_ViewModel Transport { get; set; } = new KPO_Transport_ViewModel();
+
+        /// <summary>The sender: its place of business, its seat and its remarks.</summary>
+        public KPO_Strona_ViewModel Przekazujacy { get; set; } = new KPO_Strona_ViewModel();
+
+        /// <summary>The carrier: its seat.</summary>
+        public KPO_Strona_ViewModel Transportujacy { get; set; } = new KPO_Strona_ViewModel();
+
         /// <summary>
         /// Looks up the stored status whose StatusKPO_ID equals cardStatusId and returns null when
         /// none matches. Because cardStatusId is a non-nullable int, an unset card searches for ID

@@ -19,6 +19,20 @@ namespace Allemex.Dodatki.BDO.ViewModel
         /// <summary>The place's identifier under the name the station's cards use.</summary>
         public string IDENTYFIKATOR { get => Identyfikator; set => Identyfikator = value; }
 
+        /// <summary>The place's number in the register (BDO), as text.</summary>
+        public string IdUBDO { get; set; }
+
+        /// <summary>The address of the place of business.</summary>
+        public string Ulica { get; set; }
+        public string NumerDomu { get; set; }
+        public string NumerLokalu { get; set; }
+        public string KodPocztowy { get; set; }
+        public string Miejscowosc { get; set; }
+        public string Kraj { get; set; }
+
+        /// <summary>The place as the card window lists it: this place.</summary>
+        public Oddzial_ViewModel vMiejsceDzialalnosciViewModel() => this;
+
         /// <summary>The place's headers as the station's server keeps them (never null).</summary>
         public Oddzial_Naglowki_ViewModel Naglowki { get; set; } = new Oddzial_Naglowki_ViewModel();
 
