@@ -837,5 +837,29 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void SupplementWindowListsTheEntriesOfItsCodeMarksUnbalancedSectionsAndAcceptsANewPeriod()
+        {
+            NowaDomyslnaSesja();
+            var sesja = new UnitOfWork(XpoDefault.DataLayer);
+            var naglowek = new Sprawozdanie_Komunalne_2016_Uzupelnienie(sesja) { Kod = "U1", Rok = 2016, IdGminy = 5, Kwartal = 1, OdpadyKomunalne_ResztaCalkowita_2e = 10, OdpadyKomunalne_Poekspozycyjne_2d = 6 };
+            new Sprawozdanie_Komunalne_2016_Uzupelnienie_2e(sesja) { Kod = "U1", Masa = 10 }.Save();
+            new Sprawozdanie_Komunalne_2016_Uzupelnienie_2e(sesja) { Kod = "U2", Masa = 99 }.Save();
+            new Sprawozdanie_Komunalne_2016_Uzupelnienie_2d(sesja) { Kod = "U1", Masa = 5 }.Save();
+            naglowek.Save();
+            sesja.CommitChanges();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Uzupelnienie_Okno { Sesja = sesja, xModel = naglowek })
+                {
+                    okno.Show();
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListyDzial_2e").RowCount);
+                    Assert.Equal(System.Drawing.Color.Red, Field<DevExpress.XtraLayout.LayoutControlGroup>(okno, "ZakladkaDzial_2e").AppearanceTabPage.Header.ForeColor);
+                    Field<SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+            });
+        }
     }
 }

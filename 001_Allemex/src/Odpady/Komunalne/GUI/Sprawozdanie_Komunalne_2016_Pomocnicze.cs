@@ -22,4 +22,53 @@ namespace Allemex.Odpady.Komunalne.GUI
         public static Image printpreview_16x16 => new Bitmap(16, 16);
         public static Image Edit_16x16 => new Bitmap(16, 16);
     }
+
+    /// <summary>The wait shown while the supplement fetches its data: the wait cursor.</summary>
+    public static class WaitForm
+    {
+        public static void ShowWaitForm() => System.Windows.Forms.Application.UseWaitCursor = true;
+        public static void CloseWaitForm() => System.Windows.Forms.Application.UseWaitCursor = false;
+    }
+
+    /// <summary>
+    /// The waste register database the supplement reads its collected masses from (schema ODPADY).
+    /// It is not part of this program, so it gives no rows.
+    /// </summary>
+    public static class BazaDanych
+    {
+        public static System.Data.DataTable PobierzTabele(string Zapytanie, System.Collections.Generic.Dictionary<string, object> Parametry) => new System.Data.DataTable();
+    }
+
+    /// <summary>The edit window of one 2d entry of the supplement: its waste code and kind and its mass, written into the entry on OK.</summary>
+    public class Sprawozdanie_Komunalne_2016_Uzupelnienie_2d_Okno : DevExpress.XtraEditors.XtraForm
+    {
+        readonly DevExpress.XtraEditors.TextEdit KodOdpadu = new DevExpress.XtraEditors.TextEdit { Dock = System.Windows.Forms.DockStyle.Top };
+        readonly DevExpress.XtraEditors.TextEdit RodzajOdpadu = new DevExpress.XtraEditors.TextEdit { Dock = System.Windows.Forms.DockStyle.Top };
+        readonly DevExpress.XtraEditors.CalcEdit Masa = new DevExpress.XtraEditors.CalcEdit { Dock = System.Windows.Forms.DockStyle.Top };
+        readonly DevExpress.XtraEditors.SimpleButton PrzyciskOK = new DevExpress.XtraEditors.SimpleButton { Text = "OK", Dock = System.Windows.Forms.DockStyle.Bottom };
+        readonly DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.Cancel };
+
+        public Sprawozdanie_Komunalne_2016_Uzupelnienie_2d_Okno()
+        {
+            Text = "Dział 2d";
+            ClientSize = new Size(360, 150);
+            Controls.Add(Masa);
+            Controls.Add(RodzajOdpadu);
+            Controls.Add(KodOdpadu);
+            Controls.Add(PrzyciskOK);
+            Controls.Add(PrzyciskAnuluj);
+            CancelButton = PrzyciskAnuluj;
+            Load += (s, e) => { KodOdpadu.EditValue = xModel.KodOdpadu; RodzajOdpadu.EditValue = xModel.RodzajOdpadu; Masa.EditValue = xModel.Masa; };
+            PrzyciskOK.Click += (s, e) =>
+            {
+                xModel.KodOdpadu = KodOdpadu.Text;
+                xModel.RodzajOdpadu = RodzajOdpadu.Text;
+                xModel.Masa = Convert.ToDecimal(Masa.EditValue ?? 0m);
+                DialogResult = System.Windows.Forms.DialogResult.OK;
+            };
+        }
+
+        public UnitOfWork Sesja { get; set; }
+        public Model.Sprawozdanie_Komunalne_2016_Uzupelnienie_2d xModel { get; set; }
+    }
 }

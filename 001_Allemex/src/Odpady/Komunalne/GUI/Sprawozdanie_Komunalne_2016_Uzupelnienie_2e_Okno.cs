@@ -82,6 +82,9 @@ namespace Allemex.Odpady.Komunalne.GUI {
 
 		public Model.Sprawozdanie_Komunalne_2016_Uzupelnienie_2e xModel_Pozycja { get; set; }
 
+		/// <summary>The session the entry is edited in, given by the window that opens this one.</summary>
+		public DevExpress.Xpo.UnitOfWork Sesja { get; set; }
+
 		public bool Nowa { get; set; }
 
 		// Metoda zwraca informacje o instalacji w formacie podstawowym.

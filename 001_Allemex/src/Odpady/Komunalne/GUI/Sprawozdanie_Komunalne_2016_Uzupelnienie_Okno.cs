@@ -156,7 +156,7 @@ namespace Allemex.Odpady.Komunalne.GUI
 
             Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Okno Okienko = new Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Okno();
             Okienko.Sesja = Sesja;
-            Okienko.xModel = Wydanie;
+            Okienko.xModel_Pozycja = Wydanie;
             Okienko.ShowDialog(this);
 
             // The commit or rollback applies to everything pending in Sesja, not only this entry.
@@ -170,7 +170,7 @@ namespace Allemex.Odpady.Komunalne.GUI
             if (WidokListyDzial_2e.FocusedRowObject == null) return;
             Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Okno Okienko = new Sprawozdanie_Komunalne_2016_Uzupelnienie_2e_Okno();
             Okienko.Sesja = Sesja;
-            Okienko.xModel = (Sprawozdanie_Komunalne_2016_Uzupelnienie_2e)WidokListyDzial_2e.FocusedRowObject;
+            Okienko.xModel_Pozycja = (Sprawozdanie_Komunalne_2016_Uzupelnienie_2e)WidokListyDzial_2e.FocusedRowObject;
             Okienko.ShowDialog(this);
 
             if (Okienko.DialogResult == DialogResult.OK) Sesja.CommitChanges();
@@ -195,7 +195,7 @@ namespace Allemex.Odpady.Komunalne.GUI
 
             Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Okno Okienko = new Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Okno();
             Okienko.Sesja = Sesja;
-            Okienko.xModel = Wydanie;
+            Okienko.xModel_Pozycja = Wydanie;
             Okienko.ShowDialog(this);
 
             if (Okienko.DialogResult == DialogResult.OK) Sesja.CommitChanges();
@@ -207,7 +207,7 @@ namespace Allemex.Odpady.Komunalne.GUI
             if (WidokListyDzialy_4.FocusedRowObject == null) return;
             Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Okno Okienko = new Sprawozdanie_Komunalne_2016_Uzupelnienie_4be_Okno();
             Okienko.Sesja = Sesja;
-            Okienko.xModel = (Sprawozdanie_Komunalne_2016_Uzupelnienie_4be)WidokListyDzialy_4.FocusedRowObject;
+            Okienko.xModel_Pozycja = (Sprawozdanie_Komunalne_2016_Uzupelnienie_4be)WidokListyDzialy_4.FocusedRowObject;
             Okienko.ShowDialog(this);
 
             if (Okienko.DialogResult == DialogResult.OK) Sesja.CommitChanges();
@@ -395,7 +395,7 @@ namespace Allemex.Odpady.Komunalne.GUI
                     Pozycja2e.NazwaInstalacji = Miejscowosc; //Odpady
                     // The entry takes the header's period, so it matches the period that was
                     // queried.
-                    Pozycja2e.Okres = xModel.Okres;
+                    Pozycja2e.Polrocze = xModel.Polrocze;
 
                     // Min. Gosp. Komunalnej i Małych Miast rozporządzenie z dnia 29 sierpnia 2016 &aposw sprawie ustalenia wzoru sprawozdania z realizacji zadań z zakresu gospodarki odpadami komunalnymi&apos Dz.U.2016.1454 , z dnia 2016.09.23
                     // § 7. 1. Dział 2 sprawozdania obejmuje w szczególności: poniżej informacje o sposobie zagospodarowania wszystkich instalacji, od których odpady są odbierane

@@ -128,6 +128,67 @@ namespace Allemex.Odpady.Komunalne.Model
         }
 
         /// <summary>
+        /// The report's code, which ties its entries to it; its municipality (Id), quarter or month,
+        /// acceptance, and the masses its entries must add up to.
+        /// </summary>
+        private String fKod;
+        [Size(40)]
+        public String Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue("Kod", ref fKod, value); }
+        }
+
+        private int fIdGminy;
+        public int IdGminy
+        {
+            get { return fIdGminy; }
+            set { SetPropertyValue("IdGminy", ref fIdGminy, value); }
+        }
+
+        private int fKwartal;
+        public int Kwartal
+        {
+            get { return fKwartal; }
+            set { SetPropertyValue("Kwartal", ref fKwartal, value); }
+        }
+
+        private int fMiesiac;
+        public int Miesiac
+        {
+            get { return fMiesiac; }
+            set { SetPropertyValue("Miesiac", ref fMiesiac, value); }
+        }
+
+        private bool fAkceptacja;
+        public bool Akceptacja
+        {
+            get { return fAkceptacja; }
+            set { SetPropertyValue("Akceptacja", ref fAkceptacja, value); }
+        }
+
+        private Decimal fOdpadyKomunalne_ResztaCalkowita_2e;
+        public Decimal OdpadyKomunalne_ResztaCalkowita_2e
+        {
+            get { return fOdpadyKomunalne_ResztaCalkowita_2e; }
+            set { SetPropertyValue("OdpadyKomunalne_ResztaCalkowita_2e", ref fOdpadyKomunalne_ResztaCalkowita_2e, value); }
+        }
+
+        private Decimal fOdpadyKomunalne_Poekspozycyjne_2d;
+        public Decimal OdpadyKomunalne_Poekspozycyjne_2d
+        {
+            get { return fOdpadyKomunalne_Poekspozycyjne_2d; }
+            set { SetPropertyValue("OdpadyKomunalne_Poekspozycyjne_2d", ref fOdpadyKomunalne_Poekspozycyjne_2d, value); }
+        }
+
+        private Decimal fOdpadyKomunalne_MBP_4c;
+        public Decimal OdpadyKomunalne_MBP_4c
+        {
+            get { return fOdpadyKomunalne_MBP_4c; }
+            set { SetPropertyValue("OdpadyKomunalne_MBP_4c", ref fOdpadyKomunalne_MBP_4c, value); }
+        }
+
+        /// <summary>
         /// Not persisted, so every object loaded from the database starts as true again; callers
         /// must set it themselves to tell a saved document from a new one.
         /// </summary>

@@ -62,6 +62,15 @@ namespace Allemex.Odpady.Komunalne.Model
 
         #region Właściwości
 
+        private String fKod;
+        /// <summary>The code of the report the entry belongs to.</summary>
+        [Size(40)]
+        public String Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue("Kod", ref fKod, value); }
+        }
+
         [Key(true)]
         public int Id
         {
