@@ -781,5 +781,20 @@ namespace Allemex.Tests
                 }
             });
         }
+            [Fact]
+        public void PartValuesReportOpensOnTheNinetyDaysEndingYesterdayAndReportsTheMissingServerWhenGenerating()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_PDPCzesci_WartosciCzesci())
+                {
+                    okno.Show();
+                    Assert.Equal(DateTime.Now.Date.AddDays(-90), Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
+                    Assert.Equal(DateTime.Now.Date.AddDays(-1), Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue);
+                    var blad = Record.Exception(() => Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_GenerujRaport").PerformClick());
+                    Assert.True(blad is System.Data.SqlClient.SqlException || blad is InvalidOperationException, blad?.ToString());
+                }
+            });
+        }
     }
 }
