@@ -597,5 +597,34 @@ namespace Allemex.Tests
                 Assert.Equal("Magazyn", new Session(sesja.DataLayer).GetObjectByKey<Budowa>(budowa.Id).NazwaBudowy);
             });
         }
+        [Fact]
+        public void KpoSettingsPanelAddsASeriesThroughItsEditorAndStoresItOnOk()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new Form())
+                    using (var czasomierz = new Timer { Interval = 50 })
+                    {
+                        var panel = new KPOSeriaListaOkno();
+                        okno.Controls.Add(panel);
+                        okno.Show();
+                        czasomierz.Tick += (s, e) =>
+                        {
+                            var edytor = Application.OpenForms.OfType<DodajModyfikujSerieOkno>().FirstOrDefault();
+                            if (edytor == null) return;
+                            czasomierz.Stop();
+                            var seria = (xKPO_SeriaDokumentow)Field<PropertyGrid>(edytor, "Wlasciwosci").SelectedObject;
+                            seria.Nazwa = "KPO oddziału";
+                            Field<SimpleButton>(edytor, "PrzyciskOK").PerformClick();
+                        };
+                        czasomierz.Start();
+                        Field<SimpleButton>(panel, "PrzyciskDodajSerie").PerformClick();
+                    }
+                });
+                Assert.Equal(new[] { "KPO oddziału" }, new XPCollection<xKPO_SeriaDokumentow>(new Session(sesja.DataLayer)).Select(s => s.Nazwa).ToArray());
+            });
+        }
 }
 }

@@ -11,5 +11,11 @@ namespace Allemex.Odpady
         {
             XtraMessageBox.Show(blad + (string.IsNullOrEmpty(dotyczy) ? "" : "\n" + dotyczy), "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
+
+        /// <summary>Shows an information with the given buttons; returns the button chosen.</summary>
+        public static DialogResult PokazInformacje(string informacja, MessageBoxButtons przyciski)
+        {
+            return XtraMessageBox.Show(informacja, "Informacja", przyciski, MessageBoxIcon.Information);
+        }
     }
 }
