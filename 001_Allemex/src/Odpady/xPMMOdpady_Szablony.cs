@@ -292,12 +292,3 @@ namespace Allemex.Dokumenty
         }
     }
 }
-
-namespace Allemex.Ustawienia
-{
-    /// <summary>The company's licence data: no licence is held here, so there is no licence value.</summary>
-    public static class DaneFirmyAsekuracji
-    {
-        public static string Licencja => null;
-    }
-}
