@@ -796,5 +796,22 @@ namespace Allemex.Tests
                 }
             });
         }
+            [Fact]
+        public void StationEfficiencyReportShowsTheSearchRowWithoutFixedStationsAndItsExportAsksTheService()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_PDS_Stanowiska())
+                {
+                    okno.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("SZUKAJ...", widok.GetRowCellValue(0, "Stanowisko"));
+                    Assert.Equal(DateTime.Now.Date, ((DateTime)Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue).Date);
+                    var blad = Record.Exception(() => Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuEksportuj_PDF").PerformClick());
+                    Assert.Equal("Serwis stanowisk jest niedostępny.", blad?.Message);
+                }
+            });
+        }
     }
 }

@@ -10,7 +10,13 @@ namespace Allemex.Wydruki
     public enum DrukujPodglad_Mode
     {
         DRUKUJ,
-        PODGLAD
+        PODGLAD,
+        // Exported to a file of the kind named.
+        EXCEL,
+        EXCEL2007X,
+        DOC,
+        DOCX,
+        PDF
     }
 
     /// <summary>
