@@ -41,6 +41,42 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void CashReportWindowSumsTheRegistersDocumentsAndNumbersTheSavedReport()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NewLayer());
+            try
+            {
+                var kasa = new xRejestrKasowy(XpoDefault.Session) { Nazwa = "Kasa główna" };
+                kasa.Save();
+                new DokumentKasowy(XpoDefault.Session) { Kasa = kasa, Numer = "KP/1/2026", DataWystawienia = new DateTime(2026, 1, 20), TypWpisu = 0, Wplata = 100 }.Save();
+                new DokumentKasowy(XpoDefault.Session) { Kasa = kasa, Numer = "KW/1/2026", DataWystawienia = new DateTime(2026, 2, 3), TypWpisu = 1, Wyplata = 30, Tytulem = "Zakup" }.Save();
+                new DokumentKasowy(XpoDefault.Session) { Kasa = kasa, Numer = "KP/2/2026", DataWystawienia = new DateTime(2026, 2, 10), TypWpisu = 0, Wplata = 50, Tytulem = "Sprzedaż" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new RaportKasowy_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "cmbKasa").EditValue = kasa;
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 2, 1);
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 2, 28);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_PokazRaport").PerformClick();
+
+                        Assert.Equal(2, ((System.Collections.IEnumerable)Field<GridControl>(okno, "Lista").DataSource).Cast<object>().Count());
+                        Assert.Equal(100m.ToString("0.00"), Field<DevExpress.XtraLayout.SimpleLabelItem>(okno, "SaldoPoczatkowe").Text);
+                        Assert.Equal(120m.ToString("0.00"), Field<DevExpress.XtraLayout.SimpleLabelItem>(okno, "SaldoKoncowe").Text);
+
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_ZapiszRaport").PerformClick();
+                        Assert.Equal("RK/1/2026", new XPCollection<RejestrKasowy_Raport>(XpoDefault.Session).Single().Numer);
+                        Assert.Equal(2m, Field<DevExpress.XtraEditors.SpinEdit>(okno, "KolejnyNumer").Value);
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; }
+        }
+
+        [Fact]
         public void CashReportListShowsTheReportsOfTheRegisters()
         {
             var before = XpoDefault.Session;

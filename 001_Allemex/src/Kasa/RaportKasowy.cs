@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.Xpo;
 namespace Allemex.Kasa
 {
@@ -49,6 +50,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<int>(nameof(Id), ref fId, value);
 			}
 		}
 		
@@ -64,6 +66,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<string>(nameof(Numer), ref fNumer, value);
 			}
 		}        
         
@@ -75,6 +78,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<int>(nameof(KolejnyNumer), ref fKolejnyNumer, value);
 			}
 		}
 		
@@ -87,6 +91,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<string>(nameof(SymbolKasy), ref fSymbolKasy, value);
 			}
 		}
 		
@@ -98,6 +103,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<int>(nameof(Kasa), ref fKasa, value);
 			}
 		}
 		
@@ -110,6 +116,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<string>(nameof(NumerObcy), ref fNumerObcy, value);
 			}
 		}
 		
@@ -118,6 +125,7 @@ namespace Allemex.Kasa
 			get { return fDataOtwarcia; }
 			set
 			{
+				SetPropertyValue<DateTime>(nameof(DataOtwarcia), ref fDataOtwarcia, value);
 			}
 		}
 		
@@ -126,6 +134,7 @@ namespace Allemex.Kasa
 			get { return fDataZamkniecia; }
 			set
 			{
+				SetPropertyValue<DateTime>(nameof(DataZamkniecia), ref fDataZamkniecia, value);
 			}
 		}
 		
@@ -138,6 +147,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<string>(nameof(SymbolNumeracji), ref fSymbolNumeracji, value);
 			}
 		}
 		
@@ -149,6 +159,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<int>(nameof(NumerKolejny), ref fNumerKolejny, value);
 			}
 		}
 		
@@ -161,6 +172,7 @@ namespace Allemex.Kasa
 			}
 			set
 			{
+				SetPropertyValue<string>(nameof(SeriaNumeracji), ref fSeriaNumeracji, value);
 			}
 		}
 		
@@ -176,6 +188,38 @@ namespace Allemex.Kasa
 				return GetCollection<RaportKasowy_Zapis>(nameof(Pozycje));
 			}
 		}
+
+        [NonPersistent]
+        public string NumerRaportu => Numer;
+
+        [NonPersistent]
+        public DateTime DataWystawienia => DataZamkniecia;
+
+        private string fOpisRaportu;
+        [Size(255)]
+        public string OpisRaportu
+        {
+            get { return fOpisRaportu; }
+            set { SetPropertyValue<string>(nameof(OpisRaportu), ref fOpisRaportu, value); }
+        }
+
+        /// <summary>Sum of the report's payments in.</summary>
+        [NonPersistent]
+        public decimal Wplatomierz => Pozycje.Where(p => p.TypWpisu == 0).Sum(p => p.Kwota);
+
+        /// <summary>Sum of the report's payments out.</summary>
+        [NonPersistent]
+        public decimal Wyplatomierz => Pozycje.Where(p => p.TypWpisu == 1).Sum(p => p.Kwota);
+
+        /// <summary>
+        /// Stores the physical report with its entries before it is printed, its description
+        /// giving the totals.
+        /// </summary>
+        public void Fizyczne_Przesuwajace_Aktualizuj()
+        {
+            OpisRaportu = "Raport kasowy " + SymbolKasy + ": wpłaty " + Wplatomierz.ToString("0.00") + ", wypłaty " + Wyplatomierz.ToString("0.00");
+            Save();
+        }
 
         /// <summary>
         /// Returns false for every number and date given.

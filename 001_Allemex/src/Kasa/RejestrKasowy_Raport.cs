@@ -1,6 +1,9 @@
 using DevExpress.Xpo;
 using Allemex.Kasa;
+using DevExpress.XtraReports.UI;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Allemex.Kasa {
     /// <summary>
@@ -64,6 +67,103 @@ namespace Allemex.Kasa {
         }
         public override void AfterConstruction() {
             base.AfterConstruction();
+        }
+
+        /// <summary>
+        /// A printable report of the register's cash documents, built into the given preview
+        /// container; it is stored only when it gets its number.
+        /// </summary>
+        public RejestrKasowy_Raport(PrintPreviewDocumentContainer Kontener, xRejestrKasowy Kasa) : base(Kasa.Session) {
+            this.Kontener = Kontener;
+            this.Kasa = Kasa;
+        }
+
+        [NonPersistent]
+        public PrintPreviewDocumentContainer Kontener { get; private set; }
+
+        /// <summary>The physical cash report holding the entries of this report.</summary>
+        [Persistent(@"IdRaportuKasowego")]
+        public RaportKasowy RaportKasowy {
+            get { return GetPropertyValue<RaportKasowy>(nameof(RaportKasowy)); }
+            set { SetPropertyValue<RaportKasowy>(nameof(RaportKasowy), value); }
+        }
+
+        [NonPersistent]
+        public RaportKasowy RejestrKasowy => RaportKasowy;
+
+        [NonPersistent]
+        public string NumerRaportu => Numer;
+
+        /// <summary>Stored reports of the register within the range, except the last one.</summary>
+        [NonPersistent]
+        public List<RejestrKasowy_Raport> FizyczneRaporty { get; private set; }
+
+        /// <summary>The last stored report of the register within the range.</summary>
+        [NonPersistent]
+        public RejestrKasowy_Raport OstatniRaport { get; private set; }
+
+        [NonPersistent]
+        public List<RaportKasowy_Zapis> DokumentyRaportu => RaportKasowy == null ? new List<RaportKasowy_Zapis>() : RaportKasowy.Pozycje.ToList();
+
+        /// <summary>Cash in minus cash out of the register's documents before the range.</summary>
+        [NonPersistent]
+        public decimal SaldoPoczatkowe { get; private set; }
+
+        [NonPersistent]
+        public decimal SaldoKoncowe => SaldoPoczatkowe + DokumentyRaportu.Sum(p => p.TypWpisu == 0 ? p.Kwota : -p.Kwota);
+
+        /// <summary>
+        /// Creates the physical report of the range: one entry per cash document of the register
+        /// that is not cancelled, the opening balance, and the stored reports the range holds.
+        /// </summary>
+        public void Fizyczne_Przesuwajace_Utworz(DateTime DataOd, DateTime DataDo) {
+            this.DataOd = DataOd.Date;
+            this.DataDo = DataDo.Date.AddDays(1).AddTicks(-1);
+            var dokumenty = new XPQuery<DokumentKasowy>(Session).Where(p => p.Kasa == Kasa && !p.Anulowany).ToList();
+            SaldoPoczatkowe = dokumenty.Where(p => p.DataWystawienia < this.DataOd).Sum(p => p.TypWpisu == 0 ? p.Kwota : -p.Kwota);
+
+            RaportKasowy = new RaportKasowy(Session) { Kasa = Kasa.Id, SymbolKasy = Kasa.Nazwa, DataOtwarcia = this.DataOd, DataZamkniecia = this.DataDo };
+            foreach (var dokument in dokumenty.Where(p => p.DataWystawienia >= this.DataOd && p.DataWystawienia <= this.DataDo).OrderBy(p => p.DataWystawienia))
+                RaportKasowy.Pozycje.Add(new RaportKasowy_Zapis(Session) { NumerZapisu = dokument.Numer, DataWpisu = dokument.DataWystawienia, Kwota = dokument.Kwota, TypWpisu = dokument.TypWpisu, SymbolDokumentu = dokument.Tytulem, Kontrahent = dokument.Kontrahent });
+
+            var zapisane = new XPQuery<RejestrKasowy_Raport>(Session).Where(p => p.Kasa == Kasa && p.DataOd >= this.DataOd && p.DataDo <= this.DataDo && p.RaportKasowy != null).OrderBy(p => p.DataDo).ToList();
+            OstatniRaport = zapisane.LastOrDefault();
+            FizyczneRaporty = zapisane.Take(Math.Max(0, zapisane.Count - 1)).ToList();
+        }
+
+        XtraReport Wydruk() {
+            if (Kontener.Raport == null) {
+                var naglowek = new ReportHeaderBand();
+                naglowek.Controls.Add(new XRLabel { Text = "Raport kasowy " + Numer + " " + Kasa.Nazwa + " " + DataOd.ToString("dd-MM-yyyy") + " - " + DataDo.ToString("dd-MM-yyyy") + " saldo początkowe " + SaldoPoczatkowe.ToString("0.00") });
+                var wiersz = new DetailBand();
+                foreach (var pole in new[] { "NumerZapisu", "DataWpisu", "SymbolDokumentu", "TypWpisu_Opis", "Kwota" }) {
+                    var etykieta = new XRLabel();
+                    etykieta.DataBindings.Add("Text", null, pole);
+                    wiersz.Controls.Add(etykieta);
+                }
+                var stopka = new ReportFooterBand();
+                stopka.Controls.Add(new XRLabel { Text = "Saldo końcowe " + SaldoKoncowe.ToString("0.00") });
+                Kontener.Raport = new XtraReport { DataSource = DokumentyRaportu };
+                Kontener.Raport.Bands.AddRange(new Band[] { naglowek, wiersz, stopka });
+            }
+            return Kontener.Raport;
+        }
+
+        /// <summary>Adds the page footer with the page number of the printout.</summary>
+        public void Dodaj_StopkiPageBy_Drukowanie() {
+            var raport = Wydruk();
+            if (raport.Bands.OfType<PageFooterBand>().Any()) return;
+            var stopka = new PageFooterBand();
+            stopka.Controls.Add(new XRPageInfo { PageInfo = DevExpress.XtraPrinting.PageInfo.NumberOfTotal, Format = "Strona {0} z {1}" });
+            raport.Bands.Add(stopka);
+        }
+
+        public void ShowPreview() {
+            new ReportPrintTool(Wydruk()).ShowPreview();
+        }
+
+        public void Print() {
+            new ReportPrintTool(Wydruk()).Print();
         }
 
         /// <summary>

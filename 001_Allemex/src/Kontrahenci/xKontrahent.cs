@@ -1119,6 +1119,10 @@ namespace Allemex.Kontrahenci
             set { SetPropertyValue<string>("KodKontrahenta", ref fKodKontrahenta, value); }
         }
 
+        /// <summary>The contractor's code, as the cash report reads it.</summary>
+        [NonPersistent]
+        public string Kod => KodKontrahenta;
+
         string fNazwaBanku;
         [Size(512)]
         [Persistent("nazwa_banku")]
