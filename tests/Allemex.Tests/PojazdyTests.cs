@@ -860,5 +860,27 @@ namespace Allemex.Tests
                 Assert.Equal(zapisane[0].Id, zapisane[0].Czesc.OstatniSprzedaz.Id);
             });
         }
+
+        [Fact]
+        public void PartHistoryWindowHoldsItsListAndItsSubSelectHistoryQueryFailsAsTheDataLayerCannotRunIt()
+        {
+            NowaDomyslnaBaza();
+            var czesc = new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci(DevExpress.Xpo.XpoDefault.Session) { NazwaCzesci = "Lampa" };
+            czesc.Save();
+            OnSta(() =>
+            {
+                using (var okno = new MagazynCzesci_Historia { xModel = czesc })
+                {
+                    Assert.Contains(Field<GridControl>(okno, "Lista"), All(okno));
+                    Assert.Contains(Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK"), All(okno));
+                    Exception blad = null;
+                    System.Threading.ThreadExceptionEventHandler zapisz = (s, e) => blad = e.Exception;
+                    Application.ThreadException += zapisz;
+                    okno.Show();
+                    Application.ThreadException -= zapisz;
+                    Assert.IsType<DevExpress.Data.Filtering.CriteriaParserException>(blad);
+                }
+            });
+        }
     }
 }

@@ -82,6 +82,12 @@ namespace Allemex.Odpady.DemontazPojazdow
         [NonPersistent]
         public int Oid => Id;
 
+        /// <summary>
+        /// The part's key under the name the history window passes on.
+        /// </summary>
+        [NonPersistent]
+        public int Identyfikator => Id;
+
         [DisplayName("Półka")]
         public MagazynCzesci_Polka Polka
         {
