@@ -416,5 +416,34 @@ namespace Allemex.Tests
                 });
             });
         }
+            [Fact]
+        public void TransportOrderWindowSavesTheOrderSentWithItsSeriesInTheNumberAndItsCarrierKindAndNotice()
+        {
+            NaSesji(sesja =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var zlecenie = new ZlecenieTransportowe(uow) { Wystawil = "Jan Kowalski" };
+                OnSta(() =>
+                {
+                    using (var okno = new ZlecenieTransportowe_Okno { Sesja = uow, xModel = zlecenie })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.Equal("Nowe - Zwykły", okno.Text);
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").EditValue = "ZT/7/2026";
+                        Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbSeria").EditValue = "KR";
+                        Field<DevExpress.XtraEditors.RadioGroup>(okno, "Przewoznik_Rodzaj").SelectedIndex = 1;
+                        Field<DevExpress.XtraEditors.DateEdit>(okno, "Awizo_Data").DateTime = new DateTime(2026, 12, 15);
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                    }
+                });
+                var zapisane = new XPCollection<ZlecenieTransportowe>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal("KR/7/2026", zapisane.Numer);
+                Assert.Equal((int)ZlecenieTransportowe.xStatus.Wyslane, zapisane.Status);
+                Assert.Equal((int)ZlecenieTransportowe.Rodzaj_Przewoznika.Firma, zapisane.Przewoznik_Rodzaj);
+                Assert.Equal(new DateTime(2026, 12, 15), zapisane.Awizo_Data);
+            });
+        }
     }
 }

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -382,5 +382,38 @@ namespace Allemex.Odpady
             { 0, "Zwykły" },
             { 1, "Wewnętrzne" },
         };
+
+        /// <summary>The order types of a series, as ZlecenieTransportowe_Typ_Opisy describes them.</summary>
+        public enum xTyp { Zwykły = 0, Wewnętrzne = 1 }
+
+        /// <summary>The carrier kinds stored in Przewoznik_Rodzaj: 0 own transport, 1 a carrier firm, 2 no carrier.</summary>
+        public enum Rodzaj_Przewoznika { Wlasny = 0, Firma = 1, BrakPrzewoznika = 2 }
+
+        /// <summary>The order states stored in Status.</summary>
+        public enum xStatus { Przygotowywane = 0, Wyslane = 1 }
+
+        /// <summary>True until the order is first stored.</summary>
+        [NonPersistent]
+        public bool Nowy
+        {
+            get { return Session.IsNewObject(this); }
+        }
+
+        Guid? fId_Przewoznik;
+        /// <summary>The carrier picked in the order window (Nontheless.Kontrahent.IdKontrahenta).</summary>
+        public Guid? Id_Przewoznik
+        {
+            get { return fId_Przewoznik; }
+            set { SetPropertyValue("Id_Przewoznik", ref fId_Przewoznik, value); }
+        }
+
+        byte[] fWidokListy_Zlecenia_StanDanych;
+        /// <summary>The layout of the order window's pick-up grid.</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public byte[] WidokListy_Zlecenia_StanDanych
+        {
+            get { return fWidokListy_Zlecenia_StanDanych; }
+            set { SetPropertyValue("WidokListy_Zlecenia_StanDanych", ref fWidokListy_Zlecenia_StanDanych, value); }
+        }
     }
 }

@@ -37,23 +37,23 @@ namespace Allemex.Odpady {
       cmbRodzajSamochodu.Properties.Items.AddRange(DaneZStarychBaz.Slowniki.PojazdRodzaj.Zbierz(Sesja));
       cmbSamochod.Properties.DataSource = Dane_Pojazdy;
       // Internal orders cannot have pickups added or removed and cannot be printed or previewed.
-      if (xModel.Typ == ZlecenieTransportowe.xTyp.Wewnętrzne) {
+      if (xModel.Typ == ZlecenieTransportowe.xTyp.Wewnętrzne.ToString()) {
         Przycisk_Usun.Enabled = false;
         Przycisk_Dodaj.Enabled = false;
         MenuDrukuj.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
         MenuPodglad.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
       }
       // An Id of 0 means the order has not been stored yet.
-      Text = (xModel.Id == 0 ? "Nowe" : "Edycja") + " - " + xModel.Typ_Opis;
+      Text = (xModel.Id == 0 ? "Nowe" : "Edycja") + " - " + xModel.Typ;
       // Radio index mapping: 0 is Wlasny, 1 is Firma, 2 is BrakPrzewoznika. ZapiszDane and
       // Przewoznik_Rodzaj_SelectedIndexChanged use the same mapping and must stay in step.
-      if (xModel.Typ == ZlecenieTransportowe.Rodzaj_Przewoznika.Firma) {
+      if ((ZlecenieTransportowe.Rodzaj_Przewoznika)xModel.Przewoznik_Rodzaj == ZlecenieTransportowe.Rodzaj_Przewoznika.Firma) {
         Przewoznik_Rodzaj.SelectedIndex = 1;
       }
-      else if (xModel.Typ == ZlecenieTransportowe.Rodzaj_Przewoznika.Wlasny) {
+      else if ((ZlecenieTransportowe.Rodzaj_Przewoznika)xModel.Przewoznik_Rodzaj == ZlecenieTransportowe.Rodzaj_Przewoznika.Wlasny) {
         Przewoznik_Rodzaj.SelectedIndex = 0;
       }
-      else if (xModel.Typ == ZlecenieTransportowe.Rodzaj_Przewoznika.BrakPrzewoznika) {
+      else if ((ZlecenieTransportowe.Rodzaj_Przewoznika)xModel.Przewoznik_Rodzaj == ZlecenieTransportowe.Rodzaj_Przewoznika.BrakPrzewoznika) {
         Przewoznik_Rodzaj.SelectedIndex = 2;
       }
       // A null sender only enables the groups and leaves the stored carrier id untouched.
@@ -80,10 +80,10 @@ namespace Allemex.Odpady {
     private void ZapiszDane() {
       xModel.Refaktura_Numer = Refaktura_Numer.Text;
       xModel.Refaktura = Refaktura.Checked;
-      xModel.Uwagi = Komentarz.Text;
-      xModel.Awizo.Data = Awizo_Data.DateTime;
-      xModel.Awizo.Godzina = Awizo_GodzinaOd.Time;
-      xModel.Awizo.GodzinaDo = Awizo_GodzinaDo.Time;
+      xModel.Komentarz = Komentarz.Text;
+      xModel.Awizo_Data = Awizo_Data.DateTime;
+      xModel.Awizo_GodzinaOd = Awizo_GodzinaOd.Time;
+      xModel.Awizo_GodzinaDo = Awizo_GodzinaDo.Time;
       xModel.NumerRejestracyjny = NumerRejestracyjny.Text;
       // The pickup grid's column layout is stored with the order as bytes.
       System.IO.MemoryStream StanWidoku = new System.IO.MemoryStream();
@@ -92,14 +92,14 @@ namespace Allemex.Odpady {
       xModel.Kierowca = Kierowca.Text;
       xModel.Dodatkowe = Dodatkowe.Text;
       if (Przewoznik_Rodzaj.SelectedIndex.Equals((int)0)) {
-        xModel.Typ = ZlecenieTransportowe.Rodzaj_Przewoznika.Wlasny;
+        xModel.Przewoznik_Rodzaj = (int)ZlecenieTransportowe.Rodzaj_Przewoznika.Wlasny;
         xModel.Id_Przewoznik = Guid.Empty;
       }
       else if (Przewoznik_Rodzaj.SelectedIndex.Equals((int)1)) {
-        xModel.Typ = ZlecenieTransportowe.Rodzaj_Przewoznika.Firma;
+        xModel.Przewoznik_Rodzaj = (int)ZlecenieTransportowe.Rodzaj_Przewoznika.Firma;
       }
       else if (Przewoznik_Rodzaj.SelectedIndex.Equals((int)2)) {
-        xModel.Typ = ZlecenieTransportowe.Rodzaj_Przewoznika.BrakPrzewoznika;
+        xModel.Przewoznik_Rodzaj = (int)ZlecenieTransportowe.Rodzaj_Przewoznika.BrakPrzewoznika;
         xModel.Id_Przewoznik = Guid.Empty;
       }
     }
@@ -107,12 +107,12 @@ namespace Allemex.Odpady {
     private void Przycisk_OK_Click(object sender, EventArgs e) {
       // An order still being prepared cannot be approved without an issuer; approving it moves it
       // to Wyslane.
-      if ((xModel.Status == ZlecenieTransportowe.xStatus.Przygotowywane) && (xModel.Wystawil == null)) {
+      if (((ZlecenieTransportowe.xStatus)xModel.Status == ZlecenieTransportowe.xStatus.Przygotowywane) && (xModel.Wystawil == null)) {
         MessageBox.Show("Zlecenie nie może zostać zatwierdzone ponieważ nie określono Wystawiającego.");
         return;
       }
-      if (xModel.Status == ZlecenieTransportowe.xStatus.Przygotowywane) {
-        xModel.Status = ZlecenieTransportowe.xStatus.Wyslane;
+      if ((ZlecenieTransportowe.xStatus)xModel.Status == ZlecenieTransportowe.xStatus.Przygotowywane) {
+        xModel.Status = (int)ZlecenieTransportowe.xStatus.Wyslane;
         Status.EditValue = xModel.Status;
       }
       xModel.Numer = Numer.EditValue.ToString();
@@ -224,7 +224,7 @@ namespace Allemex.Odpady {
     private void ZlecenieTransportowe_Okno_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
       // Asks only for an unsaved order still being prepared with a transport cost above 0. Yes
       // lets the form close and No keeps it open; this handler commits nothing.
-      if (xModel.Status == ZlecenieTransportowe.xStatus.Przygotowywane && xModel.KosztTransportu > 0 && Zapisanie == false) {
+      if ((ZlecenieTransportowe.xStatus)xModel.Status == ZlecenieTransportowe.xStatus.Przygotowywane && xModel.KosztTransportu > 0 && Zapisanie == false) {
         e.Cancel = !(MessageBox.Show("Zlecenie posiada Status: Przygotowywane, a koszt transportu jest większy od 0. Czy chcesz zachować zmiany?", "ZlecenieTransportowe", MessageBoxButtons.YesNo) == DialogResult.Yes);
       }
     }
@@ -253,7 +253,7 @@ namespace Allemex.Odpady {
 
     private void Przycisk_Mapa_Click(object sender, EventArgs e) {
       // The map window is modeless, so this form stays usable while the route loads.
-      ZlecenieTransportowe lok = xModel.Session.GetObjectByKey<ZlecenieTransportowe>(xModel.oid);
+      ZlecenieTransportowe lok = xModel.Session.GetObjectByKey<ZlecenieTransportowe>(xModel.Id);
       var open = new ZlecenieTransportowe_Mapa();
       open.xModel = lok;
       open.Show();
