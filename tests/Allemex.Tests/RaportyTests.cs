@@ -813,5 +813,19 @@ namespace Allemex.Tests
                 }
             });
         }
+            [Fact]
+        public void WasteSourceGroupsReportReadsTheErpFoldersAndListsNothingFromAnEmptyErpDatabase()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_PWO_GrupyZrodel())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                    Assert.Empty((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource);
+                    Assert.Equal("pl-PL", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
+                }
+            });
+        }
     }
 }
