@@ -445,5 +445,32 @@ namespace Allemex.Tests
                 Assert.Equal(new DateTime(2026, 12, 15), zapisane.Awizo_Data);
             });
         }
+            [Fact]
+        public void InternalTransportOrderCannotTakePickUpsAndIsNotApprovedWithoutAnIssuer()
+        {
+            NaSesji(sesja =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var seria = new ZlecenieTransportowe_SeriaNumeracji(uow) { Nazwa = "Wewnętrzna", Seria = "ZW", Typ = 1 };
+                var zlecenie = new ZlecenieTransportowe(uow) { Seria = seria };
+                OnSta(() =>
+                {
+                    using (var okno = new ZlecenieTransportowe_Okno { Sesja = uow, xModel = zlecenie })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.Equal("Nowe - Wewnętrzne", okno.Text);
+                        Assert.False(Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Dodaj").Enabled);
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                        zegar.Start();
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        zegar.Dispose();
+                        Assert.Equal((int)ZlecenieTransportowe.xStatus.Przygotowywane, zlecenie.Status);
+                    }
+                });
+                Assert.Empty(new XPCollection<ZlecenieTransportowe>(new Session(sesja.DataLayer)));
+            });
+        }
     }
 }
