@@ -51,6 +51,27 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void FpomLinesWithoutPricesReportOpensOnTodayAndItsRefreshFailsCastingTheViewRecordsToLines()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Allemex.Odpady.xFPOMPozycja(sesja) { NazwaTowaru = "Złom stalowy", DataWystawienia = DateTime.Today, WartoscNetto = 100m }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Raporty_FPOM_Pozycje_BezCen())
+                {
+                    okno.Show();
+                    Assert.Equal(DateTime.Today, Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
+                    Assert.Equal(DateTime.Today, Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue);
+                    var odswiez = typeof(Raporty_FPOM_Pozycje_BezCen).GetMethod("PrzyciskOdswiez_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    var blad = Assert.Throws<TargetInvocationException>(() => odswiez.Invoke(okno, new object[] { null, null }));
+                    Assert.IsType<InvalidCastException>(blad.InnerException);
+                    Assert.Equal(1, Field<DevExpress.Xpo.XPView>(okno, "Dane").Count);
+                    okno.Close();
+                }
+            });
+        }
+
+        [Fact]
         public void FpomTurnoverReportOpensWithItsDateRangeMenusAndColumns()
         {
             OnSta(() =>

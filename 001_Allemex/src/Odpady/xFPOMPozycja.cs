@@ -334,6 +334,15 @@ namespace Allemex.Odpady
             get { return fWartoscZakupu; }
             set { SetPropertyValue(nameof(WartoscZakupu), ref fWartoscZakupu, value); }
         }
+
+        /// <summary>
+        /// The line's computed values by name, each counted on from Poczatek: Wartosc_Powiazan is
+        /// the net value the line brings to the statement.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, decimal> Wyliczenia(decimal Poczatek)
+        {
+            return new System.Collections.Generic.Dictionary<string, decimal> { { "Wartosc_Powiazan", Poczatek + WartoscNetto } };
+        }
     }
 
     /// <summary>Container waste of a line: its waste kind.</summary>

@@ -418,6 +418,7 @@ namespace Allemex.Odpady
 
         void MenuRaporty_Raporty_FPOM_Pozycje_BezCen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raporty.Raporty_FPOM_Pozycje_BezCen());
         }
 
         void MenuEksportuj_OPTIMA_VAT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

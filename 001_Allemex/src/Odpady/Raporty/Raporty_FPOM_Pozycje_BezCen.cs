@@ -58,7 +58,7 @@ namespace Allemex.Odpady.Raporty
       // throws.
       Dane.FilterString = "Data>=#" + ((DateTime)DataOd.EditValue).Date.ToString("yyyyMMdd") + " 00:00:00# and Data<=#" + ((DateTime)DataDo.EditValue).Date.ToString("yyyyMMdd") + " 23:59:59#";
       // Computed over the filtered collection before the grid is rebound.
-      Suma = Dane.Cast<xFPOM_Pozycje>().ToList().Sum(p => p.Wyliczenia(0.0m)["Wartosc_Powiazan"]);
+      Suma = Dane.Cast<xFPOMPozycja>().ToList().Sum(p => p.Wyliczenia(0.0m)["Wartosc_Powiazan"]);
       Lista.DataSource = Dane;
       Lista.RefreshDataSource();
       WaitingBox.Hide(this);
@@ -116,9 +116,9 @@ namespace Allemex.Odpady.Raporty
             }
             break;
           case CustomSummaryProcess.Calculate:
-            xFPOM_Pozycje fpom;
+            xFPOMPozycja fpom;
             // Rows that are not an object are skipped and leave the running value unchanged.
-            if ((fpom = ((xFPOM_Pozycje)e.Row)) == null) break;
+            if ((fpom = ((xFPOMPozycja)e.Row)) == null) break;
             switch (Parametry)
             {
               case "Wartosc_Sprzedazy":
