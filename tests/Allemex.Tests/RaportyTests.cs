@@ -827,5 +827,31 @@ namespace Allemex.Tests
                 }
             });
         }
+            [Fact]
+        public void TransportedWasteReportAddsTheChosenCarrierWithItsAddressAndTaxNumber()
+        {
+            int id = 0;
+            NaWlasnejBazie(uow =>
+            {
+                var przewoznik = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Trans-Eko", NIP = "7771112233", KodPocztowy = "60-101", Miasto = "Poznań", Ulica = "Lipowa", NumerDomu = "5" };
+                uow.CommitChanges();
+                id = przewoznik.Id;
+            }, () =>
+            {
+                using (var okno = new Raport_KPO_TransportowaneOdpady())
+                {
+                    okno.Show();
+                    okno.Transportujacy = DevExpress.Xpo.XpoDefault.Session.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(id);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "TypDokumentu").EditValue = 2;
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    var wiersz = Field<System.Collections.Generic.List<Allemex.Dodatki.PozycjaRaportu>>(okno, "Raport").Single();
+                    Assert.Equal("Lipowa 5, 60-101 Poznań", wiersz.Adres);
+                    Assert.Equal("Poznań", wiersz.Miasto);
+                    Assert.Equal("Trans-Eko", wiersz.NazwaJednostki);
+                    Assert.Equal("7771112233", wiersz.NIP);
+                    Assert.Equal("2", wiersz.TypDokumentu);
+                }
+            });
+        }
     }
 }

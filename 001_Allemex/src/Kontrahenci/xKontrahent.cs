@@ -1937,5 +1937,10 @@ namespace Allemex.Kontrahenci
             public PoleAdo(object Value) { this.Value = Value; }
             public object Value { get; }
         }
+        /// <summary>Loads the contractors into the program's session, so look-ups find them without another read.</summary>
+        public static void EnsureLoaded()
+        {
+            new XPCollection<xKontrahent>(XpoDefault.Session).Load();
+        }
     }
 }

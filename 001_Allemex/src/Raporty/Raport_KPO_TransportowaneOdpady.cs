@@ -34,7 +34,7 @@ namespace Allemex.Raporty
     /// </summary>
     public class Raport_KPO_TransportowaneOdpady : DevExpress.XtraEditors.XtraForm      
     {
-        private List<PozycjaRaportu> Raport;
+        private List<PozycjaRaportu> Raport = new List<PozycjaRaportu>();
 
         public Raport_KPO_TransportowaneOdpady()
         {
@@ -103,7 +103,7 @@ namespace Allemex.Raporty
         {
 
             var KAP = new DevExpress.XtraWaitForm.ProgressPanel();
-            var Waiter = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(DevExpress.XtraWaitForm.WaitForm1), true, true, false);
+            var Waiter = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Allemex.Dokumenty.WaitForm1), true, true, false);
                         
             var knt = Transportujacy;
             
@@ -114,7 +114,7 @@ namespace Allemex.Raporty
 
             // Kod, Miasto and Adres are filled by reference and start as null. Any value the call
             // leaves unset stays null in the row.
-            Allemex.Adresy.Pobierz_Adres(knt.Oid, ref Kod, ref Miasto, ref Adres);
+            Allemex.Adresy.Pobierz_Adres(knt.Id, ref Kod, ref Miasto, ref Adres);
             
             // A null Adres concatenates as an empty string, so that row's address starts with ",
             // ". TypDokumentu.EditValue is unboxed to int, so an empty or non-int selection throws
@@ -125,7 +125,7 @@ namespace Allemex.Raporty
                 Kod = Kod,
                 Miasto = Miasto,
                 NazwaJednostki = JA.Firma,
-                TypDokumentu = (int)TypDokumentu.EditValue,                
+                TypDokumentu = ((int)TypDokumentu.EditValue).ToString(),                
                 NIP = JA.KodEwidencji,
                 Przekazujacy = Transportujacy,
                 Przyjmujacy = knt
