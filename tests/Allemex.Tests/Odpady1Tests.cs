@@ -728,5 +728,45 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void EquipmentKindsListRenamesAndCopiesAllKindsOfTheSelectedSymbol()
+        {
+            NaSesji(sesja =>
+            {
+                new RodzajeSprzetu(sesja) { NumerGrupy = "1", NazwaGrupy = "Gospodarstwa domowe", Symbol = "07", Nazwa = "Lodówki" }.Save();
+                new RodzajeSprzetu(sesja) { NumerGrupy = "2", NazwaGrupy = "Gospodarstwa domowe", Symbol = "07", Nazwa = "Zamrażarki" }.Save();
+                new RodzajeSprzetu(sesja) { NumerGrupy = "1", NazwaGrupy = "Gospodarstwa domowe", Symbol = "06", Nazwa = "Chłodziarki" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaRodzajowSprzetu_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        void Akcja(string przycisk, string wybrany, string symbol, string nazwa)
+                        {
+                            widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).First(i => ((RodzajeSprzetu)widok.GetRow(i)).Symbol == wybrany);
+                            var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                            zegar.Tick += (s, e) =>
+                            {
+                                var d = Application.OpenForms.OfType<FormularzDwochTekstow>().FirstOrDefault(f => f.Visible);
+                                if (d == null) return;
+                                d.Tekst_1 = symbol;
+                                d.Tekst_2 = nazwa;
+                                d.DialogResult = DialogResult.OK;
+                            };
+                            zegar.Start();
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, przycisk).PerformClick();
+                            zegar.Dispose();
+                        }
+                        Akcja("Przycisk_Modyfikuj", "07", "A7", "Chłodziarko-zamrażarki");
+                        Akcja("Przycisk_Kopia", "A7", "B7", "Kopia");
+                        var rodzaje = new XPCollection<RodzajeSprzetu>(new Session(sesja.DataLayer)).Select(r => r.NumerGrupy + " " + r.Symbol + " " + r.Nazwa).OrderBy(r => r).ToArray();
+                        Assert.Equal(new[] { "1 06 Chłodziarki", "1 A7 Chłodziarko-zamrażarki", "1 B7 Kopia", "2 A7 Chłodziarko-zamrażarki", "2 B7 Kopia" }, rodzaje);
+                    }
+                });
+            });
+        }
     }
 }

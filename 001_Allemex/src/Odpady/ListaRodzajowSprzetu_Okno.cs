@@ -167,7 +167,7 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void MenuSpecjalne_UtworzDomyslny_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MessageBox.Show("Czy na pewno utworzyć domyślne dane\nnastępujących rodzajów odpadów ???", Ustawienia.NazwaProgramu, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+			if (MessageBox.Show("Czy na pewno utworzyć domyślne dane\nnastępujących rodzajów odpadów ???", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 			{
 				return;
 			}
@@ -192,7 +192,7 @@ namespace Allemex.Odpady
 
 		private void MenuSpecjalne_UtworzDomyslny_2015_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MessageBox.Show("Czy na pewno utworzyć domyślne dane\nnastępujących rodzajów odpadów ???", Ustawienia.NazwaProgramu, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+			if (MessageBox.Show("Czy na pewno utworzyć domyślne dane\nnastępujących rodzajów odpadów ???", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 			{
 				return;
 			}
@@ -260,7 +260,7 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void MenuSpecjalne_UtworzDomyslny_2018_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MessageBox.Show("Czy na pewno utworzyć domyślne dane\nnastępujących rodzajów odpadów ???", Ustawienia.NazwaProgramu, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+			if (MessageBox.Show("Czy na pewno utworzyć domyślne dane\nnastępujących rodzajów odpadów ???", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 			{
 				return;
 			}
@@ -326,7 +326,7 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void MenuSpecjalne_UtworzDomyslny_2020_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MessageBox.Show("Czy na pewno utworzyć domyślne dane\nnastępujących rodzajów odpadów ???", Ustawienia.NazwaProgramu, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+			if (MessageBox.Show("Czy na pewno utworzyć domyślne dane\nnastępujących rodzajów odpadów ???", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 			{
 				return;
 			}

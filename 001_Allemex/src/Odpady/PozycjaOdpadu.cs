@@ -341,6 +341,40 @@ namespace Allemex.Odpady
                 return NumerRodzaju + " - " + NazwaRodzaju;
             }
         }
+
+        /// <summary>The kind's symbol: its kind number.</summary>
+        [NonPersistent]
+        public string Symbol
+        {
+            get { return NumerRodzaju; }
+            set { NumerRodzaju = value; }
+        }
+
+        /// <summary>The kind's name.</summary>
+        [NonPersistent]
+        public string Nazwa
+        {
+            get { return NazwaRodzaju; }
+            set { NazwaRodzaju = value; }
+        }
+
+        private int fRodzaj;
+        /// <summary>The number of the kind within its preset.</summary>
+        [Persistent("rodzaj")]
+        public int Rodzaj
+        {
+            get { return fRodzaj; }
+            set { SetPropertyValue<int>("Rodzaj", ref fRodzaj, value); }
+        }
+
+        private decimal fLiczba;
+        /// <summary>The kind's place in the list's order of symbols.</summary>
+        [Persistent("liczba")]
+        public decimal Liczba
+        {
+            get { return fLiczba; }
+            set { SetPropertyValue<decimal>("Liczba", ref fLiczba, value); }
+        }
         public static void UtworzRodzajeSprzetu()
         {
             // Deletes every row in the table and then inserts the full list. The result depends
