@@ -31,12 +31,25 @@ namespace Allemex.Odpady.Komunalne.GUI
     }
 
     /// <summary>
-    /// The waste register database the supplement reads its collected masses from (schema ODPADY).
-    /// It is not part of this program, so it gives no rows.
+    /// The program's database, which the supplement reads its collected masses from (schema
+    /// ODPADY): the query runs with its named parameters, and its rows come back as a table whose
+    /// columns follow the select list. A database that cannot be reached throws as it does elsewhere.
     /// </summary>
     public static class BazaDanych
     {
-        public static System.Data.DataTable PobierzTabele(string Zapytanie, System.Collections.Generic.Dictionary<string, object> Parametry) => new System.Data.DataTable();
+        public static System.Data.DataTable PobierzTabele(string Zapytanie, System.Collections.Generic.Dictionary<string, object> Parametry)
+        {
+            var nazwy = new System.Collections.Generic.List<string>(Parametry.Keys);
+            var wartosci = new System.Collections.Generic.List<object>(Parametry.Values);
+            var dane = Baza.PobierzSesje().ExecuteQuery(Zapytanie, nazwy.ToArray(), wartosci.ToArray());
+            var tabela = new System.Data.DataTable();
+            foreach (var wiersz in dane.ResultSet[0].Rows)
+            {
+                while (tabela.Columns.Count < wiersz.Values.Length) tabela.Columns.Add("K" + tabela.Columns.Count, typeof(object));
+                tabela.Rows.Add(wiersz.Values);
+            }
+            return tabela;
+        }
     }
 
     /// <summary>The edit window of one 2d entry of the supplement: its waste code and kind and its mass, written into the entry on OK.</summary>
