@@ -861,5 +861,23 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ZseieAvailabilityReportOpensOnTheOperatingYearAndListsNothingFromTheUnreachableReportServer()
+        {
+            OnSta(() =>
+            {
+                using (var uow = new UnitOfWork(NowaDomyslnaSesja().DataLayer)) { new Allemex.Ustawienia.xPieczatka(uow); uow.CommitChanges(); }
+                using (var okno = new Allemex.Odpady.Raporty.Raport_ZSEiE_Dostepnosc())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(new DateTime(DateTime.Today.Year, 1, 1), Field<BarEditItem>(okno, "DataOd").EditValue);
+                    Assert.Equal(new DateTime(DateTime.Today.Year, 12, 31), Field<BarEditItem>(okno, "DataDo").EditValue);
+                    Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "KEO_WidokListy").RowCount);
+                    Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "KEZSEiE_WidokListy").RowCount);
+                }
+            });
+        }
     }
 }

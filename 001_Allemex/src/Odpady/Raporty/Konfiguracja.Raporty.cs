@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
@@ -49,6 +50,53 @@ namespace Allemex.Odpady
         Raport.ShowPreviewDialog();
       else
         Raport.Print();
+    }
+
+    /// <summary>The company the program works for: its stamp (null when none is stored).</summary>
+    public static Allemex.Ustawienia.xPieczatka AktualnaFirma => Allemex.Ustawienia.xPieczatka.Pobierz(new Allemex.Ustawienia.Xpo.Sesja().Open());
+
+    /// <summary>The first day of the current operating (calendar) year.</summary>
+    public static DateTime PierwszyDzienAktualnegoRokuOperacyjnego => new DateTime(DateTime.Today.Year, 1, 1);
+
+    /// <summary>The last day of the current operating (calendar) year.</summary>
+    public static DateTime OstatniDzienAktualnegoRokuOperacyjnego => new DateTime(DateTime.Today.Year, 12, 31);
+
+    /// <summary>Helpers shared by the report windows.</summary>
+    public static class Pomoc
+    {
+      /// <summary>The program's working variables.</summary>
+      public static class Zmienne
+      {
+        /// <summary>The company's branch the warehouse operations are booked on (0: none chosen).</summary>
+        public static int IdOddzialuFirmy__WOperacjachMagazynowych { get; set; }
+      }
+    }
+
+    /// <summary>Reading the data of printout forms.</summary>
+    public static class EFormatkaWydruku
+    {
+      /// <summary>The values of one column of the data, empty ones left out (nothing when the column is missing).</summary>
+      public static List<T> PobierzPojedynczaKolumne<T>(System.Data.DataTable Dane, string Kolumna)
+      {
+        if (Dane == null || !Dane.Columns.Contains(Kolumna))
+          return new List<T>();
+        return Dane.Rows.Cast<System.Data.DataRow>().Where(w => !w.IsNull(Kolumna)).Select(w => (T)w[Kolumna]).ToList();
+      }
+    }
+
+    /// <summary>Keeps the dates of a window's date editors for its next opening (read back by <see cref="RegistryLoad"/>).</summary>
+    public static void PrzechowajUstawienia(string Okno, params BarEditItem[] Edytory)
+    {
+      using (RegistryKey klucz = Registry.CurrentUser.CreateSubKey(KluczOkien + Okno))
+        foreach (BarEditItem edytor in Edytory)
+          if (edytor.EditValue is DateTime data)
+            klucz.SetValue(edytor.Name, data.ToString("yyyy-MM-dd"));
+    }
+
+    /// <summary>Previews or prints the report as it is.</summary>
+    public static void RaportPDF(XtraReport Raport, bool Podglad)
+    {
+      RaportPDF(Raport, Podglad, null, new Dictionary<string, object>());
     }
 
     /// <summary>Adds to an export menu the item that saves the grid's rows as an XLSX file chosen by the user.</summary>

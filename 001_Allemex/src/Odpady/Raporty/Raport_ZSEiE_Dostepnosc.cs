@@ -1,6 +1,7 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports.Parameters;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

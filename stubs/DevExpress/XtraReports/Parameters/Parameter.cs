@@ -7,6 +7,7 @@ namespace DevExpress.XtraReports.Parameters
     public class Parameter : Component
     {
         public Parameter() { }
+        public Parameter(string name, Type type, object value) { Name = name; Type = type; Value = value; }
         public string Name { get; set; }
         public string Description { get; set; }
         public Type Type { get; set; } = typeof(string);
