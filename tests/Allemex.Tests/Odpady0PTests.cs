@@ -626,5 +626,34 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { "KPO oddziału" }, new XPCollection<xKPO_SeriaDokumentow>(new Session(sesja.DataLayer)).Select(s => s.Nazwa).ToArray());
             });
         }
-}
+
+        [Fact]
+        public void EquipmentBalancePositionDialogSavesThePickedItemPriceAndValueOnOk()
+        {
+            NaSesji(sesja =>
+            {
+                new Towar(sesja) { KodTowaru = "T1", NazwaTowaru = "Lodówka", Grupa = "Sprzęt AGD", KodOdpadu = "16 02 14", RodzajOdpadu = "Zużyte urządzenia", Jednostka = "szt" }.Save();
+                new Magazyn(sesja) { NazwaMagazynu = "Plac", Domyslny = true }.Save();
+                var dokument = new BOSprzet(sesja) { BezMagazynu = true, DataWystawienia = DateTime.Now };
+                var pozycja = new BOSprzet_Pozycja(sesja) { Dokument = dokument, tmp_xobject = dokument };
+                OnSta(() =>
+                {
+                    var okno = new BOMSprzetPozycjaOkno { Pozycja = pozycja };
+                    okno.Show();
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTowar").EditValue = "T1";
+                    Assert.Equal("16", Field<TextEdit>(okno, "NumerGrupy").Text);
+                    Field<CalcEdit>(okno, "ilosc_sztuk").EditValue = 3m;
+                    Field<CalcEdit>(okno, "CenaNetto").EditValue = 12.5m;
+                    Assert.Equal(37.5m, Convert.ToDecimal(Field<CalcEdit>(okno, "wartosc").EditValue));
+                    Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                });
+                Assert.Equal("T1", pozycja.numer_towaru);
+                Assert.Equal(37.5m, pozycja.WartoscNetto);
+                Assert.Equal("Sprzęt AGD", pozycja.NazwaGrupy);
+                Assert.Equal(1m, pozycja.wartosc_wspolczynnika_przeliczeniowego);
+                Assert.Equal(Allemex.Odpady.BLL.Enumy.TypBOW_Odpady.Odpady, Assert.Single(pozycja.typBOW));
+            });
+        }
+    }
 }

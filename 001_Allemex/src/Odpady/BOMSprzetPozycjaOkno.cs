@@ -263,8 +263,8 @@ namespace Allemex.Odpady
                     // dozbieraj informacje o pozycji 
                     //////////////////////////                    
 
-                    this.Pozycja.cena_netto = Convert.ToDecimal(this.CenaNetto.EditValue);
-                    this.Pozycja.wartosc = Convert.ToDecimal(this.wartosc.EditValue);
+                    this.Pozycja.CenaNetto = Convert.ToDecimal(this.CenaNetto.EditValue);
+                    this.Pozycja.WartoscNetto = Convert.ToDecimal(this.wartosc.EditValue);
 
 
 
@@ -281,10 +281,10 @@ namespace Allemex.Odpady
                         this.Pozycja.numer_towaru = (string)this.cmbTowar.EditValue;
 
                         //Grupa
-                        this.Pozycja.nazwa_grupy = this.NazwaGrupy.Text;
+                        this.Pozycja.NazwaGrupy = this.NazwaGrupy.Text;
                         this.Pozycja.NumerGrupy = this.NumerGrupy.Text;
                         //Rodzaj
-                        this.Pozycja.nazwa_rodzaju = this.NazwaRodzaju.Text;
+                        this.Pozycja.NazwaRodzaju = this.NazwaRodzaju.Text;
                         this.Pozycja.NumerRodzaju = this.NumerRodzaju.Text;
 
 
@@ -367,13 +367,13 @@ namespace Allemex.Odpady
             // odczyt danych dla okna 
             var s = new Allemex.Dodatki.Skorkowanie();
             s.skinn(sender);
-            if (this.Pozycja.KartaEwidencjiOdpadow != null)
+            if (this.Pozycja.KEO != null)
             {
-                this.NumerDokumentuPowiazanego.Text = this.Pozycja.KartaEwidencjiOdpadow.NazwaIloscDokumentow;
+                this.NumerDokumentuPowiazanego.Text = this.Pozycja.KEO.Numer;
             }
-            this.ilosc_sztuk.Text = this.Pozycja.ilosc_sztuk.ToString();
-            this.CenaNetto.Text = this.Pozycja.cena_netto.ToString();
-            this.wartosc.Text = this.Pozycja.wartosc.ToString();
+            this.ilosc_sztuk.Text = this.Pozycja.IloscSztuk.ToString();
+            this.CenaNetto.Text = this.Pozycja.CenaNetto.ToString();
+            this.wartosc.Text = this.Pozycja.WartoscNetto.ToString();
 
             if ((this.Pozycja.numer_towaru == null) || (this.Pozycja.numer_towaru == "B"))
             {
@@ -393,7 +393,7 @@ namespace Allemex.Odpady
 
             // The quantity editor is filled from the physical mass in kg and not from ilosc_sztuk,
             // replacing the value set a few lines above.
-            this.ilosc_sztuk.Text = this.Pozycja.fizyczna_masa_towaru_w_kg.ToString();
+            this.ilosc_sztuk.Text = this.Pozycja.IloscTowaru.ToString();
             
 
             var tmp_daneBO=((Allemex.Odpady.BOSprzet)this.Pozycja.tmp_xobject);

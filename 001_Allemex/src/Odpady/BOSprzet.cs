@@ -242,5 +242,28 @@ namespace Allemex.Odpady
         /// </summary>
         [NonPersistent]
         public String KartaEwidencji { get { return Dokument.Magazyn.Typ == MagazynTyp.ZAKLAD_POLECAJACY ? "Ponowne użycie: " + KEO + "-" + KEZSEiE : "Recykling: " + KEO; } }
+        private String fnumer_towaru;
+        private decimal fWydano;
+        private decimal fwartosc_wspolczynnika_przeliczeniowego;
+        [Persistent("numer_towaru")]
+        [Size(50)]
+        public String numer_towaru { get => this.fnumer_towaru; set => SetPropertyValue(nameof(numer_towaru), ref this.fnumer_towaru, value); }
+        [Persistent("wydano")]
+        public decimal Wydano { get => this.fWydano; set => SetPropertyValue(nameof(Wydano), ref this.fWydano, value); }
+        /// <summary>
+        /// How many base units of the item one unit of the line's unit makes (1 for the base unit).
+        /// </summary>
+        [Persistent("wartosc_wspolczynnika_przeliczeniowego")]
+        public decimal wartosc_wspolczynnika_przeliczeniowego { get => this.fwartosc_wspolczynnika_przeliczeniowego; set => SetPropertyValue(nameof(wartosc_wspolczynnika_przeliczeniowego), ref this.fwartosc_wspolczynnika_przeliczeniowego, value); }
+        /// <summary>
+        /// What the line balances (equipment, waste); rebuilt by the position dialog on OK.
+        /// </summary>
+        [NonPersistent]
+        public List<BLL.Enumy.TypBOW_Odpady> typBOW { get; } = new List<BLL.Enumy.TypBOW_Odpady>();
+        /// <summary>
+        /// The document the line is being edited for (a BOSprzet), handed to the position dialog.
+        /// </summary>
+        [NonPersistent]
+        public object tmp_xobject { get; set; }
     }
 }
