@@ -240,5 +240,48 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        static object[] PorownajPojazdy(int Kierunek)
+        {
+            object[] wiersz = null;
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.GUI.Raporty.BDO.BDO_Raport_PorowananiePojazdow())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbSprawozdanie").EditValue = Kierunek;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_GenerujRaport").PerformClick();
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.DataRowCount);
+                    wiersz = new[] { "Marka", "Kompletny", "Ewidencja", "Sprawozdanie", "MPD_Nazwa", "MasaZWagi" }.Select(p => widok.GetRowCellValue(0, p)).ToArray();
+                    okno.Close();
+                }
+            });
+            return wiersz;
+        }
+
+        [Fact]
+        public void VehicleComparisonFindsTheReportOfEachDismantledVehicle()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var karta = new Allemex.DemontazPojazdow.KEOP(sesja);
+            karta.Save();
+            var zakonczony = new Allemex.DemontazPojazdow.KEOP_PrzyjetyPojazd_Status(sesja) { UUID = Allemex.DemontazPojazdow.Consts.KEOP_PrzyjetyPojazd_StatusDemontazu_Zakonczony };
+            new Allemex.DemontazPojazdow.KEOP_PrzyjetyPojazd(sesja) { Dokument = karta, UUID = "P1", MarkaPojazdu = "Opel", MasaKG = 1250m, StatusDemontazu = zakonczony }.Save();
+            var odpad = new Allemex.Dodatki.BDO.Model.BDO_Odpad(sesja) { Kod = "16 01 04*" };
+            var rodzaj = new Allemex.Dodatki.BDO.Model.BDO_Slownik_RodzajOdpadu_Dzial_VIII(sesja) { Czesc = "Pojazd" };
+            new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP(sesja) { OwnerUUID = "P1", KatalogowyNrOdpadu = odpad, RodzajOdpadu_Dzial_VIII = rodzaj }.Save();
+
+            Assert.Equal(new object[] { "Opel", true, true, true, "Pojazd (16 01 04*)", 1.25m }, PorownajPojazdy(0));
+        }
+
+        [Fact]
+        public void VehicleComparisonMarksAReportWhoseVehicleIsGone()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP(sesja) { OwnerUUID = "P9", OwnerTekst = "WX 12345", KatalogowyNrOdpadu = new Allemex.Dodatki.BDO.Model.BDO_Odpad(sesja) { Kod = "16 01 04*" }, RodzajOdpadu_Dzial_VIII = new Allemex.Dodatki.BDO.Model.BDO_Slownik_RodzajOdpadu_Dzial_VIII(sesja) { Czesc = "Pojazd" } }.Save();
+
+            Assert.Equal(new object[] { "WX 12345", false, false, true, "Pojazd (16 01 04*)", 0m }, PorownajPojazdy(1));
+        }
     }
 }

@@ -367,6 +367,20 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         public override void AfterConstruction() { }
 
+        /// <summary>When the card was last saved; set on each save.</summary>
+        private DateTime fModifiedOn;
+        public DateTime ModifiedOn
+        {
+            get { return fModifiedOn; }
+            set { SetPropertyValue<DateTime>(nameof(ModifiedOn), ref fModifiedOn, value); }
+        }
+
+        protected override void OnSaving()
+        {
+            base.OnSaving();
+            ModifiedOn = DateTime.Now;
+        }
+
         #region BDO_PobierzPodsumowanie
         /// <summary>
         /// The progress callback is optional; null means no progress is reported.

@@ -125,4 +125,46 @@ namespace Allemex.DemontazPojazdow {
 		/// </summary>
 		public override void AfterConstruction() { base.AfterConstruction(); }
 	}
+
+	/// <summary>The vehicle's make, model, masses and statuses, as the BDO comparison report reads them.</summary>
+	public partial class KEOP_PrzyjetyPojazd {
+		string fMarkaPojazdu;
+		[System.ComponentModel.DisplayName("Marka")]
+		[Size(255)]
+		public string MarkaPojazdu {
+			get { return fMarkaPojazdu; }
+			set { SetPropertyValue<string>(nameof(MarkaPojazdu), ref fMarkaPojazdu, value); }
+		}
+		string fModelPojazdu;
+		[System.ComponentModel.DisplayName("Model")]
+		[Size(255)]
+		public string ModelPojazdu {
+			get { return fModelPojazdu; }
+			set { SetPropertyValue<string>(nameof(ModelPojazdu), ref fModelPojazdu, value); }
+		}
+		decimal? fMasaWlasnaKG;
+		[System.ComponentModel.DisplayName("Masa własna [kg]")]
+		public decimal? MasaWlasnaKG {
+			get { return fMasaWlasnaKG; }
+			set { SetPropertyValue<decimal?>(nameof(MasaWlasnaKG), ref fMasaWlasnaKG, value); }
+		}
+		decimal? fMasaKG;
+		[System.ComponentModel.DisplayName("Masa z wagi [kg]")]
+		public decimal? MasaKG {
+			get { return fMasaKG; }
+			set { SetPropertyValue<decimal?>(nameof(MasaKG), ref fMasaKG, value); }
+		}
+		KEOP_PrzyjetyPojazd_Status fStatus;
+		[System.ComponentModel.DisplayName("Status")]
+		public KEOP_PrzyjetyPojazd_Status Status {
+			get { return fStatus; }
+			set { SetPropertyValue<KEOP_PrzyjetyPojazd_Status>(nameof(Status), ref fStatus, value); }
+		}
+		KEOP_PrzyjetyPojazd_Status fStatusDemontazu;
+		[System.ComponentModel.DisplayName("Status demontażu")]
+		public KEOP_PrzyjetyPojazd_Status StatusDemontazu {
+			get { return fStatusDemontazu; }
+			set { SetPropertyValue<KEOP_PrzyjetyPojazd_Status>(nameof(StatusDemontazu), ref fStatusDemontazu, value); }
+		}
+	}
 }

@@ -9,5 +9,10 @@ namespace Allemex.Odpady
         {
             return MessageBox.Show(Tekst, "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        public static DialogResult BOX(string Tekst, MessageBoxButtons Przyciski, MessageBoxIcon Ikona)
+        {
+            return MessageBox.Show(Tekst, "Komunikat", Przyciski, Ikona);
+        }
     }
 }

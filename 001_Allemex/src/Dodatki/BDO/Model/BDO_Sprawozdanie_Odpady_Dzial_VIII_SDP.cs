@@ -369,6 +369,57 @@ namespace Allemex.Dodatki.BDO.Model
                 return new System.Collections.Generic.List<BDO_Sprawozdanie_Odpady_MPD>();
             return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(Sprawozdanie.Dzial_I, p => p.Stacja == Stacja));
         }
+
+        /// <summary>
+        /// The record the entry was made for (a taken-in vehicle's UUID) and its text, kept for when
+        /// that record is gone.
+        /// </summary>
+        string fOwnerUUID;
+        [Size(40), DevExpress.Xpo.DisplayName("OwnerUUID")]
+        public string OwnerUUID
+        {
+            get { return fOwnerUUID; }
+            set { SetPropertyValue<string>(nameof(OwnerUUID), ref fOwnerUUID, value); }
+        }
+
+        string fOwnerTekst;
+        [Size(255), DevExpress.Xpo.DisplayName("OwnerTekst")]
+        public string OwnerTekst
+        {
+            get { return fOwnerTekst; }
+            set { SetPropertyValue<string>(nameof(OwnerTekst), ref fOwnerTekst, value); }
+        }
+
+        /// <summary>When the entry was last saved; set on each save.</summary>
+        System.DateTime fModifiedOn;
+        [DevExpress.Xpo.DisplayName("ModifiedOn")]
+        public System.DateTime ModifiedOn
+        {
+            get { return fModifiedOn; }
+            set { SetPropertyValue<System.DateTime>(nameof(ModifiedOn), ref fModifiedOn, value); }
+        }
+
+        protected override void OnSaving()
+        {
+            base.OnSaving();
+            ModifiedOn = System.DateTime.Now;
+        }
+
+        BDO_Slownik_RodzajOdpadu_Dzial_VIII fRodzajOdpadu_Dzial_VIII;
+        [DevExpress.Xpo.DisplayName("RodzajOdpadu_Dzial_VIII")]
+        public BDO_Slownik_RodzajOdpadu_Dzial_VIII RodzajOdpadu_Dzial_VIII
+        {
+            get { return fRodzajOdpadu_Dzial_VIII; }
+            set { SetPropertyValue<BDO_Slownik_RodzajOdpadu_Dzial_VIII>(nameof(RodzajOdpadu_Dzial_VIII), ref fRodzajOdpadu_Dzial_VIII, value); }
+        }
+
+        BDO_Odpad fKatalogowyNrOdpadu;
+        [DevExpress.Xpo.DisplayName("KatalogowyNrOdpadu")]
+        public BDO_Odpad KatalogowyNrOdpadu
+        {
+            get { return fKatalogowyNrOdpadu; }
+            set { SetPropertyValue<BDO_Odpad>(nameof(KatalogowyNrOdpadu), ref fKatalogowyNrOdpadu, value); }
+        }
     }
 
     /// <summary>

@@ -156,7 +156,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
                             var xPozycja = new PozycjaRaportu();
 
                             // Pojazd 
-                            xPozycja.DataPrzyjecia = xPojazd.Przyjecie.ModifiedOn;
+                            xPozycja.DataPrzyjecia = xPojazd.Dokument.ModifiedOn;
                             
                             xPozycja.Marka = xPojazd.MarkaPojazdu;
                             xPozycja.Model = xPojazd.ModelPojazdu;
@@ -184,7 +184,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
                             xPozycja.MPD_UUID = (xMPD == null) ? null : xMPD.UUID;
                             // Shown as the part name followed by the catalogue waste number in
                             // brackets.
-                            xPozycja.MPD_Nazwa = (xMPD == null) ? null : (xMPD.RodzajOdpadu_Dzial_VIII.Czesc + " (" + xMPD.KatalogowyNrOdpadu.NrOdpadu + ")"); 
+                            xPozycja.MPD_Nazwa = (xMPD == null) ? null : (xMPD.RodzajOdpadu_Dzial_VIII.Czesc + " (" + xMPD.KatalogowyNrOdpadu.Kod + ")"); 
 
                             Dane.Add(xPozycja);
                         }
@@ -234,9 +234,9 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
                             }
                             else
                             {
-                                // The acceptance record's ModifiedOn serves as the intake date,
+                                // The acceptance card's ModifiedOn serves as the intake date,
                                 // the same as in the vehicle-first branch.
-                                xPozycja.DataPrzyjecia = xPojazd.Przyjecie.ModifiedOn;
+                                xPozycja.DataPrzyjecia = xPojazd.Dokument.ModifiedOn;
 
                                 xPozycja.Marka = xPojazd.MarkaPojazdu;
                                 xPozycja.Model = xPojazd.ModelPojazdu;
@@ -259,7 +259,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
                             // Each row here comes from the report list itself, so the report
                             // fields are filled from it.
                             xPozycja.MPD_UUID = (xMPD == null) ? null : xMPD.UUID;
-                            xPozycja.MPD_Nazwa = (xMPD == null) ? null : (xMPD.RodzajOdpadu_Dzial_VIII.Czesc + " (" + xMPD.KatalogowyNrOdpadu.NrOdpadu + ")");
+                            xPozycja.MPD_Nazwa = (xMPD == null) ? null : (xMPD.RodzajOdpadu_Dzial_VIII.Czesc + " (" + xMPD.KatalogowyNrOdpadu.Kod + ")");
 
                             Dane.Add(xPozycja);
                         }
