@@ -655,5 +655,32 @@ namespace Allemex.Tests
                 Assert.Equal(Allemex.Odpady.BLL.Enumy.TypBOW_Odpady.Odpady, Assert.Single(pozycja.typBOW));
             });
         }
+
+        [Fact]
+        public void EquipmentBalancePositionOfAClosedYearIsNotChangedOnOk()
+        {
+            NaSesji(sesja =>
+            {
+                new Magazyn(sesja) { NazwaMagazynu = "Plac", Domyslny = true }.Save();
+                var dokument = new BOSprzet(sesja) { DataWystawienia = DateTime.Now.AddYears(-1) };
+                var pozycja = new BOSprzet_Pozycja(sesja) { Dokument = dokument, tmp_xobject = dokument, CenaNetto = 2m };
+                OnSta(() =>
+                {
+                    using (var okno = new BOMSprzetPozycjaOkno { Pozycja = pozycja })
+                    {
+                        okno.Show();
+                        Field<CalcEdit>(okno, "ilosc_sztuk").EditValue = 3m;
+                        Field<CalcEdit>(okno, "CenaNetto").EditValue = 12.5m;
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                        zegar.Start();
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        zegar.Dispose();
+                        Assert.NotEqual(DialogResult.OK, okno.DialogResult);
+                    }
+                });
+                Assert.Equal(2m, pozycja.CenaNetto);
+            });
+        }
     }
 }
