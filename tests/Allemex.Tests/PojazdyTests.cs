@@ -25,6 +25,33 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PartDefinitionWindowFillsTheGrossPriceAndSavesThePart()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            OnSta(() =>
+            {
+                // The prices are read with the station's Polish decimal comma.
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+                var uow = new DevExpress.Xpo.UnitOfWork(warstwa);
+                using (var okno = new DefinicjaCzesciOkno { Sesja = uow, xModel = new DefinicjaCzesci(uow) })
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Marka").EditValue = "Audi";
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "NazwaCzesci").EditValue = "Lusterko";
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Kategoria_Info").EditValue = "Karoseria";
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "CenaNetto").EditValue = 100m;
+                    Assert.Equal(123m, Convert.ToDecimal(Field<DevExpress.XtraEditors.CalcEdit>(okno, "CenaBrutto").EditValue));
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                }
+            });
+            var zapisana = new DevExpress.Xpo.XPCollection<DefinicjaCzesci>(new DevExpress.Xpo.Session(warstwa)).Single();
+            Assert.Equal("Audi", zapisana.Marka);
+            Assert.Equal("Lusterko", zapisana.NazwaCzesci);
+            Assert.Equal("Karoseria", zapisana.Kategoria_Nazwa);
+        }
+
+        [Fact]
         public void ListingDescriptionTakesTheTemplateSectionsAndKeepsTheFeatureTableText()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");

@@ -582,6 +582,30 @@ namespace Allemex.DemontazPojazdow {
             set { SetPropertyValue(nameof(Usuniete), ref fUsuniete, value); }
         }
 
+        private string fProducent_Nazwa;
+        [Size(255)]
+        public string Producent_Nazwa
+        {
+            get { return fProducent_Nazwa; }
+            set { SetPropertyValue(nameof(Producent_Nazwa), ref fProducent_Nazwa, value); }
+        }
+
+        private string fNumerWewnetrzny;
+        [Size(50)]
+        public string NumerWewnetrzny
+        {
+            get { return fNumerWewnetrzny; }
+            set { SetPropertyValue(nameof(NumerWewnetrzny), ref fNumerWewnetrzny, value); }
+        }
+
+        private string fKategoria_Nazwa;
+        [Size(255)]
+        public string Kategoria_Nazwa
+        {
+            get { return fKategoria_Nazwa; }
+            set { SetPropertyValue(nameof(Kategoria_Nazwa), ref fKategoria_Nazwa, value); }
+        }
+
         private DefinicjaCzesci zaladowany;
 
         /// <summary>

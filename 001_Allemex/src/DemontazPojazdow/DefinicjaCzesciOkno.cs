@@ -12,6 +12,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Newtonsoft.Json;
+using Allemex.Dodatki;
 
 namespace Allemex.DemontazPojazdow
 {
@@ -60,6 +61,8 @@ namespace Allemex.DemontazPojazdow
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
         private DevExpress.XtraEditors.TextEdit KodKreskowy;
+        private DevExpress.XtraEditors.TextEdit NumerWewnetrzny;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem41;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
         private DevExpress.XtraEditors.TextEdit NazwaSkrocona;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
@@ -181,9 +184,9 @@ namespace Allemex.DemontazPojazdow
                     Pojazd wybrany = (Pojazd)formularz.Wybor.FirstOrDefault();
                     link_wybierz_pojazd.EditValue = wybrany.Producent_Nazwa;
                     RokProdukcji.EditValue = wybrany.RokProdukcji;
-                    Marka.EditValue = wybrany.Marka_Nazwa;
-                    Typ.EditValue = wybrany.Typ_Nazwa;
-                    Model.EditValue = wybrany.Model_Nazwa;
+                    Marka.EditValue = wybrany.Marka;
+                    Typ.EditValue = wybrany.Nazwa;
+                    Model.EditValue = wybrany.Model;
 
                 }
             }
@@ -207,14 +210,14 @@ namespace Allemex.DemontazPojazdow
                 // would not be committed by this session's CommitTransaction.
                 if (Sesja == null || Sesja.IsObjectFromThisSession(xModel) == false)
                 {
-                    xModel = new DefinicjaCzesci(Sesja, false);
+                    xModel = new DefinicjaCzesci(Sesja);
                 }
 
                 xModel.Producent_Nazwa = link_wybierz_pojazd.EditValue?.ToString() ?? string.Empty;
                 xModel.RokProdukcji = Convert.ToInt32(RokProdukcji.EditValue);
-                xModel.Marka_Nazwa = Marka.EditValue?.ToString() ?? string.Empty;
-                xModel.Typ_Nazwa = Typ.EditValue?.ToString() ?? string.Empty;
-                xModel.Model_Nazwa = Model.EditValue?.ToString() ?? string.Empty;
+                xModel.Marka = Marka.EditValue?.ToString() ?? string.Empty;
+                xModel.Typ = Typ.EditValue?.ToString() ?? string.Empty;
+                xModel.Model = Model.EditValue?.ToString() ?? string.Empty;
                 // The price, mass and shipping fields all follow the same rule. The editor text
                 // has '.' replaced by ',' and is parsed with the current culture, so "12.50"
                 // becomes "12,50", which reads as 12.50 where the comma is the decimal separator.
@@ -224,12 +227,12 @@ namespace Allemex.DemontazPojazdow
                 xModel.CenaNetto = decimal.TryParse(CenaNetto.EditValue?.ToString().Replace(".", ","), out var cenaNetto) ? cenaNetto : 0;
                 xModel.CenaBrutto = decimal.TryParse(CenaBrutto.EditValue?.ToString().Replace(".", ","), out var cenaBrutto) ? cenaBrutto : 0;
 
-                xModel.RodzajCzesci_Nazwa = RodzajCzesci.EditValue?.ToString() ?? string.Empty;
-                xModel.Nazwa = NazwaCzesci.EditValue?.ToString() ?? string.Empty;
-                xModel.KodOdpadu_Kod = KodOdpadu.EditValue?.ToString() ?? string.Empty;
-                xModel.RodzajOdpadu_Nazwa = RodzajOdpadu.EditValue?.ToString() ?? string.Empty;
+                xModel.RodzajCzesci = RodzajCzesci.EditValue?.ToString() ?? string.Empty;
+                xModel.NazwaCzesci = NazwaCzesci.EditValue?.ToString() ?? string.Empty;
+                xModel.KodOdpadu = KodOdpadu.EditValue?.ToString() ?? string.Empty;
+                xModel.RodzajOdpadu = RodzajOdpadu.EditValue?.ToString() ?? string.Empty;
                 xModel.KodKreskowy = KodKreskowy.EditValue?.ToString() ?? string.Empty;
-                xModel.Polozenie_Nazwa = Polozenie.EditValue?.ToString() ?? string.Empty;
+                xModel.Polozenie = Polozenie.EditValue?.ToString() ?? string.Empty;
                 // An empty checkbox value falls back to "False", so an unset check editor stores
                 // false instead of throwing.
                 xModel.Zapotrzebowanie = bool.Parse(Zapotrzebowanie.EditValue?.ToString() ?? false.ToString());
@@ -372,22 +375,22 @@ namespace Allemex.DemontazPojazdow
 
             link_wybierz_pojazd.EditValue = xModel.Producent_Nazwa;
             RokProdukcji.EditValue = xModel.RokProdukcji;
-            Marka.EditValue = xModel.Marka_Nazwa;
-            Typ.EditValue = xModel.Typ_Nazwa;
-            Model.EditValue = xModel.Model_Nazwa;
+            Marka.EditValue = xModel.Marka;
+            Typ.EditValue = xModel.Typ;
+            Model.EditValue = xModel.Model;
             // Zero amounts are shown as empty text, so an untouched field looks blank rather than
             // "0". Saving turns blank back into 0.
             MasaCzesci.EditValue = (xModel.MasaCzesci == 0) ? "" : xModel.MasaCzesci;
             CenaNetto.EditValue = (xModel.CenaNetto == 0) ? "" : xModel.CenaNetto;
             CenaBrutto.EditValue = (xModel.CenaBrutto == 0) ? "" : xModel.CenaBrutto;
-            Link_RodzajCzesci.EditValue = xModel.RodzajCzesci_Nazwa;
-            Link_WybierzNazwe.EditValue = xModel.Nazwa;
-            NazwaCzesci.EditValue = xModel.Nazwa;
-            RodzajCzesci.EditValue = xModel.RodzajCzesci_Nazwa;
-            KodOdpadu.EditValue = xModel.KodOdpadu_Kod;
-            RodzajOdpadu.EditValue = xModel.RodzajOdpadu_Nazwa;
+            Link_RodzajCzesci.EditValue = xModel.RodzajCzesci;
+            Link_WybierzNazwe.EditValue = xModel.NazwaCzesci;
+            NazwaCzesci.EditValue = xModel.NazwaCzesci;
+            RodzajCzesci.EditValue = xModel.RodzajCzesci;
+            KodOdpadu.EditValue = xModel.KodOdpadu;
+            RodzajOdpadu.EditValue = xModel.RodzajOdpadu;
             KodKreskowy.EditValue = xModel.KodKreskowy;
-            Polozenie.EditValue = xModel.Polozenie_Nazwa;
+            Polozenie.EditValue = xModel.Polozenie;
             Zapotrzebowanie.EditValue = xModel.Zapotrzebowanie;
 
             NazwaSkrocona.EditValue = xModel.NazwaSkrocona;
@@ -731,6 +734,7 @@ namespace Allemex.DemontazPojazdow
             this.KodOdpadu = new DevExpress.XtraEditors.TextEdit();
             this.RodzajOdpadu = new DevExpress.XtraEditors.MemoEdit();
             this.KodKreskowy = new DevExpress.XtraEditors.TextEdit();
+            this.NumerWewnetrzny = new DevExpress.XtraEditors.TextEdit();
             this.NazwaSkrocona = new DevExpress.XtraEditors.TextEdit();
             this.PaczkaPocztowaEkonomiczna = new DevExpress.XtraEditors.CalcEdit();
             this.ListEkonomiczny = new DevExpress.XtraEditors.CalcEdit();
@@ -820,6 +824,7 @@ namespace Allemex.DemontazPojazdow
             this.layoutControlItem38 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem39 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem40 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem41 = new DevExpress.XtraLayout.LayoutControlItem();
 
             this.layoutControl1.SuspendLayout();
             this.SuspendLayout();
@@ -887,6 +892,7 @@ namespace Allemex.DemontazPojazdow
             DodajPole(this.layoutControlGroup3, this.layoutControlItem9, this.NazwaCzesci, "");
             DodajPole(this.layoutControlGroup3, this.layoutControlItem10, this.NazwaSkrocona, "Nazwa skrócona");
             DodajPole(this.layoutControlGroup3, this.layoutControlItem11, this.KodKreskowy, "Kod kreskowy");
+            DodajPole(this.layoutControlGroup3, this.layoutControlItem41, this.NumerWewnetrzny, "Numer wewnętrzny");
             DodajPole(this.layoutControlGroup3, this.layoutControlItem12, this.MasaCzesci, "Masa części");
             this.layoutControlGroup3.AddItem(this.emptySpaceItem2);
 

@@ -22,5 +22,25 @@ namespace Allemex.Dodatki
 
         /// <summary>When a document last took its number (DateTime.MinValue: not yet).</summary>
         public static DateTime OstatniaNumeracja { get; private set; }
+
+        /// <summary>
+        /// The next internal number for a column of a table: one more than the highest number the
+        /// stored values end with (after their last '_'), 1 when there is none.
+        /// </summary>
+        public static int PobierzMax_Funkcja_(DevExpress.Xpo.Session Sesja, string Tabela, string Kolumna)
+        {
+            int max = 0;
+            foreach (var klasa in Sesja.Dictionary.Classes)
+            {
+                if (klasa.ClassType == null || (klasa.TableName != Tabela && klasa.ClassType.Name != Tabela)) continue;
+                foreach (object obiekt in new DevExpress.Xpo.XPCollection(Sesja, klasa.ClassType))
+                {
+                    string wartosc = System.Convert.ToString(klasa.FindMember(Kolumna)?.GetValue(obiekt));
+                    if (int.TryParse(wartosc?.Substring(wartosc.LastIndexOf('_') + 1), out int numer) && numer > max)
+                        max = numer;
+                }
+            }
+            return max + 1;
+        }
     }
 }

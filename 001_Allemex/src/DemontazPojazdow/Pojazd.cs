@@ -46,6 +46,14 @@ namespace Allemex.DemontazPojazdow
             set { SetPropertyValue(nameof(Model), ref fModel, value); }
         }
 
+        string fProducent_Nazwa;
+        [Size(255)]
+        public string Producent_Nazwa
+        {
+            get { return fProducent_Nazwa; }
+            set { SetPropertyValue(nameof(Producent_Nazwa), ref fProducent_Nazwa, value); }
+        }
+
         string fKategoria;
         [Size(255)]
         public string Kategoria

@@ -20,6 +20,12 @@ namespace Allemex.DemontazPojazdow
             get { return fNazwa; }
             set { SetPropertyValue<string>("Nazwa", ref fNazwa, value); }
         }
+        bool fArchiwum;
+        public bool Archiwum
+        {
+            get { return fArchiwum; }
+            set { SetPropertyValue<bool>("Archiwum", ref fArchiwum, value); }
+        }
         public RodzajCzesci()
         {
         }
