@@ -283,5 +283,35 @@ namespace Allemex.Tests
 
             Assert.Equal(new object[] { "WX 12345", false, false, true, "Pojazd (16 01 04*)", 0m }, PorownajPojazdy(1));
         }
+
+        [Fact]
+        public void NoteSeriesSettingsDeleteTheFocusedSeriesAtOnceUnlessItIsMarkedAsModified()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Allemex.Odpady.Faktury.NotaKsiegowa_SeriaNumeracji(sesja) { Nazwa = "Noty", Seria = "NK" }.Save();
+            new Allemex.Odpady.Faktury.NotaKsiegowa_SeriaNumeracji(sesja) { Nazwa = "Noty korygujące", Seria = "NKK", Modyfikacja = true }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Form())
+                {
+                    okno.Controls.Add(new Allemex.Odpady.Faktury.NotaKsiegowa_Ustawienia());
+                    okno.Show();
+                    var panel = okno.Controls[0];
+                    var widok = Field<GridView>(panel, "WidokListy");
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                    zegar.Start();
+                    foreach (var nazwa in new[] { "Noty", "Noty korygujące" })
+                    {
+                        widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => (string)widok.GetRowCellValue(i, "Nazwa") == nazwa);
+                        Field<DevExpress.XtraEditors.SimpleButton>(panel, "Przycisk_Usun").PerformClick();
+                    }
+                    zegar.Dispose();
+                    Assert.Equal(new[] { "Noty korygujące" }, new XPCollection<Allemex.Odpady.Faktury.NotaKsiegowa_SeriaNumeracji>(new Session(XpoDefault.DataLayer)).Select(x => x.Nazwa));
+                    Field<DevExpress.XtraEditors.SimpleButton>(panel, "Przycisk_OK").PerformClick();
+                    Assert.False(okno.Visible);
+                }
+            });
+        }
     }
 }

@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 namespace Allemex.Odpady
 {
     /// <summary>The running program as the waste part sees it: its session, main window and messages.</summary>
-    public static class App
+    public static partial class App
     {
         /// <summary>The session the start-up opened.</summary>
         public static Session Pobierz_Sesje() => Program.Session;

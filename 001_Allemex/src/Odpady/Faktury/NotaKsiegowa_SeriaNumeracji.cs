@@ -58,6 +58,16 @@ namespace Allemex.Odpady.Faktury
             set { SetPropertyValue<TypNumeracji>("TypNumeracji", ref fTypNumeracji, value); }
         }
 
+        /// <summary>
+        /// A series marked so cannot be deleted from the settings panel.
+        /// </summary>
+        private bool fModyfikacja;
+        public bool Modyfikacja
+        {
+            get { return fModyfikacja; }
+            set { SetPropertyValue<bool>("Modyfikacja", ref fModyfikacja, value); }
+        }
+
         public NotaKsiegowa_SeriaNumeracji(Session session)
             : base(session)
         {
