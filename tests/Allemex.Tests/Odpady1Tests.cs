@@ -768,5 +768,40 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void PnsListIssuesADocumentThroughItsCardOnlyWhileInstallationOneExists()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var lista = new ListaPNS_Okno())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (o, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                        zegar.Start();
+                        lista.WystawDokument();
+                        Assert.Empty(new Session(sesja.DataLayer).Query<xPNS>());
+
+                        new Instalacja(sesja) { Numer = "1", Nazwa = "Linia" }.Save();
+                        zegar.Tick += (o, e) =>
+                        {
+                            var karta = Application.OpenForms.OfType<PNS_Okno>().FirstOrDefault();
+                            if (karta == null) return;
+                            Field<DevExpress.XtraEditors.TextEdit>(karta, "PoleNumer").Text = "PNS/1/2026";
+                            Field<DevExpress.XtraEditors.SimpleButton>(karta, "PrzyciskZapisz").PerformClick();
+                        };
+                        lista.WystawDokument();
+                        zegar.Dispose();
+                        Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)Field<GridControl>(lista, "Lista").MainView).RowCount);
+                        lista.Close();
+                    }
+                });
+                Assert.Equal("PNS/1/2026", new Session(sesja.DataLayer).Query<xPNS>().Single().Numer);
+            });
+        }
     }
 }

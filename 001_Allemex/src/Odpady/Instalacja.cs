@@ -38,6 +38,14 @@ namespace Allemex.Odpady
             set { SetPropertyValue<Kontrahenci.DefinicjaOddzialu>("Oddzial", ref fOddzial, value); }
         }
 
+        private string fNumer;
+        [Size(20)]
+        public string Numer
+        {
+            get { return fNumer; }
+            set { SetPropertyValue<string>("Numer", ref fNumer, value); }
+        }
+
         private string fNazwa;
         [Size(512)]
         public string Nazwa

@@ -123,13 +123,13 @@ namespace Allemex.Odpady
 
             // The new document is created in the shared session before the dialog opens. It is
             // written to the database only when the dialog reports it was kept.
-            xPNS Nowy = new xPNS(Program.sesja);
+            xPNS Nowy = new xPNS(Program.Session);
 
-            XPCollection<xInstalacja> inst = new XPCollection<xInstalacja>(Program.sesja);
+            XPCollection<Instalacja> inst = new XPCollection<Instalacja>(Program.Session);
             // A new document can be issued only while an installation numbered "1" exists. The
             // match is an exact string comparison, so a number stored as "01" or " 1" is not
             // found. Every installation is loaded into memory before the search.
-            xInstalacja inst1 = inst.ToList().Find(o => o.Numer == "1");
+            Instalacja inst1 = inst.ToList().Find(o => o.Numer == "1");
             if (inst1 != null)
             {
                 // The second argument is passed as false here, the same as in the edit handler.
@@ -142,7 +142,7 @@ namespace Allemex.Odpady
                     // Pause before refreshing so the saved document can be read back. Refresh the
                     // window first, then reload the bound collection so the grid shows the new
                     // row.
-                    Allemex.Klasy.Okna.UstawienieCzasowe.Czekaj();
+                    Allemex.Dodatki.BDO.Klasy.Okna.UstawienieCzasowe.Czekaj();
                     this.Odswiez();
                     Dane.Reload();
                 }
@@ -273,7 +273,7 @@ namespace Allemex.Odpady
             // mode.
             foreach (xMagazynOdpadow_Dokument_Przychod_Pozycje pos in p.Pozycje)
             {
-                xMagazynOdpadow_Pozycje_Wydanie poser = new xMagazynOdpadow_Pozycje_Wydanie(Program.sesja);
+                xMagazynOdpadow_Pozycje_Wydanie poser = new xMagazynOdpadow_Pozycje_Wydanie(Program.Session);
                 poser.Uzupelnij(pos, RozrachunekZMagazynemSprzetu.Odejmij);
             }
         }
@@ -286,7 +286,7 @@ namespace Allemex.Odpady
         {
             // Only an intake document in the focused row is handed on. The database process then
             // performs the rest of the step.
-            AllemexZarzadzanieSprzetem.xMagazynOdpadow_Dokument_Przychod PW = this.WidokListy.GetFocusedRow() as AllemexZarzadzanieSprzetem.xMagazynOdpadow_Dokument_Przychod;
+            xMagazynOdpadow_Dokument_Przychod PW = this.WidokListy.GetFocusedRow() as xMagazynOdpadow_Dokument_Przychod;
             if (PW == null) return;
             Allemex.Logowanie.ObslugaProcesow.ProcesyWBazie.WykonajUlozenieWDB(PW);
         }
@@ -298,9 +298,18 @@ namespace Allemex.Odpady
         private void MenuBDO_Wyslj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Same guard as for withdrawal: return when the focused row is not an intake document.
-            AllemexZarzadzanieSprzetem.xMagazynOdpadow_Dokument_Przychod PW = this.WidokListy.GetFocusedRow() as AllemexZarzadzanieSprzetem.xMagazynOdpadow_Dokument_Przychod;
+            xMagazynOdpadow_Dokument_Przychod PW = this.WidokListy.GetFocusedRow() as xMagazynOdpadow_Dokument_Przychod;
             if (PW == null) return;
             Allemex.Logowanie.ObslugaProcesow.ProcesyWBazie.WykonajWyjecieZBDO(PW);
+        }
+
+        /// <summary>
+        /// Reads the documents again and redraws the list.
+        /// </summary>
+        public void Odswiez()
+        {
+            Dane.Reload();
+            Lista.RefreshDataSource();
         }
 
         protected override void Dispose(bool disposing)

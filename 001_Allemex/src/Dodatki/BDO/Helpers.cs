@@ -34,6 +34,27 @@ namespace Allemex.Dodatki.BDO
             public static string OstanieZapytanieBDO { get; set; }
             public static string OstatniaOdpowiedzBDO { get; set; }
         }
+
+        public static class Okna
+        {
+            /// <summary>
+            /// Timing helpers for windows that read back what they have just saved.
+            /// </summary>
+            public static class UstawienieCzasowe
+            {
+                /// <summary>Pause, in milliseconds, between a save and the read-back.</summary>
+                public const int CzasOczekiwania = 200;
+
+                /// <summary>
+                /// Lets pending window messages run, then waits the pause before the caller reloads.
+                /// </summary>
+                public static void Czekaj()
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(CzasOczekiwania);
+                }
+            }
+        }
     }
 
     /// <summary>JSON of what the BDO windows report with an error.</summary>
