@@ -52,6 +52,39 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PartDefinitionWindowNumbersTheNewPartAfterTheHighestInternalNumber()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            using (var uow = new DevExpress.Xpo.UnitOfWork(warstwa))
+            {
+                new DefinicjaCzesci(uow) { NumerWewnetrzny = "CZ_7" };
+                uow.CommitChanges();
+            }
+            Program.Konfiguracja.Producent_SposobGeneracjiNumerówWewnętrznychNumerów = true;
+            Program.Konfiguracja.Producent_NumerWewnętrznyPrzedrostek = "CZ";
+            try
+            {
+                OnSta(() =>
+                {
+                    var uow = new DevExpress.Xpo.UnitOfWork(warstwa);
+                    using (var okno = new DefinicjaCzesciOkno { Sesja = uow, xModel = new DefinicjaCzesci(uow) })
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }
+                });
+            }
+            finally
+            {
+                Program.Konfiguracja.Producent_SposobGeneracjiNumerówWewnętrznychNumerów = false;
+                Program.Konfiguracja.Producent_NumerWewnętrznyPrzedrostek = "";
+            }
+            var numery = new DevExpress.Xpo.XPCollection<DefinicjaCzesci>(new DevExpress.Xpo.Session(warstwa)).Select(c => c.NumerWewnetrzny).OrderBy(n => n);
+            Assert.Equal(new[] { "CZ_7", "CZ_8" }, numery);
+        }
+
+        [Fact]
         public void ListingDescriptionTakesTheTemplateSectionsAndKeepsTheFeatureTableText()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
