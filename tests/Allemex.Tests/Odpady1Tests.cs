@@ -803,5 +803,63 @@ namespace Allemex.Tests
                 Assert.Equal("PNS/1/2026", new Session(sesja.DataLayer).Query<xPNS>().Single().Numer);
             });
         }
+
+        /// <summary>Answers the first modal window other than the given one, once it shows.</summary>
+        static System.Windows.Forms.Timer Odpowiedz(Form okno, Action<Form> odpowiedz)
+        {
+            var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+            zegar.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal && f.Visible);
+                if (dialog == null) return;
+                zegar.Stop();
+                odpowiedz(dialog);
+            };
+            zegar.Start();
+            return zegar;
+        }
+
+        [Fact]
+        public void DprListOpenedAsDpoAddsADpoDocumentThroughItsEditor()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = new ListaDPR_Okno { Tag = "DPO" })
+                {
+                    lista.Otworz();
+                    Application.DoEvents();
+                    using (Odpowiedz(lista, d =>
+                    {
+                        ((DevExpress.XtraEditors.BaseEdit)d.Controls.Find("PoleNumer", true).Single()).EditValue = "DPO/1/2026";
+                        ((DevExpress.XtraEditors.SimpleButton)d.Controls.Find("PrzyciskZapisz", true).Single()).PerformClick();
+                    }))
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
+                    var zapisany = new XPCollection<DPR>(new Session(sesja.DataLayer)).Single();
+                    Assert.Equal("DPO/1/2026", zapisany.Numer);
+                    Assert.Equal(Allemex.Dodatki.TypDokumentu.DPO, zapisany.Rodzaj);
+                }
+            }));
+        }
+
+        [Fact]
+        public void DpoListDeletesTheFocusedDocumentOnlyAfterTheUserConfirms()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                new DPO(sesja) { Numer = "DPO/7" }.Save();
+                using (var lista = new ListaDPO_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Func<int> ile = () => new XPCollection<DPO>(new Session(sesja.DataLayer)).Count;
+                    foreach (var (odpowiedz, zostaje) in new[] { (DialogResult.Cancel, 1), (DialogResult.OK, 0) })
+                    {
+                        using (Odpowiedz(lista, d => d.DialogResult = odpowiedz))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskUsun").PerformClick();
+                        Assert.Equal(zostaje, ile());
+                    }
+                }
+            }));
+        }
     }
 }

@@ -138,6 +138,14 @@ namespace Allemex.Odpady
 			set { SetPropertyValue<bool>(nameof(TylkoGospodarstwoDomowe), ref fTylkoGospodarstwoDomowe, value); }
 		}
 
+		private Allemex.Dodatki.TypDokumentu fRodzaj;
+		/// <summary>Whether the list that created the document issues it as DPO or as DPR.</summary>
+		public Allemex.Dodatki.TypDokumentu Rodzaj
+		{
+			get { return fRodzaj; }
+			set { SetPropertyValue<Allemex.Dodatki.TypDokumentu>(nameof(Rodzaj), ref fRodzaj, value); }
+		}
+
 
 
 		/// <summary>

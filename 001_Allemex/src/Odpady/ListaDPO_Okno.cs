@@ -68,7 +68,7 @@ namespace Allemex.Odpady
 			{
 				// A new document starts dated now. Unlike the DPR list, no kind is set here.
 				dPO_Okno.DPO = new DPO(SesjaGlowna);
-				dPO_Okno.DPO.Data = MyFunkcje.TerazDate();
+				dPO_Okno.DPO.DataWystawienia = MyFunkcje.TerazDate();
 				dPO_Okno.TrybEdycji = TrybEdycji.Dodac;
 				dPO_Okno.ShowDialog();
 			}
@@ -90,7 +90,7 @@ namespace Allemex.Odpady
 		private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			string text = "Czy na pewno usunąć dokument DPO?";
-			if (XtraMessageBox.Show(text, Ustawienia.NazwaProgramu, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+			if (XtraMessageBox.Show(text, Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
 			{
 				return;
 			}
@@ -101,7 +101,7 @@ namespace Allemex.Odpady
 			{
 				foreach (DPO item in Dane)
 				{
-					if (item.ID == dPO.ID)
+					if (item.Id == dPO.Id)
 					{
 						item.Delete();
 					}
@@ -110,7 +110,7 @@ namespace Allemex.Odpady
 			}
 			catch (Exception ex)
 			{
-				XtraMessageBox.Show("Błąd w trakcie usuwania pozycji !\n" + ex.Message, Ustawienia.NazwaProgramu, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				XtraMessageBox.Show("Błąd w trakcie usuwania pozycji !\n" + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				// On failure the message is shown and the list is left unrefreshed.
 				return;
 			}

@@ -18,6 +18,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
+using Allemex.Dodatki;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady
@@ -69,8 +70,8 @@ namespace Allemex.Odpady
 		public void Otworz()
 		{
 			Dane.Sorting.Clear();
-			Dane.Sorting.Add(new SortProperty("Data", DevExpress.Xpo.DB.SortingDirection.Ascending));
-			Dane.Sorting.Add(new SortProperty("NumerPelny", DevExpress.Xpo.DB.SortingDirection.Ascending));
+			Dane.Sorting.Add(new SortProperty("DataWystawienia", DevExpress.Xpo.DB.SortingDirection.Ascending));
+			Dane.Sorting.Add(new SortProperty("Numer", DevExpress.Xpo.DB.SortingDirection.Ascending));
 			WidokListy.RefreshData();
 			// Only a parent deriving from ContainerControl is hidden. A parent of any other type
 			// stays visible behind this form.
@@ -91,7 +92,7 @@ namespace Allemex.Odpady
 			using (DPR_Okno dPR_Okno = new DPR_Okno())
 			{
 				dPR_Okno.DPR = new DPR(SesjaGlowna);
-				dPR_Okno.DPR.Data = MyFunkcje.TerazDate();
+				dPR_Okno.DPR.DataWystawienia = MyFunkcje.TerazDate();
 				// Tag must be set before this runs. The text "DPO" gives a DPO document; any other
 				// Tag text gives DPR.
 				dPR_Okno.DPR.Rodzaj = ((base.Tag.ToString() == "DPO") ? TypDokumentu.DPO : TypDokumentu.DPR);
@@ -113,7 +114,7 @@ namespace Allemex.Odpady
 			{
 				text = "Czy na pewno usunąć dokument DPR?";
 			}
-			if (XtraMessageBox.Show(text, Ustawienia.NazwaProgramu, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+			if (XtraMessageBox.Show(text, Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
 			{
 				return;
 			}
@@ -124,7 +125,7 @@ namespace Allemex.Odpady
 			{
 				foreach (DPR item in Dane)
 				{
-					if (item.ID == dPR.ID)
+					if (item.Id == dPR.Id)
 					{
 						item.Delete();
 					}
@@ -133,7 +134,7 @@ namespace Allemex.Odpady
 			}
 			catch (Exception ex)
 			{
-				XtraMessageBox.Show("Błąd w trakcie usuwania pozycji !\n" + ex.Message, Ustawienia.NazwaProgramu, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				XtraMessageBox.Show("Błąd w trakcie usuwania pozycji !\n" + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				// On a failed delete or commit, the message is shown and the list is not
 				// refreshed.
 				return;
