@@ -65,7 +65,12 @@ namespace Allemex.Odpady
         public MagazynHandlowy_Sprzet() : base(Session.DefaultSession) { }
     }
 
-    /// <summary>A waste of the dictionary: its code, name and kind (Kategorie, a WielkaListaKategoriiOdpadowId).</summary>
+    /// <summary>
+    /// A waste of the dictionary: its code, name and kind (Kategorie, a WielkaListaKategoriiOdpadowId).
+    /// Its table is the trade warehouse's own: table Odpad is the part windows' waste list
+    /// (Allemex.DemontazPojazdow.Odpad, keyed by Oid), which the part definition window queries by name.
+    /// </summary>
+    [Persistent("MagazynHandlowy_Odpad")]
     public class Odpad : XPLiteObject
     {
         int fOdpadyId;
