@@ -853,5 +853,28 @@ namespace Allemex.Tests
                 }
             });
         }
-    }
+    
+        [Fact]
+        public void SaleCorrectionItemsReportOpensOnThePreviousMonthAndItsExportWritesTheSheetOfThePeriod()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_ProtokolSprzedazyBS_Korekta_Pozycje())
+                {
+                    okno.Show();
+                    var miesiac = DateTime.Now.AddMonths(-1);
+                    Assert.Equal(new DateTime(miesiac.Year, miesiac.Month, 1), Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    var plik = Raport_Wynik.Sciezka + "Raport_20260301_20260331.xls";
+                    System.IO.File.Delete(plik);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuEksportuj_XLS").PerformClick();
+                    var wynik = Application.OpenForms.OfType<Raport_Wynik>().Single();
+                    Assert.StartsWith("Zestawienie bez protoko", wynik.Text);
+                    Assert.True(System.IO.File.Exists(plik));
+                    wynik.Close();
+                }
+            });
+        }
+}
 }

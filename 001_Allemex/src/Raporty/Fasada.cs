@@ -10,6 +10,23 @@ namespace Allemex.Raporty
             {
                 get { return DaneSql.Sesja; }
             }
+
+            /// <summary>
+            /// The SQLite connection string of the session's database: the data source of the
+            /// session's connection string (the whole string when it names none).
+            /// </summary>
+            public static string UTworzConnStrFromSession(DevExpress.Xpo.Session Sesja)
+            {
+                var Ustawienia = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = Sesja.ConnectionString ?? string.Empty };
+                return Ustawienia.TryGetValue("Data Source", out object Zrodlo) ? "Data Source=" + Zrodlo : Sesja.ConnectionString;
+            }
+        }
+
+        /// <summary>The program's settings the sales reports read (appSettings of the configuration file).</summary>
+        public static class Konfig
+        {
+            /// <summary>The shop's account whose sale documents the sales reports take.</summary>
+            public static string KontoSklep => System.Configuration.ConfigurationManager.AppSettings["KontoSklep"];
         }
     }
 }

@@ -520,7 +520,7 @@ namespace DevExpress.XtraGrid.Views.Base
                             else if (v is bool || v is string || v == null || v == DBNull.Value || !(v is IConvertible)) cell.Value = GetRowCellDisplayText(h, cols[c]);
                             else try { cell.Value = Convert.ToDouble(v, CultureInfo.InvariantCulture); } catch (Exception) { cell.Value = GetRowCellDisplayText(h, cols[c]); }
                         }
-                    if (stream != null) book.SaveAs(stream); else book.SaveAs(filePath);
+                    if (stream != null) book.SaveAs(stream); else using (var plik = File.Create(filePath)) book.SaveAs(plik);
                 }
                 return;
             }
