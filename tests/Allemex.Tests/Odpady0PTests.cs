@@ -682,5 +682,33 @@ namespace Allemex.Tests
                 Assert.Equal(2m, pozycja.CenaNetto);
             });
         }
+
+        [Fact]
+        public void DepositIntakeWindowAddsOpenAndSettledLinesAndWritesTheEditedHeaderOnOk()
+        {
+            NaSesji(sesja =>
+            {
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { NazwaSkrocona = "Złomex" };
+                var adres = new Allemex.Kontrahenci.xKontrahent_MiejsceDzialalnosci(sesja);
+                kontrahent.MiejscaDzialalnosci.Add(adres);
+                var dokument = new PrzyjecieDepozytowe(sesja) { Numer = "PD/1", Kontrahent = kontrahent, KontrahentAdresInfo = adres, DataWystawienia = new DateTime(2026, 3, 1) };
+                OnSta(() =>
+                {
+                    using (var okno = new PrzyjecieDepozytowe_Okno { xModel = dokument })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Field<SimpleButton>(okno, "PrzyciskDodaj").PerformClick();
+                        Field<SimpleButton>(okno, "Przycisk_DodajRozliczone").PerformClick();
+                        Field<TextEdit>(okno, "Numer").Text = "PD/2";
+                        Field<TextEdit>(okno, "NazwaKierowcy").Text = "Jan Nowak";
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    }
+                });
+                Assert.Equal(new object[] { "PD/2", "Jan Nowak", 1, 23m }, new object[] { dokument.Numer, dokument.KierowcaNazwa, dokument.Pozycje.Count, dokument.Pozycje[0].StawkaVAT });
+                Assert.Equal("Złom żelazny", dokument.PozycjeRozliczone.Single().NazwaTowaru);
+            });
+        }
     }
 }

@@ -145,8 +145,8 @@ namespace Allemex.Odpady
                 this.Numer.Text = this.obw.Numer;
                 // Kontrahent and KontrahentAdresInfo are dereferenced without a check, so a
                 // document with no supplier or no address throws here.
-                this.cmbKontrahent.EditValue = this.obw.Kontrahent.Oid;
-                this.cmbKontrahent_Adres.EditValue = this.obw.KontrahentAdresInfo.Oid;
+                this.cmbKontrahent.EditValue = this.obw.Kontrahent.Id;
+                this.cmbKontrahent_Adres.EditValue = this.obw.KontrahentAdresInfo.Id;
                 this.Komentarz.Text = this.obw.Komentarz;
                 this.DataWystawienia.EditValue = this.obw.DataWystawienia;
                 this.NazwaKierowcy.Text = obw.KierowcaNazwa;
@@ -274,21 +274,21 @@ namespace Allemex.Odpady
         {
             // The picker window is modal; after it closes the supplier list is rebound so a
             // supplier added in the picker shows up.
-            DataHelper4.Odpady.PrzyjecieDepozytowe_Okno formularz = new DataHelper4.Odpady.PrzyjecieDepozytowe_Okno();
+            Kontrahenci.Interfejs.fWybierzUczestnika formularz = new Kontrahenci.Interfejs.fWybierzUczestnika(this.obw.Session);
             formularz.ShowDialog();
 
-            System.Collections.IList lista_kontrahentow = UstawieniaApp.ListaKontrahentow.GetCollection(typeof(xKontrahent));
+            System.Collections.IList lista_kontrahentow = new DevExpress.Xpo.XPCollection(this.obw.Session, typeof(xKontrahent));
 
             cmbKontrahent.Properties.DataSource = lista_kontrahentow;
             cmbKontrahent.Properties.DisplayMember = "NazwaSkrocona";
-            cmbKontrahent.Properties.ValueMember = "Oid";
+            cmbKontrahent.Properties.ValueMember = "Id";
 
-            if (formularz.xModel != null)
+            if (formularz.Wybrany != null)
             {
                 // The first address of the chosen supplier is taken; a supplier with no addresses
                 // throws on index 0.
-                cmbKontrahent.EditValue = formularz.xModel.Oid;
-                cmbKontrahent_Adres.EditValue = formularz.xModel.AdresyInfo[0].Oid;
+                cmbKontrahent.EditValue = formularz.Wybrany.Id;
+                cmbKontrahent_Adres.EditValue = formularz.Wybrany.MiejscaDzialalnosci[0].Id;
             }
         }
 
@@ -298,7 +298,7 @@ namespace Allemex.Odpady
             // RefreshDataSource follows the rebind.
             this.Lista_Rozliczone.DataSource = null;
 
-            PrzyjecieDepozytowe_Pozycja model = new PrzyjecieDepozytowe_Pozycja(this.obw.Session);
+            PrzyjecieDepozytowe_Pozycja_Rozliczona model = new PrzyjecieDepozytowe_Pozycja_Rozliczona(this.obw.Session);
             model.NazwaTowaru = "Złom żelazny";
             model.Opis = model.NazwaTowaru;
             model.KodOdpadu = "11111";
@@ -329,7 +329,7 @@ namespace Allemex.Odpady
                     // when changing either.
                     int[] id_pozycji_zaznaczonej = this.WidokListy_Rozliczone.GetSelectedRows();
 
-                    PrzyjecieDepozytowe_Pozycja model = WidokListy_Rozliczone.GetRow(id_pozycji_zaznaczonej[0]) as PrzyjecieDepozytowe_Pozycja;
+                    PrzyjecieDepozytowe_Pozycja_Rozliczona model = WidokListy_Rozliczone.GetRow(id_pozycji_zaznaczonej[0]) as PrzyjecieDepozytowe_Pozycja_Rozliczona;
 
                     this.Lista_Rozliczone.DataSource = null;
                     this.obw.PozycjeRozliczone.Remove(model);
@@ -344,11 +344,11 @@ namespace Allemex.Odpady
                 {
 
                     int[] id_zaznaczone_pozycje = this.WidokListy_Rozliczone.GetSelectedRows();
-                    List<PrzyjecieDepozytowe_Pozycja> lista_pozycji_do_usuniecia = new List<PrzyjecieDepozytowe_Pozycja>();
+                    List<PrzyjecieDepozytowe_Pozycja_Rozliczona> lista_pozycji_do_usuniecia = new List<PrzyjecieDepozytowe_Pozycja_Rozliczona>();
 
                     for (int i = 0; i < liczba_zaznaczonych; i++)
                     {
-                        PrzyjecieDepozytowe_Pozycja model = WidokListy_Rozliczone.GetRow(id_zaznaczone_pozycje[i]) as PrzyjecieDepozytowe_Pozycja;
+                        PrzyjecieDepozytowe_Pozycja_Rozliczona model = WidokListy_Rozliczone.GetRow(id_zaznaczone_pozycje[i]) as PrzyjecieDepozytowe_Pozycja_Rozliczona;
                         lista_pozycji_do_usuniecia.Add(model);
                     }
 
@@ -446,7 +446,7 @@ namespace Allemex.Odpady
             {
                 int[] id_pozycji_zaznaczonej = this.WidokListy_Rozliczone.GetSelectedRows();
 
-                PrzyjecieDepozytowe_Pozycja model = WidokListy_Rozliczone.GetRow(id_pozycji_zaznaczonej[0]) as PrzyjecieDepozytowe_Pozycja;
+                PrzyjecieDepozytowe_Pozycja_Rozliczona model = WidokListy_Rozliczone.GetRow(id_pozycji_zaznaczonej[0]) as PrzyjecieDepozytowe_Pozycja_Rozliczona;
                 model.Przelicz();
 
             }
