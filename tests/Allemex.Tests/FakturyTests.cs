@@ -232,5 +232,39 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void SeriesSettingsPanelGivesEachStandardNumberingASeriesAndKeepsKpoOffWithoutALicence()
+        {
+            var przed = DevExpress.Xpo.XpoDefault.DataLayer;
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            try
+            {
+                using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+                {
+                    new FakturaVATSeria(uow) { Seria = "FA", TypDokumentu = 1, KolejnyNumer = 41 };
+                    new Allemex.Dodatki.RaportUkladStronyDokumentu(uow) { TypRaportu = typeof(Allemex.Raporty.FakturaVAT.Norrero).ToString(), Id = 3, Nazwa = "Norrero", Widoczny = true };
+                    uow.CommitChanges();
+                }
+                UiTest.OnSta(() =>
+                {
+                    using (var forma = new System.Windows.Forms.Form())
+                    {
+                        var panel = new SeriaFVATOknoLista();
+                        forma.Controls.Add(panel);
+                        forma.Show();
+                        var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "WidokListy");
+                        var serie = Enumerable.Range(0, widok.RowCount).Select(i => (FakturaVATSeria)widok.GetRow(i)).ToList();
+                        Assert.Equal(new[] { "FA", "FK", "PF" }, serie.Select(s => s.Seria).OrderBy(s => s));
+                        Assert.Equal(41, serie.Single(s => s.Seria == "FA").KolejnyNumer);
+                        Assert.Equal("Norrero", UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(panel, "ListaFVAT_Drukowanie_UkladStrony").Properties.Items.Cast<ElementListy>().Single().Nazwa);
+                        var kpo = UiTest.Field<DevExpress.XtraEditors.CheckEdit>(panel, "FVAT_KPO_Dodawaj");
+                        Assert.False(kpo.Checked || kpo.Enabled);
+                        Assert.Equal("brak danych", ElzabSoftOmega.Parametr.Pobierz("SeriaNumeruSeryjnegoDyskuLub232SiecNIP", ""));
+                    }
+                });
+            }
+            finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
+        }
     }
 }

@@ -142,6 +142,18 @@ namespace Allemex.Faktury
         public FakturaVATSeria() { }
         public FakturaVATSeria(Session session) : base(session) { }
 
+        /// <summary>The class the series lists are built of.</summary>
+        public static Type GeneratorObiektu()
+        {
+            return typeof(FakturaVATSeria);
+        }
+
+        /// <summary>The folder the e-invoices are written to: setting FVAT_Folder_EFaktura, else e-Faktury in the user's documents.</summary>
+        public static string KatalogEFaktura()
+        {
+            return Parametr.Pobierz("FVAT_Folder_EFaktura", System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "e-Faktury"));
+        }
+
         public static XPCollection<FakturaVATSeria> GenerujListe(Session Sesja)
         {
             return new XPCollection<FakturaVATSeria>(Sesja, false);

@@ -27,6 +27,16 @@ namespace Allemex.Faktury
                 glowna.CommitChanges();
         }
 
+        /// <summary>
+        /// Starts the owner's own working session: the current one ends (uncommitted changes
+        /// dropped), a new one opens on next use and ends when the owner is disposed.
+        /// </summary>
+        public static void KolejnaSesjaRobocza(System.ComponentModel.Component Wlasciciel)
+        {
+            Zakoncz();
+            Wlasciciel.Disposed += (s, e) => Zakoncz();
+        }
+
         /// <summary>Ends the working session; the next use opens a new one.</summary>
         public static void Zakoncz()
         {

@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
             using (var dlg = new ColorDialog { Color = Color, FullOpen = true })
                 if (dlg.ShowDialog(FindForm()) == DialogResult.OK) ClosePopup(dlg.Color, true);
         }
-        protected override void OnEditValueChanged() { Box.BackColor = Color.IsEmpty ? SystemColors.Window : Color; base.OnEditValueChanged(); }
+        protected override void OnEditValueChanged() { Box.BackColor = Color.IsEmpty ? SystemColors.Window : System.Drawing.Color.FromArgb(255, Color); base.OnEditValueChanged(); }
     }
     // Stand-in for the DevExpress type DevExpress.XtraEditors.ColorPickEdit: a colour editor with a palette.
     public class ColorPickEdit : ColorEdit { }
