@@ -325,6 +325,38 @@ namespace Allemex.Odpady
         public string BDO_Komentarz_Ewidencja { get => fBDO_Komentarz_Ewidencja; set => SetPropertyValue("BDO_Komentarz_Ewidencja", ref fBDO_Komentarz_Ewidencja, value); }
         string fBDO_Komentarz_Ewidencja;
 
+        string fNazwaSprzetu;
+        [Size(512)]
+        public string NazwaSprzetu { get => fNazwaSprzetu; set => SetPropertyValue("NazwaSprzetu", ref fNazwaSprzetu, value); }
+
+        decimal fMasaWydana;
+        public decimal MasaWydana { get => fMasaWydana; set => SetPropertyValue("MasaWydana", ref fMasaWydana, value); }
+
+        Allemex.Kontrahenci.xKontrahent fXpoKontrahent;
+        public Allemex.Kontrahenci.xKontrahent XpoKontrahent { get => fXpoKontrahent; set => SetPropertyValue("XpoKontrahent", ref fXpoKontrahent, value); }
+
+        string fWprowadzajacy_Info;
+        [Size(1000)]
+        public string Wprowadzajacy_Info { get => fWprowadzajacy_Info; set => SetPropertyValue("Wprowadzajacy_Info", ref fWprowadzajacy_Info, value); }
+
+        MagazynOdpady_Towary fTowar;
+        public MagazynOdpady_Towary Towar { get => fTowar; set => SetPropertyValue("Towar", ref fTowar, value); }
+
+        DateTime fNumerEwidencyjny;
+        public DateTime NumerEwidencyjny { get => fNumerEwidencyjny; set => SetPropertyValue("NumerEwidencyjny", ref fNumerEwidencyjny, value); }
+
+        string fBDO_Kontrahent;
+        [Size(255)]
+        public string BDO_Kontrahent { get => fBDO_Kontrahent; set => SetPropertyValue("BDO_Kontrahent", ref fBDO_Kontrahent, value); }
+
+        string fBDO_MiejscePrzekazaniaOdpadu;
+        [Size(512)]
+        public string BDO_MiejscePrzekazaniaOdpadu { get => fBDO_MiejscePrzekazaniaOdpadu; set => SetPropertyValue("BDO_MiejscePrzekazaniaOdpadu", ref fBDO_MiejscePrzekazaniaOdpadu, value); }
+
+        string fWytworzyl;
+        [Size(255)]
+        public string Wytworzyl { get => fWytworzyl; set => SetPropertyValue("Wytworzyl", ref fWytworzyl, value); }
+
         public override void AfterConstruction()
         {
             // AfterConstruction runs only for newly created objects, not for rows loaded from the

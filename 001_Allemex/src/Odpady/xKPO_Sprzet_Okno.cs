@@ -204,24 +204,24 @@ namespace Allemex.Odpady
         }
         private void xKPO_Sprzet_Okno_Load(object sender, System.EventArgs e)
         {
-            // The source combo is filled before any EditValue is assigned, so the ZPO_Id from
-            // xModel can match an item.
+            // The source combo is filled before any EditValue is assigned, so the source from
+            // xModel can pick its item.
             EwidencjaOdpadow.KPO_Zrodlo_PoulozenieSprzetu_OgladajAktualizuj(ZrodloPochodzenia);
             if (xModel != null)
             {
                 Jednostka.EditValue = xModel.Jednostka;
                 NazwaSprzetu.Text = xModel.NazwaSprzetu;
-                RodzajOdpadu_Info.Text = xModel.RodzajOdpadu_Info;
+                RodzajOdpadu_Info.Text = xModel.RodzajOdpadu;
                 IloscSztuk.Value = xModel.IloscSztuk;
                 Masa.Value = xModel.Masa;
                 MasaWydana.Value = xModel.MasaWydana;
                 CenaNetto.Value = xModel.CenaNetto;
                 WartoscNetto.Value = xModel.WartoscNetto;
-                CenaZrodlowa.Value = xModel.ZrodloPochodzenia_Cena;
+                CenaZrodlowa.Value = xModel.CenaZrodlowa;
                 KartaEwidencji.EditValue = xModel.KartaEwidencji;
                 if (xModel.XpoKontrahent != null)
                 {
-                    cmbKontrahent.EditValue = xModel.XpoKontrahent.Toid;
+                    cmbKontrahent.EditValue = xModel.XpoKontrahent.Id;
                 }
                 if (xModel.Wprowadzajacy_Info != null)
                 {
@@ -230,11 +230,11 @@ namespace Allemex.Odpady
                 }
                 if (xModel.Towar != null)
                 {
-                    cmbTowar.EditValue = xModel.Towar.Tid;
+                    cmbTowar.EditValue = xModel.Towar.Oid;
                 }
                 if (xModel.ZrodloPochodzenia != null)
                 {
-                    ZrodloPochodzenia.EditValue = xModel.ZrodloPochodzenia.ZPO_Id;
+                    ZrodloPochodzenia.SelectedIndex = xModel.ZrodloPochodzenia;
                 }
                 // DateTime.MinValue marks a date that was never set; such a line takes the
                 // document issue date instead.
@@ -253,13 +253,13 @@ namespace Allemex.Odpady
                     cmbNumerRejestracyjny.Text = xModel.NumerEwidencyjny.ToString();
                 }
                 cmbKodOdpadu.EditValue = xModel.KodOdpadu;
-                PKWUiU.Text = xModel.PKWiU;
+                PKWUiU.Text = xModel.PKWUiU;
                 KartaEwidencji_Komentarz.Text = xModel.KartaEwidencji_Komentarz;
                 Zanieczyszczenia.Value = xModel.Zanieczyszczenia;
                 KwitWagowy_Numer.Text = xModel.KwitWagowy_Numer;
                 Prowizja.Checked = xModel.Prowizja;
                 SprawozdaniaZSEiE_Pomin.Checked = xModel.SprawozdaniaZSEiE_Pomin;
-                BDO_UUID.Text = xModel.BDO_UUID;
+                BDO_UUID.Text = xModel.UUID;
                 DataWytworzenia.EditValue = xModel.DataWytworzenia;
                 BDO_Komentarz_Ewidencja.Text = xModel.BDO_Komentarz_Ewidencja;
                 // SelectedIndex 0 of Jednostka is passed as a flag to the availability lookup;
@@ -369,7 +369,7 @@ namespace Allemex.Odpady
             using (Kontrahenci_Opcje_Okno kontrahenci_Opcje_Okno = new Kontrahenci_Opcje_Okno())
             {
                 if (kontrahenci_Opcje_Okno.ShowDialog() != DialogResult.OK) return;
-                cmbKontrahent.EditValue = kontrahenci_Opcje_Okno.xKontrahent.Toid;
+                cmbKontrahent.EditValue = kontrahenci_Opcje_Okno.xKontrahent.Id;
             }
         }
         private void Link_Wprowadzajacy_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -511,10 +511,188 @@ namespace Allemex.Odpady
         }
         private void Jednostka_SelectedValueChanged(object sender, System.EventArgs e)
         {
-            // This also runs when the unit changes with no goods selected; cmbTowar.EditValue is
-            // then null and ToString throws.
-            Dostepnosc_Magazyn.Value = Wystawianie.Dostepnosc(Dokument_Magazyn, (Jednostka.SelectedIndex == 0), 1, cmbTowar.EditValue.ToString());
+            // This also runs when the unit changes with no goods selected; the stock is then 0.
+            Dostepnosc_Magazyn.Value = Wystawianie.Dostepnosc(Dokument_Magazyn, (Jednostka.SelectedIndex == 0), 1, Convert.ToString(cmbTowar.EditValue));
             KartaEwidencji_Dostepnosc.Value = PrzemiescMag.DostepnoscKarta(KartaEwidencji.Text, Jednostka.SelectedIndex == 0);
+        }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new LayoutControl();
+            this.layoutControlGroup1 = this.layoutControl1.Root;
+            this.layoutControlGroup2 = new LayoutControlGroup();
+            this.Dane_Towary = new DevExpress.Xpo.XPCollection(Sesja.Instancja, typeof(MagazynOdpady_Towary));
+            this.Dane_Kontrahenci = new DevExpress.Xpo.XPCollection(Sesja.Instancja, typeof(Allemex.Kontrahenci.xKontrahent));
+            this.cmbTowar = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKodTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Link_WybierzTowar = new HyperLinkEdit();
+            this.KodOdpadu_Info = new TextEdit();
+            this.cmbKodOdpadu = new ComboBoxEdit();
+            this.Link_WybierzRodzaj = new HyperLinkEdit();
+            this.NazwaSprzetu = new TextEdit();
+            this.RodzajOdpadu_Info = new MemoEdit();
+            this.NumerGrupy = new TextEdit();
+            this.NazwaGrupy = new TextEdit();
+            this.NumerRodzaju = new TextEdit();
+            this.NazwaRodzaju = new TextEdit();
+            this.PKWUiU = new TextEdit();
+            this.ZrodloPochodzenia = new ComboBoxEdit();
+            this.Data = new DateEdit();
+            this.DataWytworzenia = new DateEdit();
+            this.cmbNumerRejestracyjny = new ComboBoxEdit();
+            this.Jednostka = new ComboBoxEdit();
+            this.IloscSztuk = new CalcEdit();
+            this.Masa = new CalcEdit();
+            this.MasaWydana = new CalcEdit();
+            this.Zanieczyszczenia = new CalcEdit();
+            this.CenaNetto = new CalcEdit();
+            this.WartoscNetto = new CalcEdit();
+            this.CenaZrodlowa = new CalcEdit();
+            this.Prowizja = new CheckEdit();
+            this.Dostepnosc_Magazyn = new CalcEdit();
+            this.Dostepnosc_Magazyn_Sprawdz = new HyperLinkEdit();
+            this.KartaEwidencji = new TextEdit();
+            this.KartaEwidencji_Wybierz = new DropDownButton();
+            this.KartaEwidencji_Komentarz = new TextEdit();
+            this.KartaEwidencji_Dostepnosc = new CalcEdit();
+            this.Przycisk_Dostepnosc_KartaEwidencji = new SimpleButton();
+            this.SprawozdaniaZSEiE_Pomin = new CheckEdit();
+            this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colKodKontrahenta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNazwa1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPeselNip = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDowodRegon = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMiasto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Link_WybierzKontrahenta = new HyperLinkEdit();
+            this.Wprowadzajacy_Info = new DevExpress.XtraRichEdit.RichEditControl();
+            this.Link_Wprowadzajacy_UsunPowiazanie = new HyperLinkEdit();
+            this.KwitWagowy_Numer = new TextEdit();
+            this.BDO_UUID = new TextEdit();
+            this.BDO_Komentarz_Ewidencja = new MemoEdit();
+            this.Komentarz = new TextEdit();
+            this.Przycisk_OK = new SimpleButton();
+            this.Przycisk_Anuluj = new SimpleButton();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.Menu_KartaEwidencji_KEO = new DevExpress.XtraBars.BarButtonItem();
+            this.Menu_KartaEwidencji_KEZSEiE = new DevExpress.XtraBars.BarButtonItem();
+            this.Menu_KartaEwidencji = new DevExpress.XtraBars.PopupMenu(this.components);
+
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+                this.Menu_KartaEwidencji_KEO,
+                this.Menu_KartaEwidencji_KEZSEiE});
+            this.Menu_KartaEwidencji_KEO.Caption = "Karta ewidencji odpadu (KEO)";
+            this.Menu_KartaEwidencji_KEO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_KartaEwidencji_KEO_ItemClick);
+            this.Menu_KartaEwidencji_KEZSEiE.Caption = "Karta ewidencji ZSEiE (KEZSEiE)";
+            this.Menu_KartaEwidencji_KEZSEiE.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_KartaEwidencji_KEZSEiE_ItemClick);
+            this.Menu_KartaEwidencji.Manager = this.PaskiNarzedzi;
+            this.Menu_KartaEwidencji.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(this.Menu_KartaEwidencji_KEO),
+                new DevExpress.XtraBars.LinkPersistInfo(this.Menu_KartaEwidencji_KEZSEiE)});
+            this.KartaEwidencji_Wybierz.Text = "Karta ewidencji";
+            this.KartaEwidencji_Wybierz.DropDownControl = this.Menu_KartaEwidencji;
+
+            this.colNazwa.FieldName = "NazwaTowaru";
+            this.colKodOdpadu.FieldName = "KodOdpadu";
+            this.colKodTowaru.FieldName = "KodTowaru";
+            this.searchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colKodTowaru, this.colNazwa, this.colKodOdpadu });
+            this.cmbTowar.Properties.PopupView = this.searchLookUpEdit1View;
+            this.cmbTowar.Properties.DataSource = this.Dane_Towary;
+            this.cmbTowar.Properties.ValueMember = "Oid";
+            this.cmbTowar.Properties.DisplayMember = "NazwaTowaru";
+            this.colKodKontrahenta.FieldName = "KodKontrahenta";
+            this.colNazwa1.Name = "Nazwa1";
+            this.colNazwa1.FieldName = "Nazwa";
+            this.colPeselNip.FieldName = "PeselNip";
+            this.colDowodRegon.FieldName = "DowodRegon";
+            this.colMiasto.FieldName = "Miasto";
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colKodKontrahenta, this.colNazwa1, this.colPeselNip, this.colDowodRegon, this.colMiasto });
+            this.cmbKontrahent.Properties.PopupView = this.gridView1;
+            this.cmbKontrahent.Properties.DataSource = this.Dane_Kontrahenci;
+            this.cmbKontrahent.Properties.ValueMember = "Id";
+            this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            this.Jednostka.Properties.Items.AddRange(new object[] { "kg", "Mg" });
+            this.cmbKodOdpadu.Properties.Items.AddRange(new DevExpress.Xpo.XPCollection<xKodOdpadu>(Sesja.Instancja).Select(k => (object)k.Kod).ToArray());
+            this.Link_WybierzTowar.EditValue = "Wybierz towar";
+            this.Link_WybierzRodzaj.EditValue = "Wybierz rodzaj";
+            this.Link_WybierzKontrahenta.EditValue = "Wybierz kontrahenta";
+            this.Link_Wprowadzajacy_UsunPowiazanie.EditValue = "Usuń powiązanie";
+            this.Dostepnosc_Magazyn_Sprawdz.EditValue = "Sprawdź dostępność";
+            this.Prowizja.Text = "Prowizja";
+            this.SprawozdaniaZSEiE_Pomin.Text = "Pomiń w sprawozdaniach ZSEiE";
+            this.Przycisk_Dostepnosc_KartaEwidencji.Text = "Dostępność";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
+
+            this.layoutControl1.Dock = DockStyle.Fill;
+            this.layoutControlGroup1.AddItem("Towar", this.cmbTowar);
+            this.layoutControlGroup1.AddItem("", this.Link_WybierzTowar);
+            this.layoutControlGroup1.AddItem("Kod odpadu towaru", this.KodOdpadu_Info);
+            this.layoutControlGroup1.AddItem("Kod odpadu", this.cmbKodOdpadu);
+            this.layoutControlGroup1.AddItem("", this.Link_WybierzRodzaj);
+            this.layoutControlGroup1.AddItem("Nazwa sprzętu", this.NazwaSprzetu);
+            this.layoutControlGroup1.AddItem("Rodzaj odpadu", this.RodzajOdpadu_Info);
+            this.layoutControlGroup2.Text = "Grupa i rodzaj";
+            this.layoutControlGroup1.AddItem(this.layoutControlGroup2);
+            this.layoutControlGroup2.AddItem("Numer grupy", this.NumerGrupy);
+            this.layoutControlGroup2.AddItem("Nazwa grupy", this.NazwaGrupy);
+            this.layoutControlGroup2.AddItem("Numer rodzaju", this.NumerRodzaju);
+            this.layoutControlGroup2.AddItem("Nazwa rodzaju", this.NazwaRodzaju);
+            this.layoutControlGroup1.AddItem("PKWiU", this.PKWUiU);
+            this.layoutControlGroup1.AddItem("Źródło pochodzenia", this.ZrodloPochodzenia);
+            this.layoutControlGroup1.AddItem("Data", this.Data);
+            this.layoutControlGroup1.AddItem("Data wytworzenia", this.DataWytworzenia);
+            this.layoutControlGroup1.AddItem("Numer ewidencyjny", this.cmbNumerRejestracyjny);
+            this.layoutControlGroup1.AddItem("Jednostka", this.Jednostka);
+            this.layoutControlGroup1.AddItem("Ilość sztuk", this.IloscSztuk);
+            this.layoutControlGroup1.AddItem("Masa", this.Masa);
+            this.layoutControlGroup1.AddItem("Masa wydana", this.MasaWydana);
+            this.layoutControlGroup1.AddItem("Zanieczyszczenia (%)", this.Zanieczyszczenia);
+            this.layoutControlGroup1.AddItem("Cena netto", this.CenaNetto);
+            this.layoutControlGroup1.AddItem("Wartość netto", this.WartoscNetto);
+            this.layoutControlGroup1.AddItem("Cena źródłowa", this.CenaZrodlowa);
+            this.layoutControlGroup1.AddItem("", this.Prowizja);
+            this.layoutControlGroup1.AddItem("Dostępność w magazynie", this.Dostepnosc_Magazyn);
+            this.layoutControlGroup1.AddItem("", this.Dostepnosc_Magazyn_Sprawdz);
+            this.layoutControlGroup1.AddItem("Karta ewidencji", this.KartaEwidencji);
+            this.layoutControlGroup1.AddItem("", this.KartaEwidencji_Wybierz);
+            this.layoutControlGroup1.AddItem("Komentarz karty", this.KartaEwidencji_Komentarz);
+            this.layoutControlGroup1.AddItem("Dostępność na karcie", this.KartaEwidencji_Dostepnosc);
+            this.layoutControlGroup1.AddItem("", this.Przycisk_Dostepnosc_KartaEwidencji);
+            this.layoutControlGroup1.AddItem("", this.SprawozdaniaZSEiE_Pomin);
+            this.layoutControlGroup1.AddItem("Kontrahent", this.cmbKontrahent);
+            this.layoutControlGroup1.AddItem("", this.Link_WybierzKontrahenta);
+            this.layoutControlGroup1.AddItem("Wprowadzający", this.Wprowadzajacy_Info);
+            this.layoutControlGroup1.AddItem("", this.Link_Wprowadzajacy_UsunPowiazanie);
+            this.layoutControlGroup1.AddItem("Kwit wagowy", this.KwitWagowy_Numer);
+            this.layoutControlGroup1.AddItem("BDO UUID", this.BDO_UUID);
+            this.layoutControlGroup1.AddItem("Komentarz BDO", this.BDO_Komentarz_Ewidencja);
+            this.layoutControlGroup1.AddItem("Komentarz", this.Komentarz);
+            this.layoutControlGroup1.AddItem("", this.Przycisk_OK);
+            this.layoutControlGroup1.AddItem("", this.Przycisk_Anuluj);
+
+            this.cmbTowar.EditValueChanged += new System.EventHandler(this.cmbTowar_EditValueChanged);
+            this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.cmbKontrahent_EditValueChanged);
+            this.cmbKodOdpadu.SelectedIndexChanged += new System.EventHandler(this.cmbKodOdpadu_SelectedIndexChanged);
+            this.Jednostka.SelectedValueChanged += new System.EventHandler(this.Jednostka_SelectedValueChanged);
+            this.IloscSztuk.EditValueChanged += new System.EventHandler(this.IloscSztuk_EditValueChanged);
+            this.Masa.EditValueChanged += new System.EventHandler(this.Masa_EditValueChanged);
+            this.Link_WybierzTowar.OpenLink += new OpenLinkEventHandler(this.Link_WybierzTowar_OpenLink);
+            this.Link_WybierzRodzaj.OpenLink += new OpenLinkEventHandler(this.Link_WybierzRodzaj_OpenLink);
+            this.Link_WybierzKontrahenta.OpenLink += new OpenLinkEventHandler(this.Link_WybierzKontrahenta_OpenLink);
+            this.Link_Wprowadzajacy_UsunPowiazanie.OpenLink += new OpenLinkEventHandler(this.Link_Wprowadzajacy_UsunPowiazanie_OpenLink);
+            this.Dostepnosc_Magazyn_Sprawdz.OpenLink += new OpenLinkEventHandler(this.Dostepnosc_Magazyn_Sprawdz_OpenLink);
+            this.Przycisk_Dostepnosc_KartaEwidencji.Click += new System.EventHandler(this.Przycisk_Dostepnosc_KartaEwidencji_Click);
+            this.Przycisk_OK.Click += new System.EventHandler(this.Przycisk_OK_Click);
+            this.Controls.Add(this.layoutControl1);
+            this.ClientSize = new System.Drawing.Size(560, 760);
+            this.Text = "Pozycja KPO - sprzęt";
+            this.Load += new System.EventHandler(this.xKPO_Sprzet_Okno_Load);
         }
         protected override void Dispose(bool disposing)
         {

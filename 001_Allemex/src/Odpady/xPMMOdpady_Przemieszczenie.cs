@@ -87,6 +87,45 @@ namespace Allemex.Odpady
         {
             return Wartosc == 1;
         }
+
+        /// <summary>
+        /// A document number made from the template (its {S} the symbol, {N} the number, {MM} the
+        /// month, {RRRR} the year of the date; with no template S/N/MM/RRRR); empty when the number
+        /// is not made automatically.
+        /// </summary>
+        public static string NumerDokumentu(string Symbol, string Matryca, int Numer, bool Automatyczny, EwidencjaOdpadow.opt Rodzaj, DateTime Data)
+        {
+            if (!Automatyczny)
+                return "";
+            string wzor = string.IsNullOrEmpty(Matryca) ? "{S}/{N}/{MM}/{RRRR}" : Matryca;
+            return wzor.Replace("{S}", Symbol).Replace("{N}", Numer.ToString()).Replace("{MM}", Data.ToString("MM")).Replace("{RRRR}", Data.ToString("yyyy"));
+        }
+
+        /// <summary>Copies the template file into the folder under the given name and opens the copy.</summary>
+        public static void xDarFileStart(string PlikWzorcowy, string Folder, string Nazwa)
+        {
+            if (string.IsNullOrEmpty(PlikWzorcowy) || !File.Exists(PlikWzorcowy))
+            {
+                XtraMessageBox.Show("Nie znaleziono pliku wzorcowego " + PlikWzorcowy, "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            Directory.CreateDirectory(Folder);
+            string kopia = Path.Combine(Folder, Nazwa + Path.GetExtension(PlikWzorcowy));
+            File.Copy(PlikWzorcowy, kopia, true);
+            System.Diagnostics.Process.Start(kopia);
+        }
+
+        /// <summary>Writes a note to the program's trace.</summary>
+        public static void xDarString(string Tekst)
+        {
+            System.Diagnostics.Trace.WriteLine(Tekst);
+        }
+
+        /// <summary>The mass in tonnes of a number of pieces of the given mass (kg) each, times the factor.</summary>
+        public static decimal NaTona(decimal Ilosc, decimal MasaSztukiKg, int Przelicznik)
+        {
+            return Ilosc * MasaSztukiKg * Przelicznik / 1000m;
+        }
     }
 
     public static class PrzemiescMag
@@ -95,7 +134,7 @@ namespace Allemex.Odpady
         /// The stock of a waste code in the station's warehouse, in kg (or Mg); with no goods of that
         /// code it is 0, and unless told to ignore that, the user is told so.
         /// </summary>
-        public static decimal DostepnoscKarta(string KodOdpadu, bool WKg, bool ignoruj_brak)
+        public static decimal DostepnoscKarta(string KodOdpadu, bool WKg, bool ignoruj_brak = true)
         {
             var towary = new XPCollection<MagazynOdpady_Towary>(Sesja.Instancja, CriteriaOperator.Parse("KodOdpadu = ? And IdMagazynu = ?", KodOdpadu, Program.ustawienia.sys_odpady_Magazyn_Id)).ToList();
             if (towary.Count == 0 && !ignoruj_brak)
@@ -115,6 +154,12 @@ namespace Allemex.Odpady
         {
             MagazynOdpady_Towary towar = Sesja.Instancja.GetObjectByKey<MagazynOdpady_Towary>(Convert.ToInt32(Oid));
             return towar == null || towar.IdMagazynu != IdMagazynu ? 0m : towar.Stan / Przelicznik;
+        }
+
+        /// <summary>The same in a warehouse of the registers; no warehouse or no goods item gives 0.</summary>
+        public static decimal Dostepnosc(Magazyn Magazyn, bool WKg, int Przelicznik, string Oid)
+        {
+            return Magazyn == null || string.IsNullOrEmpty(Oid) ? 0m : Dostepnosc(Magazyn.Id, WKg, Przelicznik, Oid);
         }
     }
 
@@ -167,6 +212,13 @@ namespace Allemex.Odpady
             Controls.AddRange(new Control[] { PrzyciskOK, PrzyciskAnuluj, cmbTowar });
             Text = "Wybierz towar";
             ClientSize = new System.Drawing.Size(400, 75);
+        }
+
+        /// <summary>The session the goods are listed from (the program's unless set).</summary>
+        public Session xXpoSession
+        {
+            get => ((XPCollection<MagazynOdpady_Towary>)cmbTowar.Properties.DataSource).Session;
+            set => cmbTowar.Properties.DataSource = new XPCollection<MagazynOdpady_Towary>(value, CriteriaOperator.Parse("IdMagazynu = ?", Program.ustawienia.sys_odpady_Magazyn_Id));
         }
     }
 }

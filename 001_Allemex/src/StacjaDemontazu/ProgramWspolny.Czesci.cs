@@ -7,6 +7,9 @@ namespace Allemex
     /// </summary>
     public static partial class Program
     {
+        /// <summary>The program's folder.</summary>
+        public static string AppFolder => Application.StartupPath;
+
         /// <summary>The station's settings the parts windows read.</summary>
         public static UstawieniaStacji ustawienia { get; } = new UstawieniaStacji();
 
@@ -28,5 +31,19 @@ namespace Allemex
 
         /// <summary>The station's waste warehouse, whose goods' stock the waste windows read.</summary>
         public int sys_odpady_Magazyn_Id { get; set; }
+
+        /// <summary>The number templates and next numbers of the record cards (KEO) and intake receipts (BO), and the next weighing ticket number.</summary>
+        public string KEO_Matryca { get; set; }
+        public string KEO_NumerAutomatyczny { get; set; }
+        public string BO_Matryca { get; set; }
+        public string BO_NumerAutomatyczny { get; set; }
+        public string KwitWagowy_NumerAutomatyczny { get; set; }
+
+        /// <summary>The blank templates a record card (KEO) and a ZSEiE report start from.</summary>
+        public string KartaEwidencji_PlikWzorcowyDocx { get; set; }
+        public string SprawozdanieZSEiE_PlikWzorcowyDocx { get; set; }
+
+        /// <summary>The user's company, as the equipment lines name their introducer.</summary>
+        public string UzytkownikFirma { get; set; }
     }
 }
