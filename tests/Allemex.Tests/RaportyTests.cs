@@ -876,5 +876,41 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void KpoMonthlySummaryPlacesEachCardLineOfThePeriodUnderItsCommuneCountyOperatorAndQuarterFolder()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Dodatki.Slowniki.Gmina(uow) { Nazwa = "Kórnik", Powiat = "poznański", GminaKrajowy = "3021042" };
+                var operatorKpo = new Allemex.Dodatki.Uzytkownik(uow) { Nazwa = "Eko-Operator", NIP1 = "7770001122" };
+                uow.CommitChanges();
+                var karta = new Allemex.Odpady.xKPO(uow) { Uzytkownik_ID = operatorKpo.Id };
+                new Allemex.Odpady.xKPO_Odpady(uow) { Dokument = karta, Data = new DateTime(2026, 5, 9), Miejsce_Gmina = "Kórnik", TypPrzekazania = 2 };
+                new Allemex.Odpady.xKPO_Odpady(uow) { Dokument = karta, Data = new DateTime(2026, 5, 20), Miejsce_Gmina = "Nieznana" };
+                new Allemex.Odpady.xKPO_Odpady(uow) { Dokument = karta, Data = new DateTime(2026, 6, 1), Miejsce_Gmina = "Kórnik" };
+            }, () =>
+            {
+                using (var okno = new Raport_KPO_ZestawienieMiesieczne())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 5, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 5, 31);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                    var wiersze = WierszePrzestawne(okno);
+                    Assert.Equal(2, wiersze.Count);
+                    object Wartosc(object wiersz, string nazwa) => wiersz.GetType().GetProperty(nazwa).GetValue(wiersz);
+                    Assert.Equal("Kórnik", Wartosc(wiersze[0], "Gmina"));
+                    Assert.Equal("Powiat poznański", Wartosc(wiersze[0], "Obszar"));
+                    Assert.Equal(@"Gminy\Kórnik\DaneProdukcja\Odpady\KPO\XXIII w\2026\II kwartał\", Wartosc(wiersze[0], "Sciezka"));
+                    Assert.Equal("7770001122", Wartosc(wiersze[0], "NIP"));
+                    Assert.Equal("Eko-Operator", Wartosc(wiersze[0], "NazwaOperatora"));
+                    Assert.Equal(5, Wartosc(wiersze[0], "Miesiac"));
+                    Assert.Equal(2, Wartosc(wiersze[0], "TypPrzekazania"));
+                    Assert.Null(Wartosc(wiersze[1], "Gmina"));
+                    Assert.Equal("", Wartosc(wiersze[1], "Obszar"));
+                }
+            });
+        }
 }
 }

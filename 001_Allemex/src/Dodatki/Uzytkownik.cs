@@ -2294,5 +2294,14 @@ namespace Allemex.Dodatki
         /// <summary>The folder the user's exported files are offered in: the system's temporary folder.</summary>
         [NonPersistent]
         public string Lokalizacja_PlikiTymczasowe => System.IO.Path.GetTempPath();
+
+        String fNIP1;
+        /// <summary>The tax number of the operator the user works for, as the KPO summaries print it.</summary>
+        [Size(20), Persistent("nip1")]
+        public String NIP1
+        {
+            get { return fNIP1; }
+            set { SetPropertyValue("NIP1", ref fNIP1, value); }
+        }
     }
 }

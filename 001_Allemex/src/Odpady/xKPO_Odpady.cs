@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Data.Common;
 using System.Diagnostics;
 using System.Linq.Expressions;
@@ -452,6 +454,47 @@ namespace Allemex.Odpady
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AfterConstruction() { base.AfterConstruction(); }
+
+        /// <summary>
+        /// The lines of the KPO cards dated (Data) from Data1 to the end of the day Data2, each with
+        /// the municipality of the waste's origin, the card's author and its passer. An empty date
+        /// leaves that side of the period open.
+        /// </summary>
+        public static List<DaneKPO> Dane(Session UoW, object Data1, object Data2)
+        {
+            CriteriaOperator Kryterium = null;
+            if (Data1 != null)
+                Kryterium = CriteriaOperator.And(Kryterium, new BinaryOperator("Data", Convert.ToDateTime(Data1).Date, BinaryOperatorType.GreaterOrEqual));
+            if (Data2 != null)
+                Kryterium = CriteriaOperator.And(Kryterium, new BinaryOperator("Data", Convert.ToDateTime(Data2).Date.AddDays(1), BinaryOperatorType.Less));
+
+            var Gminy = new XPCollection<Allemex.Dodatki.Slowniki.Gmina>(UoW).ToList();
+            var Wynik = new List<DaneKPO>();
+            foreach (xKPO_Odpady Pozycja in new XPCollection<xKPO_Odpady>(UoW, Kryterium))
+            {
+                Wynik.Add(new DaneKPO()
+                {
+                    GminaMiejscaWytworzeniaOdpadow = Gminy.FirstOrDefault(g => g.Nazwa == Pozycja.Miejsce_Gmina),
+                    GminaMiejscaWytworzeniaOdpadow2 = Pozycja.Miejsce_Gmina,
+                    Miesiac = Pozycja.Data,
+                    Uzytkownik = Pozycja.Dokument == null ? null : UoW.GetObjectByKey<Allemex.Dodatki.Uzytkownik>(Pozycja.Dokument.Uzytkownik_ID),
+                    ProducentOdpadow = Pozycja.Dokument?.Przekazujacy,
+                    TypPrzekazania = Pozycja.TypPrzekazania
+                });
+            }
+            return Wynik;
+        }
+
+        /// <summary>One line of a KPO card as the monthly summaries read it.</summary>
+        public class DaneKPO
+        {
+            public Allemex.Dodatki.Slowniki.Gmina GminaMiejscaWytworzeniaOdpadow { get; set; }
+            public string GminaMiejscaWytworzeniaOdpadow2 { get; set; }
+            public DateTime Miesiac { get; set; }
+            public Allemex.Dodatki.Uzytkownik Uzytkownik { get; set; }
+            public Allemex.Kontrahenci.xKontrahent ProducentOdpadow { get; set; }
+            public int TypPrzekazania { get; set; }
+        }
 
     }
 }

@@ -26,7 +26,7 @@ namespace Allemex.Raporty
     /// Pivot summary of waste transfer cards. Rows are commune, area and operator, columns are
     /// month text, and the data is mass in Mg.
     /// </summary>
-    public class Raport_KPO_ZestawienieMiesieczne : DevExpress.XtraEditors.XtraForm
+    public partial class Raport_KPO_ZestawienieMiesieczne : DevExpress.XtraEditors.XtraForm
     {
 
         private List<PozycjaRaportu> Raport;
@@ -51,7 +51,7 @@ namespace Allemex.Raporty
             Lista.EndUpdate();
 
             var KAP = new DevExpress.XtraWaitForm.ProgressPanel();
-            var Waiter = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(DevExpress.XtraWaitForm.WaitForm1), true, true, false);
+            var Waiter = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Allemex.Dokumenty.WaitForm1), true, true, false);
             
             Raport = new List<PozycjaRaportu>();
             var gmina = Allemex.Programy.Srodowisko.KontrahentAktywny;

@@ -3,10 +3,13 @@ using DevExpress.Xpo;
 
 namespace Allemex.Programy
 {
-    /// <summary>The program's environment: the directory of the contractors.</summary>
+    /// <summary>The program's environment: the directory of the contractors and the active one.</summary>
     public static class Srodowisko
     {
         public static KatalogKontrahentow Kontrahenci { get; } = new KatalogKontrahentow();
+
+        /// <summary>The contractor the program works for now (null until one is chosen).</summary>
+        public static xKontrahent KontrahentAktywny { get; set; }
     }
 
     /// <summary>The directory of the contractors: a contractor's data as the reports print them.</summary>

@@ -420,5 +420,21 @@ namespace Allemex.Dodatki.Slowniki
             Gmina xGmina = Sesja.GetObjectByKey<Gmina>(Gmina.Id) ?? Gmina;
             return xGmina.BDO_Identyfikator;
         }
+
+        string fGminaKrajowy;
+        /// <summary>The municipality's code in the national register of territorial division.</summary>
+        [Size(20)]
+        public string GminaKrajowy
+        {
+            get { return fGminaKrajowy; }
+            set { SetPropertyValue("GminaKrajowy", ref fGminaKrajowy, value); }
+        }
+
+        [NonPersistent]
+        public string NazwaGminy => Nazwa;
+
+        [NonPersistent]
+        public string NazwaPowiatu => Powiat;
     }
+
 }
