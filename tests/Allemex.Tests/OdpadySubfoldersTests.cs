@@ -879,5 +879,28 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void EquipmentTransferLinesListShowsTodaysLinesThenAllOfThem()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var dokument = new Allemex.Odpady.xWKPO_Sprzet(sesja) { Numer = "WKPO/1" };
+            dokument.Save();
+            new Allemex.Odpady.xWKPO_Sprzet_Pozycja(sesja) { Dokument = dokument, DataWystawienia = DateTime.Today, NazwaSprzetu = "Lodówka" }.Save();
+            new Allemex.Odpady.xWKPO_Sprzet_Pozycja(sesja) { Dokument = dokument, DataWystawienia = DateTime.Today.AddDays(-1), NazwaSprzetu = "Pralka" }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.OknaDokumentow.PozycjeWKPOSprzet_ListaOkno())
+                {
+                    okno.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Field<BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("WKPO/1", ((Allemex.Odpady.OknaDokumentow.BOSprzet_Wydania_Wszystko)widok.GetRow(0)).Numer);
+                    Field<BarButtonItem>(okno, "MenuWyswietl_Wszystkie").PerformClick();
+                    Assert.Equal(2, widok.RowCount);
+                }
+            });
+        }
     }
 }

@@ -119,7 +119,8 @@ namespace Allemex.Odpady.OknaDokumentow
         /// </summary>
         private void MenuWyswietl_Data_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (MenuWyswietl_Data.Down == false)
+            // A check item has already toggled its own Down when ItemClick runs.
+            if (MenuWyswietl_Data.Down == true)
             {
                 MenuWyswietl_Data.Down = true;
                 MenuWyswietl_Wszystkie.Down = false;
@@ -133,7 +134,7 @@ namespace Allemex.Odpady.OknaDokumentow
         }
         private void MenuWyswietl_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (MenuWyswietl_Wszystkie.Down == false)
+            if (MenuWyswietl_Wszystkie.Down == true)
             {
                 MenuWyswietl_Wszystkie.Down = true;
                 MenuWyswietl_Data.Down = false;
