@@ -342,5 +342,59 @@ namespace Allemex.Tests
                 Assert.Equal(zapisany.UUID, skopiowany.UUID);
             }));
         }
+
+        [Fact]
+        public void PpsReceptionListAddsADocumentThroughTheEditorFlagsFillsSourcesAndDeletes()
+        {
+            var warstwa = XpoDefault.DataLayer;
+            WithSession(sesja =>
+            {
+                XpoDefault.DataLayer = sesja.DataLayer;
+                try
+                {
+                    var stary = new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/1", DataWystawienia = new DateTime(2026, 3, 2) };
+                    stary.Sprzet.Add(new Allemex.Dokumenty.ZSEiE.PPS_2_Sprzet(sesja) { KodOdpadu = "16 02 14", Ilosc = 40m });
+                    stary.Zapisz();
+                    OnSta(() =>
+                    {
+                        using (var okno = new Allemex.Dokumenty.ZSEiE.PPS_2_Lista())
+                        {
+                            okno.Show();
+                            var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                            void Kliknij(string przycisk, Action<Form> odpowiedz)
+                            {
+                                var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                                zegar.Tick += (s, e) => { var d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal && f.Visible); if (d != null) odpowiedz(d); };
+                                zegar.Start();
+                                Field<DevExpress.XtraBars.BarButtonItem>(okno, przycisk).PerformClick();
+                                zegar.Dispose();
+                            }
+                            Kliknij("Przycisk_Dodaj", d =>
+                            {
+                                ((Allemex.Odpady.PPS_2_Edytor)d).Podglad.Komentarz = "nowy";
+                                All(d).OfType<SimpleButton>().Single(b => b.Text == "Zapisz").PerformClick();
+                            });
+                            Assert.Equal(2, widok.RowCount);
+                            var nowy = new XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2>(new Session(sesja.DataLayer)).Single(p => p.Komentarz == "nowy");
+                            Assert.Equal("PPS", nowy.Seria.Seria);
+                            Assert.Equal(DateTime.Today, nowy.DataWystawienia);
+
+                            widok.FocusedRowHandle = widok.LocateByValue("Numer", "PPS/1");
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UstawFlaga").PerformClick();
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuSpecjalne_UaktualnijMagazyn_ZrodloPochodzenia").PerformClick();
+                            var zapisany = new Session(sesja.DataLayer).GetObjectByKey<Allemex.Dokumenty.ZSEiE.PPS_2>(stary.Id);
+                            Assert.Equal(1, zapisany.Flaga);
+                            Assert.Equal("Od dostawcy", zapisany.Sprzet.Single().ZrodloPochodzenia_Opis);
+
+                            widok.FocusedRowHandle = widok.LocateByValue("Numer", "PPS/1");
+                            Kliknij("Przycisk_Usun", d => d.DialogResult = DialogResult.Yes);
+                            Assert.Equal(1, widok.RowCount);
+                            Assert.Null(new Session(sesja.DataLayer).GetObjectByKey<Allemex.Dokumenty.ZSEiE.PPS_2>(stary.Id));
+                        }
+                    });
+                }
+                finally { XpoDefault.DataLayer = warstwa; }
+            });
+        }
     }
 }
