@@ -710,5 +710,51 @@ namespace Allemex.Tests
                 Assert.Equal("Złom żelazny", dokument.PozycjeRozliczone.Single().NazwaTowaru);
             });
         }
+
+        [Fact]
+        public void EquipmentBalanceWindowSavesTheDocumentInItsWarehouseWithTheWarehouseKind()
+        {
+            NaSesji(sesja =>
+            {
+                new Magazyn(sesja) { NazwaMagazynu = "Plac", Domyslny = true, Typ = MagazynTyp.ZAKLAD_POLECAJACY }.Save();
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var dokument = new BOSprzet(uow) { Numer = "BO/1" };
+                OnSta(() =>
+                {
+                    using (var okno = new BOMSprzetOkno { xModel = dokument, Sesja = uow })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Assert.Equal("Plac", Field<ComboBoxEdit>(okno, "cmbMagazyn").Text);
+                        Field<TextEdit>(okno, "Numer").Text = "BO/2";
+                        Field<SimpleButton>(okno, "PrzyciskOk").PerformClick();
+                    }
+                });
+                var zapisany = new Session(sesja.DataLayer).GetObjectByKey<BOSprzet>(dokument.Id);
+                Assert.Equal(new object[] { "BO/2", "Plac", 1, 1 }, new object[] { zapisany.Numer, zapisany.Magazyn.NazwaMagazynu, zapisany.TypMultibilansu_Magazyn, zapisany.TypBilansu });
+            });
+        }
+
+        [Fact]
+        public void EquipmentBalanceListShowsTheStoredDocuments()
+        {
+            NaSesji(sesja =>
+            {
+                new Magazyn(sesja) { NazwaMagazynu = "Plac", Domyslny = true }.Save();
+                new BOSprzet(sesja) { Numer = "BO/1" }.Save();
+                new BOSprzet(sesja) { Numer = "BO/2" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ListaBOMSprzet_Okno())
+                    {
+                        okno.Otworz();
+                        Application.DoEvents();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(new[] { "BO/1", "BO/2" }, Enumerable.Range(0, widok.RowCount).Select(i => (string)widok.GetRowCellValue(i, "Numer")).OrderBy(n => n));
+                        okno.Close();
+                    }
+                });
+            });
+        }
     }
 }

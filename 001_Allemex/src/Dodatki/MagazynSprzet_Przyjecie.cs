@@ -715,5 +715,23 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
             get { return GetCollection<MagazynSprzet_Wydanie>("Wydania"); }
         }
 
+
+        /// <summary>
+        /// The stock of an item (by its code) in a warehouse on a day: the mass of its equipment
+        /// received there up to the end of that day less what was issued from it by then. The
+        /// balance document asking is saved after this is read, so its own lines are not counted.
+        /// No warehouse (a document without one) or an unknown item gives 0.
+        /// </summary>
+        public static decimal StanMagazynu_Pozycji_SkladaSie(Allemex.Odpady.Magazyn Magazyn, string KodTowaru, DateTime Data, Allemex.Odpady.BOSprzet Dokument)
+        {
+            if (Magazyn == null)
+                return 0;
+            var towar = Magazyn.Session.FindObject<Allemex.Odpady.Towar>(CriteriaOperator.Parse("KodTowaru = ?", KodTowaru));
+            if (towar == null)
+                return 0;
+            DateTime doDnia = Data.Date.AddDays(1);
+            return new XPCollection<MagazynSprzet_Przyjecie>(Magazyn.Session, CriteriaOperator.Parse("IdMagazynu = ? And Opis = ? And DataPrzyjecia < ?", Magazyn.Id, towar.NazwaTowaru, doDnia))
+                .Sum(p => p.Masa - p.Wydania.Where(w => w.DataWydania < doDnia).Sum(w => w.WydanaMasa));
+        }
     }
 }

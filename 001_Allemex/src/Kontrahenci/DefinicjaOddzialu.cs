@@ -841,5 +841,21 @@ namespace Allemex.Kontrahenci
         {
             return new XPCollection<DefinicjaOddzialu>(sesja, CriteriaOperator.Parse("Id = ? And NieAktywny = false", Id)).ToList();
         }
+
+        bool fbilans_dziedzicz_ustawienia;
+        /// <summary>Balance documents of the branch take their balance type from the branch (TypSystemu) instead of their own.</summary>
+        public bool bilans_dziedzicz_ustawienia
+        {
+            get { return fbilans_dziedzicz_ustawienia; }
+            set { SetPropertyValue<bool>("bilans_dziedzicz_ustawienia", ref fbilans_dziedzicz_ustawienia, value); }
+        }
+
+        int fTypSystemu;
+        /// <summary>The balance type the branch's balance documents take when they inherit it.</summary>
+        public int TypSystemu
+        {
+            get { return fTypSystemu; }
+            set { SetPropertyValue<int>("TypSystemu", ref fTypSystemu, value); }
+        }
     }
 }

@@ -145,10 +145,10 @@ namespace Allemex.Odpady
             this.Numer.Text = this.xModel.Numer;
             this.DataWystawienia.EditValue = this.xModel.DataWystawienia;
             this.BezMagazynu.Checked = this.xModel.BezMagazynu;
-            this.TypBilansu.EditValue = this.xModel.TypMultibilansu;
+            this.TypBilansu.EditValue = this.xModel.TypBilansu;
             // listy 
             OddzialCombo.ComboOddzialy(this.cmbOddzial, this.xModel.Oddzial);
-            Seria.ComboSerie(this.cmbSeria, this.xModel.Seria);
+            BOSprzet_SeriaDokumentow.Wybierz(this.cmbSeria, this.xModel.Session, this.xModel.Seria);
             MagazynCombo.ComboMagazyny(this.cmbMagazyn, this.xModel.MagazynSprzetu);
             this.ListaPozycji.DataSource = this.xModel.Pozycja;
             this.Refresh();
@@ -233,12 +233,12 @@ namespace Allemex.Odpady
 
             // The balance type is set to a fixed value here. It may be replaced below only by a
             // branch that inherits settings.
-            this.xModel.TypMultibilansu = (int)Enumy.TypMultibilansu_Wychodzace;
+            this.xModel.TypBilansu = (int)Enumy.TypMultibilansu_Wychodzace;
 
             // miejsce powstania powiazane z systemem bilansowania
             if ((cmbOddzial.EditValue != null) && (cmbOddzial.EditValue != DBNull.Value))
             {
-                this.xModel.Oddzial = (JednostkaOrganizacyjna)this.cmbOddzial.EditValue;
+                this.xModel.Oddzial = (Kontrahenci.DefinicjaOddzialu)this.cmbOddzial.EditValue;
             }
             else
             {
@@ -257,7 +257,7 @@ namespace Allemex.Odpady
                 // dokument do magazynu
                 if ((cmbMagazyn.EditValue != null) && (cmbMagazyn.EditValue != DBNull.Value))
                 {
-                    this.xModel.MagazynSprzetu = (Magazyn_Sprzet)this.cmbMagazyn.EditValue;
+                    this.xModel.MagazynSprzetu = (Magazyn)this.cmbMagazyn.EditValue;
                     // The warehouse type is taken from the chosen warehouse's FormaDzialalnosci,
                     // so it changes whenever the warehouse changes.
                     this.xModel.TypMultibilansu_Magazyn = this.xModel.MagazynSprzetu.FormaDzialalnosci;
@@ -271,13 +271,13 @@ namespace Allemex.Odpady
             // This runs after Oddzial has been assigned, because the next line reads
             // xModel.Oddzial and not the combo. Moving it above that assignment would read the old
             // branch.
-            if ((this.cmbOddzial.EditValue is Oddzial) && ((Oddzial)this.cmbOddzial.EditValue).bilans_dziedzicz_ustawienia)
+            if ((this.cmbOddzial.EditValue is Kontrahenci.DefinicjaOddzialu) && ((Kontrahenci.DefinicjaOddzialu)this.cmbOddzial.EditValue).bilans_dziedzicz_ustawienia)
             {
-                this.xModel.TypMultibilansu = (this.xModel.Oddzial as Oddzial).TypSystemu;
+                this.xModel.TypBilansu = (this.xModel.Oddzial as Kontrahenci.DefinicjaOddzialu).TypSystemu;
             }
             if ((cmbSeria.EditValue != null) && (cmbSeria.EditValue != DBNull.Value))
             {
-                this.xModel.Seria = (DokumentSeria)this.cmbSeria.EditValue;
+                this.xModel.Seria = (BOSprzet_SeriaDokumentow)this.cmbSeria.EditValue;
             }
             else
             {
@@ -288,7 +288,7 @@ namespace Allemex.Odpady
             // okreslenie stanu na dzień dokumentu
             foreach (var p in this.xModel.Pozycja)
             {
-                var stan = Allemex.Dodatki.MagazynSprzet_Przyjecie.StanMagazynu_Pozycji_SkladaSie((Magazyn_Sprzet)this.xModel.MagazynSprzetu, p.KodTowaru, this.xModel.DataWystawienia, this.xModel);
+                var stan = Allemex.Dodatki.MagazynSprzet_Przyjecie.StanMagazynu_Pozycji_SkladaSie((Magazyn)this.xModel.MagazynSprzetu, p.numer_towaru, this.xModel.DataWystawienia, this.xModel);
                 p.tmp_StanSkladaSie_NaDzienDokumentu = stan;
             }
 
@@ -458,7 +458,7 @@ namespace Allemex.Odpady
                         {
                             try
                             {
-                                wartosc = wartosc + Math.Round(Convert.ToDecimal(pozycja.ilosc_sztuk), (int)doJakiegoMiejsca);
+                                wartosc = wartosc + Math.Round(Convert.ToDecimal(pozycja.IloscSztuk), (int)doJakiegoMiejsca);
                             }
                             catch
                             {
@@ -490,7 +490,7 @@ namespace Allemex.Odpady
                         {
                             try
                             {
-                                wartosc = wartosc + Math.Round(Convert.ToDecimal(pozycja.cena_netto), (int)doJakiegoMiejsca);
+                                wartosc = wartosc + Math.Round(Convert.ToDecimal(pozycja.CenaNetto), (int)doJakiegoMiejsca);
                             }
                             catch
                             {
@@ -522,7 +522,7 @@ namespace Allemex.Odpady
                         {
                             try
                             {
-                                wartosc = wartosc + Math.Round(Convert.ToDecimal(pozycja.wartosc), (int)doJakiegoMiejsca);
+                                wartosc = wartosc + Math.Round(Convert.ToDecimal(pozycja.WartoscNetto), (int)doJakiegoMiejsca);
                             }
                             catch
                             {
@@ -557,7 +557,7 @@ namespace Allemex.Odpady
                     Raporty.Ewidencja_Raport doEwidencji = new Raporty.Ewidencja_Raport(this.Sesja);
                     pozycje.powiazany_rekord_kartoteki_typ_kilka_warstw = null;
                     pozycje.powiazany_rekord_kartoteki_numer = "";
-                    pozycje.KartaEwidencjiOdpadow = null;
+                    pozycje.KEO = null;
                     doEwidencji.PodepnijPozycjeBO(pozycje);                    
                     Monitoring.Rejestruj_Wydarzenie("Powiazania", "Pozycja Sprzetowa BOMSprzetOkno ID:" + pozycje.Oid, 3800);
 
@@ -590,7 +590,7 @@ namespace Allemex.Odpady
 
                         pozycje.powiazany_rekord_kartoteki_typ_kilka_warstw = null;
                         pozycje.powiazany_rekord_kartoteki_numer = "";
-                        pozycje.KartaEwidencjiOdpadow = null;
+                        pozycje.KEZSEiE = null;
                         doEwidencjiKartyPrzekazania.UsunWieleODWarstw_2022(pozycje);
                         doEwidencjiSzczegolowej.UsunWieleODWarstw_2022(pozycje);
                         
@@ -600,6 +600,23 @@ namespace Allemex.Odpady
                     
                 }
             }
+        }
+
+        /// <summary>How the list opened the document (new, changed, branch assignment).</summary>
+        public TrybEdycji TrybEdycji { get; set; }
+
+        /// <summary>Prints the document's printout at once; the title names the printout.</summary>
+        public static void WydrukujBOMSprzet(BOSprzet Dokument, string Tytul)
+        {
+            using (var wydruk = new udrukiBO(Dokument) { Text = Tytul })
+                wydruk.Drukuj();
+        }
+
+        /// <summary>Shows the document's printout under the given title.</summary>
+        public static void PodgladKartyPrzyjeciaOdpadu(BOSprzet Dokument, string Tytul)
+        {
+            using (var wydruk = new udrukiBO(Dokument) { Text = Tytul })
+                wydruk.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)

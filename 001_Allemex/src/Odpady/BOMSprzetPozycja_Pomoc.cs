@@ -22,6 +22,19 @@ namespace Allemex.Odpady
             okno.Size = new Size(Math.Min(okno.Width, obszar.Width), Math.Min(okno.Height, obszar.Height));
         }
 
+        /// <summary>The keys every window of the balance documents knows: Escape closes the window.</summary>
+        public static void Shortcuts(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape && sender is Form okno)
+                okno.Close();
+        }
+
+        /// <summary>Writes a line with the time to the program's trace log.</summary>
+        public static void Log(string Tresc)
+        {
+            System.Diagnostics.Trace.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + Tresc);
+        }
+
         /// <summary>
         /// The settlement period is the calendar year; positions of the last liczbaLat years
         /// (counting the current one) may still be edited.

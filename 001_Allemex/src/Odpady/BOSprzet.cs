@@ -66,6 +66,18 @@ namespace Allemex.Odpady
         [DisplayName("Nie wywołuj skutku magazynowego")]
         public bool BezMagazynu { get { return this.fBezMagazynu; } set { base.SetPropertyValue(nameof(BezMagazynu), ref this.fBezMagazynu, value); } }
         public int TypBilansu { get { return this.fTypBilansu; } set { base.SetPropertyValue(nameof(TypBilansu), ref this.fTypBilansu, value); } }
+        private int fTypMultibilansu_Magazyn;
+        /// <summary>The kind of warehouse the document is balanced in (its warehouse's form of activity, or Enumy.TypMagazynu_Bilansowego.Dokument_bez_magazynu).</summary>
+        [Persistent("typ_multibilansu_magazyn")]
+        public int TypMultibilansu_Magazyn { get { return this.fTypMultibilansu_Magazyn; } set { base.SetPropertyValue(nameof(TypMultibilansu_Magazyn), ref this.fTypMultibilansu_Magazyn, value); } }
+        /// <summary>The equipment warehouse of the document (Magazyn) under the name the document window uses.</summary>
+        [NonPersistent]
+        public Magazyn MagazynSprzetu { get { return this.Magazyn; } set { this.Magazyn = value; } }
+        /// <summary>The document's lines (Pozycje) under the name the document window uses.</summary>
+        [NonPersistent]
+        public XPCollection<BOSprzet_Pozycja> Pozycja => this.Pozycje;
+        [NonPersistent]
+        public int Oid => this.Id;
 
         /// <summary>
         /// Nowy, DoUsuniecia and Blad are NonPersistent. They live only in memory and are lost on
@@ -265,5 +277,24 @@ namespace Allemex.Odpady
         /// </summary>
         [NonPersistent]
         public object tmp_xobject { get; set; }
+        private int fnumer_pozycji;
+        /// <summary>The line's number in its document (1, 2, ... in the order the lines were added).</summary>
+        [Persistent("numer_pozycji")]
+        public int numer_pozycji { get => this.fnumer_pozycji; set => SetPropertyValue(nameof(numer_pozycji), ref this.fnumer_pozycji, value); }
+        private String fpowiazany_rekord_kartoteki_typ_kilka_warstw;
+        private String fpowiazany_rekord_kartoteki_numer;
+        /// <summary>The kind of record the line is linked to in the record cards (empty when none).</summary>
+        [Persistent("powiazany_rekord_kartoteki_typ_kilka_warstw")]
+        [Size(50)]
+        public String powiazany_rekord_kartoteki_typ_kilka_warstw { get => this.fpowiazany_rekord_kartoteki_typ_kilka_warstw; set => SetPropertyValue(nameof(powiazany_rekord_kartoteki_typ_kilka_warstw), ref this.fpowiazany_rekord_kartoteki_typ_kilka_warstw, value); }
+        /// <summary>The number of the record the line is linked to in the record cards (empty when none).</summary>
+        [Persistent("powiazany_rekord_kartoteki_numer")]
+        [Size(255)]
+        public String powiazany_rekord_kartoteki_numer { get => this.fpowiazany_rekord_kartoteki_numer; set => SetPropertyValue(nameof(powiazany_rekord_kartoteki_numer), ref this.fpowiazany_rekord_kartoteki_numer, value); }
+        /// <summary>The stock of the line's item in the document's warehouse on the document's day, worked out when the document is saved.</summary>
+        [NonPersistent]
+        public decimal tmp_StanSkladaSie_NaDzienDokumentu { get; set; }
+        [NonPersistent]
+        public int Oid => this.Id;
     }
 }

@@ -40,5 +40,17 @@ namespace Allemex.Odpady
         {
             return DevExpress.XtraEditors.XtraMessageBox.Show(Komunikat, "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
+
+        /// <summary>Asks a yes/no question; true when the user answers yes.</summary>
+        public static bool PytanieTakNie(string Komunikat)
+        {
+            return Pytanie(Komunikat) == DialogResult.Yes;
+        }
+
+        /// <summary>Shows an error the program did not expect, with its message.</summary>
+        public static void BladTechniczny(System.Exception Wyjatek)
+        {
+            Blad(Wyjatek.Message);
+        }
     }
 }

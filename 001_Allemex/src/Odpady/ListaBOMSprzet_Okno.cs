@@ -71,10 +71,11 @@ namespace Allemex.Odpady
 		/// </summary>
 		public void WystawDokument()
 		{
-			using (BOMSprzet_Okno bOMSprzet_Okno = new BOMSprzet_Okno())
+			using (BOMSprzetOkno bOMSprzet_Okno = new BOMSprzetOkno())
 			{
-				bOMSprzet_Okno.BOMSprzet = new BOMSprzet(SesjaGlowna);
-				bOMSprzet_Okno.BOMSprzet.Oddzial = MagazynDefault;
+				bOMSprzet_Okno.xModel = new BOSprzet(SesjaGlowna);
+				bOMSprzet_Okno.Sesja = SesjaGlowna;
+				bOMSprzet_Okno.xModel.Oddzial = MagazynDefault;
 				bOMSprzet_Okno.TrybEdycji = TrybEdycji.Dodac;
 				if (bOMSprzet_Okno.ShowDialog() == DialogResult.OK)
 				{
@@ -86,10 +87,11 @@ namespace Allemex.Odpady
 
 		public void ModyfikujDokument()
 		{
-			BOMSprzet bOMSprzet = (BOMSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
-			using (BOMSprzet_Okno bOMSprzet_Okno = new BOMSprzet_Okno())
+			BOSprzet bOMSprzet = (BOSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
+			using (BOMSprzetOkno bOMSprzet_Okno = new BOMSprzetOkno())
 			{
-				bOMSprzet_Okno.BOMSprzet = bOMSprzet;
+				bOMSprzet_Okno.xModel = bOMSprzet;
+				bOMSprzet_Okno.Sesja = SesjaGlowna;
 				bOMSprzet_Okno.TrybEdycji = TrybEdycji.Modyfikowac;
 				if (bOMSprzet_Okno.ShowDialog() == DialogResult.OK)
 				{
@@ -126,9 +128,9 @@ namespace Allemex.Odpady
 				try
 				{
 					Decimal num = Convert.ToDecimal(WidokListy.GetRowCellValue(WidokListy.FocusedRowHandle, ListaBOMSprzet_KolumnaMagazyn));
-					BOMSprzet bom = (BOMSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
-					new MagazynSprzetu(SesjaGlowna).IDDokumentu = bom.ID;
-					if (bom.Oddzial.ID == MagazynDefault && num >= 0m)
+					BOSprzet bom = (BOSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
+					new MagazynSprzetu(SesjaGlowna).IDDokumentu = bom.Id;
+					if (bom.Oddzial.Id == MagazynDefault.Id && num >= 0m)
 					{
 						PrzyciskModyfikuj_ItemClick(PrzyciskModyfikuj, null);
 					}
@@ -146,12 +148,12 @@ namespace Allemex.Odpady
 			{
 				return;
 			}
-			BOMSprzet bOMSprzet = (BOMSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
+			BOSprzet bOMSprzet = (BOSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
 			try
 			{
-				foreach (BOMSprzet item in Dane)
+				foreach (BOSprzet item in Dane)
 				{
-					if (item.ID == bOMSprzet.ID)
+					if (item.Id == bOMSprzet.Id)
 					{
 						item.Delete();
 					}
@@ -183,10 +185,11 @@ namespace Allemex.Odpady
 			{
 				return;
 			}
-			BOMSprzet bOMSprzet = (BOMSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
-			using (BOMSprzet_Okno bOMSprzet_Okno = new BOMSprzet_Okno())
+			BOSprzet bOMSprzet = (BOSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
+			using (BOMSprzetOkno bOMSprzet_Okno = new BOMSprzetOkno())
 			{
-				bOMSprzet_Okno.BOMSprzet = bOMSprzet;
+				bOMSprzet_Okno.xModel = bOMSprzet;
+				bOMSprzet_Okno.Sesja = SesjaGlowna;
 				// Opens the document in Zwykla mode, unlike Modyfikowac used for a plain edit.
 				bOMSprzet_Okno.TrybEdycji = TrybEdycji.Zwykla;
 				if (bOMSprzet_Okno.ShowDialog() == DialogResult.OK)
@@ -205,10 +208,10 @@ namespace Allemex.Odpady
 			{
 				try
 				{
-					BOMSprzet bOMSprzet = (BOMSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
+					BOSprzet bOMSprzet = (BOSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
 					MagazynSprzetu_Okno.WidokListy.RefreshData();
-					MagazynSprzetu_Okno.Text = "Operacje magazynowe - Dokument: " + bOMSprzet.NumerPelny + " z dnia: " + MyFunkcje.DateToStr(bOMSprzet.Data);
-					new MagazynSprzetu(SesjaGlowna).IDDokumentu = bOMSprzet.ID;
+					MagazynSprzetu_Okno.Text = "Operacje magazynowe - Dokument: " + bOMSprzet.Numer + " z dnia: " + MyFunkcje.DateToStr(bOMSprzet.DataWystawienia);
+					new MagazynSprzetu(SesjaGlowna).IDDokumentu = bOMSprzet.Id;
 					MagazynSprzetu_Okno.Show();
 				}
 				catch
@@ -230,14 +233,14 @@ namespace Allemex.Odpady
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			BOMSprzet bOMSprzet = (BOMSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
-			BOMSprzet_Okno.WydrukujBOMSprzet(bOMSprzet, "Karta przyjęcia odpadu do magazynu");
+			BOSprzet bOMSprzet = (BOSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
+			BOMSprzetOkno.WydrukujBOMSprzet(bOMSprzet, "Karta przyjęcia odpadu do magazynu");
 		}
 
 		private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			BOMSprzet bOMSprzet = (BOMSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
-			BOMSprzet_Okno.PodgladKartyPrzyjeciaOdpadu(bOMSprzet, "Karta przyjęcia odpadu do magazynu");
+			BOSprzet bOMSprzet = (BOSprzet)WidokListy.GetRow(WidokListy.FocusedRowHandle);
+			BOMSprzetOkno.PodgladKartyPrzyjeciaOdpadu(bOMSprzet, "Karta przyjęcia odpadu do magazynu");
 		}
 
 		/// <summary>

@@ -167,6 +167,10 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The warehouse's form of activity as the balance documents keep it: the number of its kind (Typ).</summary>
+        [NonPersistent]
+        public int FormaDzialalnosci => (int)this.Typ;
+
         [DevExpress.Xpo.DisplayName("Domyślny")]
         public bool Domyslny{
             get{

@@ -15,6 +15,12 @@ namespace Allemex.Odpady
             return System.DateTime.Now;
         }
 
+        /// <summary>The date as the documents write it (yyyy-MM-dd).</summary>
+        public static string DateToStr(System.DateTime Data)
+        {
+            return Data.ToString("yyyy-MM-dd");
+        }
+
         /// <summary>
         /// Asks for a file of the given extension and exports the grid to it in that format;
         /// nothing happens when the user cancels.

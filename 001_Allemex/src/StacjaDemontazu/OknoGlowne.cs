@@ -1101,6 +1101,9 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_BOSprzet_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var okno = new Allemex.Odpady.ListaBOMSprzet_Okno();
+            okno.Otworz();
+            Allemex.Program.OtworzOknoNaKarcie(okno);
         }
 
         //--

@@ -24,5 +24,20 @@ namespace Allemex.Odpady
         public int KolejnyNumer { get { return fKolejnyNumer; } set { SetPropertyValue(nameof(KolejnyNumer), ref fKolejnyNumer, value); } }
 
         public override string ToString() => Nazwa;
+
+        /// <summary>
+        /// Lists the series of the session in the combo and selects the given one (matched by Id, so a series of
+        /// another session is found too); with none given nothing is selected.
+        /// </summary>
+        public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, Session Sesja, BOSprzet_SeriaDokumentow Seria)
+        {
+            Lista.Properties.Items.Clear();
+            foreach (BOSprzet_SeriaDokumentow xSeria in new XPCollection<BOSprzet_SeriaDokumentow>(Sesja))
+            {
+                Lista.Properties.Items.Add(xSeria);
+                if (Seria != null && xSeria.Id == Seria.Id)
+                    Lista.SelectedItem = xSeria;
+            }
+        }
     }
 }
