@@ -472,5 +472,35 @@ namespace Allemex.Tests
                 Assert.Empty(new XPCollection<ZlecenieTransportowe>(new Session(sesja.DataLayer)));
             });
         }
+    
+
+        [Fact]
+        public void TransportOrderListArchivesAndFlagsTheSelectedOrdersAndKeepsItsViewInTheFilters()
+        {
+            NaSesji(sesja =>
+            {
+                new ZlecenieTransportowe(sesja) { Numer = "ZT/1/2026/1" }.Save();
+                new ZlecenieTransportowe(sesja) { Numer = "ZT/1/2026/2" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new ZlecenieTransportowe_Lista())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(2, widok.RowCount);
+                        widok.SelectRow(0);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Archiwum_Przenies").PerformClick();
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UstawFlage").PerformClick();
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuWidok_Archiwum").PerformClick();
+                    }
+                });
+                var odczyt = new XPCollection<ZlecenieTransportowe>(new Session(sesja.DataLayer)).OrderBy(z => z.Numer).ToList();
+                Assert.True(odczyt[0].Archiwum);
+                Assert.Equal(1, odczyt[0].Flaga);
+                Assert.False(odczyt[1].Archiwum);
+                Assert.Equal("1", Globalne.Konfiguracja.Uruchom<FiltryKonfiguracja>().Pobierz("ZT_Archiwum"));
+            });
+        }
     }
 }

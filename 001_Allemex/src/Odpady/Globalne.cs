@@ -17,5 +17,13 @@ namespace Allemex.Odpady
             if (Pusty) Lista.Properties.Items.Add("");
             foreach (object Pozycja in Dane) Lista.Properties.Items.Add(Pozycja);
         }
+
+        /// <summary>Asks a yes/no question; Enter answers Tak when DomyslnieTak is set, else Nie.</summary>
+        public static System.Windows.Forms.DialogResult Pytanie(string Tresc, bool DomyslnieTak)
+            => DevExpress.XtraEditors.XtraMessageBox.Show(Tresc, "Pytanie", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question,
+                DomyslnieTak ? System.Windows.Forms.MessageBoxDefaultButton.Button1 : System.Windows.Forms.MessageBoxDefaultButton.Button2);
+
+        /// <summary>The settings the lists keep between runs (their filters), in program.ini.</summary>
+        public static KonfiguracjaList Konfiguracja { get; } = new KonfiguracjaList();
     }
 }

@@ -553,5 +553,54 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.Association("ZlecenieOdbioru-ZlecenieOdbioru_Pojemnik")]
         public DevExpress.Xpo.XPCollection<global::Allemex.Odpady.ZlecenieOdbioru_Pojemnik> Pojemniki
             => GetCollection<global::Allemex.Odpady.ZlecenieOdbioru_Pojemnik>(nameof(Pojemniki));
+
+        // What a pick-up carries into the copy of its transport order (ZlecenieTransportowe_Lista's
+        // Kopiuj): the album and bank details, the settlement, the first and second transport.
+        private string fAlbum_Adres, fAlbum_Firma, fAlbum_KodPocztowy, fAlbum_Komentarz, fAlbum_Miasto;
+        private string fBank_NrRachunku, fBank_Sprzedawca, fBank_Wierzyciel;
+        private DateTime fDataRealizacji, fTransportPierwszy_DataRealizacji, fTransportDrugi_DataRealizacji;
+        private bool fDokumentyProdukcji, fDokumentySkupu, fSkladowanie_PozwolenieZintegrowane, fWatyBossy;
+        private bool fRozliczenieZa_Masa, fRozliczenieZa_MasaTransportu, fRozliczenieZa_Odbior, fRozliczenieZa_Transport;
+        private string fDzialalnosc, fKomentarz, fOdpad, fSposobPostepowania, fWytwarzanie_Rodzaj;
+        private string fTransportPierwszy_RodzajSamochodu, fTransportDrugi_RodzajSamochodu;
+        private int fOrder, fTypRozliczenia, fTransportPierwszy_RodzajTransportu, fTransportDrugi_RodzajTransportu;
+        private Allemex.Kontrahenci.xKontrahent fPrzewoznik, fTransportPierwszy_Przewoznik, fTransportDrugi_Przewoznik;
+        private ZlecenieTransportowe fTransportPierwszy_ZlecenieTransportu, fTransportDrugi_ZlecenieTransportu;
+
+        [Size(255)] public string Album_Adres { get => fAlbum_Adres; set => SetPropertyValue(nameof(Album_Adres), ref fAlbum_Adres, value); }
+        [Size(255)] public string Album_Firma { get => fAlbum_Firma; set => SetPropertyValue(nameof(Album_Firma), ref fAlbum_Firma, value); }
+        [Size(20)] public string Album_KodPocztowy { get => fAlbum_KodPocztowy; set => SetPropertyValue(nameof(Album_KodPocztowy), ref fAlbum_KodPocztowy, value); }
+        [Size(SizeAttribute.Unlimited)] public string Album_Komentarz { get => fAlbum_Komentarz; set => SetPropertyValue(nameof(Album_Komentarz), ref fAlbum_Komentarz, value); }
+        [Size(255)] public string Album_Miasto { get => fAlbum_Miasto; set => SetPropertyValue(nameof(Album_Miasto), ref fAlbum_Miasto, value); }
+        [Size(50)] public string Bank_NrRachunku { get => fBank_NrRachunku; set => SetPropertyValue(nameof(Bank_NrRachunku), ref fBank_NrRachunku, value); }
+        [Size(255)] public string Bank_Sprzedawca { get => fBank_Sprzedawca; set => SetPropertyValue(nameof(Bank_Sprzedawca), ref fBank_Sprzedawca, value); }
+        [Size(255)] public string Bank_Wierzyciel { get => fBank_Wierzyciel; set => SetPropertyValue(nameof(Bank_Wierzyciel), ref fBank_Wierzyciel, value); }
+        public DateTime DataRealizacji { get => fDataRealizacji; set => SetPropertyValue(nameof(DataRealizacji), ref fDataRealizacji, value); }
+        public bool DokumentyProdukcji { get => fDokumentyProdukcji; set => SetPropertyValue(nameof(DokumentyProdukcji), ref fDokumentyProdukcji, value); }
+        public bool DokumentySkupu { get => fDokumentySkupu; set => SetPropertyValue(nameof(DokumentySkupu), ref fDokumentySkupu, value); }
+        [Size(255)] public string Dzialalnosc { get => fDzialalnosc; set => SetPropertyValue(nameof(Dzialalnosc), ref fDzialalnosc, value); }
+        [Size(SizeAttribute.Unlimited)] public string Komentarz { get => fKomentarz; set => SetPropertyValue(nameof(Komentarz), ref fKomentarz, value); }
+        [Size(255)] public string Odpad { get => fOdpad; set => SetPropertyValue(nameof(Odpad), ref fOdpad, value); }
+        public int Order { get => fOrder; set => SetPropertyValue(nameof(Order), ref fOrder, value); }
+        public Allemex.Kontrahenci.xKontrahent Przewoznik { get => fPrzewoznik; set => SetPropertyValue(nameof(Przewoznik), ref fPrzewoznik, value); }
+        public bool RozliczenieZa_Masa { get => fRozliczenieZa_Masa; set => SetPropertyValue(nameof(RozliczenieZa_Masa), ref fRozliczenieZa_Masa, value); }
+        public bool RozliczenieZa_MasaTransportu { get => fRozliczenieZa_MasaTransportu; set => SetPropertyValue(nameof(RozliczenieZa_MasaTransportu), ref fRozliczenieZa_MasaTransportu, value); }
+        public bool RozliczenieZa_Odbior { get => fRozliczenieZa_Odbior; set => SetPropertyValue(nameof(RozliczenieZa_Odbior), ref fRozliczenieZa_Odbior, value); }
+        public bool RozliczenieZa_Transport { get => fRozliczenieZa_Transport; set => SetPropertyValue(nameof(RozliczenieZa_Transport), ref fRozliczenieZa_Transport, value); }
+        public bool Skladowanie_PozwolenieZintegrowane { get => fSkladowanie_PozwolenieZintegrowane; set => SetPropertyValue(nameof(Skladowanie_PozwolenieZintegrowane), ref fSkladowanie_PozwolenieZintegrowane, value); }
+        [Size(255)] public string SposobPostepowania { get => fSposobPostepowania; set => SetPropertyValue(nameof(SposobPostepowania), ref fSposobPostepowania, value); }
+        public DateTime TransportPierwszy_DataRealizacji { get => fTransportPierwszy_DataRealizacji; set => SetPropertyValue(nameof(TransportPierwszy_DataRealizacji), ref fTransportPierwszy_DataRealizacji, value); }
+        public Allemex.Kontrahenci.xKontrahent TransportPierwszy_Przewoznik { get => fTransportPierwszy_Przewoznik; set => SetPropertyValue(nameof(TransportPierwszy_Przewoznik), ref fTransportPierwszy_Przewoznik, value); }
+        [Size(255)] public string TransportPierwszy_RodzajSamochodu { get => fTransportPierwszy_RodzajSamochodu; set => SetPropertyValue(nameof(TransportPierwszy_RodzajSamochodu), ref fTransportPierwszy_RodzajSamochodu, value); }
+        public int TransportPierwszy_RodzajTransportu { get => fTransportPierwszy_RodzajTransportu; set => SetPropertyValue(nameof(TransportPierwszy_RodzajTransportu), ref fTransportPierwszy_RodzajTransportu, value); }
+        public ZlecenieTransportowe TransportPierwszy_ZlecenieTransportu { get => fTransportPierwszy_ZlecenieTransportu; set => SetPropertyValue(nameof(TransportPierwszy_ZlecenieTransportu), ref fTransportPierwszy_ZlecenieTransportu, value); }
+        public DateTime TransportDrugi_DataRealizacji { get => fTransportDrugi_DataRealizacji; set => SetPropertyValue(nameof(TransportDrugi_DataRealizacji), ref fTransportDrugi_DataRealizacji, value); }
+        public Allemex.Kontrahenci.xKontrahent TransportDrugi_Przewoznik { get => fTransportDrugi_Przewoznik; set => SetPropertyValue(nameof(TransportDrugi_Przewoznik), ref fTransportDrugi_Przewoznik, value); }
+        [Size(255)] public string TransportDrugi_RodzajSamochodu { get => fTransportDrugi_RodzajSamochodu; set => SetPropertyValue(nameof(TransportDrugi_RodzajSamochodu), ref fTransportDrugi_RodzajSamochodu, value); }
+        public int TransportDrugi_RodzajTransportu { get => fTransportDrugi_RodzajTransportu; set => SetPropertyValue(nameof(TransportDrugi_RodzajTransportu), ref fTransportDrugi_RodzajTransportu, value); }
+        public ZlecenieTransportowe TransportDrugi_ZlecenieTransportu { get => fTransportDrugi_ZlecenieTransportu; set => SetPropertyValue(nameof(TransportDrugi_ZlecenieTransportu), ref fTransportDrugi_ZlecenieTransportu, value); }
+        public int TypRozliczenia { get => fTypRozliczenia; set => SetPropertyValue(nameof(TypRozliczenia), ref fTypRozliczenia, value); }
+        public bool WatyBossy { get => fWatyBossy; set => SetPropertyValue(nameof(WatyBossy), ref fWatyBossy, value); }
+        [Size(255)] public string Wytwarzanie_Rodzaj { get => fWytwarzanie_Rodzaj; set => SetPropertyValue(nameof(Wytwarzanie_Rodzaj), ref fWytwarzanie_Rodzaj, value); }
     }
 }

@@ -20,7 +20,7 @@ using Allemex.Ustawienia;
 
 namespace Allemex.Odpady
 {
-	public class ZlecenieTransportowe_Lista : DevExpress.XtraEditors.XtraForm
+	public partial class ZlecenieTransportowe_Lista : DevExpress.XtraEditors.XtraForm
 	{
 		bool Zapisuj = false;
 
@@ -120,7 +120,7 @@ namespace Allemex.Odpady
             // in memory whether the user confirms or cancels.
             ZlecenieTransportowe Projekt = new ZlecenieTransportowe(Program.ProgramBazaDanych);
             {
-                ZlecenieTransportowe_Edycja Okno = new ZlecenieTransportowe_Edycja(Projekt);
+                ZlecenieTransportowe_Okno Okno = new ZlecenieTransportowe_Okno(Projekt);
                 if (Okno.ShowDialog() == DialogResult.OK)
                 {
                     Projekt.Save();
@@ -144,7 +144,7 @@ namespace Allemex.Odpady
             // so the same check also covers it.
             if (Projekt != null && Projekt.Archiwum == false)
             {
-                ZlecenieTransportowe_Edycja Okno = new ZlecenieTransportowe_Edycja(Projekt);
+                ZlecenieTransportowe_Okno Okno = new ZlecenieTransportowe_Okno(Projekt);
                 if (Okno.ShowDialog() == DialogResult.OK)
                 {
                     Projekt.Save();
@@ -417,7 +417,7 @@ namespace Allemex.Odpady
                 }
 
 
-                ZlecenieTransportowe_Edycja Widok = new ZlecenieTransportowe_Edycja(Projekt);
+                ZlecenieTransportowe_Okno Widok = new ZlecenieTransportowe_Okno(Projekt);
                 Widok.Text = "Zlecenie Transportowe";
                 // If the user cancels, the copy and its new pickup orders are neither saved nor
                 // rolled back, so they stay in the session.

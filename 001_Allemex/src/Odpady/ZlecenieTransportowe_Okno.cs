@@ -18,6 +18,12 @@ namespace Allemex.Odpady {
       InitializeComponent();
     }
 
+    /// <summary>Edits the order in its own session (the list's: the program's unit of work).</summary>
+    public ZlecenieTransportowe_Okno(ZlecenieTransportowe Zlecenie) : this() {
+      xModel = Zlecenie;
+      Sesja = Zlecenie.Session as UnitOfWork;
+    }
+
     public UnitOfWork Sesja { get; set; }
 
     public ZlecenieTransportowe xModel { get; set; }
