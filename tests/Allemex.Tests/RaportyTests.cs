@@ -912,5 +912,30 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void DeferredPurchasesReportTotalsTheEquipmentReceivedInThePeriodPerKindWithItsValue()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { DataPrzyjecia = new DateTime(2026, 3, 2), KodOdpadu = "16 02 14", NazwaRodzaju = "Pralki", NazwaGrupy = "Duże urządzenia", Jednostka = "kg", Masa = 100m, CenaNetto = 2.5m };
+                new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { DataPrzyjecia = new DateTime(2026, 3, 31, 15, 0, 0), KodOdpadu = "16 02 14", NazwaRodzaju = "Pralki", NazwaGrupy = "Duże urządzenia", Jednostka = "kg", Masa = 50m, CenaNetto = 3m };
+                new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { DataPrzyjecia = new DateTime(2026, 4, 1), KodOdpadu = "16 02 13*", NazwaRodzaju = "Lodówki", Masa = 70m };
+            }, () =>
+            {
+                using (var okno = new RaportZakupow_Odroczone_Okno())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraEditors.DateEdit>(okno, "data_od").DateTime = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraEditors.DateEdit>(okno, "data_do").DateTime = new DateTime(2026, 3, 31);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskGenerujRaport").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListyOdpady");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("Pralki", widok.GetRowCellValue(0, "NazwaTowaru"));
+                    Assert.Equal(150m, widok.GetRowCellValue(0, "Przyjeto"));
+                    Assert.Equal(400m, widok.GetRowCellValue(0, "WartoscPrzyjecia"));
+                }
+            });
+        }
 }
 }

@@ -186,7 +186,7 @@ namespace Allemex.Raporty
         /// <summary>
         /// One report row. Przyjeto is the quantity received and WartoscPrzyjecia its value.
         /// </summary>
-        private class PozycjaZakupow
+        internal class PozycjaZakupow
         {
             public string KodOdpadu { get; set; }
             public string NazwaTowaru { get; set; }

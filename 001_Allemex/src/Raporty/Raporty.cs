@@ -25,6 +25,23 @@ namespace Allemex.Raporty
             return Lista("Odpady przetworzone w instalacji", pozycje);
         }
 
+        /// <summary>
+        /// The standard report printout: the list (a grid as it shows)
+        /// under the title and the period, with who printed it at the foot; on a landscape page
+        /// when Poziomo.
+        /// </summary>
+        public class StandardowyRaport : WydrukListyUniwersalny
+        {
+            public StandardowyRaport(DevExpress.XtraGrid.GridControl Lista, int Lewy, int Gorny, int Prawy, bool Poziomo, string Wzor, string Tytul, System.DateTime DataOd, System.DateTime DataDo, Allemex.Dodatki.Uzytkownik Uzytkownik)
+            {
+                Name = Wzor;
+                Landscape = Poziomo;
+                DrukujPrzegladTablicyNaglowek.Text = Tytul + " w okresie od " + DataOd.ToString("dd.MM.yyyy") + " do " + DataDo.ToString("dd.MM.yyyy");
+                OsobaWydruk.Text = "Wydrukował: " + (Uzytkownik?.PelnaNazwa ?? Uzytkownik?.Nazwa);
+                WydrukPrtSpis.Wypelnij(this, Lista);
+            }
+        }
+
         private static XtraReport Lista(string tytul, IEnumerable pozycje)
         {
             WydrukListyUniwersalny wydruk = new WydrukListyUniwersalny();
