@@ -515,5 +515,31 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ProcessingLineWindowSavesTheLineWithItsValueAndLocksTheLinesOfArchivedDocuments()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var linia = new xPPO_Pozycja(sesja) { NazwaTowaru = "Złom stalowy", IloscTowaru = 2.5m, CenaNetto = 350m, Jednostka = "Mg", Proces = "R4" };
+            var archiwalna = new xPPO_Pozycja(sesja) { Dokument = new xPPO(sesja) { Archiwalny = true }, Jednostka = "Mg", Proces = "R4" };
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xPPO_Pozycja_Okno { xModel = linia })
+                {
+                    okno.Show();
+                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "IloscTowaru").Value = 3m;
+                    UiTest.Field<DevExpress.XtraEditors.SpinEdit>(okno, "CenaNetto").Value = 400m;
+                    Assert.Equal(1200m, UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "WartoscNetto").Value);
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                }
+                using (var okno = new xPPO_Pozycja_Okno { xModel = archiwalna })
+                {
+                    okno.Show();
+                    Assert.False(UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").Enabled);
+                }
+            });
+            var zapisana = new Session(sesja.DataLayer).GetObjectByKey<xPPO_Pozycja>(linia.Id);
+            Assert.Equal(new[] { 3m, 400m, 1200m, 1200m }, new[] { zapisana.IloscTowaru, zapisana.CenaNetto, zapisana.WartoscNetto, zapisana.WartoscBrutto });
+        }
     }
 }

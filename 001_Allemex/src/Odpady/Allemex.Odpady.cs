@@ -1296,6 +1296,7 @@ namespace Allemex.Odpady {
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                SetPropertyValue(nameof(Archiwalny), ref this.fArchiwalny, value);
             }
         }
     }

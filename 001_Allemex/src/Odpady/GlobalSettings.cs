@@ -3,7 +3,7 @@ using System.Drawing;
 namespace Allemex.Odpady
 {
     /// <summary>Settings the waste part's windows share.</summary>
-    public static class GlobalSettings
+    public class GlobalSettings
     {
         private static Icon fPopup_Icon;
 
@@ -20,5 +20,13 @@ namespace Allemex.Odpady
                 return fPopup_Icon;
             }
         }
+
+        static GlobalSettings fInstancja;
+
+        /// <summary>The program's one set of editor settings.</summary>
+        public static GlobalSettings GetInstance() => fInstancja ?? (fInstancja = new GlobalSettings());
+
+        /// <summary>The decimals the number editors show without being clicked: 8 two, 4 six for quantities; anything else leaves them as they are.</summary>
+        public int EdytorGridViewBand_Formatuj_Cyfry_Takze_Bez_Klikniecia { get; set; }
     }
 }

@@ -310,5 +310,57 @@ namespace Allemex.Odpady
     /// </summary>
     [NonPersistent]
     public bool Nowa { get; set; } = true;
+
+    /// <summary>The number of the line's record card (KEO); setting a number links the card of that number, if any.</summary>
+    [NonPersistent]
+    public string KartaEwidencji
+    {
+      get { return KEO != null ? KEO.Numer : ""; }
+      set { KEO = Session.FindObject<xKEO>(new DevExpress.Data.Filtering.BinaryOperator("Numer", value)); }
+    }
+
+    string fEwidencjaBDO_UUID;
+    [Size(255)]
+    public string EwidencjaBDO_UUID
+    {
+      get { return fEwidencjaBDO_UUID; }
+      set { SetPropertyValue(nameof(EwidencjaBDO_UUID), ref fEwidencjaBDO_UUID, value); }
+    }
+
+    string fKodTowaru;
+    [Size(255)]
+    public string KodTowaru
+    {
+      get { return fKodTowaru; }
+      set { SetPropertyValue(nameof(KodTowaru), ref fKodTowaru, value); }
+    }
+
+    bool fwEwidencjiMagazynowej;
+    public bool wEwidencjiMagazynowej
+    {
+      get { return fwEwidencjiMagazynowej; }
+      set { SetPropertyValue(nameof(wEwidencjiMagazynowej), ref fwEwidencjiMagazynowej, value); }
+    }
+
+    decimal fWartoscBrutto;
+    public decimal WartoscBrutto
+    {
+      get { return fWartoscBrutto; }
+      set { SetPropertyValue(nameof(WartoscBrutto), ref fWartoscBrutto, value); }
+    }
+
+    int fNumerRejestru;
+    public int NumerRejestru
+    {
+      get { return fNumerRejestru; }
+      set { SetPropertyValue(nameof(NumerRejestru), ref fNumerRejestru, value); }
+    }
+
+    decimal fIlosc_Wydano;
+    public decimal Ilosc_Wydano
+    {
+      get { return fIlosc_Wydano; }
+      set { SetPropertyValue(nameof(Ilosc_Wydano), ref fIlosc_Wydano, value); }
+    }
   }
 }

@@ -165,7 +165,7 @@ namespace Allemex.Odpady
             // Only when this is true, and the model has a warehouse above 0, is the card list
             // narrowed to the electronic warehouse of this position. Otherwise FiltrRodzajMagazynu
             // -1 and Magazyn 0 leave the list unfiltered.
-            var kbi = (wydruki_dodatkowe._pom_KbiDomyslne == xWydrukiDodatkoweUstawienia.__pom_KbiDomyslne_PrzekazanieInformacjiTyrylko_Karta || wydruki_dodatkowe._pom_KbiDomyslne == xWydrukiDodatkoweUstawienia.__pom_KbiDomyslne_PrzekazanieOdpadowDoPrzetzrwnaia_KartaInf || Allemex.Dodatki.xBaza.PolaczenieNieAktywneLubNieprowadzoneKsiegiUUID(xBaza.bazydanychxPPO_BdoTransportESPN) == false) && (xModel.EwidencjaBDO_UUID == "" || xModel.EwidencjaBDO_UUID == Guid.Empty.ToString());
+            var kbi = (wydruki_dodatkowe._pom_KbiDomyslne == xWydrukiDodatkoweUstawienia.__pom_KbiDomyslne_PrzekazanieInformacjiTyrylko_Karta || wydruki_dodatkowe._pom_KbiDomyslne == xWydrukiDodatkoweUstawienia.__pom_KbiDomyslne_PrzekazanieOdpadowDoPrzetzrwnaia_KartaInf || Allemex.Dodatki.xBaza.PolaczenieNieAktywneLubNieprowadzoneKsiegiUUID(Allemex.Dodatki.xBaza.bazydanychxPPO_BdoTransportESPN) == false) && (xModel.EwidencjaBDO_UUID == "" || xModel.EwidencjaBDO_UUID == Guid.Empty.ToString());
 
             xEwidencjaOpakowan_Lista KEO = new xEwidencjaOpakowan_Lista();
             KEO.jestProgramemGlownym = false;
@@ -178,10 +178,10 @@ namespace Allemex.Odpady
             KEO.Magazyn = 0;
             
 
-            if (kbi && xModel.Magazyn > 0)
+            if (kbi && xModel.Magazyn != null && xModel.Magazyn.Id > 0)
             {
                 KEO.FiltrRodzajMagazynu = (int)xEwidencjaOpakowan_Lista.FiltrMagazynu.filtrMagazynElektroniczny;
-                KEO.Magazyn = xModel.Magazyn;
+                KEO.Magazyn = xModel.Magazyn.Id;
             }
 
             if (KEO.OpenForm() == DialogResult.OK)
@@ -201,7 +201,7 @@ namespace Allemex.Odpady
             int kodOdpadu_idx = -1;
             try
             {
-                jednostka_idx = cmbJednostka.Properties.Items.IndexOf(xModel.JednostkaMiary);
+                jednostka_idx = cmbJednostka.Properties.Items.IndexOf(xModel.Jednostka);
             }
             catch { jednostka_idx = 0; }      
 
@@ -220,13 +220,13 @@ namespace Allemex.Odpady
             IloscTowaru.EditValue = xModel.IloscTowaru;
             CenaNetto.EditValue = xModel.CenaNetto;
             WartoscNetto.EditValue = xModel.WartoscNetto;
-            PrzekazanoDoRecyklera.EditValue = xModel.AktualnaIloscDoRaportu;
+            PrzekazanoDoRecyklera.EditValue = xModel.PrzekazanoDoRecyklera;
             Proces.EditValue = xModel.Proces;
             Przeznaczenie.EditValue = xModel.Przeznaczenie;
             RodzajFrakcji.EditValue = xModel.RodzajFrakcji;
             cmbInstalacja.EditValue = xModel.Instalacja;
             TypPrzetwarzania.EditValue = xModel.TypPrzetwarzania;
-            UUID.EditValue = xModel.BDO_GIOS_UUID;
+            UUID.EditValue = xModel.BDO_UUID;
            
 
             Zawartosc_CU.Value = xModel.Zawartosc_CU;
@@ -298,11 +298,11 @@ namespace Allemex.Odpady
             // The plausibility limit depends on the unit. Outside "Mg", a price above 1 asks for
             // confirmation. For "Mg", the limit is 1000. This check reads the unit already stored
             // on the model, not the one currently selected in the combo.
-            if (xModel.JednostkaMiary != "Mg")
+            if (xModel.Jednostka != "Mg")
             {
                 if (wynik > 1)
                 {
-                    if (MessageBox.Show("Czy cena zakupu (" + wynik.ToString() + " zł/" + m2 + " zł) jest sporym błędem ??." + "\r\n" + "Chodzi o zakup towaru w następujący sposób :\r\n" + CenaNetto.Value.ToString() + "zł = " + IloscTowaru.Value.ToString() + " " + xModel.JednostkaMiary, "Ewidencja.", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show("Czy cena zakupu (" + wynik.ToString() + " zł/" + m2 + " zł) jest sporym błędem ??." + "\r\n" + "Chodzi o zakup towaru w następujący sposób :\r\n" + CenaNetto.Value.ToString() + "zł = " + IloscTowaru.Value.ToString() + " " + xModel.Jednostka, "Ewidencja.", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         DialogResult = System.Windows.Forms.DialogResult.None;
                         return;
@@ -313,7 +313,7 @@ namespace Allemex.Odpady
             {
                 if (wynik > 1000)
                 {
-                    if (MessageBox.Show("Czy cena zakupu (" + wynik.ToString() + " zł/" + m2 + " zł) jest sporym błędem ??." + "\r\n" + "Chodzi o zakup towaru w następujący sposób :\r\n" + CenaNetto.Value.ToString() + "zł = " + IloscTowaru.Value.ToString() + " " + xModel.JednostkaMiary, "Ewidencja.", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show("Czy cena zakupu (" + wynik.ToString() + " zł/" + m2 + " zł) jest sporym błędem ??." + "\r\n" + "Chodzi o zakup towaru w następujący sposób :\r\n" + CenaNetto.Value.ToString() + "zł = " + IloscTowaru.Value.ToString() + " " + xModel.Jednostka, "Ewidencja.", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         DialogResult = System.Windows.Forms.DialogResult.None;
                         return;
@@ -348,15 +348,15 @@ namespace Allemex.Odpady
                 opk_j = 1000;
 
             xModel.Proces = Proces.EditValue.ToString() ?? "";
-            xModel.Przeznaczenie = (int)Przeznaczenie.EditValue;
-            xModel.Instalacja = (string)cmbInstalacja.EditValue;
-            xModel.RodzajFrakcji = (int)RodzajFrakcji.EditValue;
-            xModel.TypPrzetwarzania = (int)TypPrzetwarzania.EditValue;
+            xModel.Przeznaczenie = (Allemex.Odpady.ViewModel.Przetwarzanie_TypPrzeznaczenia)(int)Przeznaczenie.EditValue;
+            xModel.Instalacja = (Instalacja)cmbInstalacja.EditValue;
+            xModel.RodzajFrakcji = (Allemex.Odpady.ViewModel.RodzajFrakcji_ViewModel)(int)RodzajFrakcji.EditValue;
+            xModel.TypPrzetwarzania = (Allemex.Dodatki.ViewModel.TypProcesuPrzetwarzania_ViewModel)(int)TypPrzetwarzania.EditValue;
             xModel.RodzajOdpadu = (string)RodzajOdpadu.EditValue;
             xModel.KartaEwidencji = KartaEwidencji.EditValue.ToString() ?? "";
             xModel.KodOdpadu = (string)cmbKodOdpadu.EditValue;
             xModel.CenaNetto = CenaNetto.Value;
-            xModel.Magazyn = (int)cmbMagazyn.EditValue;
+            xModel.Magazyn = (Magazyn)cmbMagazyn.EditValue;
             // The scaled quantity is the base for the value. For example, 2.5 at index 1 gives
             // 2500, and at a price of 0.40 that gives 1000. The value shown in WartoscNetto is not
             // used here.
@@ -366,8 +366,8 @@ namespace Allemex.Odpady
             xModel.WartoscBrutto = xModel.WartoscNetto;
             // The recycler quantity is scaled by the same factor as the main quantity so the two
             // stay in one unit.
-            xModel.AktualnaIloscDoRaportu = (decimal)(PrzekazanoDoRecyklera.Value * (decimal)opk_j);
-            xModel.JednostkaMiary = cmbJ.Text;
+            xModel.PrzekazanoDoRecyklera = (decimal)(PrzekazanoDoRecyklera.Value * (decimal)opk_j);
+            xModel.Jednostka = cmbJ.Text;
 
                 xModel.Zawartosc_CU = Zawartosc_CU.Value;
                 xModel.Zawartosc_AL = Zawartosc_AL.Value;
@@ -465,7 +465,7 @@ namespace Allemex.Odpady
             {
                 var numerKEO = xModel.KartaEwidencji;
 
-                var kbi = (xArtykulyDodatkowe_Helper.aktualnyEdytor == false && Allemex.Dodatki.xBaza.PolaczenieNieAktywneLubNieprowadzoneKsiegiUUID(xBaza.bazydanychxPPO_BdoTransportESPN) == false) && (xModel.EwidencjaBDO_UUID == "" || xModel.EwidencjaBDO_UUID == Guid.Empty.ToString());
+                var kbi = (xArtykulyDodatkowe_Helper.aktualnyEdytor == false && Allemex.Dodatki.xBaza.PolaczenieNieAktywneLubNieprowadzoneKsiegiUUID(Allemex.Dodatki.xBaza.bazydanychxPPO_BdoTransportESPN) == false) && (xModel.EwidencjaBDO_UUID == "" || xModel.EwidencjaBDO_UUID == Guid.Empty.ToString());
 
              
         
@@ -487,7 +487,7 @@ namespace Allemex.Odpady
                                     Proces.EditValue = odpad.Proces;
                                     TypPrzetwarzania.EditValue = odpad.TypPrzetwarzania;
                                     cmbInstalacja.EditValue = odpad.Instalacja;
-                                    UUID.EditValue = odpad.BDO_GIOS_UUID;
+                                    UUID.EditValue = odpad.BDO_UUID;
                                     
                                     
                                     // The BDO receipt button is shown only when kbi holds. kbi

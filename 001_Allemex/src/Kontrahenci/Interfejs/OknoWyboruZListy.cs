@@ -31,6 +31,9 @@ namespace Allemex.Kontrahenci.Interfejs
             Controls.Add(Dol);
         }
 
+        /// <summary>The picked item.</summary>
+        public T Wybrany<T>() => (T)Lista.SelectedItem;
+
         void Zatwierdz()
         {
             if (Lista.SelectedItem == null) return;
