@@ -861,5 +861,30 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void KeosEntryWindowTakesThePickedHolderAndApprovesTheEntryOnSave()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Centrala", Skrot = "CEN", Domyslny = true }.Save();
+                var rolnik = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Rolnik" }; rolnik.Save();
+                var posiadacz = new KontrahenciPosidacze(sesja) { Kontrahent = rolnik }; posiadacz.Save();
+                var pozycja = new KEOS_Pozycja_2(sesja); pozycja.Utworz();
+                using (var okno = new KEOS_Pozycja_Okno { Rok = 2021, Pozycja = pozycja })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Contains("CEN", okno.Text);
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "Kontrahent_Szukaj").EditValue = posiadacz.Oid;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                var zapisana = new Session(sesja.DataLayer).GetObjectByKey<KEOS_Pozycja_2>(pozycja.Id);
+                Assert.True(zapisana.Zatwierdzony);
+                Assert.False(zapisana.Nowy);
+                Assert.Equal(rolnik.Id, zapisana.Kontrahent.Id);
+            }));
+        }
     }
 }

@@ -253,5 +253,38 @@ namespace Allemex.Dodatki
         [NonSerialized]
         private static bool fTlumaczInterfejs = true;
         public static bool TlumaczInterfejs { get => fTlumaczInterfejs; set => fTlumaczInterfejs = value;}
+
+        [NonSerialized]
+        private static DevExpress.Xpo.XPCollection<Allemex.Kontrahenci.xKontrahent> fXpKontrahenci;
+        /// <summary>The contractors of the program's session, one collection the windows share.</summary>
+        public static DevExpress.Xpo.XPCollection<Allemex.Kontrahenci.xKontrahent> XpKontrahenci => KolekcjaSesji(ref fXpKontrahenci);
+
+        [NonSerialized]
+        private static DevExpress.Xpo.XPCollection<Allemex.Odpady.KontrahenciPosidacze> fXpPosiadaczeKEOS;
+        /// <summary>The holders of land of the KEOS register, of the program's session.</summary>
+        public static DevExpress.Xpo.XPCollection<Allemex.Odpady.KontrahenciPosidacze> XpPosiadaczeKEOS => KolekcjaSesji(ref fXpPosiadaczeKEOS);
+
+        /// <summary>The shared collection of the program's session (made anew when the session changes).</summary>
+        private static DevExpress.Xpo.XPCollection<T> KolekcjaSesji<T>(ref DevExpress.Xpo.XPCollection<T> Kolekcja)
+        {
+            if (Kolekcja == null || Kolekcja.Session != DevExpress.Xpo.Session.DefaultSession)
+                Kolekcja = new DevExpress.Xpo.XPCollection<T>(DevExpress.Xpo.Session.DefaultSession);
+            return Kolekcja;
+        }
+
+        /// <summary>The contractors of the holder the KEOS entry window has picked last.</summary>
+        public static Allemex.Odpady.XpColleQP<Allemex.Kontrahenci.xKontrahent> KontrahenciNowe { get; set; }
+
+        /// <summary>The code of the signed-in operator, as the main window's status bar shows it.</summary>
+        public static string MojKodOperatora()
+        {
+            return IdOperatora >= 0 ? NazwaUzytkownika : BazaDanychPolaczenie.xpo_uzytkownik;
+        }
+
+        /// <summary>The branch the signed-in user works for.</summary>
+        public static Allemex.Kontrahenci.DefinicjaOddzialu MojFirmaUzytkownika()
+        {
+            return Allemex.Odpady.ZSEiE.DaneGlobalne.DefinicjaOddzialu;
+        }
     }
 }

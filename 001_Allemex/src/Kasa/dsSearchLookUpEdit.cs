@@ -77,5 +77,65 @@ namespace Allemex.Dodatki.Interfejs
         {
             Properties.PopupView = Widok;
         }
+
+        /// <summary>The list the editor offers (a collection of records).</summary>
+        public object dsTabela { get; set; }
+
+        /// <summary>Whether the editor proposes a record when the edited one holds none: the list's first, else "!nowy" (a new one).</summary>
+        public bool dsProponujKey { get; set; }
+
+        /// <summary>The record whose member (named by dsTabelaTenAttrKontrahent) the editor picks.</summary>
+        public object dsTabelaTen { get; set; }
+        public string dsTabelaTenAttrKontrahent { get; set; }
+
+        bool dsZapisujWybor;
+
+        /// <summary>
+        /// Shows dsTabela in the pop-up and, as the editor's value, the record dsTabelaTen holds in
+        /// its member (or the proposed one); from then on each pick is written into that member
+        /// (a picked row of another kind gives its own member of that name). Returns the record
+        /// shown, null when none.
+        /// </summary>
+        public object dsInicjujEdytor()
+        {
+            Properties.DataSource = dsTabela;
+            System.Reflection.PropertyInfo wlasciwosc = dsTabelaTen?.GetType().GetProperty(dsTabelaTenAttrKontrahent ?? "");
+            object rekord = wlasciwosc?.GetValue(dsTabelaTen, null);
+            System.Collections.IList lista = dsTabela as System.Collections.IList;
+            if (rekord == null && dsProponujKey && lista != null && lista.Count > 0)
+                rekord = lista[0];
+            System.Reflection.PropertyInfo klucz = rekord == null || string.IsNullOrEmpty(Properties.ValueMember) ? null : rekord.GetType().GetProperty(Properties.ValueMember);
+            EditValue = rekord == null ? (dsProponujKey ? "!nowy" : null) : (klucz == null ? rekord : klucz.GetValue(rekord, null));
+            if (!dsZapisujWybor)
+            {
+                EditValueChanged += (s, e) => dsZapiszWybor();
+                dsZapisujWybor = true;
+            }
+            return rekord;
+        }
+
+        void dsZapiszWybor()
+        {
+            System.Reflection.PropertyInfo wlasciwosc = dsTabelaTen?.GetType().GetProperty(dsTabelaTenAttrKontrahent ?? "");
+            if (wlasciwosc == null || !wlasciwosc.CanWrite)
+                return;
+            object wiersz = GetSelectedDataRow();
+            if (wiersz != null && !wlasciwosc.PropertyType.IsInstanceOfType(wiersz))
+                wiersz = wiersz.GetType().GetProperty(wlasciwosc.Name)?.GetValue(wiersz, null);
+            if (wiersz == null || wlasciwosc.PropertyType.IsInstanceOfType(wiersz))
+                wlasciwosc.SetValue(dsTabelaTen, wiersz, null);
+        }
+
+        /// <summary>
+        /// Resets the editor: it lets go of the record it wrote into and clears its pick; a
+        /// non-zero argument also reads its list again.
+        /// </summary>
+        public void KutSet(int Odswiez)
+        {
+            dsTabelaTen = null;
+            EditValue = null;
+            if (Odswiez != 0 && dsTabela is DevExpress.Xpo.XPBaseCollection kolekcja)
+                kolekcja.Reload();
+        }
     }
 }

@@ -1942,5 +1942,13 @@ namespace Allemex.Kontrahenci
         {
             new XPCollection<xKontrahent>(XpoDefault.Session).Load();
         }
+
+        /// <summary>The contractor's key under the name the KEOS look-ups use for it.</summary>
+        [NonPersistent]
+        public int Oid => Id;
+
+        /// <summary>The contractor's parcels in the KEOS register of holders.</summary>
+        [NonPersistent]
+        public XPCollection<Allemex.Odpady.sPosiadaczeKEOS> Posiadacze2020 => new XPCollection<Allemex.Odpady.sPosiadaczeKEOS>(Session, new DevExpress.Data.Filtering.BinaryOperator("Kontrahent", this));
     }
 }

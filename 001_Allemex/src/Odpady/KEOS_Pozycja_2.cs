@@ -132,5 +132,62 @@ namespace Allemex.Odpady
         /// in step.
         /// </summary>
         public xKPO KPO { get { return this.fKPO; } set { base.SetPropertyValue<xKPO>("KPO", ref this.fKPO, value); } }
+
+        /// <summary>The names of the members the entry window's look-ups pick: the holder and the holder's parcel.</summary>
+        public static readonly string zBase64ZmienKontrahenta = "Kontrahent";
+        public static readonly string zBase64ZmienPosiadacza = "DzialkaKontrahenta";
+
+        /// <summary>The holder of the land (PodmiotWladajacyNieruchomoscia), as the entry window names it.</summary>
+        [NonPersistent]
+        public xKontrahent Kontrahent { get { return PodmiotWladajacyNieruchomoscia; } set { PodmiotWladajacyNieruchomoscia = value; } }
+
+        private KontrahenciPosidacze fDzialkaKontrahenta;
+        /// <summary>The parcel of the KEOS register of holders the sludge was used on.</summary>
+        public KontrahenciPosidacze DzialkaKontrahenta { get { return fDzialkaKontrahenta; } set { SetPropertyValue("DzialkaKontrahenta", ref fDzialkaKontrahenta, value); } }
+
+        /// <summary>The entry's own parcel data: those of its Dzialka.</summary>
+        [NonPersistent]
+        public string NumerDzialki { get { return Dzialka?.NumerDzialki; } }
+        [NonPersistent]
+        public string ObrebGeodezyjny { get { return Dzialka?.ObrebGeodezyjny; } }
+        [NonPersistent]
+        public string Gmina { get { return Dzialka?.Gmina; } }
+        [NonPersistent]
+        public string Powiat { get { return Dzialka?.Powiat; } }
+        [NonPersistent]
+        public string Wojewodztwo { get { return Dzialka?.Wojewodztwo; } }
+
+        private bool fNowy;
+        /// <summary>The entry is being entered (made by Utworz, not yet approved).</summary>
+        public bool Nowy { get { return fNowy; } set { SetPropertyValue("Nowy", ref fNowy, value); } }
+        private bool fZatwierdzony;
+        public bool Zatwierdzony { get { return fZatwierdzony; } set { SetPropertyValue("Zatwierdzony", ref fZatwierdzony, value); } }
+
+        /// <summary>Starts a new entry, issued today, and stores it.</summary>
+        public void Utworz()
+        {
+            DataWystawienia = DateTime.Today;
+            Nowy = true;
+            Save();
+            XP.Commit();
+        }
+
+        /// <summary>Approves the entry and stores it: it is no longer new and opens for viewing only.</summary>
+        public void Zatwierdz()
+        {
+            Zatwierdzony = true;
+            Nowy = false;
+            Save();
+            XP.Commit();
+        }
+
+        /// <summary>Takes the record a look-up shows (a contractor or a parcel of the register) as the entry's own.</summary>
+        public void DeBaza(object Rekord)
+        {
+            if (Rekord is xKontrahent kontrahent)
+                Kontrahent = kontrahent;
+            else if (Rekord is KontrahenciPosidacze posiadacz)
+                DzialkaKontrahenta = posiadacz;
+        }
     }
 }

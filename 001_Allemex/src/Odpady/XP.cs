@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 
@@ -17,6 +19,22 @@ namespace Allemex.Odpady
             if (Session is UnitOfWork uow)
                 uow.CommitChanges();
         }
+
+        /// <summary>Criteria written as text.</summary>
+        public static class Bin
+        {
+            /// <summary>The criteria the text gives, e.g. sKEOS.zNowySkrot.</summary>
+            public static CriteriaOperator Csto(string Warunek) => CriteriaOperator.Parse(Warunek);
+        }
+
+        /// <summary>The names of members the criteria and sortings name.</summary>
+        public static class Z
+        {
+            public static class sKontrahent
+            {
+                public const string KodKontrahenta = "KodKontrahenta";
+            }
+        }
     }
 
     /// <summary>A collection of the default session, narrowed by criteria written in the query language.</summary>
@@ -28,6 +46,17 @@ namespace Allemex.Odpady
 
         /// <summary>The objects that meet the condition, e.g. "Nazwa LIKE '%2024%'".</summary>
         public static XpColleQP<T> Sql(string Warunek) => new XpColleQP<T>(CriteriaOperator.Parse(Warunek));
+
+        /// <summary>
+        /// The objects (the contractors) that the given holders and nomenclature entries name, as
+        /// the branches of a tree; empty when they name none.
+        /// </summary>
+        public static XpColleQP<T> Dodrzewa(IEnumerable<KontrahenciPosidacze> Posiadacze, IEnumerable<xKontrahentNomenklatura> Nomenklatury)
+        {
+            List<object> klucze = Posiadacze.Select(p => (object)p.Kontrahent).Concat(Nomenklatury.Select(n => (object)n.Kontrahent))
+                .OfType<T>().Select(o => XP.Session.GetKeyValue(o)).Distinct().ToList();
+            return new XpColleQP<T>(new InOperator(XP.Session.GetClassInfo(typeof(T)).KeyProperty.Name, klucze));
+        }
     }
 
     /// <summary>Date texts of the waste records.</summary>

@@ -652,5 +652,12 @@ namespace Allemex.Odpady.Properties {
                 return null;
             }
         }
+
+        /// <summary>The KEOS windows' icon: a blank placeholder.</summary>
+        internal static System.Drawing.Icon KEOS2 {
+            get {
+                return System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(16, 16).GetHicon());
+            }
+        }
     }
 }
