@@ -266,5 +266,42 @@ namespace Allemex.Tests
             }
             finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
         }
+
+        [Fact]
+        public void VatRrListIssuesADocumentThroughItsDialogAndListsIt()
+        {
+            var przed = DevExpress.Xpo.XpoDefault.Session;
+            DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            try
+            {
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new ListaFVATRR_Okno())
+                    {
+                        okno.Otworz();
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var d = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != okno && f.Modal && f.Visible);
+                            if (d == null) return;
+                            var pola = UiTest.All(d).ToList();
+                            pola.OfType<DevExpress.XtraEditors.TextEdit>().Single(p => p.Name == "Numer").Text = "RR/1/2026";
+                            pola.OfType<DevExpress.XtraEditors.TextEdit>().Single(p => p.Name == "Nabywca").Text = "Jan Rolnik";
+                            pola.OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Name == "PrzyciskOK").PerformClick();
+                        };
+                        zegar.Start();
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskWystawDokument").PerformClick();
+                        zegar.Dispose();
+                        var rr = new DevExpress.Xpo.XPCollection<VATRR>(new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.Session.DataLayer)).Single();
+                        Assert.Equal("Jan Rolnik", rr.Nabywca);
+                        Assert.Equal(System.DateTime.Today, rr.DataWystawienia);
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                        var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal("RR/1/2026", ((VATRR)widok.GetRow(0)).Numer);
+                    }
+                });
+            }
+            finally { DevExpress.Xpo.XpoDefault.Session = przed; }
+        }
     }
 }

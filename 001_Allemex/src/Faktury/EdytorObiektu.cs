@@ -86,6 +86,21 @@ namespace Allemex.Faktury
             }
         }
 
+        /// <summary>The Id of the focused row; -1 when no row is focused.</summary>
+        public static int PobierzAktywny_ID(this ColumnView widok)
+        {
+            object id = widok.GetFocusedRowCellValue("Id");
+            return id == null ? -1 : Convert.ToInt32(id);
+        }
+
+        /// <summary>Reloads the grid's data and focuses the row of the Id (when it is there).</summary>
+        public static void Odswiez(this ColumnView widok, int id)
+        {
+            (widok.GridControl?.DataSource as XPBaseCollection)?.Reload();
+            widok.RefreshData();
+            widok.ZnajdzIUstawKursor(id, "Id");
+        }
+
         /// <summary>The Modyfikuj button: edits the object in its dialog.</summary>
         public static void Modyfikuj(this BarButtonItem przycisk, object obiekt) => EdytorObiektu.Edytuj(obiekt);
 

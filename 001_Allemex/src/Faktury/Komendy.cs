@@ -12,6 +12,17 @@ namespace Allemex.Faktury
         /// Runs the statements on the SQLite file in order (a caller wanting one unit writes its own
         /// BEGIN/COMMIT); on a failure the user is told and false is returned.
         /// </summary>
+        /// <summary>
+        /// The first object of the query text "from Type where condition" (the condition in the
+        /// criteria language, e.g. "Id = 5"), or null when none matches.
+        /// </summary>
+        public static T PobierzWpis<T>(string zapytanie)
+        {
+            int i = zapytanie.IndexOf(" where ", StringComparison.OrdinalIgnoreCase);
+            DevExpress.Data.Filtering.CriteriaOperator warunek = i < 0 ? null : DevExpress.Data.Filtering.CriteriaOperator.Parse(zapytanie.Substring(i + 7));
+            return DevExpress.Xpo.Session.DefaultSession.FindObject<T>(warunek);
+        }
+
         public static bool DoDarSQLite(string plik, params string[] polecenia)
         {
             try

@@ -1,7 +1,3 @@
-using DarData;
-using DarDatabase;
-using DarKontrolki;
-using DarUtils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
