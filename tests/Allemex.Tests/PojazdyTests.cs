@@ -942,5 +942,23 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void PartScrappingBooksThePartIntoTheStockAsAStockRowNotAsAWarehouseAndReplacesItOnTheNextSave()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
+            var warstwa = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+            var uow = new DevExpress.Xpo.UnitOfWork(warstwa);
+            var czesc = new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci(uow) { NazwaCzesci = "Drzwi", KodKreskowy = "C-7", CenaNetto = 100m, CenaBrutto = 123m };
+            var zlomowanie = new Allemex.Odpady.DemontazPojazdow.ZlomowanieCzesci(uow) { Numer = "ZC/1", Czesc = czesc, IloscCzesci = 2 };
+            uow.CommitChanges();
+            Assert.True(zlomowanie.ZapiszMagazyn());
+            Assert.True(zlomowanie.ZapiszMagazyn());
+            uow.CommitChanges();
+            var odczyt = new DevExpress.Xpo.Session(warstwa);
+            var zapis = new DevExpress.Xpo.XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynCzesci_Zapis>(odczyt).Single();
+            Assert.Equal(new object[] { 2, "Drzwi", "C-7", 23m, 14, zlomowanie.Id, czesc.Id }, new object[] { zapis.IloscNaMagazynie, zapis.Nazwa, zapis.Index, zapis.VAT, zapis.ZrodloDokumentu, zapis.ZrodloDokumentu_Id, zapis.MagazynPojazdy_Czesci.Id });
+            Assert.Empty(new DevExpress.Xpo.XPCollection<Allemex.Odpady.Magazyn>(odczyt));
+        }
     }
 }

@@ -18,6 +18,12 @@ namespace Allemex
         {
             MessageBox.Show(tresc, Application.ProductName, MessageBoxButtons.OK, ikona);
         }
+
+        /// <summary>Shows an error that stopped an operation: its message, as an error.</summary>
+        public static void PokazKomunikat(System.Exception wyjatek)
+        {
+            PokazKomunikat(wyjatek.Message, MessageBoxIcon.Error);
+        }
     }
 
     /// <summary>Station settings read through Program.ustawienia.</summary>

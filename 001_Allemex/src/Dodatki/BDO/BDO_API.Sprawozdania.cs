@@ -70,6 +70,14 @@ namespace Allemex.Dodatki.BDO
         /// is none (ZSinBDO_Blad3 when the register can't be reached, else ZSinBDO_NoBDO2, as the
         /// client has no call of the report service).
         /// </summary>
+        /// <summary>
+        /// Sending a parts scrapping (its number and waste lines) to the register, or withdrawing
+        /// what was sent under its number; the register answers as for the reports' sections.
+        /// </summary>
+        public static Blad_ViewModel ZlomowanieCzesci_Wyslij(string Numer, int LiczbaOdpadow) => Sprawozdanie_Zapytanie<object>();
+
+        public static Blad_ViewModel ZlomowanieCzesci_Wycofaj(string Numer) => Sprawozdanie_Zapytanie<object>();
+
         private static Blad_ViewModel<T> Sprawozdanie_Zapytanie<T>()
         {
             Blad_ViewModel status = SprawdzRejestr(DateTime.Now);

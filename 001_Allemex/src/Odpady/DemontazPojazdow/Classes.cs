@@ -18,6 +18,19 @@ namespace Allemex.Odpady.DemontazPojazdow.Classes
     }
 
     /// <summary>
+    /// The printers the parts documents print on, as set in section Drukarki of the program's
+    /// settings file (an empty text, the default printer, when none is set).
+    /// </summary>
+    public static class Drukarki
+    {
+        /// <summary>The printer of the parts scrapping documents (key ZlomowanieCzesci).</summary>
+        public static string ZlomowanieCzesci_Wybierz()
+        {
+            return Program.plikIni.ReadValue("Drukarki", "ZlomowanieCzesci") ?? "";
+        }
+    }
+
+    /// <summary>
     /// What the parts list windows share: their toolbars, title and the size they had when closed.
     /// </summary>
     public static class Menu

@@ -88,6 +88,13 @@ namespace Allemex.Odpady.DemontazPojazdow
         [NonPersistent]
         public int Identyfikator => Id;
 
+        /// <summary>
+        /// The part's VAT rate in percent, as its gross price stands to its net price (23 for
+        /// 100.00 and 123.00); 0 for a part without a net price.
+        /// </summary>
+        [NonPersistent]
+        public decimal VAT => CenaNetto == 0 ? 0 : System.Math.Round((CenaBrutto / CenaNetto - 1) * 100);
+
         [DisplayName("Półka")]
         public MagazynCzesci_Polka Polka
         {

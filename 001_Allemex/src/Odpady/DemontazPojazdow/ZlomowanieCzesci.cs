@@ -23,7 +23,7 @@ namespace Allemex.Odpady.DemontazPojazdow
         private Magazyn fMagazynOdpadow;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Magazyn fMagazyn;
+        private MagazynCzesci_Zapis fMagazyn;
 
         private MagazynPojazdy_Czesci fCzesc;
         private int fIloscCzesci;
@@ -276,16 +276,16 @@ namespace Allemex.Odpady.DemontazPojazdow
                 }
 
                 //2. DODANIE DO MAGAZYNU - MAGAZYN
-                fMagazyn = new Magazyn(fCzesc.Session);
+                fMagazyn = new MagazynCzesci_Zapis(fCzesc.Session);
                 fMagazyn.IloscNaMagazynie = fIloscCzesci;
-                fMagazyn.FlagaMagazyn = fCzesc.FlagaMagazyn;
-                fMagazyn.Numer = fCzesc.Numer;
-                fMagazyn.Index = fCzesc.Symbol;
-                fMagazyn.Nazwa = fCzesc.Nazwa;
+                fMagazyn.FlagaMagazyn = fCzesc.Flaga;
+                fMagazyn.Numer = fCzesc.Identyfikator;
+                fMagazyn.Index = fCzesc.KodKreskowy;
+                fMagazyn.Nazwa = fCzesc.NazwaCzesci;
                 fMagazyn.Miara = "szt.";
                 fMagazyn.VAT = fCzesc.VAT;
                 fMagazyn.CzyGrupa = false;
-                fMagazyn.PelnyOpis = fCzesc.Opis;
+                fMagazyn.PelnyOpis = fCzesc.Uwagi;
                 fMagazyn.Dostawca = null;
                 fMagazyn.Nabywca = null;
                 fMagazyn.PZWyszczegolniony = false;
