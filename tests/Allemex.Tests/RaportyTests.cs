@@ -937,5 +937,38 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void EquipmentTurnoverReportSumsThePeriodsReceiptsAndIssuesPerKindAndNarrowsThemToTheChosenSupplier()
+        {
+            int dostawca = 0;
+            NaWlasnejBazie(uow =>
+            {
+                var eko = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Eko-Zbiórka", Miasto = "Gniezno" };
+                uow.CommitChanges();
+                dostawca = eko.Id;
+                var pralki = new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { DataPrzyjecia = new DateTime(2026, 3, 2), NumerGrupy = "1", NazwaGrupy = "Duże", NumerRodzaju = "2", NazwaRodzaju = "Pralki", KodOdpadu = "16 02 14", Masa = 100m, IdKontrahenta = dostawca };
+                new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { DataPrzyjecia = new DateTime(2026, 3, 20), NumerGrupy = "1", NazwaGrupy = "Duże", NumerRodzaju = "2", NazwaRodzaju = "Pralki", KodOdpadu = "16 02 14", Masa = 50m };
+                new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { DataPrzyjecia = new DateTime(2026, 4, 2), NumerGrupy = "1", NazwaGrupy = "Duże", NumerRodzaju = "2", NazwaRodzaju = "Pralki", Masa = 70m };
+                new Allemex.Dodatki.MagazynSprzet_Wydanie(uow) { DataWydania = new DateTime(2026, 3, 25), WydanaMasa = 30m, MagazynSprzet_Przyjecie = pralki };
+            }, () =>
+            {
+                using (var okno = new Raport_ObrotySprzetem_Okno())
+                {
+                    okno.Show();
+                    Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), Field<DevExpress.XtraEditors.DateEdit>(okno, "data_od").DateTime);
+                    Field<DevExpress.XtraEditors.DateEdit>(okno, "data_od").DateTime = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraEditors.DateEdit>(okno, "data_do").DateTime = new DateTime(2026, 3, 31);
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskGenerujRaport").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal(150m, widok.GetRowCellValue(0, "Przyjeto"));
+                    Assert.Equal(30m, widok.GetRowCellValue(0, "Wydano"));
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = DaneKontrahenta.ZnajdźKontrahentaZBazyDanych(dostawca);
+                    Assert.Equal(100m, widok.GetRowCellValue(0, "Przyjeto"));
+                    Assert.Equal(30m, widok.GetRowCellValue(0, "Wydano"));
+                }
+            });
+        }
 }
 }

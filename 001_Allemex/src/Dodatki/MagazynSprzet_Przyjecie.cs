@@ -236,6 +236,15 @@ namespace Allemex.Dodatki
             set { SetPropertyValue<int>("Wyslano", ref fWyslano, value); }
         }
 
+        int fIdKontrahenta;
+        /// <summary>The supplier the equipment was received from (0 when not known).</summary>
+        [DevExpress.Xpo.Persistent("id_kontrahenta")]
+        public int IdKontrahenta
+        {
+            get { return fIdKontrahenta; }
+            set { SetPropertyValue<int>("IdKontrahenta", ref fIdKontrahenta, value); }
+        }
+
         [DevExpress.Xpo.DisplayName("RodzajTowaruZrodlowego")]
         public int RodzajTowaruZrodlowego
         {

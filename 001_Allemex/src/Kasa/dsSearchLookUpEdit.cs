@@ -72,6 +72,29 @@ namespace Allemex.Dodatki.Interfejs
         public int PopupWidth { get; set; }
         public System.Collections.Generic.List<string> SQLWheres { get; set; }
 
+        /// <summary>The columns of the pop-up list (setting them replaces the list's columns).</summary>
+        public System.Collections.Generic.List<DevExpress.XtraGrid.Columns.GridColumn> Kolumny
+        {
+            get => new System.Collections.Generic.List<DevExpress.XtraGrid.Columns.GridColumn>(Properties.View.Columns);
+            set
+            {
+                Properties.View.Columns.Clear();
+                Properties.View.Columns.AddRange(value.ToArray());
+            }
+        }
+
+        /// <summary>The records the pop-up lists.</summary>
+        public object ZrodloDanych { get => Properties.DataSource; set => Properties.DataSource = value; }
+
+        /// <summary>The member of a record that is the editor's value.</summary>
+        public string ValueMember { get => Properties.ValueMember; set => Properties.ValueMember = value; }
+
+        /// <summary>The member of a record the editor shows.</summary>
+        public string DisplayMember { get => Properties.DisplayMember; set => Properties.DisplayMember = value; }
+
+        /// <summary>The text shown while nothing is picked.</summary>
+        public string NullText { get => Properties.NullText; set => Properties.NullText = value; }
+
         /// <summary>Sets up the editor with its pop-up list view.</summary>
         public void dsInicjuj(DevExpress.XtraGrid.Views.Grid.GridView Widok)
         {

@@ -33,6 +33,60 @@ namespace Allemex.Narzedzia
                     WartoscPrzyjecia = g.Sum(p => p.Masa * p.CenaNetto)
                 }).ToList();
         }
+
+        /// <summary>
+        /// The equipment received (by the receipts' date) and issued (by the issues' date) from Od
+        /// to the end of the day Do, one row per receipt or issue with its name, group, kind and
+        /// waste code. NazwyDefinicji names each row by its kind's name, else by the receipt's own
+        /// description (the kind's name when it has none). IdMagazynu, TypDokumentu, KodOdpadu and
+        /// Kontrahent (the receipt's supplier) narrow the rows when given (not 0 or null); without
+        /// Wszystkie the rows marked as sent (Wyslano 3) are left out, as the warehouse's stock
+        /// leaves them.
+        /// </summary>
+        internal static List<Raport_ObrotySprzetem_Okno.PozycjaRaportu> Raport_ObrotSprzetem(bool NazwyDefinicji, DateTime Od, DateTime Do, int IdMagazynu, int TypDokumentu, string KodOdpadu, int Kontrahent, bool Wszystkie)
+        {
+            bool Pasuje(MagazynSprzet_Przyjecie p) => p != null
+                && (IdMagazynu == 0 || p.IdMagazynu == IdMagazynu)
+                && (TypDokumentu == 0 || p.TypDokumentu == TypDokumentu)
+                && (KodOdpadu == null || p.KodOdpadu == KodOdpadu)
+                && (Kontrahent == 0 || p.IdKontrahenta == Kontrahent)
+                && (Wszystkie || p.Wyslano != 3);
+            Raport_ObrotySprzetem_Okno.PozycjaRaportu Pozycja(MagazynSprzet_Przyjecie p, decimal Przyjeto, decimal Wydano) => new Raport_ObrotySprzetem_Okno.PozycjaRaportu
+            {
+                Nazwa = NazwyDefinicji || string.IsNullOrEmpty(p.Opis) ? p.NazwaRodzaju : p.Opis,
+                NumerGrupy = p.NumerGrupy,
+                NazwaGrupy = p.NazwaGrupy,
+                NumerRodzaju = p.NumerRodzaju,
+                NazwaRodzaju = p.NazwaRodzaju,
+                KodOdpadu = p.KodOdpadu,
+                Przyjeto = Przyjeto,
+                Wydano = Wydano
+            };
+
+            var Przyjecia = new XPCollection<MagazynSprzet_Przyjecie>(XpoDefault.Session, CriteriaOperator.And(
+                new BinaryOperator("DataPrzyjecia", Od.Date, BinaryOperatorType.GreaterOrEqual),
+                new BinaryOperator("DataPrzyjecia", Do.Date.AddDays(1), BinaryOperatorType.Less)));
+            var Wydania = new XPCollection<MagazynSprzet_Wydanie>(XpoDefault.Session, CriteriaOperator.And(
+                new BinaryOperator("DataWydania", Od.Date, BinaryOperatorType.GreaterOrEqual),
+                new BinaryOperator("DataWydania", Do.Date.AddDays(1), BinaryOperatorType.Less)));
+
+            return Przyjecia.Where(Pasuje).Select(p => Pozycja(p, p.Masa, 0))
+                .Concat(Wydania.Where(w => Pasuje(w.MagazynSprzet_Przyjecie) && (Wszystkie || w.Wyslano != 3)).Select(w => Pozycja(w.MagazynSprzet_Przyjecie, 0, w.WydanaMasa)))
+                .ToList();
+        }
+
+        /// <summary>The current settlement period: this month, from its first day to the end of its last day.</summary>
+        public static OkresRozliczeniowy AktualnyOkresRozliczeniowy()
+        {
+            DateTime Poczatek = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            return new OkresRozliczeniowy { PoczatekOkresu = Poczatek, KoniecOkresu = Poczatek.AddMonths(1).AddTicks(-1) };
+        }
+
+        public class OkresRozliczeniowy
+        {
+            public DateTime PoczatekOkresu { get; set; }
+            public DateTime KoniecOkresu { get; set; }
+        }
     }
 
     /// <summary>What the reports take from the running program.</summary>

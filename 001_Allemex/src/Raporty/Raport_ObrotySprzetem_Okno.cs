@@ -9,6 +9,7 @@ using ElzabSoftOmega;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
+using DevExpress.Export;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
@@ -69,7 +70,7 @@ namespace Allemex.Raporty
         /// The same type holds both the raw rows from the data layer and the grouped totals shown
         /// in the grid.
         /// </summary>
-        private class PozycjaRaportu
+        internal class PozycjaRaportu
         {
             public string Nazwa { get; set; }
             public string NumerGrupy { get; set; }
