@@ -541,5 +541,33 @@ namespace Allemex.Tests
             var zapisana = new Session(sesja.DataLayer).GetObjectByKey<xPPO_Pozycja>(linia.Id);
             Assert.Equal(new[] { 3m, 400m, 1200m, 1200m }, new[] { zapisana.IloscTowaru, zapisana.CenaNetto, zapisana.WartoscNetto, zapisana.WartoscBrutto });
         }
+
+        [Fact]
+        public void WasteIssueLineWindowTakesThePickedGoodsAndStoresTheLineWithItsCodeAndKind()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var towar = new xTOWMaster(sesja) { Kod = "ZL1", NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", RodzajOdpadu = "Żelazo i stal", Vat = 23, Cena = 1.2m, Jednostka = "kg" };
+            towar.Save();
+            var wz = new xWZOdpady(sesja);
+            var linia = new xWZOdpadyPozycja(sesja) { Dokument = wz, Towar = towar, Status = DaneStatus.Add };
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xWZOdpadyPozycja_Okno { xModel = linia })
+                {
+                    okno.Show();
+                    var kody = UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbKodOdpadu");
+                    Assert.Equal(new object[] { "17 04 05,Żelazo i stal" }, kody.Properties.Items.Cast<object>());
+                    UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTowar").EditValue = towar;
+                    Assert.Equal("Złom stalowy", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "NazwaTowaru").Text);
+                    Assert.Equal(1.2m, linia.CenaZrodlowa);
+                    kody.SelectedIndex = 0;
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                }
+            });
+            var zapisana = new Session(sesja.DataLayer).GetObjectByKey<xWZOdpadyPozycja>(linia.Id);
+            Assert.Equal(new[] { "Złom stalowy", "17 04 05", "Żelazo i stal", "23%" }, new[] { zapisana.NazwaTowaru, zapisana.KodOdpadu, zapisana.RodzajOdpadu, zapisana.NazwaStawkiVAT });
+            Assert.Equal(towar.oid, zapisana.Towar.oid);
+        }
     }
 }

@@ -35,6 +35,35 @@ namespace Allemex.Dodatki.Interfejs
             return wlasciwosc == null ? null : wlasciwosc.GetValue(wiersz, null);
         }
 
+        /// <summary>The rows the pop-up list shows (its data source).</summary>
+        public object DataSource { get => Properties.DataSource; set => Properties.DataSource = value; }
+
+        /// <summary>The picked rows (the one picked row, or none).</summary>
+        public System.Collections.Generic.List<dynamic> Selections
+        {
+            get
+            {
+                var wybrane = new System.Collections.Generic.List<dynamic>();
+                object wiersz = GetSelectedDataRow();
+                if (wiersz != null)
+                    wybrane.Add(wiersz);
+                return wybrane;
+            }
+        }
+
+        /// <summary>The picked row.</summary>
+        public dynamic Towar() => GetSelectedDataRow();
+
+        /// <summary>The columns of the pop-up list: adding a view makes it the pop-up's view.</summary>
+        public KolumnyListy LookupColumns => new KolumnyListy(this);
+
+        public class KolumnyListy
+        {
+            readonly dsSearchLookUpEdit edytor;
+            public KolumnyListy(dsSearchLookUpEdit Edytor) { edytor = Edytor; }
+            public void AddRange(DevExpress.XtraGrid.Views.Grid.GridView Widok) => edytor.Properties.PopupView = Widok;
+        }
+
         /// <summary>The pop-up list's view: its focused row is the picked one.</summary>
         public DevExpress.XtraGrid.Views.Grid.GridView dsGridView => Properties.View;
             /// <summary>The kind of record the editor lists (its pop-up's rows), loaded by PobierzDane.</summary>

@@ -46,6 +46,49 @@ namespace Allemex.Odpady
     public static class SQL
     {
         public static BazaSQL DB => new BazaSQL(Program.Session);
+
+        /// <summary>The rows a query returns on the program's database, with their column names.</summary>
+        public static DataTable Table(string Sql)
+        {
+            DevExpress.Xpo.DB.SelectedData wynik = Program.Session.ExecuteQueryWithMetadata(Sql);
+            var tabela = new DataTable();
+            foreach (DevExpress.Xpo.DB.SelectStatementResultRow kolumna in wynik.ResultSet[0].Rows)
+                tabela.Columns.Add((string)kolumna.Values[0]);
+            foreach (DevExpress.Xpo.DB.SelectStatementResultRow wiersz in wynik.ResultSet[1].Rows)
+                tabela.Rows.Add(wiersz.Values);
+            return tabela;
+        }
+
+        /// <summary>The first row a query returns (null when none).</summary>
+        public static DataRow Row(string Sql)
+        {
+            DataTable tabela = Table(Sql);
+            return tabela.Rows.Count > 0 ? tabela.Rows[0] : null;
+        }
+
+        /// <summary>The first row a query returns, its columns put into the members of the same name (null when none).</summary>
+        public static T Row<T>(string Sql) where T : class, new()
+        {
+            DataRow wiersz = Row(Sql);
+            if (wiersz == null)
+                return null;
+            var obiekt = new T();
+            foreach (DataColumn kolumna in wiersz.Table.Columns)
+            {
+                System.Reflection.PropertyInfo wlasciwosc = typeof(T).GetProperty(kolumna.ColumnName);
+                if (wlasciwosc != null && !(wiersz[kolumna] is System.DBNull))
+                    wlasciwosc.SetValue(obiekt, System.Convert.ChangeType(wiersz[kolumna], wlasciwosc.PropertyType), null);
+            }
+            return obiekt;
+        }
+
+        /// <summary>Stores a new object (its unit of work is committed) and gives it back.</summary>
+        public static T Create<T>(T Obiekt, Session Sesja) where T : XPBaseObject
+        {
+            Obiekt.Save();
+            (Obiekt.Session as UnitOfWork)?.CommitChanges();
+            return Obiekt;
+        }
     }
 
     /// <summary>Statements run on a given database.</summary>

@@ -376,6 +376,15 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
         }
 
+        string fWaluta;
+        /// <summary>The currency of the document (PLN, EUR, USD).</summary>
+        [Size(10)]
+        public string Waluta
+        {
+            get { return fWaluta; }
+            set { SetPropertyValue(nameof(Waluta), ref fWaluta, value); }
+        }
+
         /// <summary>
         /// The date getters return their backing fields, and the setters never assign them. An
         /// unset DateTime reads as DateTime.MinValue, not null.

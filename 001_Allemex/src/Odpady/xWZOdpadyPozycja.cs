@@ -355,6 +355,44 @@ namespace Allemex.Odpady {
             get { return fWaluta_DataKursu; }
             set { SetPropertyValue("Waluta_DataKursu", ref fWaluta_DataKursu, value); }
         }
+        xTOWMaster fTowar;
+        /// <summary>The goods of the goods master the line sells.</summary>
+        public xTOWMaster Towar
+        {
+            get { return fTowar; }
+            set { SetPropertyValue("Towar", ref fTowar, value); }
+        }
+        string fRodzajOdpadu;
+        [DevExpress.Xpo.Size(512)]
+        public string RodzajOdpadu
+        {
+            get { return fRodzajOdpadu; }
+            set { SetPropertyValue("RodzajOdpadu", ref fRodzajOdpadu, value); }
+        }
+        string fKodOd_pelny;
+        /// <summary>The waste code with its kind, as "code,kind".</summary>
+        [DevExpress.Xpo.Size(600)]
+        public string KodOd_pelny
+        {
+            get { return fKodOd_pelny; }
+            set { SetPropertyValue("KodOd_pelny", ref fKodOd_pelny, value); }
+        }
+        /// <summary>Whether the line window adds the line or changes it; not stored.</summary>
+        [NonPersistent]
+        public DaneStatus Status { get; set; }
+        /// <summary>Takes the VAT rate of the line's goods (23 is "23%").</summary>
+        public void FormatIVA()
+        {
+            if (Towar == null)
+                return;
+            WartoscStawkiVAT = Towar.Vat;
+            NazwaStawkiVAT = Towar.Vat + "%";
+        }
+        /// <summary>Stores the line through the connection's session (a unit of work is committed).</summary>
+        public void Save(Session Sesja)
+        {
+            SQL.Create(this, Sesja);
+        }
         Zamowienie_Odpad fPozycjaZamowienia;
         /// <summary>
         /// This reference is a persisted object link to the order line, stored as that object's

@@ -75,7 +75,7 @@ namespace Allemex.Odpady
                 dostepnosc.Text = SprawdzStan().ToString();
 
                 xModel.FormatIVA();
-                StawkaVAT.EditValue = xModel.Towar.Vat / 100;
+                StawkaVAT.EditValue = xModel.Towar.Vat / 100m;
                 cmbStawkaVAT.EditValue = xModel.Towar.PKWiUCode;
 
                 cmbJednostka.Text = xModel.Towar.Jednostka;
@@ -124,7 +124,7 @@ namespace Allemex.Odpady
                 else
                     layoutControlGroup3.Visibility = LayoutVisibility.Never;
 
-                StawkaVAT.EditValue = xModel.Towar.Vat / 100;
+                StawkaVAT.EditValue = xModel.Towar.Vat / 100m;
 
                 cmbTowar.DataSource = Dane_Towary;
                 cmbTowar.LookupColumns.AddRange(this.cmbTowar_WidokListy);
@@ -153,7 +153,7 @@ namespace Allemex.Odpady
                     CenaZrodlowa.Enabled = false;
 
                 Waluta.EditValue = xModel.Dokument.Waluta;
-                Waluta_Cena.EditValue = xModel.Waluta_CenaValue;
+                Waluta_Cena.EditValue = xModel.Waluta_Cena;
                 // A rate date of ticks 0 means no date was stored; the document issue date is used
                 // instead.
                 Waluta_DataKursu.EditValue = xModel.Waluta_DataKursu == new DateTime(0) ? xModel.Dokument.DataWystawienia : xModel.Waluta_DataKursu;
@@ -242,10 +242,10 @@ namespace Allemex.Odpady
         {
             // Opis is cut to 255 characters, but a non-empty NazwaTowaru then replaces it
             // untrimmed.
-            xModel.Nazwa = Opis.Text.Left(255);
+            xModel.NazwaTowaru = Opis.Text.Left(255);
 
             if (string.IsNullOrEmpty(NazwaTowaru.Text) == false)
-                xModel.Nazwa = NazwaTowaru.Text;
+                xModel.NazwaTowaru = NazwaTowaru.Text;
 
             // Saving is refused while the source price is zero; the user is told to check it.
             if (xModel.CenaZrodlowa == decimal.Zero) { FormKomunikat.Message("Cena jest równa 0. Sprawdź poprawność wprowadzonej ceny!", FormKomunikat.MessageType.Error); return; }
@@ -315,13 +315,13 @@ namespace Allemex.Odpady
 
                 // A source price of 0 or less falls back to the product list price.
                 xModel.CenaZrodlowa = xModel.CenaZrodlowa <= 0 ? Towar.Cena : xModel.CenaZrodlowa;
-                xModel.CenaVAT = VAT;
+                xModel.WartoscStawkiVAT = VAT;
                 
                 // Only the first selected product is stored on the line.
                 break;
             }
 
-            if (!string.IsNullOrEmpty(xModel.Nazwa))
+            if (!string.IsNullOrEmpty(xModel.NazwaTowaru))
             {
                 // New lines are created through SQL.Create and xModel is replaced by the returned
                 // object; edited lines are saved in place.
@@ -458,7 +458,7 @@ namespace Allemex.Odpady
             if (this.Waluta.EditValue == null) return;
 
             if (xModel.Dokument.Waluta == "PLN") Waluta_Cena.Visible = false;
-            xModel.Waluta_CenaValue = (decimal)Waluta_Cena.Value;
+            xModel.Waluta_Cena = (decimal)Waluta_Cena.Value;
         }
 
         private void MenuTowar_PelnyCennik_ItemClick(object sender, ItemClickEventArgs e)
