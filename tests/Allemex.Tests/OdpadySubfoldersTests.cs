@@ -902,5 +902,74 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        static void OdpowiedzTak(Form okno)
+        {
+            var odpowiedz = new Timer { Interval = 100 };
+            odpowiedz.Tick += (s, e) =>
+            {
+                var pytanie = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal);
+                if (pytanie == null) return;
+                odpowiedz.Stop();
+                if (pytanie is Allemex.Odpady.EkranGlowny_WKPOSprzet_Utworz ekran) Field<SimpleButton>(ekran, "Przycisk_OK").PerformClick();
+                else pytanie.DialogResult = DialogResult.Yes;
+                odpowiedz.Start();
+            };
+            odpowiedz.Start();
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void EquipmentTransferListDeletesTheFocusedDocumentWithItsLines(bool wBuforze)
+        {
+            var sesja = NowaDomyslnaSesja();
+            var usuwany = new Allemex.Odpady.xWKPO_Sprzet(sesja) { Numer = "WKPO/1" };
+            usuwany.Save();
+            new Allemex.Odpady.xWKPO_Sprzet_Pozycja(sesja) { Dokument = usuwany, NazwaSprzetu = "Lodówka" }.Save();
+            new Allemex.Odpady.xWKPO_Sprzet(sesja) { Numer = "WKPO/2" }.Save();
+            if (wBuforze)
+                new Allemex.Odpady.CechaDokumentu(sesja) { TypDokumentu = "xWKPO_Sprzet", IdDokumentu = usuwany.Id.ToString(), Nazwa = "WKPOStanBufor", Wartosc = "1" }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.ListaWKPOSprzet_Okno())
+                {
+                    okno.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(2, widok.RowCount);
+                    widok.FocusedRowHandle = 0;
+                    OdpowiedzTak(okno);
+                    Field<BarButtonItem>(okno, "PrzyciskUsun").PerformClick();
+                    Assert.Equal(new[] { "WKPO/2" }, Enumerable.Range(0, widok.RowCount).Select(i => ((Allemex.Odpady.xWKPO_Sprzet)widok.GetRow(i)).Numer));
+                }
+            });
+            var odczyt = new Session(XpoDefault.DataLayer);
+            Assert.Empty(new XPCollection<Allemex.Odpady.xWKPO_Sprzet_Pozycja>(odczyt));
+        }
+
+        [Fact]
+        public void EquipmentTransferCostIsRecalculatedFromTheReceiptsOfTheSourceWarehouse()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var magazyn = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" };
+            magazyn.Save();
+            new Allemex.Dodatki.MagazynSprzet_Przyjecie(sesja) { IdMagazynu = magazyn.Id, Opis = "Lodówka", KodOdpadu = "16 02 11*", DataPrzyjecia = DateTime.Today, CenaNetto = 2m, Masa = 30m }.Save();
+            new Allemex.Dodatki.MagazynSprzet_Przyjecie(sesja) { IdMagazynu = magazyn.Id, Opis = "Lodówka", KodOdpadu = "16 02 11*", DataPrzyjecia = DateTime.Today, CenaNetto = 4m, Masa = 10m }.Save();
+            var dokument = new Allemex.Odpady.xWKPO_Sprzet(sesja) { Numer = "WKPO/7", DataWystawienia = DateTime.Today };
+            dokument.Save();
+            new Allemex.Odpady.xWKPO_Sprzet_Pozycja(sesja) { Dokument = dokument, MagazynZrodlowy = magazyn, NazwaSprzetu = "Lodówka", KodOdpadu = "16 02 11*", MasaOdpadow = 8m }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.ListaWKPOSprzet_Okno())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").FocusedRowHandle = 0;
+                    Field<BarButtonItem>(okno, "MenuSpecjalne_PonownieWyliczKosztMagazymowy").PerformClick();
+                }
+            });
+            var odczyt = new Session(XpoDefault.DataLayer);
+            // (2 * 30 + 4 * 10) / 40 per kg, times 8 kg.
+            Assert.Equal(20m, new XPCollection<Allemex.Odpady.xWKPO_Sprzet>(odczyt).Single().WartoscNetto);
+        }
     }
 }

@@ -213,5 +213,64 @@ namespace Allemex.Dodatki
     
         public bool NieAktualizujStanuMagazynowego { get; set; }
         public bool NieAktualizujMagazynuIlosci { get; set; }
+
+        /// <summary>The key under the name the document lists use.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public int Oid => Id;
+
+        /// <summary>The deferred-deletion mark: none, as an issue is deleted at once.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public object GCRecord => null;
+
+        string fNumer;
+        /// <summary>The number of the document the equipment left with.</summary>
+        [DevExpress.Xpo.Size(64)]
+        public string Numer
+        {
+            get { return fNumer; }
+            set { SetPropertyValue<string>("Numer", ref fNumer, value); }
+        }
+
+        string fKontrahent;
+        /// <summary>The code of the party the equipment went to.</summary>
+        [DevExpress.Xpo.Size(100)]
+        public string Kontrahent
+        {
+            get { return fKontrahent; }
+            set { SetPropertyValue<string>("Kontrahent", ref fKontrahent, value); }
+        }
+
+        /// <summary>The party the equipment went to.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public MagazynSprzet_Wydanie_Podmiot Podmiot => new MagazynSprzet_Wydanie_Podmiot { Kontrahent = Kontrahent };
+
+        decimal? fObiektProdukcyjnyNaImie;
+        /// <summary>The mass of the issue assigned to a production object (a KEZSEiE card); null while none is.</summary>
+        public decimal? ObiektProdukcyjnyNaImie
+        {
+            get { return fObiektProdukcyjnyNaImie; }
+            set { SetPropertyValue<decimal?>("ObiektProdukcyjnyNaImie", ref fObiektProdukcyjnyNaImie, value); }
+        }
+
+        /// <summary>Assigns a further mass to the production object.</summary>
+        public void AddObiektProd(decimal Masa)
+        {
+            ObiektProdukcyjnyNaImie = (ObiektProdukcyjnyNaImie ?? 0) + Masa;
+        }
+
+        System.Collections.Generic.List<MagazynSprzet_Wydanie> fEwidencjePowiazane;
+        /// <summary>The issues of the same receipt (this one included), unless another list was set.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public System.Collections.Generic.List<MagazynSprzet_Wydanie> EwidencjePowiazane
+        {
+            get { return fEwidencjePowiazane ?? (MagazynSprzet_Przyjecie == null ? new System.Collections.Generic.List<MagazynSprzet_Wydanie> { this } : MagazynSprzet_Przyjecie.Wydania.ToList()); }
+            set { fEwidencjePowiazane = value; }
+        }
+    }
+
+    /// <summary>The party an equipment issue went to.</summary>
+    public class MagazynSprzet_Wydanie_Podmiot
+    {
+        public string Kontrahent { get; set; }
     }
 }

@@ -81,7 +81,7 @@ namespace Allemex.Odpady
 
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ListaWKPOSprzet_Okno_Dodaj okno = new ListaWKPOSprzet_Okno_Dodaj();
+            WKPO_SprzetOkno okno = new WKPO_SprzetOkno();
             MetodyPomocnicze.OtworzOknoDodajDialog(okno, Lista, Dane);
         }
 
@@ -134,7 +134,7 @@ namespace Allemex.Odpady
                     // Other documents go through the shared trade-document delete with the
                     // "WKPOReal" key and -1; an empty or null return means success, and any other
                     // text is the reason shown to the user.
-                    string Komunikat_Blad = MetodyDokumentow.Usun_DokumentHandlowy<xWKPO_Sprzet, xWKPO_SprzetPozycja>(xDokument, "WKPOReal", -1);
+                    string Komunikat_Blad = MetodyDokumentow.Usun_DokumentHandlowy<xWKPO_Sprzet, xWKPO_Sprzet_Pozycja>(xDokument, "WKPOReal", -1);
 
                     if (string.IsNullOrEmpty(Komunikat_Blad))
                     {
@@ -162,7 +162,7 @@ namespace Allemex.Odpady
             // The hard cast gives null when no row is focused, and that null is passed on to the
             // edit window.
             xWKPO_Sprzet xDokument = (xWKPO_Sprzet)this.WidokListy.GetFocusedRow();
-            ListaWKPOSprzet_Okno_Edytuj okno = new ListaWKPOSprzet_Okno_Edytuj(xDokument);
+            WKPO_SprzetOkno okno = new WKPO_SprzetOkno { xModel = xDokument };
 
             MetodyPomocnicze.OtworzOknoEdytujDialog(okno, xDokument, Lista, Dane);
         }
@@ -217,7 +217,7 @@ namespace Allemex.Odpady
                     {
                         // Each item's Stan is added to the first linked card, and the list is then
                         // assigned back so the issue holds the updated list.
-                        xDokument.Pozycje.ToList<xWKPO_SprzetPozycja>().ForEach(p => lKarty.FirstOrDefault().AddObiektProd(p.Stan));
+                        xDokument.Pozycje.ToList<xWKPO_Sprzet_Pozycja>().ForEach(p => lKarty.FirstOrDefault().AddObiektProd(p.Stan));
                         mWydanie.EwidencjePowiazane = lKarty;
                     }
                 }
@@ -286,6 +286,233 @@ namespace Allemex.Odpady
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.WidokListyPozycji = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.ListaWKPOSprzet_KolumnaNumer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_KolumnaDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_KolumnaKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_KolumnaMasaOdpadow = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_KolumnaMagazynZrodlowy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_KolumnaMagazynDocelowy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_KolumnaNumerKEO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_KolumnaNumerKEZSEiE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKEZSEiE_Zrodlowa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_KolumnaKosztMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOddzial = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_Pozycje_KolumnaNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaWKPOSprzet_Pozycje_KolumnaMasa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.bar3 = new DevExpress.XtraBars.Bar();
+            this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem();
+            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+            this.MenuWyswietl_DataWystawienia = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuWyswietl_Wszystkie = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuWidok_OperacjeMagazynowe_Zrodlowe = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuWidok_OperacjeMagazynowe_Docelowe = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuEksportuj_Lista = new DevExpress.XtraBars.BarSubItem();
+            this.MenuSpecjalne = new DevExpress.XtraBars.BarSubItem();
+            this.MenuSpecjalne_PonownieWyliczKosztMagazymowy = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_OdwolajSkutek = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_ZmienNumer = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_PrzypiszKEO = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_PrzypiszKEZSEiE = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_PrzypiszZrodlowaKEZSEiE = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_UsunPowiazaniaKEO = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuKartyEwidencji = new DevExpress.XtraBars.BarSubItem();
+            this.MenuKartyEwidencji_UsunPowiazanie_Zrodlowa = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuKartyEwidencji_UsunPowiazanie_Docelowa = new DevExpress.XtraBars.BarButtonItem();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.bar1.BarName = "Narzędzia";
+            this.PaskiNarzedzi.Bars.Add(this.bar3);
+            this.bar3.BarName = "Karty ewidencji";
+            this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
+            this.bar1.AddItem(this.PrzyciskOdswiez);
+            this.PrzyciskDodaj.Name = "PrzyciskDodaj";
+            this.PrzyciskDodaj.Caption = "Dodaj";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskDodaj);
+            this.bar1.AddItem(this.PrzyciskDodaj);
+            this.PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
+            this.PrzyciskModyfikuj.Caption = "Modyfikuj";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskModyfikuj);
+            this.bar1.AddItem(this.PrzyciskModyfikuj);
+            this.PrzyciskUsun.Name = "PrzyciskUsun";
+            this.PrzyciskUsun.Caption = "Usuń";
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskUsun);
+            this.bar1.AddItem(this.PrzyciskUsun);
+            this.barSubItem1.Name = "barSubItem1";
+            this.barSubItem1.Caption = "Wyświetl";
+            this.PaskiNarzedzi.Items.Add(this.barSubItem1);
+            this.bar1.AddItem(this.barSubItem1);
+            this.MenuWyswietl_DataWystawienia.Name = "MenuWyswietl_DataWystawienia";
+            this.MenuWyswietl_DataWystawienia.Caption = "Data wystawienia";
+            this.PaskiNarzedzi.Items.Add(this.MenuWyswietl_DataWystawienia);
+            this.barSubItem1.AddItem(this.MenuWyswietl_DataWystawienia);
+            this.MenuWyswietl_Wszystkie.Name = "MenuWyswietl_Wszystkie";
+            this.MenuWyswietl_Wszystkie.Caption = "Wszystkie";
+            this.PaskiNarzedzi.Items.Add(this.MenuWyswietl_Wszystkie);
+            this.barSubItem1.AddItem(this.MenuWyswietl_Wszystkie);
+            this.MenuWidok_OperacjeMagazynowe_Zrodlowe.Name = "MenuWidok_OperacjeMagazynowe_Zrodlowe";
+            this.MenuWidok_OperacjeMagazynowe_Zrodlowe.Caption = "Operacje magazynowe - źródłowe";
+            this.PaskiNarzedzi.Items.Add(this.MenuWidok_OperacjeMagazynowe_Zrodlowe);
+            this.barSubItem1.AddItem(this.MenuWidok_OperacjeMagazynowe_Zrodlowe);
+            this.MenuWidok_OperacjeMagazynowe_Docelowe.Name = "MenuWidok_OperacjeMagazynowe_Docelowe";
+            this.MenuWidok_OperacjeMagazynowe_Docelowe.Caption = "Operacje magazynowe - docelowe";
+            this.PaskiNarzedzi.Items.Add(this.MenuWidok_OperacjeMagazynowe_Docelowe);
+            this.barSubItem1.AddItem(this.MenuWidok_OperacjeMagazynowe_Docelowe);
+            this.MenuDrukuj.Name = "MenuDrukuj";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
+            this.bar1.AddItem(this.MenuDrukuj);
+            this.MenuEksportuj.Name = "MenuEksportuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.MenuEksportuj_Lista.Name = "MenuEksportuj_Lista";
+            this.MenuEksportuj_Lista.Caption = "Lista";
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_Lista);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_Lista);
+            this.MenuSpecjalne.Name = "MenuSpecjalne";
+            this.MenuSpecjalne.Caption = "Specjalne";
+            this.PaskiNarzedzi.Items.Add(this.MenuSpecjalne);
+            this.bar1.AddItem(this.MenuSpecjalne);
+            this.MenuSpecjalne_PonownieWyliczKosztMagazymowy.Name = "MenuSpecjalne_PonownieWyliczKosztMagazymowy";
+            this.MenuSpecjalne_PonownieWyliczKosztMagazymowy.Caption = "Ponownie wylicz koszt magazynowy";
+            this.PaskiNarzedzi.Items.Add(this.MenuSpecjalne_PonownieWyliczKosztMagazymowy);
+            this.MenuSpecjalne.AddItem(this.MenuSpecjalne_PonownieWyliczKosztMagazymowy);
+            this.MenuSpecjalne_OdwolajSkutek.Name = "MenuSpecjalne_OdwolajSkutek";
+            this.MenuSpecjalne_OdwolajSkutek.Caption = "Odwołaj skutek";
+            this.PaskiNarzedzi.Items.Add(this.MenuSpecjalne_OdwolajSkutek);
+            this.MenuSpecjalne.AddItem(this.MenuSpecjalne_OdwolajSkutek);
+            this.MenuSpecjalne_ZmienNumer.Name = "MenuSpecjalne_ZmienNumer";
+            this.MenuSpecjalne_ZmienNumer.Caption = "Zmień numer";
+            this.PaskiNarzedzi.Items.Add(this.MenuSpecjalne_ZmienNumer);
+            this.MenuSpecjalne.AddItem(this.MenuSpecjalne_ZmienNumer);
+            this.Przycisk_PrzypiszKEO.Name = "Przycisk_PrzypiszKEO";
+            this.Przycisk_PrzypiszKEO.Caption = "Przypisz KEO";
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_PrzypiszKEO);
+            this.bar3.AddItem(this.Przycisk_PrzypiszKEO);
+            this.Przycisk_PrzypiszKEZSEiE.Name = "Przycisk_PrzypiszKEZSEiE";
+            this.Przycisk_PrzypiszKEZSEiE.Caption = "Przypisz KEZSEiE";
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_PrzypiszKEZSEiE);
+            this.bar3.AddItem(this.Przycisk_PrzypiszKEZSEiE);
+            this.Przycisk_PrzypiszZrodlowaKEZSEiE.Name = "Przycisk_PrzypiszZrodlowaKEZSEiE";
+            this.Przycisk_PrzypiszZrodlowaKEZSEiE.Caption = "Przypisz źródłową KEZSEiE";
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_PrzypiszZrodlowaKEZSEiE);
+            this.bar3.AddItem(this.Przycisk_PrzypiszZrodlowaKEZSEiE);
+            this.Przycisk_UsunPowiazaniaKEO.Name = "Przycisk_UsunPowiazaniaKEO";
+            this.Przycisk_UsunPowiazaniaKEO.Caption = "Usuń powiązania KEO";
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_UsunPowiazaniaKEO);
+            this.bar3.AddItem(this.Przycisk_UsunPowiazaniaKEO);
+            this.MenuKartyEwidencji.Name = "MenuKartyEwidencji";
+            this.MenuKartyEwidencji.Caption = "Karty ewidencji";
+            this.PaskiNarzedzi.Items.Add(this.MenuKartyEwidencji);
+            this.bar3.AddItem(this.MenuKartyEwidencji);
+            this.MenuKartyEwidencji_UsunPowiazanie_Zrodlowa.Name = "MenuKartyEwidencji_UsunPowiazanie_Zrodlowa";
+            this.MenuKartyEwidencji_UsunPowiazanie_Zrodlowa.Caption = "Usuń powiązanie - źródłowa";
+            this.PaskiNarzedzi.Items.Add(this.MenuKartyEwidencji_UsunPowiazanie_Zrodlowa);
+            this.MenuKartyEwidencji.AddItem(this.MenuKartyEwidencji_UsunPowiazanie_Zrodlowa);
+            this.MenuKartyEwidencji_UsunPowiazanie_Docelowa.Name = "MenuKartyEwidencji_UsunPowiazanie_Docelowa";
+            this.MenuKartyEwidencji_UsunPowiazanie_Docelowa.Caption = "Usuń powiązanie - docelowa";
+            this.PaskiNarzedzi.Items.Add(this.MenuKartyEwidencji_UsunPowiazanie_Docelowa);
+            this.MenuKartyEwidencji.AddItem(this.MenuKartyEwidencji_UsunPowiazanie_Docelowa);
+            this.Dane.ObjectType = typeof(xWKPO_Sprzet);
+            this.Lista.Name = "Lista";
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListyPozycji.Name = "WidokListyPozycji";
+            this.Lista.LevelTree.Nodes.Add("Pozycje", this.WidokListyPozycji);
+            this.Lista.ViewCollection.Add(this.WidokListyPozycji);
+            this.Lista.DataSource = this.Dane;
+            this.ListaWKPOSprzet_KolumnaNumer.FieldName = "Numer";
+            this.ListaWKPOSprzet_KolumnaNumer.Caption = "Numer";
+            this.ListaWKPOSprzet_KolumnaNumer.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaNumer);
+            this.ListaWKPOSprzet_KolumnaDataWystawienia.FieldName = "DataWystawienia";
+            this.ListaWKPOSprzet_KolumnaDataWystawienia.Caption = "Data wystawienia";
+            this.ListaWKPOSprzet_KolumnaDataWystawienia.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaDataWystawienia);
+            this.ListaWKPOSprzet_KolumnaKodOdpadu.FieldName = "KodOdpadu";
+            this.ListaWKPOSprzet_KolumnaKodOdpadu.Caption = "Kod odpadu";
+            this.ListaWKPOSprzet_KolumnaKodOdpadu.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaKodOdpadu);
+            this.ListaWKPOSprzet_KolumnaMasaOdpadow.FieldName = "MasaOdpadow";
+            this.ListaWKPOSprzet_KolumnaMasaOdpadow.Caption = "Masa odpadów";
+            this.ListaWKPOSprzet_KolumnaMasaOdpadow.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaMasaOdpadow);
+            this.ListaWKPOSprzet_KolumnaMagazynZrodlowy.FieldName = "MagazynZrodlowy";
+            this.ListaWKPOSprzet_KolumnaMagazynZrodlowy.Caption = "Magazyn źródłowy";
+            this.ListaWKPOSprzet_KolumnaMagazynZrodlowy.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaMagazynZrodlowy);
+            this.ListaWKPOSprzet_KolumnaMagazynDocelowy.FieldName = "MagazynDocelowy";
+            this.ListaWKPOSprzet_KolumnaMagazynDocelowy.Caption = "Magazyn docelowy";
+            this.ListaWKPOSprzet_KolumnaMagazynDocelowy.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaMagazynDocelowy);
+            this.ListaWKPOSprzet_KolumnaNumerKEO.FieldName = "KEO";
+            this.ListaWKPOSprzet_KolumnaNumerKEO.Caption = "KEO";
+            this.ListaWKPOSprzet_KolumnaNumerKEO.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaNumerKEO);
+            this.ListaWKPOSprzet_KolumnaNumerKEZSEiE.FieldName = "KEZSEiE";
+            this.ListaWKPOSprzet_KolumnaNumerKEZSEiE.Caption = "KEZSEiE";
+            this.ListaWKPOSprzet_KolumnaNumerKEZSEiE.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaNumerKEZSEiE);
+            this.colKEZSEiE_Zrodlowa.FieldName = "KEZSEiE_Zrodlowa";
+            this.colKEZSEiE_Zrodlowa.Caption = "KEZSEiE źródłowa";
+            this.colKEZSEiE_Zrodlowa.Visible = true;
+            this.WidokListy.Columns.Add(this.colKEZSEiE_Zrodlowa);
+            this.ListaWKPOSprzet_KolumnaKosztMagazynowy.FieldName = "WartoscNetto";
+            this.ListaWKPOSprzet_KolumnaKosztMagazynowy.Caption = "Koszt magazynowy";
+            this.ListaWKPOSprzet_KolumnaKosztMagazynowy.Visible = true;
+            this.WidokListy.Columns.Add(this.ListaWKPOSprzet_KolumnaKosztMagazynowy);
+            this.colOddzial.FieldName = "Oddzial";
+            this.colOddzial.Caption = "Oddział";
+            this.colOddzial.Visible = true;
+            this.WidokListy.Columns.Add(this.colOddzial);
+            this.ListaWKPOSprzet_Pozycje_KolumnaNazwa.FieldName = "NazwaSprzetu";
+            this.ListaWKPOSprzet_Pozycje_KolumnaNazwa.Caption = "Nazwa";
+            this.ListaWKPOSprzet_Pozycje_KolumnaNazwa.Visible = true;
+            this.WidokListyPozycji.Columns.Add(this.ListaWKPOSprzet_Pozycje_KolumnaNazwa);
+            this.ListaWKPOSprzet_Pozycje_KolumnaMasa.FieldName = "MasaOdpadow";
+            this.ListaWKPOSprzet_Pozycje_KolumnaMasa.Caption = "Masa";
+            this.ListaWKPOSprzet_Pozycje_KolumnaMasa.Visible = true;
+            this.WidokListyPozycji.Columns.Add(this.ListaWKPOSprzet_Pozycje_KolumnaMasa);
+            this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.Lista);
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.PrzyciskDodaj.ItemClick += this.PrzyciskDodaj_ItemClick;
+            this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
+            this.PrzyciskUsun.ItemClick += this.PrzyciskUsun_ItemClick;
+            this.MenuWyswietl_DataWystawienia.ItemClick += this.MenuWyswietl_DataWystawienia_ItemClick;
+            this.MenuWyswietl_Wszystkie.ItemClick += this.MenuWyswietl_Wszystkie_ItemClick;
+            this.MenuWidok_OperacjeMagazynowe_Zrodlowe.ItemClick += this.MenuWidok_OperacjeMagazynowe_Zrodlowe_ItemClick;
+            this.MenuWidok_OperacjeMagazynowe_Docelowe.ItemClick += this.MenuWidok_OperacjeMagazynowe_Docelowe_ItemClick;
+            this.MenuSpecjalne_PonownieWyliczKosztMagazymowy.ItemClick += this.MenuSpecjalne_PonownieWyliczKosztMagazymowy_ItemClick;
+            this.MenuSpecjalne_OdwolajSkutek.ItemClick += this.MenuSpecjalne_OdwolajSkutek_ItemClick;
+            this.MenuSpecjalne_ZmienNumer.ItemClick += this.MenuSpecjalne_ZmienNumer_ItemClick;
+            this.Przycisk_PrzypiszKEO.ItemClick += this.Przycisk_PrzypiszKEO_ItemClick;
+            this.Przycisk_PrzypiszKEZSEiE.ItemClick += this.Przycisk_PrzypiszKEZSEiE_ItemClick;
+            this.Przycisk_PrzypiszZrodlowaKEZSEiE.ItemClick += this.Przycisk_PrzypiszZrodlowaKEZSEiE_ItemClick;
+            this.Przycisk_UsunPowiazaniaKEO.ItemClick += this.Przycisk_UsunPowiazaniaKEO_ItemClick;
+            this.MenuKartyEwidencji_UsunPowiazanie_Zrodlowa.ItemClick += this.MenuKartyEwidencji_UsunPowiazanie_Zrodlowa_ItemClick;
+            this.MenuKartyEwidencji_UsunPowiazanie_Docelowa.ItemClick += this.MenuKartyEwidencji_UsunPowiazanie_Docelowa_ItemClick;
+            this.WidokListy.DoubleClick += this.WidokListy_DoubleClick;
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Name = "ListaWKPOSprzet_Okno";
+            this.Text = "Karty przekazania odpadów - sprzęt";
+            this.ResumeLayout(false);
         }
     }
 }

@@ -191,6 +191,19 @@ namespace Allemex.Odpady
             }
         }
 
+        private string fOznaczenie;
+
+        /// <summary>The designation the warehouse is known by on other parties' documents (the party code of an equipment issue to it).</summary>
+        [DevExpress.Xpo.Size(100)]
+        public string Oznaczenie{
+            get{
+                return this.fOznaczenie;
+            }
+            set{
+                this.SetPropertyValue<string>(nameof(Oznaczenie), ref this.fOznaczenie, value);
+            }
+        }
+
         public override string ToString(){
             return NazwaMagazynu;
         }

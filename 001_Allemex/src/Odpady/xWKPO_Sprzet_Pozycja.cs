@@ -220,6 +220,10 @@ namespace Allemex.Odpady
         [NonPersistent]
         public bool Nowa { get; set; } = true;
 
+        /// <summary>The line's mass on stock (its waste mass).</summary>
+        [NonPersistent]
+        public decimal Stan => MasaOdpadow;
+
         public xWKPO_Sprzet_Pozycja() : base() { }
         public xWKPO_Sprzet_Pozycja(Session session) : base(session) { }
 

@@ -143,7 +143,8 @@ namespace DevExpress.Xpo
             return sorted;
         }
 
-        protected IEnumerable<object> Visible => ReferenceEquals(filter, null) ? Items : Items.Where(o => Session.Fits(filter, o));
+        /// <summary>The loaded objects that fit the filter; an object deleted since loading leaves the collection (unless SelectDeleted).</summary>
+        protected IEnumerable<object> Visible => (SelectDeleted ? Items : Items.Where(o => !(o is XPBaseObject x && x.IsDeleted))).Where(o => ReferenceEquals(filter, null) || Session.Fits(filter, o));
 
         public int Count => Visible.Count();
 
