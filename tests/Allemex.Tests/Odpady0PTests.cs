@@ -736,6 +736,35 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WeighingTicketTotalsItsLinesAndTakesItsNumberFromTheSeriesPattern()
+        {
+            NaSesji(sesja =>
+            {
+                var uzytkownik = Allemex.Dodatki.Uzytkownik.Zalogowany;
+                Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "waga1" };
+                try
+                {
+                    var seria = new KwitWagowy_SeriaNumeracji(sesja) { Wzorzec = "KW/{Nr}/{Rok}/{CarFrontNrReg}/{UserName}" };
+                    seria.Save();
+                    var kwit = new KwitWagowy(sesja) { Seria = seria, Firma = new Allemex.Ustawienia.xPieczatka(sesja) { Nazwa = "Firma" }, Numer = "", NumerRejestracyjny = "WE123" };
+                    new KwitWagowy_Pozycja(sesja) { Dokument = kwit, KodTowaru = "ZL", KodOdpadu = "17 04 05", MasaBrutto = 1500, MasaTara = 500, MasaTowaru = 1000, Zanieczyszczenie = 2 };
+                    new KwitWagowy_Pozycja(sesja) { Dokument = kwit, KodTowaru = "AL", KodOdpadu = "17 04 02", MasaBrutto = 700, MasaTara = 400, MasaTowaru = 300 };
+
+                    kwit.Przelicz();
+
+                    Assert.Equal(new[] { 2200m, 900m, 1300m, 2m }, new[] { kwit.MasaBrutto, kwit.MasaTara, kwit.MasaNetto, kwit.MasaZanieczyszczen });
+                    Assert.Equal(("17 04 05", "ZL", 2), (kwit.KodOdpadu, kwit.KodTowaru, kwit.LiczbaPozycji));
+                    Assert.Equal("KW/1/" + DateTime.Now.Year + "/WE123/waga1", kwit.Numer);
+                    Assert.Equal(2, new Session(sesja.DataLayer).GetObjectByKey<KwitWagowy_SeriaNumeracji>(seria.Id).KolejnyNumer);
+
+                    kwit.Przelicz();
+                    Assert.Equal("KW/1/" + DateTime.Now.Year + "/WE123/waga1", kwit.Numer);
+                }
+                finally { Allemex.Dodatki.Uzytkownik.Zalogowany = uzytkownik; }
+            });
+        }
+
+        [Fact]
         public void EquipmentBalanceListShowsTheStoredDocuments()
         {
             NaSesji(sesja =>
@@ -754,6 +783,37 @@ namespace Allemex.Tests
                         okno.Close();
                     }
                 });
+            });
+        }
+
+        [Fact]
+        public void WeighingTicketRecordsTheMovesOfTheContainersOfItsWarehouseOnly()
+        {
+            NaSesji(sesja =>
+            {
+                using (var uow = new UnitOfWork(sesja.DataLayer))
+                {
+                    var magazyn = new Magazyn(uow);
+                    var miejsce = new KatalogLokalizacji(uow) { Kod = "K1", TypLokalizacji = KatalogLokalizacji.TypLokalizacjiEnum.Kontener };
+                    var obcy = new KatalogLokalizacji(uow) { Kod = "K9", TypLokalizacji = KatalogLokalizacji.TypLokalizacjiEnum.Kontener };
+                    var kontener = new Kontener(uow) { Magazyn = magazyn, LokalizacjaObj = miejsce };
+                    new Kontener(uow) { Magazyn = new Magazyn(uow), LokalizacjaObj = obcy };
+                    var kwit = new KwitWagowy(uow) { Magazyn = magazyn, UUID = "kw", DataDostawy = new DateTime(2026, 5, 4) };
+                    var odpad = new Odpad(uow) { Towar = new Towar(uow) { Typ = 3 } };
+                    var formacja = new Formacja(uow) { UUID = "f1", TypFormacji = 2 };
+                    var pobrana = new KwitWagowy_Pozycja(uow) { Dokument = kwit, UUID = "p1", KodTowaru = "ZL", KodOdpadu = "17 04 05", MasaTowaru = 800, Odpad = odpad, Formacja = formacja, KontenerPobierany = miejsce, KontenerZastepowany = miejsce };
+                    new KwitWagowy_Pozycja(uow) { Dokument = kwit, UUID = "p2", Odpad = odpad, Formacja = formacja, KontenerPobierany = obcy };
+                    uow.CommitChanges();
+
+                    kwit.AktualizujKontenery();
+                    uow.CommitChanges();
+                }
+
+                var historia = new XPCollection<Kontener_Historia>(new Session(sesja.DataLayer)).OrderBy(h => h.Kolejnosc).ToList();
+                Assert.Equal(new[] { 1, 2 }, historia.Select(h => h.Kolejnosc).ToArray());
+                Assert.Equal((Kontener_Proces.Odbior, Kontener_Pozycja_Odbior.Zdepowany, "ZL", 800m, 3, "p1", new DateTime(2026, 5, 4)),
+                    (historia[0].Krok, historia[0].Odbior, historia[0].KodTowaru, historia[0].Masa, historia[0].StanPozycji, historia[0].PozycjaDokumentu_UUID, historia[0].DataCzynnosci));
+                Assert.Equal((Kontener_Pozycja_Odbior.Oproznony, (string)null), (historia[1].Odbior, historia[1].KodTowaru));
             });
         }
     }

@@ -48,5 +48,39 @@ namespace Allemex.Kontrahenci
         public string NrDomu { get { return fNrDomu; } set { fNrDomu = value; } }
         public string NrLokalu { get { return fNrLokalu; } set { fNrLokalu = value; } }
         public string KodPocztowy { get { return fKodPocztowy; } set { fKodPocztowy = value; } }
+
+        /// <summary>
+        /// A row of the contractor's card; null for no contractor.
+        /// </summary>
+        public static Kontrahent_ViewModel Utworz(xKontrahent k)
+        {
+            if (k == null)
+                return null;
+
+            return new Kontrahent_ViewModel
+            {
+                Id = k.Id, Nazwa = k.Nazwa, REGON = k.REGON, NIP = k.NIP, Adres = k.Adres, Kod = k.Kod,
+                Telefon = k.Telefon, Faks = k.Fax, AdresEmail = k.AdresEmail, Wojewodztwo = k.Wojewodztwo,
+                Gmina = k.Gmina, Miasto = k.Miasto, Ulica = k.Ulica, NrDomu = k.NumerDomu, NrLokalu = k.NumerLokalu,
+                KodPocztowy = k.KodPocztowy
+            };
+        }
+
+        /// <summary>
+        /// A row of the own firm's stamp, where the firm stands as a party of a document; null for
+        /// no stamp.
+        /// </summary>
+        public static Kontrahent_ViewModel Utworz(Allemex.Ustawienia.xPieczatka f)
+        {
+            if (f == null)
+                return null;
+
+            return new Kontrahent_ViewModel
+            {
+                Id = f.Id, Nazwa = f.Nazwa, REGON = f.REGON, NIP = f.NIP, Adres = f.PelnaUlica, Telefon = f.Telefon,
+                Faks = f.Fax, AdresEmail = f.AdresEmail, Wojewodztwo = f.Wojewodztwo, Gmina = f.Gmina, Miasto = f.Miasto,
+                Ulica = f.Ulica, NrDomu = f.NrDomu, NrLokalu = f.NrLokalu, KodPocztowy = f.KodPocztowy
+            };
+        }
     }
 }

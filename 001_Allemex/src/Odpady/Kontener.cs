@@ -371,5 +371,13 @@ namespace Allemex.Odpady
         {
             get { return String.IsNullOrEmpty(Opis) ? Nazwa : Nazwa + " - " + Opis; }
         }
+
+        private KatalogLokalizacji fLokalizacjaObj;
+        /// <summary>The location of the catalogue the container stands for.</summary>
+        public KatalogLokalizacji LokalizacjaObj
+        {
+            get { return fLokalizacjaObj; }
+            set { SetPropertyValue(nameof(LokalizacjaObj), ref fLokalizacjaObj, value); }
+        }
     }
 }

@@ -191,5 +191,108 @@ namespace Allemex.Odpady
 			get { return fTara; }
 			set { SetPropertyValue<decimal>("Tara", ref fTara, value); }
 		}
+		private KwitWagowy fDokument;
+		private Formacja fFormacja;
+		private int fKolejnosc;
+		private Kontener_Proces fKrok;
+		private decimal fMasaNetto;
+		private KwitWagowy_Pozycja fPozycja;
+		private Kontener_Pozycja_Odbior fOdbior;
+		private string fKodTowaru;
+		private string fKodMaterialu;
+		private decimal fMasa;
+		private string fFormacjaUUID;
+		private string fDokumentUUID;
+		private int fTypFormacji;
+		private int fStanPozycji;
+		private decimal fZanieczyszczenia;
+		private int fLiczbaPozycji;
+		/// <summary>The weighing ticket the movement was recorded from (KwitWagowy.AktualizujKontenery).</summary>
+		public KwitWagowy Dokument
+		{
+			get { return fDokument; }
+			set { SetPropertyValue<KwitWagowy>("Dokument", ref fDokument, value); }
+		}
+		public Formacja Formacja
+		{
+			get { return fFormacja; }
+			set { SetPropertyValue<Formacja>("Formacja", ref fFormacja, value); }
+		}
+		/// <summary>The order of the steps of one ticket: 1 pickup, 2 swap, 3 return.</summary>
+		public int Kolejnosc
+		{
+			get { return fKolejnosc; }
+			set { SetPropertyValue<int>("Kolejnosc", ref fKolejnosc, value); }
+		}
+		public Kontener_Proces Krok
+		{
+			get { return fKrok; }
+			set { SetPropertyValue<Kontener_Proces>("Krok", ref fKrok, value); }
+		}
+		public decimal MasaNetto
+		{
+			get { return fMasaNetto; }
+			set { SetPropertyValue<decimal>("MasaNetto", ref fMasaNetto, value); }
+		}
+		public KwitWagowy_Pozycja Pozycja
+		{
+			get { return fPozycja; }
+			set { SetPropertyValue<KwitWagowy_Pozycja>("Pozycja", ref fPozycja, value); }
+		}
+		public Kontener_Pozycja_Odbior Odbior
+		{
+			get { return fOdbior; }
+			set { SetPropertyValue<Kontener_Pozycja_Odbior>("Odbior", ref fOdbior, value); }
+		}
+		[Size(255)]
+		public string KodTowaru
+		{
+			get { return fKodTowaru; }
+			set { SetPropertyValue<string>("KodTowaru", ref fKodTowaru, value); }
+		}
+		[Size(255)]
+		public string KodMaterialu
+		{
+			get { return fKodMaterialu; }
+			set { SetPropertyValue<string>("KodMaterialu", ref fKodMaterialu, value); }
+		}
+		public decimal Masa
+		{
+			get { return fMasa; }
+			set { SetPropertyValue<decimal>("Masa", ref fMasa, value); }
+		}
+		[Size(255)]
+		public string FormacjaUUID
+		{
+			get { return fFormacjaUUID; }
+			set { SetPropertyValue<string>("FormacjaUUID", ref fFormacjaUUID, value); }
+		}
+		[Size(255)]
+		public string DokumentUUID
+		{
+			get { return fDokumentUUID; }
+			set { SetPropertyValue<string>("DokumentUUID", ref fDokumentUUID, value); }
+		}
+		public int TypFormacji
+		{
+			get { return fTypFormacji; }
+			set { SetPropertyValue<int>("TypFormacji", ref fTypFormacji, value); }
+		}
+		/// <summary>The type of the goods of the line's waste (Towar.Typ).</summary>
+		public int StanPozycji
+		{
+			get { return fStanPozycji; }
+			set { SetPropertyValue<int>("StanPozycji", ref fStanPozycji, value); }
+		}
+		public decimal Zanieczyszczenia
+		{
+			get { return fZanieczyszczenia; }
+			set { SetPropertyValue<decimal>("Zanieczyszczenia", ref fZanieczyszczenia, value); }
+		}
+		public int LiczbaPozycji
+		{
+			get { return fLiczbaPozycji; }
+			set { SetPropertyValue<int>("LiczbaPozycji", ref fLiczbaPozycji, value); }
+		}
 	}
 }

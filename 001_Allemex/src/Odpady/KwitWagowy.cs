@@ -471,7 +471,7 @@ namespace Allemex.Odpady
 
                 // Printed positions are ordered by article code, so TowarArt must not be null on
                 // any position.
-                foreach (var x in this.Pozycje.OrderBy(p => p.TowarArt.Kod))
+                foreach (var x in this.Pozycje.OrderBy(p => p.TowarArt.KodTowaru))
                 {
                     wynik.Add(new KwitWagowy_Pozycja_ViewModel(x));
                 }
@@ -487,7 +487,7 @@ namespace Allemex.Odpady
             {
                 // Document barcode in the form Flaga.Id.Firma.UUID; for example, Flaga 1 and Id 42
                 // give "1.42.<firm UUID>". Firma must be set, or reading this property throws.
-                return $"{this.Flaga}.{this.Id}.{this.Firma.UUID}";
+                return $"{this.Flaga}.{this.Id}.{this.Firma.BDO_UUID}";
             }
         }
 
@@ -531,7 +531,7 @@ namespace Allemex.Odpady
                 var wynik = new List<KwitWagowy_Pozycja_ViewModel>();
 
                 // Sorted by article code, so every position needs TowarArt set.
-                foreach (var x in this.Pozycje.OrderBy(p => p.TowarArt.Kod))
+                foreach (var x in this.Pozycje.OrderBy(p => p.TowarArt.KodTowaru))
                 {
                     for (var y = 0; y < x.Wazenia.Count; ++y)
                     {
@@ -570,6 +570,23 @@ namespace Allemex.Odpady
         {
             get { return fSeria; }
             set { SetPropertyValue("Seria", ref fSeria, value); }
+        }
+
+        /// <summary>
+        /// The contractor who delivers on the ticket: its contractor (the flag, a mark set in the
+        /// list, does not change the parties).
+        /// </summary>
+        public Allemex.Kontrahenci.xKontrahent DefinicjaKontrahenta(int flaga)
+        {
+            return this.Kontrahent;
+        }
+
+        /// <summary>
+        /// The party who receives on the ticket: the own firm whose stamp the ticket carries.
+        /// </summary>
+        public Allemex.Ustawienia.xPieczatka DefinicjaOdbiorcy(int flaga)
+        {
+            return this.Firma;
         }
 
         [Delayed, NonPersistent]
@@ -637,8 +654,8 @@ namespace Allemex.Odpady
 
                 var his = new Kontener_Historia(this.Session)
                 {
-                    Data = this.DataZamkniecia == DateTime.MinValue ? this.DataDostawy : this.DataZamkniecia,
-                    DataDodania = DateTime.Now,
+                    DataCzynnosci = this.DataZamkniecia == DateTime.MinValue ? this.DataDostawy : this.DataZamkniecia,
+                    DataWstawienia = DateTime.Now,
                     Dokument = this,
                     Formacja = x.Formacja,
                     Kolejnosc = 1,
@@ -647,15 +664,15 @@ namespace Allemex.Odpady
                     MasaNetto = x.MasaNetto,
                     Pozycja = x,
                     Odbior = Kontener_Pozycja_Odbior.Zdepowany,
-                    KodTowaru = x.Towar,
+                    KodTowaru = x.KodTowaru,
                     KodMaterialu = x.KodOdpadu,
-                    Kontrahent = Kontrahenci.Kontrahent_ViewModel.Utworz(this.Kontrahent),
-                    Masa = x.Masa,
+                    Kontrahent = Kontrahenci.Kontrahent_ViewModel.Utworz(this.Kontrahent)?.Nazwa,
+                    Masa = x.MasaTowaru,
                     FormacjaUUID = x.Formacja.UUID,
                     DokumentUUID = x.Dokument.UUID,
-                    PozycjaUUID = x.UUID,
+                    PozycjaDokumentu_UUID = x.UUID,
                     TypFormacji = x.Formacja.TypFormacji,
-                    StanPozycji = x.Odpad.Towar.TypTowaru,
+                    StanPozycji = x.Odpad.Towar.Typ,
                     Zanieczyszczenia = x.Zanieczyszczenie,
                     LiczbaPozycji = 2                    
                 };
@@ -669,8 +686,8 @@ namespace Allemex.Odpady
 
                 var his = new Kontener_Historia(this.Session)
                 {
-                    Data = this.DataZamkniecia == DateTime.MinValue ? this.DataDostawy : this.DataZamkniecia,
-                    DataDodania = DateTime.Now,
+                    DataCzynnosci = this.DataZamkniecia == DateTime.MinValue ? this.DataDostawy : this.DataZamkniecia,
+                    DataWstawienia = DateTime.Now,
                     Dokument = this,
                     Formacja = x.Formacja,
                     Kolejnosc = 2,
@@ -679,7 +696,7 @@ namespace Allemex.Odpady
                     Odbior = Kontener_Pozycja_Odbior.Oproznony,
                     FormacjaUUID = x.Formacja.UUID,
                     DokumentUUID = x.Dokument.UUID,
-                    PozycjaUUID = x.UUID,
+                    PozycjaDokumentu_UUID = x.UUID,
                     LiczbaPozycji = 2
                 };
             }
@@ -693,24 +710,24 @@ namespace Allemex.Odpady
 
                 var his = new Kontener_Historia(this.Session)
                 {
-                    Data = this.DataZamkniecia == DateTime.MinValue ? this.DataDostawy : this.DataZamkniecia,
-                    DataDodania = DateTime.Now,
+                    DataCzynnosci = this.DataZamkniecia == DateTime.MinValue ? this.DataDostawy : this.DataZamkniecia,
+                    DataWstawienia = DateTime.Now,
                     Dokument = this,
                     Formacja = x.Formacja,
                     Kolejnosc = 3,
                     Krok = Kontener_Proces.Zwrot,
                     Kontener = kon,
                     Odbior = Kontener_Pozycja_Odbior.Zdepowany,
-                    KodTowaru = x.Towar,
+                    KodTowaru = x.KodTowaru,
                     KodMaterialu = x.KodOdpadu,
-                    Kontrahent = Kontrahenci.Kontrahent_ViewModel.Utworz(this.Kontrahent),
-                    Masa = x.Masa,
+                    Kontrahent = Kontrahenci.Kontrahent_ViewModel.Utworz(this.Kontrahent)?.Nazwa,
+                    Masa = x.MasaTowaru,
                     Pozycja = x,
                     FormacjaUUID = x.Formacja.UUID,
                     DokumentUUID = x.Dokument.UUID,
-                    PozycjaUUID = x.UUID,
+                    PozycjaDokumentu_UUID = x.UUID,
                     TypFormacji = x.Formacja.TypFormacji,
-                    StanPozycji = x.Odpad.Towar.TypTowaru,
+                    StanPozycji = x.Odpad.Towar.Typ,
                     Zanieczyszczenia = x.Zanieczyszczenie,
                     LiczbaPozycji = 2
                 };
@@ -733,7 +750,7 @@ namespace Allemex.Odpady
             this.MasaZanieczyszczen = this.Pozycje.Sum(p => p.Zanieczyszczenie);
 
             this.KodOdpadu = this.Pozycje.Count > 0 ? this.Pozycje[0].KodOdpadu : "";
-            this.KodTowaru = this.Pozycje.Count > 0 ? this.Pozycje[0].Towar : "";
+            this.KodTowaru = this.Pozycje.Count > 0 ? this.Pozycje[0].KodTowaru : "";
 
             // A number is assigned only while Numer is the empty string, so an existing number is
             // never replaced. It runs after the totals because the pattern can include the net
@@ -747,18 +764,18 @@ namespace Allemex.Odpady
 
                 var WildCardsSet = new KlongMapowyHelper.klong_indexes_layout()
                 {
-                    UserName = Allemex.Odpady.BazaDanych.WezSesje.Session.GetCurrentUser().Login,
+                    UserName = Allemex.Dodatki.Uzytkownik.Zalogowany.Nazwa,
                     DocumentCurrWeight = this.MasaNetto,
                     CustomerManualNo = this.NumerDostawy,
-                    CustomerName1 = this.Firma.Nazwa1,
-                    CustomerName2 = this.Firma.Nazwa2,
-                    CustomerNip = this.Firma.Nip,
-                    CustomerCodeNo = this.Firma.CustomerCodeNo,
+                    CustomerName1 = this.Firma.Nazwa,
+                    CustomerName2 = this.Firma.PCC3_NazwaSkrocona,
+                    CustomerNip = this.Firma.NIP,
+                    CustomerCodeNo = this.Firma.NumerRejestrowy,
                     Comment = this.Komentarz,
                     CarFrontNrReg = this.NumerRejestracyjny,
                     CarBackNrReg = this.NumerBookingu,
                     CarDriverAllData = this.NazwaKierowcy,
-                    BDOCustomerCodeNo = this.Firma.BDO
+                    BDOCustomerCodeNo = this.Firma.NumerRejestrowy_BDO
                 };
 
                 // Draws the next number of the chosen series, filling the pattern's wildcards from

@@ -511,5 +511,75 @@ namespace Allemex.Odpady
             // lines belong after it.
             base.AfterConstruction();
         }
+
+        private string fUUID;
+        [Size(255)]
+        public string UUID
+        {
+            get { return fUUID; }
+            set { SetPropertyValue<string>(nameof(UUID), ref fUUID, value); }
+        }
+
+        /// <summary>
+        /// The net mass of the line: the mass of the waste (MasaTowaru).
+        /// </summary>
+        [NonPersistent]
+        public decimal MasaNetto
+        {
+            get { return MasaTowaru; }
+        }
+
+        private Towar fTowarArt;
+        /// <summary>The goods card of the line's article.</summary>
+        public Towar TowarArt
+        {
+            get { return fTowarArt; }
+            set { SetPropertyValue<Towar>(nameof(TowarArt), ref fTowarArt, value); }
+        }
+
+        private Odpad fOdpad;
+        public Odpad Odpad
+        {
+            get { return fOdpad; }
+            set { SetPropertyValue<Odpad>(nameof(Odpad), ref fOdpad, value); }
+        }
+
+        private Formacja fFormacja;
+        public Formacja Formacja
+        {
+            get { return fFormacja; }
+            set { SetPropertyValue<Formacja>(nameof(Formacja), ref fFormacja, value); }
+        }
+
+        private KatalogLokalizacji fKontenerPobierany;
+        /// <summary>The container picked up from the customer with this line's load.</summary>
+        public KatalogLokalizacji KontenerPobierany
+        {
+            get { return fKontenerPobierany; }
+            set { SetPropertyValue<KatalogLokalizacji>(nameof(KontenerPobierany), ref fKontenerPobierany, value); }
+        }
+
+        private KatalogLokalizacji fKontenerZastepowany;
+        /// <summary>The container left in place of the one picked up.</summary>
+        public KatalogLokalizacji KontenerZastepowany
+        {
+            get { return fKontenerZastepowany; }
+            set { SetPropertyValue<KatalogLokalizacji>(nameof(KontenerZastepowany), ref fKontenerZastepowany, value); }
+        }
+
+        private KatalogLokalizacji fKontenerZwracany;
+        /// <summary>The container returned with this line's load.</summary>
+        public KatalogLokalizacji KontenerZwracany
+        {
+            get { return fKontenerZwracany; }
+            set { SetPropertyValue<KatalogLokalizacji>(nameof(KontenerZwracany), ref fKontenerZwracany, value); }
+        }
+
+        /// <summary>The weighings of the line; they are deleted with it.</summary>
+        [Association("KwitWagowy_Pozycja-Wazenia"), Aggregated]
+        public XPCollection<Wazenie> Wazenia
+        {
+            get { return GetCollection<Wazenie>(nameof(Wazenia)); }
+        }
     }
 }

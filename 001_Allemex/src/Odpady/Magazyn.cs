@@ -402,5 +402,15 @@ namespace Allemex.Odpady
             get{ return this.fStrefa; }
             set{ this.SetPropertyValue<string>(nameof(Strefa), ref this.fStrefa, value); }
         }
+
+        /// <summary>
+        /// The warehouse's containers (Kontener.Magazyn); each stands at a location of the catalogue
+        /// (Kontener.LokalizacjaObj).
+        /// </summary>
+        [NonPersistent]
+        public XPCollection<Kontener> Lokalizacje
+        {
+            get { return new XPCollection<Kontener>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("Magazyn = ?", this)); }
+        }
     }
 }

@@ -88,6 +88,10 @@ namespace Allemex.Odpady
         int fKategorie;
         public int Kategorie { get { return fKategorie; } set { SetPropertyValue<int>(nameof(Kategorie), ref fKategorie, value); } }
 
+        Towar fTowar;
+        /// <summary>The goods card of the waste (a weighing ticket line's waste gives its type, Towar.Typ).</summary>
+        public Towar Towar { get { return fTowar; } set { SetPropertyValue<Towar>(nameof(Towar), ref fTowar, value); } }
+
         public Odpad(Session session) : base(session) { }
         public Odpad() : base(Session.DefaultSession) { }
     }

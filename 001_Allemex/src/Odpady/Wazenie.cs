@@ -216,6 +216,21 @@ namespace Allemex.Odpady
         {
             get { return GetCollection<PodzialWazenia>(nameof(PodzialyWazenia)); }
         }
+        private Allemex.Dodatki.Uzytkownik fOsobaWazaca;
+        /// <summary>The user who weighed.</summary>
+        public Allemex.Dodatki.Uzytkownik OsobaWazaca
+        {
+            get { return fOsobaWazaca; }
+            set { SetPropertyValue<Allemex.Dodatki.Uzytkownik>(nameof(OsobaWazaca), ref fOsobaWazaca, value); }
+        }
 
+        private KwitWagowy_Pozycja fPozycjaKwitu;
+        /// <summary>The weighing ticket line this weighing belongs to (KwitWagowy_Pozycja.Wazenia).</summary>
+        [Association("KwitWagowy_Pozycja-Wazenia")]
+        public KwitWagowy_Pozycja PozycjaKwitu
+        {
+            get { return fPozycjaKwitu; }
+            set { SetPropertyValue<KwitWagowy_Pozycja>(nameof(PozycjaKwitu), ref fPozycjaKwitu, value); }
+        }
     }
 }

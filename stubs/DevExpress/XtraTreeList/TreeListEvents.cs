@@ -58,3 +58,18 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void FilterPopupCheckedListBoxEventHandler(object sender, FilterPopupCheckedListBoxEventArgs e);
 }
+
+namespace DevExpress.XtraTreeList
+{
+    // Stand-in for CompareNodeValuesEventArgs: the tree list asks the code to order two nodes by a column; Handled with Result replaces the default comparison.
+    public class CompareNodeValuesEventArgs : EventArgs
+    {
+        public CompareNodeValuesEventArgs(TreeListNode node1, TreeListNode node2, TreeListColumn column) { Node1 = node1; Node2 = node2; Column = column; }
+        public TreeListNode Node1 { get; }
+        public TreeListNode Node2 { get; }
+        public TreeListColumn Column { get; }
+        public int Result { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void CompareNodeValuesEventHandler(object sender, CompareNodeValuesEventArgs e);
+}
