@@ -396,5 +396,43 @@ namespace Allemex.Tests
                 finally { XpoDefault.DataLayer = warstwa; }
             });
         }
+
+        [Fact]
+        public void BranchWindowShowsTheBranchFindsNoMapPointAndOnOkDropsTheWeighbridgeOfABranchWithoutMunicipalWaste()
+        {
+            var warstwa = XpoDefault.DataLayer;
+            WithSession(sesja =>
+            {
+                XpoDefault.DataLayer = sesja.DataLayer;
+                try
+                {
+                    new DefinicjaOddzialu(sesja) { Nazwa = "Centrala", Ulica = "Polna", Miasto = "Gdańsk" }.Save();
+                    new Allemex.Dodatki.Slowniki.Wojewodztwo(sesja) { Nazwa = "pomorskie" }.Save();
+                    OnSta(() =>
+                    {
+                        var uow = new UnitOfWork(sesja.DataLayer);
+                        var filia = new DefinicjaOddzialu(uow) { Nazwa = "Filia", AdresOddzialu = "ul. Leśna 1", WagaNajazdowa = true, WagaNajazdowa_Dokladnosc = 20 };
+                        using (var okno = new DefinicjaOddzialuOkno { Sesja = uow, xModel = filia })
+                        {
+                            okno.Show();
+                            Assert.Equal("ul. Leśna 1", Field<MemoEdit>(okno, "AdresOddzialu").EditValue);
+                            Assert.Equal("20", Field<CalcEdit>(okno, "WagaNajazdowa_Dokladnosc").Text);
+                            Assert.Contains("pomorskie", Field<ComboBoxEdit>(okno, "cmbWojewodztwo").Properties.Items.Cast<object>().Select(w => w.ToString()));
+                            Assert.Contains("Polna", Field<TextEdit>(okno, "ulica").MaskBox.AutoCompleteCustomSource.Cast<string>());
+                            Field<TextEdit>(okno, "ulica").Text = "Leśna";
+                            Field<SimpleButton>(okno, "Przycisk_Geokoduj").PerformClick();
+                            Assert.Equal("[brak danych]", Field<TextEdit>(okno, "GPS_Lat").Text);
+                            Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                            Assert.Equal(DialogResult.OK, okno.DialogResult);
+                        }
+                        uow.CommitChanges();
+                        var zapisana = new XPCollection<DefinicjaOddzialu>(new Session(sesja.DataLayer)).Single(o => o.Nazwa == "Filia");
+                        Assert.False(zapisana.WagaNajazdowa);
+                        Assert.False(zapisana.Domyslny);
+                    });
+                }
+                finally { XpoDefault.DataLayer = warstwa; }
+            });
+        }
     }
 }

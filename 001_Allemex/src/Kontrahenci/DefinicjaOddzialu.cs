@@ -857,5 +857,19 @@ namespace Allemex.Kontrahenci
             get { return fTypSystemu; }
             set { SetPropertyValue<int>("TypSystemu", ref fTypSystemu, value); }
         }
+
+        /// <summary>The branch's key as the branch cache and its window name it (the Id).</summary>
+        [NonPersistent]
+        public int Oid => Id;
+
+        /// <summary>The PKD codes of the branch (the PKD collection).</summary>
+        [NonPersistent]
+        public XPCollection<DefinicjaOddzialu_PKD> OddzialyPKD { get { return PKD; } }
+
+        /// <summary>How many branches are stored (inactive ones included).</summary>
+        public static int Zwroc_IloscPojemnikow()
+        {
+            return new XPCollection<DefinicjaOddzialu>(Session.DefaultSession).Count;
+        }
     }
 }

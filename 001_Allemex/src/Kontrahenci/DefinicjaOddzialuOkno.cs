@@ -184,7 +184,7 @@ namespace Allemex.Kontrahenci
                 // A new branch becomes default when the box is left unticked and
                 // Zwroc_IloscPojemnikow reports zero. Only the model flag changes here; clearing
                 // the other defaults below depends on the checkbox alone.
-                if (Domyslny.Checked == false && Kontrahent.Model.DefinicjaOddzialu.Zwroc_IloscPojemnikow() == 0 && Sesja.IsNewObject(xModel))
+                if (Domyslny.Checked == false && DefinicjaOddzialu.Zwroc_IloscPojemnikow() == 0 && Sesja.IsNewObject(xModel))
                     xModel.Domyslny = true;
 
                 // The cached branch list is iterated below, so it has to be loaded first.
@@ -194,7 +194,7 @@ namespace Allemex.Kontrahenci
                 {
                     if (Domyslny.Checked)
                     {
-                        foreach (Kontrahent.DefinicjaOddzialu xOddzial in Kontrahent.Model.DefinicjaOddzialu.Zwroc_ListaOddzialow(Sesja))
+                        foreach (DefinicjaOddzialu xOddzial in DefinicjaOddzialu.GenerujListe(Sesja))
                         {
                             Config.Kontrahenci.DataModuOddzialow.Model_OdswiezStanCache_Z_ZapytaniaSQL_Dla_KontrahentID_Oddzial(xOddzial.Oid);
                             // Inside this loop xModel is the cached row, not the edited branch.
@@ -258,7 +258,7 @@ namespace Allemex.Kontrahenci
             // Falls back to the shared branch-collection session when the caller did not supply
             // one. xModel is used without a check, so it must be set before the form loads.
             if (Sesja == null)
-                Sesja = Kontrahent.Kontrahenci.Kolekcja.Sesja;
+                Sesja = Config.Kontrahenci.Kolekcja.Sesja;
 
 
             Config.Kontrahenci.DataModuOddzialow.PobierzOddzialy_JesliPuste(Sesja);
@@ -267,7 +267,7 @@ namespace Allemex.Kontrahenci
             ulica.BindData(Config.Kontrahenci.DataModuOddzialow.Ulice_Lista);
             miasto.BindData(Config.Kontrahenci.DataModuOddzialow.Miasta_Lista);
 
-            cmbWojewodztwo.BindData(Kontrahenci.Model.Wojewodztwo.Woj_Lista());
+            cmbWojewodztwo.BindData(Allemex.Dodatki.Slowniki.Wojewodztwo.GenerujListe(Sesja));
 
             odzysk.Checked = xModel.Odzysk;
             unieszkodliwianie.Checked = xModel.Unieszkodliwianie;
@@ -275,12 +275,12 @@ namespace Allemex.Kontrahenci
             wytwarzanie.Checked = xModel.Wytwarzanie;
             PunktZbieraniaSprzetu.Checked = xModel.PunktZbieraniaSprzetu;
 
-            DataRozpoczecia.EditValue = xModel.DataRozpoczeciaWysylkiPryw;
-            DataZakonczenia.EditValue = xModel.DataZakonczeniaWysylkiPryw;
+            DataRozpoczecia.EditValue = xModel.DataRozpoczecia;
+            DataZakonczenia.EditValue = xModel.DataZakonczenia;
 
             WagaNajazdowa.Checked = xModel.WagaNajazdowa;
-            // The weighbridge accuracy is shown as text from WagaNajazdowa_Dmax.
-            WagaNajazdowa_Dokladnosc.Text = xModel.WagaNajazdowa_Dmax.ToString();
+            // The weighbridge accuracy is shown as text from WagaNajazdowa_Dokladnosc.
+            WagaNajazdowa_Dokladnosc.Text = xModel.WagaNajazdowa_Dokladnosc.ToString();
         }
 
         private void Przycisk_Geokoduj_Click(object sender, EventArgs e)
@@ -368,7 +368,7 @@ namespace Allemex.Kontrahenci
             {
                 if (xModel.OddzialyPKD.Where(p => p.KodPKD == vPKD).Any() == false)
                 {
-                    Kontrahenci.Model.DefinicjaOddzialu_PKD xNowe = new Kontrahenci.Model.DefinicjaOddzialu_PKD(xModel.Model_DefinicjaOddzialu_PKD);
+                    Kontrahenci.Model.DefinicjaOddzialu_PKD xNowe = new Kontrahenci.Model.DefinicjaOddzialu_PKD(xModel.Session);
                     xNowe.KodPKD = vPKD;
                     xModel.OddzialyPKD.Insert(0, xNowe);
                     PKD_Lista.DataSource = xModel.OddzialyPKD;
@@ -459,7 +459,7 @@ namespace Allemex.Kontrahenci
                                     // "A" count as the same code.
                                     if (xModel.OddzialyPKD.Where(p => p.KodPKD == xKodPKD.Trim()).Any() == false)
                                     {
-                                        Kontrahenci.Model.DefinicjaOddzialu_PKD xNowe = new Kontrahenci.Model.DefinicjaOddzialu_PKD(xModel.Model_DefinicjaOddzialu_PKD);
+                                        Kontrahenci.Model.DefinicjaOddzialu_PKD xNowe = new Kontrahenci.Model.DefinicjaOddzialu_PKD(xModel.Session);
                                         xNowe.KodPKD = xKodPKD.Trim();
                                         xModel.OddzialyPKD.Insert(0, xNowe);
                                     }
@@ -467,7 +467,7 @@ namespace Allemex.Kontrahenci
                                     // primary. First() finds the row because it already existed or
                                     // was inserted just above.
                                     if (vPKD.Rodzaj.Trim() == "PRZEDMIOT DZIAŁALNOŚCI")
-                                        xModel.OddzialyPKD.Where(p => p.KodPKD == xKodPKD.Trim()).First().JestPodstawowy = true;
+                                        xModel.OddzialyPKD.Where(p => p.KodPKD == xKodPKD.Trim()).First().Aktywny = true;
                                 }
                             }
                         }

@@ -11,6 +11,9 @@ namespace Allemex.Dodatki.GUS
     {
         public string PKD { get => Kod; set => Kod = value; }
         public string Opis { get => Nazwa; set => Nazwa = value; }
+
+        /// <summary>The kind of the code's entry, e.g. "PRZEDMIOT DZIAŁALNOŚCI".</summary>
+        public string Rodzaj { get; set; }
     }
 }
 
@@ -34,9 +37,12 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         public XPCollection<Model.BDO_Slownik_PKD> Dane { get; }
 
-        public BDO_Slownik_PKD_Lista()
+        public BDO_Slownik_PKD_Lista() : this(XpoDefault.Session) { }
+
+        /// <summary>The dictionary of the session; in the pick mode a double-clicked code is handed on (WyszukalWartoscIWprowadzil).</summary>
+        public BDO_Slownik_PKD_Lista(Session Sesja)
         {
-            Dane = new XPCollection<Model.BDO_Slownik_PKD>(XpoDefault.Session);
+            Dane = new XPCollection<Model.BDO_Slownik_PKD>(Sesja);
             this.Lista = new DevExpress.XtraGrid.GridControl();
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.Lista.MainView = this.WidokListy;
@@ -44,7 +50,21 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
             this.Lista.DataSource = Dane;
             this.Controls.Add(this.Lista);
             this.Text = "Słownik kodów PKD";
+            this.WidokListy.DoubleClick += (s, e) =>
+            {
+                if (WybieranieTrybLista && this.WidokListy.GetFocusedRow() is Model.BDO_Slownik_PKD kod)
+                    WyszukalWartoscIWprowadzil?.Invoke(kod.Symbol);
+            };
         }
+
+        /// <summary>Codes are picked from the list.</summary>
+        public bool WybieranieTrybLista { get; set; }
+
+        /// <summary>Searching goes through the whole descriptions, not only their beginnings.</summary>
+        public bool PrzeszukiwraniePoCalymJezyku { get; set; }
+
+        /// <summary>A code was picked.</summary>
+        public event System.Action<string> WyszukalWartoscIWprowadzil;
 
         /// <summary>The dictionary entry of this description, as the code and description a branch keeps.</summary>
         public Model.BDO_Slownik_PKD_Element NazwaBezKodu_ZwracaModel(string Nazwa)

@@ -10,6 +10,8 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         protected readonly TextBox Box = new TextBox { Dock = DockStyle.Fill };
+        /// <summary>The text box the user types into.</summary>
+        public TextBox MaskBox => Box;
         bool showing, typing;
         public TextEdit()
         {
