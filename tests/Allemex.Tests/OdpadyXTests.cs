@@ -569,5 +569,30 @@ namespace Allemex.Tests
             Assert.Equal(new[] { "Złom stalowy", "17 04 05", "Żelazo i stal", "23%" }, new[] { zapisana.NazwaTowaru, zapisana.KodOdpadu, zapisana.RodzajOdpadu, zapisana.NazwaStawkiVAT });
             Assert.Equal(towar.oid, zapisana.Towar.oid);
         }
+
+        [Fact]
+        public void NewEquipmentLineNumbersItsRecordCardFromTheStationTemplate()
+        {
+            NowaDomyslnaSesja();
+            var ustawienia = Allemex.Program.ustawienia;
+            ustawienia.KEO_Matryca = "{S}-{N}/{MM}/{RRRR}";
+            ustawienia.KEO_NumerAutomatyczny = "7";
+            try
+            {
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new xKPO_Sprzet_Okno { Dokument_DataWystawienia = new DateTime(2024, 5, 2) })
+                    {
+                        okno.Show();
+                        Assert.Equal("KEO-7/05/2024", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KartaEwidencji").Text);
+                        Assert.Equal(new DateTime(2024, 5, 2), UiTest.Field<DevExpress.XtraEditors.DateEdit>(okno, "Data").DateTime);
+                    }
+                });
+            }
+            finally
+            {
+                ustawienia.KEO_Matryca = ustawienia.KEO_NumerAutomatyczny = null;
+            }
+        }
     }
 }
