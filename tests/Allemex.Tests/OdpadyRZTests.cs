@@ -502,5 +502,34 @@ namespace Allemex.Tests
                 Assert.Equal("1", Globalne.Konfiguracja.Uruchom<FiltryKonfiguracja>().Pobierz("ZT_Archiwum"));
             });
         }
+
+        [Fact]
+        public void EquipmentListOpensOnTheCallersWasteCodeAndSetsThePieceUnitOnTheCards()
+        {
+            NaSesji(sesja =>
+            {
+                new Sprzet(sesja) { Kod = "LOD", Nazwa = "Lodówka", KodOdpadu = "160214", Jednostka = "kg" }.Save();
+                new Sprzet(sesja) { Kod = "TV", Nazwa = "Telewizor", KodOdpadu = "200135", Jednostka = "SZT" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Sprzet_Lista { KodOdpadu = "16 02 14" })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Pozycje_WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("LOD", okno.xModel.Kod);
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                        zegar.Start();
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuSpecjalne_PrzypiszJednostke").PerformClick();
+                        zegar.Dispose();
+                    }
+                });
+                var karty = new XPCollection<Sprzet>(new Session(sesja.DataLayer)).OrderBy(k => k.Kod).ToList();
+                Assert.Equal(new[] { "szt", "SZT" }, karty.Select(k => k.jdmPrzychodu));
+                Assert.Equal("szt", karty[0].jdmRozchodu);
+            });
+        }
     }
 }

@@ -240,6 +240,165 @@ namespace Allemex.Odpady
         private UKS_Sprzet_Grupa_Rodzaj fGrupa_Rodzaj;
         /// <summary>The kind within the equipment group of the card.</summary>
         public UKS_Sprzet_Grupa_Rodzaj Grupa_Rodzaj { get => fGrupa_Rodzaj; set => SetPropertyValue(nameof(Grupa_Rodzaj), ref fGrupa_Rodzaj, value); }
+
+        /// <summary>The goods code (the card's KodTowaru).</summary>
+        [NonPersistent]
+        public string Kod { get => KodTowaru; set => KodTowaru = value; }
+
+        /// <summary>The goods price (the card's net price).</summary>
+        [NonPersistent]
+        public decimal CenaTowaru { get => CenaNetto; set => CenaNetto = value; }
+
+        /// <summary>The card's waste definitions (its Pozycje).</summary>
+        [NonPersistent]
+        [System.Xml.Serialization.XmlIgnore]
+        public XPCollection<Sprzet_Odpady> InstancjeDefinicji => Pozycje;
+
+        /// <summary>The unit of receipt (the card's Jednostka).</summary>
+        [NonPersistent]
+        public string jdmPrzychodu { get => Jednostka; set => Jednostka = value; }
+
+        /// <summary>The producer's name (the card's Producent).</summary>
+        [NonPersistent]
+        public string NazwaProducenta { get => Producent; set => Producent = value; }
+
+        /// <summary>The remarks (the card's additional information).</summary>
+        [NonPersistent]
+        public string Uwagi { get => InformacjeDodatkowe; set => InformacjeDodatkowe = value; }
+
+        private string fjdmRozchodu;
+        /// <summary>The unit of issue (the receipt's unit is Jednostka).</summary>
+        [Size(20)]
+        public string jdmRozchodu { get => fjdmRozchodu; set => SetPropertyValue(nameof(jdmRozchodu), ref fjdmRozchodu, value); }
+
+        private decimal fStanMinimalny;
+        /// <summary>The minimum stock of the card.</summary>
+        public decimal StanMinimalny { get => fStanMinimalny; set => SetPropertyValue(nameof(StanMinimalny), ref fStanMinimalny, value); }
+
+        private decimal fPrzelicznikPrzychod;
+        /// <summary>The converter of the receipt's unit.</summary>
+        public decimal PrzelicznikPrzychod { get => fPrzelicznikPrzychod; set => SetPropertyValue(nameof(PrzelicznikPrzychod), ref fPrzelicznikPrzychod, value); }
+
+        private decimal fPrzelicznikRozchod;
+        /// <summary>The converter of the issue's unit.</summary>
+        public decimal PrzelicznikRozchod { get => fPrzelicznikRozchod; set => SetPropertyValue(nameof(PrzelicznikRozchod), ref fPrzelicznikRozchod, value); }
+
+        private string fNazwyTowaruPokrewnego;
+        /// <summary>The names of the related goods.</summary>
+        [Size(255)]
+        public string NazwyTowaruPokrewnego { get => fNazwyTowaruPokrewnego; set => SetPropertyValue(nameof(NazwyTowaruPokrewnego), ref fNazwyTowaruPokrewnego, value); }
+
+        private int fBrakCeny;
+        /// <summary>No price set on the card.</summary>
+        public int BrakCeny { get => fBrakCeny; set => SetPropertyValue(nameof(BrakCeny), ref fBrakCeny, value); }
+
+        private int fNumer;
+        /// <summary>The card's number.</summary>
+        public int Numer { get => fNumer; set => SetPropertyValue(nameof(Numer), ref fNumer, value); }
+
+        private int fmoj_SamoukladanieSprzetu;
+        /// <summary>The card's own arrangement of the equipment.</summary>
+        public int moj_SamoukladanieSprzetu { get => fmoj_SamoukladanieSprzetu; set => SetPropertyValue(nameof(moj_SamoukladanieSprzetu), ref fmoj_SamoukladanieSprzetu, value); }
+
+        private string fdefinicjaAutomatycznejNazwy;
+        /// <summary>The definition of the automatic name.</summary>
+        [Size(255)]
+        public string definicjaAutomatycznejNazwy { get => fdefinicjaAutomatycznejNazwy; set => SetPropertyValue(nameof(definicjaAutomatycznejNazwy), ref fdefinicjaAutomatycznejNazwy, value); }
+
+        private int fNumerFavor;
+        /// <summary>The card's number among the favourites.</summary>
+        public int NumerFavor { get => fNumerFavor; set => SetPropertyValue(nameof(NumerFavor), ref fNumerFavor, value); }
+
+        private string fKodProducenta;
+        /// <summary>The producer's code of the goods.</summary>
+        [Size(255)]
+        public string KodProducenta { get => fKodProducenta; set => SetPropertyValue(nameof(KodProducenta), ref fKodProducenta, value); }
+
+        private int fZestawView;
+        /// <summary>The set view switch of the card.</summary>
+        public int ZestawView { get => fZestawView; set => SetPropertyValue(nameof(ZestawView), ref fZestawView, value); }
+
+        private int fUkrycVViewPajaka;
+        /// <summary>Hides the card in the spider view.</summary>
+        public int UkrycVViewPajaka { get => fUkrycVViewPajaka; set => SetPropertyValue(nameof(UkrycVViewPajaka), ref fUkrycVViewPajaka, value); }
+
+        private decimal fKoszPowrotu;
+        /// <summary>The cost of the return.</summary>
+        public decimal KoszPowrotu { get => fKoszPowrotu; set => SetPropertyValue(nameof(KoszPowrotu), ref fKoszPowrotu, value); }
+
+        private int fUsunOpakowanie;
+        /// <summary>Removes the packaging.</summary>
+        public int UsunOpakowanie { get => fUsunOpakowanie; set => SetPropertyValue(nameof(UsunOpakowanie), ref fUsunOpakowanie, value); }
+
+        private int fTowarKomplet;
+        /// <summary>The goods come as a set.</summary>
+        public int TowarKomplet { get => fTowarKomplet; set => SetPropertyValue(nameof(TowarKomplet), ref fTowarKomplet, value); }
+
+        private string fKodKreskowy;
+        /// <summary>The bar code.</summary>
+        [Size(255)]
+        public string KodKreskowy { get => fKodKreskowy; set => SetPropertyValue(nameof(KodKreskowy), ref fKodKreskowy, value); }
+
+        private string fNazwaKreskowa;
+        /// <summary>The name under the bar code.</summary>
+        [Size(255)]
+        public string NazwaKreskowa { get => fNazwaKreskowa; set => SetPropertyValue(nameof(NazwaKreskowa), ref fNazwaKreskowa, value); }
+
+        private int fWielkoscLadunkowa;
+        /// <summary>The load size.</summary>
+        public int WielkoscLadunkowa { get => fWielkoscLadunkowa; set => SetPropertyValue(nameof(WielkoscLadunkowa), ref fWielkoscLadunkowa, value); }
+
+        private int fZrodloPochodzenia_IdDostawcy;
+        /// <summary>The supplier the price came from: its number.</summary>
+        public int ZrodloPochodzenia_IdDostawcy { get => fZrodloPochodzenia_IdDostawcy; set => SetPropertyValue(nameof(ZrodloPochodzenia_IdDostawcy), ref fZrodloPochodzenia_IdDostawcy, value); }
+
+        private string fZrodloPochodzenia_NazwaDostawcy;
+        /// <summary>The supplier the price came from: its name.</summary>
+        [Size(255)]
+        public string ZrodloPochodzenia_NazwaDostawcy { get => fZrodloPochodzenia_NazwaDostawcy; set => SetPropertyValue(nameof(ZrodloPochodzenia_NazwaDostawcy), ref fZrodloPochodzenia_NazwaDostawcy, value); }
+
+        private string fZrodloPochodzenia_MagazynDostawcy;
+        /// <summary>The supplier's warehouse.</summary>
+        [Size(255)]
+        public string ZrodloPochodzenia_MagazynDostawcy { get => fZrodloPochodzenia_MagazynDostawcy; set => SetPropertyValue(nameof(ZrodloPochodzenia_MagazynDostawcy), ref fZrodloPochodzenia_MagazynDostawcy, value); }
+
+        private string fZrodloPochodzenia_OpisMagazynu;
+        /// <summary>The description of the supplier's warehouse.</summary>
+        [Size(255)]
+        public string ZrodloPochodzenia_OpisMagazynu { get => fZrodloPochodzenia_OpisMagazynu; set => SetPropertyValue(nameof(ZrodloPochodzenia_OpisMagazynu), ref fZrodloPochodzenia_OpisMagazynu, value); }
+
+        private string fZrodloPochodzenia_SposobIDataZakupu;
+        /// <summary>How and when the goods were bought.</summary>
+        [Size(255)]
+        public string ZrodloPochodzenia_SposobIDataZakupu { get => fZrodloPochodzenia_SposobIDataZakupu; set => SetPropertyValue(nameof(ZrodloPochodzenia_SposobIDataZakupu), ref fZrodloPochodzenia_SposobIDataZakupu, value); }
+
+        private System.DateTime fZrodloPochodzenia_DataWaznosci;
+        /// <summary>The expiry date of the supplier's price.</summary>
+        public System.DateTime ZrodloPochodzenia_DataWaznosci { get => fZrodloPochodzenia_DataWaznosci; set => SetPropertyValue(nameof(ZrodloPochodzenia_DataWaznosci), ref fZrodloPochodzenia_DataWaznosci, value); }
+
+        /// <summary>
+        /// Edits the card in a property window: OK gives 0 for a new card (to be saved and added
+        /// to the list) and 1 for a stored one (to be saved); Anuluj gives -1, and with Transakcja
+        /// the stored card's edits are undone.
+        /// </summary>
+        public int Edit(bool Transakcja = false)
+        {
+            using (var okno = new DevExpress.XtraEditors.XtraForm { Text = "Karta towaru", ClientSize = new System.Drawing.Size(460, 480), StartPosition = FormStartPosition.CenterParent })
+            {
+                var wlasciwosci = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = this, ToolbarVisible = false };
+                var przyciski = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
+                var anuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
+                var ok = new DevExpress.XtraEditors.SimpleButton { Text = "OK", DialogResult = DialogResult.OK };
+                przyciski.Controls.AddRange(new Control[] { anuluj, ok });
+                okno.Controls.Add(wlasciwosci);
+                okno.Controls.Add(przyciski);
+                okno.AcceptButton = ok;
+                okno.CancelButton = anuluj;
+                if (okno.ShowDialog() == DialogResult.OK) return Session.IsNewObject(this) ? 0 : 1;
+            }
+            if (Transakcja && !Session.IsNewObject(this)) Reload();
+            return -1;
+        }
     }
 
 

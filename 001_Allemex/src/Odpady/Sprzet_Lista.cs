@@ -41,7 +41,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void Sprzet_Lista_Shown(object sender, EventArgs e)
         {
-            Dane = new XPCollection(Program.Baza_Danych, typeof(Sprzet), null);
+            Dane = new XPCollection(Program.Baza_Danych, typeof(Sprzet), (CriteriaOperator)null);
 
             Lista.DataSource = Dane;
             ogl = this.Text;
@@ -136,7 +136,7 @@ namespace Allemex.Odpady
 
                 // A null session means the chosen file could not be opened as a database, and
                 // nothing is imported.
-                Session OS = Allemex.Odpady.Program.Formatki.LoadObjectSpace(Nazwa);
+                Session OS = Allemex.Program.Formatki.LoadObjectSpace(Nazwa);
 
                 if (OS != null)
                 {
@@ -149,9 +149,9 @@ namespace Allemex.Odpady
                         // Only codes that do not exist locally are added, and existing records are
                         // left untouched. Name, code and PKWiU come from the source. VAT "8", unit
                         // "szt.", converters 1 and minimum stock 0 are fixed defaults.
-                        if (Allemex.Odpady.Program.Baza_Danych.FindObject(typeof(Sprzet), new BinaryOperator("Kod", p.Kod)) == null)
+                        if (Allemex.Program.Baza_Danych.FindObject(typeof(Sprzet), new BinaryOperator("Kod", p.Kod)) == null)
                         {
-                            sprzet_importowany = new Sprzet(Allemex.Odpady.Program.Baza_Danych);
+                            sprzet_importowany = new Sprzet(Allemex.Program.Baza_Danych);
                             sprzet_importowany.Nazwa = p.Nazwa;
                             sprzet_importowany.Kod = p.Kod;
                             sprzet_importowany.NazwaStawkiVAT = "8";
@@ -508,7 +508,7 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_PrzypiszJednostke_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            XPCollection Kartoteki = new XPCollection(Program.Baza_Danych, typeof(Sprzet), null);
+            XPCollection Kartoteki = new XPCollection(Program.Baza_Danych, typeof(Sprzet), (CriteriaOperator)null);
 
             int zmiany = 0;
             foreach (Sprzet p in Kartoteki)

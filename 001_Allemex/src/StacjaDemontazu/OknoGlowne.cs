@@ -1091,6 +1091,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_SprzetLista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Sprzet_Lista());
         }
 
         //--
