@@ -970,5 +970,28 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void WeighingBalancePivotPrintoutShowsTheCompanysTownAndPhoneAndTakesAGivenPageLabelForOnePrintoutOnly()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Ustawienia.xPieczatka(uow) { Nazwa = "Stacja", KodPocztowy = "60-101", Miasto = "Poznań", Telefon = "61 111 22 33" };
+            }, () =>
+            {
+                using (var okno = new KWAG_RaportBilansowyPrzestawna())
+                {
+                    okno.Show();
+                    var lista = Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista");
+                    Polecenia_dodatkowe.NumerStrony = "Załącznik 1";
+                    var pierwszy = KWAG_RaportBilansowyPrzestawna.ZwrocWydruk_TabelaPrzestawna(true, lista, "", "");
+                    Assert.Equal("60-101 Poznań", pierwszy.Stopki2.Xrdodatkowy1.Text);
+                    Assert.Equal("tel. 61 111 22 33", pierwszy.Stopki2.Xrdodatkowy5.Text);
+                    Assert.Equal("Załącznik 1", pierwszy.Stopki2.Xrdodatkowy3.Text);
+                    var drugi = KWAG_RaportBilansowyPrzestawna.ZwrocWydruk_TabelaPrzestawna(false, lista, "", "");
+                    Assert.Contains("Strona 1", drugi.Pages[0].Texts);
+                }
+            });
+        }
 }
 }

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using DevExpress.XtraReports.UI;
 
 namespace Allemex.Wydruki
@@ -70,6 +71,53 @@ namespace Allemex.Wydruki
         public WydrukListyUniwersalnyPoziomy()
         {
             Landscape = true;
+            Stopki2 = new StopkaDodatkowa(Stopka);
+        }
+
+        /// <summary>A sheet the printout's table is taken from (a pivot table exported to it).</summary>
+        public TablicaArkusza tablicaOD = new TablicaArkusza();
+
+        /// <summary>The second footer: the company's town and phone, the page and the printing time.</summary>
+        public StopkaDodatkowa Stopki2;
+
+        /// <summary>The printout's table from the sheet: one row per used row of the sheet, its cells' texts in order.</summary>
+        public void ObliczTabeleOD()
+        {
+            var Arkusz = tablicaOD.Worksheet;
+            var Zakres = Arkusz.GetUsedRange();
+            for (int w = 0; w < Zakres.RowCount; w++)
+                DodajWiersz(Enumerable.Range(0, Zakres.ColumnCount).Select(k => Arkusz.Cells[w, k].Value.ToString()).ToArray());
+        }
+
+        /// <summary>The sheet of a printout.</summary>
+        public class TablicaArkusza
+        {
+            public DevExpress.Spreadsheet.Worksheet Worksheet { get; } = new DevExpress.Spreadsheet.Workbook().Worksheets[0];
+        }
+
+        /// <summary>Five labels across the page footer; the third one numbers the pages (a {0} in its text is the page's number).</summary>
+        public class StopkaDodatkowa
+        {
+            public XRLabel Xrdodatkowy1 = new XRLabel();
+            public XRLabel Xrdodatkowy2 = new XRLabel();
+            public XRPageInfo Xrdodatkowy3 = new XRPageInfo() { PageInfo = DevExpress.XtraPrinting.PageInfo.Number };
+            public XRLabel Xrdodatkowy4 = new XRLabel();
+            public XRLabel Xrdodatkowy5 = new XRLabel();
+
+            public StopkaDodatkowa(PageFooterBand Stopka)
+            {
+                Stopka.Controls.AddRange(new XRControl[] { Xrdodatkowy1, Xrdodatkowy2, Xrdodatkowy3, Xrdodatkowy4, Xrdodatkowy5 });
+            }
+        }
+    }
+
+    /// <summary>Printing of the report printouts.</summary>
+    public static class PTwydruki
+    {
+        /// <summary>Sends the printout to the printer.</summary>
+        public static void DrukujRaport(XtraReport Wydruk)
+        {
+            new ReportPrintTool(Wydruk).Print();
         }
     }
 }

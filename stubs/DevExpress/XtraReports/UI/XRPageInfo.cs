@@ -15,7 +15,8 @@ namespace DevExpress.XtraReports.UI
             string text;
             switch (PageInfo)
             {
-                case PageInfo.Number: text = (page.Index + 1).ToString(); break;
+                // a text of its own stands; with a {0} in it, the number goes there
+                case PageInfo.Number: text = string.IsNullOrEmpty(Text) ? (page.Index + 1).ToString() : Text.Contains("{0}") ? string.Format(Text, page.Index + 1) : Text; break;
                 case PageInfo.NumberOfTotal:
                     // the total is known once all pages exist
                     int at = page.Texts.Count;
