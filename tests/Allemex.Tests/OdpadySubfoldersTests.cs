@@ -971,5 +971,38 @@ namespace Allemex.Tests
             // (2 * 30 + 4 * 10) / 40 per kg, times 8 kg.
             Assert.Equal(20m, new XPCollection<Allemex.Odpady.xWKPO_Sprzet>(odczyt).Single().WartoscNetto);
         }
+
+        [Fact]
+        public void MunicipalReport2016BaselineOfBiodegradableWasteComesFromLastYearsGreenAreaCards()
+        {
+            var sesja = NowaDomyslnaSesja();
+            // Kind II: (1000 - 200) m2 * 0.07, of which 65% goes to composting: 36.4 kg = 0.0364 Mg.
+            new Allemex.Odpady.xKEO(sesja) { Rodzaj = "II", RokZlozenia = 2015, SumaWym = 1000m, ScieszkaZiemia = 200m, TradefKompostownie = true }.Save();
+            new Allemex.Odpady.xKEO(sesja) { Rodzaj = "II", RokZlozenia = 2015, SumaWym = 5000m, GenerujGodzinyByc = true }.Save();
+            new Allemex.Odpady.xKEO(sesja) { Rodzaj = "II", RokZlozenia = 2014, SumaWym = 5000m }.Save();
+            var sprawozdanie = new SprawozdanieKomunalne_2016
+            {
+                Rok = 2016,
+                Dzial_4b = new System.Collections.Generic.List<SprawozdanieKomunalne_2016_4b> { new SprawozdanieKomunalne_2016_4b(sesja) { Polrocze = 0, Masa = 0.0182m } }
+            };
+            sprawozdanie.Generuj_4G();
+            Assert.Equal(0.0364m, sprawozdanie.MasaOdpadowBiodegradowalnych1995_CalyRok);
+            Assert.Equal(50m, sprawozdanie.OsiagnietyPoziomOgraniczeniaBiodegradowalnych_CalyRok);
+        }
+
+        [Fact]
+        public void MunicipalReport2016SplitsTheCardsReceivedMassesByCode()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var karta = new Allemex.Odpady.xKEO(sesja);
+            karta.Save();
+            new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = karta, KodOdpadu = "20 01 02", MasaOdpadow = 500m, Data = new DateTime(2018, 3, 1), Obieg = Allemex.Odpady.xKPO_Odpady.enmObieg.Przyjecie }.Save();
+            new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = karta, KodOdpadu = "15 01 01", MasaOdpadow = 300m, Data = new DateTime(2018, 5, 1), Obieg = Allemex.Odpady.xKPO_Odpady.enmObieg.Przyjecie }.Save();
+            new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = karta, KodOdpadu = "15 01 01", MasaOdpadow = 900m, Data = new DateTime(2018, 5, 1), Obieg = Allemex.Odpady.xKPO_Odpady.enmObieg.Wytworzenie }.Save();
+            var sprawozdanie = new SprawozdanieKomunalne_2016 { Rok = 2018 };
+            sprawozdanie.Pobierz_MR_WR_KEO();
+            Assert.Equal(0.5m, sprawozdanie.M_WR_II);
+            Assert.Equal(0.3m, sprawozdanie.M_WR_I);
+        }
     }
 }

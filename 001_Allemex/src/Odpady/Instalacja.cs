@@ -529,6 +529,10 @@ namespace Allemex.Odpady
         {
             get { return new Komunalne.Model.SpecyfikacjaAdresowa { Ulica = Adres_Ulica, KodPocztowy = Adres_KodPocztowy, Miejscowosc = Adres_Miasto }; }
         }
+
+        /// <summary>The installation's number, written as its control number before its name on the municipal reports.</summary>
+        [NonPersistent]
+        public string isControlNumer => Numer;
     }
     #endregion
 
@@ -684,6 +688,15 @@ namespace Allemex.Odpady
         public Komunalne.Model.SpecyfikacjaAdresowa Adres
         {
             get { return new Komunalne.Model.SpecyfikacjaAdresowa { Ulica = Adres_Ulica, KodPocztowy = Adres_KodPocztowy, Miejscowosc = Adres_Miasto }; }
+        }
+
+        private string fisControlNumer;
+        /// <summary>The control number of the target installation, written before its name on the municipal reports.</summary>
+        [Size(100)]
+        public string isControlNumer
+        {
+            get { return fisControlNumer; }
+            set { SetPropertyValue<string>(nameof(isControlNumer), ref fisControlNumer, value); }
         }
     }
     #endregion

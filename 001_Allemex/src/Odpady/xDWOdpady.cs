@@ -1125,5 +1125,16 @@ namespace Allemex.Odpady
     {
       return !string.IsNullOrEmpty(Definicja.Drukarka_Nazwa) || Definicja.Wariant != WariantWydruku.Drukuj;
     }
+
+    string fOpis;
+    /// <summary>A mark of the document (e.g. OpodatkNotNull: its waste counts as biodegradable on the municipal reports).</summary>
+    [Size(255)]
+    public string Opis { get { return fOpis; } set { SetPropertyValue<string>(nameof(Opis), ref fOpis, value); } }
+
+    /// <summary>The first document with a line of that waste code; null when there is none.</summary>
+    public static xDWOdpady GetKodOdpadu(Session Sesja, string KodOdpadu)
+    {
+      return new XPCollection<xDWOdpady_Pozycja>(Sesja, CriteriaOperator.Parse("KodOdpadu = ?", KodOdpadu)).Select(p => p.Dokument).FirstOrDefault(d => d != null);
+    }
   }
 }

@@ -385,5 +385,81 @@ namespace Allemex.Odpady
         {
             return Numer + " (" + KodOdpadu + ")";
         }
+
+        // The municipal report's figures of the card's object (a green area or playground): its
+        // kind (I-V), the year it was filed, its total surface and the surfaces (m2) of its parts
+        // on earth (Ziemia/Ziem) or on a synthetic base (Syn).
+        private string fRodzaj;
+        [Size(10)]
+        public string Rodzaj { get { return fRodzaj; } set { SetPropertyValue<string>("Rodzaj", ref fRodzaj, value); } }
+        private int fRokZlozenia;
+        public int RokZlozenia { get { return fRokZlozenia; } set { SetPropertyValue<int>("RokZlozenia", ref fRokZlozenia, value); } }
+        private decimal fSumaWym;
+        public decimal SumaWym { get { return fSumaWym; } set { SetPropertyValue<decimal>("SumaWym", ref fSumaWym, value); } }
+        private decimal fTrawnikiPlacyZiem;
+        public decimal TrawnikiPlacyZiem { get { return fTrawnikiPlacyZiem; } set { SetPropertyValue<decimal>("TrawnikiPlacyZiem", ref fTrawnikiPlacyZiem, value); } }
+        private decimal fTrawnikiPlacySyn;
+        public decimal TrawnikiPlacySyn { get { return fTrawnikiPlacySyn; } set { SetPropertyValue<decimal>("TrawnikiPlacySyn", ref fTrawnikiPlacySyn, value); } }
+        private decimal fChodnikiZiemia;
+        public decimal ChodnikiZiemia { get { return fChodnikiZiemia; } set { SetPropertyValue<decimal>("ChodnikiZiemia", ref fChodnikiZiemia, value); } }
+        private decimal fChodnikiSyn;
+        public decimal ChodnikiSyn { get { return fChodnikiSyn; } set { SetPropertyValue<decimal>("ChodnikiSyn", ref fChodnikiSyn, value); } }
+        private decimal fPlacZiemia;
+        public decimal PlacZiemia { get { return fPlacZiemia; } set { SetPropertyValue<decimal>("PlacZiemia", ref fPlacZiemia, value); } }
+        private decimal fPlacSyn;
+        public decimal PlacSyn { get { return fPlacSyn; } set { SetPropertyValue<decimal>("PlacSyn", ref fPlacSyn, value); } }
+        private decimal fLawkaZiemia;
+        public decimal LawkaZiemia { get { return fLawkaZiemia; } set { SetPropertyValue<decimal>("LawkaZiemia", ref fLawkaZiemia, value); } }
+        private decimal fLawkaSyn;
+        public decimal LawkaSyn { get { return fLawkaSyn; } set { SetPropertyValue<decimal>("LawkaSyn", ref fLawkaSyn, value); } }
+        private decimal fPiaskZiemia;
+        public decimal PiaskZiemia { get { return fPiaskZiemia; } set { SetPropertyValue<decimal>("PiaskZiemia", ref fPiaskZiemia, value); } }
+        private decimal fPiaskSyn;
+        public decimal PiaskSyn { get { return fPiaskSyn; } set { SetPropertyValue<decimal>("PiaskSyn", ref fPiaskSyn, value); } }
+        private decimal fPlyteKlPrzestZiemia;
+        public decimal PlyteKlPrzestZiemia { get { return fPlyteKlPrzestZiemia; } set { SetPropertyValue<decimal>("PlyteKlPrzestZiemia", ref fPlyteKlPrzestZiemia, value); } }
+        private decimal fPlyteKlPrzestSyn;
+        public decimal PlyteKlPrzestSyn { get { return fPlyteKlPrzestSyn; } set { SetPropertyValue<decimal>("PlyteKlPrzestSyn", ref fPlyteKlPrzestSyn, value); } }
+        private decimal fBruzdaZiemia;
+        public decimal BruzdaZiemia { get { return fBruzdaZiemia; } set { SetPropertyValue<decimal>("BruzdaZiemia", ref fBruzdaZiemia, value); } }
+        private decimal fBruzdaSyn;
+        public decimal BruzdaSyn { get { return fBruzdaSyn; } set { SetPropertyValue<decimal>("BruzdaSyn", ref fBruzdaSyn, value); } }
+        private decimal fPlytyKlWyspaZiemia;
+        public decimal PlytyKlWyspaZiemia { get { return fPlytyKlWyspaZiemia; } set { SetPropertyValue<decimal>("PlytyKlWyspaZiemia", ref fPlytyKlWyspaZiemia, value); } }
+        private decimal fPlytyKlWyspaSyn;
+        public decimal PlytyKlWyspaSyn { get { return fPlytyKlWyspaSyn; } set { SetPropertyValue<decimal>("PlytyKlWyspaSyn", ref fPlytyKlWyspaSyn, value); } }
+        private decimal fScieszkaZiemia;
+        public decimal ScieszkaZiemia { get { return fScieszkaZiemia; } set { SetPropertyValue<decimal>("ScieszkaZiemia", ref fScieszkaZiemia, value); } }
+        private decimal fScieszkaSyn;
+        public decimal ScieszkaSyn { get { return fScieszkaSyn; } set { SetPropertyValue<decimal>("ScieszkaSyn", ref fScieszkaSyn, value); } }
+        private bool fTradefKompostownie;
+        /// <summary>Whether the object's green waste goes to a composting plant (65% of it counts as biodegradable, else 45%).</summary>
+        public bool TradefKompostownie { get { return fTradefKompostownie; } set { SetPropertyValue<bool>("TradefKompostownie", ref fTradefKompostownie, value); } }
+        private bool fGenerujGodzinyByc;
+        /// <summary>Whether the card is left out of the municipal report's figures.</summary>
+        public bool GenerujGodzinyByc { get { return fGenerujGodzinyByc; } set { SetPropertyValue<bool>("GenerujGodzinyByc", ref fGenerujGodzinyByc, value); } }
+
+        /// <summary>
+        /// The masses (kg) of the card's KPO lines of the year Rok per waste code (written without
+        /// spaces): "Zwrot" takes the lines received, any other kind the lines produced; the codes
+        /// of Kody are listed even without lines (with 0), those of Pominiete never, and only lines
+        /// of the process Proces count when it is given.
+        /// </summary>
+        public Dictionary<string, decimal> Koszty_Zwroty(string Rodzaj, List<string> Kody, List<string> Pominiete, string Proces, int Rok)
+        {
+            var Obieg = Rodzaj == "Zwrot" ? xKPO_Odpady.enmObieg.Przyjecie : xKPO_Odpady.enmObieg.Wytworzenie;
+            var Wynik = new Dictionary<string, decimal>();
+            foreach (string Kod in Kody)
+                if (!Pominiete.Contains(Kod))
+                    Wynik[Kod] = 0;
+            foreach (xKPO_Odpady Pozycja in new XPCollection<xKPO_Odpady>(Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", this)))
+            {
+                string Kod = (Pozycja.KodOdpadu ?? "").Replace(" ", "");
+                if (Pozycja.Obieg != Obieg || Pozycja.Data.Year != Rok || Pominiete.Contains(Kod) || (!string.IsNullOrEmpty(Proces) && Pozycja.Proces != Proces))
+                    continue;
+                Wynik[Kod] = (Wynik.TryGetValue(Kod, out decimal Masa) ? Masa : 0) + Pozycja.MasaOdpadow;
+            }
+            return Wynik;
+        }
     }
 }

@@ -485,6 +485,58 @@ namespace Allemex.Odpady
             return Wynik;
         }
 
+        string fOpisOdpadu;
+        /// <summary>The class of the line's waste on the municipal reports ("odpad komunalny", "bio", "inny niż komunalny").</summary>
+        [Size(255)]
+        public string OpisOdpadu { get { return fOpisOdpadu; } set { fOpisOdpadu = value; } }
+
+        bool fOpodatkWyznJest;
+        /// <summary>Whether the line's waste counts as the mixed municipal waste (200301) of the municipal reports; otherwise as 200399.</summary>
+        public bool OpodatkWyznJest { get { return fOpodatkWyznJest; } set { fOpodatkWyznJest = value; } }
+
+        /// <summary>The line's waste code under the name the municipal reports use.</summary>
+        [NonPersistent]
+        public string OdpadyPozycje_Kod { get { return KodOdpadu; } }
+
+        /// <summary>The line's waste mass.</summary>
+        [NonPersistent]
+        public decimal Masa { get { return MasaOdpadow; } }
+
+        /// <summary>Whether the line's waste went to recycling (its kind of transfer).</summary>
+        [NonPersistent]
+        public bool Recykling { get { return Komunalne.Model.TypPrzekazaniaNumeric.GetTypPrzekazaniaNumeric(Session, TypPrzekazania)?.Recykling ?? false; } }
+
+        /// <summary>Whether the line's waste went to recovery (its kind of transfer).</summary>
+        [NonPersistent]
+        public bool Odzysk { get { return Komunalne.Model.TypPrzekazaniaNumeric.GetTypPrzekazaniaNumeric(Session, TypPrzekazania)?.Odzysk ?? false; } }
+
+        /// <summary>The lines of those codes dated (Data) from Od to the end of the day Do.</summary>
+        static IEnumerable<xKPO_Odpady> PozycjeOkresu(Session Sesja, List<string> Kody, DateTime Od, DateTime Do)
+        {
+            DateTime DoDnia = Do.Date.AddDays(1);
+            return new XPCollection<xKPO_Odpady>(Sesja).Where(p => Kody.Contains(p.KodOdpadu) && p.Data >= Od.Date && p.Data < DoDnia);
+        }
+
+        /// <summary>
+        /// The mass of the lines of those codes of the period that are entered in a record card
+        /// (KEO or KEOK); in Mg when WMg, else in the lines' kilograms.
+        /// </summary>
+        public static decimal ZliczEwidencja(bool WMg, Session Sesja, List<string> Kody, DateTime Od, DateTime Do)
+        {
+            decimal Masa = PozycjeOkresu(Sesja, Kody, Od, Do).Where(p => p.KEO != null || p.KEOK != null).Sum(p => p.MasaOdpadow);
+            return WMg ? Masa / 1000 : Masa;
+        }
+
+        /// <summary>
+        /// The mass of the lines of those codes of the period whose process (Proces) is that kind of
+        /// document (e.g. "pzp"), whatever its letter case; in Mg when WMg, else in kilograms.
+        /// </summary>
+        public static decimal ZliczDokumenty(bool WMg, Session Sesja, List<string> Kody, string RodzajDokumentu, DateTime Od, DateTime Do)
+        {
+            decimal Masa = PozycjeOkresu(Sesja, Kody, Od, Do).Where(p => string.Equals(p.Proces, RodzajDokumentu, StringComparison.OrdinalIgnoreCase)).Sum(p => p.MasaOdpadow);
+            return WMg ? Masa / 1000 : Masa;
+        }
+
         /// <summary>One line of a KPO card as the monthly summaries read it.</summary>
         public class DaneKPO
         {
