@@ -39,6 +39,7 @@ namespace Allemex.Odpady
             this.components = new System.ComponentModel.Container();
             this.SesjaGlowna = new UnitOfWork();
             this.MagazynSprzetu_Okno = new MagazynSprzetu_Okno();
+            this.components.Add(this.MagazynSprzetu_Okno);
             this.Dane = new XPCollection(this.SesjaGlowna, typeof(BOSprzet));
             this.Lista = new DevExpress.XtraGrid.GridControl();
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
