@@ -928,5 +928,35 @@ namespace Allemex.Tests
             Assert.Equal("", karta.Transportujacy.Siedziba.Adres.Ulica);
             Assert.Equal(Allemex.Dodatki.BDO.ViewModel.StatusKPO.APPROVED, karta.Status.Wartosc);
         }
+
+        [Fact]
+        public void UserWindowSelectsTheStoredDefaultsOffersOwnActiveCompaniesAndOnOkWritesIdsAsTextAndTheCompanyData()
+        {
+            var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+            var kasa = new Allemex.Kasa.xRejestrKasowy(sesja) { Nazwa = "K1" };
+            var seria = new Allemex.Dodatki.Dokument_NumeracjaHist(sesja) { Seria = "FV", TypDokumentu = Allemex.Dodatki.Dokument_TypDokumentuEnum.FakturaVAT };
+            new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Oddział A", WlasnaFirma = true, BazaWlasciciel = "B1" };
+            new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Oddział B", WlasnaFirma = true, Nieaktywny = true, BazaWlasciciel = "B1" };
+            new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Klient", BazaWlasciciel = "B1" };
+            sesja.CommitChanges();
+            var konto = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "jan", BazaWlasciciel = "B1", DomyslnaKasa = kasa.Oid.ToString() };
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno { Sesja = sesja, xModel = konto })
+                {
+                    okno.Show();
+                    Assert.Equal("K1", UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "Uzytkownik_DomyslnaKasa").SelectedItem.ToString());
+                    Assert.Equal(new[] { "Oddział A" }, UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "DomyslnyOddzial").Properties.Items.Cast<object>().Select(o => o.ToString()));
+                    var serie = UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "Dokumenty_FVAT_Seria");
+                    serie.SelectedItem = serie.Properties.Items.Cast<object>().First(o => o.ToString() == "FV");
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "nip").Text = "5840000000";
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                }
+            });
+            Assert.Equal(seria.Id.ToString(), konto.Dokumenty_FVAT_Seria);
+            Assert.Equal("5840000000", konto.Dane_Podatnik_NIP);
+            Assert.Null(konto.IdMagazynDomyslny);
+            Assert.True(konto.adres_do_korespondencji);
+        }
     }
 }

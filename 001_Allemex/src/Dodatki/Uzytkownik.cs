@@ -17,7 +17,7 @@ namespace Allemex.Dodatki
     /// </summary>
     [Persistent("uzytkownicy")]
     [OptimisticLocking(true)]
-    public class Uzytkownik : XPLiteObject
+    public partial class Uzytkownik : XPLiteObject
     {
         /// <summary>
         /// A single static slot shared by the whole process holds the signed-in account. It is not
@@ -1392,16 +1392,13 @@ namespace Allemex.Dodatki
             }
         }
                 
-        [NonPersistent]
-        public int DomyslnaKasa
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDomyslnaKasa;
+        [Size(20)]
+        public string DomyslnaKasa
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDomyslnaKasa; }
+            set { SetPropertyValue("DomyslnaKasa", ref fDomyslnaKasa, value); }
         }
 
         [NonPersistent]
@@ -1464,88 +1461,67 @@ namespace Allemex.Dodatki
             }
         }
 
-        [NonPersistent, Delayed()]
-        public int MagazynCzesci
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fMagazynCzesci;
+        [Size(20)]
+        public string MagazynCzesci
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fMagazynCzesci; }
+            set { SetPropertyValue("MagazynCzesci", ref fMagazynCzesci, value); }
         }
 
-        [NonPersistent, Delayed()]
-        public int Dokumenty_PZOdpady_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_PZOdpady_Seria;
+        [Size(20)]
+        public string Dokumenty_PZOdpady_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PZOdpady_Seria; }
+            set { SetPropertyValue("Dokumenty_PZOdpady_Seria", ref fDokumenty_PZOdpady_Seria, value); }
         }
 
-        [NonPersistent, Delayed()]
-        public int Dokumenty_WZOdpady_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_WZOdpady_Seria;
+        [Size(20)]
+        public string Dokumenty_WZOdpady_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_WZOdpady_Seria; }
+            set { SetPropertyValue("Dokumenty_WZOdpady_Seria", ref fDokumenty_WZOdpady_Seria, value); }
         }
 
-        [NonPersistent, Delayed()]
-        public int Dokumenty_PZSprzet_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_PZSprzet_Seria;
+        [Size(20)]
+        public string Dokumenty_PZSprzet_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PZSprzet_Seria; }
+            set { SetPropertyValue("Dokumenty_PZSprzet_Seria", ref fDokumenty_PZSprzet_Seria, value); }
         }
 
-        [NonPersistent, Delayed()]
-        public int Dokumenty_FPOM_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_FPOM_Seria;
+        [Size(20)]
+        public string Dokumenty_FPOM_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_FPOM_Seria; }
+            set { SetPropertyValue("Dokumenty_FPOM_Seria", ref fDokumenty_FPOM_Seria, value); }
         }
 
-        [NonPersistent, Delayed()]
-        public int Dokumenty_UKS_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_UKS_Seria;
+        [Size(20)]
+        public string Dokumenty_UKS_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_UKS_Seria; }
+            set { SetPropertyValue("Dokumenty_UKS_Seria", ref fDokumenty_UKS_Seria, value); }
         }
 
-        [NonPersistent, Delayed()]
-        public int Dokumenty_FVAT_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_FVAT_Seria;
+        [Size(20)]
+        public string Dokumenty_FVAT_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_FVAT_Seria; }
+            set { SetPropertyValue("Dokumenty_FVAT_Seria", ref fDokumenty_FVAT_Seria, value); }
         }
 
         [NonPersistent, Delayed()]
@@ -1577,16 +1553,13 @@ namespace Allemex.Dodatki
             }
         }
 
-        [NonPersistent]
-        public int Dokumenty_KPO_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_KPO_Seria;
+        [Size(20)]
+        public string Dokumenty_KPO_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KPO_Seria; }
+            set { SetPropertyValue("Dokumenty_KPO_Seria", ref fDokumenty_KPO_Seria, value); }
         }
 
         [NonPersistent]
@@ -1637,28 +1610,22 @@ namespace Allemex.Dodatki
             }
         }
 
-        [NonPersistent]
-        public int Dokumenty_PWO_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_PWO_Seria;
+        [Size(20)]
+        public string Dokumenty_PWO_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PWO_Seria; }
+            set { SetPropertyValue("Dokumenty_PWO_Seria", ref fDokumenty_PWO_Seria, value); }
         }
 
-        [NonPersistent]
-        public int Dokumenty_KEO_Seria
+        /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
+        string fDokumenty_KEO_Seria;
+        [Size(20)]
+        public string Dokumenty_KEO_Seria
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KEO_Seria; }
+            set { SetPropertyValue("Dokumenty_KEO_Seria", ref fDokumenty_KEO_Seria, value); }
         }
 
         [NonPersistent]

@@ -31,7 +31,7 @@ namespace Allemex.Dodatki.Uzytkownicy
     {
         /// <summary>
         /// Must be set before the form loads. Load and LadujDane read it directly, and the branch
-        /// filter uses its TypBazy.
+        /// filter uses its BazaWlasciciel.
         /// </summary>
         public Uzytkownik xModel { set; get; }
 
@@ -59,26 +59,26 @@ namespace Allemex.Dodatki.Uzytkownicy
             // restores the selections and does not add duplicate items.
             if (Uzytkownik_DomyslnaKasa.Properties.Items.Count == 0)
             {
-                XPCollection<Kasa> Kasy = new XPCollection<Kasa>(Sesja);
-                foreach (Kasa kc in Kasy)
+                XPCollection<Allemex.Kasa.xRejestrKasowy> Kasy = new XPCollection<Allemex.Kasa.xRejestrKasowy>(Sesja);
+                foreach (Allemex.Kasa.xRejestrKasowy kc in Kasy)
                 {
                     // Only the Id is written back to xModel. Nazwa (the cash desk code) is what
                     // the combo shows, through PozycjaUstawien.ToString.
                     PozycjaUstawien p = new PozycjaUstawien();
-                    p.Id = kc.Id;
-                    p.Nazwa = kc.Kod;
+                    p.Id = kc.Oid;
+                    p.Nazwa = kc.Nazwa;
                     Uzytkownik_DomyslnaKasa.Properties.Items.Add(p);
                 }
             }
 
             if (Uzytkownik_DomyslnyMagazyn.Properties.Items.Count == 0)
             {
-                XPCollection<Magazyn> Magazyny = new XPCollection<Magazyn>(Sesja);
-                foreach (Magazyn im in Magazyny)
+                XPCollection<Allemex.Kontrahenci.Magazyn> Magazyny = new XPCollection<Allemex.Kontrahenci.Magazyn>(Sesja);
+                foreach (Allemex.Kontrahenci.Magazyn im in Magazyny)
                 {
                     PozycjaUstawien p = new PozycjaUstawien();
                     p.Id = im.Id;
-                    p.Nazwa = im.Nazwa;
+                    p.Nazwa = im.NazwaMagazynu;
                     Uzytkownik_DomyslnyMagazyn.Properties.Items.Add(p);
 
                     // The parts-warehouse combo gets the same PozycjaUstawien instances as the
@@ -95,16 +95,16 @@ namespace Allemex.Dodatki.Uzytkownicy
             if (DomyslnyOddzial.Properties.Items.Count == 0)
             {
 
-                // Only active companies (Firma and Status true) with the same TypBazy as the
-                // edited user are offered as branches. A user with a different TypBazy therefore
+                // Only active own companies (WlasnaFirma, not Nieaktywny) with the same BazaWlasciciel as the
+                // edited user are offered as branches. A user with a different BazaWlasciciel therefore
                 // sees a different list.
-                CriteriaOperator Kryteria_ListaOddzialow = CriteriaOperator.FromLambda<Kontrahent>(w => w.Firma == true && w.Status == true && w.TypBazy == xModel.TypBazy);
-                XPCollection<Kontrahent> Lista_Oddzialy = new XPCollection<Kontrahent>(Sesja, Kryteria_ListaOddzialow);
+                CriteriaOperator Kryteria_ListaOddzialow = CriteriaOperator.FromLambda<Allemex.Kontrahenci.xKontrahent>(w => w.WlasnaFirma == true && w.Nieaktywny == false && w.BazaWlasciciel == xModel.BazaWlasciciel);
+                XPCollection<Allemex.Kontrahenci.xKontrahent> Lista_Oddzialy = new XPCollection<Allemex.Kontrahenci.xKontrahent>(Sesja, Kryteria_ListaOddzialow);
                 // Branches are listed by name in descending order. The order only affects display,
                 // because selection goes by Id.
-                Lista_Oddzialy.Sorting.Add(new DevExpress.Xpo.SortProperty(nameof(Kontrahent.Nazwa), DevExpress.Xpo.DB.SortingDirection.Descending));
+                Lista_Oddzialy.Sorting.Add(new DevExpress.Xpo.SortProperty(nameof(Allemex.Kontrahenci.xKontrahent.Nazwa), DevExpress.Xpo.DB.SortingDirection.Descending));
 
-                foreach (Kontrahent ko in Lista_Oddzialy)
+                foreach (Allemex.Kontrahenci.xKontrahent ko in Lista_Oddzialy)
                 {
                     PozycjaUstawien p = new PozycjaUstawien();
                     p.Id = ko.Id;
@@ -658,9 +658,9 @@ namespace Allemex.Dodatki.Uzytkownicy
 
 
             if (Ustawienia_Email_SerwerSMTP.Text.Trim().Length == 0) { xModel.Ustawienia_Email_SerwerSMTP = null; } else { xModel.Ustawienia_Email_SerwerSMTP = Ustawienia_Email_SerwerSMTP.Text; }
-            // A port of 0 means "not set" and is saved as null. Any other SpinEdit value is
+            // A port of 0 means "not set" and is saved as 0. Any other SpinEdit value is
             // truncated to int, so 587.9 is saved as 587.
-            if (Ustawienia_Email_Port.Value == 0) { xModel.Ustawienia_Email_Port = null; } else { xModel.Ustawienia_Email_Port = (int)(Ustawienia_Email_Port.Value); }
+            if (Ustawienia_Email_Port.Value == 0) { xModel.Ustawienia_Email_Port = 0; } else { xModel.Ustawienia_Email_Port = (int)(Ustawienia_Email_Port.Value); }
 
             if (Handlowiec.Checked == true) { xModel.WyszukiwanieWgHandlowca = true; } else { xModel.WyszukiwanieWgHandlowca = false; }
 
@@ -756,7 +756,7 @@ namespace Allemex.Dodatki.Uzytkownicy
 
             // The grid binds to the user's token collection directly, so it shows that collection
             // as it is, not a copy.
-            TokenyBDO_Lista.DataSource = xModel.Tokeny;
+            TokenyBDO_Lista.DataSource = xModel.TokenyBDO;
         }
 
         private void Przycisk_Powiaz_Click(object sender, EventArgs e)
