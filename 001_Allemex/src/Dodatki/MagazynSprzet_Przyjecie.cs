@@ -724,6 +724,36 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
             get { return GetCollection<MagazynSprzet_Wydanie>("Wydania"); }
         }
 
+        /// <summary>The warehouse the equipment was received in (by IdMagazynu).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public DefinicjaMagazynu DefinicjaMagazynu => Session.GetObjectByKey<DefinicjaMagazynu>(IdMagazynu);
+
+        /// <summary>The date of the receipt (DataPrzyjecia).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public DateTime Data => DataPrzyjecia;
+
+        /// <summary>The mass issued from the receipt (SumaWydan).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public decimal IloscWydana => SumaWydan;
+
+        /// <summary>The receipt's cost of a unit of its mass (its net price).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public decimal KosztPrzyjeciaPozycja => CenaNetto;
+
+        /// <summary>The goods the receipt holds, as the waste they turn into.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public ZestawTowarowPrzyjecia ZestawTowarow => new ZestawTowarowPrzyjecia();
+
+        /// <summary>The goods of an equipment receipt: used equipment is waste as a whole.</summary>
+        public class ZestawTowarowPrzyjecia
+        {
+            /// <summary>The mass of equipment waste to be treated that Ilosc of the equipment makes on DataTransakcji: all of it.</summary>
+            public decimal IloscOdpadowZSEIEDoUtylizacji(DateTime DataTransakcji, decimal Ilosc)
+            {
+                return Ilosc;
+            }
+        }
+
 
         /// <summary>
         /// The stock of an item (by its code) in a warehouse on a day: the mass of its equipment

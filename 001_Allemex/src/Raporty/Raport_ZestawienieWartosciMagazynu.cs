@@ -18,6 +18,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.Xpo;
 using Allemex.Baza;
 using Allemex.Dodatki;
+using static Allemex.Raporty.Daty;
 
 namespace Allemex.Raporty
 {
