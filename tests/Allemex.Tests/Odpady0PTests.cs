@@ -816,5 +816,34 @@ namespace Allemex.Tests
                 Assert.Equal((Kontener_Pozycja_Odbior.Oproznony, (string)null), (historia[1].Odbior, historia[1].KodTowaru));
             });
         }
+
+        [Fact]
+        public void ContractorGroupReportListsThePrintedIntakeAndProcessingTicketsOfTheGroupInThePeriod()
+        {
+            NaSesji(sesja =>
+            {
+                var grupaA = new Allemex.Kontrahenci.GrupaKontrahentow(sesja) { NazwaGrupy = "A" };
+                var zGrupyA = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Złomex", Grupa = grupaA };
+                var zGrupyB = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Inny", Grupa = new Allemex.Kontrahenci.GrupaKontrahentow(sesja) { NazwaGrupy = "B" } };
+                KwitWagowy Kwit(Allemex.Kontrahenci.xKontrahent k, string numer, string typ, bool wagowano, bool wydrukowano = true, bool usunieto = false) =>
+                    new KwitWagowy(sesja) { Kontrahent = k, Numer = numer, Typ = typ, Wagowano = wagowano, Wydrukowano = wydrukowano, Usunieto = usunieto, DataWystawienia = DateTime.Today, MasaBrutto = 1000, MasaTara = 3500, WagaReczna = 2.5m };
+                foreach (var k in new[] { Kwit(zGrupyA, "KW/1", "PZ", true), Kwit(zGrupyA, "KW/2", "PZ", false), Kwit(zGrupyA, "KW/3", "PDS", false),
+                    Kwit(zGrupyA, "KW/4", "PZ", true, wydrukowano: false), Kwit(zGrupyA, "KW/5", "PZ", true, usunieto: true), Kwit(zGrupyB, "KW/6", "PZ", true) })
+                    k.Save();
+                new KwitWagowy_Archiwum(sesja) { Kontrahent = zGrupyA, NumerPelny = "KW/0", Typ = "PZ", Wagowano = true, Wydrukowano = true, DataWagowania = DateTime.Today, Brutto = 1000, Tara = 2000 }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Raporty_KwitWagowy_GrupaKontrahentow())
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "GrupaKontrahenta").EditValue = "A";
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UtworzRaport").PerformClick();
+                        var wiersze = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource).Cast<Raporty_KwitWagowy_GrupaKontrahentow.PozycjaRaportu>().ToList();
+                        Assert.Equal(new[] { "KW/1:-2.5", "KW/2:2.5", "KW/3:-2.5", "KW/0:-1" }, wiersze.Select(w => w.NumerDokumentu + ":" + w.Masa.ToString(System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+                        Assert.Equal("Złomex", wiersze[0].Jednostka);
+                    }
+                });
+            });
+        }
     }
 }

@@ -892,5 +892,67 @@ namespace Allemex.Odpady
             EscPosLibrary.Printer.PrinterHelper.Drukuj(opcje);
             
         }
+
+        string fTyp;
+        /// <summary>The ticket's kind: "PZ" for an intake, "PDS" for equipment processing.</summary>
+        [Size(255)]
+        public string Typ
+        {
+            get { return fTyp; }
+            set { SetPropertyValue("Typ", ref fTyp, value); }
+        }
+
+        bool fWagowano;
+        /// <summary>Whether the masses come from the scale; a ticket not weighed carries WagaReczna.</summary>
+        public bool Wagowano
+        {
+            get { return fWagowano; }
+            set { SetPropertyValue("Wagowano", ref fWagowano, value); }
+        }
+
+        decimal fWagaReczna;
+        /// <summary>The mass entered by hand for a ticket that was not weighed.</summary>
+        public decimal WagaReczna
+        {
+            get { return fWagaReczna; }
+            set { SetPropertyValue("WagaReczna", ref fWagaReczna, value); }
+        }
+
+        bool fWydrukowano;
+        public bool Wydrukowano
+        {
+            get { return fWydrukowano; }
+            set { SetPropertyValue("Wydrukowano", ref fWydrukowano, value); }
+        }
+
+        bool fUsunieto;
+        public bool Usunieto
+        {
+            get { return fUsunieto; }
+            set { SetPropertyValue("Usunieto", ref fUsunieto, value); }
+        }
+
+        /// <summary>The weighing date: the ticket's date of issue.</summary>
+        [NonPersistent]
+        public DateTime DataWagowania => DataWystawienia;
+
+        [NonPersistent]
+        public decimal Brutto => MasaBrutto;
+
+        [NonPersistent]
+        public decimal Tara => MasaTara;
+
+        [NonPersistent]
+        public decimal Zanieczyszczenie => MasaZanieczyszczen;
+
+        [NonPersistent]
+        public string NumerPelny => Numer;
+
+        /// <summary>Taken from the first line, as Przelicz takes the goods code.</summary>
+        [NonPersistent]
+        public string NazwaTowaru => Pozycje.Count > 0 ? Pozycje[0].NazwaTowaru : "";
+
+        [NonPersistent]
+        public string ProduktOdpadowy => Pozycje.Count > 0 ? Pozycje[0].ProduktOdpadowy : "";
     }
 }

@@ -53,7 +53,7 @@ namespace Allemex.Odpady
             repositoryItemComboBox1.Items.Add("");
             // Lists each distinct non-empty group name once, taken from contractors that have a
             // group.
-            foreach (var item in Session.DefaultSession.Query<Kontrahenci>().Where(w => (string)w.Grupa1.Nazwa != "" && w.Grupa1 != null).GroupBy(g => g.Grupa1.Nazwa).Select(s => s.Key))
+            foreach (var item in Session.DefaultSession.Query<Allemex.Kontrahenci.xKontrahent>().Where(w => (string)w.Grupa.NazwaGrupy != "" && w.Grupa != null).GroupBy(g => g.Grupa.NazwaGrupy).Select(s => s.Key))
                 repositoryItemComboBox1.Items.Add(item);
         }
 
@@ -66,7 +66,7 @@ namespace Allemex.Odpady
             DateTime DataOd_Edit = (DateTime)DataOd.EditValue;
             DateTime DataDo_Edit = (DateTime)DataDo.EditValue;
             //Aktywne
-            var Aktywne_1 = Session.DefaultSession.Query<KwitWagowy>().Where(w =>w.Kontrahent.Grupa1.Nazwa == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PZ" && w.Wagowano == true && w.Tara != 0).ToList();
+            var Aktywne_1 = Session.DefaultSession.Query<KwitWagowy>().Where(w =>w.Kontrahent.Grupa.NazwaGrupy == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PZ" && w.Wagowano == true && w.Tara != 0).ToList();
             // Every query compares only the .Date parts, so both ends of the range are whole
             // inclusive days whatever the time of day. Tickets marked deleted, unprinted or with
             // zero tare are excluded. Weighed PZ rows derive Masa from Brutto - Tara divided by
@@ -89,7 +89,7 @@ namespace Allemex.Odpady
             // PZ tickets entered without weighing (Wagowano false) take Masa from WagaReczna
             // unscaled. This matches GenerujPZ below, which stores WagaReczna as the mass itself
             // and the tare as mass * 1000.
-            var Aktywne_2 = Session.DefaultSession.Query<KwitWagowy>().Where(w =>w.Kontrahent.Grupa1.Nazwa == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PZ" && w.Wagowano == false && w.Tara != 0).ToList();
+            var Aktywne_2 = Session.DefaultSession.Query<KwitWagowy>().Where(w =>w.Kontrahent.Grupa.NazwaGrupy == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PZ" && w.Wagowano == false && w.Tara != 0).ToList();
             foreach (var item in Aktywne_2)
                 Raport.Add(new PozycjaRaportu
                 {
@@ -107,7 +107,7 @@ namespace Allemex.Odpady
 
             // PDS tickets are not split by Wagowano. They always use the scaled Brutto - Tara
             // reading.
-            var Aktywne_3 = Session.DefaultSession.Query<KwitWagowy>().Where(w => w.Kontrahent.Grupa1.Nazwa == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PDS" && w.Tara != 0).ToList();
+            var Aktywne_3 = Session.DefaultSession.Query<KwitWagowy>().Where(w => w.Kontrahent.Grupa.NazwaGrupy == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PDS" && w.Tara != 0).ToList();
             foreach (var item in Aktywne_3)
                 Raport.Add(new PozycjaRaportu
                 {
@@ -125,7 +125,7 @@ namespace Allemex.Odpady
                 });
 
             //Zarchiwizowane
-            var Zarchiwizowane_1 = Session.DefaultSession.Query<KwitWagowy_Archiwum>().Where(w => w.Kontrahent.Grupa1.Nazwa == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PZ" && w.Wagowano == true && w.Tara != 0).ToList();
+            var Zarchiwizowane_1 = Session.DefaultSession.Query<KwitWagowy_Archiwum>().Where(w => w.Kontrahent.Grupa.NazwaGrupy == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PZ" && w.Wagowano == true && w.Tara != 0).ToList();
             // The archive table goes through the same three filters, so a ticket counts once
             // whether it is active or archived.
             foreach (var item in Zarchiwizowane_1)
@@ -143,7 +143,7 @@ namespace Allemex.Odpady
                     Typ = item.Typ
                 });
 
-            var Zarchiwizowane_2 = Session.DefaultSession.Query<KwitWagowy_Archiwum>().Where(w => w.Kontrahent.Grupa1.Nazwa == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PZ" && w.Wagowano == false && w.Tara != 0).ToList();
+            var Zarchiwizowane_2 = Session.DefaultSession.Query<KwitWagowy_Archiwum>().Where(w => w.Kontrahent.Grupa.NazwaGrupy == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PZ" && w.Wagowano == false && w.Tara != 0).ToList();
             foreach (var item in Zarchiwizowane_2)
                 Raport.Add(new PozycjaRaportu
                 {
@@ -159,7 +159,7 @@ namespace Allemex.Odpady
                     Typ = item.Typ
                 });
 
-            var Zarchiwizowane_3 = Session.DefaultSession.Query<KwitWagowy_Archiwum>().Where(w => w.Kontrahent.Grupa1.Nazwa == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PDS" && w.Tara != 0).ToList();
+            var Zarchiwizowane_3 = Session.DefaultSession.Query<KwitWagowy_Archiwum>().Where(w => w.Kontrahent.Grupa.NazwaGrupy == (string)GrupaKontrahenta.EditValue && w.DataWagowania.Date >= DataOd_Edit.Date && w.DataWagowania.Date <= DataDo_Edit.Date && w.Usunieto != true && w.Tara > w.Brutto && w.Wydrukowano == true && w.Typ == "PDS" && w.Tara != 0).ToList();
             foreach (var item in Zarchiwizowane_3)
                 Raport.Add(new PozycjaRaportu
                 {
