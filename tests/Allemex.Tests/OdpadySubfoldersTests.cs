@@ -1004,5 +1004,40 @@ namespace Allemex.Tests
             Assert.Equal(0.5m, sprawozdanie.M_WR_II);
             Assert.Equal(0.3m, sprawozdanie.M_WR_I);
         }
+
+        [Fact]
+        public void EquipmentTransferLinesOfTodayAreLimitedToTheUsersBranchWhenTheSettingsSaySo()
+        {
+            var sesja = NowaDomyslnaSesja();
+            // The signed-in user's default branch is 0 (Uzytkownik.DomyslnyOddzial keeps none), so
+            // only the documents without a branch are the user's own.
+            var inny = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja);
+            inny.Save();
+            foreach (var (oddzial, numer) in new[] { (null, "WKPO/1"), (inny, "WKPO/2") })
+            {
+                var dokument = new Allemex.Odpady.xWKPO_Sprzet(sesja) { Numer = numer, Oddzial = oddzial };
+                dokument.Save();
+                new Allemex.Odpady.xWKPO_Sprzet_Pozycja(sesja) { Dokument = dokument, DataWystawienia = DateTime.Today }.Save();
+            }
+            new Allemex.Odpady.OknaDokumentow.UstawieniaProgramu(sesja) { Nazwa = "MiesiacDomyslny_Active", Wartosc = "1" }.Save();
+            new Allemex.Odpady.OknaDokumentow.UstawieniaProgramu(sesja) { Nazwa = "MiesiacDomyslny_NasWSP", Wartosc = "1" }.Save();
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(sesja);
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new Allemex.Odpady.OknaDokumentow.PozycjeWKPOSprzet_ListaOkno())
+                    {
+                        okno.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Field<BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("WKPO/1", ((Allemex.Odpady.OknaDokumentow.BOSprzet_Wydania_Wszystko)widok.GetRow(0)).Numer);
+                    }
+                });
+            }
+            finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+        }
     }
 }
