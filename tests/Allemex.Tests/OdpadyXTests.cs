@@ -594,5 +594,29 @@ namespace Allemex.Tests
                 ustawienia.KEO_Matryca = ustawienia.KEO_NumerAutomatyczny = null;
             }
         }
+
+        [Fact]
+        public void WasteIssueLineWithoutASourcePriceIsNotStored()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var towar = new xTOWMaster(sesja) { Kod = "ZL2", NazwaTowaru = "Złom mieszany", KodOdpadu = "17 04 07", RodzajOdpadu = "Mieszaniny metali" };
+            towar.Save();
+            var linia = new xWZOdpadyPozycja(sesja) { Dokument = new xWZOdpady(sesja), Towar = towar, Status = DaneStatus.Add };
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xWZOdpadyPozycja_Okno { xModel = linia })
+                using (var zegar = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    okno.Show();
+                    UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTowar").EditValue = towar;
+                    UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbKodOdpadu").SelectedIndex = 0;
+                    zegar.Tick += (o, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != okno && f.Modal)?.Close();
+                    zegar.Start();
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    Assert.Equal(System.Windows.Forms.DialogResult.None, okno.DialogResult);
+                }
+            });
+            Assert.Empty(new Session(sesja.DataLayer).Query<xWZOdpadyPozycja>());
+        }
     }
 }
