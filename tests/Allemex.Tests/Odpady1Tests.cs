@@ -886,5 +886,38 @@ namespace Allemex.Tests
                 Assert.Equal(rolnik.Id, zapisana.Kontrahent.Id);
             }));
         }
+
+        [Fact]
+        public void KeoListAddsACardThroughItsCardWindowAndDeletesADeletableOneAfterConfirmation()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                new xKEO(sesja) { Numer = "KEO/1", KodOdpadu = "15 01 01", MoznaUsunac = true }.Save();
+                Func<string[]> numery = () => new XPCollection<xKEO>(new Session(sesja.DataLayer)).Select(k => k.Numer).OrderBy(n => n).ToArray();
+                using (var lista = new ListaKEO_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    using (Odpowiedz(lista, d =>
+                    {
+                        ((DevExpress.XtraEditors.BaseEdit)d.Controls.Find("PoleNumer", true).Single()).EditValue = "KEO/2";
+                        ((DevExpress.XtraEditors.SimpleButton)d.Controls.Find("PrzyciskZapisz", true).Single()).PerformClick();
+                    }))
+                        lista.WystawDokument();
+                    Assert.Equal(new[] { "KEO/1", "KEO/2" }, numery());
+                    Assert.Equal(2, widok.RowCount);
+                    foreach (var numer in new[] { "KEO/2", "KEO/1" })
+                    {
+                        widok.FocusedRowHandle = widok.LocateByValue("Numer", numer);
+                        widok.SelectRow(widok.FocusedRowHandle);
+                        using (Odpowiedz(lista, d => d.DialogResult = DialogResult.Yes))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskUsunDokument").PerformClick();
+                    }
+                    Assert.Equal(new[] { "KEO/2" }, numery());
+                }
+            }));
+        }
     }
 }

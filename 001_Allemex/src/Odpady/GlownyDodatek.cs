@@ -11,5 +11,8 @@ namespace Allemex.Odpady
 
         /// <summary>The web address of the names of all product lists, one a line.</summary>
         public static string Url_Produkty_WszystkieListy => Program.plikIni.ReadValue("Odpady", "Url_Produkty_WszystkieListy");
+
+        /// <summary>The folder the waste reports are written to.</summary>
+        public static string Folder_RaportyOdpady => Opakowania.KatalogRaportow;
     }
 }

@@ -143,7 +143,7 @@ namespace Allemex.Odpady
         {
             // The ID is read before Otworz reloads the rows, then used to put the focus back on
             // the same document.
-            int znajdzID = Allemex.GridView.StaleMetody.ZnajdzUnikatoweIDWygenerowanegoDokumentu(WidokListy);
+            int znajdzID = Allemex.DaneWspolne.StaleMetody.ZnajdzUnikatoweIDWygenerowanegoDokumentu(WidokListy);
             if (znajdzID == null) return;
 
             Otworz();
@@ -169,7 +169,7 @@ namespace Allemex.Odpady
 
                 // The ID is captured before Odswiez, because the refresh reloads the rows and the
                 // object itself can no longer be used to find the row.
-                int znajdzID = Allemex.GridView.StaleMetody.WskazDokumentDoZaznaczenia(xObiekt);
+                int znajdzID = Allemex.DaneWspolne.StaleMetody.WskazDokumentDoZaznaczenia(xObiekt);
 
                 Odswiez();
                 WidokListy.FocusedRowHandle = WidokListy.LocateByValue(colID.FieldName, znajdzID);
@@ -226,7 +226,7 @@ namespace Allemex.Odpady
             // so pending changes in SesjaGlowna are not committed with it.
             using (UnitOfWork SesjaUsun = new UnitOfWork())
             {
-                xKEO xObiektUsun = SesjaUsun.GetObjectByKey<xKEO>(xObiekt.Numer);
+                xKEO xObiektUsun = SesjaUsun.FindObject<xKEO>(new BinaryOperator("Numer", xObiekt.Numer));
 
                 // The document may already have been removed elsewhere; then there is nothing to
                 // delete and the list is not refreshed.
@@ -244,7 +244,7 @@ namespace Allemex.Odpady
         /// </summary>
         void WidokListy_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
-            Allemex.GridView.StaleMetody.ObslugaKolejnoscSortowania(WidokListy, e);
+            Allemex.DaneWspolne.StaleMetody.ObslugaKolejnoscSortowania(WidokListy, e);
         }
 
         public void Drukuj(bool podglad)
@@ -484,7 +484,7 @@ namespace Allemex.Odpady
 
             // A new workbook has a single sheet, and the selected rows are written into it.
             Worksheet sArkusz = sOkno.Worksheets.ActiveWorksheet;
-            Allemex.GridView.StaleMetody.WyeksportujWybraneDoArkusza(WidokListy, sArkusz, xOpcje);
+            Allemex.DaneWspolne.StaleMetody.WyeksportujWybraneDoArkusza(WidokListy, sArkusz, xOpcje);
 
             // The catch covers both saving the workbook and opening its folder; either failure
             // shows the message about an open workbook.
@@ -535,6 +535,7 @@ namespace Allemex.Odpady
 
         void MenuWidok_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Ustawienia.Dane.Oddzial_KodPrefix = "";
             MenuWidok_TylkoAktywne_ItemClick(null, null);
         }
 
@@ -1099,6 +1100,18 @@ namespace Allemex.Odpady
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Reads the cards anew (only those of no branch while the list is narrowed to them) and
+        /// shows their count.
+        /// </summary>
+        void Odswiez()
+        {
+            Dane.Criteria = Ustawienia.Dane.Oddzial_KodPrefix == "BRAK-ODDZIALU" ? new NullOperator("Oddzial") : null;
+            Dane.Reload();
+            WidokListy.RefreshData();
+            LiczbaDokumentowTekst.Caption = "Liczba dokumentów: " + Dane.Count;
         }
     }
 }

@@ -124,5 +124,73 @@ namespace Allemex.DaneWspolne
         {
             if (Sesja is UnitOfWork uow) uow.CommitChanges();
         }
+
+        /// <summary>Sets the flag (1 set, 0 cleared) of the document the session's next action is for, and stores it.</summary>
+        public static void UstawFlageDokumentu(int Flaga)
+        {
+            if (!(ObiektPosrednikaSesji is XPBaseObject obiekt) || obiekt.ClassInfo.FindMember("Flaga") == null) return;
+            obiekt.SetMemberValue("Flaga", Flaga);
+            obiekt.Save();
+            Zatwierdz(obiekt.Session);
+        }
+
+        /// <summary>Whether a document in this state is approved.</summary>
+        public static bool StanDokumentu_Zatwierdzony(Stan InformacjaStanu)
+        {
+            return InformacjaStanu == Stan.Zatwierdzony;
+        }
+
+        /// <summary>The key of the document in the list's focused row; 0 when no row is focused.</summary>
+        public static int ZnajdzUnikatoweIDWygenerowanegoDokumentu(GridView Widok)
+        {
+            return WskazDokumentDoZaznaczenia(Widok.GetFocusedRow());
+        }
+
+        /// <summary>The key of a document, by which its row is found again after the list is read anew; 0 for none.</summary>
+        public static int WskazDokumentDoZaznaczenia(object Dokument)
+        {
+            return Dokument is XPBaseObject obiekt ? Convert.ToInt32(obiekt.Session.GetKeyValue(obiekt)) : 0;
+        }
+
+        /// <summary>
+        /// The document lists' sort order: empty values before the others whichever way the list is
+        /// sorted, the rest by their text, trimmed, ignoring case.
+        /// </summary>
+        public static void ObslugaKolejnoscSortowania(GridView Widok, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
+        {
+            string tekst1 = Convert.ToString(e.Value1).Trim();
+            string tekst2 = Convert.ToString(e.Value2).Trim();
+            if (tekst1.Length == 0 || tekst2.Length == 0)
+                e.Result = tekst1.Length == tekst2.Length ? 0 : (tekst1.Length == 0 ? -1 : 1) * (e.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? -1 : 1);
+            else if (!(e.Value1 is string) && e.Value1 is IComparable porownywalna && e.Value1.GetType() == e.Value2.GetType())
+                e.Result = porownywalna.CompareTo(e.Value2);
+            else
+                e.Result = string.Compare(tekst1, tekst2, true);
+            e.Handled = true;
+        }
+
+        /// <summary>Writes the list's selected rows into the sheet: a row of the visible columns' captions, then a row per document.</summary>
+        public static void WyeksportujWybraneDoArkusza(GridView Widok, DevExpress.Spreadsheet.Worksheet Arkusz, Allemex.Dodatki.Arkusz.OpcjeArkusza Opcje)
+        {
+            List<DevExpress.XtraGrid.Columns.GridColumn> kolumny = Widok.VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().ToList();
+            for (int k = 0; k < kolumny.Count; k++)
+                Arkusz.Cells[0, k].Value = kolumny[k].Caption;
+            int wiersz = 1;
+            foreach (int uchwyt in Widok.GetSelectedRows())
+            {
+                for (int k = 0; k < kolumny.Count; k++)
+                    Arkusz.Cells[wiersz, k].Value = DevExpress.Spreadsheet.CellValue.FromObject(Widok.GetRowCellValue(uchwyt, kolumny[k]));
+                wiersz++;
+            }
+        }
     }
+
+    /// <summary>The kinds of documents of a waste record card's balance.</summary>
+    public enum TypDokumentu { KEO, KEO_PrzesylkaPoczatkowa, KEO_PrzesylkaZewnetrzna, KEO_Decyzja }
+
+    /// <summary>The period a balance document covers.</summary>
+    public enum Okres { Okres_Dzien, Okres_Miesiac, Okres_Rok }
+
+    /// <summary>The state of a document.</summary>
+    public enum Stan { Wystawiony, Zatwierdzony }
 }

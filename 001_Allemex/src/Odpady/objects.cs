@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.Data;
@@ -255,6 +256,121 @@ namespace Allemex.Odpady {
         public xKEO_Bilans(Session session) : base(session) {
         }
         public override void AfterConstruction() => base.AfterConstruction();
+
+        /// <summary>How the waste of a shipment is held.</summary>
+        public enum TypPojemnika { LUZEM, POJEMNIK, WOREK }
+
+        Allemex.DaneWspolne.TypDokumentu fRodzajDokumentu;
+        public Allemex.DaneWspolne.TypDokumentu RodzajDokumentu { get { return fRodzajDokumentu; } set { SetPropertyValue<Allemex.DaneWspolne.TypDokumentu>("RodzajDokumentu", ref fRodzajDokumentu, value); } }
+        int fRok;
+        public int Rok { get { return fRok; } set { SetPropertyValue<int>("Rok", ref fRok, value); } }
+        Allemex.DaneWspolne.Okres fOkres;
+        public Allemex.DaneWspolne.Okres Okres { get { return fOkres; } set { SetPropertyValue<Allemex.DaneWspolne.Okres>("Okres", ref fOkres, value); } }
+        Allemex.DaneWspolne.Stan fInformacjaStanu;
+        public Allemex.DaneWspolne.Stan InformacjaStanu { get { return fInformacjaStanu; } set { SetPropertyValue<Allemex.DaneWspolne.Stan>("InformacjaStanu", ref fInformacjaStanu, value); } }
+        Allemex.Kontrahenci.DefinicjaOddzialu fLokalizacjaDokumentu;
+        public Allemex.Kontrahenci.DefinicjaOddzialu LokalizacjaDokumentu { get { return fLokalizacjaDokumentu; } set { SetPropertyValue<Allemex.Kontrahenci.DefinicjaOddzialu>("LokalizacjaDokumentu", ref fLokalizacjaDokumentu, value); } }
+        Allemex.Kontrahenci.DefinicjaOddzialu fLokalizacjaKontrahenta;
+        public Allemex.Kontrahenci.DefinicjaOddzialu LokalizacjaKontrahenta { get { return fLokalizacjaKontrahenta; } set { SetPropertyValue<Allemex.Kontrahenci.DefinicjaOddzialu>("LokalizacjaKontrahenta", ref fLokalizacjaKontrahenta, value); } }
+        DateTime fDataKontroliOd;
+        public DateTime DataKontroliOd { get { return fDataKontroliOd; } set { SetPropertyValue<DateTime>("DataKontroliOd", ref fDataKontroliOd, value); } }
+        DateTime fDataKontroliDo;
+        public DateTime DataKontroliDo { get { return fDataKontroliDo; } set { SetPropertyValue<DateTime>("DataKontroliDo", ref fDataKontroliDo, value); } }
+        string fZrodloImportu;
+        public string ZrodloImportu { get { return fZrodloImportu; } set { SetPropertyValue<string>("ZrodloImportu", ref fZrodloImportu, value); } }
+        string fKodCN;
+        public string KodCN { get { return fKodCN; } set { SetPropertyValue<string>("KodCN", ref fKodCN, value); } }
+        bool fKodOdpadu_Ex;
+        public bool KodOdpadu_Ex { get { return fKodOdpadu_Ex; } set { SetPropertyValue<bool>("KodOdpadu_Ex", ref fKodOdpadu_Ex, value); } }
+        string fNazwa;
+        public string Nazwa { get { return fNazwa; } set { SetPropertyValue<string>("Nazwa", ref fNazwa, value); } }
+        string fKomentarz;
+        public string Komentarz { get { return fKomentarz; } set { SetPropertyValue<string>("Komentarz", ref fKomentarz, value); } }
+        decimal fStanChwilowy;
+        public decimal StanChwilowy { get { return fStanChwilowy; } set { SetPropertyValue<decimal>("StanChwilowy", ref fStanChwilowy, value); } }
+        decimal fDostepnaMasa;
+        public decimal DostepnaMasa { get { return fDostepnaMasa; } set { SetPropertyValue<decimal>("DostepnaMasa", ref fDostepnaMasa, value); } }
+        decimal fBilansOtwarcia;
+        public decimal BilansOtwarcia { get { return fBilansOtwarcia; } set { SetPropertyValue<decimal>("BilansOtwarcia", ref fBilansOtwarcia, value); } }
+        decimal fBilansZamkniecia;
+        public decimal BilansZamkniecia { get { return fBilansZamkniecia; } set { SetPropertyValue<decimal>("BilansZamkniecia", ref fBilansZamkniecia, value); } }
+        string fBilansOtwarcia_Opis;
+        public string BilansOtwarcia_Opis { get { return fBilansOtwarcia_Opis; } set { SetPropertyValue<string>("BilansOtwarcia_Opis", ref fBilansOtwarcia_Opis, value); } }
+        string fDostawcaOdpadow_Opis;
+        public string DostawcaOdpadow_Opis { get { return fDostawcaOdpadow_Opis; } set { SetPropertyValue<string>("DostawcaOdpadow_Opis", ref fDostawcaOdpadow_Opis, value); } }
+        string fKEO_Numer;
+        public string KEO_Numer { get { return fKEO_Numer; } set { SetPropertyValue<string>("KEO_Numer", ref fKEO_Numer, value); } }
+        string fKEO_UUID;
+        public string KEO_UUID { get { return fKEO_UUID; } set { SetPropertyValue<string>("KEO_UUID", ref fKEO_UUID, value); } }
+        DateTime fKEO_DataZlozenia;
+        public DateTime KEO_DataZlozenia { get { return fKEO_DataZlozenia; } set { SetPropertyValue<DateTime>("KEO_DataZlozenia", ref fKEO_DataZlozenia, value); } }
+        DateTime fKEO_DataWygasniecia;
+        public DateTime KEO_DataWygasniecia { get { return fKEO_DataWygasniecia; } set { SetPropertyValue<DateTime>("KEO_DataWygasniecia", ref fKEO_DataWygasniecia, value); } }
+        string fGKO;
+        public string GKO { get { return fGKO; } set { SetPropertyValue<string>("GKO", ref fGKO, value); } }
+        string fKrajDokumentu;
+        public string KrajDokumentu { get { return fKrajDokumentu; } set { SetPropertyValue<string>("KrajDokumentu", ref fKrajDokumentu, value); } }
+        string fKrajKontrahenta;
+        public string KrajKontrahenta { get { return fKrajKontrahenta; } set { SetPropertyValue<string>("KrajKontrahenta", ref fKrajKontrahenta, value); } }
+        string fNumerRejestrowyUE_Kontrahenta;
+        public string NumerRejestrowyUE_Kontrahenta { get { return fNumerRejestrowyUE_Kontrahenta; } set { SetPropertyValue<string>("NumerRejestrowyUE_Kontrahenta", ref fNumerRejestrowyUE_Kontrahenta, value); } }
+        string fProducent_NumerRejestrowyUE;
+        public string Producent_NumerRejestrowyUE { get { return fProducent_NumerRejestrowyUE; } set { SetPropertyValue<string>("Producent_NumerRejestrowyUE", ref fProducent_NumerRejestrowyUE, value); } }
+        string fWytworca_NumerRejestrowyUE;
+        public string Wytworca_NumerRejestrowyUE { get { return fWytworca_NumerRejestrowyUE; } set { SetPropertyValue<string>("Wytworca_NumerRejestrowyUE", ref fWytworca_NumerRejestrowyUE, value); } }
+        bool fIR_Zaznaczony;
+        public bool IR_Zaznaczony { get { return fIR_Zaznaczony; } set { SetPropertyValue<bool>("IR_Zaznaczony", ref fIR_Zaznaczony, value); } }
+        string fIR_NumerRejestrowy;
+        public string IR_NumerRejestrowy { get { return fIR_NumerRejestrowy; } set { SetPropertyValue<string>("IR_NumerRejestrowy", ref fIR_NumerRejestrowy, value); } }
+        string fIR_KodPocztowy;
+        public string IR_KodPocztowy { get { return fIR_KodPocztowy; } set { SetPropertyValue<string>("IR_KodPocztowy", ref fIR_KodPocztowy, value); } }
+        string fIR_Wojewodztwo;
+        public string IR_Wojewodztwo { get { return fIR_Wojewodztwo; } set { SetPropertyValue<string>("IR_Wojewodztwo", ref fIR_Wojewodztwo, value); } }
+        string fIR_Powiat;
+        public string IR_Powiat { get { return fIR_Powiat; } set { SetPropertyValue<string>("IR_Powiat", ref fIR_Powiat, value); } }
+        string fIR_Gmina;
+        public string IR_Gmina { get { return fIR_Gmina; } set { SetPropertyValue<string>("IR_Gmina", ref fIR_Gmina, value); } }
+        string fIR_Nazwa;
+        public string IR_Nazwa { get { return fIR_Nazwa; } set { SetPropertyValue<string>("IR_Nazwa", ref fIR_Nazwa, value); } }
+        bool fOW_Zaznaczony;
+        public bool OW_Zaznaczony { get { return fOW_Zaznaczony; } set { SetPropertyValue<bool>("OW_Zaznaczony", ref fOW_Zaznaczony, value); } }
+        string fOW_NumerRejestrowy;
+        public string OW_NumerRejestrowy { get { return fOW_NumerRejestrowy; } set { SetPropertyValue<string>("OW_NumerRejestrowy", ref fOW_NumerRejestrowy, value); } }
+        string fOW_KodPocztowy;
+        public string OW_KodPocztowy { get { return fOW_KodPocztowy; } set { SetPropertyValue<string>("OW_KodPocztowy", ref fOW_KodPocztowy, value); } }
+        string fOW_Wojewodztwo;
+        public string OW_Wojewodztwo { get { return fOW_Wojewodztwo; } set { SetPropertyValue<string>("OW_Wojewodztwo", ref fOW_Wojewodztwo, value); } }
+        string fOW_Powiat;
+        public string OW_Powiat { get { return fOW_Powiat; } set { SetPropertyValue<string>("OW_Powiat", ref fOW_Powiat, value); } }
+        string fOW_Gmina;
+        public string OW_Gmina { get { return fOW_Gmina; } set { SetPropertyValue<string>("OW_Gmina", ref fOW_Gmina, value); } }
+        string fOW_Nazwa;
+        public string OW_Nazwa { get { return fOW_Nazwa; } set { SetPropertyValue<string>("OW_Nazwa", ref fOW_Nazwa, value); } }
+        xProdukt.SelektywnyDefinicja fSelektywnyTyp;
+        public xProdukt.SelektywnyDefinicja SelektywnyTyp { get { return fSelektywnyTyp; } set { SetPropertyValue<xProdukt.SelektywnyDefinicja>("SelektywnyTyp", ref fSelektywnyTyp, value); } }
+        TypPojemnika fPojemnik_Rodzaj;
+        public TypPojemnika Pojemnik_Rodzaj { get { return fPojemnik_Rodzaj; } set { SetPropertyValue<TypPojemnika>("Pojemnik_Rodzaj", ref fPojemnik_Rodzaj, value); } }
+        string fCRO;
+        public string CRO { get { return fCRO; } set { SetPropertyValue<string>("CRO", ref fCRO, value); } }
+        string fCRO_Nazwa;
+        public string CRO_Nazwa { get { return fCRO_Nazwa; } set { SetPropertyValue<string>("CRO_Nazwa", ref fCRO_Nazwa, value); } }
+
+        /// <summary>The number part of the waste code (its digits, without spaces and the hazard mark).</summary>
+        [NonPersistent]
+        public string KodOdpadu_Numer { get { return new string((KodOdpadu ?? "").Where(char.IsDigit).ToArray()); } }
+
+        /// <summary>
+        /// Enters the shipment's waste into the balance of the card it was made from (the card
+        /// numbered ZrodloImportu), dated at the end of its period, and stores it. A mass balance
+        /// carries no prices, so the price level and VAT rate given change nothing on it.
+        /// </summary>
+        public void ImportujOdpadyPrzesylki(jakPoziomCen PoziomCen, Allemex.ERP.Vat StawkaVat)
+        {
+            Dokument = Session.FindObject<xKEO>(new BinaryOperator("Numer", ZrodloImportu));
+            Data = DataKontroliDo;
+            if (string.IsNullOrEmpty(RodzajOdpadu)) RodzajOdpadu = Dokument?.RodzajOdpadu;
+            Save();
+        }
     }
 
     /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DevExpress.Xpo;
 using Allemex.Kontrahenci;
 using Allemex.Odpady.Model;
@@ -460,6 +461,141 @@ namespace Allemex.Odpady
                 Wynik[Kod] = (Wynik.TryGetValue(Kod, out decimal Masa) ? Masa : 0) + Pozycja.MasaOdpadow;
             }
             return Wynik;
+        }
+
+        /// <summary>The section of the card: waste, or fertilisers made of waste (kept as the KGO records them).</summary>
+        public enum XEnum_Sekcja { Odpady, Nawozy }
+
+        private string fKodCN;
+        public string KodCN { get { return fKodCN; } set { SetPropertyValue<string>("KodCN", ref fKodCN, value); } }
+        private string fGKO;
+        public string GKO { get { return fGKO; } set { SetPropertyValue<string>("GKO", ref fGKO, value); } }
+        private XEnum_Sekcja fSekcja;
+        public XEnum_Sekcja Sekcja { get { return fSekcja; } set { SetPropertyValue<XEnum_Sekcja>("Sekcja", ref fSekcja, value); } }
+        private string fSekcja_Nazwa;
+        public string Sekcja_Nazwa { get { return fSekcja_Nazwa; } set { SetPropertyValue<string>("Sekcja_Nazwa", ref fSekcja_Nazwa, value); } }
+        private string fSekcja_Wojewodztwo;
+        public string Sekcja_Wojewodztwo { get { return fSekcja_Wojewodztwo; } set { SetPropertyValue<string>("Sekcja_Wojewodztwo", ref fSekcja_Wojewodztwo, value); } }
+        private string fSekcja_Powiat;
+        public string Sekcja_Powiat { get { return fSekcja_Powiat; } set { SetPropertyValue<string>("Sekcja_Powiat", ref fSekcja_Powiat, value); } }
+        private string fSekcja_Gmina;
+        public string Sekcja_Gmina { get { return fSekcja_Gmina; } set { SetPropertyValue<string>("Sekcja_Gmina", ref fSekcja_Gmina, value); } }
+        private string fSekcja_1_NumerRejestrowy;
+        public string Sekcja_1_NumerRejestrowy { get { return fSekcja_1_NumerRejestrowy; } set { SetPropertyValue<string>("Sekcja_1_NumerRejestrowy", ref fSekcja_1_NumerRejestrowy, value); } }
+        private string fSekcja_2_KodPocztowy;
+        public string Sekcja_2_KodPocztowy { get { return fSekcja_2_KodPocztowy; } set { SetPropertyValue<string>("Sekcja_2_KodPocztowy", ref fSekcja_2_KodPocztowy, value); } }
+        private Allemex.DaneWspolne.Stan fInformacjaStanu;
+        public Allemex.DaneWspolne.Stan InformacjaStanu { get { return fInformacjaStanu; } set { SetPropertyValue<Allemex.DaneWspolne.Stan>("InformacjaStanu", ref fInformacjaStanu, value); } }
+        private string fBilansOtwarcia_Opis;
+        public string BilansOtwarcia_Opis { get { return fBilansOtwarcia_Opis; } set { SetPropertyValue<string>("BilansOtwarcia_Opis", ref fBilansOtwarcia_Opis, value); } }
+        private string fDostawcaOdpadow_Opis;
+        public string DostawcaOdpadow_Opis { get { return fDostawcaOdpadow_Opis; } set { SetPropertyValue<string>("DostawcaOdpadow_Opis", ref fDostawcaOdpadow_Opis, value); } }
+        private DateTime fDataZlozenia;
+        public DateTime DataZlozenia { get { return fDataZlozenia; } set { SetPropertyValue<DateTime>("DataZlozenia", ref fDataZlozenia, value); } }
+        private DateTime fDataWygasniecia;
+        public DateTime DataWygasniecia { get { return fDataWygasniecia; } set { SetPropertyValue<DateTime>("DataWygasniecia", ref fDataWygasniecia, value); } }
+        private decimal fBDO_InstalacjaOdbior;
+        public decimal BDO_InstalacjaOdbior { get { return fBDO_InstalacjaOdbior; } set { SetPropertyValue<decimal>("BDO_InstalacjaOdbior", ref fBDO_InstalacjaOdbior, value); } }
+        private decimal fBDO_Razem_BilansZamkniecia;
+        public decimal BDO_Razem_BilansZamkniecia { get { return fBDO_Razem_BilansZamkniecia; } set { SetPropertyValue<decimal>("BDO_Razem_BilansZamkniecia", ref fBDO_Razem_BilansZamkniecia, value); } }
+
+        /// <summary>The database the card is kept in.</summary>
+        [NonPersistent]
+        public BazaKarty BazaDanych { get { return new BazaKarty(Session); } }
+
+        /// <summary>A card's database: its working session stores each object when it is saved.</summary>
+        public class BazaKarty
+        {
+            public BazaKarty(Session Sesja) { SesjaRobocza = new Session(Sesja.DataLayer); }
+            public Session SesjaRobocza { get; }
+        }
+
+        /// <summary>Whether the card may be deleted (as marked on it).</summary>
+        public bool KEO_MoznaUsunac()
+        {
+            return MoznaUsunac;
+        }
+
+        /// <summary>The mass available on the card: the opening balance plus what was received and generated, less what was processed and transferred.</summary>
+        public void KEO_WyliczDostepnaMase()
+        {
+            DostepnaMasa = BDO_Razem_BilansOtwarcia + BDO_Razem_Przyjeto + BDO_Razem_Wytworzono - BDO_Razem_Przetworzono - BDO_Razem_Przekazano;
+        }
+
+        /// <summary>What the decision still allows: the permitted momentary state less the stock, the permitted collection less what was received; stored.</summary>
+        public void KEO_PrzeliczDostepnaMase()
+        {
+            StanChwilowy_Decyzja_Pozostalo = StanChwilowy_Decyzja - BDO_StanMagazynowy;
+            Zebrane_Decyzja_Pozostalo = Zebrane_Decyzja - BDO_Razem_Przyjeto;
+            Save();
+            if (Session is UnitOfWork uow) uow.CommitChanges();
+        }
+
+        /// <summary>
+        /// The card's totals from its monthly register summaries: received, generated, processed and
+        /// transferred, the stock of the last month and the closing balance; stored with the time
+        /// of the update.
+        /// </summary>
+        public void BDO_UaktualnijPodsumowanie()
+        {
+            List<xKEO_BDO_PodsumowanieMiesieczne> miesiace = new List<xKEO_BDO_PodsumowanieMiesieczne>(PodsumowanieMiesieczne);
+            miesiace.Sort((a, b) => a.Miesiac.CompareTo(b.Miesiac));
+            BDO_Razem_Przyjeto = miesiace.Sum(m => m.MasaPrzyjeta);
+            BDO_Razem_Wytworzono = miesiace.Sum(m => m.MasaWytworzona);
+            BDO_Razem_Przetworzono = miesiace.Sum(m => m.MasaPrzetworzona);
+            BDO_Razem_Przekazano = miesiace.Sum(m => m.MasaPrzekazana);
+            BDO_StanMagazynowy = miesiace.Count == 0 ? 0 : miesiace[miesiace.Count - 1].StanMagazynowy;
+            BDO_Razem_BilansZamkniecia = BDO_Razem_BilansOtwarcia + BDO_Razem_Przyjeto + BDO_Razem_Wytworzono - BDO_Razem_Przetworzono - BDO_Razem_Przekazano;
+            BDO_DataAktualizacji = DateTime.Now;
+            Save();
+            if (Session is UnitOfWork uow) uow.CommitChanges();
+        }
+
+        /// <summary>
+        /// Writes the monthly register summaries over the card's own entries: one entry a month
+        /// with its received, generated, processed and transferred masses; stored.
+        /// </summary>
+        public void KEO_PrzepiszPozycje()
+        {
+            Session.Delete(new List<xKEO_PozycjaUzytkownika>(PozycjeUzytkownika));
+            foreach (xKEO_BDO_PodsumowanieMiesieczne miesiac in PodsumowanieMiesieczne)
+            {
+                xKEO_PozycjaUzytkownika pozycja = new xKEO_PozycjaUzytkownika(Session);
+                pozycja.Miesiac = miesiac.Miesiac.Month;
+                pozycja.DataPozycji = miesiac.Miesiac;
+                pozycja.MasaWytworzonych = miesiac.MasaWytworzona;
+                pozycja.Przyjecie_Masa = miesiac.MasaPrzyjeta;
+                pozycja.Gospodarowanie_Masa = miesiac.MasaPrzetworzona;
+                pozycja.Przekazanie_Masa = miesiac.MasaPrzekazana;
+                pozycja.KodOdpadu = KodOdpadu;
+                pozycja.RodzajOdpadu = RodzajOdpadu;
+                PozycjeUzytkownika.Add(pozycja);
+                pozycja.Save();
+            }
+            Save();
+            if (Session is UnitOfWork uow) uow.CommitChanges();
+        }
+
+        /// <summary>Reads the card's content from the BDO register; the card changes only when the register answers.</summary>
+        public void KEO_ImportZawartosciAutomatycznie()
+        {
+            if (Rejestr().GetByNumberAsync_Task("KEO", BDO_Numer).Result.status == Allemex.Dodatki.ViewModel.Blad_Status.BLAD) return;
+            BDO_DataAktualizacji = DateTime.Now;
+            Save();
+        }
+
+        /// <summary>Sends the card to the BDO register to be made there; its register number comes with the answer.</summary>
+        public void KEO_UtworzAutomatycznie()
+        {
+            Allemex.Dodatki.ViewModel.Blad_ViewModel odpowiedz = Rejestr().StoreAsync_Task(this).Result;
+            if (odpowiedz.status == Allemex.Dodatki.ViewModel.Blad_Status.BLAD) return;
+            BDO_Numer = odpowiedz.message;
+            Save();
+        }
+
+        private BDOServices Rejestr()
+        {
+            return new BDOServices(Allemex.Dodatki.Moduly.BDO_TokenDostepowy, null);
         }
     }
 }

@@ -514,6 +514,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_KEO_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaKEO_Okno());
         }
         //--
         private void Ustawienia_Wyglad_ItemClick(object sender, ItemClickEventArgs e)

@@ -43,5 +43,11 @@ namespace Allemex.Importer.GUI
             if (Lista.Session is UnitOfWork uow) uow.CommitChanges();
             return liczba;
         }
+
+        /// <summary>The list of all exchanges of data: the import into the window's list.</summary>
+        public void PokazListaWszystkichWymian(Form Okno)
+        {
+            PokazImportDanych(Okno);
+        }
     }
 }

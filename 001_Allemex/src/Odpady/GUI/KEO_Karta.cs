@@ -1,0 +1,161 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+
+namespace Allemex.Odpady.GUI
+{
+    /// <summary>
+    /// The card of a waste record (KEO): its number, year, waste code and kind and its comment;
+    /// Zapisz stores the card in its session. Also the card's printout.
+    /// </summary>
+    public class KEO_Karta : XtraForm
+    {
+        public enum Akcja { Dodaj, Modyfikuj, Podglad }
+
+        readonly xKEO Karta;
+        private TextEdit PoleNumer;
+        private TextEdit PoleRok;
+        private TextEdit PoleKodOdpadu;
+        private TextEdit PoleRodzajOdpadu;
+        private MemoEdit PoleKomentarz;
+        private SimpleButton PrzyciskZapisz;
+        private SimpleButton PrzyciskAnuluj;
+
+        /// <summary>Whether the card was stored when the window closed.</summary>
+        public bool Zapisano { get; private set; }
+
+        public KEO_Karta(xKEO Karta, Akcja Tryb)
+        {
+            this.Karta = Karta;
+            InitializeComponent();
+            Text = (Tryb == Akcja.Dodaj ? "Nowa karta ewidencji odpadu" : "Karta ewidencji odpadu " + Karta.NazwaWl());
+            PoleNumer.EditValue = Karta.Numer;
+            PoleRok.EditValue = Karta.RokKalendarzowy;
+            PoleKodOdpadu.EditValue = Karta.KodOdpadu;
+            PoleRodzajOdpadu.EditValue = Karta.RodzajOdpadu;
+            PoleKomentarz.EditValue = Karta.Komentarz;
+            PrzyciskZapisz.Enabled = Tryb != Akcja.Podglad;
+        }
+
+        /// <summary>Shows the card's window; it tells on return whether the card was stored.</summary>
+        public static KEO_Karta PokazKarte(xKEO Karta, Akcja Tryb)
+        {
+            KEO_Karta okno = new KEO_Karta(Karta, Tryb);
+            okno.ShowDialog();
+            return okno;
+        }
+
+        private void PrzyciskZapisz_Click(object sender, EventArgs e)
+        {
+            Karta.Numer = Convert.ToString(PoleNumer.EditValue);
+            Karta.RokKalendarzowy = Convert.ToString(PoleRok.EditValue);
+            Karta.KodOdpadu = Convert.ToString(PoleKodOdpadu.EditValue);
+            Karta.RodzajOdpadu = Convert.ToString(PoleRodzajOdpadu.EditValue);
+            Karta.Komentarz = Convert.ToString(PoleKomentarz.EditValue);
+            if (Karta.DataWystawienia == DateTime.MinValue) Karta.DataWystawienia = DateTime.Today;
+            Karta.Save();
+            if (Karta.Session is UnitOfWork uow) uow.CommitChanges();
+            Zapisano = true;
+            DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>Shows the card's printout.</summary>
+        public static void WyswietlWydrukKEO(xKEO Karta)
+        {
+            WyswietlWydrukKEO(Karta, true);
+        }
+
+        /// <summary>The card's printout: shown in the preview, else saved as a PDF file in the reports' folder, whose path it returns.</summary>
+        public static string WyswietlWydrukKEO(xKEO Karta, bool Podglad)
+        {
+            return Wydruk(Wypelnij(Karta), Karta, Podglad);
+        }
+
+        /// <summary>The card's simplified printout: its heading without the table of entries.</summary>
+        public static void WyswietlWydrukKEO_Uproszczony(xKEO Karta)
+        {
+            Allemex.Wydruki.WydrukKEO wydruk = Wypelnij(Karta);
+            wydruk.TabelaPozycji.Visible = false;
+            Wydruk(wydruk, Karta, true);
+        }
+
+        static Allemex.Wydruki.WydrukKEO Wypelnij(xKEO Karta)
+        {
+            Allemex.Wydruki.WydrukKEO wydruk = new Allemex.Wydruki.WydrukKEO();
+            wydruk.NumerKarty.Text = Karta.Numer;
+            wydruk.RokKalendarzowy.Text = Karta.RokKalendarzowy;
+            wydruk.KodOdpadu.Text = Karta.KodOdpadu;
+            wydruk.RodzajOdpadu.Text = Karta.RodzajOdpadu;
+            wydruk.PosiadaczOdpadow.Text = Karta.Firma?.Nazwa;
+            return wydruk;
+        }
+
+        static string Wydruk(Allemex.Wydruki.WydrukKEO Wydruk, xKEO Karta, bool Podglad)
+        {
+            if (Podglad)
+            {
+                Wydruk.ShowPreview();
+                return null;
+            }
+            string folder = GlownyDodatek.Folder_RaportyOdpady;
+            Directory.CreateDirectory(folder);
+            string plik = Path.Combine(folder, "KEO " + string.Concat((Karta.Numer ?? Karta.Id.ToString()).Select(z => Path.GetInvalidFileNameChars().Contains(z) ? '_' : z)) + ".pdf");
+            Wydruk.ExportToPdf(plik);
+            return plik;
+        }
+
+        private void InitializeComponent()
+        {
+            this.PoleNumer = new TextEdit();
+            this.PoleRok = new TextEdit();
+            this.PoleKodOdpadu = new TextEdit();
+            this.PoleRodzajOdpadu = new TextEdit();
+            this.PoleKomentarz = new MemoEdit();
+            this.PrzyciskZapisz = new SimpleButton();
+            this.PrzyciskAnuluj = new SimpleButton();
+            TableLayoutPanel uklad = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+            string[] etykiety = { "Numer", "Rok kalendarzowy", "Kod odpadu", "Rodzaj odpadu", "Komentarz" };
+            Control[] pola = { PoleNumer, PoleRok, PoleKodOdpadu, PoleRodzajOdpadu, PoleKomentarz };
+            for (int i = 0; i < pola.Length; i++)
+            {
+                pola[i].Name = "Pole" + etykiety[i].Replace(" ", "");
+                pola[i].Dock = DockStyle.Fill;
+                uklad.Controls.Add(new LabelControl { Text = etykiety[i], AutoSize = true }, 0, i);
+                uklad.Controls.Add(pola[i], 1, i);
+            }
+            this.PoleNumer.Name = "PoleNumer";
+            this.PrzyciskZapisz.Name = "PrzyciskZapisz";
+            this.PrzyciskZapisz.Text = "Zapisz";
+            this.PrzyciskZapisz.Click += new EventHandler(this.PrzyciskZapisz_Click);
+            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = DialogResult.Cancel;
+            uklad.Controls.Add(this.PrzyciskZapisz, 0, pola.Length);
+            uklad.Controls.Add(this.PrzyciskAnuluj, 1, pola.Length);
+            this.CancelButton = this.PrzyciskAnuluj;
+            this.ClientSize = new System.Drawing.Size(480, 320);
+            this.Controls.Add(uklad);
+            this.Name = "KEO_Karta";
+            this.StartPosition = FormStartPosition.CenterParent;
+        }
+    }
+
+    /// <summary>Links the receiving and the transferring side of the cards' register transfers: the list of the transfers of the cards.</summary>
+    public static class PowiazOdbierajacegoPrzekazujacego
+    {
+        public static void Pokaz()
+        {
+            DevExpress.XtraGrid.GridControl lista = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill };
+            DevExpress.XtraGrid.Views.Grid.GridView widok = new DevExpress.XtraGrid.Views.Grid.GridView();
+            lista.MainView = widok;
+            lista.DataSource = new XPCollection<Allemex.Odpady.Model.xKEO_BDO_Przekazanie>(Program.Session);
+            widok.PopulateColumns();
+            XtraForm okno = new XtraForm { Text = "Powiąż odbierającego i przekazującego" };
+            okno.Controls.Add(lista);
+            Allemex.Program.OtworzOknoNaKarcie(okno);
+        }
+    }
+}
