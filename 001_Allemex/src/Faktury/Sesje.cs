@@ -28,13 +28,18 @@ namespace Allemex.Faktury
         }
 
         /// <summary>
-        /// Starts the owner's own working session: the current one ends (uncommitted changes
-        /// dropped), a new one opens on next use and ends when the owner is disposed.
+        /// Starts the owner's own working session: it becomes the current one (the previous one
+        /// stays with those holding it) and ends when the owner is disposed.
         /// </summary>
         public static void KolejnaSesjaRobocza(System.ComponentModel.Component Wlasciciel)
         {
-            Zakoncz();
-            Wlasciciel.Disposed += (s, e) => Zakoncz();
+            UnitOfWork wlasna = glowna = new UnitOfWork(XpoDefault.DataLayer);
+            Wlasciciel.Disposed += (s, e) =>
+            {
+                if (glowna == wlasna)
+                    glowna = null;
+                wlasna.Dispose();
+            };
         }
 
         /// <summary>Ends the working session; the next use opens a new one.</summary>
