@@ -1020,5 +1020,26 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void StandardStockReportIsMadeForTheSignedInUsersSupplierAndReportsTheMissingServerWhenRefreshed()
+        {
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            try
+            {
+                Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(new DevExpress.Xpo.Session()) { Id_Dostawca = 7 };
+                OnSta(() =>
+                {
+                    using (var okno = new RaportMagazynowy_Std2_Okno())
+                    {
+                        okno.Show();
+                        Assert.Equal("7", RM_standardowy.IdDostawca);
+                        var blad = Record.Exception(() => Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick());
+                        Assert.True(blad is System.Data.SqlClient.SqlException || blad is InvalidOperationException, blad?.ToString());
+                    }
+                });
+            }
+            finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+        }
 }
 }

@@ -2262,6 +2262,15 @@ namespace Allemex.Dodatki
         [NonPersistent]
         public string Lokalizacja_PlikiTymczasowe => System.IO.Path.GetTempPath();
 
+        int fId_Dostawca;
+        /// <summary>The supplier (contractor) the user's stock reports are made for.</summary>
+        [Persistent("id_dostawca")]
+        public int Id_Dostawca
+        {
+            get { return fId_Dostawca; }
+            set { SetPropertyValue("Id_Dostawca", ref fId_Dostawca, value); }
+        }
+
         String fNIP1;
         /// <summary>The tax number of the operator the user works for, as the KPO summaries print it.</summary>
         [Size(20), Persistent("nip1")]
