@@ -845,5 +845,24 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void EquipmentBalanceLineStockIsWhatWasReceivedLessWhatWasIssuedByTheDocumentsDay()
+        {
+            NaSesji(sesja =>
+            {
+                var magazyn = new Magazyn(sesja) { NazwaMagazynu = "Plac", Domyslny = true };
+                magazyn.Save();
+                new Towar(sesja) { KodTowaru = "T1", NazwaTowaru = "Pralka" }.Save();
+                var dzien = new DateTime(2026, 5, 10);
+                var przyjecie = new Allemex.Dodatki.MagazynSprzet_Przyjecie(sesja) { IdMagazynu = magazyn.Id, Opis = "Pralka", DataPrzyjecia = dzien.AddDays(-3), Masa = 50m };
+                przyjecie.Save();
+                new Allemex.Dodatki.MagazynSprzet_Przyjecie(sesja) { IdMagazynu = magazyn.Id, Opis = "Pralka", DataPrzyjecia = dzien.AddDays(1), Masa = 40m }.Save();
+                new Allemex.Dodatki.MagazynSprzet_Wydanie(sesja) { MagazynSprzet_Przyjecie = przyjecie, DataWydania = dzien, WydanaMasa = 20m }.Save();
+                new Allemex.Dodatki.MagazynSprzet_Wydanie(sesja) { MagazynSprzet_Przyjecie = przyjecie, DataWydania = dzien.AddDays(2), WydanaMasa = 5m }.Save();
+                Assert.Equal(30m, Allemex.Dodatki.MagazynSprzet_Przyjecie.StanMagazynu_Pozycji_SkladaSie(magazyn, "T1", dzien, null));
+                Assert.Equal(0m, Allemex.Dodatki.MagazynSprzet_Przyjecie.StanMagazynu_Pozycji_SkladaSie(null, "T1", dzien, null));
+            });
+        }
     }
 }
