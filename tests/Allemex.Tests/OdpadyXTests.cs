@@ -618,5 +618,27 @@ namespace Allemex.Tests
             });
             Assert.Empty(new Session(sesja.DataLayer).Query<xWZOdpadyPozycja>());
         }
+
+        [Fact]
+        public void ProcessingLineWithAPriceOverOneAKilogramIsKeptOpenWhenTheUserDeclines()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var linia = new xPPO_Pozycja(sesja) { NazwaTowaru = "Złom stalowy", IloscTowaru = 100m, CenaNetto = 0.8m, Jednostka = "kg", Proces = "R4" };
+            linia.Save();
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xPPO_Pozycja_Okno { xModel = linia })
+                using (var zegar = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    okno.Show();
+                    UiTest.Field<DevExpress.XtraEditors.SpinEdit>(okno, "CenaNetto").Value = 5m;
+                    zegar.Tick += (o, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f != okno && f.Modal)?.Close();
+                    zegar.Start();
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(System.Windows.Forms.DialogResult.None, okno.DialogResult);
+                }
+            });
+            Assert.Equal(0.8m, new Session(sesja.DataLayer).GetObjectByKey<xPPO_Pozycja>(linia.Id).CenaNetto);
+        }
     }
 }
