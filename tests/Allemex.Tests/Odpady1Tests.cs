@@ -919,5 +919,34 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void KeoListBuildsTheYearsBalanceDocumentsOfTheSelectedCard()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                new xKEO(sesja) { Numer = "KEO/5", RokKalendarzowy = "2025", Zebrane_Decyzja = 120, BDO_InstalacjaOdbior = 30 }.Save();
+                using (var lista = new ListaKEO_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    widok.SelectRow(0);
+                    var zegar = new System.Windows.Forms.Timer { Interval = 50 };
+                    zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != lista && f.Modal && f.Visible).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuSpecjalne_UtworzBilans").PerformClick();
+                    zegar.Stop();
+                }
+                var bilans = new XPCollection<xKEO_Bilans>(new Session(sesja.DataLayer)).ToList();
+                Assert.Equal(5, bilans.Count);
+                var okres = bilans.Single(b => b.RodzajDokumentu == Allemex.DaneWspolne.TypDokumentu.KEO && b.Rok == 2025);
+                Assert.Equal(-120m, okres.StanChwilowy);
+                Assert.Equal(new DateTime(2025, 12, 31), okres.DataKontroliDo);
+                Assert.Equal(30m, bilans.Single(b => b.Rok == 2026).DostepnaMasa);
+                Assert.Equal(new[] { -120m, 120m, 120m }, bilans.Where(b => b.RodzajDokumentu != Allemex.DaneWspolne.TypDokumentu.KEO).Select(b => b.Masa).OrderBy(m => m).ToArray());
+                Assert.All(bilans.Where(b => b.RodzajDokumentu != Allemex.DaneWspolne.TypDokumentu.KEO), b => Assert.Equal("KEO/5", b.Dokument.Numer));
+            }));
+        }
     }
 }

@@ -501,7 +501,8 @@ namespace Allemex.Odpady
 
         /// <summary>The database the card is kept in.</summary>
         [NonPersistent]
-        public BazaKarty BazaDanych { get { return new BazaKarty(Session); } }
+        public BazaKarty BazaDanych { get { return fBazaDanych ?? (fBazaDanych = new BazaKarty(Session)); } }
+        private BazaKarty fBazaDanych;
 
         /// <summary>A card's database: its working session stores each object when it is saved.</summary>
         public class BazaKarty
