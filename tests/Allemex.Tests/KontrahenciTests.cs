@@ -434,5 +434,21 @@ namespace Allemex.Tests
                 finally { XpoDefault.DataLayer = warstwa; }
             });
         }
+
+        [Fact]
+        public void TheFirstBranchSavedThroughTheBranchWindowBecomesTheDefault()
+        {
+            WithSession(sesja => OnSta(() =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                using (var okno = new DefinicjaOddzialuOkno { Sesja = uow, xModel = new DefinicjaOddzialu(uow) { Nazwa = "Jedyny" } })
+                {
+                    okno.Show();
+                    Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                }
+                uow.CommitChanges();
+                Assert.True(new XPCollection<DefinicjaOddzialu>(new Session(sesja.DataLayer)).Single().Domyslny);
+            }));
+        }
     }
 }

@@ -50,12 +50,13 @@ namespace Allemex.Kontrahenci
 
         public List<string> Miasta_Lista { get; } = new List<string>();
 
-        /// <summary>Reads the branches of the session when none are held yet.</summary>
+        /// <summary>Reads the branches of the session when none are held yet, or those held were read from another session.</summary>
         public void PobierzOddzialy_JesliPuste(Session Sesja)
         {
-            sesja = Sesja;
-            if (Kontrahenci_Oddzialy_Lista.Count > 0)
+            if (Kontrahenci_Oddzialy_Lista.Count > 0 && Sesja == sesja)
                 return;
+            sesja = Sesja;
+            Kontrahenci_Oddzialy_Lista.Clear();
             foreach (DefinicjaOddzialu oddzial in new XPCollection<DefinicjaOddzialu>(Sesja))
                 Kontrahenci_Oddzialy_Lista.Add(Wiersz(oddzial));
             OdswiezAdresy();
