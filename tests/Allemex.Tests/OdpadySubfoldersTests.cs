@@ -145,6 +145,60 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void InvoiceAttachmentWindowSavesTheAttachmentWithItsTotalsAndPostsItsVat()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var rodzaj = new RodzajeTransakcjiXPO(sesja) { Symbol = "ZPPS", Nazwa = "Załącznik", Zaklad = new ZakladyXPO(sesja) { Id = "Z1" }, OkresKsiegowy = new OkresyKsiegowe(sesja) { CzasTrwania = 12 } };
+            var seria = new PPS_2_Zalacznik_SeriaNumeracji(sesja) { Nazwa = "Główna", Seria = "ZAL/" };
+            var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Odbiorca" };
+            var zalacznik = new PPS_2_Zalacznik(sesja) { RodzajTransakcji = rodzaj, Numer = "ZAL/1", Seria = seria, NumerZewnetrzny = "" };
+            new PPS_2_Zalacznik_Pozycja(sesja) { Dokument = zalacznik, Lp = 1, StawkaVAT_Nazwa = "23", WartoscNetto_Klient = 100m, WartoscBrutto_Klient = 123m };
+            new PPS_2_Zalacznik_Pozycja(sesja) { Dokument = zalacznik, Lp = 2, StawkaVAT_Nazwa = "8", WartoscNetto_Klient = 50m, WartoscBrutto_Klient = 54m };
+            zalacznik.Save();
+            OnSta(() =>
+            {
+                using (var okno = new PPS_2_Zalacznik_Okno { xModel = zalacznik })
+                {
+                    okno.Show();
+                    Assert.Same(rodzaj.Zaklad, zalacznik.Zaklad);
+                    Field<DateEdit>(okno, "DataWystawienia").DateTime = new DateTime(2026, 3, 2);
+                    Field<GridLookUpEdit>(okno, "Kontrahent_Szukaj").EditValue = kontrahent;
+                    Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+            });
+            Assert.Same(kontrahent, zalacznik.Kontrahent);
+            Assert.Equal(177m, zalacznik.WartoscBrutto_Klient);
+            Assert.Equal("ZAL/1", zalacznik.NumerZewnetrzny);
+            using (var odczyt = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                Assert.Equal(new[] { ("23", 123m), ("8", 54m) }, new XPCollection<RejestrVAT_Zapis>(odczyt).OrderBy(z => z.Netto).Reverse().Select(z => (z.StawkaVAT, z.Brutto)));
+                Assert.Equal(177m, new XPCollection<PlatnosciZobowiazania>(odczyt).Single().Kwota);
+            }
+        }
+
+        [Fact]
+        public void InvoiceAttachmentListClearsUncountedScansAndFlagsTheFocusedAttachment()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var zalacznik = new PPS_2_Zalacznik(sesja) { Numer = "ZAL/7" };
+            zalacznik.Save();
+            new PPS_2_Datalogic2(sesja) { Dokument_Mag = 1, CYSANO_PPS_2_OPAKOWANIA = 0 }.Save();
+            new PPS_2_Datalogic2(sesja) { Dokument_Mag = 1, CYSANO_PPS_2_OPAKOWANIA = 1 }.Save();
+            OnSta(() =>
+            {
+                using (var okno = new PPS_2_Zalacznik_Lista())
+                {
+                    okno.Show();
+                    Field<BarButtonItem>(okno, "Przycisk_UstawFlage").PerformClick();
+                }
+            });
+            Assert.Equal(1, zalacznik.Flaga);
+            using (var odczyt = new UnitOfWork(XpoDefault.DataLayer))
+                Assert.Equal(1, new XPCollection<PPS_2_Datalogic2>(odczyt).Single().CYSANO_PPS_2_OPAKOWANIA);
+        }
+
+        [Fact]
         public void EquipmentAttachmentShowsEachStoredPositionAsARow()
         {
             var sesja = NowaDomyslnaSesja();

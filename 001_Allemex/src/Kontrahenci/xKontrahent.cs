@@ -1950,5 +1950,10 @@ namespace Allemex.Kontrahenci
         /// <summary>The contractor's parcels in the KEOS register of holders.</summary>
         [NonPersistent]
         public XPCollection<Allemex.Odpady.sPosiadaczeKEOS> Posiadacze2020 => new XPCollection<Allemex.Odpady.sPosiadaczeKEOS>(Session, new DevExpress.Data.Filtering.BinaryOperator("Kontrahent", this));
+
+        /// <summary>Names of the fields of a contractor's description (PobierzOpisWybranychDanychZNazwa).</summary>
+        public const string NAZWA_POLA_Kod = nameof(KodKontrahenta);
+        public const string NAZWA_POLA_INFO = nameof(Dodatkowe);
+        public const string NAZWA_POLA_PUNKT_PRZYJECIA = "PunktPrzyjecia";
     }
 }

@@ -314,6 +314,65 @@ namespace Allemex.Odpady.ZSEiE
             return null;
         }
 
+        /// <summary>
+        /// Rodzaj transakcji i dane, które dokument z niego przejmuje.
+        /// </summary>
+        private RodzajeTransakcjiXPO fRodzajTransakcji;
+        public RodzajeTransakcjiXPO RodzajTransakcji { get { return fRodzajTransakcji; } set { SetPropertyValue<RodzajeTransakcjiXPO>(nameof(RodzajTransakcji), ref fRodzajTransakcji, value); } }
+        private SposobyPlatnosciXPO fPlatnosci;
+        public SposobyPlatnosciXPO Platnosci { get { return fPlatnosci; } set { SetPropertyValue<SposobyPlatnosciXPO>(nameof(Platnosci), ref fPlatnosci, value); } }
+        private ZakladyXPO fZaklad;
+        public ZakladyXPO Zaklad { get { return fZaklad; } set { SetPropertyValue<ZakladyXPO>(nameof(Zaklad), ref fZaklad, value); } }
+        private MagazynyXPO fMagazyn;
+        public MagazynyXPO Magazyn { get { return fMagazyn; } set { SetPropertyValue<MagazynyXPO>(nameof(Magazyn), ref fMagazyn, value); } }
+        private OkresyKsiegowe fOkresKsiegowy;
+        public OkresyKsiegowe OkresKsiegowy { get { return fOkresKsiegowy; } set { SetPropertyValue<OkresyKsiegowe>(nameof(OkresKsiegowy), ref fOkresKsiegowy, value); } }
+        private OsobyXPO fSprzedawca;
+        public OsobyXPO Sprzedawca { get { return fSprzedawca; } set { SetPropertyValue<OsobyXPO>(nameof(Sprzedawca), ref fSprzedawca, value); } }
+        private DT_UTILITY_TRANSAKCJEXPO fDT_UTILITY_TRANSAKCJE;
+        public DT_UTILITY_TRANSAKCJEXPO DT_UTILITY_TRANSAKCJE { get { return fDT_UTILITY_TRANSAKCJE; } set { SetPropertyValue<DT_UTILITY_TRANSAKCJEXPO>(nameof(DT_UTILITY_TRANSAKCJE), ref fDT_UTILITY_TRANSAKCJE, value); } }
+        private string fPrefiks;
+        [Size(20)]
+        public string Prefiks { get { return fPrefiks; } set { SetPropertyValue<string>(nameof(Prefiks), ref fPrefiks, value); } }
+        private string fSeria_Parametry;
+        [Size(255)]
+        public string Seria_Parametry { get { return fSeria_Parametry; } set { SetPropertyValue<string>(nameof(Seria_Parametry), ref fSeria_Parametry, value); } }
+        private string fNumerZewnetrzny;
+        [Size(255)]
+        public string NumerZewnetrzny { get { return fNumerZewnetrzny; } set { SetPropertyValue<string>(nameof(NumerZewnetrzny), ref fNumerZewnetrzny, value); } }
+        private string fKontrahent_Opis;
+        [Size(SizeAttribute.Unlimited)]
+        public string Kontrahent_Opis { get { return fKontrahent_Opis; } set { SetPropertyValue<string>(nameof(Kontrahent_Opis), ref fKontrahent_Opis, value); } }
+        private string fNazwaIPunktPrzyjecia;
+        [Size(512)]
+        public string NazwaIPunktPrzyjecia { get { return fNazwaIPunktPrzyjecia; } set { SetPropertyValue<string>(nameof(NazwaIPunktPrzyjecia), ref fNazwaIPunktPrzyjecia, value); } }
+        private string fFakturujacy_Info;
+        [Size(SizeAttribute.Unlimited)]
+        public string Fakturujacy_Info { get { return fFakturujacy_Info; } set { SetPropertyValue<string>(nameof(Fakturujacy_Info), ref fFakturujacy_Info, value); } }
+
+        /// <summary>Typ dokumentu: symbol jego rodzaju transakcji.</summary>
+        [NonPersistent]
+        public string xTyp { get { return Prefiks; } }
+
+        /// <summary>
+        /// Wartości tekstowe dokumentu (do wydruku i eksportu): numer z prefiksem, kwoty słownie
+        /// w postaci tekstu, kontrahent i fakturujący.
+        /// </summary>
+        [NonPersistent]
+        public Dictionary<string, string> WartosciTekstowe { get; } = new Dictionary<string, string>();
+
+        /// <summary>Wypełnia wartości tekstowe dokumentu z jego aktualnych danych.</summary>
+        public void Create_Text_Values(PPS_2_Zalacznik Dokument)
+        {
+            Dokument.WartosciTekstowe.Clear();
+            Dokument.WartosciTekstowe["Numer"] = (Dokument.Prefiks ?? "") + Dokument.Numer;
+            Dokument.WartosciTekstowe["DataWystawienia"] = Dokument.DataWystawienia.ToString("yyyy-MM-dd");
+            Dokument.WartosciTekstowe["WartoscNetto"] = Dokument.WartoscNetto_Klient.ToString("N2");
+            Dokument.WartosciTekstowe["WartoscBrutto"] = Dokument.WartoscBrutto_Klient.ToString("N2");
+            Dokument.WartosciTekstowe["Kontrahent"] = Dokument.Kontrahent_Opis ?? "";
+            Dokument.WartosciTekstowe["Fakturujacy"] = Dokument.Fakturujacy_Info ?? "";
+        }
+
         protected override void OnSaving()
         {
             // A nested unit of work only commits into its parent session, not to the database. The

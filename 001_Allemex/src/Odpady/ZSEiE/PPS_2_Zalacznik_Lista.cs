@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Allemex.Dodatki;
+using KontrahenciXPO = Allemex.Kontrahenci.xKontrahent;
 
 namespace Allemex.Odpady.ZSEiE
 {
@@ -160,7 +161,7 @@ namespace Allemex.Odpady.ZSEiE
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            OdswiezWidokListy();
+            RefreshList();
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -263,7 +264,7 @@ namespace Allemex.Odpady.ZSEiE
                 return;
             }
 
-            if (xPPS.Flaga == true)
+            if (xPPS.Flaga != 0)
             {
                 e.Appearance.ForeColor = System.Drawing.Color.Green;
             }
@@ -391,7 +392,7 @@ namespace Allemex.Odpady.ZSEiE
                 DlgEditPPS_2_Zalacznik.xModel.Seria_Parametry = DlgEditPPS_2_Zalacznik.xModel.RodzajTransakcji.Parametry;
             // The stored numerator setting named "PPS_2_Zalacznik_Numerator" seeds the document
             // number; without that setting the number stays unset.
-            XPCollection<UstawieniaProgramu> _Ustawienia = new XPCollection<UstawieniaProgramu>(DlgEditPPS_2_Zalacznik.xModel.Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("Nazwa=?", "PPS_2_Zalacznik_Numerator"));
+            XPCollection<OknaDokumentow.UstawieniaProgramu> _Ustawienia = new XPCollection<OknaDokumentow.UstawieniaProgramu>(DlgEditPPS_2_Zalacznik.xModel.Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("Nazwa=?", "PPS_2_Zalacznik_Numerator"));
             if (_Ustawienia != null && _Ustawienia.Count != 0)
                 DlgEditPPS_2_Zalacznik.xModel.Numer = _Ustawienia[0].Wartosc;
 
@@ -410,6 +411,13 @@ namespace Allemex.Odpady.ZSEiE
             PPS_2_Zalacznik PPS = (PPS_2_Zalacznik)WidokListy.GetFocusedRow();
             if (PPS != null)
                 Rejestr_VAT_Przeksaguj_VAT.PrzeksagujVAT(PPS.Session as UnitOfWork, PPS, true, "EDYCJA");
+        }
+
+        /// <summary>Reloads the attachments from the database and redraws the list.</summary>
+        private void RefreshList()
+        {
+            Dane.Reload();
+            WidokListy.RefreshData();
         }
 
         protected override void Dispose(bool disposing)

@@ -11,6 +11,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.Data.Filtering;
 using Allemex.Dodatki;
+using KontrahenciXPO = Allemex.Kontrahenci.xKontrahent;
 using DevExpress.XtraLayout.Utils;
 
 namespace Allemex.Odpady.ZSEiE
@@ -136,7 +137,7 @@ namespace Allemex.Odpady.ZSEiE
 
             xModel.Prefiks = xModel.RodzajTransakcji.Symbol;
 
-            cmbSeria.Text = xModel.Seria;
+            cmbSeria.SelectedItem = xModel.Seria;
 
             Text = "Załącznik z PPS KS2 - " + xModel.xTyp + " ( " + xModel.RodzajTransakcji.Nazwa + " )";
 
@@ -208,7 +209,7 @@ namespace Allemex.Odpady.ZSEiE
 
                 xModel.ZatwierdzonyEksport = ZatwierdzonyEksport.CheckState == CheckState.Checked;
 
-                xModel.Seria = cmbSeria.Text;
+                xModel.Seria = cmbSeria.SelectedItem as PPS_2_Zalacznik_SeriaNumeracji;
 
                 // A fresh utility transaction record is created on every save, with its period
                 // derived from the type and issue date, and committed before the document.
@@ -286,6 +287,15 @@ namespace Allemex.Odpady.ZSEiE
                 if (Dlg.Tag is KontrahenciXPO)
                     Kontrahent_Szukaj.EditValue = Dlg.Tag;
             }
+        }
+
+        /// <summary>Totals the lines' net and gross amounts, the customer's and the partner's, onto the attachment.</summary>
+        private void PodsumujKwoty()
+        {
+            xModel.WartoscNetto_Klient = xModel.Pozycje.Sum(p => p.WartoscNetto_Klient);
+            xModel.WartoscBrutto_Klient = xModel.Pozycje.Sum(p => p.WartoscBrutto_Klient);
+            xModel.WartoscNetto_BIOSYSTEM = xModel.Pozycje.Sum(p => p.WartoscNetto_QUADETEC);
+            xModel.WartoscBrutto_BIOSYSTEM = xModel.Pozycje.Sum(p => p.WartoscBrutto_QUADETEC);
         }
 
         protected override void Dispose(bool disposing)
