@@ -864,5 +864,28 @@ namespace Allemex.Tests
                 Assert.Equal(0m, Allemex.Dodatki.MagazynSprzet_Przyjecie.StanMagazynu_Pozycji_SkladaSie(null, "T1", dzien, null));
             });
         }
+
+        [Fact]
+        public void ReceiptRegisterMakesAnUnweighedPzTicketOfTheFocusedLineAndMarksItSettled()
+        {
+            NaSesji(sesja =>
+            {
+                new KwitWagowy(sesja) { Numer = "KW/1", Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Złomex" } }.Save();
+                new DokumentyGrupy(sesja).Save();
+                var linia = new RejestrPrzyjec_Pozycja(sesja) { NumerRodzaju = "20 03 01", NazwaRodzaju = "Niesegregowane odpady komunalne", Masa = 1.25m, DataPrzyjecia = DateTime.Today };
+                linia.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new RejestrPrzyjec_Lista())
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuPowiazane_GenerujPZ").PerformClick();
+                    }
+                });
+                var kwit = new XPCollection<KwitWagowy_Archiwum>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(("PZ", "20 03 01", 1250m, 1.25m, false, false, "Złomex", 1), (kwit.Typ, kwit.KodOdpadu, kwit.Tara, kwit.WagaReczna, kwit.Wagowano, kwit.Wydrukowano, kwit.Kontrahent.Nazwa, kwit.GrupaDokumentow.Id));
+                Assert.True(new Session(sesja.DataLayer).GetObjectByKey<RejestrPrzyjec_Pozycja>(linia.Id).Rozliczona);
+            });
+        }
     }
 }

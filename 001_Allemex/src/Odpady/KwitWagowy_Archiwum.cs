@@ -14,6 +14,32 @@ namespace Allemex.Odpady
 
         public KwitWagowy_Archiwum() { }
 
+        /// <summary>
+        /// The archive copy of a ticket, in the ticket's session: its contractor, number, kind,
+        /// dates, vehicle, goods and masses.
+        /// </summary>
+        public KwitWagowy_Archiwum(KwitWagowy Kwit) : base(Kwit.Session)
+        {
+            Kontrahent = Kwit.Kontrahent;
+            NumerPelny = Kwit.NumerPelny;
+            Typ = Kwit.Typ;
+            DataWagowania = Kwit.DataWagowania;
+            DataPrzyjecia = Kwit.DataDostawy;
+            DataZamkniecia = Kwit.DataZamkniecia;
+            NumerRejestracyjny = Kwit.NumerRejestracyjny;
+            NazwaTowaru = Kwit.NazwaTowaru;
+            KodOdpadu = Kwit.KodOdpadu;
+            ProduktOdpadowy = Kwit.ProduktOdpadowy;
+            Brutto = Kwit.Brutto;
+            Tara = Kwit.Tara;
+            Netto = Kwit.MasaNetto;
+            WagaReczna = Kwit.WagaReczna;
+            Zanieczyszczenie = Kwit.Zanieczyszczenie;
+            Wagowano = Kwit.Wagowano;
+            Wydrukowano = Kwit.Wydrukowano;
+            Usunieto = Kwit.Usunieto;
+        }
+
         int fId;
         [Key(true)]
         public int Id
@@ -133,6 +159,219 @@ namespace Allemex.Odpady
         {
             get { return fUsunieto; }
             set { SetPropertyValue(nameof(Usunieto), ref fUsunieto, value); }
+        }
+
+        DokumentyGrupy fGrupaDokumentow;
+        public DokumentyGrupy GrupaDokumentow
+        {
+            get { return fGrupaDokumentow; }
+            set { SetPropertyValue(nameof(GrupaDokumentow), ref fGrupaDokumentow, value); }
+        }
+
+        DateTime fDataPrzyjecia;
+        public DateTime DataPrzyjecia
+        {
+            get { return fDataPrzyjecia; }
+            set { SetPropertyValue(nameof(DataPrzyjecia), ref fDataPrzyjecia, value); }
+        }
+
+        DateTime fGodzinaPrzyjecia;
+        public DateTime GodzinaPrzyjecia
+        {
+            get { return fGodzinaPrzyjecia; }
+            set { SetPropertyValue(nameof(GodzinaPrzyjecia), ref fGodzinaPrzyjecia, value); }
+        }
+
+        DateTime fDataZamkniecia;
+        public DateTime DataZamkniecia
+        {
+            get { return fDataZamkniecia; }
+            set { SetPropertyValue(nameof(DataZamkniecia), ref fDataZamkniecia, value); }
+        }
+
+        int fIloscSztuk;
+        public int IloscSztuk
+        {
+            get { return fIloscSztuk; }
+            set { SetPropertyValue(nameof(IloscSztuk), ref fIloscSztuk, value); }
+        }
+
+        decimal fNetto;
+        public decimal Netto
+        {
+            get { return fNetto; }
+            set { SetPropertyValue(nameof(Netto), ref fNetto, value); }
+        }
+
+        string fNrWagi;
+        [Size(255)]
+        public string NrWagi
+        {
+            get { return fNrWagi; }
+            set { SetPropertyValue(nameof(NrWagi), ref fNrWagi, value); }
+        }
+
+        string fPowodAnulacji;
+        [Size(255)]
+        public string PowodAnulacji
+        {
+            get { return fPowodAnulacji; }
+            set { SetPropertyValue(nameof(PowodAnulacji), ref fPowodAnulacji, value); }
+        }
+
+        bool fModulCrm_Kontaktujsie;
+        public bool ModulCrm_Kontaktujsie
+        {
+            get { return fModulCrm_Kontaktujsie; }
+            set { SetPropertyValue(nameof(ModulCrm_Kontaktujsie), ref fModulCrm_Kontaktujsie, value); }
+        }
+
+        string fModulCrm_NumerPrzypisania;
+        [Size(255)]
+        public string ModulCrm_NumerPrzypisania
+        {
+            get { return fModulCrm_NumerPrzypisania; }
+            set { SetPropertyValue(nameof(ModulCrm_NumerPrzypisania), ref fModulCrm_NumerPrzypisania, value); }
+        }
+
+        string fModulCrm_NumerZewnetrztny;
+        [Size(255)]
+        public string ModulCrm_NumerZewnetrztny
+        {
+            get { return fModulCrm_NumerZewnetrztny; }
+            set { SetPropertyValue(nameof(ModulCrm_NumerZewnetrztny), ref fModulCrm_NumerZewnetrztny, value); }
+        }
+
+        bool fDrukujNaDrugiejWadze;
+        public bool DrukujNaDrugiejWadze
+        {
+            get { return fDrukujNaDrugiejWadze; }
+            set { SetPropertyValue(nameof(DrukujNaDrugiejWadze), ref fDrukujNaDrugiejWadze, value); }
+        }
+
+        bool fZapiszPomiarNaDrugiejWadze;
+        public bool ZapiszPomiarNaDrugiejWadze
+        {
+            get { return fZapiszPomiarNaDrugiejWadze; }
+            set { SetPropertyValue(nameof(ZapiszPomiarNaDrugiejWadze), ref fZapiszPomiarNaDrugiejWadze, value); }
+        }
+
+        bool fTaraWcisnietaWSeparatorze;
+        public bool TaraWcisnietaWSeparatorze
+        {
+            get { return fTaraWcisnietaWSeparatorze; }
+            set { SetPropertyValue(nameof(TaraWcisnietaWSeparatorze), ref fTaraWcisnietaWSeparatorze, value); }
+        }
+
+        bool fTestDwochWag;
+        public bool TestDwochWag
+        {
+            get { return fTestDwochWag; }
+            set { SetPropertyValue(nameof(TestDwochWag), ref fTestDwochWag, value); }
+        }
+
+        int fWaga1_NrWagi;
+        public int Waga1_NrWagi
+        {
+            get { return fWaga1_NrWagi; }
+            set { SetPropertyValue(nameof(Waga1_NrWagi), ref fWaga1_NrWagi, value); }
+        }
+
+        int fWaga1_NumerIndex;
+        public int Waga1_NumerIndex
+        {
+            get { return fWaga1_NumerIndex; }
+            set { SetPropertyValue(nameof(Waga1_NumerIndex), ref fWaga1_NumerIndex, value); }
+        }
+
+        string fWaga1_WagaFormatowana;
+        [Size(255)]
+        public string Waga1_WagaFormatowana
+        {
+            get { return fWaga1_WagaFormatowana; }
+            set { SetPropertyValue(nameof(Waga1_WagaFormatowana), ref fWaga1_WagaFormatowana, value); }
+        }
+
+        string fWaga1_WagaSurowa;
+        [Size(255)]
+        public string Waga1_WagaSurowa
+        {
+            get { return fWaga1_WagaSurowa; }
+            set { SetPropertyValue(nameof(Waga1_WagaSurowa), ref fWaga1_WagaSurowa, value); }
+        }
+
+        string fWaga1_WagaWKilogramach;
+        [Size(255)]
+        public string Waga1_WagaWKilogramach
+        {
+            get { return fWaga1_WagaWKilogramach; }
+            set { SetPropertyValue(nameof(Waga1_WagaWKilogramach), ref fWaga1_WagaWKilogramach, value); }
+        }
+
+        int fWaga2_NrWagi;
+        public int Waga2_NrWagi
+        {
+            get { return fWaga2_NrWagi; }
+            set { SetPropertyValue(nameof(Waga2_NrWagi), ref fWaga2_NrWagi, value); }
+        }
+
+        int fWaga2_NumerIndex;
+        public int Waga2_NumerIndex
+        {
+            get { return fWaga2_NumerIndex; }
+            set { SetPropertyValue(nameof(Waga2_NumerIndex), ref fWaga2_NumerIndex, value); }
+        }
+
+        string fWaga2_WagaFormatowana;
+        [Size(255)]
+        public string Waga2_WagaFormatowana
+        {
+            get { return fWaga2_WagaFormatowana; }
+            set { SetPropertyValue(nameof(Waga2_WagaFormatowana), ref fWaga2_WagaFormatowana, value); }
+        }
+
+        string fWaga2_WagaSurowa;
+        [Size(255)]
+        public string Waga2_WagaSurowa
+        {
+            get { return fWaga2_WagaSurowa; }
+            set { SetPropertyValue(nameof(Waga2_WagaSurowa), ref fWaga2_WagaSurowa, value); }
+        }
+
+        string fWaga2_WagaWKilogramach;
+        [Size(255)]
+        public string Waga2_WagaWKilogramach
+        {
+            get { return fWaga2_WagaWKilogramach; }
+            set { SetPropertyValue(nameof(Waga2_WagaWKilogramach), ref fWaga2_WagaWKilogramach, value); }
+        }
+
+        bool fWagaCzyszczoaAutomatyczniePoWazeniu;
+        public bool WagaCzyszczoaAutomatyczniePoWazeniu
+        {
+            get { return fWagaCzyszczoaAutomatyczniePoWazeniu; }
+            set { SetPropertyValue(nameof(WagaCzyszczoaAutomatyczniePoWazeniu), ref fWagaCzyszczoaAutomatyczniePoWazeniu, value); }
+        }
+
+        bool fWagaJestSkalowalna;
+        public bool WagaJestSkalowalna
+        {
+            get { return fWagaJestSkalowalna; }
+            set { SetPropertyValue(nameof(WagaJestSkalowalna), ref fWagaJestSkalowalna, value); }
+        }
+
+        bool fWagaKalibrowana;
+        public bool WagaKalibrowana
+        {
+            get { return fWagaKalibrowana; }
+            set { SetPropertyValue(nameof(WagaKalibrowana), ref fWagaKalibrowana, value); }
+        }
+
+        bool fWagaLegalizowana;
+        public bool WagaLegalizowana
+        {
+            get { return fWagaLegalizowana; }
+            set { SetPropertyValue(nameof(WagaLegalizowana), ref fWagaLegalizowana, value); }
         }
     }
 }

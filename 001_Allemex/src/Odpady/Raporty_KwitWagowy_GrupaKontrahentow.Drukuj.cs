@@ -1,28 +1,7 @@
-using System.IO;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraReports.UI;
-
 namespace Allemex.Odpady
 {
     public partial class Raporty_KwitWagowy_GrupaKontrahentow
     {
-        /// <summary>
-        /// Prints or previews the report's rows with the layout file given relative to the program's
-        /// folder. Without the layout the user is told so and nothing is printed.
-        /// </summary>
-        void DrukujRaport(object Dane, string Szablon, bool Podglad)
-        {
-            string Plik = Path.Combine(Application.StartupPath, Szablon);
-            if (!File.Exists(Plik))
-            {
-                XtraMessageBox.Show("Nie znaleziono szablonu wydruku " + Szablon, "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-
-            XtraReport Raport = XtraReport.FromFile(Plik, true);
-            Raport.DataSource = Dane;
-            AllemexApp.XtraReport_Wydruk(Raport, Podglad, null);
-        }
+        void DrukujRaport(object Dane, string Szablon, bool Podglad) => WydrukSzablonu.Drukuj(Dane, Szablon, Podglad);
     }
 }
