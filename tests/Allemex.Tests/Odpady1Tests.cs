@@ -948,5 +948,26 @@ namespace Allemex.Tests
                 Assert.All(bilans.Where(b => b.RodzajDokumentu != Allemex.DaneWspolne.TypDokumentu.KEO), b => Assert.Equal("KEO/5", b.Dokument.Numer));
             }));
         }
+
+        [Fact]
+        public void KeoCheckReportsCollectingOverTheDecisionAndAClosingBalanceOffTheStock()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                new xKEO(sesja) { Numer = "KEO/7", KodOdpadu = "17 01 01", RokKalendarzowy = "2026", Zebrane_Decyzja = 100, BDO_Razem_Przyjeto = 130, BDO_Razem_Przetworzono = 20, BDO_StanMagazynowy = 100 }.Save();
+                var karta = new Allemex.Dodatki.BDO.ViewModel.KEO_ViewModel("KEO/7");
+                karta.WeryfikacjaDanychPodstawowych();
+                karta.WeryfikacjaZebranychOdpadowReal(10);
+                karta.WeryfikacjaPrzetworzonychIOdebranychOdpadow();
+                karta.BilansGospodarkaOdpadami();
+                using (var wlasciciel = new Form())
+                using (Odpowiedz(wlasciciel, d => d.DialogResult = DialogResult.OK))
+                    karta.WeryfikujBilansOdpadow();
+                Assert.Equal(110m, karta.BilansZamkniecia);
+                Assert.Equal(2, karta.Uwagi.Count);
+                Assert.Contains("więcej niż dopuszcza decyzja", karta.Uwagi[0]);
+                Assert.Contains("różni się od stanu magazynowego", karta.Uwagi[1]);
+            }));
+        }
     }
 }
