@@ -450,5 +450,39 @@ namespace Allemex.Tests
                 Assert.True(new XPCollection<DefinicjaOddzialu>(new Session(sesja.DataLayer)).Single().Domyslny);
             }));
         }
+
+        [Fact]
+        public void BranchWindowAddsAPkdCodePickedFromTheBdoDictionaryOnce()
+        {
+            WithSession(sesja =>
+            {
+                new Allemex.Dodatki.BDO.Model.BDO_Slownik_PKD(sesja) { Symbol = "38.32.Z", Opis = "Odzysk surowców" }.Save();
+                OnSta(() =>
+                {
+                    var uow = new UnitOfWork(sesja.DataLayer);
+                    var oddzial = new DefinicjaOddzialu(uow) { Nazwa = "Sortownia" };
+                    using (var okno = new DefinicjaOddzialuOkno { Sesja = uow, xModel = oddzial })
+                    {
+                        okno.Show();
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var d = Application.OpenForms.OfType<Allemex.Dodatki.BDO.GUI.Slowniki.BDO_Slownik_PKD_Lista>().FirstOrDefault(f => f.Visible);
+                            if (d == null) return;
+                            var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(d, "WidokListy");
+                            widok.FocusedRowHandle = 0;
+                            var dwuklik = typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                            dwuklik.Invoke(widok, new object[] { EventArgs.Empty });
+                            dwuklik.Invoke(widok, new object[] { EventArgs.Empty });
+                            d.Close();
+                        };
+                        zegar.Start();
+                        Field<SimpleButton>(okno, "Przycisk_PKD_Dodaj").PerformClick();
+                        zegar.Dispose();
+                    }
+                    Assert.Equal(new[] { "38.32.Z" }, oddzial.OddzialyPKD.Select(p => p.KodPKD));
+                });
+            });
+        }
     }
 }
