@@ -960,5 +960,46 @@ namespace Allemex.Tests
             Assert.Equal(new object[] { 2, "Drzwi", "C-7", 23m, 14, zlomowanie.Id, czesc.Id }, new object[] { zapis.IloscNaMagazynie, zapis.Nazwa, zapis.Index, zapis.VAT, zapis.ZrodloDokumentu, zapis.ZrodloDokumentu_Id, zapis.MagazynPojazdy_Czesci.Id });
             Assert.Empty(new DevExpress.Xpo.XPCollection<Allemex.Odpady.Magazyn>(odczyt));
         }
+        [Fact]
+        public void PartIssueListAddsADocumentOfTheVehicleWarehouseAndOpensItsEditor()
+        {
+            NowaDomyslnaBaza();
+            OnSta(() =>
+            {
+                using (var lista = new WZCzesci_ListaOkno())
+                {
+                    lista.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
+                    var dokument = Field<DevExpress.Xpo.XPCollection>(lista, "Dane").Cast<Allemex.Odpady.DemontazPojazdow.WZCzesci>().Single();
+                    Assert.Equal(DevExpress.Xpo.XpoDefault.Session.GetIdForObjectType(typeof(DarUnit.MagazynPojazdy), false), dokument.IdVariantu);
+                    var okno = Application.OpenForms.Cast<Form>().OfType<WZCzesci_Okno>().Single();
+                    Assert.Same(dokument, okno.Dokument);
+                    Assert.Equal("PLN", okno.Waluta.EditValue);
+                    okno.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void ZpoListSavesANewDocumentFromItsEditorAndShowsIt()
+        {
+            NowaDomyslnaBaza();
+            OnSta(() =>
+            {
+                using (var lista = new ZPO_PojazdyLista_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
+                    var okno = Application.OpenForms.Cast<Form>().OfType<ZPO_PojazdyDokument_Okno>().Single();
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "MasaOdpadow").EditValue = 2500m;
+                    Assert.Equal("= 2,5000 [Mg]", Field<DevExpress.XtraEditors.LabelControl>(okno, "Razem").Text);
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Assert.Equal(1, widok.DataRowCount);
+                    Assert.Equal(2500m, ((ZPO_PojazdyDokument)widok.GetRow(0)).MasaOdpadow);
+                }
+            });
+        }
     }
 }

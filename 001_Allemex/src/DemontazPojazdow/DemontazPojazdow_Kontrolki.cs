@@ -227,7 +227,7 @@ namespace Allemex.DemontazPojazdow
                 string rodzaj_dokumentu="";
                 // Yes selects the invoice document kind and No the receipt kind. Cancel leaves the
                 // kind empty.
-                switch (Convert.ToInt32(DevExpress.XtraEditors.XtraMessageBox.Show(Program.Okno, "Które dokumenty ?\n\n* Tak - Faktur.\n* Nie - Paragonów.", "Zaznacz Wybór", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question)))
+                switch (Convert.ToInt32(DevExpress.XtraEditors.XtraMessageBox.Show(Program.OknoGlowne, "Które dokumenty ?\n\n* Tak - Faktur.\n* Nie - Paragonów.", "Zaznacz Wybór", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question)))
                 {
                     case (Int32)DialogResult.Yes:
                         rodzaj_dokumentu=(new FVAT.Substitut(new DarUnit(DarUnit.TypMagazynu.Pojazdy), FVAT.TypFaktur.NabycieCzesci, 0)).Dokument.RodzajDokumentu_Faktury;
@@ -260,7 +260,7 @@ namespace Allemex.DemontazPojazdow
                 {
                     dokument.Save();
                     this.Dane.Reload();
-                    Konfiguracja.Zapisz();
+                    Program.Konfiguracja.Zapisz();
                 }
             }
             catch
@@ -305,7 +305,7 @@ namespace Allemex.DemontazPojazdow
 
         private void MenuWidok_OkresCzasu_ItemClick(object sender, ItemClickEventArgs e)
         {
-            XPView xPV =new XPView(Program.Dane, typeof(Allemex.Odpady.DemontazPojazdow.WZCzesci));
+            XPView xPV =new XPView(Program.Session, typeof(Allemex.Odpady.DemontazPojazdow.WZCzesci));
             // Dates are put into the criterion text as short dates in the current culture. Every
             // listed field must be non-null for a row to pass.
             xPV.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("Data>='"+Program.Start.ToString("d", System.Globalization.CultureInfo.CurrentCulture)+"' AND Data<='"+Program.Koniec.ToString("d", System.Globalization.CultureInfo.CurrentCulture)+"' AND OID is not null AND Numer is not null AND NazwaOdzyskujacego is not null AND Kilometry is not null AND DataWyrejestrowaniaPojazdu is not null AND NalezyDoDaty is not null AND NalezyOd>='"+Program.Start.ToString("d", System.Globalization.CultureInfo.CurrentCulture)+"' AND NalezyOd<='"+Program.Koniec.ToString("d", System.Globalization.CultureInfo.CurrentCulture)+"' AND NalezyDo>='"+Program.Start.ToString("d", System.Globalization.CultureInfo.CurrentCulture)+"' AND NalezyDo<='"+Program.Koniec.ToString("d", System.Globalization.CultureInfo.CurrentCulture)+"' AND Komentarz is not null AND IdVariantu = " + Convert.ToString(this.Dane.Session.GetIdForObjectType(typeof(DarUnit.MagazynPojazdy),false)));
@@ -1166,7 +1166,7 @@ namespace Allemex.DemontazPojazdow
         {
             // A new collection is created on every call. A refresh therefore replaces the data
             // source instead of reloading it.
-            this.Lista.DataSource=new XPCollection(Program.Dane, typeof(ZPO_PojazdyDokument));
+            this.Lista.DataSource=new XPCollection(Program.Session, typeof(ZPO_PojazdyDokument));
             this.WidokListy.BeginSort();
             // Column widths are fitted to the loaded data, inside BeginSort/EndSort so the view
             // updates once.
@@ -1202,7 +1202,7 @@ namespace Allemex.DemontazPojazdow
                 ZPO_PojazdyDokument_Okno okno=new ZPO_PojazdyDokument_Okno();
                 okno.Wzorzec=zpo;
                 okno.jednostka=jednostka;
-                lista_dokumentow.Add(this);
+                lista_dokumentow.Add(zpo);
                 okno.lista_dokumentow=lista_dokumentow;
                 // The first selected row wins over the focused row. It is looked up again by its
                 // LP through ZnajdzWiersz. GetSelectedRows returns ints, so the else branch is not

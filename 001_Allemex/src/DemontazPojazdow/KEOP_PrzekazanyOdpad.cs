@@ -512,6 +512,6 @@ namespace Allemex.DemontazPojazdow
         }
 
         /// <summary>The branch of the record card the waste was handed over from.</summary>
-        public Kontrahenci.DefinicjaOddzialu Oddzial => KEOP?.Oddzial;
+        public Allemex.Kontrahenci.DefinicjaOddzialu Oddzial => KEOP?.Oddzial;
     }
 }

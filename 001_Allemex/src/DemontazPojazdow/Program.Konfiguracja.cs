@@ -21,5 +21,22 @@ namespace Allemex.DemontazPojazdow
         public bool ChlpBIS { get; set; }
         public string SprzedazPrzedmiotu_Kategoria { get; set; } = "";
         public decimal VatStawka { get; set; } = 23m;
+
+        /// <summary>Folder the list's exports (XLS, DOC, PDF, CSV) are written to.</summary>
+        public string Katalog_EksportSprzedazy { get; set; } = System.IO.Path.GetTempPath();
+
+        /// <summary>Start of the export file names; the date and time of the export follow it.</summary>
+        public string Plik_EksportSprzedazy { get; set; } = "EksportSprzedazy";
+
+        /// <summary>The view the invoice list opens in.</summary>
+        public string DomyslnyWidokListyDokumentow { get; set; } = "";
+
+        /// <summary>Writes these settings to the program's settings file.</summary>
+        public void Zapisz()
+        {
+            Program.plikIni.WriteValue("DemontazPojazdow", "Katalog_EksportSprzedazy", Katalog_EksportSprzedazy);
+            Program.plikIni.WriteValue("DemontazPojazdow", "Plik_EksportSprzedazy", Plik_EksportSprzedazy);
+            Program.plikIni.WriteValue("DemontazPojazdow", "DomyslnyWidokListyDokumentow", DomyslnyWidokListyDokumentow);
+        }
     }
 }

@@ -318,5 +318,13 @@ namespace Allemex.DemontazPojazdow
         
         #endregion
 
+        /// <summary>
+        /// The part issue documents of the vehicle warehouse variant, in the order of the part
+        /// issue list (WZCzesci_ListaOkno), whose exports pick them by row.
+        /// </summary>
+        [NonPersistent]
+        public System.Collections.Generic.IEnumerable<object> Dokumenty =>
+            System.Linq.Enumerable.Cast<object>(new XPCollection(Session, typeof(Allemex.Odpady.DemontazPojazdow.WZCzesci),
+                DevExpress.Data.Filtering.CriteriaOperator.Parse("IdVariantu = ?", Session.GetIdForObjectType(typeof(DarUnit.MagazynPojazdy), false))));
     }
 }

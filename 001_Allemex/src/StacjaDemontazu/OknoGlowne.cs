@@ -608,6 +608,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaCzesci_WZCzesciLista_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.WZCzesci_ListaOkno());
         }
         //--
         private void MenuUstawienia_ZdalnaKopia_SerwerFTP_ItemClick(object sender, ItemClickEventArgs e)
@@ -642,6 +643,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaZPO_ZPR_ListaZPO_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.ZPO_PojazdyLista_Okno());
         }
         //--
         private void GrupaZPO_ZPR_ListaZPR_LinkClicked(object sender, NavBarLinkEventArgs e)

@@ -135,5 +135,44 @@ namespace Allemex.Odpady.DemontazPojazdow
             get { return fTyp; }
             set { SetPropertyValue(nameof(Typ), ref fTyp, value); }
         }
+        int fLP;
+        /// <summary>The line's number on its issue document.</summary>
+        public int LP
+        {
+            get { return fLP; }
+            set { SetPropertyValue(nameof(LP), ref fLP, value); }
+        }
+
+        xWZCzesci fFkFaIdWz;
+        /// <summary>The part issue document (WZ) the line belongs to.</summary>
+        public xWZCzesci FkFaIdWz
+        {
+            get { return fFkFaIdWz; }
+            set { SetPropertyValue(nameof(FkFaIdWz), ref fFkFaIdWz, value); }
+        }
+
+        xBOMWiersz fFkFbmIdWierszDokBom;
+        /// <summary>The bill-of-materials line the issued part comes from.</summary>
+        public xBOMWiersz FkFbmIdWierszDokBom
+        {
+            get { return fFkFbmIdWierszDokBom; }
+            set { SetPropertyValue(nameof(FkFbmIdWierszDokBom), ref fFkFbmIdWierszDokBom, value); }
+        }
+
+        xBOMMagazynu fFkBomIdProdukt;
+        /// <summary>The issued product.</summary>
+        public xBOMMagazynu FkBomIdProdukt
+        {
+            get { return fFkBomIdProdukt; }
+            set { SetPropertyValue(nameof(FkBomIdProdukt), ref fFkBomIdProdukt, value); }
+        }
+
+        int fIdVariantu;
+        /// <summary>The warehouse variant of the line's document (see xWZCzesci.IdVariantu).</summary>
+        public int IdVariantu
+        {
+            get { return fIdVariantu; }
+            set { SetPropertyValue(nameof(IdVariantu), ref fIdVariantu, value); }
+        }
     }
 }
