@@ -964,7 +964,7 @@ namespace Allemex.Tests
                     Assert.Equal(1, widok.RowCount);
                     Assert.Equal(150m, widok.GetRowCellValue(0, "Przyjeto"));
                     Assert.Equal(30m, widok.GetRowCellValue(0, "Wydano"));
-                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = DaneKontrahenta.ZnajdźKontrahentaZBazyDanych(dostawca);
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = dostawca;
                     Assert.Equal(100m, widok.GetRowCellValue(0, "Przyjeto"));
                     Assert.Equal(30m, widok.GetRowCellValue(0, "Wydano"));
                 }

@@ -93,8 +93,8 @@ namespace Allemex.Raporty
         {
             get
             {
-                // A null value or any object that is not IF_Kontrahent gives 0.
-                if (cmbKontrahent.EditValue is not IF_Kontrahent k) return 0;
+                // No picked row, or a row that is not IF_Kontrahent, gives 0.
+                if (cmbKontrahent.GetSelectedDataRow() is not IF_Kontrahent k) return 0;
                 return k.Lp;
             }
 
