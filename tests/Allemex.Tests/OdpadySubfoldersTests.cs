@@ -178,6 +178,46 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void InvoiceAttachmentListAddsAnAttachmentNumberedByTheStoredNumeratorWithItsTransactionTypeDefaults()
+        {
+            NowaDomyslnaSesja();
+            var sesja = new UnitOfWork(XpoDefault.DataLayer);
+            XpoDefault.Session = sesja;
+            new RodzajeTransakcjiXPO(sesja) { Typ_Transakcji = 0, Symbol = "ZPPS", Nazwa = "Załącznik", Zaklad = new ZakladyXPO(sesja) { Id = "Z1" }, OkresKsiegowy = new OkresyKsiegowe(sesja) { CzasTrwania = 12 } };
+            new Allemex.Odpady.OknaDokumentow.UstawieniaProgramu(sesja) { Nazwa = "PPS_2_Zalacznik_Numerator", Wartosc = "ZAL/15" };
+            var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Odbiorca" };
+            sesja.CommitChanges();
+            OnSta(() =>
+            {
+                using (var lista = new PPS_2_Zalacznik_Lista())
+                {
+                    lista.Show();
+                    var zegar = new Timer { Interval = 50 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var okno = Application.OpenForms.OfType<PPS_2_Zalacznik_Okno>().FirstOrDefault(f => f.Visible);
+                        if (okno == null)
+                            return;
+                        zegar.Stop();
+                        Field<GridLookUpEdit>(okno, "Kontrahent_Szukaj").EditValue = kontrahent;
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    };
+                    zegar.Start();
+                    Field<BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                    zegar.Dispose();
+                }
+            });
+            using (var odczyt = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                var zalacznik = new XPCollection<PPS_2_Zalacznik>(odczyt).Single();
+                Assert.Equal("ZAL/15", zalacznik.Numer);
+                Assert.Equal("ZPPS", zalacznik.Prefiks);
+                Assert.Equal("Z1", zalacznik.Zaklad.Id);
+                Assert.Equal("Odbiorca", zalacznik.Kontrahent.Nazwa);
+            }
+        }
+
+        [Fact]
         public void InvoiceAttachmentListClearsUncountedScansAndFlagsTheFocusedAttachment()
         {
             var sesja = NowaDomyslnaSesja();

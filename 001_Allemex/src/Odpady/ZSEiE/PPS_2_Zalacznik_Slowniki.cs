@@ -12,11 +12,12 @@ namespace Allemex.Odpady.ZSEiE
         public RodzajeTransakcjiXPO(Session session) : base(session) { }
         public RodzajeTransakcjiXPO() : base() { }
 
-        int fId;
-        [Key(true)]
-        public int Id { get { return fId; } set { SetPropertyValue<int>(nameof(Id), ref fId, value); } }
         int fTyp_Transakcji;
+        /// <summary>The kind of transaction, the key of its type: a new type given a kind loads the stored type by its Id.</summary>
+        [Key]
         public int Typ_Transakcji { get { return fTyp_Transakcji; } set { SetPropertyValue<int>(nameof(Typ_Transakcji), ref fTyp_Transakcji, value); } }
+        [NonPersistent]
+        public int Id => Typ_Transakcji;
         string fSymbol;
         [Size(20)]
         public string Symbol { get { return fSymbol; } set { SetPropertyValue<string>(nameof(Symbol), ref fSymbol, value); } }
