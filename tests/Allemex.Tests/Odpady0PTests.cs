@@ -887,5 +887,36 @@ namespace Allemex.Tests
                 Assert.True(new Session(sesja.DataLayer).GetObjectByKey<RejestrPrzyjec_Pozycja>(linia.Id).Rozliczona);
             });
         }
+
+        [Fact]
+        public void SaleCorrectionWithANegativeNewQuantityStaysUnsavedAndIsSavedOnceCorrected()
+        {
+            NaSesji(sesja =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var korekta = new ProtokolSprzedazyBS_Korekta(uow) { ZrodloKorekty = 1, Korekta = 1, Numer = "KOR/1" };
+                var pozycja = new ProtokolSprzedazyBS_Korekta_Pozycja(uow) { NazwaTowaru = "Złom stalowy", MasaTowaru = 5m };
+                korekta.Pozycje.Add(pozycja);
+                pozycja.MasaTowaru_Nowa = -2m;
+                OnSta(() =>
+                {
+                    using (var okno = new ProtokolSprzedazyBS_Korekta_Okno { Sesja = uow, Dokument = korekta })
+                    {
+                        okno.Show();
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                        zegar.Start();
+                        Field<SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                        Assert.Null(new Session(sesja.DataLayer).FindObject<ProtokolSprzedazyBS_Korekta>(null));
+                        pozycja.MasaTowaru_Nowa = 3m;
+                        Field<SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                        zegar.Dispose();
+                    }
+                });
+                var zapisana = new Session(sesja.DataLayer).FindObject<ProtokolSprzedazyBS_Korekta>(null);
+                Assert.Equal("KOR/1", zapisana.Numer);
+                Assert.Equal(3m, zapisana.Pozycje.Single().MasaTowaru_Nowa);
+            });
+        }
     }
 }

@@ -79,10 +79,11 @@ namespace Allemex.Odpady
         {
             get
             {
-                return 0;
+                return fId;
             }
             set
             {
+                SetPropertyValue<int>("Id", ref fId, value);
             }
         }
         /// <summary>
@@ -93,10 +94,11 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fUUID;
             }
             set
             {
+                SetPropertyValue<string>("UUID", ref fUUID, value);
             }
         }
 
@@ -109,10 +111,11 @@ namespace Allemex.Odpady
         {
             get
             {
-                return true;
+                return fNowy;
             }
             set
             {
+                SetPropertyValue<bool>("Nowy", ref fNowy, value);
             }
         }
 
@@ -121,30 +124,33 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fNumer;
             }
             set
             {
+                SetPropertyValue<string>("Numer", ref fNumer, value);
             }
         }
         public DateTime DataWystawienia
         {
             get
             {
-                return default;
+                return fDataWystawienia;
             }
             set
             {
+                SetPropertyValue<DateTime>("DataWystawienia", ref fDataWystawienia, value);
             }
         }
         public bool SkutekMagazynowy
         {
             get
             {
-                return true;
+                return fSkutekMagazynowy;
             }
             set
             {
+                SetPropertyValue<bool>("SkutekMagazynowy", ref fSkutekMagazynowy, value);
             }
         }
 
@@ -153,10 +159,11 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fSeria;
             }
             set
             {
+                SetPropertyValue<ProtokolSprzedazyBS_Korekta_Seria>("Seria", ref fSeria, value);
             }
         }
         /// <summary>
@@ -168,10 +175,11 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fOryginal;
             }
             set
             {
+                SetPropertyValue<ProtokolSprzedazyBS>("Oryginal", ref fOryginal, value);
             }
         }
 
@@ -185,17 +193,18 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return GetCollection<ProtokolSprzedazyBS_Korekta_Pozycja>("Pozycje");
             }
         }
         public Status_PS_BS Status
         {
             get
             {
-                return default;
+                return fStatus;
             }
             set
             {
+                SetPropertyValue<Status_PS_BS>("Status", ref fStatus, value);
             }
         }
         /// <summary>
@@ -207,10 +216,11 @@ namespace Allemex.Odpady
         {
             get
             {
-                return null;
+                return fBlad;
             }
             set
             {
+                SetPropertyValue<string>("Blad", ref fBlad, value);
             }
         }
         [DisplayName("Koszt magazynowy")]
@@ -218,11 +228,63 @@ namespace Allemex.Odpady
         {
             get
             {
-                return default;
+                return fKosztMagazynowy;
             }
             set
             {
+                SetPropertyValue<decimal>("KosztMagazynowy", ref fKosztMagazynowy, value);
             }
+        }
+    
+
+        int fZrodloKorekty;
+        /// <summary>Where the correction comes from; 0 while it is not chosen.</summary>
+        public int ZrodloKorekty
+        {
+            get { return fZrodloKorekty; }
+            set { SetPropertyValue<int>("ZrodloKorekty", ref fZrodloKorekty, value); }
+        }
+        int fKorekta;
+        /// <summary>The kind of correction; 0 while it is not chosen.</summary>
+        public int Korekta
+        {
+            get { return fKorekta; }
+            set { SetPropertyValue<int>("Korekta", ref fKorekta, value); }
+        }
+        bool fCzyGospodarkaOdpadami;
+        public bool CzyGospodarkaOdpadami
+        {
+            get { return fCzyGospodarkaOdpadami; }
+            set { SetPropertyValue<bool>("CzyGospodarkaOdpadami", ref fCzyGospodarkaOdpadami, value); }
+        }
+        string fOsrodek;
+        [Size(255), DisplayName("Ośrodek")]
+        public string Osrodek
+        {
+            get { return fOsrodek; }
+            set { SetPropertyValue<string>("Osrodek", ref fOsrodek, value); }
+        }
+        string fUwagi;
+        [Size(SizeAttribute.Unlimited)]
+        public string Uwagi
+        {
+            get { return fUwagi; }
+            set { SetPropertyValue<string>("Uwagi", ref fUwagi, value); }
+        }
+        int fZwolnij;
+        public int Zwolnij
+        {
+            get { return fZwolnij; }
+            set { SetPropertyValue<int>("Zwolnij", ref fZwolnij, value); }
+        }
+        /// <summary>The user's answer after a save: open the operation in the editor.</summary>
+        [NonPersistent]
+        public bool TerazEdytujOperacje { get; set; }
+
+        /// <summary>Prints the correction (a preview unless Podglad is false) from its own session.</summary>
+        public void Wydruk(ProtokolSprzedazyBS_Korekta Dokument, bool Podglad = true)
+        {
+            Dokument.Drukuj(Podglad, Dokument.Session);
         }
     }
 }

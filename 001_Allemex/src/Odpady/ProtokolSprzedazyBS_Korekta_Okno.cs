@@ -164,17 +164,17 @@ namespace Allemex.Odpady
             {
                 if (p.WartoscNetto_Nowa < 0)
                 {
-                    PowiadomieniaSystemu.KomunikatInformacyjny("Wartość netto pozycji nie może być ujemna !\n\nNaciśnij OK aby przejść dalej.");
+                    Komunikaty.Informacja("Wartość netto pozycji nie może być ujemna !\n\nNaciśnij OK aby przejść dalej.");
                     return false;
                 }
                 else if (p.CenaNetto < 0)
                 {
-                    PowiadomieniaSystemu.KomunikatInformacyjny("Cena netto pozycji nie może być ujemna !\n\nNaciśnij OK aby przejść dalej.");
+                    Komunikaty.Informacja("Cena netto pozycji nie może być ujemna !\n\nNaciśnij OK aby przejść dalej.");
                     return false;
                 }
                 else if (p.MasaTowaru_Nowa < 0)
                 {
-                    PowiadomieniaSystemu.KomunikatInformacyjny("Ilość pozycji nie może być ujemna !\n\nNaciśnij OK aby przejść dalej.");
+                    Komunikaty.Informacja("Ilość pozycji nie może być ujemna !\n\nNaciśnij OK aby przejść dalej.");
                     return false;
                 }
             }
@@ -201,15 +201,15 @@ namespace Allemex.Odpady
             // A value of 0 means the correction source was not chosen.
             if (dokument.ZrodloKorekty == 0)
             {
-                PowiadomieniaSystemu.KomunikatInformacyjny("Nie uzupełniono wymaganego pola !\nŹródło korekty.\n\nNaciśnij OK aby przejść dalej.");
+                Komunikaty.Informacja("Nie uzupełniono wymaganego pola !\nŹródło korekty.\n\nNaciśnij OK aby przejść dalej.");
                 return;
             }
             else if (dokument.Korekta == 0)
             {
-                PowiadomieniaSystemu.KomunikatInformacyjny("Nie uzupełniono wymaganego pola !\nKorekta.\n\nNaciśnij OK aby przejść dalej.");
+                Komunikaty.Informacja("Nie uzupełniono wymaganego pola !\nKorekta.\n\nNaciśnij OK aby przejść dalej.");
                 return;
             }
-            else if (Allemex.Globalne.Konfiguracja.ModulyFirmy.mbc1 && dokument.Korekta == 2 && dokument.CzyGospodarkaOdpadami == false && String.IsNullOrEmpty(dokument.Osrodek))
+            else if (Allemex.Program.Globalne.Konfiguracja.ModulyFirmy.mbc1 && dokument.Korekta == 2 && dokument.CzyGospodarkaOdpadami == false && String.IsNullOrEmpty(dokument.Osrodek))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Nie wybrano ośrodka !",
                                                 "Operacja anulowana !",
@@ -241,13 +241,13 @@ namespace Allemex.Odpady
 
             // A number is taken only for status 2. Because it is taken before the commit, a failed
             // commit still leaves the series counter raised in the session until it is reverted.
-            if (dokument.Status == 2) ProtokolSprzedazyBS_Korekta_Seria.GenerujNumer(dokument);
+            if ((int)dokument.Status == 2) ProtokolSprzedazyBS_Korekta_Seria.GenerujNumer(dokument);
 
             #endregion
 
             #region     // ***    POBRANIE WARTOŚCI DLA POMOCNICZEGO    // ***
 
-            if (Allemex.Globalne.Konfiguracja.ModulyFirmy.mbc1 == true || Allemex.Globalne.Konfiguracja.Firma.TrybPomocniczy == true)
+            if (Allemex.Program.Globalne.Konfiguracja.ModulyFirmy.mbc1 == true || Allemex.Program.Globalne.Konfiguracja.Firma.TrybPomocniczy == true)
             {
                 // Each save in these modes appends this line again, so repeated saves stack up
                 // copies of it in Uwagi.
@@ -309,7 +309,7 @@ namespace Allemex.Odpady
 
                 // A document with Oid 0 or less is not yet stored, so the whole position
                 // collection is saved instead of a single position.
-                if (dokument.Oid <= 0) dokument.Pozycje.Save();
+                if (dokument.Id <= 0) dokument.Pozycje.Save();
                 else sesja.Save(poz);
             }
             #endregion
@@ -331,13 +331,13 @@ namespace Allemex.Odpady
 
             if (indeksy == null || indeksy.Length == 0)
             {
-                PowiadomieniaSystemu.KomunikatInformacyjny("Nie zaznaczono pozycji operacji !");
+                Komunikaty.Informacja("Nie zaznaczono pozycji operacji !");
                 return;
             }
 
             // *** ZAPYTANIE O POTWIERDZENIE USUNIĘCIA ***
 
-            if (PowiadomieniaSystemu.KomunikatInformacyjnyZapytanie("Czy usunąć zaznaczone pozycje ?", true) == false) return;
+            if (Globalne.Pytanie("Czy usunąć zaznaczone pozycje ?", true) != DialogResult.Yes) return;
 
             foreach (int i in indeksy)
             {

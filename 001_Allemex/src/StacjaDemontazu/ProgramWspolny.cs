@@ -63,6 +63,9 @@ namespace Allemex
         {
             /// <summary>The folder the reports are saved to (the waste module's reports' folder).</summary>
             public static string KatalogRaportPlik => Allemex.Odpady.Opakowania.KatalogRaportow;
+
+            /// <summary>The company's modules and mode, from program.ini.</summary>
+            public static Allemex.Odpady.KonfiguracjaFirmy Konfiguracja { get; } = new Allemex.Odpady.KonfiguracjaFirmy();
         }
     }
 }
