@@ -484,5 +484,44 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void PpsReceptionListCopiesTheFocusedDocumentWithItsLinesUnderTodaysDate()
+        {
+            var warstwa = XpoDefault.DataLayer;
+            WithSession(sesja =>
+            {
+                XpoDefault.DataLayer = sesja.DataLayer;
+                try
+                {
+                    var wzor = new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/7", DataWystawienia = new DateTime(2026, 1, 5), MiejsceOdbioru = "Plac 1" };
+                    wzor.Odpady.Add(new Allemex.Dokumenty.ZSEiE.PPS_2_Odpad(sesja) { KodOdpadu = "17 04 05", Ilosc = 1200m, CenaNetto = 0.5m });
+                    wzor.Zapisz();
+                    OnSta(() =>
+                    {
+                        using (var okno = new Allemex.Dokumenty.ZSEiE.PPS_2_Lista())
+                        {
+                            okno.Show();
+                            var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                            zegar.Tick += (s, e) =>
+                            {
+                                var d = Application.OpenForms.OfType<Allemex.Odpady.PPS_2_Edytor>().FirstOrDefault(f => f.Visible);
+                                if (d != null) All(d).OfType<SimpleButton>().Single(b => b.Text == "Zapisz").PerformClick();
+                            };
+                            zegar.Start();
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_WystawKopie").PerformClick();
+                            zegar.Dispose();
+                        }
+                    });
+                    var kopia = new XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2>(new Session(sesja.DataLayer)).Single(p => p.Id != wzor.Id);
+                    Assert.Equal(DateTime.Today, kopia.DataWystawienia);
+                    Assert.Equal("Plac 1", kopia.MiejsceOdbioru);
+                    var linia = kopia.Odpady.Single();
+                    Assert.Equal("17 04 05", linia.KodOdpadu);
+                    Assert.Equal(600m, linia.WartoscNetto);
+                }
+                finally { XpoDefault.DataLayer = warstwa; }
+            });
+        }
     }
 }
