@@ -531,5 +531,43 @@ namespace Allemex.Tests
                 Assert.Equal("szt", karty[0].jdmRozchodu);
             });
         }
+
+        [Fact]
+        public void AnnexSevenListShowsTheRecordsByImportDateFlagsTheSelectedOneAndOpensTheEditorOnANewRecord()
+        {
+            NaSesji(sesja =>
+            {
+                new Zalacznik7(sesja) { Numer = "Z7/2", Przywoz_Data = new DateTime(2026, 5, 2) }.Save();
+                new Zalacznik7(sesja) { Numer = "Z7/1", Przywoz_Data = new DateTime(2026, 5, 1) }.Save();
+                Config.ZestawID = -1;
+                var oknoGlowne = Allemex.Program.OknoGlowne;
+                Allemex.Program.OknoGlowne = null;
+                try
+                {
+                    OnSta(() =>
+                    {
+                        using (var okno = new Zalacznik7_Lista())
+                        {
+                            okno.Show();
+                            System.Windows.Forms.Application.DoEvents();
+                            var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                            Assert.Equal(2, widok.RowCount);
+                            Assert.Equal("Z7/1", ((Zalacznik7)widok.GetRow(0)).Numer);
+                            widok.ClearSelection();
+                            widok.SelectRow(0);
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UstawFlage").PerformClick();
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Dodaj").PerformClick();
+                            var edytor = System.Windows.Forms.Application.OpenForms.OfType<Zalacznik7_Okno>().Single();
+                            Assert.Equal(Allemex.Odpady.ViewModel.Zalacznik7_Typ.Przekazanie, edytor.xModel.Typ);
+                            edytor.Close();
+                        }
+                    });
+                }
+                finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+                var zapisane = new XPCollection<Zalacznik7>(new Session(sesja.DataLayer)).OrderBy(z => z.Numer).ToList();
+                Assert.Equal(new[] { 1, 0 }, zapisane.Select(z => z.Flaga));
+                Assert.True(zapisane[0].WielokrotnyWybor[0]);
+            });
+        }
     }
 }

@@ -2279,5 +2279,9 @@ namespace Allemex.Dodatki
             get { return fNIP1; }
             set { SetPropertyValue("NIP1", ref fNIP1, value); }
         }
+
+        /// <summary>The user's login (their name), as the records note who changed them.</summary>
+        [NonPersistent]
+        public string LoginIdentyfikator => Nazwa;
     }
 }

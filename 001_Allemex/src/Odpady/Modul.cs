@@ -15,6 +15,12 @@ namespace Allemex.Odpady
     {
         /// <summary>The value of Nazwa in section Sekcja; empty when it is not set.</summary>
         public static string OdczytajParametr(string Sekcja, string Nazwa) => Program.plikIni.ReadValue(Sekcja, Nazwa);
+
+        /// <summary>The flag set the lists' flags are set in (-1 until one is chosen).</summary>
+        public static int ZestawID { get; set; } = -1;
+
+        /// <summary>The colour of the rows flagged in the chosen set.</summary>
+        public static System.Drawing.Color KolorFlagiInfo { get; set; } = System.Drawing.Color.Yellow;
     }
 
     /// <summary>The receipts' module, under whose name its settings are kept.</summary>

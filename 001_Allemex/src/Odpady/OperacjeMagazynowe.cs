@@ -20,6 +20,32 @@ namespace Allemex.Odpady
     {
         public string CommandText { get; set; }
         public bool AutoClose { get; set; }
+
+        public Polecenie() { }
+
+        /// <summary>A command run as SQL on the session's database.</summary>
+        public Polecenie(DevExpress.Xpo.Session Sesja) { sesja = Sesja; }
+
+        readonly DevExpress.Xpo.Session sesja;
+
+        /// <summary>The SQL text of the command.</summary>
+        public string SQL { get => CommandText; set => CommandText = value; }
+
+        /// <summary>The command's single value, as text.</summary>
+        public string SQLScalarResult() => System.Convert.ToString(sesja.ExecuteScalar(SQL));
+
+        /// <summary>The command's rows, as a table with the query's column names.</summary>
+        public System.Data.DataTable SQLResultDT()
+        {
+            var dane = sesja.ExecuteQueryWithMetadata(SQL);
+            var tabela = new System.Data.DataTable();
+            foreach (var kolumna in dane.ResultSet[0].Rows) tabela.Columns.Add((string)kolumna.Values[0]);
+            foreach (var wiersz in dane.ResultSet[1].Rows) tabela.Rows.Add(wiersz.Values);
+            return tabela;
+        }
+
+        /// <summary>Runs the command; the count of the rows it changed.</summary>
+        public int SQLExecNonQuery() => sesja.ExecuteNonQuery(SQL);
     }
 
     public static class Polecenia

@@ -474,5 +474,35 @@ namespace Allemex.Odpady
         private Allemex.Ustawienia.xPieczatka fFirma;
 
         #endregion
+
+        /// <summary>The record's key under the name the list reads.</summary>
+        [NonPersistent]
+        public int Identyfikator => Id;
+
+        private bool fModyfikowany;
+        public bool Modyfikowany { get => fModyfikowany; set => SetPropertyValue(nameof(Modyfikowany), ref fModyfikowany, value); }
+
+        private string fModyfikowanyPrzez;
+        [Size(255)]
+        public string ModyfikowanyPrzez { get => fModyfikowanyPrzez; set => SetPropertyValue(nameof(ModyfikowanyPrzez), ref fModyfikowanyPrzez, value); }
+
+        private DateTime fModyfikowano;
+        public DateTime Modyfikowano { get => fModyfikowano; set => SetPropertyValue(nameof(Modyfikowano), ref fModyfikowano, value); }
+
+        private bool fGeneratorDanych;
+        /// <summary>The record was last changed by a data generator, not by hand.</summary>
+        public bool GeneratorDanych { get => fGeneratorDanych; set => SetPropertyValue(nameof(GeneratorDanych), ref fGeneratorDanych, value); }
+
+        private Guid? fGlobalny_IdZawarteWOperacjiGospodarowania;
+        /// <summary>The record's global identifier among the waste management operations (null until generated).</summary>
+        public Guid? Globalny_IdZawarteWOperacjiGospodarowania { get => fGlobalny_IdZawarteWOperacjiGospodarowania; set => SetPropertyValue(nameof(Globalny_IdZawarteWOperacjiGospodarowania), ref fGlobalny_IdZawarteWOperacjiGospodarowania, value); }
+
+        private DateTime fPrzywoz_Data;
+        /// <summary>The date the waste is brought in (the list's order).</summary>
+        public DateTime Przywoz_Data { get => fPrzywoz_Data; set => SetPropertyValue(nameof(Przywoz_Data), ref fPrzywoz_Data, value); }
+
+        /// <summary>The flag sets the record is flagged in: set n is bit n of Flaga.</summary>
+        [NonPersistent]
+        public bool[] WielokrotnyWybor => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(0, 32), n => (Flaga & (1 << n)) != 0));
     }
 }

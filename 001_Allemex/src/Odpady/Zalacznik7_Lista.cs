@@ -11,6 +11,8 @@ using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using Allemex.Kontrahenci;
 using DevExpress.Xpo;
+using Typ = Allemex.Odpady.ViewModel.Zalacznik7_Typ;
+using AplikacjaHelper = Allemex.Dodatki.AplikacjaHelper;
 
 namespace Allemex.Odpady
 {
@@ -102,7 +104,7 @@ namespace Allemex.Odpady
             this.Text = Allemex.Dodatki.Nazwy.Odpady.Zalacznik7_Formularz;
 
             WidokListy.GridControl.UseEmbeddedNavigator = true;
-            WidokListy.ColumnPanelRowHeight = Allemex.Dodatki.GridView.Warunki.WysokoscNaglowkow;
+            WidokListy.ColumnPanelRowHeight = Allemex.Dodatki.Interfejs.Warunki.WysokoscNaglowkow;
         }
 
         /// <summary>
@@ -126,7 +128,7 @@ namespace Allemex.Odpady
                 this.Dane = new DevExpress.Xpo.XPCollection(
                     AplikacjaHelper.UnitOfWork,
                     typeof(Zalacznik7),
-                    null,
+                    (DevExpress.Data.Filtering.CriteriaOperator)null,
                     new SortProperty("Przywoz_Data", DevExpress.Xpo.DB.SortingDirection.Ascending)
                 );
                 this.Lista.DataSource = Dane;
@@ -316,24 +318,24 @@ namespace Allemex.Odpady
             // The current flag set id is reused or chosen, then written back to Config.ZestawID,
             // so it is shared with the row styling below and with other screens reading Config. A
             // result of -1 means no set was picked and nothing is changed.
-            Config.ZestawID = Allemex.Flagi.ZestawIDHelper.PobierzLubWybierz(Config.ZestawID, Dane, this.WidokListy.SelectedRowsCount);
+            Config.ZestawID = Allemex.Dodatki.Interfejs.ZestawIDHelper.PobierzLubWybierz(Config.ZestawID, Dane, this.WidokListy.SelectedRowsCount);
 
             if (Config.ZestawID == -1)
                 return;
 
-            Allemex.Interfejs.ObslugaFlag.UstawFlage_1Rekord(Dane, Config.ZestawID, WidokListy.SelectedRowsIntCollection(), typeof(Zalacznik7), WidokListy);
+            Allemex.Dodatki.Interfejs.ObslugaFlag.UstawFlage_1Rekord(Dane, Config.ZestawID, WidokListy.SelectedRowsIntCollection(), typeof(Zalacznik7), WidokListy);
         }
 
         private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Config.ZestawID = Allemex.Flagi.ZestawIDHelper.PobierzLubWybierz(Config.ZestawID, Dane, this.WidokListy.SelectedRowsCount);
+            Config.ZestawID = Allemex.Dodatki.Interfejs.ZestawIDHelper.PobierzLubWybierz(Config.ZestawID, Dane, this.WidokListy.SelectedRowsCount);
 
             if (Config.ZestawID == -1)
                 return;
 
             // Same call as for setting the flag, with a trailing false, which clears the flag on
             // the selected rows instead.
-            Allemex.Interfejs.ObslugaFlag.UstawFlage_1Rekord(Dane, Config.ZestawID, WidokListy.SelectedRowsIntCollection(), typeof(Zalacznik7), WidokListy, false);
+            Allemex.Dodatki.Interfejs.ObslugaFlag.UstawFlage_1Rekord(Dane, Config.ZestawID, WidokListy.SelectedRowsIntCollection(), typeof(Zalacznik7), WidokListy, false);
         }
 
         /// <summary>

@@ -987,6 +987,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_Zalacznik7_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Zalacznik7_Lista());
         }
         //--
         private void GrupaEwidencjaOdpadow_PPOF_LinkClicked(object sender, NavBarLinkEventArgs e)

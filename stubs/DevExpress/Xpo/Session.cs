@@ -627,6 +627,7 @@ namespace DevExpress.Xpo
         internal Exception ServerMissing() => new UnableToOpenDatabaseException(ConnectionString, new InvalidOperationException("A network-related or instance-specific error occurred while establishing a connection to SQL Server. The server was not found or was not accessible."));
 
         public object ExecuteScalar(string sql) => throw ServerMissing();
+        public T ExecuteScalar<T>(string sql) => (T)ExecuteScalar(sql);
         public object ExecuteScalar(string sql, string[] parameterNames, object[] parameterValues) => throw ServerMissing();
         public object ExecuteScalar(string sql, QueryParameterCollection parameters) => throw ServerMissing();
         public object ExecuteScalar(string sql, QueryParameterCollection parameters, string[] parameterNames) => throw ServerMissing();

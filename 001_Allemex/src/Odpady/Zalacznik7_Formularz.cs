@@ -1,0 +1,42 @@
+using Allemex.Odpady.ViewModel;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// Opens the annex 7 editor (Zalacznik7_Okno) on a new record of the given kind or on a stored
+    /// one, in the unit of work the lists share.
+    /// </summary>
+    public static class Zalacznik7_Formularz
+    {
+        /// <summary>A new record of the kind (Zalacznik7_Typ), dated today.</summary>
+        public static void Dodaj(int Typ)
+        {
+            var sesja = Allemex.Dodatki.AplikacjaHelper.UnitOfWork;
+            var rekord = new Zalacznik7(sesja) { Typ = (Zalacznik7_Typ)Typ, DataWystawienia = System.DateTime.Today };
+            Otworz(rekord, sesja);
+        }
+
+        /// <summary>The stored record of the given Id; nothing happens when there is none.</summary>
+        public static void Modyfikuj(int Identyfikator)
+        {
+            var sesja = Allemex.Dodatki.AplikacjaHelper.UnitOfWork;
+            var rekord = sesja.GetObjectByKey<Zalacznik7>(Identyfikator);
+            if (rekord != null) Otworz(rekord, sesja);
+        }
+
+        static void Otworz(Zalacznik7 Rekord, DevExpress.Xpo.UnitOfWork Sesja)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Zalacznik7_Okno { xModel = Rekord, Sesja = Sesja });
+        }
+    }
+
+    /// <summary>Prints a record of the annex 7 list.</summary>
+    public static class Zalacznik7_ModololListy_Drukuj
+    {
+        /// <summary>Prints the record of the given Id (the record's own printout; the layout name picks none other).</summary>
+        public static void Drukuj(int Identyfikator, string Nazwa)
+        {
+            Allemex.Dodatki.AplikacjaHelper.UnitOfWork.GetObjectByKey<Zalacznik7>(Identyfikator)?.Drukuj(false, 0);
+        }
+    }
+}
