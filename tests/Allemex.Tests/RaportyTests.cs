@@ -193,6 +193,28 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void CarrierReportListsTheLoadingsOfThePeriodWithTheirOrdersAndTotalsTheTransportCost()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Trans-Pol" };
+                var zlecenie = new Allemex.Odpady.ZlecenieTransportowe(uow) { Numer = "ZT/3/2026", Kierowca = "Jan Nowak", KosztTransportu = 350m };
+                new ZlecenieTransportu_KolejnoscZaladunku(uow) { Data = new DateTime(2026, 3, 12), Zlecenie = zlecenie };
+                new ZlecenieTransportu_KolejnoscZaladunku(uow) { Data = new DateTime(2026, 4, 2), Zlecenie = zlecenie };
+            }, () =>
+            {
+                using (var okno = new Raport_ZlecenieTransportowe_Przewoznik())
+                {
+                    var widok = OdswiezMarzec(okno);
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("ZT/3/2026", widok.GetRowCellValue(0, "Numer"));
+                    Assert.Equal("Jan Nowak", widok.GetRowCellValue(0, "Kierowca"));
+                    Assert.Equal(350m, okno.KoszTransportu_Razem);
+                }
+            });
+        }
+
+        [Fact]
         public void FiscalReceiptReportListsTheLinesOfTheReceiptsIssuedInThePeriodAndPrintsThem()
         {
             NaWlasnejBazie(uow =>

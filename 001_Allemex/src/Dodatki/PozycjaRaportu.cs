@@ -434,5 +434,25 @@ namespace Allemex.Dodatki
         public string StawkaVAT { get; set; }
 
         public decimal IloscWydana { get; set; }
+
+        Allemex.Raporty.ZlecenieTransportu_KolejnoscZaladunku fDaneZrodlowe;
+
+        /// <summary>
+        /// The loading-sequence entry the row shows; setting it fills the row's date and its
+        /// transport order's number, driver, estimated quantity and transport cost.
+        /// </summary>
+        public Allemex.Raporty.ZlecenieTransportu_KolejnoscZaladunku DaneZrodlowe
+        {
+            get { return fDaneZrodlowe; }
+            set
+            {
+                fDaneZrodlowe = value;
+                Data = value.Data;
+                Numer = value.Zlecenie?.Numer;
+                Kierowca = value.Zlecenie?.Kierowca;
+                IloscSzacunkowa = value.Zlecenie?.IloscSzacunkowa ?? 0M;
+                KosztTransportu = value.Zlecenie?.KosztTransportu ?? 0M;
+            }
+        }
     }
 }

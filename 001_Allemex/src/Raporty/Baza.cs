@@ -15,6 +15,17 @@ namespace Allemex.Raporty
 
         /// <summary>Statements over the tables of the central catalogue (Katalog_QueryBuilder).</summary>
         public static readonly KatalogBazy Db = new KatalogBazy();
+
+        /// <summary>Choosing the files a report is exported to.</summary>
+        public static class BazaSQL
+        {
+            /// <summary>Asks where to save a file of the given extension; empty when cancelled.</summary>
+            public static string WskazNazwePliku(string Rozszerzenie, string Filtr)
+            {
+                using (System.Windows.Forms.SaveFileDialog Dialog = new System.Windows.Forms.SaveFileDialog { DefaultExt = Rozszerzenie, Filter = Filtr })
+                    return Dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK ? Dialog.FileName : "";
+            }
+        }
     }
 
     /// <summary>

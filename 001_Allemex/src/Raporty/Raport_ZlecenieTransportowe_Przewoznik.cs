@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
+using static Allemex.Raporty.Daty;
 
 namespace Allemex.Raporty
 {
@@ -123,18 +124,18 @@ namespace Allemex.Raporty
             // Dane_Kontrahenci is disposed at the end of every refresh but not cleared, so later
             // refreshes reuse the disposed collection rather than creating a new one.
             if(Dane_Kontrahenci == null)
-                Dane_Kontrahenci = new XPCollection(Sesja, typeof(Kontrahent));
+                Dane_Kontrahenci = new XPCollection(Sesja, typeof(xKontrahent));
 
             // Copies the contractors into view models so the drop-down does not keep a binding to
             // the XPO collection.
-            Kontrahenci = (from pozycja in Dane_Kontrahenci.Cast<Kontrahent>()
+            Kontrahenci = (from pozycja in Dane_Kontrahenci.Cast<xKontrahent>()
                            select new Kontrahent_ViewModel()
                            {
                                Kod = pozycja.Kod,
                                Nazwa = pozycja.Nazwa,
                                NIP = pozycja.NIP,
-                               Miasto = pozycja.Adres_Miasto,
-                               Email_Raporty = pozycja.Email_Raporty
+                               Miasto = pozycja.Miasto,
+                               AdresEmail = pozycja.AdresEmail
                            }).ToList();
 
             if(Dane_Kontrahenci != null)
@@ -142,7 +143,7 @@ namespace Allemex.Raporty
 
             // A synthetic first row with no Kod acts as the select-all choice; code reading the
             // selection must skip it.
-            Kontrahenci.Insert(0, new Kontrahent_ViewModel() { Nazwa = "<< Zaznacz wszystkich >>", Zaznaczony = false });
+            Kontrahenci.Insert(0, new Kontrahent_ViewModel() { Nazwa = "<< Zaznacz wszystkich >>", Wybrany = false });
             // Instalacja listy w tabeli
             repositoryItemMySearch1View.GridControl.DataSource = new System.ComponentModel.BindingList<Kontrahent_ViewModel>(Kontrahenci);
             Edytor_Przewoznik.DisplayMember = "Nazwa";
