@@ -1001,5 +1001,40 @@ namespace Allemex.Tests
                 }
             });
         }
+        [Fact]
+        public void PartIssueListRecalculatesTheStockCostOfUnlockedDocumentsOnly()
+        {
+            NowaDomyslnaBaza();
+            var sesja = DevExpress.Xpo.XpoDefault.Session;
+            Allemex.Odpady.DemontazPojazdow.WZCzesci Dokument(bool zablokowana)
+            {
+                var wz = new DarUnit(DarUnit.TypMagazynu.Pojazdy).MagazynPojazdy.AddNewWZCzesci();
+                wz.Zablokowana = zablokowana;
+                wz.Save();
+                new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Wydanie(sesja)
+                {
+                    FkFaIdWz = wz,
+                    IloscWydana_Masa = 3m,
+                    FkBomIdProdukt = new Allemex.Odpady.DemontazPojazdow.xBOMMagazynu(sesja) { Nazwa = "Drzwi", Cena = 40m }
+                }.Save();
+                return wz;
+            }
+            var otwarty = Dokument(false);
+            var zablokowany = Dokument(true);
+            OnSta(() =>
+            {
+                using (var lista = new WZCzesci_ListaOkno())
+                {
+                    lista.Show();
+                    var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                    zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuSpecjalne_PrzeliczKoszt").PerformClick();
+                    zegar.Dispose();
+                }
+            });
+            Assert.Equal(120m, otwarty.KosztMagazynowy);
+            Assert.Equal(0m, zablokowany.KosztMagazynowy);
+        }
     }
 }
