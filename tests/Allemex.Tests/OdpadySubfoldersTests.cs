@@ -218,6 +218,29 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void InvoiceAttachmentWithoutANumberIsNotSavedUnlessTheUserConfirms()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var rodzaj = new RodzajeTransakcjiXPO(sesja) { Symbol = "ZPPS", Zaklad = new ZakladyXPO(sesja) { Id = "Z1" }, OkresKsiegowy = new OkresyKsiegowe(sesja) { CzasTrwania = 12 } };
+            var zalacznik = new PPS_2_Zalacznik(sesja) { RodzajTransakcji = rodzaj };
+            zalacznik.Save();
+            OnSta(() =>
+            {
+                using (var okno = new PPS_2_Zalacznik_Okno { xModel = zalacznik })
+                {
+                    okno.Show();
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                    zegar.Start();
+                    Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    zegar.Dispose();
+                    Assert.NotEqual(DialogResult.OK, okno.DialogResult);
+                }
+            });
+            Assert.Null(zalacznik.DT_UTILITY_TRANSAKCJE);
+        }
+
+        [Fact]
         public void InvoiceAttachmentListClearsUncountedScansAndFlagsTheFocusedAttachment()
         {
             var sesja = NowaDomyslnaSesja();
