@@ -210,6 +210,8 @@ namespace Allemex.Tests
                     Assert.Equal("ZT/3/2026", widok.GetRowCellValue(0, "Numer"));
                     Assert.Equal("Jan Nowak", widok.GetRowCellValue(0, "Kierowca"));
                     Assert.Equal(350m, okno.KoszTransportu_Razem);
+                    var przewoznicy = (System.Collections.Generic.IList<Allemex.Kontrahenci.Kontrahent_ViewModel>)Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "repositoryItemMySearch1View").GridControl.DataSource;
+                    Assert.Equal(new[] { "<< Zaznacz wszystkich >>", "Trans-Pol" }, przewoznicy.Select(k => k.Nazwa));
                 }
             });
         }
