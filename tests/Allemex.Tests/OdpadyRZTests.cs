@@ -569,5 +569,31 @@ namespace Allemex.Tests
                 Assert.True(zapisane[0].WielokrotnyWybor[0]);
             });
         }
+    
+        [Fact]
+        public void ContainerScheduleOpensFromTheMainMenuWithTheSavedAppointmentsAndSwitchesToTheMonthView()
+        {
+            NaSesji(sesja =>
+            {
+                new TerminarzOdbioruKontenerow(sesja) { Subject = "00-950\n17 01 01", StartTime = new DateTime(2030, 5, 1, 10, 0, 0), EndTime = new DateTime(2030, 5, 1, 10, 15, 0) }.Save();
+                var oknoGlowne = Allemex.Program.OknoGlowne;
+                Allemex.Program.OknoGlowne = null;
+                try
+                {
+                    OnSta(() =>
+                    {
+                        var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                        typeof(StacjaDemontazu.OknoGlowne).GetMethod("MenuCRM_TerminarzOdbioruKontenerow_Okno_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null });
+                        using (var okno = System.Windows.Forms.Application.OpenForms.OfType<TerminarzOdbioruKontenerow_Okno>().Single())
+                        {
+                            Assert.Equal(new[] { "00-950\n17 01 01" }, okno.przechowywanie.Appointments.Items.Select(a => a.Subject));
+                            typeof(TerminarzOdbioruKontenerow_Okno).GetMethod("Widok_Miesiac_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
+                            Assert.Equal(DevExpress.XtraScheduler.SchedulerViewType.Month, okno.Kalendarz.ActiveViewType);
+                        }
+                    });
+                }
+                finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+            });
+        }
     }
 }

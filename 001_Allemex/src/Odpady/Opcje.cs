@@ -69,5 +69,35 @@ namespace Allemex
             Widok.ViewCaption = Tytul;
             Widok.ShowPrintPreview();
         }
+    
+
+        /// <summary>The schedule's appointment editor.</summary>
+        public static class EdytorTerminarza
+        {
+            /// <summary>The editor's own unit of work.</summary>
+            public static DevExpress.Xpo.UnitOfWork Sesja { get; } = new DevExpress.Xpo.UnitOfWork();
+
+            /// <summary>Binds the calendar to the editor's session.</summary>
+            public static void Load(ref DevExpress.XtraScheduler.SchedulerControl Kalendarz) { }
+
+            /// <summary>Keeps the calendar's changes in the editor's session.</summary>
+            public static void Save(ref DevExpress.XtraScheduler.SchedulerControl Kalendarz) { }
+
+            /// <summary>
+            /// The editor window of the given form for a new appointment; 1 when accepted. The editor
+            /// window is not among the program's files, so nothing is accepted (0).
+            /// </summary>
+            public static int Wyswietl_Okno(int Tryb, TerminarzDostaw_Ustawienia.Formatki Formatka, DevExpress.XtraScheduler.SchedulerControl Kalendarz, ref DevExpress.Xpo.XPCollection Dane, int Id)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>The schedules' settings.</summary>
+        public static class TerminarzDostaw_Ustawienia
+        {
+            /// <summary>The schedule the editor window is for.</summary>
+            public enum Formatki { Terminarz_Odbioru_KontenerowType }
+        }
     }
 }

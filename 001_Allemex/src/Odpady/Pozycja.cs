@@ -29,5 +29,10 @@ namespace Allemex.Odpady
 
         private decimal fCenaBrutto;
         public decimal CenaBrutto { get => fCenaBrutto; set => SetPropertyValue(nameof(CenaBrutto), ref fCenaBrutto, value); }
+
+        private Dokument fParent;
+        /// <summary>The document the line belongs to.</summary>
+        [Association("Dokument-Element")]
+        public Dokument Parent { get => fParent; set => SetPropertyValue(nameof(Parent), ref fParent, value); }
     }
 }

@@ -103,6 +103,11 @@ namespace Allemex.Odpady
         }
         Sprzet fSprzet;
 
+        /// <summary>The container pick-up appointments this definition is on (the other side of TerminarzOdbioruKontenerow.Odpady).</summary>
+        [XmlIgnore]
+        [Association("TerminarzOdbioruKontenerow-Odpady")]
+        public XPCollection<TerminarzOdbioruKontenerow> TerminarzeOdbioru => GetCollection<TerminarzOdbioruKontenerow>(nameof(TerminarzeOdbioru));
+
         /// <summary>
         /// Without a session the object belongs to XPO's default session, not to the application's
         /// unit of work.

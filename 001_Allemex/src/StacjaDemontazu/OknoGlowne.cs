@@ -1292,6 +1292,9 @@ namespace StacjaDemontazu
         //--
         private void MenuCRM_TerminarzOdbioruKontenerow_Okno_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Odpady.TerminarzOdbioruKontenerow_Okno okno = new Allemex.Odpady.TerminarzOdbioruKontenerow_Okno();
+            okno.Connect();
+            Allemex.Program.OtworzOknoNaKarcie(okno);
         }
         //--
         private void MenuCRM_ListaPWK_Okno_ItemClick(object sender, ItemClickEventArgs e)

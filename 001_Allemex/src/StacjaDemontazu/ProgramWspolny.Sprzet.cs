@@ -89,6 +89,26 @@ namespace Allemex
                 if (Pytaj != 0) return true;
                 return DevExpress.XtraEditors.XtraMessageBox.Show(Wlasciciel, Pytanie, Naglowek ?? Tytul, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
             }
+
+            /// <summary>
+            /// The sales program's client list to choose a client of the given list kind from
+            /// (Nowy is the card a new client starts from): 1 when one was chosen, handed back in
+            /// Przekazanie.xKlienci with its document in xDokument. The sales program's list does
+            /// not run here, so nothing is chosen (0).
+            /// </summary>
+            public static int Wywolaj_Klienci_Lista(int Rodzaj, ref Allemex.Odpady.Menu Przekazanie, ref Allemex.Odpady.Klienci Nowy, string Tytul, int Tryb, string Filtr)
+            {
+                return 0;
+            }
+
+            /// <summary>
+            /// The count of equipment definitions of the store for the program number, as the
+            /// sales program's store keeps them; none here, where that store does not run (0).
+            /// </summary>
+            public static int SprawdzDefinicje(string Magazyn, string NrProgramu, ref Allemex.Odpady.Menu Przekazanie)
+            {
+                return 0;
+            }
         }
 
         /// <summary>The program's windows' data.</summary>
