@@ -587,6 +587,7 @@ namespace Allemex.Tests
                         using (var okno = System.Windows.Forms.Application.OpenForms.OfType<TerminarzOdbioruKontenerow_Okno>().Single())
                         {
                             Assert.Equal(new[] { "00-950\n17 01 01" }, okno.przechowywanie.Appointments.Items.Select(a => a.Subject));
+                            Assert.Equal(new DateTime(2030, 5, 1, 10, 0, 0), okno.przechowywanie.Appointments.Items[0].Start);
                             typeof(TerminarzOdbioruKontenerow_Okno).GetMethod("Widok_Miesiac_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
                             Assert.Equal(DevExpress.XtraScheduler.SchedulerViewType.Month, okno.Kalendarz.ActiveViewType);
                         }

@@ -653,6 +653,8 @@ namespace Allemex.Odpady
             // 
             // przechowywanie
             // 
+            this.przechowywanie.Appointments.Mappings.Start = "StartTime";
+            this.przechowywanie.Appointments.Mappings.End = "EndTime";
             this.przechowywanie.AppointmentsInserted += new DevExpress.XtraScheduler.PersistentObjectsEventHandler(this.przechowywanie_AppointmentsInserted);
             this.przechowywanie.AppointmentsChanged += new DevExpress.XtraScheduler.PersistentObjectsEventHandler(this.przechowywanie_AppointmentsChanged);
             // 
