@@ -96,12 +96,13 @@ namespace Allemex.Odpady.ZSEiE
             Zobowiazanie.Save();
         }
 
-        /// <summary>Stores the document's text values (Create_Text_Values) in the unit of work, replacing earlier ones.</summary>
+        /// <summary>Stores the document's text values (Create_Text_Values) as its features in the unit of work, replacing earlier ones.</summary>
         public static void Save_Text_Values(UnitOfWork Sesja, PPS_2_Zalacznik Dokument)
         {
-            Sesja.Delete(new XPCollection<WartoscTekstowaDokumentu>(Sesja, CriteriaOperator.Parse("IdDokumentu=?", Dokument.Id)).ToList());
+            string Typ = Dokument.GetType().Name, Id = Dokument.Id.ToString();
+            Sesja.Delete(new XPCollection<CechaDokumentu>(Sesja, CriteriaOperator.Parse("TypDokumentu=? AND IdDokumentu=?", Typ, Id)).ToList());
             foreach (var Wartosc in Dokument.WartosciTekstowe)
-                new WartoscTekstowaDokumentu(Sesja) { IdDokumentu = Dokument.Id, Nazwa = Wartosc.Key, Wartosc = Wartosc.Value }.Save();
+                new CechaDokumentu(Sesja) { TypDokumentu = Typ, IdDokumentu = Id, Nazwa = Wartosc.Key, Wartosc = Wartosc.Value }.Save();
             Sesja.CommitChanges();
         }
     }

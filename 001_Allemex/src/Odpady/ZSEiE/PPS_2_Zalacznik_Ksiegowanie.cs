@@ -52,25 +52,6 @@ namespace Allemex.Odpady.ZSEiE
         public string Operacja { get { return fOperacja; } set { SetPropertyValue<string>(nameof(Operacja), ref fOperacja, value); } }
     }
 
-    /// <summary>A text value of a document (Create_Text_Values), kept for its printouts and exports.</summary>
-    public class WartoscTekstowaDokumentu : XPLiteObject
-    {
-        public WartoscTekstowaDokumentu(Session session) : base(session) { }
-        public WartoscTekstowaDokumentu() : base() { }
-
-        int fId;
-        [Key(true)]
-        public int Id { get { return fId; } set { SetPropertyValue<int>(nameof(Id), ref fId, value); } }
-        int fIdDokumentu;
-        public int IdDokumentu { get { return fIdDokumentu; } set { SetPropertyValue<int>(nameof(IdDokumentu), ref fIdDokumentu, value); } }
-        string fNazwa;
-        [Size(255)]
-        public string Nazwa { get { return fNazwa; } set { SetPropertyValue<string>(nameof(Nazwa), ref fNazwa, value); } }
-        string fWartosc;
-        [Size(SizeAttribute.Unlimited)]
-        public string Wartosc { get { return fWartosc; } set { SetPropertyValue<string>(nameof(Wartosc), ref fWartosc, value); } }
-    }
-
     /// <summary>Posts an attachment's lines to the VAT register, one entry per VAT rate.</summary>
     public static class Rejestr_VAT_Przeksaguj_VAT
     {
