@@ -10,7 +10,7 @@ namespace Allemex.Odpady
         public static XPCollection PobierzWykazPrzelozonych()
         {
             UnitOfWork sesja = new UnitOfWork(Allemex.Dokumenty.ZSEiE.Konfiguracja.GeneratorSesji.NowaSesja().ObszarRoboczy);
-            return new XPCollection(sesja, typeof(PPS_2), new SortProperty("DataWystawienia", DevExpress.Xpo.DB.SortingDirection.Descending));
+            return new XPCollection(sesja, typeof(PPS_2), null, new SortProperty("DataWystawienia", DevExpress.Xpo.DB.SortingDirection.Descending));
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void Sprzet_Lista_Shown(object sender, EventArgs e)
         {
-            Dane = new XPCollection(Program.Baza_Danych, typeof(Sprzet), (CriteriaOperator)null);
+            Dane = new XPCollection(Program.Baza_Danych, typeof(Sprzet), null);
 
             Lista.DataSource = Dane;
             ogl = this.Text;
@@ -508,7 +508,7 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_PrzypiszJednostke_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            XPCollection Kartoteki = new XPCollection(Program.Baza_Danych, typeof(Sprzet), (CriteriaOperator)null);
+            XPCollection Kartoteki = new XPCollection(Program.Baza_Danych, typeof(Sprzet), null);
 
             int zmiany = 0;
             foreach (Sprzet p in Kartoteki)

@@ -18,7 +18,6 @@ namespace DevExpress.Xpo
         public XPCollection(Session session, Type objType) : this(session, objType, (CriteriaOperator)null) { }
         public XPCollection(Session session, Type objType, bool loadingEnabled) : this(session, objType, (CriteriaOperator)null) { LoadingEnabled = loadingEnabled; }
         public XPCollection(Session session, Type objType, bool loadingEnabled, bool selectDeleted) : this(session, objType, (CriteriaOperator)null) { LoadingEnabled = loadingEnabled; SelectDeleted = selectDeleted; }
-        public XPCollection(Session session, Type objType, params SortProperty[] sortProperties) : this(session, objType, (CriteriaOperator)null, sortProperties) { }
         public XPCollection(Session session, Type objType, CriteriaOperator theCriteria, SortingCollection sorting) : this(session, objType, theCriteria) { if (sorting != null) Sorting = sorting; }
         public XPCollection(Session session, Type objType, CriteriaOperator theCriteria, params SortProperty[] sortProperties)
             : this(session, objType == null ? null : XPDictionary.Default.GetClassInfo(objType), theCriteria, sortProperties) { }
