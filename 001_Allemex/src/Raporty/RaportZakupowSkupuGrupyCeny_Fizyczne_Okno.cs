@@ -80,6 +80,9 @@ namespace Allemex.Raporty
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraBars.BarManager PaskiNarzedzi;
         private DevExpress.XtraBars.Bar bar2;
         private DevExpress.XtraBars.BarButtonItem PrzyciskGenerujRaport;
@@ -481,6 +484,7 @@ ORDER BY
                 }
                 else
                 {
+                    narzedzie.Print();
                     PrzyciskDrukuj.Enabled = false;
                     PrzyciskPodgladWydruku.Enabled = true;
                 }
@@ -558,6 +562,9 @@ ORDER BY
             this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
@@ -607,6 +614,7 @@ ORDER BY
             this.layoutControl1.Controls.Add(this.data_od);
             this.layoutControl1.Controls.Add(this.ListaKasy);
             this.layoutControl1.Controls.Add(this.data_do);
+            this.layoutControl1.Controls.Add(this.panelControl1);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
@@ -850,7 +858,8 @@ ORDER BY
             this.tabbedControlGroup1.SelectedTabPage = this.layoutControlGroup3;
             this.tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlGroup3,
-            this.layoutControlGroup2});
+            this.layoutControlGroup2,
+            this.layoutControlGroup4});
             // 
             // layoutControlGroup3
             // 
@@ -877,6 +886,23 @@ ORDER BY
             this.layoutControlItem4.Control = this.ListaKasy;
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.TextVisible = false;
+            // 
+            // layoutControlGroup4
+            // 
+            this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem7});
+            this.layoutControlGroup4.Name = "layoutControlGroup4";
+            this.layoutControlGroup4.Text = "Wydruk";
+            // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.Control = this.panelControl1;
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.TextVisible = false;
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Name = "panelControl1";
             // 
             // PaskiNarzedzi
             // 
