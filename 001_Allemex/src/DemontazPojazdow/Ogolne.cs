@@ -42,5 +42,20 @@ namespace Allemex.Dodatki
             }
             return max + 1;
         }
+
+        /// <summary>
+        /// Początek bieżącego zakresu wydruków: dzisiejszy dzień; pozycje wystawione przed nim
+        /// uchodzą za wydrukowane (SprawdzWydruki).
+        /// </summary>
+        public static DateTime OkreslZakres()
+        {
+            return DateTime.Today;
+        }
+
+        /// <summary>Województwo kodu pocztowego ze słownika kodów (null, gdy kodu w nim nie ma).</summary>
+        public static string Wojewodztwo(string KodPocztowy)
+        {
+            return Allemex.Dodatki.KodPocztowy.ZnajdzWojewodztwo(DevExpress.Xpo.Session.DefaultSession, KodPocztowy ?? "");
+        }
     }
 }

@@ -693,26 +693,26 @@ namespace Allemex.DemontazPojazdow
             sb.AppendLine("	  <Podmiot1 rola=\"Składający deklarację\">");
             sb.AppendLine("		<IdentyfikatorPodmiotu xsi:type=\"PodmiotiOsobaFizycznaType\">");
             sb.AppendLine("		  <OsobaFizyczna>");
-            sb.AppendLine("			<PESEL>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.Pesel + "</PESEL>");
-            sb.AppendLine("			<Nazwisko>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.ImieNazwisko + "</Nazwisko>");
-            sb.AppendLine("			<ImiePierwsze>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.ImieNazwisko + "</ImiePierwsze>");
+            sb.AppendLine("			<PESEL>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.PESEL + "</PESEL>");
+            sb.AppendLine("			<Nazwisko>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Nazwa + "</Nazwisko>");
+            sb.AppendLine("			<ImiePierwsze>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Nazwa + "</ImiePierwsze>");
             sb.AppendLine("		  </OsobaFizyczna>");
             sb.AppendLine("		</IdentyfikatorPodmiotu>");
             sb.AppendLine("		<AdresPodmiotu rodzajAdresu=\"RAD\">");
             sb.AppendLine("		  <KodKraju>PL</KodKraju>");
-            sb.AppendLine("		  <Wojewodztwo>" + Ogolne.Wojewodztwo(Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.KodPocztowy) + "</Wojewodztwo>");
-            sb.AppendLine("		  <Powiat>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.Miasto + "</Powiat>");
-            sb.AppendLine("		  <Gmina>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.Miasto + "</Gmina>");
-            sb.AppendLine("		  <Ulica>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.Ulica + "</Ulica>");
-            sb.AppendLine("		  <NrDomu>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.NumerDomu + "</NrDomu>");
-            sb.AppendLine("		  <KodPocztowy>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.KodPocztowy + "</KodPocztowy>");
+            sb.AppendLine("		  <Wojewodztwo>" + Ogolne.Wojewodztwo(Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.KodPocztowy) + "</Wojewodztwo>");
+            sb.AppendLine("		  <Powiat>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Miasto + "</Powiat>");
+            sb.AppendLine("		  <Gmina>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Miasto + "</Gmina>");
+            sb.AppendLine("		  <Ulica>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Ulica + "</Ulica>");
+            sb.AppendLine("		  <NrDomu>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.NrDomu + "</NrDomu>");
+            sb.AppendLine("		  <KodPocztowy>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.KodPocztowy + "</KodPocztowy>");
             // The town name is cut to 25 characters in the Miejscowosc element only; Powiat and
             // Gmina carry it in full.
-            sb.AppendLine("		  <Miejscowosc>" + (Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.Miasto.Length > 25 ? Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.Miasto.Substring(0, 25) : Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.Miasto) + "</Miejscowosc>");
+            sb.AppendLine("		  <Miejscowosc>" + (Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Miasto.Length > 25 ? Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Miasto.Substring(0, 25) : Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Miasto) + "</Miejscowosc>");
             sb.AppendLine("		</AdresPodmiotu>");
             sb.AppendLine("		<DaneKontaktowe>");
-            sb.AppendLine("		  <NrTelefonu>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.Telefon + "</NrTelefonu>");
-            sb.AppendLine("		  <Email>" + Allemex.DemontazPojazdow.GlowneOkno.Momo.M_Firma.KontoMailowe + "</Email>");
+            sb.AppendLine("		  <NrTelefonu>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.Telefon + "</NrTelefonu>");
+            sb.AppendLine("		  <Email>" + Allemex.Odpady.ZSEiE.DaneGlobalne.Firma.AdresEmail + "</Email>");
             sb.AppendLine("		</DaneKontaktowe>");
             sb.AppendLine("	  </Podmiot1>");
             sb.AppendLine("	  <Podmiot2 rola=\"Pozostawiający rzecz lub jej części w zastaw\">");
@@ -721,7 +721,7 @@ namespace Allemex.DemontazPojazdow
             sb.AppendLine("			<PESEL>" + Plater.Pesel + "</PESEL>");
             // The payer's heading is split on spaces: the first word is the surname and the
             // second, with a leading space, the first name.
-            string[] tab = Plater.Naglowek.Split(' ');
+            string[] tab = Plater.Nazwa.Split(' ');
             sb.AppendLine("			<Nazwisko>" + tab[0] + "</Nazwisko>");
             sb.AppendLine("			<ImiePierwsze>" + (tab.Length > 1 ? " " + tab[1] : " ") + "</ImiePierwsze>");
             sb.AppendLine("		  </OsobaFizyczna>");
@@ -750,7 +750,7 @@ namespace Allemex.DemontazPojazdow
             }
             string model = (LiniePojazdy[0].Model != null) ? LiniePojazdy[0].Model : "";
             sb.AppendLine("		<P_12>" + model.Replace("-", " ") + "</P_12>");
-            sb.AppendLine("		<P_13>" + Pojazd.VIN + "</P_13>");
+            sb.AppendLine("		<P_13>" + Pojazd.NumerVIN + "</P_13>");
             // Ustawienie rodzaju pojazdu
             sb.AppendLine("		<P_14>99</P_14>");
             sb.AppendLine("		<P_22>0.00</P_22>");
@@ -806,14 +806,14 @@ namespace Allemex.DemontazPojazdow
             sb.AppendLine(Naglowek);
 
             sb.AppendLine("  <Platnik>");
-            sb.AppendLine("   <nazwa>" + Plater.Naglowek + "</nazwa>");
+            sb.AppendLine("   <nazwa>" + Plater.Nazwa + "</nazwa>");
             sb.AppendLine("   <ulica>" + Plater.Ulica + "</ulica>");
             sb.AppendLine("   <nr_domu>" + Plater.NumerDomu + "</nr_domu>");
             sb.AppendLine("   <nr_lokalu>" + Plater.NumerLokalu + "</nr_lokalu>");
             sb.AppendLine("   <miasto>" + Plater.Miasto + "</miasto>");
             sb.AppendLine("   <kod_pocztowy>" + Plater.KodPocztowy + "</kod_pocztowy>");
             sb.AppendLine("   <telefon>" + Plater.Telefon + "</telefon>");
-            sb.AppendLine("   <mail>" + Plater.Mail + "</mail>");
+            sb.AppendLine("   <mail>" + Plater.AdresEmail + "</mail>");
             sb.AppendLine("   <pesel>" + Plater.Pesel + "</pesel>");
             sb.AppendLine("  </Platnik>");
 
@@ -822,7 +822,7 @@ namespace Allemex.DemontazPojazdow
             sb.AppendLine("   <Marka>" + LiniePojazdy[0].Marka + "</Marka>");
             sb.AppendLine("   <NumerRejestracyjny>" + LiniePojazdy[0].NumerRejestracyjny + "</NumerRejestracyjny>");
             sb.AppendLine("   <Model>" + LiniePojazdy[0].Model + "</Model>");
-            sb.AppendLine("   <VIN>" + Pojazd.VIN + "</VIN>");
+            sb.AppendLine("   <VIN>" + Pojazd.NumerVIN + "</VIN>");
 
             sb.AppendLine("   <DataWydruku>" + DateTime.Now.ToShortDateString() + "</DataWydruku>");
             sb.AppendLine("   <DataZaswiadczenia>" + DataWystawienia.ToShortDateString() + "</DataZaswiadczenia >");
