@@ -871,5 +871,48 @@ namespace Allemex.Kontrahenci
         {
             return new XPCollection<DefinicjaOddzialu>(Session.DefaultSession).Count;
         }
+
+        int fIdKontrahenta;
+        /// <summary>The contractor whose seat, place of business (IdOddzialu) or waste-production point (IdPunktu) the branch is; -1 marks the id that does not apply.</summary>
+        public int IdKontrahenta
+        {
+            get { return fIdKontrahenta; }
+            set { SetPropertyValue<int>("IdKontrahenta", ref fIdKontrahenta, value); }
+        }
+
+        int fIdOddzialu;
+        public int IdOddzialu
+        {
+            get { return fIdOddzialu; }
+            set { SetPropertyValue<int>("IdOddzialu", ref fIdOddzialu, value); }
+        }
+
+        int fIdPunktu;
+        public int IdPunktu
+        {
+            get { return fIdPunktu; }
+            set { SetPropertyValue<int>("IdPunktu", ref fIdPunktu, value); }
+        }
+
+        string fKod;
+        /// <summary>The contractor's code.</summary>
+        [Size(50)]
+        public string Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue<string>("Kod", ref fKod, value); }
+        }
+
+        bool fOdpadZespolowy;
+        /// <summary>The branch handles team waste: its place of business must hold a sorting code.</summary>
+        public bool OdpadZespolowy
+        {
+            get { return fOdpadZespolowy; }
+            set { SetPropertyValue<bool>("OdpadZespolowy", ref fOdpadZespolowy, value); }
+        }
+
+        /// <summary>The branch's key across contractors: contractor, place of business and production point, e.g. "12/-1/-1" for a seat.</summary>
+        [NonPersistent]
+        public string UnikatowyIdOddzialu => $"{IdKontrahenta}/{IdOddzialu}/{IdPunktu}";
     }
 }

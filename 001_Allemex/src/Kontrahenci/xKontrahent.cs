@@ -1955,5 +1955,15 @@ namespace Allemex.Kontrahenci
         public const string NAZWA_POLA_Kod = nameof(KodKontrahenta);
         public const string NAZWA_POLA_INFO = nameof(Dodatkowe);
         public const string NAZWA_POLA_PUNKT_PRZYJECIA = "PunktPrzyjecia";
+
+        /// <summary>The contractor as the registry (BDO) knows it; null while it has no registry number.</summary>
+        [NonPersistent]
+        public Allemex.Odpady.xKontrahent_Obiekt Obiekt => string.IsNullOrEmpty(NumerRejestrowy_BDO) ? null : new Allemex.Odpady.xKontrahent_Obiekt(this);
+
+        /// <summary>The sorting of the contractor lookups: by name.</summary>
+        public static string DomyslneSortowanie(Session Sesja) => "Nazwa";
+
+        /// <summary>The contractors the lookups list: the active ones (the unit Gmina does not divide the contractors).</summary>
+        public static string Filtr(int Gmina) => "[Nieaktywny] = False";
     }
 }

@@ -173,6 +173,14 @@ namespace Allemex.Odpady
             get { return fDomyslne; }
             set { fDomyslne = value; }
         }
+
+        int fNumer;
+        /// <summary>The source's number (1: waste of the KTRPP, 3: of small processors).</summary>
+        public int Numer
+        {
+            get { return fNumer; }
+            set { fNumer = value; }
+        }
         /// <summary>
         /// Returns the Kod-and-name text of a record flagged Domyslne, or null when no record has
         /// the flag. If several records are flagged, the loop keeps overwriting the result, so the

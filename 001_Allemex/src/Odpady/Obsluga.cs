@@ -69,6 +69,47 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The user's preferences, section [Opcje] of program.ini ("1" switches one on).</summary>
+        public static class Preferencje
+        {
+            /// <summary>Print previews and the windows of printouts open maximized.</summary>
+            public static bool PodgladWydrukuPionowa => Program.plikIni.ReadValue("Opcje", nameof(PodgladWydrukuPionowa)) == "1";
+        }
+
+        /// <summary>The program's settings, section [Opcje] of program.ini.</summary>
+        public static class UstawieniaProgramu
+        {
+            /// <summary>The language of the windows (empty: the windows' own, Polish).</summary>
+            public static string Jezyk => Program.plikIni.ReadValue("Opcje", nameof(Jezyk));
+        }
+
+        public static class Jezyk
+        {
+            /// <summary>
+            /// Gives the form the texts of its controls in the language from the file
+            /// Tlumaczenia\&lt;language&gt;\&lt;form name&gt;.txt beside the program (lines "control=text"), when
+            /// a language is set and that file exists.
+            /// </summary>
+            public static void PrzetlumaczOkno(Form Okno, string Jezyk)
+            {
+                if (string.IsNullOrEmpty(Jezyk)) return;
+                UstawTeksty(Okno, System.IO.Path.Combine(Application.StartupPath, "Tlumaczenia", Jezyk, Okno.Name + ".txt"));
+            }
+        }
+
+        /// <summary>Sets the texts of the form's controls from a file of lines "control=text", when it exists.</summary>
+        static void UstawTeksty(Form Okno, string plik)
+        {
+            if (!System.IO.File.Exists(plik)) return;
+            foreach (string linia in System.IO.File.ReadAllLines(plik))
+            {
+                int znak = linia.IndexOf('=');
+                if (znak <= 0) continue;
+                Control[] kontrolki = Okno.Controls.Find(linia.Substring(0, znak).Trim(), true);
+                if (kontrolki.Length > 0) kontrolki[0].Text = linia.Substring(znak + 1);
+            }
+        }
+
         /// <summary>Sets the record's state flag to Stan.</summary>
         public static void StanFAJ(ref bool Flaga, object Obiekt, bool Stan)
         {

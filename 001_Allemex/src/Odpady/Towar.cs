@@ -923,5 +923,28 @@ namespace Allemex.Odpady
             get { return fObsluga_Opis; }
             set { SetPropertyValue("Obsluga_Opis", ref fObsluga_Opis, value); }
         }
+
+        string fKomunikat;
+        /// <summary>The message shown when the goods are chosen on a KPO card (when the company setting KPO_KomunikatWybierz is on).</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string Komunikat
+        {
+            get { return fKomunikat; }
+            set { SetPropertyValue("Komunikat", ref fKomunikat, value); }
+        }
+
+        ZrodloPochodzeniaOdpadu fZrodlo;
+        /// <summary>Where the goods' waste comes from; its Numer drives the permit checks of processed cards.</summary>
+        public ZrodloPochodzeniaOdpadu Zrodlo
+        {
+            get { return fZrodlo; }
+            set { SetPropertyValue("Zrodlo", ref fZrodlo, value); }
+        }
+
+        /// <summary>The sorting of the goods lookups: by code, then name.</summary>
+        public static string DomyslneSortowanie(Session Sesja) => "KodTowaru;NazwaTowaru";
+
+        /// <summary>The goods the lookups list: the active ones (the unit Gmina does not divide the goods).</summary>
+        public static string Filtr(int Gmina) => "[Nieaktywny] = False";
     }
 }

@@ -950,7 +950,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static List<Allemex.Odpady.xKPO> ZnajdzDokumenty(DevExpress.Xpo.Session Sesja, int IdDokumentu, int TypDokumentu)
         {
-            return default(List<Allemex.Odpady.xKPO>);
+            return new List<Allemex.Odpady.xKPO>(new XPCollection<Allemex.Odpady.xKPO>(Sesja, CriteriaOperator.Parse("[IdDokumentuZrodlowego] = ? and [TypDokumentuZrodlowego] = ?", IdDokumentu, TypDokumentu)));
         }
 
         private List<Allemex.Dodatki.KPO_PozycjaDrukowana> GenerujZSEiE()
@@ -1079,6 +1079,168 @@ namespace Allemex.Odpady
             foreach (xKPO_Sprzet s in Sprzet) if (s.KodOdpadu == KodOdpadu) return true;
             return false;
         }
+        #endregion
+
+        #region Edytor karty (xKPO_Okno)
+        /// <summary>The card's kind: a processed-waste card, an intake (1), a collection, a scrap intake.</summary>
+        public const int RodzajDokumnetu_0_Przetworzone = 0;
+        public const int RodzajDokumnetu_Przyjecie = 1;
+        public const int RodzajDokumnetu_Odbior = 2;
+        public const int RodzajTransakcji_PrzyjecieZlomu = 3;
+        /// <summary>The registry status of a card whose confirmation the receiver has still to give.</summary>
+        public const Dodatki.BDO.ViewModel.StatusKPO KPO_BDO_Status_OczekujeNaPotwierdzenie = Dodatki.BDO.ViewModel.StatusKPO.CONFIRMATION_GENERATED;
+
+        int fRodzaj;
+        public int Rodzaj { get => fRodzaj; set => SetPropertyValue(nameof(Rodzaj), ref fRodzaj, value); }
+        /// <summary>A collection card (Rodzaj RodzajDokumnetu_Odbior).</summary>
+        [NonPersistent]
+        public bool Odbior => Rodzaj == RodzajDokumnetu_Odbior;
+
+        int fIdKontrahenta;
+        /// <summary>The contractor the card is issued for (KontrahentSouD).</summary>
+        public int IdKontrahenta { get => fIdKontrahenta; set => SetPropertyValue(nameof(IdKontrahenta), ref fIdKontrahenta, value); }
+        xKontrahent fKontrahentSouD;
+        public xKontrahent KontrahentSouD { get => fKontrahentSouD; set => SetPropertyValue(nameof(KontrahentSouD), ref fKontrahentSouD, value); }
+        /// <summary>The id of KontrahentSouD, null while none is set.</summary>
+        [NonPersistent]
+        public int? KontrahentSouD_Id => KontrahentSouD?.Id;
+        xKontrahent_MiejsceDzialalnosci fKontrahentSouD_MiejsceDzialalnosci;
+        public xKontrahent_MiejsceDzialalnosci KontrahentSouD_MiejsceDzialalnosci { get => fKontrahentSouD_MiejsceDzialalnosci; set => SetPropertyValue(nameof(KontrahentSouD_MiejsceDzialalnosci), ref fKontrahentSouD_MiejsceDzialalnosci, value); }
+        string fKontrahentSouD_NumerDecyzji;
+        [Size(255)]
+        public string KontrahentSouD_NumerDecyzji { get => fKontrahentSouD_NumerDecyzji; set => SetPropertyValue(nameof(KontrahentSouD_NumerDecyzji), ref fKontrahentSouD_NumerDecyzji, value); }
+        string fKontrahentSouD_Analiza;
+        [Size(SizeAttribute.Unlimited)]
+        public string KontrahentSouD_Analiza { get => fKontrahentSouD_Analiza; set => SetPropertyValue(nameof(KontrahentSouD_Analiza), ref fKontrahentSouD_Analiza, value); }
+
+        int fIdTransportujacy;
+        /// <summary>The transporter (KontrahentNaDok).</summary>
+        public int IdTransportujacy { get => fIdTransportujacy; set => SetPropertyValue(nameof(IdTransportujacy), ref fIdTransportujacy, value); }
+        xKontrahent fKontrahentNaDok;
+        public xKontrahent KontrahentNaDok { get => fKontrahentNaDok; set => SetPropertyValue(nameof(KontrahentNaDok), ref fKontrahentNaDok, value); }
+        xKontrahent_MiejsceDzialalnosci fKontrahentNaDok_MiejsceDzialalnosci;
+        public xKontrahent_MiejsceDzialalnosci KontrahentNaDok_MiejsceDzialalnosci { get => fKontrahentNaDok_MiejsceDzialalnosci; set => SetPropertyValue(nameof(KontrahentNaDok_MiejsceDzialalnosci), ref fKontrahentNaDok_MiejsceDzialalnosci, value); }
+        string fKontrahentNaDok_NumerDecyzji;
+        [Size(255)]
+        public string KontrahentNaDok_NumerDecyzji { get => fKontrahentNaDok_NumerDecyzji; set => SetPropertyValue(nameof(KontrahentNaDok_NumerDecyzji), ref fKontrahentNaDok_NumerDecyzji, value); }
+        string fKontrahentNaDok_Analiza;
+        [Size(SizeAttribute.Unlimited)]
+        public string KontrahentNaDok_Analiza { get => fKontrahentNaDok_Analiza; set => SetPropertyValue(nameof(KontrahentNaDok_Analiza), ref fKontrahentNaDok_Analiza, value); }
+
+        int fIdKontrahentPrzekazujacy;
+        public int IdKontrahentPrzekazujacy { get => fIdKontrahentPrzekazujacy; set => SetPropertyValue(nameof(IdKontrahentPrzekazujacy), ref fIdKontrahentPrzekazujacy, value); }
+        xKontrahent fKPO_Platnik;
+        public xKontrahent KPO_Platnik { get => fKPO_Platnik; set => SetPropertyValue(nameof(KPO_Platnik), ref fKPO_Platnik, value); }
+        DefinicjaOddzialu fKPO_DefinicjaOddzialu;
+        public DefinicjaOddzialu KPO_DefinicjaOddzialu { get => fKPO_DefinicjaOddzialu; set => SetPropertyValue(nameof(KPO_DefinicjaOddzialu), ref fKPO_DefinicjaOddzialu, value); }
+        int fIdWystawcaDokumentuMagazynowego;
+        public int IdWystawcaDokumentuMagazynowego { get => fIdWystawcaDokumentuMagazynowego; set => SetPropertyValue(nameof(IdWystawcaDokumentuMagazynowego), ref fIdWystawcaDokumentuMagazynowego, value); }
+
+        xBDO_RejestrOdzysku fKartaPrzekazania;
+        /// <summary>The record card (KEO) the card's waste is entered on.</summary>
+        public xBDO_RejestrOdzysku KartaPrzekazania { get => fKartaPrzekazania; set => SetPropertyValue(nameof(KartaPrzekazania), ref fKartaPrzekazania, value); }
+        xWniosekZlomu fWniosekZlomu;
+        public xWniosekZlomu WniosekZlomu { get => fWniosekZlomu; set => SetPropertyValue(nameof(WniosekZlomu), ref fWniosekZlomu, value); }
+        Towar fTowar;
+        /// <summary>The goods last chosen for a new waste line.</summary>
+        public Towar Towar { get => fTowar; set => SetPropertyValue(nameof(Towar), ref fTowar, value); }
+        xKontrahent_PlikRodzajTransportu fRodzajTransportu;
+        public xKontrahent_PlikRodzajTransportu RodzajTransportu { get => fRodzajTransportu; set => SetPropertyValue(nameof(RodzajTransportu), ref fRodzajTransportu, value); }
+        xKPO fKawalekDokumentu;
+        /// <summary>The card this one was split off from; a part keeps the transport kind it was given.</summary>
+        public xKPO KawalekDokumentu { get => fKawalekDokumentu; set => SetPropertyValue(nameof(KawalekDokumentu), ref fKawalekDokumentu, value); }
+
+        int? fInstalacja_ID;
+        public int? Instalacja_ID { get => fInstalacja_ID; set => SetPropertyValue(nameof(Instalacja_ID), ref fInstalacja_ID, value); }
+        string fInstalacja_NazwaPelna;
+        [Size(512)]
+        public string Instalacja_NazwaPelna { get => fInstalacja_NazwaPelna; set => SetPropertyValue(nameof(Instalacja_NazwaPelna), ref fInstalacja_NazwaPelna, value); }
+        string fInstalacja_NazwaSkrocona;
+        [Size(255)]
+        public string Instalacja_NazwaSkrócona { get => fInstalacja_NazwaSkrocona; set => SetPropertyValue(nameof(Instalacja_NazwaSkrócona), ref fInstalacja_NazwaSkrocona, value); }
+        int? fIdInstalacji;
+        public int? IdInstalacji { get => fIdInstalacji; set => SetPropertyValue(nameof(IdInstalacji), ref fIdInstalacji, value); }
+        int? fInstalacjaUsuwajaca_ID;
+        public int? InstalacjaUsuwajaca_ID { get => fInstalacjaUsuwajaca_ID; set => SetPropertyValue(nameof(InstalacjaUsuwajaca_ID), ref fInstalacjaUsuwajaca_ID, value); }
+        bool fWlasnaInstalacja;
+        public bool WlasnaInstalacja { get => fWlasnaInstalacja; set => SetPropertyValue(nameof(WlasnaInstalacja), ref fWlasnaInstalacja, value); }
+        string fInstalacjaMalych_NazwaSkrocona;
+        [Size(255)]
+        public string InstalacjaMalych_NazwaSkrócona { get => fInstalacjaMalych_NazwaSkrocona; set => SetPropertyValue(nameof(InstalacjaMalych_NazwaSkrócona), ref fInstalacjaMalych_NazwaSkrocona, value); }
+        string fNumerPozwoleniaMalych;
+        [Size(255)]
+        public string NumerPozwoleniaMalych { get => fNumerPozwoleniaMalych; set => SetPropertyValue(nameof(NumerPozwoleniaMalych), ref fNumerPozwoleniaMalych, value); }
+        System.DateTime fDataObowiazywaniaMalych;
+        public System.DateTime DataObowiazywaniaMalych { get => fDataObowiazywaniaMalych; set => SetPropertyValue(nameof(DataObowiazywaniaMalych), ref fDataObowiazywaniaMalych, value); }
+
+        bool fWlasneTransportowanie;
+        public bool WlasneTransportowanie { get => fWlasneTransportowanie; set => SetPropertyValue(nameof(WlasneTransportowanie), ref fWlasneTransportowanie, value); }
+        System.DateTime? fDataTransportu;
+        public System.DateTime? DataTransportu { get => fDataTransportu; set => SetPropertyValue(nameof(DataTransportu), ref fDataTransportu, value); }
+        System.DateTime? fDataOPlanowanymTransporcie;
+        public System.DateTime? DataOPlanowanymTransporcie { get => fDataOPlanowanymTransporcie; set => SetPropertyValue(nameof(DataOPlanowanymTransporcie), ref fDataOPlanowanymTransporcie, value); }
+        string fNrUmowy;
+        [Size(255)]
+        public string NrUmowy { get => fNrUmowy; set => SetPropertyValue(nameof(NrUmowy), ref fNrUmowy, value); }
+
+        string fNumerBDO;
+        /// <summary>The card's request number in the registry.</summary>
+        [Size(50)]
+        public string NumerBDO { get => fNumerBDO; set => SetPropertyValue(nameof(NumerBDO), ref fNumerBDO, value); }
+        System.DateTime? fDataBDO;
+        /// <summary>When the card was entered in the registry (null for produced waste not yet entered).</summary>
+        public System.DateTime? DataBDO { get => fDataBDO; set => SetPropertyValue(nameof(DataBDO), ref fDataBDO, value); }
+        string fBDO_Ewidencja_Przyjeto_UUID;
+        [Size(255)]
+        public string BDO_Ewidencja_Przyjeto_UUID { get => fBDO_Ewidencja_Przyjeto_UUID; set => SetPropertyValue(nameof(BDO_Ewidencja_Przyjeto_UUID), ref fBDO_Ewidencja_Przyjeto_UUID, value); }
+        bool fKodOdpadu_Ex_Blokada;
+        /// <summary>The own-code description may not be edited.</summary>
+        public bool KodOdpadu_Ex_Blokada { get => fKodOdpadu_Ex_Blokada; set => SetPropertyValue(nameof(KodOdpadu_Ex_Blokada), ref fKodOdpadu_Ex_Blokada, value); }
+        /// <summary>A waste code missing from the registry locks the card's lines: set while the card is entered in the registry.</summary>
+        [NonPersistent]
+        public bool KodOdpadu_BDO_Nie_Istnieje_Zablokuj_Edycje_Pozycji_Dokumentu => BDO_Ewidencja_Przyjeto;
+
+        /// <summary>The documents linked to the card (warehouse documents the save writes, requests, cards), kept while the card is edited.</summary>
+        [NonPersistent]
+        public List<XPBaseObject> xListaDokumentow { get; set; } = new List<XPBaseObject>();
+
+        /// <summary>The registry's PDF files of the card (confirmations and forms).</summary>
+        [Association("xKPO-Prace_PlikiPDF")]
+        public XPCollection<xKPO_PlikPDF> Prace_PlikiPDF { get => GetCollection<xKPO_PlikPDF>(nameof(Prace_PlikiPDF)); }
+
+        /// <summary>The issuer of the card: the company as a contractor (the contractor with its stamp's NIP); null when there is none.</summary>
+        public xKontrahent xWystawca()
+        {
+            string NIP = Allemex.Ustawienia.xPieczatka.Pobierz(Session)?.NIP;
+            return string.IsNullOrEmpty(NIP) ? null : Session.FindObject<xKontrahent>(CriteriaOperator.Parse("[NIP] = ?", NIP));
+        }
+
+        /// <summary>The goods a waste line of the card can take (those not blocked).</summary>
+        public IEnumerable<Towar> xDostepneTowary(Session Sesja)
+        {
+            return new XPCollection<Towar>(Sesja, CriteriaOperator.Parse(Towar.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer)));
+        }
+
+        /// <summary>Stores the card's waste lines.</summary>
+        public void xZapiszOdpady()
+        {
+            foreach (xKPO_Odpady Pozycja in Odpady) { Pozycja.Dokument = this; Pozycja.Save(); }
+        }
+
+        /// <summary>Notes the card's warehouse document (the card itself, which carries the warehouse number) on its list of linked documents, unless the card is kept off the warehouse.</summary>
+        public void xZapiszDokumentMagazynowy()
+        {
+            if (BezMagazynu) return;
+            xListaDokumentow.Add(this);
+        }
+
+        /// <summary>Registry actions on the card: each asks the registry, which fails here as a missing server does.</summary>
+        public bool StatusBDO_ZaplanujTransport() => xBDO_API.Wyslij(this, "ZaplanujTransport");
+        public bool StatusBDO_Zatwierdz() => xBDO_API.Wyslij(this, "Zatwierdz");
+        public void BDO_PrzyjmijDoEwidencji() => xBDO_API.Wyslij(this, "PrzyjmijDoEwidencji");
+        public void BDO_ZaproponujKorekte() => xBDO_API.Wyslij(this, "ZaproponujKorekte");
+        public void BDO_Odrzuc() => xBDO_API.Wyslij(this, "Odrzuc");
+        public void BDO_PotwierdzTransport() => xBDO_API.Wyslij(this, "PotwierdzTransport");
         #endregion
     }
     #endregion

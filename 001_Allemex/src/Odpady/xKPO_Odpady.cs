@@ -548,5 +548,102 @@ namespace Allemex.Odpady
             public int TypPrzekazania { get; set; }
         }
 
+        // Dane formularza rejestru (potwierdzenie BDO) pozycji, edytor karty (xKPO_Okno)
+        string fSila_MocOtwarcia;
+        [Size(255)]
+        public string Sila_MocOtwarcia { get { return fSila_MocOtwarcia; } set { fSila_MocOtwarcia = value; } }
+
+        string fPakowanie;
+        [Size(255)]
+        public string Pakowanie { get { return fPakowanie; } set { fPakowanie = value; } }
+
+        string fRodzaj;
+        [Size(255)]
+        public string Rodzaj { get { return fRodzaj; } set { fRodzaj = value; } }
+
+        string fDecyzja;
+        [Size(255)]
+        public string Decyzja { get { return fDecyzja; } set { fDecyzja = value; } }
+
+        string fPozostaleDane;
+        [Size(SizeAttribute.Unlimited)]
+        public string PozostaleDane { get { return fPozostaleDane; } set { fPozostaleDane = value; } }
+
+        string fR_Miara;
+        [Size(255)]
+        public string R_Miara { get { return fR_Miara; } set { fR_Miara = value; } }
+
+        string fKodOdpadu_Opis1_Numer;
+        [Size(255)]
+        public string KodOdpadu_Opis1_Numer { get { return fKodOdpadu_Opis1_Numer; } set { fKodOdpadu_Opis1_Numer = value; } }
+
+        string fKodOdpadu_Opis1_NazwaSkrocona;
+        [Size(255)]
+        public string KodOdpadu_Opis1_NazwaSkrocona { get { return fKodOdpadu_Opis1_NazwaSkrocona; } set { fKodOdpadu_Opis1_NazwaSkrocona = value; } }
+
+        string fKodOdpadu_Opis1_NazwaPelna;
+        [Size(512)]
+        public string KodOdpadu_Opis1_NazwaPelna { get { return fKodOdpadu_Opis1_NazwaPelna; } set { fKodOdpadu_Opis1_NazwaPelna = value; } }
+
+        string fKodOdpadu_Opis2_NazwaPelna;
+        [Size(512)]
+        public string KodOdpadu_Opis2_NazwaPelna { get { return fKodOdpadu_Opis2_NazwaPelna; } set { fKodOdpadu_Opis2_NazwaPelna = value; } }
+
+        string fKodOdpadu_Opis3_Numer;
+        [Size(255)]
+        public string KodOdpadu_Opis3_Numer { get { return fKodOdpadu_Opis3_Numer; } set { fKodOdpadu_Opis3_Numer = value; } }
+
+        string fKodOdpadu_Opis3_NazwaSkrocona;
+        [Size(255)]
+        public string KodOdpadu_Opis3_NazwaSkrocona { get { return fKodOdpadu_Opis3_NazwaSkrocona; } set { fKodOdpadu_Opis3_NazwaSkrocona = value; } }
+
+        string fKodOdpadu_Opis4_Numer;
+        [Size(255)]
+        public string KodOdpadu_Opis4_Numer { get { return fKodOdpadu_Opis4_Numer; } set { fKodOdpadu_Opis4_Numer = value; } }
+
+        string fKodOdpadu_Opis4_NazwaSkrocona;
+        [Size(255)]
+        public string KodOdpadu_Opis4_NazwaSkrocona { get { return fKodOdpadu_Opis4_NazwaSkrocona; } set { fKodOdpadu_Opis4_NazwaSkrocona = value; } }
+
+        string fKodOdpadu_Opis4_NazwaPelna;
+        [Size(512)]
+        public string KodOdpadu_Opis4_NazwaPelna { get { return fKodOdpadu_Opis4_NazwaPelna; } set { fKodOdpadu_Opis4_NazwaPelna = value; } }
+
+        string fLP_Etap2;
+        [Size(255)]
+        public string LP_Etap2 { get { return fLP_Etap2; } set { fLP_Etap2 = value; } }
+
+        string fLP_Etap3;
+        [Size(255)]
+        public string LP_Etap3 { get { return fLP_Etap3; } set { fLP_Etap3 = value; } }
+
+        string fLP_Etap4;
+        [Size(255)]
+        public string LP_Etap4 { get { return fLP_Etap4; } set { fLP_Etap4 = value; } }
+
+        string fLP_Etap5;
+        [Size(255)]
+        public string LP_Etap5 { get { return fLP_Etap5; } set { fLP_Etap5 = value; } }
+
+        string fInstalacja_NazwaSkrocona;
+        [Size(255)]
+        public string Instalacja_NazwaSkrocona { get { return fInstalacja_NazwaSkrocona; } set { fInstalacja_NazwaSkrocona = value; } }
+
+        string fInstalacja_NazwaPelna;
+        [Size(512)]
+        public string Instalacja_NazwaPelna { get { return fInstalacja_NazwaPelna; } set { fInstalacja_NazwaPelna = value; } }
+
+        DateTime fDataWcDN;
+        public DateTime DataWcDN { get { return fDataWcDN; } set { fDataWcDN = value; } }
+
+        decimal fBDO_Odpad_Max;
+        public decimal BDO_Odpad_Max { get { return fBDO_Odpad_Max; } set { fBDO_Odpad_Max = value; } }
+
+        decimal fBDO_Masa_PrzedKorekta;
+        public decimal BDO_Masa_PrzedKorekta { get { return fBDO_Masa_PrzedKorekta; } set { fBDO_Masa_PrzedKorekta = value; } }
+
+        Towar fTowar;
+        public Towar Towar { get { return fTowar; } set { fTowar = value; } }
+
     }
 }

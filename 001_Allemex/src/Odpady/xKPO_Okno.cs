@@ -20,7 +20,7 @@ using System.Windows.Forms;
 
 namespace Allemex.Odpady
 {
-    public class xKPO_Okno : dsXtraForm
+    public partial class xKPO_Okno : dsXtraForm
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         xKPO _dokument = null;
@@ -500,6 +500,7 @@ namespace Allemex.Odpady
         private void xKPO_Okno_Load(object sender, EventArgs e)
         {
             GenerujMenu_WZ();
+            PokazDaneKontrahentow();
         }
 
         /// <summary>
@@ -511,16 +512,16 @@ namespace Allemex.Odpady
         /// </summary>
         private void PokazDaneKontrahentow()
         {
-            Dane_Gminy.DefaultSorting = xGmina.DomyslneSortowanie(_sesja);
-            Dane_Gminy.FixedFilterString = string.Format("{0} and {1}", xGmina.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer), xGmina.FiltrDodatkowy(xLogowanie.Firma_Pobierz().Gmina.Numer));
+            Dane_Gminy.DefaultSorting = Allemex.Dodatki.Slowniki.Gmina.DomyslneSortowanie(_sesja);
+            Dane_Gminy.FixedFilterString = string.Format("{0} and {1}", Allemex.Dodatki.Slowniki.Gmina.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer), Allemex.Dodatki.Slowniki.Gmina.FiltrDodatkowy(xLogowanie.Firma_Pobierz().Gmina.Numer));
 
             Dane_Kontrahenci.DefaultSorting = xKontrahent.DomyslneSortowanie(_sesja);
             // Contractors with a null or empty name are left out of the lookup, but they are still
             // listed in the branch combo below.
             Dane_Kontrahenci.FixedFilterString = $"{xKontrahent.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer)} and [Nazwa] is not null and [Nazwa] <> ''";
 
-            Dane_Towary.DefaultSorting = xKPO_Towary.DomyslneSortowanie(_sesja);
-            Dane_Towary.FixedFilterString = xKPO_Towary.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer);
+            Dane_Towary.DefaultSorting = Towar.DomyslneSortowanie(_sesja);
+            Dane_Towary.FixedFilterString = Towar.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer);
 
             Dane_Sprzet.DefaultSorting = xKPO_Sprzet.DomyslneSortowanie(_sesja);
             Dane_Sprzet.FixedFilterString = xKPO_Sprzet.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer);
@@ -528,7 +529,7 @@ namespace Allemex.Odpady
             var ilOddzialy = new List<DefinicjaOddzialu>();
 
             var filtrK = xKontrahent.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer);
-            var wszyscyKontrahenci = new XPCollection<xKontrahent>(_sesja, filtrK);
+            var wszyscyKontrahenci = new XPCollection<xKontrahent>(_sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse(filtrK));
 
             foreach (var tekKontrahent in wszyscyKontrahenci)
             {
@@ -546,7 +547,7 @@ namespace Allemex.Odpady
                         // The "/" and flat number are added only when a flat number exists, for
                         // example "(Adres: Town, Street 5/2)".
                         if (string.IsNullOrEmpty(ilNazwa))
-                            ilNazwa = "(Adres: " + tekKontrahent.Miasto + ", " + tekKontrahent.Ulica + " " + tekKontrahent.NumerBudynku + ( string.IsNullOrEmpty(tekKontrahent.NumerLokalu) ? "" : ("/" + tekKontrahent.NumerLokalu)) + ")";
+                            ilNazwa = "(Adres: " + tekKontrahent.Miasto + ", " + tekKontrahent.Ulica + " " + tekKontrahent.NumerDomu + ( string.IsNullOrEmpty(tekKontrahent.NumerLokalu) ? "" : ("/" + tekKontrahent.NumerLokalu)) + ")";
 
                         ilOddzialy.Add(new DefinicjaOddzialu { IdKontrahenta = tekKontrahent.Id, IdOddzialu = tekOddzial.Id, IdPunktu = -1, Nazwa = ilNazwa, NIP = tekKontrahent.NIP, Kod = tekKontrahent.Kod });
                     }
@@ -682,11 +683,11 @@ namespace Allemex.Odpady
             }
 
             // When receipt into records is marked and a UUID is present, the waste code is
-            // replaced with the first KodyOdpadow in the session, and the missing-code check is
+            // replaced with the first catalogue code (xKodOdpadu) in the session, and the missing-code check is
             // skipped. An empty session collection would make the indexer throw here.
             if (_dokument.BDO_Ewidencja_Przyjeto & _dokument.BDO_Ewidencja_Przyjeto_UUID != "")
             {
-                _dokument.KodOdpadu = new XPCollection<KodyOdpadow>(_sesja)[0];
+                _dokument.KodOdpadu = new XPCollection<xKodOdpadu>(_sesja)[0].Kod;
             }
             else if (_dokument.KodOdpadu == null)
             {
@@ -1276,6 +1277,7 @@ namespace Allemex.Odpady
             {
                 if (!Zapisz())
                     return;
+                _sesja.CommitChanges();
 
                 DialogResult = DialogResult.OK;
 
@@ -1382,7 +1384,7 @@ namespace Allemex.Odpady
             //Zezwolenia
             var filter = $"{xKartaEwidencji.Filtr(DateTime.Now, xLogowanie.Firma_Pobierz().Gmina.Numer)} and [xEwidencja_SouD_Przedmiot.Kontrahent] = {IdKontrahenta} and [Akceptuj] = True";
 
-            var kartaEwidencji = new XPCollection<xKartaEwidencji>(_sesja, filter);
+            var kartaEwidencji = new XPCollection<xKartaEwidencji>(_sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse(filter));
             foreach (var tekEwidencja in kartaEwidencji)
             {
                 var zaw = tekEwidencja.Zezwolenie;
@@ -1510,7 +1512,7 @@ namespace Allemex.Odpady
             }
             if ((int)cmbTowar_Odpad.EditValue != -987)
             {
-                foreach (xKPO_Towary tekTowar in _dokument.xDostepneTowary(Sesja))
+                foreach (Towar tekTowar in _dokument.xDostepneTowary(Sesja))
                 {
                     if (tekTowar.Id == (int)cmbTowar_Odpad.EditValue)
                     {
@@ -1667,7 +1669,7 @@ namespace Allemex.Odpady
         }
         private void BDO_Status_Odswiez_Click(object sender, EventArgs e)
         {
-            _dokument.StatusBDO_Odswiez();
+            _dokument.BDO_OdswiezStatus();
         }
 
         #endregion

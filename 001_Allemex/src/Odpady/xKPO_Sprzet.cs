@@ -400,5 +400,11 @@ namespace Allemex.Odpady
                 return null;
             }
         }
+
+        /// <summary>The sorting of the equipment lookups: by group, then kind.</summary>
+        public static string DomyslneSortowanie(Session Sesja) => "NumerGrupy;NumerRodzaju";
+
+        /// <summary>The equipment lines the lookups list: those of stored cards (the unit Gmina does not divide them).</summary>
+        public static string Filtr(int Gmina) => "[Dokument] is not null";
     }
 }

@@ -132,6 +132,14 @@ namespace Allemex.Odpady
 
         public bool Zablokowany { get { return fZablokowany; } set { SetPropertyValue("Zablokowany", ref fZablokowany, value); } }
 
+        private int fNumer;
+        /// <summary>The code's number of its kind, as the KPO card's rules read it (2 with a registry code and a source: a contract and a removing installation are needed).</summary>
+        public int Numer { get { return fNumer; } set { SetPropertyValue("Numer", ref fNumer, value); } }
+
+        private int? fZrodlo;
+        /// <summary>The source the code comes from (null when none is given); source 2 needs a contract and a removing installation on a collection card.</summary>
+        public int? Zrodlo { get { return fZrodlo; } set { SetPropertyValue("Zrodlo", ref fZrodlo, value); } }
+
         public static void UtworzKodyOdpadow() { }
 
         public static void PoprawKod(XPCollection<xKodOdpadu> Katalog, string Kod, int BDO) { }

@@ -954,6 +954,9 @@ namespace StacjaDemontazu
         //--
         private void Przycisk_KPO_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            // A new KPO card, in its own unit of work.
+            var sesja = new DevExpress.Xpo.UnitOfWork();
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xKPO_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xKPO(sesja) });
         }
 
         //--

@@ -265,6 +265,9 @@ namespace Allemex.Dodatki.Interfejs
                 foreach (GridView widok in grid.Views.OfType<GridView>()) widok.ClearSelection();
         }
 
+        /// <summary>Brings the program's active window back to the front (after a dialog closed).</summary>
+        public static void BringCurrentFormToFront() => Form.ActiveForm?.BringToFront();
+
         static IEnumerable<Control> KontrolkiFormularza(Control kontrolka) =>
             kontrolka.Controls.Cast<Control>().SelectMany(p => new[] { p }.Concat(KontrolkiFormularza(p)));
     }

@@ -435,6 +435,15 @@ namespace Allemex.Dodatki.Slowniki
 
         [NonPersistent]
         public string NazwaPowiatu => Powiat;
+
+        /// <summary>The sorting of the commune lookups: by name.</summary>
+        public static string DomyslneSortowanie(Session Sesja) => "Nazwa";
+
+        /// <summary>The communes a lookup lists: the named ones (the unit Gmina does not divide them).</summary>
+        public static string Filtr(int Gmina) => "[Nazwa] is not null";
+
+        /// <summary>With Filtr, for the service-provision commune of a KPO card: the communes the registry (BDO) knows.</summary>
+        public static string FiltrDodatkowy(int Gmina) => "[BDO_Identyfikator] is not null";
     }
 
 }
