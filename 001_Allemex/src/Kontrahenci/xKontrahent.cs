@@ -738,6 +738,26 @@ namespace Allemex.Kontrahenci
             set { SetPropertyValue<bool>("Nieaktywny", ref fNieaktywny, value); }
         }
 
+        /// <summary>The contractor is active (not Nieaktywny).</summary>
+        [NonPersistent]
+        public bool Aktywny => !Nieaktywny;
+
+        bool fFinalny;
+        /// <summary>A final buyer (retail customer), offered by the receipt window.</summary>
+        public bool Finalny
+        {
+            get { return fFinalny; }
+            set { SetPropertyValue<bool>("Finalny", ref fFinalny, value); }
+        }
+
+        decimal fDzienneLimitWydanDlaRW;
+        /// <summary>The quantity the contractor may be released a day (copied to its receipts).</summary>
+        public decimal DzienneLimitWydanDlaRW
+        {
+            get { return fDzienneLimitWydanDlaRW; }
+            set { SetPropertyValue<decimal>("DzienneLimitWydanDlaRW", ref fDzienneLimitWydanDlaRW, value); }
+        }
+
         string fObcyIdentyfikator;
         [Size(100)]
         [DisplayName("ObcyIdentyfikator")]

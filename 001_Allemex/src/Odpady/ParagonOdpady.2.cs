@@ -85,6 +85,9 @@ namespace Allemex.Odpady
         public ParagonOdpady_Pozycja_ViewModel()
         {
         }
+
+        /// <summary>A copy of the line's values.</summary>
+        public object Clone() => MemberwiseClone();
     }
     /// <summary>
     /// Optimistic locking makes XPO keep a version field on each row. Saving a line that another
@@ -274,6 +277,13 @@ namespace Allemex.Odpady
         /// </summary>
         [NonPersistent]
         public bool Nowa { get; set; } = true;
+
+        /// <summary>The decimal places the line's price is rounded to (the station's KasaZaokraglenie).</summary>
+        [NonPersistent]
+        public int ZaokraglenieCeny { get; set; } = 2;
+
+        /// <summary>The line as the receipt window's grid shows it.</summary>
+        public ParagonOdpady_Pozycja_ViewModel ConvertToViewModel() => new ParagonOdpady_Pozycja_ViewModel(this);
 
         /// <summary>
         /// XPO uses this constructor when it loads rows, so it must not change persistent values.

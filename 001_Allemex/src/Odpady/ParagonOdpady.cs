@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 
 using System.Security.Permissions;
 using System.Collections.Generic;
+using System.Linq;
 
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
@@ -198,6 +199,113 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.NonPersistent]
         public bool Nowy { get; set; }
 
+        // The buyer's data copied from the chosen contractor (or typed in) and the rest of what the
+        // receipt windows keep with a receipt.
+        string fKontrahentNazwa;
+        [DevExpress.Xpo.Size(255)]
+        public string KontrahentNazwa { get { return fKontrahentNazwa; } set { SetPropertyValue<string>("KontrahentNazwa", ref fKontrahentNazwa, value); } }
+
+        bool fOsobaPrawna;
+        public bool OsobaPrawna { get { return fOsobaPrawna; } set { SetPropertyValue<bool>("OsobaPrawna", ref fOsobaPrawna, value); } }
+
+        string fNIP;
+        [DevExpress.Xpo.Size(50)]
+        public string NIP { get { return fNIP; } set { SetPropertyValue<string>("NIP", ref fNIP, value); } }
+
+        string fUlica;
+        [DevExpress.Xpo.Size(255)]
+        public string Ulica { get { return fUlica; } set { SetPropertyValue<string>("Ulica", ref fUlica, value); } }
+
+        string fNrDomu;
+        [DevExpress.Xpo.Size(20)]
+        public string NrDomu { get { return fNrDomu; } set { SetPropertyValue<string>("NrDomu", ref fNrDomu, value); } }
+
+        string fKodPocztowy;
+        [DevExpress.Xpo.Size(50)]
+        public string KodPocztowy { get { return fKodPocztowy; } set { SetPropertyValue<string>("KodPocztowy", ref fKodPocztowy, value); } }
+
+        string fMiasto;
+        [DevExpress.Xpo.Size(255)]
+        public string Miasto { get { return fMiasto; } set { SetPropertyValue<string>("Miasto", ref fMiasto, value); } }
+
+        string fPoczta;
+        [DevExpress.Xpo.Size(255)]
+        public string Poczta { get { return fPoczta; } set { SetPropertyValue<string>("Poczta", ref fPoczta, value); } }
+
+        string fWojewodztwo;
+        [DevExpress.Xpo.Size(255)]
+        public string Wojewodztwo { get { return fWojewodztwo; } set { SetPropertyValue<string>("Wojewodztwo", ref fWojewodztwo, value); } }
+
+        string fPanstwo;
+        [DevExpress.Xpo.Size(255)]
+        public string Panstwo { get { return fPanstwo; } set { SetPropertyValue<string>("Panstwo", ref fPanstwo, value); } }
+
+        string fEmail;
+        [DevExpress.Xpo.Size(255)]
+        public string Email { get { return fEmail; } set { SetPropertyValue<string>("Email", ref fEmail, value); } }
+
+        /// <summary>The buyer's daily limit of releases (from the contractor's limit for RW).</summary>
+        decimal fDzienneLimitWydan;
+        public decimal DzienneLimitWydan { get { return fDzienneLimitWydan; } set { SetPropertyValue<decimal>("DzienneLimitWydan", ref fDzienneLimitWydan, value); } }
+
+        ParagonyOdpady_Tryb fTryb;
+        public ParagonyOdpady_Tryb Tryb { get { return fTryb; } set { SetPropertyValue<ParagonyOdpady_Tryb>("Tryb", ref fTryb, value); } }
+
+        /// <summary>The amount taken into the cash register.</summary>
+        decimal fKasaOdjeta;
+        public decimal KasaOdjeta { get { return fKasaOdjeta; } set { SetPropertyValue<decimal>("KasaOdjeta", ref fKasaOdjeta, value); } }
+
+        /// <summary>The number of the receipt's fiscal printout (null while it has none).</summary>
+        string fKasaFiskalna;
+        [DevExpress.Xpo.Size(100)]
+        public string KasaFiskalna { get { return fKasaFiskalna; } set { SetPropertyValue<string>("KasaFiskalna", ref fKasaFiskalna, value); } }
+
+        /// <summary>The numbers of the receipt's RS (sales registration) printouts, separated by ';'.</summary>
+        string fRejestracjaSprzedazy;
+        [DevExpress.Xpo.Size(512)]
+        public string RejestracjaSprzedazy { get { return fRejestracjaSprzedazy; } set { SetPropertyValue<string>("RejestracjaSprzedazy", ref fRejestracjaSprzedazy, value); } }
+
+        [DevExpress.Xpo.NonPersistent]
+        public string[] RejestracjaSprzedazy_Lista => (RejestracjaSprzedazy ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+
+        /// <summary>The receipt's lines have their warehouse effect (stock releases, MagazynOdpady_Wydanie).</summary>
+        bool fSkutekMagazynowy;
+        public bool SkutekMagazynowy { get { return fSkutekMagazynowy; } set { SetPropertyValue<bool>("SkutekMagazynowy", ref fSkutekMagazynowy, value); } }
+
+        /// <summary>The Id of the sales invoice (FakturaOdpady) issued for this receipt (0 when none).</summary>
+        int fIDS_FakturaSprzedazy;
+        public int IDS_FakturaSprzedazy { get { return fIDS_FakturaSprzedazy; } set { SetPropertyValue<int>("IDS_FakturaSprzedazy", ref fIDS_FakturaSprzedazy, value); } }
+
+        /// <summary>The receipt's cash operations: cash documents of this receipt (TypDokumentu PF_Odpady).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public XPCollection<Allemex.Kasa.DokumentKasowy> ZaplatyRK => new XPCollection<Allemex.Kasa.DokumentKasowy>(Session, CriteriaOperator.Parse("IdDokumentu = ? and TypDokumentu = ?", Id, (int)Allemex.Dodatki.TypDokumentu.PF_Odpady));
+
+        /// <summary>The payments registered for the receipt: its cash documents not cancelled.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public List<Allemex.Kasa.DokumentKasowy> ZaplatyOraz_ZalaczniZarejestrowane => ZaplatyRK.Where(z => !z.Anulowany).ToList();
+
+        /// <summary>The receipt's stock releases (MagazynOdpady_Wydanie of this receipt, TypDokumentu PF_Odpady).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public XPCollection<Allemex.Dodatki.MagazynOdpady_Wydanie> OperacjeMagazynowe => new XPCollection<Allemex.Dodatki.MagazynOdpady_Wydanie>(Session, CriteriaOperator.Parse("DokumentId = ? and TypDokumentu = ?", Id, (int)Allemex.Dodatki.TypDokumentu.PF_Odpady));
+
+        List<ParagonOdpady_Pozycja_ViewModel> fPozycje_ViewModel;
+        /// <summary>The lines as the receipt window's grid shows them (made from Pozycje when first read).</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public List<ParagonOdpady_Pozycja_ViewModel> Pozycje_ViewModel => fPozycje_ViewModel ?? (fPozycje_ViewModel = Pozycje.Select(p => p.ConvertToViewModel()).ToList());
+
+        /// <summary>The printouts of a receipt.</summary>
+        public enum Wydruki { Paragon, FakturaSkutekRW }
+
+        /// <summary>The receipt's name in questions and titles.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public string Wydruk_Nazwa => "paragon " + Numer;
+
+        /// <summary>Prints the printout through Drukuj (whose given body prints nothing).</summary>
+        public void Wydruk(Wydruki Rodzaj) { Drukuj(false, Rodzaj.ToString()); }
+
+        /// <summary>Previews the printout through Drukuj.</summary>
+        public void Wydruk_Podglad(Wydruki Rodzaj) { Drukuj(true, Rodzaj.ToString()); }
+
         /// <summary>
         /// XPO uses this constructor both to create receipts and to load them from the database, so
         /// it must not change any state.
@@ -256,4 +364,7 @@ namespace Allemex.Odpady
             return true;
         }
     }
+
+    /// <summary>How a receipt works: a sale through the cash register, or a warehouse release without cash effect.</summary>
+    public enum ParagonyOdpady_Tryb { Sprzedaz = 0, Magazynowy = 1 }
 }

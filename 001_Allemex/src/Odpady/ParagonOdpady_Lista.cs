@@ -117,7 +117,7 @@ namespace Allemex.Odpady
             bool ret = Helper.NowyDokument(this, () => new ParagonOdpady_Okno(), (o) =>
             {
                 ParagonOdpady_Okno IO = (ParagonOdpady_Okno)o;
-                IO.Sesja = new DevExpress.Xpo.UnitOfWork(Baza.dataLayer);
+                IO.Sesja = new DevExpress.Xpo.UnitOfWork(Baza.Common.BazaOdpadow.DataLayer);
                 IO.Text = "Paragon - Nowa sprzedaż";
                 IO.xModel = new ParagonOdpady(IO.Sesja);
                 IO.xModel.DataWystawienia = MojeStałe.AktualnyCzas;
@@ -156,7 +156,7 @@ namespace Allemex.Odpady
             bool ret = Helper.EdytujDokument(this, () => new ParagonOdpady_Okno(), (o) =>
             {
                 ParagonOdpady_Okno IO = (ParagonOdpady_Okno)o;
-                IO.Sesja = new DevExpress.Xpo.UnitOfWork(Baza.dataLayer);
+                IO.Sesja = new DevExpress.Xpo.UnitOfWork(Baza.Common.BazaOdpadow.DataLayer);
                 IO.Text = "Paragon - Edytuj sprzedaż";
                 // The focused receipt is brought into the window's own UnitOfWork, so edits stay
                 // apart from the list's objects until committed.
@@ -185,28 +185,28 @@ namespace Allemex.Odpady
             // Deletion needs confirmation first. The guards below each stop the delete with a
             // message, in this order: payments, fiscal print, RS registration, cash operations,
             // then warehouse effect.
-            if (Komunikat.Show("Czy napewno usunąć " + Dokument.Wydruk_Nazwa + " ?", "Usuwanie", "Tak", "Nie") == true)
+            if (ZSEiE.Komunikat.Show("Czy napewno usunąć " + Dokument.Wydruk_Nazwa + " ?", "Usuwanie", "Tak", "Nie") == true)
             {
                 // Registered payments block deletion only while the receipt is not marked paid; a
                 // paid receipt passes this check even with payments listed.
-                if (Dokument.ZaplatyOraz_ZalaczniZarejestrowane.Count > 0 && Dokument.Zaplacono == false)
+                if (Dokument.ZaplatyOraz_ZalaczniZarejestrowane.Count > 0 && Dokument.Zaplacono == 0)
                 {
-                    Komunikat.Show("Dokument posiada zarejestrowane płatności." + "\r\nUsuwanie jest niedostępne.", "Uwaga", "OK", null); return;
+                    ZSEiE.Komunikat.Show("Dokument posiada zarejestrowane płatności." + "\r\nUsuwanie jest niedostępne.", "Uwaga", "OK", null); return;
                 }
 
                 if (Dokument.KasaFiskalna != null)
                 {
-                    Komunikat.Show("Zawiera wydruk fiskalny, usuwanie jest niedostępne.", "Uwaga", "OK", null); return;
+                    ZSEiE.Komunikat.Show("Zawiera wydruk fiskalny, usuwanie jest niedostępne.", "Uwaga", "OK", null); return;
                 }
 
                 if (Dokument.RejestracjaSprzedazy_Lista.Any())
                 {
-                    Komunikat.Show("Zawiera wydruk RS, usuwanie jest niedostępne.", "Uwaga", "OK", null); return;
+                    ZSEiE.Komunikat.Show("Zawiera wydruk RS, usuwanie jest niedostępne.", "Uwaga", "OK", null); return;
                 }
 
                 if (Dokument.ZaplatyRK.Count > 0)
                 {
-                    Komunikat.Show("Zawiera operacje kasowe." + "\r\nUsuwanie jest niedostępne.", "Uwaga", "OK", null); return;
+                    ZSEiE.Komunikat.Show("Zawiera operacje kasowe." + "\r\nUsuwanie jest niedostępne.", "Uwaga", "OK", null); return;
                 }
 
                 // With a warehouse effect, the linked operations must be handled in the search
@@ -452,7 +452,7 @@ namespace Allemex.Odpady
 
                 FakturaOdpady_Okno Okno = new FakturaOdpady_Okno();
 
-                Okno.Sesja = new DevExpress.Xpo.UnitOfWork(Baza.dataLayer);
+                Okno.Sesja = new DevExpress.Xpo.UnitOfWork(Baza.Common.BazaOdpadow.DataLayer);
                 Okno.Text = "Faktura sprzedaży - Edytuj";
                 Okno.xModel = (FakturaOdpady)Faktura.GetSession(Okno.Sesja);
 
@@ -488,7 +488,7 @@ namespace Allemex.Odpady
                 // Asks the user to confirm withdrawing the document's warehouse effect, then runs
                 // the same RW dialog as deletion. The session is committed before the cancel flag
                 // is checked.
-                if (Komunikat.Show("Czy napewno odwołać skutek magazynowy dla dokumentu sprzedaży " + Dokument.Wydruk_Nazwa + " ?", "Usuwanie", "Tak", "Nie") == true)
+                if (ZSEiE.Komunikat.Show("Czy napewno odwołać skutek magazynowy dla dokumentu sprzedaży " + Dokument.Wydruk_Nazwa + " ?", "Usuwanie", "Tak", "Nie") == true)
                 {
                     using (MagazynOdpady_Szukaj_SkutekRW OkSub = new MagazynOdpady_Szukaj_SkutekRW(Dokument))
                     {

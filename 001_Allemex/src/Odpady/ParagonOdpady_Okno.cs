@@ -149,7 +149,7 @@ namespace Allemex.Odpady
 
             Wersja = Konfiguracja.SklepLokalnyParagonOdpadyKontrahenciKraje;
 
-            if (Baza.Baza_Sql_App == true)
+            if (Baza.Common.BazaOdpadow.Baza_Sql_App == true)
             {
                 CriteriaOperator kry = CriteriaOperator.And(
                     new BinaryOperator("Aktywny", true),
@@ -162,7 +162,7 @@ namespace Allemex.Odpady
                 sort2.Add(new SortProperty("Nazwa", SortingDirection.Ascending));
                 SortingCollection sort = sort2;
 
-                Kontrahenci = new DevExpress.Xpo.XPCollection(typeof(Kontrahent), kry, sort);
+                Kontrahenci = new DevExpress.Xpo.XPCollection(typeof(Allemex.Kontrahenci.xKontrahent), kry, sort);
             }
             else
             {
@@ -177,13 +177,12 @@ namespace Allemex.Odpady
                 sort2.Add(new SortProperty("Nazwa", SortingDirection.Ascending));
                 SortingCollection sort = sort2;
 
-                Kontrahenci = new DevExpress.Xpo.XPCollection(typeof(Kontrahent), kry, sort);
+                Kontrahenci = new DevExpress.Xpo.XPCollection(typeof(Allemex.Kontrahenci.xKontrahent), kry, sort);
             }
-            // The lookup shows ToString() but returns Nazwa as its value.
-            // SzukajKontrahenta_EditValueChanged parses that value as a Guid, so the two settings
-            // must stay consistent.
+            // The lookup shows ToString() and returns the contractor's Id as its value, which
+            // SzukajKontrahenta_EditValueChanged parses back to find the contractor.
             SzukajKontrahenta.Properties.DisplayMember = "ToString";
-            SzukajKontrahenta.Properties.ValueMember = "Nazwa";
+            SzukajKontrahenta.Properties.ValueMember = "Id";
             SzukajKontrahenta.Properties.DataSource = Kontrahenci;
 
             SzukajKontrahenta.Visible = true;
@@ -213,12 +212,12 @@ namespace Allemex.Odpady
             // effect is turned on only when the settings tie the warehouse to the document and a
             // warehouse index is set (>= 0). Without that database, the effect is forced on and
             // made read-only.
-            if (Baza.Baza_Sql_App == true && Konfiguracja.Ustawienia.ParagonyMagazynZDokumentem == true && Konfiguracja.Stacja.MagazynParagonyOdpady >= 0)
+            if (Baza.Common.BazaOdpadow.Baza_Sql_App == true && Konfiguracja.Ustawienia.ParagonyMagazynZDokumentem == true && Konfiguracja.Stacja.MagazynParagonyOdpady >= 0)
             {
                 cmb_Magazyn.SelectedIndex = (int)Konfiguracja.Stacja.MagazynParagonyOdpady;
                 SkutekMagazynowy.Checked = true;
             }
-            else if (Baza.Baza_Sql_App == true && Konfiguracja.Ustawienia.ParagonyMagazynZDokumentem == false)
+            else if (Baza.Common.BazaOdpadow.Baza_Sql_App == true && Konfiguracja.Ustawienia.ParagonyMagazynZDokumentem == false)
             {
                 cmb_Magazyn.SelectedIndex = 0;
                 SkutekMagazynowy.Checked = false;
@@ -238,7 +237,7 @@ namespace Allemex.Odpady
 
             // The warehouse-effect checkbox is hidden when the known column list has no
             // MagazynOdpady_Redukcja column.
-            int j = Baza.tableColumn.ColumnName.IndexOf("MagazynOdpady_Redukcja");
+            int j = Baza.Common.BazaOdpadow.tableColumn.ColumnName.IndexOf("MagazynOdpady_Redukcja");
             if (j < 0)
             {
                 layoutControlItem9.Visibility = LayoutVisibility.Never;
@@ -264,7 +263,7 @@ namespace Allemex.Odpady
         {
             if (!Objects.IsNew(xModel))
             {
-                SprzedazWegla.Checked = xModel.CzyWegiel;
+                SprzedazWegla.Checked = xModel.SprzedazWegla;
             }
 
             // The OK button is shown only for a null or "Edytuj" mode flag. The flag is then
@@ -291,13 +290,13 @@ namespace Allemex.Odpady
 
             // xModel is moved to a session picked by database type before any of the checks below;
             // later reads go through that object.
-            if (Baza.Baza_Sql_App == true)
+            if (Baza.Common.BazaOdpadow.Baza_Sql_App == true)
             {
-                xModel = (ParagonOdpady)xModel.GetSession(Baza.Serwer);
+                xModel = (ParagonOdpady)xModel.GetSession(Baza.Common.BazaOdpadow.Serwer);
             }
             else
             {
-                xModel = (ParagonOdpady)xModel.GetSession(Baza.dataLayer);
+                xModel = (ParagonOdpady)xModel.GetSession(Baza.Common.BazaOdpadow.DataLayer);
             }
 
             Przycisk_Modyfikuj.Visible = !Objects.IsNew(xModel);
@@ -306,6 +305,7 @@ namespace Allemex.Odpady
 
             MenuDrukuj.LinksPersistInfo.Clear();
             ParagonOdpady Dokument = xModel;
+            Lista.DataSource = Dokument.Pozycje_ViewModel;
 
             if (!Objects.IsNew(xModel))
             {
@@ -351,7 +351,7 @@ namespace Allemex.Odpady
                 Przycisk_Usun.Visible = true;
             }
 
-            int j = Baza.tableColumn.ColumnName.IndexOf("MagazynOdpady_Redukcja");
+            int j = Baza.Common.BazaOdpadow.tableColumn.ColumnName.IndexOf("MagazynOdpady_Redukcja");
             if (j < 0)
             {
                 layoutControlItem9.Visibility = LayoutVisibility.Never;
@@ -417,9 +417,9 @@ namespace Allemex.Odpady
                 return;
             }
 
-            // The lookup value must parse as a Guid; otherwise Guid.Parse throws. A key with no
+            // The lookup value is the contractor's Id; a key with no
             // match gives null, and the next lines then fail.
-            Kontrahent K = (Kontrahent)xModel.Session.GetObjectByKey(typeof(Kontrahent), Guid.Parse(SzukajKontrahenta.EditValue.ToString()));
+            Allemex.Kontrahenci.xKontrahent K = (Allemex.Kontrahenci.xKontrahent)xModel.Session.GetObjectByKey(typeof(Allemex.Kontrahenci.xKontrahent), int.Parse(SzukajKontrahenta.EditValue.ToString()));
 
             xModel.Kontrahent = K;
             xModel.KontrahentNazwa = K.Nazwa;
@@ -427,14 +427,14 @@ namespace Allemex.Odpady
             xModel.OsobaPrawna = false;
             xModel.Ulica = K.Ulica;
             xModel.Miasto = K.Miasto;
-            xModel.NrDomu = K.NrDomu;
+            xModel.NrDomu = K.NumerDomu;
             xModel.KodPocztowy = K.KodPocztowy;
-            xModel.NIP = K.Nip;
+            xModel.NIP = K.NIP;
 
             xModel.Poczta = K.Poczta;
-            xModel.Panstwo = K.Panstwo;
+            xModel.Panstwo = K.Kraj;
             xModel.Wojewodztwo = K.Wojewodztwo;
-            xModel.Email = K.Email;
+            xModel.Email = K.AdresEmail;
             xModel.DzienneLimitWydan = K.DzienneLimitWydanDlaRW;
         }
 
@@ -460,7 +460,7 @@ namespace Allemex.Odpady
                     Okno.Sesja = Dokument.Session as UnitOfWork;
                     Okno.xModel = new ParagonOdpady_Pozycja(Dokument.Session);
                     Okno.xModel.ZaokraglenieCeny = Konfiguracja.Stacja.KasaZaokraglenie;
-                    Okno.xModel.ParagonOdpady = Dokument;
+                    Okno.xModel.Dokument = Dokument;
 
                     if (Okno.ShowDialog() == DialogResult.OK)
                     {
@@ -495,7 +495,7 @@ namespace Allemex.Odpady
 
                     // The grid row is a view-model, so the persistent line is found by ID. If no
                     // match is found, the dialog never opens.
-                    Allemex.Odpady.ParagonOdpady_Pozycja IPozycja = Dokument.Pozycje.FirstOrDefault(p => p.ID == Pozycja.Id);
+                    Allemex.Odpady.ParagonOdpady_Pozycja IPozycja = Dokument.Pozycje.FirstOrDefault(p => p.Id == Pozycja.Id);
                     if (IPozycja == null) { return; }
 
                     Okno.Sesja = Dokument.Session as UnitOfWork;
@@ -508,7 +508,7 @@ namespace Allemex.Odpady
                     if (Okno.ShowDialog() == DialogResult.OK)
                     {
                         Dokument.Pozycje_ViewModel.Add(Okno.xModel.ConvertToViewModel());
-                        Dokument.Pozycje_ViewModel.Remove(Kopia);
+                        Dokument.Pozycje_ViewModel.Remove(Pozycja);
                         WidokListy.RefreshData();
                         Dokument.Session.CommitTransaction();
                     }
@@ -530,7 +530,7 @@ namespace Allemex.Odpady
             ParagonOdpady_Pozycja_ViewModel Pozycja = (ParagonOdpady_Pozycja_ViewModel)WidokListy.GetFocusedRow();
             if (Pozycja == null) { return; }
 
-            Allemex.Odpady.ParagonOdpady_Pozycja IPozycja = Dokument.Pozycje.FirstOrDefault(p => p.ID == Pozycja.Id);
+            Allemex.Odpady.ParagonOdpady_Pozycja IPozycja = Dokument.Pozycje.FirstOrDefault(p => p.Id == Pozycja.Id);
             if (IPozycja == null) { return; }
             // The line is deleted and its view-model removed before the commit, so the grid and
             // the database agree.
@@ -565,12 +565,12 @@ namespace Allemex.Odpady
             if (SprzedazWegla.Checked == true)
             {
                 if (xModel != null)
-                    xModel.CzyWegiel = true;
+                    xModel.SprzedazWegla = true;
             }
             else
             {
                 if (xModel != null)
-                    xModel.CzyWegiel = false;
+                    xModel.SprzedazWegla = false;
             }
         }
 

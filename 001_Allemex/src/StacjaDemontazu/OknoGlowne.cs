@@ -1004,6 +1004,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_ParagonOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ParagonOdpady_Lista());
         }
 
         //--

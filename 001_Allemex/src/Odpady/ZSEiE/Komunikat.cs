@@ -17,6 +17,12 @@ namespace Allemex.Odpady.ZSEiE
             XtraMessageBox.Show(Tekst, "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        /// <summary>Asks the question with the given button texts (Nie null: one button); true when the first was chosen.</summary>
+        public static bool Show(string Tekst, string Tytul, string Tak, string Nie)
+        {
+            return XtraMessageBox.Show(Tekst, Tytul, Nie == null ? MessageBoxButtons.OK : MessageBoxButtons.YesNo, Nie == null ? MessageBoxIcon.Information : MessageBoxIcon.Question) == (Nie == null ? DialogResult.OK : DialogResult.Yes);
+        }
+
         public static void Blad(string Tekst)
         {
             XtraMessageBox.Show(Tekst, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>The waste receipts: their list and receipt window, run through their own code on a fresh XPO store.</summary>
+    public class ParagonTests
+    {
+        static void NaSesji(Action<Session> body)
+        {
+            var before = XpoDefault.Session;
+            var beforeLayer = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try { body(XpoDefault.Session); }
+            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
+        }
+
+        /// <summary>Clicks a list button; every modal window that opens meanwhile goes to Odpowiedz (the newest first).</summary>
+        static void Kliknij(Form okno, string przycisk, Action<Form> odpowiedz)
+        {
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                var d = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != okno && f.Modal && f.Visible);
+                if (d != null) odpowiedz(d);
+            };
+            zegar.Start();
+            Field<DevExpress.XtraBars.BarButtonItem>(okno, przycisk).PerformClick();
+            zegar.Dispose();
+        }
+
+        [Fact]
+        public void EditedReceiptTakesTheChosenBuyersAddressAndIsSavedWithTheLineAdded()
+        {
+            NaSesji(sesja =>
+            {
+                var kupiec = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan Kowalski", Finalny = true, Ulica = "Polna", NumerDomu = "7", Miasto = "Opole", KodPocztowy = "45-001", NIP = "7540000000" };
+                kupiec.Save();
+                var kasa = new Allemex.Kasa.xRejestrKasowy(sesja); kasa.Save();
+                new ParagonOdpady(sesja) { Numer = "PAR/1", Kasa = kasa }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ParagonOdpady_Lista())
+                    {
+                        lista.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        widok.FocusedRowHandle = 0;
+
+                        int krok = 0;
+                        Kliknij(lista, "Przycisk_Modyfikuj", d =>
+                        {
+                            if (d is ParagonOdpady_Okno paragon && krok == 0)
+                            {
+                                krok = 1;
+                                Field<DevExpress.XtraEditors.BaseEdit>(paragon, "SzukajKontrahenta").EditValue = kupiec.Id;
+                                paragon.BeginInvoke(new Action(() => Field<DevExpress.XtraEditors.SimpleButton>(paragon, "Przycisk_Dodaj").PerformClick()));
+                            }
+                            else if (d is ParagonOdpady_Pozycja_Okno pozycja && krok == 1)
+                            {
+                                krok = 2;
+                                Field<DevExpress.XtraEditors.TextEdit>(pozycja, "Nazwa").EditValue = "Złom stalowy";
+                                Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "Ilosc").Value = 4;
+                                Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "CenaNetto").Value = 2.5m;
+                                Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "StawkaVAT").Value = 23;
+                                Field<DevExpress.XtraEditors.SimpleButton>(pozycja, "Przycisk_OK").PerformClick();
+                            }
+                            else if (d is ParagonOdpady_Okno paragon2 && krok == 2)
+                            {
+                                krok = 3;
+                                Field<DevExpress.XtraEditors.SimpleButton>(paragon2, "Przycisk_OK").PerformClick();
+                            }
+                        });
+                        Assert.Equal(3, krok);
+                        Assert.Equal(1, widok.RowCount);
+                        lista.Close();
+                    }
+                });
+                var zapisany = new XPCollection<ParagonOdpady>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal("Jan Kowalski", zapisany.KontrahentNazwa);
+                Assert.Equal(new[] { "Polna", "7", "Opole", "45-001", "7540000000" }, new[] { zapisany.Ulica, zapisany.NrDomu, zapisany.Miasto, zapisany.KodPocztowy, zapisany.NIP });
+                var linia = zapisany.Pozycje.Single();
+                Assert.Equal("Złom stalowy", linia.NazwaTowaru);
+                Assert.Equal(new[] { 10m, 2.3m, 12.3m }, new[] { linia.WartoscNetto, linia.WartoscVAT, linia.WartoscBrutto });
+            });
+        }
+
+        [Fact]
+        public void AReceiptWithAFiscalPrintoutIsKeptAndAPlainOneIsDeletedAfterTheQuestion()
+        {
+            NaSesji(sesja =>
+            {
+                new ParagonOdpady(sesja) { Numer = "PAR/F", KasaFiskalna = "F/12" }.Save();
+                new ParagonOdpady(sesja) { Numer = "PAR/Z" }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ParagonOdpady_Lista())
+                    {
+                        lista.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        foreach (string numer in new[] { "PAR/F", "PAR/Z" })
+                        {
+                            widok.FocusedRowHandle = widok.LocateByValue("Numer", numer);
+                            Kliknij(lista, "Przycisk_Usun", d => d.DialogResult = d.Text == "Usuwanie" ? DialogResult.Yes : DialogResult.OK);
+                        }
+                        Assert.Equal(1, widok.RowCount);
+                        lista.Close();
+                    }
+                });
+                Assert.Equal(new[] { "PAR/F" }, new XPCollection<ParagonOdpady>(new Session(sesja.DataLayer)).Select(p => p.Numer).ToArray());
+            });
+        }
+    }
+}
