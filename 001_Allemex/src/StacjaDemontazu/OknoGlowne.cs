@@ -1347,6 +1347,14 @@ namespace StacjaDemontazu
         //--
         private void MenuSprawozdania_BDO_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The annual waste report of last year (the stored one or a new one), in its own unit of
+            // work: the window's OK commits what its sections changed.
+            var sesja = new DevExpress.Xpo.UnitOfWork();
+            int rok = DateTime.Today.Year - 1;
+            var sprawozdanie = sesja.FindObject<Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Rok = ?", rok)) ?? new Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Odpady(sesja) { Rok = rok };
+            var okno = new Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno { Sesja = sesja, xModel = sprawozdanie };
+            okno.FormClosed += (s, a) => { if (okno.DialogResult == DialogResult.OK) sesja.CommitChanges(); };
+            Allemex.Program.OtworzOknoNaKarcie(okno);
         }
         //--
         private void MenuSlowniki_JPK_Procedura_Lista_ItemClick(object sender, ItemClickEventArgs e)

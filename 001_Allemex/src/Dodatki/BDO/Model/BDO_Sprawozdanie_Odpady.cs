@@ -345,6 +345,31 @@ namespace Allemex.Dodatki.BDO.Model
             set { SetPropertyValue<bool>(nameof(Dzial_XII_Zbieranie_Zatwierdzony), ref fDzial_XII_Zbieranie_Zatwierdzony, value); }
         }
 
+        /// <summary>
+        /// The marshal office the report goes to, as the report window copies it from the chosen
+        /// office: its name, region mark and register number.
+        /// </summary>
+        [Size(255)]
+        public string MPD_UrzadMarszalkowskiNazwa { get => fMPD_UrzadMarszalkowskiNazwa; set => SetPropertyValue(nameof(MPD_UrzadMarszalkowskiNazwa), ref fMPD_UrzadMarszalkowskiNazwa, value); }
+        string fMPD_UrzadMarszalkowskiNazwa;
+        public string MPD_UrzadMarszalkowskiRejon { get => fMPD_UrzadMarszalkowskiRejon; set => SetPropertyValue(nameof(MPD_UrzadMarszalkowskiRejon), ref fMPD_UrzadMarszalkowskiRejon, value); }
+        string fMPD_UrzadMarszalkowskiRejon;
+        public string MPD_UrzadMarszalkowskiNumerRejestru { get => fMPD_UrzadMarszalkowskiNumerRejestru; set => SetPropertyValue(nameof(MPD_UrzadMarszalkowskiNumerRejestru), ref fMPD_UrzadMarszalkowskiNumerRejestru, value); }
+        string fMPD_UrzadMarszalkowskiNumerRejestru;
+        /// <summary>Whether the company reports to the office (the report window sets it from the office chosen).</summary>
+        public bool MPD_Sprawozdajacy { get => fMPD_Sprawozdajacy; set => SetPropertyValue(nameof(MPD_Sprawozdajacy), ref fMPD_Sprawozdajacy, value); }
+        bool fMPD_Sprawozdajacy;
+        /// <summary>The identifier of the company's form of ownership in the office's records.</summary>
+        public string MPD_SprawozdawczoscJRWA_ForemWlasnosciaID { get => fMPD_SprawozdawczoscJRWA_ForemWlasnosciaID; set => SetPropertyValue(nameof(MPD_SprawozdawczoscJRWA_ForemWlasnosciaID), ref fMPD_SprawozdawczoscJRWA_ForemWlasnosciaID, value); }
+        string fMPD_SprawozdawczoscJRWA_ForemWlasnosciaID;
+        /// <summary>The company (its stamp's Id) the report's access token was taken for.</summary>
+        public int FirmaRepoziomID { get => fFirmaRepoziomID; set => SetPropertyValue(nameof(FirmaRepoziomID), ref fFirmaRepoziomID, value); }
+        int fFirmaRepoziomID;
+        /// <summary>The path of the power of attorney file chosen for the report (its content is not read).</summary>
+        [Size(1024)]
+        public string Pelnomocnictwo_NazwaPliku { get => fPelnomocnictwo_NazwaPliku; set => SetPropertyValue(nameof(Pelnomocnictwo_NazwaPliku), ref fPelnomocnictwo_NazwaPliku, value); }
+        string fPelnomocnictwo_NazwaPliku;
+
         [Aggregated]
         [Association("BDO_Sprawozdanie_Odpady-BDO_Sprawozdanie_Odpady_MPD")]
         public XPCollection<BDO_Sprawozdanie_Odpady_MPD> Dzial_I

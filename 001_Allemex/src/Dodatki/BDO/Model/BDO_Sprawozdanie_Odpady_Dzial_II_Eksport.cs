@@ -12,7 +12,7 @@ namespace Allemex.Dodatki.BDO.Model {
 	/// after this one loaded it throws a lock exception rather than silently overwriting.
 	/// </summary>
 	[OptimisticLocking(true)]
-	public class BDO_Sprawozdanie_Odpady_Dzial_II_Eksport : XPLiteObject, Allemex.Dodatki.Model.IdsObiekt {
+	public class BDO_Sprawozdanie_Odpady_Dzial_II_Eksport : XPLiteObject, Allemex.Dodatki.Model.IdsObiekt, BDO_Sprawozdanie_Odpady_Dzial_II {
 		public BDO_Sprawozdanie_Odpady_Dzial_II_Eksport(Session session) : base(session) { }
 		/// <summary>
 		/// Without a session argument the object binds to XPO's default session. Records meant for
@@ -332,6 +332,8 @@ namespace Allemex.Dodatki.BDO.Model {
 				SetPropertyValue("MasaOdpadow", ref fMasaOdpadow, value);
 			}
 		}
+		object BDO_Sprawozdanie_Odpady_Dzial_II.Odpad => $"{KodOdpadu_Kod} {KodOdpadu_Rodzaj}".Trim();
+		System.Collections.IEnumerable BDO_Sprawozdanie_Odpady_Dzial_II.Odpady => new[] { this };
 	}
 }
 #pragma warning restore 1591

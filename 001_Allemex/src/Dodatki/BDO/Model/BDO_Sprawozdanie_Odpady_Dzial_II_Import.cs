@@ -10,7 +10,7 @@ namespace Allemex.Dodatki.BDO.Model
     /// named association.
     /// </summary>
     [OptimisticLocking(true)]
-    public class BDO_Sprawozdanie_Odpady_Dzial_II_Import : XPLiteObject, IdsObiekt
+    public class BDO_Sprawozdanie_Odpady_Dzial_II_Import : XPLiteObject, IdsObiekt, BDO_Sprawozdanie_Odpady_Dzial_II
     {
         /// <summary>
         /// Read-only and not stored. It takes the stream from the parent report and gives null
@@ -222,6 +222,9 @@ namespace Allemex.Dodatki.BDO.Model
         /// </summary>
         [NonPersistent]
         public decimal Ilosc { get => MasaOdpadow; set => MasaOdpadow = value; }
+
+        object BDO_Sprawozdanie_Odpady_Dzial_II.Odpad => (object)Odpad ?? KodOdpadu_Kod;
+        System.Collections.IEnumerable BDO_Sprawozdanie_Odpady_Dzial_II.Odpady => new[] { this };
 
         /// <summary>
         /// Whether the row is approved for the next send to the register; a send clears it.

@@ -197,6 +197,20 @@ namespace Allemex.Dodatki.BDO.Model {
 			get { return fZatwierdzony; }
 			set { SetPropertyValue<bool>(nameof(Zatwierdzony), ref fZatwierdzony, value); }
 		}
+		/// <summary>
+		/// The equipment group of the row and its masses [Mg]: taken in stock, received during the
+		/// year, and handled as equipment and as waste (the report window's section IX).
+		/// </summary>
+		public BDO_Sprawozdanie_Odpady_GrupaSprzetu GrupaSprzetu { get => fGrupaSprzetu; set => SetPropertyValue(nameof(GrupaSprzetu), ref fGrupaSprzetu, value); }
+		BDO_Sprawozdanie_Odpady_GrupaSprzetu fGrupaSprzetu;
+		public decimal Zatowarzanie { get => fZatowarzanie; set => SetPropertyValue(nameof(Zatowarzanie), ref fZatowarzanie, value); }
+		decimal fZatowarzanie;
+		public decimal PrzyjeteWTrakcie { get => fPrzyjeteWTrakcie; set => SetPropertyValue(nameof(PrzyjeteWTrakcie), ref fPrzyjeteWTrakcie, value); }
+		decimal fPrzyjeteWTrakcie;
+		public decimal ObchodzilSie_SPRZET { get => fObchodzilSie_SPRZET; set => SetPropertyValue(nameof(ObchodzilSie_SPRZET), ref fObchodzilSie_SPRZET, value); }
+		decimal fObchodzilSie_SPRZET;
+		public decimal ObchodzilSie_ODPADY { get => fObchodzilSie_ODPADY; set => SetPropertyValue(nameof(ObchodzilSie_ODPADY), ref fObchodzilSie_ODPADY, value); }
+		decimal fObchodzilSie_ODPADY;
 
 		/// <summary>
 		/// The plant in the register's form.

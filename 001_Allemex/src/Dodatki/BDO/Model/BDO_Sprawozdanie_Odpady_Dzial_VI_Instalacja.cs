@@ -212,6 +212,13 @@ namespace Allemex.Dodatki.BDO.Model {
         public string UUID { get => fUUID; set => SetPropertyValue(nameof(UUID), ref fUUID, value); }
 
         /// <summary>
+        /// The UUID as a Guid (Guid.Empty while it holds none), as the report window hands the row
+        /// to its dialog.
+        /// </summary>
+        [NonPersistent]
+        public System.Guid Oid => System.Guid.TryParse(UUID, out System.Guid oid) ? oid : System.Guid.Empty;
+
+        /// <summary>
         /// The installation's data and its processed waste under the names the report gives them
         /// (Instalacja, OdpadyPrzetworzone).
         /// </summary>

@@ -46,6 +46,15 @@ namespace Allemex.Dodatki.BDO.Model
             get { return fOpis; }
             set { SetPropertyValue("Opis", ref fOpis, value); }
         }
+        private int fWartosc;
+        /// <summary>
+        /// The group's number (1..7), by which the report's section IX rows are looked up.
+        /// </summary>
+        public int Wartosc
+        {
+            get { return fWartosc; }
+            set { SetPropertyValue(nameof(Wartosc), ref fWartosc, value); }
+        }
 
 
         /// <summary>

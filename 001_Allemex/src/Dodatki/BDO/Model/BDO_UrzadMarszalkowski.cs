@@ -36,6 +36,11 @@ namespace Allemex.Dodatki.BDO.Model
         string fAdres;
         [Size(1024), DisplayName("Adres")]
         public string Adres { get { return fAdres; } set { SetPropertyValue(nameof(Adres), ref fAdres, value); } }
+        string fOznaczenieRejonu;
+        /// <summary>The office's region mark and its register number, as the report window copies them into the report.</summary>
+        public string OznaczenieRejonu { get { return fOznaczenieRejonu; } set { SetPropertyValue(nameof(OznaczenieRejonu), ref fOznaczenieRejonu, value); } }
+        string fNumerRejestru;
+        public string NumerRejestru { get { return fNumerRejestru; } set { SetPropertyValue(nameof(NumerRejestru), ref fNumerRejestru, value); } }
 
         public BDO_UrzadMarszalkowski(Session session) : base(session) { }
         public BDO_UrzadMarszalkowski() : base() { }

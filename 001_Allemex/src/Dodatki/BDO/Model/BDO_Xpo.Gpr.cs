@@ -250,6 +250,25 @@ namespace Allemex.Dodatki.BDO.Model {
         public override void AfterConstruction() { base.AfterConstruction(); }
 
         /// <summary>
+        /// The equipment group of the row, its mass collected [Mg] and the masses passed on by the
+        /// extended groups (the report window's section IX collection).
+        /// </summary>
+        public BDO_Sprawozdanie_Odpady_GrupaSprzetu GrupaSprzetu { get => fGrupaSprzetu; set => SetPropertyValue(nameof(GrupaSprzetu), ref fGrupaSprzetu, value); }
+        BDO_Sprawozdanie_Odpady_GrupaSprzetu fGrupaSprzetu;
+        public decimal Zebrano { get => fZebrano; set => SetPropertyValue(nameof(Zebrano), ref fZebrano, value); }
+        decimal fZebrano;
+        public decimal RozszerzonooGrupe1 { get => fRozszerzonooGrupe1; set => SetPropertyValue(nameof(RozszerzonooGrupe1), ref fRozszerzonooGrupe1, value); }
+        decimal fRozszerzonooGrupe1;
+        public decimal RozszerzonoGrupe2 { get => fRozszerzonoGrupe2; set => SetPropertyValue(nameof(RozszerzonoGrupe2), ref fRozszerzonoGrupe2, value); }
+        decimal fRozszerzonoGrupe2;
+        public decimal RozszerzonoGrupe4 { get => fRozszerzonoGrupe4; set => SetPropertyValue(nameof(RozszerzonoGrupe4), ref fRozszerzonoGrupe4, value); }
+        decimal fRozszerzonoGrupe4;
+        public decimal RozszerzonoGrupe5 { get => fRozszerzonoGrupe5; set => SetPropertyValue(nameof(RozszerzonoGrupe5), ref fRozszerzonoGrupe5, value); }
+        decimal fRozszerzonoGrupe5;
+        public decimal RozszerzonoGrupe6 { get => fRozszerzonoGrupe6; set => SetPropertyValue(nameof(RozszerzonoGrupe6), ref fRozszerzonoGrupe6, value); }
+        decimal fRozszerzonoGrupe6;
+
+        /// <summary>
         /// The place of business the site belongs to (import from the register).
         /// </summary>
         BDO_Sprawozdanie_Odpady_MPD fMPD;

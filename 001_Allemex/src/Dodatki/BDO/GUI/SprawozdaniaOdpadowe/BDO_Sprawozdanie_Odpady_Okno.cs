@@ -7,14 +7,10 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using Allemex.Dodatki.Interfejs;
 using Allemex.Dodatki.BDO.Model;
-using Allemex.Dodatki.API;
-using Allemex.Dodatki.RejestrPracownikow.Model;
-using Allemex.CeiAPI.Dodatek.BDO;
 using DevExpress.Xpo.DB.Helpers;
 using Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe;
 using Allemex.Narzedzia;
 using Newtonsoft.Json;
-using Allemex.Dodatki.BDO.API;
 using Allemex.Dodatki.ViewModel;
 using System.Net;
 using Allemex.Dodatki.BDO.Narzedzia;
@@ -22,17 +18,10 @@ using DevExpress.XtraReports.UI;
 using RestSharp.Authenticators;
 using System.Security.Claims;
 using Allemex.Dodatki.BDO.Sprawozdania.ViewModel;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraLayout.Utils;
 using static Allemex.Dodatki.BDO.Narzedzia.BD_Sprawozdania_Odpady;
 using HtmlAgilityPack;
-using Allemex.Dodatki.API.SharePoint;
 using Allemex.Dodatki.BDO.ViewModel.MPD;
-using static Allemex.Dodatki.BDO.SprawozdaniaOdpadowe.MPD;
-using static Allemex.Dodatki.BDO.SprawozdaniaOdpadowe.MPD_v2;
-using Allemex.Dodatki.BDO.ViewModel.MPD_v2;
-using Allemex.ModulLogowania;
-using static Allemex.Dodatki.BDO.Narzedzia.BD_Sprawozdania_Odpady.Generowanie_MPD;
 
 namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 {
@@ -396,7 +385,46 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             set
             {
                 sprawozdanie = value;
+                Pokaz();
             }
+        }
+
+        /// <summary>
+        /// Shows the report: its fields in the editors of the same names, each section's rows in
+        /// its list, and the marshal offices of the session to choose from.
+        /// </summary>
+        private void Pokaz()
+        {
+            foreach (KeyValuePair<string, Control> pole in new Dictionary<string, Control> {
+                { nameof(Rok), Rok }, { nameof(Numer), Numer }, { nameof(OsobaSporzadzajaca_Email), OsobaSporzadzajaca_Email },
+                { nameof(OsobaSporzadzajaca_Telefon), OsobaSporzadzajaca_Telefon }, { nameof(TokenDostepowy), TokenDostepowy }, { nameof(Ustawienia_StacjaDemontazu_OdliczajPaliwo), Ustawienia_StacjaDemontazu_OdliczajPaliwo },
+                { nameof(Ustawienia_BDO_Wyslij), Ustawienia_BDO_Wyslij }, { nameof(Ustawienia_Dzial_XIII_7_KEO), Ustawienia_Dzial_XIII_7_KEO }, { nameof(Ustawienia_Dzial_XII_EwidencjaOdpadow), Ustawienia_Dzial_XII_EwidencjaOdpadow },
+                { nameof(Ustawienia_Dzial_XI_EwidencjaOdpadow), Ustawienia_Dzial_XI_EwidencjaOdpadow }, { nameof(Dzial_I_Zatwierdzony), Dzial_I_Zatwierdzony }, { nameof(Dzial_II_Import_Zatwierdzony), Dzial_II_Import_Zatwierdzony },
+                { nameof(Dzial_II_Eksport_Zatwierdzony), Dzial_II_Eksport_Zatwierdzony }, { nameof(Dzial_III_Zatwierdzony), Dzial_III_Zatwierdzony }, { nameof(Dzial_IX_Zbieranie_Zatwierdzony), Dzial_IX_Zbieranie_Zatwierdzony },
+                { nameof(Dzial_IX_Przetwarzanie_Zatwierdzony), Dzial_IX_Przetwarzanie_Zatwierdzony }, { nameof(Dzial_XI_Wytwarzanie_Zatwierdzony), Dzial_XI_Wytwarzanie_Zatwierdzony }, { nameof(Dzial_XII_Zbieranie_Zatwierdzony), Dzial_XII_Zbieranie_Zatwierdzony } })
+            {
+                pole.Value.DataBindings.Clear();
+                pole.Value.DataBindings.Add("EditValue", sprawozdanie, pole.Key, true, DataSourceUpdateMode.OnPropertyChanged);
+            }
+            this.Dzial_I_Lista.DataSource = sprawozdanie.Dzial_I;
+            this.Dzial_II_Eksport_Lista.DataSource = sprawozdanie.Dzial_II_Eksport;
+            this.Dzial_II_Import_Lista.DataSource = sprawozdanie.Dzial_II_Import;
+            this.Dzial_III_Lista.DataSource = sprawozdanie.Dzial_III;
+            this.Dzial_VI_Lista.DataSource = sprawozdanie.Dzial_VI;
+            this.Dzial_VIII_Tabela_1_Lista.DataSource = sprawozdanie.Dzial_VIII_SDP;
+            this.Dzial_IX_Zbieranie_Lista.DataSource = sprawozdanie.Dzial_IX_Zbieranie;
+            this.Dzial_IX_Przetwarzanie_Lista.DataSource = sprawozdanie.Dzial_IX_Przetwarzanie;
+            this.Dzial_XI_Lista.DataSource = sprawozdanie.Dzial_XI;
+            this.Dzial_XII_Lista.DataSource = sprawozdanie.Dzial_XII;
+            this.Dzial_XIII_Instalacje_Recykling_Lista.DataSource = sprawozdanie.Dzial_XIII_Instalacje_Recykling;
+            this.Dzial_XIII_Instalacje_Odzysk_Lista.DataSource = sprawozdanie.Dzial_XIII_Instalacje_Odzysk;
+            this.Dzial_XIII_StanMagazynu_Lista.DataSource = sprawozdanie.Dzial_XIII_StanMagazynu;
+            this.Dzial_XIII_OsobyFizyczne_Lista.DataSource = sprawozdanie.Dzial_XIII_OsobyFizyczne;
+            this.Dzial_XIII_PonowneUzycie_Lista.DataSource = sprawozdanie.Dzial_XIII_PonowneUzycie;
+            this.Dzial_XIII_Tabela6_Lista.DataSource = sprawozdanie.Dzial_XIII_Instalacja_Unieszkodliwianie;
+            this.Historia_Lista.DataSource = sprawozdanie.Historia;
+            this.cmbUrzadMarszalkowski.Properties.Items.Clear();
+            this.cmbUrzadMarszalkowski.Properties.Items.AddRange(BDO_UrzadMarszalkowski.GenerujListe(sesja));
         }
 
         /// <summary>
@@ -417,19 +445,19 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Przycisk_Dzial_I_Dodaj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_I_MPD MPD = new BDO_Sprawozdanie_Odpady_Dzial_I_MPD(sesja);
+            BDO_Sprawozdanie_Odpady_MPD MPD = new BDO_Sprawozdanie_Odpady_MPD(sesja);
             BDO_Sprawozdanie_Odpady_Okno_Dzial_I_MPD okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_I_MPD(sesja) { xModel = MPD };
 
             if (okno.ShowDialog() == DialogResult.OK)
             {
-                this.xModel.Dzial_I_MPD.Add(MPD);
+                this.xModel.Dzial_I.Add(MPD);
                 MPD.Save();
             }
         }
 
         private void Przycisk_Dzial_I_Importuj_Click(object sender, EventArgs e)
         {
-            Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadow_Dzial_I_DaneMPD vDaneMPD = ViewModel.MPD.SprawozdanieOdpady_v1.Dzial_I(this.xModel.SprawozdanieOdpadoweID, sesja);
+            Allemex.Dodatki.BDO.ViewModel.SprawozdaniaOdpadowe.SprawozdanieOdpadow_Dzial_I_DaneMPD vDaneMPD = ViewModel.MPD.SprawozdanieOdpady_v1.Dzial_I(this.xModel.UUID, sesja);
 
             if (vDaneMPD == null)
             {
@@ -446,12 +474,12 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         }
 
         /// <summary>
-        /// Rows are found again in the session by their "Oid" cell value rather than taken from the
+        /// Rows are found again in the session by their "Id" cell value rather than taken from the
         /// grid row. The edit then works on the session instance that Save writes out.
         /// </summary>
         private void Przycisk_Dzial_I_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_I_MPD MPD = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_I_MPD>(this.Dzial_I_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_MPD MPD = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_MPD>(this.Dzial_I_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_Okno_Dzial_I_MPD okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_I_MPD(sesja) { xModel = MPD };
             if (okno.ShowDialog() == DialogResult.OK) this.xModel.Save();
         }
@@ -472,7 +500,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Przycisk_Dzial_XI_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XI Dzial_XI = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XI>(this.Dzial_XI_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XI Dzial_XI = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XI>(this.Dzial_XI_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XI okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XI(sesja) { xModel = Dzial_XI };
             if (okno.ShowDialog() == DialogResult.OK) Dzial_XI.Save();
         }
@@ -489,7 +517,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         private void Dzial_VIII_Tabela_1_Dodaj_Click(object sender, EventArgs e)
         {
             BDO_Sprawozdanie_Odpady_okno_Dzial_VIII okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_VIII();
-            if (okno.ShowDialog() == DialogResult.OK) this.xModel.Dzial_VIII_Tabela_1.Add(okno.xModel);
+            if (okno.ShowDialog() == DialogResult.OK) this.xModel.Dzial_VIII_SDP.Add(okno.xModel);
         }
 
         /// <summary>
@@ -511,14 +539,14 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         /// </summary>
         private void cmbUrzadMarszalkowski_Wybierz_Click(object sender, EventArgs e)
         {
-            General mPD_UrzadMarszalkowski = (General)cmbUrzadMarszalkowski.EditValue;
+            BDO_UrzadMarszalkowski mPD_UrzadMarszalkowski = (BDO_UrzadMarszalkowski)cmbUrzadMarszalkowski.EditValue;
             if (mPD_UrzadMarszalkowski == null)
             {
                 dsMessageBox.Show("Wybierz właściwy urząd marszałkowski");
                 return;
             }
 
-            // Writes the same value back so the combo keeps the typed General object as its
+            // Writes the same value back so the combo keeps the typed office object as its
             // EditValue.
             cmbUrzadMarszalkowski.EditValue = mPD_UrzadMarszalkowski;
             this.xModel.MPD_UrzadMarszalkowskiNazwa = mPD_UrzadMarszalkowski.Nazwa;
@@ -534,7 +562,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         /// </summary>
         private void Przycisk_Dzial_I_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_I_MPD MPD = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_I_MPD>(this.Dzial_I_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_MPD MPD = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_MPD>(this.Dzial_I_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy jesteś pewien, żeby usunąć ten wpis?", "Usuń pozycję", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) MPD.Delete();
         }
 
@@ -550,7 +578,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Przycisk_Dzial_XII_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XII Dzial_XII = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XII>(this.Dzial_XII_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XII Dzial_XII = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XII>(this.Dzial_XII_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_okno_Dzial_XII okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_XII(sesja) { xModel = Dzial_XII };
             if (okno.ShowDialog() == DialogResult.OK) Dzial_XII.Save();
         }
@@ -687,7 +715,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             int handle = this.Dzial_IX_Przetwarzanie_WidokListy.GetRowHandle(this.Dzial_IX_Przetwarzanie_WidokListy.FocusedRowHandle);
             BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly okno = new BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly(sesja)
             {
-                xModel = (BDO_Sprawozdanie_Odpady_Dzial_IX) this.Dzial_IX_Przetwarzanie_WidokListy.GetRow(handle)
+                xModel = (BDO_Sprawozdanie_Odpady_Dzial_IX_Przetwarzanie) this.Dzial_IX_Przetwarzanie_WidokListy.GetRow(handle)
             };
             okno.ShowDialog();
         }
@@ -705,7 +733,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             {
                 BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly okno = new BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly(sesja)
                 {
-                    xModel = (BDO_Sprawozdanie_Odpady_Dzial_IX)this.Dzial_IX_Przetwarzanie_WidokListy.GetRow(handle)
+                    xModel = (BDO_Sprawozdanie_Odpady_Dzial_IX_Przetwarzanie)this.Dzial_IX_Przetwarzanie_WidokListy.GetRow(handle)
                 };
                 okno.xModel.Zatowarzanie = default(decimal);
                 okno.xModel.PrzyjeteWTrakcie = default(decimal);
@@ -836,7 +864,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         private void Dzial_IX_Zbieranie_Modyfikuj_Click(object sender, EventArgs e)
         {
             int handle = this.Dzial_IX_Zbieranie_WidokListy.GetRowHandle(this.Dzial_IX_Zbieranie_WidokListy.FocusedRowHandle);
-            BDO_Sprawozdanie_Odpady_Dzial_IX_MPD sprawozdanie_Odpady_Dzial_IX_MPD = (BDO_Sprawozdanie_Odpady_Dzial_IX_MPD)this.Dzial_IX_Zbieranie_WidokListy.GetRow(handle);
+            BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD sprawozdanie_Odpady_Dzial_IX_MPD = (BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD)this.Dzial_IX_Zbieranie_WidokListy.GetRow(handle);
             BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly = new BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly(sesja);
             sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly.xModel = sprawozdanie_Odpady_Dzial_IX_MPD;
             sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly.ShowDialog();
@@ -852,7 +880,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             int num = handle;
             for (int index = 1; index <= num; index++)
             {
-                BDO_Sprawozdanie_Odpady_Dzial_IX_MPD sprawozdanie_Odpady_Dzial_IX_MPD = (BDO_Sprawozdanie_Odpady_Dzial_IX_MPD)this.Dzial_IX_Zbieranie_WidokListy.GetRow(handle);
+                BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD sprawozdanie_Odpady_Dzial_IX_MPD = (BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD)this.Dzial_IX_Zbieranie_WidokListy.GetRow(handle);
                 BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly = new BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly(sesja);
                 sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly.xModel = sprawozdanie_Odpady_Dzial_IX_MPD;
                 sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly.xModel.Zebrano = 0.0M;
@@ -874,12 +902,12 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         {
             BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP Dzial_VIII = (BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP)this.Dzial_VIII_Tabela_1_WidokListy.GetRow(this.Dzial_VIII_Tabela_1_WidokListy.FocusedRowHandle);
             if (dsMessageBox.Show("Czy usunąć wiersz z tabeli 1?", "Usuń", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                this.xModel.Dzial_VIII_Tabela_1.Remove(Dzial_VIII);
+                this.xModel.Dzial_VIII_SDP.Remove(Dzial_VIII);
         }
 
         private void Przycisk_Dzial_XI_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XI Dzial_XI = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XI>(this.Dzial_XI_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XI Dzial_XI = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XI>(this.Dzial_XI_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy jesteś pewien, żeby usunąć wybrany wpis?", "Usuń wpis", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 Dzial_XI.Delete();
         }
@@ -904,7 +932,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             if (List == null) return;
 
             BDO_Sprawozdanie_Odpady_okno_Dzial_VIII okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_VIII(List);
-            if (okno.ShowDialog() == DialogResult.OK) foreach (BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP item in List) this.xModel.Dzial_VIII_Tabela_1.Add(item);
+            if (okno.ShowDialog() == DialogResult.OK) foreach (BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP item in List) this.xModel.Dzial_VIII_SDP.Add(item);
         }
 
         /// <summary>
@@ -932,14 +960,14 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Dzial_III_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_III Dzial_III = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_III>(this.Dzial_III_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_III Dzial_III = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_III>(this.Dzial_III_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_okno_Dzial_III okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_III(sesja) { xModel = Dzial_III };
             if (okno.ShowDialog() == DialogResult.OK) Dzial_III.Save();
         }
 
         private void Dzial_III_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_III Dzial_III = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_III>(this.Dzial_III_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_III Dzial_III = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_III>(this.Dzial_III_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy jesteś pewien, żeby usunąć wybrany wpis?", "Usuń wpis", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) Dzial_III.Delete();
         }
 
@@ -949,26 +977,26 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         }
 
         /// <summary>
-        /// The installation type is fixed when the object is constructed. Recycling and recovery
-        /// installations share one class and one edit dialog.
+        /// The installation type is fixed by the class the object is made of. Recycling and recovery
+        /// installations share one edit dialog.
         /// </summary>
         private void Dzial_XIII_Recykling_Dodaj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja IRecykling = new BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja(sesja, TypInstalacji.Recykling);
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD IRecykling = new BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD(sesja);
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Instalacja okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Instalacja(sesja) { xModel = IRecykling };
-            if (okno.ShowDialog() == DialogResult.OK) IRecykling.Save();
+            if (okno.ShowDialog() == DialogResult.OK) { this.xModel.Dzial_XIII_Instalacje_Recykling.Add(IRecykling); IRecykling.Save(); }
         }
 
         private void Dzial_XIII_Instalacje_Odzysk_Dodaj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja IOdzysk = new BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja(sesja, TypInstalacji.Odzysk);
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD IOdzysk = new BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD(sesja);
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Instalacja okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Instalacja(sesja) { xModel = IOdzysk };
-            if (okno.ShowDialog() == DialogResult.OK) IOdzysk.Save();
+            if (okno.ShowDialog() == DialogResult.OK) { this.xModel.Dzial_XIII_Instalacje_Odzysk.Add(IOdzysk); IOdzysk.Save(); }
         }
 
         private void Dzial_XIII_Instalacje_Odzysk_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja IOdzysk = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja>(this.Dzial_XIII_Instalacje_Odzysk_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD IOdzysk = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD>(this.Dzial_XIII_Instalacje_Odzysk_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Instalacja okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Instalacja(sesja) { xModel = IOdzysk };
             if (okno.ShowDialog() == DialogResult.OK) IOdzysk.Save();
         }
@@ -980,20 +1008,20 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Dzial_XIII_StanMagazynu_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII13_StanMagazynu StanMagazynu = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII13_StanMagazynu>(this.Dzial_XIII_StanMagazynu_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD StanMagazynu = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD>(this.Dzial_XIII_StanMagazynu_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_StanMagazynu okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_StanMagazynu(sesja) { xModel = StanMagazynu };
             if (okno.ShowDialog() == DialogResult.OK) StanMagazynu.Save();
         }
 
         private void Dzial_XIII_StanMagazynu_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII13_StanMagazynu StanMagazynu = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII13_StanMagazynu>(this.Dzial_XIII_StanMagazynu_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD StanMagazynu = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_StanMagazynu_MPD>(this.Dzial_XIII_StanMagazynu_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy usunąć ten wpis ze stanu magazynu?", "Usuń wpis", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) StanMagazynu.Delete();
         }
 
         private void Dzial_XIII_Instalacje_Odzysk_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja IOdzysk = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja>(this.Dzial_XIII_Instalacje_Odzysk_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD IOdzysk = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Odzysk_MPD>(this.Dzial_XIII_Instalacje_Odzysk_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy usunąć ten wpis ze stanu magazynu?", "Usuń wpis", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) IOdzysk.Delete();
         }
 
@@ -1009,9 +1037,9 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             Dane.Sesja.Save(okno.xModel);
             // Okno_Wywolujace is the report the dialog was opened for; the new row is attached
             // there rather than to xModel directly.
-            okno.Okno_Wywolujace.Dzial_II_Eksport.Add(okno.xModel);
+            okno.Okno_Wywolujace.Dzial_II_Eksport.Add((BDO_Sprawozdanie_Odpady_Dzial_II_Eksport)okno.xModel);
 
-            foreach (BDO_Sprawozdanie_Odpady_Dzial_II_Dzial_III_Odpad xOdpad in okno.xModel.Odpady)
+            foreach (BDO_Sprawozdanie_Odpady_Dzial_II_Eksport xOdpad in okno.xModel.Odpady)
             {
                 using (BDO_Sprawozdanie_Odpady_okno_Dzial_II_Odpad okno_xOdpad = new BDO_Sprawozdanie_Odpady_okno_Dzial_II_Odpad(this.sesja) { xModel = xOdpad })
                 {
@@ -1023,7 +1051,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Dzial_II_Eksport_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_II Dzial_II = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_II>(this.Dzial_II_Eksport_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_II Dzial_II = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_II_Eksport>(this.Dzial_II_Eksport_WidokListy.GetFocusedRowCellValue("Id"));
             // An empty section type is passed when editing: the type is already carried by the
             // existing row.
             BDO_Sprawozdanie_Odpady_okno_Dzial_II okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_II(sesja, sprawozdanie, "") { xModel = Dzial_II };
@@ -1032,7 +1060,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Dzial_II_Eksport_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_II Dzial_II = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_II>(this.Dzial_II_Eksport_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_II Dzial_II = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_II_Eksport>(this.Dzial_II_Eksport_WidokListy.GetFocusedRowCellValue("Id"));
             // The confirmation text uses Dzial_II.Odpad.ToString(), so the row must have an
             // assigned waste.
             if (dsMessageBox.Show("Czy usunąć wpis o wysyłce odpadu: " + Dzial_II.Odpad.ToString(), "Usuń wpis", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) Dzial_II.Delete();
@@ -1045,14 +1073,14 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Dzial_XIII_Recykling_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja IRecykling = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja>(this.Dzial_XIII_Instalacje_Recykling_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD IRecykling = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD>(this.Dzial_XIII_Instalacje_Recykling_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Instalacja okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Instalacja(sesja) { xModel = IRecykling };
             if (okno.ShowDialog() == DialogResult.OK) IRecykling.Save();
         }
 
         private void Dzial_XIII_Instalacje_Recykling_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja IRecykling = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja>(this.Dzial_XIII_Instalacje_Recykling_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD IRecykling = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacje_Recykling_MPD>(this.Dzial_XIII_Instalacje_Recykling_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy usunąć ten wpis ze stanu magazynu?", "Usuń wpis", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) IRecykling.Delete();
         }
 
@@ -1065,9 +1093,9 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             BDO_Sprawozdanie_Odpady_okno_Dzial_II okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_II(this.sesja, this.sprawozdanie, Allemex.Dodatki.BDO.Narzedzia.Sprawozdania.TypDzialu2_6);
             if (okno.ShowDialog() != DialogResult.OK) return;
             Dane.Sesja.Save(okno.xModel);
-            okno.Okno_Wywolujace.Dzial_II_Import.Add(okno.xModel);
+            okno.Okno_Wywolujace.Dzial_II_Import.Add((BDO_Sprawozdanie_Odpady_Dzial_II_Import)okno.xModel);
 
-            foreach (BDO_Sprawozdanie_Odpady_Dzial_II_Odpad xOdpad in okno.xModel.Odpady)
+            foreach (BDO_Sprawozdanie_Odpady_Dzial_II_Import xOdpad in okno.xModel.Odpady)
             {
                 using (BDO_Sprawozdanie_Odpady_okno_Dzial_II_Odpad okno_xOdpad = new BDO_Sprawozdanie_Odpady_okno_Dzial_II_Odpad(this.sesja) { xModel = xOdpad })
                 {
@@ -1079,14 +1107,14 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Dzial_II_Import_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_II Dzial_II = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_II>(this.Dzial_II_Import_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_II Dzial_II = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_II_Import>(this.Dzial_II_Import_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_okno_Dzial_II okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_II(sesja, sprawozdanie, "") { xModel = Dzial_II };
             if (okno.ShowDialog() == DialogResult.OK) Dzial_II.Save();
         }
 
         private void Dzial_II_Import_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_II Dzial_II = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_II>(this.Dzial_II_Import_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_II Dzial_II = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_II_Import>(this.Dzial_II_Import_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy usunąć wpis o przyjęciu odpadu: " + Dzial_II.Odpad.ToString(), "Usuń wpis", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) Dzial_II.Delete();
         }
 
@@ -1105,7 +1133,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
             this.TokenDostepowy.Text = string.Join("", doc.DocumentNode.SelectNodes("//h1").Select(x => x.InnerText));
 
-            sprawozdanie.FirmaRepoziomID = dane.BDO_Firma_Repoziom.OID;
+            sprawozdanie.FirmaRepoziomID = dane.BDO_Firma_Repoziom.Id;
 
             sprawozdanie.Save();
         }
@@ -1121,7 +1149,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             BDO_Sprawozdanie_Odpady_okno_Dzial_II_kody okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_II_kody("Import odpadów według kodów", part, ref str);
             if (okno.ShowDialog() == DialogResult.OK)
             {
-                foreach (BDO_Sprawozdanie_Odpady_Dzial_II dzialIi in part) this.xModel.Dzial_II_Import.Add(dzialIi);
+                foreach (BDO_Sprawozdanie_Odpady_Dzial_II_Import dzialIi in part) this.xModel.Dzial_II_Import.Add(dzialIi);
                 this.xModel.Save();
             }
             else
@@ -1163,89 +1191,88 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         }
 
         /// <summary>
-        /// Natural-person rows are looked up by their "Sprzet" cell value, not by "Oid", so that
-        /// column must hold the object key.
+        /// Natural-person rows are looked up by their "Id" cell value, the object key.
         /// </summary>
         private void Dzial_XIII_OsobyFizyczne_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobaFizyczna osoba = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobaFizyczna>(this.Dzial_XIII_OsobyFizyczne_WidokListy.GetFocusedRowCellValue("Sprzet"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD osoba = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD>(this.Dzial_XIII_OsobyFizyczne_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobaFizyczna okno = new BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobaFizyczna(sesja, sprawozdanie) { xModel = osoba };
             if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno.xModel);
         }
 
         private void Dzial_XIII_OsobyFizyczne_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobaFizyczna osoba = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobaFizyczna>(this.Dzial_XIII_OsobyFizyczne_WidokListy.GetFocusedRowCellValue("Sprzet"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD osoba = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_OsobyFizyczne_MPD>(this.Dzial_XIII_OsobyFizyczne_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy usunąć ten wpis?", "Usuń", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) Dane.Sesja.Delete(osoba);
         }
 
         private void Dzial_XIII_PonowneUzycie_Dodaj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie okno = new BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie(sesja, sprawozdanie);
+            BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_PonowneUzycie okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_PonowneUzycie(sesja, sprawozdanie);
             if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno.xModel);
         }
 
         /// <summary>
-        /// Reuse rows are also keyed by the "Sprzet" cell value.
+        /// Reuse rows are also keyed by the "Id" cell value.
         /// </summary>
         private void Dzial_XIII_PonowneUzycie_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie PonowneUzycie = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie>(this.Dzial_XIII_PonowneUzycie_WidokListy.GetFocusedRowCellValue("Sprzet"));
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie okno = new BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie(sesja, sprawozdanie) { xModel = PonowneUzycie };
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD PonowneUzycie = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD>(this.Dzial_XIII_PonowneUzycie_WidokListy.GetFocusedRowCellValue("Id"));
+            BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_PonowneUzycie okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_PonowneUzycie(sesja, sprawozdanie) { xModel = PonowneUzycie };
             if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno.xModel);
         }
 
         private void Dzial_XIII_PonowneUzycie_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie PonowneUzycie = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie>(this.Dzial_XIII_PonowneUzycie_WidokListy.GetFocusedRowCellValue("Sprzet"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD PonowneUzycie = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_PonowneUzycie_MPD>(this.Dzial_XIII_PonowneUzycie_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy usunąć ten wpis?", "Usuń", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) Dane.Sesja.Delete(PonowneUzycie);
         }
 
         /// <summary>
         /// The section VI dialog gets a fresh Guid and its report before Sekcja() runs, which
-        /// prepares it with those values. The dialog object itself is what gets saved.
+        /// prepares its row with those values. The dialog's row is what gets saved.
         /// </summary>
         private void Dzial_VI_Dodaj_Click(object sender, EventArgs e)
         {
             BDO_Sprawozdanie_Odpady_Dzial_VI okno = new BDO_Sprawozdanie_Odpady_Dzial_VI() { Oid = Guid.NewGuid(), Sesja = this.sesja, Sprawozdanie = this.xModel };
             okno.Sekcja();
-            if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno);
+            if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno.xModel);
         }
 
         private void Dzial_VI_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_VI Wiersz = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_VI>(this.Dzial_VI_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja Wiersz = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja>(this.Dzial_VI_WidokListy.GetFocusedRowCellValue("Id"));
 
             // The existing row's Oid is copied to the dialog so saving it updates that row instead
             // of creating a new one.
             BDO_Sprawozdanie_Odpady_Dzial_VI okno = new BDO_Sprawozdanie_Odpady_Dzial_VI() { xModel = Wiersz, Sesja = this.sesja, Sprawozdanie = this.xModel, Oid = Wiersz.Oid };
-            if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno);
+            if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno.xModel);
         }
 
         private void Dzial_VI_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_VI Wiersz = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_VI>(this.Dzial_VI_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja Wiersz = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_VI_Instalacja>(this.Dzial_VI_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy usunąć ten wpis?", "Usuń", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 Dane.Sesja.Delete(Wiersz);
         }
 
         private void Dzial_XIII_Tabela6_Dodaj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII6 Wiersz = new BDO_Sprawozdanie_Odpady_Dzial_XIII6(sesja);
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD Wiersz = new BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD(sesja);
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Tabela6 okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Tabela6(sesja) { xModel = Wiersz, Sprawozdanie = this.sprawozdanie };
             if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno.xModel);
         }
 
         private void Dzial_XIII_Tabela6_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII6 Wiersz = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII6>(this.Dzial_XIII_Tabela6_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD Wiersz = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD>(this.Dzial_XIII_Tabela6_WidokListy.GetFocusedRowCellValue("Id"));
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Tabela6 okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XIII_Tabela6(sesja) { xModel = Wiersz, Sprawozdanie = this.sprawozdanie };
             if (okno.ShowDialog() == DialogResult.OK) Dane.Sesja.Save(okno.xModel);
         }
 
         private void Dzial_XIII_Tabela6_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XIII6 Wiersz = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII6>(this.Dzial_XIII_Tabela6_WidokListy.GetFocusedRowCellValue("Oid"));
+            BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD Wiersz = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XIII_Instalacja_Unieszkodliwianie_MPD>(this.Dzial_XIII_Tabela6_WidokListy.GetFocusedRowCellValue("Id"));
             if (dsMessageBox.Show("Czy usunąć ten wpis?", "Usuń", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 Dane.Sesja.Delete(Wiersz);
         }
@@ -1752,6 +1779,34 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             this.Pelnomocnictwo_WybierzPlik.Click += new System.EventHandler(this.Pelnomocnictwo_WybierzPlik_Click);
             this.Ustawienia_BDO_Wyslij.CheckedChanged += new System.EventHandler(this.Ustawienia_BDO_Wyslij_CheckedChanged);
 
+            this.layoutControl1.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.Przycisk_OK, this.Przycisk_Anuluj, this.Rok, this.cmbUrzadMarszalkowski,
+                this.Dzial_I_Lista, this.Przycisk_Dzial_I_Dodaj, this.OsobaSporzadzajaca_Email, this.OsobaSporzadzajaca_Telefon,
+                this.Przycisk_Dzial_I_Importuj, this.Przycisk_Dzial_I_Modyfikuj, this.TokenDostepowy, this.Przycisk_Dzial_XI_Dodaj,
+                this.Dzial_XI_Lista, this.Przycisk_Dzial_XI_Modyfikuj, this.Dzial_VIII_Tabela_1_Usun, this.Dzial_VII_Tabela_1_Modyfikuj,
+                this.Dzial_VII_Tabela_1_Dodaj, this.Dzial_VIII_Tabela_1_Lista, this.cmbUrzadMarszalkowski_Wybierz, this.Przycisk_Dzial_I_Usun,
+                this.Przycisk_Dzial_XI_Importuj, this.Przycisk_Dzial_XII_Dodaj, this.Przycisk_Dzial_XII_Usun, this.Przycisk_Dzial_XII_Importuj,
+                this.Dzial_XII_Lista, this.Przycisk_Dzial_XII_Modyfikuj, this.Dzial_IX_Przetwarzanie_Usun, this.Dzial_IX_Przetwarzanie_Modyfikuj,
+                this.Dzial_IX_Przetwarzanie_Dodaj, this.Dzial_IX_Przetwarzanie_Lista, this.Dzial_IX_Zbieranie_Usun, this.Dzial_IX_Zbieranie_Modyfikuj,
+                this.Dzial_IX_Zbieranie_Dodaj, this.Dzial_IX_Zbieranie_Lista, this.cmbWojewodztwo, this.Przycisk_UtworzSprawozdanie,
+                this.Przycisk_Dzial_XI_Usun, this.Przycisk_PodgladWydruku, this.Dzial_VIII_Tabela_1_Importuj, this.Przycisk_BDO_WybierzSprawozdanie,
+                this.Dzial_III_Usun, this.Dzial_III_Modyfikuj, this.Dzial_III_Dodaj, this.Dzial_III_Importuj,
+                this.Dzial_III_Lista, this.Numer, this.Przycisk_ImportujSprawozdanie, this.Dzial_XIII_Instalacje_Recykling_Lista,
+                this.Dzial_XIII_Instalacje_Recykling_Modyfikuj, this.Dzial_XIII_Instalacje_Recykling_Usun, this.Dzial_XIII_Instalacje_Recykling_Dodaj, this.Dzial_XIII_Instalacje_Odzysk_Lista,
+                this.Dzial_XIII_Instalacje_Odzysk_Modyfikuj, this.Dzial_XIII_Instalacje_Odzysk_Usun, this.Dzial_XIII_Instalacje_Odzysk_Dodaj, this.Dzial_XIII_StanMagazynu_Lista,
+                this.Dzial_XIII_StanMagazynu_Modyfikuj, this.Dzial_XIII_StanMagazynu_Dodaj, this.Dzial_XIII_StanMagazynu_Usun, this.Historia_Lista,
+                this.Dzial_II_Eksport_Lista, this.Dzial_II_Eksport_Modyfikuj, this.Dzial_II_Eksport_Dodaj, this.Dzial_II_Eksport_Usun,
+                this.Dzial_XIII_StanMagazynu_Importuj_BDO, this.Dzial_II_Import_Lista, this.Dzial_II_Import_Usun, this.Dzial_II_Import_Modyfikuj,
+                this.Dzial_II_Import_Dodaj, this.Przycisk_Token_Odswiez, this.Dzial_II_Import_Importuj, this.Ustawienia_StacjaDemontazu_OdliczajPaliwo,
+                this.Ustawienia_BDO_Wyslij, this.Dzial_I_Zatwierdzony, this.Dzial_II_Import_Zatwierdzony, this.Dzial_II_Eksport_Zatwierdzony,
+                this.Dzial_III_Zatwierdzony, this.Dzial_IX_Zbieranie_Zatwierdzony, this.Dzial_IX_Przetwarzanie_Zatwierdzony, this.Dzial_XI_Wytwarzanie_Zatwierdzony,
+                this.Dzial_XII_Zbieranie_Zatwierdzony, this.Dzial_XIII_OsobyFizyczne_Usun, this.Dzial_XIII_OsobyFizyczne_Modyfikuj, this.Dzial_XIII_OsobyFizyczne_Dodaj,
+                this.Dzial_XIII_OsobyFizyczne_Lista, this.Dzial_XIII_PonowneUzycie_Lista, this.Dzial_XIII_PonowneUzycie_Usun, this.Dzial_XIII_PonowneUzycie_Modyfikuj,
+                this.Dzial_XIII_PonowneUzycie_Dodaj, this.Dzial_VI_Lista, this.Dzial_VI_Usun, this.Dzial_VI_Modyfikuj,
+                this.Dzial_VI_Dodaj, this.Dzial_XIII_Tabela6_Lista, this.Dzial_XIII_Tabela6_Usun, this.Dzial_XIII_Tabela6_Modyfikuj,
+                this.Dzial_XIII_Tabela6_Dodaj, this.Pelnomocnictwo_Aktywne, this.Pelnomocnictwo_NazwaPliku, this.Pelnomocnictwo_WybierzPlik,
+                this.Ustawienia_Dzial_XIII_7_KEO, this.Ustawienia_Dzial_XII_EwidencjaOdpadow, this.Ustawienia_Dzial_XI_EwidencjaOdpadow, this.Dzial_IX_Zbieranie_Importuj,
+                this.Dzial_IX_Przetwarzanie_Importuj });
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Root = this.layoutControlGroup1;
             this.layoutControl1.Name = "layoutControl1";

@@ -1,0 +1,132 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe;
+using Allemex.Dodatki.BDO.Model;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The annual waste report window: it shows the stored report with its sections, adds and
+    /// deletes their rows through its dialogs, and imports through the register, which refuses here.
+    /// </summary>
+    public class BdoSprawozdanieTests
+    {
+        static void NaSesji(Action body)
+        {
+            var (warstwa, sesja) = (XpoDefault.DataLayer, XpoDefault.Session);
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try
+            {
+                using (var uow = new UnitOfWork())
+                {
+                    var sprawozdanie = new BDO_Sprawozdanie_Odpady(uow) { Rok = 2025 };
+                    sprawozdanie.Dzial_XI.Add(new BDO_Sprawozdanie_Odpady_Dzial_XI(uow));
+                    uow.CommitChanges();
+                }
+                body();
+            }
+            finally { (XpoDefault.DataLayer, XpoDefault.Session) = (warstwa, sesja); }
+        }
+
+        /// <summary>Opens the report as the main menu does and runs the body on it; OK commits.</summary>
+        static void NaOknie(Action<BDO_Sprawozdanie_Odpady_Okno> body)
+        {
+            OnSta(() =>
+            {
+                var sesja = new UnitOfWork();
+                var sprawozdanie = sesja.FindObject<BDO_Sprawozdanie_Odpady>(CriteriaOperator.Parse("Rok = ?", 2025));
+                using (var okno = new BDO_Sprawozdanie_Odpady_Okno { Sesja = sesja, xModel = sprawozdanie })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    body(okno);
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    if (okno.DialogResult == DialogResult.OK) sesja.CommitChanges();
+                }
+            });
+        }
+
+        /// <summary>Clicks the button while the first modal window it opens is answered by Odpowiedz.</summary>
+        static void Kliknij(Form okno, string przycisk, Action<Form> odpowiedz)
+        {
+            var zegar = new Timer { Interval = 50 };
+            zegar.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal);
+                if (dialog == null) return;
+                zegar.Stop();
+                odpowiedz(dialog);
+            };
+            zegar.Start();
+            Field<DevExpress.XtraEditors.SimpleButton>(okno, przycisk).PerformClick();
+            zegar.Dispose();
+        }
+
+        static BDO_Sprawozdanie_Odpady Zapisane() => new Session(XpoDefault.DataLayer).FindObject<BDO_Sprawozdanie_Odpady>(CriteriaOperator.Parse("Rok = ?", 2025));
+
+        [Fact]
+        public void WindowShowsTheReportAndOkStoresAnInstallationAddedThroughItsDialog()
+        {
+            NaSesji(() =>
+            {
+                NaOknie(okno =>
+                {
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Dzial_XI_WidokListy").RowCount);
+                    Assert.Equal(2025, Convert.ToInt32(Field<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").EditValue));
+                    Kliknij(okno, "Dzial_VI_Dodaj", dialog =>
+                    {
+                        ((BDO_Sprawozdanie_Odpady_Dzial_VI)dialog).xModel.WspolrzednaGeograficzna_X = "51.5";
+                        ((Button)dialog.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                    });
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Dzial_VI_WidokListy").RowCount);
+                });
+                var instalacja = Zapisane().Dzial_VI.Single();
+                Assert.Equal("51.5", instalacja.WspolrzednaGeograficzna_X);
+                Assert.NotEqual(Guid.Empty, instalacja.Oid);
+            });
+        }
+
+        [Fact]
+        public void CancelledDialogAddsNothing()
+        {
+            NaSesji(() =>
+            {
+                NaOknie(okno => Kliknij(okno, "Dzial_XIII_Tabela6_Dodaj", dialog => dialog.DialogResult = DialogResult.Cancel));
+                Assert.Empty(Zapisane().Dzial_XIII_Instalacja_Unieszkodliwianie);
+            });
+        }
+
+        [Fact]
+        public void DeleteAnsweredYesRemovesTheFocusedRow()
+        {
+            NaSesji(() =>
+            {
+                NaOknie(okno =>
+                {
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Dzial_XI_WidokListy").FocusedRowHandle = 0;
+                    Kliknij(okno, "Przycisk_Dzial_XI_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                });
+                Assert.Empty(Zapisane().Dzial_XI);
+            });
+        }
+
+        [Fact]
+        public void ImportFromTheRegisterSaysItCannotBeReachedAndKeepsTheRows()
+        {
+            NaSesji(() =>
+            {
+                string tytul = null;
+                NaOknie(okno => Kliknij(okno, "Przycisk_Dzial_XI_Importuj", komunikat => { tytul = komunikat.Text; komunikat.DialogResult = DialogResult.OK; }));
+                Assert.Equal("Dział XI", tytul);
+                Assert.Single(Zapisane().Dzial_XI);
+            });
+        }
+    }
+}
