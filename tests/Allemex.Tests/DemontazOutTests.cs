@@ -2,14 +2,37 @@ using System.Linq;
 using Allemex.DemontazPojazdow;
 using DevExpress.Xpo;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
     /// <summary>
     /// The DZ vehicle intake (PrzyjeciePojazdu_DZ) and its list: totals, numbering and the list's jobs.
     /// </summary>
-    public class DemontazOutTests
+    public class DemontazOutTests : KeepsXpoDefaults
     {
+        /// <summary>A new empty store made XPO's default, as the program's windows reach it.</summary>
+        static IDataLayer NowaDomyslnaBaza()
+        {
+            XpoDefault.DataLayer = NowaWarstwa();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            return XpoDefault.DataLayer;
+        }
+
+        /// <summary>Opens the intake list, focuses its first row and clicks the bar item.</summary>
+        static void KliknijNaLiscie(string Przycisk)
+        {
+            OnSta(() =>
+            {
+                using (var lista = new Lista_PrzyjeciePojazdu_DZ())
+                {
+                    lista.Show();
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, Przycisk).PerformClick();
+                }
+            });
+        }
+
         static IDataLayer NowaWarstwa()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
@@ -47,6 +70,74 @@ namespace Allemex.Tests
 
             Assert.Equal("pz 0007", dz.Numer);
             Assert.Equal(7, seria.KolejnyNumer);
+        }
+
+        [Fact]
+        public void IntakeListOpensWithTheStoredIntakes()
+        {
+            var warstwa = NowaDomyslnaBaza();
+            using (var uow = new UnitOfWork(warstwa))
+            {
+                new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 1" };
+                new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 2" };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var lista = new Lista_PrzyjeciePojazdu_DZ())
+                {
+                    lista.Show();
+                    Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                }
+            });
+        }
+
+        [Fact]
+        public void DeletingAnIntakeTakesItsVehicleOffTheWarehouse()
+        {
+            var warstwa = NowaDomyslnaBaza();
+            using (var uow = new UnitOfWork(warstwa))
+            {
+                var pojazd = new xMagazynSamochodow(uow) { NumerVIN = "VIN1" };
+                new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 1", Pojazd = pojazd };
+                uow.CommitChanges();
+            }
+            KliknijNaLiscie("PrzyciskUsun");
+            var sesja = new Session(warstwa);
+            Assert.Empty(new XPCollection<PrzyjeciePojazdu_DZ>(sesja));
+            Assert.Empty(new XPCollection<xMagazynSamochodow>(sesja));
+        }
+
+        [Fact]
+        public void MarkingThePccTaxPaidRecordsItsPaymentFromTheRoundedLineTotals()
+        {
+            var warstwa = NowaDomyslnaBaza();
+            int id;
+            using (var uow = new UnitOfWork(warstwa))
+            {
+                var dz = new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 7" };
+                uow.CommitChanges();
+                id = dz.Id;
+                new PrzyjeciePojazdu_DZ_Towar(uow) { Dokument = id, WartoscNetto = 1000m, KwotaPodatku = 20.004m };
+                new PrzyjeciePojazdu_DZ_Towar(uow) { Dokument = id, WartoscNetto = 500.004m, KwotaPodatku = 10.002m };
+                uow.CommitChanges();
+            }
+            KliknijNaLiscie("MenuSpecjalne_Oznacz_ZaplaconoPCC");
+            var sesja = new Session(warstwa);
+            var platnosc = new XPCollection<Allemex.DokumentPlatnosci>(sesja).Single();
+            Assert.Equal("DZ 7", platnosc.DokWys);
+            Assert.Equal(1500.00m, platnosc.ElementyKKPCCDoAkceptacji.Single().Podstawa);
+            Assert.Equal(30.01m, platnosc.ElementyKKPCCDoAkceptacji.Single().Podatek);
+            Assert.NotNull(sesja.GetObjectByKey<PrzyjeciePojazdu_DZ>(id).PlatnoscPCC3DataPotwierdzenia);
+        }
+
+        [Fact]
+        public void MarkingThePccDeclarationSentStampsTheIntake()
+        {
+            var warstwa = NowaDomyslnaBaza();
+            using (var uow = new UnitOfWork(warstwa)) { new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 3" }; uow.CommitChanges(); }
+            KliknijNaLiscie("MenuSpecjalne_Oznacz_WyslanoDeklaracjePCC");
+            Assert.NotNull(new XPCollection<PrzyjeciePojazdu_DZ>(new Session(warstwa)).Single().PlatnoscPCC3DataWyslania);
         }
     }
 }

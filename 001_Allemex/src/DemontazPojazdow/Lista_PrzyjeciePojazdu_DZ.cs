@@ -163,7 +163,7 @@ namespace Allemex.DemontazPojazdow
 				this.UswiadomUzytkownika(); ((PrzyjeciePojazdu_DZ)WidokListy.GetFocusedRow()).Sesja = this.iSesja;
 
 				// Usuwanie danych Pojazdu z Magazynu...
-				Allemex.Odpady.DemontazPojazdow.MagazynPojazdy supermaga = Allemex.Odpady.DemontazPojazdow.MagazynPojazdy.ZnajdzPojazd(iSesja, ((PrzyjeciePojazdu_DZ)WidokListy.GetFocusedRow()));
+				Allemex.DemontazPojazdow.xMagazynSamochodow supermaga = Allemex.DemontazPojazdow.xMagazynSamochodow.ZnajdzPojazd(iSesja, ((PrzyjeciePojazdu_DZ)WidokListy.GetFocusedRow()));
 				// A vehicle with no warehouse record is still deleted. Only the warehouse step is
 				// skipped.
 				if (supermaga != null)
@@ -285,7 +285,7 @@ namespace Allemex.DemontazPojazdow
                 {
                     // The export receives the whole Dane collection, not only the rows the grid
                     // shows. Any failure is shown in the exception report dialog.
-                    ExportCSV_PCC_3 ex = new ExportCSV_PCC_3(this.Dane, this.Nazwa());
+                    ExportCSV_PCC_3 ex = new ExportCSV_PCC_3(this.Dane, this.Naglowek());
                     ex.Uruchom(sender, e);
                 }
                 catch(Exception err)

@@ -274,3 +274,27 @@ namespace Allemex.DemontazPojazdow
         public static string Siec => Allemex.Api.dsSystem.FolderSieciowy;
     }
 }
+
+namespace Allemex.DemontazPojazdow
+{
+    /// <summary>Towar (pozycja rozliczenia) dokumentu DZ: podstawa i podatek PCC-3.</summary>
+    public class PrzyjeciePojazdu_DZ_Towar : XPLiteObject
+    {
+        public PrzyjeciePojazdu_DZ_Towar() { }
+        public PrzyjeciePojazdu_DZ_Towar(Session session) : base(session) { }
+
+        int fId;
+        [Key(true)]
+        public int Id { get { return fId; } set { SetPropertyValue<int>("Id", ref fId, value); } }
+
+        int fDokument;
+        /// <summary>Klucz dokumentu DZ (Oid).</summary>
+        public int Dokument { get { return fDokument; } set { SetPropertyValue<int>("Dokument", ref fDokument, value); } }
+
+        decimal fWartoscNetto;
+        public decimal WartoscNetto { get { return fWartoscNetto; } set { SetPropertyValue<decimal>("WartoscNetto", ref fWartoscNetto, value); } }
+
+        decimal fKwotaPodatku;
+        public decimal KwotaPodatku { get { return fKwotaPodatku; } set { SetPropertyValue<decimal>("KwotaPodatku", ref fKwotaPodatku, value); } }
+    }
+}

@@ -504,6 +504,15 @@ namespace Allemex.DemontazPojazdow {
                 return null;
             }
         }
+        /// <summary>
+        /// Pojazd przyjęty dokumentem DZ w magazynie: jego pojazd, a gdy go nie wskazano, pojazd z tym
+        /// samym zaświadczeniem; null, gdy w magazynie go nie ma.
+        /// </summary>
+        public static xMagazynSamochodow ZnajdzPojazd(Session sesja, PrzyjeciePojazdu_DZ Dokument) {
+            if (Dokument.Pojazd != null) return sesja.GetObjectByKey<xMagazynSamochodow>(Dokument.Pojazd.Id);
+            if (Dokument.Zaswiadczenie == null) return null;
+            return sesja.FindObject<xMagazynSamochodow>(new DevExpress.Data.Filtering.BinaryOperator("Zaswiadczenie", Dokument.Zaswiadczenie));
+        }
         public static void Popraw() {
         }
         public static void SprawdzWydruki() {

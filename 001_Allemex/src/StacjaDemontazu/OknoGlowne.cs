@@ -687,6 +687,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaPojazdow_PrzyjeciaPojazdowDZ_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.Lista_PrzyjeciePojazdu_DZ());
         }
         //--
         private void GrupaEwidencjaOdpadow_PPO_LinkClicked(object sender, NavBarLinkEventArgs e)
