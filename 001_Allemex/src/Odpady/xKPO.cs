@@ -1196,9 +1196,9 @@ namespace Allemex.Odpady
         bool fKodOdpadu_Ex_Blokada;
         /// <summary>The own-code description may not be edited.</summary>
         public bool KodOdpadu_Ex_Blokada { get => fKodOdpadu_Ex_Blokada; set => SetPropertyValue(nameof(KodOdpadu_Ex_Blokada), ref fKodOdpadu_Ex_Blokada, value); }
-        /// <summary>A waste code missing from the registry locks the card's lines: set while the card is entered in the registry.</summary>
+        /// <summary>The card's waste code is missing from the registry's catalogue (its entry has no registry id), which locks the card's lines.</summary>
         [NonPersistent]
-        public bool KodOdpadu_BDO_Nie_Istnieje_Zablokuj_Edycje_Pozycji_Dokumentu => BDO_Ewidencja_Przyjeto;
+        public bool KodOdpadu_BDO_Nie_Istnieje_Zablokuj_Edycje_Pozycji_Dokumentu => !string.IsNullOrEmpty(KodOdpadu) && !KodOdpadu.DataBDO;
 
         /// <summary>The documents linked to the card (warehouse documents the save writes, requests, cards), kept while the card is edited.</summary>
         [NonPersistent]
