@@ -38,6 +38,10 @@ namespace Allemex.Kontrahenci
             set { SetPropertyValue<int>("Id", ref fId, value); }
         }
 
+        /// <summary>The branch's key under the name the DW list reads it by.</summary>
+        [NonPersistent]
+        public long IdObiektu => Id;
+
         bool fNieAktywny;
         /// <summary>
         /// Inactive branches stay in the table; GenerujListe filters them out but the lookup

@@ -81,6 +81,7 @@ namespace Allemex.Odpady
         private DevExpress.XtraBars.BarButtonItem MenuWidok_TylkoBiezace;
         private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_Archiwalny_Oznacz;
         private DevExpress.XtraBars.BarButtonItem MenuSpecjalne_Archiwalny_Cofnij;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
 
         public ListaDWOdpady_Okno()
         {
@@ -190,7 +191,7 @@ namespace Allemex.Odpady
             // The temporary WZ document must be saved before the report is built from it. It is
             // deleted only after the preview returns. An exception in between leaves it in the
             // database.
-            Odpady_DokWZ Doc_WZ = new Odpady_DokWZ();
+            xWZOdpady Doc_WZ = new xWZOdpady();
 
             Doc_WZ.Zapisz();
 
@@ -277,7 +278,7 @@ namespace Allemex.Odpady
                 return;
             }
 
-            Odpady_DokWZ Doc_WZ = new Odpady_DokWZ();
+            xWZOdpady Doc_WZ = new xWZOdpady();
 
             Doc_WZ.Zapisz();
 
@@ -317,14 +318,14 @@ namespace Allemex.Odpady
                 return;
             }
 
-            Odpady_DokWZ Doc_WZ = new Odpady_DokWZ();
+            xWZOdpady Doc_WZ = new xWZOdpady();
 
             Doc_WZ.Zapisz();
 
-            // The focused grid row is resolved into an Odpady_DokWZ object for the comparison
+            // The focused grid row is resolved into an xWZOdpady object for the comparison
             // report. The temporary Doc_WZ saved above is not passed to it and is deleted
             // afterwards.
-            listadok.Add(new Odpady_Raport_PorownanieDokumentu((Odpady_DokWZ)ObiektPodstawowy.PobierzObiekt(typeof(Odpady_DokWZ), WidokListy.GetFocusedRow())));
+            listadok.Add(new Odpady_Raport_PorownanieDokumentu((xWZOdpady)ObiektPodstawowy.PobierzObiekt(typeof(xWZOdpady), WidokListy.GetFocusedRow())));
 
             listadok.Podglad();
 
@@ -382,7 +383,7 @@ namespace Allemex.Odpady
             UstawKursor(this.Cursor = Cursors.WaitCursor);
 
             // Opens in mode 1 and modally, so the list is not refreshed on return.
-            Okna.ListaOperacjiMagazynowychDoDokumentow_Okno xLista = new Okna.ListaOperacjiMagazynowychDoDokumentow_Okno();
+            ListaOperacjiMagazynowychDoDokumentow_Okno xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno();
 
             xLista.Otworz(1);
             xLista.ShowDialog();
@@ -400,7 +401,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void ListaDWOdpady_Okno_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ((WidokWM)this.MdiParent).DokWZPokazLista.BarItemVisibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            ((global::StacjaDemontazu.OknoGlowne)this.MdiParent).DokWZPokazLista.BarItemVisibility = DevExpress.XtraBars.BarItemVisibility.Never;
         }
 
         /// <summary>
@@ -568,7 +569,7 @@ namespace Allemex.Odpady
 
                         // Objects from Dane are re-bound into the new session before the flag
                         // method runs on them.
-                        XPCollection<xDWOdpady_Pozycja> PrzywrocenieObiektow = new XPCollection<xDWOdpady_Pozycja>(SesjaManager, Dane.Cast<xDWOdpady_Pozycja>().Where(a => a.Zaznaczony_pomocniczy == true).ToList());
+                        XPCollection<xDWOdpady_Pozycja> PrzywrocenieObiektow = new XPCollection<xDWOdpady_Pozycja>(SesjaManager, Dane.Cast<xDWOdpady_Pozycja>().Where(a => a.Zaznaczony_pomocniczy == true).Select(a => SesjaManager.GetObjectByKey<xDWOdpady_Pozycja>(a.Indeks)).ToList());
                         foreach (xDWOdpady_Pozycja o in PrzywrocenieObiektow)
                             o.UstawFlage();
 
@@ -603,7 +604,7 @@ namespace Allemex.Odpady
                     {
                         UnitOfWork SesjaManager = Simple.NoweUOW();
 
-                        XPCollection<xDWOdpady_Pozycja> PrzywrocenieObiektow = new XPCollection<xDWOdpady_Pozycja>(SesjaManager, Dane.Cast<xDWOdpady_Pozycja>().Where(a => a.Zaznaczony_pomocniczy == true).ToList());
+                        XPCollection<xDWOdpady_Pozycja> PrzywrocenieObiektow = new XPCollection<xDWOdpady_Pozycja>(SesjaManager, Dane.Cast<xDWOdpady_Pozycja>().Where(a => a.Zaznaczony_pomocniczy == true).Select(a => SesjaManager.GetObjectByKey<xDWOdpady_Pozycja>(a.Indeks)).ToList());
                         foreach (xDWOdpady_Pozycja o in PrzywrocenieObiektow)
                             o.UsunFlage();
 
@@ -694,7 +695,7 @@ namespace Allemex.Odpady
 
                 // A negative Oddzial is replaced by 0 as the chooser's starting value. Cancelling
                 // the chooser returns null and ends the action.
-                wKoddzialy NowyOddzial = wKoddzialy_Wyszukaj_Okno.UruchomOkno((Doc_WZ.Oddzial > -1 ? (int)Doc_WZ.Oddzial : 0), true, true);
+                Kontrahenci.DefinicjaOddzialu NowyOddzial = wKoddzialy_Wyszukaj_Okno.UruchomOkno((Doc_WZ.Oddzial > -1 ? (int)Doc_WZ.Oddzial : 0), true, true);
 
                 if (NowyOddzial == null)
                 {
@@ -919,7 +920,7 @@ namespace Allemex.Odpady
             UstawKursor(this.Cursor = Cursors.WaitCursor);
             // Looks up the warehouse whose symbol is "O". Its object ID is the MagazynKod value
             // used in the filter.
-            var wm = XPO_Manager.Pobierz_XPCollection<xG_MagazynyPodstawowe>(xwGlowna.XPCGMagazynyPodstawowe, new BinaryOperator(xG_MagazynyPodstawowe.FieldName(xG_MagazynyPodstawowe.NSymbol), "O", BinaryOperatorType.Equal), true).FirstOrDefault();
+            var wm = XPO_Manager.Pobierz_XPCollection<Magazyn>(xwGlowna.XPCGMagazynyPodstawowe, new BinaryOperator(Magazyn.FieldName(Magazyn.NSymbol), "O", BinaryOperatorType.Equal), true).FirstOrDefault();
             WidokListy.ViewCaption = "ODPADY Z IND. OPAKOWAŃ KOMUNALNYCH - ";
 
             if (sender.GetType().ToString().Equals("Allemex.Odpady.ListaDWOdpady_Okno"))
@@ -1022,7 +1023,7 @@ namespace Allemex.Odpady
 
             // The import receives its own unit of work and this form as its owner. The list is not
             // reloaded here.
-            Allemex.Odpady.Funkcje.Funkcje_Odpady.Odpady_Dokumenty_ImportDaneDoDokumentuZXLSXCopyZRaportuZBBDO(Simple.NoweUOW(), this);
+            Allemex.Odpady.Funkcje_Odpady.Odpady_Dokumenty_ImportDaneDoDokumentuZXLSXCopyZRaportuZBBDO(Simple.NoweUOW(), this);
 
             UstawKursor(this.Cursor = Cursors.Default);
         }
@@ -1117,7 +1118,7 @@ namespace Allemex.Odpady
                     SesjaManager.CommitChanges();
 
                     ((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).PrzeladujListe(true);
-                    ((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).WybranyDok = (Odpady_DokWZ)((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).Dane.GetObjectByKey(typeof(Odpady_DokWZ), idobiektu);
+                    ((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).WybranyDok = (xWZOdpady)((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).Dane.GetObjectByKey(typeof(xWZOdpady), idobiektu);
                     ((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).Widok.RefreshData();
 
                     okDialog.Okno_Info("OK", "Operacja archiwizacji przebiegła pomyślnie");
@@ -1180,7 +1181,7 @@ namespace Allemex.Odpady
                     SesjaManager.CommitChanges();
 
                     ((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).PrzeladujListe(true);
-                    ((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).WybranyDok = (Odpady_DokWZ)((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).Dane.GetObjectByKey(typeof(Odpady_DokWZ), idobiektu);
+                    ((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).WybranyDok = (xWZOdpady)((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).Dane.GetObjectByKey(typeof(xWZOdpady), idobiektu);
                     ((Allemex.OKP_XPO_Prosty.Ogolne.OKP_DokumentXPO)this.MdiParent).Widok.RefreshData();
 
                     okDialog.Okno_Info("OK", "Przywracanie dokumentu przebiegło pomyślnie");
@@ -1269,6 +1270,7 @@ namespace Allemex.Odpady
             this.colFlaga = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colArchiwalny = new DevExpress.XtraGrid.Columns.GridColumn();
             this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Lista)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.WidokListy)).BeginInit();
@@ -1796,7 +1798,7 @@ namespace Allemex.Odpady
             // colArchiwalny
             // 
             this.colArchiwalny.Caption = "Archiwalny";
-            this.colArchiwalny.FieldName = "Archiwalny";
+            this.colArchiwalny.FieldName = "Archiwum";
             this.colArchiwalny.Name = "colArchiwalny";
             this.colArchiwalny.Visible = true;
             this.colArchiwalny.VisibleIndex = 12;

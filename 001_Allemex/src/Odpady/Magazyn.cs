@@ -193,6 +193,14 @@ namespace Allemex.Odpady
 
         private string fOznaczenie;
 
+        /// <summary>The member of the warehouse's symbol (its designation), and a member's name for criteria.</summary>
+        public const string NSymbol = nameof(Oznaczenie);
+        public static string FieldName(string Pole) => Pole;
+
+        /// <summary>The warehouse's key under the name the DW list reads it by.</summary>
+        [NonPersistent]
+        public long IdObiektu => Id;
+
         /// <summary>The designation the warehouse is known by on other parties' documents (the party code of an equipment issue to it).</summary>
         [DevExpress.Xpo.Size(100)]
         public string Oznaczenie{

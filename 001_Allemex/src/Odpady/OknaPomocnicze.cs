@@ -16,6 +16,26 @@ namespace Allemex.Odpady
         {
             XtraMessageBox.Show(Tresc, Tytul, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        /// <summary>An error box with the title and text.</summary>
+        public static void Okno_Error(string Tytul, string Tresc)
+        {
+            XtraMessageBox.Show(Tresc, Tytul, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>A box of the given kind (information, warning or error) with the title and text.</summary>
+        public static void Okno_Informacja(string Tytul, string Tresc, NooObiektowe.Odpady.Komunikaty.KMDialog.eTypOkna Typ)
+        {
+            XtraMessageBox.Show(Tresc, Tytul, MessageBoxButtons.OK,
+                Typ == NooObiektowe.Odpady.Komunikaty.KMDialog.eTypOkna.Blad ? MessageBoxIcon.Error
+                : Typ == NooObiektowe.Odpady.Komunikaty.KMDialog.eTypOkna.Ostrzezenie ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
+        }
+
+        /// <summary>A yes/no question; true when the answer is yes.</summary>
+        public static bool Okno_PytanieTak(string Tytul, string Tresc)
+        {
+            return XtraMessageBox.Show(Tresc, Tytul, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
     }
 
     /// <summary>
@@ -54,6 +74,39 @@ namespace Allemex.Odpady
         public static void tblLogujException(Exception Wyjatek)
         {
             Trace.TraceError("{0:yyyy-MM-dd HH:mm:ss} {1}", DateTime.Now, Wyjatek);
+        }
+
+        /// <summary>Writes a titled entry of the given level to the program's trace log.</summary>
+        public static void tblLoguj(string Tytul, string Tresc, int Poziom)
+        {
+            Trace.TraceError("{0:yyyy-MM-dd HH:mm:ss} [{1}] {2}: {3}", DateTime.Now, Poziom, Tytul, Tresc);
+        }
+
+        /// <summary>The program's language settings.</summary>
+        public static UstawieniaJezyka PobierzSimple() => new UstawieniaJezyka();
+
+        public class UstawieniaJezyka
+        {
+            /// <summary>The program speaks Polish: the user interface culture is Polish.</summary>
+            public bool JezykPolski => System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "pl";
+        }
+
+        /// <summary>The station's settings of the register service (BDO).</summary>
+        public static UstawieniaBDO PobierzUstawienia() => new UstawieniaBDO();
+
+        public class UstawieniaBDO
+        {
+            /// <summary>Signed in to the register service: the station's connection holds an API key.</summary>
+            public bool BDO_Loguj() => Serwer.bAutorit;
+        }
+
+        /// <summary>The program's cached data.</summary>
+        public static InformacjeProgramu Info() => new InformacjeProgramu();
+
+        public class InformacjeProgramu
+        {
+            /// <summary>Drops the objects the program's session holds, so the next reads come from the database.</summary>
+            public void ForceRefresh() => Program.Session.DropIdentityMap();
         }
 
         /// <summary>A new unit of work on the program's database.</summary>

@@ -237,6 +237,73 @@ namespace Allemex.Odpady
         /// <summary>The register's cards the line is tied to: its loading card, once it has one.</summary>
         [NonPersistent]
         public List<string> PowiazanieBDO { get => string.IsNullOrEmpty(BDO_ID_Zaladunek) || BDO_ID_Zaladunek == "ERROR" ? new List<string>() : new List<string> { BDO_ID_Zaladunek }; }
+
+        long fDokBDO_ID = -1;
+        long? fDokMagazynowy_ID;
+        long fOddzial;
+        string fDokInterem;
+        string fKodInterem;
+        string fNumerKontrahenta;
+        string fZrodloPochodzeniaOdpaduNazwa = "";
+        int fZrodloPochodzeniaOdpaduID;
+        bool fArchiwum;
+        bool fFlaga;
+        bool fWZParagonP;
+        bool fWZFaktura;
+        bool fManualnyPrzelicznik;
+        bool fOczyszczalniaBool;
+
+        /// <summary>The line's key under the name the DW list reads it by.</summary>
+        [NonPersistent]
+        public int Indeks { get => Id; }
+
+        /// <summary>Ticked in the DW list for its group actions (flag, archive); not stored.</summary>
+        [NonPersistent]
+        public bool Zaznaczony_pomocniczy { get; set; }
+
+        /// <summary>The register's (BDO) document of the line; -1 or less: none.</summary>
+        public long DokBDO_ID { get => fDokBDO_ID; set { SetPropertyValue(nameof(DokBDO_ID), ref fDokBDO_ID, value); } }
+
+        /// <summary>The warehouse document the line is tied to; empty: none.</summary>
+        public long? DokMagazynowy_ID { get => fDokMagazynowy_ID; set { SetPropertyValue(nameof(DokMagazynowy_ID), ref fDokMagazynowy_ID, value); } }
+
+        /// <summary>The id of the line's branch.</summary>
+        public long Oddzial { get => fOddzial; set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); } }
+
+        [Size(100)]
+        public string DokInterem { get => fDokInterem; set { SetPropertyValue(nameof(DokInterem), ref fDokInterem, value); } }
+
+        [Size(100)]
+        public string KodInterem { get => fKodInterem; set { SetPropertyValue(nameof(KodInterem), ref fKodInterem, value); } }
+
+        [Size(100)]
+        public string NumerKontrahenta { get => fNumerKontrahenta; set { SetPropertyValue(nameof(NumerKontrahenta), ref fNumerKontrahenta, value); } }
+
+        /// <summary>The waste's source (KEO assignment) of the line: its name and id.</summary>
+        [Size(255)]
+        public string ZrodloPochodzeniaOdpaduNazwa { get => fZrodloPochodzeniaOdpaduNazwa; set { SetPropertyValue(nameof(ZrodloPochodzeniaOdpaduNazwa), ref fZrodloPochodzeniaOdpaduNazwa, value); } }
+
+        public int ZrodloPochodzeniaOdpaduID { get => fZrodloPochodzeniaOdpaduID; set { SetPropertyValue(nameof(ZrodloPochodzeniaOdpaduID), ref fZrodloPochodzeniaOdpaduID, value); } }
+
+        public bool Archiwum { get => fArchiwum; set { SetPropertyValue(nameof(Archiwum), ref fArchiwum, value); } }
+
+        public bool Flaga { get => fFlaga; set { SetPropertyValue(nameof(Flaga), ref fFlaga, value); } }
+
+        public bool WZParagonP { get => fWZParagonP; set { SetPropertyValue(nameof(WZParagonP), ref fWZParagonP, value); } }
+
+        public bool WZFaktura { get => fWZFaktura; set { SetPropertyValue(nameof(WZFaktura), ref fWZFaktura, value); } }
+
+        public bool ManualnyPrzelicznik { get => fManualnyPrzelicznik; set { SetPropertyValue(nameof(ManualnyPrzelicznik), ref fManualnyPrzelicznik, value); } }
+
+        public bool OczyszczalniaBool { get => fOczyszczalniaBool; set { SetPropertyValue(nameof(OczyszczalniaBool), ref fOczyszczalniaBool, value); } }
+
+        public void UstawFlage() { Flaga = true; }
+
+        public void UsunFlage() { Flaga = false; }
+
+        /// <summary>The name of the line's member the expression reads, for criteria.</summary>
+        public static string FieldName<T>(System.Linq.Expressions.Expression<Func<xDWOdpady_Pozycja, T>> Pole)
+            => ((System.Linq.Expressions.MemberExpression)Pole.Body).Member.Name;
     }
 
     /// <summary>

@@ -191,6 +191,16 @@ namespace Allemex.Odpady
             }
             set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
+        /// <summary>The document's key under the name the DW list reads it by.</summary>
+        [NonPersistent]
+        public long IdObiektu => Id;
+
+        /// <summary>No document: one not stored yet.</summary>
+        public bool Pusta() => Id <= 0;
+
+        /// <summary>Stores the document.</summary>
+        public void Zapisz() => Save();
+
         [DisplayName("Transportuje odbiorca")]
         public bool TransportujeOdbierajacy
         {

@@ -148,6 +148,8 @@ namespace StacjaDemontazu
         private DevExpress.XtraBars.BarSubItem MenuMagazyn;
         private DevExpress.XtraBars.BarButtonItem MenuMagazyn_ListaUKS;
         private DevExpress.XtraBars.BarButtonItem MenuMagazyn_DWOdpady;
+        /// <summary>The item of the open DW waste list, which the list hides when it closes; no bar of this window shows it.</summary>
+        public DevExpress.XtraBars.BarButtonItem DokWZPokazLista { get; } = new DevExpress.XtraBars.BarButtonItem();
         private DevExpress.XtraBars.BarButtonItem MenuMagazyn_PMMOdpady;
         private DevExpress.XtraBars.BarButtonItem MenuMagazyn_BO_Odpady;
         private DevExpress.XtraBars.BarButtonItem MenuMagazyn_FPOM;
@@ -870,6 +872,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_DWOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaDWOdpady_Okno());
         }
         //--
         private void MenuMagazyn_PMMOdpady_ItemClick(object sender, ItemClickEventArgs e)

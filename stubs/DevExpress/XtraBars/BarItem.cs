@@ -59,6 +59,7 @@ namespace DevExpress.XtraBars
         public virtual string Caption { get => caption; set { caption = value ?? ""; UpdateViews(); } }
         public bool Enabled { get => enabled; set { enabled = value; UpdateViews(); } }
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; UpdateViews(); } }
+        public BarItemVisibility BarItemVisibility { get => Visibility; set => Visibility = value; }
 
         /// <summary>Links of this item on bars, sub-menus and pop-up menus.</summary>
         public List<BarItemLink> Links { get; } = new List<BarItemLink>();

@@ -32,6 +32,12 @@ namespace Allemex.Dodatki.Interfejs
         public bool PozwalajAnulowac = false;
         public bool Przerwij = false;
 
+        /// <summary>Shows the cursor over the whole program (the window's own cursor is given too).</summary>
+        protected void UstawKursor(Cursor Kursor)
+        {
+            Cursor.Current = Kursor;
+        }
+
         private void DsXtraForm_Load(object sender, EventArgs e)
         {
             #region Wyszukiwanie kolumn we wszystkich widokach gridów

@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The DW waste list (ListaDWOdpady_Okno) and the goods catalogue, run through their own code on a
+    /// fresh XPO store.
+    /// </summary>
+    public class KatalogDWTests
+    {
+        static void NaSesji(Action<Session> body)
+        {
+            var before = XpoDefault.Session;
+            var beforeLayer = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try { OnSta(() => body(XpoDefault.Session)); }
+            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
+        }
+
+        /// <summary>Answers each question the window asks (and closes its messages) while the action runs.</summary>
+        static void Odpowiadajac(DialogResult Odpowiedz, Form Okno, Action Akcja)
+        {
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                var pytanie = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Okno && f.Modal);
+                if (pytanie != null) pytanie.DialogResult = Odpowiedz;
+            };
+            zegar.Start();
+            Akcja();
+            zegar.Dispose();
+        }
+
+        static xDWOdpady_Pozycja Pozycja(Session sesja, string kod)
+        {
+            var p = new xDWOdpady_Pozycja(sesja) { KodOdpadu = kod, IloscTowaru = 1.5m, DataWystawienia = DateTime.Today };
+            p.Save();
+            return p;
+        }
+
+        [Fact]
+        public void DwListShowsTheStoredLinesAndFlagsTheTickedOnes()
+        {
+            NaSesji(sesja =>
+            {
+                Pozycja(sesja, "15 01 01");
+                Pozycja(sesja, "15 01 02");
+                using (var okno = new ListaDWOdpady_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var dane = Field<XPCollection>(okno, "Dane");
+                    Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                    dane.Cast<xDWOdpady_Pozycja>().Single(p => p.KodOdpadu == "15 01 02").Zaznaczony_pomocniczy = true;
+                    Odpowiadajac(DialogResult.Yes, okno, () => Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UstawFlage").PerformClick());
+                }
+                var zapisane = new XPCollection<xDWOdpady_Pozycja>(new Session(sesja.DataLayer)).ToDictionary(p => p.KodOdpadu, p => p.Flaga);
+                Assert.False(zapisane["15 01 01"]);
+                Assert.True(zapisane["15 01 02"]);
+            });
+        }
+    }
+}
