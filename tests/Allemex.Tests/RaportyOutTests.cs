@@ -45,5 +45,37 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Pps3SummaryFailsAsXpoFailsOnTheDocumentTypeItsCriteriaAsksOfTheProtocols()
+        {
+            OnSta(() =>
+            {
+                var przed = DevExpress.Xpo.XpoDefault.Session;
+                DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.GetDataLayer(
+                    DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"),
+                    DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+                try
+                {
+                    var sesja = DevExpress.Xpo.XpoDefault.Session;
+                    var towar = new Allemex.Odpady.Towar(sesja) { NazwaTowaru = "Pralka" };
+                    var protokol = new Allemex.Odpady.ZSEiE.PPS_3(sesja) { Towar = towar, DataWystawienia = new DateTime(2026, 3, 5), IloscTowaru = 120 };
+                    protokol.Save();
+                    var odpady = new RodzajPolaczeniaOdpady.PolaczeniaPrzychodu(sesja) { NumerOdpadow = Guid.NewGuid(), Aktywny = "T", DataPrzychodu = new DateTime(2026, 3, 5) };
+                    odpady.Save();
+                    new RodzajPolaczeniaOdpady.PolaczeniaOdpadyKPO(sesja) { Protokol = protokol, Towar = towar, Odpady = odpady, Aktywny = "T", DataPrzychodu = new DateTime(2026, 3, 5) }.Save();
+                    using (var okno = new Raport_PPS_3_Zestawienie())
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                        var blad = Assert.Throws<DevExpress.Data.Filtering.InvalidPropertyPathException>(
+                            () => Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick());
+                        Assert.Contains("TypDokumentu", blad.Message);
+                    }
+                }
+                finally { DevExpress.Xpo.XpoDefault.Session = przed; }
+            });
+        }
     }
 }

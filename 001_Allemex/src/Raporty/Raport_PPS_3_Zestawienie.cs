@@ -163,8 +163,8 @@ namespace Allemex.Raporty
 									if (!PPS_3_Sprzet_WBazie[PodajIlosc.Odpady.NumerOdpadow].Contains(Dokument))
 									{
 										PPS_3_Sprzet_WBazie[PodajIlosc.Odpady.NumerOdpadow].Add(Dokument);
-										Ilosc = Ilosc + Dokument.Ilosc;
-										xNumerDnia = Dokument.DataPrzyjecia.Day;
+										Ilosc = Ilosc + Dokument.IloscTowaru;
+										xNumerDnia = Dokument.DataWystawienia.Day;
 									}
 								}
 							}
@@ -172,7 +172,7 @@ namespace Allemex.Raporty
 						// With no matching link the row is still added, with Masa 0 and day 0, and
 						// day 0 lands in the first half.
 						var Pozycja = new PozycjaRaportu();
-						Pozycja.Nazwa = Dokument.Towar.Nazwa;
+						Pozycja.Nazwa = Dokument.Towar.NazwaTowaru;
 						Pozycja.NrGrupy = Dokument.TypSprzetu_GrupaSprzetu.NrGrupy.ToString();
 						Pozycja.Grupa = Dokument.TypSprzetu_GrupaSprzetu.NazwaPelna;
 						Pozycja.NrRodzaju = Dokument.TypSprzetu_GrupaSprzetu_SposobTraktowania.NrRodzaju.ToString();
@@ -199,14 +199,14 @@ namespace Allemex.Raporty
 									if (!PPS_3_Sprzet_WczytaneKPO[PodajIlosc.Odpady.NumerOdpadow].Contains(Dokument))
 									{
 										PPS_3_Sprzet_WczytaneKPO[PodajIlosc.Odpady.NumerOdpadow].Add(Dokument);
-										Ilosc2 = Ilosc2 + Dokument.Ilosc;
-										xNumerDnia = Dokument.DataPrzyjecia.Day;
+										Ilosc2 = Ilosc2 + Dokument.IloscTowaru;
+										xNumerDnia = Dokument.DataWystawienia.Day;
 									}
 								}
 							}
 						}
 						var Pozycja = new PozycjaRaportu();
-						Pozycja.Nazwa = Dokument.Towar.Nazwa;
+						Pozycja.Nazwa = Dokument.Towar.NazwaTowaru;
 						Pozycja.NrGrupy = Dokument.TypSprzetu_GrupaSprzetu.NrGrupy.ToString();
 						Pozycja.Grupa = Dokument.TypSprzetu_GrupaSprzetu.NazwaPelna;
 						Pozycja.NrRodzaju = Dokument.TypSprzetu_GrupaSprzetu_SposobTraktowania.NrRodzaju.ToString();

@@ -657,5 +657,19 @@ namespace Allemex.Odpady.ZSEiE
             get { return fMagazyn; }
             set { SetPropertyValue<Magazyn>("Magazyn", ref fMagazyn, value); }
         }
+        TypSprzetu_GrupaSprzetu fTypSprzetu_GrupaSprzetu;
+        /// <summary>The equipment group of the goods the document takes in.</summary>
+        public TypSprzetu_GrupaSprzetu TypSprzetu_GrupaSprzetu
+        {
+            get { return fTypSprzetu_GrupaSprzetu; }
+            set { SetPropertyValue<TypSprzetu_GrupaSprzetu>("TypSprzetu_GrupaSprzetu", ref fTypSprzetu_GrupaSprzetu, value); }
+        }
+        TypSprzetu_GrupaSprzetu_SposobTraktowania fTypSprzetu_GrupaSprzetu_SposobTraktowania;
+        /// <summary>How the group's equipment is treated: its kind number and the waste code it gives.</summary>
+        public TypSprzetu_GrupaSprzetu_SposobTraktowania TypSprzetu_GrupaSprzetu_SposobTraktowania
+        {
+            get { return fTypSprzetu_GrupaSprzetu_SposobTraktowania; }
+            set { SetPropertyValue<TypSprzetu_GrupaSprzetu_SposobTraktowania>("TypSprzetu_GrupaSprzetu_SposobTraktowania", ref fTypSprzetu_GrupaSprzetu_SposobTraktowania, value); }
+        }
     }
 }
