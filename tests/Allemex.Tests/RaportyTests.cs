@@ -86,6 +86,36 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void ReceiptsAndIssuesReportSumsThePeriodsReceiptsOfTheLocalDatabase()
+        {
+            // The native part of SQLite that the program ships is the linux-x64 build.
+            if (System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture != System.Runtime.InteropServices.Architecture.X64) return;
+            Allemex.Program.plikIni.WriteValue("DOSTEP DO MODULOW", "ZGODNOSC_Z_BDO", "1");
+            Allemex.Program.plikIni.WriteValue("RAPORT PRZYJECIA WYDANIA", "UWZGLEDNIJ_BRAK_PROWADZENIA_EWIDENCJI_ZGODNIE_Z_BDO", "1");
+            using (var bd = new Allemex.Dane.bd("System.Data.SQLite"))
+            {
+                bd.UpdateLiteDatabase();
+                bd.GetSQLITE("DELETE FROM PrzyjeciaWydania WHERE KodOdpadow = '99 99 99'; INSERT OR REPLACE INTO TowaryAkcyza VALUES (9901, 'Olej testowy');" +
+                    "INSERT INTO PrzyjeciaWydania (ZakadowyNrMagazynu, DataQQQQMMDD, idTowariAkcyza, GrupaOdpadow, KodOdpadow, Ilosc, Jednostka) VALUES " +
+                    "('M1', '20260305', 9901, 'G', '99 99 99', 2, 'MG'), ('M1', '20260310', 9901, 'G', '99 99 99', 5, 'MG'), ('M1', '20250310', 9901, 'G', '99 99 99', 40, 'MG')").ExecuteNonQuery();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new Raport_PrzyjeciaWydania_Ilosci())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    Field<DevExpress.XtraEditors.CheckEdit>(okno, "chk_BezPodzialuNaMagazyn").Checked = true;
+                    var wiersz = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource).Cast<object>()
+                        .Single(w => (string)w.GetType().GetProperty("KodOdpadu").GetValue(w) == "99 99 99");
+                    Assert.Equal("Olej testowy", wiersz.GetType().GetProperty("NazwaTowaru").GetValue(wiersz));
+                    Assert.Equal(7m, wiersz.GetType().GetProperty("Przyjeto").GetValue(wiersz));
+                }
+            });
+        }
+
+        [Fact]
         public void DecisionUsageReportOffersTheRenameEntryOnAColumnHeader()
         {
             OnSta(() =>
