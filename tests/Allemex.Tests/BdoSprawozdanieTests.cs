@@ -53,9 +53,12 @@ namespace Allemex.Tests
             });
         }
 
-        /// <summary>Clicks the button while the first modal window it opens is answered by Odpowiedz.</summary>
-        static void Kliknij(Form okno, string przycisk, Action<Form> odpowiedz)
+        /// <summary>On the section's tab, clicks the button while the first modal window it opens is answered by Odpowiedz.</summary>
+        static void Kliknij(Form okno, string zakladka, string przycisk, Action<Form> odpowiedz)
         {
+            var zakladki = Field<DevExpress.XtraLayout.TabbedControlGroup>(okno, "tabbedControlGroup1");
+            zakladki.SelectedTabPage = zakladki.TabPages.Single(p => p.Text == zakladka);
+            Application.DoEvents();
             var zegar = new Timer { Interval = 50 };
             zegar.Tick += (s, e) =>
             {
@@ -80,7 +83,7 @@ namespace Allemex.Tests
                 {
                     Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Dzial_XI_WidokListy").RowCount);
                     Assert.Equal(2025, Convert.ToInt32(Field<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").EditValue));
-                    Kliknij(okno, "Dzial_VI_Dodaj", dialog =>
+                    Kliknij(okno, "Dział VI", "Dzial_VI_Dodaj", dialog =>
                     {
                         ((BDO_Sprawozdanie_Odpady_Dzial_VI)dialog).xModel.WspolrzednaGeograficzna_X = "51.5";
                         ((Button)dialog.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
@@ -98,7 +101,7 @@ namespace Allemex.Tests
         {
             NaSesji(() =>
             {
-                NaOknie(okno => Kliknij(okno, "Dzial_XIII_Tabela6_Dodaj", dialog => dialog.DialogResult = DialogResult.Cancel));
+                NaOknie(okno => Kliknij(okno, "Dział XIII - tabela 6", "Dzial_XIII_Tabela6_Dodaj", dialog => dialog.DialogResult = DialogResult.Cancel));
                 Assert.Empty(Zapisane().Dzial_XIII_Instalacja_Unieszkodliwianie);
             });
         }
@@ -111,7 +114,7 @@ namespace Allemex.Tests
                 NaOknie(okno =>
                 {
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Dzial_XI_WidokListy").FocusedRowHandle = 0;
-                    Kliknij(okno, "Przycisk_Dzial_XI_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    Kliknij(okno, "Dział XI", "Przycisk_Dzial_XI_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
                 });
                 Assert.Empty(Zapisane().Dzial_XI);
             });
@@ -123,7 +126,7 @@ namespace Allemex.Tests
             NaSesji(() =>
             {
                 string tytul = null;
-                NaOknie(okno => Kliknij(okno, "Przycisk_Dzial_XI_Importuj", komunikat => { tytul = komunikat.Text; komunikat.DialogResult = DialogResult.OK; }));
+                NaOknie(okno => Kliknij(okno, "Dział XI", "Przycisk_Dzial_XI_Importuj", komunikat => { tytul = komunikat.Text; komunikat.DialogResult = DialogResult.OK; }));
                 Assert.Equal("Dział XI", tytul);
                 Assert.Single(Zapisane().Dzial_XI);
             });

@@ -1779,34 +1779,68 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             this.Pelnomocnictwo_WybierzPlik.Click += new System.EventHandler(this.Pelnomocnictwo_WybierzPlik_Click);
             this.Ustawienia_BDO_Wyslij.CheckedChanged += new System.EventHandler(this.Ustawienia_BDO_Wyslij_CheckedChanged);
 
-            this.layoutControl1.Controls.AddRange(new System.Windows.Forms.Control[] {
-                this.Przycisk_OK, this.Przycisk_Anuluj, this.Rok, this.cmbUrzadMarszalkowski,
-                this.Dzial_I_Lista, this.Przycisk_Dzial_I_Dodaj, this.OsobaSporzadzajaca_Email, this.OsobaSporzadzajaca_Telefon,
-                this.Przycisk_Dzial_I_Importuj, this.Przycisk_Dzial_I_Modyfikuj, this.TokenDostepowy, this.Przycisk_Dzial_XI_Dodaj,
-                this.Dzial_XI_Lista, this.Przycisk_Dzial_XI_Modyfikuj, this.Dzial_VIII_Tabela_1_Usun, this.Dzial_VII_Tabela_1_Modyfikuj,
-                this.Dzial_VII_Tabela_1_Dodaj, this.Dzial_VIII_Tabela_1_Lista, this.cmbUrzadMarszalkowski_Wybierz, this.Przycisk_Dzial_I_Usun,
-                this.Przycisk_Dzial_XI_Importuj, this.Przycisk_Dzial_XII_Dodaj, this.Przycisk_Dzial_XII_Usun, this.Przycisk_Dzial_XII_Importuj,
-                this.Dzial_XII_Lista, this.Przycisk_Dzial_XII_Modyfikuj, this.Dzial_IX_Przetwarzanie_Usun, this.Dzial_IX_Przetwarzanie_Modyfikuj,
-                this.Dzial_IX_Przetwarzanie_Dodaj, this.Dzial_IX_Przetwarzanie_Lista, this.Dzial_IX_Zbieranie_Usun, this.Dzial_IX_Zbieranie_Modyfikuj,
-                this.Dzial_IX_Zbieranie_Dodaj, this.Dzial_IX_Zbieranie_Lista, this.cmbWojewodztwo, this.Przycisk_UtworzSprawozdanie,
-                this.Przycisk_Dzial_XI_Usun, this.Przycisk_PodgladWydruku, this.Dzial_VIII_Tabela_1_Importuj, this.Przycisk_BDO_WybierzSprawozdanie,
-                this.Dzial_III_Usun, this.Dzial_III_Modyfikuj, this.Dzial_III_Dodaj, this.Dzial_III_Importuj,
-                this.Dzial_III_Lista, this.Numer, this.Przycisk_ImportujSprawozdanie, this.Dzial_XIII_Instalacje_Recykling_Lista,
-                this.Dzial_XIII_Instalacje_Recykling_Modyfikuj, this.Dzial_XIII_Instalacje_Recykling_Usun, this.Dzial_XIII_Instalacje_Recykling_Dodaj, this.Dzial_XIII_Instalacje_Odzysk_Lista,
-                this.Dzial_XIII_Instalacje_Odzysk_Modyfikuj, this.Dzial_XIII_Instalacje_Odzysk_Usun, this.Dzial_XIII_Instalacje_Odzysk_Dodaj, this.Dzial_XIII_StanMagazynu_Lista,
-                this.Dzial_XIII_StanMagazynu_Modyfikuj, this.Dzial_XIII_StanMagazynu_Dodaj, this.Dzial_XIII_StanMagazynu_Usun, this.Historia_Lista,
-                this.Dzial_II_Eksport_Lista, this.Dzial_II_Eksport_Modyfikuj, this.Dzial_II_Eksport_Dodaj, this.Dzial_II_Eksport_Usun,
-                this.Dzial_XIII_StanMagazynu_Importuj_BDO, this.Dzial_II_Import_Lista, this.Dzial_II_Import_Usun, this.Dzial_II_Import_Modyfikuj,
-                this.Dzial_II_Import_Dodaj, this.Przycisk_Token_Odswiez, this.Dzial_II_Import_Importuj, this.Ustawienia_StacjaDemontazu_OdliczajPaliwo,
-                this.Ustawienia_BDO_Wyslij, this.Dzial_I_Zatwierdzony, this.Dzial_II_Import_Zatwierdzony, this.Dzial_II_Eksport_Zatwierdzony,
-                this.Dzial_III_Zatwierdzony, this.Dzial_IX_Zbieranie_Zatwierdzony, this.Dzial_IX_Przetwarzanie_Zatwierdzony, this.Dzial_XI_Wytwarzanie_Zatwierdzony,
-                this.Dzial_XII_Zbieranie_Zatwierdzony, this.Dzial_XIII_OsobyFizyczne_Usun, this.Dzial_XIII_OsobyFizyczne_Modyfikuj, this.Dzial_XIII_OsobyFizyczne_Dodaj,
-                this.Dzial_XIII_OsobyFizyczne_Lista, this.Dzial_XIII_PonowneUzycie_Lista, this.Dzial_XIII_PonowneUzycie_Usun, this.Dzial_XIII_PonowneUzycie_Modyfikuj,
-                this.Dzial_XIII_PonowneUzycie_Dodaj, this.Dzial_VI_Lista, this.Dzial_VI_Usun, this.Dzial_VI_Modyfikuj,
-                this.Dzial_VI_Dodaj, this.Dzial_XIII_Tabela6_Lista, this.Dzial_XIII_Tabela6_Usun, this.Dzial_XIII_Tabela6_Modyfikuj,
-                this.Dzial_XIII_Tabela6_Dodaj, this.Pelnomocnictwo_Aktywne, this.Pelnomocnictwo_NazwaPliku, this.Pelnomocnictwo_WybierzPlik,
-                this.Ustawienia_Dzial_XIII_7_KEO, this.Ustawienia_Dzial_XII_EwidencjaOdpadow, this.Ustawienia_Dzial_XI_EwidencjaOdpadow, this.Dzial_IX_Zbieranie_Importuj,
-                this.Dzial_IX_Przetwarzanie_Importuj });
+            // The report's header, a tab for each section (its list, its buttons Dodaj, Modyfikuj,
+            // Usuń, Importuj where it has them, and its approval), the settings, and the report's buttons.
+            this.layoutControlGroup1.AddItem("Rok:", this.Rok);
+            this.layoutControlGroup1.AddItem("Numer:", this.Numer);
+            this.layoutControlGroup1.AddItem("Województwo:", this.cmbWojewodztwo);
+            this.layoutControlGroup1.AddItem("Urząd marszałkowski:", this.cmbUrzadMarszalkowski);
+            this.layoutControlGroup1.AddItem("", this.cmbUrzadMarszalkowski_Wybierz);
+            this.layoutControlGroup1.AddItem("E-mail sporządzającego:", this.OsobaSporzadzajaca_Email);
+            this.layoutControlGroup1.AddItem("Telefon sporządzającego:", this.OsobaSporzadzajaca_Telefon);
+            this.layoutControlGroup1.AddItem("Token dostępowy:", this.TokenDostepowy);
+            this.layoutControlGroup1.AddItem("", this.Przycisk_Token_Odswiez);
+            this.layoutControlGroup1.AddTabbedGroup(this.tabbedControlGroup1);
+            object[][] Dzialy = {
+                new object[] { "Dział I", this.Dzial_I_Lista, this.Przycisk_Dzial_I_Dodaj, this.Przycisk_Dzial_I_Modyfikuj, this.Przycisk_Dzial_I_Usun, this.Przycisk_Dzial_I_Importuj, this.Dzial_I_Zatwierdzony },
+                new object[] { "Dział II - wywóz", this.Dzial_II_Eksport_Lista, this.Dzial_II_Eksport_Dodaj, this.Dzial_II_Eksport_Modyfikuj, this.Dzial_II_Eksport_Usun, null, this.Dzial_II_Eksport_Zatwierdzony },
+                new object[] { "Dział II - przywóz", this.Dzial_II_Import_Lista, this.Dzial_II_Import_Dodaj, this.Dzial_II_Import_Modyfikuj, this.Dzial_II_Import_Usun, this.Dzial_II_Import_Importuj, this.Dzial_II_Import_Zatwierdzony },
+                new object[] { "Dział III", this.Dzial_III_Lista, this.Dzial_III_Dodaj, this.Dzial_III_Modyfikuj, this.Dzial_III_Usun, this.Dzial_III_Importuj, this.Dzial_III_Zatwierdzony },
+                new object[] { "Dział VI", this.Dzial_VI_Lista, this.Dzial_VI_Dodaj, this.Dzial_VI_Modyfikuj, this.Dzial_VI_Usun, null, null },
+                new object[] { "Dział VIII", this.Dzial_VIII_Tabela_1_Lista, this.Dzial_VII_Tabela_1_Dodaj, this.Dzial_VII_Tabela_1_Modyfikuj, this.Dzial_VIII_Tabela_1_Usun, this.Dzial_VIII_Tabela_1_Importuj, null },
+                new object[] { "Dział IX - zbieranie", this.Dzial_IX_Zbieranie_Lista, this.Dzial_IX_Zbieranie_Dodaj, this.Dzial_IX_Zbieranie_Modyfikuj, this.Dzial_IX_Zbieranie_Usun, this.Dzial_IX_Zbieranie_Importuj, this.Dzial_IX_Zbieranie_Zatwierdzony },
+                new object[] { "Dział IX - przetwarzanie", this.Dzial_IX_Przetwarzanie_Lista, this.Dzial_IX_Przetwarzanie_Dodaj, this.Dzial_IX_Przetwarzanie_Modyfikuj, this.Dzial_IX_Przetwarzanie_Usun, this.Dzial_IX_Przetwarzanie_Importuj, this.Dzial_IX_Przetwarzanie_Zatwierdzony },
+                new object[] { "Dział XI", this.Dzial_XI_Lista, this.Przycisk_Dzial_XI_Dodaj, this.Przycisk_Dzial_XI_Modyfikuj, this.Przycisk_Dzial_XI_Usun, this.Przycisk_Dzial_XI_Importuj, this.Dzial_XI_Wytwarzanie_Zatwierdzony },
+                new object[] { "Dział XII", this.Dzial_XII_Lista, this.Przycisk_Dzial_XII_Dodaj, this.Przycisk_Dzial_XII_Modyfikuj, this.Przycisk_Dzial_XII_Usun, this.Przycisk_Dzial_XII_Importuj, this.Dzial_XII_Zbieranie_Zatwierdzony },
+                new object[] { "Dział XIII - recykling", this.Dzial_XIII_Instalacje_Recykling_Lista, this.Dzial_XIII_Instalacje_Recykling_Dodaj, this.Dzial_XIII_Instalacje_Recykling_Modyfikuj, this.Dzial_XIII_Instalacje_Recykling_Usun, null, null },
+                new object[] { "Dział XIII - odzysk", this.Dzial_XIII_Instalacje_Odzysk_Lista, this.Dzial_XIII_Instalacje_Odzysk_Dodaj, this.Dzial_XIII_Instalacje_Odzysk_Modyfikuj, this.Dzial_XIII_Instalacje_Odzysk_Usun, null, null },
+                new object[] { "Dział XIII - stan magazynu", this.Dzial_XIII_StanMagazynu_Lista, this.Dzial_XIII_StanMagazynu_Dodaj, this.Dzial_XIII_StanMagazynu_Modyfikuj, this.Dzial_XIII_StanMagazynu_Usun, this.Dzial_XIII_StanMagazynu_Importuj_BDO, null },
+                new object[] { "Dział XIII - osoby fizyczne", this.Dzial_XIII_OsobyFizyczne_Lista, this.Dzial_XIII_OsobyFizyczne_Dodaj, this.Dzial_XIII_OsobyFizyczne_Modyfikuj, this.Dzial_XIII_OsobyFizyczne_Usun, null, null },
+                new object[] { "Dział XIII - ponowne użycie", this.Dzial_XIII_PonowneUzycie_Lista, this.Dzial_XIII_PonowneUzycie_Dodaj, this.Dzial_XIII_PonowneUzycie_Modyfikuj, this.Dzial_XIII_PonowneUzycie_Usun, null, null },
+                new object[] { "Dział XIII - tabela 6", this.Dzial_XIII_Tabela6_Lista, this.Dzial_XIII_Tabela6_Dodaj, this.Dzial_XIII_Tabela6_Modyfikuj, this.Dzial_XIII_Tabela6_Usun, null, null },
+                new object[] { "Historia", this.Historia_Lista, null, null, null, null, null } };
+            string[] Przyciski = { "Dodaj", "Modyfikuj", "Usuń", "Importuj z BDO", "Zatwierdzony" };
+            foreach (object[] Dzial in Dzialy)
+            {
+                DevExpress.XtraLayout.LayoutControlGroup Zakladka = this.tabbedControlGroup1.AddTabPage((string)Dzial[0]);
+                Zakladka.AddItem("", (System.Windows.Forms.Control)Dzial[1]);
+                for (int i = 2; i < Dzial.Length; i++)
+                {
+                    if (Dzial[i] == null) continue;
+                    ((System.Windows.Forms.Control)Dzial[i]).Text = Przyciski[i - 2];
+                    Zakladka.AddItem("", (System.Windows.Forms.Control)Dzial[i]);
+                }
+            }
+            DevExpress.XtraLayout.LayoutControlGroup Ustawienia = this.tabbedControlGroup1.AddTabPage("Ustawienia");
+            this.Ustawienia_StacjaDemontazu_OdliczajPaliwo.Text = "Stacja demontażu: odliczaj paliwo";
+            this.Ustawienia_BDO_Wyslij.Text = "Wysyłaj do BDO";
+            this.Ustawienia_Dzial_XIII_7_KEO.Text = "Dział XIII tabela 7 z KEO";
+            this.Ustawienia_Dzial_XII_EwidencjaOdpadow.Text = "Dział XII z ewidencji odpadów";
+            this.Ustawienia_Dzial_XI_EwidencjaOdpadow.Text = "Dział XI z ewidencji odpadów";
+            this.Pelnomocnictwo_Aktywne.Text = "Pełnomocnictwo";
+            this.Pelnomocnictwo_WybierzPlik.Text = "Wybierz plik";
+            foreach (System.Windows.Forms.Control Pole in new System.Windows.Forms.Control[] { this.Ustawienia_StacjaDemontazu_OdliczajPaliwo, this.Ustawienia_BDO_Wyslij, this.Ustawienia_Dzial_XIII_7_KEO, this.Ustawienia_Dzial_XII_EwidencjaOdpadow, this.Ustawienia_Dzial_XI_EwidencjaOdpadow, this.Pelnomocnictwo_Aktywne, this.Pelnomocnictwo_NazwaPliku, this.Pelnomocnictwo_WybierzPlik })
+                Ustawienia.AddItem("", Pole);
+            this.cmbUrzadMarszalkowski_Wybierz.Text = "Wybierz urząd";
+            this.Przycisk_Token_Odswiez.Text = "Odśwież token";
+            this.Przycisk_UtworzSprawozdanie.Text = "Utwórz sprawozdanie";
+            this.Przycisk_ImportujSprawozdanie.Text = "Importuj sprawozdanie z BDO";
+            this.Przycisk_BDO_WybierzSprawozdanie.Text = "Wczytaj z pliku XLS";
+            this.Przycisk_PodgladWydruku.Text = "Podgląd wydruku";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            foreach (System.Windows.Forms.Control Przycisk in new System.Windows.Forms.Control[] { this.Przycisk_UtworzSprawozdanie, this.Przycisk_ImportujSprawozdanie, this.Przycisk_BDO_WybierzSprawozdanie, this.Przycisk_PodgladWydruku, this.Przycisk_OK, this.Przycisk_Anuluj })
+                this.layoutControlGroup1.AddItem("", Przycisk);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Root = this.layoutControlGroup1;
             this.layoutControl1.Name = "layoutControl1";
