@@ -139,5 +139,25 @@ namespace Allemex.Tests
             KliknijNaLiscie("MenuSpecjalne_Oznacz_WyslanoDeklaracjePCC");
             Assert.NotNull(new XPCollection<PrzyjeciePojazdu_DZ>(new Session(warstwa)).Single().PlatnoscPCC3DataWyslania);
         }
+
+        [Fact]
+        public void ModifyingAnIntakeOpensItsEditorWhoseOkStoresTheChanges()
+        {
+            var warstwa = NowaDomyslnaBaza();
+            using (var uow = new UnitOfWork(warstwa)) { new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 4" }; uow.CommitChanges(); }
+            OnSta(() =>
+            {
+                using (var lista = new Lista_PrzyjeciePojazdu_DZ())
+                {
+                    lista.Show();
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskModyfikuj").PerformClick();
+                    var edytor = System.Windows.Forms.Application.OpenForms.OfType<PrzyjeciePojazdu_DZ_Dane_Modyfikacja>().Single();
+                    Field<DevExpress.XtraEditors.TextEdit>(edytor, "Komentarz").EditValue = "bez kół";
+                    Field<DevExpress.XtraEditors.SimpleButton>(edytor, "PrzyciskOK").PerformClick();
+                }
+            });
+            Assert.Equal("bez kół", new XPCollection<PrzyjeciePojazdu_DZ>(new Session(warstwa)).Single().Komentarz);
+        }
     }
 }
