@@ -111,7 +111,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void RelatedDocumentsListTheCardsMadeFromTheDocument()
+        public void RelatedDocumentsListTheCardsMadeFromTheDocumentAndOpenOneInTheEditor()
         {
             var warstwa = NowyMagazyn();
             using (var uow = new UnitOfWork(warstwa))
@@ -135,6 +135,22 @@ namespace Allemex.Tests
                         Application.DoEvents();
                         var karty = (System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "ListaKPO").DataSource;
                         Assert.Equal(new[] { "KPO/1", "KPO/2" }, karty.Cast<xKPO>().Select(k => k.Numer).OrderBy(n => n));
+
+                        // A double click opens the focused card in the card editor.
+                        var wybrana = (xKPO)Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListyKPO").GetFocusedRow();
+                        string otwarta = null;
+                        var zegar = new Timer { Interval = 100 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var edytor = Application.OpenForms.OfType<xKPO_Okno>().FirstOrDefault();
+                            if (edytor == null) return;
+                            otwarta = edytor.xModel.Numer;
+                            edytor.Close();
+                        };
+                        zegar.Start();
+                        typeof(DokumentyPowiazane_Okno).GetMethod("WidokListyKPO_DoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, EventArgs.Empty });
+                        zegar.Dispose();
+                        Assert.Equal(wybrana.Numer, otwarta);
                     }
                 });
             }
