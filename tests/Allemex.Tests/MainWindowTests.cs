@@ -92,6 +92,7 @@ namespace Allemex.Tests
                     Assert.Contains(typeof(Allemex.Dodatki.Wiadomosc_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.PW_Sprzet_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.ParagonOdpady_Lista), otwarte);
+                    Assert.Contains(typeof(Allemex.Odpady.Paragon_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Dodatki.OkresBlokowania_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Kontrahenci.ListaGrupKontrahentow_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.DemontazPojazdow.Lista_PrzyjeciePojazdu_DZ), otwarte);

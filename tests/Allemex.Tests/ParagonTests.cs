@@ -117,5 +117,72 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { "PAR/F" }, new XPCollection<ParagonOdpady>(new Session(sesja.DataLayer)).Select(p => p.Numer).ToArray());
             });
         }
+    
+        [Fact]
+        public void PartsReceiptListCancelsTheFocusedReceiptInTheSignedInOperatorsName()
+        {
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            NaSesji(sesja =>
+            {
+                new Paragon(sesja) { Numer = "P/1" }.Save();
+                Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "kasjer" };
+                try
+                {
+                    OnSta(() =>
+                    {
+                        using (var lista = new Paragon_Lista())
+                        {
+                            lista.Show();
+                            var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                            Assert.Equal(1, widok.RowCount);
+                            widok.FocusedRowHandle = 0;
+                            Kliknij(lista, "Przycisk_Anuluj", d => d.DialogResult = DialogResult.Yes);
+                            lista.Close();
+                        }
+                    });
+                }
+                finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+                var paragon = new XPCollection<Paragon>(new Session(sesja.DataLayer)).Single();
+                Assert.True(paragon.Anulowano);
+                Assert.Equal("kasjer", paragon.Anulowano_Uzytkownik);
+                Assert.Equal(DateTime.Today, paragon.Anulowano_Data.Date);
+            });
+        }
+
+        [Fact]
+        public void PartsReceiptsAreDeletedOnlyByAnOperatorWithRight302()
+        {
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            NaSesji(sesja =>
+            {
+                new Paragon(sesja) { Numer = "P/1" }.Save();
+                new Paragon(sesja) { Numer = "P/2" }.Save();
+                var kasjer = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "kasjer" };
+                Allemex.Dodatki.Uzytkownik.Zalogowany = kasjer;
+                try
+                {
+                    OnSta(() =>
+                    {
+                        using (var lista = new Paragon_Lista())
+                        {
+                            lista.Show();
+                            var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                            widok.FocusedRowHandle = widok.LocateByValue("Numer", "P/2");
+                            Kliknij(lista, "Przycisk_Usun", d => d.DialogResult = DialogResult.OK);
+                            Assert.Equal(2, widok.RowCount);
+                            kasjer.Uprawnienia_Numery = "301;302";
+                            widok.FocusedRowHandle = widok.LocateByValue("Numer", "P/2");
+                            widok.ClearSelection();
+                            widok.SelectRow(widok.FocusedRowHandle);
+                            Kliknij(lista, "Przycisk_Usun", d => d.DialogResult = DialogResult.Yes);
+                            Assert.Equal(1, widok.RowCount);
+                            lista.Close();
+                        }
+                    });
+                }
+                finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+                Assert.Equal("P/1", new XPCollection<Paragon>(new Session(sesja.DataLayer)).Single().Numer);
+            });
+        }
     }
 }

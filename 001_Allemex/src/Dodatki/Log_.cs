@@ -14,6 +14,18 @@ namespace Allemex.Dodatki
             if (Blad != null) Trace.TraceError(Blad.ToString());
         }
 
+        /// <summary>Writes the text as a warning.</summary>
+        public static void Warn(string Tekst)
+        {
+            Trace.TraceWarning(Tekst ?? "");
+        }
+
+        /// <summary>Writes the text and the exception as an error.</summary>
+        public static void Error(string Tekst, Exception Blad)
+        {
+            Trace.TraceError((Tekst ?? "") + " " + Blad);
+        }
+
         /// <summary>Writes the text as information.</summary>
         public static void Information(string Tekst)
         {

@@ -266,5 +266,10 @@ namespace Allemex.Dodatki
         byte[] fDaneFirmy_Logo;
         [Size(SizeAttribute.Unlimited)]
         public byte[] DaneFirmy_Logo { get => fDaneFirmy_Logo; set => SetPropertyValue(nameof(DaneFirmy_Logo), ref fDaneFirmy_Logo, value); }
+
+        string fUprawnienia_Numery;
+        /// <summary>The numbers of the full rights granted to the user, separated by ';' (e.g. 302 deleting receipts).</summary>
+        [Size(512)]
+        public string Uprawnienia_Numery { get => fUprawnienia_Numery; set => SetPropertyValue(nameof(Uprawnienia_Numery), ref fUprawnienia_Numery, value); }
     }
 }

@@ -369,6 +369,35 @@ namespace Allemex.Odpady
             }
         }
 
+        Allemex.Dodatki.Uzytkownik fParOperator;
+        /// <summary>The operator who issued the receipt.</summary>
+        public Allemex.Dodatki.Uzytkownik ParOperator { get => fParOperator; set => SetPropertyValue(nameof(ParOperator), ref fParOperator, value); }
+
+        /// <summary>The operator who cancelled the receipt: kept as his name in Anulowano_Uzytkownik.</summary>
+        [NonPersistent]
+        public Allemex.Dodatki.Uzytkownik AnulowanoOperator { set => Anulowano_Uzytkownik = value?.Nazwa; }
+
+        string fWymiar, fStacja, fCCech, fCRej;
+        /// <summary>The dimension part of the receipt's number (Numer/Wymiar-Stacja/Rok).</summary>
+        [Size(50)]
+        public string Wymiar { get => fWymiar; set => SetPropertyValue(nameof(Wymiar), ref fWymiar, value); }
+
+        /// <summary>The station part of the receipt's number.</summary>
+        [Size(50)]
+        public string Stacja { get => fStacja; set => SetPropertyValue(nameof(Stacja), ref fStacja, value); }
+
+        /// <summary>The year of the receipt's number: the year it was issued.</summary>
+        [NonPersistent]
+        public int Rok => DataWystawienia.Year;
+
+        /// <summary>The VIN of the vehicle whose parts the receipt sells.</summary>
+        [Size(50)]
+        public string CCech { get => fCCech; set => SetPropertyValue(nameof(CCech), ref fCCech, value); }
+
+        /// <summary>The registration number of the vehicle whose parts the receipt sells.</summary>
+        [Size(20)]
+        public string CRej { get => fCRej; set => SetPropertyValue(nameof(CRej), ref fCRej, value); }
+
         [DisplayName("Faktura")]
         public bool WystawionoFakture
         {

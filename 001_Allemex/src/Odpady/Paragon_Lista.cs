@@ -69,12 +69,13 @@ namespace Allemex.Odpady
         {
             // A fresh collection is built on each refresh. An empty AndOperator gives no filter,
             // so this also clears any search set from the keyboard.
-            DevExpress.Xpo.XPCollection DaneLok = new DevExpress.Xpo.XPCollection(dmXPO.Sesja, typeof(Paragon), new DevExpress.Data.Filtering.AndOperator());
-            DaneLok.Session = dmXPO.Sesja;
-            // Loading is held off until Reload below, so the rows are fetched once, at a point
-            // this method controls.
+            DevExpress.Xpo.XPCollection DaneLok = new DevExpress.Xpo.XPCollection(BAZA.Sesja, typeof(Paragon), new DevExpress.Data.Filtering.AndOperator());
+            DaneLok.Session = BAZA.Sesja;
+            // Loading is held off until it is switched back on for Reload below, so the rows are
+            // fetched once, at a point this method controls.
             DaneLok.LoadingEnabled = false;
 
+            DaneLok.LoadingEnabled = true;
             DaneLok.Reload();
 
             object Focus;
@@ -113,7 +114,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Paragon xParagon = new Paragon(dmXPO.Sesja);
+            Paragon xParagon = new Paragon(BAZA.Sesja);
 
             // A new receipt belongs to the logged-in operator. The line window later reads this
             // operator's discount rights from ParOperator.
@@ -195,13 +196,13 @@ namespace Allemex.Odpady
 				catch (System.Exception exc)
 				{
 					XtraMessageBox.Show(exc.Message, "Uwaga - wystąpił błąd",MessageBoxButtons.OK, MessageBoxIcon.Error);
-					Allemex.Dodatki.Logi.Log.Error("Wystąpił błąd podczas usuwania paragonu.", exc);
+					Allemex.Dodatki.Log_.Error("Wystąpił błąd podczas usuwania paragonu.", exc);
 				}
             }
 
             // The refresh and the audit entries run even if some deletions failed.
             Odswiez();
-            Allemex.Dodatki.Logi.Log.Warn("Usuwanie paragonu - " + Program.Status_Operator.OpeNazwa + ", SID = " + Program.Status_SIDNR + ", Wymiar = " + Program.Status_Wymiar + ", Stacja = " + Program.Status_Stacja);
+            Allemex.Dodatki.Log_.Warn("Usuwanie paragonu - " + Program.Status_Operator.Nazwa + ", SID = " + Program.Status_SIDNR + ", Wymiar = " + Program.Status_Wymiar + ", Stacja = " + Program.Status_Stacja);
 
             // Only the last receipt in the loop is written to the activity log, so a multi-row
             // delete leaves one entry.
@@ -238,9 +239,9 @@ namespace Allemex.Odpady
                 xParagon = (Paragon)WidokListy.GetRow(xa[i]);
 
                 if (Program.ParagonSetowanie.PodgladWydruku)
-                    Wspolne.Paragon_Wydruk.PodgladDrukuj(xParagon);
+                    Paragon_Wydruk.PodgladDrukuj(xParagon);
                 else
-                    Wspolne.Paragon_Wydruk.Drukuj(xParagon);
+                    Paragon_Wydruk.Drukuj(xParagon);
 				
 				// zmiana wydrukowano
 				xParagon.Wydrukowano = true;
@@ -253,7 +254,7 @@ namespace Allemex.Odpady
             // Only the focused row is previewed, and no printed flag is set here.
             Paragon xParagon = (Paragon)WidokListy.GetFocusedRow();
 
-            Wspolne.Paragon_Wydruk.PodgladDrukuj(xParagon);
+            Paragon_Wydruk.PodgladDrukuj(xParagon);
         }
 
         private void MenuSpecjalne_Faktura_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -343,6 +344,7 @@ namespace Allemex.Odpady
             // One text is matched against the number, the two vehicle fields and, after
             // conversion, the issue date. Odswiez restores the full list.
             Xpc.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("Numer LIKE ? OR CCech LIKE ? OR CRej LIKE ? OR DataWystawienia = ?", SzukajTekst, SzukajTekst, SzukajTekst, Allemex.Dodatki.BDane.Xpo_ValueOfString_ForCriteria(typeof(DateTime), SzukajTekst));
+            Xpc.LoadingEnabled = true;
 
             Dane = Xpc;
             Lista.DataSource = Dane;
@@ -364,7 +366,7 @@ namespace Allemex.Odpady
             // Anulowanie paragonu
             xParagon.Anulowano = true;
             xParagon.AnulowanoOperator = Program.Status_Operator;
-            xParagon.AnulowanoData = DateTime.Now;
+            xParagon.Anulowano_Data = DateTime.Now;
             // The receipt is saved before the vehicle states are changed, so the vehicle update
             // runs on a receipt already marked as cancelled.
             xParagon.Save();

@@ -1004,6 +1004,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaCzesci_Paragony_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Paragon_Lista());
         }
         //--
         private void MenuMagazyn_ParagonOdpady_ItemClick(object sender, ItemClickEventArgs e)
