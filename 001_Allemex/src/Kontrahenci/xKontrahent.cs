@@ -1967,6 +1967,24 @@ namespace Allemex.Kontrahenci
         [NonPersistent]
         public int Oid => Id;
 
+        string fWalelekcja;
+        /// <summary>
+        /// The contractor's settlement currency; documents made for the contractor take it with its rate WalelekcjaKurs.
+        /// </summary>
+        [Size(10)]
+        public string Walelekcja
+        {
+            get { return fWalelekcja; }
+            set { SetPropertyValue<string>(nameof(Walelekcja), ref fWalelekcja, value); }
+        }
+
+        decimal fWalelekcjaKurs;
+        public decimal WalelekcjaKurs
+        {
+            get { return fWalelekcjaKurs; }
+            set { SetPropertyValue<decimal>(nameof(WalelekcjaKurs), ref fWalelekcjaKurs, value); }
+        }
+
         /// <summary>The contractor's parcels in the KEOS register of holders.</summary>
         [NonPersistent]
         public XPCollection<Allemex.Odpady.sPosiadaczeKEOS> Posiadacze2020 => new XPCollection<Allemex.Odpady.sPosiadaczeKEOS>(Session, new DevExpress.Data.Filtering.BinaryOperator("Kontrahent", this));

@@ -314,6 +314,7 @@ namespace DevExpress.Xpo
         public object FindObject(PersistentCriteriaEvaluationBehavior behavior, Type classType, CriteriaOperator criteria) => FindObject(GetClassInfo(classType), criteria, false);
         public T FindObject<T>(CriteriaOperator criteria) => (T)FindObject(GetClassInfo(typeof(T)), criteria, false);
         public T FindObject<T>(CriteriaOperator criteria, bool selectDeleted) => (T)FindObject(GetClassInfo(typeof(T)), criteria, selectDeleted);
+        public T FindObject<T>(CriteriaOperator criteria, params SortProperty[] sorting) => (T)(object)Select(GetClassInfo(typeof(T)), criteria, new SortingCollection(sorting), 0, 1).FirstOrDefault();
         public T FindObject<T>(PersistentCriteriaEvaluationBehavior behavior, CriteriaOperator criteria) => (T)FindObject(GetClassInfo(typeof(T)), criteria, false);
 
         public XPQuery<T> Query<T>() => new XPQuery<T>(this);

@@ -111,6 +111,95 @@ namespace Allemex.Odpady.GUI
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand Uzyskane_Band_Klient;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn col2CzystyTowar_Klient;
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.PozycjeWytworzone_Lista = new DevExpress.XtraGrid.GridControl();
+            this.PozycjeWytworzone_WidokListy = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            this.PozycjeZrodlowe_Lista = new DevExpress.XtraGrid.GridControl();
+            this.PozycjeZrodlowe_WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.UzyskaneTowary_Lista = new DevExpress.XtraGrid.GridControl();
+            this.UzyskaneTowary_WidokListy = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.cmbKontrahent_Wybierz = new DevExpress.XtraEditors.SimpleButton();
+            this.Kontrahent_Info = new DevExpress.XtraRichEdit.RichEditControl();
+            this.Dane_Kontrahenci = new DevExpress.Xpo.XPServerCollectionSource();
+            this.Przycisk_PozycjeWytworzone_Dodaj = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_PozycjeWytworzone_Usun = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_PozycjeZrodlowe_Usun = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Dodaj_PZ = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Dodaj_Depozyt = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Przepisz_Klient = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.MenuDrukowanie_Drukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukowanie_Podglad = new DevExpress.XtraBars.BarSubItem();
+
+            // Listy
+            this.PozycjeWytworzone_Lista.MainView = this.PozycjeWytworzone_WidokListy;
+            this.PozycjeWytworzone_Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.PozycjeWytworzone_WidokListy });
+            this.PozycjeWytworzone_WidokListy.GridControl = this.PozycjeWytworzone_Lista;
+            this.PozycjeWytworzone_WidokListy.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.PozycjeWytworzone_WidokListy_CellValueChanged);
+            this.PozycjeZrodlowe_Lista.MainView = this.PozycjeZrodlowe_WidokListy;
+            this.PozycjeZrodlowe_Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.PozycjeZrodlowe_WidokListy });
+            this.PozycjeZrodlowe_WidokListy.GridControl = this.PozycjeZrodlowe_Lista;
+            this.PozycjeZrodlowe_WidokListy.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.PozycjeZrodlowe_WidokListy_CellValueChanged);
+            this.UzyskaneTowary_Lista.MainView = this.UzyskaneTowary_WidokListy;
+            this.UzyskaneTowary_Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.UzyskaneTowary_WidokListy });
+            this.UzyskaneTowary_WidokListy.GridControl = this.UzyskaneTowary_Lista;
+            this.UzyskaneTowary_WidokListy.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.UzyskaneTowary_WidokListy_CellValueChanged);
+
+            // Kontrahent
+            this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
+            this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            this.cmbKontrahent.Properties.ValueMember = "Id";
+            this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.cmbKontrahent_EditValueChanged);
+            this.cmbKontrahent_Wybierz.Text = "Wybierz";
+            this.cmbKontrahent_Wybierz.Click += new System.EventHandler(this.cmbKontrahent_Wybierz_Click);
+
+            // przyciski
+            this.Przycisk_PozycjeWytworzone_Dodaj.Text = "Dodaj";
+            this.Przycisk_PozycjeWytworzone_Dodaj.Click += new System.EventHandler(this.Przycisk_PozycjeWytworzone_Dodaj_Click);
+            this.Przycisk_PozycjeWytworzone_Usun.Text = "Usuń";
+            this.Przycisk_PozycjeWytworzone_Usun.Click += new System.EventHandler(this.Przycisk_PozycjeWytworzone_Usun_Click);
+            this.Przycisk_PozycjeZrodlowe_Usun.Text = "Usuń";
+            this.Przycisk_PozycjeZrodlowe_Usun.Click += new System.EventHandler(this.Przycisk_PozycjeZrodlowe_Usun_Click);
+            this.Przycisk_Dodaj_PZ.Text = "Dodaj z PZ";
+            this.Przycisk_Dodaj_PZ.Click += new System.EventHandler(this.Przycisk_Dodaj_PZ_Click);
+            this.Przycisk_Dodaj_Depozyt.Text = "Dodaj z depozytu";
+            this.Przycisk_Dodaj_Depozyt.Click += new System.EventHandler(this.Przycisk_Dodaj_Depozyt_Click);
+            this.Przycisk_Przepisz_Klient.Text = "Przepisz do danych klienta";
+            this.Przycisk_Przepisz_Klient.Click += new System.EventHandler(this.Przycisk_Przepisz_Klient_Click);
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_OK.Click += new System.EventHandler(this.Przycisk_OK_Click);
+            this.MenuDrukowanie_Drukuj.Caption = "Drukuj";
+            this.MenuDrukowanie_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+            this.MenuDrukowanie_Podglad.Caption = "Podgląd";
+            this.MenuDrukowanie_Podglad.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+            this.layoutControl1.HideCustomization += new System.EventHandler(this.LayoutControl1_HideCustomization);
+
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Controls.Add(this.cmbKontrahent);
+            this.layoutControl1.Controls.Add(this.cmbKontrahent_Wybierz);
+            this.layoutControl1.Controls.Add(this.Kontrahent_Info);
+            this.layoutControl1.Controls.Add(this.Przycisk_Dodaj_PZ);
+            this.layoutControl1.Controls.Add(this.Przycisk_Dodaj_Depozyt);
+            this.layoutControl1.Controls.Add(this.PozycjeZrodlowe_Lista);
+            this.layoutControl1.Controls.Add(this.Przycisk_PozycjeZrodlowe_Usun);
+            this.layoutControl1.Controls.Add(this.PozycjeWytworzone_Lista);
+            this.layoutControl1.Controls.Add(this.Przycisk_PozycjeWytworzone_Dodaj);
+            this.layoutControl1.Controls.Add(this.Przycisk_PozycjeWytworzone_Usun);
+            this.layoutControl1.Controls.Add(this.UzyskaneTowary_Lista);
+            this.layoutControl1.Controls.Add(this.Przycisk_Przepisz_Klient);
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.Controls.Add(this.layoutControl1);
+            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.Name = "ProtokolPrzerobu_Okno";
+            this.Text = "Protokół przerobu";
+            this.Load += new System.EventHandler(this.ProtokolPrzerobu_Okno_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ProtokolPrzerobu_Okno_FormClosing);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -64,10 +64,10 @@ namespace Allemex.Odpady.GUI
 
             // Both lists come from nested units of work and are copied with ToList, so the grids
             // show a snapshot taken at load.
-            this.PozycjeZrodlowe_Lista.DataSource = this.Sesja.GetNestedUnitOfWork().Query<Model.ProtokolPrzerobu_PozycjaZrodlowa>().Where(p => p.Naglowek.Oid == xModel.Oid).ToList();
-            this.UzyskaneTowary_Lista.DataSource = this.Sesja.GetNestedUnitOfWork().Query<Model.ProtokolPrzerobu_UzyskanyTowar>().Where(p => p.Naglowek.Oid == xModel.Oid).ToList();
+            this.PozycjeZrodlowe_Lista.DataSource = this.Sesja.GetNestedUnitOfWork().Query<Model.ProtokolPrzerobu_PozycjaZrodlowa>().Where(p => p.Dokument.Oid == xModel.Oid).ToList();
+            this.UzyskaneTowary_Lista.DataSource = this.Sesja.GetNestedUnitOfWork().Query<Model.ProtokolPrzerobu_UzyskanyTowar>().Where(p => p.Dokument.Oid == xModel.Oid).ToList();
             // Only active contractors can be chosen.
-            this.cmbKontrahent.Properties.DataSource = this.Sesja.Query<Model.Core.Kontrahent>().Where(p => p.IsActive).ToList();
+            this.cmbKontrahent.Properties.DataSource = this.Sesja.Query<Allemex.Kontrahenci.xKontrahent>().Where(p => !p.Nieaktywny).ToList();
 
             this.Przycisk_PozycjeWytworzone_Usun.Enabled = false;
             this.Przycisk_PozycjeZrodlowe_Usun.Enabled = false;
@@ -112,7 +112,7 @@ namespace Allemex.Odpady.GUI
             // The produced item gets its own nested unit of work. The window opens without
             // blocking, so this method returns before the item is saved.
             var sesjaPozycji = this.Sesja.GetNestedUnitOfWork();
-            var okno = new ProtokolPrzerobu_PozycjaWytworzona_Okno() { Sesja = sesjaPozycji, xModel = new Model.ProtokolPrzerobu_PozycjaWytworzona(sesjaPozycji) };
+            var okno = new ProtokolPrzerobu_PozycjaWytworzona_Okno() { Sesja = sesjaPozycji, xModel = new Model.ProtokolPrzerobu_PozycjaWytworzona(sesjaPozycji) { Dokument = sesjaPozycji.GetNestedObject(this.xModel) } };
             okno.Tag = this.Tag;
             if(this.MdiParent != null)
                 okno.MdiParent = this.MdiParent;
@@ -159,14 +159,14 @@ namespace Allemex.Odpady.GUI
             {
                 paOkno.Enabled = true;
                 paOkno.Focus();
-                foreach (Model.ProtokolPrzerobu_PozycjaZrodlowa Pozycja in this.Sesja.Query<Model.ProtokolPrzerobu_PozycjaZrodlowa>().Where(p => p.Naglowek.Oid == this.xModel.Oid))
+                foreach (Model.ProtokolPrzerobu_PozycjaZrodlowa Pozycja in this.Sesja.Query<Model.ProtokolPrzerobu_PozycjaZrodlowa>().Where(p => p.Dokument.Oid == this.xModel.Oid))
                 {
                     if (Pozycja.TowarZrodlowy != null)
                     {
                         oknoPozycji.Dokument.PozycjeDokumentu.Add(new Model.Dokument_Pozycja(this.Sesja.GetNestedUnitOfWork())
                         {
                             MagazynTowaru = Pozycja.TowarZrodlowy.Magazyn,
-                            TowarKarta = Pozycja.TowarZrodlowy.TowarKarta
+                            TowarKarta = Pozycja.TowarZrodlowy
                         });
 
                         // Only the part not yet used in documents is offered. Ilosc 100 with
@@ -174,7 +174,7 @@ namespace Allemex.Odpady.GUI
                         oknoPozycji.Dokument.PozycjeDokumentu.Last().Ilosc = Pozycja.Ilosc - Pozycja.WDokumentach;
                         oknoPozycji.Dokument.PozycjeDokumentu.Last().IloscZewnetrzna = Pozycja.IloscZewnetrzna - Pozycja.WDokumentachZewnetrzna;
 
-                        oknoPozycji.Dokument.PozycjeDokumentu.Last().JednostkaMiary = Pozycja.JednostkaMiary;
+                        oknoPozycji.Dokument.PozycjeDokumentu.Last().JednostkaMiary = Pozycja.Jednostka;
                         oknoPozycji.Dokument.PozycjeDokumentu.Last().JednostkaMiaryZewnetrzna = Pozycja.JednostkaMiaryZewnetrzna;
 
                         // The internal price and value always start at zero; the external price
@@ -198,9 +198,9 @@ namespace Allemex.Odpady.GUI
 
                 // The protocol must already have a contractor, because xModel.Kontrahent is
                 // dereferenced. The document takes that contractor and its currency and rate.
-                oknoPozycji.Dokument.Kontrahent = this.Sesja.Query<Model.Core.Kontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid);
-                oknoPozycji.Dokument.Walelekcja = this.Sesja.Query<Model.Core.Kontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid).Walelekcja;
-                oknoPozycji.Dokument.WalelekcjaKurs = this.Sesja.Query<Model.Core.Kontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid).WalelekcjaKurs;
+                oknoPozycji.Dokument.Kontrahent = this.Sesja.Query<Allemex.Kontrahenci.xKontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid);
+                oknoPozycji.Dokument.Walelekcja = this.Sesja.Query<Allemex.Kontrahenci.xKontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid).Walelekcja;
+                oknoPozycji.Dokument.WalelekcjaKurs = this.Sesja.Query<Allemex.Kontrahenci.xKontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid).WalelekcjaKurs;
                 oknoPozycji.PrzeliczDokument();
             }
         }
@@ -214,8 +214,8 @@ namespace Allemex.Odpady.GUI
             // Clearing the selection clears the info pane and leaves xModel.Kontrahent as it was.
             if (cmbKontrahent.EditValue != null)
             {
-                xModel.Kontrahent = Sesja.Query<Model.Core.Kontrahent>().FirstOrDefault(p => p.Oid == cmbKontrahent.EditValue.ToOid());
-                Kontrahent_Info.Document.DocumentText = Odpady.Dokumenty.RTF_KontrahentInfo(xModel.Kontrahent);
+                xModel.Kontrahent = Sesja.Query<Allemex.Kontrahenci.xKontrahent>().FirstOrDefault(p => p.Oid == cmbKontrahent.EditValue.ToOid());
+                Kontrahent_Info.Document.DocumentText = Dokumenty_RTF.RTF_KontrahentInfo(xModel.Kontrahent);
             }
             else
                 Kontrahent_Info.Document.DocumentText = "";
@@ -229,7 +229,7 @@ namespace Allemex.Odpady.GUI
             okno.TabelaDolacz(this, "", "");
             // Marks contractors for reload so that the lookup picks up changes made in the list
             // window.
-            Dane_Kontrahenci.AddTypeForReload(typeof(Model.Core.Kontrahent));
+            Dane_Kontrahenci.AddTypeForReload(typeof(Allemex.Kontrahenci.xKontrahent));
         }
 
         private void PozycjeZrodlowe_WidokListy_CellValueChanged(object sender, CellValueChangedEventArgs e)
@@ -246,7 +246,7 @@ namespace Allemex.Odpady.GUI
                 {
                     p.Ilosc_Klient = p.Ilosc;
                     p.IloscGranulatu_Klient = p.IloscGranulatu;
-                    p.UdzialProcentowy_Zawartosc_Klient = p.UdzialProcentowy_Zawartosc;
+                    p.UdzialProcentowy_Klient = p.UdzialProcentowy;
                     p.Zawartosc_Klient = p.Zawartosc;
                 }
             });
@@ -295,20 +295,20 @@ namespace Allemex.Odpady.GUI
 
                 paOkno.Enabled = true;
                 paOkno.Focus();
-                foreach (Model.ProtokolPrzerobu_PozycjaZrodlowa Pozycja in this.Sesja.Query<Model.ProtokolPrzerobu_PozycjaZrodlowa>().Where(p => p.Naglowek.Oid == this.xModel.Oid))
+                foreach (Model.ProtokolPrzerobu_PozycjaZrodlowa Pozycja in this.Sesja.Query<Model.ProtokolPrzerobu_PozycjaZrodlowa>().Where(p => p.Dokument.Oid == this.xModel.Oid))
                 {
                     if (Pozycja.TowarZrodlowy != null)
                     {
                         oknoPozycji.Dokument.PozycjeDokumentu.Add(new Model.Dokument_Pozycja(this.Sesja.GetNestedUnitOfWork())
                         {
                             MagazynTowaru = Pozycja.TowarZrodlowy.Magazyn,
-                            TowarKarta = Pozycja.TowarZrodlowy.TowarKarta
+                            TowarKarta = Pozycja.TowarZrodlowy
                         });
 
                         oknoPozycji.Dokument.PozycjeDokumentu.Last().Ilosc = Pozycja.Ilosc - Pozycja.WDokumentach;
                         oknoPozycji.Dokument.PozycjeDokumentu.Last().IloscZewnetrzna = Pozycja.IloscZewnetrzna - Pozycja.WDokumentachZewnetrzna;
 
-                        oknoPozycji.Dokument.PozycjeDokumentu.Last().JednostkaMiary = Pozycja.JednostkaMiary;
+                        oknoPozycji.Dokument.PozycjeDokumentu.Last().JednostkaMiary = Pozycja.Jednostka;
                         oknoPozycji.Dokument.PozycjeDokumentu.Last().JednostkaMiaryZewnetrzna = Pozycja.JednostkaMiaryZewnetrzna;
 
                         oknoPozycji.Dokument.PozycjeDokumentu.Last().Cena = 0;
@@ -325,9 +325,9 @@ namespace Allemex.Odpady.GUI
                         oknoPozycji.Dokument.PozycjeDokumentu.RemoveAt(i);
                 }
 
-                oknoPozycji.Dokument.Kontrahent = this.Sesja.Query<Model.Core.Kontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid);
-                oknoPozycji.Dokument.Walelekcja = this.Sesja.Query<Model.Core.Kontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid).Walelekcja;
-                oknoPozycji.Dokument.WalelekcjaKurs = this.Sesja.Query<Model.Core.Kontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid).WalelekcjaKurs;
+                oknoPozycji.Dokument.Kontrahent = this.Sesja.Query<Allemex.Kontrahenci.xKontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid);
+                oknoPozycji.Dokument.Walelekcja = this.Sesja.Query<Allemex.Kontrahenci.xKontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid).Walelekcja;
+                oknoPozycji.Dokument.WalelekcjaKurs = this.Sesja.Query<Allemex.Kontrahenci.xKontrahent>().FirstOrDefault(p => p.Oid == this.xModel.Kontrahent.Oid).WalelekcjaKurs;
                 oknoPozycji.PrzeliczDokument();
             }
         }

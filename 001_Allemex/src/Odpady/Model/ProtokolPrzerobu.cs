@@ -214,6 +214,29 @@ namespace Allemex.Odpady.Model
         public string Anulowal { get { return fAnulowal; } set { SetPropertyValue<string>(nameof(Anulowal), ref fAnulowal, value); } }
 
         /// <summary>
+        /// The protocol's key under the name the protocol window's look-ups use for it.
+        /// </summary>
+        [NonPersistent]
+        public int Oid => Id;
+
+        decimal fIlosc;
+        /// <summary>
+        /// Ilość protokołu: the window sets it to Qry_Sum_Ilosc after removing a produced item.
+        /// </summary>
+        [DisplayName("Ilosc")]
+        public decimal Ilosc
+        {
+            get { return fIlosc; }
+            set { SetPropertyValue<decimal>(nameof(Ilosc), ref fIlosc, value); }
+        }
+
+        /// <summary>
+        /// Suma ilości pozycji wytworzonych.
+        /// </summary>
+        [NonPersistent]
+        public decimal Qry_Sum_Ilosc => PozycjeWytworzone.Sum(p => p.Ilosc);
+
+        /// <summary>
         /// Aggregated items belong to the protocol and are deleted together with it.
         /// </summary>
         [Association("ProtokolPrzerobu-ProtokolPrzerobu_PozycjaZrodlowa"), Aggregated]

@@ -186,5 +186,35 @@ namespace Allemex.Odpady.Model
 			get => fZawartoscMetalu_DeklarowanaWgOperacji_Pb;
 			set => SetPropertyValue(nameof(ZawartoscMetalu_DeklarowanaWgOperacji_Pb), ref fZawartoscMetalu_DeklarowanaWgOperacji_Pb, value);
 		}
+		/// <summary>
+		/// The key under the name the protocol window's look-ups use for it.
+		/// </summary>
+		[NonPersistent]
+		public int Oid => Id;
+		/// <summary>
+		/// Position of the item in its collection, renumbered from 0 when the protocol window saves.
+		/// </summary>
+		int fLp;
+		[DisplayName(@"Lp")]
+		public int Lp
+		{
+			get => fLp;
+			set => SetPropertyValue(nameof(Lp), ref fLp, value);
+		}
+		/// <summary>
+		/// Name of the produced goods, as the window's delete question shows it.
+		/// </summary>
+		[NonPersistent]
+		public string xTowarZrodlowy_NazwaTowaru => NazwaTowaru;
+		/// <summary>
+		/// Quantity of this item in documents; the window copies the item to the customer's columns only when it is not zero.
+		/// </summary>
+		decimal fQry_Sum_Ilosc_Dokumenty;
+		[DisplayName(@"Qry_Sum_Ilosc_Dokumenty")]
+		public decimal Qry_Sum_Ilosc_Dokumenty
+		{
+			get => fQry_Sum_Ilosc_Dokumenty;
+			set => SetPropertyValue(nameof(Qry_Sum_Ilosc_Dokumenty), ref fQry_Sum_Ilosc_Dokumenty, value);
+		}
 	}
 }

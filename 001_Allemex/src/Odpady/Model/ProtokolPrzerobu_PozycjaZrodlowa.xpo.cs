@@ -169,5 +169,84 @@ namespace Allemex.Odpady.Model
 			get => fKorektaZawartosciMetalu;
 			set => SetPropertyValue(nameof(KorektaZawartosciMetalu), ref fKorektaZawartosciMetalu, value);
 		}
+		/// <summary>
+		/// The key under the name the protocol window's look-ups use for it.
+		/// </summary>
+		[NonPersistent]
+		public int Oid => Id;
+		/// <summary>
+		/// Position of the item in its collection, renumbered from 0 when the protocol window saves.
+		/// </summary>
+		int fLp;
+		[DisplayName(@"Lp")]
+		public int Lp
+		{
+			get => fLp;
+			set => SetPropertyValue(nameof(Lp), ref fLp, value);
+		}
+		/// <summary>
+		/// The goods card (with its warehouse) the source material was taken from.
+		/// </summary>
+		Allemex.Odpady.Towar fTowarZrodlowy;
+		[DisplayName(@"TowarZrodlowy")]
+		public Allemex.Odpady.Towar TowarZrodlowy
+		{
+			get => fTowarZrodlowy;
+			set => SetPropertyValue(nameof(TowarZrodlowy), ref fTowarZrodlowy, value);
+		}
+		/// <summary>
+		/// Name of the source goods card; the item's own name when it has none.
+		/// </summary>
+		[NonPersistent]
+		public string xTowarZrodlowy_NazwaTowaru => TowarZrodlowy != null ? TowarZrodlowy.NazwaTowaru : NazwaTowaru;
+		/// <summary>
+		/// Quantity of this item already taken into documents; the receipt pickers offer Ilosc minus this.
+		/// </summary>
+		decimal fWDokumentach;
+		[DisplayName(@"WDokumentach")]
+		public decimal WDokumentach
+		{
+			get => fWDokumentach;
+			set => SetPropertyValue(nameof(WDokumentach), ref fWDokumentach, value);
+		}
+		/// <summary>
+		/// The _Zewnetrzna fields repeat quantity, unit, price and value in the external (customer's) measure.
+		/// </summary>
+		decimal fIloscZewnetrzna;
+		[DisplayName(@"IloscZewnetrzna")]
+		public decimal IloscZewnetrzna
+		{
+			get => fIloscZewnetrzna;
+			set => SetPropertyValue(nameof(IloscZewnetrzna), ref fIloscZewnetrzna, value);
+		}
+		decimal fWDokumentachZewnetrzna;
+		[DisplayName(@"WDokumentachZewnetrzna")]
+		public decimal WDokumentachZewnetrzna
+		{
+			get => fWDokumentachZewnetrzna;
+			set => SetPropertyValue(nameof(WDokumentachZewnetrzna), ref fWDokumentachZewnetrzna, value);
+		}
+		string fJednostkaMiaryZewnetrzna;
+		[DisplayName(@"JednostkaMiaryZewnetrzna")]
+		[Size(20)]
+		public string JednostkaMiaryZewnetrzna
+		{
+			get => fJednostkaMiaryZewnetrzna;
+			set => SetPropertyValue(nameof(JednostkaMiaryZewnetrzna), ref fJednostkaMiaryZewnetrzna, value);
+		}
+		decimal fCenaZewnetrzna;
+		[DisplayName(@"CenaZewnetrzna")]
+		public decimal CenaZewnetrzna
+		{
+			get => fCenaZewnetrzna;
+			set => SetPropertyValue(nameof(CenaZewnetrzna), ref fCenaZewnetrzna, value);
+		}
+		decimal fWartoscZewnetrzna;
+		[DisplayName(@"WartoscZewnetrzna")]
+		public decimal WartoscZewnetrzna
+		{
+			get => fWartoscZewnetrzna;
+			set => SetPropertyValue(nameof(WartoscZewnetrzna), ref fWartoscZewnetrzna, value);
+		}
 	}
 }

@@ -68,6 +68,25 @@ namespace Allemex.Odpady.Model
             set { SetPropertyValue(nameof(WarunekDostepu), ref fWarunekDostepu, value); }
         }
 
+        Enums.TypProtokoluPrzerobu fTyp;
+        /// <summary>
+        /// Kind of protocol the series numbers; a new protocol window takes the first Przerob series by Position.
+        /// </summary>
+        [DisplayName("Typ protokołu")]
+        public Enums.TypProtokoluPrzerobu Typ
+        {
+            get { return fTyp; }
+            set { SetPropertyValue(nameof(Typ), ref fTyp, value); }
+        }
+
+        int fPosition;
+        [DisplayName("Kolejność")]
+        public int Position
+        {
+            get { return fPosition; }
+            set { SetPropertyValue(nameof(Position), ref fPosition, value); }
+        }
+
 
         public ProtokolPrzerobu_SeriaNumeracji(Session session) : base(session)
         {

@@ -139,5 +139,49 @@ namespace Allemex.Odpady.Model
 			get => fIloscWDostawie_Cu;
 			set => SetPropertyValue(nameof(IloscWDostawie_Cu), ref fIloscWDostawie_Cu, value);
 		}
+		/// <summary>
+		/// Position of the item in its collection, renumbered from 0 when the protocol window saves.
+		/// </summary>
+		int fLp;
+		[DisplayName(@"Lp")]
+		public int Lp
+		{
+			get => fLp;
+			set => SetPropertyValue(nameof(Lp), ref fLp, value);
+		}
+		/// <summary>
+		/// Second clean-goods quantity; copied to Czystytowar2_Klient like the other customer columns.
+		/// </summary>
+		decimal fczystytowar2;
+		[DisplayName(@"czystytowar2")]
+		public decimal czystytowar2
+		{
+			get => fczystytowar2;
+			set => SetPropertyValue(nameof(czystytowar2), ref fczystytowar2, value);
+		}
+		decimal fCzystytowar2_Klient;
+		[DisplayName(@"Czystytowar2_Klient")]
+		public decimal Czystytowar2_Klient
+		{
+			get => fCzystytowar2_Klient;
+			set => SetPropertyValue(nameof(Czystytowar2_Klient), ref fCzystytowar2_Klient, value);
+		}
+		/// <summary>
+		/// Estimated value of the obtained goods, and the customer's figure for it.
+		/// </summary>
+		decimal fSzacunkowaWartosc;
+		[DisplayName(@"SzacunkowaWartosc")]
+		public decimal SzacunkowaWartosc
+		{
+			get => fSzacunkowaWartosc;
+			set => SetPropertyValue(nameof(SzacunkowaWartosc), ref fSzacunkowaWartosc, value);
+		}
+		decimal fSzacunkowaWartosc_Klient;
+		[DisplayName(@"SzacunkowaWartosc_Klient")]
+		public decimal SzacunkowaWartosc_Klient
+		{
+			get => fSzacunkowaWartosc_Klient;
+			set => SetPropertyValue(nameof(SzacunkowaWartosc_Klient), ref fSzacunkowaWartosc_Klient, value);
+		}
 	}
 }
