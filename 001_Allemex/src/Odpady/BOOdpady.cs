@@ -189,7 +189,31 @@ namespace Allemex.Odpady
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public BOOdpady(Session session) : base(session) { }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void AfterConstruction() { base.AfterConstruction(); }
+        public override void AfterConstruction() { base.AfterConstruction(); Ident = Guid.NewGuid().ToString(); }
+
+        /// <summary>The document's own identifier (a Guid's text), by which the KEO register and the lists name it.</summary>
+        private string fIdent;
+        [Size(40)]
+        public string Ident
+        {
+            get => fIdent;
+            set => SetPropertyValue<string>(nameof(Ident), ref fIdent, value);
+        }
+
+        /// <summary>The number the editor finds the document by.</summary>
+        [NonPersistent]
+        public string DokumentID => Numer;
+
+        /// <summary>The id of the document's warehouse as text (null without one).</summary>
+        [NonPersistent]
+        public string MagazynID => Magazyn?.Id.ToString();
+
+        /// <summary>The KEO card codes the document is linked to in the KEO register, each followed by "#".</summary>
+        [NonPersistent]
+        public string KEO_Numery => string.Concat(Session.Query<RejestrKEO>().ToList().Where(r => r.DokumentGuid.ToString() == Ident).Select(r => r.Numer + "#"));
+
+        [NonPersistent]
+        public Session Sesja => Session;
 
         /// <summary>
         /// Totals are taken from the loaded items. With no items all three become zero. Example:

@@ -239,6 +239,56 @@ namespace Allemex.Odpady
         }
 
 
+        /// <summary>The warehouse the waste goes to.</summary>
+        private string fMagazynP;
+        [Size(255)]
+        public string MagazynP { get => fMagazynP; set => SetPropertyValue<string>(nameof(MagazynP), ref fMagazynP, value); }
+        /// <summary>The size class of the waste.</summary>
+        private string fOdpady_Gabaryt;
+        [Size(255)]
+        public string Odpady_Gabaryt { get => fOdpady_Gabaryt; set => SetPropertyValue<string>(nameof(Odpady_Gabaryt), ref fOdpady_Gabaryt, value); }
+        /// <summary>The stock before the balance.</summary>
+        private decimal fStanPrzed;
+        public decimal StanPrzed { get => fStanPrzed; set => SetPropertyValue<decimal>(nameof(StanPrzed), ref fStanPrzed, value); }
+        private decimal fWartoscBrutto;
+        public decimal WartoscBrutto { get => fWartoscBrutto; set => SetPropertyValue<decimal>(nameof(WartoscBrutto), ref fWartoscBrutto, value); }
+        private decimal fStawkaVAT;
+        public decimal StawkaVAT { get => fStawkaVAT; set => SetPropertyValue<decimal>(nameof(StawkaVAT), ref fStawkaVAT, value); }
+        private decimal fMasaBrutto;
+        public decimal MasaBrutto { get => fMasaBrutto; set => SetPropertyValue<decimal>(nameof(MasaBrutto), ref fMasaBrutto, value); }
+        /// <summary>What of the waste was gained, transformed, recycled and disposed of.</summary>
+        private decimal fPozyskanie;
+        public decimal Pozyskanie { get => fPozyskanie; set => SetPropertyValue<decimal>(nameof(Pozyskanie), ref fPozyskanie, value); }
+        private decimal fPrzeksztalcenia;
+        public decimal Przeksztalcenia { get => fPrzeksztalcenia; set => SetPropertyValue<decimal>(nameof(Przeksztalcenia), ref fPrzeksztalcenia, value); }
+        private decimal fRecykling;
+        public decimal Recykling { get => fRecykling; set => SetPropertyValue<decimal>(nameof(Recykling), ref fRecykling, value); }
+        private decimal fUnieszkodliwienie;
+        public decimal Unieszkodliwienie { get => fUnieszkodliwienie; set => SetPropertyValue<decimal>(nameof(Unieszkodliwienie), ref fUnieszkodliwienie, value); }
+        private string fOdpady_Grupa;
+        [Size(255)]
+        public string Odpady_Grupa { get => fOdpady_Grupa; set => SetPropertyValue<string>(nameof(Odpady_Grupa), ref fOdpady_Grupa, value); }
+        /// <summary>The recycling (R), recovery (R) and disposal (D) processes.</summary>
+        private string fRecykling_R;
+        [Size(255)]
+        public string Recykling_R { get => fRecykling_R; set => SetPropertyValue<string>(nameof(Recykling_R), ref fRecykling_R, value); }
+        private string fOdzysk_R;
+        [Size(255)]
+        public string Odzysk_R { get => fOdzysk_R; set => SetPropertyValue<string>(nameof(Odzysk_R), ref fOdzysk_R, value); }
+        private string fUnieszkodliwienie_D;
+        [Size(255)]
+        public string Unieszkodliwienie_D { get => fUnieszkodliwienie_D; set => SetPropertyValue<string>(nameof(Unieszkodliwienie_D), ref fUnieszkodliwienie_D, value); }
+        private string fOpis;
+        [Size(255)]
+        public string Opis { get => fOpis; set => SetPropertyValue<string>(nameof(Opis), ref fOpis, value); }
+        private string fFiltrKey;
+        [Size(255)]
+        public string FiltrKey { get => fFiltrKey; set => SetPropertyValue<string>(nameof(FiltrKey), ref fFiltrKey, value); }
+        /// <summary>The symbol of the stock document the line made.</summary>
+        private string fSymbol_D;
+        [Size(255)]
+        public string Symbol_D { get => fSymbol_D; set => SetPropertyValue<string>(nameof(Symbol_D), ref fSymbol_D, value); }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public BOOdpady_Pozycja() : base() { }
 

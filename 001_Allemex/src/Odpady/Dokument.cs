@@ -23,6 +23,23 @@ namespace Allemex.Odpady
         private int fPapierowy;
         public int Papierowy { get => fPapierowy; set => SetPropertyValue(nameof(Papierowy), ref fPapierowy, value); }
 
+        /// <summary>The kind of the document (Allemex.Dodatki.TypDokumentu).</summary>
+        private int fTypDokumentu;
+        public int TypDokumentu { get => fTypDokumentu; set => SetPropertyValue(nameof(TypDokumentu), ref fTypDokumentu, value); }
+
+        /// <summary>The session the document is kept in.</summary>
+        [NonPersistent]
+        public Session Sesja => Session;
+
+        /// <summary>The document being written now.</summary>
+        public static Dokument AktualnyDokument { get; set; }
+
+        /// <summary>A new document of the kind, dated now.</summary>
+        public static Dokument Utworz(Session Sesja, Allemex.Dodatki.TypDokumentu Typ)
+        {
+            return new Dokument(Sesja) { TypDokumentu = (int)Typ, Data = DateTime.Now };
+        }
+
         [Association("Dokument-Element")]
         public XPCollection<Pozycja> Element => GetCollection<Pozycja>(nameof(Element));
     }

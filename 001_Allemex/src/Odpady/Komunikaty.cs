@@ -52,5 +52,11 @@ namespace Allemex.Odpady
         {
             Blad(Wyjatek.Message);
         }
+
+        /// <summary>Shows the error window of the exception.</summary>
+        public static void OknoBledu(System.Exception Wyjatek)
+        {
+            BladTechniczny(Wyjatek);
+        }
     }
 }

@@ -17,6 +17,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ElzabSoftOmega;
 using System.Globalization;
 using DevExpress.Xpo;
+using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace Allemex.Odpady
 {
@@ -141,7 +142,7 @@ namespace Allemex.Odpady
                     {
                         // A key with no matching object is skipped, so rows already removed
                         // elsewhere do not stop the batch.
-                        BOOdpady s = WCentrum.Sesja.GetObjectByKey<BOOdpady>(Guid.Parse(s1));
+                        BOOdpady s = WCentrum.Sesja.FindObject<BOOdpady>(new BinaryOperator("Ident", s1));
 
                         if (s != null) {
                             // ile counts the stock elements whose position belongs to this
@@ -150,14 +151,14 @@ namespace Allemex.Odpady
                             int ile = 0;
 
                             foreach (Interfejs_DokumentyMagazynoweElement r3 in WCentrum.Sesja.Query<Interfejs_DokumentyMagazynoweElement>().Where(
-                                r3 => ((BOOdpady_Pozycja)r3.DokumentSuper).BO == s))
+                                r3 => ((BOOdpady_Pozycja)r3.DokumentSuper).Dokument == s))
                             {
                                 ile++;
                             }
                             // The new document also becomes Dokument.AktualnyDokument, so code
                             // that reads the current document sees this one while the copies are
                             // built.
-                            Dokument nowy = Dokument.AktualnyDokument = Dokument.Utworz(WCentrum.Sesja, Dokumenty.OdpadyBO);
+                            Dokument nowy = Dokument.AktualnyDokument = Dokument.Utworz(WCentrum.Sesja, Allemex.Dodatki.TypDokumentu.BOOdpady);
 
                             // Positions are walked from last to first, so the copies are created
                             // in reverse order of the source list.
@@ -165,15 +166,15 @@ namespace Allemex.Odpady
                             {
 
                                 Odpady_Pozycja poz = new Odpady_Pozycja(nowy.Sesja);
-                                poz.Kod = new Packet<string>(s.Pozycje[ix].Kod, true);
+                                poz.Kod = new Packet<string>(s.Pozycje[ix].KodOdpadu, true);
                                 poz.MagazynOrg = new Packet<string>(s.Pozycje[ix].Magazyn, true);
                                 poz.MagazynDocelowy = new Packet<string>(s.Pozycje[ix].MagazynP, true);
                                 poz.Gabaryt = new Packet<string>(s.Pozycje[ix].Odpady_Gabaryt, true);
                                 poz.Jednostka = new Packet<string>(s.Pozycje[ix].Jednostka, true);
-                                poz.Stan = new Packet<double>(s.Pozycje[ix].Stan, true);
+                                poz.Stan = new Packet<double>(s.Pozycje[ix].Masa, true);
                                 poz.StanPrzed = new Packet<double>(s.Pozycje[ix].StanPrzed, true);
-                                poz.CenaJednostkowa = new Packet<double>(s.Pozycje[ix].CenaZakupu, true);
-                                poz.Wartosc = new Packet<double>(s.Pozycje[ix].Wartosc, true);
+                                poz.CenaJednostkowa = new Packet<double>(s.Pozycje[ix].CenaNetto, true);
+                                poz.Wartosc = new Packet<double>(s.Pozycje[ix].WartoscNetto, true);
                                 poz.WartoscBrutto = new Packet<double>(s.Pozycje[ix].WartoscBrutto, true);
                                 poz.StawkaVAT = new Packet<double>(s.Pozycje[ix].StawkaVAT, true);
                                 // Outflows and the MT and RB turnovers start at zero; net and
@@ -183,11 +184,11 @@ namespace Allemex.Odpady
                                 poz.RozchodMt = new Packet<double>(0);
                                 poz.RozchodRB = new Packet<double>(0);
                                 poz.RozchodPoSzacunku = new Packet<double>(0);
-                                poz.ObrotMN = new Packet<double>(s.Pozycje[ix].MasaNetto);
+                                poz.ObrotMN = new Packet<double>(s.Pozycje[ix].Masa);
                                 poz.ObrotMA = new Packet<double>(s.Pozycje[ix].MasaBrutto);
                                 poz.ObrotMT = new Packet<double>(0);
                                 poz.ObrotRB = new Packet<double>(0);
-                                poz.ObrotWartoscPLN = new Packet<double>(s.Pozycje[ix].Wartosc);
+                                poz.ObrotWartoscPLN = new Packet<double>(s.Pozycje[ix].WartoscNetto);
                                 poz.Pozyskanie = new Packet<double>(s.Pozycje[ix].Pozyskanie);
                                 poz.Przeksztalcenia = new Packet<double>(s.Pozycje[ix].Przeksztalcenia);
                                 poz.Recykling = new Packet<double>(s.Pozycje[ix].Recykling);
@@ -200,7 +201,7 @@ namespace Allemex.Odpady
                                 poz.Data = new Packet<DateTime>(MojeOperacjeMagazynowe.ZwrocDateDokumentuInterfejsDokumentyMagazynoweElement(s.Pozycje[ix]));
                                 poz.Opis = new Packet<string>(s.Pozycje[ix].Opis);
                                 poz.FiltrKey = new Packet<string>(s.Pozycje[ix].FiltrKey);
-                                poz.KategoriaOdpadu = new Packet<string>(s.Pozycje[ix].KategoriaOdpadu);
+                                poz.KategoriaOdpadu = new Packet<string>(s.Pozycje[ix].RodzajOdpadu);
 
                                 poz.BO = nowy;
 

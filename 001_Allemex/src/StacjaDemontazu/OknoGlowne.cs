@@ -882,6 +882,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_BO_Odpady_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaBOMOdpady_Okno());
         }
         //--
         private void MenuMagazyn_FPOM_ItemClick(object sender, ItemClickEventArgs e)

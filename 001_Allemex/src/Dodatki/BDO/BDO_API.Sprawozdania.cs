@@ -78,6 +78,9 @@ namespace Allemex.Dodatki.BDO
 
         public static Blad_ViewModel ZlomowanieCzesci_Wycofaj(string Numer) => Sprawozdanie_Zapytanie<object>();
 
+        /// <summary>Withdrawing a waste opening balance sent under its number.</summary>
+        public static Blad_ViewModel BOOdpady_Wycofaj(string Numer) => Sprawozdanie_Zapytanie<object>();
+
         private static Blad_ViewModel<T> Sprawozdanie_Zapytanie<T>()
         {
             Blad_ViewModel status = SprawdzRejestr(DateTime.Now);
