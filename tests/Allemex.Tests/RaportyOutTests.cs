@@ -77,5 +77,42 @@ namespace Allemex.Tests
                 finally { DevExpress.Xpo.XpoDefault.Session = przed; }
             });
         }
+
+        [Fact]
+        public void UksReportListsTodaysRegistryPointsWithAnAcceptedCodeAndTheirVehicle()
+        {
+            OnSta(() =>
+            {
+                var przed = DevExpress.Xpo.XpoDefault.DataLayer;
+                DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(
+                    DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"),
+                    DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                try
+                {
+                    var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+                    new Allemex.Raporty.DB49.Omega.DrzewoElektr(sesja) { Kod = "16 02 14", IRWDE29Status = Allemex.Raporty.DB49.Enums.IRWStatusy.Zaakceptowany };
+                    new Allemex.Raporty.DB49.Omega.DrzewoElektr(sesja) { Kod = "16 01 04", IRWDE29Status = Allemex.Raporty.DB49.Enums.IRWStatusy.Niezaakceptowany };
+                    var plac = new ZamowieniaKlas.KontoBankowe(sesja) { Nazwa = "Plac Nysa" };
+                    var pojazd = new ZamowieniaKlas.Pojazd(sesja) { NumerRejestracyjny = "ONY 1234", Plac = plac };
+                    sesja.CommitChanges();
+                    foreach (var kod in new[] { "16 02 14", "16 01 04" })
+                    {
+                        var punkt = new Allemex.Raporty.Omega.PunktRzut(sesja) { NumerGlobalny = "P/" + kod, Data = DateTime.Today, DataZmiany = DateTime.Today, ID_EwidencjaPojazdu = pojazd.ID };
+                        punkt.KoduyOdpadow_obj.Add(new Allemex.Raporty.Omega.PunktRzut_KodOdpadu(sesja) { Kod = kod });
+                    }
+                    sesja.CommitChanges();
+                    using (var okno = new Raport_UKS_Pozycje())
+                    {
+                        var wiersze = (System.Collections.Generic.IList<Allemex.Dodatki.PozycjaRaportu>)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource;
+                        var wiersz = Assert.Single(wiersze);
+                        Assert.Equal("P/16 02 14", wiersz.PozycjaEwidencji);
+                        Assert.Equal("ONY 1234", wiersz.PozycjaEwidencji_Pojazd.NumerRejestracyjny);
+                        Assert.Equal("Plac Nysa", wiersz.PozycjaEwidencji_Plac.Nazwa);
+                        Assert.True(wiersz.ModulDrzewa);
+                    }
+                }
+                finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
+            });
+        }
     }
 }

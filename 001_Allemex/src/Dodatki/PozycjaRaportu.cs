@@ -454,5 +454,19 @@ namespace Allemex.Dodatki
                 KosztTransportu = value.Zlecenie?.KosztTransportu ?? 0M;
             }
         }
+
+        /// <summary>The registry entry a UKS row shows (Raport_UKS_Pozycje): its global number, date and kind, its vehicle with the yard and client, and the modules it falls under.</summary>
+        public string NazwaFirmy { get; set; }
+        public bool ModulDrzewa { get; set; }
+        public bool ModulOsad { get; set; }
+        public string PozycjaEwidencji { get; set; }
+        public DateTime PozycjaEwidencji_Data { get; set; }
+        public string PozycjaEwidencji_Typ { get; set; }
+        public Allemex.Raporty.ZamowieniaKlas.Pojazd PozycjaEwidencji_Pojazd { get; set; }
+        public int PozycjaEwidencji_Pojazd_ID { get; set; }
+        public Allemex.Raporty.ZamowieniaKlas.KontoBankowe PozycjaEwidencji_Plac { get; set; }
+        public Allemex.Raporty.ZamowieniaKlas.KontoBankowe PozycjaEwidencji_AutoKlient { get; set; }
+        public Allemex.Raporty.ZamowieniaKlas.Pojazd PozycjaEwidencji_Kompaktor { get; set; }
+        public int PojazdID { get; set; }
     }
 }
