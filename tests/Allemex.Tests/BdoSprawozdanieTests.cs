@@ -53,18 +53,19 @@ namespace Allemex.Tests
             });
         }
 
-        /// <summary>On the section's tab, clicks the button while the first modal window it opens is answered by Odpowiedz.</summary>
+        /// <summary>On the section's tab, clicks the button while each modal window it opens is answered by Odpowiedz.</summary>
         static void Kliknij(Form okno, string zakladka, string przycisk, Action<Form> odpowiedz)
         {
             var zakladki = Field<DevExpress.XtraLayout.TabbedControlGroup>(okno, "tabbedControlGroup1");
             zakladki.SelectedTabPage = zakladki.TabPages.Single(p => p.Text == zakladka);
             Application.DoEvents();
             var zegar = new Timer { Interval = 50 };
+            var odpowiedziane = new System.Collections.Generic.HashSet<Form>();
             zegar.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal);
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal && !odpowiedziane.Contains(f));
                 if (dialog == null) return;
-                zegar.Stop();
+                odpowiedziane.Add(dialog);
                 odpowiedz(dialog);
             };
             zegar.Start();
@@ -93,6 +94,22 @@ namespace Allemex.Tests
                 var instalacja = Zapisane().Dzial_VI.Single();
                 Assert.Equal("51.5", instalacja.WspolrzednaGeograficzna_X);
                 Assert.NotEqual(Guid.Empty, instalacja.Oid);
+            });
+        }
+
+        [Fact]
+        public void ExportOfSectionTwoIsStoredThroughItsDialogAndTheDialogOfItsWaste()
+        {
+            NaSesji(() =>
+            {
+                NaOknie(okno => Kliknij(okno, "Dział II - wywóz", "Dzial_II_Eksport_Dodaj", dialog =>
+                {
+                    if (dialog is BDO_Sprawozdanie_Odpady_okno_Dzial_II naglowek) ((BDO_Sprawozdanie_Odpady_Dzial_II_Eksport)naglowek.xModel).KrajDocelowy = "DE";
+                    if (dialog is BDO_Sprawozdanie_Odpady_okno_Dzial_II_Odpad odpad) ((BDO_Sprawozdanie_Odpady_Dzial_II_Eksport)odpad.xModel).MasaOdpadow = 1.5m;
+                    ((Button)dialog.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                }));
+                var wywoz = Zapisane().Dzial_II_Eksport.Single();
+                Assert.Equal(("DE", 1.5m), (wywoz.KrajDocelowy, wywoz.MasaOdpadow));
             });
         }
 

@@ -390,13 +390,14 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         }
 
         /// <summary>
-        /// Shows the report: its fields in the editors of the same names, each section's rows in
-        /// its list, and the marshal offices of the session to choose from.
+        /// Shows the report: its fields in the editors of the same names (the voivodeship in
+        /// cmbWojewodztwo), each section's rows in its list, and the marshal offices of the session
+        /// to choose from.
         /// </summary>
         private void Pokaz()
         {
             foreach (KeyValuePair<string, Control> pole in new Dictionary<string, Control> {
-                { nameof(Rok), Rok }, { nameof(Numer), Numer }, { nameof(OsobaSporzadzajaca_Email), OsobaSporzadzajaca_Email },
+                { nameof(Rok), Rok }, { nameof(Numer), Numer }, { nameof(BDO_Sprawozdanie_Odpady.Wojewodztwo), cmbWojewodztwo }, { nameof(OsobaSporzadzajaca_Email), OsobaSporzadzajaca_Email },
                 { nameof(OsobaSporzadzajaca_Telefon), OsobaSporzadzajaca_Telefon }, { nameof(TokenDostepowy), TokenDostepowy }, { nameof(Ustawienia_StacjaDemontazu_OdliczajPaliwo), Ustawienia_StacjaDemontazu_OdliczajPaliwo },
                 { nameof(Ustawienia_BDO_Wyslij), Ustawienia_BDO_Wyslij }, { nameof(Ustawienia_Dzial_XIII_7_KEO), Ustawienia_Dzial_XIII_7_KEO }, { nameof(Ustawienia_Dzial_XII_EwidencjaOdpadow), Ustawienia_Dzial_XII_EwidencjaOdpadow },
                 { nameof(Ustawienia_Dzial_XI_EwidencjaOdpadow), Ustawienia_Dzial_XI_EwidencjaOdpadow }, { nameof(Dzial_I_Zatwierdzony), Dzial_I_Zatwierdzony }, { nameof(Dzial_II_Import_Zatwierdzony), Dzial_II_Import_Zatwierdzony },
