@@ -159,5 +159,49 @@ namespace Allemex.Tests
             });
             Assert.Equal("bez kół", new XPCollection<PrzyjeciePojazdu_DZ>(new Session(warstwa)).Single().Komentarz);
         }
+
+        [Fact]
+        public void PccExportWritesTheDataFileOfEachUnsentIntake()
+        {
+            var warstwa = NowaDomyslnaBaza();
+            using (var uow = new UnitOfWork(warstwa))
+            {
+                var dz = new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 9/2026", Plater = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Nowak Jan" }, Pojazd = new xMagazynSamochodow(uow) { NumerVIN = "WVW123" } };
+                dz.LiniePojazdy.Add(new PrzyjeciePojazdu_DZ_Pozycja(uow) { Marka = "VW", NumerRejestracyjny = "AB 123" });
+                new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 10/2026", PlatnoscPCC3DataWyslania = System.DateTime.Today };
+                uow.CommitChanges();
+            }
+            string plik = System.IO.Path.Combine(Allemex.Odpady.Opakowania.KatalogRaportow, "PCC3", "DZ_9_2026.xml");
+            System.IO.File.Delete(plik);
+            OnSta(() =>
+            {
+                var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                zegar.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                zegar.Start();
+                using (var lista = new Lista_PrzyjeciePojazdu_DZ())
+                {
+                    lista.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuEksportuj_PCC3_XML").PerformClick();
+                }
+                zegar.Dispose();
+            });
+            string tresc = System.IO.File.ReadAllText(plik);
+            Assert.Contains("<nazwa>Nowak Jan</nazwa>", tresc);
+            Assert.Contains("<VIN>WVW123</VIN>", tresc);
+            Assert.Empty(System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(plik), "DZ_10*"));
+            System.IO.File.Delete(plik);
+        }
+
+        [Fact]
+        public void CsvExportWritesTheListedIntakes()
+        {
+            var warstwa = NowaDomyslnaBaza();
+            using (var uow = new UnitOfWork(warstwa)) { new PrzyjeciePojazdu_DZ(uow) { Numer = "DZ 5", WartoscPodatku = 12.5m }; uow.CommitChanges(); }
+            var przed = System.IO.Directory.GetFiles(Allemex.Odpady.Opakowania.KatalogRaportow, "Przyjęcia pojazdów DZ_*.csv");
+            KliknijNaLiscie("MenuEksportuj_CSV");
+            string plik = System.IO.Directory.GetFiles(Allemex.Odpady.Opakowania.KatalogRaportow, "Przyjęcia pojazdów DZ_*.csv").Except(przed).Single();
+            Assert.Contains("DZ 5;", System.IO.File.ReadAllText(plik));
+            System.IO.File.Delete(plik);
+        }
     }
 }

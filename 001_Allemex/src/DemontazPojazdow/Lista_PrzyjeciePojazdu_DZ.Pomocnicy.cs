@@ -46,8 +46,8 @@ namespace Allemex.DemontazPojazdow
     }
 
     /// <summary>
-    /// Eksport danych PCC-3 bieżących dokumentów DZ, których deklaracji jeszcze nie wysłano: plik
-    /// każdego dokumentu (PrzyjeciePojazdu_DZ.GenerujPCC3_XML) w folderze PCC3 raportów.
+    /// Eksport danych PCC-3 bieżących dokumentów DZ, których deklaracji jeszcze nie wysłano (z płatnikiem,
+    /// pojazdem i pozycjami): plik każdego dokumentu (PrzyjeciePojazdu_DZ.GenerujPCC3_XML) w folderze PCC3 raportów.
     /// </summary>
     public class Eksport_PCC3
     {
@@ -61,7 +61,7 @@ namespace Allemex.DemontazPojazdow
             int ile = 0;
             foreach (PrzyjeciePojazdu_DZ dz in new XPCollection<PrzyjeciePojazdu_DZ>(sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("BiezacyDokument = true and PlatnoscPCC3DataWyslania is null")))
             {
-                if (dz.LiniePojazdy.Count == 0 || dz.Plater == null) continue;
+                if (dz.LiniePojazdy.Count == 0 || dz.Plater == null || dz.Pojazd == null) continue;
                 string nazwa = string.Join("_", (dz.Numer ?? dz.Id.ToString()).Split(Path.GetInvalidFileNameChars())).Replace(' ', '_').Replace('/', '_');
                 dz.GenerujPCC3_XML(sesja, Path.Combine(folder, nazwa + ".xml"));
                 ile++;
