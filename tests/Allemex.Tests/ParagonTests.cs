@@ -93,6 +93,60 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void NewReceiptIsStoredWithItsBuyerWhenItsWindowClosesWithOK()
+        {
+            NaSesji(sesja =>
+            {
+                var kupiec = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Anna Nowak", Finalny = true, Miasto = "Nysa" };
+                kupiec.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ParagonOdpady_Lista())
+                    {
+                        lista.Show();
+                        Kliknij(lista, "Przycisk_Dodaj", d =>
+                        {
+                            if (!(d is ParagonOdpady_Okno paragon)) return;
+                            Field<DevExpress.XtraEditors.BaseEdit>(paragon, "SzukajKontrahenta").EditValue = kupiec.Id;
+                            Field<DevExpress.XtraEditors.SimpleButton>(paragon, "Przycisk_OK").PerformClick();
+                        });
+                        Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                        lista.Close();
+                    }
+                });
+                var zapisany = new XPCollection<ParagonOdpady>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(new[] { "Anna Nowak", "Nysa" }, new[] { zapisany.KontrahentNazwa, zapisany.Miasto });
+            });
+        }
+
+        [Fact]
+        public void ThePeriodViewListsOnlyTheReceiptsIssuedWithinItsDays()
+        {
+            NaSesji(sesja =>
+            {
+                new ParagonOdpady(sesja) { Numer = "MAR", DataWystawienia = new DateTime(2026, 3, 31, 18, 0, 0) }.Save();
+                new ParagonOdpady(sesja) { Numer = "KWI", DataWystawienia = new DateTime(2026, 4, 1, 9, 0, 0) }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ParagonOdpady_Lista())
+                    {
+                        lista.Show();
+                        Kliknij(lista, "MenuWidok_OkresCzasu", d =>
+                        {
+                            Field<DevExpress.XtraEditors.DateEdit>(d, "DataOd").DateTime = new DateTime(2026, 3, 1);
+                            Field<DevExpress.XtraEditors.DateEdit>(d, "DataDo").DateTime = new DateTime(2026, 3, 31);
+                            d.DialogResult = DialogResult.OK;
+                        });
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("MAR", ((ParagonOdpady)widok.GetRow(0)).Numer);
+                        lista.Close();
+                    }
+                });
+            });
+        }
+
+        [Fact]
         public void AReceiptWithAFiscalPrintoutIsKeptAndAPlainOneIsDeletedAfterTheQuestion()
         {
             NaSesji(sesja =>

@@ -464,11 +464,12 @@ namespace Allemex.Odpady
 
                     if (Okno.ShowDialog() == DialogResult.OK)
                     {
-                        // The view-model list is updated by hand before committing, so the grid
-                        // shows the new line without a reload.
+                        // The line is committed first, so its view-model carries the key the
+                        // line got; the view-model list is updated by hand, so the grid shows
+                        // the new line without a reload.
+                        Dokument.Session.CommitTransaction();
                         Dokument.Pozycje_ViewModel.Add(Okno.xModel.ConvertToViewModel());
                         WidokListy.RefreshData();
-                        Dokument.Session.CommitTransaction();
                     }
                     else
                     {
