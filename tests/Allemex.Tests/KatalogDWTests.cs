@@ -67,5 +67,26 @@ namespace Allemex.Tests
                 Assert.True(zapisane["15 01 02"]);
             });
         }
+
+        [Fact]
+        public void GoodsCatalogueListsTheGoodsAndAddsANewOne()
+        {
+            NaSesji(sesja =>
+            {
+                new Towar(sesja) { KodTowaru = "T1", NazwaTowaru = "Złom stalowy", CenaNetto = 1.2m }.Save();
+                using (var okno = new KatalogTowarow_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("Złom stalowy", widok.GetRowCellValue(0, "Nazwa"));
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskDodaj").PerformClick();
+                    Assert.Equal(2, widok.RowCount);
+                    Assert.Equal("Nowy towar", ((Towar)widok.GetFocusedRow()).NazwaTowaru);
+                }
+                Assert.Equal(new[] { "Nowy towar", "Złom stalowy" }, new XPCollection<Towar>(new Session(sesja.DataLayer)).Select(t => t.NazwaTowaru).OrderBy(n => n).ToArray());
+            });
+        }
     }
 }

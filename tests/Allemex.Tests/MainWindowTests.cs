@@ -89,6 +89,7 @@ namespace Allemex.Tests
                     Assert.Contains(typeof(Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Faktury.ListaPrzelewowBankowych_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.ListaDWOdpady_Okno), otwarte);
+                    Assert.Contains(typeof(Allemex.Odpady.KatalogTowarow_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Dodatki.Wiadomosc_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.PW_Sprzet_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.ParagonOdpady_Lista), otwarte);

@@ -11,6 +11,23 @@ namespace Allemex.Dodatki
         public UprawnieniaUzytkownika() : base() { }
         public UprawnieniaUzytkownika(Session session) : base(session) { }
 
+        /// <summary>
+        /// Whether the signed-in user may do the operation on what the permission names: allowed unless
+        /// the user holds a permission of that name whose value lacks the operation's bit.
+        /// </summary>
+        public static bool Sprawdz(string Nazwa, Allemex.Odpady.OperationType Operacja)
+        {
+            var uzytkownik = Uzytkownik.Zalogowany;
+            var uprawnienie = uzytkownik == null ? null : System.Linq.Enumerable.FirstOrDefault(uzytkownik.Uprawnienia, u => u.Nazwa == Nazwa);
+            return uprawnienie == null || (uprawnienie.WartoscInt & (int)Operacja) != 0;
+        }
+
+        /// <summary>Tells the user the operation is not allowed.</summary>
+        public static void DajBlokade()
+        {
+            DevExpress.XtraEditors.XtraMessageBox.Show("Nie masz uprawnień do wykonania tej operacji.", "Brak uprawnień", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+        }
+
         int fId;
         [Key(true)]
         public int Id

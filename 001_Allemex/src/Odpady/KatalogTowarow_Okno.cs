@@ -137,7 +137,7 @@ namespace Allemex.Odpady
             {
                 // The list refreshes only when the edit window returns true, so a cancelled edit
                 // leaves the grid as it was.
-                if (Okna.Wyswietl(ref Potomek, typeof(Allemex.Odpady.Towary), "Towary-Towar", Model) == true)
+                if (Okna.Wyswietl(ref Potomek, typeof(DefinicjaTowaruOkno), "Towary-Towar", Model) == true)
                 {
                     // Odświeżenie danych
                     OdswiezDane();
@@ -201,7 +201,7 @@ namespace Allemex.Odpady
 
         private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (UprawnieniaUzytkownika.Sprawdz("Towary-Towar", OperationType.Added) == true)
+            if (Allemex.Dodatki.UprawnieniaUzytkownika.Sprawdz("Towary-Towar", OperationType.Added) == true)
             {
                 // Dodaj nowy Towar
                 Dodaj();
@@ -209,13 +209,13 @@ namespace Allemex.Odpady
             else
             {
                 // Nie masz uprawnień
-                UprawnieniaUzytkownika.DajBlokade();
+                Allemex.Dodatki.UprawnieniaUzytkownika.DajBlokade();
             }
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (UprawnieniaUzytkownika.Sprawdz("Towary-Towar", OperationType.Changed) == true)
+            if (Allemex.Dodatki.UprawnieniaUzytkownika.Sprawdz("Towary-Towar", OperationType.Changed) == true)
             {
                 // Modyfikuj Towar
                 Modyfikuj();
@@ -223,13 +223,13 @@ namespace Allemex.Odpady
             else
             {
                 // Nie masz uprawnień
-                UprawnieniaUzytkownika.DajBlokade();
+                Allemex.Dodatki.UprawnieniaUzytkownika.DajBlokade();
             }
         }
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (UprawnieniaUzytkownika.Sprawdz("Towary-Towar", OperationType.Deleted) == true)
+            if (Allemex.Dodatki.UprawnieniaUzytkownika.Sprawdz("Towary-Towar", OperationType.Deleted) == true)
             {
                 // Usuń Towar
                 Usun();
@@ -237,7 +237,7 @@ namespace Allemex.Odpady
             else
             {
                 // Nie masz uprawnień
-                UprawnieniaUzytkownika.DajBlokade();
+                Allemex.Dodatki.UprawnieniaUzytkownika.DajBlokade();
             }
         }
 
@@ -326,7 +326,7 @@ namespace Allemex.Odpady
 
         private void MenuUstawienia_Ustawienia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Ustawienia.Wyswietl("", "", this, "Ustawienia-Ogólne");
+            Ustawienia.OknoUstawien.Wyswietl("", "", this, "Ustawienia-Ogólne");
         }
 
         // Import 3 kolumn z pliku .xlsx
@@ -1279,7 +1279,7 @@ namespace Allemex.Odpady
             WidokListy.CustomColumnSort += WidokListy_CustomColumnSort;
 
             ListaTowarow_KolumnaKodTowaru.Caption = "Kod towaru";
-            ListaTowarow_KolumnaKodTowaru.FieldName = "Kod";
+            ListaTowarow_KolumnaKodTowaru.FieldName = "KodTowaru";
             ListaTowarow_KolumnaKodTowaru.Visible = true;
             ListaTowarow_KolumnaKodTowaru.VisibleIndex = 0;
             ListaTowarow_KolumnaNazwa.Caption = "Nazwa";
@@ -1308,7 +1308,7 @@ namespace Allemex.Odpady
             ListaTowarow_CenaDetaliczna.Visible = true;
             ListaTowarow_CenaDetaliczna.VisibleIndex = 6;
             ListaTowarow_CenaNettoPrzelew.Caption = "Cena netto (przelew)";
-            ListaTowarow_CenaNettoPrzelew.FieldName = "CenaNettoPrzelew";
+            ListaTowarow_CenaNettoPrzelew.FieldName = "CenaNetto_Przelew";
             ListaTowarow_CenaNettoPrzelew.Visible = true;
             ListaTowarow_CenaNettoPrzelew.VisibleIndex = 7;
             ListaTowarow_CenaEwidencyjna.Caption = "Cena ewidencyjna";

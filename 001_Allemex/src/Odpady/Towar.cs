@@ -265,6 +265,26 @@ namespace Allemex.Odpady
             get { return fCenaNetto; }
         }
 
+        /// <summary>The goods under the names the goods catalogue (KatalogTowarow_Okno) reads: key, name, VAT rate, first net price.</summary>
+        [NonPersistent]
+        public int Oid => Id;
+        [NonPersistent]
+        public string Nazwa { get => NazwaTowaru; set => NazwaTowaru = value; }
+        [NonPersistent]
+        public string xNazwa => "towar";
+        [NonPersistent]
+        public string VAT { get => NazwaStawkiVAT; set => NazwaStawkiVAT = value; }
+        [NonPersistent]
+        public decimal Wartosc1 { get => CenaNetto; set => CenaNetto = value; }
+
+        decimal fCenaJednostkowaZakupu;
+        /// <summary>The unit purchase price of new goods (the catalogue's default).</summary>
+        public decimal CenaJednostkowaZakupu
+        {
+            get { return fCenaJednostkowaZakupu; }
+            set { SetPropertyValue("CenaJednostkowaZakupu", ref fCenaJednostkowaZakupu, value); }
+        }
+
         string fNazwaStawkiVAT;
         [Size(20)]
         public string NazwaStawkiVAT

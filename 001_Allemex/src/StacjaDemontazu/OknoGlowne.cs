@@ -722,6 +722,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_DefinicjeTowarow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.KatalogTowarow_Okno());
         }
         //--
         private void MenuSlowniki_KatalogRodzajowCzesci_ItemClick(object sender, ItemClickEventArgs e)

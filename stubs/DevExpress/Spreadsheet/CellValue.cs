@@ -14,6 +14,7 @@ namespace DevExpress.Spreadsheet
 
         /// <summary>The text of a text cell; null for any other value.</summary>
         public string TextValue { get { return value as string; } }
+        public bool IsEmpty { get { return value == null; } }
         public double NumericValue { get { return value is double d ? d : 0; } }
         public DateTime DateTimeValue { get { return value is DateTime t ? t : DateTime.MinValue; } }
 

@@ -464,6 +464,10 @@ namespace Allemex.Odpady.Properties {
             }
         }
 
+        /// <summary>The titles of the information and question boxes.</summary>
+        internal static string DSTYT_Informacja => "Informacja";
+        internal static string DSTYT_Pytanie => "Pytanie";
+
         /// <summary>
         ///   Поиск локализованного ресурса типа System.Drawing.Bitmap.
         /// </summary>
