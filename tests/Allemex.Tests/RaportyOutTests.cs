@@ -114,5 +114,87 @@ namespace Allemex.Tests
                 finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
             });
         }
+
+        [Fact]
+        public void CollectedEquipmentReportListsThePeriodsKpoEquipmentOfTheChosenContractorType()
+        {
+            OnSta(() =>
+            {
+                var przed = DevExpress.Xpo.XpoDefault.DataLayer;
+                DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(
+                    DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"),
+                    DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                try
+                {
+                    var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+                    foreach (var (numer, typ, data) in new[] { ("KPO/1", 2, new DateTime(2026, 3, 10)), ("KPO/2", 1, new DateTime(2026, 3, 11)), ("KPO/3", 2, new DateTime(2026, 4, 2)) })
+                    {
+                        var kpo = new Allemex.Odpady.xKPO(sesja) { Numer = numer, DataWystawienia = data, Przekazujacy = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Sklep " + numer, Typ = typ } };
+                        kpo.Sprzet.Add(new Allemex.Odpady.xKPO_Sprzet(sesja) { NumerGrupy = "2", NazwaGrupy = "Lodówki", NazwaSprzetu = "Chłodziarka", Masa = 0.5m, WartoscNetto = 40 });
+                    }
+                    sesja.CommitChanges();
+                    using (var okno = new Raport_ZebranySprzet_GrupyKontrahentow())
+                    {
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = "2026-03-01";
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = "2026-03-31";
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "TypKontrahenta").EditValue = "2";
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "cmbGrupa").EditValue = "**Wszyscy";
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UtworzRaport").PerformClick();
+                        var wiersze = (System.Collections.IList)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource;
+                        var wiersz = Assert.Single(wiersze.Cast<object>());
+                        Assert.Equal("KPO/1", wiersz.GetType().GetProperty("NumerKPO").GetValue(wiersz));
+                        Assert.Equal("Zakup", wiersz.GetType().GetProperty("ZrodloPochodzenia").GetValue(wiersz));
+                    }
+                }
+                finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
+            });
+        }
+
+        [Fact]
+        public void CollectedEquipmentReportCannotReadItsGroupsFromTheAccessFileHere()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raport_ZebranySprzet_GrupyKontrahentow())
+                {
+                    var obsluga = okno.GetType().GetMethod("Raport_ZebranySprzet_GrupyKontrahentow_Shown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    var blad = Assert.Throws<System.Reflection.TargetInvocationException>(() => obsluga.Invoke(okno, new object[] { okno, EventArgs.Empty }));
+                    Assert.IsType<NotImplementedException>(blad.InnerException);
+                    Assert.Contains("OleDb", blad.InnerException.Message);
+                }
+            });
+        }
+
+        [Fact]
+        public void WzInvoiceListShowsTheMonthsShopSaleProtocolsWithTheirInvoices()
+        {
+            OnSta(() =>
+            {
+                var przed = DevExpress.Xpo.XpoDefault.DataLayer;
+                DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(
+                    DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"),
+                    DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                try
+                {
+                    var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+                    var magazyn = new MagazynBS(sesja) { KONTO = Fasada.Konfig.KontoSklep };
+                    var raport = new RaportNiefiskalnyBS(sesja) { NETTO = 100, VAT = 23, NALEZNOSC = 123 };
+                    new ProtokolSprzedazyBS(sesja) { Oid = "0A0B", KGT = 7, NR_DOKUMENTU = "WZ/1", DATA_WYSTAWIENIA = DateTime.Today.AddDays(-3), Magazyn = magazyn, GeneratorDokumentow = new GeneratorDokumentowBS(sesja) { RAPORT_NIEMAGUTOWY = raport } };
+                    new ProtokolSprzedazyBS(sesja) { Oid = "0C0D", KGT = 8, NR_DOKUMENTU = "WZ/2", TRYB_ZWROT = true, DATA_WYSTAWIENIA = DateTime.Today, Magazyn = magazyn };
+                    new DocumentObject(sesja) { TYP = 4, KGO = 9, NR_DOKUMENTU = "FV/1", STRING_MACIERZYSTYM = new byte[] { 0x0A, 0x0B }, STRING_PORZADKOWA = "<AWF>1</AWF>" };
+                    sesja.CommitChanges();
+                    using (var okno = new Raport_Zestawienie_WZ_Faktury())
+                    {
+                        okno.Show();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("WZ/1", widok.GetRowCellValue(0, "NumerWZ"));
+                        Assert.Equal("FV/1", widok.GetRowCellValue(0, "NumerFVAT"));
+                        Assert.Equal(123m, widok.GetRowCellValue(0, "WartoscBrutto"));
+                    }
+                }
+                finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
+            });
+        }
     }
 }

@@ -29,6 +29,52 @@ namespace Allemex.Raporty
             set { SetPropertyValue("DATA_WYSTAWIENIA", ref fDATA_WYSTAWIENIA, value); }
         }
 
+        int fKGO;
+        /// <summary>The document's key in the sales database.</summary>
+        public int KGO
+        {
+            get { return fKGO; }
+            set { SetPropertyValue("KGO", ref fKGO, value); }
+        }
+
+        string fNR_DOKUMENTU;
+        public string NR_DOKUMENTU
+        {
+            get { return fNR_DOKUMENTU; }
+            set { SetPropertyValue("NR_DOKUMENTU", ref fNR_DOKUMENTU, value); }
+        }
+
+        string fNazwaPlatnosci;
+        public string NazwaPlatnosci
+        {
+            get { return fNazwaPlatnosci; }
+            set { SetPropertyValue("NazwaPlatnosci", ref fNazwaPlatnosci, value); }
+        }
+
+        DateTime fDATA_PLATNOSCI;
+        public DateTime DATA_PLATNOSCI
+        {
+            get { return fDATA_PLATNOSCI; }
+            set { SetPropertyValue("DATA_PLATNOSCI", ref fDATA_PLATNOSCI, value); }
+        }
+
+        byte[] fSTRING_MACIERZYSTYM;
+        /// <summary>The binary Oid of the document this one was made from.</summary>
+        public byte[] STRING_MACIERZYSTYM
+        {
+            get { return fSTRING_MACIERZYSTYM; }
+            set { SetPropertyValue("STRING_MACIERZYSTYM", ref fSTRING_MACIERZYSTYM, value); }
+        }
+
+        string fSTRING_PORZADKOWA;
+        /// <summary>The document's tagged order data (e.g. &lt;AWF&gt;1&lt;/AWF&gt;).</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string STRING_PORZADKOWA
+        {
+            get { return fSTRING_PORZADKOWA; }
+            set { SetPropertyValue("STRING_PORZADKOWA", ref fSTRING_PORZADKOWA, value); }
+        }
+
         [Association("DocumentObject-DocumentObjectItems")]
         public XPCollection<DocumentObjectItem> DocumentObjectItems
         {

@@ -27,6 +27,14 @@ namespace Allemex.Raporty
         {
             /// <summary>The shop's account whose sale documents the sales reports take.</summary>
             public static string KontoSklep => System.Configuration.ConfigurationManager.AppSettings["KontoSklep"];
+
+            /// <summary>The calculation server's address.</summary>
+            public static string AdresSerwera => System.Configuration.ConfigurationManager.AppSettings["AdresSerwera"];
+
+            /// <summary>Where this workstation's documents are calculated (locally unless set to ObliczeniaKlient).</summary>
+            public static Konfiguracja.StanowiskoObliczenia Konfiguracja_StanowiskoObliczenia
+                => System.Configuration.ConfigurationManager.AppSettings["StanowiskoObliczenia"] == "ObliczeniaKlient"
+                    ? Konfiguracja.StanowiskoObliczenia.ObliczeniaKlient : Konfiguracja.StanowiskoObliczenia.ObliczeniaLokalne;
         }
     }
 }

@@ -199,7 +199,7 @@ namespace Allemex.Raporty
                 // "/7.0/", so the configured address must contain one of these segments for the
                 // call to reach the expected service.
                 AllemexApi.Services.Ver4.AllemexApi_Service_Ver4 SRV = Refit.RestService.For<AllemexApi.Services.Ver4.AllemexApi_Service_Ver4>(Fasada.Konfig.AdresSerwera.Replace("3.0", "4.0").Replace("/4.0/", "/7.0/"));
-                var Odp = SRV.Akcja_GenerujDokumenty(new AllemexApi_KlientObliczen.ZlecenieObliczen_Akcja { OIDY_DOKUMENTOW = new List<string>() { Dokument.Oid, }, TYP_OPERACJI = AllemexApi_KlientObliczen.ZlecenieObliczen_Akcja.TypyOperacji.GenerujDokumentyOid }).DOKUMENTY_METADANE;
+                var Odp = SRV.Akcja_GenerujDokumenty(new AllemexApi_KlientObliczen.ZlecenieObliczen_Akcja { OIDY_DOKUMENTOW = new List<string>() { Dokument.Oid.ToString(), }, TYP_OPERACJI = AllemexApi_KlientObliczen.ZlecenieObliczen_Akcja.TypyOperacji.GenerujDokumentyOid }).DOKUMENTY_METADANE;
 
                 // Success needs at least one returned document whose decoded KGO is positive; the
                 // decoded object is deserialized again for each check.
