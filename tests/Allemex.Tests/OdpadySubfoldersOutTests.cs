@@ -39,6 +39,7 @@ namespace Allemex.Tests
             var protokol = new ProtokolPrzerobu(uow) { Numer = "PP/1" };
             protokol.PozycjeZrodlowe.Add(new ProtokolPrzerobu_PozycjaZrodlowa(uow) { NazwaTowaru = "Kable", Ilosc = 4 });
             protokol.PozycjeZrodlowe.Add(new ProtokolPrzerobu_PozycjaZrodlowa(uow) { NazwaTowaru = "Złom", Ilosc = 6 });
+            protokol.PozycjeWytworzone.Add(new ProtokolPrzerobu_PozycjaWytworzona(uow) { NazwaTowaru = "Granulat", Ilosc = 9 });
             uow.CommitChanges();
 
             OnSta(() =>
@@ -48,6 +49,8 @@ namespace Allemex.Tests
                     okno.Show();
                     var zrodlowe = ((IEnumerable)Field<GridControl>(okno, "PozycjeZrodlowe_Lista").DataSource).Cast<ProtokolPrzerobu_PozycjaZrodlowa>();
                     Assert.Equal(new[] { "Kable", "Złom" }, zrodlowe.Select(p => p.NazwaTowaru).OrderBy(n => n).ToArray());
+                    var wytworzone = ((IEnumerable)Field<GridControl>(okno, "PozycjeWytworzone_Lista").DataSource).Cast<ProtokolPrzerobu_PozycjaWytworzona>();
+                    Assert.Equal("Granulat", Assert.Single(wytworzone).NazwaTowaru);
                     var kontrahenci = ((IEnumerable)Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").Properties.DataSource).Cast<xKontrahent>();
                     Assert.Equal(new[] { "Huta Sp. z o.o." }, kontrahenci.Select(k => k.Nazwa).ToArray());
 

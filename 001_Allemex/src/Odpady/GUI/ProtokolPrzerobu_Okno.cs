@@ -62,8 +62,9 @@ namespace Allemex.Odpady.GUI
                     break;
             }
 
-            // Both lists come from nested units of work and are copied with ToList, so the grids
+            // The lists come from nested units of work and are copied with ToList, so the grids
             // show a snapshot taken at load.
+            this.PozycjeWytworzone_Lista.DataSource = this.Sesja.GetNestedUnitOfWork().Query<Model.ProtokolPrzerobu_PozycjaWytworzona>().Where(p => p.Dokument.Oid == xModel.Oid).ToList();
             this.PozycjeZrodlowe_Lista.DataSource = this.Sesja.GetNestedUnitOfWork().Query<Model.ProtokolPrzerobu_PozycjaZrodlowa>().Where(p => p.Dokument.Oid == xModel.Oid).ToList();
             this.UzyskaneTowary_Lista.DataSource = this.Sesja.GetNestedUnitOfWork().Query<Model.ProtokolPrzerobu_UzyskanyTowar>().Where(p => p.Dokument.Oid == xModel.Oid).ToList();
             // Only active contractors can be chosen.
