@@ -134,5 +134,31 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { "KEO-1" }, new Session(sesja.DataLayer).Query<RejestrKEO>().Select(r => r.Numer).ToArray());
             }));
         }
+
+        [Fact]
+        public void ContainerConfirmationTakesThePickedContractorAndContainerAndStoresThemOnOk()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko-Trans", Ulica = "Polna", NumerDomu = "3", NumerLokalu = "", KodPocztowy = "45-001", Miasto = "Opole" };
+                kontrahent.Save();
+                var kontener = new Kontener(sesja) { Nazwa = "KP-7", Wlasciciel = "Gmina", Prop_Dlugosc = 6.5m, Prop_Szerokosc = 2m, Prop_Wysokosc = 1.5m };
+                kontener.Save();
+                var uow = new UnitOfWork(sesja.DataLayer);
+                using (var okno = new PWKOkno { Sesja = uow, xModel = new PotwierdzenieWystawieniaKontenera(uow) { Numer = "PWK/1" } })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
+                    Assert.Equal("Eko-Trans\r\n\r\nPolna 3 , 45-001 Opole", Field<DevExpress.XtraEditors.TextEdit>(okno, "Pojazd_NumerRejestracyjny").Text);
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontener").EditValue = kontener.Oid;
+                    Assert.Equal("KP-7\r\n\r\nWłaściciel: Gmina\r\n\r\n" + 6.5m.ToString("n2") + "x" + 2m.ToString("n2") + "x" + 1.5m.ToString("n2"), Field<DevExpress.XtraEditors.TextEdit>(okno, "Kontener_Info").Text);
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                }
+                var zapisane = new Session(sesja.DataLayer).Query<PotwierdzenieWystawieniaKontenera>().ToList().Single();
+                Assert.Equal("Eko-Trans", zapisane.Kontrahent.Nazwa);
+                Assert.Equal("KP-7", zapisane.Kontener.Nazwa);
+            }));
+        }
     }
 }

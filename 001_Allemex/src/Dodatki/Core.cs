@@ -12,6 +12,29 @@ namespace Allemex.Dodatki
     /// </summary>
     public static class Core
     {
+        /// <summary>Puts back the window's saved grid layouts (WCentrum.Ustawienia).</summary>
+        public static void WczytajUstawieniaOkna(Form Okno)
+        {
+            Allemex.Odpady.WCentrum.Ustawienia.WczytajFormatkeZPliku(Okno, false);
+        }
+
+        /// <summary>The program's own data.</summary>
+        public static class DaneProgramu
+        {
+            public static class PPSN
+            {
+                /// <summary>The unit the program works for: the organisational unit whose symbol is key Podmiot of section Opcje in program.ini.</summary>
+                public static Allemex.Odpady.McPC_JednostkaOrganizacyjna Podmiot => DevExpress.Xpo.Session.DefaultSession.FindObject<Allemex.Odpady.McPC_JednostkaOrganizacyjna>(new DevExpress.Data.Filtering.BinaryOperator("Symbol", Allemex.Opcje.Enum_Podmiot().ToString()));
+            }
+        }
+
+        /// <summary>The program's parameters.</summary>
+        public static class Program_Parametry
+        {
+            /// <summary>The template of the documents (key MK_Dowody_Template of section Opcje in program.ini).</summary>
+            public static string MK_Dowody_Template => Allemex.Program.plikIni.ReadValue("Opcje", "MK_Dowody_Template");
+        }
+
         /// <summary>
         /// The chosen file, or null when the dialog was cancelled.
         /// </summary>

@@ -15,6 +15,12 @@ namespace Allemex.Dodatki.Interfejs
         public int SelectedIndex { get => ItemIndex; set => ItemIndex = value; }
 
         /// <summary>
+        /// The picked record's key (the editor's value as a number): -9999 is the "add new" row;
+        /// with nothing picked it is below that (int.MinValue).
+        /// </summary>
+        public int Value => EditValue == null || EditValue is string t && t.Length == 0 ? int.MinValue : System.Convert.ToInt32(EditValue);
+
+        /// <summary>
         /// The value the picked row holds in the given column of the pop-up list (named by the
         /// column's Name or FieldName, else by the row's member of that name); null when no row is
         /// picked.

@@ -1967,6 +1967,22 @@ namespace Allemex.Kontrahenci
         [NonPersistent]
         public int Oid => Id;
 
+        // The register data of a contractor made from the PWK window (PWKOkno): its activity
+        // status, form of ownership, local-government unit, series, section and document template.
+        Allemex.Odpady.POP_NS_McP_StatusAktywnosci fStatusAktywnosci;
+        public Allemex.Odpady.POP_NS_McP_StatusAktywnosci StatusAktywnosci { get => fStatusAktywnosci; set => SetPropertyValue(nameof(StatusAktywnosci), ref fStatusAktywnosci, value); }
+        Allemex.Odpady.POP_NS_McP_FormaWlasnosci fFormaWlasnosci;
+        public Allemex.Odpady.POP_NS_McP_FormaWlasnosci FormaWlasnosci { get => fFormaWlasnosci; set => SetPropertyValue(nameof(FormaWlasnosci), ref fFormaWlasnosci, value); }
+        Allemex.Odpady.McPC_JednostkaOrganizacyjna fJednostkaJST;
+        public Allemex.Odpady.McPC_JednostkaOrganizacyjna JednostkaJST { get => fJednostkaJST; set => SetPropertyValue(nameof(JednostkaJST), ref fJednostkaJST, value); }
+        Allemex.Odpady.POP_NS_McP_Seria fSeria;
+        public Allemex.Odpady.POP_NS_McP_Seria Seria { get => fSeria; set => SetPropertyValue(nameof(Seria), ref fSeria, value); }
+        Allemex.Odpady.McPC_JednostkaOrganizacyjna fSekcja;
+        public Allemex.Odpady.McPC_JednostkaOrganizacyjna Sekcja { get => fSekcja; set => SetPropertyValue(nameof(Sekcja), ref fSekcja, value); }
+        string fTemplate;
+        [Size(255)]
+        public string Template { get => fTemplate; set => SetPropertyValue(nameof(Template), ref fTemplate, value); }
+
         string fWalelekcja;
         /// <summary>
         /// The contractor's settlement currency; documents made for the contractor take it with its rate WalelekcjaKurs.

@@ -358,6 +358,19 @@ namespace Allemex.Odpady
             get { return Id; }
         }
 
+        private string fWlasciciel;
+        /// <summary>The container's owner (as the PWK window shows it).</summary>
+        [Size(255)]
+        public string Wlasciciel { get { return fWlasciciel; } set { SetPropertyValue(nameof(Wlasciciel), ref fWlasciciel, value); } }
+
+        /// <summary>The container's length, width and height.</summary>
+        private decimal fProp_Dlugosc;
+        public decimal Prop_Dlugosc { get { return fProp_Dlugosc; } set { SetPropertyValue(nameof(Prop_Dlugosc), ref fProp_Dlugosc, value); } }
+        private decimal fProp_Szerokosc;
+        public decimal Prop_Szerokosc { get { return fProp_Szerokosc; } set { SetPropertyValue(nameof(Prop_Szerokosc), ref fProp_Szerokosc, value); } }
+        private decimal fProp_Wysokosc;
+        public decimal Prop_Wysokosc { get { return fProp_Wysokosc; } set { SetPropertyValue(nameof(Prop_Wysokosc), ref fProp_Wysokosc, value); } }
+
         /// <summary>Where the container is: placed at a customer (Wystawiony) or in the warehouse.</summary>
         [NonPersistent]
         public KontenerStan Stan

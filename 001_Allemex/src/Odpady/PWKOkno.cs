@@ -283,7 +283,7 @@ namespace Allemex.Odpady {
         }
         
         private void PWKOkno_Load(object sender, System.EventArgs e) {
-            Core.WczytajUstawieniaOkna(this);
+            Allemex.Dodatki.Core.WczytajUstawieniaOkna(this);
         }
 
         private void Drukowanie_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
@@ -300,12 +300,12 @@ namespace Allemex.Odpady {
                 // The object comes from the form's own session, so it can be assigned to the model
                 // without crossing sessions; a key with no matching row gives null and the next
                 // line then throws.
-                xModel.Kontrahent = (Kontrahent)Sesja.GetObjectByKey(typeof(Kontrahent), cmbKontrahent.Value);
+                xModel.Kontrahent = (Allemex.Kontrahenci.xKontrahent)Sesja.GetObjectByKey(typeof(Allemex.Kontrahenci.xKontrahent), cmbKontrahent.Value);
 
                 // The contractor's name and address are written into the registration-number box,
                 // the same box the driver lookup writes to, so whichever of the two changed last
                 // decides its text.
-                Pojazd_NumerRejestracyjny.Text = xModel.Kontrahent.NazwaPelna + "\r\n\r\n" +
+                Pojazd_NumerRejestracyjny.Text = xModel.Kontrahent.Nazwa + "\r\n\r\n" +
                                                  xModel.Kontrahent.Ulica + " " + xModel.Kontrahent.NumerDomu + " " + xModel.Kontrahent.NumerLokalu + ", " +
                                                  xModel.Kontrahent.KodPocztowy + " " + xModel.Kontrahent.Miasto;
             }
@@ -325,7 +325,7 @@ namespace Allemex.Odpady {
             {
                 // Created in the form's session, so it is written only when that session is
                 // committed, and discarding the session drops it.
-                Kontrahent Odbiorca = new Kontrahent(Sesja);
+                Allemex.Kontrahenci.xKontrahent Odbiorca = new Allemex.Kontrahenci.xKontrahent(Sesja);
 
                 // Defaults are looked up by Symbol; FindObject returns null when no row matches,
                 // leaving the reference empty rather than failing.
@@ -335,14 +335,14 @@ namespace Allemex.Odpady {
 
                 // The series lookup below depends on this assignment, so the two lines must stay
                 // in this order.
-                Odbiorca.JednostkaJST = Core.DaneProgramu.PPSN.Podmiot;
+                Odbiorca.JednostkaJST = Allemex.Dodatki.Core.DaneProgramu.PPSN.Podmiot;
 
                 // FindObject returns a single match, so when the unit has several series this
                 // takes just one of them.
                 Odbiorca.Seria = Odbiorca.Session.FindObject<POP_NS_McP_Seria>(new OperandProperty("Jednostka") == Odbiorca.JednostkaJST);
 
                 Odbiorca.Sekcja = Odbiorca.Session.FindObject<McPC_JednostkaOrganizacyjna>(new BinaryOperator("Symbol", "3"));
-                Odbiorca.Template = Core.Program_Parametry.MK_Dowody_Template;
+                Odbiorca.Template = Allemex.Dodatki.Core.Program_Parametry.MK_Dowody_Template;
                 // These placeholder city and postcode values are saved with the new record unless
                 // the user overwrites them.
                 Odbiorca.Miasto = "Przykladowo";
@@ -358,7 +358,7 @@ namespace Allemex.Odpady {
         private void LinkWybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
             // The result is used without a null check, so a selection that returns nothing throws
             // on the next line.
-            Kontrahent Odbiorca = SI.WybierzKontrahenta();
+            Allemex.Kontrahenci.xKontrahent Odbiorca = SI.WybierzKontrahenta();
             cmbKontrahent.EditValue = Odbiorca.Oid;
         }
         
@@ -415,9 +415,9 @@ namespace Allemex.Odpady {
             {
                 // Drivers are Kontrahent rows; the chosen one only fills the text box and is not
                 // stored on the model.
-                Kontrahent Kierowca = (Kontrahent)Sesja.GetObjectByKey(typeof(Kontrahent), cmbKierowca.Value);
+                Allemex.Kontrahenci.xKontrahent Kierowca = (Allemex.Kontrahenci.xKontrahent)Sesja.GetObjectByKey(typeof(Allemex.Kontrahenci.xKontrahent), cmbKierowca.Value);
 
-                Pojazd_NumerRejestracyjny.Text = Kierowca.NazwaPelna + "\r\n\r\n" +
+                Pojazd_NumerRejestracyjny.Text = Kierowca.Nazwa + "\r\n\r\n" +
                                                  Kierowca.Ulica + " " + Kierowca.NumerDomu + " " + Kierowca.NumerLokalu + ", " +
                                                  Kierowca.KodPocztowy + " " + Kierowca.Miasto;
             }
@@ -433,6 +433,110 @@ namespace Allemex.Odpady {
         }
         
         private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.Kontrahenci = new XPCollection(typeof(Allemex.Kontrahenci.xKontrahent));
+            this.Dane_Kontenery = new XPCollection(typeof(Kontener));
+            this.Dane_Pojazdy = new XPCollection(typeof(Pojazd));
+            this.Dane_Kierowcy = new XPCollection(typeof(Allemex.Kontrahenci.xKontrahent));
+            this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.cmbKontener = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.cmbPojazd = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.cmbKierowca = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.Pojazd_NumerRejestracyjny = new DevExpress.XtraEditors.TextEdit();
+            this.Kontener_Info = new DevExpress.XtraEditors.TextEdit();
+            this.Pojazd_Nazwa = new DevExpress.XtraEditors.TextEdit();
+            this.LinkWybierzKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.Link_DodajKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.Link_WybierzSamochod = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.Link_WybierzKierowce = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.PrzyciskWybierzKontener = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Dodaj = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Modyfikuj = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Usun = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.Przycisk_Drukowanie = new DevExpress.XtraEditors.DropDownButton();
+
+            // the look-ups: each lists its records by key (Oid)
+            this.cmbKontrahent.Name = "cmbKontrahent";
+            this.cmbKontrahent.Properties.DataSource = this.Kontrahenci;
+            this.cmbKontrahent.Properties.ValueMember = "Oid";
+            this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.cmbKontrahent_EditValueChanged);
+            this.cmbKontener.Name = "cmbKontener";
+            this.cmbKontener.Properties.DataSource = this.Dane_Kontenery;
+            this.cmbKontener.Properties.ValueMember = "Oid";
+            this.cmbKontener.Properties.DisplayMember = "Nazwa";
+            this.cmbKontener.EditValueChanged += new System.EventHandler(this.cmbKontener_EditValueChanged);
+            this.cmbPojazd.Name = "cmbPojazd";
+            this.cmbPojazd.Properties.DataSource = this.Dane_Pojazdy;
+            this.cmbPojazd.Properties.ValueMember = "Oid";
+            this.cmbPojazd.Properties.DisplayMember = "NrRejestracyjny";
+            this.cmbPojazd.EditValueChanged += new System.EventHandler(this.cmbPojazd_EditValueChanged);
+            this.cmbKierowca.Name = "cmbKierowca";
+            this.cmbKierowca.Properties.DataSource = this.Dane_Kierowcy;
+            this.cmbKierowca.Properties.ValueMember = "Oid";
+            this.cmbKierowca.Properties.DisplayMember = "Nazwa";
+            this.cmbKierowca.EditValueChanged += new System.EventHandler(this.cmbKierowca_EditValueChanged);
+            this.Pojazd_NumerRejestracyjny.Name = "Pojazd_NumerRejestracyjny";
+            this.Kontener_Info.Name = "Kontener_Info";
+            this.Pojazd_Nazwa.Name = "Pojazd_Nazwa";
+            this.LinkWybierzKontrahenta.Name = "LinkWybierzKontrahenta";
+            this.LinkWybierzKontrahenta.Text = "Wybierz kontrahenta";
+            this.LinkWybierzKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.LinkWybierzKontrahenta_OpenLink);
+            this.Link_DodajKontrahenta.Name = "Link_DodajKontrahenta";
+            this.Link_DodajKontrahenta.Text = "Dodaj kontrahenta";
+            this.Link_DodajKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_DodajKontrahenta_OpenLink);
+            this.Link_WybierzSamochod.Name = "Link_WybierzSamochod";
+            this.Link_WybierzSamochod.Text = "Wybierz samochód";
+            this.Link_WybierzSamochod.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzSamochod_OpenLink);
+            this.Link_WybierzKierowce.Name = "Link_WybierzKierowce";
+            this.Link_WybierzKierowce.Text = "Wybierz kierowcę";
+            this.Link_WybierzKierowce.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKierowce_OpenLink);
+            this.PrzyciskWybierzKontener.Name = "PrzyciskWybierzKontener";
+            this.PrzyciskWybierzKontener.Text = "Wybierz kontener";
+            this.PrzyciskWybierzKontener.Click += new System.EventHandler(this.PrzyciskWybierzKontener_Click);
+            this.Przycisk_Dodaj.Name = "Przycisk_Dodaj";
+            this.Przycisk_Dodaj.Text = "Dodaj";
+            this.Przycisk_Dodaj.Click += new System.EventHandler(this.Przycisk_Dodaj_Click);
+            this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
+            this.Przycisk_Modyfikuj.Text = "Modyfikuj";
+            this.Przycisk_Modyfikuj.Click += new System.EventHandler(this.Przycisk_Modyfikuj_Click);
+            this.Przycisk_Usun.Name = "Przycisk_Usun";
+            this.Przycisk_Usun.Text = "Usuń";
+            this.Przycisk_Usun.Click += new System.EventHandler(this.Przycisk_Usun_Click);
+            this.PrzyciskOK.Name = "PrzyciskOK";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+
+            // printing
+            this.barManager1.Form = this;
+            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.MenuDrukuj_Drukuj });
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Drukowanie_Drukuj_ItemClick);
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj) });
+            this.MenuDrukuj.Manager = this.barManager1;
+            this.Przycisk_Drukowanie.Text = "Drukowanie";
+            this.Przycisk_Drukowanie.DropDownControl = this.MenuDrukuj;
+
+            // PWKOkno
+            foreach (System.Windows.Forms.Control kontrolka in new System.Windows.Forms.Control[] {
+                this.PrzyciskAnuluj, this.PrzyciskOK, this.Przycisk_Drukowanie, this.Przycisk_Usun, this.Przycisk_Modyfikuj, this.Przycisk_Dodaj,
+                this.Pojazd_NumerRejestracyjny, this.Link_WybierzKierowce, this.cmbKierowca, this.Pojazd_Nazwa, this.Link_WybierzSamochod, this.cmbPojazd,
+                this.Kontener_Info, this.PrzyciskWybierzKontener, this.cmbKontener, this.Link_DodajKontrahenta, this.LinkWybierzKontrahenta, this.cmbKontrahent })
+            {
+                kontrolka.Dock = System.Windows.Forms.DockStyle.Top;
+                this.Controls.Add(kontrolka);
+            }
+            this.Name = "PWKOkno";
+            this.Text = "Potwierdzenie wystawienia kontenera";
+            this.Load += new System.EventHandler(this.PWKOkno_Load);
         }
     }
 }

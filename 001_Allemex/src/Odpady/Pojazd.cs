@@ -15,5 +15,28 @@ namespace Allemex.Odpady
 
         private int fStatus;
         public int Status { get => fStatus; set => SetPropertyValue(nameof(Status), ref fStatus, value); }
+
+        private string fNazwa;
+        [Size(255)]
+        public string Nazwa { get => fNazwa; set => SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
+
+        private MarkaPojazdu fMarka;
+        public MarkaPojazdu Marka { get => fMarka; set => SetPropertyValue(nameof(Marka), ref fMarka, value); }
+    }
+
+    /// <summary>A make of the fleet's vehicles: its short and full name.</summary>
+    public class MarkaPojazdu : XPObject
+    {
+        public MarkaPojazdu() { }
+
+        public MarkaPojazdu(Session session) : base(session) { }
+
+        private string fNazwa;
+        [Size(100)]
+        public string Nazwa { get => fNazwa; set => SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
+
+        private string fNazwaPelna;
+        [Size(255)]
+        public string NazwaPelna { get => fNazwaPelna; set => SetPropertyValue(nameof(NazwaPelna), ref fNazwaPelna, value); }
     }
 }

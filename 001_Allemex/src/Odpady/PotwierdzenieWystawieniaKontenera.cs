@@ -276,6 +276,14 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(Kontener), ref fKontener, value); }
         }
 
+        private Pojazd fPojazd;
+        /// <summary>The fleet vehicle that took the container.</summary>
+        public Pojazd Pojazd
+        {
+            get { return fPojazd; }
+            set { SetPropertyValue(nameof(Pojazd), ref fPojazd, value); }
+        }
+
         private Allemex.Terminarze.Termin fTermin;
         public Allemex.Terminarze.Termin Termin
         {

@@ -1,0 +1,114 @@
+// Written for the container issue confirmation window (PWKOkno), from its calls: the register
+// dictionaries its new contractor takes its defaults from, the contractor picker it opens, and its
+// own save, run and add steps that the given file calls but does not hold.
+using System;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using Allemex.Kontrahenci;
+
+namespace Allemex.Odpady
+{
+    /// <summary>An organisational unit (of the local government the contractors belong to), by its symbol.</summary>
+    public class McPC_JednostkaOrganizacyjna : XPObject
+    {
+        public McPC_JednostkaOrganizacyjna() { }
+        public McPC_JednostkaOrganizacyjna(Session session) : base(session) { }
+
+        private string fSymbol;
+        [Size(50)]
+        public string Symbol { get => fSymbol; set => SetPropertyValue(nameof(Symbol), ref fSymbol, value); }
+
+        private string fNazwa;
+        [Size(255)]
+        public string Nazwa { get => fNazwa; set => SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
+    }
+
+    /// <summary>An activity status of a contractor ("Aktywny", ...), by its symbol.</summary>
+    public class POP_NS_McP_StatusAktywnosci : XPObject
+    {
+        public POP_NS_McP_StatusAktywnosci() { }
+        public POP_NS_McP_StatusAktywnosci(Session session) : base(session) { }
+
+        private string fSymbol;
+        [Size(50)]
+        public string Symbol { get => fSymbol; set => SetPropertyValue(nameof(Symbol), ref fSymbol, value); }
+    }
+
+    /// <summary>A form of ownership of a contractor, by its symbol.</summary>
+    public class POP_NS_McP_FormaWlasnosci : XPObject
+    {
+        public POP_NS_McP_FormaWlasnosci() { }
+        public POP_NS_McP_FormaWlasnosci(Session session) : base(session) { }
+
+        private string fSymbol;
+        [Size(50)]
+        public string Symbol { get => fSymbol; set => SetPropertyValue(nameof(Symbol), ref fSymbol, value); }
+    }
+
+    /// <summary>A numbering series of the contractors of a unit (Jednostka).</summary>
+    public class POP_NS_McP_Seria : XPObject
+    {
+        public POP_NS_McP_Seria() { }
+        public POP_NS_McP_Seria(Session session) : base(session) { }
+
+        private string fSymbol;
+        [Size(50)]
+        public string Symbol { get => fSymbol; set => SetPropertyValue(nameof(Symbol), ref fSymbol, value); }
+
+        private McPC_JednostkaOrganizacyjna fJednostka;
+        public McPC_JednostkaOrganizacyjna Jednostka { get => fJednostka; set => SetPropertyValue(nameof(Jednostka), ref fJednostka, value); }
+    }
+
+    /// <summary>The pickers the windows open.</summary>
+    public static class SI
+    {
+        /// <summary>The contractor the user picks (fWybierzUczestnika on the program's session); null when none.</summary>
+        public static xKontrahent WybierzKontrahenta()
+        {
+            using (var okno = new Allemex.Kontrahenci.Interfejs.fWybierzUczestnika(Session.DefaultSession))
+                return okno.ShowDialog() == DialogResult.OK ? okno.Wybrany : null;
+        }
+    }
+
+    public partial class PWKOkno
+    {
+        /// <summary>Stores the confirmation (Rodzaj: what is stored, "Doc" the document) with what its session holds; false when it fails.</summary>
+        private bool ZapiszAn(string Rodzaj)
+        {
+            try
+            {
+                Sesja.CommitChanges();
+                return true;
+            }
+            catch (Exception B)
+            {
+                Komunikaty.BladTechniczny(B);
+                return false;
+            }
+        }
+
+        /// <summary>Runs a step of the window for the object (the window or a record) with the wait cursor; its error is shown, not thrown.</summary>
+        private void Start(object Obiekt, Action Akcja)
+        {
+            Cursor kursor = Cursor.Current;
+            Cursor.Current = Cursors.WaitCursor;
+            try { Akcja(); }
+            catch (Exception B) { Komunikaty.BladTechniczny(B); }
+            finally { Cursor.Current = kursor; }
+        }
+
+        /// <summary>Adds a new container in the window's session and gives it to the confirmation.</summary>
+        private void PrzyciskDodajKontener_Click(object sender, EventArgs e)
+        {
+            xModel.Kontener = new Kontener(Sesja);
+            Kontener_Info.Text = "";
+        }
+
+        /// <summary>Adds a new vehicle in the window's session and gives it to the confirmation.</summary>
+        private void PrzyciskDodajPojazd_Click(object sender, EventArgs e)
+        {
+            xModel.Pojazd = new Pojazd(Sesja);
+            Pojazd_Nazwa.Text = "";
+        }
+    }
+}
