@@ -254,6 +254,10 @@ namespace Allemex.Kontrahenci
             return "";
         }
 
+        /// <summary>The contractor as the pickers show it: name, city and NIP.</summary>
+        [NonPersistent]
+        public string DisplayText => string.Join(", ", new[] { Nazwa, Miasto, NIP }.Where(t => !string.IsNullOrEmpty(t)));
+
         public override string ToString()
         {
 

@@ -112,6 +112,10 @@ namespace Allemex.Odpady
 
         public decimal Masa { get => fMasa; set => SetPropertyValue(nameof(Masa), ref fMasa, value); }
 
+        private System.DateTime fDataKonca;
+        /// <summary>The last day the definition is in force (the newest definition of a code is taken).</summary>
+        public System.DateTime DataKonca { get => fDataKonca; set => SetPropertyValue(nameof(DataKonca), ref fDataKonca, value); }
+
         public int ZrodloPochodzenia { get => fZrodloPochodzenia; set => SetPropertyValue(nameof(ZrodloPochodzenia), ref fZrodloPochodzenia, value); }
 
         /// <summary>

@@ -272,6 +272,8 @@ namespace Allemex.Odpady
         /// The card's calendar year as a number (RokKalendarzowy keeps it as text): 0 when the text
         /// is empty or not a number; setting it writes the text.
         /// </summary>
+        /// <summary>The year the record cards of the given calendar year are dated in.</summary>
+        public static int DataKartyEwidencji(int Rok) => Rok;
         [NonPersistent]
         public int Rok { get { int rok; return int.TryParse(RokKalendarzowy, out rok) ? rok : 0; } set { RokKalendarzowy = value.ToString(); } }
         /// <summary>

@@ -19,6 +19,8 @@ namespace DevExpress.Xpo
         public void FlushChanges() => CommitTransaction();
         public void ReloadChangedObjects(bool force) => ReloadChangedObjects();
         public override void BeginTransaction() { }
+        /// <summary>The unit of work already collects its changes; the flag (parallel access) changes nothing here.</summary>
+        public void BeginTransaction(bool parallel) => BeginTransaction();
         /// <summary>This data layer keeps no audit trail, so there is nothing to switch off.</summary>
         public void DisableAuditing() { }
     }

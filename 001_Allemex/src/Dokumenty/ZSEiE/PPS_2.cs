@@ -12,7 +12,7 @@ namespace Allemex.Dokumenty.ZSEiE
     using System.Windows.Forms;
 
     [OptimisticLocking(true)]
-    public class PPS_2 : XPLiteObject
+    public partial class PPS_2 : XPLiteObject
     {
         private int fId;
         private PPS_2_Zalacznik fZalacznik;

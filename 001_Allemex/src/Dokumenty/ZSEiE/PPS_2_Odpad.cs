@@ -8,7 +8,7 @@ namespace Allemex.Dokumenty.ZSEiE
 	/// loaded.
 	/// </summary>
 	[OptimisticLocking(true)]
-	public class PPS_2_Odpad : XPLiteObject
+	public partial class PPS_2_Odpad : XPLiteObject
 	{
 		private int fId;
 

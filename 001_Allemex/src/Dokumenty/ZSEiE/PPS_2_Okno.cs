@@ -149,6 +149,7 @@ namespace Allemex.Dokumenty.ZSEiE
             Szukaj_Sprzet.Properties.DataSource = Slownik_Sprzet;
 
             Kontrahent_Szukaj.Properties.DataSource = Dane_Kontrahenci;
+            PowiazDane();
             cmbOddzial.SelectedIndex = 0;
             // Applies the currently selected series after the branch index is set.
             Serie_Wybrano(cmbSeria.EditValue);
@@ -618,9 +619,9 @@ namespace Allemex.Dokumenty.ZSEiE
                 kot.Kontrahent = po;
                 // The collective party is cleared when it is the same record as the customer, so
                 // the two roles never hold the same party.
-                if (kot.KontrahentZbiorczy == po)
+                if (kot.KontrahentZbiorka == po)
                 {
-                    kot.KontrahentZbiorczy = null;
+                    kot.KontrahentZbiorka = null;
                     KontrahentZbiorka_Szukaj.EditValue = null;
                 }
 
@@ -667,7 +668,7 @@ namespace Allemex.Dokumenty.ZSEiE
 
             // The customer is created in its own session on the customer dictionary database and
             // saved there at once.
-            UnitOfWork KontrahenciKontrolki_kon = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(GlobalSetup.dbSlownikKontrahenci, typeof(Allemex.Odpady.xKontrahent), kou.PoolingEnabled);
+            UnitOfWork KontrahenciKontrolki_kon = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(GlobalSetup.dbSlownikKontrahenci, typeof(Allemex.Kontrahenci.xKontrahent), kou.PoolingEnabled);
             PPS_2_Slownik_Kontrahent p = new PPS_2_Slownik_Kontrahent(KontrahenciKontrolki_kon);
 
             p.Nazwa = kot.KontrahentInfo_Nazwa;
@@ -688,7 +689,7 @@ namespace Allemex.Dokumenty.ZSEiE
 
             p.Save();
 
-            kot.Klient = p;
+            kot.Kontrahent = p;
             cmbSeria.EditValue = p.Seria_ID;
             // Rebinding the source makes the newly saved customer appear in the lookup.
             Kontrahent_Szukaj.Properties.DataSource = Dane_Kontrahenci;
@@ -820,12 +821,12 @@ namespace Allemex.Dokumenty.ZSEiE
             ds.ZakonczRys();
 
             // Only dates are compared, so any time of day on a boundary date is accepted.
-            if (kot.Data.Date < PPS_2.DataKPO.Date)
+            if (kot.DataWystawienia.Date < PPS_2.DataKPO.Date)
             {
                 InformacjaPrzyZapisie = $"Dodawanie protokołów odbioru odpadów medycznych na KPO jest dostępne od dnia : {PPS_2.DataOdKPO}";
                 return;
             }
-            if (kot.Data.Date > PPS_2.DataKPO_Disp.Date)
+            if (kot.DataWystawienia.Date > PPS_2.DataKPO_Disp.Date)
             {
                 InformacjaPrzyZapisie = $"Dodawanie protokołów odbioru odpadów medycznych na KPO jest dostępne do dnia : {PPS_2.DataDoKPO}";
                 return;
@@ -852,8 +853,9 @@ namespace Allemex.Dokumenty.ZSEiE
                 return;
             }
 
-            if (kot.xObiekt_Zapisz() == true)
+            if (kot.Zapisz() == true)
             {
+                kou.CommitChanges();
                 RejestrZmian.MO_Save(kot);
             }
         }
@@ -974,12 +976,12 @@ namespace Allemex.Dokumenty.ZSEiE
             ds.PrzypiszRys();
             if (KontrahentZbiorka_Szukaj.EditValue != null)
             {
-                kot.KontrahentZbiorczy = (PPS_2_Slownik_Kontrahent)KontrahentZbiorka_Szukaj.GetRow();
-                kot.KontrahentZbiorka_Info = kot.KontrahentZbiorczy.DisplayText;             
+                kot.KontrahentZbiorka = (PPS_2_Slownik_Kontrahent)KontrahentZbiorka_Szukaj.GetRow();
+                kot.KontrahentZbiorka_Info = kot.KontrahentZbiorka.DisplayText;             
             }
             else
             {
-                kot.KontrahentZbiorczy = null;
+                kot.KontrahentZbiorka = null;
                 kot.KontrahentZbiorka_Info = "";
             }
             ds.ZakonczRys();
@@ -1005,23 +1007,23 @@ namespace Allemex.Dokumenty.ZSEiE
 
             UnitOfWork KontrahenciKontrolki_kon = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(
                             GlobalSetup.dbSlownikKontrahenci,
-                            typeof(xKontrahent),
+                            typeof(Allemex.Kontrahenci.xKontrahent),
                             kou.PoolingEnabled);
 
             PPS_2_Slownik_Kontrahent p = new PPS_2_Slownik_Kontrahent(KontrahenciKontrolki_kon);
 
-            p.Nazwa = kot.Kontrahent_InfoNazwa;
-            p.NIP = kot.Kontrahent_InfoNIP;
-            p.Nr = kot.Kontrahent_InfoDowod;
-            p.Regon = kot.Kontrahent_InfoREGON;
-            p.Pesel = kot.Kontrahent_InfoPESEL;
-            p.Telefon1 = kot.Kontrahent_InfoTelefon;
-            p.Zasob.Miasto = kot.Kontrahent_InfoMiasto;
-            p.Zasob.KodPocztowy = kot.Kontrahent_InfoKodPocztowy;
+            p.Nazwa = kot.KontrahentInfo_Nazwa;
+            p.NIP = kot.KontrahentInfo_NIP;
+            p.Nr = kot.KontrahentInfo_Dowod;
+            p.Regon = kot.KontrahentInfo_REGON;
+            p.Pesel = kot.KontrahentInfo_PESEL;
+            p.Telefon1 = kot.KontrahentInfo_Telefon;
+            p.Zasob.Miasto = kot.KontrahentInfo_Miasto;
+            p.Zasob.KodPocztowy = kot.KontrahentInfo_KodPocztowy;
 
             p.Save();
 
-            kot.KontrahentZbiorczy = p;
+            kot.KontrahentZbiorka = p;
             KontrahentZbiorka_Szukaj.Properties.DataSource = Dane_Kontrahenci;
 
             InformacjaPrzyZapisie = p.DisplayText;
@@ -1116,7 +1118,7 @@ namespace Allemex.Dokumenty.ZSEiE
             edit.EditValue = "1";
             args.Editor = edit;
 
-            DialogResult dialogResult = XtraInputBox.Show(args);
+            DialogResult dialogResult = XtraInputBox.Show(args) != null ? DialogResult.OK : DialogResult.Cancel;
             decimal wartosc;
 
             if (dialogResult != DialogResult.OK)
@@ -1294,7 +1296,7 @@ namespace Allemex.Dokumenty.ZSEiE
             edit.EditValue = "1";
             args.Editor = edit;
 
-            DialogResult dialogResult = XtraInputBox.Show(args);
+            DialogResult dialogResult = XtraInputBox.Show(args) != null ? DialogResult.OK : DialogResult.Cancel;
             decimal wartosc;
 
             if (dialogResult != DialogResult.OK)

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace Allemex.Dokumenty.ZSEiE
 {
   [OptimisticLocking(true)]
-  public class PPS_2_SeriaNumeracji : XPLiteObject
+  public partial class PPS_2_SeriaNumeracji : XPLiteObject
   {
 
     int fId;

@@ -11,7 +11,7 @@ using Allemex.Dodatki;
 namespace Allemex.Dokumenty.ZSEiE
 {
   [OptimisticLocking(true)]
-  public class PPS_2_Sprzet : XPLiteObject
+  public partial class PPS_2_Sprzet : XPLiteObject
   {
     public PPS_2_Sprzet() : base() { }
     public PPS_2_Sprzet(Session session) : base(session) { }
