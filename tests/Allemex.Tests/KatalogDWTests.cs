@@ -69,6 +69,28 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void DwListArchivesTheTickedLinesWhenRowsAreSelected()
+        {
+            NaSesji(sesja =>
+            {
+                Pozycja(sesja, "15 01 01");
+                Pozycja(sesja, "15 01 02");
+                using (var okno = new ListaDWOdpady_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    widok.SelectRow(0);
+                    Field<XPCollection>(okno, "Dane").Cast<xDWOdpady_Pozycja>().Single(p => p.KodOdpadu == "15 01 01").Zaznaczony_pomocniczy = true;
+                    Odpowiadajac(DialogResult.OK, okno, () => Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuSpecjalne_Archiwalny_Oznacz").PerformClick());
+                }
+                var zapisane = new XPCollection<xDWOdpady_Pozycja>(new Session(sesja.DataLayer)).ToDictionary(p => p.KodOdpadu, p => p.Archiwum);
+                Assert.True(zapisane["15 01 01"]);
+                Assert.False(zapisane["15 01 02"]);
+            });
+        }
+
+        [Fact]
         public void GoodsCatalogueListsTheGoodsAndAddsANewOne()
         {
             NaSesji(sesja =>
@@ -87,6 +109,41 @@ namespace Allemex.Tests
                 }
                 Assert.Equal(new[] { "Nowy towar", "Złom stalowy" }, new XPCollection<Towar>(new Session(sesja.DataLayer)).Select(t => t.NazwaTowaru).OrderBy(n => n).ToArray());
             });
+        }
+
+        [Fact]
+        public void CsvPriceImportPricesTheGoodsOfTheCodeAndAddsTheOthers()
+        {
+            string plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            System.IO.File.WriteAllText(plik, "T1;Złom stalowy;2,50\r\nT9;Aluminium;7.5\r\n", System.Text.Encoding.GetEncoding(1250));
+            NaSesji(sesja =>
+            {
+                new Towar(sesja) { KodTowaru = "T1", NazwaTowaru = "Złom", CenaNetto = 1.2m }.Save();
+                using (var okno = new KatalogTowarow_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    // The file dialog gets the file's path and opens it.
+                    var zegar = new Timer { Interval = 200 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal);
+                        if (dialog == null) return;
+                        zegar.Stop();
+                        All(dialog).OfType<ComboBox>().First(c => c.Name == "fileNameComboBox" || c.DropDownStyle == ComboBoxStyle.DropDown).Text = plik;
+                        All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuImportuj_CSV_1").PerformClick();
+                    zegar.Dispose();
+                    Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                }
+                var towary = new XPCollection<Towar>(new Session(sesja.DataLayer)).ToDictionary(t => t.KodTowaru);
+                Assert.Equal(2.5m, towary["T1"].CenaNetto);
+                Assert.Equal("Złom stalowy", towary["T1"].NazwaTowaru);
+                Assert.Equal(7.5m, towary["T9"].CenaNetto);
+            });
+            System.IO.File.Delete(plik);
         }
     }
 }
