@@ -2023,5 +2023,12 @@ namespace Allemex.Kontrahenci
 
         /// <summary>The contractors the lookups list: the active ones (the unit Gmina does not divide the contractors).</summary>
         public static string Filtr(int Gmina) => "[Nieaktywny] = False";
+
+        /// <summary>The registered office: street with numbers, then postcode and town.</summary>
+        [NonPersistent]
+        public string SiedzibaFirmy => string.Join(", ", new[] { PelnaUlica, ((KodPocztowy ?? "") + " " + (Miasto ?? "")).Trim() }.Where(t => !string.IsNullOrEmpty(t)));
+
+        /// <summary>A new unit of work of the contractors' data, for looking contractors up afresh.</summary>
+        public static UnitOfWork UtworzSesjePC() => new UnitOfWork(XpoDefault.DataLayer);
     }
 }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using DevExpress.XtraReports.UI;
 
@@ -28,5 +30,13 @@ namespace Allemex.Odpady
         public XtraReport Raport { get; } = new XtraReport();
 
         public void LoadFrom(Stream strumien) => this.Raport.LoadLayout(strumien);
+
+        /// <summary>The names of the print templates of a form: Szablony\&lt;form name&gt;*.repx of the program's folder.</summary>
+        public static List<string> Pobierz_Dostepne(string NazwaFormularza)
+        {
+            string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Szablony");
+            if (!Directory.Exists(Folder)) return new List<string>();
+            return Directory.GetFiles(Folder, NazwaFormularza + "*.repx").Select(Path.GetFileNameWithoutExtension).ToList();
+        }
     }
 }

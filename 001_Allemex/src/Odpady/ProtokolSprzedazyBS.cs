@@ -377,5 +377,115 @@ namespace Allemex.Odpady
 
         [NonPersistent]
         public Session Sesja => Session;
+
+        #region Lista
+
+        /// <summary>The warehouse location of the issue: the contractor's registered office.</summary>
+        [Size(-1)]
+        public string SiedzibaMagazynu { get; set; }
+
+        /// <summary>
+        /// The contractor as the list sets it: setting it (again) takes the contractor and derives
+        /// the header's transaction kind from the contractor's.
+        /// </summary>
+        [NonPersistent]
+        public xKontrahent Kontrahent_
+        {
+            get => Kontrahent;
+            set
+            {
+                Kontrahent = value;
+                if (value != null) RodzajTransakcji = (RodzajTransakcjiPS)(int)value.RodzajTransakcji;
+            }
+        }
+
+        /// <summary>The protocol's transaction approval (Dokument_/Rozchod_Zatwierdzony and its Flaga) is kept on the protocol itself.</summary>
+        [NonPersistent]
+        public ProtokolSprzedazyBS ZatwierdzenieTransakcji => this;
+
+        /// <summary>Opens the protocol in its window, in a unit of work of its own.</summary>
+        public static ProtokolSprzedazyBS_Okno Wyswietl_Lub_Dodaj(ProtokolSprzedazyBS Protokol)
+        {
+            UnitOfWork Sesja = new UnitOfWork();
+            ProtokolSprzedazyBS Model = Protokol == null ? null : Sesja.GetObjectByKey<ProtokolSprzedazyBS>(Protokol.Id);
+            if (Model == null)
+            {
+                Model = new ProtokolSprzedazyBS(Sesja) { Nowy = true, DataUtworzenia = DateTime.Now, UUID = Guid.NewGuid().ToString() };
+            }
+            ProtokolSprzedazyBS_Okno Okno = new ProtokolSprzedazyBS_Okno { Sesja = Sesja, xModel = Model };
+            Okno.Show();
+            return Okno;
+        }
+
+        /// <summary>Opens a new protocol in its window.</summary>
+        public static ProtokolSprzedazyBS_Okno Wyswietl_Nowy() => Wyswietl_Lub_Dodaj(null);
+
+        /// <summary>
+        /// Calls the stock effect off: the protocol no longer affects stock (its posting,
+        /// ZapiszMagazyn, writes no warehouse records as given, so none are left to remove).
+        /// </summary>
+        public void OdwolajSkutekMagazynowy()
+        {
+            SkutekMagazynowy = false;
+            Save();
+            (Session as UnitOfWork)?.CommitChanges();
+        }
+
+        /// <summary>
+        /// Makes a correction of the protocol; with Pozycje_Jako_Wzorzec its lines start as copies
+        /// of the protocol's lines (new quantity = the old one).
+        /// </summary>
+        public ProtokolSprzedazyBS_Korekta Koryguj(xTrybKorekty Tryb)
+        {
+            var Korekta = new ProtokolSprzedazyBS_Korekta(Session) { Oryginal = this, DataWystawienia = DateTime.Now, Nowy = true, UUID = Guid.NewGuid().ToString() };
+            if (Tryb == xTrybKorekty.Pozycje_Jako_Wzorzec)
+            {
+                foreach (ProtokolSprzedazyBS_PozycjaKW p in PozycjeKW)
+                {
+                    new ProtokolSprzedazyBS_Korekta_Pozycja(Session)
+                    {
+                        Dokument = Korekta, UUID = Guid.NewGuid().ToString(), UUID_KorygowanejPozycji = p.UUID,
+                        NazwaTowaru = p.NazwaTowaru, KodTowaru = p.KodTowaru, KodOdpadu = p.KodOdpadu, RodzajOdpadu = p.RodzajOdpadu,
+                        Jednostka = p.Jednostka, MasaTowaru = p.MasaTowaru, MasaTowaru_Nowa = p.MasaTowaru, CenaNetto = p.CenaNetto,
+                        WartoscNetto = p.WartoscNetto, NumerGrupy = p.NumerGrupy, NazwaGrupy = p.NazwaGrupy, NumerRodzaju = p.NumerRodzaju,
+                        NazwaRodzaju = p.NazwaRodzaju, ZuzytySprzet = p.ZuzytySprzet, Magazyn = p.Magazyn
+                    }.Save();
+                }
+            }
+            Korekta.Save();
+            JestKorekta = true;
+            Save();
+            (Session as UnitOfWork)?.CommitChanges();
+            return Korekta;
+        }
+
+        /// <summary>The protocol's printout in preview.</summary>
+        public void Export() => Drukuj(true, Session);
+
+        /// <summary>The protocol's printout sent to the printer.</summary>
+        public void Print() => Drukuj(false, Session);
+
+        /// <summary>Takes the approval of the issue back, so the protocol can be changed again.</summary>
+        public void OdblokujZmiany()
+        {
+            Rozchod_Zatwierdzony = false;
+            Rozchod_Zatwierdzajacy = null;
+            Rozchod_DataZatwierdzenia = DateTime.MinValue;
+            Save();
+            (Session as UnitOfWork)?.CommitChanges();
+        }
+
+        /// <summary>Takes the approval of the document back and opens it again.</summary>
+        public void CofnijZatwierdzony()
+        {
+            Dokument_Zatwierdzony = false;
+            Dokument_Zatwierdzajacy = null;
+            Dokument_DataZatwierdzenia = DateTime.MinValue;
+            Status = Status_PS_BS.Otwarty;
+            Save();
+            (Session as UnitOfWork)?.CommitChanges();
+        }
+
+        #endregion Lista
     }
 }

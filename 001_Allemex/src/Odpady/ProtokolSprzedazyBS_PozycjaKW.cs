@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using DevExpress.Xpo;
+using DevExpress.Data.Filtering;
 using Allemex.Odpady.ZSEiE;
 
 namespace Allemex.Odpady
@@ -513,5 +514,32 @@ namespace Allemex.Odpady
         public string Towar => NazwaTowaru;
         [NonPersistent]
         public UnitOfWork UnitOfWork => Session as UnitOfWork;
+
+        /// <summary>The line's unit under its short name (the same value as Jednostka).</summary>
+        [NonPersistent]
+        public string JM { get => Jednostka; set => Jednostka = value; }
+
+        /// <summary>Whether the line's stock quantities follow its quantity (the lists update them then).</summary>
+        public bool AutoWyliczajStan { get; set; } = true;
+
+        /// <summary>The line's quantity converted to mass.</summary>
+        public decimal Mase_W_Przeliczniku { get; set; }
+
+        /// <summary>The line's total quantity.</summary>
+        [NonPersistent]
+        public decimal Ilosc_Razem => MasaTowaru;
+
+        /// <summary>The kind of transaction of the line (as the contractor's).</summary>
+        public Allemex.Kontrahenci.Kontrahent_RodzajTransakcji RodzajTransakcji { get; set; }
+
+        /// <summary>
+        /// The article of the line: the equipment kind (xKPO_Sprzet) of its group and kind numbers
+        /// for equipment, else the waste kind (xKPO_Odpady) of its waste code and name; null when
+        /// there is none.
+        /// </summary>
+        [NonPersistent]
+        public object Artykul => string.IsNullOrEmpty(NumerGrupy)
+            ? (object)Session.FindObject<xKPO_Odpady>(CriteriaOperator.Parse("KodOdpadu = ? AND NazwaTowaru = ?", KodOdpadu, NazwaTowaru))
+            : Session.FindObject<xKPO_Sprzet>(CriteriaOperator.Parse("NumerGrupy = ? AND NumerRodzaju = ?", NumerGrupy, NumerRodzaju));
     }
 }

@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using Allemex.Kontrahenci;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>Jobs of the misc files of the waste part (issue 10), run through their own code on a fresh XPO store.</summary>
+    public class OdpadyMiscTests
+    {
+        static void NaSesji(Action<Session> body)
+        {
+            var before = XpoDefault.Session;
+            var beforeLayer = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try { body(XpoDefault.Session); }
+            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
+        }
+
+        static void Kliknij(ProtokolSprzedazyBS_Lista lista, string przycisk) => Field<BarButtonItem>(lista, przycisk).PerformClick();
+
+        static ProtokolSprzedazyBS Odczytaj(int id) => new Session(XpoDefault.DataLayer).GetObjectByKey<ProtokolSprzedazyBS>(id);
+
+        [Fact]
+        public void SaleProtocolListShowsTheStoredProtocolsAndFlagsTheSelected()
+        {
+            NaSesji(sesja =>
+            {
+                var a = new ProtokolSprzedazyBS(sesja) { Numer = "BS/1/2024", DataUtworzenia = new DateTime(2024, 2, 1) }; a.Save();
+                var b = new ProtokolSprzedazyBS(sesja) { Numer = "BS/2/2024", DataUtworzenia = new DateTime(2024, 2, 2), Flaga = 4 }; b.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ProtokolSprzedazyBS_Lista())
+                    {
+                        lista.Show();
+                        var widok = Field<GridView>(lista, "WidokListy");
+                        Assert.Equal(new[] { "BS/1/2024", "BS/2/2024" }, Enumerable.Range(0, widok.RowCount).Select(h => ((ProtokolSprzedazyBS)widok.GetRow(h)).Numer).OrderBy(n => n).ToArray());
+
+                        widok.SelectAll();
+                        Kliknij(lista, "Przycisk_UstawFlage");
+                        Assert.Equal(new[] { 1, 5 }, new[] { a, b }.Select(p => p.Flaga).ToArray());
+
+                        Kliknij(lista, "Przycisk_UsunFlage");
+                        Assert.Equal(new[] { 0, 4 }, new[] { a, b }.Select(p => p.Flaga).ToArray());
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void CorrectingTheFocusedProtocolCopiesItsLinesIntoANewCorrection()
+        {
+            NaSesji(sesja =>
+            {
+                var p = new ProtokolSprzedazyBS(sesja) { Numer = "BS/7/2024", DataUtworzenia = new DateTime(2024, 3, 1) }; p.Save();
+                new ProtokolSprzedazyBS_PozycjaKW(sesja) { Dokument = p, NazwaTowaru = "Złom", KodOdpadu = "17 04 05", MasaTowaru = 2.5m, CenaNetto = 800 }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ProtokolSprzedazyBS_Lista())
+                    {
+                        lista.Show();
+                        Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                        Kliknij(lista, "PrzyciskKoryguj");
+                    }
+                });
+                var korekta = new XPCollection<ProtokolSprzedazyBS_Korekta>(new Session(XpoDefault.DataLayer)).Single();
+                Assert.Equal("BS/7/2024", korekta.Oryginal.Numer);
+                var linia = korekta.Pozycje.Single();
+                Assert.Equal(("Złom", 2.5m, 2.5m), (linia.NazwaTowaru, linia.MasaTowaru, linia.MasaTowaru_Nowa));
+                Assert.True(Odczytaj(p.Id).JestKorekta);
+            });
+        }
+
+        [Fact]
+        public void SpecialMenuRevokesStockEffectApprovalAndTakesTheContractorsTransactionKind()
+        {
+            NaSesji(sesja =>
+            {
+                var k = new xKontrahent(sesja) { Nazwa = "Huta", RodzajTransakcji = Kontrahent_RodzajTransakcji.Unijny }; k.Save();
+                var p = new ProtokolSprzedazyBS(sesja) { Numer = "BS/9/2024", Kontrahent = k, Dokument_Zatwierdzony = true, Rozchod_Zatwierdzony = true, Status = Status_PS_BS.Zamkniety }; p.Save();
+                var linia = new ProtokolSprzedazyBS_PozycjaKW(sesja) { Dokument = p, NazwaTowaru = "Złom" }; linia.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ProtokolSprzedazyBS_Lista())
+                    {
+                        lista.Show();
+                        Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                        foreach (var przycisk in new[] { "MenuSpecjalne_OdwolajSkutekMagazynowy", "MenuSpecjalne_CofnijZatwierdzonyRozchod", "PrzyciskCofnijZatwierdzony", "MenuSpecjalne_AktualizujRodzajTransakcji", "MenuSpecjalne_OdswiezNaglowkiDokumentow" })
+                            Kliknij(lista, przycisk);
+                        var wLiscie = (ProtokolSprzedazyBS)Field<GridView>(lista, "WidokListy").GetRow(0);
+                        Assert.Equal(Kontrahent_RodzajTransakcji.Unijny, wLiscie.PozycjeKW.Single().RodzajTransakcji);
+                        Assert.Equal(RodzajTransakcjiPS.Unijna, wLiscie.RodzajTransakcji);
+                    }
+                });
+                var zapisany = Odczytaj(p.Id);
+                Assert.False(zapisany.SkutekMagazynowy);
+                Assert.False(zapisany.Rozchod_Zatwierdzony);
+                Assert.False(zapisany.Dokument_Zatwierdzony);
+                Assert.Equal(Status_PS_BS.Otwarty, zapisany.Status);
+            });
+        }
+    }
+}
