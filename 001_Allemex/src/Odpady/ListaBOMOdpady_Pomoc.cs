@@ -176,7 +176,6 @@ namespace Allemex.Odpady
     /// <summary>A machine of the KEO panel.</summary>
     public class KEO_Maszyna
     {
-        public string Nazwa { get; set; }
     }
 
     /// <summary>A document's entry in the KEO register: the KEO card code, the receiver's number and the date.</summary>
