@@ -224,7 +224,7 @@ namespace Allemex.Tests
                             widok.FocusedRowHandle = widok.LocateByValue("Numer", "P/2");
                             Kliknij(lista, "Przycisk_Usun", d => d.DialogResult = DialogResult.OK);
                             Assert.Equal(2, widok.RowCount);
-                            kasjer.Uprawnienia_Numery = "301;302";
+                            kasjer.Uprawnienia.Add(new Allemex.Dodatki.UprawnieniaUzytkownika(sesja) { Nazwa = "302", WartoscInt = 1 });
                             widok.FocusedRowHandle = widok.LocateByValue("Numer", "P/2");
                             widok.ClearSelection();
                             widok.SelectRow(widok.FocusedRowHandle);
@@ -236,6 +236,56 @@ namespace Allemex.Tests
                 }
                 finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
                 Assert.Equal("P/1", new XPCollection<Paragon>(new Session(sesja.DataLayer)).Single().Numer);
+            });
+        }
+    
+        [Fact]
+        public void ReceiptEditorAddsALinePickedInTheLineWindowAndKeepsTheDiscountLockedWithoutRight305()
+        {
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            NaSesji(sesja =>
+            {
+                new Paragon_Pozycja(sesja) { NazwaTowaru = "Lusterko", Jednostka = "szt", Cena = 50 }.Save();
+                Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "kasjer" };
+                try
+                {
+                    OnSta(() =>
+                    {
+                        using (var lista = new Paragon_Lista())
+                        {
+                            lista.Show();
+                            int krok = 0;
+                            Kliknij(lista, "Przycisk_Dodaj", d =>
+                            {
+                                if (d is Paragon_Wpisz wpisz && krok == 0)
+                                {
+                                    krok = 1;
+                                    wpisz.BeginInvoke(new Action(() => Field<DevExpress.XtraEditors.SimpleButton>(wpisz, "Przycisk_DodajPozycje").PerformClick()));
+                                }
+                                else if (d is Paragon_Pozycja_Okno pozycja && krok == 1)
+                                {
+                                    krok = 2;
+                                    Assert.True(Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "Rabat").ReadOnly);
+                                    var szukaj = Field<DevExpress.XtraEditors.BaseEdit>(pozycja, "SzukajCzesci");
+                                    szukaj.EditValue = ((System.Collections.IEnumerable)Field<XPCollection>(pozycja, "Dane")).Cast<Paragon_Pozycja>().Single(p => p.NazwaTowaru == "Lusterko");
+                                    Field<DevExpress.XtraEditors.SpinEdit>(pozycja, "IloscSztuk").Value = 2;
+                                    Field<DevExpress.XtraEditors.ComboBoxEdit>(pozycja, "cmb_Stawka").SelectedItem = 1;
+                                    Field<DevExpress.XtraEditors.SimpleButton>(pozycja, "Przycisk_OK").PerformClick();
+                                }
+                                else if (d is Paragon_Wpisz wpisz2 && krok == 2)
+                                {
+                                    krok = 3;
+                                    Field<DevExpress.XtraEditors.SimpleButton>(wpisz2, "Przycisk_Zapisz").PerformClick();
+                                }
+                            });
+                            Assert.Equal(3, krok);
+                            lista.Close();
+                        }
+                    });
+                }
+                finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+                var linia = new XPCollection<Paragon>(new Session(sesja.DataLayer)).Single().Pozycje.Single();
+                Assert.Equal(new object[] { "Lusterko", "szt", 2u, 8, 50m }, new object[] { linia.NazwaTowaru, linia.Jednostka, linia.IloscSztuk, linia.StawkaVat, linia.Cena });
             });
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace Allemex.Dodatki
@@ -267,9 +268,17 @@ namespace Allemex.Dodatki
         [Size(SizeAttribute.Unlimited)]
         public byte[] DaneFirmy_Logo { get => fDaneFirmy_Logo; set => SetPropertyValue(nameof(DaneFirmy_Logo), ref fDaneFirmy_Logo, value); }
 
-        string fUprawnienia_Numery;
-        /// <summary>The numbers of the full rights granted to the user, separated by ';' (e.g. 302 deleting receipts).</summary>
-        [Size(512)]
-        public string Uprawnienia_Numery { get => fUprawnienia_Numery; set => SetPropertyValue(nameof(Uprawnienia_Numery), ref fUprawnienia_Numery, value); }
+        /// <summary>Whether the user holds the full right of the number: a permission (Uprawnienia) named by it with a value above 0.</summary>
+        public bool UprawnieniePelne(int Numer) => Uprawnienia.Any(u => u.Nazwa == Numer.ToString() && u.WartoscInt > 0);
+
+        decimal fRabat, fOpeDopuszczalnyRabat;
+        int fTypRabatu, fOpeStawka;
+        /// <summary>The discount the user's receipt lines start with, and its kind (TypRabatu: the index in the line window's list).</summary>
+        public decimal Rabat { get => fRabat; set => SetPropertyValue(nameof(Rabat), ref fRabat, value); }
+        public int TypRabatu { get => fTypRabatu; set => SetPropertyValue(nameof(TypRabatu), ref fTypRabatu, value); }
+        /// <summary>The highest discount the user may give without a warning.</summary>
+        public decimal OpeDopuszczalnyRabat { get => fOpeDopuszczalnyRabat; set => SetPropertyValue(nameof(OpeDopuszczalnyRabat), ref fOpeDopuszczalnyRabat, value); }
+        /// <summary>The VAT rate kind the user's receipt lines start with (an item of Paragon.ListaStawek).</summary>
+        public int OpeStawka { get => fOpeStawka; set => SetPropertyValue(nameof(OpeStawka), ref fOpeStawka, value); }
     }
 }

@@ -369,6 +369,9 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The VAT rate kinds a receipt line offers: 0, 1, 2 and 3 for 23, 8, 5 and 0 percent.</summary>
+        public static readonly object[] ListaStawek = { 0, 1, 2, 3 };
+
         Allemex.Dodatki.Uzytkownik fParOperator;
         /// <summary>The operator who issued the receipt.</summary>
         public Allemex.Dodatki.Uzytkownik ParOperator { get => fParOperator; set => SetPropertyValue(nameof(ParOperator), ref fParOperator, value); }

@@ -11,27 +11,36 @@ using DevExpress.XtraLayout;
 
 namespace Allemex.Odpady
 {
-    /// <summary>Edits a receipt (xModel): its lines; the button in layoutControlItem31 works out its totals and saves it.</summary>
+    /// <summary>Edits a receipt (xModel): its lines, added in the line window; the button in layoutControlItem31 works out its totals and saves it with its lines.</summary>
     public class Paragon_Wpisz : XtraForm
     {
         public Paragon xModel;
         public LayoutControlItem layoutControlItem31;
         readonly GridControl Lista = new GridControl();
         readonly SimpleButton Przycisk_Zapisz = new SimpleButton { Text = "OK" };
+        readonly SimpleButton Przycisk_DodajPozycje = new SimpleButton { Text = "Dodaj pozycję" };
 
         public Paragon_Wpisz()
         {
             LayoutControl Uklad = new LayoutControl { Dock = DockStyle.Fill };
             Lista.MainView = new DevExpress.XtraGrid.Views.Grid.GridView(Lista);
             Uklad.AddItem("Pozycje", Lista);
+            Uklad.AddItem("", Przycisk_DodajPozycje);
             layoutControlItem31 = Uklad.AddItem("", Przycisk_Zapisz);
             Controls.Add(Uklad);
             ClientSize = new System.Drawing.Size(700, 400);
             Load += (s, e) => Lista.DataSource = xModel.Pozycje;
+            Przycisk_DodajPozycje.Click += (s, e) =>
+            {
+                Paragon_Pozycja Pozycja = new Paragon_Pozycja(xModel.Session) { Dokument = xModel };
+                using (Paragon_Pozycja_Okno Okno = new Paragon_Pozycja_Okno { xModel = Pozycja })
+                    if (Okno.ShowDialog(this) != DialogResult.OK) Pozycja.Delete();
+            };
             Przycisk_Zapisz.Click += (s, e) =>
             {
                 xModel.Przelicz();
                 xModel.Save();
+                xModel.Session.Save(xModel.Pozycje);
                 DialogResult = DialogResult.OK;
             };
         }

@@ -134,6 +134,25 @@ namespace Allemex.Odpady
             get { return fTypRabatu; }
             set { SetPropertyValue<int>(nameof(TypRabatu), ref fTypRabatu, value); }
         }
+        string fJednostka;
+        int fTypStawki, fType;
+        [Size(20)]
+        public string Jednostka { get { return fJednostka; } set { SetPropertyValue<string>(nameof(Jednostka), ref fJednostka, value); } }
+
+        /// <summary>The VAT rate kind chosen (an item of Paragon.ListaStawek).</summary>
+        public int TypStawki { get { return fTypStawki; } set { SetPropertyValue<int>(nameof(TypStawki), ref fTypStawki, value); } }
+
+        /// <summary>The number of the price list the line is priced from (see Paragon_Pozycja_Czesc).</summary>
+        public int Type { get { return fType; } set { SetPropertyValue<int>(nameof(Type), ref fType, value); } }
+
+        /// <summary>The operator of the line: the receipt's.</summary>
+        [NonPersistent]
+        public Allemex.Dodatki.Uzytkownik ParOperator => Dokument?.ParOperator;
+
+        /// <summary>The part the line sells (the goods of ID_Towaru).</summary>
+        [NonPersistent]
+        public Paragon_Pozycja_Czesc Czesc => new Paragon_Pozycja_Czesc(this);
+
         /// <summary>
         /// The name must match the one on the Paragon side of the association, or XPO cannot pair
         /// the two ends.

@@ -76,37 +76,37 @@ namespace Allemex.Odpady
         {
             // The line's VAT rate is overwritten by the operator's default every time the window
             // opens. A rate stored on the line earlier is not shown.
-            xModel.Stawka = Program.Status_Operator.OpeStawka;
+            xModel.StawkaVat = Program.Status_Operator.OpeStawka;
 
             cmb_Stawka.Properties.Items.AddRange(Allemex.Odpady.Paragon.ListaStawek);
             
-            cmb_Stawka.SelectedItem = xModel.Stawka;
+            cmb_Stawka.SelectedItem = xModel.StawkaVat;
 
 
             // wczytanie rabatu i uprawnienia dla operatora
             Rabat.Value = xModel.ParOperator.Rabat;
             // Discount fields are read-only unless the line's operator holds the discount-change
             // right. The same right also triggers the limit warning on OK.
-            Rabat.ReadOnly = (xModel.ParOperator.Uprawnienia[(int)Operator.UprawnieniaTyp.EKFPZM_Parag_Modyf_Rabat] == false);
+            Rabat.ReadOnly = (xModel.ParOperator.UprawnieniePelne((int)Operator.UprawnieniaTyp.EKFPZM_Parag_Modyf_Rabat) == false);
 
             // wczytanie przycisku
             TypRabatu.SelectedIndex = xModel.ParOperator.TypRabatu;
-            TypRabatu.ReadOnly = (xModel.ParOperator.Uprawnienia[(int)Operator.UprawnieniaTyp.EKFPZM_Parag_Modyf_Rabat] == false);
+            TypRabatu.ReadOnly = (xModel.ParOperator.UprawnieniePelne((int)Operator.UprawnieniaTyp.EKFPZM_Parag_Modyf_Rabat) == false);
 
 
-            Cena.Value = (decimal)xModel.CenaBezRabat;
-            // SpinEdit and CalcEdit take decimal, so the model's double values are cast on the way
-            // in and converted back on OK.
+            Cena.Value = (decimal)xModel.Cena_PrzedRabatem;
+            // SpinEdit and CalcEdit take decimal, so the model's values are cast on the way in and
+            // converted back on OK.
             IloscSztuk.Value = (decimal)xModel.IloscSztuk;   // spinedit.value = decimal
 
-            SzukajCzesci.Text = xModel.Nazwa;
-            NazwaCzesci.Text = xModel.Nazwa;
+            SzukajCzesci.Text = xModel.NazwaTowaru;
+            NazwaCzesci.Text = xModel.NazwaTowaru;
 
 
             // If setting Text did not take, for example because no matching row was found, the
             // name is put in as selected text so the field still shows it.
-            if (SzukajCzesci.Text != xModel.Nazwa)
-                SzukajCzesci.SelectedText = xModel.Nazwa;
+            if (SzukajCzesci.Text != xModel.NazwaTowaru)
+                SzukajCzesci.SelectedText = xModel.NazwaTowaru;
 
 
             this.Text = "Edytuj pozycję";
@@ -124,16 +124,16 @@ namespace Allemex.Odpady
             }
 
             Paragon_Pozycja xPozycja = (Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow();
-            xModel.Nazwa = xPozycja.Nazwa;
+            xModel.NazwaTowaru = xPozycja.NazwaTowaru;
             xModel.Jednostka = xPozycja.Jednostka;
 
             // pobranie rabatu i przycisku typu
-            xModel.Rabat = Convert.ToDouble(Rabat.Value);
+            xModel.Rabat = Convert.ToDecimal(Rabat.Value);
             xModel.TypRabatu = TypRabatu.SelectedIndex;
 
 
             // Sprawdzanie maksymalnego rabatu
-            if (xModel.Rabat > Program.Status_Operator.OpeDopuszczalnyRabat && xModel.ParOperator.Uprawnienia[(int)Operator.UprawnieniaTyp.EKFPZM_Parag_Modyf_Rabat])
+            if (xModel.Rabat > Program.Status_Operator.OpeDopuszczalnyRabat && xModel.ParOperator.UprawnieniePelne((int)Operator.UprawnieniaTyp.EKFPZM_Parag_Modyf_Rabat))
                 XtraMessageBox.Show("Wprowadzony rabat przewyższa rabat dopuszczalny dla tego operatora.", "Uwaga");
 
 
@@ -144,27 +144,27 @@ namespace Allemex.Odpady
             switch (xModel.TypStawki)
             {
                 case 0:
-                    xModel.Stawka = 23;
+                    xModel.StawkaVat = 23;
                     break;
                 case 1:
-                    xModel.Stawka = 8;
+                    xModel.StawkaVat = 8;
                     break;
                 case 2:
-                    xModel.Stawka = 5;
+                    xModel.StawkaVat = 5;
                     break;
                 case 3:
-                    xModel.Stawka = 0;
+                    xModel.StawkaVat = 0;
                     break;
                 default:
-                    xModel.Stawka = 0;
+                    xModel.StawkaVat = 0;
                     break;
             }
             
-            xModel.IloscSztuk = Convert.ToDouble(IloscSztuk.Value);
-            xModel.CenaBezRabat = Convert.ToDouble(Cena.Value);
+            xModel.IloscSztuk = Convert.ToUInt32(IloscSztuk.Value);
+            xModel.Cena_PrzedRabatem = Convert.ToDecimal(Cena.Value);
             // The gross price is set to the price before discount, so no discount is applied to
-            // CenaBrutto here.
-            xModel.CenaBrutto = xModel.CenaBezRabat;
+            // Cena here.
+            xModel.Cena = xModel.Cena_PrzedRabatem;
 
             DialogResult = DialogResult.OK;
         }
@@ -173,10 +173,10 @@ namespace Allemex.Odpady
         {
             if (SzukajCzesci.EditValue != null)
             {
-                NazwaCzesci.Text = ((Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow()).Nazwa;
+                NazwaCzesci.Text = ((Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow()).NazwaTowaru;
                 // Picking a part replaces any typed price with that part's gross price. Clearing
                 // the pick sets the name and price to empty and 0.
-                Cena.Value = (decimal)((Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow()).CenaBrutto;
+                Cena.Value = (decimal)((Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow()).Cena;
             }
 
             else
@@ -463,7 +463,7 @@ namespace Allemex.Odpady
             // 
             this.SzukajCzesci.Name = "SzukajCzesci";
             this.SzukajCzesci.Properties.DataSource = this.Dane;
-            this.SzukajCzesci.Properties.DisplayMember = "Nazwa";
+            this.SzukajCzesci.Properties.DisplayMember = "NazwaTowaru";
             this.SzukajCzesci.Properties.PopupView = this.dsSearchLookUpEdit1View;
             this.SzukajCzesci.StyleController = this.layoutControl1;
             this.SzukajCzesci.EditValueChanged += new System.EventHandler(this.SzukajCzesci_EditValueChanged);
@@ -482,7 +482,7 @@ namespace Allemex.Odpady
             // colNazwaCzesci
             // 
             this.colNazwaCzesci.Caption = "Nazwa części";
-            this.colNazwaCzesci.FieldName = "Nazwa";
+            this.colNazwaCzesci.FieldName = "NazwaTowaru";
             this.colNazwaCzesci.Name = "colNazwaCzesci";
             this.colNazwaCzesci.Visible = true;
             this.colNazwaCzesci.VisibleIndex = 0;

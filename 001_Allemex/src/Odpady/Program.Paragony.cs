@@ -26,11 +26,10 @@ namespace Allemex
             public static bool PodgladWydruku => plikIni.ReadValue("Paragon", "PodgladWydruku") == "1";
         }
 
-        /// <summary>Whether the signed-in operator holds the full right of the given number (Uzytkownik.Uprawnienia_Numery); nobody signed in holds none.</summary>
+        /// <summary>Whether the signed-in operator holds the full right of the given number (Uzytkownik.UprawnieniePelne); nobody signed in holds none.</summary>
         public static bool Uprawnienia_SprawdzUprawnieniePelneNr(int Numer)
         {
-            string numery = Status_Operator?.Uprawnienia_Numery;
-            return numery != null && Array.IndexOf(numery.Split(';'), Numer.ToString()) >= 0;
+            return Status_Operator?.UprawnieniePelne(Numer) ?? false;
         }
     }
 }

@@ -31,6 +31,9 @@ namespace Allemex.Odpady
     /// <summary>What a list does with a new object before its window opens.</summary>
     public static class Operator
     {
+        /// <summary>The numbered rights of an operator (Uzytkownik.UprawnieniePelne).</summary>
+        public enum UprawnieniaTyp { EKFPZM_Parag_Modyf_Rabat = 305 }
+
         /// <summary>
         /// Gives a new object of the given type a UUID (when the type has one and it is empty) and
         /// saves it in its session, so that its window edits a stored record.
