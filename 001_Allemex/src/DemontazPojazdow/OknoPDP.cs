@@ -29,7 +29,7 @@ namespace Allemex.DemontazPojazdow
         //Obiekt danych demontowanego pojazdu
         xMagazynSamochodow pojazd;
         /// <summary>
-        /// Load overwrites this with pdp.MagazynSamochodow or with the first vehicle of the PZD,
+        /// Load overwrites this with pdp.Pojazd or with the first vehicle of the PZD,
         /// and sets it to null for a simplified PZD. A value assigned from outside does not survive
         /// loading.
         /// </summary>
@@ -191,9 +191,9 @@ namespace Allemex.DemontazPojazdow
         {
             #region PDP na podstawie pojazdu
 
-            if (pdp.MagazynSamochodow != null)
+            if (pdp.Pojazd != null)
             {
-                pojazd = pdp.MagazynSamochodow;
+                pojazd = pdp.Pojazd;
                 // This reads Klasyfikacja.Kod directly, so a vehicle reaching this point is
                 // expected to have a classification.
                 cmbKEO.Text = pojazd.Klasyfikacja.Kod;
@@ -204,22 +204,22 @@ namespace Allemex.DemontazPojazdow
                     {
                         // Title branches run from most to least complete. When Marka or Model is
                         // null, the title falls back to MarkaPojazdu or ModelPojazdu. This block
-                        // shows the vehicle's ID, while the PZD blocks below show pdp.ID.
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.ID + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                        // shows the vehicle's ID, while the PZD blocks below show pdp.Id.
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.Id + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NumerRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
                     }
                     else if (pojazd.Marka != null)
                     {
                         // Model is null here, and string concatenation turns null into an empty
                         // string, so the title just has a gap.
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.ID + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.Id + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model + " Nr rej. " + pojazd.NumerRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
                     }
                     else if (pojazd.Model != null)
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.ID + " - " + pojazd.MarkaPojazdu.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.Id + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NumerRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
                     }
                     else
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.ID + " - " + pojazd.MarkaPojazdu.Nazwa + " " + pojazd.ModelPojazdu.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pojazd.Id + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NumerRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
 
                     }
 
@@ -231,7 +231,7 @@ namespace Allemex.DemontazPojazdow
                 }
                 else
                 {
-                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID;
+                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id;
                     DataWystawienia.DateTime = DateTime.Today;
                     Numer.Text = "--- nie zdefiniowana ---";
                 }
@@ -249,26 +249,26 @@ namespace Allemex.DemontazPojazdow
                 pojazd = pdp.PZD.Samochody[0];
                 // This writes the vehicle back into the model, so loading the form changes pdp
                 // itself, not only the display.
-                pdp.MagazynSamochodow = pojazd;
+                pdp.Pojazd = pojazd;
                 cmbKEO.Text = pojazd.Klasyfikacja.Kod;
 
                 if (pojazd != null)
                 {
                     if (pojazd.Marka != null && pojazd.Model != null)
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NumerRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
                     }
                     else if (pojazd.Marka != null)
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model + " Nr rej. " + pojazd.NumerRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
                     }
                     else if (pojazd.Model != null)
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pojazd.MarkaPojazdu.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NumerRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
                     }
                     else
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pojazd.MarkaPojazdu.Nazwa + " " + pojazd.ModelPojazdu.Nazwa + " Nr rej. " + pojazd.NrRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - " + pojazd.Marka.Nazwa + " " + pojazd.Model.Nazwa + " Nr rej. " + pojazd.NumerRejestracyjny.ToString() + " (" + pojazd.Rok.ToShortDateString() + ")";
 
                     }
                     // The PZD must be linked to its master, because the inventory number is read
@@ -277,12 +277,12 @@ namespace Allemex.DemontazPojazdow
                     DataWystawienia.DateTime = pdp.PZD.DataPrzyjecia;
                     // The number is built as card/year/inventory:vehicle. Card 7 and vehicle 154
                     // give "7/<Rok>/<PelnyNumer>:154".
-                    Numer.Text = pdp.PZD.NumerKarty.ToString() + "/" + pdp.PZD.Rok.ToString() + "/" + ParentMaster_OP.InwentarzPrzyjetychPojazdow.PelnyNumer.ToString() + ":" + pojazd.ID;
+                    Numer.Text = pdp.PZD.NumerKarty.ToString() + "/" + pdp.PZD.Rok.ToString() + "/" + ParentMaster_OP.InwentarzPrzyjetychPojazdow.PelnyNumer.ToString() + ":" + pojazd.Id;
                     
                 }
                 else
                 {
-                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID;
+                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id;
                     DataWystawienia.DateTime = DateTime.Today;
                     Numer.Text = "--- nie zdefiniowana ---";
                 }
@@ -311,19 +311,19 @@ namespace Allemex.DemontazPojazdow
                 {
                     if (pdp.PZD.PojazdUproszczony.Marka != null && pdp.PZD.PojazdUproszczony.Model != null)
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pdp.PZD.PojazdUproszczony.Marka.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - " + pdp.PZD.PojazdUproszczony.Marka.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
                     }
                     else if (pdp.PZD.PojazdUproszczony.Marka != null)
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pdp.PZD.PojazdUproszczony.Marka.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - " + pdp.PZD.PojazdUproszczony.Marka.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
                     }
                     else if (pdp.PZD.PojazdUproszczony.Model != null)
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pdp.PZD.PojazdUproszczony.MarkaPojazdu.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - " + pdp.PZD.PojazdUproszczony.Marka.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
                     }
                     else
                     {
-                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID + " - " + pdp.PZD.PojazdUproszczony.MarkaPojazdu.Nazwa + " " + pdp.PZD.PojazdUproszczony.ModelPojazdu.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
+                        this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - " + pdp.PZD.PojazdUproszczony.Marka.Nazwa + " " + pdp.PZD.PojazdUproszczony.Model.Nazwa + " (przyjęty " + pdp.PZD.DataPrzyjecia.ToShortDateString() + ")";
 
                     }
                     xPDPMaster ParentMaster_OP = pdp.PZD.xPDP;
@@ -336,7 +336,7 @@ namespace Allemex.DemontazPojazdow
                 }
                 else
                 {
-                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.ID;
+                    this.Text = "Pozycja Dziennika Przyjęć w PDP " + pdp.Id;
                     DataWystawienia.DateTime = DateTime.Today;
                     Numer.Text = "--- nie zdefiniowana ---";
                 }
@@ -458,13 +458,13 @@ namespace Allemex.DemontazPojazdow
                         // Several Towar rows can produce the same "Kod - Nazwa" key after
                         // trimming. The dictionary keeps one entry per key, so the list has no
                         // duplicates.
-                        if (!Slownik.ContainsKey(xKategoria.Kod.ToString() + " - " + xKategoria.Nazwa.Trim()))
+                        if (!Slownik.ContainsKey(xKategoria.KodTowaru.ToString() + " - " + xKategoria.Nazwa.Trim()))
                         {
-                            Slownik.Add(xKategoria.Kod.ToString() + " - " + xKategoria.Nazwa.Trim(), false);
+                            Slownik.Add(xKategoria.KodTowaru.ToString() + " - " + xKategoria.Nazwa.Trim(), false);
                         }
                         else
                         {
-                            string KluczEx = xKategoria.Kod.ToString() + " - " + xKategoria.Nazwa.Trim();
+                            string KluczEx = xKategoria.KodTowaru.ToString() + " - " + xKategoria.Nazwa.Trim();
                             Slownik[KluczEx] = false;
                         }
                     }

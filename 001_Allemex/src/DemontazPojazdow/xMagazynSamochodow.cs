@@ -519,5 +519,24 @@ namespace Allemex.DemontazPojazdow {
         }
         public void Drukuj_Demontaz(bool Podglad, string UUID) {
         }
+        /// <summary>The production year as a date (1 January of RokProdukcji); DateTime.MinValue without a year.</summary>
+        [NonPersistent]
+        public DateTime Rok {
+            get { return RokProdukcji > 0 && RokProdukcji <= 9999 ? new DateTime(RokProdukcji, 1, 1) : DateTime.MinValue; }
+        }
+        private KlasyfikacjaPojazdu fKlasyfikacja;
+        /// <summary>The vehicle's classification: its KEO code and price per kilogram.</summary>
+        [Persistent("id_klasyfikacji")]
+        public KlasyfikacjaPojazdu Klasyfikacja {
+            get { return fKlasyfikacja; }
+            set { SetPropertyValue("Klasyfikacja", ref fKlasyfikacja, value); }
+        }
+        private xPZD fPZD;
+        /// <summary>The intake card (PZD) the vehicle came in on.</summary>
+        [Association("xPZD-xMagazynSamochodow")]
+        public xPZD PZD {
+            get { return fPZD; }
+            set { SetPropertyValue("PZD", ref fPZD, value); }
+        }
     }
 }

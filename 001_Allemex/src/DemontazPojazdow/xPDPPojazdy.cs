@@ -55,7 +55,7 @@ namespace Allemex.DemontazPojazdow
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public xPDPPojazdy(Session session)
+        public xPDPPojazdy(Session session) : base(session)
         {
         }
 
@@ -137,14 +137,8 @@ namespace Allemex.DemontazPojazdow
         [Key(true)]
         public int Id
         {
-            get 
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fId; }
+            set { SetPropertyValue("Id", ref fId, value); }
         }
 
         /// <summary>
@@ -285,14 +279,8 @@ namespace Allemex.DemontazPojazdow
         [Persistent("id_pojazdu")]
         public xMagazynSamochodow Pojazd
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fPojazd; }
+            set { SetPropertyValue("Pojazd", ref fPojazd, value); }
         }
 
         [Persistent("id_magazynu_odpadow")]
@@ -377,14 +365,8 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         public Allemex.Kontrahenci.DefinicjaOddzialu Oddzial
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fOddzial; }
+            set { SetPropertyValue("Oddzial", ref fOddzial, value); }
         }
 
         [Persistent("rok_produkcji")]
@@ -711,6 +693,51 @@ namespace Allemex.DemontazPojazdow
         public Allemex.Dodatki.ViewModel.Blad_ViewModel WyslijDoBDO()
         {
             return null;
+        }
+
+        private xPZD fPZD;
+        /// <summary>The intake card (PZD) the vehicle of this entry came in on.</summary>
+        [Persistent("id_pzd")]
+        public xPZD PZD
+        {
+            get { return fPZD; }
+            set { SetPropertyValue("PZD", ref fPZD, value); }
+        }
+
+        private Planista fPlanista;
+        /// <summary>The dismantling plan of this entry (operator and methods); null when not prepared.</summary>
+        [Persistent("id_planisty")]
+        public Planista Planista
+        {
+            get { return fPlanista; }
+            set { SetPropertyValue("Planista", ref fPlanista, value); }
+        }
+
+        private xPDPInwentarz fInwentarz;
+        /// <summary>The inventory of received vehicles this entry is a position of.</summary>
+        [Association("xPDPInwentarz-xPDPPojazdy")]
+        public xPDPInwentarz Inwentarz
+        {
+            get { return fInwentarz; }
+            set { SetPropertyValue("Inwentarz", ref fInwentarz, value); }
+        }
+
+        private decimal fMasaOdpadow_Pominiete;
+        /// <summary>The waste mass without the omitted elements (MasaOdpadow is the mass with them).</summary>
+        [Persistent("masa_odpadow_pominiete")]
+        public decimal MasaOdpadow_Pominiete
+        {
+            get { return fMasaOdpadow_Pominiete; }
+            set { SetPropertyValue("MasaOdpadow_Pominiete", ref fMasaOdpadow_Pominiete, value); }
+        }
+
+        private decimal fMasaCzesci_Pominiete;
+        /// <summary>The parts mass without the omitted elements (MasaCzesci is the mass with them).</summary>
+        [Persistent("masa_czesci_pominiete")]
+        public decimal MasaCzesci_Pominiete
+        {
+            get { return fMasaCzesci_Pominiete; }
+            set { SetPropertyValue("MasaCzesci_Pominiete", ref fMasaCzesci_Pominiete, value); }
         }
     }
 }

@@ -1,0 +1,80 @@
+using System;
+using Allemex.DemontazPojazdow;
+using DevExpress.Xpo;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The PDP dismantling record window (OknoPDP) over an entry of the dismantling register, on a
+    /// fresh XPO store.
+    /// </summary>
+    public class PdpOknoTests : KeepsXpoDefaults
+    {
+        static UnitOfWork NowaBaza()
+        {
+            var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex");
+            return new UnitOfWork(XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));
+        }
+
+        static string Tekst(OknoPDP okno, string pole) => Field<System.Windows.Forms.Control>(okno, pole).Text;
+
+        [Fact]
+        public void EntryOfAnIntakeCardShowsItsVehicleNumberMassesAndValue()
+        {
+            using (var uow = NowaBaza())
+            {
+                var oddzial = new Allemex.Kontrahenci.DefinicjaOddzialu(uow);
+                var inwentarz = new xPDPInwentarz(uow) { PelnyNumer = "INW/1" };
+                var karta = new xPZD(uow) { NumerKarty = 7, Rok = 2024, DataPrzyjecia = new DateTime(2024, 5, 6), Oddzial = oddzial, xPDP = new xPDPMaster(uow) { InwentarzPrzyjetychPojazdow = inwentarz } };
+                var pojazd = new xMagazynSamochodow(uow) { Marka = "Opel", Model = "Astra", NumerRejestracyjny = "WX1234", RokProdukcji = 2001, MasaPojazdu = 1000m, PZD = karta,
+                    Klasyfikacja = new KlasyfikacjaPojazdu(uow) { Kod = "16 01 04*", CenaKg = 1.2m.ToString() } };
+                var pdp = new xPDPPojazdy(uow) { PZD = karta, Inwentarz = inwentarz, MasaOdpadow_Pominiete = 600m, MasaCzesci_Pominiete = 250m };
+                uow.CommitChanges();
+
+                OnSta(() =>
+                {
+                    using (var okno = new OknoPDP { Sesja = uow, xModel = pdp })
+                    {
+                        okno.Show();
+                        Assert.Equal("Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - Opel Astra Nr rej. WX1234 (" + new DateTime(2001, 1, 1).ToShortDateString() + ")", okno.Text);
+                        Assert.Equal("7/2024/INW/1:" + pojazd.Id, Tekst(okno, "Numer"));
+                        Assert.Equal(new DateTime(2024, 5, 6), Field<DevExpress.XtraEditors.DateEdit>(okno, "DataWystawienia").DateTime);
+                        Assert.Equal("16 01 04*", Tekst(okno, "cmbKEO"));
+                        Assert.Equal(150m.ToString("N3") + " kg", Tekst(okno, "Etykieta_RoznicaMas"));
+                        Assert.Equal("= " + 300m.ToString("C2"), Field<DevExpress.XtraLayout.SimpleLabelItem>(okno, "Etykieta_WartoscPojazdu").Text);
+                        Assert.Same(pojazd, pdp.Pojazd);
+                        Assert.Same(oddzial, pdp.Oddzial);
+                        okno.Close();
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void EntryOfASimplifiedCardShowsTheCardsVehicleAndItsPositionInTheInventory()
+        {
+            using (var uow = NowaBaza())
+            {
+                var inwentarz = new xPDPInwentarz(uow) { PelnyNumer = "INW/2" };
+                var karta = new xPZD(uow) { NumerKarty = 3, Rok = 2023, DataPrzyjecia = new DateTime(2023, 2, 1), xPDP = new xPDPMaster(uow) { InwentarzPrzyjetychPojazdow = inwentarz },
+                    PojazdUproszczony = new xPojazdUproszczony(uow) { KEO = "16 01 06", Marka = "Fiat" } };
+                new xPDPPojazdy(uow) { Inwentarz = inwentarz };
+                var pdp = new xPDPPojazdy(uow) { PZD = karta, Inwentarz = inwentarz };
+                uow.CommitChanges();
+
+                OnSta(() =>
+                {
+                    using (var okno = new OknoPDP { Sesja = uow, xModel = pdp })
+                    {
+                        okno.Show();
+                        Assert.Equal("Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - Fiat  (przyjęty " + new DateTime(2023, 2, 1).ToShortDateString() + ")", okno.Text);
+                        Assert.Equal("3/2023/INW/2:2", Tekst(okno, "Numer"));
+                        Assert.Equal("16 01 06", Tekst(okno, "cmbKEO"));
+                    }
+                });
+            }
+        }
+    }
+}
