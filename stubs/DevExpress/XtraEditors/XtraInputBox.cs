@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors
         public static object Show(XtraInputBoxArgs args)
         {
             var editor = args.Editor ?? new TextEdit();
-            editor.EditValue = args.DefaultResponse;
+            if (args.Editor == null || args.DefaultResponse != null) editor.EditValue = args.DefaultResponse;
             using (var form = new XtraForm { Text = args.Caption ?? "", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, ClientSize = new Size(360, 110), MinimizeBox = false, MaximizeBox = false })
             {
                 var prompt = new Label { Text = args.Prompt ?? "", Location = new Point(10, 10), AutoSize = true };

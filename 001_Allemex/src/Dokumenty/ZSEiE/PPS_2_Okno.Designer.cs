@@ -100,6 +100,10 @@ namespace Allemex.Dokumenty.ZSEiE
             this.Lista_Podsumowanie.MainView = this.WidokListy_Podsumowanie;
             this.Lista_KPO.MainView = this.WidokListy_KPO;
             this.Lista_Protokoly.MainView = this.WidokListy_Protokoly;
+            this.Edytor_Sprzet_Transport.Items.AddEnum(typeof(Allemex.Dodatki.RodzajTransportu));
+            this.Edytor_Odpady_Transport.Items.AddEnum(typeof(Allemex.Dodatki.RodzajTransportu));
+            this.Edytor_Sprzet_ZrodloPochodzenia.Items.AddRange(System.Enum.GetNames(typeof(Allemex.Dokumenty.ZSEiE.ZrodloPochodzeniaOdpadu)));
+            this.Edytor_Odpady_Jednostka.Items.AddRange(new object[] { "kg", "Mg" });
             this.WidokListy_Sprzet.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.WidokListy_Sprzet_CellValueChanging);
             this.WidokListy_Sprzet.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.WidokListy_Sprzet_CustomColumnDisplayText);
             this.WidokListy_Sprzet.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.WidokListy_Sprzet_ShowingEditor);

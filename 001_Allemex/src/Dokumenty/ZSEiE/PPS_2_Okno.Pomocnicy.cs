@@ -80,6 +80,16 @@ namespace Allemex.Dokumenty.ZSEiE
             Lista_Protokoly.DataSource = kot.Dokumenty;
             Lista_Podsumowanie.DataSource = kot.Podsumowanie;
             Lista_KPO.DataSource = kot.KartyPozycji().Select(k => new PPS_2_KPO_Lista { KPO = k }).ToList();
+            // The warehouses and the vehicles' registration numbers (first none) the lines' editors offer.
+            object[] Magazyny = new XPCollection<Allemex.Odpady.Magazyn>(kou).Select(m => (object)m.NazwaMagazynu).ToArray();
+            object[] Pojazdy = new[] { "" }.Concat(new XPCollection<xKontrahent_Pojazd>(kou).Select(p => p.NumerRejestracyjny)).Distinct().ToArray();
+            foreach (DevExpress.XtraEditors.Repository.RepositoryItemComboBox Edytor in new[] { Edytor_Sprzet_Magazyn, Edytor_Odpady_Magazyn })
+            {
+                Edytor.Items.Clear();
+                Edytor.Items.AddRange(Magazyny);
+            }
+            Edytor_Sprzet_NrRejestracyjny.Items.Clear();
+            Edytor_Sprzet_NrRejestracyjny.Items.AddRange(Pojazdy);
             foreach (Tuple<BaseEdit, string> Pole in new[] {
                 Tuple.Create((BaseEdit)Numer, "Numer"), Tuple.Create((BaseEdit)NumerObcy, "NumerObcy"), Tuple.Create((BaseEdit)NumerDokumentu, "NumerDokumentu"),
                 Tuple.Create((BaseEdit)DataWystawienia, "DataWystawienia"), Tuple.Create((BaseEdit)Wystawiajacy, "Wystawiajacy"), Tuple.Create((BaseEdit)NumerZlecenia, "NumerZlecenia"),
