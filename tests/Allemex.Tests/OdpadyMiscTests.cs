@@ -106,5 +106,42 @@ namespace Allemex.Tests
                 Assert.Equal(Status_PS_BS.Otwarty, zapisany.Status);
             });
         }
+    
+
+        [Fact]
+        public void WeighingTicketsReportRefusesToOpenWithoutTheRetailReportsLicence()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raporty_KwitWagowy_PozycjeDokumentow())
+                {
+                    Exception blad = null;
+                    System.Threading.ThreadExceptionEventHandler zapisz = (s, e) => blad = e.Exception;
+                    System.Windows.Forms.Application.ThreadException += zapisz;
+                    okno.Show();
+                    System.Windows.Forms.Application.ThreadException -= zapisz;
+                    Assert.IsType<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(blad);
+                    Assert.ThrowsAny<InvalidOperationException>(() => okno.UtworzRaport());
+                }
+            });
+        }
+
+        [Fact]
+        public void WeighingTicketsSimplifiedReportMergesRowsOfTheSameGoodsAndKind()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Raporty_KwitWagowy_PozycjeDokumentow())
+                {
+                    var raport = new System.Collections.Generic.List<Raporty_KwitWagowy_PozycjeDokumentow.PozycjaUproszczona>();
+                    okno.UtworzUproszczony(raport, new Raporty_KwitWagowy_PozycjeDokumentow.PozycjaUproszczona { Typ = 2, NazwaTowaru = "Złom", Nazwa = "A", Masa = 100, Zanieczyszczenie = 1 });
+                    okno.UtworzUproszczony(raport, new Raporty_KwitWagowy_PozycjeDokumentow.PozycjaUproszczona { Typ = 2, NazwaTowaru = "Złom", Nazwa = "B", Masa = 50, Zanieczyszczenie = 4 });
+                    okno.UtworzUproszczony(raport, new Raporty_KwitWagowy_PozycjeDokumentow.PozycjaUproszczona { Typ = 2, NazwaTowaru = "Kable", Nazwa = "C", Masa = 10, Zanieczyszczenie = 0 });
+                    Assert.Equal(2, raport.Count);
+                    var zlom = raport[0];
+                    Assert.Equal(("A", 150m, 3m), (zlom.Nazwa, zlom.Masa, zlom.Zanieczyszczenie));
+                }
+            });
+        }
     }
 }

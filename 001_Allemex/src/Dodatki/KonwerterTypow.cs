@@ -47,6 +47,12 @@ namespace Allemex.Dodatki
         /// </summary>
         public static Int32 ToInt(this Object Wartosc) => Wartosc == null || Wartosc as String == "" ? 0 : Convert.ToInt32(Wartosc);
 
+        /// <summary>The value as a decimal; 0 for null, DBNull or an empty text.</summary>
+        public static Decimal ToDecimal(this Object Wartosc) => Wartosc == null || Wartosc == DBNull.Value || Wartosc as String == "" ? 0m : Convert.ToDecimal(Wartosc);
+
+        /// <summary>The value as a date; DateTime.MinValue for null, DBNull or an empty text.</summary>
+        public static DateTime ToDateTime(this Object Wartosc) => Wartosc == null || Wartosc == DBNull.Value || Wartosc as String == "" ? DateTime.MinValue : Convert.ToDateTime(Wartosc);
+
         /// <summary>
         /// The struct and IConvertible constraint lets enums through, but also any other
         /// convertible struct such as Int32. Callers must pass an enum type.

@@ -142,5 +142,15 @@ namespace Allemex.Dodatki
         private static string adresWS;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static string wagaKomunikacja;
+
+        /// <summary>The program's SQL Server connection string (BazaDanychPolaczenie.CiagPolaczenia).</summary>
+        public static string ConnectionStringSQL => BazaDanychPolaczenie.CiagPolaczenia;
+
+        /// <summary>The SQL Server login the program connects with.</summary>
+        public static class UstawieniaTechniczneSQL
+        {
+            public static string SQLUser => BazaDanychPolaczenie.xpo_uzytkownik;
+            public static string SQLPassword => BazaDanychPolaczenie.xpo_haslo;
+        }
     }
 }

@@ -26,6 +26,12 @@ namespace Allemex.Odpady
             return Komunikat;
         }
 
+        /// <summary>A configuration error the user cannot mend: shown with the advice to contact the administrator.</summary>
+        public static void BladKonfiguracji_SkontaktujSieZAdministratorem(string Komunikat)
+        {
+            Blad(Komunikat + System.Environment.NewLine + "Skontaktuj się z administratorem.");
+        }
+
         public static void Blad(string Komunikat)
         {
             DevExpress.XtraEditors.XtraMessageBox.Show(Komunikat, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -36,6 +36,12 @@ namespace Allemex.Odpady
     {
         public BazaSQL(Session Sesja) { this.Sesja = Sesja; }
 
+        /// <summary>The SQL Server the program's database is on (BazaDanychPolaczenie.xpo_adres_sql).</summary>
+        public static string NazwaSerweraSQL => Allemex.Dodatki.BazaDanychPolaczenie.xpo_adres_sql;
+
+        /// <summary>The name of the program's database (BazaDanychPolaczenie.xpo_baza).</summary>
+        public static string NazwaBazySQL => Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza;
+
         public Session Sesja { get; }
 
         /// <summary>The first column of the first row the query returns.</summary>

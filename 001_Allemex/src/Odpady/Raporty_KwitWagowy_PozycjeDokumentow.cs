@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Allemex.Dodatki;
 
 namespace Allemex.Odpady
 {

@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars
         public BarSubItem(BarManager manager, string caption) : this() { manager?.Items.Add(this); Caption = caption; }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; set; }
-        public bool ShowNotificationMark { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowNotificationMark { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowArrowButton { get; set; } = DevExpress.Utils.DefaultBoolean.True;
         public BarLinkOptions OptionsLink => options ?? (options = new BarLinkOptions(this));
         BarLinkOptions options;

@@ -12,6 +12,8 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
+        /// <summary>The form's image (the icon options' Image).</summary>
+        public Image Image { get => IconOptions.Image; set => IconOptions.Image = value; }
         public FormBorderEffect FormBorderEffect { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
         public Color BorderColor { get; set; }

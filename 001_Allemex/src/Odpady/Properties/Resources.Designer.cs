@@ -663,5 +663,13 @@ namespace Allemex.Odpady.Properties {
                 return System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(16, 16).GetHicon());
             }
         }
+
+        /// <summary>The weighing tickets' report window images: blank placeholders.</summary>
+        internal static DevExpress.Utils.Svg.SvgImage Refresh => null;
+        internal static DevExpress.Utils.Svg.SvgImage SendBySpeedPost => null;
+        internal static DevExpress.Utils.Svg.SvgImage Print => null;
+        internal static DevExpress.Utils.Svg.SvgImage AlignToGridLast => null;
+        internal static System.Drawing.Bitmap Export_32x32 => new System.Drawing.Bitmap(32, 32);
+        internal static System.Drawing.Bitmap DocumentContext_32x32 => new System.Drawing.Bitmap(32, 32);
     }
 }
