@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Allemex.DemontazPojazdow;
 using DevExpress.Xpo;
 using Xunit;
@@ -8,7 +9,7 @@ namespace Allemex.Tests
 {
     /// <summary>
     /// The PDP dismantling record window (OknoPDP) over an entry of the dismantling register, on a
-    /// fresh XPO store.
+    /// fresh XPO store; the annual waste report window (RSO_2011) without its central server.
     /// </summary>
     public class PdpOknoTests : KeepsXpoDefaults
     {
@@ -75,6 +76,37 @@ namespace Allemex.Tests
                     }
                 });
             }
+        }
+
+        [Fact]
+        public void AnnualReportWindowFailsToLoadItsBranchesWithoutTheCentralServer()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.RSO_2011())
+                {
+                    var zaladuj = typeof(Allemex.Odpady.RSO_2011).GetMethod("RSO_2011_Load", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    var blad = Assert.Throws<System.Reflection.TargetInvocationException>(() => zaladuj.Invoke(okno, new object[] { okno, EventArgs.Empty }));
+                    Assert.IsType<DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException>(blad.InnerException);
+                }
+            });
+        }
+
+        [Fact]
+        public void AnnualReportDecisionsStayLockedWithoutThePermission()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.RSO_2011())
+                {
+                    var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                    zegar.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                    zegar.Start();
+                    Field<DevExpress.XtraEditors.HyperLinkEdit>(okno, "Link_Decyzje").ShowBrowser();
+                    zegar.Dispose();
+                    Assert.False(Field<DevExpress.XtraEditors.RadioGroup>(okno, "UzywanieDecyzji").Enabled);
+                }
+            });
         }
     }
 }

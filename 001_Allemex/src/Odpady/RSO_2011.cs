@@ -25,7 +25,7 @@ using Allemex.Wydruki;
 
 namespace Allemex.Odpady
 {
-  public class RSO_2011 : XtraForm
+  public partial class RSO_2011 : XtraForm
   {
 
     private bool PokazDesigner;
@@ -275,7 +275,7 @@ namespace Allemex.Odpady
           GenerujTabele_B_Centrala(Session.DefaultSession);
           DebugLog.Display();
 
-          DialogResult Result = Allemex.Messages.Notification.Show(
+          DialogResult Result = Notification.Show(
             this,
             "Kompletowanie sprawozdania zakończone.\n\nCzy chcesz wyświetlić podgląd sprawozdania?",
             Notification.Information,
@@ -447,7 +447,7 @@ namespace Allemex.Odpady
       }
       // A record is used only when field 2 equals the name of a marshal office. Records naming no
       // office are silently skipped.
-      foreach (Gmina TenUrzad in Allemex.Odpady.Tools.Miasta(Session.DefaultSession, GrupaMiast.UrzedyMarszalkowskie))
+      foreach (Gmina TenUrzad in Gmina.Miasta(Session.DefaultSession, GrupaMiast.UrzedyMarszalkowskie))
       {
         foreach (string Linia in Kopia_Komunikaty)
         {

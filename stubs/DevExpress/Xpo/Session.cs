@@ -52,6 +52,8 @@ namespace DevExpress.Xpo
         public Session(IContainer container) : this() { container?.Add(this); }
         public Session(IDataLayer layer, params IDisposable[] disposeOnDisconnect) { dataLayer = layer; }
         public Session(IObjectLayer layer, params IDisposable[] disposeOnDisconnect) { dataLayer = layer?.DataLayer; }
+        /// <summary>A session over the layer, named for the caller that opens it.</summary>
+        public Session(IDataLayer layer, string name) : this(layer) { }
 
         /// <summary>The session used by objects and collections made without one (XpoDefault.Session, else one over the default store).</summary>
         public static Session DefaultSession
@@ -273,6 +275,7 @@ namespace DevExpress.Xpo
             => Select(GetClassInfo(classType), condition, null, 0, topSelectedRecords);
         public ICollection<T> GetObjects<T>(CriteriaOperator condition) => Select(GetClassInfo(typeof(T)), condition, null, 0, 0).Cast<T>().ToList();
         public ICollection GetObjects(XPClassInfo classInfo, CriteriaOperator condition) => Select(classInfo, condition, null, 0, 0);
+        public ICollection GetObjects(XPClassInfo classInfo, CriteriaOperator condition, params SortProperty[] sorting) => Select(classInfo, condition, new SortingCollection(sorting), 0, 0);
         /// <summary>Loads the objects of a class meeting the statement's condition into this session.</summary>
         public ICollection LoadDataForObjects(XPClassInfo classInfo, DevExpress.Xpo.DB.SelectStatement statement) => Select(classInfo, statement.Condition, null, 0, 0);
 

@@ -436,6 +436,12 @@ namespace Allemex.Dodatki.Slowniki
         [NonPersistent]
         public string NazwaPowiatu => Powiat;
 
+        /// <summary>The communes of the group: for the marshal offices, those whose kind (RodzajGminy) names a marshal office.</summary>
+        public static List<Gmina> Miasta(Session Sesja, GrupaMiast Grupa)
+        {
+            return new XPCollection<Gmina>(Sesja).Where(g => (g.RodzajGminy ?? "").IndexOf("marszałkowski", StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+        }
+
         /// <summary>The sorting of the commune lookups: by name.</summary>
         public static string DomyslneSortowanie(Session Sesja) => "Nazwa";
 
