@@ -196,5 +196,42 @@ namespace Allemex.Tests
                 finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; }
             });
         }
+    
+
+        [Fact]
+        public void QuarterlyCoefficientsListTheCommuneWithTheRecoveredMassOfItsRegisterCards()
+        {
+            OnSta(() =>
+            {
+                var przed = DevExpress.Xpo.XpoDefault.DataLayer;
+                var aktywny = Allemex.Programy.Srodowisko.KontrahentAktywny;
+                DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(
+                    DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"),
+                    DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
+                try
+                {
+                    var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+                    var gmina = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Urząd Gminy Testowo", Gmina = "Testowo", NIP = "1112223344" };
+                    new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = "Testowo", GminaKrajowy = "0201011" };
+                    var karta = new Allemex.Odpady.xKEO(sesja) { Numer = "KEO/1" };
+                    new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = karta, KodOdpadu = "150101", RodzajOdpadu = "Opakowania z papieru", Proces = "R3", MasaOdpadow = 2000,
+                        Data = new DateTime(2026, 1, 10), Miejsce_Gmina = "Testowo", Instalacja_NazwaPelna = "Sortownia" };
+                    sesja.CommitChanges();
+                    Allemex.Programy.Srodowisko.KontrahentAktywny = gmina;
+                    using (var okno = new Raport_Kwartalne_Wspolczynniki())
+                    {
+                        okno.Show();
+                        okno.DataOd = new DateTime(2026, 1, 1);
+                        okno.DataDo = new DateTime(2026, 3, 31);
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal("Testowo", widok.GetRowCellValue(0, "Gmina"));
+                        Assert.Equal(2m, widok.GetRowCellValue(0, "KW_1_REC"));
+                    }
+                }
+                finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; Allemex.Programy.Srodowisko.KontrahentAktywny = aktywny; }
+            });
+        }
     }
 }

@@ -1147,6 +1147,37 @@ namespace Allemex.Kontrahenci
         [NonPersistent]
         public string Kod => KodKontrahenta;
 
+        // Raport_Kwartalne_Wspolczynniki: a commune as a contractor (Gmina.Pobierz_Gminy_db4)
+        /// <summary>The company name, as the directory of the contractors prints it.</summary>
+        [NonPersistent]
+        public string Firma => Nazwa;
+
+        /// <summary>The registry code (the tax number), as the directory of the contractors gives it.</summary>
+        [NonPersistent]
+        public string KodEwidencji => NIP;
+
+        /// <summary>The name of the contractor's commune (its own name when none is set).</summary>
+        [NonPersistent]
+        public string NazwaGminy_ => string.IsNullOrEmpty(Gmina) ? Nazwa : Gmina;
+
+        /// <summary>The national register code of the contractor's commune (the dictionary commune of that name).</summary>
+        [NonPersistent]
+        public string GminaKrajowy => Session.FindObject<Allemex.Dodatki.Slowniki.Gmina>(new BinaryOperator("Nazwa", NazwaGminy_))?.GminaKrajowy;
+
+        /// <summary>The commune's waste mass (Mg) the quarterly report works out for it.</summary>
+        [NonPersistent]
+        public decimal MW { get; set; }
+
+        /// <summary>The month the quarterly report reads for the commune (unset: DateTime.MinValue).</summary>
+        [NonPersistent]
+        public DateTime Miesiac { get; set; }
+
+        /// <summary>The first contractor meeting the criteria, or null.</summary>
+        public static xKontrahent Lookup(Session Sesja, CriteriaOperator Kryterium)
+        {
+            return Sesja.FindObject<xKontrahent>(Kryterium);
+        }
+
         string fNazwaBanku;
         [Size(512)]
         [Persistent("nazwa_banku")]

@@ -479,7 +479,8 @@ namespace Allemex.Odpady
                     Miesiac = Pozycja.Data,
                     Uzytkownik = Pozycja.Dokument == null ? null : UoW.GetObjectByKey<Allemex.Dodatki.Uzytkownik>(Pozycja.Dokument.Uzytkownik_ID),
                     ProducentOdpadow = Pozycja.Dokument?.Przekazujacy,
-                    TypPrzekazania = Pozycja.TypPrzekazania
+                    TypPrzekazania = Pozycja.TypPrzekazania,
+                    Pozycja = Pozycja
                 });
             }
             return Wynik;
@@ -546,6 +547,46 @@ namespace Allemex.Odpady
             public Allemex.Dodatki.Uzytkownik Uzytkownik { get; set; }
             public Allemex.Kontrahenci.xKontrahent ProducentOdpadow { get; set; }
             public int TypPrzekazania { get; set; }
+            /// <summary>The line the row was read from.</summary>
+            public xKPO_Odpady Pozycja { get; set; }
+            public decimal MasaOdpadowMg => Pozycja.MasaOdpadowMg;
+            /// <summary>The line's process codes (Proces), comma-separated.</summary>
+            public string Pozostalosc_python => Pozycja.Proces;
+            /// <summary>The target installation of the line's waste, or null when the line names none.</summary>
+            public InstalacjaKPO Instalacja => string.IsNullOrEmpty(Pozycja.Instalacja_NazwaPelna) && string.IsNullOrEmpty(Pozycja.Instalacja_NazwaSkrocona) ? null : new InstalacjaKPO(Pozycja);
+            public SposobZagospodarowaniaKPO SposobZagospodarowania => new SposobZagospodarowaniaKPO { Odzysk = Pozycja.Odzysk };
+        }
+
+        /// <summary>The target installation of a line's waste.</summary>
+        public class InstalacjaKPO
+        {
+            readonly xKPO_Odpady Pozycja;
+            public InstalacjaKPO(xKPO_Odpady Pozycja) { this.Pozycja = Pozycja; }
+            /// <summary>Whether the installation serves the active contractor's commune (the line's place of origin lies in it).</summary>
+            public bool InstalacjaGminny => Allemex.Programy.Srodowisko.KontrahentAktywny != null && !string.IsNullOrEmpty(Pozycja.Miejsce_Gmina) && Pozycja.Miejsce_Gmina == Allemex.Programy.Srodowisko.KontrahentAktywny.NazwaGminy_;
+        }
+
+        /// <summary>How a line's waste was handled: whether by recovery.</summary>
+        public class SposobZagospodarowaniaKPO
+        {
+            public bool Odzysk { get; set; }
+        }
+
+        /// <summary>The register card the line was read into (xKEO_Rejestr.Dane), or null.</summary>
+        [NonPersistent]
+        public xKEO_Rejestr Karta { get; set; }
+
+        /// <summary>
+        /// As Dane(UoW, Data1, Data2), narrowed to the lines of the waste code KodOdpadu (spaces
+        /// ignored), with OdW2001 to the lines dated from 2001, with GodneZawartosci to the lines
+        /// entered in a record card (KEO or KEOK).
+        /// </summary>
+        public static List<DaneKPO> Dane(Session UoW, object Data1 = null, object Data2 = null, string KodOdpadu = null, bool OdW2001 = false, bool GodneZawartosci = false)
+        {
+            return Dane(UoW, Data1, Data2).Where(d =>
+                (KodOdpadu == null || (d.Pozycja.KodOdpadu ?? "").Replace(" ", "") == KodOdpadu.Replace(" ", ""))
+                && (!OdW2001 || d.Pozycja.Data >= new DateTime(2001, 1, 1))
+                && (!GodneZawartosci || d.Pozycja.KEO != null || d.Pozycja.KEOK != null)).ToList();
         }
 
         // Dane formularza rejestru (potwierdzenie BDO) pozycji, edytor karty (xKPO_Okno)

@@ -345,7 +345,7 @@ namespace Allemex.Raporty
             value = 0;
             using (var UoW = new UnitOfWork())
             {
-                foreach (Allemex.Slowniki.Gmina gmina in UoW.Query<Allemex.Slowniki.Gmina>())
+                foreach (Allemex.Dodatki.Slowniki.Gmina gmina in UoW.Query<Allemex.Dodatki.Slowniki.Gmina>())
                 {
                     if (gmina.Oid != Allemex.Programy.Srodowisko.KontrahentAktywny.Oid)
                     {
@@ -575,7 +575,7 @@ namespace Allemex.Raporty
             {
                 var Owe = Allemex.Programy.Srodowisko.KontrahentAktywny;
                 var OweC = Owe as xKontrahent;
-                foreach (var item in xGmina.Pobierz_Gminy_db4(Owe).Where(t => t.GminaKrajowy != "111" && t.GminaKrajowy != "123"))
+                foreach (var item in Allemex.Dodatki.Slowniki.Gmina.Pobierz_Gminy_db4(Owe).Where(t => t.GminaKrajowy != "111" && t.GminaKrajowy != "123"))
                 {
                     var Przekierowanie = (xKontrahent)item;
                     MW_PMTS += item.MW * Udzial;
@@ -592,7 +592,7 @@ namespace Allemex.Raporty
         {
             using (var UoW = new UnitOfWork())
             {
-                var Gminy = xGmina.Pobierz_Gminy_db4(Allemex.Programy.Srodowisko.KontrahentAktywny);
+                var Gminy = Allemex.Dodatki.Slowniki.Gmina.Pobierz_Gminy_db4(Allemex.Programy.Srodowisko.KontrahentAktywny);
                 foreach (var gmina in Gminy)
                 {
                     // The contractor is found by KodEwidencji. If no contractor matches, the Kod
@@ -661,7 +661,7 @@ namespace Allemex.Raporty
                 // assignment and UpdateProgress run concurrently. X is local, so it only guards
                 // this one loop.
                 var X = new object();
-                Parallel.ForEach(xGmina.Pobierz_Gminy_db4(Allemex.Programy.Srodowisko.KontrahentAktywny), (g, state) =>
+                Parallel.ForEach(Allemex.Dodatki.Slowniki.Gmina.Pobierz_Gminy_db4(Allemex.Programy.Srodowisko.KontrahentAktywny), (g, state) =>
                 {
                     var G = g.GminaKrajowy;
                     if (g.Oid != Allemex.Programy.Srodowisko.KontrahentAktywny.Oid)
@@ -992,7 +992,7 @@ namespace Allemex.Raporty
         public void Pobierz_MW_BR()
         {
             var Owner = Allemex.Programy.Srodowisko.KontrahentAktywny;
-            foreach (var item in xGmina.Pobierz_Gminy_db4(Owner).Where(qq => qq.GminaKrajowy != "111" && qq.GminaKrajowy != "123"))
+            foreach (var item in Allemex.Dodatki.Slowniki.Gmina.Pobierz_Gminy_db4(Owner).Where(qq => qq.GminaKrajowy != "111" && qq.GminaKrajowy != "123"))
             {
                 item.MW = Pobierz_MW_Gmina_Mx(item.GminaKrajowy);
                 MW_BR = MW_BR + item.MW * Udzial;
@@ -1008,7 +1008,7 @@ namespace Allemex.Raporty
             NazwaGminy = Owner.Firma;
 
             var KAP = new DevExpress.XtraWaitForm.ProgressPanel();
-            var Waiter = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(DevExpress.XtraWaitForm.WaitForm1), true, true, false);
+            var Waiter = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Allemex.Dokumenty.WaitForm1), true, true, false);
             
             // The unset test must come first. Both dates at default get the current month. Equal
             // chosen dates snap to the first of their month, so 15 May 2024 becomes 1 May 2024.

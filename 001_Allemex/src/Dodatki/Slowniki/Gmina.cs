@@ -450,6 +450,28 @@ namespace Allemex.Dodatki.Slowniki
 
         /// <summary>With Filtr, for the service-provision commune of a KPO card: the communes the registry (BDO) knows.</summary>
         public static string FiltrDodatkowy(int Gmina) => "[BDO_Identyfikator] is not null";
+
+        /// <summary>The commune's key as the reports compare it with the contractors' (Id).</summary>
+        [NonPersistent]
+        public int Oid => Id;
+
+        /// <summary>The commune's national register code as the annual reports' rows name it.</summary>
+        [NonPersistent]
+        public string KodGminyKrajowy => GminaKrajowy;
+
+        /// <summary>
+        /// The communes the owner's register covers, as contractors: the owner first, then the
+        /// active contractors that are a commune's office (their name is a commune's Urzad_Nazwa).
+        /// </summary>
+        public static List<Allemex.Kontrahenci.xKontrahent> Pobierz_Gminy_db4(Allemex.Kontrahenci.xKontrahent Wlasciciel)
+        {
+            var Urzedy = new XPCollection<Gmina>(Wlasciciel.Session).Select(g => g.Urzad_Nazwa).Where(n => !string.IsNullOrEmpty(n)).ToList();
+            var Wynik = new List<Allemex.Kontrahenci.xKontrahent> { Wlasciciel };
+            foreach (Allemex.Kontrahenci.xKontrahent Kontrahent in new XPCollection<Allemex.Kontrahenci.xKontrahent>(Wlasciciel.Session))
+                if (Kontrahent.Id != Wlasciciel.Id && !Kontrahent.Nieaktywny && Urzedy.Contains(Kontrahent.Nazwa))
+                    Wynik.Add(Kontrahent);
+            return Wynik;
+        }
     }
 
 }
