@@ -173,6 +173,7 @@ namespace Allemex.Odpady
             if (e.CloseReason == CloseReason.UserClosing)
                 {
                 e.Cancel = true;
+                Hide();
                 }
             }
 
