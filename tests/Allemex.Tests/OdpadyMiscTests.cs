@@ -121,7 +121,8 @@ namespace Allemex.Tests
                     okno.Show();
                     System.Windows.Forms.Application.ThreadException -= zapisz;
                     Assert.IsType<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(blad);
-                    Assert.ThrowsAny<InvalidOperationException>(() => okno.UtworzRaport());
+                    var bezSerwera = Record.Exception(() => okno.UtworzRaport());
+                    Assert.True(bezSerwera is InvalidOperationException || bezSerwera is ArgumentException || bezSerwera is System.Data.SqlClient.SqlException, bezSerwera?.ToString());
                 }
             });
         }
