@@ -44,6 +44,14 @@ namespace Allemex.Dodatki {
         /// Przesłonięcie procedury ToString dla potrzeb działania kontroli ComboBox
         /// </summary>
         /// <returns></returns>
+        /// <summary>The warehouse's number (its ID) and whether it holds waste.</summary>
+        public int Numer {
+            get => fID;
+            set => fID = value;
+        }
+
+        public bool MagazynOdpadow { get; set; }
+
         public override string ToString() {
             // The ComboBox displays this, so two warehouses with the same name look identical in
             // the list.

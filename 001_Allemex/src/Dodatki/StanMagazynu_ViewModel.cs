@@ -10,7 +10,7 @@ using StarDP8340;
 
 namespace Allemex.Dodatki
 {
-public class StanMagazynuOdpady_ViewModel
+public class StanMagazynuOdpady_ViewModel : Allemex.Odpady.Stan_ViewModel
     {
         public int Lp { get; set; }
         public string NazwaTowaru { get; set; }
@@ -81,6 +81,8 @@ public class StanMagazynuOdpady_ViewModel
         public string NumerGrupy { get; set; }
         /// <summary>Whether the row's warehouse is the central one.</summary>
         public bool CzyCentralna { get; set; }
+        /// <summary>The EWC code of the row's waste.</summary>
+        public string EWC { get; set; }
 
         /// <summary>
         /// Returns the PDF path; the file is overwritten on each call.
@@ -151,7 +153,7 @@ public class StanMagazynuOdpady_ViewModel
             return RozsyłanieMaila.zestawienieMagazynówOdpady;
         }
     }
-public class StanMagazynuSprzet_ViewModel
+public class StanMagazynuSprzet_ViewModel : Allemex.Odpady.Stan_ViewModel
 {
 public int Lp { get; set; }
 public string NazwaSprzetu { get; set; }
@@ -174,9 +176,9 @@ public string GrupaGlowna { get; set; }
 public decimal Przyjeto { get; set; }
 public decimal Wydano { get; set; }
 /// <summary>
-/// Derived the same way as in the waste model: received minus issued.
+/// Derived the same way as in the waste model: received minus issued (set, it sets the received quantity to match).
 /// </summary>
-public decimal BiezacyStan { get => Przyjeto - Wydano; }
+public decimal BiezacyStan { get => Przyjeto - Wydano; set => Przyjeto = value + Wydano; }
 public decimal Stan { get; set; }
 public decimal WartoscStanu { get; set; }
 public decimal WartoscKg { get => Przyjeto - Wydano; }
@@ -196,8 +198,8 @@ public decimal Wartosc { get => WartoscStanu; set => WartoscStanu = value; }
 public decimal StanPoczatkowy { get; set; }
 public System.DateTime? DataDoDatetime { get; set; }
 public int TowarUID { get; set; }
-
-
-
+/// <summary>The EWC code of the row's equipment and the net price per kg its stock is settled at.</summary>
+public string EWC { get; set; }
+public decimal CenaNettoRozliczeniowa => CenaNettoKg;
 }
 }

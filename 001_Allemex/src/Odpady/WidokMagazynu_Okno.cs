@@ -766,7 +766,7 @@ namespace Allemex.Odpady
                         if (e.SummaryProcess == CustomSummaryProcess.Calculate)
                         {
                             Odpady = (List<Dodatki.StanMagazynuOdpady_ViewModel>)this.WidokListyTowarow.DataSource;
-                            double sum = 0.0;
+                            decimal sum = 0m;
                             // The price total adds only rows whose NumerGrupy is "Rz". For
                             // example, Rz 10 + Rz 5 + Inne 7 gives 15.
                             foreach (Dodatki.StanMagazynuOdpady_ViewModel st in Odpady)
@@ -780,7 +780,7 @@ namespace Allemex.Odpady
                         if (e.SummaryProcess == CustomSummaryProcess.Calculate)
                         {
                             Odpady = (List<Dodatki.StanMagazynuOdpady_ViewModel>)this.WidokListyTowarow.DataSource;
-                            double sum = 0.0;
+                            decimal sum = 0m;
                             foreach (Dodatki.StanMagazynuOdpady_ViewModel st in Odpady)
                                 if (st.BiezacyStan != int.MaxValue)
                                 {
@@ -794,7 +794,7 @@ namespace Allemex.Odpady
                         if (e.SummaryProcess == CustomSummaryProcess.Calculate)
                         {
                             Odpady = (List<Dodatki.StanMagazynuOdpady_ViewModel>)this.WidokListyTowarow.DataSource;
-                            double sum = 0.0;
+                            decimal sum = 0m;
                             foreach (Dodatki.StanMagazynuOdpady_ViewModel st in Odpady)
                                 if ((st.CenaNetto != int.MaxValue) && (st.BiezacyStan != int.MaxValue))
                                 {

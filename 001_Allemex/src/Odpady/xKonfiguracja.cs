@@ -8,7 +8,7 @@ namespace Allemex.Odpady
     /// number "NrStacji"); Find reads it by name.
     /// </summary>
     [OptimisticLocking(true)]
-    public class xKonfiguracja : XPLiteObject
+    public partial class xKonfiguracja : XPLiteObject
     {
         public xKonfiguracja() { }
         public xKonfiguracja(Session session) : base(session) { }

@@ -553,6 +553,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_WidokMagazynuOdpadow_Ceny_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.WidokMagazynu_Okno());
         }
         //--
         private void GrupaEwidencjaOdpadow_WidokMagazynuOdpadow_BezCen_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -573,6 +574,7 @@ namespace StacjaDemontazu
         //--
         private void PrzyciskMagazynOdpadow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.WidokMagazynu_Okno());
         }
         //--
         private void PrzyciskMagazynPojazdow_ItemClick(object sender, ItemClickEventArgs e)

@@ -62,6 +62,8 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
 
+        /// <summary>Restores the bars' layout saved in the file; the stand-in keeps its bars as built.</summary>
+        public void RestoreLayoutFromXml(string xmlFile) { }
         public void BeginInit() => initLock++;
         public void EndInit() { if (initLock > 0 && --initLock == 0) Flush(); }
         public void BeginUpdate() => updateLock++;
