@@ -173,6 +173,36 @@ namespace Allemex.Tests
         }
     
         [Fact]
+        public void AReceiptWithItsWarehouseEffectIsDeletedOnlyWithItsStockReleasesWithdrawn()
+        {
+            NaSesji(sesja =>
+            {
+                var paragon = new ParagonOdpady(sesja) { Numer = "PAR/M", SkutekMagazynowy = true };
+                paragon.Save();
+                new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { DokumentId = paragon.Id, TypDokumentu = (int)Allemex.Dodatki.TypDokumentu.PF_Odpady, WydanaMasa = 3 }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ParagonOdpady_Lista())
+                    {
+                        lista.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        widok.FocusedRowHandle = 0;
+                        Kliknij(lista, "Przycisk_Usun", d =>
+                        {
+                            if (d is MagazynOdpady_Szukaj_SkutekRW rw) Field<DevExpress.XtraEditors.SimpleButton>(rw, "Przycisk_OK").PerformClick();
+                            else d.DialogResult = DialogResult.Yes;
+                        });
+                        Assert.Equal(0, widok.RowCount);
+                        lista.Close();
+                    }
+                });
+                var odczyt = new Session(sesja.DataLayer);
+                Assert.Empty(new XPCollection<ParagonOdpady>(odczyt));
+                Assert.Empty(new XPCollection<Allemex.Dodatki.MagazynOdpady_Wydanie>(odczyt));
+            });
+        }
+
+        [Fact]
         public void PartsReceiptListCancelsTheFocusedReceiptInTheSignedInOperatorsName()
         {
             var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;

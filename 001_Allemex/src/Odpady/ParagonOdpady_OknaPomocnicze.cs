@@ -104,7 +104,8 @@ namespace Allemex.Odpady
             Przycisk_Anuluj.Click += (s, e) => Anulowanie = true;
             Przycisk_OK.Click += (s, e) =>
             {
-                Dokument.Session.Delete(Dokument.OperacjeMagazynowe);
+                Dokument.Session.Delete(BindingSource_Dane.List);
+                BindingSource_Dane.ResetBindings(false);
                 Dokument.SkutekMagazynowy = false;
                 Dokument.Save();
                 DialogResult = DialogResult.OK;
