@@ -9,7 +9,8 @@ namespace Allemex.Tests
 {
     /// <summary>
     /// The PDP dismantling record window (OknoPDP) over an entry of the dismantling register, on a
-    /// fresh XPO store; the annual waste report window (RSO_2011) without its central server.
+    /// fresh XPO store; the annual waste report window (RSO_2011) without its central server; the
+    /// annual packaging report (EDPO_DPR).
     /// </summary>
     public class PdpOknoTests : KeepsXpoDefaults
     {
@@ -107,6 +108,53 @@ namespace Allemex.Tests
                     Assert.False(Field<DevExpress.XtraEditors.RadioGroup>(okno, "UzywanieDecyzji").Enabled);
                 }
             });
+        }
+
+        [Fact]
+        public void NewPackagingReportTakesTheStoredKindSeriesAndTypeAndTotalsItsMasses()
+        {
+            using (var uow = NowaBaza())
+            {
+                XpoDefault.Session = uow;
+                var rodzaj = new Allemex.Odpady.EDPO_DPR_Rodzaj();
+                uow.CommitChanges();
+                var seria = new Allemex.Odpady.EDPO_DPR_SeriaNumeracji();
+                var typ = new Allemex.Odpady.EDPO_DPR_Typ();
+                uow.CommitChanges();
+
+                var raport = new Allemex.Odpady.EDPO_DPR(uow) { Wystawiajacy_Nazwa = "Jan Nowak", Wystawiajacy_Telefon = "123" };
+                Assert.Same(rodzaj, raport.Rodzaj);
+                Assert.Same(seria, raport.Seria);
+                Assert.Same(typ, raport.Typ);
+                Assert.Same(rodzaj, typ.Rodzaj);
+                Assert.Equal("{Numer}/{Rok}", seria.Format);
+                Assert.Equal(DateTime.Now.Year, raport.Rok);
+                Assert.Equal("Jan Nowak, tel.: 123", raport.DaneSporzadzajacego);
+
+                raport.TworzywoSztuczne_MasaPrzekazanych = 120.5m;
+                raport.Szklo_MasaPrzekazanych = 30m;
+                raport.Szklo_Spalarnie = 4m;
+                raport.Przelicz();
+                Assert.Equal(150.5m, raport.MasaRazem);
+                Assert.Equal(150.5m, raport.Razem_MasaPrzekazanych);
+                Assert.Equal(4m, raport.Razem_Spalarnie);
+            }
+        }
+
+        [Fact]
+        public void ExportedPackagingReportIsKeptInThePrintoutArchive()
+        {
+            using (var uow = NowaBaza())
+            {
+                XpoDefault.Session = uow;
+                var raport = new Allemex.Odpady.EDPO_DPR(uow) { Numer = "7/2024" };
+                new Allemex.Odpady.EDPO_DPR_Pozycja(uow) { Naglowek = raport, Szklo_MasaPrzekazanych = 3m };
+                string plik = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Archiwum", "DPR_7_2024_1_U1 DP_R_Urząd.pdf");
+                System.IO.File.Delete(plik);
+                var wydruk = raport.Drukuj_EDPR(false, true, "U1", "1", "Urząd");
+                Assert.Equal("EDPR", wydruk.DisplayName);
+                Assert.True(System.IO.File.Exists(plik));
+            }
         }
     }
 }
