@@ -109,6 +109,30 @@ namespace Allemex.Tests
     
 
         [Fact]
+        public void SaleProtocolListOpensTheWarehouseWasteIssues()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { KodOdpadu = "17 04 05", WydanaMasa = 3 }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ProtokolSprzedazyBS_Lista())
+                    {
+                        lista.Show();
+                        var przed = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                        Kliknij(lista, "MenuSpecjalne_OpMag_Odpady");
+                        using (var okno = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Except(przed).Single())
+                        {
+                            var widok = (GridView)All(okno).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                            Assert.Equal("17 04 05", ((Allemex.Dodatki.MagazynOdpady_Wydanie)widok.GetRow(0)).KodOdpadu);
+                            Assert.Equal(1, widok.RowCount);
+                        }
+                    }
+                });
+            });
+        }
+
+        [Fact]
         public void WeighingTicketsReportRefusesToOpenWithoutTheRetailReportsLicence()
         {
             OnSta(() =>
