@@ -13,21 +13,19 @@ namespace Allemex.Tests
     /// </summary>
     public class WidokMagazynuTests : KeepsXpoDefaults
     {
-        [Fact]
-        public void TheViewShowsTheWasteStockOfTheFirstWasteWarehouseOfTheService()
+        const string Magazyny = "[{\"Numer\":3,\"Nazwa\":\"Sprzęt\",\"MagazynOdpadow\":false},{\"Numer\":7,\"Nazwa\":\"Odpady główny\",\"MagazynOdpadow\":true}]";
+
+        /// <summary>
+        /// Runs the body with the setting pointing at a local service that answers each path with
+        /// its text (404 for others) and notes the paths and bodies it was asked.
+        /// </summary>
+        static void ZUsluga(Dictionary<string, string> odpowiedzi, List<string> zapytania, System.Action test)
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");
             DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(cs, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
             DevExpress.Xpo.XpoDefault.Session = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
             var port = new System.Random().Next(20000, 60000);
             new Allemex.Odpady.xKonfiguracja(DevExpress.Xpo.XpoDefault.Session) { Nazwa = "OdpadyIS_PolaczenieURL", Wartosc = "http://127.0.0.1:" + port }.Save();
-            var odpowiedzi = new Dictionary<string, string>
-            {
-                ["/magazyny/pokaz"] = "[{\"Numer\":3,\"Nazwa\":\"Sprzęt\",\"MagazynOdpadow\":false},{\"Numer\":7,\"Nazwa\":\"Odpady główny\",\"MagazynOdpadow\":true}]",
-                ["/magazyny/odpady/stan/pokaz"] = "[{\"TowarUID\":11,\"NazwaTowaru\":\"Gruz\",\"NumerGrupy\":\"Rz\",\"CenaNettoKg\":2,\"Przyjeto\":120,\"Wydano\":45}]",
-                ["/magazyny/odpady/sprzet/stan"] = "[]",
-            };
-            var zapytania = new List<string>();
             var serwer = new System.Net.HttpListener();
             serwer.Prefixes.Add("http://127.0.0.1:" + port + "/");
             serwer.Start();
@@ -46,27 +44,65 @@ namespace Allemex.Tests
                 }
             }) { IsBackground = true };
             usluga.Start();
-            try
+            try { OnSta(test); }
+            finally { serwer.Stop(); }
+        }
+
+        [Fact]
+        public void TheViewShowsTheWasteStockOfTheFirstWasteWarehouseOfTheService()
+        {
+            var zapytania = new List<string>();
+            ZUsluga(new Dictionary<string, string>
             {
-                OnSta(() =>
+                ["/magazyny/pokaz"] = Magazyny,
+                ["/magazyny/odpady/stan/pokaz"] = "[{\"TowarUID\":11,\"NazwaTowaru\":\"Gruz\",\"NumerGrupy\":\"Rz\",\"CenaNettoKg\":2,\"Przyjeto\":120,\"Wydano\":45},{\"TowarUID\":12,\"NazwaTowaru\":\"Szkło\",\"NumerGrupy\":\"Inne\",\"CenaNettoKg\":5}]",
+                ["/magazyny/odpady/sprzet/stan"] = "[]",
+            }, zapytania, () =>
+            {
+                using (var okno = new Allemex.Odpady.WidokMagazynu_Okno())
                 {
-                    using (var okno = new Allemex.Odpady.WidokMagazynu_Okno())
-                    {
-                        okno.Show();
-                        Application.DoEvents();
-                        Assert.Equal("Odpady główny", Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMagazyn").Text);
-                        var stan = Assert.Single((List<Allemex.Dodatki.StanMagazynuOdpady_ViewModel>)Field<DevExpress.XtraGrid.GridControl>(okno, "ListaTowarow").DataSource);
-                        Assert.Equal("Gruz", stan.NazwaOdpadu);
-                        Assert.Equal(75m, stan.BiezacyStan);
-                    }
-                });
-            }
-            finally
-            {
-                serwer.Stop();
-            }
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Odpady główny", Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMagazyn").Text);
+                    var stan = (List<Allemex.Dodatki.StanMagazynuOdpady_ViewModel>)Field<DevExpress.XtraGrid.GridControl>(okno, "ListaTowarow").DataSource;
+                    Assert.Equal(new[] { "Gruz", "Szkło" }, stan.Select(p => p.NazwaOdpadu));
+                    Assert.Equal(75m, stan[0].BiezacyStan);
+                    // The price total counts only the rows of the group "Rz".
+                    Assert.Equal(2m, Field<DevExpress.XtraGrid.Columns.GridColumn>(okno, "WidokMagazynu_Okno_Odpady_CenaNetto").Summary[0].SummaryValue);
+                }
+            });
             lock (zapytania)
                 Assert.Contains(zapytania, z => z.StartsWith("/magazyny/odpady/stan/pokaz ") && z.Contains("\"numer_magazynu\":7"));
+        }
+
+        [Fact]
+        public void AnRWForEquipmentWithADailyRateOpensWithItsLineAndTheViewWaitsForIt()
+        {
+            ZUsluga(new Dictionary<string, string>
+            {
+                ["/magazyny/pokaz"] = Magazyny,
+                ["/magazyny/odpady/stan/pokaz"] = "[]",
+                ["/magazyny/odpady/sprzet/stan"] = "[{\"TowarUID\":21,\"NazwaSprzetu\":\"Lodówka\",\"KodOdpadu\":\"16 02 11*\",\"EWC\":\"16 02 11*\",\"Przyjeto\":300}]",
+                ["/wagi/pobierz"] = "[{\"TowarUID\":21}]",
+            }, new List<string>(), () =>
+            {
+                using (var okno = new Allemex.Odpady.WidokMagazynu_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraLayout.TabbedControlGroup>(okno, "Zakladki").SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_WystawRW").PerformClick();
+                    var rw = Application.OpenForms.OfType<Allemex.Odpady.WidokRozchodRW_Okno>().Single();
+                    var pozycja = Assert.Single((List<Allemex.Odpady.Rozchod_ViewModelWew.Pozycja_ViewModel>)Field<DevExpress.XtraGrid.GridControl>(rw, "Lista").DataSource);
+                    Assert.Equal(21, pozycja.TowarUID);
+                    Assert.Equal(new[] { "16 02 11*" }, pozycja.ListaEWC);
+                    Assert.False(okno.Enabled);
+                    rw.Close();
+                    Application.DoEvents();
+                    Assert.True(okno.Enabled);
+                }
+            });
         }
     }
 }
