@@ -1155,6 +1155,12 @@ namespace Allemex.Odpady
             UzywanieDecyzji=        new RadioGroup();
             Link_DecyzjeOdpadowe=   new HyperLinkEdit();
 
+            typ_raportu.Properties.Items.AddRange(new RadioGroupItem[] {
+                new RadioGroupItem(0,"Bez działów"),new RadioGroupItem(1,"Dział 2"),new RadioGroupItem(2,"Działy 2 i 3 (KPO)"),
+                new RadioGroupItem(3,"Działy 1, 4, 6"),new RadioGroupItem(4,"Działy 1, 2, 3, 6, 7"),new RadioGroupItem(5,"Działy 1, 2, 4, 5, 7, 8")});
+            UzywanieDecyzji.Properties.Items.AddRange(new RadioGroupItem[] {
+                new RadioGroupItem(0,"Używaj decyzji"),new RadioGroupItem(1,"Nie używaj decyzji")});
+
             Lista.MainView=WidokListy;
             Lista.ViewCollection.Add(WidokListy);
             Lista.Dock=DockStyle.Fill;
