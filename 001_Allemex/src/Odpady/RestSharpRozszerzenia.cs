@@ -12,10 +12,14 @@ namespace Allemex.Odpady
     /// </summary>
     public static class RestSharpRozszerzenia
     {
-        /// <summary>Sends the request as a POST and gives back the whole response.</summary>
+        /// <summary>
+        /// Sends the request as a POST and gives back the whole response. It runs off the calling
+        /// thread's synchronization context: a window that waits on .Result would otherwise block
+        /// the continuation that completes it.
+        /// </summary>
         public static Task<IRestResponse> PostAsync(this IRestClient client, IRestRequest request, CancellationToken anulowanie = default(CancellationToken))
         {
-            return client.ExecutePostAsync(request, anulowanie);
+            return Task.Run(() => client.ExecutePostAsync(request, anulowanie), anulowanie);
         }
     }
 }
