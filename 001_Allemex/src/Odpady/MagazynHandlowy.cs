@@ -94,6 +94,19 @@ namespace Allemex.Odpady
 
         public Odpad(Session session) : base(session) { }
         public Odpad() : base(Session.DefaultSession) { }
+
+        /// <summary>The dictionary's waste of this code (a new, unsaved one when it has none); the folder and connection are the program's data it is read from.</summary>
+        public Odpad(string Folder, string Polaczenie, string KodOdpadu) : base(Session.DefaultSession)
+        {
+            Odpad Zapisany = Session.FindObject<Odpad>(new DevExpress.Data.Filtering.BinaryOperator(nameof(Kod), KodOdpadu));
+            Kod = KodOdpadu;
+            Nazwa = Zapisany?.Nazwa;
+            Kategorie = Zapisany?.Kategorie ?? 0;
+        }
+
+        /// <summary>The code as a number, for ordering: "17 04 05*" gives 170405.</summary>
+        [NonPersistent]
+        public long nrOdpadu => long.TryParse(System.Text.RegularExpressions.Regex.Replace(Kod ?? "", "[^0-9]", ""), out long Nr) ? Nr : 0;
     }
 
     /// <summary>A kind of waste equipment: its full number, name and group (a WielkaListaKategoriiOdpadowGruId).</summary>

@@ -27,6 +27,12 @@ namespace Allemex.Raporty
         public decimal Wydano { get; set; }
         public decimal Stan { get; set; }
         public decimal StanPoczatkowy { get; set; }
+        public string Nazwa { get; set; }
+        public string Jednostka { get; set; }
+        public decimal WartoscPrzyjecia { get; set; }
+        public decimal WartoscWydania { get; set; }
+        /// <summary>The waste code the equipment row stands for (empty: none).</summary>
+        public string OdpadOznacza { get; set; } = "";
     }
 
     public class RaportMagazynowy_Std2_Okno : XtraForm

@@ -12,7 +12,7 @@ namespace DevExpress.XtraPrinting
         public PageList Pages { get; private set; }
         public int PageCount { get { return Pages.Count; } }
         public bool IsEmpty { get { return Pages.Count == 0; } }
-        public bool AutoFitToPagesWidth { get; set; }
+        public int AutoFitToPagesWidth { get; set; }
         public int ScaleFactor { get; set; } = 1;
         public PrinterSettings PrinterSettings { get; } = new PrinterSettings();
         internal void Clear() { Pages.Clear(); }
