@@ -56,5 +56,45 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
         }
+
+        [Fact]
+        public void WithDecisionsSection7CountsThePartsForReuseOfTheBranchsDismantlingOfCodesItsActiveDecisionsList()
+        {
+            var before = XpoDefault.Session;
+            var beforeLayer = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try
+            {
+                var sesja = XpoDefault.Session;
+                int rok = DateTime.Now.Year - 1;
+                var oddzial = new DefinicjaOddzialu(sesja) { Nazwa = "Baza" };
+                oddzial.Save();
+                var decyzja = new Decyzja(sesja) { Oddzial = oddzial, Aktywna = true };
+                decyzja.Save();
+                new PozycjaDecyzji(sesja) { Decyzja = decyzja, KodOdpadu = "160214" }.Save();
+                var demontaz = new xPDS(sesja) { Flaga = 1, Oddzial = oddzial, KodOdpadu = "160214", ProcesR = "R12", MasaOdpadow = 3000, DataDemontazu = new DateTime(rok, 4, 1) };
+                demontaz.Save();
+                new xPDS_Odpad(sesja) { Dokument = demontaz, KodOdpadu = "160214", TypPozycji = Allemex.Odpady.ViewModel.PDS_Pozycja_Typ_ViewModel.Czesci, ProcesR = "R3", IloscTowaruKg = 3000 }.Save();
+                new xPDS(sesja) { Flaga = 1, Oddzial = oddzial, KodOdpadu = "160213", ProcesR = "R12", MasaOdpadow = 1000, DataDemontazu = new DateTime(rok, 4, 2) }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new RSOOkno())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Field<DevExpress.XtraEditors.RadioGroup>(okno, "typ_raportu").SelectedIndex = 4;
+                        Field<DevExpress.XtraEditors.RadioGroup>(okno, "UzywanieDecyzji").SelectedIndex = 0;
+                        Field<DevExpress.XtraEditors.CheckEdit>(okno, "Dzial6").Checked = true;
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskGeneruj").PerformClick();
+                        var instalacja = Field<IList>(okno, "Instalacje")[0];
+                        var przetworzone = ((IEnumerable)instalacja.GetType().GetField("OdpadyPrzetworzone").GetValue(instalacja)).Cast<object>().ToList();
+                        Assert.Equal(3m, (decimal)Wartosc(przetworzone.Single(p => (string)Wartosc(p, "KodOdpadu") == "160214" && (string)Wartosc(p, "Metoda") == "R3"), "Masa"));
+                        Assert.DoesNotContain(przetworzone, p => (string)Wartosc(p, "KodOdpadu") == "160213");
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
+        }
     }
 }
