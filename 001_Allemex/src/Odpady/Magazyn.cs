@@ -58,6 +58,10 @@ namespace Allemex.Odpady
           : base(session){
         }
 
+        /// <summary>The warehouse's UUID as a Guid (Guid.Empty without one); read by the processing window.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public System.Guid Oid => System.Guid.TryParse(UUID, out var g) ? g : System.Guid.Empty;
+
         public override void AfterConstruction(){
             base.AfterConstruction();
         }

@@ -126,6 +126,20 @@ namespace Allemex.Odpady
     /// work on this object.
     /// </summary>
     public Allemex.Odpady.Model.PrzetwarzanieOdpadow_PozycjaDocelowa xModel { get; set; }
+    // Read by the processing window (GUI/PrzetwarzanieOdpadow_Okno): it opens the line in its session,
+    // names the layout key and reads the equipment group picked here.
+    public PrzetwarzanieOdpadow_PozycjaDocelowa_Okno(DevExpress.Xpo.UnitOfWork sesja, Allemex.Odpady.Model.PrzetwarzanieOdpadow_PozycjaDocelowa pozycja) : this()
+    {
+        Sesja = sesja;
+        Pozycja = pozycja;
+    }
+    public DevExpress.Xpo.UnitOfWork Sesja { get; private set; }
+    public Allemex.Odpady.Model.PrzetwarzanieOdpadow_PozycjaDocelowa Pozycja { get; private set; }
+    public Allemex.Odpady.GUI.Funkcje.TTrybPracyOkna TrybPracy { get; set; }
+    public string wDlgPolozeniePola { get; set; }
+    public Allemex.Odpady.Model.KEZSEiE_GrupaSprzetu xGrupaSprzetu { get; set; }
+    public DevExpress.XtraEditors.LabelControl labelGrupaSprzetu = new DevExpress.XtraEditors.LabelControl { Text = "Grupa sprzętu" };
+
     private void UstawFormatowanie()
     {
     }

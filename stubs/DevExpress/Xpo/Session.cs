@@ -544,6 +544,8 @@ namespace DevExpress.Xpo
 
         public void Reload(object theObject) { if (theObject is XPBaseObject o && !o.IsNewObjectState) { o.IsModifiedState = false; o.StoredVersion = -1; RefreshObject(o); } }
         public void Reload(object theObject, bool forceAggregatesReload) => Reload(theObject);
+        /// <summary>Reloads every stored object the session holds from its store.</summary>
+        public void Reload() { foreach (var o in Identity.Values.ToList()) Reload(o); }
 
         public void ReloadChangedObjects()
         {

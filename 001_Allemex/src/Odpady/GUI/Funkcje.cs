@@ -19,6 +19,18 @@ namespace Allemex.Odpady.GUI
     /// <summary>Helpers of the waste windows.</summary>
     public static class Funkcje
     {
+        /// <summary>What a window is opened for (read by the processing window's line windows).</summary>
+        public enum TTrybPracyOkna { trybEdycji, trybWyboru }
+
+        /// <summary>A path relative to the program's folder (a rooted path stays as it is).</summary>
+        public static string ObliczScieżke(string Sciezka) => System.IO.Path.Combine(Application.StartupPath, Sciezka);
+
+        /// <summary>Conversions of values to text.</summary>
+        public static class Konwersja
+        {
+            public static string DateToString(DateTime Data, string Format) => Data.ToString(Format);
+        }
+
         /// <summary>
         /// A window that edits an object of the class: a new one (Nowy) or one of those stored in
         /// the session (Edycja, picked at its top). OK saves the object and closes with OK.

@@ -36,6 +36,22 @@ namespace Allemex.Odpady.Model
         {
         }
 
+        // Read by the processing window (GUI/PrzetwarzanieOdpadow_Okno): the group's default and subordinate waste codes.
+        private KEZSEiE_GrupaSprzetu_KodOdpadu fDomyslnyKodOdpadu;
+        [DisplayName("Domyślny kod odpadu")]
+        public KEZSEiE_GrupaSprzetu_KodOdpadu DomyslnyKodOdpadu
+        {
+            get { return fDomyslnyKodOdpadu; }
+            set { SetPropertyValue<KEZSEiE_GrupaSprzetu_KodOdpadu>(nameof(DomyslnyKodOdpadu), ref fDomyslnyKodOdpadu, value); }
+        }
+        [Association("KEZSEiE_GrupaSprzetu-PodrzedneKodOdpadu")]
+        public XPCollection<KEZSEiE_GrupaSprzetu_KodOdpadu> PodrzedneKodOdpadu
+        {
+            get { return GetCollection<KEZSEiE_GrupaSprzetu_KodOdpadu>(nameof(PodrzedneKodOdpadu)); }
+        }
+        [NonPersistent]
+        public int Oid => Id;
+
         public override void AfterConstruction()
         {
         }

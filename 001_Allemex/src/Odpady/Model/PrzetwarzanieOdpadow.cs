@@ -280,6 +280,44 @@ namespace Allemex.Odpady.Model
             }
         }
 
+        // Read by the processing window (GUI/PrzetwarzanieOdpadow_Okno): its method group, FMO and attached files.
+        Rodzaje_Grupa_KEZSEiE fxMetodaPrzetwarzania;
+        [DisplayName("Grupa metody przetwarzania")]
+        public Rodzaje_Grupa_KEZSEiE xMetodaPrzetwarzania
+        {
+            get { return fxMetodaPrzetwarzania; }
+            set { SetPropertyValue<Rodzaje_Grupa_KEZSEiE>(nameof(xMetodaPrzetwarzania), ref fxMetodaPrzetwarzania, value); }
+        }
+        TSposobNaliczeniaFMO fFMO_SposobNaliczenia;
+        [DisplayName("Sposób naliczenia FMO")]
+        public TSposobNaliczeniaFMO FMO_SposobNaliczenia
+        {
+            get { return fFMO_SposobNaliczenia; }
+            set { SetPropertyValue<TSposobNaliczeniaFMO>(nameof(FMO_SposobNaliczenia), ref fFMO_SposobNaliczenia, value); }
+        }
+        decimal fFMO_Baza;
+        /// <summary>The FMO base: the net value of the source lines not taken from another line (Wyliczenia.LiczFMOBase).</summary>
+        [DisplayName("Podstawa FMO")]
+        public decimal FMO_Baza
+        {
+            get { return fFMO_Baza; }
+            set { SetPropertyValue<decimal>(nameof(FMO_Baza), ref fFMO_Baza, value); }
+        }
+        Folders fFolder;
+        [DisplayName("Katalog plików")]
+        public Folders Folder
+        {
+            get { return fFolder; }
+            set { SetPropertyValue<Folders>(nameof(Folder), ref fFolder, value); }
+        }
+        [Association("PrzetwarzanieOdpadow-xReferences"), Aggregated]
+        public XPCollection<PrzetwarzanieOdpadow_DokumentReference> xReferences
+        {
+            get { return GetCollection<PrzetwarzanieOdpadow_DokumentReference>(nameof(xReferences)); }
+        }
+        [NonPersistent]
+        public Session Sesja => Session;
+
         public PrzetwarzanieOdpadow(DevExpress.Xpo.Session session) : base(session) { }
         public PrzetwarzanieOdpadow() : base() { }
         public override void AfterConstruction() { base.AfterConstruction(); }

@@ -327,6 +327,38 @@ namespace Allemex.Odpady.Model {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { }
 		}
+        // Read by the processing window (GUI/PrzetwarzanieOdpadow_Okno): the line's kind, batch and reclassification.
+        PrzetwarzanieOdpadow_Rodzaj fRodzaj;
+        [DevExpress.Xpo.DisplayName("Rodzaj")]
+        public PrzetwarzanieOdpadow_Rodzaj Rodzaj
+        {
+            get { return fRodzaj; }
+            set { SetPropertyValue<PrzetwarzanieOdpadow_Rodzaj>(nameof(Rodzaj), ref fRodzaj, value); }
+        }
+        string fOutputId;
+        [DevExpress.Xpo.DisplayName("Partia")]
+        public string OutputId
+        {
+            get { return fOutputId; }
+            set { SetPropertyValue<string>(nameof(OutputId), ref fOutputId, value); }
+        }
+        string fReklasyfikacjaOdpadu_Dokument;
+        [DevExpress.Xpo.DisplayName("Dokument reklasyfikacji")]
+        public string ReklasyfikacjaOdpadu_Dokument
+        {
+            get { return fReklasyfikacjaOdpadu_Dokument; }
+            set { SetPropertyValue<string>(nameof(ReklasyfikacjaOdpadu_Dokument), ref fReklasyfikacjaOdpadu_Dokument, value); }
+        }
+        string fZsotaKlasyfikacja;
+        [DevExpress.Xpo.DisplayName("Klasyfikacja")]
+        public string ZsotaKlasyfikacja
+        {
+            get { return fZsotaKlasyfikacja; }
+            set { SetPropertyValue<string>(nameof(ZsotaKlasyfikacja), ref fZsotaKlasyfikacja, value); }
+        }
+        [NonPersistent]
+        public int Oid => Id;
+
 		/// <summary>
 		/// Normal constructor for objects bound to a session; use this one so the object can be
 		/// saved.

@@ -16,6 +16,43 @@ namespace Allemex.Odpady.Model
         /// Use this constructor so the item lives in the same session as its document; objects from
         /// different sessions cannot be linked or saved together.
         /// </summary>
+        // Read by the processing window (GUI/PrzetwarzanieOdpadow_Okno): the line's kind, batch and reclassification.
+        PrzetwarzanieOdpadow_Rodzaj fRodzaj;
+        [DisplayName("Rodzaj")]
+        public PrzetwarzanieOdpadow_Rodzaj Rodzaj
+        {
+            get { return fRodzaj; }
+            set { SetPropertyValue<PrzetwarzanieOdpadow_Rodzaj>(nameof(Rodzaj), ref fRodzaj, value); }
+        }
+        string fOutputId;
+        [DisplayName("Partia")]
+        public string OutputId
+        {
+            get { return fOutputId; }
+            set { SetPropertyValue<string>(nameof(OutputId), ref fOutputId, value); }
+        }
+        string fReklasyfikacjaOdpadu_Dokument;
+        [DisplayName("Dokument reklasyfikacji")]
+        public string ReklasyfikacjaOdpadu_Dokument
+        {
+            get { return fReklasyfikacjaOdpadu_Dokument; }
+            set { SetPropertyValue<string>(nameof(ReklasyfikacjaOdpadu_Dokument), ref fReklasyfikacjaOdpadu_Dokument, value); }
+        }
+        string fZsotaKlasyfikacja;
+        [DisplayName("Klasyfikacja")]
+        public string ZsotaKlasyfikacja
+        {
+            get { return fZsotaKlasyfikacja; }
+            set { SetPropertyValue<string>(nameof(ZsotaKlasyfikacja), ref fZsotaKlasyfikacja, value); }
+        }
+        PrzetwarzanieOdpadow_PozycjaZrodlowa fPozycjaZrodlowa;
+        [DisplayName("Pozycja źródłowa")]
+        public PrzetwarzanieOdpadow_PozycjaZrodlowa PozycjaZrodlowa
+        {
+            get { return fPozycjaZrodlowa; }
+            set { SetPropertyValue<PrzetwarzanieOdpadow_PozycjaZrodlowa>(nameof(PozycjaZrodlowa), ref fPozycjaZrodlowa, value); }
+        }
+
         public PrzetwarzanieOdpadow_PozycjaZrodlowa(Session session) : base(session) { }
 
         /// <summary>
