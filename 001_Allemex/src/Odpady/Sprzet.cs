@@ -225,26 +225,6 @@ namespace Allemex.Odpady
 
         public static void Popraw() { }
 
-        private bool fTrzecieNarzedzie;
-        /// <summary>Equipment taken as a third tool: it stays out of the stock and cash records.</summary>
-        public bool TrzecieNarzedzie { get => fTrzecieNarzedzie; set => SetPropertyValue(nameof(TrzecieNarzedzie), ref fTrzecieNarzedzie, value); }
-
-        private bool fOpakowaniaTetraPak;
-        /// <summary>Tetra Pak packaging: it stays out of the stock and cash records.</summary>
-        public bool OpakowaniaTetraPak { get => fOpakowaniaTetraPak; set => SetPropertyValue(nameof(OpakowaniaTetraPak), ref fOpakowaniaTetraPak, value); }
-
-        /// <summary>The equipment's name.</summary>
-        [NonPersistent]
-        public string NazwaSprzetu => Nazwa;
-
-        private UKS_Sprzet_Grupa fGrupa;
-        /// <summary>The equipment group of the card.</summary>
-        public UKS_Sprzet_Grupa Grupa { get => fGrupa; set => SetPropertyValue(nameof(Grupa), ref fGrupa, value); }
-
-        private UKS_Sprzet_Grupa_Rodzaj fGrupa_Rodzaj;
-        /// <summary>The kind within the equipment group of the card.</summary>
-        public UKS_Sprzet_Grupa_Rodzaj Grupa_Rodzaj { get => fGrupa_Rodzaj; set => SetPropertyValue(nameof(Grupa_Rodzaj), ref fGrupa_Rodzaj, value); }
-
         /// <summary>The goods code (the card's KodTowaru).</summary>
         [NonPersistent]
         public string Kod { get => KodTowaru; set => KodTowaru = value; }

@@ -384,5 +384,219 @@ namespace Allemex.Odpady
 		{
 			Drukuj(false);
 		}
+		// The equipment card: a UKS_Sprzet also serves as the card the line window picks for a
+		// line (UKS_Sprzet_Pozycja.Sprzet), with the card's data below.
+
+		/// <summary>The card's key, as the line window's queries name it.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public int Oid { get { return Id; } }
+
+		UKS_Sprzet_Grupa fGrupa;
+		/// <summary>The equipment group of the card.</summary>
+		public UKS_Sprzet_Grupa Grupa
+		{
+			get { return fGrupa; }
+			set { SetPropertyValue<UKS_Sprzet_Grupa>(nameof(Grupa), ref fGrupa, value); }
+		}
+
+		UKS_Sprzet_Grupa_Rodzaj fGrupa_Rodzaj;
+		/// <summary>The kind within the equipment group of the card.</summary>
+		public UKS_Sprzet_Grupa_Rodzaj Grupa_Rodzaj
+		{
+			get { return fGrupa_Rodzaj; }
+			set { SetPropertyValue<UKS_Sprzet_Grupa_Rodzaj>(nameof(Grupa_Rodzaj), ref fGrupa_Rodzaj, value); }
+		}
+
+		string fNazwaSprzetu;
+		/// <summary>The equipment's name.</summary>
+		public string NazwaSprzetu
+		{
+			get { return fNazwaSprzetu; }
+			set { SetPropertyValue<string>(nameof(NazwaSprzetu), ref fNazwaSprzetu, value); }
+		}
+
+		string fKodTowaru;
+		/// <summary>The card's goods code.</summary>
+		public string KodTowaru
+		{
+			get { return fKodTowaru; }
+			set { SetPropertyValue<string>(nameof(KodTowaru), ref fKodTowaru, value); }
+		}
+
+		string fKodCPV;
+		/// <summary>The CPV code of the card.</summary>
+		public string KodCPV
+		{
+			get { return fKodCPV; }
+			set { SetPropertyValue<string>(nameof(KodCPV), ref fKodCPV, value); }
+		}
+
+		string fKodCPA;
+		/// <summary>The CPA code of the card.</summary>
+		public string KodCPA
+		{
+			get { return fKodCPA; }
+			set { SetPropertyValue<string>(nameof(KodCPA), ref fKodCPA, value); }
+		}
+
+		int fNrWojewodztwa;
+		/// <summary>The voivodeship number the card is valid in (Wojewodztwo_Wybor.Wszystkie: all).</summary>
+		public int NrWojewodztwa
+		{
+			get { return fNrWojewodztwa; }
+			set { SetPropertyValue<int>(nameof(NrWojewodztwa), ref fNrWojewodztwa, value); }
+		}
+
+		int fNrPowiatu;
+		/// <summary>The district number the card is valid in.</summary>
+		public int NrPowiatu
+		{
+			get { return fNrPowiatu; }
+			set { SetPropertyValue<int>(nameof(NrPowiatu), ref fNrPowiatu, value); }
+		}
+
+		int fNrGminy;
+		/// <summary>The commune number the card is valid in.</summary>
+		public int NrGminy
+		{
+			get { return fNrGminy; }
+			set { SetPropertyValue<int>(nameof(NrGminy), ref fNrGminy, value); }
+		}
+
+		string fStatus;
+		/// <summary>The card's status.</summary>
+		public string Status
+		{
+			get { return fStatus; }
+			set { SetPropertyValue<string>(nameof(Status), ref fStatus, value); }
+		}
+
+		DateTime fDataOd;
+		/// <summary>The card is valid from this date.</summary>
+		public DateTime DataOd
+		{
+			get { return fDataOd; }
+			set { SetPropertyValue<DateTime>(nameof(DataOd), ref fDataOd, value); }
+		}
+
+		DateTime? fDataDo;
+		/// <summary>The card is valid until this date; null: with no end.</summary>
+		public DateTime? DataDo
+		{
+			get { return fDataDo; }
+			set { SetPropertyValue<DateTime?>(nameof(DataDo), ref fDataDo, value); }
+		}
+
+		decimal fBrutto;
+		/// <summary>The mass with packaging.</summary>
+		public decimal Brutto
+		{
+			get { return fBrutto; }
+			set { SetPropertyValue<decimal>(nameof(Brutto), ref fBrutto, value); }
+		}
+
+		decimal fNetto;
+		/// <summary>The mass without packaging.</summary>
+		public decimal Netto
+		{
+			get { return fNetto; }
+			set { SetPropertyValue<decimal>(nameof(Netto), ref fNetto, value); }
+		}
+
+		decimal fCena;
+		/// <summary>The net price per kg.</summary>
+		public decimal Cena
+		{
+			get { return fCena; }
+			set { SetPropertyValue<decimal>(nameof(Cena), ref fCena, value); }
+		}
+
+		decimal fKoszty;
+		/// <summary>The disposal cost.</summary>
+		public decimal Koszty
+		{
+			get { return fKoszty; }
+			set { SetPropertyValue<decimal>(nameof(Koszty), ref fKoszty, value); }
+		}
+
+		decimal fIlosc;
+		/// <summary>The monthly quantity per person.</summary>
+		public decimal Ilosc
+		{
+			get { return fIlosc; }
+			set { SetPropertyValue<decimal>(nameof(Ilosc), ref fIlosc, value); }
+		}
+
+		string fWaluta;
+		/// <summary>The currency ("default" or "1" for the home currency).</summary>
+		public string Waluta
+		{
+			get { return fWaluta; }
+			set { SetPropertyValue<string>(nameof(Waluta), ref fWaluta, value); }
+		}
+
+		int fKategoriaOpakowania;
+		/// <summary>The packaging category (1-4: plastics).</summary>
+		public int KategoriaOpakowania
+		{
+			get { return fKategoriaOpakowania; }
+			set { SetPropertyValue<int>(nameof(KategoriaOpakowania), ref fKategoriaOpakowania, value); }
+		}
+
+		int fTresci;
+		/// <summary>The content kind of the card.</summary>
+		public int Tresci
+		{
+			get { return fTresci; }
+			set { SetPropertyValue<int>(nameof(Tresci), ref fTresci, value); }
+		}
+
+		bool fTrzecieNarzedzie;
+		/// <summary>Equipment taken as a third tool: it stays out of the stock and cash records.</summary>
+		public bool TrzecieNarzedzie
+		{
+			get { return fTrzecieNarzedzie; }
+			set { SetPropertyValue<bool>(nameof(TrzecieNarzedzie), ref fTrzecieNarzedzie, value); }
+		}
+
+		bool fOpakowaniaTetraPak;
+		/// <summary>Tetra Pak packaging: it stays out of the stock and cash records.</summary>
+		public bool OpakowaniaTetraPak
+		{
+			get { return fOpakowaniaTetraPak; }
+			set { SetPropertyValue<bool>(nameof(OpakowaniaTetraPak), ref fOpakowaniaTetraPak, value); }
+		}
+
+		int fNrZrodlaPochodzenia1;
+		/// <summary>The card's origin number (0: households).</summary>
+		public int NrZrodlaPochodzenia1
+		{
+			get { return fNrZrodlaPochodzenia1; }
+			set { SetPropertyValue<int>(nameof(NrZrodlaPochodzenia1), ref fNrZrodlaPochodzenia1, value); }
+		}
+
+		string fMetodaSzacowania;
+		/// <summary>The estimation method of the card.</summary>
+		public string MetodaSzacowania
+		{
+			get { return fMetodaSzacowania; }
+			set { SetPropertyValue<string>(nameof(MetodaSzacowania), ref fMetodaSzacowania, value); }
+		}
+
+		decimal fIloscSztuktworzyw;
+		/// <summary>The plastics mass of the card (its net mass for packaging categories 1-4).</summary>
+		public decimal IloscSztuktworzyw
+		{
+			get { return fIloscSztuktworzyw; }
+			set { SetPropertyValue<decimal>(nameof(IloscSztuktworzyw), ref fIloscSztuktworzyw, value); }
+		}
+
+		decimal fIloscSztukprodukt;
+		/// <summary>The product's piece count.</summary>
+		public decimal IloscSztukprodukt
+		{
+			get { return fIloscSztukprodukt; }
+			set { SetPropertyValue<decimal>(nameof(IloscSztukprodukt), ref fIloscSztukprodukt, value); }
+		}
 	}
 }

@@ -221,12 +221,107 @@ namespace Allemex.Odpady
 		[DevExpress.Xpo.NonPersistent]
 		public EditStatus EditStatus { get; set; }
 
-		Sprzet fSprzet;
-		/// <summary>The equipment card of the line.</summary>
-		public Sprzet Sprzet
+		UKS_Sprzet fSprzet;
+		/// <summary>The equipment card of the line (a UKS_Sprzet holding the card's data: code, group, kind, weights, validity).</summary>
+		public UKS_Sprzet Sprzet
 		{
 			get { return fSprzet; }
-			set { SetPropertyValue<Sprzet>(nameof(Sprzet), ref fSprzet, value); }
+			set { SetPropertyValue<UKS_Sprzet>(nameof(Sprzet), ref fSprzet, value); }
+		}
+
+		UKS_Sprzet_Pozycja fxModel;
+		/// <summary>The line this line was added under in the line window (its holder; see Pozycja).</summary>
+		[DevExpress.Xpo.Association(@"UKS_Sprzet_Pozycja-Pozycja")]
+		public UKS_Sprzet_Pozycja xModel
+		{
+			get { return fxModel; }
+			set { SetPropertyValue<UKS_Sprzet_Pozycja>(nameof(xModel), ref fxModel, value); }
+		}
+
+		/// <summary>The lines added under this line in the line window (their xModel is this line).</summary>
+		[DevExpress.Xpo.Association(@"UKS_Sprzet_Pozycja-Pozycja")]
+		public DevExpress.Xpo.XPCollection<UKS_Sprzet_Pozycja> Pozycja { get { return GetCollection<UKS_Sprzet_Pozycja>(nameof(Pozycja)); } }
+
+		DevExpress.Xpo.UnitOfWork fMyUnitOfWork;
+		/// <summary>The unit of work the line window works in: the one it set, else the line's own session when that is a unit of work.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public DevExpress.Xpo.UnitOfWork MyUnitOfWork
+		{
+			get { return fMyUnitOfWork ?? Session as DevExpress.Xpo.UnitOfWork; }
+			set { fMyUnitOfWork = value; }
+		}
+
+		int fEditNr;
+		/// <summary>The line's number in the line window (0: not numbered).</summary>
+		public int EditNr
+		{
+			get { return fEditNr; }
+			set { SetPropertyValue<int>(nameof(EditNr), ref fEditNr, value); }
+		}
+
+		/// <summary>The group of the line's equipment card.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public UKS_Sprzet_Grupa Grupa { get { return Sprzet == null ? null : Sprzet.Grupa; } }
+
+		/// <summary>The kind of the line's equipment card.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public UKS_Sprzet_Grupa_Rodzaj Grupa_Rodzaj { get { return Sprzet == null ? null : Sprzet.Grupa_Rodzaj; } }
+
+		decimal fWydano;
+		/// <summary>The yearly quantity issued (the card's monthly quantity per person × 12 × gross).</summary>
+		public decimal Wydano
+		{
+			get { return fWydano; }
+			set { SetPropertyValue<decimal>(nameof(Wydano), ref fWydano, value); }
+		}
+
+		decimal fMasaPozostala;
+		/// <summary>The yearly conventional mass (the card's monthly quantity per person × 12 × net).</summary>
+		public decimal MasaPozostala
+		{
+			get { return fMasaPozostala; }
+			set { SetPropertyValue<decimal>(nameof(MasaPozostala), ref fMasaPozostala, value); }
+		}
+
+		decimal fKoszty;
+		/// <summary>The disposal cost of the card.</summary>
+		public decimal Koszty
+		{
+			get { return fKoszty; }
+			set { SetPropertyValue<decimal>(nameof(Koszty), ref fKoszty, value); }
+		}
+
+		int fTowarID;
+		/// <summary>The key of the goods (card) row picked for the line; 0: none.</summary>
+		public int TowarID
+		{
+			get { return fTowarID; }
+			set { SetPropertyValue<int>(nameof(TowarID), ref fTowarID, value); }
+		}
+
+		string fSposobPrzetwarzaniaOdpadu;
+		/// <summary>The processing method of the line's waste ("N" from the line window).</summary>
+		[DevExpress.Xpo.Size(20)]
+		public string SposobPrzetwarzaniaOdpadu
+		{
+			get { return fSposobPrzetwarzaniaOdpadu; }
+			set { SetPropertyValue<string>(nameof(SposobPrzetwarzaniaOdpadu), ref fSposobPrzetwarzaniaOdpadu, value); }
+		}
+
+		int fWersja;
+		/// <summary>The version of the line's calculation: from 999 on the price is the value over the mass.</summary>
+		public int Wersja
+		{
+			get { return fWersja; }
+			set { SetPropertyValue<int>(nameof(Wersja), ref fWersja, value); }
+		}
+
+		int fAdresNrMiejsca;
+		/// <summary>The number of the line's place (address); 0: none, the cards are then not filtered by place.</summary>
+		public int AdresNrMiejsca
+		{
+			get { return fAdresNrMiejsca; }
+			set { SetPropertyValue<int>(nameof(AdresNrMiejsca), ref fAdresNrMiejsca, value); }
 		}
 
 		/// <summary>The line's equipment card number (its record card).</summary>

@@ -8,6 +8,7 @@ using Allemex.Odpady.Model;
 using ElzabSoftOmega;
 using Allemex.Dodatki;
 using Allemex.Dodatki.Interfejs;
+using Allemex.Dodatki.Slowniki;
 
 namespace Allemex.Odpady
 {
@@ -65,7 +66,7 @@ namespace Allemex.Odpady
             // is reloaded, and a transaction is opened so later work is transactional.
             if (xModel.MyUnitOfWork.InTransaction == false)
             {
-                DevExpress.Xpo.DB.IDataLayer Warstwa = xModel.MyUnitOfWork.DataLayer;
+                DevExpress.Xpo.IDataLayer Warstwa = xModel.MyUnitOfWork.DataLayer;
                 xModel.MyUnitOfWork = new UnitOfWork(Warstwa);
                 xModel.MyUnitOfWork.DisableAuditing();
                 xModel.MyUnitOfWork.LockingOption = LockingOption.Optimistic;
@@ -83,7 +84,7 @@ namespace Allemex.Odpady
             xModel.Masa = Convert.ToDecimal(Masa.Value);
             xModel.Wydano = Convert.ToDecimal(Wydano.Value);
             xModel.IloscBrutto = Convert.ToDecimal(IloscBrutto.Value);
-            xModel.ProcentZanieczyszczen = Convert.ToDecimal(Zanieczyszczenia.Value);
+            xModel.Zanieczyszczenia = Convert.ToDecimal(Zanieczyszczenia.Value);
             // The processing method on an item is always stored as "N", whatever the
             // document-level choice.
             xModel.SposobPrzetwarzaniaOdpadu = "N";//Nie podlega modyfikacji w pozycji
@@ -96,9 +97,9 @@ namespace Allemex.Odpady
             if (cmb_ZrodloPochodzenia.SelectedItem != null && cmb_ZrodloPochodzenia.SelectedItem is ComboBoxPozycja)
             {
                 // A non-ComboBoxPozycja selection falls back to origin 0.
-                xModel.NrZrodlaPochodzenia = ((ComboBoxPozycja)cmb_ZrodloPochodzenia.SelectedItem).NrPoz;
+                xModel.ZrodloPochodzenia = ((ComboBoxPozycja)cmb_ZrodloPochodzenia.SelectedItem).NrPoz;
             }
-            else { xModel.NrZrodlaPochodzenia = 0; }
+            else { xModel.ZrodloPochodzenia = 0; }
 
             // Set explicitly so a DialogResult.None left by an earlier failed attempt does not
             // keep the form open.
@@ -273,7 +274,7 @@ namespace Allemex.Odpady
                 long ID = Convert.ToInt64(GridView.GetFocusedRowCellValue("ID"));
                 // The focused row's ID is looked up as a Towary object. Its group and kind numbers
                 // are compared with the existing items.
-                Towary thisTowar = xModel.MyUnitOfWork.GetObjectByKey(typeof(Towary), ID) as Towary;
+                Sprzet thisTowar = xModel.MyUnitOfWork.GetObjectByKey(typeof(Sprzet), ID) as Sprzet;
                 // Only items with EditNr != 0 are checked. A matching group and kind number pair
                 // is refused as a duplicate.
                 UKS_Sprzet_Pozycja p2 = xModel.Pozycja.FirstOrDefault(r => (r.EditNr != 0 && (
@@ -725,6 +726,9 @@ namespace Allemex.Odpady
             this.OdpadyKomunalne = new DevExpress.XtraEditors.CheckEdit();
             this.layoutControlItem21 = new DevExpress.XtraLayout.LayoutControlItem();
             this.UUID = new DevExpress.XtraEditors.TextEdit();
+            this.Wojewodztwo = new Allemex.Odpady.Lokalizacja_Wybor();
+            this.Powiat = new Allemex.Odpady.Lokalizacja_Wybor();
+            this.Gmina = new Allemex.Odpady.Lokalizacja_Wybor();
             this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
             this.SuspendLayout();
             // 
@@ -938,6 +942,9 @@ namespace Allemex.Odpady
             this.OdpadyKomunalne.Name = "OdpadyKomunalne";
             this.OdpadyKomunalne.Properties.Caption = "Odpady komunalne";
             this.UUID.Name = "UUID";
+            this.Wojewodztwo.Name = "Wojewodztwo";
+            this.Powiat.Name = "Powiat";
+            this.Gmina.Name = "Gmina";
             // 
             // cmbTowar
             // 
@@ -1124,6 +1131,9 @@ namespace Allemex.Odpady
         private DevExpress.XtraEditors.CheckEdit OdpadyKomunalne;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
         private DevExpress.XtraEditors.TextEdit UUID;
+        private Allemex.Odpady.Lokalizacja_Wybor Wojewodztwo;
+        private Allemex.Odpady.Lokalizacja_Wybor Powiat;
+        private Allemex.Odpady.Lokalizacja_Wybor Gmina;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
     }
 }

@@ -37,6 +37,9 @@ namespace Allemex.Odpady
     /// <summary>The cash operations of this installation.</summary>
     public static class Kasa_Operacja
     {
+        /// <summary>The date of the cash operations: the day the program works on (today unless set).</summary>
+        public static DateTime Data { get; set; } = DateTime.Today;
+
         /// <summary>The number of the unit (commune office) this installation serves: NrJednostki of section Kasa in program.ini, 0 when unset.</summary>
         public static int NrJednostki
         {

@@ -62,6 +62,14 @@ namespace Allemex.Dodatki.Slowniki
         [NonPersistent]
         public string Identyfikator => BDO_Identyfikator;
 
+        int fNr;
+        /// <summary>The commune's number (the equipment cards of a commune carry it as NrGminy).</summary>
+        public int Nr
+        {
+            get { return fNr; }
+            set { SetPropertyValue("Nr", ref fNr, value); }
+        }
+
         string fPowiat;
         [Size(255)]
         public string Powiat

@@ -35,6 +35,14 @@ namespace Allemex.Dodatki.Slowniki
         /// <summary>The official (TERYT) code of the Warmian-Masurian voivodeship.</summary>
         public const int KodWojewodztwaWarmia = 28;
 
+        int fNr;
+        /// <summary>The voivodeship's number (the equipment cards of a voivodeship carry it as NrWojewodztwa).</summary>
+        public int Nr
+        {
+            get { return fNr; }
+            set { SetPropertyValue<int>(nameof(Nr), ref fNr, value); }
+        }
+
         public Wojewodztwo() : base() { }
         public Wojewodztwo(Session session) : base(session) { }
         public override void AfterConstruction() { }

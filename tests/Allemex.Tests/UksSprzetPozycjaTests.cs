@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>The equipment line window (UKS_Sprzet_Pozycja_Okno) over a store of its own.</summary>
+    public class UksSprzetPozycjaTests
+    {
+        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+
+        [Fact]
+        public void OkWritesTheLinesNameMassUnitAndOriginAndTheCallerSavesThem()
+        {
+            var warstwa = NewLayer();
+            var uow = new UnitOfWork(warstwa);
+            var linia = new UKS_Sprzet_Pozycja(uow);
+            OnSta(() =>
+            {
+                using (var okno = new UKS_Sprzet_Pozycja_Okno { xModel = linia })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var zrodlo = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_ZrodloPochodzenia");
+                    zrodlo.Properties.Items.Add(new ComboBoxPozycja(2, "Magazyn sprzętu (PUNKT)"));
+                    zrodlo.SelectedIndex = 0;
+                    var jednostka = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_Jednostka");
+                    jednostka.Properties.Items.Add("kg");
+                    jednostka.SelectedIndex = 0;
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "NazwaSprzetu").Text = "Pralka";
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "KodOdpadu").Text = "20 01 36";
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "CenaNetto").Value = 2.5m;
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "Masa").Value = 20m;
+                    Assert.Equal(50m, Field<DevExpress.XtraEditors.CalcEdit>(okno, "WartoscNetto").Value);
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+            });
+            linia.MyUnitOfWork.CommitChanges();
+            var zapisana = new UnitOfWork(warstwa).Query<UKS_Sprzet_Pozycja>().Single();
+            Assert.Equal("Pralka", zapisana.NazwaSprzetu);
+            Assert.Equal(20m, zapisana.Masa);
+            Assert.Equal("kg", zapisana.Jednostka);
+            Assert.Equal(2, zapisana.ZrodloPochodzenia);
+            Assert.Equal("N", zapisana.SposobPrzetwarzaniaOdpadu);
+        }
+
+        [Fact]
+        public void OkWithoutAnOriginKeepsTheWindowOpenAndWritesNothing()
+        {
+            var linia = new UKS_Sprzet_Pozycja(new UnitOfWork(NewLayer()));
+            OnSta(() =>
+            {
+                using (var okno = new UKS_Sprzet_Pozycja_Okno { xModel = linia })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "NazwaSprzetu").Text = "Pralka";
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                    zegar.Start();
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    zegar.Dispose();
+                    Assert.Equal(DialogResult.None, okno.DialogResult);
+                }
+            });
+            Assert.Null(linia.NazwaSprzetu);
+        }
+    }
+}
