@@ -41,5 +41,27 @@ namespace Allemex.Tests
                 }
             });
         }
+            [Fact]
+        public void WasteTabListsTheOpeningStockOfTheActiveWarehouse()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                var p = new MagazynOdpady_Przyjecie(uow) { IdMagazynu = new SpisMagazynu().IDM_Aktywnego, KodOdpadu = "77 01 01", NazwaTowaru = "Złom RMS", Masa = 10, Jednostka = "kg", DataPrzyjecia = new DateTime(2026, 2, 1) };
+                new MagazynOdpady_Wydanie(uow) { IdMagazynu = p.IdMagazynu, MagazynOdpady_Przyjecie = p, WydanaMasa = 4, DataWydania = new DateTime(2026, 2, 10) };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new RaportMagazynowyStd_Okno())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UtworzRaport").PerformClick();
+
+                    var wiersz = ((List<RMStdPozycja>)Field<DevExpress.XtraGrid.GridControl>(okno, "ListaOdpady").DataSource).Single(o => o.KodOdpadu == "77 01 01");
+                    Assert.Equal(6, wiersz.StanPoczatkowy);
+                }
+            });
+        }
     }
 }
