@@ -81,5 +81,36 @@ namespace Allemex.Tests
                 Assert.Equal(TSposobNaliczeniaFMO.FMO, zapisany.FMO_SposobNaliczenia);
             }));
         }
+        [Fact]
+        public void SortingMovesASourceQuantityOnceOntoTheProducedLineOfItsKind()
+        {
+            NaSesji(warstwa => OnSta(() =>
+            {
+                var uow = new UnitOfWork(warstwa);
+                var rodzaj = new PrzetwarzanieOdpadow_Rodzaj(uow) { Kod = "19 12 02", Nazwa = "Metale żelazne" };
+                var dokument = new PrzetwarzanieOdpadow(uow) { Numer = "PO/2/2024" };
+                dokument.PozycjeZrodlowe.Add(new PrzetwarzanieOdpadow_PozycjaZrodlowa(uow) { Rodzaj = rodzaj, Ilosc = 5 });
+                var wytworzona = new PrzetwarzanieOdpadow_PozycjaDocelowa(uow) { Rodzaj = rodzaj, WartoscNetto = 12 };
+                dokument.PozycjeDocelowe.Add(wytworzona);
+                using (var okno = new PrzetwarzanieOdpadow_Okno { Sesja = uow, xModel = dokument })
+                {
+                    okno.Show();
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                        if (dialog == null) return;
+                        var miejsce = All(dialog).OfType<DevExpress.XtraEditors.RadioGroup>().FirstOrDefault();
+                        if (miejsce != null) { miejsce.SelectedIndex = 1; dialog.DialogResult = DialogResult.OK; }
+                        else { zegar.Stop(); dialog.DialogResult = DialogResult.No; }
+                    };
+                    zegar.Start();
+                    Kliknij(okno, "Przycisk_PrzesortujWybrane_Click");
+                    zegar.Dispose();
+                }
+                Assert.Equal(17m, wytworzona.WartoscNetto);
+                Assert.Single(dokument.PozycjeDocelowe);
+            }));
+        }
     }
 }

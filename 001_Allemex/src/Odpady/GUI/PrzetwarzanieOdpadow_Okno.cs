@@ -591,7 +591,6 @@ namespace Allemex.Odpady.GUI
                         var czyIstnieje = _model.PozycjeDocelowe.Where(w => w.Rodzaj == _model.PozycjeZrodlowe[i].Rodzaj && w.OutputId == null).ToList();
                         if(czyIstnieje.Count > 0)
                         {
-                            czyIstnieje.Last().WartoscNetto += przesunietaWartosc;
                             continue;
                         }
                         else
@@ -650,7 +649,6 @@ namespace Allemex.Odpady.GUI
                         var czyIstniejeBezMagazynu = _model.PozycjeDocelowe.Where(w => w.Rodzaj == _model.PozycjeZrodlowe[i].Rodzaj && w.OutputId == null).ToList();
                         if(czyIstniejeBezMagazynu.Count > 0)
                         {
-                            czyIstniejeBezMagazynu.Last().WartoscNetto += przesunietaWartosc;
                             continue;
                         }
                         else
