@@ -1242,6 +1242,41 @@ namespace Allemex.Odpady
         public void BDO_Odrzuc() => xBDO_API.Wyslij(this, "Odrzuc");
         public void BDO_PotwierdzTransport() => xBDO_API.Wyslij(this, "PotwierdzTransport");
         #endregion
+
+        #region Karta z rejestru (import kart BDO_KPO_StanEwidencji_KPO)
+        Dodatki.BDO.ViewModel.Oddzial_ViewModel fMPD;
+        /// <summary>The place of business the card belongs to (not stored).</summary>
+        [NonPersistent]
+        public Dodatki.BDO.ViewModel.Oddzial_ViewModel MPD { get => fMPD; set => fMPD = value; }
+        /// <summary>The card's waste code as the code list keeps it (the code without its quality); null when the list lacks it.</summary>
+        [NonPersistent]
+        public xKodOdpadu OdpadBezJakosci => Session.FindObject<xKodOdpadu>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Kod = ?", KodOdpadu));
+        bool fOperacjaPrzekazanie;
+        /// <summary>The card hands waste over (true) rather than records its own production.</summary>
+        public bool OperacjaPrzekazanie { get => fOperacjaPrzekazanie; set => SetPropertyValue(nameof(OperacjaPrzekazanie), ref fOperacjaPrzekazanie, value); }
+        /// <summary>The kind of handing over of the card with the cards of that kind.</summary>
+        [NonPersistent]
+        public KPO_RodzajPrzekazania Wielkosc_RodzajPrzekazania => new KPO_RodzajPrzekazania(Session, TypPrzekazania);
+        /// <summary>The card's quantity for the warehouse: its waste mass.</summary>
+        [NonPersistent]
+        public decimal IloscMagawyny => MasaOdpadow;
+        /// <summary>The card's date: its date of issue.</summary>
+        [NonPersistent]
+        public DateTime Data => DataWystawienia;
+        /// <summary>The card's number in the program.</summary>
+        [NonPersistent]
+        public string Gid_Numer => Numer;
+        /// <summary>The card's identifier in the register (BDO).</summary>
+        public string KPO_GetBDO_12() => BDO_UUID;
+        /// <summary>When the card's status in the register last changed.</summary>
+        public DateTime KPO_GetDataZmianyStatusu() => BDO_DataModyfikacji;
+        /// <summary>The card's waste lines.</summary>
+        public List<xKPO_Odpady> KPO_GetBDO_Odpady() => new List<xKPO_Odpady>(Odpady);
+        /// <summary>The card's waste lines with their warehouse issues.</summary>
+        public List<xKPO_Odpady> KPO_GetBDO_Operacje() => new List<xKPO_Odpady>(System.Linq.Enumerable.Where(Odpady, p => p.IloscMagazynowa_Rozchod != 0));
+        /// <summary>The cards made from this card (their source document is this one).</summary>
+        public List<xKPO> KPO_GetDokumentPowiazany() => new List<xKPO>(new XPCollection<xKPO>(Session, CriteriaOperator.Parse("IdDokumentuZrodlowego = ? And Id <> ?", Id, Id)));
+        #endregion
     }
     #endregion
 }

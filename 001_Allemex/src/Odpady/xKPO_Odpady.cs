@@ -686,5 +686,9 @@ namespace Allemex.Odpady
         Towar fTowar;
         public Towar Towar { get { return fTowar; } set { fTowar = value; } }
 
+        decimal fIloscMagazynowa_Rozchod;
+        /// <summary>The quantity of the line issued from the warehouse.</summary>
+        public decimal IloscMagazynowa_Rozchod { get { return fIloscMagazynowa_Rozchod; } set { fIloscMagazynowa_Rozchod = value; } }
+
     }
 }

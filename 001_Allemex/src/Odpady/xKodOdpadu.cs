@@ -57,6 +57,22 @@ namespace Allemex.Odpady
         [Persistent("kod"), Size(255)]
         public string Kod { get { return fKod; } set { SetPropertyValue("Kod", ref fKod, value); } }
 
+        /// <summary>The code under the name the register's cards use (the same as Kod).</summary>
+        [NonPersistent]
+        public string KodOdpadu { get { return Kod; } set { Kod = value; } }
+
+        string fKodOdpadu_moc2c;
+        /// <summary>The mark of the code's hazard changed by the holder (the register's "2c").</summary>
+        public string KodOdpadu_moc2c { get { return fKodOdpadu_moc2c; } set { SetPropertyValue("KodOdpadu_moc2c", ref fKodOdpadu_moc2c, value); } }
+
+        string fKodOdpadu_moc2;
+        /// <summary>The mark of the code's hazard (the register's "2").</summary>
+        public string KodOdpadu_moc2 { get { return fKodOdpadu_moc2; } set { SetPropertyValue("KodOdpadu_moc2", ref fKodOdpadu_moc2, value); } }
+
+        bool fZaakceptowany;
+        /// <summary>The code is accepted for use.</summary>
+        public bool Zaakceptowany { get { return fZaakceptowany; } set { SetPropertyValue("Zaakceptowany", ref fZaakceptowany, value); } }
+
         [NonPersistent]
         [Delayed]
         public string Kod2 { get { return "nie działa"; } }

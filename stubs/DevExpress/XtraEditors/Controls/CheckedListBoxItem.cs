@@ -25,6 +25,7 @@ namespace DevExpress.XtraEditors.Controls
         public new int Add(object item) => base.Add(item is CheckedListBoxItem i ? i : new CheckedListBoxItem(item));
         public int Add(object value, bool isChecked) => base.Add(new CheckedListBoxItem(value, isChecked));
         public int Add(object value, string description) => base.Add(new CheckedListBoxItem(value, description));
+        public int Add(object value, string description, CheckState checkState, bool enabled) => base.Add(new CheckedListBoxItem(value, description, checkState) { Enabled = enabled });
         public new void AddRange(object[] items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
         public void AddRange(CheckedListBoxItem[] items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
         public List<object> GetCheckedValues() { var l = new List<object>(); foreach (CheckedListBoxItem i in this) if (i.CheckState == CheckState.Checked) l.Add(i.Value); return l; }

@@ -15,6 +15,8 @@ namespace Allemex.Dodatki.BDO.ViewModel
         public String Wojewodztwo { get; set; }
         public String Powiat { get; set; }
         public String Gmina { get; set; }
+        /// <summary>The code of the address's territorial unit (NTS).</summary>
+        public String KodNTS { get; set; }
         public String Miejscowosc { get; set; }
         public String Ulica { get; set; }
         public String KodPocztowy { get; set; }

@@ -224,6 +224,9 @@ namespace Allemex.Dodatki.BDO.ViewModel
         }
 
 
+        /// <summary>The card's Id in the program's base.</summary>
+        public int ID { get; set; }
+
         #endregion;
 
         #endregion;

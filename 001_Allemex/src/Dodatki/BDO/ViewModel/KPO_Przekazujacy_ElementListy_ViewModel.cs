@@ -222,6 +222,11 @@ namespace Allemex.Dodatki.BDO.ViewModel
         }
 
 
+        /// <summary>The card's Id in the program's base.</summary>
+        public int ID { get; set; }
+        /// <summary>The number of the record card (KEO) in the register the card was entered on.</summary>
+        public string KartaEwidencji_BDO_Numer { get; set; }
+
         #endregion;
 
         #endregion;

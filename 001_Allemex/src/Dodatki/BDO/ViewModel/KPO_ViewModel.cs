@@ -10,6 +10,36 @@ namespace Allemex.Dodatki.BDO.ViewModel
     /// </summary>
     public class KPO_ViewModel
     {        
+        public KPO_ViewModel() { }
+
+        /// <summary>The card of the program's base (its register id and number).</summary>
+        public KPO_ViewModel(Allemex.Odpady.xKPO xKarta)
+        {
+            this.xKarta = xKarta;
+            kpoId = xKarta.BDO_UUID;
+            cardNumber = xKarta.Numer;
+            wasteCode = xKarta.KodOdpadu;
+            wasteMass = xKarta.MasaOdpadow;
+        }
+
+        Allemex.Odpady.xKPO xKarta;
+
+        /// <summary>
+        /// Books the card's waste of code Kod at place Miejsce: with the warehouse effect on, its
+        /// lines of the code get the quantity issued (Rozchod less Przychod); without it nothing
+        /// is booked. A card without its place answers an error.
+        /// </summary>
+        public Allemex.Dodatki.ViewModel.Blad_ViewModel AktualizujStanMagazynowy(DevExpress.Xpo.Session Sesja, Oddzial_ViewModel Miejsce, Allemex.Odpady.xKodOdpadu Kod, DateTime Data, decimal Przychod, decimal Rozchod, bool Korekta, bool Zatwierdzona, bool SkutekMagazynowy)
+        {
+            if (Miejsce == null)
+                return new Allemex.Dodatki.ViewModel.Blad_ViewModel(false, "Nie określono miejsca prowadzenia działalności dla dokumentu magazynowego.");
+            if (!SkutekMagazynowy || xKarta == null)
+                return null;
+            foreach (var Pozycja in xKarta.Odpady.Where(p => p.KodOdpadu == Kod.Kod))
+                Pozycja.IloscMagazynowa_Rozchod = Rozchod - Przychod;
+            return null;
+        }
+
         [System.ComponentModel.DisplayName("Data zatwierdzenia")]
         public DateTime cardApprovalTime { get; set; }
         [System.ComponentModel.DisplayName("Zaplanowana data transportu")]

@@ -30,6 +30,38 @@ namespace Allemex.Dodatki.BDO.ViewModel
         public string Miejscowosc { get; set; }
         public string Kraj { get; set; }
 
+        public Oddzial_ViewModel() { }
+
+        /// <summary>The place as the program's base defines it (a defined branch, read in Sesja).</summary>
+        public Oddzial_ViewModel(DevExpress.Xpo.Session Sesja, Allemex.Odpady.GUI.Raporty.BDO.xBDO_OddzialZdefiniowany Oddzial)
+        {
+            var xOddzial = Sesja.GetObjectByKey<Allemex.Odpady.GUI.Raporty.BDO.xBDO_OddzialZdefiniowany>(Oddzial.Id) ?? Oddzial;
+            xID = xOddzial.KrajowyOddzial_ID;
+            KrajowyId = xOddzial.KrajowyId;
+            Nazwa = xOddzial.Nazwa;
+            NumerRejestrowy = xOddzial.NumerRejestrowy;
+            Adres = new Adres_ViewModel(xOddzial.Adres) { KodNTS = xOddzial.KodNTS };
+        }
+
+        /// <summary>The place's number among the register's places (its id in the program's base).</summary>
+        public int xID { get; set; }
+        /// <summary>The place's national identifier in the register.</summary>
+        public string KrajowyId { get; set; }
+        /// <summary>The place's address.</summary>
+        public Adres_ViewModel Adres { get; set; }
+        /// <summary>The place this one is tied to (its warehouse place), or null.</summary>
+        public Oddzial_ViewModel Miejsce_Powiazane { get; set; }
+
+        /// <summary>This place and the places defined in the program's base under the same national identifier.</summary>
+        public System.Collections.Generic.List<Oddzial_ViewModel> Wszystkie(DevExpress.Xpo.Session Sesja)
+        {
+            var Lista = new System.Collections.Generic.List<Oddzial_ViewModel> { this };
+            foreach (var xOddzial in new DevExpress.Xpo.XPCollection<Allemex.Odpady.GUI.Raporty.BDO.xBDO_OddzialZdefiniowany>(Sesja))
+                if (xOddzial.KrajowyId == KrajowyId && xOddzial.KrajowyOddzial_ID != xID)
+                    Lista.Add(new Oddzial_ViewModel(Sesja, xOddzial) { Miejsce_Powiazane = this });
+            return Lista;
+        }
+
         /// <summary>The place as the card window lists it: this place.</summary>
         public Oddzial_ViewModel vMiejsceDzialalnosciViewModel() => this;
 

@@ -102,15 +102,15 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
 		private void BDO_KPO_StanEwidencji_KPO_Load(object sender, EventArgs e)
 		{
 			SesjaGlowna = new UnitOfWork();
-			MiejscaDzialalnosci = Allemex.GUI.Konfiguracja.ZdefiniowaneOddzialy.Where(p => BDO_DostepneDane.PobierzMiejscaDzialalnosci().Any(x => x.xID == p.KrajowyOddzial_ID)).Select(p => new Oddzial_ViewModel(SesjaGlowna, p)).ToList();
+			MiejscaDzialalnosci = Konfiguracja.ZdefiniowaneOddzialy.Where(p => BDO_DostepneDane.PobierzMiejscaDzialalnosci().Any(x => x.xID == p.KrajowyOddzial_ID)).Select(p => new Oddzial_ViewModel(SesjaGlowna, p)).ToList();
 
 			foreach (var Item in MiejscaDzialalnosci)
 			{
 				cmbMiejsceDzialalnosci.Properties.Items.Add(Item,Item.Nazwa,CheckState.Checked, 
-					!BDO_Utils.CzyWykorzystywacAdresNaDokumentach(SesjaGlowna, (int)Allemex.Narzedzia.Konfiguracja.PobierzWartoscInt(BDO_Config.Sekcja,BDO_Config.Wartosc_AdresDomyslny, 0)));
+					!BDO_Utils.CzyWykorzystywacAdresNaDokumentach(SesjaGlowna, (int)Narzedzia.Konfiguracja.PobierzWartoscInt(BDO_Config.Sekcja,BDO_Config.Wartosc_AdresDomyslny, 0)));
 			}
 
-			cmbRok.Value = Allemex.Narzedzia.Konfiguracja.PobierzWartoscInt("KPO", "Sekcja", 0);
+			cmbRok.Value = Narzedzia.Konfiguracja.PobierzWartoscInt("KPO", "Sekcja", 0);
 
 			Ustawienia_WywolujSkutekMagazynowy.Checked = Narzedzia.Konfiguracja.PobierzWartoscBool(Konfiguracja.Sekcja, Konfiguracja.Wartosc_WywolywacSkutekMagazynowyDlaPrzyjecFarmak, false);
 
@@ -139,7 +139,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
 
 					var xDefinicja = SesjaGlowna.GetObjectByKey<xKPO_Saldo_Global_Ukryj>(vOddzial.xID);
 					grupy_przyjecie = Narzedzia.Konwersja.dlaInt(xDefinicja?.Grupy_Przyjecie);
-					grupy_przekazanie = Narzedzia.Konwersja.dlaInt(xDefinicja?.Grupy_Przyjecie);
+					grupy_przekazanie = Narzedzia.Konwersja.dlaInt(xDefinicja?.Grupy_Przekazanie);
 					grupy_czynnosc = Narzedzia.Konwersja.dlaInt(xDefinicja?.Grupy_Czynnosc);
 				}
 
