@@ -918,5 +918,19 @@ namespace Allemex.Kontrahenci
         /// <summary>The branch's key across contractors: contractor, place of business and production point, e.g. "12/-1/-1" for a seat.</summary>
         [NonPersistent]
         public string UnikatowyIdOddzialu => $"{IdKontrahenta}/{IdOddzialu}/{IdPunktu}";
+
+        // Read by the transfer protocol window's save (Allemex.Odpady.ProtokolPrzekazania_OF_Okno).
+        bool fIndywidualny;
+        /// <summary>The branch pays its fees on its own account, under its own code.</summary>
+        public bool Indywidualny { get { return fIndywidualny; } set { SetPropertyValue<bool>(nameof(Indywidualny), ref fIndywidualny, value); } }
+        string fNumerRachunku;
+        [Size(40)]
+        public string NumerRachunku { get { return fNumerRachunku; } set { SetPropertyValue<string>(nameof(NumerRachunku), ref fNumerRachunku, value); } }
+        string fKodKontrahenta;
+        [Size(40)]
+        public string KodKontrahenta { get { return fKodKontrahenta; } set { SetPropertyValue<string>(nameof(KodKontrahenta), ref fKodKontrahenta, value); } }
+        Allemex.Odpady.Budowa fBudowa;
+        /// <summary>The branch's construction site.</summary>
+        public Allemex.Odpady.Budowa Budowa { get { return fBudowa; } set { SetPropertyValue<Allemex.Odpady.Budowa>(nameof(Budowa), ref fBudowa, value); } }
     }
 }

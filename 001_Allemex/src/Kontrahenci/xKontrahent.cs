@@ -1146,6 +1146,10 @@ namespace Allemex.Kontrahenci
         /// <summary>The contractor's code, as the cash report reads it.</summary>
         [NonPersistent]
         public string Kod => KodKontrahenta;
+        string fIdentyfikatorPlatnosci;
+        /// <summary>The identifier the contractor's payments carry (read by the transfer protocol window's save).</summary>
+        [Size(40)]
+        public string IdentyfikatorPlatnosci { get { return fIdentyfikatorPlatnosci; } set { SetPropertyValue<string>(nameof(IdentyfikatorPlatnosci), ref fIdentyfikatorPlatnosci, value); } }
 
         // Raport_Kwartalne_Wspolczynniki: a commune as a contractor (Gmina.Pobierz_Gminy_db4)
         /// <summary>The company name, as the directory of the contractors prints it.</summary>

@@ -28,5 +28,11 @@ namespace Allemex.Odpady
 
         /// <summary>The decimals the number editors show without being clicked: 8 two, 4 six for quantities; anything else leaves them as they are.</summary>
         public int EdytorGridViewBand_Formatuj_Cyfry_Takze_Bez_Klikniecia { get; set; }
+
+        /// <summary>The settings the server gives the program.</summary>
+        public static GlobalSettings Server => GetInstance();
+
+        /// <summary>PZ documents are made for the KEZSEiE equipment handed over in transfer protocols.</summary>
+        public bool ZudostepnijDokumentyPrzyjecZwWz_WgKP { get; set; }
     }
 }

@@ -349,6 +349,10 @@ namespace Allemex.Odpady
         bool fOddzial;
         public xKEO_SeriaDokumentow() { }
         public xKEO_SeriaDokumentow(Session session) : base(session) { }
+        string fOpisPZwPrzekazaniaOdpadow;
+        /// <summary>The description of the PZ made when waste of the series' cards is handed over; "$objaśnienia$" stands for the method's description.</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string OpisPZwPrzekazaniaOdpadow { get { return fOpisPZwPrzekazaniaOdpadow; } set { SetPropertyValue<string>("OpisPZwPrzekazaniaOdpadow", ref fOpisPZwPrzekazaniaOdpadow, value); } }
         /// <summary>
         /// New series start with an empty prefix, no numbering (Brak), counter 0 and branch set to
         /// true.

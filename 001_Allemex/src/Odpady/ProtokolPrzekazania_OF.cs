@@ -299,6 +299,10 @@ namespace Allemex.Odpady
         
         }
 
+        /// <summary>The Id of the KEZSEiE card whose equipment the protocol hands over (0 without one).</summary>
+        [NonPersistent]
+        public int KEWDSEiE => KEZSEiE == null ? 0 : KEZSEiE.Id;
+
         public bool Zapisz()
         {
     

@@ -132,7 +132,7 @@ namespace Allemex.Odpady
             this.DataWystawienia.EditValue = DateTime.Now;
             // Both collections are always created in InitializeComponent, so the else branch
             // normally runs. It rebinds them to the value Sesja has at construction time.
-            if (Dane_Towary == null) { Dane_Towary = new XPCollection(Sesja, typeof(Allemex.Produkty.Towar)); }
+            if (Dane_Towary == null) { Dane_Towary = new XPCollection(Sesja, typeof(Towar)); }
             else { Dane_Towary.Session = Sesja; }
 
             if (Dane_Kontrahenci == null) { Dane_Kontrahenci = new XPCollection(Sesja, typeof(Allemex.Kontrahenci.xKontrahent)); }
@@ -162,7 +162,7 @@ namespace Allemex.Odpady
             RodzajOdpadu.TabStop = false;
             NazwaTowaru.TabStop = false;
             cmbKodOdpadu.ClosePopup();
-            EksploatacjaInstalacji.Checked = Allemex.Konfiguracja.KonfiguracjaObslugi.OdpadyLicencja_EksploatacjaInstalacji;
+            EksploatacjaInstalacji.Checked = Konfiguracja.KonfiguracjaObslugi.OdpadyLicencja_EksploatacjaInstalacji;
         }
 
 
@@ -242,7 +242,7 @@ namespace Allemex.Odpady
                 // "szt", PLN at rate 1, and 23 percent VAT.
                 _Pozycje[0] = new Allemex.Model.Dokumenty.Dokument_Format_WZ_PozycjaDokumentu_Pozycja()
                 {
-                    KodTowaru = _GrupaKEZSEiE.KodTowaruPZ.Kod,
+                    KodTowaru = _GrupaKEZSEiE.KodTowaruPZ.KodTowaru,
                     NumerPozycji = 0,
                     NazwaTowaru = _GrupaKEZSEiE.NazwaTowaruPZ,
                     PKWiU = _GrupaKEZSEiE.PKWiU,
@@ -276,10 +276,10 @@ namespace Allemex.Odpady
 
 
             // Utwórz PZ do KEZSEiE
-            if (Mod_KartotekaProduktow.UsunProdukt(xModel.KEZSEiE.KEZSEiE_GrupaSprzetu.KodTowaruPZ.Kod))
+            if (Mod_KartotekaProduktow.UsunProdukt(xModel.KEZSEiE.KEZSEiE_GrupaSprzetu.KodTowaruPZ.KodTowaru))
             {
                 // The goods-receipt document is created only when the server setting allows it.
-                if (Allemex.Service.GlobalSettings.Server.ZudostepnijDokumentyPrzyjecZwWz_WgKP)
+                if (GlobalSettings.Server.ZudostepnijDokumentyPrzyjecZwWz_WgKP)
                 {
                     Allemex.Model.Dokumenty.Dokument_Format_WZ PZ;
                     string _OplataReje, _KodOddzialOpl;
@@ -425,17 +425,17 @@ namespace Allemex.Odpady
                     xModel.KEZSEiE.MagajduBudowa1_KodOdpadu = false;
                     xModel.KEZSEiE.Save();
 
-                    xModel.ZrodlowaGrupaSprzetu = xModel.KEZSEiE.KEZSEiE_GrupaSprzetu.Nazwa;
+                    xModel.ZrodlowaGrupaSprzetu = xModel.KEZSEiE.KEZSEiE_GrupaSprzetu.NazwaGrupy;
                     KodOdpadu.Text = Okno.zKEZSEiE.KEZSEiE_GrupaSprzetu.KodOdpadu;
                     cmbKodOdpadu.EditValue = xModel.KEZSEiE.KEZSEiE_GrupaSprzetu.KodOdpadu; cmbKodOdpadu.ClosePopup();
                     RodzajOdpadu.Text = xModel.KEZSEiE.Opis;
                     Ilosc.Value = xModel.KEZSEiE.Ilosc;
-                    Jednostka.Text = xModel.KEZSEiE.KEZSEiE_GrupaSprzetu.Towar.PodstawowaJednostkaMiary;
-                    NazwaTowaru.Text = xModel.KEZSEiE.Towar.Nazwa;
+                    Jednostka.Text = xModel.KEZSEiE.KEZSEiE_GrupaSprzetu.Towar.Jednostka;
+                    NazwaTowaru.Text = xModel.KEZSEiE.Towar.NazwaTowaru;
                     cmbTowar.EditValue = xModel.KEZSEiE.Towar.Id;
                     // Looks for a protocol already linked to the chosen record through its
                     // KEWDSEiE field.
-                    var mProtokol = xModel.Session.FindObject<Allemex.BDO.Model.BDO_ProtokolPrzekazania_OF>(DevExpress.Data.Filtering.CriteriaOperator.Parse("KEWDSEiE=?", xModel.KEZSEiE.Id));
+                    var mProtokol = xModel.Session.FindObject<ProtokolPrzekazania_OF>(DevExpress.Data.Filtering.CriteriaOperator.Parse("KEWDSEiE=?", xModel.KEZSEiE.Id));
                     if (mProtokol != null)
                     {
                         // For a non-archival existing protocol, its number, date, branch and waste
@@ -487,7 +487,7 @@ namespace Allemex.Odpady
                     
                     // When configured to show card data only, the warehouse choice is hidden and
                     // disabled; otherwise both controls are shown.
-                    if (Allemex.Konfiguracja.KonfiguracjaObslugi.OdpadyBrakFakutyrowanie_PokazDaneKartoteki)
+                    if (Konfiguracja.KonfiguracjaObslugi.OdpadyBrakFakutyrowanie_PokazDaneKartoteki)
                     {
                         cmbMagazyn.Enabled = false;
                         cmbMagazyn.Visible = false;
@@ -843,7 +843,7 @@ namespace Allemex.Odpady
             // 
             // Dane_Towary
             // 
-            this.Dane_Towary.ObjectType = typeof(Allemex.Produkty.Towar);
+            this.Dane_Towary.ObjectType = typeof(Towar);
             // 
             // NazwaTowaru
             // 

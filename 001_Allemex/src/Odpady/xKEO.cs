@@ -276,6 +276,22 @@ namespace Allemex.Odpady
         public static int DataKartyEwidencji(int Rok) => Rok;
         [NonPersistent]
         public int Rok { get { int rok; return int.TryParse(RokKalendarzowy, out rok) ? rok : 0; } set { RokKalendarzowy = value.ToString(); } }
+
+        // Read and set by the transfer protocol window's save (ProtokolPrzekazania_OF_Okno).
+        /// <summary>The card is not stored yet.</summary>
+        [NonPersistent]
+        public bool Nowy => IsNewObject;
+        int fCDN;
+        /// <summary>The card's number in the other program's (CDN) database.</summary>
+        public int CDN { get { return fCDN; } set { SetPropertyValue<int>("CDN", ref fCDN, value); } }
+        /// <summary>What defines the card's documents: its series.</summary>
+        [NonPersistent]
+        public xKEO_SeriaDokumentow Definicja => Seria;
+        xKontrahent fKontrahent;
+        public xKontrahent Kontrahent { get { return fKontrahent; } set { SetPropertyValue<xKontrahent>("Kontrahent", ref fKontrahent, value); } }
+        string fKontrahentNazwa;
+        [Size(255)]
+        public string KontrahentNazwa { get { return fKontrahentNazwa; } set { SetPropertyValue<string>("KontrahentNazwa", ref fKontrahentNazwa, value); } }
         /// <summary>
         /// What a document line takes from the card it is linked to: the waste name, the mass still
         /// available on the card and its unit (the registry keeps card masses in Mg).

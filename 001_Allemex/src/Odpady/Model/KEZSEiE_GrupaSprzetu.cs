@@ -69,6 +69,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(Id), ref this.fId, value);
             }
         }
 
@@ -85,6 +86,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(KEZSEiE), ref this.fKEZSEiE, value);
             }
         }
 
@@ -101,6 +103,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(BDO_UUID), ref this.fBDO_UUID, value);
             }
         }
 
@@ -113,6 +116,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(BDO_NumerGrupy), ref this.fBDO_NumerGrupy, value);
             }
         }
 
@@ -128,6 +132,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(NazwaGrupy), ref this.fNazwaGrupy, value);
             }
         }
 
@@ -144,6 +149,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(Masa), ref this.fMasa, value);
             }
         }
 
@@ -156,6 +162,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(MasaOdpadow), ref this.fMasaOdpadow, value);
             }
         }
 
@@ -168,6 +175,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(MasaPrzyjeta), ref this.fMasaPrzyjeta, value);
             }
         }
 
@@ -180,6 +188,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(MasaOdpadow_Wytworzona), ref this.fMasaOdpadow_Wytworzona, value);
             }
         }
 
@@ -192,6 +201,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(MasaOdpadow_Przekazana), ref this.fMasaOdpadow_Przekazana, value);
             }
         }
 
@@ -204,6 +214,7 @@ namespace Allemex.Odpady.Model
             }
             set
             {
+                SetPropertyValue(nameof(MasaPrzekazana_InnyZaklad), ref this.fMasaPrzekazana_InnyZaklad, value);
             }
         }
 
@@ -299,5 +310,30 @@ namespace Allemex.Odpady.Model
                 return base.GetCollection<KEZSEiE_GrupaSprzetu_Przetworzone>("Odpady_Przetworzone");
             }
         }
+
+        // What the transfer protocol window (ProtokolPrzekazania_OF_Okno) reads from the group: its
+        // goods for the PZ and the automatic flags of its import.
+        private Towar fKodTowaruPZ;
+        /// <summary>The goods the group's equipment is received under on a PZ.</summary>
+        public Towar KodTowaruPZ { get { return fKodTowaruPZ; } set { SetPropertyValue(nameof(KodTowaruPZ), ref fKodTowaruPZ, value); } }
+        private string fNazwaTowaruPZ;
+        [Size(255)]
+        public string NazwaTowaruPZ { get { return fNazwaTowaruPZ; } set { SetPropertyValue(nameof(NazwaTowaruPZ), ref fNazwaTowaruPZ, value); } }
+        private string fPKWiU;
+        [Size(20)]
+        public string PKWiU { get { return fPKWiU; } set { SetPropertyValue(nameof(PKWiU), ref fPKWiU, value); } }
+        private bool fAutomatycznyProtokolZniszczen;
+        public bool AutomatycznyProtokolZniszczen { get { return fAutomatycznyProtokolZniszczen; } set { SetPropertyValue(nameof(AutomatycznyProtokolZniszczen), ref fAutomatycznyProtokolZniszczen, value); } }
+        private bool fAutomatycznyMaloWartosciowy;
+        public bool AutomatycznyMaloWartosciowy { get { return fAutomatycznyMaloWartosciowy; } set { SetPropertyValue(nameof(AutomatycznyMaloWartosciowy), ref fAutomatycznyMaloWartosciowy, value); } }
+        private string fMetoda;
+        /// <summary>The processing method (R/D code) of the group's equipment.</summary>
+        [Size(5)]
+        public string Metoda { get { return fMetoda; } set { SetPropertyValue(nameof(Metoda), ref fMetoda, value); } }
+        private Towar fTowar;
+        public Towar Towar { get { return fTowar; } set { SetPropertyValue(nameof(Towar), ref fTowar, value); } }
+        /// <summary>The group's waste code: the code of its card.</summary>
+        [NonPersistent]
+        public string KodOdpadu => KEZSEiE?.KodOdpadu;
     }
 }
