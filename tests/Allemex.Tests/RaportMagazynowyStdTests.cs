@@ -41,7 +41,8 @@ namespace Allemex.Tests
                 }
             });
         }
-            [Fact]
+
+        [Fact]
         public void WasteTabListsTheOpeningStockOfTheActiveWarehouse()
         {
             using (var uow = new UnitOfWork())
