@@ -391,6 +391,10 @@ namespace Allemex.Odpady
 		[DevExpress.Xpo.NonPersistent]
 		public int Oid { get { return Id; } }
 
+		/// <summary>The card's key, as the line window's card list reads it.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public int ID { get { return Id; } }
+
 		UKS_Sprzet_Grupa fGrupa;
 		/// <summary>The equipment group of the card.</summary>
 		public UKS_Sprzet_Grupa Grupa

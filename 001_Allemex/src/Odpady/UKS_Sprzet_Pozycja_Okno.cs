@@ -122,6 +122,8 @@ namespace Allemex.Odpady
                 if (cmb_Jednostka.Properties.Items[i] as string == xModel.Jednostka)
                     cmb_Jednostka.SelectedIndex = i;
             }
+
+            WykryjKEO();
         }
 
         private void WybierzNazweSprzetu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -452,7 +454,7 @@ namespace Allemex.Odpady
                         p.Sprzet = s;
                         p.xModel = xModel;
                         // The new item gets the next number after the largest existing EditNr.
-                        p.EditNr = (from r1 in xModel.Pozycja select r1.EditNr).Max() + 1;
+                        p.EditNr = (from r1 in xModel.Pozycja select r1.EditNr).DefaultIfEmpty().Max() + 1;
 
                         // Miesiƒôczna ilo≈õƒá w przeliczeniu na 1 osobƒô
                         decimal ilosc = Convert.ToDecimal(cmbTowar.GetColumnValue("Ilosc"));
@@ -535,7 +537,7 @@ namespace Allemex.Odpady
                         p.xModel = xModel;
                         // Same numbering, quantity and mass calculation as in the new-card branch
                         // above.
-                        p.EditNr = (from r1 in xModel.Pozycja select r1.EditNr).Max() + 1;
+                        p.EditNr = (from r1 in xModel.Pozycja select r1.EditNr).DefaultIfEmpty().Max() + 1;
 
                         // Miesiƒôczna ilo≈õƒá w przeliczeniu na 1 osobƒô
                         decimal ilosc = Convert.ToDecimal(cmbTowar.GetColumnValue("Ilosc"));
