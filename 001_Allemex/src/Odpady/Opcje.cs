@@ -99,5 +99,19 @@ namespace Allemex
             /// <summary>The schedule the editor window is for.</summary>
             public enum Formatki { Terminarz_Odbioru_KontenerowType }
         }
+        /// <summary>The KPO reports' settings (in memory, at their defaults until changed).</summary>
+        public static class Ustawienia
+        {
+            /// <summary>The KPO of version 2 (the cells of 2023 on) instead of version 1.</summary>
+            public static bool KPOWer002 { get; set; } = true;
+            /// <summary>The payment date that marks a future payment; such rows are not counted (null: none marked).</summary>
+            public static string KPO002_Przyszla_Data { get; set; }
+            /// <summary>The order of the contractors: 0 by name, any other value by number.</summary>
+            public static int SortowanieKontrahentow { get; set; }
+            /// <summary>The time in ms the reads from the XYZ service may take together; 0 reads none.</summary>
+            public static int LimitCzasuNaPobranieDanychZAPI { get; set; } = 3000;
+            /// <summary>The wait in ms for one answer of the XYZ service; 0 reads none.</summary>
+            public static int OczekiwanieNaDaneOdAPI { get; set; } = 500;
+        }
     }
 }

@@ -13,6 +13,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
 using Microsoft.Win32;
 
 using System.Data.SQLite;
@@ -21,7 +22,7 @@ using Allemex.Dodatki;
 namespace Allemex.Raporty
 {
     // Poprawiono wyświetlanie obrazu poprzez dodanie rozszerzenia okna o Dispose
-	public class RaportKPO_GrupyKontrahentow_Okno : DevExpress.XtraEditors.XtraForm
+	public partial class RaportKPO_GrupyKontrahentow_Okno : DevExpress.XtraEditors.XtraForm
 	{
 		#region Zmienne i klasy
 
@@ -112,7 +113,8 @@ namespace Allemex.Raporty
 
 		public RaportKPO_GrupyKontrahentow_Okno()
 		{
-
+			InitializeComponent();
+			ListaKontrahentow = new List<PozycjaKontrahentow>();
 		}
 
 		/// <summary>
@@ -143,7 +145,7 @@ namespace Allemex.Raporty
 					DevExpress.XtraPrinting.ImageLink popraw_link = (DevExpress.XtraPrinting.ImageLink)wg.PrintInfo.PageHeaderArea.InitItems[0].Link;
 					if (popraw_link != null)
 					{
-						popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Drukowanie.Drukowanie.CreateDetail);
+						popraw_link.CreateDetail += new EventHandler<DevExpress.XtraPrinting.CreateAreaEventArgs>(Allemex.Wydruki.Drukowanie.CreateDetail);
 					}
 				}
 			}
