@@ -105,6 +105,13 @@ namespace Allemex.Dodatki
             }
         }
 
+        /// <summary>The group's code and name, as the windows show the chosen group.</summary>
+        [NonPersistent]
+        public string Info
+        {
+            get { return Kod + " " + Nazwa; }
+        }
+
         /// <summary>
         /// The description column allows 1000 characters, wider than the name and code.
         /// </summary>

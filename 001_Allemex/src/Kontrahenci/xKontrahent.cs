@@ -1460,6 +1460,17 @@ namespace Allemex.Kontrahenci
             get { return "<b>" + Nazwa + "</b><br>" + PelnaUlica + "<br>" + KodPocztowy + " " + Miasto + "<br>" + PeselNip; }
         }
 
+        /// <summary>The customer's name, address and NIP/PESEL as lines of text.</summary>
+        [NonPersistent]
+        public string Info
+        {
+            get { return Nazwa + Environment.NewLine + PelnyAdres + Environment.NewLine + PeselNip; }
+        }
+
+        /// <summary>The VAT rate the customer's document lines take.</summary>
+        [Persistent("stawka_vat")]
+        public string Stawka_VAT { get; set; }
+
         [Delayed]
         [NonPersistent]
         public string Dane_Nazwa_Adres

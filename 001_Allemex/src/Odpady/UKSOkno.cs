@@ -64,6 +64,7 @@ namespace Allemex.Odpady
         private DevExpress.XtraGrid.Views.Grid.GridView dsSearchLookUpEdit1View;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
         private DevExpress.Xpo.XPCollection Dane_Kontrahenci;
+        private DevExpress.Xpo.XPCollection Dane_Pozycje;
         private DevExpress.XtraGrid.Columns.GridColumn colKodKontrahenta;
         private DevExpress.XtraGrid.Columns.GridColumn colNazwa;
         private DevExpress.XtraGrid.Columns.GridColumn colUlica;
@@ -323,6 +324,68 @@ namespace Allemex.Odpady
         }
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.ListaPozycji = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane_Pozycje = new DevExpress.Xpo.XPCollection(this.components);
+            this.PrzyciskDodaj = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskModyfikuj = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskUsun = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_PCC3 = new DevExpress.XtraEditors.SimpleButton();
+            this.Link_WybierzKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.Kontrahent_Info = new DevExpress.XtraEditors.MemoEdit();
+            this.GrupaKosztow_Wybierz = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.Grupa_Info = new DevExpress.XtraEditors.TextEdit();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.MenuDrukuj = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarSubItem();
+            // 
+            // ListaPozycji
+            // 
+            this.ListaPozycji.DataSource = this.Dane_Pozycje;
+            this.ListaPozycji.MainView = this.WidokListy;
+            this.ListaPozycji.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+            this.ListaPozycji.DoubleClick += new System.EventHandler(this.ListaPozycji_DoubleClick);
+            this.WidokListy.GridControl = this.ListaPozycji;
+            // 
+            // Dane_Pozycje
+            // 
+            this.Dane_Pozycje.ObjectType = typeof(Allemex.Odpady.xUKS_Pozycja);
+            this.PrzyciskDodaj.Click += new System.EventHandler(this.PrzyciskDodaj_Click);
+            this.PrzyciskModyfikuj.Click += new System.EventHandler(this.PrzyciskModyfikuj_Click);
+            this.PrzyciskUsun.Click += new System.EventHandler(this.PrzyciskUsun_Click);
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.Przycisk_PCC3.Click += new System.EventHandler(this.Przycisk_PCC3_Click);
+            this.Link_WybierzKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKontrahenta_OpenLink);
+            this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.cmbKontrahent_EditValueChanged);
+            this.GrupaKosztow_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.GrupaKosztow_Wybierz_OpenLink);
+            // 
+            // MenuDrukuj
+            // 
+            this.MenuDrukuj.Manager = this.PaskiNarzedzi;
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Podglad) });
+            this.MenuDrukuj_Podglad.Caption = "Podgląd";
+            // 
+            // UKSOkno
+            // 
+            this.Controls.Add(this.ListaPozycji);
+            this.Controls.Add(this.PrzyciskDodaj);
+            this.Controls.Add(this.PrzyciskModyfikuj);
+            this.Controls.Add(this.PrzyciskUsun);
+            this.Controls.Add(this.PrzyciskOK);
+            this.Controls.Add(this.Przycisk_PCC3);
+            this.Controls.Add(this.Link_WybierzKontrahenta);
+            this.Controls.Add(this.cmbKontrahent);
+            this.Controls.Add(this.Kontrahent_Info);
+            this.Controls.Add(this.GrupaKosztow_Wybierz);
+            this.Controls.Add(this.Grupa_Info);
+            this.KeyPreview = true;
+            this.Name = "UKSOkno";
+            this.Load += new System.EventHandler(this.UKSMOkno_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.UKSOkno_KeyDown);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.UKSOkno_KeyUp);
         }
 
         private void MenuDodajObiekt_ItemClick(object s, ItemClickEventArgs et)

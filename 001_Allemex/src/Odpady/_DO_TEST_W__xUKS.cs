@@ -26,7 +26,7 @@ namespace Allemex.Odpady
     /// </summary>
     [Persistent("dokumenty_uks")]
     [OptimisticLocking(true)]
-    public class xUKS : XPLiteObject
+    public partial class xUKS : XPLiteObject
     {
         #region Pola Magazynow
 
@@ -567,7 +567,7 @@ namespace Allemex.Odpady
     /// </summary>
     [Persistent("pozycje_uks")]
     [OptimisticLocking(true)]
-    public class xUKS_Pozycja : XPLiteObject
+    public partial class xUKS_Pozycja : XPLiteObject
     {
         private int     fId;
         private xUKS    fDokument;

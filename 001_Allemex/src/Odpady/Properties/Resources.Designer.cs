@@ -41,6 +41,9 @@ namespace Allemex.Odpady.Properties {
             }
         }
 
+        /// <summary>The print templates' menu icon of UKSOkno: a blank placeholder.</summary>
+        internal static System.Drawing.Bitmap Raport_16 => new System.Drawing.Bitmap(16, 16);
+
         /// <summary>
         ///   Поиск локализованного ресурса типа System.Drawing.Bitmap.
         /// </summary>
