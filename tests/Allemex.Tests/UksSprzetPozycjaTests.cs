@@ -71,5 +71,32 @@ namespace Allemex.Tests
             });
             Assert.Null(linia.NazwaSprzetu);
         }
+
+        [Fact]
+        public void WybierzAddsALineForThePickedCardWithItsYearlyQuantities()
+        {
+            var uow = new UnitOfWork();
+            var karta = new UKS_Sprzet(uow) { NazwaSprzetu = "Pralka", KodTowaru = "7", KodCPV = "39711000", Waluta = "default", DataOd = DateTime.Today.AddYears(-1), Ilosc = 2m, Brutto = 1.5m, Netto = 0.5m, Cena = 3m, Koszty = 4m };
+            var linia = new UKS_Sprzet_Pozycja(uow);
+            uow.CommitChanges();
+            OnSta(() =>
+            {
+                using (var okno = new UKS_Sprzet_Pozycja_Okno { xModel = linia })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var zrodlo = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_ZrodloPochodzenia");
+                    zrodlo.Properties.Items.AddRange(new[] { new ComboBoxPozycja(0, "Gospodarstwa domowe"), new ComboBoxPozycja(2, "Magazyn sprzętu (PUNKT)") });
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTowar").EditValue = karta.Id;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Wybierz").PerformClick();
+                }
+            });
+            var nowa = linia.Pozycja.Single();
+            Assert.Same(karta, nowa.Sprzet);
+            Assert.Equal(1, nowa.EditNr);
+            Assert.Equal(36m, nowa.Wydano);
+            Assert.Equal(2.4m, nowa.Masa);
+            Assert.Equal(7.2m, nowa.WartoscNetto);
+        }
     }
 }

@@ -951,7 +951,9 @@ namespace Allemex.Odpady
             // cmbTowar
             // 
             this.cmbTowar.Name = "cmbTowar";
+            this.Dane_Sprzet.ObjectType = typeof(Allemex.Odpady.UKS_Sprzet);
             this.cmbTowar.Properties.DataSource = this.Dane_Sprzet;
+            this.cmbTowar.Properties.ValueMember = "ID";
             this.cmbTowar.Properties.View = this.dsSearchLookUpEdit1View;
             this.cmbTowar.EditValueChanged += new System.EventHandler(this.cmbTowar_EditValueChanged);
             this.dsSearchLookUpEdit1View.Name = "dsSearchLookUpEdit1View";
