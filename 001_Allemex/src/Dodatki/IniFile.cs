@@ -28,6 +28,9 @@ namespace Allemex.Dodatki
     public class IniFile
     {
         readonly string sciezka;
+        // One reader or writer of the settings files at a time, as the system's profile calls are:
+        // a write rewrites the whole file.
+        static readonly object zamek = new object();
 
         public IniFile(string Sciezka) { sciezka = Sciezka; }
 
@@ -40,6 +43,11 @@ namespace Allemex.Dodatki
         /// The value of a key of a section (any section when Sekcja is null); null when absent.
         /// </summary>
         public string Read(string Sekcja, string Klucz)
+        {
+            lock (zamek) return Czytaj(Sekcja, Klucz);
+        }
+
+        string Czytaj(string Sekcja, string Klucz)
         {
             if (!File.Exists(sciezka)) return null;
             string biezaca = null;
@@ -58,6 +66,11 @@ namespace Allemex.Dodatki
         /// Stores the value under the key of the section, adding the section or key when missing.
         /// </summary>
         public void Write(string Sekcja, string Klucz, string Wartosc)
+        {
+            lock (zamek) Zapisz(Sekcja, Klucz, Wartosc);
+        }
+
+        void Zapisz(string Sekcja, string Klucz, string Wartosc)
         {
             var wiersze = File.Exists(sciezka) ? File.ReadAllLines(sciezka).ToList() : new List<string>();
             int poczatek = wiersze.FindIndex(l => string.Equals(l.Trim(), "[" + Sekcja + "]", StringComparison.OrdinalIgnoreCase));
