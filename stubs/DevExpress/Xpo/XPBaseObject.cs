@@ -162,6 +162,9 @@ namespace DevExpress.Xpo
 
         public void SetMemberValue(string propertyName, object newValue) => ClassInfo.GetMember(propertyName).SetValue(this, newValue);
 
+        /// <summary>The value of the member of this name (read as GetMemberValue, written as SetMemberValue).</summary>
+        public object this[string propertyName] { get => GetMemberValue(propertyName); set => SetMemberValue(propertyName, value); }
+
         /// <summary>Computes a PersistentAlias member from its expression; without a name, the calling property's.</summary>
         public object EvaluateAlias([System.Runtime.CompilerServices.CallerMemberName] string memberName = null)
         {

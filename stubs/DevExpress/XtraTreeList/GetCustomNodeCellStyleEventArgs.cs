@@ -8,6 +8,8 @@ namespace DevExpress.XtraTreeList
         public DevExpress.XtraTreeList.Nodes.TreeListNode Node { get; set; }
         public DevExpress.XtraTreeList.Columns.TreeListColumn Column { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        /// <summary>Whether this style goes over the column's and the conditional appearances.</summary>
+        public bool HighPriority { get; set; }
     }
     public delegate void GetCustomNodeCellStyleEventHandler(object sender, GetCustomNodeCellStyleEventArgs e);
 }

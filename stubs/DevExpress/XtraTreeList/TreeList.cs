@@ -149,6 +149,7 @@ namespace DevExpress.XtraTreeList
         public object GetRowCellValue(TreeListNode node, string fieldName) => node?.GetValue(fieldName);
         public void SetFocusedNodeValue(TreeListColumn column, object value) => focusedNode?.SetValue(column, value);
         public List<object> GetSelectedObjects() => Selection.Select(n => n.DataRecord ?? n.Tag).Where(o => o != null).ToList();
+        public List<T> GetSelectedObjects<T>() => GetSelectedObjects().OfType<T>().ToList();
         public List<TreeListNode> GetNodeList() => AllNodes(Nodes).ToList();
         public void SelectNode(TreeListNode node) { if (node != null && !Selection.Contains(node)) Selection.Add(node); }
         public void UnselectNode(TreeListNode node) => Selection.Remove(node);
@@ -189,7 +190,9 @@ namespace DevExpress.XtraTreeList
                 {
                     foreach (var c in sort)
                     {
-                        int r = DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues(a.GetValue(c), b.GetValue(c));
+                        var ce = new CompareNodeValuesEventArgs(a, b, c);
+                        CompareNodeValues?.Invoke(this, ce);
+                        int r = ce.Handled ? ce.Result : DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues(a.GetValue(c), b.GetValue(c));
                         if (c.SortOrder == DevExpress.Data.ColumnSortOrder.Descending) r = -r;
                         if (r != 0) return r;
                     }
@@ -332,6 +335,7 @@ namespace DevExpress.XtraTreeList
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event NodeEventHandler AfterCheckNode;
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+        public event CompareNodeValuesEventHandler CompareNodeValues;
         public event FilterPopupCheckedListBoxEventHandler ShowFilterPopupCheckedListBox;
     }
 

@@ -13,6 +13,7 @@ namespace DevExpress.XtraTreeList.Columns
         public string FieldName { get; set; } = "";
         public string Caption { get; set; }
         public object Tag { get; set; }
+        public string ToolTip { get; set; }
         public bool Visible { get => visible; set { visible = value; if (!value) visibleIndex = -1; else if (visibleIndex < 0) visibleIndex = 0; Owner?.LayoutNodes(); } }
         public int VisibleIndex { get => visible ? visibleIndex : -1; set { visibleIndex = value; visible = value >= 0; Owner?.LayoutNodes(); } }
         public int Width { get; set; } = 75;
