@@ -52,6 +52,10 @@ namespace Allemex.Tests
                     using (var uow = new UnitOfWork(XpoDefault.DataLayer)) { new Allemex.Ustawienia.xPieczatka(uow); uow.CommitChanges(); }
                     Application.DoEvents();
                     var otwarte = new System.Collections.Generic.List<Type>();
+                    // A dialog an item opens is answered with Cancel.
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { otwarte.Add(f.GetType()); f.DialogResult = DialogResult.Cancel; } };
+                    zegar.Start();
                     Action zamknij = () =>
                     {
                         Assert.All(okno.MdiChildren, f => Assert.Same(okno, f.MdiParent));
@@ -76,7 +80,7 @@ namespace Allemex.Tests
                     }
                     foreach (var link in All(okno).OfType<DevExpress.XtraEditors.HyperLinkEdit>().ToList())
                     {
-                        link.ShowBrowser();
+                        try { link.ShowBrowser(); } catch (Exception b) { bledy.Add(b); }
                         Application.DoEvents();
                         zamknij();
                     }
@@ -84,9 +88,12 @@ namespace Allemex.Tests
                     typeof(StacjaDemontazu.OknoGlowne).GetMethod("Powiadomienia_AlertClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
                     Application.DoEvents();
                     zamknij();
+                    zegar.Dispose();
                     Application.ThreadException -= zapisz;
-                    // Besides, the waste warehouse view's: the missing waste service leaves its list of warehouses null, which its Load reads unchecked.
-                    Assert.All(bledy, b => Assert.True(b is DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException || (b is ArgumentNullException && b.StackTrace.Contains("WidokMagazynu_Okno_Load")), b.ToString()));
+                    // Besides, the waste warehouse view's: the missing waste service leaves its list of warehouses null, which its Load reads unchecked;
+                    // and the text editor's: Mono's WebBrowser has no engine here, so its HTML editor finds no document.
+                    Assert.All(bledy, b => Assert.True(b is DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException || (b is ArgumentNullException && b.StackTrace.Contains("WidokMagazynu_Okno_Load"))
+                        || (b is NullReferenceException && b.StackTrace.Contains("dsHTMLEdit.set_TrescHTML")), b.ToString()));
                     Assert.Contains(typeof(Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Faktury.ListaPrzelewowBankowych_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.ListaDWOdpady_Okno), otwarte);
@@ -102,6 +109,35 @@ namespace Allemex.Tests
                     Assert.Contains(typeof(Allemex.Odpady.xKPO_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.ListaBOMOdpady_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.WidokMagazynu_Okno), otwarte);
+                    Assert.Contains(typeof(Allemex.DemontazPojazdow.CzesciSprzedazyNazwy_Lista), otwarte);
+                    Assert.Contains(typeof(Allemex.Kasa.KPOkno), otwarte);
+                }
+            });
+        }
+        [Fact]
+        public void ADoubleClickOnACrmTaskOpensItsEditorAndSavesWhatItChanged()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new StacjaDemontazu.OknoGlowne())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var zadanie = new Allemex.CRM.Czynnosc(XpoDefault.Session) { Temat = "Telefon" };
+                    Field<DevExpress.XtraGrid.GridControl>(okno, "CRM_Lista_Zadania").DataSource = new[] { zadanie };
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var edytor = Application.OpenForms.OfType<Allemex.CRM.Czynnosc_Okno>().FirstOrDefault(f => f.Modal);
+                        if (edytor == null) return;
+                        Field<DevExpress.XtraEditors.TextEdit>(edytor, "Temat").Text = "Odbiór kontenera";
+                        Field<DevExpress.XtraEditors.SimpleButton>(edytor, "Przycisk_OK").PerformClick();
+                    };
+                    zegar.Start();
+                    typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "CRM_WidokListy_Zadania"), new object[] { EventArgs.Empty });
+                    zegar.Dispose();
+                    Assert.Equal("Odbiór kontenera", new Session(XpoDefault.DataLayer).GetObjectByKey<Allemex.CRM.Czynnosc>(zadanie.Id).Temat);
                 }
             });
         }

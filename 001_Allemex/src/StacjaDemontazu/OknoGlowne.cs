@@ -603,6 +603,8 @@ namespace StacjaDemontazu
         //--
         private void GrupaKasaBank_ListaKP_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            // The cash receipts have only their document window: it opens on a new KP of its own unit of work.
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Kasa.KPOkno());
         }
         //--
         private void GrupaKasaBank_ListaKW_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -798,6 +800,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_NazwaCzesci_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.CzesciSprzedazyNazwy_Lista());
         }
 
         //--
@@ -1093,7 +1096,10 @@ namespace StacjaDemontazu
         //--
         private void CRM_WidokListy_Zadania_DoubleClick(object sender, EventArgs e)
         {
-            
+            // The focused task opens in the activity editor; its OK saves into the task's own session.
+            if (!(CRM_WidokListy_Zadania.GetFocusedRow() is Allemex.CRM.Czynnosc Zadanie)) return;
+            using (Allemex.CRM.Czynnosc_Okno Okno = new Allemex.CRM.Czynnosc_Okno { Czynnosc = Zadanie })
+                if (Okno.ShowDialog(this) == DialogResult.OK && Zadanie.Session is DevExpress.Xpo.UnitOfWork Sesja) Sesja.CommitChanges();
         }
         //--
         private void Link_PanelKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
@@ -1223,10 +1229,15 @@ namespace StacjaDemontazu
         //--
         private void Link_EdytorTekstu_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            // The text editor is a dialog, as its other caller (dsHTMLEdit) opens it.
+            using (Allemex.Dodatki.Interfejs.Edytor_Tekst_Okno Okno = new Allemex.Dodatki.Interfejs.Edytor_Tekst_Okno())
+                Okno.ShowDialog(this);
         }
         //--
         private void Link_PrzegladarkaPDF_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            // The viewer shows the documents handed to it (PokazPDFa); from here it opens empty.
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.PdfViewer_Okno { Text = "Przeglądarka PDF" });
         }
 
         //--
