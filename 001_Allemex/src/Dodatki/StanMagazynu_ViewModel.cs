@@ -83,6 +83,9 @@ public class StanMagazynuOdpady_ViewModel : Allemex.Odpady.Stan_ViewModel
         public bool CzyCentralna { get; set; }
         /// <summary>The EWC code of the row's waste.</summary>
         public string EWC { get; set; }
+        /// <summary>The waste record (goods) of the row, read by its id (TowarUID) from the program's data.</summary>
+        [JsonIgnore, System.ComponentModel.Browsable(false)]
+        public Allemex.Odpady.Towar Towar => XpoDefault.Session.GetObjectByKey<Allemex.Odpady.Towar>(TowarUID);
 
         /// <summary>
         /// Returns the PDF path; the file is overwritten on each call.
@@ -201,5 +204,8 @@ public int TowarUID { get; set; }
 /// <summary>The EWC code of the row's equipment and the net price per kg its stock is settled at.</summary>
 public string EWC { get; set; }
 public decimal CenaNettoRozliczeniowa => CenaNettoKg;
+/// <summary>The equipment definition of the row, read by its id (TowarUID) from the program's data.</summary>
+[JsonIgnore, System.ComponentModel.Browsable(false)]
+public Allemex.Odpady.Sprzet Sprzet => XpoDefault.Session.GetObjectByKey<Allemex.Odpady.Sprzet>(TowarUID);
 }
 }

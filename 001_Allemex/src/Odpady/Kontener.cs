@@ -22,7 +22,7 @@ namespace Allemex.Odpady
     /// </summary>
     [Persistent("kontener")]
     [OptimisticLocking(true)]
-    public class Kontener : XPLiteObject
+    public partial class Kontener : XPLiteObject
     {
         public Kontener() : base()
         {

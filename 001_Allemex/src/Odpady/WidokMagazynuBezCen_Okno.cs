@@ -323,7 +323,7 @@ namespace Allemex.Odpady
             // first of the month, e.g. on the 17th it subtracts 16 days. The end date is today, no
             // group filter is applied, rRozne is true, and the parameter panel is suppressed so
             // these values are used without asking the user.
-            raport = new Allemex.Raporty.ObrotyNaKartachOdpadow_Raport(null, odpad.Towar, Kontener.Magazyn.MagazynTyp.Odpady);
+            raport = new Allemex.Raporty.ObrotyNaKartachOdpadow_Raport(null, odpad.Towar, LogistykaMagazynow.lacz_joined.xOpMagTyp.Odpady);
             ((Allemex.Raporty.ObrotyNaKartachOdpadow_Raport)raport).LogoFirmy = RaportStandard.PobierzPlikLogo(NaglowkiTyp.Odpady_100_40);
             ((Allemex.Raporty.ObrotyNaKartachOdpadow_Raport)raport).rDataOd.EditValue = DateTime.Today.AddDays(-DateTime.Today.Day + 1).Date;
             ((Allemex.Raporty.ObrotyNaKartachOdpadow_Raport)raport).rDataDo.EditValue = DateTime.Today;

@@ -558,6 +558,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_WidokMagazynuOdpadow_BezCen_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.WidokMagazynuBezCen_Okno());
         }
         //--
         private void GrupaCzesci_MagazynCzesci_LinkClicked(object sender, NavBarLinkEventArgs e)

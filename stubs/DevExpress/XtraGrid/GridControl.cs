@@ -144,6 +144,14 @@ namespace DevExpress.XtraGrid
         public void ShowRibbonPrintPreview() { }
         public void Print() { }
         public void PrintDialog() { }
+        /// <summary>Without a path: asks where to save (a save dialog with the format's filter), then exports there; nothing when cancelled.</summary>
+        public void ExportToXls() { ExportZPytaniem("xls", ExportToXls); }
+        public void ExportToXlsx() { ExportZPytaniem("xlsx", ExportToXlsx); }
+        private static void ExportZPytaniem(string rozszerzenie, Action<string> eksport)
+        {
+            using (var okno = new SaveFileDialog { Filter = rozszerzenie.ToUpperInvariant() + " (*." + rozszerzenie + ")|*." + rozszerzenie })
+                if (okno.ShowDialog() == DialogResult.OK) eksport(okno.FileName);
+        }
         public void ExportToXls(string filePath) { MainView?.ExportToXls(filePath); }
         public void ExportToXls(string filePath, object options) { MainView?.ExportToXls(filePath); }
         public void ExportToXls(System.IO.Stream stream) { }

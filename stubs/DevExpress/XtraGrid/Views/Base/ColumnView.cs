@@ -108,7 +108,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (newHandle >= 0 && selected.Count == 0) selected.Add(newHandle);
             GridControl?.Table.ShowView(this);
             if (oldHandle != newHandle) OnFocusedRowChanged(oldHandle, newHandle);
+            if (sortCols.Count > 0) EndSorting?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>The rows have been sorted again (raised after each ordering by the sorted columns).</summary>
+        public event EventHandler EndSorting;
 
         private int FindHandleOf(object row)
         {
