@@ -16,7 +16,7 @@ namespace Allemex.Tests
     /// </summary>
     public class Odpady0PTests
     {
-        static void NaSesji(Action<Session> body)
+        internal static void NaSesji(Action<Session> body)
         {
             var before = XpoDefault.Session;
             var beforeLayer = XpoDefault.DataLayer;

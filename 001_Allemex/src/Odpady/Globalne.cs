@@ -25,5 +25,11 @@ namespace Allemex.Odpady
 
         /// <summary>The settings the lists keep between runs (their filters), in program.ini.</summary>
         public static KonfiguracjaList Konfiguracja { get; } = new KonfiguracjaList();
+
+        /// <summary>The scale's serial port once the container window has opened it (null until then); later reads reuse it.</summary>
+        public static System.IO.Ports.SerialPort Wagi { get; set; }
+
+        /// <summary>Whether the program works as a kiosk (printing hidden); off unless set.</summary>
+        public static bool _TrybPracyKiosk { get; set; }
     }
 }

@@ -392,5 +392,77 @@ namespace Allemex.Odpady
             get { return fLokalizacjaObj; }
             set { SetPropertyValue(nameof(LokalizacjaObj), ref fLokalizacjaObj, value); }
         }
+        /// <summary>The town of the container's location (Lokalizacja_Miasto) as the printouts show it; null when none is given.</summary>
+        [NonPersistent]
+        public MiastoLokalizacji LokalizacjaMiasto
+        {
+            get { return String.IsNullOrWhiteSpace(Lokalizacja_Miasto) ? null : new MiastoLokalizacji(Lokalizacja_Miasto.Trim()); }
+        }
+
+        private ObiektStacji fObiektPWK;
+        /// <summary>The station object (site) whose container issue confirmations cover the container.</summary>
+        public ObiektStacji ObiektPWK
+        {
+            get { return fObiektPWK; }
+            set { SetPropertyValue(nameof(ObiektPWK), ref fObiektPWK, value); }
+        }
+
+        /// <summary>The container's newest issue confirmation (the last of PWK); null when it has none.</summary>
+        [NonPersistent]
+        public PotwierdzenieWystawieniaKontenera Protokol
+        {
+            get { return PWK.LastOrDefault(); }
+        }
+
+        /// <summary>The containers loaded on the vehicle with this one, as the printouts list them (kept in memory only).</summary>
+        [NonPersistent]
+        public List<Allemex.Odpady.WydrukiKontenerow.KontenerWPojezdzie> ListaKontenerowWPojezdzie { get; } = new List<Allemex.Odpady.WydrukiKontenerow.KontenerWPojezdzie>();
+
+        private bool fIsDataPrinted;
+        /// <summary>Set once the container's window has printed (or confirmed) its data.</summary>
+        public bool IsDataPrinted { get { return fIsDataPrinted; } set { SetPropertyValue(nameof(IsDataPrinted), ref fIsDataPrinted, value); } }
+
+        private bool fIsDataAccepted;
+        /// <summary>Set when the container's data (its composition) has been accepted; only then is Sklad printed.</summary>
+        public bool IsDataAccepted { get { return fIsDataAccepted; } set { SetPropertyValue(nameof(IsDataAccepted), ref fIsDataAccepted, value); } }
+
+        private bool fIsFedAccepted;
+        /// <summary>Set when the report group of the container's client is accepted and no longer recomputed.</summary>
+        public bool IsFedAccepted { get { return fIsFedAccepted; } set { SetPropertyValue(nameof(IsFedAccepted), ref fIsFedAccepted, value); } }
+
+        /// <summary>How the container is picked up: weighed on a scale, or by a generated report without weighing.</summary>
+        public enum MetodaOdbioru { Wazenie = 0, GenerujRaport = 1 }
+
+        private MetodaOdbioru fMetodaOdbioru;
+        public MetodaOdbioru _MetodaOdbioru { get { return fMetodaOdbioru; } set { SetPropertyValue(nameof(_MetodaOdbioru), ref fMetodaOdbioru, value); } }
+
+        /// <summary>The gross and tare weights last read for the container (not stored).</summary>
+        [NonPersistent]
+        public decimal AktualnaWagaBrutto { get; set; }
+        [NonPersistent]
+        public decimal AktualnaWagaTara { get; set; }
+
+        private string fSklad;
+        /// <summary>The container's composition as printed.</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string Sklad { get { return fSklad; } set { SetPropertyValue(nameof(Sklad), ref fSklad, value); } }
+
+        private int fSamochod;
+        /// <summary>The key (Id) of the client record (Dostawca_Odbiorca) whose vehicle takes the container.</summary>
+        public int Samochod { get { return fSamochod; } set { SetPropertyValue(nameof(Samochod), ref fSamochod, value); } }
+
+        private string fPodpiszRaport;
+        /// <summary>The name of the user who signed the container's first report, and that user's Id.</summary>
+        [Size(255)]
+        public string PodpiszRaport { get { return fPodpiszRaport; } set { SetPropertyValue(nameof(PodpiszRaport), ref fPodpiszRaport, value); } }
+
+        private int fIdUzytkownikaKontenera;
+        public int IdUzytkownikaKontenera { get { return fIdUzytkownikaKontenera; } set { SetPropertyValue(nameof(IdUzytkownikaKontenera), ref fIdUzytkownikaKontenera, value); } }
+
+        /// <summary>The record number as printed: trimmed, "-" when none is given.</summary>
+        public static string ZwrocNumerEwidencyjny(string NumerEwidencyjny)
+        {
+            return String.IsNullOrWhiteSpace(NumerEwidencyjny) ? "-" : NumerEwidencyjny.Trim();
+        }
     }
 }

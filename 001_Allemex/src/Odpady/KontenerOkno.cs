@@ -39,6 +39,7 @@ using ComboBox = DevExpress.XtraEditors.ComboBoxEdit;
 using System.Net.Http.Headers;
 using DevExpress.Drawing;
 using DevExpress.XtraGrid.Views.Base;
+using Allemex.Odpady.WydrukiKontenerow;
 
 namespace Allemex.Odpady
 {
@@ -170,16 +171,16 @@ namespace Allemex.Odpady
             List<Samochod> samochody = new List<Samochod>();
             List<RaportPodsumowanie> raporty = new List<RaportPodsumowanie>();
 
-            // "Numer kodu" and "Bez logo" are option entries. They are passed to UI.DoubleClick
+            // "Numer kodu" and "Bez logo" are option entries. They are passed to OpcjaWydruku.DoubleClick
             // and return without building a report.
             if (e.Item.Caption == "Numer kodu")
             {
-                UI.DoubleClick(e.Item);
+                OpcjaWydruku.DoubleClick(e.Item);
                 return;
             }
             if (e.Item.Caption == "Bez logo")
             {
-                UI.DoubleClick(e.Item);
+                OpcjaWydruku.DoubleClick(e.Item);
                 return;
             }
 
@@ -193,9 +194,9 @@ namespace Allemex.Odpady
                 {
                     KodKreskowy = xModel.KodKreskowy,
                     Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.MiastoWNawiasie,
-                    Lokalizacja_Nazwa = xModel.LokalizacjaNazwa,
-                    Lokalizacja_Ulica = xModel.LokalizacjaUlica,
-                    Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy,
+                    Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa,
+                    Lokalizacja_Ulica = xModel.Lokalizacja_Ulica,
+                    Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy,
                     NumerEwidencyjny = xModel.NumerEwidencyjny,
                     ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK
                 });
@@ -230,15 +231,15 @@ namespace Allemex.Odpady
                             // of the same container.
                             xWlasnosciWydruku.KodKreskowy = $"RD{Sesja.GetNewGuid().Replace("-", "")}-{Funkcje.CRC32(xModel.KodKreskowy).ToString("X4").Left("7")}-H";
                             xWlasnosciWydruku.Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : "(" + xModel.LokalizacjaMiasto.Miasto + ")";
-                            xWlasnosciWydruku.Lokalizacja_Nazwa = xModel.LokalizacjaNazwa;
-                            xWlasnosciWydruku.Lokalizacja_Ulica = xModel.LokalizacjaUlica;
-                            xWlasnosciWydruku.Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy;
+                            xWlasnosciWydruku.Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa;
+                            xWlasnosciWydruku.Lokalizacja_Ulica = xModel.Lokalizacja_Ulica;
+                            xWlasnosciWydruku.Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy;
                             xWlasnosciWydruku.NumerEwidencyjny = xModel.NumerEwidencyjny;
                             xWlasnosciWydruku.ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK;
-                            xWlasnosciWydruku.Magazyn_Info = xModel.Magazyn == null ? "" : xModel.Magazyn.Nazwa;
+                            xWlasnosciWydruku.Magazyn_Info = xModel.Magazyn == null ? "" : xModel.Magazyn.NazwaMagazynu;
                             xWlasnosciWydruku.SekcjaMagazynu_Info = xModel.SekcjaMagazynu == null ? "" : xModel.SekcjaMagazynu.Nazwa;
-                            xWlasnosciWydruku.NrProtokolu_Info = xModel.Protokol == null ? "" : "Protokół: " + xModel.Protokol.NrProtokolu + " / " + xModel.Protokol.RokProtokolu;                            
-                            xWlasnosciWydruku.Rodzaj_kontenera = (xModel.Rodzaj == null ? "Brak" : xModel.Rodzaj.Numer);
+                            xWlasnosciWydruku.NrProtokolu_Info = xModel.Protokol == null ? "" : "Protokół: " + xModel.Protokol.Numer + " / " + xModel.Protokol.DataWstawienia.Year;                            
+                            xWlasnosciWydruku.Rodzaj_kontenera = (xModel.Rodzaj == null ? "Brak" : xModel.Rodzaj.Nazwa);
                             // Pojemnosc is divided by 1000 for the m³ label, e.g. 7000 gives "7 m³
                             // / Numer ewid.: ..." followed by the formatted record number.
                             xWlasnosciWydruku.Wartosc = (xModel.Pojemnosc / 1000).ToString() + " m³ / " + "Numer ewid.: " + Kontener.ZwrocNumerEwidencyjny(xModel.NumerEwidencyjny);
@@ -281,22 +282,22 @@ namespace Allemex.Odpady
             // station gives an empty station name; a missing client stops the print.
             var xSamochod = Sesja.FindObject<Dostawca_Odbiorca>(CriteriaOperator.Parse("Id = ?", Convert.ToInt32(xModel.Samochod)));
             // The station name is upper-cased for the report.
-            string xStacja = Sesja.FindObject<ObiektStacji>(CriteriaOperator.Parse("Id = ?", Convert.ToInt32(xModel.ObiektPWK))) == null ? "" : Sesja.FindObject<ObiektStacji>(CriteriaOperator.Parse("Id = ?", Convert.ToInt32(xModel.ObiektPWK))).ObiektPWK.ToUpper();
+            string xStacja = Sesja.FindObject<ObiektStacji>(CriteriaOperator.Parse("Id = ?", Convert.ToInt32(xModel.ObiektPWK?.Id))) == null ? "" : Sesja.FindObject<ObiektStacji>(CriteriaOperator.Parse("Id = ?", Convert.ToInt32(xModel.ObiektPWK?.Id))).ObiektPWK.ToUpper();
 
             if (xSamochod == null) { MessageBox.Show("Nie wybrano Klienta!\nPrzed wydrukiem zapisz PWK w bazie danych.\nWydruk nie będzie przypisany do PWK.", "Uwaga!", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 
             xWlasnosciWydruku = new StringProperties();
             xWlasnosciWydruku.KodKreskowy = $"RD{Sesja.GetNewGuid().Replace("-", "")}-{Funkcje.CRC32(xModel.KodKreskowy).ToString("X4").Left("7")}-H";
             xWlasnosciWydruku.Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.MiastoWNawiasie;
-            xWlasnosciWydruku.Lokalizacja_Nazwa = xModel.LokalizacjaNazwa;
-            xWlasnosciWydruku.Lokalizacja_Ulica = xModel.LokalizacjaUlica;
-            xWlasnosciWydruku.Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy;
+            xWlasnosciWydruku.Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa;
+            xWlasnosciWydruku.Lokalizacja_Ulica = xModel.Lokalizacja_Ulica;
+            xWlasnosciWydruku.Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy;
             xWlasnosciWydruku.NumerEwidencyjny = xModel.NumerEwidencyjny;
             xWlasnosciWydruku.ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK;
             xWlasnosciWydruku.Stacja = xStacja;
-            xWlasnosciWydruku.Magazyn_Info = xModel.Magazyn == null ? "" : xModel.Magazyn.Nazwa;
+            xWlasnosciWydruku.Magazyn_Info = xModel.Magazyn == null ? "" : xModel.Magazyn.NazwaMagazynu;
             xWlasnosciWydruku.SekcjaMagazynu_Info = xModel.SekcjaMagazynu == null ? "" : xModel.SekcjaMagazynu.Nazwa;
-            xWlasnosciWydruku.NrProtokolu_Info = xModel.Protokol == null ? "" : "Protokół: " + xModel.Protokol.NrProtokolu + "/" + xModel.Protokol.RokProtokolu;
+            xWlasnosciWydruku.NrProtokolu_Info = xModel.Protokol == null ? "" : "Protokół: " + xModel.Protokol.Numer + "/" + xModel.Protokol.DataWstawienia.Year;
             
             xWydruk.Sepiator = xWlasnosciWydruku;
             string xNazwaRaportu = "";
@@ -332,10 +333,10 @@ namespace Allemex.Odpady
                             {
                                 KodKreskowy = xModel.KodKreskowy,
                                 Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.MiastoWNawiasie,
-                                Lokalizacja_Nazwa = xModel.LokalizacjaNazwa,
-                                Lokalizacja_Ulica = xModel.LokalizacjaUlica,
-                                Lokalizacja_Miast = xModel.LokalizacjaKodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
-                                Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy,
+                                Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa,
+                                Lokalizacja_Ulica = xModel.Lokalizacja_Ulica,
+                                Lokalizacja_Miast = xModel.Lokalizacja_KodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
+                                Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy,
                                 NumerEwidencyjny = xModel.NumerEwidencyjny,
                                 ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK
                             }, xNazwaRaportu);
@@ -349,10 +350,10 @@ namespace Allemex.Odpady
                     {
                         KodKreskowy = xModel.KodKreskowy,
                         Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.MiastoWNawiasie,
-                        Lokalizacja_Nazwa = xModel.LokalizacjaNazwa,
-                        Lokalizacja_Ulica = xModel.LokalizacjaUlica,
-                        Lokalizacja_Miast = xModel.LokalizacjaKodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
-                        Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy,
+                        Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa,
+                        Lokalizacja_Ulica = xModel.Lokalizacja_Ulica,
+                        Lokalizacja_Miast = xModel.Lokalizacja_KodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
+                        Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy,
                         NumerEwidencyjny = xModel.NumerEwidencyjny,
                         ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK
                     }, xNazwaRaportu); } finally { Close(); }
@@ -366,10 +367,10 @@ namespace Allemex.Odpady
                     {
                         KodKreskowy = xModel.KodKreskowy,
                         Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.MiastoWNawiasie,
-                        Lokalizacja_Nazwa = xModel.LokalizacjaNazwa,
-                        Lokalizacja_Ulica = xModel.LokalizacjaUlica,
-                        Lokalizacja_Miast = xModel.LokalizacjaKodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
-                        Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy,
+                        Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa,
+                        Lokalizacja_Ulica = xModel.Lokalizacja_Ulica,
+                        Lokalizacja_Miast = xModel.Lokalizacja_KodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
+                        Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy,
                         NumerEwidencyjny = xModel.NumerEwidencyjny,
                         ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK
                     }, xNazwaRaportu); } finally { Close(); }
@@ -381,10 +382,10 @@ namespace Allemex.Odpady
                     {
                         KodKreskowy = xModel.KodKreskowy,
                         Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.MiastoWNawiasie,
-                        Lokalizacja_Nazwa = xModel.LokalizacjaNazwa,
-                        Lokalizacja_Ulica = xModel.LokalizacjaUlica,
-                        Lokalizacja_Miast = xModel.LokalizacjaKodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
-                        Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy,
+                        Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa,
+                        Lokalizacja_Ulica = xModel.Lokalizacja_Ulica,
+                        Lokalizacja_Miast = xModel.Lokalizacja_KodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
+                        Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy,
                         NumerEwidencyjny = xModel.NumerEwidencyjny,
                         ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK
                     }, xNazwaRaportu); } finally { Close(); }
@@ -396,10 +397,10 @@ namespace Allemex.Odpady
                     {
                         KodKreskowy = xModel.KodKreskowy,
                         Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.MiastoWNawiasie,
-                        Lokalizacja_Nazwa = xModel.LokalizacjaNazwa,
-                        Lokalizacja_Ulica = xModel.LokalizacjaUlica,
-                        Lokalizacja_Miast = xModel.LokalizacjaKodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
-                        Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy,
+                        Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa,
+                        Lokalizacja_Ulica = xModel.Lokalizacja_Ulica,
+                        Lokalizacja_Miast = xModel.Lokalizacja_KodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
+                        Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy,
                         NumerEwidencyjny = xModel.NumerEwidencyjny,
                         ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK
                     }, xNazwaRaportu); } finally { Close(); }
@@ -412,10 +413,10 @@ namespace Allemex.Odpady
                         {
                             KodKreskowy = xModel.KodKreskowy,
                             Lokalizacja_Miasto = xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.MiastoWNawiasie,
-                            Lokalizacja_Nazwa = xModel.LokalizacjaNazwa,
-                            Lokalizacja_Ulica = xModel.LokalizacjaUlica,
-                            Lokalizacja_Miast = xModel.LokalizacjaKodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
-                            Lokalizacja_KodPocztowy = xModel.LokalizacjaKodPocztowy,
+                            Lokalizacja_Nazwa = xModel.Lokalizacja_Nazwa,
+                            Lokalizacja_Ulica = xModel.Lokalizacja_Ulica,
+                            Lokalizacja_Miast = xModel.Lokalizacja_KodPocztowy + " " + (xModel.LokalizacjaMiasto == null ? "" : xModel.LokalizacjaMiasto.Miasto),
+                            Lokalizacja_KodPocztowy = xModel.Lokalizacja_KodPocztowy,
                             NumerEwidencyjny = xModel.NumerEwidencyjny,
                             ObiektPWK = xModel.ObiektPWK == null ? "" : xModel.ObiektPWK.NazwaObiektuPWK
                         }, xNazwaRaportu); } finally { Close(); }
@@ -446,7 +447,7 @@ namespace Allemex.Odpady
                 if (xModel != null) { if (xModel.ObiektPWK != null) cmbOddzial.Text = xModel.ObiektPWK.NazwaObiektuPWK.Trim(); else xModel.ObiektPWK = Sesja.FindObject<ObiektStacji>(CriteriaOperator.Parse("NazwaObiektuPWK = ?", cmbOddzial.Text.Trim())); }
             }
             
-            foreach (RodzajKontenera xRK in Sesja.Query<RodzajKontenera>().OrderBy(x => x.Rodzaj))
+            foreach (RodzajKontenera xRK in Sesja.Query<RodzajKontenera>().OrderBy(x => x.Nazwa))
                 cmbRodzaj.Properties.Items.Add(xRK);
             if (cmbRodzaj.Properties.Items.Count > 0)
                 cmbRodzaj.SelectedIndex = 0;
@@ -513,15 +514,15 @@ namespace Allemex.Odpady
         private void cmbRodzaj_Wybierz_OpenLink(object sender, OpenLinkEventArgs e)
         {
             cmbRodzaj.Focus();
-            var xwin = new RodzajKontenera_Widok();
+            var xwin = new RodzajKontenera_Lista();
             xwin.Sesja = Globalne.Sesja;
             if (xwin.ShowDialog() == DialogResult.Cancel)
-                cmbRodzaj.Text = xModel.Rodzaj.Rodzaj.Trim();
+                cmbRodzaj.Text = xModel.Rodzaj.Nazwa.Trim();
             else
             {
                 // InTransaction evaluation also finds kinds created but not yet committed in this
                 // session. The result is null when no kind has exactly the combo's text.
-                xModel.Rodzaj = Sesja.FindObject<RodzajKontenera>(PersistentCriteriaEvaluationBehavior.InTransaction, CriteriaOperator.Parse("Rodzaj = ?", cmbRodzaj.Text));
+                xModel.Rodzaj = Sesja.FindObject<RodzajKontenera>(PersistentCriteriaEvaluationBehavior.InTransaction, CriteriaOperator.Parse("Nazwa = ?", cmbRodzaj.Text));
             }
         }
 

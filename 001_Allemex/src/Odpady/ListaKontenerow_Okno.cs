@@ -155,7 +155,7 @@ namespace Allemex.Odpady
             // this window.
             get
             {
-                return default(Kontener);
+                return WidokListy.GetFocusedRow() as Kontener;
             }
         }
 
@@ -164,12 +164,29 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            UnitOfWork Sesja = new UnitOfWork(Dane.Session.DataLayer);
+            PokazKontener(Sesja, new Kontener(Sesja));
+        }
+
+        /// <summary>
+        /// Shows the container window on the container in its unit of work, then stores what the
+        /// window changed (the window itself saves nothing) and reloads the list.
+        /// </summary>
+        private void PokazKontener(UnitOfWork Sesja, Kontener Kontener)
+        {
+            using (KontenerOkno Okno = new KontenerOkno { Sesja = Sesja, xModel = Kontener })
+                Okno.ShowDialog(this);
+            Sesja.CommitChanges();
+            Dane.Reload();
         }
         /// <summary>
         /// Modyfikuje istniejący dokument w bazie danych
         /// </summary>
         public void Modyfikuj()
         {
+            if (xModel == null) return;
+            UnitOfWork Sesja = new UnitOfWork(Dane.Session.DataLayer);
+            PokazKontener(Sesja, Sesja.GetObjectByKey<Kontener>(xModel.Id));
         }
 
         /// <summary>
@@ -185,6 +202,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Modyfikuj();
         }
 
         /// <summary>
@@ -212,6 +230,7 @@ namespace Allemex.Odpady
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            Modyfikuj();
         }
 
         /// <summary>
@@ -270,6 +289,84 @@ namespace Allemex.Odpady
         /// </summary>
         private void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
+            PaskiNarzedzi = new DevExpress.XtraBars.BarManager(components);
+            bar1 = new DevExpress.XtraBars.Bar();
+            PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem();
+            PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem();
+            barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            Lista = new DevExpress.XtraGrid.GridControl();
+            Dane = new DevExpress.Xpo.XPCollection(components);
+            WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            colNumerEwidencyjny = new DevExpress.XtraGrid.Columns.GridColumn();
+            colPojemnosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            colWystawiony = new DevExpress.XtraGrid.Columns.GridColumn();
+
+            PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { bar1 });
+            PaskiNarzedzi.DockControls.Add(barDockControlTop);
+            PaskiNarzedzi.DockControls.Add(barDockControlBottom);
+            PaskiNarzedzi.DockControls.Add(barDockControlLeft);
+            PaskiNarzedzi.DockControls.Add(barDockControlRight);
+            PaskiNarzedzi.Form = this;
+            PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { PrzyciskDodaj, PrzyciskModyfikuj });
+            PaskiNarzedzi.MainMenu = bar1;
+            bar1.BarName = "Kontenery";
+            bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(PrzyciskDodaj),
+                new DevExpress.XtraBars.LinkPersistInfo(PrzyciskModyfikuj) });
+            bar1.Text = "Kontenery";
+            PrzyciskDodaj.Caption = "Dodaj";
+            PrzyciskDodaj.Name = "PrzyciskDodaj";
+            PrzyciskDodaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(PrzyciskDodaj_ItemClick);
+            PrzyciskModyfikuj.Caption = "Modyfikuj";
+            PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
+            PrzyciskModyfikuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(PrzyciskModyfikuj_ItemClick);
+            barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+
+            Dane.ObjectType = typeof(Kontener);
+            Lista.DataSource = Dane;
+            Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            Lista.MainView = WidokListy;
+            Lista.Name = "Lista";
+            Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { WidokListy });
+            WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colNazwa, colNumerEwidencyjny, colPojemnosc, colWystawiony });
+            WidokListy.GridControl = Lista;
+            WidokListy.Name = "WidokListy";
+            WidokListy.OptionsBehavior.Editable = false;
+            WidokListy.DoubleClick += new System.EventHandler(WidokListy_DoubleClick);
+            colNazwa.Caption = "Nazwa";
+            colNazwa.FieldName = "Nazwa";
+            colNazwa.Visible = true;
+            colNazwa.VisibleIndex = 0;
+            colNumerEwidencyjny.Caption = "Numer ewidencyjny";
+            colNumerEwidencyjny.FieldName = "NumerEwidencyjny";
+            colNumerEwidencyjny.Visible = true;
+            colNumerEwidencyjny.VisibleIndex = 1;
+            colPojemnosc.Caption = "Pojemność";
+            colPojemnosc.FieldName = "Pojemnosc";
+            colPojemnosc.Visible = true;
+            colPojemnosc.VisibleIndex = 2;
+            colWystawiony.Caption = "Wystawiony";
+            colWystawiony.FieldName = "Wystawiony";
+            colWystawiony.Visible = true;
+            colWystawiony.VisibleIndex = 3;
+
+            ClientSize = new System.Drawing.Size(820, 511);
+            Controls.Add(Lista);
+            Controls.Add(barDockControlLeft);
+            Controls.Add(barDockControlRight);
+            Controls.Add(barDockControlBottom);
+            Controls.Add(barDockControlTop);
+            Name = "ListaKontenerow_Okno";
+            Text = "Lista kontenerów";
         }
 
         #endregion

@@ -41,6 +41,13 @@ namespace Allemex.Odpady
             InitializeComponent();
         }
 
+        /// <summary>The session whose kinds the list shows and edits (the program's session unless set).</summary>
+        public Session Sesja
+        {
+            get { return Dane.Session; }
+            set { Dane.Session = value; }
+        }
+
         /// <summary>
         /// OK is shown only while a data row is focused, and only in the mode where its layout item
         /// is visible.

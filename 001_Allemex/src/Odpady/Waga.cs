@@ -23,6 +23,9 @@ namespace Allemex.Odpady
 		private static bool _WAGA_Sledzenie;
 
 		private static string _WAGA_PlikSledzenia;
+
+		/// <summary>The serial settings the scale's port is opened with.</summary>
+		public static KonfiguracjaPortuWagi _Konfiguracja { get; } = new KonfiguracjaPortuWagi();
         public static string Wartosc
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -147,6 +147,9 @@ namespace Allemex.Odpady
         /// <summary>The first characters of a text (all of a shorter one).</summary>
         public static string Left(this string Wartosc, int Dlugosc) => Wartosc == null || Wartosc.Length <= Dlugosc ? Wartosc : Wartosc.Substring(0, Dlugosc);
 
+        /// <summary>The first characters of a text, their number given as text (e.g. "7").</summary>
+        public static string Left(this string Wartosc, string Dlugosc) => Wartosc.Left(int.Parse(Dlugosc));
+
         /// <summary>Whether the text is empty (or none).</summary>
         public static bool Empty(this string Wartosc) => string.IsNullOrEmpty(Wartosc);
     }
