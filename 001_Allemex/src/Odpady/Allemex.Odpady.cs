@@ -14,7 +14,7 @@ namespace Allemex.Odpady {
     // KLASA: PPO
     [Persistent("dokumenty_ppo")]
     [OptimisticLocking(true)]
-    public class xPPO : XPLiteObject, IdsObiekt {
+    public partial class xPPO : XPLiteObject, IdsObiekt {
         
         private DateTime fDataUtworzenia;
         
@@ -339,7 +339,7 @@ namespace Allemex.Odpady {
         public XPCollection<xPPO_Maszyna> Maszyny {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return default(XPCollection<xPPO_Maszyna>);
+                return GetCollection<xPPO_Maszyna>(nameof(Maszyny));
             }
         }
         
@@ -436,7 +436,7 @@ namespace Allemex.Odpady {
         public XPCollection<xPPO_Pozycja> Pozycje {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return default(XPCollection<xPPO_Pozycja>);
+                return GetCollection<xPPO_Pozycja>(nameof(Pozycje));
             }
         }
         
@@ -449,7 +449,7 @@ namespace Allemex.Odpady {
         public XPCollection<xPPO_PozycjaZrodlowa> PozycjeZrodlowe {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return default(XPCollection<xPPO_PozycjaZrodlowa>);
+                return GetCollection<xPPO_PozycjaZrodlowa>(nameof(PozycjeZrodlowe));
             }
         }
         
@@ -558,8 +558,7 @@ namespace Allemex.Odpady {
                 return this.fBezEwidencji;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(BezEwidencji), ref this.fBezEwidencji, value); }
         }
 
 
@@ -619,8 +618,7 @@ namespace Allemex.Odpady {
                 return this.fMagazynZrodlowy;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(MagazynZrodlowy), ref this.fMagazynZrodlowy, value); }
         }
         
         /// <summary>
@@ -633,8 +631,7 @@ namespace Allemex.Odpady {
                 return this.fMagazynDocelowy;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(MagazynDocelowy), ref this.fMagazynDocelowy, value); }
         }
         
         /// <summary>
@@ -659,8 +656,7 @@ namespace Allemex.Odpady {
                 return this.fBDO_Przeslij;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(BDO_Przeslij), ref this.fBDO_Przeslij, value); }
         }
         
         /// <summary>
@@ -673,8 +669,7 @@ namespace Allemex.Odpady {
                 return this.fKEO;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(KEO), ref this.fKEO, value); }
         }
         
         public KEZSEiE KEZSEiE {
@@ -683,8 +678,7 @@ namespace Allemex.Odpady {
                 return this.fKEZSEiE;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(KEZSEiE), ref this.fKEZSEiE, value); }
         }
         
         public Allemex.DemontazPojazdow.KEOP KEOP {
@@ -693,8 +687,7 @@ namespace Allemex.Odpady {
                 return this.fKEOP;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(KEOP), ref this.fKEOP, value); }
         }
 
 
@@ -705,8 +698,7 @@ namespace Allemex.Odpady {
                 return this.fKEOK;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(KEOK), ref this.fKEOK, value); }
         }
         
         /// <summary>
@@ -717,7 +709,7 @@ namespace Allemex.Odpady {
         public string KartaEwidencji {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return KEO?.Numer ?? KEZSEiE?.Numer ?? KEOP?.Numer ?? KEOK?.Numer;
             }
         }
         
@@ -798,8 +790,7 @@ namespace Allemex.Odpady {
                 return this.fNazwaTowaru;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(NazwaTowaru), ref this.fNazwaTowaru, value); }
         }
         
         [Persistent("kod_odpadu")]
@@ -810,8 +801,7 @@ namespace Allemex.Odpady {
                 return this.fKodOdpadu;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(KodOdpadu), ref this.fKodOdpadu, value); }
         }
         
         [DisplayName("KodOdpadu_Ex")]
@@ -857,8 +847,7 @@ namespace Allemex.Odpady {
                 return this.fRodzajOdpadu;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(RodzajOdpadu), ref this.fRodzajOdpadu, value); }
         }
         
         [Size(255)]
@@ -904,8 +893,7 @@ namespace Allemex.Odpady {
                 return this.fSuchaMasa;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(SuchaMasa), ref this.fSuchaMasa, value); }
         }
         
         [DisplayName("MasaProduktow")]
@@ -971,8 +959,7 @@ namespace Allemex.Odpady {
                 return this.fMetodaPrzetwarzania;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(MetodaPrzetwarzania), ref this.fMetodaPrzetwarzania, value); }
         }
         
         /// <summary>
@@ -1084,8 +1071,7 @@ namespace Allemex.Odpady {
                 return this.fOdpadyKomunalne;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(OdpadyKomunalne), ref this.fOdpadyKomunalne, value); }
         }
         
         public int Obszar {
@@ -1146,8 +1132,7 @@ namespace Allemex.Odpady {
                 return this.fJednostka;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(Jednostka), ref this.fJednostka, value); }
         }
         
         [DisplayName("Oddział")]
@@ -1199,8 +1184,7 @@ namespace Allemex.Odpady {
                 return this.fWystawil;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            set { SetPropertyValue(nameof(Wystawil), ref this.fWystawil, value); }
         }
         
         /// <summary>

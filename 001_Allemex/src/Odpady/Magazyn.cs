@@ -195,6 +195,11 @@ namespace Allemex.Odpady
             }
         }
 
+        private bool fSamoDzialanie;
+
+        /// <summary>A self-service point (e.g. an EKO-PUNKT where holders leave their waste themselves).</summary>
+        public bool SamoDzialanie { get => fSamoDzialanie; set => SetPropertyValue(nameof(SamoDzialanie), ref fSamoDzialanie, value); }
+
         private string fOznaczenie;
 
         /// <summary>The member of the warehouse's symbol (its designation), and a member's name for criteria.</summary>

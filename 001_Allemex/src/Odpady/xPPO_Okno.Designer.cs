@@ -608,7 +608,7 @@ namespace Allemex.Odpady
             // 
             // Dane
             // 
-            this.Dane.ObjectType = typeof(Allemex.Odpady.xPPOPozycja);
+            this.Dane.ObjectType = typeof(Allemex.Odpady.xPPO_Pozycja);
             // 
             // colKodTowaru1
             // 
@@ -825,6 +825,32 @@ namespace Allemex.Odpady
             this.Controls.Add(this.barDockControlTop);
             this.Name = "xPPO_Okno";
             this.Load += new System.EventHandler(this.xPPO_Okno_Load);
+            // 
+            // the controls the code uses, one under another, and the handlers the file holds
+            // 
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.PozycjeZrodlowe_Lista.MainView = this.PozycjeZrodlowe_WidokListy;
+            this.Maszyny_Lista.MainView = this.Maszyny_WidokListy;
+            this.Przycisk_WybierzDokumentZrodlowy.DropDownControl = this.MenuDokument;
+            this.Przycisk_Drukowanie.DropDownControl = this.MenuDrukuj;
+            this.dropDownButton1.DropDownControl = this.MenuImportuj;
+            this.Przycisk_WybierzDokumentZrodlowy.Text = "Dokument źródłowy";
+            this.Przycisk_WyborKartyEwidencji.Text = "Karta ewidencji";
+            this.Przycisk_Drukowanie.Text = "Drukuj";
+            this.dropDownButton1.Text = "Importuj";
+            this.PrzyciskOK.Text = "OK";
+            this.Przycisk_PrzetwarzanieAutomatyczne.Text = "Przetwarzanie automatyczne";
+            string[] etykiety = { "Numer:", "Seria:", "Data wystawienia:", "Magazyn źródłowy:", "Magazyn docelowy:", "Stanowisko:", "Dokument źródłowy:", "", "Towar:", "Nazwa towaru:", "Kod odpadu:", "Rodzaj odpadu:",
+                "Karta ewidencji:", "", "Dostępność:", "", "Pozycje:", "", "", "", "Pozycje źródłowe:", "Maszyny / urządzenia:", "Metoda przetwarzania:", "", "", "", "", "", "", "" };
+            System.Windows.Forms.Control[] kontrolki = { this.Numer, this.cmbSeria, this.DataWystawienia, this.cmbMagazynZrodlowy, this.cmbMagazynDocelowy, this.cmbStanowisko, this.DokumentZrodlowy, this.Przycisk_WybierzDokumentZrodlowy, this.cmbTowar, this.NazwaTowaru, this.KodOdpadu, this.RodzajOdpadu,
+                this.KartaEwidencji, this.Przycisk_WyborKartyEwidencji, this.KartaEwidencji_Dostepnosc, this.Dostepnosc_Sprawdz, this.Lista, this.PrzyciskDodaj, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.PozycjeZrodlowe_Lista, this.Maszyny_Lista, this.MetodaPrzetwarzania_Info, this.Przycisk_PrzetwarzanieAutomatyczne,
+                this.BDO_Przeslij, this.OdpadyKomunalne, this.dropDownButton1, this.Przycisk_Drukowanie, this.PrzyciskOK, this.PrzyciskAnuluj };
+            for (int i = 0; i < kontrolki.Length; i++) this.layoutControlGroup1.AddItem(etykiety[i], kontrolki[i]);
+            this.PrzyciskDodaj.Text = "Dodaj";
+            this.PrzyciskDodaj.Click += new System.EventHandler(this.PrzyciskDodaj_Click);
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.Controls.SetChildIndex(this.layoutControl1, 0);
             this.Controls.SetChildIndex(this.barDockControlTop, 0);
             this.Controls.SetChildIndex(this.barDockControlBottom, 0);
@@ -1080,7 +1106,7 @@ namespace Allemex.Odpady
         private DevExpress.XtraEditors.SimpleButton Przycisk_PrzypiszCene;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem73;
         private DevExpress.Xpo.UnitOfWork sesja;
-        private PpoDocument model;
+        private xPPO model;
         private int Formatowanie;
     }
 }

@@ -17,6 +17,9 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.Xpo.DB;
 using System.Linq.Expressions;
+using PpoDocument = Allemex.Odpady.xPPO;
+using PpoPosition = Allemex.Odpady.xPPO_Pozycja;
+using xPozycjaZrodlowa = Allemex.Odpady.xPPO_PozycjaZrodlowa;
 
 namespace Allemex.Odpady
 {
@@ -127,8 +130,8 @@ namespace Allemex.Odpady
 
         private void xPPO_Okno_Load(object sender, EventArgs e)
         {
-            // Pobierz fills Numer and SekwencjaId by reference before anything reads the number.
-            xModel.Sekwencja.Pobierz(ref xModel.Numer, ref xModel.SekwencjaId);
+            // Pobierz fills Numer and SekwencjaId before anything reads the number.
+            xModel.Sekwencja.Pobierz(xModel);
 
             UstawFormatowanie();
 
@@ -149,12 +152,12 @@ namespace Allemex.Odpady
             layoutControlItem5.Visibility = LayoutVisibility.Never;
 
             // A missing warehouse or one with GUID xGIDP.Puste leaves the combo empty.
-            if ((xModel.MagazynZródłowe == null) || (xModel.MagazynZródłowe.Guid == xGIDP.Puste)) cmbMagazynZrodlowy.EditValue = null;
-            if ((xModel.MagazynDocelowe == null) || (xModel.MagazynDocelowe.Guid == xGIDP.Puste)) cmbMagazynDocelowy.EditValue = null;
+            if ((xModel.MagazynZródłowe == null) || (xModel.MagazynZródłowe.Oid == xGIDP.Puste)) cmbMagazynZrodlowy.EditValue = null;
+            if ((xModel.MagazynDocelowe == null) || (xModel.MagazynDocelowe.Oid == xGIDP.Puste)) cmbMagazynDocelowy.EditValue = null;
 
             {
                 cmbStanowisko.Properties.BeginUpdate(); cmbStanowisko.Properties.Items.Clear();                
-                Allemex.Tools.xSL.Pobierz(cmbStanowisko.Properties.Items, typeof(Allemex.Odpady.xPPO_Stanowisko), Allemex.Tools.xSL.ETylkoSlownikowe.Tak);
+                Allemex.Tools.xSL.Pobierz(cmbStanowisko.Properties.Items, typeof(Allemex.Dodatki.Slowniki.StanowiskoRobocze), Allemex.Tools.xSL.ETylkoSlownikowe.Tak);
                 cmbStanowisko.Properties.EndUpdate();
 
                 // The first station is preselected when the list has any.
@@ -187,9 +190,9 @@ namespace Allemex.Odpady
                 cmbKodOdpadu.Properties.EndUpdate();
             }
 
-            if ((xModel.KodOdpadu != null) && (xModel.KodOdpadu.Guid != xGIDP.Puste))
+            if ((xModel.KodOdpadu != null) && (xModel.KodOdpadu != ""))
             {
-                cmbKodOdpadu.EditValue = Enum.GetName(typeof(PpoDocument.EKodOdpadu), xModel.KodOdpadu.Numer);            
+                cmbKodOdpadu.EditValue = xModel.KodOdpadu;            
             }
             else
             {
@@ -248,23 +251,23 @@ namespace Allemex.Odpady
         {
             if (xModel.RecyklingKraju == true)
             {
-                PrzyciskDodaj.Enabled = (xModel.KartaEwidencji != null) && (xModel.KartaEwidencji.Guid != xGIDP.Puste);
+                PrzyciskDodaj.Enabled = (xModel.KartaEwidencji != null) && (xModel.KartaEwidencji != "");
             }
 
             // This check runs after the one above, so when both flags are set it decides whether
             // adding is enabled.
             if (xModel.PochodzenieOdpadow)
             {
-                PrzyciskDodaj.Enabled = (xModel.KodOdpadu != null) && (xModel.KodOdpadu.Guid != xGIDP.Puste);
+                PrzyciskDodaj.Enabled = (xModel.KodOdpadu != null) && (xModel.KodOdpadu != "");
             }
 
             xModel.ObliczWartosciPochodne();
             {
                 KartaEwidencji_Dostepnosc.EditValue = "";
 
-                if ((xModel.KartaEwidencji != null) && (xModel.KartaEwidencji.Guid != xGIDP.Puste))
+                if ((xModel.KartaEwidencji != null) && (xModel.KartaEwidencji != ""))
                 {
-                    KartaEwidencji_Dostepnosc.EditValue = xModel.KartaEwidencji.Dostepnosc;
+                    KartaEwidencji_Dostepnosc.EditValue = xModel.Dostepnosc;
                 }
             }
 
@@ -274,7 +277,7 @@ namespace Allemex.Odpady
             
             PrzyciskUsun.Enabled      = (xModel.LPozycje.Count > 0) && (WidokListy.OkreslTabele().Count > 1);
 
-            RodzajOdpadu.Enabled = (xModel.KodOdpadu != null) && (xModel.KodOdpadu.Numer == "17 06 03*");
+            RodzajOdpadu.Enabled = (xModel.KodOdpadu != null) && (xModel.KodOdpadu == "17 06 03*");
 
             {
                 xPPO_Pozycja_ViewModel k = (xPPO_Pozycja_ViewModel)WidokListy.OkreslWierszAktywny();
@@ -353,12 +356,12 @@ namespace Allemex.Odpady
             // register.
             if (k.MagazynDocelowe == null)
             {
-                if (xModel.KodOdpadu.Numer.StartsWith("20"))
+                if (xModel.KodOdpadu.StartsWith("20"))
                     BDO_Przeslij.Checked = true;
             }
             else
             {
-                string s = k.MagazynDocelowe.Nazwa;
+                string s = k.MagazynDocelowe.NazwaMagazynu;
 
                 // With a target warehouse, it is flagged only when the name contains "EKO-PUNKT"
                 // and SamoDzialanie is true. This step only sets the flag and never clears it.
@@ -367,7 +370,7 @@ namespace Allemex.Odpady
             }
 
             // UwagiEX is empty without a BDO number; otherwise it reads like "BDO 123".
-            xModel.KPO.UwagiEX = (xModel.BDO_Numer.IsNullOrEmpty() == true) ? "" : "BDO " + xModel.BDO_Numer;
+            xModel.KPO.UwagiEX = (string.IsNullOrEmpty(xModel.BDO_Numer) == true) ? "" : "BDO " + xModel.BDO_Numer;
             xModel.ZapiszDokument();
 
             if (xModel.KPO != null)
@@ -476,7 +479,7 @@ namespace Allemex.Odpady
             {
                 // BezEwidencji starts at 1 and drops to 0 when the first position's document
                 // cannot be added to a PPO.
-                xModel.BezEwidencji = 1;
+                xModel.BezEwidencji = true;
 
                 if (xModel.PPONumer > 0)
                 {
@@ -486,7 +489,7 @@ namespace Allemex.Odpady
                         {
                             if (!PpoDocument.OdpadMoznaDodacDoPPO(xModel.LPozycje[0].Dokument))
                             {
-                                xModel.BezEwidencji = 0;
+                                xModel.BezEwidencji = false;
                             }
                         }
                         else
@@ -499,7 +502,7 @@ namespace Allemex.Odpady
                                 {
                                     if (!PpoDocument.OdpadMoznaDodacDoPPO(vm.Pozycja.Dokument))
                                     {
-                                        xModel.BezEwidencji = 0;
+                                        xModel.BezEwidencji = false;
                                     }
                                 }
                             }
@@ -516,7 +519,7 @@ namespace Allemex.Odpady
                     {
                         if (!PpoDocument.OdpadMoznaDodacDoPPO(xModel.KPO.PPONumer))
                         {
-                            xModel.BezEwidencji = 0;
+                            xModel.BezEwidencji = false;
                         }
                     }
                 }
@@ -550,7 +553,7 @@ namespace Allemex.Odpady
                 }
             }
 
-            OdpadyKomunalne.Checked = ((xModel.KartaEwidencji != null) && (xModel.KartaEwidencji.Nazwa == "KEOK"));
+            OdpadyKomunalne.Checked = ((xModel.KartaEwidencji != null) && (xModel.KEOK != null));
 
             // Dry mass is overwritten with the goods mass on every save.
             xModel.SuchaMasa = xModel.MasaTowaru;

@@ -13,7 +13,7 @@ namespace Allemex.Odpady
   /// </summary>
   [Persistent("pozycje_ppo")]
   [OptimisticLocking(true)]
-  public class xPPO_Pozycja : XPLiteObject
+  public partial class xPPO_Pozycja : XPLiteObject
   {
 
     private int fId;

@@ -14,7 +14,7 @@ namespace Allemex.Odpady
     /// makes a concurrent save of a changed row fail instead of overwriting it.
     /// </summary>
     [OptimisticLocking(true)]
-    public class xPPO_PozycjaZrodlowa : XPLiteObject
+    public partial class xPPO_PozycjaZrodlowa : XPLiteObject
     {
 		int fId;
         /// <summary>

@@ -24,5 +24,9 @@ namespace Allemex.Odpady
         public string MetodaOdzysku { get; set; }
         public string Jednostka { get; set; }
         public bool Nowa { get; set; } = true;
+        /// <summary>The stored line the row shows.</summary>
+        public xPPO_Pozycja Pozycja { get; set; }
+        /// <summary>The quantity proposed for the line.</summary>
+        public decimal ProponowanaIlosc { get; set; }
     }
 }

@@ -44,6 +44,15 @@ namespace Allemex.Odpady.Properties {
         /// <summary>The print templates' menu icon of UKSOkno: a blank placeholder.</summary>
         internal static System.Drawing.Bitmap Raport_16 => new System.Drawing.Bitmap(16, 16);
 
+        /// <summary>The print/output icons of the PPO window (xPPO_Okno): blank placeholders.</summary>
+        internal static System.Drawing.Bitmap Druk16px => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Bitmap PDF16px => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Bitmap Word16px => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Bitmap XLS16px => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Bitmap PokazDaneWynikowe16px => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Bitmap ZapiszDoPliku16px => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Bitmap Usun16px => new System.Drawing.Bitmap(16, 16);
+
         /// <summary>
         ///   Поиск локализованного ресурса типа System.Drawing.Bitmap.
         /// </summary>

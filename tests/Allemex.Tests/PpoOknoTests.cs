@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using DevExpress.XtraEditors;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>The PPO document window (xPPO_Okno), on a fresh in-memory store with a default PPO series.</summary>
+    public class PpoOknoTests
+    {
+        /// <summary>Runs the body with a fresh store as XPO's default, holding the default series PPO (no BDO sending).</summary>
+        static void NaMagazynie(Action<IDataLayer> body)
+        {
+            var warstwa = XpoDefault.DataLayer; var sesja = XpoDefault.Session;
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try
+            {
+                using (var uow = new UnitOfWork(XpoDefault.DataLayer))
+                {
+                    new PPO_SeriaDokumentow(uow) { Nazwa = "PPO", Seria = "PPO", KolejnyNumer = 7, Typ = Allemex.Dodatki.TypNumeracji.Roczna, BDO_Przeslij = false };
+                    uow.CommitChanges();
+                }
+                body(XpoDefault.DataLayer);
+            }
+            finally { XpoDefault.DataLayer = warstwa; XpoDefault.Session = sesja; }
+        }
+
+        /// <summary>Opens the window on the document, presses OK and gives back the messages it showed.</summary>
+        static List<string> OkNa(UnitOfWork sesja, xPPO dokument, Action<xPPO_Okno> przed = null)
+        {
+            var komunikaty = new List<string>();
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    komunikaty.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f));
+                    f.Close();
+                }
+            };
+            using (var okno = new xPPO_Okno { Sesja = sesja, xModel = dokument })
+            {
+                okno.Show();
+                Application.DoEvents();
+                przed?.Invoke(okno);
+                zegar.Start();
+                try { Field<SimpleButton>(okno, "PrzyciskOK").PerformClick(); }
+                finally { zegar.Stop(); }
+                Assert.True(okno.Visible);
+            }
+            return komunikaty;
+        }
+
+        [Fact]
+        public void TheMainWindowsPpoLinkOpensTheWindowOnANewDocumentOfTheDefaultSeries()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                var oknoGlowne = Allemex.Program.OknoGlowne;
+                Allemex.Program.OknoGlowne = null;
+                try
+                {
+                    typeof(StacjaDemontazu.OknoGlowne).GetMethod("GrupaEwidencjaOdpadow_PPO_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null });
+                    using (var okno = Application.OpenForms.OfType<xPPO_Okno>().Single())
+                    {
+                        Assert.Equal(GenerujNazweDokumentu.Nazwa, okno.xModel.Numer);
+                        Assert.Equal("PPO", okno.xModel.Seria.Seria);
+                        Assert.False(okno.xModel.BDO_Przeslij);
+                        Assert.False(Field<SimpleButton>(okno, "PrzyciskDodaj").Enabled);
+                    }
+                }
+                finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+            }));
+        }
+
+        [Fact]
+        public void ARecordCardWithMassLeftShowsItsAvailabilityAndLetsALineBeAdded()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                var dokument = new xPPO(sesja) { KEO = new xKEO(sesja) { Numer = "KEO/1", DostepnaMasa = 50m } };
+                using (var okno = new xPPO_Okno { Sesja = sesja, xModel = dokument })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal(50m, Field<CalcEdit>(okno, "KartaEwidencji_Dostepnosc").EditValue);
+                    Assert.True(Field<SimpleButton>(okno, "PrzyciskDodaj").Enabled);
+                }
+            }));
+        }
+
+        [Fact]
+        public void OkWithNoSourceDocumentAsksForALineAndStoresNothing()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                var dokument = new xPPO(sesja) { DataWystawienia = new DateTime(2026, 3, 5) };
+                Assert.Equal(new[] { "Dodaj pozycję do przyjęcia!" }, OkNa(sesja, dokument));
+                // The number was taken from the series before the check, as the window gives it.
+                Assert.Equal("007/PPO/2026", dokument.Numer);
+                Assert.Empty(new XPCollection<xPPO>(new Session(warstwa)));
+            }));
+        }
+
+        [Fact]
+        public void OkOnAnIntakeAndAnIssueAtOnceIsRefused()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                Assert.Equal(new[] { "Błąd przyjęcia i wydania!" }, OkNa(sesja, new xPPO(sesja) { PPONumer = 3, KPONumer = 4 }));
+            }));
+        }
+
+        [Fact]
+        public void OkOnAnIntakeStopsAtTheDuplicateNumberCheckAsWithNoSqlServerAndStoresNothing()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                Assert.Throws<DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException>(() => OkNa(sesja, new xPPO(sesja) { PPONumer = 3 }));
+                Assert.Empty(new XPCollection<xPPO>(new Session(warstwa)));
+            }));
+        }
+    }
+}
