@@ -236,6 +236,14 @@ namespace Allemex.Dodatki
             set { SetPropertyValue<int>("Wyslano", ref fWyslano, value); }
         }
 
+        decimal fWydanaIlosc;
+        /// <summary>The issued quantity entered by hand on the intake line (its window's "Wydano").</summary>
+        public decimal WydanaIlosc
+        {
+            get { return fWydanaIlosc; }
+            set { SetPropertyValue<decimal>("WydanaIlosc", ref fWydanaIlosc, value); }
+        }
+
         int fIdKontrahenta;
         /// <summary>The supplier the equipment was received from (0 when not known).</summary>
         [DevExpress.Xpo.Persistent("id_kontrahenta")]

@@ -60,6 +60,27 @@ namespace Allemex.Dodatki.Interfejs
         /// <summary>The picked row.</summary>
         public dynamic Towar() => GetSelectedDataRow();
 
+        /// <summary>The picked row as a T; null when none is picked or it is not a T.</summary>
+        public T Wybrany<T>() where T : class => GetSelectedDataRow() as T;
+
+        /// <summary>
+        /// Picks the row of the list that is the record (for a stored record: the row of its class
+        /// and key, read in any session); null, or a record not listed, clears the pick.
+        /// </summary>
+        public void Wybierz(object Rekord)
+        {
+            object wybrany = null;
+            if (Rekord != null)
+                foreach (object wiersz in Properties.GetRows())
+                    if (Equals(wiersz, Rekord) || wiersz is DevExpress.Xpo.XPBaseObject w && Rekord is DevExpress.Xpo.XPBaseObject r
+                        && w.GetType() == r.GetType() && Equals(w.Session.GetKeyValue(w), r.Session.GetKeyValue(r)))
+                    {
+                        wybrany = wiersz;
+                        break;
+                    }
+            EditValue = wybrany == null ? null : Properties.GetKeyValue(wybrany);
+        }
+
         /// <summary>The columns of the pop-up list: adding a view makes it the pop-up's view.</summary>
         public KolumnyListy LookupColumns => new KolumnyListy(this);
 

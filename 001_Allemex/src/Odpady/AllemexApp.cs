@@ -72,6 +72,33 @@ namespace Allemex.Odpady
             Widok.RefreshData();
         }
 
+        /// <summary>
+        /// Opens a dictionary list as a picker for a look-up (with the look-up's record as its
+        /// xModel when the window lets it be set); on closing, the record the window holds as its
+        /// xModel is picked in the look-up, whose list is read again first.
+        /// </summary>
+        public static void SzablonFormatkiPozycjiOkno(Form Okno, Allemex.Dodatki.Interfejs.dsSearchLookUpEdit Lista, object Wybrany = null)
+        {
+            System.Reflection.PropertyInfo Model = Okno.GetType().GetProperty("xModel");
+            if (Wybrany != null && Model != null && Model.CanWrite) Model.SetValue(Okno, Wybrany);
+            Okno.ShowDialog();
+            object Wynik = Model?.GetValue(Okno);
+            if (Wynik == null) return;
+            (Lista.Properties.DataSource as XPBaseCollection)?.Reload();
+            Lista.Wybierz(Wynik);
+        }
+
+        /// <summary>
+        /// Opens a card or list window as a dialog; on OK its record (xModel) is saved into its
+        /// session (committed with the caller's unit of work).
+        /// </summary>
+        public static DialogResult SzablonFormatki_Usun_Dodaj_Update(Form Okno)
+        {
+            DialogResult Wynik = Okno.ShowDialog();
+            if (Wynik == DialogResult.OK) (Okno.GetType().GetProperty("xModel")?.GetValue(Okno) as XPBaseObject)?.Save();
+            return Wynik;
+        }
+
         /// <summary>Writes the grid, as shown, to the file the user names, in the given format.</summary>
         public static void Exportuj_Siatka(GridControl Lista, ExportTarget Format)
         {

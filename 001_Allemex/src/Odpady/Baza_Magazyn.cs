@@ -80,6 +80,10 @@ namespace Allemex.Baza
     /// </summary>
     public static class Pracownik
     {
+        /// <summary>The fields of the general definitions stored in the program's database.</summary>
+        public static System.Collections.Generic.List<Allemex.Odpady.PoleDefinicji> PoleOgolneDefinicje
+            => new XPCollection<Allemex.Odpady.PoleDefinicji>(Session.DefaultSession).ToList();
+
         /// <summary>
         /// The records of the dictionary class named Tabela (of the waste module, else any) whose
         /// name contains Slowo (every record for an empty one): columns Lp, the key column and the

@@ -237,6 +237,35 @@ namespace Allemex.Odpady
         [NonPersistentAttribute]
         public bool DoUsuniecia { get; set; }
 
+        private Sprzet fTowar;
+        private OznaczenieSprzetu fOznaczenie;
+
+        /// <summary>The equipment of the dictionary the line was chosen from.</summary>
+        public Sprzet Towar
+        {
+            get { return this.fTowar; }
+            set { this.SetPropertyValue(nameof(Towar), ref this.fTowar, value); }
+        }
+
+        /// <summary>The equipment marking (register card entry) the line is linked to; null when none.</summary>
+        public OznaczenieSprzetu Oznaczenie
+        {
+            get { return this.fOznaczenie; }
+            set { this.SetPropertyValue(nameof(Oznaczenie), ref this.fOznaczenie, value); }
+        }
+
+        /// <summary>
+        /// The stock receipt this line made in the equipment warehouse (document type PZSprzet,
+        /// its document and line); null when the line has none.
+        /// </summary>
+        [NonPersistentAttribute]
+        public Allemex.Dodatki.MagazynSprzet_Przyjecie MagazynPozycja => Dokument == null ? null
+            : Allemex.Dodatki.MagazynSprzet_Przyjecie.ZnajdzDlaPozycji(Session, Dokument.Id, Id, (int)Allemex.Dodatki.TypDokumentu.PZSprzet);
+
+        /// <summary>The session the line lives in.</summary>
+        [NonPersistentAttribute]
+        public Session Sesja => Session;
+
         #endregion
 
         #region Asocjacje

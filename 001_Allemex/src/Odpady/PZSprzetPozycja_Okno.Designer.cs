@@ -134,7 +134,7 @@ namespace Allemex.Odpady
             this.MenuKarta.Name = "MenuKarta";
 
             // Dane_Towary
-            this.Dane_Towary.ObjectType = typeof(Towary);
+            this.Dane_Towary.ObjectType = typeof(Sprzet);
 
             // searchLookUpEdit1View
             this.colNazwa.Caption = "Nazwa";

@@ -57,7 +57,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void cmbTowar_EditValueChanged(object sender, EventArgs e)
         {
-            Towary tmpTowar = cmbTowar.Wybrany<Towary>();
+            Sprzet tmpTowar = cmbTowar.Wybrany<Sprzet>();
             if (tmpTowar == null) return;
 
             NumerGrupy.Text = tmpTowar.NumerGrupy;
@@ -80,14 +80,14 @@ namespace Allemex.Odpady
             }
 #pragma warning restore CS0618 // Type or member is obsolete
 
-            RodzajOdpadu_Info.Text = tmpTowar.Opis;
+            RodzajOdpadu_Info.Text = tmpTowar.RodzajOdpadu;
         }
 
         private void Link_WybierzTowar_OpenLink(object sender, OpenLinkEventArgs e)
         {
-            SprzetElektryczny_Towary_Spis okno = new SprzetElektryczny_Towary_Spis(mgs.Sesja);
+            Sprzet_Lista okno = new Sprzet_Lista();
 
-            AllemexApp.SzablonFormatkiPozycjiOkno(okno, cmbTowar, cmbTowar.Wybrany<Towary>());
+            AllemexApp.SzablonFormatkiPozycjiOkno(okno, cmbTowar, cmbTowar.Wybrany<Sprzet>());
         }
 
         /// <summary>
@@ -107,16 +107,16 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_WybierzRodzaj_OpenLink(object sender, OpenLinkEventArgs e)
         {
-            SprzetElektryczny_Towary_Spis okno = new SprzetElektryczny_Towary_Spis(mgs.Sesja);
+            Sprzet_Lista okno = new Sprzet_Lista();
 
-            AllemexApp.SzablonFormatkiPozycjiOkno(okno, cmbTowar, cmbTowar.Wybrany<Towary>());
+            AllemexApp.SzablonFormatkiPozycjiOkno(okno, cmbTowar, cmbTowar.Wybrany<Sprzet>());
         }
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
             // The combo items come from Enum.GetNames in declaration order, so the index maps to
             // the enum value only while the values run 0, 1, 2… without gaps.
-            mgs.ZrodloPochodzenia = (ZrodloPochodzenia)(ZrodloPochodzenia.SelectedIndex);
+            mgs.ZrodloPochodzenia = (int)(ZrodloPochodzenia)(ZrodloPochodzenia.SelectedIndex);
             mgs.Save();
 
             if(mgs.MagazynPozycja != null)
@@ -174,8 +174,8 @@ namespace Allemex.Odpady
 
                     // The commission option is hidden for EU and import origins, and when there is
                     // no model.
-                    if (mgs.ZrodloPochodzenia == Odpady.ZrodloPochodzenia.UE ||
-                        mgs.ZrodloPochodzenia == Odpady.ZrodloPochodzenia.Import)
+                    if (mgs.ZrodloPochodzenia == (int)Odpady.ZrodloPochodzenia.UE ||
+                        mgs.ZrodloPochodzenia == (int)Odpady.ZrodloPochodzenia.Import)
                     {
                         layoutControlItem21.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     }
@@ -232,7 +232,7 @@ namespace Allemex.Odpady
             if (mgs.Oznaczenie != null) return;
 
             MagazynSprzet_ZweryfikowaneOznaczenia_Lista zrodlo = new MagazynSprzet_ZweryfikowaneOznaczenia_Lista(mgs.Sesja);
-            zrodlo.Towar = cmbTowar.Wybrany<Towary>();
+            zrodlo.Towar = cmbTowar.Wybrany<Sprzet>();
 
             SprzetElektryczny_WybierzOznaczenie_Okno wybor = new SprzetElektryczny_WybierzOznaczenie_Okno(zrodlo);
             wybor.WybranaPozycja = mgs;

@@ -24,7 +24,7 @@ namespace DevExpress.XtraBars
         public object Tag { get; set; }
 
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
+        public void AddItems(params BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         public void BeginInit() { }
         public void EndInit() { }
 
