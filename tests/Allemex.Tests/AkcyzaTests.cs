@@ -5,6 +5,7 @@ using Allemex.Kontrahenci;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -13,13 +14,11 @@ namespace Allemex.Tests
     /// </summary>
     public class AkcyzaTests
     {
-        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-
         [Fact]
         public void NewDeliveryDocumentStartsOnTheDefaultActiveBranch()
         {
             var before = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             try
             {
                 var sesja = new Session(XpoDefault.DataLayer);
@@ -37,7 +36,7 @@ namespace Allemex.Tests
         [Fact]
         public void FuelTypeWindowSavesTheTypeAndTheListShowsIt()
         {
-            var warstwa = NewLayer();
+            var warstwa = NowaWarstwa();
             UiTest.OnSta(() =>
             {
                 var typ = new TypPaliwaStalego(new Session(warstwa));
@@ -61,7 +60,7 @@ namespace Allemex.Tests
         [Fact]
         public void DeliveryItemWindowSavesTheQuantityAndKeepsTheCnCode()
         {
-            var warstwa = NewLayer();
+            var warstwa = NowaWarstwa();
             UiTest.OnSta(() =>
             {
                 var pozycja = new DokumentDostawy_Pozycja(new Session(warstwa)) { NazwaWyrobu = "Węgiel kamienny", Kod_CN = "2701", Jednostka = "t", Adnotacja = "" };
@@ -84,7 +83,7 @@ namespace Allemex.Tests
         {
             var before = XpoDefault.DataLayer;
             var beforeSession = XpoDefault.Session;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try
             {
@@ -127,7 +126,7 @@ namespace Allemex.Tests
         {
             var before = XpoDefault.DataLayer;
             var beforeSession = XpoDefault.Session;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             try
             {
                 // The program's start-up makes its connection's session the default one.
@@ -155,7 +154,7 @@ namespace Allemex.Tests
         public void DeliveryListShowsTheDocumentsAndTheMonthsTownsWithoutPostalCodeGetOne()
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            XpoDefault.Session = new Session(NowaWarstwa());
             try
             {
                 var sesja = XpoDefault.Session;

@@ -18,7 +18,7 @@ namespace Allemex.Tests
         static void NaSesji(Action body)
         {
             var (warstwa, sesja) = (XpoDefault.DataLayer, XpoDefault.Session);
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try { body(); }
             finally { (XpoDefault.DataLayer, XpoDefault.Session) = (warstwa, sesja); }

@@ -15,16 +15,6 @@ namespace Allemex.Tests
     /// </summary>
     public class BomKontenerTests
     {
-        static void NaSesji(Action<Session> body)
-        {
-            var before = XpoDefault.Session;
-            var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-            XpoDefault.Session = new Session(XpoDefault.DataLayer);
-            try { body(XpoDefault.Session); }
-            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
-        }
-
         static BOOdpady Bilans(Session sesja, string numer, decimal masa)
         {
             var dokument = new BOOdpady(sesja) { Numer = numer, DataWystawienia = new DateTime(2024, 1, 1) };

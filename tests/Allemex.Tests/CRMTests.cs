@@ -21,7 +21,7 @@ namespace Allemex.Tests
         [Fact]
         public void ActivityEditorShowsTheContractorAndSavesTheActivity()
         {
-            var warstwa = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            var warstwa = NowaWarstwa();
             OnSta(() =>
             {
                 var uow = new UnitOfWork(warstwa);

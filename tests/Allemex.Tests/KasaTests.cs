@@ -17,12 +17,11 @@ namespace Allemex.Tests
     /// </summary>
     public class KasaTests
     {
-        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
         [Fact]
         public void CashReportsWindowListsTheSavedReports()
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            XpoDefault.Session = new Session(NowaWarstwa());
             try
             {
                 new RaportKasowy(XpoDefault.Session) { Numer = "RK 7/2026", SymbolKasy = "KG" }.Save();
@@ -44,7 +43,7 @@ namespace Allemex.Tests
         public void CashReportWindowSumsTheRegistersDocumentsAndNumbersTheSavedReport()
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            XpoDefault.Session = new Session(NowaWarstwa());
             try
             {
                 var kasa = new xRejestrKasowy(XpoDefault.Session) { Nazwa = "Kasa główna" };
@@ -80,7 +79,7 @@ namespace Allemex.Tests
         public void CashReportListShowsTheReportsOfTheRegisters()
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            XpoDefault.Session = new Session(NowaWarstwa());
             try
             {
                 var sesja = XpoDefault.Session;
@@ -111,7 +110,7 @@ namespace Allemex.Tests
         [Fact]
         public void CashDocumentPayoutFollowsTheEuroRateAndIsWrittenInWords()
         {
-            var sesja = new Session(NewLayer());
+            var sesja = new Session(NowaWarstwa());
             var euro = new xRejestrKasowy(sesja) { Nazwa = "Kasa EUR", Typ = (int)RodzajKasyEnum.rkEurowa, Kurs = 4.30M, WalutaPorównağ = true, Waluta = "EUR" };
             var dokument = new DokumentKasowy(sesja) { Kasa = euro };
             dokument.Pozycje.Add(new DokumentKasowy_Pozycja(sesja) { Wyplata = 100.00M });
@@ -138,7 +137,7 @@ namespace Allemex.Tests
         [Fact]
         public void CashReportEntriesNameTheirKindAndSettlement()
         {
-            var warstwa = NewLayer();
+            var warstwa = NowaWarstwa();
             using (var uow = new UnitOfWork(warstwa))
             {
                 new RaportKasowy_Zapis(uow) { TypWpisu = 0, TypPlatnosci = 0 }.Save();
@@ -156,7 +155,7 @@ namespace Allemex.Tests
         public void RegisterListPicksTheFocusedRegisterAndLocksEditingBelowLevelFour()
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            XpoDefault.Session = new Session(NowaWarstwa());
             try
             {
                 new xRejestrKasowy(XpoDefault.Session) { Nazwa = "Kasa główna" }.Save();
@@ -184,7 +183,7 @@ namespace Allemex.Tests
         public void VoucherListShowsThisYearsVouchersAndRenumbersThemByDate()
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            XpoDefault.Session = new Session(NowaWarstwa());
             try
             {
                 int rok = DateTime.Now.Year;

@@ -19,7 +19,7 @@ namespace Allemex.Tests
         {
             var before = XpoDefault.Session;
             var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try { OnSta(() => body(XpoDefault.Session)); }
             finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }

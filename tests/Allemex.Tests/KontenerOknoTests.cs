@@ -15,8 +15,6 @@ namespace Allemex.Tests
     /// </summary>
     public class KontenerOknoTests
     {
-        static void NaSesji(Action<Session> body) => Odpady0PTests.NaSesji(body);
-
         static void Obsluz(object okno, string handler) =>
             okno.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
 

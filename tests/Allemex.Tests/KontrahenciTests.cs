@@ -19,12 +19,11 @@ namespace Allemex.Tests
     /// </summary>
     public class KontrahenciTests
     {
-        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
         /// <summary>Runs the body with the program's session on a fresh store.</summary>
         static void WithSession(Action<Session> body)
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            XpoDefault.Session = new Session(NowaWarstwa());
             try { body(XpoDefault.Session); }
             finally { XpoDefault.Session = before; }
         }
@@ -132,7 +131,7 @@ namespace Allemex.Tests
         public void BranchesListActiveOnesAndTheLastBranchCannotBeDeleted()
         {
             var before = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             try
             {
                 var sesja = new Session(XpoDefault.DataLayer);
@@ -248,7 +247,7 @@ namespace Allemex.Tests
         [Fact]
         public void BranchSavedWithItsPkdCodeAndDeletedWithThem()
         {
-            var layer = NewLayer();
+            var layer = NowaWarstwa();
             using (var uow = new UnitOfWork(layer))
             {
                 var o = new DefinicjaOddzialu(uow) { Nazwa = "Oddział 1" };

@@ -17,7 +17,7 @@ namespace Allemex.Tests
     /// </summary>
     public class KpoOknoTests
     {
-        static IDataLayer NowyMagazyn() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+        static IDataLayer NowyMagazyn() => NowaWarstwa();
 
         /// <summary>A store with the company (stamp and contractor of its NIP), the code 15 01 01 and goods of that code.</summary>
         static IDataLayer MagazynFirmy()

@@ -16,16 +16,6 @@ namespace Allemex.Tests
     /// </summary>
     public class Odpady0PTests
     {
-        internal static void NaSesji(Action<Session> body)
-        {
-            var before = XpoDefault.Session;
-            var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-            XpoDefault.Session = new Session(XpoDefault.DataLayer);
-            try { body(XpoDefault.Session); }
-            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
-        }
-
         [Fact]
         public void WasteReceiptNumbersRunOnWithinTheYearOfTheirSeries()
         {

@@ -15,7 +15,7 @@ namespace Allemex.Tests
     /// </summary>
     public class Odpady2Tests
     {
-        static Session NowaSesja() => new Session(XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema));
+        static Session NowaSesja() => new Session(NowaWarstwa());
 
         static xKontrahent KlientZUmowa(Session sesja)
         {

@@ -22,7 +22,7 @@ namespace Allemex.Tests
     {
         static Session NowaDomyslnaSesja()
         {
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             return XpoDefault.Session = new Session(XpoDefault.DataLayer);
         }
 

@@ -14,16 +14,6 @@ namespace Allemex.Tests
     /// <summary>Jobs of the misc files of the waste part (issue 10), run through their own code on a fresh XPO store.</summary>
     public class OdpadyMiscTests
     {
-        static void NaSesji(Action<Session> body)
-        {
-            var before = XpoDefault.Session;
-            var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-            XpoDefault.Session = new Session(XpoDefault.DataLayer);
-            try { body(XpoDefault.Session); }
-            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
-        }
-
         static void Kliknij(ProtokolSprzedazyBS_Lista lista, string przycisk) => Field<BarButtonItem>(lista, przycisk).PerformClick();
 
         static ProtokolSprzedazyBS Odczytaj(int id) => new Session(XpoDefault.DataLayer).GetObjectByKey<ProtokolSprzedazyBS>(id);

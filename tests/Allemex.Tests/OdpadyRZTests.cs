@@ -14,18 +14,6 @@ namespace Allemex.Tests
     /// </summary>
     public class OdpadyRZTests
     {
-        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-
-        static void NaSesji(Action<Session> body)
-        {
-            var before = XpoDefault.Session;
-            var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NewLayer();
-            XpoDefault.Session = new Session(XpoDefault.DataLayer);
-            try { body(XpoDefault.Session); }
-            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
-        }
-
         [Fact]
         public void PickUpOrderTakesItsNumberFromItsSeriesAndTheSeriesCounterMovesOn()
         {
@@ -244,7 +232,7 @@ namespace Allemex.Tests
         {
             var before = XpoDefault.Session;
             var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             var sesja = new UnitOfWork(XpoDefault.DataLayer);
             XpoDefault.Session = sesja;
             try

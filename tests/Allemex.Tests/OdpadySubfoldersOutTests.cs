@@ -22,7 +22,7 @@ namespace Allemex.Tests
     {
         static UnitOfWork NowaSesja()
         {
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             return new UnitOfWork(XpoDefault.DataLayer);
         }

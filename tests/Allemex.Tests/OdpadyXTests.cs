@@ -4,6 +4,7 @@ using Allemex.Odpady;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
+using static Allemex.Tests.UiTest;
 using D = Allemex.Dodatki;
 
 namespace Allemex.Tests
@@ -14,7 +15,7 @@ namespace Allemex.Tests
     /// </summary>
     public class OdpadyXTests
     {
-        static UnitOfWork NowaSesja() => new UnitOfWork(XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema));
+        static UnitOfWork NowaSesja() => new UnitOfWork(NowaWarstwa());
 
         [Fact]
         public void EquipmentIssueNumbersCountOnWithinTheMonthAndStartAgainInTheNext()
@@ -275,7 +276,7 @@ namespace Allemex.Tests
         [Fact]
         public void IntakeProtocolCountsTheKpoRulesOfEachCodesZoneAndZeroesCodesWithoutAZoneRule()
         {
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             foreach (var (strefa, zpz) in new[] { ("160214-Gmina-nie-Promnik-OD", false), ("160214-Gmina-nie-Promnik-PRO", true), ("160214-Gmina-nie-Promnik-PRO", true), ("160214-Gmina-nie-Promnik-PRO", false) })
                 new Allemex.PPOZEE.ViewModel.ZastosowanyParametr(XpoDefault.Session) { Strefa = strefa, Filtr_ZPZ = zpz, Wyjasnienie = "KPO: " + strefa }.Save();
@@ -298,7 +299,7 @@ namespace Allemex.Tests
     {
         static Session NowaDomyslnaSesja()
         {
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             return XpoDefault.Session = new Session(XpoDefault.DataLayer);
         }
 

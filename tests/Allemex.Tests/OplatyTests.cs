@@ -13,13 +13,11 @@ namespace Allemex.Tests
     /// </summary>
     public class OplatyTests
     {
-        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-
         [Fact]
         public void DustAndGasRatesAreGeneratedPerYearAndFoundByFuelAndYear()
         {
             var before = XpoDefault.Session;
-            XpoDefault.Session = new Session(NewLayer());
+            XpoDefault.Session = new Session(NowaWarstwa());
             try
             {
                 GazyPyly_Stawka.GenerujStawki();
@@ -42,7 +40,7 @@ namespace Allemex.Tests
         public void WasteWaterReceiverListShowsTheNamedReceivers()
         {
             var before = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             try
             {
                 var sesja = new Session(XpoDefault.DataLayer);
@@ -67,7 +65,7 @@ namespace Allemex.Tests
         public void PlaceOfUseIsAddedAndEditedFromItsWindows()
         {
             var before = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             try
             {
                 OnSta(() =>
@@ -106,7 +104,7 @@ namespace Allemex.Tests
         [Fact]
         public void BoilerWindowSavesTheBoilerAndTheBoilerAndVehicleListsOpen()
         {
-            var warstwa = NewLayer();
+            var warstwa = NowaWarstwa();
             OnSta(() =>
             {
                 var kociol = new Kociol_5MW(new Session(warstwa));
@@ -134,7 +132,7 @@ namespace Allemex.Tests
         [Fact]
         public void VehicleWindowSavesTheEditedVehicleUnderItsId()
         {
-            var warstwa = NewLayer();
+            var warstwa = NowaWarstwa();
             OnSta(() =>
             {
                 var pojazd = new Pojazd(new Session(warstwa)) { Nazwa = "Stary" };
@@ -165,7 +163,7 @@ namespace Allemex.Tests
         [Fact]
         public void RainwaterTableSumsTheFeesOfEachMunicipalityAtTheRateInForce()
         {
-            var sesja = new Session(NewLayer());
+            var sesja = new Session(NowaWarstwa());
             new WodyOpadowe_Parking_Stawka(sesja) { RokObowiazywania = 2020, Stawka = 0.02M }.Save();
             new WodyOpadowe_Parking_Stawka(sesja) { RokObowiazywania = 2025, Stawka = 9M }.Save();
             var kutno = new MiejsceKorzystania(sesja) { Nazwa = "Hala", Gmina = "Kutno" };
@@ -189,7 +187,7 @@ namespace Allemex.Tests
         {
             var before = XpoDefault.DataLayer;
             var beforeSession = XpoDefault.Session;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try
             {

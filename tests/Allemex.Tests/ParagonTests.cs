@@ -12,16 +12,6 @@ namespace Allemex.Tests
     /// <summary>The waste receipts: their list and receipt window, run through their own code on a fresh XPO store.</summary>
     public class ParagonTests
     {
-        static void NaSesji(Action<Session> body)
-        {
-            var before = XpoDefault.Session;
-            var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-            XpoDefault.Session = new Session(XpoDefault.DataLayer);
-            try { body(XpoDefault.Session); }
-            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
-        }
-
         /// <summary>Clicks a list button; every modal window that opens meanwhile goes to Odpowiedz (the newest first).</summary>
         static void Kliknij(Form okno, string przycisk, Action<Form> odpowiedz)
         {

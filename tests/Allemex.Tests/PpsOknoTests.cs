@@ -13,7 +13,7 @@ namespace Allemex.Tests
     /// <summary>The PPS 2 protocol window (PPS_2_Okno) on a fresh in-memory store.</summary>
     public class PpsOknoTests
     {
-        static IDataLayer NowyMagazyn() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+        static IDataLayer NowyMagazyn() => NowaWarstwa();
 
         /// <summary>Opens the window on the protocol as a dialog, runs the actions once it is shown, then presses OK.</summary>
         static void EdytujIZatwierdz(IDataLayer warstwa, Action<PPS_2> dokument, Action<PPS_2_Okno> akcje)

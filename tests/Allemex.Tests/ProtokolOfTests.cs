@@ -19,7 +19,7 @@ namespace Allemex.Tests
     /// </summary>
     public class ProtokolOfTests
     {
-        static UnitOfWork NowaSesja() => new UnitOfWork(XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema));
+        static UnitOfWork NowaSesja() => new UnitOfWork(NowaWarstwa());
 
         /// <summary>A card of code 16 02 11 with its group and goods.</summary>
         static KEZSEiE NowaKarta(UnitOfWork sesja)

@@ -18,7 +18,7 @@ namespace Allemex.Tests
         {
             var before = XpoDefault.Session;
             var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try { body(XpoDefault.DataLayer); }
             finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }

@@ -13,8 +13,6 @@ namespace Allemex.Tests
     /// <summary>The annual report window (RSOOkno) over a store of its own.</summary>
     public class RsoTests
     {
-        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-
         static object Wartosc(object o, string nazwa) => o.GetType().GetProperty(nazwa).GetValue(o);
 
         [Fact]
@@ -22,7 +20,7 @@ namespace Allemex.Tests
         {
             var before = XpoDefault.Session;
             var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try
             {
@@ -62,7 +60,7 @@ namespace Allemex.Tests
         {
             var before = XpoDefault.Session;
             var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NewLayer();
+            XpoDefault.DataLayer = NowaWarstwa();
             XpoDefault.Session = new Session(XpoDefault.DataLayer);
             try
             {

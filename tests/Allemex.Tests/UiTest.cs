@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
 using Xunit;
 
 namespace Allemex.Tests
@@ -29,6 +31,20 @@ namespace Allemex.Tests
             items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
 
         public static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        /// <summary>A new, empty store of the XPO stand-in (a server name of its own), as a data layer.</summary>
+        public static IDataLayer NowaWarstwa() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+
+        /// <summary>Runs body with a new store as XPO's default data layer and session; the defaults come back after.</summary>
+        public static void NaSesji(Action<Session> body)
+        {
+            var before = XpoDefault.Session;
+            var beforeLayer = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NowaWarstwa();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try { body(XpoDefault.Session); }
+            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
+        }
     }
 
     /// <summary>

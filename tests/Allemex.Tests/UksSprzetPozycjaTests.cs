@@ -12,12 +12,10 @@ namespace Allemex.Tests
     /// <summary>The equipment line window (UKS_Sprzet_Pozycja_Okno) over a store of its own.</summary>
     public class UksSprzetPozycjaTests
     {
-        static IDataLayer NewLayer() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
-
         [Fact]
         public void OkWritesTheLinesNameMassUnitAndOriginAndTheCallerSavesThem()
         {
-            var warstwa = NewLayer();
+            var warstwa = NowaWarstwa();
             var uow = new UnitOfWork(warstwa);
             var linia = new UKS_Sprzet_Pozycja(uow);
             OnSta(() =>
@@ -53,7 +51,7 @@ namespace Allemex.Tests
         [Fact]
         public void OkWithoutAnOriginKeepsTheWindowOpenAndWritesNothing()
         {
-            var linia = new UKS_Sprzet_Pozycja(new UnitOfWork(NewLayer()));
+            var linia = new UKS_Sprzet_Pozycja(new UnitOfWork(NowaWarstwa()));
             OnSta(() =>
             {
                 using (var okno = new UKS_Sprzet_Pozycja_Okno { xModel = linia })

@@ -3,6 +3,7 @@ using Allemex.Ustawienia;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -15,7 +16,7 @@ namespace Allemex.Tests
         public void CompanyStampGivesItsAddressTextsAndTheCompanyName()
         {
             var before = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             try
             {
                 using (var uow = new UnitOfWork(XpoDefault.DataLayer))
@@ -37,7 +38,7 @@ namespace Allemex.Tests
         public void CompanyWindowShowsTheStoredStampAndOkSavesTheEditedEditorsBack()
         {
             var before = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.DataLayer = NowaWarstwa();
             try
             {
                 using (var uow = new UnitOfWork(XpoDefault.DataLayer))
