@@ -87,7 +87,7 @@ namespace Allemex.Tests
             NaMagazynie(warstwa => OnSta(() =>
             {
                 var sesja = new UnitOfWork(warstwa);
-                var dokument = new xPPO(sesja) { KEO = new xKEO(sesja) { Numer = "KEO/1", DostepnaMasa = 50m } };
+                var dokument = new xPPO(sesja) { KEO = new xKEO(sesja) { Numer = "KEO/1", BDO_Razem_Przyjeto = 50m } };
                 using (var okno = new xPPO_Okno { Sesja = sesja, xModel = dokument })
                 {
                     okno.Show();
@@ -95,6 +95,57 @@ namespace Allemex.Tests
                     Assert.Equal(50m, Field<CalcEdit>(okno, "KartaEwidencji_Dostepnosc").EditValue);
                     Assert.True(Field<SimpleButton>(okno, "PrzyciskDodaj").Enabled);
                 }
+            }));
+        }
+
+        /// <summary>While the action runs, each dialog of type T that opens is handled by obsluz.</summary>
+        static void ZDialogiem<T>(Action<T> obsluz, Action akcja) where T : Form
+        {
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) => { foreach (T f in Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList()) obsluz(f); };
+            zegar.Start();
+            try { akcja(); } finally { zegar.Stop(); }
+        }
+
+        [Fact]
+        public void PickingAKeoCardLinksItToTheDocumentWithItsAvailability()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                using (var uow = new UnitOfWork(warstwa)) { new xKEO(uow) { Numer = "KEO/7", BDO_Razem_Przyjeto = 30m, BDO_Razem_Przekazano = 10m }; uow.CommitChanges(); }
+                var sesja = new UnitOfWork(warstwa);
+                var dokument = new xPPO(sesja);
+                using (var okno = new xPPO_Okno { Sesja = sesja, xModel = dokument })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    ZDialogiem<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>(f => { Field<ListBox>(f, "Lista").SelectedIndex = 0; f.DialogResult = DialogResult.OK; },
+                        () => Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuKartaEwidencji_KEO").PerformClick());
+                    Assert.Same(sesja, dokument.KEO.Session);
+                    Assert.Equal("KEO/7", Field<TextEdit>(okno, "KartaEwidencji").Text);
+                    Assert.Equal(20m, Field<CalcEdit>(okno, "KartaEwidencji_Dostepnosc").EditValue);
+                }
+            }));
+        }
+
+        [Fact]
+        public void DodajOpensTheLineWindowOnANewLineOfTheDocumentsWasteAndCancelLeavesNoLine()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                var dokument = new xPPO(sesja) { KEO = new xKEO(sesja) { Numer = "KEO/1", BDO_Razem_Przyjeto = 50m }, KodOdpadu = "16 02 14" };
+                xPPO_Pozycja linia = null;
+                using (var okno = new xPPO_Okno { Sesja = sesja, xModel = dokument })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    ZDialogiem<xPPO_Pozycja_Okno>(f => { linia = f.xModel; f.DialogResult = DialogResult.Cancel; },
+                        () => Field<SimpleButton>(okno, "PrzyciskDodaj").PerformClick());
+                }
+                Assert.Equal("16 02 14", linia.KodOdpadu);
+                Assert.Same(dokument.KEO, linia.KEO);
+                Assert.Empty(dokument.LPozycje);
             }));
         }
 

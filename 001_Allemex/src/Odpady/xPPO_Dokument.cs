@@ -81,7 +81,7 @@ namespace Allemex.Odpady
 
         /// <summary>The mass of the lines.</summary>
         [NonPersistent] public decimal MasaTowaru { get; private set; }
-        /// <summary>The mass still available on the record card (its KEO's available mass).</summary>
+        /// <summary>The mass still available on the record card (its KEO's available mass, recomputed from its totals).</summary>
         [NonPersistent] public decimal Dostepnosc { get; private set; }
         /// <summary>The availability when the document was first computed, before this edit.</summary>
         [NonPersistent] public decimal DostepnoscPrzedZmiana { get; private set; }
@@ -95,6 +95,7 @@ namespace Allemex.Odpady
         {
             MasaTowaru = LPozycje.Sum(p => p.IloscTowaru);
             IlePoz = LPozycje.Count;
+            KEO?.KEO_WyliczDostepnaMase();
             Dostepnosc = KEO != null ? KEO.DostepnaMasa : 0m;
             if (!policzono) { DostepnoscPrzedZmiana = Dostepnosc; policzono = true; }
             DostepnoscBezRezerw = Dostepnosc - LPozycje.Where(p => Session.IsNewObject(p)).Sum(p => p.IloscTowaru);
