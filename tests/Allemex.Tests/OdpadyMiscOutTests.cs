@@ -111,5 +111,103 @@ namespace Allemex.Tests
                 }
             });
         }
+        /// <summary>Two suppliers, one with a lot of 2 pieces of a part (cheaper lot of the same part too), one with an empty lot; the issue document opened on them.</summary>
+        static void ZWydaniem(Action<Allemex.DemontazPojazdow.WZCzesciOkno, UnitOfWork> test)
+        {
+            NowaBaza();
+            var uow = new UnitOfWork(XpoDefault.DataLayer);
+            var dostawca = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Auto-Złom", KodKontrahenta = "AZ" };
+            var pusty = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Bez części", KodKontrahenta = "BC" };
+            var czesc = new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci(uow) { NazwaCzesci = "Alternator", Marka = "Fiat", Model = "Punto", RokProdukcji = 2004 };
+            new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Wydanie(uow) { Czesc = czesc, Ilosc = 2, Subiekt_id = 5, KosztMagazynowy = 90, DowodSprzedazyNumer = "PZ/9", NrKatalogowy = "A-1", Odpady_KartotekaKontrahenci = dostawca };
+            new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Wydanie(uow) { Czesc = czesc, Ilosc = 1, Subiekt_id = 5, KosztMagazynowy = 60, DowodSprzedazyNumer = "PZ/7", NrKatalogowy = "A-1", Odpady_KartotekaKontrahenci = dostawca };
+            new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Wydanie(uow) { Czesc = czesc, Ilosc = 0, Subiekt_id = 6, Odpady_KartotekaKontrahenci = pusty };
+            uow.CommitChanges();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.DemontazPojazdow.WZCzesciOkno { Sesja = uow, xModel = new Allemex.DemontazPojazdow.xWZCzesci(uow) })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    test(okno, uow);
+                }
+            });
+        }
+
+        /// <summary>Presses Dodaj and, in the picker, takes its first lot.</summary>
+        static string DodajPierwszaCzesc(Allemex.DemontazPojazdow.WZCzesciOkno okno)
+        {
+            string komunikat = null;
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f is Allemex.DemontazPojazdow.PojazdyPozycja_Okno wybor && wybor.Visible)
+                    {
+                        Field<ListBox>(wybor, "Lista").SelectedIndex = 0;
+                        All(wybor).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "OK").PerformClick();
+                    }
+                    else if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        komunikat = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                        f.Close();
+                    }
+                }
+            };
+            zegar.Start();
+            try { Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskDodaj").PerformClick(); Application.DoEvents(); } finally { zegar.Dispose(); }
+            return komunikat;
+        }
+
+        [Fact]
+        public void PartsIssueCountsEachSuppliersLotsAndOffersOnlySuppliersWithPieces()
+        {
+            ZWydaniem((okno, uow) =>
+            {
+                var kontrahenci = uow.Query<Allemex.Kontrahenci.xKontrahent>().ToDictionary(k => k.KodKontrahenta, k => k.WydaneCzesci);
+                Assert.Equal(2, kontrahenci["AZ"]);
+                Assert.Equal(0, kontrahenci["BC"]);
+                var lista = (XPCollection)Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").Properties.DataSource;
+                Assert.Equal(new[] { "AZ" }, lista.Cast<Allemex.Kontrahenci.xKontrahent>().Select(k => k.KodKontrahenta));
+            });
+        }
+
+        [Fact]
+        public void APickedPartIsIssuedFromItsCheapestLotOnceMoreEachTimeUpToThePiecesHeld()
+        {
+            ZWydaniem((okno, uow) =>
+            {
+                Assert.Null(DodajPierwszaCzesc(okno));
+                var pozycja = Assert.Single(okno.xModel.Pozycje);
+                Assert.Equal("Alternator", pozycja.NazCzesci);
+                Assert.Equal("PZ/7", pozycja.NrDowodu);
+                Assert.Equal(60m, pozycja.KosztMagazynowy);
+                Assert.Equal(1m, pozycja.Ilosc);
+                Assert.Null(DodajPierwszaCzesc(okno));
+                Assert.Equal(2m, Assert.Single(okno.xModel.Pozycje).Ilosc);
+                // The picked lot holds 2 pieces: a third is refused.
+                Assert.Equal("Brak wystarczającej ilości na magazynie dla tej części!", DodajPierwszaCzesc(okno));
+                Assert.Equal(2m, Assert.Single(okno.xModel.Pozycje).Ilosc);
+            });
+        }
+
+        [Fact]
+        public void ConfirmingAnIssueWithoutLinesClosesItAsAborted()
+        {
+            ZWydaniem((okno, uow) =>
+            {
+                var zegar = new Timer { Interval = 100 };
+                // The warning's OK (it asks OK/Cancel) is pressed.
+                zegar.Tick += (s, e) =>
+                {
+                    var komunikat = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+                    if (komunikat != null) komunikat.DialogResult = DialogResult.OK;
+                };
+                zegar.Start();
+                try { Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick(); Application.DoEvents(); } finally { zegar.Dispose(); }
+                Assert.Equal(DialogResult.Abort, okno.DialogResult);
+            });
+        }
     }
 }

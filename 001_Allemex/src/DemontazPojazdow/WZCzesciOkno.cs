@@ -17,6 +17,7 @@ using Allemex;
 
 using Allemex.Dodatki;
 using Allemex.Odpady.DemontazPojazdow;
+using Odpady_KartotekaKontrahenci = Allemex.Kontrahenci.xKontrahent;
 
 namespace Allemex.DemontazPojazdow
 {
@@ -170,7 +171,7 @@ namespace Allemex.DemontazPojazdow
                 // Sprawdzenie ilosci
                 if (this.xModel.Pozycje.Where(p => p.Subiekt_id == xC.Subiekt_id).Sum(p => p.Ilosc) + 1 > xC.Ilosc)
                 {
-                    Allemex.MessageBox.ShowDialog("Brak wystarczającej ilości na magazynie dla tej części!", "Kontrola ilości", Allemex.MessageBoxButtons.OK, Allemex.MessageBoxIcon.Warning, Allemex.MessageBoxDefaultButton.Button1);
+                    Dodatki.Interfejs.dsMessageBox.ShowDialog("Brak wystarczającej ilości na magazynie dla tej części!", "Kontrola ilości", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     return;
                 }
 
@@ -191,7 +192,7 @@ namespace Allemex.DemontazPojazdow
                 {
                     if (this.xModel.Pozycje.Where(p => p.Subiekt_id == xC.Subiekt_id).Sum(p => p.Ilosc) + 1 > xCzesci.Ilosc)
                     {
-                        Allemex.MessageBox.ShowDialog("Brak wystarczającej ilości na wydaniu tej części!", "Kontrola wydania", Allemex.MessageBoxButtons.OK, Allemex.MessageBoxIcon.Warning, Allemex.MessageBoxDefaultButton.Button1);
+                        Dodatki.Interfejs.dsMessageBox.ShowDialog("Brak wystarczającej ilości na wydaniu tej części!", "Kontrola wydania", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                         return;
                     }
                 }
@@ -209,7 +210,7 @@ namespace Allemex.DemontazPojazdow
                 Pozycja.Ilosc = 1;
                 Pozycja.RokProdukcji = xC.RokProdukcji;
 
-                Pozycja.NazCzesci = xCzesci.Czesc;
+                Pozycja.NazCzesci = xCzesci.Czesc?.NazwaCzesci;
                 Pozycja.NrKatalogowy = xCzesci.NrKatalogowy;
                 Pozycja.Marka = xCzesci.Marka;
                 Pozycja.Model = xCzesci.Model;
@@ -233,7 +234,7 @@ namespace Allemex.DemontazPojazdow
             // which signals the caller that there is no document; Cancel leaves the form open.
             if (this.xModel.Pozycje.Count() == 0)
             {
-                Allemex.DialogBoxResult dbk = Allemex.MessageBox.ShowDialog("Brak pozycji w wydaniu!", "Usunięcie wydania", Allemex.MessageBoxButtons.OKCancel, Allemex.MessageBoxIcon.Warning, Allemex.MessageBoxDefaultButton.Button2);
+                Allemex.DialogBoxResult dbk = Dodatki.Interfejs.dsMessageBox.ShowDialog("Brak pozycji w wydaniu!", "Usunięcie wydania", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 if (dbk.DialogResult == DialogResult.OK)
                 {
                     this.DialogResult = DialogResult.Abort;
@@ -268,7 +269,7 @@ namespace Allemex.DemontazPojazdow
 
             xWZCzesciPozycja Pozycja = (xWZCzesciPozycja)WidokListy.GetRow(jakie_wybrane);
 
-            Allemex.MessageBox.ShowDialog("Modyfikacja niemożliwa", "Modyfikacja pozycji", Allemex.MessageBoxButtons.OK, Allemex.MessageBoxIcon.Warning, Allemex.MessageBoxDefaultButton.Button1);
+            Dodatki.Interfejs.dsMessageBox.ShowDialog("Modyfikacja niemożliwa", "Modyfikacja pozycji", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
         private void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -350,7 +351,7 @@ namespace Allemex.DemontazPojazdow
                 // Praca z informacjami
                 PielegnacjaInformacje P = new PielegnacjaInformacje(this.xSesja);
 
-                using (DevExpress.Xpo.XPCollection dane_wydania = new DevExpress.Xpo.XPCollection(this.xSesja, typeof(Odpady_KartotekaKontrahenci), new DevExpress.Xpo.SortProperty("Nazwa", DevExpress.Xpo.DB.SortingDirection.Ascending)))
+                using (DevExpress.Xpo.XPCollection dane_wydania = new DevExpress.Xpo.XPCollection(this.xSesja, typeof(Odpady_KartotekaKontrahenci), null, new DevExpress.Xpo.SortProperty("Nazwa", DevExpress.Xpo.DB.SortingDirection.Ascending)))
                 {
                     foreach (Odpady_KartotekaKontrahenci xKontrahent in dane_wydania)
                     {

@@ -9,7 +9,7 @@ namespace Allemex.DemontazPojazdow
     /// </summary>
     [OptimisticLocking(true)]
     [Persistent("WZCzesciPozycja")]
-    public class xWZCzesciPozycja : XPLiteObject
+    public partial class xWZCzesciPozycja : XPLiteObject
     {
         int fId;
         DateTime fDataWystawienia;

@@ -20,7 +20,7 @@ namespace Allemex.Kontrahenci
     /// </summary>
     [OptimisticLocking(true)] // Kontrola współbieżności
     [Persistent("kontrahenci")]
-    public class xKontrahent : XPLiteObject
+    public partial class xKontrahent : XPLiteObject
     {
         public xKontrahent() : base() { }
 

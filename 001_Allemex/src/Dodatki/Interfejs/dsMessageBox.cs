@@ -17,6 +17,12 @@ namespace Allemex.Dodatki.Interfejs
             return XtraMessageBox.Show(Tekst, Tytul, Przyciski, Ikona);
         }
 
+        /// <summary>The question or note with its default button; the answer comes back in a result holding the button pressed.</summary>
+        public static DialogBoxResult ShowDialog(string Tekst, string Tytul, MessageBoxButtons Przyciski, MessageBoxIcon Ikona, MessageBoxDefaultButton Domyslny)
+        {
+            return new DialogBoxResult { DialogResult = XtraMessageBox.Show(Tekst, Tytul, Przyciski, Ikona, Domyslny) };
+        }
+
         /// <summary>An error: its message, logged with its stack.</summary>
         public static DialogResult Show(Exception Blad)
         {

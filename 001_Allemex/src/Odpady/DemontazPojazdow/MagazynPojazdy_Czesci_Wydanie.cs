@@ -10,7 +10,7 @@ namespace Allemex.Odpady.DemontazPojazdow
     /// </summary>
     [OptimisticLocking(true)]
     [Persistent("magazyn_pojazdy_czesci_wydania")]
-    public class MagazynPojazdy_Czesci_Wydanie : XPLiteObject
+    public partial class MagazynPojazdy_Czesci_Wydanie : XPLiteObject
     {
 
         int fId;
