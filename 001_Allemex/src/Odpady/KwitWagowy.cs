@@ -11,7 +11,7 @@ namespace Allemex.Odpady
     /// overwriting each other.
     /// </summary>
     [OptimisticLocking(true)]
-    public  class KwitWagowy : XPLiteObject
+    public partial class KwitWagowy : XPLiteObject
     {
         public KwitWagowy() : base()
         {
@@ -563,6 +563,8 @@ namespace Allemex.Odpady
                     return "";
                 }
             }
+            // A description names its document type: the ticket takes the type of that description.
+            set { foreach (Allemex.Dodatki.TypDokumentu t in Enum.GetValues(typeof(Allemex.Dodatki.TypDokumentu))) if (t.GetDescription() == value) TypDokumentu = (int)t; }
         }
 
         KwitWagowy_SeriaNumeracji fSeria;

@@ -342,7 +342,7 @@ namespace Allemex.Odpady
 
             foreach (var kw in lKwityWagowe) 
             {
-                kw.Flaga = true;
+                kw.Flaga = 1;
                 kw.ZapiszWykonane();
             }
 
@@ -360,7 +360,7 @@ namespace Allemex.Odpady
 
             foreach (var kw in lKwityWagowe)
             {
-                kw.Flaga = false;
+                kw.Flaga = 0;
                 kw.ZapiszWykonane();
             }
 
@@ -617,7 +617,7 @@ namespace Allemex.Odpady
                 // Entry 1 of the colour table is used for a set flag and entry 0 for a cleared
                 // one. The column's cell appearance is changed, not the per-row style, and only
                 // while that appearance is not silver.
-                WidokDrzewa.Columns["Flaga"].AppearanceCell.ForeColor = EnumFormatWarunkowyFlaga.Colors[row.Flaga ? 1 : 0];
+                WidokDrzewa.Columns["Flaga"].AppearanceCell.ForeColor = EnumFormatWarunkowyFlaga.Colors[row.Flaga == 1 ? 1 : 0];
             }
 
             if (WidokDrzewa.Columns["Archiwum"].Visible == true && WidokDrzewa.Columns["Archiwum"].AppearanceCell.ForeColor != Color.Silver)

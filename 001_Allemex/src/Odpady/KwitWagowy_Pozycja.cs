@@ -10,7 +10,7 @@ namespace Allemex.Odpady
     /// Represents a position in a weight ticket (Kwit wagowy)
     /// </summary>
     [OptimisticLocking(true)]
-    public class KwitWagowy_Pozycja : XPLiteObject
+    public partial class KwitWagowy_Pozycja : XPLiteObject
     {
         /// <summary>
         /// Optimistic locking on the class makes a concurrent save of the same row fail instead of
@@ -527,6 +527,7 @@ namespace Allemex.Odpady
         public decimal MasaNetto
         {
             get { return MasaTowaru; }
+            set { MasaTowaru = value; }
         }
 
         private Towar fTowarArt;

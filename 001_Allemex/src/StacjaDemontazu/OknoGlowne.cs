@@ -910,7 +910,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_KwitWagowy_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.KwitWagowyBS_Lista());
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.KwitWagowy_Lista());
         }
         //--
         private void MenuUstawienia_MiernikWagowy_ItemClick(object sender, ItemClickEventArgs e)
