@@ -10,6 +10,9 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
+    // The program's own namespace Allemex.Magazyn would take this name before the usings.
+    using Magazyn = Allemex.Odpady.Magazyn;
+
     /// <summary>
     /// Jobs of the waste part's top-level files 0-P brought in this session, run through their own
     /// code on a fresh XPO store.

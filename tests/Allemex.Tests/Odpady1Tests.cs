@@ -13,6 +13,9 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
+    // The program's own namespace Allemex.Magazyn would take this name before the usings.
+    using Magazyn = Allemex.Odpady.Magazyn;
+
     /// <summary>
     /// The waste part's documents and dictionaries (Odpady, files 0-P): saved and found through XPO
     /// on the program's session.

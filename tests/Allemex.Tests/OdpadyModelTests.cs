@@ -12,6 +12,9 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
+    // The program's own namespace Allemex.Magazyn would take this name before the usings.
+    using Magazyn = Allemex.Odpady.Magazyn;
+
     /// <summary>
     /// The waste part's models, series and the reports over them (Odpady/Model, Raporty,
     /// Ustawienia, SerieDokumentow, DemontazPojazdow): their jobs through the program's own classes.

@@ -8,6 +8,9 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
+    // The program's own namespace Allemex.Magazyn would take this name before the usings.
+    using Magazyn = Allemex.Odpady.Magazyn;
+
     /// <summary>
     /// The waste part's orders, series and lists (Odpady, files R-Z): run on the program's session
     /// over a store of their own and checked in that store.

@@ -9,6 +9,9 @@ using D = Allemex.Dodatki;
 
 namespace Allemex.Tests
 {
+    // The program's own namespace Allemex.Magazyn would take this name before the usings.
+    using Magazyn = Allemex.Odpady.Magazyn;
+
     /// <summary>
     /// The waste part's x* documents (xWZSprzet, xPPO2, the DPO series of xpoBaza): numbered,
     /// totalled and saved through XPO on a fresh in-memory store.

@@ -18,6 +18,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using RWOdpady = Allemex.Odpady.xRWOdpady;
 
 namespace Allemex.Magazyn
 {
@@ -165,7 +166,7 @@ namespace Allemex.Magazyn
 
             MenuEksportuj.ItemLinks.Remove(this.MenuDrukuj_Std_Drukuj);
             MenuEksportuj.ItemLinks.Remove(this.MenuDrukuj_Std_Podglad);
-            Wydruk.DodajPodmenu<RWOdpady>(MenuDrukuj, MenuDrukuj_Std_Podglad, MenuDrukuj_Std_Drukuj, MenuDrukuj_Uzytkownik_Podglad, MenuDrukuj_Uzytkownik_Drukuj);
+            Raporty.Wydruk.DodajPodmenu<RWOdpady>(MenuDrukuj, MenuDrukuj_Std_Podglad, MenuDrukuj_Std_Drukuj, MenuDrukuj_Uzytkownik_Podglad, MenuDrukuj_Uzytkownik_Drukuj);
         }
 
         void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -179,7 +180,7 @@ namespace Allemex.Magazyn
             set;
         }
 
-        public Allemex.Odpady.xRWOdpady xModel
+        public Allemex.Odpady.xRWOdpady_ViewModel xModel
         {
             get;
             set;

@@ -21,7 +21,7 @@ namespace Allemex.Odpady
 	/// </summary>
 	[Persistent("dokumenty_pz_odpady")]
 	[OptimisticLocking(true)]
-	public class xPZOdpady : XPLiteObject
+	public partial class xPZOdpady : XPLiteObject
 	{
 		[NonPersistent]
 		public bool Nowy { get { return true; } set { } }

@@ -1049,5 +1049,8 @@ namespace Allemex.Odpady
         public XPCollection<xRWOdpady_Pozycja> PozycjeDokumentu => Pozycje;
         [NonPersistent]
         public decimal MasaTowaru => IloscTowaru;
+        /// <summary>The document's record number in the trade (ERP) layer: its Id.</summary>
+        [PersistentAlias("Id")]
+        public int RWOdpadyRecNum => Id;
     }
 }

@@ -268,5 +268,38 @@ namespace Allemex.Odpady
         public string RodzajOdpaduOznaczKod => KodOdpadu;
         [Size(255)]
         public string GrupaTowaru { get; set; }
+
+        // The line as the trade (ERP) layer names it: its document and number, and the receipt it
+        // is issued from (RWOPrzyjecie, settled against the receipt record RWOdpRZRozPrzRecNum).
+        [NonPersistent]
+        public xRWOdpady RWOdpady { get { return Dokument; } set { Dokument = value; } }
+        [NonPersistent]
+        public int RWOdpadyLp { get { return Lp; } set { Lp = value; } }
+        [NonPersistent]
+        public string RWOIndeksWlasny { get { return IndeksMagazynowy; } set { IndeksMagazynowy = value; } }
+        [NonPersistent]
+        public string RWOJednostka { get { return Jednostka; } set { Jednostka = value; } }
+        [NonPersistent]
+        public string RWONazwa { get { return NazwaTowaru; } set { NazwaTowaru = value; } }
+        public int RWOdpRZRozPrzRecNum { get; set; }
+        public decimal RWODopuszczalnyProcentOdpadow { get; set; }
+        [Size(255)]
+        public string RWODowRW { get; set; }
+        [Size(10)]
+        public string RWOKodKrajuPochodzeniaTowaru { get; set; }
+        [Size(50)]
+        public string RWOKodPKWiU { get; set; }
+        [Size(50)]
+        public string RWOKodTaryfyCelnej { get; set; }
+        [Size(50)]
+        public string RWOKodTowaru { get; set; }
+        [Size(50)]
+        public string RWOKodUslugi { get; set; }
+        public decimal RWOKwota20 { get; set; }
+        public decimal RWOKwota21 { get; set; }
+        public Allemex.Magazyn.Przyjecie RWOPrzyjecie { get; set; }
+        public decimal RWSkompensowanaWaga { get; set; }
+        [Size(SizeAttribute.Unlimited)]
+        public string RWSzczegolyPozycjiRW { get; set; }
     }
 }
