@@ -72,6 +72,7 @@ namespace Allemex.Tests
                     using (var okno = Application.OpenForms.OfType<xPPO_Okno>().Single())
                     {
                         Assert.Equal(GenerujNazweDokumentu.Nazwa, okno.xModel.Numer);
+                        Assert.Equal(DateTime.Today, okno.xModel.DataWystawienia);
                         Assert.Equal("PPO", okno.xModel.Seria.Seria);
                         Assert.False(okno.xModel.BDO_Przeslij);
                         Assert.False(Field<SimpleButton>(okno, "PrzyciskDodaj").Enabled);
@@ -160,6 +161,24 @@ namespace Allemex.Tests
                 // The number was taken from the series before the check, as the window gives it.
                 Assert.Equal("007/PPO/2026", dokument.Numer);
                 Assert.Empty(new XPCollection<xPPO>(new Session(warstwa)));
+            }));
+        }
+
+        [Fact]
+        public void AnotherSeriesChosenNumbersTheDocumentAndGivesItsBdoSetting()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                using (var uow = new UnitOfWork(warstwa)) { new PPO_SeriaDokumentow(uow) { Nazwa = "B", Seria = "PPOB", KolejnyNumer = 1, Domyslna = false, Typ = Allemex.Dodatki.TypNumeracji.Roczna, BDO_Przeslij = true }; uow.CommitChanges(); }
+                var sesja = new UnitOfWork(warstwa);
+                var dokument = new xPPO(sesja) { DataWystawienia = new DateTime(2026, 3, 5) };
+                OkNa(sesja, dokument, okno =>
+                {
+                    var serie = Field<ComboBoxEdit>(okno, "cmbSeria");
+                    serie.SelectedItem = serie.Properties.Items.Cast<PPO_SeriaDokumentow>().Single(s => s.Seria == "PPOB");
+                    Assert.True(Field<CheckEdit>(okno, "BDO_Przeslij").Checked);
+                });
+                Assert.Equal("001/PPOB/2026", dokument.Numer);
             }));
         }
 

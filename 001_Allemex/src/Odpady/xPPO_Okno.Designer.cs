@@ -848,6 +848,9 @@ namespace Allemex.Odpady
                 this.BDO_Przeslij, this.OdpadyKomunalne, this.dropDownButton1, this.Przycisk_Drukowanie, this.PrzyciskOK, this.PrzyciskAnuluj };
             for (int i = 0; i < kontrolki.Length; i++) this.layoutControlGroup1.AddItem(etykiety[i], kontrolki[i]);
             this.PrzyciskDodaj.Text = "Dodaj";
+            this.PrzyciskModyfikuj.Text = "Modyfikuj";
+            this.PrzyciskUsun.Text = "Usuń";
+            this.Dostepnosc_Sprawdz.Text = "Sprawdź dostępność";
             this.PrzyciskDodaj.Click += new System.EventHandler(this.PrzyciskDodaj_Click);
             this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
             this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;

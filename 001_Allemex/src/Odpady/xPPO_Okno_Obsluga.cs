@@ -45,7 +45,7 @@ namespace Allemex.Odpady
         /// <summary>A series chosen: the document is numbered from it and takes its BDO setting.</summary>
         private void cmbSeria_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (xModel == null || !(cmbSeria.SelectedItem is PPO_SeriaDokumentow seria)) return;
+            if (xModel == null || !(cmbSeria.SelectedItem is PPO_SeriaDokumentow seria) || seria == xModel.Seria) return;
             xModel.Seria = seria;
             xModel.SekwencjaId = seria.Id;
             xModel.BDO_Przeslij = seria.BDO_Przeslij;
@@ -139,10 +139,21 @@ namespace Allemex.Odpady
             AktywujPrzyciski();
         }
 
-        /// <summary>After the given Load: the list shows the document's lines, and the buttons follow them.</summary>
+        /// <summary>
+        /// Before the given Load the editors show the document (its Load reads the code's text box);
+        /// after it the series and warehouse lists hold the session's ones with the document's
+        /// chosen, the list shows its lines and the buttons follow them.
+        /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            Numer.Text = xModel.Numer; DataWystawienia.EditValue = xModel.DataWystawienia; NazwaTowaru.Text = xModel.NazwaTowaru;
+            KodOdpadu.Text = xModel.KodOdpadu; RodzajOdpadu.Text = xModel.RodzajOdpadu; KartaEwidencji.Text = xModel.KartaEwidencji;
             base.OnLoad(e);
+            Numer.Text = xModel.Numer; BDO_Przeslij.Checked = xModel.BDO_Przeslij;
+            cmbSeria.Properties.Items.AddRange(PPO_SeriaDokumentow.GenerujListe(Sesja).ToArray());
+            PPO_SeriaDokumentow.Wybierz(cmbSeria, xModel.Seria);
+            foreach (DevExpress.XtraEditors.ComboBoxEdit c in new[] { cmbMagazynZrodlowy, cmbMagazynDocelowy }) c.Properties.Items.AddRange(new XPCollection<Magazyn>(Sesja).ToArray());
+            cmbMagazynZrodlowy.SelectedItem = xModel.MagazynZrodlowy; cmbMagazynDocelowy.SelectedItem = xModel.MagazynDocelowy;
             PokazPozycje();
             AktywujPrzyciski();
         }

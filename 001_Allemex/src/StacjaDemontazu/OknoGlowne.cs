@@ -699,9 +699,9 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaOdpadow_PPO_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            // A new PPO document, in its own unit of work.
+            // A new PPO document of today, in its own unit of work.
             var sesja = new DevExpress.Xpo.UnitOfWork();
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xPPO_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xPPO(sesja) });
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xPPO_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xPPO(sesja) { DataWystawienia = DateTime.Today } });
         }
         //--
         private void MenuSlowniki_KatalogOdpadow_ItemClick(object sender, ItemClickEventArgs e)
