@@ -21,19 +21,42 @@ namespace Allemex.Kontrahenci
         }
         private void PrzyciskOdśwież_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
         private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DevExpress.Xpo.UnitOfWork Sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+            PokazGrupe(Sesja, new GrupaKontrahentow(Sesja));
+        }
+
+        /// <summary>Edits the group in its unit of work; OK stores it, then the list is reloaded.</summary>
+        private void PokazGrupe(DevExpress.Xpo.UnitOfWork Sesja, GrupaKontrahentow Grupa)
+        {
+            using (GrupaKontrahentowOkno Okno = new GrupaKontrahentowOkno { Sesja = Sesja, xModel = Grupa })
+                if (Okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    Grupa.Save();
+                    Sesja.CommitChanges();
+                }
+            Dane.Reload();
         }
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is GrupaKontrahentow Grupa)) return;
+            DevExpress.Xpo.UnitOfWork Sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+            PokazGrupe(Sesja, Sesja.GetObjectByKey<GrupaKontrahentow>(Grupa.Id));
         }
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is GrupaKontrahentow Grupa)) return;
+            if (XtraMessageBox.Show("Czy na pewno chcesz usunąć wskazaną grupę?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+            Grupa.Delete();
+            Dane.Reload();
         }
 
         private void Lista_DoubleClick(object sender, EventArgs e)
         {
+            PrzyciskModyfikuj_ItemClick(sender, null);
         }
 
         private void ListaGrupKontrahentow_Okno_Shown(object sender, EventArgs e)
@@ -49,7 +72,8 @@ namespace Allemex.Kontrahenci
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-
+            GrupaKontrahentow = WidokListy.GetFocusedRow() as GrupaKontrahentow;
+            DialogResult = DialogResult.OK;
         }
 
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -275,24 +275,47 @@ namespace Allemex.Kontrahenci
          
         public void Dodaj()
          {
+            // A new contractor is stored first, so that the contractor window finds it by its Id;
+            // cancelling the window takes it off again.
+            xKontrahent Nowy = new xKontrahent(Dane.Session);
+            Nowy.Save();
+            if (!Edytuj(Nowy))
+                Nowy.Delete();
+            Dane.Reload();
          }
+
+        /// <summary>Shows the contractor's data window; true when it was closed with OK.</summary>
+        private bool Edytuj(xKontrahent Kontrahent)
+        {
+            using (Allemex.Odpady.xKontrahent_Zmien Okno = new Allemex.Odpady.xKontrahent_Zmien { IdKontrahenta = Kontrahent.Id, Sesja = Dane.Session })
+                return Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK;
+        }
          
 
 
         private void przycisk_dodaj_ItemClick( object sender, ItemClickEventArgs e )
         {
+            Dodaj();
         }
 
         public void ModyfikujDaneKontrahenta()
         {
+            if (Zaznaczony == null) return;
+            Edytuj(Zaznaczony);
+            Dane.Reload();
         }
 
         private void lista_DoubleClick( object sender, EventArgs e ) 
         { 
+            if (Wybor)
+                PrzyciskOK_Click(sender, e);
+            else
+                ModyfikujDaneKontrahenta();
         }
          
         private void PrzyciskModyfikujKontrahenta_ItemClick( object sender, ItemClickEventArgs e )
         {
+            ModyfikujDaneKontrahenta();
         }
 
         private void lista_KeyDown( object sender, System.Windows.Forms.KeyEventArgs e ) 
@@ -345,6 +368,10 @@ namespace Allemex.Kontrahenci
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (Zaznaczony == null) return;
+            if (XtraMessageBox.Show("Czy na pewno chcesz usunąć wskazanego kontrahenta?", "Pytanie", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes) return;
+            Zaznaczony.Delete();
+            Dane.Reload();
         }
 
         private void MenuImportuj_Verlag_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -365,6 +392,8 @@ namespace Allemex.Kontrahenci
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            if (Wybor && Zaznaczony != null)
+                DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void ListaKontrahentow_Okno_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -434,10 +463,18 @@ namespace Allemex.Kontrahenci
 
         private void Przycisk_PrzypiszGrupe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (Zaznaczony == null) return;
+            using (ListaGrupKontrahentow_Okno Grupy = new ListaGrupKontrahentow_Okno())
+                if (Grupy.ShowDialog(this) == System.Windows.Forms.DialogResult.OK && Grupy.GrupaKontrahentow != null)
+                {
+                    Zaznaczony.Grupa = Dane.Session.GetObjectByKey<GrupaKontrahentow>(Grupy.GrupaKontrahentow.Id);
+                    Zaznaczony.Save();
+                }
         }
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         private void MenuImportuj_CSV_stary_ItemClick(object sender, ItemClickEventArgs e)

@@ -43,6 +43,7 @@ namespace Allemex.Akcyza.Ewidencja
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            Przycisk_Otworz_ItemClick(sender, null);
         }
 
         private void Odswiez()
@@ -52,13 +53,17 @@ namespace Allemex.Akcyza.Ewidencja
             Dane.Reload();
         }
 
+        /// <summary>Opens the focused register as its printout's preview.</summary>
         private void Przycisk_Otworz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            (WidokListy.GetFocusedRow() as KEWW)?.Drukuj(true, WidokListy);
         }
 
+        /// <summary>Adds the register of the current year.</summary>
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            new KEWW(Dane.Session) { Rok = DateTime.Today.Year, DataWystawienia = DateTime.Today }.Save();
+            Odswiez();
         }
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -36,6 +36,7 @@ namespace Allemex.Akcyza.Slowniki
 		public ZwolnienieOdAkcyzy_ListaOkno()
 		{
 			InitializeComponent();
+			Odswiez();
 		}
 
 		/// <summary>
@@ -43,18 +44,40 @@ namespace Allemex.Akcyza.Slowniki
 		/// </summary>
 		private void Odswiez()
 		{
+			if (Dane == null)
+				Lista.DataSource = Dane = new XPCollection(typeof(ZwolnienieOdAkcyzy));
+			else
+				Dane.Reload();
 		}
 		
 		private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			Odswiez();
 		}
 		
 		private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			Edytuj(new ZwolnienieOdAkcyzy(Dane.Session));
+		}
+
+		/// <summary>
+		/// The reason has only its name: it is asked for and stored; an empty answer or cancel
+		/// stores nothing.
+		/// </summary>
+		private void Edytuj(ZwolnienieOdAkcyzy Zwolnienie)
+		{
+			string Nazwa = DevExpress.XtraEditors.XtraInputBox.Show("Nazwa zwolnienia od akcyzy:", Text, Zwolnienie.Nazwa ?? "");
+			if (string.IsNullOrWhiteSpace(Nazwa))
+				return;
+			Zwolnienie.Nazwa = Nazwa;
+			Zwolnienie.Save();
+			Odswiez();
 		}
 		
 		private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			if (WidokListy.GetFocusedRow() is ZwolnienieOdAkcyzy Zwolnienie)
+				Edytuj(Zwolnienie);
 		}
 		
 		/// <summary>
@@ -63,6 +86,10 @@ namespace Allemex.Akcyza.Slowniki
 		/// </summary>
 		private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			if (!(WidokListy.GetFocusedRow() is ZwolnienieOdAkcyzy Zwolnienie)) return;
+			if (DevExpress.XtraEditors.XtraMessageBox.Show("Czy na pewno usunąć wskazane zwolnienie?", "Pytanie", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes) return;
+			Zwolnienie.Delete();
+			Odswiez();
 		}
 		
 		private void MenuSpecjalne_DomyslnyKatalog_ItemClick(object sender, ItemClickEventArgs e)
