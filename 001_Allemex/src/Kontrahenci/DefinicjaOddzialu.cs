@@ -42,6 +42,14 @@ namespace Allemex.Kontrahenci
         [NonPersistent]
         public long IdObiektu => Id;
 
+        /// <summary>The branch as the equipment documents' branch filters name it (OddzialId.FilieId).</summary>
+        [NonPersistent]
+        public DefinicjaOddzialu OddzialId => this;
+
+        /// <summary>The key of the company the branch belongs to: the database's company stamp (xPieczatka), the one company of an installation; 0 when none is set up.</summary>
+        [NonPersistent]
+        public int FilieId => Allemex.Ustawienia.xPieczatka.Pobierz(Session)?.Id ?? 0;
+
         bool fNieAktywny;
         /// <summary>
         /// Inactive branches stay in the table; GenerujListe filters them out but the lookup

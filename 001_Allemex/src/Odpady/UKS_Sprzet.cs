@@ -602,5 +602,67 @@ namespace Allemex.Odpady
 			get { return fIloscSztukprodukt; }
 			set { SetPropertyValue<decimal>(nameof(IloscSztukprodukt), ref fIloscSztukprodukt, value); }
 		}
+			Allemex.Odpady.Model.KEZSEiE_GrupaSprzetu fGrupa_Sprzetu_Row;
+		/// <summary>The document's equipment group of the KEZSEiE register (its code decides the register entries; group "U": transformed).</summary>
+		public Allemex.Odpady.Model.KEZSEiE_GrupaSprzetu Grupa_Sprzetu_Row
+		{
+			get { return fGrupa_Sprzetu_Row; }
+			set { SetPropertyValue(nameof(Grupa_Sprzetu_Row), ref fGrupa_Sprzetu_Row, value); }
+		}
+
+		/// <summary>The code of the document's KEZSEiE equipment group; empty when it has none.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public string KEZSEiE_KodGrupySprzetu { get { return Grupa_Sprzetu_Row == null ? "" : Grupa_Sprzetu_Row.KodGrupy ?? ""; } }
+
+		/// <summary>True when the document's group is the Sakat one (its lines are processed by H.6).</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public bool JestEwidencjaSakat { get { return KEZSEiE_KodGrupySprzetu == GlobalneFunkcje.KodGrupySprzetuSakat; } }
+
+		int fGrupa_Sprzetu_Rtv;
+		/// <summary>The RTV group number of the document (3: its lines go to the depreciation register only).</summary>
+		public int Grupa_Sprzetu_Rtv
+		{
+			get { return fGrupa_Sprzetu_Rtv; }
+			set { SetPropertyValue<int>(nameof(Grupa_Sprzetu_Rtv), ref fGrupa_Sprzetu_Rtv, value); }
+		}
+
+		int fTyp;
+		/// <summary>The document's kind (GlobalneFunkcje.UKS_Typ_*).</summary>
+		public int Typ
+		{
+			get { return fTyp; }
+			set { SetPropertyValue<int>(nameof(Typ), ref fTyp, value); }
+		}
+
+		bool fJestFakturaKosztowa;
+		/// <summary>True when the document is backed by a cost invoice (else by another proof).</summary>
+		public bool JestFakturaKosztowa
+		{
+			get { return fJestFakturaKosztowa; }
+			set { SetPropertyValue<bool>(nameof(JestFakturaKosztowa), ref fJestFakturaKosztowa, value); }
+		}
+
+		string fBDO_Id;
+		/// <summary>The identifier the BDO register gave the document's report.</summary>
+		[DevExpress.Xpo.Size(40)]
+		public string BDO_Id
+		{
+			get { return fBDO_Id; }
+			set { SetPropertyValue<string>(nameof(BDO_Id), ref fBDO_Id, value); }
+		}
+
+		/// <summary>1 when the document moves the warehouse stock, 0 when it is issued without the warehouse.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public int SkutekMagazynowy { get { return BezMagazynu ? 0 : 1; } }
+
+		/// <summary>1 when the document moves the cash register, 0 when it is issued without it.</summary>
+		[DevExpress.Xpo.NonPersistent]
+		public int SkutekKasowy { get { return BezKasy ? 0 : 1; } }
+
+		/// <summary>The kinds of BDO production reports a document is sent as.</summary>
+		public enum BDOTypFtte
+		{
+			R210
+		}
 	}
 }

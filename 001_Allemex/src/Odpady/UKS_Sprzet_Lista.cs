@@ -17,6 +17,7 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
 using Allemex.Dodatki.Model;
+using tFilie = Allemex.Ustawienia.xPieczatka;
 
 namespace Allemex.Odpady
 {
@@ -92,7 +93,7 @@ namespace Allemex.Odpady
         {
             // The filter passed in accepts a document only when one of its branches belongs to the
             // company FirmaId.
-            UKS_Sprzet_Extra2 Okno = new UKS_Sprzet_Extra2(oddzialy => oddzialy.Any(x => x.OddzialId.FilieId == Session.DefaultSession.GetObjectByKey<tFilie>(FirmaId)));
+            UKS_Sprzet_Extra2 Okno = new UKS_Sprzet_Extra2(oddzialy => oddzialy.Any(x => x.OddzialId.FilieId == Session.DefaultSession.GetObjectByKey<tFilie>(FirmaId)?.Id));
             Okno.StartPosition = FormStartPosition.CenterParent;
             // The buyer is copied from the last "Dodanie" form remembered by _ObslugaDokumentow.
             // The cast assumes the remembered form is a UKS_Sprzet_Extra2.
@@ -121,15 +122,15 @@ namespace Allemex.Odpady
                 UKS_Sprzet PCC3 = Session.GetObjectByKey<UKS_Sprzet>((Int32) WidokListy.GetRowCellValue(WidokListy.GetSelectedRows()[0], "Id"));
                 XpoHelpers.ObtainObject(PCC3.Session.ObjectLayer, PCC3);
 
-                // Buffered documents, with Bufor equal to 1, open in the PCC3 form. All others
+                // Buffered documents (Bufor set) open in the PCC3 form. All others
                 // open in UKS_Sprzet_Extra. Both forms receive the same branch filter.
-                if (PCC3.Bufor == 1)
+                if (PCC3.Bufor)
                 {
                     // OtworzFormularzLubAktywuj is keyed by the row handle. The lambda builds the
                     // form only when the helper asks for a new one.
                     PCC3_COMARCH_EFinanse_Okno Okno = _ObslugaDokumentow.OtworzFormularzLubAktywuj(Program.Session, WidokListy.GetSelectedRows()[0], () =>
                     {
-                        return new PCC3_COMARCH_EFinanse_Okno(PCC3.Id, oddzialy => oddzialy.Any(x => x.OddzialId.FilieId == Session.DefaultSession.GetObjectByKey<tFilie>(FirmaId)));
+                        return new PCC3_COMARCH_EFinanse_Okno(PCC3.Id, oddzialy => oddzialy.Any(x => x.OddzialId.FilieId == Session.DefaultSession.GetObjectByKey<tFilie>(FirmaId)?.Id));
                     });
                     Okno.StartPosition = FormStartPosition.CenterParent;
                     if (Okno.ShowDialog() == DialogResult.OK)
@@ -139,7 +140,7 @@ namespace Allemex.Odpady
                 {
                     UKS_Sprzet_Extra Okno = _ObslugaDokumentow.OtworzFormularzLubAktywuj(Program.Session, WidokListy.GetSelectedRows()[0], () =>
                     {
-                        return new UKS_Sprzet_Extra(PCC3.Id, oddzialy => oddzialy.Any(x => x.OddzialId.FilieId == Session.DefaultSession.GetObjectByKey<tFilie>(FirmaId)));
+                        return new UKS_Sprzet_Extra(PCC3.Id, oddzialy => oddzialy.Any(x => x.OddzialId.FilieId == Session.DefaultSession.GetObjectByKey<tFilie>(FirmaId)?.Id));
                     });
                     Okno.StartPosition = FormStartPosition.CenterParent;
                     if (Okno.ShowDialog() == DialogResult.OK)
@@ -269,7 +270,7 @@ namespace Allemex.Odpady
         private void UKS_Sprzet_Lista_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Listy
-            _ZapamietajListe.ZapamietajListe(WidokListy, "(Lista PCC3).Schemat");
+            Opcje.ZapiszUstawieniaSiatki(WidokListy, "(Lista PCC3).Schemat");
 
             // Okna
             PrzechowywanieUstawien.ZapiszPlikUstawien("(Lista PCC3).DataOd", DateTime.Now, "Lista PCC3");
@@ -305,7 +306,7 @@ namespace Allemex.Odpady
                     {
                         foreach (UKS_Sprzet_Pozycja xPozycja in pcc3.Pozycje)
                         {
-                            if (pcc3.Bufor == 1)
+                            if (pcc3.Bufor)
                             {
                                 _KSH_ObslugaKsiezRachunkowych_UslugiAutomatyczne.PrzypiszPozycjeWEwidencjiDlaSakatRtv(p => p.UKSSprzetPozycja == xPozycja, DataACKAPH.DataAcKaph_TypDokumentu.UwagiSakatUrzadzenia);
                             }
@@ -316,7 +317,7 @@ namespace Allemex.Odpady
                         }
                     }
                     else
-                    if (pcc3.Grupa_Sprzetu_Rtv == 3 || pcc3.Bufor == 1)
+                    if (pcc3.Grupa_Sprzetu_Rtv == 3 || pcc3.Bufor)
                     {
                         foreach (UKS_Sprzet_Pozycja pozycja in pcc3.Pozycje)
                         {

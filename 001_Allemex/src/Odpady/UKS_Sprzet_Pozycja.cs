@@ -334,6 +334,14 @@ namespace Allemex.Odpady
 			DevExpress.Xpo.Metadata.XPMemberInfo pole = ClassInfo.FindMember(Nazwa);
 			return pole == null ? null : pole.GetValue(this);
 		}
+
+		Allemex.Odpady.Model.KEZSEiE_MetodaPrzetwarzaniaSprzetu fMetodaPrzetwarzania;
+		/// <summary>The line's equipment processing method (H.6, R.12, ...).</summary>
+		public Allemex.Odpady.Model.KEZSEiE_MetodaPrzetwarzaniaSprzetu MetodaPrzetwarzania
+		{
+			get { return fMetodaPrzetwarzania; }
+			set { SetPropertyValue(nameof(MetodaPrzetwarzania), ref fMetodaPrzetwarzania, value); }
+		}
 	}
 
 

@@ -1191,6 +1191,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_UKSZSEiE_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.UKS_Sprzet_Lista());
         }
         //--
         private void Dokumenty_Wniosek_DPODPR_LinkClicked(object sender, NavBarLinkEventArgs e)

@@ -52,6 +52,19 @@ namespace Allemex.Odpady.Model
         [NonPersistent]
         public int Oid => Id;
 
+        private string fKod;
+        /// <summary>The group's code ("U": transformed; the other codes in GlobalneFunkcje.KodGrupySprzetu*).</summary>
+        [DisplayName("Kod"), Size(20)]
+        public string Kod
+        {
+            get { return fKod; }
+            set { SetPropertyValue(nameof(Kod), ref fKod, value); }
+        }
+
+        /// <summary>The group's code, as the equipment documents' register assignment reads it.</summary>
+        [NonPersistent]
+        public string KodGrupy => Kod;
+
         public override void AfterConstruction()
         {
         }
