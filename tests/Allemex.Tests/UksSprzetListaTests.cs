@@ -7,7 +7,6 @@ using Allemex.Kontrahenci;
 using Allemex.Odpady;
 using Allemex.Odpady.Model;
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;
 using Xunit;
 using static Allemex.Tests.UiTest;
@@ -40,7 +39,7 @@ namespace Allemex.Tests
                     {
                         glowne.Show();
                         Application.DoEvents();
-                        XpoDefault.DataLayer = XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
+                        XpoDefault.DataLayer = NowaWarstwa();
                         XpoDefault.Session = new Session(XpoDefault.DataLayer);
                         new Allemex.Ustawienia.xPieczatka(XpoDefault.Session) { Nazwa = "Skup" }.Save();
                         var oddzial = new DefinicjaOddzialu(XpoDefault.Session) { Nazwa = "Centrala" };
