@@ -34,10 +34,12 @@ namespace Allemex
 
             private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+                Drukuj(false);
             }
 
             private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+                Drukuj(true);
             }
 
 

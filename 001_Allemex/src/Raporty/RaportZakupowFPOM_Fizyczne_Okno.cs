@@ -149,6 +149,7 @@ namespace Allemex.Raporty
         /// </summary>
         private void PrzyciskGenerujRaport_Click(object sender, EventArgs e)
         {
+            GenerujRaport();
         }
 
         /// <summary>
@@ -184,6 +185,7 @@ namespace Allemex.Raporty
         /// </summary>
         private void PrzyciskPodgladWydruku_Click(object sender, EventArgs e)
         {
+            Drukuj(true);
         }
 
         /// <summary>
@@ -198,6 +200,7 @@ namespace Allemex.Raporty
         /// </summary>
         private void PrzyciskDrukuj_Click(object sender, EventArgs e)
         {
+            Drukuj(false);
         }
 
         /// <summary>

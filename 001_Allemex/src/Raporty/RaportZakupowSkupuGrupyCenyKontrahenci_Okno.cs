@@ -273,6 +273,7 @@ namespace Allemex.Raporty
         /// </summary>
         private void PrzyciskGenerujRaport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            GenerujRaport();
         }
 
         /// <summary>
@@ -301,6 +302,7 @@ namespace Allemex.Raporty
         /// </summary>
         private void PrzyciskDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Drukuj(false);
         }
 
         /// <summary>
@@ -308,6 +310,7 @@ namespace Allemex.Raporty
         /// </summary>
         private void PrzyciskPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Drukuj(true);
         }
 
         /// <summary>

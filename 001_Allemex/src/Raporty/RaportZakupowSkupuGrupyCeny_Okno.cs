@@ -138,6 +138,7 @@ namespace Allemex.Raporty
 
         private void PrzyciskGenerujRaport_ItemClick(object sender, ItemClickEventArgs e)
         {
+            GenerujRaport();
         }
         
         /// <summary>

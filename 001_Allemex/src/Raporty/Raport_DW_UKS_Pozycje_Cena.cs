@@ -221,10 +221,12 @@ namespace Allemex.Raporty // Fakturowanie
 
         private void MenuDrukuj_PodgladWydruku_ItemClick ( object sender , ItemClickEventArgs e )
         {
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick ( object sender , ItemClickEventArgs e )
         {
+            Lista.Print();
         }
 
         #endregion

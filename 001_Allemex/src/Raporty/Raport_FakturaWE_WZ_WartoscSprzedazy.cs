@@ -229,10 +229,12 @@ namespace Allemex.Raporty // Valrivo
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         #endregion

@@ -131,14 +131,17 @@ namespace Allemex.Raporty // Ochrona_Środowiska
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         #endregion
@@ -147,10 +150,12 @@ namespace Allemex.Raporty // Ochrona_Środowiska
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         #endregion

@@ -316,10 +316,12 @@ namespace Allemex.Raporty
         #region Menu Drukuj
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.Print();
         }
         #endregion
 

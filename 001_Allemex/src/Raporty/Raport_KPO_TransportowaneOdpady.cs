@@ -93,6 +93,7 @@ namespace Allemex.Raporty
 
         private void TransportujacySzukaj_EditValueChanged(object sender, EventArgs e)
         {
+            Transportujacy = TransportujacySzukaj.EditValue as xKontrahent;
         }
 
         /// <summary>
@@ -137,10 +138,12 @@ namespace Allemex.Raporty
         
         private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         protected override void Dispose(bool disposing)

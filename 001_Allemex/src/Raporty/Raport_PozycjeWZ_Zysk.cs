@@ -110,12 +110,12 @@ namespace Allemex.Raporty
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-         
+            Lista.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
-           
+            Lista.ShowPrintPreview();
         }
 
         private void Raport_PozycjeWZ_Zysk_Load(object sender, EventArgs e)

@@ -94,12 +94,12 @@ namespace Allemex.Raporty
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
-           
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-           
+            Lista.Print();
         }
 
         /// <summary>

@@ -96,17 +96,17 @@ namespace Allemex.Raporty
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            GenerujRaport();
         }
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Lista.Print();
         }
 
         /// <summary>

@@ -239,12 +239,12 @@ namespace Allemex.Raporty
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Lista.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Lista.ShowPrintPreview();
         }
 
         private void Dec_EditValueChanged(object sender, EventArgs e)

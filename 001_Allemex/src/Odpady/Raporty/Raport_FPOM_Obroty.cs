@@ -54,12 +54,12 @@ namespace Allemex.Odpady.Raporty
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Lista.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Lista.ShowPrintPreview();
         }
         
         private void Raport_FPOM_Obroty_Load(object sender, EventArgs e)

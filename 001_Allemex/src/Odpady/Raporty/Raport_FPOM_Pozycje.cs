@@ -76,17 +76,17 @@ namespace Allemex.Odpady.Raporty
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Lista.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Lista.ShowPrintPreview();
         }
 
         private void MenuEksportuj_CSV_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Dodatki.Narzedzia.Eksportuj_CSV(Lista);
         }
 
         private void Raport_FPOM_Pozycje_Load(object sender, EventArgs e)

@@ -89,14 +89,17 @@ namespace Allemex.Odpady.Raporty
 
         private void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
         private void InitializeComponent()
         {

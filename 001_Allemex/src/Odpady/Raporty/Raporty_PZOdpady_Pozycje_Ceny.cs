@@ -72,13 +72,13 @@ namespace Allemex.Odpady.Raporty
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
+            Lista.Print();
         }
 
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Lista.ShowPrintPreview();
         }
 
         private void Raporty_PZOdpady_Pozycje_Ceny_Shown(object sender, EventArgs e)

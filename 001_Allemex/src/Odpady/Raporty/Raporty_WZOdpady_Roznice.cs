@@ -56,12 +56,12 @@ namespace Allemex.Odpady.Raporty
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Lista.Print();
         }
 
         protected override void Dispose(bool disposing)
