@@ -160,6 +160,7 @@ namespace Allemex.Tests
                 var kwit = Kwit(sesja, "KW/4", 700, 200);
                 WLiscie((okno, drzewo) => Wywolaj(okno, "MenuPowiazane_Generuj_WZOdpady_ItemClick"));
                 var wz = new XPCollection<xWZOdpady>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal("WZO/1/" + DateTime.Today.ToString("dd/MM/yyyy"), wz.Numer);
                 Assert.Equal(new[] { 700m, 200m }, wz.Pozycje.OrderBy(p => p.Lp).Select(p => p.IloscTowaru));
                 Assert.All(wz.Pozycje, p => Assert.Equal(kwit.Id, p.IdDokumentuZrodlowego));
                 Assert.Equal(wz.Id, new Session(sesja.DataLayer).GetObjectByKey<KwitWagowy>(kwit.Id).DokumentMagazynowy_Id);

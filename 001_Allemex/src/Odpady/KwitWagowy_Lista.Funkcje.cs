@@ -100,7 +100,7 @@ namespace Allemex.Odpady
                 Kontrahent = xDokument.Kontrahent, Transportujacy = xDokument.Transportujacy, Magazyn = xDokument.Magazyn,
                 Oddzial = xDokument.Oddzial, Firma = xDokument.Firma, DataWystawienia = xDokument.DataWystawienia,
                 UUID = Guid.NewGuid().ToString(),
-                Seria = new XPCollection<WZOdpadySeria>(xDokument.Session).FirstOrDefault()
+                Seria = WZOdpadySeria.PobierzDomyslna(xDokument.Session)
             };
             int lp = 0;
             foreach (var poz in xDokument.Pozycje.OrderBy(p => p.Lp))

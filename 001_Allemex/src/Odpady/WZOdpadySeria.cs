@@ -3,6 +3,7 @@ namespace Allemex.Odpady
     using DevExpress.Xpo;
     using DevExpress.Xpo.Metadata;
     using DevExpress.XtraEditors;
+    using System.Linq;
     using System.Runtime.CompilerServices;
 
     /// <summary>
@@ -53,6 +54,7 @@ namespace Allemex.Odpady
             // Calling the base method keeps XPO initialisation in place. Set defaults for new
             // objects after this call.
             base.AfterConstruction();
+            Dekretacja_NumerFaktury = true;
         }
 
         /// <summary>
@@ -63,10 +65,11 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                0;
+                fId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Id), ref fId, value);
             }
         }
 
@@ -79,10 +82,11 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                0;
+                fKolejnyNumer;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(KolejnyNumer), ref fKolejnyNumer, value);
             }
         }
 
@@ -95,10 +99,11 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                null;
+                fNazwa;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Nazwa), ref fNazwa, value);
             }
         }
 
@@ -107,10 +112,11 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                null;
+                fSeria;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Seria), ref fSeria, value);
             }
         }
 
@@ -123,10 +129,11 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                null;
+                fKonto_WN;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Konto_WN), ref fKonto_WN, value);
             }
         }
 
@@ -135,10 +142,11 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                null;
+                fKonto_MA;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Konto_MA), ref fKonto_MA, value);
             }
         }
 
@@ -147,10 +155,11 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                null;
+                fKonto_WN2;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Konto_WN2), ref fKonto_WN2, value);
             }
         }
 
@@ -159,10 +168,11 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                null;
+                fKonto_MA2;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Konto_MA2), ref fKonto_MA2, value);
             }
         }
 
@@ -171,17 +181,18 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                null;
+                fRejestrKsiegowy;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(RejestrKsiegowy), ref fRejestrKsiegowy, value);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            return string.Format("Seria: {0}", this.Seria);
         }
 
         /// <summary>
@@ -191,23 +202,30 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static XPCollection<WZOdpadySeria> GenerujListe(Session Sesja)
         {
-            return null;
+            return new XPCollection<WZOdpadySeria>(Sesja);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static WZOdpadySeria PobierzDomyslna(Session Sesja)
         {
-            return null;
+            WZOdpadySeria seria = GenerujListe(Sesja).FirstOrDefault();
+            if (seria == null)
+            {
+                seria = new WZOdpadySeria(Sesja) { Nazwa = "Domyślna", Seria = "WZO", TypNumeracji = (int)Allemex.Dodatki.TypNumeracji.Dzienna };
+                seria.Save();
+            }
+            return seria;
         }
 
         public int TypNumeracji
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                0;
+                fTypNumeracji;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(TypNumeracji), ref fTypNumeracji, value);
             }
         }
 
@@ -220,17 +238,18 @@ namespace Allemex.Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                null;
+                GeneratorNumeru.OpisTypuNumeracji((Allemex.Dodatki.TypNumeracji)fTypNumeracji);
         }
 
         public bool Dekretacja_NumerFaktury
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                true;
+                fDekretacja_NumerFaktury;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                SetPropertyValue(nameof(Dekretacja_NumerFaktury), ref fDekretacja_NumerFaktury, value);
             }
         }
 
@@ -241,11 +260,18 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Wybierz(ComboBoxEdit Lista, WZOdpadySeria seria)
         {
+            Wybierz(Lista, seria.Id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Wybierz(ComboBoxEdit Lista, int seria)
         {
+            for (int i = 0; i < Lista.Properties.Items.Count; i++)
+                if (((WZOdpadySeria)Lista.Properties.Items[i]).Id == seria)
+                {
+                    Lista.SelectedIndex = i;
+                    break;
+                }
         }
 
         /// <summary>
@@ -255,11 +281,18 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void GenerujNumer(xWZOdpady xDokument)
         {
+            WZOdpadySeria Seria = xDokument.Seria;
+            if (Seria.TypNumeracji == (int)Allemex.Dodatki.TypNumeracji.Reczna)
+                return;
+            GeneratorNumeru generatorNumeru = new GeneratorNumeru();
+            generatorNumeru.PodajSesje(xDokument.Session);
+            xDokument.Numer = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.DataWystawienia, (Allemex.Dodatki.TypNumeracji)Seria.TypNumeracji, "Numer");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void UtworzDomyslne()
         {
+            PobierzDomyslna(Session.DefaultSession);
         }
     }
 }

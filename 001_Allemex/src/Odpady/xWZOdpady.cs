@@ -107,7 +107,7 @@ namespace Allemex.Odpady
         {
         }
 
-        public xWZOdpady(Session session) { }
+        public xWZOdpady(Session session) : base(session) { }
         public override void AfterConstruction()
         {
 
