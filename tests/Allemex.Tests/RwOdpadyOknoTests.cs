@@ -61,6 +61,32 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void ALineWithoutQuantityIsRefusedAndTheLineWindowStaysOpen()
+        {
+            NaOknie((okno, model, sesja) =>
+            {
+                bool otwarte = false;
+                var zegar = new Timer { Interval = 100 };
+                zegar.Tick += (s, e) =>
+                {
+                    var komunikat = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+                    var linia = Application.OpenForms.OfType<RWOdpadyPozycjaForm>().FirstOrDefault();
+                    if (komunikat != null) { zegar.Stop(); otwarte = linia != null && linia.Visible; komunikat.Close(); linia.DialogResult = DialogResult.Cancel; return; }
+                    if (linia == null || linia.Tag != null) return;
+                    linia.Tag = "kliknięte";
+                    Field<DevExpress.XtraEditors.TextEdit>(linia, "NazwaTowaru").EditValue = "Złom";
+                    linia.BeginInvoke(new Action(() => Field<DevExpress.XtraEditors.SimpleButton>(linia, "PrzyciskOK").PerformClick()));
+                };
+                zegar.Start();
+                Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskDodaj").PerformClick();
+                zegar.Dispose();
+
+                Assert.True(otwarte);
+                Assert.Empty(model.RWOdpady_Pozycje_ViewModel);
+            });
+        }
+
+        [Fact]
         public void OkDoesNotSaveWithoutTheTradeModule()
         {
             NaOknie((okno, model, sesja) =>
