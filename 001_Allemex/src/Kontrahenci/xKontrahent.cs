@@ -1160,6 +1160,29 @@ namespace Allemex.Kontrahenci
         [NonPersistent]
         public string KodEwidencji => NIP;
 
+        /// <summary>The contractor's code, as the DPO window looks it up (its KodKontrahenta).</summary>
+        [NonPersistent]
+        public string KodE { get => KodKontrahenta; set => KodKontrahenta = value; }
+
+        string fSymbolENova;
+        /// <summary>The contractor's symbol in the bookkeeping program, by which the DPO window finds it.</summary>
+        [Size(100)]
+        public string SymbolENova { get { return fSymbolENova; } set { SetPropertyValue<string>(nameof(SymbolENova), ref fSymbolENova, value); } }
+
+        string fInfoFormatka;
+        /// <summary>The contractor's DPO template: the text (RTF) its DPO documents show; empty when it has none.</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string InfoFormatka { get { return fInfoFormatka; } set { SetPropertyValue<string>(nameof(InfoFormatka), ref fInfoFormatka, value); } }
+
+        string fInneZrodlaMiesiace;
+        /// <summary>The other-sources months of the contractor's DPO template: a JSON list of months with the text of six layers.</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string InneZrodlaMiesiace { get { return fInneZrodlaMiesiace; } set { SetPropertyValue<string>(nameof(InneZrodlaMiesiace), ref fInneZrodlaMiesiace, value); } }
+
+        /// <summary>The DPO rate years the contractor belongs to.</summary>
+        [Association("RokStawki-Kontrahent")]
+        public XPCollection<Allemex.Odpady.RokStawki> RokiStawek => GetCollection<Allemex.Odpady.RokStawki>(nameof(RokiStawek));
+
         /// <summary>The name of the contractor's commune (its own name when none is set).</summary>
         [NonPersistent]
         public string NazwaGminy_ => string.IsNullOrEmpty(Gmina) ? Nazwa : Gmina;

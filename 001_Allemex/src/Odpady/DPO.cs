@@ -552,21 +552,24 @@ namespace Allemex.Odpady
 
         #region Wyliczane pola typu Wielomaterialowe
 
+        string fWielomaterialowe_Nazwa;
+        decimal fWielomaterialowe_Przyjete, fWielomaterialowe_RecyklingMaterialu, fWielomaterialowe_InneFormyRecyklingu, fWielomaterialowe_LacznyRecykling, fWielomaterialowe_Wspolspalarnie, fWielomaterialowe_Spalarnie, fWielomaterialowe_InnyOdzysk, fWielomaterialowe_LacznyOdzysk;
+        decimal fPozostale_Przyjete, fPozostale_RecyklingMaterialu, fPozostale_InneFormyRecyklingu, fPozostale_LacznyRecykling, fPozostale_Wspolspalarnie, fPozostale_Spalarnie, fPozostale_InnyOdzysk, fPozostale_LacznyOdzysk;
+
         /// <summary>
-        /// Unlike the per-material amounts above, the multi-material and other entries declare
-        /// setters. Binding or printing code can assign them without an error, but nothing assigned
-        /// is stored.
+        /// Unlike the per-material amounts above, the multi-material and other entries are stored
+        /// with the document (the DPO window writes them).
         /// </summary>
-        [Delayed]
-        [NonPersistent]
+        [Size(255)]
         public string Wielomaterialowe_Nazwa
         {
             get
             {
-                return null;
+                return fWielomaterialowe_Nazwa;
             }
             set
             {
+                SetPropertyValue(nameof(Wielomaterialowe_Nazwa), ref fWielomaterialowe_Nazwa, value);
             }
         }
 
@@ -578,132 +581,100 @@ namespace Allemex.Odpady
             set { }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Wielomaterialowe_Przyjete
         {
-            get { return 0; }
-            set { }
+            get { return fWielomaterialowe_Przyjete; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_Przyjete), ref fWielomaterialowe_Przyjete, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Wielomaterialowe_RecyklingMaterialu
         {
-            get { return 0; }
-            set { }
+            get { return fWielomaterialowe_RecyklingMaterialu; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_RecyklingMaterialu), ref fWielomaterialowe_RecyklingMaterialu, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Wielomaterialowe_InneFormyRecyklingu
         {
-            get { return 0; }
-            set { }
+            get { return fWielomaterialowe_InneFormyRecyklingu; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_InneFormyRecyklingu), ref fWielomaterialowe_InneFormyRecyklingu, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Wielomaterialowe_LacznyRecykling
         {
-            get { return 0; }
-            set { }
+            get { return fWielomaterialowe_LacznyRecykling; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_LacznyRecykling), ref fWielomaterialowe_LacznyRecykling, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Wielomaterialowe_Wspolspalarnie
         {
-            get { return 0; }
-            set { }
+            get { return fWielomaterialowe_Wspolspalarnie; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_Wspolspalarnie), ref fWielomaterialowe_Wspolspalarnie, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Wielomaterialowe_Spalarnie
         {
-            get { return 0; }
-            set { }
+            get { return fWielomaterialowe_Spalarnie; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_Spalarnie), ref fWielomaterialowe_Spalarnie, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Wielomaterialowe_InnyOdzysk
         {
-            get { return 0; }
-            set { }
+            get { return fWielomaterialowe_InnyOdzysk; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_InnyOdzysk), ref fWielomaterialowe_InnyOdzysk, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Wielomaterialowe_LacznyOdzysk
         {
-            get { return 0; }
-            set { }
+            get { return fWielomaterialowe_LacznyOdzysk; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_LacznyOdzysk), ref fWielomaterialowe_LacznyOdzysk, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Pozostale_Przyjete
         {
-            get { return 0; }
-            set { }
+            get { return fPozostale_Przyjete; }
+            set { SetPropertyValue(nameof(Pozostale_Przyjete), ref fPozostale_Przyjete, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Pozostale_RecyklingMaterialu
         {
-            get { return 0; }
-            set { }
+            get { return fPozostale_RecyklingMaterialu; }
+            set { SetPropertyValue(nameof(Pozostale_RecyklingMaterialu), ref fPozostale_RecyklingMaterialu, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Pozostale_InneFormyRecyklingu
         {
-            get { return 0; }
-            set { }
+            get { return fPozostale_InneFormyRecyklingu; }
+            set { SetPropertyValue(nameof(Pozostale_InneFormyRecyklingu), ref fPozostale_InneFormyRecyklingu, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Pozostale_LacznyRecykling
         {
-            get { return 0; }
-            set { }
+            get { return fPozostale_LacznyRecykling; }
+            set { SetPropertyValue(nameof(Pozostale_LacznyRecykling), ref fPozostale_LacznyRecykling, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Pozostale_Wspolspalarnie
         {
-            get { return 0; }
-            set { }
+            get { return fPozostale_Wspolspalarnie; }
+            set { SetPropertyValue(nameof(Pozostale_Wspolspalarnie), ref fPozostale_Wspolspalarnie, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Pozostale_Spalarnie
         {
-            get { return 0; }
-            set { }
+            get { return fPozostale_Spalarnie; }
+            set { SetPropertyValue(nameof(Pozostale_Spalarnie), ref fPozostale_Spalarnie, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Pozostale_InnyOdzysk
         {
-            get { return 0; }
-            set { }
+            get { return fPozostale_InnyOdzysk; }
+            set { SetPropertyValue(nameof(Pozostale_InnyOdzysk), ref fPozostale_InnyOdzysk, value); }
         }
 
-        [Delayed]
-        [NonPersistent]
         public decimal Pozostale_LacznyOdzysk
         {
-            get { return 0; }
-            set { }
+            get { return fPozostale_LacznyOdzysk; }
+            set { SetPropertyValue(nameof(Pozostale_LacznyOdzysk), ref fPozostale_LacznyOdzysk, value); }
         }
 
         #endregion
@@ -800,6 +771,59 @@ namespace Allemex.Odpady
         {
             get { return fWprowadzajacy; }
             set { SetPropertyValue("Wprowadzajacy", ref fWprowadzajacy, value); }
+        }
+
+        string fKOntrahentKod;
+        string fWprowadzajacyLogin;
+        string fWprowadzajacyInfo;
+        Guid fOid;
+
+        /// <summary>
+        /// The code of the document's series (DPOSeria.Seria); setting it takes the series of that
+        /// code from the document's session (none when no series has it).
+        /// </summary>
+        [NonPersistent]
+        public string KodSeria
+        {
+            get { return Seria?.Seria; }
+            set { Seria = string.IsNullOrEmpty(value) ? null : Session.FindObject<DPOSeria>(new DevExpress.Data.Filtering.BinaryOperator(nameof(DPOSeria.Seria), value)); }
+        }
+
+        /// <summary>The contractor's code as typed in the DPO window, kept even when no contractor has it.</summary>
+        [Size(100)]
+        public string KOntrahentKod
+        {
+            get { return fKOntrahentKod; }
+            set { SetPropertyValue(nameof(KOntrahentKod), ref fKOntrahentKod, value); }
+        }
+
+        /// <summary>The login of the program user who entered the document (the DPO window's enterer).</summary>
+        [Size(100)]
+        public string WprowadzajacyLogin
+        {
+            get { return fWprowadzajacyLogin; }
+            set { SetPropertyValue(nameof(WprowadzajacyLogin), ref fWprowadzajacyLogin, value); }
+        }
+
+        /// <summary>The enterer's name and contact as the DPO window shows them.</summary>
+        [Size(SizeAttribute.Unlimited)]
+        public string WprowadzajacyInfo
+        {
+            get { return fWprowadzajacyInfo; }
+            set { SetPropertyValue(nameof(WprowadzajacyInfo), ref fWprowadzajacyInfo, value); }
+        }
+
+        /// <summary>The document's identity, given when it is first stored (empty until then).</summary>
+        public Guid Oid
+        {
+            get { return fOid; }
+            set { SetPropertyValue(nameof(Oid), ref fOid, value); }
+        }
+
+        protected override void OnSaving()
+        {
+            base.OnSaving();
+            if (fOid == Guid.Empty) Oid = Guid.NewGuid();
         }
 
         [Size(255)]

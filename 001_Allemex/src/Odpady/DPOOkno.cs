@@ -130,7 +130,7 @@ namespace Allemex.Odpady
             // empty or non-numeric year or number.
             var nums = (from key in this.nqv.Query<DPO>()
 
-                        where ((key.Rok == int.Parse(this.rok.EditValue.ToString())) && (key.Numer == int.Parse(this.numer.EditValue.ToString())) && (this.cmbSeria.Text == key.KodSeria))
+                        where ((key.Rok == int.Parse(this.rok.EditValue.ToString()).ToString()) && (key.Numer == int.Parse(this.numer.EditValue.ToString()).ToString()) && (this.cmbSeria.Text == key.KodSeria))
 
                         select key);
 
@@ -298,9 +298,9 @@ namespace Allemex.Odpady
 
                 // An empty or null enterer keeps the editor's current value, the one read into log
                 // above.
-                if ((nqu.Wprowadzajacy != null)&&(nqu.Wprowadzajacy.Length>0))
+                if ((nqu.WprowadzajacyLogin != null)&&(nqu.WprowadzajacyLogin.Length>0))
 
-                    this.cmbWprowadzajacy.EditValue = nqu.Wprowadzajacy;
+                    this.cmbWprowadzajacy.EditValue = nqu.WprowadzajacyLogin;
                 
                 this.Wprowadzajacy_Info.EditValue = nqu.WprowadzajacyInfo;
 
@@ -355,11 +355,11 @@ namespace Allemex.Odpady
 
                 var numer_decyzji = (from doc in this.nqv.Query<DPO>()
 
-                                     orderby doc.Numer descending
+                                     orderby Convert.ToInt32(doc.Numer) descending
 
                                      where doc.KodSeria == (String)this.cmbSeria.EditValue
 
-                                     select doc.Numer).FirstOrDefault();
+                                     select Convert.ToInt32(doc.Numer)).FirstOrDefault();
                 // numer_decyzji is the highest Numer in the chosen series, or 0 when the series
                 // has none, so numbering starts at 1; for example, a highest number of 41 gives
                 // 42. The query reads cmbSeria.EditValue, so the series has to be set before it,
@@ -426,7 +426,7 @@ namespace Allemex.Odpady
             // after the dialog gets this new object.
             nqu = new DPO(nqv);
 
-            nqu.Rok = int.Parse(this.rok.Text);
+            nqu.Rok = int.Parse(this.rok.Text).ToString();
           
 
             // The unboxing cast throws when no issue date is set, because EditValue is then null.
@@ -442,7 +442,7 @@ namespace Allemex.Odpady
             // number 0.
             bool isNum = int.TryParse(this.numer.Text, out nums);
 
-            nqu.Numer = nums;
+            nqu.Numer = nums.ToString();
 
             nqu.Wielomaterialowe_Nazwa = this.Wielomaterialowe_Nazwa.Text;
 
@@ -493,7 +493,7 @@ namespace Allemex.Odpady
 
                 // FindObject returns null when no contractor has KodE equal to the typed code. The
                 // code is still stored, and Kontrahent becomes null.
-                var kontra = nqu.Session.FindObject<Kontrahent>(new BinaryOperator("KodE", nqu.KOntrahentKod));
+                var kontra = nqu.Session.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("KodE", nqu.KOntrahentKod));
 
                 nqu.Kontrahent = kontra;
             }
@@ -506,7 +506,7 @@ namespace Allemex.Odpady
 
             if (this.cmbWprowadzajacy.EditValue != null)
 
-                nqu.Wprowadzajacy = this.cmbWprowadzajacy.EditValue.ToString();
+                nqu.WprowadzajacyLogin = this.cmbWprowadzajacy.EditValue.ToString();
 
             if (this.Wprowadzajacy_Info.EditValue != null)
 
@@ -537,7 +537,7 @@ namespace Allemex.Odpady
 
             this.DialogResult = DialogResult.OK;
 
-            nqu.Rok = int.Parse(this.rok.Text);
+            nqu.Rok = int.Parse(this.rok.Text).ToString();
 
             nqu.DataWystawienia = (System.DateTime)this.data_wystawienia.EditValue;
 
@@ -550,7 +550,7 @@ namespace Allemex.Odpady
 
             bool isNum = int.TryParse(this.numer.Text, out nums);
 
-            nqu.Numer = nums;
+            nqu.Numer = nums.ToString();
 
 
             nqu.Wielomaterialowe_Nazwa = this.Wielomaterialowe_Nazwa.Text;
@@ -600,7 +600,7 @@ namespace Allemex.Odpady
 
                 nqu.KOntrahentKod = this.Kontrahent_Szukaj.Text;
 
-                var kontra = nqu.Session.FindObject<Kontrahent>(new BinaryOperator("KodE", nqu.KOntrahentKod));
+                var kontra = nqu.Session.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("KodE", nqu.KOntrahentKod));
 
                 nqu.Kontrahent = kontra;
             }
@@ -617,7 +617,7 @@ namespace Allemex.Odpady
 
             if (this.cmbWprowadzajacy.EditValue != null)
 
-                nqu.Wprowadzajacy = this.cmbWprowadzajacy.EditValue.ToString();
+                nqu.WprowadzajacyLogin = this.cmbWprowadzajacy.EditValue.ToString();
 
             if (this.Wprowadzajacy_Info.EditValue != null)
 
@@ -711,7 +711,7 @@ namespace Allemex.Odpady
             // field.
             this.Kontrahent_Szukaj.Text = null;
             this.Kontrahent_Szukaj.EditValue = null;
-            Kontrahent kontra_form = null;
+            Kontrahenci.xKontrahent kontra_form = null;
             string dialog_caption = "Wybierz kontrahenta";
             // Users whose name contains "POG" get "_POG " appended to the picker caption; this
             // IndexOf is case-sensitive.
@@ -935,7 +935,7 @@ namespace Allemex.Odpady
                     // whose name matches with spaces removed and upper-cased on both sides. The
                     // typed text passes through wsh_kontrahent.charsetChange before that
                     // comparison. The search runs in memory over the loaded collection.
-                    var kontra = (from k in this.Dane_Kontrahenci.Cast<Kontrahent>()
+                    var kontra = (from k in this.Dane_Kontrahenci.Cast<Kontrahenci.xKontrahent>()
                                   where (k.SymbolENova == Kontrahent_Szukaj.EditValue.ToString()) || (k.Nazwa.ToString().Replace(" ", "").ToUpper() == wsh_kontrahent.charsetChange(Kontrahent_Szukaj.Text.ToString()).Replace(" ", "").ToUpper())
                                   select k).FirstOrDefault();
 
@@ -1285,7 +1285,7 @@ namespace Allemex.Odpady
 
                                     // Here the search text is matched against Nazwa, while the
                                     // queries around it compare the same text with KodE.
-                                    rs.Kontrahent.Add(nqv.FindObject<Kontrahent>(new BinaryOperator("Nazwa", Kontrahent_Szukaj.Text)));
+                                    rs.Kontrahent.Add(nqv.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("Nazwa", Kontrahent_Szukaj.Text)));
                                 }
                             }
 
