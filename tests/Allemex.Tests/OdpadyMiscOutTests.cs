@@ -209,5 +209,61 @@ namespace Allemex.Tests
                 Assert.Equal(DialogResult.Abort, okno.DialogResult);
             });
         }
+        /// <summary>Runs the action answering every message "yes" (an OK-only one just closes); gives their texts.</summary>
+        static List<string> OdpowiadajTak(Action akcja)
+        {
+            var teksty = new List<string>();
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                var komunikat = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox") && f.Visible);
+                if (komunikat == null) return;
+                teksty.Add((string)komunikat.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(komunikat));
+                komunikat.DialogResult = DialogResult.Yes;
+            };
+            zegar.Start();
+            try { akcja(); Application.DoEvents(); } finally { zegar.Dispose(); }
+            return teksty;
+        }
+
+        static void ZListaProtokolow(Action<Allemex.Odpady.ZSEiE.PPS_2_Protokol_Lista, Session> test)
+        {
+            var sesja = NowaBaza();
+            new Allemex.Dokumenty.ZSEiE.PPS_2_Protokol(sesja) { Numer = "7", NumerRejestracyjny = "NO 12345", DataWystawienia = new DateTime(2026, 3, 2), KwitWagowy_Masa = 840, Uwagi = "konkurs" }.Save();
+            OnSta(() =>
+            {
+                var lista = new Allemex.Odpady.ZSEiE.PPS_2_Protokol_Lista();
+                Assert.Contains("ograniczona do ostatnich 2000", Assert.Single(OdpowiadajTak(lista.Show)));
+                try { test(lista, sesja); }
+                finally { foreach (var f in Application.OpenForms.OfType<Allemex.Odpady.ZSEiE.PPS_2_Protokol_Lista>().ToList()) f.Dispose(); }
+            });
+        }
+
+        static void Kliknij(Form okno, string pole) => Field<DevExpress.XtraBars.BarButtonItem>(okno, pole).PerformClick();
+
+        [Fact]
+        public void ProtocolCopyIsWrittenWithTheSourcesValuesAndNoNumber()
+        {
+            ZListaProtokolow((lista, sesja) =>
+            {
+                Assert.Equal(new[] { "Czy kopiować dokument?" }, OdpowiadajTak(() => Kliknij(lista, "Przycisk_Dodaj_Kopia")).Take(1));
+                var protokoly = new XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2_Protokol>(new Session(sesja.DataLayer)).OrderBy(p => p.Id).ToList();
+                Assert.Equal(2, protokoly.Count);
+                Assert.Null(protokoly[1].Numer);
+                Assert.Equal("NO 12345", protokoly[1].NumerRejestracyjny);
+                Assert.Equal(new DateTime(2026, 3, 2), protokoly[1].DataWystawienia);
+                Assert.Equal(840m, protokoly[1].KwitWagowy_Masa);
+            });
+        }
+
+        [Fact]
+        public void RenumberingAndContestFlagsNeedTheAccessDatabaseAndSayItIsMissing()
+        {
+            ZListaProtokolow((lista, sesja) =>
+            {
+                Assert.Equal(new[] { "Baza nieaktywna - wychodzę." }, OdpowiadajTak(() => Kliknij(lista, "MenuSpecjalne_PrzypiszNumer")));
+                Assert.Equal(new[] { "Korygować uwagi?", "Baza nieaktywna - wychodzę." }, OdpowiadajTak(() => Kliknij(lista, "MenuSpecjalne_KonkursBateryjny")));
+            });
+        }
     }
 }

@@ -17,6 +17,7 @@ using DevExpress.XtraBars;
 
 using Allemex.Dodatki;
 using Allemex.Dokumenty.ZSEiE;
+using PPS_2_Protokol = Allemex.Odpady.ZSEiE.PPS_2_Protokol_Okno;
 
 namespace Allemex.Odpady.ZSEiE {
     public partial class PPS_2_Protokol_Lista : DevExpress.XtraEditors.XtraForm {
@@ -111,9 +112,9 @@ namespace Allemex.Odpady.ZSEiE {
                 PPS2_Lista = new PPS_2_Protokol_Lista();
 
                 // Ustaw Sesję...
-                PPS2.Session = Menu.Sesja;
+                PPS2.Session = ZSEiE.Menu.Sesja;
                 // a dane do zwykłego obiektu z bazy danych
-                PPS2.Dokument = (PPS_2_Protokol)Dane[WidokListy.FocusedRowHandle];
+                PPS2.Dokument = (Allemex.Dokumenty.ZSEiE.PPS_2_Protokol)Dane[WidokListy.FocusedRowHandle];
                 // Przypisz zmienną lokalną do przeniesienia kontroli użytkownikowi w formularzu dokumentu
                 PPS2.Sesja_Zewnetrzna = true;
 
@@ -147,9 +148,9 @@ namespace Allemex.Odpady.ZSEiE {
                     PPS2_Lista = new PPS_2_Protokol_Lista();
 
                     // Ustaw Sesję...
-                    PPS2.Session = Menu.Sesja;
+                    PPS2.Session = ZSEiE.Menu.Sesja;
                     // a dane do zwykłego obiektu z bazy danych
-                    PPS2.Dokument = (PPS_2_Protokol)Dane[WidokListy.FocusedRowHandle];
+                    PPS2.Dokument = (Allemex.Dokumenty.ZSEiE.PPS_2_Protokol)Dane[WidokListy.FocusedRowHandle];
 
                     // Ustaw zmienną przenoszącą kontrolę użytkownikowi, żeby user mógł zarządzać Sesją z zewnątrz
                     PPS2.Sesja_Zewnetrzna = true;
@@ -219,9 +220,9 @@ namespace Allemex.Odpady.ZSEiE {
                     PPS2_Lista = new PPS_2_Protokol_Lista();
 
                     // Ustaw Sesję...
-                    PPS2.Session = Menu.Sesja;
+                    PPS2.Session = ZSEiE.Menu.Sesja;
                     // a dane do zwykłego obiektu z bazy danych
-                    PPS2.Dokument = (PPS_2_Protokol)Dane[WidokListy.FocusedRowHandle];
+                    PPS2.Dokument = (Allemex.Dokumenty.ZSEiE.PPS_2_Protokol)Dane[WidokListy.FocusedRowHandle];
 
                     // Ustaw zmienną przenoszącą kontrolę użytkownikowi, żeby user mógł zarządzać Sesją z zewnątrz
                     PPS2.Sesja_Zewnetrzna = true;
