@@ -235,7 +235,7 @@ namespace Allemex.Tests
             }, lista =>
             {
                 Odpowiadaj(WybierzWszystkie, () => Kliknij(lista, "MenuSpecjalne_PrzypiszMetode"));
-                var zapisane = new XPCollection<UKS_Sprzet_Pozycja>(XpoDefault.Session).ToDictionary(l => l.Dokument.Numer, l => l.MetodaPrzetwarzania?.Symbol);
+                var zapisane = new Session(XpoDefault.DataLayer).Query<UKS_Sprzet_Pozycja>().ToDictionary(l => l.Dokument.Numer, l => l.MetodaPrzetwarzania?.Symbol);
                 Assert.Equal("H.6", zapisane["S"]);
                 Assert.Null(zapisane["R"]);
                 Assert.Equal("R.12", zapisane["P"]);

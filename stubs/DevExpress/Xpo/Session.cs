@@ -370,8 +370,28 @@ namespace DevExpress.Xpo
         {
             if (!(theObject is XPBaseObject obj)) return;
             if (obj.IsDeleted) return;
-            if (CollectsChanges) { if (!ToSave.Contains(obj)) ToSave.Add(obj); return; }
-            Flush(new List<XPBaseObject> { obj }, new List<XPBaseObject>());
+            var parts = new List<XPBaseObject> { obj };
+            AddChangedAggregatedParts(obj, parts);
+            if (CollectsChanges) { foreach (var o in parts) if (!ToSave.Contains(o)) ToSave.Add(o); return; }
+            Flush(parts, new List<XPBaseObject>());
+        }
+
+        // As XPO does, saving an object saves its aggregated objects with it: here the changed ones of
+        // its aggregated references and of the aggregated collections it has made, and theirs.
+        private static void AddChangedAggregatedParts(XPBaseObject obj, List<XPBaseObject> parts)
+        {
+            var found = new List<XPBaseObject>();
+            foreach (var made in obj.MadeCollections)
+                if (obj.ClassInfo.FindMember(made.Key) is XPMemberInfo m && m.IsAggregated)
+                    found.AddRange(made.Value.Cast<object>().OfType<XPBaseObject>());
+            foreach (var m in obj.ClassInfo.Members.Where(m => m.IsAggregated && m.IsPersistent && !m.IsCollection))
+                if (m.GetValue(obj) is XPBaseObject part) found.Add(part);
+            foreach (var part in found)
+            {
+                if (part.IsDeleted || parts.Contains(part) || !part.IsChanged) continue;
+                parts.Add(part);
+                AddChangedAggregatedParts(part, parts);
+            }
         }
 
         public void Save(ICollection objects) { foreach (var o in objects.Cast<object>().ToList()) Save(o); }

@@ -189,6 +189,9 @@ namespace DevExpress.Xpo
             return (XPCollection<T>)c;
         }
 
+        /// <summary>The association collections of this object that were already made (their objects read or added).</summary>
+        internal IEnumerable<KeyValuePair<string, XPBaseCollection>> MadeCollections => collections;
+
         protected XPCollection GetCollection(string propertyName)
         {
             if (!collections.TryGetValue(propertyName, out var c))
