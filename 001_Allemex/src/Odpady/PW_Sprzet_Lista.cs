@@ -98,6 +98,7 @@ public class PW_Sprzet_Lista : XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
     {
+        Dane.Reload();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -121,16 +122,22 @@ public class PW_Sprzet_Lista : XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
     {
+        if (!(WidokListy.GetFocusedRow() is Allemex.Odpady.ZSEiE.PWSprzet dokument)) return;
+        if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+        dokument.Delete();
+        Dane.Reload();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
     {
+        (WidokListy.GetFocusedRow() as Allemex.Odpady.ZSEiE.PWSprzet)?.Drukuj(false, "");
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
     {
+        (WidokListy.GetFocusedRow() as Allemex.Odpady.ZSEiE.PWSprzet)?.Drukuj(true, "");
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -283,6 +290,7 @@ public class PW_Sprzet_Lista : XtraForm
         barDockControlRight.Dock = DockStyle.Right;
         barDockControlRight.Manager = PaskiNarzedzi;
 
+        Dane.ObjectType = typeof(Allemex.Odpady.ZSEiE.PWSprzet);
         Lista.DataSource = Dane;
         Lista.Dock = DockStyle.Fill;
         Lista.MainView = WidokListy;

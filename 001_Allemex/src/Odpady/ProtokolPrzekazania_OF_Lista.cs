@@ -104,7 +104,12 @@ namespace Allemex.Odpady
 
     private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-
+      // The focused protocol, after asking; deleted in the list's unit of work, which is then committed.
+      if (!(WidokListy.GetFocusedRow() is PPS_2 dokument)) return;
+      if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+      dokument.Delete();
+      ((UnitOfWork)dokument.Session).CommitChanges();
+      Przycisk_Odswiez_ItemClick(sender, e);
     }
 
     private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -124,6 +129,15 @@ namespace Allemex.Odpady
 
     private void WidokListy_DoubleClick(object sender, EventArgs e)
     {
+      // The focused protocol in the editor Dodaj opens, read again in the editor's own unit of work.
+      if (!(WidokListy.GetFocusedRow() is PPS_2 dokument)) return;
+      using (PPS_2_Edytor przelozono = new PPS_2_Edytor())
+      {
+        przelozono.Resources.ApplyResources(przelozono, "$this");
+        przelozono.Podglad = przelozono.UnitOfWork.GetObjectByKey<PPS_2>(dokument.Id);
+        przelozono.ShowDialog();
+      }
+      Przycisk_Odswiez_ItemClick(null, null);
     }
 
     private void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

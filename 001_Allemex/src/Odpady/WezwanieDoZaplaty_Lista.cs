@@ -76,6 +76,7 @@ namespace Allemex.Odpady
         }
         void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
         void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -85,15 +86,28 @@ namespace Allemex.Odpady
             Okno.Sesja = new UnitOfWork(Sesja.Instancja.DataLayer);
             Okno.xModel = new WezwanieDoZaplaty(Okno.Sesja);
             Okno.ShowDialog(this);
+            Dane.Reload();
         }
         void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The focused letter, read again in a unit of work of its own, as Dodaj does.
+            if (!(WidokListy.GetFocusedRow() is WezwanieDoZaplaty wybrany)) return;
+            WezwanieDoZaplaty_Okno Okno = new WezwanieDoZaplaty_Okno();
+            Okno.Sesja = new UnitOfWork(Sesja.Instancja.DataLayer);
+            Okno.xModel = Okno.Sesja.GetObjectByKey<WezwanieDoZaplaty>(wybrany.Id);
+            Okno.ShowDialog(this);
+            Dane.Reload();
         }
         void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is WezwanieDoZaplaty wybrany)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+            wybrany.Delete();
+            Dane.Reload();
         }
         void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            PrzyciskModyfikuj_ItemClick(sender, null);
         }
         /// <summary>
         /// Implementa la función wezwanie_do_zaplaty_Lista.MenuDrukuj_Drukuj_ItemClick (object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -254,6 +268,8 @@ namespace Allemex.Odpady
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.Name = "WidokListy";
             this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
+            this.Dane.ObjectType = typeof(WezwanieDoZaplaty);
             this.Lista.Name = "Lista";
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PrzyciskOdswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);

@@ -118,7 +118,13 @@ namespace Allemex.Odpady
 
         private void WezwanieDoZaplaty_Okno_Load(object sender, EventArgs e)
         {
-
+            if (xModel == null) return;
+            Numer.Text = xModel.Numer;
+            DataWystawienia.DateTime = xModel.DataWystawienia;
+            NumerKonta.Text = xModel.NumerKonta;
+            NazwaBanku.Text = xModel.NazwaBanku;
+            StawkaOdsetek.Value = xModel.StawkaOdsetek;
+            Lista.DataSource = xModel.Pozycje;
         }
 
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
@@ -128,6 +134,17 @@ namespace Allemex.Odpady
 
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
+            // The editors go back into the letter, its totals are summed from its lines, and the
+            // window's unit of work is committed.
+            xModel.Numer = Numer.Text;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.NumerKonta = NumerKonta.Text;
+            xModel.NazwaBanku = NazwaBanku.Text;
+            xModel.StawkaOdsetek = StawkaOdsetek.Value;
+            xModel.Przelicz();
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void KontrahentSzukaj_EditValueChanged(object sender, EventArgs e)
@@ -140,7 +157,10 @@ namespace Allemex.Odpady
 
         private void PrzyciskUsun_Click(object sender, EventArgs e)
         {
-
+            if (!(WidokListy.GetFocusedRow() is WezwanieDoZaplaty_Pozycja pozycja)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != System.Windows.Forms.DialogResult.Yes) return;
+            pozycja.Delete();
+            xModel.Przelicz();
         }
 
         private void MenuDodaj_FS_ItemClick(object sender, ItemClickEventArgs e)
@@ -163,7 +183,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_PrzeliczOdsetki_Click(object sender, EventArgs e)
         {
-
+            xModel.Przelicz();
         }
 
         private void Przycisk_Modyfikuj_Click(object sender, EventArgs e)

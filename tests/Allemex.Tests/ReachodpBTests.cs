@@ -1,0 +1,112 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The jobs of the Odpady windows P-Z and x* as their menus and buttons run them (list add,
+    /// modify, delete, refresh and the editors they open), over a store of their own.
+    /// </summary>
+    public class ReachodpBTests
+    {
+        /// <summary>Acts on the first modal window other than the given one once it is shown.</summary>
+        static Timer Gdy(Form okno, Action<Form> akcja)
+        {
+            var zegar = new Timer { Interval = 50 };
+            zegar.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != okno && f.Modal && f.Visible);
+                if (dialog == null) return;
+                zegar.Stop();
+                akcja(dialog);
+            };
+            zegar.Start();
+            return zegar;
+        }
+
+        static void Kliknij(Form okno, string przycisk, Action<Form> odpowiedz)
+        {
+            using (Gdy(okno, odpowiedz))
+                Field<BarButtonItem>(okno, przycisk).PerformClick();
+        }
+
+        static GridView Pokazana(Form okno)
+        {
+            okno.Show();
+            Application.DoEvents();
+            return Field<GridView>(okno, "WidokListy");
+        }
+
+        static int Ile<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer)).Count;
+
+        [Fact]
+        public void PaymentDemandListAddsALetterThroughItsWindowAndDeletesItAfterAsking()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = new WezwanieDoZaplaty_Lista())
+                {
+                    var widok = Pokazana(lista);
+                    Kliknij(lista, "PrzyciskDodaj", okno =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "WZ/1/2024";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    });
+                    Assert.Equal("WZ/1/2024", new XPCollection<WezwanieDoZaplaty>(new Session(sesja.DataLayer)).Single().Numer);
+                    Assert.Equal(1, widok.RowCount);
+                    widok.FocusedRowHandle = 0;
+                    Kliknij(lista, "PrzyciskUsun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    Assert.Equal(0, Ile<WezwanieDoZaplaty>(sesja));
+                }
+            }));
+        }
+
+        [Fact]
+        public void TransferProtocolListDeletesTheFocusedProtocolOnlyWhenTheAnswerIsYes()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/1", DataWystawienia = new DateTime(2024, 6, 3) }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ProtokolPrzekazania_OF_Lista())
+                    {
+                        Pokazana(lista).FocusedRowHandle = 0;
+                        Kliknij(lista, "Przycisk_Usun", pytanie => pytanie.DialogResult = DialogResult.No);
+                        Assert.Equal(1, Ile<Allemex.Dokumenty.ZSEiE.PPS_2>(sesja));
+                        Kliknij(lista, "Przycisk_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                        Assert.Equal(0, Ile<Allemex.Dokumenty.ZSEiE.PPS_2>(sesja));
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void EquipmentIntakeListShowsTheStoredDocumentsAndDeletesTheFocusedOne()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Odpady.ZSEiE.PWSprzet(sesja) { Numer = "PW/1" }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new PW_Sprzet_Lista())
+                    {
+                        var widok = Pokazana(lista);
+                        Assert.Equal(1, widok.RowCount);
+                        widok.FocusedRowHandle = 0;
+                        Kliknij(lista, "PrzyciskUsun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                        Assert.Equal(0, Ile<Allemex.Odpady.ZSEiE.PWSprzet>(sesja));
+                        Assert.Equal(0, widok.RowCount);
+                    }
+                });
+            });
+        }
+    }
+}
