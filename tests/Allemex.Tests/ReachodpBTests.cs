@@ -108,5 +108,63 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void ContainerConfirmationAddsALineThroughItsLineWindowAndOkStoresItWithItsValue()
+        {
+            NaSesji(sesja =>
+            {
+                var potwierdzenie = new PotwierdzenieWystawieniaKontenera(sesja) { Numer = "PWK/1" };
+                potwierdzenie.Save();
+                OnSta(() =>
+                {
+                    var uow = new UnitOfWork(sesja.DataLayer);
+                    using (var okno = new PWKOkno { Sesja = uow, xModel = uow.GetObjectByKey<PotwierdzenieWystawieniaKontenera>(potwierdzenie.Id) })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        using (Gdy(okno, linia =>
+                        {
+                            Field<DevExpress.XtraEditors.TextEdit>(linia, "NazwaTowaru").Text = "Gruz";
+                            Field<DevExpress.XtraEditors.CalcEdit>(linia, "IloscTowaru").Value = 2.5m;
+                            Field<DevExpress.XtraEditors.CalcEdit>(linia, "CenaNetto").Value = 40m;
+                            Field<DevExpress.XtraEditors.SimpleButton>(linia, "Przycisk_OK").PerformClick();
+                        }))
+                            Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Dodaj").PerformClick();
+                        Assert.Equal(1, Field<GridView>(okno, "WidokListy").RowCount);
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }
+                });
+                var zapisana = new XPCollection<PWK_Pozycja>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(("Gruz", 100m, "PWK/1"), (zapisana.NazwaTowaru, zapisana.WartoscNetto, zapisana.Dokument.Numer));
+            });
+        }
+
+        [Fact]
+        public void ShiftListAddsAShiftThroughItsWindowAndArchivedOnesLeaveTheCurrentView()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = new xPMMOdpady_Lista())
+                {
+                    var widok = Pokazana(lista);
+                    Kliknij(lista, "Przycisk_Dodaj", okno =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "MM/1";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    });
+                    Assert.Equal("MM/1", new XPCollection<xPMMOdpady>(new Session(sesja.DataLayer)).Single().Numer);
+                    Assert.Equal(1, widok.RowCount);
+                    widok.FocusedRowHandle = 0;
+                    Field<BarButtonItem>(lista, "MenuSpecjalne_Archiwum_Oznacz").PerformClick();
+                    Field<BarButtonItem>(lista, "MenuWidok_Biezace").PerformClick();
+                    Assert.Equal(0, widok.RowCount);
+                    Field<BarButtonItem>(lista, "MenuWidok_Wszystkie").PerformClick();
+                    widok.FocusedRowHandle = 0;
+                    Kliknij(lista, "Przycisk_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    Assert.Equal(0, Ile<xPMMOdpady>(sesja));
+                }
+            }));
+        }
     }
 }

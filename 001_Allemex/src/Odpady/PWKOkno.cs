@@ -284,7 +284,12 @@ namespace Allemex.Odpady {
         
         private void PWKOkno_Load(object sender, System.EventArgs e) {
             Allemex.Dodatki.Core.WczytajUstawieniaOkna(this);
+            // The lines read once (Pozycje is rebuilt from the store on each read); lines added here join this list.
+            PozycjeOkna = xModel?.Pozycje;
+            Lista.DataSource = PozycjeOkna;
         }
+
+        private XPCollection<PWK_Pozycja> PozycjeOkna;
 
         private void Drukowanie_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
         }
@@ -381,12 +386,26 @@ namespace Allemex.Odpady {
         }
         
         private void Przycisk_Dodaj_Click(object sender, System.EventArgs e) {
+            // A new line of the confirmation in the window's session: kept when its window ends with OK.
+            PWK_Pozycja pozycja = new PWK_Pozycja(Sesja) { Dokument = xModel };
+            if (EdytujPozycje(pozycja)) PozycjeOkna.Add(pozycja);
+            else pozycja.Delete();
         }
         
         private void Przycisk_Modyfikuj_Click(object sender, System.EventArgs e) {
+            if (WidokListy.GetFocusedRow() is PWK_Pozycja pozycja) EdytujPozycje(pozycja);
         }
         
         private void Przycisk_Usun_Click(object sender, System.EventArgs e) {
+            if (!(WidokListy.GetFocusedRow() is PWK_Pozycja pozycja)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+            pozycja.Delete();
+            PozycjeOkna.Remove(pozycja);
+        }
+
+        private bool EdytujPozycje(PWK_Pozycja pozycja) {
+            using (PWK_Pozycja_Okno okno = new PWK_Pozycja_Okno { xModel = pozycja })
+                return okno.ShowDialog(this) == DialogResult.OK;
         }
 
         private void cmbPojazd_EditValueChanged(object sender, System.EventArgs e) {
@@ -406,6 +425,9 @@ namespace Allemex.Odpady {
         }
         
         private void Link_WybierzKierowce_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
+            // Drivers are contractor rows (see cmbKierowca): picked as the contractor link picks one.
+            Allemex.Kontrahenci.xKontrahent Kierowca = SI.WybierzKontrahenta();
+            if (Kierowca != null) cmbKierowca.EditValue = Kierowca.Oid;
         }
         
         private void cmbKierowca_EditValueChanged(object sender, System.EventArgs e) {
@@ -459,6 +481,27 @@ namespace Allemex.Odpady {
             this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarSubItem();
             this.MenuDrukuj = new DevExpress.XtraBars.PopupMenu(this.components);
             this.Przycisk_Drukowanie = new DevExpress.XtraEditors.DropDownButton();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+
+            // the confirmation's lines
+            this.gridColumn2.VisibleIndex = 0;
+            this.gridColumn2.FieldName = "NazwaTowaru";
+            this.gridColumn3.VisibleIndex = 1;
+            this.gridColumn3.FieldName = "KodOdpadu";
+            this.gridColumn4.VisibleIndex = 2;
+            this.gridColumn4.FieldName = "Ilosc";
+            this.gridColumn5.VisibleIndex = 3;
+            this.gridColumn5.FieldName = "WartoscNetto";
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5 });
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.GridControl = this.Lista;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.Name = "Lista";
 
             // the look-ups: each lists its records by key (Oid)
             this.cmbKontrahent.Name = "cmbKontrahent";
@@ -527,7 +570,7 @@ namespace Allemex.Odpady {
 
             // PWKOkno
             foreach (System.Windows.Forms.Control kontrolka in new System.Windows.Forms.Control[] {
-                this.PrzyciskAnuluj, this.PrzyciskOK, this.Przycisk_Drukowanie, this.Przycisk_Usun, this.Przycisk_Modyfikuj, this.Przycisk_Dodaj,
+                this.PrzyciskAnuluj, this.PrzyciskOK, this.Przycisk_Drukowanie, this.Lista, this.Przycisk_Usun, this.Przycisk_Modyfikuj, this.Przycisk_Dodaj,
                 this.Pojazd_NumerRejestracyjny, this.Link_WybierzKierowce, this.cmbKierowca, this.Pojazd_Nazwa, this.Link_WybierzSamochod, this.cmbPojazd,
                 this.Kontener_Info, this.PrzyciskWybierzKontener, this.cmbKontener, this.Link_DodajKontrahenta, this.LinkWybierzKontrahenta, this.cmbKontrahent })
             {

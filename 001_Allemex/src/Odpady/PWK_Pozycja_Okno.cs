@@ -98,7 +98,14 @@ namespace Allemex.Odpady
 
         private void PWK_Pozycja_Okno_Load(object sender, EventArgs e)
         {
-
+            if (model == null) return;
+            KodTowaru.Text = model.KodTowaru;
+            NazwaTowaru.Text = model.NazwaTowaru;
+            KodOdpadu.Text = model.KodOdpadu;
+            RodzajOdpadu.Text = model.RodzajOdpadu;
+            cmbJednostka.Text = model.Jednostka;
+            IloscTowaru.Value = model.Ilosc;
+            CenaNetto.Value = model.CenaNetto;
         }
 
         /// <summary>
@@ -106,6 +113,15 @@ namespace Allemex.Odpady
         /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            model.KodTowaru = KodTowaru.Text;
+            model.NazwaTowaru = NazwaTowaru.Text;
+            model.KodOdpadu = KodOdpadu.Text;
+            model.RodzajOdpadu = RodzajOdpadu.Text;
+            model.Jednostka = cmbJednostka.Text;
+            model.Ilosc = IloscTowaru.Value;
+            model.CenaNetto = CenaNetto.Value;
+            model.WartoscNetto = Math.Round(model.Ilosc * model.CenaNetto, 2);
+            DialogResult = DialogResult.OK;
         }
 
             /// <summary>

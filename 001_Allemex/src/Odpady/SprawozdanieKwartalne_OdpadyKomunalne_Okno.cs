@@ -350,7 +350,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void Przycisk_GenerujPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            GenerujSprawozdanie(false);
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void Przycisk_GenerujPodgladWydruku_Edycja_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            GenerujSprawozdanie(true);
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -102,6 +102,23 @@ namespace Allemex.Odpady
         /// </summary>
         private DevExpress.XtraGrid.Columns.GridColumn colArchiwalny;
 
+        /// <summary>Shows the shift in its window and reloads the list after.</summary>
+        private void Edytuj(xPMMOdpady dokument)
+        {
+            using (xPMMOdpady_Okno okno = new xPMMOdpady_Okno { xModel = dokument })
+                okno.ShowDialog(this);
+            Dane.Reload();
+        }
+
+        /// <summary>Marks the focused shift as archived (or not) and stores it.</summary>
+        private void UstawArchiwalny(bool archiwalny)
+        {
+            if (!(WidokListy.GetFocusedRow() is xPMMOdpady wybrany)) return;
+            wybrany.Archiwalny = archiwalny;
+            wybrany.Save();
+            SesjaGlowna.CommitChanges();
+        }
+
         /// <summary>
         /// Konstruktor okna
         /// </summary>
@@ -128,6 +145,7 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         /// <summary>
@@ -145,6 +163,9 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // A new shift in a unit of work of its own; the list reads it again once the window is closed.
+            DevExpress.Xpo.UnitOfWork sesja = new DevExpress.Xpo.UnitOfWork(SesjaGlowna.DataLayer);
+            Edytuj(new xPMMOdpady(sesja) { DataWystawienia = DateTime.Now });
         }
 
         /// <summary>
@@ -162,6 +183,8 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is xPMMOdpady wybrany)
+                Edytuj(new DevExpress.Xpo.UnitOfWork(SesjaGlowna.DataLayer).GetObjectByKey<xPMMOdpady>(wybrany.Id));
         }
 
         /// <summary>
@@ -179,6 +202,11 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is xPMMOdpady wybrany)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+            wybrany.Delete();
+            SesjaGlowna.CommitChanges();
+            Dane.Reload();
         }
 
         /// <summary>
@@ -332,6 +360,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuDrukuj_WybraneDokumenty_ItemClick(object sender, ItemClickEventArgs e)
         {
+            (WidokListy.GetFocusedRow() as xPMMOdpady)?.Drukuj(true);
         }
 
         /// <summary>
@@ -349,6 +378,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuDrukuj_WybraneDokumenty_Szczegolowy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            (WidokListy.GetFocusedRow() as xPMMOdpady)?.Drukuj_Szczegolowy(true);
         }
 
         /// <summary>
@@ -366,6 +396,7 @@ namespace Allemex.Odpady
         /// </param>
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            Przycisk_Modyfikuj_ItemClick(sender, null);
         }
 
         /// <summary>
@@ -434,6 +465,9 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuUstawienia_Resetuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ClearGrouping();
+            WidokListy.ClearColumnsFilter();
+            WidokListy.ClearSorting();
         }
 
         /// <summary>
@@ -553,6 +587,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuWidok_Wszystkie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Criteria = null;
         }
 
         /// <summary>
@@ -570,6 +605,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuWidok_Biezace_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Criteria = new DevExpress.Data.Filtering.BinaryOperator("Archiwalny", false);
         }
 
         /// <summary>
@@ -587,6 +623,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            UstawArchiwalny(false);
         }
 
         /// <summary>
@@ -604,6 +641,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, ItemClickEventArgs e)
         {
+            UstawArchiwalny(true);
         }
 
         /// <summary>

@@ -185,6 +185,12 @@ namespace Allemex.Odpady
         /// </param>
         private void xPMMOdpady_Okno_Load(object sender, EventArgs e)
         {
+            if (model == null) return;
+            Numer.Text = model.Numer;
+            DataWystawienia.DateTime = model.DataWystawienia;
+            Komentarz.Text = model.Komentarz;
+            Wystawil.Text = model.Wystawil;
+            Lista.DataSource = model.Pozycje;
         }
 
         /// <summary>
@@ -219,6 +225,17 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            // The editors go back into the shift, its totals are summed from its lines, and the
+            // shift's unit of work is committed.
+            model.Numer = Numer.Text;
+            model.DataWystawienia = DataWystawienia.DateTime;
+            model.Komentarz = Komentarz.Text;
+            model.Wystawil = Wystawil.Text;
+            model.Przelicz_Ilosc();
+            model.Przelicz_Wartosc();
+            model.Save();
+            (model.Session as UnitOfWork)?.CommitChanges();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         /// <summary>
@@ -270,6 +287,9 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Usun_Click(object sender, EventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is xPMMOdpady_Pozycja pozycja)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != System.Windows.Forms.DialogResult.Yes) return;
+            pozycja.Delete();
         }
 
         /// <summary>
