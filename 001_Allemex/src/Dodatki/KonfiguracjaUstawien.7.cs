@@ -5,24 +5,23 @@ namespace Allemex.Dodatki
     public partial class KonfiguracjaUstawien : XPLiteObject
     {
         /// <summary>
-        /// Static members are not mapped to table columns by XPO. Every option in this class lives
-        /// only in its getter, and each setter discards the assigned value. Reading right after a
-        /// write still gives the constant.
+        /// Static members are not mapped to table columns by XPO. Every option in this part is held for
+        /// the process by _YesWare; its getter gives the value last written, else its default.
         /// </summary>
         [NonPersistent, Delayed] public static bool FakturaWE_DrukujLogo
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FakturaWE_DrukujLogo", true); }
+            set { _YesWare.SetValue("FakturaWE_DrukujLogo", value); }
         }
 
         /// <summary>
-        /// Always 0. Code that switches on the print type therefore always takes the 0 branch.
+        /// 0 until set. Code that switches on the print type then takes the 0 branch.
         /// </summary>
         [NonPersistent, Delayed]
         public static int FakturaWE_RodzajWydruku
         {
-            get { return 0; }
-            set { }
+            get { return _YesWare.GetValue<int>("FakturaWE_RodzajWydruku", 0); }
+            set { _YesWare.SetValue("FakturaWE_RodzajWydruku", value); }
         }
 
         /// <summary>
@@ -31,14 +30,14 @@ namespace Allemex.Dodatki
         /// </summary>
         [NonPersistent, Delayed] public static string FakturaWE_KontoWN
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("FakturaWE_KontoWN", null); }
+            set { _YesWare.SetValue("FakturaWE_KontoWN", value); }
         }
 
         [NonPersistent, Delayed] public static string FakturaWE_KontoMA
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("FakturaWE_KontoMA", null); }
+            set { _YesWare.SetValue("FakturaWE_KontoMA", value); }
         }
 
         // Pobierz Ustawienia
@@ -102,14 +101,14 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static string Sprawozdania_Osoba_Imie
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("Sprawozdania_Osoba_Imie", null); }
+            set { _YesWare.SetValue("Sprawozdania_Osoba_Imie", value); }
         }
 
         [NonPersistent, Delayed] public static string Sprawozdania_Osoba_Nazwisko
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("Sprawozdania_Osoba_Nazwisko", null); }
+            set { _YesWare.SetValue("Sprawozdania_Osoba_Nazwisko", value); }
         }
 
 
@@ -117,22 +116,22 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static string Sprawozdania_Osoba_Email
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("Sprawozdania_Osoba_Email", null); }
+            set { _YesWare.SetValue("Sprawozdania_Osoba_Email", value); }
         }
 
         [NonPersistent, Delayed]
         public static string Sprawozdania_Osoba_Faks
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("Sprawozdania_Osoba_Faks", null); }
+            set { _YesWare.SetValue("Sprawozdania_Osoba_Faks", value); }
         }
 
         [NonPersistent, Delayed]
         public static string Sprawozdania_Osoba_Telefon
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("Sprawozdania_Osoba_Telefon", null); }
+            set { _YesWare.SetValue("Sprawozdania_Osoba_Telefon", value); }
         }
 
         /// <summary>
@@ -142,47 +141,47 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static int Sprawozdania_PrecyzjaIlosci
         {
-            get { return 0; }
-            set { }
+            get { return _YesWare.GetValue<int>("Sprawozdania_PrecyzjaIlosci", 0); }
+            set { _YesWare.SetValue("Sprawozdania_PrecyzjaIlosci", value); }
         }
 
         /// <summary>
-        /// All SYMFONIA_FK account settings return null, so export code must tolerate missing
+        /// All SYMFONIA_FK account settings are null until set, so export code must tolerate missing
         /// accounts.
         /// </summary>
         [NonPersistent, Delayed]
         public static string SYMFONIA_FK_KontoKasy
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("SYMFONIA_FK_KontoKasy", null); }
+            set { _YesWare.SetValue("SYMFONIA_FK_KontoKasy", value); }
         }
 
         [NonPersistent, Delayed]
         public static string SYMFONIA_FK_RK_KW_KontoMA
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("SYMFONIA_FK_RK_KW_KontoMA", null); }
+            set { _YesWare.SetValue("SYMFONIA_FK_RK_KW_KontoMA", value); }
         }
 
         [NonPersistent, Delayed]
         public static string SYMFONIA_FK_RK_KP_KontoMA
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("SYMFONIA_FK_RK_KP_KontoMA", null); }
+            set { _YesWare.SetValue("SYMFONIA_FK_RK_KP_KontoMA", value); }
         }
 
         [NonPersistent, Delayed]
         public static string SYMFONIA_FK_RK_KW_KontoWINIEN
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("SYMFONIA_FK_RK_KW_KontoWINIEN", null); }
+            set { _YesWare.SetValue("SYMFONIA_FK_RK_KW_KontoWINIEN", value); }
         }
 
         [NonPersistent, Delayed]
         public static string SYMFONIA_FK_RK_KP_KontoWINIEN
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("SYMFONIA_FK_RK_KP_KontoWINIEN", null); }
+            set { _YesWare.SetValue("SYMFONIA_FK_RK_KP_KontoWINIEN", value); }
         }
 
         /// <summary>
@@ -192,8 +191,8 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static string WAPRO_AdresSerwera
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("WAPRO_AdresSerwera", null); }
+            set { _YesWare.SetValue("WAPRO_AdresSerwera", value); }
         }
 
         /// <summary>
@@ -203,75 +202,75 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static bool WAPRO_AutoryzacjaSQL
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("WAPRO_AutoryzacjaSQL", true); }
+            set { _YesWare.SetValue("WAPRO_AutoryzacjaSQL", value); }
         }
 
         [NonPersistent, Delayed]
         public static string WAPRO_NazwaBazy
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("WAPRO_NazwaBazy", null); }
+            set { _YesWare.SetValue("WAPRO_NazwaBazy", value); }
         }
 
         [NonPersistent, Delayed]
         public static string WAPRO_Uzytkownik
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("WAPRO_Uzytkownik", null); }
+            set { _YesWare.SetValue("WAPRO_Uzytkownik", value); }
         }
 
         [NonPersistent, Delayed]
         public static string WAPRO_Haslo
         {
-            get { return null; }
-            set { }
+            get { return _YesWare.GetValue<string>("WAPRO_Haslo", null); }
+            set { _YesWare.SetValue("WAPRO_Haslo", value); }
         }
 
         // Moduł Sprzedaż - FORMATKA FAKTURA VAT KSIĘGOWA
 
         [NonPersistent, Delayed] public static bool FVAT_Korekta_DrukujKomentarz
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FVAT_Korekta_DrukujKomentarz", true); }
+            set { _YesWare.SetValue("FVAT_Korekta_DrukujKomentarz", value); }
         }
 
         [NonPersistent, Delayed] public static bool FVAT_Korekta_DrukujOznaczenia
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FVAT_Korekta_DrukujOznaczenia", true); }
+            set { _YesWare.SetValue("FVAT_Korekta_DrukujOznaczenia", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool FVAT_Drukuj_KodOdpadu
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FVAT_Drukuj_KodOdpadu", true); }
+            set { _YesWare.SetValue("FVAT_Drukuj_KodOdpadu", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool FVAT_Drukuj_MiejsceWystawienia
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FVAT_Drukuj_MiejsceWystawienia", true); }
+            set { _YesWare.SetValue("FVAT_Drukuj_MiejsceWystawienia", value); }
         }
 
         [NonPersistent, Delayed] public static bool FVAT_TerminPlatnosci_DataDostawy
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FVAT_TerminPlatnosci_DataDostawy", true); }
+            set { _YesWare.SetValue("FVAT_TerminPlatnosci_DataDostawy", value); }
         }
 
         [NonPersistent, Delayed] public static bool FVAT_DrukujNumerRejestrowy
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FVAT_DrukujNumerRejestrowy", true); }
+            set { _YesWare.SetValue("FVAT_DrukujNumerRejestrowy", value); }
         }
 
         [NonPersistent, Delayed] public static bool FVAT_DrukujRabat
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FVAT_DrukujRabat", true); }
+            set { _YesWare.SetValue("FVAT_DrukujRabat", value); }
         }
 
         // Moduł KPO
@@ -279,48 +278,48 @@ namespace Allemex.Dodatki
 
         [NonPersistent, Delayed] public static bool WZOdpady_KPO_Dodawaj
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("WZOdpady_KPO_Dodawaj", true); }
+            set { _YesWare.SetValue("WZOdpady_KPO_Dodawaj", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool WZSprzet_KPO_Dodawaj
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("WZSprzet_KPO_Dodawaj", true); }
+            set { _YesWare.SetValue("WZSprzet_KPO_Dodawaj", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool FVAT_KPO_Dodawaj
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("FVAT_KPO_Dodawaj", true); }
+            set { _YesWare.SetValue("FVAT_KPO_Dodawaj", value); }
         }
 
 
         /// <summary>
-        /// The series is always 0, so every card created from an invoice gets the same series
-        /// value.
+        /// The series is 0 until set, so until then every card created from an invoice gets the
+        /// same series value.
         /// </summary>
         [NonPersistent, Delayed]
         public static int FVAT_KPO_Seria
         {
-            get { return 0; }
-            set { }
+            get { return _YesWare.GetValue<int>("FVAT_KPO_Seria", 0); }
+            set { _YesWare.SetValue("FVAT_KPO_Seria", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_BDO_Ewidencja_PozycjeDokumentu
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_BDO_Ewidencja_PozycjeDokumentu", true); }
+            set { _YesWare.SetValue("KPO_BDO_Ewidencja_PozycjeDokumentu", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_PowiadamiajNadawce
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_PowiadamiajNadawce", true); }
+            set { _YesWare.SetValue("KPO_PowiadamiajNadawce", value); }
         }
 
         /// <summary>
@@ -330,42 +329,42 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static bool KPOK_PowiadamiajNadawce
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPOK_PowiadamiajNadawce", true); }
+            set { _YesWare.SetValue("KPOK_PowiadamiajNadawce", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPOK_Przejmujacy_ZawszePrzejecie
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPOK_Przejmujacy_ZawszePrzejecie", true); }
+            set { _YesWare.SetValue("KPOK_Przejmujacy_ZawszePrzejecie", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_Pozycje_AutomatycznyWyborMiejsca
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_Pozycje_AutomatycznyWyborMiejsca", true); }
+            set { _YesWare.SetValue("KPO_Pozycje_AutomatycznyWyborMiejsca", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_KazdaPozycjaWydaje
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_KazdaPozycjaWydaje", true); }
+            set { _YesWare.SetValue("KPO_KazdaPozycjaWydaje", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_NieBlokujCen
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_NieBlokujCen", true); }
+            set { _YesWare.SetValue("KPO_NieBlokujCen", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_DrukujSkanPieczatki
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_DrukujSkanPieczatki", true); }
+            set { _YesWare.SetValue("KPO_DrukujSkanPieczatki", value); }
         }
 
         /// <summary>
@@ -375,15 +374,15 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static bool KPO_BezMagazynu
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_BezMagazynu", true); }
+            set { _YesWare.SetValue("KPO_BezMagazynu", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_IgnorujKontekst
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_IgnorujKontekst", true); }
+            set { _YesWare.SetValue("KPO_IgnorujKontekst", value); }
         }
 
         /// <summary>
@@ -393,8 +392,8 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static bool KPO_PrzekroczenieMasy_Ostrzegaj
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_PrzekroczenieMasy_Ostrzegaj", true); }
+            set { _YesWare.SetValue("KPO_PrzekroczenieMasy_Ostrzegaj", value); }
         }
 
         /// <summary>
@@ -403,56 +402,56 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static int KPO_PrzekroczenieMasy_Ilosc
         {
-            get { return 0; }
-            set { }
+            get { return _YesWare.GetValue<int>("KPO_PrzekroczenieMasy_Ilosc", 0); }
+            set { _YesWare.SetValue("KPO_PrzekroczenieMasy_Ilosc", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_BezTransportujacego
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_BezTransportujacego", true); }
+            set { _YesWare.SetValue("KPO_BezTransportujacego", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_DrukujOperatora
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_DrukujOperatora", true); }
+            set { _YesWare.SetValue("KPO_DrukujOperatora", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_DrukujPodsumowanie
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_DrukujPodsumowanie", true); }
+            set { _YesWare.SetValue("KPO_DrukujPodsumowanie", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_DrukujSpecyfikacjeSprzetu
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_DrukujSpecyfikacjeSprzetu", true); }
+            set { _YesWare.SetValue("KPO_DrukujSpecyfikacjeSprzetu", value); }
         }
 
         /// <summary>
-        /// The separate-page flag is true along with KPO_DrukujSpecyfikacjeSprzetu, so the
-        /// equipment specification always gets its own page.
+        /// The separate-page flag is true along with KPO_DrukujSpecyfikacjeSprzetu, so until
+        /// they are switched off the equipment specification gets its own page.
         /// </summary>
         [NonPersistent, Delayed] public static bool KPO_DrukujSpecyfikacjeSprzetu_OddzielnaStrona
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_DrukujSpecyfikacjeSprzetu_OddzielnaStrona", true); }
+            set { _YesWare.SetValue("KPO_DrukujSpecyfikacjeSprzetu_OddzielnaStrona", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_DrukujKodKreskowy
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_DrukujKodKreskowy", true); }
+            set { _YesWare.SetValue("KPO_DrukujKodKreskowy", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_OddzialJakoMiejscePrzeznaczenia
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_OddzialJakoMiejscePrzeznaczenia", true); }
+            set { _YesWare.SetValue("KPO_OddzialJakoMiejscePrzeznaczenia", value); }
         }
 
         /// <summary>
@@ -461,27 +460,27 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static bool KPO_BDO_Import_AutomatycznePWO
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_BDO_Import_AutomatycznePWO", true); }
+            set { _YesWare.SetValue("KPO_BDO_Import_AutomatycznePWO", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_BDO_Import_AutomatycznePWO_KazdePrzekazanie
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_BDO_Import_AutomatycznePWO_KazdePrzekazanie", true); }
+            set { _YesWare.SetValue("KPO_BDO_Import_AutomatycznePWO_KazdePrzekazanie", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_BDO_Import_AutomatycznePWO_WygenerowaniePotwierdzenia
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_BDO_Import_AutomatycznePWO_WygenerowaniePotwierdzenia", true); }
+            set { _YesWare.SetValue("KPO_BDO_Import_AutomatycznePWO_WygenerowaniePotwierdzenia", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_BDO_Import_AutomatycznePWO_RzeczywistyTransport
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_BDO_Import_AutomatycznePWO_RzeczywistyTransport", true); }
+            set { _YesWare.SetValue("KPO_BDO_Import_AutomatycznePWO_RzeczywistyTransport", value); }
         }
 
         /// <summary>
@@ -489,28 +488,28 @@ namespace Allemex.Dodatki
         /// </summary>
         [NonPersistent, Delayed] public static int KPO_BDO_Import_AutomatycznePWO_IloscDni
         {
-            get { return 0; }
-            set { }
+            get { return _YesWare.GetValue<int>("KPO_BDO_Import_AutomatycznePWO_IloscDni", 0); }
+            set { _YesWare.SetValue("KPO_BDO_Import_AutomatycznePWO_IloscDni", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_BDO_Import_AutomatycznyTowar
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_BDO_Import_AutomatycznyTowar", true); }
+            set { _YesWare.SetValue("KPO_BDO_Import_AutomatycznyTowar", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_Drukuj_PozycjeOddzielnie
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_Drukuj_PozycjeOddzielnie", true); }
+            set { _YesWare.SetValue("KPO_Drukuj_PozycjeOddzielnie", value); }
         }
 
         [NonPersistent, Delayed]
         public static bool KPO_DrukujKomentarz
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_DrukujKomentarz", true); }
+            set { _YesWare.SetValue("KPO_DrukujKomentarz", value); }
         }
 
         /// <summary>
@@ -520,23 +519,23 @@ namespace Allemex.Dodatki
         [NonPersistent, Delayed]
         public static bool KPO_NieDrukujZer
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_NieDrukujZer", true); }
+            set { _YesWare.SetValue("KPO_NieDrukujZer", value); }
         }
 
         [NonPersistent, Delayed] public static bool KPO_Magazyn_DrukujOpisy
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_Magazyn_DrukujOpisy", true); }
+            set { _YesWare.SetValue("KPO_Magazyn_DrukujOpisy", value); }
         }
 
         /// <summary>
-        /// For receipts only the external number is printed, because this is always true.
+        /// For receipts only the external number is printed, as this is true until set otherwise.
         /// </summary>
         [NonPersistent, Delayed] public static bool KPO_Drukowanie_PrzyjecieTylkoNumerObcy
         {
-            get { return true; }
-            set { }
+            get { return _YesWare.GetValue<bool>("KPO_Drukowanie_PrzyjecieTylkoNumerObcy", true); }
+            set { _YesWare.SetValue("KPO_Drukowanie_PrzyjecieTylkoNumerObcy", value); }
         }
     }
 }

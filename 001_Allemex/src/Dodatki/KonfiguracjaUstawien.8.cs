@@ -7,181 +7,181 @@ namespace Allemex.Dodatki
 		// Wydruk KPO
 
 		[NonPersistent, DelayedAttribute]
-        public static int KPO_TypWydruku { get { return 0; } set { } }
+        public static int KPO_TypWydruku { get { return _YesWare.GetValue<int>("KPO_TypWydruku", 0); } set { _YesWare.SetValue("KPO_TypWydruku", value); } }
 
 		/// <summary>
 		/// NonPersistent stops XPO from mapping this to a column. Static members are not mapped by
-		/// XPO in any case. The getter always returns 0 and the setter discards the value.
+		/// XPO in any case. The value is held by _YesWare: 0 until set.
 		/// </summary>
 		[NonPersistent, DelayedAttribute]
-        public static int KPO_DomyslnyTypDokumentu { get { return 0; } set { } }
+        public static int KPO_DomyslnyTypDokumentu { get { return _YesWare.GetValue<int>("KPO_DomyslnyTypDokumentu", 0); } set { _YesWare.SetValue("KPO_DomyslnyTypDokumentu", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static int KPO_IloscWydrukow { get { return 0; } set { } }
+        public static int KPO_IloscWydrukow { get { return _YesWare.GetValue<int>("KPO_IloscWydrukow", 0); } set { _YesWare.SetValue("KPO_IloscWydrukow", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static int KPO_TypWydrukuListy { get { return 0; } set { } }
+        public static int KPO_TypWydrukuListy { get { return _YesWare.GetValue<int>("KPO_TypWydrukuListy", 0); } set { _YesWare.SetValue("KPO_TypWydrukuListy", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static int KPO_Magazyn_IloscStron { get { return 0; } set { } }
+        public static int KPO_Magazyn_IloscStron { get { return _YesWare.GetValue<int>("KPO_Magazyn_IloscStron", 0); } set { _YesWare.SetValue("KPO_Magazyn_IloscStron", value); } }
 
 		/// <summary>
-		/// Text settings return null, so code using them must allow for null rather than an empty
+		/// Text settings are null until set, so code using them must allow for null rather than an empty
 		/// string.
 		/// </summary>
 		[NonPersistent, DelayedAttribute]
-        public static string KPO_DomyslnaJednostka_ZSEiE { get { return null; } set { } }
+        public static string KPO_DomyslnaJednostka_ZSEiE { get { return _YesWare.GetValue<string>("KPO_DomyslnaJednostka_ZSEiE", null); } set { _YesWare.SetValue("KPO_DomyslnaJednostka_ZSEiE", value); } }
 
 		// Przyjęcie pojazdu
 
 		[NonPersistent, DelayedAttribute]
-        public static int PrzyjeciePojazdu_RodzajWydruku { get { return 0; } set { } }
+        public static int PrzyjeciePojazdu_RodzajWydruku { get { return _YesWare.GetValue<int>("PrzyjeciePojazdu_RodzajWydruku", 0); } set { _YesWare.SetValue("PrzyjeciePojazdu_RodzajWydruku", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static int PrzyjeciePojazdu_IloscWydrukow { get { return 0; } set { } }
+        public static int PrzyjeciePojazdu_IloscWydrukow { get { return _YesWare.GetValue<int>("PrzyjeciePojazdu_IloscWydrukow", 0); } set { _YesWare.SetValue("PrzyjeciePojazdu_IloscWydrukow", value); } }
 		
 		/// <summary>
-		/// Yes/no settings return true whatever was set, so every option in this group reads as
-		/// switched on.
+		/// Yes/no settings are true until set, so every option in this group reads as
+		/// switched on until switched off.
 		/// </summary>
 		[NonPersistent, DelayedAttribute]
-        public static bool PrzyjeciePojazdu_Upowazniony_NieDotyczy { get { return true; } set { } }
+        public static bool PrzyjeciePojazdu_Upowazniony_NieDotyczy { get { return _YesWare.GetValue<bool>("PrzyjeciePojazdu_Upowazniony_NieDotyczy", true); } set { _YesWare.SetValue("PrzyjeciePojazdu_Upowazniony_NieDotyczy", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool PrzyjeciePojazdu_BDO_Przeslij { get { return true; } set { } }
+        public static bool PrzyjeciePojazdu_BDO_Przeslij { get { return _YesWare.GetValue<bool>("PrzyjeciePojazdu_BDO_Przeslij", true); } set { _YesWare.SetValue("PrzyjeciePojazdu_BDO_Przeslij", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool PrzyjeciePojazdu_WylaczPodpowiadanie { get { return true; } set { } }
+        public static bool PrzyjeciePojazdu_WylaczPodpowiadanie { get { return _YesWare.GetValue<bool>("PrzyjeciePojazdu_WylaczPodpowiadanie", true); } set { _YesWare.SetValue("PrzyjeciePojazdu_WylaczPodpowiadanie", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool PrzyjeciePojazdu_DZ_Wydruk_DomyslneOswiadczenie { get { return true; } set { } }
+        public static bool PrzyjeciePojazdu_DZ_Wydruk_DomyslneOswiadczenie { get { return _YesWare.GetValue<bool>("PrzyjeciePojazdu_DZ_Wydruk_DomyslneOswiadczenie", true); } set { _YesWare.SetValue("PrzyjeciePojazdu_DZ_Wydruk_DomyslneOswiadczenie", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static string PrzyjeciePojazdu_TrescKW { get { return null; } set { } }
+        public static string PrzyjeciePojazdu_TrescKW { get { return _YesWare.GetValue<string>("PrzyjeciePojazdu_TrescKW", null); } set { _YesWare.SetValue("PrzyjeciePojazdu_TrescKW", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static int PrzyjeciePojazdu_DZ_IloscKopiiWydruku { get { return 0; } set { } }
+        public static int PrzyjeciePojazdu_DZ_IloscKopiiWydruku { get { return _YesWare.GetValue<int>("PrzyjeciePojazdu_DZ_IloscKopiiWydruku", 0); } set { _YesWare.SetValue("PrzyjeciePojazdu_DZ_IloscKopiiWydruku", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static string PrzyjeciePojazdu_DZ_Wydruk_TytulDokumentu { get { return null; } set { } }
+        public static string PrzyjeciePojazdu_DZ_Wydruk_TytulDokumentu { get { return _YesWare.GetValue<string>("PrzyjeciePojazdu_DZ_Wydruk_TytulDokumentu", null); } set { _YesWare.SetValue("PrzyjeciePojazdu_DZ_Wydruk_TytulDokumentu", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static string PrzyjeciePojazdu_DZ_SzablonPCC { get { return null; } set { } }
+        public static string PrzyjeciePojazdu_DZ_SzablonPCC { get { return _YesWare.GetValue<string>("PrzyjeciePojazdu_DZ_SzablonPCC", null); } set { _YesWare.SetValue("PrzyjeciePojazdu_DZ_SzablonPCC", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static string PrzyjeciePojazdu_DZ_Wydruk_DomyslnyKomentarz { get { return null; } set { } }
+        public static string PrzyjeciePojazdu_DZ_Wydruk_DomyslnyKomentarz { get { return _YesWare.GetValue<string>("PrzyjeciePojazdu_DZ_Wydruk_DomyslnyKomentarz", null); } set { _YesWare.SetValue("PrzyjeciePojazdu_DZ_Wydruk_DomyslnyKomentarz", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool PrzyjeciePojazdu_DrukujKodKreskowy { get { return true; } set { } }
+        public static bool PrzyjeciePojazdu_DrukujKodKreskowy { get { return _YesWare.GetValue<bool>("PrzyjeciePojazdu_DrukujKodKreskowy", true); } set { _YesWare.SetValue("PrzyjeciePojazdu_DrukujKodKreskowy", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static bool KEO_AutomatycznaEwidencjaWydan { get { return true; } set { } }
+        public static bool KEO_AutomatycznaEwidencjaWydan { get { return _YesWare.GetValue<bool>("KEO_AutomatycznaEwidencjaWydan", true); } set { _YesWare.SetValue("KEO_AutomatycznaEwidencjaWydan", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KEO_DodajMiesiace { get { return true; } set { } }
+        public static bool KEO_DodajMiesiace { get { return _YesWare.GetValue<bool>("KEO_DodajMiesiace", true); } set { _YesWare.SetValue("KEO_DodajMiesiace", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KEOP_DodajMiesiace { get { return true; } set { } }
+        public static bool KEOP_DodajMiesiace { get { return _YesWare.GetValue<bool>("KEOP_DodajMiesiace", true); } set { _YesWare.SetValue("KEOP_DodajMiesiace", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static int KEZSEiE_DrukowanieListy { get { return 0; } set { } }
+        public static int KEZSEiE_DrukowanieListy { get { return _YesWare.GetValue<int>("KEZSEiE_DrukowanieListy", 0); } set { _YesWare.SetValue("KEZSEiE_DrukowanieListy", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KEZSEiE_AutomatyczniePobierajDaneKPO { get { return true; } set { } }
+        public static bool KEZSEiE_AutomatyczniePobierajDaneKPO { get { return _YesWare.GetValue<bool>("KEZSEiE_AutomatyczniePobierajDaneKPO", true); } set { _YesWare.SetValue("KEZSEiE_AutomatyczniePobierajDaneKPO", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static bool KPO_AutomatycznieWykrywajKEO { get { return true; } set { } }
+        public static bool KPO_AutomatycznieWykrywajKEO { get { return _YesWare.GetValue<bool>("KPO_AutomatycznieWykrywajKEO", true); } set { _YesWare.SetValue("KPO_AutomatycznieWykrywajKEO", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KPO_TransportujeOdbiorca { get { return true; } set { } }
+        public static bool KPO_TransportujeOdbiorca { get { return _YesWare.GetValue<bool>("KPO_TransportujeOdbiorca", true); } set { _YesWare.SetValue("KPO_TransportujeOdbiorca", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static bool KEZSEiE_NieDrukujZer { get { return true; } set { } }
+        public static bool KEZSEiE_NieDrukujZer { get { return _YesWare.GetValue<bool>("KEZSEiE_NieDrukujZer", true); } set { _YesWare.SetValue("KEZSEiE_NieDrukujZer", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static bool KEZSEiE_MiesiecznePDS { get { return true; } set { } }
+        public static bool KEZSEiE_MiesiecznePDS { get { return _YesWare.GetValue<bool>("KEZSEiE_MiesiecznePDS", true); } set { _YesWare.SetValue("KEZSEiE_MiesiecznePDS", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KEZSEiE_MiesiecznePrzyjecia { get { return true; } set { } }
+        public static bool KEZSEiE_MiesiecznePrzyjecia { get { return _YesWare.GetValue<bool>("KEZSEiE_MiesiecznePrzyjecia", true); } set { _YesWare.SetValue("KEZSEiE_MiesiecznePrzyjecia", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KPO_Drukuj_DomyslnyKomentarz { get { return true; } set { } }
+        public static bool KPO_Drukuj_DomyslnyKomentarz { get { return _YesWare.GetValue<bool>("KPO_Drukuj_DomyslnyKomentarz", true); } set { _YesWare.SetValue("KPO_Drukuj_DomyslnyKomentarz", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static string KPO_DomyslnyKodOdpadu { get { return null; } set { } }
+        public static string KPO_DomyslnyKodOdpadu { get { return _YesWare.GetValue<string>("KPO_DomyslnyKodOdpadu", null); } set { _YesWare.SetValue("KPO_DomyslnyKodOdpadu", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static string KPO_DomyslnyKomentarz { get { return null; } set { } }
+        public static string KPO_DomyslnyKomentarz { get { return _YesWare.GetValue<string>("KPO_DomyslnyKomentarz", null); } set { _YesWare.SetValue("KPO_DomyslnyKomentarz", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static int KASA_KW_TypWydruku { get { return 0; } set { } }
+        public static int KASA_KW_TypWydruku { get { return _YesWare.GetValue<int>("KASA_KW_TypWydruku", 0); } set { _YesWare.SetValue("KASA_KW_TypWydruku", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static int KASA_KP_TypWydruku { get { return 0; } set { } }
+        public static int KASA_KP_TypWydruku { get { return _YesWare.GetValue<int>("KASA_KP_TypWydruku", 0); } set { _YesWare.SetValue("KASA_KP_TypWydruku", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static bool KASA_StanUjemny { get { return true; } set { } }
+        public static bool KASA_StanUjemny { get { return _YesWare.GetValue<bool>("KASA_StanUjemny", true); } set { _YesWare.SetValue("KASA_StanUjemny", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static bool KASA_Drukuj_LokalnyOddzial { get { return true; } set { } }
+        public static bool KASA_Drukuj_LokalnyOddzial { get { return _YesWare.GetValue<bool>("KASA_Drukuj_LokalnyOddzial", true); } set { _YesWare.SetValue("KASA_Drukuj_LokalnyOddzial", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static bool KEZSEiE_WerfikujMaseWytworzonychWydanychOdpadow { get { return true; } set { } }
+        public static bool KEZSEiE_WerfikujMaseWytworzonychWydanychOdpadow { get { return _YesWare.GetValue<bool>("KEZSEiE_WerfikujMaseWytworzonychWydanychOdpadow", true); } set { _YesWare.SetValue("KEZSEiE_WerfikujMaseWytworzonychWydanychOdpadow", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KPO_NiePrzenos_Do_ZakladuPrzetwarzania { get { return true; } set { } }
+        public static bool KPO_NiePrzenos_Do_ZakladuPrzetwarzania { get { return _YesWare.GetValue<bool>("KPO_NiePrzenos_Do_ZakladuPrzetwarzania", true); } set { _YesWare.SetValue("KPO_NiePrzenos_Do_ZakladuPrzetwarzania", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KPO_NiedrukujWniosku { get { return true; } set { } }
+        public static bool KPO_NiedrukujWniosku { get { return _YesWare.GetValue<bool>("KPO_NiedrukujWniosku", true); } set { _YesWare.SetValue("KPO_NiedrukujWniosku", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static string FakturaWE_DomyslnySzablon { get { return null; } set { } }
+        public static string FakturaWE_DomyslnySzablon { get { return _YesWare.GetValue<string>("FakturaWE_DomyslnySzablon", null); } set { _YesWare.SetValue("FakturaWE_DomyslnySzablon", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static int FakturaWE_Drukowanie_IloscKopii { get { return 0; } set { } }
+        public static int FakturaWE_Drukowanie_IloscKopii { get { return _YesWare.GetValue<int>("FakturaWE_Drukowanie_IloscKopii", 0); } set { _YesWare.SetValue("FakturaWE_Drukowanie_IloscKopii", value); } }
 
 		/// <summary>
 		/// Unlike its neighbours, this property has no NonPersistent or Delayed attribute. It is
 		/// static, so XPO does not map it either way.
 		/// </summary>
-		public static string PZSprzet_KomentarzFizyczne { get { return null; } set { } }
-		public static string PZSprzet_KomentarzFirma { get { return null; } set { } }
+		public static string PZSprzet_KomentarzFizyczne { get { return _YesWare.GetValue<string>("PZSprzet_KomentarzFizyczne", null); } set { _YesWare.SetValue("PZSprzet_KomentarzFizyczne", value); } }
+		public static string PZSprzet_KomentarzFirma { get { return _YesWare.GetValue<string>("PZSprzet_KomentarzFirma", null); } set { _YesWare.SetValue("PZSprzet_KomentarzFirma", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static int PZSprzet_TypWydrukuDokumentu { get { return 0; } set { } }
+        public static int PZSprzet_TypWydrukuDokumentu { get { return _YesWare.GetValue<int>("PZSprzet_TypWydrukuDokumentu", 0); } set { _YesWare.SetValue("PZSprzet_TypWydrukuDokumentu", value); } }
 				
 		[NonPersistent, DelayedAttribute]
-        public static bool PZSprzet_DrukujKomentarz { get { return true; } set { } }
+        public static bool PZSprzet_DrukujKomentarz { get { return _YesWare.GetValue<bool>("PZSprzet_DrukujKomentarz", true); } set { _YesWare.SetValue("PZSprzet_DrukujKomentarz", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool PZSprzet_WykrywajKEO { get { return true; } set { } }
+        public static bool PZSprzet_WykrywajKEO { get { return _YesWare.GetValue<bool>("PZSprzet_WykrywajKEO", true); } set { _YesWare.SetValue("PZSprzet_WykrywajKEO", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool PZSprzet_SkutekKasowy { get { return true; } set { } }
+        public static bool PZSprzet_SkutekKasowy { get { return _YesWare.GetValue<bool>("PZSprzet_SkutekKasowy", true); } set { _YesWare.SetValue("PZSprzet_SkutekKasowy", value); } }
 		
 		/// <summary>
 		/// These two settings are numbers, not yes/no values. As written each reads as 0.
 		/// </summary>
 		[NonPersistent, DelayedAttribute]
-        public static int ZlecenieOdbioru_Transportujacy { get { return 0; } set { } }
+        public static int ZlecenieOdbioru_Transportujacy { get { return _YesWare.GetValue<int>("ZlecenieOdbioru_Transportujacy", 0); } set { _YesWare.SetValue("ZlecenieOdbioru_Transportujacy", value); } }
 				
 		[NonPersistent, DelayedAttribute]
-        public static int ZlecenieOdbioru_Zleceniodawca { get { return 0; } set { } }
+        public static int ZlecenieOdbioru_Zleceniodawca { get { return _YesWare.GetValue<int>("ZlecenieOdbioru_Zleceniodawca", 0); } set { _YesWare.SetValue("ZlecenieOdbioru_Zleceniodawca", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool Paragon_SkutekMagazynowy { get { return true; } set { } }
+        public static bool Paragon_SkutekMagazynowy { get { return _YesWare.GetValue<bool>("Paragon_SkutekMagazynowy", true); } set { _YesWare.SetValue("Paragon_SkutekMagazynowy", value); } }
 		
 		[NonPersistent, DelayedAttribute]
-        public static bool CRM_MapaKontrahentow_BlokujPrzesuwanie { get { return true; } set { } }
+        public static bool CRM_MapaKontrahentow_BlokujPrzesuwanie { get { return _YesWare.GetValue<bool>("CRM_MapaKontrahentow_BlokujPrzesuwanie", true); } set { _YesWare.SetValue("CRM_MapaKontrahentow_BlokujPrzesuwanie", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool CRM_Zamowienia_BlokujAutomatycznie { get { return true; } set { } }
+        public static bool CRM_Zamowienia_BlokujAutomatycznie { get { return _YesWare.GetValue<bool>("CRM_Zamowienia_BlokujAutomatycznie", true); } set { _YesWare.SetValue("CRM_Zamowienia_BlokujAutomatycznie", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KPOK_IgnorujOddzial { get { return true; } set { } }
+        public static bool KPOK_IgnorujOddzial { get { return _YesWare.GetValue<bool>("KPOK_IgnorujOddzial", true); } set { _YesWare.SetValue("KPOK_IgnorujOddzial", value); } }
 
 		[NonPersistent, DelayedAttribute]
-        public static bool KPOK_ImportBDO_TypPrzyjecia_TypKontrahenta { get { return true; } set { } }
+        public static bool KPOK_ImportBDO_TypPrzyjecia_TypKontrahenta { get { return _YesWare.GetValue<bool>("KPOK_ImportBDO_TypPrzyjecia_TypKontrahenta", true); } set { _YesWare.SetValue("KPOK_ImportBDO_TypPrzyjecia_TypKontrahenta", value); } }
 
 		/// <summary>
 		/// Looks up a setting record by name. The overload taking a UnitOfWork lets the lookup run

@@ -92,14 +92,13 @@ namespace Allemex.Dodatki
         }
 
         /// <summary>
-        /// NonPersistent keeps this out of the table. Reading it always gives true, and anything
-        /// assigned is dropped.
+        /// NonPersistent keeps this out of the table: a yes/no setting is its WartoscInt, 1 for yes.
         /// </summary>
         [NonPersistent,Delayed()]
         public bool WartoscBool
         {
-            get { return true; }
-            set { }
+            get { return WartoscInt == 1; }
+            set { WartoscInt = value ? 1 : 0; }
         }
 
         /// <summary>

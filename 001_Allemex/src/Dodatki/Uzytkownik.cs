@@ -77,6 +77,103 @@ namespace Allemex.Dodatki
         private bool fUprawnienia_GeneratorRaportow;
         private bool fUprawnienie_RodzajePojazdow_ZablokujModyfikacje;
         private string fDomyslnyOddzial_Nazwa;
+        private byte[] fPieczatka;
+        private bool fUprawnienia_BlokujUsuwanieDokumentow = true;
+        private bool fKatalogOdpadow_Blokuj = true;
+        private bool fDokumenty_Faktura_ZmianaWystawiajacego = true;
+        private bool fDokumenty_Faktura_BlokujUsuwanie = true;
+        private bool fDostep_TylkoOdczyt = true;
+        private bool fKasa_Dokumenty_BlokujUsuwanie = true;
+        private bool fKasa_Dokumenty_BlokujModyfikacje = true;
+        private bool fDokumenty_BlokujZmianeCen = true;
+        private bool fDokumenty_PDS_BlokujIlosci = true;
+        private bool fUprawnienia_BlokujSprawozdania = true;
+        private bool fUprawnienia_BlokujSprzedaz_BS = true;
+        private bool fUprawnienia_BlokujKontrahentow = true;
+        private bool fDokumenty_ParagonFiskalny_BlokujPonownyWydruk = true;
+        private bool fDokumenty_ParagonFiskalny_BlokujModyfikacje = true;
+        private bool fDokumenty_PrzyjeciePojazdu_TylkoOdczyt = true;
+        private bool fUstawienia_ZablokujPodgladMagazynu = true;
+        private bool fUprawnienia_PPS_ZablokujDostep = true;
+        private bool fDokumenty_Inwentaryzacja_BlokujDostep = true;
+        private bool fDokumenty_PZOdpady_BlokujDostep = true;
+        private bool fDokumenty_WZOdpady_BlokujDostep = true;
+        private bool fDokumenty_WZOdpady_BlokujMenuListy = true;
+        private bool fDokumenty_PMMOdpady_BlokujDostep = true;
+        private bool fDokumenty_PMMOdpady_TylkoOdczyt = true;
+        private bool fDokumenty_BOOdpady_BlokujDostep = true;
+        private bool fDokumenty_KasaBank_ZablokujDostep = true;
+        private bool fUprawnienia_BlokujUstawienia = true;
+        private bool fUprawnienia_Stacja_ZPR_ZablokujDostep = true;
+        private bool fUprawnienia_ZablokujKontrahentow = true;
+        private bool fUprawnienia_Kontrahenci_ZablokujZmianeTypu = true;
+        private bool fDokumenty_UKS_BlokujDostep = true;
+        private bool fDokumenty_KwitWagowy_BlokujDostep = true;
+        private bool fDokumenty_KwitWagowy_BlokujModyfikacje = true;
+        private bool fDokumenty_Zalacznik7_BlokujDostep = true;
+        private bool fDokumenty_FPOM_BlokujDostep = true;
+        private bool fDokumenty_RW_BlokujDostep = true;
+        private bool fDokumenty_PW_BlokujDostep = true;
+        private bool fDokumenty_DW_BlokujDostep = true;
+        private int fDomyslnyMagazyn;
+        private bool fTylkoWlasnyMagazyn = true;
+        private bool fTylkoWlasneDokumenty = true;
+        private bool fTylkoObslugowaniKontrahenci = true;
+        private bool fDokumenty_Modyfikacja_TylkoWlasne = true;
+        private int fDomyslnyOddzial;
+        private bool fDokumenty_KPO_BlokujZmianeTypu = true;
+        private bool fDokumenty_KPO_TylkoOdczyt = true;
+        private bool fDokumenty_KPO_BezWartosci = true;
+        private bool fDokumenty_KPO_DrukujKosztMagazynowy = true;
+        private bool fTowar_Blokuj_ModyfikacjaTowaru_Nazwa = true;
+        private bool fTowar_Blokuj_ModyfikacjaTowaru_Ceny = true;
+        private bool fTowar_Blokuj_DodawanieTowaru = true;
+        private bool fTowar_Blokuj_UsuwanieTowaru = true;
+        private bool fKASA_Blokuj_StanUjemny = true;
+        private bool fDokumenty_ZeroJakoCenaZrodlowa = true;
+        private bool fDokumenty_BlokujZmianeDaty = true;
+        private bool fDokumenty_KwitWagowy_BlokujZmianeIlosci = true;
+        private bool fDokumenty_KwitWagowy_ZerujIlosci = true;
+        private bool fDokumenty_KwitWagowy_BlokujNowe = true;
+        private bool fDokumenty_KwitWagowy_BlokujRozwazanie = true;
+        private bool fDokumenty_KwitWagowy_BlokujZmianeCen = true;
+        private bool fDokumenty_KwitWagowy_BlokujZmianeKodow = true;
+        private bool fDokumenty_KwitWagowy_BlokujWysylanie = true;
+        private bool fDokumenty_KwitWagowy_BlokujTyp = true;
+        private bool fDokumenty_PZOdpady_BlokujZmianeCenyKontrahenta = true;
+        private bool fDokumenty_PZOdpady_BlokujZmianeZanieczyszczen = true;
+        private bool fKontrahenci_PokazujNiszczenie = true;
+        private bool fKontrahenci_BlokujUsuwanie = true;
+        private bool fKontrahenci_BlokujModyfikacje = true;
+        private bool fKontrahenci_BlokujModyfikacje_TylkoGlowne = true;
+        private bool fUprawnienia_ZablokujPrzetwarzanieOdpadow = true;
+        private bool fUprawnienia_ZablokujPrzetwarzanieSprzetu = true;
+        private bool fUprawnienia_ZablokujWKPO_Sprzet = true;
+        private bool fUprawnienia_ZablokujDZP = true;
+        private bool fUprawnienia_ZablokujKPO_Eksport = true;
+        private bool fUprawnienia_ZablokujKEO = true;
+        private bool fUprawnienia_ZablokujKEZSEiE = true;
+        private bool fUprawnienia_ZablokujMagazyn = true;
+        private bool fUprawnienia_ZablokujMagazyn_Ceny = true;
+        private bool fUprawnienia_ZablokujFaktury = true;
+        private bool fUprawnienia_ZablokujFaktury_VAT = true;
+        private bool fUprawnienia_ZablokujFaktury_Wewnetrzne = true;
+        private bool fUprawnienia_ZablokujFaktury_WE = true;
+        private bool fUprawnienia_ZablokujFaktury_Korygujace = true;
+        private bool fDokumenty_Blokuj_SkutekMagazynowy = true;
+        private bool fUprawnienia_ZablokujFaktury_Zakup = true;
+        private bool fDokumenty_DemontazPojazdu_TylkoOdczyt = true;
+        private bool fUprawnienia_Zablokuj_DemontazPojazdow = true;
+        private bool fUprawnienia_Zablokuj_KEP = true;
+        private bool fUprawnienia_ZablokujKPO = true;
+        private bool fUprawnienia_ZablokujPPOF = true;
+        private bool fUprawnienia_ZablokujPWO = true;
+        private bool fUprawnienia_ZablokujSlowniki = true;
+        private bool fUprawnienia_ZablokujRaporty = true;
+        private bool fUprawnienia_ZablokujCRM = true;
+        private bool fUprawnienia_ZablokujNaliczanieOplat = true;
+        private bool fUprawnienia_MagazynPojazdow_ZablokujWartosci = true;
+        private bool fUprawnienia_DemontazPojazdow_ZablokujWartosci = true;
 
         [NonPersistent, Delayed]
         public static Uzytkownik Zalogowany
@@ -470,7 +567,7 @@ namespace Allemex.Dodatki
 
         public override string ToString()
         {
-            return null;
+            return Nazwa;
         }
 
         public bool Handlowiec
@@ -845,14 +942,8 @@ namespace Allemex.Dodatki
         [Delayed()]
         public byte[] Pieczatka
         {
-            get
-            {
-                return null;
-            }
-            set
-            {
-            
-            }
+            get { return fPieczatka; }
+            set { SetPropertyValue(nameof(Pieczatka), ref fPieczatka, value); }
         }
 
         /// <summary>
@@ -939,457 +1030,235 @@ namespace Allemex.Dodatki
             }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Uprawnienia_BlokujUsuwanieDokumentow
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            
-            }
+            get { return fUprawnienia_BlokujUsuwanieDokumentow; }
+            set { SetPropertyValue(nameof(Uprawnienia_BlokujUsuwanieDokumentow), ref fUprawnienia_BlokujUsuwanieDokumentow, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool KatalogOdpadow_Blokuj
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-        
-            }
+            get { return fKatalogOdpadow_Blokuj; }
+            set { SetPropertyValue(nameof(KatalogOdpadow_Blokuj), ref fKatalogOdpadow_Blokuj, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_Faktura_ZmianaWystawiajacego
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-                
-            }
+            get { return fDokumenty_Faktura_ZmianaWystawiajacego; }
+            set { SetPropertyValue(nameof(Dokumenty_Faktura_ZmianaWystawiajacego), ref fDokumenty_Faktura_ZmianaWystawiajacego, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_Faktura_BlokujUsuwanie
         {
-            get
-            {
-
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_Faktura_BlokujUsuwanie; }
+            set { SetPropertyValue(nameof(Dokumenty_Faktura_BlokujUsuwanie), ref fDokumenty_Faktura_BlokujUsuwanie, value); }
         }
 
-        [NonPersistent]
         public bool Dostep_TylkoOdczyt
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-                
-            }
+            get { return fDostep_TylkoOdczyt; }
+            set { SetPropertyValue(nameof(Dostep_TylkoOdczyt), ref fDostep_TylkoOdczyt, value); }
         }
 
-        [NonPersistent]
         public bool Kasa_Dokumenty_BlokujUsuwanie
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fKasa_Dokumenty_BlokujUsuwanie; }
+            set { SetPropertyValue(nameof(Kasa_Dokumenty_BlokujUsuwanie), ref fKasa_Dokumenty_BlokujUsuwanie, value); }
         }
 
-        [NonPersistent]
         public bool Kasa_Dokumenty_BlokujModyfikacje
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fKasa_Dokumenty_BlokujModyfikacje; }
+            set { SetPropertyValue(nameof(Kasa_Dokumenty_BlokujModyfikacje), ref fKasa_Dokumenty_BlokujModyfikacje, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_BlokujZmianeCen
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_BlokujZmianeCen; }
+            set { SetPropertyValue(nameof(Dokumenty_BlokujZmianeCen), ref fDokumenty_BlokujZmianeCen, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_PDS_BlokujIlosci
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PDS_BlokujIlosci; }
+            set { SetPropertyValue(nameof(Dokumenty_PDS_BlokujIlosci), ref fDokumenty_PDS_BlokujIlosci, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_BlokujSprawozdania
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_BlokujSprawozdania; }
+            set { SetPropertyValue(nameof(Uprawnienia_BlokujSprawozdania), ref fUprawnienia_BlokujSprawozdania, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_BlokujSprzedaz_BS
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_BlokujSprzedaz_BS; }
+            set { SetPropertyValue(nameof(Uprawnienia_BlokujSprzedaz_BS), ref fUprawnienia_BlokujSprzedaz_BS, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_BlokujKontrahentow
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_BlokujKontrahentow; }
+            set { SetPropertyValue(nameof(Uprawnienia_BlokujKontrahentow), ref fUprawnienia_BlokujKontrahentow, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_ParagonFiskalny_BlokujPonownyWydruk
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_ParagonFiskalny_BlokujPonownyWydruk; }
+            set { SetPropertyValue(nameof(Dokumenty_ParagonFiskalny_BlokujPonownyWydruk), ref fDokumenty_ParagonFiskalny_BlokujPonownyWydruk, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_ParagonFiskalny_BlokujModyfikacje
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_ParagonFiskalny_BlokujModyfikacje; }
+            set { SetPropertyValue(nameof(Dokumenty_ParagonFiskalny_BlokujModyfikacje), ref fDokumenty_ParagonFiskalny_BlokujModyfikacje, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_PrzyjeciePojazdu_TylkoOdczyt
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-             
-            }          
+            get { return fDokumenty_PrzyjeciePojazdu_TylkoOdczyt; }
+            set { SetPropertyValue(nameof(Dokumenty_PrzyjeciePojazdu_TylkoOdczyt), ref fDokumenty_PrzyjeciePojazdu_TylkoOdczyt, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Ustawienia_ZablokujPodgladMagazynu
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-       
-            }
+            get { return fUstawienia_ZablokujPodgladMagazynu; }
+            set { SetPropertyValue(nameof(Ustawienia_ZablokujPodgladMagazynu), ref fUstawienia_ZablokujPodgladMagazynu, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Uprawnienia_PPS_ZablokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_PPS_ZablokujDostep; }
+            set { SetPropertyValue(nameof(Uprawnienia_PPS_ZablokujDostep), ref fUprawnienia_PPS_ZablokujDostep, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_Inwentaryzacja_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_Inwentaryzacja_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_Inwentaryzacja_BlokujDostep), ref fDokumenty_Inwentaryzacja_BlokujDostep, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_PZOdpady_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PZOdpady_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_PZOdpady_BlokujDostep), ref fDokumenty_PZOdpady_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_WZOdpady_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_WZOdpady_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_WZOdpady_BlokujDostep), ref fDokumenty_WZOdpady_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_WZOdpady_BlokujMenuListy
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_WZOdpady_BlokujMenuListy; }
+            set { SetPropertyValue(nameof(Dokumenty_WZOdpady_BlokujMenuListy), ref fDokumenty_WZOdpady_BlokujMenuListy, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_PMMOdpady_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PMMOdpady_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_PMMOdpady_BlokujDostep), ref fDokumenty_PMMOdpady_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_PMMOdpady_TylkoOdczyt
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PMMOdpady_TylkoOdczyt; }
+            set { SetPropertyValue(nameof(Dokumenty_PMMOdpady_TylkoOdczyt), ref fDokumenty_PMMOdpady_TylkoOdczyt, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_BOOdpady_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_BOOdpady_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_BOOdpady_BlokujDostep), ref fDokumenty_BOOdpady_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KasaBank_ZablokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KasaBank_ZablokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_KasaBank_ZablokujDostep), ref fDokumenty_KasaBank_ZablokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_BlokujUstawienia
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_BlokujUstawienia; }
+            set { SetPropertyValue(nameof(Uprawnienia_BlokujUstawienia), ref fUprawnienia_BlokujUstawienia, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_Stacja_ZPR_ZablokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_Stacja_ZPR_ZablokujDostep; }
+            set { SetPropertyValue(nameof(Uprawnienia_Stacja_ZPR_ZablokujDostep), ref fUprawnienia_Stacja_ZPR_ZablokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujKontrahentow
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujKontrahentow; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujKontrahentow), ref fUprawnienia_ZablokujKontrahentow, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_Kontrahenci_ZablokujZmianeTypu
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_Kontrahenci_ZablokujZmianeTypu; }
+            set { SetPropertyValue(nameof(Uprawnienia_Kontrahenci_ZablokujZmianeTypu), ref fUprawnienia_Kontrahenci_ZablokujZmianeTypu, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_UKS_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-
-            }
+            get { return fDokumenty_UKS_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_UKS_BlokujDostep), ref fDokumenty_UKS_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujDostep), ref fDokumenty_KwitWagowy_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujModyfikacje
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujModyfikacje; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujModyfikacje), ref fDokumenty_KwitWagowy_BlokujModyfikacje, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_Zalacznik7_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_Zalacznik7_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_Zalacznik7_BlokujDostep), ref fDokumenty_Zalacznik7_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_FPOM_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_FPOM_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_FPOM_BlokujDostep), ref fDokumenty_FPOM_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_RW_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-                
-            }
+            get { return fDokumenty_RW_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_RW_BlokujDostep), ref fDokumenty_RW_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_PW_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PW_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_PW_BlokujDostep), ref fDokumenty_PW_BlokujDostep, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_DW_BlokujDostep
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_DW_BlokujDostep; }
+            set { SetPropertyValue(nameof(Dokumenty_DW_BlokujDostep), ref fDokumenty_DW_BlokujDostep, value); }
         }
                 
         /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
@@ -1401,64 +1270,38 @@ namespace Allemex.Dodatki
             set { SetPropertyValue("DomyslnaKasa", ref fDomyslnaKasa, value); }
         }
 
-        [NonPersistent]
         public int DomyslnyMagazyn
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDomyslnyMagazyn; }
+            set { SetPropertyValue(nameof(DomyslnyMagazyn), ref fDomyslnyMagazyn, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool TylkoWlasnyMagazyn
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fTylkoWlasnyMagazyn; }
+            set { SetPropertyValue(nameof(TylkoWlasnyMagazyn), ref fTylkoWlasnyMagazyn, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool TylkoWlasneDokumenty
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fTylkoWlasneDokumenty; }
+            set { SetPropertyValue(nameof(TylkoWlasneDokumenty), ref fTylkoWlasneDokumenty, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool TylkoObslugowaniKontrahenci
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fTylkoObslugowaniKontrahenci; }
+            set { SetPropertyValue(nameof(TylkoObslugowaniKontrahenci), ref fTylkoObslugowaniKontrahenci, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_Modyfikacja_TylkoWlasne
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_Modyfikacja_TylkoWlasne; }
+            set { SetPropertyValue(nameof(Dokumenty_Modyfikacja_TylkoWlasne), ref fDokumenty_Modyfikacja_TylkoWlasne, value); }
         }
 
         /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
@@ -1524,16 +1367,11 @@ namespace Allemex.Dodatki
             set { SetPropertyValue("Dokumenty_FVAT_Seria", ref fDokumenty_FVAT_Seria, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public int DomyslnyOddzial
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fDomyslnyOddzial; }
+            set { SetPropertyValue(nameof(DomyslnyOddzial), ref fDomyslnyOddzial, value); }
         }
 
         /// <summary>
@@ -1562,52 +1400,28 @@ namespace Allemex.Dodatki
             set { SetPropertyValue("Dokumenty_KPO_Seria", ref fDokumenty_KPO_Seria, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KPO_BlokujZmianeTypu
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KPO_BlokujZmianeTypu; }
+            set { SetPropertyValue(nameof(Dokumenty_KPO_BlokujZmianeTypu), ref fDokumenty_KPO_BlokujZmianeTypu, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KPO_TylkoOdczyt
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KPO_TylkoOdczyt; }
+            set { SetPropertyValue(nameof(Dokumenty_KPO_TylkoOdczyt), ref fDokumenty_KPO_TylkoOdczyt, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KPO_BezWartosci
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KPO_BezWartosci; }
+            set { SetPropertyValue(nameof(Dokumenty_KPO_BezWartosci), ref fDokumenty_KPO_BezWartosci, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KPO_DrukujKosztMagazynowy
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KPO_DrukujKosztMagazynowy; }
+            set { SetPropertyValue(nameof(Dokumenty_KPO_DrukujKosztMagazynowy), ref fDokumenty_KPO_DrukujKosztMagazynowy, value); }
         }
 
         /// <summary>The Id of the chosen item, as text; null when none is chosen.</summary>
@@ -1628,255 +1442,133 @@ namespace Allemex.Dodatki
             set { SetPropertyValue("Dokumenty_KEO_Seria", ref fDokumenty_KEO_Seria, value); }
         }
 
-        [NonPersistent]
         public bool Towar_Blokuj_ModyfikacjaTowaru_Nazwa
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fTowar_Blokuj_ModyfikacjaTowaru_Nazwa; }
+            set { SetPropertyValue(nameof(Towar_Blokuj_ModyfikacjaTowaru_Nazwa), ref fTowar_Blokuj_ModyfikacjaTowaru_Nazwa, value); }
         }
 
-        [NonPersistent]
         public bool Towar_Blokuj_ModyfikacjaTowaru_Ceny
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fTowar_Blokuj_ModyfikacjaTowaru_Ceny; }
+            set { SetPropertyValue(nameof(Towar_Blokuj_ModyfikacjaTowaru_Ceny), ref fTowar_Blokuj_ModyfikacjaTowaru_Ceny, value); }
         }
 
-        [NonPersistent]
         public bool Towar_Blokuj_DodawanieTowaru
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fTowar_Blokuj_DodawanieTowaru; }
+            set { SetPropertyValue(nameof(Towar_Blokuj_DodawanieTowaru), ref fTowar_Blokuj_DodawanieTowaru, value); }
         }
 
-        [NonPersistent]
         public bool Towar_Blokuj_UsuwanieTowaru
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fTowar_Blokuj_UsuwanieTowaru; }
+            set { SetPropertyValue(nameof(Towar_Blokuj_UsuwanieTowaru), ref fTowar_Blokuj_UsuwanieTowaru, value); }
         }
 
-        [NonPersistent]
         public bool KASA_Blokuj_StanUjemny
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fKASA_Blokuj_StanUjemny; }
+            set { SetPropertyValue(nameof(KASA_Blokuj_StanUjemny), ref fKASA_Blokuj_StanUjemny, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_ZeroJakoCenaZrodlowa
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_ZeroJakoCenaZrodlowa; }
+            set { SetPropertyValue(nameof(Dokumenty_ZeroJakoCenaZrodlowa), ref fDokumenty_ZeroJakoCenaZrodlowa, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_BlokujZmianeDaty
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_BlokujZmianeDaty; }
+            set { SetPropertyValue(nameof(Dokumenty_BlokujZmianeDaty), ref fDokumenty_BlokujZmianeDaty, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_KwitWagowy_BlokujZmianeIlosci
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujZmianeIlosci; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujZmianeIlosci), ref fDokumenty_KwitWagowy_BlokujZmianeIlosci, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_KwitWagowy_ZerujIlosci
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_ZerujIlosci; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_ZerujIlosci), ref fDokumenty_KwitWagowy_ZerujIlosci, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujNowe
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujNowe; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujNowe), ref fDokumenty_KwitWagowy_BlokujNowe, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujRozwazanie
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujRozwazanie; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujRozwazanie), ref fDokumenty_KwitWagowy_BlokujRozwazanie, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujZmianeCen
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujZmianeCen; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujZmianeCen), ref fDokumenty_KwitWagowy_BlokujZmianeCen, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_KwitWagowy_BlokujZmianeKodow
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujZmianeKodow; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujZmianeKodow), ref fDokumenty_KwitWagowy_BlokujZmianeKodow, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_KwitWagowy_BlokujWysylanie
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujWysylanie; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujWysylanie), ref fDokumenty_KwitWagowy_BlokujWysylanie, value); }
         }
 
-        [NonPersistent, Delayed()]
+        [Delayed()]
         public bool Dokumenty_KwitWagowy_BlokujTyp
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_KwitWagowy_BlokujTyp; }
+            set { SetPropertyValue(nameof(Dokumenty_KwitWagowy_BlokujTyp), ref fDokumenty_KwitWagowy_BlokujTyp, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_PZOdpady_BlokujZmianeCenyKontrahenta
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PZOdpady_BlokujZmianeCenyKontrahenta; }
+            set { SetPropertyValue(nameof(Dokumenty_PZOdpady_BlokujZmianeCenyKontrahenta), ref fDokumenty_PZOdpady_BlokujZmianeCenyKontrahenta, value); }
         }
         
 
        
-        [NonPersistent]
         public bool Dokumenty_PZOdpady_BlokujZmianeZanieczyszczen
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_PZOdpady_BlokujZmianeZanieczyszczen; }
+            set { SetPropertyValue(nameof(Dokumenty_PZOdpady_BlokujZmianeZanieczyszczen), ref fDokumenty_PZOdpady_BlokujZmianeZanieczyszczen, value); }
         }
 
-        [NonPersistent]
         public bool Kontrahenci_PokazujNiszczenie
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fKontrahenci_PokazujNiszczenie; }
+            set { SetPropertyValue(nameof(Kontrahenci_PokazujNiszczenie), ref fKontrahenci_PokazujNiszczenie, value); }
         }
-        [NonPersistent]
         public bool Kontrahenci_BlokujUsuwanie
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fKontrahenci_BlokujUsuwanie; }
+            set { SetPropertyValue(nameof(Kontrahenci_BlokujUsuwanie), ref fKontrahenci_BlokujUsuwanie, value); }
         }
-        [NonPersistent]
         public bool Kontrahenci_BlokujModyfikacje
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fKontrahenci_BlokujModyfikacje; }
+            set { SetPropertyValue(nameof(Kontrahenci_BlokujModyfikacje), ref fKontrahenci_BlokujModyfikacje, value); }
         }
-        [NonPersistent]
         public bool Kontrahenci_BlokujModyfikacje_TylkoGlowne
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fKontrahenci_BlokujModyfikacje_TylkoGlowne; }
+            set { SetPropertyValue(nameof(Kontrahenci_BlokujModyfikacje_TylkoGlowne), ref fKontrahenci_BlokujModyfikacje_TylkoGlowne, value); }
         }
         
         public bool PobierzUprawnienie_Bool(string Nazwa, string Modul, string Opis, bool Domyslne)
@@ -1884,343 +1576,173 @@ namespace Allemex.Dodatki
             return true;
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujPrzetwarzanieOdpadow
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujPrzetwarzanieOdpadow; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujPrzetwarzanieOdpadow), ref fUprawnienia_ZablokujPrzetwarzanieOdpadow, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujPrzetwarzanieSprzetu
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujPrzetwarzanieSprzetu; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujPrzetwarzanieSprzetu), ref fUprawnienia_ZablokujPrzetwarzanieSprzetu, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujWKPO_Sprzet
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujWKPO_Sprzet; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujWKPO_Sprzet), ref fUprawnienia_ZablokujWKPO_Sprzet, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujDZP
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujDZP; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujDZP), ref fUprawnienia_ZablokujDZP, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujKPO_Eksport
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujKPO_Eksport; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujKPO_Eksport), ref fUprawnienia_ZablokujKPO_Eksport, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujKEO
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujKEO; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujKEO), ref fUprawnienia_ZablokujKEO, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujKEZSEiE
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujKEZSEiE; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujKEZSEiE), ref fUprawnienia_ZablokujKEZSEiE, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujMagazyn
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujMagazyn; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujMagazyn), ref fUprawnienia_ZablokujMagazyn, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujMagazyn_Ceny
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujMagazyn_Ceny; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujMagazyn_Ceny), ref fUprawnienia_ZablokujMagazyn_Ceny, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujFaktury; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujFaktury), ref fUprawnienia_ZablokujFaktury, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_VAT
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujFaktury_VAT; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujFaktury_VAT), ref fUprawnienia_ZablokujFaktury_VAT, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_Wewnetrzne
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujFaktury_Wewnetrzne; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujFaktury_Wewnetrzne), ref fUprawnienia_ZablokujFaktury_Wewnetrzne, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_WE
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujFaktury_WE; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujFaktury_WE), ref fUprawnienia_ZablokujFaktury_WE, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_Korygujace
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-
-            }
+            get { return fUprawnienia_ZablokujFaktury_Korygujace; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujFaktury_Korygujace), ref fUprawnienia_ZablokujFaktury_Korygujace, value); }
         }
 
-        [NonPersistent,Delayed()]
+        [Delayed()]
         public bool Dokumenty_Blokuj_SkutekMagazynowy
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_Blokuj_SkutekMagazynowy; }
+            set { SetPropertyValue(nameof(Dokumenty_Blokuj_SkutekMagazynowy), ref fDokumenty_Blokuj_SkutekMagazynowy, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujFaktury_Zakup
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujFaktury_Zakup; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujFaktury_Zakup), ref fUprawnienia_ZablokujFaktury_Zakup, value); }
         }
 
-        [NonPersistent]
         public bool Dokumenty_DemontazPojazdu_TylkoOdczyt
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fDokumenty_DemontazPojazdu_TylkoOdczyt; }
+            set { SetPropertyValue(nameof(Dokumenty_DemontazPojazdu_TylkoOdczyt), ref fDokumenty_DemontazPojazdu_TylkoOdczyt, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_Zablokuj_DemontazPojazdow
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_Zablokuj_DemontazPojazdow; }
+            set { SetPropertyValue(nameof(Uprawnienia_Zablokuj_DemontazPojazdow), ref fUprawnienia_Zablokuj_DemontazPojazdow, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_Zablokuj_KEP
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_Zablokuj_KEP; }
+            set { SetPropertyValue(nameof(Uprawnienia_Zablokuj_KEP), ref fUprawnienia_Zablokuj_KEP, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujKPO
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujKPO; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujKPO), ref fUprawnienia_ZablokujKPO, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujPPOF
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-
-            }
+            get { return fUprawnienia_ZablokujPPOF; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujPPOF), ref fUprawnienia_ZablokujPPOF, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujPWO
         {
-            get
-            {
-
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujPWO; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujPWO), ref fUprawnienia_ZablokujPWO, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujSlowniki
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujSlowniki; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujSlowniki), ref fUprawnienia_ZablokujSlowniki, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujRaporty
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujRaporty; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujRaporty), ref fUprawnienia_ZablokujRaporty, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujCRM
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujCRM; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujCRM), ref fUprawnienia_ZablokujCRM, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_ZablokujNaliczanieOplat
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_ZablokujNaliczanieOplat; }
+            set { SetPropertyValue(nameof(Uprawnienia_ZablokujNaliczanieOplat), ref fUprawnienia_ZablokujNaliczanieOplat, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_MagazynPojazdow_ZablokujWartosci
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_MagazynPojazdow_ZablokujWartosci; }
+            set { SetPropertyValue(nameof(Uprawnienia_MagazynPojazdow_ZablokujWartosci), ref fUprawnienia_MagazynPojazdow_ZablokujWartosci, value); }
         }
 
-        [NonPersistent]
         public bool Uprawnienia_DemontazPojazdow_ZablokujWartosci
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fUprawnienia_DemontazPojazdow_ZablokujWartosci; }
+            set { SetPropertyValue(nameof(Uprawnienia_DemontazPojazdow_ZablokujWartosci), ref fUprawnienia_DemontazPojazdow_ZablokujWartosci, value); }
         }
 
         public int PobierzUprawnienie_Int(string Nazwa, string Modul, string Opis, int Domyslne)

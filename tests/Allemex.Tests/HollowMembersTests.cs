@@ -1,0 +1,50 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Members the first commit left empty, now holding their values: the jobs that read back what
+    /// a window wrote.
+    /// </summary>
+    public class HollowMembersTests : KeepsXpoDefaults
+    {
+        [Fact]
+        public void UserWindowsOkStoresTheRightsAndTheMainWindowsCheckReadsThem()
+        {
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new StacjaDemontazu.OknoGlowne())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var sesja = new UnitOfWork(XpoDefault.DataLayer);
+                        var konto = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "ewa" };
+                        using (var edycja = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno { Sesja = sesja, xModel = konto })
+                        {
+                            edycja.Show();
+                            Field<DevExpress.XtraEditors.CheckEdit>(edycja, "Uprawnienia_ZablokujSlowniki").Checked = true;
+                            Field<DevExpress.XtraEditors.SimpleButton>(edycja, "PrzyciskOK").PerformClick();
+                        }
+                        sesja.CommitChanges();
+
+                        Allemex.Dodatki.Moduly.IdOperatora = konto.Id;
+                        okno.WeryfikujUprawnienia();
+                        var menu = All(okno).OfType<MenuStrip>().Single();
+                        Assert.False(menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Słowniki").Visible);
+                        Assert.True(menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Ustawienia").Visible);
+                    }
+                });
+            }
+            finally
+            {
+                Allemex.Dodatki.Moduly.IdOperatora = -1;
+            }
+        }
+    }
+}
