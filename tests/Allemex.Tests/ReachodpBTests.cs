@@ -166,5 +166,46 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void MunicipalContractListAddsAContractUnderTheNumberTypedAndDeletesIt()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = new Umowa_Komunalna_Lista())
+                {
+                    var widok = Pokazana(lista);
+                    Kliknij(lista, "Przycisk_Dodaj", okno =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "UK/7";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    });
+                    Assert.Equal("UK/7", new XPCollection<Umowa_Komunalna>(new Session(sesja.DataLayer)).Single().Numer);
+                    widok.FocusedRowHandle = 0;
+                    Kliknij(lista, "Przycisk_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    Assert.Equal(0, Ile<Umowa_Komunalna>(sesja));
+                }
+            }));
+        }
+
+        [Fact]
+        public void AnnexSevenEditorSavesTheNewRecordUnderItsNumber()
+        {
+            var oknoGlowne = Allemex.Program.OknoGlowne;
+            Allemex.Program.OknoGlowne = null;
+            try
+            {
+                OnSta(() =>
+                {
+                    Zalacznik7_Formularz.Dodaj(0);
+                    var edytor = Application.OpenForms.OfType<Zalacznik7_Okno>().Single();
+                    Field<DevExpress.XtraEditors.TextEdit>(edytor, "Numer").Text = "Z7/9/2026";
+                    Field<DevExpress.XtraEditors.SimpleButton>(edytor, "PrzyciskZapisz").PerformClick();
+                    Assert.Contains(new XPCollection<Zalacznik7>(new Session(edytor.Sesja.DataLayer)), z => z.Numer == "Z7/9/2026");
+                    Assert.True(edytor.IsDisposed);
+                });
+            }
+            finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+        }
     }
 }

@@ -411,6 +411,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            lista_obiektow?.Reload();
         }
 
         private System.ComponentModel.IContainer components;

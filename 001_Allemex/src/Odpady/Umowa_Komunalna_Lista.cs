@@ -66,7 +66,7 @@ namespace Allemex.Odpady
         /// </summary>
         public void Odswiez()
         {
-
+            Dane.Reload();
         }
         /// <summary>
         /// Delegates to Odswiez instead of reloading inline so there is only one place that reloads
@@ -78,15 +78,29 @@ namespace Allemex.Odpady
         }
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Edytuj(new Umowa_Komunalna(Dane.Session));
         }
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is Umowa_Komunalna umowa) Edytuj(umowa);
         }
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is Umowa_Komunalna umowa)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+            umowa.Delete();
+            Odswiez();
         }
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            Przycisk_Modyfikuj_ItemClick(sender, null);
+        }
+        /// <summary>Shows the contract in its window (whose OK saves it) and reloads the list.</summary>
+        private void Edytuj(Umowa_Komunalna umowa)
+        {
+            using (Umowa_Komunalna_Okno okno = new Umowa_Komunalna_Okno { Dokument = umowa })
+                okno.ShowDialog(this);
+            Odswiez();
         }
         private void Umowa_Komunalna_Lista_Load(object sender, EventArgs e)
         {

@@ -74,6 +74,7 @@ namespace Allemex.Odpady
         {
             // Runs on every Load and overwrites any commune text set before the form was shown.
             Gmina.Text = "Gmina Przykładowa";
+            Numer.Text = Dokument.Numer;
         }
 
         private void WyborKontrahenta_EditValueChanged(object sender, EventArgs e)
@@ -144,8 +145,8 @@ namespace Allemex.Odpady
                 XtraMessageBox.Show("Numer nie może być pusty", "Zarządca odpadów.NET", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            else
-                if (Dokument.IsNewObject)
+            Dokument.Numer = Numer.Text;
+            if (Dokument.IsNewObject)
             {
                     Dokument.Save();
             }

@@ -411,6 +411,8 @@ namespace Allemex.Odpady
         private void Zalacznik7_Okno_Load(object sender, EventArgs e)
         {
             AktywujPrzyciski();
+            Numer.Text = dokument.Numer;
+            DataWystawienia.DateTime = dokument.DataWystawienia;
         }
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -547,6 +549,13 @@ namespace Allemex.Odpady
         }
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
+            // The record's number and date back from the editors; stored in the unit of work the lists share.
+            dokument.Numer = Numer.Text;
+            dokument.DataWystawienia = DataWystawienia.DateTime;
+            if (!ZapiszDokument()) return;
+            dokument.Save();
+            sesja.CommitChanges();
+            Close();
         }
         private void Instalacja_CheckedChanged(object sender, EventArgs e)
         {

@@ -51,6 +51,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
@@ -60,6 +61,7 @@ namespace Allemex.Odpady
 
         private void MenuWidok_Wszystkie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Criteria = null;
         }
 
         /// <summary>
