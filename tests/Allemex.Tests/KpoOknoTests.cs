@@ -20,7 +20,7 @@ namespace Allemex.Tests
         static IDataLayer NowyMagazyn() => NowaWarstwa();
 
         /// <summary>A store with the company (stamp and contractor of its NIP), the code 15 01 01 and goods of that code.</summary>
-        static IDataLayer MagazynFirmy()
+        internal static IDataLayer MagazynFirmy()
         {
             var warstwa = NowyMagazyn();
             using (var uow = new UnitOfWork(warstwa))
@@ -35,7 +35,7 @@ namespace Allemex.Tests
         }
 
         /// <summary>An intake card with its record card, installation and branch, as the editor needs them.</summary>
-        static xKPO NowaKarta(UnitOfWork sesja) => new xKPO(sesja)
+        internal static xKPO NowaKarta(UnitOfWork sesja) => new xKPO(sesja)
         {
             Numer = "KPO/1",
             Rodzaj = xKPO.RodzajDokumnetu_Przyjecie,

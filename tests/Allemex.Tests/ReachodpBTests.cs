@@ -207,5 +207,30 @@ namespace Allemex.Tests
             }
             finally { Allemex.Program.OknoGlowne = oknoGlowne; }
         }
+
+        [Fact]
+        public void DeletingTheFocusedWasteLineAfterAskingTakesItOffTheCard()
+        {
+            var warstwa = KpoOknoTests.MagazynFirmy();
+            OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                using (var okno = new xKPO_Okno { Sesja = sesja, xModel = KpoOknoTests.NowaKarta(sesja) })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTowar_Odpad").EditValue = new XPCollection<Allemex.Odpady.Towar>(sesja).Single().Id;
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "IloscTowaru_Odpad").Value = 120m;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Odpady_Dodaj").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy_Odpady");
+                    Assert.Equal(1, widok.RowCount);
+                    widok.FocusedRowHandle = 0;
+                    using (Gdy(okno, pytanie => pytanie.DialogResult = DialogResult.Yes))
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Odpady_Usun").PerformClick();
+                    Assert.Empty(okno.xModel.Odpady);
+                    Assert.Equal(0, widok.RowCount);
+                }
+            });
+        }
     }
 }

@@ -501,6 +501,8 @@ namespace Allemex.Odpady
         {
             GenerujMenu_WZ();
             PokazDaneKontrahentow();
+            Lista_Odpady.DataSource = _dokument.Odpady;
+            Lista_Sprzet.DataSource = _dokument.Sprzet;
         }
 
         /// <summary>
@@ -1102,7 +1104,16 @@ namespace Allemex.Odpady
 
         private void Przycisk_Odpady_Usun_Click(object sender, EventArgs e)
         {
+            UsunPozycje(WidokListy_Odpady.GetFocusedRow() as XPBaseObject, Lista_Odpady);
+        }
 
+        /// <summary>Deletes the focused line of the card after asking; the card keeps the change until it is saved.</summary>
+        private void UsunPozycje(XPBaseObject Pozycja, GridControl Lista)
+        {
+            if (Pozycja == null) return;
+            if (MessageBox.Show("Czy na pewno usunąć wybraną pozycję?", PytanieZFunkcji.xNazwa, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            Pozycja.Delete();
+            Lista.RefreshDataSource();
         }
 
         private void WidokListy_Odpady_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
@@ -1156,7 +1167,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_Sprzet_Usun_Click(object sender, EventArgs e)
         {
-
+            UsunPozycje(WidokListy_Sprzet.GetFocusedRow() as XPBaseObject, Lista_Sprzet);
         }
 
         private void WidokListy_Sprzet_DoubleClick(object sender, EventArgs e)
