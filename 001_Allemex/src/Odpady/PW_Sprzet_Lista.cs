@@ -131,13 +131,13 @@ public class PW_Sprzet_Lista : XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
     {
-        (WidokListy.GetFocusedRow() as Allemex.Odpady.ZSEiE.PWSprzet)?.Drukuj(false, "");
+        WidokListy.Print();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
     {
-        (WidokListy.GetFocusedRow() as Allemex.Odpady.ZSEiE.PWSprzet)?.Drukuj(true, "");
+        WidokListy.ShowPrintPreview();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -119,12 +119,12 @@ namespace Allemex.Odpady
 
     private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-
+      WidokListy.Print();
     }
 
     private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-
+      WidokListy.ShowPrintPreview();
     }
 
     private void WidokListy_DoubleClick(object sender, EventArgs e)

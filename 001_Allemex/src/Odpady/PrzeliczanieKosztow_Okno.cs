@@ -172,10 +172,12 @@ namespace Allemex.Odpady
         #region Wydruki
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
         }
         #endregion
     }

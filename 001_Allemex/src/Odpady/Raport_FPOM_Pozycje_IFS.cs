@@ -371,6 +371,7 @@ namespace Allemex.Odpady
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Lista.Print();
 		}
 
 		private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -114,12 +114,14 @@ namespace Allemex.Odpady
         /// </summary>
         void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
         /// <summary>
         /// Implementa la función wezwanie_do_zaplaty_Lista.MenuDrukuj_PodgladWydruku_ItemClick (object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         /// </summary>
         void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
         }
         /// <summary>
         /// Implementa la función wezwanie_do_zaplaty_Lista.WyslijEmail(string UUID_Szablonu)

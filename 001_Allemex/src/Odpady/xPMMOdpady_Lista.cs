@@ -224,6 +224,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuDrukuj_DrukujListe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
 
         /// <summary>
@@ -241,6 +242,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuDrukuj_PodgladWydrukuListy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
         }
 
         /// <summary>
