@@ -70,6 +70,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskOdswiez_ItemClick( object sender, DevExpress.XtraBars.ItemClickEventArgs e ) 
         {
+            Dane.Reload();
         }
 
         private void PrzyciskDodaj_ItemClick( object sender, DevExpress.XtraBars.ItemClickEventArgs e )
@@ -82,6 +83,10 @@ namespace Allemex.Odpady
 
         private void PrzyciskUsun_ItemClick( object sender, DevExpress.XtraBars.ItemClickEventArgs e )
         {
+            if (!(WidokListy.GetFocusedRow() is PWSkladowisko wybrany)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+            wybrany.Delete();
+            Dane.Reload();
         }
 
         private void WidokListy_DoubleClick( object sender, EventArgs e )
@@ -118,10 +123,12 @@ namespace Allemex.Odpady
 
         private void MenuDrukuj_Drukuj_ItemClick( object sender, ItemClickEventArgs e )
         {
+            WidokListy.Print();
         }
 
         private void MenuDrukuj_Podglad_ItemClick( object sender, ItemClickEventArgs e )
         {
+            WidokListy.ShowPrintPreview();
         }
 
 

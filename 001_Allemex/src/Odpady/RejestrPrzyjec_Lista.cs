@@ -50,6 +50,10 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is RejestrPrzyjec_Pozycja wybrany)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != System.Windows.Forms.DialogResult.Yes) return;
+            wybrany.Delete();
+            Dane.Reload();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

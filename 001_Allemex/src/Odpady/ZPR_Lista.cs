@@ -68,6 +68,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         /// <summary>
@@ -89,6 +90,10 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is ZPR wybrany)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+            wybrany.Delete();
+            Dane.Reload();
         }
 
         /// <summary>
