@@ -232,5 +232,27 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ShiftListRecalculatesTheFocusedShiftFromItsLines()
+        {
+            NaSesji(sesja =>
+            {
+                var zmiana = new xPMMOdpady(sesja) { Numer = "MM/2" };
+                zmiana.Save();
+                new xPMMOdpady_Pozycja(sesja) { Dokument = zmiana, IloscTowaru = 2m, WartoscNetto = 30m }.Save();
+                new xPMMOdpady_Pozycja(sesja) { Dokument = zmiana, IloscTowaru = 0.5m, WartoscNetto = 12m }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new xPMMOdpady_Lista())
+                    {
+                        Pokazana(lista).FocusedRowHandle = 0;
+                        Field<BarButtonItem>(lista, "MenuSpecjalne_PrzeliczDokument").PerformClick();
+                    }
+                });
+                var zapisana = new XPCollection<xPMMOdpady>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal((2.5m, 42m), (zapisana.IloscTowaru, zapisana.WartoscNetto));
+            });
+        }
     }
 }

@@ -311,6 +311,12 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_PrzeliczDokument_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The focused shift's quantity and value summed again from its lines, and stored.
+            if (!(WidokListy.GetFocusedRow() is xPMMOdpady wybrany)) return;
+            wybrany.Przelicz_Ilosc();
+            wybrany.Przelicz_Wartosc();
+            wybrany.Save();
+            SesjaGlowna.CommitChanges();
         }
 
         /// <summary>
@@ -345,6 +351,8 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_Synchronizuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xPMMOdpady.Synchronizuj();
+            Dane.Reload();
         }
 
         /// <summary>
