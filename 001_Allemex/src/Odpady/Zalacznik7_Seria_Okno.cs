@@ -59,16 +59,44 @@ namespace Allemex.Odpady
         /// </summary>
         private void Zalacznik7_Seria_Okno_Load(object sender, EventArgs e)
         {
+            Seria.Text = xModel.Seria;
+            Nazwa.Text = xModel.Nazwa;
+            KolejnyNumer.Value = xModel.KolejnyNumer;
+            cmbTyp.EditValue = xModel.Typ;
         }
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            xModel.Seria = Seria.Text;
+            xModel.Nazwa = Nazwa.Text;
+            xModel.KolejnyNumer = (int)KolejnyNumer.Value;
+            xModel.Typ = (Allemex.Dodatki.TypNumeracji)cmbTyp.EditValue;
+            xModel.Save();
+            Sesja?.CommitChanges();
+            DialogResult = DialogResult.OK;
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
+            Seria = new DevExpress.XtraEditors.TextEdit { Name = "Seria", Dock = DockStyle.Top };
+            Nazwa = new DevExpress.XtraEditors.TextEdit { Name = "Nazwa", Dock = DockStyle.Top };
+            KolejnyNumer = new DevExpress.XtraEditors.SpinEdit { Name = "KolejnyNumer", Dock = DockStyle.Top };
+            cmbTyp = new DevExpress.XtraEditors.ImageComboBoxEdit { Name = "cmbTyp", Dock = DockStyle.Top };
+            cmbTyp.Properties.Items.AddEnum(typeof(Allemex.Dodatki.TypNumeracji));
+            Przycisk_OK = new DevExpress.XtraEditors.SimpleButton { Name = "Przycisk_OK", Text = "OK", Dock = DockStyle.Bottom };
+            Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton { Name = "Przycisk_Anuluj", Text = "Anuluj", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+            Przycisk_OK.Click += Przycisk_OK_Click;
+            Controls.AddRange(new Control[] { Przycisk_OK, Przycisk_Anuluj, cmbTyp, KolejnyNumer, Nazwa, Seria });
+            CancelButton = Przycisk_Anuluj;
+            ClientSize = new System.Drawing.Size(360, 180);
+            Name = "Zalacznik7_Seria_Okno";
+            Text = "Seria numeracji";
+            Load += Zalacznik7_Seria_Okno_Load;
         }
         #endregion
     }
