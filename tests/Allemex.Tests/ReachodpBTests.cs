@@ -254,5 +254,29 @@ namespace Allemex.Tests
                 Assert.Equal((2.5m, 42m), (zapisana.IloscTowaru, zapisana.WartoscNetto));
             });
         }
+
+        [Fact]
+        public void WeighingListAddsAWeighingThroughItsWindowAndDeletesIt()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = new Wazenie_Lista())
+                {
+                    var widok = Pokazana(lista);
+                    Kliknij(lista, "Przycisk_Dodaj", okno =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "W/5";
+                        Field<DevExpress.XtraEditors.CalcEdit>(okno, "MasaNetto").Value = 1250m;
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    });
+                    var zapisane = new XPCollection<Wazenie>(new Session(sesja.DataLayer)).Single();
+                    Assert.Equal(("W/5", 1250m), (zapisane.Numer, zapisane.MasaNetto));
+                    Assert.Equal(1, widok.RowCount);
+                    widok.FocusedRowHandle = 0;
+                    Kliknij(lista, "Przycisk_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    Assert.Equal(0, Ile<Wazenie>(sesja));
+                }
+            }));
+        }
     }
 }

@@ -58,6 +58,7 @@ namespace Allemex.Odpady
 
         public Wazenie_Lista()
         {
+            InitializeComponent();
         }
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -75,14 +76,28 @@ namespace Allemex.Odpady
 
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            UnitOfWork sesja = new UnitOfWork(Dane.Session.DataLayer);
+            Edytuj(sesja, new Wazenie(sesja) { Data = DateTime.Today, Czas = DateTime.Now });
         }
-
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is Wazenie wybrane)) return;
+            UnitOfWork sesja = new UnitOfWork(Dane.Session.DataLayer);
+            Edytuj(sesja, sesja.GetObjectByKey<Wazenie>(wybrane.Id));
         }
-
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is Wazenie wybrane)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+            wybrane.Delete();
+            Przycisk_Odswiez_ItemClick(sender, e);
+        }
+        /// <summary>Shows the weighing in its window (whose OK commits the unit of work) and reloads the list.</summary>
+        private void Edytuj(UnitOfWork sesja, Wazenie wazenie)
+        {
+            using (Wazenie_Okno okno = new Wazenie_Okno { Sesja = sesja, xModel = wazenie })
+                okno.ShowDialog(this);
+            Przycisk_Odswiez_ItemClick(null, null);
         }
 
         private void MenuImportuj_PlikTxt_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -103,6 +118,7 @@ namespace Allemex.Odpady
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            Przycisk_Modyfikuj_ItemClick(sender, null);
         }
 
         private void Przycisk_Podziel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -111,11 +127,99 @@ namespace Allemex.Odpady
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
-
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
+            PaskiNarzedzi = new DevExpress.XtraBars.BarManager(components);
+            bar1 = new DevExpress.XtraBars.Bar();
+            barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem { Caption = "Odśwież", Name = "Przycisk_Odswiez" };
+            Przycisk_Dodaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Dodaj", Name = "Przycisk_Dodaj" };
+            Przycisk_Modyfikuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Modyfikuj", Name = "Przycisk_Modyfikuj" };
+            Przycisk_Usun = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń", Name = "Przycisk_Usun" };
+            Przycisk_Podziel = new DevExpress.XtraBars.BarButtonItem { Caption = "Podziel", Name = "Przycisk_Podziel" };
+            Przycisk_PrzypiszKPO = new DevExpress.XtraBars.BarButtonItem { Caption = "Przypisz KPO", Name = "Przycisk_PrzypiszKPO" };
+            Przycisk_UsunPowiazanie = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń powiązanie", Name = "Przycisk_UsunPowiazanie" };
+            Przycisk_GenerujKPO = new DevExpress.XtraBars.BarButtonItem { Caption = "Generuj KPO", Name = "Przycisk_GenerujKPO" };
+            MenuImportuj = new DevExpress.XtraBars.BarSubItem { Caption = "Importuj", Name = "MenuImportuj" };
+            MenuImportuj_PlikTxt = new DevExpress.XtraBars.BarButtonItem { Caption = "Plik TXT", Name = "MenuImportuj_PlikTxt" };
+            MenuEksportuj = new DevExpress.XtraBars.BarSubItem { Caption = "Eksportuj", Name = "MenuEksportuj" };
+            Lista = new DevExpress.XtraGrid.GridControl();
+            WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            Dane = new DevExpress.Xpo.XPCollection(components);
+            ((System.ComponentModel.ISupportInitialize)Lista).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)Dane).BeginInit();
+            SuspendLayout();
+
+            PaskiNarzedzi.Bars.Add(bar1);
+            PaskiNarzedzi.DockControls.AddRange(new DevExpress.XtraBars.BarDockControl[] { barDockControlTop, barDockControlBottom, barDockControlLeft, barDockControlRight });
+            PaskiNarzedzi.Form = this;
+            PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { Przycisk_Odswiez, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun, Przycisk_Podziel, Przycisk_PrzypiszKPO, Przycisk_UsunPowiazanie, Przycisk_GenerujKPO, MenuImportuj, MenuImportuj_PlikTxt, MenuEksportuj });
+            MenuImportuj.AddItem(MenuImportuj_PlikTxt);
+            bar1.BarName = "Narzędzia";
+            bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            bar1.AddItems(new DevExpress.XtraBars.BarItem[] { Przycisk_Odswiez, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun, Przycisk_Podziel, Przycisk_PrzypiszKPO, Przycisk_UsunPowiazanie, Przycisk_GenerujKPO, MenuImportuj, MenuEksportuj });
+            foreach (DevExpress.XtraBars.BarDockControl dok in PaskiNarzedzi.DockControls) dok.Manager = PaskiNarzedzi;
+            barDockControlTop.Dock = DockStyle.Top;
+            barDockControlBottom.Dock = DockStyle.Bottom;
+            barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlRight.Dock = DockStyle.Right;
+            Przycisk_Odswiez.ItemClick += Przycisk_Odswiez_ItemClick;
+            Przycisk_Dodaj.ItemClick += Przycisk_Dodaj_ItemClick;
+            Przycisk_Modyfikuj.ItemClick += Przycisk_Modyfikuj_ItemClick;
+            Przycisk_Usun.ItemClick += Przycisk_Usun_ItemClick;
+            Przycisk_Podziel.ItemClick += Przycisk_Podziel_ItemClick;
+            Przycisk_PrzypiszKPO.ItemClick += Przycisk_PrzypiszKPO_ItemClick;
+            Przycisk_UsunPowiazanie.ItemClick += Przycisk_UsunPowiazanie_ItemClick;
+            Przycisk_GenerujKPO.ItemClick += Przycisk_GenerujKPO_ItemClick;
+            MenuImportuj_PlikTxt.ItemClick += MenuImportuj_PlikTxt_ItemClick;
+
+            // the weighings' columns: each shows the field of its name
+            colNumer = new GridColumn(); colData = new GridColumn(); colNumerRejestracyjny = new GridColumn(); colKodOdpadu = new GridColumn();
+            colKontrahent_Nazwa = new GridColumn(); colKontrahent_Miejscowosc = new GridColumn(); colKontrahent_KodPocztowy = new GridColumn();
+            colMasaNetto = new GridColumn(); colMasa_Kontrahent = new GridColumn(); colMasaKPO = new GridColumn(); colZanieczyszczenia = new GridColumn();
+            colJednostka = new GridColumn(); colTyp_Opis = new GridColumn(); colKomentarz = new GridColumn(); colKPO = new GridColumn();
+            gridColumn1 = new GridColumn(); gridColumn2 = new GridColumn();
+            var kolumny = new (GridColumn Kolumna, string Pole)[] { (colNumer, "Numer"), (colData, "Data"), (colNumerRejestracyjny, "NumerRejestracyjny"), (colKodOdpadu, "KodOdpadu"),
+                (colKontrahent_Nazwa, "Kontrahent_Nazwa"), (colKontrahent_Miejscowosc, "Kontrahent_Miejscowosc"), (colKontrahent_KodPocztowy, "Kontrahent_KodPocztowy"), (colMasaNetto, "MasaNetto"),
+                (colMasa_Kontrahent, "Masa_Kontrahent"), (colMasaKPO, "MasaKPO"), (colZanieczyszczenia, "Zanieczyszczenia"), (colJednostka, "Jednostka"), (colTyp_Opis, "Typ_Opis"), (colKomentarz, "Komentarz"), (colKPO, "KPO") };
+            foreach (var (kolumna, pole) in kolumny)
+            {
+                kolumna.FieldName = kolumna.Caption = pole;
+                kolumna.Visible = true;
+                WidokListy.Columns.Add(kolumna);
+            }
+            WidokListy.Columns.AddRange(new GridColumn[] { gridColumn1, gridColumn2 });
+            WidokListy.GridControl = Lista;
+            WidokListy.Name = "WidokListy";
+            WidokListy.OptionsBehavior.Editable = false;
+            WidokListy.DoubleClick += WidokListy_DoubleClick;
+            Dane.ObjectType = typeof(Wazenie);
+            Lista.DataSource = Dane;
+            Lista.Dock = DockStyle.Fill;
+            Lista.MainView = WidokListy;
+            Lista.Name = "Lista";
+            Lista.ViewCollection.Add(WidokListy);
+
+            ClientSize = new System.Drawing.Size(900, 500);
+            Controls.Add(Lista);
+            Controls.Add(barDockControlLeft);
+            Controls.Add(barDockControlRight);
+            Controls.Add(barDockControlBottom);
+            Controls.Add(barDockControlTop);
+            Name = "Wazenie_Lista";
+            Text = "Ważenia";
+            ((System.ComponentModel.ISupportInitialize)Lista).EndInit();
+            ((System.ComponentModel.ISupportInitialize)Dane).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
         }
         #endregion
     }

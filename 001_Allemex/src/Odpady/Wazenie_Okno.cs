@@ -30,20 +30,78 @@ namespace Allemex.Odpady
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            xModel.Numer = Numer.Text;
+            xModel.Data = Data.DateTime;
+            xModel.Czas = Czas.DateTime;
+            xModel.KodOdpadu = KodOdpadu.Text;
+            xModel.NumerRejestracyjny = NumerRejestracyjny.Text;
+            xModel.Kontrahent_Nazwa = Kontrahent_Nazwa.Text;
+            xModel.Kontrahent_Miejscowosc = Kontrahent_Miejscowosc.Text;
+            xModel.Kontrahent_KodPocztowy = Kontrahent_KodPocztowy.Text;
+            xModel.Jednostka = Jednostka.Text;
+            xModel.MasaNetto = MasaNetto.Value;
+            xModel.Masa_Kontrahent = Masa_Kontrahent.Value;
+            xModel.Zanieczyszczenia = Zanieczyszczenia.Value;
+            xModel.Komentarz = Komentarz.Text;
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void Wazenie_Okno_Load(object sender, EventArgs e)
         {
+            Numer.Text = xModel.Numer;
+            Data.DateTime = xModel.Data;
+            Czas.DateTime = xModel.Czas;
+            KodOdpadu.Text = xModel.KodOdpadu;
+            NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
+            Kontrahent_Nazwa.Text = xModel.Kontrahent_Nazwa;
+            Kontrahent_Miejscowosc.Text = xModel.Kontrahent_Miejscowosc;
+            Kontrahent_KodPocztowy.Text = xModel.Kontrahent_KodPocztowy;
+            Jednostka.Text = xModel.Jednostka;
+            MasaNetto.Value = xModel.MasaNetto;
+            Masa_Kontrahent.Value = xModel.Masa_Kontrahent;
+            Zanieczyszczenia.Value = xModel.Zanieczyszczenia;
+            Komentarz.Text = xModel.Komentarz;
         }
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
 
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
+            Numer = new DevExpress.XtraEditors.TextEdit { Name = "Numer" };
+            Data = new DevExpress.XtraEditors.DateEdit { Name = "Data" };
+            Czas = new DevExpress.XtraEditors.DateEdit { Name = "Czas" };
+            KodOdpadu = new DevExpress.XtraEditors.TextEdit { Name = "KodOdpadu" };
+            NumerRejestracyjny = new DevExpress.XtraEditors.TextEdit { Name = "NumerRejestracyjny" };
+            Kontrahent_Nazwa = new DevExpress.XtraEditors.TextEdit { Name = "Kontrahent_Nazwa" };
+            Kontrahent_Miejscowosc = new DevExpress.XtraEditors.TextEdit { Name = "Kontrahent_Miejscowosc" };
+            Kontrahent_KodPocztowy = new DevExpress.XtraEditors.TextEdit { Name = "Kontrahent_KodPocztowy" };
+            Jednostka = new DevExpress.XtraEditors.TextEdit { Name = "Jednostka" };
+            MasaNetto = new DevExpress.XtraEditors.CalcEdit { Name = "MasaNetto" };
+            Masa_Kontrahent = new DevExpress.XtraEditors.CalcEdit { Name = "Masa_Kontrahent" };
+            Zanieczyszczenia = new DevExpress.XtraEditors.CalcEdit { Name = "Zanieczyszczenia" };
+            Komentarz = new DevExpress.XtraEditors.MemoEdit { Name = "Komentarz" };
+            PrzyciskOK = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskOK", Text = "OK", Dock = System.Windows.Forms.DockStyle.Bottom };
+            PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.Cancel };
+            PrzyciskOK.Click += PrzyciskOK_Click;
+            System.Windows.Forms.Control[] edytory = { Komentarz, Zanieczyszczenia, Masa_Kontrahent, MasaNetto, Jednostka, Kontrahent_KodPocztowy, Kontrahent_Miejscowosc, Kontrahent_Nazwa, NumerRejestracyjny, KodOdpadu, Czas, Data, Numer };
+            foreach (System.Windows.Forms.Control edytor in edytory) edytor.Dock = System.Windows.Forms.DockStyle.Top;
+            Controls.Add(PrzyciskOK);
+            Controls.Add(PrzyciskAnuluj);
+            Controls.AddRange(edytory);
+            CancelButton = PrzyciskAnuluj;
+            ClientSize = new System.Drawing.Size(420, 460);
+            Name = "Wazenie_Okno";
+            Text = "Ważenie";
+            Load += Wazenie_Okno_Load;
         }
 
         #endregion

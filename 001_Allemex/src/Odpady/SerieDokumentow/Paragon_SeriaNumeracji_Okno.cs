@@ -16,9 +16,26 @@ namespace Allemex.Odpady.SerieDokumentow
     {
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            xModel.Seria = Seria.Text;
+            xModel.Nazwa = Nazwa.Text;
+            xModel.KolejnyNumer = (int)KolejnyNumer.Value;
+            xModel.RejestrKsiegowy = RejestrKsiegowy.Text;
+            xModel.Konto_WN = Konto_WN.Text;
+            xModel.Konto_MA = Konto_MA.Text;
+            xModel.TypNumeracji = TypNumeracji.SelectedIndex;
+            xModel.Save();
+            Sesja?.CommitChanges();
+            DialogResult = DialogResult.OK;
         }
         private void Paragon_SeriaNumeracji_Okno_Load(object sender, EventArgs e)
         {
+            Seria.Text = xModel.Seria;
+            Nazwa.Text = xModel.Nazwa;
+            KolejnyNumer.Value = xModel.KolejnyNumer;
+            RejestrKsiegowy.Text = xModel.RejestrKsiegowy;
+            Konto_WN.Text = xModel.Konto_WN;
+            Konto_MA.Text = xModel.Konto_MA;
+            TypNumeracji.SelectedIndex = xModel.TypNumeracji;
         }
 	    public Paragon_SeriaNumeracji_Okno()
 	    {
