@@ -37,6 +37,20 @@ namespace Allemex.Tests
                 Field<BarButtonItem>(okno, przycisk).PerformClick();
         }
 
+        /// <summary>Types the text into the window's text editor and presses its button.</summary>
+        static void Wpisz(Form okno, string pole, string tekst, string przycisk)
+        {
+            Field<DevExpress.XtraEditors.TextEdit>(okno, pole).Text = tekst;
+            Field<DevExpress.XtraEditors.SimpleButton>(okno, przycisk).PerformClick();
+        }
+
+        /// <summary>Focuses the list's first row and deletes it, answering yes.</summary>
+        static void UsunPierwszy(Form lista, GridView widok, string przycisk)
+        {
+            widok.FocusedRowHandle = 0;
+            Kliknij(lista, przycisk, pytanie => pytanie.DialogResult = DialogResult.Yes);
+        }
+
         static GridView Pokazana(Form okno)
         {
             okno.Show();
@@ -56,13 +70,11 @@ namespace Allemex.Tests
                     var widok = Pokazana(lista);
                     Kliknij(lista, "PrzyciskDodaj", okno =>
                     {
-                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "WZ/1/2024";
-                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                        Wpisz(okno, "Numer", "WZ/1/2024", "PrzyciskZapisz");
                     });
                     Assert.Equal("WZ/1/2024", new XPCollection<WezwanieDoZaplaty>(new Session(sesja.DataLayer)).Single().Numer);
                     Assert.Equal(1, widok.RowCount);
-                    widok.FocusedRowHandle = 0;
-                    Kliknij(lista, "PrzyciskUsun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    UsunPierwszy(lista, widok, "PrzyciskUsun");
                     Assert.Equal(0, Ile<WezwanieDoZaplaty>(sesja));
                 }
             }));
@@ -100,8 +112,7 @@ namespace Allemex.Tests
                     {
                         var widok = Pokazana(lista);
                         Assert.Equal(1, widok.RowCount);
-                        widok.FocusedRowHandle = 0;
-                        Kliknij(lista, "PrzyciskUsun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                        UsunPierwszy(lista, widok, "PrzyciskUsun");
                         Assert.Equal(0, Ile<Allemex.Odpady.ZSEiE.PWSprzet>(sesja));
                         Assert.Equal(0, widok.RowCount);
                     }
@@ -150,8 +161,7 @@ namespace Allemex.Tests
                     var widok = Pokazana(lista);
                     Kliknij(lista, "Przycisk_Dodaj", okno =>
                     {
-                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "MM/1";
-                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        Wpisz(okno, "Numer", "MM/1", "Przycisk_OK");
                     });
                     Assert.Equal("MM/1", new XPCollection<xPMMOdpady>(new Session(sesja.DataLayer)).Single().Numer);
                     Assert.Equal(1, widok.RowCount);
@@ -160,8 +170,7 @@ namespace Allemex.Tests
                     Field<BarButtonItem>(lista, "MenuWidok_Biezace").PerformClick();
                     Assert.Equal(0, widok.RowCount);
                     Field<BarButtonItem>(lista, "MenuWidok_Wszystkie").PerformClick();
-                    widok.FocusedRowHandle = 0;
-                    Kliknij(lista, "Przycisk_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    UsunPierwszy(lista, widok, "Przycisk_Usun");
                     Assert.Equal(0, Ile<xPMMOdpady>(sesja));
                 }
             }));
@@ -177,12 +186,10 @@ namespace Allemex.Tests
                     var widok = Pokazana(lista);
                     Kliknij(lista, "Przycisk_Dodaj", okno =>
                     {
-                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "UK/7";
-                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        Wpisz(okno, "Numer", "UK/7", "Przycisk_OK");
                     });
                     Assert.Equal("UK/7", new XPCollection<Umowa_Komunalna>(new Session(sesja.DataLayer)).Single().Numer);
-                    widok.FocusedRowHandle = 0;
-                    Kliknij(lista, "Przycisk_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    UsunPierwszy(lista, widok, "Przycisk_Usun");
                     Assert.Equal(0, Ile<Umowa_Komunalna>(sesja));
                 }
             }));
@@ -199,8 +206,7 @@ namespace Allemex.Tests
                 {
                     Zalacznik7_Formularz.Dodaj(0);
                     var edytor = Application.OpenForms.OfType<Zalacznik7_Okno>().Single();
-                    Field<DevExpress.XtraEditors.TextEdit>(edytor, "Numer").Text = "Z7/9/2026";
-                    Field<DevExpress.XtraEditors.SimpleButton>(edytor, "PrzyciskZapisz").PerformClick();
+                    Wpisz(edytor, "Numer", "Z7/9/2026", "PrzyciskZapisz");
                     Assert.Contains(new XPCollection<Zalacznik7>(new Session(edytor.Sesja.DataLayer)), z => z.Numer == "Z7/9/2026");
                     Assert.True(edytor.IsDisposed);
                 });
@@ -272,8 +278,7 @@ namespace Allemex.Tests
                     var zapisane = new XPCollection<Wazenie>(new Session(sesja.DataLayer)).Single();
                     Assert.Equal(("W/5", 1250m), (zapisane.Numer, zapisane.MasaNetto));
                     Assert.Equal(1, widok.RowCount);
-                    widok.FocusedRowHandle = 0;
-                    Kliknij(lista, "Przycisk_Usun", pytanie => pytanie.DialogResult = DialogResult.Yes);
+                    UsunPierwszy(lista, widok, "Przycisk_Usun");
                     Assert.Equal(0, Ile<Wazenie>(sesja));
                 }
             }));
