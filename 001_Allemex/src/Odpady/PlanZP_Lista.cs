@@ -48,6 +48,7 @@ namespace Allemex.Odpady
 
 		private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Dane.Reload();
 		}
 
 		private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -60,6 +61,10 @@ namespace Allemex.Odpady
 
 		private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (!(WidokListy.GetFocusedRow() is PlanZP plan)) return;
+			if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+			plan.Delete();
+			Dane.Reload();
 		}
 
 		private void Lista_DoubleClick(object sender, EventArgs e)
@@ -72,10 +77,53 @@ namespace Allemex.Odpady
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null) components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()
 		{
+			components = new System.ComponentModel.Container();
+			PaskiNarzedzi = new DevExpress.XtraBars.BarManager(components);
+			bar1 = new DevExpress.XtraBars.Bar { BarName = "Narzędzia", DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+			barDockControlTop = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Top };
+			barDockControlBottom = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Bottom };
+			barDockControlLeft = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Left };
+			barDockControlRight = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Right };
+			PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem { Caption = "Odśwież", Name = "PrzyciskOdswiez" };
+			PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Dodaj", Name = "PrzyciskDodaj" };
+			PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Modyfikuj", Name = "PrzyciskModyfikuj" };
+			PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń", Name = "PrzyciskUsun" };
+			Lista = new GridControl { Name = "Lista", Dock = DockStyle.Fill };
+			WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "WidokListy" };
+			gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Kontrahent", FieldName = "Kontrahent.Nazwa", Visible = true };
+			colDataOd = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Data od", FieldName = "DataOd", Visible = true };
+			colDataDo = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Data do", FieldName = "DataDo", Visible = true };
+			colKomentarz = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Komentarz", FieldName = "Komentarz", Visible = true };
+			Dane = new DevExpress.Xpo.XPCollection(components) { ObjectType = typeof(PlanZP) };
+
+			PaskiNarzedzi.Bars.Add(bar1);
+			PaskiNarzedzi.DockControls.AddRange(new DevExpress.XtraBars.BarDockControl[] { barDockControlTop, barDockControlBottom, barDockControlLeft, barDockControlRight });
+			foreach (DevExpress.XtraBars.BarDockControl dok in PaskiNarzedzi.DockControls) dok.Manager = PaskiNarzedzi;
+			PaskiNarzedzi.Form = this;
+			PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { PrzyciskOdswiez, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun });
+			bar1.AddItems(new DevExpress.XtraBars.BarItem[] { PrzyciskOdswiez, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun });
+			PrzyciskOdswiez.ItemClick += PrzyciskOdswiez_ItemClick;
+			PrzyciskDodaj.ItemClick += PrzyciskDodaj_ItemClick;
+			PrzyciskModyfikuj.ItemClick += PrzyciskModyfikuj_ItemClick;
+			PrzyciskUsun.ItemClick += PrzyciskUsun_ItemClick;
+
+			WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { gridColumn1, colDataOd, colDataDo, colKomentarz });
+			WidokListy.GridControl = Lista;
+			WidokListy.OptionsBehavior.Editable = false;
+			Lista.MainView = WidokListy;
+			Lista.DataSource = Dane;
+			Lista.DoubleClick += Lista_DoubleClick;
+
+			ClientSize = new System.Drawing.Size(700, 450);
+			Controls.AddRange(new Control[] { Lista, barDockControlLeft, barDockControlRight, barDockControlBottom, barDockControlTop });
+			Name = "PlanZP_Lista";
+			Text = "Plany zbierania i przetwarzania";
 		}
 	}
 }

@@ -45,10 +45,12 @@ namespace Allemex.Odpady
 
         void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
 
         void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
         }
 
         protected override void Dispose(bool disposing)
@@ -65,6 +67,47 @@ namespace Allemex.Odpady
 
         void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
+            PaskiNarzedzi = new DevExpress.XtraBars.BarManager(components);
+            bar1 = new DevExpress.XtraBars.Bar { BarName = "Narzędzia", DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            barDockControlTop = new DevExpress.XtraBars.BarDockControl { Dock = System.Windows.Forms.DockStyle.Top };
+            barDockControlBottom = new DevExpress.XtraBars.BarDockControl { Dock = System.Windows.Forms.DockStyle.Bottom };
+            barDockControlLeft = new DevExpress.XtraBars.BarDockControl { Dock = System.Windows.Forms.DockStyle.Left };
+            barDockControlRight = new DevExpress.XtraBars.BarDockControl { Dock = System.Windows.Forms.DockStyle.Right };
+            Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem { Caption = "Odśwież", Name = "Przycisk_Odswiez" };
+            MenuDrukuj = new DevExpress.XtraBars.BarSubItem { Caption = "Drukuj", Name = "MenuDrukuj" };
+            MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Drukuj", Name = "MenuDrukuj_Drukuj" };
+            MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem { Caption = "Podgląd wydruku", Name = "MenuDrukuj_PodgladWydruku" };
+            PaskiNarzedzi.Bars.Add(bar1);
+            PaskiNarzedzi.DockControls.AddRange(new DevExpress.XtraBars.BarDockControl[] { barDockControlTop, barDockControlBottom, barDockControlLeft, barDockControlRight });
+            foreach (DevExpress.XtraBars.BarDockControl dok in PaskiNarzedzi.DockControls) dok.Manager = PaskiNarzedzi;
+            PaskiNarzedzi.Form = this;
+            PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { Przycisk_Odswiez, MenuDrukuj, MenuDrukuj_Drukuj, MenuDrukuj_PodgladWydruku });
+            MenuDrukuj.AddItems(new DevExpress.XtraBars.BarItem[] { MenuDrukuj_Drukuj, MenuDrukuj_PodgladWydruku });
+            bar1.AddItems(new DevExpress.XtraBars.BarItem[] { Przycisk_Odswiez, MenuDrukuj });
+            Przycisk_Odswiez.ItemClick += Przycisk_Odswiez_ItemClick;
+            MenuDrukuj_Drukuj.ItemClick += MenuDrukuj_Drukuj_ItemClick;
+            MenuDrukuj_PodgladWydruku.ItemClick += MenuDrukuj_PodgladWydruku_ItemClick;
+
+            // one column per field of the report's row, each named after it
+            Lista = new DevExpress.XtraGrid.GridControl { Name = "Lista", Dock = System.Windows.Forms.DockStyle.Fill };
+            WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "WidokListy", GridControl = Lista };
+            WidokListy.Columns.AddRange(new[] {
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_NazwaKontrahenta = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaKontrahenta", Caption = "Kontrahent", Visible = true },
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_DataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "Data wystawienia", Visible = true },
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Towar", Visible = true },
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true },
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_CenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "Cena netto", Visible = true },
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_IloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Ilość", Visible = true },
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_WartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true } });
+            WidokListy.OptionsBehavior.Editable = false;
+            Lista.MainView = WidokListy;
+            Lista.DataSource = raport;
+
+            ClientSize = new System.Drawing.Size(800, 450);
+            Controls.AddRange(new System.Windows.Forms.Control[] { Lista, barDockControlLeft, barDockControlRight, barDockControlBottom, barDockControlTop });
+            Name = "Raporty_TowarDepozytowy_Kontrahenci_Okno";
+            Text = "Towar depozytowy - kontrahenci";
         }
 
         /// <summary>
