@@ -45,16 +45,18 @@ namespace Allemex.Odpady
 
     public SprawozdanieKwartalne_NieczystosciCiekle_Okno()
     {
+      InitializeComponent();
     }
 
     public string Gmina
     {
       get
       {
-        return (string) null;
+        return mtn;
       }
       set
       {
+        mtn = value;
       }
     }
 
@@ -62,10 +64,11 @@ namespace Allemex.Odpady
     {
       get
       {
-        return 0;
+        return mto;
       }
       set
       {
+        mto = value;
       }
     }
 
@@ -73,19 +76,29 @@ namespace Allemex.Odpady
     {
       get
       {
-        return 0;
+        return mtp;
       }
       set
       {
+        mtp = value;
       }
     }
 
     private void SprawozdanieKwartalne_NieczystosciCiekle_Okno_Load(object sender, EventArgs e)
     {
+      // The quarters I-IV; the year and quarter the caller set, else the current ones.
+      cmb_Okres.Properties.Items.AddRange(new object[] { "I kwartał", "II kwartał", "III kwartał", "IV kwartał" });
+      cmb_Okres.SelectedIndex = (Kwartal >= 1 && Kwartal <= 4 ? Kwartal : (DateTime.Today.Month + 2) / 3) - 1;
+      WybranyRok.Value = Rok > 0 ? Rok : DateTime.Today.Year;
+      cmb_Gmina.Text = Gmina;
     }
 
     private void Przycisk_OK_Click(object sender, EventArgs e)
     {
+      Gmina = cmb_Gmina.Text;
+      Rok = (int)WybranyRok.Value;
+      Kwartal = cmb_Okres.SelectedIndex + 1;
+      DialogResult = DialogResult.OK;
     }
 
     private void Link_WybierzGmine_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -98,10 +111,30 @@ namespace Allemex.Odpady
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing && components != null) components.Dispose();
+      base.Dispose(disposing);
     }
 
     private void InitializeComponent()
     {
+      components = new Container();
+      cmb_Gmina = new ComboBoxEdit { Name = "cmb_Gmina", Dock = DockStyle.Top };
+      Link_WybierzGmine = new HyperLinkEdit { Name = "Link_WybierzGmine", Dock = DockStyle.Top, EditValue = "Wybierz gminę" };
+      cmb_Okres = new ComboBoxEdit { Name = "cmb_Okres", Dock = DockStyle.Top };
+      WybranyRok = new SpinEdit { Name = "WybranyRok", Dock = DockStyle.Top };
+      NumerZezwolenia = new TextEdit { Name = "NumerZezwolenia", Dock = DockStyle.Top };
+      Uwagi = new MemoEdit { Name = "Uwagi", Dock = DockStyle.Top };
+      Przycisk_OK = new SimpleButton { Name = "Przycisk_OK", Text = "OK", Dock = DockStyle.Bottom };
+      Przycisk_Anuluj = new SimpleButton { Name = "Przycisk_Anuluj", Text = "Anuluj", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+      cmb_Gmina.SelectedIndexChanged += cmb_Gmina_SelectedIndexChanged;
+      Link_WybierzGmine.OpenLink += Link_WybierzGmine_OpenLink;
+      Przycisk_OK.Click += Przycisk_OK_Click;
+      Controls.AddRange(new Control[] { Przycisk_OK, Przycisk_Anuluj, Uwagi, NumerZezwolenia, WybranyRok, cmb_Okres, Link_WybierzGmine, cmb_Gmina });
+      CancelButton = Przycisk_Anuluj;
+      ClientSize = new System.Drawing.Size(400, 300);
+      Name = "SprawozdanieKwartalne_NieczystosciCiekle_Okno";
+      Text = "Sprawozdanie kwartalne - nieczystości ciekłe";
+      Load += SprawozdanieKwartalne_NieczystosciCiekle_Okno_Load;
     }
 
     /// <summary>
