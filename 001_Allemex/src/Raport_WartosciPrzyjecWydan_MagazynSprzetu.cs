@@ -121,25 +121,32 @@ namespace Allemex
 
             private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
             {
+                Dodatki.Narzedzia.Eksportuj_XLS(Lista);
             }
             private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
             {
+                Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
             }
             private void MenuEksportuj_DOC_ItemClick(object sender, ItemClickEventArgs e)
             {
+                Dodatki.Narzedzia.Eksportuj_DOC(Lista);
             }
             private void MenuEksportuj_DOCX_ItemClick(object sender, ItemClickEventArgs e)
             {
+                Dodatki.Narzedzia.Eksportuj_DOCX(Lista);
             }
             private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
             {
+                Dodatki.Narzedzia.Eksportuj_PDF(Lista);
             }
 
             private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
             {
+                Lista.ShowPrintPreview();
             }
             private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
             {
+                Lista.Print();
             }
             #endregion
 
@@ -162,6 +169,46 @@ namespace Allemex
             [System.Diagnostics.DebuggerStepThrough()]
             private void InitializeComponent()
             {
+                this.components = new System.ComponentModel.Container();
+                this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+                this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+                this.cmbMagazyn = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+                this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+                this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+                this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.cmbMagazyn, this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+                this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+                this.bar1.AddItem(this.WyborMagazynu = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.cmbMagazyn) { Caption = "Wybor Magazynu", EditWidth = 100 });
+                this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+                this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+                this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+                this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+                this.MenuDrukuj.AddItem(this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+                this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+                this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+                this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+                this.Lista.MainView = this.WidokListy;
+                this.kolNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
+                this.kolKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+                this.kolJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
+                this.kolStanPoczatkowy_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy_Ilosc", Caption = "StanPoczatkowy Ilosc", Visible = true };
+                this.kolStanPoczatkowy_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy_Wartosc", Caption = "StanPoczatkowy Wartosc", Visible = true };
+                this.kolPrzyjeto_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Ilosc", Caption = "Przyjeto Ilosc", Visible = true };
+                this.kolPrzyjeto_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Wartosc", Caption = "Przyjeto Wartosc", Visible = true };
+                this.kolWydano_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Ilosc", Caption = "Wydano Ilosc", Visible = true };
+                this.kolWydano_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Wartosc", Caption = "Wydano Wartosc", Visible = true };
+                this.kolStanKoncowy_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanKoncowy_Ilosc", Caption = "StanKoncowy Ilosc", Visible = true };
+                this.kolStanKoncowy_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanKoncowy_Wartosc", Caption = "StanKoncowy Wartosc", Visible = true };
+                this.kolRodzaj = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Rodzaj", Caption = "Rodzaj", Visible = true };
+                this.kolGrupa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Grupa", Caption = "Grupa", Visible = true };
+                this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.kolNazwaTowaru, this.kolKodOdpadu, this.kolJednostka, this.kolStanPoczatkowy_Ilosc, this.kolStanPoczatkowy_Wartosc, this.kolPrzyjeto_Ilosc, this.kolPrzyjeto_Wartosc, this.kolWydano_Ilosc, this.kolWydano_Wartosc, this.kolStanKoncowy_Ilosc, this.kolStanKoncowy_Wartosc, this.kolRodzaj, this.kolGrupa });
+                this.Load += this.Raport_WartosciPrzyjecWydan_MagazynSprzetu_Load;
+                this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+                this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+                this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+                this.Controls.Add(this.Lista);
+                foreach (var (format, obsluga) in new (string, DevExpress.XtraBars.ItemClickEventHandler)[] { ("XLS", MenuEksportuj_XLS_ItemClick), ("XLSX", MenuEksportuj_XLSX_ItemClick), ("DOC", MenuEksportuj_DOC_ItemClick), ("DOCX", MenuEksportuj_DOCX_ItemClick), ("PDF", MenuEksportuj_PDF_ItemClick) })
+                    this.MenuEksportuj.AddItem(new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku " + format)).Item.ItemClick += obsluga;
+                this.Name = "Raport_WartosciPrzyjecWydan_MagazynSprzetu";
             }
 
             /// <summary>

@@ -46,5 +46,44 @@ namespace Allemex.Tests
                 finally { Allemex.Program.OknoGlowne = oknoGlowne; }
             });
         }
+            /// <summary>The windows whose designer code was lost, opened as the main window's report tree opens them.</summary>
+        public static TheoryData<Type> OknaZNowymUkladem => new TheoryData<Type>
+        {
+            typeof(Allemex.Odpady.Akcyza.Raporty.Raport_DowodDostawy_Sprzedaz), typeof(Allemex.Odpady.Raporty.KEZSEiE_RaportDostepnosciTowaru),
+            typeof(Allemex.Odpady.Raporty.PZSprzetPozycje_Lista), typeof(Allemex.Odpady.Raporty.PZSprzet_Zakupy),
+            typeof(Allemex.Odpady.Raporty.ProtokolPrzyjeciaSprzetu_NiezgodnosciKodow), typeof(Allemex.Odpady.Raporty.Raporty_FPOM_ZakupyData),
+            typeof(Allemex.Odpady.Raporty.Raporty_Odpady_ObrotyMagazynowe), typeof(Allemex.Odpady.Raporty.Raporty_PZOdpady_Pozycje),
+            typeof(Allemex.Odpady.Raporty.Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci), typeof(Raport_WartosciPrzyjecWydan_MagazynSprzetu),
+            typeof(DziennyRaportObrotow_Okno), typeof(RaportMagazynowy_Std3_Okno), typeof(RaportOdpady_SredniaCenaZakupuTowaru_Okno),
+            typeof(Raport_DokumentyDlaKontrahenta), typeof(Raport_Magazyn_Wydania_Kontrahenci), typeof(Raport_PMMOdpady),
+            typeof(Raport_PZOdpady_SzacowanePrzetwarzanie), typeof(Raport_WZOdpady_Bilans), typeof(Raport_WZSprzetPozycja),
+        };
+
+        [Theory]
+        [MemberData(nameof(OknaZNowymUkladem))]
+        public void ReportTreeOpensTheWindowWithItsToolbarAndList(Type okno)
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var oknoGlowne = Allemex.Program.OknoGlowne;
+                Allemex.Program.OknoGlowne = null;
+                try
+                {
+                    var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                    var drzewo = new DevExpress.XtraTreeList.TreeList { KeyFieldName = "ID", ParentFieldName = "IdNadrzednego" };
+                    typeof(StacjaDemontazu.OknoGlowne).GetField("Raporty_Drzewo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(glowne, drzewo);
+                    Wywolaj(glowne, "UtworzDrzewoRaportow");
+                    drzewo.FocusedNode = drzewo.FindNodeByFieldValue("NazwaKlasy", okno.Name);
+                    Wywolaj(glowne, "Raporty_Drzewo_MouseClick", null, null);
+                    using (var otwarte = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == okno))
+                    {
+                        Application.DoEvents();
+                        Assert.NotEmpty(All(otwarte).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()));
+                        Assert.Contains(All(otwarte), c => c is DevExpress.XtraGrid.GridControl || c is DevExpress.XtraPivotGrid.PivotGridControl);
+                    }
+                }
+                finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+            }));
+        }
     }
 }

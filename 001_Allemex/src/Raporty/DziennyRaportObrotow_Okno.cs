@@ -27,7 +27,7 @@ namespace Allemex.Raporty
         private List<PozycjaZakupowKontrahenta> Sprzedaz_Kontrahentow;
         public DziennyRaportObrotow_Okno()
         {
-        
+            InitializeComponent();
         }
 
 
@@ -106,17 +106,17 @@ namespace Allemex.Raporty
         #region Obsługa zdarzeń -------------------------------------------------------------------
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Otworz();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Drukuj(false);
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Drukuj(true);
         }
 
         private void DziennyRaportObrotow_Okno_FormClosing(object sender, FormClosingEventArgs e)
@@ -137,6 +137,40 @@ namespace Allemex.Raporty
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemTextEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.Edytor_TextEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemTextEdit2, this.Edytor_TextEdit });
+            this.bar1.AddItem(this.Data = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Data:", EditWidth = 100 });
+            this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.Zakupy_Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.Zakupy_WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Zakupy_Lista };
+            this.Zakupy_Lista.MainView = this.Zakupy_WidokListy;
+            this.DziennyRaportObrotow_Okno_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Nazwa towaru", Visible = true };
+            this.DziennyRaportObrotow_Okno_Skupiono = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscPrzyjeta", Caption = "Skupiono", Visible = true };
+            this.Zakupy_WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.DziennyRaportObrotow_Okno_NazwaTowaru, this.DziennyRaportObrotow_Okno_Skupiono });
+            this.Data.EditValueChanged += this.Data_EditValueChanged;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.FormClosing += this.DziennyRaportObrotow_Okno_FormClosing;
+            this.ZakupyKontrahentow_Lista = new DevExpress.XtraVerticalGrid.VGridControl { Dock = System.Windows.Forms.DockStyle.Left, Width = 400 };
+            this.SprzedazKontrahentow_Lista = new DevExpress.XtraVerticalGrid.VGridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage { Text = "Zakupy" };
+            this.xtraTabPage1.Controls.Add(this.Zakupy_Lista);
+            this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage { Text = "Zakupy i sprzedaż kontrahentów" };
+            this.xtraTabPage2.Controls.Add(this.SprzedazKontrahentow_Lista);
+            this.xtraTabPage2.Controls.Add(this.ZakupyKontrahentow_Lista);
+            this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage2 });
+            this.Controls.Add(this.xtraTabControl1);
+            this.Name = "DziennyRaportObrotow_Okno";
         }
 
         /// <summary>

@@ -192,7 +192,7 @@ namespace Allemex.Raporty
 
         public RaportMagazynowy_Std3_Okno()
         {
-
+            InitializeComponent();
         }
 
         PozycjaRaportu Znajdz(string Nazwa, string KodOdpadu, string Jednostka)
@@ -222,12 +222,12 @@ namespace Allemex.Raporty
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Lista.Print();
         }
 
         /// <summary>
@@ -252,7 +252,51 @@ namespace Allemex.Raporty
 
         private void InitializeComponent()
         {
-
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Edytor_Magazyn = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.Edytor_Magazyn });
+            this.bar1.AddItem(this.barSubItem1 = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Ustawienia"));
+            this.barSubItem1.AddItem(this.MenuUstawienia_ResetujListe = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Resetuj układ listy"));
+            this.bar1.AddItem(this.barSubItem2 = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.barSubItem2.AddItem(this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.barSubItem2.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.cmbMagazyn = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.Edytor_Magazyn) { Caption = "Magazyn:", EditWidth = 100 });
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.RaportMagazynowy_Std3_Okno_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
+            this.RaportMagazynowy_Std3_Okno_StanPoczatkowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy", Caption = "StanPoczatkowy", Visible = true };
+            this.RaportMagazynowy_Std3_Okno_Przyjeto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto", Caption = "Przyjeto", Visible = true };
+            this.RaportMagazynowy_Std3_Okno_WartoscPrzyjecia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscPrzyjecia", Caption = "WartoscPrzyjecia", Visible = true };
+            this.RaportMagazynowy_Std3_Okno_Wydano = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano", Caption = "Wydano", Visible = true };
+            this.RaportMagazynowy_Std3_Okno_StanMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanMagazynowy", Caption = "StanMagazynowy", Visible = true };
+            this.RaportMagazynowy_Std3_Okno_Grupa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Grupa", Caption = "Grupa", Visible = true };
+            this.RaportMagazynowy_Std3_Okno_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.colPrzyjeto_PW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_PW", Caption = "Przyjeto PW", Visible = true };
+            this.colWartoscPrzyjecia_PW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscPrzyjecia_PW", Caption = "WartoscPrzyjecia PW", Visible = true };
+            this.colWydano_RW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_RW", Caption = "Wydano RW", Visible = true };
+            this.colWartoscWydania_RW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscWydania_RW", Caption = "WartoscWydania RW", Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.RaportMagazynowy_Std3_Okno_NazwaTowaru, this.RaportMagazynowy_Std3_Okno_StanPoczatkowy, this.RaportMagazynowy_Std3_Okno_Przyjeto, this.RaportMagazynowy_Std3_Okno_WartoscPrzyjecia, this.RaportMagazynowy_Std3_Okno_Wydano, this.RaportMagazynowy_Std3_Okno_StanMagazynowy, this.RaportMagazynowy_Std3_Okno_Grupa, this.RaportMagazynowy_Std3_Okno_KodOdpadu, this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.colPrzyjeto_PW, this.colWartoscPrzyjecia_PW, this.colWydano_RW, this.colWartoscWydania_RW });
+            this.Load += this.RaportMagazynowy_Std3_Okno_Load;
+            this.FormClosing += this.RaportMagazynowy_Std3_Okno_FormClosing;
+            this.MenuUstawienia_ResetujListe.ItemClick += this.MenuUstawienia_ResetujListe_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "RaportMagazynowy_Std3_Okno";
         }
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)

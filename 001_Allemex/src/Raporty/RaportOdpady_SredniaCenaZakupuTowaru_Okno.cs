@@ -52,7 +52,7 @@ namespace Allemex.Raporty
 
         public RaportOdpady_SredniaCenaZakupuTowaru_Okno()
         {
-
+            InitializeComponent();
         }
 
         Allemex.Dodatki.PozycjaRaportu ZnajdzPozycje(string NazwaTowaru, string Jednostka)
@@ -77,12 +77,12 @@ namespace Allemex.Raporty
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Drukuj(false);
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Drukuj(true);
         }
 
         /// <summary>
@@ -106,7 +106,40 @@ namespace Allemex.Raporty
 
         private void InitializeComponent()
         {
-
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Edytor_Magazyn = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.repositoryItemMemoEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.Edytor_Magazyn, this.repositoryItemMemoEdit1 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.cmbMagazyn = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.Edytor_Magazyn) { Caption = "Magazyn:", EditWidth = 100 });
+            this.bar1.AddItem(this.Przycisk_UtworzRaport = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Utwórz raport"));
+            this.bar1.AddItem(this.barSubItem1 = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.barSubItem1.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.barSubItem1.AddItem(this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn6, this.gridColumn7, this.gridColumn8 });
+            this.Load += this.RaportOdpady_SredniaCenaZakupuTowaru_Okno_Load;
+            this.Przycisk_UtworzRaport.ItemClick += this.Przycisk_UtworzRaport_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "RaportOdpady_SredniaCenaZakupuTowaru_Okno";
         }
     }
 }

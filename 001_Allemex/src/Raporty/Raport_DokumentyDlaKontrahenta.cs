@@ -289,10 +289,58 @@ namespace Allemex.Raporty
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemMySearch1 = new Allemex.Dodatki.Interfejs.RepositoryItemMySearch();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit2, this.repositoryItemDateEdit3, this.repositoryItemMySearch1 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit3) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.KontrahentSzukaj = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemMySearch1) { Caption = "Kontrahent:", EditWidth = 250 });
+            this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.Load += this.Raport_DokumentyDlaKontrahenta_Load;
+            this.KontrahentSzukaj.EditValueChanged += this.KontrahentSzukaj_EditValueChanged;
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            var zakladki = new DevExpress.XtraTab.XtraTabControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.ListaDokumentowKasowych = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListyDokKasowych = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.ListaDokumentowKasowych };
+            this.ListaDokumentowKasowych.MainView = this.WidokListyDokKasowych;
+            zakladki.TabPages.Add("Dokumenty kasowe").Controls.Add(this.ListaDokumentowKasowych);
+            this.ListaFVAT = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListyFVAT = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.ListaFVAT };
+            this.ListaFVAT.MainView = this.WidokListyFVAT;
+            zakladki.TabPages.Add("Faktury VAT").Controls.Add(this.ListaFVAT);
+            this.ListaWZ = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListyWZ = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.ListaWZ };
+            this.ListaWZ.MainView = this.WidokListyWZ;
+            zakladki.TabPages.Add("WZ").Controls.Add(this.ListaWZ);
+            this.ListaPZ = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListyPZ = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.ListaPZ };
+            this.ListaPZ.MainView = this.WidokListyPZ;
+            zakladki.TabPages.Add("PZ").Controls.Add(this.ListaPZ);
+            this.ListaFPOM = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListyFPOM = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.ListaFPOM };
+            this.ListaFPOM.MainView = this.WidokListyFPOM;
+            zakladki.TabPages.Add("FPOM").Controls.Add(this.ListaFPOM);
+            this.ListaKPO = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListyKPO = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.ListaKPO };
+            this.ListaKPO.MainView = this.WidokListyKPO;
+            zakladki.TabPages.Add("KPO").Controls.Add(this.ListaKPO);
+            this.Controls.Add(zakladki);
+            this.Name = "Raport_DokumentyDlaKontrahenta";
         }
     }
 }

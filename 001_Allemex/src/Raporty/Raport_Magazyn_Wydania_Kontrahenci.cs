@@ -88,22 +88,27 @@ namespace Allemex.Raporty
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            UtworzRaport();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         private void Menu_WidokListy_Rozwin_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ExpandAllGroups();
         }
 
         private void Menu_WidokListy_Zwin_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.CollapseAllGroups();
         }
 
         protected override void Dispose(bool disposing)
@@ -112,6 +117,41 @@ namespace Allemex.Raporty
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.MemoKodOdpadu = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.MemoKodOdpadu });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.Menu_WidokListy = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Widok Listy"));
+            this.Menu_WidokListy.AddItem(this.Menu_WidokListy_Rozwin = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Rozwiń"));
+            this.Menu_WidokListy.AddItem(this.Menu_WidokListy_Zwin = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Zwiń"));
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.kolKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
+            this.kolKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+            this.kolNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
+            this.kolNazwaMagazynu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaMagazynu", Caption = "NazwaMagazynu", Visible = true };
+            this.kolDataWydania = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWydania", Caption = "DataWydania", Visible = true };
+            this.kolJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
+            this.kolMasa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.kolKontrahent, this.kolKodOdpadu, this.kolNazwaTowaru, this.kolNazwaMagazynu, this.kolDataWydania, this.kolJednostka, this.kolMasa });
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.Menu_WidokListy_Rozwin.ItemClick += this.Menu_WidokListy_Rozwin_ItemClick;
+            this.Menu_WidokListy_Zwin.ItemClick += this.Menu_WidokListy_Zwin_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "Raport_Magazyn_Wydania_Kontrahenci";
         }
     }
 }

@@ -28,6 +28,35 @@ namespace Allemex.Raporty
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemHyperLinkEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
+            this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit2, this.repositoryItemDateEdit1, this.repositoryItemHyperLinkEdit1, this.repositoryItemTextEdit1 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.PrzyciskGenerujRaport = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Generuj Raport"));
+            this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.Raport_PMMOdpady_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
+            this.Raport_PMMOdpady_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+            this.Raport_PMMOdpady_NowaNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NowaNazwaTowaru", Caption = "NowaNazwaTowaru", Visible = true };
+            this.Raport_PMMOdpady_NowyKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NowyKodOdpadu", Caption = "NowyKodOdpadu", Visible = true };
+            this.Raport_PMMOdpady_Masa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.Raport_PMMOdpady_NazwaTowaru, this.Raport_PMMOdpady_KodOdpadu, this.Raport_PMMOdpady_NowaNazwaTowaru, this.Raport_PMMOdpady_NowyKodOdpadu, this.Raport_PMMOdpady_Masa });
+            this.PrzyciskGenerujRaport.ItemClick += this.PrzyciskGenerujRaport_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "Raport_PMMOdpady";
         }
 
         #endregion

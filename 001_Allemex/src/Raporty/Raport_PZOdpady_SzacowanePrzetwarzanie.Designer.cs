@@ -28,6 +28,32 @@ namespace Allemex.Raporty
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzia = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzia, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.PaskiNarzedzia.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzia, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzia, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzia, "Odśwież"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzia, "Eksportuj"));
+            this.bar1.AddItem(this.barSubItem2 = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzia, "Drukuj"));
+            this.barSubItem2.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzia, "Drukuj"));
+            this.barSubItem2.AddItem(this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzia, "Podgląd wydruku"));
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn4, this.gridColumn2, this.gridColumn3 });
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "Raport_PZOdpady_SzacowanePrzetwarzanie";
         }
 
         #endregion

@@ -109,10 +109,12 @@ namespace Allemex.Odpady.Raporty
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Lista.Print();
 		}
 
 		private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Lista.ShowPrintPreview();
 		}
 
 		/// <summary>
@@ -163,6 +165,35 @@ namespace Allemex.Odpady.Raporty
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.repositoryItemSpinEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemCheckEdit1, this.repositoryItemSpinEdit1 });
+            this.bar1.AddItem(this.DataStanu = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Stan na:", EditWidth = 100 });
+            this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.bar1.AddItem(this.Ustawienia_WybranyRok = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemCheckEdit1) { Caption = "Wybrany Rok", EditWidth = 100 });
+            this.bar1.AddItem(this.Ustawienia_Rok = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemSpinEdit1) { Caption = "Rok", EditWidth = 100 });
+            this.Lista = new DevExpress.XtraPivotGrid.PivotGridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.pivotGridField1 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField2 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField3 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField4 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField5 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField6 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField7 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Lista.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] { this.pivotGridField1, this.pivotGridField2, this.pivotGridField3, this.pivotGridField4, this.pivotGridField5, this.pivotGridField6, this.pivotGridField7 });
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "KEZSEiE_RaportDostepnosciTowaru";
         }
 		#endregion
 	}

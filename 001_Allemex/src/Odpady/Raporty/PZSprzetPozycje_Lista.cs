@@ -25,10 +25,12 @@ namespace Allemex.Odpady.Raporty
 
 		private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Lista.ShowPrintPreview();
 		}
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Lista.Print();
 		}
 
 		/// <summary>
@@ -107,6 +109,49 @@ namespace Allemex.Odpady.Raporty
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+            this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.NazwaSprzetu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaSprzetu", Caption = "NazwaSprzetu", Visible = true };
+            this.NumerGrupy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerGrupy", Caption = "NumerGrupy", Visible = true };
+            this.NazwaGrupy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaGrupy", Caption = "NazwaGrupy", Visible = true };
+            this.NumerRodzaju = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerRodzaju", Caption = "NumerRodzaju", Visible = true };
+            this.NazwaRodzaju = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaRodzaju", Caption = "NazwaRodzaju", Visible = true };
+            this.Masa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true };
+            this.CenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "CenaNetto", Visible = true };
+            this.WartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
+            this.KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+            this.RodzajOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "RodzajOdpadu", Caption = "RodzajOdpadu", Visible = true };
+            this.ZrodloPochodzenia_Opis = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ZrodloPochodzenia_Opis", Caption = "ZrodloPochodzenia Opis", Visible = true };
+            this.Numer_DokumentuPZ = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Numer_DokumentuPZ", Caption = "Numer DokumentuPZ", Visible = true };
+            this.NumerKEO = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerKEO", Caption = "NumerKEO", Visible = true };
+            this.NumerKEZSEiE = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerKEZSEiE", Caption = "NumerKEZSEiE", Visible = true };
+            this.DataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "DataWystawienia", Visible = true };
+            this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
+            this.colTypKontrahenta = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TypKontrahenta", Caption = "TypKontrahenta", Visible = true };
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.NazwaSprzetu, this.NumerGrupy, this.NazwaGrupy, this.NumerRodzaju, this.NazwaRodzaju, this.Masa, this.CenaNetto, this.WartoscNetto, this.KodOdpadu, this.RodzajOdpadu, this.ZrodloPochodzenia_Opis, this.Numer_DokumentuPZ, this.NumerKEO, this.NumerKEZSEiE, this.DataWystawienia, this.colKontrahent, this.colTypKontrahenta, this.gridColumn1, this.gridColumn2, this.colJednostka, this.gridColumn3 });
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "PZSprzetPozycje_Lista";
         }
 		#endregion
 	}

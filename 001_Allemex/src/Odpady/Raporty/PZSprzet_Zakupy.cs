@@ -84,10 +84,12 @@ namespace Allemex.Odpady.Raporty
 
 		private void MenuDrukowanie_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Lista.Print();
 		}
 
 		private void MenuDrukowanie_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Lista.ShowPrintPreview();
 		}
 
 		private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
@@ -111,6 +113,35 @@ namespace Allemex.Odpady.Raporty
 		[System.Diagnostics.DebuggerStepThrough()]
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
+			this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+			this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+			this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+			this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+			this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+			this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+			this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.repositoryItemComboBox1, this.repositoryItemTextEdit1 });
+			this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+			this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+			this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+			this.bar1.AddItem(this.MenuDrukowanie = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+			this.MenuDrukowanie.AddItem(this.MenuDrukowanie_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+			this.MenuDrukowanie.AddItem(this.MenuDrukowanie_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+			this.bar1.AddItem(this.edtMagazyn = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemComboBox1) { Caption = "Magazyn:", EditWidth = 100 });
+			this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+			this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+			this.Lista.MainView = this.WidokListy;
+			this.colNazwaSprzetu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaSprzetu", Caption = "NazwaSprzetu", Visible = true };
+			this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+			this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true };
+			this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
+			this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNazwaSprzetu, this.colKodOdpadu, this.colIloscTowaru, this.colWartoscNetto });
+			this.Shown += this.PZSprzet_Zakupy_Shown;
+			this.MenuDrukowanie_Drukuj.ItemClick += this.MenuDrukowanie_Drukuj_ItemClick;
+			this.MenuDrukowanie_PodgladWydruku.ItemClick += this.MenuDrukowanie_PodgladWydruku_ItemClick;
+			this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+			this.Controls.Add(this.Lista);
+			this.Name = "PZSprzet_Zakupy";
 		}
 		#endregion
 	}

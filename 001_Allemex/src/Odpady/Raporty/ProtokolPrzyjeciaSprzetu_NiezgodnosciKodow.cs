@@ -26,18 +26,22 @@ namespace Allemex.Odpady.Raporty
 
 		private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Dodatki.Narzedzia.Eksportuj_XLS(Lista);
 		}
 
 		private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Dodatki.Narzedzia.Eksportuj_PDF(Lista);
 		}
 
 		private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+		    Lista.ShowPrintPreview();
 		}
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+		    Lista.Print();
 		}
 		
 		/// <summary>
@@ -104,6 +108,39 @@ namespace Allemex.Odpady.Raporty
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku XLS"));
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_PDF = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku PDF"));
+            this.bar1.AddItem(this.Przycisk_Popraw = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Popraw"));
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Numer", Caption = "Numer", Visible = true };
+            this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "DataWystawienia", Visible = true };
+            this.colNumerKwituWagowego = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerKwituWagowego", Caption = "NumerKwituWagowego", Visible = true };
+            this.colNumerZlecenia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerZlecenia", Caption = "NumerZlecenia", Visible = true };
+            this.colNumerRejestracyjnySamochodu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerRejestracyjnySamochodu", Caption = "NumerRejestracyjnySamochodu", Visible = true };
+            this.colMasa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true };
+            this.colMiesiacRozliczenia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MiesiacRozliczenia", Caption = "MiesiacRozliczenia", Visible = true };
+            this.colRokRozliczenia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "RokRozliczenia", Caption = "RokRozliczenia", Visible = true };
+            this.colEkoMaster = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "EkoMaster", Caption = "EkoMaster", Visible = true };
+            this.colPrzyjecieZbierajacy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "PrzyjecieZbierajacy", Caption = "PrzyjecieZbierajacy", Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNumer, this.colDataWystawienia, this.colNumerKwituWagowego, this.colNumerZlecenia, this.colNumerRejestracyjnySamochodu, this.colMasa, this.colMiesiacRozliczenia, this.colRokRozliczenia, this.colEkoMaster, this.colPrzyjecieZbierajacy });
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
+            this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.Przycisk_Popraw.ItemClick += this.Przycisk_Popraw_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "ProtokolPrzyjeciaSprzetu_NiezgodnosciKodow";
         }
 		#endregion
 	}

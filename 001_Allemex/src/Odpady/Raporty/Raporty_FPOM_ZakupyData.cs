@@ -84,10 +84,12 @@ namespace Allemex.Odpady.Raporty
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Lista.Print();
 		}
 
 		private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
 		{
+		    Lista.ShowPrintPreview();
 		}
 
 		/// <summary>
@@ -128,6 +130,39 @@ namespace Allemex.Odpady.Raporty
 		[System.Diagnostics.DebuggerStepThrough()]
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
+			this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+			this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+			this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+			this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+			this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+			this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+			this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+			this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+			this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+			this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+			this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+			this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+			this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+			this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+			this.Lista.MainView = this.WidokListy;
+			this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
+			this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "DataWystawienia", Visible = true };
+			this.colNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
+			this.colProduktOdpadowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ProduktOdpadowy", Caption = "ProduktOdpadowy", Visible = true };
+			this.colMasaOdpadow = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasaOdpadow", Caption = "MasaOdpadow", Visible = true };
+			this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
+			this.colCenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "CenaNetto", Visible = true };
+			this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
+			this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colKontrahent, this.colDataWystawienia, this.colNazwaTowaru, this.colProduktOdpadowy, this.colMasaOdpadow, this.colJednostka, this.colCenaNetto, this.colWartoscNetto });
+			this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+			this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+			this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+			this.WidokListy.CustomSummaryCalculate += this.WidokListy_CustomSummaryCalculate;
+			this.Load += this.Raporty_FPOM_ZakupyData_Load;
+			this.FormClosing += this.Raporty_FPOM_ZakupyData_FormClosing;
+			this.Controls.Add(this.Lista);
+			this.Name = "Raporty_FPOM_ZakupyData";
 		}
 		#endregion
 	}

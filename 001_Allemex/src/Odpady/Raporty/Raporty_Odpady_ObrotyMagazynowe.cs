@@ -49,44 +49,7 @@ namespace Allemex.Odpady.Raporty
 
         public Raporty_Odpady_ObrotyMagazynowe()
         {
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
+            InitializeComponent();
         }
 
         /// <summary>
@@ -170,14 +133,7 @@ namespace Allemex.Odpady.Raporty
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
-
-
-
-
-
-
-
+            PobierzDane();
         }
 
 
@@ -187,12 +143,9 @@ namespace Allemex.Odpady.Raporty
         /// </summary>
         void Drukuj(bool Podglad)
         {
-
-
-
-
-
-    }
+            if (Podglad) Lista.ShowPrintPreview();
+            else Lista.Print();
+        }
 
 
 
@@ -201,12 +154,12 @@ namespace Allemex.Odpady.Raporty
 
         private void Menu_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Drukuj(false);
         }
 
         private void Menu_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Drukuj(true);
         }
 
         private void Raporty_Odpady_ObrotyMagazynowe_FormClosing(object sender, FormClosingEventArgs e)
@@ -229,6 +182,43 @@ namespace Allemex.Odpady.Raporty
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.Edytor_Magazyn = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit2, this.repositoryItemDateEdit3, this.repositoryItemDateEdit1, this.Edytor_Magazyn });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit3) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.cmbMagazyn = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.Edytor_Magazyn) { Caption = "Magazyn:", EditWidth = 100 });
+            this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.bar1.AddItem(this.barSubItem2 = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.barSubItem2.AddItem(this.Menu_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.barSubItem2.AddItem(this.Menu_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.Raporty_Odpady_ObrotyMagazynowe_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_Jednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_StanPoczatkowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy", Caption = "StanPoczatkowy", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_WartoscPoczatkowa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscPoczatkowa", Caption = "WartoscPoczatkowa", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_IloscZakupiona = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscZakupiona", Caption = "IloscZakupiona", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_WartoscZakupiona = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscZakupiona", Caption = "WartoscZakupiona", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_IloscKoncowa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscKoncowa", Caption = "IloscKoncowa", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_WartoscKoncowa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscKoncowa", Caption = "WartoscKoncowa", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_Grupa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Grupa", Caption = "Grupa", Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.Raporty_Odpady_ObrotyMagazynowe_NazwaTowaru, this.Raporty_Odpady_ObrotyMagazynowe_KodOdpadu, this.Raporty_Odpady_ObrotyMagazynowe_Jednostka, this.Raporty_Odpady_ObrotyMagazynowe_StanPoczatkowy, this.Raporty_Odpady_ObrotyMagazynowe_WartoscPoczatkowa, this.Raporty_Odpady_ObrotyMagazynowe_IloscZakupiona, this.Raporty_Odpady_ObrotyMagazynowe_WartoscZakupiona, this.Raporty_Odpady_ObrotyMagazynowe_IloscKoncowa, this.Raporty_Odpady_ObrotyMagazynowe_WartoscKoncowa, this.Raporty_Odpady_ObrotyMagazynowe_Grupa });
+            this.Load += this.Raporty_Odpady_ObrotyMagazynowe_Load;
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.Menu_Drukuj.ItemClick += this.Menu_Drukuj_ItemClick;
+            this.Menu_PodgladWydruku.ItemClick += this.Menu_PodgladWydruku_ItemClick;
+            this.FormClosing += this.Raporty_Odpady_ObrotyMagazynowe_FormClosing;
+            this.Controls.Add(this.Lista);
+            this.Name = "Raporty_Odpady_ObrotyMagazynowe";
         }
     }
 }

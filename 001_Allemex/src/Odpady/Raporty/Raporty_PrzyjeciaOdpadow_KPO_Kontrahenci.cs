@@ -73,12 +73,7 @@ namespace Allemex.Odpady.Raporty
 
         public Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci()
         {
-
-
-
-
-
-
+            InitializeComponent();
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
@@ -134,6 +129,38 @@ namespace Allemex.Odpady.Raporty
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.Lista = new DevExpress.XtraPivotGrid.PivotGridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_GrupaKontrahentow = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Kontrahent = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Masa = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Miasto = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_KodOdpadu = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_DataOdbioru = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Ulica = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_NazwaTowaru = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Raporty_PrzyjeciaOdpadow_Kontrahenci_NumerKPO = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField1 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.colTransportujacy = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.colOddzial = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.pivotGridField2 = new DevExpress.XtraPivotGrid.PivotGridField();
+            this.Lista.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] { this.Raporty_PrzyjeciaOdpadow_Kontrahenci_GrupaKontrahentow, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Kontrahent, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Masa, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Miasto, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_KodOdpadu, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_DataOdbioru, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Ulica, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_NazwaTowaru, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_NumerKPO, this.pivotGridField1, this.colTransportujacy, this.colOddzial, this.pivotGridField2 });
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.Lista.FieldValueDisplayText += this.Lista_FieldValueDisplayText;
+            this.Load += this.Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci_Load;
+            this.FormClosing += this.Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci_FormClosing;
+            this.Controls.Add(this.Lista);
+            this.Name = "Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci";
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Allemex.Odpady.Akcyza.Raporty {
         private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Drukuj;
         private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Podglad;
 
-        public Raport_DowodDostawy_Sprzedaz() { }
+        public Raport_DowodDostawy_Sprzedaz() { InitializeComponent(); }
 
         #region Przyciski operacji
 
@@ -64,28 +64,68 @@ namespace Allemex.Odpady.Akcyza.Raporty {
         #endregion
 
         #region Sekcja 'Eksportuj'
-        private void MenuEksportuj_XLS_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
-        private void MenuEksportuj_XLSX_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
-        private void MenuEksportuj_DOC_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
-        private void MenuEksportuj_DOCX_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
-        private void MenuEksportuj_PDF_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+        private void MenuEksportuj_XLS_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Dodatki.Narzedzia.Eksportuj_XLS(Lista); }
+        private void MenuEksportuj_XLSX_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Dodatki.Narzedzia.Eksportuj_XLSX(Lista); }
+        private void MenuEksportuj_DOC_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Dodatki.Narzedzia.Eksportuj_DOC(Lista); }
+        private void MenuEksportuj_DOCX_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Dodatki.Narzedzia.Eksportuj_DOCX(Lista); }
+        private void MenuEksportuj_PDF_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Dodatki.Narzedzia.Eksportuj_PDF(Lista); }
         #endregion
 
         #region Sekcja 'Drukuj'
         /// <summary>
         /// Sends the report to the printer, while the preview handler below only displays it.
         /// </summary>
-        private void MenuDrukuj_Drukuj_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
-        private void MenuDrukuj_Podglad_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+        private void MenuDrukuj_Drukuj_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Lista.Print(); }
+        private void MenuDrukuj_Podglad_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Lista.ShowPrintPreview(); }
         #endregion
 
         #endregion
 
         #region Kod fabryczny
 
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing) { if (disposing && components != null) components.Dispose(); base.Dispose(disposing); }
 
-        private void InitializeComponent() { }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.bar1 = new DevExpress.XtraBars.Bar(this.PaskiNarzedzi, "Narzędzia") { DockStyle = DevExpress.XtraBars.BarDockStyle.Top };
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
+            this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku XLS"));
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_XLSX = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku XLSX"));
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_DOC = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku DOC"));
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_DOCX = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku DOCX"));
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_PDF = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku PDF"));
+            this.bar1.AddItem(this.barSubItem1 = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
+            this.barSubItem1.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
+            this.barSubItem1.AddItem(this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
+            this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
+            this.Lista.MainView = this.WidokListy;
+            this.colNazwaWyrobu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaWyrobu", Caption = "NazwaWyrobu", Visible = true };
+            this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
+            this.colKodCN = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodCN", Caption = "KodCN", Visible = true };
+            this.colIlosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilosc", Caption = "Ilosc", Visible = true };
+            this.colWartoscZAkcyza = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscZAkcyza", Caption = "WartoscZAkcyza", Visible = true };
+            this.colWartoscbezAkcyzy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscbezAkcyzy", Caption = "WartoscbezAkcyzy", Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNazwaWyrobu, this.colJednostka, this.colKodCN, this.colIlosc, this.colWartoscZAkcyza, this.colWartoscbezAkcyzy });
+            this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
+            this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
+            this.MenuEksportuj_XLSX.ItemClick += this.MenuEksportuj_XLSX_ItemClick;
+            this.MenuEksportuj_DOC.ItemClick += this.MenuEksportuj_DOC_ItemClick;
+            this.MenuEksportuj_DOCX.ItemClick += this.MenuEksportuj_DOCX_ItemClick;
+            this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
+            this.Controls.Add(this.Lista);
+            this.Name = "Raport_DowodDostawy_Sprzedaz";
+        }
 
         #endregion
     }
