@@ -147,14 +147,8 @@ namespace Allemex.DemontazPojazdow
         [Size(40), DisplayName("UUID")]
         public string UUID
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fUUID; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
 
         /// <summary>
@@ -164,14 +158,8 @@ namespace Allemex.DemontazPojazdow
         [Persistent("id_keo")]
         public Allemex.Odpady.xKEO KEO
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fKEO; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(KEO), ref fKEO, value); }
         }
 
         /// <summary>
@@ -180,14 +168,8 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         public KEOP KEOP
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fKEOP; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(KEOP), ref fKEOP, value); }
         }
 
         /// <summary>
@@ -197,27 +179,15 @@ namespace Allemex.DemontazPojazdow
         [Size(255), DisplayName("BDO_UUID")]
         public string BDO_UUID
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fBDO_UUID; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BDO_UUID), ref fBDO_UUID, value); }
         }
 
         [DisplayName("BDO_Przeslij")]
         public bool BDO_Przeslij
         {
-            get 
-            {
-                return default(bool);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fBDO_Przeslij; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BDO_Przeslij), ref fBDO_Przeslij, value); }
         }
 
         [Delayed]
@@ -233,14 +203,8 @@ namespace Allemex.DemontazPojazdow
         [DisplayName("BDO (błędne masy)")]
         public bool BledneMasy
         {
-            get 
-            {
-                return default(bool);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fBledneMasy; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BledneMasy), ref fBledneMasy, value); }
         }
 
         /// <summary>
@@ -250,14 +214,8 @@ namespace Allemex.DemontazPojazdow
         [DisplayName("BDO_UUID_Czesci"), Size(40)]
         public string BDO_UUID_Czesci
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fBDO_UUID_Czesci; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BDO_UUID_Czesci), ref fBDO_UUID_Czesci, value); }
         }
 
         /// <summary>
@@ -266,14 +224,8 @@ namespace Allemex.DemontazPojazdow
         [Persistent("id_magazynu_pojazdow")]
         public Allemex.Odpady.DemontazPojazdow.MagazynPojazdow MagazynPojazdow
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fMagazynPojazdow; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(MagazynPojazdow), ref fMagazynPojazdow, value); }
         }
 
         [Persistent("id_pojazdu")]
@@ -286,66 +238,36 @@ namespace Allemex.DemontazPojazdow
         [Persistent("id_magazynu_odpadow")]
         public Allemex.Odpady.Magazyn MagazynOdpadow
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fMagazynOdpadow; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(MagazynOdpadow), ref fMagazynOdpadow, value); }
         }
 
         [Persistent("id_magazynu_czesci")]
         public MagazynCzesci MagazynCzesci
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fMagazynCzesci; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(MagazynCzesci), ref fMagazynCzesci, value); }
         }
 
         [Persistent("id_serii")]
         public PDP_SeriaNumeracji Seria
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fSeria; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Seria), ref fSeria, value); }
         }
 
         [Persistent("dokladny")]
         public bool Dokladny
         {
-            get 
-            {
-                return default(bool);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fDokladny; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Dokladny), ref fDokladny, value); }
         }
 
         [Persistent("numer"), Size(255)]
         public string Numer
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fNumer; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
         }
 
         [Persistent("data_wystawienia")]
@@ -372,92 +294,50 @@ namespace Allemex.DemontazPojazdow
         [Persistent("rok_produkcji")]
         public int RokProdukcji
         {
-            get 
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fRokProdukcji; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(RokProdukcji), ref fRokProdukcji, value); }
         }
 
         [Persistent("marka"), Size(255)]
         public string Marka
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fMarka; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Marka), ref fMarka, value); }
         }
 
         [Persistent("model"), Size(255)]
         public string Model
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fModel; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Model), ref fModel, value); }
         }
 
         [Size(255), Persistent("typ")]
         public string Typ
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fTyp; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Typ), ref fTyp, value); }
         }
 
         [Persistent("kategoria"), Size(255)]
         public string Kategoria
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fKategoria; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Kategoria), ref fKategoria, value); }
         }
 
         [Persistent("podlegajacy_ustawie")]
         public bool PodlegajacyUstawie
         {
-            get 
-            {
-                return default(bool);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fPodlegajacyUstawie; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(PodlegajacyUstawie), ref fPodlegajacyUstawie, value); }
         }
 
         [Persistent("bez_magazynu")]
         public bool BezMagazynu
         {
-            get 
-            {
-                return default(bool);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fBezMagazynu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BezMagazynu), ref fBezMagazynu, value); }
         }
 
         [NonPersistent, Delayed]
@@ -472,66 +352,36 @@ namespace Allemex.DemontazPojazdow
         [Persistent("rodzaj_przetwarzania")]
         public int RodzajPrzetwarzania
         {
-            get 
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fRodzajPrzetwarzania; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(RodzajPrzetwarzania), ref fRodzajPrzetwarzania, value); }
         }
 
         [Persistent("id_urzadzenia")]
         public Allemex.Odpady.Instalacja Instalacja
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fInstalacja; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); }
         }
 
         [Persistent("metoda_przetwarzania")]
         public int MetodaPrzetwarzania
         {
-            get 
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fMetodaPrzetwarzania; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(MetodaPrzetwarzania), ref fMetodaPrzetwarzania, value); }
         }
 
         [Persistent("typ_procesu_d"), Size(255)]
         public string TypProcesuD
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fTypProcesuD; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(TypProcesuD), ref fTypProcesuD, value); }
         }
 
         [Persistent("typ_procesu_r"), Size(255)]
         public string TypProcesuR
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fTypProcesuR; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(TypProcesuR), ref fTypProcesuR, value); }
         }
 
         [NonPersistent, Delayed]
@@ -577,14 +427,8 @@ namespace Allemex.DemontazPojazdow
         [Size(2), Persistent("warunek")]
         public string Warunek
         {
-            get 
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fWarunek; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Warunek), ref fWarunek, value); }
         }
 
         /// <summary>
@@ -592,14 +436,8 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         public int Flaga
         {
-            get 
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fFlaga; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Flaga), ref fFlaga, value); }
         }
 
         /// <summary>
@@ -609,14 +447,8 @@ namespace Allemex.DemontazPojazdow
         [DisplayName("Archiwalny")]
         public bool Archiwalny
         {
-            get 
-            {
-                return default(bool);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fArchiwalny; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Archiwalny), ref fArchiwalny, value); }
         }
 
         /// <summary>

@@ -41,15 +41,11 @@ namespace Allemex.Dokumenty
 		/// </summary>
 		[Persistent("id"), Key(true)]
 		public int Id
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-			}
+		{
+		    get { return fId; }
+		    set { SetPropertyValue(nameof(Id), ref fId, value); }
 		}
+		private int fId;
 		
 		/// <summary>
 		/// Size sets the column length, so text longer than 1500 characters does not fit the
@@ -57,122 +53,85 @@ namespace Allemex.Dokumenty
 		/// </summary>
 		[Persistent("komentarz"), Size(1500)]
 		public string Komentarz
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
+		{
+		    get { return fKomentarz; }
+		    set { SetPropertyValue(nameof(Komentarz), ref fKomentarz, value); }
 		}
+		private string fKomentarz;
 		
 		[Persistent("kontrahent_id")]
 		public int IdKontrahenta
 		{
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-			}
+		    get { return fIdKontrahenta; }
+		    set { SetPropertyValue(nameof(IdKontrahenta), ref fIdKontrahenta, value); }
 		}
+		private int fIdKontrahenta;
 		
 		[Persistent("kontrahent_nazwa"), Size(255)]
 		public string NazwaKontrahenta
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
+		{
+		    get { return fNazwaKontrahenta; }
+		    set { SetPropertyValue(nameof(NazwaKontrahenta), ref fNazwaKontrahenta, value); }
 		}
+		private string fNazwaKontrahenta;
 		
 		[Persistent("kontrahent_ulica"), Size(255)]
 		public string Ulica
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
+		{
+		    get { return fUlica; }
+		    set { SetPropertyValue(nameof(Ulica), ref fUlica, value); }
 		}
+		private string fUlica;
 		
 		[Persistent("kontrahent_miasto"), Size(255)]
 		public string Miasto
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
+		{
+		    get { return fMiasto; }
+		    set { SetPropertyValue(nameof(Miasto), ref fMiasto, value); }
 		}
+		private string fMiasto;
 
 		[Persistent("kontrahent_kod_pocztowy"), Size(255)]
 		public string KodPocztowy
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
+		{
+		    get { return fKodPocztowy; }
+		    set { SetPropertyValue(nameof(KodPocztowy), ref fKodPocztowy, value); }
 		}
+		private string fKodPocztowy;
 		
 		[Persistent("kontrahent_numer_domu"), Size(255)]
 		public string NumerDomu
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
-		}		
+		{
+		    get { return fNumerDomu; }
+		    set { SetPropertyValue(nameof(NumerDomu), ref fNumerDomu, value); }
+		}
+		private string fNumerDomu;		
 		
 		
 		
 		[Persistent("id_serii")]
 		public int IdSerii
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-
-			}
-		}		
+		{
+		    get { return fIdSerii; }
+		    set { SetPropertyValue(nameof(IdSerii), ref fIdSerii, value); }
+		}
+		private int fIdSerii;		
 		
 		
 		
 		[Persistent("data_wystawienia")]
 		public DateTime DataWystawienia
 		{
-			get { return data_wystawienia; }
-			set
-			{
-			}
+		    get { return data_wystawienia; }
+		    set { SetPropertyValue(nameof(DataWystawienia), ref data_wystawienia, value); }
 		}
 		
 
 		[Persistent("data_zakonczenia")]
 		public DateTime DataZakonczenia
 		{
-			get { return data_zakonczenia; }
-			set
-			{
-			}
+		    get { return data_zakonczenia; }
+		    set { SetPropertyValue(nameof(DataZakonczenia), ref data_zakonczenia, value); }
 		}
 		
     
@@ -207,61 +166,42 @@ namespace Allemex.Dokumenty
 		[NonPersistent]
 		public decimal Zaleglosc
 		{
-			get { return zaleglosc;}
-			set
-			{
-			}		
+		    get { return zaleglosc; }
+		    set { SetPropertyValue(nameof(Zaleglosc), ref zaleglosc, value); }
 		}
 
 		
 		[NonPersistent]
 		public int LiczbaZaleglychFaktur
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-
-			}
-		}				
+		{
+		    get { return fLiczbaZaleglychFaktur; }
+		    set { SetPropertyValue(nameof(LiczbaZaleglychFaktur), ref fLiczbaZaleglychFaktur, value); }
+		}
+		private int fLiczbaZaleglychFaktur;				
 	
 		[Persistent("numer"), Size(255)]
 		public string Numer
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
+		{
+		    get { return fNumer; }
+		    set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
 		}
+		private string fNumer;
 		
 		[Persistent("nazwa_uslugi"), Size(255)]
 		public string NazwaUslugi
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
-		}	
+		{
+		    get { return fNazwaUslugi; }
+		    set { SetPropertyValue(nameof(NazwaUslugi), ref fNazwaUslugi, value); }
+		}
+		private string fNazwaUslugi;	
 	
 		[Persistent("pkwiu"), Size(50)]
 		public string PKWIU
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
-		}	
+		{
+		    get { return fPKWIU; }
+		    set { SetPropertyValue(nameof(PKWIU), ref fPKWIU, value); }
+		}
+		private string fPKWIU;	
 
 		
 		/// <summary>
@@ -270,16 +210,11 @@ namespace Allemex.Dokumenty
 		/// </summary>
 		[Persistent("LiczbaOsob")]
 		public int LiczbaOsob
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-
-			}
-		}	
+		{
+		    get { return fLiczbaOsob; }
+		    set { SetPropertyValue(nameof(LiczbaOsob), ref fLiczbaOsob, value); }
+		}
+		private int fLiczbaOsob;	
 		
 		
 		
@@ -289,20 +224,16 @@ namespace Allemex.Dokumenty
 		/// </summary>
 		public decimal StawkaVAT
 		{
-			get { return stawka_vat; }
-			set
-			{
-			}
+		    get { return stawka_vat; }
+		    set { SetPropertyValue(nameof(StawkaVAT), ref stawka_vat, value); }
 		}
 		
 		
 		
 		public decimal CenaNetto
 		{
-			get { return cena_netto; }
-			set
-			{
-			}
+		    get { return cena_netto; }
+		    set { SetPropertyValue(nameof(CenaNetto), ref cena_netto, value); }
 		}			
 		
 		/// <summary>
@@ -332,16 +263,11 @@ namespace Allemex.Dokumenty
 		/// </summary>
 		[Persistent("rozwiazana")]
 		public int Rozwiazana
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-
-			}
-		}			
+		{
+		    get { return fRozwiazana; }
+		    set { SetPropertyValue(nameof(Rozwiazana), ref fRozwiazana, value); }
+		}
+		private int fRozwiazana;			
 		
 		
 		/// <summary>
@@ -355,14 +281,10 @@ namespace Allemex.Dokumenty
 		
 		public int Flaga
 		{
-			get
-			{ 
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return fFlaga; }
+		    set { SetPropertyValue(nameof(Flaga), ref fFlaga, value); }
 		}
+		private int fFlaga;
 		
 		[NonPersistent]
 		public string Flaga_Opis
@@ -437,110 +359,77 @@ namespace Allemex.Dokumenty
 		/// </summary>
 		[Persistent("id"), Key(true)]
 		public int Id
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-			}
-		}	
+		{
+		    get { return fId; }
+		    set { SetPropertyValue(nameof(Id), ref fId, value); }
+		}
+		private int fId;	
 
 		[Persistent("id_fvat")]
 		public int IdFVAT
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-			}
-		}	
+		{
+		    get { return fIdFVAT; }
+		    set { SetPropertyValue(nameof(IdFVAT), ref fIdFVAT, value); }
+		}
+		private int fIdFVAT;	
 
 		[Persistent("numer_fvat"), Size(255)]
 		public string NumerFVAT 
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
-		}			
+		{
+		    get { return fNumerFVAT; }
+		    set { SetPropertyValue(nameof(NumerFVAT), ref fNumerFVAT, value); }
+		}
+		private string fNumerFVAT;			
 		
 		
 		[Persistent("data_wystawienia")]
 		public DateTime DataWystawienia 
-		{ 
-			get { return data_wystawienia; }
-			set
-			{  
-			}
+		{
+		    get { return data_wystawienia; }
+		    set { SetPropertyValue(nameof(DataWystawienia), ref data_wystawienia, value); }
 		}	
 		
 		
 		[Persistent("termin_platnosci")]
 		public DateTime TerminPlatnosci 
-		{ 
-			get { return termin_platnosci; }
-			set
-			{  
-			}
+		{
+		    get { return termin_platnosci; }
+		    set { SetPropertyValue(nameof(TerminPlatnosci), ref termin_platnosci, value); }
 		}	
 		
 		
 		[Persistent("forma_platnosci"), Size(255)]
 		public string FormaPlatnosci
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
-		}			
+		{
+		    get { return fFormaPlatnosci; }
+		    set { SetPropertyValue(nameof(FormaPlatnosci), ref fFormaPlatnosci, value); }
+		}
+		private string fFormaPlatnosci;			
 		
 		
 		[Persistent("liczba_dni")]
 		public int LiczbaDni
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-
-			}
-		}		
+		{
+		    get { return fLiczbaDni; }
+		    set { SetPropertyValue(nameof(LiczbaDni), ref fLiczbaDni, value); }
+		}
+		private int fLiczbaDni;		
 		
 		[Persistent("kontrahent_id")]
 		public int IdKontrahenta
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-			}
-		}		
+		{
+		    get { return fIdKontrahenta; }
+		    set { SetPropertyValue(nameof(IdKontrahenta), ref fIdKontrahenta, value); }
+		}
+		private int fIdKontrahenta;		
 		
 		[Persistent("kontrahent_nazwa"), Size(255)]
 		public string NazwaKontrahenta 
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
-		}				
+		{
+		    get { return fNazwaKontrahenta; }
+		    set { SetPropertyValue(nameof(NazwaKontrahenta), ref fNazwaKontrahenta, value); }
+		}
+		private string fNazwaKontrahenta;				
 		
 	}	
 	
@@ -588,41 +477,29 @@ namespace Allemex.Dokumenty
 		
 		[Persistent("id"), Key(true)]
 		public int Id
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-			}
+		{
+		    get { return fId; }
+		    set { SetPropertyValue(nameof(Id), ref fId, value); }
 		}
+		private int fId;
 		
 		
 		[Persistent("seria"), Size(255)]
 		public string Seria
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
+		{
+		    get { return fSeria; }
+		    set { SetPropertyValue(nameof(Seria), ref fSeria, value); }
 		}
+		private string fSeria;
 		
 		
 		[Persistent("opis"), Size(255)]
 		public string Opis
-		{ 
-			get
-			{ 
-				return null;
-			}
-			set
-			{
-			}
+		{
+		    get { return fOpis; }
+		    set { SetPropertyValue(nameof(Opis), ref fOpis, value); }
 		}
+		private string fOpis;
 
 		
 		/// <summary>
@@ -630,14 +507,10 @@ namespace Allemex.Dokumenty
 		/// </summary>
 		[Persistent("kolejny_numer")]
 		public int KolejnyNumer
-		{ 
-			get
-			{ 
-				return 0; 
-			}
-			set
-			{
-			}
+		{
+		    get { return fKolejnyNumer; }
+		    set { SetPropertyValue(nameof(KolejnyNumer), ref fKolejnyNumer, value); }
 		}
+		private int fKolejnyNumer;
 	}
 }

@@ -48,6 +48,10 @@ namespace Allemex.Faktury
         bool fEmail_Wyslano;
         DateTime fEmail_DataWyslania;
         bool fOdwrotneObciazenie;
+        private string fWartoscBrutto_Slownie;
+        private string fRoznica_Slownie;
+        private string fRoznica_Slownie_Waluta;
+        private string fPoKorekcie_Slownie;
 
         /// <summary>
         /// XPO uses this constructor when loading records, and application code uses it to bind a
@@ -79,6 +83,8 @@ namespace Allemex.Faktury
             // This placeholder must be set before base.AfterConstruction so that any logic in the
             // base sees a non-null currency code.
             fWaluta = "---";
+            fLiczBrutto = fPodzielonaPlatnosc = true;
+            fWaluta_DataKursu = fDataWystawienia = fDataZwrotu = fDataWystawieniaDokumentuZrodlowego = fDataSprzedazyDokumentuZrodlowego = fTerminPlatnosci = DateTime.Now;
             base.AfterConstruction();
         }
 
@@ -99,8 +105,8 @@ namespace Allemex.Faktury
         [KeyAttribute(true)]
         public int Id
         {
-            get { return 0; }
-            set { }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
         int fLp;
         /// <summary>The number within its series, as GenerujNumer issued it.</summary>
@@ -111,13 +117,13 @@ namespace Allemex.Faktury
         }
         public Allemex.Ustawienia.xPieczatka Firma
         {
-            get { return null; }
-            set { }
+            get { return fFirma; }
+            set { SetPropertyValue(nameof(Firma), ref fFirma, value); }
         }
         public bool LiczBrutto
         {
-            get { return true; }
-            set { }
+            get { return fLiczBrutto; }
+            set { SetPropertyValue(nameof(LiczBrutto), ref fLiczBrutto, value); }
         }
         /// <summary>
         /// The column name differs from the property name. Queries written in SQL must use IdSerii,
@@ -126,8 +132,8 @@ namespace Allemex.Faktury
         [Persistent("IdSerii")]
         public xFVATKorekta_SeriaDokumentow Seria
         {
-            get { return null; }
-            set { }
+            get { return fSeria; }
+            set { SetPropertyValue(nameof(Seria), ref fSeria, value); }
         }
         /// <summary>
         /// Size limits the column width. Longer values fail or are truncated by the database when
@@ -136,20 +142,20 @@ namespace Allemex.Faktury
         [Size(255)]
         public string Waluta
         {
-            get { return null; }
-            set { }
+            get { return fWaluta; }
+            set { SetPropertyValue(nameof(Waluta), ref fWaluta, value); }
         }
         [DisplayNameAttribute("Waluta_Kurs")]
         public decimal Waluta_Kurs
         {
-            get { return 0; }
-            set { }
+            get { return fWaluta_Kurs; }
+            set { SetPropertyValue(nameof(Waluta_Kurs), ref fWaluta_Kurs, value); }
         }
         [DisplayNameAttribute("Waluta_DataKursu")]
         public DateTime Waluta_DataKursu
         {
-            get { return DateTime.Now; }
-            set { }
+            get { return fWaluta_DataKursu; }
+            set { SetPropertyValue(nameof(Waluta_DataKursu), ref fWaluta_DataKursu, value); }
         }
         /// <summary>
         /// The document number column is only 20 characters wide. Numbering series must produce
@@ -158,34 +164,34 @@ namespace Allemex.Faktury
         [Size(20)]
         public string Numer
         {
-            get { return null; }
-            set { }
+            get { return fNumer; }
+            set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
         }
         public DateTime DataWystawienia
         {
-            get { return DateTime.Now; }
-            set { }
+            get { return fDataWystawienia; }
+            set { SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value); }
         }
         public DateTime DataZwrotu
         {
-            get { return DateTime.Now; }
-            set { }
+            get { return fDataZwrotu; }
+            set { SetPropertyValue(nameof(DataZwrotu), ref fDataZwrotu, value); }
         }
         public DateTime DataWystawieniaDokumentuZrodlowego
         {
-            get { return DateTime.Now; }
-            set { }
+            get { return fDataWystawieniaDokumentuZrodlowego; }
+            set { SetPropertyValue(nameof(DataWystawieniaDokumentuZrodlowego), ref fDataWystawieniaDokumentuZrodlowego, value); }
         }
         public DateTime DataSprzedazyDokumentuZrodlowego
         {
-            get { return DateTime.Now; }
-            set { }
+            get { return fDataSprzedazyDokumentuZrodlowego; }
+            set { SetPropertyValue(nameof(DataSprzedazyDokumentuZrodlowego), ref fDataSprzedazyDokumentuZrodlowego, value); }
         }
         [Size(255)]
         public string NumerDokumentuZrodlowego
         {
-            get { return null; }
-            set { }
+            get { return fNumerDokumentuZrodlowego; }
+            set { SetPropertyValue(nameof(NumerDokumentuZrodlowego), ref fNumerDokumentuZrodlowego, value); }
         }
         /// <summary>
         /// This holds only the numeric id of the source invoice, not a reference. The database does
@@ -194,8 +200,8 @@ namespace Allemex.Faktury
         [Persistent("IdDokumentuZrodlowego")]
         public int DokumentZrodlowy
         {
-            get { return 0; }
-            set { }
+            get { return fDokumentZrodlowy; }
+            set { SetPropertyValue(nameof(DokumentZrodlowy), ref fDokumentZrodlowy, value); }
         }
         /// <summary>
         /// This is static and takes only the id of the source document, so it can be called before
@@ -207,14 +213,14 @@ namespace Allemex.Faktury
         }
         public int TypKorekty
         {
-            get { return 0; }
-            set { }
+            get { return fTypKorekty; }
+            set { SetPropertyValue(nameof(TypKorekty), ref fTypKorekty, value); }
         }
         [DisplayNameAttribute("Podzielona płatność")]
         public bool PodzielonaPlatnosc
         {
-            get { return true; }
-            set { }
+            get { return fPodzielonaPlatnosc; }
+            set { SetPropertyValue(nameof(PodzielonaPlatnosc), ref fPodzielonaPlatnosc, value); }
         }
         /// <summary>
         /// Computed in the database from PodzielonaPlatnosc, so it can be used in criteria and
@@ -229,108 +235,108 @@ namespace Allemex.Faktury
         [Size(255)]
         public string PowodKorekty
         {
-            get { return null; }
-            set { }
+            get { return fPowodKorekty; }
+            set { SetPropertyValue(nameof(PowodKorekty), ref fPowodKorekty, value); }
         }
         [Size(255)]
         public string FormaPlatnosci
         {
-            get { return null; }
-            set { }
+            get { return fFormaPlatnosci; }
+            set { SetPropertyValue(nameof(FormaPlatnosci), ref fFormaPlatnosci, value); }
         }
         public int LiczbaDni
         {
-            get { return 0; }
-            set { }
+            get { return fLiczbaDni; }
+            set { SetPropertyValue(nameof(LiczbaDni), ref fLiczbaDni, value); }
         }
 
         public decimal RazemNetto_Korekta
         {
-            get { return 0; }
-            set { }
+            get { return fRazemNetto_Korekta; }
+            set { SetPropertyValue(nameof(RazemNetto_Korekta), ref fRazemNetto_Korekta, value); }
         }
         public decimal RazemVAT_Korekta
         {
-            get { return 0; }
-            set { }
+            get { return fRazemVAT_Korekta; }
+            set { SetPropertyValue(nameof(RazemVAT_Korekta), ref fRazemVAT_Korekta, value); }
         }
         public decimal RazemBrutto_Korekta
         {
-            get { return 0; }
-            set { }
+            get { return fRazemBrutto_Korekta; }
+            set { SetPropertyValue(nameof(RazemBrutto_Korekta), ref fRazemBrutto_Korekta, value); }
         }
 
         public decimal RazemNetto
         {
-            get { return 0; }
-            set { }
+            get { return fRazemNetto; }
+            set { SetPropertyValue(nameof(RazemNetto), ref fRazemNetto, value); }
         }
         public decimal RazemVAT
         {
-            get { return 0; }
-            set { }
+            get { return fRazemVAT; }
+            set { SetPropertyValue(nameof(RazemVAT), ref fRazemVAT, value); }
         }
         public decimal RazemBrutto
         {
-            get { return 0; }
-            set { }
+            get { return fRazemBrutto; }
+            set { SetPropertyValue(nameof(RazemBrutto), ref fRazemBrutto, value); }
         }
         public decimal PoKorekcie_WartoscBrutto
         {
-            get { return 0; }
-            set { }
+            get { return fPoKorekcie_WartoscBrutto; }
+            set { SetPropertyValue(nameof(PoKorekcie_WartoscBrutto), ref fPoKorekcie_WartoscBrutto, value); }
         }
         public decimal PoKorekcie_WartoscNetto
         {
-            get { return 0; }
-            set { }
+            get { return fPoKorekcie_WartoscNetto; }
+            set { SetPropertyValue(nameof(PoKorekcie_WartoscNetto), ref fPoKorekcie_WartoscNetto, value); }
         }
         public decimal PoKorekcie_WartoscVAT
         {
-            get { return 0; }
-            set { }
+            get { return fPoKorekcie_WartoscVAT; }
+            set { SetPropertyValue(nameof(PoKorekcie_WartoscVAT), ref fPoKorekcie_WartoscVAT, value); }
         }
 
         public decimal PrzedKorekta_WartoscBrutto
         {
-            get { return 0; }
-            set { }
+            get { return fPrzedKorekta_WartoscBrutto; }
+            set { SetPropertyValue(nameof(PrzedKorekta_WartoscBrutto), ref fPrzedKorekta_WartoscBrutto, value); }
         }
 
         public decimal PrzedKorekta_WartoscNetto
         {
-            get { return 0; }
-            set { }
+            get { return fPrzedKorekta_WartoscNetto; }
+            set { SetPropertyValue(nameof(PrzedKorekta_WartoscNetto), ref fPrzedKorekta_WartoscNetto, value); }
         }
 
         public decimal PrzedKorekta_WartoscVAT
         {
             get { return fPrzedKorekta_WartoscVAT; }
-            set { }
+            set { SetPropertyValue(nameof(PrzedKorekta_WartoscVAT), ref fPrzedKorekta_WartoscVAT, value); }
         }
         [Size(255)]
         public string Wystawil
         {
-            get { return null; }
-            set { }
+            get { return fWystawil; }
+            set { SetPropertyValue(nameof(Wystawil), ref fWystawil, value); }
         }
         [Size(512)]
         public string Komentarz
         {
-            get { return null; }
-            set { }
+            get { return fKomentarz; }
+            set { SetPropertyValue(nameof(Komentarz), ref fKomentarz, value); }
         }
         [Size(255)]
         public string NazwaBanku
         {
-            get { return null; }
-            set { }
+            get { return fNazwaBanku; }
+            set { SetPropertyValue(nameof(NazwaBanku), ref fNazwaBanku, value); }
         }
         [Size(255)]
         public string NumerRachunku
         {
-            get { return null; }
-            set { }
+            get { return fNumerRachunku; }
+            set { SetPropertyValue(nameof(NumerRachunku), ref fNumerRachunku, value); }
         }
         /// <summary>
         /// The column for this reference is IdKasy. An unset value is stored as a null foreign key.
@@ -338,8 +344,8 @@ namespace Allemex.Faktury
         [Persistent("IdKasy")]
         public Allemex.Kasa.xRejestrKasowy Kasa
         {
-            get { return null; }
-            set { }
+            get { return fKasa; }
+            set { SetPropertyValue(nameof(Kasa), ref fKasa, value); }
         }
         /// <summary>
         /// The column for this reference is IdRejestruBankowego. The register and Kasa are kept as
@@ -348,18 +354,18 @@ namespace Allemex.Faktury
         [Persistent("IdRejestruBankowego")]
         public RejestrBankowy Bank
         {
-            get { return null; }
-            set { }
+            get { return fBank; }
+            set { SetPropertyValue(nameof(Bank), ref fBank, value); }
         }
         public bool Zaksiegowano
         {
-            get { return true; }
-            set { }
+            get { return fZaksiegowano; }
+            set { SetPropertyValue(nameof(Zaksiegowano), ref fZaksiegowano, value); }
         }
         public int Flaga
         {
-            get { return 0; }
-            set { }
+            get { return fFlaga; }
+            set { SetPropertyValue(nameof(Flaga), ref fFlaga, value); }
         }
         /// <summary>
         /// Delayed loading keeps this unlimited-length text out of the initial select. It is
@@ -370,93 +376,93 @@ namespace Allemex.Faktury
         [Size(-1)]
         public string WartoscBrutto_Slownie
         {
-            get { return null; }
-            set { }
+            get { return fWartoscBrutto_Slownie; }
+            set { SetPropertyValue(nameof(WartoscBrutto_Slownie), ref fWartoscBrutto_Slownie, value); }
         }
         public decimal Roznica
         {
-            get { return 0; }
-            set { }
+            get { return fRoznica; }
+            set { SetPropertyValue(nameof(Roznica), ref fRoznica, value); }
         }
         public decimal Roznica_Netto
         {
-            get { return 0; }
-            set { }
+            get { return fRoznica_Netto; }
+            set { SetPropertyValue(nameof(Roznica_Netto), ref fRoznica_Netto, value); }
         }
         public decimal Roznica_VAT
         {
-            get { return 0; }
-            set { }
+            get { return fRoznica_VAT; }
+            set { SetPropertyValue(nameof(Roznica_VAT), ref fRoznica_VAT, value); }
         }
         [Delayed]
         [Size(-1)]
         public string Roznica_Slownie
         {
-            get { return null; }
-            set { }
+            get { return fRoznica_Slownie; }
+            set { SetPropertyValue(nameof(Roznica_Slownie), ref fRoznica_Slownie, value); }
         }
         [Delayed]
         [Size(-1)]
         public string Roznica_Slownie_Waluta
         {
-            get { return null; }
-            set { }
+            get { return fRoznica_Slownie_Waluta; }
+            set { SetPropertyValue(nameof(Roznica_Slownie_Waluta), ref fRoznica_Slownie_Waluta, value); }
         }
         [DisplayNameAttribute("Kwota rozliczona")]
         public decimal KwotaRozliczona
         {
-            get { return 0; }
-            set { }
+            get { return fKwotaRozliczona; }
+            set { SetPropertyValue(nameof(KwotaRozliczona), ref fKwotaRozliczona, value); }
         }
         [DisplayNameAttribute("Kwota pozostała")]
         public decimal KwotaPozostala
         {
-            get { return 0; }
-            set { }
+            get { return fKwotaPozostala; }
+            set { SetPropertyValue(nameof(KwotaPozostala), ref fKwotaPozostala, value); }
         }
         [DisplayNameAttribute("Termin płatności")]
         public DateTime TerminPlatnosci
         {
-            get { return DateTime.Now; }
-            set { }
+            get { return fTerminPlatnosci; }
+            set { SetPropertyValue(nameof(TerminPlatnosci), ref fTerminPlatnosci, value); }
         }
         [Size(255)]
         public string Wartosc_Opis
         {
-            get { return null; }
-            set { }
+            get { return fWartosc_Opis; }
+            set { SetPropertyValue(nameof(Wartosc_Opis), ref fWartosc_Opis, value); }
         }
         [Size(255)]
         public string Rozliczono_Opis
         {
-            get { return null; }
-            set { }
+            get { return fRozliczono_Opis; }
+            set { SetPropertyValue(nameof(Rozliczono_Opis), ref fRozliczono_Opis, value); }
         }
         [Size(255)]
         public string Pozostalo_Opis
         {
-            get { return null; }
-            set { }
+            get { return fPozostalo_Opis; }
+            set { SetPropertyValue(nameof(Pozostalo_Opis), ref fPozostalo_Opis, value); }
         }
         [Delayed]
         [Size(-1)]
         public string PoKorekcie_Slownie
         {
-            get { return null; }
-            set { }
+            get { return fPoKorekcie_Slownie; }
+            set { SetPropertyValue(nameof(PoKorekcie_Slownie), ref fPoKorekcie_Slownie, value); }
         }
 
         [Size(255)]
         public string Nabywca_NazwaKontrahenta
         {
-            get { return null; }
-            set { }
+            get { return fNabywca_NazwaKontrahenta; }
+            set { SetPropertyValue(nameof(Nabywca_NazwaKontrahenta), ref fNabywca_NazwaKontrahenta, value); }
         }
         [Size(255)]
         public string Nabywca_Ulica
         {
-            get { return null; }
-            set { }
+            get { return fNabywca_Ulica; }
+            set { SetPropertyValue(nameof(Nabywca_Ulica), ref fNabywca_Ulica, value); }
         }
         /// <summary>
         /// Buyer flat and house numbers are limited to 20 characters, while the recipient fields
@@ -465,86 +471,86 @@ namespace Allemex.Faktury
         [Size(20)]
         public string Nabywca_NumerLokalu
         {
-            get { return null; }
-            set { }
+            get { return fNabywca_NumerLokalu; }
+            set { SetPropertyValue(nameof(Nabywca_NumerLokalu), ref fNabywca_NumerLokalu, value); }
         }
         [Size(20)]
         public string Nabywca_NumerDomu
         {
-            get { return null; }
-            set { }
+            get { return fNabywca_NumerDomu; }
+            set { SetPropertyValue(nameof(Nabywca_NumerDomu), ref fNabywca_NumerDomu, value); }
         }
         [Size(255)]
         public string Nabywca_KodPocztowy
         {
-            get { return null; }
-            set { }
+            get { return fNabywca_KodPocztowy; }
+            set { SetPropertyValue(nameof(Nabywca_KodPocztowy), ref fNabywca_KodPocztowy, value); }
         }
         [Size(255)]
         public string Nabywca_Miasto
         {
-            get { return null; }
-            set { }
+            get { return fNabywca_Miasto; }
+            set { SetPropertyValue(nameof(Nabywca_Miasto), ref fNabywca_Miasto, value); }
         }
         [Size(255)]
         public string Nabywca_NIP
         {
-            get { return null; }
-            set { }
+            get { return fNabywca_NIP; }
+            set { SetPropertyValue(nameof(Nabywca_NIP), ref fNabywca_NIP, value); }
         }
         [Size(255)]
         public string Odbiorca_NazwaKontrahenta
         {
-            get { return null; }
-            set { }
+            get { return fOdbiorca_NazwaKontrahenta; }
+            set { SetPropertyValue(nameof(Odbiorca_NazwaKontrahenta), ref fOdbiorca_NazwaKontrahenta, value); }
         }
         [Size(255)]
         public string Odbiorca_Ulica
         {
-            get { return null; }
-            set { }
+            get { return fOdbiorca_Ulica; }
+            set { SetPropertyValue(nameof(Odbiorca_Ulica), ref fOdbiorca_Ulica, value); }
         }
         [Size(255)]
         public string Odbiorca_NumerLokalu
         {
-            get { return null; }
-            set { }
+            get { return fOdbiorca_NumerLokalu; }
+            set { SetPropertyValue(nameof(Odbiorca_NumerLokalu), ref fOdbiorca_NumerLokalu, value); }
         }
         [Size(255)]
         public string Odbiorca_NumerDomu
         {
-            get { return null; }
-            set { }
+            get { return fOdbiorca_NumerDomu; }
+            set { SetPropertyValue(nameof(Odbiorca_NumerDomu), ref fOdbiorca_NumerDomu, value); }
         }
         [Size(255)]
         public string Odbiorca_KodPocztowy
         {
-            get { return null; }
-            set { }
+            get { return fOdbiorca_KodPocztowy; }
+            set { SetPropertyValue(nameof(Odbiorca_KodPocztowy), ref fOdbiorca_KodPocztowy, value); }
         }
         [Size(255)]
         public string Odbiorca_Miasto
         {
-            get { return null; }
-            set { }
+            get { return fOdbiorca_Miasto; }
+            set { SetPropertyValue(nameof(Odbiorca_Miasto), ref fOdbiorca_Miasto, value); }
         }
         [Size(255)]
         public string Odbiorca_NIP
         {
-            get { return null; }
-            set { }
+            get { return fOdbiorca_NIP; }
+            set { SetPropertyValue(nameof(Odbiorca_NIP), ref fOdbiorca_NIP, value); }
         }
         [DisplayNameAttribute("E-mail (wysłano)")]
         public bool Email_Wyslano
         {
-            get { return true; }
-            set { }
+            get { return fEmail_Wyslano; }
+            set { SetPropertyValue(nameof(Email_Wyslano), ref fEmail_Wyslano, value); }
         }
         [DisplayNameAttribute("E-mail (data wysłania)")]
         public DateTime Email_DataWyslania
         {
             get { return fEmail_DataWyslania; }
-            set { }
+            set { SetPropertyValue(nameof(Email_DataWyslania), ref fEmail_DataWyslania, value); }
         }
         /// <summary>
         /// This is not persistent and is computed on read, so it cannot be filtered or sorted on in
@@ -559,8 +565,8 @@ namespace Allemex.Faktury
         [DisplayNameAttribute("Odwrotne obciążenie")]
         public bool OdwrotneObciazenie
         {
-            get { return true; }
-            set { }
+            get { return fOdwrotneObciazenie; }
+            set { SetPropertyValue(nameof(OdwrotneObciazenie), ref fOdwrotneObciazenie, value); }
         }
         /// <summary>
         /// Aggregated means the line items are owned by this correction. Deleting the correction

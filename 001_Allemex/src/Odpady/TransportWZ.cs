@@ -33,40 +33,23 @@ namespace Allemex.Odpady
 
         public List<TransportWZ_Pozycja> Pozycje
         {
-            get
-            {
-                // Both item lists always read null, so callers must check for null before
-                // iterating.
-                return default(List<TransportWZ_Pozycja>);
-            }
-            set
-            {
-            }
+            get { return pozycje; }
+            set { pozycje = value; }
         }
 
         public List<TransportWZ_PozycjaZrodlowa> PozycjeZrodlowe
         {
-            get
-            {
-                return default(List<TransportWZ_PozycjaZrodlowa>);
-            }
-            set
-            {
-            }
+            get { return pozycjeZrodlowe; }
+            set { pozycjeZrodlowe = value; }
         }
 
         /// <summary>
-        /// Id and IdPozycjiOddzialu always read 0 and ignore assignments.
+        /// Id and IdPozycjiOddzialu are 0 until set.
         /// </summary>
         public int Id
         {
-            get
-            {
-                return default(int);
-            }
-            set
-            {
-            }
+            get { return id; }
+            set { id = value; }
         }
 
         /// <summary>
@@ -75,35 +58,20 @@ namespace Allemex.Odpady
         /// </summary>
         public string UUID_Oddzialu
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return uuidOddzialu; }
+            set { uuidOddzialu = value; }
         }
 
         public string NazwaOddzialu
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return nazwaOddzialu; }
+            set { nazwaOddzialu = value; }
         }
 
         public int IdPozycjiOddzialu
         {
-            get
-            {
-                return default(int);
-            }
-            set
-            {
-            }
+            get { return idPozycjiOddzialu; }
+            set { idPozycjiOddzialu = value; }
         }
 
         public DateTime DataWystawienia
@@ -118,32 +86,20 @@ namespace Allemex.Odpady
 
         public DateTime DataWeryfikacji
         {
-            get => dataWeryfikacji;
-            set
-            {
-            }
+            get { return dataWeryfikacji; }
+            set { dataWeryfikacji = value; }
         }
 
         public string Numer
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return numer; }
+            set { numer = value; }
         }
 
         public string Komentarz
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return komentarz; }
+            set { komentarz = value; }
         }
 
         public decimal IloscTowaru
@@ -158,51 +114,32 @@ namespace Allemex.Odpady
 
         public decimal WartoscNetto
         {
-            get => wartoscNetto;
-            set
-            {
-            }
+            get { return wartoscNetto; }
+            set { wartoscNetto = value; }
         }
 
         public decimal KosztMagazynowy
         {
-            get => kosztMagazynowy;
-            set
-            {
-            }
+            get { return kosztMagazynowy; }
+            set { kosztMagazynowy = value; }
         }
 
         public string NazwaKierowcy
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return nazwaKierowcy; }
+            set { nazwaKierowcy = value; }
         }
 
         public string Pojazd
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return pojazd; }
+            set { pojazd = value; }
         }
 
         public string NumerRejestracyjnyPojazdu
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return numerRejestracyjnyPojazdu; }
+            set { numerRejestracyjnyPojazdu = value; }
         }
 
         public bool FlagaCentrali
@@ -219,13 +156,8 @@ namespace Allemex.Odpady
 
 		public string NotatkaCentrali
 		{
-			get
-			{
-				return default(string);
-			}
-			set
-			{
-			}
+		    get { return notatkaCentrali; }
+		    set { notatkaCentrali = value; }
 		}
 
 		public bool DostawaZgodna
@@ -241,28 +173,18 @@ namespace Allemex.Odpady
 		}
 
 		/// <summary>
-		/// Driver ID numbers are personal data; the getters always return null.
+		/// Driver ID numbers are personal data.
 		/// </summary>
 		public string PeselKierowcy
 		{
-			get
-			{
-				return default(string);
-			}
-			set
-			{
-			}
+		    get { return peselKierowcy; }
+		    set { peselKierowcy = value; }
 		}
 
 		public string DowodKierowcy
 		{
-			get
-			{
-				return default(string);
-			}
-			set
-			{
-			}
+		    get { return dowodKierowcy; }
+		    set { dowodKierowcy = value; }
 		}
 
 		/// <summary>

@@ -37,46 +37,26 @@ namespace Allemex.Odpady
 
         public int IdDokumentu
         {
-            get
-            {
-                return default(int);
-            }
-            set
-            {
-            }
+            get { return idDokumentu; }
+            set { idDokumentu = value; }
         }
 
         public string UUID_Oddzialu
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return uuidOddzialu; }
+            set { uuidOddzialu = value; }
         }
 
         public string NazwaOddzialu
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return nazwaOddzialu; }
+            set { nazwaOddzialu = value; }
         }
 
         public int IdPozycjiOddzialu
         {
-            get
-            {
-                return default(int);
-            }
-            set
-            {
-            }
+            get { return idPozycjiOddzialu; }
+            set { idPozycjiOddzialu = value; }
         }
 
         public DateTime DataWystawienia
@@ -102,13 +82,8 @@ namespace Allemex.Odpady
 
         public string KodOdpadu
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return kodOdpadu; }
+            set { kodOdpadu = value; }
         }
 
         public decimal IloscTowaru
@@ -122,10 +97,8 @@ namespace Allemex.Odpady
 
         public decimal KosztMagazynowy
         {
-            get => kosztMagazynowy;
-            set
-            {
-            }
+            get { return kosztMagazynowy; }
+            set { kosztMagazynowy = value; }
         }
 
         /// <summary>
@@ -133,18 +106,14 @@ namespace Allemex.Odpady
         /// </summary>
         public decimal CenaSrednia
         {
-            get => cenaSrednia;
-            set
-            {
-            }
+            get { return cenaSrednia; }
+            set { cenaSrednia = value; }
         }
 
         public decimal CenaNetto
         {
-            get => cenaNetto;
-            set
-            {
-            }
+            get { return cenaNetto; }
+            set { cenaNetto = value; }
         }
 
         public decimal WartoscNetto
@@ -159,13 +128,8 @@ namespace Allemex.Odpady
 
         public string Jednostka
         {
-            get
-            {
-                return default(string);
-            }
-            set
-            {
-            }
+            get { return jednostka; }
+            set { jednostka = value; }
         }
     }
 }

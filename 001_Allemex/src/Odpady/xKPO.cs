@@ -157,6 +157,25 @@ namespace Allemex.Odpady
         private bool fZbiorcza;
         private int fStatus;
         private RodzajPlatnosci fRodzajPlatnosci;
+        private bool fTransportujeOdbiorca = true;
+        private bool fBezTransportujacego = true;
+        private bool fKPO_Drukowanie_PrzyjecieTylkoNumerObcy = true;
+        private bool fNieDrukujZer = true;
+        private bool fKPO_DrukujOperatora = true;
+        private string fWydruk_Komentarz;
+        private string fKontrahentPrzejmujacy_MiejsceDzialalnosci;
+        private Image fPrzekazujacy_SkanPieczatki;
+        private Image fPrzejmujacy_SkanPieczatki;
+        private Image fTransportujacy_SkanPieczatki;
+        private List<string> fDoUsuniecia_KEZSEiE;
+        private List<int> fDoUsuniecia_Odpady;
+        private List<int> fDoUsuniecia_Sprzet;
+        private bool fNowy;
+        private string fMasaMg_Format;
+        private string fDataWydruku_Format;
+        private xKontrahent fKontrahent;
+        private Dodatki.BDO.ViewModel.Kontekst_ViewModel fKontekst;
+        private string fWartoscNetto_Slownie;
 
         #region Flagi dla drukowania wydruków
 
@@ -165,19 +184,19 @@ namespace Allemex.Odpady
         /// and grid display only.
         /// </summary>
         [NonPersistent]
-        public bool TransportujeOdbiorca { get => true; set { } }
+        public bool TransportujeOdbiorca { get => fTransportujeOdbiorca; set => SetPropertyValue(nameof(TransportujeOdbiorca), ref fTransportujeOdbiorca, value); }
         [Delayed, NonPersistent]
-        public bool BezTransportujacego { get => true; set { } }
+        public bool BezTransportujacego { get => fBezTransportujacego; set => SetPropertyValue(nameof(BezTransportujacego), ref fBezTransportujacego, value); }
         [Delayed, NonPersistent]
-        public bool KPO_Drukowanie_PrzyjecieTylkoNumerObcy { get => true; set { } }
+        public bool KPO_Drukowanie_PrzyjecieTylkoNumerObcy { get => fKPO_Drukowanie_PrzyjecieTylkoNumerObcy; set => SetPropertyValue(nameof(KPO_Drukowanie_PrzyjecieTylkoNumerObcy), ref fKPO_Drukowanie_PrzyjecieTylkoNumerObcy, value); }
         [Delayed, NonPersistent]
-        public bool NieDrukujZer { get =>true; set { } }
+        public bool NieDrukujZer { get => fNieDrukujZer; set => SetPropertyValue(nameof(NieDrukujZer), ref fNieDrukujZer, value); }
         [NonPersistent]
-        public bool KPO_DrukujOperatora { get => true; set { } }
+        public bool KPO_DrukujOperatora { get => fKPO_DrukujOperatora; set => SetPropertyValue(nameof(KPO_DrukujOperatora), ref fKPO_DrukujOperatora, value); }
         [DisplayName("Numer dokumentu"), NonPersistent, Delayed]
         public string NumerDokumentu { get => null; }
         [Delayed, NonPersistent]
-        public string Wydruk_Komentarz { get => null; set { } }
+        public string Wydruk_Komentarz { get => fWydruk_Komentarz; set => SetPropertyValue(nameof(Wydruk_Komentarz), ref fWydruk_Komentarz, value); }
         #endregion
 
         #region Podmioty
@@ -208,7 +227,7 @@ namespace Allemex.Odpady
         [Size(1024)]
         public string Kontrahent_MiejsceDzialalnosci { get => fKontrahent_MiejsceDzialalnosci; set => SetPropertyValue(nameof(Kontrahent_MiejsceDzialalnosci), ref fKontrahent_MiejsceDzialalnosci, value); }
         [Size(1024), Delayed]
-        public string KontrahentPrzejmujacy_MiejsceDzialalnosci { get => null; set { } }
+        public string KontrahentPrzejmujacy_MiejsceDzialalnosci { get => fKontrahentPrzejmujacy_MiejsceDzialalnosci; set => SetPropertyValue(nameof(KontrahentPrzejmujacy_MiejsceDzialalnosci), ref fKontrahentPrzejmujacy_MiejsceDzialalnosci, value); }
         [Size(1024)]
         public string Firma_MiejsceDzialalnosci { get => fFirma_MiejsceDzialalnosci; set => SetPropertyValue(nameof(Firma_MiejsceDzialalnosci), ref fFirma_MiejsceDzialalnosci, value); }
         [NonPersistent, Delayed]
@@ -217,7 +236,7 @@ namespace Allemex.Odpady
         [Delayed, NonPersistent]
         public string Przekazujacy_MiejsceDzialalnosci { get => null; }
         [Delayed, NonPersistent]
-        public Image Przekazujacy_SkanPieczatki { get => null; set { } }
+        public Image Przekazujacy_SkanPieczatki { get => fPrzekazujacy_SkanPieczatki; set => SetPropertyValue(nameof(Przekazujacy_SkanPieczatki), ref fPrzekazujacy_SkanPieczatki, value); }
         [NonPersistent]
         public string Przejmujacy_Nazwa { get {return null;}
         }
@@ -245,7 +264,7 @@ namespace Allemex.Odpady
         public string Przejmujacy_Podpis { get {return null;}
         }
         [Delayed, NonPersistent]
-        public Image Przejmujacy_SkanPieczatki { get => null; set { } }
+        public Image Przejmujacy_SkanPieczatki { get => fPrzejmujacy_SkanPieczatki; set => SetPropertyValue(nameof(Przejmujacy_SkanPieczatki), ref fPrzejmujacy_SkanPieczatki, value); }
         [NonPersistent]
         public string Transportujacy_Dane { get {return null;}
         }
@@ -272,7 +291,7 @@ namespace Allemex.Odpady
         public string Transportujacy_Podpis { get {return null;}
         }
         [NonPersistent, Delayed]
-        public Image Transportujacy_SkanPieczatki { get => null; set { } }
+        public Image Transportujacy_SkanPieczatki { get => fTransportujacy_SkanPieczatki; set => SetPropertyValue(nameof(Transportujacy_SkanPieczatki), ref fTransportujacy_SkanPieczatki, value); }
 
 
         #endregion
@@ -294,13 +313,13 @@ namespace Allemex.Odpady
         /// These lists hold only in-memory state. They are not saved and start empty on every load.
         /// </summary>
         [NonPersistent]
-        public List<string> DoUsuniecia_KEZSEiE { get => null; set { } }
+        public List<string> DoUsuniecia_KEZSEiE { get => fDoUsuniecia_KEZSEiE; set => SetPropertyValue(nameof(DoUsuniecia_KEZSEiE), ref fDoUsuniecia_KEZSEiE, value); }
         [NonPersistent]
-        public List<int> DoUsuniecia_Odpady { get => null; set { } }
+        public List<int> DoUsuniecia_Odpady { get => fDoUsuniecia_Odpady; set => SetPropertyValue(nameof(DoUsuniecia_Odpady), ref fDoUsuniecia_Odpady, value); }
         [NonPersistent]
-        public List<int> DoUsuniecia_Sprzet { get => null; set { } }
+        public List<int> DoUsuniecia_Sprzet { get => fDoUsuniecia_Sprzet; set => SetPropertyValue(nameof(DoUsuniecia_Sprzet), ref fDoUsuniecia_Sprzet, value); }
         [NonPersistent]
-        public bool Nowy { get => true; set { } }
+        public bool Nowy { get => fNowy; set => SetPropertyValue(nameof(Nowy), ref fNowy, value); }
         #endregion
 
         #region Warunki dla kolorowania drukowania w siatce
@@ -310,7 +329,7 @@ namespace Allemex.Odpady
         [NonPersistent]
         public decimal MasaMg { get => default(decimal); }
         [NonPersistent, Delayed]
-        public string MasaMg_Format { get => null; set { } }
+        public string MasaMg_Format { get => fMasaMg_Format; set => SetPropertyValue(nameof(MasaMg_Format), ref fMasaMg_Format, value); }
        
         [NonPersistent]
         public decimal MasaMg_Przyjeto { get => default(decimal); }
@@ -348,7 +367,7 @@ namespace Allemex.Odpady
 
         #region Data wydruku dokumentu
         [NonPersistent, Delayed]
-        public string DataWydruku_Format { get => null; set { } }
+        public string DataWydruku_Format { get => fDataWydruku_Format; set => SetPropertyValue(nameof(DataWydruku_Format), ref fDataWydruku_Format, value); }
         [Delayed, NonPersistent]
         public string KodKreskowy { get => null; }
         #endregion
@@ -376,7 +395,7 @@ namespace Allemex.Odpady
         [NonPersistent, Delayed]
         public xKontrahent_MiejsceDzialalnosci Kontrahent_MiejsceProwadzenia { get => null; }
         [NonPersistent, Delayed]
-        public xKontrahent Kontrahent { get => null; set { } }
+        public xKontrahent Kontrahent { get => fKontrahent; set => SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
         public int Platnik { get => fPlatnik; set => SetPropertyValue(nameof(Platnik), ref fPlatnik, value); }
         [NonPersistent]
         public string Platnik_Opis
@@ -427,7 +446,7 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.DisplayName("BDO (identyfikator)"), DevExpress.Xpo.Size(40)]
         public string BDO_UUID { get => fBDO_UUID; set => SetPropertyValue(nameof(BDO_UUID), ref fBDO_UUID, value); }
         [DevExpress.Xpo.DisplayName("Kontekst")]
-        public Dodatki.BDO.ViewModel.Kontekst_ViewModel Kontekst { get => default; set { } }
+        public Dodatki.BDO.ViewModel.Kontekst_ViewModel Kontekst { get => fKontekst; set => SetPropertyValue(nameof(Kontekst), ref fKontekst, value); }
         [DevExpress.Xpo.DisplayName("Nie uwzględniaj w ewidencji odpadów")]
         public bool BezEwidencji { get => fBezEwidencji; set => SetPropertyValue(nameof(BezEwidencji), ref fBezEwidencji, value); }
         /// <summary>
@@ -654,7 +673,7 @@ namespace Allemex.Odpady
         /// Delayed loads the column only on first access. Size(-1) leaves its length unlimited.
         /// </summary>
         [Delayed, Size(-1), DevExpress.Xpo.DisplayName("Wartość (słownie)")]
-        public string WartoscNetto_Slownie { get => null; set { } }
+        public string WartoscNetto_Slownie { get => fWartoscNetto_Slownie; set => SetPropertyValue(nameof(WartoscNetto_Slownie), ref fWartoscNetto_Slownie, value); }
         public decimal KosztMagazynowy { get => fKosztMagazynowy; set => SetPropertyValue(nameof(KosztMagazynowy), ref fKosztMagazynowy, value); }
         /// <summary>
         /// Identyfikator oddziału do współpracy ze spalarnia
@@ -822,6 +841,7 @@ namespace Allemex.Odpady
 		public override void AfterConstruction()
 		{
             Uzytkownik_ID = Program.Uzytkownik?.Id ?? 0;
+            fNowy = true;
 		}
         #endregion
         #region Operacje wykonywane na KPO
