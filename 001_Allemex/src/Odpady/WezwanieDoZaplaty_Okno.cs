@@ -193,7 +193,9 @@ namespace Allemex.Odpady
 
         private void cmbKontrahent_Wybierz_Click(object sender, EventArgs e)
         {
-
+            // The contractor picked in the contractor picker (as the container confirmation's link does), read in the letter's unit of work.
+            Allemex.Kontrahenci.xKontrahent wybrany = SI.WybierzKontrahenta();
+            if (wybrany != null) xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(wybrany.Oid);
         }
 
         /// <summary>

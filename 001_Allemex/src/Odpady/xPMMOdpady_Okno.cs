@@ -307,6 +307,7 @@ namespace Allemex.Odpady
         /// </param>
         private void Menu_Drukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            model.Drukuj(false);
         }
 
         /// <summary>
@@ -324,6 +325,7 @@ namespace Allemex.Odpady
         /// </param>
         private void Menu_Drukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            model.Drukuj(true);
         }
 
         /// <summary>
@@ -341,6 +343,7 @@ namespace Allemex.Odpady
         /// </param>
         private void Menu_Drukuj_Szczegolowy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            model.Drukuj_Szczegolowy(true);
         }
 
         /// <summary>
