@@ -283,5 +283,24 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void InternalEquipmentIssueListAddsADocumentThroughItsWindowFlagsAndDeletesIt()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = new RWSprzet_Lista())
+                {
+                    var widok = Pokazana(lista);
+                    Kliknij(lista, "PrzyciskDodaj", okno => Wpisz(okno, "Numer", "RW/3", "PrzyciskOK"));
+                    Assert.Equal("RW/3", new XPCollection<RWSprzet>(new Session(sesja.DataLayer)).Single().Numer);
+                    widok.FocusedRowHandle = 0;
+                    Field<BarButtonItem>(lista, "Przycisk_UstawFlage").PerformClick();
+                    Assert.Equal(1, new XPCollection<RWSprzet>(new Session(sesja.DataLayer)).Single().Flaga);
+                    UsunPierwszy(lista, widok, "PrzyciskUsun");
+                    Assert.Equal(0, Ile<RWSprzet>(sesja));
+                }
+            }));
+        }
     }
 }

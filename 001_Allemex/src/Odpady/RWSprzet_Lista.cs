@@ -108,7 +108,8 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            DevExpress.Xpo.UnitOfWork sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+            Edytuj(sesja, new RWSprzet(sesja) { DataWystawienia = DateTime.Today, Nowy = true });
         }
         #endregion
 
@@ -119,7 +120,10 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            if (!(WidokListy.GetFocusedRow() is RWSprzet wybrany)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != System.Windows.Forms.DialogResult.Yes) return;
+            wybrany.Delete();
+            Dane.Reload();
         }
         #endregion
 
@@ -129,7 +133,9 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            if (!(WidokListy.GetFocusedRow() is RWSprzet wybrany)) return;
+            DevExpress.Xpo.UnitOfWork sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+            Edytuj(sesja, sesja.GetObjectByKey<RWSprzet>(wybrany.Id));
         }
         #endregion
 
@@ -139,7 +145,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Dane.Reload();
         }
         #endregion
 
@@ -150,7 +156,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         /// <summary>
@@ -158,14 +164,14 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuEksportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
         /// <summary>
         /// Zdarzenie odpowiada za eksport do pliku PDF
         /// </summary>
         private void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Allemex.Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
         #endregion
 
@@ -175,14 +181,14 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            WidokListy.Print();
         }
         /// <summary>
         /// Zdarzenie odpowiada za podgąd standardowego wydruku
         /// </summary>
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            WidokListy.ShowPrintPreview();
         }
         /// <summary>
         /// Zdarzene odpowiada za eksport do pliku REWIZOR GT
@@ -228,11 +234,28 @@ namespace Allemex.Odpady
         /// </summary>
         private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            UstawFlage(1);
         }
+        /// <summary>Sets the focused document's flag (1 set, 0 cleared) and stores it.</summary>
+        private void UstawFlage(int Flaga)
+        {
+            if (!(WidokListy.GetFocusedRow() is RWSprzet wybrany)) return;
+            wybrany.Flaga = Flaga;
+            wybrany.Save();
+            WidokListy.RefreshData();
+        }
+
+        /// <summary>Shows the document in its window (whose OK commits the unit of work) and reloads the list.</summary>
+        private void Edytuj(DevExpress.Xpo.UnitOfWork sesja, RWSprzet dokument)
+        {
+            using (RWSprzet_Okno okno = new RWSprzet_Okno { Sesja = sesja, xModel = dokument })
+                okno.ShowDialog(this);
+            Dane.Reload();
+        }
+
         private void Przycisk_UsunFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            UstawFlage(0);
         }
 
         /// <summary>
@@ -241,17 +264,17 @@ namespace Allemex.Odpady
         /// </summary>
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
-            
+            PrzyciskModyfikuj_ItemClick(sender, null);
         }
 
         private void MenuEksportuj_DOC_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Allemex.Dodatki.Narzedzia.Eksportuj_DOC(Lista);
         }
 
         private void MenuEksportuj_DOCX_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Allemex.Dodatki.Narzedzia.Eksportuj_DOCX(Lista);
         }
 
 
@@ -429,6 +452,8 @@ namespace Allemex.Odpady
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.Name = "WidokListy";
             this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
+            this.Dane.ObjectType = typeof(RWSprzet);
             this.Lista.Name = "Lista";
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PrzyciskDodaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskDodaj_ItemClick);

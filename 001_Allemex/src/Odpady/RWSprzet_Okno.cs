@@ -122,7 +122,7 @@ namespace Allemex.Odpady
 		}
         public RWSprzet_Okno()
         {
-
+            InitializeComponent();
 
         }
 		#endregion
@@ -161,7 +161,15 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-
+            // The editors back into the document, stored with its lines in the window's unit of work.
+            xModel.Numer = Numer.Text;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.Komentarz = Komentarz.Text;
+            xModel.PrzekazanieOddzial = PrzekazanieOddzial.Checked;
+            if (!ZapiszDokument()) return;
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         #endregion
@@ -171,7 +179,9 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_Usun_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            if (!(WidokListy.GetFocusedRow() is RWSprzet_Pozycja pozycja)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != System.Windows.Forms.DialogResult.Yes) return;
+            pozycja.Delete();
         }
 
         /// <summary>
@@ -222,7 +232,11 @@ namespace Allemex.Odpady
         /// </summary>
         private void RWSprzet_Okno_Load(object sender, EventArgs e)
         {
-
+            Numer.Text = xModel.Numer;
+            DataWystawienia.DateTime = xModel.DataWystawienia;
+            Komentarz.Text = xModel.Komentarz;
+            PrzekazanieOddzial.Checked = xModel.PrzekazanieOddzial;
+            Lista.DataSource = xModel.Pozycje;
         }
 
         #region Dispose
@@ -231,7 +245,8 @@ namespace Allemex.Odpady
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
         #endregion
 
@@ -241,8 +256,41 @@ namespace Allemex.Odpady
         /// </summary>
         private void InitializeComponent()
 		{
-            
-        }
+		    components = new System.ComponentModel.Container();
+		    Numer = new TextEdit { Name = "Numer", Dock = System.Windows.Forms.DockStyle.Top };
+		    DataWystawienia = new DateEdit { Name = "DataWystawienia", Dock = System.Windows.Forms.DockStyle.Top };
+		    Komentarz = new TextEdit { Name = "Komentarz", Dock = System.Windows.Forms.DockStyle.Top };
+		    PrzekazanieOddzial = new CheckEdit { Name = "PrzekazanieOddzial", Text = "Przekazanie do oddziału", Dock = System.Windows.Forms.DockStyle.Top };
+		    Link_Dodaj = new HyperLinkEdit { Name = "Link_Dodaj", EditValue = "Dodaj", Dock = System.Windows.Forms.DockStyle.Top };
+		    Link_Usun = new HyperLinkEdit { Name = "Link_Usun", EditValue = "Usuń", Dock = System.Windows.Forms.DockStyle.Top };
+		    Link_KEO = new HyperLinkEdit { Name = "Link_KEO", EditValue = "KEO", Dock = System.Windows.Forms.DockStyle.Top };
+		    Lista = new DevExpress.XtraGrid.GridControl { Name = "Lista", Dock = System.Windows.Forms.DockStyle.Fill };
+		    WidokListy = new GridView { Name = "WidokListy", GridControl = Lista };
+		    WidokListy.Columns.AddRange(new[] {
+		        colNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Towar", Visible = true },
+		        colNumerGrupy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerGrupy", Caption = "Grupa", Visible = true },
+		        colNumerRodzaju = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerRodzaju", Caption = "Rodzaj", Visible = true },
+		        colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true },
+		        colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true },
+		        colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Ilość", Visible = true },
+		        colKosztMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KosztMagazynowy", Caption = "Koszt magazynowy", Visible = true } });
+		    WidokListy.CellValueChanged += WidokListy_CellValueChanged;
+		    WidokListy.RowStyle += WidokListy_RowStyle;
+		    Lista.MainView = WidokListy;
+		    PrzyciskOK = new SimpleButton { Name = "PrzyciskOK", Text = "OK", Dock = System.Windows.Forms.DockStyle.Bottom };
+		    PrzyciskAnuluj = new SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.Cancel };
+		    PrzyciskOK.Click += PrzyciskOK_Click;
+		    Link_Dodaj.OpenLink += Link_Dodaj_OpenLink;
+		    Link_Usun.OpenLink += Link_Usun_OpenLink;
+		    Link_KEO.OpenLink += Link_KEO_OpenLink;
+		    Controls.AddRange(new System.Windows.Forms.Control[] { Lista, PrzyciskOK, PrzyciskAnuluj, Link_KEO, Link_Usun, Link_Dodaj, PrzekazanieOddzial, Komentarz, DataWystawienia, Numer });
+		    CancelButton = PrzyciskAnuluj;
+		    ClientSize = new System.Drawing.Size(800, 520);
+		    Name = "RWSprzet_Okno";
+		    Text = "Rozchód wewnętrzny sprzętu";
+		    Load += RWSprzet_Okno_Load;
+		    Shown += RWSprzet_Okno_Shown;
+		}
         #endregion
 
         /// <summary>
