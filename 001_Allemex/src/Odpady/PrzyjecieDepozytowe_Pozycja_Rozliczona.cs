@@ -184,9 +184,12 @@ namespace Allemex.Odpady {
         }
         
         /// <summary>
-        /// Przelicz has no body, so calling it leaves every stored value as it was.
+        /// Recomputes the settled line as an open line does: net is quantity times price, gross is
+        /// net times one plus the rate over 100.
         /// </summary>
         public void Przelicz() {
+            this.WartoscNetto = this.IloscTowaru * this.CenaNetto;
+            this.WartoscBrutto = this.WartoscNetto * (1 + (this.StawkaVAT / 100));
         }
     }
 }

@@ -129,9 +129,14 @@ namespace Allemex.Odpady.Faktury
             }
         }
 
+        // Draws the next number of the note's series for its issue date (GeneratorNumeru, per the
+        // series' numbering type); a Reczna series keeps the number typed in the window.
         public static void GenerujNumer(NotaKsiegowa xDokument)
         {
-
+            if (xDokument.Seria.TypNumeracji == TypNumeracji.Reczna) return;
+            GeneratorNumeru generator = new GeneratorNumeru();
+            generator.PodajSesje(xDokument.Session);
+            xDokument.Numer = generator.PobierzNumerYMD(xDokument.Seria.Seria, xDokument.DataWystawienia, xDokument.Seria.TypNumeracji, "Numer");
         }
 
         #region Domyślne dane

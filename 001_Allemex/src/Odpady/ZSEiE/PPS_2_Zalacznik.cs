@@ -275,6 +275,17 @@ namespace Allemex.Odpady.ZSEiE
         /// </summary>
         public void Fakturujacy_ZapiszDane()
         {
+            if (Fakturujacy == null) return;
+            Fakturujacy_Nazwa = Fakturujacy.Nazwa;
+            Fakturujacy_NazwaSkrocona = Fakturujacy.NazwaSkrocona;
+            Fakturujacy_KodKontrahenta = Fakturujacy.KodKontrahenta;
+            Fakturujacy_Ulica = Fakturujacy.Ulica;
+            Fakturujacy_NumerDomu = Fakturujacy.NumerDomu;
+            Fakturujacy_NumerLokalu = Fakturujacy.NumerLokalu;
+            Fakturujacy_Miasto = Fakturujacy.Miasto;
+            Fakturujacy_KodPocztowy = Fakturujacy.KodPocztowy;
+            Fakturujacy_NIP = Fakturujacy.NIP;
+            Fakturujacy_REGON = Fakturujacy.REGON;
         }
 
         /// <summary>
