@@ -225,7 +225,7 @@ namespace Allemex.Odpady {
         public string SkutekMagazynowy {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return (string)EvaluateAlias(nameof(SkutekMagazynowy));
             }
         }
         
@@ -255,64 +255,34 @@ namespace Allemex.Odpady {
         
         [DisplayName("DataUtworzenia")]
         public DateTime DataUtworzenia {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fDataUtworzenia;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fDataUtworzenia; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(DataUtworzenia), ref fDataUtworzenia, value); }
         }
         
         public decimal KosztMagazynowy {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fKosztMagazynowy;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKosztMagazynowy; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(KosztMagazynowy), ref fKosztMagazynowy, value); }
         }
         
         public int Koszt_LiczbaOsob {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKoszt_LiczbaOsob; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Koszt_LiczbaOsob), ref fKoszt_LiczbaOsob, value); }
         }
         
         public TimeSpan Koszt_CzasPracy {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fKoszt_CzasPracy;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKoszt_CzasPracy; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Koszt_CzasPracy), ref fKoszt_CzasPracy, value); }
         }
         
         public TimeSpan Koszt_CzasPrzestoju {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fKoszt_CzasPrzestoju;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKoszt_CzasPrzestoju; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Koszt_CzasPrzestoju), ref fKoszt_CzasPrzestoju, value); }
         }
         
         [DisplayName("Ilość roboczogodzin")]
         public TimeSpan Koszt_IloscRoboczogodzin {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fKoszt_IloscRoboczogodzin;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKoszt_IloscRoboczogodzin; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Koszt_IloscRoboczogodzin), ref fKoszt_IloscRoboczogodzin, value); }
         }
         
         /// <summary>
@@ -321,13 +291,8 @@ namespace Allemex.Odpady {
         [DisplayName("Uwagi (opis kosztów)")]
         [Size(-1)]
         public string Koszt_Uwagi {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return default(string);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKoszt_Uwagi; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Koszt_Uwagi), ref fKoszt_Uwagi, value); }
         }
         
         /// <summary>
@@ -353,7 +318,7 @@ namespace Allemex.Odpady {
         public decimal Roznica {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return default(decimal);
+                return Convert.ToDecimal(EvaluateAlias(nameof(Roznica)));
             }
         }
         
@@ -362,13 +327,8 @@ namespace Allemex.Odpady {
         /// </summary>
         [NonPersistent()]
         public string Blad {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return default(string);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return blad; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Blad), ref blad, value); }
         }
         
         /// <summary>
@@ -376,13 +336,8 @@ namespace Allemex.Odpady {
         /// </summary>
         [NonPersistent()]
         public bool Nowy {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return default(bool);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return nowy; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Nowy), ref nowy, value); }
         }
         
         /// <summary>
@@ -390,13 +345,8 @@ namespace Allemex.Odpady {
         /// </summary>
         [NonPersistent()]
         public bool Kopia {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return default(bool);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return kopia; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Kopia), ref kopia, value); }
         }
         
         /// <summary>
@@ -404,23 +354,13 @@ namespace Allemex.Odpady {
         /// </summary>
         [NonPersistent()]
         public decimal IloscKg {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fIloscKg;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fIloscKg; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(IloscKg), ref fIloscKg, value); }
         }
         
         public decimal IloscWytworzona {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fIloscWytworzona;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fIloscWytworzona; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(IloscWytworzona), ref fIloscWytworzona, value); }
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -520,36 +460,21 @@ namespace Allemex.Odpady {
         /// </summary>
         [Key(true)]
         public int Id {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fId;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fId; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
         
         [DisplayName("UUID")]
         [Size(255)]
         public string UUID {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fUUID;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fUUID; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
         }
         
         [Size(255)]
         public string IdDostawy {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fIdDostawy;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fIdDostawy; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(IdDostawy), ref fIdDostawy, value); }
         }
         
         public bool BezEwidencji {
@@ -640,13 +565,8 @@ namespace Allemex.Odpady {
         [DisplayName("BDO_UUID")]
         [Size(40)]
         public string BDO_UUID {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fBDO_UUID;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fBDO_UUID; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BDO_UUID), ref fBDO_UUID, value); }
         }
         
         [DisplayName("BDO (prześlij)")]
@@ -727,13 +647,8 @@ namespace Allemex.Odpady {
 
 
         public Allemex.Ustawienia.xPieczatka Firma {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fFirma;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fFirma; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Firma), ref fFirma, value); }
         }
         
         [Persistent("data_wystawienia")]
@@ -750,36 +665,21 @@ namespace Allemex.Odpady {
         
         [DisplayName("Data modyfikacji")]
         public DateTime DataModyfikacji {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fDataModyfikacji;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fDataModyfikacji; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(DataModyfikacji), ref fDataModyfikacji, value); }
         }
         
         [DisplayName("Zmodyfikował")]
         [Size(255)]
         public string Zmodyfikowal {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fZmodyfikowal;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fZmodyfikowal; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Zmodyfikowal), ref fZmodyfikowal, value); }
         }
         
         [Size(255)]
         public string Komentarz {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fKomentarz;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKomentarz; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Komentarz), ref fKomentarz, value); }
         }
         
         [Persistent("nazwa_towaru")]
@@ -806,37 +706,22 @@ namespace Allemex.Odpady {
         
         [DisplayName("KodOdpadu_Ex")]
         public bool KodOdpadu_Ex {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fKodOdpadu_Ex;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKodOdpadu_Ex; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(KodOdpadu_Ex), ref fKodOdpadu_Ex, value); }
         }
         
         [DisplayName("KodOdpadu_Ex_Opis")]
         [Size(255)]
         public string KodOdpadu_Ex_Opis {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fKodOdpadu_Ex_Opis;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKodOdpadu_Ex_Opis; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(KodOdpadu_Ex_Opis), ref fKodOdpadu_Ex_Opis, value); }
         }
         
         [DisplayName("Źródłowa grupa sprzętu")]
         [Size(50)]
         public string ZrodlowaGrupaSprzetu {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fZrodlowaGrupaSprzetu;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fZrodlowaGrupaSprzetu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(ZrodlowaGrupaSprzetu), ref fZrodlowaGrupaSprzetu, value); }
         }
         
         [Persistent("rodzaj_odpadu")]
@@ -852,24 +737,14 @@ namespace Allemex.Odpady {
         
         [Size(255)]
         public string GrupaTowaru {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fGrupaTowaru;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fGrupaTowaru; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(GrupaTowaru), ref fGrupaTowaru, value); }
         }
         
         [Persistent("cena_netto")]
         public decimal CenaNetto {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fCenaNetto;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fCenaNetto; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(CenaNetto), ref fCenaNetto, value); }
         }
         
         /// <summary>
@@ -878,13 +753,8 @@ namespace Allemex.Odpady {
         /// </summary>
         [Persistent("masa")]
         public decimal IloscTowaru {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fIloscTowaru;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fIloscTowaru; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(IloscTowaru), ref fIloscTowaru, value); }
         }
         
         public decimal SuchaMasa {
@@ -898,58 +768,33 @@ namespace Allemex.Odpady {
         
         [DisplayName("MasaProduktow")]
         public decimal MasaProduktow {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fMasaProduktow;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fMasaProduktow; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(MasaProduktow), ref fMasaProduktow, value); }
         }
         
         [DisplayName("Utrata statusu odpadu")]
         public bool UtrataStatusuOdpadu {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fUtrataStatusuOdpadu;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fUtrataStatusuOdpadu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(UtrataStatusuOdpadu), ref fUtrataStatusuOdpadu, value); }
         }
         
         [Persistent("wartosc_netto")]
         public decimal WartoscNetto {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fWartoscNetto;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fWartoscNetto; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); }
         }
         
         [Persistent("data_przetworzenia")]
         public DateTime DataPrzetworzenia {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fDataPrzetworzenia;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fDataPrzetworzenia; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(DataPrzetworzenia), ref fDataPrzetworzenia, value); }
         }
         
         [DisplayName("RodzajPrzetwarzania")]
         [Persistent("rodzaj_przetwarzania")]
         public PPO_RodzajPrzetwarzania RodzajPrzetwarzania {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fRodzajPrzetwarzania;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fRodzajPrzetwarzania; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(RodzajPrzetwarzania), ref fRodzajPrzetwarzania, value); }
         }
         
         [Persistent("metoda_przetwarzania")]
@@ -968,23 +813,13 @@ namespace Allemex.Odpady {
         /// </summary>
         [Persistent("id_urzadzenia")]
         public Instalacja Instalacja {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fInstalacja;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fInstalacja; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Instalacja), ref fInstalacja, value); }
         }
         
         public InstalacjaDocelowa InstalacjaDocelowa {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fInstalacjaDocelowa;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fInstalacjaDocelowa; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(InstalacjaDocelowa), ref fInstalacjaDocelowa, value); }
         }
         
         /// <summary>
@@ -993,13 +828,8 @@ namespace Allemex.Odpady {
         [Persistent("typ_procesu_d")]
         [Size(10)]
         public string ProcesD {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fProcesD;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fProcesD; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(ProcesD), ref fProcesD, value); }
         }
         
         /// <summary>
@@ -1008,23 +838,13 @@ namespace Allemex.Odpady {
         [Persistent("typ_procesu_r")]
         [Size(10)]
         public string ProcesR {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fProcesR;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fProcesR; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(ProcesR), ref fProcesR, value); }
         }
         
         public int Flaga {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fFlaga;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fFlaga; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Flaga), ref fFlaga, value); }
         }
         
         /// <summary>
@@ -1036,7 +856,7 @@ namespace Allemex.Odpady {
         public string Proces {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return default(string);
+                return (string)EvaluateAlias(nameof(Proces));
             }
         }
         
@@ -1045,24 +865,14 @@ namespace Allemex.Odpady {
         /// </summary>
         [Size(2)]
         public string Warunek {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fWarunek;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fWarunek; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Warunek), ref fWarunek, value); }
         }
         
         [Persistent("bez_magazynu")]
         public bool BezMagazynu {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fBezMagazynu;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fBezMagazynu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BezMagazynu), ref fBezMagazynu, value); }
         }
         
         public bool OdpadyKomunalne {
@@ -1075,54 +885,29 @@ namespace Allemex.Odpady {
         }
         
         public int Obszar {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fObszar;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fObszar; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Obszar), ref fObszar, value); }
         }
         
         public StanowiskoRobocze Stanowisko {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fStanowisko;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fStanowisko; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Stanowisko), ref fStanowisko, value); }
         }
         
         [Size(255)]
         public string SposobZagospodarowania {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fSposobZagospodarowania;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fSposobZagospodarowania; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(SposobZagospodarowania), ref fSposobZagospodarowania, value); }
         }
         
         public int IdDokumentuZrodlowego {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fIdDokumentuZrodlowego;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fIdDokumentuZrodlowego; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(IdDokumentuZrodlowego), ref fIdDokumentuZrodlowego, value); }
         }
         
         public int TypDokumentuZrodlowego {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fTypDokumentuZrodlowego;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fTypDokumentuZrodlowego; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(TypDokumentuZrodlowego), ref fTypDokumentuZrodlowego, value); }
         }
         
         [Size(20)]
@@ -1137,43 +922,23 @@ namespace Allemex.Odpady {
         
         [DisplayName("Oddział")]
         public Allemex.Kontrahenci.DefinicjaOddzialu Oddzial {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fOddzial;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fOddzial; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Oddzial), ref fOddzial, value); }
         }
         
         public bool OdpadyZSEiE {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fOdpadyZSEiE;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fOdpadyZSEiE; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(OdpadyZSEiE), ref fOdpadyZSEiE, value); }
         }
         
         public int PrzetwarzanaPozycja {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fPrzetwarzanaPozycja;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fPrzetwarzanaPozycja; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(PrzetwarzanaPozycja), ref fPrzetwarzanaPozycja, value); }
         }
         
         public bool Zaksiegowano {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fZaksiegowano;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fZaksiegowano; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Zaksiegowano), ref fZaksiegowano, value); }
         }
         
         [Size(255)]
@@ -1193,13 +958,8 @@ namespace Allemex.Odpady {
         [Delayed()]
         [NonPersistent()]
         public List<int> Usuniete {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.usuniete;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return usuniete; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Usuniete), ref usuniete, value); }
         }
         
         /// <summary>
@@ -1208,68 +968,38 @@ namespace Allemex.Odpady {
         [Delayed()]
         [NonPersistent()]
         public List<string> BDO_Usuniete {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.bDO_Usuniete;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return bDO_Usuniete; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BDO_Usuniete), ref bDO_Usuniete, value); }
         }
         
         [Size(100)]
         public string PZOdpady_UUID {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fPZOdpady_UUID;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fPZOdpady_UUID; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(PZOdpady_UUID), ref fPZOdpady_UUID, value); }
         }
         
         [Size(100)]
         public string PZOdpady_Pozycja_Odpady_UUID {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fPZOdpady_Pozycja_Odpady_UUID;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fPZOdpady_Pozycja_Odpady_UUID; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(PZOdpady_Pozycja_Odpady_UUID), ref fPZOdpady_Pozycja_Odpady_UUID, value); }
         }
         
         [Size(100)]
         public string Oddzial_UUID {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fOddzial_UUID;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fOddzial_UUID; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Oddzial_UUID), ref fOddzial_UUID, value); }
         }
         
         [DisplayName("Proces")]
         public Allemex.Dodatki.Slowniki.Model.Slownik_Dzial DzialProces {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fDzialProces;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fDzialProces; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(DzialProces), ref fDzialProces, value); }
         }
         
         [DisplayName("Koszt pracy urządzeń")]
         public decimal KosztPracyUrzadzen {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get {
-                return this.fKosztPracyUrzadzen;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKosztPracyUrzadzen; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(KosztPracyUrzadzen), ref fKosztPracyUrzadzen, value); }
         }
         
         [DisplayName("Archiwalny")]
