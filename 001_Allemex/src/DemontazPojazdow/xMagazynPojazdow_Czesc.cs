@@ -22,59 +22,27 @@ namespace Allemex.DemontazPojazdow
         [Size(255)]
         public string NazwaCzesci
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default;
-            }
-
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fNazwaCzesci; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(NazwaCzesci), ref fNazwaCzesci, value); }
         }
         int fIloscSztuk;
         [DevExpress.Xpo.DisplayName(@"Ilość [szt]")]
         public int IloscSztuk
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default;
-            }
-
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fIloscSztuk; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(IloscSztuk), ref fIloscSztuk, value); }
         }
         bool fZdemontowana;
         public bool Zdemontowana
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default;
-            }
-
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fZdemontowana; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Zdemontowana), ref fZdemontowana, value); }
         }
         MagazynCzesci fMagazyn;
         public MagazynCzesci Magazyn
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default;
-            }
-
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fMagazyn; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
         }
 
         int fId;
@@ -85,16 +53,8 @@ namespace Allemex.DemontazPojazdow
         [Key(true)]
         public int Id
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default;
-            }
-
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fId; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
         xMagazynSamochodow fSamochod;
         /// <summary>
@@ -104,16 +64,8 @@ namespace Allemex.DemontazPojazdow
         [Association(@"xMagazynPojazdow-xMagazynPojazdow_Czesc")]
         public xMagazynSamochodow Samochod
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default;
-            }
-
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fSamochod; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Samochod), ref fSamochod, value); }
         }
 
         /// <summary>

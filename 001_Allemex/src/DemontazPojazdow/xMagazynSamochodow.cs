@@ -86,11 +86,8 @@ namespace Allemex.DemontazPojazdow {
         /// </summary>
         [Persistent("id_magazynu")]
         public Allemex.Odpady.DemontazPojazdow.MagazynPojazdow Magazyn {
-            get {
-                return null;
-            }
-            set {
-            }
+            get { return fMagazyn; }
+            set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
         }
         /// <summary>
         /// The "id_dokumentu" column holds the key of the xPrzyjeciePojazdu acceptance document
@@ -98,11 +95,8 @@ namespace Allemex.DemontazPojazdow {
         /// </summary>
         [Persistent("id_dokumentu")]
         public Allemex.DemontazPojazdow.xPrzyjeciePojazdu Zaswiadczenie {
-            get {
-                return null;
-            }
-            set {
-            }
+            get { return fZaswiadczenie; }
+            set { SetPropertyValue(nameof(Zaswiadczenie), ref fZaswiadczenie, value); }
         }
         [Persistent("typ_dokumentu")]
         public int TypDokumentu {

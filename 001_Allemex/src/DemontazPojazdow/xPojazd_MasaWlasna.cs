@@ -24,11 +24,8 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         [Key(true)]
         public long Id {
-            get {
-                return fId;
-            }
-            set {
-            }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         /// <summary>
@@ -37,11 +34,8 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         [Association("xPojazd-xPojazd_MasaWlasna")]
         public xPojazd Pojazd {
-            get {
-                return null;
-            }
-            set {
-            }
+            get { return fPojazd; }
+            set { SetPropertyValue(nameof(Pojazd), ref fPojazd, value); }
         }
 
         /// <summary>
@@ -49,8 +43,7 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         public decimal MasaWlasna {
             get { return fMasaWlasna; }
-            set {
-            }
+            set { SetPropertyValue(nameof(MasaWlasna), ref fMasaWlasna, value); }
         }
     }
 }

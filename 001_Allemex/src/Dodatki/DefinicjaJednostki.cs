@@ -20,7 +20,7 @@ namespace Allemex.Dodatki
         private string fSymbol;
         private decimal fPrzelicznikKg;
         private int fIloscPoPrzecinku;
-        private bool fDomyslna;
+        private bool fDomyslna = true;
 
         public DefinicjaJednostki()
             : base() { }
@@ -35,27 +35,27 @@ namespace Allemex.Dodatki
         /// Key(true) lets the database generate the value. The column is named id.
         /// </summary>
         [Key(true), Persistent("id")]
-        public int Id { get { return 0; } set { } }
+        public int Id { get { return fId; } set { SetPropertyValue(nameof(Id), ref fId, value); } }
 
         /// <summary>
         /// Column length is 255 here and 20 for Symbol.
         /// </summary>
         [Size(255)]
-        public string Nazwa { get { return null; } set { } }
+        public string Nazwa { get { return fNazwa; } set { SetPropertyValue(nameof(Nazwa), ref fNazwa, value); } }
 
 
         [Size(20)]
-        public string Symbol { get { return null; } set { } }
+        public string Symbol { get { return fSymbol; } set { SetPropertyValue(nameof(Symbol), ref fSymbol, value); } }
 
-        public decimal PrzelicznikKg { get { return fPrzelicznikKg; } set { } }
+        public decimal PrzelicznikKg { get { return fPrzelicznikKg; } set { SetPropertyValue(nameof(PrzelicznikKg), ref fPrzelicznikKg, value); } }
 
-        public int IloscPoPrzecinku { get { return 0; } set { } }
+        public int IloscPoPrzecinku { get { return fIloscPoPrzecinku; } set { SetPropertyValue(nameof(IloscPoPrzecinku), ref fIloscPoPrzecinku, value); } }
 
         /// <summary>
         /// DisplayName sets the caption shown in grids and editors.
         /// </summary>
         [DevExpress.Xpo.DisplayName("Domyślna")]
-        public bool Domyslna { get { return true; } set { } }
+        public bool Domyslna { get { return fDomyslna; } set { SetPropertyValue(nameof(Domyslna), ref fDomyslna, value); } }
 
         public override string ToString()
         {

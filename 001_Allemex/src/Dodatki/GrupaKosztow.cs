@@ -63,15 +63,8 @@ namespace Allemex.Dodatki
         [Key(true)]
         public int Id
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fId; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         /// <summary>
@@ -80,29 +73,15 @@ namespace Allemex.Dodatki
         [Size(255)]
         public System.String Nazwa
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(System.String);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fNazwa; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
         }        
 
         [Size(255)]
         public System.String Kod
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(System.String);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKod; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Kod), ref fKod, value); }
         }
 
         /// <summary>The group's code and name, as the windows show the chosen group.</summary>
@@ -118,15 +97,8 @@ namespace Allemex.Dodatki
         [Size(1000)]
         public System.String Opis
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(System.String);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fOpis; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Opis), ref fOpis, value); }
         }
 
         #endregion

@@ -67,28 +67,14 @@ namespace Allemex.Dodatki
         [Key(true)]
         public int Id
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fId; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
 
         public int Licznik
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fLicznik; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Licznik), ref fLicznik, value); }
         }
 
         /// <summary>
@@ -97,15 +83,8 @@ namespace Allemex.Dodatki
         [Size(512)]
         public System.String Tresc
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(System.String);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fTresc; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Tresc), ref fTresc, value); }
         }
 
         /// <summary>
@@ -115,15 +94,8 @@ namespace Allemex.Dodatki
         [DisplayName("Kolejny numer")]
         public int KolejnyNumer
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(int);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fKolejnyNumer; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(KolejnyNumer), ref fKolejnyNumer, value); }
         }
 
         /// <summary>
@@ -131,15 +103,8 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal Masa
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(decimal);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fMasa; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Masa), ref fMasa, value); }
         }
 
         /// <summary>
@@ -147,15 +112,8 @@ namespace Allemex.Dodatki
         /// </summary>
         public DateTime Czas
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return default(DateTime);
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fCzas; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Czas), ref fCzas, value); }
         }
 
         #endregion

@@ -95,9 +95,12 @@ namespace Allemex.Dodatki
         /// </summary>
         public struct NazwaKontrahenta
         {
-            public String Nazwa1 { get => null; set { } }
-            public String Nazwa2 { get => null; set { } }
-            public String Nazwa3 { get => null; set { } }
+            public String Nazwa1 { get => fNazwa1; set => fNazwa1 = value; }
+            private String fNazwa1;
+            public String Nazwa2 { get => fNazwa2; set => fNazwa2 = value; }
+            private String fNazwa2;
+            public String Nazwa3 { get => fNazwa3; set => fNazwa3 = value; }
+            private String fNazwa3;
         }
 
         public static String KodCN_Nazwa(String KodCN) => null;

@@ -119,53 +119,28 @@ namespace Allemex.Dodatki
 		/* Właściwości */
 		public int Id
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return id; }
+		    set { id = value; }
 		}
 		public int IdMagazynu
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return id_magazynu; }
+		    set { id_magazynu = value; }
 		}
 		public int DokumentId
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return dokument_id; }
+		    set { dokument_id = value; }
 		}
 		public int TypDokumentu
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return typ_dokumentu; }
+		    set { typ_dokumentu = value; }
 		}
 		public int IdPozycjiDokumentu
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return id_pozycji_dokumentu; }
+		    set { id_pozycji_dokumentu = value; }
 		}
 		public DateTime DataPrzyjecia
 		{
@@ -182,73 +157,38 @@ namespace Allemex.Dodatki
 		}
 		public string KodOdpadu
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return kod_odpadu; }
+		    set { kod_odpadu = value; }
 		}
 		public string RodzajOdpadu
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return rodzaj_odpadu; }
+		    set { rodzaj_odpadu = value; }
 		}
 		public string GrupaTowaru
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return grupa_towaru; }
+		    set { grupa_towaru = value; }
 		}
 		public string KodTowaru
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return kod_towaru; }
+		    set { kod_towaru = value; }
 		}
 		public string NazwaTowaru
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return nazwa_towaru; }
+		    set { nazwa_towaru = value; }
 		}
 		public string Opis
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return opis_towaru; }
+		    set { opis_towaru = value; }
 		}
 		public decimal CenaNetto
 		{
-			get
-			{
-				return 0.00M;
-			}
-			set
-			{
-			}
+		    get { return cena_netto; }
+		    set { cena_netto = value; }
 		}
 		public decimal CenaNettoKg
 		{
@@ -266,23 +206,13 @@ namespace Allemex.Dodatki
 		}
 		public decimal Masa
 		{
-			get
-			{
-				return 0.00M;
-			}
-			set
-			{
-			}
+		    get { return masa; }
+		    set { masa = value; }
 		}
 		public decimal MasaZdjeta
 		{
-			get
-			{
-				return 0.00M;
-			}
-			set
-			{
-			}
+		    get { return masa_zdjeta; }
+		    set { masa_zdjeta = value; }
 		}
 		public decimal BiezacyStan
 		{
@@ -322,13 +252,8 @@ namespace Allemex.Dodatki
 
 		public decimal WartoscStanu
 		{
-			get
-			{
-				return 0.00M;
-			}
-			set
-			{
-			}
+		    get { return wartosc_stanu; }
+		    set { wartosc_stanu = value; }
 		}
 
 		public decimal WartoscNetto
@@ -340,33 +265,18 @@ namespace Allemex.Dodatki
 		}
 		public string Jednostka
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return jednostka; }
+		    set { jednostka = value; }
 		}
 		public string UUID
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return uuid; }
+		    set { uuid = value; }
 		}
 		public string UUID_Oddzialu
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return uuid_oddzialu; }
+		    set { uuid_oddzialu = value; }
 		}
 
 		public static bool CzyWydawano(int IdPozycji)

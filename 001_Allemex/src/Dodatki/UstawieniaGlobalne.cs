@@ -7,75 +7,45 @@ namespace Allemex.Dodatki
     {
         public static bool Synchronizacja_TylkoKopiaZapasowa
         {
-            get
-            {
-                return true;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fSynchronizacja_TylkoKopiaZapasowa; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { fSynchronizacja_TylkoKopiaZapasowa = value; }
         }
+        private static bool fSynchronizacja_TylkoKopiaZapasowa = true;
 
         public static bool Synchronizacja_TylkoCennik
         {
-            get
-            {
-                return true;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fSynchronizacja_TylkoCennik; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { fSynchronizacja_TylkoCennik = value; }
         }
+        private static bool fSynchronizacja_TylkoCennik = true;
 
         public static bool WZOdpady_Wyliczaj_KosztMagazynowy_CenyEwidencyjne
         {
-            get
-            {
-                return true;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fWZOdpady_Wyliczaj_KosztMagazynowy_CenyEwidencyjne; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { fWZOdpady_Wyliczaj_KosztMagazynowy_CenyEwidencyjne = value; }
         }
+        private static bool fWZOdpady_Wyliczaj_KosztMagazynowy_CenyEwidencyjne = true;
 
         public static bool FPOM_ZbiorczeKW
         {
-            get
-            {
-                return true;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fFPOM_ZbiorczeKW; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { fFPOM_ZbiorczeKW = value; }
         }
+        private static bool fFPOM_ZbiorczeKW = true;
 
         public static bool UKS_ZSEiE_ZbiorczeKW
         {
-            get
-            {
-                return true;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fUKS_ZSEiE_ZbiorczeKW; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { fUKS_ZSEiE_ZbiorczeKW = value; }
         }
+        private static bool fUKS_ZSEiE_ZbiorczeKW = true;
 
         public static bool FPOM_Odliczaj2
         {
-            get
-            {
-                return true;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            get { return fFPOM_Odliczaj2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { fFPOM_Odliczaj2 = value; }
         }
+        private static bool fFPOM_Odliczaj2 = true;
 
         /// <summary>
         /// Static and unsynchronized, so a write from one thread is visible to all callers with no

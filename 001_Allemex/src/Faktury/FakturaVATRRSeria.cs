@@ -30,8 +30,8 @@ namespace Allemex.Faktury
         [Persistent("id")]
         public int Id
         {
-            get { return default(int); }
-            set { }
+            get { return id; }
+            set { SetPropertyValue(nameof(Id), ref id, value); }
         }
         /// <summary>
         /// Size(255) fixes the column length, so longer text cannot be stored.
@@ -40,35 +40,38 @@ namespace Allemex.Faktury
         [Persistent("seria")]
         public string Seria
         {
-            get { return null; }
-            set { }
+            get { return seria; }
+            set { SetPropertyValue(nameof(Seria), ref seria, value); }
         }
         [Size(255)]
         [Persistent("opis")]
         public string Opis
         {
-            get { return null; }
-            set { }
+            get { return opis; }
+            set { SetPropertyValue(nameof(Opis), ref opis, value); }
         }
         [Persistent("kolejny_numer")]
         public int KolejnyNumer
         {
-            get { return default(int); }
-            set { }
+            get { return fKolejnyNumer; }
+            set { SetPropertyValue(nameof(KolejnyNumer), ref fKolejnyNumer, value); }
         }
+        private int fKolejnyNumer;
         [Persistent("typ_dokumentu")]
         public int TypDokumentu
         {
-            get { return default(int); }
-            set { }
+            get { return fTypDokumentu; }
+            set { SetPropertyValue(nameof(TypDokumentu), ref fTypDokumentu, value); }
         }
+        private int fTypDokumentu;
         [Size(255)]
         [Persistent("tytul_dokumentu")]
         public string TytulDokumentu
         {
-            get { return null; }
-            set { }
+            get { return fTytulDokumentu; }
+            set { SetPropertyValue(nameof(TytulDokumentu), ref fTytulDokumentu, value); }
         }
+        private string fTytulDokumentu;
         public static XPCollection<FakturaVATRRSeria> GenerujListe(Session Sesja)
         {
             return null;

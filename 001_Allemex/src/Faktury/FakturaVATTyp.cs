@@ -13,14 +13,10 @@ namespace Allemex.Faktury
         [Persistent("id")]
         public int Id
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
+        private int fId;
 		
         /// <summary>
         /// Refers to a series by its plain int id. No XPO association is declared.
@@ -28,15 +24,10 @@ namespace Allemex.Faktury
         [Persistent("id_serii")]
         public int IdSerii
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-
-            }
+            get { return fIdSerii; }
+            set { SetPropertyValue(nameof(IdSerii), ref fIdSerii, value); }
         }
+        private int fIdSerii;
 		
         /// <summary>
         /// Together with the series prefix, this is the kind of value
@@ -45,26 +36,17 @@ namespace Allemex.Faktury
         [Persistent("typ_dokumentu")]
         public int TypDokumentu
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-
-            }
+            get { return fTypDokumentu; }
+            set { SetPropertyValue(nameof(TypDokumentu), ref fTypDokumentu, value); }
         }
+        private int fTypDokumentu;
 		
         [Persistent("tytul_dokumentu"), Size(255)]
         public string TytulDokumentu
         {
-            get
-            {
-                return null;
-            }
-            set
-            {
-            }
+            get { return fTytulDokumentu; }
+            set { SetPropertyValue(nameof(TytulDokumentu), ref fTytulDokumentu, value); }
         }
+        private string fTytulDokumentu;
     }
 }

@@ -577,9 +577,10 @@ namespace Allemex.Odpady
         [NonPersistent]
         public string Wielomaterialowe_NazwaRodzaju
         {
-            get { return null; }
-            set { }
+            get { return fWielomaterialowe_NazwaRodzaju; }
+            set { SetPropertyValue(nameof(Wielomaterialowe_NazwaRodzaju), ref fWielomaterialowe_NazwaRodzaju, value); }
         }
+        private string fWielomaterialowe_NazwaRodzaju;
 
         public decimal Wielomaterialowe_Przyjete
         {

@@ -40,13 +40,8 @@ namespace Allemex.Odpady
     [DevExpress.Xpo.KeyAttribute(true)]
     public int Id
     {
-      get
-      {
-        return 0;
-      }
-      set
-      {
-      }
+        get { return fId; }
+        set { SetPropertyValue(nameof(Id), ref fId, value); }
     }
     /// <summary>
     /// Stored in a 40-character column. Longer text does not fit the column.
@@ -55,13 +50,8 @@ namespace Allemex.Odpady
     [DevExpress.Xpo.DisplayNameAttribute("UUID")]
     public string UUID
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fUUID; }
+        set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
     }
     /// <summary>
     /// The association name must match the collection on Magazyn exactly, or XPO cannot pair the
@@ -71,37 +61,22 @@ namespace Allemex.Odpady
     [DevExpress.Xpo.DisplayNameAttribute("Magazyn")]
     public Allemex.Odpady.Magazyn Magazyn
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fMagazyn; }
+        set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
     }
     [DevExpress.Xpo.DisplayNameAttribute("Nazwa")]
     [DevExpress.Xpo.SizeAttribute(255)]
     public string Nazwa
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fNazwa; }
+        set { SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
     }
     [DevExpress.Xpo.DisplayNameAttribute("Opis")]
     [DevExpress.Xpo.SizeAttribute(255)]
     public string Opis
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fOpis; }
+        set { SetPropertyValue(nameof(Opis), ref fOpis, value); }
     }
     /// <summary>
     /// Kept as text up to 255 characters, so codes with leading zeros or letters are stored as
@@ -111,13 +86,8 @@ namespace Allemex.Odpady
     [DevExpress.Xpo.SizeAttribute(255)]
     public string KodKreskowy
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fKodKreskowy; }
+        set { SetPropertyValue(nameof(KodKreskowy), ref fKodKreskowy, value); }
     }
   }
 }

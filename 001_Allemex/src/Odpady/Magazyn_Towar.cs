@@ -41,13 +41,8 @@ namespace Allemex.Odpady
     [DevExpress.Xpo.KeyAttribute(true)]
     public int Id
     {
-      get
-      {
-        return 0;
-      }
-      set
-      {
-      }
+        get { return fId; }
+        set { SetPropertyValue(nameof(Id), ref fId, value); }
     }
     /// <summary>
     /// Limited to a 40-character column.
@@ -56,13 +51,8 @@ namespace Allemex.Odpady
     [DevExpress.Xpo.DisplayNameAttribute("UUID")]
     public string UUID
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fUUID; }
+        set { SetPropertyValue(nameof(UUID), ref fUUID, value); }
     }
     /// <summary>
     /// Must use the same association name as the products collection on Magazyn. It is a separate
@@ -72,25 +62,15 @@ namespace Allemex.Odpady
     [DevExpress.Xpo.AssociationAttribute("Magazyn-Magazyn_Towar")]
     public Allemex.Odpady.Magazyn Magazyn
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fMagazyn; }
+        set { SetPropertyValue(nameof(Magazyn), ref fMagazyn, value); }
     }
     [DevExpress.Xpo.DisplayNameAttribute("NazwaTowaru")]
     [DevExpress.Xpo.SizeAttribute(255)]
     public string NazwaTowaru
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fNazwaTowaru; }
+        set { SetPropertyValue(nameof(NazwaTowaru), ref fNazwaTowaru, value); }
     }
     /// <summary>
     /// The product code is free text of up to 255 characters, not a number.
@@ -99,13 +79,8 @@ namespace Allemex.Odpady
     [DevExpress.Xpo.SizeAttribute(255)]
     public string KodTowaru
     {
-      get
-      {
-        return default;
-      }
-      set
-      {
-      }
+        get { return fKodTowaru; }
+        set { SetPropertyValue(nameof(KodTowaru), ref fKodTowaru, value); }
     }
   }
 }

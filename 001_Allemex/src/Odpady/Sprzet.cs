@@ -184,7 +184,8 @@ namespace Allemex.Odpady
         [System.Xml.Serialization.XmlArray("PozycjeEksportowane")]
         [System.Xml.Serialization.XmlArrayItem("Pozycja", typeof(Sprzet_Odpady))]
         [NonPersistent]
-        public List<Sprzet_Odpady> PozycjeEksportowane { get { return null; } set { } }
+        public List<Sprzet_Odpady> PozycjeEksportowane { get { return fPozycjeEksportowane; } set { SetPropertyValue(nameof(PozycjeEksportowane), ref fPozycjeEksportowane, value); } }
+        private List<Sprzet_Odpady> fPozycjeEksportowane;
 
         /// <summary>
         /// Generuje odpady na podstawie pozycji

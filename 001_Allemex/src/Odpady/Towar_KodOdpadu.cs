@@ -49,13 +49,8 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.KeyAttribute(true)]
         public int Id
         {
-            get
-            {
-                return default;
-            }
-            set
-            {
-            }
+            get { return fId; }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
         
         /// <summary>
@@ -65,13 +60,8 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.AssociationAttribute("Towar-Towar_KodOdpadu")]
         public Towar Towar
         {
-            get
-            {
-                return default;
-            }
-            set
-            {
-            }
+            get { return fTowar; }
+            set { SetPropertyValue(nameof(Towar), ref fTowar, value); }
         }
         
         /// <summary>
@@ -80,13 +70,8 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.SizeAttribute(50)]
         public string KodOdpadu
         {
-            get
-            {
-                return default;
-            }
-            set
-            {
-            }
+            get { return fKodOdpadu; }
+            set { SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value); }
         }
         
         /// <summary>
@@ -95,13 +80,8 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.SizeAttribute(512)]
         public string RodzajOdpadu
         {
-            get
-            {
-                return default;
-            }
-            set
-            {
-            }
+            get { return fRodzajOdpadu; }
+            set { SetPropertyValue(nameof(RodzajOdpadu), ref fRodzajOdpadu, value); }
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Allemex.Odpady
 		public static int TypDokumentu = 25;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool bezMagazynu = false;
+		private bool bezMagazynu = true;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool kpo;
@@ -156,27 +156,18 @@ namespace Allemex.Odpady
 
 		public bool BezMagazynu
 		{
-			get
-			{
-				return true;
-			}
-			set
-			{
-			}
+		    get { return bezMagazynu; }
+		    set { bezMagazynu = value; }
 		}
 
 		public string BezMagazynu_Opis => null;
 
 		public bool KPO
 		{
-			get
-			{
-				return true;
-			}
-			set
-			{
-			}
+		    get { return fKPO; }
+		    set { fKPO = value; }
 		}
+		private bool fKPO = true;
 
 		public string KPO_Opis => null;
 
@@ -188,57 +179,32 @@ namespace Allemex.Odpady
 
 		public bool Importuj
 		{
-			get
-			{
-				return true;
-			}
-			set
-			{
-			}
+		    get { return importuj; }
+		    set { importuj = value; }
 		}
 
 		public int Flaga
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return flaga; }
+		    set { flaga = value; }
 		}
 
 		public int Id
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return id; }
+		    set { id = value; }
 		}
 
 		public int IdSerii
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return idSerii; }
+		    set { idSerii = value; }
 		}
 
 		public int IdMagazynu
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return idMagazynu; }
+		    set { idMagazynu = value; }
 		}
 
 		public string NazwaMagazynu
@@ -255,14 +221,10 @@ namespace Allemex.Odpady
 
 		public int IdKontrahenta
 		{
-			get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return fIdKontrahenta; }
+		    set { fIdKontrahenta = value; }
 		}
+		private int fIdKontrahenta;
 
 		public Allemex.Kontrahenci.Kontrahent Transportujacy
 		{
@@ -462,14 +424,10 @@ namespace Allemex.Odpady
 
 		public string DowodKierowcy
 		{
-			get
-			{
-				return null;
-			}
-			set
-			{
-			}
+		    get { return fDowodKierowcy; }
+		    set { fDowodKierowcy = value; }
 		}
+		private string fDowodKierowcy;
 
 		public string Pojazd
 		{

@@ -16,7 +16,7 @@ namespace Allemex.Odpady
          /// </summary>
          [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool nowaPozycja;
-        private bool zmodyfikowana;
+        private bool zmodyfikowana = true;
         private bool do_usuniecia;
          [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int idKPO;
@@ -53,7 +53,7 @@ namespace Allemex.Odpady
          [DebuggerBrowsable(DebuggerBrowsableState.Never)]
          private decimal cenaSredniaKosztuMagazynowego;
          [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-         private bool bezMagazynu;
+         private bool bezMagazynu = true;
          [DebuggerBrowsable(DebuggerBrowsableState.Never)]
          private string nazwaStawkiVAT;
          [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -106,13 +106,8 @@ namespace Allemex.Odpady
         /// </summary>
         public bool Zmodyfikowana
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                true;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return zmodyfikowana; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { zmodyfikowana = value; }
         }
 
         /// <summary>
@@ -139,13 +134,8 @@ namespace Allemex.Odpady
         /// </summary>
         public int IdKPO
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                0;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return idKPO; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { idKPO = value; }
         }
 
         /// <summary>
@@ -153,13 +143,8 @@ namespace Allemex.Odpady
         /// </summary>
         public int IdPozycjiKPO
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                0;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return idPozycjiKPO; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { idPozycjiKPO = value; }
         }
 
         /// <summary>
@@ -167,13 +152,8 @@ namespace Allemex.Odpady
         /// </summary>
         public int IdKEO
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                0;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return idKEO; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { idKEO = value; }
         }
 
         /// <summary>
@@ -181,13 +161,8 @@ namespace Allemex.Odpady
         /// </summary>
         public int IdKEZSEiE
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                0;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return idKEZSEiE; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { idKEZSEiE = value; }
         }
 
         /// <summary>
@@ -195,13 +170,8 @@ namespace Allemex.Odpady
         /// </summary>
         public int Id
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                0;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return id; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { id = value; }
         }
 
         /// <summary>
@@ -209,13 +179,8 @@ namespace Allemex.Odpady
         /// </summary>
         public int DokumentId
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                0;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return dokumentId; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { dokumentId = value; }
         }
 
         /// <summary>
@@ -223,13 +188,8 @@ namespace Allemex.Odpady
         /// </summary>
         public int IdMagazynu
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                0;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return idMagazynu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { idMagazynu = value; }
         }
 
         /// <summary>
@@ -250,24 +210,14 @@ namespace Allemex.Odpady
 
         public string NazwaTowaru
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return nazwaTowaru; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { nazwaTowaru = value; }
         }
 
         public string KodOdpadu
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return kodOdpadu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { kodOdpadu = value; }
         }
 
         /// <summary>
@@ -292,13 +242,8 @@ namespace Allemex.Odpady
         /// </summary>
         public decimal CenaNetto
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                this.cenaNetto;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return cenaNetto; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { cenaNetto = value; }
         }
 
         /// <summary>
@@ -306,13 +251,8 @@ namespace Allemex.Odpady
         /// </summary>
         public decimal IloscTowaru
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                this.iloscTowaru;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return iloscTowaru; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { iloscTowaru = value; }
         }
 
         /// <summary>
@@ -320,27 +260,18 @@ namespace Allemex.Odpady
         /// </summary>
         public string PKWIU
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fPKWIU; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fPKWIU = value; }
         }
+        private string fPKWIU;
 
         /// <summary>
         /// Jednostka podstawowa z karty towarów.
         /// </summary>
         public string Jednostka
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return jednostka; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { jednostka = value; }
         }
 
         /// <summary>
@@ -364,91 +295,54 @@ namespace Allemex.Odpady
         /// </summary>
         public decimal CenaSredniaKosztuMagazynowego
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                this.cenaSredniaKosztuMagazynowego;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return cenaSredniaKosztuMagazynowego; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { cenaSredniaKosztuMagazynowego = value; }
         }
 
         public bool BezMagazynu
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                true;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return bezMagazynu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { bezMagazynu = value; }
         }
 
         public string NazwaStawkiVAT
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return nazwaStawkiVAT; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { nazwaStawkiVAT = value; }
         }
 
         public decimal WartoscStawkiVAT
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                this.wartoscStawkiVAT;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return wartoscStawkiVAT; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { wartoscStawkiVAT = value; }
         }
 
         public string Opis
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return opis; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { opis = value; }
         }
 
         public string UUID
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fUUID; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fUUID = value; }
         }
+        private string fUUID;
 
         public string UUID_Dokumentu
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fUUID_Dokumentu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fUUID_Dokumentu = value; }
         }
+        private string fUUID_Dokumentu;
 
         public string UUID_Oddzialu
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                null;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fUUID_Oddzialu; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fUUID_Oddzialu = value; }
         }
+        private string fUUID_Oddzialu;
 
         /// <summary>
         /// Wynikowa wartosc netto.
@@ -477,13 +371,8 @@ namespace Allemex.Odpady
         /// </summary>
         public decimal ZaladowanaIloscTowaru
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                this.zaladowanaIloscTowaru;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return zaladowanaIloscTowaru; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { zaladowanaIloscTowaru = value; }
         }
 
         /// <summary>
@@ -503,13 +392,8 @@ namespace Allemex.Odpady
 
         public decimal KosztMagazynowy
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                this.kosztMagazynowy;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return kosztMagazynowy; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { kosztMagazynowy = value; }
         }
 
         /// <summary>
@@ -526,13 +410,8 @@ namespace Allemex.Odpady
         /// </summary>
         public int IdKontrahenta
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => 
-                0;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return idKontrahenta; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { idKontrahenta = value; }
         }
     }
 }

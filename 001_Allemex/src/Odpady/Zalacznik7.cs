@@ -81,7 +81,8 @@ namespace Allemex.Odpady
 
         #region Props
 
-        public bool Przetwarzanie { get => true; set { } }
+        public bool Przetwarzanie { get => fPrzetwarzanie; set => SetPropertyValue(nameof(Przetwarzanie), ref fPrzetwarzanie, value); }
+        private bool fPrzetwarzanie = true;
 
         public Zalacznik7_Seria Seria { get; set; }
 
@@ -128,7 +129,8 @@ namespace Allemex.Odpady
         }
 
         [DisplayName("BDO (przyjęto na ewidencję odpadów)")]
-        public bool BDO_Ewidencja_Przyjeto { get => true; set { } }
+        public bool BDO_Ewidencja_Przyjeto { get => fBDO_Ewidencja_Przyjeto; set => SetPropertyValue(nameof(BDO_Ewidencja_Przyjeto), ref fBDO_Ewidencja_Przyjeto, value); }
+        private bool fBDO_Ewidencja_Przyjeto;
 
         [Size(255)]
         public string Jednostka { get; set; }
@@ -310,10 +312,12 @@ namespace Allemex.Odpady
         }
 
         [DisplayName("Archiwalny")]
-        public bool Archiwalny { get => true; set { } }
+        public bool Archiwalny { get => fArchiwalny; set => SetPropertyValue(nameof(Archiwalny), ref fArchiwalny, value); }
+        private bool fArchiwalny;
 
         [DisplayName("Recykling")]
-        public bool Recykling { get => true; set { } }
+        public bool Recykling { get => fRecykling; set => SetPropertyValue(nameof(Recykling), ref fRecykling, value); }
+        private bool fRecykling = true;
 
         /// <summary>
         /// NonPersistent members are worked out when read and are never stored, and Delayed has no
@@ -324,7 +328,8 @@ namespace Allemex.Odpady
         public string KartaEwidencji { get; }
 
         [DisplayName("Zużyty sprzęt")]
-        public bool ZuzytySprzet { get => true; set { } }
+        public bool ZuzytySprzet { get => fZuzytySprzet; set => SetPropertyValue(nameof(ZuzytySprzet), ref fZuzytySprzet, value); }
+        private bool fZuzytySprzet = true;
 
         /// <summary>
         /// Group and type numbers are limited to 20 characters, and their names to 512.

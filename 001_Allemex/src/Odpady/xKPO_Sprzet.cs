@@ -363,6 +363,7 @@ namespace Allemex.Odpady
             // database, so this default never overwrites a stored Prowizja value.
             base.AfterConstruction();
             Prowizja = false;
+            fNowa = true;
         }
         /// <summary>
         /// XPO needs a parameterless constructor. An object made this way is bound to the default
@@ -379,16 +380,10 @@ namespace Allemex.Odpady
         [NonPersistent]
         public bool Nowa
         {
-            get
-            {                
-                return true;
-            }
-
-            set
-            {
-                
-            }
+            get { return fNowa; }
+            set { SetPropertyValue(nameof(Nowa), ref fNowa, value); }
         }
+        private bool fNowa;
 
 
 

@@ -24,7 +24,8 @@ namespace Allemex.Odpady
 	public partial class xPZOdpady : XPLiteObject
 	{
 		[NonPersistent]
-		public bool Nowy { get { return true; } set { } }
+		public bool Nowy { get { return fNowy; } set { SetPropertyValue(nameof(Nowy), ref fNowy, value); } }
+		private bool fNowy;
 		/// <summary>
 		/// The database generates the key on insert, so Id stays 0 until the first commit.
 		/// </summary>
@@ -34,7 +35,8 @@ namespace Allemex.Odpady
 		public string IdDostawy { get => fIdDostawy; set => SetPropertyValue(nameof(IdDostawy), ref fIdDostawy, value); }
 		[Delayed]
 		[NonPersistent]
-		public string Adnotacja { get { return null; } set { } }
+		public string Adnotacja { get { return fAdnotacja; } set { SetPropertyValue(nameof(Adnotacja), ref fAdnotacja, value); } }
+		private string fAdnotacja;
 		int fId;
 
 		/// <summary>
@@ -47,6 +49,7 @@ namespace Allemex.Odpady
 
 		public override void AfterConstruction()
 		{
+			fNowy = true;
 		}
 		public Allemex.Ustawienia.xPieczatka Firma { get => fFirma; set => SetPropertyValue(nameof(Firma), ref fFirma, value); }
 		string fIdDostawy;
@@ -81,7 +84,8 @@ namespace Allemex.Odpady
 		/// characters.
 		/// </summary>
 		[Size(-1), DisplayName("Kwota słownie"),Delayed]
-		public string KwotaSlownie { get { return null; } set { } }
+		public string KwotaSlownie { get { return fKwotaSlownie; } set { SetPropertyValue(nameof(KwotaSlownie), ref fKwotaSlownie, value); } }
+		private string fKwotaSlownie;
 
 		public decimal KwotaRozliczona { get => fKwotaRozliczona; set => SetPropertyValue(nameof(KwotaRozliczona), ref fKwotaRozliczona, value); }
 		decimal fKwotaRozliczona;
@@ -286,7 +290,8 @@ namespace Allemex.Odpady
 		public List<int> DoUsuniecia { get; set; }
 
 		[NonPersistent, Delayed]
-		public int Magazyn_Otworz { get { return 0; } set { } }
+		public int Magazyn_Otworz { get { return fMagazyn_Otworz; } set { SetPropertyValue(nameof(Magazyn_Otworz), ref fMagazyn_Otworz, value); } }
+		private int fMagazyn_Otworz;
 		[Size(255)]
 		public string OpiekunTransportu { get => fOpiekunTransportu; set => SetPropertyValue(nameof(OpiekunTransportu), ref fOpiekunTransportu, value); }
 		string fOpiekunTransportu;
@@ -350,7 +355,8 @@ namespace Allemex.Odpady
 		[PersistentAlias("iif(KPO, 'Tak', 'Nie')")]
 		public string KPO_Opis { get { return null; } }
 		[NonPersistent, Delayed]
-		public List<PozycjaPodsumowaniaVAT> PodsumowanieVAT { get { return null; } set { } }
+		public List<PozycjaPodsumowaniaVAT> PodsumowanieVAT { get { return fPodsumowanieVAT; } set { SetPropertyValue(nameof(PodsumowanieVAT), ref fPodsumowanieVAT, value); } }
+		private List<PozycjaPodsumowaniaVAT> fPodsumowanieVAT;
 
 		public static void Popraw()
 		{

@@ -110,37 +110,29 @@ namespace Allemex.Odpady
         public xWZOdpady(Session session) : base(session) { }
         public override void AfterConstruction()
         {
-
+            fNowy = true;
         }
 
         /// <summary>
-        /// Not stored. The getter always returns true and the setter ignores the value.
+        /// Not stored; true until set.
         /// </summary>
         [NonPersistent, Delayed]
         public bool Importuj
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-            }
+            get { return fImportuj; }
+            set { SetPropertyValue(nameof(Importuj), ref fImportuj, value); }
         }
+        private bool fImportuj = true;
         /// <summary>
-        /// Not stored. The getter always returns null, so callers must handle a null list.
+        /// Not stored; null until set, so callers must handle a null list.
         /// </summary>
         [NonPersistent, Delayed]
         public List<int> DoUsuniecia
         {
-            get
-            {
-                return null;
-            }
-            set
-            {
-            }
+            get { return fDoUsuniecia; }
+            set { SetPropertyValue(nameof(DoUsuniecia), ref fDoUsuniecia, value); }
         }
+        private List<int> fDoUsuniecia;
 
 
       
@@ -758,7 +750,7 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(FlagaCentrali), ref fFlagaCentrali, value); }
         }
         /// <summary>
-        /// Stored in the column "Flaga". It always reads 0 here, and written values are discarded.
+        /// Stored in the column "Flaga".
         /// </summary>
         [Persistent("Flaga")]
         public int Flaga
@@ -903,12 +895,10 @@ namespace Allemex.Odpady
         [NonPersistent]
         public bool Nowy
         {
-            get
-            {
-                return true;
-            }
-            set { }
+            get { return fNowy; }
+            set { SetPropertyValue(nameof(Nowy), ref fNowy, value); }
         }
+        private bool fNowy;
         public Uzytkownik Handlowiec
         {
             get
@@ -969,17 +959,15 @@ namespace Allemex.Odpady
 
         #endregion
         /// <summary>
-        /// Holds an error text for the UI and is not stored. The getter always returns null.
+        /// Holds an error text for the UI and is not stored.
         /// </summary>
         [NonPersistent, Delayed]
         public string Blad
         {
-            get
-            {
-                return null;
-            }
-            set { }
+            get { return fBlad; }
+            set { SetPropertyValue(nameof(Blad), ref fBlad, value); }
         }
+        private string fBlad;
         public int TypDokumentuZrodlowego
         {
             get

@@ -14,54 +14,34 @@ namespace Allemex.Allegro.ViewModel
     {
         public int IdParametru
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fIdParametru; }
+            set { fIdParametru = value; }
         }
+        private int fIdParametru;
         public string Nazwa
         {
-            get
-            {
-                return null;
-            }
-            set
-            {
-            }
+            get { return fNazwa; }
+            set { fNazwa = value; }
         }
+        private string fNazwa;
         public int Typ
         {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
+            get { return fTyp; }
+            set { fTyp = value; }
         }
+        private int fTyp;
         public string Wartosc
         {
-            get
-            {
-                return null;
-            }
-            set
-            {
-            }
+            get { return fWartosc; }
+            set { fWartosc = value; }
         }
+        private string fWartosc;
         public string OpisWartosci
         {
-            get
-            {
-                return null;
-            }
-            set
-            {
-            }
+            get { return fOpisWartosci; }
+            set { fOpisWartosci = value; }
         }
+        private string fOpisWartosci;
         /// <summary>
         /// Returns the parameter in the FieldsValue form of the marketplace web service proxy,
         /// which is the form used when an offer is sent.

@@ -316,17 +316,15 @@ namespace Allemex.Odpady.Model {
 			set { SetPropertyValue<string>(nameof(KategoriaUwagi), ref fKategoriaUwagi, value); }
 		}
 		/// <summary>
-		/// Not stored in the database; the getter always returns true and the setter discards its
-		/// value, so every loaded or created line reports itself as new regardless of its persisted
-		/// state.
+		/// Not stored in the database; true for a line created here, false for a loaded one, until
+		/// set.
 		/// </summary>
 		[NonPersistent]
 		public bool Nowa {
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return true; }
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { }
+		    [MethodImpl(MethodImplOptions.NoInlining)] get { return fNowa; }
+		    [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(Nowa), ref fNowa, value); }
 		}
+		private bool fNowa;
         // Read by the processing window (GUI/PrzetwarzanieOdpadow_Okno): the line's kind, batch and reclassification.
         PrzetwarzanieOdpadow_Rodzaj fRodzaj;
         [DevExpress.Xpo.DisplayName("Rodzaj")]
@@ -377,6 +375,6 @@ namespace Allemex.Odpady.Model {
 		/// Place to set defaults for newly created lines; currently only the base behaviour runs.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void AfterConstruction() { base.AfterConstruction(); }
+		public override void AfterConstruction() { base.AfterConstruction(); fNowa = true; }
 	}
 }

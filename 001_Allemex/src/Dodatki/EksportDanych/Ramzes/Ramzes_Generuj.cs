@@ -37,16 +37,10 @@ namespace Allemex.Dodatki.EksportDanych.Ramzes
         /// </summary>
         public static string Sciezka_Ramzes
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fSciezka_Ramzes; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fSciezka_Ramzes = value; }
         }
+        private static string fSciezka_Ramzes;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Ramzes_Start()

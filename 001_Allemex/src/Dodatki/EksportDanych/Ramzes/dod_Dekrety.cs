@@ -31,48 +31,30 @@ namespace Allemex.Dodatki.EksportDanych.Ramzes
 
         public int dod_DokId
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return 0;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fdod_DokId; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fdod_DokId = value; }
         }
+        private int fdod_DokId;
 
         /// <summary>
         /// This getter and the two below return their backing fields directly.
         /// </summary>
         public decimal dod_PozNet
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => this.pozNetField;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return pozNetField; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { pozNetField = value; }
         }
 
         public decimal dod_PozBru
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => this.pozBruField;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return pozBruField; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { pozBruField = value; }
         }
 
         public decimal dod_PozVat
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get => this.pozVatField;
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return pozVatField; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { pozVatField = value; }
         }
 
         /// <summary>
@@ -80,16 +62,10 @@ namespace Allemex.Dodatki.EksportDanych.Ramzes
         /// </summary>
         public string dod_PozSvt
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fdod_PozSvt; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fdod_PozSvt = value; }
         }
+        private string fdod_PozSvt;
 
     }
 }

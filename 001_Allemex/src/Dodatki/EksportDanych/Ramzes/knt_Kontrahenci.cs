@@ -48,44 +48,26 @@ namespace Allemex.Dodatki.EksportDanych.Ramzes
         /// </summary>
         public int knt_Id
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return 0;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_Id; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_Id = value; }
         }
+        private int fknt_Id;
 
         /// <summary>
         /// Short name and full name are kept apart so both can be exported.
         /// </summary>
         public string knt_NazwaSkr
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_NazwaSkr; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_NazwaSkr = value; }
         }
+        private string fknt_NazwaSkr;
         public string knt_Nazwa
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_Nazwa; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_Nazwa = value; }
         }
+        private string fknt_Nazwa;
 
         /// <summary>
         /// Tax number, PESEL and REGON are strings, so leading zeros and any separators stay as
@@ -93,40 +75,22 @@ namespace Allemex.Dodatki.EksportDanych.Ramzes
         /// </summary>
         public string knt_Nip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_Nip; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_Nip = value; }
         }
+        private string fknt_Nip;
         public string knt_Pesel
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_Pesel; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_Pesel = value; }
         }
+        private string fknt_Pesel;
         public string knt_Regon
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_Regon; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_Regon = value; }
         }
+        private string fknt_Regon;
 
 
 
@@ -136,40 +100,22 @@ namespace Allemex.Dodatki.EksportDanych.Ramzes
         /// </summary>
         public string knt_Kod
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_Kod; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_Kod = value; }
         }
+        private string fknt_Kod;
         public string knt_Miasto
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_Miasto; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_Miasto = value; }
         }
+        private string fknt_Miasto;
         public string knt_Ulica
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_Ulica; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_Ulica = value; }
         }
+        private string fknt_Ulica;
 
 
 
@@ -181,28 +127,16 @@ namespace Allemex.Dodatki.EksportDanych.Ramzes
         /// </summary>
         public string knt_DMP
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_DMP; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_DMP = value; }
         }
+        private string fknt_DMP;
 
         public string knt_CPV
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            get
-            {
-                return null;
-            }
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return fknt_CPV; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { fknt_CPV = value; }
         }
+        private string fknt_CPV;
     }
 }
