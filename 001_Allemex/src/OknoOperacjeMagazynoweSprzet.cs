@@ -78,11 +78,11 @@ namespace Allemex
 			  }
 			  private void MenuWidok_Zwin_ItemClick(object sender, ItemClickEventArgs e)
 			  {
-				 
+				 drzewo.CollapseAll();
 			  }
 			  private void MenuWidok_Rozwin_ItemClick(object sender, ItemClickEventArgs e)
 			  {
-				 
+				 drzewo.ExpandAll();
 			  }
 			  private void OknoOperacjeMagazynoweSprzet_KeyDown(object sender, KeyEventArgs e)
 			  {
@@ -90,12 +90,12 @@ namespace Allemex
 			  }
 			  private void Przycisk_ZwinWszystko_Click(object sender, EventArgs e)
 			  {
-				 
+				 drzewo.CollapseAll();
 			  }
 			  
 			  private void Przycisk_RozwinWszystko_Click(object sender, EventArgs e)
 			  {
-				 
+				 drzewo.ExpandAll();
 			  }
 			  private void Przycisk_UsunWydane_Click(object sender, EventArgs e)
 			  {

@@ -227,6 +227,42 @@ namespace Allemex.Faktury
 
     private void InitializeComponent()
     {
+      this.components = new System.ComponentModel.Container();
+      this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Dock = DockStyle.Fill };
+      this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+      this.LinkWybierzKontrahenta = new HyperLinkEdit { Text = "Wybierz kontrahenta" };
+      this.Link_DodajKontrahenta = new HyperLinkEdit { Text = "Dodaj kontrahenta" };
+      this.Link_WybierzKase = new HyperLinkEdit { Text = "Wybierz kasę" };
+      this.Link_WybierzFormePlatnosci = new HyperLinkEdit { Text = "Wybierz formę płatności" };
+      this.PrzyciskDodaj = new SimpleButton { Text = "Dodaj" };
+      this.PrzyciskModyfikuj = new SimpleButton { Text = "Modyfikuj" };
+      this.PrzyciskUsun = new SimpleButton { Text = "Usuń" };
+      this.PrzyciskPodgladWydruku = new SimpleButton { Text = "Podgląd wydruku" };
+      this.PrzyciskDrukuj = new SimpleButton { Text = "Drukuj" };
+      this.PrzyciskZapiszDrukuj = new SimpleButton { Text = "Zapisz i drukuj" };
+      this.PrzyciskOK = new SimpleButton { Text = "OK" };
+      this.PrzyciskAnuluj = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
+      this.layoutControl1.AddItem("Kontrahent", this.cmbKontrahent);
+      foreach (Control kontrolka in new Control[] { this.LinkWybierzKontrahenta, this.Link_DodajKontrahenta, this.Link_WybierzKase, this.Link_WybierzFormePlatnosci,
+        this.PrzyciskDodaj, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.PrzyciskPodgladWydruku, this.PrzyciskDrukuj, this.PrzyciskZapiszDrukuj, this.PrzyciskOK, this.PrzyciskAnuluj })
+        this.layoutControl1.AddItem("", kontrolka);
+      this.cmbKontrahent.EditValueChanged += new EventHandler(this.cmbKontrahent_EditValueChanged);
+      this.LinkWybierzKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.LinkWybierzKontrahenta_OpenLink);
+      this.Link_DodajKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_DodajKontrahenta_OpenLink);
+      this.Link_WybierzKase.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKase_OpenLink);
+      this.Link_WybierzFormePlatnosci.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzFormePlatnosci_OpenLink);
+      this.PrzyciskDodaj.Click += new EventHandler(this.PrzyciskDodaj_Click);
+      this.PrzyciskModyfikuj.Click += new EventHandler(this.PrzyciskModyfikuj_Click);
+      this.PrzyciskUsun.Click += new EventHandler(this.PrzyciskUsun_Click);
+      this.PrzyciskPodgladWydruku.Click += new EventHandler(this.PrzyciskPodgladWydruku_Click);
+      this.PrzyciskDrukuj.Click += new EventHandler(this.PrzyciskDrukuj_Click);
+      this.PrzyciskZapiszDrukuj.Click += new EventHandler(this.PrzyciskZapiszDrukuj_Click);
+      this.PrzyciskOK.Click += new EventHandler(this.PrzyciskOK_Click);
+      this.Load += new EventHandler(this.FakturaOkno_Load);
+      this.Controls.Add(this.layoutControl1);
+      this.CancelButton = this.PrzyciskAnuluj;
+      this.ClientSize = new System.Drawing.Size(520, 480);
+      this.Text = "Faktura VAT RR";
     }
   }
 

@@ -461,6 +461,7 @@ namespace Allemex.Faktury
 
         public FakturaVATZakup_Okno()
         {
+            InitializeComponent();
         }
 
         private void layoutControl1_HideCustomization(object sender, EventArgs e)
@@ -616,7 +617,70 @@ namespace Allemex.Faktury
         /// </summary>
         private void InitializeComponent()
         {
-
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new LayoutControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.DataZakupu = new DateEdit();
+            this.cmb_FormaPlatnosci = new ComboBoxEdit();
+            this.cmbKontrahent = new SearchLookUpEdit();
+            this.cmbWaluta = new ComboBoxEdit();
+            this.Link_WybierzKontrahenta = new HyperLinkEdit { Text = "Wybierz kontrahenta" };
+            this.Link_WybierzKonto = new HyperLinkEdit { Text = "Wybierz konto" };
+            this.Grupa_Wybierz = new HyperLinkEdit { Text = "Wybierz grupę" };
+            this.Waluta_Kurs_Pobierz = new HyperLinkEdit { Text = "Pobierz kurs" };
+            this.PozycjeLista = new GridControl();
+            this.PozycjeWidokListy = new GridView();
+            this.PozycjeLista.MainView = this.PozycjeWidokListy;
+            this.PrzyciskDodajPozycje = new SimpleButton { Text = "Dodaj" };
+            this.PrzyciskModyfikujPozycje = new SimpleButton { Text = "Modyfikuj" };
+            this.PrzyciskUsunPozycje = new SimpleButton { Text = "Usuń" };
+            this.PrzyciskRozliczKasa = new SimpleButton { Text = "Rozlicz kasą" };
+            this.PrzyciskModyfikujWplateKasa = new SimpleButton { Text = "Modyfikuj wpłatę" };
+            this.PrzyciskUsunWplateKasa = new SimpleButton { Text = "Usuń wpłatę (kasa)" };
+            this.Przycisk_Kasa_WskazWplate = new SimpleButton { Text = "Wskaż wpłatę" };
+            this.PrzyciskRozliczBank = new SimpleButton { Text = "Rozlicz bankiem" };
+            this.PrzyciskUsunWplateBank = new SimpleButton { Text = "Usuń wpłatę (bank)" };
+            this.BialaKsiega_Sprawdz = new SimpleButton { Text = "Sprawdź w białej księdze" };
+            this.JPK_Procedury_Wybierz = new SimpleButton { Text = "Wybierz procedury JPK" };
+            this.JPK_Procedury_Usun = new SimpleButton { Text = "Usuń procedury JPK" };
+            this.PrzyciskZapisz = new SimpleButton { Text = "Zapisz" };
+            this.PrzyciskAnuluj = new SimpleButton { Text = "Anuluj", DialogResult = System.Windows.Forms.DialogResult.Cancel };
+            this.layoutControl1.AddItem("Data zakupu", this.DataZakupu);
+            this.layoutControl1.AddItem("Kontrahent", this.cmbKontrahent);
+            this.layoutControl1.AddItem("Forma płatności", this.cmb_FormaPlatnosci);
+            this.layoutControl1.AddItem("Waluta", this.cmbWaluta);
+            this.layoutControl1.AddItem("Pozycje", this.PozycjeLista);
+            foreach (System.Windows.Forms.Control kontrolka in new System.Windows.Forms.Control[] { this.Link_WybierzKontrahenta, this.Link_WybierzKonto, this.Grupa_Wybierz, this.Waluta_Kurs_Pobierz,
+                this.PrzyciskDodajPozycje, this.PrzyciskModyfikujPozycje, this.PrzyciskUsunPozycje, this.PrzyciskRozliczKasa, this.PrzyciskModyfikujWplateKasa, this.PrzyciskUsunWplateKasa,
+                this.Przycisk_Kasa_WskazWplate, this.PrzyciskRozliczBank, this.PrzyciskUsunWplateBank, this.BialaKsiega_Sprawdz, this.JPK_Procedury_Wybierz, this.JPK_Procedury_Usun, this.PrzyciskZapisz, this.PrzyciskAnuluj })
+                this.layoutControl1.AddItem("", kontrolka);
+            this.layoutControl1.HideCustomization += new EventHandler(this.layoutControl1_HideCustomization);
+            this.DataZakupu.EditValueChanged += new EventHandler(this.DataZakupu_EditValueChanged);
+            this.cmb_FormaPlatnosci.SelectedIndexChanged += new EventHandler(this.cmb_FormaPlatnosci_SelectedIndexChanged);
+            this.cmbKontrahent.EditValueChanged += new EventHandler(this.cmbKontrahent_EditValueChanged);
+            this.cmbWaluta.SelectedIndexChanged += new EventHandler(this.cmbWaluta_SelectedIndexChanged);
+            this.Link_WybierzKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKontrahenta_OpenLink);
+            this.Link_WybierzKonto.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKonto_OpenLink);
+            this.Grupa_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Grupa_Wybierz_OpenLink);
+            this.Waluta_Kurs_Pobierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Waluta_Kurs_Pobierz_OpenLink);
+            this.PozycjeWidokListy.DoubleClick += new EventHandler(this.PozycjeWidokListy_DoubleClick);
+            this.PrzyciskDodajPozycje.Click += new EventHandler(this.PrzyciskDodajPozycje_Click);
+            this.PrzyciskModyfikujPozycje.Click += new EventHandler(this.PrzyciskModyfikujPozycje_Click);
+            this.PrzyciskUsunPozycje.Click += new EventHandler(this.PrzyciskUsunPozycje_Click);
+            this.PrzyciskRozliczKasa.Click += new EventHandler(this.PrzyciskRozliczKasa_Click);
+            this.PrzyciskModyfikujWplateKasa.Click += new EventHandler(this.PrzyciskModyfikujWplateKasa_Click);
+            this.PrzyciskUsunWplateKasa.Click += new EventHandler(this.PrzyciskUsunWplateKasa_Click);
+            this.Przycisk_Kasa_WskazWplate.Click += new EventHandler(this.Przycisk_Kasa_WskazWplate_Click);
+            this.PrzyciskRozliczBank.Click += new EventHandler(this.PrzyciskRozliczBank_Click);
+            this.PrzyciskUsunWplateBank.Click += new EventHandler(this.PrzyciskUsunWplateBank_Click);
+            this.BialaKsiega_Sprawdz.Click += new EventHandler(this.BialaKsiega_Sprawdz_Click);
+            this.JPK_Procedury_Wybierz.Click += new EventHandler(this.JPK_Procedury_Wybierz_Click);
+            this.JPK_Procedury_Usun.Click += new EventHandler(this.JPK_Procedury_Usun_Click);
+            this.PrzyciskZapisz.Click += new EventHandler(this.PrzyciskZapisz_Click);
+            this.Load += new EventHandler(this.FakturaVATZakup_Okno_Load);
+            this.Controls.Add(this.layoutControl1);
+            this.CancelButton = this.PrzyciskAnuluj;
+            this.ClientSize = new System.Drawing.Size(640, 640);
+            this.Text = "Faktura VAT zakupu";
         }
     }
 }

@@ -264,7 +264,13 @@ namespace Allemex.Faktury
         { }
 
         private void PrzyciskUsunDokument_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            if (!(WidokListy.GetFocusedRow() is FakturaVAT faktura)) return;
+            if (XtraMessageBox.Show("Czy na pewno usunąć wskazany dokument " + faktura.Numer + "?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+            faktura.Delete();
+            faktura.Session.CommitChanges();
+            PrzyciskOdswiez_ItemClick(sender, e);
+        }
 
         private void WidokListy_RowStyle(object sender, RowStyleEventArgs e)
         { }
@@ -360,7 +366,13 @@ namespace Allemex.Faktury
         { }
 
         private void MenuSpecjalne_UstawJakoNierozliczona_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            if (!(WidokListy.GetFocusedRow() is FakturaVAT faktura)) return;
+            faktura.KwotaRozliczona = 0;
+            faktura.Save();
+            faktura.Session.CommitChanges();
+            WidokListy.RefreshData();
+        }
 
         private void MenuDrukuj_WybranaFVAT_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -445,7 +457,9 @@ namespace Allemex.Faktury
         { }
 
         private void MenuRaporty_Raport_FVAT_PozycjeDokumentow_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Raporty.Raport_FVAT_Dokumenty());
+        }
 
         private void MenuRaporty_Raport_FVAT_PozycjeTowary_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -487,7 +501,9 @@ namespace Allemex.Faktury
         { }
 
         private void MenuWyswietl_WszystkieNierozliczone_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            MenuFiltry_WszystkieNierozliczone_ItemClick(sender, e);
+        }
 
         private void MenuEksportuj_RewizorGT_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -508,7 +524,10 @@ namespace Allemex.Faktury
         { }
 
         private void MenuSpecjalne_GenerujWezwania_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            using (Allemex.Dokumenty.GenerowanieWezwanDoZaplatyOkno Okno = new Allemex.Dokumenty.GenerowanieWezwanDoZaplatyOkno())
+                Okno.ShowDialog(this);
+        }
 
         private void MenuDrukuj_Koperty_C5_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -520,10 +539,14 @@ namespace Allemex.Faktury
         { }
 
         private void Przycisk_DrukujListe_Poziomo_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            Allemex.Wydruki.Drukowanie.DrukujListe_Poziomo(false, Lista, Text, "");
+        }
 
         private void Przycisk_PodgladListy_Poziomo_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            Allemex.Wydruki.Drukowanie.DrukujListe_Poziomo(true, Lista, Text, "");
+        }
 
         private void MenuEksportuj_WFFakir_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -579,11 +602,27 @@ namespace Allemex.Faktury
         private void MenuSpecjalne_CofnijOdwrotneObciazenie_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>Sets or takes off the archive mark of the selected invoices, as the voucher list does with its vouchers.</summary>
+        private void OznaczArchiwalne(bool Archiwalny)
+        {
+            foreach (FakturaVAT faktura in WidokListy.GetSelectedRows().Select(i => WidokListy.GetRow(i)).OfType<FakturaVAT>().ToList())
+            {
+                faktura.Archiwalny = Archiwalny;
+                faktura.Save();
+                faktura.Session.CommitChanges();
+            }
+            WidokListy.RefreshData();
+        }
+
         private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            OznaczArchiwalne(true);
+        }
 
         private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            OznaczArchiwalne(false);
+        }
 
         #endregion Metody / ItemClick
 

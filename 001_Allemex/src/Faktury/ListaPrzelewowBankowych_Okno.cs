@@ -176,6 +176,8 @@ namespace Allemex.Faktury
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            xModel = WidokListy.GetFocusedRow() as PrzelewBankowy;
+            DialogResult = DialogResult.OK;
         }
 
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -188,6 +190,11 @@ namespace Allemex.Faktury
 
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is PrzelewBankowy Przelew)) return;
+            if (DevExpress.XtraEditors.XtraMessageBox.Show("Czy na pewno usunąć wskazany przelew?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+            Przelew.Delete();
+            Przelew.Session.CommitTransaction();
+            Dane.Reload();
         }
 
         protected override void Dispose(bool disposing)

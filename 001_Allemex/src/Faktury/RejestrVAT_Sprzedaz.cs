@@ -221,10 +221,12 @@ namespace Allemex.Faktury
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Wydruki.Drukowanie.DrukujListe(true, Lista, Text, "");
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Wydruki.Drukowanie.DrukujListe(false, Lista, Text, "");
         }
 
         private void RejestrVAT_Sprzedaz_FormClosing(object sender, FormClosingEventArgs e)
@@ -233,6 +235,9 @@ namespace Allemex.Faktury
 
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ClearGrouping();
+            WidokListy.ClearColumnsFilter();
+            WidokListy.ClearSorting();
         }
 
         protected override void Dispose(bool disposing)

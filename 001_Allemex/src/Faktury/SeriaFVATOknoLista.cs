@@ -356,18 +356,39 @@ namespace Allemex.Faktury
 
         private void PrzyciskDodaj_Click(object sender, EventArgs e)
         {
+            PokazSerie(new FakturaVATSeria(Sesje.GlownaSesjaRobocza));
+        }
+
+        /// <summary>Edits the series in the series window; OK stores and commits it, then the list is reloaded.</summary>
+        private void PokazSerie(FakturaVATSeria Seria)
+        {
+            using (SeriaFVATOkno Okno = new SeriaFVATOkno { Sesja = Sesje.GlownaSesjaRobocza, xModel = Seria })
+                if (Okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    Seria.Save();
+                    Sesje.GlownaSesjaRobocza.CommitChanges();
+                }
+            lista_obiektow.Reload();
         }
 
         private void PrzyciskModyfikuj_Click(object sender, EventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is FakturaVATSeria Seria)
+                PokazSerie(Seria);
         }
 
         private void PrzyciskUsun_Click(object sender, EventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is FakturaVATSeria Seria)) return;
+            if (XtraMessageBox.Show("Czy na pewno usunąć wskazaną serię?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+            Seria.Delete();
+            Sesje.GlownaSesjaRobocza.CommitChanges();
+            lista_obiektow.Reload();
         }
 
         private void PrzyciskZamknij_Click(object sender, EventArgs e)
         {
+            ParentForm?.Close();
         }
 
         private void Folder_EFaktura_Wybierz_Click(object sender, EventArgs e)

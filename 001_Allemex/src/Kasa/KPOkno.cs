@@ -61,6 +61,12 @@ namespace Allemex.Kasa
 
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The receipt goes through the cash voucher printout of this folder.
+            Allemex.Kasa.Raporty.Raport_KwitKasowy Raport = new Allemex.Kasa.Raporty.Raport_KwitKasowy(new System.Collections.Generic.List<DokumentKasowy> { xModel });
+            if (e.Item == MenuDrukowanie_Podglad)
+                Raport.ShowPreview();
+            else
+                Raport.Print();
         }
 
         #endregion
@@ -88,12 +94,28 @@ namespace Allemex.Kasa
             Tytulem.Enabled = false;
             Kwota.Enabled = false;
         }
+        /// <summary>
+        /// Puts the editors into the receipt (a payment in) and stores it, as the voucher editor
+        /// (FormaEdycji_KasaOperacyjna) stores a payment out.
+        /// </summary>
         private bool ZapiszDokument()
         {
+            xModel.Kasa = Kasa;
+            xModel.Numer = Numer.Text;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.Tytulem = Tytulem.Text;
+            xModel.Odebral = Odebral.Text;
+            xModel.TypWpisu = (int)DokumentKasowyTypWpisuEnum.dktwWplata;
+            xModel.Wplata = Kwota.Value;
+            xModel.Save();
+            Sesja.CommitChanges();
             return true;
         }
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            if (!ZapiszDokument()) return;
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+            Close();
         }
         private void TypDokumentu_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -107,6 +129,12 @@ namespace Allemex.Kasa
         #region Wybór kontrahenta
         private void Kontrahent_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            using (Allemex.Kontrahenci.ListaKontrahentow_Okno Lista = new Allemex.Kontrahenci.ListaKontrahentow_Okno { Wybor = true })
+                if (Lista.ShowDialog(this) == DialogResult.OK && Lista.Zaznaczony != null)
+                {
+                    xModel.Kontrahent = Lista.Zaznaczony;
+                    Kontrahent_Info.Text = Lista.Zaznaczony.Nazwa;
+                }
         }
 
         private void cmbKontrahent_EditValueChanged(object sender, EventArgs e)

@@ -31,6 +31,8 @@ namespace Allemex.Kasa
 
 		private void PrzyciskOK_Click(object sender, EventArgs e)
 		{
+			DialogResult = System.Windows.Forms.DialogResult.OK;
+			Close();
 		}
 		/// <summary>
 		/// Standard designer dispose, guarded for a null components container.

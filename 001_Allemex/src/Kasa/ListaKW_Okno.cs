@@ -875,6 +875,12 @@ namespace Allemex.Kasa
 
         private void MenuWidok_OkresCzasu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            using (Allemex.Odpady.ParagonOdpady_Lista_OkresCzasu Okres = new Allemex.Odpady.ParagonOdpady_Lista_OkresCzasu())
+                if (Okres.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                {
+                    Dane.Criteria = new RentaRaCriteria.RentaRaCriteriaOperator_And(Okres.Od, Okres.Do, "DataWystawienia", RentaRaCriteria.RentaRaCriteriaOperator.RentaRaRelationType.Beetween);
+                    wyczyscFiltrTypowDokumentu();
+                }
             }
 
         /// <summary>

@@ -19,6 +19,9 @@ namespace Allemex.Kontrahenci
         /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            if (!(cmbRodzaj.EditValue is Kontrahent_Rodzaj Rodzaj)) return;
+            xModel = Rodzaj;
+            DialogResult = DialogResult.OK;
         }
     }
 

@@ -83,7 +83,8 @@ namespace Allemex.Kontrahenci
 
         private void MenuSpecjalne_Scal_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            GrupaKontrahentow.PoprawGrupy();
+            Dane.Reload();
         }
     }
 }

@@ -345,6 +345,7 @@ namespace Allemex.Kontrahenci
 
         private void PrzyciskDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Wydruki.Drukowanie.DrukujListe(false, Lista, Text, "");
         }
 
         private void MenuImportuj_2007_ItemClick(object sender, ItemClickEventArgs e)
@@ -388,6 +389,8 @@ namespace Allemex.Kontrahenci
 
         private void MenuImportuj_GM_SSW_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            using (OknoImportGMSSW Okno = new OknoImportGMSSW())
+                Okno.ShowDialog(this);
         }
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
@@ -402,6 +405,7 @@ namespace Allemex.Kontrahenci
 
         private void Menu_Import_Eksport_Eksport_CSV_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_CSV(Lista);
         }
 
         private void Menu_Import_Eksport_Import_SYNTOM_ItemClick(object sender, ItemClickEventArgs e)
@@ -531,6 +535,10 @@ namespace Allemex.Kontrahenci
 
         private void MenuSpecjalne_UsunGrupe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (Zaznaczony == null) return;
+            Zaznaczony.Grupa = null;
+            Zaznaczony.Save();
+            Dane.Reload();
         }
 
         private void MenuImportuj_ZPunkt_ItemClick(object sender, ItemClickEventArgs e)
@@ -615,10 +623,12 @@ namespace Allemex.Kontrahenci
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuSpecjalne_Rozlacz_ItemClick(object sender, ItemClickEventArgs e)
@@ -695,6 +705,14 @@ namespace Allemex.Kontrahenci
 
         private void MenuSpecjalne_PrzypiszRodzaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (Zaznaczony == null) return;
+            using (Kontrahent_Rodzaj_Okno Okno = new Kontrahent_Rodzaj_Okno())
+                if (Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                {
+                    Zaznaczony.Rodzaj = (int)Okno.xModel;
+                    Zaznaczony.Save();
+                    Dane.Reload();
+                }
 		}
 
 		private void MenuImportuj_FireBird_ItemClick(object sender, ItemClickEventArgs e)
@@ -742,6 +760,10 @@ namespace Allemex.Kontrahenci
 
         private void MenuSpecjalne_Nieaktywny_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (Zaznaczony == null) return;
+            Zaznaczony.Nieaktywny = true;
+            Zaznaczony.Save();
+            Dane.Reload();
         }
 
         private void MenuSpecjalne_PrzypiszWojewodztwo_ItemClick(object sender, ItemClickEventArgs e)

@@ -198,7 +198,8 @@ namespace Allemex.Kontrahenci
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-
+            xModel = WidokListy.FocusedRowObject as DefinicjaOddzialu;
+            DialogResult = DialogResult.OK;
         }
 
         private void MenuImportuj_BDO_ItemClick(object sender, ItemClickEventArgs e)

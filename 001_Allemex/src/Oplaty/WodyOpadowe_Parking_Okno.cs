@@ -27,11 +27,26 @@ namespace Allemex.Oplaty
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-
+            Parking.Nazwa = Nazwa.Text;
+            Parking.RodzajTerenu = RodzajTerenu.Text;
+            Parking.Powierzchnia = Powierzchnia.Value;
+            Parking.Aktywny = Aktywny.Checked;
+            Parking.Pozwolenie_Numer = Pozwolenie_Numer.Text;
+            Parking.Pozwolenie_OrganWydajacy = Pozwolenie_OrganWydajacy.Text;
+            Parking.Pozwolenie_DataWydania = Pozwolenie_DataWydania.DateTime;
+            Parking.Pozwolenie_TerminObowiazywania = Pozwolenie_TerminObowiazywania.DateTime;
         }
 
         private void WodyOpadowe_Parking_Okno_Load(object sender, EventArgs e)
         {
+            Nazwa.Text = Parking.Nazwa;
+            RodzajTerenu.Text = Parking.RodzajTerenu;
+            Powierzchnia.Value = Parking.Powierzchnia;
+            Aktywny.Checked = Parking.Aktywny;
+            Pozwolenie_Numer.Text = Parking.Pozwolenie_Numer;
+            Pozwolenie_OrganWydajacy.Text = Parking.Pozwolenie_OrganWydajacy;
+            Pozwolenie_DataWydania.DateTime = Parking.Pozwolenie_DataWydania;
+            Pozwolenie_TerminObowiazywania.DateTime = Parking.Pozwolenie_TerminObowiazywania;
         }
 
         /// <summary>
@@ -110,6 +125,40 @@ namespace Allemex.Oplaty
 
         private void InitializeComponent()
         {
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Dock = System.Windows.Forms.DockStyle.Fill };
+            this.Nazwa = new DevExpress.XtraEditors.TextEdit();
+            this.RodzajTerenu = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.Powierzchnia = new DevExpress.XtraEditors.CalcEdit();
+            this.Aktywny = new DevExpress.XtraEditors.CheckEdit { Text = "Aktywny" };
+            this.Pozwolenie_Numer = new DevExpress.XtraEditors.TextEdit();
+            this.Pozwolenie_OrganWydajacy = new DevExpress.XtraEditors.MemoEdit();
+            this.Pozwolenie_DataWydania = new DevExpress.XtraEditors.DateEdit();
+            this.Pozwolenie_TerminObowiazywania = new DevExpress.XtraEditors.DateEdit();
+            this.Link_MiejscaKorzystania = new DevExpress.XtraEditors.HyperLinkEdit { Text = "Miejsca korzystania" };
+            this.Link_OdbiornikiSciekow = new DevExpress.XtraEditors.HyperLinkEdit { Text = "Odbiorniki ścieków" };
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton { Text = "OK", DialogResult = System.Windows.Forms.DialogResult.OK };
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", DialogResult = System.Windows.Forms.DialogResult.Cancel };
+            this.layoutControl1.AddItem("Nazwa", this.Nazwa);
+            this.layoutControl1.AddItem("Rodzaj terenu", this.RodzajTerenu);
+            this.layoutControl1.AddItem("Powierzchnia", this.Powierzchnia);
+            this.layoutControl1.AddItem("", this.Aktywny);
+            this.layoutControl1.AddItem("Numer pozwolenia", this.Pozwolenie_Numer);
+            this.layoutControl1.AddItem("Organ wydający", this.Pozwolenie_OrganWydajacy);
+            this.layoutControl1.AddItem("Data wydania", this.Pozwolenie_DataWydania);
+            this.layoutControl1.AddItem("Termin obowiązywania", this.Pozwolenie_TerminObowiazywania);
+            this.layoutControl1.AddItem("", this.Link_MiejscaKorzystania);
+            this.layoutControl1.AddItem("", this.Link_OdbiornikiSciekow);
+            this.layoutControl1.AddItem("", this.Przycisk_OK);
+            this.layoutControl1.AddItem("", this.Przycisk_Anuluj);
+            this.Przycisk_OK.Click += new System.EventHandler(this.Przycisk_OK_Click);
+            this.Link_MiejscaKorzystania.OpenLink += new OpenLinkEventHandler(this.Link_MiejscaKorzystania_OpenLink);
+            this.Link_OdbiornikiSciekow.OpenLink += new OpenLinkEventHandler(this.Link_OdbiornikiSciekow_OpenLink);
+            this.Load += new System.EventHandler(this.WodyOpadowe_Parking_Okno_Load);
+            this.Controls.Add(this.layoutControl1);
+            this.AcceptButton = this.Przycisk_OK;
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(460, 420);
+            this.Text = "Parking / teren utwardzony";
         }
     }
 }

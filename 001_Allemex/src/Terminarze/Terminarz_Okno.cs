@@ -64,18 +64,22 @@ namespace Allemex.Terminarze
 		
 		private void MenuWidok_Dzien_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			WidokTerminarza.ActiveViewType = SchedulerViewType.Day;
 		}
 		
 		private void MenuWidok_Tydzien_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			WidokTerminarza.ActiveViewType = SchedulerViewType.Week;
 		}
 		
 		private void MenuWidok_Miesiac_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			WidokTerminarza.ActiveViewType = SchedulerViewType.Month;
 		}				
 		
 		private void MenuWidok_LiniaCzasu_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			WidokTerminarza.ActiveViewType = SchedulerViewType.Timeline;
 		}
 		
 		/// <summary>
