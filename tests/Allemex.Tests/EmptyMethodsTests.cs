@@ -81,5 +81,34 @@ namespace Allemex.Tests
                     new[] { zapisany.Fakturujacy_Nazwa, zapisany.Fakturujacy_NIP, zapisany.Fakturujacy_Miasto, zapisany.Fakturujacy_Ulica, zapisany.Fakturujacy_KodPocztowy });
             });
         }
+
+        [Fact]
+        public void SalesProtocolIssuedFromTheWeighingTicketListTakesTheTicketsLinesAndTheDefaultSeriesNumber()
+        {
+            NaSesji(sesja =>
+            {
+                var worek = new Allemex.Dodatki.Slowniki.Opakowanie(sesja) { Nazwa = "Złom stalowy", Jednostka = "kg" };
+                var kwit = new KwitWagowyBS(sesja) { Numer = "2024/1/BS", NumerRejestracyjny = "WA 12345", Status = StatusKwitu.Otwarty };
+                new KwitWagowyBS_Pozycja(sesja) { KwitWagowyBS = kwit, Odpad = worek, Masa = 5000, Zanieczyszczenie = 100 }.Save();
+                kwit.Przelicz();
+                kwit.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new KwitWagowyBS_Lista())
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").FocusedRowHandle = 0;
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "DokumentyPowiazane_GenerujPS").PerformClick();
+                    }
+                });
+                var ps = Assert.Single(new XPCollection<ProtokolSprzedazyBS>(new Session(sesja.DataLayer)));
+                Assert.Equal(new object[] { "PS/1", "2024/1/BS", "WA 12345" }, new object[] { ps.Numer, ps.KwitWagowy.Numer, ps.NumerRejestracyjny });
+                var linia = Assert.Single(ps.PozycjeKW);
+                Assert.Equal(new object[] { "Złom stalowy", "kg", 4900m }, new object[] { linia.NazwaTowaru, linia.Jednostka, linia.MasaTowaru });
+                var zapisany = new Session(sesja.DataLayer).GetObjectByKey<KwitWagowyBS>(kwit.Id);
+                Assert.True(zapisany.WygenerowanoPS);
+                Assert.Equal("PS/1", zapisany.NumerPS);
+            });
+        }
     }
 }

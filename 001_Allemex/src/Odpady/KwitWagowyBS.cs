@@ -677,8 +677,26 @@ namespace Allemex.Odpady
             ses.Dispose();
         }
 
+        /// <summary>
+        /// Issues the sales protocol (PS) of the ticket: the ticket's contractor, order, vehicle and
+        /// driver, one line per position (its waste, unit and net mass), numbered from the default
+        /// PS series; the ticket keeps the protocol's number. Without a unit of work (the list's
+        /// plain session) the ticket's own session stores it.
+        /// </summary>
         public void GenerujPS(DevExpress.Xpo.UnitOfWork sesja)
         {
+            Session s = (Session)sesja ?? Session;
+            ProtokolSprzedazyBS_Seria.GenenerujListe(s);
+            ProtokolSprzedazyBS ps = new ProtokolSprzedazyBS(s) { Nowy = true, UUID = Guid.NewGuid().ToString(), DataUtworzenia = DateTime.Now, KwitWagowy = this, Kontrahent = Kontrahent, NumerZlecenia = NumerZlecenia, Uwagi = Uwagi, NumerRejestracyjny = NumerRejestracyjny, Kierowca_Imie = Kierowca_Imie, Kierowca_Nazwisko = Kierowca_Nazwisko, Kierowca_DowodOsobisty = Kierowca_DowodOsobisty, Kierowca_PESEL = Kierowca_PESEL, DokumentZrodlowy_UUID = UUID, DokumentZrodlowy_Numer = Numer, DokumentZrodlowy_Data = DataWystawienia, Seria = ProtokolSprzedazyBS_Seria.PobierzDomyslna(s) };
+            foreach (KwitWagowyBS_Pozycja p in Pozycje)
+                ps.PozycjeKW.Add(new ProtokolSprzedazyBS_PozycjaKW(s) { NazwaTowaru = p.Odpad?.Nazwa, Jednostka = p.Odpad?.Jednostka ?? Jednostka, MasaTowaru = p.MasaNetto });
+            ProtokolSprzedazyBS_Seria.GenerujNumer(ps);
+            ps.Seria?.Save();
+            ps.Save();
+            WygenerowanoPS = true;
+            NumerPS = ps.Numer;
+            Save();
+            sesja?.CommitChanges();
         }
         #endregion
     }

@@ -135,9 +135,15 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>
+        /// Stores the default series "PS" (numbers from 1) through a unit of work of its own, so
+        /// every session sees it after the call.
+        /// </summary>
         public static void UtworzDomyslne()
         {
-
+            UnitOfWork UoW = Dodatki.Stale.UstalSesje();
+            new ProtokolSprzedazyBS_Seria(UoW) { Nazwa = "Domyślna", Seria = "PS", KolejnyNumer = 1, Typ = (TypNumeracji)Domyslne.Numerator_Typ, Domyslna = true }.Save();
+            UoW.CommitChanges();
         }
     
         private static string GenerujNumerDokumentu(string numer, int kolejnyNumer, string seria)
