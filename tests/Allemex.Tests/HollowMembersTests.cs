@@ -46,5 +46,29 @@ namespace Allemex.Tests
                 Allemex.Dodatki.Moduly.IdOperatora = -1;
             }
         }
+            [Fact]
+        public void CertificateWindowsOkKeepsWhatItWritesAndPassesTheCheck()
+        {
+            var sesja = new UnitOfWork(NowaWarstwa());
+            var dostawca = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Kopalnia" };
+            var certyfikat = new Allemex.Akcyza.CertyfikatJakosci(sesja);
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Akcyza.CertyfikatJakosci_Okno { Sesja = sesja, xModel = certyfikat })
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "teNazwaCertyfikatu").Text = "AKPSOSP-KOPALNIA";
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "teNumer").Text = "C/1";
+                    Field<DevExpress.XtraEditors.DateEdit>(okno, "dtDataUtworzenia").EditValue = new System.DateTime(2026, 12, 1);
+                    Field<DevExpress.XtraEditors.SearchLookUpEdit>(okno, "srcKontrahent").EditValue = dostawca;
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "ceZawartoscPopiolu").EditValue = 12.5m;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+            });
+            Assert.Equal("C/1", certyfikat.Numer);
+            Assert.Same(dostawca, certyfikat.Kontrahent);
+            Assert.Equal(12.5m, certyfikat.ZawartoscPopiolu);
+        }
     }
 }

@@ -336,14 +336,10 @@ namespace Allemex.Wydruki
 		
 		public int WersjaJezykowa
 		{
-			 get
-			{
-				return 0;
-			}
-			set
-			{
-			}
+		    get { return fWersjaJezykowa; }
+		    set { fWersjaJezykowa = value; }
 		}
+		private int fWersjaJezykowa;
 
 		protected override void Dispose(bool disposing)
 		{
