@@ -201,6 +201,7 @@ public class PZT_Okno : XtraForm
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public PZT_Okno()
 	{
+	    InitializeComponent();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -211,6 +212,14 @@ public class PZT_Okno : XtraForm
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void PZT_Okno_Load(object sender, EventArgs e)
 	{
+	    Numer.Text = Dokument.Numer;
+	    DataWystawienia.DateTime = Dokument.DataWystawienia;
+	    NumerRejestracyjny.Text = Dokument.NumerRejestracyjny;
+	    MasaPojazdu_PierwszeWazenie.Value = Dokument.MasaCalkowitaPojazdu_PierwszeWazenie;
+	    MasaPojazdu_DrugieWazenie.Value = Dokument.MasaCalkowitaPojazdu_DrugieWazenie;
+	    chk_BezKasy.Checked = Dokument.BezKasy;
+	    chk_BezMagazynu.Checked = Dokument.BezMagazynu;
+	    Lista.DataSource = Dokument.Pozycje;
 	}
 
 	/// <summary>
@@ -219,6 +228,17 @@ public class PZT_Okno : XtraForm
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void PrzyciskZapisz_Click(object sender, EventArgs e)
 	{
+	    // The editors back into the document, stored with its lines in the window's unit of work.
+	    Dokument.Numer = Numer.Text;
+	    Dokument.DataWystawienia = DataWystawienia.DateTime;
+	    Dokument.NumerRejestracyjny = NumerRejestracyjny.Text;
+	    Dokument.MasaCalkowitaPojazdu_PierwszeWazenie = MasaPojazdu_PierwszeWazenie.Value;
+	    Dokument.MasaCalkowitaPojazdu_DrugieWazenie = MasaPojazdu_DrugieWazenie.Value;
+	    Dokument.BezKasy = chk_BezKasy.Checked;
+	    Dokument.BezMagazynu = chk_BezMagazynu.Checked;
+	    Dokument.Save();
+	    sesja.CommitChanges();
+	    DialogResult = System.Windows.Forms.DialogResult.OK;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -243,10 +263,51 @@ public class PZT_Okno : XtraForm
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Dispose(bool disposing)
 	{
+	    if (disposing && components != null) components.Dispose();
+	    base.Dispose(disposing);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InitializeComponent()
 	{
+	    components = new Container();
+	    Numer = new TextEdit { Name = "Numer" };
+	    DataWystawienia = new DateEdit { Name = "DataWystawienia" };
+	    NumerRejestracyjny = new TextEdit { Name = "NumerRejestracyjny" };
+	    MasaPojazdu_PierwszeWazenie = new CalcEdit { Name = "MasaPojazdu_PierwszeWazenie" };
+	    MasaPojazdu_DrugieWazenie = new CalcEdit { Name = "MasaPojazdu_DrugieWazenie" };
+	    chk_BezKasy = new CheckEdit { Name = "chk_BezKasy", Text = "Bez kasy" };
+	    chk_BezMagazynu = new CheckEdit { Name = "chk_BezMagazynu", Text = "Bez magazynu" };
+	    SzukajKontrahenta = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit { Name = "SzukajKontrahenta" };
+	    SzukajKontrahenta.EditValueChanged += SzukajKontrahenta_EditValueChanged;
+	    PrzyciskDodaj = new SimpleButton { Name = "PrzyciskDodaj", Text = "Dodaj" };
+	    PrzyciskModyfikuj = new SimpleButton { Name = "PrzyciskModyfikuj", Text = "Modyfikuj" };
+	    PrzyciskDodaj.Click += PrzyciskDodaj_Click;
+	    PrzyciskModyfikuj.Click += PrzyciskModyfikuj_Click;
+	    System.Windows.Forms.Control[] edytory = { PrzyciskModyfikuj, PrzyciskDodaj, chk_BezMagazynu, chk_BezKasy, MasaPojazdu_DrugieWazenie, MasaPojazdu_PierwszeWazenie, NumerRejestracyjny, SzukajKontrahenta, DataWystawienia, Numer };
+	    foreach (System.Windows.Forms.Control edytor in edytory) edytor.Dock = System.Windows.Forms.DockStyle.Top;
+	    // the document's lines
+	    Lista = new DevExpress.XtraGrid.GridControl { Name = "Lista", Dock = System.Windows.Forms.DockStyle.Fill };
+	    WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "WidokListy", GridControl = Lista };
+	    WidokListy.Columns.AddRange(new[] {
+	        kolNazwaTowaru = new GridColumn { FieldName = "NazwaTowaru", Caption = "Towar", Visible = true },
+	        kolKodOdpadu = new GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true },
+	        kolIlosc = new GridColumn { FieldName = "Ilosc", Caption = "Ilość", Visible = true },
+	        kolJednostka = new GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true },
+	        kolCenaNetto = new GridColumn { FieldName = "CenaNetto", Caption = "Cena netto", Visible = true },
+	        kolWartoscNetto = new GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true } });
+	    WidokListy.OptionsBehavior.Editable = false;
+	    Lista.MainView = WidokListy;
+	    PrzyciskZapisz = new SimpleButton { Name = "PrzyciskZapisz", Text = "Zapisz", Dock = System.Windows.Forms.DockStyle.Bottom };
+	    PrzyciskAnuluj = new SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.Cancel };
+	    PrzyciskZapisz.Click += PrzyciskZapisz_Click;
+	    Controls.Add(Lista);
+	    Controls.AddRange(new System.Windows.Forms.Control[] { PrzyciskZapisz, PrzyciskAnuluj });
+	    Controls.AddRange(edytory);
+	    CancelButton = PrzyciskAnuluj;
+	    ClientSize = new System.Drawing.Size(800, 600);
+	    Name = "PZT_Okno";
+	    Text = "PZT";
+	    Load += PZT_Okno_Load;
 	}
 }
