@@ -302,5 +302,27 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void SalesProtocolCorrectionListOpensTheFocusedCorrectionAndDeletesIt()
+        {
+            NaSesji(sesja =>
+            {
+                new ProtokolSprzedazyBS_Korekta(sesja) { Numer = "KOR/1" }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ProtokolSprzedazyBS_Korekta_Lista())
+                    {
+                        var widok = Pokazana(lista);
+                        widok.FocusedRowHandle = 0;
+                        string otwarta = null;
+                        Kliknij(lista, "PrzyciskOtworz", okno => { otwarta = ((ProtokolSprzedazyBS_Korekta_Okno)okno).Dokument.Numer; okno.Close(); });
+                        Assert.Equal("KOR/1", otwarta);
+                        UsunPierwszy(lista, widok, "PrzyciskUsun");
+                    }
+                });
+                Assert.Equal(0, Ile<ProtokolSprzedazyBS_Korekta>(sesja));
+            });
+        }
     }
 }

@@ -69,16 +69,26 @@ namespace Allemex.Odpady
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
 
         private void PrzyciskOtworz_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            // The focused correction in its window, read again in a unit of work of its own (its Zapisz stores it).
+            if (!(WidokListy.GetFocusedRow() is ProtokolSprzedazyBS_Korekta wybrana)) return;
+            UnitOfWork sesja = new UnitOfWork(Dane.Session.DataLayer);
+            using (ProtokolSprzedazyBS_Korekta_Okno okno = new ProtokolSprzedazyBS_Korekta_Okno { Sesja = sesja, Dokument = sesja.GetObjectByKey<ProtokolSprzedazyBS_Korekta>(wybrana.Id) })
+                okno.ShowDialog(this);
+            Dane.Reload();
         }
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is ProtokolSprzedazyBS_Korekta wybrana)) return;
+            if (Komunikaty.Pytanie(Komunikaty.Slownik_PytanieOUsuniecie) != DialogResult.Yes) return;
+            wybrana.Delete();
+            Dane.Reload();
         }
 
         /// <summary>
@@ -86,7 +96,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
-
+            PrzyciskOtworz_ItemClick(sender, null);
         }
 
         private void Specjalne_OperacjeMagazynowe_Odpady_ItemClick(object sender, ItemClickEventArgs e)
@@ -119,11 +129,12 @@ namespace Allemex.Odpady
 
         private void MenuDrukuj_Lista_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            WidokListy.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Lista_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
 
         private void MenuRaporty_PozycjeDokumentow_ItemClick(object sender, ItemClickEventArgs e)
@@ -271,6 +282,7 @@ namespace Allemex.Odpady
             this.WidokListy.Name = "WidokListy";
             this.WidokListy.GridControl = this.Lista;
             this.Lista.DataSource = this.Dane;
+            this.Dane.ObjectType = typeof(ProtokolSprzedazyBS_Korekta);
             this.colNumer.Name = "colNumer";
             this.colNumer.FieldName = "Numer";
             this.colNumer.Caption = "Numer";
