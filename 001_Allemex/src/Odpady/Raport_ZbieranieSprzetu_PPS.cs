@@ -63,10 +63,12 @@ namespace Allemex.Odpady
 
         void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
 
         void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
         }
 
         protected override void Dispose(bool disposing)
