@@ -103,22 +103,27 @@ namespace Allemex.Odpady
         
         private void MenuEksportuj_XLS_ItemClick( object sender, ItemClickEventArgs e )
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick( object sender, ItemClickEventArgs e )
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuEksportuj_DOC_ItemClick( object sender, ItemClickEventArgs e )
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_DOC(Lista);
         }
 
         private void MenuEksportuj_DOCX_ItemClick( object sender, ItemClickEventArgs e )
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_DOCX(Lista);
         }
 
         private void MenuEksportuj_PDF_ItemClick( object sender, ItemClickEventArgs e )
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         private void MenuDrukuj_Drukuj_ItemClick( object sender, ItemClickEventArgs e )

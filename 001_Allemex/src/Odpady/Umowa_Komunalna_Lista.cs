@@ -110,18 +110,23 @@ namespace Allemex.Odpady
         }
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
         }
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
         /// <summary> 
         /// Wyczyść wszystkie używane zasoby.
