@@ -407,6 +407,8 @@ namespace Allemex.Odpady
 
         private void przechowywanie_AppointmentsChanged(object sender, PersistentObjectsEventArgs e)
         {
+            // A changed entry is committed at once, as an inserted one is.
+            Sesja.CommitChanges();
         }
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
