@@ -369,6 +369,9 @@ namespace Allemex.Odpady
 
         void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            // The contractor picked in the contractor picker goes on the document, read in its unit of work.
+            Allemex.Kontrahenci.xKontrahent wybrany = SI.WybierzKontrahenta();
+            if (wybrany != null) xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(wybrany.Oid);
         }
 
         void PrzyciskDrukuj_Click(object sender, EventArgs e)
