@@ -465,7 +465,7 @@ namespace Allemex.DemontazPojazdow {
         /// </summary>
         [Association("xMagazynPojazdow-xMagazynPojazdow_Czesc")]
         public XPCollection<xMagazynPojazdow_Czesc> Czesci {
-            get { return null; }
+            get { return GetCollection<xMagazynPojazdow_Czesc>(nameof(Czesci)); }
         }
         /// <summary>
         /// PersistentAlias lets XPO evaluate this expression in the database, so PozostalaWartosc

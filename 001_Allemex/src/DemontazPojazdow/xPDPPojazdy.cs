@@ -461,7 +461,7 @@ namespace Allemex.DemontazPojazdow
         {
             get 
             {
-                return null;
+                return GetCollection<xPDPPojazdy_Odpad>(nameof(Odpady));
             }
         }
 
@@ -475,7 +475,7 @@ namespace Allemex.DemontazPojazdow
         {
             get 
             {
-                return null;
+                return GetCollection<xPDPPojazdy_Czesc>(nameof(Czesci));
             }
         }
 

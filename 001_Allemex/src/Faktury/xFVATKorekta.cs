@@ -576,7 +576,7 @@ namespace Allemex.Faktury
         [Association("xFVATKorekta-xFVATKorekta_Pozycja")]
         public XPCollection<xFVATKorekta_Pozycja> Pozycje
         {
-            get { return null; }
+            get { return GetCollection<xFVATKorekta_Pozycja>(nameof(Pozycje)); }
         }
         /// <summary>
         /// These VAT summary lists are not persistent. After loading they are empty until rebuilt,

@@ -453,9 +453,9 @@ namespace Allemex.Odpady
 			}
 		}
 
-		public decimal ZyskNetto => 0m;
+		public decimal ZyskNetto => WartoscNetto - KosztMagazynowy;
 
-		public decimal Marza => 0m;
+		public decimal Marza => WartoscNetto == 0 ? 0m : ZyskNetto * 100 / WartoscNetto;
 
 		public bool TransportDoCentrali
 		{

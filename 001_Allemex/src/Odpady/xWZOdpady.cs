@@ -937,15 +937,15 @@ namespace Allemex.Odpady
 
         #region pomocnicze właściwości (niezapisywalne)
         /// <summary>
-        /// Profit and margin are derived for display only and never saved. Both always return 0
-        /// here.
+        /// Profit and margin are derived for display only and never saved: the net value less the
+        /// stock cost, and that profit as a percentage of the net value (0 without a value).
         /// </summary>
         [NonPersistent, Delayed]
         public decimal ZyskNetto
         {
             get
             {
-                return 0;
+                return WartoscNetto - KosztMagazynowy;
             }
         }
         [NonPersistent, Delayed]
@@ -953,7 +953,7 @@ namespace Allemex.Odpady
         {
             get
             {
-                return 0;
+                return WartoscNetto == 0 ? 0 : ZyskNetto * 100 / WartoscNetto;
             }
         }
 
