@@ -324,5 +324,25 @@ namespace Allemex.Tests
                 Assert.Equal(0, Ile<ProtokolSprzedazyBS_Korekta>(sesja));
             });
         }
+
+        [Fact]
+        public void TransferProtocolListOpensTheFocusedProtocolInTheEditorItsAddOpens()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/7", DataWystawienia = new DateTime(2024, 6, 3) }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ProtokolPrzekazania_OF_Lista())
+                    {
+                        Pokazana(lista).FocusedRowHandle = 0;
+                        string otwarty = null;
+                        using (Gdy(lista, okno => { otwarty = ((PPS_2_Edytor)okno).Podglad.Numer; okno.Close(); }))
+                            lista.GetType().GetMethod("WidokListy_DoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lista, new object[] { null, EventArgs.Empty });
+                        Assert.Equal("PPS/7", otwarty);
+                    }
+                });
+            });
+        }
     }
 }
