@@ -31,6 +31,7 @@ namespace Allemex.Odpady {
         public System.Collections.Generic.List<PozycjaRaportuImportu> RaportImportu;
         #endregion
         public Import_PZ_WZ_Sage_Forte_Okno() {
+            InitializeComponent();
         }
         #region Funkcje publiczne
         /// <summary>
@@ -76,11 +77,63 @@ namespace Allemex.Odpady {
         }
 
         private void PrzyciskEksportuj_XLS_Click(object sender, System.EventArgs e) {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista_Raport);
         }
 
         private void PrzyciskWyczysc_Click(object sender, System.EventArgs e) {
+            RaportImportu?.Clear();
+            Lista_Raport.RefreshDataSource();
         }
         #endregion
+
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.DataOd = new DevExpress.XtraEditors.DateEdit { Name = "DataOd" };
+            this.DataDo = new DevExpress.XtraEditors.DateEdit { Name = "DataDo" };
+            this.cmbMagazyn = new DevExpress.XtraEditors.ComboBoxEdit { Name = "cmbMagazyn" };
+            this.cmb_Kasa = new DevExpress.XtraEditors.ComboBoxEdit { Name = "cmb_Kasa" };
+            this.cmbMagazynForte = new DevExpress.XtraEditors.ComboBoxEdit { Name = "cmbMagazynForte" };
+            this.BezKasy = new DevExpress.XtraEditors.CheckEdit { Name = "BezKasy", Text = "Bez kasy" };
+            this.BezMagazynu_check = new DevExpress.XtraEditors.CheckEdit { Name = "BezMagazynu_check", Text = "Bez magazynu" };
+            this.Lista = new DevExpress.XtraGrid.GridControl { Name = "Lista" };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.LinkZaznaczWszystkie = new DevExpress.XtraEditors.HyperLinkEdit { Name = "LinkZaznaczWszystkie", EditValue = "Zaznacz wszystkie" };
+            this.LinkOdznaczWszystkie = new DevExpress.XtraEditors.HyperLinkEdit { Name = "LinkOdznaczWszystkie", EditValue = "Odznacz wszystkie" };
+            this.Lista_Raport = new DevExpress.XtraGrid.GridControl { Name = "Lista_Raport" };
+            this.WidokListy_Raport = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.PrzyciskWyczysc = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskWyczysc", Text = "Wyczyść" };
+            this.PrzyciskEksportuj_XLS = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskEksportuj_XLS", Text = "Eksportuj XLS" };
+            this.PrzyciskImportuj = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskImportuj", Text = "Importuj" };
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", DialogResult = System.Windows.Forms.DialogResult.Cancel };
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Name = "layoutControl1", Dock = System.Windows.Forms.DockStyle.Fill };
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup { GroupBordersVisible = false };
+            this.SuspendLayout();
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.GridControl = this.Lista;
+            this.Lista_Raport.MainView = this.WidokListy_Raport;
+            this.WidokListy_Raport.GridControl = this.Lista_Raport;
+            this.WidokListy.CellValueChanged += this.WidokListy_CellValueChanged;
+            this.LinkZaznaczWszystkie.OpenLink += this.LinkZaznaczWszystkie_OpenLink;
+            this.LinkOdznaczWszystkie.OpenLink += this.LinkOdznaczWszystkie_OpenLink;
+            this.PrzyciskWyczysc.Click += this.PrzyciskWyczysc_Click;
+            this.PrzyciskEksportuj_XLS.Click += this.PrzyciskEksportuj_XLS_Click;
+            this.PrzyciskImportuj.Click += this.PrzyciskImportuj_Click;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            foreach (System.Windows.Forms.Control kontrolka in new System.Windows.Forms.Control[] {
+                this.DataOd, this.DataDo, this.cmbMagazyn, this.cmb_Kasa, this.cmbMagazynForte, this.BezKasy, this.BezMagazynu_check, this.Lista,
+                this.LinkZaznaczWszystkie, this.LinkOdznaczWszystkie, this.Lista_Raport, this.PrzyciskWyczysc, this.PrzyciskEksportuj_XLS, this.PrzyciskImportuj, this.PrzyciskAnuluj }) {
+                this.layoutControl1.Controls.Add(kontrolka);
+                this.layoutControlGroup1.AddItem(new DevExpress.XtraLayout.LayoutControlItem { Control = kontrolka, Text = kontrolka.Name });
+            }
+            this.AcceptButton = this.PrzyciskImportuj;
+            this.CancelButton = this.PrzyciskAnuluj;
+            this.ClientSize = new System.Drawing.Size(700, 600);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "Import_PZ_WZ_Sage_Forte_Okno";
+            this.Text = "Import dokumentów z Sage Forte";
+            this.Load += this.Import_PZ_WZ_Sage_Forte_Okno_Load;
+            this.ResumeLayout(false);
+        }
     }
 
     /// <summary>

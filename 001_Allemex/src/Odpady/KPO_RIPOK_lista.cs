@@ -57,7 +57,8 @@ namespace Allemex.Odpady
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Dane.Reload();
+            WidokListy.RefreshData();
         }
 
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
@@ -70,6 +71,11 @@ namespace Allemex.Odpady
 
         private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is KPO_RIPOK karta && XtraMessageBox.Show("Czy na pewno usunąć kartę ?", "Pytanie", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            {
+                karta.Delete();
+                Przycisk_Odswiez_ItemClick(sender, e);
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -134,6 +140,7 @@ namespace Allemex.Odpady
             this.WidokListy.Name = "WidokListy";
             this.WidokListy.GridControl = this.Lista;
             this.Lista.DataSource = this.Dane;
+            this.Dane.ObjectType = typeof(KPO_RIPOK);
             this.colDataWystawienia.Name = "colDataWystawienia";
             this.colDataWystawienia.FieldName = "DataWystawienia";
             this.colDataWystawienia.Caption = "Data Wystawienia";

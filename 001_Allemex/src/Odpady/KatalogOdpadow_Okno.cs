@@ -103,26 +103,32 @@ namespace Allemex.Odpady
 
         private void Przycisk_Rozwin_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ExpandAllGroups();
         }
 
         private void Przycisk_Zwin_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.CollapseAllGroups();
         }
 
         private void Przycisk_Wszysko_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Criteria = null;
         }
 
         private void Przycisk_Ulubione_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Criteria = new DevExpress.Data.Filtering.BinaryOperator("Ulubiony", true);
         }
 
         private void Przycisk_Ulubiony_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            UstawUlubiony(true);
         }
 
         private void Przycisk_UsunUlubiony_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            UstawUlubiony(false);
         }
 
         private void WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
@@ -131,32 +137,42 @@ namespace Allemex.Odpady
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         private void MenuSpecjalne_AktualizujKatalog_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            xKodOdpadu.BDO_AktualizujKatalog();
+            Dane.Reload();
         }
 
         private void Szukaj_EditValueChanged(object sender, EventArgs e)
         {
+            WidokListy.ApplyFindFilter(Szukaj.Text);
         }
 
         private void MenuSpecjalne_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Edytuj(null);
         }
 
         private void MenuSpecjalne_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            if (xModel != null && okDialog.Okno_PytanieTak("USUNĄĆ ?", "Czy na pewno usunąć kod odpadu " + xModel.Kod + " ?"))
+            {
+                xModel.Delete();
+                Dane.Reload();
+            }
         }
 
         private void MenuSpecjalne_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            if (xModel != null) Edytuj(xModel);
         }
 
         /// <summary>
@@ -176,6 +192,27 @@ namespace Allemex.Odpady
         private void Oznacz_Biodegradowalne(string KodOdpadu, UnitOfWork Sesja)
         {
 
+        }
+
+        /// <summary>Marks the focused code as a favourite (or not) and stores it.</summary>
+        private void UstawUlubiony(bool Ulubiony)
+        {
+            if (xModel == null) return;
+            xModel.Ulubiony = Ulubiony;
+            xModel.Save();
+        }
+
+        /// <summary>Opens the code editor on the code (a new one when null) in a unit of work of its own, and reloads the catalogue.</summary>
+        private void Edytuj(xKodOdpadu Kod)
+        {
+            var uow = new UnitOfWork(Dane.Session.DataLayer);
+            using (var okno = new xKodOdpadu_Okno())
+            {
+                okno.Sesja = uow;
+                okno.xModel = Kod == null ? new xKodOdpadu(uow) : uow.GetObjectByKey<xKodOdpadu>(Kod.Id);
+                okno.ShowDialog(this);
+            }
+            Dane.Reload();
         }
 
         private void MenuSpecjalne_KodyKomunalne_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

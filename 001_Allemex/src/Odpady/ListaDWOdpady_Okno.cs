@@ -134,6 +134,11 @@ namespace Allemex.Odpady
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is xDWOdpady_Pozycja Doc_DW && okDialog.Okno_PytanieTak("USUNĄĆ ?", "Czy na pewno usunąć zaznaczoną pozycję ?"))
+            {
+                Doc_DW.Delete();
+                PrzyciskOdswiez_ItemClick(sender, e);
+            }
         }
 
 

@@ -51,6 +51,11 @@ namespace Allemex.Odpady
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is Magazyn magazyn && okDialog.Okno_PytanieTak("USUNĄĆ ?", "Czy na pewno usunąć magazyn ?"))
+            {
+                magazyn.Delete();
+                PrzyciskOdswiez_ItemClick(sender, e);
+            }
         }
 
         
@@ -72,6 +77,8 @@ namespace Allemex.Odpady
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
+            WidokListy.RefreshData();
         }
 
         //-------------------------------------------------------------------------

@@ -98,9 +98,17 @@ namespace Allemex.Odpady {
 
     private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
 
-    private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      Dane.Reload();
+      WidokListy.RefreshData();
+    }
 
-    private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      if(WidokListy.GetFocusedRow() is xPPO2 xDokument && XtraMessageBox.Show("Czy na pewno usunąć dokument ?", Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+        xDokument.Delete();
+        PrzyciskOdswiez_ItemClick(sender, e);
+      }
+    }
 
     private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
 
@@ -108,13 +116,23 @@ namespace Allemex.Odpady {
 
     private void WidokListy_DoubleClick(object sender, EventArgs e) { }
 
-    private void MenuRaporty_Raporty_PPO2_Okno_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void MenuRaporty_Raporty_PPO2_Okno_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      Allemex.Program.OtworzOknoNaKarcie(new Raporty_PPO2_Okno());
+    }
 
-    private void MenuRaporty_PPO2_Dokumenty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void MenuRaporty_PPO2_Dokumenty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      Allemex.Program.OtworzOknoNaKarcie(new Raporty_PPO2_Dokumenty_Okno());
+    }
 
-    private void MenuDrukuj_Lista_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void MenuDrukuj_Lista_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+      Lista.Print();
+    }
 
-    private void MenuDrukuj_PodgladListy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void MenuDrukuj_PodgladListy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+      Lista.ShowPrintPreview();
+    }
 
     /// <summary>
     /// Shows the stock operation history for the focused document's own number. A focused row that
@@ -242,9 +260,15 @@ namespace Allemex.Odpady {
       }
     }
 
-    private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+      Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xPPO2));
+    }
 
-    private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+      Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xPPO2), false);
+    }
 
     protected override void Dispose(bool disposing) {
       if(disposing && (components != null)) {

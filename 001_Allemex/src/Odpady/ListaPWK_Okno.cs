@@ -21,8 +21,7 @@ namespace Allemex.Odpady {
     private DevExpress.XtraBars.BarDockControl barDockControlLeft;
     private DevExpress.XtraBars.BarDockControl barDockControlRight;
     /// <summary>
-    /// The grid's DataSource is never set to Dane here, so these rows must be bound to Lista
-    /// elsewhere before the grid shows anything.
+    /// The pickup documents the grid shows.
     /// </summary>
     private DevExpress.Xpo.XPCollection Dane;
     private DevExpress.XtraGrid.GridControl Lista;
@@ -56,29 +55,51 @@ namespace Allemex.Odpady {
       InitializeComponent();
     }
 
-    private void Otworz() { }
+    /// <summary>Opens the pickup document editor on the document (a new one when null), in a unit of work of its own, and reloads the list.</summary>
+    private void Otworz(PotwierdzenieWystawieniaKontenera xDokument = null) {
+      var uow = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+      using(var okno = new PWKOkno { Sesja = uow, xModel = xDokument == null ? new PotwierdzenieWystawieniaKontenera(uow) : uow.GetObjectByKey<PotwierdzenieWystawieniaKontenera>(xDokument.Id) })
+        okno.ShowDialog(this);
+      Przycisk_Odswiez_ItemClick(null, null);
+    }
 
-    private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Otworz(); }
 
-    private void ModyfikujDokument() { }
+    private void ModyfikujDokument() {
+      if(WidokListy.GetFocusedRow() is PotwierdzenieWystawieniaKontenera xDokument) Otworz(xDokument);
+    }
 
-    private void UsunDokument() { }
+    private void UsunDokument() {
+      if(WidokListy.GetFocusedRow() is PotwierdzenieWystawieniaKontenera xDokument && XtraMessageBox.Show("Czy na pewno usunąć dokument ?", Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+        xDokument.Delete();
+        Przycisk_Odswiez_ItemClick(null, null);
+      }
+    }
 
     /// <summary>
     /// This handler is attached to the GridControl, not to WidokListy, so it also fires on
     /// double-clicks outside the data rows.
     /// </summary>
-    private void Lista_DoubleClick(object sender, EventArgs e) { }
+    private void Lista_DoubleClick(object sender, EventArgs e) { ModyfikujDokument(); }
 
-    private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { ModyfikujDokument(); }
 
-    private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { UsunDokument(); }
 
-    private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      Dane.Reload();
+      WidokListy.RefreshData();
+    }
 
-    private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+      (WidokListy.GetFocusedRow() as PotwierdzenieWystawieniaKontenera)?.Drukuj(false);
+    }
 
-    private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+      (WidokListy.GetFocusedRow() as PotwierdzenieWystawieniaKontenera)?.Drukuj(true);
+    }
 
     private void ListaPWK_Okno_Load(object sender, EventArgs e) { }
 
@@ -93,9 +114,15 @@ namespace Allemex.Odpady {
     /// </summary>
     private void MenuPowiazane_PZ_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
 
-    private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+      Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(PotwierdzenieWystawieniaKontenera), false);
+    }
 
-    private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+      Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(PotwierdzenieWystawieniaKontenera));
+    }
 
     protected override void Dispose(bool disposing) {
       if(disposing && (components != null)) {
@@ -197,6 +224,8 @@ namespace Allemex.Odpady {
       Lista.Name = "Lista";
       Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { WidokListy });
       Lista.DoubleClick += Lista_DoubleClick;
+      Lista.DataSource = Dane;
+      Dane.ObjectType = typeof(PotwierdzenieWystawieniaKontenera);
 
       WidokListy.GridControl = Lista;
       WidokListy.Name = "WidokListy";

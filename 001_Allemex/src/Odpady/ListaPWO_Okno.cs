@@ -139,6 +139,11 @@ namespace Allemex.Odpady
 
 		public void UsunDokument()
 		{
+			if (WidokListy.GetFocusedRow() is xPWO xDokument && okDialog.Okno_PytanieTak("USUNĄĆ DOKUMENT ?", "Czy na pewno usunąć dokument " + xDokument.Numer + " ?"))
+			{
+				xDokument.Delete();
+				PrzyciskOdswiez_ItemClick(null, null);
+			}
 		}
 
 		private void PrzyciskWystaw_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -155,18 +160,23 @@ namespace Allemex.Odpady
 
 		private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			UsunDokument();
 		}
 
 		private void PrzyciskDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			(WidokListy.GetFocusedRow() as xPWO)?.Drukuj(false);
 		}
 
 		private void PrzyciskPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			(WidokListy.GetFocusedRow() as xPWO)?.Drukuj(true);
 		}
 
 		private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Dane.Reload();
+			WidokListy.RefreshData();
 		}
 
 		private void WidokListy_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
@@ -179,6 +189,11 @@ namespace Allemex.Odpady
 
 		private void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			using (var xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno())
+			{
+				xLista.Otworz(1);
+				xLista.ShowDialog();
+			}
 		}
 
 		private void ListaPWO_Okno_Shown(object sender, EventArgs e)
@@ -195,6 +210,8 @@ namespace Allemex.Odpady
 
 		private void Przycisk_OK_Click(object sender, EventArgs e)
 		{
+			WybranyDokument = WidokListy.GetFocusedRow() as xPWO;
+			DialogResult = DialogResult.OK;
 		}
 
 		private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -211,6 +228,7 @@ namespace Allemex.Odpady
 
 		private void MenuWyswietl_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Dane.Criteria = null;
 		}
 
 		private void MenuEksportuj_SubiektGT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -222,12 +240,14 @@ namespace Allemex.Odpady
 		}
 
 		private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-		{
-		}
+{
+	Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xPWO));
+}
 
 		private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-		{
-		}
+{
+	Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xPWO), false);
+}
 
 		private void MenuSpecjalne_PrzyspiszGrupe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
@@ -235,6 +255,9 @@ namespace Allemex.Odpady
 
 		private void MenuImportuj_SAGE_FORTE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			using (var okno = new Import_PZ_WZ_Sage_Forte_Okno { Typ_Dokumentu = Allemex.Dodatki.TypDokumentu.PWO })
+				okno.ShowDialog(this);
+			PrzyciskOdswiez_ItemClick(sender, e);
 		}
 
 		private void Przycisk_Dodaj_Kopia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -279,14 +302,26 @@ namespace Allemex.Odpady
 
 		private void MenuSpecjalne_Archiwalny_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			foreach (int wiersz in WidokListy.GetSelectedRows())
+				if (WidokListy.GetRow(wiersz) is xPWO xDokument)
+				{
+					xDokument.Archiwalny = true;
+					xDokument.Save();
+				}
+			WidokListy.RefreshData();
 		}
 
 		private void MenuSpecjalne_Archiwalne_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (!okDialog.Okno_PytanieTak("USUNĄĆ ?", "Czy na pewno usunąć zaznaczone dokumenty archiwalne ?")) return;
+			foreach (var xDokument in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<xPWO>(System.Linq.Enumerable.Select(WidokListy.GetSelectedRows(), w => WidokListy.GetRow(w)))))
+				if (xDokument.Archiwalny) xDokument.Delete();
+			Dane.Reload();
 		}
 
 		private void MenuWidok_Biezace_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Dane.Criteria = new DevExpress.Data.Filtering.BinaryOperator("Archiwalny", false);
 		}
 
 		private void MenuBDO_WeryfikujIstnienie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -299,10 +334,171 @@ namespace Allemex.Odpady
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null) components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
+			this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+			this.bar1 = new DevExpress.XtraBars.Bar();
+			this.PrzyciskWystaw = new DevExpress.XtraBars.BarButtonItem { Caption = "Wystaw" };
+			this.Przycisk_Dodaj_Kopia = new DevExpress.XtraBars.BarButtonItem { Caption = "Dodaj kopię" };
+			this.PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Modyfikuj" };
+			this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń" };
+			this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem { Caption = "Odśwież" };
+			this.PrzyciskDrukuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Drukuj" };
+			this.PrzyciskPodgladWydruku = new DevExpress.XtraBars.BarButtonItem { Caption = "Podgląd wydruku" };
+			this.Przycisk_UstawFlage = new DevExpress.XtraBars.BarButtonItem { Caption = "Ustaw flagę" };
+			this.Przycisk_UsunFlage = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń flagę" };
+			this.MenuWyswietl_Data = new DevExpress.XtraBars.BarButtonItem { Caption = "Data" };
+			this.MenuWyswietl_Wszystkie = new DevExpress.XtraBars.BarButtonItem { Caption = "Wszystkie" };
+			this.MenuWidok_Biezace = new DevExpress.XtraBars.BarButtonItem { Caption = "Biezace" };
+			this.MenuUstawienia_Resetuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Resetuj" };
+			this.MenuEksportuj_SubiektGT = new DevExpress.XtraBars.BarButtonItem { Caption = "SubiektGT" };
+			this.MenuImportuj_SAGE_FORTE = new DevExpress.XtraBars.BarButtonItem { Caption = "SAGE FORTE" };
+			this.MenuImportuj_XLSX = new DevExpress.XtraBars.BarButtonItem { Caption = "XLSX" };
+			this.MenuSpecjalne_OperacjeMagazynowe = new DevExpress.XtraBars.BarButtonItem { Caption = "OperacjeMagazynowe" };
+			this.MenuSpecjalne_PrzypiszOddzial = new DevExpress.XtraBars.BarButtonItem { Caption = "PrzypiszOddzial" };
+			this.MenuSpecjalne_PrzyspiszGrupe = new DevExpress.XtraBars.BarButtonItem { Caption = "PrzyspiszGrupe" };
+			this.MenuSpecjalne_Instalacja = new DevExpress.XtraBars.BarButtonItem { Caption = "Instalacja" };
+			this.MenuSpecjalne_Anuluj_PowiazanieInstalacja = new DevExpress.XtraBars.BarButtonItem { Caption = "Anuluj PowiazanieInstalacja" };
+			this.MenuSpecjalne_AktualizujOddzialy = new DevExpress.XtraBars.BarButtonItem { Caption = "AktualizujOddzialy" };
+			this.MenuSpecjalne_Magazyn_WywolajSkutek = new DevExpress.XtraBars.BarButtonItem { Caption = "Magazyn WywolajSkutek" };
+			this.MenuSpecjalne_PrzypiszKEO = new DevExpress.XtraBars.BarButtonItem { Caption = "PrzypiszKEO" };
+			this.MenuSpecjalne_WytwarzanieInstalacja = new DevExpress.XtraBars.BarButtonItem { Caption = "WytwarzanieInstalacja" };
+			this.MenuSpecjalne_Archiwalny_Oznacz = new DevExpress.XtraBars.BarButtonItem { Caption = "Archiwalny Oznacz" };
+			this.MenuSpecjalne_Archiwalne_Usun = new DevExpress.XtraBars.BarButtonItem { Caption = "Archiwalne Usun" };
+			this.MenuBDO_Wyslij = new DevExpress.XtraBars.BarButtonItem { Caption = "Wyslij" };
+			this.MenuBDO_Wycofaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Wycofaj" };
+			this.MenuBDO_WeryfikujIstnienie = new DevExpress.XtraBars.BarButtonItem { Caption = "WeryfikujIstnienie" };
+			this.MenuWyswietl = new DevExpress.XtraBars.BarSubItem { Caption = "Wyświetl" };
+			this.MenuUstawienia = new DevExpress.XtraBars.BarSubItem { Caption = "Ustawienia" };
+			this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem { Caption = "Eksportuj" };
+			this.MenuImportuj = new DevExpress.XtraBars.BarSubItem { Caption = "Importuj" };
+			this.barSubItem1 = new DevExpress.XtraBars.BarSubItem { Caption = "Specjalne" };
+			this.barSubItem5 = new DevExpress.XtraBars.BarSubItem { Caption = "BDO" };
+			this.MenuEksportuj_Lista = new DevExpress.XtraBars.BarSubItem { Caption = "Lista" };
+			this.barDockControlTop = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Top };
+			this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Bottom };
+			this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Left };
+			this.barDockControlRight = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Right };
+			this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+			this.Lista = new GridControl();
+			this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+			this.ListaPWO_KolumnaNumer = new GridColumn { FieldName = "Numer", Caption = "Numer", Visible = true };
+			this.ListaPWO_KolumnaData = new GridColumn { FieldName = "DataWystawienia", Caption = "Data", Visible = true };
+			this.ListaPWO_NazwaTowaru = new GridColumn { FieldName = "NazwaTowaru", Caption = "Towar", Visible = true };
+			this.ListaPWO_KolumnaKodOdpadu = new GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true };
+			this.ListaPWO_KolumnaMasa = new GridColumn { FieldName = "Ilosc", Caption = "Masa", Visible = true };
+			this.colJednostka = new GridColumn { FieldName = "Jednostka", Caption = "Jm", Visible = true };
+			this.ListaPWO_KolumnaKEO = new GridColumn { FieldName = "KEO", Caption = "KEO", Visible = true };
+			this.ListaPWO_KolumnaOddzial = new GridColumn { FieldName = "Oddzial", Caption = "Oddział", Visible = true };
+			this.ListaPWO_KolumnaMagazyn = new GridColumn { FieldName = "Magazyn", Caption = "Magazyn", Visible = true };
+			this.ListaPWO_ZrodloPowstania = new GridColumn { FieldName = "ZrodloPowstania", Caption = "Źródło powstania", Visible = true };
+			this.ListaPWO_PowodPowstania = new GridColumn { FieldName = "PowodPowstania", Caption = "Powód powstania", Visible = true };
+			this.ListaPWO_KolumnaMiasto = new GridColumn { FieldName = "Miasto", Caption = "Miasto", Visible = true };
+			this.ListaPWO_KolumnaGmina = new GridColumn { FieldName = "Gmina", Caption = "Gmina", Visible = true };
+			this.colFlaga = new GridColumn { FieldName = "Flaga", Caption = "Flaga", Visible = true };
+			this.colArchiwalny = new GridColumn { FieldName = "Archiwalny", Caption = "Archiwalny", Visible = true };
+			this.colKomentarz = new GridColumn { FieldName = "Komentarz", Caption = "Komentarz", Visible = true };
+			this.Przycisk_OK = new SimpleButton { Text = "OK", Name = "Przycisk_OK" };
+			this.Przycisk_Anuluj = new SimpleButton { Text = "Anuluj", Name = "Przycisk_Anuluj", DialogResult = DialogResult.Cancel };
+			this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Dock = DockStyle.Fill, Name = "layoutControl1" };
+			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup { GroupBordersVisible = false };
+			this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem { Control = this.Lista, TextVisible = false };
+			this.Kontener_Pusty = new DevExpress.XtraLayout.EmptySpaceItem();
+			this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem { Control = this.Przycisk_OK, TextVisible = false };
+			this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem { Control = this.Przycisk_Anuluj, TextVisible = false };
+			this.SuspendLayout();
+			this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+			this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+			this.barDockControlTop.Manager = this.PaskiNarzedzi;
+			this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
+			this.barDockControlBottom.Manager = this.PaskiNarzedzi;
+			this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
+			this.barDockControlLeft.Manager = this.PaskiNarzedzi;
+			this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
+			this.barDockControlRight.Manager = this.PaskiNarzedzi;
+			this.PaskiNarzedzi.Form = this;
+			this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskWystaw, this.Przycisk_Dodaj_Kopia, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.PrzyciskOdswiez, this.PrzyciskDrukuj, this.PrzyciskPodgladWydruku, this.Przycisk_UstawFlage, this.Przycisk_UsunFlage, this.MenuWyswietl_Data, this.MenuWyswietl_Wszystkie, this.MenuWidok_Biezace, this.MenuUstawienia_Resetuj, this.MenuEksportuj_SubiektGT, this.MenuImportuj_SAGE_FORTE, this.MenuImportuj_XLSX, this.MenuSpecjalne_OperacjeMagazynowe, this.MenuSpecjalne_PrzypiszOddzial, this.MenuSpecjalne_PrzyspiszGrupe, this.MenuSpecjalne_Instalacja, this.MenuSpecjalne_Anuluj_PowiazanieInstalacja, this.MenuSpecjalne_AktualizujOddzialy, this.MenuSpecjalne_Magazyn_WywolajSkutek, this.MenuSpecjalne_PrzypiszKEO, this.MenuSpecjalne_WytwarzanieInstalacja, this.MenuSpecjalne_Archiwalny_Oznacz, this.MenuSpecjalne_Archiwalne_Usun, this.MenuBDO_Wyslij, this.MenuBDO_Wycofaj, this.MenuBDO_WeryfikujIstnienie, this.MenuWyswietl, this.MenuUstawienia, this.MenuEksportuj, this.MenuImportuj, this.barSubItem1, this.barSubItem5, this.MenuEksportuj_Lista });
+			this.bar1.BarName = "bar1";
+			this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+			this.bar1.AddItems(new DevExpress.XtraBars.BarItem[] { this.PrzyciskWystaw, this.Przycisk_Dodaj_Kopia, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.PrzyciskOdswiez, this.PrzyciskDrukuj, this.PrzyciskPodgladWydruku, this.Przycisk_UstawFlage, this.Przycisk_UsunFlage, this.MenuWyswietl, this.barSubItem1, this.MenuEksportuj, this.MenuImportuj, this.barSubItem5, this.MenuUstawienia });
+			this.MenuWyswietl.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuWyswietl_Data, this.MenuWyswietl_Wszystkie, this.MenuWidok_Biezace });
+			this.MenuUstawienia.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuUstawienia_Resetuj });
+			this.MenuEksportuj.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuEksportuj_SubiektGT, this.MenuEksportuj_Lista });
+			this.MenuImportuj.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuImportuj_SAGE_FORTE, this.MenuImportuj_XLSX });
+			this.barSubItem1.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuSpecjalne_OperacjeMagazynowe, this.MenuSpecjalne_PrzypiszOddzial, this.MenuSpecjalne_PrzyspiszGrupe, this.MenuSpecjalne_Instalacja, this.MenuSpecjalne_Anuluj_PowiazanieInstalacja, this.MenuSpecjalne_AktualizujOddzialy, this.MenuSpecjalne_Magazyn_WywolajSkutek, this.MenuSpecjalne_PrzypiszKEO, this.MenuSpecjalne_WytwarzanieInstalacja, this.MenuSpecjalne_Archiwalny_Oznacz, this.MenuSpecjalne_Archiwalne_Usun });
+			this.barSubItem5.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuBDO_Wyslij, this.MenuBDO_Wycofaj, this.MenuBDO_WeryfikujIstnienie });
+			this.PrzyciskWystaw.ItemClick += this.PrzyciskWystaw_ItemClick;
+			this.Przycisk_Dodaj_Kopia.ItemClick += this.Przycisk_Dodaj_Kopia_ItemClick;
+			this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
+			this.PrzyciskUsun.ItemClick += this.PrzyciskUsun_ItemClick;
+			this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+			this.PrzyciskDrukuj.ItemClick += this.PrzyciskDrukuj_ItemClick;
+			this.PrzyciskPodgladWydruku.ItemClick += this.PrzyciskPodgladWydruku_ItemClick;
+			this.Przycisk_UstawFlage.ItemClick += this.Przycisk_UstawFlage_ItemClick;
+			this.Przycisk_UsunFlage.ItemClick += this.Przycisk_UsunFlage_ItemClick;
+			this.MenuWyswietl_Data.ItemClick += this.MenuWyswietl_Data_ItemClick;
+			this.MenuWyswietl_Wszystkie.ItemClick += this.MenuWyswietl_Wszystkie_ItemClick;
+			this.MenuWidok_Biezace.ItemClick += this.MenuWidok_Biezace_ItemClick;
+			this.MenuUstawienia_Resetuj.ItemClick += this.MenuUstawienia_Resetuj_ItemClick;
+			this.MenuEksportuj_SubiektGT.ItemClick += this.MenuEksportuj_SubiektGT_ItemClick;
+			this.MenuImportuj_SAGE_FORTE.ItemClick += this.MenuImportuj_SAGE_FORTE_ItemClick;
+			this.MenuImportuj_XLSX.ItemClick += this.MenuImportuj_XLSX_ItemClick;
+			this.MenuSpecjalne_OperacjeMagazynowe.ItemClick += this.MenuSpecjalne_OperacjeMagazynowe_ItemClick;
+			this.MenuSpecjalne_PrzypiszOddzial.ItemClick += this.MenuSpecjalne_PrzypiszOddzial_ItemClick;
+			this.MenuSpecjalne_PrzyspiszGrupe.ItemClick += this.MenuSpecjalne_PrzyspiszGrupe_ItemClick;
+			this.MenuSpecjalne_Instalacja.ItemClick += this.MenuSpecjalne_Instalacja_ItemClick;
+			this.MenuSpecjalne_Anuluj_PowiazanieInstalacja.ItemClick += this.MenuSpecjalne_Anuluj_PowiazanieInstalacja_ItemClick;
+			this.MenuSpecjalne_AktualizujOddzialy.ItemClick += this.MenuSpecjalne_AktualizujOddzialy_ItemClick;
+			this.MenuSpecjalne_Magazyn_WywolajSkutek.ItemClick += this.MenuSpecjalne_Magazyn_WywolajSkutek_ItemClick;
+			this.MenuSpecjalne_PrzypiszKEO.ItemClick += this.MenuSpecjalne_PrzypiszKEO_ItemClick;
+			this.MenuSpecjalne_WytwarzanieInstalacja.ItemClick += this.MenuSpecjalne_WytwarzanieInstalacja_ItemClick;
+			this.MenuSpecjalne_Archiwalny_Oznacz.ItemClick += this.MenuSpecjalne_Archiwalny_Oznacz_ItemClick;
+			this.MenuSpecjalne_Archiwalne_Usun.ItemClick += this.MenuSpecjalne_Archiwalne_Usun_ItemClick;
+			this.MenuBDO_Wyslij.ItemClick += this.MenuBDO_Wyslij_ItemClick;
+			this.MenuBDO_Wycofaj.ItemClick += this.MenuBDO_Wycofaj_ItemClick;
+			this.MenuBDO_WeryfikujIstnienie.ItemClick += this.MenuBDO_WeryfikujIstnienie_ItemClick;
+			this.Dane.ObjectType = typeof(xPWO);
+			this.Lista.DataSource = this.Dane;
+			this.Lista.MainView = this.WidokListy;
+			this.Lista.MenuManager = this.PaskiNarzedzi;
+			this.Lista.Name = "Lista";
+			this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
+			this.Lista.DoubleClick += this.Lista_DoubleClick;
+			this.WidokListy.GridControl = this.Lista;
+			this.WidokListy.Name = "WidokListy";
+			this.WidokListy.OptionsSelection.MultiSelect = true;
+			this.WidokListy.Columns.AddRange(new GridColumn[] { this.ListaPWO_KolumnaNumer, this.ListaPWO_KolumnaData, this.ListaPWO_NazwaTowaru, this.ListaPWO_KolumnaKodOdpadu, this.ListaPWO_KolumnaMasa, this.colJednostka, this.ListaPWO_KolumnaKEO, this.ListaPWO_KolumnaOddzial, this.ListaPWO_KolumnaMagazyn, this.ListaPWO_ZrodloPowstania, this.ListaPWO_PowodPowstania, this.ListaPWO_KolumnaMiasto, this.ListaPWO_KolumnaGmina, this.colFlaga, this.colArchiwalny, this.colKomentarz });
+			this.WidokListy.CustomColumnSort += this.WidokListy_CustomColumnSort;
+			this.WidokListy.CustomSummaryCalculate += this.WidokListy_CustomSummaryCalculate;
+			this.WidokListy.RowStyle += this.WidokListy_RowStyle;
+			this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+			this.layoutControl1.Controls.Add(this.Lista);
+			this.layoutControl1.Controls.Add(this.Przycisk_OK);
+			this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+			this.layoutControl1.Root = this.layoutControlGroup1;
+			this.layoutControlGroup1.AddItem(this.layoutControlItem3);
+			this.layoutControlGroup1.AddItem(this.Kontener_Pusty, this.layoutControlItem3, DevExpress.XtraLayout.Utils.InsertType.Bottom);
+			this.layoutControlGroup1.AddItem(this.Kontener_OK, this.Kontener_Pusty, DevExpress.XtraLayout.Utils.InsertType.Right);
+			this.layoutControlGroup1.AddItem(this.Kontener_Anuluj, this.Kontener_OK, DevExpress.XtraLayout.Utils.InsertType.Right);
+			this.AcceptButton = this.Przycisk_OK;
+			this.CancelButton = this.Przycisk_Anuluj;
+			this.ClientSize = new System.Drawing.Size(900, 600);
+			this.Controls.Add(this.layoutControl1);
+			this.Controls.Add(this.barDockControlLeft);
+			this.Controls.Add(this.barDockControlRight);
+			this.Controls.Add(this.barDockControlBottom);
+			this.Controls.Add(this.barDockControlTop);
+			this.Name = "ListaPWO_Okno";
+			this.Text = "Lista PWO";
+			this.Load += this.ListaPWO_Okno_Load;
+			this.Shown += this.ListaPWO_Okno_Shown;
+			this.FormClosing += this.ListaPWO_Okno_FormClosing;
+			this.ResumeLayout(false);
 		}
 	}
 }

@@ -231,12 +231,12 @@ namespace Allemex.Odpady
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Lista.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
-           
+            Lista.ShowPrintPreview();
         }
 
         private void MenuEksportuj_SymfoniaFK_KsiegowanieRownolegle_ItemClick(object sender, ItemClickEventArgs e)
@@ -331,7 +331,11 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            using (var xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno())
+            {
+                xLista.Otworz(1);
+                xLista.ShowDialog();
+            }
         }
 
         private void ListaUKS_Okno_FormClosing(object sender, FormClosingEventArgs e)
@@ -345,7 +349,13 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_Oznacz_PCC_Zaplacono_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is xUKS xDokument)
+                {
+                    xDokument.Flaga_ZaplaconoPCC = true;
+                    xDokument.Save();
+                }
+            WidokListy.RefreshData();
         }
 
         private void MenuBDO_Wycofaj_ItemClick(object sender, ItemClickEventArgs e)
@@ -355,7 +365,15 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            var NowyOddzial = wKoddzialy_Wyszukaj_Okno.UruchomOkno(0, true, true);
+            if (NowyOddzial == null) return;
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is xUKS xDokument)
+                {
+                    xDokument.Oddzial = xDokument.Session.GetObjectByKey<Allemex.Kontrahenci.DefinicjaOddzialu>(NowyOddzial.Id);
+                    xDokument.Save();
+                }
+            WidokListy.RefreshData();
         }
 
         private void MenuSpecjalne_UsunPowiazaneKEO_ItemClick(object sender, ItemClickEventArgs e)
@@ -370,7 +388,17 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_PrzypiszMagazyn_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            using (var okno = new Magazyn_Wybor { Sesja = Dane.Session })
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK) return;
+                foreach (int wiersz in WidokListy.GetSelectedRows())
+                    if (WidokListy.GetRow(wiersz) is xUKS xDokument)
+                    {
+                        xDokument.Magazyn = okno.WybranyMagazyn;
+                        xDokument.Save();
+                    }
+            }
+            WidokListy.RefreshData();
         }
 
         private void MenuSpecjalne_Importuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
@@ -380,12 +408,12 @@ namespace Allemex.Odpady
 
         private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xUKS));
         }
 
         private void Przycisk_UsunFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xUKS), false);
         }
             
         private void MenuEksportuj_Comarch_RejestrVAT_ItemClick(object sender, ItemClickEventArgs e)
@@ -395,7 +423,13 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is xUKS xDokument)
+                {
+                    xDokument.Archiwalny = true;
+                    xDokument.Save();
+                }
+            WidokListy.RefreshData();
         }
 
         private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, ItemClickEventArgs e)

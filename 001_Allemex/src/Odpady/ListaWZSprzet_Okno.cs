@@ -92,6 +92,8 @@ namespace Allemex.Odpady
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
+            WidokListy.RefreshData();
         }
 
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
@@ -104,14 +106,23 @@ namespace Allemex.Odpady
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is xWZSprzet xDokument && okDialog.Okno_PytanieTak("USUNĄĆ DOKUMENT ?", "Czy na pewno usunąć dokument " + xDokument.Numer + " ?"))
+            {
+                xDokument.Delete();
+                PrzyciskOdswiez_ItemClick(sender, e);
+            }
         }
 
         private void PrzyciskDrukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            foreach (int Pozycja in WidokListy.GetSelectedRows())
+                ((xWZSprzet)WidokListy.GetRow(Pozycja)).Drukuj(false, "");
         }
 
         private void PrzyciskPodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
+            foreach (int Pozycja in WidokListy.GetSelectedRows())
+                ((xWZSprzet)WidokListy.GetRow(Pozycja)).Drukuj(true, "");
         }
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
@@ -128,10 +139,22 @@ namespace Allemex.Odpady
 
         private void MenuWyswietl_OperacjeMagazynowe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (var xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno())
+            {
+                xLista.Otworz(1);
+                xLista.ShowDialog();
+            }
         }
 
         private void MenuSpecjalne_Przelicz_ItemClick(object sender, ItemClickEventArgs e)
         {
+            foreach (int Pozycja in WidokListy.GetSelectedRows())
+            {
+                var xDokument = (xWZSprzet)WidokListy.GetRow(Pozycja);
+                xDokument.Przelicz();
+                xDokument.Save();
+            }
+            WidokListy.RefreshData();
         }
 
         private void MenuEksportuj_RewizorGT_ItemClick(object sender, ItemClickEventArgs e)
@@ -156,10 +179,12 @@ namespace Allemex.Odpady
 
         private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xWZSprzet));
         }
 
         private void Przycisk_UsunFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xWZSprzet), false);
         }
 
         private void MenuSpecjalne_PrzypiszZrodloPochodzenia_ItemClick(object sender, ItemClickEventArgs e)
@@ -363,6 +388,7 @@ namespace Allemex.Odpady
             this.WidokListy.Name = "WidokListy";
             this.WidokListy.GridControl = this.Lista;
             this.Lista.DataSource = this.Dane;
+            this.Dane.ObjectType = typeof(xWZSprzet);
             this.ListaWZSprzet_KolumnaNumer.Name = "ListaWZSprzet_KolumnaNumer";
             this.ListaWZSprzet_KolumnaNumer.FieldName = "Numer";
             this.ListaWZSprzet_KolumnaNumer.Caption = "Kolumna Numer";

@@ -53,6 +53,11 @@ namespace Allemex.Odpady
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is ZrodloPochodzeniaOdpadu odp && okDialog.Okno_PytanieTak("USUNĄĆ ?", "Czy na pewno usunąć źródło pochodzenia odpadu ?"))
+            {
+                odp.Delete();
+                PrzyciskOdswiez_ItemClick(sender, e);
+            }
         }
 
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -37,14 +37,21 @@ namespace Allemex.Odpady
 
 		private void Magazyn_Wybor_Shown(object sender, EventArgs e)
 		{
+			foreach (Magazyn magazyn in new XPCollection<Magazyn>(Sesja ?? Session.DefaultSession))
+				Magazyny.Properties.Items.Add(magazyn);
+			if (WybranyMagazyn != null) Magazyny.EditValue = WybranyMagazyn;
 		}
 
 		private void PrzyciskOK_Click(object sender, EventArgs e)
 		{
+			WybranyMagazyn = Magazyny.EditValue as Magazyn;
+			DialogResult = WybranyMagazyn == null ? DialogResult.None : DialogResult.OK;
 		}
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null) components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

@@ -21,6 +21,17 @@ namespace Allemex.Odpady
 
         /// <summary>The colour of the rows flagged in the chosen set.</summary>
         public static System.Drawing.Color KolorFlagiInfo { get; set; } = System.Drawing.Color.Yellow;
+
+        /// <summary>
+        /// Sets (or, with Ustaw false, clears) the flag of the set in use on the list's selected rows
+        /// of the class, as the lists' flag buttons do; nothing when no row is selected.
+        /// </summary>
+        public static void UstawFlageZaznaczonych(XPCollection Dane, DevExpress.XtraGrid.Views.Grid.GridView Widok, System.Type Klasa, bool Ustaw = true)
+        {
+            ZestawID = Allemex.Dodatki.Interfejs.ZestawIDHelper.PobierzLubWybierz(ZestawID, Dane, Widok.SelectedRowsCount);
+            if (ZestawID == -1) return;
+            Allemex.Dodatki.Interfejs.ObslugaFlag.UstawFlage_1Rekord(Dane, ZestawID, Widok.GetSelectedRows(), Klasa, Widok, Ustaw);
+        }
     }
 
     /// <summary>The receipts' module, under whose name its settings are kept.</summary>

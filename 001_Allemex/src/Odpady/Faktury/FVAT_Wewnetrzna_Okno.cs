@@ -216,7 +216,9 @@ namespace Allemex.Odpady.Faktury
 
         private void Kontrahent_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            var xKontrahent = SI.WybierzKontrahenta();
+            if (xKontrahent != null)
+                cmbKontrahent.EditValue = _Sesja.GetObjectByKey(typeof(Allemex.Kontrahenci.xKontrahent), xKontrahent.Session.GetKeyValue(xKontrahent));
         }
 
         private void WidokListy_CellValueChanged(object sender, CellValueChangedEventArgs e)

@@ -690,10 +690,12 @@ namespace Allemex.Odpady.Komunalne.GUI
 
         private void Przycisk_GenerujPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            GenerujSprawozdanie_2016(false);
         }
 
         private void Przycisk_GenerujPodgladWydruku_Edycja_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            GenerujSprawozdanie_2016(true);
         }
 
         private void Rok_EditValueChanged(object sender, EventArgs e)
