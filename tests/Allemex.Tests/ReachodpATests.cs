@@ -229,6 +229,28 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void GoodsGroupTreeDeletesTheFocusedGroupAfterTheQuestion()
+        {
+            NaSesji(sesja =>
+            {
+                new GrupaTowaru(sesja) { Nazwa = "Metale" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new GrupaTowaru_Lista())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Klik(okno, "PrzyciskOdswiez");
+                        var drzewo = Field<DevExpress.XtraTreeList.TreeList>(okno, "WidokDrzewa");
+                        drzewo.FocusedNode = drzewo.Nodes[0];
+                        Odpowiadajac(DialogResult.Yes, okno, () => Klik(okno, "PrzyciskUsun"));
+                    }
+                });
+                Assert.Empty(new XPCollection<GrupaTowaru>(new Session(sesja.DataLayer)));
+            });
+        }
+
+        [Fact]
         public void PpoListReportItemsOpenTheirReportWindows()
         {
             var oknoGlowne = Allemex.Program.OknoGlowne;

@@ -81,6 +81,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Edytuj(null);
         }
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
@@ -110,10 +111,29 @@ namespace Allemex.Odpady
 
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokDrzewa.FocusedNode != null) Edytuj((GrupaTowaru)WidokDrzewa.GetDataRecordByNode(WidokDrzewa.FocusedNode));
         }
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokDrzewa.FocusedNode == null || XtraMessageBox.Show("Czy na pewno usunąć grupę ?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            ((GrupaTowaru)WidokDrzewa.GetDataRecordByNode(WidokDrzewa.FocusedNode)).Delete();
+            PrzyciskOdswiez_ItemClick(sender, e);
+        }
+
+        /// <summary>
+        /// Opens the group window on the group (a new one under the focused group when null) in a
+        /// unit of work of its own, and reloads the tree when it is stored.
+        /// </summary>
+        private void Edytuj(GrupaTowaru Grupa)
+        {
+            var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.Session.DefaultSession.DataLayer);
+            GrupaTowaru nadrzedna = Grupa == null && WidokDrzewa.FocusedNode != null ? (GrupaTowaru)WidokDrzewa.GetDataRecordByNode(WidokDrzewa.FocusedNode) : null;
+            using (var okno = new GrupaTowaru_Okno { Sesja = uow })
+            {
+                okno.xModel = Grupa == null ? new GrupaTowaru(uow) { Nadrzedna = nadrzedna == null ? null : uow.GetObjectByKey<GrupaTowaru>(nadrzedna.Id) } : uow.GetObjectByKey<GrupaTowaru>(Grupa.Id);
+                if (okno.ShowDialog(this) == DialogResult.OK) PrzyciskOdswiez_ItemClick(null, null);
+            }
         }
 
         private void Importuj_Drzewo_Grup()

@@ -98,6 +98,7 @@ namespace Allemex.Odpady
 
 		private void PrzyciskWybierz_Click(object sender, EventArgs e)
 		{
+			if (WybranyRodzaj != null) DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>
