@@ -325,5 +325,19 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void ContractorListNarrowedByNameShowsAllAgain()
+        {
+            WOknie(() => new Allemex.Kontrahenci.ListaKontrahentow_Okno(), (lista, widok) =>
+            {
+                new Allemex.Kontrahenci.xKontrahent(XpoDefault.Session) { Nazwa = "Transbud" }.Save();
+                new Allemex.Kontrahenci.xKontrahent(XpoDefault.Session) { Nazwa = "Złomex" }.Save();
+                lista.AktualizujSzukajPolukiZFiltrem(false, "Trans");
+                Assert.Equal(1, Field<XPCollection>(lista, "Dane").Count);
+                Obsluz(lista, "PrzyciskPokazWszystkich_ItemClick");
+                Assert.Equal(2, Field<XPCollection>(lista, "Dane").Count);
+            });
+        }
     }
 }

@@ -324,6 +324,8 @@ namespace Allemex.Kontrahenci
 
         private void PrzyciskPokazWszystkich_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Drops the narrowing by name (AktualizujSzukajPolukiZFiltrem).
+            Dane.Criteria = null;
         }
 
         public void ZnajdzKontrahenta()
