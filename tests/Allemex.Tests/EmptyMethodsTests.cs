@@ -110,5 +110,36 @@ namespace Allemex.Tests
                 Assert.Equal("PS/1", zapisany.NumerPS);
             });
         }
+
+        [Fact]
+        public void PollutionSourceListPreviewShowsItsTitleAndRows()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Oplaty.ZrodloPowstania(sesja) { RodzajInstalacji = "Kocioł gazowy" }.Save();
+                string tekst = null;
+                OnSta(() =>
+                {
+                    using (var lista = new Allemex.Oplaty.Lista_ZrodelPowstania())
+                    using (var czasomierz = new Timer { Interval = 50 })
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        czasomierz.Tick += (s, e) =>
+                        {
+                            var podglad = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != lista && f.Visible);
+                            if (podglad == null) return;
+                            czasomierz.Stop();
+                            tekst = string.Join("\n", All(podglad).OfType<TextBox>().Select(t => t.Text));
+                            podglad.Close();
+                        };
+                        czasomierz.Start();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuDrukuj_PodgladWydruku").PerformClick();
+                    }
+                });
+                Assert.Contains("Lista źródeł powstania zanieczyszczeń", tekst);
+                Assert.Contains("Kocioł gazowy", tekst);
+            });
+        }
     }
 }

@@ -47,6 +47,12 @@ namespace Allemex.Wydruki
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void DrukujListe2(Boolean podglad, GridControl Lista, String Naglowek, string Stopka, string pieczatka)
         {
+            // As DrukujListe, with the footer text in the page footer's line.
+            WydrukListyUniwersalny raport = GenerujListe(podglad, Lista, Naglowek, pieczatka);
+            raport.OsobaWydruk.Text = Stopka;
+            ToolStripExportPrintPreview PreviewRibon = new ToolStripExportPrintPreview(raport);
+            if (podglad) PreviewRibon.ShowPreviewDialog();
+            else PreviewRibon.Print();
         }
 
         /// <summary>
