@@ -127,7 +127,7 @@ namespace Allemex.Tests
                         Application.DoEvents();
                         czasomierz.Tick += (s, e) =>
                         {
-                            var podglad = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != lista && f.Visible);
+                            var podglad = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != lista && f.Visible && !f.InvokeRequired && All(f).OfType<TextBox>().Any());
                             if (podglad == null) return;
                             czasomierz.Stop();
                             tekst = string.Join("\n", All(podglad).OfType<TextBox>().Select(t => t.Text));
