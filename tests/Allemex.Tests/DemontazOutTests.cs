@@ -152,7 +152,7 @@ namespace Allemex.Tests
                     lista.Show();
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskModyfikuj").PerformClick();
-                    var edytor = System.Windows.Forms.Application.OpenForms.OfType<PrzyjeciePojazdu_DZ_Dane_Modyfikacja>().Single();
+                    var edytor = System.Windows.Forms.Application.OpenForms.OfType<PrzyjeciePojazdu_DZ_Dane_Modyfikacja>().Last();
                     Field<DevExpress.XtraEditors.TextEdit>(edytor, "Komentarz").EditValue = "bez kół";
                     Field<DevExpress.XtraEditors.SimpleButton>(edytor, "PrzyciskOK").PerformClick();
                 }

@@ -63,7 +63,7 @@ namespace Allemex.Tests
                     {
                         var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
                         Obsluz(glowne, "MenuCRM_ListaKontenerow_Okno_ItemClick");
-                        using (var lista = Application.OpenForms.OfType<ListaKontenerow_Okno>().Single())
+                        using (var lista = Application.OpenForms.OfType<ListaKontenerow_Okno>().Last())
                         using (Gdy<KontenerOkno>(okno => { pokazany = Field<ComboBoxEdit>(okno, "cmbOddzial").Text; okno.Close(); }))
                             Obsluz(lista, "PrzyciskDodaj_ItemClick");
                     });

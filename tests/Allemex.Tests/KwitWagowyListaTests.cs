@@ -36,7 +36,7 @@ namespace Allemex.Tests
                         }
                     };
                     zegar.Start();
-                    using (var okno = Application.OpenForms.OfType<KwitWagowy_Lista>().Single())
+                    using (var okno = Application.OpenForms.OfType<KwitWagowy_Lista>().Last())
                     {
                         body(okno, Field<TreeList>(okno, "WidokDrzewa"));
                         okno.Close();

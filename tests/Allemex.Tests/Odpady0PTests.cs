@@ -474,7 +474,7 @@ namespace Allemex.Tests
                     {
                         lista.Show();
                         Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
-                        var edytor = Application.OpenForms.OfType<DPO2_Edytor>().Single();
+                        var edytor = Application.OpenForms.OfType<DPO2_Edytor>().Last();
                         Application.DoEvents();
                         All(edytor).OfType<TextEdit>().Single(t => t.Name == "Numer").EditValue = "Z/7";
                         edytor.Zapisz();

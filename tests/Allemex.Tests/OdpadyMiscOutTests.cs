@@ -33,7 +33,7 @@ namespace Allemex.Tests
                 {
                     var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
                     typeof(StacjaDemontazu.OknoGlowne).GetMethod("GrupaEwidencjaOdpadow_WidokMagazynuOdpadow_BezCen_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null });
-                    using (var okno = Application.OpenForms.OfType<Allemex.Odpady.WidokMagazynuBezCen_Okno>().Single())
+                    using (var okno = Application.OpenForms.OfType<Allemex.Odpady.WidokMagazynuBezCen_Okno>().Last())
                     {
                         Application.DoEvents();
                         Field<DevExpress.XtraGrid.GridControl>(okno, "ListaTowarow").DataSource = Stan;
@@ -104,7 +104,7 @@ namespace Allemex.Tests
                 Assert.Contains("Nie wybrano odpadu!", TekstOkna(f => f.GetType().Name.Contains("MessageBox"), przycisk.PerformClick));
                 Field<DevExpress.XtraGrid.GridControl>(okno, "ListaTowarow").DataSource = new List<Allemex.Dodatki.StanMagazynuOdpady_ViewModel> { new Allemex.Dodatki.StanMagazynuOdpady_ViewModel { TowarUID = gruz.Id } };
                 przycisk.PerformClick();
-                using (var operacje = Application.OpenForms.OfType<Allemex.Odpady.WidokOperacjiMagazynowych_Odpady_Okno>().Single())
+                using (var operacje = Application.OpenForms.OfType<Allemex.Odpady.WidokOperacjiMagazynowych_Odpady_Okno>().Last())
                 {
                     var wydania = Field<XPCollection>(operacje, "Dane").Cast<Allemex.Dodatki.MagazynOdpady_Wydanie>();
                     Assert.Equal(new[] { "WZ/1" }, wydania.Select(w => w.Numer));

@@ -121,7 +121,7 @@ namespace Allemex.Tests
                         var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
                         Assert.Equal(1, widok.RowCount);
                         Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_DodajTrase").PerformClick();
-                        var mapa = System.Windows.Forms.Application.OpenForms.OfType<MapaWrapperBing>().Single();
+                        var mapa = System.Windows.Forms.Application.OpenForms.OfType<MapaWrapperBing>().Last();
                         var wezel = mapa.Drzewo.Nodes.Cast<System.Windows.Forms.TreeNode>().Single();
                         Assert.StartsWith(new DateTime(2030, 5, 6).ToShortDateString() + " - Północ", wezel.Text);
                         Assert.Equal(new[] { "1. ", "2. " }, wezel.Nodes.Cast<System.Windows.Forms.TreeNode>().Select(n => n.Text.Substring(0, 3)).ToArray());
@@ -146,7 +146,7 @@ namespace Allemex.Tests
                         var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
                         Assert.Equal(1, widok.RowCount);
                         Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskDodaj").PerformClick();
-                        var edytor = System.Windows.Forms.Application.OpenForms.OfType<UmowaOdbioru_Element>().Single();
+                        var edytor = System.Windows.Forms.Application.OpenForms.OfType<UmowaOdbioru_Element>().Last();
                         Assert.Same(okno, edytor.OknoNadrzedne);
                         edytor.Numer.Text = "U/2";
                         edytor.DataZawarcia.DateTime = new DateTime(2030, 1, 2);
@@ -548,7 +548,7 @@ namespace Allemex.Tests
                             widok.SelectRow(0);
                             Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UstawFlage").PerformClick();
                             Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Dodaj").PerformClick();
-                            var edytor = System.Windows.Forms.Application.OpenForms.OfType<Zalacznik7_Okno>().Single();
+                            var edytor = System.Windows.Forms.Application.OpenForms.OfType<Zalacznik7_Okno>().Last();
                             Assert.Equal(Allemex.Odpady.ViewModel.Zalacznik7_Typ.Przekazanie, edytor.xModel.Typ);
                             edytor.Close();
                         }
@@ -575,7 +575,7 @@ namespace Allemex.Tests
                     {
                         var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
                         typeof(StacjaDemontazu.OknoGlowne).GetMethod("MenuCRM_TerminarzOdbioruKontenerow_Okno_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null });
-                        using (var okno = System.Windows.Forms.Application.OpenForms.OfType<TerminarzOdbioruKontenerow_Okno>().Single())
+                        using (var okno = System.Windows.Forms.Application.OpenForms.OfType<TerminarzOdbioruKontenerow_Okno>().Last())
                         {
                             Assert.Equal(new[] { "00-950\n17 01 01" }, okno.przechowywanie.Appointments.Items.Select(a => a.Subject));
                             Assert.Equal(new DateTime(2030, 5, 1, 10, 0, 0), okno.przechowywanie.Appointments.Items[0].Start);

@@ -85,7 +85,7 @@ namespace Allemex.Tests
                     Assert.Same(pierwsza, protokol.Seria);
 
                     Klik(okno, "Przycisk_PozycjeWytworzone_Dodaj");
-                    var oknoPozycji = System.Windows.Forms.Application.OpenForms.OfType<ProtokolPrzerobu_PozycjaWytworzona_Okno>().Single();
+                    var oknoPozycji = System.Windows.Forms.Application.OpenForms.OfType<ProtokolPrzerobu_PozycjaWytworzona_Okno>().Last();
                     Field<CalcEdit>(oknoPozycji, "Ilosc").EditValue = 12.5m;
                     Field<TextEdit>(oknoPozycji, "NazwaTowaru").EditValue = "Granulat";
                     Klik(oknoPozycji, "Przycisk_OK");

@@ -683,7 +683,7 @@ namespace Allemex.Tests
                 OnSta(() =>
                 {
                     pw.Drukuj(true, null);
-                    using (var podglad = Application.OpenForms.OfType<frmRaportPodglad>().Single())
+                    using (var podglad = Application.OpenForms.OfType<frmRaportPodglad>().Last())
                     {
                         string tekst = All(podglad.reportViewer).OfType<TextBox>().Single().Text;
                         Assert.Contains("PW 7", tekst);

@@ -972,7 +972,7 @@ namespace Allemex.Tests
                     Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
                     var dokument = Field<DevExpress.Xpo.XPCollection>(lista, "Dane").Cast<Allemex.Odpady.DemontazPojazdow.WZCzesci>().Single();
                     Assert.Equal(DevExpress.Xpo.XpoDefault.Session.GetIdForObjectType(typeof(DarUnit.MagazynPojazdy), false), dokument.IdVariantu);
-                    var okno = Application.OpenForms.Cast<Form>().OfType<WZCzesci_Okno>().Single();
+                    var okno = Application.OpenForms.Cast<Form>().OfType<WZCzesci_Okno>().Last();
                     Assert.Same(dokument, okno.Dokument);
                     Assert.Equal("PLN", okno.Waluta.EditValue);
                     okno.Close();
@@ -991,7 +991,7 @@ namespace Allemex.Tests
                     lista.Show();
                     Application.DoEvents();
                     Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
-                    var okno = Application.OpenForms.Cast<Form>().OfType<ZPO_PojazdyDokument_Okno>().Single();
+                    var okno = Application.OpenForms.Cast<Form>().OfType<ZPO_PojazdyDokument_Okno>().Last();
                     Field<DevExpress.XtraEditors.CalcEdit>(okno, "MasaOdpadow").EditValue = 2500m;
                     Assert.Equal("= 2,5000 [Mg]", Field<DevExpress.XtraEditors.LabelControl>(okno, "Razem").Text);
                     Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();

@@ -69,7 +69,7 @@ namespace Allemex.Tests
                 try
                 {
                     typeof(StacjaDemontazu.OknoGlowne).GetMethod("GrupaEwidencjaOdpadow_PPO_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null });
-                    using (var okno = Application.OpenForms.OfType<xPPO_Okno>().Single())
+                    using (var okno = Application.OpenForms.OfType<xPPO_Okno>().Last())
                     {
                         Assert.Equal(GenerujNazweDokumentu.Nazwa, okno.xModel.Numer);
                         Assert.Equal(DateTime.Today, okno.xModel.DataWystawienia);

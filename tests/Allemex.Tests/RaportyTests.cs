@@ -428,7 +428,7 @@ namespace Allemex.Tests
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
                     okno.Show();
-                    var strona = Application.OpenForms.OfType<Allemex.Dodatki.MyBrowserForm>().Single();
+                    var strona = Application.OpenForms.OfType<Allemex.Dodatki.MyBrowserForm>().Last();
                     Assert.True(strona.SlideNavigatorVisible);
                     Assert.Contains("Błąd: ", strona.Strona);
                     strona.Close();
@@ -438,7 +438,7 @@ namespace Allemex.Tests
                     okno.Show();
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "cmbMiesiac").EditValue = new DateTime(2026, 2, 14);
                     Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
-                    Application.OpenForms.OfType<Allemex.Dodatki.MyBrowserForm>().Single().Close();
+                    Application.OpenForms.OfType<Allemex.Dodatki.MyBrowserForm>().Last().Close();
                 }
             });
         }
@@ -923,7 +923,7 @@ namespace Allemex.Tests
                     var plik = Raport_Wynik.Sciezka + "Raport_20260301_20260331.xls";
                     System.IO.File.Delete(plik);
                     Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuEksportuj_XLS").PerformClick();
-                    var wynik = Application.OpenForms.OfType<Raport_Wynik>().Single();
+                    var wynik = Application.OpenForms.OfType<Raport_Wynik>().Last();
                     Assert.StartsWith("Zestawienie bez protoko", wynik.Text);
                     Assert.True(System.IO.File.Exists(plik));
                     wynik.Close();

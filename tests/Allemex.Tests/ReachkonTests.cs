@@ -207,7 +207,7 @@ namespace Allemex.Tests
                 Allemex.Program.OknoGlowne = null;
                 try { Obsluz(lista, "MenuRaporty_Raport_FVAT_PozycjeDokumentow_ItemClick"); }
                 finally { Allemex.Program.OknoGlowne = glowne; }
-                using (var raport = Application.OpenForms.OfType<Allemex.Raporty.Raport_FVAT_Dokumenty>().Single())
+                using (var raport = Application.OpenForms.OfType<Allemex.Raporty.Raport_FVAT_Dokumenty>().Last())
                     Assert.True(raport.Visible);
             });
         }

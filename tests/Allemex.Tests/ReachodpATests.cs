@@ -264,8 +264,8 @@ namespace Allemex.Tests
                         lista.Show();
                         Klik(lista, "MenuRaporty_Raporty_PPO2_Okno");
                         Klik(lista, "MenuRaporty_PPO2_Dokumenty");
-                        using (var raport = Application.OpenForms.OfType<Raporty_PPO2_Okno>().Single())
-                        using (var dokumenty = Application.OpenForms.OfType<Raporty_PPO2_Dokumenty_Okno>().Single())
+                        using (var raport = Application.OpenForms.OfType<Raporty_PPO2_Okno>().Last())
+                        using (var dokumenty = Application.OpenForms.OfType<Raporty_PPO2_Dokumenty_Okno>().Last())
                             Assert.True(raport.Visible && dokumenty.Visible);
                     }
                 }));

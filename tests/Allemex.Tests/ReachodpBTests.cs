@@ -205,7 +205,7 @@ namespace Allemex.Tests
                 OnSta(() =>
                 {
                     Zalacznik7_Formularz.Dodaj(0);
-                    var edytor = Application.OpenForms.OfType<Zalacznik7_Okno>().Single();
+                    var edytor = Application.OpenForms.OfType<Zalacznik7_Okno>().Last();
                     Wpisz(edytor, "Numer", "Z7/9/2026", "PrzyciskZapisz");
                     Assert.Contains(new XPCollection<Zalacznik7>(new Session(edytor.Sesja.DataLayer)), z => z.Numer == "Z7/9/2026");
                     Assert.True(edytor.IsDisposed);

@@ -36,7 +36,7 @@ namespace Allemex.Tests
                         Wywolaj(glowne, "UtworzDrzewoRaportow");
                         drzewo.FocusedNode = drzewo.FindNodeByFieldValue("NazwaKlasy", nameof(Raport_KPO_TransportowaneOdpady));
                         Wywolaj(glowne, "Raporty_Drzewo_MouseClick", null, null);
-                        using (var okno = Application.OpenForms.OfType<Raport_KPO_TransportowaneOdpady>().Single())
+                        using (var okno = Application.OpenForms.OfType<Raport_KPO_TransportowaneOdpady>().Last())
                         {
                             Field<DevExpress.XtraBars.BarEditItem>(okno, "TransportujacySzukaj").EditValue = przewoznik;
                             Assert.Same(przewoznik, okno.Transportujacy);

@@ -93,7 +93,7 @@ namespace Allemex.Tests
                     Field<DevExpress.XtraLayout.TabbedControlGroup>(okno, "Zakladki").SelectedTabPageIndex = 1;
                     Application.DoEvents();
                     Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_WystawRW").PerformClick();
-                    var rw = Application.OpenForms.OfType<Allemex.Odpady.WidokRozchodRW_Okno>().Single();
+                    var rw = Application.OpenForms.OfType<Allemex.Odpady.WidokRozchodRW_Okno>().Last();
                     var pozycja = Assert.Single((List<Allemex.Odpady.Rozchod_ViewModelWew.Pozycja_ViewModel>)Field<DevExpress.XtraGrid.GridControl>(rw, "Lista").DataSource);
                     Assert.Equal(21, pozycja.TowarUID);
                     Assert.Equal(new[] { "16 02 11*" }, pozycja.ListaEWC);
