@@ -56,38 +56,57 @@ namespace Allemex.Dodatki
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuEksportuj_DOC_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Narzedzia.Eksportuj_DOC(Lista);
         }
 
         private void MenuEksportuj_DOCX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Narzedzia.Eksportuj_DOCX(Lista);
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Narzedzia.Eksportuj_PDF(Lista);
         }
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Otworz(null);
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is OkresBlokowania x) Otworz(x);
         }
 
         private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is OkresBlokowania x) || XtraMessageBox.Show("Czy usunąć okres blokowania?", "Potwierdź", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes) return;
+            x.Delete();
+            Dane.Reload();
+        }
+
+        /// <summary>The lock period editor on a new period (x null) or on x, in a unit of work of its own.</summary>
+        private void Otworz(OkresBlokowania x)
+        {
+            using (var sesja = new UnitOfWork(Dane.Session.DataLayer))
+            using (var okno = new OkresBlokowania_Okno { Sesja = sesja, xModel = x == null ? new OkresBlokowania(sesja) : sesja.GetObjectByKey<OkresBlokowania>(x.Id) })
+                if (okno.ShowDialog() == System.Windows.Forms.DialogResult.OK) Dane.Reload();
         }
 
         protected override void Dispose(bool disposing)
@@ -105,7 +124,7 @@ namespace Allemex.Dodatki
             this.Przycisk_Usun = new DevExpress.XtraBars.BarButtonItem();
             this.Lista = new DevExpress.XtraGrid.GridControl();
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.Dane = new XPCollection();
+            this.Dane = new XPCollection(typeof(OkresBlokowania));
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
             this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem();
             this.MenuEksportuj_XLSX = new DevExpress.XtraBars.BarButtonItem();
@@ -177,6 +196,7 @@ namespace Allemex.Dodatki
             this.colZmodyfikowal.Caption = "Zmodyfikowal";
             this.colZmodyfikowal.Visible = true;
             this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
             this.WidokListy.Columns.Add(this.colAktywny);
             this.WidokListy.Columns.Add(this.colDataOd);
             this.WidokListy.Columns.Add(this.colDataDo);

@@ -48,10 +48,15 @@ namespace Allemex.Dodatki
 
         private void OkresBlokowania_Okno_Load(object sender, EventArgs e)
         {
+            foreach (var p in new (System.Windows.Forms.Control, string)[] { (Aktywny, "Aktywny"), (DataOd, "DataOd"), (DataDo, "DataDo"), (Komentarz, "Komentarz") })
+                p.Item1.DataBindings.Add("EditValue", xModel, p.Item2, true, DataSourceUpdateMode.OnPropertyChanged);
         }
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)

@@ -45,18 +45,33 @@ namespace Allemex.Dodatki
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            xModel = WidokListy.GetFocusedRow() as StawkaVAT;
+            DialogResult = DialogResult.OK;
         }
 
         private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Otworz(null);
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is StawkaVAT x) Otworz(x);
         }
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is StawkaVAT x) || XtraMessageBox.Show("Czy usunąć stawkę " + x.Nazwa + "?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            x.Delete();
+            Dane.Reload();
+        }
+
+        /// <summary>The rate dialog on a new rate (x null) or on x; its unit of work is committed on OK.</summary>
+        private void Otworz(StawkaVAT x)
+        {
+            using (var sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer))
+            using (var okno = new StawkaVAT_Okno { StawkaVAT = x == null ? new StawkaVAT(sesja) : sesja.GetObjectByKey<StawkaVAT>(x.Id) })
+                if (okno.ShowDialog() == DialogResult.OK) { sesja.CommitChanges(); Dane.Reload(); }
         }
 
         /// <summary>

@@ -40,9 +40,9 @@ namespace Allemex.Dodatki
         {
             get
             {
-                return null;
+                return stawkaVAT;
             }
-            set { }
+            set { stawkaVAT = value; }
         }
 
 
@@ -51,6 +51,10 @@ namespace Allemex.Dodatki
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            StawkaVAT.Nazwa = Nazwa.Text;
+            StawkaVAT.Wartosc = Convert.ToDecimal(Wartosc.EditValue);
+            StawkaVAT.IndeksKsiegowy = Convert.ToInt32(IndeksKsiegowy.EditValue);
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -58,6 +62,9 @@ namespace Allemex.Dodatki
         /// </summary>
         private void StawkaVAT_Okno_Shown(object sender, EventArgs e)
         {
+            Nazwa.EditValue = StawkaVAT.Nazwa;
+            Wartosc.EditValue = StawkaVAT.Wartosc;
+            IndeksKsiegowy.EditValue = StawkaVAT.IndeksKsiegowy;
         }
 
         protected override void Dispose(bool disposing)
