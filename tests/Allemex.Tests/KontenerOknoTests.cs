@@ -15,11 +15,11 @@ namespace Allemex.Tests
     /// </summary>
     public class KontenerOknoTests
     {
-        static void Obsluz(object okno, string handler) =>
+        internal static void Obsluz(object okno, string handler) =>
             okno.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
 
         /// <summary>Acts on the modal window of type T once it is shown.</summary>
-        static Timer Gdy<T>(Action<T> akcja) where T : Form
+        internal static Timer Gdy<T>(Action<T> akcja) where T : Form
         {
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) =>

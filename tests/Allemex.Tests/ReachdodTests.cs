@@ -6,6 +6,7 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using Xunit;
 using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
@@ -15,24 +16,6 @@ namespace Allemex.Tests
     /// </summary>
     public class ReachdodTests
     {
-        static void Obsluz(object okno, string handler) =>
-            okno.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
-
-        /// <summary>Acts on the first modal window of type T once it is shown.</summary>
-        static Timer Gdy<T>(Action<T> akcja) where T : Form
-        {
-            var zegar = new Timer { Interval = 100 };
-            zegar.Tick += (s, e) =>
-            {
-                var okno = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
-                if (okno == null) return;
-                zegar.Stop();
-                akcja(okno);
-            };
-            zegar.Start();
-            return zegar;
-        }
-
         /// <summary>Answers Yes to the question box once it is shown.</summary>
         static Timer Tak() => Gdy<Form>(f => { if (f.GetType().Name.Contains("MessageBox")) { f.DialogResult = DialogResult.Yes; f.Close(); } });
 
