@@ -17,7 +17,20 @@ namespace Allemex.Tests
     public class ReachdodTests
     {
         /// <summary>Answers Yes to the question box once it is shown.</summary>
-        static Timer Tak() => Gdy<Form>(f => { if (f.GetType().Name.Contains("MessageBox")) { f.DialogResult = DialogResult.Yes; f.Close(); } });
+        static Timer Tak()
+        {
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox"));
+                if (f == null) return;
+                zegar.Stop();
+                f.DialogResult = DialogResult.Yes;
+                f.Close();
+            };
+            zegar.Start();
+            return zegar;
+        }
 
         /// <summary>Runs the main window's handler and gives body the window of type T it opened.</summary>
         static void ZMenu<T>(string handler, Action<T> body) where T : Form
@@ -69,6 +82,117 @@ namespace Allemex.Tests
                     Assert.Equal(23m, W<StawkaVAT>(sesja).Single(s => s.Nazwa == "23%").Wartosc);
                     using (Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
                     Assert.Empty(W<StawkaVAT>(sesja));
+                });
+            });
+        }
+    
+        [Fact]
+        public void MailAccountsListAddsAnAccountAndDeletesIt()
+        {
+            NaSesji(sesja =>
+            {
+                ZMenu<Allemex.Dodatki.Mail.GUI.KontoPocztowe_Lista>("MenuSlowniki_KontoPocztowe_ItemClick", lista =>
+                {
+                    using (Gdy<Allemex.Dodatki.Mail.GUI.KontoPocztowe_Okno>(okno => { Field<TextEdit>(okno, "AdresEmail").EditValue = "biuro@firma.pl"; Obsluz(okno, "Przycisk_OK_Click"); }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    Assert.Equal("biuro@firma.pl", W<Allemex.Dodatki.Mail.Model.KontoPocztowe>(sesja).Single().AdresEmail);
+                    using (Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
+                    Assert.Empty(W<Allemex.Dodatki.Mail.Model.KontoPocztowe>(sesja));
+                });
+            });
+        }
+
+        [Fact]
+        public void ReportDefinitionsListAddsADefinition()
+        {
+            NaSesji(sesja =>
+            {
+                ZMenu<Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista>("Link_GeneratorRaportow_OpenLink", lista =>
+                {
+                    using (Gdy<Allemex.Dodatki.Raporty.DefinicjaRaportu_Okno>(okno => { Field<TextEdit>(okno, "Nazwa").EditValue = "Zakupy"; Obsluz(okno, "Przycisk_OK_Click"); }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    Assert.Equal("Zakupy", W<Allemex.Dodatki.Raporty.DefinicjaRaportu>(sesja).Single().Nazwa);
+                });
+            });
+        }
+
+        [Fact]
+        public void PartsWarehousesListAddsThroughTheEditorAndDeletes()
+        {
+            NaSesji(sesja =>
+            {
+                ZMenu<Allemex.DemontazPojazdow.ListaMagazynowCzesci_Okno>("MenuSlowniki_MagazynyCzesci_ItemClick", lista =>
+                {
+                    using (Gdy<XtraForm>(okno => ((Button)okno.AcceptButton).PerformClick()))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    Assert.Single(W<Allemex.DemontazPojazdow.MagazynCzesci>(sesja));
+                    using (Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
+                    Assert.Empty(W<Allemex.DemontazPojazdow.MagazynCzesci>(sesja));
+                });
+            });
+        }
+
+        [Fact]
+        public void CostGroupPickerAddsAMainGroupByNameAndPicksIt()
+        {
+            NaSesji(sesja =>
+            {
+                Allemex.Dodatki.GrupaKosztow wybrana = null;
+                OnSta(() =>
+                {
+                    using (Gdy<GrupaKosztow_Wybor>(okno =>
+                    {
+                        using (Gdy<Allemex.Dodatki.Interfejs.Tekst_Okno>(t => { t.Wartosc.EditValue = "PALIWO"; Obsluz(t, "Przycisk_OK_Click"); }))
+                            Obsluz(okno, "Menu_Drzewo_DodajGlowna_ItemClick");
+                        var drzewo = Field<DevExpress.XtraTreeList.TreeList>(okno, "Drzewo");
+                        drzewo.FocusedNode = drzewo.Nodes.FirstNode;
+                        Obsluz(okno, "Przycisk_OK_Click");
+                    }))
+                        wybrana = Allemex.Odpady.xGrupaKosztow.WybierzGrupeKosztow(sesja);
+                });
+                Assert.Equal("PALIWO", wybrana?.Nazwa);
+            });
+        }
+
+        [Fact]
+        public void PartsOpeningBalanceListOpensWithItsDocumentsAndDeletesOne()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.DemontazPojazdow.BO_Czesci(sesja) { Numer = "BO/1" }.Save();
+                ZMenu<Allemex.DemontazPojazdow.BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista =>
+                {
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                    using (Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
+                    Assert.Empty(W<Allemex.DemontazPojazdow.BO_Czesci>(sesja));
+                });
+            });
+        }
+
+        [Fact]
+        public void PartsScrappingListFlagsTheSelectedDocument()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Odpady.DemontazPojazdow.ZlomowanieCzesci(sesja) { Numer = "ZC/1" }.Save();
+                ZMenu<Allemex.Odpady.DemontazPojazdow.ZlomowanieCzesci_Lista>("GrupaCzesci_ZlomowanieCzesci_LinkClicked", lista =>
+                {
+                    Obsluz(lista, "Przycisk_UstawFlage_ItemClick");
+                    Assert.Equal(1, W<Allemex.Odpady.DemontazPojazdow.ZlomowanieCzesci>(sesja).Single().Flaga);
+                });
+            });
+        }
+
+        [Fact]
+        public void MessagesListMarksTheFocusedMessageRead()
+        {
+            NaSesji(sesja =>
+            {
+                new Wiadomosc(sesja) { Temat = "Nowa wersja" }.Save();
+                ZMenu<Wiadomosc_Lista>("Powiadomienia_AlertClick", lista =>
+                {
+                    Obsluz(lista, "Przycisk_OznaczPrzeczytane_ItemClick");
+                    Assert.True(W<Wiadomosc>(sesja).Single().Przeczytana);
                 });
             });
         }

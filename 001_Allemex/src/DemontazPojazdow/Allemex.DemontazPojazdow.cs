@@ -672,10 +672,12 @@ namespace Allemex.DemontazPojazdow {
 
         public BO_Czesci_Lista()
         {
+            InitializeComponent();
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -688,6 +690,9 @@ namespace Allemex.DemontazPojazdow {
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is BO_Czesci x) || DevExpress.XtraEditors.XtraMessageBox.Show("Czy usunąć dokument " + x.Numer + "?", "Potwierdź", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes) return;
+            x.Delete();
+            Dane.Reload();
         }
 
         /// <summary>
@@ -700,30 +705,37 @@ namespace Allemex.DemontazPojazdow {
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         private void MenuEksportuj_DOC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_DOC(Lista);
         }
 
         private void MenuEksportuj_DOCX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_DOCX(Lista);
         }
 
         /// <summary>
@@ -740,6 +752,79 @@ namespace Allemex.DemontazPojazdow {
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskOdswiez", Caption = "Odśwież" };
+            this.PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskDodaj", Caption = "Dodaj" };
+            this.PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskModyfikuj", Caption = "Modyfikuj" };
+            this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskUsun", Caption = "Usuń" };
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem { Name = "MenuDrukuj", Caption = "Drukuj" };
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem { Name = "MenuDrukuj_Drukuj", Caption = "Drukuj" };
+            this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem { Name = "MenuDrukuj_PodgladWydruku", Caption = "Podgląd wydruku" };
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem { Name = "MenuEksportuj", Caption = "Eksportuj" };
+            this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem { Name = "MenuEksportuj_XLS", Caption = "XLS" };
+            this.MenuEksportuj_XLSX = new DevExpress.XtraBars.BarButtonItem { Name = "MenuEksportuj_XLSX", Caption = "XLSX" };
+            this.MenuEksportuj_PDF = new DevExpress.XtraBars.BarButtonItem { Name = "MenuEksportuj_PDF", Caption = "PDF" };
+            this.MenuEksportuj_DOC = new DevExpress.XtraBars.BarButtonItem { Name = "MenuEksportuj_DOC", Caption = "DOC" };
+            this.MenuEksportuj_DOCX = new DevExpress.XtraBars.BarButtonItem { Name = "MenuEksportuj_DOCX", Caption = "DOCX" };
+            this.Lista = new DevExpress.XtraGrid.GridControl { Name = "Lista", Dock = System.Windows.Forms.DockStyle.Fill };
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "WidokListy" };
+            this.Dane = new DevExpress.Xpo.XPCollection(typeof(BO_Czesci));
+            this.SuspendLayout();
+            this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colNumer", FieldName = "Numer", Caption = "Numer", Visible = true };
+            this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colDataWystawienia", FieldName = "DataWystawienia", Caption = "DataWystawienia", Visible = true };
+            this.kolMagazyn = new DevExpress.XtraGrid.Columns.GridColumn { Name = "kolMagazyn", FieldName = "Magazyn", Caption = "Magazyn", Visible = true };
+            this.kolOddzial = new DevExpress.XtraGrid.Columns.GridColumn { Name = "kolOddzial", FieldName = "Oddzial", Caption = "Oddzial", Visible = true };
+            this.colIloscCzesci = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colIloscCzesci", FieldName = "IloscCzesci", Caption = "IloscCzesci", Visible = true };
+            this.colMasaCzesci = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colMasaCzesci", FieldName = "MasaCzesci", Caption = "MasaCzesci", Visible = true };
+            this.WidokListy.Columns.AddRange(new[] { this.colNumer, this.colDataWystawienia, this.kolMagazyn, this.kolOddzial, this.colIloscCzesci, this.colMasaCzesci });
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.DataSource = this.Dane;
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
+            this.bar1.AddItem(this.PrzyciskOdswiez);
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskDodaj);
+            this.bar1.AddItem(this.PrzyciskDodaj);
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskModyfikuj);
+            this.bar1.AddItem(this.PrzyciskModyfikuj);
+            this.PaskiNarzedzi.Items.Add(this.PrzyciskUsun);
+            this.bar1.AddItem(this.PrzyciskUsun);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
+            this.bar1.AddItem(this.MenuDrukuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Drukuj);
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_PodgladWydruku);
+            this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_XLS);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_XLS);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_XLSX);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_XLSX);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_PDF);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_PDF);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_DOC);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_DOC);
+            this.PaskiNarzedzi.Items.Add(this.MenuEksportuj_DOCX);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_DOCX);
+            this.Controls.Add(this.Lista);
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.PrzyciskDodaj.ItemClick += this.PrzyciskDodaj_ItemClick;
+            this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
+            this.PrzyciskUsun.ItemClick += this.PrzyciskUsun_ItemClick;
+            this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
+            this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
+            this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
+            this.MenuEksportuj_XLSX.ItemClick += this.MenuEksportuj_XLSX_ItemClick;
+            this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
+            this.MenuEksportuj_DOC.ItemClick += this.MenuEksportuj_DOC_ItemClick;
+            this.MenuEksportuj_DOCX.ItemClick += this.MenuEksportuj_DOCX_ItemClick;
+            this.WidokListy.DoubleClick += this.WidokListy_DoubleClick;
+            this.Name = "BO_Czesci_Lista";
+            this.Text = "Bilans otwarcia części";
+            this.ResumeLayout(false);
         }
     }
 }

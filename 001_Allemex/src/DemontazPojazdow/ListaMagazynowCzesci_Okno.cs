@@ -85,6 +85,8 @@ namespace Allemex.DemontazPojazdow
 
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Szablony.Okienka.TworzOkienkoEdycyjne(xFasadaWWW.Sesja, typeof(MagazynCzesci), xFasadaWWW.AplikBaza, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun);
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
@@ -95,10 +97,12 @@ namespace Allemex.DemontazPojazdow
 
         private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Szablony.Okienka.TworzOkienkoEdycyjne(xFasadaWWW.Sesja, WidokListy, typeof(MagazynCzesci), xFasadaWWW.AplikBaza, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, PrzyciskOK);
         }
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Szablony.Okienka.UsunObiekt(xFasadaWWW.Sesja, Lista, PrzyciskOdswiez, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, PrzyciskOK);
         }
 
         /// <summary>

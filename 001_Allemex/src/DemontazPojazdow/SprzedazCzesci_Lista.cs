@@ -116,7 +116,7 @@ namespace Allemex.DemontazPojazdow
 
 		private void WidokListy_DoubleClick(object sender, EventArgs e)
 		{
-
+			PrzyciskModyfikuj_ItemClick(null, null);
 		}
 
 		private void MenuKatalogi_NazwyCzesci_ItemClick(object sender, ItemClickEventArgs e)

@@ -47,7 +47,7 @@ namespace Allemex.Dodatki
             InitializeComponent();
         }
 
-        public DefinicjaJednostki WybranaJednostka { get { return null; } }
+        public DefinicjaJednostki WybranaJednostka { get { return WidokListy.GetFocusedRow() as DefinicjaJednostki; } }
 
         /// <summary>
         /// Data is loaded only after the window is on screen.
@@ -87,7 +87,7 @@ namespace Allemex.Dodatki
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-           
+            if (WybranaJednostka != null) DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Allemex.Dodatki
         /// </summary>
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
-           
+            PrzyciskOK_Click(sender, e);
         }
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -53,6 +53,19 @@ namespace Allemex.Dodatki
         /// Wymagana zmienna projektanta.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+        /// <summary>The group's name in the name window; the group is stored on OK.</summary>
+        private void Nazwij(GrupaKosztow g)
+        {
+            using (var okno = new Interfejs.Tekst_Okno { Text = "Grupa kosztów" })
+            {
+                okno.Wartosc.EditValue = g.Nazwa;
+                if (okno.ShowDialog() != DialogResult.OK) return;
+                g.Nazwa = okno.Wartosc.Text;
+                g.Save();
+                Dane.Reload();
+                Drzewo.RefreshDataSource();
+            }
+        }
         #endregion
 
         #region Wlasciwosci i zdarzenia klasy
@@ -92,6 +105,7 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Drzewo_MouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right) Menu_Drzewo.ShowPopup(Drzewo.PointToScreen(e.Location));
         }
 
         /// <summary>
@@ -127,21 +141,30 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            if (!(Drzewo.GetDataRecordByNode(Drzewo.FocusedNode) is GrupaKosztow g)) return;
+            Grupa = g.Id;
+            DialogResult = DialogResult.OK;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Menu_Drzewo_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Nazwij(new GrupaKosztow(Dane.Session) { GrupaNadrzedna = Drzewo.GetDataRecordByNode(Drzewo.FocusedNode) as GrupaKosztow });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Menu_Drzewo_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (Drzewo.GetDataRecordByNode(Drzewo.FocusedNode) is GrupaKosztow g) Nazwij(g);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Menu_Drzewo_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(Drzewo.GetDataRecordByNode(Drzewo.FocusedNode) is GrupaKosztow g) || XtraMessageBox.Show("Czy usunąć grupę " + g.Nazwa + "?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            g.Delete();
+            Dane.Reload();
+            Drzewo.RefreshDataSource();
         }
 
         /// <summary>
@@ -151,6 +174,7 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Menu_Drzewo_DodajGlowna_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Nazwij(new GrupaKosztow(Dane.Session));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -171,11 +195,12 @@ namespace Allemex.Dodatki
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(int);
+                return fGrupa;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                fGrupa = value;
             }
 		}
         #endregion
@@ -200,7 +225,7 @@ namespace Allemex.Dodatki
         {
             this.Drzewo = new DevExpress.XtraTreeList.TreeList();
             this.colNazwa = new DevExpress.XtraTreeList.Columns.TreeListColumn();
-            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.Dane = new DevExpress.Xpo.XPCollection(typeof(GrupaKosztow));
             this.Menu_Drzewo = new DevExpress.XtraBars.PopupMenu();
             this.Menu_Drzewo_Dodaj = new DevExpress.XtraBars.BarButtonItem();
             this.Menu_Drzewo_Modyfikuj = new DevExpress.XtraBars.BarButtonItem();
@@ -220,6 +245,8 @@ namespace Allemex.Dodatki
             this.MenuImporuj_WybranaBaza = new DevExpress.XtraBars.BarButtonItem();
             this.SuspendLayout();
             this.Drzewo.Name = "Drzewo";
+            this.Drzewo.KeyFieldName = "Id";
+            this.Drzewo.ParentFieldName = "GrupaNadrzedna.Id";
             this.colNazwa.Name = "colNazwa";
             this.colNazwa.FieldName = "Nazwa";
             this.colNazwa.Caption = "Nazwa";

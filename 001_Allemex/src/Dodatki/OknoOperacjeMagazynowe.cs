@@ -131,11 +131,15 @@ namespace Allemex.Dodatki
 
         private void PrzyciskPodgladWydruku_Click(object sender, EventArgs e)
         {
+            drzewo.ShowPrintPreview();
         }
 
         private void Przycisk_UsunWydane_Click(object sender, EventArgs e)
         {
-
+			if (!(drzewo.DataSource is List<PozycjaDrzewa> pozycje)) return;
+			pozycje.RemoveAll(p => p.Ilosc == p.IloscWydana);
+			drzewo.DataSource = null;
+			drzewo.DataSource = pozycje;
 		}
 
         /// <summary>
@@ -186,6 +190,7 @@ namespace Allemex.Dodatki
 
         private void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Narzedzia.Eksportuj_PDF(drzewo);
         }
 
         private void MenuSpecjalen_UjemnyStan_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

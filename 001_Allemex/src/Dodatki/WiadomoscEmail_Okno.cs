@@ -316,6 +316,8 @@ namespace Allemex.Dodatki
         }
         private void cmbKonto_Wybierz_Click(object sender, EventArgs e)
         {
+            using (var lista = new Mail.GUI.KontoPocztowe_Lista())
+                if (lista.ShowDialog() == DialogResult.OK && lista.xModel != null) { Konto = lista.xModel; cmbKonto.Text = Konto.Nazwa; }
         }
         private void cmbSzablon_Wybierz_Click(object sender, EventArgs e)
         {

@@ -59,7 +59,8 @@ namespace Allemex.Dodatki
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager();
             this.bar1 = new DevExpress.XtraBars.Bar();
-            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.Dane = new DevExpress.Xpo.XPCollection(typeof(Wiadomosc));
+            this.Lista.DataSource = this.Dane;
             this.colTemat = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colLink = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDataPublikacji = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -149,6 +150,8 @@ namespace Allemex.Dodatki
         #endregion
         private void Przycisk_Odbierz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Wiadomosc.PobierzWiadomosci();
+            Dane.Reload();
         }
         /// <summary>
         /// Row style handler; a grid can use it to style rows by their data, such as unread state.
@@ -158,9 +161,12 @@ namespace Allemex.Dodatki
         }
         private void Przycisk_OznaczPrzeczytane_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is Wiadomosc w) { w.Przeczytana = true; w.Save(); }
         }
         private void Przycisk_OtworzStrone_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is Wiadomosc w && !string.IsNullOrEmpty(w.Link)) System.Diagnostics.Process.Start(w.Link);
         }
         /// <summary>
         /// Double-clicking a row is an alternative way to open a message, alongside the Otworz

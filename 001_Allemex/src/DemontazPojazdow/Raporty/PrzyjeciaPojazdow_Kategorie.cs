@@ -77,10 +77,12 @@ namespace Allemex.DemontazPojazdow.Raporty
         /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         /// <summary>
@@ -90,22 +92,27 @@ namespace Allemex.DemontazPojazdow.Raporty
         /// </summary>
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuEksportuj_DOC_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_DOC(Lista);
         }
 
         private void MenuEksportuj_DOCX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_DOCX(Lista);
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         /// <summary>

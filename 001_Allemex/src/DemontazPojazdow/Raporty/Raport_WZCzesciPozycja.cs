@@ -179,7 +179,7 @@ namespace Allemex.DemontazPojazdow.Raporty
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Lista.Print();
         }
 
         /// <summary>

@@ -54,14 +54,17 @@ namespace Allemex.DemontazPojazdow.Raporty
         /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         /// <summary>
@@ -69,6 +72,7 @@ namespace Allemex.DemontazPojazdow.Raporty
         /// </summary>
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         /// <summary>

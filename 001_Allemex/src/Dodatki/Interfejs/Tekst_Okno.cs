@@ -35,12 +35,12 @@ namespace Allemex.Dodatki.Interfejs
 
 
         /// <summary>
-        /// Przycisk_OK has no DialogResult, so this handler only closes the window; Anuluj closes
-        /// through DialogResult.Cancel.
+        /// Przycisk_OK has no DialogResult of its own: this handler closes the window with OK; Anuluj
+        /// closes through DialogResult.Cancel.
         /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-            this.Close();
+            this.DialogResult = DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)

@@ -51,18 +51,24 @@ namespace Allemex.Dodatki.Raporty
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Otworz(null);
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is DefinicjaRaportu x) Otworz(x);
         }
 
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is DefinicjaRaportu x) || XtraMessageBox.Show("Czy usunąć raport " + x.Nazwa + "?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            x.Delete();
+            Dane.Reload();
         }
 
         private void MenuGenerujRaport_Pivot_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -71,6 +77,14 @@ namespace Allemex.Dodatki.Raporty
 
         private void MenuGenerujRaport_Grid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+        }
+
+        /// <summary>The report definition editor on a new definition (x null) or on x, in a unit of work of its own.</summary>
+        private void Otworz(DefinicjaRaportu x)
+        {
+            using (var sesja = new UnitOfWork(Dane.Session.DataLayer))
+            using (var okno = new DefinicjaRaportu_Okno { Sesja = sesja, xModel = x == null ? new DefinicjaRaportu(sesja) : sesja.GetObjectByKey<DefinicjaRaportu>(x.Id) })
+                if (okno.ShowDialog() == DialogResult.OK) Dane.Reload();
         }
 
         protected override void Dispose(bool disposing)
@@ -89,7 +103,8 @@ namespace Allemex.Dodatki.Raporty
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
             this.Lista = new DevExpress.XtraGrid.GridControl();
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.Dane = new DevExpress.Xpo.XPCollection(typeof(DefinicjaRaportu));
+            this.Lista.DataSource = this.Dane;
             this.SesjaGlowna = new DevExpress.Xpo.UnitOfWork();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDataUtworzenia = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -77,11 +77,17 @@ namespace Allemex.Dodatki.Raporty
 
         private void DefinicjaRaportu_Okno_Load(object sender, EventArgs e)
         {
+            foreach (var p in new (Control, string)[] { (Nazwa, "Nazwa"), (Opis, "Opis"), (Zapytanie, "Zapytanie") })
+                p.Item1.DataBindings.Add("EditValue", xModel, p.Item2, true, DataSourceUpdateMode.OnPropertyChanged);
+            Lista_Uzytkownicy.DataSource = xModel.Uzytkownicy;
         }
 
         /// <summary>Sprawdza poprawność formularza edycji i zapisuje go do modelu lub tworzy nowy model.</summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = DialogResult.OK;
         }
 
         private void Przycisk_UtworzRaport_Click(object sender, EventArgs e)
@@ -90,10 +96,12 @@ namespace Allemex.Dodatki.Raporty
 
         private void Przycisk_Eksportuj_MSExcel_Click(object sender, System.EventArgs e)
         {
+            Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void Uzytkownicy_Usun_Click(object sender, EventArgs e)
         {
+            (WidokListy_Uzytkownicy.GetFocusedRow() as DefinicjaRaportu_Uzytkownik)?.Delete();
         }
 
         /// <summary>Zwalnia zasoby używane podczas tworzenia pola formy.</summary>

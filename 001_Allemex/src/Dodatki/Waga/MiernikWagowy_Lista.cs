@@ -22,7 +22,7 @@ namespace Allemex.Dodatki.Waga
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Dane.Reload();
         }
 
         /// <summary>
@@ -43,12 +43,17 @@ namespace Allemex.Dodatki.Waga
         }
         private void Przycisk_Monitor_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            using (var okno = new MiernikWagowy_Monitor())
+                okno.ShowDialog();
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            if (!(WidokListy.GetFocusedRow() is MiernikWagowy dane)) return;
+            GUI.Edytor okno = new GUI.Edytor();
+            okno.Baza = this.Dane.Session;
+            okno.Obiekt = dane;
+            okno.ShowDialog();
         }
 
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -62,8 +62,7 @@ namespace Allemex.Dodatki.Waga
 
         private void ZawszeNaWierzchu_CheckedChanged(object sender, EventArgs e)
         {
-
-
+            TopMost = ZawszeNaWierzchu.Checked;
         }
 
         private void PrzyciskOK_Click(object sender, EventArgs e)

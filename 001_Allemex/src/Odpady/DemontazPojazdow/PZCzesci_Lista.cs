@@ -137,10 +137,12 @@ namespace Allemex.Odpady.DemontazPojazdow
         #region Drukuj, podgląd, eksport
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
         #endregion
 

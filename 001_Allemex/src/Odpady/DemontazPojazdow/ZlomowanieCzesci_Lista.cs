@@ -92,12 +92,14 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            if (!(WidokListy.GetFocusedRow() is ZlomowanieCzesci x) || XtraMessageBox.Show("Czy usunąć dokument " + x.Numer + "?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            x.Delete();
+            Dane.Reload();
         }
 
         void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Dane.Reload();
         }
 
         void WidokListy_DoubleClick(object sender, EventArgs e)
@@ -122,42 +124,43 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            (WidokListy.GetFocusedRow() as ZlomowanieCzesci)?.Drukuj(false);
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            (WidokListy.GetFocusedRow() as ZlomowanieCzesci)?.Drukuj(true);
         }
 
         private void MenuSpecjalne_PrzeliczPonownie_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is ZlomowanieCzesci x) { x.Przelicz(); x.Save(); }
         }
 
         private void MenuWidok_Wszystkie_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            WidokListy.ActiveFilterCriteria = null;
         }
 
         private void MenuWidok_OkresCzasu_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            WidokListy.ActiveFilterCriteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("DataWystawienia >= ? AND DataWystawienia <= ?", Program.Start, Program.Koniec);
         }
 
         private void MenuEksportuj_InsertGT_ItemClick(object sender, ItemClickEventArgs e)
@@ -167,12 +170,12 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         private void MenuEksportuj_DOC_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_DOC(Lista);
         }
 
         private void MenuEksportuj_DOCX_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_DOCX(Lista);
         }
 
         private void MenuWyswietl_OperacjeMagazynowe_ItemClick(object sender, ItemClickEventArgs e)
@@ -182,12 +185,12 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Oflaguj(1);
         }
 
         private void Przycisk_UsunFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Oflaguj(0);
         }
 
         private void WidokListy_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
@@ -224,6 +227,14 @@ namespace Allemex.Odpady.DemontazPojazdow
         /// The container owns PaskiNarzedzi, which owns both bars and all thirty items, so
         /// disposing it releases the whole toolbar tree.
         /// </summary>
+        /// <summary>Sets the flag of the selected documents (1 marks them, 0 clears the mark).</summary>
+        private void Oflaguj(int Flaga)
+        {
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is ZlomowanieCzesci x) { x.Flaga = Flaga; x.Save(); }
+            Lista.RefreshDataSource();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -286,7 +297,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.Lista = new DevExpress.XtraGrid.GridControl();
-            this.Dane = new DevExpress.Xpo.XPCollection();
+            this.Dane = new DevExpress.Xpo.XPCollection(typeof(ZlomowanieCzesci));
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -754,6 +754,7 @@ namespace Allemex.Dodatki.BDO.GUI
 
         private void WidokListy_Eksportuj_XLSX_Click(object sender, EventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void Przycisk_PobierzDaneObiektu_Click(object sender, EventArgs e)

@@ -68,36 +68,48 @@ namespace Allemex.Dodatki.Mail.GUI
 
 		private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			
+			Dane.Reload();
 		}
 
 		private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			
+			Otworz(null);
 		}
 
 		private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			
+			if (WidokListy.GetFocusedRow() is KontoPocztowe x) Otworz(x);
 		}
 
 		private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (!(WidokListy.GetFocusedRow() is KontoPocztowe x) || DevExpress.XtraEditors.XtraMessageBox.Show("Czy usunąć konto " + x.Nazwa + "?", "Potwierdź", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes) return;
+			x.Delete();
+			Dane.Reload();
 		}
 
 		private void WidokListy_DoubleClick(object sender, EventArgs e)
 		{
-			
+			Przycisk_Modyfikuj_ItemClick(null, null);
 		}
 
 		private void Przycisk_OK_Click(object sender, EventArgs e)
 		{
-
+			xModel = WidokListy.GetFocusedRow() as KontoPocztowe;
+			DialogResult = System.Windows.Forms.DialogResult.OK;
 		}
 
 		private void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			
+		}
+
+		/// <summary>The account editor on a new account (x null) or on x, in a unit of work of its own.</summary>
+		private void Otworz(KontoPocztowe x)
+		{
+			using (var sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer))
+			using (var okno = new KontoPocztowe_Okno { Sesja = sesja, xModel = x == null ? new KontoPocztowe(sesja) : sesja.GetObjectByKey<KontoPocztowe>(x.Id) })
+				if (okno.ShowDialog() == System.Windows.Forms.DialogResult.OK) Dane.Reload();
 		}
 
 		/// <summary>
@@ -141,7 +153,8 @@ namespace Allemex.Dodatki.Mail.GUI
 			this.Lista = new DevExpress.XtraGrid.GridControl();
 			this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
 			this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
-			this.Dane = new DevExpress.Xpo.XPCollection();
+			this.Dane = new DevExpress.Xpo.XPCollection(typeof(KontoPocztowe));
+			this.Lista.DataSource = this.Dane;
 			this.colNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colAdresSerwera = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colRodzajSzyfrowania = new DevExpress.XtraGrid.Columns.GridColumn();

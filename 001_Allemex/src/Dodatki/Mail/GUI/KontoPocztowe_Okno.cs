@@ -71,10 +71,15 @@ namespace Allemex.Dodatki.Mail.GUI
 
 		private void Przycisk_OK_Click(object sender, EventArgs e)
 		{
+			xModel.Save();
+			Sesja.CommitChanges();
+			DialogResult = System.Windows.Forms.DialogResult.OK;
 		}
 
 		private void KontoPocztowe_Okno_Load(object sender, EventArgs e)
 		{
+			foreach (var p in new (System.Windows.Forms.Control, string)[] { (Nazwa, "Nazwa"), (AdresSerwera, "AdresSerwera"), (Port, "Port"), (RodzajSzyfrowania, "RodzajSzyfrowania"), (NazwaWyswietlana, "NazwaWyswietlana"), (AdresEmail, "AdresEmail"), (Login, "Login"), (Haslo, "Haslo"), (Domyslne, "Domyslne") })
+				p.Item1.DataBindings.Add("EditValue", xModel, p.Item2, true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
 		}
 
 		private void Przycisk_Test_Click(object sender, EventArgs e)
