@@ -196,5 +196,24 @@ namespace Allemex.Tests
                 });
             });
         }
+    
+        [Fact]
+        public void PdpListOpensTheFocusedEntryInItsWindowAndFlagsIt()
+        {
+            NaSesji(sesja =>
+            {
+                var pojazd = new Allemex.DemontazPojazdow.xMagazynSamochodow(sesja) { Marka = "VW", Model = "Golf", NumerRejestracyjny = "WX 1", Klasyfikacja = new Allemex.DemontazPojazdow.KlasyfikacjaPojazdu(sesja) { Kod = "16 01 04*" } };
+                new Allemex.DemontazPojazdow.xPDPPojazdy(sesja) { Numer = "PDP/1", Pojazd = pojazd }.Save();
+                string tytul = null;
+                ZMenu<Allemex.DemontazPojazdow.ListaPDP_Okno>("GrupaEwidencjaPojazdow_PDP_LinkClicked", lista =>
+                {
+                    using (Gdy<Allemex.DemontazPojazdow.OknoPDP>(okno => { tytul = okno.Text; okno.Close(); }))
+                        Obsluz(lista, "PrzciskModyfikuj_ItemClick");
+                    Obsluz(lista, "Przycisk_UstawFlage_ItemClick");
+                });
+                Assert.Contains("Golf", tytul);
+                Assert.Equal(1, W<Allemex.DemontazPojazdow.xPDPPojazdy>(sesja).Single().Flaga);
+            });
+        }
     }
 }

@@ -344,6 +344,7 @@ namespace Allemex.DemontazPojazdow
 			this.WidokListy.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.WidokListy_RowStyle);
 			this.WidokListy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.WidokListy_KeyDown);
 			this.WidokListy.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.WidokListy_PopupMenuShowing);
+			this.Dane.ObjectType = typeof(xPDPPojazdy);
 			this.Lista.DataSource = this.Dane;
 			this.Lista.MainView = this.WidokListy;
 			this.Lista.MenuManager = this.PaskiNarzedzi;

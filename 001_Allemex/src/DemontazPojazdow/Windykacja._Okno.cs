@@ -111,6 +111,10 @@ namespace Allemex.DemontazPojazdow
 		/// </summary>
 		private void PrzciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (!(WidokListy.GetFocusedRow() is xPDPPojazdy x)) return;
+			using (var sesja = new UnitOfWork(Dane.Session.DataLayer))
+			using (var okno = new OknoPDP { Sesja = sesja, xModel = sesja.GetObjectByKey<xPDPPojazdy>(x.Id) })
+				okno.ShowDialog();
 		}
 
 		//==========================================================================================================
@@ -122,22 +126,37 @@ namespace Allemex.DemontazPojazdow
 
 		private void WidokListy_DoubleClick(object sender, EventArgs e)
 		{
+			PrzciskModyfikuj_ItemClick(null, null);
 		}
 		
 		private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Dane.Reload();
 		}
 		
 		private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (!(WidokListy.GetFocusedRow() is xPDPPojazdy x) || XtraMessageBox.Show("Czy usunąć pozycję " + x.Numer + "?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+			x.Delete();
+			Dane.Reload();
 		}
 		
+		/// <summary>Sets a value on each selected entry and stores it.</summary>
+		private void Zaznaczone(Action<xPDPPojazdy> zmiana)
+		{
+			foreach (int wiersz in WidokListy.GetSelectedRows())
+				if (WidokListy.GetRow(wiersz) is xPDPPojazdy x) { zmiana(x); x.Save(); }
+			Lista.RefreshDataSource();
+		}
+
 		private void MenuWidok_PozycjeBezKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			WidokListy.ActiveFilterCriteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("KEO Is Null");
 		}
 
 		private void MenuWidok_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			WidokListy.ActiveFilterCriteria = null;
 		}
         
 		//==========================================================================================================
@@ -175,6 +194,7 @@ namespace Allemex.DemontazPojazdow
 
 		private void MenuSpecjalne_UsunPowiazaniaKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x => x.KEO = null);
 		}
 		
 		private void MenuSpecjalne_PrzypiszMetode_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -214,18 +234,22 @@ namespace Allemex.DemontazPojazdow
 		
 		private void MenuWidok_OkresCzasu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			WidokListy.ActiveFilterCriteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("DataWystawienia >= ? AND DataWystawienia <= ?", Program.Start, Program.Koniec);
 		}
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Lista.Print();
 		}
 
 		private void MenuDrukuj_PodgladListy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Lista.ShowPrintPreview();
 		}
 
 		private void MenuDrukuj_PodgladWybranego_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			(WidokListy.GetFocusedRow() as xPDPPojazdy)?.Drukuj(true);
 		}
 		
 		private void MenuEksportuj_INSERTGT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -242,10 +266,12 @@ namespace Allemex.DemontazPojazdow
 
 		private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x => x.Flaga = 1);
 		}
 
 		private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x => x.Flaga = 0);
 		}
 		
 		private void MenuSpecjalne_PonownieWylicz_CenaKatalogowa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -274,6 +300,7 @@ namespace Allemex.DemontazPojazdow
 		
 		private void MenuWidok_BezKEO_Niepodlegajace_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			WidokListy.ActiveFilterCriteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("KEO Is Null AND PodlegajacyUstawie = False");
 		}
 
 		private void MenuSpecjalne_PodlegajacyUstawie_Rozne_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -313,12 +340,12 @@ namespace Allemex.DemontazPojazdow
 
 		private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-
+			Zaznaczone(x => x.Archiwalny = true);
 		}
 
 		private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-
+			Zaznaczone(x => x.Archiwalny = false);
 		}
 
 		private void MenuSpecjalne_UsunPozycjeZerowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -328,7 +355,8 @@ namespace Allemex.DemontazPojazdow
 
 		private void MenuSpecjalne_ZamienOdpad_Czesci_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-
+			using (var okno = new OknoPDP_ZamianaOdpadu_Czesci())
+				okno.ShowDialog();
 		}
 
 		//==========================================================================================================
