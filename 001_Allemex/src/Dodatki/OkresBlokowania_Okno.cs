@@ -48,6 +48,7 @@ namespace Allemex.Dodatki
 
         private void OkresBlokowania_Okno_Load(object sender, EventArgs e)
         {
+            if (xModel == null) return;
             foreach (var p in new (System.Windows.Forms.Control, string)[] { (Aktywny, "Aktywny"), (DataOd, "DataOd"), (DataDo, "DataDo"), (Komentarz, "Komentarz") })
                 p.Item1.DataBindings.Add("EditValue", xModel, p.Item2, true, DataSourceUpdateMode.OnPropertyChanged);
         }

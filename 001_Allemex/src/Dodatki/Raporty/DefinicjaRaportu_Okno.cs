@@ -77,6 +77,7 @@ namespace Allemex.Dodatki.Raporty
 
         private void DefinicjaRaportu_Okno_Load(object sender, EventArgs e)
         {
+            if (xModel == null) return;
             foreach (var p in new (Control, string)[] { (Nazwa, "Nazwa"), (Opis, "Opis"), (Zapytanie, "Zapytanie") })
                 p.Item1.DataBindings.Add("EditValue", xModel, p.Item2, true, DataSourceUpdateMode.OnPropertyChanged);
             Lista_Uzytkownicy.DataSource = xModel.Uzytkownicy;

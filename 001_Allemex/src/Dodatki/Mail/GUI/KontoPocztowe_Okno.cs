@@ -78,6 +78,7 @@ namespace Allemex.Dodatki.Mail.GUI
 
 		private void KontoPocztowe_Okno_Load(object sender, EventArgs e)
 		{
+			if (xModel == null) return;
 			foreach (var p in new (System.Windows.Forms.Control, string)[] { (Nazwa, "Nazwa"), (AdresSerwera, "AdresSerwera"), (Port, "Port"), (RodzajSzyfrowania, "RodzajSzyfrowania"), (NazwaWyswietlana, "NazwaWyswietlana"), (AdresEmail, "AdresEmail"), (Login, "Login"), (Haslo, "Haslo"), (Domyslne, "Domyslne") })
 				p.Item1.DataBindings.Add("EditValue", xModel, p.Item2, true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
 		}
