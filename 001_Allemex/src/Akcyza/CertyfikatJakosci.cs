@@ -34,7 +34,7 @@ namespace Allemex.Akcyza {
         /// <summary>
         /// Used by XPO when loading or creating the object in a given session.
         /// </summary>
-        public CertyfikatJakosci(Session session) { }
+        public CertyfikatJakosci(Session session) : base(session) { }
         /// <summary>
         /// Binds the object to the default session, not one chosen by the caller.
         /// </summary>

@@ -107,7 +107,7 @@ namespace Allemex.DemontazPojazdow
         public SchematDemontazu_Pozycja()
         { }
 
-        public SchematDemontazu_Pozycja(Session session) { }
+        public SchematDemontazu_Pozycja(Session session) : base(session) { }
 
         public override void AfterConstruction() { }
 

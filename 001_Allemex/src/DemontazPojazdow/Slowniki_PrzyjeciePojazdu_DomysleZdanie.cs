@@ -37,7 +37,7 @@ namespace Allemex.DemontazPojazdow
         public Slowniki_PrzyjeciePojazdu_DomysleZdanie()
         { }
 
-        public Slowniki_PrzyjeciePojazdu_DomysleZdanie(Session session) { }
+        public Slowniki_PrzyjeciePojazdu_DomysleZdanie(Session session) : base(session) { }
 
         public override void AfterConstruction() { }
 

@@ -55,7 +55,7 @@ namespace Allemex.Odpady
 
         public xKPO_SeriaDokumentow() { }
 
-        public xKPO_SeriaDokumentow(Session session) { }
+        public xKPO_SeriaDokumentow(Session session) : base(session) { }
 
         public override void AfterConstruction() { }
 
