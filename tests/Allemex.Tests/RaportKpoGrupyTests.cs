@@ -12,8 +12,6 @@ namespace Allemex.Tests
     /// <summary>The KPO report of contractors or of a contractor group (RaportKPO_GrupyKontrahentow_Okno) over the local database.</summary>
     public class RaportKpoGrupyTests
     {
-        static bool Sqlite => System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture == System.Runtime.InteropServices.Architecture.X64;
-
         static void Wykonaj(string Sql)
         {
             using (var bd = new Allemex.Dane.bd("System.Data.SQLite"))
@@ -45,7 +43,6 @@ namespace Allemex.Tests
         [Fact]
         public void AContractorPickedFromTheLocalDatabaseJoinsTheListAndRemovingItAsksFirst()
         {
-            if (!Sqlite) return;
             Wykonaj("CREATE TABLE IF NOT EXISTS KONTRAHENCI (KONTRAH_Id INTEGER PRIMARY KEY, KONTRAH_Nazwa TEXT); DELETE FROM KONTRAHENCI; INSERT INTO KONTRAHENCI VALUES (41, 'Złomex')");
             OnSta(() =>
             {
@@ -70,7 +67,6 @@ namespace Allemex.Tests
         [Fact]
         public void TheReportOfAGroupWithoutContractorsWarnsAndLeavesTheReportEmpty()
         {
-            if (!Sqlite) return;
             Wykonaj("CREATE TABLE IF NOT EXISTS KONTRAHENCI (KONTRAH_Id INTEGER PRIMARY KEY, KONTRAH_Nazwa TEXT);" +
                 "CREATE TABLE IF NOT EXISTS GRUPYKONTRAHENTOW (GRUPA_Id INTEGER PRIMARY KEY, GRUPA_Nazwa TEXT); DELETE FROM GRUPYKONTRAHENTOW; INSERT INTO GRUPYKONTRAHENTOW VALUES (5, 'Skupy');" +
                 "CREATE TABLE IF NOT EXISTS KONTRAHENCI_GRUPYKONTRAHENTOW (KONTRAH_Id INTEGER, GRUPA_id INTEGER); DELETE FROM KONTRAHENCI_GRUPYKONTRAHENTOW WHERE GRUPA_id = 5;" +

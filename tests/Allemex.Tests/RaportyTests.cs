@@ -88,8 +88,6 @@ namespace Allemex.Tests
         [Fact]
         public void ReceiptsAndIssuesReportSumsThePeriodsReceiptsOfTheLocalDatabase()
         {
-            // The native part of SQLite that the program ships is the linux-x64 build.
-            if (System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture != System.Runtime.InteropServices.Architecture.X64) return;
             Allemex.Program.plikIni.WriteValue("DOSTEP DO MODULOW", "ZGODNOSC_Z_BDO", "1");
             Allemex.Program.plikIni.WriteValue("RAPORT PRZYJECIA WYDANIA", "UWZGLEDNIJ_BRAK_PROWADZENIA_EWIDENCJI_ZGODNIE_Z_BDO", "1");
             using (var bd = new Allemex.Dane.bd("System.Data.SQLite"))
