@@ -36,6 +36,37 @@ namespace Allemex.Tests
             });
         }
         [Fact]
+        public void AContractorAddedThroughTheListIsStoredAtOnceOnTheSharedSession()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new StacjaDemontazu.OknoGlowne())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    string nazwa = "Metalex " + Guid.NewGuid().ToString("N");
+                    typeof(StacjaDemontazu.OknoGlowne).GetMethod("GrupaKontrahenci_Lista_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
+                    var lista = okno.MdiChildren.OfType<Allemex.Kontrahenci.ListaKontrahentow_Okno>().Single();
+                    // The contractor's window, found by the new contractor's key, takes its name; OK stores it.
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var dane = Application.OpenForms.OfType<Allemex.Odpady.xKontrahent_Zmien>().FirstOrDefault(f => f.Modal);
+                        if (dane == null) return;
+                        Field<DevExpress.XtraEditors.TextEdit>(dane, "Nazwa").Text = nazwa;
+                        All(dane).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodajKontrahenta").PerformClick();
+                    zegar.Dispose();
+                    var zapisany = new Session(XpoDefault.DataLayer).FindObject<Allemex.Kontrahenci.xKontrahent>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Nazwa = ?", nazwa));
+                    Assert.NotNull(zapisany);
+                    Assert.True(zapisany.Id > 0);
+                    lista.Close();
+                }
+            });
+        }
+        [Fact]
         public void EveryMenuItemAndNavigationLinkRunsAndOpensItsWindowAsATab()
         {
             OnSta(() =>

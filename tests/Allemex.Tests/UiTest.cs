@@ -35,13 +35,12 @@ namespace Allemex.Tests
         /// <summary>A new, empty store of the XPO stand-in (a server name of its own), as a data layer.</summary>
         public static IDataLayer NowaWarstwa() => XpoDefault.GetDataLayer(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), AutoCreateOption.DatabaseAndSchema);
 
-        /// <summary>Runs body with a new store as XPO's default data layer and session; the defaults come back after.</summary>
+        /// <summary>Runs body connected, as the program's start-up connects, to a new, empty database; XPO's defaults come back after.</summary>
         public static void NaSesji(Action<Session> body)
         {
             var before = XpoDefault.Session;
             var beforeLayer = XpoDefault.DataLayer;
-            XpoDefault.DataLayer = NowaWarstwa();
-            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            StacjaDemontazu.OknoGlowne.Polacz(MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "", "", "Allemex"));
             try { body(XpoDefault.Session); }
             finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
         }

@@ -425,31 +425,35 @@ namespace StacjaDemontazu
             Allemex.Program.OknoGlowne = this;
             // The connection of the saved profile, or else the default database on this machine.
             Properties.Settings Ustawienia = Properties.Settings.Default;
-            Allemex.Dodatki.ProfilSQL Profil = Allemex.Dodatki.ProfilSQL.Pobierz(string.IsNullOrEmpty(Ustawienia.UstawieniaPolaczeniaSQL)
+            Polacz(string.IsNullOrEmpty(Ustawienia.UstawieniaPolaczeniaSQL)
                 ? Allemex.Dodatki.Narzedzia.GenerujCiagPolaczenia_MSSQL("(local)", "", "", string.IsNullOrEmpty(Ustawienia.DomyslnaBazaDanych) ? Allemex.Dodatki.BazaDanychPolaczenie.Aplikacja : Ustawienia.DomyslnaBazaDanych)
                 : Ustawienia.UstawieniaPolaczeniaSQL);
-            System.Data.Common.DbConnectionStringBuilder Ciag = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = Profil.CiagPolaczenia };
-            string Wartosc(string Klucz) => Ciag.TryGetValue(Klucz, out object Znaleziona) ? Convert.ToString(Znaleziona) : "";
-            Profil.Nazwa = Ustawienia.PolaczenieSQLProfile;
-            Profil.BazaDanych = Wartosc("initial catalog");
-            // This connection becomes XPO's default, so the windows' own sessions and collections
-            // reach it.
-            DevExpress.Xpo.UnitOfWork Sesja = Allemex.Dodatki.Narzedzia.UtworzSesje_MSSQL(Wartosc("data source"), Wartosc("user id"), Wartosc("password"), Profil.BazaDanych);
-            DevExpress.Xpo.XpoDefault.DataLayer = Sesja.DataLayer;
-            DevExpress.Xpo.XpoDefault.Session = Sesja;
-            Allemex.Dodatki.BazaDanychPolaczenie.dal = Sesja.DataLayer;
-            Allemex.Dodatki.BazaDanychPolaczenie.sesja = Sesja;
-            Allemex.Dodatki.BazaDanychPolaczenie.CiagPolaczenia = Profil.CiagPolaczenia;
-            Allemex.Dodatki.BazaDanychPolaczenie.BazaDanych = Profil.BazaDanych;
-            Allemex.Dodatki.BazaDanychPolaczenie.xpo_adres_sql = Wartosc("data source");
-            Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza = Profil.BazaDanych;
-            Allemex.Dodatki.BazaDanychPolaczenie.xpo_uzytkownik = Wartosc("user id");
-            Allemex.Program.CurrentUnitsOfWork = Sesja;
             PokazDanePolaczenia();
             if (Allemex.Dodatki.Moduly.LogowanieOperatora) Zaloguj();
             WeryfikujUprawnienia();
             UtworzDrzewoRaportow();
             MenuUstawienia_LewyPanel.EditValue = !Ustawienia.Interfejs_AutoukrywanieLewegoPanelu;
+        }
+
+        /// <summary>
+        /// Connects the program to the database of the connection string: its data layer and one
+        /// plain session on it become XPO's default (BazaDanychPolaczenie.XPOPolacz), so that what
+        /// a window saves on the shared session is stored at once, and the windows' own sessions,
+        /// units of work and collections reach the same database.
+        /// </summary>
+        public static void Polacz(string CiagPolaczenia)
+        {
+            Allemex.Dodatki.ProfilSQL Profil = Allemex.Dodatki.ProfilSQL.Pobierz(CiagPolaczenia);
+            System.Data.Common.DbConnectionStringBuilder Ciag = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = Profil.CiagPolaczenia };
+            string Wartosc(string Klucz) => Ciag.TryGetValue(Klucz, out object Znaleziona) ? Convert.ToString(Znaleziona) : "";
+            Profil.Nazwa = Properties.Settings.Default.PolaczenieSQLProfile;
+            Profil.BazaDanych = Wartosc("initial catalog");
+            Allemex.Dodatki.BazaDanychPolaczenie.CiagPolaczenia = Profil.CiagPolaczenia;
+            Allemex.Dodatki.BazaDanychPolaczenie.XPOPolacz();
+            Allemex.Dodatki.BazaDanychPolaczenie.BazaDanych = Profil.BazaDanych;
+            Allemex.Dodatki.BazaDanychPolaczenie.xpo_adres_sql = Wartosc("data source");
+            Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza = Profil.BazaDanych;
+            Allemex.Dodatki.BazaDanychPolaczenie.xpo_uzytkownik = Wartosc("user id");
         }
         //--------------------------------------------
         public void WeryfikujUprawnienia()
