@@ -15,7 +15,7 @@ namespace Allemex.Tests
     public class KwitWagowyListaTests
     {
         /// <summary>Opens the list through the main window's item, runs the body on it, then closes it.</summary>
-        static void WLiscie(Action<KwitWagowy_Lista, TreeList> body, Action<KwitWagowy_Edycja> wEdytorze = null)
+        static void WLiscie(Action<KwitWagowy_Lista, TreeList> body, Action<KwitWagowy_Okno> wEdytorze = null)
         {
             var oknoGlowne = Allemex.Program.OknoGlowne;
             Allemex.Program.OknoGlowne = null;
@@ -29,9 +29,9 @@ namespace Allemex.Tests
                     var zegar = new Timer { Interval = 100 };
                     zegar.Tick += (s, e) =>
                     {
-                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f is KwitWagowy_Edycja || f.GetType().Name.Contains("MessageBox")).ToList())
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f is KwitWagowy_Okno || f.GetType().Name.Contains("MessageBox")).ToList())
                         {
-                            if (f is KwitWagowy_Edycja edytor && wEdytorze != null) wEdytorze(edytor);
+                            if (f is KwitWagowy_Okno edytor && wEdytorze != null) wEdytorze(edytor);
                             f.Close();
                         }
                     };
@@ -79,22 +79,28 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void AddedTicketIsStoredWithTheEditorsValuesAndTheDefaultsOfANewTicket()
+        public void AddedTicketIsStoredWithTheWindowsValuesItsNetGrossLessTareAndTheDefaultsOfANewTicket()
         {
             NaSesji(sesja =>
             {
                 var seria = new KwitWagowy_SeriaNumeracji(sesja) { Wzorzec = "KW/{Nr}" }; seria.Save();
+                var firma = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Złomex" }; firma.Save();
                 WLiscie((okno, drzewo) =>
                 {
                     Wywolaj(okno, "PrzyciskDodaj_ItemClick");
                     Assert.Single(drzewo.GetNodeList());
                 }, edytor =>
                 {
-                    edytor.Model.NumerRejestracyjny = "WE9";
-                    All(edytor).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Zapisz").PerformClick();
+                    Field<DevExpress.XtraEditors.TextEdit>(edytor, "NumerRejestracyjny").Text = "WE9";
+                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(edytor, "KontrahentSzukaj").EditValue = firma.Oid;
+                    Field<DevExpress.XtraEditors.CalcEdit>(edytor, "MasaBrutto").Value = 12500;
+                    Field<DevExpress.XtraEditors.CalcEdit>(edytor, "MasaTara").Value = 4300;
+                    Assert.Equal(8200, Field<DevExpress.XtraEditors.CalcEdit>(edytor, "MasaNetto").Value);
+                    Field<DevExpress.XtraEditors.SimpleButton>(edytor, "PrzyciskZapisz").PerformClick();
                 });
                 var kwit = new XPCollection<KwitWagowy>(new Session(sesja.DataLayer)).Single();
-                Assert.Equal(("WE9", "kg", DateTime.Today, seria.Id), (kwit.NumerRejestracyjny, kwit.Jednostka, kwit.DataDostawy, kwit.Seria.Id));
+                Assert.Equal(("WE9", "kg", DateTime.Today, seria.Id, "Złomex"), (kwit.NumerRejestracyjny, kwit.Jednostka, kwit.DataDostawy, kwit.Seria.Id, kwit.Kontrahent.Nazwa));
+                Assert.Equal((12500m, 4300m, 8200m), (kwit.MasaBrutto, kwit.MasaTara, kwit.MasaNetto));
             });
         }
 

@@ -737,19 +737,24 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Brings the header in line with its positions. Masses are sums over all positions, so a
-        /// ticket without positions ends with zeros and empty codes. The waste and goods codes are
-        /// taken from the first position only.
+        /// Brings the header in line with its positions. Masses are sums over all positions; a
+        /// ticket without positions keeps its weighed gross and tare, and its net is gross - tare.
+        /// The waste and goods codes are taken from the first position only.
         /// </summary>
         public void Przelicz()
         {
             if (this.LiczbaPozycji != this.Pozycje.Count)
                 this.LiczbaPozycji = this.Pozycje.Count;
 
-            this.MasaBrutto = this.Pozycje.Sum(p => p.MasaBrutto);
-            this.MasaTara = this.Pozycje.Sum(p => p.MasaTara);
-            this.MasaNetto = this.Pozycje.Sum(p => p.MasaNetto);
-            this.MasaZanieczyszczen = this.Pozycje.Sum(p => p.Zanieczyszczenie);
+            if (this.Pozycje.Count > 0)
+            {
+                this.MasaBrutto = this.Pozycje.Sum(p => p.MasaBrutto);
+                this.MasaTara = this.Pozycje.Sum(p => p.MasaTara);
+                this.MasaNetto = this.Pozycje.Sum(p => p.MasaNetto);
+                this.MasaZanieczyszczen = this.Pozycje.Sum(p => p.Zanieczyszczenie);
+            }
+            else
+                this.MasaNetto = this.MasaBrutto - this.MasaTara;
 
             this.KodOdpadu = this.Pozycje.Count > 0 ? this.Pozycje[0].KodOdpadu : "";
             this.KodTowaru = this.Pozycje.Count > 0 ? this.Pozycje[0].KodTowaru : "";

@@ -201,9 +201,9 @@ namespace Allemex.Odpady
             xDokument.xUstawWartosciDomyslne();
            
             // Otwieramy okno dodawania
-            var xDodaj = new KwitWagowy_Edycja();
-            xDodaj.Model = xDokument;
-            xDodaj.Dodaj();
+            var xDodaj = new KwitWagowy_Okno();
+            xDodaj.xModel = xDokument;
+            xDodaj.Nowy = true;
             xDodaj.ShowDialog();
 
             // After the editor closes, the list is reloaded and focus moves to the first node.
@@ -229,9 +229,9 @@ namespace Allemex.Odpady
             xDokument.SiedzibaAdresowaTransportujacy.xLadujDane();
 
             // Otwieramy okno dodawania
-            var xEdytuj = new KwitWagowy_Edycja();
-            xEdytuj.Model = xDokument;
-            xEdytuj.Modyfikuj();
+            var xEdytuj = new KwitWagowy_Okno();
+            xEdytuj.xModel = xDokument;
+            xEdytuj.Modyfikuj = true;
             xEdytuj.ShowDialog();
         }
 
@@ -442,8 +442,8 @@ namespace Allemex.Odpady
             if (xDokument == null) return;
 
             // Otwieramy okno dodawania
-            var xEdytuj = new KwitWagowy_Edycja();
-            xEdytuj.Model = xDokument;
+            var xEdytuj = new KwitWagowy_Okno();
+            xEdytuj.xModel = xDokument;
             // The generation step runs before the dialog is shown, so the user sees its result in
             // the editor.
             xEdytuj.xGenerujKPOWiekszyOdZero();
@@ -525,10 +525,10 @@ namespace Allemex.Odpady
             xDokumentKopia.ZapiszWykonane();
             
             // Otwieramy okno dodawania
-            var xDodaj = new KwitWagowy_Edycja();
-            xDodaj.Model = xDokumentKopia;
+            var xDodaj = new KwitWagowy_Okno();
+            xDodaj.xModel = xDokumentKopia;
             // Modyfikuj is used rather than Dodaj because the copy has already been saved.
-            xDodaj.Modyfikuj();
+            xDodaj.Modyfikuj = true;
             xDodaj.ShowDialog();
 
             Reload();

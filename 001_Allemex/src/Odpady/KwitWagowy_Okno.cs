@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -57,43 +58,96 @@ namespace Allemex.Odpady
             
         }
 
+        /// <summary>
+        /// Shows the ticket: its number and date, contractor (picked from the contractors of the
+        /// ticket's session), warehouse, vehicle, driver, masses, unit, lines and comment.
+        /// </summary>
         private void KwitWagowy_Okno_Load(object sender, EventArgs e)
         {
-
+            Session sesja = xModel.Session;
+            Text = Nowy ? "Kwit wagowy - dodawanie" : "Kwit wagowy - modyfikacja " + xModel.Numer;
+            Numer.Text = xModel.Numer;
+            DataWystawienia.DateTime = xModel.DataWystawienia;
+            KontrahentSzukaj.Properties.DataSource = new XPCollection<Allemex.Kontrahenci.xKontrahent>(sesja);
+            KontrahentSzukaj.EditValue = xModel.Kontrahent?.Oid;
+            cmb_Magazyn.Properties.Items.AddRange(new XPCollection<Magazyn>(sesja).ToArray());
+            cmb_Magazyn.SelectedItem = xModel.Magazyn;
+            NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
+            NazwaKierowcy.Text = xModel.NazwaKierowcy;
+            MasaBrutto.Value = xModel.MasaBrutto;
+            MasaTara.Value = xModel.MasaTara;
+            cmbJednostka.Text = xModel.Jednostka;
+            Komentarz.Text = xModel.Komentarz;
+            Lista.DataSource = xModel.Pozycje;
+            WyliczTare();
         }
 
+        /// <summary>
+        /// Puts what the window shows on the ticket, totals it (Przelicz: the masses of its lines,
+        /// or net = gross - tare without lines, and its number from the series) and stores it.
+        /// </summary>
         bool Zapisz()
         {
+            WidokListy.CloseEditor();
+            xModel.Numer = Numer.Text.Length > 0 ? Numer.Text : xModel.Numer;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.Magazyn = cmb_Magazyn.SelectedItem as Magazyn;
+            xModel.NumerRejestracyjny = NumerRejestracyjny.Text;
+            xModel.NazwaKierowcy = NazwaKierowcy.Text;
+            xModel.MasaBrutto = MasaBrutto.Value;
+            xModel.MasaTara = MasaTara.Value;
+            xModel.Jednostka = cmbJednostka.Text;
+            xModel.Komentarz = Komentarz.Text;
+            foreach (var pozycja in usuniete) pozycja.Delete();
+            xModel.Przelicz();
+            xModel.ZapiszWykonane();
+            Zapisano = true;
             return true;
         }
 
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
+            if (Zapisz()) DialogResult = DialogResult.OK;
         }
 
+        /// <summary>The contractor picked in the look-up goes on the ticket; its name and address are shown.</summary>
         private void KontrahentSzukaj_EditValueChanged(object sender, EventArgs e)
         {
-           
+            xModel.Kontrahent = KontrahentSzukaj.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            Kontrahent_Info.Text = xModel.Kontrahent == null ? "" : xModel.Kontrahent.Nazwa + Environment.NewLine + xModel.Kontrahent.KodPocztowy + " " + xModel.Kontrahent.Miasto + ", " + xModel.Kontrahent.Ulica;
         }
 
+        /// <summary>The contractor picked in the contractor picker is chosen in the look-up.</summary>
         private void LinkWybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            Allemex.Kontrahenci.xKontrahent wybrany = SI.WybierzKontrahenta();
+            if (wybrany != null) KontrahentSzukaj.EditValue = wybrany.Oid;
         }
 
+        /// <summary>A new line of the ticket, in the ticket's unit, to be filled in the list.</summary>
         private void PrzyciskDodaj_Click(object sender, EventArgs e)
         {
-
+            new KwitWagowy_Pozycja(xModel.Session) { Dokument = xModel, Lp = xModel.Pozycje.Count + 1, Jednostka = cmbJednostka.Text };
+            WidokListy.RefreshData();
+            WidokListy.FocusedRowHandle = xModel.Pozycje.Count - 1;
+            PrzyciskModyfikuj_Click(sender, e);
         }
 
+        /// <summary>
+        /// The net mass shown: the sum of the lines' masses, or gross - tare when the ticket has
+        /// no lines (as Przelicz totals it).
+        /// </summary>
         private void WyliczTare()
         {
-
+            MasaNetto.Value = xModel.Pozycje.Count > 0 ? xModel.Pozycje.Sum(p => p.MasaNetto) : MasaBrutto.Value - MasaTara.Value;
         }
 
+        /// <summary>The focused line is edited in the list.</summary>
         private void PrzyciskModyfikuj_Click(object sender, EventArgs e)
         {
-
+            if (WidokListy.GetFocusedRow() == null) return;
+            Lista.Focus();
+            WidokListy.ShowEditor();
         }
 
         private void LinkPobierzWageBrutto_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -134,7 +188,7 @@ namespace Allemex.Odpady
         private void GenerujPZSprzet() { }
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
-
+            PrzyciskModyfikuj_Click(sender, e);
         }
 
         private void NumerRejestracyjny_EditValueChanged(object sender, EventArgs e)
@@ -148,9 +202,14 @@ namespace Allemex.Odpady
         }
 
 
+        /// <summary>Closed without saving: a stored ticket takes back its stored values and lines.</summary>
         private void KwitWagowy_Okno_FormClosing(object sender, FormClosingEventArgs e)
         {
-
+            if (Zapisano || xModel.Session.IsNewObject(xModel)) return;
+            foreach (var nowa in xModel.Pozycje.Where(p => p.Session.IsNewObject(p)).ToList()) xModel.Pozycje.Remove(nowa);
+            xModel.Reload();
+            xModel.Pozycje.Reload();
+            foreach (var pozycja in xModel.Pozycje) pozycja.Reload();
         }
 
         private void Przycisk_Generuj_FPOM_Click(object sender, EventArgs e)
@@ -180,7 +239,32 @@ namespace Allemex.Odpady
 
         private void Przycisk_Generuj_KPO_Click(object sender, EventArgs e)
         {
-            
+            xGenerujKPOWiekszyOdZero();
+        }
+
+        /// <summary>
+        /// Makes the KPO cards of the ticket: one per waste code of its lines whose net mass is
+        /// greater than zero (their masses summed), from the ticket's contractor, carrier, warehouse
+        /// and branch, with the ticket as their source document. A code that has a card from the
+        /// ticket gets no second one.
+        /// </summary>
+        public void xGenerujKPOWiekszyOdZero()
+        {
+            Modyfikuj = true;
+            int typ = (int)Allemex.Dodatki.TypDokumentu.KwitWagowy;
+            var istniejace = xKPO.ZnajdzDokumenty(xModel.Session, xModel.Id, typ).Select(k => k.KodOdpadu).ToList();
+            foreach (var kod in xModel.Pozycje.Where(p => p.MasaNetto > 0 && !string.IsNullOrEmpty(p.KodOdpadu)).GroupBy(p => p.KodOdpadu))
+            {
+                if (istniejace.Contains(kod.Key)) continue;
+                new xKPO(xModel.Session)
+                {
+                    KodOdpadu = kod.Key, RodzajOdpadu = kod.First().RodzajOdpadu, MasaOdpadow = kod.Sum(p => p.MasaNetto),
+                    Przekazujacy = xModel.Kontrahent, Transportujacy = xModel.Transportujacy, Magazyn = xModel.Magazyn, Oddzial = xModel.Oddzial, Firma = xModel.Firma,
+                    DataWystawienia = DateTime.Today, IdDokumentuZrodlowego = xModel.Id, TypDokumentuZrodlowego = typ
+                }.Save();
+                xModel.KPO = true;
+            }
+            xModel.ZapiszWykonane();
         }
 
         private void cmbTransportujacy_EditValueChanged(object sender, EventArgs e)
@@ -193,9 +277,19 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>The lines removed in the window, deleted when the ticket is saved.</summary>
+        readonly System.Collections.Generic.List<KwitWagowy_Pozycja> usuniete = new System.Collections.Generic.List<KwitWagowy_Pozycja>();
+
+        /// <summary>The focused line is removed from the ticket after asking.</summary>
         private void Przycisk_Usun_Click(object sender, EventArgs e)
         {
-
+            var pozycja = WidokListy.GetFocusedRow() as KwitWagowy_Pozycja;
+            if (pozycja == null) return;
+            if (MessageBox.Show("Czy na pewno chcesz usunąć wybraną pozycję z kwitu?", "Usuwanie pozycji", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+            xModel.Pozycje.Remove(pozycja);
+            usuniete.Add(pozycja);
+            WidokListy.RefreshData();
+            WyliczTare();
         }
 
         private void Link_WybierzKierowce_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -233,7 +327,7 @@ namespace Allemex.Odpady
 
         private void PrzyciskAnuluj_Click(object sender, EventArgs e)
         {
-
+            DialogResult = DialogResult.Cancel;
         }
 
         private void MenuPZ_xPZOdpady_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
