@@ -158,6 +158,7 @@ namespace Allemex.Tests
             XpoDefault.Session = new Session(NowaWarstwa());
             try
             {
+                Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(XpoDefault.Session) { Typ = 2 };
                 new xRejestrKasowy(XpoDefault.Session) { Nazwa = "Kasa główna" }.Save();
                 OnSta(() =>
                 {
@@ -175,7 +176,7 @@ namespace Allemex.Tests
                     }
                 });
             }
-            finally { XpoDefault.Session = before; }
+            finally { XpoDefault.Session = before; Allemex.Dodatki.Uzytkownik.Zalogowany = null; }
         }
     
 

@@ -67,6 +67,47 @@ namespace Allemex.Tests
             });
         }
         [Fact]
+        public void WithLogInOffNothingIsLockedAndSigningInMakesTheChosenUserTheOperator()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new StacjaDemontazu.OknoGlowne())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    typeof(StacjaDemontazu.OknoGlowne).GetMethod("GrupaKasaBank_RejestryKasowe_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
+                    Application.DoEvents();
+                    var rejestry = okno.MdiChildren.OfType<Allemex.Kasa.ListaRejestrowKasowych_Okno>().Single();
+                    Assert.True(Field<DevExpress.XtraBars.BarButtonItem>(rejestry, "PrzyciskDodaj").Enabled);
+                    rejestry.Close();
+                    var kasjer = new Allemex.Dodatki.Uzytkownik(XpoDefault.Session) { Nazwa = "kasjer", Typ = 2 };
+                    kasjer.Save();
+                    // The user list picks the operator.
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var lista = Application.OpenForms.OfType<Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista>().FirstOrDefault(f => f.Modal);
+                        if (lista == null) return;
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).First(i => widok.GetRow(i) == kasjer);
+                        Field<DevExpress.XtraEditors.SimpleButton>(lista, "PrzyciskOK").PerformClick();
+                    };
+                    zegar.Start();
+                    try
+                    {
+                        okno.Zaloguj();
+                        Assert.Same(kasjer, Allemex.Dodatki.Uzytkownik.Zalogowany);
+                    }
+                    finally
+                    {
+                        zegar.Dispose();
+                        Allemex.Dodatki.Uzytkownik.Zalogowany = null;
+                        Allemex.Dodatki.Moduly.IdOperatora = -1;
+                    }
+                }
+            });
+        }
+        [Fact]
         public void EveryMenuItemAndNavigationLinkRunsAndOpensItsWindowAsATab()
         {
             OnSta(() =>

@@ -4,8 +4,8 @@ using DevExpress.XtraBars;
 namespace Allemex.Kasa
 {
     /// <summary>
-    /// The owner of a cash window: the logged-in user's level (his type; 0 with nobody logged in)
-    /// and the message that closes the window with its result.
+    /// The owner of a cash window: the logged-in user's level (his type) and the message that
+    /// closes the window with its result.
     /// </summary>
     public class OwnerForm
     {
@@ -15,7 +15,8 @@ namespace Allemex.Kasa
 
         public static class Program
         {
-            public static int PoziomRytkownikaEnum => Allemex.Dodatki.Uzytkownik.Zalogowany?.Typ ?? 0;
+            /// <summary>With nobody logged in (log-in off) nothing is locked, as in the main window.</summary>
+            public static int PoziomRytkownikaEnum => Allemex.Dodatki.Uzytkownik.Zalogowany?.Typ ?? int.MaxValue;
         }
 
         public int PoziomRytkownikaEnum => Program.PoziomRytkownikaEnum;
@@ -80,7 +81,7 @@ namespace Allemex.Kasa
 
         public static class Messages
         {
-            /// <summary>Enables a window's action buttons by the user's level: above 3 may change data.</summary>
+            /// <summary>Enables a window's action buttons by the user's level: above 3 may change data, as the windows' own checks say.</summary>
             public class FormItemsProvider
             {
                 public Form Okno { get; }

@@ -410,6 +410,7 @@ namespace StacjaDemontazu
                 Allemex.Dodatki.Moduly.IdOperatora = Okno.WybranyUzytkownik.Id;
                 Allemex.Dodatki.Moduly.NazwaUzytkownika = Okno.WybranyUzytkownik.Nazwa;
                 Allemex.Dodatki.Moduly.TypOperatora = Okno.WybranyUzytkownik.Typ;
+                Allemex.Dodatki.Uzytkownik.Zalogowany = Okno.WybranyUzytkownik;
             }
             PokazDanePolaczenia();
         }
