@@ -17,7 +17,7 @@ namespace Allemex.Tests
     public class ReachdodTests
     {
         /// <summary>Answers Yes to the question box once it is shown.</summary>
-        static Timer Tak()
+        internal static Timer Tak()
         {
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) =>
@@ -33,7 +33,7 @@ namespace Allemex.Tests
         }
 
         /// <summary>Runs the main window's handler and gives body the window of type T it opened.</summary>
-        static void ZMenu<T>(string handler, Action<T> body) where T : Form
+        internal static void ZMenu<T>(string handler, Action<T> body) where T : Form
         {
             var oknoGlowne = Allemex.Program.OknoGlowne;
             Allemex.Program.OknoGlowne = null;

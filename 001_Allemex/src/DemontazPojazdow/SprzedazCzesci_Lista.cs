@@ -69,18 +69,16 @@ namespace Allemex.DemontazPojazdow
 
 		private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			// Redraws the rows already held by Dane without opening a new query.
-			WidokListy.RefreshData();
+			// Reads the sales anew, so sales stored by the edit window show.
+			Dane.Reload();
 
 		}
 
 
 		private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			// ShowDialog blocks until the window closes, but the list is not refreshed afterwards;
-			// the user has to press Refresh to see the new sale.
 			SprzedazCzesci_Edycja Edycja = new SprzedazCzesci_Edycja(null);
-			Edycja.ShowDialog();
+			if (Edycja.ShowDialog() == DialogResult.OK) Dane.Reload();
 		}
 
 
