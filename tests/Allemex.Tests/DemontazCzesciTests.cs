@@ -33,5 +33,20 @@ namespace Allemex.Tests
                     Assert.Equal("Lusterko lewe", ((SprzedazCzesci)widok.GetRow(0)).CzescNazwa);
                 }));
         }
+
+        [Fact]
+        public void ZprListSaysSoWhenTheNewReportCannotBeStored()
+        {
+            string komunikat = null;
+            NaSesji(sesja =>
+                ZMenu<ZPR_PojazdyLista_Okno>("GrupaZPO_ZPR_ListaZPR_LinkClicked", lista =>
+                {
+                    Assert.Contains("ZPR", lista.Text);
+                    using (KpoOknoTests.ZamykajKomunikaty(t => komunikat = t))
+                    using (Gdy<ZPR_PojazdyPozycja_Okno>(okno => Obsluz(okno, "PrzyciskOK_Click")))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                }));
+            Assert.Equal("Nie można dodać dokumentu.", komunikat);
+        }
     }
 }

@@ -46,7 +46,7 @@ namespace Allemex.Tests
             KPO_DefinicjaOddzialu = new DefinicjaOddzialu(sesja),
         };
 
-        static Timer ZamykajKomunikaty(Action<string> tresc = null)
+        internal static Timer ZamykajKomunikaty(Action<string> tresc = null)
         {
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) =>

@@ -88,8 +88,9 @@ namespace Allemex.DemontazPojazdow
 
 			// The new report gets a fresh GUID as its key; only the code and mass from the dialog
 			// are passed, not the recovery method.
-			DokumentyZPR_Pojazdy.DodajDokument(id_dokumentu, "0",
-                pozycja_okno.Pozycja.KodUnieszkodliwiania, pozycja_okno.Pozycja.Masa);
+			if (!DokumentyZPR_Pojazdy.DodajDokument(id_dokumentu, "0",
+                pozycja_okno.Pozycja.KodUnieszkodliwiania, pozycja_okno.Pozycja.Masa))
+				XtraMessageBox.Show("Nie można dodać dokumentu.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
             Otworz();
         }
@@ -415,6 +416,7 @@ namespace Allemex.DemontazPojazdow
 			this.Controls.Add(this.barDockControlTop);
 			this.MinimumSize = new System.Drawing.Size(600, 450);
 			this.Name = "ZPR_PojazdyLista_Okno";
+			this.Text = "Zaległe rozliczenia ZPR - pojazdy";
 			this.ShowIcon = false;
 			this.Shown += new System.EventHandler(this.ZPR_PojazdyLista_Okno_Shown);
 			((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).EndInit();
