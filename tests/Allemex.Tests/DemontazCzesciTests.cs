@@ -20,6 +20,21 @@ namespace Allemex.Tests
     {
         static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));
 
+        /// <summary>Answers Yes to every message box shown meanwhile (a question, then its report).</summary>
+        static Timer TakNaKazde()
+        {
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox"));
+                if (f == null) return;
+                f.DialogResult = DialogResult.Yes;
+                f.Close();
+            };
+            zegar.Start();
+            return zegar;
+        }
+
         [Fact]
         public void PartsSalesListRefreshShowsASaleStoredSinceItOpened()
         {
@@ -47,6 +62,29 @@ namespace Allemex.Tests
                         Obsluz(lista, "PrzyciskDodaj_ItemClick");
                 }));
             Assert.Equal("Nie można dodać dokumentu.", komunikat);
+        }
+
+        [Fact]
+        public void PartIssueListOpensTheFocusedDocumentAndDeletesItAfterAsking()
+        {
+            NaSesji(sesja =>
+            {
+                var wz = new DarUnit(DarUnit.TypMagazynu.Pojazdy).MagazynPojazdy.AddNewWZCzesci();
+                wz.Numer = "WZC/1/2026";
+                wz.Save();
+                ZMenu<WZCzesci_ListaOkno>("GrupaCzesci_WZCzesciLista_LinkClicked", lista =>
+                {
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    widok.FocusedRowHandle = 0;
+                    widok.SelectRow(0);
+                    Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
+                    using (var okno = Application.OpenForms.OfType<WZCzesci_Okno>().Single())
+                        Assert.Equal("WZC/1/2026", okno.Dokument.Numer);
+                    using (TakNaKazde())
+                        Obsluz(lista, "PrzyciskUsun_ItemClick");
+                });
+                Assert.Empty(W<Allemex.Odpady.DemontazPojazdow.WZCzesci>(sesja));
+            });
         }
     }
 }

@@ -122,10 +122,20 @@ namespace Allemex.DemontazPojazdow
 
         private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The focused document opens in its window, as a double click on its row does.
+            if (!(this.WidokListy.GetFocusedRow() is WZCzesci dokument))
+                return;
+            WZCzesci_Okno okno=new WZCzesci_Okno();
+            okno.Dokument=dokument;
+            okno.Waluta.EditValue=dokument.Waluta;
+            okno.KursWaluty.EditValue=dokument.KursWaluty;
+            okno.Show();
         }
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (this.WidokListy.GetSelectedRows().Length == 0 || DevExpress.XtraEditors.XtraMessageBox.Show("Czy usunąć zaznaczone dokumenty?", "Usuwanie dokumentów", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
             XPCollection Dokumenty=new XPCollection();
             try
             {
@@ -145,6 +155,7 @@ namespace Allemex.DemontazPojazdow
             {
                 WZCzesci dokument=this.WidokListy.GetRow(Wiersz) as WZCzesci;
                 Dokumenty.Remove(dokument);
+                dokument?.Delete();
             }
             this.WidokListy.EndSelection();
             try
