@@ -86,5 +86,53 @@ namespace Allemex.Tests
                 Assert.Empty(W<Allemex.Odpady.DemontazPojazdow.WZCzesci>(sesja));
             });
         }
+
+        [Fact]
+        public void ReceiptLineTakesThePartPickedInThePartsWarehouse()
+        {
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            NaSesji(sesja =>
+            {
+                new Allemex.Odpady.DemontazPojazdow.MagazynCzesci_Zapis(sesja) { Nazwa = "Reflektor prawy", Miara = "szt.", VAT = 23, IloscNaMagazynie = 1 }.Save();
+                Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "kasjer" };
+                try
+                {
+                    ZMenu<Allemex.Odpady.Paragon_Lista>("GrupaCzesci_Paragony_LinkClicked", lista =>
+                    {
+                        int krok = 0;
+                        ParagonTests.Kliknij(lista, "Przycisk_Dodaj", d =>
+                        {
+                            if (d is Allemex.Odpady.Paragon_Wpisz wpisz && (krok == 0 || krok == 4))
+                            {
+                                string przycisk = krok == 0 ? "Przycisk_DodajPozycje" : "Przycisk_Zapisz";
+                                krok++;
+                                wpisz.BeginInvoke(new Action(() => Field<SimpleButton>(wpisz, przycisk).PerformClick()));
+                            }
+                            else if (d is Allemex.Odpady.Paragon_Pozycja_Okno pozycja && krok == 1)
+                            {
+                                krok = 2;
+                                pozycja.BeginInvoke(new Action(() => Obsluz(pozycja, "Menu_MagazynCzesci_ItemClick")));
+                            }
+                            else if (d is Allemex.Odpady.Wspolne.Paragon_Pozycja_WybierzCzesci_MagazynCzesci magazyn && krok == 2)
+                            {
+                                krok = 3;
+                                ((GridView)Field<DevExpress.XtraGrid.GridControl>(magazyn, "Lista").MainView).FocusedRowHandle = 0;
+                                All(magazyn).OfType<SimpleButton>().First(b => b.Text == "OK").PerformClick();
+                            }
+                            else if (d is Allemex.Odpady.Paragon_Pozycja_Okno pozycja2 && krok == 3)
+                            {
+                                krok = 4;
+                                Assert.Equal("Reflektor prawy", Field<TextEdit>(pozycja2, "NazwaCzesci").Text);
+                                Field<SimpleButton>(pozycja2, "Przycisk_OK").PerformClick();
+                            }
+                        });
+                        Assert.Equal(5, krok);
+                    });
+                }
+                finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+                var linia = W<Allemex.Odpady.Paragon>(sesja).Single().Pozycje.Single();
+                Assert.Equal(new object[] { "Reflektor prawy", "szt." }, new object[] { linia.NazwaTowaru, linia.Jednostka });
+            });
+        }
     }
 }

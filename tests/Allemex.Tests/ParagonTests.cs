@@ -13,7 +13,7 @@ namespace Allemex.Tests
     public class ParagonTests
     {
         /// <summary>Clicks a list button; every modal window that opens meanwhile goes to Odpowiedz (the newest first).</summary>
-        static void Kliknij(Form okno, string przycisk, Action<Form> odpowiedz)
+        internal static void Kliknij(Form okno, string przycisk, Action<Form> odpowiedz)
         {
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) =>

@@ -33,7 +33,7 @@ namespace Allemex.Odpady
 
 namespace Allemex.Odpady.Wspolne
 {
-    /// <summary>A list to pick from: OK (or a double click) takes the focused row.</summary>
+    /// <summary>A list to pick from: OK (or a double click) takes the focused row, Anuluj (Esc) closes it with nothing picked.</summary>
     public abstract class Paragon_Pozycja_WybierzCzesci : XtraForm
     {
         protected readonly Paragon_Pozycja Pozycja;
@@ -46,8 +46,11 @@ namespace Allemex.Odpady.Wspolne
             Widok = new DevExpress.XtraGrid.Views.Grid.GridView(Lista);
             Lista.MainView = Widok;
             SimpleButton OK = new SimpleButton { Text = "OK", Dock = DockStyle.Bottom };
+            SimpleButton Anuluj = new SimpleButton { Text = "Anuluj", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
             Controls.Add(Lista);
             Controls.Add(OK);
+            Controls.Add(Anuluj);
+            CancelButton = Anuluj;
             ClientSize = new System.Drawing.Size(600, 400);
             Text = Tytul;
             OK.Click += (s, e) => Wybierz();

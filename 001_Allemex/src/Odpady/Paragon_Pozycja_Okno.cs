@@ -115,17 +115,20 @@ namespace Allemex.Odpady
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-            // A typed name is not enough. The line must be picked from the list, because name and
-            // unit are copied from the chosen row.
-            if (SzukajCzesci.EditValue == null)
+            // A typed name is not enough: name and unit come from a row picked in Szukaj, or from
+            // the part or goods a Wybierz picker (warehouse, catalogue) put on the line.
+            if (SzukajCzesci.EditValue == null && string.IsNullOrEmpty(xModel.NazwaTowaru))
             {
                 XtraMessageBox.Show("Należy wprowadzić nazwę towaru i wybrać go z listy.", "Uwaga");
                 return;
             }
 
-            Paragon_Pozycja xPozycja = (Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow();
-            xModel.NazwaTowaru = xPozycja.NazwaTowaru;
-            xModel.Jednostka = xPozycja.Jednostka;
+            if (SzukajCzesci.EditValue != null)
+            {
+                Paragon_Pozycja xPozycja = (Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow();
+                xModel.NazwaTowaru = xPozycja.NazwaTowaru;
+                xModel.Jednostka = xPozycja.Jednostka;
+            }
 
             // pobranie rabatu i przycisku typu
             xModel.Rabat = Convert.ToDecimal(Rabat.Value);
@@ -204,10 +207,10 @@ namespace Allemex.Odpady
         {
             Wspolne.Paragon_Pozycja_WybierzCzesci_MagazynCzesci xMagazyn = new Wspolne.Paragon_Pozycja_WybierzCzesci_MagazynCzesci(xModel);
 
-            xMagazyn.ShowDialog();
+            if (xMagazyn.ShowDialog() == DialogResult.OK) PokazWybrany();
 
-            // The picker is disposed right after it closes. It works on xModel directly, and
-            // nothing is read back from it.
+            // The picker is disposed right after it closes. It works on xModel directly; the
+            // editors then show what it put on the line.
             xMagazyn.Dispose();
         }
 
@@ -215,9 +218,16 @@ namespace Allemex.Odpady
         {
             Wspolne.Paragon_Pozycja_WybierzCzesci_KatalogTowarow xMagazyn = new Wspolne.Paragon_Pozycja_WybierzCzesci_KatalogTowarow(xModel);
 
-            xMagazyn.ShowDialog();
+            if (xMagazyn.ShowDialog() == DialogResult.OK) PokazWybrany();
 
             xMagazyn.Dispose();
+        }
+
+        /// <summary>Shows the part or goods a picker put on the line: its name and price.</summary>
+        private void PokazWybrany()
+        {
+            NazwaCzesci.Text = xModel.NazwaTowaru;
+            Cena.Value = (decimal)xModel.Cena_PrzedRabatem;
         }
 
         protected override void Dispose(bool disposing)
