@@ -460,7 +460,7 @@ namespace ReportDesignExternalTool.Communication {
         
         public Task<RemoteMethodInfo[]> GetTypeMethods(String typeName) => ExecuteMethod<RemoteMethodInfo[]>(ReportWizardService, new object[] { typeName });
         
-        public Task<RemoteCtorInfo[]> GetTypeDefaultCtor(String typeName) => ExecuteMethod<RemoteCtorInfo[]>(ReportWizardService, new object[] { typeName });
+        public Task<RemoteCtorInfo> GetTypeDefaultCtor(String typeName) => ExecuteMethod<RemoteCtorInfo>(ReportWizardService, new object[] { typeName });
         
         public Task<RemoteCtorInfo[]> GetTypeCtors(String typeName) => ExecuteMethod<RemoteCtorInfo[]>(ReportWizardService, new object[] { typeName });
         
