@@ -1,8 +1,10 @@
-// Stand-in for the DevExpress type DevExpress.XtraPrinting.VisualBrick: a brick with a style (borders, colours, padding) and a text.
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.VisualBrick: a brick with a style (borders, colours, padding) and a text; VisualBrickHelper draws it.
 using System.Drawing;
+using DevExpress.XtraPrinting.BrickExporters;
 
 namespace DevExpress.XtraPrinting
 {
+    [BrickExporter(typeof(VisualBrickHelper))]
     public class VisualBrick : Brick
     {
         public VisualBrick() { }

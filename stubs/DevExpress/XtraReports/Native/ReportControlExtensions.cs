@@ -41,14 +41,16 @@ namespace DevExpress.XtraReports.Native
             public XRControlStyle InnerStyle => innerStyles.GetValue(control, c => new XRControlStyle());
         }
 
-        /// <summary>The report takes the orientation and, when asked, the margins of the page settings.</summary>
+        /// <summary>The report takes the orientation and, when asked, the margins of its printing system's page settings
+        /// (whose data the caller hands in: Mono's PageSettings can't answer them on a machine with no printer).</summary>
         public static void UpdatePageSettings(this IReport report, PageSettings pageSettings, PrinterSettingsUsing settingsUsing)
         {
             if (report is XtraReport xtraReport)
             {
-                xtraReport.Landscape = pageSettings.Landscape;
+                XtraPageSettingsBase own = xtraReport.PrintingSystem.PageSettings;
+                xtraReport.Landscape = own.Landscape;
                 if (settingsUsing.UseMargins)
-                    xtraReport.Margins = pageSettings.Margins;
+                    xtraReport.Margins = own.Margins;
             }
         }
 
@@ -63,9 +65,9 @@ namespace DevExpress.XtraReports.Native
             pageSettings.Margins = new Margins((int?)xml.Attribute("Left") ?? m.Left, (int?)xml.Attribute("Right") ?? m.Right, (int?)xml.Attribute("Top") ?? m.Top, (int?)xml.Attribute("Bottom") ?? m.Bottom);
         }
 
-        /// <summary>The brick the designer shows for the control: a plain brick of the control's size (in documents, 300 dpi).</summary>
+        /// <summary>The brick the designer shows for the control: a plain brick of the control's size (in documents, 300 dpi) with its text.</summary>
         public static VisualBrick GetDesignerBrick(this XRControl control, PrintingSystemBase printingSystem, XRWriteInfo writeInfo) =>
-            new VisualBrick { PrintingSystem = printingSystem, Rect = GraphicsUnitConverter.Convert(new RectangleF(PointF.Empty, control.SizeF), control.Dpi, 300f) };
+            new VisualBrick { PrintingSystem = printingSystem, Text = control.Text, Rect = GraphicsUnitConverter.Convert(new RectangleF(PointF.Empty, control.SizeF), control.Dpi, 300f) };
 
         /// <summary>Copies the named properties of the style onto the target style.</summary>
         public static void ApplyProperties(this XRControlStyle style, XRControlStyle target, ref StyleProperty properties)

@@ -14,7 +14,7 @@ namespace DevExpress.XtraReports.UI
         public BorderSide Borders { get; set; }
         public float BorderWidth { get; set; }
         public PaddingInfo Padding { get; set; }
-        public TextAlignment TextAlignment { get; set; }
+        public TextAlignment TextAlignment { get; set; } = TextAlignment.TopLeft;
         public StylePriority StylePriority { get; } = new StylePriority();
     }
 
