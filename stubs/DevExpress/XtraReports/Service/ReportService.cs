@@ -1,10 +1,18 @@
-// Stand-in for the DevExpress type DevExpress.XtraReports.Service.ReportService: the report service: builds a document from a report identity with the registered document builder and serves it; pages, print and export are a plain renderer (no page images, empty streams).
+// Stand-in for the DevExpress type DevExpress.XtraReports.Service.ReportService: the report service: builds a document from a report identity with the registered document builder and serves it: its pages' texts, its parameters and their look-up values; print and export give the plain renderer's output (the printing system's export of the document) as bytes. Unknown document, print and export ids are errors.
 using System;
+using System.Collections;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
 using DevExpress.DocumentServices.ServiceModel.DataContracts;
 using DevExpress.DocumentServices.ServiceModel.DataContracts.Native;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Diagnostics;
+using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.Service.Native.ServiceContainer;
 using DevExpress.XtraReports.Service.Native.Services;
 using DevExpress.XtraReports.Service.Native.Services.Factories;
@@ -15,7 +23,16 @@ namespace DevExpress.XtraReports.Service
 {
     public class ReportService
     {
+        /// <summary>The renderer's exports by format name (DocumentExportArgs.Format).</summary>
+        static readonly Dictionary<string, Action<PrintingSystemBase, Stream>> exporters = new Dictionary<string, Action<PrintingSystemBase, Stream>>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["pdf"] = (ps, s) => ps.ExportToPdf(s), ["xls"] = (ps, s) => ps.ExportToXls(s), ["xlsx"] = (ps, s) => ps.ExportToXlsx(s),
+            ["rtf"] = (ps, s) => ps.ExportToRtf(s), ["docx"] = (ps, s) => ps.ExportToDocx(s), ["csv"] = (ps, s) => ps.ExportToCsv(s),
+            ["txt"] = (ps, s) => ps.ExportToText(s), ["html"] = (ps, s) => ps.ExportToHtml(s), ["image"] = (ps, s) => ps.ExportToImage(s),
+        };
         readonly ConcurrentDictionary<string, XtraReport> documents = new ConcurrentDictionary<string, XtraReport>();
+        readonly ConcurrentDictionary<string, XtraReport> prints = new ConcurrentDictionary<string, XtraReport>();
+        readonly ConcurrentDictionary<string, Tuple<XtraReport, string>> exports = new ConcurrentDictionary<string, Tuple<XtraReport, string>>();
 
         /// <summary>Makes sure the services of the report service have a container to be registered in, with the default report factory.</summary>
         public static void StaticSetContainer()
@@ -31,14 +48,23 @@ namespace DevExpress.XtraReports.Service
                 throw new InvalidOperationException("The report could not be created from the given identity.");
             return report;
         }
-        XtraReport GetDocument(DocumentId documentId) =>
-            documents.TryGetValue(documentId?.Value ?? "", out XtraReport report) ? report : throw new InvalidOperationException("The document is not found.");
+        static T Find<T>(ConcurrentDictionary<string, T> items, string id, string what) =>
+            items.TryGetValue(id ?? "", out T item) ? item : throw new InvalidOperationException("The " + what + " is not found.");
+        XtraReport GetDocument(DocumentId documentId) => Find(documents, documentId?.Value, "document");
         static string NewId() => Guid.NewGuid().ToString("N");
+
+        /// <summary>The given values (by parameter name) go into the report's parameters.</summary>
+        static void SetParameters(XtraReport report, ReportParameter[] values)
+        {
+            foreach (ReportParameter value in values ?? new ReportParameter[0])
+                report.Parameters[value.Path].Value = value.Value;
+        }
 
         /// <summary>Builds the document with the registered document builder (the report's errors go to an error container it holds) and keeps it.</summary>
         public DocumentId StartBuild(InstanceIdentity identity, ReportBuildArgs buildArgs)
         {
             XtraReport report = GetReport(identity);
+            SetParameters(report, buildArgs?.Parameters);
             if (((IServiceProvider)report).GetService(typeof(IErrorContainer)) == null)
                 report.AddService(typeof(IErrorContainer), new ErrorContainer());
             (DefaultContainer.Current.Resolve<IDocumentBuilder>() as DocumentBuilder)?.Build(report, DefaultContainer.Current.Resolve<IDocumentMediator>());
@@ -51,46 +77,93 @@ namespace DevExpress.XtraReports.Service
         {
             return new BuildStatus { Status = TaskStatus.Complete, PageCount = GetDocument(documentId).Pages.Count };
         }
+
+        /// <summary>The texts printed on the page, a line each.</summary>
         public string GetPage(DocumentId documentId, int pageIndex, PageCompatibility compatibility)
         {
-            GetDocument(documentId);
-            return string.Empty;
+            PageList pages = GetDocument(documentId).Pages;
+            if (pageIndex < 0 || pageIndex >= pages.Count)
+                throw new ArgumentOutOfRangeException(nameof(pageIndex), pageIndex, "The document has " + pages.Count + " page(s).");
+            return string.Join("\n", pages[pageIndex].Texts);
         }
-        public byte[] GetPages(DocumentId documentId, int[] pageIndexes, PageCompatibility compatibility)
-        {
-            GetDocument(documentId);
-            return new byte[0];
-        }
+        /// <summary>The texts of the asked pages (UTF-8), the pages parted by a form feed.</summary>
+        public byte[] GetPages(DocumentId documentId, int[] pageIndexes, PageCompatibility compatibility) =>
+            Encoding.UTF8.GetBytes(string.Join("\f", (pageIndexes ?? new int[0]).Select(i => GetPage(documentId, i, compatibility))));
         public DocumentData GetDocumentData(DocumentId documentId)
         {
-            GetDocument(documentId);
-            return new DocumentData { DocumentName = documentId.Value };
+            return new DocumentData { DocumentName = GetDocument(documentId).PrintingSystem.Document.Name };
         }
         public void ClearDocument(DocumentId documentId) => documents.TryRemove(documentId?.Value ?? "", out _);
+
         public PrintId StartPrint(DocumentId documentId, PageCompatibility compatibility)
         {
-            GetDocument(documentId);
-            return new PrintId { Value = NewId() };
+            var id = new PrintId { Value = NewId() };
+            prints[id.Value] = GetDocument(documentId);
+            return id;
         }
-        public void StopPrint(PrintId printId) { }
-        public PrintStatus GetPrintStatus(PrintId printId) => new PrintStatus { Status = TaskStatus.Complete };
-        public Stream GetPrintDocument(PrintId printId) => new MemoryStream();
+        public void StopPrint(PrintId printId) => prints.TryRemove(printId?.Value ?? "", out _);
+        public PrintStatus GetPrintStatus(PrintId printId)
+        {
+            Find(prints, printId?.Value, "print job");
+            return new PrintStatus { Status = TaskStatus.Complete };
+        }
+        /// <summary>The document as the renderer prints it.</summary>
+        public Stream GetPrintDocument(PrintId printId)
+        {
+            var stream = new MemoryStream();
+            Find(prints, printId?.Value, "print job").PrintingSystem.WriteText(stream);
+            stream.Position = 0;
+            return stream;
+        }
+
         public ExportId StartExport(DocumentId documentId, DocumentExportArgs exportArgs)
         {
-            GetDocument(documentId);
-            return new ExportId { Value = NewId() };
+            XtraReport report = GetDocument(documentId);
+            string format = exportArgs?.Format ?? "";
+            if (!exporters.ContainsKey(format))
+                throw new NotSupportedException("The export format '" + format + "' is not supported.");
+            var id = new ExportId { Value = NewId() };
+            exports[id.Value] = Tuple.Create(report, format);
+            return id;
         }
-        public ExportStatus GetExportStatus(ExportId exportId) => new ExportStatus { Status = TaskStatus.Complete };
-        public Stream GetExportedDocument(ExportId exportId) => new MemoryStream();
+        public ExportStatus GetExportStatus(ExportId exportId)
+        {
+            Find(exports, exportId?.Value, "export");
+            return new ExportStatus { Status = TaskStatus.Complete };
+        }
+        /// <summary>The document as the renderer exports it in the asked format.</summary>
+        public Stream GetExportedDocument(ExportId exportId)
+        {
+            Tuple<XtraReport, string> export = Find(exports, exportId?.Value, "export");
+            var stream = new MemoryStream();
+            exporters[export.Item2](export.Item1.PrintingSystem, stream);
+            stream.Position = 0;
+            return stream;
+        }
+
+        /// <summary>The report's parameters with their values (a layout's values included).</summary>
         public ReportParameterContainer GetReportParameters(InstanceIdentity identity)
         {
-            GetReport(identity);
-            return new ReportParameterContainer();
+            XtraReport report = GetReport(identity);
+            return new ReportParameterContainer { Parameters = report.Parameters.Select(p => new ReportParameter { Path = p.Name, Value = p.Value }).ToArray() };
         }
+        /// <summary>The values each asked parameter (all when none is named) may take: its static list, or the value member of its data source's rows.</summary>
         public ParameterLookUpValues[] GetLookUpValues(InstanceIdentity identity, ReportParameter[] parameterValues, string[] requiredParameterPaths)
         {
-            GetReport(identity);
-            return new ParameterLookUpValues[0];
+            XtraReport report = GetReport(identity);
+            SetParameters(report, parameterValues);
+            var result = new List<ParameterLookUpValues>();
+            foreach (Parameter parameter in report.Parameters)
+            {
+                if (requiredParameterPaths != null && !requiredParameterPaths.Contains(parameter.Name))
+                    continue;
+                if (parameter.ValueSourceSettings is StaticListLookUpSettings staticList)
+                    result.Add(new ParameterLookUpValues { Path = parameter.Name, Values = staticList.LookUpValues.Select(v => v.Value).ToArray() });
+                else if (parameter.ValueSourceSettings is DynamicListLookUpSettings dynamicList)
+                    result.Add(new ParameterLookUpValues { Path = parameter.Name, Values = (ListBindingHelper.GetList(dynamicList.DataSource, dynamicList.DataMember) as IEnumerable ?? new object[0]).Cast<object>()
+                        .Select(row => TypeDescriptor.GetProperties(row)[dynamicList.ValueMember]?.GetValue(row)).ToArray() });
+            }
+            return result.ToArray();
         }
         public DrillThroughDetailReportIdentityData GetDrillThroughDetailReport(InstanceIdentity identity, string data) =>
             new DrillThroughDetailReportIdentityData { InstanceIdentity = CreateInstanceIdentity(new DrillThroughDetailReportData { ReportTypeName = data }) };

@@ -257,7 +257,9 @@ namespace DevExpress.XtraReports.UI
                 var n = (string)el.Attribute("Name");
                 object o;
                 var p = Parameters.Find(n) ?? (byName.TryGetValue(n, out o) ? o as Parameter : null) ?? Parameters[n];
-                p.Value = (string)el.Attribute("Value");
+                // the value as the parameter's type reads it (a null value was saved as "")
+                var text = (string)el.Attribute("Value");
+                p.Value = text.Length == 0 && p.Type != typeof(string) ? null : TypeDescriptor.GetConverter(p.Type).ConvertFromInvariantString(text);
             }
         }
 
