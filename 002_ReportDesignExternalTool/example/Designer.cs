@@ -15,7 +15,7 @@ namespace ReportToolExample
     {
         public volatile bool Alive = true;
         public string OutputDirectory;
-        public ConnectionStringInformation Connection = new ConnectionStringInformation { Name = "Reports", ProviderName = "System.Data.SqlClient", ConnectionString = "Data Source=.;Initial Catalog=Reports;Integrated Security=True" };
+        public ConnectionStringInformation Connection = new ConnectionStringInformation { Name = "Reports", ProviderName = "System.Data.SqlClient", ConnectionString = "Data Source=localhost;Initial Catalog=Reports;Integrated Security=True;Connect Timeout=3" };
         public readonly ConcurrentQueue<string> Calls = new ConcurrentQueue<string>();
 
         Task<T> Answer<T>(string call, T result)
