@@ -190,7 +190,7 @@ namespace DevExpress.XtraGrid
             if (syncing || View == null || CurrentCell == null || !IsHandleCreated || !Visible) return;
             var v = View;
             v.FocusedColumn = ColumnAt(CurrentCell.ColumnIndex);
-            v.FocusedRowHandle = CurrentCell.RowIndex;
+            v.FocusRowFromTable(CurrentCell.RowIndex);
         }
 
         protected override void OnSelectionChanged(EventArgs e)
@@ -280,6 +280,13 @@ namespace DevExpress.XtraGrid
         {
             base.OnCellMouseClick(e);
             if (e.RowIndex < 0) return;
+            if (MultiSelect && View != null && e.Button == MouseButtons.Left)
+            {
+                // A click selects the clicked row alone; with Ctrl or Shift the rows the table selected.
+                var rows = (ModifierKeys & (Keys.Control | Keys.Shift)) == 0 ? new[] { e.RowIndex } : SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+                ShowSelection(View, rows);
+                View.SetSelectionFromTable(rows);
+            }
             var m = new DevExpress.Utils.DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
             (View as GridView)?.RaiseRowClick(e.RowIndex, m, ColumnAt(e.ColumnIndex));
             View?.RaiseClick(m);

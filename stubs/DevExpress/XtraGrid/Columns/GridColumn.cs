@@ -19,7 +19,7 @@ namespace DevExpress.XtraGrid.Columns
         private int sortIndex = -1;
         private ColumnFilterInfo filterInfo;
 
-        public GridColumn() { Summary = new GridColumnSummaryItemCollection(this); }
+        public GridColumn() { Summary = new GridColumnSummaryItemCollection(this); OptionsColumn.Changed = Changed; }
 
         internal ColumnView OwnerView { get; set; }
         public ColumnView View => OwnerView;
@@ -137,11 +137,13 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    /// <summary>What the user may do with a column (held; AllowEdit and ReadOnly decide whether the table lets its cells be edited).</summary>
+    /// <summary>What the user may do with a column (held; AllowEdit and ReadOnly decide, whenever they are set, whether the table lets its cells be edited).</summary>
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        internal Action Changed;
+        private bool allowEdit = true, readOnly;
+        public bool AllowEdit { get => allowEdit; set { allowEdit = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get => readOnly; set { readOnly = value; Changed?.Invoke(); } }
         public bool AllowFocus { get; set; } = true;
         public bool AllowSort { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean AllowSortDefault { get; set; }

@@ -8,7 +8,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridView : GridView
     {
         public BandedGridView() { Bands = new GridBandCollection(this, null); }
-        public BandedGridView(GridControl grid) : this() { grid.MainView = this; }
+        public BandedGridView(GridControl grid) : this() { GridControl = grid; }
         public GridBandCollection Bands { get; }
         public int BandPanelRowHeight { get; set; } = -1;
         public int MinBandPanelRowCount { get; set; } = 1;

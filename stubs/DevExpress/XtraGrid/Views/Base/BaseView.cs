@@ -18,7 +18,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsDetailView => false;
         public bool IsFocusedView => grid != null && grid.MainView == this;
         public BaseView ParentView => null;
-        public GridControl GridControl { get => grid; set { if (value != null) value.MainView = this; else grid = null; } }
+        /// <summary>Attaches the view to a grid (one of its views); the grid's MainView alone decides what it shows.</summary>
+        public GridControl GridControl { get => grid; set { if (value == null) grid = null; else if (!value.ViewCollection.Contains(this)) value.ViewCollection.Add(this); else AttachTo(value); } }
         public GridControl BaseGridControl => grid;
         public object DataSource => grid?.DataSource;
         public virtual bool IsEditing => false;

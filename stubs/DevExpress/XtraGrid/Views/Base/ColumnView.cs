@@ -278,10 +278,18 @@ namespace DevExpress.XtraGrid.Views.Base
                     value = visible.Count == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(value, visible.Count - 1));
                 if (old == value) return;
                 focusedRowHandle = value;
-                if (!MultiSelectEnabled) { selected.Clear(); if (value >= 0) selected.Add(value); }
+                // Focus moved by the code (or a single-select table) selects the focused row alone; the table's own selection is taken from it.
+                if (!MultiSelectEnabled || !focusFromTable) { selected.Clear(); if (value >= 0) selected.Add(value); }
                 GridControl?.Table.FocusRow(this, value);
+                if (MultiSelectEnabled && !focusFromTable) GridControl?.Table.ShowSelection(this, selected);
                 OnFocusedRowChanged(old, value);
             }
+        }
+        private bool focusFromTable;
+        internal void FocusRowFromTable(int rowHandle)
+        {
+            focusFromTable = true;
+            try { FocusedRowHandle = rowHandle; } finally { focusFromTable = false; }
         }
         internal virtual bool MultiSelectEnabled => false;
 

@@ -6,7 +6,7 @@ namespace DevExpress.XtraGrid.Views.Card
     public class CardView : ColumnView
     {
         public CardView() { }
-        public CardView(GridControl grid) { grid.MainView = this; }
+        public CardView(GridControl grid) { GridControl = grid; }
         public string CardCaptionFormat { get; set; }
         public int CardWidth { get; set; } = 200;
         public bool FocusedCardTopFieldIndex { get; set; }

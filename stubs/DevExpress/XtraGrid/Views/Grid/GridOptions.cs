@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress option types of DevExpress.XtraGrid.Views.Grid (GridOptionsView, GridOptionsBehavior, GridOptionsSelection, ...): a grid view's settings, held as set (Editable, ReadOnly and MultiSelect also steer the table).
+// Stand-in for the DevExpress option types of DevExpress.XtraGrid.Views.Grid (GridOptionsView, GridOptionsBehavior, GridOptionsSelection, ...): a grid view's settings, held as set; those that steer the table (Editable, ReadOnly, MultiSelect, the shown parts) lay it out again whenever they are set.
 using System;
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -29,18 +29,19 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public class GridOptionsView
     {
+        internal Action Changed;
         public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowFooter { get; set; }
-        public bool ColumnAutoWidth { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
-        public bool RowAutoHeight { get; set; }
+        private bool showFooter; public bool ShowFooter { get => showFooter; set { showFooter = value; Changed?.Invoke(); } }
+        private bool columnAutoWidth = true; public bool ColumnAutoWidth { get => columnAutoWidth; set { columnAutoWidth = value; Changed?.Invoke(); } }
+        private bool showAutoFilterRow; public bool ShowAutoFilterRow { get => showAutoFilterRow; set { showAutoFilterRow = value; Changed?.Invoke(); } }
+        private bool rowAutoHeight; public bool RowAutoHeight { get => rowAutoHeight; set { rowAutoHeight = value; Changed?.Invoke(); } }
         public bool EnableAppearanceOddRow { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool ShowIndicator { get; set; } = true;
+        private bool showIndicator = true; public bool ShowIndicator { get => showIndicator; set { showIndicator = value; Changed?.Invoke(); } }
         public bool ShowGroupedColumns { get; set; }
         public bool ShowFilterPanel { get; set; } = true;
         public bool ShowFilterSeparatorBar { get; set; }
-        public bool ShowColumnHeaders { get; set; } = true;
+        private bool showColumnHeaders = true; public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; Changed?.Invoke(); } }
         public bool ShowHorizontalLines { get; set; } = true;
         public bool ShowVerticalLines { get; set; } = true;
         public bool ShowGroupSummary { get; set; }
@@ -67,8 +68,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public class GridOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        internal Action Changed;
+        private bool editable = true; public bool Editable { get => editable; set { editable = value; Changed?.Invoke(); } }
+        private bool readOnly; public bool ReadOnly { get => readOnly; set { readOnly = value; Changed?.Invoke(); } }
         public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
@@ -94,7 +96,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public class GridOptionsSelection
     {
-        public bool MultiSelect { get; set; }
+        internal Action Changed;
+        private bool multiSelect; public bool MultiSelect { get => multiSelect; set { multiSelect = value; Changed?.Invoke(); } }
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;

@@ -11,8 +11,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridView : ColumnView
     {
-        public GridView() { GroupSummary = new GridGroupSummaryItemCollection { View = this }; }
-        public GridView(GridControl grid) : this() { grid.MainView = this; }
+        public GridView()
+        {
+            GroupSummary = new GridGroupSummaryItemCollection { View = this };
+            OptionsView.Changed = OptionsBehavior.Changed = OptionsSelection.Changed = OnColumnsChanged;
+        }
+        public GridView(GridControl grid) : this() { GridControl = grid; }
 
         public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();

@@ -7,7 +7,7 @@ namespace DevExpress.XtraGrid.Views.Layout
     public class LayoutView : ColumnView
     {
         public LayoutView() { }
-        public LayoutView(GridControl grid) { grid.MainView = this; }
+        public LayoutView(GridControl grid) { GridControl = grid; }
         public LayoutViewCard TemplateCard { get; set; } = new LayoutViewCard();
         public string CardCaptionFormat { get; set; }
         public int CardMinSize { get; set; }
