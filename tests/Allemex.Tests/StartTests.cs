@@ -41,6 +41,9 @@ namespace Allemex.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "Main did not end after its window closed");
+            // The error handler Main set holds for the whole process: the other tests take their errors themselves.
+            Application.ThreadException -= (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler),
+                typeof(StacjaDemontazu.OknoGlowne).Assembly.GetType("StacjaDemontazu.Program").GetMethod("Application_ThreadException", BindingFlags.NonPublic | BindingFlags.Static));
             Assert.Null(error);
             Assert.NotNull(shown);
             Assert.True(closed);

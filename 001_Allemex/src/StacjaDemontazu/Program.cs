@@ -89,6 +89,8 @@ namespace StacjaDemontazu
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
+            // An error a window's handler raised: the user sees its message, and the program goes on.
+            DevExpress.XtraEditors.XtraMessageBox.Show(e.Exception.Message, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }
