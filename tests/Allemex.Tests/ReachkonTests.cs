@@ -16,11 +16,11 @@ namespace Allemex.Tests
     /// </summary>
     public class ReachkonTests
     {
-        static void Obsluz(object okno, string handler) =>
+        internal static void Obsluz(object okno, string handler) =>
             okno.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(okno, new object[] { null, null });
 
         /// <summary>Runs the handler of the window; each modal window it opens meanwhile gets the answer.</summary>
-        static void Klik(Control okno, string handler, Action<Form> odpowiedz)
+        internal static void Klik(Control okno, string handler, Action<Form> odpowiedz)
         {
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) =>
@@ -33,10 +33,10 @@ namespace Allemex.Tests
             finally { zegar.Dispose(); }
         }
 
-        static void Tak(Form d) => d.DialogResult = DialogResult.Yes;
+        internal static void Tak(Form d) => d.DialogResult = DialogResult.Yes;
 
         /// <summary>Shows the window over the test's store and runs body on it.</summary>
-        static void WOknie<T>(Func<T> nowe, Action<T, GridView> body) where T : Form => NaSesji(sesja => OnSta(() =>
+        internal static void WOknie<T>(Func<T> nowe, Action<T, GridView> body) where T : Form => NaSesji(sesja => OnSta(() =>
         {
             using (var okno = nowe())
             {

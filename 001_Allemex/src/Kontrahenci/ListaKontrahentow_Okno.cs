@@ -328,8 +328,12 @@ namespace Allemex.Kontrahenci
             Dane.Criteria = null;
         }
 
+        /// <summary>Asks for a part of the name and narrows the list to the contractors whose name holds it.</summary>
         public void ZnajdzKontrahenta()
         {
+            string Nazwa = XtraInputBox.Show("Nazwa kontrahenta (lub jej część):", "Znajdź kontrahenta", PoczatekNazwy ?? "");
+            if (string.IsNullOrWhiteSpace(Nazwa)) return;
+            AktualizujSzukajPolukiZFiltrem(false, Nazwa.Trim());
         }
 
         /// <summary>
@@ -339,6 +343,7 @@ namespace Allemex.Kontrahenci
 
         private void PrzyciskZnajdzKontrahenta_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZnajdzKontrahenta();
         }
 
         private void MenuImportuj_2006_ItemClick(object sender, ItemClickEventArgs e)
@@ -358,11 +363,16 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>A natural person is known by a PESEL or an ID card number (as PeselNip and DowodRegon put them first).</summary>
+        private const string OsobaFizyczna = "Not IsNullOrEmpty([Pesel]) Or Not IsNullOrEmpty([DowodOsobisty])";
+
         private void PrzyciskPokazFizyczne_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse(OsobaFizyczna);
         }
         private void PrzyciskPokazFirmy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("Not (" + OsobaFizyczna + ")");
 		}
 
 		private void MenuImportuj_Subiekt_ItemClick(object sender, ItemClickEventArgs e)
@@ -802,6 +812,9 @@ namespace Allemex.Kontrahenci
 
         private void ListaKontrahentow_Okno_Load(object sender, EventArgs e)
         {
+            // The counter follows the list through every reload, search and filter.
+            Dane.ListChanged += (s, a) => LiczbaKontrahentowTekst.Caption = "Kontrahentów: " + Dane.Count;
+            LiczbaKontrahentowTekst.Caption = "Kontrahentów: " + Dane.Count;
         }
 
         /// <summary>

@@ -90,21 +90,21 @@ namespace Allemex.Odpady
         }
     }
 
-    /// <summary>Edits a contractor's name, tax number and address; OK stores them.</summary>
+    /// <summary>Edits a contractor's name, tax number, PESEL and address; OK stores them.</summary>
     public class xKontrahent_Zmien : dsXtraForm
     {
         public int IdKontrahenta { get; set; }
         public Session Sesja { get; set; }
-        readonly TextEdit Nazwa = new TextEdit(), NIP = new TextEdit(), Miasto = new TextEdit(), Ulica = new TextEdit();
+        readonly TextEdit Nazwa = new TextEdit(), NIP = new TextEdit(), Pesel = new TextEdit(), Miasto = new TextEdit(), Ulica = new TextEdit();
 
         public xKontrahent_Zmien()
         {
             Text = "Dane kontrahenta";
             Width = 420;
-            Height = 240;
+            Height = 270;
             StartPosition = FormStartPosition.CenterParent;
             int gora = 8;
-            foreach (var (etykieta, pole) in new[] { ("Nazwa", Nazwa), ("NIP", NIP), ("Miasto", Miasto), ("Ulica", Ulica) })
+            foreach (var (etykieta, pole) in new[] { ("Nazwa", Nazwa), ("NIP", NIP), ("PESEL", Pesel), ("Miasto", Miasto), ("Ulica", Ulica) })
             {
                 Controls.Add(new Label { Text = etykieta, Left = 8, Top = gora + 3, Width = 80 });
                 pole.Left = 96; pole.Top = gora; pole.Width = 290;
@@ -120,7 +120,7 @@ namespace Allemex.Odpady
             Shown += (s, e) =>
             {
                 var kontrahent = Sesja.GetObjectByKey<xKontrahent>(IdKontrahenta);
-                Nazwa.Text = kontrahent?.Nazwa; NIP.Text = kontrahent?.NIP; Miasto.Text = kontrahent?.Miasto; Ulica.Text = kontrahent?.Ulica;
+                Nazwa.Text = kontrahent?.Nazwa; NIP.Text = kontrahent?.NIP; Pesel.Text = kontrahent?.Pesel; Miasto.Text = kontrahent?.Miasto; Ulica.Text = kontrahent?.Ulica;
             };
         }
 
@@ -128,7 +128,7 @@ namespace Allemex.Odpady
         {
             var kontrahent = Sesja.GetObjectByKey<xKontrahent>(IdKontrahenta);
             if (kontrahent == null) return;
-            kontrahent.Nazwa = Nazwa.Text; kontrahent.NIP = NIP.Text; kontrahent.Miasto = Miasto.Text; kontrahent.Ulica = Ulica.Text;
+            kontrahent.Nazwa = Nazwa.Text; kontrahent.NIP = NIP.Text; kontrahent.Pesel = Pesel.Text; kontrahent.Miasto = Miasto.Text; kontrahent.Ulica = Ulica.Text;
             kontrahent.Save();
             DialogResult = DialogResult.OK;
             Close();
