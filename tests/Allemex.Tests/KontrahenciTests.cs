@@ -73,7 +73,10 @@ namespace Allemex.Tests
                         Application.DoEvents();
                         var lista = Field<GridControl>(okno, "Lista");
                         Assert.Equal(new[] { "Detal", "Hurt" }, ((System.Collections.IEnumerable)lista.DataSource).Cast<object>().Select(o => o.ToString()).OrderBy(n => n));
-                        Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)lista.MainView).RowCount);
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)lista.MainView;
+                        Assert.Equal(2, widok.RowCount);
+                        // the name column shows the group's name
+                        Assert.Equal(new[] { "Detal", "Hurt" }, Enumerable.Range(0, 2).Select(i => widok.GetRowCellDisplayText(i, Field<DevExpress.XtraGrid.Columns.GridColumn>(okno, "colNazwaGrupy"))).OrderBy(n => n));
                     }
                 });
             });

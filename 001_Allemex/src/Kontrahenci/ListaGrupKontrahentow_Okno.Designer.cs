@@ -34,6 +34,11 @@ namespace Allemex.Kontrahenci
             this.MenuSpecjalne_Scal = new DevExpress.XtraBars.BarButtonItem();
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
             this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj_XLSX = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuEksportuj_CSV = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -118,7 +123,7 @@ namespace Allemex.Kontrahenci
             // colNazwaGrupy
             // 
             this.colNazwaGrupy.Caption = "Nazwa grupy";
-            this.colNazwaGrupy.FieldName = "Nazwa";
+            this.colNazwaGrupy.FieldName = "NazwaGrupy";
             this.colNazwaGrupy.Name = "colNazwaGrupy";
             this.colNazwaGrupy.Visible = true;
             this.colNazwaGrupy.VisibleIndex = 1;
@@ -154,9 +159,14 @@ namespace Allemex.Kontrahenci
             this.MenuSpecjalne,
             this.MenuSpecjalne_Scal,
             this.MenuEksportuj,
-            this.MenuDrukuj});
+            this.MenuDrukuj,
+            this.MenuDrukuj_Drukuj,
+            this.MenuDrukuj_Podglad,
+            this.MenuEksportuj_XLS,
+            this.MenuEksportuj_XLSX,
+            this.MenuEksportuj_CSV});
             this.PaskiNarzedzi.MainMenu = this.bar1;
-            this.PaskiNarzedzi.MaxItemId = 10;
+            this.PaskiNarzedzi.MaxItemId = 15;
             this.PaskiNarzedzi.ShowScreenMenu = false;
             // 
             // bar1
@@ -250,13 +260,46 @@ namespace Allemex.Kontrahenci
             // 
             this.MenuEksportuj.Caption = "Eksportuj";
             this.MenuEksportuj.Id = 8;
+            this.MenuEksportuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLS),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLSX),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_CSV)});
             this.MenuEksportuj.Name = "MenuEksportuj";
+            // 
+            // MenuEksportuj_XLS, MenuEksportuj_XLSX, MenuEksportuj_CSV
+            // 
+            this.MenuEksportuj_XLS.Caption = "Eksportuj: XLS";
+            this.MenuEksportuj_XLS.Id = 12;
+            this.MenuEksportuj_XLS.Name = "MenuEksportuj_XLS";
+            this.MenuEksportuj_XLS.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuEksportuj_XLS_ItemClick);
+            this.MenuEksportuj_XLSX.Caption = "Eksportuj: XLSX";
+            this.MenuEksportuj_XLSX.Id = 13;
+            this.MenuEksportuj_XLSX.Name = "MenuEksportuj_XLSX";
+            this.MenuEksportuj_XLSX.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuEksportuj_XLSX_ItemClick);
+            this.MenuEksportuj_CSV.Caption = "Eksportuj: CSV";
+            this.MenuEksportuj_CSV.Id = 14;
+            this.MenuEksportuj_CSV.Name = "MenuEksportuj_CSV";
+            this.MenuEksportuj_CSV.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuEksportuj_CSV_ItemClick);
             // 
             // MenuDrukuj
             // 
             this.MenuDrukuj.Caption = "Drukuj";
             this.MenuDrukuj.Id = 9;
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Podglad)});
             this.MenuDrukuj.Name = "MenuDrukuj";
+            // 
+            // MenuDrukuj_Drukuj, MenuDrukuj_Podglad
+            // 
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj listę";
+            this.MenuDrukuj_Drukuj.Id = 10;
+            this.MenuDrukuj_Drukuj.Name = "MenuDrukuj_Drukuj";
+            this.MenuDrukuj_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_ItemClick);
+            this.MenuDrukuj_Podglad.Caption = "Podgląd wydruku";
+            this.MenuDrukuj_Podglad.Id = 11;
+            this.MenuDrukuj_Podglad.Name = "MenuDrukuj_Podglad";
+            this.MenuDrukuj_Podglad.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_ItemClick);
             // 
             // barDockControlTop
             // 
@@ -471,5 +514,10 @@ namespace Allemex.Kontrahenci
         private DevExpress.XtraEditors.Repository.RepositoryItemColorEdit repositoryItemColorEdit1;
         private DevExpress.XtraBars.BarSubItem MenuEksportuj;
         private DevExpress.XtraBars.BarSubItem MenuDrukuj;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Drukuj;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukuj_Podglad;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_XLS;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_XLSX;
+        private DevExpress.XtraBars.BarButtonItem MenuEksportuj_CSV;
     }
 }

@@ -81,6 +81,27 @@ namespace Allemex.Kontrahenci
 
         }
 
+        /// <summary>Prints the list as shown, or shows its preview, as the contractor list does.</summary>
+        private void MenuDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Allemex.Wydruki.Drukowanie.DrukujListe(e.Item == MenuDrukuj_Podglad, Lista, Text, "");
+        }
+
+        private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista);
+        }
+
+        private void MenuEksportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
+        }
+
+        private void MenuEksportuj_CSV_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Allemex.Dodatki.Narzedzia.Eksportuj_CSV(Lista);
+        }
+
         private void MenuSpecjalne_Scal_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             GrupaKontrahentow.PoprawGrupy();
