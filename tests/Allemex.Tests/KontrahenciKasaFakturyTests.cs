@@ -46,5 +46,48 @@ namespace Allemex.Tests
                 Assert.Equal("Kontrahentów: 3", licznik.Caption);
             });
         }
+
+        [Fact]
+        public void RegisterAddedByItsNameNumbersTheReceiptsOnItWhichAreStored()
+        {
+            WOknie(() => new Allemex.Kasa.ListaRejestrowKasowych_Okno(), (lista, widok) =>
+            {
+                Klik(lista, "PrzyciskDodaj_ItemClick_1", Wpisz("Kasa główna"));
+                Assert.Equal("Kasa główna", new XPCollection<Allemex.Kasa.xRejestrKasowy>(new Session(XpoDefault.DataLayer)).Single().Nazwa);
+                string Rok = DateTime.Now.Year.ToString();
+                foreach (var (Kwota, Numer) in new[] { (1250.50m, "KP/0001/" + Rok), (300m, "KP/0002/" + Rok) })
+                    using (var kp = new Allemex.Kasa.KPOkno())
+                    {
+                        kp.Show();
+                        Assert.Equal("Kasa główna", kp.cmbKasa.Text);
+                        Assert.Equal(Numer, Field<TextEdit>(kp, "Numer").Text);
+                        kp.Tytulem.Text = "Wpłata za złom";
+                        kp.Kwota.Value = Kwota;
+                        Obsluz(kp, "PrzyciskOK_Click");
+                    }
+                var zapisane = new XPCollection<Allemex.Kasa.DokumentKasowy>(new Session(XpoDefault.DataLayer)).OrderBy(d => d.KolejnyNumer).ToList();
+                Assert.Equal(new[] { "KP/0001/" + Rok, "KP/0002/" + Rok }, zapisane.Select(d => d.Numer));
+                Assert.All(zapisane, d => Assert.Equal("Kasa główna", d.Kasa.Nazwa));
+                Assert.Equal(1250.50m, zapisane[0].Wplata);
+            });
+        }
+
+        [Fact]
+        public void VoucherRegisterPrintoutNamesTheContractorByNameWhereTheShortNameIsEmpty()
+        {
+            OnSta(() =>
+            {
+                var sesja = new Session(NowaWarstwa());
+                var metalex = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Metalex Sp. z o.o." };
+                var dzien = new DateTime(2026, 3, 2);
+                var raport = new Allemex.Kasa.Raporty.Raport_RejestrKW(new System.Collections.Generic.List<Allemex.Kasa.DokumentKasowy> {
+                    new Allemex.Kasa.DokumentKasowy(sesja) { Numer = "KP/0001/2026", DataWystawienia = dzien, Kontrahent = metalex, Tytulem = "Złom", Wplata = 12.5m },
+                    new Allemex.Kasa.DokumentKasowy(sesja) { DataWystawienia = dzien, Tytulem = "Bez kontrahenta", TypWpisu = 1, Wyplata = 3m } }, dzien, dzien);
+                raport.CreateDocument();
+                var teksty = raport.Pages.SelectMany(p => p.Texts).ToList();
+                Assert.Contains(teksty, t => t.StartsWith("KP/0001/2026") && t.Contains("Metalex Sp. z o.o.") && t.EndsWith(12.5m.ToString("n2")));
+                Assert.Contains(teksty, t => t.Contains("Bez kontrahenta") && t.EndsWith(3m.ToString("n2")));
+            });
+        }
     }
 }

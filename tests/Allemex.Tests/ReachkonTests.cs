@@ -143,16 +143,16 @@ namespace Allemex.Tests
         {
             NaSesji(sesja => OnSta(() =>
             {
+                new Allemex.Kasa.xRejestrKasowy(sesja) { Nazwa = "Kasa" }.Save();
                 using (var okno = new Allemex.Kasa.KPOkno())
                 {
                     okno.Show();
-                    Field<TextEdit>(okno, "Numer").Text = "KP/1";
                     Field<MemoEdit>(okno, "Tytulem").Text = "Zaliczka";
                     Field<CalcEdit>(okno, "Kwota").Value = 120m;
                     Obsluz(okno, "PrzyciskOK_Click");
                 }
                 var kp = new XPCollection<Allemex.Kasa.DokumentKasowy>(new Session(XpoDefault.DataLayer)).Single();
-                Assert.Equal(("KP/1", "Zaliczka", 120m, (int)Allemex.Kasa.DokumentKasowyTypWpisuEnum.dktwWplata), (kp.Numer, kp.Tytulem, kp.Wplata, kp.TypWpisu));
+                Assert.Equal(("Kasa", "Zaliczka", 120m, (int)Allemex.Kasa.DokumentKasowyTypWpisuEnum.dktwWplata), (kp.Kasa.Nazwa, kp.Tytulem, kp.Wplata, kp.TypWpisu));
             }));
         }
 
@@ -282,6 +282,7 @@ namespace Allemex.Tests
             NaSesji(sesja => OnSta(() =>
             {
                 new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Transbud" }.Save();
+                new Allemex.Kasa.xRejestrKasowy(sesja) { Nazwa = "Kasa" }.Save();
                 using (var okno = new Allemex.Kasa.KPOkno())
                 {
                     okno.Show();

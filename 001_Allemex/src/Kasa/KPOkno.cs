@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.Xpo;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -22,8 +23,8 @@ namespace Allemex.Kasa
 
             // Each form instance starts with a fresh document and its own UnitOfWork. Objects
             // loaded in another session must not be mixed into this one.
-            xModel = new DokumentKasowy();
             Sesja = new UnitOfWork();
+            xModel = new DokumentKasowy(Sesja);
 
             // The issue date defaults to the moment the form opens, not the start of the day.
             DataWystawienia.DateTime = DateTime.Now;
@@ -61,7 +62,8 @@ namespace Allemex.Kasa
 
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The receipt goes through the cash voucher printout of this folder.
+            // The receipt goes through the cash voucher printout of this folder, with what is typed.
+            PrzepiszDoModelu();
             Allemex.Kasa.Raporty.Raport_KwitKasowy Raport = new Allemex.Kasa.Raporty.Raport_KwitKasowy(new System.Collections.Generic.List<DokumentKasowy> { xModel });
             if (e.Item == MenuDrukowanie_Podglad)
                 Raport.ShowPreview();
@@ -73,8 +75,32 @@ namespace Allemex.Kasa
 
         #region Wczytywanie formy
 
+        /// <summary>Offers the cash registers, the given one (or the first) chosen, which numbers the receipt.</summary>
         private void KPOkno_Load(object sender, EventArgs e)
         {
+            foreach (xRejestrKasowy Rejestr in new XPCollection<xRejestrKasowy>(Sesja))
+                cmbKasa.Properties.Items.Add(Rejestr);
+            if (cmbKasa.Properties.Items.Count == 0)
+                return;
+            xRejestrKasowy Wybrany = Kasa == null ? null : Sesja.GetObjectByKey<xRejestrKasowy>(Kasa.Oid);
+            cmbKasa.SelectedItem = Wybrany ?? cmbKasa.Properties.Items[0];
+        }
+
+        /// <summary>
+        /// The next receipt number of the register in the year of issue: KP/0001/2024, counted
+        /// apart for each register and year, as the vouchers are (Narzedzia.Numeruj).
+        /// </summary>
+        private void NadajNumer()
+        {
+            if (Kasa == null)
+            {
+                Numer.Text = "";
+                return;
+            }
+            int Rok = DataWystawienia.DateTime.Year;
+            var Wplaty = new XPCollection<DokumentKasowy>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("Kasa = ? And TypWpisu = ?", Kasa, (int)DokumentKasowyTypWpisuEnum.dktwWplata));
+            xModel.KolejnyNumer = Wplaty.Where(d => d != xModel && d.DataWystawienia.Year == Rok).Select(d => d.KolejnyNumer).DefaultIfEmpty(0).Max() + 1;
+            Numer.Text = "KP/" + xModel.KolejnyNumer.ToString("0000") + "/" + Rok;
         }
         #endregion
 
@@ -95,10 +121,25 @@ namespace Allemex.Kasa
             Kwota.Enabled = false;
         }
         /// <summary>
-        /// Puts the editors into the receipt (a payment in) and stores it, as the voucher editor
-        /// (FormaEdycji_KasaOperacyjna) stores a payment out.
+        /// Stores the receipt (a payment in) with what is typed, as the voucher editor
+        /// (FormaEdycji_KasaOperacyjna) stores a payment out; it needs a register, which numbers it.
         /// </summary>
         private bool ZapiszDokument()
+        {
+            if (Kasa == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Wybierz rejestr kasowy.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            NadajNumer();
+            PrzepiszDoModelu();
+            xModel.Save();
+            Sesja.CommitChanges();
+            return true;
+        }
+
+        /// <summary>Puts the editors into the receipt, a payment in.</summary>
+        private void PrzepiszDoModelu()
         {
             xModel.Kasa = Kasa;
             xModel.Numer = Numer.Text;
@@ -107,9 +148,6 @@ namespace Allemex.Kasa
             xModel.Odebral = Odebral.Text;
             xModel.TypWpisu = (int)DokumentKasowyTypWpisuEnum.dktwWplata;
             xModel.Wplata = Kwota.Value;
-            xModel.Save();
-            Sesja.CommitChanges();
-            return true;
         }
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
@@ -124,6 +162,8 @@ namespace Allemex.Kasa
 
         private void cmbKasa_SelectedIndexChanged(object sender, EventArgs e)
         {
+            Kasa = cmbKasa.SelectedItem as xRejestrKasowy;
+            NadajNumer();
         }
         #endregion
         #region Wybór kontrahenta
@@ -132,7 +172,7 @@ namespace Allemex.Kasa
             using (Allemex.Kontrahenci.ListaKontrahentow_Okno Lista = new Allemex.Kontrahenci.ListaKontrahentow_Okno { Wybor = true })
                 if (Lista.ShowDialog(this) == DialogResult.OK && Lista.Zaznaczony != null)
                 {
-                    xModel.Kontrahent = Lista.Zaznaczony;
+                    xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Lista.Zaznaczony.Id);
                     Kontrahent_Info.Text = Lista.Zaznaczony.Nazwa;
                 }
         }

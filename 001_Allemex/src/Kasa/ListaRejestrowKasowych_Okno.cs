@@ -41,12 +41,30 @@ namespace Allemex.Kasa
         /// </summary>
         public xRejestrKasowy WybranyRejestr { get { return this.private_WybranyRejestr; } set { this.private_WybranyRejestr = value; } }
 
+        /// <summary>
+        /// A new register, named by the user (the register has no editor window of its own); an
+        /// empty or cancelled name adds nothing.
+        /// </summary>
         public void DodajRejestr()
             {
+            string Nazwa = DevExpress.XtraEditors.XtraInputBox.Show("Nazwa rejestru kasowego:", "Nowy rejestr kasowy", "");
+            if (string.IsNullOrWhiteSpace(Nazwa))
+                return;
+            this.WybranyRejestr = new xRejestrKasowy(Dane.Session) { Nazwa = Nazwa.Trim() };
+            this.WybranyRejestr.Save();
             }
 
+        /// <summary>Renames the focused register.</summary>
         public void ModyfikujRejestr()
             {
+            if (!(WidokListy.GetFocusedRow() is xRejestrKasowy Rejestr))
+                return;
+            string Nazwa = DevExpress.XtraEditors.XtraInputBox.Show("Nazwa rejestru kasowego:", "Modyfikacja rejestru kasowego", Rejestr.Nazwa);
+            if (string.IsNullOrWhiteSpace(Nazwa))
+                return;
+            Rejestr.Nazwa = Nazwa.Trim();
+            Rejestr.Save();
+            Otworz();
             }
 
         private void PrzyciskDodaj_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

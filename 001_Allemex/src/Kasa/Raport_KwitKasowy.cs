@@ -35,15 +35,25 @@ namespace Allemex.Kasa.Raporty
     /// </summary>
     public class Raport_KwitKasowy : XtraReport
     {
+        /// <summary>The contractor as the printouts name him: his short name, or his name where the short one is empty.</summary>
+        internal static string Kontrahent(DokumentKasowy Dokument)
+        {
+            var Kontrahent = Dokument?.Kontrahent;
+            return Kontrahent == null ? "" : string.IsNullOrEmpty(Kontrahent.NazwaSkrocona) ? Kontrahent.Nazwa : Kontrahent.NazwaSkrocona;
+        }
+
         public Raport_KwitKasowy(List<DokumentKasowy> Dokumenty)
         {
             DataSource = Dokumenty;
             var szczegoly = new DetailBand();
             int gora = 0;
-            foreach (string Pole in new[] { "[Numer]", "FormatString('{0:d}', [DataWystawienia])", "[NazwaKontrahenta]", "[Tytulem]", "FormatString('{0:n2}', [Kwota])" })
+            foreach (var (Pole, Format) in new[] { ("[Numer]", null), ("[DataWystawienia]", "{0:d}"), ("", null), ("[Tytulem]", null), ("[Kwota]", "{0:n2}") })
             {
-                var etykieta = new XRLabel { Top = gora };
-                etykieta.ExpressionBindings.Add(new ExpressionBinding("Text", Pole));
+                var etykieta = new XRLabel { Top = gora, TextFormatString = Format };
+                if (Pole.Length > 0)
+                    etykieta.ExpressionBindings.Add(new ExpressionBinding("Text", Pole));
+                else
+                    etykieta.BeforePrint += (s, e) => etykieta.Text = Kontrahent(GetCurrentRow() as DokumentKasowy);
                 szczegoly.Controls.Add(etykieta);
                 gora += 25;
             }
@@ -107,7 +117,12 @@ namespace Allemex.Kasa.Raporty
             var naglowek = new ReportHeaderBand();
             naglowek.Controls.Add(new XRLabel { Text = "Rejestr dowodów KW " + DataOd.ToShortDateString() + " - " + DataDo.ToShortDateString() });
             var wiersz = new XRLabel();
-            wiersz.ExpressionBindings.Add(new ExpressionBinding("Text", "[Numer] + '  ' + FormatString('{0:d}', [DataWystawienia]) + '  ' + [NazwaKontrahenta] + '  ' + [Tytulem] + '  ' + FormatString('{0:n2}', [Kwota])"));
+            // What a voucher lacks (a number, a contractor) is left empty; the rest of its line stays.
+            wiersz.BeforePrint += (s, e) =>
+            {
+                var d = (DokumentKasowy)GetCurrentRow();
+                wiersz.Text = string.Join("  ", d.Numer, d.DataWystawienia.ToShortDateString(), Raport_KwitKasowy.Kontrahent(d), d.Tytulem, d.Kwota.ToString("n2"));
+            };
             var szczegoly = new DetailBand();
             szczegoly.Controls.Add(wiersz);
             Bands.AddRange(new Band[] { naglowek, szczegoly });
