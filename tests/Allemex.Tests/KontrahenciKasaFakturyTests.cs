@@ -89,5 +89,32 @@ namespace Allemex.Tests
                 Assert.Contains(teksty, t => t.Contains("Bez kontrahenta") && t.EndsWith(3m.ToString("n2")));
             });
         }
+
+        [Fact]
+        public void InternalInvoiceLinesComputeTheirValuesAndTheInvoiceItsTotalsDatedToday()
+        {
+            WOknie(() => new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_Lista(), (lista, widok) =>
+            {
+                Klik(lista, "PrzyciskDodaj_ItemClick", d =>
+                {
+                    var linie = Field<DevExpress.XtraGrid.Views.Grid.GridView>(d, "WidokListy");
+                    foreach (var (Ilosc, Cena, Stawka) in new[] { (2m, 1500.25m, 23m), (0.5m, 4000m, 8m) })
+                    {
+                        Obsluz(d, "Link_DodajPozycje_OpenLink");
+                        int w = linie.RowCount - 1;
+                        linie.SetRowCellValue(w, Field<GridColumn>(d, "Ilosc"), Ilosc);
+                        linie.SetRowCellValue(w, Field<GridColumn>(d, "gridColumn2"), Cena);
+                        linie.SetRowCellValue(w, Field<GridColumn>(d, "StawkaVAT"), Stawka);
+                    }
+                    Assert.Equal(690.12m, linie.GetRowCellValue(0, "WartoscVAT"));
+                    Assert.Equal(3690.62m, linie.GetRowCellValue(0, "WartoscBrutto"));
+                    Field<TextEdit>(d, "Numer").Text = "FW/1/2026";
+                    Obsluz(d, "PrzyciskZapisz_Click");
+                });
+                var faktura = new XPCollection<Allemex.Odpady.Faktury.FVAT_Wewnetrzna>(new Session(XpoDefault.DataLayer)).Single();
+                Assert.Equal(new[] { 5000.50m, 850.12m, 5850.62m }, new[] { faktura.Razem_Netto, faktura.Razem_VAT, faktura.Razem_Brutto });
+                Assert.Equal(DateTime.Today, faktura.DataWystawienia.Date);
+            });
+        }
     }
 }

@@ -131,6 +131,16 @@ namespace Allemex.Odpady.Faktury
 
         private void  FVWewnetrzna_Okno_Shown(object sender, EventArgs e)
         {
+            // The invoice is shown in the editors; a new one is dated today.
+            Numer.Text = _xModel.Numer;
+            NumerFVAT.Text = _xModel.NumerFVAT;
+            Komentarz.Text = _xModel.Komentarz;
+            DataWystawienia.DateTime = _xModel.DataWystawienia == DateTime.MinValue ? DateTime.Today : _xModel.DataWystawienia;
+            DataSprzedazy.DateTime = _xModel.DataSprzedazy == DateTime.MinValue ? DataWystawienia.DateTime : _xModel.DataSprzedazy;
+            if (_xModel.Kontrahent != null)
+                cmbKontrahent.EditValue = _xModel.Kontrahent;
+            Lista.DataSource = _xModel.Pozycje;
+            Lista_Dokumenty.DataSource = _xModel.DokumentyZrodlowe;
             WidokListy.ClearColumnsFilter();
             WidokListy.RefreshData();
         }
@@ -221,8 +231,26 @@ namespace Allemex.Odpady.Faktury
                 cmbKontrahent.EditValue = _Sesja.GetObjectByKey(typeof(Allemex.Kontrahenci.xKontrahent), xKontrahent.Session.GetKeyValue(xKontrahent));
         }
 
+        /// <summary>
+        /// A changed quantity or net price gives the line's net value (their product); a changed
+        /// net value or rate gives its VAT (the net value at the rate) and gross (the two together),
+        /// each rounded to grosze. Values typed into the VAT or gross columns stay; the invoice's
+        /// totals follow.
+        /// </summary>
         private void WidokListy_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (WidokListy.GetRow(e.RowHandle) is FVAT_Wewnetrzna_Pozycja xPozycja)
+            {
+                if (e.Column == Ilosc || e.Column == gridColumn2)
+                    xPozycja.WartoscNetto = Math.Round(xPozycja.Ilosc * xPozycja.CenaNetto, 2, MidpointRounding.AwayFromZero);
+                if (e.Column == Ilosc || e.Column == gridColumn2 || e.Column == WartoscNetto || e.Column == StawkaVAT)
+                {
+                    xPozycja.WartoscVAT = Math.Round(xPozycja.WartoscNetto * xPozycja.StawkaVAT / 100, 2, MidpointRounding.AwayFromZero);
+                    xPozycja.WartoscBrutto = xPozycja.WartoscNetto + xPozycja.WartoscVAT;
+                }
+                _xModel.Przelicz();
+            }
+
             // Choosing a VAT rate name commits the editor at once so the row shows the new values
             // without leaving the cell.
             if (e.Column == colStawkaVAT)
