@@ -116,5 +116,30 @@ namespace Allemex.Tests
                 Assert.Equal(DateTime.Today, faktura.DataWystawienia.Date);
             });
         }
+
+        [Fact]
+        public void WfFakirExportWritesTheCheckedDocumentsOfThePeriodWithTheirContractors()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var metalex = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Metalex", NIP = "5261040828" };
+                new Allemex.Faktury.FakturaWE(sesja) { Numer = "WE/3/2026", DataWystawienia = new DateTime(2026, 3, 5), Kontrahent = metalex, WartoscNetto = 100m, WartoscBrutto = 123m }.Save();
+                new Allemex.Kasa.DokumentKasowy(sesja) { Numer = "KP/0001/2026", DataWystawienia = new DateTime(2026, 3, 31, 15, 0, 0), Kontrahent = metalex, Wplata = 50m }.Save();
+                new Allemex.Kasa.DokumentKasowy(sesja) { Numer = "KP/0002/2026", DataWystawienia = new DateTime(2026, 4, 1), Wplata = 9m }.Save();
+                using (var okno = new Allemex.Odpady.Eksport.EksportFakir_Okno())
+                {
+                    okno.Show();
+                    Field<CheckEdit>(okno, "checkFWE").Checked = true;
+                    okno.GenerujXML(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
+                    var xml = System.Xml.Linq.XDocument.Load(okno.PlikXML).Root;
+                    Assert.Equal("WF-FAKIR_20260301_20260331.xml", Path.GetFileName(okno.PlikXML));
+                    var kontrahent = xml.Element("Kontrahenci").Elements().Single();
+                    Assert.Equal(new[] { "Metalex", "1", "0" }, new[] { "Nazwa", "Dostawca", "Odbiorca" }.Select(a => (string)kontrahent.Attribute(a)));
+                    var vat = xml.Element("Dokumenty").Element("Dokument").Element("VAT");
+                    Assert.Equal(new[] { "100.00", "23.00" }, new[] { "Netto", "Vat" }.Select(a => (string)vat.Attribute(a)));
+                    Assert.Equal("KP/0001/2026", (string)xml.Element("Dokumenty").Elements("Kasa").Single().Attribute("Numer"));
+                }
+            }));
+        }
     }
 }

@@ -95,18 +95,27 @@ namespace Allemex.Odpady.Eksport
             layoutControl1.Root = layoutControlGroup1;
 
             Przycisk_OK.Name = "Przycisk_OK";
+            Przycisk_OK.Text = "Zamknij";
             Przycisk_OK.Click += Przycisk_OK_Click;
             Przycisk_Eksport.Name = "Przycisk_Eksport";
+            Przycisk_Eksport.Text = "Eksport";
             Przycisk_Eksport.Click += Przycisk_Eksport_Click;
             RaportOd.Name = "RaportOd";
             RaportDo.Name = "RaportDo";
             checkKasa.Name = "checkKasa";
+            checkKasa.Properties.Caption = "Dokumenty kasowe (KP, KW)";
             checkFWE.Name = "checkFWE";
+            checkFWE.Properties.Caption = "Faktury WE";
             checkFS.Name = "checkFS";
+            checkFS.Properties.Caption = "Faktury VAT sprzedaży";
             checkFPOM.Name = "checkFPOM";
+            checkFPOM.Properties.Caption = "FPOM";
             checkFZPZ.Name = "checkFZPZ";
+            checkFZPZ.Properties.Caption = "Faktury VAT zakupu";
             checkParagony.Name = "checkParagony";
+            checkParagony.Properties.Caption = "Paragony";
             checkUKS.Name = "checkUKS";
+            checkUKS.Properties.Caption = "Dokumenty UKS";
 
             layoutControlItem1.Control = Przycisk_OK;
             layoutControlItem1.Name = "layoutControlItem1";
@@ -128,8 +137,10 @@ namespace Allemex.Odpady.Eksport
             layoutControlItem6.TextVisible = false;
             layoutControlItem7.Control = RaportOd;
             layoutControlItem7.Name = "layoutControlItem7";
+            layoutControlItem7.Text = "Od";
             layoutControlItem8.Control = RaportDo;
             layoutControlItem8.Name = "layoutControlItem8";
+            layoutControlItem8.Text = "Do";
             layoutControlItem9.Control = Przycisk_Eksport;
             layoutControlItem9.Name = "layoutControlItem9";
             layoutControlItem9.TextVisible = false;
@@ -143,6 +154,7 @@ namespace Allemex.Odpady.Eksport
             emptySpaceItem2.Name = "emptySpaceItem2";
 
             layoutControlGroup2.Name = "layoutControlGroup2";
+            layoutControlGroup2.Text = "Dokumenty";
             layoutControlGroup2.Items.AddRange(new BaseLayoutItem[] {
                 layoutControlItem2,
                 layoutControlItem3,
@@ -153,6 +165,7 @@ namespace Allemex.Odpady.Eksport
                 layoutControlItem11});
 
             layoutControlGroup3.Name = "layoutControlGroup3";
+            layoutControlGroup3.Text = "Okres";
             layoutControlGroup3.Items.AddRange(new BaseLayoutItem[] {
                 layoutControlItem7,
                 layoutControlItem8,
@@ -170,6 +183,7 @@ namespace Allemex.Odpady.Eksport
 
             Controls.Add(layoutControl1);
             Name = "EksportFakir_Okno";
+            Text = "Eksport do WF-FAKIR";
             Load += EksportFakir_Okno_Load;
             Shown += EksportFakir_Okno_Shown;
             layoutControl1.ResumeLayout(false);
