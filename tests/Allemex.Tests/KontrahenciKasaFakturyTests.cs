@@ -141,5 +141,30 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void FeeMenuOpensEachFeeListAndTheNotesListShowsItsBar()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new StacjaDemontazu.OknoGlowne())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    foreach (var pozycja in Field<DevExpress.XtraBars.BarSubItem>(okno, "MenuOplaty").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>())
+                        ((DevExpress.XtraBars.BarButtonItem)pozycja.Item).PerformClick();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuFaktury_NotaKsiegowa").PerformClick();
+                    Application.DoEvents();
+                    var otwarte = okno.MdiChildren.Concat(okno.OwnedForms).ToList();
+                    Assert.Equal(new[] { typeof(Allemex.Oplaty.ListaPojazdow), typeof(Allemex.Oplaty.Pojazd_Spalanie_ListaPozycji), typeof(Allemex.Oplaty.Kociol_5MW_Lista),
+                        typeof(Allemex.Oplaty.Odbiornik_Sciekow_Lista), typeof(Allemex.Oplaty.WodyOpadowe_Parking_Lista), typeof(Allemex.Oplaty.MiejsceKorzystania_Lista),
+                        typeof(Allemex.Oplaty.Lista_ZrodelPowstania) }.OrderBy(t => t.Name), otwarte.Select(f => f.GetType()).Where(t => t.Namespace == "Allemex.Oplaty").OrderBy(t => t.Name));
+                    var noty = otwarte.OfType<Allemex.Odpady.Faktury.NotaKsiegowa_Lista>().Single();
+                    Assert.Equal("Noty księgowe", noty.Text);
+                    Assert.Contains(All(noty).OfType<ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text.Replace("&", "") == "Dodaj");
+                    foreach (var f in otwarte) f.Close();
+                }
+            });
+        }
     }
 }

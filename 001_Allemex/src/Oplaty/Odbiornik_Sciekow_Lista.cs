@@ -87,6 +87,8 @@ namespace Allemex.Oplaty
                 {
                     OdbiornikSciekow.Save();
                     Baza.Sesja.CommitChanges();
+                    // The list holds the receivers read when it opened: the new one joins it.
+                    Dane.Add(OdbiornikSciekow);
                     WidokListy.FocusedRowHandle = WidokListy.LocateByValue(WidokListy.Columns["Id"].FieldName, OdbiornikSciekow.Id);
                 }
 

@@ -125,6 +125,13 @@ namespace StacjaDemontazu
         private DevExpress.XtraBars.BarButtonItem MenuFaktury_FVATWewnetrzna;
         private DevExpress.XtraBars.BarButtonItem MenuSlowniki_UrzedyMarszalkowskie;
         private DevExpress.XtraBars.BarSubItem MenuOplaty;
+        private DevExpress.XtraBars.BarButtonItem MenuOplaty_Pojazdy;
+        private DevExpress.XtraBars.BarButtonItem MenuOplaty_Spalanie;
+        private DevExpress.XtraBars.BarButtonItem MenuOplaty_Kotly;
+        private DevExpress.XtraBars.BarButtonItem MenuOplaty_OdbiornikiSciekow;
+        private DevExpress.XtraBars.BarButtonItem MenuOplaty_WodyOpadowe;
+        private DevExpress.XtraBars.BarButtonItem MenuOplaty_MiejscaKorzystania;
+        private DevExpress.XtraBars.BarButtonItem MenuOplaty_ZrodlaPowstania;
         private DevExpress.XtraBars.BarButtonItem MenuSlowniki_NazwaCzesci_Lista;
         private DevExpress.XtraNavBar.NavBarItem GrupaCzesci_SprzedazCzesci_Lista;
         private DevExpress.XtraBars.BarButtonItem Przycisk_ZdalnaPomoc;
@@ -801,6 +808,37 @@ namespace StacjaDemontazu
         private void MenuFaktury_FVATWewnetrzna_ItemClick(object sender, ItemClickEventArgs e)
         {
             Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_Lista());
+        }
+        //-- Opłaty: each fee list opens as a tab, the vehicle list as a window of its own.
+        private void MenuOplaty_Pojazdy_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // The vehicle list shows its vehicle window as a dialog handed its own MdiParent, which
+            // only a window of its own (no tab) can do.
+            new Allemex.Oplaty.ListaPojazdow().Show(this);
+        }
+        private void MenuOplaty_Spalanie_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Oplaty.Pojazd_Spalanie_ListaPozycji());
+        }
+        private void MenuOplaty_Kotly_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Oplaty.Kociol_5MW_Lista());
+        }
+        private void MenuOplaty_OdbiornikiSciekow_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Oplaty.Odbiornik_Sciekow_Lista());
+        }
+        private void MenuOplaty_WodyOpadowe_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Oplaty.WodyOpadowe_Parking_Lista());
+        }
+        private void MenuOplaty_MiejscaKorzystania_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Oplaty.MiejsceKorzystania_Lista());
+        }
+        private void MenuOplaty_ZrodlaPowstania_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Oplaty.Lista_ZrodelPowstania());
         }
         //--
         private void MenuSlowniki_UrzedyMarszalkowskie_ItemClick(object sender, ItemClickEventArgs e)
@@ -1560,6 +1598,13 @@ namespace StacjaDemontazu
             this.MenuFaktury_FVATWewnetrzna = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSlowniki_UrzedyMarszalkowskie = new DevExpress.XtraBars.BarButtonItem();
             this.MenuOplaty = new DevExpress.XtraBars.BarSubItem();
+            this.MenuOplaty_Pojazdy = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuOplaty_Spalanie = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuOplaty_Kotly = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuOplaty_OdbiornikiSciekow = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuOplaty_WodyOpadowe = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuOplaty_MiejscaKorzystania = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuOplaty_ZrodlaPowstania = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSlowniki_NazwaCzesci_Lista = new DevExpress.XtraBars.BarButtonItem();
             this.GrupaCzesci_SprzedazCzesci_Lista = new DevExpress.XtraNavBar.NavBarItem();
             this.Przycisk_ZdalnaPomoc = new DevExpress.XtraBars.BarButtonItem();
@@ -1840,6 +1885,13 @@ namespace StacjaDemontazu
                         this.MenuFaktury_FVATWewnetrzna,
                         this.MenuSlowniki_UrzedyMarszalkowskie,
                         this.MenuOplaty,
+                        this.MenuOplaty_Pojazdy,
+                        this.MenuOplaty_Spalanie,
+                        this.MenuOplaty_Kotly,
+                        this.MenuOplaty_OdbiornikiSciekow,
+                        this.MenuOplaty_WodyOpadowe,
+                        this.MenuOplaty_MiejscaKorzystania,
+                        this.MenuOplaty_ZrodlaPowstania,
                         this.MenuSlowniki_NazwaCzesci_Lista,
                         this.Przycisk_ZdalnaPomoc,
                         this.Przycisk_KupLicencje,
@@ -2473,6 +2525,35 @@ namespace StacjaDemontazu
             //
             this.MenuOplaty.Caption = "Opłaty";
             this.MenuOplaty.Name = "MenuOplaty";
+            this.MenuOplaty.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuOplaty_Pojazdy),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuOplaty_Spalanie),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuOplaty_Kotly),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuOplaty_OdbiornikiSciekow),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuOplaty_WodyOpadowe),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuOplaty_MiejscaKorzystania),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuOplaty_ZrodlaPowstania)});
+            this.MenuOplaty_Pojazdy.Caption = "Pojazdy";
+            this.MenuOplaty_Pojazdy.Name = "MenuOplaty_Pojazdy";
+            this.MenuOplaty_Pojazdy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuOplaty_Pojazdy_ItemClick);
+            this.MenuOplaty_Spalanie.Caption = "Spalanie paliwa przez pojazdy";
+            this.MenuOplaty_Spalanie.Name = "MenuOplaty_Spalanie";
+            this.MenuOplaty_Spalanie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuOplaty_Spalanie_ItemClick);
+            this.MenuOplaty_Kotly.Caption = "Kotły do 5 MW";
+            this.MenuOplaty_Kotly.Name = "MenuOplaty_Kotly";
+            this.MenuOplaty_Kotly.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuOplaty_Kotly_ItemClick);
+            this.MenuOplaty_OdbiornikiSciekow.Caption = "Odbiorniki ścieków";
+            this.MenuOplaty_OdbiornikiSciekow.Name = "MenuOplaty_OdbiornikiSciekow";
+            this.MenuOplaty_OdbiornikiSciekow.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuOplaty_OdbiornikiSciekow_ItemClick);
+            this.MenuOplaty_WodyOpadowe.Caption = "Parkingi - wody opadowe";
+            this.MenuOplaty_WodyOpadowe.Name = "MenuOplaty_WodyOpadowe";
+            this.MenuOplaty_WodyOpadowe.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuOplaty_WodyOpadowe_ItemClick);
+            this.MenuOplaty_MiejscaKorzystania.Caption = "Miejsca korzystania ze środowiska";
+            this.MenuOplaty_MiejscaKorzystania.Name = "MenuOplaty_MiejscaKorzystania";
+            this.MenuOplaty_MiejscaKorzystania.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuOplaty_MiejscaKorzystania_ItemClick);
+            this.MenuOplaty_ZrodlaPowstania.Caption = "Źródła powstania zanieczyszczeń";
+            this.MenuOplaty_ZrodlaPowstania.Name = "MenuOplaty_ZrodlaPowstania";
+            this.MenuOplaty_ZrodlaPowstania.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuOplaty_ZrodlaPowstania_ItemClick);
             //
             // MenuSlowniki_NazwaCzesci_Lista
             //

@@ -100,6 +100,8 @@ namespace Allemex.Odpady.Faktury
             // 
             // PaskiNarzedzi
             // 
+            this.PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.bar1});
             this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
             this.PaskiNarzedzi.DockControls.Add(this.barDockControlBottom);
             this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
@@ -421,6 +423,7 @@ namespace Allemex.Odpady.Faktury
             this.IconOptions.ShowIcon = false;
             this.MinimizeBox = false;
             this.Name = "NotaKsiegowa_Lista";
+            this.Text = "Noty księgowe";
             ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Lista)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.WidokListy)).EndInit();
