@@ -282,6 +282,7 @@ namespace Allemex.Faktury
                 {
                     int FakturaIndeks = WidokListy.GetSelectedRows()[0];
                     FakturaVAT faktura = (FakturaVAT)WidokListy.GetRow(FakturaIndeks);
+                    faktura.Drukuj(true, 0, false, false, out WydrukFVAT _);
                 }
         }
 
@@ -295,6 +296,7 @@ namespace Allemex.Faktury
 
             int FakturaIndeks = WidokListy.GetSelectedRows()[0];
             FakturaVAT faktura = (FakturaVAT)WidokListy.GetRow(FakturaIndeks);
+            faktura.Drukuj(false, 0, false, false, out WydrukFVAT _);
 
             // The row is saved and committed through its own session, not through SesjaGlowna. The
             // modification time is therefore stored as soon as this handler runs.
