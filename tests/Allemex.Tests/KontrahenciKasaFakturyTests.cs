@@ -143,6 +143,27 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void JpkProcedureListAddsAndModifiesInItsEditorAndDeletesAfterAsking()
+        {
+            WOknie(() => new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Lista(), (lista, widok) =>
+            {
+                Action<Form> Opisz(string Skrot, string Opis) => d =>
+                {
+                    var edytor = (Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno)d;
+                    edytor.xModel.Skrot = Skrot;
+                    edytor.xModel.Opis = Opis;
+                    Field<SimpleButton>(d, "Przycisk_OK").PerformClick();
+                };
+                Klik(lista, "Przycisk_Dodaj_ItemClick", Opisz("SW", "Sprzedaż wysyłkowa"));
+                Assert.Equal("Sprzedaż wysyłkowa", widok.GetRowCellValue(0, "Opis"));
+                Klik(lista, "Przycisk_Modyfikuj_ItemClick", Opisz("SW", "Sprzedaż wysyłkowa z kraju"));
+                Assert.Equal("Sprzedaż wysyłkowa z kraju", new XPCollection<Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT>(new Session(XpoDefault.DataLayer)).Single().Opis);
+                Klik(lista, "Przycisk_Usun_ItemClick", Tak);
+                Assert.Equal(0, widok.RowCount);
+            });
+        }
+
+        [Fact]
         public void FeeMenuOpensEachFeeListAndTheNotesListShowsItsBar()
         {
             OnSta(() =>
