@@ -306,11 +306,14 @@ namespace Allemex.Tests
                             var gmina = (Allemex.Dodatki.Slowniki.Gmina)okno.xModel.xObiekt;
                             gmina.Nazwa = "Ryki";
                             gmina.BDO_Identyfikator = "0614";
-                            ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                            var ok = (Button)okno.Controls.Find("Przycisk_OK", true).Single();
+                            Assert.True(okno.ClientRectangle.Contains(okno.RectangleToClient(ok.RectangleToScreen(ok.ClientRectangle))), "OK lies outside the window");
+                            ok.PerformClick();
                         };
                         zegar.Start();
                         UiTest.Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
                         zegar.Dispose();
+                        Assert.Equal(1, UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
 
                         var zapisana = new XPCollection<Allemex.Dodatki.Slowniki.Gmina>(new Session(XpoDefault.DataLayer)).Single();
                         Assert.Equal("Ryki", zapisana.Nazwa);

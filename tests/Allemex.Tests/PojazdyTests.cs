@@ -660,6 +660,36 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void VehicleWarehouseIsAddedThroughItsEditorWhoseOkLiesInsideTheWindow()
+        {
+            NowaDomyslnaBaza();
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.DemontazPojazdow.ListaMagazynowPojazdow_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var zegar = new Timer { Interval = 50 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var okno = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Nowy");
+                        if (okno == null) return;
+                        zegar.Stop();
+                        ((Allemex.Odpady.DemontazPojazdow.MagazynPojazdow)All(okno).OfType<PropertyGrid>().Single().SelectedObject).Nazwa = "Plac A";
+                        var ok = All(okno).OfType<Button>().Single(b => b.Text == "OK");
+                        Assert.True(okno.ClientRectangle.Contains(okno.RectangleToClient(ok.RectangleToScreen(ok.ClientRectangle))), "OK lies outside the window");
+                        ok.PerformClick();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
+                    zegar.Dispose();
+                }
+            });
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            Assert.Equal("Plac A", new DevExpress.Xpo.XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdow>(sesja).Single().Nazwa);
+        }
+
+        [Fact]
         public void AuctionPurchaseListRefreshSetsEachFormsStatusAndFlagsTheSelectedForm()
         {
             NowaDomyslnaBaza();

@@ -100,7 +100,7 @@ namespace Allemex.DemontazPojazdow
                     okno.StartPosition = FormStartPosition.CenterParent;
                     okno.Size = new System.Drawing.Size(420, 360);
                     PropertyGrid siatka = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = Obiekt, ToolbarVisible = false };
-                    Panel dol = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+                    Panel dol = new Panel { Dock = DockStyle.Bottom, Size = new System.Drawing.Size(okno.ClientSize.Width, 36) };
                     Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Right | AnchorStyles.Top, Location = new System.Drawing.Point(240, 6) };
                     Button anuluj = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Right | AnchorStyles.Top, Location = new System.Drawing.Point(325, 6) };
                     dol.Controls.Add(ok);

@@ -71,10 +71,10 @@ namespace Allemex.Dodatki.Interfejs
             // 
             // Panel_Przyciski
             // 
+            this.Panel_Przyciski.Size = new System.Drawing.Size(492, 36);
             this.Panel_Przyciski.Controls.Add(this.Przycisk_OK);
             this.Panel_Przyciski.Controls.Add(this.Przycisk_Anuluj);
             this.Panel_Przyciski.Dock = DockStyle.Bottom;
-            this.Panel_Przyciski.Height = 36;
             this.Panel_Przyciski.Name = "Panel_Przyciski";
             // 
             // Przycisk_OK

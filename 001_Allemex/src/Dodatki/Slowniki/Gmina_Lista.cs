@@ -77,7 +77,8 @@ namespace Allemex.Dodatki.Slowniki
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Only the grid is redrawn from Dane. Dane itself is not reloaded from the database.
+            // Dane is read again from the database, so that a municipality added in another session is listed.
+            Dane.Reload();
             Lista.RefreshDataSource();
         }
 
