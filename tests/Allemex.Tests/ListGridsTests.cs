@@ -14,7 +14,8 @@ namespace Allemex.Tests
 {
     /// <summary>
     /// Lists opened from the main window as the program opens them: the grid shows the list's own
-    /// view, read-only lists open the double-clicked row and a click selects the clicked row.
+    /// view, read-only lists open the double-clicked row, a click selects the clicked row, and the
+    /// print preview shows the list.
     /// </summary>
     public class ListGridsTests
     {
@@ -86,6 +87,25 @@ namespace Allemex.Tests
                         .Invoke(tabela, new object[] { new DataGridViewCellMouseEventArgs(0, pierwsza, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
                     Assert.Equal(new[] { pierwsza }, widok.GetSelectedRows());
                     Assert.Equal(new[] { pierwsza }, tabela.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+                });
+            });
+        }
+
+        [Fact]
+        public void WasteCatalogPreviewShowsTheListsColumnsAndRows()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Odpady.xKodOdpadu(sesja) { Kod = "16 01 06", Rodzaj = "Wycofane z eksploatacji pojazdy" }.Save();
+                ZMenu<Allemex.Odpady.KatalogOdpadow_Okno>("MenuSlowniki_KatalogOdpadow_ItemClick", lista =>
+                {
+                    Application.DoEvents();
+                    Obsluz(lista, "MenuDrukuj_Podglad_ItemClick");
+                    var podglad = Application.OpenForms.Cast<Form>().Last(f => f != lista && f.Visible && !f.InvokeRequired && All(f).OfType<TextBox>().Any());
+                    string tekst = All(podglad).OfType<TextBox>().Single().Text;
+                    podglad.Close();
+                    Assert.Contains("Kod | Rodzaj odpadu", tekst);
+                    Assert.Contains("16 01 06 | Wycofane z eksploatacji pojazdy", tekst);
                 });
             });
         }

@@ -139,11 +139,11 @@ namespace DevExpress.XtraGrid
         internal void RaiseKeyUpFromTable(KeyEventArgs e) { OnKeyUp(e); }
         internal void RaiseKeyPressFromTable(KeyPressEventArgs e) { OnKeyPress(e); }
 
-        // Printing and export are a renderer's work: they only let the code run.
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
-        public void Print() { }
-        public void PrintDialog() { }
+        // Preview and print show the main view's rows (see BaseView).
+        public void ShowPrintPreview() { MainView?.ShowPrintPreview(); }
+        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+        public void Print() { MainView?.Print(); }
+        public void PrintDialog() { Print(); }
         /// <summary>Without a path: asks where to save (a save dialog with the format's filter), then exports there; nothing when cancelled.</summary>
         public void ExportToXls() { ExportZPytaniem("xls", ExportToXls); }
         public void ExportToXlsx() { ExportZPytaniem("xlsx", ExportToXlsx); }

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintableComponentLink: a link that prints one component (a grid, a tree...); its document names the component and lists the rows of its data source.
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintableComponentLink: a link that prints one component; a grid's document lists its shown columns and rows, another component's names it and lists the rows of its data source.
 using System.ComponentModel;
 
 namespace DevExpress.XtraPrinting
@@ -8,9 +8,11 @@ namespace DevExpress.XtraPrinting
         public PrintableComponentLinkBase() { }
         public PrintableComponentLinkBase(PrintingSystemBase ps) : base(ps) { }
         public IComponent Component { get; set; }
-        /// <summary>Prints the component's name, then one line per row of its data source (the row's values joined by "; ").</summary>
+        /// <summary>A grid (or one of its views) prints its shown columns and rows; another component its name, then one line per row of its data source (the row's values joined by "; ").</summary>
         protected override void CreateDetailContent(BrickGraphics graph)
         {
+            var view = Component as DevExpress.XtraGrid.Views.Base.ColumnView ?? (Component as DevExpress.XtraGrid.GridControl)?.MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+            if (view != null) { PrintingSystem.Document.Name = view.PrintRows(graph); return; }
             var c = Component as System.Windows.Forms.Control;
             var site = Component?.Site;
             float y = 0;

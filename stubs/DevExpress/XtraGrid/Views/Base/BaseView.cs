@@ -68,13 +68,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ForceInitialize() { }
         public bool IsVisible => grid != null && grid.Visible;
 
-        // Printing and the document exports are a renderer's work: they only let the code run.
-        // The spreadsheet and text exports write the shown rows (see ColumnView).
+        // The document exports are a renderer's work: they only let the code run.
+        // The spreadsheet and text exports write the shown rows (see ColumnView); the preview and
+        // print show them through the printing stand-in's preview and printing.
         protected virtual void ExportRows(string filePath, System.IO.Stream stream, bool spreadsheet) { }
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
-        public void Print() { }
-        public void PrintDialog() { }
+        public void ShowPrintPreview() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.ShowPreview(); }
+        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+        public void Print() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.Print(); }
+        public void PrintDialog() { Print(); }
         public void ExportToXls(string filePath) { ExportRows(filePath, null, true); }
         public void ExportToXls(string filePath, object options) { ExportRows(filePath, null, true); }
         public void ExportToXls(System.IO.Stream stream) { ExportRows(null, stream, true); }

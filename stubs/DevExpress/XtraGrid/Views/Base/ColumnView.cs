@@ -542,6 +542,21 @@ namespace DevExpress.XtraGrid.Views.Base
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(sb.ToString());
             if (stream != null) stream.Write(bytes, 0, bytes.Length); else File.WriteAllBytes(filePath, bytes);
         }
+        /// <summary>Prints the caption, the visible columns' captions, the rows' texts (the selected ones when the print options say so) and the footer, a line each; returns the document's name.</summary>
+        internal string PrintRows(DevExpress.XtraPrinting.BrickGraphics graph)
+        {
+            var gv = this as DevExpress.XtraGrid.Views.Grid.GridView;
+            var cols = VisibleColumns.Where(c => c.OptionsColumn.Printable).ToList();
+            var lines = new List<string>();
+            if (!string.IsNullOrEmpty(ViewCaption)) lines.Add(ViewCaption);
+            if (gv == null || gv.OptionsPrint.PrintHeader) lines.Add(string.Join(" | ", cols.Select(c => c.Caption)));
+            var rows = gv != null && gv.OptionsPrint.PrintSelectedRowsOnly ? GetSelectedRows() : Enumerable.Range(0, RowCount).ToArray();
+            foreach (int h in rows) lines.Add(string.Join(" | ", cols.Select(c => GetRowCellDisplayText(h, c))));
+            string footer = gv != null && gv.IsFocusedView && gv.OptionsView.ShowFooter && gv.OptionsPrint.PrintFooter ? gv.GridControl.Footer.Text : null;
+            if (!string.IsNullOrEmpty(footer)) lines.Add(footer);
+            for (int i = 0; i < lines.Count; i++) graph.DrawString(lines[i], new RectangleF(0, i * 20, graph.ClientPageSize.Width, 20));
+            return string.IsNullOrEmpty(ViewCaption) ? GridControl?.FindForm()?.Text ?? Name : ViewCaption;
+        }
         private static string Quote(string s) => s == null ? "" : s.IndexOfAny(new[] { ';', '"', '\n', '\r' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s;
 
         // ---- Layout: columns' visible state --------------------------------------------------
