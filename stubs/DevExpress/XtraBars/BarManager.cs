@@ -43,8 +43,10 @@ namespace DevExpress.XtraBars
             set { enabled = value; foreach (var b in Bars) if (b.Strip != null) b.Strip.Enabled = value; }
         }
 
-        public Bar MainMenu { get => mainMenu; set { mainMenu = value; RequestRebuild(); } }
-        public Bar StatusBar { get => statusBar; set { statusBar = value; RequestRebuild(); } }
+        /// <summary>The bar shown as the form's menu; a bar set here is one of the manager's bars.</summary>
+        public Bar MainMenu { get => mainMenu; set { mainMenu = value; if (value != null) Bars.Add(value); RequestRebuild(); } }
+        /// <summary>The bar shown as the form's status bar; a bar set here is one of the manager's bars.</summary>
+        public Bar StatusBar { get => statusBar; set { statusBar = value; if (value != null) Bars.Add(value); RequestRebuild(); } }
 
         public Control Form
         {
