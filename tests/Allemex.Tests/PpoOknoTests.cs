@@ -68,15 +68,16 @@ namespace Allemex.Tests
                 Allemex.Program.OknoGlowne = null;
                 try
                 {
-                    typeof(StacjaDemontazu.OknoGlowne).GetMethod("GrupaEwidencjaOdpadow_PPO_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null });
-                    using (var okno = Application.OpenForms.OfType<xPPO_Okno>().Last())
-                    {
-                        Assert.Equal(GenerujNazweDokumentu.Nazwa, okno.xModel.Numer);
-                        Assert.Equal(DateTime.Today, okno.xModel.DataWystawienia);
-                        Assert.Equal("PPO", okno.xModel.Seria.Seria);
-                        Assert.False(okno.xModel.BDO_Przeslij);
-                        Assert.False(Field<SimpleButton>(okno, "PrzyciskDodaj").Enabled);
-                    }
+                    // The link shows the window as a dialog: it is read while shown, then closed.
+                    xPPO_Okno okno = null;
+                    bool dodaj = true;
+                    ZDialogiem<xPPO_Okno>(f => { okno = f; dodaj = Field<SimpleButton>(f, "PrzyciskDodaj").Enabled; f.Close(); },
+                        () => typeof(StacjaDemontazu.OknoGlowne).GetMethod("GrupaEwidencjaOdpadow_PPO_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null }));
+                    Assert.Equal(GenerujNazweDokumentu.Nazwa, okno.xModel.Numer);
+                    Assert.Equal(DateTime.Today, okno.xModel.DataWystawienia);
+                    Assert.Equal("PPO", okno.xModel.Seria.Seria);
+                    Assert.False(okno.xModel.BDO_Przeslij);
+                    Assert.False(dodaj);
                 }
                 finally { Allemex.Program.OknoGlowne = oknoGlowne; }
             }));

@@ -648,7 +648,7 @@ namespace StacjaDemontazu
         //--
         private void MenuPomoc_Informacje_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new StacjaDemontazu.OknoInformacje());
+            using (var okno = new StacjaDemontazu.OknoInformacje()) okno.ShowDialog();
         }
         //--
         private void Ustawienia_KasaBank_Kasa_ItemClick(object sender, ItemClickEventArgs e)
@@ -713,7 +713,7 @@ namespace StacjaDemontazu
         {
             // A new PPO document of today, in its own unit of work.
             var sesja = new DevExpress.Xpo.UnitOfWork();
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xPPO_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xPPO(sesja) { DataWystawienia = DateTime.Today } });
+            using (var okno = new Allemex.Odpady.xPPO_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xPPO(sesja) { DataWystawienia = DateTime.Today } }) okno.ShowDialog();
         }
         //--
         private void MenuSlowniki_KatalogOdpadow_ItemClick(object sender, ItemClickEventArgs e)
@@ -1007,7 +1007,7 @@ namespace StacjaDemontazu
         {
             // A new purchase document, in its own unit of work.
             var sesja = new DevExpress.Xpo.UnitOfWork();
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xFPOM_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xFPOM(sesja), TrybZapisu = Allemex.Dodatki.Interfejs.dsTrybiZapisu.Nowy });
+            using (var okno = new Allemex.Odpady.xFPOM_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xFPOM(sesja), TrybZapisu = Allemex.Dodatki.Interfejs.dsTrybiZapisu.Nowy }) okno.ShowDialog();
         }
         //--
         private void Przycisk_KPO_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -1024,7 +1024,7 @@ namespace StacjaDemontazu
         //--
         private void MenuDokumenty_RWOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.OknoOperacjeRWOdpady());
+            using (var okno = new Allemex.Odpady.OknoOperacjeRWOdpady()) okno.ShowDialog();
         }
         //--
         private void MenuDokumenty_PWOdpady_ItemClick(object sender, ItemClickEventArgs e)
@@ -1228,7 +1228,7 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Wydruki_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.MagazynWydrukow_Okno());
+            using (var okno = new Allemex.Dodatki.MagazynWydrukow_Okno()) okno.ShowDialog();
         }
 
         //--
@@ -1255,7 +1255,7 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Konfiguracja_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Ustawienia.PieczatkaOkno());
+            using (var okno = new Allemex.Ustawienia.PieczatkaOkno()) okno.ShowDialog();
         }
 
         //--
@@ -1429,7 +1429,7 @@ namespace StacjaDemontazu
         {
             // The procedures have only their editor: it opens on a new procedure of its own unit of work.
             var sesja = new DevExpress.Xpo.UnitOfWork();
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno { Sesja = sesja, xModel = new Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT(sesja) });
+            using (var okno = new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno { Sesja = sesja, xModel = new Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT(sesja) }) okno.ShowDialog();
         }
         //--
         private void MenuSlowniki_Gmina_Lista_ItemClick(object sender, ItemClickEventArgs e)
@@ -1471,7 +1471,7 @@ namespace StacjaDemontazu
         //--
         private void MenuOdpady_KPOK_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKPOK { Kontekst = new Allemex.Dodatki.Karta.Klient.Kontekst(), WybraneMiejsce = new Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel() });
+            using (var okno = new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKPOK { Kontekst = new Allemex.Dodatki.Karta.Klient.Kontekst(), WybraneMiejsce = new Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel() }) okno.ShowDialog();
         }
         //--
         private void MenuOdpady_KEOK_Lista_ItemClick(object sender, ItemClickEventArgs e)
