@@ -69,6 +69,28 @@ namespace Allemex.Tests
             finally { XpoDefault.DataLayer = before; }
         }
 
+        [Fact]
+        public void CompanyWindowOkOnANewDatabaseMakesTheStampRow()
+        {
+            var before = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NowaWarstwa();
+            try
+            {
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new PieczatkaOkno())
+                    {
+                        okno.Show();
+                        UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "nip").Text = "6762345678";
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        Assert.Equal(System.Windows.Forms.DialogResult.OK, okno.DialogResult);
+                    }
+                });
+                Assert.Equal("6762345678", xPieczatka.Pobierz(new Session(XpoDefault.DataLayer)).NIP);
+            }
+            finally { XpoDefault.DataLayer = before; }
+        }
+
         [Theory]
         [InlineData("44051401359", "1944-05-14")]
         [InlineData("02271409867", "2002-07-14")]

@@ -413,12 +413,14 @@ namespace Allemex.Ustawienia
             // The Pieczatka property keeps the profile object alive while the form is open.
             Sesja.IdentityMapBehavior = IdentityMapBehavior.Weak;
 
-            // Only the row with Id 1 is used. The other handlers all work on Pieczatka, so they
-            // need this row to exist.
+            // Only the row with Id 1 is used. The other handlers all work on Pieczatka, so on a
+            // new database the row is made here, and OK stores it.
             Pieczatka = Sesja.FindObject<xPieczatka>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=1"));
 
             if (Pieczatka != null)
                 PokazDane();
+            else
+                Pieczatka = new xPieczatka(Sesja);
         }
 
         /// <summary>
