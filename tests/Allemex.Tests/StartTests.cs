@@ -50,5 +50,39 @@ namespace Allemex.Tests
             Assert.NotNull(Allemex.Dodatki.Moduly.Zglaszajacy);
             Assert.Contains("%KODKRESKOWY%", Allemex.Dodatki.Moduly.SzablonAukcji_Zmienne);
         }
+
+        [Fact]
+        public void WhatOneRunStoresTheNextStartFindsWithItsTypes()
+        {
+            string baza = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("(local)", "", "", "Trwalosc" + Guid.NewGuid().ToString("N"));
+            StacjaDemontazu.OknoGlowne.Polacz(baza);
+            var grupa = new Allemex.Kontrahenci.GrupaKontrahentow(DevExpress.Xpo.XpoDefault.Session) { NazwaGrupy = "Hurt" };
+            grupa.Save();
+            new Allemex.Kontrahenci.xKontrahent(DevExpress.Xpo.XpoDefault.Session)
+            {
+                Nazwa = "Metalex", Grupa = grupa, BialaKsiega_DataStanu = new DateTime(2024, 5, 6, 7, 8, 9), KosztTransportu_Ogolem = 1234.56M,
+                BialaKsiega_StatusVAT = Allemex.Dodatki.BialaKsiega.Status_VAT.Zwolniony, LogoFirmy = new byte[] { 1, 2, 3 },
+            }.Save();
+            // The next start is a new program: another application domain, which starts with no store in memory.
+            var druga = AppDomain.CreateDomain("Drugi start", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                druga.SetData("baza", baza);
+                druga.SetData("folder", DevExpress.Xpo.DB.InMemoryDataStore.Folder);
+                druga.DoCallBack(DrugiStart);
+                Assert.Equal("Hurt|2024-05-06T07:08:09|1234.56|Zwolniony|1,2,3", druga.GetData("znaleziony"));
+            }
+            finally { AppDomain.Unload(druga); }
+        }
+
+        static void DrugiStart()
+        {
+            var domena = AppDomain.CurrentDomain;
+            DevExpress.Xpo.DB.InMemoryDataStore.Folder = (string)domena.GetData("folder");
+            StacjaDemontazu.OknoGlowne.Polacz((string)domena.GetData("baza"));
+            var k = DevExpress.Xpo.XpoDefault.Session.FindObject<Allemex.Kontrahenci.xKontrahent>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Nazwa = 'Metalex'"));
+            domena.SetData("znaleziony", string.Join("|", k.Grupa.NazwaGrupy, k.BialaKsiega_DataStanu.ToString("s"), k.KosztTransportu_Ogolem.ToString(System.Globalization.CultureInfo.InvariantCulture),
+                k.BialaKsiega_StatusVAT, string.Join(",", k.LogoFirmy)));
+        }
     }
 }

@@ -15,6 +15,19 @@ namespace Allemex.Tests
     /// </summary>
     static class UiTest
     {
+        /// <summary>
+        /// Before any test: the program's data folder (the XPO stand-in's store files) is one of this
+        /// test run alone, removed when it ends, so that no test sees what an earlier or another run stored.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void DaneTegoPrzebiegu()
+        {
+            string folder = InMemoryDataStore.Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Allemex.Tests-" + Guid.NewGuid().ToString("N"));
+            EventHandler usun = (s, e) => { if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true); };
+            AppDomain.CurrentDomain.DomainUnload += usun;
+            AppDomain.CurrentDomain.ProcessExit += usun;
+        }
+
         public static void OnSta(Action body)
         {
             Exception error = null;
@@ -61,4 +74,11 @@ namespace Allemex.Tests
             DevExpress.Xpo.XpoDefault.Session = sesja;
         }
     }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>Marks the method the test assembly runs when it loads (C# module initializer; .NET Framework does not declare the attribute).</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
 }

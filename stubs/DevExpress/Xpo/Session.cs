@@ -458,6 +458,7 @@ namespace DevExpress.Xpo
                     if (key != null) store.Remove(ci.TableName, key);
                     Identity.Remove(IdentityKey(ci, key));
                 }
+                store.Persist();
                 foreach (var o in done)
                 {
                     o.CallOnSaved();

@@ -1,7 +1,9 @@
-// Stand-in for the DevExpress type DevExpress.Xpo.DB.InMemoryDataStore: tables of rows kept in memory; one store per connection string for the life of the process.
+// Stand-in for the DevExpress type DevExpress.Xpo.DB.InMemoryDataStore: tables of rows kept in memory; one store per connection string for the life of the process, kept between runs in a file of the data folder.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 
 namespace DevExpress.Xpo.DB
 {
@@ -18,7 +20,11 @@ namespace DevExpress.Xpo.DB
         public string ConnectionString { get; private set; }
         internal object Sync => tables;
 
-        /// <summary>The store of a connection string: every session on the same connection string sees the same rows.</summary>
+        /// <summary>The program's data folder, where the store of each database is kept between runs: Dane beside the program.</summary>
+        public static string Folder { get; set; } = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dane");
+        private string file;
+
+        /// <summary>The store of a connection string: every session on the same connection string sees the same rows, read from its file at first use.</summary>
         public static InMemoryDataStore ForConnectionString(string connectionString, AutoCreateOption option = AutoCreateOption.DatabaseAndSchema)
         {
             string key = Normalize(connectionString);
@@ -26,10 +32,53 @@ namespace DevExpress.Xpo.DB
             {
                 if (!stores.TryGetValue(key, out var store))
                 {
-                    store = new InMemoryDataStore(option) { ConnectionString = connectionString };
+                    store = new InMemoryDataStore(option) { ConnectionString = connectionString, file = FileOf(key) };
+                    store.Load();
                     stores[key] = store;
                 }
                 return store;
+            }
+        }
+
+        /// <summary>The file of a database: its name and a code of its whole connection string (none for the in-memory provider).</summary>
+        private static string FileOf(string key)
+        {
+            if (key.Length == 0 || key.Contains("xpoprovider=InMemory")) return null;
+            string name = key.Split(';').Select(p => p.Split(new[] { '=' }, 2)).Where(p => p.Length == 2 && (p[0] == "initialcatalog" || p[0] == "database")).Select(p => p[1]).FirstOrDefault() ?? "Baza";
+            foreach (char c in Path.GetInvalidFileNameChars()) name = name.Replace(c, '_');
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+                return Path.Combine(Folder, name + "-" + BitConverter.ToString(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(key)), 0, 4).Replace("-", "") + ".dat");
+        }
+
+        /// <summary>Reads the rows, last keys and object types the file holds; values come back with their types, references as keys.</summary>
+        private void Load()
+        {
+            if (file == null || !File.Exists(file)) return;
+            object[] data;
+            using (var stream = File.OpenRead(file)) data = (object[])new BinaryFormatter().Deserialize(stream);
+            foreach (object[] r in (List<object[]>)data[0])
+            {
+                var t = GetTable((string)r[0]);
+                var row = new Row { ClassType = (Type)r[1], Key = r[2], Values = new Dictionary<string, object>((Dictionary<string, object>)r[3], StringComparer.OrdinalIgnoreCase), Version = (long)r[4] };
+                t.Rows[NormalizeKey(row.Key)] = row;
+                t.Order.Add(NormalizeKey(row.Key));
+                version = Math.Max(version, row.Version);
+            }
+            foreach (var last in (Dictionary<string, long>)data[1]) GetTable(last.Key).LastKey = last.Value;
+            foreach (var type in (Dictionary<string, int>)data[2]) objectTypes[type.Key] = type.Value;
+        }
+
+        /// <summary>Writes the store to its file, after a session saved or a unit of work committed to it. Values of types that can't be written (no serializable type) are left out.</summary>
+        internal void Persist()
+        {
+            if (file == null) return;
+            lock (Sync)
+            {
+                var rows = tables.SelectMany(t => t.Value.Order.Select(k => t.Value.Rows[k]).Select(r => new object[] { t.Key, r.ClassType, r.Key,
+                    r.Values.Where(v => v.Value == null || v.Value.GetType().IsSerializable).ToDictionary(v => v.Key, v => v.Value), r.Version })).ToList();
+                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                using (var stream = File.Create(file))
+                    new BinaryFormatter().Serialize(stream, new object[] { rows, tables.ToDictionary(t => t.Key, t => t.Value.LastKey), objectTypes });
             }
         }
 
