@@ -134,5 +134,42 @@ namespace Allemex.Tests
                 Assert.Equal(new object[] { "Reflektor prawy", "szt." }, new object[] { linia.NazwaTowaru, linia.Jednostka });
             });
         }
+
+        /// <summary>A vehicle in the vehicle warehouse, as the (missing) intake would leave it.</summary>
+        static xMagazynSamochodow Pojazd(Session sesja)
+        {
+            var pojazd = new xMagazynSamochodow(sesja) { Marka = "Volkswagen", Model = "Golf IV", NumerVIN = "WVWZZZ1JZ2W000001", NumerRejestracyjny = "WX 12345", MasaPojazdu = 1180, Klasyfikacja = new KlasyfikacjaPojazdu(sesja) { Kod = "16 01 04*" } };
+            pojazd.Save();
+            return pojazd;
+        }
+
+        [Fact]
+        public void VehicleWarehouseDismantlesTheFocusedVehicleListsItsPartsAndClosesWithItsChoice()
+        {
+            NaSesji(sesja =>
+            {
+                var pojazd = Pojazd(sesja);
+                new Allemex.DemontazPojazdow.MagazynCzesci(sesja) { Nazwa = "Regał A" }.Save();
+                ZMenu<ListaPrzyjetychPojazdow_Okno>("GrupaEwidencjaPojazdow_MagazynPojazdow_LinkClicked", lista =>
+                {
+                    Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    using (Gdy<OknoPDP>(okno => Field<SimpleButton>(okno, "PrzyciskOK").PerformClick()))
+                        Obsluz(lista, "PrzyciskDemontuj_ItemClick");
+                    using (Gdy<ListaDemontazu_Okno>(okno =>
+                    {
+                        Field<SimpleButton>(okno, "Przycisk_Dodaj").PerformClick();
+                        var czesc = okno.xModel.Czesci.Single();
+                        czesc.NazwaCzesci = "Lusterko lewe";
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }))
+                        Obsluz(lista, "MenuKontekstowe_ListaDemontazu_ItemClick");
+                    Obsluz(lista, "Przycisk_OK_Click");
+                    Assert.True(lista.IsDisposed || !lista.Visible);
+                    Assert.Equal(pojazd.Id, lista.xModel.Id);
+                });
+                Assert.Equal(pojazd.Id, W<xPDPPojazdy>(sesja).Single().Pojazd.Id);
+                Assert.Equal("Lusterko lewe", W<xMagazynSamochodow>(sesja).Single().Czesci.Single().NazwaCzesci);
+            });
+        }
     }
 }

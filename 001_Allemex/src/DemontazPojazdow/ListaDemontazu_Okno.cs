@@ -79,20 +79,27 @@ namespace Allemex.DemontazPojazdow
 
         // *** Wszystkie zdarzenia w oknie ***
 
+        /// <summary>Lists the vehicle's parts (xModel.Czesci); a part's warehouse is picked among the parts warehouses.</summary>
         private void ListaDemontazu_Okno_Load(object sender, EventArgs e)
         {
+            foreach (MagazynCzesci Magazyn in MagazynCzesci.GenerujListe(Sesja))
+                Edytor_Magazyn.Items.Add(Magazyn);
+            Lista.DataSource = xModel.Czesci;
         }
 
+        /// <summary>A new part of the vehicle, one piece, still on it.</summary>
         private void Przycisk_Dodaj_Click(object sender, System.EventArgs e)
         {
+            xModel.Czesci.Add(new xMagazynPojazdow_Czesc(Sesja) { IloscSztuk = 1 });
         }
 
         /// <summary>
-        /// Przycisk_OK carries DialogResult.OK, so the window closes with OK right after this
-        /// handler returns.
+        /// Stores the parts in the window's unit of work. Przycisk_OK carries DialogResult.OK, so
+        /// the window closes with OK right after this handler returns.
         /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            Sesja.CommitChanges();
         }
 
         /// <summary>
@@ -205,7 +212,7 @@ namespace Allemex.DemontazPojazdow
 
             // Kolumny
             this.colNazwa.Caption = "Nazwa";
-            this.colNazwa.FieldName = "Nazwa";
+            this.colNazwa.FieldName = "NazwaCzesci";
             this.colNazwa.Visible = true;
             this.colNazwa.VisibleIndex = 0;
             this.colZdemontowana.Caption = "Zdemontowana";

@@ -123,9 +123,93 @@ namespace Allemex.DemontazPojazdow {
             InitializeComponent();
         }
 
+        private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Dane.Reload();
+        }
+
+        /// <summary>
+        /// Opens the vehicle's dismantling record (PDP) in its window, a new one when the vehicle
+        /// has none yet, in a unit of work of its own (as the PDP list opens an entry).
+        /// </summary>
+        public static void Demontuj(DevExpress.Xpo.IDataLayer Warstwa, int IdPojazdu, System.Windows.Forms.IWin32Window Wlasciciel) {
+            using (DevExpress.Xpo.UnitOfWork Sesja = new DevExpress.Xpo.UnitOfWork(Warstwa)) {
+                xMagazynSamochodow Pojazd = Sesja.GetObjectByKey<xMagazynSamochodow>(IdPojazdu);
+                xPDPPojazdy Pdp = xPDPPojazdy.Znajdz_Dokument(Sesja, IdPojazdu) ?? new xPDPPojazdy(Sesja) { Pojazd = Pojazd, MagazynPojazdow = Pojazd.Magazyn };
+                using (OknoPDP Okno = new OknoPDP { Sesja = Sesja, xModel = Pdp })
+                    Okno.ShowDialog(Wlasciciel);
+            }
+        }
+
+        private void PrzyciskDemontuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            if (!(WidokListy.GetFocusedRow() is xMagazynSamochodow Pojazd)) return;
+            Demontuj(Dane.Session.DataLayer, Pojazd.Id, this);
+            Dane.Reload();
+        }
+
+        /// <summary>Marks the selected vehicles as processed (or not) and stores them.</summary>
+        private void Oznacz(bool Przetworzony) {
+            foreach (int Wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(Wiersz) is xMagazynSamochodow Pojazd) { Pojazd.Przetworzony = Przetworzony; Pojazd.Save(); }
+            Lista.RefreshDataSource();
+        }
+
+        private void PrzyciskOznaczJakoPrzetworzony_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Oznacz(true);
+        }
+
+        private void PrzyciskOznaczJakoNieprzetworzony_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Oznacz(false);
+        }
+
+        private void MenuDrukuj_DrukujListe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Lista.Print();
+        }
+
+        private void MenuDrukuj_PodgladWydrukuListy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Lista.ShowPrintPreview();
+        }
+
+        private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista);
+        }
+
+        private void MenuEksportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
+        }
+
+        private void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Allemex.Dodatki.Narzedzia.Eksportuj_PDF(Lista);
+        }
+
+        /// <summary>A right click on a vehicle's row shows the context menu.</summary>
+        private void WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e) {
+            if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
+                MenuKontekstowe.ShowPopup(Lista.PointToScreen(e.Point));
+        }
+
+        /// <summary>The focused vehicle's parts list (ListaDemontazu_Okno), in a unit of work of its own that its OK commits.</summary>
+        private void MenuKontekstowe_ListaDemontazu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            if (!(WidokListy.GetFocusedRow() is xMagazynSamochodow Pojazd)) return;
+            using (DevExpress.Xpo.UnitOfWork Sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer))
+            using (ListaDemontazu_Okno Okno = new ListaDemontazu_Okno { Sesja = Sesja, xModel = Sesja.GetObjectByKey<xMagazynSamochodow>(Pojazd.Id) })
+                Okno.ShowDialog(this);
+        }
+
+        /// <summary>OK gives the focused vehicle as the chosen one (xModel); both buttons close the window, a tab as well as a dialog.</summary>
+        private void Przycisk_OK_Click(object sender, System.EventArgs e) {
+            xModel = WidokListy.GetFocusedRow() as xMagazynSamochodow;
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+            Close();
+        }
+
+        private void Przycisk_Anuluj_Click(object sender, System.EventArgs e) {
+            DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            Close();
+        }
+
         /// <summary>
         /// The list of received vehicles (Dane: the vehicles in the vehicle warehouses) with the
-        /// columns of their own names, and OK/Cancel under it.
+        /// columns of their own names, its toolbar and context menu, and OK/Cancel under it.
         /// </summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
@@ -153,6 +237,22 @@ namespace Allemex.DemontazPojazdow {
             this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem();
             this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskOdswiez", Caption = "Odśwież" };
+            this.PrzyciskPrzyjmijPojazd = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskPrzyjmijPojazd", Caption = "Przyjmij pojazd" };
+            this.PrzyciskDemontuj = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskDemontuj", Caption = "Demontuj" };
+            this.PrzyciskOznaczJakoPrzetworzony = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskOznaczJakoPrzetworzony", Caption = "Oznacz jako przetworzony" };
+            this.PrzyciskOznaczJakoNieprzetworzony = new DevExpress.XtraBars.BarButtonItem { Name = "PrzyciskOznaczJakoNieprzetworzony", Caption = "Oznacz jako nieprzetworzony" };
+            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem { Name = "barSubItem1", Caption = "Drukuj" };
+            this.MenuDrukuj_DrukujListe = new DevExpress.XtraBars.BarButtonItem { Name = "MenuDrukuj_DrukujListe", Caption = "Drukuj listę" };
+            this.MenuDrukuj_PodgladWydrukuListy = new DevExpress.XtraBars.BarButtonItem { Name = "MenuDrukuj_PodgladWydrukuListy", Caption = "Podgląd wydruku listy" };
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem { Name = "MenuEksportuj", Caption = "Eksportuj" };
+            this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem { Name = "MenuEksportuj_XLS", Caption = "XLS" };
+            this.MenuEksportuj_XLSX = new DevExpress.XtraBars.BarButtonItem { Name = "MenuEksportuj_XLSX", Caption = "XLSX" };
+            this.MenuEksportuj_PDF = new DevExpress.XtraBars.BarButtonItem { Name = "MenuEksportuj_PDF", Caption = "PDF" };
+            this.MenuKontekstowe = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.MenuKontekstowe_ListaDemontazu = new DevExpress.XtraBars.BarButtonItem { Name = "MenuKontekstowe_ListaDemontazu", Caption = "Lista demontażu" };
             ((System.ComponentModel.ISupportInitialize)(this.Dane)).BeginInit();
             this.SuspendLayout();
 
@@ -249,6 +349,39 @@ namespace Allemex.DemontazPojazdow {
             this.layoutControlGroup1.AddItem(this.Kontener_Pusty, this.layoutControlItem3, DevExpress.XtraLayout.Utils.InsertType.Bottom);
             this.layoutControlGroup1.AddItem(this.Kontener_OK, this.Kontener_Pusty, DevExpress.XtraLayout.Utils.InsertType.Right);
             this.layoutControlGroup1.AddItem(this.Kontener_Anuluj, this.Kontener_OK, DevExpress.XtraLayout.Utils.InsertType.Right);
+
+            // PaskiNarzedzi: the toolbar (Przyjmij pojazd has no window to open: none in the code takes a vehicle in)
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskOdswiez, this.PrzyciskPrzyjmijPojazd, this.PrzyciskDemontuj, this.PrzyciskOznaczJakoPrzetworzony, this.PrzyciskOznaczJakoNieprzetworzony, this.barSubItem1, this.MenuDrukuj_DrukujListe, this.MenuDrukuj_PodgladWydrukuListy, this.MenuEksportuj, this.MenuEksportuj_XLS, this.MenuEksportuj_XLSX, this.MenuEksportuj_PDF, this.MenuKontekstowe_ListaDemontazu });
+            this.bar1.AddItem(this.PrzyciskOdswiez);
+            this.bar1.AddItem(this.PrzyciskPrzyjmijPojazd);
+            this.bar1.AddItem(this.PrzyciskDemontuj);
+            this.bar1.AddItem(this.PrzyciskOznaczJakoPrzetworzony);
+            this.bar1.AddItem(this.PrzyciskOznaczJakoNieprzetworzony);
+            this.bar1.AddItem(this.barSubItem1);
+            this.barSubItem1.AddItem(this.MenuDrukuj_DrukujListe);
+            this.barSubItem1.AddItem(this.MenuDrukuj_PodgladWydrukuListy);
+            this.bar1.AddItem(this.MenuEksportuj);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_XLS);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_XLSX);
+            this.MenuEksportuj.AddItem(this.MenuEksportuj_PDF);
+            this.MenuKontekstowe.Manager = this.PaskiNarzedzi;
+            this.MenuKontekstowe.AddItem(this.MenuKontekstowe_ListaDemontazu);
+            this.MenuKontekstowe.AddItem(this.PrzyciskDemontuj);
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.PrzyciskDemontuj.ItemClick += this.PrzyciskDemontuj_ItemClick;
+            this.PrzyciskOznaczJakoPrzetworzony.ItemClick += this.PrzyciskOznaczJakoPrzetworzony_ItemClick;
+            this.PrzyciskOznaczJakoNieprzetworzony.ItemClick += this.PrzyciskOznaczJakoNieprzetworzony_ItemClick;
+            this.MenuDrukuj_DrukujListe.ItemClick += this.MenuDrukuj_DrukujListe_ItemClick;
+            this.MenuDrukuj_PodgladWydrukuListy.ItemClick += this.MenuDrukuj_PodgladWydrukuListy_ItemClick;
+            this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
+            this.MenuEksportuj_XLSX.ItemClick += this.MenuEksportuj_XLSX_ItemClick;
+            this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
+            this.MenuKontekstowe_ListaDemontazu.ItemClick += this.MenuKontekstowe_ListaDemontazu_ItemClick;
+            this.WidokListy.PopupMenuShowing += this.WidokListy_PopupMenuShowing;
+            this.Przycisk_OK.Click += this.Przycisk_OK_Click;
+            this.Przycisk_Anuluj.Click += this.Przycisk_Anuluj_Click;
 
             // ListaPrzyjetychPojazdow_Okno
             this.AcceptButton = this.Przycisk_OK;

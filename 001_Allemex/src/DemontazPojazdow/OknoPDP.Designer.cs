@@ -22,7 +22,17 @@ namespace Allemex.DemontazPojazdow
             this.Etykieta_WartoscPojazdu = new DevExpress.XtraLayout.SimpleLabelItem();
             this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
+            // PrzyciskOK, PrzyciskAnuluj
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.PrzyciskOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // PodlegajacyUstawie
             this.PodlegajacyUstawie.Properties.Caption = "Podlegający ustawie";
             this.PodlegajacyUstawie.CheckedChanged += new System.EventHandler(this.PodlegajacyUstawie_CheckedChanged);
@@ -47,6 +57,10 @@ namespace Allemex.DemontazPojazdow
             this.Controls.Add(this.Etykieta_MasaOdpadow);
             this.Controls.Add(this.Etykieta_MasaCzesci);
             this.Controls.Add(this.Etykieta_RoznicaMas);
+            this.Controls.Add(this.PrzyciskOK);
+            this.Controls.Add(this.PrzyciskAnuluj);
+            this.AcceptButton = this.PrzyciskOK;
+            this.CancelButton = this.PrzyciskAnuluj;
             this.Name = "OknoPDP";
             this.Text = "Pozycja Dziennika Przyjęć w PDP";
             this.Load += new System.EventHandler(this.OknoPDP_Load);

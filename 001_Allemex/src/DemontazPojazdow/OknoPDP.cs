@@ -500,6 +500,13 @@ namespace Allemex.DemontazPojazdow
 
         }
 
+        /// <summary>OK stores the entry in the window's unit of work (the button's DialogResult closes it).</summary>
+        private void PrzyciskOK_Click(object sender, EventArgs e)
+        {
+            pdp.Save();
+            sesja.CommitChanges();
+        }
+
         private void PodlegajacyUstawie_CheckedChanged(object sender, EventArgs e)
         {
             // Column gridColumn5 is shown only while PodlegajacyUstawie is checked.

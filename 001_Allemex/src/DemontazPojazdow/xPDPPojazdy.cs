@@ -497,7 +497,7 @@ namespace Allemex.DemontazPojazdow
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static xPDPPojazdy Znajdz_Dokument(Session Sesja, int IdPojazdu)
         {
-            return null;
+            return Sesja.FindObject<xPDPPojazdy>(new DevExpress.Data.Filtering.BinaryOperator("Pojazd.Id", IdPojazdu));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
