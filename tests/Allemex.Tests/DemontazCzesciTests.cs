@@ -171,5 +171,26 @@ namespace Allemex.Tests
                 Assert.Equal("Lusterko lewe", W<xMagazynSamochodow>(sesja).Single().Czesci.Single().NazwaCzesci);
             });
         }
+
+        [Fact]
+        public void PdpListAddsAnEntryForTheVehicleChosenInTheVehicleWarehouse()
+        {
+            NaSesji(sesja =>
+            {
+                var pojazd = Pojazd(sesja);
+                ZMenu<ListaPDP_Okno>("GrupaEwidencjaPojazdow_PDP_LinkClicked", lista =>
+                {
+                    using (Gdy<ListaPrzyjetychPojazdow_Okno>(wybor =>
+                    {
+                        Field<GridView>(wybor, "WidokListy").FocusedRowHandle = 0;
+                        Field<SimpleButton>(wybor, "Przycisk_OK").PerformClick();
+                    }))
+                    using (Gdy<OknoPDP>(okno => Field<SimpleButton>(okno, "PrzyciskOK").PerformClick()))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    Assert.Equal(1, Field<GridView>(lista, "WidokListy").RowCount);
+                });
+                Assert.Equal("WX 12345", W<xPDPPojazdy>(sesja).Single().Pojazd.NumerRejestracyjny);
+            });
+        }
     }
 }

@@ -101,8 +101,18 @@ namespace Allemex.DemontazPojazdow
 		#region Obsługa okna dokumentu
 		//==========================================================================================================
 
+		/// <summary>
+		/// A new entry is made for a vehicle chosen in the vehicle warehouse and opened in its
+		/// window, as Modyfikuj opens the focused one.
+		/// </summary>
 		private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			using (var wybor = new ListaPrzyjetychPojazdow_Okno())
+			{
+				if (wybor.ShowDialog(this) != DialogResult.OK || wybor.xModel == null) return;
+				ListaPrzyjetychPojazdow_Okno.Demontuj(Dane.Session.DataLayer, wybor.xModel.Id, this);
+			}
+			Dane.Reload();
 		}
 
 		/// <summary>
