@@ -188,6 +188,7 @@ namespace Allemex.Tests
                     using (Gdy<OknoPDP>(okno => Field<SimpleButton>(okno, "PrzyciskOK").PerformClick()))
                         Obsluz(lista, "PrzyciskDodaj_ItemClick");
                     Assert.Equal(1, Field<GridView>(lista, "WidokListy").RowCount);
+                    lista.Close(); // its Dispose is empty as given, so only closing takes it off the open forms
                 });
                 Assert.Equal("WX 12345", W<xPDPPojazdy>(sesja).Single().Pojazd.NumerRejestracyjny);
             });

@@ -32,7 +32,7 @@ namespace Allemex.Tests
             return zegar;
         }
 
-        /// <summary>Runs the main window's handler and gives body the window of type T it opened.</summary>
+        /// <summary>Runs the main window's handler and gives body the window of type T it opened (the newest: a list whose Dispose is empty, as the PDP list's, stays open).</summary>
         internal static void ZMenu<T>(string handler, Action<T> body) where T : Form
         {
             var oknoGlowne = Allemex.Program.OknoGlowne;
@@ -43,7 +43,7 @@ namespace Allemex.Tests
                 {
                     var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
                     Obsluz(glowne, handler);
-                    using (var lista = Application.OpenForms.OfType<T>().Single()) body(lista);
+                    using (var lista = Application.OpenForms.OfType<T>().Last()) body(lista);
                 });
             }
             finally { Allemex.Program.OknoGlowne = oknoGlowne; }
