@@ -177,7 +177,7 @@ namespace Allemex.Tests
                     Assert.Contains(typeof(Allemex.Dodatki.OkresBlokowania_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Kontrahenci.ListaGrupKontrahentow_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.DemontazPojazdow.Lista_PrzyjeciePojazdu_DZ), otwarte);
-                    Assert.Contains(typeof(Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno), otwarte);
+                    Assert.Contains(typeof(Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Lista), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.xKPO_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.ListaBOMOdpady_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Odpady.WidokMagazynu_Okno), otwarte);

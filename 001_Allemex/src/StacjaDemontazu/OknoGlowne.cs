@@ -1427,9 +1427,8 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_JPK_Procedura_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The procedures have only their editor: it opens on a new procedure of its own unit of work.
-            var sesja = new DevExpress.Xpo.UnitOfWork();
-            using (var okno = new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Okno { Sesja = sesja, xModel = new Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT(sesja) }) okno.ShowDialog();
+            // The list of the procedures; it adds and modifies them in their editor, shown as a dialog.
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Lista());
         }
         //--
         private void MenuSlowniki_Gmina_Lista_ItemClick(object sender, ItemClickEventArgs e)
