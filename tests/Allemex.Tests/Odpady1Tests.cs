@@ -82,6 +82,32 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WarehouseListAddsAWarehouseAndModifiesItThroughTheEditWindow()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new ListaMagazynow_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Action<string> wpisz = nazwa => ((Magazyn)UiTest.All(Application.OpenForms.Cast<Form>().Single(f => f.Modal)).OfType<PropertyGrid>().Single().SelectedObject).NazwaMagazynu = nazwa;
+                        using (KontenerOknoTests.Gdy<DevExpress.XtraEditors.XtraForm>(d => { wpisz("Plac"); d.AcceptButton.PerformClick(); }))
+                            okno.DodajMagazyn();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<GridControl>(okno, "Lista").MainView;
+                        Assert.Equal(1, widok.RowCount);
+                        widok.FocusedRowHandle = 0;
+                        using (KontenerOknoTests.Gdy<DevExpress.XtraEditors.XtraForm>(d => { wpisz("Hala"); d.AcceptButton.PerformClick(); }))
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskModyfikuj").PerformClick();
+                        Assert.Equal("Hala", widok.GetRowCellDisplayText(0, widok.Columns[0]));
+                    }
+                });
+                Assert.Equal("Hala", new XPCollection<Magazyn>(new Session(sesja.DataLayer)).Single().NazwaMagazynu);
+            });
+        }
+
+        [Fact]
         public void RecoveryMethodsAreSeededOnceAndListedInTheirOrder()
         {
             NaSesji(sesja =>

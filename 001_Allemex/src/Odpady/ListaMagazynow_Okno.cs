@@ -23,12 +23,16 @@ namespace Allemex.Odpady
         /// </summary>
         public Magazyn xModel { get; }
         //-------------------------------------------------------------------------
+        /// <summary>The focused warehouse in the warehouse lists' edit window; saved on OK.</summary>
         private void ModyfikujMagazyn()
         {
+            Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, WidokListy, typeof(Magazyn), Dane.Session.DataLayer, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, PrzyciskOK);
         }
+        /// <summary>A new warehouse in the warehouse lists' edit window; saved on OK and listed.</summary>
         public void DodajMagazyn()
         {
-            
+            Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, typeof(Magazyn), Dane.Session.DataLayer, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun);
+            PrzyciskOdswiez_ItemClick(this, null);
         }
 
         /// <summary>
@@ -42,11 +46,12 @@ namespace Allemex.Odpady
 
         private void Lista_DoubleClick(object sender, EventArgs e)
         {
-
+            ModyfikujMagazyn();
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ModyfikujMagazyn();
         }
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -248,14 +253,17 @@ namespace Allemex.Odpady
             // kolumny
             this.ListaMagazynow_KolumnaNazwa.Caption = "Nazwa";
             this.ListaMagazynow_KolumnaNazwa.Name = "ListaMagazynow_KolumnaNazwa";
+            this.ListaMagazynow_KolumnaNazwa.FieldName = "NazwaMagazynu";
             this.ListaMagazynow_KolumnaNazwa.Visible = true;
             this.ListaMagazynow_KolumnaNazwa.VisibleIndex = 0;
             this.ListaMagazynow_KolumnaOpis.Caption = "Opis";
             this.ListaMagazynow_KolumnaOpis.Name = "ListaMagazynow_KolumnaOpis";
+            this.ListaMagazynow_KolumnaOpis.FieldName = "OpisMagazynu";
             this.ListaMagazynow_KolumnaOpis.Visible = true;
             this.ListaMagazynow_KolumnaOpis.VisibleIndex = 1;
             this.colDomyslny.Caption = "Domyślny";
             this.colDomyslny.Name = "colDomyslny";
+            this.colDomyslny.FieldName = "Domyslny";
             this.colDomyslny.Visible = true;
             this.colDomyslny.VisibleIndex = 2;
             // PrzyciskOK
