@@ -42,32 +42,29 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void ListShowsTheStoredBalancesAndIssuesANewOneNumberedInItsSeries()
+        public void FirstBalanceIsIssuedFromTheEmptyListNumberedInItsSeriesAndListed()
         {
             NaSesji(sesja => OnSta(() =>
             {
                 new BOOdpady_SeriaDokumentow(sesja) { Nazwa = "Bilans", Seria = "BO/", KolejnyNumer = 1 }.Save();
-                Bilans(sesja, "BO/1", 250);
                 using (var lista = new ListaBOMOdpady_Okno())
                 {
                     lista.Show();
                     Application.DoEvents();
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
-                    Assert.Equal(1, widok.RowCount);
-                    Assert.Equal("BO/1", widok.GetRowCellValue(0, "Numer"));
-                    Assert.Equal(250m, widok.GetRowCellValue(0, "Masa"));
+                    Assert.Equal(0, widok.RowCount);
 
-                    // With the one row selected, "Wystaw dokument" opens the editor; a line is added and OK stores it.
-                    widok.FocusedRowHandle = 0;
+                    // With no row to select, "Wystaw dokument" opens the editor; a line is added and OK stores it.
                     Odpowiedz(lista, edytor =>
                     {
                         ((Button)edytor.Controls.Find("PrzyciskDodajPozycje", true).Single()).PerformClick();
                         ((Button)edytor.Controls.Find("PrzyciskOK", true).Single()).PerformClick();
                     }, () => Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskWystawDokument").PerformClick());
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("BO/2", widok.GetRowCellValue(0, "Numer"));
                 }
-                var zapisane = new Session(sesja.DataLayer).Query<BOOdpady>().ToList();
-                var nowy = zapisane.Single(d => d.Numer == "BO/2");
-                Assert.Equal(DateTime.Today, nowy.DataWystawienia);
+                var nowy = new Session(sesja.DataLayer).Query<BOOdpady>().ToList().Single();
+                Assert.Equal(("BO/2", DateTime.Today), (nowy.Numer, nowy.DataWystawienia));
                 Assert.Single(nowy.Pozycje);
                 Assert.False(string.IsNullOrEmpty(nowy.Ident));
             }));

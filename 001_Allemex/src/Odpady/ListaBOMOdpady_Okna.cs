@@ -127,6 +127,8 @@ namespace Allemex.Odpady
             this.Controls.Add(this.PrzyciskAnuluj);
             this.Name = "Odpady_UtworzenieNowegoDokumentuOkno";
             this.Text = "Bilans otwarcia - odpady";
+            this.Size = new System.Drawing.Size(720, 420);
+            this.StartPosition = FormStartPosition.CenterParent;
         }
     }
 

@@ -76,13 +76,13 @@ namespace Allemex.Odpady
 		}
 
 		/// <summary>
-		/// A new document is started only when exactly one row is selected; with no selection or
-		/// several rows nothing happens.
+		/// A new document is started whatever rows are selected (the first one from an empty list);
+		/// the list then shows it.
 		/// </summary>
 		public void WystawDokument()
 		{
-			if(WidokListy.GetSelectedRows().Count() == 1)
-				Odpady_UtworzenieNowegoDokumentuOkno_.NowyDokument();
+			Odpady_UtworzenieNowegoDokumentuOkno_.NowyDokument();
+			PrzyciskOdswiez_ItemClick(null, null);
 		}
 
 		/// <summary>
