@@ -368,6 +368,25 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void UksListOnANewDatabaseWithoutCompanyDataListsThePurchasesOfTheRange()
+        {
+            NaSesji(sesja =>
+            {
+                var d = new xUKS(sesja); d.Numer = "U/1"; d.DataWystawienia = new DateTime(2024, 3, 10); d.Save();
+                Dana.WyswietlWszystkieDokumentyUKS = false;
+                Dana.WyswietlFiltrowaneDokumentyUKS = false;
+                OnSta(() =>
+                {
+                    using (var okno = new ListaUKS_Okno { DataOd = "2024-03-01", DataDo = "2024-03-31" })
+                    {
+                        okno.Show();
+                        Assert.Equal(new[] { "U/1" }, Field<XPCollection>(okno, "Dane").Cast<xUKS>().Select(x => x.Numer));
+                    }
+                });
+            });
+        }
+
+        [Fact]
         public void UksListShowsTheCompanysPurchasesOfTheRangeWithoutDeclarationsOrAllOfThem()
         {
             NaSesji(sesja =>

@@ -260,7 +260,7 @@ namespace Allemex.Odpady
                 // must hold dates that CriteriaOperator.Parse accepts, or Parse throws. Both
                 // bounds are inclusive, so a document dated exactly on DataDo is listed. This
                 // branch adds the [Deklaracja] condition, which the other two branches leave out.
-                Dane.Filter = CriteriaOperator.And(CriteriaOperator.Parse("DataWystawienia >= #" + DataOd + "# AND DataWystawienia <= #" + DataDo + "#"), new xUKS_Pozycja().WyrazenieGrupyBazowej(), new OperatorWartosci(uProgram.Firma.Oznaczenie).Parsuj(""), new OperatorKryterium("[Deklaracja]", false, "=").Parsuj(""));
+                Dane.Filter = CriteriaOperator.And(CriteriaOperator.Parse("DataWystawienia >= #" + DataOd + "# AND DataWystawienia <= #" + DataDo + "#"), new xUKS_Pozycja().WyrazenieGrupyBazowej(), new OperatorWartosci(uProgram.Firma?.Oznaczenie).Parsuj(""), new OperatorKryterium("[Deklaracja]", false, "=").Parsuj(""));
             }
             else
             {
@@ -268,14 +268,14 @@ namespace Allemex.Odpady
                 {
                     // The "all" view keeps only the base-group and company conditions. It has no
                     // date bounds, so DataOd and DataDo are ignored here.
-                    Dane.Filter = CriteriaOperator.And(new xUKS_Pozycja().WyrazenieGrupyBazowej(), new OperatorWartosci(uProgram.Firma.Oznaczenie).Parsuj(""));
+                    Dane.Filter = CriteriaOperator.And(new xUKS_Pozycja().WyrazenieGrupyBazowej(), new OperatorWartosci(uProgram.Firma?.Oznaczenie).Parsuj(""));
                 }
                 else
                 {
                     // The filtered view puts the stored criterion first and then applies the same
                     // base-group and company conditions, so it cannot reach documents of another
                     // company.
-                    Dane.Filter = CriteriaOperator.And(uProgram.Program.FormatujFl(Dana.KryteriumFiltrowanychDokumentow), new xUKS_Pozycja().WyrazenieGrupyBazowej(), new OperatorWartosci(uProgram.Firma.Oznaczenie).Parsuj(""));
+                    Dane.Filter = CriteriaOperator.And(uProgram.Program.FormatujFl(Dana.KryteriumFiltrowanychDokumentow), new xUKS_Pozycja().WyrazenieGrupyBazowej(), new OperatorWartosci(uProgram.Firma?.Oznaczenie).Parsuj(""));
                 }
             }
 
