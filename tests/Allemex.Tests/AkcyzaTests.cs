@@ -183,5 +183,72 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.Session = before; }
         }
-    }
+    
+        /// <summary>Opens a list through the main window's item; each modal window it opens meanwhile is answered by the next answer.</summary>
+        static void ZMenu<T>(string pozycja, Action<T, Action<Action<System.Windows.Forms.Form>, string>> body) where T : System.Windows.Forms.Form
+        {
+            var oknoGlowne = Allemex.Program.OknoGlowne;
+            Allemex.Program.OknoGlowne = null;
+            try
+            {
+                OnSta(() =>
+                {
+                    var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                    glowne.GetType().GetMethod(pozycja, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null });
+                    using (var okno = System.Windows.Forms.Application.OpenForms.OfType<T>().Last())
+                        body(okno, (odpowiedz, przycisk) =>
+                        {
+                            var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                            zegar.Tick += (s, e) =>
+                            {
+                                var dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal);
+                                if (dialog == null) return;
+                                zegar.Stop();
+                                odpowiedz(dialog);
+                            };
+                            zegar.Start();
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, przycisk).PerformClick();
+                            zegar.Dispose();
+                        });
+                });
+            }
+            finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+        }
+
+        [Fact]
+        public void KewwRegisterIsAddedUnderTheNumberAskedForAndDeletedAfterAsking()
+        {
+            NaSesji(sesja => ZMenu<Allemex.Akcyza.Ewidencja.KEWW_Lista>("MenuAkcyza_KEWW_Lista_ItemClick", (okno, klik) =>
+            {
+                klik(d => { All(d).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "KEWW/1"; d.DialogResult = System.Windows.Forms.DialogResult.OK; }, "Przycisk_Dodaj");
+                var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                Assert.Equal(("KEWW/1", DateTime.Today.Year), (widok.GetRowCellValue(0, "Numer"), widok.GetRowCellValue(0, "Rok")));
+                klik(d => d.DialogResult = System.Windows.Forms.DialogResult.No, "Przycisk_Usun");
+                Assert.Equal(1, widok.RowCount);
+                klik(d => d.DialogResult = System.Windows.Forms.DialogResult.Yes, "Przycisk_Usun");
+                Assert.Equal(0, widok.RowCount);
+                Assert.Empty(new XPCollection<Allemex.Akcyza.Ewidencja.KEWW>(new Session(sesja.DataLayer)));
+            }));
+        }
+
+        [Fact]
+        public void DeliveryDocumentAddedInTheEditorIsListedAtOnceAndDeletedAfterAsking()
+        {
+            NaSesji(sesja => ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", (okno, klik) =>
+            {
+                klik(d =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(d, "Numer").Text = "DD/1/2026";
+                    Field<DevExpress.XtraEditors.TextEdit>(d, "Odbior_Miasto").Text = "Poznań";
+                    Field<DevExpress.XtraEditors.SimpleButton>(d, "Przycisk_OK").PerformClick();
+                }, "PrzyciskDodaj");
+                var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                Assert.Equal(1, widok.RowCount);
+                Assert.Equal("DD/1/2026", ((DokumentDostawy)widok.GetFocusedRow()).Numer);
+                klik(d => d.DialogResult = System.Windows.Forms.DialogResult.Yes, "PrzyciskUsun");
+                Assert.Equal(0, widok.RowCount);
+                Assert.Empty(new XPCollection<DokumentDostawy>(new Session(sesja.DataLayer)));
+            }));
+        }
+}
 }

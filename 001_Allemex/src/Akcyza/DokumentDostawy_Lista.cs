@@ -89,22 +89,23 @@ namespace Allemex.Akcyza
                     // Zapis danych do bazy poprzez Xpo.
                     Dane_Dokument.Save();
 
+                    // Umożliwiamy połączenie i zapis danych ze wstawek z danymi dokumentów.
+                    // (The commit comes before the reload: reloaded inside the open transaction
+                    // the list read the store without the new document.)
+                    Controller.Session.CommitTransaction();
+
                     // Ponowne zapytanie narzędzi o informacje z bazy danych.
                     Dane.Reload();
 
                     // Trzeba znaleźć w Datasource odpowiednik obiektu nowo-dodanego
                     System.Type Typ = Dane_Dokument.GetType();
                     // The key is read by reflection as the property named "Id"; if the class
-                    // renames its key, GetProperty returns null and the next line throws before
-                    // the commit runs.
+                    // renames its key, GetProperty returns null and the next line throws.
                     System.Reflection.PropertyInfo PolaObiektu = Typ.GetProperty("Id");
                     Int32 ElementOBJT = WidokListy.LocateByValue(PolaObiektu.Name, PolaObiektu.GetValue(Dane_Dokument,null));
                     // LocateByValue returns a negative handle when the new row is hidden by the
                     // current filter, which leaves no row focused.
                     WidokListy.FocusedRowHandle = ElementOBJT;
-
-                    // Umożliwiamy połączenie i zapis danych ze wstawek z danymi dokumentów.
-                    Controller.Session.CommitTransaction();
                 }
                 else
                 {
@@ -132,11 +133,11 @@ namespace Allemex.Akcyza
                     // Zapis danych do bazy poprzez Xpo.
                     Dane_Dokument.Save();
 
-                    // Ponowne zapytanie narzędzi o informacje z bazy danych.
-                    Dane.Reload();
-
                     // Umożliwiamy połączenie i zapis danych ze wstawek z danymi dokumentów.
                     Controller.Session.CommitTransaction();
+
+                    // Ponowne zapytanie narzędzi o informacje z bazy danych.
+                    Dane.Reload();
                 }
                 else
                 {

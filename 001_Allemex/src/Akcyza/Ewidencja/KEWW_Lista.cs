@@ -59,10 +59,12 @@ namespace Allemex.Akcyza.Ewidencja
             (WidokListy.GetFocusedRow() as KEWW)?.Drukuj(true, WidokListy);
         }
 
-        /// <summary>Adds the register of the current year.</summary>
+        /// <summary>Adds a register of the current year under the number the user gives (none given: nothing is added).</summary>
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            new KEWW(Dane.Session) { Rok = DateTime.Today.Year, DataWystawienia = DateTime.Today }.Save();
+            string Numer = XtraInputBox.Show("Numer ewidencji:", "Nowa ewidencja KEWW", "");
+            if (string.IsNullOrWhiteSpace(Numer)) return;
+            new KEWW(Dane.Session) { Numer = Numer.Trim(), Rok = DateTime.Today.Year, DataWystawienia = DateTime.Today }.Save();
             Odswiez();
         }
 
@@ -71,8 +73,12 @@ namespace Allemex.Akcyza.Ewidencja
             Odswiez();
         }
 
+        /// <summary>Deletes the focused register after asking, then refreshes.</summary>
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            KEWW Ewidencja = WidokListy.GetFocusedRow() as KEWW;
+            if (Ewidencja != null && MessageBox.Show("Czy na pewno usunąć ewidencję " + Ewidencja.Numer + "?", "Usuwanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                Ewidencja.Delete();
             Odswiez();
         }
 
