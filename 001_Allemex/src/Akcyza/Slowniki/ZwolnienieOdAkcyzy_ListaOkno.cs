@@ -147,8 +147,8 @@ namespace Allemex.Akcyza.Slowniki
 		    this.PaskiNarzedzi.MainMenu = this.bar1;
 		    this.bar1.BarName = "Menu";
 		    this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-		    this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_DomyslnyKatalog) });
-		    this.PrzyciskOdswiez.Caption = "Odswiez";
+		    this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1) });
+		    this.PrzyciskOdswiez.Caption = "Odśwież";
 		    this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
 		    this.PrzyciskOdswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);
 		    this.PrzyciskDodaj.Caption = "Dodaj";
@@ -157,12 +157,13 @@ namespace Allemex.Akcyza.Slowniki
 		    this.PrzyciskModyfikuj.Caption = "Modyfikuj";
 		    this.PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
 		    this.PrzyciskModyfikuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskModyfikuj_ItemClick);
-		    this.PrzyciskUsun.Caption = "Usun";
+		    this.PrzyciskUsun.Caption = "Usuń";
 		    this.PrzyciskUsun.Name = "PrzyciskUsun";
 		    this.PrzyciskUsun.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskUsun_ItemClick);
-		    this.barSubItem1.Caption = "barSubItem1";
+		    this.barSubItem1.Caption = "Specjalne";
+		    this.barSubItem1.AddItem(this.MenuSpecjalne_DomyslnyKatalog);
 		    this.barSubItem1.Name = "barSubItem1";
-		    this.MenuSpecjalne_DomyslnyKatalog.Caption = "DomyslnyKatalog";
+		    this.MenuSpecjalne_DomyslnyKatalog.Caption = "Domyślny katalog";
 		    this.MenuSpecjalne_DomyslnyKatalog.Name = "MenuSpecjalne_DomyslnyKatalog";
 		    this.MenuSpecjalne_DomyslnyKatalog.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_DomyslnyKatalog_ItemClick);
 		    this.ClientSize = new System.Drawing.Size(640, 480);
