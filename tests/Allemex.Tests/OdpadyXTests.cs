@@ -403,6 +403,47 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PurchaseWithALineOfPickedGoodsIsStoredNumberedFromItsSeriesWithItsValue()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Złomex" }; kontrahent.Save();
+            new Towar(sesja) { NazwaTowaru = "Złom miedzi", KodOdpadu = "17 04 01", CenaNetto = 32.5m }.Save();
+            var seria = new xFPOM_SeriaDokumentow(sesja) { Nazwa = "Zakupy", Seria = "FP", Domyslna = true, KolejnyNumer = 4 }; seria.Save();
+            new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Opis = "Centrala", BDO_UUID = "ODDZ-1" }.Save();
+            var oknoGlowne = Allemex.Program.OknoGlowne;
+            Allemex.Program.OknoGlowne = null;
+            try
+            {
+                UiTest.OnSta(() =>
+                {
+                    var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                    Wywolaj(glowne, "Przycisk_FPOM_LinkClicked");
+                    using (var okno = System.Windows.Forms.Application.OpenForms.OfType<xFPOM_Okno>().Last())
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
+                        UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbOddzial").SelectedIndex = 0;
+                        Wywolaj(okno, "Link_DodajTowar_OpenLink");
+                        ((xFPOMPozycja)UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").GetFocusedRow()).MasaOdpadow = 250m;
+                        Wywolaj(okno, "Link_ZatwierdzPozycje_OpenLink");
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        Assert.False(okno.Visible);
+                    }
+                });
+            }
+            finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+            var odczyt = new Session(sesja.DataLayer);
+            var fpom = new XPCollection<xFPOM>(odczyt).Single();
+            Assert.Equal(("5/FP/" + DateTime.Today.Year, "Złomex", 8125m), (fpom.Numer, fpom.Kontrahent.Nazwa, fpom.WartoscOdpadow));
+            Assert.Equal(("Złom miedzi", "17 04 01", 250m, 8125m), (fpom.Pozycje.Single().NazwaTowaru, fpom.Pozycje.Single().KodOdpadu, fpom.Pozycje.Single().MasaOdpadow, fpom.Pozycje.Single().WartoscNetto));
+            Assert.Equal(5, odczyt.GetObjectByKey<xFPOM_SeriaDokumentow>(seria.Id).KolejnyNumer);
+            Assert.Equal(("Centrala", "ODDZ-1"), (fpom.Oddzial?.Opis, fpom.UUID_Oddzialu));
+        }
+
+        static void Wywolaj(object okno, string metoda) =>
+            okno.GetType().GetMethod(metoda, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
+
+        [Fact]
         public void PurchaseDeclarationIsSignedAndThenRefusedByTheUnreachableTaxGateway()
         {
             var sesja = new UnitOfWork(NowaDomyslnaSesja().DataLayer);

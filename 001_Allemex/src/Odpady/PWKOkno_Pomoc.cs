@@ -68,6 +68,20 @@ namespace Allemex.Odpady
             using (var okno = new Allemex.Kontrahenci.Interfejs.fWybierzUczestnika(Session.DefaultSession))
                 return okno.ShowDialog() == DialogResult.OK ? okno.Wybrany : null;
         }
+
+        /// <summary>
+        /// A new contractor, stored on the program's session and filled in its data window (as the
+        /// contractor list adds one); null, and nothing kept, when the window is cancelled.
+        /// </summary>
+        public static xKontrahent DodajKontrahenta()
+        {
+            var nowy = new xKontrahent(Session.DefaultSession);
+            nowy.Save();
+            using (var okno = new xKontrahent_Zmien { IdKontrahenta = nowy.Id, Sesja = Session.DefaultSession })
+                if (okno.ShowDialog() == DialogResult.OK) return nowy;
+            nowy.Delete();
+            return null;
+        }
     }
 
     public partial class PWKOkno

@@ -720,15 +720,15 @@ namespace Allemex.Odpady
     }
 
     /// <summary>
-    /// Removes every line whose waste kind ID is not 3457, then recalculates and saves. The array
-    /// copy lets lines be removed while looping. A line with a null OdpadKontenerowy or
-    /// RodzajOdpadu throws.
+    /// Removes every container-waste line whose waste kind ID is not 3457, then recalculates and
+    /// saves. The array copy lets lines be removed while looping. A line that is no container
+    /// waste (no OdpadKontenerowy) stays.
     /// </summary>
     public void ZmniejszCeny2()
     {
       foreach (xFPOMPozycja pozycje in this.Pozycje.ToArray())
       {
-        if (pozycje.OdpadKontenerowy.RodzajOdpadu.ID != 3457)
+        if (pozycje.OdpadKontenerowy != null && pozycje.OdpadKontenerowy.RodzajOdpadu.ID != 3457)
           this.Pozycje.Remove(pozycje);
       }
       this.PrzeliczCeny();

@@ -161,6 +161,14 @@ namespace Allemex.Odpady
             set { SetPropertyValue(nameof(RodzajBaterii), ref fRodzajBaterii, value); }
         }
 
+        Towar fTowar;
+        /// <summary>The goods card the line was taken from (the document's list shows its name).</summary>
+        public Towar Towar
+        {
+            get { return fTowar; }
+            set { SetPropertyValue(nameof(Towar), ref fTowar, value); }
+        }
+
         [Persistent("nazwa_towaru"), Size(255)]
         public string NazwaTowaru
         {

@@ -212,18 +212,40 @@ namespace Allemex.Odpady
 
         void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
+            WidokListy.RefreshData();
         }
 
+        /// <summary>A new document in the document window, in its own unit of work; the list is refreshed when it closes.</summary>
         void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            var sesja = new UnitOfWork();
+            Otworz(new xFPOM_Okno { Sesja = sesja, xModel = new xFPOM(sesja), TrybZapisu = dsTrybiZapisu.Nowy });
         }
 
+        /// <summary>The document of the focused line in the document window, in its own unit of work.</summary>
         void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            xFPOM dokument = (WidokListy.GetFocusedRow() as xFPOMPozycja)?.Dokument;
+            if (dokument == null) return;
+            var sesja = new UnitOfWork();
+            Otworz(new xFPOM_Okno { Sesja = sesja, xModel = sesja.GetObjectByKey<xFPOM>(dokument.Id), TrybZapisu = dsTrybiZapisu.Modyfikuj });
         }
 
+        void Otworz(xFPOM_Okno okno)
+        {
+            okno.FormClosed += (s, e) => PrzyciskOdswiez_ItemClick(null, null);
+            Allemex.Program.OtworzOknoNaKarcie(okno);
+        }
+
+        /// <summary>The document of the focused line is deleted after asking (xFPOM.Usun: it refuses cancelled and booked ones).</summary>
         void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            xFPOM dokument = (WidokListy.GetFocusedRow() as xFPOMPozycja)?.Dokument;
+            if (dokument == null || dsMsg.Pytanie("Czy usunąć dokument " + dokument.Numer + "?") != DialogResult.Yes) return;
+            var sesja = new UnitOfWork();
+            if (sesja.GetObjectByKey<xFPOM>(dokument.Id).Usun()) sesja.CommitChanges();
+            PrzyciskOdswiez_ItemClick(null, null);
         }
         #endregion
 
@@ -301,6 +323,7 @@ namespace Allemex.Odpady
 
         void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            PrzyciskModyfikuj_ItemClick(sender, null);
         }
 
         void MenuWidok_Towar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -623,6 +646,81 @@ namespace Allemex.Odpady
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem { Caption = "Odśwież" };
+            this.PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Dodaj" };
+            this.PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Modyfikuj" };
+            this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń" };
+            this.MenuRaporty = new DevExpress.XtraBars.BarSubItem { Caption = "Raporty" };
+            this.MenuRaporty_Raporty_FPOM_ZestawienieDokumentow = new DevExpress.XtraBars.BarButtonItem { Caption = "Zestawienie dokumentów" };
+            this.MenuRaporty_Raport_FPOM_Zakupy = new DevExpress.XtraBars.BarButtonItem { Caption = "Zakupy" };
+            this.MenuRaporty_Raport_FPOM_Pozycje_IFS = new DevExpress.XtraBars.BarButtonItem { Caption = "Pozycje IFS" };
+            this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen = new DevExpress.XtraBars.BarButtonItem { Caption = "Pozycje bez cen" };
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.colNumer = new GridColumn { FieldName = "Dokument.Numer", Caption = "Numer" };
+            this.colDataWystawienia = new GridColumn { FieldName = "DataWystawienia", Caption = "Data wystawienia" };
+            this.xFPOM_Lista_Kontrahent = new GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent" };
+            this.colNazwaTowaru = new GridColumn { FieldName = "NazwaTowaru", Caption = "Towar" };
+            this.colKodOdpadu = new GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu" };
+            this.colProduktOdpadowy = new GridColumn { FieldName = "ProduktOdpadowy", Caption = "Produkt odpadowy" };
+            this.colMasaOdpadow1 = new GridColumn { FieldName = "MasaOdpadow", Caption = "Masa odpadów" };
+            this.colJednostka = new GridColumn { FieldName = "Jednostka", Caption = "Jm." };
+            this.colCenaNetto = new GridColumn { FieldName = "CenaNetto", Caption = "Cena netto" };
+            this.colWartoscNetto = new GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto" };
+            this.SuspendLayout();
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.PaskiNarzedzi.DockControls.AddRange(new DevExpress.XtraBars.BarDockControl[] { this.barDockControlTop, this.barDockControlBottom, this.barDockControlLeft, this.barDockControlRight });
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskOdswiez, this.PrzyciskDodaj, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.MenuRaporty,
+                this.MenuRaporty_Raporty_FPOM_ZestawienieDokumentow, this.MenuRaporty_Raport_FPOM_Zakupy, this.MenuRaporty_Raport_FPOM_Pozycje_IFS, this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen });
+            this.MenuRaporty.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuRaporty_Raporty_FPOM_ZestawienieDokumentow, this.MenuRaporty_Raport_FPOM_Zakupy, this.MenuRaporty_Raport_FPOM_Pozycje_IFS, this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen });
+            this.bar1.BarName = "Narzędzia";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj),
+                new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty) });
+            this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.PrzyciskDodaj.ItemClick += this.PrzyciskDodaj_ItemClick;
+            this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
+            this.PrzyciskUsun.ItemClick += this.PrzyciskUsun_ItemClick;
+            this.MenuRaporty_Raporty_FPOM_ZestawienieDokumentow.ItemClick += this.MenuRaporty_Raporty_FPOM_ZestawienieDokumentow_ItemClick;
+            this.MenuRaporty_Raport_FPOM_Zakupy.ItemClick += this.MenuRaporty_Raport_FPOM_Zakupy_ItemClick;
+            this.MenuRaporty_Raport_FPOM_Pozycje_IFS.ItemClick += this.MenuRaporty_Raport_FPOM_Pozycje_IFS_ItemClick;
+            this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen.ItemClick += this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen_ItemClick;
+            foreach (DevExpress.XtraBars.BarDockControl dok in this.PaskiNarzedzi.DockControls) dok.Manager = this.PaskiNarzedzi;
+            this.barDockControlTop.Dock = DockStyle.Top;
+            this.barDockControlBottom.Dock = DockStyle.Bottom;
+            this.barDockControlLeft.Dock = DockStyle.Left;
+            this.barDockControlRight.Dock = DockStyle.Right;
+            // The lines of the purchase documents, each with its document's number.
+            this.Dane.ObjectType = typeof(xFPOMPozycja);
+            this.Lista.DataSource = this.Dane;
+            this.Lista.Dock = DockStyle.Fill;
+            this.Lista.MainView = this.WidokListy;
+            this.Lista.Name = "Lista";
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.Columns.AddRange(new GridColumn[] { this.colNumer, this.colDataWystawienia, this.xFPOM_Lista_Kontrahent, this.colNazwaTowaru, this.colKodOdpadu,
+                this.colProduktOdpadowy, this.colMasaOdpadow1, this.colJednostka, this.colCenaNetto, this.colWartoscNetto });
+            foreach (GridColumn kolumna in this.WidokListy.Columns) kolumna.Visible = true;
+            this.WidokListy.DoubleClick += this.WidokListy_DoubleClick;
+            this.WidokListy.CustomColumnSort += this.WidokListy_CustomColumnSort;
+            this.WidokListy.RowStyle += this.WidokListy_RowStyle;
+            this.Controls.Add(this.Lista);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "xFPOM_Lista";
+            this.Text = "FPOM lista";
+            this.ResumeLayout(false);
         }
     }
 }

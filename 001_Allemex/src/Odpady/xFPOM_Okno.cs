@@ -289,21 +289,92 @@ namespace Allemex.Odpady
 
         // Obsługa przycisków i kontrolki
 
+        /// <summary>
+        /// A line for the goods focused in the goods list: its name, codes, unit and net price,
+        /// on the document's date, warehouse, branch and contractor; its masses are entered in the
+        /// document's list.
+        /// </summary>
         void Link_DodajTowar_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            Towar towar = WidokListy_Towary.GetFocusedRow() as Towar;
+            if (towar == null) return;
+            DodajPozycje(new xFPOMPozycja(Sesja)
+            {
+                Towar = towar, NazwaTowaru = towar.NazwaTowaru, KodTowaru = towar.KodTowaru, KodOdpadu = towar.KodOdpadu, RodzajOdpadu = towar.RodzajOdpadu,
+                Jednostka = string.IsNullOrEmpty(towar.Jednostka) ? "kg" : towar.Jednostka, CenaNetto = towar.CenaNetto
+            });
+        }
+
+        /// <summary>Puts the line on the document (its date, warehouse, branch and contractor) and focuses it in the list.</summary>
+        void DodajPozycje(xFPOMPozycja Pozycja)
+        {
+            Pozycja.DataWystawienia = DataWystawienia.DateTime;
+            Pozycja.Magazyn = Magazyn.SelectedItem as Magazyn;
+            Pozycja.Oddzial = cmbOddzial.SelectedItem as Allemex.Kontrahenci.DefinicjaOddzialu;
+            Pozycja.Kontrahent = xModel.Kontrahent;
+            Pozycja.Dokument = xModel;
+            Zmodyfikowano = true;
+            WidokListy.RefreshData();
+            WidokListy.FocusedRowHandle = xModel.Pozycje.Count - 1;
         }
 
         void ZnajdzOdroczony()
         {
         }
 
+        /// <summary>
+        /// Shows the document: contractors, goods and lines of its unit of work, its series (a new
+        /// document is numbered from it: next number/series/year), warehouse, cash register,
+        /// branch, date, number, vehicle, issuer, options, masses and remarks.
+        /// </summary>
         void xFPOM_Okno_Shown(object sender, EventArgs e)
         {
+            cmbKontrahent.Properties.DataSource = new XPCollection<Allemex.Kontrahenci.xKontrahent>(Sesja);
+            cmbKontrahent.EditValue = xModel.Kontrahent?.Oid;
+            Lista_Towary.DataSource = new XPCollection<Towar>(Sesja);
+            Lista.DataSource = xModel.Pozycje;
+            var serie = new XPCollection<xFPOM_SeriaDokumentow>(Sesja).ToList();
+            SeriaNumeracji.Properties.Items.AddRange(serie.ToArray());
+            // Loading is no change of series: the save mode is off meanwhile, so nothing is recounted.
+            dsTrybiZapisu tryb = TrybZapisu;
+            TrybZapisu = dsTrybiZapisu.Wylaczony;
+            SeriaNumeracji.SelectedItem = xModel.Seria ?? serie.FirstOrDefault(x => x.Domyslna) ?? serie.FirstOrDefault();
+            TrybZapisu = tryb;
+            Magazyn.Properties.Items.AddRange(new XPCollection<Magazyn>(Sesja).ToArray());
+            Magazyn.SelectedItem = xModel.Magazyn;
+            Kasa.Properties.Items.AddRange(new XPCollection<Allemex.Kasa.xRejestrKasowy>(Sesja).ToArray());
+            Kasa.SelectedItem = xModel.Kasa;
+            cmbOddzial.Properties.Items.AddRange(new XPCollection<Allemex.Kontrahenci.DefinicjaOddzialu>(Sesja).ToArray());
+            cmbOddzial.SelectedItem = xModel.Oddzial;
+            if (xModel.DataWystawienia == DateTime.MinValue) xModel.DataWystawienia = DateTime.Today;
+            DataWystawienia.DateTime = xModel.DataWystawienia;
+            xFPOM_SeriaDokumentow seria = SeriaNumeracji.SelectedItem as xFPOM_SeriaDokumentow;
+            if (string.IsNullOrEmpty(xModel.Numer) && seria != null)
+                xModel.Numer = (seria.KolejnyNumer + 1) + "/" + seria.Seria + "/" + xModel.DataWystawienia.Year;
+            Numer.Text = xModel.Numer;
+            NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
+            Wystawil.Text = string.IsNullOrEmpty(xModel.Wystawil) ? ObslugaModeli.PobierzWystawil(Sesja) : xModel.Wystawil;
+            ZrodloPochodzenia.Text = xModel.ZrodloPochodzenia;
+            PozycjaKsiegowa.Text = xModel.PozycjaKsiegowa;
+            Uwagi.Text = xModel.Uwagi;
+            BezMagazynu.Checked = xModel.BezMagazynu;
+            BezKasy.Checked = xModel.BezKasy;
+            Bufor.Checked = xModel.Bufor;
+            BDO_Przeslij.Checked = xModel.BDO_Przeslij;
+            KosztTransportu.Value = xModel.KosztTransportu;
+            IloscBrutto.Value = xModel.IloscBrutto;
+            Tara.Value = xModel.Tara;
+            IloscNetto.Value = xModel.IloscNetto;
+            Text = "FPOM " + xModel.Numer;
         }
 
 
+        /// <summary>Confirms the line being edited: its value is counted anew (mass × net price).</summary>
         void Link_ZatwierdzPozycje_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WidokListy.CloseEditor();
+            (WidokListy.GetFocusedRow() as xFPOMPozycja)?.ObliczWartosci();
+            WidokListy.RefreshData();
         }
 
         void Link_AnulujTowar_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -362,16 +433,50 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>
+        /// Puts what the window shows on the document, saves it (ZapiszDokument: it wants lines, a
+        /// contractor and a number, counts the lines and the total, and moves the series on) and
+        /// commits its unit of work; the window then closes.
+        /// </summary>
         void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            WidokListy.CloseEditor();
+            xModel.Numer = Numer.Text;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.Seria = SeriaNumeracji.SelectedItem as xFPOM_SeriaDokumentow;
+            xModel.Magazyn = Magazyn.SelectedItem as Magazyn;
+            xModel.Kasa = Kasa.SelectedItem as Allemex.Kasa.xRejestrKasowy;
+            xModel.Oddzial = cmbOddzial.SelectedItem as Allemex.Kontrahenci.DefinicjaOddzialu;
+            xModel.NumerRejestracyjny = NumerRejestracyjny.Text;
+            xModel.Wystawil = Wystawil.Text;
+            xModel.ZrodloPochodzenia = ZrodloPochodzenia.Text;
+            xModel.PozycjaKsiegowa = PozycjaKsiegowa.Text;
+            xModel.Uwagi = Uwagi.Text;
+            xModel.BezMagazynu = BezMagazynu.Checked;
+            xModel.BezKasy = BezKasy.Checked;
+            xModel.Bufor = Bufor.Checked;
+            xModel.BDO_Przeslij = BDO_Przeslij.Checked;
+            xModel.KosztTransportu = KosztTransportu.Value;
+            xModel.IloscBrutto = IloscBrutto.Value;
+            xModel.Tara = Tara.Value;
+            xModel.IloscNetto = IloscNetto.Value;
+            foreach (xFPOMPozycja pozycja in xModel.Pozycje)
+            {
+                pozycja.Kontrahent = xModel.Kontrahent;
+                pozycja.DataWystawienia = xModel.DataWystawienia;
+            }
+            if (!xModel.ZapiszDokument()) return;
+            Sesja.CommitChanges();
+            TrybZapisu = dsTrybiZapisu.Wylaczony;
             this.DialogResult = DialogResult.OK;
+            Close();
         }
 
         void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             // The contractor picked in the contractor picker goes on the document, read in its unit of work.
             Allemex.Kontrahenci.xKontrahent wybrany = SI.WybierzKontrahenta();
-            if (wybrany != null) xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(wybrany.Oid);
+            if (wybrany != null) cmbKontrahent.EditValue = wybrany.Oid;
         }
 
         void PrzyciskDrukuj_Click(object sender, EventArgs e)
@@ -404,6 +509,7 @@ namespace Allemex.Odpady
 
         void Lista_Towary_DoubleClick(object sender, EventArgs e)
         {
+            Link_DodajTowar_OpenLink(sender, null);
         }
 
         /// <summary>
@@ -457,12 +563,23 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The goods catalogue, to add goods; the goods list then shows them.</summary>
         void Link_NowyTowar_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            using (var okno = new Allemex.Odpady.UI.Magazyn_Towary_Okno { WywolanaZ = Name })
+            {
+                okno.ShowDialog();
+                if (okno.Aktualizuj) Lista_Towary.DataSource = new XPCollection<Towar>(Sesja);
+            }
         }
 
+        /// <summary>A new contractor, filled in its data window, becomes the document's contractor.</summary>
         void Link_NowyKontrahent_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            Allemex.Kontrahenci.xKontrahent nowy = SI.DodajKontrahenta();
+            if (nowy == null) return;
+            cmbKontrahent.Properties.DataSource = new XPCollection<Allemex.Kontrahenci.xKontrahent>(Sesja);
+            cmbKontrahent.EditValue = nowy.Oid;
         }
 
         /// <summary>
@@ -553,8 +670,11 @@ namespace Allemex.Odpady
             e.RowHeight = 60;
         }
 
+        /// <summary>The contractor picked in the look-up goes on the document; its name and address are shown.</summary>
         void cmbKontrahent_EditValueChanged(object sender, System.EventArgs e)
         {
+            xModel.Kontrahent = cmbKontrahent.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            Kontrahent_Info.Text = xModel.Kontrahent == null ? "" : xModel.Kontrahent.Nazwa + Environment.NewLine + xModel.Kontrahent.KodPocztowy + " " + xModel.Kontrahent.Miasto + ", " + xModel.Kontrahent.Ulica;
         }
 
         void Link_ZasilKase_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -733,16 +853,30 @@ namespace Allemex.Odpady
             new xFPOM_Wydruk().ShowPreviewDialog();
         }
 
+        /// <summary>An empty line, in kilograms, to be filled in the document's list.</summary>
         void Przycisk_DodajPozycje_Click(object sender, EventArgs e)
         {
+            DodajPozycje(new xFPOMPozycja(Sesja) { Jednostka = "kg" });
+            Przycisk_ModyfikujPozycje_Click(sender, e);
         }
 
+        /// <summary>The focused line is edited in the document's list.</summary>
         void Przycisk_ModyfikujPozycje_Click(object sender, EventArgs e)
         {
+            if (WidokListy.GetFocusedRow() == null) return;
+            Lista.Focus();
+            WidokListy.ShowEditor();
         }
 
+        /// <summary>The focused line is removed after asking (deleted when the document is saved).</summary>
         void Przycisk_UsunPozycje_Click(object sender, EventArgs e)
         {
+            xFPOMPozycja pozycja = WidokListy.GetFocusedRow() as xFPOMPozycja;
+            if (pozycja == null || dsMsg.Pytanie("Czy usunąć wybraną pozycję?") != DialogResult.Yes) return;
+            xModel.Pozycje.Remove(pozycja);
+            pozycja.Delete();
+            Zmodyfikowano = true;
+            WidokListy.RefreshData();
         }
 
         /// <summary>What saving does: set by the opener to a new or a changed document; off while the layout is customised.</summary>
@@ -1475,6 +1609,97 @@ namespace Allemex.Odpady
             this.emptySpaceItem9.Name = "emptySpaceItem9";
             this.emptySpaceItem10.Name = "emptySpaceItem10";
             this.emptySpaceItem11.Name = "emptySpaceItem11";
+
+            // napisy
+            this.Text = "FPOM";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskDrukuj.Text = "Drukuj";
+            this.PrzyciskDrukujPCC3.Text = "PCC-3";
+            this.PrzyciskZaladujOdroczony.Text = "Załaduj odroczony";
+            this.Przycisk_DostosujWyglad.Text = "Dostosuj wygląd";
+            this.cmbOddzial_UsunPowiazanie.Text = "Usuń powiązanie";
+            this.dropDownButton1.Text = "Wydruki";
+            this.Przycisk_DodajPozycje.Text = "Dodaj";
+            this.Przycisk_ModyfikujPozycje.Text = "Modyfikuj";
+            this.Przycisk_UsunPozycje.Text = "Usuń";
+            this.Link_DodajTowar.Text = "Dodaj towar";
+            this.Link_ZatwierdzPozycje.Text = "Zatwierdź pozycję";
+            this.Link_AnulujTowar.Text = "Anuluj";
+            this.Link_WybierzKontrahenta.Text = "Wybierz kontrahenta";
+            this.Link_ProduktyOdpadowe.Text = "Produkty odpadowe";
+            this.Link_NowyTowar.Text = "Nowy towar";
+            this.Link_NowyKontrahent.Text = "Nowy kontrahent";
+            this.Link_ZmienNumerDokumentu.Text = "Zmień numer dokumentu";
+            this.Link_KopiujKontrahenta.Text = "Kopiuj kontrahenta";
+            this.Link_ModyfikujKontrahenta.Text = "Modyfikuj kontrahenta";
+            this.Link_ZasilKase.Text = "Zasil kasę";
+            this.KosztTransportu_PrzeliczCeny.Text = "Przelicz ceny";
+            this.Kategoria_Wybierz.Text = "Wybierz kategorię";
+            this.BezMagazynu.Text = "Bez magazynu";
+            this.BezKasy.Text = "Bez kasy";
+            this.Bufor.Text = "Bufor";
+            this.BDO_Przeslij.Text = "Prześlij do BDO";
+            this.MenuPCC_Zlozenie.Caption = "Złożenie";
+            this.MenuPCC_Korekta.Caption = "Korekta";
+            this.barSubItem1.Caption = "Standardowy";
+            this.MenuDrukuj_Standardowy_Podglad.Caption = "Podgląd";
+            this.MenuDrukuj_Uzytkownik_Podglad.Caption = "Podgląd (użytkownika)";
+            this.MenuDrukuj_Uzytkownik_Drukuj.Caption = "Drukuj (użytkownika)";
+            this.layoutControlItem38.Text = "Kontrahent";
+            this.layoutControlItem35.Text = "Oddział";
+            this.layoutControlItem23.Text = "Źródło pochodzenia";
+            this.layoutControlItem47.Text = "Kategoria";
+            this.layoutControlItem9.Text = "Data wystawienia";
+            this.layoutControlItem25.Text = "Seria";
+            this.layoutControlItem32.Text = "Kolejny numer";
+            this.layoutControlItem20.Text = "Numer";
+            this.layoutControlItem22.Text = "Numer rejestracyjny";
+            this.layoutControlItem19.Text = "Wystawił";
+            this.layoutControlItem10.Text = "Magazyn";
+            this.layoutControlItem11.Text = "Kasa";
+            this.layoutControlItem13.Text = "Wartość podatku";
+            this.layoutControlItem40.Text = "Koszt transportu";
+            this.layoutControlItem43.Text = "Ilość brutto";
+            this.layoutControlItem42.Text = "Tara";
+            this.layoutControlItem44.Text = "Ilość netto";
+            this.layoutControlItem50.Text = "Pozycja księgowa";
+            this.layoutControlItem51.Text = "Forma płatności";
+            this.layoutControlItem21.Text = "Uwagi";
+            this.layoutControlGroup3.Text = "Kontrahent";
+            this.layoutControlGroup4.Text = "Dokument";
+            this.GrupaTowar.Text = "Towary";
+            this.layoutControlGroup2.Text = "Pozycje";
+            this.layoutControlGroup5.Text = "Uwagi";
+            this.xFPOM_Okno_NazwaTowaru.Caption = "Towar";
+            this.xFPOM_Okno_KodOdpadu.Caption = "Kod odpadu";
+            this.xFPOM_Okno_ProduktOdpadowy.Caption = "Produkt odpadowy";
+            this.xFPOM_Okno_MasaBrutto.Caption = "Masa brutto";
+            this.xFPOM_Okno_MasaOdpadow.Caption = "Masa odpadów";
+            this.xFPOM_Okno_Jednostka.Caption = "Jm.";
+            this.xFPOM_Okno_CenaNetto.Caption = "Cena netto";
+            this.xFPOM_Okno_WartoscNetto.Caption = "Wartość netto";
+            this.xFPOM_Okno_Zanieczyszczenia.Caption = "Zanieczyszczenia";
+            this.gridColumn5.Caption = "Rodzaj zanieczyszczeń";
+            this.xFPOM_Okno_KartaEwidencji.Caption = "Karta ewidencji";
+            this.colNazwaTowaru.Caption = "Nazwa";
+            this.colKodTowaru.Caption = "Kod";
+            this.colKodOdpadu.Caption = "Kod odpadu";
+            this.colJednostka.Caption = "Jm.";
+            this.colCenaNetto.Caption = "Cena netto";
+            this.gridColumn1.FieldName = "Nazwa";
+            this.gridColumn1.Caption = "Nazwa";
+            this.gridColumn2.FieldName = "NIP";
+            this.gridColumn2.Caption = "NIP";
+            this.gridColumn3.FieldName = "Miasto";
+            this.gridColumn3.Caption = "Miasto";
+            this.colKodKontrahenta.FieldName = "KodKontrahenta";
+            this.colKodKontrahenta.Caption = "Kod";
+            this.colUlica.FieldName = "Ulica";
+            this.colUlica.Caption = "Ulica";
+            this.gridColumn4.Visible = false;
+            this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            this.cmbKontrahent.Properties.ValueMember = "Oid";
 
             // grupy układu
             this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
