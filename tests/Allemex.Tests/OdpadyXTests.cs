@@ -417,18 +417,23 @@ namespace Allemex.Tests
                 UiTest.OnSta(() =>
                 {
                     var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
-                    Wywolaj(glowne, "Przycisk_FPOM_LinkClicked");
-                    using (var okno = System.Windows.Forms.Application.OpenForms.OfType<xFPOM_Okno>().Last())
+                    // The link opens the window as a dialog: it is filled and saved while shown.
+                    var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
                     {
-                        System.Windows.Forms.Application.DoEvents();
+                        var okno = System.Windows.Forms.Application.OpenForms.OfType<xFPOM_Okno>().FirstOrDefault(f => f.Visible);
+                        if (okno == null) return;
+                        zegar.Stop();
                         UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
                         UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbOddzial").SelectedIndex = 0;
                         Wywolaj(okno, "Link_DodajTowar_OpenLink");
                         ((xFPOMPozycja)UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").GetFocusedRow()).MasaOdpadow = 250m;
                         Wywolaj(okno, "Link_ZatwierdzPozycje_OpenLink");
                         UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
-                        Assert.False(okno.Visible);
-                    }
+                    };
+                    zegar.Start();
+                    Wywolaj(glowne, "Przycisk_FPOM_LinkClicked");
+                    zegar.Dispose();
                 });
             }
             finally { Allemex.Program.OknoGlowne = oknoGlowne; }

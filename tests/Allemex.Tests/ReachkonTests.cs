@@ -99,7 +99,7 @@ namespace Allemex.Tests
         {
             WOknie(() => new Allemex.Akcyza.Ewidencja.KEWW_Lista(), (lista, widok) =>
             {
-                Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                Klik(lista, "Przycisk_Dodaj_ItemClick", d => { UiTest.All(d).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "1/2026"; d.DialogResult = DialogResult.OK; });
                 Assert.Equal(DateTime.Today.Year, new XPCollection<Allemex.Akcyza.Ewidencja.KEWW>(new Session(XpoDefault.DataLayer)).Single().Rok);
                 widok.FocusedRowHandle = 0;
                 var blad = Assert.Throws<TargetInvocationException>(() => Obsluz(lista, "WidokListy_DoubleClick"));

@@ -216,7 +216,7 @@ namespace Allemex.Odpady
             WidokListy.RefreshData();
         }
 
-        /// <summary>A new document in the document window, in its own unit of work; the list is refreshed when it closes.</summary>
+        /// <summary>A new document in the document window, in its own unit of work.</summary>
         void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var sesja = new UnitOfWork();
@@ -232,10 +232,11 @@ namespace Allemex.Odpady
             Otworz(new xFPOM_Okno { Sesja = sesja, xModel = sesja.GetObjectByKey<xFPOM>(dokument.Id), TrybZapisu = dsTrybiZapisu.Modyfikuj });
         }
 
+        /// <summary>The document window as a dialog (as the main window opens a new one); the list is refreshed after it.</summary>
         void Otworz(xFPOM_Okno okno)
         {
-            okno.FormClosed += (s, e) => PrzyciskOdswiez_ItemClick(null, null);
-            Allemex.Program.OtworzOknoNaKarcie(okno);
+            using (okno) okno.ShowDialog();
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         /// <summary>The document of the focused line is deleted after asking (xFPOM.Usun: it refuses cancelled and booked ones).</summary>
