@@ -827,6 +827,47 @@ namespace Allemex.Odpady
             this.barDockControlRight.Dock = DockStyle.Right;
             this.barDockControlRight.Manager = this.PaskiNarzedzi;
 
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.Przycisk_Dodaj.Caption = "Dodaj";
+            this.Przycisk_Modyfikuj.Caption = "Modyfikuj";
+            this.Przycisk_Usun.Caption = "Usuń";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_DrukujListe.Caption = "Drukuj listę";
+            this.MenuDrukuj_PodgladWydrukuListy.Caption = "Podgląd wydruku listy";
+            this.MenuDrukuj_WybraneDokumenty.Caption = "Wybrane dokumenty";
+            this.MenuDrukuj_WybraneDokumenty_Szczegolowy.Caption = "Wybrane dokumenty (szczegółowo)";
+            this.MenuDrukuj_Szablony.Caption = "Szablony";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.MenuSpecjalne.Caption = "Specjalne";
+            this.MenuSpecjalne_HistoriaZrodlowego.Caption = "Historia magazynu źródłowego";
+            this.MenuSpecjalne_HistoriaDocelowego.Caption = "Historia magazynu docelowego";
+            this.MenuSpecjalne_PrzeliczDokument.Caption = "Przelicz dokument";
+            this.MenuSpecjalne_PrzeliczKosztMagazynowy.Caption = "Przelicz koszt magazynowy";
+            this.MenuSpecjalne_Synchronizuj.Caption = "Synchronizuj";
+            this.MenuSpecjalne_KEO_UsunPowiazanie.Caption = "Usuń powiązanie z KEO";
+            this.MenuSpecjalne_ZweryfikujMagazyn.Caption = "Zweryfikuj magazyn";
+            this.MenuSpecjalne_ModyfikujKomentarz.Caption = "Modyfikuj komentarz";
+            this.MenuSpecjalne_SkutekMagazynowy_Odwolaj.Caption = "Odwołaj skutek magazynowy";
+            this.MenuSpecjalne_SkutekMagazynowy_Wywolaj.Caption = "Wywołaj skutek magazynowy";
+            this.MenuSpecjalne_Archiwum_Oznacz.Caption = "Oznacz jako archiwalne";
+            this.MenuSpecjalne_Archiwum_Usun.Caption = "Usuń oznaczenie archiwalne";
+            this.MenuWidok.Caption = "Widok";
+            this.MenuWidok_Wszystkie.Caption = "Wszystkie";
+            this.MenuWidok_Biezace.Caption = "Bieżące";
+            this.MenuUstawienia.Caption = "Ustawienia";
+            this.MenuUstawienia_Resetuj.Caption = "Przywróć domyślny układ";
+            this.colNumer.Caption = "Numer";
+            this.colDataWystawienia.Caption = "Data wystawienia";
+            this.colKomentarz.Caption = "Komentarz";
+            this.colIloscTowaru.Caption = "Ilość";
+            this.colWartoscNetto.Caption = "Wartość netto";
+            this.colIgnorujKodyOdpadow.Caption = "Ignoruj kody odpadów";
+            this.colNieprawidlowy.Caption = "Nieprawidłowy";
+            this.colBezMagazynu.Caption = "Bez magazynu";
+            this.colArchiwalny.Caption = "Archiwalny";
+            foreach (DevExpress.XtraGrid.Columns.GridColumn kolumna in new[] { this.colNumer, this.colDataWystawienia, this.colKomentarz, this.colIloscTowaru, this.colWartoscNetto, this.colIgnorujKodyOdpadow, this.colNieprawidlowy, this.colBezMagazynu, this.colArchiwalny })
+                kolumna.Visible = true;
+            this.Text = "PMM odpady";
             this.Dane.Session = this.SesjaGlowna;
             this.Dane.ObjectType = typeof(xPMMOdpady);
 
