@@ -175,6 +175,58 @@ namespace Allemex.Tests
             Assert.All(pz.Pozycje, p => Assert.Equal(magazyn.Id, p.Magazyn));
         }
         [Fact]
+        public void PZOfTwoWasteLinesFromAContractorIsStoredNumberedFromTheDefaultSeriesAndListed()
+        {
+            UiTest.NaSesji(sesja =>
+            {
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Recykling" }; kontrahent.Save();
+                var oknoGlowne = Allemex.Program.OknoGlowne;
+                Allemex.Program.OknoGlowne = null;
+                try
+                {
+                    UiTest.OnSta(() =>
+                    {
+                        var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                        OdpadyXOknaTests.Wywolaj(glowne, "GrupaMagazyn_PZOdpady_LinkClicked");
+                        using (var okno = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpady_Okno>().Last())
+                        {
+                            UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
+                            foreach (var (nazwa, ilosc, cena) in new[] { ("Złom stalowy", 1200m, 0.65m), ("Złom miedzi", 150m, 28m) })
+                            {
+                                // The line window is filled and accepted while shown.
+                                var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                                zegar.Tick += (s, e) =>
+                                {
+                                    var linia = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpadyPozycja_Okno>().FirstOrDefault(f => f.Visible);
+                                    if (linia == null) return;
+                                    zegar.Stop();
+                                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(linia, "NazwaTowaru").Text = nazwa;
+                                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "IloscTowaru").Value = ilosc;
+                                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "CenaNetto").Value = cena;
+                                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "StawkaVAT").Value = 23;
+                                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(linia, "PrzyciskOK").PerformClick();
+                                };
+                                zegar.Start();
+                                UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskDodajPozycje").PerformClick();
+                                zegar.Dispose();
+                            }
+                            Assert.True(okno.ZapiszDokument());
+                            okno.DialogResult = System.Windows.Forms.DialogResult.OK;
+                        }
+                        OdpadyXOknaTests.Wywolaj(glowne, "MenuMagazyn_PZOdpady_ItemClick");
+                        using (var lista = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpady_Lista>().Last())
+                            Assert.Equal("001/PZ-O/" + DateTime.Today.ToString("MM") + "/" + DateTime.Today.Year, ((xPZOdpady)lista.WidokListy.GetRow(0)).NumerPelny);
+                    });
+                }
+                finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+                var pz = new XPCollection<xPZOdpady>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(("Recykling", 4980m, 6125.40m, 1350m), (pz.Kontrahent.Nazwa, pz.WartoscNetto, pz.WartoscBrutto, pz.IloscTowaru));
+                Assert.Equal(new[] { "Złom miedzi", "Złom stalowy" }, pz.Pozycje.Select(p => p.NazwaTowaru).OrderBy(n => n));
+                Assert.Equal(2, pz.Seria.KolejnyNumer);
+            });
+        }
+
+        [Fact]
         public void PZWasteWindowTakesTheVehicleFromTheCarrierUnlessTheReceivingPartyTransports()
         {
             System.Data.DataTable Wiersze(string kod, string numer, string pojazd)
@@ -184,9 +236,10 @@ namespace Allemex.Tests
                 tabela.Rows.Add(kod, "Firma " + kod, "", numer, pojazd);
                 return tabela;
             }
+            var sesja = NowaSesja();
             UiTest.OnSta(() =>
             {
-                using (var okno = new xPZOdpady_Okno())
+                using (var okno = new xPZOdpady_Okno { xModel = new xPZOdpady(sesja), Sesja = sesja })
                 {
                     okno.Show();
                     var transportujacy = UiTest.Field<DevExpress.XtraEditors.SearchLookUpEdit>(okno, "TransportujacySzukaj");
@@ -445,7 +498,7 @@ namespace Allemex.Tests
             Assert.Equal(("Centrala", "ODDZ-1"), (fpom.Oddzial?.Opis, fpom.UUID_Oddzialu));
         }
 
-        static void Wywolaj(object okno, string metoda) =>
+        internal static void Wywolaj(object okno, string metoda) =>
             okno.GetType().GetMethod(metoda, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
 
         [Fact]

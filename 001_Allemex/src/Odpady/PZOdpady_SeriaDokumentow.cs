@@ -140,15 +140,24 @@ namespace Allemex.Odpady
             // again without a key clash.
             Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_pz_odpady_ustawienia WHERE Id=1");
 
+            PZOdpady_SeriaDokumentow Seria = NowaDomyslna();
+            Seria.Id = 1;
+            Seria.Save();
+        }
+        /// <summary>
+        /// NowaDomyslna - seria domyslna (PZ odpady magazynowe, PZ-O, numerowana miesiecznie od 1)
+        /// w sesji programu, jeszcze nie zapisana
+        /// </summary>
+        public static PZOdpady_SeriaDokumentow NowaDomyslna()
+        {
             //wszystkie odpady magazynowe oddajemy do magazynow i na wadze oddajemy jako magazynowe
             PZOdpady_SeriaDokumentow Seria = new PZOdpady_SeriaDokumentow();
-            Seria.Id = 1;
             Seria.Nazwa = Messages.PZ + " " + Messages.Odpady + " " + Messages.Magazynowe;
             Seria.Seria = Messages.PZ_O;
             Seria.KolejnyNumer = 1;
             // A value of 2 gives the default series monthly numbering.
             Seria.TypNumeracji = 2;
-            Seria.Save();
+            return Seria;
         }
         /// <summary>
         /// GenerujListe - wygenerowanie listy serii dokumentow pz odpady

@@ -3,6 +3,7 @@ namespace Allemex.Odpady
 	using System;
 	using System.Collections.Generic;
 	using System.Data;
+	using System.Linq;
 	using System.Windows.Forms;
 	using DevExpress.Xpo;
 	using DevExpress.XtraBars;
@@ -29,7 +30,29 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void xPZOdpady_Okno_Load(object sender, EventArgs e)
 		{
-		
+			// A database without PZ series gets the default one, so that documents can be numbered.
+			if (PZOdpady_SeriaDokumentow.GenerujListe(xSesja).Count == 0)
+				PZOdpady_SeriaDokumentow.NowaDomyslna().Save();
+			cmbKontrahent.Properties.DataSource = new XPCollection<xKontrahent>(xSesja);
+			cmbKontrahent.EditValue = xDokument.Kontrahent?.Oid;
+			cmbSeria.Properties.Items.AddRange(PZOdpady_SeriaDokumentow.GenerujListe(xSesja).ToArray());
+			PZOdpady_SeriaDokumentow.Wybierz(cmbSeria, xDokument.Seria ?? PZOdpady_SeriaDokumentow.PobierzDomyslna(xSesja));
+			Numer.Text = xDokument.NumerPelny;
+			if (xDokument.DataWystawienia == DateTime.MinValue) xDokument.DataWystawienia = DateTime.Today;
+			DataWystawienia.DateTime = xDokument.DataWystawienia;
+			cmbMagazyn.Properties.Items.AddRange(new XPCollection<Magazyn>(xSesja).ToArray());
+			cmbMagazyn.SelectedItem = xDokument.Magazyn ?? new XPCollection<Magazyn>(xSesja).FirstOrDefault(m => m.Domyslny);
+			Komentarz.Text = xDokument.Komentarz;
+			BezMagazynu.Checked = xDokument.BezMagazynu;
+			TransportujeOdbierajacy.Checked = xDokument.TransportujeOdbierajacy;
+			NumerRejestracyjnyPojazdu.Text = xDokument.NumerRejestracyjnyPojazdu;
+			Pojazd.Text = xDokument.Pojazd;
+			NazwaKierowcy.Text = xDokument.NazwaKierowcy;
+			PeselKierowcy.Text = xDokument.PeselKierowcy;
+			DowodKierowcy.Text = xDokument.DowodKierowcy;
+			ListaPozycji.DataSource = xDokument.Pozycje;
+			Pliki_Lista.DataSource = xDokument.PlikiZLokalizacji;
+			new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, null);
 		}
 
 
@@ -61,7 +84,8 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void KontrahentSzukaj_EditValueChanged(object sender, EventArgs e)
 		{
-			
+			xDokument.Kontrahent = cmbKontrahent.GetSelectedDataRow() as xKontrahent;
+			KontrahentInfo.Text = xDokument.Kontrahent == null ? "" : xDokument.Kontrahent.Nazwa + Environment.NewLine + xDokument.Kontrahent.KodPocztowy + " " + xDokument.Kontrahent.Miasto + ", " + xDokument.Kontrahent.Ulica;
 		}
 
 		/// <summary>
@@ -120,8 +144,47 @@ namespace Allemex.Odpady
 			}
 		}
 
+		/// <summary>
+		/// Stores the document: it wants a contractor and lines; the fields are taken from the
+		/// window, a new document is numbered from the chosen series (GenerujNumer), the lines are
+		/// repriced and take the document's warehouse and date, the totals are summed, and the
+		/// unit of work is committed.
+		/// </summary>
 		public bool ZapiszDokument()
 		{
+			WidokListyPozycji.CloseEditor();
+			if (xDokument.Kontrahent == null) { XtraMessageBox.Show("Wybierz kontrahenta dokumentu.", "Zapis dokumentu", MessageBoxButtons.OK, MessageBoxIcon.Warning); return false; }
+			if (xDokument.Pozycje.Count == 0) { XtraMessageBox.Show("Dodaj pozycje dokumentu.", "Zapis dokumentu", MessageBoxButtons.OK, MessageBoxIcon.Warning); return false; }
+			xDokument.DataWystawienia = DataWystawienia.DateTime;
+			xDokument.Magazyn = cmbMagazyn.SelectedItem as Magazyn;
+			xDokument.Komentarz = Komentarz.Text;
+			xDokument.BezMagazynu = BezMagazynu.Checked;
+			xDokument.TransportujeOdbierajacy = TransportujeOdbierajacy.Checked;
+			xDokument.NumerRejestracyjnyPojazdu = NumerRejestracyjnyPojazdu.Text;
+			xDokument.Pojazd = Pojazd.Text;
+			xDokument.NazwaKierowcy = NazwaKierowcy.Text;
+			xDokument.PeselKierowcy = PeselKierowcy.Text;
+			xDokument.DowodKierowcy = DowodKierowcy.Text;
+			if (string.IsNullOrEmpty(xDokument.Numer))
+			{
+				PZOdpady_SeriaDokumentow Seria = cmbSeria.SelectedItem as PZOdpady_SeriaDokumentow;
+				xDokument.Seria_Id = Seria == null ? 0 : Seria.Id;
+				PZOdpady_SeriaDokumentow.GenerujNumer(xDokument);
+				// The series is read in the program's session: the document keeps the one of its own.
+				xDokument.Seria = xSesja.GetObjectByKey<PZOdpady_SeriaDokumentow>(xDokument.Seria_Id);
+				xDokument.DataUtworzenia = DateTime.Now;
+				xDokument.UUID = Guid.NewGuid().ToString();
+			}
+			xDokument.DataModyfikacji = DateTime.Now;
+			new Dokumenty_PrzeliczCeny().Przelicz(xDokument);
+			xPZOdpadyPozycja_Okno.UstawDane_PrzychodRozchodPozycji(xDokument);
+			new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, null);
+			xDokument.IloscTowaru = xDokument.Pozycje.Sum(p => p.IloscTowaru);
+			xDokument.Save();
+			xSesja.CommitChanges();
+			xDokument.BylaModyfikowana = false;
+			Numer.Text = xDokument.NumerPelny;
+			Text = "Dokument PZ odpadów " + xDokument.NumerPelny;
 			return true;
 		}
 
@@ -141,6 +204,9 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void PrzyciskDodajPozycje_Click(object sender, EventArgs e)
 		{
+			xPZOdpadyPozycja xPozycja = new xPZOdpadyPozycja(xSesja) { Nowa = true, Lp = xDokument.Pozycje.Count + 1 };
+			if (!EdytujPozycje(xPozycja))
+				xPozycja.Delete();
 		}
 
 		/// <summary>
@@ -148,6 +214,20 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void PrzyciskModyfikujPozycje_Click(object sender, EventArgs e)
 		{
+			xPZOdpadyPozycja xPozycja = WidokListyPozycji.GetFocusedRow() as xPZOdpadyPozycja;
+			if (xPozycja != null) EdytujPozycje(xPozycja);
+		}
+
+		/// <summary>The line in its window; OK puts it on the document, marks the document changed and sums it anew.</summary>
+		private bool EdytujPozycje(xPZOdpadyPozycja xPozycja)
+		{
+			using (xPZOdpadyPozycja_Okno okno = new xPZOdpadyPozycja_Okno { xModel = xPozycja })
+				if (okno.ShowDialog(this) != DialogResult.OK) return false;
+			if (!xDokument.Pozycje.Contains(xPozycja)) xDokument.Pozycje.Add(xPozycja);
+			xDokument.DataModyfikacji = DateTime.Now;
+			xDokument.BylaModyfikowana = true;
+			new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, null);
+			return true;
 		}
 
 		/// <summary>
@@ -270,9 +350,13 @@ namespace Allemex.Odpady
 			
 		}
 
+		/// <summary>A new contractor, filled in its data window, becomes the document's contractor.</summary>
 		private void Link_DodajKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
 		{
-
+			xKontrahent nowy = SI.DodajKontrahenta();
+			if (nowy == null) return;
+			cmbKontrahent.Properties.DataSource = new XPCollection<xKontrahent>(xSesja);
+			cmbKontrahent.EditValue = nowy.Oid;
 		}
 
 		private void LinkPrzeliczCeny_OpenLink(object sender, OpenLinkEventArgs e)

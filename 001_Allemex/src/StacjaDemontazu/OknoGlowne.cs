@@ -984,9 +984,8 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_PZOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The PZ waste receipt has only its document window: it opens on a new receipt of its own unit of work.
-            var sesja = new DevExpress.Xpo.UnitOfWork();
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xPZOdpady_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xPZOdpady(sesja) });
+            // The menu lists the PZ waste receipts (as Magazyn > FPOM lists the purchases).
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xPZOdpady_Lista());
         }
 
         //--
@@ -1452,7 +1451,9 @@ namespace StacjaDemontazu
         //--
         private void GrupaMagazyn_PZOdpady_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            MenuMagazyn_PZOdpady_ItemClick(sender, null);
+            // A new PZ waste receipt, in its own unit of work (as the FPOM link opens a new purchase).
+            var sesja = new DevExpress.Xpo.UnitOfWork();
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xPZOdpady_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xPZOdpady(sesja) });
         }
         //--
         private void GrupaMagazyn_WZOdpady_LinkClicked(object sender, NavBarLinkEventArgs e)

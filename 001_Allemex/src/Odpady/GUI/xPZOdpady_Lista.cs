@@ -8,6 +8,8 @@ namespace Allemex.Odpady
         public xPZOdpady_Lista()
             : base("Dokumenty PZ odpadów", q => q.OrderByDescending(p => p.DataWystawienia).ThenByDescending(p => p.Id))
         {
+            foreach (var (pole, opis) in new[] { ("NumerPelny", "Numer"), ("DataWystawienia", "Data wystawienia"), ("Kontrahent.Nazwa", "Kontrahent"), ("Magazyn", "Magazyn"), ("IloscTowaru", "Ilość"), ("WartoscNetto", "Wartość netto"), ("WartoscBrutto", "Wartość brutto"), ("Komentarz", "Komentarz") })
+                WidokListy.Columns.AddVisible(pole, opis);
         }
 
         public xPZOdpady_Lista Okno_Dokument => this;
