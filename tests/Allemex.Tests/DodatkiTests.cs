@@ -279,6 +279,32 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void UnitListAddsAUnitThroughTheEditWindowAndListsIt()
+        {
+            UiTest.NaSesji(sesja => UiTest.OnSta(() =>
+            {
+                using (var okno = new DefinicjaJednostki_ListaOkno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    using (KontenerOknoTests.Gdy<DevExpress.XtraEditors.XtraForm>(d =>
+                    {
+                        var jednostka = (DefinicjaJednostki)UiTest.All(d).OfType<PropertyGrid>().Single().SelectedObject;
+                        jednostka.Nazwa = "tona";
+                        jednostka.Symbol = "t";
+                        jednostka.PrzelicznikKg = 1000;
+                        d.AcceptButton.PerformClick();
+                    }))
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskDodaj").PerformClick();
+                    var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("t", widok.GetRowCellDisplayText(0, "Symbol"));
+                }
+                Assert.Equal(1000m, new XPCollection<DefinicjaJednostki>(new Session(sesja.DataLayer)).Single().PrzelicznikKg);
+            }));
+        }
+
+        [Fact]
         public void MunicipalityListAddsAMunicipalityThroughItsRecordWindowAndFillsMissingDataFromTheRegister()
         {
             var (warstwaPrzed, sesjaPrzed) = (XpoDefault.DataLayer, XpoDefault.Session);

@@ -57,8 +57,11 @@ namespace Allemex.Dodatki
             Otworz();
         }
 
+        /// <summary>Reads the units again and shows them.</summary>
         private void Otworz()
         {
+            Dane.Reload();
+            Lista.RefreshDataSource();
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -68,11 +71,13 @@ namespace Allemex.Dodatki
 
         private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+           Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, typeof(DefinicjaJednostki), Dane.Session.DataLayer, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun);
            Otworz();
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, WidokListy, typeof(DefinicjaJednostki), Dane.Session.DataLayer, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, PrzyciskOK);
             Otworz();
         }
 
@@ -101,6 +106,7 @@ namespace Allemex.Dodatki
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.DemontazPojazdow.Szablony.Okienka.UsunObiekt(Dane.Session, Lista, PrzyciskOdswiez, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, PrzyciskOK);
             Otworz();
         }
 
