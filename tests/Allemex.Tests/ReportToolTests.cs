@@ -113,6 +113,23 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void TheSqlWizardReadsATablesColumnsFromTheOpenedDatabase()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "ReportToolTests-" + Guid.NewGuid().ToString("N") + ".db");
+            using (var db = new System.Data.SQLite.SQLiteConnection("Data Source=" + file))
+            using (var command = db.CreateCommand())
+            {
+                db.Open();
+                command.CommandText = "CREATE TABLE Sale (Id INTEGER PRIMARY KEY, Customer TEXT, Amount REAL)";
+                command.ExecuteNonQuery();
+            }
+            int connection = Call<int>("CreateConnection", "SQLite", "Data Source=" + file, AutoCreateOption.None);
+            DBTable sale = Call<DBTable[]>("LoadColumns", connection, Call<DBTable[]>("GetTables", connection, new string[0])).Single();
+            Assert.Equal(new[] { "Id Int64", "Customer String", "Amount Double" }, sale.Columns.Select(c => c.Name + " " + Type.GetType(c.TypeName).Name));
+            Assert.Contains("no such table", Error("LoadColumns", connection, new[] { new DBTable { Name = "Nothing" } }));
+        }
+
+        [Fact]
         public void ATypedListWalksItsItemPropertiesByPath()
         {
             int list = Call<int>("CreateTypedList", new ObjectOptions { TypeName = typeof(Sale).FullName });

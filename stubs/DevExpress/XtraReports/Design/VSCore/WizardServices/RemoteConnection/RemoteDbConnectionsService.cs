@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraReports.Design.VSCore.WizardServices.RemoteConnection.RemoteDbConnectionsService: the SQL wizard's back end. It opens the connections the designer gives (by provider key and connection string, or by parameters) through ADO.NET and keeps them by id; the schema is read from the connection's schema collections, queries and procedures run on it. A provider whose library is not here, or a server that can't be reached, answers with its error.
+// Stand-in for the DevExpress type DevExpress.XtraReports.Design.VSCore.WizardServices.RemoteConnection.RemoteDbConnectionsService: the SQL wizard's back end. It opens the connections the designer gives (by provider key and connection string, or by parameters) through ADO.NET and keeps them by id; the names of tables, views and procedures are read from the connection's schema collections, their columns from the schema of their results; queries and procedures run on it. A provider the program ships (SQLite, PostgreSQL) that the machine does not register is loaded from its library. A provider whose library is not here, or a server that can't be reached, answers with its error.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -22,11 +22,21 @@ namespace DevExpress.XtraReports.Design.VSCore.WizardServices.RemoteConnection
             ["MSSqlServer"] = "System.Data.SqlClient", ["Postgres"] = "Npgsql", ["MySql"] = "MySql.Data.MySqlClient",
             ["Oracle"] = "Oracle.ManagedDataAccess.Client", ["SQLite"] = "System.Data.SQLite",
         };
+        /// <summary>The factories of the providers the program ships, for a machine whose configuration does not register them: their library is loaded as the project's assemblies are.</summary>
+        static readonly Dictionary<string, string> factoryTypes = new Dictionary<string, string>
+        {
+            ["System.Data.SQLite"] = "System.Data.SQLite.SQLiteFactory, System.Data.SQLite", ["Npgsql"] = "Npgsql.NpgsqlFactory, Npgsql",
+        };
         readonly ConcurrentDictionary<int, DbConnection> connections = new ConcurrentDictionary<int, DbConnection>();
         int lastId;
 
-        static DbProviderFactory Factory(string providerKey) =>
-            DbProviderFactories.GetFactory(invariantNames.TryGetValue(providerKey ?? "", out string name) ? name : providerKey);
+        static DbProviderFactory Factory(string providerKey)
+        {
+            string name = invariantNames.TryGetValue(providerKey ?? "", out string invariant) ? invariant : providerKey;
+            if (!factoryTypes.TryGetValue(name ?? "", out string factory) || DbProviderFactories.GetFactoryClasses().Select("InvariantName = '" + name + "'").Length > 0)
+                return DbProviderFactories.GetFactory(name);
+            return (DbProviderFactory)Type.GetType(factory, true).GetField("Instance").GetValue(null);
+        }
         DbConnection Get(int connectionId) =>
             connections.TryGetValue(connectionId, out DbConnection connection) ? connection : throw new ArgumentException("Unknown connection " + connectionId + ".");
         DbConnection Opened(int connectionId)
@@ -119,11 +129,14 @@ namespace DevExpress.XtraReports.Design.VSCore.WizardServices.RemoteConnection
         public DBTable[] GetViews(int connectionId, string[] viewList) => ViewNames(connectionId, viewList).Select(n => new DBTable { Name = n }).ToArray();
         public DBStoredProcedure[] GetProcedures(int connectionId, string[] procedureList) =>
             Names(Opened(connectionId).GetSchema("Procedures"), "ROUTINE_NAME", procedureList).Select(n => new DBStoredProcedure { Name = n }).ToArray();
-        /// <summary>The given tables that the database holds columns for.</summary>
+        /// <summary>The given tables and views with their columns, read from the schema of a query of all their columns.</summary>
         public DBTable[] LoadColumns(int connectionId, DBTable[] tables)
         {
-            DbConnection connection = Opened(connectionId);
-            return tables.Where(t => connection.GetSchema("Columns", new[] { null, null, t.Name }).Rows.Count > 0).ToArray();
+            DbCommandBuilder names = DbProviderFactories.GetFactory(Opened(connectionId)).CreateCommandBuilder();
+            foreach (DBTable table in tables)
+                using (DbCommand command = Command(connectionId, "SELECT * FROM " + names.QuoteIdentifier(table.Name), null))
+                    table.Columns = Columns(command);
+            return tables;
         }
         public DBSchema GetSchema(int connectionId, SchemaLoadingMode schemaLoadingMode) => new DBSchema
         {
@@ -182,16 +195,22 @@ namespace DevExpress.XtraReports.Design.VSCore.WizardServices.RemoteConnection
                 return new ColumnarData { Columns = ReadColumns(command, cancellationToken, r => AllOrNamed(r, null)) };
             }
         }
-        /// <summary>Checks the procedure's result against the database (its schema only); the result set carries nothing more here.</summary>
+        /// <summary>The columns of the procedure's result, read from its schema without running it for rows.</summary>
         public DBStoredProcedureResultSet GetStoredProcedureTableSchema(int connectionId, string procedureName, QueryParameter[] parameters, ConnectionOptions connectionOptions)
         {
             using (DbCommand command = Command(connectionId, procedureName, connectionOptions, CommandType.StoredProcedure))
             {
                 foreach (QueryParameter parameter in parameters ?? new QueryParameter[0])
                     AddParameter(command, parameter.Name, parameter.Value);
-                using (command.ExecuteReader(CommandBehavior.SchemaOnly))
-                    return new DBStoredProcedureResultSet();
+                return new DBStoredProcedureResultSet { Columns = Columns(command) };
             }
+        }
+        /// <summary>The names and types of the command's result columns, from the reader's schema.</summary>
+        static List<DBColumn> Columns(DbCommand command)
+        {
+            using (DbDataReader reader = command.ExecuteReader(CommandBehavior.SchemaOnly))
+                return Enumerable.Range(0, reader.FieldCount)
+                    .Select(i => new DBColumn { Name = reader.GetName(i), TypeName = reader.GetFieldType(i).FullName, DBTypeName = reader.GetDataTypeName(i) }).ToList();
         }
         static void AddParameter(DbCommand command, string name, object value)
         {
