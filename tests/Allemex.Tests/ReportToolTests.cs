@@ -150,14 +150,17 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void BuildingAReportLayoutClearsTheDesignersErrorListsFirst()
+        public void BuildingAReportLayoutClearsBothErrorListsAndItsExportTheExportList()
         {
+            Func<string, int> count = call => session.Designer.Calls.Count(c => c == call);
+            int previews = count("ClearPreviewErrorsAsync"), exports = count("ClearExportErrorsAsync");
             DocumentId id = session.Tool.CallAsync<DocumentId>("StartBuildByReportLayout", new ReportLayoutIdentity { TypeName = "DevExpress.XtraReports.UI.XtraReport" }, new ReportBuildArgs()).Result;
             Assert.Equal(TaskStatus.Complete, session.Tool.CallAsync<BuildStatus>("GetBuildStatus", id).Result.Status);
-            for (int i = 0; i < 50 && !session.Designer.Calls.Contains("ClearExportErrorsAsync"); i++)
+            Call<ExportId>("StartExport", id, new DocumentExportArgs { Format = "txt" });
+            for (int i = 0; i < 50 && count("ClearExportErrorsAsync") < exports + 2; i++)
                 Thread.Sleep(100);
-            Assert.Contains("ClearPreviewErrorsAsync", session.Designer.Calls);
-            Assert.Contains("ClearExportErrorsAsync", session.Designer.Calls);
+            Assert.Equal(previews + 1, count("ClearPreviewErrorsAsync"));
+            Assert.Equal(exports + 2, count("ClearExportErrorsAsync"));
         }
 
         [Fact]

@@ -1,15 +1,18 @@
-// Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintingSystemBase: holds a document's pages, page settings and export options; printing and export are a plain stand-in.
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintingSystemBase: holds a document's pages, page settings, export options and its services (an error container); printing and export are a plain stand-in.
 using System;
 using System.ComponentModel;
+using System.ComponentModel.Design;
 using System.Drawing.Printing;
 using System.IO;
 using System.Text;
+using DevExpress.XtraReports.Diagnostics;
 
 namespace DevExpress.XtraPrinting
 {
     public class PrintingSystemBase : Component
     {
-        public PrintingSystemBase() { Document = new Document(this); PageSettings = new XtraPageSettingsBase(this); ExportOptions = new ExportOptions(); Graph = new BrickGraphics(this); }
+        readonly ServiceContainer services = new ServiceContainer();
+        public PrintingSystemBase() { services.AddService(typeof(IErrorContainer), new ErrorContainer()); Document = new Document(this); PageSettings = new XtraPageSettingsBase(this); ExportOptions = new ExportOptions(); Graph = new BrickGraphics(this); }
 
         public Document Document { get; private set; }
         public PageList Pages { get { return Document.Pages; } }
@@ -27,7 +30,9 @@ namespace DevExpress.XtraPrinting
         public event EventHandler BeforeBuildPages;
         public event EventHandler AfterBuildPages;
 
-        public T GetService<T>() where T : class { return null; }
+        /// <summary>A service the printing system holds (its error container), else its site's.</summary>
+        public T GetService<T>() where T : class { return GetService(typeof(T)) as T; }
+        protected override object GetService(Type service) { return services.GetService(service) ?? base.GetService(service); }
         public virtual void ClearContent() { Document.Clear(); }
         public void ExecCommand(PrintingSystemCommand command) { }
         public void ExecCommand(PrintingSystemCommand command, object[] args) { }

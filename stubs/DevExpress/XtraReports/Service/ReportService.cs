@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraReports.Service.ReportService: the report service: builds a document from a report identity with the registered document builder and serves it: its pages' texts, its parameters and their look-up values; print and export give the plain renderer's output (the printing system's export of the document) as bytes. Unknown document, print and export ids are errors.
+// Stand-in for the DevExpress type DevExpress.XtraReports.Service.ReportService: the report service: builds a document from a report identity with the registered document builder and serves it: its pages' texts, its parameters and their look-up values; print gives the plain renderer's output as bytes, export the registered document exporter's (the printing system's export of the document). Unknown document, print and export ids are errors.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -23,16 +23,16 @@ namespace DevExpress.XtraReports.Service
 {
     public class ReportService
     {
-        /// <summary>The renderer's exports by format name (DocumentExportArgs.Format).</summary>
-        static readonly Dictionary<string, Action<PrintingSystemBase, Stream>> exporters = new Dictionary<string, Action<PrintingSystemBase, Stream>>(StringComparer.OrdinalIgnoreCase)
-        {
-            ["pdf"] = (ps, s) => ps.ExportToPdf(s), ["xls"] = (ps, s) => ps.ExportToXls(s), ["xlsx"] = (ps, s) => ps.ExportToXlsx(s),
-            ["rtf"] = (ps, s) => ps.ExportToRtf(s), ["docx"] = (ps, s) => ps.ExportToDocx(s), ["csv"] = (ps, s) => ps.ExportToCsv(s),
-            ["txt"] = (ps, s) => ps.ExportToText(s), ["html"] = (ps, s) => ps.ExportToHtml(s), ["image"] = (ps, s) => ps.ExportToImage(s),
-        };
         readonly ConcurrentDictionary<string, XtraReport> documents = new ConcurrentDictionary<string, XtraReport>();
         readonly ConcurrentDictionary<string, XtraReport> prints = new ConcurrentDictionary<string, XtraReport>();
-        readonly ConcurrentDictionary<string, Tuple<XtraReport, string>> exports = new ConcurrentDictionary<string, Tuple<XtraReport, string>>();
+        readonly ConcurrentDictionary<string, ExportMediator> exports = new ConcurrentDictionary<string, ExportMediator>();
+
+        /// <summary>One export's document, as the exporter wrote it.</summary>
+        sealed class ExportMediator : IExportMediator
+        {
+            public MemoryStream Content { get; } = new MemoryStream();
+            Stream IExportMediator.Content => Content;
+        }
 
         /// <summary>Makes sure the services of the report service have a container to be registered in, with the default report factory.</summary>
         public static void StaticSetContainer()
@@ -116,14 +116,15 @@ namespace DevExpress.XtraReports.Service
             return stream;
         }
 
+        /// <summary>Exports the document with the registered document exporter (the plain one when none is).</summary>
         public ExportId StartExport(DocumentId documentId, DocumentExportArgs exportArgs)
         {
             XtraReport report = GetDocument(documentId);
-            string format = exportArgs?.Format ?? "";
-            if (!exporters.ContainsKey(format))
-                throw new NotSupportedException("The export format '" + format + "' is not supported.");
+            var export = new ExportMediator();
+            IDocumentExporter exporter = DefaultContainer.Current.Resolve<IDocumentExporter>() ?? new DocumentExporter(null, null, null);
+            exporter.Export(report.PrintingSystem, export, new DocumentExportConfiguration { Format = exportArgs?.Format });
             var id = new ExportId { Value = NewId() };
-            exports[id.Value] = Tuple.Create(report, format);
+            exports[id.Value] = export;
             return id;
         }
         public ExportStatus GetExportStatus(ExportId exportId)
@@ -131,15 +132,8 @@ namespace DevExpress.XtraReports.Service
             Find(exports, exportId?.Value, "export");
             return new ExportStatus { Status = TaskStatus.Complete };
         }
-        /// <summary>The document as the renderer exports it in the asked format.</summary>
-        public Stream GetExportedDocument(ExportId exportId)
-        {
-            Tuple<XtraReport, string> export = Find(exports, exportId?.Value, "export");
-            var stream = new MemoryStream();
-            exporters[export.Item2](export.Item1.PrintingSystem, stream);
-            stream.Position = 0;
-            return stream;
-        }
+        /// <summary>The document as it was exported.</summary>
+        public Stream GetExportedDocument(ExportId exportId) => new MemoryStream(Find(exports, exportId?.Value, "export").Content.ToArray());
 
         /// <summary>The report's parameters with their values (a layout's values included).</summary>
         public ReportParameterContainer GetReportParameters(InstanceIdentity identity)
