@@ -87,6 +87,24 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void VoucherListTooNarrowForItsMenuOnOneRowShowsItsToolbarUnderTheWrappedMenu()
+        {
+            NaSesji(_ => OnSta(() =>
+            {
+                using (var okno = new Allemex.Kasa.ListaKW_Okno())
+                {
+                    okno.Show();
+                    okno.Width = 300;
+                    Application.DoEvents();
+                    var menu = All(okno).OfType<MenuStrip>().Single();
+                    var pasek = All(okno).OfType<ToolStrip>().Single(s => s.Items.Cast<ToolStripItem>().Any(i => i.Text == "Dodaj"));
+                    Assert.True(menu.Height > pasek.Height, "the menu takes more than one row");
+                    Assert.True(pasek.Top >= menu.Bottom && pasek.Bottom <= pasek.Parent.Height, "the toolbar is under the menu, inside its dock");
+                }
+            }));
+        }
+
+        [Fact]
         public void ElementMenuAddsAClickableCommandUnderTheNamedSubMenu()
         {
             OnSta(() =>

@@ -35,5 +35,15 @@ namespace DevExpress.XtraBars
             if (vertical) Width = total; else Height = total;
             ResumeLayout(true);
         }
+
+        /// <summary>Keeps the control as deep as its strips once they are laid out at its width: a multi-line bar wraps to more rows on a narrow form.</summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            bool vertical = Dock == System.Windows.Forms.DockStyle.Left || Dock == System.Windows.Forms.DockStyle.Right;
+            int total = Controls.Cast<Control>().Sum(c => vertical ? c.Width : c.Height);
+            if (Controls.Count == 0 || total == (vertical ? Width : Height)) return;
+            if (vertical) Width = total; else Height = total;
+        }
     }
 }
