@@ -572,6 +572,16 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PurchasedAuctionsListNamesEveryItemOfItsToolbar()
+        {
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.DemontazPojazdow.Allegro.Aukcja_Formularz_Lista())
+                    Assert.All(Field<DevExpress.XtraBars.BarManager>(lista, "PaskiNarzedzi").Items.Cast<DevExpress.XtraBars.BarItem>(), i => Assert.False(string.IsNullOrEmpty(i.Caption)));
+            });
+        }
+
+        [Fact]
         public void LicenceDetailsReadTheKeysOwnFieldsAndAnUnsetExpiryReadsEmpty()
         {
             var klucz = new Allemex.KluczLicencyjny.KluczLicencyjny("n", "h", "plik.xml") { NumerSeryjny = "12-34", NazwaFirmy = "Firma" };

@@ -346,6 +346,20 @@ namespace Allemex.DemontazPojazdow.Allegro
 
             this.barSubItem1.AddItem(this.MenuUstawienia_Resetuj);
 
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.Przycisk_Modyfikuj.Caption = "Modyfikuj";
+            this.Przycisk_Usun.Caption = "Usuń";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.MenuEksportuj_XLS.Caption = "XLS";
+            this.MenuEksportuj_XLSX.Caption = "XLSX";
+            this.MenuEksportuj_DOC.Caption = "DOC";
+            this.MenuEksportuj_DOCX.Caption = "DOCX";
+            this.MenuEksportuj_PDF.Caption = "PDF";
+            this.barSubItem1.Caption = "Ustawienia";
+            this.MenuUstawienia_Resetuj.Caption = "Resetuj";
+            this.Przycisk_UstawFlage.Caption = "Ustaw flagę";
+            this.Przycisk_UsunFlage.Caption = "Usuń flagę";
+
             this.Przycisk_Odswiez.ItemClick += new ItemClickEventHandler(this.Przycisk_Odswiez_ItemClick);
             this.Przycisk_Modyfikuj.ItemClick += new ItemClickEventHandler(this.Przycisk_Modyfikuj_ItemClick);
             this.Przycisk_Usun.ItemClick += new ItemClickEventHandler(this.Przycisk_Usun_ItemClick);
