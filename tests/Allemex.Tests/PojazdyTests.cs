@@ -556,7 +556,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void AboutWindowOpensWithItsLicenceLabels()
+        public void AboutWindowShowsTheVersionAndTheDemoWithoutAKeyAndZamknijClosesIt()
         {
             OnSta(() =>
             {
@@ -564,9 +564,11 @@ namespace Allemex.Tests
                 {
                     okno.Show();
                     Application.DoEvents();
-                    Assert.Contains(Field<DevExpress.XtraEditors.LabelControl>(okno, "numer"), All(okno));
-                    Assert.Contains(Field<LinkLabel>(okno, "link_strona"), All(okno));
-                    okno.Close();
+                    Assert.StartsWith(Allemex.Dodatki.Moduly.AktualnaWersja, Field<DevExpress.XtraEditors.LabelControl>(okno, "Etykieta_Wersja").Text);
+                    Assert.Equal("Wersja DEMO", Field<DevExpress.XtraEditors.LabelControl>(okno, "numer").Text);
+                    Assert.False(Field<DevExpress.XtraEditors.LabelControl>(okno, "firma").Visible);
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZamknij").PerformClick();
+                    Assert.False(okno.Visible);
                 }
             });
         }

@@ -47,6 +47,27 @@ namespace StacjaDemontazu
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OknoInformacje_Load(object sender, EventArgs e)
         {
+            // The running version and the day it was published.
+            this.Etykieta_Wersja.Text = Moduly.AktualnaWersja + " (" + Moduly.DataPublikacji.ToShortDateString() + ")";
+            // Without a key, or with one that holds no expiry date, the program runs as a demo: the
+            // licence lines give way to the demo text and there is nothing to copy.
+            if ((this.Klucz == null) || (this.Klucz.Informacje[TypInformacji.WazneDo] == ""))
+            {
+                this.numer.Text = "Wersja DEMO";
+                this.labelControl12.Visible = this.data_wygasniecia.Visible = false;
+                this.labelControl10.Visible = this.firma.Visible = false;
+                return;
+            }
+            this.numer.Text = this.Klucz.Informacje[TypInformacji.Numer];
+            this.data_wygasniecia.Text = DateTime.Parse(this.Klucz.Informacje[TypInformacji.WazneDo]).ToLongDateString();
+            this.firma.Text = this.Klucz.Informacje[TypInformacji.Firma];
+            this.Przycisk_KopiujDaneLicencji.Visible = this.Przycisk_KopiujDaneLicencji.Enabled = true;
+        }
+
+        /// <summary>The window closes whether it was shown as a dialog or on a tab.</summary>
+        private void PrzyciskZamknij_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -210,7 +231,7 @@ namespace StacjaDemontazu
             this.Przycisk_KopiujDaneLicencji.Text = "Kopiuj informacje o licencji";
             this.Przycisk_KopiujDaneLicencji.Visible = false;
             this.Przycisk_KopiujDaneLicencji.Click += new System.EventHandler(this.Przycisk_KopiujDaneLicencji_Click);
-            this.Etykieta_Wersja.Location = new System.Drawing.Point(499, 54);
+            this.Etykieta_Wersja.Location = new System.Drawing.Point(241, 72);
             this.Etykieta_Wersja.Name = "Etykieta_Wersja";
             this.Etykieta_Wersja.Size = new System.Drawing.Size(15, 13);
             this.Etykieta_Wersja.TabIndex = 13;
@@ -249,6 +270,7 @@ namespace StacjaDemontazu
             this.PrzyciskZamknij.Size = new System.Drawing.Size(108, 26);
             this.PrzyciskZamknij.TabIndex = 14;
             this.PrzyciskZamknij.Text = "Zamknij";
+            this.PrzyciskZamknij.Click += new EventHandler(this.PrzyciskZamknij_Click);
             base.AcceptButton = this.PrzyciskZamknij;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
