@@ -36,6 +36,31 @@ namespace Allemex.Tests
             });
         }
         [Fact]
+        public void TasksPanelListsTheStoredTasksAndADoubleClickOpensTheFocusedOne()
+        {
+            OnSta(() =>
+            {
+                string temat = "Oddzwonić " + Guid.NewGuid().ToString("N");
+                using (var okno = new StacjaDemontazu.OknoGlowne())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    new Allemex.CRM.Czynnosc(XpoDefault.Session) { Temat = temat, DataWykonania = DateTime.Today }.Save();
+                }
+                using (var okno = new StacjaDemontazu.OknoGlowne())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "CRM_WidokListy_Zadania");
+                    widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((Allemex.CRM.Czynnosc)widok.GetRow(i)).Temat == temat);
+                    string pokazany = null;
+                    using (KontenerOknoTests.Gdy<Allemex.CRM.Czynnosc_Okno>(z => { pokazany = Field<DevExpress.XtraEditors.TextEdit>(z, "Temat").Text; z.Close(); }))
+                        KontenerOknoTests.Obsluz(okno, "CRM_WidokListy_Zadania_DoubleClick");
+                    Assert.Equal(temat, pokazany);
+                }
+            });
+        }
+        [Fact]
         public void AContractorAddedThroughTheListIsStoredAtOnceOnTheSharedSession()
         {
             OnSta(() =>

@@ -440,6 +440,7 @@ namespace StacjaDemontazu
             if (Allemex.Dodatki.Moduly.LogowanieOperatora) Zaloguj();
             WeryfikujUprawnienia();
             UtworzDrzewoRaportow();
+            PokazZadaniaCRM();
             MenuUstawienia_LewyPanel.EditValue = !Ustawienia.Interfejs_AutoukrywanieLewegoPanelu;
         }
 
@@ -1140,6 +1141,11 @@ namespace StacjaDemontazu
         }
 
         //--
+        /// <summary>The CRM tasks (activities) of the program's database in the tasks panel, by the day they are due.</summary>
+        private void PokazZadaniaCRM()
+        {
+            CRM_Lista_Zadania.DataSource = new DevExpress.Xpo.XPCollection<Allemex.CRM.Czynnosc>(DevExpress.Xpo.Session.DefaultSession, null, new DevExpress.Xpo.SortProperty("DataWykonania", DevExpress.Xpo.DB.SortingDirection.Ascending));
+        }
         private void CRM_WidokListy_Zadania_DoubleClick(object sender, EventArgs e)
         {
             // The focused task opens in the activity editor; its OK saves into the task's own session.
