@@ -78,6 +78,35 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PwkListShowsTheValuesOfADocumentWhoseNewContractorWasStoredAndTakenInTheEditor()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                using (var okno = new PWKOkno { Sesja = uow, xModel = new PotwierdzenieWystawieniaKontenera(uow) { Numer = "PWK/7" } })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    using (KontenerOknoTests.Gdy<xKontrahent_Zmien>(dane =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(dane, "Nazwa").Text = "ZGK Sulechów";
+                        All(dane).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+                    }))
+                        KontenerOknoTests.Obsluz(okno, "Link_DodajKontrahenta_OpenLink");
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                }
+                using (var lista = new ListaPWK_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    Assert.Equal("PWK/7", widok.GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(lista, "colNumer")));
+                    Assert.Equal("ZGK Sulechów", widok.GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(lista, "colKontrahent")));
+                }
+            }));
+        }
+
+        [Fact]
         public void ListsDeleteTheFocusedRowAfterTheQuestion()
         {
             Assert.Equal(1, PoUsunieciu<xPPO2>(() => new ListaPPO2_Okno(), "PrzyciskUsun", DialogResult.OK, s => new xPPO2(s).Save()));

@@ -195,6 +195,18 @@ namespace Allemex.Odpady {
       MenuDrukuj.AddItems(new DevExpress.XtraBars.BarItem[] { MenuDrukuj_Drukuj, MenuDrukuj_Podglad });
       MenuPowiazane.AddItems(new DevExpress.XtraBars.BarItem[] { MenuPowiazane_PZ });
 
+      PrzyciskDodaj.Caption = "Dodaj";
+      PrzyciskModyfikuj.Caption = "Modyfikuj";
+      PrzyciskUsun.Caption = "Usuń";
+      Przycisk_Odswiez.Caption = "Odśwież";
+      MenuDrukuj.Caption = "Drukowanie";
+      MenuDrukuj_Drukuj.Caption = "Drukuj";
+      MenuDrukuj_Podglad.Caption = "Podgląd";
+      MenuEksportuj.Caption = "Eksportuj";
+      MenuPowiazane.Caption = "Powiązane";
+      MenuPowiazane_PZ.Caption = "PZ";
+      Przycisk_UstawFlage.Caption = "Ustaw flagę";
+      Przycisk_UsunFlage.Caption = "Usuń flagę";
       PrzyciskDodaj.ItemClick += PrzyciskDodaj_ItemClick;
       PrzyciskModyfikuj.ItemClick += PrzyciskModyfikuj_ItemClick;
       PrzyciskUsun.ItemClick += PrzyciskUsun_ItemClick;
@@ -234,9 +246,40 @@ namespace Allemex.Odpady {
         colDaneKierowcy, colWagaTara, colWagaBrutto, colKontener, colKodKontrahenta,
         colKontrahent, colPrzewidywanaDataOdbioru, colDokumentMagazynowy_Numer,
         colGotowyDoOdebrania, colFlaga });
+      colNumer.Caption = "Numer";
+      colNumer.FieldName = "Numer";
+      colDataWstawienia.Caption = "Data wstawienia";
+      colDataWstawienia.FieldName = "DataWstawienia";
+      colDataOdbioru.Caption = "Data odbioru";
+      colDataOdbioru.FieldName = "DataOdbioru";
+      colOdebrany.Caption = "Odebrany";
+      colOdebrany.FieldName = "Odebrany";
+      colNumerRejestracyjny.Caption = "Nr rejestracyjny";
+      colNumerRejestracyjny.FieldName = "NumerRejestracyjny";
+      colDaneKierowcy.Caption = "Kierowca";
+      colDaneKierowcy.FieldName = "DaneKierowcy";
+      colWagaTara.Caption = "Waga tara";
+      colWagaTara.FieldName = "WagaTara";
+      colWagaBrutto.Caption = "Waga brutto";
+      colWagaBrutto.FieldName = "WagaBrutto";
+      colKontener.Caption = "Kontener";
+      colKontener.FieldName = "Kontener.Nazwa";
+      colKodKontrahenta.Caption = "Kod kontrahenta";
+      colKodKontrahenta.FieldName = "Kontrahent.KodKontrahenta";
+      colKontrahent.Caption = "Kontrahent";
+      colKontrahent.FieldName = "Kontrahent.Nazwa";
+      colPrzewidywanaDataOdbioru.Caption = "Przewidywana data odbioru";
+      colPrzewidywanaDataOdbioru.FieldName = "PrzewidywanaDataOdbioru";
+      colDokumentMagazynowy_Numer.Caption = "Dokument magazynowy";
+      colDokumentMagazynowy_Numer.FieldName = "DokumentMagazynowy_Numer";
+      colGotowyDoOdebrania.Caption = "Gotowy do odebrania";
+      colGotowyDoOdebrania.FieldName = "GotowyDoOdebrania";
+      colFlaga.Caption = "Flaga";
+      colFlaga.FieldName = "Flaga";
       foreach(DevExpress.XtraGrid.Columns.GridColumn kolumna in WidokListy.Columns) {
         kolumna.Visible = true;
       }
+      colFlaga.Visible = false;
 
       Controls.Add(Lista);
       Controls.Add(barDockControlLeft);
@@ -244,6 +287,7 @@ namespace Allemex.Odpady {
       Controls.Add(barDockControlBottom);
       Controls.Add(barDockControlTop);
       Name = "ListaPWK_Okno";
+      Text = "Lista PWK";
       Load += ListaPWK_Okno_Load;
       FormClosing += ListaPWK_Okno_FormClosing;
 

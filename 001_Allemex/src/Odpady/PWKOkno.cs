@@ -292,6 +292,7 @@ namespace Allemex.Odpady {
         private XPCollection<PWK_Pozycja> PozycjeOkna;
 
         private void Drukowanie_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            xModel.Drukuj(false);
         }
         
         private void Link_WybierzSamochod_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {

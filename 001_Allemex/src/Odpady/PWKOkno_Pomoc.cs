@@ -101,14 +101,38 @@ namespace Allemex.Odpady
             }
         }
 
-        /// <summary>Runs a step of the window for the object (the window or a record) with the wait cursor; its error is shown, not thrown.</summary>
+        /// <summary>
+        /// Runs a step of the window for the object (the window or a record) with the wait cursor;
+        /// a new contractor is stored and given its data first, so that the step finds it by its
+        /// key, and nothing runs when its data window is cancelled. Its error is shown, not thrown.
+        /// </summary>
         private void Start(object Obiekt, Action Akcja)
         {
             Cursor kursor = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
-            try { Akcja(); }
+            try { if (!(Obiekt is xKontrahent Nowy) || ZapiszKontrahenta(Nowy)) Akcja(); }
             catch (Exception B) { Komunikaty.BladTechniczny(B); }
             finally { Cursor.Current = kursor; }
+        }
+
+        /// <summary>
+        /// Stores the new contractor in the window's session (which gives it its key) and shows it
+        /// in the contractor's data window; true when that closes with OK, else it is deleted again.
+        /// </summary>
+        private bool ZapiszKontrahenta(xKontrahent Nowy)
+        {
+            Nowy.Save();
+            Sesja.CommitChanges();
+            using (var okno = new xKontrahent_Zmien { IdKontrahenta = Nowy.Id, Sesja = Sesja })
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    Sesja.CommitChanges();
+                    Kontrahenci.Reload();
+                    return true;
+                }
+            Nowy.Delete();
+            Sesja.CommitChanges();
+            return false;
         }
 
         /// <summary>Adds a new container in the window's session and gives it to the confirmation.</summary>

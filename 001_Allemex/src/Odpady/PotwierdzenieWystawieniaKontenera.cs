@@ -355,9 +355,20 @@ namespace Allemex.Odpady
             
         }
 
+        /// <summary>
+        /// Prints the confirmation (previews it with Podglad) as a list printout: its number,
+        /// dates, contractor, container and vehicle in the title, then a row for each of its lines.
+        /// </summary>
         public void Drukuj(bool Podglad)
         {
-             
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = "Potwierdzenie wystawienia kontenera " + Numer };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, wydruk.DisplayName,
+                "Data wstawienia: " + DataWstawienia.ToShortDateString() + ", przewidywana data odbioru: " + PrzewidywanaDataOdbioru.ToShortDateString(),
+                "Kontrahent: " + Kontrahent?.Nazwa, "Kontener: " + Kontener?.Nazwa, "Pojazd: " + NumerRejestracyjny + ", kierowca: " + DaneKierowcy);
+            wydruk.DodajWiersz("Towar", "Kod odpadu", "Ilość", "Cena netto", "Wartość netto");
+            foreach (PWK_Pozycja Pozycja in Pozycje)
+                wydruk.DodajWiersz(Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.Ilosc.ToString("N2"), Pozycja.CenaNetto.ToString("N2"), Pozycja.WartoscNetto.ToString("N2"));
+            if (Podglad) wydruk.ShowPreview(); else wydruk.Print();
         }
 
         #endregion
