@@ -48,7 +48,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void ContainerListOfTheMainMenuAddsAContainerAtTheFirstStationByName()
+        public void ContainerListOfTheMainMenuAddsTheContainerTypedAtTheFirstStationByNameOnOk()
         {
             NaSesji(sesja =>
             {
@@ -64,13 +64,20 @@ namespace Allemex.Tests
                         var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
                         Obsluz(glowne, "MenuCRM_ListaKontenerow_Okno_ItemClick");
                         using (var lista = Application.OpenForms.OfType<ListaKontenerow_Okno>().Last())
-                        using (Gdy<KontenerOkno>(okno => { pokazany = Field<ComboBoxEdit>(okno, "cmbOddzial").Text; okno.Close(); }))
+                        using (Gdy<KontenerOkno>(okno =>
+                        {
+                            pokazany = Field<ComboBoxEdit>(okno, "cmbOddzial").Text;
+                            Field<TextEdit>(okno, "Nazwa").Text = "KP-7";
+                            Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        }))
                             Obsluz(lista, "PrzyciskDodaj_ItemClick");
                     });
                 }
                 finally { Allemex.Program.OknoGlowne = oknoGlowne; }
                 Assert.Equal("Zakład A", pokazany);
-                Assert.Equal("Zakład A", new XPCollection<Kontener>(new Session(sesja.DataLayer)).Single().ObiektPWK.NazwaObiektuPWK);
+                var zapisany = new XPCollection<Kontener>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal("Zakład A", zapisany.ObiektPWK.NazwaObiektuPWK);
+                Assert.Equal("KP-7", zapisany.Nazwa);
             });
         }
 

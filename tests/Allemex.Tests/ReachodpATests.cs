@@ -111,6 +111,7 @@ namespace Allemex.Tests
         {
             Assert.Equal(1, PoUsunieciu<xPPO2>(() => new ListaPPO2_Okno(), "PrzyciskUsun", DialogResult.OK, s => new xPPO2(s).Save()));
             Assert.Equal(1, PoUsunieciu<xWZSprzet>(() => new ListaWZSprzet_Okno(), "PrzyciskUsun", DialogResult.Yes, s => new xWZSprzet(s).Save()));
+            Assert.Equal(1, PoUsunieciu<Kontener>(() => new ListaKontenerow_Okno(), "PrzyciskUsun", DialogResult.Yes, s => new Kontener(s).Save()));
             Assert.Equal(1, PoUsunieciu<Allemex.Odpady.Magazyn>(() => new ListaMagazynow_Okno(), "PrzyciskUsun", DialogResult.Yes, s => new Allemex.Odpady.Magazyn(s).Save()));
             Assert.Equal(1, PoUsunieciu<ZrodloPochodzeniaOdpadu>(() => new ListaZrodelPochodzeniaOdpadu_Okno(), "PrzyciskUsun", DialogResult.Yes, s => new ZrodloPochodzeniaOdpadu(s).Save()));
             Assert.Equal(1, PoUsunieciu<KPO_RIPOK>(() => new KPO_RIPOK_Lista(), "Przycisk_Usun", DialogResult.Yes, s => new KPO_RIPOK(s).Save()));

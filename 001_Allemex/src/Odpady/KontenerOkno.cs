@@ -492,18 +492,35 @@ namespace Allemex.Odpady
                 }
             }                         
 
+            PowiazDane();
             cmbOddzial.Focus();
         }
 
         /// <summary>
-        /// Only marks the container as printed after ValidateChildren succeeds. Nothing is saved or
-        /// committed in this method.
+        /// Binds the editors to the container's fields, which take what is typed at once (after
+        /// the lists above are filled, so that they show the container's own kind); the warehouse
+        /// and its section are shown as they are.
+        /// </summary>
+        private void PowiazDane()
+        {
+            foreach (var (Pole, Cecha) in new (BaseEdit, string)[] { (Nazwa, "Nazwa"), (NumerEwidencyjny, "NumerEwidencyjny"), (KodKreskowy, "KodKreskowy"), (Opis, "Opis"),
+                (Pojemnosc, "Pojemnosc"), (Tara, "Tara"), (Wystawiony, "Wystawiony"), (cmbRodzaj, "Rodzaj"), (Lokalizacja_Nazwa, "Lokalizacja_Nazwa"),
+                (Lokalizacja_Ulica, "Lokalizacja_Ulica"), (Lokalizacja_KodPocztowy, "Lokalizacja_KodPocztowy"), (Lokalizacja_Miasto, "Lokalizacja_Miasto") })
+                Pole.DataBindings.Add("EditValue", xModel, Cecha, true, DataSourceUpdateMode.OnPropertyChanged);
+            Magazyn_Info.Text = xModel.Magazyn?.NazwaMagazynu;
+            SekcjaMagazynu_Info.Text = xModel.SekcjaMagazynu?.Nazwa;
+        }
+
+        /// <summary>
+        /// After ValidateChildren succeeds, marks the container as printed and closes the window
+        /// with OK. Nothing is saved or committed in this method: the caller stores the unit of work.
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
             if (ValidateChildren())
             {
                 if (!xModel.IsDataPrinted) xModel.IsDataPrinted = true;
+                DialogResult = DialogResult.OK;
             }
         }
 
@@ -736,6 +753,62 @@ namespace Allemex.Odpady
             layoutControl1.Dock = DockStyle.Fill;
             layoutControl1.Root = layoutControlGroup1;
 
+            // The container's data, location and weighing on tabs, the buttons below them. The
+            // lists of its confirmations and history, the bar-code generator and the print menu
+            // have nothing to show or run, so they are kept out of the layout.
+            void Umiesc(DevExpress.XtraLayout.LayoutControlItem Pozycja, Control Kontrolka, string Tekst, int X, int Y, int Szerokosc = 1, int Wysokosc = 0)
+            {
+                Pozycja.Control = Kontrolka;
+                Pozycja.Text = Tekst ?? "";
+                Pozycja.TextVisible = Tekst != null;
+                Pozycja.Location = new System.Drawing.Point(X, Y);
+                Pozycja.Size = new System.Drawing.Size(Szerokosc, Wysokosc);
+            }
+            Umiesc(layoutControlItem16, cmbOddzial, "Oddział", 0, 0);
+            Umiesc(layoutControlItem3, Nazwa, "Nazwa", 0, 1);
+            Umiesc(layoutControlItem4, NumerEwidencyjny, "Numer ewidencyjny", 0, 2);
+            Umiesc(layoutControlItem18, KodKreskowy, "Kod kreskowy", 0, 3);
+            Umiesc(layoutControlItem8, cmbRodzaj, "Rodzaj", 0, 4, 3);
+            Umiesc(layoutControlItem10, cmbRodzaj_Wybierz, null, 1, 4);
+            Umiesc(layoutControlItem6, Pojemnosc, "Pojemność", 0, 5);
+            Umiesc(layoutControlItem9, Tara, "Tara", 1, 5);
+            Umiesc(layoutControlItem15, Wystawiony, "Wystawiony", 0, 6);
+            Umiesc(layoutControlItem24, Magazyn_Info, "Magazyn", 0, 7);
+            Umiesc(layoutControlItem25, SekcjaMagazynu_Info, "Sekcja", 1, 7);
+            Umiesc(layoutControlItem5, Opis, "Opis", 0, 8, 1, 90);
+            Umiesc(layoutControlItem11, Lokalizacja_Nazwa, "Nazwa", 0, 0, 1, 60);
+            Umiesc(layoutControlItem12, Lokalizacja_Ulica, "Ulica", 0, 1);
+            Umiesc(layoutControlItem13, Lokalizacja_KodPocztowy, "Kod pocztowy", 0, 2);
+            Umiesc(layoutControlItem14, Lokalizacja_Miasto, "Miasto", 0, 3);
+            Umiesc(layoutControlItem21, cmbMiernik, "Miernik", 0, 0, 3);
+            Umiesc(layoutControlItem22, cmbMiernik_Pobierz, null, 1, 0);
+            Umiesc(layoutControlItem23, Masa_Kontener, null, 0, 1, 1, 80);
+            Umiesc(layoutControlItem20, Przycisk_Drukuj, null, 0, 0);
+            Umiesc(layoutControlItem2, PrzyciskOK, null, 2, 1);
+            Umiesc(layoutControlItem1, PrzyciskAnuluj, null, 3, 1);
+            Umiesc(layoutControlItem7, Lista, null, 0, 0);
+            Umiesc(layoutControlItem17, Historia_Lista, null, 0, 0);
+            Umiesc(layoutControlItem19, KodKreskowy_Generuj, null, 0, 0);
+            layoutControlGroup2.Text = "Kontener";
+            layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem16, layoutControlItem3, layoutControlItem4, layoutControlItem18, layoutControlItem8, layoutControlItem10,
+                layoutControlItem6, layoutControlItem9, layoutControlItem15, layoutControlItem24, layoutControlItem25, layoutControlItem5 });
+            layoutControlGroup5.Text = "Lokalizacja";
+            layoutControlGroup5.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem11, layoutControlItem12, layoutControlItem13, layoutControlItem14 });
+            layoutControlGroup8.Text = "Waga";
+            layoutControlGroup8.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem21, layoutControlItem22, layoutControlItem23 });
+            tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.LayoutControlGroup[] { layoutControlGroup2, layoutControlGroup5, layoutControlGroup8 });
+            emptySpaceItem2.Location = new System.Drawing.Point(0, 1);
+            emptySpaceItem2.Size = new System.Drawing.Size(3, 0);
+            layoutControlGroup1.GroupBordersVisible = false;
+            layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { tabbedControlGroup1, emptySpaceItem2, layoutControlItem2, layoutControlItem1 });
+            layoutControl1.HiddenItems.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem7, layoutControlItem17, layoutControlItem19, layoutControlItem20 });
+            cmbRodzaj_Wybierz.EditValue = "Wybierz rodzaj";
+            cmbMiernik_Pobierz.EditValue = "Pobierz wagę";
+            Magazyn_Info.Properties.ReadOnly = SekcjaMagazynu_Info.Properties.ReadOnly = true;
+            PrzyciskOK.Text = "OK";
+            PrzyciskAnuluj.Text = "Anuluj";
+            PrzyciskAnuluj.DialogResult = DialogResult.Cancel;
+
             PrzyciskOK.Click += new EventHandler(PrzyciskOK_Click);
             cmbRodzaj_Wybierz.OpenLink += new OpenLinkEventHandler(cmbRodzaj_Wybierz_OpenLink);
             KodKreskowy_Generuj.OpenLink += new OpenLinkEventHandler(KodKreskowy_Generuj_OpenLink);
@@ -746,6 +819,10 @@ namespace Allemex.Odpady
             Controls.Add(barDockControlRight);
             Controls.Add(barDockControlBottom);
             Controls.Add(barDockControlTop);
+            CancelButton = PrzyciskAnuluj;
+            ClientSize = new System.Drawing.Size(560, 470);
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Kontener";
             Load += new EventHandler(KontenerOkno_Load);
         }
     }

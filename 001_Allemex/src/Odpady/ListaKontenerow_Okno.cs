@@ -121,6 +121,8 @@ namespace Allemex.Odpady
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
         private DevExpress.XtraBars.BarSubItem MenuDrukowanie;
         private DevExpress.XtraBars.BarSubItem MenuDrukowanie_Specjalne;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukowanie_Drukuj;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukowanie_Podglad;
         private DevExpress.XtraGrid.Columns.GridColumn colTara_CzasWazenia;
         private DevExpress.XtraGrid.Columns.GridColumn colTara_Uzytkownik;
         private DevExpress.XtraGrid.Columns.GridColumn colKodKreskowy;
@@ -135,8 +137,10 @@ namespace Allemex.Odpady
             InitializeComponent();
         }
 
+        /// <summary>Prints the list as it is shown (Podgląd previews it).</summary>
         private void Wydruk_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Wydruki.Drukowanie.DrukujListe(e.Item == MenuDrukowanie_Podglad, Lista, Text, "");
         }
 
         /// <summary>
@@ -170,13 +174,14 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// Shows the container window on the container in its unit of work, then stores what the
-        /// window changed (the window itself saves nothing) and reloads the list.
+        /// window changed when it closed with OK (the window itself saves nothing) and reloads the
+        /// list.
         /// </summary>
         private void PokazKontener(UnitOfWork Sesja, Kontener Kontener)
         {
             using (KontenerOkno Okno = new KontenerOkno { Sesja = Sesja, xModel = Kontener })
-                Okno.ShowDialog(this);
-            Sesja.CommitChanges();
+                if (Okno.ShowDialog(this) == DialogResult.OK)
+                    Sesja.CommitChanges();
             Dane.Reload();
         }
         /// <summary>
@@ -194,6 +199,10 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (xModel == null) return;
+            if (XtraMessageBox.Show("Czy na pewno usunąć zaznaczony kontener?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            xModel.Delete();
+            Dane.Reload();
         }
 
         /// <summary>
@@ -238,6 +247,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
         private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, ItemClickEventArgs e)
@@ -294,6 +304,11 @@ namespace Allemex.Odpady
             bar1 = new DevExpress.XtraBars.Bar();
             PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem();
             PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem();
+            PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem();
+            Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem();
+            MenuDrukowanie = new DevExpress.XtraBars.BarSubItem();
+            MenuDrukowanie_Drukuj = new DevExpress.XtraBars.BarButtonItem();
+            MenuDrukowanie_Podglad = new DevExpress.XtraBars.BarButtonItem();
             barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -312,13 +327,16 @@ namespace Allemex.Odpady
             PaskiNarzedzi.DockControls.Add(barDockControlLeft);
             PaskiNarzedzi.DockControls.Add(barDockControlRight);
             PaskiNarzedzi.Form = this;
-            PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { PrzyciskDodaj, PrzyciskModyfikuj });
+            PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, Przycisk_Odswiez, MenuDrukowanie, MenuDrukowanie_Drukuj, MenuDrukowanie_Podglad });
             PaskiNarzedzi.MainMenu = bar1;
             bar1.BarName = "Kontenery";
             bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(PrzyciskDodaj),
-                new DevExpress.XtraBars.LinkPersistInfo(PrzyciskModyfikuj) });
+                new DevExpress.XtraBars.LinkPersistInfo(PrzyciskModyfikuj),
+                new DevExpress.XtraBars.LinkPersistInfo(PrzyciskUsun),
+                new DevExpress.XtraBars.LinkPersistInfo(Przycisk_Odswiez, true),
+                new DevExpress.XtraBars.LinkPersistInfo(MenuDrukowanie, true) });
             bar1.Text = "Kontenery";
             PrzyciskDodaj.Caption = "Dodaj";
             PrzyciskDodaj.Name = "PrzyciskDodaj";
@@ -326,6 +344,19 @@ namespace Allemex.Odpady
             PrzyciskModyfikuj.Caption = "Modyfikuj";
             PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
             PrzyciskModyfikuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(PrzyciskModyfikuj_ItemClick);
+            PrzyciskUsun.Caption = "Usuń";
+            PrzyciskUsun.Name = "PrzyciskUsun";
+            PrzyciskUsun.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(PrzyciskUsun_ItemClick);
+            Przycisk_Odswiez.Caption = "Odśwież";
+            Przycisk_Odswiez.Name = "Przycisk_Odswiez";
+            Przycisk_Odswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(Przycisk_Odswiez_ItemClick);
+            MenuDrukowanie.Caption = "Drukowanie";
+            MenuDrukowanie.Name = "MenuDrukowanie";
+            MenuDrukowanie.AddItems(new DevExpress.XtraBars.BarItem[] { MenuDrukowanie_Drukuj, MenuDrukowanie_Podglad });
+            MenuDrukowanie_Drukuj.Caption = "Drukuj";
+            MenuDrukowanie_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(Wydruk_Lista_ItemClick);
+            MenuDrukowanie_Podglad.Caption = "Podgląd";
+            MenuDrukowanie_Podglad.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(Wydruk_Lista_ItemClick);
             barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
