@@ -18,13 +18,13 @@ namespace Allemex.Tests
         internal static void Obsluz(object okno, string handler) =>
             okno.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
 
-        /// <summary>Acts on the modal window of type T once it is shown.</summary>
-        internal static Timer Gdy<T>(Action<T> akcja) where T : Form
+        /// <summary>Acts on the modal window of type T (whose type's name holds Nazwa, when given) once it is shown.</summary>
+        internal static Timer Gdy<T>(Action<T> akcja, string Nazwa = "") where T : Form
         {
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) =>
             {
-                var okno = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                var okno = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.GetType().Name.Contains(Nazwa));
                 if (okno == null) return;
                 zegar.Stop();
                 akcja(okno);

@@ -51,6 +51,50 @@ namespace Allemex.Tests
             });
         }
 
+        /// <summary>Fills the new line of the order's lines window and adds it with Dodaj.</summary>
+        static void DodajPozycje(Zamowienie_ListaPozycji_Okno okno, string towar, decimal ilosc)
+        {
+            var nowa = Field<XPCollection>(okno, "Dane").Cast<Zamowienie_Odpad>().Single(p => p.Dokument == null);
+            nowa.NazwaTowaru = towar;
+            nowa.Ilosc = ilosc;
+            Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+        }
+
+        [Fact]
+        public void OrderIsAddedForThePickedCustomerWithTheLinesOfItsLinesWindowAndCancelledWithItsReason()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Metal-Recykling" }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new Zamowienie_Lista())
+                    {
+                        lista.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        using (KontenerOknoTests.Gdy<Allemex.Kontrahenci.Interfejs.fWybierzUczestnika>(w => { Field<System.Windows.Forms.ListBox>(w, "Lista").SelectedIndex = 0; w.DialogResult = System.Windows.Forms.DialogResult.OK; }))
+                        using (KontenerOknoTests.Gdy<Zamowienie_ListaPozycji_Okno>(okno => DodajPozycje(okno, "Złom stalowy", 1200)))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                        Assert.Equal("Metal-Recykling", lista.xModel.Odbiorca.Nazwa);
+                        using (KontenerOknoTests.Gdy<Zamowienie_ListaPozycji_Okno>(okno => DodajPozycje(okno, "Aluminium", 350)))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Modyfikuj").PerformClick();
+                        using (KontenerOknoTests.Gdy<System.Windows.Forms.Form>(f => f.DialogResult = System.Windows.Forms.DialogResult.Yes, "MessageBox"))
+                        using (KontenerOknoTests.Gdy<Zamowienie_Anuluj_Okno>(okno =>
+                        {
+                            Field<DevExpress.XtraEditors.MemoEdit>(okno, "Powod").Text = "Klient rezygnuje";
+                            Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        }))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_AnulujZamowienie").PerformClick();
+                    }
+                });
+                var zamowienie = new Session(sesja.DataLayer).Query<Zamowienie>().ToList().Single();
+                Assert.Equal("Metal-Recykling", zamowienie.Kontrahent.Nazwa);
+                Assert.Equal(new[] { "Złom stalowy:1", "Aluminium:2" }, zamowienie.Odpady.OrderBy(p => p.Lp).Select(p => p.NazwaTowaru + ":" + p.Lp));
+                Assert.True(zamowienie.Anulowane);
+                Assert.Equal("Klient rezygnuje", zamowienie.PowodAnulowania);
+            });
+        }
+
         [Fact]
         public void OrderListFlagsTheOrderAndMakesTheEquipmentReceiptOfItsLines()
         {

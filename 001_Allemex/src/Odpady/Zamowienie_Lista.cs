@@ -21,9 +21,16 @@ namespace Allemex.Odpady
 		
 		void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			var xZamowienie = new Zamowienie(Dane.Session);
-			Operator.DodajObiekt(xZamowienie, typeof(Allemex.Odpady.Zamowienie));
-			OknoNawigacja.Nawiguj(xZamowienie);
+			// The order is for the customer picked first; without one nothing is added.
+			using (var xWybor = new Allemex.Kontrahenci.Interfejs.fWybierzUczestnika(Dane.Session))
+			{
+				if (xWybor.ShowDialog(this) != DialogResult.OK || xWybor.Wybrany == null)
+					return;
+				var xZamowienie = new Zamowienie(Dane.Session) { Kontrahent = xWybor.Wybrany };
+				Operator.DodajObiekt(xZamowienie, typeof(Allemex.Odpady.Zamowienie));
+				OknoNawigacja.Nawiguj(xZamowienie);
+			}
+			Przycisk_Odswiez_ItemClick(null, null);
 		}
 
 		void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

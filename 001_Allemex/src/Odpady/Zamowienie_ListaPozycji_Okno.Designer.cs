@@ -112,9 +112,8 @@ namespace Allemex.Odpady
 			// gridColumn1
 			// 
 			this.gridColumn1.Caption = "Towar";
-			this.gridColumn1.FieldName = "CechyTowar_Tytul";
+			this.gridColumn1.FieldName = "NazwaTowaru";
 			this.gridColumn1.Name = "gridColumn1";
-			this.gridColumn1.OptionsColumn.AllowEdit = false;
 			this.gridColumn1.Visible = true;
 			this.gridColumn1.VisibleIndex = 0;
 			this.gridColumn1.Width = 87;
@@ -130,10 +129,9 @@ namespace Allemex.Odpady
 			// 
 			// gridColumn3
 			// 
-			this.gridColumn3.Caption = "Klasa towaru";
-			this.gridColumn3.FieldName = "KlasyTowaru_Tytul";
+			this.gridColumn3.Caption = "Kod odpadu";
+			this.gridColumn3.FieldName = "KodOdpadu";
 			this.gridColumn3.Name = "gridColumn3";
-			this.gridColumn3.OptionsColumn.AllowEdit = false;
 			this.gridColumn3.Visible = true;
 			this.gridColumn3.VisibleIndex = 1;
 			this.gridColumn3.Width = 79;
@@ -151,9 +149,8 @@ namespace Allemex.Odpady
 			// colJM
 			// 
 			this.colJM.Caption = "JM";
-			this.colJM.FieldName = "JM";
+			this.colJM.FieldName = "Jednostka";
 			this.colJM.Name = "colJM";
-			this.colJM.OptionsColumn.AllowEdit = false;
 			this.colJM.Visible = true;
 			this.colJM.VisibleIndex = 3;
 			this.colJM.Width = 86;

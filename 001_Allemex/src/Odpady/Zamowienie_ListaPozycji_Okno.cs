@@ -13,6 +13,9 @@ namespace Allemex.Odpady
 		public Zamowienie_Odpad WasteItem { get; set; }
 		public int Typ { get; set; }
 		public Allemex.Kontrahenci.xKontrahent Kontrahent { get; set; }
+
+		/// <summary>The new line the list offers to fill in; it joins the order on Dodaj when it is given a name or a code.</summary>
+		Zamowienie_Odpad NowaPozycja;
 		
 		void Zamowienie_ListaPozycji_Okno_Load(object sender, EventArgs e)
 		{
@@ -21,6 +24,11 @@ namespace Allemex.Odpady
 			if (WasteItem == null)
 			{
 				Text = String.Format("Zamówienie nr {0}, {1}, {2}", xModel.Numer, xModel.Odbiorca.Nazwa, xModel.TypStanowiskaDokumentu_Tytul);
+				// The list holds the order's own lines and a new one.
+				Dane.Session = xModel.Session;
+				Dane.Criteria = new BinaryOperator("Dokument", xModel);
+				NowaPozycja = new Zamowienie_Odpad(Dane.Session);
+				Dane.Add(NowaPozycja);
 
 				// For "zam_pobr" the grid leaves the layout and is placed 25 px above the OK
 				// button, with its right edge aligned to the button's. It is anchored bottom-right
@@ -56,6 +64,8 @@ namespace Allemex.Odpady
 		{
 			// Validate commits a pending cell edit before the data is saved.
 			layoutControl1.Validate();
+			if (NowaPozycja != null && String.IsNullOrEmpty(NowaPozycja.NazwaTowaru) && String.IsNullOrEmpty(NowaPozycja.KodOdpadu))
+				Dane.Remove(NowaPozycja);
 
 			// Only list mode for types other than "zam_pobr" goes through DodajPozycje. Every
 			// other case saves Dane's objects directly.

@@ -51,8 +51,9 @@ namespace Allemex.Odpady
     public static class OknoNawigacja
     {
         /// <summary>
-        /// Opens the window of an object on a tab of the main window: the window class named after
-        /// the object's class with "_Okno" (or "_ListaPozycji_Okno") whose xModel takes the object.
+        /// Opens the window of an object as a dialog over the active window: the window class named
+        /// after the object's class with "_Okno" (or "_ListaPozycji_Okno") whose xModel takes the
+        /// object. It returns when the window is closed.
         /// </summary>
         public static Form Nawiguj(object obiekt)
         {
@@ -65,7 +66,7 @@ namespace Allemex.Odpady
                 if (okno == null || !typeof(Form).IsAssignableFrom(okno) || model == null || !model.PropertyType.IsAssignableFrom(typ)) continue;
                 var forma = (Form)Activator.CreateInstance(okno);
                 model.SetValue(forma, obiekt);
-                if (Program.OknoGlowne != null) Program.OtworzOknoNaKarcie(forma); else forma.Show();
+                using (forma) forma.ShowDialog();
                 return forma;
             }
             return null;
