@@ -96,6 +96,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void NewAppointmentOfTheScheduleIsStoredAtTheChosenStartAndEnd()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var okno = new TerminarzOdbioruKontenerow_Okno())
+                {
+                    okno.Connect();
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    using (KontenerOknoTests.Gdy<DevExpress.XtraEditors.XtraForm>(f =>
+                    {
+                        var pola = All(f).OfType<DevExpress.XtraEditors.DateEdit>().ToList();
+                        pola[0].EditValue = new DateTime(2030, 5, 2, 9, 0, 0);
+                        pola[1].EditValue = new DateTime(2030, 5, 2, 10, 30, 0);
+                        All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single(t => !(t is DevExpress.XtraEditors.DateEdit)).Text = "KP-7";
+                        f.AcceptButton.PerformClick();
+                    }))
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_NowyTermin_ItemClick");
+                    KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                    Assert.Equal(new[] { "KP-7" }, okno.przechowywanie.Appointments.Items.Select(a => a.Subject));
+                }
+                var termin = new Session(sesja.DataLayer).Query<TerminarzOdbioruKontenerow>().ToList().Single();
+                Assert.Equal(new DateTime(2030, 5, 2, 9, 0, 0), termin.StartTime);
+                Assert.Equal(new DateTime(2030, 5, 2, 10, 30, 0), termin.EndTime);
+            }));
+        }
+
+        [Fact]
         public void OrderListFlagsTheOrderAndMakesTheEquipmentReceiptOfItsLines()
         {
             NaSesji(sesja =>

@@ -84,12 +84,30 @@ namespace Allemex
             public static void Save(ref DevExpress.XtraScheduler.SchedulerControl Kalendarz) { }
 
             /// <summary>
-            /// The editor window of the given form for a new appointment; 1 when accepted. The editor
-            /// window is not among the program's files, so nothing is accepted (0).
+            /// The editor window for a new appointment of the schedule: its start and end (from the
+            /// current full hour, a quarter long) and its subject. When accepted (1) the appointment
+            /// is made at the chosen start and end in the session of Dane and added to it; 0 when
+            /// cancelled or when the end is not after the start.
             /// </summary>
             public static int Wyswietl_Okno(int Tryb, TerminarzDostaw_Ustawienia.Formatki Formatka, DevExpress.XtraScheduler.SchedulerControl Kalendarz, ref DevExpress.Xpo.XPCollection Dane, int Id)
             {
-                return 0;
+                System.DateTime Godzina = System.DateTime.Today.AddHours(System.DateTime.Now.Hour);
+                using (var Okno = new DevExpress.XtraEditors.XtraForm { Text = "Nowy termin", Width = 420, Height = 190, StartPosition = System.Windows.Forms.FormStartPosition.CenterParent })
+                {
+                    var Od = new DevExpress.XtraEditors.DateEdit { EditValue = Godzina, Left = 110, Top = 10, Width = 280 };
+                    var Do = new DevExpress.XtraEditors.DateEdit { EditValue = Godzina.AddMinutes(15), Left = 110, Top = 40, Width = 280 };
+                    var Temat = new DevExpress.XtraEditors.TextEdit { Left = 110, Top = 70, Width = 280 };
+                    foreach (var Pole in new[] { Od, Do }) Pole.Properties.DisplayFormat.FormatString = Pole.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm";
+                    var OK = new DevExpress.XtraEditors.SimpleButton { Text = "OK", Left = 110, Top = 105, Width = 90, DialogResult = System.Windows.Forms.DialogResult.OK };
+                    var Anuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", Left = 208, Top = 105, Width = 90, DialogResult = System.Windows.Forms.DialogResult.Cancel };
+                    Okno.Controls.AddRange(new System.Windows.Forms.Control[] { new System.Windows.Forms.Label { Text = "Początek", Left = 8, Top = 13 }, Od,
+                        new System.Windows.Forms.Label { Text = "Koniec", Left = 8, Top = 43 }, Do, new System.Windows.Forms.Label { Text = "Temat", Left = 8, Top = 73 }, Temat, OK, Anuluj });
+                    Okno.AcceptButton = OK;
+                    Okno.CancelButton = Anuluj;
+                    if (Okno.ShowDialog(Kalendarz?.FindForm()) != System.Windows.Forms.DialogResult.OK || Do.DateTime <= Od.DateTime) return 0;
+                    Dane.Add(new Allemex.Odpady.TerminarzOdbioruKontenerow(Dane.Session) { StartTime = Od.DateTime, EndTime = Do.DateTime, Subject = Temat.Text });
+                    return 1;
+                }
             }
         }
 

@@ -413,7 +413,9 @@ namespace Allemex.Odpady
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // The calendar reads its appointments anew from the reloaded list.
             lista_obiektow?.Reload();
+            Connect();
         }
 
         private System.ComponentModel.IContainer components;

@@ -91,23 +91,33 @@ namespace Allemex
             }
 
             /// <summary>
-            /// The sales program's client list to choose a client of the given list kind from
-            /// (Nowy is the card a new client starts from): 1 when one was chosen, handed back in
-            /// Przekazanie.xKlienci with its document in xDokument. The sales program's list does
-            /// not run here, so nothing is chosen (0).
+            /// The client list (the clients of the program's database, by name, under the title) to
+            /// choose a client from; Nowy, the card a new client starts from, heads it and is stored
+            /// when chosen. 1 when one was chosen, handed back in Przekazanie.xKlienci with the
+            /// document being written (a new one when there is none) in xDokument; 0 when cancelled.
             /// </summary>
             public static int Wywolaj_Klienci_Lista(int Rodzaj, ref Allemex.Odpady.Menu Przekazanie, ref Allemex.Odpady.Klienci Nowy, string Tytul, int Tryb, string Filtr)
             {
-                return 0;
+                var Klienci = new XPCollection<Allemex.Odpady.Klienci>(Baza_Danych).OrderBy(k => k.FullName).Cast<object>().ToList();
+                if (Nowy != null) Klienci.Insert(0, Nowy);
+                using (var Okno = new Allemex.Kontrahenci.Interfejs.OknoWyboruZListy(Tytul.Trim(), nameof(Allemex.Odpady.Klienci.FullName), Klienci.ToArray()))
+                {
+                    if (Okno.ShowDialog() != DialogResult.OK) return 0;
+                    Przekazanie.xKlienci = Okno.Wybrany<Allemex.Odpady.Klienci>();
+                }
+                if (Przekazanie.xKlienci == Nowy) Nowy.Save();
+                Przekazanie.xDokument = Allemex.Odpady.Dokument.AktualnyDokument ?? new Allemex.Odpady.Dokument(Baza_Danych) { Data = DateTime.Now };
+                return 1;
             }
 
             /// <summary>
-            /// The count of equipment definitions of the store for the program number, as the
-            /// sales program's store keeps them; none here, where that store does not run (0).
+            /// The count of the equipment definitions of the program number: the definitions
+            /// (Sprzet_Odpady) whose code begins with it, before the first of the "O83N" separators,
+            /// as the schedule links a document's codes to the equipment cards.
             /// </summary>
             public static int SprawdzDefinicje(string Magazyn, string NrProgramu, ref Allemex.Odpady.Menu Przekazanie)
             {
-                return 0;
+                return new XPCollection<Allemex.Odpady.Sprzet_Odpady>(Baza_Danych).Count(d => d.KodOdpadu != null && d.KodOdpadu.Split("O83N".ToCharArray())[0] == NrProgramu);
             }
         }
 
