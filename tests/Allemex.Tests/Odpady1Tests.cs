@@ -333,7 +333,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void InventoryListAddsADocumentThroughItsWindow()
+        public void InventoryListAddsADocumentWithItsCountedStockLinesThroughItsWindow()
         {
             NaSesji(sesja =>
             {
@@ -350,6 +350,13 @@ namespace Allemex.Tests
                             if (okno == null) return;
                             zegar.Stop();
                             Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "INW/1/2026";
+                            // A surplus of 20 kg at 2.00 and a shortage of 5 kg at 10.00.
+                            foreach (var (nazwa, ksiegowy, policzony, cena) in new[] { ("Złom stalowy", 100m, 120m, 2m), ("Miedź", 30m, 25m, 10m) })
+                            {
+                                Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskDodajPozycje").PerformClick();
+                                var linia = (Inwentaryzacja_Pozycja)Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokPozycji").GetFocusedRow();
+                                linia.NazwaTowaru = nazwa; linia.StanMagazynowy = ksiegowy; linia.StanRzeczywisty = policzony; linia.CenaNetto = cena;
+                            }
                             Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
                         };
                         zegar.Start();
@@ -359,7 +366,9 @@ namespace Allemex.Tests
                         lista.Close();
                     }
                 });
-                Assert.Equal("INW/1/2026", new Session(sesja.DataLayer).Query<Inwentaryzacja>().Single().Numer);
+                var inwentaryzacja = new Session(sesja.DataLayer).Query<Inwentaryzacja>().Single();
+                Assert.Equal(("INW/1/2026", 40m, 50m), (inwentaryzacja.Numer, inwentaryzacja.WartoscPrzychodu, inwentaryzacja.WartoscRozchodu));
+                Assert.Equal(new[] { ("Miedź", -1, 5m), ("Złom stalowy", 1, 20m) }, inwentaryzacja.Pozycje.OrderBy(p => p.NazwaTowaru).Select(p => (p.NazwaTowaru, p.TypOperacji, p.IloscTowaru)));
             });
         }
 
