@@ -279,6 +279,31 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void EmailWindowTakesTheDefaultTemplateAndSendingToAnUnreachableServerFailsAndKeepsItOpen()
+        {
+            var wolny = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            wolny.Start();
+            int port = ((System.Net.IPEndPoint)wolny.LocalEndpoint).Port;
+            wolny.Stop();
+            UiTest.NaSesji(sesja =>
+            {
+                new Allemex.Dodatki.Mail.Model.KontoPocztowe(sesja) { Nazwa = "Biuro", AdresSerwera = "localhost", Port = port, AdresEmail = "biuro@firma.pl", Domyslne = true }.Save();
+                new Szablon_Wiadomosci(sesja) { Temat = "Oferta", Tresc = "Dzień dobry", Domyslny = true }.Save();
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new WiadomoscEmail_Okno { Adresat = "klient@odbiorca.pl" })
+                    {
+                        okno.Show();
+                        Assert.Equal("Oferta", okno.Temat.Text);
+                        Assert.Equal("Dzień dobry", okno.Tresc.Text);
+                        Assert.Throws<System.Net.Mail.SmtpException>(() => UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick());
+                        Assert.True(okno.Visible);
+                    }
+                });
+            });
+        }
+
+        [Fact]
         public void UnitListAddsAUnitThroughTheEditWindowAndListsIt()
         {
             UiTest.NaSesji(sesja => UiTest.OnSta(() =>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.XPath;
@@ -105,6 +106,10 @@ namespace Allemex.Dodatki
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.layoutControlItem12 = new LayoutControlItem();
             this.Temat = new DevExpress.XtraEditors.TextEdit();
+            this.Tresc = new RichEditControl();
+            this.Tresc.Name = "Tresc";
+            this.Tresc.Height = 160;
+            this.layoutControlItem15 = new LayoutControlItem();
             this.layoutControlItem10 = new LayoutControlItem();
             this.PotwierdzeniePrzeczytania = new DevExpress.XtraEditors.CheckEdit();
             this.cmbAdresat = new ComboBoxEdit();
@@ -123,111 +128,118 @@ namespace Allemex.Dodatki
             this.Przycisk_OK.Text = "OK";
             this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
             this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmbKonto.Name = "cmbKonto";
             this.cmbSzablon.Name = "cmbSzablon";
             this.cmbSzablon_Wybierz.Name = "cmbSzablon_Wybierz";
-            this.cmbSzablon_Wybierz.Text = "cmbSzablon Wybierz";
+            this.cmbSzablon_Wybierz.Text = "Wybierz szablon";
             this.cmbKonto_Wybierz.Name = "cmbKonto_Wybierz";
-            this.cmbKonto_Wybierz.Text = "cmbKonto Wybierz";
+            this.cmbKonto_Wybierz.Text = "Wybierz konto";
             this.Przycisk_Dodaj.Name = "Przycisk_Dodaj";
-            this.Przycisk_Dodaj.Text = "Dodaj";
+            this.Przycisk_Dodaj.Text = "Dodaj załącznik";
             this.Przycisk_Usun.Name = "Przycisk_Usun";
-            this.Przycisk_Usun.Text = "Usun";
+            this.Przycisk_Usun.Text = "Usuń załącznik";
             this.Lista.Name = "Lista";
             this.WidokListy.Name = "WidokListy";
             this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.FieldName = "gridColumn1";
-            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.FieldName = "Nazwa";
+            this.gridColumn1.Caption = "Załącznik";
             this.gridColumn1.Visible = true;
             this.gridColumn2.Name = "gridColumn2";
-            this.gridColumn2.FieldName = "gridColumn2";
-            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.FieldName = "Sciezka";
+            this.gridColumn2.Caption = "Plik";
             this.gridColumn2.Visible = true;
             this.Temat.Name = "Temat";
             this.PotwierdzeniePrzeczytania.Name = "PotwierdzeniePrzeczytania";
-            this.PotwierdzeniePrzeczytania.Text = "PotwierdzeniePrzeczytania";
+            this.PotwierdzeniePrzeczytania.Text = "Potwierdzenie przeczytania";
             this.cmbAdresat.Name = "cmbAdresat";
             this.cmbAdresat_Dodaj.Name = "cmbAdresat_Dodaj";
-            this.cmbAdresat_Dodaj.Text = "cmbAdresat Dodaj";
+            this.cmbAdresat_Dodaj.Text = "Dodaj adresata";
             this.DodatkowiAdresaci_Lista.Name = "DodatkowiAdresaci_Lista";
             this.DodatkowiAdresaci_WidokListy.Name = "DodatkowiAdresaci_WidokListy";
             this.gridColumn3.Name = "gridColumn3";
-            this.gridColumn3.FieldName = "gridColumn3";
-            this.gridColumn3.Caption = "gridColumn3";
+            this.gridColumn3.FieldName = "Nazwa";
+            this.gridColumn3.Caption = "Nazwa";
             this.gridColumn3.Visible = true;
             this.gridColumn4.Name = "gridColumn4";
-            this.gridColumn4.FieldName = "gridColumn4";
-            this.gridColumn4.Caption = "gridColumn4";
+            this.gridColumn4.FieldName = "Adres";
+            this.gridColumn4.Caption = "Adres";
             this.gridColumn4.Visible = true;
             this.gridColumn5.Name = "gridColumn5";
-            this.gridColumn5.FieldName = "gridColumn5";
-            this.gridColumn5.Caption = "gridColumn5";
+            this.gridColumn5.FieldName = "Wybrany";
+            this.gridColumn5.Caption = "Wyślij";
+            this.gridColumn5.ColumnEdit = this.repositoryItemCheckEdit1;
             this.gridColumn5.Visible = true;
             this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
             this.Lista.MainView = this.WidokListy;
             this.DodatkowiAdresaci_Lista.MainView = this.DodatkowiAdresaci_WidokListy;
             this.WidokListy.Columns.Add(this.gridColumn1);
             this.WidokListy.Columns.Add(this.gridColumn2);
-            this.WidokListy.Columns.Add(this.gridColumn3);
-            this.WidokListy.Columns.Add(this.gridColumn4);
-            this.WidokListy.Columns.Add(this.gridColumn5);
+            this.DodatkowiAdresaci_WidokListy.Columns.Add(this.gridColumn3);
+            this.DodatkowiAdresaci_WidokListy.Columns.Add(this.gridColumn4);
+            this.DodatkowiAdresaci_WidokListy.Columns.Add(this.gridColumn5);
+            this.WidokListy.OptionsBehavior.Editable = false;
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.layoutControl1.Controls.Add(this.Przycisk_OK);
-            this.layoutControlItem1.Control = this.Przycisk_OK;
-            this.layoutControlItem1.Text = "Przycisk_OK";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
-            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
-            this.layoutControlItem2.Control = this.Przycisk_Anuluj;
-            this.layoutControlItem2.Text = "Przycisk_Anuluj";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
             this.layoutControl1.Controls.Add(this.cmbKonto);
             this.layoutControlItem3.Control = this.cmbKonto;
-            this.layoutControlItem3.Text = "cmbKonto";
+            this.layoutControlItem3.Text = "Konto";
             this.layoutControl1.Root.AddItem(this.layoutControlItem3);
+            this.layoutControl1.Controls.Add(this.cmbKonto_Wybierz);
+            this.layoutControlItem6.Control = this.cmbKonto_Wybierz;
+            this.layoutControlItem6.TextVisible = false;
+            this.layoutControl1.Root.AddItem(this.layoutControlItem6);
             this.layoutControl1.Controls.Add(this.cmbSzablon);
             this.layoutControlItem4.Control = this.cmbSzablon;
-            this.layoutControlItem4.Text = "cmbSzablon";
+            this.layoutControlItem4.Text = "Szablon";
             this.layoutControl1.Root.AddItem(this.layoutControlItem4);
             this.layoutControl1.Controls.Add(this.cmbSzablon_Wybierz);
             this.layoutControlItem5.Control = this.cmbSzablon_Wybierz;
-            this.layoutControlItem5.Text = "cmbSzablon_Wybierz";
+            this.layoutControlItem5.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem5);
-            this.layoutControl1.Controls.Add(this.cmbKonto_Wybierz);
-            this.layoutControlItem6.Control = this.cmbKonto_Wybierz;
-            this.layoutControlItem6.Text = "cmbKonto_Wybierz";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem6);
-            this.layoutControl1.Controls.Add(this.Przycisk_Dodaj);
-            this.layoutControlItem7.Control = this.Przycisk_Dodaj;
-            this.layoutControlItem7.Text = "Przycisk_Dodaj";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem7);
-            this.layoutControl1.Controls.Add(this.Przycisk_Usun);
-            this.layoutControlItem8.Control = this.Przycisk_Usun;
-            this.layoutControlItem8.Text = "Przycisk_Usun";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem8);
-            this.layoutControl1.Controls.Add(this.Lista);
-            this.layoutControlItem9.Control = this.Lista;
-            this.layoutControlItem9.Text = "Lista";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem9);
+            this.layoutControl1.Controls.Add(this.cmbAdresat);
+            this.layoutControlItem10.Control = this.cmbAdresat;
+            this.layoutControlItem10.Text = "Adresat";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem10);
+            this.layoutControl1.Controls.Add(this.cmbAdresat_Dodaj);
+            this.layoutControlItem13.Control = this.cmbAdresat_Dodaj;
+            this.layoutControlItem13.TextVisible = false;
+            this.layoutControl1.Root.AddItem(this.layoutControlItem13);
+            this.layoutControl1.Controls.Add(this.DodatkowiAdresaci_Lista);
+            this.layoutControlItem14.Control = this.DodatkowiAdresaci_Lista;
+            this.layoutControlItem14.Text = "Dodatkowi adresaci";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem14);
             this.layoutControl1.Controls.Add(this.Temat);
             this.layoutControlItem11.Control = this.Temat;
             this.layoutControlItem11.Text = "Temat";
             this.layoutControl1.Root.AddItem(this.layoutControlItem11);
+            this.layoutControl1.Controls.Add(this.Tresc);
+            this.layoutControlItem15.Control = this.Tresc;
+            this.layoutControlItem15.Text = "Treść";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem15);
             this.layoutControl1.Controls.Add(this.PotwierdzeniePrzeczytania);
             this.layoutControlItem12.Control = this.PotwierdzeniePrzeczytania;
-            this.layoutControlItem12.Text = "PotwierdzeniePrzeczytania";
+            this.layoutControlItem12.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem12);
-            this.layoutControl1.Controls.Add(this.cmbAdresat);
-            this.layoutControlItem10.Control = this.cmbAdresat;
-            this.layoutControlItem10.Text = "cmbAdresat";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem10);
-            this.layoutControl1.Controls.Add(this.cmbAdresat_Dodaj);
-            this.layoutControlItem13.Control = this.cmbAdresat_Dodaj;
-            this.layoutControlItem13.Text = "cmbAdresat_Dodaj";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem13);
-            this.layoutControl1.Controls.Add(this.DodatkowiAdresaci_Lista);
-            this.layoutControlItem14.Control = this.DodatkowiAdresaci_Lista;
-            this.layoutControlItem14.Text = "DodatkowiAdresaci_Lista";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem14);
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControlItem9.Control = this.Lista;
+            this.layoutControlItem9.Text = "Załączniki";
+            this.layoutControl1.Root.AddItem(this.layoutControlItem9);
+            this.layoutControl1.Controls.Add(this.Przycisk_Dodaj);
+            this.layoutControlItem7.Control = this.Przycisk_Dodaj;
+            this.layoutControlItem7.TextVisible = false;
+            this.layoutControl1.Root.AddItem(this.layoutControlItem7);
+            this.layoutControl1.Controls.Add(this.Przycisk_Usun);
+            this.layoutControlItem8.Control = this.Przycisk_Usun;
+            this.layoutControlItem8.TextVisible = false;
+            this.layoutControl1.Root.AddItem(this.layoutControlItem8);
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControlItem1.Control = this.Przycisk_OK;
+            this.layoutControlItem1.TextVisible = false;
+            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControlItem2.Control = this.Przycisk_Anuluj;
+            this.layoutControlItem2.TextVisible = false;
+            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
             this.Controls.Add(this.layoutControl1);
             this.Load += new System.EventHandler(this.WiadomoscEmail_Okno_Load);
             this.Przycisk_Dodaj.Click += this.Przycisk_Dodaj_Click;
@@ -238,6 +250,7 @@ namespace Allemex.Dodatki
             this.cmbSzablon_Wybierz.Click += this.cmbSzablon_Wybierz_Click;
             this.cmbAdresat_Dodaj.Click += this.cmbAdresat_Dodaj_Click;
             this.Name = "WiadomoscEmail_Okno";
+            this.Text = "Wiadomość e-mail";
             this.ResumeLayout(false);
         }
 
@@ -299,31 +312,124 @@ namespace Allemex.Dodatki
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
 
         #endregion
+        /// <summary>
+        /// Shows the account (the given one, else the default or first one), the templates with the
+        /// default one chosen, the recipient and the further recipients (all marked when
+        /// WszyscyAdresaci), and the attachments.
+        /// </summary>
         private void WiadomoscEmail_Okno_Load(object sender, System.EventArgs e)
         {
+            if (Sesja == null) Sesja = new UnitOfWork(XpoDefault.DataLayer);
+            if (Adresaci == null) Adresaci = new List<AdresEmail_ViewModel>();
+            if (Zalaczniki == null) Zalaczniki = new List<Zalacznik_ViewModel>();
+            if (Konto == null)
+            {
+                List<KontoPocztowe> konta = new List<KontoPocztowe>(new XPCollection<KontoPocztowe>(Sesja));
+                Konto = konta.Find(k => k.Domyslne) ?? (konta.Count > 0 ? konta[0] : null);
+            }
+            cmbKonto.Text = Konto?.Nazwa;
+            foreach (Szablon_Wiadomosci szablon in Szablon_Wiadomosci.GenerujListe(Sesja)) cmbSzablon.Properties.Items.Add(szablon);
+            Szablon_Wiadomosci.WybierzDomyslny(cmbSzablon);
+            foreach (AdresEmail_ViewModel adres in Adresaci)
+            {
+                cmbAdresat.Properties.Items.Add(adres);
+                if (WszyscyAdresaci) adres.Wybrany = true;
+            }
+            cmbAdresat.Text = Adresat;
+            DodatkowiAdresaci_Lista.DataSource = Adresaci;
+            Lista.DataSource = Zalaczniki;
         }
+        /// <summary>Attaches the files the user picks.</summary>
         private void Przycisk_Dodaj_Click(object sender, System.EventArgs e)
         {
+            using (OpenFileDialog okno = new OpenFileDialog { Multiselect = true, Title = "Dodaj załącznik" })
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK) return;
+                foreach (string plik in okno.FileNames) Zalaczniki.Add(new Zalacznik_ViewModel { Nazwa = System.IO.Path.GetFileName(plik), Sciezka = plik });
+            }
+            Lista.RefreshDataSource();
         }
+        /// <summary>Drops the focused attachment.</summary>
         private void Przycisk_Usun_Click(object sender, System.EventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is Zalacznik_ViewModel zalacznik)) return;
+            Zalaczniki.Remove(zalacznik);
+            Lista.RefreshDataSource();
         }
+        /// <summary>
+        /// Sends the message from the account through its mail server: to the recipient and every
+        /// marked further recipient, with the subject, body, read receipt and attachments.
+        /// </summary>
         private void Przycisk_OK_Click(object sender, System.EventArgs e)
         {
+            if (Konto == null)
+            {
+                XtraMessageBox.Show("Wybierz konto pocztowe.", "Wiadomość e-mail", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            using (System.Net.Mail.MailMessage wiadomosc = new System.Net.Mail.MailMessage())
+            {
+                wiadomosc.From = new System.Net.Mail.MailAddress(Konto.AdresEmail, Konto.NazwaWyswietlana);
+                string glowny = cmbAdresat.SelectedItem is AdresEmail_ViewModel wybrany ? wybrany.Adres : cmbAdresat.Text;
+                if (!string.IsNullOrWhiteSpace(glowny)) wiadomosc.To.Add(glowny.Trim());
+                foreach (AdresEmail_ViewModel adres in Adresaci)
+                    if (adres.Wybrany && adres.Adres != glowny) wiadomosc.To.Add(adres.Adres);
+                if (wiadomosc.To.Count == 0)
+                {
+                    XtraMessageBox.Show("Podaj adresata wiadomości.", "Wiadomość e-mail", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                wiadomosc.Subject = Temat.Text;
+                wiadomosc.Body = Tresc.Text;
+                if (PotwierdzeniePrzeczytania.Checked) wiadomosc.Headers.Add("Disposition-Notification-To", Konto.AdresEmail);
+                foreach (Zalacznik_ViewModel zalacznik in Zalaczniki) wiadomosc.Attachments.Add(new System.Net.Mail.Attachment(zalacznik.Sciezka));
+                using (System.Net.Mail.SmtpClient serwer = new System.Net.Mail.SmtpClient(Konto.AdresSerwera, Konto.Port))
+                {
+                    serwer.EnableSsl = Konto.RodzajSzyfrowania != Mail.ViewModel.RodzajSzyfrowania_ViewModel.None;
+                    if (!string.IsNullOrEmpty(Konto.Login)) serwer.Credentials = new System.Net.NetworkCredential(Konto.Login, Konto.Haslo);
+                    serwer.Send(wiadomosc);
+                }
+            }
+            DialogResult = DialogResult.OK;
+            Close();
         }
+        /// <summary>Puts the chosen template's subject and body into the message.</summary>
         private void cmbSzablon_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (!(cmbSzablon.SelectedItem is Szablon_Wiadomosci szablon)) return;
+            Temat.Text = szablon.Temat;
+            Tresc.Text = szablon.Tresc;
         }
         private void cmbKonto_Wybierz_Click(object sender, EventArgs e)
         {
             using (var lista = new Mail.GUI.KontoPocztowe_Lista())
                 if (lista.ShowDialog() == DialogResult.OK && lista.xModel != null) { Konto = lista.xModel; cmbKonto.Text = Konto.Nazwa; }
         }
+        /// <summary>Chooses the template picked in the templates list.</summary>
         private void cmbSzablon_Wybierz_Click(object sender, EventArgs e)
         {
+            using (Szablon_Wiadomosci_Lista lista = new Szablon_Wiadomosci_Lista())
+            {
+                if (lista.ShowDialog(this) != DialogResult.OK || lista.xModel == null) return;
+                if (!cmbSzablon.Properties.Items.OfType<Szablon_Wiadomosci>().Any(p => p.Id == lista.xModel.Id)) cmbSzablon.Properties.Items.Add(lista.xModel);
+                Szablon_Wiadomosci.Wybierz(cmbSzablon, lista.xModel);
+            }
         }
+        /// <summary>Marks the chosen or typed address (added when new) as a further recipient to send to.</summary>
         private void cmbAdresat_Dodaj_Click(object sender, EventArgs e)
         {
+            string adres = cmbAdresat.SelectedItem is AdresEmail_ViewModel wybrany ? wybrany.Adres : cmbAdresat.Text?.Trim();
+            if (string.IsNullOrEmpty(adres)) return;
+            AdresEmail_ViewModel dodatkowy = Adresaci.Find(a => a.Adres == adres);
+            if (dodatkowy == null)
+            {
+                dodatkowy = new AdresEmail_ViewModel { Nazwa = adres, Adres = adres };
+                Adresaci.Add(dodatkowy);
+                cmbAdresat.Properties.Items.Add(dodatkowy);
+            }
+            dodatkowy.Wybrany = true;
+            cmbAdresat.Text = null;
+            DodatkowiAdresaci_Lista.RefreshDataSource();
         }
     }
 }
