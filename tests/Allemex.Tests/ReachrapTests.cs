@@ -46,6 +46,23 @@ namespace Allemex.Tests
                 finally { Allemex.Program.OknoGlowne = oknoGlowne; }
             });
         }
+        [Fact]
+        public void ReportTreeListsReportWindowsButNotTheirBasesHelpersOrWindowsHandedARecord()
+        {
+            OnSta(() =>
+            {
+                var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                var drzewo = new DevExpress.XtraTreeList.TreeList { KeyFieldName = "ID", ParentFieldName = "IdNadrzednego" };
+                typeof(StacjaDemontazu.OknoGlowne).GetField("Raporty_Drzewo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(glowne, drzewo);
+                Wywolaj(glowne, "UtworzDrzewoRaportow");
+                var klasy = ((System.Collections.Generic.List<Allemex.Dodatki.Interfejs.ElementDrzewa>)drzewo.DataSource).Where(w => w.Okno).Select(w => w.Klasa).ToList();
+                foreach (var raport in new[] { typeof(Raport_UKS_Pozycje), typeof(Raport_OdpadyPrzyjete_BO), typeof(RaportOdpady_StanSredniaCena), typeof(Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista) })
+                    Assert.Contains(raport, klasy);
+                foreach (var inne in new[] { typeof(OknoRaportuBO), typeof(FormularzNotify), typeof(GroupDocuments), typeof(RepozytoriumRaportow), typeof(RaportPDSPozycja_Okno),
+                    typeof(Allemex.DemontazPojazdow.Raporty.frmPodgladWydruku), typeof(Allemex.Dodatki.Raporty.DefinicjaRaportu_Okno), typeof(Raport_KEO_Sprzet) })
+                    Assert.DoesNotContain(inne, klasy);
+            });
+        }
             /// <summary>The windows whose designer code was lost, opened as the main window's report tree opens them.</summary>
         public static TheoryData<Type> OknaZNowymUkladem => new TheoryData<Type>
         {

@@ -357,10 +357,21 @@ namespace StacjaDemontazu
         private void UtworzDrzewoRaportow()
         {
             // Every report window of the program, under a node of its namespace, so that a click on
-            // a report's node opens it.
+            // a report's node opens it. A report window opens by itself and has a report's command
+            // (refresh, generate, print, export); the base windows of other reports, the helpers,
+            // pickers and editors they open, and the windows handed their record or session by the
+            // window that opens them (a card's report, a definition's editor) are no nodes.
+            System.Type[] Typy = typeof(OknoGlowne).Assembly.GetTypes();
+            System.Reflection.BindingFlags Instancja = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+            bool Polecenie(System.Type t) => System.Linq.Enumerable.Any(t.GetFields(Instancja),
+                p => System.Linq.Enumerable.Any(new[] { "Odswiez", "Generuj", "Drukuj", "Wydruk", "Eksport" }, p.Name.Contains));
+            bool Przekazywany(System.Type t) => System.Linq.Enumerable.Any(t.GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly),
+                p => p.CanWrite && (typeof(DevExpress.Xpo.Session).IsAssignableFrom(p.PropertyType) || typeof(DevExpress.Xpo.XPBaseObject).IsAssignableFrom(p.PropertyType))
+                    && t.GetField("<" + p.Name + ">k__BackingField", Instancja) != null);
             System.Collections.Generic.List<ElementDrzewa> Wezly = new System.Collections.Generic.List<ElementDrzewa>();
-            foreach (System.Type Klasa in System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(typeof(OknoGlowne).Assembly.GetTypes(),
-                t => !t.IsAbstract && typeof(Form).IsAssignableFrom(t) && t.Namespace != null && t.Namespace.EndsWith(".Raporty") && t.GetConstructor(System.Type.EmptyTypes) != null),
+            foreach (System.Type Klasa in System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Typy,
+                t => !t.IsAbstract && typeof(Form).IsAssignableFrom(t) && t.Namespace != null && t.Namespace.EndsWith(".Raporty") && t.GetConstructor(System.Type.EmptyTypes) != null
+                    && !System.Linq.Enumerable.Any(Typy, o => o.BaseType == t) && Polecenie(t) && !Przekazywany(t)),
                 t => t.Namespace + "." + t.Name))
             {
                 if (!Wezly.Exists(w => w.NazwaWezla == Klasa.Namespace))
