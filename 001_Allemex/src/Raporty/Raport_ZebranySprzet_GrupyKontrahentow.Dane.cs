@@ -118,6 +118,23 @@ namespace Allemex.Raporty
     /// <summary>The report generator's own Access database (its file at Program.SciezkaDostepuDoBazy).</summary>
     public static class Konfigurator_BazyDanych
     {
+        /// <summary>
+        /// An OLE DB connection through the provider its connection string names. A provider not
+        /// registered on this machine (as none is where the system has no OLE DB) fails with the
+        /// error that .NET gives for it, before a connection exists whose finalizer would fail
+        /// again on the finalizer thread.
+        /// </summary>
+        public static OleDbConnection Polaczenie(string CiagPolaczenia)
+        {
+            string Dostawca = Convert.ToString(new System.Data.Common.DbConnectionStringBuilder { ConnectionString = CiagPolaczenia }["Provider"]);
+            using (Microsoft.Win32.RegistryKey Klucz = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(Dostawca + "\\CLSID"))
+            {
+                if (Klucz == null)
+                    throw new InvalidOperationException("The '" + Dostawca + "' provider is not registered on the local machine.");
+            }
+            return new OleDbConnection(CiagPolaczenia);
+        }
+
         public class Modyfikacja
         {
             readonly string Sciezka;
@@ -127,7 +144,7 @@ namespace Allemex.Raporty
             /// <summary>The query on the file, its "?" taking the values in order.</summary>
             public OleDbDataAdapter OpenQuery(string Zapytanie, params object[] Wartosci)
             {
-                var Polecenie = new OleDbCommand(Zapytanie, new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Sciezka));
+                var Polecenie = new OleDbCommand(Zapytanie, Polaczenie("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Sciezka));
                 foreach (object Wartosc in Wartosci)
                     Polecenie.Parameters.AddWithValue("?", Wartosc);
                 return new OleDbDataAdapter(Polecenie);

@@ -40,12 +40,12 @@ namespace Allemex.Raporty
 
         /// <summary>
         /// Reads every table of an Access database file into a data set, each under its own name;
-        /// without the Access database engine the connection fails as a missing server does.
+        /// without the Access database engine its provider is not registered and the connection fails.
         /// </summary>
         public static DataSet MdbToData(string Plik)
         {
             DataSet Dane = new DataSet();
-            using (OleDbConnection Polaczenie = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.16.0; Data Source=" + Plik + ";Persist Security Info=False;"))
+            using (OleDbConnection Polaczenie = Konfigurator_BazyDanych.Polaczenie("Provider=Microsoft.ACE.OLEDB.16.0; Data Source=" + Plik + ";Persist Security Info=False;"))
             {
                 Polaczenie.Open();
                 DataTable Tabele = Polaczenie.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
