@@ -1,6 +1,8 @@
 using System;
+using System.Reflection;
 using Allemex.Raporty;
 using Xunit;
+using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
@@ -19,6 +21,27 @@ namespace Allemex.Tests
             // A connection that failed in its constructor would throw again from its finalizer and end the process.
             GC.Collect();
             GC.WaitForPendingFinalizers();
+        }
+
+        [Fact]
+        public void LevelsPanelShowsTheRequiredLevelsOfTheChosenYear()
+        {
+            OnSta(() =>
+            {
+                var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                var rok = new DevExpress.XtraEditors.SpinEdit();
+                var odzysk = new DevExpress.XtraEditors.LabelControl();
+                var recykling = new DevExpress.XtraEditors.LabelControl();
+                foreach (var pole in new (string, object)[] { ("RokEwidencji", rok), ("Odzysk_Info", odzysk), ("Recykling_Info", recykling) })
+                    typeof(StacjaDemontazu.OknoGlowne).GetField(pole.Item1, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(glowne, pole.Item2);
+                var odswiez = typeof(StacjaDemontazu.OknoGlowne).GetMethod("PoziomyOdzysku_Odswiez_OpenLink", BindingFlags.Instance | BindingFlags.NonPublic);
+                rok.EditValue = 2014;
+                odswiez.Invoke(glowne, new object[] { null, null });
+                Assert.Equal(("Odzysk: 85 %", "Recykling: 80 %"), (odzysk.Text, recykling.Text));
+                rok.EditValue = 2024;
+                odswiez.Invoke(glowne, new object[] { null, null });
+                Assert.Equal(("Odzysk: 95 %", "Recykling: 85 %"), (odzysk.Text, recykling.Text));
+            });
         }
     }
 }
