@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using Allemex.Raporty;
 using Xunit;
@@ -42,6 +43,26 @@ namespace Allemex.Tests
                 odswiez.Invoke(glowne, new object[] { null, null });
                 Assert.Equal(("Odzysk: 95 %", "Recykling: 85 %"), (odzysk.Text, recykling.Text));
             });
+        }
+
+        [Fact]
+        public void ReportGeneratorStampsANewDefinitionAndItsQueryFailsAsWithoutTheServer()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var definicja = new Allemex.Dodatki.Raporty.DefinicjaRaportu(sesja) { Nazwa = "Przyjęcia", Zapytanie = "SELECT * FROM Odpady_PZ" };
+                definicja.Save();
+                Assert.Equal(DateTime.Today, definicja.DataUtworzenia.Date);
+                Assert.Equal(DateTime.Today, definicja.DataModyfikacji.Date);
+                using (var lista = new Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista())
+                {
+                    lista.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((Allemex.Dodatki.Raporty.DefinicjaRaportu)widok.GetRow(i)).Id == definicja.Id);
+                    foreach (var generuj in new[] { "MenuGenerujRaport_Pivot", "MenuGenerujRaport_Grid" })
+                        Assert.Throws<DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException>(() => Field<DevExpress.XtraBars.BarButtonItem>(lista, generuj).PerformClick());
+                }
+            }));
         }
     }
 }

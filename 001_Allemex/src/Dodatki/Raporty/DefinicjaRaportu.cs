@@ -32,11 +32,21 @@ namespace Allemex.Dodatki.Raporty
         {
         }
 
+        /// <summary>A new definition gets its identifier and is stamped as made now by the signed-in user.</summary>
         public override void AfterConstruction()
         {
+            base.AfterConstruction();
+            UUID = Guid.NewGuid().ToString();
+            DataUtworzenia = DateTime.Now;
+            Utworzyl = Uzytkownik.Zalogowany?.Nazwa;
         }
+
+        /// <summary>Each save stamps the definition as modified now by the signed-in user.</summary>
         protected override void OnSaving()
         {
+            base.OnSaving();
+            DataModyfikacji = DateTime.Now;
+            Zmodyfikowal = Uzytkownik.Zalogowany?.Nazwa;
         }
 
         /// <summary>

@@ -73,10 +73,40 @@ namespace Allemex.Dodatki.Raporty
 
         private void MenuGenerujRaport_Pivot_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Generuj(true);
         }
 
         private void MenuGenerujRaport_Grid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Generuj(false);
+        }
+
+        /// <summary>
+        /// Runs the focused definition's query on the program's database and shows its rows on a tab
+        /// named after the definition, in a pivot table or a list laid out as the definition keeps
+        /// them. A query that fails (no database server) stops here with its error.
+        /// </summary>
+        private void Generuj(bool Przestawna)
+        {
+            if (!(WidokListy.GetFocusedRow() is DefinicjaRaportu x)) return;
+            System.Data.DataTable Wynik = Allemex.Odpady.SQL.Table(x.Zapytanie);
+            XtraForm Okno = new XtraForm { Text = x.Nazwa };
+            if (Przestawna)
+            {
+                DevExpress.XtraPivotGrid.PivotGridControl Tabela = new DevExpress.XtraPivotGrid.PivotGridControl { Dock = DockStyle.Fill, DataSource = Wynik };
+                Tabela.RetrieveFields();
+                x.ZaladujUstawienia_PivotGrid(Tabela);
+                Okno.Controls.Add(Tabela);
+            }
+            else
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView Widok = new DevExpress.XtraGrid.Views.Grid.GridView();
+                DevExpress.XtraGrid.GridControl Siatka = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill, MainView = Widok, DataSource = Wynik };
+                Widok.PopulateColumns();
+                x.ZaladujUstawienia_GridView(Widok);
+                Okno.Controls.Add(Siatka);
+            }
+            Allemex.Program.OtworzOknoNaKarcie(Okno);
         }
 
         /// <summary>The report definition editor on a new definition (x null) or on x, in a unit of work of its own.</summary>
@@ -117,13 +147,13 @@ namespace Allemex.Dodatki.Raporty
             this.SuspendLayout();
             this.bar1.BarName = "bar1";
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.Przycisk_Dodaj.Name = "Przycisk_Dodaj";
             this.Przycisk_Dodaj.Caption = "Dodaj";
             this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
             this.Przycisk_Modyfikuj.Caption = "Modyfikuj";
             this.Przycisk_Usun.Name = "Przycisk_Usun";
-            this.Przycisk_Usun.Caption = "Usun";
+            this.Przycisk_Usun.Caption = "Usuń";
             this.MenuEksportuj.Name = "MenuEksportuj";
             this.MenuEksportuj.Caption = "Eksportuj";
             this.Lista.Name = "Lista";
@@ -149,11 +179,11 @@ namespace Allemex.Dodatki.Raporty
             this.colOpis.Caption = "Opis";
             this.colOpis.Visible = true;
             this.barSubItem1.Name = "barSubItem1";
-            this.barSubItem1.Caption = "barSubItem1";
+            this.barSubItem1.Caption = "Generuj raport";
             this.MenuGenerujRaport_Pivot.Name = "MenuGenerujRaport_Pivot";
-            this.MenuGenerujRaport_Pivot.Caption = "GenerujRaport Pivot";
+            this.MenuGenerujRaport_Pivot.Caption = "Tabela przestawna";
             this.MenuGenerujRaport_Grid.Name = "MenuGenerujRaport_Grid";
-            this.MenuGenerujRaport_Grid.Caption = "GenerujRaport Grid";
+            this.MenuGenerujRaport_Grid.Caption = "Lista";
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.Columns.Add(this.colId);
             this.WidokListy.Columns.Add(this.colDataUtworzenia);
@@ -175,9 +205,9 @@ namespace Allemex.Dodatki.Raporty
             this.PaskiNarzedzi.Items.Add(this.barSubItem1);
             this.bar1.AddItem(this.barSubItem1);
             this.PaskiNarzedzi.Items.Add(this.MenuGenerujRaport_Pivot);
-            this.bar1.AddItem(this.MenuGenerujRaport_Pivot);
+            this.barSubItem1.AddItem(this.MenuGenerujRaport_Pivot);
             this.PaskiNarzedzi.Items.Add(this.MenuGenerujRaport_Grid);
-            this.bar1.AddItem(this.MenuGenerujRaport_Grid);
+            this.barSubItem1.AddItem(this.MenuGenerujRaport_Grid);
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.Lista);
             this.Load += new System.EventHandler(this.DefinicjaRaportu_Lista_Load);
