@@ -159,9 +159,12 @@ namespace Allemex.Tests
                 {
                     var obsluga = okno.GetType().GetMethod("Raport_ZebranySprzet_GrupyKontrahentow_Shown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                     var blad = Assert.Throws<System.Reflection.TargetInvocationException>(() => obsluga.Invoke(okno, new object[] { okno, EventArgs.Empty }));
-                    Assert.IsType<NotImplementedException>(blad.InnerException);
-                    Assert.Contains("OleDb", blad.InnerException.Message);
+                    Assert.IsType<InvalidOperationException>(blad.InnerException);
+                    Assert.Equal("The 'Microsoft.Jet.OLEDB.4.0' provider is not registered on the local machine.", blad.InnerException.Message);
                 }
+                // A connection that failed in its constructor would throw again from its finalizer and end the process.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
             });
         }
 
