@@ -589,9 +589,15 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void WasteCodeWindowStaysBehindTheLicenceCheck()
+        public void WasteCodeWindowOpensOnlyWhileTheWasteRecordsModuleIsOn()
         {
-            UiTest.OnSta(() => Assert.Throws<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(() => new xKodOdpadu_Okno()));
+            UiTest.OnSta(() =>
+            {
+                new xKodOdpadu_Okno().Dispose();
+                Allemex.Dodatki.Moduly.BRAK_EWIDENCJI = true;
+                try { Assert.Throws<InvalidOperationException>(() => new xKodOdpadu_Okno()); }
+                finally { Allemex.Dodatki.Moduly.BRAK_EWIDENCJI = false; }
+            });
         }
 
         [Fact]
