@@ -37,7 +37,7 @@ namespace Allemex.Dokumenty
 
         public WniosekDPR() : base() { }
         public WniosekDPR(DevExpress.Xpo.Session session) : base(session) { }
-        public override void AfterConstruction() { base.AfterConstruction(); }
+        public override void AfterConstruction() { base.AfterConstruction(); DataWniosku = DateTime.Today; }
 
         [Key(true)]
         public int Id { get => fId; set => SetPropertyValue<int>(nameof(Id), ref fId, value); }

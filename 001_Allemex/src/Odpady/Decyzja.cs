@@ -97,7 +97,7 @@ namespace Allemex.Odpady
 
 		public override void AfterConstruction() 
 		{	
-
+			DataWydania = DateTime.Today;
 		}
 
 		public override string ToString()

@@ -122,6 +122,14 @@ namespace Allemex.Odpady
             Dane.Reload();
         }
 
+        /// <summary>A decision added or changed in the list's cells is stored at once.</summary>
+        private void WidokListy_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (!(WidokListy.GetRow(e.RowHandle) is Decyzja x)) return;
+            x.Save();
+            if (x.Session is UnitOfWork uow) uow.CommitChanges();
+        }
+
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
             WCentrum.Formatka_ListaDecyzji_Okno.DodajDecyzje();
@@ -346,6 +354,7 @@ namespace Allemex.Odpady
             this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
             this.PrzyciskUsun.ItemClick += this.PrzyciskUsun_ItemClick;
             this.Lista.DoubleClick += this.Lista_DoubleClick;
+            this.WidokListy.CellValueChanged += this.WidokListy_CellValueChanged;
             this.MenuImportuj_WybranaBaza.ItemClick += this.MenuImportuj_WybranaBaza_ItemClick;
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.Name = "ListaDecyzjiOkno";

@@ -66,6 +66,7 @@ namespace Allemex.Dokumenty.ZSEiE
         public override void AfterConstruction()
         {
             base.AfterConstruction();
+            DataWystawienia = DateTime.Today;
         }
 
         [Key(true)]
