@@ -52,6 +52,31 @@ namespace Allemex.Dodatki.BDO
             public string Komunikat { get; set; }
         }
 
+        /// <summary>A page of the waste transfer cards (KPO) found.</summary>
+        public class ListaKPO
+        {
+            public List<KPO_ViewModel> DaneLista { get; set; } = new List<KPO_ViewModel>();
+        }
+
+        /// <summary>
+        /// The waste transfer cards (KPO) of the register, asked for as the KPOK cards are: the
+        /// register is not reachable here, so every call answers with no data and ZSinBDO_Blad3.
+        /// </summary>
+        public static class PobieranieKPO
+        {
+            /// <summary>Searches the cards by period (or year), number, contractor (NIP, register number, name), waste codes and the roles searched in.</summary>
+            public static Odpowiedz<ListaKPO> PobierzKPOWidok(DateTime DataOd, DateTime DataDo, decimal Rok, string NumerKarty, string NIP, string NumerRejestrowy, string Nazwa, string[] KodyOdpadow, bool JakoPrzekazujacy, bool JakoTransportujacy, bool JakoPrzejmujacy)
+            {
+                return new Odpowiedz<ListaKPO> { Komunikat = LokalizacjaString.ZSinBDO_Blad3 };
+            }
+
+            /// <summary>Runs an operation of the card kpoId in the register (its printout, confirmation, rejection, receipt or transport confirmation, its object's data).</summary>
+            public static Odpowiedz<KPO_ViewModel> Wykonaj(string Operacja, string kpoId)
+            {
+                return new Odpowiedz<KPO_ViewModel> { Komunikat = LokalizacjaString.ZSinBDO_Blad3 };
+            }
+        }
+
         public static class PobieranieKPOK
         {
             private static Odpowiedz<T> Niedostepny<T>() where T : class

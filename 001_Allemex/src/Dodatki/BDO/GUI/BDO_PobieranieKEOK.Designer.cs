@@ -172,6 +172,7 @@ namespace Allemex.Dodatki.BDO.GUI
             this.CancelButton = this.Przycisk_Anuluj;
             this.Controls.Add(this.layoutControl1);
             this.Name = "BDO_PobieranieKEOK";
+            this.Text = "Pobieranie kart ewidencji odpadów komunalnych (KEOK)";
             this.layoutControl1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -100,8 +100,15 @@ namespace Allemex.Dodatki.BDO.GUI
         {
             try
             {
-                // With no site selected, SelectedItem is null. The exception is caught below and
-                // shown to the user.
+                // No site is known before the register lists them: the register is asked for the
+                // sites, and its failure is caught below and shown to the user.
+                if (cmbMiejsceDzialalnosci.SelectedItem == null && (MiejscaDzialalnosci == null || MiejscaDzialalnosci.Count == 0))
+                    MiejscaDzialalnosci = Allemex.Odpady.GUI.Raporty.BDO.BDO_DostepneDane.PobierzMiejscaDzialalnosci();
+                if (cmbMiejsceDzialalnosci.SelectedItem == null)
+                {
+                    Helpers.ShowInfoError("Wybierz miejsce działalności.", @"Informacja");
+                    return;
+                }
                 string SymbolOddzialu = cmbMiejsceDzialalnosci.SelectedItem.ToString();
                 string SymbolGminy = cmbGmina.EditValue.ToString();
 

@@ -293,388 +293,85 @@ namespace Allemex.Dodatki.BDO.GUI
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.layoutControl1 = new LayoutControl();
-            this.Przycisk_OK = new SimpleButton();
-            this.Przycisk_Anuluj = new SimpleButton();
-            this.layoutControlItem2 = new LayoutControlItem();
-            this.layoutControlItem1 = new LayoutControlItem();
-            this.layoutControlItem3 = new LayoutControlItem();
+            this.Root = new LayoutControlGroup();
             this.Lista = new GridControl();
             this.WidokListy = new GridView();
-            this.Przycisk_Pobierz = new SimpleButton();
-            this.layoutControlItem5 = new LayoutControlItem();
-            this.layoutControlItem6 = new LayoutControlItem();
-            this.cmbKontekst = new ImageComboBoxEdit();
+            this.cmbTypOkresu = new ImageComboBoxEdit();
             this.DataOd = new DateEdit();
-            this.layoutControlItem7 = new LayoutControlItem();
+            this.DataDo = new DateEdit();
+            this.Rok = new SpinEdit();
+            this.NumerKarty = new TextEdit();
+            this.KodOdpadu = new TextEdit();
+            this.Kontrahent_Nazwa = new TextEdit();
+            this.Kontrahent_NIP = new TextEdit();
+            this.NumerRejestrowy = new TextEdit();
             this.searchInSenders = new CheckEdit();
             this.searchInCarriers = new CheckEdit();
             this.searchInReceivers = new CheckEdit();
-            this.DataDo = new DateEdit();
-            this.layoutControlItem4 = new LayoutControlItem();
-            this.layoutControlItem9 = new LayoutControlItem();
-            this.layoutControlItem8 = new LayoutControlItem();
-            this.layoutControlItem10 = new LayoutControlItem();
-            this.layoutControlItem11 = new LayoutControlItem();
-            this.col_cardNumber = new GridColumn();
-            this.col_cardStatus = new GridColumn();
-            this.col_plannedTransportTime = new GridColumn();
-            this.col_wasteCode = new GridColumn();
-            this.col_vehicleRegNumber = new GridColumn();
-            this.col_senderName = new GridColumn();
-            this.col_receiverName = new GridColumn();
-            this.gridColumn8 = new GridColumn();
-            this.gridColumn9 = new GridColumn();
-            this.gridColumn10 = new GridColumn();
-            this.gridColumn11 = new GridColumn();
+            this.Przycisk_Pobierz = new SimpleButton();
             this.Przycisk_PobierzWydruk = new SimpleButton();
             this.Przycisk_PobierzPotwierdzenia = new SimpleButton();
-            this.layoutControlItem12 = new LayoutControlItem();
-            this.layoutControlItem13 = new LayoutControlItem();
-            this.gridColumn1 = new GridColumn();
-            this.gridColumn2 = new GridColumn();
-            this.gridColumn3 = new GridColumn();
-            this.Ustawienia_Pobieraj_MiejscaDzialanosci = new CheckEdit();
-            this.layoutControlItem14 = new LayoutControlItem();
-            this.gridColumn4 = new GridColumn();
-            this.gridColumn5 = new GridColumn();
-            this.Przycisk_Odrzuc = new SimpleButton();
-            this.Kontener_Przycisk_Odrzuc = new LayoutControlItem();
-            this.gridColumn6 = new GridColumn();
-            this.gridColumn7 = new GridColumn();
-            this.gridColumn12 = new GridColumn();
-            this.Przycisk_PobierzJSON = new SimpleButton();
-            this.layoutControlItem15 = new LayoutControlItem();
-            this.cmbTypOkresu = new ImageComboBoxEdit();
-            this.layoutControlItem16 = new LayoutControlItem();
-            this.Kontrahent_NIP = new TextEdit();
-            this.Kontrahent_Nazwa = new TextEdit();
-            this.layoutControlItem17 = new LayoutControlItem();
-            this.layoutControlItem18 = new LayoutControlItem();
-            this.NumerRejestrowy = new TextEdit();
-            this.layoutControlItem19 = new LayoutControlItem();
-            this.NumerKarty = new TextEdit();
-            this.layoutControlItem20 = new LayoutControlItem();
             this.Przycisk_PotwierdzPrzejecie = new SimpleButton();
-            this.Kontener_Przycisk_PotwierdzPrzejecie = new LayoutControlItem();
             this.Przycisk_PotwierdzTransport = new SimpleButton();
-            this.Kontener_Przycisk_PotwierdzTransport = new LayoutControlItem();
-            this.layoutControlItem21 = new LayoutControlItem();
-            this.gridColumn13 = new GridColumn();
-            this.gridColumn14 = new GridColumn();
-            this.KodOdpadu = new TextEdit();
-            this.layoutControlItem22 = new LayoutControlItem();
-            this.gridColumn15 = new GridColumn();
-            this.Ustawienia_CzasOpoznienia = new SpinEdit();
-            this.layoutControlItem23 = new LayoutControlItem();
-            this.WidokListy_Eksportuj_XLSX = new SimpleButton();
-            this.layoutControlItem24 = new LayoutControlItem();
-            this.gridColumn16 = new GridColumn();
-            this.gridColumn17 = new GridColumn();
-            this.Rok = new SpinEdit();
-            this.gridColumn18 = new GridColumn();
+            this.Przycisk_Odrzuc = new SimpleButton();
             this.Przycisk_PobierzDaneObiektu = new SimpleButton();
-            this.searchLookUpEdit1View = new GridView();
-            this.gridColumn19 = new GridColumn();
-            this.gridColumn20 = new GridColumn();
-            this.gridColumn21 = new GridColumn();
+            this.Przycisk_PobierzJSON = new SimpleButton();
+            this.WidokListy_Eksportuj_XLSX = new SimpleButton();
+            this.Przycisk_OK = new SimpleButton();
+            this.Przycisk_Anuluj = new SimpleButton();
             this.SuspendLayout();
-            this.layoutControl1.Name = "layoutControl1";
-            this.Przycisk_OK.Name = "Przycisk_OK";
-            this.Przycisk_OK.Text = "OK";
-            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
-            this.Przycisk_Anuluj.Text = "Anuluj";
-            this.Lista.Name = "Lista";
-            this.WidokListy.Name = "WidokListy";
-            this.Przycisk_Pobierz.Name = "Przycisk_Pobierz";
-            this.Przycisk_Pobierz.Text = "Pobierz";
-            this.cmbKontekst.Name = "cmbKontekst";
-            this.DataOd.Name = "DataOd";
-            this.searchInSenders.Name = "searchInSenders";
-            this.searchInSenders.Text = "searchInSenders";
-            this.searchInCarriers.Name = "searchInCarriers";
-            this.searchInCarriers.Text = "searchInCarriers";
-            this.searchInReceivers.Name = "searchInReceivers";
-            this.searchInReceivers.Text = "searchInReceivers";
-            this.DataDo.Name = "DataDo";
-            this.col_cardNumber.Name = "col_cardNumber";
-            this.col_cardNumber.FieldName = "_cardNumber";
-            this.col_cardNumber.Caption = "_cardNumber";
-            this.col_cardNumber.Visible = true;
-            this.col_cardStatus.Name = "col_cardStatus";
-            this.col_cardStatus.FieldName = "_cardStatus";
-            this.col_cardStatus.Caption = "_cardStatus";
-            this.col_cardStatus.Visible = true;
-            this.col_plannedTransportTime.Name = "col_plannedTransportTime";
-            this.col_plannedTransportTime.FieldName = "_plannedTransportTime";
-            this.col_plannedTransportTime.Caption = "_plannedTransportTime";
-            this.col_plannedTransportTime.Visible = true;
-            this.col_wasteCode.Name = "col_wasteCode";
-            this.col_wasteCode.FieldName = "_wasteCode";
-            this.col_wasteCode.Caption = "_wasteCode";
-            this.col_wasteCode.Visible = true;
-            this.col_vehicleRegNumber.Name = "col_vehicleRegNumber";
-            this.col_vehicleRegNumber.FieldName = "_vehicleRegNumber";
-            this.col_vehicleRegNumber.Caption = "_vehicleRegNumber";
-            this.col_vehicleRegNumber.Visible = true;
-            this.col_senderName.Name = "col_senderName";
-            this.col_senderName.FieldName = "_senderName";
-            this.col_senderName.Caption = "_senderName";
-            this.col_senderName.Visible = true;
-            this.col_receiverName.Name = "col_receiverName";
-            this.col_receiverName.FieldName = "_receiverName";
-            this.col_receiverName.Caption = "_receiverName";
-            this.col_receiverName.Visible = true;
-            this.gridColumn8.Name = "gridColumn8";
-            this.gridColumn8.FieldName = "gridColumn8";
-            this.gridColumn8.Caption = "gridColumn8";
-            this.gridColumn8.Visible = true;
-            this.gridColumn9.Name = "gridColumn9";
-            this.gridColumn9.FieldName = "gridColumn9";
-            this.gridColumn9.Caption = "gridColumn9";
-            this.gridColumn9.Visible = true;
-            this.gridColumn10.Name = "gridColumn10";
-            this.gridColumn10.FieldName = "gridColumn10";
-            this.gridColumn10.Caption = "gridColumn10";
-            this.gridColumn10.Visible = true;
-            this.gridColumn11.Name = "gridColumn11";
-            this.gridColumn11.FieldName = "gridColumn11";
-            this.gridColumn11.Caption = "gridColumn11";
-            this.gridColumn11.Visible = true;
-            this.Przycisk_PobierzWydruk.Name = "Przycisk_PobierzWydruk";
-            this.Przycisk_PobierzWydruk.Text = "PobierzWydruk";
-            this.Przycisk_PobierzPotwierdzenia.Name = "Przycisk_PobierzPotwierdzenia";
-            this.Przycisk_PobierzPotwierdzenia.Text = "PobierzPotwierdzenia";
-            this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.FieldName = "gridColumn1";
-            this.gridColumn1.Caption = "gridColumn1";
-            this.gridColumn1.Visible = true;
-            this.gridColumn2.Name = "gridColumn2";
-            this.gridColumn2.FieldName = "gridColumn2";
-            this.gridColumn2.Caption = "gridColumn2";
-            this.gridColumn2.Visible = true;
-            this.gridColumn3.Name = "gridColumn3";
-            this.gridColumn3.FieldName = "gridColumn3";
-            this.gridColumn3.Caption = "gridColumn3";
-            this.gridColumn3.Visible = true;
-            this.Ustawienia_Pobieraj_MiejscaDzialanosci.Name = "Ustawienia_Pobieraj_MiejscaDzialanosci";
-            this.Ustawienia_Pobieraj_MiejscaDzialanosci.Text = "Ustawienia Pobieraj MiejscaDzialanosci";
-            this.gridColumn4.Name = "gridColumn4";
-            this.gridColumn4.FieldName = "gridColumn4";
-            this.gridColumn4.Caption = "gridColumn4";
-            this.gridColumn4.Visible = true;
-            this.gridColumn5.Name = "gridColumn5";
-            this.gridColumn5.FieldName = "gridColumn5";
-            this.gridColumn5.Caption = "gridColumn5";
-            this.gridColumn5.Visible = true;
-            this.Przycisk_Odrzuc.Name = "Przycisk_Odrzuc";
-            this.Przycisk_Odrzuc.Text = "Odrzuc";
-            this.gridColumn6.Name = "gridColumn6";
-            this.gridColumn6.FieldName = "gridColumn6";
-            this.gridColumn6.Caption = "gridColumn6";
-            this.gridColumn6.Visible = true;
-            this.gridColumn7.Name = "gridColumn7";
-            this.gridColumn7.FieldName = "gridColumn7";
-            this.gridColumn7.Caption = "gridColumn7";
-            this.gridColumn7.Visible = true;
-            this.gridColumn12.Name = "gridColumn12";
-            this.gridColumn12.FieldName = "gridColumn12";
-            this.gridColumn12.Caption = "gridColumn12";
-            this.gridColumn12.Visible = true;
-            this.Przycisk_PobierzJSON.Name = "Przycisk_PobierzJSON";
-            this.Przycisk_PobierzJSON.Text = "PobierzJSON";
-            this.cmbTypOkresu.Name = "cmbTypOkresu";
-            this.Kontrahent_NIP.Name = "Kontrahent_NIP";
-            this.Kontrahent_Nazwa.Name = "Kontrahent_Nazwa";
-            this.NumerRejestrowy.Name = "NumerRejestrowy";
-            this.NumerKarty.Name = "NumerKarty";
-            this.Przycisk_PotwierdzPrzejecie.Name = "Przycisk_PotwierdzPrzejecie";
-            this.Przycisk_PotwierdzPrzejecie.Text = "PotwierdzPrzejecie";
-            this.Przycisk_PotwierdzTransport.Name = "Przycisk_PotwierdzTransport";
-            this.Przycisk_PotwierdzTransport.Text = "PotwierdzTransport";
-            this.gridColumn13.Name = "gridColumn13";
-            this.gridColumn13.FieldName = "gridColumn13";
-            this.gridColumn13.Caption = "gridColumn13";
-            this.gridColumn13.Visible = true;
-            this.gridColumn14.Name = "gridColumn14";
-            this.gridColumn14.FieldName = "gridColumn14";
-            this.gridColumn14.Caption = "gridColumn14";
-            this.gridColumn14.Visible = true;
-            this.KodOdpadu.Name = "KodOdpadu";
-            this.gridColumn15.Name = "gridColumn15";
-            this.gridColumn15.FieldName = "gridColumn15";
-            this.gridColumn15.Caption = "gridColumn15";
-            this.gridColumn15.Visible = true;
-            this.Ustawienia_CzasOpoznienia.Name = "Ustawienia_CzasOpoznienia";
-            this.WidokListy_Eksportuj_XLSX.Name = "WidokListy_Eksportuj_XLSX";
-            this.WidokListy_Eksportuj_XLSX.Text = "WidokListy Eksportuj XLSX";
-            this.gridColumn16.Name = "gridColumn16";
-            this.gridColumn16.FieldName = "gridColumn16";
-            this.gridColumn16.Caption = "gridColumn16";
-            this.gridColumn16.Visible = true;
-            this.gridColumn17.Name = "gridColumn17";
-            this.gridColumn17.FieldName = "gridColumn17";
-            this.gridColumn17.Caption = "gridColumn17";
-            this.gridColumn17.Visible = true;
-            this.Rok.Name = "Rok";
-            this.gridColumn18.Name = "gridColumn18";
-            this.gridColumn18.FieldName = "gridColumn18";
-            this.gridColumn18.Caption = "gridColumn18";
-            this.gridColumn18.Visible = true;
-            this.Przycisk_PobierzDaneObiektu.Name = "Przycisk_PobierzDaneObiektu";
-            this.Przycisk_PobierzDaneObiektu.Text = "PobierzDaneObiektu";
-            this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
-            this.gridColumn19.Name = "gridColumn19";
-            this.gridColumn19.FieldName = "gridColumn19";
-            this.gridColumn19.Caption = "gridColumn19";
-            this.gridColumn19.Visible = true;
-            this.gridColumn20.Name = "gridColumn20";
-            this.gridColumn20.FieldName = "gridColumn20";
-            this.gridColumn20.Caption = "gridColumn20";
-            this.gridColumn20.Visible = true;
-            this.gridColumn21.Name = "gridColumn21";
-            this.gridColumn21.FieldName = "gridColumn21";
-            this.gridColumn21.Caption = "gridColumn21";
-            this.gridColumn21.Visible = true;
             this.Lista.MainView = this.WidokListy;
-            this.WidokListy.Columns.Add(this.col_cardNumber);
-            this.WidokListy.Columns.Add(this.col_cardStatus);
-            this.WidokListy.Columns.Add(this.col_plannedTransportTime);
-            this.WidokListy.Columns.Add(this.col_wasteCode);
-            this.WidokListy.Columns.Add(this.col_vehicleRegNumber);
-            this.WidokListy.Columns.Add(this.col_senderName);
-            this.WidokListy.Columns.Add(this.col_receiverName);
-            this.WidokListy.Columns.Add(this.gridColumn8);
-            this.WidokListy.Columns.Add(this.gridColumn9);
-            this.WidokListy.Columns.Add(this.gridColumn10);
-            this.WidokListy.Columns.Add(this.gridColumn11);
-            this.WidokListy.Columns.Add(this.gridColumn1);
-            this.WidokListy.Columns.Add(this.gridColumn2);
-            this.WidokListy.Columns.Add(this.gridColumn3);
-            this.WidokListy.Columns.Add(this.gridColumn4);
-            this.WidokListy.Columns.Add(this.gridColumn5);
-            this.WidokListy.Columns.Add(this.gridColumn6);
-            this.WidokListy.Columns.Add(this.gridColumn7);
-            this.WidokListy.Columns.Add(this.gridColumn12);
-            this.WidokListy.Columns.Add(this.gridColumn13);
-            this.WidokListy.Columns.Add(this.gridColumn14);
-            this.WidokListy.Columns.Add(this.gridColumn15);
-            this.WidokListy.Columns.Add(this.gridColumn16);
-            this.WidokListy.Columns.Add(this.gridColumn17);
-            this.WidokListy.Columns.Add(this.gridColumn18);
-            this.WidokListy.Columns.Add(this.gridColumn19);
-            this.WidokListy.Columns.Add(this.gridColumn20);
-            this.WidokListy.Columns.Add(this.gridColumn21);
-            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.layoutControl1.Controls.Add(this.Przycisk_OK);
-            this.layoutControlItem2.Control = this.Przycisk_OK;
-            this.layoutControlItem2.Text = "Przycisk_OK";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem2);
-            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
-            this.layoutControlItem1.Control = this.Przycisk_Anuluj;
-            this.layoutControlItem1.Text = "Przycisk_Anuluj";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem1);
-            this.layoutControl1.Controls.Add(this.Lista);
-            this.layoutControlItem3.Control = this.Lista;
-            this.layoutControlItem3.Text = "Lista";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem3);
-            this.layoutControl1.Controls.Add(this.Przycisk_Pobierz);
-            this.layoutControlItem5.Control = this.Przycisk_Pobierz;
-            this.layoutControlItem5.Text = "Przycisk_Pobierz";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem5);
-            this.layoutControl1.Controls.Add(this.cmbKontekst);
-            this.layoutControlItem6.Control = this.cmbKontekst;
-            this.layoutControlItem6.Text = "cmbKontekst";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem6);
-            this.layoutControl1.Controls.Add(this.DataOd);
-            this.layoutControlItem7.Control = this.DataOd;
-            this.layoutControlItem7.Text = "DataOd";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem7);
-            this.layoutControl1.Controls.Add(this.searchInSenders);
-            this.layoutControlItem4.Control = this.searchInSenders;
-            this.layoutControlItem4.Text = "searchInSenders";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem4);
-            this.layoutControl1.Controls.Add(this.searchInCarriers);
-            this.layoutControlItem9.Control = this.searchInCarriers;
-            this.layoutControlItem9.Text = "searchInCarriers";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem9);
-            this.layoutControl1.Controls.Add(this.searchInReceivers);
-            this.layoutControlItem8.Control = this.searchInReceivers;
-            this.layoutControlItem8.Text = "searchInReceivers";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem8);
-            this.layoutControl1.Controls.Add(this.DataDo);
-            this.layoutControlItem10.Control = this.DataDo;
-            this.layoutControlItem10.Text = "DataDo";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem10);
-            this.layoutControl1.Controls.Add(this.Przycisk_PobierzWydruk);
-            this.layoutControlItem11.Control = this.Przycisk_PobierzWydruk;
-            this.layoutControlItem11.Text = "Przycisk_PobierzWydruk";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem11);
-            this.layoutControl1.Controls.Add(this.Przycisk_PobierzPotwierdzenia);
-            this.layoutControlItem12.Control = this.Przycisk_PobierzPotwierdzenia;
-            this.layoutControlItem12.Text = "Przycisk_PobierzPotwierdzenia";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem12);
-            this.layoutControl1.Controls.Add(this.Ustawienia_Pobieraj_MiejscaDzialanosci);
-            this.layoutControlItem13.Control = this.Ustawienia_Pobieraj_MiejscaDzialanosci;
-            this.layoutControlItem13.Text = "Ustawienia_Pobieraj_MiejscaDzialanosci";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem13);
-            this.layoutControl1.Controls.Add(this.Przycisk_Odrzuc);
-            this.layoutControlItem14.Control = this.Przycisk_Odrzuc;
-            this.layoutControlItem14.Text = "Przycisk_Odrzuc";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem14);
-            this.layoutControl1.Controls.Add(this.Przycisk_PobierzJSON);
-            this.Kontener_Przycisk_Odrzuc.Control = this.Przycisk_PobierzJSON;
-            this.Kontener_Przycisk_Odrzuc.Text = "Przycisk_PobierzJSON";
-            this.layoutControl1.Root.AddItem(this.Kontener_Przycisk_Odrzuc);
-            this.layoutControl1.Controls.Add(this.cmbTypOkresu);
-            this.layoutControlItem15.Control = this.cmbTypOkresu;
-            this.layoutControlItem15.Text = "cmbTypOkresu";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem15);
-            this.layoutControl1.Controls.Add(this.Kontrahent_NIP);
-            this.layoutControlItem16.Control = this.Kontrahent_NIP;
-            this.layoutControlItem16.Text = "Kontrahent_NIP";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem16);
-            this.layoutControl1.Controls.Add(this.Kontrahent_Nazwa);
-            this.layoutControlItem17.Control = this.Kontrahent_Nazwa;
-            this.layoutControlItem17.Text = "Kontrahent_Nazwa";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem17);
-            this.layoutControl1.Controls.Add(this.NumerRejestrowy);
-            this.layoutControlItem18.Control = this.NumerRejestrowy;
-            this.layoutControlItem18.Text = "NumerRejestrowy";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem18);
-            this.layoutControl1.Controls.Add(this.NumerKarty);
-            this.layoutControlItem19.Control = this.NumerKarty;
-            this.layoutControlItem19.Text = "NumerKarty";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem19);
-            this.layoutControl1.Controls.Add(this.Przycisk_PotwierdzPrzejecie);
-            this.layoutControlItem20.Control = this.Przycisk_PotwierdzPrzejecie;
-            this.layoutControlItem20.Text = "Przycisk_PotwierdzPrzejecie";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem20);
-            this.layoutControl1.Controls.Add(this.Przycisk_PotwierdzTransport);
-            this.Kontener_Przycisk_PotwierdzPrzejecie.Control = this.Przycisk_PotwierdzTransport;
-            this.Kontener_Przycisk_PotwierdzPrzejecie.Text = "Przycisk_PotwierdzTransport";
-            this.layoutControl1.Root.AddItem(this.Kontener_Przycisk_PotwierdzPrzejecie);
-            this.layoutControl1.Controls.Add(this.KodOdpadu);
-            this.Kontener_Przycisk_PotwierdzTransport.Control = this.KodOdpadu;
-            this.Kontener_Przycisk_PotwierdzTransport.Text = "KodOdpadu";
-            this.layoutControl1.Root.AddItem(this.Kontener_Przycisk_PotwierdzTransport);
-            this.layoutControl1.Controls.Add(this.Ustawienia_CzasOpoznienia);
-            this.layoutControlItem21.Control = this.Ustawienia_CzasOpoznienia;
-            this.layoutControlItem21.Text = "Ustawienia_CzasOpoznienia";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem21);
-            this.layoutControl1.Controls.Add(this.WidokListy_Eksportuj_XLSX);
-            this.layoutControlItem22.Control = this.WidokListy_Eksportuj_XLSX;
-            this.layoutControlItem22.Text = "WidokListy_Eksportuj_XLSX";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem22);
-            this.layoutControl1.Controls.Add(this.Rok);
-            this.layoutControlItem23.Control = this.Rok;
-            this.layoutControlItem23.Text = "Rok";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem23);
-            this.layoutControl1.Controls.Add(this.Przycisk_PobierzDaneObiektu);
-            this.layoutControlItem24.Control = this.Przycisk_PobierzDaneObiektu;
-            this.layoutControlItem24.Text = "Przycisk_PobierzDaneObiektu";
-            this.layoutControl1.Root.AddItem(this.layoutControlItem24);
+            this.Lista.Name = "Lista";
+            this.Lista.Size = new System.Drawing.Size(900, 300);
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.OptionsSelection.MultiSelect = true;
+            string[] Pola = { "cardNumber", "cardStatus", "plannedTransportTime", "wasteCode", "wasteMass", "vehicleRegNumber", "senderName", "carrierName", "receiverName" };
+            string[] Naglowki = { "Numer karty", "Status", "Planowany transport", "Kod odpadu", "Masa odpadów", "Nr rejestracyjny", "Przekazujący", "Transportujący", "Przejmujący" };
+            for (int i = 0; i < Pola.Length; i++)
+                this.WidokListy.Columns.Add(new GridColumn { Name = "col_" + Pola[i], FieldName = Pola[i], Caption = Naglowki[i], Visible = true, VisibleIndex = i });
+            this.searchInSenders.Text = "Jako przekazujący";
+            this.searchInSenders.Checked = true;
+            this.searchInCarriers.Text = "Jako transportujący";
+            this.searchInReceivers.Text = "Jako przejmujący";
+            this.searchInReceivers.Checked = true;
+            this.Przycisk_Pobierz.Text = "Wyszukaj karty";
+            this.Przycisk_PobierzWydruk.Text = "Pobierz wydruki";
+            this.Przycisk_PobierzPotwierdzenia.Text = "Pobierz potwierdzenia";
+            this.Przycisk_PotwierdzPrzejecie.Text = "Potwierdź przejęcie";
+            this.Przycisk_PotwierdzTransport.Text = "Potwierdź transport";
+            this.Przycisk_Odrzuc.Text = "Odrzuć";
+            this.Przycisk_PobierzDaneObiektu.Text = "Pobierz dane obiektu";
+            this.Przycisk_PobierzJSON.Text = "Zapisz JSON";
+            this.WidokListy_Eksportuj_XLSX.Text = "Eksportuj XLSX";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
+            this.layoutControl1.Dock = DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.Root;
+            this.Root.TextVisible = false;
+            this.Root.AddItem("Typ okresu:", this.cmbTypOkresu);
+            this.Root.AddItem("Data od:", this.DataOd);
+            this.Root.AddItem("Data do:", this.DataDo);
+            this.Root.AddItem("Rok:", this.Rok);
+            this.Root.AddItem("Numer karty:", this.NumerKarty);
+            this.Root.AddItem("Kody odpadów (;):", this.KodOdpadu);
+            this.Root.AddItem("Kontrahent:", this.Kontrahent_Nazwa);
+            this.Root.AddItem("NIP kontrahenta:", this.Kontrahent_NIP);
+            this.Root.AddItem("Numer rejestrowy:", this.NumerRejestrowy);
+            foreach (Control Pole in new Control[] { this.searchInSenders, this.searchInCarriers, this.searchInReceivers, this.Przycisk_Pobierz })
+                this.Root.AddItem("", Pole);
+            this.Root.AddItem("", this.Lista);
+            foreach (Control Przycisk in new Control[] { this.Przycisk_PobierzWydruk, this.Przycisk_PobierzPotwierdzenia, this.Przycisk_PotwierdzPrzejecie, this.Przycisk_PotwierdzTransport, this.Przycisk_Odrzuc, this.Przycisk_PobierzDaneObiektu, this.Przycisk_PobierzJSON, this.WidokListy_Eksportuj_XLSX, this.Przycisk_OK, this.Przycisk_Anuluj })
+                this.Root.AddItem("", Przycisk);
             this.Controls.Add(this.layoutControl1);
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.Name = "BDO_PobieranieKPO";
+            this.Text = "Pobieranie kart przekazania odpadów (KPO) z BDO";
             this.Load += new System.EventHandler(this.BDO_PobieranieKPO_Load);
             this.Przycisk_Pobierz.Click += this.Przycisk_Pobierz_Click;
             this.Przycisk_PobierzWydruk.Click += this.Przycisk_PobierzWydruk_Click;
@@ -689,14 +386,48 @@ namespace Allemex.Dodatki.BDO.GUI
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BDO_PobieranieKPO_FormClosing);
             this.WidokListy_Eksportuj_XLSX.Click += this.WidokListy_Eksportuj_XLSX_Click;
             this.Przycisk_PobierzDaneObiektu.Click += this.Przycisk_PobierzDaneObiektu_Click;
-            this.Name = "BDO_PobieranieKPO";
             this.ResumeLayout(false);
         }
 
+        /// <summary>The last three days, this year, the period types.</summary>
         private void BDO_PobieranieKPO_Load(object sender, EventArgs e)
         {
+            DataOd.DateTime = DateTime.Today.AddDays(-3);
+            DataDo.DateTime = DateTime.Today;
+            Rok.Value = DateTime.Today.Year;
+            foreach (TypOkresu Typ in (TypOkresu[])Enum.GetValues(typeof(TypOkresu)))
+                cmbTypOkresu.Properties.Items.Add(new ImageComboBoxItem(Allemex.Dodatki.ViewModel.EnumEx.GetDescription(Typ), (int)Typ, 0));
+            cmbTypOkresu.SelectedIndex = 0;
         }
 
+        /// <summary>
+        /// True when the register answered with data; else its message (the register can't be
+        /// reached, as it answers here) is shown and the caller stops.
+        /// </summary>
+        private bool Odpowiedziano<T>(DodatekBDO.Odpowiedz<T> Odpowiedz) where T : class
+        {
+            if (Odpowiedz.Wynik != null) return true;
+            XtraMessageBox.Show(Odpowiedz.Komunikat, "BDO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
+        }
+
+        /// <summary>The cards marked in the list (none: a message, and the list is empty).</summary>
+        private List<KPO_ViewModel> Zaznaczone()
+        {
+            var Karty = new List<KPO_ViewModel>();
+            foreach (int Wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(Wiersz) is KPO_ViewModel Karta) Karty.Add(Karta);
+            if (Karty.Count == 0)
+                XtraMessageBox.Show("Nie zaznaczono kart.", "BDO", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return Karty;
+        }
+
+        /// <summary>Runs the register's operation on each card marked, until the register fails to answer.</summary>
+        private void Wykonaj(string Operacja)
+        {
+            foreach (KPO_ViewModel Karta in Zaznaczone())
+                if (!Odpowiedziano(DodatekBDO.PobieranieKPO.Wykonaj(Operacja, Karta.kpoId))) return;
+        }
 
         private void SzukajMPD(string UUID)
         {
@@ -706,21 +437,39 @@ namespace Allemex.Dodatki.BDO.GUI
         {
         }
 
+        /// <summary>Searches the register's cards by the window's criteria (the whole year Rok when the period type is a year).</summary>
         private void Przycisk_Pobierz_Click(object sender, EventArgs e)
         {
+            bool CalyRok = Equals(cmbTypOkresu.EditValue, (int)TypOkresu.Rok);
+            var Wynik = DodatekBDO.PobieranieKPO.PobierzKPOWidok(DataOd.DateTime, DataDo.DateTime, CalyRok ? Rok.Value : 0, NumerKarty.Text, Kontrahent_NIP.Text, NumerRejestrowy.Text, Kontrahent_Nazwa.Text,
+                string.IsNullOrEmpty(KodOdpadu.Text) ? null : KodOdpadu.Text.Split(';'), searchInSenders.Checked, searchInCarriers.Checked, searchInReceivers.Checked);
+            if (!Odpowiedziano(Wynik)) return;
+            if (Wynik.Wynik.DaneLista.Count == 0)
+            {
+                XtraMessageBox.Show("Nie znaleziono kart", "Brak Wyników", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            Dane = Wynik.Wynik.DaneLista;
+            Lista.DataSource = Dane;
         }
 
         private void Przycisk_PobierzWydruk_Click(object sender, EventArgs e)
         {
+            Wykonaj("Wydruk");
         }
 
         private void Przycisk_PobierzPotwierdzenia_Click(object sender, EventArgs e)
         {
+            Wykonaj("Potwierdzenie");
         }
 
-
+        /// <summary>The cards marked are the window's choice (Wybrane); the window closes with OK.</summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            Wybrane = Zaznaczone();
+            if (Wybrane.Count == 0) return;
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
         private void WidokListy_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
@@ -729,22 +478,34 @@ namespace Allemex.Dodatki.BDO.GUI
 
         private void Przycisk_Odrzuc_Click(object sender, EventArgs e)
         {
+            Wykonaj("Odrzuc");
         }
 
+        /// <summary>Saves the cards found as JSON in a file the user chooses.</summary>
         private void Przycisk_PobierzJSON_Click(object sender, EventArgs e)
         {
+            if (Dane == null) return;
+            using (SaveFileDialog Dialog = new SaveFileDialog { FileName = "Pobieranie_KPO_" + DataOd.DateTime.ToString("yyyy-MM-dd") + "_" + DataDo.DateTime.ToString("yyyy-MM-dd") + ".json", Filter = "*.json|*.json" })
+                if (Dialog.ShowDialog(this) == DialogResult.OK)
+                    System.IO.File.WriteAllText(Dialog.FileName, Newtonsoft.Json.JsonConvert.SerializeObject(Dane, Newtonsoft.Json.Formatting.Indented));
         }
 
+        /// <summary>A year searched as a whole takes the year field, a period the dates.</summary>
         private void cmbTypOkresu_SelectedIndexChanged(object sender, EventArgs e)
         {
+            bool CalyRok = Equals(cmbTypOkresu.EditValue, (int)TypOkresu.Rok);
+            Rok.Enabled = CalyRok;
+            DataOd.Enabled = DataDo.Enabled = !CalyRok;
         }
 
         private void Przycisk_PotwierdzPrzejecie_Click(object sender, EventArgs e)
         {
+            Wykonaj("PotwierdzPrzejecie");
         }
 
         private void Przycisk_PotwierdzTransport_Click(object sender, EventArgs e)
         {
+            Wykonaj("PotwierdzTransport");
         }
 
         private void BDO_PobieranieKPO_FormClosing(object sender, FormClosingEventArgs e)
@@ -759,6 +520,7 @@ namespace Allemex.Dodatki.BDO.GUI
 
         private void Przycisk_PobierzDaneObiektu_Click(object sender, EventArgs e)
         {
+            Wykonaj("DaneObiektu");
         }
 
         /// <summary>
