@@ -386,7 +386,7 @@ namespace Allemex.Tests
         }
 
         /// <summary>Runs the action and closes the message boxes it shows; hands back the first one's text.</summary>
-        private static string Komunikat(Action akcja)
+        internal static string Komunikat(Action akcja)
         {
             string tekst = null;
             var zegar = new Timer { Interval = 100 };

@@ -426,15 +426,36 @@ namespace Allemex.Odpady {
         ListaPPO2_Okno_MagazynZrodlowy, ListaPPO2_Okno_MagazynDocelowy, ListaPPO2_Okno_Instalacja,
         ListaPPO2_Okno_KosztMagazynowy, colBDO_Przeslij, colWytworzone_WartoscNetto, colBezMagazynu,
         colFlaga, colUwagi, colKomentarz });
-      foreach(DevExpress.XtraGrid.Columns.GridColumn kolumna in WidokListy.Columns) {
+      string[] naglowki = { "Numer", "Data wystawienia", "Proces", "Masa przetwarzana", "Masa wytworzona", "Magazyn źródłowy", "Magazyn docelowy", "Instalacja",
+        "Koszt magazynowy", "Przesłać do BDO", "Wartość netto wytworzonych", "Bez magazynu", "Flaga", "Uwagi", "Komentarz" };
+      // Each column shows the document's field its name ends with (ListaPPO2_Okno_Numer: Numer, colFlaga: Flaga).
+      string[] pola = { "Numer", "DataWystawienia", "Proces", "MasaPrzetwarzana", "MasaWytworzona", "MagazynZrodlowy", "MagazynDocelowy", "Instalacja",
+        "KosztMagazynowy", "BDO_Przeslij", "Wytworzone_WartoscNetto", "BezMagazynu", "Flaga", "Uwagi", "Komentarz" };
+      for(int i = 0; i < WidokListy.Columns.Count; i++) {
+        var kolumna = WidokListy.Columns[i];
         kolumna.Visible = true;
+        kolumna.FieldName = pola[i];
+        kolumna.Caption = naglowki[i];
       }
+      foreach(var (element, tekst) in new (DevExpress.XtraBars.BarItem, string)[] {
+        (PrzyciskDodaj, "Dodaj"), (PrzyciskModyfikuj, "Modyfikuj"), (PrzyciskUsun, "Usuń"), (PrzyciskOdswiez, "Odśwież"),
+        (MenuRaporty, "Raporty"), (MenuRaporty_Raporty_PPO2_Okno, "Raport PPO2"), (MenuRaporty_PPO2_Dokumenty, "Dokumenty PPO2"),
+        (MenuWidok, "Widok"), (MenuWidok_PokazZawartosc, "Pokaż zawartość"), (MenuWidok_Historia_OperacjeMagazynowe, "Historia operacji magazynowych"),
+        (MenuWidok_Historia_OperacjeMagazynowe_Zrodlowy, "Historia operacji magazynu źródłowego"),
+        (MenuDrukuj, "Drukuj"), (MenuDrukuj_Lista, "Drukuj listę"), (MenuDrukuj_PodgladListy, "Podgląd listy"), (MenuDrukuj_WybranyDokument, "Drukuj wybrany dokument"),
+        (MenuPodglad_WybranyDokument, "Podgląd wybranego dokumentu"), (MenuSpecjalne, "Specjalne"), (MenuSpecjalne_PrzypiszInstalacje, "Przypisz instalację"),
+        (MenuSpecjalne_OdwolajSkutekMagazynowy, "Odwołaj skutek magazynowy"), (MenuSpecjalne_WywolajSkutekMagazynowy, "Wywołaj skutek magazynowy"),
+        (MenuEksportuj, "Eksportuj"), (MenuEksportuj_Lista, "Lista"), (MenuBDO, "BDO"), (MenuBDO_Wyslij, "Wyślij do BDO"), (MenuBDO_Wycofaj, "Wycofaj z BDO"),
+        (Przycisk_UstawFlage, "Ustaw flagę"), (Przycisk_UsunFlage, "Usuń flagę") })
+        element.Caption = tekst;
       WidokListy.DoubleClick += WidokListy_DoubleClick;
 
       WidokListy_Zrodlo.GridControl = Lista;
       WidokListy_Zrodlo.Name = "WidokListy_Zrodlo";
 
       Przycisk_OK.Name = "Przycisk_OK";
+      Przycisk_OK.Text = "OK";
+      Przycisk_Anuluj.Text = "Anuluj";
       Przycisk_OK.Click += Przycisk_OK_Click;
       Przycisk_Anuluj.Name = "Przycisk_Anuluj";
       Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
@@ -471,6 +492,7 @@ namespace Allemex.Odpady {
       Controls.Add(barDockControlBottom);
       Controls.Add(barDockControlTop);
       Name = "ListaPPO2_Okno";
+      Text = "Lista PPO 2";
       Load += ListaPPO2_Okno_Load;
       FormClosing += ListaPPO2_Okno_FormClosing;
 

@@ -906,6 +906,7 @@ namespace Allemex.Odpady
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AfterConstruction()
 		{
+			DataWystawienia = DateTime.Today;
 		}
 
 		/// <summary>
