@@ -914,11 +914,11 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void KeoListAddsACardThroughItsCardWindowAndDeletesADeletableOneAfterConfirmation()
+        public void KeoListAddsACardThroughItsCardWindowAndDeletesOnlyACardWithoutEntriesAfterConfirmation()
         {
             NaSesji(sesja => OnSta(() =>
             {
-                new xKEO(sesja) { Numer = "KEO/1", KodOdpadu = "15 01 01", MoznaUsunac = true }.Save();
+                new xKEO(sesja) { Numer = "KEO/1", KodOdpadu = "15 01 01" }.Save();
                 Func<string[]> numery = () => new XPCollection<xKEO>(new Session(sesja.DataLayer)).Select(k => k.Numer).OrderBy(n => n).ToArray();
                 using (var lista = new ListaKEO_Okno())
                 {
@@ -934,6 +934,7 @@ namespace Allemex.Tests
                         lista.WystawDokument();
                     Assert.Equal(new[] { "KEO/1", "KEO/2" }, numery());
                     Assert.Equal(2, widok.RowCount);
+                    new xKEO_PozycjaUzytkownika(sesja) { Dokument = new XPCollection<xKEO>(sesja).Single(k => k.Numer == "KEO/2"), Przyjecie_Masa = 5 }.Save();
                     foreach (var numer in new[] { "KEO/2", "KEO/1" })
                     {
                         widok.FocusedRowHandle = widok.LocateByValue("Numer", numer);

@@ -146,6 +146,10 @@ namespace Allemex.Odpady
             int znajdzID = Allemex.DaneWspolne.StaleMetody.ZnajdzUnikatoweIDWygenerowanegoDokumentu(WidokListy);
             if (znajdzID == null) return;
 
+            // The focused card opens in its window; a card just issued (Zapisuj) is only focused again.
+            if (Zapisuj) Zapisuj = false;
+            else if (WidokListy.GetFocusedRow() is xKEO xObiekt && !Allemex.Odpady.GUI.KEO_Karta.PokazKarte(xObiekt, Allemex.Odpady.GUI.KEO_Karta.Akcja.Modyfikuj).Zapisano) SesjaGlowna.RevertChanges();
+
             Otworz();
             WidokListy.FocusedRowHandle = WidokListy.LocateByValue(colID.FieldName, znajdzID);
         }
@@ -247,8 +251,12 @@ namespace Allemex.Odpady
             Allemex.DaneWspolne.StaleMetody.ObslugaKolejnoscSortowania(WidokListy, e);
         }
 
+        /// <summary>The focused card's printout: in the preview, else sent to the printer.</summary>
         public void Drukuj(bool podglad)
         {
+            if (!(WidokListy.GetFocusedRow() is xKEO xObiekt)) return;
+            if (podglad) Allemex.Odpady.GUI.KEO_Karta.WyswietlWydrukKEO(xObiekt);
+            else Allemex.Odpady.GUI.KEO_Karta.DrukujKEO(xObiekt);
         }
 
         void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -529,16 +529,23 @@ namespace Allemex.Odpady
             public Session SesjaRobocza { get; }
         }
 
-        /// <summary>Whether the card may be deleted (as marked on it).</summary>
+        /// <summary>Whether the card may be deleted: as marked on it, or when it holds no entries (its own, or KPO lines kept on it).</summary>
         public bool KEO_MoznaUsunac()
         {
-            return MoznaUsunac;
+            return MoznaUsunac || (PozycjeUzytkownika.Count == 0 && Session.FindObject<xKPO_Odpady>(new DevExpress.Data.Filtering.BinaryOperator("KEO", this)) == null);
         }
 
-        /// <summary>The mass available on the card: the opening balance plus what was received and generated, less what was processed and transferred.</summary>
+        /// <summary>
+        /// The mass available on the card: the opening balance plus what was received and generated,
+        /// less what was processed and transferred, by the register's totals and by the card's
+        /// entries (its own ones, and the KPO lines kept on it: a card handing waste over transfers
+        /// its lines, any other receives them).
+        /// </summary>
         public void KEO_WyliczDostepnaMase()
         {
-            DostepnaMasa = BDO_Razem_BilansOtwarcia + BDO_Razem_Przyjeto + BDO_Razem_Wytworzono - BDO_Razem_Przetworzono - BDO_Razem_Przekazano;
+            decimal Wpisy = PozycjeUzytkownika.Sum(p => p.MasaWytworzonych + p.Przyjecie_Masa - p.Gospodarowanie_Masa - p.Przekazanie_Masa)
+                + new XPCollection<xKPO_Odpady>(Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", this)).Sum(p => p.Dokument?.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone ? -p.MasaOdpadow : p.MasaOdpadow);
+            DostepnaMasa = BDO_Razem_BilansOtwarcia + BDO_Razem_Przyjeto + BDO_Razem_Wytworzono - BDO_Razem_Przetworzono - BDO_Razem_Przekazano + Wpisy;
         }
 
         /// <summary>What the decision still allows: the permitted momentary state less the stock, the permitted collection less what was received; stored.</summary>

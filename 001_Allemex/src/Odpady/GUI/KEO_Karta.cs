@@ -8,8 +8,9 @@ using DevExpress.XtraEditors;
 namespace Allemex.Odpady.GUI
 {
     /// <summary>
-    /// The card of a waste record (KEO): its number, year, waste code and kind and its comment;
-    /// Zapisz stores the card in its session. Also the card's printout.
+    /// The card of a waste record (KEO): its number, year, waste code and kind and its comment, and
+    /// its entries: the KPO lines kept on it and its own entries (added and deleted here); Zapisz
+    /// stores the card and its entries in its session. Also the card's printout.
     /// </summary>
     public class KEO_Karta : XtraForm
     {
@@ -23,6 +24,10 @@ namespace Allemex.Odpady.GUI
         private MemoEdit PoleKomentarz;
         private SimpleButton PrzyciskZapisz;
         private SimpleButton PrzyciskAnuluj;
+        private DevExpress.XtraGrid.GridControl ListaKPO;
+        private DevExpress.XtraGrid.GridControl ListaPozycji;
+        private SimpleButton PrzyciskDodajPozycje;
+        private SimpleButton PrzyciskUsunPozycje;
 
         /// <summary>Whether the card was stored when the window closed.</summary>
         public bool Zapisano { get; private set; }
@@ -37,7 +42,23 @@ namespace Allemex.Odpady.GUI
             PoleKodOdpadu.EditValue = Karta.KodOdpadu;
             PoleRodzajOdpadu.EditValue = Karta.RodzajOdpadu;
             PoleKomentarz.EditValue = Karta.Komentarz;
-            PrzyciskZapisz.Enabled = Tryb != Akcja.Podglad;
+            PrzyciskZapisz.Enabled = PrzyciskDodajPozycje.Enabled = PrzyciskUsunPozycje.Enabled = Tryb != Akcja.Podglad;
+            ListaKPO.DataSource = new XPCollection<xKPO_Odpady>(Karta.Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", Karta));
+            ListaPozycji.DataSource = Karta.PozycjeUzytkownika;
+        }
+
+        /// <summary>A new own entry of the card, dated today, of the card's waste; filled in the list.</summary>
+        private void PrzyciskDodajPozycje_Click(object sender, EventArgs e)
+        {
+            Karta.PozycjeUzytkownika.Add(new xKEO_PozycjaUzytkownika(Karta.Session) { DataPozycji = DateTime.Today, Miesiac = DateTime.Today.Month, KodOdpadu = Karta.KodOdpadu, RodzajOdpadu = Karta.RodzajOdpadu });
+            ListaPozycji.RefreshDataSource();
+        }
+
+        private void PrzyciskUsunPozycje_Click(object sender, EventArgs e)
+        {
+            if (!(ListaPozycji.MainView is DevExpress.XtraGrid.Views.Grid.GridView widok) || !(widok.GetFocusedRow() is xKEO_PozycjaUzytkownika pozycja)) return;
+            pozycja.Delete();
+            ListaPozycji.RefreshDataSource();
         }
 
         /// <summary>Shows the card's window; it tells on return whether the card was stored.</summary>
@@ -72,6 +93,12 @@ namespace Allemex.Odpady.GUI
         public static string WyswietlWydrukKEO(xKEO Karta, bool Podglad)
         {
             return Wydruk(Wypelnij(Karta), Karta, Podglad);
+        }
+
+        /// <summary>Sends the card's printout to the printer.</summary>
+        public static void DrukujKEO(xKEO Karta)
+        {
+            Wypelnij(Karta).Print();
         }
 
         /// <summary>The card's simplified printout: its heading without the table of entries.</summary>
@@ -133,10 +160,37 @@ namespace Allemex.Odpady.GUI
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Text = "Anuluj";
             this.PrzyciskAnuluj.DialogResult = DialogResult.Cancel;
-            uklad.Controls.Add(this.PrzyciskZapisz, 0, pola.Length);
-            uklad.Controls.Add(this.PrzyciskAnuluj, 1, pola.Length);
+            // The entries: the KPO lines kept on the card, its own entries with their buttons
+            DevExpress.XtraGrid.GridControl Siatka(string Nazwa, params string[] Kolumny)
+            {
+                var siatka = new DevExpress.XtraGrid.GridControl { Name = Nazwa, Dock = DockStyle.Fill };
+                var widok = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = siatka };
+                siatka.MainView = widok;
+                for (int i = 0; i < Kolumny.Length; i += 2)
+                    widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Kolumny[i], Caption = Kolumny[i + 1], Visible = true, VisibleIndex = i / 2 });
+                return siatka;
+            }
+            this.ListaKPO = Siatka("ListaKPO", "Data", "Data", "Numer", "Numer KPO", "KodOdpadu", "Kod odpadu", "NazwaTowaru", "Towar", "MasaOdpadow", "Masa", "Jednostka", "Jm");
+            ((DevExpress.XtraGrid.Views.Grid.GridView)this.ListaKPO.MainView).OptionsBehavior.Editable = false;
+            this.ListaPozycji = Siatka("ListaPozycji", "DataPozycji", "Data", "Przyjecie_Masa", "Przyjęto", "Przyjecie_NumerKPO", "KPO przyjęcia", "Przekazanie_Masa", "Przekazano", "Przekazanie_NumerKPO", "KPO przekazania", "Gospodarowanie_Masa", "Przetworzono");
+            this.PrzyciskDodajPozycje = new SimpleButton { Name = "PrzyciskDodajPozycje", Text = "Dodaj pozycję" };
+            this.PrzyciskDodajPozycje.Click += new EventHandler(this.PrzyciskDodajPozycje_Click);
+            this.PrzyciskUsunPozycje = new SimpleButton { Name = "PrzyciskUsunPozycje", Text = "Usuń pozycję" };
+            this.PrzyciskUsunPozycje.Click += new EventHandler(this.PrzyciskUsunPozycje_Click);
+            int wiersz = pola.Length;
+            for (int i = 0; i < wiersz; i++) uklad.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            foreach (var (etykieta, lista) in new[] { ("Pozycje z KPO", this.ListaKPO), ("Pozycje własne", this.ListaPozycji) })
+            {
+                uklad.Controls.Add(new LabelControl { Text = etykieta, AutoSize = true }, 0, wiersz);
+                uklad.Controls.Add(lista, 1, wiersz++);
+                uklad.RowStyles.Add(new RowStyle(SizeType.Percent, 50));
+            }
+            uklad.Controls.Add(this.PrzyciskDodajPozycje, 0, wiersz);
+            uklad.Controls.Add(this.PrzyciskUsunPozycje, 1, wiersz++);
+            uklad.Controls.Add(this.PrzyciskZapisz, 0, wiersz);
+            uklad.Controls.Add(this.PrzyciskAnuluj, 1, wiersz);
             this.CancelButton = this.PrzyciskAnuluj;
-            this.ClientSize = new System.Drawing.Size(480, 320);
+            this.ClientSize = new System.Drawing.Size(760, 600);
             this.Controls.Add(uklad);
             this.Name = "KEO_Karta";
             this.StartPosition = FormStartPosition.CenterParent;
