@@ -127,13 +127,24 @@ namespace Allemex.Odpady
             set { }
         }
 
+        /// <summary>The waste stock of the chosen warehouse at the end of the chosen day (nothing without a warehouse).</summary>
         private void WyswietlOdpady()
         {
+            if (!(cmbMagazyn.SelectedItem is Magazyn magazyn)) return;
+            Odpady = GUI.StanMagazynu.Tools.PobierzListeStanuMagazynuOdpady(GUI.StanMagazynu.OpcjeAplikacji.SesjaDomyslna, KoniecDnia(), GUI.StanMagazynu.PlatformyWindows.KiU_Tlo.UstawOczekiwanie(), magazyn.Id);
+            ListaTowarow.DataSource = Odpady;
         }
 
+        /// <summary>The equipment stock of the chosen warehouse at the end of the chosen day (nothing without a warehouse).</summary>
         private void WyswietlSprzet()
         {
+            if (!(cmbMagazyn.SelectedItem is Magazyn magazyn)) return;
+            Sprzet = GUI.StanMagazynu.Tools.PobierzListeStanuMagazynuSprzet(GUI.StanMagazynu.OpcjeAplikacji.SesjaDomyslna, KoniecDnia(), GUI.StanMagazynu.PlatformyWindows.KiU_Tlo.UstawOczekiwanie(), magazyn.Id);
+            ListaSprzetu.DataSource = Sprzet;
         }
+
+        /// <summary>The end of the day chosen in "Stan na dzień" (today's when none is chosen).</summary>
+        DateTime KoniecDnia() => (data_stanu.EditValue == null ? DateTime.Today : data_stanu.DateTime.Date).AddDays(1).AddTicks(-1);
 
         private void PrzyciskPokazStan_Click(object sender, EventArgs e)
         {
@@ -418,6 +429,10 @@ namespace Allemex.Odpady
         {
             // The progress placeholder is hidden from the start.
             Kontener_Postep.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            // The program's warehouses, the first one chosen; the state of today.
+            cmbMagazyn.Properties.Items.AddRange(System.Linq.Enumerable.ToArray(GUI.StanMagazynu.Tools.PobierzListeMagazynow(GUI.StanMagazynu.OpcjeAplikacji.SesjaDomyslna)));
+            if (cmbMagazyn.Properties.Items.Count > 0) cmbMagazyn.SelectedIndex = 0;
+            data_stanu.DateTime = DateTime.Today;
         }
 
         private void Przycisk_RW_Click(object sender, EventArgs e)
