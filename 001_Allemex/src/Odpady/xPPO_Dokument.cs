@@ -140,14 +140,15 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// The next number of the series (the default series when none is given) for the document,
+        /// The next number of the series (the default series when none is given; made first, as
+        /// PPO_SeriaDokumentow.UtworzDomyslne makes it, when the program has none) for the document,
         /// "number/series/month/year" for a monthly series, "number/series/year" for a yearly one;
         /// the series' counter goes up.
         /// </summary>
         public static string PobierzOznaczenieNajnowszegoDokumentu(Session Sesja, xPPO Dokument, PPO_SeriaDokumentow Seria)
         {
-            Seria = Seria ?? Sesja.FindObject<PPO_SeriaDokumentow>(CriteriaOperator.Parse("Domyslna = True"));
-            if (Seria == null) throw new Exception("Nie znaleziono serii dokumentu!!!");
+            Seria = Seria ?? Sesja.FindObject<PPO_SeriaDokumentow>(CriteriaOperator.Parse("Domyslna = True"))
+                ?? new PPO_SeriaDokumentow(Sesja) { Nazwa = "PPO", Seria = "PPO", KolejnyNumer = 1, Typ = TypNumeracji.Miesieczna, Domyslna = true, BDO_Przeslij = true };
             Dokument.Seria = Seria;
             string numer = Seria.KolejnyNumer.ToString().PadLeft(ModulDokumenty.NieUzupelniacZerami ? 0 : 3, '0');
             Seria.KolejnyNumer++;
