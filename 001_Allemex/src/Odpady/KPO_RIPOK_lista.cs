@@ -63,10 +63,42 @@ namespace Allemex.Odpady
 
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var sesja = new UnitOfWork();
+            OtworzKarte(sesja, new KPO_RIPOK(sesja) { KPO = new xKPO(sesja) });
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is KPO_RIPOK wybrana)) return;
+            var sesja = new UnitOfWork();
+            var karta = sesja.GetObjectByKey<KPO_RIPOK>(wybrana.Id);
+            karta.KPO = karta.KPO ?? new xKPO(sesja);
+            OtworzKarte(sesja, karta);
+        }
+
+        /// <summary>
+        /// The KPO card of the list's entry in its editor (xKPO_Okno), on a tab; when the editor
+        /// stores the card (OK), the entry takes the card's date, number, contractor, waste code and
+        /// kind and the mass of its lines, is stored, and the list is read again.
+        /// </summary>
+        void OtworzKarte(UnitOfWork sesja, KPO_RIPOK karta)
+        {
+            var okno = new xKPO_Okno { Sesja = sesja, xModel = karta.KPO };
+            okno.FormClosed += (s, a) =>
+            {
+                if (okno.DialogResult != System.Windows.Forms.DialogResult.OK) return;
+                xKPO kpo = karta.KPO;
+                karta.DataWystawienia = karta.DataWystawieniaKPO = kpo.DataWystawienia;
+                karta.NumerKPO = kpo.Numer;
+                karta.Kontrahent = kpo.KontrahentSouD;
+                karta.KodOdpaduKPO = kpo.KodOdpadu;
+                karta.RodzajOdpadu = kpo.OdpadBezJakosci?.Rodzaj;
+                karta.IloscKPO = System.Linq.Enumerable.Sum(kpo.Odpady, p => p.MasaOdpadow);
+                karta.Save();
+                sesja.CommitChanges();
+                Przycisk_Odswiez_ItemClick(null, null);
+            };
+            Allemex.Program.OtworzOknoNaKarcie(okno);
         }
 
         private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using Allemex.Kontrahenci;
@@ -842,6 +843,7 @@ namespace Allemex.Odpady
 		{
             Uzytkownik_ID = Program.Uzytkownik?.Id ?? 0;
             fNowy = true;
+            DataWystawienia = DateTime.Today;
 		}
         #endregion
         #region Operacje wykonywane na KPO
@@ -991,9 +993,50 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>
+        /// The card's standard printout (WydrukKPO): its number and year, the handing-over,
+        /// transporting and receiving parties (a card handing waste over is issued by the company to
+        /// its contractor, any other card receives from the contractor), the waste code and kind,
+        /// destination and process, and a row for each waste line. Shown in the preview (Podglad),
+        /// saved as a PDF in the reports' folder (Eksportuj), else printed.
+        /// </summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj_Standard1(bool Podglad, bool Eksportuj)
         {
-            return null;
+            var Wydruk = new Allemex.Wydruki._2011.WydrukKPO();
+            xKontrahent Firma = xWystawca(), Przekazujacy = Rodzaj == RodzajDokumnetu_0_Przetworzone ? Firma : KontrahentSouD, Przejmujacy = Rodzaj == RodzajDokumnetu_0_Przetworzone ? KontrahentSouD : Firma;
+            void Strona(xKontrahent Kto, XRLabel Nazwa, XRLabel Adres, XRLabel Regon) { Nazwa.Text = Kto?.Nazwa; Adres.Text = Kto?.SiedzibaFirmy; Regon.Text = Kto?.REGON; }
+            Strona(Przekazujacy, Wydruk.NazwaPrzekazujacego, Wydruk.AdresPrzekazujacego, Wydruk.RegonPrzekazujacego);
+            Strona(KontrahentNaDok, Wydruk.NazwaTransportujacego, Wydruk.AdresTransportujacego, Wydruk.RegonTransportujacego);
+            Strona(Przejmujacy, Wydruk.NazwaPrzejmujacego, Wydruk.AdresPrzejmujacego, Wydruk.RegonPrzejmujacego);
+            Wydruk.TytulDokumentu.Text = "KARTA PRZEKAZANIA ODPADU";
+            Wydruk.NumerKarty.Text = Numer;
+            Wydruk.RokKalendarzowy.Text = DataWystawienia.Year.ToString();
+            Wydruk.KodOdpadu.Text = KodOdpadu;
+            Wydruk.RodzajOdpadu.Text = OdpadBezJakosci?.Rodzaj ?? RodzajOdpadu;
+            Wydruk.MiejscePrzeznaczenia.Text = Instalacja_NazwaPelna;
+            Wydruk.RodzajProcesu.Text = NazwaMetody;
+            Wydruk.Komentarz.Text = Komentarz;
+            Wydruk.DataPrzekazania.Text = DataWystawienia.ToShortDateString();
+            for (int i = 0; i < Odpady.Count; i++)
+            {
+                XRTableRow Wiersz = i == 0 ? Wydruk.TabelaPozycji.Rows[0] : new XRTableRow();
+                if (i > 0)
+                {
+                    Wiersz.Cells.AddRange(new[] { new XRTableCell(), new XRTableCell(), new XRTableCell() });
+                    Wydruk.TabelaPozycji.Rows.Add(Wiersz);
+                }
+                Wiersz.Cells[0].Text = Odpady[i].NazwaTowaru;
+                Wiersz.Cells[1].Text = Odpady[i].KodOdpadu;
+                Wiersz.Cells[2].Text = Odpady[i].MasaOdpadow + " " + Odpady[i].Jednostka;
+            }
+            if (Eksportuj)
+            {
+                System.IO.Directory.CreateDirectory(GlownyDodatek.Folder_RaportyOdpady);
+                Wydruk.ExportToPdf(System.IO.Path.Combine(GlownyDodatek.Folder_RaportyOdpady, "KPO " + string.Concat((Numer ?? Id.ToString()).Select(z => System.IO.Path.GetInvalidFileNameChars().Contains(z) ? '_' : z)) + ".pdf"));
+            }
+            else if (Podglad) Wydruk.ShowPreview();
+            else Wydruk.Print();
+            return Wydruk;
         }
         public void Drukuj_Pozioma(bool Podglad, bool Eksportuj)
         {
@@ -1241,17 +1284,62 @@ namespace Allemex.Odpady
             return new XPCollection<Towar>(Sesja, CriteriaOperator.Parse(Towar.Filtr(xLogowanie.Firma_Pobierz().Gmina.Numer)));
         }
 
-        /// <summary>Stores the card's waste lines.</summary>
+        /// <summary>Stores the card's waste lines with the card's number, date and warehouse, each on the card's record card (KEO) unless it has its own.</summary>
         public void xZapiszOdpady()
         {
-            foreach (xKPO_Odpady Pozycja in Odpady) { Pozycja.Dokument = this; Pozycja.Save(); }
+            foreach (xKPO_Odpady Pozycja in Odpady)
+            {
+                Pozycja.Dokument = this;
+                Pozycja.Numer = Numer;
+                Pozycja.Data = DataWystawienia;
+                Pozycja.Magazyn = Magazyn;
+                Pozycja.KEO = Pozycja.KEO ?? KEO;
+                Pozycja.Save();
+            }
         }
 
-        /// <summary>Notes the card's warehouse document (the card itself, which carries the warehouse number) on its list of linked documents, unless the card is kept off the warehouse.</summary>
+        /// <summary>
+        /// Notes the card's warehouse document (the card itself, which carries the warehouse number)
+        /// on its list of linked documents and gives it its effect in the card's warehouse, unless
+        /// the card is kept off the warehouse: a card handing waste over issues each waste line from
+        /// the warehouse's receipts of its goods and code (oldest first, as far as they hold), any
+        /// other card receives each line. Run again, it puts the same effect in place of the last.
+        /// </summary>
         public void xZapiszDokumentMagazynowy()
         {
             if (BezMagazynu) return;
             xListaDokumentow.Add(this);
+            if (Magazyn == null) return;
+            int Typ = (int)Allemex.Dodatki.TypDokumentu.KPO;
+            foreach (xKPO_Odpady Pozycja in Odpady)
+            {
+                if (Rodzaj != RodzajDokumnetu_0_Przetworzone)
+                {
+                    MagazynOdpady_Przyjecie Przyjecie = MagazynOdpady_Przyjecie.ZnajdzDlaPozycji(Session, Id, Pozycja.Id, Typ)
+                        ?? new MagazynOdpady_Przyjecie(Session) { DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ };
+                    Przyjecie.IdMagazynu = Magazyn.Id;
+                    Przyjecie.Numer = Numer;
+                    Przyjecie.DataPrzyjecia = DataWystawienia;
+                    Przyjecie.NazwaTowaru = Pozycja.NazwaTowaru;
+                    Przyjecie.KodOdpadu = Pozycja.KodOdpadu;
+                    Przyjecie.RodzajOdpadu = Pozycja.RodzajOdpadu;
+                    Przyjecie.Masa = Pozycja.MasaOdpadow;
+                    Przyjecie.Jednostka = Pozycja.Jednostka;
+                    Przyjecie.CenaNetto = Pozycja.CenaNetto;
+                    Przyjecie.Kontrahent = KontrahentSouD?.Nazwa;
+                    Przyjecie.Save();
+                    continue;
+                }
+                Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, CriteriaOperator.Parse("DokumentId = ? And IdPozycjiDokumentu = ? And TypDokumentu = ?", Id, Pozycja.Id, Typ)).ToList());
+                decimal Reszta = Pozycja.MasaOdpadow;
+                foreach (MagazynOdpady_Przyjecie Przyjecie in new XPCollection<MagazynOdpady_Przyjecie>(Session, CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru)).OrderBy(p => p.DataPrzyjecia).ToList())
+                {
+                    decimal Ilosc = Math.Min(Reszta, Przyjecie.Masa - Przyjecie.Wydania.Where(w => !w.IsDeleted).Sum(w => w.WydanaMasa));
+                    if (Ilosc <= 0) continue;
+                    new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Przyjecie, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Przyjecie.CenaNetto, KodOdpadu = Pozycja.KodOdpadu, Kontrahent = KontrahentSouD?.Nazwa }.Save();
+                    if ((Reszta -= Ilosc) == 0) break;
+                }
+            }
         }
 
         /// <summary>Registry actions on the card: each asks the registry, which fails here as a missing server does.</summary>

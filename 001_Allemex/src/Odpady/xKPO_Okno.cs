@@ -503,6 +503,7 @@ namespace Allemex.Odpady
             PokazDaneKontrahentow();
             Lista_Odpady.DataSource = _dokument.Odpady;
             Lista_Sprzet.DataSource = _dokument.Sprzet;
+            PokazDokument();
         }
 
         /// <summary>
@@ -943,11 +944,12 @@ namespace Allemex.Odpady
 
         private void cmbKontrahent_EditValueChanged(object sender, EventArgs e)
         {
+            if (cmbKontrahent.EditValue is int Id && Id != _dokument.IdKontrahenta) Przypisz_Kontrahenta(Id);
         }
 
         private void cmbTransportujacy_EditValueChanged(object sender, EventArgs e)
         {
-
+            if (cmbTransportujacy.EditValue is int Id && Id != _dokument.IdTransportujacy) Przypisz_Transportujacego(Id);
         }
 
         /// <summary>
@@ -1121,8 +1123,15 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>The method (a recovery method of the dictionary, seeded when missing) the card's waste is treated with: its code on the button, its full name beside it.</summary>
         private void PrzyciskWybierzMetode_Click(object sender, EventArgs e)
         {
+            MetodaOdzysku.Utworz();
+            MetodaOdzysku Metoda = null;
+            Obsluga.WyborSlownika(typeof(MetodaOdzysku), null, ref Metoda, PrzyciskWybierzMetode.Text, null, "PelnaNazwa");
+            if (Metoda == null) return;
+            _dokument.NazwaMetody = PrzyciskWybierzMetode.Text = Metoda.Nazwa;
+            NazwaMetody.Text = Metoda.PelnaNazwa;
         }
 
         private void TypPrzekazania_SelectedIndexChanged(object sender, EventArgs e)
@@ -1182,7 +1191,7 @@ namespace Allemex.Odpady
 
         private void TypDokumentu_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            if (TypDokumentu.SelectedIndex >= 0) _dokument.Rodzaj = TypDokumentu.SelectedIndex;
         }
 
         private void cmbPrzejmujacy_EditValueChanged(object sender, EventArgs e)
@@ -1212,7 +1221,9 @@ namespace Allemex.Odpady
 
         private void cmbInstalacja_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            Instalacja Wybrana = null;
+            Obsluga.WyborSlownika(typeof(Instalacja), null, ref Wybrana, null, null, "Nazwa");
+            if (Wybrana != null) cmbInstalacja.EditValue = _sesja.GetObjectByKey<Instalacja>(Wybrana.Id);
         }
 
         private void Link_Anuluj_CelPrzekazanai_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -1222,12 +1233,16 @@ namespace Allemex.Odpady
 
         private void Menu_KartaEwidencji_UsunPowiazanie_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            _dokument.KEO = null;
+            _dokument.KartaPrzekazania = null;
+            KartaEwidencji.Text = "";
         }
 
         private void Link_Oddzial_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            _dokument.KPO_DefinicjaOddzialu = null;
+            cmbOddzial.EditValue = null;
+            Link_Oddzial_UsunPowiazanie.Visible = false;
         }
 
         private void Prowizja_CheckedChanged(object sender, EventArgs e)
@@ -1262,6 +1277,13 @@ namespace Allemex.Odpady
         /// </summary>
         private void Menu_KartaEwidencji_KEO_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The record card picked by the user; the card keeps it and gets its register entry.
+            xKEO Karta = null;
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref Karta, null, null, "Numer");
+            if (Karta == null) return;
+            _dokument.KEO = _sesja.GetObjectByKey<xKEO>(Karta.Id);
+            KartaEwidencji.Text = _dokument.KEO.Numer;
+            Wykryj_KEO();
             cmbInstalacja.EditValue = null;
             if (_dokument.KartaPrzekazania != null)
                 Send_KeyForms.WplywInstalacjiPrzyZmianieKeo(_dokument.KartaPrzekazania.Instalacja_ID);
@@ -2263,6 +2285,7 @@ namespace Allemex.Odpady
             // layoutControl1
             layoutControl1.Dock = DockStyle.Fill;
             layoutControl1.Root = layoutControlGroup1;
+            UlozKontrolki();
 
             // Zdarzenia
             Przycisk_OK.Click += Przycisk_OK_Click;

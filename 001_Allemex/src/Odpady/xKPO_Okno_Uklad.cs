@@ -1,0 +1,164 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// The card editor's layout and the editors showing the card: the editors its code uses placed
+    /// in layoutControl1 (the document, the parties, the waste code with its record card,
+    /// installation and method, tabs of the waste and equipment lines, the notes and the registry
+    /// state, the print menu and the buttons), and the choices its editors make.
+    /// </summary>
+    public partial class xKPO_Okno
+    {
+        /// <summary>The card's kinds in the order of their numbers (xKPO.Rodzaj).</summary>
+        static readonly string[] Rodzaje = { "Przekazanie", "Przyjęcie", "Odbiór", "Przyjęcie złomu" };
+
+        /// <summary>Places the editors in rows of the group (each row's items side by side, widths in proportion) and gives the captions.</summary>
+        void UlozKontrolki()
+        {
+            foreach (var (kontrolka, tekst) in new (Control, string)[] {
+                (Przycisk_OK, "OK"), (Przycisk_Anuluj, "Anuluj"), (Przycisk_Drukuj, "Drukuj"), (KartaEwidencji_Wybierz, "Karta ewidencji"),
+                (Przycisk_Odpady_Dodaj, "Dodaj"), (Przycisk_Odpady_Usun, "Usuń"), (Przycisk_Sprzet_Dodaj, "Dodaj"), (Przycisk_Sprzet_Usun, "Usuń"),
+                (KodOdpadu_Wybierz, "Szukaj w katalogu"), (Link_Kontrahent_Wybierz, "Wybierz z listy"), (Link_Transportujacy_Wybierz, "Wybierz z listy"),
+                (Link_Oddzial_UsunPowiazanie, "Usuń powiązanie"), (cmbInstalacja_Wybierz, "Wybierz z listy"), (BezMagazynu, "Bez magazynu"),
+                (OdpadyKomunalne, "Odpady komunalne"), (KodOdpadu_Ex, "Kod określony we własnym zakresie"),
+                (Przycisk_BDO_Zaplanuj, "Zaplanuj transport"), (Przycisk_BDO_Zatwierdz, "Zatwierdź"), (Przycisk_PotwierdzTransport, "Potwierdź transport"), (BDO_Status_Odswiez, "Odśwież status") })
+                kontrolka.Text = tekst;
+            foreach (var (element, tekst) in new (BarItem, string)[] {
+                (Menu_KartaEwidencji_KEO, "KEO"), (Menu_KartaEwidencji_KEZSEiE, "KEZSEiE"), (Menu_KartaEwidencji_KEOP, "KEOP"), (Menu_KartaEwidencji_KEOK, "KEOK"),
+                (Menu_KartaEwidencji_UsunPowiazanie, "Usuń powiązanie"), (MenuDrukuj_PodgladWydruku, "Podgląd wydruku"), (MenuDrukuj_Drukuj, "Drukuj"),
+                (MenuDrukuj_Standard_Podglad, "Wydruki standardowe - podgląd"), (MenuDrukuj_Standard_Drukuj, "Wydruki standardowe - drukuj"),
+                (MenuDrukuj_Szablon_Podglad, "Szablony - podgląd"), (MenuDrukuj_Szablon_Drukuj, "Szablony - drukuj") })
+                element.Caption = tekst;
+            MenuDrukuj_Drukuj.Tag = "Standard";
+            MenuDrukuj_Drukuj.ItemClick += Wydruk_ItemClick;
+            MenuDrukuj_PodgladWydruku.ItemClick += (s, e) => xModel.Drukuj_Standard1(true, false);
+            Przycisk_Anuluj.Click += (s, e) => Close();
+            Link_Oddzial_UsunPowiazanie.Visible = false;
+            TypDokumentu.Properties.Items.AddRange(Rodzaje);
+            cmb_Jednostka_Odpad.Properties.Items.AddRange(new[] { "kg", "Mg", "szt." });
+            cmb_Jednostka_Sprzet.Properties.Items.AddRange(new[] { "kg", "Mg", "szt." });
+            cmb_Jednostka_Odpad.SelectedIndex = cmb_Jednostka_Sprzet.SelectedIndex = 0;
+            KodOdpadu_Info.Height = 40;
+            Lista_Odpady.Height = Lista_Sprzet.Height = 200;
+            Komentarz.Height = Notatka.Height = 80;
+            Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
+            Dane_Towary.ObjectType = typeof(Towar);
+            foreach (var (lista, zrodlo, pole) in new[] { (cmbKontrahent, Dane_Kontrahenci, "Nazwa"), (cmbTransportujacy, Dane_Kontrahenci, "Nazwa"), (cmbTowar_Odpad, Dane_Towary, "NazwaTowaru") })
+            {
+                lista.Properties.DataSource = zrodlo;
+                lista.Properties.ValueMember = "Id";
+                lista.Properties.DisplayMember = pole;
+            }
+            foreach (var (widok, kolumny) in new[] {
+                (WidokListy_Odpady, new[] { "NazwaTowaru", "Towar", "KodOdpadu", "Kod odpadu", "MasaOdpadow", "Masa", "Jednostka", "Jm", "KartaEwidencji", "Karta ewidencji" }),
+                (WidokListy_Sprzet, new[] { "NazwaGrupy", "Grupa", "NazwaRodzaju", "Rodzaj", "KodOdpadu", "Kod odpadu", "Masa", "Masa", "Jednostka", "Jm" }) })
+                for (int i = 0; i < kolumny.Length; i += 2)
+                    widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = kolumny[i], Caption = kolumny[i + 1], Visible = true, VisibleIndex = i / 2 });
+            WidokListy_Odpady.OptionsBehavior.Editable = WidokListy_Sprzet.OptionsBehavior.Editable = false;
+            cmbOddzial.EditValueChanged += cmbOddzial_EditValueChanged;
+            cmbMagazyn.SelectedIndexChanged += (s, e) => _dokument.Magazyn = cmbMagazyn.SelectedItem as Magazyn;
+            cmbInstalacja.EditValueChanged += cmbInstalacja_EditValueChanged;
+
+            var Dolne = new LayoutControlGroup { GroupBordersVisible = false };
+            foreach (var (grupa, tytul, wiersze) in new (LayoutControlGroup, string, (string, Control)[][])[] {
+                (layoutControlGroup1, null, new[] {
+                    new[] { ("Numer:", (Control)Numer), ("Data wystawienia:", DataWystawienia), ("Rodzaj karty:", TypDokumentu) },
+                    new[] { ("Magazyn:", (Control)cmbMagazyn), ("", BezMagazynu), ("", OdpadyKomunalne) } }),
+                (Grupa_Kontrahent, "Kontrahent", new[] {
+                    new[] { ("Miejsce / oddział:", (Control)cmbOddzial), ("", Link_Oddzial_UsunPowiazanie) },
+                    new[] { ("Kontrahent:", (Control)cmbKontrahent), ("", Link_Kontrahent_Wybierz) },
+                    new[] { ("Miejsce działalności:", (Control)cmbKontrahent_Oddzial) },
+                    new[] { ("Transportujący:", (Control)cmbTransportujacy), ("", Link_Transportujacy_Wybierz) } }),
+                (Grupa_KodOdpadu, "Odpad", new[] {
+                    new[] { ("Kod odpadu:", (Control)KodOdpadu_Szukaj), ("", KodOdpadu_Wybierz) },
+                    new[] { ("", (Control)KodOdpadu_Info) },
+                    new[] { ("", (Control)KodOdpadu_Ex), ("", KodOdpadu_Ex_Opis) },
+                    new[] { ("Karta ewidencji:", (Control)KartaEwidencji), ("", KartaEwidencji_Wybierz) },
+                    new[] { ("Instalacja:", (Control)cmbInstalacja), ("", cmbInstalacja_Wybierz) },
+                    new[] { ("Metoda:", (Control)PrzyciskWybierzMetode), ("", NazwaMetody) } }),
+                (Zakladki.AddTabPage(Zakladka_Odpady), null, new[] {
+                    new[] { ("Towar:", (Control)cmbTowar_Odpad), ("Ilość:", IloscTowaru_Odpad), ("Jm:", cmb_Jednostka_Odpad), ("", Przycisk_Odpady_Dodaj), ("", Przycisk_Odpady_Usun) },
+                    new[] { ("", (Control)Lista_Odpady) } }),
+                (Zakladki.AddTabPage(Zakladka_Sprzet), null, new[] {
+                    new[] { ("Sprzęt:", (Control)cmbTowar_Sprzet), ("Ilość:", IloscTowaru_Sprzet), ("Jm:", cmb_Jednostka_Sprzet), ("", Przycisk_Sprzet_Dodaj), ("", Przycisk_Sprzet_Usun) },
+                    new[] { ("", (Control)Lista_Sprzet) } }),
+                (Zakladki.AddTabPage("Uwagi"), null, new[] { new[] { ("Komentarz:", (Control)Komentarz) }, new[] { ("Notatka:", (Control)Notatka) } }),
+                (Zakladki.AddTabPage("BDO"), null, new[] {
+                    new[] { ("Status:", (Control)BDO_Status), ("Identyfikator:", BDO_UUID) },
+                    new[] { ("", (Control)Przycisk_BDO_Zaplanuj), ("", Przycisk_BDO_Zatwierdz), ("", Przycisk_PotwierdzTransport), ("", BDO_Status_Odswiez) } }),
+                (Dolne, null, new[] { new[] { ("", (Control)Przycisk_Drukuj), ("", new Label()), ("", Przycisk_OK), ("", Przycisk_Anuluj) } }) })
+            {
+                if (tytul != null) { grupa.Text = tytul; layoutControlGroup1.AddItem(grupa); }
+                if (grupa == Dolne) { layoutControlGroup1.AddItem(Zakladki); layoutControlGroup1.AddItem(Dolne); }
+                int y = grupa.Items.Count == 0 ? 0 : grupa.Items.Max(i => i.Y + 1);
+                foreach (var wiersz in wiersze)
+                {
+                    int x = 0;
+                    foreach (var (etykieta, kontrolka) in wiersz)
+                    {
+                        layoutControl1.Controls.Add(kontrolka);
+                        var element = grupa.AddItem(etykieta, kontrolka);
+                        element.TextVisible = etykieta.Length > 0;
+                        element.Location = new Point(x, y);
+                        element.Size = new Size(kontrolka is SimpleButton || kontrolka is HyperLinkEdit || kontrolka is CheckEdit ? 150 : 300, kontrolka.Height + 4);
+                        x += element.Width;
+                    }
+                    y++;
+                }
+            }
+            Zakladka_Odpady.Text = "Odpady";
+            Zakladka_Sprzet.Text = "Sprzęt";
+            Text = "Karta przekazania odpadu (KPO)";
+        }
+
+        /// <summary>The editors show the card (the lists, code, record card, method and kind from the card, the rest bound to it).</summary>
+        void PokazDokument()
+        {
+            foreach (var (pole, wlasciwosc) in new (Control, string)[] { (Numer, "Numer"), (DataWystawienia, "DataWystawienia"), (BezMagazynu, "BezMagazynu"), (OdpadyKomunalne, "OdpadyKomunalne"), (Komentarz, "Komentarz"), (Notatka, "Notatka"), (cmbKontrahent_Oddzial, "KontrahentSouD_MiejsceDzialalnosci") })
+                pole.DataBindings.Add("EditValue", _dokument, wlasciwosc, true, DataSourceUpdateMode.OnPropertyChanged);
+            cmbKontrahent.DataBindings.Add("EditValue", _dokument, "IdKontrahenta", true, DataSourceUpdateMode.Never);
+            cmbTransportujacy.DataBindings.Add("EditValue", _dokument, "IdTransportujacy", true, DataSourceUpdateMode.Never);
+            Dane_Kontrahenci.Session = Dane_Towary.Session = _sesja;
+            cmbMagazyn.Properties.Items.AddRange(Magazyn.GenerujListe(_sesja).ToArray());
+            cmbMagazyn.SelectedItem = _dokument.Magazyn = _dokument.Magazyn ?? (DomyslnyMagazyn == null ? null : _sesja.GetObjectByKey<Magazyn>(DomyslnyMagazyn.Id));
+            cmbInstalacja.Properties.Items.AddRange(new XPCollection<Instalacja>(_sesja).ToArray());
+            cmbInstalacja.EditValue = _dokument.Instalacja_ID == null ? null : _sesja.GetObjectByKey<Instalacja>(_dokument.Instalacja_ID.Value);
+            TypDokumentu.SelectedIndex = _dokument.Rodzaj;
+            KodOdpadu_Szukaj.Text = _dokument.KodOdpadu;
+            KodOdpadu_Ex.Checked = _dokument.KodOdpadu_Ex;
+            KodOdpadu_Ex_Opis.EditValue = _dokument.KodOdpadu_Ex_Opis;
+            KartaEwidencji.Text = _dokument.KEO?.Numer;
+            PrzyciskWybierzMetode.Text = _dokument.NazwaMetody ?? "";
+        }
+
+        /// <summary>
+        /// A place chosen: the card keeps it (a definition of its own, in the card's session) and,
+        /// when it has no contractor yet, takes the place's contractor.
+        /// </summary>
+        private void cmbOddzial_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!(cmbOddzial.EditValue is Allemex.Kontrahenci.DefinicjaOddzialu Oddzial) || Equals(_dokument.KPO_DefinicjaOddzialu?.UnikatowyIdOddzialu, Oddzial.UnikatowyIdOddzialu)) return;
+            _dokument.KPO_DefinicjaOddzialu = new Allemex.Kontrahenci.DefinicjaOddzialu(_sesja) { IdKontrahenta = Oddzial.IdKontrahenta, IdOddzialu = Oddzial.IdOddzialu, IdPunktu = Oddzial.IdPunktu, Nazwa = Oddzial.Nazwa, Kod = Oddzial.Kod, NIP = Oddzial.NIP };
+            Link_Oddzial_UsunPowiazanie.Visible = true;
+            if (_dokument.KontrahentSouD == null) Przypisz_Kontrahenta(Oddzial.IdKontrahenta);
+        }
+
+        /// <summary>An installation chosen (or given by its Id): the card and its record card go to it.</summary>
+        private void cmbInstalacja_EditValueChanged(object sender, EventArgs e)
+        {
+            var Wybrana = cmbInstalacja.EditValue as Instalacja ?? (cmbInstalacja.EditValue is int Id ? _sesja.GetObjectByKey<Instalacja>(Id) : null);
+            _dokument.Instalacja_ID = _dokument.IdInstalacji = Wybrana?.Id ?? (cmbInstalacja.EditValue as int?);
+            _dokument.Instalacja_NazwaPelna = Wybrana?.Opis ?? Wybrana?.Nazwa;
+            _dokument.Instalacja_NazwaSkrócona = Wybrana?.Nazwa;
+            if (_dokument.KartaPrzekazania != null) _dokument.KartaPrzekazania.Instalacja_ID = _dokument.Instalacja_ID;
+        }
+    }
+}
