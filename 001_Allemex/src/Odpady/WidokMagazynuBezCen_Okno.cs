@@ -429,7 +429,8 @@ namespace Allemex.Odpady
         {
             // The progress placeholder is hidden from the start.
             Kontener_Postep.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-            // The program's warehouses, the first one chosen; the state of today.
+            // The program's warehouses (the default one made when there is none), the first one chosen; the state of today.
+            Magazyn.UtworzDomyslne();
             cmbMagazyn.Properties.Items.AddRange(System.Linq.Enumerable.ToArray(GUI.StanMagazynu.Tools.PobierzListeMagazynow(GUI.StanMagazynu.OpcjeAplikacji.SesjaDomyslna)));
             if (cmbMagazyn.Properties.Items.Count > 0) cmbMagazyn.SelectedIndex = 0;
             data_stanu.DateTime = DateTime.Today;

@@ -1299,21 +1299,41 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Notes the card's warehouse document (the card itself, which carries the warehouse number)
-        /// on its list of linked documents and gives it its effect in the card's warehouse, unless
-        /// the card is kept off the warehouse: a card handing waste over issues each waste line from
-        /// the warehouse's receipts of its goods and code (oldest first, as far as they hold), any
-        /// other card receives each line. Run again, it puts the same effect in place of the last.
+        /// Reads the card anew from its store, unless it is saved in its unit of work and not yet
+        /// committed: then it keeps what was saved, which the store doesn't hold yet (the editor
+        /// saves and reloads the card at each step of its save).
         /// </summary>
+        public override void Reload()
+        {
+            if (Session.IsObjectToSave(this)) return;
+            base.Reload();
+        }
+
+        /// <summary>Notes the card's warehouse document (the card itself, which carries the warehouse number) on its list of linked documents, unless the card is kept off the warehouse.</summary>
         public void xZapiszDokumentMagazynowy()
         {
             if (BezMagazynu) return;
             xListaDokumentow.Add(this);
-            if (Magazyn == null) return;
+        }
+
+        /// <summary>
+        /// The stored card's effect in its warehouse, in place of the one it had: a card handing
+        /// waste over issues each waste line from the warehouse's receipts of its goods and code
+        /// (oldest first, as far as they hold); any other card receives each line (its receipt
+        /// kept and updated); a card kept off the warehouse, or without one, has none.
+        /// </summary>
+        public void UstawSkutekMagazynowy()
+        {
             int Typ = (int)Allemex.Dodatki.TypDokumentu.KPO;
-            foreach (xKPO_Odpady Pozycja in Odpady)
+            bool WMagazynie = !BezMagazynu && Magazyn != null, Wydanie = Rodzaj == RodzajDokumnetu_0_Przetworzone;
+            List<xKPO_Odpady> Linie = Odpady.ToList();
+            CriteriaOperator Karty = CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ);
+            Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, Karty).ToList());
+            Session.Delete(new XPCollection<MagazynOdpady_Przyjecie>(Session, Karty).Where(p => !WMagazynie || Wydanie || !Linie.Any(l => l.Id == p.IdPozycjiDokumentu)).ToList());
+            if (!WMagazynie) return;
+            foreach (xKPO_Odpady Pozycja in Linie)
             {
-                if (Rodzaj != RodzajDokumnetu_0_Przetworzone)
+                if (!Wydanie)
                 {
                     MagazynOdpady_Przyjecie Przyjecie = MagazynOdpady_Przyjecie.ZnajdzDlaPozycji(Session, Id, Pozycja.Id, Typ)
                         ?? new MagazynOdpady_Przyjecie(Session) { DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ };
@@ -1330,7 +1350,6 @@ namespace Allemex.Odpady
                     Przyjecie.Save();
                     continue;
                 }
-                Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, CriteriaOperator.Parse("DokumentId = ? And IdPozycjiDokumentu = ? And TypDokumentu = ?", Id, Pozycja.Id, Typ)).ToList());
                 decimal Reszta = Pozycja.MasaOdpadow;
                 foreach (MagazynOdpady_Przyjecie Przyjecie in new XPCollection<MagazynOdpady_Przyjecie>(Session, CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru)).OrderBy(p => p.DataPrzyjecia).ToList())
                 {

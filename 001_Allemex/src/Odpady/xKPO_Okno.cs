@@ -1311,6 +1311,8 @@ namespace Allemex.Odpady
                 if (!Zapisz())
                     return;
                 _sesja.CommitChanges();
+                _dokument.UstawSkutekMagazynowy();
+                _sesja.CommitChanges();
 
                 DialogResult = DialogResult.OK;
 

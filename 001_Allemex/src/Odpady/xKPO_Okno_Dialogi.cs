@@ -64,6 +64,8 @@ namespace Allemex.Odpady
         public xKodOdpadu_Szukaj()
         {
             Text = "Wyszukiwanie kodu odpadu";
+            GridView1.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kod", Caption = "Kod", Visible = true, VisibleIndex = 0 });
+            GridView1.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Rodzaj", Caption = "Rodzaj odpadu", Visible = true, VisibleIndex = 1 });
             Przycisk("Wybierz", DialogResult.Yes);
             Przycisk("Anuluj", DialogResult.Cancel, false);
             Shown += (s, e) =>

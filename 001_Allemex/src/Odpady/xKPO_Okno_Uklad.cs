@@ -119,7 +119,7 @@ namespace Allemex.Odpady
             Text = "Karta przekazania odpadu (KPO)";
         }
 
-        /// <summary>The editors show the card (the lists, code, record card, method and kind from the card, the rest bound to it).</summary>
+        /// <summary>The editors show the card (the lists, the program's warehouses with the default one made when there is none and chosen for a card without one, code, record card, method and kind from the card, the rest bound to it).</summary>
         void PokazDokument()
         {
             foreach (var (pole, wlasciwosc) in new (Control, string)[] { (Numer, "Numer"), (DataWystawienia, "DataWystawienia"), (BezMagazynu, "BezMagazynu"), (OdpadyKomunalne, "OdpadyKomunalne"), (Komentarz, "Komentarz"), (Notatka, "Notatka"), (cmbKontrahent_Oddzial, "KontrahentSouD_MiejsceDzialalnosci") })
@@ -127,8 +127,10 @@ namespace Allemex.Odpady
             cmbKontrahent.DataBindings.Add("EditValue", _dokument, "IdKontrahenta", true, DataSourceUpdateMode.Never);
             cmbTransportujacy.DataBindings.Add("EditValue", _dokument, "IdTransportujacy", true, DataSourceUpdateMode.Never);
             Dane_Kontrahenci.Session = Dane_Towary.Session = _sesja;
-            cmbMagazyn.Properties.Items.AddRange(Magazyn.GenerujListe(_sesja).ToArray());
-            cmbMagazyn.SelectedItem = _dokument.Magazyn = _dokument.Magazyn ?? (DomyslnyMagazyn == null ? null : _sesja.GetObjectByKey<Magazyn>(DomyslnyMagazyn.Id));
+            Magazyn.UtworzDomyslne();
+            var Magazyny = Magazyn.GenerujListe(_sesja).ToArray();
+            cmbMagazyn.Properties.Items.AddRange(Magazyny);
+            cmbMagazyn.SelectedItem = _dokument.Magazyn = _dokument.Magazyn ?? (DomyslnyMagazyn == null ? Magazyny.FirstOrDefault(m => m.Domyslny) : _sesja.GetObjectByKey<Magazyn>(DomyslnyMagazyn.Id));
             cmbInstalacja.Properties.Items.AddRange(new XPCollection<Instalacja>(_sesja).ToArray());
             cmbInstalacja.EditValue = _dokument.Instalacja_ID == null ? null : _sesja.GetObjectByKey<Instalacja>(_dokument.Instalacja_ID.Value);
             TypDokumentu.SelectedIndex = _dokument.Rodzaj;
@@ -137,6 +139,7 @@ namespace Allemex.Odpady
             KodOdpadu_Ex_Opis.EditValue = _dokument.KodOdpadu_Ex_Opis;
             KartaEwidencji.Text = _dokument.KEO?.Numer;
             PrzyciskWybierzMetode.Text = _dokument.NazwaMetody ?? "";
+            NazwaMetody.Text = _sesja.FindObject<MetodaOdzysku>(new DevExpress.Data.Filtering.BinaryOperator("Nazwa", _dokument.NazwaMetody))?.PelnaNazwa;
         }
 
         /// <summary>
@@ -148,7 +151,9 @@ namespace Allemex.Odpady
             if (!(cmbOddzial.EditValue is Allemex.Kontrahenci.DefinicjaOddzialu Oddzial) || Equals(_dokument.KPO_DefinicjaOddzialu?.UnikatowyIdOddzialu, Oddzial.UnikatowyIdOddzialu)) return;
             _dokument.KPO_DefinicjaOddzialu = new Allemex.Kontrahenci.DefinicjaOddzialu(_sesja) { IdKontrahenta = Oddzial.IdKontrahenta, IdOddzialu = Oddzial.IdOddzialu, IdPunktu = Oddzial.IdPunktu, Nazwa = Oddzial.Nazwa, Kod = Oddzial.Kod, NIP = Oddzial.NIP };
             Link_Oddzial_UsunPowiazanie.Visible = true;
-            if (_dokument.KontrahentSouD == null) Przypisz_Kontrahenta(Oddzial.IdKontrahenta);
+            if (_dokument.KontrahentSouD != null) return;
+            Przypisz_Kontrahenta(Oddzial.IdKontrahenta);
+            cmbKontrahent.EditValue = Oddzial.IdKontrahenta;
         }
 
         /// <summary>An installation chosen (or given by its Id): the card and its record card go to it.</summary>
