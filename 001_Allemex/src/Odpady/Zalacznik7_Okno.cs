@@ -413,6 +413,95 @@ namespace Allemex.Odpady
             AktywujPrzyciski();
             Numer.Text = dokument.Numer;
             DataWystawienia.DateTime = dokument.DataWystawienia;
+            // The other editors are bound to the record; the parties are shown in their boxes.
+            foreach (var (pole, wlasciwosc) in new (Control, string)[] {
+                (KodOdpadu_Krajowy, "KodOdpadu_Krajowy"), (KodOdpadu_KatalogWE, "KodOdpadu_KatalogWE"), (KodOdpadu_OECD, "KodOdpadu_OECD"), (KodOdpadu_KonwencjaBazylejska, "KodOdpadu_KonwencjaBazylejska"),
+                (NazwaOdpadow, "NazwaOdpadow"), (ProcesOdzysku, "ProcesOdzysku"), (Ilosc, "Ilosc"), (cmb_Jednostka, "Jednostka"), (DataWytworzenia, "DataWytworzenia"),
+                (RzeczywistaDataPrzemieszczenia, "RzeczywistaDataPrzemieszczenia"), (RzeczywistaDataPrzemieszczenia_Do, "RzeczywistaDataPrzemieszczenia_Do"),
+                (Panstwo_Wywoz, "Panstwo_Wywoz"), (Panstwa_Tranzyt, "Panstwa_Tranzyt"), (Panstwo_Przywoz, "Panstwo_Przywoz"), (OsobaOrganizujaca, "OsobaOrganizujaca"),
+                (OsobaOrganizujaca_Email, "OsobaOrganizujaca_Email"), (OsobaKontaktowa_Firma, "OsobaKontaktowa_Firma"), (OsobaKontaktowa_Importer, "OsobaKontaktowa_Importer"),
+                (OsobaKontaktowa_Wytworca, "OsobaKontaktowa_Wytworca"), (OsobaKontaktowa_Instalacja, "OsobaKontaktowa_Instalacja"),
+                (Przewoznik_1_SrodkiTrancportu, "Przewoznik_1_SrodkiTrancportu"), (Przewoznik_2_SrodkiTrancportu, "Przewoznik_2_SrodkiTrancportu"), (Przewoznik_3_SrodkiTrancportu, "Przewoznik_3_SrodkiTrancportu"),
+                (Przewoznik_1_DataPrzekazania, "Przewoznik_1_DataPrzekazania"), (Przewoznik_2_DataPrzekazania, "Przewoznik_2_DataPrzekazania"), (Przewoznik_3_DataPrzekazania, "Przewoznik_3_DataPrzekazania"),
+                (OsobaKontaktowa_przewoznik1, "OsobaKontaktowa_Przewoznik1"), (OsobaKontaktowa_przewoznik2, "OsobaKontaktowa_Przewoznik2"), (OsobaKontaktowa_przewoznik3, "OsobaKontaktowa_Przewoznik3"), (Komentarz, "Komentarz") })
+                pole.DataBindings.Add("EditValue", dokument, wlasciwosc, true, DataSourceUpdateMode.OnPropertyChanged);
+            RodzajOdpadu_Krajowy.Text = dokument.RodzajOdpadu_Krajowy;
+            foreach (var (kontrahent, info) in new[] { (dokument.Organizator, Organizator_Info), (dokument.Odbiorca, Odbiorca_Info), (dokument.Wytworca, Wytworca_Info), (dokument.InstalacjaOdzysku, Instalacja_Info),
+                (dokument.Przewoznik_1, Przewoznik_1_Info), (dokument.Przewoznik_2, Przewoznik_2_Info), (dokument.Przewoznik_3, Przewoznik_3_Info) })
+                info.Text = kontrahent == null ? "" : kontrahent.Nazwa + "\r\n" + kontrahent.SiedzibaFirmy;
+            KartaEwidencji.Text = dokument.KEO?.Numer;
+        }
+
+        /// <summary>A contractor picked in the contractors' list for a party of the record (Ustaw), shown in its box (Info).</summary>
+        private void WybierzKontrahenta(Action<Kontrahenci.xKontrahent> Ustaw, RichEditControl Info)
+        {
+            using (var okno = new xKontrahent_Wybierz { Sesja = sesja, Text = "Wybór kontrahenta" })
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK || !(okno.GridView1.GetFocusedRow() is Kontrahenci.xKontrahent wybrany)) return;
+                var kontrahent = sesja.GetObjectByKey<Kontrahenci.xKontrahent>(wybrany.Id);
+                Ustaw(kontrahent);
+                Info.Text = kontrahent.Nazwa + "\r\n" + kontrahent.SiedzibaFirmy;
+            }
+        }
+
+        /// <summary>
+        /// Places the record's editors in the layout (the number and date, then the waste, the
+        /// parties, the transport and the countries, each on its tab, and the buttons), with the
+        /// captions and the print menu's items (Polish-German and English printout and preview, the
+        /// user's printouts).
+        /// </summary>
+        private void UlozKontrolki()
+        {
+            foreach (var (element, tekst, obsluga) in new (BarItem, string, ItemClickEventHandler)[] {
+                (MenuDrukuj_Drukuj_PLDE, "Drukuj (PL/DE)", MenuDrukuj_Drukuj_PLDE_ItemClick), (MenuDrukuj_Podglad_PLDE, "Podgląd (PL/DE)", MenuDrukuj_Podglad_PLDE_ItemClick),
+                (MenuDrukuj_Drukuj_EN, "Drukuj (EN)", MenuDrukuj_Drukuj_EN_ItemClick), (MenuDrukuj_Podglad_EN, "Podgląd (EN)", MenuDrukuj_Podglad_EN_ItemClick),
+                (MenuDrukuj_WydrukiUzytkownika, "Wydruki użytkownika", null), (MenuKartaEwidencji_KEO, "KEO", null), (MenuKartaEwidencji_KEZSEiE, "KEZSEiE", null), (MenuKartaEwidencji_KEOP, "KEOP", null), (MenuKartaEwidencji_KEOK, "KEOK", null) })
+            {
+                element.Caption = tekst;
+                if (obsluga != null) MenuDrukuj.ItemLinks.Add(element);
+            }
+            MenuDrukuj.ItemLinks.Add(MenuDrukuj_WydrukiUzytkownika);
+            foreach (BarItem element in new BarItem[] { MenuKartaEwidencji_KEO, MenuKartaEwidencji_KEZSEiE, MenuKartaEwidencji_KEOP, MenuKartaEwidencji_KEOK })
+                MenuKartaEwidencji.ItemLinks.Add(element);
+            dropDownButton2.DropDownControl = MenuDrukuj;
+            Przycisk_WyborKartyEwidencji.DropDownControl = MenuKartaEwidencji;
+            foreach (var (kontrolka, tekst) in new (Control, string)[] { (PrzyciskZapisz, "Zapisz"), (PrzyciskAnuluj, "Anuluj"), (dropDownButton2, "Drukuj"), (Przycisk_WyborKartyEwidencji, "Karta ewidencji"),
+                (Odbiorca_Szukaj_Wybierz, "Wybierz odbiorcę"), (Wytworca_Szukaj_Wybierz, "Wybierz wytwórcę"), (Instalacja_Szukaj_Wybierz, "Wybierz instalację odzysku"), (cmbOrganizator_Wybierz, "Wybierz organizatora"),
+                (Przewoznik_1_Szukaj_Wybierz, "Wybierz przewoźnika 1"), (Przewoznik_2_Szukaj_Wybierz, "Wybierz przewoźnika 2"), (Przewoznik_3_Szukaj_Wybierz, "Wybierz przewoźnika 3") })
+                kontrolka.Text = tekst;
+            PrzyciskAnuluj.Click += (s, e) => Close();
+            cmb_Jednostka.Properties.Items.AddRange(new[] { "kg", "Mg" });
+            RodzajOdpadu_Krajowy.Height = Komentarz.Height = 50;
+            foreach (var info in new[] { Organizator_Info, Odbiorca_Info, Wytworca_Info, Instalacja_Info, Przewoznik_1_Info, Przewoznik_2_Info, Przewoznik_3_Info }) info.Height = 40;
+            layoutControlGroup1.AddItem("Numer:", Numer);
+            layoutControlGroup1.AddItem("Data wystawienia:", DataWystawienia);
+            var zakladki = layoutControlGroup1.AddTabbedGroup();
+            foreach (var (tytul, pola) in new (string, (string, Control)[])[] {
+                ("Odpad", new[] { ("Kod krajowy:", (Control)KodOdpadu_Krajowy), ("Rodzaj odpadu:", RodzajOdpadu_Krajowy), ("Kod wg katalogu WE:", KodOdpadu_KatalogWE), ("Kod OECD:", KodOdpadu_OECD),
+                    ("Kod Konwencji Bazylejskiej:", KodOdpadu_KonwencjaBazylejska), ("Nazwa odpadów:", NazwaOdpadow), ("Proces odzysku:", ProcesOdzysku), ("Ilość:", Ilosc), ("Jednostka:", cmb_Jednostka),
+                    ("Data wytworzenia:", DataWytworzenia), ("Karta ewidencji:", KartaEwidencji), ("", Przycisk_WyborKartyEwidencji), ("Komentarz:", Komentarz) }),
+                ("Strony", new[] { ("", (Control)cmbOrganizator_Wybierz), ("Organizator:", Organizator_Info), ("Osoba organizująca:", OsobaOrganizujaca), ("E-mail:", OsobaOrganizujaca_Email), ("Osoba kontaktowa firmy:", OsobaKontaktowa_Firma),
+                    ("", Odbiorca_Szukaj_Wybierz), ("Odbiorca:", Odbiorca_Info), ("Osoba kontaktowa:", OsobaKontaktowa_Importer), ("", Wytworca_Szukaj_Wybierz), ("Wytwórca:", Wytworca_Info), ("Osoba kontaktowa:", OsobaKontaktowa_Wytworca),
+                    ("", Instalacja_Szukaj_Wybierz), ("Instalacja odzysku:", Instalacja_Info), ("Osoba kontaktowa:", OsobaKontaktowa_Instalacja) }),
+                ("Transport", new[] { ("Od:", (Control)RzeczywistaDataPrzemieszczenia), ("Do:", RzeczywistaDataPrzemieszczenia_Do),
+                    ("", Przewoznik_1_Szukaj_Wybierz), ("Przewoźnik 1:", Przewoznik_1_Info), ("Środki transportu:", Przewoznik_1_SrodkiTrancportu), ("Data przekazania:", Przewoznik_1_DataPrzekazania), ("Osoba kontaktowa:", OsobaKontaktowa_przewoznik1),
+                    ("", Przewoznik_2_Szukaj_Wybierz), ("Przewoźnik 2:", Przewoznik_2_Info), ("Środki transportu:", Przewoznik_2_SrodkiTrancportu), ("Data przekazania:", Przewoznik_2_DataPrzekazania), ("Osoba kontaktowa:", OsobaKontaktowa_przewoznik2),
+                    ("", Przewoznik_3_Szukaj_Wybierz), ("Przewoźnik 3:", Przewoznik_3_Info), ("Środki transportu:", Przewoznik_3_SrodkiTrancportu), ("Data przekazania:", Przewoznik_3_DataPrzekazania), ("Osoba kontaktowa:", OsobaKontaktowa_przewoznik3) }),
+                ("Państwa", new[] { ("Państwo wywozu:", (Control)Panstwo_Wywoz), ("Państwa tranzytu:", Panstwa_Tranzyt), ("Państwo przywozu:", Panstwo_Przywoz) }) })
+            {
+                var zakladka = zakladki.AddTabPage(tytul);
+                foreach (var (etykieta, pole) in pola)
+                {
+                    layoutControl1.Controls.Add(pole);
+                    zakladka.AddItem(etykieta, pole).TextVisible = etykieta.Length > 0;
+                }
+            }
+            foreach (Control przycisk in new Control[] { dropDownButton2, PrzyciskZapisz, PrzyciskAnuluj })
+            {
+                layoutControl1.Controls.Add(przycisk);
+                layoutControlGroup1.AddItem("", przycisk).TextVisible = false;
+            }
+            Text = "Załącznik 7";
         }
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -552,6 +641,7 @@ namespace Allemex.Odpady
             // The record's number and date back from the editors; stored in the unit of work the lists share.
             dokument.Numer = Numer.Text;
             dokument.DataWystawienia = DataWystawienia.DateTime;
+            dokument.RodzajOdpadu_Krajowy = RodzajOdpadu_Krajowy.Text;
             if (!ZapiszDokument()) return;
             dokument.Save();
             sesja.CommitChanges();
@@ -571,21 +661,27 @@ namespace Allemex.Odpady
         }
         private void Odbiorca_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WybierzKontrahenta(k => dokument.Odbiorca = k, Odbiorca_Info);
         }
         private void Wytworca_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WybierzKontrahenta(k => dokument.Wytworca = k, Wytworca_Info);
         }
         private void Instalacja_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WybierzKontrahenta(k => dokument.InstalacjaOdzysku = k, Instalacja_Info);
         }
         private void Przewoznik_1_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WybierzKontrahenta(k => dokument.Przewoznik_1 = k, Przewoznik_1_Info);
         }
         private void Przewoznik_2_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WybierzKontrahenta(k => dokument.Przewoznik_2 = k, Przewoznik_2_Info);
         }
         private void Przewoznik_3_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WybierzKontrahenta(k => dokument.Przewoznik_3 = k, Przewoznik_3_Info);
         }
         private void MenuDrukuj_Drukuj_PLDE_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -622,6 +718,7 @@ namespace Allemex.Odpady
         }
         private void cmbOrganizator_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WybierzKontrahenta(k => dokument.Organizator = k, Organizator_Info);
         }
         /// <summary>
         /// Clears the first carrier. Setting EditValue to null raises EditValueChanged only if the
@@ -1114,6 +1211,7 @@ namespace Allemex.Odpady
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.Name = "Zalacznik7_Okno";
+            UlozKontrolki();
             this.Load += new EventHandler(this.Zalacznik7_Okno_Load);
         }
     }
