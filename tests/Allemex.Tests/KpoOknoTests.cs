@@ -64,6 +64,7 @@ namespace Allemex.Tests
         public void AddingGoodsPutsTheLineOnTheCardAndOkStoresTheCardWithIt()
         {
             var warstwa = MagazynFirmy();
+            using (var uow = new UnitOfWork(warstwa)) { new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Magazyn główny", Domyslny = true }; uow.CommitChanges(); }
             OnSta(() =>
             {
                 var sesja = new UnitOfWork(warstwa);
@@ -71,6 +72,10 @@ namespace Allemex.Tests
                 {
                     okno.Show();
                     Application.DoEvents();
+                    // The window has its title and its editors lie in its layout.
+                    Assert.Equal("Karta przekazania odpadu (KPO)", okno.Text);
+                    Assert.All(new[] { "Numer", "cmbKontrahent", "KodOdpadu_Szukaj", "Lista_Odpady", "Przycisk_OK" }, pole =>
+                        Assert.True(Field<DevExpress.XtraLayout.LayoutControl>(okno, "layoutControl1").Contains(Field<Control>(okno, pole))));
                     Field<TextEdit>(okno, "KodOdpadu_Szukaj").Text = "150101";
                     Field<SimpleButton>(okno, "PrzyciskWybierzMetode").Text = "R12";
                     Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_Jednostka_Odpad").EditValue = "kg";
@@ -88,6 +93,9 @@ namespace Allemex.Tests
             Assert.Equal(new XPCollection<xKontrahent>(zapisana.Session).Single().Id, zapisana.IdWystawcaDokumentuMagazynowego);
             var pozycja = zapisana.Odpady.Cast<xKPO_Odpady>().Single();
             Assert.Equal(("150101", 120m, "kg", "Tektura"), (pozycja.KodOdpadu, pozycja.MasaOdpadow, pozycja.Jednostka, pozycja.NazwaTowaru));
+            // The intake received its line in the default warehouse, chosen for it.
+            var przyjecie = new XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(zapisana.Session).Single();
+            Assert.Equal((zapisana.Magazyn.Id, "Magazyn główny", 120m, "Tektura"), (przyjecie.IdMagazynu, zapisana.Magazyn.NazwaMagazynu, przyjecie.Masa, przyjecie.NazwaTowaru));
         }
 
         [Fact]

@@ -1026,6 +1026,11 @@ namespace Allemex.Odpady
                 // A team-waste branch needs a place of business that holds one of the
                 // KodyOdpadowStale sorting codes. This reads KPO_DefinicjaOddzialu, so a branch
                 // must already be chosen when receipt is not accepted.
+                if (_dokument.KPO_DefinicjaOddzialu == null)
+                {
+                    MessageBox.Show("Nie wybrano miejsca / oddziału\nPozycja nie zostanie dodana", PytanieZFunkcji.xNazwa, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 if (_dokument.KPO_DefinicjaOddzialu.OdpadZespolowy)
                 {
                     if (!new xKontrahentFunkcje().xIstniejeOdpad(_dokument.KontrahentSouD_MiejsceDzialalnosci, new KodyOdpadowStale().Do10_11_0D_KodyDoSegregacji))

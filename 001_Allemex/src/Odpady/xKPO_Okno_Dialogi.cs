@@ -85,6 +85,8 @@ namespace Allemex.Odpady
 
         public xKontrahent_Wybierz()
         {
+            foreach (var (pole, napis) in new[] { ("Nazwa", "Nazwa"), ("NIP", "NIP"), ("Miasto", "Miasto"), ("Ulica", "Ulica") })
+                GridView1.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = pole, Caption = napis, Visible = true, VisibleIndex = GridView1.Columns.Count });
             Przycisk("Wybierz", DialogResult.OK);
             Przycisk("Zmień", DialogResult.No, false);
             Przycisk("Anuluj", DialogResult.Cancel, false);
