@@ -126,6 +126,7 @@ namespace Allemex.Tests
                     Assert.Same(sesja, dokument.KEO.Session);
                     Assert.Equal("KEO/7", Field<TextEdit>(okno, "KartaEwidencji").Text);
                     Assert.Equal(20m, Field<CalcEdit>(okno, "KartaEwidencji_Dostepnosc").EditValue);
+                    Assert.True(Field<SimpleButton>(okno, "PrzyciskDodaj").Enabled);
                 }
             }));
         }
@@ -138,14 +139,16 @@ namespace Allemex.Tests
                 var sesja = new UnitOfWork(warstwa);
                 var dokument = new xPPO(sesja) { KEO = new xKEO(sesja) { Numer = "KEO/1", BDO_Razem_Przyjeto = 50m }, KodOdpadu = "16 02 14" };
                 xPPO_Pozycja linia = null;
+                string tytul = null;
                 using (var okno = new xPPO_Okno { Sesja = sesja, xModel = dokument })
                 {
                     okno.Show();
                     Application.DoEvents();
-                    ZDialogiem<xPPO_Pozycja_Okno>(f => { linia = f.xModel; f.DialogResult = DialogResult.Cancel; },
+                    ZDialogiem<xPPO_Pozycja_Okno>(f => { linia = f.xModel; tytul = f.Text; f.DialogResult = DialogResult.Cancel; },
                         () => Field<SimpleButton>(okno, "PrzyciskDodaj").PerformClick());
                 }
                 Assert.Equal("16 02 14", linia.KodOdpadu);
+                Assert.Equal("Pozycja PPO", tytul);
                 Assert.Same(dokument.KEO, linia.KEO);
                 Assert.Empty(dokument.LPozycje);
             }));
@@ -194,13 +197,23 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void OkOnAnIntakeStopsAtTheDuplicateNumberCheckAsWithNoSqlServerAndStoresNothing()
+        public void OkOnAnIssueOfAKpoStoresItNumberedFromTheDefaultSeriesMadeWhenThereIsNone()
         {
-            NaMagazynie(warstwa => OnSta(() =>
+            NaSesji(_ => OnSta(() =>
             {
-                var sesja = new UnitOfWork(warstwa);
-                Assert.Throws<DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException>(() => OkNa(sesja, new xPPO(sesja) { PPONumer = 3 }));
-                Assert.Empty(new XPCollection<xPPO>(new Session(warstwa)));
+                var sesja = new UnitOfWork(XpoDefault.DataLayer);
+                var dokument = new xPPO(sesja) { DataWystawienia = new DateTime(2026, 3, 5), KPONumer = 4 };
+                dokument.Pozycje.Add(new xPPO_Pozycja(sesja) { KodOdpadu = "15 01 01", IloscTowaru = 150m });
+                using (var okno = new xPPO_Okno { Sesja = sesja, xModel = dokument })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                var zapisany = new XPCollection<xPPO>(new Session(XpoDefault.DataLayer)).Single();
+                Assert.Equal(("001/PPO/03/2026", true), (zapisany.Numer, zapisany.Seria.Domyslna));
+                Assert.Equal(-150m, zapisany.LPozycje.Single().IloscTowaru);
             }));
         }
     }

@@ -249,6 +249,9 @@ namespace Allemex.Odpady
 
         private void AktywujPrzyciski()
         {
+            // Adding is open unless a check below closes it (each call decides anew).
+            PrzyciskDodaj.Enabled = true;
+
             if (xModel.RecyklingKraju == true)
             {
                 PrzyciskDodaj.Enabled = (xModel.KartaEwidencji != null) && (xModel.KartaEwidencji != "");
@@ -316,15 +319,11 @@ namespace Allemex.Odpady
             // GenerujNazweDokumentu.Nazwa.
             if (xModel.Numer != GenerujNazweDokumentu.Nazwa)
             {
-                // ExecuteScalar returns object, so the type test comes before the int cast.
-                if (Sesja.ExecuteScalar("select count(*) from PPOPPO where Numer = @Numer", new[] { "Numer" }, new object[] { xModel.Numer }) is int)
+                // Another stored document of the number (read through the session, which the store answers).
+                if (new XPCollection<PpoDocument>(Sesja, new DevExpress.Data.Filtering.BinaryOperator("Numer", xModel.Numer)).Any(d => d != xModel))
                 {
-                    int Rekordow = (int)Sesja.ExecuteScalar("select count(*) from PPOPPO where Numer = @Numer", new[] { "Numer" }, new object[] { xModel.Numer });
-                    if (Rekordow > 0)
-                    {
-                        Allemex.Tools.Wiadomosc.Bledna(Przycisk_Zapisz, "Dokument o podanym numerze już istnieje w bazie!");
-                        return false;
-                    }
+                    Allemex.Tools.Wiadomosc.Bledna(Przycisk_Zapisz, "Dokument o podanym numerze już istnieje w bazie!");
+                    return false;
                 }
             }
 
@@ -356,7 +355,7 @@ namespace Allemex.Odpady
             // register.
             if (k.MagazynDocelowe == null)
             {
-                if (xModel.KodOdpadu.StartsWith("20"))
+                if (xModel.KodOdpadu?.StartsWith("20") == true)
                     BDO_Przeslij.Checked = true;
             }
             else

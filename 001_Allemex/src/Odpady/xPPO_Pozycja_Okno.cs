@@ -16,7 +16,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace Allemex.Odpady
 {
-    public class xPPO_Pozycja_Okno : DevExpress.XtraEditors.XtraForm
+    public partial class xPPO_Pozycja_Okno : DevExpress.XtraEditors.XtraForm
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
@@ -108,6 +108,7 @@ namespace Allemex.Odpady
         public xPPO_Pozycja_Okno()
         {
             InitializeComponent();
+            UlozKontrolki();
         }
 
         public xPPO_Pozycja xModel { get; set; }
