@@ -860,6 +860,16 @@ namespace Allemex.Odpady
             this.colKomentarz.Name = "colKomentarz";
             this.colFlaga.Name = "colFlaga";
             this.colKodOdpadu_KatalogWE.Name = "colKodOdpadu_KatalogWE";
+            // The columns the list shows: their fields and captions, in this order.
+            int kolejna = 0;
+            foreach (var (kolumna, pole, napis) in new[] { (this.colNumer, "Numer", "Numer"), (this.colDataWystawienia, "DataWystawienia", "Data wystawienia"), (this.colKodOdpadu_Krajowy, "KodOdpadu_Krajowy", "Kod odpadu"),
+                (this.colNazwaOdpadow, "NazwaOdpadow", "Nazwa odpadów"), (this.colIlosc, "Ilosc", "Ilość"), (this.colJednostka, "Jednostka", "Jm"), (this.colKartaEwidencji, "KartaEwidencji", "Karta ewidencji"), (this.colKomentarz, "Komentarz", "Komentarz") })
+            {
+                kolumna.FieldName = pole;
+                kolumna.Caption = napis;
+                kolumna.VisibleIndex = kolejna++;
+                kolumna.Visible = true;
+            }
             // 
             // Zalacznik7_Lista
             // 
