@@ -95,5 +95,111 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void KeoCardWindowListsTheKpoLinesKeptOnItAndItsOwnEntriesWhichCountInTheAvailableMass()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var keo = new xKEO(sesja) { Numer = "KEO/1", KodOdpadu = "15 01 01" };
+                keo.Save();
+                foreach (var (rodzaj, masa) in new[] { (xKPO.RodzajDokumnetu_Przyjecie, 500m), (xKPO.RodzajDokumnetu_0_Przetworzone, 200m) })
+                {
+                    var karta = new xKPO(sesja) { Numer = "KPO/" + masa, Rodzaj = rodzaj };
+                    karta.Save();
+                    new xKPO_Odpady(sesja) { Dokument = karta, KEO = keo, MasaOdpadow = masa }.Save();
+                }
+                using (var lista = new ListaKEO_Okno())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    using (KontenerOknoTests.Gdy<Allemex.Odpady.GUI.KEO_Karta>(karta =>
+                    {
+                        Assert.Equal(2, Field<DevExpress.XtraGrid.GridControl>(karta, "ListaKPO").MainView.RowCount);
+                        KontenerOknoTests.Obsluz(karta, "PrzyciskDodajPozycje_Click");
+                        Field<xKEO>(karta, "Karta").PozycjeUzytkownika.Single().Gospodarowanie_Masa = 100m;
+                        KontenerOknoTests.Obsluz(karta, "PrzyciskZapisz_Click");
+                    }))
+                        KontenerOknoTests.Obsluz(lista, "PrzyciskModyfikujDokument_ItemClick");
+                    var zapisana = Zapisany<xKEO>();
+                    Assert.Equal(100m, zapisana.PozycjeUzytkownika.Single().Gospodarowanie_Masa);
+                    zapisana.KEO_WyliczDostepnaMase();
+                    Assert.Equal(200m, zapisana.DostepnaMasa);
+                }
+            }));
+        }
+
+        [Fact]
+        public void WarehouseViewShowsWhatAnIntakeCardBroughtInLessWhatAHandingOverCardTookOut()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                Allemex.Odpady.Magazyn.UtworzDomyslne();
+                var magazyn = new XPCollection<Allemex.Odpady.Magazyn>(sesja).Single();
+                foreach (var (rodzaj, masa) in new[] { (xKPO.RodzajDokumnetu_Przyjecie, 500m), (xKPO.RodzajDokumnetu_0_Przetworzone, 200m) })
+                {
+                    var karta = new xKPO(sesja) { Numer = "KPO/" + masa, Rodzaj = rodzaj, Magazyn = magazyn, DataWystawienia = DateTime.Today };
+                    karta.Odpady.Add(new xKPO_Odpady(sesja) { KodOdpadu = "15 01 01", NazwaTowaru = "Tektura", MasaOdpadow = masa, Jednostka = "kg" });
+                    karta.Save();
+                    karta.UstawSkutekMagazynowy();
+                }
+                using (var okno = new WidokMagazynuBezCen_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Magazyn główny", Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMagazyn").Text);
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskPokazStan").PerformClick();
+                    var stan = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "ListaTowarow").DataSource).Cast<Allemex.Dodatki.StanMagazynuOdpady_ViewModel>().Single();
+                    Assert.Equal(("Tektura", 300m), (stan.NazwaTowaru, stan.BiezacyStan));
+                }
+            }));
+        }
+
+        [Fact]
+        public void RipokListAddsAnEntryThroughTheKpoCardWindowAndModifiesItThere()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = new KPO_RIPOK_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    KontenerOknoTests.Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    var karta = Application.OpenForms.OfType<xKPO_Okno>().Last();
+                    karta.xModel.Numer = "KPO/5";
+                    karta.DialogResult = DialogResult.OK;
+                    karta.Close();
+                    Assert.Equal("KPO/5", Zapisany<KPO_RIPOK>().NumerKPO);
+                    Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    KontenerOknoTests.Obsluz(lista, "Przycisk_Modyfikuj_ItemClick");
+                    karta = Application.OpenForms.OfType<xKPO_Okno>().Last();
+                    Assert.Equal("KPO/5", karta.xModel.Numer);
+                    karta.Close();
+                }
+            }));
+        }
+
+        [Fact]
+        public void AnnexSevenOpensFromItsListWithItsEditorsAndZapiszStoresTheRecordTheListShows()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = new Zalacznik7_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                    var okno = Application.OpenForms.OfType<Zalacznik7_Okno>().Last();
+                    Assert.Equal("Załącznik 7", okno.Text);
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "Z7/1";
+                    Field<DevExpress.XtraEditors.TextEdit>(okno, "KodOdpadu_Krajowy").Text = "15 01 01";
+                    KontenerOknoTests.Obsluz(okno, "PrzyciskZapisz_Click");
+                    Assert.False(okno.Visible);
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Odswiez").PerformClick();
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Assert.Equal(("Z7/1", "15 01 01"), (widok.GetRowCellDisplayText(0, "Numer"), widok.GetRowCellDisplayText(0, "KodOdpadu_Krajowy")));
+                }
+            }));
+        }
     }
 }
