@@ -42,24 +42,27 @@ namespace Allemex.Odpady
             // The code text box is read and written by nothing: the code is chosen in its list.
             layoutControlItem5.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             RodzajOdpadu.Height = 40;
-            cmbJednostka.Properties.Items.AddRange(new[] { "kg", "Mg" });
             foreach (var (lista, typ) in new[] { (Przeznaczenie, typeof(Przetwarzanie_TypPrzeznaczenia)), (RodzajFrakcji, typeof(RodzajFrakcji_ViewModel)), (TypPrzetwarzania, typeof(TypProcesuPrzetwarzania_ViewModel)) })
                 foreach (Enum wartosc in Enum.GetValues(typ))
                     lista.Properties.Items.Add(new ImageComboBoxItem(wartosc.GetDescription(), wartosc));
         }
 
         /// <summary>
-        /// The lists of the line's session (the catalogue's waste codes, the warehouses, the
+        /// The lists of the line's unit and session (the catalogue's waste codes, the warehouses, the
         /// installations) come before the given Load shows the line in the editors;
-        /// after it the text editors the line leaves empty hold an empty text.
+        /// after it the unit is chosen and the text editors the line leaves empty hold an empty text.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             Session sesja = xModel.Session;
+            // The line's unit (kg when it has none) is the unit list's only item: the given OK
+            // multiplies the quantities by 1000 when the list's second unit is chosen.
+            cmbJednostka.Properties.Items.Add(string.IsNullOrEmpty(xModel.Jednostka) ? "kg" : xModel.Jednostka);
             cmbKodOdpadu.Properties.Items.AddRange(new XPCollection<xKodOdpadu>(sesja).Select(k => k.Kod).ToArray());
             cmbMagazyn.Properties.Items.AddRange(Magazyn.GenerujListe(sesja).ToArray());
             cmbInstalacja.Properties.Items.AddRange(new XPCollection<Instalacja>(sesja).ToArray());
             base.OnLoad(e);
+            if (cmbJednostka.SelectedIndex < 0) cmbJednostka.SelectedIndex = 0;
             foreach (BaseEdit pole in new BaseEdit[] { Proces, KartaEwidencji, RodzajOdpadu, UUID })
                 if (pole.EditValue == null) pole.EditValue = "";
         }
