@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
+using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 
 namespace Allemex.Odpady.GUI
@@ -117,6 +118,17 @@ namespace Allemex.Odpady.GUI
             wydruk.KodOdpadu.Text = Karta.KodOdpadu;
             wydruk.RodzajOdpadu.Text = Karta.RodzajOdpadu;
             wydruk.PosiadaczOdpadow.Text = Karta.Firma?.Nazwa;
+            // The card's entries in its table: the KPO lines kept on it (an intake received, a handing-over handed over), then its own entries.
+            var wpisy = new XPCollection<xKPO_Odpady>(Karta.Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", Karta))
+                .Select(p => (p.Data, p.Numer, Przyjeto: p.Dokument?.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone ? 0m : p.MasaOdpadow, Przekazano: p.Dokument?.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone ? p.MasaOdpadow : 0m, Przetworzono: 0m))
+                .Concat(Karta.PozycjeUzytkownika.Select(p => (p.DataPozycji, Numer: "wpis własny", Przyjeto: p.Przyjecie_Masa + p.MasaWytworzonych, Przekazano: p.Przekazanie_Masa, Przetworzono: p.Gospodarowanie_Masa)));
+            foreach (var komorki in new[] { new[] { "Data", "Dokument", "Przyjęto", "Przekazano", "Przetworzono" } }
+                .Concat(wpisy.Select(w => new[] { w.Item1.ToShortDateString(), w.Numer, w.Przyjeto.ToString(), w.Przekazano.ToString(), w.Przetworzono.ToString() })))
+            {
+                var wiersz = new XRTableRow();
+                foreach (string tekst in komorki) wiersz.Cells.Add(new XRTableCell { Text = tekst });
+                wydruk.TabelaPozycji.Rows.Add(wiersz);
+            }
             return wydruk;
         }
 
