@@ -14,6 +14,15 @@ namespace Allemex.Tests
     {
         static T Zapisany<T>() => new XPCollection<T>(new Session(XpoDefault.DataLayer)).Single();
 
+        /// <summary>Runs the body with no main window, so windows opened "on a tab" are shown on their own.</summary>
+        static void BezOknaGlownego(Action body)
+        {
+            var glowne = Allemex.Program.OknoGlowne;
+            Allemex.Program.OknoGlowne = null;
+            try { body(); }
+            finally { Allemex.Program.OknoGlowne = glowne; }
+        }
+
         [Fact]
         public void DecisionAddedInTheListIsStoredAndNewDocumentsAreDatedToday()
         {
@@ -125,6 +134,9 @@ namespace Allemex.Tests
                     Assert.Equal(100m, zapisana.PozycjeUzytkownika.Single().Gospodarowanie_Masa);
                     zapisana.KEO_WyliczDostepnaMase();
                     Assert.Equal(200m, zapisana.DostepnaMasa);
+                    // Its printout lists the entries under a header row.
+                    var wydruk = (Allemex.Wydruki.WydrukKEO)typeof(Allemex.Odpady.GUI.KEO_Karta).GetMethod("Wypelnij", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { zapisana });
+                    Assert.Equal(new[] { "Przyjęto", "500", "0", "0" }, wydruk.TabelaPozycji.Rows.Cast<DevExpress.XtraReports.UI.XRTableRow>().Select(w => w.Cells[2].Text));
                 }
             }));
         }
@@ -158,7 +170,7 @@ namespace Allemex.Tests
         [Fact]
         public void RipokListAddsAnEntryThroughTheKpoCardWindowAndModifiesItThere()
         {
-            NaSesji(sesja => OnSta(() =>
+            NaSesji(sesja => OnSta(() => BezOknaGlownego(() =>
             {
                 using (var lista = new KPO_RIPOK_Lista())
                 {
@@ -176,13 +188,13 @@ namespace Allemex.Tests
                     Assert.Equal("KPO/5", karta.xModel.Numer);
                     karta.Close();
                 }
-            }));
+            })));
         }
 
         [Fact]
         public void AnnexSevenOpensFromItsListWithItsEditorsAndZapiszStoresTheRecordTheListShows()
         {
-            NaSesji(sesja => OnSta(() =>
+            NaSesji(sesja => OnSta(() => BezOknaGlownego(() =>
             {
                 using (var lista = new Zalacznik7_Lista())
                 {
@@ -199,7 +211,7 @@ namespace Allemex.Tests
                     var widok = Field<GridView>(lista, "WidokListy");
                     Assert.Equal(("Z7/1", "15 01 01"), (widok.GetRowCellDisplayText(0, "Numer"), widok.GetRowCellDisplayText(0, "KodOdpadu_Krajowy")));
                 }
-            }));
+            })));
         }
     }
 }

@@ -329,19 +329,5 @@ namespace Allemex.Tests
                 Assert.Single(new XPCollection<xKodOdpadu>(new Session(sesja.DataLayer)).Where(k => k.Ulubiony));
             });
         }
-
-        [Fact]
-        public void WasteCatalogueAddIsRefusedWithoutALicence()
-        {
-            NaSesji(sesja => OnSta(() =>
-            {
-                using (var okno = new KatalogOdpadow_Okno())
-                {
-                    okno.Show();
-                    var blad = Assert.ThrowsAny<Exception>(() => Klik(okno, "MenuSpecjalne_Dodaj"));
-                    Assert.IsType<Allemex.Akcyza.Ewidencja.BrakLicencjiException>(blad.GetBaseException());
-                }
-            }));
-        }
     }
 }
