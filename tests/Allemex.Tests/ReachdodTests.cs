@@ -60,10 +60,15 @@ namespace Allemex.Tests
                 {
                     using (Gdy<OkresBlokowania_Okno>(okno => { Field<TextEdit>(okno, "Komentarz").EditValue = "Zamknięty rok"; Obsluz(okno, "Przycisk_OK_Click"); }))
                         Obsluz(lista, "Przycisk_Dodaj_ItemClick");
-                    Assert.Equal("Zamknięty rok", W<OkresBlokowania>(sesja).Single().Komentarz);
+                    var nowy = W<OkresBlokowania>(sesja).Single();
+                    Assert.Equal("Zamknięty rok", nowy.Komentarz);
+                    Assert.Equal(DateTime.Today, nowy.DataUtworzenia.Date);
+                    Assert.Equal(Global.UzytkownicyRobocze, nowy.Utworzyl);
                     using (Gdy<OkresBlokowania_Okno>(okno => { Field<CheckEdit>(okno, "Aktywny").EditValue = true; Obsluz(okno, "Przycisk_OK_Click"); }))
                         Obsluz(lista, "Przycisk_Modyfikuj_ItemClick");
-                    Assert.True(W<OkresBlokowania>(sesja).Single().Aktywny);
+                    var zmieniony = W<OkresBlokowania>(sesja).Single();
+                    Assert.True(zmieniony.Aktywny);
+                    Assert.True(zmieniony.DataModyfikacji >= nowy.DataModyfikacji && zmieniony.DataUtworzenia == nowy.DataUtworzenia);
                     using (Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
                     Assert.Empty(W<OkresBlokowania>(sesja));
                 });

@@ -53,8 +53,16 @@ namespace Allemex.Dodatki
                 p.Item1.DataBindings.Add("EditValue", xModel, p.Item2, true, DataSourceUpdateMode.OnPropertyChanged);
         }
 
+        /// <summary>Stores the period, stamped with who made it and when (a new one) and who changed it last and when.</summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            if (Sesja.IsNewObject(xModel))
+            {
+                xModel.DataUtworzenia = DateTime.Now;
+                xModel.Utworzyl = Global.UzytkownicyRobocze;
+            }
+            xModel.DataModyfikacji = DateTime.Now;
+            xModel.Zmodyfikowal = Global.UzytkownicyRobocze;
             xModel.Save();
             Sesja.CommitChanges();
             DialogResult = DialogResult.OK;
