@@ -10,13 +10,46 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The collection service window (UKSOkno). Nothing opens it and its constructor does not build
-    /// its controls, so its handlers are run directly, as the window holds them.
+    /// The UKS document window (UKSOkno), which the UKS list opens to issue, modify and delete.
     /// </summary>
     public class UksOknoTests
     {
-        static void Obsluz(UKSOkno okno, string handler, params object[] args) =>
-            typeof(UKSOkno).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, args);
+        [Fact]
+        public void TheUksListIssuesAndModifiesADocumentInUksOkno()
+        {
+            OnSta(() =>
+            {
+                var defaults = (XpoDefault.DataLayer, XpoDefault.Session);
+                Dana.WyswietlWszystkieDokumentyUKS = Dana.WyswietlFiltrowaneDokumentyUKS = false;
+                using (var glowne = new StacjaDemontazu.OknoGlowne())
+                try
+                {
+                    glowne.Show();
+                    Application.DoEvents();
+                    Obsluz(glowne, "MenuMagazyn_ListaUKS_ItemClick", null, null);
+                    var lista = glowne.MdiChildren.OfType<ListaUKS_Okno>().Last();
+                    UKSOkno Okno() => glowne.MdiChildren.OfType<UKSOkno>().Last();
+                    lista.WystawDokument();
+                    Field<DevExpress.XtraEditors.TextEdit>(Okno(), "numer").Text = "UKS/7/" + Guid.NewGuid().ToString("N");
+                    Field<DevExpress.XtraEditors.TextEdit>(Okno(), "NumerRejestracyjny").Text = "PO 123";
+                    string numer = Field<DevExpress.XtraEditors.TextEdit>(Okno(), "numer").Text;
+                    Field<DevExpress.XtraEditors.SimpleButton>(Okno(), "PrzyciskOK").PerformClick();
+                    // Issued now, it is listed in the list's period of today.
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((xUKS)widok.GetRow(i)).Numer == numer);
+                    lista.ModyfikujDokument();
+                    Assert.Equal("PO 123", Field<DevExpress.XtraEditors.TextEdit>(Okno(), "NumerRejestracyjny").Text);
+                    Field<DevExpress.XtraEditors.TextEdit>(Okno(), "NumerRejestracyjny").Text = "PO 456";
+                    Field<DevExpress.XtraEditors.SimpleButton>(Okno(), "PrzyciskOK").PerformClick();
+                    Assert.Equal("PO 456", ((xUKS)widok.GetFocusedRow()).NumerRejestracyjny);
+                }
+                finally { (XpoDefault.DataLayer, XpoDefault.Session) = defaults; }
+            });
+        }
+
+        static void Obsluz(Form okno, string handler, params object[] args) =>
+            okno.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, args);
+
 
         [Fact]
         public void CancellingTheCostGroupPickerLeavesTheDocumentWithoutAGroup()

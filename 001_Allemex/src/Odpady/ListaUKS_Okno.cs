@@ -22,7 +22,7 @@ namespace Allemex.Odpady
     /// <summary>
     /// This window lists documents of type xUKS from the SesjaGlowna unit of work, through the Dane
     /// collection bound to the grid. The grid is read-only, and opening, issuing or deleting a
-    /// document happens in DokumentUKS_Okno.
+    /// document happens in UKSOkno.
     /// </summary>
     public class ListaUKS_Okno : Allemex.Dodatki.Interfejs.dsXtraForm
     {
@@ -136,7 +136,7 @@ namespace Allemex.Odpady
 
         public void WystawDokument()
         {
-            DokumentUKS_Okno f = new DokumentUKS_Okno();
+            UKSOkno f = new UKSOkno();
 
             // The window is placed on a tab before Otworz is called, so it is already hosted when
             // it loads its document.
@@ -153,7 +153,7 @@ namespace Allemex.Odpady
             // focused group row, so the call does nothing then.
             if (WidokListy.FocusedRowHandle >= 0)
             {
-                DokumentUKS_Okno f = new DokumentUKS_Okno();
+                UKSOkno f = new UKSOkno();
 
                 Program.OtworzOknoNaKarcie(f);
 
@@ -168,12 +168,12 @@ namespace Allemex.Odpady
         {
             if (WidokListy.FocusedRowHandle >= 0)
             {
-                DokumentUKS_Okno f = new DokumentUKS_Okno();
+                UKSOkno f = new UKSOkno();
 
                 Program.OtworzOknoNaKarcie(f);
 
                 // This call matches ModyfikujDokument except that the third argument is true. Any
-                // deletion is carried out inside DokumentUKS_Okno, not in this window.
+                // deletion is carried out inside UKSOkno, not in this window.
                 f.Otworz(false, (xUKS)WidokListy.GetFocusedRow(), true, Przycisk_Odswiez_ItemClick);
             }
         }

@@ -50,11 +50,8 @@ namespace Allemex.Central
     /// <summary>The central program's database; its server is not reachable here.</summary>
     public class BazaCentralna
     {
-        /// <summary>The print templates stored on the central server.</summary>
-        public IEnumerable<Dokument> Dokumenty
-        {
-            get { throw new InvalidOperationException("Brak połączenia z serwerem programu centralnego."); }
-        }
+        /// <summary>The print templates stored on the central server: none reach this program.</summary>
+        public List<Dokument> Dokumenty { get; } = new List<Dokument>();
 
         /// <summary>The customer the user picks in the cash desk's customer picker (null when none).</summary>
         public Allemex.Kontrahenci.xKontrahent Kasa_ObslugaKontrahenta_WybierzKontrahenta(Session Sesja)

@@ -118,6 +118,63 @@ namespace Allemex.Odpady
         public UnitOfWork Sesja { get; set; }
         public UKSOkno()
         {
+            InitializeComponent();
+        }
+
+        private ItemClickEventHandler odswiez;
+
+        /// <summary>
+        /// Opens a new document (Nowy) or the given one in the window's own unit of work; with
+        /// Usun the document is deleted once the user confirms. Odswiez runs after a save or a
+        /// deletion.
+        /// </summary>
+        public void Otworz(bool Nowy, xUKS Dokument, bool Usun, ItemClickEventHandler Odswiez)
+        {
+            odswiez = Odswiez;
+            Sesja = new UnitOfWork(Program.Session.DataLayer);
+            xModel = Nowy ? new xUKS(Sesja) : Sesja.GetObjectByKey<xUKS>(Dokument.Id);
+            if (!Nowy && Usun)
+            {
+                if (Allemex.Central.Wiadomosc.Pytanie("Czy usunąć dokument " + xModel.Numer + "?", "Usuń dokument", Sesja))
+                {
+                    xModel.Delete();
+                    Sesja.CommitChanges();
+                    odswiez?.Invoke(this, null);
+                }
+                Close();
+                return;
+            }
+            numer.Text = xModel.Numer;
+            DataWystawienia.DateTime = xModel.DataWystawienia;
+            Pokaz(cmbSeria, new XPCollection<Allemex.Ustawienia.UKSSeria>(Sesja), xModel.Seria);
+            Pokaz(cmbMagazyn, new XPCollection<Magazyn>(Sesja), xModel.Magazyn);
+            Pokaz(cmbKasa, new XPCollection<Allemex.Kasa.xRejestrKasowy>(Sesja), xModel.Kasa);
+            Pokaz(cmbOddzial, new XPCollection<Allemex.Kontrahenci.DefinicjaOddzialu>(Sesja), xModel.Oddzial);
+            Pokaz(cmbFormaPlatnosci, new XPCollection<Allemex.Dodatki.Slowniki.FormaPlatnosci>(Sesja), xModel.FormaPlatnosci);
+            cmbKontrahent.Properties.DataSource = new XPCollection<Allemex.Kontrahenci.xKontrahent>(Sesja);
+            cmbKontrahent.EditValue = xModel.Kontrahent;
+            Kontrahent_Info.EditValue = xModel.Kontrahent?.Info;
+            Grupa_Info.EditValue = xModel.GrupaKosztow?.Info;
+            NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
+            Wystawil.Text = xModel.Wystawil;
+            ZrodloPochodzenia.Text = xModel.ZrodloPochodzenia;
+            BezKasy.Checked = xModel.BezKasy;
+            BezMagazynu.Checked = xModel.BezMagazynu;
+            BDO_Przeslij.Checked = xModel.BDO_Przeslij;
+            Dane_Pozycje.Session = Sesja;
+            Dane_Pozycje.Criteria = new DevExpress.Data.Filtering.BinaryOperator("Dokument.Id", xModel.Id);
+        }
+
+        /// <summary>Lists the records in the combo and picks the one of the same key as Biezacy.</summary>
+        private static void Pokaz(ComboBoxEdit Lista, XPBaseCollection Rekordy, object Biezacy)
+        {
+            Lista.Properties.Items.Clear();
+            foreach (XPBaseObject Rekord in Rekordy)
+            {
+                Lista.Properties.Items.Add(Rekord);
+                if (Biezacy != null && Equals(Rekord.Session.GetKeyValue(Rekord), Rekord.Session.GetKeyValue(Biezacy)))
+                    Lista.SelectedItem = Rekord;
+            }
         }
 
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
@@ -229,11 +286,31 @@ namespace Allemex.Odpady
         }
         private bool ZapiszDokument()
         {
+            xModel.Numer = numer.Text;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.Seria = cmbSeria.SelectedItem as Allemex.Ustawienia.UKSSeria;
+            xModel.Magazyn = cmbMagazyn.SelectedItem as Magazyn;
+            xModel.Kasa = cmbKasa.SelectedItem as Allemex.Kasa.xRejestrKasowy;
+            xModel.Oddzial = cmbOddzial.SelectedItem as Allemex.Kontrahenci.DefinicjaOddzialu;
+            xModel.FormaPlatnosci = cmbFormaPlatnosci.SelectedItem as Allemex.Dodatki.Slowniki.FormaPlatnosci;
+            xModel.Kontrahent = cmbKontrahent.EditValue as Allemex.Kontrahenci.xKontrahent ?? xModel.Kontrahent;
+            xModel.NumerRejestracyjny = NumerRejestracyjny.Text;
+            xModel.Wystawil = Wystawil.Text;
+            xModel.ZrodloPochodzenia = ZrodloPochodzenia.Text;
+            xModel.BezKasy = BezKasy.Checked;
+            xModel.BezMagazynu = BezMagazynu.Checked;
+            xModel.BDO_Przeslij = BDO_Przeslij.Checked;
+            xModel.Save();
+            Sesja.CommitChanges();
             return true;
         }
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-
+            if (ZapiszDokument())
+            {
+                odswiez?.Invoke(this, null);
+                Close();
+            }
         }
         private void UKSOkno_KeyDown(object sender, KeyEventArgs e)
         {
@@ -341,6 +418,44 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
             this.MenuDrukuj = new DevExpress.XtraBars.PopupMenu(this.components);
             this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarSubItem();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.numer = new DevExpress.XtraEditors.TextEdit();
+            this.cmbSeria = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.DataWystawienia = new DevExpress.XtraEditors.DateEdit();
+            this.cmbMagazyn = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbKasa = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbOddzial = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbFormaPlatnosci = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.NumerRejestracyjny = new DevExpress.XtraEditors.TextEdit();
+            this.Wystawil = new DevExpress.XtraEditors.TextEdit();
+            this.ZrodloPochodzenia = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.BezKasy = new DevExpress.XtraEditors.CheckEdit();
+            this.BezMagazynu = new DevExpress.XtraEditors.CheckEdit();
+            this.BDO_Przeslij = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Nazwa towaru", Visible = true };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "RodzajOdpadu", Caption = "Rodzaj odpadu", Visible = true };
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasaOdpadow", Caption = "Masa", Visible = true };
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscSztuk", Caption = "Ilość sztuk", Visible = true };
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "Cena netto", Visible = true };
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn6, this.gridColumn7, this.gridColumn8 });
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.PrzyciskDodaj.Text = "Dodaj";
+            this.PrzyciskModyfikuj.Text = "Modyfikuj";
+            this.PrzyciskUsun.Text = "Usuń";
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.Click += (s, e) => Close();
+            this.Przycisk_PCC3.Text = "PCC-3";
+            this.Link_WybierzKontrahenta.Text = "Wybierz kontrahenta";
+            this.GrupaKosztow_Wybierz.Text = "Wybierz grupę kosztów";
+            this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            this.BezKasy.Text = "Bez kasy";
+            this.BezMagazynu.Text = "Bez skutku magazynowego";
+            this.BDO_Przeslij.Text = "Prześlij do BDO";
             // 
             // ListaPozycji
             // 
@@ -370,17 +485,34 @@ namespace Allemex.Odpady
             // 
             // UKSOkno
             // 
-            this.Controls.Add(this.ListaPozycji);
-            this.Controls.Add(this.PrzyciskDodaj);
-            this.Controls.Add(this.PrzyciskModyfikuj);
-            this.Controls.Add(this.PrzyciskUsun);
-            this.Controls.Add(this.PrzyciskOK);
-            this.Controls.Add(this.Przycisk_PCC3);
-            this.Controls.Add(this.Link_WybierzKontrahenta);
-            this.Controls.Add(this.cmbKontrahent);
-            this.Controls.Add(this.Kontrahent_Info);
-            this.Controls.Add(this.GrupaKosztow_Wybierz);
-            this.Controls.Add(this.Grupa_Info);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.AddItem("Seria", this.cmbSeria);
+            this.layoutControl1.AddItem("Numer", this.numer);
+            this.layoutControl1.AddItem("Data wystawienia", this.DataWystawienia);
+            this.layoutControl1.AddItem("Magazyn", this.cmbMagazyn);
+            this.layoutControl1.AddItem("Kasa", this.cmbKasa);
+            this.layoutControl1.AddItem("Forma płatności", this.cmbFormaPlatnosci);
+            this.layoutControl1.AddItem("Kontrahent", this.cmbKontrahent);
+            this.layoutControl1.AddItem("", this.Link_WybierzKontrahenta);
+            this.layoutControl1.AddItem("", this.Kontrahent_Info);
+            this.layoutControl1.AddItem("Oddział", this.cmbOddzial);
+            this.layoutControl1.AddItem("Numer rejestracyjny", this.NumerRejestracyjny);
+            this.layoutControl1.AddItem("Źródło pochodzenia", this.ZrodloPochodzenia);
+            this.layoutControl1.AddItem("Grupa kosztów", this.Grupa_Info);
+            this.layoutControl1.AddItem("", this.GrupaKosztow_Wybierz);
+            this.layoutControl1.AddItem("Wystawił", this.Wystawil);
+            this.layoutControl1.AddItem("", this.BezKasy);
+            this.layoutControl1.AddItem("", this.BezMagazynu);
+            this.layoutControl1.AddItem("", this.BDO_Przeslij);
+            this.layoutControl1.AddItem("Pozycje", this.ListaPozycji);
+            this.layoutControl1.AddItem("", this.PrzyciskDodaj);
+            this.layoutControl1.AddItem("", this.PrzyciskModyfikuj);
+            this.layoutControl1.AddItem("", this.PrzyciskUsun);
+            this.layoutControl1.AddItem("", this.Przycisk_PCC3);
+            this.layoutControl1.AddItem("", this.PrzyciskOK);
+            this.layoutControl1.AddItem("", this.PrzyciskAnuluj);
+            this.Controls.Add(this.layoutControl1);
+            this.Text = "Dokument UKS";
             this.KeyPreview = true;
             this.Name = "UKSOkno";
             this.Load += new System.EventHandler(this.UKSMOkno_Load);

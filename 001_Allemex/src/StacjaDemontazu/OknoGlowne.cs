@@ -930,9 +930,10 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_ListaUKS_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The list's period has no editor of its own: like the UKS settings' default, it opens on today.
+            // The list's period has no editor of its own: like the UKS settings' default, it opens on
+            // today, up to its last second, as a document keeps the time it was issued at.
             var dzis = DateTime.Today.ToString("yyyy-MM-dd");
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaUKS_Okno { DataOd = dzis, DataDo = dzis });
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.ListaUKS_Okno { DataOd = dzis, DataDo = dzis + " 23:59:59" });
         }
         //--
         private void MenuMagazyn_DWOdpady_ItemClick(object sender, ItemClickEventArgs e)
