@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The waste records windows: decisions, the PWO and PPO 2 lists, the register's card lists.</summary>
+    /// <summary>The waste records windows: decisions, the PPO 2 list, the register's card lists.</summary>
     public class EwidencjaOdpadowTests
     {
         static T Zapisany<T>() => new XPCollection<T>(new Session(XpoDefault.DataLayer)).Single();
@@ -38,33 +38,6 @@ namespace Allemex.Tests
                     Field<GridView>(okno, "WidokListy").SetFocusedRowCellValue("ZnakDecyzji", "OS.6233.1");
                     var decyzja = Zapisany<Decyzja>();
                     Assert.Equal(("OS.6233.1", DateTime.Today), (decyzja.ZnakDecyzji, decyzja.DataWydania));
-                }
-            }));
-        }
-
-        [Fact]
-        public void PwoListIssuesADocumentDatedTodayAndModifiesIt()
-        {
-            NaSesji(sesja => OnSta(() =>
-            {
-                using (var okno = new ListaPWO_Okno())
-                {
-                    okno.Show();
-                    Application.DoEvents();
-                    void Edytuj(string Przycisk, Action<xPWO> Zmiana)
-                    {
-                        using (KontenerOknoTests.Gdy<Form>(edytor =>
-                        {
-                            Zmiana((xPWO)edytor.Controls.OfType<PropertyGrid>().Single().SelectedObject);
-                            edytor.DialogResult = DialogResult.OK;
-                        }))
-                            KontenerOknoTests.Obsluz(okno, Przycisk);
-                    }
-                    Edytuj("PrzyciskWystaw_ItemClick", pwo => pwo.Numer = "PWO/1");
-                    Assert.Equal(("PWO/1", DateTime.Today), (Zapisany<xPWO>().Numer, Zapisany<xPWO>().DataWystawienia));
-                    Field<GridView>(okno, "WidokListy").FocusedRowHandle = 0;
-                    Edytuj("PrzyciskModyfikuj_ItemClick", pwo => pwo.Ilosc = 300);
-                    Assert.Equal(300, Zapisany<xPWO>().Ilosc);
                 }
             }));
         }

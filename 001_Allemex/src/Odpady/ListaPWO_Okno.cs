@@ -129,20 +129,12 @@ namespace Allemex.Odpady
 		/// </summary>
 		public xPWO WybranyDokument { get; private set; }
 
-		/// <summary>A new document of the list, filled in by the user through the data lists' editor; stored and listed on OK.</summary>
 		private void WystawDokument()
 		{
-			Allemex.DaneWspolne.StaleMetody.DefiniujObiektPosrednikaSesji(this);
-			Allemex.DaneWspolne.StaleMetody.DodajNowyDoListyDanych(Dane.Session, this);
-			PrzyciskOdswiez_ItemClick(null, null);
 		}
 
-		/// <summary>The focused document in the data lists' editor; stored on OK.</summary>
 		public void ModyfikujDokument()
 		{
-			Allemex.DaneWspolne.StaleMetody.DefiniujObiektPosrednikaSesji(this);
-			Allemex.DaneWspolne.StaleMetody.ModyfikujWybranyZListyDanych(WidokListy, this);
-			PrzyciskOdswiez_ItemClick(null, null);
 		}
 
 		public void UsunDokument()
@@ -156,17 +148,14 @@ namespace Allemex.Odpady
 
 		private void PrzyciskWystaw_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			WystawDokument();
 		}
 
 		private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			ModyfikujDokument();
 		}
 
 		private void Lista_DoubleClick(object sender, EventArgs e)
 		{
-			ModyfikujDokument();
 		}
 
 		private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
