@@ -159,8 +159,10 @@ where 	zwgw.Nr_Dok like 'PD/UKS%' and zwgw.Data>=@DataOd and zwgw.Data<=@DataDo"
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.DataOd), new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj) });
             this.DataOd.Caption = "Od";
             this.DataOd.Edit = this.repositoryItemDateEdit1;
+            this.DataOd.EditValue = System.DateTime.Today;
             this.DataDo.Caption = "Do";
             this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataDo.EditValue = System.DateTime.Today;
             this.Przycisk_Odswiez.Caption = "Odśwież";
             this.MenuEksportuj.Caption = "Eksportuj";
             this.MenuDrukuj.Caption = "Drukuj";
