@@ -14,7 +14,10 @@ namespace DevExpress.Utils
         public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
         public Color BorderColor { get; set; }
-        public Font Font { get; set; }
+        private Font font;
+        // A font not set is the default font, as the library's appearance gives it.
+        public Font Font { get => font ?? Control.DefaultFont; set => font = value; }
+        internal Font FontIfSet => font;
         public float FontSizeDelta { get; set; }
         public FontStyle FontStyleDelta { get; set; }
         public Image Image { get; set; }
@@ -27,14 +30,14 @@ namespace DevExpress.Utils
         {
             if (source == null) return;
             BackColor = source.BackColor; BackColor2 = source.BackColor2; ForeColor = source.ForeColor; BorderColor = source.BorderColor;
-            Font = source.Font; FontSizeDelta = source.FontSizeDelta; FontStyleDelta = source.FontStyleDelta; GradientMode = source.GradientMode;
+            font = source.font; FontSizeDelta = source.FontSizeDelta; FontStyleDelta = source.FontStyleDelta; GradientMode = source.GradientMode;
             Options.Assign(source.Options); TextOptions.Assign(source.TextOptions);
         }
-        public Font GetFont() => Font ?? Control.DefaultFont;
+        public Font GetFont() => Font;
         // Gives a Windows Forms control the font and colours this appearance sets.
         internal void ApplyTo(Control control)
         {
-            if (Font != null && !Equals(control.Font, Font)) control.Font = Font;
+            if (font != null && !Equals(control.Font, font)) control.Font = font;
             if (!ForeColor.IsEmpty && control.ForeColor != ForeColor) control.ForeColor = ForeColor;
             if (!BackColor.IsEmpty && control.BackColor != BackColor && BackColor != Color.Transparent) control.BackColor = BackColor;
         }

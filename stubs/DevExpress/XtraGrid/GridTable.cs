@@ -219,7 +219,7 @@ namespace DevExpress.XtraGrid
             if (drawn != null && e.Value is string && drawn.DisplayText != (string)e.Value) { e.Value = drawn.DisplayText; e.FormattingApplied = true; }
             if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
-            if (app.Font != null) e.CellStyle.Font = app.Font;
+            if (app.FontIfSet != null) e.CellStyle.Font = app.FontIfSet;
             else if (app.FontStyleDelta != FontStyle.Regular) e.CellStyle.Font = StyledFont(app.FontStyleDelta);
         }
 
@@ -234,7 +234,7 @@ namespace DevExpress.XtraGrid
         {
             if (!app.BackColor.IsEmpty) style.BackColor = app.BackColor;
             if (!app.ForeColor.IsEmpty) style.ForeColor = app.ForeColor;
-            if (app.Font != null) style.Font = app.Font;
+            if (app.FontIfSet != null) style.Font = app.FontIfSet;
             else if (app.FontStyleDelta != FontStyle.Regular) style.Font = StyledFont(app.FontStyleDelta);
         }
 
