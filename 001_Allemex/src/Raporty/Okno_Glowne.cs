@@ -23,8 +23,11 @@ namespace Allemex.Raporty
 
         public static GridControl GetTabelaSiatka { get; private set; } = new GridControl();
 
-        /// <summary>The signed-in user the reports are made for.</summary>
-        public static Allemex.Dodatki.Uzytkownik GetUzytkownik => Allemex.Dodatki.Uzytkownik.Zalogowany;
+        /// <summary>
+        /// The signed-in user the reports are made for; with log-in off nobody is signed in, and
+        /// they are made for no one: a user of no supplier, stored nowhere.
+        /// </summary>
+        public static Allemex.Dodatki.Uzytkownik GetUzytkownik => Allemex.Dodatki.Uzytkownik.Zalogowany ?? new Allemex.Dodatki.Uzytkownik(new DevExpress.Xpo.Session());
 
         /// <summary>New empty grids for the rows of the table Tabela; a Filtr given keeps only its rows (a row filter of the table's columns).</summary>
         public static void PrzygotujTabele(string Tabela, string Filtr)
