@@ -63,6 +63,42 @@ namespace Allemex.Tests
                     Assert.DoesNotContain(inne, klasy);
             });
         }
+        [Fact]
+        public void ReportWindowsThatThrewOnOpenOpenOrSayWhichOutsideServerTheyMiss()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                new Allemex.Ustawienia.xPieczatka(sesja) { Nazwa = "Eko-Auto" }.Save();
+                var oknoGlowne = Allemex.Program.OknoGlowne;
+                Allemex.Program.OknoGlowne = null;
+                var bledy = new System.Collections.Generic.List<Exception>();
+                System.Threading.ThreadExceptionEventHandler zapisz = (s, e) => bledy.Add(e.Exception);
+                Application.ThreadException += zapisz;
+                // The notice of a report of another mode of work is answered.
+                var zegar = new Timer { Interval = 100 };
+                zegar.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.OK; };
+                zegar.Start();
+                try
+                {
+                    var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                    var drzewo = new DevExpress.XtraTreeList.TreeList { KeyFieldName = "ID", ParentFieldName = "IdNadrzednego" };
+                    typeof(StacjaDemontazu.OknoGlowne).GetField("Raporty_Drzewo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(glowne, drzewo);
+                    Wywolaj(glowne, "UtworzDrzewoRaportow");
+                    foreach (var okno in new[] { typeof(Raport_Odpady_PZ_UKS), typeof(Raport_RWOdpady_Przestawna), typeof(RaportMagazynowy_Std2_Okno), typeof(Raport_OdpadyPrzyjete_BO), typeof(Allemex.Odpady.Raporty.Raport_ZSEiE_Dostepnosc) })
+                    {
+                        drzewo.FocusedNode = drzewo.FindNodeByFieldValue("NazwaKlasy", okno.Name);
+                        Wywolaj(glowne, "Raporty_Drzewo_MouseClick", null, null);
+                        Application.DoEvents();
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == okno || f is Allemex.Dodatki.MyBrowserForm).ToList()) f.Dispose();
+                    }
+                }
+                finally { zegar.Dispose(); Application.ThreadException -= zapisz; Allemex.Program.OknoGlowne = oknoGlowne; }
+                // Only the stock movements' API server, which no setting names here, is missed.
+                Assert.All(bledy, b => Assert.Equal("Nie ustawiono adresu serwera API.", b.Message));
+                Assert.Single(bledy);
+            }));
+        }
+
             /// <summary>The windows whose designer code was lost, opened as the main window's report tree opens them.</summary>
         public static TheoryData<Type> OknaZNowymUkladem => new TheoryData<Type>
         {

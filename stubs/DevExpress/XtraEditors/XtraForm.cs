@@ -18,6 +18,9 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
         public Color BorderColor { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        // A window closed while it loads is gone before it is placed: its move is not reported
+        // (Mono's MDI manager would look for the closed child and fail).
+        protected override void OnLocationChanged(EventArgs e) { if (!IsDisposed && !Disposing) base.OnLocationChanged(e); }
     }
     // Stand-in: the icon settings of a form.
     public class FormIconOptions
