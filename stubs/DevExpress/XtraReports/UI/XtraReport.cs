@@ -252,6 +252,8 @@ namespace DevExpress.XtraReports.UI
                 c.Text = (string)el.Attribute("Text");
                 c.Visible = (bool)el.Attribute("Visible");
             }
+            // Bands the layout holds beyond the report's own (a template loaded into a plain report).
+            AddBands(this, root);
             foreach (var el in root.Elements("Parameter"))
             {
                 var n = (string)el.Attribute("Name");
@@ -260,6 +262,36 @@ namespace DevExpress.XtraReports.UI
                 // the value as the parameter's type reads it (a null value was saved as "")
                 var text = (string)el.Attribute("Value");
                 p.Value = text.Length == 0 && p.Type != typeof(string) ? null : TypeDescriptor.GetConverter(p.Type).ConvertFromInvariantString(text);
+            }
+        }
+
+        /// <summary>
+        /// The Band elements of a layout as bands of the report: a band of each kind with a label for
+        /// each Label element (its text may hold [Field] tokens), a detail report with its data
+        /// member (a collection of the printed row) and bands of its own.
+        /// </summary>
+        private static void AddBands(XtraReportBase report, XElement parent)
+        {
+            foreach (var el in parent.Elements("Band"))
+            {
+                Band band;
+                switch ((BandKind)Enum.Parse(typeof(BandKind), (string)el.Attribute("Kind")))
+                {
+                    case BandKind.ReportHeader: band = new ReportHeaderBand(); break;
+                    case BandKind.PageHeader: band = new PageHeaderBand(); break;
+                    case BandKind.Detail: band = new DetailBand(); break;
+                    case BandKind.ReportFooter: band = new ReportFooterBand(); break;
+                    case BandKind.PageFooter: band = new PageFooterBand(); break;
+                    case BandKind.DetailReport:
+                        var detail = new DetailReportBand { DataMember = (string)el.Attribute("DataMember") };
+                        AddBands(detail, el);
+                        band = detail;
+                        break;
+                    default: throw new NotSupportedException("Band kind " + (string)el.Attribute("Kind"));
+                }
+                foreach (var label in el.Elements("Label"))
+                    band.Controls.Add(new XRLabel { Name = (string)label.Attribute("Name"), Text = (string)label.Attribute("Text") });
+                report.Bands.Add(band);
             }
         }
 
