@@ -114,6 +114,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void CreatingTheReportFillsCollectionFromTheYearsWasteReceiptsAndItsPreviewListsThem()
+        {
+            NaSesji(() =>
+            {
+                using (var uow = new UnitOfWork())
+                {
+                    foreach (var (data, kod, ilosc, jednostka) in new[] { (new DateTime(2025, 3, 1), "17 04 05", 1500m, "kg"), (new DateTime(2025, 9, 1), "17 04 05", 2m, "Mg"), (new DateTime(2024, 12, 31), "17 04 11", 100m, "kg") })
+                    {
+                        var pz = new Allemex.Odpady.xPZOdpady(uow) { DataWystawienia = data };
+                        pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(uow) { KodOdpadu = kod, NazwaTowaru = "Złom stalowy", IloscTowaru = ilosc, Jednostka = jednostka });
+                    }
+                    uow.CommitChanges();
+                }
+                string podglad = null;
+                NaOknie(okno =>
+                {
+                    Kliknij(okno, "Dział XII", "Przycisk_UtworzSprawozdanie", dialog => { });
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Dzial_XII_WidokListy").RowCount);
+                    Kliknij(okno, "Dział XII", "Przycisk_PodgladWydruku", dialog => { podglad = dialog.Controls[0].Text; dialog.Close(); });
+                });
+                var odpad = Zapisane().Dzial_XII.Single().Odpady.Single();
+                Assert.Equal(("17 04 05", 3.5m), (odpad.KodOdpadu_Kod, odpad.MasaOdpadow));
+                Assert.Contains("za rok 2025", podglad);
+                Assert.Contains("17 04 05 Złom stalowy: 3.5 Mg", podglad);
+            });
+        }
+
+        [Fact]
         public void CancelledDialogAddsNothing()
         {
             NaSesji(() =>

@@ -895,8 +895,31 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             }
         }
 
+        /// <summary>
+        /// Fills the sections that the program's own records give, for the report's year: section
+        /// XII (waste collected) from the lines of the year's waste receipts (PZ), section XI (waste
+        /// produced) from the produced waste lines of the year's transfer cards; each a row of the
+        /// first place of business of section I (none when it has none) with the mass in Mg of
+        /// each waste code. The rows of those sections made before are replaced.
+        /// </summary>
         private void Przycisk_UtworzSprawozdanie_Click(object sender, EventArgs e)
         {
+            DateTime Od = new DateTime(sprawozdanie.Rok, 1, 1), Do = Od.AddYears(1);
+            BDO_Sprawozdanie_Odpady_MPD Miejsce = sprawozdanie.Dzial_I.FirstOrDefault();
+            decimal MasaMg(decimal Ilosc, string Jednostka) => Jednostka == "Mg" || Jednostka == "MG" || Jednostka == "t" ? Ilosc : Ilosc / 1000m;
+
+            foreach (BDO_Sprawozdanie_Odpady_Dzial_XII Stary in sprawozdanie.Dzial_XII.ToList()) Stary.Delete();
+            BDO_Sprawozdanie_Odpady_Dzial_XII Zbieranie = new BDO_Sprawozdanie_Odpady_Dzial_XII(sesja) { MiejsceDzialalnosci = Miejsce };
+            foreach (var Kod in new XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(sesja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList().GroupBy(p => p.KodOdpadu))
+                Zbieranie.Odpady.Add(new BDO_Sprawozdanie_Odpady_Dzial_XII_Odpad(sesja) { KodOdpadu_Kod = Kod.Key, KodOdpadu_Rodzaj = Kod.First().NazwaTowaru, MasaOdpadow = Kod.Sum(p => MasaMg(p.IloscTowaru, p.Jednostka)) });
+            sprawozdanie.Dzial_XII.Add(Zbieranie);
+
+            foreach (BDO_Sprawozdanie_Odpady_Dzial_XI Stary in sprawozdanie.Dzial_XI.ToList()) Stary.Delete();
+            BDO_Sprawozdanie_Odpady_Dzial_XI Wytwarzanie = new BDO_Sprawozdanie_Odpady_Dzial_XI(sesja) { MiejsceDzialalnosci = Miejsce, Ustawienia_Wytwarzanie_PozaInstalacjami = true };
+            foreach (var Kod in new XPQuery<Allemex.Odpady.xKPO_Odpady>(sesja).Where(p => p.Obieg == Allemex.Odpady.xKPO_Odpady.enmObieg.Wytworzenie && p.Data >= Od && p.Data < Do).ToList().GroupBy(p => p.KodOdpadu))
+                Wytwarzanie.Wytworzone_PozaInstalacjami.Add(new BDO_Sprawozdanie_Odpady_Dzial_XI_PozaInstalacjami(sesja) { KodOdpadu_Kod = Kod.Key, KodOdpadu_Rodzaj = Kod.First().RodzajOdpadu, MasaOdpadow = Kod.Sum(p => MasaMg(p.MasaOdpadow, p.Jednostka)) });
+            sprawozdanie.Dzial_XI.Add(Wytwarzanie);
+            Pokaz();
         }
 
         private void Dzial_VIII_Tabela_1_Usun_Click(object sender, EventArgs e)

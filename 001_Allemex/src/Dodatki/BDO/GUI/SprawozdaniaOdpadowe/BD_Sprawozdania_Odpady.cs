@@ -83,12 +83,12 @@ namespace Allemex.Dodatki.BDO.Narzedzia
         public static class Generowanie
         {
             /// <summary>
-            /// The report's print preview from the template Szablony\BDO\Sprawozdanie_Odpady.repx of the
-            /// user's settings folder; says so when the template is missing.
+            /// The report's print preview from the template Szablony\BDO\Sprawozdanie_Odpady.repx beside
+            /// the program; says so when the template is missing.
             /// </summary>
             public static void Raport(ref UnitOfWork Sesja, BDO_Sprawozdanie_Odpady Sprawozdanie)
             {
-                string szablon = Path.Combine(Allemex.Base.ProgramInfo.KatalogZUstawieniami, "Szablony", "BDO", "Sprawozdanie_Odpady.repx");
+                string szablon = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Szablony", "BDO", "Sprawozdanie_Odpady.repx");
                 if (!File.Exists(szablon))
                 {
                     dsMessageBox.Show("Brak szablonu wydruku: " + szablon, "Wydruk sprawozdania", MessageBoxButtons.OK, MessageBoxIcon.Information);
