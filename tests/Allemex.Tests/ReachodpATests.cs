@@ -304,6 +304,28 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WasteCatalogueUpdateTellsTheRegisterCannotBeReachedAndKeepsTheCodes()
+        {
+            NaSesji(sesja =>
+            {
+                new xKodOdpadu(sesja) { Kod = "15 01 01" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new KatalogOdpadow_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        string tekst = null;
+                        using (KontenerOknoTests.Gdy<Form>(f => { tekst = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f); f.Close(); }))
+                            Klik(okno, "MenuSpecjalne_AktualizujKatalog");
+                        Assert.Equal(Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3, tekst);
+                        Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                    }
+                });
+            });
+        }
+
+        [Fact]
         public void WasteCatalogueMarksAFavouriteAndShowsOnlyFavourites()
         {
             NaSesji(sesja =>

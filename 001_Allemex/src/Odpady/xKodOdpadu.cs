@@ -160,7 +160,36 @@ namespace Allemex.Odpady
 
         public static void PoprawKod(XPCollection<xKodOdpadu> Katalog, string Kod, int BDO) { }
 
-        public static void BDO_AktualizujKatalog() { }
+        /// <summary>
+        /// Brings the catalogue up to the register's (BDO_Klient.KatalogOdpadow_Pobierz with the
+        /// station's register token): each code of its answer is added or updated. When the register
+        /// gives no catalogue, its message (or ZSinBDO_Blad3) is shown and nothing changes.
+        /// </summary>
+        public static void BDO_AktualizujKatalog()
+        {
+            Allemex.Dodatki.ViewModel.Blad_ViewModel Odpowiedz = Allemex.Dodatki.BDO.BDO_Klient.KatalogOdpadow_Pobierz(Allemex.Dodatki.Moduly.BDO_TokenDostepowy, Allemex.Dodatki.Moduly.BDO_KontoTestowe);
+            if (!(Odpowiedz?.Dane is IEnumerable<KodOdpadu_ViewModel> Katalog))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(string.IsNullOrEmpty(Odpowiedz?.Komunikat) ? Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3 : Odpowiedz.Komunikat, "Aktualizacja katalogu odpadów", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                return;
+            }
+            using (UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                foreach (KodOdpadu_ViewModel Pozycja in Katalog)
+                {
+                    xKodOdpadu Kod = Find_ByKod(Sesja, Pozycja.code) ?? new xKodOdpadu(Sesja) { Kod = Pozycja.code };
+                    Kod.Rodzaj = Pozycja.description;
+                    Kod.Niebezpieczne = Pozycja.isDangerous;
+                    Kod.Zablokowany = Pozycja.deleted;
+                    Kod.BDO_Identyfikator = Pozycja.wasteCodeId;
+                    Kod.BDO_Poziom = Pozycja.level;
+                    Kod.BDO_Nadrzedny = Pozycja.parentId;
+                    Kod.BDO_DataUtworzenia = Pozycja.dateCreated;
+                    Kod.Save();
+                }
+                Sesja.CommitChanges();
+            }
+        }
 
         public static bool Sprawdz(XPCollection<xKodOdpadu> Slownik, string Kod) { return true; }
 
