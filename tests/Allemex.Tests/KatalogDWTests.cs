@@ -69,6 +69,27 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void DwListShowsItsOwnColumnsAndReadingTheRowsAgainMakesNoneOfTheirFields()
+        {
+            NaSesji(sesja =>
+            {
+                Pozycja(sesja, "15 01 01");
+                using (var okno = new ListaDWOdpady_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal("Numer", widok.VisibleColumns[0].Caption);
+                    // Resetting the view clears its columns for a layout this installation holds no copy of.
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuUstawienia_Resetuj").PerformClick();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Empty(widok.Columns);
+                }
+            });
+        }
+
+        [Fact]
         public void DwListArchivesTheTickedLinesWhenRowsAreSelected()
         {
             NaSesji(sesja =>

@@ -18,6 +18,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnView : BaseView
     {
         private IList list;
+        private bool unpopulated;
         private readonly List<object> source = new List<object>();
         private readonly List<int> visible = new List<int>();
         private readonly SortedSet<int> selected = new SortedSet<int>();
@@ -59,7 +60,14 @@ namespace DevExpress.XtraGrid.Views.Base
             source.Clear();
             unboundValues.Clear();
             if (list != null) foreach (object o in list) source.Add(o);
-            if (Columns.Count == 0 && AutoPopulate && list != null && GridControl.Initialized) PopulateColumns();
+            // Columns are made when the view is bound to a data source it has none for, not when the
+            // rows are read again (a view whose columns were cleared stays without them).
+            if (changed) unpopulated = true;
+            if (unpopulated && list != null && GridControl.Initialized)
+            {
+                unpopulated = false;
+                if (Columns.Count == 0 && AutoPopulate) PopulateColumns();
+            }
             Rebuild(focusedRow);
             if (changed) RaiseDataSourceChanged();
         }
