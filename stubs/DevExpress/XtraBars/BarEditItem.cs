@@ -75,11 +75,11 @@ namespace DevExpress.XtraBars
         /// <summary>The editor of the repository item's kind (RepositoryItemDateEdit: DateEdit...) with its settings, else a WinForms text box.</summary>
         Control CreateEditor()
         {
-            var n = Edit?.GetType().Name;
-            if (n != null && n.StartsWith("RepositoryItem"))
+            // a repository item of the project's own (derived from a library one) gets the editor of its base
+            for (var et = Edit?.GetType(); et != null && et.Name.StartsWith("RepositoryItem"); et = et.BaseType)
             {
-                var asm = Edit.GetType().Assembly;
-                var kind = "DevExpress.XtraEditors." + n.Substring("RepositoryItem".Length);
+                var asm = et.Assembly;
+                var kind = "DevExpress.XtraEditors." + et.Name.Substring("RepositoryItem".Length);
                 var t = asm.GetType(kind) ?? asm.GetType(kind + "Edit") ?? asm.GetType(kind + "Control");
                 if (t != null && typeof(BaseEdit).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 {
@@ -95,7 +95,7 @@ namespace DevExpress.XtraBars
         static void UseSettings(BaseEdit editor, DevExpress.XtraEditors.Repository.RepositoryItem edit)
         {
             var field = typeof(BaseEdit).GetField("properties", BindingFlags.Instance | BindingFlags.NonPublic);
-            if (field != null && field.FieldType.IsAssignableFrom(edit.GetType()) && editor.Properties.GetType() == edit.GetType())
+            if (field != null && field.FieldType.IsAssignableFrom(edit.GetType()) && editor.Properties.GetType().IsAssignableFrom(edit.GetType()))
             {
                 field.SetValue(editor, edit);
                 edit.SetOwner(editor);
