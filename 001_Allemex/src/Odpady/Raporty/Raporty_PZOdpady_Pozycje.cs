@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 
 namespace Allemex.Odpady.Raporty
@@ -73,27 +76,28 @@ namespace Allemex.Odpady.Raporty
         /// </summary>
         PozycjaRaportu Znajdz(string NazwaKontrahenta, string NazwaTowaru, string KodOdpadu)
         {
-
-
-
-
-            // As shown, this always returns null, so every caller has to treat the result as "no
-            // line yet" and be ready for null.
-            return null;
+            // Null when the report has no such line yet.
+            return Raport.Find(p => p.Kontrahent == NazwaKontrahenta && p.NazwaTowaru == NazwaTowaru && p.KodOdpadu == KodOdpadu);
         }
 
+        /// <summary>
+        /// The lines of the waste receipts (PZ) issued in the period, merged by client, item and
+        /// waste code, their quantities and net values summed; the footer totals them.
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
-
-
-
-
-
-
-
-
-
+            Raport = new List<PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            foreach (xPZOdpadyPozycja Linia in new XPQuery<xPZOdpadyPozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList())
+            {
+                xPZOdpady Dokument = Linia.Dokument;
+                PozycjaRaportu Pozycja = Znajdz(Dokument.Kontrahent?.Nazwa, Linia.NazwaTowaru, Linia.KodOdpadu);
+                if (Pozycja == null)
+                    Raport.Add(Pozycja = new PozycjaRaportu { Kontrahent = Dokument.Kontrahent?.Nazwa, NIP = Dokument.Kontrahent?.NIP, NazwaTowaru = Linia.NazwaTowaru, KodOdpadu = Linia.KodOdpadu, Jednostka = Linia.Jednostka, GrupaTowaru = Linia.GrupaTowaru, SposobPlatnosci = Dokument.SposobPlatnosci });
+                Pozycja.IloscTowaru += Linia.IloscTowaru;
+                Pozycja.WartoscNetto += Linia.WartoscNetto;
+            }
+            Lista.DataSource = Raport;
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -127,8 +131,8 @@ namespace Allemex.Odpady.Raporty
             this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
             this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.repositoryItemTextEdit1 });
-            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
-            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100, EditValue = new System.DateTime(System.DateTime.Today.Year, System.DateTime.Today.Month, 1) });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100, EditValue = System.DateTime.Today });
             this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
             this.bar1.AddItem(this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj"));
             this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
@@ -137,14 +141,15 @@ namespace Allemex.Odpady.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
-            this.colNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
-            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+            this.colNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Nazwa towaru", Visible = true };
+            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true };
             this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
-            this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true };
-            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
-            this.GrupaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GrupaTowaru", Caption = "GrupaTowaru", Visible = true };
-            this.FormaPlatnosci = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "FormaPlatnosci", Caption = "FormaPlatnosci", Visible = true };
+            this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.GrupaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GrupaTowaru", Caption = "Grupa towaru", Visible = true };
+            this.FormaPlatnosci = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SposobPlatnosci_Opis", Caption = "Forma płatności", Visible = true };
             this.colNIP = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NIP", Caption = "NIP", Visible = true };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colKontrahent, this.colNazwaTowaru, this.colKodOdpadu, this.colJednostka, this.colIloscTowaru, this.colWartoscNetto, this.GrupaTowaru, this.FormaPlatnosci, this.colNIP });
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
