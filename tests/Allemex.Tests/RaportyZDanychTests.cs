@@ -52,5 +52,34 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void ReceiptsAreSummedByClientAndItemAndListedForTheirContractor()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var klient = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Metal-Skup" };
+                klient.Save();
+                var pz = new Allemex.Odpady.xPZOdpady(sesja) { Kontrahent = klient, DataWystawienia = DateTime.Today, Numer = "001/PZ" };
+                foreach (var (ilosc, wartosc) in new[] { (1500m, 1200m), (500m, 400m) })
+                    pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", IloscTowaru = ilosc, WartoscNetto = wartosc });
+                pz.Save();
+                using (var raport = new Allemex.Odpady.Raporty.Raporty_PZOdpady_Pozycje())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(raport, "PrzyciskOdswiez").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal((2000m, 1600m, "Metal-Skup"), ((decimal)widok.GetRowCellValue(0, "IloscTowaru"), (decimal)widok.GetRowCellValue(0, "WartoscNetto"), (string)widok.GetRowCellValue(0, "Kontrahent")));
+                }
+                using (var raport = new Raport_DokumentyDlaKontrahenta())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(raport, "KontrahentSzukaj").EditValue = klient.Id;
+                    Assert.Equal("001/PZ", Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListyPZ").GetRowCellValue(0, "Numer"));
+                    Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListyFPOM").RowCount);
+                }
+            }));
+        }
     }
 }

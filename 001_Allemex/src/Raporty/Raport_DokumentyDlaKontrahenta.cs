@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
+using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -256,16 +258,42 @@ namespace Allemex.Raporty
             InitializeComponent();
         }
 
+        /// <summary>The document lists in the order of their tabs.</summary>
+        private DevExpress.XtraGrid.GridControl[] Listy => new[] { ListaDokumentowKasowych, ListaFVAT, ListaWZ, ListaPZ, ListaFPOM, ListaKPO };
+
+        /// <summary>The contractors to choose from (by name), the current month as the period.</summary>
         private void Raport_DokumentyDlaKontrahenta_Load(object sender, EventArgs e)
         {
+            Kontrahenci = new XPCollection(XpoDefault.Session, typeof(Allemex.Kontrahenci.xKontrahent));
+            repositoryItemMySearch1.DataSource = Kontrahenci;
+            repositoryItemMySearch1.DisplayMember = "Nazwa";
+            repositoryItemMySearch1.ValueMember = "Id";
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
+            if (IdKontrahenta != 0) KontrahentSzukaj.EditValue = IdKontrahenta;
         }
 
         private void KontrahentSzukaj_EditValueChanged(object sender, EventArgs e)
         {
+            IdKontrahenta = Convert.ToInt32(KontrahentSzukaj.EditValue ?? 0);
+            PrzyciskOdswiez.PerformClick();
         }
 
+        /// <summary>
+        /// The chosen contractor's documents issued in the period, a kind on each tab: cash
+        /// documents, VAT invoices (as their buyer), WZ and PZ waste documents, FPOM purchases and
+        /// transfer cards; each list totals its quantities and values in its footer.
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            CriteriaOperator Okres = CriteriaOperator.Parse("DataWystawienia >= ? And DataWystawienia < ?", Convert.ToDateTime(DataOd.EditValue).Date, Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1));
+            XPCollection Dokumenty(Type Rodzaj, string Kontrahent) => new XPCollection(XpoDefault.Session, Rodzaj, CriteriaOperator.And(Okres, CriteriaOperator.Parse(Kontrahent + ".Id = ?", IdKontrahenta)));
+            ListaDokumentowKasowych.DataSource = DokumentyKasowe = Dokumenty(typeof(Allemex.Kasa.DokumentKasowy), "Kontrahent");
+            ListaFVAT.DataSource = FakturyVAT = Dokumenty(typeof(Allemex.Faktury.FakturaVAT), "Nabywca");
+            ListaWZ.DataSource = DokumentyWZ = Dokumenty(typeof(Allemex.Odpady.xWZOdpady), "Kontrahent");
+            ListaPZ.DataSource = DokumentyPZ = Dokumenty(typeof(Allemex.Odpady.xPZOdpady), "Kontrahent");
+            ListaFPOM.DataSource = DokumentyFPOM = Dokumenty(typeof(Allemex.Odpady.xFPOM), "Kontrahent");
+            ListaKPO.DataSource = Dokumenty(typeof(Allemex.Odpady.xKPO), "Kontrahent");
         }
 
         /// <summary>
@@ -274,14 +302,20 @@ namespace Allemex.Raporty
         /// </summary>
         private void Drukuj(bool podglad, int IdZakladki)
         {
+            if (podglad) Listy[IdZakladki].ShowPrintPreview();
+            else Listy[IdZakladki].Print();
         }
+
+        private int WybranaZakladka => Controls.OfType<DevExpress.XtraTab.XtraTabControl>().Single().SelectedTabPageIndex;
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Drukuj(true, WybranaZakladka);
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Drukuj(false, WybranaZakladka);
         }
 
         /// <summary>
@@ -339,6 +373,20 @@ namespace Allemex.Raporty
             this.WidokListyKPO = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.ListaKPO };
             this.ListaKPO.MainView = this.WidokListyKPO;
             zakladki.TabPages.Add("KPO").Controls.Add(this.ListaKPO);
+            foreach (var (Widok, Pola) in new[] {
+                (this.WidokListyDokKasowych, "DataWystawienia Numer Tytulem Wplata+ Wyplata+"),
+                (this.WidokListyFVAT, "Numer DataWystawienia DataSprzedazy TerminPlatnosci FormaPlatnosci RazemNetto+ RazemVAT+ RazemBrutto+ KwotaRozliczona+ KwotaPozostala+"),
+                (this.WidokListyWZ, "Numer DataWystawienia IloscTowaru+ WartoscNetto+ KosztMagazynowy+"),
+                (this.WidokListyPZ, "Numer DataWystawienia IloscTowaru+ WartoscNetto+ WartoscVAT+ WartoscBrutto+ SposobPlatnosci_Opis"),
+                (this.WidokListyFPOM, "DataWystawienia Numer MasaOdpadow+ WartoscOdpadow+ WartoscPodatku+"),
+                (this.WidokListyKPO, "Numer DataWystawienia KodOdpadu MasaOdpadow+ WartoscNetto+") })
+            {
+                // a field marked + is summed in the footer
+                foreach (var Pole in Pola.Split(' '))
+                    Widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Pole.TrimEnd('+'), Caption = Pole.TrimEnd('+'), Visible = true, VisibleIndex = Widok.Columns.Count,
+                        SummaryItem = { SummaryType = Pole.EndsWith("+") ? DevExpress.Data.SummaryItemType.Sum : DevExpress.Data.SummaryItemType.None } });
+                Widok.OptionsView.ShowFooter = true;
+            }
             this.Controls.Add(zakladki);
             this.Name = "Raport_DokumentyDlaKontrahenta";
         }
