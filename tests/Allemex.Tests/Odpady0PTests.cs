@@ -105,7 +105,9 @@ namespace Allemex.Tests
                     using (var okno = new Instalacja_Lista())
                     {
                         okno.Show();
-                        Assert.Equal(3, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(3, widok.RowCount);
+                        Assert.Contains("Kompostownia", Enumerable.Range(0, 3).Select(i => widok.GetRowCellDisplayText(i, widok.Columns[0])));
                     }
                 });
             });

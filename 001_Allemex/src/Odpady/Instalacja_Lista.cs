@@ -328,6 +328,7 @@ namespace Allemex.Odpady
             // 
             this.ListaUrzadzen_KolumnaNazwa.Caption = "Nazwa";
             this.ListaUrzadzen_KolumnaNazwa.Name = "ListaUrzadzen_KolumnaNazwa";
+            this.ListaUrzadzen_KolumnaNazwa.FieldName = "Nazwa";
             this.ListaUrzadzen_KolumnaNazwa.Visible = true;
             this.ListaUrzadzen_KolumnaNazwa.VisibleIndex = 0;
             // 
@@ -335,6 +336,7 @@ namespace Allemex.Odpady
             // 
             this.ListaUrzadzen_KolumnaOpis.Caption = "Opis";
             this.ListaUrzadzen_KolumnaOpis.Name = "ListaUrzadzen_KolumnaOpis";
+            this.ListaUrzadzen_KolumnaOpis.FieldName = "Opis";
             this.ListaUrzadzen_KolumnaOpis.Visible = true;
             this.ListaUrzadzen_KolumnaOpis.VisibleIndex = 1;
             // 
@@ -342,6 +344,7 @@ namespace Allemex.Odpady
             // 
             this.ListaUrzadzen_KolumnaRodzajInstalacji.Caption = "Rodzaj instalacji";
             this.ListaUrzadzen_KolumnaRodzajInstalacji.Name = "ListaUrzadzen_KolumnaRodzajInstalacji";
+            this.ListaUrzadzen_KolumnaRodzajInstalacji.FieldName = "RodzajInstalacji";
             this.ListaUrzadzen_KolumnaRodzajInstalacji.Visible = true;
             this.ListaUrzadzen_KolumnaRodzajInstalacji.VisibleIndex = 2;
             // 
@@ -349,6 +352,7 @@ namespace Allemex.Odpady
             // 
             this.ListaUrzadzen_KolumnaMoc.Caption = "Moc";
             this.ListaUrzadzen_KolumnaMoc.Name = "ListaUrzadzen_KolumnaMoc";
+            this.ListaUrzadzen_KolumnaMoc.FieldName = "MocPrzerobowa";
             this.ListaUrzadzen_KolumnaMoc.Visible = true;
             this.ListaUrzadzen_KolumnaMoc.VisibleIndex = 3;
             // 
