@@ -333,7 +333,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void InventoryListAddsADocumentWithItsCountedStockLinesThroughItsWindow()
+        public void InventoryListAddsADocumentWithItsCountedStockLinesThroughItsWindowAndModifiesIt()
         {
             NaSesji(sesja =>
             {
@@ -362,12 +362,23 @@ namespace Allemex.Tests
                         zegar.Start();
                         Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskDodaj").PerformClick();
                         zegar.Dispose();
-                        Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)Field<GridControl>(lista, "Lista").MainView).RowCount);
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<GridControl>(lista, "Lista").MainView;
+                        Assert.Equal(1, widok.RowCount);
+                        // Modyfikuj opens the selected document itself, not a new one.
+                        widok.FocusedRowHandle = 0;
+                        using (KontenerOknoTests.Gdy<Inwentaryzacja_PK_Okno>(okno =>
+                        {
+                            Assert.Equal("INW/1/2026", Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text);
+                            Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "INW/2/2026";
+                            Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        }))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskModyfikuj").PerformClick();
+                        Assert.Equal(1, widok.RowCount);
                         lista.Close();
                     }
                 });
                 var inwentaryzacja = new Session(sesja.DataLayer).Query<Inwentaryzacja>().Single();
-                Assert.Equal(("INW/1/2026", 40m, 50m), (inwentaryzacja.Numer, inwentaryzacja.WartoscPrzychodu, inwentaryzacja.WartoscRozchodu));
+                Assert.Equal(("INW/2/2026", 40m, 50m), (inwentaryzacja.Numer, inwentaryzacja.WartoscPrzychodu, inwentaryzacja.WartoscRozchodu));
                 Assert.Equal(new[] { ("Miedź", -1, 5m), ("Złom stalowy", 1, 20m) }, inwentaryzacja.Pozycje.OrderBy(p => p.NazwaTowaru).Select(p => (p.NazwaTowaru, p.TypOperacji, p.IloscTowaru)));
             });
         }

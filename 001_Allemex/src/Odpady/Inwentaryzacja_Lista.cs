@@ -96,11 +96,11 @@ namespace Allemex.Odpady
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
             var zaznaczone = WidokListy.GetSelectedRows();
-            // With no selected row nothing opens; the selected row itself is not passed to the
-            // window.
+            // With no selected row nothing opens; the selected document is edited in the window.
             if (zaznaczone.Length == 0) return;
             var Okno = new Odpady.Inwentaryzacja_PK_Okno();
             Okno.DodawanieEdytowanie = true;
+            Okno.xModel = WidokListy.GetRow(zaznaczone[0]) as Inwentaryzacja;
             if (Okno.ShowDialog() == DialogResult.OK)
             {
                 Dane.Reload();
