@@ -91,7 +91,7 @@ namespace DevExpress.Xpo
             RaiseReset();
         }
 
-        private void RaiseReset() => ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
+        internal void RaiseReset() => ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
 
         public virtual void Reload() { ownAdded.Clear(); loaded = false; Load(); RaiseReset(); }
         public void Load() => EnsureLoaded();

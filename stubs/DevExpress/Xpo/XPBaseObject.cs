@@ -104,6 +104,11 @@ namespace DevExpress.Xpo
         {
             if (IsLoading) return;
             session?.MarkChanged(this);
+            // A reference of an association moves the object between its owners' collections: the
+            // collections already made tell their lists (a grid over them shows the line added).
+            if (!string.IsNullOrEmpty(propertyName) && ClassInfo.FindMember(propertyName) is XPMemberInfo m && m.IsAssociation && !m.IsCollection)
+                foreach (var owner in new[] { oldValue, newValue }.OfType<XPBaseObject>())
+                    foreach (var c in owner.MadeCollections.ToList()) if (c.Value.BackReference == m) c.Value.RaiseReset();
             Changed?.Invoke(this, new ObjectChangeEventArgs(session, this, ObjectChangeReason.PropertyChanged, propertyName, oldValue, newValue));
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
