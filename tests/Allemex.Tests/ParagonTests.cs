@@ -304,8 +304,11 @@ namespace Allemex.Tests
                     });
                 }
                 finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
-                var linia = new XPCollection<Paragon>(new Session(sesja.DataLayer)).Single().Pozycje.Single();
+                var paragon = new XPCollection<Paragon>(new Session(sesja.DataLayer)).Single();
+                var linia = paragon.Pozycje.Single();
                 Assert.Equal(new object[] { "Lusterko", "szt", 2u, 8, 50m }, new object[] { linia.NazwaTowaru, linia.Jednostka, linia.IloscSztuk, linia.StawkaVat, linia.Cena });
+                // Counted as the fiscal receipt counts it: 2 x 50.00, the total in grosze.
+                Assert.Equal(new object[] { 10000u, 100m }, new object[] { paragon.Suma, paragon.WartoscBrutto });
             });
         }
     }

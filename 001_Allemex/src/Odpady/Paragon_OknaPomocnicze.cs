@@ -29,20 +29,35 @@ namespace Allemex.Odpady
             layoutControlItem31 = Uklad.AddItem("", Przycisk_Zapisz);
             Controls.Add(Uklad);
             ClientSize = new System.Drawing.Size(700, 400);
-            Load += (s, e) => Lista.DataSource = xModel.Pozycje;
+            Load += (s, e) => { Policz(); Lista.DataSource = xModel.Pozycje; };
             Przycisk_DodajPozycje.Click += (s, e) =>
             {
                 Paragon_Pozycja Pozycja = new Paragon_Pozycja(xModel.Session) { Dokument = xModel };
                 using (Paragon_Pozycja_Okno Okno = new Paragon_Pozycja_Okno { xModel = Pozycja })
                     if (Okno.ShowDialog(this) != DialogResult.OK) Pozycja.Delete();
+                Policz();
             };
             Przycisk_Zapisz.Click += (s, e) =>
             {
+                Policz();
                 xModel.Przelicz();
                 xModel.Save();
                 xModel.Session.Save(xModel.Pozycje);
                 DialogResult = DialogResult.OK;
             };
+        }
+
+        /// <summary>
+        /// Counts the lines and the receipt as the fiscal receipt counts them (Paragon_ViewModel.Oblicz):
+        /// each line's Suma is its price times its quantity, the receipt's Suma their total in grosze.
+        /// </summary>
+        void Policz()
+        {
+            var Fiskalny = new Allemex.Fiskalna.Paragon_ViewModel();
+            Fiskalny.Towary.AddRange(xModel.Pozycje.Select(p => new Allemex.Fiskalna.Paragon_Pozycja_ViewModel { Cena = p.Cena, IloscSztuk = p.IloscSztuk }));
+            Fiskalny.Oblicz();
+            for (int i = 0; i < xModel.Pozycje.Count; i++) xModel.Pozycje[i].Suma = Fiskalny.Towary[i].Suma;
+            xModel.Suma = Fiskalny.Suma;
         }
     }
 
