@@ -54,7 +54,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void ReceiptsAreSummedByClientAndItemAndListedForTheirContractor()
+        public void ReceiptsAreSummedByClientItemAndPriceAndListedForTheirContractor()
         {
             NaSesji(sesja => OnSta(() =>
             {
@@ -71,6 +71,13 @@ namespace Allemex.Tests
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
                     Assert.Equal(1, widok.RowCount);
                     Assert.Equal((2000m, 1600m, "Metal-Skup"), ((decimal)widok.GetRowCellValue(0, "IloscTowaru"), (decimal)widok.GetRowCellValue(0, "WartoscNetto"), (string)widok.GetRowCellValue(0, "Kontrahent")));
+                }
+                using (var raport = new Allemex.Odpady.Raporty.Raporty_PZOdpady_Pozycje_Ceny())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(raport, "Przycisk_Odswiez").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                    Assert.Equal((1, 1600m), (widok.RowCount, (decimal)widok.GetRowCellValue(0, "WartoscNetto")));
                 }
                 using (var raport = new Raport_DokumentyDlaKontrahenta())
                 {

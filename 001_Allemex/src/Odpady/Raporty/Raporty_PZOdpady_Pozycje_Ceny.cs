@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Xpo;
 using DevExpress.XtraGrid.Columns;
 using Allemex.Dodatki;
 using System.Data.OleDb;
@@ -60,14 +62,32 @@ namespace Allemex.Odpady.Raporty
         /// The lookup key is supplier, product, waste code and both prices, so the same product at
         /// a different price is a separate row.
         /// </summary>
+        /// <summary>The report's line of the client, item, waste code and prices; null when it has none yet.</summary>
         private PozycjaRaportu Znajdz(string NazwaKontrahenta,string NazwaTowaru, string KodOdpadu, decimal CenaNetto, decimal CenaBrutto)
         {
-            return null;
+            return Raport.Find(p => p.Kontrahent == NazwaKontrahenta && p.NazwaTowaru == NazwaTowaru && p.KodOdpadu == KodOdpadu && p.CenaNetto == CenaNetto && p.CenaBrutto == CenaBrutto);
         }
 
+        /// <summary>
+        /// The lines of the waste receipts (PZ) issued in the period, merged by client, item, waste
+        /// code and net and gross price, their quantities and values summed; the footer totals them.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Raport = new List<PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            foreach (xPZOdpadyPozycja Linia in new XPQuery<xPZOdpadyPozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList())
+            {
+                string Kontrahent = Linia.Dokument.Kontrahent?.Nazwa;
+                decimal CenaBrutto = Math.Round(Linia.CenaNetto * (1 + Linia.StawkaVAT / 100m), 2);
+                PozycjaRaportu Pozycja = Znajdz(Kontrahent, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.CenaNetto, CenaBrutto);
+                if (Pozycja == null)
+                    Raport.Add(Pozycja = new PozycjaRaportu { Kontrahent = Kontrahent, GrupaTowaru = Linia.GrupaTowaru, NazwaTowaru = Linia.NazwaTowaru, KodOdpadu = Linia.KodOdpadu, Jednostka = Linia.Jednostka, CenaNetto = Linia.CenaNetto, CenaBrutto = CenaBrutto });
+                Pozycja.IloscTowaru += Linia.IloscTowaru;
+                Pozycja.WartoscNetto += Linia.WartoscNetto;
+                Pozycja.WartoscBrutto += Linia.WartoscNetto + Linia.WartoscVAT;
+            }
+            Lista.DataSource = Raport;
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -91,9 +111,11 @@ namespace Allemex.Odpady.Raporty
             
         }
 
+        /// <summary>The period starts as the current month up to today.</summary>
         private void Raporty_PZOdpady_Pozycje_Ceny_Load(object sender, EventArgs e)
         {
-            
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         protected override void Dispose(bool disposing)
@@ -204,6 +226,25 @@ namespace Allemex.Odpady.Raporty
                 this.colWartoscNetto,
                 this.colWartoscBrutto});
             this.WidokListy.GridControl = this.Lista;
+            foreach (var (Kolumna, Pole, Podpis) in new[] { (this.colKontrahent, "Kontrahent", "Kontrahent"), (this.GrupaTowaru, "GrupaTowaru", "Grupa towaru"), (this.colNazwaTowaru, "NazwaTowaru", "Nazwa towaru"),
+                (this.colKodOdpadu, "KodOdpadu", "Kod odpadu"), (this.colJednostka, "Jednostka", "Jednostka"), (this.colCenaNetto, "CenaNetto", "Cena netto"), (this.colCenaBrutto, "CenaBrutto", "Cena brutto"),
+                (this.colIloscTowaru, "IloscTowaru", "Ilość"), (this.colWartoscNetto, "WartoscNetto", "Wartość netto"), (this.colWartoscBrutto, "WartoscBrutto", "Wartość brutto") })
+            {
+                Kolumna.FieldName = Pole;
+                Kolumna.Caption = Podpis;
+                Kolumna.Visible = true;
+                Kolumna.VisibleIndex = this.WidokListy.Columns.IndexOf(Kolumna);
+            }
+            foreach (DevExpress.XtraGrid.Columns.GridColumn Kolumna in new[] { this.colIloscTowaru, this.colWartoscNetto, this.colWartoscBrutto })
+                Kolumna.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.WidokListy.OptionsView.ShowFooter = true;
+            this.DataOd.Caption = "Od:";
+            this.DataDo.Caption = "Do:";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.MenuEksportuj.Caption = "Eksportuj";
 
             this.Controls.Add(this.Lista);
             this.Controls.Add(this.barDockControlLeft);
