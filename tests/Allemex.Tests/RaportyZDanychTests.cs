@@ -88,5 +88,25 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void ExciseDeliveriesAreSummedPerProductOfThePeriod()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var dostawa = new Allemex.Akcyza.DokumentDostawy(sesja) { DataWystawienia = DateTime.Today };
+                foreach (var ilosc in new[] { 100m, 250m })
+                    dostawa.Pozycje.Add(new Allemex.Akcyza.DokumentDostawy_Pozycja(sesja) { NazwaWyrobu = "Olej opałowy", Jednostka = "l", KodCN = "2710 19 43", Ilosc = ilosc, WartoscZAkcyza = ilosc * 5m, WartoscbezAkcyzy = ilosc * 4m });
+                dostawa.Save();
+                using (var raport = new Allemex.Odpady.Akcyza.Raporty.Raport_DowodDostawy_Sprzedaz())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(raport, "Przycisk_Odswiez").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal((350m, 1750m, 1400m), (Convert.ToDecimal(widok.GetRowCellValue(0, "Ilosc")), Convert.ToDecimal(widok.GetRowCellValue(0, "WartoscZAkcyza")), Convert.ToDecimal(widok.GetRowCellValue(0, "WartoscbezAkcyzy"))));
+                }
+            }));
+        }
     }
 }

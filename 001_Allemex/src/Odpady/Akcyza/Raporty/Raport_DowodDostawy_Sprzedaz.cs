@@ -58,9 +58,19 @@ namespace Allemex.Odpady.Akcyza.Raporty {
 
         #region Sekcja 'Odśwież'
         /// <summary>
-        /// Refresh handler tied to the toolbar button.
+        /// Refresh handler tied to the toolbar button: the lines of the delivery documents issued
+        /// in the period, their quantities and values summed per product, unit and CN code.
         /// </summary>
-        private void Przycisk_Odswiez_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+        private void Przycisk_Odswiez_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Dane = new DevExpress.Xpo.XPView(DevExpress.Xpo.XpoDefault.Session, typeof(Allemex.Akcyza.DokumentDostawy_Pozycja))
+            {
+                Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("Dokument.DataWystawienia >= ? And Dokument.DataWystawienia < ?", System.Convert.ToDateTime(DataOd.EditValue).Date, System.Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1))
+            };
+            foreach (string Pole in new[] { "NazwaWyrobu", "Jednostka", "KodCN" }) Dane.AddProperty(Pole, Pole, true);
+            foreach (string Pole in new[] { "Ilosc", "WartoscZAkcyza", "WartoscbezAkcyzy" }) Dane.AddProperty(Pole, "Sum([" + Pole + "])");
+            Lista.DataSource = Dane;
+        }
         #endregion
 
         #region Sekcja 'Eksportuj'
@@ -93,8 +103,8 @@ namespace Allemex.Odpady.Akcyza.Raporty {
             this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
             this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
             this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
-            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
-            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100, EditValue = new System.DateTime(System.DateTime.Today.Year, System.DateTime.Today.Month, 1) });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100, EditValue = System.DateTime.Today });
             this.bar1.AddItem(this.Przycisk_Odswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
             this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
             this.MenuEksportuj.AddItem(this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku XLS"));
@@ -108,12 +118,13 @@ namespace Allemex.Odpady.Akcyza.Raporty {
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
-            this.colNazwaWyrobu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaWyrobu", Caption = "NazwaWyrobu", Visible = true };
+            this.colNazwaWyrobu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaWyrobu", Caption = "Nazwa wyrobu", Visible = true };
             this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
-            this.colKodCN = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodCN", Caption = "KodCN", Visible = true };
-            this.colIlosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilosc", Caption = "Ilosc", Visible = true };
-            this.colWartoscZAkcyza = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscZAkcyza", Caption = "WartoscZAkcyza", Visible = true };
-            this.colWartoscbezAkcyzy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscbezAkcyzy", Caption = "WartoscbezAkcyzy", Visible = true };
+            this.colKodCN = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodCN", Caption = "Kod CN", Visible = true };
+            this.colIlosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilosc", Caption = "Ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colWartoscZAkcyza = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscZAkcyza", Caption = "Wartość z akcyzą", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colWartoscbezAkcyzy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscbezAkcyzy", Caption = "Wartość bez akcyzy", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNazwaWyrobu, this.colJednostka, this.colKodCN, this.colIlosc, this.colWartoscZAkcyza, this.colWartoscbezAkcyzy });
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
