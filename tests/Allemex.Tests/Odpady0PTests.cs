@@ -79,6 +79,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void InstallationListModifiesAnInstallationInItsWindowShowingWhatItHolds()
+        {
+            NaSesji(sesja =>
+            {
+                new Instalacja(sesja) { Nazwa = "Sortownia", Opis = "stara", Adres_Miasto = "Poznań", InstalacjaKomunalna = true }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new Instalacja_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        string pokazana = null;
+                        ParagonTests.Kliknij(lista, "PrzyciskModyfikuj", d =>
+                        {
+                            if (!(d is Instalacja_Okno okno)) return;
+                            pokazana = Field<TextEdit>(okno, "nazwa").Text + "|" + Field<TextEdit>(okno, "Adres_Miasto").Text + "|" + Field<CheckEdit>(okno, "InstalacjaKomunalna").Checked;
+                            Field<MemoEdit>(okno, "opis").Text = "nowa";
+                            Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                        });
+                        Assert.Equal("Sortownia|Poznań|True", pokazana);
+                    }
+                });
+                var zapisana = new Session(sesja.DataLayer).Query<Instalacja>().Single();
+                Assert.Equal(new object[] { "Sortownia", "nowa", "Poznań", true }, new object[] { zapisana.Nazwa, zapisana.Opis, zapisana.Adres_Miasto, zapisana.InstalacjaKomunalna });
+            });
+        }
+
+        [Fact]
         public void InstallationsImportFromATextFileAndShowInTheirList()
         {
             NaSesji(sesja =>

@@ -40,6 +40,40 @@ namespace Allemex.Odpady
                 Dispose();
                 return;
             }
+
+            // The editors show what the installation holds, as OK writes them back.
+            nazwa.Text = xModel.Nazwa;
+            opis.Text = xModel.Opis;
+            moc_przerobowa.Value = xModel.MocPrzerobowa;
+            Adres_Ulica.Text = xModel.Adres_Ulica;
+            Adres_KodPocztowy.Text = xModel.Adres_KodPocztowy;
+            Adres_Miasto.Text = xModel.Adres_Miasto;
+            Wspolrzedne_X.EditValue = xModel.Wspolrzedne_X;
+            Wspolrzedne_Y.EditValue = xModel.Wspolrzedne_Y;
+            Decyzja_IloscDopuszczona.Value = xModel.Decyzja_IloscDopuszczona;
+            Decyzja_IloscDopuszczona_CzescMechaniczna.Value = xModel.Decyzja_IloscDopuszczona_CzescMechaniczna;
+            Decyzja_IloscDopuszczona_CzescBiologiczna.Value = xModel.Decyzja_IloscDopuszczona_CzescBiologiczna;
+            Decyzja_MocProjektowana.Value = xModel.Decyzja_MocProjektowana;
+            Decyzja_MocProjektowana_CzescMechaniczna.Value = xModel.Decyzja_MocProjektowana_CzescMechaniczna;
+            Decyzja_MocProjektowana_CzescBiologiczna.Value = xModel.Decyzja_MocProjektowana_CzescBiologiczna;
+            Decyzja_IloscSiarczanowChlorkow.Value = xModel.Decyzja_IloscSiarczanowChlorkow;
+            RodzajInstalacji_Kompostowanie.Checked = xModel.RodzajInstalacji_Kompostowanie;
+            RodzajInstalacji_FermentacjaOdpadow.Checked = xModel.RodzajInstalacji_FermentacjaOdpadow;
+            RodzajInstalacji_MBP.Checked = xModel.RodzajInstalacji_MBP;
+            RodzajInstalacji_MPO.Checked = xModel.RodzajInstalacji_MPO;
+            RodzajInstalacji_SDP.Checked = xModel.RodzajInstalacji_SDP;
+            RodzajInstalacji_PrzetwarzanieSprzetu.Checked = xModel.RodzajInstalacji_PrzetwarzanieSprzetu;
+            RodzajInstalacji_PrzetwarzanieBaterii.Checked = xModel.RodzajInstalacji_PrzetwarzanieBaterii;
+            InstalacjaKomunalna.Checked = xModel.InstalacjaKomunalna;
+            ZakladZbieraniaZSEiE.Checked = xModel.ZakladZbieraniaZSEiE;
+            RodzajInstalacji_Inna.Checked = xModel.RodzajInstalacji_Inna;
+            RodzajInstalacji_Inna_Opis.Text = xModel.RodzajInstalacji_Inna_Opis;
+            TypPrzetwarzania_Biologiczne.Checked = xModel.TypPrzetwarzania_Biologiczne;
+            TypPrzetwarzania_FizykoChemiczne.Checked = xModel.TypPrzetwarzania_FizykoChemiczne;
+            TypPrzetwarzania_Mechaniczne.Checked = xModel.TypPrzetwarzania_Mechaniczne;
+            TypPrzetwarzania_Chemiczne.Checked = xModel.TypPrzetwarzania_Chemiczne;
+            TypPrzetwarzania_Inne.Checked = xModel.TypPrzetwarzania_Inne;
+            TypPrzetwarzania_Inne_Opis.Text = xModel.TypPrzetwarzania_Inne_Opis;
         }
 
         /// <summary>
