@@ -65,6 +65,13 @@ namespace Allemex.Tests
                         kp.Kwota.Value = Kwota;
                         Obsluz(kp, "PrzyciskOK_Click");
                     }
+                using (var kp = new Allemex.Kasa.KPOkno())
+                {
+                    kp.Show();
+                    kp.Kwota.Value = 99m;
+                    Field<SimpleButton>(kp, "PrzyciskAnuluj").PerformClick();
+                    Assert.True(kp.IsDisposed);
+                }
                 var zapisane = new XPCollection<Allemex.Kasa.DokumentKasowy>(new Session(XpoDefault.DataLayer)).OrderBy(d => d.KolejnyNumer).ToList();
                 Assert.Equal(new[] { "KP/0001/" + Rok, "KP/0002/" + Rok }, zapisane.Select(d => d.Numer));
                 Assert.All(zapisane, d => Assert.Equal("Kasa główna", d.Kasa.Nazwa));

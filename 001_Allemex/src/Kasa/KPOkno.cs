@@ -155,6 +155,11 @@ namespace Allemex.Kasa
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
+        private void PrzyciskAnuluj_Click(object sender, EventArgs e)
+        {
+            DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            Close();
+        }
         private void TypDokumentu_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
@@ -242,6 +247,7 @@ namespace Allemex.Kasa
             this.layoutControl1.Controls.Add(this.PrzyciskOK);
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.Click += new System.EventHandler(this.PrzyciskAnuluj_Click);
             this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
             this.Numer.Name = "Numer";
             this.layoutControl1.Controls.Add(this.Numer);
@@ -260,6 +266,7 @@ namespace Allemex.Kasa
             this.Kontrahent_Info.Name = "Kontrahent_Info";
             this.layoutControl1.Controls.Add(this.Kontrahent_Info);
             this.Kontrahent_Wybierz.Name = "Kontrahent_Wybierz";
+            this.Kontrahent_Wybierz.Text = "Wybierz kontrahenta";
             this.Kontrahent_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Kontrahent_Wybierz_OpenLink);
             this.layoutControl1.Controls.Add(this.Kontrahent_Wybierz);
             this.cmbKontrahent.Name = "cmbKontrahent";
@@ -268,6 +275,7 @@ namespace Allemex.Kasa
             this.Odebral.Name = "Odebral";
             this.layoutControl1.Controls.Add(this.Odebral);
             this.Przycisk_Drukuj.Name = "Przycisk_Drukuj";
+            this.Przycisk_Drukuj.Text = "Drukuj";
             this.layoutControl1.Controls.Add(this.Przycisk_Drukuj);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Name = "layoutControl1";
@@ -299,34 +307,34 @@ namespace Allemex.Kasa
             this.layoutControlItem3.Text = "Numer";
             this.layoutControlItem4.Control = this.DataWystawienia;
             this.layoutControlItem4.Name = "layoutControlItem4";
-            this.layoutControlItem4.Text = "DataWystawienia";
+            this.layoutControlItem4.Text = "Data wystawienia";
             this.layoutControlItem7.Control = this.Tytulem;
             this.layoutControlItem7.Name = "layoutControlItem7";
-            this.layoutControlItem7.Text = "Tytulem";
+            this.layoutControlItem7.Text = "Tytułem";
             this.layoutControlItem8.Control = this.Kwota;
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Text = "Kwota";
             this.layoutControlItem6.Control = this.TypDokumentu;
             this.layoutControlItem6.Name = "layoutControlItem6";
-            this.layoutControlItem6.Text = "TypDokumentu";
+            this.layoutControlItem6.Text = "Typ dokumentu";
             this.layoutControlItem12.Control = this.cmbKasa;
             this.layoutControlItem12.Name = "layoutControlItem12";
-            this.layoutControlItem12.Text = "cmbKasa";
+            this.layoutControlItem12.Text = "Kasa";
             this.layoutControlItem9.Control = this.Kontrahent_Info;
             this.layoutControlItem9.Name = "layoutControlItem9";
-            this.layoutControlItem9.Text = "Kontrahent Info";
+            this.layoutControlItem9.Text = "Dane kontrahenta";
             this.layoutControlItem13.Control = this.Kontrahent_Wybierz;
             this.layoutControlItem13.Name = "layoutControlItem13";
-            this.layoutControlItem13.Text = "Kontrahent Wybierz";
+            this.layoutControlItem13.Text = "";
             this.layoutControlItem15.Control = this.cmbKontrahent;
             this.layoutControlItem15.Name = "layoutControlItem15";
-            this.layoutControlItem15.Text = "cmbKontrahent";
+            this.layoutControlItem15.Text = "Kontrahent";
             this.layoutControlItem5.Control = this.Odebral;
             this.layoutControlItem5.Name = "layoutControlItem5";
-            this.layoutControlItem5.Text = "Odebral";
+            this.layoutControlItem5.Text = "Odebrał";
             this.layoutControlItem14.Control = this.Przycisk_Drukuj;
             this.layoutControlItem14.Name = "layoutControlItem14";
-            this.layoutControlItem14.Text = "Przycisk Drukuj";
+            this.layoutControlItem14.Text = "";
             this.ClientSize = new System.Drawing.Size(520, 560);
             this.Controls.Add(this.layoutControl1);
             this.Name = "KPOkno";
