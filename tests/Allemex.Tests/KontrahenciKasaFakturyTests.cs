@@ -102,8 +102,12 @@ namespace Allemex.Tests
         {
             WOknie(() => new Allemex.Odpady.Faktury.FVAT_Wewnetrzna_Lista(), (lista, widok) =>
             {
+                new Allemex.Kontrahenci.xKontrahent(XpoDefault.Session) { Nazwa = "Metalex" }.Save();
                 Klik(lista, "PrzyciskDodaj_ItemClick", d =>
                 {
+                    var kontrahent = Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(d, "cmbKontrahent");
+                    kontrahent.ItemIndex = 0;
+                    Assert.Equal("Metalex", kontrahent.Text);
                     var linie = Field<DevExpress.XtraGrid.Views.Grid.GridView>(d, "WidokListy");
                     foreach (var (Ilosc, Cena, Stawka) in new[] { (2m, 1500.25m, 23m), (0.5m, 4000m, 8m) })
                     {
@@ -120,6 +124,7 @@ namespace Allemex.Tests
                 });
                 var faktura = new XPCollection<Allemex.Odpady.Faktury.FVAT_Wewnetrzna>(new Session(XpoDefault.DataLayer)).Single();
                 Assert.Equal(new[] { 5000.50m, 850.12m, 5850.62m }, new[] { faktura.Razem_Netto, faktura.Razem_VAT, faktura.Razem_Brutto });
+                Assert.Equal("Metalex", faktura.Kontrahent.Nazwa);
                 Assert.Equal(DateTime.Today, faktura.DataWystawienia.Date);
             });
         }

@@ -169,6 +169,7 @@ namespace Allemex.Odpady.Faktury
                 this.colMiasto});
 
             this.cmbKontrahent.Name = "cmbKontrahent";
+            this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
             this.cmbKontrahent.Properties.DataSource = this.Dane_Kontrahenci;
             this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
             this.cmbKontrahent.Properties.PopupView = this.dsSearchLookUpEdit1View;

@@ -137,6 +137,7 @@ namespace Allemex.Odpady.Faktury
             Komentarz.Text = _xModel.Komentarz;
             DataWystawienia.DateTime = _xModel.DataWystawienia == DateTime.MinValue ? DateTime.Today : _xModel.DataWystawienia;
             DataSprzedazy.DateTime = _xModel.DataSprzedazy == DateTime.MinValue ? DataWystawienia.DateTime : _xModel.DataSprzedazy;
+            Dane_Kontrahenci.Session = _Sesja;
             if (_xModel.Kontrahent != null)
                 cmbKontrahent.EditValue = _xModel.Kontrahent;
             Lista.DataSource = _xModel.Pozycje;
