@@ -130,6 +130,17 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void SewageReceiverAddedInItsWindowIsStoredAndFocusedInTheList()
+        {
+            WOknie(() => new Allemex.Oplaty.Odbiornik_Sciekow_Lista(), (lista, widok) =>
+            {
+                Klik(lista, "Przycisk_Dodaj_ItemClick", d => { Field<TextEdit>(d, "Nazwa").Text = "Szambo zakładu"; Field<SimpleButton>(d, "Przycisk_OK").PerformClick(); });
+                Assert.Equal("Szambo zakładu", new XPCollection<Allemex.Oplaty.Scieki_Odbiornik>(new Session(XpoDefault.DataLayer)).Single().Nazwa);
+                Assert.Equal("Szambo zakładu", widok.GetFocusedRowCellValue("Nazwa"));
+            });
+        }
+
+        [Fact]
         public void WfFakirExportWritesTheCheckedDocumentsOfThePeriodWithTheirContractors()
         {
             NaSesji(sesja => OnSta(() =>

@@ -41,6 +41,8 @@ namespace Allemex.Oplaty
         private DevExpress.XtraGrid.Columns.GridColumn colAdres_Ulica;
         private DevExpress.XtraGrid.Columns.GridColumn colAdres_KodPocztowy;
         private DevExpress.XtraGrid.Columns.GridColumn colAdres_Miasto;
+        /// <summary>Hidden Id column: Dodaj and Modyfikuj find the row through Columns["Id"], as the parking list does.</summary>
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraBars.BarButtonItem Przycisk_Modyfikuj;
         private DevExpress.XtraBars.BarButtonItem Przycisk_Usun;
         private DevExpress.XtraBars.BarSubItem MenuEksportuj;
@@ -342,6 +344,7 @@ namespace Allemex.Oplaty
             this.colAdres_Ulica = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAdres_KodPocztowy = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAdres_Miasto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
             this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -395,7 +398,8 @@ namespace Allemex.Oplaty
                 this.colRodzaj,
                 this.colAdres_Ulica,
                 this.colAdres_KodPocztowy,
-                this.colAdres_Miasto });
+                this.colAdres_Miasto,
+                this.colId });
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.Name = "WidokListy";
             this.WidokListy.OptionsView.ShowGroupPanel = false;
@@ -428,6 +432,11 @@ namespace Allemex.Oplaty
             this.colAdres_KodPocztowy.Name = "colAdres_KodPocztowy";
             this.colAdres_KodPocztowy.Visible = true;
             this.colAdres_KodPocztowy.VisibleIndex = 3;
+
+            // colId
+            this.colId.Caption = "Id";
+            this.colId.FieldName = "Id";
+            this.colId.Name = "colId";
 
             // colAdres_Miasto
             this.colAdres_Miasto.Caption = "Miasto";
