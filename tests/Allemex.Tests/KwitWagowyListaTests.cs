@@ -92,7 +92,10 @@ namespace Allemex.Tests
                 }, edytor =>
                 {
                     Field<DevExpress.XtraEditors.TextEdit>(edytor, "NumerRejestracyjny").Text = "WE9";
-                    Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(edytor, "KontrahentSzukaj").EditValue = firma.Oid;
+                    var szukaj = Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(edytor, "KontrahentSzukaj");
+                    szukaj.Focus();
+                    szukaj.EditValue = firma.Oid;
+                    Assert.Equal("Złomex", szukaj.MaskBox.Text);
                     Field<DevExpress.XtraEditors.CalcEdit>(edytor, "MasaBrutto").Value = 12500;
                     Field<DevExpress.XtraEditors.CalcEdit>(edytor, "MasaTara").Value = 4300;
                     Assert.Equal(8200, Field<DevExpress.XtraEditors.CalcEdit>(edytor, "MasaNetto").Value);

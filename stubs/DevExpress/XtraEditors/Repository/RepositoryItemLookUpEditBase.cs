@@ -72,5 +72,7 @@ namespace DevExpress.XtraEditors.Repository
             var row = GetRowByKeyValue(editValue);
             return base.GetDisplayText(format, row != null ? GetDisplayValue(row) : (RowSource == null ? editValue : null));
         }
+        // A look-up is edited through the text of its row, also while it has the focus.
+        public override string GetEditText(object value) => GetDisplayText(value);
     }
 }
