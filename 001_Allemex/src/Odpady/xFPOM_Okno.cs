@@ -1797,6 +1797,7 @@ namespace Allemex.Odpady
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.KeyPreview = true;
+            this.ClientSize = new System.Drawing.Size(1000, 760);
             this.Name = "xFPOM_Okno";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.xFPOM_Okno_FormClosing);
             this.Load += new System.EventHandler(this.xFPOM_Okno_Load);
