@@ -578,6 +578,7 @@ namespace Allemex.Odpady {
                 kontrolka.Dock = System.Windows.Forms.DockStyle.Top;
                 this.Controls.Add(kontrolka);
             }
+            this.ClientSize = new System.Drawing.Size(640, 600);
             this.Name = "PWKOkno";
             this.Text = "Potwierdzenie wystawienia kontenera";
             this.Load += new System.EventHandler(this.PWKOkno_Load);
