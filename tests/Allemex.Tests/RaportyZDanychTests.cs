@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Allemex.Raporty;
 using Xunit;
 using static Allemex.Tests.UiTest;
@@ -105,6 +106,33 @@ namespace Allemex.Tests
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
                     Assert.Equal(1, widok.RowCount);
                     Assert.Equal((350m, 1750m, 1400m), (Convert.ToDecimal(widok.GetRowCellValue(0, "Ilosc")), Convert.ToDecimal(widok.GetRowCellValue(0, "WartoscZAkcyza")), Convert.ToDecimal(widok.GetRowCellValue(0, "WartoscbezAkcyzy"))));
+                }
+            }));
+        }
+
+        [Fact]
+        public void MunicipalReportCountsTheYearsRecordedCommunalWasteAndPreviewsIt()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var karta = new Allemex.Odpady.xKEO(sesja);
+                karta.Save();
+                new Allemex.Odpady.xKPO_Odpady(sesja) { KodOdpadu = "200301", OpisOdpadu = "odpad komunalny", OpodatkWyznJest = true, MasaOdpadow = 2500m, Data = new DateTime(2026, 3, 2), KEO = karta }.Save();
+                using (var okno = new Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").Value = 2026;
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbGmina").Text = "Radom";
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_Kwartaly").SelectedIndex = 0;
+                    string podglad = null;
+                    var zegar = new Timer { Interval = 50 };
+                    zegar.Tick += (s, e) => { var f = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Modal); if (f != null) { podglad = f.Controls[0].Text; f.Close(); } };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_GenerujPodgladWydruku").PerformClick();
+                    zegar.Dispose();
+                    Assert.Contains("za rok 2026, gmina Radom", podglad);
+                    Assert.Contains("0 200301: 2.5", podglad);
+                    Assert.Contains("Poziom recyklingu papieru, metali, tworzyw sztucznych i szkła: ", podglad);
                 }
             }));
         }

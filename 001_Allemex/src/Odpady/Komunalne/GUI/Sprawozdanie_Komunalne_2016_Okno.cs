@@ -14,6 +14,7 @@ using DevExpress.XtraRichEdit;
 
 using Allemex.Dodatki;
 using Allemex.Dodatki.Slowniki;
+using Allemex.Odpady.Komunalne.Model;
 
 namespace Allemex.Odpady.Komunalne.GUI
 {
@@ -230,8 +231,42 @@ namespace Allemex.Odpady.Komunalne.GUI
 
         }
 
+        /// <summary>
+        /// The report for the commune chosen: its sections counted from the waste records of the
+        /// half-year of the period chosen (2a to 4e) and the levels of section 4 from them, the
+        /// company's data as the reporting entity; shown in the print preview of its template
+        /// (Szablony\Komunalne\Sprawozdanie_Komunalne_2016.repx beside the program), or in the
+        /// report's designer when Edycja.
+        /// </summary>
         public void GenerujSprawozdanie_2016(bool Edycja)
         {
+            Allemex.Ustawienia.xPieczatka Firma = Allemex.Odpady.Konfiguracja.AktualnaFirma;
+            SprawozdanieKomunalne_2016 Sprawozdanie = new SprawozdanieKomunalne_2016
+            {
+                Rok = Convert.ToInt32(Rok.Value), GminaNazwa = cmbGmina.Text, DataOd = dataOd, DataDo = dataDo, NazwaPodmiotu = Firma?.Nazwa,
+                DataSporzadzeniaSprawozdania = DataSprawozdania.EditValue == null ? DateTime.Today : DataSprawozdania.DateTime,
+                Dzial_2A = new List<SprawozdanieKomunalne_2016_2A>(), Dzial_2C = new List<SprawozdanieKomunalne_2016_2C>(), Dzial_2D = new List<SprawozdanieKomunalne_2016_2D>(),
+                Dzial_2E = new List<SprawozdanieKomunalne_2016_2E>(), Dzial_3 = new List<SprawozdanieKomunalne_2016_3>(), Dzial_4a = new List<SprawozdanieKomunalne_2016_4a>(),
+                Dzial_4b = new List<SprawozdanieKomunalne_2016_4b>(), Dzial_4d = new List<SprawozdanieKomunalne_2016_4d>(), Dzial_4e = new List<SprawozdanieKomunalne_2016_4e>()
+            };
+            Sprawozdanie.Polrocze = dataOd.Month > 6 ? 1 : 0;
+            Sprawozdanie.GenerujPozycje_2A();
+            Sprawozdanie.GenerujPozycje_2C();
+            Sprawozdanie.GenerujPozycje_2D();
+            Sprawozdanie.GenerujPozycje_2E();
+            Sprawozdanie.GenerujPozycje_3();
+            Sprawozdanie.GenerujPozycje_4A();
+            Sprawozdanie.GenerujPozycje_4B();
+            Sprawozdanie.GenerujPozycje_4D();
+            Sprawozdanie.GenerujPozycje_4E();
+            Sprawozdanie.Generuj_4C();
+            Sprawozdanie.Generuj_4F();
+            Sprawozdanie.Generuj_4G();
+            DevExpress.XtraReports.UI.XtraReport Wydruk = new DevExpress.XtraReports.UI.XtraReport();
+            Wydruk.LoadLayout(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Szablony", "Komunalne", "Sprawozdanie_Komunalne_2016.repx"));
+            Wydruk.DataSource = new List<SprawozdanieKomunalne_2016> { Sprawozdanie };
+            if (Edycja) Wydruk.ShowDesignerDialog();
+            else Wydruk.ShowPreviewDialog();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
