@@ -130,12 +130,11 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void VehicleWindowSavesTheEditedVehicleUnderItsId()
+        public void VehicleWindowStoresTheVehicleAndTheFuelEntryPicksItByName()
         {
-            var warstwa = NowaWarstwa();
-            OnSta(() =>
+            OnSta(() => NaSesji(sesja =>
             {
-                var pojazd = new Pojazd(new Session(warstwa)) { Nazwa = "Stary" };
+                var pojazd = new Pojazd(sesja) { Nazwa = "Stary" };
                 pojazd.Save();
                 using (var okno = new Pojazd_Okno { Dokument = pojazd })
                 {
@@ -145,8 +144,23 @@ namespace Allemex.Tests
                     Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text = "Ciężarówka";
                     Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
                 }
-                Assert.Equal("Ciężarówka", new Session(warstwa).GetObjectByKey<Pojazd>(pojazd.Id).Nazwa);
-            });
+                Assert.Equal("Ciężarówka", new Session(sesja.DataLayer).GetObjectByKey<Pojazd>(pojazd.Id).Nazwa);
+
+                var wpis = new Pojazd_Spalanie(sesja) { Data = DateTime.Today };
+                using (var okno = new Pojazd_Spalanie_Okno { Dokument = wpis, DlaPojazdu = true })
+                {
+                    okno.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    var wybor = Field<DevExpress.XtraEditors.LookUpEdit>(okno, "cmbPojazd");
+                    wybor.EditValue = pojazd.Id;
+                    Assert.Equal("Ciężarówka", wybor.Text);
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "Ilosc").Value = 40M;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                }
+                var zapisany = new XPCollection<Pojazd_Spalanie>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(40M, zapisany.Ilosc);
+                Assert.Equal("Ciężarówka", zapisany.Pojazd.Nazwa);
+            }));
         }
 
         [Fact]

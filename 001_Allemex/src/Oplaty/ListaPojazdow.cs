@@ -154,10 +154,10 @@ namespace Allemex.Oplaty
             //Wyswietl okno
             if (nowe_okno.ShowDialog(this) == DialogResult.OK)
             {
-                //Odswiezenie listy
-                Dane.Reload();
                 //Po wyjsciu z okna ustaw wlasciwa pozycje
                 Dane.Session.CommitTransaction();
+                //Odswiezenie listy
+                Dane.Reload();
             }
             else
             {

@@ -106,7 +106,7 @@ namespace Allemex.Oplaty
             Pojazd_Okno po = new Pojazd_Okno();
             // Reuses a vehicle matching this criteria if one exists, otherwise creates a new one
             // in the same session.
-            var p = Dane.Session.FindObject<Pojazd>(CriteriaOperator.Parse("ISNULL(Pojazd_Spalanie[Count() >= 1])"));
+            var p = Dane.Session.FindObject<Pojazd>(CriteriaOperator.Parse("ISNULL(Spalanie[Count() >= 1])"));
             if (p == null) p = new Pojazd(Dane.Session);
             po.Dokument = p;
             po.ShowDialog();
