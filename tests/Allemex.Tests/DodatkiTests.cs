@@ -442,7 +442,7 @@ namespace Allemex.Tests
             using (var uow = new UnitOfWork(warstwa)) { new Uzytkownik(uow) { Nazwa = "jan" }; uow.CommitChanges(); }
             UiTest.OnSta(() =>
             {
-                using (var sesja = new UnitOfWork(warstwa))
+                using (var sesja = new Session(warstwa))
                 using (var lista = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista())
                 {
                     UiTest.Field<XPCollection>(lista, "Dane").Session = sesja;
@@ -455,8 +455,9 @@ namespace Allemex.Tests
                     {
                         okno.WczytajDane(lista.WybranyUzytkownik);
                         okno.Show();
-                        lista.WybranyUzytkownik.PelnaNazwa = "Jan Kowalski";
-                        ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                        Assert.Equal("jan", okno.Controls.Find("Nazwa", true).Single().Text);
+                        okno.Controls.Find("PelnaNazwa", true).Single().Text = "Jan Kowalski";
+                        ((Button)okno.Controls.Find("PrzyciskOK", true).Single()).PerformClick();
                     }
                 }
             });

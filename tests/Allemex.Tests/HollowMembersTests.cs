@@ -24,7 +24,7 @@ namespace Allemex.Tests
                         okno.Show();
                         Application.DoEvents();
                         var sesja = new UnitOfWork(XpoDefault.DataLayer);
-                        var konto = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "ewa" };
+                        var konto = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "ewa", Uprawnienia_BlokujUstawienia = false };
                         using (var edycja = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno { Sesja = sesja, xModel = konto })
                         {
                             edycja.Show();

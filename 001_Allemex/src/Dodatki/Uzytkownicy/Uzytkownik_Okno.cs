@@ -27,7 +27,7 @@ namespace Allemex.Dodatki.Uzytkownicy
     /// and selects the stored choices, and OK writes every control back into xModel. Nothing is
     /// committed here, so the caller owns saving or discarding the unit of work.
     /// </summary>
-    public class Uzytkownik_Okno : DevExpress.XtraEditors.XtraForm
+    public partial class Uzytkownik_Okno : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// Must be set before the form loads. Load and LadujDane read it directly, and the branch
@@ -45,6 +45,7 @@ namespace Allemex.Dodatki.Uzytkownicy
         public Uzytkownik_Okno()
         {
             InitializeComponent();
+            UlozKontrolki();
         }
 
 
@@ -238,6 +239,7 @@ namespace Allemex.Dodatki.Uzytkownicy
         // ----------------------------------------------------
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            if (!ZapiszLogowanie()) return;
             if (NieAktywny.Checked == true) { xModel.NieAktywny = true; } else { xModel.NieAktywny = false; }
             if (Domyslne.Checked == true) { xModel.Domyslne = true; } else { xModel.Domyslne = false; }
 
@@ -752,6 +754,7 @@ namespace Allemex.Dodatki.Uzytkownicy
             BDO_KontoTestowe.Checked = xModel.BDO_KontoTestowe == true;
 
             LadujDane();
+            PokazUzytkownika();
 
 
             // The grid binds to the user's token collection directly, so it shows that collection
