@@ -374,7 +374,7 @@ namespace Allemex.Tests
                             Kliknij("Przycisk_Dodaj", d =>
                             {
                                 ((Allemex.Odpady.PPS_2_Edytor)d).Podglad.Komentarz = "nowy";
-                                All(d).OfType<SimpleButton>().Single(b => b.Text == "Zapisz").PerformClick();
+                                All(d).OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick();
                             });
                             Assert.Equal(2, widok.RowCount);
                             var nowy = new XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2>(new Session(sesja.DataLayer)).Single(p => p.Komentarz == "nowy");
@@ -508,7 +508,7 @@ namespace Allemex.Tests
                             zegar.Tick += (s, e) =>
                             {
                                 var d = Application.OpenForms.OfType<Allemex.Odpady.PPS_2_Edytor>().FirstOrDefault(f => f.Visible);
-                                if (d != null) All(d).OfType<SimpleButton>().Single(b => b.Text == "Zapisz").PerformClick();
+                                if (d != null) All(d).OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick();
                             };
                             zegar.Start();
                             Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_WystawKopie").PerformClick();
