@@ -179,6 +179,8 @@ namespace Allemex.Tests
                     using (var okno = new Allemex.Dodatki.Waga.GUI.Edytor { Baza = sesja, Obiekt = new Allemex.Dodatki.Waga.MiernikWagowy(sesja) { Nazwa = "Waga wjazdowa", PortCOM = "COM2" } })
                     {
                         okno.Show();
+                        Assert.Equal("Waga wjazdowa", okno.Controls.Find("Nazwa", true).Single().Text);
+                        okno.Controls.Find("PredkoscTransmisji", true).Single().Text = "9600";
                         ((Button)okno.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
                     }
                 }
@@ -189,7 +191,7 @@ namespace Allemex.Tests
             Assert.True(thread.Join(TimeSpan.FromSeconds(30)));
             Assert.Null(error);
             using (var inna = new UnitOfWork(warstwa))
-                Assert.Equal("COM2", new XPCollection<Allemex.Dodatki.Waga.MiernikWagowy>(inna).Single(w => w.Nazwa == "Waga wjazdowa").PortCOM);
+                Assert.Equal(("COM2", 9600), new XPCollection<Allemex.Dodatki.Waga.MiernikWagowy>(inna).Select(w => (w.PortCOM, w.SzybkoscTransmisji)).Single());
         }
 
         [Fact]

@@ -63,7 +63,7 @@ namespace Allemex.Tests
         {
             OnSta(() =>
             {
-                using (var okno = new Allemex.Dodatki.Waga.MiernikWagowy_Okno())
+                using (var okno = new Allemex.Dodatki.Waga.MiernikWagowy_Okno { xModel = new Allemex.Dodatki.Waga.MiernikWagowy() })
                 {
                     okno.Show();
                     Application.DoEvents();
@@ -89,7 +89,7 @@ namespace Allemex.Tests
         {
             OnSta(() =>
             {
-                using (var okno = new Allemex.Dodatki.Waga.MiernikWagowy_Okno())
+                using (var okno = new Allemex.Dodatki.Waga.MiernikWagowy_Okno { xModel = new Allemex.Dodatki.Waga.MiernikWagowy() })
                 {
                     okno.Show();
                     Application.DoEvents();

@@ -11,7 +11,7 @@ namespace Allemex.Dodatki.Waga
     /// <summary>
     /// Ekran definicji miernika wagowego
     /// </summary>
-    public class MiernikWagowy_Okno : DevExpress.XtraEditors.XtraForm
+    public partial class MiernikWagowy_Okno : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// Inicjalizuje new instance of the <see cref="MiernikWagowy_Okno" /> class.
@@ -57,6 +57,7 @@ namespace Allemex.Dodatki.Waga
         {
             //aby zamknąc okno i przekazac dane miernika musi ustawiac dialogresult na ok
             this.DialogResult = DialogResult.OK;
+            ZapiszMiernik();
         }
 
         /// <summary>
@@ -69,6 +70,7 @@ namespace Allemex.Dodatki.Waga
             // Runs the toggle handler once so the group visibility matches the checkbox's starting
             // state, because CheckedChanged does not fire for the initial value. Passing null is
             // fine because the handler never touches sender or e.
+            PokazMiernik();
             MiernikSieciowy_CheckedChanged(null, null);
         }
 
