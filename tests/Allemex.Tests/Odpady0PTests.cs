@@ -654,12 +654,11 @@ namespace Allemex.Tests
                         okno.Show();
                         czasomierz.Tick += (s, e) =>
                         {
-                            var edytor = Application.OpenForms.OfType<DodajModyfikujSerieOkno>().FirstOrDefault();
+                            var edytor = Application.OpenForms.OfType<KPOSeriaOkno>().FirstOrDefault();
                             if (edytor == null) return;
                             czasomierz.Stop();
-                            var seria = (xKPO_SeriaDokumentow)Field<PropertyGrid>(edytor, "Wlasciwosci").SelectedObject;
-                            seria.Nazwa = "KPO oddziału";
-                            Field<SimpleButton>(edytor, "PrzyciskOK").PerformClick();
+                            Field<TextEdit>(edytor, "opis").Text = "KPO oddziału";
+                            Field<SimpleButton>(edytor, "przycisk_ok").PerformClick();
                         };
                         czasomierz.Start();
                         Field<SimpleButton>(panel, "PrzyciskDodajSerie").PerformClick();

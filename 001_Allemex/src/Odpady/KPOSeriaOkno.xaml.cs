@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
@@ -104,6 +106,70 @@ namespace Allemex.Odpady
 
         public KPOSeriaOkno()
         {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The editors one under another with their captions, the contractor look-up over the
+        /// contractors of Sesja (by Oid), OK and Anuluj below.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.opis = new TextEdit();
+            this.seria_wydanie = new TextEdit();
+            this.kolejny_numer_wydanie = new SpinEdit();
+            this.seria_przyjecie = new TextEdit();
+            this.kolejny_numer_przyjecie = new SpinEdit();
+            this.TypNumeracji = new ComboBoxEdit();
+            this.Wydanie_RejestrKsiegowy = new TextEdit();
+            this.Wydanie_Konto_WN = new TextEdit();
+            this.Wydanie_Konto_MA = new TextEdit();
+            this.Wydanie_Konto_WN2 = new TextEdit();
+            this.Wydanie_Konto_MA2 = new TextEdit();
+            this.Przyjecie_RejestrKsiegowy = new TextEdit();
+            this.Przyjecie_Konto_WN = new TextEdit();
+            this.Przyjecie_Konto_MA = new TextEdit();
+            this.Dane_Kontrahenci = new XPCollection(this.components);
+            this.cmbKontrahent = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
+            this.Domyslna = new CheckEdit();
+            this.Oddzial = new CheckEdit();
+            this.przycisk_ok = new SimpleButton();
+            this.przycisk_anuluj = new SimpleButton();
+            this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
+            this.cmbKontrahent.Properties.DataSource = this.Dane_Kontrahenci;
+            this.cmbKontrahent.Properties.ValueMember = "Oid";
+            this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.cmbKontrahent_EditValueChanged);
+            this.Domyslna.Properties.Caption = "Domyślna";
+            this.Oddzial.Properties.Caption = "Oddział";
+            this.przycisk_ok.Text = "OK";
+            this.przycisk_ok.DialogResult = DialogResult.OK;
+            this.przycisk_ok.Click += new System.EventHandler(this.przycisk_ok_Click);
+            this.przycisk_anuluj.Text = "Anuluj";
+            this.przycisk_anuluj.DialogResult = DialogResult.Cancel;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Dock = DockStyle.Fill;
+            foreach (var (tytul, pole) in new (string, Control)[] {
+                ("Nazwa:", opis), ("Seria wydania:", seria_wydanie), ("Kolejny numer wydania:", kolejny_numer_wydanie),
+                ("Seria przyjęcia:", seria_przyjecie), ("Kolejny numer przyjęcia:", kolejny_numer_przyjecie), ("Typ numeracji:", TypNumeracji),
+                ("Wydanie - rejestr księgowy:", Wydanie_RejestrKsiegowy), ("Wydanie - konto WN:", Wydanie_Konto_WN), ("Wydanie - konto MA:", Wydanie_Konto_MA),
+                ("Wydanie - konto WN 2:", Wydanie_Konto_WN2), ("Wydanie - konto MA 2:", Wydanie_Konto_MA2), ("Przyjęcie - rejestr księgowy:", Przyjecie_RejestrKsiegowy),
+                ("Przyjęcie - konto WN:", Przyjecie_Konto_WN), ("Przyjęcie - konto MA:", Przyjecie_Konto_MA), ("Kontrahent:", cmbKontrahent),
+                ("", Domyslna), ("", Oddzial), ("", przycisk_ok), ("", przycisk_anuluj) })
+            {
+                this.layoutControl1.Controls.Add(pole);
+                this.layoutControl1.AddItem(tytul, pole).TextVisible = tytul.Length > 0;
+            }
+            this.Controls.Add(this.layoutControl1);
+            this.AcceptButton = this.przycisk_ok;
+            this.CancelButton = this.przycisk_anuluj;
+            this.ClientSize = new System.Drawing.Size(520, 620);
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Seria KPO";
+            this.Load += new System.EventHandler(this.KPOSeriaOkno_Load);
         }
 
         /// <summary>
@@ -121,10 +187,47 @@ namespace Allemex.Odpady
 
         private void przycisk_ok_Click(object sender, EventArgs e)
         {
+            xModel.Nazwa = opis.Text;
+            xModel.Wydania_Seria = seria_wydanie.Text;
+            xModel.Wydania_KolejnyNumer = (int)kolejny_numer_wydanie.Value;
+            xModel.Przyjecia_Seria = seria_przyjecie.Text;
+            xModel.Przyjecia_KolejnyNumer = (int)kolejny_numer_przyjecie.Value;
+            xModel.TypNumeracji = TypNumeracji.SelectedItem == null ? 0 : (int)TypNumeracji.SelectedItem;
+            xModel.Wydanie_RejestrKsiegowy = Wydanie_RejestrKsiegowy.Text;
+            xModel.Wydanie_Konto_WN = Wydanie_Konto_WN.Text;
+            xModel.Wydanie_Konto_MA = Wydanie_Konto_MA.Text;
+            xModel.Wydanie_Konto_WN2 = Wydanie_Konto_WN2.Text;
+            xModel.Wydanie_Konto_MA2 = Wydanie_Konto_MA2.Text;
+            xModel.Przyjecie_RejestrKsiegowy = Przyjecie_RejestrKsiegowy.Text;
+            xModel.Przyjecie_Konto_WN = Przyjecie_Konto_WN.Text;
+            xModel.Przyjecie_Konto_MA = Przyjecie_Konto_MA.Text;
+            xModel.Kontrahent = cmbKontrahent.EditValue == null ? null : Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(cmbKontrahent.EditValue);
+            xModel.Domyslna = Domyslna.Checked;
+            xModel.Oddzial = Oddzial.Checked;
         }
 
+        /// <summary>The numbering types listed, the contractors of Sesja offered, and the series shown.</summary>
         private void KPOSeriaOkno_Load(object sender, EventArgs e)
         {
+            TypNumeracji.Properties.Items.AddRange(Enum.GetValues(typeof(Allemex.Dodatki.TypNumeracji)).Cast<object>().ToArray());
+            Dane_Kontrahenci.Session = Sesja;
+            opis.Text = xModel.Nazwa;
+            seria_wydanie.Text = xModel.Wydania_Seria;
+            kolejny_numer_wydanie.Value = xModel.Wydania_KolejnyNumer;
+            seria_przyjecie.Text = xModel.Przyjecia_Seria;
+            kolejny_numer_przyjecie.Value = xModel.Przyjecia_KolejnyNumer;
+            TypNumeracji.SelectedItem = (Allemex.Dodatki.TypNumeracji)xModel.TypNumeracji;
+            Wydanie_RejestrKsiegowy.Text = xModel.Wydanie_RejestrKsiegowy;
+            Wydanie_Konto_WN.Text = xModel.Wydanie_Konto_WN;
+            Wydanie_Konto_MA.Text = xModel.Wydanie_Konto_MA;
+            Wydanie_Konto_WN2.Text = xModel.Wydanie_Konto_WN2;
+            Wydanie_Konto_MA2.Text = xModel.Wydanie_Konto_MA2;
+            Przyjecie_RejestrKsiegowy.Text = xModel.Przyjecie_RejestrKsiegowy;
+            Przyjecie_Konto_WN.Text = xModel.Przyjecie_Konto_WN;
+            Przyjecie_Konto_MA.Text = xModel.Przyjecie_Konto_MA;
+            cmbKontrahent.EditValue = xModel.Kontrahent?.Oid;
+            Domyslna.Checked = xModel.Domyslna;
+            Oddzial.Checked = xModel.Oddzial;
         }
 
         private void PrzyciskPomoc_Click(object sender, EventArgs e)
