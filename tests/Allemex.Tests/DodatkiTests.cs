@@ -438,6 +438,26 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void MessageTemplateCardShowsTheTemplateAndStoresItsEditsOnOk()
+        {
+            var warstwa = UiTest.NowaWarstwa();
+            using (var uow = new UnitOfWork(warstwa)) { new Szablon_Wiadomosci(uow) { Temat = "Oferta" }; uow.CommitChanges(); }
+            UiTest.OnSta(() =>
+            {
+                using (var sesja = new UnitOfWork(warstwa))
+                using (var karta = new Szablon_Wiadomosci_Karta(new XPCollection<Szablon_Wiadomosci>(sesja).Single()))
+                {
+                    karta.Show();
+                    Assert.Equal("Oferta", UiTest.Field<DevExpress.XtraEditors.TextEdit>(karta, "Temat").Text);
+                    UiTest.Field<DevExpress.XtraEditors.MemoEdit>(karta, "Tresc").Text = "Dzień dobry";
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(karta, "Przycisk_OK").PerformClick();
+                }
+            });
+            using (var inna = new UnitOfWork(warstwa))
+                Assert.Equal("Dzień dobry", new XPCollection<Szablon_Wiadomosci>(inna).Single().Tresc);
+        }
+
+        [Fact]
         public void UserListPicksTheFocusedUserAndItsEditorSavesOnOk()
         {
             var warstwa = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("uzytkownicy", "lista_test"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
