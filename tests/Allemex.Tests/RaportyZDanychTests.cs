@@ -136,5 +136,29 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void MonthlyTurnoverSumsThePeriodsWasteReceiptsAndIssuesOfTheWarehousePerMonth()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var magazyn = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" };
+                magazyn.Save();
+                var rok = DateTime.Today.Year;
+                new Allemex.Odpady.xPZOdpady(sesja) { Magazyn = magazyn, DataWystawienia = new DateTime(rok, 1, 1), WartoscNetto = 1000m }.Save();
+                new Allemex.Odpady.xPZOdpady(sesja) { Magazyn = magazyn, DataWystawienia = new DateTime(rok, 1, 1, 12, 0, 0), WartoscNetto = 500m }.Save();
+                new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = new DateTime(rok, 1, 1), WartoscNetto = 9000m }.Save();
+                new Allemex.Odpady.xWZOdpady(sesja) { Magazyn = magazyn, DataWystawienia = new DateTime(rok, 1, 1), WartoscNetto = 2000m }.Save();
+                using (var raport = new Raporty_ObrotyMiesieczne())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(raport, "cmbMagazyn").EditValue = "Plac";
+                    Field<DevExpress.XtraBars.BarButtonItem>(raport, "Przycisk_Odswiez").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal((new DateTime(rok, 1, 1), 1500m, 2000m), ((DateTime)widok.GetRowCellValue(0, "Data"), (decimal)widok.GetRowCellValue(0, "Zakup"), (decimal)widok.GetRowCellValue(0, "Sprzedaz")));
+                }
+            }));
+        }
     }
 }

@@ -94,7 +94,7 @@ namespace Allemex.Raporty
             this.Raporty_ObrotyMiesieczne_Data.AppearanceHeader.Options.UseTextOptions = true;
             this.Raporty_ObrotyMiesieczne_Data.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.Raporty_ObrotyMiesieczne_Data.Caption = "Miesiąc";
-            this.Raporty_ObrotyMiesieczne_Data.FieldName = "Raporty_ObrotyMiesieczne_Data";
+            this.Raporty_ObrotyMiesieczne_Data.FieldName = "Data";
             this.Raporty_ObrotyMiesieczne_Data.Name = "Raporty_ObrotyMiesieczne_Data";
             this.Raporty_ObrotyMiesieczne_Data.OptionsColumn.AutoFillDown = false;
             this.Raporty_ObrotyMiesieczne_Data.OptionsColumn.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -122,7 +122,7 @@ namespace Allemex.Raporty
             this.Raporty_ObrotyMiesieczne_Zakup.Caption = "Zakup";
             this.Raporty_ObrotyMiesieczne_Zakup.DisplayFormat.FormatString = "n2";
             this.Raporty_ObrotyMiesieczne_Zakup.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.Raporty_ObrotyMiesieczne_Zakup.FieldName = "Raporty_ObrotyMiesieczne_Zakup";
+            this.Raporty_ObrotyMiesieczne_Zakup.FieldName = "Zakup";
             this.Raporty_ObrotyMiesieczne_Zakup.Name = "Raporty_ObrotyMiesieczne_Zakup";
             this.Raporty_ObrotyMiesieczne_Zakup.OptionsColumn.AutoFillDown = false;
             this.Raporty_ObrotyMiesieczne_Zakup.OptionsColumn.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -140,7 +140,7 @@ namespace Allemex.Raporty
             this.Raporty_ObrotyMiesieczne_Sprzedaz.Caption = "Sprzedaż";
             this.Raporty_ObrotyMiesieczne_Sprzedaz.DisplayFormat.FormatString = "n2";
             this.Raporty_ObrotyMiesieczne_Sprzedaz.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.Raporty_ObrotyMiesieczne_Sprzedaz.FieldName = "Raporty_ObrotyMiesieczne_Sprzedaz";
+            this.Raporty_ObrotyMiesieczne_Sprzedaz.FieldName = "Sprzedaz";
             this.Raporty_ObrotyMiesieczne_Sprzedaz.Name = "Raporty_ObrotyMiesieczne_Sprzedaz";
             this.Raporty_ObrotyMiesieczne_Sprzedaz.OptionsColumn.AutoFillDown = false;
             this.Raporty_ObrotyMiesieczne_Sprzedaz.OptionsColumn.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
