@@ -626,6 +626,41 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void EquipmentLineCardLinksOpenTheFoundKeoAndKezseieCardsInTheirWindows()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new xKEO(sesja) { Numer = "KEO/3", KodOdpadu = "16 02 14" }.Save();
+            new KEZSEiE(sesja) { Numer = "KEZ/3" }.Save();
+            string kodKeo = null;
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new xKPO_Sprzet_Okno { Dokument_DataWystawienia = new DateTime(2024, 5, 2) })
+                using (var zegar = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    okno.Show();
+                    zegar.Tick += (s, e) =>
+                    {
+                        var karta = System.Windows.Forms.Application.OpenForms.OfType<System.Windows.Forms.Form>().FirstOrDefault(f => f.Visible && f.Modal);
+                        if (karta is Allemex.Odpady.GUI.KEO_Karta keo) { kodKeo = UiTest.Field<DevExpress.XtraEditors.TextEdit>(keo, "PoleKodOdpadu").Text; keo.Close(); }
+                        if (karta is Allemex.Odpady.GUI.KEZSEiE_Karta kez)
+                        {
+                            UiTest.Field<DevExpress.XtraEditors.MemoEdit>(kez, "PoleKomentarz").EditValue = "sprawdzona";
+                            UiTest.Field<DevExpress.XtraEditors.SimpleButton>(kez, "PrzyciskZapisz").PerformClick();
+                        }
+                    };
+                    zegar.Start();
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KartaEwidencji").Text = "KEO/3";
+                    UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "Menu_KartaEwidencji_KEO").PerformClick();
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KartaEwidencji").Text = "KEZ/3";
+                    UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "Menu_KartaEwidencji_KEZSEiE").PerformClick();
+                }
+                Assert.Null(EwidencjaOdpadow.NowaOproznieniaOkno(1, "KEO/3"));
+            });
+            Assert.Equal("16 02 14", kodKeo);
+            Assert.Equal("sprawdzona", new Session(sesja.DataLayer).FindObject<KEZSEiE>(new DevExpress.Data.Filtering.BinaryOperator("Numer", "KEZ/3")).Komentarz);
+        }
+
+        [Fact]
         public void ProcessingLineWindowSavesTheLineWithItsValueAndLocksTheLinesOfArchivedDocuments()
         {
             var sesja = NowaDomyslnaSesja();

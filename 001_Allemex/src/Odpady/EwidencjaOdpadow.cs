@@ -38,20 +38,20 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Opens the record card of the number (0 a KEO card, 1 a KEZSEiE card) of the program's
-        /// database; null when there is no such card.
+        /// Opens the record card of the number (0 a KEO card in its card window, as the KEO list's
+        /// Modyfikuj does; 1 a KEZSEiE card in its card window) in a unit of work of its own, stored
+        /// on Zapisz; null when there is no such card.
         /// </summary>
         public static Form NowaOproznieniaOkno(int Rodzaj, string NumerKarty)
         {
-            XPBaseObject karta = Rodzaj == 0
-                ? (XPBaseObject)Sesja.Instancja.FindObject<xKEO>(CriteriaOperator.Parse("Numer = ?", NumerKarty))
-                : Sesja.Instancja.FindObject<KEZSEiE>(CriteriaOperator.Parse("Numer = ?", NumerKarty));
-            if (string.IsNullOrEmpty(NumerKarty) || karta == null)
-                return null;
-            var okno = new XtraForm { Text = (Rodzaj == 0 ? "Karta ewidencji odpadu " : "Karta ewidencji ZSEiE ") + NumerKarty, Width = 500, Height = 600 };
-            okno.Controls.Add(new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = karta });
-            okno.Show();
-            return okno;
+            if (string.IsNullOrEmpty(NumerKarty)) return null;
+            using (UnitOfWork sesja = new UnitOfWork())
+            {
+                CriteriaOperator numer = CriteriaOperator.Parse("Numer = ?", NumerKarty);
+                if (Rodzaj == 0)
+                    return sesja.FindObject<xKEO>(numer) is xKEO keo ? GUI.KEO_Karta.PokazKarte(keo, GUI.KEO_Karta.Akcja.Modyfikuj) : null;
+                return sesja.FindObject<KEZSEiE>(numer) is KEZSEiE karta ? GUI.KEZSEiE_Karta.PokazKarte(karta) : null;
+            }
         }
 
         /// <summary>The waste classification: each code of the waste catalogue with its group and kind.</summary>
