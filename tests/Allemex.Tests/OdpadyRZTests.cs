@@ -596,6 +596,40 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void EquipmentListAddsAndModifiesACardThroughTheGoodsCard()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new Sprzet_Lista())
+                    using (var zegar = new System.Windows.Forms.Timer { Interval = 100 })
+                    {
+                        okno.Show();
+                        string cena = "12";
+                        zegar.Tick += (s, e) =>
+                        {
+                            var karta = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Name == "Sprzet_Karta" && f.Visible);
+                            if (karta == null) return;
+                            var pola = All(karta).Where(c => !string.IsNullOrEmpty(c.Name)).ToDictionary(c => c.Name);
+                            pola["PoleNazwa"].Text = "Lodowka";
+                            pola["PoleKododpadu"].Text = "16 02 14";
+                            ((DevExpress.XtraEditors.CalcEdit)pola["PoleCenaNetto"]).Value = decimal.Parse(cena);
+                            ((DevExpress.XtraEditors.SimpleButton)pola["PrzyciskOK"]).PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Dodaj").PerformClick();
+                        Assert.Equal("Lodowka", okno.xModel.Nazwa);
+                        cena = "15";
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Modyfikuj").PerformClick();
+                    }
+                });
+                var karty = new XPCollection<Sprzet>(new Session(sesja.DataLayer)).ToList();
+                Assert.Equal(new object[] { "Lodowka", "16 02 14", 15m }, new object[] { karty.Single().Nazwa, karty[0].KodOdpadu, karty[0].CenaNetto });
+            });
+        }
+
+        [Fact]
         public void AnnexSevenListShowsTheRecordsByImportDateFlagsTheSelectedOneAndOpensTheEditorOnANewRecord()
         {
             NaSesji(sesja =>

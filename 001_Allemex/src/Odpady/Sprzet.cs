@@ -362,24 +362,61 @@ namespace Allemex.Odpady
         public System.DateTime ZrodloPochodzenia_DataWaznosci { get => fZrodloPochodzenia_DataWaznosci; set => SetPropertyValue(nameof(ZrodloPochodzenia_DataWaznosci), ref fZrodloPochodzenia_DataWaznosci, value); }
 
         /// <summary>
-        /// Edits the card in a property window: OK gives 0 for a new card (to be saved and added
-        /// to the list) and 1 for a stored one (to be saved); Anuluj gives -1, and with Transakcja
-        /// the stored card's edits are undone.
+        /// The equipment goods card: its name, codes, waste classification, origin, price, PKWiU,
+        /// goods group, VAT, unit and inactive flag in their editors, written to the card on OK, which
+        /// gives 0 for a new card (to be saved and added to the list) and 1 for a stored one (to be
+        /// saved); Anuluj gives -1, and with Transakcja the stored card's edits are undone.
         /// </summary>
         public int Edit(bool Transakcja = false)
         {
-            using (var okno = new DevExpress.XtraEditors.XtraForm { Text = "Karta towaru", ClientSize = new System.Drawing.Size(460, 480), StartPosition = FormStartPosition.CenterParent })
+            using (var okno = new DevExpress.XtraEditors.XtraForm { Name = "Sprzet_Karta", Text = "Karta towaru " + Nazwa, ClientSize = new System.Drawing.Size(520, 540), StartPosition = FormStartPosition.CenterParent })
             {
-                var wlasciwosci = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = this, ToolbarVisible = false };
-                var przyciski = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
-                var anuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-                var ok = new DevExpress.XtraEditors.SimpleButton { Text = "OK", DialogResult = DialogResult.OK };
-                przyciski.Controls.AddRange(new Control[] { anuluj, ok });
-                okno.Controls.Add(wlasciwosci);
-                okno.Controls.Add(przyciski);
+                var teksty = new (string Etykieta, string Wartosc, System.Action<string> Zapisz)[]
+                {
+                    ("Nazwa", Nazwa, v => Nazwa = v), ("Kod towaru", KodTowaru, v => KodTowaru = v),
+                    ("Kod odpadu", KodOdpadu, v => KodOdpadu = v), ("Rodzaj odpadu", RodzajOdpadu, v => RodzajOdpadu = v),
+                    ("Numer grupy", NumerGrupy, v => NumerGrupy = v), ("Nazwa grupy", NazwaGrupy, v => NazwaGrupy = v),
+                    ("Numer rodzaju", NumerRodzaju, v => NumerRodzaju = v), ("Nazwa rodzaju", NazwaRodzaju, v => NazwaRodzaju = v),
+                    ("PKWiU", KodPKWIU, v => KodPKWIU = v), ("Grupa towaru", GrupaTowaru, v => GrupaTowaru = v),
+                    ("VAT", NazwaStawkiVAT, v => NazwaStawkiVAT = v), ("Jednostka", Jednostka, v => Jednostka = v)
+                };
+                var etykiety = new List<string>();
+                var pola = new List<Control>();
+                foreach (var tekst in teksty)
+                {
+                    etykiety.Add(tekst.Etykieta);
+                    pola.Add(new DevExpress.XtraEditors.TextEdit { Name = "Pole" + tekst.Etykieta.Replace(" ", ""), EditValue = tekst.Wartosc });
+                }
+                var zrodlo = new DevExpress.XtraEditors.ComboBoxEdit { Name = "PoleZrodloPochodzenia" };
+                EwidencjaOdpadow.KPO_Zrodlo_PoulozenieSprzetu_OgladajAktualizuj(zrodlo);
+                zrodlo.SelectedIndex = ZrodloPochodzenia;
+                var cena = new DevExpress.XtraEditors.CalcEdit { Name = "PoleCenaNetto", Value = CenaNetto };
+                var nieaktywny = new DevExpress.XtraEditors.CheckEdit { Name = "PoleNieaktywny", Text = "Nieaktywny", Checked = Nieaktywny };
+                etykiety.AddRange(new[] { "Źródło pochodzenia", "Cena netto", "" });
+                pola.AddRange(new Control[] { zrodlo, cena, nieaktywny });
+                var uklad = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
+                for (int i = 0; i < pola.Count; i++)
+                {
+                    pola[i].Dock = DockStyle.Fill;
+                    uklad.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = etykiety[i], AutoSize = true }, 0, i);
+                    uklad.Controls.Add(pola[i], 1, i);
+                    uklad.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+                }
+                var ok = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskOK", Text = "OK", DialogResult = DialogResult.OK };
+                var anuluj = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", DialogResult = DialogResult.Cancel };
+                uklad.Controls.Add(ok, 0, pola.Count);
+                uklad.Controls.Add(anuluj, 1, pola.Count);
+                okno.Controls.Add(uklad);
                 okno.AcceptButton = ok;
                 okno.CancelButton = anuluj;
-                if (okno.ShowDialog() == DialogResult.OK) return Session.IsNewObject(this) ? 0 : 1;
+                if (okno.ShowDialog() == DialogResult.OK)
+                {
+                    for (int i = 0; i < teksty.Length; i++) teksty[i].Zapisz(System.Convert.ToString(((DevExpress.XtraEditors.TextEdit)pola[i]).EditValue));
+                    ZrodloPochodzenia = System.Math.Max(zrodlo.SelectedIndex, 0);
+                    CenaNetto = cena.Value;
+                    Nieaktywny = nieaktywny.Checked;
+                    return Session.IsNewObject(this) ? 0 : 1;
+                }
             }
             if (Transakcja && !Session.IsNewObject(this)) Reload();
             return -1;
