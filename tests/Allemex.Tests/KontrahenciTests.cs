@@ -273,6 +273,37 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void BranchPlaceOfBusinessFromBdoShowsTheBranchInItsWindowAndOkWritesTheEdits()
+        {
+            WithSession(sesja => OnSta(() =>
+            {
+                new DefinicjaOddzialu(sesja) { Nazwa = "Brzeg", NazwaPelna = "Oddział Brzeg", Miasto = "Brzeg", Ulica = "Leśna", UUID = "o-1", BDO_TokenDostepowy_DataWaznosci = DateTime.Now.AddDays(1) }.Save();
+                using (var lista = new ListaOddzialowOkno())
+                using (var zegar = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    string miasto = null;
+                    Allemex.Dodatki.BDO.ViewModel.MiejsceDzialalnosci_ViewModel miejsce = null;
+                    zegar.Tick += (s, e) =>
+                    {
+                        var okno = Application.OpenForms.OfType<Allemex.Dodatki.BDO.GUI.MiejscaDzialalnosci.MiejsceDzialalnosci_Edycja>().FirstOrDefault(f => f.Visible);
+                        if (okno == null) return;
+                        zegar.Stop();
+                        miasto = okno.Controls.Find("PoleMiejscowość", true).Single().Text;
+                        okno.Controls.Find("PoleUlica", true).Single().Text = "Polna";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                        miejsce = okno.xModel;
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuImportuj_BDO").PerformClick();
+                    Assert.Equal("Brzeg", miasto);
+                    Assert.Equal(new[] { "Oddział Brzeg", "Polna" }, new[] { miejsce.name, miejsce.street });
+                }
+            }));
+        }
+
+        [Fact]
         public void BranchListAddsABranchFilledFromTheTemplateWithItsOwnIdentity()
         {
             WithSession(sesja => OnSta(() =>

@@ -116,27 +116,69 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
 namespace Allemex.Dodatki.BDO.GUI.MiejscaDzialalnosci
 {
-    /// <summary>A place of business as BDO keeps it, shown for checking before the branch takes its data.</summary>
+    /// <summary>
+    /// A place of business as BDO keeps it, shown for checking before the branch takes its data: its
+    /// name, registry number, address parts and full address and its active flag in their editors,
+    /// written to xModel on OK.
+    /// </summary>
     public class MiejsceDzialalnosci_Edycja : DevExpress.XtraEditors.XtraForm
     {
-        private PropertyGrid Dane;
+        private readonly List<(DevExpress.XtraEditors.TextEdit Pole, Func<ViewModel.MiejsceDzialalnosci_ViewModel, string> Odczyt, Action<ViewModel.MiejsceDzialalnosci_ViewModel, string> Zapis)> Pola;
+        private DevExpress.XtraEditors.CheckEdit Aktywne;
         private DevExpress.XtraEditors.SimpleButton Przycisk_OK;
+        private DevExpress.XtraEditors.SimpleButton Przycisk_Anuluj;
 
-        public ViewModel.MiejsceDzialalnosci_ViewModel xModel
-        {
-            get => (ViewModel.MiejsceDzialalnosci_ViewModel)Dane.SelectedObject;
-            set => Dane.SelectedObject = value;
-        }
+        public ViewModel.MiejsceDzialalnosci_ViewModel xModel { get; set; }
 
         public MiejsceDzialalnosci_Edycja()
         {
-            this.Dane = new PropertyGrid { Dock = DockStyle.Top, Height = 360, ToolbarVisible = false };
-            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton { Text = "OK", Location = new System.Drawing.Point(310, 370), DialogResult = DialogResult.OK };
-            this.Controls.Add(this.Dane);
-            this.Controls.Add(this.Przycisk_OK);
+            var uklad = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+            Pola = new List<(DevExpress.XtraEditors.TextEdit, Func<ViewModel.MiejsceDzialalnosci_ViewModel, string>, Action<ViewModel.MiejsceDzialalnosci_ViewModel, string>)>();
+            void Pole(string Etykieta, Func<ViewModel.MiejsceDzialalnosci_ViewModel, string> Odczyt, Action<ViewModel.MiejsceDzialalnosci_ViewModel, string> Zapis)
+            {
+                var pole = new DevExpress.XtraEditors.TextEdit { Name = "Pole" + Etykieta.Replace(" ", ""), Dock = DockStyle.Fill };
+                uklad.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = Etykieta, AutoSize = true }, 0, Pola.Count);
+                uklad.Controls.Add(pole, 1, Pola.Count);
+                uklad.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+                Pola.Add((pole, Odczyt, Zapis));
+            }
+            Pole("Nazwa", m => m.name, (m, v) => m.name = v);
+            Pole("Numer rejestrowy", m => m.registrationNumber, (m, v) => m.registrationNumber = v);
+            Pole("Województwo", m => m.province, (m, v) => m.province = v);
+            Pole("Powiat", m => m.district, (m, v) => m.district = v);
+            Pole("Gmina", m => m.commune, (m, v) => m.commune = v);
+            Pole("Miejscowość", m => m.locality, (m, v) => m.locality = v);
+            Pole("Ulica", m => m.street, (m, v) => m.street = v);
+            Pole("Nr budynku", m => m.buildingNumber, (m, v) => m.buildingNumber = v);
+            Pole("Nr lokalu", m => m.localNumber, (m, v) => m.localNumber = v);
+            Pole("Adres", m => m.address, (m, v) => m.address = v);
+            this.Aktywne = new DevExpress.XtraEditors.CheckEdit { Text = "Aktywne" };
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton { Text = "OK" };
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
+            this.Przycisk_OK.Click += new EventHandler(this.Przycisk_OK_Click);
+            uklad.Controls.Add(this.Aktywne, 1, Pola.Count);
+            uklad.Controls.Add(this.Przycisk_OK, 0, Pola.Count + 1);
+            uklad.Controls.Add(this.Przycisk_Anuluj, 1, Pola.Count + 1);
+            this.Controls.Add(uklad);
             this.AcceptButton = this.Przycisk_OK;
-            this.ClientSize = new System.Drawing.Size(400, 405);
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(460, 360);
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Miejsce działalności";
+            this.Load += new EventHandler(this.MiejsceDzialalnosci_Edycja_Load);
+        }
+
+        private void MiejsceDzialalnosci_Edycja_Load(object sender, EventArgs e)
+        {
+            foreach (var pole in Pola) pole.Pole.EditValue = pole.Odczyt(xModel);
+            Aktywne.Checked = xModel.isActive;
+        }
+
+        private void Przycisk_OK_Click(object sender, EventArgs e)
+        {
+            foreach (var pole in Pola) pole.Zapis(xModel, Convert.ToString(pole.Pole.EditValue));
+            xModel.isActive = Aktywne.Checked;
+            DialogResult = DialogResult.OK;
         }
     }
 }
