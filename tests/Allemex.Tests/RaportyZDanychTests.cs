@@ -160,5 +160,46 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void WarehouseTurnoverAndTransferCardReportsSumTheReceiptsAndCardLines()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var klient = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Oponex" };
+                klient.Save();
+                var dzis = DateTime.Today;
+                var pz = new Allemex.Odpady.xPZOdpady(sesja) { Kontrahent = klient, DataWystawienia = dzis };
+                pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { NazwaTowaru = "Opony", KodOdpadu = "16 01 03", Jednostka = "kg", IloscTowaru = 2000m, WartoscNetto = 1000m });
+                pz.Save();
+                foreach (var (rodzaj, masa) in new[] { (Allemex.Odpady.xKPO.RodzajDokumnetu_0_Przetworzone, 1500m), (Allemex.Odpady.xKPO.RodzajDokumnetu_Przyjecie, 300m) })
+                {
+                    var kpo = new Allemex.Odpady.xKPO(sesja) { KontrahentSouD = klient, DataWystawienia = dzis, Rodzaj = rodzaj };
+                    kpo.Save();
+                    new Allemex.Odpady.xKPO_Odpady(sesja) { Dokument = kpo, KodOdpadu = "16 01 03", MasaOdpadow = masa, Data = dzis }.Save();
+                }
+                using (var raport = new Allemex.Odpady.Raporty.Raporty_Odpady_ObrotyMagazynowe())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(raport, "Przycisk_Odswiez").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                    Assert.Equal((2000m, 1000m, 2000m), ((decimal)widok.GetRowCellValue(0, "IloscZakupiona"), (decimal)widok.GetRowCellValue(0, "WartoscZakupiona"), (decimal)widok.GetRowCellValue(0, "IloscKoncowa")));
+                }
+                using (var raport = new Raport_PZ_KPO())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(raport, "Przycisk_Odswiez").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                    Assert.Equal((1, 2000m, 1800m), (widok.RowCount, (decimal)widok.GetRowCellValue(0, "PZ"), (decimal)widok.GetRowCellValue(0, "KPO")));
+                }
+                using (var raport = new Raport_PrzyjeciaWydania_KPO_Oddzialy())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(raport, "PrzyciskOdswiez").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                    Assert.Equal((300m, 1500m), ((decimal)widok.GetRowCellValue(0, "Przyjeto"), (decimal)widok.GetRowCellValue(0, "Wydano")));
+                }
+            }));
+        }
     }
 }

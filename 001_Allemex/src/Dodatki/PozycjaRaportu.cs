@@ -348,6 +348,11 @@ namespace Allemex.Dodatki
 
         public decimal WartoscKoncowa { get; set; }
 
+        /// <summary>Quantity received on waste receipts (PZ) and mass on transfer cards (KPO), read by the PZ / KPO report.</summary>
+        public decimal PZ { get; set; }
+
+        public decimal KPO { get; set; }
+
         public decimal CenaSrednia { get; set; }
 
         public string FormaPlatnosci { get; set; }

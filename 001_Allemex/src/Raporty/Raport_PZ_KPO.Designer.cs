@@ -73,6 +73,7 @@ namespace Allemex.Raporty
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.Name = "WidokListy";
             this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.colKontrahent.Name = "colKontrahent";
             this.colKontrahent.FieldName = "Kontrahent";
             this.colKontrahent.Caption = "Kontrahent";
@@ -87,11 +88,13 @@ namespace Allemex.Raporty
             this.colPZ.FieldName = "PZ";
             this.colPZ.Caption = "PZ";
             this.colPZ.Visible = true;
+            this.colPZ.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.WidokListy.Columns.Add(this.colPZ);
             this.colKPO.Name = "colKPO";
             this.colKPO.FieldName = "KPO";
             this.colKPO.Caption = "KPO";
             this.colKPO.Visible = true;
+            this.colKPO.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.WidokListy.Columns.Add(this.colKPO);
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.FieldName = "gridColumn1";

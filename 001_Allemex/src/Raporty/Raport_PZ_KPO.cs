@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Allemex.Dodatki;
 using DevExpress.Xpo;
@@ -19,8 +20,24 @@ namespace Allemex.Raporty
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Per contractor and waste code, the quantity received on waste receipts (PZ) beside the
+        /// mass of the lines of the transfer cards (KPO) of that contractor; the footer totals them.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Raport = new List<Allemex.Dodatki.PozycjaRaportu>();
+            Allemex.Dodatki.PozycjaRaportu Pozycja(string Kontrahent, string KodOdpadu)
+            {
+                Allemex.Dodatki.PozycjaRaportu Znaleziona = Raport.Find(p => p.Kontrahent == Kontrahent && p.KodOdpadu == KodOdpadu);
+                if (Znaleziona == null) Raport.Add(Znaleziona = new Allemex.Dodatki.PozycjaRaportu { Kontrahent = Kontrahent, KodOdpadu = KodOdpadu });
+                return Znaleziona;
+            }
+            foreach (Allemex.Odpady.xPZOdpadyPozycja Linia in new XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).ToList())
+                Pozycja(Linia.Dokument?.Kontrahent?.Nazwa, Linia.KodOdpadu).PZ += Linia.IloscTowaru;
+            foreach (Allemex.Odpady.xKPO_Odpady Linia in new XPQuery<Allemex.Odpady.xKPO_Odpady>(Allemex.Odpady.Sesja.Instancja).ToList())
+                Pozycja(Linia.Dokument?.KontrahentSouD?.Nazwa, Linia.KodOdpadu).KPO += Linia.MasaOdpadow;
+            Lista.DataSource = Raport;
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

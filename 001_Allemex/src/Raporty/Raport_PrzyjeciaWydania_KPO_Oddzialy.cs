@@ -7,6 +7,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -76,21 +77,32 @@ namespace Allemex.Raporty
         /// </summary>
         private PozycjaRaportu Znajdz(string KodOdpadu, string Oddzial)
         {
-            foreach (PozycjaRaportu  p in Raport)
-            {
-                
-            }
-            return null;
+            return Raport.Find(p => p.KodOdpadu == KodOdpadu && p.Oddzial == Oddzial);
         }
 
         private void Raport_PrzyjeciaWydania_KPO_Oddzialy_Load(object sender, EventArgs e)
         {
-            
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
+        /// <summary>
+        /// The masses of the lines of the period's transfer cards (KPO) per place / branch of the
+        /// card and waste code: received on receipt and collection cards, issued on the others.
+        /// </summary>
         private void GenerujRaport()
         {
-           
+            Raport = new List<PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            foreach (xKPO_Odpady Linia in new DevExpress.Xpo.XPQuery<xKPO_Odpady>(Sesja.Instancja).Where(l => l.Dokument != null && l.Dokument.DataWystawienia >= Od && l.Dokument.DataWystawienia < Do).ToList())
+            {
+                string Oddzial = Linia.Dokument.KPO_DefinicjaOddzialu?.Nazwa;
+                PozycjaRaportu Pozycja = Znajdz(Linia.KodOdpadu, Oddzial);
+                if (Pozycja == null) Raport.Add(Pozycja = new PozycjaRaportu { Oddzial = Oddzial, KodOdpadu = Linia.KodOdpadu });
+                if (Linia.Dokument.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone) Pozycja.Wydano += Linia.MasaOdpadow;
+                else Pozycja.Przyjeto += Linia.MasaOdpadow;
+            }
+            Lista.DataSource = Raport;
         }
 
 
@@ -176,6 +188,7 @@ namespace Allemex.Raporty
                 this.kolWydano});
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.Name = "WidokListy";
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.WidokListy.OptionsBehavior.Editable = false;
             // 
             // kolOddzial
@@ -199,6 +212,7 @@ namespace Allemex.Raporty
             this.kolPrzyjeto.Caption = "Przyjęto";
             this.kolPrzyjeto.FieldName = "Przyjeto";
             this.kolPrzyjeto.Name = "kolPrzyjeto";
+            this.kolPrzyjeto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.kolPrzyjeto.Visible = true;
             this.kolPrzyjeto.VisibleIndex = 2;
             // 
@@ -207,6 +221,7 @@ namespace Allemex.Raporty
             this.kolWydano.Caption = "Wydano";
             this.kolWydano.FieldName = "Wydano";
             this.kolWydano.Name = "kolWydano";
+            this.kolWydano.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.kolWydano.Visible = true;
             this.kolWydano.VisibleIndex = 3;
             // 

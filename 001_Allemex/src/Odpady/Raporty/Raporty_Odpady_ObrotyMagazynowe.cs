@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -58,13 +59,8 @@ namespace Allemex.Odpady.Raporty
         /// </summary>
         Allemex.Dodatki.PozycjaRaportu ZnajdzPozycje(List<Allemex.Dodatki.PozycjaRaportu> lista, string NazwaTowaru, string KodOdpadu, string Jednostka)
         {
-
-
-
-
-            // As shown, this always returns null, so callers always get "not found" and must
-            // handle a null result.
-            return null;
+            // Null when the report has no such line yet.
+            return lista.Find(p => p.NazwaTowaru == NazwaTowaru && p.KodOdpadu == KodOdpadu && p.Jednostka == Jednostka);
         }
 
 
@@ -75,57 +71,37 @@ namespace Allemex.Odpady.Raporty
         /// </summary>
         public void PobierzDane()
         {
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
+            // Per item, waste code and unit of the chosen warehouse (all when none is chosen): the
+            // stock before the period (PZ receipts less WZ issues), the period's receipts, and the
+            // stock at its end; values at the documents' net values.
+            raport = new List<Allemex.Dodatki.PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            string NazwaMagazynu = Convert.ToString(cmbMagazyn.EditValue);
+            void Dodaj(DateTime Data, Magazyn Magazyn, string NazwaTowaru, string KodOdpadu, string Jednostka, string Grupa, decimal Ilosc, decimal Wartosc)
+            {
+                if (Data >= Do || (NazwaMagazynu != "" && Magazyn?.NazwaMagazynu != NazwaMagazynu)) return;
+                Allemex.Dodatki.PozycjaRaportu Pozycja = ZnajdzPozycje(raport, NazwaTowaru, KodOdpadu, Jednostka);
+                if (Pozycja == null) raport.Add(Pozycja = new Allemex.Dodatki.PozycjaRaportu { NazwaTowaru = NazwaTowaru, KodOdpadu = KodOdpadu, Jednostka = Jednostka, Grupa = Grupa });
+                if (Data < Od) { Pozycja.StanPoczatkowy += Ilosc; Pozycja.WartoscPoczatkowa += Wartosc; }
+                else if (Ilosc > 0) { Pozycja.IloscZakupiona += Ilosc; Pozycja.WartoscZakupiona += Wartosc; }
+                Pozycja.IloscKoncowa += Ilosc;
+                Pozycja.WartoscKoncowa += Wartosc;
+            }
+            foreach (xPZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<xPZOdpadyPozycja>(Sesja.Instancja).ToList())
+                Dodaj(Linia.Dokument.DataWystawienia, Linia.Dokument.Magazyn, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.GrupaTowaru, Linia.IloscTowaru, Linia.WartoscNetto);
+            foreach (xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<xWZOdpadyPozycja>(Sesja.Instancja).ToList())
+                Dodaj(Linia.Dokument.DataWystawienia, Linia.Dokument.Magazyn, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.GrupaTowaru, -Linia.IloscTowaru, -Linia.WartoscNetto);
+            Lista.DataSource = raport;
         }
 
 
 
         private void Raporty_Odpady_ObrotyMagazynowe_Load(object sender, EventArgs e)
         {
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
+            // The warehouses by name, and the period from the month's first day to today.
+            Edytor_Magazyn.Items.AddRange(new DevExpress.Xpo.XPQuery<Magazyn>(Sesja.Instancja).Select(m => m.NazwaMagazynu).ToArray());
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
 
@@ -201,15 +177,16 @@ namespace Allemex.Odpady.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.Raporty_Odpady_ObrotyMagazynowe_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
             this.Raporty_Odpady_ObrotyMagazynowe_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
             this.Raporty_Odpady_ObrotyMagazynowe_Jednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
             this.Raporty_Odpady_ObrotyMagazynowe_StanPoczatkowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy", Caption = "StanPoczatkowy", Visible = true };
             this.Raporty_Odpady_ObrotyMagazynowe_WartoscPoczatkowa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscPoczatkowa", Caption = "WartoscPoczatkowa", Visible = true };
-            this.Raporty_Odpady_ObrotyMagazynowe_IloscZakupiona = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscZakupiona", Caption = "IloscZakupiona", Visible = true };
-            this.Raporty_Odpady_ObrotyMagazynowe_WartoscZakupiona = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscZakupiona", Caption = "WartoscZakupiona", Visible = true };
-            this.Raporty_Odpady_ObrotyMagazynowe_IloscKoncowa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscKoncowa", Caption = "IloscKoncowa", Visible = true };
-            this.Raporty_Odpady_ObrotyMagazynowe_WartoscKoncowa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscKoncowa", Caption = "WartoscKoncowa", Visible = true };
+            this.Raporty_Odpady_ObrotyMagazynowe_IloscZakupiona = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscZakupiona", Caption = "IloscZakupiona", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.Raporty_Odpady_ObrotyMagazynowe_WartoscZakupiona = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscZakupiona", Caption = "WartoscZakupiona", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.Raporty_Odpady_ObrotyMagazynowe_IloscKoncowa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscKoncowa", Caption = "IloscKoncowa", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.Raporty_Odpady_ObrotyMagazynowe_WartoscKoncowa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscKoncowa", Caption = "WartoscKoncowa", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.Raporty_Odpady_ObrotyMagazynowe_Grupa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Grupa", Caption = "Grupa", Visible = true };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.Raporty_Odpady_ObrotyMagazynowe_NazwaTowaru, this.Raporty_Odpady_ObrotyMagazynowe_KodOdpadu, this.Raporty_Odpady_ObrotyMagazynowe_Jednostka, this.Raporty_Odpady_ObrotyMagazynowe_StanPoczatkowy, this.Raporty_Odpady_ObrotyMagazynowe_WartoscPoczatkowa, this.Raporty_Odpady_ObrotyMagazynowe_IloscZakupiona, this.Raporty_Odpady_ObrotyMagazynowe_WartoscZakupiona, this.Raporty_Odpady_ObrotyMagazynowe_IloscKoncowa, this.Raporty_Odpady_ObrotyMagazynowe_WartoscKoncowa, this.Raporty_Odpady_ObrotyMagazynowe_Grupa });
             this.Load += this.Raporty_Odpady_ObrotyMagazynowe_Load;
