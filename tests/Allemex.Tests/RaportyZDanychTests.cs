@@ -201,5 +201,15 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void ReportExportMenusOfferTheGridsFormats()
+        {
+            OnSta(() =>
+            {
+                using (var raport = new Raport_PZ_KPO())
+                    Assert.Equal(6, Field<DevExpress.XtraBars.BarSubItem>(raport, "MenuEksportuj").ItemLinks.Count);
+            });
+        }
     }
 }

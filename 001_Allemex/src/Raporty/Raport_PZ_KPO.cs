@@ -18,6 +18,8 @@ namespace Allemex.Raporty
         public Raport_PZ_KPO()
         {
             InitializeComponent();
+            // The Eksportuj menu offers the grid's export formats (XLSX, XLS, CSV, DOC, DOCX, PDF).
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
         /// <summary>

@@ -68,6 +68,8 @@ namespace Allemex.Raporty
         public Raport_PrzyjeciaWydania_KPO_Oddzialy()
         {
             InitializeComponent();
+            // The Eksportuj menu offers the grid's export formats (XLSX, XLS, CSV, DOC, DOCX, PDF).
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
       

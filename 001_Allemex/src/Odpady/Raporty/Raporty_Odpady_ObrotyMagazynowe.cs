@@ -51,6 +51,8 @@ namespace Allemex.Odpady.Raporty
         public Raporty_Odpady_ObrotyMagazynowe()
         {
             InitializeComponent();
+            // The Eksportuj menu offers the grid's export formats (XLSX, XLS, CSV, DOC, DOCX, PDF).
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
         /// <summary>

@@ -68,6 +68,8 @@ namespace Allemex.Odpady.Raporty
         public Raporty_PZOdpady_Pozycje()
         {
             InitializeComponent();
+            // The Eksportuj menu offers the grid's export formats (XLSX, XLS, CSV, DOC, DOCX, PDF).
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
         /// <summary>

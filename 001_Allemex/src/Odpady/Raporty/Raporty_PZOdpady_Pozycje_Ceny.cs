@@ -56,6 +56,8 @@ namespace Allemex.Odpady.Raporty
         public  Raporty_PZOdpady_Pozycje_Ceny()
         {
             InitializeComponent();
+            // The Eksportuj menu offers the grid's export formats (XLSX, XLS, CSV, DOC, DOCX, PDF).
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
         /// <summary>
@@ -129,7 +131,7 @@ namespace Allemex.Odpady.Raporty
 
         /// <summary>
         /// The order of LinksPersistInfo sets the toolbar order: date from, date to, refresh,
-        /// print, export. MenuEksportuj has no sub-items or handlers here.
+        /// print, export. MenuEksportuj gets its items in the constructor.
         /// </summary>
         private void InitializeComponent()
         {
