@@ -615,6 +615,7 @@ namespace Allemex.Tests
                             pola["PoleNazwa"].Text = "Lodowka";
                             pola["PoleKododpadu"].Text = "16 02 14";
                             ((DevExpress.XtraEditors.CalcEdit)pola["PoleCenaNetto"]).Value = decimal.Parse(cena);
+                            ((DevExpress.XtraEditors.ComboBoxEdit)pola["PoleZrodloPochodzenia"]).SelectedIndex = 2;
                             ((DevExpress.XtraEditors.SimpleButton)pola["PrzyciskOK"]).PerformClick();
                         };
                         zegar.Start();
@@ -625,7 +626,7 @@ namespace Allemex.Tests
                     }
                 });
                 var karty = new XPCollection<Sprzet>(new Session(sesja.DataLayer)).ToList();
-                Assert.Equal(new object[] { "Lodowka", "16 02 14", 15m }, new object[] { karty.Single().Nazwa, karty[0].KodOdpadu, karty[0].CenaNetto });
+                Assert.Equal(new object[] { "Lodowka", "16 02 14", 15m, "Magazyn sprzętu (PUNKT)" }, new object[] { karty.Single().Nazwa, karty[0].KodOdpadu, karty[0].CenaNetto, karty[0].ZrodloPochodzenia_Opis });
             });
         }
 

@@ -122,7 +122,7 @@ namespace Allemex.Odpady
         /// NonPersistent, so no column exists for it; its text is derived from ZrodloPochodzenia.
         /// </summary>
         [NonPersistent]
-        public string ZrodloPochodzenia_Opis { get { return null; } }
+        public string ZrodloPochodzenia_Opis { get { return Odpady_1.ZrodloPochodzenia(ZrodloPochodzenia); } }
 
         /// <summary>
         /// CenaNetto maps to cena_netto, while CenaSprzedazy, Masa and WartoscStawkiVAT keep
