@@ -199,6 +199,12 @@ namespace Allemex.Tests
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
                     Assert.Equal((300m, 1500m), ((decimal)widok.GetRowCellValue(0, "Przyjeto"), (decimal)widok.GetRowCellValue(0, "Wydano")));
                 }
+                using (var raport = new Raport_DokumentyDlaKontrahenta())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(raport, "KontrahentSzukaj").EditValue = klient.Id;
+                    Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListyKPO").RowCount);
+                }
             }));
         }
 

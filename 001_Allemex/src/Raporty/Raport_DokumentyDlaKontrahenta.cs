@@ -293,7 +293,7 @@ namespace Allemex.Raporty
             ListaWZ.DataSource = DokumentyWZ = Dokumenty(typeof(Allemex.Odpady.xWZOdpady), "Kontrahent");
             ListaPZ.DataSource = DokumentyPZ = Dokumenty(typeof(Allemex.Odpady.xPZOdpady), "Kontrahent");
             ListaFPOM.DataSource = DokumentyFPOM = Dokumenty(typeof(Allemex.Odpady.xFPOM), "Kontrahent");
-            ListaKPO.DataSource = Dokumenty(typeof(Allemex.Odpady.xKPO), "Kontrahent");
+            ListaKPO.DataSource = Dokumenty(typeof(Allemex.Odpady.xKPO), "KontrahentSouD");
         }
 
         /// <summary>
