@@ -27,6 +27,8 @@ namespace Allemex.Raporty
         public Raporty_ObrotyMiesieczne()
         {
             InitializeComponent();
+            // The Eksportuj menu offers the grid's export formats (XLSX, XLS, CSV, DOC, DOCX, PDF).
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksporuj, Lista);
         }
 
         /// <summary>
