@@ -298,6 +298,10 @@ namespace Allemex.Tests
                     System.IO.File.Delete(plik);
                     Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuEksportuj_CSV").PerformClick();
                     Assert.Contains("Koordynator", System.IO.File.ReadAllText(plik));
+                    plik = Opakowania.KatalogRaportow + "Raport_FPOM_IFS.pdf";
+                    System.IO.File.Delete(plik);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuEksportuj_PDF").PerformClick();
+                    Assert.Contains("Koordynator", System.IO.File.ReadAllText(plik));
                 }
             });
         }

@@ -68,9 +68,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ForceInitialize() { }
         public bool IsVisible => grid != null && grid.Visible;
 
-        // The document exports are a renderer's work: they only let the code run.
-        // The spreadsheet and text exports write the shown rows (see ColumnView); the preview and
-        // print show them through the printing stand-in's preview and printing.
+        // The spreadsheet and text exports write the shown rows (see ColumnView); the preview, print
+        // and document exports (PDF, RTF, DOC, DOCX, HTML) go through the printing stand-in, which
+        // writes the document's texts.
         protected virtual void ExportRows(string filePath, System.IO.Stream stream, bool spreadsheet) { }
         public void ShowPrintPreview() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.ShowPreview(); }
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
@@ -84,27 +84,46 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToXlsx(string filePath, object options) { ExportRows(filePath, null, true); }
         public void ExportToXlsx(System.IO.Stream stream) { ExportRows(null, stream, true); }
         public void ExportToXlsx(System.IO.Stream stream, object options) { ExportRows(null, stream, true); }
-        public void ExportToPdf(string filePath) { }
-        public void ExportToPdf(string filePath, object options) { }
-        public void ExportToPdf(System.IO.Stream stream) { }
-        public void ExportToPdf(System.IO.Stream stream, object options) { }
+        public void ExportToPdf(string filePath) { Dokument().ExportToPdf(filePath); }
+        public void ExportToPdf(string filePath, object options) { Dokument().ExportToPdf(filePath); }
+        public void ExportToPdf(System.IO.Stream stream) { Dokument().ExportToPdf(stream); }
+        public void ExportToPdf(System.IO.Stream stream, object options) { Dokument().ExportToPdf(stream); }
         public void ExportToCsv(System.IO.Stream stream) { ExportRows(null, stream, false); }
         public void ExportToCsv(System.IO.Stream stream, object options) { ExportRows(null, stream, false); }
-        public void ExportToDocx(System.IO.Stream stream) { }
-        public void ExportToRtf(System.IO.Stream stream) { }
+        public void ExportToDocx(System.IO.Stream stream) { Dokument().ExportToDocx(stream); }
+        public void ExportToRtf(System.IO.Stream stream) { Dokument().ExportToRtf(stream); }
         public void ExportToCsv(string filePath) { ExportRows(filePath, null, false); }
         public void ExportToCsv(string filePath, object options) { ExportRows(filePath, null, false); }
         public void ExportToText(string filePath) { ExportRows(filePath, null, false); }
         public void ExportToText(string filePath, object options) { ExportRows(filePath, null, false); }
-        public void ExportToRtf(string filePath) { }
-        public void ExportToRtf(string filePath, object options) { }
-        public void ExportToDoc(string filePath) { }
-        public void ExportToDoc(string filePath, object options) { }
-        public void ExportToDocx(string filePath) { }
-        public void ExportToDocx(string filePath, object options) { }
-        public void ExportToHtml(string filePath) { }
-        public void Export(DevExpress.XtraPrinting.ExportTarget target, string filePath) { }
-        public void Export(DevExpress.XtraPrinting.ExportTarget target, string filePath, DevExpress.XtraPrinting.ExportOptionsBase options) { }
+        public void ExportToRtf(string filePath) { Dokument().ExportToRtf(filePath); }
+        public void ExportToRtf(string filePath, object options) { Dokument().ExportToRtf(filePath); }
+        public void ExportToDoc(string filePath) { Dokument().ExportToRtf(filePath); }
+        public void ExportToDoc(string filePath, object options) { Dokument().ExportToRtf(filePath); }
+        public void ExportToDocx(string filePath) { Dokument().ExportToDocx(filePath); }
+        public void ExportToDocx(string filePath, object options) { Dokument().ExportToDocx(filePath); }
+        public void ExportToHtml(string filePath) { Dokument().ExportToHtml(filePath); }
+        public void Export(DevExpress.XtraPrinting.ExportTarget target, string filePath)
+        {
+            switch (target)
+            {
+                case DevExpress.XtraPrinting.ExportTarget.Xls: case DevExpress.XtraPrinting.ExportTarget.Xlsx: ExportRows(filePath, null, true); break;
+                case DevExpress.XtraPrinting.ExportTarget.Csv: case DevExpress.XtraPrinting.ExportTarget.Text: ExportRows(filePath, null, false); break;
+                case DevExpress.XtraPrinting.ExportTarget.Rtf: ExportToRtf(filePath); break;
+                case DevExpress.XtraPrinting.ExportTarget.Docx: ExportToDocx(filePath); break;
+                case DevExpress.XtraPrinting.ExportTarget.Html: case DevExpress.XtraPrinting.ExportTarget.Mht: ExportToHtml(filePath); break;
+                default: ExportToPdf(filePath); break;
+            }
+        }
+        public void Export(DevExpress.XtraPrinting.ExportTarget target, string filePath, DevExpress.XtraPrinting.ExportOptionsBase options) { Export(target, filePath); }
+
+        /// <summary>The view's printed document (caption, visible columns, rows, footer), as its preview shows it.</summary>
+        private DevExpress.XtraPrinting.PrintingSystemBase Dokument()
+        {
+            var link = new DevExpress.XtraPrinting.PrintableComponentLink { Component = this };
+            link.CreateDocument();
+            return link.PrintingSystem;
+        }
 
         // Layouts: the column view writes and reads its columns' visible state.
         public virtual void SaveLayoutToXml(string xmlFile) { }
