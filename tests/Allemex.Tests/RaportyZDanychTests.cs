@@ -205,6 +205,13 @@ namespace Allemex.Tests
                     Field<DevExpress.XtraBars.BarEditItem>(raport, "KontrahentSzukaj").EditValue = klient.Id;
                     Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListyKPO").RowCount);
                 }
+                using (var raport = new Allemex.Odpady.Raporty.Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci())
+                {
+                    raport.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(raport, "PrzyciskOdswiez").PerformClick();
+                    var wiersze = (System.Collections.IList)Field<DevExpress.XtraPivotGrid.PivotGridControl>(raport, "Lista").DataSource;
+                    Assert.Equal((1, 300m), (wiersze.Count, (decimal)wiersze[0].GetType().GetProperty("MasaZebrana").GetValue(wiersze[0])));
+                }
             }));
         }
 

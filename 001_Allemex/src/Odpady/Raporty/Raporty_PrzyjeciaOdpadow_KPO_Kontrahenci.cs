@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
@@ -74,18 +75,31 @@ namespace Allemex.Odpady.Raporty
         public Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci()
         {
             InitializeComponent();
+            // The Eksportuj menu offers the pivot's export formats.
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
-        private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
+                /// <summary>
+        /// One row per line of the period's receipt and collection transfer cards (KPO): the card's
+        /// contractor with its group and address, carrier, place / branch, waste code, item and
+        /// mass; the pivot sums the mass per contractor and waste code.
+        /// </summary>
+private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-
-
-
-
-
-
-
-
+            raport = new List<PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            foreach (xKPO_Odpady Linia in new DevExpress.Xpo.XPQuery<xKPO_Odpady>(Sesja.Instancja).Where(l => l.Dokument != null && l.Dokument.Rodzaj != xKPO.RodzajDokumnetu_0_Przetworzone && l.Dokument.DataWystawienia >= Od && l.Dokument.DataWystawienia < Do).ToList())
+            {
+                xKPO Karta = Linia.Dokument;
+                raport.Add(new PozycjaRaportu
+                {
+                    Numer = Karta.Numer, Kontrahent = Karta.KontrahentSouD?.Nazwa, GrupaKontrahenta = Karta.KontrahentSouD?.Grupa?.NazwaGrupy,
+                    Miasto = Karta.KontrahentSouD?.Miasto, Ulica = Karta.KontrahentSouD?.Ulica, KodPocztowy = Karta.KontrahentSouD?.KodPocztowy,
+                    DataOdbioru = Karta.DataWystawienia, KodOdpadu = Linia.KodOdpadu, NazwaTowaru = Linia.NazwaTowaru ?? Linia.Towar?.NazwaTowaru,
+                    MasaZebrana = Linia.MasaOdpadow, Transportujacy = Karta.Transportujacy?.Nazwa, Oddzial = Karta.KPO_DefinicjaOddzialu?.Nazwa
+                });
+            }
+            Lista.DataSource = raport;
         }
 
         private void Lista_FieldValueDisplayText(object sender, PivotFieldDisplayTextEventArgs e)
@@ -99,14 +113,8 @@ namespace Allemex.Odpady.Raporty
 
         private void Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci_Load(object sender, EventArgs e)
         {
-
-
-
-
-
-
-
-
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         private void Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci_FormClosing(object sender, FormClosingEventArgs e)
@@ -155,6 +163,22 @@ namespace Allemex.Odpady.Raporty
             this.colOddzial = new DevExpress.XtraPivotGrid.PivotGridField();
             this.pivotGridField2 = new DevExpress.XtraPivotGrid.PivotGridField();
             this.Lista.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] { this.Raporty_PrzyjeciaOdpadow_Kontrahenci_GrupaKontrahentow, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Kontrahent, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Masa, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Miasto, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_KodOdpadu, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_DataOdbioru, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Ulica, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_NazwaTowaru, this.Raporty_PrzyjeciaOdpadow_Kontrahenci_NumerKPO, this.pivotGridField1, this.colTransportujacy, this.colOddzial, this.pivotGridField2 });
+            // Each field reads its member of the row; contractor and group in rows, waste code in columns, masses summed.
+            foreach (var (Pole, Nazwa, Podpis, Obszar) in new (DevExpress.XtraPivotGrid.PivotGridField, string, string, DevExpress.XtraPivotGrid.PivotArea)[] {
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_GrupaKontrahentow, "GrupaKontrahenta", "Grupa kontrahentów", DevExpress.XtraPivotGrid.PivotArea.RowArea),
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Kontrahent, "Kontrahent", "Kontrahent", DevExpress.XtraPivotGrid.PivotArea.RowArea),
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_KodOdpadu, "KodOdpadu", "Kod odpadu", DevExpress.XtraPivotGrid.PivotArea.ColumnArea),
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Masa, "MasaZebrana", "Masa [kg]", DevExpress.XtraPivotGrid.PivotArea.DataArea),
+                (this.pivotGridField2, "MasaMg", "Masa [Mg]", DevExpress.XtraPivotGrid.PivotArea.DataArea),
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Miasto, "Miasto", "Miasto", DevExpress.XtraPivotGrid.PivotArea.FilterArea),
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_Ulica, "Ulica", "Ulica", DevExpress.XtraPivotGrid.PivotArea.FilterArea),
+                (this.pivotGridField1, "KodPocztowy", "Kod pocztowy", DevExpress.XtraPivotGrid.PivotArea.FilterArea),
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_DataOdbioru, "DataOdbioru", "Data odbioru", DevExpress.XtraPivotGrid.PivotArea.FilterArea),
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_NazwaTowaru, "NazwaTowaru", "Nazwa towaru", DevExpress.XtraPivotGrid.PivotArea.FilterArea),
+                (this.Raporty_PrzyjeciaOdpadow_Kontrahenci_NumerKPO, "Numer", "Numer KPO", DevExpress.XtraPivotGrid.PivotArea.FilterArea),
+                (this.colTransportujacy, "Transportujacy", "Transportujący", DevExpress.XtraPivotGrid.PivotArea.FilterArea),
+                (this.colOddzial, "Oddzial", "Oddział", DevExpress.XtraPivotGrid.PivotArea.FilterArea) })
+            { Pole.FieldName = Nazwa; Pole.Caption = Podpis; Pole.Area = Obszar; }
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.Lista.FieldValueDisplayText += this.Lista_FieldValueDisplayText;
             this.Load += this.Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci_Load;
