@@ -685,6 +685,23 @@ namespace Allemex.Tests
                     Assert.Equal("1", pole("NumerGrupy"));
                     Assert.Equal("AGD", pole("GrupaTowaru"));
                     Assert.Equal("Poznań", pole("Oddzial"));
+                    string tekst = null;
+                    var otwarte = Application.OpenForms.Cast<Form>().ToList();
+                    using (var zegar = new Timer { Interval = 100 })
+                    {
+                        zegar.Tick += (s, e) =>
+                        {
+                            var podglad = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !otwarte.Contains(f) && f.Visible && All(f).OfType<TextBox>().Any());
+                            if (podglad == null) return;
+                            zegar.Stop();
+                            tekst = string.Join("\n", All(podglad).OfType<TextBox>().Select(t => t.Text));
+                            podglad.Close();
+                        };
+                        zegar.Start();
+                        Wydruk.PodgladWydruku(Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista"));
+                        for (int i = 0; i < 100 && tekst == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    }
+                    Assert.Contains("Gmina Kórnik", tekst);
                 }
             });
         }

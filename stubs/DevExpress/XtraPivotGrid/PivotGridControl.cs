@@ -162,47 +162,68 @@ namespace DevExpress.XtraPivotGrid
             }
         }
 
-        // Printing and export are a renderer's work: they only let the code run.
-        public void ShowPrintPreview() { }
-        public void ExportToXls(System.IO.Stream stream) { }
-        public void ExportToXls(System.IO.Stream stream, object options) { }
-        public void ExportToXlsx(System.IO.Stream stream) { }
-        public void ExportToXlsx(System.IO.Stream stream, object options) { }
-        public void ExportToPdf(System.IO.Stream stream) { }
-        public void ExportToPdf(System.IO.Stream stream, object options) { }
-        public void ExportToCsv(System.IO.Stream stream) { }
-        public void ExportToCsv(System.IO.Stream stream, object options) { }
-        public void ExportToRtf(string filePath, object options) { }
-        public void ExportToRtf(System.IO.Stream stream) { }
-        public void ExportToRtf(System.IO.Stream stream, object options) { }
-        public void ExportToDocx(string filePath, object options) { }
-        public void ExportToDocx(System.IO.Stream stream) { }
-        public void ExportToDocx(System.IO.Stream stream, object options) { }
-        public void ExportToDoc(string filePath, object options) { }
-        public void ExportToDoc(System.IO.Stream stream) { }
-        public void ExportToDoc(System.IO.Stream stream, object options) { }
-        public void ExportToHtml(string filePath, object options) { }
-        public void ExportToHtml(System.IO.Stream stream) { }
-        public void ExportToHtml(System.IO.Stream stream, object options) { }
-        public void ExportToText(string filePath, object options) { }
-        public void ExportToText(System.IO.Stream stream) { }
-        public void ExportToText(System.IO.Stream stream, object options) { }
-        public void ShowRibbonPrintPreview() { }
-        public void Print() { }
-        public void PrintDialog() { }
-        public void ExportToXls(string filePath) { }
-        public void ExportToXls(string filePath, object options) { }
-        public void ExportToXlsx(string filePath) { }
-        public void ExportToXlsx(string filePath, object options) { }
-        public void ExportToPdf(string filePath) { }
-        public void ExportToPdf(string filePath, object options) { }
-        public void ExportToCsv(string filePath) { }
-        public void ExportToCsv(string filePath, object options) { }
-        public void ExportToRtf(string filePath) { }
-        public void ExportToDoc(string filePath) { }
-        public void ExportToDocx(string filePath) { }
-        public void ExportToHtml(string filePath) { }
-        public void ExportToText(string filePath) { }
+        // Preview, print and every export go through the printing stand-in: the document lists the
+        // pivot's column headers and its laid-out rows (see PrintRows), and exports write its texts.
+        public void ShowPrintPreview() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.ShowPreview(); }
+        public void ExportToXls(System.IO.Stream stream) { Dokument().ExportToXls(stream); }
+        public void ExportToXls(System.IO.Stream stream, object options) { Dokument().ExportToXls(stream); }
+        public void ExportToXlsx(System.IO.Stream stream) { Dokument().ExportToXlsx(stream); }
+        public void ExportToXlsx(System.IO.Stream stream, object options) { Dokument().ExportToXlsx(stream); }
+        public void ExportToPdf(System.IO.Stream stream) { Dokument().ExportToPdf(stream); }
+        public void ExportToPdf(System.IO.Stream stream, object options) { Dokument().ExportToPdf(stream); }
+        public void ExportToCsv(System.IO.Stream stream) { Dokument().ExportToCsv(stream); }
+        public void ExportToCsv(System.IO.Stream stream, object options) { Dokument().ExportToCsv(stream); }
+        public void ExportToRtf(string filePath, object options) { Dokument().ExportToRtf(filePath); }
+        public void ExportToRtf(System.IO.Stream stream) { Dokument().ExportToRtf(stream); }
+        public void ExportToRtf(System.IO.Stream stream, object options) { Dokument().ExportToRtf(stream); }
+        public void ExportToDocx(string filePath, object options) { Dokument().ExportToDocx(filePath); }
+        public void ExportToDocx(System.IO.Stream stream) { Dokument().ExportToDocx(stream); }
+        public void ExportToDocx(System.IO.Stream stream, object options) { Dokument().ExportToDocx(stream); }
+        public void ExportToDoc(string filePath, object options) { Dokument().ExportToRtf(filePath); }
+        public void ExportToDoc(System.IO.Stream stream) { Dokument().ExportToRtf(stream); }
+        public void ExportToDoc(System.IO.Stream stream, object options) { Dokument().ExportToRtf(stream); }
+        public void ExportToHtml(string filePath, object options) { Dokument().ExportToHtml(filePath); }
+        public void ExportToHtml(System.IO.Stream stream) { Dokument().ExportToHtml(stream); }
+        public void ExportToHtml(System.IO.Stream stream, object options) { Dokument().ExportToHtml(stream); }
+        public void ExportToText(string filePath, object options) { Dokument().ExportToText(filePath); }
+        public void ExportToText(System.IO.Stream stream) { Dokument().ExportToText(stream); }
+        public void ExportToText(System.IO.Stream stream, object options) { Dokument().ExportToText(stream); }
+        public void ShowRibbonPrintPreview() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.ShowPreview(); }
+        public void Print() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.Print(); }
+        public void PrintDialog() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.Print(); }
+        public void ExportToXls(string filePath) { Dokument().ExportToXls(filePath); }
+        public void ExportToXls(string filePath, object options) { Dokument().ExportToXls(filePath); }
+        public void ExportToXlsx(string filePath) { Dokument().ExportToXlsx(filePath); }
+        public void ExportToXlsx(string filePath, object options) { Dokument().ExportToXlsx(filePath); }
+        public void ExportToPdf(string filePath) { Dokument().ExportToPdf(filePath); }
+        public void ExportToPdf(string filePath, object options) { Dokument().ExportToPdf(filePath); }
+        public void ExportToCsv(string filePath) { Dokument().ExportToCsv(filePath); }
+        public void ExportToCsv(string filePath, object options) { Dokument().ExportToCsv(filePath); }
+        public void ExportToRtf(string filePath) { Dokument().ExportToRtf(filePath); }
+        public void ExportToDoc(string filePath) { Dokument().ExportToRtf(filePath); }
+        public void ExportToDocx(string filePath) { Dokument().ExportToDocx(filePath); }
+        public void ExportToHtml(string filePath) { Dokument().ExportToHtml(filePath); }
+        public void ExportToText(string filePath) { Dokument().ExportToText(filePath); }
+
+        private DevExpress.XtraPrinting.PrintingSystemBase Dokument()
+        {
+            var link = new DevExpress.XtraPrinting.PrintableComponentLink { Component = this };
+            link.CreateDocument();
+            return link.PrintingSystem;
+        }
+
+        /// <summary>Draws the column headers and the laid-out rows, a line each (cells joined by "; ").</summary>
+        internal void PrintRows(DevExpress.XtraPrinting.BrickGraphics graph)
+        {
+            if (updateLock == 0) LayoutRows();
+            float y = 0;
+            graph.DrawString(string.Join("; ", table.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)), new System.Drawing.RectangleF(0, y, 600, 20));
+            foreach (DataGridViewRow row in table.Rows)
+            {
+                y += 20;
+                graph.DrawString(string.Join("; ", row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value, CultureInfo.CurrentCulture))), new System.Drawing.RectangleF(0, y, 600, 20));
+            }
+        }
         public void SaveLayoutToXml(string xmlFile) { }
         public void RestoreLayoutFromXml(string xmlFile) { }
     }
