@@ -185,35 +185,21 @@ namespace Allemex.Tests
         }
     
         /// <summary>Opens a list through the main window's item; each modal window it opens meanwhile is answered by the next answer.</summary>
-        static void ZMenu<T>(string pozycja, Action<T, Action<Action<System.Windows.Forms.Form>, string>> body) where T : System.Windows.Forms.Form
-        {
-            var oknoGlowne = Allemex.Program.OknoGlowne;
-            Allemex.Program.OknoGlowne = null;
-            try
+        static void ZMenu<T>(string pozycja, Action<T, Action<Action<System.Windows.Forms.Form>, string>> body) where T : System.Windows.Forms.Form =>
+            ReachdodTests.ZMenu<T>(pozycja, okno => body(okno, (odpowiedz, przycisk) =>
             {
-                OnSta(() =>
+                var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                zegar.Tick += (s, e) =>
                 {
-                    var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
-                    glowne.GetType().GetMethod(pozycja, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(glowne, new object[] { null, null });
-                    using (var okno = System.Windows.Forms.Application.OpenForms.OfType<T>().Last())
-                        body(okno, (odpowiedz, przycisk) =>
-                        {
-                            var zegar = new System.Windows.Forms.Timer { Interval = 100 };
-                            zegar.Tick += (s, e) =>
-                            {
-                                var dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal);
-                                if (dialog == null) return;
-                                zegar.Stop();
-                                odpowiedz(dialog);
-                            };
-                            zegar.Start();
-                            Field<DevExpress.XtraBars.BarButtonItem>(okno, przycisk).PerformClick();
-                            zegar.Dispose();
-                        });
-                });
-            }
-            finally { Allemex.Program.OknoGlowne = oknoGlowne; }
-        }
+                    var dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal);
+                    if (dialog == null) return;
+                    zegar.Stop();
+                    odpowiedz(dialog);
+                };
+                zegar.Start();
+                Field<DevExpress.XtraBars.BarButtonItem>(okno, przycisk).PerformClick();
+                zegar.Dispose();
+            }));
 
         [Fact]
         public void KewwRegisterIsAddedUnderTheNumberAskedForAndDeletedAfterAsking()
