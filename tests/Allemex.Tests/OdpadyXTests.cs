@@ -187,7 +187,7 @@ namespace Allemex.Tests
                     UiTest.OnSta(() =>
                     {
                         var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
-                        OdpadyXOknaTests.Wywolaj(glowne, "GrupaMagazyn_PZOdpady_LinkClicked");
+                        KontenerOknoTests.Obsluz(glowne, "GrupaMagazyn_PZOdpady_LinkClicked");
                         using (var okno = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpady_Okno>().Last())
                         {
                             UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
@@ -213,7 +213,7 @@ namespace Allemex.Tests
                             Assert.True(okno.ZapiszDokument());
                             okno.DialogResult = System.Windows.Forms.DialogResult.OK;
                         }
-                        OdpadyXOknaTests.Wywolaj(glowne, "MenuMagazyn_PZOdpady_ItemClick");
+                        KontenerOknoTests.Obsluz(glowne, "MenuMagazyn_PZOdpady_ItemClick");
                         using (var lista = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpady_Lista>().Last())
                             Assert.Equal("001/PZ-O/" + DateTime.Today.ToString("MM") + "/" + DateTime.Today.Year, ((xPZOdpady)lista.WidokListy.GetRow(0)).NumerPelny);
                     });
@@ -479,13 +479,13 @@ namespace Allemex.Tests
                         zegar.Stop();
                         UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
                         UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbOddzial").SelectedIndex = 0;
-                        Wywolaj(okno, "Link_DodajTowar_OpenLink");
+                        KontenerOknoTests.Obsluz(okno, "Link_DodajTowar_OpenLink");
                         ((xFPOMPozycja)UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").GetFocusedRow()).MasaOdpadow = 250m;
-                        Wywolaj(okno, "Link_ZatwierdzPozycje_OpenLink");
+                        KontenerOknoTests.Obsluz(okno, "Link_ZatwierdzPozycje_OpenLink");
                         UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
                     };
                     zegar.Start();
-                    Wywolaj(glowne, "Przycisk_FPOM_LinkClicked");
+                    KontenerOknoTests.Obsluz(glowne, "Przycisk_FPOM_LinkClicked");
                     zegar.Dispose();
                 });
             }
@@ -497,9 +497,6 @@ namespace Allemex.Tests
             Assert.Equal(5, odczyt.GetObjectByKey<xFPOM_SeriaDokumentow>(seria.Id).KolejnyNumer);
             Assert.Equal(("Centrala", "ODDZ-1"), (fpom.Oddzial?.Opis, fpom.UUID_Oddzialu));
         }
-
-        internal static void Wywolaj(object okno, string metoda) =>
-            okno.GetType().GetMethod(metoda, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, null });
 
         [Fact]
         public void PurchaseDeclarationIsSignedAndThenRefusedByTheUnreachableTaxGateway()
