@@ -458,6 +458,9 @@ namespace Allemex.Odpady
         /// <summary>Whether the card is left out of the municipal report's figures.</summary>
         public bool GenerujGodzinyByc { get { return fGenerujGodzinyByc; } set { SetPropertyValue<bool>("GenerujGodzinyByc", ref fGenerujGodzinyByc, value); } }
 
+        /// <summary>The KPO lines kept on the card.</summary>
+        public XPCollection<xKPO_Odpady> PozycjeKPO() => new XPCollection<xKPO_Odpady>(Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", this));
+
         /// <summary>
         /// The masses (kg) of the card's KPO lines of the year Rok per waste code (written without
         /// spaces): "Zwrot" takes the lines received, any other kind the lines produced; the codes
@@ -471,7 +474,7 @@ namespace Allemex.Odpady
             foreach (string Kod in Kody)
                 if (!Pominiete.Contains(Kod))
                     Wynik[Kod] = 0;
-            foreach (xKPO_Odpady Pozycja in new XPCollection<xKPO_Odpady>(Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", this)))
+            foreach (xKPO_Odpady Pozycja in PozycjeKPO())
             {
                 string Kod = (Pozycja.KodOdpadu ?? "").Replace(" ", "");
                 if (Pozycja.Obieg != Obieg || Pozycja.Data.Year != Rok || Pominiete.Contains(Kod) || (!string.IsNullOrEmpty(Proces) && Pozycja.Proces != Proces))
@@ -544,7 +547,7 @@ namespace Allemex.Odpady
         public void KEO_WyliczDostepnaMase()
         {
             decimal Wpisy = PozycjeUzytkownika.Sum(p => p.MasaWytworzonych + p.Przyjecie_Masa - p.Gospodarowanie_Masa - p.Przekazanie_Masa)
-                + new XPCollection<xKPO_Odpady>(Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", this)).Sum(p => p.Dokument?.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone ? -p.MasaOdpadow : p.MasaOdpadow);
+                + PozycjeKPO().Sum(p => p.Dokument?.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone ? -p.MasaOdpadow : p.MasaOdpadow);
             DostepnaMasa = BDO_Razem_BilansOtwarcia + BDO_Razem_Przyjeto + BDO_Razem_Wytworzono - BDO_Razem_Przetworzono - BDO_Razem_Przekazano + Wpisy;
         }
 

@@ -44,7 +44,7 @@ namespace Allemex.Odpady.GUI
             PoleRodzajOdpadu.EditValue = Karta.RodzajOdpadu;
             PoleKomentarz.EditValue = Karta.Komentarz;
             PrzyciskZapisz.Enabled = PrzyciskDodajPozycje.Enabled = PrzyciskUsunPozycje.Enabled = Tryb != Akcja.Podglad;
-            ListaKPO.DataSource = new XPCollection<xKPO_Odpady>(Karta.Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", Karta));
+            ListaKPO.DataSource = Karta.PozycjeKPO();
             ListaPozycji.DataSource = Karta.PozycjeUzytkownika;
         }
 
@@ -119,7 +119,7 @@ namespace Allemex.Odpady.GUI
             wydruk.RodzajOdpadu.Text = Karta.RodzajOdpadu;
             wydruk.PosiadaczOdpadow.Text = Karta.Firma?.Nazwa;
             // The card's entries in its table: the KPO lines kept on it (an intake received, a handing-over handed over), then its own entries.
-            var wpisy = new XPCollection<xKPO_Odpady>(Karta.Session, new DevExpress.Data.Filtering.BinaryOperator("KEO", Karta))
+            var wpisy = Karta.PozycjeKPO()
                 .Select(p => (p.Data, p.Numer, Przyjeto: p.Dokument?.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone ? 0m : p.MasaOdpadow, Przekazano: p.Dokument?.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone ? p.MasaOdpadow : 0m, Przetworzono: 0m))
                 .Concat(Karta.PozycjeUzytkownika.Select(p => (p.DataPozycji, Numer: "wpis własny", Przyjeto: p.Przyjecie_Masa + p.MasaWytworzonych, Przekazano: p.Przekazanie_Masa, Przetworzono: p.Gospodarowanie_Masa)));
             foreach (var komorki in new[] { new[] { "Data", "Dokument", "Przyjęto", "Przekazano", "Przetworzono" } }
