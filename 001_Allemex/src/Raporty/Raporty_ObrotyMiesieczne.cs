@@ -52,15 +52,15 @@ namespace Allemex.Raporty
             string NazwaMagazynu = Convert.ToString(cmbMagazyn.EditValue);
             PozycjaRaportu Miesiac(DateTime Data, Allemex.Odpady.Magazyn Magazyn)
             {
-                if (Data < Od || Data >= Do || (NazwaMagazynu != "" && Magazyn?.NazwaMagazynu != NazwaMagazynu)) return new PozycjaRaportu();
+                if (NazwaMagazynu != "" && Magazyn?.NazwaMagazynu != NazwaMagazynu) return new PozycjaRaportu();
                 DateTime Poczatek = new DateTime(Data.Year, Data.Month, 1);
                 PozycjaRaportu Pozycja = Znajdz(Poczatek);
                 if (Pozycja == null) Raport.Add(Pozycja = new PozycjaRaportu { Data = Poczatek });
                 return Pozycja;
             }
-            foreach (xPZOdpady Dokument in new XPQuery<xPZOdpady>(Sesja.Instancja).ToList())
+            foreach (xPZOdpady Dokument in new XPQuery<xPZOdpady>(Sesja.Instancja).Where(d => d.DataWystawienia >= Od && d.DataWystawienia < Do).ToList())
                 Miesiac(Dokument.DataWystawienia, Dokument.Magazyn).Zakup += Dokument.WartoscNetto;
-            foreach (xWZOdpady Dokument in new XPQuery<xWZOdpady>(Sesja.Instancja).ToList())
+            foreach (xWZOdpady Dokument in new XPQuery<xWZOdpady>(Sesja.Instancja).Where(d => d.DataWystawienia >= Od && d.DataWystawienia < Do).ToList())
                 Miesiac(Dokument.DataWystawienia, Dokument.Magazyn).Sprzedaz += Dokument.WartoscNetto;
             Lista.DataSource = Raport.OrderBy(p => p.Data).ToList();
         }
