@@ -81,7 +81,7 @@ namespace Allemex.Odpady.Raporty
             string NazwaMagazynu = Convert.ToString(cmbMagazyn.EditValue);
             void Dodaj(DateTime Data, Magazyn Magazyn, string NazwaTowaru, string KodOdpadu, string Jednostka, string Grupa, decimal Ilosc, decimal Wartosc)
             {
-                if (Data >= Do || (NazwaMagazynu != "" && Magazyn?.NazwaMagazynu != NazwaMagazynu)) return;
+                if (NazwaMagazynu != "" && Magazyn?.NazwaMagazynu != NazwaMagazynu) return;
                 Allemex.Dodatki.PozycjaRaportu Pozycja = ZnajdzPozycje(raport, NazwaTowaru, KodOdpadu, Jednostka);
                 if (Pozycja == null) raport.Add(Pozycja = new Allemex.Dodatki.PozycjaRaportu { NazwaTowaru = NazwaTowaru, KodOdpadu = KodOdpadu, Jednostka = Jednostka, Grupa = Grupa });
                 if (Data < Od) { Pozycja.StanPoczatkowy += Ilosc; Pozycja.WartoscPoczatkowa += Wartosc; }
@@ -89,9 +89,9 @@ namespace Allemex.Odpady.Raporty
                 Pozycja.IloscKoncowa += Ilosc;
                 Pozycja.WartoscKoncowa += Wartosc;
             }
-            foreach (xPZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<xPZOdpadyPozycja>(Sesja.Instancja).ToList())
+            foreach (xPZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<xPZOdpadyPozycja>(Sesja.Instancja).Where(l => l.Dokument.DataWystawienia < Do).ToList())
                 Dodaj(Linia.Dokument.DataWystawienia, Linia.Dokument.Magazyn, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.GrupaTowaru, Linia.IloscTowaru, Linia.WartoscNetto);
-            foreach (xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<xWZOdpadyPozycja>(Sesja.Instancja).ToList())
+            foreach (xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<xWZOdpadyPozycja>(Sesja.Instancja).Where(l => l.Dokument.DataWystawienia < Do).ToList())
                 Dodaj(Linia.Dokument.DataWystawienia, Linia.Dokument.Magazyn, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.GrupaTowaru, -Linia.IloscTowaru, -Linia.WartoscNetto);
             Lista.DataSource = raport;
         }
