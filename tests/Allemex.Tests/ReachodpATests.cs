@@ -315,10 +315,7 @@ namespace Allemex.Tests
                     {
                         okno.Show();
                         Application.DoEvents();
-                        string tekst = null;
-                        using (KontenerOknoTests.Gdy<Form>(f => { tekst = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f); f.Close(); }))
-                            Klik(okno, "MenuSpecjalne_AktualizujKatalog");
-                        Assert.Equal(Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3, tekst);
+                        Assert.Equal(Allemex.Dodatki.LokalizacjaString.ZSinBDO_Blad3, RaportyTests.Komunikat(() => Klik(okno, "MenuSpecjalne_AktualizujKatalog")));
                         Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
                     }
                 });
