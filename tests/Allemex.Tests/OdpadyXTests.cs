@@ -180,45 +180,33 @@ namespace Allemex.Tests
             UiTest.NaSesji(sesja =>
             {
                 var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Recykling" }; kontrahent.Save();
-                var oknoGlowne = Allemex.Program.OknoGlowne;
-                Allemex.Program.OknoGlowne = null;
-                try
+                ReachdodTests.ZMenu<xPZOdpady_Okno>("GrupaMagazyn_PZOdpady_LinkClicked", okno =>
                 {
-                    UiTest.OnSta(() =>
+                    UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
+                    foreach (var (nazwa, ilosc, cena) in new[] { ("Złom stalowy", 1200m, 0.65m), ("Złom miedzi", 150m, 28m) })
                     {
-                        var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
-                        KontenerOknoTests.Obsluz(glowne, "GrupaMagazyn_PZOdpady_LinkClicked");
-                        using (var okno = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpady_Okno>().Last())
+                        // The line window is filled and accepted while shown.
+                        var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                        zegar.Tick += (s, e) =>
                         {
-                            UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
-                            foreach (var (nazwa, ilosc, cena) in new[] { ("Złom stalowy", 1200m, 0.65m), ("Złom miedzi", 150m, 28m) })
-                            {
-                                // The line window is filled and accepted while shown.
-                                var zegar = new System.Windows.Forms.Timer { Interval = 100 };
-                                zegar.Tick += (s, e) =>
-                                {
-                                    var linia = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpadyPozycja_Okno>().FirstOrDefault(f => f.Visible);
-                                    if (linia == null) return;
-                                    zegar.Stop();
-                                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(linia, "NazwaTowaru").Text = nazwa;
-                                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "IloscTowaru").Value = ilosc;
-                                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "CenaNetto").Value = cena;
-                                    UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "StawkaVAT").Value = 23;
-                                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(linia, "PrzyciskOK").PerformClick();
-                                };
-                                zegar.Start();
-                                UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskDodajPozycje").PerformClick();
-                                zegar.Dispose();
-                            }
-                            Assert.True(okno.ZapiszDokument());
-                            okno.DialogResult = System.Windows.Forms.DialogResult.OK;
-                        }
-                        KontenerOknoTests.Obsluz(glowne, "MenuMagazyn_PZOdpady_ItemClick");
-                        using (var lista = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpady_Lista>().Last())
-                            Assert.Equal("001/PZ-O/" + DateTime.Today.ToString("MM") + "/" + DateTime.Today.Year, ((xPZOdpady)lista.WidokListy.GetRow(0)).NumerPelny);
-                    });
-                }
-                finally { Allemex.Program.OknoGlowne = oknoGlowne; }
+                            var linia = System.Windows.Forms.Application.OpenForms.OfType<xPZOdpadyPozycja_Okno>().FirstOrDefault(f => f.Visible);
+                            if (linia == null) return;
+                            zegar.Stop();
+                            UiTest.Field<DevExpress.XtraEditors.TextEdit>(linia, "NazwaTowaru").Text = nazwa;
+                            UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "IloscTowaru").Value = ilosc;
+                            UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "CenaNetto").Value = cena;
+                            UiTest.Field<DevExpress.XtraEditors.CalcEdit>(linia, "StawkaVAT").Value = 23;
+                            UiTest.Field<DevExpress.XtraEditors.SimpleButton>(linia, "PrzyciskOK").PerformClick();
+                        };
+                        zegar.Start();
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskDodajPozycje").PerformClick();
+                        zegar.Dispose();
+                    }
+                    Assert.True(okno.ZapiszDokument());
+                    okno.DialogResult = System.Windows.Forms.DialogResult.OK;
+                });
+                ReachdodTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
+                    Assert.Equal("001/PZ-O/" + DateTime.Today.ToString("MM") + "/" + DateTime.Today.Year, ((xPZOdpady)lista.WidokListy.GetRow(0)).NumerPelny));
                 var pz = new XPCollection<xPZOdpady>(new Session(sesja.DataLayer)).Single();
                 Assert.Equal(("Recykling", 4980m, 6125.40m, 1350m), (pz.Kontrahent.Nazwa, pz.WartoscNetto, pz.WartoscBrutto, pz.IloscTowaru));
                 Assert.Equal(new[] { "Złom miedzi", "Złom stalowy" }, pz.Pozycje.Select(p => p.NazwaTowaru).OrderBy(n => n));
