@@ -26,7 +26,8 @@ namespace Allemex
             /// <summary>The computer the settings belong to.</summary>
             public static string GetNazwaSystemu => BezZnakow(Environment.MachineName);
 
-            static string BezZnakow(string Tekst)
+            /// <summary>The text as a file name takes it: each character a file name may not hold becomes "_".</summary>
+            internal static string BezZnakow(string Tekst)
             {
                 foreach (char z in Path.GetInvalidFileNameChars()) Tekst = (Tekst ?? "").Replace(z, '_');
                 return Tekst;

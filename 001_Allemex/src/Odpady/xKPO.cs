@@ -1032,7 +1032,7 @@ namespace Allemex.Odpady
             if (Eksportuj)
             {
                 System.IO.Directory.CreateDirectory(GlownyDodatek.Folder_RaportyOdpady);
-                Wydruk.ExportToPdf(System.IO.Path.Combine(GlownyDodatek.Folder_RaportyOdpady, "KPO " + string.Concat((Numer ?? Id.ToString()).Select(z => System.IO.Path.GetInvalidFileNameChars().Contains(z) ? '_' : z)) + ".pdf"));
+                Wydruk.ExportToPdf(System.IO.Path.Combine(GlownyDodatek.Folder_RaportyOdpady, "KPO " + Base.ProgramInfo.BezZnakow(Numer ?? Id.ToString()) + ".pdf"));
             }
             else if (Podglad) Wydruk.ShowPreview();
             else Wydruk.Print();

@@ -141,7 +141,7 @@ namespace Allemex.Odpady.GUI
             }
             string folder = GlownyDodatek.Folder_RaportyOdpady;
             Directory.CreateDirectory(folder);
-            string plik = Path.Combine(folder, "KEO " + string.Concat((Karta.Numer ?? Karta.Id.ToString()).Select(z => Path.GetInvalidFileNameChars().Contains(z) ? '_' : z)) + ".pdf");
+            string plik = Path.Combine(folder, "KEO " + Base.ProgramInfo.BezZnakow(Karta.Numer ?? Karta.Id.ToString()) + ".pdf");
             Wydruk.ExportToPdf(plik);
             return plik;
         }
