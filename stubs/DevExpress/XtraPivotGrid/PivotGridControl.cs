@@ -205,12 +205,7 @@ namespace DevExpress.XtraPivotGrid
         public void ExportToHtml(string filePath) { Dokument().ExportToHtml(filePath); }
         public void ExportToText(string filePath) { Dokument().ExportToText(filePath); }
 
-        private DevExpress.XtraPrinting.PrintingSystemBase Dokument()
-        {
-            var link = new DevExpress.XtraPrinting.PrintableComponentLink { Component = this };
-            link.CreateDocument();
-            return link.PrintingSystem;
-        }
+        private DevExpress.XtraPrinting.PrintingSystemBase Dokument() => DevExpress.XtraPrinting.PrintableComponentLinkBase.Dokument(this);
 
         /// <summary>Draws the column headers and the laid-out rows, a line each (cells joined by "; ").</summary>
         internal void PrintRows(DevExpress.XtraPrinting.BrickGraphics graph)

@@ -8,6 +8,13 @@ namespace DevExpress.XtraPrinting
         public PrintableComponentLinkBase() { }
         public PrintableComponentLinkBase(PrintingSystemBase ps) : base(ps) { }
         public IComponent Component { get; set; }
+        /// <summary>The printing system holding the component's printed document, for its exports.</summary>
+        internal static PrintingSystemBase Dokument(IComponent component)
+        {
+            var link = new PrintableComponentLink { Component = component };
+            link.CreateDocument();
+            return link.PrintingSystem;
+        }
         /// <summary>A grid (or one of its views) prints its shown columns and rows; another component its name, then one line per row of its data source (the row's values joined by "; ").</summary>
         protected override void CreateDetailContent(BrickGraphics graph)
         {

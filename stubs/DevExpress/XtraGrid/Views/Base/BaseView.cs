@@ -118,12 +118,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void Export(DevExpress.XtraPrinting.ExportTarget target, string filePath, DevExpress.XtraPrinting.ExportOptionsBase options) { Export(target, filePath); }
 
         /// <summary>The view's printed document (caption, visible columns, rows, footer), as its preview shows it.</summary>
-        private DevExpress.XtraPrinting.PrintingSystemBase Dokument()
-        {
-            var link = new DevExpress.XtraPrinting.PrintableComponentLink { Component = this };
-            link.CreateDocument();
-            return link.PrintingSystem;
-        }
+        private DevExpress.XtraPrinting.PrintingSystemBase Dokument() => DevExpress.XtraPrinting.PrintableComponentLinkBase.Dokument(this);
 
         // Layouts: the column view writes and reads its columns' visible state.
         public virtual void SaveLayoutToXml(string xmlFile) { }
