@@ -368,9 +368,14 @@ namespace StacjaDemontazu
             bool Przekazywany(System.Type t) => System.Linq.Enumerable.Any(t.GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly),
                 p => p.CanWrite && (typeof(DevExpress.Xpo.Session).IsAssignableFrom(p.PropertyType) || typeof(DevExpress.Xpo.XPBaseObject).IsAssignableFrom(p.PropertyType))
                     && t.GetField("<" + p.Name + ">k__BackingField", Instancja) != null);
+            // The report windows outside the report namespaces, which no menu opens, are nodes too.
+            System.Type[] Dolaczone = { typeof(Allemex.Dodatki.BDO.GUI.Komunalne.BDO_Sprawozdanie_Kom_Odbierajacy_Lista), typeof(Allemex.Odpady.Raport_ZbieranieSprzetu_PPS),
+                typeof(Allemex.Odpady.Raporty_TowarDepozytowy_Okno), typeof(Allemex.Odpady.Raporty_TowarDepozytowy_Kontrahenci_Okno), typeof(Allemex.Odpady.SprawozdanieKwartalne_OdpadyKomunalne_Okno),
+                typeof(Allemex.Odpady.Raport_Przyjec_Sprzetu), typeof(Allemex.Odpady.DemontazPojazdow.Raport_PDPCzesci), typeof(Allemex.Odpady.DemontazPojazdow.Raport_PDP_Odpady),
+                typeof(Allemex.DemontazPojazdow.Raporty_OdpadyDemontaz_Okno), typeof(Allemex.DemontazPojazdow.Raporty_PrzyjetePojazdy), typeof(Allemex.Odpady.GUI.Raporty.BDO.BDO_DemontazPojazdow_Poziomy) };
             System.Collections.Generic.List<ElementDrzewa> Wezly = new System.Collections.Generic.List<ElementDrzewa>();
             foreach (System.Type Klasa in System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Where(Typy,
-                t => !t.IsAbstract && typeof(Form).IsAssignableFrom(t) && t.Namespace != null && t.Namespace.EndsWith(".Raporty") && t.GetConstructor(System.Type.EmptyTypes) != null
+                t => System.Array.IndexOf(Dolaczone, t) >= 0 || !t.IsAbstract && typeof(Form).IsAssignableFrom(t) && t.Namespace != null && t.Namespace.EndsWith(".Raporty") && t.GetConstructor(System.Type.EmptyTypes) != null
                     && !System.Linq.Enumerable.Any(Typy, o => o.BaseType == t) && Polecenie(t) && !Przekazywany(t)),
                 t => t.Namespace + "." + t.Name))
             {
