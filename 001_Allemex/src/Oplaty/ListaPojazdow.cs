@@ -165,6 +165,7 @@ namespace Allemex.Oplaty
                 // the database.
                 Dane.Session.RollbackTransaction();
                 xNowy.Reload();
+                Dane.Reload();
             }
             //Zapamietaj wartosci
             //Zapamietaj wartosci
@@ -581,6 +582,7 @@ namespace Allemex.Oplaty
             // PrzyciskAnuluj
             // 
             this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.PrzyciskAnuluj.Click += new System.EventHandler(this.PrzyciskOK_Click);
             this.PrzyciskAnuluj.Location = new System.Drawing.Point(696, 392);
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Size = new System.Drawing.Size(92, 22);

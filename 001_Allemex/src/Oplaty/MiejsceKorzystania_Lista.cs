@@ -155,7 +155,7 @@ namespace Allemex.Oplaty
         /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-            XPCollection<MiejsceKorzystania> Dane = (XPCollection<MiejsceKorzystania>)Lista.DataSource;
+            var Dane = ((System.Collections.IEnumerable)Lista.DataSource).Cast<MiejsceKorzystania>();
 
             int NumerWiersza = WidokListy.FocusedRowHandle;
 

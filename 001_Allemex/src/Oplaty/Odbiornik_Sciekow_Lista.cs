@@ -255,6 +255,8 @@ namespace Allemex.Oplaty
         /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            // The focused receiver is the one picked.
+            Odbiornik = WidokListy.GetFocusedRow() as Scieki_Odbiornik;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -2,6 +2,7 @@ namespace Allemex.Oplaty
 {
     using System;
     using System.ComponentModel;
+    using System.Linq;
     using DevExpress.XtraLayout;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
@@ -35,6 +36,8 @@ namespace Allemex.Oplaty
             Parking.Pozwolenie_OrganWydajacy = Pozwolenie_OrganWydajacy.Text;
             Parking.Pozwolenie_DataWydania = Pozwolenie_DataWydania.DateTime;
             Parking.Pozwolenie_TerminObowiazywania = Pozwolenie_TerminObowiazywania.DateTime;
+            Parking.Miejsce = cmbMiejsceKorzystania.SelectedItem as MiejsceKorzystania;
+            Parking.Odbiornik = cmbOdbiornik.SelectedItem as Scieki_Odbiornik;
         }
 
         private void WodyOpadowe_Parking_Okno_Load(object sender, EventArgs e)
@@ -47,6 +50,22 @@ namespace Allemex.Oplaty
             Pozwolenie_OrganWydajacy.Text = Parking.Pozwolenie_OrganWydajacy;
             Pozwolenie_DataWydania.DateTime = Parking.Pozwolenie_DataWydania;
             Pozwolenie_TerminObowiazywania.DateTime = Parking.Pozwolenie_TerminObowiazywania;
+            // The places of use and receivers of the parking's session, its own selected.
+            cmbMiejsceKorzystania.Properties.Items.AddRange(new DevExpress.Xpo.XPCollection<MiejsceKorzystania>(Parking.Session).ToArray());
+            cmbMiejsceKorzystania.SelectedItem = Parking.Miejsce;
+            cmbOdbiornik.Properties.Items.AddRange(Scieki_Odbiornik.GenerujListe(Parking.Session).ToArray());
+            cmbOdbiornik.SelectedItem = Parking.Odbiornik;
+        }
+
+        /// <summary>Puts the object picked in a list (read in the parking's session) into the combo and selects it.</summary>
+        private void Wybierz(ComboBoxEdit Lista, DevExpress.Xpo.XPBaseObject Wybrany)
+        {
+            if (Wybrany == null)
+                return;
+            object Obiekt = Parking.Session.GetObjectByKey(Wybrany.GetType(), Parking.Session.GetKeyValue(Wybrany));
+            if (!Lista.Properties.Items.Contains(Obiekt))
+                Lista.Properties.Items.Add(Obiekt);
+            Lista.SelectedItem = Obiekt;
         }
 
         /// <summary>
@@ -115,12 +134,21 @@ namespace Allemex.Oplaty
 
         private void Link_MiejscaKorzystania_OpenLink(Object sender, OpenLinkEventArgs e)
         {
-
+            // The list picks the focused place with its OK.
+            using (MiejsceKorzystania_Lista Okno = new MiejsceKorzystania_Lista())
+            {
+                Okno.ShowDialog(this);
+                Wybierz(cmbMiejsceKorzystania, Okno.WybraneMiejsce);
+            }
         }
 
         private void Link_OdbiornikiSciekow_OpenLink(Object sender, OpenLinkEventArgs e)
         {
-
+            using (Odbiornik_Sciekow_Lista Okno = new Odbiornik_Sciekow_Lista())
+            {
+                if (Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                    Wybierz(cmbOdbiornik, Okno.Odbiornik);
+            }
         }
 
         private void InitializeComponent()
@@ -136,6 +164,8 @@ namespace Allemex.Oplaty
             this.Pozwolenie_TerminObowiazywania = new DevExpress.XtraEditors.DateEdit();
             this.Link_MiejscaKorzystania = new DevExpress.XtraEditors.HyperLinkEdit { Text = "Miejsca korzystania" };
             this.Link_OdbiornikiSciekow = new DevExpress.XtraEditors.HyperLinkEdit { Text = "Odbiorniki ścieków" };
+            this.cmbMiejsceKorzystania = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbOdbiornik = new DevExpress.XtraEditors.ComboBoxEdit();
             this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton { Text = "OK", DialogResult = System.Windows.Forms.DialogResult.OK };
             this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton { Text = "Anuluj", DialogResult = System.Windows.Forms.DialogResult.Cancel };
             this.layoutControl1.AddItem("Nazwa", this.Nazwa);
@@ -146,7 +176,9 @@ namespace Allemex.Oplaty
             this.layoutControl1.AddItem("Organ wydający", this.Pozwolenie_OrganWydajacy);
             this.layoutControl1.AddItem("Data wydania", this.Pozwolenie_DataWydania);
             this.layoutControl1.AddItem("Termin obowiązywania", this.Pozwolenie_TerminObowiazywania);
+            this.layoutControl1.AddItem("Miejsce korzystania", this.cmbMiejsceKorzystania);
             this.layoutControl1.AddItem("", this.Link_MiejscaKorzystania);
+            this.layoutControl1.AddItem("Odbiornik ścieków", this.cmbOdbiornik);
             this.layoutControl1.AddItem("", this.Link_OdbiornikiSciekow);
             this.layoutControl1.AddItem("", this.Przycisk_OK);
             this.layoutControl1.AddItem("", this.Przycisk_Anuluj);

@@ -89,11 +89,11 @@ namespace Allemex.Odpady.Faktury
             WidokListy.CollapseAllDetails();
 
             Sesje.Dokumenty.BeginTransaction();
-            // Dropping the identity map makes Load re-read rows from the database instead of
+            // Dropping the identity map makes Reload re-read rows from the database instead of
             // reusing cached objects. Begin/EndDataUpdate keep the grid from redrawing row by row
             // during the load.
             WidokListy.BeginDataUpdate(); Dane.Session.DropIdentityMap();
-            Dane.Load();
+            Dane.Reload();
             WidokListy.EndDataUpdate();
             Sesje.Dokumenty.CommitTransaction();
 
@@ -115,15 +115,23 @@ namespace Allemex.Odpady.Faktury
 
         private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Formularze.OtworzFormularz(this.MdiParent, "FVAT_Wewnetrzna_Pozycja",
+            if (Formularze.OtworzFormularz(this.MdiParent, "FVAT_Wewnetrzna_Pozycja",
                 this.WidokListy.GetFocusedRow(), FormularzEdycyjny.Tryb.Modyfikuj, Sesje.Dokumenty).
-                ShowDialog(this);
+                ShowDialog(this) == DialogResult.OK)
+                PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Removes every selected row, not only the focused one.
-            WidokListy.DeleteSelectedRows();
+            // Deletes every selected invoice, not only the focused one, after one question.
+            List<FVAT_Wewnetrzna> Wybrane = new List<FVAT_Wewnetrzna>();
+            foreach (int I in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(I) is FVAT_Wewnetrzna zDokument)
+                    Wybrane.Add(zDokument);
+            if (Wybrane.Count == 0 || !Komunikaty.PytanieTakNie("Czy usunąć zaznaczone dokumenty?"))
+                return;
+            Dane.Session.Delete(Wybrane);
+            PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)

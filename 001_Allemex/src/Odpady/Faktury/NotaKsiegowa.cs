@@ -166,11 +166,15 @@ namespace Allemex.Odpady.Faktury
         }
 
         /// <summary>
-        /// Podglad selects preview instead of direct print; the list passes an empty UUID.
+        /// Podglad selects preview instead of direct print; the list passes an empty UUID. The
+        /// note is printed from the template NotaKsiegowa.repx of Sesje.Urzad.KatalogSzablonow.
         /// </summary>
         public void Drukuj(bool Podglad, string UUID)
         {
-
+            Allemex.Dodatki.KonfiguracjaRaportu Ustawienia = new Allemex.Dodatki.KonfiguracjaRaportu();
+            Ustawienia.PlikSzablonu = System.IO.Path.Combine(Sesje.Urzad.KatalogSzablonow, "NotaKsiegowa.repx");
+            Ustawienia.Podglad = Podglad;
+            Drukowanie.Drukuj(Ustawienia, new System.Collections.Generic.List<object> { this });
         }
     }
 }

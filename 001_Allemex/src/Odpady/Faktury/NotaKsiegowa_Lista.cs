@@ -451,6 +451,8 @@ namespace Allemex.Odpady.Faktury
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // The notes are read again, so those saved by the editor show.
+            Dane.Reload();
             WidokListy.RefreshData();
         }
 
@@ -464,6 +466,7 @@ namespace Allemex.Odpady.Faktury
             {
                 // Refreshing can move focus, so the focused handle is saved and restored.
                 int tmpPozycja = WidokListy.FocusedRowHandle;
+                Dane.Reload();
                 WidokListy.RefreshData();
                 WidokListy.FocusedRowHandle = tmpPozycja;
             }

@@ -91,12 +91,10 @@ namespace Allemex.Odpady.Faktury
             return this.Nazwa;
         }
 
-        /// <summary>
-        /// Currently returns null, so callers must handle a missing list.
-        /// </summary>
+        /// <summary>The stored series of the notes, read in Sesja.</summary>
         public static XPCollection<NotaKsiegowa_SeriaNumeracji> GenerujListe(Session Sesja)
         {
-            return null;
+            return new XPCollection<NotaKsiegowa_SeriaNumeracji>(Sesja);
         }
 
         // Metoda wyróżniająca na podanej liście wartość przekazana w parametrze xSeria

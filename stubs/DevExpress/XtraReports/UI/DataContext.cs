@@ -120,15 +120,15 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    /// <summary>Evaluates the simple expressions the report bindings hold: a field or parameter ("[Field]", "?Param", "[Parameters.Param]"), a string literal, or several joined by "+".</summary>
+    /// <summary>Evaluates the simple expressions the report bindings hold: a field or parameter ("[Field]", "?Param", "[Parameters.Param]"), a string literal, FormatString('format', args...), or several joined by "+".</summary>
     internal static class ExpressionEvaluator
     {
         public static bool TryEvaluate(string expression, DataContext data, out object value)
         {
             value = null;
             if (string.IsNullOrWhiteSpace(expression)) return false;
-            var parts = expression.Split('+');
-            if (parts.Length > 1)
+            var parts = Split(expression, '+');
+            if (parts.Count > 1)
             {
                 var sb = new System.Text.StringBuilder();
                 foreach (var part in parts)
@@ -141,6 +141,20 @@ namespace DevExpress.XtraReports.UI
                 return true;
             }
             var e = expression.Trim();
+            if (e.StartsWith("FormatString(", StringComparison.OrdinalIgnoreCase) && e.EndsWith(")"))
+            {
+                // As the library does: String.Format of the first argument with the others, in the current culture.
+                var args = new List<object>();
+                foreach (var a in Split(e.Substring(13, e.Length - 14), ','))
+                {
+                    object v;
+                    if (!TryEvaluate(a, data, out v)) return false;
+                    args.Add(v);
+                }
+                if (args.Count == 0) return false;
+                value = string.Format(System.Globalization.CultureInfo.CurrentCulture, Convert.ToString(args[0]), args.Skip(1).ToArray());
+                return true;
+            }
             if (e.Length >= 2 && e[0] == '\'' && e[e.Length - 1] == '\'') { value = e.Substring(1, e.Length - 2).Replace("''", "'"); return true; }
             if (e.StartsWith("?")) { value = data.Report?.Parameters.Find(e.Substring(1))?.Value; return true; }
             if (e.StartsWith("[") && e.EndsWith("]"))
@@ -151,6 +165,25 @@ namespace DevExpress.XtraReports.UI
                 return true;
             }
             return false;
+        }
+
+        /// <summary>The parts of an expression between the separators outside string literals, brackets and parentheses.</summary>
+        private static List<string> Split(string expression, char separator)
+        {
+            var parts = new List<string>();
+            int depth = 0, start = 0;
+            bool quoted = false;
+            for (int i = 0; i < expression.Length; i++)
+            {
+                var c = expression[i];
+                if (c == '\'') quoted = !quoted;
+                else if (quoted) continue;
+                else if (c == '(' || c == '[') depth++;
+                else if (c == ')' || c == ']') depth--;
+                else if (c == separator && depth == 0) { parts.Add(expression.Substring(start, i - start)); start = i + 1; }
+            }
+            parts.Add(expression.Substring(start));
+            return parts;
         }
     }
 }

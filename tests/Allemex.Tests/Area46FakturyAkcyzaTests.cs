@@ -1,0 +1,144 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Akcyza;
+using Allemex.Kontrahenci;
+using Allemex.Odpady.Faktury;
+using Allemex.Oplaty;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Invoices, fees and excise (issue 46), run as the program reaches them: the main window's item
+    /// opens the list over a store of its own.
+    /// </summary>
+    public class Area46FakturyAkcyzaTests : KeepsXpoDefaults
+    {
+        /// <summary>The text of the print preview the action shows.</summary>
+        internal static string Podglad(Action akcja)
+        {
+            string tekst = null;
+            using (Gdy<Form>(f => { tekst = f.Controls[0].Text; f.Close(); }))
+                akcja();
+            return tekst;
+        }
+
+        static void Zaznacz(GridView widok, int wiersz)
+        {
+            widok.ClearSelection();
+            widok.FocusedRowHandle = wiersz;
+            widok.SelectRow(wiersz);
+        }
+
+        [Fact]
+        public void InternalInvoiceListShowsAModifiedInvoiceAndDeletesTheSelectedOneAfterAQuestion()
+        {
+            NaSesji(sesja =>
+            {
+                var inna = new Session(sesja.DataLayer);
+                new FVAT_Wewnetrzna(inna) { Numer = "FW/1", NumerFVAT = "FV 1" }.Save();
+                new FVAT_Wewnetrzna(inna) { Numer = "FW/2", NumerFVAT = "FV 2" }.Save();
+                ReachdodTests.ZMenu<FVAT_Wewnetrzna_Lista>("MenuFaktury_FVATWewnetrzna_ItemClick", lista =>
+                {
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Obsluz(lista, "PrzyciskOdswiez_ItemClick");
+                    var zmieniana = new XPCollection<FVAT_Wewnetrzna>(inna).Single(f => f.Numer == "FW/1");
+                    zmieniana.NumerFVAT = "FV 9";
+                    zmieniana.Save();
+                    Obsluz(lista, "PrzyciskOdswiez_ItemClick");
+                    Assert.Contains("FV 9", Enumerable.Range(0, widok.RowCount).Select(i => ((FVAT_Wewnetrzna)widok.GetRow(i)).NumerFVAT));
+
+                    Zaznacz(widok, Enumerable.Range(0, widok.RowCount).Single(i => ((FVAT_Wewnetrzna)widok.GetRow(i)).Numer == "FW/2"));
+                    using (ReachdodTests.Tak())
+                        Obsluz(lista, "PrzyciskUsun_ItemClick");
+                    Assert.Equal(1, widok.RowCount);
+                });
+                Assert.Equal("FW/1", new XPCollection<FVAT_Wewnetrzna>(new Session(sesja.DataLayer)).Single().Numer);
+            });
+        }
+
+        [Fact]
+        public void NotesListShowsANewNoteAtOnceAndPreviewsIt()
+        {
+            NaSesji(sesja =>
+            {
+                new xKontrahent(new Session(sesja.DataLayer)) { Nazwa = "Firma Alfa" }.Save();
+                ReachdodTests.ZMenu<NotaKsiegowa_Lista>("MenuFaktury_NotaKsiegowa_ItemClick", lista =>
+                {
+                    using (Gdy<NotaKsiegowa_Edycja>(okno =>
+                    {
+                        var kontrahent = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "Kontrahent");
+                        kontrahent.SelectedIndex = 0;
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "NK/1/2026";
+                        Field<DevExpress.XtraEditors.CalcEdit>(okno, "Wartosc").Value = 150;
+                        Obsluz(okno, "Przycisk_Zapisz_Click");
+                    }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Zaznacz(widok, 0);
+                    var tekst = Podglad(() => Obsluz(lista, "MenuDrukuj_Podglad_ItemClick"));
+                    Assert.Contains("Nota księgowa nr NK/1/2026", tekst);
+                    Assert.Contains("Wartość: 150", tekst);
+                });
+            });
+        }
+
+        [Fact]
+        public void DeliveryListFullTemplatePreviewPrintsEachDocumentWithItsDate()
+        {
+            NaSesji(sesja =>
+            {
+                new DokumentDostawy(new Session(sesja.DataLayer)) { Numer = "DD/1", DataWystawienia = new DateTime(2026, 5, 4), Odbior_Miasto = "Nysa", Odbior_KodPocztowy = "48-300" }.Save();
+                ReachdodTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
+                {
+                    var tekst = Podglad(() => Obsluz(lista, "MenuDrukuj_SzablonPelny_Podglad_ItemClick"));
+                    Assert.Contains("DD/1  " + new DateTime(2026, 5, 4).ToString("d") + "  48-300 Nysa", tekst);
+                });
+            });
+        }
+
+        [Fact]
+        public void ParkingWindowPicksItsPlaceAndReceiverThroughTheLinks()
+        {
+            NaSesji(sesja =>
+            {
+                var inna = new Session(sesja.DataLayer);
+                new MiejsceKorzystania(inna) { Nazwa = "Zaklad Lodz" }.Save();
+                new Scieki_Odbiornik(inna) { Nazwa = "Szambo S1" }.Save();
+                ReachdodTests.ZMenu<WodyOpadowe_Parking_Lista>("MenuOplaty_WodyOpadowe_ItemClick", lista =>
+                {
+                    using (Gdy<WodyOpadowe_Parking_Okno>(okno =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Nazwa").Text = "Parking P1";
+                        using (Gdy<MiejsceKorzystania_Lista>(l => Field<DevExpress.XtraEditors.SimpleButton>(l, "Przycisk_OK").PerformClick()))
+                            Obsluz(okno, "Link_MiejscaKorzystania_OpenLink");
+                        using (Gdy<Odbiornik_Sciekow_Lista>(l => Field<DevExpress.XtraEditors.SimpleButton>(l, "Przycisk_OK").PerformClick()))
+                            Obsluz(okno, "Link_OdbiornikiSciekow_OpenLink");
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                });
+                var parking = new XPCollection<WodyOpadowe_Parking>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(("Zaklad Lodz", "Szambo S1"), (parking.Miejsce?.Nazwa, parking.Odbiornik?.Nazwa));
+            });
+        }
+
+        [Fact]
+        public void FeeVehiclesAnulujClosesTheList()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var lista = new ListaPojazdow();
+                lista.Show();
+                Field<DevExpress.XtraEditors.SimpleButton>(lista, "PrzyciskAnuluj").PerformClick();
+                Assert.True(lista.IsDisposed);
+            }));
+        }
+    }
+}
