@@ -192,6 +192,24 @@ namespace Allemex.Kasa
             get { return fKolejnyNumer; }
             set { SetPropertyValue("KolejnyNumer", ref fKolejnyNumer, value); }
         }
+
+        /// <summary>
+        /// Gives the voucher the next number of its register, kind (KP a payment in, KW a payment
+        /// out) and year of issue: KP/0001/2024, counted apart for each, as the vouchers are
+        /// (Narzedzia.Numeruj). Without a register the number stays empty.
+        /// </summary>
+        public void NadajNumer()
+        {
+            if (Kasa == null)
+            {
+                Numer = "";
+                return;
+            }
+            int Rok = DataWystawienia.Year;
+            var Wpisy = new XPCollection<DokumentKasowy>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("Kasa = ? And TypWpisu = ?", Kasa, TypWpisu));
+            KolejnyNumer = Wpisy.Where(d => d != this && d.DataWystawienia.Year == Rok).Select(d => d.KolejnyNumer).DefaultIfEmpty(0).Max() + 1;
+            Numer = (TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWplata ? "KP/" : "KW/") + KolejnyNumer.ToString("0000") + "/" + Rok;
+        }
         string fUUID_Oddzialu;
         [Size(50)]
         public string UUID_Oddzialu

@@ -86,21 +86,14 @@ namespace Allemex.Kasa
             cmbKasa.SelectedItem = Wybrany ?? cmbKasa.Properties.Items[0];
         }
 
-        /// <summary>
-        /// The next receipt number of the register in the year of issue: KP/0001/2024, counted
-        /// apart for each register and year, as the vouchers are (Narzedzia.Numeruj).
-        /// </summary>
+        /// <summary>The next receipt number of the register in the year of issue (DokumentKasowy.NadajNumer).</summary>
         private void NadajNumer()
         {
-            if (Kasa == null)
-            {
-                Numer.Text = "";
-                return;
-            }
-            int Rok = DataWystawienia.DateTime.Year;
-            var Wplaty = new XPCollection<DokumentKasowy>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("Kasa = ? And TypWpisu = ?", Kasa, (int)DokumentKasowyTypWpisuEnum.dktwWplata));
-            xModel.KolejnyNumer = Wplaty.Where(d => d != xModel && d.DataWystawienia.Year == Rok).Select(d => d.KolejnyNumer).DefaultIfEmpty(0).Max() + 1;
-            Numer.Text = "KP/" + xModel.KolejnyNumer.ToString("0000") + "/" + Rok;
+            xModel.Kasa = Kasa;
+            xModel.TypWpisu = (int)DokumentKasowyTypWpisuEnum.dktwWplata;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.NadajNumer();
+            Numer.Text = xModel.Numer;
         }
         #endregion
 

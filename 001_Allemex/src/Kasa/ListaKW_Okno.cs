@@ -30,8 +30,13 @@ namespace Allemex.Kasa
             InitializeComponent();
             }
 
+        /// <summary>Prints the focused voucher alone, through the voucher printout as WystawDokument saves it.</summary>
         private void MenuDrukuj_WybranyDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            DokumentKasowy Dokument = WidokListy.GetFocusedRow() as DokumentKasowy;
+            if (Dokument == null)
+                return;
+            new Allemex.Kasa.Raporty.Raport_KwitKasowy(new List<DokumentKasowy>() { Dokument }).ShowPreview();
             }
 
         /// <summary>
@@ -1027,6 +1032,7 @@ namespace Allemex.Kasa
         private DevExpress.XtraBars.BarButtonItem MenuUstawienia_Resetuj;
         private DevExpress.XtraGrid.Columns.GridColumn colUtworzyl;
         private DevExpress.XtraBars.BarSubItem MenuDrukuj_Wybrane;
+        private DevExpress.XtraBars.BarButtonItem MenuDrukuj_WybranyDokument;
         private DevExpress.XtraBars.BarSubItem MenuEksportuj_Lista;
         private DevExpress.XtraBars.BarButtonItem MenuEksportuj_RewizorGT;
         private DevExpress.XtraGrid.Columns.GridColumn colArchiwalny;
@@ -1075,6 +1081,7 @@ namespace Allemex.Kasa
             this.PrzyciskPodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
             this.MenuDrukuj_Wybrane = new DevExpress.XtraBars.BarSubItem();
             this.MenuRaport_ZarejestrujWybrany = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuDrukuj_WybranyDokument = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne = new DevExpress.XtraBars.BarSubItem();
             this.MenuSpecjalne_PrzepiszTytulem = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne_DokumentZrodlowy = new DevExpress.XtraBars.BarButtonItem();
@@ -1253,6 +1260,7 @@ namespace Allemex.Kasa
                 this.PrzyciskPodgladWydruku,
                 this.MenuDrukuj_Wybrane,
                 this.MenuRaport_ZarejestrujWybrany,
+                this.MenuDrukuj_WybranyDokument,
                 this.MenuSpecjalne,
                 this.MenuSpecjalne_PrzepiszTytulem,
                 this.MenuSpecjalne_DokumentZrodlowy,
@@ -1338,7 +1346,11 @@ namespace Allemex.Kasa
             this.MenuDrukuj_Wybrane.Caption = "Wybrane";
             this.MenuDrukuj_Wybrane.Name = "MenuDrukuj_Wybrane";
             this.MenuDrukuj_Wybrane.AddItems(new DevExpress.XtraBars.BarItem[] {
+                this.MenuDrukuj_WybranyDokument,
                 this.MenuRaport_ZarejestrujWybrany});
+            this.MenuDrukuj_WybranyDokument.Caption = "Wybrany dokument";
+            this.MenuDrukuj_WybranyDokument.Name = "MenuDrukuj_WybranyDokument";
+            this.MenuDrukuj_WybranyDokument.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDrukuj_WybranyDokument_ItemClick);
             this.MenuRaport_ZarejestrujWybrany.Caption = "Zarejestruj wybrany";
             this.MenuRaport_ZarejestrujWybrany.Name = "MenuRaport_ZarejestrujWybrany";
             this.MenuRaport_ZarejestrujWybrany.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuRaport_ZarejestrujWybrany_ItemClick);

@@ -172,13 +172,23 @@ namespace Allemex.Kasa.Raporty
             Widok.BestFitColumns();
         }
 
-        /// <summary>Opens a saved report file in the program the system gives its kind (or the one named).</summary>
+        /// <summary>
+        /// Opens a saved report file in the program the system gives its kind (or the one named).
+        /// Where the system has none, says where the file was saved and goes on.
+        /// </summary>
         public static void Uruchom_Przegladarke(string Sciezka, Allemex.Kasa.TypPliku Typ, string Program = "")
         {
-            if (string.IsNullOrEmpty(Program))
-                System.Diagnostics.Process.Start(Sciezka);
-            else
-                System.Diagnostics.Process.Start(Program, "\"" + Sciezka + "\"");
+            try
+            {
+                if (string.IsNullOrEmpty(Program))
+                    System.Diagnostics.Process.Start(Sciezka);
+                else
+                    System.Diagnostics.Process.Start(Program, "\"" + Sciezka + "\"");
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Zapisano plik " + Sciezka + ".\nBrak programu, który by go otworzył.", "Zapis dowodu", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+            }
         }
     }
 }
