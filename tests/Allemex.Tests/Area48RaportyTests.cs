@@ -55,5 +55,67 @@ namespace Allemex.Tests
                     Assert.True(okno.Visible);
             });
         }
+
+        [Fact]
+        public void MunicipalReportListsTheCommunesOfTheDictionaryAndItsButtonKeepsTheChosenOneAfterTheDictionary()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var nazwa in new[] { "Zielonka", "Albertowo" }) new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = nazwa }.Save();
+                ReachdodTests.ZMenu<Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno>("Przycisk_Sprawozdanie_Komunalne_2016_Okno_ItemClick", okno =>
+                {
+                    Application.DoEvents();
+                    var gminy = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbGmina");
+                    Assert.Equal(new[] { "Albertowo", "Zielonka" }, gminy.Properties.Items.Cast<Allemex.Dodatki.Slowniki.Gmina>().Select(g => g.Nazwa));
+                    gminy.SelectedIndex = 1;
+                    using (KontenerOknoTests.Gdy<Allemex.Dodatki.Slowniki.Gmina_Lista>(lista => lista.Close()))
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_ListaGmin_Click");
+                    Assert.Equal("Zielonka", (gminy.SelectedItem as Allemex.Dodatki.Slowniki.Gmina)?.Nazwa);
+                });
+            });
+        }
+
+        [Fact]
+        public void AnnualBdoReportModifiesTheCollectionRowOfAReportNotYetSaved()
+        {
+            NaSesji(sesja =>
+            {
+                var pz = new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = new DateTime(DateTime.Today.Year - 1, 5, 1) };
+                pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { KodOdpadu = "17 04 05", NazwaTowaru = "Złom", IloscTowaru = 1200m, Jednostka = "kg" });
+                pz.Save();
+                ReachdodTests.ZMenu<Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno>("MenuSprawozdania_BDO_ItemClick", okno =>
+                {
+                    KontenerOknoTests.Obsluz(okno, "Przycisk_UtworzSprawozdanie_Click");
+                    object edytowany = null;
+                    using (KontenerOknoTests.Gdy<Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_okno_Dzial_XII>(dialog => { edytowany = dialog.xModel; dialog.DialogResult = DialogResult.OK; }))
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Dzial_XII_Modyfikuj_Click");
+                    Assert.Same(okno.xModel.Dzial_XII.Single(), edytowany);
+                });
+            });
+        }
+
+        [Fact]
+        public void PzLinesWithTheirDocumentsListTheLinesOfThePeriod()
+        {
+            NaSesji(sesja =>
+            {
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Firma Alfa" };
+                foreach (var (data, ilosc) in new[] { (DateTime.Today, 1200m), (DateTime.Today.AddYears(-3), 300m) })
+                {
+                    var pz = new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = data, Numer = "PZ/" + ilosc, Kontrahent = kontrahent };
+                    pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { KodOdpadu = "17 04 05", NazwaTowaru = "Złom", IloscTowaru = ilosc });
+                    pz.Save();
+                }
+                OnSta(() =>
+                {
+                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty.Raport_PZOdpady_Pozycje_Dokumenty>())
+                    {
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal(("PZ/1200", 1200m), ((string)widok.GetRowCellValue(0, "Dokument.Numer"), (decimal)widok.GetRowCellValue(0, "IloscTowaru")));
+                    }
+                });
+            });
+        }
     }
 }

@@ -18,12 +18,13 @@ namespace Allemex.Odpady.Raporty
         public Raport_PZOdpady_Pozycje_Dokumenty()
         {
             InitializeComponent();
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
 {
     // The session is replaced before the dates are checked, so a rejected range still swaps it.
-    Dane.Session = Program.PolaczenieBazough.CreateUnitOfWork(true);
+    Dane.Session = new UnitOfWork();
 
     DateTime InicjalnaDataOd    =   ((DateTime)DataOd.EditValue).Date;
     DateTime InicjalnaDataDo    =   ((DateTime)DataDo.EditValue).Date;
@@ -38,9 +39,9 @@ namespace Allemex.Odpady.Raporty
         return;
     }
 
-            // Unlike the FPOM report, there is no product-kind filter: all non-cancelled delivery
-            // positions in range are listed.
-            Dane.Criteria = CriteriaOperator.Parse("[Dokument.DataWystawienia] >= ? AND [Dokument.DataWystawienia] <= ? AND [Dokument.Status] != 'Anulowany' AND [Dokument.RodzajDokumentu] = 'Dostawa'",
+            // Unlike the FPOM report, there is no product-kind filter: all PZ lines of documents
+            // issued in range are listed.
+            Dane.Criteria = CriteriaOperator.Parse("[Dokument.DataWystawienia] >= ? AND [Dokument.DataWystawienia] <= ?",
                                                    InicjalnaDataOd, InicjalnaDataDo);
 
     Dane.Reload();

@@ -129,17 +129,27 @@ namespace Allemex.Odpady.Komunalne.GUI
             // The Cancel button is lined up vertically with the Generate drop-down, which may sit
             // at a different Y after layout.
             PrzyciskAnuluj.Location = new System.Drawing.Point(PrzyciskAnuluj.Location.X, PrzyciskGenerujDrop.Location.Y);
-
+            cmbGmina.Properties.Items.AddRange(GenerujListeGmin(Baza.PobierzSesje()).ToArray());
         }
 
-        private List<string> GenerujListeGmin(Session Sesja)
+        /// <summary>The communes of the dictionary (Słowniki → Gminy), by name: the list the report's commune is picked from.</summary>
+        private List<Gmina> GenerujListeGmin(Session Sesja)
         {
-            return null;
+            return new XPQuery<Gmina>(Sesja).OrderBy(g => g.Nazwa).ToList();
         }
 
+        /// <summary>
+        /// Opens the commune dictionary, where communes are added or changed; the list is then read
+        /// again and keeps the commune chosen.
+        /// </summary>
         private void Przycisk_ListaGmin_Click(object sender, EventArgs e)
         {
-
+            using (Gmina_Lista Okno = new Gmina_Lista()) Okno.ShowDialog(this);
+            Gmina Wybrana = cmbGmina.SelectedItem as Gmina;
+            List<Gmina> Gminy = GenerujListeGmin(Baza.PobierzSesje());
+            cmbGmina.Properties.Items.Clear();
+            cmbGmina.Properties.Items.AddRange(Gminy.ToArray());
+            cmbGmina.SelectedItem = Gminy.Find(g => g.Id == Wybrana?.Id);
         }
 
         private void DodajPozycjeDzial5(

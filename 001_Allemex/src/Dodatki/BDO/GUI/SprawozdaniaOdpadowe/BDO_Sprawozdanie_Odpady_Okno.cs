@@ -501,7 +501,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Przycisk_Dzial_XI_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XI Dzial_XI = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XI>(this.Dzial_XI_WidokListy.GetFocusedRowCellValue("Id"));
+            BDO_Sprawozdanie_Odpady_Dzial_XI Dzial_XI = this.Dzial_XI_WidokListy.GetFocusedRow() as BDO_Sprawozdanie_Odpady_Dzial_XI;
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XI okno = new BDO_Sprawozdanie_Odpady_Okno_Dzial_XI(sesja) { xModel = Dzial_XI };
             if (okno.ShowDialog() == DialogResult.OK) Dzial_XI.Save();
         }
@@ -577,9 +577,12 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             BDO_Sprawozdanie_Odpady_Okno_Dzial_XII.Nowy(this);
         }
 
+        /// <summary>
+        /// Edits the focused row itself: the rows Utwórz sprawozdanie makes are not saved yet (Id 0).
+        /// </summary>
         private void Przycisk_Dzial_XII_Modyfikuj_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XII Dzial_XII = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XII>(this.Dzial_XII_WidokListy.GetFocusedRowCellValue("Id"));
+            BDO_Sprawozdanie_Odpady_Dzial_XII Dzial_XII = this.Dzial_XII_WidokListy.GetFocusedRow() as BDO_Sprawozdanie_Odpady_Dzial_XII;
             BDO_Sprawozdanie_Odpady_okno_Dzial_XII okno = new BDO_Sprawozdanie_Odpady_okno_Dzial_XII(sesja) { xModel = Dzial_XII };
             if (okno.ShowDialog() == DialogResult.OK) Dzial_XII.Save();
         }
@@ -931,7 +934,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         private void Przycisk_Dzial_XI_Usun_Click(object sender, EventArgs e)
         {
-            BDO_Sprawozdanie_Odpady_Dzial_XI Dzial_XI = sesja.GetObjectByKey<BDO_Sprawozdanie_Odpady_Dzial_XI>(this.Dzial_XI_WidokListy.GetFocusedRowCellValue("Id"));
+            BDO_Sprawozdanie_Odpady_Dzial_XI Dzial_XI = this.Dzial_XI_WidokListy.GetFocusedRow() as BDO_Sprawozdanie_Odpady_Dzial_XI;
             if (dsMessageBox.Show("Czy jesteś pewien, żeby usunąć wybrany wpis?", "Usuń wpis", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 Dzial_XI.Delete();
         }
