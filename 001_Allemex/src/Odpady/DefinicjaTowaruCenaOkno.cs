@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 namespace Allemex.Odpady {
     /// <summary>
     /// Dialog for entering the name and price of an extra product price. The Cancel button closes
-    /// it with DialogResult.Cancel; the OK button sets no DialogResult of its own.
+    /// it with DialogResult.Cancel; the OK button saves the line and closes it with OK.
     /// </summary>
     public class DefinicjaTowaruCenaOkno : DevExpress.XtraEditors.XtraForm {
         Towar_CenaDodatkowa nnf;
@@ -36,9 +36,21 @@ namespace Allemex.Odpady {
         }
 
         private void DefinicjaTowaruCenaOkno_Load(object sender, EventArgs e) {
+            if (nnf == null) return;
+            nazwa.Text = nnf.Nazwa;
+            cena.Value = nnf.Cena;
         }
 
+        /// <summary>
+        /// Writes the name and price into the price line and saves it, as the contractor price
+        /// window does.
+        /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e) {
+            nnf.Nazwa = nazwa.Text;
+            nnf.Cena = cena.Value;
+            nnf.Save();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         /// <summary>

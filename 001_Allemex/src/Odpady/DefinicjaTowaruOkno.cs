@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using Allemex.Dodatki;
@@ -335,9 +336,35 @@ namespace Allemex.Odpady
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem96;
 
 
+        public DefinicjaTowaruOkno()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Writes the editors into the goods and saves them; the price and code lines were saved
+        /// by their own buttons.
+        /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-          
+            model.NazwaTowaru = NazwaTowaru.Text;
+            model.KodTowaru = kod_towaru.Text;
+            model.KodPKWIU = kod_pkwiu.Text;
+            model.Grupa = grupa.Text;
+            model.KodOdpadu = KodOdpadu.Text;
+            model.RodzajOdpadu = RodzajOdpadu.Text;
+            model.Jednostka = Jednostka.Text;
+            model.NazwaStawkiVAT = NazwaStawkiVAT.Text;
+            model.WartoscStawkiVAT = WartoscStawkiVAT.Value;
+            model.CenaNetto = CenaNetto.Value;
+            model.CenaSprzedazy = CenaSprzedazy.Value;
+            model.CenaSprzedazy_Brutto = CenaSprzedazy_Brutto.Value;
+            model.KodKreskowy = KodKreskowy.Text;
+            model.Nieaktywny = Nieaktywny.Checked;
+            if (GrupaKosztow_Info.Tag is GrupaKosztow wybrana) model.GrupaKosztow = wybrana;
+            model.Save();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         /// <summary>
@@ -351,7 +378,30 @@ namespace Allemex.Odpady
 
         private void DefinicjaTowaruOkno_Load(object sender, EventArgs e)
         {
-            
+            if (model == null) return;
+            this.Text = "Towar: " + model.NazwaTowaru;
+            foreach (Allemex.Dodatki.Slownik_Jednostka j in Allemex.Dodatki.Slownik_Jednostka.GenerujListe(model.Session))
+                Jednostka.Properties.Items.Add(j.Nazwa);
+            foreach (Allemex.Dodatki.StawkaVAT v in new XPCollection<Allemex.Dodatki.StawkaVAT>(model.Session))
+                NazwaStawkiVAT.Properties.Items.Add(v.Nazwa);
+            NazwaTowaru.Text = StaraNazwaTowaru = model.NazwaTowaru;
+            kod_towaru.Text = model.KodTowaru;
+            kod_pkwiu.Text = model.KodPKWIU;
+            grupa.Text = model.Grupa;
+            KodOdpadu.Text = StaryKodOdpadu = model.KodOdpadu;
+            RodzajOdpadu.Text = StaryRodzajOdpadu = model.RodzajOdpadu;
+            Jednostka.Text = model.Jednostka;
+            NazwaStawkiVAT.Text = model.NazwaStawkiVAT;
+            WartoscStawkiVAT.Value = model.WartoscStawkiVAT;
+            CenaNetto.Value = model.CenaNetto;
+            CenaSprzedazy.Value = model.CenaSprzedazy;
+            CenaSprzedazy_Brutto.Value = model.CenaSprzedazy_Brutto;
+            KodKreskowy.Text = model.KodKreskowy;
+            GrupaKosztow_Info.Text = model.GrupaKosztow?.Info;
+            Nieaktywny.Checked = model.Nieaktywny;
+            Lista.DataSource = model.CenyDodatkowe;
+            Lista_CenyKontrahentow.DataSource = model.CenyKontrahentow;
+            Lista_KodyOdpadow.DataSource = model.KodyOdpadow;
         }
 
         /// <summary>
@@ -371,17 +421,29 @@ namespace Allemex.Odpady
 
         private void PrzyciskDodajCene_Click(object sender, EventArgs e)
         {
-            
+            EdytujCene(new Towar_CenaDodatkowa(model.Session) { Towar = model });
         }
 
         private void PrzyciskModyfikujCene_Click(object sender, EventArgs e)
         {
-            
+            if (WidokListy.GetFocusedRow() is Towar_CenaDodatkowa cena) EdytujCene(cena);
         }
 
         private void PrzyciskUsunCene_Click(object sender, EventArgs e)
         {
-           
+            if (!(WidokListy.GetFocusedRow() is Towar_CenaDodatkowa cena)) return;
+            model.CenyDodatkowe.Remove(cena);
+            cena.Delete();
+            Lista.RefreshDataSource();
+        }
+
+        /// <summary>Edits an extra price in its window; a new one joins the goods' list on OK.</summary>
+        private void EdytujCene(Towar_CenaDodatkowa cena)
+        {
+            using (var okno = new DefinicjaTowaruCenaOkno { DefinicjaCeny = cena })
+                if (okno.ShowDialog(this) == DialogResult.OK && !model.CenyDodatkowe.Contains(cena))
+                    model.CenyDodatkowe.Add(cena);
+            Lista.RefreshDataSource();
         }
 
         private void CenaNettoIlosc_Click(object sender, EventArgs e)
@@ -392,13 +454,34 @@ namespace Allemex.Odpady
 
 
         private void Przycisk_DodajCeneKontrahenta_Click(object sender, EventArgs e)
-        { }
+        {
+            EdytujCeneKontrahenta(new Towar_CenaKontrahenta(model.Session) { Jednostka = model.Jednostka, DataPobrania = DateTime.Now });
+        }
 
         private void Przycisk_ModyfikujCeneKontrahenta_Click(object sender, EventArgs e)
-        { }
+        {
+            if (WidokListy_CenyKontrahentow.GetFocusedRow() is Towar_CenaKontrahenta cena) EdytujCeneKontrahenta(cena);
+        }
 
         private void Przycisk_UsunCeneKontrahenta_Click(object sender, EventArgs e)
-        { }
+        {
+            if (!(WidokListy_CenyKontrahentow.GetFocusedRow() is Towar_CenaKontrahenta cena)) return;
+            model.CenyKontrahentow.Remove(cena);
+            cena.Delete();
+            Lista_CenyKontrahentow.RefreshDataSource();
+        }
+
+        /// <summary>Edits a contractor's price in its window; a new one joins the goods' list on OK.</summary>
+        private void EdytujCeneKontrahenta(Towar_CenaKontrahenta cena)
+        {
+            using (var okno = new DefinicjaTowaru_CenaKontrahenta_Okno { CenaKontrahenta = cena })
+                if (okno.ShowDialog(this) == DialogResult.OK && !model.CenyKontrahentow.Contains(cena))
+                {
+                    model.CenyKontrahentow.Add(cena);
+                    cena.Save();
+                }
+            Lista_CenyKontrahentow.RefreshDataSource();
+        }
 
         /// <summary>
         /// A HyperLinkEdit tries to open its own value as a link after OpenLink unless e.Handled is
@@ -406,7 +489,18 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_WybierzKodOdpadu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            
+            e.Handled = true;
+            xKodOdpadu kod = WybierzKodOdpadu();
+            if (kod == null) return;
+            KodOdpadu.Text = kod.Kod;
+            RodzajOdpadu.Text = kod.Rodzaj;
+        }
+
+        /// <summary>The code the user picks in the waste catalogue (null when cancelled).</summary>
+        private xKodOdpadu WybierzKodOdpadu()
+        {
+            using (var katalog = new KatalogOdpadow_Okno())
+                return katalog.ShowDialog(this) == DialogResult.OK ? katalog.xModel : null;
         }
 
         private void Przycisk_Dodaj_Odpad_Click(object sender, EventArgs e)
@@ -419,7 +513,11 @@ namespace Allemex.Odpady
         { }
 
         private void NazwaStawkiVAT_SelectedIndexChanged(object sender, EventArgs e)
-        { }
+        {
+            var stawka = new XPCollection<Allemex.Dodatki.StawkaVAT>(model.Session, new DevExpress.Data.Filtering.BinaryOperator("Nazwa", NazwaStawkiVAT.Text)).FirstOrDefault();
+            if (stawka != null) WartoscStawkiVAT.Value = stawka.Wartosc;
+            CenaSprzedazy_EditValueChanged(sender, e);
+        }
 
         private void KodCN_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -433,8 +531,14 @@ namespace Allemex.Odpady
         /// </summary>
         private void CenaSprzedazy_EditValueChanged(object sender, EventArgs e)
         {
-            
+            if (przeliczanieCen) return;
+            przeliczanieCen = true;
+            CenaSprzedazy_Brutto.Value = Math.Round(CenaSprzedazy.Value * (100 + WartoscStawkiVAT.Value) / 100, 2);
+            przeliczanieCen = false;
         }
+
+        /// <summary>Set while one sale price writes the other, so the two handlers don't call each other back.</summary>
+        private bool przeliczanieCen;
 
         /// <summary>
         /// Same rule as the net price handler: writing CenaSprzedazy from here raises its
@@ -442,7 +546,10 @@ namespace Allemex.Odpady
         /// </summary>
         private void CenaSprzedazy_Brutto_EditValueChanged(object sender, EventArgs e)
         {
-            
+            if (przeliczanieCen) return;
+            przeliczanieCen = true;
+            CenaSprzedazy.Value = Math.Round(CenaSprzedazy_Brutto.Value * 100 / (100 + WartoscStawkiVAT.Value), 2);
+            przeliczanieCen = false;
         }
 
         private void CenaSprzedazy_Enter(object sender, EventArgs e)
@@ -462,17 +569,26 @@ namespace Allemex.Odpady
 
         private void Grupa_Wybierz_Click(object sender, EventArgs e)
         {
-           
+            GrupaTowaru wybrana = null;
+            grupa.Text = Convert.ToString(Obsluga.WyborSlownika(typeof(GrupaTowaru), grupa.Text, ref wybrana, null, null, "Nazwa"));
         }
 
         private void Przycisk_KodyOdpadow_Dodaj_Click(object sender, EventArgs e)
         {
-           
+            xKodOdpadu kod = WybierzKodOdpadu();
+            if (kod == null) return;
+            var linia = new Towar_KodOdpadu(model.Session) { KodOdpadu = kod.Kod, RodzajOdpadu = kod.Rodzaj };
+            model.KodyOdpadow.Add(linia);
+            linia.Save();
+            Lista_KodyOdpadow.RefreshDataSource();
         }
 
         private void Przycisk_KodyOdpadow_Usun_Click(object sender, EventArgs e)
         {
-           
+            if (!(WidokListy_KodyOdpadow.GetFocusedRow() is Towar_KodOdpadu linia)) return;
+            model.KodyOdpadow.Remove(linia);
+            linia.Delete();
+            Lista_KodyOdpadow.RefreshDataSource();
         }
 
         /// <summary>
@@ -481,7 +597,13 @@ namespace Allemex.Odpady
         /// </summary>
         private void KodKreskowy_Generuj_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            
+            e.Handled = true;
+            // An in-store EAN-13: prefix 20, the goods' id in ten digits, then the check digit.
+            string kod = "20" + model.Id.ToString("D10");
+            int suma = 0;
+            for (int i = 0; i < 12; i++)
+                suma += (kod[i] - '0') * (i % 2 == 0 ? 1 : 3);
+            KodKreskowy.Text = kod + (10 - suma % 10) % 10;
         }
 
         /// <summary>
@@ -489,7 +611,195 @@ namespace Allemex.Odpady
         /// also tries to open its value as a link.
         /// </summary>
         private void GrupaKosztow_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
-        { }
+        {
+            e.Handled = true;
+            var wybrana = xGrupaKosztow.WybierzGrupeKosztow(model.Session);
+            if (wybrana == null) return;
+            GrupaKosztow_Info.Tag = wybrana;
+            GrupaKosztow_Info.Text = wybrana.Info;
+        }
+
+        /// <summary>
+        /// Adds a control with its caption to the left of it.
+        /// </summary>
+        private void Pole(string Etykieta, Control Kontrolka, int X, int Y, int Szerokosc)
+        {
+            this.Controls.Add(new LabelControl { Text = Etykieta, Location = new System.Drawing.Point(X, Y + 3), AutoSize = true });
+            Kontrolka.Location = new System.Drawing.Point(X + 118, Y);
+            Kontrolka.Size = new System.Drawing.Size(Szerokosc, 20);
+            this.Controls.Add(Kontrolka);
+        }
+
+        /// <summary>
+        /// Places a grid with its caption above it and its buttons below it.
+        /// </summary>
+        private void Siatka(string Etykieta, DevExpress.XtraGrid.GridControl Siatka, DevExpress.XtraGrid.Views.Grid.GridView Widok, int Y, params SimpleButton[] Przyciski)
+        {
+            this.Controls.Add(new LabelControl { Text = Etykieta, Location = new System.Drawing.Point(470, Y), AutoSize = true });
+            Siatka.MainView = Widok;
+            Widok.GridControl = Siatka;
+            Siatka.Location = new System.Drawing.Point(470, Y + 18);
+            Siatka.Size = new System.Drawing.Size(300, 100);
+            this.Controls.Add(Siatka);
+            for (int i = 0; i < Przyciski.Length; i++)
+            {
+                Przyciski[i].Location = new System.Drawing.Point(470 + 100 * i, Y + 122);
+                Przyciski[i].Size = new System.Drawing.Size(95, 23);
+                this.Controls.Add(Przyciski[i]);
+            }
+        }
+
+        private static DevExpress.XtraGrid.Columns.GridColumn Kolumna(DevExpress.XtraGrid.Views.Grid.GridView Widok, DevExpress.XtraGrid.Columns.GridColumn Kolumna, string Pole, string Naglowek)
+        {
+            Kolumna.FieldName = Pole;
+            Kolumna.Caption = Naglowek;
+            Kolumna.Visible = true;
+            Widok.Columns.Add(Kolumna);
+            return Kolumna;
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.NazwaTowaru = new DevExpress.XtraEditors.TextEdit();
+            this.kod_towaru = new DevExpress.XtraEditors.TextEdit();
+            this.kod_pkwiu = new DevExpress.XtraEditors.TextEdit();
+            this.grupa = new DevExpress.XtraEditors.TextEdit();
+            this.Grupa_Wybierz = new DevExpress.XtraEditors.SimpleButton();
+            this.KodOdpadu = new DevExpress.XtraEditors.TextEdit();
+            this.Link_WybierzKodOdpadu = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.RodzajOdpadu = new DevExpress.XtraEditors.MemoEdit();
+            this.Jednostka = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.NazwaStawkiVAT = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.WartoscStawkiVAT = new DevExpress.XtraEditors.CalcEdit();
+            this.CenaNetto = new DevExpress.XtraEditors.CalcEdit();
+            this.CenaSprzedazy = new DevExpress.XtraEditors.CalcEdit();
+            this.CenaSprzedazy_Brutto = new DevExpress.XtraEditors.CalcEdit();
+            this.KodKreskowy = new DevExpress.XtraEditors.TextEdit();
+            this.KodKreskowy_Generuj = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.GrupaKosztow_Info = new DevExpress.XtraEditors.TextEdit();
+            this.GrupaKosztow_Wybierz = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.Nieaktywny = new DevExpress.XtraEditors.CheckEdit();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.DeficjaTowaru_ListaCen_KolumnaNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.DeficjaTowaru_ListaCen_KolumnaCena = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.PrzyciskDodajCene = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskModyfikujCene = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskUsunCene = new DevExpress.XtraEditors.SimpleButton();
+            this.Lista_CenyKontrahentow = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy_CenyKontrahentow = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Przycisk_DodajCeneKontrahenta = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_ModyfikujCeneKontrahenta = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_UsunCeneKontrahenta = new DevExpress.XtraEditors.SimpleButton();
+            this.Lista_KodyOdpadow = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy_KodyOdpadow = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRodzaj = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Przycisk_KodyOdpadow_Dodaj = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_KodyOdpadow_Usun = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.SuspendLayout();
+            Pole("Nazwa towaru", this.NazwaTowaru, 12, 12, 320);
+            Pole("Kod towaru", this.kod_towaru, 12, 38, 150);
+            Pole("PKWiU", this.kod_pkwiu, 12, 64, 150);
+            Pole("Grupa", this.grupa, 12, 90, 240);
+            this.Grupa_Wybierz.Text = "...";
+            this.Grupa_Wybierz.Location = new System.Drawing.Point(376, 89);
+            this.Grupa_Wybierz.Size = new System.Drawing.Size(30, 22);
+            this.Grupa_Wybierz.Click += new System.EventHandler(this.Grupa_Wybierz_Click);
+            this.Controls.Add(this.Grupa_Wybierz);
+            Pole("Kod odpadu", this.KodOdpadu, 12, 116, 100);
+            this.Link_WybierzKodOdpadu.EditValue = "Wybierz";
+            this.Link_WybierzKodOdpadu.Location = new System.Drawing.Point(236, 116);
+            this.Link_WybierzKodOdpadu.Size = new System.Drawing.Size(70, 20);
+            this.Link_WybierzKodOdpadu.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKodOdpadu_OpenLink);
+            this.Controls.Add(this.Link_WybierzKodOdpadu);
+            Pole("Rodzaj odpadu", this.RodzajOdpadu, 12, 142, 320);
+            this.RodzajOdpadu.Height = 44;
+            Pole("Jednostka", this.Jednostka, 12, 194, 100);
+            Pole("Stawka VAT", this.NazwaStawkiVAT, 12, 220, 100);
+            this.NazwaStawkiVAT.SelectedIndexChanged += new System.EventHandler(this.NazwaStawkiVAT_SelectedIndexChanged);
+            this.WartoscStawkiVAT.Location = new System.Drawing.Point(236, 220);
+            this.WartoscStawkiVAT.Size = new System.Drawing.Size(60, 20);
+            this.WartoscStawkiVAT.Properties.ReadOnly = true;
+            this.Controls.Add(this.WartoscStawkiVAT);
+            Pole("Cena zakupu netto", this.CenaNetto, 12, 246, 100);
+            Pole("Cena sprzedaży", this.CenaSprzedazy, 12, 272, 100);
+            this.CenaSprzedazy.EditValueChanged += new System.EventHandler(this.CenaSprzedazy_EditValueChanged);
+            Pole("brutto", this.CenaSprzedazy_Brutto, 236, 272, 80);
+            this.CenaSprzedazy_Brutto.Location = new System.Drawing.Point(290, 272);
+            this.CenaSprzedazy_Brutto.EditValueChanged += new System.EventHandler(this.CenaSprzedazy_Brutto_EditValueChanged);
+            Pole("Kod kreskowy", this.KodKreskowy, 12, 298, 150);
+            this.KodKreskowy_Generuj.EditValue = "Generuj";
+            this.KodKreskowy_Generuj.Location = new System.Drawing.Point(286, 298);
+            this.KodKreskowy_Generuj.Size = new System.Drawing.Size(70, 20);
+            this.KodKreskowy_Generuj.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.KodKreskowy_Generuj_OpenLink);
+            this.Controls.Add(this.KodKreskowy_Generuj);
+            Pole("Grupa kosztów", this.GrupaKosztow_Info, 12, 324, 200);
+            this.GrupaKosztow_Info.Properties.ReadOnly = true;
+            this.GrupaKosztow_Wybierz.EditValue = "Wybierz";
+            this.GrupaKosztow_Wybierz.Location = new System.Drawing.Point(336, 324);
+            this.GrupaKosztow_Wybierz.Size = new System.Drawing.Size(70, 20);
+            this.GrupaKosztow_Wybierz.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.GrupaKosztow_Wybierz_OpenLink);
+            this.Controls.Add(this.GrupaKosztow_Wybierz);
+            this.Nieaktywny.Properties.Caption = "Nieaktywny";
+            this.Nieaktywny.Location = new System.Drawing.Point(130, 352);
+            this.Nieaktywny.Size = new System.Drawing.Size(150, 20);
+            this.Controls.Add(this.Nieaktywny);
+            Kolumna(this.WidokListy, this.DeficjaTowaru_ListaCen_KolumnaNazwa, "Nazwa", "Nazwa");
+            Kolumna(this.WidokListy, this.DeficjaTowaru_ListaCen_KolumnaCena, "Cena", "Cena");
+            this.PrzyciskDodajCene.Text = "Dodaj";
+            this.PrzyciskDodajCene.Click += new System.EventHandler(this.PrzyciskDodajCene_Click);
+            this.PrzyciskModyfikujCene.Text = "Modyfikuj";
+            this.PrzyciskModyfikujCene.Click += new System.EventHandler(this.PrzyciskModyfikujCene_Click);
+            this.PrzyciskUsunCene.Text = "Usuń";
+            this.PrzyciskUsunCene.Click += new System.EventHandler(this.PrzyciskUsunCene_Click);
+            Siatka("Ceny dodatkowe", this.Lista, this.WidokListy, 12, this.PrzyciskDodajCene, this.PrzyciskModyfikujCene, this.PrzyciskUsunCene);
+            Kolumna(this.WidokListy_CenyKontrahentow, this.gridColumn1, "Kontrahent.Nazwa", "Kontrahent");
+            Kolumna(this.WidokListy_CenyKontrahentow, this.gridColumn2, "OpisCeny", "Opis ceny");
+            Kolumna(this.WidokListy_CenyKontrahentow, this.gridColumn3, "Cena", "Cena");
+            this.Przycisk_DodajCeneKontrahenta.Text = "Dodaj";
+            this.Przycisk_DodajCeneKontrahenta.Click += new System.EventHandler(this.Przycisk_DodajCeneKontrahenta_Click);
+            this.Przycisk_ModyfikujCeneKontrahenta.Text = "Modyfikuj";
+            this.Przycisk_ModyfikujCeneKontrahenta.Click += new System.EventHandler(this.Przycisk_ModyfikujCeneKontrahenta_Click);
+            this.Przycisk_UsunCeneKontrahenta.Text = "Usuń";
+            this.Przycisk_UsunCeneKontrahenta.Click += new System.EventHandler(this.Przycisk_UsunCeneKontrahenta_Click);
+            Siatka("Ceny kontrahentów", this.Lista_CenyKontrahentow, this.WidokListy_CenyKontrahentow, 162, this.Przycisk_DodajCeneKontrahenta, this.Przycisk_ModyfikujCeneKontrahenta, this.Przycisk_UsunCeneKontrahenta);
+            Kolumna(this.WidokListy_KodyOdpadow, this.colKodOdpadu, "KodOdpadu", "Kod odpadu");
+            Kolumna(this.WidokListy_KodyOdpadow, this.colRodzaj, "RodzajOdpadu", "Rodzaj odpadu");
+            this.Przycisk_KodyOdpadow_Dodaj.Text = "Dodaj";
+            this.Przycisk_KodyOdpadow_Dodaj.Click += new System.EventHandler(this.Przycisk_KodyOdpadow_Dodaj_Click);
+            this.Przycisk_KodyOdpadow_Usun.Text = "Usuń";
+            this.Przycisk_KodyOdpadow_Usun.Click += new System.EventHandler(this.Przycisk_KodyOdpadow_Usun_Click);
+            Siatka("Dodatkowe kody odpadów", this.Lista_KodyOdpadow, this.WidokListy_KodyOdpadow, 312, this.Przycisk_KodyOdpadow_Dodaj, this.Przycisk_KodyOdpadow_Usun);
+            this.PrzyciskOK.Text = "OK";
+            this.PrzyciskOK.Location = new System.Drawing.Point(594, 472);
+            this.PrzyciskOK.Size = new System.Drawing.Size(85, 23);
+            this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.PrzyciskAnuluj.Location = new System.Drawing.Point(685, 472);
+            this.PrzyciskAnuluj.Size = new System.Drawing.Size(85, 23);
+            this.Controls.Add(this.PrzyciskOK);
+            this.Controls.Add(this.PrzyciskAnuluj);
+            this.AcceptButton = this.PrzyciskOK;
+            this.CancelButton = this.PrzyciskAnuluj;
+            this.ClientSize = new System.Drawing.Size(784, 507);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "DefinicjaTowaruOkno";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Towar";
+            this.Load += new System.EventHandler(this.DefinicjaTowaruOkno_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
 
         protected override void Dispose(bool disposing)
         {

@@ -737,8 +737,9 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Brings the header in line with its positions. Masses are sums over all positions; a
-        /// ticket without positions keeps its weighed gross and tare, and its net is gross - tare.
+        /// Brings the header in line with its positions. Net mass and impurities are sums over all
+        /// positions; gross and tare too when the positions were weighed (carry gross or tare),
+        /// else the ticket keeps its weighed gross and tare. Without positions net is gross - tare.
         /// The waste and goods codes are taken from the first position only.
         /// </summary>
         public void Przelicz()
@@ -748,8 +749,11 @@ namespace Allemex.Odpady
 
             if (this.Pozycje.Count > 0)
             {
-                this.MasaBrutto = this.Pozycje.Sum(p => p.MasaBrutto);
-                this.MasaTara = this.Pozycje.Sum(p => p.MasaTara);
+                if (this.Pozycje.Any(p => p.MasaBrutto != 0 || p.MasaTara != 0))
+                {
+                    this.MasaBrutto = this.Pozycje.Sum(p => p.MasaBrutto);
+                    this.MasaTara = this.Pozycje.Sum(p => p.MasaTara);
+                }
                 this.MasaNetto = this.Pozycje.Sum(p => p.MasaNetto);
                 this.MasaZanieczyszczen = this.Pozycje.Sum(p => p.Zanieczyszczenie);
             }
@@ -759,10 +763,10 @@ namespace Allemex.Odpady
             this.KodOdpadu = this.Pozycje.Count > 0 ? this.Pozycje[0].KodOdpadu : "";
             this.KodTowaru = this.Pozycje.Count > 0 ? this.Pozycje[0].KodTowaru : "";
 
-            // A number is assigned only while Numer is the empty string, so an existing number is
+            // A number is assigned only while the ticket has none, so an existing number is
             // never replaced. It runs after the totals because the pattern can include the net
-            // mass. Seria and Firma must be set at this point.
-            if (this.Numer == "")
+            // mass. Seria must be set at this point.
+            if (string.IsNullOrEmpty(this.Numer) && this.Seria != null)
             {
                 var sn = new Allemex.Dodatki.Slowniki.Seria(this.Session, KlongMapowyHelper.KlongOttherPaternsEnum.KwitWagowy);
                     
@@ -771,18 +775,18 @@ namespace Allemex.Odpady
 
                 var WildCardsSet = new KlongMapowyHelper.klong_indexes_layout()
                 {
-                    UserName = Allemex.Dodatki.Uzytkownik.Zalogowany.Nazwa,
+                    UserName = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa,
                     DocumentCurrWeight = this.MasaNetto,
                     CustomerManualNo = this.NumerDostawy,
-                    CustomerName1 = this.Firma.Nazwa,
-                    CustomerName2 = this.Firma.PCC3_NazwaSkrocona,
-                    CustomerNip = this.Firma.NIP,
-                    CustomerCodeNo = this.Firma.NumerRejestrowy,
+                    CustomerName1 = this.Firma?.Nazwa,
+                    CustomerName2 = this.Firma?.PCC3_NazwaSkrocona,
+                    CustomerNip = this.Firma?.NIP,
+                    CustomerCodeNo = this.Firma?.NumerRejestrowy,
                     Comment = this.Komentarz,
                     CarFrontNrReg = this.NumerRejestracyjny,
                     CarBackNrReg = this.NumerBookingu,
                     CarDriverAllData = this.NazwaKierowcy,
-                    BDOCustomerCodeNo = this.Firma.NumerRejestrowy_BDO
+                    BDOCustomerCodeNo = this.Firma?.NumerRejestrowy_BDO
                 };
 
                 // Draws the next number of the chosen series, filling the pattern's wildcards from

@@ -157,9 +157,15 @@ namespace Allemex.Odpady
             DataDostawy = DateTime.Today;
             Jednostka = "kg";
             if (Seria == null) Seria = new XPCollection<KwitWagowy_SeriaNumeracji>(Session).FirstOrDefault();
+            // A new database has no series: the first ticket starts one with the plain pattern ({Nr}/{Rok}).
+            if (Seria == null)
+            {
+                Seria = new KwitWagowy_SeriaNumeracji(Session);
+                Seria.Save();
+            }
             if (Firma == null) Firma = new XPCollection<Allemex.Ustawienia.xPieczatka>(Session).FirstOrDefault();
-            // An empty number is drawn from the series when the ticket is totalled (Przelicz), which needs the series, the stamp and the signed-in user.
-            if (Seria != null && Firma != null && Allemex.Dodatki.Uzytkownik.Zalogowany != null) Numer = "";
+            // An empty number is drawn from the series when the ticket is totalled (Przelicz).
+            Numer = "";
         }
     }
 

@@ -81,12 +81,32 @@ namespace Allemex.Odpady
             WidokPozycji.RefreshData();
         }
 
+        /// <summary>A line's value is its mass times its net price.</summary>
+        private static void PrzeliczPozycje(BOOdpady_Pozycja pozycja)
+        {
+            pozycja.WartoscNetto = Math.Round(pozycja.Masa * pozycja.CenaNetto, 2, MidpointRounding.AwayFromZero);
+        }
+
+        private void WidokPozycji_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if ((e.Column.FieldName == "Masa" || e.Column.FieldName == "CenaNetto") && WidokPozycji.GetRow(e.RowHandle) is BOOdpady_Pozycja pozycja)
+            {
+                PrzeliczPozycje(pozycja);
+                WidokPozycji.RefreshData();
+            }
+        }
+
         /// <summary>Takes the number and date, and the totals of the lines.</summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            WidokPozycji.CloseEditor();
             xModel.Numer = Numer.Text;
             xModel.DataWystawienia = DataWystawienia.DateTime;
-            foreach (BOOdpady_Pozycja pozycja in xModel.Pozycje) pozycja.DataWystawienia = xModel.DataWystawienia;
+            foreach (BOOdpady_Pozycja pozycja in xModel.Pozycje)
+            {
+                pozycja.DataWystawienia = xModel.DataWystawienia;
+                PrzeliczPozycje(pozycja);
+            }
             xModel.Przelicz();
             DialogResult = DialogResult.OK;
         }
@@ -107,6 +127,7 @@ namespace Allemex.Odpady
             this.WidokPozycji.GridControl = this.Pozycje;
             foreach (string pole in new[] { "KodOdpadu", "NazwaTowaru", "Masa", "Jednostka", "CenaNetto", "WartoscNetto" })
                 this.WidokPozycji.Columns.AddVisible(pole);
+            this.WidokPozycji.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.WidokPozycji_CellValueChanged);
             this.PrzyciskDodajPozycje.Name = "PrzyciskDodajPozycje";
             this.PrzyciskDodajPozycje.Text = "Dodaj pozycję";
             this.PrzyciskDodajPozycje.Dock = DockStyle.Bottom;

@@ -859,7 +859,7 @@ namespace Allemex.Odpady
         public XPCollection<Towar_CenaKontrahenta> CenyKontrahentow
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return GetCollection<Towar_CenaKontrahenta>(nameof(CenyKontrahentow)); }
         }
 
         /// <summary>
@@ -869,7 +869,7 @@ namespace Allemex.Odpady
         public XPCollection<Towar_CenaDodatkowa> CenyDodatkowe
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return GetCollection<Towar_CenaDodatkowa>(nameof(CenyDodatkowe)); }
         }
 
         /// <summary>
@@ -899,7 +899,7 @@ namespace Allemex.Odpady
         public XPCollection<Towar_KodOdpadu> KodyOdpadow
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return GetCollection<Towar_KodOdpadu>(nameof(KodyOdpadow)); }
         }
 
 

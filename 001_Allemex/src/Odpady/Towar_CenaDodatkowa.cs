@@ -34,7 +34,7 @@ namespace Allemex.Odpady
         {
         }
 
-        public Towar_CenaDodatkowa(DevExpress.Xpo.Session session)
+        public Towar_CenaDodatkowa(DevExpress.Xpo.Session session) : base(session)
         {
         }
         public override void AfterConstruction()
@@ -47,13 +47,12 @@ namespace Allemex.Odpady
         public int Id
         {
             get { return fId; }
-            set { }
+            set { SetPropertyValue(nameof(Id), ref fId, value); }
         }
         public decimal Cena
         {
             get { return fCena; }
-            set
-            { }
+            set { SetPropertyValue(nameof(Cena), ref fCena, value); }
         }
         /// <summary>
         /// Names longer than 255 characters do not fit the column.
@@ -62,7 +61,7 @@ namespace Allemex.Odpady
         public string Nazwa
         {
             get { return fNazwa; }
-            set { }
+            set { SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
         }
         /// <summary>
         /// These properties have no Persistent attribute, so XPO maps them to columns named after
@@ -72,19 +71,19 @@ namespace Allemex.Odpady
         public DateTime DataPobrania
         {
             get { return fDataPobrania; }
-            set { }
+            set { SetPropertyValue(nameof(DataPobrania), ref fDataPobrania, value); }
         }
         [DisplayName("MasaGraniczna")]
         public decimal MasaGraniczna
         {
             get { return fMasaGraniczna; }
-            set { }
+            set { SetPropertyValue(nameof(MasaGraniczna), ref fMasaGraniczna, value); }
         }
         [DisplayName("Wspolczynnik_Max")]
         public decimal Wspolczynnik_Max
         {
             get { return fWspolczynnik_Max; }
-            set { }
+            set { SetPropertyValue(nameof(Wspolczynnik_Max), ref fWspolczynnik_Max, value); }
         }
     }
 }

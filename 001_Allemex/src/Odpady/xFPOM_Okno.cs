@@ -394,6 +394,19 @@ namespace Allemex.Odpady
             if (e.Column.FieldName == "CenaNettoCalc")
                 return;
 
+            // The gross mass, less the impurities (a percentage or a mass, as the line's type
+            // says), is the mass of the waste; the line's value follows it.
+            if (e.Column == xFPOM_Okno_MasaBrutto || e.Column.FieldName == "Zanieczyszczenia")
+            {
+                if (!(WidokListy.GetRow(e.RowHandle) is xFPOMPozycja wazona)) return;
+                wazona.MasaOdpadow = wazona.Zanieczyszczenia_Typ == RodzajZanieczyszczen.Procentowe
+                    ? Math.Round(wazona.MasaBrutto * (100 - wazona.Zanieczyszczenia) / 100, 2)
+                    : wazona.MasaBrutto - wazona.Zanieczyszczenia;
+                wazona.ObliczWartosci();
+                WidokListy.RefreshData();
+                return;
+            }
+
             // Derives the unit price from the stored purchase value and the net mass, then
             // rebuilds the value from that price. For example, a value of 150 and a net mass of 3
             // give a price of 50 and a value of 150 again. A missing or zero net mass clears the
@@ -481,10 +494,12 @@ namespace Allemex.Odpady
 
         void PrzyciskDrukuj_Click(object sender, EventArgs e)
         {
+            Wydruk().Print();
         }
 
         void PrzyciskPodgladWydruku_Click(object sender, EventArgs e)
         {
+            Wydruk().ShowPreviewDialog();
         }
 
         void Link_ProduktyOdpadowe_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -814,12 +829,19 @@ namespace Allemex.Odpady
             switch (e.Item.Name)
             {
                 case "MenuDrukuj_Standardowy_Podglad":
-                    new xFPOM_Wydruk().ShowPreviewDialog();
+                    Wydruk().ShowPreviewDialog();
                     break;
                 case "MenuDrukuj_Standardowy_Drukuj":
-                    new xFPOM_Wydruk().Print();
+                    Wydruk().Print();
                     break;
             }
+        }
+
+        /// <summary>The standard printout of this document (the stored one of its identifier; none before it is saved).</summary>
+        xFPOM_Wydruk Wydruk()
+        {
+            xFPOM.xvFiltrIdentyfikator = xModel.UUID ?? Guid.Empty.ToString();
+            return new xFPOM_Wydruk();
         }
 
         /// <summary>
@@ -849,8 +871,7 @@ namespace Allemex.Odpady
         /// </summary>
         void MenuDrukuj_Standardowy_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
-            xFPOM.xvFiltrIdentyfikator = "wPotoAki1Zład";
-            new xFPOM_Wydruk().ShowPreviewDialog();
+            Wydruk().ShowPreviewDialog();
         }
 
         /// <summary>An empty line, in kilograms, to be filled in the document's list.</summary>

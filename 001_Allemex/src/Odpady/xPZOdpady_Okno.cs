@@ -66,6 +66,9 @@ namespace Allemex.Odpady
 		/// </summary>
 		private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			// An unsaved receipt is saved first, so that the printout shows its number and totals.
+			if ((xDokument.Id == 0 || xDokument.BylaModyfikowana) && !ZapiszDokument()) return;
+			xDokument.Drukuj(e.Item == MenuDrukuj_Podglad, xDokument.UUID);
 		}
 
 

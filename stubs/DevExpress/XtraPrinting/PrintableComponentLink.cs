@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintableComponentLink: a link that prints one component; a grid's document lists its shown columns and rows, a pivot grid's its headers and laid-out rows, another component's names it and lists the rows of its data source.
+// Stand-in for the DevExpress type DevExpress.XtraPrinting.PrintableComponentLink: a link that prints one component; a grid's (and a tree list's) document lists its shown columns and rows, a pivot grid's its headers and laid-out rows, another component's names it and lists the rows of its data source.
 using System.ComponentModel;
 
 namespace DevExpress.XtraPrinting
@@ -21,6 +21,7 @@ namespace DevExpress.XtraPrinting
             var view = Component as DevExpress.XtraGrid.Views.Base.ColumnView ?? (Component as DevExpress.XtraGrid.GridControl)?.MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
             if (view != null) { PrintingSystem.Document.Name = view.PrintRows(graph); return; }
             if (Component is DevExpress.XtraPivotGrid.PivotGridControl pivot) { pivot.PrintRows(graph); return; }
+            if (Component is DevExpress.XtraTreeList.TreeList tree) { PrintingSystem.Document.Name = tree.PrintRows(graph); return; }
             var c = Component as System.Windows.Forms.Control;
             var site = Component?.Site;
             float y = 0;

@@ -299,7 +299,7 @@ namespace DevExpress.XtraTreeList
         public void ExportToRtf(string filePath) { }
         public void ExportToDocx(string filePath) { }
         public void ExportToHtml(string filePath) { }
-        public void ShowPrintPreview() { }
+        public void ShowPrintPreview() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.ShowPreview(); }
         public void ExportToXls(System.IO.Stream stream) { }
         public void ExportToXls(System.IO.Stream stream, object options) { }
         public void ExportToXlsx(System.IO.Stream stream) { }
@@ -325,8 +325,17 @@ namespace DevExpress.XtraTreeList
         public void ExportToText(string filePath, object options) { }
         public void ExportToText(System.IO.Stream stream) { }
         public void ExportToText(System.IO.Stream stream, object options) { }
-        public void ShowRibbonPrintPreview() { }
-        public void Print() { }
+        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+        public void Print() { new DevExpress.XtraPrinting.PrintableComponentLink { Component = this }.Print(); }
+        /// <summary>Prints the shown columns' captions, then one line a shown node (indented by its level); gives the document's name (the form's title).</summary>
+        internal string PrintRows(DevExpress.XtraPrinting.BrickGraphics graph)
+        {
+            LayoutNodes();
+            var lines = new List<string> { string.Join(" | ", shownColumns.Select(c => c.Caption)) };
+            foreach (var n in shown) lines.Add(new string(' ', 2 * n.Level) + string.Join(" | ", shownColumns.Select(c => n.GetDisplayText(c))));
+            for (int i = 0; i < lines.Count; i++) graph.DrawString(lines[i], new System.Drawing.RectangleF(0, i * 20, graph.ClientPageSize.Width, 20));
+            return FindForm()?.Text ?? Name;
+        }
 
         // ---- Events -------------------------------------------------------------------------
 

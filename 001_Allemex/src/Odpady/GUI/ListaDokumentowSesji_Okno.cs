@@ -37,7 +37,14 @@ namespace Allemex.Odpady
 
         private void ListaDokumentowSesji_Okno_Load(object sender, EventArgs e)
         {
+            Odswiez();
+        }
+
+        /// <summary>Reads the documents anew (the program's session forgets what it held, so that documents saved elsewhere show).</summary>
+        public void Odswiez()
+        {
             Session Baza = Sesja ?? XpoDefault.Session;
+            if (Sesja == null) Baza.DropIdentityMap();
             GridControl.DataSource = Porzadek(Baza.Query<T>()).ToList();
         }
 

@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The waste warehouse documents (issue 43): goods, weighing tickets, PZ, BO, run as the program
+    /// reaches them, over a store of their own; results are read back from the store.
+    /// </summary>
+    public class Area43MagazynOdpadowTests : KeepsXpoDefaults
+    {
+        static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));
+
+        [Fact]
+        public void GoodsWindowStoresItsEditorsAndAnExtraPrice()
+        {
+            NaSesji(sesja =>
+            {
+                new Towar(sesja) { NazwaTowaru = "Nowy towar" }.Save();
+                ReachdodTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
+                {
+                    using (Gdy<DefinicjaTowaruCenaOkno>(cena =>
+                    {
+                        Field<ComboBoxEdit>(cena, "nazwa").Text = "Hurt";
+                        Field<CalcEdit>(cena, "cena").Value = 0.75m;
+                        Obsluz(cena, "PrzyciskOK_Click");
+                    }))
+                    using (Gdy<DefinicjaTowaruOkno>(okno =>
+                    {
+                        Field<TextEdit>(okno, "NazwaTowaru").Text = "Złom stali";
+                        Field<CalcEdit>(okno, "CenaSprzedazy").Value = 2m;
+                        Obsluz(okno, "PrzyciskDodajCene_Click");
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    }))
+                        lista.Modyfikuj();
+                });
+                var towar = W<Towar>(sesja).Single();
+                Assert.Equal("Złom stali", towar.NazwaTowaru);
+                Assert.Equal(2m, towar.CenaSprzedazy);
+                Assert.Equal(new[] { "Hurt" }, towar.CenyDodatkowe.Select(c => c.Nazwa));
+                Assert.Equal(0.75m, towar.CenyDodatkowe.Single().Cena);
+            });
+        }
+
+        [Fact]
+        public void NewWeighingTicketsAreNumberedAndKeepTheirWeighedGrossAndTare()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var i in new[] { 1, 2 })
+                {
+                    var kwit = new KwitWagowy(sesja);
+                    kwit.xUstawWartosciDomyslne();
+                    kwit.MasaBrutto = 15000;
+                    kwit.MasaTara = 6000;
+                    new KwitWagowy_Pozycja(sesja) { Dokument = kwit, Lp = 1, NazwaTowaru = "Złom", MasaTowaru = 9000 };
+                    kwit.Przelicz();
+                    kwit.ZapiszWykonane();
+                    Assert.Equal(i + "/" + DateTime.Now.Year, kwit.Numer);
+                }
+                Assert.All(W<KwitWagowy>(sesja), k => Assert.Equal((15000m, 6000m, 9000m), (k.MasaBrutto, k.MasaTara, k.MasaNetto)));
+            });
+        }
+
+        [Fact]
+        public void PzListShowsReceiptsSavedLaterAndDeletesTheFocusedOne()
+        {
+            NaSesji(sesja =>
+            {
+                ReachdodTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
+                {
+                    new xPZOdpady(sesja) { Numer = "1", NumerPelny = "001/PZ-O", DataWystawienia = DateTime.Today }.Save();
+                    lista.Show();
+                    Assert.Equal(0, lista.WidokListy.RowCount);
+                    Obsluz(lista, "PrzyciskOdswiez_ItemClick");
+                    Assert.Equal(1, lista.WidokListy.RowCount);
+                    using (ReachdodTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
+                    Assert.Equal(0, lista.WidokListy.RowCount);
+                });
+                Assert.Empty(W<xPZOdpady>(sesja));
+            });
+        }
+
+        [Fact]
+        public void OpeningBalanceLineValueIsMassTimesPrice()
+        {
+            NaSesji(sesja =>
+            {
+                var dokument = Odpady_UtworzenieNowegoDokumentuOkno_.Utworz(sesja);
+                OnSta(() =>
+                {
+                    using (var okno = new Odpady_UtworzenieNowegoDokumentuOkno(dokument))
+                    {
+                        okno.Show();
+                        Obsluz(okno, "PrzyciskDodajPozycje_Click");
+                        var pozycja = dokument.Pozycje.Single();
+                        pozycja.Masa = 2000;
+                        pozycja.CenaNetto = 0.9m;
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    }
+                });
+                Assert.Equal(1800m, dokument.Pozycje.Single().WartoscNetto);
+                Assert.Equal(1800m, dokument.WartoscNetto);
+            });
+        }
+    }
+}
