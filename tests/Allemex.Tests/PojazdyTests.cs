@@ -954,12 +954,15 @@ namespace Allemex.Tests
                     var widok = Field<GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = 0;
                     dialog("Przycisk_Modyfikuj", new DateTime(2024, 2, 7));
-                    dialog("Przycisk_Dodaj", new DateTime(2024, 3, 9));
+                    // Dodaj sells a part picked from the parts stock first.
+                    using (KontenerOknoTests.Gdy<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Lista>(wybor => Field<DevExpress.XtraEditors.SimpleButton>(wybor, "Przycisk_OK").PerformClick()))
+                        dialog("Przycisk_Dodaj", new DateTime(2024, 3, 9));
                 }
                 var zapisane = sprzedaze();
                 Assert.Equal(new[] { new DateTime(2024, 2, 7), new DateTime(2024, 3, 9) }, zapisane.Select(w => w.DataWydania));
                 Assert.Equal(1, zapisane[1].Typ);
-                Assert.Equal(zapisane[0].Id, zapisane[0].Czesc.OstatniSprzedaz.Id);
+                Assert.Equal(zapisane[1].Id, zapisane[1].Czesc.OstatniSprzedaz.Id);
+                Assert.Equal(1, zapisane[1].Czesc.IloscWydana);
             });
         }
 

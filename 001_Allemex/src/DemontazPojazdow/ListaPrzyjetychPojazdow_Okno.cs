@@ -140,6 +140,12 @@ namespace Allemex.DemontazPojazdow {
             }
         }
 
+        /// <summary>Takes a vehicle in (PrzyjeciePojazdu_Okno); the list shows it after OK.</summary>
+        private void PrzyciskPrzyjmijPojazd_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            using (PrzyjeciePojazdu_Okno Okno = new PrzyjeciePojazdu_Okno())
+                if (Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) Dane.Reload();
+        }
+
         private void PrzyciskDemontuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             if (!(WidokListy.GetFocusedRow() is xMagazynSamochodow Pojazd)) return;
             Demontuj(Dane.Session.DataLayer, Pojazd.Id, this);
@@ -216,6 +222,13 @@ namespace Allemex.DemontazPojazdow {
             this.Lista = new DevExpress.XtraGrid.GridControl();
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ListaPrzyjetychPojazdow_Okno_Kategoria = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colMocKM = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -264,57 +277,85 @@ namespace Allemex.DemontazPojazdow {
             this.colId.FieldName = "Id";
             this.colId.Visible = true;
             this.colId.VisibleIndex = 0;
+            this.gridColumn1.Caption = "Marka";
+            this.gridColumn1.FieldName = "Marka";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 1;
+            this.gridColumn2.Caption = "Model";
+            this.gridColumn2.FieldName = "Model";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 2;
+            this.gridColumn3.Caption = "Nr rejestracyjny";
+            this.gridColumn3.FieldName = "NumerRejestracyjny";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 3;
+            this.gridColumn4.Caption = "Numer VIN";
+            this.gridColumn4.FieldName = "NumerVIN";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 4;
+            this.gridColumn6.Caption = "Data przyjęcia";
+            this.gridColumn6.FieldName = "DataPrzyjecia";
+            this.gridColumn6.Visible = true;
+            this.gridColumn6.VisibleIndex = 5;
+            this.gridColumn7.Caption = "Masa pojazdu";
+            this.gridColumn7.FieldName = "MasaPojazdu";
+            this.gridColumn7.Visible = true;
+            this.gridColumn7.VisibleIndex = 6;
+            this.gridColumn8.Caption = "Magazyn";
+            this.gridColumn8.FieldName = "Magazyn.Nazwa";
+            this.gridColumn8.Visible = true;
+            this.gridColumn8.VisibleIndex = 7;
             this.ListaPrzyjetychPojazdow_Okno_Kategoria.Caption = "Kategoria";
             this.ListaPrzyjetychPojazdow_Okno_Kategoria.FieldName = "Kategoria";
             this.ListaPrzyjetychPojazdow_Okno_Kategoria.Visible = true;
-            this.ListaPrzyjetychPojazdow_Okno_Kategoria.VisibleIndex = 1;
+            this.ListaPrzyjetychPojazdow_Okno_Kategoria.VisibleIndex = 8;
             this.colKodOdpadu.Caption = "Kod odpadu";
             this.colKodOdpadu.FieldName = "KodOdpadu";
             this.colKodOdpadu.Visible = true;
-            this.colKodOdpadu.VisibleIndex = 2;
+            this.colKodOdpadu.VisibleIndex = 9;
             this.colMocKM.Caption = "Moc [KM]";
             this.colMocKM.FieldName = "MocKM";
             this.colMocKM.Visible = true;
-            this.colMocKM.VisibleIndex = 3;
+            this.colMocKM.VisibleIndex = 10;
             this.colKolor.Caption = "Kolor";
             this.colKolor.FieldName = "Kolor";
             this.colKolor.Visible = true;
-            this.colKolor.VisibleIndex = 4;
+            this.colKolor.VisibleIndex = 11;
             this.colPojemnoscSilnika_Opis.Caption = "Pojemność silnika";
             this.colPojemnoscSilnika_Opis.FieldName = "PojemnoscSilnika_Opis";
             this.colPojemnoscSilnika_Opis.Visible = true;
-            this.colPojemnoscSilnika_Opis.VisibleIndex = 5;
+            this.colPojemnoscSilnika_Opis.VisibleIndex = 12;
             this.colPrzebieg.Caption = "Przebieg";
             this.colPrzebieg.FieldName = "Przebieg";
             this.colPrzebieg.Visible = true;
-            this.colPrzebieg.VisibleIndex = 6;
+            this.colPrzebieg.VisibleIndex = 13;
             this.colCenaNetto.Caption = "Cena netto";
             this.colCenaNetto.FieldName = "CenaNetto";
             this.colCenaNetto.Visible = true;
-            this.colCenaNetto.VisibleIndex = 7;
+            this.colCenaNetto.VisibleIndex = 14;
             this.colWartoscNetto.Caption = "Wartość netto";
             this.colWartoscNetto.FieldName = "WartoscNetto";
             this.colWartoscNetto.Visible = true;
-            this.colWartoscNetto.VisibleIndex = 8;
+            this.colWartoscNetto.VisibleIndex = 15;
             this.colPozostalaMasa.Caption = "Pozostała masa";
             this.colPozostalaMasa.FieldName = "PozostalaMasa";
             this.colPozostalaMasa.Visible = true;
-            this.colPozostalaMasa.VisibleIndex = 9;
+            this.colPozostalaMasa.VisibleIndex = 16;
             this.colPozostalaWartosc.Caption = "Pozostała wartość";
             this.colPozostalaWartosc.FieldName = "PozostalaWartosc";
             this.colPozostalaWartosc.Visible = true;
-            this.colPozostalaWartosc.VisibleIndex = 10;
+            this.colPozostalaWartosc.VisibleIndex = 17;
             this.ListaPrzyjetychPojazdow_Okno_Przetworzony.Caption = "Przetworzony";
             this.ListaPrzyjetychPojazdow_Okno_Przetworzony.FieldName = "Przetworzony";
             this.ListaPrzyjetychPojazdow_Okno_Przetworzony.Visible = true;
-            this.ListaPrzyjetychPojazdow_Okno_Przetworzony.VisibleIndex = 11;
+            this.ListaPrzyjetychPojazdow_Okno_Przetworzony.VisibleIndex = 18;
             this.colDemontowany.Caption = "Demontowany";
             this.colDemontowany.FieldName = "Demontowany";
             this.colDemontowany.Visible = true;
-            this.colDemontowany.VisibleIndex = 12;
+            this.colDemontowany.VisibleIndex = 19;
 
             // WidokListy
-            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colId, this.ListaPrzyjetychPojazdow_Okno_Kategoria, this.colKodOdpadu, this.colMocKM, this.colKolor, this.colPojemnoscSilnika_Opis, this.colPrzebieg, this.colCenaNetto, this.colWartoscNetto, this.colPozostalaMasa, this.colPozostalaWartosc, this.ListaPrzyjetychPojazdow_Okno_Przetworzony, this.colDemontowany });
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colId, this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn6, this.gridColumn7, this.gridColumn8, this.ListaPrzyjetychPojazdow_Okno_Kategoria, this.colKodOdpadu, this.colMocKM, this.colKolor, this.colPojemnoscSilnika_Opis, this.colPrzebieg, this.colCenaNetto, this.colWartoscNetto, this.colPozostalaMasa, this.colPozostalaWartosc, this.ListaPrzyjetychPojazdow_Okno_Przetworzony, this.colDemontowany });
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.OptionsBehavior.Editable = false;
 
@@ -350,7 +391,7 @@ namespace Allemex.DemontazPojazdow {
             this.layoutControlGroup1.AddItem(this.Kontener_OK, this.Kontener_Pusty, DevExpress.XtraLayout.Utils.InsertType.Right);
             this.layoutControlGroup1.AddItem(this.Kontener_Anuluj, this.Kontener_OK, DevExpress.XtraLayout.Utils.InsertType.Right);
 
-            // PaskiNarzedzi: the toolbar (Przyjmij pojazd has no window to open: none in the code takes a vehicle in)
+            // PaskiNarzedzi: the toolbar
             this.PaskiNarzedzi.Form = this;
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskOdswiez, this.PrzyciskPrzyjmijPojazd, this.PrzyciskDemontuj, this.PrzyciskOznaczJakoPrzetworzony, this.PrzyciskOznaczJakoNieprzetworzony, this.barSubItem1, this.MenuDrukuj_DrukujListe, this.MenuDrukuj_PodgladWydrukuListy, this.MenuEksportuj, this.MenuEksportuj_XLS, this.MenuEksportuj_XLSX, this.MenuEksportuj_PDF, this.MenuKontekstowe_ListaDemontazu });
@@ -370,6 +411,7 @@ namespace Allemex.DemontazPojazdow {
             this.MenuKontekstowe.AddItem(this.MenuKontekstowe_ListaDemontazu);
             this.MenuKontekstowe.AddItem(this.PrzyciskDemontuj);
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
+            this.PrzyciskPrzyjmijPojazd.ItemClick += this.PrzyciskPrzyjmijPojazd_ItemClick;
             this.PrzyciskDemontuj.ItemClick += this.PrzyciskDemontuj_ItemClick;
             this.PrzyciskOznaczJakoPrzetworzony.ItemClick += this.PrzyciskOznaczJakoPrzetworzony_ItemClick;
             this.PrzyciskOznaczJakoNieprzetworzony.ItemClick += this.PrzyciskOznaczJakoNieprzetworzony_ItemClick;

@@ -500,11 +500,140 @@ namespace Allemex.DemontazPojazdow
 
         }
 
-        /// <summary>OK stores the entry in the window's unit of work (the button's DialogResult closes it).</summary>
+        /// <summary>
+        /// OK stores the entry in the window's unit of work with its parts and wastes and its masses, marks
+        /// the vehicle dismantled, books the parts to the parts stock (ZapiszMagazyn) and commits (the
+        /// button's DialogResult closes the window).
+        /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            if (pdp.DataWystawienia == DateTime.MinValue) pdp.DataWystawienia = DataWystawienia.DateTime == DateTime.MinValue ? DateTime.Today : DataWystawienia.DateTime;
+            if (string.IsNullOrEmpty(pdp.Numer) && !Numer.Text.StartsWith("---")) pdp.Numer = Numer.Text.Trim();
+            pdp.PodlegajacyUstawie = PodlegajacyUstawie.Checked;
+            if (pojazd != null)
+            {
+                pdp.Marka = pojazd.Marka; pdp.Model = pojazd.Model; pdp.Typ = pojazd.Typ; pdp.Kategoria = pojazd.Kategoria; pdp.RokProdukcji = pojazd.RokProdukcji;
+                pojazd.Demontowany = true;
+                pojazd.DataDemontazu = pdp.DataWystawienia;
+                pojazd.PozostalaMasa = Math.Max(0, pojazd.MasaPojazdu - pdp.MasaCzesci - pdp.MasaOdpadow);
+                pojazd.Save();
+            }
+            pdp.MasaCzesci_Pominiete = pdp.MasaCzesci;
+            pdp.MasaOdpadow_Pominiete = pdp.MasaOdpadow;
             pdp.Save();
             sesja.CommitChanges();
+            if (pdp.ZapiszMagazyn()) sesja.CommitChanges();
+        }
+
+        /// <summary>The grids show the entry's parts and wastes.</summary>
+        private void OknoPDP_Shown(object sender, EventArgs e)
+        {
+            Czesci_Lista.DataSource = pdp.Czesci;
+            Odpady_Lista.DataSource = pdp.Odpady;
+        }
+
+        /// <summary>The masses after a line changed.</summary>
+        private void PokazMasy()
+        {
+            Czesci_Lista.RefreshDataSource();
+            Odpady_Lista.RefreshDataSource();
+            Etykieta_MasaOdpadow.Text = pdp.MasaOdpadow.ToString("N3") + " kg";
+            Etykieta_MasaCzesci.Text = pdp.MasaCzesci.ToString("N3") + " kg";
+            if (pojazd != null) Etykieta_RoznicaMas.Text = (pojazd.MasaPojazdu - pdp.MasaOdpadow - pdp.MasaCzesci).ToString("N3") + " kg";
+        }
+
+        /// <summary>A dialog of the given fields under their captions, OK and Anuluj; true on OK.</summary>
+        private bool Edytuj(string Tytul, Control[] Pola, string[] Etykiety)
+        {
+            using (XtraForm Okno = new XtraForm { Text = Tytul })
+            {
+                SimpleButton OK = new SimpleButton { DialogResult = DialogResult.OK };
+                LayoutUtil.UlozPola(Okno, Pola, Etykiety, OK, new SimpleButton());
+                Okno.AcceptButton = OK;
+                return Okno.ShowDialog(this) == DialogResult.OK;
+            }
+        }
+
+        /// <summary>The part line's name, kind, quantity, unit mass and net price; its mass is quantity times unit mass.</summary>
+        private bool EdytujCzesc(xPDPPojazdy_Czesc Czesc)
+        {
+            TextEdit Nazwa = new TextEdit { Text = Czesc.NazwaCzesci }, Rodzaj = new TextEdit { Text = Czesc.RodzajCzesci };
+            SpinEdit Ilosc = new SpinEdit { EditValue = Czesc.IloscSztuk };
+            CalcEdit Masa = new CalcEdit { EditValue = Czesc.MasaSztuki }, Cena = new CalcEdit { EditValue = Czesc.CenaNetto };
+            if (!Edytuj("Część z demontażu", new Control[] { Nazwa, Rodzaj, Ilosc, Masa, Cena }, new[] { "Nazwa części", "Rodzaj części", "Ilość [szt.]", "Masa sztuki [kg]", "Cena netto" })) return false;
+            Czesc.NazwaCzesci = Nazwa.Text.Trim();
+            Czesc.RodzajCzesci = Rodzaj.Text.Trim();
+            Czesc.IloscSztuk = Convert.ToInt32(Ilosc.Value);
+            Czesc.MasaSztuki = Convert.ToDecimal(Masa.EditValue ?? 0m);
+            Czesc.MasaCzesci = Czesc.IloscSztuk * Czesc.MasaSztuki;
+            Czesc.CenaNetto = Convert.ToDecimal(Cena.EditValue ?? 0m);
+            Czesc.WartoscNetto = Czesc.CenaNetto * Czesc.IloscSztuk;
+            return true;
+        }
+
+        /// <summary>The waste line's name, code, mass and net price.</summary>
+        private bool EdytujOdpad(xPDPPojazdy_Odpad Odpad)
+        {
+            TextEdit Nazwa = new TextEdit { Text = Odpad.NazwaOdpadu }, Kod = new TextEdit { Text = Odpad.KodOdpadu };
+            CalcEdit Masa = new CalcEdit { EditValue = Odpad.MasaOdpadow }, Cena = new CalcEdit { EditValue = Odpad.CenaNetto };
+            if (!Edytuj("Odpad z demontażu", new Control[] { Nazwa, Kod, Masa, Cena }, new[] { "Nazwa odpadu", "Kod odpadu", "Masa [kg]", "Cena netto" })) return false;
+            Odpad.NazwaOdpadu = Nazwa.Text.Trim();
+            Odpad.KodOdpadu = Kod.Text.Trim();
+            Odpad.MasaOdpadow = Convert.ToDecimal(Masa.EditValue ?? 0m);
+            Odpad.CenaNetto = Convert.ToDecimal(Cena.EditValue ?? 0m);
+            Odpad.WartoscNetto = Odpad.CenaNetto * Odpad.MasaOdpadow;
+            return true;
+        }
+
+        /// <summary>A new part line of the entry, with the vehicle's data and the entry's parts warehouse; kept on OK.</summary>
+        private void PrzyciskDodaj_Czesci_Click(object sender, EventArgs e)
+        {
+            xPDPPojazdy_Czesc Czesc = new xPDPPojazdy_Czesc(sesja) { IloscSztuk = 1, Magazyn = pdp.MagazynCzesci, BezMagazynu = pdp.BezMagazynu, PodlegajacyUstawie = pdp.PodlegajacyUstawie, DataWystawienia = DataWystawienia.DateTime,
+                Marka = pojazd?.Marka, Model = pojazd?.Model, Typ = pojazd?.Typ, Kategoria = pojazd?.Kategoria, RokProdukcji = pojazd?.RokProdukcji ?? 0 };
+            if (!EdytujCzesc(Czesc)) { Czesc.Delete(); return; }
+            pdp.Czesci.Add(Czesc);
+            PokazMasy();
+            Czesci_WidokListy.FocusedRowHandle = Czesci_WidokListy.FindRow(Czesc);
+        }
+
+        private void PrzyciskModyfikuj_Czesci_Click(object sender, EventArgs e)
+        {
+            if (Czesci_WidokListy.GetFocusedRow() is xPDPPojazdy_Czesc Czesc && EdytujCzesc(Czesc)) PokazMasy();
+        }
+
+        /// <summary>Deletes the focused line of the grid's view from the entry's lines.</summary>
+        private void UsunPozycje<T>(GridView Widok, XPCollection<T> Pozycje) where T : XPBaseObject
+        {
+            if (!(Widok.GetFocusedRow() is T Pozycja)) return;
+            Pozycje.Remove(Pozycja);
+            Pozycja.Delete();
+            PokazMasy();
+        }
+
+        private void PrzyciskUsun_Czesci_Click(object sender, EventArgs e)
+        {
+            UsunPozycje(Czesci_WidokListy, pdp.Czesci);
+        }
+
+        /// <summary>A new waste line of the entry, with the vehicle's data and the entry's waste warehouse; kept on OK.</summary>
+        private void PrzyciskDodaj_Odpady_Click(object sender, EventArgs e)
+        {
+            xPDPPojazdy_Odpad Odpad = new xPDPPojazdy_Odpad(sesja) { IdMagazynuOdpadow = pdp.MagazynOdpadow?.Id ?? 0, BezMagazynu = pdp.BezMagazynu, PodlegajacyUstawie = pdp.PodlegajacyUstawie, DataWystawienia = DataWystawienia.DateTime, Jednostka = "kg",
+                Marka = pojazd?.Marka, Model = pojazd?.Model, Typ = pojazd?.Typ, Kategoria = pojazd?.Kategoria, RokProdukcji = pojazd?.RokProdukcji ?? 0 };
+            if (!EdytujOdpad(Odpad)) { Odpad.Delete(); return; }
+            pdp.Odpady.Add(Odpad);
+            PokazMasy();
+            Odpady_WidokListy.FocusedRowHandle = Odpady_WidokListy.FindRow(Odpad);
+        }
+
+        private void PrzyciskModyfikuj_Odpady_Click(object sender, EventArgs e)
+        {
+            if (Odpady_WidokListy.GetFocusedRow() is xPDPPojazdy_Odpad Odpad && EdytujOdpad(Odpad)) PokazMasy();
+        }
+
+        private void PrzyciskUsun_Odpady_Click(object sender, EventArgs e)
+        {
+            UsunPozycje(Odpady_WidokListy, pdp.Odpady);
         }
 
         private void PodlegajacyUstawie_CheckedChanged(object sender, EventArgs e)

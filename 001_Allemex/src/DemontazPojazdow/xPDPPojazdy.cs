@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.XtraPrinting;
@@ -398,7 +399,7 @@ namespace Allemex.DemontazPojazdow
         {
             get 
             {
-                return 0;
+                return Odpady.Sum(o => o.MasaOdpadow);
             }
         }
 
@@ -407,7 +408,7 @@ namespace Allemex.DemontazPojazdow
         {
             get 
             {
-                return 0;
+                return Czesci.Sum(c => c.MasaCzesci);
             }
         }
 
@@ -416,7 +417,7 @@ namespace Allemex.DemontazPojazdow
         {
             get 
             {
-                return 0;
+                return MasaOdpadow + MasaCzesci;
             }
         }
 
@@ -479,10 +480,69 @@ namespace Allemex.DemontazPojazdow
             }
         }
 
+        /// <summary>The parts stock rows (MagazynPojazdy_Czesci) of a PDP entry's parts carry this document type.</summary>
+        public const int TypDokumentu_PDP = 1;
+
+        /// <summary>
+        /// Books the entry's parts to the parts stock: one MagazynPojazdy_Czesci per part line kept in a
+        /// warehouse (not BezMagazynu), made or brought up to date from the line (received quantity, name,
+        /// kind, vehicle data, prices, mass, location); the rows of lines gone or taken off the stock are
+        /// deleted, unless something was already issued from them. Works in the entry's session and saves;
+        /// false after showing the error.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ZapiszMagazyn()
         {
-            return true;
+            try
+            {
+                var Zapisy = new XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(PersistentCriteriaEvaluationBehavior.InTransaction, Session,
+                    DevExpress.Data.Filtering.CriteriaOperator.Parse("IdDokumentu = ? And TypDokumentu = ?", Id, TypDokumentu_PDP));
+                var Pozostale = new List<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(Zapisy);
+                foreach (xPDPPojazdy_Czesc Czesc in Czesci)
+                {
+                    if (Czesc.BezMagazynu || BezMagazynu) continue;
+                    Czesc.Save();
+                    var Zapis = Pozostale.Find(z => z.IdPozycjiDokumentu == Czesc.Id);
+                    if (Zapis != null) Pozostale.Remove(Zapis);
+                    else Zapis = new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci(Session) { IdDokumentu = Id, TypDokumentu = TypDokumentu_PDP, IdPozycjiDokumentu = Czesc.Id, Wprowadzil = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa };
+                    Zapis.Magazyn = Czesc.Magazyn?.Id ?? MagazynCzesci?.Id ?? 0;
+                    Zapis.Polka = Czesc.Polka;
+                    Zapis.DataPrzyjecia = DataWystawienia == DateTime.MinValue ? DateTime.Today : DataWystawienia;
+                    Zapis.RokProdukcji = Czesc.RokProdukcji != 0 ? Czesc.RokProdukcji : Pojazd?.RokProdukcji ?? RokProdukcji;
+                    Zapis.Marka = Czesc.Marka ?? Pojazd?.Marka ?? Marka;
+                    Zapis.Model = Czesc.Model ?? Pojazd?.Model ?? Model;
+                    Zapis.Typ = Czesc.Typ ?? Pojazd?.Typ ?? Typ;
+                    Zapis.Kategoria = Czesc.Kategoria ?? Pojazd?.Kategoria ?? Kategoria;
+                    Zapis.NumerRejestracyjny = Pojazd?.NumerRejestracyjny;
+                    Zapis.Zaswiadczenie = Pojazd?.Zaswiadczenie?.Numer;
+                    Zapis.NazwaCzesci = Czesc.NazwaCzesci;
+                    Zapis.RodzajCzesci = Czesc.RodzajCzesci;
+                    Zapis.TypCzesci = Czesc.TypCzesci;
+                    Zapis.IloscPrzyjeta = Czesc.IloscSztuk;
+                    Zapis.CenaNetto = Czesc.CenaNetto;
+                    Zapis.CenaBrutto = Czesc.CenaBrutto;
+                    Zapis.CenaKatalogowa = Czesc.CenaKatalogowa;
+                    Zapis.WartoscNetto = Czesc.CenaNetto * Czesc.IloscSztuk;
+                    Zapis.MasaCzesci = Czesc.MasaSztuki;
+                    Zapis.Uwagi = Czesc.Uwagi;
+                    Zapis.RodzajPaliwa = Czesc.RodzajPaliwa;
+                    Zapis.Kolor = Czesc.Kolor;
+                    Zapis.MocKM = Czesc.MocKM;
+                    Zapis.PojemnoscSilnika_Opis = Czesc.PojemnoscSilnika_Opis;
+                    Zapis.NumerSeryjny = Czesc.NumerSeryjny;
+                    Zapis.KodKreskowy = Czesc.KodKreskowy;
+                    Zapis.Zmodyfikowal = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
+                    Zapis.Save();
+                }
+                foreach (var Zapis in Pozostale)
+                    if (Zapis.IloscWydana == 0) Zapis.Delete();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Allemex.Program.PokazKomunikat(ex);
+                return false;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

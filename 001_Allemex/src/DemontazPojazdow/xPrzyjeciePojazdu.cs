@@ -1089,8 +1089,55 @@ namespace Allemex.DemontazPojazdow
         public static void Importuj_SIRS(string NazwaPliku)
         {}
 
+        /// <summary>
+        /// Stores the intake and puts its vehicle into the chosen vehicle warehouse (Magazyn): a
+        /// xMagazynSamochodow with this intake as its certificate and the intake's data, classified by its
+        /// waste code at the intake's net price; the vehicle of an intake already stored takes its changes.
+        /// Commits when the intake is in a unit of work.
+        /// </summary>
         public void Zapisz()
-        {}
+        {
+            WartoscNetto = CenaNetto * MasaPojazdu;
+            if (string.IsNullOrEmpty(Jednostka)) Jednostka = "kg";
+            if (string.IsNullOrEmpty(UUID)) UUID = Guid.NewGuid().ToString();
+            if (string.IsNullOrEmpty(Utworzyl)) Utworzyl = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
+            Save();
+
+            xMagazynSamochodow Pojazd = Session.FindObject<xMagazynSamochodow>(DevExpress.Xpo.PersistentCriteriaEvaluationBehavior.InTransaction, new DevExpress.Data.Filtering.BinaryOperator("Zaswiadczenie", this))
+                ?? new xMagazynSamochodow(Session) { Zaswiadczenie = this };
+            Pojazd.Magazyn = Magazyn;
+            Pojazd.DataPrzyjecia = DataWystawienia;
+            Pojazd.NazwaPojazdu = string.IsNullOrWhiteSpace(NazwaPojazdu) ? (Marka + " " + Model).Trim() : NazwaPojazdu;
+            Pojazd.Marka = Marka;
+            Pojazd.Model = Model;
+            Pojazd.Typ = Typ;
+            Pojazd.NumerVIN = NumerVin;
+            Pojazd.NumerRejestracyjny = NumerRejestracyjny;
+            Pojazd.DowodRejestracyjny = DowodRejestracyjny;
+            Pojazd.KartaPojazdu = KartaPojazdu;
+            Pojazd.LiczbaTablic = LiczbaTablic;
+            Pojazd.RokProdukcji = RokProdukcji;
+            Pojazd.Kategoria = Kategoria;
+            Pojazd.MasaPojazdu = MasaPojazdu;
+            Pojazd.MasaWlasna = MasaWlasna;
+            Pojazd.PozostalaMasa = MasaPojazdu;
+            Pojazd.KodOdpadu = KodOdpadu;
+            Pojazd.RodzajOdpadu = RodzajOdpadu;
+            Pojazd.Kompletny = Kompletny;
+            Pojazd.CenaNetto = CenaNetto;
+            Pojazd.WartoscNetto = WartoscNetto;
+            Pojazd.Jednostka = Jednostka;
+            Pojazd.PodlegajacyUstawie = PodlegajacyUstawie;
+            Pojazd.Specjalny = Specjalny;
+            Pojazd.RodzajPaliwa = RodzajPaliwa;
+            Pojazd.Uwagi = Uwagi;
+            string Cena = CenaNetto.ToString();
+            Pojazd.Klasyfikacja = Session.FindObject<KlasyfikacjaPojazdu>(DevExpress.Xpo.PersistentCriteriaEvaluationBehavior.InTransaction, DevExpress.Data.Filtering.CriteriaOperator.Parse("Kod = ? And CenaKg = ?", KodOdpadu, Cena))
+                ?? new KlasyfikacjaPojazdu(Session) { Kod = KodOdpadu, CenaKg = Cena };
+            Pojazd.Save();
+
+            if (Session is DevExpress.Xpo.UnitOfWork Sesja) Sesja.CommitChanges();
+        }
 
         void PoprawDecyzje(UstawieniaDaneStacjiDecyzja xDecyzja)
         {}

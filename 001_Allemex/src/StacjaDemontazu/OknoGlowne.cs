@@ -559,6 +559,8 @@ namespace StacjaDemontazu
         //--
         private void PrzyciskPrzyjmijPojazd_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (var Okno = new Allemex.DemontazPojazdow.PrzyjeciePojazdu_Okno())
+                Okno.ShowDialog();
         }
         //--
         private void GrupaEwidencjaOdpadow_KPO_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -592,6 +594,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaCzesci_MagazynCzesci_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Lista());
         }
         //--
         private void MenuUstawienia_Licencja_ItemClick(object sender, ItemClickEventArgs e)
@@ -600,6 +603,7 @@ namespace StacjaDemontazu
         //--
         private void PrzyciskMagazynCzesci_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Lista());
         }
         //--
         private void PrzyciskMagazynOdpadow_ItemClick(object sender, ItemClickEventArgs e)

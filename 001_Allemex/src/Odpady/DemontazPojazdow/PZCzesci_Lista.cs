@@ -73,14 +73,40 @@ namespace Allemex.Odpady.DemontazPojazdow
                 return;
             }
 
-            // The new sale gets Typ 1. The grid is refreshed before the dialog opens so the new
-            // row is already shown.
+            // The sold part is picked from the parts stock first; without one no sale is made.
+            MagazynPojazdy_Czesci czesc;
+            using (MagazynPojazdy_Czesci_Lista wybor = new MagazynPojazdy_Czesci_Lista())
+            {
+                if (wybor.ShowDialog(this) != System.Windows.Forms.DialogResult.OK || wybor.xModel == null) return;
+                czesc = this.Dane.Session.GetObjectByKey<MagazynPojazdy_Czesci>(wybor.xModel.Id);
+            }
+            if (czesc == null) return;
+
+            // The new sale gets Typ 1: one piece of the part at its prices. The grid is refreshed
+            // before the dialog opens so the new row is already shown.
             MagazynPojazdy_Czesci_Wydanie rekord = this.Dane.AddNewObject() as MagazynPojazdy_Czesci_Wydanie;
             rekord.Typ = 1;
+            rekord.Czesc = czesc;
+            rekord.IloscWydana = 1;
+            rekord.IloscWydana_Masa = czesc.MasaCzesci;
+            rekord.CenaNetto = czesc.CenaNetto;
+            rekord.CenaBrutto = czesc.CenaBrutto;
             this.Lista.RefreshDataSource();
 
             PZCzesci_Okno panel = new PZCzesci_Okno(rekord);
-            panel.ShowDialog();
+            if (panel.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+            {
+                // The sold piece leaves the part's stock.
+                czesc.IloscWydana += rekord.IloscWydana;
+                czesc.IloscWydana_Masa += rekord.IloscWydana_Masa;
+                czesc.Save();
+            }
+            else
+            {
+                rekord.Czesc = null;
+                this.Dane.Remove(rekord);
+            }
+            this.Dane.Reload();
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -123,8 +149,15 @@ namespace Allemex.Odpady.DemontazPojazdow
                 {
                     MagazynPojazdy_Czesci_Wydanie rekord = this.Dane.Session.FindObject<MagazynPojazdy_Czesci_Wydanie>(PersistentCriteriaEvaluationBehavior.InTransaction, new BinaryOperator("Id", Id[0]));
                     // The part's link to its last sale is cleared first, so the part does not keep
-                    // pointing at the deleted record.
-                    rekord.Czesc.OstatniSprzedaz = null;
+                    // pointing at the deleted record, and what the sale issued returns to its stock
+                    // (a sale entered without a part has neither).
+                    if (rekord.Czesc != null)
+                    {
+                        if (rekord.Czesc.OstatniSprzedaz == rekord) rekord.Czesc.OstatniSprzedaz = null;
+                        rekord.Czesc.IloscWydana -= rekord.IloscWydana;
+                        rekord.Czesc.IloscWydana_Masa -= rekord.IloscWydana_Masa;
+                        rekord.Czesc.Save();
+                    }
                     rekord.Delete();
                     // Reloaded so the deleted row leaves the grid.
                     this.Dane.Reload();
@@ -284,7 +317,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             // colNumer
             // 
             this.colNumer.Caption = "Numer";
-            this.colNumer.FieldName = "Numer";
+            this.colNumer.FieldName = "NumerDokumentu";
             this.colNumer.Name = "colNumer";
             this.colNumer.Visible = true;
             this.colNumer.VisibleIndex = 0;
@@ -293,7 +326,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             // colDataWystawienia
             // 
             this.colDataWystawienia.Caption = "Data wydania";
-            this.colDataWystawienia.FieldName = "DataWystawienia";
+            this.colDataWystawienia.FieldName = "DataWydania";
             this.colDataWystawienia.Name = "colDataWystawienia";
             this.colDataWystawienia.Visible = true;
             this.colDataWystawienia.VisibleIndex = 1;
@@ -310,8 +343,8 @@ namespace Allemex.Odpady.DemontazPojazdow
             // 
             // gridColumn3
             // 
-            this.gridColumn3.Caption = "Typ dok.";
-            this.gridColumn3.FieldName = "Czesc.TypSprzedazy";
+            this.gridColumn3.Caption = "Część";
+            this.gridColumn3.FieldName = "Czesc.NazwaCzesci";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 3;
@@ -322,7 +355,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             this.colMasaCzesci.Caption = "Waga [kg]";
             this.colMasaCzesci.DisplayFormat.FormatString = "n2";
             this.colMasaCzesci.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colMasaCzesci.FieldName = "Czesc.Masa";
+            this.colMasaCzesci.FieldName = "IloscWydana_Masa";
             this.colMasaCzesci.Name = "colMasaCzesci";
             this.colMasaCzesci.Visible = true;
             this.colMasaCzesci.VisibleIndex = 6;
@@ -333,7 +366,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             this.colIloscSztuk.Caption = "Ilość sztuk";
             this.colIloscSztuk.DisplayFormat.FormatString = "n0";
             this.colIloscSztuk.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colIloscSztuk.FieldName = "Czesc.Ilosc";
+            this.colIloscSztuk.FieldName = "Ilosc";
             this.colIloscSztuk.Name = "colIloscSztuk";
             this.colIloscSztuk.Visible = true;
             this.colIloscSztuk.VisibleIndex = 5;

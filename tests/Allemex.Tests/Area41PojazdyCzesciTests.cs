@@ -1,0 +1,109 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.DemontazPojazdow;
+using Allemex.Odpady.DemontazPojazdow;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Issue 41: a vehicle taken in from the main window, dismantled into parts and a waste in its PDP
+    /// window, its parts in the parts stock, sold and scrapped; over a database of its own, as the program connects.
+    /// </summary>
+    public class Area41PojazdyCzesciTests : KeepsXpoDefaults
+    {
+        static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));
+
+        /// <summary>Fills a line editor of the PDP window (its editors in order) and presses its OK.</summary>
+        static Timer Linia(params object[] Wartosci) => Gdy<XtraForm>(ed =>
+        {
+            var pola = ed.Controls.OfType<BaseEdit>().ToList();
+            for (int i = 0; i < Wartosci.Length; i++) pola[i].EditValue = Wartosci[i];
+            ((Button)ed.AcceptButton).PerformClick();
+        }, "XtraForm");
+
+        [Fact]
+        public void VehicleTakenInIsDismantledAndItsPartsReachThePartsStock()
+        {
+            NaSesji(sesja =>
+            {
+                var komunikaty = new System.Collections.Generic.List<string>();
+                OnSta(() =>
+                {
+                    var glowne = (StacjaDemontazu.OknoGlowne)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(StacjaDemontazu.OknoGlowne));
+                    using (KpoOknoTests.ZamykajKomunikaty(komunikaty.Add))
+                    using (Gdy<PrzyjeciePojazdu_Okno>(okno =>
+                    {
+                        Obsluz(okno, "PrzyciskOK_Click");
+                        Field<TextEdit>(okno, "Marka").Text = "Volkswagen";
+                        Field<TextEdit>(okno, "Model").Text = "Golf";
+                        Field<TextEdit>(okno, "NumerRejestracyjny").Text = "WE 12345";
+                        Field<CalcEdit>(okno, "MasaPojazdu").EditValue = 1150m;
+                        Field<CalcEdit>(okno, "CenaNetto").EditValue = 0.5m;
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }))
+                        Obsluz(glowne, "PrzyciskPrzyjmijPojazd_ItemClick");
+                });
+                Assert.Equal(new[] { "Podaj markę i model pojazdu oraz magazyn pojazdów." }, komunikaty);
+                var przyjecie = W<xPrzyjeciePojazdu>(sesja).Single();
+                var pojazd = W<xMagazynSamochodow>(sesja).Single();
+                Assert.Equal(przyjecie.Id, pojazd.Zaswiadczenie.Id);
+                Assert.Equal(("Golf", "WE 12345", 1150m, 575m), (pojazd.Model, pojazd.NumerRejestracyjny, pojazd.MasaPojazdu, pojazd.WartoscNetto));
+                Assert.True(pojazd.Magazyn.Domyslny);
+
+                ReachdodTests.ZMenu<ListaPrzyjetychPojazdow_Okno>("PrzyciskMagazynPojazdow_ItemClick", lista =>
+                {
+                    lista.Show();
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    using (Gdy<OknoPDP>(okno =>
+                    {
+                        using (Linia("Alternator", "Silnik", 1, 6.5m, 150m)) Obsluz(okno, "PrzyciskDodaj_Czesci_Click");
+                        using (Linia("Rozrusznik", "Silnik", 2, 4m, 80m)) Obsluz(okno, "PrzyciskDodaj_Czesci_Click");
+                        using (Linia("Akumulator", "16 06 01*", 15m, 0m)) Obsluz(okno, "PrzyciskDodaj_Odpady_Click");
+                        Assert.Equal(14.5m.ToString("N3") + " kg", Field<LabelControl>(okno, "Etykieta_MasaCzesci").Text);
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }, "OknoPDP"))
+                        Obsluz(lista, "PrzyciskDemontuj_ItemClick");
+                });
+                var pdp = W<xPDPPojazdy>(sesja).Single();
+                Assert.Equal((14.5m, 15m), (pdp.MasaCzesci, pdp.MasaOdpadow));
+                Assert.True(W<xMagazynSamochodow>(sesja).Single().Demontowany);
+                var czesci = W<MagazynPojazdy_Czesci>(sesja).OrderBy(c => c.NazwaCzesci).ToList();
+                Assert.Equal(new[] { ("Alternator", 1, "Golf"), ("Rozrusznik", 2, "Golf") }, czesci.Select(c => (c.NazwaCzesci, c.IloscSztuk, c.Model)));
+
+                ReachdodTests.ZMenu<MagazynPojazdy_Czesci_Lista>("PrzyciskMagazynCzesci_ItemClick", lista =>
+                    Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount));
+            });
+        }
+
+        [Fact]
+        public void PartsSaleTakesThePartFromStockAndDeletingASaleWithoutAPartGoesThrough()
+        {
+            NaSesji(sesja =>
+            {
+                var czesc = new MagazynPojazdy_Czesci(sesja) { NazwaCzesci = "Alternator", IloscPrzyjeta = 1 };
+                czesc.Save();
+                new MagazynPojazdy_Czesci_Wydanie(sesja) { Typ = 1 }.Save();
+                ReachdodTests.ZMenu<PZCzesci_Lista>("MenuMagazyn_PZCzesci_Lista_ItemClick", lista =>
+                {
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    widok.FocusedRowHandle = 0;
+                    using (ReachdodTests.Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
+                    using (Gdy<PZCzesci_Okno>(okno => Field<SimpleButton>(okno, "Przycisk_OK").PerformClick()))
+                    using (Gdy<MagazynPojazdy_Czesci_Lista>(wybor => Field<SimpleButton>(wybor, "Przycisk_OK").PerformClick()))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    Assert.Equal(0, W<MagazynPojazdy_Czesci>(sesja).Single().IloscSztuk);
+                    widok.FocusedRowHandle = 0;
+                    using (ReachdodTests.Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
+                });
+                Assert.Empty(W<MagazynPojazdy_Czesci_Wydanie>(sesja));
+                Assert.Equal(1, W<MagazynPojazdy_Czesci>(sesja).Single().IloscSztuk);
+            });
+        }
+    }
+}
