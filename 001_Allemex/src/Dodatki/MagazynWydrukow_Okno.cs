@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace Allemex.Dodatki
 {
     /// <summary>
-    /// Dialog for a single template. The caller sets Sesja and xModel. The shown handlers only set
-    /// DialogResult.
+    /// Dialog for a single template. The caller sets Sesja and xModel: the editors show the
+    /// template, OK writes them back into it and the caller commits.
     /// </summary>
     public class MagazynWydrukow_Okno : XtraForm
     {
@@ -81,9 +81,24 @@ namespace Allemex.Dodatki
             // Items come straight from the TypDokumentu values, so new enum members appear without
             // designer changes.
             Typ.Properties.Items.AddEnum<TypDokumentu>();
+            if (xModel == null) return;
+            Nazwa.EditValue = xModel.Nazwa;
+            Opis.EditValue = xModel.Opis;
+            Typ.EditValue = xModel.Typ;
+            Domyslny.Checked = xModel.Domyslny;
+            SzablonEmail.Checked = xModel.SzablonEmail;
         }
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            // The editors go into the template; the caller commits its session.
+            if (xModel != null)
+            {
+                xModel.Nazwa = Nazwa.Text;
+                xModel.Opis = Opis.Text;
+                if (Typ.EditValue is TypDokumentu Wybrany) xModel.Typ = Wybrany;
+                xModel.Domyslny = Domyslny.Checked;
+                xModel.SzablonEmail = SzablonEmail.Checked;
+            }
             // OK is set only when no result has been assigned yet, so a result set earlier in the
             // same click is not overwritten.
             if (DialogResult == DialogResult.None)

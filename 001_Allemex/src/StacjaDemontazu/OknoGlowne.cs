@@ -341,6 +341,8 @@ namespace StacjaDemontazu
         private DevExpress.XtraNavBar.NavBarItem GrupaMagazyn_WZOdpady;
         private DevExpress.XtraBars.BarButtonItem MenuUstawienia_ZablokowaneOkresy;
         private DevExpress.XtraBars.BarButtonItem MenuSlownik_Kraj_Lista;
+        private DevExpress.XtraBars.BarButtonItem MenuSlowniki_Urzadzenia;
+        private DevExpress.XtraBars.BarButtonItem MenuSlowniki_StanowiskaRobocze;
         private DevExpress.XtraBars.BarButtonItem MenuOdpady_KPOK_Lista;
         private DevExpress.XtraBars.BarButtonItem MenuOdpady_KEOK_Lista;
         private DevExpress.XtraEditors.HyperLinkEdit Link_GeneratorRaportow;
@@ -421,14 +423,24 @@ namespace StacjaDemontazu
         //--------------------------------------------
         public void Zaloguj()
         {
-            // The user list is the picker: the chosen user becomes the program's operator, and
-            // without one the program ends.
+            // The user list is the picker: the chosen user becomes the program's operator once his
+            // password is given (a wrong one is refused and the picker comes back), and without one
+            // the program ends.
             using (Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista Okno = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista())
             {
-                if (Okno.ShowDialog(this) != DialogResult.OK || Okno.WybranyUzytkownik == null)
+                while (true)
                 {
-                    Close();
-                    return;
+                    if (Okno.ShowDialog(this) != DialogResult.OK || Okno.WybranyUzytkownik == null)
+                    {
+                        Close();
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(Okno.WybranyUzytkownik.Haslo)) break;
+                    DevExpress.XtraEditors.TextEdit Pole = new DevExpress.XtraEditors.TextEdit();
+                    Pole.Properties.PasswordChar = '*';
+                    object Haslo = DevExpress.XtraEditors.XtraInputBox.Show(new DevExpress.XtraEditors.XtraInputBoxArgs { Owner = this, Caption = "Logowanie", Prompt = "Hasło operatora " + Okno.WybranyUzytkownik.Nazwa + ":", Editor = Pole });
+                    if (Haslo != null && Convert.ToString(Haslo) == Okno.WybranyUzytkownik.Haslo) break;
+                    if (Haslo != null) DevExpress.XtraEditors.XtraMessageBox.Show(this, "Nieprawidłowe hasło.", "Logowanie", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 Allemex.Dodatki.Moduly.IdOperatora = Okno.WybranyUzytkownik.Id;
                 Allemex.Dodatki.Moduly.NazwaUzytkownika = Okno.WybranyUzytkownik.Nazwa;
@@ -494,6 +506,9 @@ namespace StacjaDemontazu
             MenuUstawienia.Visibility = Widocznosc(!Allemex.Dodatki.Moduly.BRAK_ZARZADZANIA_USTAWIENIAMI);
             GrupaKasaBank_RejestryKasowe.Visible = !Allemex.Dodatki.Moduly.BRAK_ZARZADZANIA_REJESTRAMI_KASOWYMI;
             dockPanel1.Visible = !Allemex.Dodatki.Moduly.BRAK_RAPORTOW;
+            // What only an operator's lock hides shows again, so that the next operator sees what he may.
+            MenuSlowniki.Visibility = barSubItem3.Visibility = BarItemVisibility.Always;
+            GrupaEwidencjaOdpadow_KPO.Visible = GrupaEwidencjaOdpadow_KEO.Visible = true;
             // Then the logged-in operator's own locks.
             if (Allemex.Dodatki.Moduly.IdOperatora < 0) return;
             Allemex.Dodatki.Uzytkownik Operator = DevExpress.Xpo.XpoDefault.Session.GetObjectByKey<Allemex.Dodatki.Uzytkownik>(Allemex.Dodatki.Moduly.IdOperatora);
@@ -864,6 +879,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_UrzedyMarszalkowskie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Urzędy marszałkowskie", typeof(Allemex.Dodatki.BDO.Model.BDO_UrzadMarszalkowski), ("Nazwa", "Nazwa"), ("NIP", "NIP"), ("Adres", "Adres"), ("OznaczenieRejonu", "Oznaczenie rejonu"), ("NumerRejestru", "Numer rejestru")));
         }
         //--
         private void MenuSlowniki_NazwaCzesci_Lista_ItemClick(object sender, ItemClickEventArgs e)
@@ -891,8 +907,11 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_LewyPanel_EditValueChanged(object sender, EventArgs e)
         {
-            // The check shows or hides the left navigation panel.
-            PanelPolecenia.Visible = MenuUstawienia_LewyPanel.EditValue is bool Widoczny && Widoczny;
+            // The check shows or hides the left navigation panel; the choice is kept for the next start (read in OknoGlowne_Load).
+            bool Widoczny = MenuUstawienia_LewyPanel.EditValue is bool Zaznaczony && Zaznaczony;
+            PanelPolecenia.Visible = Widoczny;
+            Properties.Settings.Default.Interfejs_AutoukrywanieLewegoPanelu = !Widoczny;
+            Properties.Settings.Default.Save();
         }
         //--
         private void MenuPomoc_AktyPrawne_ItemClick(object sender, ItemClickEventArgs e)
@@ -971,6 +990,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_Waluty_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Waluty", typeof(Allemex.Dodatki.Slowniki.Slownik_Waluta), ("Skrot", "Skrót"), ("Nazwa", "Nazwa")));
         }
         //--
         private void MenuMagazyn_KwitWagowy_ItemClick(object sender, ItemClickEventArgs e)
@@ -1254,7 +1274,10 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Wydruki_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (var okno = new Allemex.Dodatki.MagazynWydrukow_Okno()) okno.ShowDialog();
+            // A new print template, edited in its own unit of work and stored on OK.
+            using (DevExpress.Xpo.UnitOfWork Sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            using (var okno = new Allemex.Dodatki.MagazynWydrukow_Okno { Sesja = Sesja, xModel = new Allemex.Dodatki.MagazynWydrukow(Sesja) { UUID = Guid.NewGuid().ToString() } })
+                if (okno.ShowDialog(this) == DialogResult.OK) Sesja.CommitChanges();
         }
 
         //--
@@ -1357,6 +1380,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_Opakowania_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Opakowania", typeof(Allemex.Dodatki.Slowniki.Opakowanie), ("Nazwa", "Nazwa"), ("Jednostka", "Jednostka"), ("Tara", "Tara")));
         }
 
         //--
@@ -1492,8 +1516,19 @@ namespace StacjaDemontazu
             Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.OkresBlokowania_Lista());
         }
         //--
+        private void MenuSlowniki_Urzadzenia_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Urzadzenie_Lista());
+        }
+        //--
+        private void MenuSlowniki_StanowiskaRobocze_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.StanowiskoRobocze_Lista());
+        }
+        //--
         private void MenuSlownik_Kraj_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Kraje", typeof(Allemex.Dodatki.BDO.Model.BDO_Kraj), ("Nazwa", "Nazwa"), ("Kod", "Kod"), ("Identyfikator", "Identyfikator")));
         }
         //--
         private void MenuOdpady_KPOK_Lista_ItemClick(object sender, ItemClickEventArgs e)
@@ -1822,6 +1857,8 @@ namespace StacjaDemontazu
             this.GrupaMagazyn_WZOdpady = new DevExpress.XtraNavBar.NavBarItem();
             this.MenuUstawienia_ZablokowaneOkresy = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSlownik_Kraj_Lista = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSlowniki_Urzadzenia = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSlowniki_StanowiskaRobocze = new DevExpress.XtraBars.BarButtonItem();
             this.MenuOdpady_KPOK_Lista = new DevExpress.XtraBars.BarButtonItem();
             this.MenuOdpady_KEOK_Lista = new DevExpress.XtraBars.BarButtonItem();
             this.Link_GeneratorRaportow = new DevExpress.XtraEditors.HyperLinkEdit();
@@ -2026,6 +2063,8 @@ namespace StacjaDemontazu
                         this.MenuSlowniki_Gmina_Lista,
                         this.MenuUstawienia_ZablokowaneOkresy,
                         this.MenuSlownik_Kraj_Lista,
+                        this.MenuSlowniki_Urzadzenia,
+                        this.MenuSlowniki_StanowiskaRobocze,
                         this.MenuOdpady_KPOK_Lista,
                         this.MenuOdpady_KEOK_Lista,
                         this.BDO_Status,
@@ -2383,6 +2422,8 @@ namespace StacjaDemontazu
                         new DevExpress.XtraBars.LinkPersistInfo(this.MenuSlowniki_JPK_Procedura_Lista),
                         new DevExpress.XtraBars.LinkPersistInfo(this.MenuSlowniki_Gmina_Lista),
                         new DevExpress.XtraBars.LinkPersistInfo(this.MenuSlownik_Kraj_Lista),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuSlowniki_Urzadzenia),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.MenuSlowniki_StanowiskaRobocze),
                         new DevExpress.XtraBars.LinkPersistInfo(this.MenuSlowniki_SlownikiTowary)});
             this.MenuSlowniki.Name = "MenuSlowniki";
             //
@@ -3243,6 +3284,15 @@ namespace StacjaDemontazu
             this.MenuSlownik_Kraj_Lista.Caption = "Kraje lista";
             this.MenuSlownik_Kraj_Lista.Name = "MenuSlownik_Kraj_Lista";
             this.MenuSlownik_Kraj_Lista.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSlownik_Kraj_Lista_ItemClick);
+            //
+            // MenuSlowniki_Urzadzenia, MenuSlowniki_StanowiskaRobocze
+            //
+            this.MenuSlowniki_Urzadzenia.Caption = "Urządzenia";
+            this.MenuSlowniki_Urzadzenia.Name = "MenuSlowniki_Urzadzenia";
+            this.MenuSlowniki_Urzadzenia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSlowniki_Urzadzenia_ItemClick);
+            this.MenuSlowniki_StanowiskaRobocze.Caption = "Stanowiska robocze";
+            this.MenuSlowniki_StanowiskaRobocze.Name = "MenuSlowniki_StanowiskaRobocze";
+            this.MenuSlowniki_StanowiskaRobocze.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSlowniki_StanowiskaRobocze_ItemClick);
             //
             // MenuOdpady_KPOK_Lista
             //

@@ -8,6 +8,7 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraBars;
 using Allemex;
+using System.Linq;
 namespace Allemex.Dodatki.Slowniki
 {
 	public partial class Urzadzenie_Lista : XtraForm
@@ -19,34 +20,45 @@ namespace Allemex.Dodatki.Slowniki
 
 		public Urzadzenie xModel { get; set; }
 
+		/// <summary>The devices of the program's database, by name; edited in the dictionaries' edit window (as the units' list).</summary>
 		private void Urzadzenie_Lista_Load(object sender, EventArgs e)
 		{
-		   
+		   Text = "Urządzenia";
+		   Kontener_OK.TextVisible = Kontener_Anuluj.TextVisible = layoutControlItem1.TextVisible = false;
+		   Dane.ObjectType = typeof(Urzadzenie);
+		   Lista.DataSource = Dane;
+		   CancelButton = Przycisk_Anuluj;
+		   Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
+		   Przycisk_Odswiez_ItemClick(null, null);
 		}
 
+		/// <summary>The focused device becomes the chosen one.</summary>
 		private void Przycisk_Wybierz_Click(object sender, EventArgs e)
 		{
-		   
+		   xModel = WidokListy.GetFocusedRow() as Urzadzenie;
+		   if (xModel != null) DialogResult = DialogResult.OK;
 		}
 
 		private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		   
+		   Allemex.DemontazPojazdow.Szablony.Okienka.OdswiezForm(Dane, Lista, Przycisk_Odswiez, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun, null, null, null, null, WidokListy);
 		}
 
 		private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		   
+		   Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, typeof(Urzadzenie), Dane.Session.DataLayer, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun);
+		   Przycisk_Odswiez_ItemClick(null, null);
 		}
 
 		private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		   
+		   Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, WidokListy, typeof(Urzadzenie), Dane.Session.DataLayer, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun, null);
+		   Przycisk_Odswiez_ItemClick(null, null);
 		}
 
 		private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		   
+		   Allemex.DemontazPojazdow.Szablony.Okienka.UsunObiekt(Dane.Session, Lista, Przycisk_Odswiez, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun, null);
 		}
 	}
 
@@ -87,18 +99,24 @@ namespace Allemex.Dodatki.Slowniki
 		  base.AfterConstruction();
 	   }
 
+	   /// <summary>Selects the workstation of the same key in the combo (none when it has no such item).</summary>
 	   public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, StanowiskoRobocze Stanowisko)
 	   {
-		  
+		  if (Lista == null) return;
+		  Lista.SelectedIndex = Stanowisko == null ? -1 : Lista.Properties.Items.Cast<object>().ToList().FindIndex(p => p is StanowiskoRobocze s && s.Id == Stanowisko.Id);
 	   }
 
 	   public override String ToString()
 	   {
-		  return null;
+		  return Nazwa;
 	   }
+	   /// <summary>The workstations of the session, by name; null for no session (as Urzadzenie.GenerujListe).</summary>
 	   public static XPCollection<StanowiskoRobocze> GenerujListe(Session Sesja)
 	   {
-		  return null;
+		  if (Sesja == null) return null;
+		  XPCollection<StanowiskoRobocze> Lista = new XPCollection<StanowiskoRobocze>(Sesja);
+		  Lista.Sorting.Add(new SortProperty("Nazwa", DevExpress.Xpo.DB.SortingDirection.Ascending));
+		  return Lista;
 	   }
 	   /// <summary>
 	   /// KeyAttribute(true) lets the database generate the key, so a new object's Id stays 0 until
@@ -147,32 +165,43 @@ namespace Allemex.Dodatki.Slowniki
 
 		private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		   
+		   Allemex.DemontazPojazdow.Szablony.Okienka.OdswiezForm(Dane, Lista, Przycisk_Odswiez, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun, null, null, null, null, WidokListy);
 		}
 
+		/// <summary>The focused workstation becomes the chosen one.</summary>
 		private void Przycisk_OK_Click(object sender, EventArgs e)
 		{
-		   
+		   Wybrane = WidokListy.GetFocusedRow() as StanowiskoRobocze;
+		   if (Wybrane != null) DialogResult = DialogResult.OK;
 		}
 
+		/// <summary>The workstations of the program's database, by name; edited in the dictionaries' edit window (as the units' list).</summary>
 		private void StanowiskoRobocze_Lista_Load(object sender, EventArgs e)
 		{
-		   
+		   Text = "Stanowiska robocze";
+		   Kontener_OK.TextVisible = Kontener_Anuluj.TextVisible = layoutControlItem3.TextVisible = false;
+		   Dane.ObjectType = typeof(StanowiskoRobocze);
+		   Lista.DataSource = Dane;
+		   CancelButton = Przycisk_Anuluj;
+		   Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
+		   Przycisk_Odswiez_ItemClick(null, null);
 		}
 
 		private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		   
+		   Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, typeof(StanowiskoRobocze), Dane.Session.DataLayer, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun);
+		   Przycisk_Odswiez_ItemClick(null, null);
 		}
 
 		private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		   
+		   Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, WidokListy, typeof(StanowiskoRobocze), Dane.Session.DataLayer, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun, Przycisk_OK);
+		   Przycisk_Odswiez_ItemClick(null, null);
 		}
 
 		private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		   
+		   Allemex.DemontazPojazdow.Szablony.Okienka.UsunObiekt(Dane.Session, Lista, Przycisk_Odswiez, Przycisk_Dodaj, Przycisk_Modyfikuj, Przycisk_Usun, Przycisk_OK);
 		}
 	}
 }

@@ -83,9 +83,26 @@ namespace Allemex.Dodatki.Mail.GUI
 				p.Item1.DataBindings.Add("EditValue", xModel, p.Item2, true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
 		}
 
+		/// <summary>Sends a test message from the account to its own address with the settings as entered, and says whether it went.</summary>
 		private void Przycisk_Test_Click(object sender, EventArgs e)
 		{
-			
+			try
+			{
+				using (System.Net.Mail.MailMessage wiadomosc = new System.Net.Mail.MailMessage(new System.Net.Mail.MailAddress(xModel.AdresEmail, xModel.NazwaWyswietlana), new System.Net.Mail.MailAddress(xModel.AdresEmail)))
+				using (System.Net.Mail.SmtpClient serwer = new System.Net.Mail.SmtpClient(xModel.AdresSerwera, xModel.Port) { Timeout = 15000 })
+				{
+					wiadomosc.Subject = "Test konta " + xModel.Nazwa;
+					wiadomosc.Body = "Wiadomość testowa.";
+					serwer.EnableSsl = xModel.RodzajSzyfrowania != Mail.ViewModel.RodzajSzyfrowania_ViewModel.None;
+					if (!string.IsNullOrEmpty(xModel.Login)) serwer.Credentials = new System.Net.NetworkCredential(xModel.Login, xModel.Haslo);
+					serwer.Send(wiadomosc);
+				}
+				DevExpress.XtraEditors.XtraMessageBox.Show("Wiadomość testowa została wysłana.", Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+			}
+			catch (Exception objWyjatek)
+			{
+				DevExpress.XtraEditors.XtraMessageBox.Show("Nie mogę wysłać wiadomości testowej.\nPowód :: " + objWyjatek.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+			}
 		}
 
 		/// <summary>

@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Dodatki;
+using Allemex.Dodatki.Slowniki;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+using static Allemex.Tests.ReachdodTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Issue 47's area as the program reaches it: the log-in and the operator's locks, the settings
+    /// the main window keeps, and the dictionaries opened from its menu.
+    /// </summary>
+    public class Area47UstawieniaSystemTests : KeepsXpoDefaults
+    {
+        /// <summary>Answers the modal windows as they come, one answer each, in order.</summary>
+        static Timer Odpowiadaj(params Action<Form>[] Odpowiedzi)
+        {
+            var kolejka = new Queue<Action<Form>>(Odpowiedzi);
+            Form ostatnie = null;
+            var zegar = new Timer { Interval = 100, Tag = kolejka };
+            zegar.Tick += (s, e) =>
+            {
+                var okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (okno == null || okno == ostatnie || kolejka.Count == 0) return;
+                ostatnie = okno;
+                kolejka.Dequeue()(okno);
+            };
+            zegar.Start();
+            return zegar;
+        }
+
+        static Action<Form> Wybierz(Uzytkownik Operator) => f => { ((Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista)f).WybranyUzytkownik = Operator; f.DialogResult = DialogResult.OK; };
+        static Action<Form> Haslo(string Tekst) => f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = Tekst; f.DialogResult = DialogResult.OK; };
+        static readonly Action<Form> Zamknij = f => f.DialogResult = DialogResult.OK;
+
+        [Fact]
+        public void LogInAsksThePickedOperatorsPasswordAndTheNextOperatorSeesWhatHisLocksAllow()
+        {
+            int id = Moduly.IdOperatora; string nazwa = Moduly.NazwaUzytkownika;
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new StacjaDemontazu.OknoGlowne())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var jan = new Uzytkownik(XpoDefault.Session) { Nazwa = "jan", Haslo = "abc", Uprawnienia_ZablokujSlowniki = true };
+                        var ewa = new Uzytkownik(XpoDefault.Session) { Nazwa = "ewa", Uprawnienia_ZablokujSlowniki = false, Uprawnienia_ZablokujKPO = false };
+                        jan.Save(); ewa.Save();
+                        var slowniki = Field<BarSubItem>(okno, "MenuSlowniki");
+                        // A wrong password is refused and the picker comes back; the right one logs jan in.
+                        using (var odpowiedzi = Odpowiadaj(Wybierz(jan), Haslo("xyz"), Zamknij, Wybierz(jan), Haslo("abc")))
+                        {
+                            Obsluz(okno, "Przycisk_Wyloguj_ItemClick");
+                            Assert.Empty((Queue<Action<Form>>)odpowiedzi.Tag);
+                        }
+                        Assert.Equal(jan.Id, Moduly.IdOperatora);
+                        Assert.Equal(BarItemVisibility.Never, slowniki.Visibility);
+                        // ewa has no password and no lock on the dictionaries: they show again.
+                        using (Odpowiadaj(Wybierz(ewa)))
+                            Obsluz(okno, "Przycisk_Wyloguj_ItemClick");
+                        Assert.Equal("ewa", Moduly.NazwaUzytkownika);
+                        Assert.Equal(BarItemVisibility.Always, slowniki.Visibility);
+                        Assert.True(Field<DevExpress.XtraNavBar.NavBarItem>(okno, "GrupaEwidencjaOdpadow_KPO").Visible);
+                    }
+                });
+            }
+            finally { Moduly.IdOperatora = id; Moduly.NazwaUzytkownika = nazwa; }
+        }
+
+        [Fact]
+        public void PrintTemplateAndLeftPanelChoiceAreStored()
+        {
+            var ustawienia = (System.Configuration.ApplicationSettingsBase)typeof(StacjaDemontazu.OknoGlowne).Assembly.GetType("StacjaDemontazu.Properties.Settings").GetProperty("Default").GetValue(null);
+            const string Ukrywanie = "Interfejs_AutoukrywanieLewegoPanelu";
+            bool ukryty = (bool)ustawienia[Ukrywanie];
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new StacjaDemontazu.OknoGlowne())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        using (Gdy<MagazynWydrukow_Okno>(w =>
+                        {
+                            Field<DevExpress.XtraEditors.TextEdit>(w, "Nazwa").EditValue = "Wzór KPO";
+                            Field<DevExpress.XtraEditors.ImageComboBoxEdit>(w, "Typ").EditValue = Allemex.Dodatki.TypDokumentu.KPO;
+                            Obsluz(w, "Przycisk_OK_Click");
+                        }))
+                            Obsluz(okno, "MenuUstawienia_Wydruki_ItemClick");
+                        var wzor = new XPCollection<MagazynWydrukow>(new Session(XpoDefault.DataLayer)).Single(w => w.Nazwa == "Wzór KPO");
+                        Assert.Equal(Allemex.Dodatki.TypDokumentu.KPO, wzor.Typ);
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "MenuUstawienia_LewyPanel").EditValue = ukryty;
+                        ustawienia.Reload();
+                        Assert.Equal(!ukryty, ustawienia[Ukrywanie]);
+                    }
+                });
+            }
+            finally { ustawienia[Ukrywanie] = ukryty; ustawienia.Save(); }
+        }
+
+        /// <summary>Fills the new object in the dictionaries' edit window and confirms it.</summary>
+        static Timer Edytuj<T>(Action<T> Wypelnij) => Gdy<DevExpress.XtraEditors.XtraForm>(f =>
+        {
+            Wypelnij((T)All(f).OfType<PropertyGrid>().Single().SelectedObject);
+            f.DialogResult = DialogResult.OK;
+        });
+
+        [Fact]
+        public void DictionaryListsAddAndDeleteTheirRecordsAndTheDevicesReachTheMachineWindow()
+        {
+            NaSesji(sesja =>
+            {
+                ZMenu<Slownik_Lista>("MenuSlownik_Kraj_Lista_ItemClick", lista =>
+                {
+                    using (Edytuj<Allemex.Dodatki.BDO.Model.BDO_Kraj>(k => { k.Nazwa = "NIEMCY"; k.Kod = "DE"; }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    Assert.Equal("DE", new XPCollection<Allemex.Dodatki.BDO.Model.BDO_Kraj>(new Session(sesja.DataLayer)).Single().Kod);
+                    using (Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
+                    Assert.Empty(new XPCollection<Allemex.Dodatki.BDO.Model.BDO_Kraj>(new Session(sesja.DataLayer)));
+                });
+                ZMenu<Urzadzenie_Lista>("MenuSlowniki_Urzadzenia_ItemClick", lista =>
+                {
+                    lista.Show();
+                    using (Edytuj<Urzadzenie>(u => { u.Nazwa = "Prasa"; u.KosztMH = 120m; }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    Assert.Equal(120m, Urzadzenie.GenerujListe(new Session(sesja.DataLayer)).Single().KosztMH);
+                });
+                ZMenu<StanowiskoRobocze_Lista>("MenuSlowniki_StanowiskaRobocze_ItemClick", lista =>
+                {
+                    lista.Show();
+                    using (Edytuj<StanowiskoRobocze>(s => s.Nazwa = "Linia B")) Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    using (Edytuj<StanowiskoRobocze>(s => s.Nazwa = "Linia A")) Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    var stanowiska = StanowiskoRobocze.GenerujListe(new Session(sesja.DataLayer));
+                    Assert.Equal(new[] { "Linia A", "Linia B" }, stanowiska.Select(s => s.ToString()));
+                    var wybor = new DevExpress.XtraEditors.ComboBoxEdit();
+                    wybor.Properties.Items.AddRange(stanowiska);
+                    StanowiskoRobocze.Wybierz(wybor, stanowiska[1]);
+                    Assert.Equal(1, wybor.SelectedIndex);
+                });
+            });
+        }
+
+        [Fact]
+        public void MailAccountTestSaysWhyTheMessageWasNotSent()
+        {
+            OnSta(() =>
+            {
+                using (var uow = new UnitOfWork(NowaWarstwa()))
+                using (var okno = new Allemex.Dodatki.Mail.GUI.KontoPocztowe_Okno { Sesja = uow, xModel = new Allemex.Dodatki.Mail.Model.KontoPocztowe(uow) { AdresSerwera = "localhost", Port = 1, AdresEmail = "biuro@test.pl" } })
+                {
+                    okno.Show();
+                    Assert.StartsWith("Nie mogę wysłać wiadomości testowej.", RaportyTests.Komunikat(() => Obsluz(okno, "Przycisk_Test_Click")));
+                }
+            });
+        }
+    }
+}
