@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Allemex.Akcyza;
+using Allemex.Faktury;
 using Allemex.Kontrahenci;
 using Allemex.Odpady.Faktury;
 using Allemex.Oplaty;
@@ -24,6 +25,15 @@ namespace Allemex.Tests
         {
             string tekst = null;
             using (Gdy<Form>(f => { tekst = f.Controls[0].Text; f.Close(); }))
+                akcja();
+            return tekst;
+        }
+
+        /// <summary>The text of the message box the action shows (answered OK), while another modal window is open.</summary>
+        static string Komunikat(Action akcja)
+        {
+            string tekst = null;
+            using (Gdy<Form>(f => { tekst = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f); f.DialogResult = DialogResult.OK; }, "MessageBox"))
                 akcja();
             return tekst;
         }
@@ -139,6 +149,54 @@ namespace Allemex.Tests
                 Field<DevExpress.XtraEditors.SimpleButton>(lista, "PrzyciskAnuluj").PerformClick();
                 Assert.True(lista.IsDisposed);
             }));
+        }
+
+        [Fact]
+        public void VatInvoiceListIssuesCopiesAndCorrectsAnInvoice()
+        {
+            NaSesji(sesja =>
+            {
+                new xKontrahent(new Session(sesja.DataLayer)) { Nazwa = "Firma Alfa" }.Save();
+                ReachdodTests.ZMenu<ListaFVAT_Okno>("MenuFaktury_FakturyVAT_ItemClick", lista =>
+                {
+                    string brak = null;
+                    using (Gdy<FakturaVAT_Okno>(okno =>
+                    {
+                        brak = Komunikat(() => Obsluz(okno, "PrzyciskZapisz_Click"));
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "FV/1";
+                        Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbNabywca").SelectedIndex = 0;
+                        Obsluz(okno, "Link_DodajPozycje_OpenLink");
+                        var pozycje = Field<GridView>(okno, "WidokListy");
+                        pozycje.SetRowCellValue(0, pozycje.Columns["NazwaTowaru"], "Usluga A");
+                        pozycje.SetRowCellValue(0, pozycje.Columns["Ilosc"], 2m);
+                        pozycje.SetRowCellValue(0, pozycje.Columns["CenaNetto"], 100m);
+                        Obsluz(okno, "PrzyciskZapisz_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskWystawDokument_ItemClick");
+                    Assert.Equal("Uzupełnij numer dokumentu.", brak);
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Zaznacz(widok, 0);
+                    using (Gdy<FakturaVAT_Okno>(okno => { Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "FV/2"; Obsluz(okno, "PrzyciskZapisz_Click"); }))
+                        Obsluz(lista, "Przycisk_Kopia_ItemClick");
+                    Assert.Equal(2, widok.RowCount);
+                    Zaznacz(widok, Enumerable.Range(0, 2).Single(i => ((FakturaVAT)widok.GetRow(i)).Numer == "FV/1"));
+                    using (Gdy<xFVATKorekta_Okno>(okno =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "KOR/1";
+                        var pozycje = Field<GridView>(okno, "WidokListy");
+                        pozycje.SetRowCellValue(0, pozycje.Columns["Nowa_Ilosc"], -1m);
+                        Obsluz(okno, "PrzyciskZapisz_Click");
+                    }))
+                        Obsluz(lista, "Przycisk_WystawKorektę_ItemClick");
+                });
+                var zapisane = new Session(sesja.DataLayer);
+                var kopia = new XPCollection<FakturaVAT>(zapisane).Single(f => f.Numer == "FV/2");
+                Assert.Equal((200m, 46m, 246m, "Firma Alfa"), (kopia.RazemNetto, kopia.RazemVAT, kopia.RazemBrutto, kopia.Nabywca.Nazwa));
+                Assert.Equal("Usluga A", kopia.Pozycje.Single().NazwaTowaru);
+                var korekta = new XPCollection<xFVATKorekta>(zapisane).Single();
+                Assert.Equal(("FV/1", -100m, -23m, 123m), (korekta.NumerDokumentuZrodlowego, korekta.RazemNetto_Korekta, korekta.RazemVAT_Korekta, korekta.PoKorekcie_WartoscBrutto));
+            });
         }
     }
 }

@@ -258,10 +258,30 @@ namespace Allemex.Faktury
         }
 
         private void PrzyciskWystawDokument_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            OtworzDokument(Sesja => new FakturaVAT(Sesja));
+        }
 
         private void PrzyciskModyfikujDokument_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            if (!(WidokListy.GetFocusedRow() is FakturaVAT faktura)) return;
+            OtworzDokument(Sesja => Sesja.GetObjectByKey<FakturaVAT>(faktura.Id));
+        }
+
+        /// <summary>
+        /// Opens the invoice's window on the document made in a unit of work of its own; once it is
+        /// stored the list reads its invoices again.
+        /// </summary>
+        private void OtworzDokument(Func<UnitOfWork, FakturaVAT> Dokument)
+        {
+            UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer);
+            using (FakturaVAT_Okno Okno = new FakturaVAT_Okno { Sesja = Sesja, xModel = Dokument(Sesja) })
+                if (Okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    Baza_Wszystko.xDokumentyVat.Session.DropIdentityMap();
+                    PrzyciskOdswiez_ItemClick(null, null);
+                }
+        }
 
         private void PrzyciskUsunDokument_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -312,7 +332,9 @@ namespace Allemex.Faktury
         { }
 
         private void Lista_DoubleClick(object sender, EventArgs e)
-        { }
+        {
+            PrzyciskModyfikujDokument_ItemClick(sender, null);
+        }
 
         /// <summary>
         /// Checks only Wszystkie, clears the other filter items and reloads at once with
@@ -402,8 +424,33 @@ namespace Allemex.Faktury
         { }
 
         //Wystawianie dokumentu na podstawie wybranego -> DODANIE FAKTURY KORYGUJĄCEJ
+        /// <summary>
+        /// A correction of the focused invoice in a unit of work of its own: its buyer and its
+        /// lines as they stand (no change yet), opened in the correction's window.
+        /// </summary>
         private void KorygujDokument()
-        { }
+        {
+            if (!(WidokListy.GetFocusedRow() is FakturaVAT faktura)) return;
+            UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer);
+            FakturaVAT Zrodlo = Sesja.GetObjectByKey<FakturaVAT>(faktura.Id);
+            xFVATKorekta Korekta = new xFVATKorekta(Sesja)
+            {
+                DokumentZrodlowy = Zrodlo.Id, NumerDokumentuZrodlowego = Zrodlo.Numer, DataWystawienia = DateTime.Today,
+                DataWystawieniaDokumentuZrodlowego = Zrodlo.DataWystawienia, DataSprzedazyDokumentuZrodlowego = Zrodlo.DataSprzedazy,
+                FormaPlatnosci = Zrodlo.FormaPlatnosci, LiczbaDni = Zrodlo.LiczbaDni, TerminPlatnosci = Zrodlo.TerminPlatnosci,
+                Nabywca_NazwaKontrahenta = Zrodlo.Nabywca?.Nazwa, Nabywca_Ulica = Zrodlo.Nabywca?.Ulica, Nabywca_Miasto = Zrodlo.Nabywca?.Miasto,
+                Nabywca_KodPocztowy = Zrodlo.Nabywca?.KodPocztowy, Nabywca_NIP = Zrodlo.Nabywca?.NIP
+            };
+            foreach (FakturaVATPozycja p in Zrodlo.Pozycje)
+                Korekta.Pozycje.Add(new xFVATKorekta_Pozycja(Sesja)
+                {
+                    IdDokumentuZrodlowego = Zrodlo.Id, IdPozycjiDokumentuZrodlowego = p.Id, DataWystawienia = Zrodlo.DataWystawienia,
+                    NazwaTowaru = p.NazwaTowaru, JM = p.JM, Ilosc = p.Ilosc, CenaNetto = p.CenaNetto, CenaBrutto = p.CenaBrutto,
+                    WartoscStawkiVat = p.WartoscStawkiVat, NazwaStawkiVat = p.NazwaStawkiVat, Nowa_WartoscStawkiVat = p.WartoscStawkiVat, Nowa_NazwaStawkiVat = p.NazwaStawkiVat
+                });
+            using (xFVATKorekta_Okno Okno = new xFVATKorekta_Okno { Sesja = Sesja, xModel = Korekta })
+                Okno.ShowDialog(this);
+        }
 
         /// <summary>
         /// Space toggles the Zaksiegowano flag on every selected invoice. Pressing it again on the
@@ -456,7 +503,9 @@ namespace Allemex.Faktury
         { }
 
         private void Przycisk_WystawKorektę_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            KorygujDokument();
+        }
 
         private void MenuRaporty_Raport_FVAT_PozycjeDokumentow_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -577,8 +626,28 @@ namespace Allemex.Faktury
         private void MenuPowiazane_WZOdpady_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>A new invoice with the focused one's buyer, payment and lines, numbered and dated anew.</summary>
         private void Przycisk_Kopia_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            if (!(WidokListy.GetFocusedRow() is FakturaVAT faktura)) return;
+            OtworzDokument(Sesja =>
+            {
+                FakturaVAT Zrodlo = Sesja.GetObjectByKey<FakturaVAT>(faktura.Id);
+                FakturaVAT Kopia = new FakturaVAT(Sesja)
+                {
+                    Kopia = true, Seria = Zrodlo.Seria, Nabywca = Zrodlo.Nabywca, Odbiorca = Zrodlo.Odbiorca, Sprzedawca = Zrodlo.Sprzedawca,
+                    FormaPlatnosci = Zrodlo.FormaPlatnosci, Komentarz = Zrodlo.Komentarz, DataWystawienia = DateTime.Today, DataSprzedazy = DateTime.Today, TerminPlatnosci = DateTime.Today.AddDays(Zrodlo.LiczbaDni)
+                };
+                foreach (FakturaVATPozycja p in Zrodlo.Pozycje)
+                    Kopia.Pozycje.Add(new FakturaVATPozycja(Sesja)
+                    {
+                        Lp = p.Lp, NazwaTowaru = p.NazwaTowaru, OpisTowaru = p.OpisTowaru, PKWIU = p.PKWIU, KodCN = p.KodCN, Ilosc = p.Ilosc, JM = p.JM,
+                        CenaNetto = p.CenaNetto, CenaBrutto = p.CenaBrutto, WartoscStawkiVat = p.WartoscStawkiVat, NazwaStawkiVat = p.NazwaStawkiVat,
+                        WartoscNetto = p.WartoscNetto, WartoscVAT = p.WartoscVAT, WartoscBrutto = p.WartoscBrutto
+                    });
+                return Kopia;
+            });
+        }
 
         private void MenuEksportuj_FAKIR_PrzedzialCzasu_ItemClick(object sender, ItemClickEventArgs e)
         { }

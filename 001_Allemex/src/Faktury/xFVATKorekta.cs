@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
@@ -606,8 +607,23 @@ namespace Allemex.Faktury
         {
         }
 
+        /// <summary>
+        /// Works out each line, then the totals: before the correction (the invoice's values), the
+        /// correction (the lines' returns) and after it (the two together).
+        /// </summary>
         public void PrzeliczDokument()
         {
+            var Linie = Pozycje.Cast<xFVATKorekta_Pozycja>().ToList();
+            Linie.ForEach(p => p.Przelicz());
+            PrzedKorekta_WartoscNetto = RazemNetto = Linie.Sum(p => p.WartoscNetto);
+            PrzedKorekta_WartoscVAT = RazemVAT = Linie.Sum(p => p.WartoscVAT);
+            PrzedKorekta_WartoscBrutto = RazemBrutto = Linie.Sum(p => p.WartoscBrutto);
+            RazemNetto_Korekta = Linie.Sum(p => p.Zwrot_WartoscNetto);
+            RazemVAT_Korekta = Linie.Sum(p => p.Zwrot_WartoscVAT);
+            RazemBrutto_Korekta = RazemNetto_Korekta + RazemVAT_Korekta;
+            PoKorekcie_WartoscNetto = PrzedKorekta_WartoscNetto + RazemNetto_Korekta;
+            PoKorekcie_WartoscVAT = PrzedKorekta_WartoscVAT + RazemVAT_Korekta;
+            PoKorekcie_WartoscBrutto = PrzedKorekta_WartoscBrutto + RazemBrutto_Korekta;
         }
 
         public static void SprawdzWydruki()

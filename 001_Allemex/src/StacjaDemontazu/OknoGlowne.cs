@@ -944,6 +944,7 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_FakturyKorygujace_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Faktury.xFVATKorekta_Lista());
         }
 
         //--
