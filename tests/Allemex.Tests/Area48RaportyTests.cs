@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.Xpo;
 using Xunit;
 using static Allemex.Tests.UiTest;
 
@@ -115,6 +116,89 @@ namespace Allemex.Tests
                         Assert.Equal(("PZ/1200", 1200m), ((string)widok.GetRowCellValue(0, "Dokument.Numer"), (decimal)widok.GetRowCellValue(0, "IloscTowaru")));
                     }
                 });
+            });
+        }
+
+        /// <summary>
+        /// The records the warehouse reports read: two PZ documents of this month for two
+        /// contractors in the main warehouse, one of a year ago, a PW, a WZ and an RW of this month.
+        /// </summary>
+        static void Magazyn(Session sesja)
+        {
+            var glowny = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Główny" };
+            var drugi = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Drugi" };
+            foreach (var (kontrahent, data, magazyn, ilosc) in new[] { ("Alfa", DateTime.Today, glowny, 1200m), ("Beta", DateTime.Today, glowny, 300m), ("Alfa", DateTime.Today.AddYears(-1), glowny, 500m), ("Beta", DateTime.Today, drugi, 50m) })
+            {
+                var pz = new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = data, Magazyn = magazyn, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = kontrahent } };
+                pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = ilosc, WartoscNetto = ilosc / 2 });
+                pz.Save();
+            }
+            var pw = new Allemex.Odpady.xPWOdpady(sesja) { DataWystawienia = DateTime.Today, Magazyn = glowny };
+            pw.Pozycje.Add(new Allemex.Odpady.xPWOdpady_Pozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 100m, WartoscNetto = 50m });
+            var wz = new Allemex.Odpady.xWZOdpady(sesja) { DataWystawienia = DateTime.Today, Magazyn = glowny, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Huta" } };
+            wz.Pozycje.Add(new Allemex.Odpady.xWZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 800m, CenaNetto = 1m, WartoscNetto = 800m, NazwaStawkiVAT = "23%", WartoscStawkiVAT = 23m });
+            var rw = new Allemex.Odpady.xRWOdpady(sesja) { DataWystawienia = DateTime.Today, Magazyn = glowny };
+            rw.Pozycje.Add(new Allemex.Odpady.xRWOdpady_Pozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 200m, KosztMagazynowy = 90m, OpisPozycji = "Do sortowni" });
+            sesja.Save(new object[] { glowny, drugi });
+            foreach (var o in new DevExpress.Xpo.XPBaseObject[] { pw, wz, rw }) o.Save();
+        }
+
+        /// <summary>Opens the report from the tree, chooses the warehouse, refreshes and gives the grid's view.</summary>
+        static void Raport<T>(string odswiez, string magazyn, Action<DevExpress.XtraGrid.Views.Grid.GridView> sprawdz) where T : Form
+        {
+            NaSesji(sesja =>
+            {
+                Magazyn(sesja);
+                OnSta(() =>
+                {
+                    using (var okno = OtworzZDrzewa<T>())
+                    {
+                        if (magazyn != null) Field<DevExpress.XtraBars.BarEditItem>(okno, "cmbMagazyn").EditValue = magazyn;
+                        KontenerOknoTests.Obsluz(okno, odswiez);
+                        sprawdz(Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy"));
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void WarehouseReportStd3SumsTheStockBeforeThePeriodAndItsReceiptsAndIssuesPerDocumentKind()
+        {
+            Raport<Allemex.Raporty.RaportMagazynowy_Std3_Okno>("Przycisk_Odswiez_ItemClick", "Główny", widok =>
+            {
+                Assert.Equal(1, widok.RowCount);
+                Assert.Equal(new object[] { 500m, 1500m, 100m, 800m, 200m, 1100m, 250m },
+                    new[] { "StanPoczatkowy", "Przyjeto", "Przyjeto_PW", "Wydano", "Wydano_RW", "Stan", "WartoscStanu" }.Select(p => widok.GetRowCellValue(0, p)));
+            });
+        }
+
+        [Fact]
+        public void PzLinesWithoutContractorMergeTheContractorsLinesOfTheChosenWarehouse()
+        {
+            Raport<Allemex.Odpady.Raporty.Raport_PZOdpady_Pozycje_BezKontrahenta>("PrzyciskOdswiez_ItemClick", "Główny", widok =>
+            {
+                Assert.Equal(1, widok.RowCount);
+                Assert.Equal((1500m, 750m), ((decimal)widok.GetRowCellValue(0, "IloscTowaru"), (decimal)widok.GetRowCellValue(0, "WartoscNetto")));
+            });
+        }
+
+        [Fact]
+        public void WzBalanceListsThePeriodsIssueLinesWithTheirVat()
+        {
+            Raport<Allemex.Raporty.Raport_WZOdpady_Bilans>("Przycisk_Odswiez_ItemClick", null, widok =>
+            {
+                Assert.Equal(1, widok.RowCount);
+                Assert.Equal(new object[] { "Huta", "Główny", 184m, 984m }, new[] { "Kontrahent", "Magazyn", "WartoscVAT", "WartoscBrutto" }.Select(p => widok.GetRowCellValue(0, p)));
+            });
+        }
+
+        [Fact]
+        public void RwLinesListThePeriodsIssueLinesWithTheirWarehouse()
+        {
+            Raport<Allemex.Raporty.Raport_RWOdpady_Pozycje>("Przycisk_Odswiez_ItemClick", null, widok =>
+            {
+                Assert.Equal(1, widok.RowCount);
+                Assert.Equal(new object[] { "Główny", 200m, 90m, "Do sortowni" }, new[] { "Magazyn", "IloscTowaru", "KosztMagazynowy", "Opis" }.Select(p => widok.GetRowCellValue(0, p)));
             });
         }
     }

@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Allemex.Raporty
@@ -193,21 +194,53 @@ namespace Allemex.Raporty
         public RaportMagazynowy_Std3_Okno()
         {
             InitializeComponent();
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
+        /// <summary>The report's line of the item, waste code and unit, or null.</summary>
         PozycjaRaportu Znajdz(string Nazwa, string KodOdpadu, string Jednostka)
         {
-            return null;
+            return Raport.Find(p => p.NazwaTowaru == Nazwa && p.KodOdpadu == KodOdpadu && p.Jednostka == Jednostka);
         }
 
+        /// <summary>
+        /// Per item, waste code and unit of the chosen warehouse (all when none is chosen): the stock
+        /// before the period, the period's PZ and PW receipts and WZ and RW issues, and the stock at
+        /// its end; values at the documents' net values.
+        /// </summary>
         void GenerujRaport()
         {
-
+            Raport = new List<PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            string NazwaMagazynu = Convert.ToString(cmbMagazyn.EditValue);
+            void Dodaj(DateTime Data, Allemex.Odpady.Magazyn Magazyn, string NazwaTowaru, string KodOdpadu, string Jednostka, string Grupa, decimal Ilosc, decimal Wartosc, Action<PozycjaRaportu> WOkresie)
+            {
+                if (Data >= Do || NazwaMagazynu != "" && Magazyn?.NazwaMagazynu != NazwaMagazynu) return;
+                PozycjaRaportu Pozycja = Znajdz(NazwaTowaru, KodOdpadu, Jednostka);
+                if (Pozycja == null) Raport.Add(Pozycja = new PozycjaRaportu { NazwaTowaru = NazwaTowaru, KodOdpadu = KodOdpadu, Jednostka = Jednostka, Grupa = Grupa });
+                if (Data < Od) { Pozycja.StanPoczatkowy += Ilosc; Pozycja.WartoscStanuPoczatkowego += Wartosc; }
+                else WOkresie(Pozycja);
+                Pozycja.Stan += Ilosc;
+                Pozycja.WartoscStanu += Wartosc;
+            }
+            DevExpress.Xpo.Session Sesja = Allemex.Odpady.Sesja.Instancja;
+            foreach (Allemex.Odpady.xPZOdpadyPozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(Sesja).ToList())
+                Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, l.IloscTowaru, l.WartoscNetto, p => { p.Przyjeto += l.IloscTowaru; p.WartoscPrzyjecia += l.WartoscNetto; });
+            foreach (Allemex.Odpady.xPWOdpady_Pozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xPWOdpady_Pozycja>(Sesja).ToList())
+                Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, l.IloscTowaru, l.WartoscNetto, p => { p.Przyjeto_PW += l.IloscTowaru; p.WartoscPrzyjecia_PW += l.WartoscNetto; });
+            foreach (Allemex.Odpady.xWZOdpadyPozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Sesja).ToList())
+                Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, -l.IloscTowaru, -l.WartoscNetto, p => { p.Wydano += l.IloscTowaru; p.WartoscWydania += l.WartoscNetto; });
+            foreach (Allemex.Odpady.xRWOdpady_Pozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xRWOdpady_Pozycja>(Sesja).ToList())
+                Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, -l.IloscTowaru, -l.WartoscNetto, p => { p.Wydano_RW += l.IloscTowaru; p.WartoscWydania_RW += l.WartoscNetto; });
+            Lista.DataSource = Raport;
         }
 
         private void RaportMagazynowy_Std3_Okno_Load(object sender, EventArgs e)
         {
-
+            // The warehouses by name, and the period from the month's first day to today.
+            Edytor_Magazyn.Items.AddRange(new DevExpress.Xpo.XPQuery<Allemex.Odpady.Magazyn>(Allemex.Odpady.Sesja.Instancja).Select(m => m.NazwaMagazynu).ToArray());
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         private void RaportMagazynowy_Std3_Okno_FormClosing(object sender, FormClosingEventArgs e)
@@ -272,22 +305,23 @@ namespace Allemex.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.RaportMagazynowy_Std3_Okno_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
-            this.RaportMagazynowy_Std3_Okno_StanPoczatkowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy", Caption = "StanPoczatkowy", Visible = true };
-            this.RaportMagazynowy_Std3_Okno_Przyjeto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto", Caption = "Przyjeto", Visible = true };
-            this.RaportMagazynowy_Std3_Okno_WartoscPrzyjecia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscPrzyjecia", Caption = "WartoscPrzyjecia", Visible = true };
-            this.RaportMagazynowy_Std3_Okno_Wydano = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano", Caption = "Wydano", Visible = true };
-            this.RaportMagazynowy_Std3_Okno_StanMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanMagazynowy", Caption = "StanMagazynowy", Visible = true };
+            this.RaportMagazynowy_Std3_Okno_StanPoczatkowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy", Caption = "StanPoczatkowy", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.RaportMagazynowy_Std3_Okno_Przyjeto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto", Caption = "Przyjeto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.RaportMagazynowy_Std3_Okno_WartoscPrzyjecia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscPrzyjecia", Caption = "WartoscPrzyjecia", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.RaportMagazynowy_Std3_Okno_Wydano = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano", Caption = "Wydano", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.RaportMagazynowy_Std3_Okno_StanMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Stan", Caption = "StanMagazynowy", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.RaportMagazynowy_Std3_Okno_Grupa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Grupa", Caption = "Grupa", Visible = true };
             this.RaportMagazynowy_Std3_Okno_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
             this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
             this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.colPrzyjeto_PW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_PW", Caption = "Przyjeto PW", Visible = true };
-            this.colWartoscPrzyjecia_PW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscPrzyjecia_PW", Caption = "WartoscPrzyjecia PW", Visible = true };
-            this.colWydano_RW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_RW", Caption = "Wydano RW", Visible = true };
-            this.colWartoscWydania_RW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscWydania_RW", Caption = "WartoscWydania RW", Visible = true };
+            this.colPrzyjeto_PW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_PW", Caption = "Przyjeto PW", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colWartoscPrzyjecia_PW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscPrzyjecia_PW", Caption = "WartoscPrzyjecia PW", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colWydano_RW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_RW", Caption = "Wydano RW", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colWartoscWydania_RW = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscWydania_RW", Caption = "WartoscWydania RW", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.RaportMagazynowy_Std3_Okno_NazwaTowaru, this.RaportMagazynowy_Std3_Okno_StanPoczatkowy, this.RaportMagazynowy_Std3_Okno_Przyjeto, this.RaportMagazynowy_Std3_Okno_WartoscPrzyjecia, this.RaportMagazynowy_Std3_Okno_Wydano, this.RaportMagazynowy_Std3_Okno_StanMagazynowy, this.RaportMagazynowy_Std3_Okno_Grupa, this.RaportMagazynowy_Std3_Okno_KodOdpadu, this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.colPrzyjeto_PW, this.colWartoscPrzyjecia_PW, this.colWydano_RW, this.colWartoscWydania_RW });
             this.Load += this.RaportMagazynowy_Std3_Okno_Load;
             this.FormClosing += this.RaportMagazynowy_Std3_Okno_FormClosing;
@@ -301,7 +335,7 @@ namespace Allemex.Raporty
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            GenerujRaport();
         }
     }
 }

@@ -56,6 +56,11 @@ namespace Allemex.Raporty
             this.bar1.BarName = "bar1";
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
             this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
+            this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
+            this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
             this.bar1.AddItem(this.Przycisk_Odswiez);
             this.barSubItem1.Name = "barSubItem1";
@@ -79,6 +84,7 @@ namespace Allemex.Raporty
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.Name = "WidokListy";
             this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.FieldName = "gridColumn1";
             this.gridColumn1.Caption = "gridColumn1";
@@ -112,6 +118,7 @@ namespace Allemex.Raporty
             this.colIloscTowaru.Name = "colIloscTowaru";
             this.colIloscTowaru.FieldName = "IloscTowaru";
             this.colIloscTowaru.Caption = "IloscTowaru";
+            this.colIloscTowaru.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colIloscTowaru.Visible = true;
             this.WidokListy.Columns.Add(this.colIloscTowaru);
             this.colJednostka.Name = "colJednostka";
@@ -122,10 +129,11 @@ namespace Allemex.Raporty
             this.colKosztMagazynowy.Name = "colKosztMagazynowy";
             this.colKosztMagazynowy.FieldName = "KosztMagazynowy";
             this.colKosztMagazynowy.Caption = "KosztMagazynowy";
+            this.colKosztMagazynowy.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colKosztMagazynowy.Visible = true;
             this.WidokListy.Columns.Add(this.colKosztMagazynowy);
             this.colOpisPozycji.Name = "colOpisPozycji";
-            this.colOpisPozycji.FieldName = "OpisPozycji";
+            this.colOpisPozycji.FieldName = "Opis";
             this.colOpisPozycji.Caption = "OpisPozycji";
             this.colOpisPozycji.Visible = true;
             this.WidokListy.Columns.Add(this.colOpisPozycji);

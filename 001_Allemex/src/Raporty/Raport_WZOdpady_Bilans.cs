@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
@@ -38,9 +39,26 @@ namespace Allemex.Raporty
             Lista.ShowPrintPreview();
         }
 
+        /// <summary>
+        /// One row per line of the WZ waste documents issued between the dates, with its document's
+        /// date, contractor and warehouse; VAT at the line's rate; the footer sums the quantities
+        /// and values.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Raport = new List<PozycjaRaportu>();
+            foreach (Allemex.Odpady.xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(l => l.Dokument.DataWystawienia >= Od && l.Dokument.DataWystawienia < Do).ToList())
+            {
+                decimal WartoscVAT = Math.Round(Linia.WartoscNetto * Linia.WartoscStawkiVAT / 100m, 2);
+                Raport.Add(new PozycjaRaportu
+                {
+                    Magazyn = Linia.Dokument.Magazyn?.NazwaMagazynu, KodOdpadu = Linia.KodOdpadu, NazwaTowaru = Linia.NazwaTowaru, DataWystawienia = Linia.Dokument.DataWystawienia,
+                    Kontrahent = Linia.Dokument.Kontrahent?.Nazwa, IloscTowaru = Linia.IloscTowaru, Jednostka = Linia.Jednostka, CenaNetto = Linia.CenaNetto, WartoscNetto = Linia.WartoscNetto,
+                    StawkaVAT = Linia.NazwaStawkiVAT, WartoscVAT = WartoscVAT, WartoscBrutto = Linia.WartoscNetto + WartoscVAT
+                });
+            }
+            Lista.DataSource = Raport;
         }
 
         protected override void Dispose(bool disposing)
@@ -109,6 +127,9 @@ namespace Allemex.Raporty
         public Raport_WZOdpady_Bilans()
         {
             InitializeComponent();
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         private void InitializeComponent()
@@ -129,17 +150,18 @@ namespace Allemex.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
             this.colNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
             this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "DataWystawienia", Visible = true };
             this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
-            this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true };
+            this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
             this.colCenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "CenaNetto", Visible = true };
-            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
+            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.colStawkaVAT = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StawkaVAT", Caption = "StawkaVAT", Visible = true };
-            this.colWartoscVAT = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscVAT", Caption = "WartoscVAT", Visible = true };
-            this.colWartoscBrutto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscBrutto", Caption = "WartoscBrutto", Visible = true };
+            this.colWartoscVAT = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscVAT", Caption = "WartoscVAT", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colWartoscBrutto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscBrutto", Caption = "WartoscBrutto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.colMagazyn = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Magazyn", Caption = "Magazyn", Visible = true };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colKodOdpadu, this.colNazwaTowaru, this.colDataWystawienia, this.colKontrahent, this.colIloscTowaru, this.colJednostka, this.colCenaNetto, this.colWartoscNetto, this.colStawkaVAT, this.colWartoscVAT, this.colWartoscBrutto, this.colMagazyn });
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -46,14 +47,36 @@ namespace Allemex.Odpady.Raporty
         public Raport_PZOdpady_Pozycje_BezKontrahenta()
         {
             InitializeComponent();
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
+        /// <summary>
+        /// The lines of the PZ documents of the chosen store (all when none is chosen) issued in the
+        /// period, merged by item, waste code and unit whatever their contractor, their quantities
+        /// and net values summed.
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            List<Allemex.Dodatki.PozycjaRaportu> Raport = new List<Allemex.Dodatki.PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            string NazwaMagazynu = Convert.ToString(cmbMagazyn.EditValue);
+            foreach (xPZOdpadyPozycja Linia in new XPQuery<xPZOdpadyPozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList())
+            {
+                if (NazwaMagazynu != "" && Linia.Dokument.Magazyn?.NazwaMagazynu != NazwaMagazynu) continue;
+                Allemex.Dodatki.PozycjaRaportu Pozycja = Raport.Find(p => p.NazwaTowaru == Linia.NazwaTowaru && p.KodOdpadu == Linia.KodOdpadu && p.Jednostka == Linia.Jednostka);
+                if (Pozycja == null) Raport.Add(Pozycja = new Allemex.Dodatki.PozycjaRaportu { NazwaTowaru = Linia.NazwaTowaru, KodOdpadu = Linia.KodOdpadu, Jednostka = Linia.Jednostka });
+                Pozycja.IloscTowaru += Linia.IloscTowaru;
+                Pozycja.WartoscNetto += Linia.WartoscNetto;
+            }
+            Lista.DataSource = Raport;
         }
 
         private void Raport_PZOdpady_Pozycje_BezKontrahenta_Load(object sender, EventArgs e)
         {
+            // The stores by name, and the period from the month's first day to today.
+            Edytor_Magazyn.Items.AddRange(new XPQuery<Magazyn>(Sesja.Instancja).Select(m => m.NazwaMagazynu).ToArray());
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         protected override void Dispose(bool disposing)
@@ -66,8 +89,8 @@ namespace Allemex.Odpady.Raporty
         }
 
         /// <summary>
-        /// Only PrzyciskOdswiez has a click handler. MenuDrukuj and MenuEksportuj are linked to the
-        /// bar with no sub-items or handlers.
+        /// Only PrzyciskOdswiez has a click handler. MenuDrukuj is linked to the bar with no
+        /// sub-items; the constructor fills MenuEksportuj.
         /// </summary>
         private void InitializeComponent()
         {
@@ -126,6 +149,13 @@ namespace Allemex.Odpady.Raporty
             this.DataOd.Edit = this.repositoryItemDateEdit1;
             this.DataDo.Edit = this.repositoryItemDateEdit2;
             this.cmbMagazyn.Edit = this.Edytor_Magazyn;
+            this.cmbMagazyn.Caption = "Magazyn:";
+            this.DataOd.Caption = "Od:";
+            this.DataDo.Caption = "Do:";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.Edytor_Magazyn.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
 
             this.PrzyciskOdswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);
 
@@ -150,6 +180,20 @@ namespace Allemex.Odpady.Raporty
                 this.colIloscTowaru,
                 this.colWartoscNetto});
             this.WidokListy.GridControl = this.Lista;
+            this.colNazwaTowaru.Caption = "Nazwa towaru";
+            this.colNazwaTowaru.FieldName = "NazwaTowaru";
+            this.colKodOdpadu.Caption = "Kod odpadu";
+            this.colKodOdpadu.FieldName = "KodOdpadu";
+            this.colJednostka.Caption = "Jednostka";
+            this.colJednostka.FieldName = "Jednostka";
+            this.colIloscTowaru.Caption = "Ilość";
+            this.colIloscTowaru.FieldName = "IloscTowaru";
+            this.colIloscTowaru.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colWartoscNetto.Caption = "Wartość netto";
+            this.colWartoscNetto.FieldName = "WartoscNetto";
+            this.colWartoscNetto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            foreach (DevExpress.XtraGrid.Columns.GridColumn Kolumna in this.WidokListy.Columns) Kolumna.Visible = true;
+            this.WidokListy.OptionsView.ShowFooter = true;
 
             this.Controls.Add(this.Lista);
             this.Controls.Add(this.barDockControlLeft);
@@ -157,6 +201,7 @@ namespace Allemex.Odpady.Raporty
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.Name = "Raport_PZOdpady_Pozycje_BezKontrahenta";
+            this.Text = "PZ odpady - pozycje bez kontrahenta";
             this.Load += new System.EventHandler(this.Raport_PZOdpady_Pozycje_BezKontrahenta_Load);
         }
 
