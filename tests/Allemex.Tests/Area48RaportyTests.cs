@@ -201,5 +201,34 @@ namespace Allemex.Tests
                 Assert.Equal(new object[] { "Główny", 200m, 90m, "Do sortowni" }, new[] { "Magazyn", "IloscTowaru", "KosztMagazynowy", "Opis" }.Select(p => widok.GetRowCellValue(0, p)));
             });
         }
+
+        [Fact]
+        public void CollectionPerVehicleAsksForAVehicleThenListsItsTransportOrdersCollectionsWithTheirCostPerKg()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var (numer, rejestracja, koszt) in new[] { ("ZT/1", "WA 12345", 400m), ("ZT/2", "PO 999", 100m) })
+                {
+                    var zlecenie = new Allemex.Odpady.ZlecenieTransportowe(sesja) { Numer = numer, NumerRejestracyjny = rejestracja, DataRealizacji = DateTime.Today, IloscKM = 120m, KosztTransportu = koszt, Kierowca = "Jan" };
+                    zlecenie.Save();
+                    foreach (var ilosc in new[] { 500m, 300m }) new Allemex.Odpady.ZlecenieOdbioru(sesja) { Ilosc = ilosc, Zlecenie = zlecenie }.Save();
+                }
+                OnSta(() =>
+                {
+                    using (var okno = OtworzZDrzewa<Allemex.Raporty.Raport_Zbieranie_Pojazd>())
+                    {
+                        Assert.Equal("Aby wygenerować raport wybierz pojazd.", RaportyTests.Komunikat(() => KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick")));
+                        var pojazd = Field<DevExpress.XtraBars.BarEditItem>(okno, "cmbPojazd");
+                        Assert.Equal(new[] { "PO 999", "WA 12345" }, ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)pojazd.Edit).Items.Cast<object>().Select(p => p.ToString()));
+                        pojazd.EditValue = ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)pojazd.Edit).Items[1];
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(2, widok.RowCount);
+                        Assert.Equal(new object[] { "ZT/1", 500m, 120, 0.5m }, new[] { "Numer", "Ilosc_Odpady", "IloscKM", "KosztKg" }.Select(p => widok.GetRowCellValue(0, p)));
+                        Assert.Equal(0, widok.GetRowCellValue(1, "IloscKM"));
+                    }
+                });
+            });
+        }
     }
 }
