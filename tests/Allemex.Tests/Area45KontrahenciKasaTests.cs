@@ -38,5 +38,60 @@ namespace Allemex.Tests
                 Assert.All(zapisane, d => Assert.Equal("Kasa glowna", d.Kasa.Nazwa));
             });
         }
+        [Fact]
+        public void PaymentDemandTakesALineShowsItsContractorNumbersItInItsSeriesAndPrintsTheLetter()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var alfa = new Allemex.Kontrahenci.xKontrahent(uow) { Nazwa = "Firma Alfa", Miasto = "Warszawa", NIP = "5260250274" };
+                using (var okno = new Allemex.Odpady.WezwanieDoZaplaty_Okno { Sesja = uow, xModel = new Allemex.Odpady.WezwanieDoZaplaty(uow) { Kontrahent = alfa } })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Assert.Contains("Firma Alfa", Field<DevExpress.XtraRichEdit.RichEditControl>(okno, "KontrahentInfo").Text);
+                    Klik(okno, "MenuDodaj_Pozycja_ItemClick", d =>
+                    {
+                        Field<TextEdit>(d, "NumerFaktury").Text = "FV/1";
+                        Field<CalcEdit>(d, "KwotaBrutto").Value = 123m;
+                        Field<CalcEdit>(d, "PozostaloDoZaplaty").Value = 100m;
+                        Obsluz(d, "Przycisk_OK_Click");
+                    });
+                    Obsluz(okno, "PrzyciskZapisz_Click");
+                    var wezwanie = new XPCollection<Allemex.Odpady.WezwanieDoZaplaty>(new Session(sesja.DataLayer)).Single();
+                    Assert.Equal(("DEFAULT/0001/" + DateTime.Today.Year, DateTime.Today, 100m, "FV/1"), (wezwanie.Numer, wezwanie.DataWystawienia, wezwanie.RazemPozostalo, wezwanie.Pozycje.Single().NumerFaktury));
+                    var list = wezwanie.Drukuj(false, true, "");
+                    list.CreateDocument();
+                    var teksty = list.Pages.SelectMany(p => p.Texts).ToList();
+                    Assert.Contains(teksty, t => t.Contains("DEFAULT/0001/") && t.Contains("Wezwanie"));
+                    Assert.Contains(teksty, t => t.Contains("Firma Alfa"));
+                    Assert.Contains(teksty, t => t.Contains("FV/1"));
+                }
+            }));
+        }
+
+        [Fact]
+        public void ContractorWindowStoresTheFieldsOtherJobsRead()
+        {
+            WOknie(() => new Allemex.Kontrahenci.ListaKontrahentow_Okno(), (lista, widok) =>
+            {
+                var grupa = new Allemex.Kontrahenci.GrupaKontrahentow(XpoDefault.Session) { NazwaGrupy = "Odbiorcy" };
+                grupa.Save();
+                Klik(lista, "przycisk_dodaj_ItemClick", d =>
+                {
+                    Field<TextEdit>(d, "Kod").Text = "K001";
+                    Field<TextEdit>(d, "Nazwa").Text = "Firma Alfa";
+                    Field<TextEdit>(d, "KodPocztowy").Text = "00-001";
+                    Field<TextEdit>(d, "NumerDomu").Text = "1";
+                    Field<TextEdit>(d, "AdresEmail").Text = "biuro@alfa.pl";
+                    Field<TextEdit>(d, "NumerRejestrowy_BDO").Text = "000012345";
+                    var grupy = Field<ComboBoxEdit>(d, "Grupa");
+                    grupy.SelectedItem = grupy.Properties.Items.OfType<Allemex.Kontrahenci.GrupaKontrahentow>().Single();
+                    d.GetType().GetMethod("Zapisz", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(d, null);
+                });
+                var k = new XPCollection<Allemex.Kontrahenci.xKontrahent>(new Session(XpoDefault.DataLayer)).Single();
+                Assert.Equal(("K001", "Firma Alfa", "00-001", "1", "biuro@alfa.pl", "000012345", "Odbiorcy"), (k.KodKontrahenta, k.Nazwa, k.KodPocztowy, k.NumerDomu, k.AdresEmail, k.NumerRejestrowy_BDO, k.Grupa?.NazwaGrupy));
+            });
+        }
     }
 }

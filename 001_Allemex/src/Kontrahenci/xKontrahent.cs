@@ -489,8 +489,11 @@ namespace Allemex.Kontrahenci
             return 0;
         }
 
+        /// <summary>Writes the contractor's name, address and NIP into the panel, a line each; no contractor clears it.</summary>
         public static void PokazDane(xKontrahent xModel, RichEditControl Panel)
         {
+            Panel.Text = xModel == null ? "" : string.Join(Environment.NewLine, new[] { xModel.Nazwa, xModel.PelnaUlica, ((xModel.KodPocztowy ?? "") + " " + (xModel.Miasto ?? "")).Trim(),
+                string.IsNullOrEmpty(xModel.NIP) ? "" : "NIP: " + xModel.NIP }.Where(t => !string.IsNullOrEmpty(t)));
         }
 
         /// <summary>

@@ -495,12 +495,22 @@ namespace Allemex.Odpady
         public override void AfterConstruction()
         {
             base.AfterConstruction();
+            DataWystawienia = DateTime.Today;
         }
         /// <summary>
-        /// Implementa la función WezwanieDoZaplaty.GenerujNumer ()
+        /// Numbers the letter in its series (the default one when none is set): the series' mark,
+        /// the next number of that series in the year of issue and the year, e.g. DEFAULT/0003/2024.
         /// </summary>
         public void GenerujNumer()
         {
+            if (Seria == null)
+                Seria = WezwanieDoZaplaty_Seria.PobierzDomyslna(Session);
+            if (Seria == null)
+                return;
+            int Rok = DataWystawienia.Year;
+            int Kolejny = new XPCollection<WezwanieDoZaplaty>(Session, CriteriaOperator.Parse("Seria = ?", Seria))
+                .Count(w => w != this && w.DataWystawienia.Year == Rok) + 1;
+            Numer = Seria.Seria + "/" + Kolejny.ToString("0000") + "/" + Rok;
         }
         /// <summary>
         /// Implementa la función WezwanieDoZaplaty.SprawdzWydruki ()
@@ -509,12 +519,17 @@ namespace Allemex.Odpady
         {
         }
         /// <summary>
-        /// Implementa la función WezwanieDoZaplaty.Drukuj (bool Podglad, bool Eksport, string UUID)
+        /// The demand letter of this payment demand: shown in the preview, or printed; for an
+        /// export (Eksport) it is only built and handed back. UUID names no template here: the
+        /// letter has one layout.
         /// </summary>
         public Allemex.Wydruki.WezwanieDoZaplaty_Wydruk Drukuj(bool Podglad, bool Eksport, string UUID)
         {
-            // Returns null; callers must handle a missing print object.
-            return null;
+            var Wydruk = new Allemex.Wydruki.WezwanieDoZaplaty_Wydruk(this);
+            if (Eksport) return Wydruk;
+            if (Podglad) Wydruk.ShowPreview();
+            else Wydruk.Print();
+            return Wydruk;
         }
         /// <summary>
         /// Implementa la función WezwanieDoZaplaty.Przelicz ()

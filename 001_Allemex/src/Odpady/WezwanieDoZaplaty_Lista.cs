@@ -51,6 +51,7 @@ namespace Allemex.Odpady
         GridColumn colRazemBrutto;
         GridColumn colRazemNetto;
         BarSubItem MenuDrukuj;
+        BarButtonItem MenuDrukuj_Wezwanie;
         BarButtonItem MenuDrukuj_Drukuj;
         BarButtonItem MenuDrukuj_PodgladWydruku;
         BarSubItem MenuSpecjalne;
@@ -71,8 +72,11 @@ namespace Allemex.Odpady
             // above is null until this call.
             InitializeComponent();
         }
+        /// <summary>The demand letter of the focused payment demand, in the preview.</summary>
         void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is WezwanieDoZaplaty wybrany)
+                wybrany.Drukuj(true, false, "");
         }
         void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -164,6 +168,7 @@ namespace Allemex.Odpady
             this.colRazemBrutto = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colRazemNetto = new DevExpress.XtraGrid.Columns.GridColumn();
             this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
+            this.MenuDrukuj_Wezwanie = new DevExpress.XtraBars.BarButtonItem();
             this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem();
             this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne = new DevExpress.XtraBars.BarSubItem();
@@ -183,12 +188,15 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
             this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
             this.PaskiNarzedzi.Form = this;
-            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskOdswiez, this.PrzyciskDodaj, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.MenuEksportuj, this.MenuDrukuj, this.MenuDrukuj_Drukuj, this.MenuDrukuj_PodgladWydruku, this.MenuSpecjalne, this.MenuSpecjalne_WyslijEmail });
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskOdswiez, this.PrzyciskDodaj, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.MenuEksportuj, this.MenuDrukuj, this.MenuDrukuj_Drukuj, this.MenuDrukuj_PodgladWydruku, this.MenuDrukuj_Wezwanie, this.MenuSpecjalne, this.MenuSpecjalne_WyslijEmail });
             this.PaskiNarzedzi.MainMenu = this.bar1;
             this.bar1.BarName = "Menu";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne) });
-            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku) });
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Wezwanie) });
+            this.MenuDrukuj_Wezwanie.Caption = "Wezwanie do zapłaty";
+            this.MenuDrukuj_Wezwanie.Name = "MenuDrukuj_Wezwanie";
+            this.MenuDrukuj_Wezwanie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
             this.MenuSpecjalne.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_WyslijEmail) });
             this.PrzyciskOdswiez.Caption = "Odswiez";
             this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using Allemex.Dodatki;
 using System;
+using System.Linq;
 using System.ComponentModel;
 using DevExpress.XtraBars;
 using Allemex.Dodatki.Interfejs;
@@ -125,34 +126,72 @@ namespace Allemex.Odpady
             NazwaBanku.Text = xModel.NazwaBanku;
             StawkaOdsetek.Value = xModel.StawkaOdsetek;
             Lista.DataSource = xModel.Pozycje;
+            // The series of the letter, the default one for a new letter (Wybierz makes it when missing).
+            if (xModel.Seria == null && WezwanieDoZaplaty_Seria.PobierzDomyslna(Sesja) == null)
+                WezwanieDoZaplaty_Seria.Wybierz(cmbSeria, null);
+            foreach (WezwanieDoZaplaty_Seria Seria in WezwanieDoZaplaty_Seria.GenerujListe(Sesja))
+                cmbSeria.Properties.Items.Add(Seria);
+            cmbSeria.SelectedItem = xModel.Seria ?? WezwanieDoZaplaty_Seria.PobierzDomyslna(Sesja);
+            PokazKontrahenta();
         }
 
+        /// <summary>Shows the letter's contractor in its box and its data in the panel beside.</summary>
+        private void PokazKontrahenta()
+        {
+            cmbKontrahent.EditValue = xModel.Kontrahent;
+            Allemex.Kontrahenci.xKontrahent.PokazDane(xModel.Kontrahent, KontrahentInfo);
+        }
+
+        /// <summary>The demand letter of what is typed: Podgląd shows it, Drukuj prints it.</summary>
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            PrzepiszDoModelu();
+            xModel.Drukuj(e?.Item != MenuDrukuj_Drukuj, false, "");
         }
 
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
             // The editors go back into the letter, its totals are summed from its lines, and the
             // window's unit of work is committed.
-            xModel.Numer = Numer.Text;
+            PrzepiszDoModelu();
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
+
+        /// <summary>
+        /// Puts the editors into the letter and sums its totals from its lines; a letter without
+        /// a number is numbered in the series picked.
+        /// </summary>
+        private void PrzepiszDoModelu()
+        {
+            xModel.Seria = cmbSeria.SelectedItem as WezwanieDoZaplaty_Seria;
             xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.Numer = Numer.Text;
+            if (string.IsNullOrEmpty(xModel.Numer))
+            {
+                xModel.GenerujNumer();
+                Numer.Text = xModel.Numer;
+            }
             xModel.NumerKonta = NumerKonta.Text;
             xModel.NazwaBanku = NazwaBanku.Text;
             xModel.StawkaOdsetek = StawkaOdsetek.Value;
             xModel.Przelicz();
-            xModel.Save();
-            Sesja.CommitChanges();
-            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void KontrahentSzukaj_EditValueChanged(object sender, EventArgs e)
         {
         }
 
+        /// <summary>The account to pay into, picked from the bank accounts.</summary>
         private void LinkWybierzKonto_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            using (var Okno = new Allemex.Faktury.KontoBankoweListaOkno())
+            {
+                if (Okno.ShowDialog(this) != System.Windows.Forms.DialogResult.OK || Okno.xModel == null) return;
+                NumerKonta.Text = Okno.xModel.NumerRachunku;
+                NazwaBanku.Text = Okno.xModel.NazwaBanku;
+            }
         }
 
         private void PrzyciskUsun_Click(object sender, EventArgs e)
@@ -163,17 +202,52 @@ namespace Allemex.Odpady
             xModel.Przelicz();
         }
 
+        /// <summary>
+        /// Adds the contractor's sales invoices not yet paid in full and not yet on the letter, a
+        /// line each, with what is left to pay (as FakturaVAT.NierozliczoneDokumenty picks them).
+        /// </summary>
         private void MenuDodaj_FS_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            if (xModel.Kontrahent == null) return;
+            var Faktury = new XPCollection<Allemex.Faktury.FakturaVAT>(Sesja).Where(f => f.Nabywca == xModel.Kontrahent && f.IdDokumentuZrodlowego == 0 && f.TypDokumentu != 5
+                && f.RazemBrutto - f.KwotaRozliczona > 0 && !xModel.Pozycje.Any(p => p.IdFaktury == f.Id)).ToList();
+            foreach (var Faktura in Faktury)
+                xModel.Pozycje.Add(new WezwanieDoZaplaty_Pozycja(Sesja)
+                {
+                    IdFaktury = Faktura.Id,
+                    NumerFaktury = Faktura.Numer,
+                    DataWystawieniaFaktury = Faktura.DataWystawienia,
+                    DataPlatnosci = Faktura.TerminPlatnosci,
+                    KwotaNetto = Faktura.RazemNetto,
+                    KwotaBrutto = Faktura.RazemBrutto,
+                    PozostaloDoZaplaty = Faktura.RazemBrutto - Faktura.KwotaRozliczona,
+                });
+            xModel.Przelicz();
         }
 
+        /// <summary>A line typed by hand, in its own window.</summary>
         private void MenuDodaj_Pozycja_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var Pozycja = new WezwanieDoZaplaty_Pozycja(Sesja);
+            if (!EdytujPozycje(Pozycja))
+            {
+                Pozycja.Delete();
+                return;
+            }
+            xModel.Pozycje.Add(Pozycja);
+            xModel.Przelicz();
+        }
+
+        /// <summary>Opens the line in its window; true when it was confirmed.</summary>
+        private bool EdytujPozycje(WezwanieDoZaplaty_Pozycja Pozycja)
+        {
+            using (var Okno = new WezwanieDoZaplaty_Pozycja_Okno { xModel = Pozycja })
+                return Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK;
         }
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            Przycisk_Modyfikuj_Click(sender, e);
         }
 
         private void StawkaOdsetek_EditValueChanged(object sender, EventArgs e)
@@ -188,14 +262,21 @@ namespace Allemex.Odpady
 
         private void Przycisk_Modyfikuj_Click(object sender, EventArgs e)
         {
-
+            if (!(WidokListy.GetFocusedRow() is WezwanieDoZaplaty_Pozycja Pozycja)) return;
+            if (EdytujPozycje(Pozycja))
+            {
+                xModel.Przelicz();
+                WidokListy.RefreshData();
+            }
         }
 
         private void cmbKontrahent_Wybierz_Click(object sender, EventArgs e)
         {
             // The contractor picked in the contractor picker (as the container confirmation's link does), read in the letter's unit of work.
             Allemex.Kontrahenci.xKontrahent wybrany = SI.WybierzKontrahenta();
-            if (wybrany != null) xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(wybrany.Oid);
+            if (wybrany == null) return;
+            xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(wybrany.Oid);
+            PokazKontrahenta();
         }
 
         /// <summary>
@@ -318,6 +399,8 @@ namespace Allemex.Odpady
             // MenuDrukuj
             MenuDrukuj_Drukuj.Caption = "Drukuj";
             MenuDrukuj_Podglad.Caption = "Podgląd";
+            MenuDrukuj_Drukuj.ItemClick += Wydruk_ItemClick;
+            MenuDrukuj_Podglad.ItemClick += Wydruk_ItemClick;
             MenuDrukuj.Manager = PaskiNarzedzi;
             MenuDrukuj.AddItems(new BarItem[] { MenuDrukuj_Drukuj, MenuDrukuj_Podglad });
 

@@ -94,37 +94,54 @@ namespace Allemex.Odpady
         }
     }
 
-    /// <summary>Edits a contractor's name, tax number, PESEL and address; OK stores them.</summary>
+    /// <summary>
+    /// The contractor's window: the code, names, tax and personal numbers, address, contacts,
+    /// province, group, kind and BDO number that the program's other jobs read; OK stores them.
+    /// </summary>
     public class xKontrahent_Zmien : dsXtraForm
     {
         public int IdKontrahenta { get; set; }
         public Session Sesja { get; set; }
-        readonly TextEdit Nazwa = new TextEdit(), NIP = new TextEdit(), Pesel = new TextEdit(), Miasto = new TextEdit(), Ulica = new TextEdit();
+        readonly TextEdit Kod = new TextEdit(), Nazwa = new TextEdit(), NazwaSkrocona = new TextEdit(), NIP = new TextEdit(), Pesel = new TextEdit(), DowodOsobisty = new TextEdit(),
+            KodPocztowy = new TextEdit(), Miasto = new TextEdit(), Ulica = new TextEdit(), NumerDomu = new TextEdit(), Telefon = new TextEdit(), AdresEmail = new TextEdit(),
+            NumerRejestrowy_BDO = new TextEdit();
+        readonly ComboBoxEdit Wojewodztwo = new ComboBoxEdit(), Grupa = new ComboBoxEdit();
+        readonly SpinEdit Typ = new SpinEdit();
 
         public xKontrahent_Zmien()
         {
             Text = "Dane kontrahenta";
-            Width = 420;
-            Height = 270;
+            Width = 440;
             StartPosition = FormStartPosition.CenterParent;
             int gora = 8;
-            foreach (var (etykieta, pole) in new[] { ("Nazwa", Nazwa), ("NIP", NIP), ("PESEL", Pesel), ("Miasto", Miasto), ("Ulica", Ulica) })
+            foreach (var (etykieta, pole) in new (string, Control)[] { ("Kod", Kod), ("Nazwa", Nazwa), ("Nazwa skrócona", NazwaSkrocona), ("NIP", NIP), ("PESEL", Pesel),
+                ("Dowód osobisty", DowodOsobisty), ("Kod pocztowy", KodPocztowy), ("Miasto", Miasto), ("Ulica", Ulica), ("Nr domu", NumerDomu), ("Telefon", Telefon),
+                ("E-mail", AdresEmail), ("Województwo", Wojewodztwo), ("Grupa", Grupa), ("Typ", Typ), ("Numer BDO", NumerRejestrowy_BDO) })
             {
-                Controls.Add(new Label { Text = etykieta, Left = 8, Top = gora + 3, Width = 80 });
-                pole.Left = 96; pole.Top = gora; pole.Width = 290;
+                Controls.Add(new Label { Text = etykieta, Left = 8, Top = gora + 3, Width = 100 });
+                pole.Left = 112; pole.Top = gora; pole.Width = 290;
                 Controls.Add(pole);
                 gora += 30;
             }
-            var ok = new SimpleButton { Text = "OK", Left = 96, Top = gora + 8, Width = 90 };
-            var anuluj = new SimpleButton { Text = "Anuluj", Left = 194, Top = gora + 8, Width = 90 };
+            Height = gora + 90;
+            var ok = new SimpleButton { Text = "OK", Left = 112, Top = gora + 8, Width = 90 };
+            var anuluj = new SimpleButton { Text = "Anuluj", Left = 210, Top = gora + 8, Width = 90 };
             ok.Click += (s, e) => Zapisz();
             anuluj.Click += (s, e) => { DialogResult = DialogResult.Cancel; Close(); };
             Controls.Add(ok);
             Controls.Add(anuluj);
             Shown += (s, e) =>
             {
+                foreach (var w in new XPCollection<Allemex.Dodatki.Slowniki.Wojewodztwo>(Sesja)) Wojewodztwo.Properties.Items.Add(w.Nazwa);
+                Grupa.Properties.Items.Add("");
+                foreach (var g in new XPCollection<Allemex.Kontrahenci.GrupaKontrahentow>(Sesja)) Grupa.Properties.Items.Add(g);
                 var kontrahent = Sesja.GetObjectByKey<xKontrahent>(IdKontrahenta);
-                Nazwa.Text = kontrahent?.Nazwa; NIP.Text = kontrahent?.NIP; Pesel.Text = kontrahent?.Pesel; Miasto.Text = kontrahent?.Miasto; Ulica.Text = kontrahent?.Ulica;
+                if (kontrahent == null) return;
+                Kod.Text = kontrahent.KodKontrahenta; Nazwa.Text = kontrahent.Nazwa; NazwaSkrocona.Text = kontrahent.NazwaSkrocona; NIP.Text = kontrahent.NIP; Pesel.Text = kontrahent.Pesel;
+                DowodOsobisty.Text = kontrahent.DowodOsobisty; KodPocztowy.Text = kontrahent.KodPocztowy; Miasto.Text = kontrahent.Miasto; Ulica.Text = kontrahent.Ulica;
+                NumerDomu.Text = kontrahent.NumerDomu; Telefon.Text = kontrahent.Telefon; AdresEmail.Text = kontrahent.AdresEmail; Wojewodztwo.Text = kontrahent.Wojewodztwo;
+                Grupa.SelectedItem = kontrahent.Grupa == null ? (object)"" : Grupa.Properties.Items.Cast<object>().FirstOrDefault(g => (g as Allemex.Kontrahenci.GrupaKontrahentow)?.Id == kontrahent.Grupa.Id);
+                Typ.Value = kontrahent.Typ; NumerRejestrowy_BDO.Text = kontrahent.NumerRejestrowy_BDO;
             };
         }
 
@@ -132,7 +149,10 @@ namespace Allemex.Odpady
         {
             var kontrahent = Sesja.GetObjectByKey<xKontrahent>(IdKontrahenta);
             if (kontrahent == null) return;
-            kontrahent.Nazwa = Nazwa.Text; kontrahent.NIP = NIP.Text; kontrahent.Pesel = Pesel.Text; kontrahent.Miasto = Miasto.Text; kontrahent.Ulica = Ulica.Text;
+            kontrahent.KodKontrahenta = Kod.Text; kontrahent.Nazwa = Nazwa.Text; kontrahent.NazwaSkrocona = NazwaSkrocona.Text; kontrahent.NIP = NIP.Text; kontrahent.Pesel = Pesel.Text;
+            kontrahent.DowodOsobisty = DowodOsobisty.Text; kontrahent.KodPocztowy = KodPocztowy.Text; kontrahent.Miasto = Miasto.Text; kontrahent.Ulica = Ulica.Text;
+            kontrahent.NumerDomu = NumerDomu.Text; kontrahent.Telefon = Telefon.Text; kontrahent.AdresEmail = AdresEmail.Text; kontrahent.Wojewodztwo = Wojewodztwo.Text;
+            kontrahent.Grupa = Grupa.SelectedItem as Allemex.Kontrahenci.GrupaKontrahentow; kontrahent.Typ = (int)Typ.Value; kontrahent.NumerRejestrowy_BDO = NumerRejestrowy_BDO.Text;
             kontrahent.Save();
             DialogResult = DialogResult.OK;
             Close();
