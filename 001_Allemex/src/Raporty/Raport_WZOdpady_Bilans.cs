@@ -63,7 +63,11 @@ namespace Allemex.Raporty
 
         protected override void Dispose(bool disposing)
         {
-            
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private System.ComponentModel.IContainer components;
