@@ -16,13 +16,16 @@ namespace Allemex.Tests
     static class UiTest
     {
         /// <summary>
-        /// Before any test: the program's data folder (the XPO stand-in's store files) is one of this
-        /// test run alone, removed when it ends, so that no test sees what an earlier or another run stored.
+        /// Before any test: the program's data folder (the XPO stand-in's store files) and the user's
+        /// settings folders are this test run's alone, removed when it ends, so that no test sees what an earlier or another run stored.
         /// </summary>
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void DaneTegoPrzebiegu()
         {
             string folder = InMemoryDataStore.Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Allemex.Tests-" + Guid.NewGuid().ToString("N"));
+            // The user's settings, layouts and local files too (Mono reads these folders from XDG_*).
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", System.IO.Path.Combine(folder, "data"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", System.IO.Path.Combine(folder, "config"));
             EventHandler usun = (s, e) => { if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true); };
             AppDomain.CurrentDomain.DomainUnload += usun;
             AppDomain.CurrentDomain.ProcessExit += usun;
