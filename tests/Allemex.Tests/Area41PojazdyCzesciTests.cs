@@ -105,5 +105,37 @@ namespace Allemex.Tests
                 Assert.Equal(1, W<MagazynPojazdy_Czesci>(sesja).Single().IloscSztuk);
             });
         }
+    
+
+        [Fact]
+        public void PartsScrappingAddsAndModifiesADocumentTakingThePartOffTheStock()
+        {
+            NaSesji(sesja =>
+            {
+                var czesc = new MagazynPojazdy_Czesci(sesja) { NazwaCzesci = "Rozrusznik", IloscPrzyjeta = 2, MasaCzesci = 4m, CenaNetto = 80m };
+                czesc.Save();
+                var komunikaty = new System.Collections.Generic.List<string>();
+                ReachdodTests.ZMenu<ZlomowanieCzesci_Lista>("GrupaCzesci_ZlomowanieCzesci_LinkClicked", lista =>
+                {
+                    using (KpoOknoTests.ZamykajKomunikaty(komunikaty.Add))
+                    using (Gdy<ZlomowanieCzesci_Okno>(okno =>
+                    {
+                        Obsluz(okno, "PrzyciskOK_Click");
+                        Field<TextEdit>(okno, "Numer").Text = "ZC/1/2026";
+                        Field<LookUpEdit>(okno, "Czesc").EditValue = Field<LookUpEdit>(okno, "Czesc").Properties.GetRows().Cast<MagazynPojazdy_Czesci>().Single();
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    Assert.Equal(new[] { "Wybierz złomowaną część z magazynu części." }, komunikaty);
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    using (Gdy<ZlomowanieCzesci_Okno>(okno => { Field<SpinEdit>(okno, "IloscCzesci").EditValue = 2; Field<SimpleButton>(okno, "PrzyciskOK").PerformClick(); }))
+                        Obsluz(lista, "WidokListy_DoubleClick");
+                });
+                var dokument = W<ZlomowanieCzesci>(sesja).Single();
+                Assert.Equal(("ZC/1/2026", "Rozrusznik", 2, 4m), (dokument.Numer, dokument.Czesc.NazwaCzesci, dokument.IloscCzesci, dokument.MasaCzesci));
+                Assert.Equal(0, W<MagazynPojazdy_Czesci>(sesja).Single().IloscSztuk);
+                Assert.Equal(2, W<MagazynCzesci_Zapis>(sesja).Single().IloscNaMagazynie);
+            });
+        }
     }
 }

@@ -269,6 +269,9 @@ namespace Allemex.Odpady.DemontazPojazdow
             try
             {
                 //1. KOREKTA MAGAZYNU
+                // A document read again finds its earlier entry by its source type and Id.
+                if (fMagazyn == null && fId != 0)
+                    fMagazyn = Session.FindObject<MagazynCzesci_Zapis>(DevExpress.Data.Filtering.CriteriaOperator.Parse("ZrodloDokumentu = 14 And ZrodloDokumentu_Id = ?", fId));
                 if (fMagazyn != null)
                 {
                     fMagazyn.Delete();

@@ -34,6 +34,7 @@ namespace Allemex.Odpady.DemontazPojazdow
         private DevExpress.XtraGrid.GridControl Lista;
         private DevExpress.XtraGrid.Views.Grid.GridView WidokListy;
         private DevExpress.Xpo.XPCollection Dane;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskDodaj;
         private DevExpress.XtraBars.BarButtonItem PrzyciskModyfikuj;
         private DevExpress.XtraBars.BarButtonItem PrzyciskUsun;
         private DevExpress.XtraBars.BarButtonItem PrzyciskOdswiez;
@@ -85,9 +86,22 @@ namespace Allemex.Odpady.DemontazPojazdow
             InitializeComponent();
         }
 
+        /// <summary>Opens the document in its window (ZlomowanieCzesci_Okno) in a unit of work of its own; the list reloads after OK.</summary>
+        private void Otworz(Func<DevExpress.Xpo.UnitOfWork, ZlomowanieCzesci> Dokument)
+        {
+            using (var Sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer))
+            using (var Okno = new ZlomowanieCzesci_Okno { xModel = Dokument(Sesja) })
+                if (Okno.xModel != null && Okno.ShowDialog(this) == DialogResult.OK) Dane.Reload();
+        }
+
+        void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Otworz(Sesja => new ZlomowanieCzesci(Sesja));
+        }
+
         void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            if (WidokListy.GetFocusedRow() is ZlomowanieCzesci x) Otworz(Sesja => Sesja.GetObjectByKey<ZlomowanieCzesci>(x.Id));
         }
 
         void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -104,7 +118,7 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         void WidokListy_DoubleClick(object sender, EventArgs e)
         {
-            
+            PrzyciskModyfikuj_ItemClick(sender, null);
         }
 
         void ZlomowanieCzesci_Lista_Load(object sender, EventArgs e)
@@ -224,7 +238,7 @@ namespace Allemex.Odpady.DemontazPojazdow
         }
 
         /// <summary>
-        /// The container owns PaskiNarzedzi, which owns both bars and all thirty items, so
+        /// The container owns PaskiNarzedzi, which owns both bars and all thirty-one items, so
         /// disposing it releases the whole toolbar tree.
         /// </summary>
         /// <summary>Sets the flag of the selected documents (1 marks them, 0 clears the mark).</summary>
@@ -245,7 +259,7 @@ namespace Allemex.Odpady.DemontazPojazdow
         }
 
         /// <summary>
-        /// Item Ids run 0 to 29 with MaxItemId 30. A new item needs Id 30 and MaxItemId 31, and an
+        /// Item Ids run 0 to 30 with MaxItemId 31. A new item needs Id 31 and MaxItemId 32, and an
         /// Id must never be reused, because bar layouts are matched by Id. bar2 holds the flag
         /// buttons at DockCol 1 on the same row as bar1, so both sit side by side at the top. Grid
         /// columns gridColumn1 to gridColumn4 have no FieldName, so they bind to no property of
@@ -262,6 +276,8 @@ namespace Allemex.Odpady.DemontazPojazdow
             this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.bar2 = new DevExpress.XtraBars.Bar();
+            this.PrzyciskDodaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Dodaj", Id = 30, Name = "PrzyciskDodaj" };
+            this.PrzyciskDodaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskDodaj_ItemClick);
             this.PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem();
             this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem();
             this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
@@ -328,6 +344,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
             this.PaskiNarzedzi.Form = this;
             this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+                this.PrzyciskDodaj,
                 this.PrzyciskModyfikuj,
                 this.PrzyciskUsun,
                 this.PrzyciskOdswiez,
@@ -358,7 +375,7 @@ namespace Allemex.Odpady.DemontazPojazdow
                 this.MenuWyswietl_OperacjeMagazynowe,
                 this.Przycisk_UstawFlage,
                 this.Przycisk_UsunFlage});
-            this.PaskiNarzedzi.MaxItemId = 30;
+            this.PaskiNarzedzi.MaxItemId = 31;
             // 
             // bar1
             // 
@@ -367,6 +384,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             this.bar1.DockRow = 0;
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj),
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj),
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun),
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez),
@@ -690,6 +708,8 @@ namespace Allemex.Odpady.DemontazPojazdow
             // 
             // gridColumn1
             // 
+            this.gridColumn1.Caption = "Część";
+            this.gridColumn1.FieldName = "Czesc.NazwaCzesci";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 2;
@@ -714,21 +734,24 @@ namespace Allemex.Odpady.DemontazPojazdow
             // 
             // colMarka
             // 
-            this.colMarka.FieldName = "Marka";
+            this.colMarka.Caption = "Marka";
+            this.colMarka.FieldName = "Czesc.Marka";
             this.colMarka.Name = "colMarka";
             this.colMarka.Visible = true;
             this.colMarka.VisibleIndex = 6;
             // 
             // colModel
             // 
-            this.colModel.FieldName = "Model";
+            this.colModel.Caption = "Model";
+            this.colModel.FieldName = "Czesc.Model";
             this.colModel.Name = "colModel";
             this.colModel.Visible = true;
             this.colModel.VisibleIndex = 7;
             // 
             // colRocznik
             // 
-            this.colRocznik.FieldName = "Rocznik";
+            this.colRocznik.Caption = "Rocznik";
+            this.colRocznik.FieldName = "Czesc.RokProdukcji";
             this.colRocznik.Name = "colRocznik";
             this.colRocznik.Visible = true;
             this.colRocznik.VisibleIndex = 8;
@@ -777,6 +800,7 @@ namespace Allemex.Odpady.DemontazPojazdow
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.Name = "ZlomowanieCzesci_Lista";
+            this.Text = "Złomowanie części";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ZlomowanieCzesci_Lista_FormClosing);
             this.Load += new System.EventHandler(this.ZlomowanieCzesci_Lista_Load);
             ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).EndInit();
