@@ -149,7 +149,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static XtraReport XtraReport_PrzeniesPlik(XtraReport Raport, string Folder)
         {
-            string Plik = System.IO.Path.Combine(Application.StartupPath, Folder, Raport.GetType().Name + ".repx");
+            string Plik = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Folder, Raport.GetType().Name + ".repx");
             if (System.IO.File.Exists(Plik)) Raport.LoadLayout(Plik);
             return Raport;
         }

@@ -19,7 +19,7 @@ namespace Allemex.Odpady
 
         public static void GenerujExcel(string Plik, DateTime Data, List<xKPO> Dokumenty) => Utworz(Data, Dokumenty).ExportToXlsx(Plik);
 
-        static XtraReport Utworz(DateTime Data, List<xKPO> Dokumenty)
+        internal static XtraReport Utworz(DateTime Data, List<xKPO> Dokumenty)
         {
             var linia = new XRLabel { WidthF = 650, HeightF = 25 };
             linia.ExpressionBindings.Add(new ExpressionBinding("Text", "[Numer] + '   ' + [DataWystawienia] + '   ' + [KodOdpadu] + '   ' + [Masa]"));

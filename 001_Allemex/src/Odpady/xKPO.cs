@@ -925,9 +925,11 @@ namespace Allemex.Odpady
         {
             return;  
         }
+        /// <summary>The card's masses: of its waste lines (as the RIPOK list and the KEO card read them) and of its equipment lines.</summary>
         public void Przelicz()
         {
-
+            MasaOdpadow = Odpady.Sum(p => p.MasaOdpadow);
+            MasaSprzetu = Sprzet.Sum(p => p.Masa);
         }
 
         public bool Zapisz()
@@ -959,9 +961,10 @@ namespace Allemex.Odpady
         }
         #endregion
         #region Inne wydruki
+        /// <summary>The horizontal card: its layout KPO_Wydruk_Poziom.repx of the Szablony folder over the card.</summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj_Poziom(bool Podglad, bool Eksport)
         {
-            return default(DevExpress.XtraReports.UI.XtraReport);
+            return Drukuj_Dokument(Podglad, AllemexApp.XtraReport_PrzeniesPlik(new Allemex.Wydruki.KPO_Wydruk_Poziom(), "Szablony"), Eksport);
         }
 
         #endregion
@@ -1029,6 +1032,12 @@ namespace Allemex.Odpady
                 Wiersz.Cells[1].Text = Odpady[i].KodOdpadu;
                 Wiersz.Cells[2].Text = Odpady[i].MasaOdpadow + " " + Odpady[i].Jednostka;
             }
+            return Wyslij(Wydruk, Podglad, Eksportuj);
+        }
+
+        /// <summary>The printout saved as a PDF in the reports' folder (Eksportuj), shown in the preview (Podglad), else printed.</summary>
+        DevExpress.XtraReports.UI.XtraReport Wyslij(DevExpress.XtraReports.UI.XtraReport Wydruk, bool Podglad, bool Eksportuj)
+        {
             if (Eksportuj)
             {
                 System.IO.Directory.CreateDirectory(GlownyDodatek.Folder_RaportyOdpady);
@@ -1040,40 +1049,60 @@ namespace Allemex.Odpady
         }
         public void Drukuj_Pozioma(bool Podglad, bool Eksportuj)
         {
+            Drukuj_Poziom(Podglad, Eksportuj);
         }
 
+        /// <summary>The collective card (its layout KPO_Zbiorcza.repx of the Szablony folder).</summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj_Zbiorcza(bool Podglad, bool Eksportuj)
         {
-            return null;
+            return Drukuj_Dokument(Podglad, new Raporty.KPO_Zbiorcza(), Eksportuj);
         }
 
+        /// <summary>The card of electrical equipment over the processing report (ZPR) the user picks; null when none is picked.</summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj_ZSEiE(bool Podglad, bool Eksportuj)
         {
-            return null;
+            using (var Wybor = new SelectZPR())
+                return Wybor.ShowDialog() == DialogResult.OK && Wybor.Dokument != null ? Drukuj_Dokument(Podglad, new Raporty.KPO_ZSEiE(Wybor.Dokument), Eksportuj) : null;
         }
 
+        /// <summary>The summary of the card (Podsumowanie_KPO): its number, date, waste code and mass.</summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj_Podsumowanie(bool Podglad, bool Eksportuj)
         {
-            return null;
+            return Drukuj_Dokument(Podglad, Podsumowanie_KPO.Utworz(DataWystawienia, new List<xKPO> { this }), Eksportuj);
         }
+        /// <summary>Two cards on one page (its layout KPO_Dwustronna.repx of the Szablony folder).</summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj_2Karty(bool Podglad, bool Eksportuj)
         {
-            return null;
+            return Drukuj_Dokument(Podglad, new Raporty.KPO_Dwustronna(), Eksportuj);
         }
         /// <summary>
         /// Szablon is the report to fill. Podglad and Eksportuj choose between preview and export.
+        /// A template without data of its own prints the card (its fields, and its lines as the
+        /// detail member Odpady).
         /// </summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj_Dokument(bool Podglad, DevExpress.XtraReports.UI.XtraReport Szablon, bool Eksportuj)
         {
-            return null;
+            if (Szablon == null) return null;
+            if (Szablon.DataSource == null) Szablon.DataSource = new List<xKPO> { this };
+            return Wyslij(Szablon, Podglad, Eksportuj);
         }
 
         /// <summary>
-        /// IdentyfikatorWydruku selects which print layout to use.
+        /// IdentyfikatorWydruku selects which print layout to use: Standard, Pozioma, Zbiorcza,
+        /// ZSEiE, Podsumowanie or 2Karty (the tags of the card window's print items); any other prints nothing.
         /// </summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj(bool Podglad, string IdentyfikatorWydruku, bool Eksportuj)
         {
-            return null;
+            switch (IdentyfikatorWydruku)
+            {
+                case "Standard": return Drukuj_Standard1(Podglad, Eksportuj);
+                case "Pozioma": return Drukuj_Poziom(Podglad, Eksportuj);
+                case "Zbiorcza": return Drukuj_Zbiorcza(Podglad, Eksportuj);
+                case "ZSEiE": return Drukuj_ZSEiE(Podglad, Eksportuj);
+                case "Podsumowanie": return Drukuj_Podsumowanie(Podglad, Eksportuj);
+                case "2Karty": return Drukuj_2Karty(Podglad, Eksportuj);
+                default: return null;
+            }
         }
         #endregion
 

@@ -640,32 +640,32 @@ namespace Allemex.Odpady
         }
         private void Wydruk_Standard1_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            xModel.Drukuj(e.Item.Tag is true, "Standard", false);
         }
 
         private void Wydruk_Zbiorcza_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            xModel.Drukuj(e.Item.Tag is true, "Zbiorcza", false);
         }
 
         private void Wydruk_Pozioma_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            xModel.Drukuj(e.Item.Tag is true, "Pozioma", false);
         }
 
         private void Wydruk_ZSEiE_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            xModel.Drukuj(e.Item.Tag is true, "ZSEiE", false);
         }
 
         private void Wydruk_Podsumowanie_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            xModel.Drukuj(e.Item.Tag is true, "Podsumowanie", false);
         }
 
         private void Wydruk_2Karty_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            xModel.Drukuj(e.Item.Tag is true, "2Karty", false);
         }
 
         /// <summary>
@@ -701,7 +701,7 @@ namespace Allemex.Odpady
 
             if (_dokument.KartaPrzekazania == null)
             {
-                MessageBox.Show("Nie ustalono KEO.", "Odpady", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Nie ustalono KEO: wybierz kartę ewidencji odpadu (Karta ewidencji → KEO).", "Odpady", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
@@ -869,8 +869,11 @@ namespace Allemex.Odpady
 
             // The warehouse-document issuer is filled from xWystawca only while it is still 0. An
             // issuer set earlier is never overwritten.
-            _dokument.IdWystawcaDokumentuMagazynowego = _dokument.IdWystawcaDokumentuMagazynowego == 0 ? _dokument.xWystawca().Id :
+            _dokument.IdWystawcaDokumentuMagazynowego = _dokument.IdWystawcaDokumentuMagazynowego == 0 ? _dokument.xWystawca()?.Id ?? 0 :
                 _dokument.IdWystawcaDokumentuMagazynowego;
+
+            // A card without a number takes the next one of its series.
+            xKPO_SeriaDokumentow.GenerujNumer(_dokument);
 
             // The document is saved and reloaded before its items and warehouse records are
             // written, so those steps read the stored state. The same save, reload and
@@ -880,6 +883,7 @@ namespace Allemex.Odpady
             _dokument.Reload();
 
             _dokument.xZapiszOdpady();
+            _dokument.Przelicz();
 
             // Scrap-intake documents (RodzajTransakcji_PrzyjecieZlomu) skip this first warehouse
             // write. The later writes run for every type.
@@ -962,12 +966,17 @@ namespace Allemex.Odpady
         {
             var action = true;
             var przyjecie = false;
+            // Without the issuing company among the contractors the card is still attached, as a
+            // card of another party's; the user is told what to set up for the card's issuer.
+            var Wystawca = xModel.xWystawca();
+            if (Wystawca == null)
+                MessageBox.Show("Nie znaleziono firmy wystawiającej kartę wśród kontrahentów: wpisz NIP firmy w Ustawienia → Konfiguracja i dodaj kontrahenta z tym NIP-em.\nKarta zostanie zapisana bez danych wystawcy.", PytanieZFunkcji.xNazwa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             // The issuer passing the waste itself, without its own installation, turns off the
             // confirmation path.
-            if (xModel.xWystawca().Id == xModel.IdKontrahentPrzekazujacy && !xModel.WlasnaInstalacja)
+            if (Wystawca?.Id == xModel.IdKontrahentPrzekazujacy && !xModel.WlasnaInstalacja)
                 action = false;
 
-            if (xModel.xWystawca().Id != xModel.IdKontrahentPrzekazujacy && xModel.Rodzaj == 1)
+            if (Wystawca?.Id != xModel.IdKontrahentPrzekazujacy && xModel.Rodzaj == 1)
                 przyjecie = true;
 
             if (xLogowanie.Firma_Pobierz().WymagajNrKEO_WydajCzyPrzyjmij && xModel.IdInstalacji == null)
@@ -1382,6 +1391,7 @@ namespace Allemex.Odpady
             _dokument.KontrahentSouD = _sesja.GetObjectByKey<xKontrahent>(_dokument.IdKontrahenta);
             _dokument.KontrahentSouD_NumerDecyzji = null;
             _dokument.KontrahentSouD_Analiza = null;
+            if (string.IsNullOrEmpty(_dokument.Numer)) xKPO_SeriaDokumentow.Wybierz(cmbSeria, _dokument.KontrahentSouD);
 
             if (Kopia == false)
             {
@@ -1461,6 +1471,11 @@ namespace Allemex.Odpady
             }
             else if (ILD == DialogResult.No)
             {
+                if (_dokument.KontrahentSouD == null)
+                {
+                    MessageBox.Show("Karta nie ma jeszcze kontrahenta: wybierz go z listy (Wybierz), potem można zmienić jego dane.", PytanieZFunkcji.xNazwa, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 var ilChange = new xKontrahent_Zmien();
                 ilChange.IdKontrahenta = (int)_dokument.KontrahentSouD.Id;
                 ilChange.Sesja = Sesja;
@@ -1502,6 +1517,11 @@ namespace Allemex.Odpady
             }
             else if (ILD == DialogResult.No)
             {
+                if (_dokument.KontrahentSouD == null)
+                {
+                    MessageBox.Show("Karta nie ma jeszcze kontrahenta: wybierz go z listy (Wybierz), potem można zmienić jego dane.", PytanieZFunkcji.xNazwa, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 var ilChange = new xKontrahent_Zmien();
                 ilChange.IdKontrahenta = (int)_dokument.KontrahentNaDok.Id;
                 ilChange.Sesja = Sesja;

@@ -81,7 +81,9 @@ namespace Allemex.Odpady
         {
             if (_dokument.KEZSEiE == null && _dokument.KartaPrzekazania == null)
                 return false;
-            var ilWzor = _sesja.GetObjectByKey<xKPO_Sprzet>(cmbTowar_Sprzet.EditValue);
+            var ilWzor = _sesja.GetObjectByKey<Sprzet>(cmbTowar_Sprzet.EditValue);
+            Pozycja.NazwaSprzetu = ilWzor?.Nazwa;
+            Pozycja.KodOdpadu = ilWzor?.KodOdpadu ?? _dokument.KodOdpadu;
             Pozycja.NumerGrupy = ilWzor?.NumerGrupy;
             Pozycja.NazwaGrupy = ilWzor?.NazwaGrupy;
             Pozycja.NumerRodzaju = ilWzor?.NumerRodzaju;

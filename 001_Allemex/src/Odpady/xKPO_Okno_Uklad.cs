@@ -40,6 +40,22 @@ namespace Allemex.Odpady
             MenuDrukuj_Drukuj.Tag = "Standard";
             MenuDrukuj_Drukuj.ItemClick += Wydruk_ItemClick;
             MenuDrukuj_PodgladWydruku.ItemClick += (s, e) => xModel.Drukuj_Standard1(true, false);
+            // The standard printouts, each in the preview and the print submenu (Tag: preview or not),
+            // and the templates chosen in the template window (KPO_WyborSzablonu_Okno).
+            foreach (var (menu, podglad) in new[] { (MenuDrukuj_Standard_Podglad, true), (MenuDrukuj_Standard_Drukuj, false) })
+                foreach (var (tekst, obsluga) in new (string, ItemClickEventHandler)[] { ("Standardowa", Wydruk_Standard1_ItemClick), ("Pozioma", Wydruk_Pozioma_ItemClick),
+                    ("Zbiorcza", Wydruk_Zbiorcza_ItemClick), ("ZSEiE", Wydruk_ZSEiE_ItemClick), ("Podsumowanie", Wydruk_Podsumowanie_ItemClick), ("Dwie karty", Wydruk_2Karty_ItemClick) })
+                {
+                    var element = new BarButtonItem { Caption = tekst, Tag = podglad };
+                    element.ItemClick += obsluga;
+                    menu.ItemLinks.Add(element);
+                }
+            foreach (var (menu, podglad) in new[] { (MenuDrukuj_Szablon_Podglad, true), (MenuDrukuj_Szablon_Drukuj, false) })
+            {
+                var element = new BarButtonItem { Caption = "Wybierz szablon..." };
+                element.ItemClick += (s, e) => DrukujSzablon(podglad);
+                menu.ItemLinks.Add(element);
+            }
             Przycisk_Anuluj.Click += (s, e) => Close();
             Link_Oddzial_UsunPowiazanie.Visible = false;
             TypDokumentu.Properties.Items.AddRange(Rodzaje);
@@ -51,7 +67,8 @@ namespace Allemex.Odpady
             Komentarz.Height = Notatka.Height = 80;
             Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
             Dane_Towary.ObjectType = typeof(Towar);
-            foreach (var (lista, zrodlo, pole) in new[] { (cmbKontrahent, Dane_Kontrahenci, "Nazwa"), (cmbTransportujacy, Dane_Kontrahenci, "Nazwa"), (cmbTowar_Odpad, Dane_Towary, "NazwaTowaru") })
+            Dane_Sprzet.ObjectType = typeof(Sprzet);
+            foreach (var (lista, zrodlo, pole) in new[] { (cmbKontrahent, Dane_Kontrahenci, "Nazwa"), (cmbTransportujacy, Dane_Kontrahenci, "Nazwa"), (cmbTowar_Odpad, Dane_Towary, "NazwaTowaru"), (cmbTowar_Sprzet, Dane_Sprzet, "Nazwa") })
             {
                 lista.Properties.DataSource = zrodlo;
                 lista.Properties.ValueMember = "Id";
@@ -70,7 +87,7 @@ namespace Allemex.Odpady
             var Dolne = new LayoutControlGroup { GroupBordersVisible = false };
             foreach (var (grupa, tytul, wiersze) in new (LayoutControlGroup, string, (string, Control)[][])[] {
                 (layoutControlGroup1, null, new[] {
-                    new[] { ("Numer:", (Control)Numer), ("Data wystawienia:", DataWystawienia), ("Rodzaj karty:", TypDokumentu) },
+                    new[] { ("Numer:", (Control)Numer), ("Seria:", cmbSeria), ("Data wystawienia:", DataWystawienia), ("Rodzaj karty:", TypDokumentu) },
                     new[] { ("Magazyn:", (Control)cmbMagazyn), ("", BezMagazynu), ("", OdpadyKomunalne) } }),
                 (Grupa_Kontrahent, "Kontrahent", new[] {
                     new[] { ("Miejsce / oddział:", (Control)cmbOddzial), ("", Link_Oddzial_UsunPowiazanie) },
@@ -119,6 +136,13 @@ namespace Allemex.Odpady
             Text = "Karta przekazania odpadu (KPO)";
         }
 
+        /// <summary>The card printed (previewed) on the template the user picks in the template window.</summary>
+        void DrukujSzablon(bool Podglad)
+        {
+            using (var okno = new KPO_WyborSzablonu_Okno { Dokumenty = new System.Collections.Generic.List<xKPO> { xModel }, Podglad = Podglad })
+                if (okno.ShowDialog(this) == DialogResult.OK) xModel.Drukuj_Dokument(Podglad, okno.Wydruk, false);
+        }
+
         /// <summary>The editors show the card (the lists, the program's warehouses with the default one made when there is none and chosen for a card without one, code, record card, method and kind from the card, the rest bound to it).</summary>
         void PokazDokument()
         {
@@ -134,6 +158,12 @@ namespace Allemex.Odpady
             cmbInstalacja.Properties.Items.AddRange(new XPCollection<Instalacja>(_sesja).ToArray());
             cmbInstalacja.EditValue = _dokument.Instalacja_ID == null ? null : _sesja.GetObjectByKey<Instalacja>(_dokument.Instalacja_ID.Value);
             TypDokumentu.SelectedIndex = _dokument.Rodzaj;
+            // The series the card is numbered in on its first save (the default one unless another is picked).
+            xKPO_SeriaDokumentow.UtworzDomyslne();
+            cmbSeria.Properties.Items.AddRange(xKPO_SeriaDokumentow.GenerujListe(_sesja).ToArray());
+            xKPO_SeriaDokumentow.Wybierz(cmbSeria, _dokument.Seria ?? xKPO_SeriaDokumentow.PobierzDomyslna(_sesja));
+            cmbSeria.SelectedIndexChanged += (s, e) => _dokument.Seria = cmbSeria.SelectedItem as xKPO_SeriaDokumentow;
+            cmbSeria.Enabled = string.IsNullOrEmpty(_dokument.Numer);
             KodOdpadu_Szukaj.Text = _dokument.KodOdpadu;
             KodOdpadu_Ex.Checked = _dokument.KodOdpadu_Ex;
             KodOdpadu_Ex_Opis.EditValue = _dokument.KodOdpadu_Ex_Opis;

@@ -107,7 +107,7 @@ namespace Allemex.Odpady
 
         public Kontrahenci.xKontrahent Kontrahent { get => fKontrahent; set => SetPropertyValue(nameof(Kontrahent), ref fKontrahent, value); }
 
-        public override string ToString() { return null; }
+        public override string ToString() { return Nazwa; }
 
         /// <summary>
         /// Stored as a plain int, so any value outside the cases the numbering code handles will
@@ -145,26 +145,93 @@ namespace Allemex.Odpady
 
         #region Metody i funkcje statyczne
 
-        public static XPCollection<xKPO_SeriaDokumentow> GenerujListe(Session Sesja) { return null; }
-        public static void Wybierz(ComboBoxEdit Lista, int seria) { }
-        public static void Wybierz(ComboBoxEdit Lista, Kontrahenci.xKontrahent Kontrahent) { }
-        public static void Wybierz(ComboBoxEdit Lista, xKPO_SeriaDokumentow seria) { }
+        /// <summary>The series of the session, by name (the card's series list).</summary>
+        public static XPCollection<xKPO_SeriaDokumentow> GenerujListe(Session Sesja)
+        {
+            return new XPCollection<xKPO_SeriaDokumentow>(Sesja, null, new SortProperty(nameof(Nazwa), DevExpress.Xpo.DB.SortingDirection.Ascending));
+        }
+
+        /// <summary>Selects in the list the series of the given Id; an Id not listed leaves the selection.</summary>
+        public static void Wybierz(ComboBoxEdit Lista, int seria) { Wybierz(Lista, p => p.Id == seria); }
+
+        /// <summary>Selects in the list the series bound to the contractor, when there is one.</summary>
+        public static void Wybierz(ComboBoxEdit Lista, Kontrahenci.xKontrahent Kontrahent)
+        {
+            if (Kontrahent != null) Wybierz(Lista, p => p.Kontrahent?.Id == Kontrahent.Id);
+        }
+
+        /// <summary>Selects in the list the given series (matched by Id, so it may come from another session).</summary>
+        public static void Wybierz(ComboBoxEdit Lista, xKPO_SeriaDokumentow seria)
+        {
+            if (seria != null) Wybierz(Lista, seria.Id);
+        }
+
+        static void Wybierz(ComboBoxEdit Lista, System.Func<xKPO_SeriaDokumentow, bool> Warunek)
+        {
+            foreach (xKPO_SeriaDokumentow p in Lista.Properties.Items)
+                if (Warunek(p))
+                {
+                    Lista.SelectedItem = p;
+                    break;
+                }
+        }
 
         /// <summary>
         /// Wybiera serię domyślną
         /// </summary>
-        public static void WybierzDomyslna(ComboBoxEdit Lista) { }
+        public static void WybierzDomyslna(ComboBoxEdit Lista) { Wybierz(Lista, p => p.Domyslna); }
 
-        public static xKPO_SeriaDokumentow PobierzDomyslna(Session sesja) { return null; }
+        /// <summary>The default series of the session, also one not yet committed.</summary>
+        public static xKPO_SeriaDokumentow PobierzDomyslna(Session sesja)
+        {
+            return sesja.FindObject<xKPO_SeriaDokumentow>(PersistentCriteriaEvaluationBehavior.InTransaction, CriteriaOperator.Parse("Domyslna = True"));
+        }
 
-        public static void UtworzDomyslne() { }
+        /// <summary>Stores the default series (KPO for issues, KPO/P for receipts, numbered from 1 within the year) when there is none.</summary>
+        public static void UtworzDomyslne()
+        {
+            if (PobierzDomyslna(Session.DefaultSession) != null) return;
+            new xKPO_SeriaDokumentow(Session.DefaultSession)
+            {
+                Nazwa = "Domyślna seria KPO",
+                Wydania_Seria = "KPO",
+                Wydania_KolejnyNumer = 1,
+                Przyjecia_Seria = "KPO/P",
+                Przyjecia_KolejnyNumer = 1,
+                TypNumeracji = (int)Allemex.Dodatki.TypNumeracji.Roczna,
+                Domyslna = true
+            }.Save();
+        }
 
         /// <summary>
         /// The overload with the Restart flag allows numbering to be regenerated; the other
         /// overload takes only the document.
         /// </summary>
-        public static void GenerujNumer(xKPO xDokument, bool Restart) { }
-        public static void GenerujNumer(xKPO xDokument) { }
+        public static void GenerujNumer(xKPO xDokument, bool Restart)
+        {
+            if (!Restart && !string.IsNullOrEmpty(xDokument.Numer)) return;
+            Session Sesja = xDokument.Session;
+            if (xDokument.Seria == null)
+            {
+                UtworzDomyslne();
+                xDokument.Seria = PobierzDomyslna(Sesja);
+            }
+            xKPO_SeriaDokumentow Seria = xDokument.Seria;
+            // A card handing its waste over is an issue; every other kind is a receipt, with its
+            // own series and counter. Example: issue series "KPO", number 7, yearly: "7/KPO/2026";
+            // monthly: "7/KPO/03/2026".
+            bool Wydanie = xDokument.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone;
+            int Kolejny = Wydanie ? Seria.Wydania_KolejnyNumer : Seria.Przyjecia_KolejnyNumer;
+            string Tekst = Wydanie ? Seria.Wydania_Seria : Seria.Przyjecia_Seria;
+            System.DateTime Data = xDokument.DataWystawienia == default(System.DateTime) ? System.DateTime.Today : xDokument.DataWystawienia;
+            string Okres = (Allemex.Dodatki.TypNumeracji)Seria.TypNumeracji == Allemex.Dodatki.TypNumeracji.Miesieczna ? Data.ToString("MM") + "/" + Data.Year
+                : (Allemex.Dodatki.TypNumeracji)Seria.TypNumeracji == Allemex.Dodatki.TypNumeracji.Dzienna ? Data.ToString("dd") + "/" + Data.ToString("MM") + "/" + Data.Year : Data.Year.ToString();
+            xDokument.Numer = Kolejny + (string.IsNullOrEmpty(Tekst) ? "" : "/" + Tekst) + "/" + Okres;
+            if (Wydanie) Seria.Wydania_KolejnyNumer = Kolejny + 1;
+            else Seria.Przyjecia_KolejnyNumer = Kolejny + 1;
+            Seria.Save();
+        }
+        public static void GenerujNumer(xKPO xDokument) { GenerujNumer(xDokument, false); }
 
         #endregion
     }

@@ -399,7 +399,7 @@ namespace Allemex.Odpady
         /// <summary>The sorting of the equipment lookups: by group, then kind.</summary>
         public static string DomyslneSortowanie(Session Sesja) => "NumerGrupy;NumerRodzaju";
 
-        /// <summary>The equipment lines the lookups list: those of stored cards (the unit Gmina does not divide them).</summary>
-        public static string Filtr(int Gmina) => "[Dokument] is not null";
+        /// <summary>The equipment a card's line is chosen from: the active equipment definitions (Sprzet; the unit Gmina does not divide them).</summary>
+        public static string Filtr(int Gmina) => "[Nieaktywny] = False";
     }
 }
