@@ -110,5 +110,31 @@ namespace Allemex.Tests
                 Assert.Equal(1800m, dokument.WartoscNetto);
             });
         }
+
+        [Fact]
+        public void UksLineIsAddedInItsEditorWithMassTimesPriceAndStoredWithTheDocument()
+        {
+            NaSesji(sesja =>
+            {
+                Dana.WyswietlWszystkieDokumentyUKS = Dana.WyswietlFiltrowaneDokumentyUKS = false;
+                ReachdodTests.ZMenu<ListaUKS_Okno>("MenuMagazyn_ListaUKS_ItemClick", lista =>
+                {
+                    lista.WystawDokument();
+                    var okno = Application.OpenForms.OfType<UKSOkno>().Last();
+                    using (Gdy<UKSPozycjaOkno>(pozycja =>
+                    {
+                        Field<TextEdit>(pozycja, "NazwaTowaru").Text = "Odbiór odpadów";
+                        Field<CalcEdit>(pozycja, "MasaOdpadow").Value = 120;
+                        Field<CalcEdit>(pozycja, "CenaNetto").Value = 1.5m;
+                        Obsluz(pozycja, "PrzyciskOK_Click");
+                    }))
+                        Obsluz(okno, "PrzyciskDodaj_Click");
+                    Field<TextEdit>(okno, "numer").Text = "UKS/1";
+                    Obsluz(okno, "PrzyciskOK_Click");
+                });
+                var linia = W<xUKS_Pozycja>(sesja).Single();
+                Assert.Equal((180m, "UKS/1"), (linia.WartoscNetto, linia.Dokument.Numer));
+            });
+        }
     }
 }

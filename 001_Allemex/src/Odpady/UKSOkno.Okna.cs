@@ -1,16 +1,9 @@
-// Stands in for the editors UKSOkno opens (a collection line, a product of a cost group, the
-// weight analysis of the lines); no file of the program held them. Each holds what it edits.
+// Stands in for the editors UKSOkno opens (a product of a cost group, the weight analysis of the
+// lines); no file of the program held them. Each holds what it edits.
 using DevExpress.Xpo;
 
 namespace Allemex.Odpady
 {
-    /// <summary>Editor of a collection service line.</summary>
-    public class UKSPozycjaOkno : DevExpress.XtraEditors.XtraForm
-    {
-        public xUKS_Pozycja xModel { get; set; }
-        public UnitOfWork Sesja { get; set; }
-    }
-
     /// <summary>Picks a product of the cost group in xGrupaKosztow into a new line (xModel).</summary>
     public class ProduktUKSUOkno : DevExpress.XtraEditors.XtraForm
     {

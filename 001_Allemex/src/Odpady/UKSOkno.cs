@@ -221,26 +221,26 @@ namespace Allemex.Odpady
             using (UKSPozycjaOkno Okno = new UKSPozycjaOkno())
             {
 
-                Okno.xModel = new xUKS_Pozycja();
+                Okno.xModel = new xUKS_Pozycja(Sesja);
                 Okno.xModel.UslugaOdbioru = xModel;
                 Okno.Sesja = Sesja;
-                // The service's net and gross prices are preset only when this setting is on.
-                // Otherwise both start at 0 and must be entered in the item window.
-                if (Allemex.Central.Konfiguracja.CenaUslugi_WProcesieOdbioru)
+                // The service's net and gross prices are preset only when this setting is on (and
+                // the document names a service). Otherwise both start at 0 and must be entered in
+                // the item window.
+                if (Allemex.Central.Konfiguracja.CenaUslugi_WProcesieOdbioru && xModel.UslugaOdbioru != null)
                     Okno.xModel.CenaSprzedazyNetto = xModel.UslugaOdbioru.CenaUslugiNetto;
                 else
                     Okno.xModel.CenaSprzedazyNetto = 0;
 
-                if (Allemex.Central.Konfiguracja.CenaUslugi_WProcesieOdbioru)
+                if (Allemex.Central.Konfiguracja.CenaUslugi_WProcesieOdbioru && xModel.UslugaOdbioru != null)
                     Okno.xModel.CenaSprzedazyBrutto = xModel.UslugaOdbioru.CenaUslugiBrutto;
                 else
                     Okno.xModel.CenaSprzedazyBrutto = 0;
 
-                Okno.xModel.UzyjPrzeliczenia = xModel.UslugaOdbioru.UzyjPrzeliczenia;
+                Okno.xModel.UzyjPrzeliczenia = xModel.UslugaOdbioru?.UzyjPrzeliczenia ?? false;
                 Okno.xModel.Magazyn = xModel.Magazyn;
-                // The VAT rate comes from the document's customer, so a customer must be chosen
-                // before an item is added. A null Kontrahent throws here.
-                Okno.xModel.Stawka_VAT = xModel.Kontrahent.Stawka_VAT;
+                // The VAT rate comes from the document's customer (none before one is chosen).
+                Okno.xModel.Stawka_VAT = xModel.Kontrahent?.Stawka_VAT;
                 Okno.xModel.Data_Ceny = xModel.Data_Ceny;
 
                 if (Okno.ShowDialog() == DialogResult.OK)
@@ -248,8 +248,11 @@ namespace Allemex.Odpady
                     xUKS_Pozycja NowyObiekt = Okno.xModel;
                     // The new item reaches the list only when the dialog returns OK. Cancel
                     // discards it.
+                    NowyObiekt.Dokument = xModel;
                     Dane_Pozycje.Add(NowyObiekt);
                 }
+                else
+                    Okno.xModel.Delete();
             }
         }
         private void PrzyciskModyfikuj_Click(object sender, EventArgs e)

@@ -79,7 +79,7 @@ namespace Allemex.Odpady
 
         private void Edytuj(UnitOfWork sesja, xPZOdpady dokument)
         {
-            using (var okno = new xPZOdpady_Okno { Sesja = sesja, xModel = dokument })
+            using (var okno = new xPZOdpady_Okno { Sesja = sesja, xModel = dokument, Size = new System.Drawing.Size(900, 720), StartPosition = FormStartPosition.CenterParent })
                 okno.ShowDialog(this);
             Odswiez();
         }
