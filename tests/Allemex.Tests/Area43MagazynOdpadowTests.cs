@@ -136,5 +136,37 @@ namespace Allemex.Tests
                 Assert.Equal((180m, "UKS/1"), (linia.WartoscNetto, linia.Dokument.Numer));
             });
         }
+
+        [Fact]
+        public void WzListAddsANumberedIssueWithALineFromTheLineWindow()
+        {
+            NaSesji(sesja =>
+            {
+                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                {
+                    using (Gdy<xWZOdpadyPozycja_Okno>(pozycja =>
+                    {
+                        Field<ComboBoxEdit>(pozycja, "cmbKodOdpadu").EditValue = "170405,Żelazo i stal";
+                        Field<TextEdit>(pozycja, "NazwaTowaru").Text = "Złom stali";
+                        Field<CalcEdit>(pozycja, "IloscTowaru").Value = 500;
+                        Field<CalcEdit>(pozycja, "CenaNetto").Value = 1.2m;
+                        Field<CheckEdit>(pozycja, "PlaciNabywca").Checked = true;
+                        Field<CalcEdit>(pozycja, "CenaZrodlowa").Value = 1m;
+                        Obsluz(pozycja, "PrzyciskZapisz_Click");
+                    }))
+                    using (Gdy<xWZOdpady_Okno>(okno =>
+                    {
+                        Obsluz(okno, "PrzyciskDodaj_Click");
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    Assert.Equal(1, lista.WidokListy.RowCount);
+                });
+                var wz = W<xWZOdpady>(sesja).Single();
+                Assert.StartsWith("WZO", wz.Numer);
+                Assert.Equal((500m, 600m), (wz.IloscTowaru, wz.WartoscNetto));
+                Assert.Equal(("170405", 1), (wz.Pozycje.Single().KodOdpadu, wz.Pozycje.Single().Lp));
+            });
+        }
     }
 }

@@ -398,18 +398,13 @@ namespace Allemex.Odpady
 
 		/// <summary>
 		/// Prints (or previews) the receipt: its number, date, contractor and warehouse, then one row
-		/// a line and the totals, as the container confirmation prints its lines.
+		/// a line and the totals.
 		/// </summary>
 		public void Drukuj(bool Podglad, string UUID)
 		{
-			var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = "Dokument PZ odpadów " + NumerPelny };
-			wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, wydruk.DisplayName,
-				"Data wystawienia: " + DataWystawienia.ToShortDateString(), "Kontrahent: " + Kontrahent?.Nazwa, "Magazyn: " + Magazyn);
-			wydruk.DodajWiersz("Towar", "Kod odpadu", "Ilość", "Jedn.", "Cena netto", "Wartość netto");
-			foreach (xPZOdpadyPozycja Pozycja in Pozycje)
-				wydruk.DodajWiersz(Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.IloscTowaru.ToString("N2"), Pozycja.Jednostka, Pozycja.CenaNetto.ToString("N2"), Pozycja.WartoscNetto.ToString("N2"));
-			wydruk.DodajWiersz("Razem", "", IloscTowaru.ToString("N2"), "", "VAT " + WartoscVAT.ToString("N2"), WartoscNetto.ToString("N2") + " / brutto " + WartoscBrutto.ToString("N2"));
-			if (Podglad) wydruk.ShowPreview(); else wydruk.Print();
+			WydrukDokumentuMagazynowego.Drukuj(Podglad, "Dokument PZ odpadów " + NumerPelny, DataWystawienia, Kontrahent?.Nazwa, Magazyn,
+				System.Linq.Enumerable.Select(Pozycje, p => (p.NazwaTowaru, p.KodOdpadu, p.IloscTowaru, p.Jednostka, p.CenaNetto, p.WartoscNetto)),
+				IloscTowaru, WartoscNetto, WartoscVAT, WartoscBrutto);
 		}
 		public void DrukujFVAT(bool Podglad, string UUID)
 		{

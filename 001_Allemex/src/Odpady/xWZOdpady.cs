@@ -1,4 +1,5 @@
 using DevExpress.Xpo;
+using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;
 using System;
@@ -1003,15 +1004,22 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Recalculation entry points. Neither method changes any value in this class.
+        /// Totals the document from its lines: quantity (and in Mg), net value, then VAT and gross
+        /// value (PrzeliczVAT).
         /// </summary>
         public void Przelicz()
         {
-
+            IloscTowaru = Pozycje.Sum(p => p.IloscTowaru);
+            IloscTowaru_Mg = IloscTowaru / 1000;
+            WartoscNetto = Pozycje.Sum(p => p.WartoscNetto);
+            PrzeliczVAT();
         }
+
+        /// <summary>VAT of each line's rate (whole percent) on its net value, rounded to grosze, and the gross value.</summary>
         public void PrzeliczVAT()
         {
-
+            WartoscVAT = Pozycje.Sum(p => Math.Round(p.WartoscNetto * p.WartoscStawkiVAT / 100, 2, MidpointRounding.AwayFromZero));
+            WartoscBrutto = WartoscNetto + WartoscVAT;
         }
         public void Drukuj_CenyZakupu(bool podglad)
         {
@@ -1057,12 +1065,14 @@ namespace Allemex.Odpady
         }
         #endregion
         /// <summary>
-        /// This overload takes a UUID string and looks up the document by it, unlike the Typ-based
-        /// Drukuj overload.
+        /// Prints (or previews) the document: its number, date, contractor and warehouse, then one
+        /// row a line and the totals.
         /// </summary>
         public void Drukuj(bool Podglad, string UUID)
         {
-            
+            WydrukDokumentuMagazynowego.Drukuj(Podglad, "Dokument WZ odpadów " + Numer, DataWystawienia, Kontrahent?.Nazwa, Magazyn,
+                Pozycje.OrderBy(p => p.Lp).Select(p => (p.NazwaTowaru, p.KodOdpadu, p.IloscTowaru, p.Jednostka, p.CenaNetto, p.WartoscNetto)),
+                IloscTowaru, WartoscNetto, WartoscVAT, WartoscBrutto);
         }
 
         /// <summary>

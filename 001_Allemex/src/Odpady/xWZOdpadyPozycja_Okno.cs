@@ -247,6 +247,15 @@ namespace Allemex.Odpady
             if (string.IsNullOrEmpty(NazwaTowaru.Text) == false)
                 xModel.NazwaTowaru = NazwaTowaru.Text;
 
+            // The quantity, unit, net price and value typed; the source price is typed only when
+            // the buyer pays (else it follows the goods' list price).
+            xModel.IloscTowaru = IloscTowaru.Value;
+            xModel.Jednostka = cmbJednostka.Text;
+            xModel.CenaNetto = CenaNetto.Value;
+            xModel.WartoscNetto = CenaNetto.Value * IloscTowaru.Value;
+            xModel.PlaciNabywca = PlaciNabywca.Checked;
+            if (PlaciNabywca.Checked) xModel.CenaZrodlowa = CenaZrodlowa.Value;
+
             // Saving is refused while the source price is zero; the user is told to check it.
             if (xModel.CenaZrodlowa == decimal.Zero) { FormKomunikat.Message("Cena jest równa 0. Sprawdź poprawność wprowadzonej ceny!", FormKomunikat.MessageType.Error); return; }
 

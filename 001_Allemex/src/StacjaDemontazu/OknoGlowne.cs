@@ -987,6 +987,7 @@ namespace StacjaDemontazu
         //--
         private void MenuMagazyn_WZOdpady_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xWZOdpady_Lista());
         }
         //--
         private void MenuSlowniki_Waluty_ItemClick(object sender, ItemClickEventArgs e)
@@ -1510,6 +1511,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaMagazyn_WZOdpady_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xWZOdpady_Lista());
         }
         //--
         private void MenuUstawienia_ZablokowaneOkresy_ItemClick(object sender, ItemClickEventArgs e)

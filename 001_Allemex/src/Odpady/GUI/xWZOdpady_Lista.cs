@@ -1,0 +1,25 @@
+using System.Linq;
+using DevExpress.Xpo;
+
+namespace Allemex.Odpady
+{
+    /// <summary>The waste issue documents (WZ Odpady), newest first.</summary>
+    public class xWZOdpady_Lista : ListaDokumentowMagazynu_Okno<xWZOdpady>
+    {
+        public xWZOdpady_Lista()
+            : base("Dokumenty WZ odpadów", q => q.OrderByDescending(p => p.DataWystawienia).ThenByDescending(p => p.Id),
+                  ("Numer", "Numer"), ("DataWystawienia", "Data wystawienia"), ("Kontrahent.Nazwa", "Kontrahent"), ("Magazyn", "Magazyn"), ("IloscTowaru", "Ilość"), ("WartoscNetto", "Wartość netto"), ("WartoscBrutto", "Wartość brutto"), ("Komentarz", "Komentarz"))
+        {
+        }
+
+        protected override void Edytuj(UnitOfWork sesja, xWZOdpady dokument)
+        {
+            using (var okno = new xWZOdpady_Okno { Sesja = sesja, xModel = dokument ?? new xWZOdpady(sesja) })
+                okno.ShowDialog(this);
+        }
+
+        protected override void Drukuj(xWZOdpady dokument, bool podglad) => dokument.Drukuj(podglad, dokument.UUID);
+
+        protected override string Numer(xWZOdpady dokument) => "WZ " + dokument.Numer;
+    }
+}

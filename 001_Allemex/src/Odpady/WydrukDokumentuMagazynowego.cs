@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+
+namespace Allemex.Odpady
+{
+    /// <summary>
+    /// The printout of a warehouse document (PZ, WZ) in the universal list printout: its title,
+    /// date, contractor and warehouse, then one row a line (goods, waste code, quantity, unit, net
+    /// price and value) and the totals.
+    /// </summary>
+    public static class WydrukDokumentuMagazynowego
+    {
+        public static void Drukuj(bool Podglad, string Tytul, DateTime DataWystawienia, string Kontrahent, object Magazyn,
+            IEnumerable<(string Towar, string KodOdpadu, decimal Ilosc, string Jednostka, decimal CenaNetto, decimal WartoscNetto)> Pozycje,
+            decimal Ilosc, decimal WartoscNetto, decimal WartoscVAT, decimal WartoscBrutto)
+        {
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul,
+                "Data wystawienia: " + DataWystawienia.ToShortDateString(), "Kontrahent: " + Kontrahent, "Magazyn: " + Magazyn);
+            wydruk.DodajWiersz("Towar", "Kod odpadu", "Ilość", "Jedn.", "Cena netto", "Wartość netto");
+            foreach (var p in Pozycje)
+                wydruk.DodajWiersz(p.Towar, p.KodOdpadu, p.Ilosc.ToString("N2"), p.Jednostka, p.CenaNetto.ToString("N2"), p.WartoscNetto.ToString("N2"));
+            wydruk.DodajWiersz("Razem", "", Ilosc.ToString("N2"), "", "VAT " + WartoscVAT.ToString("N2"), WartoscNetto.ToString("N2") + " / brutto " + WartoscBrutto.ToString("N2"));
+            if (Podglad) wydruk.ShowPreview(); else wydruk.Print();
+        }
+    }
+}
