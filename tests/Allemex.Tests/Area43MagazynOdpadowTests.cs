@@ -168,5 +168,55 @@ namespace Allemex.Tests
                 Assert.Equal(("170405", 1), (wz.Pozycje.Single().KodOdpadu, wz.Pozycje.Single().Lp));
             });
         }
+
+        [Fact]
+        public void PwoListIssuesAndModifiesAValuedDocument()
+        {
+            NaSesji(sesja =>
+            {
+                ReachdodTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
+                {
+                    using (Gdy<xPWO_Okno>(okno =>
+                    {
+                        Field<TextEdit>(okno, "Numer").Text = "PWO/1";
+                        Field<CalcEdit>(okno, "Ilosc").Value = 300;
+                        Field<CalcEdit>(okno, "CenaNetto").Value = 0.5m;
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskWystaw_ItemClick");
+                    using (Gdy<xPWO_Okno>(okno =>
+                    {
+                        Assert.Equal("PWO/1", Field<TextEdit>(okno, "Numer").Text);
+                        Field<CalcEdit>(okno, "Ilosc").Value = 400;
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
+                });
+                Assert.Equal((400m, 200m), W<xPWO>(sesja).Select(d => (d.Ilosc, d.WartoscNetto)).Single());
+            });
+        }
+
+        [Fact]
+        public void DwListAddsADocumentWithValuedLines()
+        {
+            NaSesji(sesja =>
+            {
+                ReachdodTests.ZMenu<ListaDWOdpady_Okno>("MenuMagazyn_DWOdpady_ItemClick", lista =>
+                {
+                    using (Gdy<xDWOdpady_Okno>(okno =>
+                    {
+                        Field<TextEdit>(okno, "Numer").Text = "DW/1";
+                        Obsluz(okno, "PrzyciskDodajPozycje_Click");
+                        var pozycja = (xDWOdpady_Pozycja)Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokPozycji").GetRow(0);
+                        pozycja.IloscTowaru = 50;
+                        pozycja.CenaNetto = 3;
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                });
+                var dw = W<xDWOdpady>(sesja).Single();
+                Assert.Equal(("DW/1", 50m, 150m), (dw.Numer, dw.IloscTowaru, dw.WartoscNetto));
+            });
+        }
     }
 }

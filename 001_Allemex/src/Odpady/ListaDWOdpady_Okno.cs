@@ -113,23 +113,33 @@ namespace Allemex.Odpady
             UstawKursor(this.Cursor = Cursors.Default);
         }
 
+        /// <summary>The document of the focused line in the DW window, in a unit of work of its own.</summary>
         private void Modyfikuj()
         {
-
+            if (!(WidokListy.GetFocusedRow() is xDWOdpady_Pozycja pozycja) || pozycja.Dokument == null) return;
+            var sesja = new UnitOfWork();
+            Edytuj(sesja.GetObjectByKey<xDWOdpady>(pozycja.Dokument.Id));
         }
 
+        private void Edytuj(xDWOdpady xDokument)
+        {
+            using (var okno = new xDWOdpady_Okno { xModel = xDokument })
+                if (okno.ShowDialog(this) == DialogResult.OK) PrzyciskOdswiez_ItemClick(null, null);
+        }
 
         private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Edytuj(new xDWOdpady(new UnitOfWork()));
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Modyfikuj();
         }
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            Modyfikuj();
         }
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -129,12 +129,22 @@ namespace Allemex.Odpady
 		/// </summary>
 		public xPWO WybranyDokument { get; private set; }
 
+		/// <summary>A new PWO in its window, in the list's session; the list is read anew after OK.</summary>
 		private void WystawDokument()
 		{
+			Edytuj(new xPWO(Dane.Session));
 		}
 
+		/// <summary>The focused PWO in its window.</summary>
 		public void ModyfikujDokument()
 		{
+			if (WidokListy.GetFocusedRow() is xPWO xDokument) Edytuj(xDokument);
+		}
+
+		private void Edytuj(xPWO xDokument)
+		{
+			using (var okno = new xPWO_Okno { xModel = xDokument })
+				if (okno.ShowDialog(this) == DialogResult.OK) PrzyciskOdswiez_ItemClick(null, null);
 		}
 
 		public void UsunDokument()
@@ -148,14 +158,17 @@ namespace Allemex.Odpady
 
 		private void PrzyciskWystaw_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			WystawDokument();
 		}
 
 		private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			ModyfikujDokument();
 		}
 
 		private void Lista_DoubleClick(object sender, EventArgs e)
 		{
+			ModyfikujDokument();
 		}
 
 		private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -9,7 +9,7 @@ namespace Allemex.Odpady
     /// Editor of a collection service line (UKS): its goods, waste code and kind, mass, unit, number
     /// of pieces and net price; its net value is mass × price. The caller adds or saves the line on OK.
     /// </summary>
-    public class UKSPozycjaOkno : XtraForm
+    public class UKSPozycjaOkno : OknoFormularza
     {
         public xUKS_Pozycja xModel { get; set; }
         public UnitOfWork Sesja { get; set; }
@@ -18,7 +18,6 @@ namespace Allemex.Odpady
         private MemoEdit RodzajOdpadu;
         private HyperLinkEdit Link_WybierzKodOdpadu;
         private CalcEdit MasaOdpadow, IloscSztuk, CenaNetto;
-        private SimpleButton PrzyciskOK, PrzyciskAnuluj;
 
         public UKSPozycjaOkno()
         {
@@ -66,40 +65,23 @@ namespace Allemex.Odpady
         {
             this.NazwaTowaru = new TextEdit();
             this.KodOdpadu = new TextEdit();
-            this.Link_WybierzKodOdpadu = new HyperLinkEdit { EditValue = "Wybierz" };
+            this.Link_WybierzKodOdpadu = new HyperLinkEdit { EditValue = "Wybierz kod odpadu" };
             this.RodzajOdpadu = new MemoEdit();
             this.MasaOdpadow = new CalcEdit();
             this.Jednostka = new TextEdit();
             this.IloscSztuk = new CalcEdit();
             this.CenaNetto = new CalcEdit();
-            this.PrzyciskOK = new SimpleButton { Text = "OK" };
-            this.PrzyciskAnuluj = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
             this.SuspendLayout();
-            int y = 12;
-            foreach (var (opis, pole) in new (string, Control)[] { ("Nazwa towaru", NazwaTowaru), ("Kod odpadu", KodOdpadu), ("Rodzaj odpadu", RodzajOdpadu), ("Masa", MasaOdpadow), ("Jednostka", Jednostka), ("Ilość sztuk", IloscSztuk), ("Cena netto", CenaNetto) })
-            {
-                this.Controls.Add(new LabelControl { Text = opis, Location = new System.Drawing.Point(12, y + 3), AutoSize = true });
-                pole.Location = new System.Drawing.Point(120, y);
-                pole.Size = new System.Drawing.Size(pole == KodOdpadu ? 120 : 260, pole == RodzajOdpadu ? 44 : 20);
-                this.Controls.Add(pole);
-                y += pole == RodzajOdpadu ? 50 : 26;
-            }
-            this.Link_WybierzKodOdpadu.Location = new System.Drawing.Point(250, 38);
-            this.Link_WybierzKodOdpadu.Size = new System.Drawing.Size(70, 20);
+            Pole("Nazwa towaru", this.NazwaTowaru);
+            Pole("Kod odpadu", this.KodOdpadu);
+            Pole("", this.Link_WybierzKodOdpadu);
             this.Link_WybierzKodOdpadu.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKodOdpadu_OpenLink);
-            this.Controls.Add(this.Link_WybierzKodOdpadu);
-            this.PrzyciskOK.Location = new System.Drawing.Point(204, y + 8);
-            this.PrzyciskOK.Click += new EventHandler(this.PrzyciskOK_Click);
-            this.PrzyciskAnuluj.Location = new System.Drawing.Point(300, y + 8);
-            this.Controls.Add(this.PrzyciskOK);
-            this.Controls.Add(this.PrzyciskAnuluj);
-            this.AcceptButton = this.PrzyciskOK;
-            this.CancelButton = this.PrzyciskAnuluj;
-            this.ClientSize = new System.Drawing.Size(394, y + 44);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Name = "UKSPozycjaOkno";
-            this.Text = "Pozycja UKS";
+            Pole("Rodzaj odpadu", this.RodzajOdpadu, 44);
+            Pole("Masa", this.MasaOdpadow);
+            Pole("Jednostka", this.Jednostka);
+            Pole("Ilość sztuk", this.IloscSztuk);
+            Pole("Cena netto", this.CenaNetto);
+            Zakoncz(this.PrzyciskOK_Click, "UKSPozycjaOkno", "Pozycja UKS");
             this.Load += new EventHandler(this.UKSPozycjaOkno_Load);
             this.ResumeLayout(false);
         }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Allemex.Odpady
 {
     /// <summary>
-    /// The printout of a warehouse document (PZ, WZ) in the universal list printout: its title,
+    /// The printout of a warehouse document (PZ, WZ, PWO) in the universal list printout: its title,
     /// date, contractor and warehouse, then one row a line (goods, waste code, quantity, unit, net
     /// price and value) and the totals.
     /// </summary>
@@ -16,7 +16,7 @@ namespace Allemex.Odpady
         {
             var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
             wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul,
-                "Data wystawienia: " + DataWystawienia.ToShortDateString(), "Kontrahent: " + Kontrahent, "Magazyn: " + Magazyn);
+                "Data wystawienia: " + DataWystawienia.ToShortDateString(), Kontrahent == null ? "" : "Kontrahent: " + Kontrahent, "Magazyn: " + Magazyn);
             wydruk.DodajWiersz("Towar", "Kod odpadu", "Ilość", "Jedn.", "Cena netto", "Wartość netto");
             foreach (var p in Pozycje)
                 wydruk.DodajWiersz(p.Towar, p.KodOdpadu, p.Ilosc.ToString("N2"), p.Jednostka, p.CenaNetto.ToString("N2"), p.WartoscNetto.ToString("N2"));

@@ -946,8 +946,11 @@ namespace Allemex.Odpady
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		/// <summary>Prints (or previews) the document: its number, date and warehouse, the waste and the totals.</summary>
 		public void Drukuj(bool podglad)
 		{
+			WydrukDokumentuMagazynowego.Drukuj(podglad, "PWO " + Numer, DataWystawienia, null, Magazyn,
+				new[] { (NazwaTowaru, KodOdpadu, Ilosc, Jednostka, CenaNetto, WartoscNetto) }, Ilosc, WartoscNetto, 0m, WartoscNetto);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
