@@ -79,7 +79,7 @@ namespace Allemex.Tests
         [Fact]
         public void PrintTemplateAndLeftPanelChoiceAreStored()
         {
-            var ustawienia = (System.Configuration.ApplicationSettingsBase)typeof(StacjaDemontazu.OknoGlowne).Assembly.GetType("StacjaDemontazu.Properties.Settings").GetProperty("Default").GetValue(null);
+            var ustawienia = Ustawienia();
             const string Ukrywanie = "Interfejs_AutoukrywanieLewegoPanelu";
             bool ukryty = (bool)ustawienia[Ukrywanie];
             try
@@ -148,6 +148,86 @@ namespace Allemex.Tests
                     Assert.Equal(1, wybor.SelectedIndex);
                 });
             });
+        }
+
+        static System.Configuration.ApplicationSettingsBase Ustawienia() => (System.Configuration.ApplicationSettingsBase)typeof(StacjaDemontazu.OknoGlowne).Assembly.GetType("StacjaDemontazu.Properties.Settings").GetProperty("Default").GetValue(null);
+
+        [Fact]
+        public void SqlConnectionAndChosenDatabaseBecomeTheProgramsConnection()
+        {
+            var ustawienia = Ustawienia();
+            object polaczenie = ustawienia["UstawieniaPolaczeniaSQL"];
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new StacjaDemontazu.OknoGlowne())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        string filia = "Filia" + Guid.NewGuid().ToString("N");
+                        using (Gdy<Allemex.Odpady.ImportowanieDanych.ImportDanych_Ustawienia_SQL>(w => { w.SQL_AdresSerwera.EditValue = "srv-" + filia; w.SQL_NazwaBazyDanych.EditValue = filia; w.DialogResult = DialogResult.OK; }))
+                            Obsluz(okno, "Ustawienia_PolaczenieSQL_ItemClick");
+                        Assert.Equal(filia, BazaDanychPolaczenie.xpo_baza);
+                        Assert.Contains(filia, (string)ustawienia["UstawieniaPolaczeniaSQL"]);
+                        Assert.Empty(new XPCollection<Slownik_Waluta>(XpoDefault.Session));
+                        new Slownik_Waluta(XpoDefault.Session) { Skrot = "EUR" }.Save();
+                        // Wybierz bazę: an empty name is refused; another name connects to that database on the same server.
+                        using (Gdy<BazaDanychSQLOkno>(w =>
+                        {
+                            w.nazwa.EditValue = "";
+                            string tekst = null;
+                            using (Odpowiadaj(f => { tekst = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f); f.DialogResult = DialogResult.OK; }))
+                                Obsluz(w, "PrzyciskOK_Click");
+                            Assert.Equal("Podaj nazwę bazy danych.", tekst);
+                            Assert.NotEqual(DialogResult.OK, w.DialogResult);
+                            w.nazwa.EditValue = "Druga";
+                            Obsluz(w, "PrzyciskOK_Click");
+                        }))
+                            Obsluz(okno, "Ustawienia_WybierzBaze_ItemClick");
+                        Assert.Equal("Druga", BazaDanychPolaczenie.xpo_baza);
+                        Assert.Equal("srv-" + filia, BazaDanychPolaczenie.xpo_adres_sql);
+                        Assert.Empty(new XPCollection<Slownik_Waluta>(XpoDefault.Session));
+                        using (Gdy<BazaDanychSQLOkno>(w => { w.nazwa.EditValue = filia; Obsluz(w, "PrzyciskOK_Click"); }))
+                            Obsluz(okno, "Ustawienia_WybierzBaze_ItemClick");
+                        Assert.Equal("EUR", new XPCollection<Slownik_Waluta>(XpoDefault.Session).Single().Skrot);
+                    }
+                });
+            }
+            finally { ustawienia["UstawieniaPolaczeniaSQL"] = polaczenie; ustawienia.Save(); }
+        }
+
+        [Fact]
+        public void SkinPrinterAndRemoteCopySettingsAreStoredAndShownAgain()
+        {
+            int id = Moduly.IdOperatora;
+            string drukarka = Allemex.Odpady.Drukarki.Drukarka(1);
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new StacjaDemontazu.OknoGlowne())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var ewa = new Uzytkownik(XpoDefault.Session) { Nazwa = "ewa" };
+                        ewa.Save();
+                        Moduly.IdOperatora = ewa.Id;
+                        Action<Form> Wpisz(string Tekst) => f => { All(f).OfType<DevExpress.XtraEditors.BaseEdit>().Single().EditValue = Tekst; f.DialogResult = DialogResult.OK; };
+                        using (Odpowiadaj(Wpisz("Seven Classic"))) Obsluz(okno, "Ustawienia_Wyglad_ItemClick");
+                        Assert.Equal("Seven Classic", new Session(XpoDefault.DataLayer).GetObjectByKey<Uzytkownik>(ewa.Id).NazwaSkory);
+                        using (Odpowiadaj(Wpisz("HP Biuro"))) Obsluz(okno, "MenuUstawienia_DrukarkaGraficzna_ItemClick");
+                        Assert.Equal("HP Biuro", Allemex.Odpady.Drukarki.Drukarka(1));
+                        using (Odpowiadaj(Wpisz("ftp.kopie.pl"))) Obsluz(okno, "MenuUstawienia_ZdalnaKopia_SerwerFTP_ItemClick");
+                        string pokazany = null;
+                        using (Odpowiadaj(f => { pokazany = All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text; f.DialogResult = DialogResult.Cancel; }))
+                            Obsluz(okno, "MenuUstawienia_ZdalnaKopia_SerwerFTP_ItemClick");
+                        Assert.Equal("ftp.kopie.pl", pokazany);
+                        Assert.Equal("ftp.kopie.pl", KonfiguracjaUstawien.PobierzUstawienie_String("Synchronizacja_FTP_AdresSerwera", "Synchronizacja", "", null));
+                    }
+                });
+            }
+            finally { Moduly.IdOperatora = id; Allemex.Program.plikIni.WriteValue("Drukarki", "Drukarka1", drukarka); }
         }
 
         [Fact]

@@ -56,10 +56,17 @@ namespace Allemex.Dodatki
         }
 
         /// <summary>
-        /// OK has no DialogResult, so the form stays open unless this handler sets one.
+        /// OK has no DialogResult, so the form stays open unless this handler sets one: it closes
+        /// with OK once a database name is entered.
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(nazwa.Text))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Podaj nazwę bazy danych.", Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                return;
+            }
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)

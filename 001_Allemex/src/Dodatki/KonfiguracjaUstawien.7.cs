@@ -40,58 +40,60 @@ namespace Allemex.Dodatki
             set { _YesWare.SetValue("FakturaWE_KontoMA", value); }
         }
 
-        // Pobierz Ustawienia
+        // Pobierz Ustawienia: the settings kept as records of this table in the program's database,
+        // one per setting name and module.
+
+        /// <summary>The stored record of the setting; null when it was never saved.</summary>
+        static KonfiguracjaUstawien Znajdz(Session Sesja, string NazwaUstawienia, string Modul)
+        {
+            return Sesja.FindObject<KonfiguracjaUstawien>(DevExpress.Data.Filtering.CriteriaOperator.Parse("NazwaUstawienia = ? AND Modul = ?", NazwaUstawienia, Modul));
+        }
+
+        static KonfiguracjaUstawien Znajdz(string NazwaUstawienia, string Modul)
+        {
+            return Znajdz(new Session(XpoDefault.DataLayer), NazwaUstawienia, Modul);
+        }
 
         public static bool PobierzUstawienie_Bool(string NazwaUstawienia, string Modul, string OpisUstawienia)
         {
-            
-            return true;
+            return PobierzUstawienie_Bool(NazwaUstawienia, Modul, OpisUstawienia, false);
         }
 
-        /// <summary>
-        /// The default argument is ignored, so this returns true even when a caller passes false as
-        /// DomyslnaWartosc.
-        /// </summary>
+        /// <summary>The stored yes/no of the setting; DomyslnaWartosc when it was never saved.</summary>
         public static bool PobierzUstawienie_Bool(string NazwaUstawienia, string Modul, string OpisUstawienia, bool DomyslnaWartosc)
         {
-
-            return true;
+            return Znajdz(NazwaUstawienia, Modul)?.WartoscBool ?? DomyslnaWartosc;
         }
 
-        /// <summary>
-        /// This overload is private and has no default parameter. Outside code reaches the int
-        /// lookup only through the four-argument overload.
-        /// </summary>
         private static int PobierzUstawienie_Int(string NazwaUstawienia, string Modul, string OpisUstawienia)
         {
-
-            return 0;
+            return PobierzUstawienie_Int(NazwaUstawienia, Modul, OpisUstawienia, 0);
         }
 
-        /// <summary>
-        /// DomyslnaWartosc is ignored, so the result is 0 whatever default the caller supplies.
-        /// </summary>
+        /// <summary>The stored number of the setting; DomyslnaWartosc when it was never saved.</summary>
         public static int PobierzUstawienie_Int(string NazwaUstawienia, string Modul, string OpisUstawienia, int DomyslnaWartosc)
         {
-            return 0;
+            return Znajdz(NazwaUstawienia, Modul)?.WartoscInt ?? DomyslnaWartosc;
         }
 
-        /// <summary>
-        /// The body is empty, so neither WartoscInt nor WartoscString is kept. A later
-        /// PobierzUstawienie_* call returns the same constant as before.
-        /// </summary>
+        /// <summary>Stores both values of the setting, making its record (with its description) the first time.</summary>
         public static void ZapiszUstawienie(string NazwaUstawienia, string Modul, string OpisUstawienia, int WartoscInt, string WartoscString)
         {
-
+            using (UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                KonfiguracjaUstawien Ustawienie = Znajdz(Sesja, NazwaUstawienia, Modul) ?? new KonfiguracjaUstawien(Sesja) { NazwaUstawienia = NazwaUstawienia, Modul = Modul };
+                Ustawienie.OpisUstawienia = OpisUstawienia;
+                Ustawienie.WartoscInt = WartoscInt;
+                Ustawienie.WartoscString = WartoscString;
+                Sesja.CommitChanges();
+            }
         }
 
-        /// <summary>
-        /// The result is null even when WartoscString is non-null. Callers must handle null rather
-        /// than expect the passed value back.
-        /// </summary>
+        /// <summary>The stored text of the setting; WartoscString (the default) when it was never saved.</summary>
         public static string PobierzUstawienie_String(string NazwaUstawienia, string Modul, string OpisUstawienia, string WartoscString)
         {
-            return null;
+            KonfiguracjaUstawien Ustawienie = Znajdz(NazwaUstawienia, Modul);
+            return Ustawienie == null ? WartoscString : Ustawienie.WartoscString;
         }
 
         /// <summary>

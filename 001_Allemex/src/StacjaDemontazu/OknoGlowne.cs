@@ -534,6 +534,16 @@ namespace StacjaDemontazu
         //--
         private void Ustawienia_PolaczenieSQL_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The server, database and user of the connection, as the imports ask them; OK stores the
+            // connection (with its password) for the next starts and connects to it.
+            using (Allemex.Odpady.ImportowanieDanych.ImportDanych_Ustawienia_SQL Okno = new Allemex.Odpady.ImportowanieDanych.ImportDanych_Ustawienia_SQL())
+            {
+                Okno.SQL_AdresSerwera.EditValue = Allemex.Dodatki.BazaDanychPolaczenie.xpo_adres_sql;
+                Okno.SQL_NazwaBazyDanych.EditValue = Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza;
+                Okno.SQL_Uzytkownik.EditValue = Allemex.Dodatki.BazaDanychPolaczenie.xpo_uzytkownik;
+                if (Okno.ShowDialog(this) != DialogResult.OK) return;
+                ZmienPolaczenie(Allemex.Dodatki.Narzedzia.GenerujCiagPolaczenia_MSSQL(Okno.SQL_AdresSerwera.Text, Okno.SQL_Uzytkownik.Text, Okno.SQL_Haslo.Text, Okno.SQL_NazwaBazyDanych.Text));
+            }
         }
         //--
         private void Ustawienia_AktualizujBaze_ItemClick(object sender, ItemClickEventArgs e)
@@ -547,10 +557,41 @@ namespace StacjaDemontazu
         //--
         private void okno_UtworzonoBaze(string nowa_baza)
         {
+            // The database of that name on the same server becomes the program's (a new one starts empty).
+            System.Data.Common.DbConnectionStringBuilder Ciag = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = Allemex.Dodatki.BazaDanychPolaczenie.CiagPolaczenia };
+            string Wartosc(string Klucz) => Ciag.TryGetValue(Klucz, out object Znaleziona) ? Convert.ToString(Znaleziona) : "";
+            ZmienPolaczenie(Allemex.Dodatki.Narzedzia.GenerujCiagPolaczenia_MSSQL(Wartosc("data source"), Wartosc("user id"), Wartosc("password"), nowa_baza));
+        }
+        //--
+        /// <summary>Stores the connection for the next starts, closes the open tabs (they hold the old database) and connects to it.</summary>
+        private void ZmienPolaczenie(string CiagPolaczenia)
+        {
+            foreach (Form Karta in MdiChildren) Karta.Close();
+            Properties.Settings.Default.UstawieniaPolaczeniaSQL = CiagPolaczenia;
+            Properties.Settings.Default.Save();
+            Polacz(CiagPolaczenia);
+            PokazDanePolaczenia();
+        }
+        //--
+        /// <summary>A setting of the remote copy asked in a box, stored in the program's database (module Synchronizacja); the value kept when cancelled.</summary>
+        private string UstawienieZdalnejKopii(string Nazwa, string Pytanie, string Biezaca, bool Haslo)
+        {
+            Biezaca = Allemex.Dodatki.KonfiguracjaUstawien.PobierzUstawienie_String(Nazwa, "Synchronizacja", Pytanie, Biezaca);
+            DevExpress.XtraEditors.TextEdit Pole = new DevExpress.XtraEditors.TextEdit();
+            if (Haslo) Pole.Properties.PasswordChar = '*';
+            object Wartosc = DevExpress.XtraEditors.XtraInputBox.Show(new DevExpress.XtraEditors.XtraInputBoxArgs { Owner = this, Caption = "Zdalna kopia zapasowa", Prompt = Pytanie, Editor = Pole, DefaultResponse = Biezaca });
+            if (Wartosc == null) return Biezaca;
+            Allemex.Dodatki.KonfiguracjaUstawien.ZapiszUstawienie(Nazwa, "Synchronizacja", Pytanie, 0, Convert.ToString(Wartosc));
+            return Convert.ToString(Wartosc);
         }
         //--
         private void Ustawienia_WybierzBaze_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (Allemex.Dodatki.BazaDanychSQLOkno Okno = new Allemex.Dodatki.BazaDanychSQLOkno { Text = "Wybierz bazę" })
+            {
+                Okno.nazwa.EditValue = Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza;
+                if (Okno.ShowDialog(this) == DialogResult.OK) okno_UtworzonoBaze(Okno.nazwa.Text.Trim());
+            }
         }
         //--
         private void GrupaKontrahenci_Lista_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -565,6 +606,22 @@ namespace StacjaDemontazu
         //--
         private void Ustawienia_Wyglad_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The signed-in operator's skin (Uzytkownik.NazwaSkory), which the report windows take on.
+            Allemex.Dodatki.Uzytkownik Operator = Allemex.Dodatki.Moduly.IdOperatora < 0 ? null : DevExpress.Xpo.XpoDefault.Session.GetObjectByKey<Allemex.Dodatki.Uzytkownik>(Allemex.Dodatki.Moduly.IdOperatora);
+            if (Operator == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Wygląd należy do operatora: wybierz go najpierw (System → Wyloguj).", "Wygląd", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            DevExpress.XtraEditors.ComboBoxEdit Skory = new DevExpress.XtraEditors.ComboBoxEdit();
+            Skory.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            foreach (System.Reflection.FieldInfo Pole in typeof(DevExpress.LookAndFeel.SkinStyle).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                Skory.Properties.Items.Add((string)(DevExpress.LookAndFeel.SkinStyle)Pole.GetValue(null));
+            object Wybrana = DevExpress.XtraEditors.XtraInputBox.Show(new DevExpress.XtraEditors.XtraInputBoxArgs { Owner = this, Caption = "Wygląd", Prompt = "Skórka operatora " + Operator.Nazwa + ":", Editor = Skory, DefaultResponse = Operator.NazwaSkory });
+            if (Wybrana == null) return;
+            Operator.NazwaSkory = Convert.ToString(Wybrana);
+            Operator.Save();
+            if (Allemex.Dodatki.Uzytkownik.Zalogowany != null) Allemex.Dodatki.Uzytkownik.Zalogowany.NazwaSkory = Operator.NazwaSkory;
         }
         //--
         private void GrupaKontrahenci_ListaGrup_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -668,14 +725,17 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_ZdalnaKopia_SerwerFTP_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.KonfiguracjaUstawien.Synchronizacja_FTP_AdresSerwera = UstawienieZdalnejKopii("Synchronizacja_FTP_AdresSerwera", "Adres serwera FTP zdalnej kopii:", Allemex.Dodatki.KonfiguracjaUstawien.Synchronizacja_FTP_AdresSerwera, false);
         }
         //--
         private void UstawieniaGlowne_ZdalnaKopiaZapasowa_Haslo_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.KonfiguracjaUstawien.Synchronizacja_HasloKopii = UstawienieZdalnejKopii("Synchronizacja_HasloKopii", "Hasło zdalnej kopii zapasowej:", Allemex.Dodatki.KonfiguracjaUstawien.Synchronizacja_HasloKopii, true);
         }
         //--
         private void UstawieniaGlowne_ZdalnaKopiaZapasowa_FolderTymczasowy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.KonfiguracjaUstawien.Synchronizacja_FolderTymczasowy = UstawienieZdalnejKopii("Synchronizacja_FolderTymczasowy", "Folder tymczasowy zdalnej kopii:", Allemex.Dodatki.KonfiguracjaUstawien.Synchronizacja_FolderTymczasowy, false);
         }
         //--
         private void MenuSystem_ZdalnaKopia_ItemClick(object sender, ItemClickEventArgs e)
@@ -738,6 +798,11 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_DrukarkaGraficzna_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The printer the documents print on (program.ini [Drukarki] Drukarka1, read by Odpady.Drukarki); empty: the default printer.
+            DevExpress.XtraEditors.ComboBoxEdit Drukarki = new DevExpress.XtraEditors.ComboBoxEdit();
+            foreach (string Drukarka in System.Drawing.Printing.PrinterSettings.InstalledPrinters) Drukarki.Properties.Items.Add(Drukarka);
+            object Wybrana = DevExpress.XtraEditors.XtraInputBox.Show(new DevExpress.XtraEditors.XtraInputBoxArgs { Owner = this, Caption = "Drukarka graficzna", Prompt = "Drukarka dokumentów (pusta: domyślna):", Editor = Drukarki, DefaultResponse = Allemex.Odpady.Drukarki.Drukarka(1) });
+            if (Wybrana != null) Allemex.Program.plikIni.WriteValue("Drukarki", "Drukarka1", Convert.ToString(Wybrana).Trim());
         }
         //--
         private void GrupaEwidencjaPojazdow_PrzyjeciaPojazdowDZ_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -1160,6 +1225,11 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_Raport_Polaczenia_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DevExpress.XtraEditors.XtraMessageBox.Show(this, "Serwer: " + Allemex.Dodatki.BazaDanychPolaczenie.xpo_adres_sql
+                + "\nBaza danych: " + Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza
+                + "\nUżytkownik bazy: " + Allemex.Dodatki.BazaDanychPolaczenie.xpo_uzytkownik
+                + "\nProfil: " + Properties.Settings.Default.PolaczenieSQLProfile
+                + "\nOperator: " + (Allemex.Dodatki.Moduly.IdOperatora >= 0 ? Allemex.Dodatki.Moduly.NazwaUzytkownika : ""), "Raport połączenia", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
 
