@@ -43,7 +43,7 @@ namespace Allemex.Tests
         [Fact]
         public void LogInAsksThePickedOperatorsPasswordAndTheNextOperatorSeesWhatHisLocksAllow()
         {
-            int id = Moduly.IdOperatora; string nazwa = Moduly.NazwaUzytkownika;
+            int id = Moduly.IdOperatora, typ = Moduly.TypOperatora; string nazwa = Moduly.NazwaUzytkownika; var zalogowany = Uzytkownik.Zalogowany;
             try
             {
                 OnSta(() =>
@@ -73,7 +73,7 @@ namespace Allemex.Tests
                     }
                 });
             }
-            finally { Moduly.IdOperatora = id; Moduly.NazwaUzytkownika = nazwa; }
+            finally { Moduly.IdOperatora = id; Moduly.TypOperatora = typ; Moduly.NazwaUzytkownika = nazwa; Uzytkownik.Zalogowany = zalogowany; }
         }
 
         [Fact]
