@@ -93,5 +93,19 @@ namespace Allemex.Tests
                 Assert.Equal(("K001", "Firma Alfa", "00-001", "1", "biuro@alfa.pl", "000012345", "Odbiorcy"), (k.KodKontrahenta, k.Nazwa, k.KodPocztowy, k.NumerDomu, k.AdresEmail, k.NumerRejestrowy_BDO, k.Grupa?.NazwaGrupy));
             });
         }
+        [Fact]
+        public void CashRegisterListOpensTheCashReportsWhoseNewEntryOpensTheReportWindow()
+        {
+            WOknie(() => new ListaRejestrowKasowych_Okno(), (rejestry, widok) =>
+            {
+                Obsluz(rejestry, "PrzyciskRaportyKasowe_ItemClick");
+                using (var raporty = Application.OpenForms.OfType<RejestrKasowy_Raport_ListaOkno>().Single())
+                {
+                    Form otwarte = null;
+                    Klik(raporty, "Przycisk_Dodaj_ItemClick", d => { otwarte = d; d.Close(); });
+                    Assert.IsType<RaportKasowy_Okno>(otwarte);
+                }
+            });
+        }
     }
 }

@@ -142,6 +142,12 @@ namespace Allemex.Kasa
             Otworz();
             }
 
+        /// <summary>The cash reports kept for the registers (RejestrKasowy_Raport), on a tab.</summary>
+        private void PrzyciskRaportyKasowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+            {
+            Allemex.Program.OtworzOknoNaKarcie(new RejestrKasowy_Raport_ListaOkno());
+            }
+
         /// <summary>
         /// Takes the focused row as the selected register. The button's DialogResult of OK is what
         /// makes ShowDialog in the voucher list return OK.
@@ -305,6 +311,7 @@ namespace Allemex.Kasa
         private DevExpress.XtraBars.BarButtonItem PrzyciskUsun;
         private DevExpress.Xpo.XPCollection Dane;
         private DevExpress.XtraBars.BarButtonItem PrzyciskOdswiez;
+        private DevExpress.XtraBars.BarButtonItem PrzyciskRaportyKasowe;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.EmptySpaceItem Kontener_Pusty;
@@ -340,6 +347,7 @@ namespace Allemex.Kasa
             this.PrzyciskModyfikuj = new DevExpress.XtraBars.BarButtonItem();
             this.PrzyciskUsun = new DevExpress.XtraBars.BarButtonItem();
             this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem();
+            this.PrzyciskRaportyKasowe = new DevExpress.XtraBars.BarButtonItem();
             this.MenuImportuj = new DevExpress.XtraBars.BarSubItem();
             this.MenuImportuj_WybranaBaza = new DevExpress.XtraBars.BarButtonItem();
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
@@ -397,6 +405,7 @@ namespace Allemex.Kasa
                 this.PrzyciskModyfikuj,
                 this.PrzyciskUsun,
                 this.PrzyciskOdswiez,
+                this.PrzyciskRaportyKasowe,
                 this.MenuImportuj,
                 this.MenuImportuj_WybranaBaza,
                 this.MenuEksportuj,
@@ -418,8 +427,12 @@ namespace Allemex.Kasa
                 this.PrzyciskModyfikuj,
                 this.PrzyciskUsun,
                 this.PrzyciskOdswiez,
+                this.PrzyciskRaportyKasowe,
                 this.MenuImportuj,
                 this.MenuEksportuj});
+            this.PrzyciskRaportyKasowe.Caption = "Raporty kasowe";
+            this.PrzyciskRaportyKasowe.Name = "PrzyciskRaportyKasowe";
+            this.PrzyciskRaportyKasowe.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskRaportyKasowe_ItemClick);
             this.PrzyciskDodaj.Caption = "Dodaj";
             this.PrzyciskDodaj.Name = "PrzyciskDodaj";
             this.PrzyciskDodaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskDodaj_ItemClick_1);

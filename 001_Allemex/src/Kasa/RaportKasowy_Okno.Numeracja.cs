@@ -23,6 +23,13 @@ namespace Allemex.Kasa
         /// <summary>Restores the last register, dates and grouping; the dates default to the month so far.</summary>
         void CzytajParametry()
         {
+            // A stored report opened from the list shows its own register and period.
+            if (Raport != null)
+            {
+                Kasa = Raport.Kasa;
+                ostatniaDataOd = Raport.DataOd;
+                ostatniaDataDo = Raport.DataDo;
+            }
             DataOd.EditValue = ostatniaDataOd ?? new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             DataDo.EditValue = ostatniaDataDo ?? DateTime.Today;
             Ustawienia_GrupujParagony.Checked = grupujParagony;

@@ -24,20 +24,30 @@ namespace Allemex.Kasa
             Dane.Reload();
         }
 
+        /// <summary>A new cash report: the report window builds it (Pokaż raport) and stores it (Zapisz raport).</summary>
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (var Okno = new RaportKasowy_Okno())
+                Okno.Otworz();
+            Dane.Reload();
         }
 
         private void Przycisk_OtworzRaport_ItemClick(object sender, ItemClickEventArgs e)
         {
         }
 
+        /// <summary>The focused report in the report window, on its register and period.</summary>
         private void Przycisk_OtworzRaportUproszczony_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is RejestrKasowy_Raport Wybrany)) return;
+            using (var Okno = new RaportKasowy_Okno { Raport = Wybrany })
+                Okno.Otworz();
+            Dane.Reload();
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Przycisk_OtworzRaportUproszczony_ItemClick(sender, e);
         }
 
         private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)
