@@ -98,13 +98,19 @@ namespace Allemex.Tests
         {
             WOknie(() => new ListaRejestrowKasowych_Okno(), (rejestry, widok) =>
             {
-                Obsluz(rejestry, "PrzyciskRaportyKasowe_ItemClick");
-                using (var raporty = Application.OpenForms.OfType<RejestrKasowy_Raport_ListaOkno>().Single())
+                var oknoGlowne = Allemex.Program.OknoGlowne;
+                Allemex.Program.OknoGlowne = null;
+                try
                 {
-                    Form otwarte = null;
-                    Klik(raporty, "Przycisk_Dodaj_ItemClick", d => { otwarte = d; d.Close(); });
-                    Assert.IsType<RaportKasowy_Okno>(otwarte);
+                    Obsluz(rejestry, "PrzyciskRaportyKasowe_ItemClick");
+                    using (var raporty = Application.OpenForms.OfType<RejestrKasowy_Raport_ListaOkno>().Single())
+                    {
+                        Form otwarte = null;
+                        Klik(raporty, "Przycisk_Dodaj_ItemClick", d => { otwarte = d; d.Close(); });
+                        Assert.IsType<RaportKasowy_Okno>(otwarte);
+                    }
                 }
+                finally { Allemex.Program.OknoGlowne = oknoGlowne; }
             });
         }
     }
