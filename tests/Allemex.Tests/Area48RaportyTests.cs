@@ -230,5 +230,35 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void DepositGoodsListTheUnsettledLinesPerItemAndPerContractor()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var (kontrahent, ilosc, rozliczona) in new[] { ("Alfa", 100m, false), ("Beta", 50m, false), ("Beta", 70m, true) })
+                {
+                    var przyjecie = new Allemex.Odpady.PrzyjecieDepozytowe(sesja) { DataWystawienia = DateTime.Today, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = kontrahent } };
+                    przyjecie.Save();
+                    new Allemex.Odpady.PrzyjecieDepozytowe_Pozycja(sesja) { Dokument = przyjecie, NazwaTowaru = "Akumulatory", KodOdpadu = "16 06 01", CenaNetto = 2m, IloscTowaru = ilosc, WartoscNetto = 2m * ilosc, Rozliczona = rozliczona }.Save();
+                }
+                OnSta(() =>
+                {
+                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty_TowarDepozytowy_Okno>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "PrzyciskOdswiez_ItemClick");
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal((150m, 300m), ((decimal)widok.GetRowCellValue(0, "IloscTowaru"), (decimal)widok.GetRowCellValue(0, "WartoscNetto")));
+                    }
+                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty_TowarDepozytowy_Kontrahenci_Okno>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(new object[] { "Alfa", "Beta" }, Enumerable.Range(0, widok.RowCount).Select(i => widok.GetRowCellValue(i, "NazwaKontrahenta")));
+                    }
+                });
+            });
+        }
     }
 }

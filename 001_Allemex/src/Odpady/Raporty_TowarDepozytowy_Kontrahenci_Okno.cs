@@ -1,3 +1,4 @@
+using System.Linq;
 using DevExpress.XtraEditors;
 
 namespace Allemex.Odpady
@@ -39,8 +40,16 @@ namespace Allemex.Odpady
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The deposit receipts' lines not yet settled, one row each with its contractor and date,
+        /// by contractor; the footer totals them.
+        /// </summary>
         void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            raport = new DevExpress.Xpo.XPQuery<PrzyjecieDepozytowe_Pozycja>(Sesja.Instancja).Where(p => !p.Rozliczona).ToList()
+                .Select(p => new PozycjaRaportu { NazwaKontrahenta = p.Dokument?.Kontrahent?.Nazwa, DataWystawienia = p.Dokument?.DataWystawienia ?? p.DataWystawienia, NazwaTowaru = p.NazwaTowaru, KodOdpadu = p.KodOdpadu, CenaNetto = p.CenaNetto, IloscTowaru = p.IloscTowaru, WartoscNetto = p.WartoscNetto })
+                .OrderBy(p => p.NazwaKontrahenta).ThenBy(p => p.DataWystawienia).ToList();
+            Lista.DataSource = raport;
         }
 
         void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -98,9 +107,10 @@ namespace Allemex.Odpady
                 Raporty_TowarDepozytowy_Kontrahenci_Okno_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Towar", Visible = true },
                 Raporty_TowarDepozytowy_Kontrahenci_Okno_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true },
                 Raporty_TowarDepozytowy_Kontrahenci_Okno_CenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "Cena netto", Visible = true },
-                Raporty_TowarDepozytowy_Kontrahenci_Okno_IloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Ilość", Visible = true },
-                Raporty_TowarDepozytowy_Kontrahenci_Okno_WartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true } });
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_IloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } },
+                Raporty_TowarDepozytowy_Kontrahenci_Okno_WartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } } });
             WidokListy.OptionsBehavior.Editable = false;
+            WidokListy.OptionsView.ShowFooter = true;
             Lista.MainView = WidokListy;
             Lista.DataSource = raport;
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using DevExpress.XtraEditors;
 
 namespace Allemex.Odpady
@@ -35,14 +36,23 @@ namespace Allemex.Odpady
         public Raporty_TowarDepozytowy_Okno()
         {
             InitializeComponent();
+            DataDo.EditValue = System.DateTime.Today;
         }
 
         void Otworz()
         {
         }
 
+        /// <summary>
+        /// The deposit receipts' lines issued up to DataDo and not yet settled, summed per item,
+        /// waste code and net price; the footer totals them.
+        /// </summary>
         void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            System.DateTime Do = System.Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Lista.DataSource = new DevExpress.Xpo.XPQuery<PrzyjecieDepozytowe_Pozycja>(Sesja.Instancja).Where(p => !p.Rozliczona && p.Dokument.DataWystawienia < Do).ToList()
+                .GroupBy(p => new { p.NazwaTowaru, p.KodOdpadu, p.CenaNetto })
+                .Select(g => new Allemex.Dodatki.PozycjaRaportu { NazwaTowaru = g.Key.NazwaTowaru, KodOdpadu = g.Key.KodOdpadu, CenaNetto = g.Key.CenaNetto, IloscTowaru = g.Sum(p => p.IloscTowaru), WartoscNetto = g.Sum(p => p.WartoscNetto) }).ToList();
         }
 
         void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -103,15 +113,15 @@ namespace Allemex.Odpady
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj) });
             this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku) });
             this.DataDo.Edit = this.repositoryItemDateEdit1;
-            this.DataDo.Caption = "DataDo";
+            this.DataDo.Caption = "Do:";
             this.DataDo.Name = "DataDo";
-            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
             this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
             this.MenuDrukuj.Caption = "Drukuj";
             this.MenuDrukuj.Name = "MenuDrukuj";
             this.MenuDrukuj_Drukuj.Caption = "Drukuj";
             this.MenuDrukuj_Drukuj.Name = "MenuDrukuj_Drukuj";
-            this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
             this.MenuDrukuj_PodgladWydruku.Name = "MenuDrukuj_PodgladWydruku";
             this.Raporty_TowarDepozytowy_Okno_NazwaTowaru.Name = "Raporty_TowarDepozytowy_Okno_NazwaTowaru";
             this.Raporty_TowarDepozytowy_Okno_NazwaTowaru.Caption = "NazwaTowaru";
@@ -140,6 +150,9 @@ namespace Allemex.Odpady
             this.Raporty_TowarDepozytowy_Okno_WartoscNetto.VisibleIndex = 4;
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.Raporty_TowarDepozytowy_Okno_NazwaTowaru, this.Raporty_TowarDepozytowy_Okno_KodOdpadu, this.Raporty_TowarDepozytowy_Okno_CenaNetto, this.Raporty_TowarDepozytowy_Okno_IloscTowaru, this.Raporty_TowarDepozytowy_Okno_WartoscNetto });
             this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.OptionsView.ShowFooter = true;
+            this.Raporty_TowarDepozytowy_Okno_IloscTowaru.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.Raporty_TowarDepozytowy_Okno_WartoscNetto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.WidokListy.Name = "WidokListy";
             this.Lista.MainView = this.WidokListy;
             this.Lista.Name = "Lista";
