@@ -260,5 +260,24 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void MunicipalCollectorReportsListAddsModifiesAndDeletesAReport()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var lista = OtworzZDrzewa<Allemex.Dodatki.BDO.GUI.Komunalne.BDO_Sprawozdanie_Kom_Odbierajacy_Lista>())
+                {
+                    foreach (var (przycisk, numer) in new[] { ("Przycisk_Dodaj_ItemClick", "S/1"), ("Przycisk_Modyfikuj_ItemClick", "S/2") })
+                        using (KontenerOknoTests.Gdy<Allemex.Dodatki.Interfejs.Przegladanie_Pojedyncze_Ekran>(okno => { ((Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Komunalne_Odbierajacy)okno.xModel.xObiekt).Numer = numer; okno.DialogResult = DialogResult.OK; }))
+                            KontenerOknoTests.Obsluz(lista, przycisk);
+                    var zapisane = new XPCollection<Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Komunalne_Odbierajacy>(new Session(sesja.DataLayer));
+                    Assert.Equal(("S/2", DateTime.Today.Year - 1), (zapisane.Single().Numer, zapisane.Single().Rok));
+                    Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                    using (ReachdodTests.Tak()) KontenerOknoTests.Obsluz(lista, "Przycisk_Usun_ItemClick");
+                    Assert.Empty(new XPCollection<Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Komunalne_Odbierajacy>(new Session(sesja.DataLayer)));
+                }
+            }));
+        }
     }
 }

@@ -64,7 +64,7 @@ namespace Allemex.Dodatki.BDO.GUI.Komunalne
 
         private void BDO_Sprawozdanie_Kom_Odbierajacy_Lista_Load(object sender, EventArgs e)
         {
-
+            Przycisk_Odswiez.PerformClick();
         }
 
         private void BDO_Sprawozdanie_Kom_Odbierajacy_Lista_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -74,22 +74,50 @@ namespace Allemex.Dodatki.BDO.GUI.Komunalne
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Dane.Reload();
+            WidokListy.RefreshData();
         }
 
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Edytuj(new Model.BDO_Sprawozdanie_Komunalne_Odbierajacy(Sesja) { Rok = DateTime.Today.Year - 1, DataUtworzenia = DateTime.Now }, true);
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is Model.BDO_Sprawozdanie_Komunalne_Odbierajacy Sprawozdanie) Edytuj(Sprawozdanie, false);
+        }
 
+        /// <summary>
+        /// The report in the program's single-record editor, as the commune dictionary edits its
+        /// entries; OK stores it and reads the list again, Anuluj drops what was changed.
+        /// </summary>
+        void Edytuj(Model.BDO_Sprawozdanie_Komunalne_Odbierajacy Sprawozdanie, bool Nowe)
+        {
+            using (Allemex.Dodatki.Interfejs.Przegladanie_Pojedyncze_Ekran formularz = new Allemex.Dodatki.Interfejs.Przegladanie_Pojedyncze_Ekran())
+            {
+                formularz.xModel.xTabela = typeof(Model.BDO_Sprawozdanie_Komunalne_Odbierajacy);
+                formularz.xModel.xObiekt = Sprawozdanie;
+                Allemex.Dodatki.Interfejs.FunkcjeFormularza_Przegladania_Pojedynczego klucze = new Allemex.Dodatki.Interfejs.FunkcjeFormularza_Przegladania_Pojedynczego(formularz);
+                if (Nowe) klucze.NaPoczatku_Dodawanie(); else klucze.NaPoczatku_Modyfikowanie();
+                if (formularz.ShowDialog(this) != DialogResult.OK)
+                {
+                    Sesja.RollbackTransaction();
+                    return;
+                }
+            }
+            Sprawozdanie.Save();
+            Sesja.CommitChanges();
+            Przycisk_Odswiez.PerformClick();
         }
 
         private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            if (!(WidokListy.GetFocusedRow() is Model.BDO_Sprawozdanie_Komunalne_Odbierajacy Sprawozdanie)) return;
+            if (AllemexWindowsForms.OknaWiadomosci.Pytanie("Operacja", String.Format("Czy chcesz usunąć sprawozdanie {0} za rok {1}?", Sprawozdanie.Numer, Sprawozdanie.Rok), DialogResult.Yes) != DialogResult.Yes) return;
+            Sprawozdanie.Delete();
+            Sesja.CommitChanges();
+            Przycisk_Odswiez.PerformClick();
         }
 
         private void Przycisk_Importuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -238,6 +266,7 @@ namespace Allemex.Dodatki.BDO.GUI.Komunalne
 
             // Dane
             this.Dane.Session = this.Sesja;
+            this.Dane.ObjectType = typeof(Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Komunalne_Odbierajacy);
 
             // Lista
             this.Lista.DataSource = this.Dane;
