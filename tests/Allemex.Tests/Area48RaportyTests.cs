@@ -279,5 +279,33 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void FpomLinesListThePeriodsLinesWithTheirContractorAndItsResetGivesTodayBack()
+        {
+            NaSesji(sesja =>
+            {
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan Kowalski", DowodOsobisty = "ABC123456", Miasto = "Zielonka" };
+                foreach (var (data, masa) in new[] { (DateTime.Today, 40m), (DateTime.Today.AddYears(-1), 10m) })
+                {
+                    var fpom = new Allemex.Odpady.xFPOM(sesja) { DataWystawienia = data, Kontrahent = kontrahent };
+                    fpom.Save();
+                    new Allemex.Odpady.xFPOMPozycja(sesja) { Dokument = fpom, NazwaTowaru = "Złom", MasaOdpadow = masa, CenaNetto = 1.5m, WartoscNetto = masa * 1.5m }.Save();
+                }
+                OnSta(() =>
+                {
+                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty.Raport_FPOM_Pozycje>())
+                    {
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = DateTime.Today.AddDays(-7);
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal(new object[] { "Jan Kowalski", "ABC123456", "Zielonka", 40m, 60m }, new[] { "Dokument.Kontrahent.Nazwa", "Dokument.Kontrahent.DowodOsobisty", "Dokument.Kontrahent.Miasto", "MasaOdpadow", "WartoscNetto" }.Select(p => widok.GetRowCellValue(0, p)));
+                        KontenerOknoTests.Obsluz(okno, "MenuUstawienia_Resetuj_ItemClick");
+                        Assert.Equal(DateTime.Today, Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
+                    }
+                });
+            });
+        }
     }
 }

@@ -113,15 +113,15 @@ namespace Allemex.Odpady
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj) });
             this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku) });
             this.DataDo.Edit = this.repositoryItemDateEdit1;
-            this.DataDo.Caption = "Do:";
+            this.DataDo.Caption = "DataDo";
             this.DataDo.Name = "DataDo";
-            this.PrzyciskOdswiez.Caption = "Odśwież";
+            this.PrzyciskOdswiez.Caption = "Odswiez";
             this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
             this.MenuDrukuj.Caption = "Drukuj";
             this.MenuDrukuj.Name = "MenuDrukuj";
             this.MenuDrukuj_Drukuj.Caption = "Drukuj";
             this.MenuDrukuj_Drukuj.Name = "MenuDrukuj_Drukuj";
-            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
             this.MenuDrukuj_PodgladWydruku.Name = "MenuDrukuj_PodgladWydruku";
             this.Raporty_TowarDepozytowy_Okno_NazwaTowaru.Name = "Raporty_TowarDepozytowy_Okno_NazwaTowaru";
             this.Raporty_TowarDepozytowy_Okno_NazwaTowaru.Caption = "NazwaTowaru";

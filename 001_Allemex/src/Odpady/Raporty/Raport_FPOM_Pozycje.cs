@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -69,9 +70,14 @@ namespace Allemex.Odpady.Raporty
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The lines of the FPOM documents issued in the period, with their document's contractor
+        /// (name, ID card, address, commune); the footer sums the masses and net values.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Lista.DataSource = new XPQuery<xFPOMPozycja>(Konfiguracja.POMObjectSpace.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -91,7 +97,8 @@ namespace Allemex.Odpady.Raporty
 
         private void Raport_FPOM_Pozycje_Load(object sender, EventArgs e)
         {
-
+            // The dates kept for this window, else today.
+            Konfiguracja.RegistryLoad(this.Name, DataOd, DataDo);
         }
 
         private void WidokListy_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
@@ -104,9 +111,15 @@ namespace Allemex.Odpady.Raporty
 
         }
 
+        /// <summary>The period back to today and the list's columns back to their first order.</summary>
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            DataOd.EditValue = DataDo.EditValue = DateTime.Today;
+            for (int i = 0; i < WidokListy.Columns.Count; i++)
+            {
+                WidokListy.Columns[i].Visible = true;
+                WidokListy.Columns[i].VisibleIndex = i;
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -193,6 +206,19 @@ namespace Allemex.Odpady.Raporty
 
             this.DataOd.Edit = this.repositoryItemDateEdit1;
             this.DataDo.Edit = this.repositoryItemDateEdit2;
+            this.DataOd.Caption = "Od:";
+            this.DataOd.Name = "DataOd";
+            this.DataDo.Caption = "Do:";
+            this.DataDo.Name = "DataDo";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.MenuEksportuj.Caption = "Eksportuj";
+            this.MenuEksportuj_CSV.Caption = "CSV";
+            this.MenuEksportuj_Lista.Caption = "Lista";
+            this.barSubItem1.Caption = "Ustawienia";
+            this.MenuUstawienia_Resetuj.Caption = "Resetuj";
             this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj),
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku)});
@@ -236,6 +262,45 @@ namespace Allemex.Odpady.Raporty
                 this.colMasaOdpadow,
                 this.colWartoscNetto});
             this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.OptionsView.ShowFooter = true;
+            this.colNazwaKontrahenta.FieldName = "Dokument.Kontrahent.Nazwa";
+            this.colNazwaKontrahenta.Caption = "Kontrahent";
+            this.colNazwaKontrahenta.Visible = true;
+            this.colDowodOsobisty.FieldName = "Dokument.Kontrahent.DowodOsobisty";
+            this.colDowodOsobisty.Caption = "Dowód osobisty";
+            this.colDowodOsobisty.Visible = true;
+            this.colUlica.FieldName = "Dokument.Kontrahent.Ulica";
+            this.colUlica.Caption = "Ulica";
+            this.colUlica.Visible = true;
+            this.colKodPocztowy.FieldName = "Dokument.Kontrahent.KodPocztowy";
+            this.colKodPocztowy.Caption = "Kod pocztowy";
+            this.colKodPocztowy.Visible = true;
+            this.colMiejscowość.FieldName = "Dokument.Kontrahent.Miasto";
+            this.colMiejscowość.Caption = "Miejscowość";
+            this.colMiejscowość.Visible = true;
+            this.colGmina.FieldName = "Dokument.Kontrahent.Gmina";
+            this.colGmina.Caption = "Gmina";
+            this.colGmina.Visible = true;
+            this.colNazwaTowaru.FieldName = "NazwaTowaru";
+            this.colNazwaTowaru.Caption = "Nazwa towaru";
+            this.colNazwaTowaru.Visible = true;
+            this.colKodOdpadu.FieldName = "KodOdpadu";
+            this.colKodOdpadu.Caption = "Kod odpadu";
+            this.colKodOdpadu.Visible = true;
+            this.colJednostka.FieldName = "Jednostka";
+            this.colJednostka.Caption = "Jednostka";
+            this.colJednostka.Visible = true;
+            this.colCenaNetto.FieldName = "CenaNetto";
+            this.colCenaNetto.Caption = "Cena netto";
+            this.colCenaNetto.Visible = true;
+            this.colMasaOdpadow.FieldName = "MasaOdpadow";
+            this.colMasaOdpadow.Caption = "Masa odpadów";
+            this.colMasaOdpadow.Visible = true;
+            this.colMasaOdpadow.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colWartoscNetto.FieldName = "WartoscNetto";
+            this.colWartoscNetto.Caption = "Wartość netto";
+            this.colWartoscNetto.Visible = true;
+            this.colWartoscNetto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.WidokListy.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.WidokListy_CustomSummaryCalculate);
 
             this.Controls.Add(this.Lista);
@@ -244,6 +309,7 @@ namespace Allemex.Odpady.Raporty
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.Name = "Raport_FPOM_Pozycje";
+            this.Text = "FPOM - pozycje";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Raport_FPOM_Pozycje_FormClosing);
             this.Load += new System.EventHandler(this.Raport_FPOM_Pozycje_Load);
         }
