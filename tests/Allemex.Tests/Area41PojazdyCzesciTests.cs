@@ -78,6 +78,22 @@ namespace Allemex.Tests
 
                 ReachdodTests.ZMenu<MagazynPojazdy_Czesci_Lista>("PrzyciskMagazynCzesci_ItemClick", lista =>
                     Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount));
+                OnSta(() =>
+                {
+                    using (var raport = new Raport_PDP_Odpady())
+                    {
+                        raport.Show();
+                        Obsluz(raport, "PrzyciskOdswiez_ItemClick");
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                        Assert.Equal(("16 06 01*", 15m), ((string)widok.GetRowCellValue(0, "KodOdpadu"), Convert.ToDecimal(widok.GetRowCellValue(0, "MasaOdpadow"))));
+                    }
+                    using (var raport = new Raport_PDPCzesci())
+                    {
+                        raport.Show();
+                        Obsluz(raport, "PrzyciskOdswiez_ItemClick");
+                        Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy").RowCount);
+                    }
+                });
             });
         }
 

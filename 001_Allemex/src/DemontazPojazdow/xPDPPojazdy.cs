@@ -277,9 +277,7 @@ namespace Allemex.DemontazPojazdow
             // The getter returns the backing field directly rather than going through XPO's
             // property storage.
             get => fDataWystawienia;
-            set
-            {
-            }
+            set { SetPropertyValue(nameof(DataWystawienia), ref fDataWystawienia, value); }
         }
 
         /// <summary>

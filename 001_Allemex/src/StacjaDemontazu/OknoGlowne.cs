@@ -829,6 +829,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_KomentarzePrzyjecPojazdow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Komentarze przyjęć pojazdów", typeof(Allemex.DemontazPojazdow.Slowniki_PrzyjeciePojazdu_DomysleZdanie), ("Tresc", "Treść")));
         }
         //--
         private void MenuSlowniki_KatalogPojazdow_ItemClick(object sender, ItemClickEventArgs e)
@@ -968,6 +969,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_SchematDemontazu_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Schematy demontażu", typeof(Allemex.DemontazPojazdow.SchematDemontazu), ("Nazwa", "Nazwa"), ("Opis", "Opis"), ("Marka", "Marka"), ("Model", "Model"), ("RokProdukcji", "Rok produkcji")));
         }
         //--
         private void MenuUstawienia_LewyPanel_EditValueChanged(object sender, EventArgs e)
@@ -1285,6 +1287,7 @@ namespace StacjaDemontazu
         //--
         private void MenuAllegro_KontoAllegro_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Konto Allegro", typeof(Allemex.Allegro.KontoAllegro), ("Login", "Login"), ("AdresEmail", "Adres e-mail"), ("TelefonKontaktowy", "Telefon"), ("Miasto", "Miasto"), ("WarunkiPoSprzedazy", "Warunki po sprzedaży"), ("Domyslne", "Domyślne")));
         }
 
         //--
@@ -1502,10 +1505,12 @@ namespace StacjaDemontazu
         //--
         private void MenuAllegro_WarunkiPoSprzedazy_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Warunki po sprzedaży", typeof(Allemex.Allegro.WarunkiPoSprzedazy), ("Nazwa", "Nazwa")));
         }
         //--
         private void MenuAllegro_KosztWysylki_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Koszt wysyłki", typeof(Allemex.Allegro.Model.KosztWysylki), ("Nazwa", "Nazwa"), ("Domyslny", "Domyślny"), ("OdbiorOsobisty", "Odbiór osobisty"), ("PrzesylkaKurierska_PierwszaPaczka", "Kurier: pierwsza paczka"), ("PaczkomatyInpost_PierwszaPaczka", "Paczkomat: pierwsza paczka")));
         }
         //--
         private void Przycisk_Sprawozdanie_Komunalne_2016_Okno_ItemClick(object sender, ItemClickEventArgs e)

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.XtraEditors;
 
 namespace Allemex.Odpady.DemontazPojazdow
@@ -42,34 +43,52 @@ namespace Allemex.Odpady.DemontazPojazdow
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The lines of type Typ of the PDP entries issued between the dates of Od and Do (this year to
+        /// today when not given), summed: the members Grupy group them, Suma is added up.
+        /// </summary>
+        internal static DevExpress.Xpo.XPView PozycjePDP(Type Typ, DevExpress.XtraBars.BarEditItem Od, DevExpress.XtraBars.BarEditItem Do, string[] Grupy, string Suma)
+        {
+            if (Od.EditValue == null) Od.EditValue = new DateTime(DateTime.Today.Year, 1, 1);
+            if (Do.EditValue == null) Do.EditValue = DateTime.Today;
+            var Widok = new DevExpress.Xpo.XPView(DevExpress.Xpo.XpoDefault.Session, Typ)
+            {
+                Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("Dokument.DataWystawienia >= ? And Dokument.DataWystawienia < ?", Convert.ToDateTime(Od.EditValue).Date, Convert.ToDateTime(Do.EditValue).Date.AddDays(1))
+            };
+            foreach (string Pole in Grupy) Widok.AddProperty(Pole, Pole, true);
+            Widok.AddProperty(Suma, "Sum([" + Suma + "])");
+            return Widok;
+        }
+
+        /// <summary>The parts of the period's PDP entries, their quantities summed per name, kind and production year.</summary>
         void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Lista.DataSource = Dane = PozycjePDP(typeof(Allemex.DemontazPojazdow.xPDPPojazdy_Czesc), DataOd, DataDo, new[] { "NazwaCzesci", "RodzajCzesci", "RokProdukcji" }, "IloscSztuk");
         }
 
         void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         void MenuEksportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Lista.Print();
         }
 
         void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Lista.ShowPrintPreview();
         }
 
         /// <summary>

@@ -67,34 +67,35 @@ namespace Allemex.Odpady.DemontazPojazdow
             InitializeComponent();
         }
 
+        /// <summary>The wastes of the period's PDP entries, their masses summed per name, code and kind.</summary>
         void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Lista.DataSource = Dane = Raport_PDPCzesci.PozycjePDP(typeof(Allemex.DemontazPojazdow.xPDPPojazdy_Odpad), DataOd, DataDo, new[] { "NazwaOdpadu", "KodOdpadu", "RodzajOdpadu" }, "MasaOdpadow");
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Lista.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Lista.ShowPrintPreview();
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         /// <summary>
