@@ -85,5 +85,34 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { (120m, 5m), (80m, 5m) }, karty.Select(k => (k.MasaOdpadow, k.MasaSprzetu)).ToArray());
             });
         }
+            [Fact]
+        public void AnnexSevenPreviewsItsFormInPolishWithGermanAndInEnglishWithTheNumberTyped()
+        {
+            var podglady = new List<string>();
+            NaSesji(sesja => OnSta(() => EwidencjaOdpadowTests.BezOknaGlownego(() =>
+            {
+                using (var lista = new Zalacznik7_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    foreach (var (numer, podglad) in new[] { ("Z7/1", "MenuDrukuj_Podglad_PLDE"), ("Z7/2", "MenuDrukuj_Podglad_EN") })
+                    {
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                        var okno = Application.OpenForms.OfType<Zalacznik7_Okno>().Last();
+                        Field<TextEdit>(okno, "Numer").Text = numer;
+                        Field<TextEdit>(okno, "KodOdpadu_Krajowy").Text = "17 04 05";
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, podglad).PerformClick();
+                        var formularz = Application.OpenForms.Cast<Form>().Last();
+                        podglady.Add(All(formularz).OfType<TextBox>().First().Text);
+                        formularz.Close();
+                        okno.Close();
+                    }
+                }
+            })));
+            Assert.Contains("ANHANG VII", podglady[0]);
+            Assert.Contains("nr Z7/1", podglady[0]);
+            Assert.Contains("kod krajowy / nationaler Code 17 04 05", podglady[0]);
+            Assert.Contains("ANNEX VII - Information accompanying shipments of waste, no. Z7/2", podglady[1]);
+        }
     }
 }

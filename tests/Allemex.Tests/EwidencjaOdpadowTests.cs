@@ -15,7 +15,7 @@ namespace Allemex.Tests
         static T Zapisany<T>() => new XPCollection<T>(new Session(XpoDefault.DataLayer)).Single();
 
         /// <summary>Runs the body with no main window, so windows opened "on a tab" are shown on their own.</summary>
-        static void BezOknaGlownego(Action body)
+        internal static void BezOknaGlownego(Action body)
         {
             var glowne = Allemex.Program.OknoGlowne;
             Allemex.Program.OknoGlowne = null;

@@ -390,8 +390,19 @@ namespace Allemex.Odpady
 
         #region Drukuj
 
+        /// <summary>
+        /// The annex's form (Wydruki/Zalacznik7_Wydruk) over this annex: its layout
+        /// Szablony/Zalacznik7_Wydruk.repx, Polish with German (Jezyk 0), or Zalacznik7_Wydruk_EN.repx,
+        /// English (Jezyk 1); shown in the preview (podglad), else printed.
+        /// </summary>
         public void Drukuj(bool podglad, int Jezyk)
         {
+            var Wydruk = new Allemex.Wydruki.Zalacznik7_Wydruk();
+            string Plik = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Szablony", Jezyk == 1 ? "Zalacznik7_Wydruk_EN.repx" : "Zalacznik7_Wydruk.repx");
+            if (System.IO.File.Exists(Plik)) Wydruk.LoadLayout(Plik);
+            Wydruk.DataSource = new List<Zalacznik7> { this };
+            if (podglad) Wydruk.ShowPreview();
+            else Wydruk.Print();
         }
 
         #endregion

@@ -360,10 +360,14 @@ namespace Allemex.Odpady
 
         private void MenuDrukuj_Wybrane_EN_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (int Wiersz in WidokListy.GetSelectedRows())
+                (WidokListy.GetRow(Wiersz) as Zalacznik7)?.Drukuj(false, 1);
         }
 
         private void MenuDrukuj_Wybrane_DE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (int Wiersz in WidokListy.GetSelectedRows())
+                (WidokListy.GetRow(Wiersz) as Zalacznik7)?.Drukuj(false, 0);
         }
 
         private void MenuBDO_Wyslij_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

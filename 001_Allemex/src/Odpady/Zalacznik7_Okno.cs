@@ -636,12 +636,17 @@ namespace Allemex.Odpady
         {
             return true;
         }
-        private void PrzyciskZapisz_Click(object sender, EventArgs e)
+        /// <summary>The record's number, date and kind of waste back from the editors.</summary>
+        void PrzepiszNaglowek()
         {
-            // The record's number and date back from the editors; stored in the unit of work the lists share.
             dokument.Numer = Numer.Text;
             dokument.DataWystawienia = DataWystawienia.DateTime;
             dokument.RodzajOdpadu_Krajowy = RodzajOdpadu_Krajowy.Text;
+        }
+        private void PrzyciskZapisz_Click(object sender, EventArgs e)
+        {
+            // Stored in the unit of work the lists share.
+            PrzepiszNaglowek();
             if (!ZapiszDokument()) return;
             dokument.Save();
             sesja.CommitChanges();
@@ -685,15 +690,23 @@ namespace Allemex.Odpady
         }
         private void MenuDrukuj_Drukuj_PLDE_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PrzepiszNaglowek();
+            dokument.Drukuj(false, 0);
         }
         private void MenuDrukuj_Drukuj_EN_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PrzepiszNaglowek();
+            dokument.Drukuj(false, 1);
         }
         private void MenuDrukuj_Podglad_PLDE_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PrzepiszNaglowek();
+            dokument.Drukuj(true, 0);
         }
         private void MenuDrukuj_Podglad_EN_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PrzepiszNaglowek();
+            dokument.Drukuj(true, 1);
         }
         /// <summary>
         /// Organiser panel. It uses the recipient layout plus one closing register line. Every
