@@ -280,18 +280,44 @@ namespace Allemex.Tests
             }));
         }
 
+        /// <summary>FPOM purchases from Jan Kowalski: 40 kg this week, 10 kg a year ago, 1.5 a kg.</summary>
+        static void Fpom(Session sesja)
+        {
+            var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan Kowalski", DowodOsobisty = "ABC123456", Miasto = "Zielonka" };
+            foreach (var (data, masa) in new[] { (DateTime.Today, 40m), (DateTime.Today.AddYears(-1), 10m) })
+            {
+                var fpom = new Allemex.Odpady.xFPOM(sesja) { DataWystawienia = data, Kontrahent = kontrahent };
+                fpom.Save();
+                new Allemex.Odpady.xFPOMPozycja(sesja) { Dokument = fpom, NazwaTowaru = "Złom", MasaOdpadow = masa, CenaNetto = 1.5m, WartoscNetto = masa * 1.5m }.Save();
+            }
+        }
+
+        [Fact]
+        public void FpomTurnoverSumsThePeriodsNetValuePerContractor()
+        {
+            NaSesji(sesja =>
+            {
+                Fpom(sesja);
+                OnSta(() =>
+                {
+                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty.Raport_FPOM_Obroty>())
+                    {
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = DateTime.Today.AddYears(-2);
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(1, widok.RowCount);
+                        Assert.Equal(new object[] { "Jan Kowalski", "ABC123456", 75m }, new[] { "Kontrahent", "DowodOsobisty", "WartoscNetto" }.Select(p => widok.GetRowCellValue(0, p)));
+                    }
+                });
+            });
+        }
+
         [Fact]
         public void FpomLinesListThePeriodsLinesWithTheirContractorAndItsResetGivesTodayBack()
         {
             NaSesji(sesja =>
             {
-                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan Kowalski", DowodOsobisty = "ABC123456", Miasto = "Zielonka" };
-                foreach (var (data, masa) in new[] { (DateTime.Today, 40m), (DateTime.Today.AddYears(-1), 10m) })
-                {
-                    var fpom = new Allemex.Odpady.xFPOM(sesja) { DataWystawienia = data, Kontrahent = kontrahent };
-                    fpom.Save();
-                    new Allemex.Odpady.xFPOMPozycja(sesja) { Dokument = fpom, NazwaTowaru = "Złom", MasaOdpadow = masa, CenaNetto = 1.5m, WartoscNetto = masa * 1.5m }.Save();
-                }
+                Fpom(sesja);
                 OnSta(() =>
                 {
                     using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty.Raport_FPOM_Pozycje>())

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -47,9 +48,17 @@ namespace Allemex.Odpady.Raporty
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The net value of the FPOM lines of the period summed per document contractor (name,
+        /// PESEL, ID card, town); the footer totals it.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Lista.DataSource = new DevExpress.Xpo.XPQuery<xFPOMPozycja>(Konfiguracja.POMObjectSpace.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .GroupBy(p => p.Dokument.Kontrahent)
+                .Select(g => new { Kontrahent = g.Key?.Nazwa, Pesel = g.Key?.Pesel, DowodOsobisty = g.Key?.DowodOsobisty, Miasto = g.Key?.Miasto, WartoscNetto = g.Sum(p => p.WartoscNetto) })
+                .OrderBy(p => p.Kontrahent).ToList();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -64,8 +73,10 @@ namespace Allemex.Odpady.Raporty
         
         private void Raport_FPOM_Obroty_Load(object sender, EventArgs e)
         {
-
+            // The dates kept for this window, else today.
+            Konfiguracja.RegistryLoad(this.Name, DataOd, DataDo);
         }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -91,11 +102,13 @@ namespace Allemex.Odpady.Raporty
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.PaskiNarzedzi.Items.Add(this.DataOd);
             this.DataOd.Caption = "DataOd";
+            this.DataOd.Name = "DataOd";
             this.DataOd.Edit = this.repositoryItemDateEdit1;
             this.DataOd.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataOd);
             this.PaskiNarzedzi.Items.Add(this.DataDo);
             this.DataDo.Caption = "DataDo";
+            this.DataDo.Name = "DataDo";
             this.DataDo.Edit = this.repositoryItemDateEdit2;
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
@@ -137,6 +150,8 @@ namespace Allemex.Odpady.Raporty
             this.colWartoscNetto.FieldName = "WartoscNetto";
             this.colWartoscNetto.Caption = "WartoscNetto";
             this.colWartoscNetto.Visible = true;
+            this.colWartoscNetto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.WidokListy.Columns.Add(this.colWartoscNetto);
             this.PaskiNarzedzi.Form = this;
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
