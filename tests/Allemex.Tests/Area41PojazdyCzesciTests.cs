@@ -153,5 +153,38 @@ namespace Allemex.Tests
                 Assert.Equal(2, W<MagazynCzesci_Zapis>(sesja).Single().IloscNaMagazynie);
             });
         }
+    
+
+        [Fact]
+        public void DzListPrintsThePcc3ReturnAndThePdpListPrintsTheFocusedEntry()
+        {
+            NaSesji(sesja =>
+            {
+                var dz = new PrzyjeciePojazdu_DZ(sesja) { Numer = "DZ/1/2026", DataWystawienia = DateTime.Today, WartoscPodatku = 12m };
+                dz.Save();
+                new PrzyjeciePojazdu_DZ_Pozycja(sesja) { Dokument = dz, Marka = "Opel", Model = "Astra", NumerRejestracyjny = "WX 98765", Cena = 0.5m, Masa = 1000m }.Save();
+                var pdp = new xPDPPojazdy(sesja) { Numer = "PDP/1", Marka = "Opel", Model = "Astra" };
+                pdp.Save();
+                new xPDPPojazdy_Czesc(sesja) { Dokument = pdp, NazwaCzesci = "Alternator", IloscSztuk = 1, MasaCzesci = 6.5m }.Save();
+                ReachdodTests.ZMenu<Lista_PrzyjeciePojazdu_DZ>("GrupaEwidencjaPojazdow_PrzyjeciaPojazdowDZ_LinkClicked", lista =>
+                {
+                    lista.Show();
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    string pcc = Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_PCC_3_ItemClick"));
+                    Assert.Contains("Deklaracja PCC-3 - DZ/1/2026", pcc);
+                    Assert.Contains("WX 98765", pcc);
+                    Assert.Contains(500m.ToString("N2"), pcc);
+                    Assert.Contains(12m.ToString("N2"), pcc);
+                });
+                ReachdodTests.ZMenu<ListaPDP_Okno>("GrupaEwidencjaPojazdow_PDP_LinkClicked", lista =>
+                {
+                    lista.Show();
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    string wydruk = Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_PodgladWybranego_ItemClick"));
+                    Assert.Contains("Pozycja Dziennika Przyjęć w PDP PDP/1", wydruk);
+                    Assert.Contains("Alternator", wydruk);
+                });
+            });
+        }
     }
 }

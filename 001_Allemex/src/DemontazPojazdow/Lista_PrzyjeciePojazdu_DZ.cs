@@ -244,7 +244,7 @@ namespace Allemex.DemontazPojazdow
 
             private void MenuDrukuj_PCC_3_ItemClick(object sender, ItemClickEventArgs e)
 			{
-                DevExpress.XtraEditors.XtraMessageBox.Show(PodajJezyk.Tekst("Funkcja_W_Przygotowaniu_Napisz_Do_Producenta"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                (WidokListy.GetFocusedRow() as PrzyjeciePojazdu_DZ)?.DrukujPCC(DateTime.Today);
             }
 
             #endregion
@@ -265,12 +265,12 @@ namespace Allemex.DemontazPojazdow
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			DevExpress.XtraEditors.XtraMessageBox.Show(PodajJezyk.Tekst("Funkcja_W_Przygotowaniu_Napisz_Do_Producenta"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+			(WidokListy.GetFocusedRow() as PrzyjeciePojazdu_DZ)?.Drukuj(false, null);
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			DevExpress.XtraEditors.XtraMessageBox.Show(PodajJezyk.Tekst("Funkcja_W_Przygotowaniu_Napisz_Do_Producenta"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+			(WidokListy.GetFocusedRow() as PrzyjeciePojazdu_DZ)?.Drukuj(true, null);
         }
 
         #region Eksport

@@ -675,8 +675,24 @@ namespace Allemex.DemontazPojazdow
             }
         }
 
+        /// <summary>
+        /// Previews the PCC-3 tax return of the document as of DataWydruku: the filer (the company), the
+        /// vehicles bought (make, model, registration, value) and the tax base and tax (WartoscPodatku).
+        /// </summary>
         public void DrukujPCC(DateTime DataWydruku)
         {
+            Przelicz();
+            var Firma = Allemex.Odpady.ZSEiE.DaneGlobalne.Firma;
+            string Tytul = "Deklaracja PCC-3 - " + Numer;
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Data: " + DataWydruku.ToShortDateString(),
+                "Składający: " + Firma?.Nazwa + (string.IsNullOrEmpty(Firma?.PESEL) ? "" : ", PESEL " + Firma.PESEL), "Umowa z dnia: " + DataWystawienia.ToShortDateString());
+            wydruk.DodajWiersz("Marka", "Model", "Nr rejestracyjny", "Wartość");
+            foreach (PrzyjeciePojazdu_DZ_Pozycja Linia in LiniePojazdy)
+                wydruk.DodajWiersz(Linia.Marka, Linia.Model, Linia.NumerRejestracyjny, (Linia.Cena * Linia.Masa).ToString("N2"));
+            wydruk.DodajWiersz("Podstawa opodatkowania", "", "", WartoscCalkowita.ToString("N2"));
+            wydruk.DodajWiersz("Podatek", "", "", WartoscPodatku.ToString("N2"));
+            wydruk.ShowPreviewDialog();
         }
 
         /// <summary>

@@ -254,8 +254,11 @@ namespace Allemex.DemontazPojazdow
                     + "!", WindowPosition.Center, Logi.TypKomunikatu.Ostrzezenie);
             }
         }
+        /// <summary>Prints (or previews) the list of the open tab.</summary>
         public void Drukuj(bool podglad)
         {
+            GridControl Lista = new[] { Lista1979, Lista1980 }[xtraTabControl1.SelectedTabPageIndex];
+            if (podglad) Lista.ShowPrintPreview(); else Lista.Print();
         }
 
         private void PrzyciskDrukuj_ItemClick(object sender, ItemClickEventArgs e)

@@ -564,9 +564,23 @@ namespace Allemex.DemontazPojazdow
             return default(decimal);
         }
 
+        /// <summary>
+        /// Prints (or previews) the entry: its number, date and vehicle, then one row a part (quantity and
+        /// mass) and a waste (code and mass), with the masses' totals.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Drukuj(bool Podglad)
         {
+            string Tytul = "Pozycja Dziennika Przyjęć w PDP " + (string.IsNullOrEmpty(Numer) ? Id.ToString() : Numer);
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Data: " + DataWystawienia.ToShortDateString(),
+                "Pojazd: " + (Pojazd == null ? Marka + " " + Model : Pojazd.Marka + " " + Pojazd.Model + " " + Pojazd.NumerRejestracyjny + ", masa " + Pojazd.MasaPojazdu.ToString("N3") + " kg"));
+            wydruk.DodajWiersz("Część / odpad", "Rodzaj / kod", "Ilość", "Masa [kg]");
+            foreach (xPDPPojazdy_Czesc c in Czesci) wydruk.DodajWiersz(c.NazwaCzesci, c.RodzajCzesci, c.IloscSztuk.ToString(), c.MasaCzesci.ToString("N3"));
+            foreach (xPDPPojazdy_Odpad o in Odpady) wydruk.DodajWiersz(o.NazwaOdpadu, o.KodOdpadu, "", o.MasaOdpadow.ToString("N3"));
+            wydruk.DodajWiersz("Razem części", "", "", MasaCzesci.ToString("N3"));
+            wydruk.DodajWiersz("Razem odpady", "", "", MasaOdpadow.ToString("N3"));
+            if (Podglad) wydruk.ShowPreviewDialog(); else wydruk.Print();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
