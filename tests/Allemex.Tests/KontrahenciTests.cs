@@ -404,7 +404,11 @@ namespace Allemex.Tests
                             }
                             Kliknij("Przycisk_Dodaj", d =>
                             {
-                                ((Allemex.Odpady.PPS_2_Edytor)d).Podglad.Komentarz = "nowy";
+                                var nowyPps = ((Allemex.Odpady.PPS_2_Edytor)d).Podglad;
+                                nowyPps.Komentarz = "nowy";
+                                nowyPps.Numer = "PPS/2";
+                                nowyPps.Kontrahent = new Allemex.Kontrahenci.xKontrahent(nowyPps.Session) { Nazwa = "Eko" };
+                                nowyPps.Odpady.Add(new Allemex.Dokumenty.ZSEiE.PPS_2_Odpad(nowyPps.Session) { KodOdpadu = "17 04 05", Ilosc = 1m });
                                 All(d).OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick();
                             });
                             Assert.Equal(2, widok.RowCount);
@@ -527,7 +531,7 @@ namespace Allemex.Tests
                 XpoDefault.DataLayer = sesja.DataLayer;
                 try
                 {
-                    var wzor = new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/7", DataWystawienia = new DateTime(2026, 1, 5), MiejsceOdbioru = "Plac 1" };
+                    var wzor = new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/7", DataWystawienia = new DateTime(2026, 1, 5), MiejsceOdbioru = "Plac 1", Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko" } };
                     wzor.Odpady.Add(new Allemex.Dokumenty.ZSEiE.PPS_2_Odpad(sesja) { KodOdpadu = "17 04 05", Ilosc = 1200m, CenaNetto = 0.5m });
                     wzor.Zapisz();
                     OnSta(() =>
@@ -539,7 +543,7 @@ namespace Allemex.Tests
                             zegar.Tick += (s, e) =>
                             {
                                 var d = Application.OpenForms.OfType<Allemex.Odpady.PPS_2_Edytor>().FirstOrDefault(f => f.Visible);
-                                if (d != null) All(d).OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+                                if (d != null) { d.Podglad.Numer = "PPS/8"; All(d).OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick(); }
                             };
                             zegar.Start();
                             Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_WystawKopie").PerformClick();

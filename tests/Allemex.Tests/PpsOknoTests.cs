@@ -21,7 +21,7 @@ namespace Allemex.Tests
             OnSta(() =>
             {
                 var sesja = new UnitOfWork(warstwa);
-                var pps = new PPS_2(sesja) { Numer = "PPS/1", DataWystawienia = new DateTime(2024, 5, 6) };
+                var pps = new PPS_2(sesja) { Numer = "PPS/1", DataWystawienia = new DateTime(2024, 5, 6), Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko" } };
                 dokument(pps);
                 using (var okno = new PPS_2_Okno { Sesja = sesja, xModel = pps })
                 {

@@ -42,7 +42,7 @@ namespace Allemex.Odpady
             this.Magazyn = Magazyn.PobierzDomyslny(this.Session);
             // This must come after Magazyn is assigned, because the branch is read from the
             // warehouse just set.
-            this.Oddzial = this.Magazyn.Oddzial;
+            this.Oddzial = this.Magazyn?.Oddzial;
         }
 
         [Key(true)]

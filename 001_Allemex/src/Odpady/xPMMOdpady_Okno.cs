@@ -190,6 +190,13 @@ namespace Allemex.Odpady
             DataWystawienia.DateTime = model.DataWystawienia;
             Komentarz.Text = model.Komentarz;
             Wystawil.Text = model.Wystawil;
+            BezMagazynu.Checked = model.BezMagazynu;
+            IgnorujKodyOdpadow.Checked = model.IgnorujKodyOdpadow;
+            Combo.Wypelnij(MagazynZrodlowy, Magazyn.GenerujListe(model.Session), m => m.Id == model.MagazynZrodlowy?.Id);
+            Combo.Wypelnij(MagazynDocelowy, Magazyn.GenerujListe(model.Session), m => m.Id == model.MagazynDocelowy?.Id);
+            Combo.Wypelnij(OddzialZrodlowy, Allemex.Kontrahenci.DefinicjaOddzialu.GenerujListe(model.Session), o => o.Id == model.OddzialZrodlowy?.Id);
+            Combo.Wypelnij(OddzialDocelowy, Allemex.Kontrahenci.DefinicjaOddzialu.GenerujListe(model.Session), o => o.Id == model.OddzialDocelowy?.Id);
+            Combo.Wypelnij(cmbSeria, new XPCollection<PMMOdpadySeria>(model.Session), s => s.Id == model.Seria?.Id);
             Lista.DataSource = model.Pozycje;
         }
 
@@ -231,6 +238,13 @@ namespace Allemex.Odpady
             model.DataWystawienia = DataWystawienia.DateTime;
             model.Komentarz = Komentarz.Text;
             model.Wystawil = Wystawil.Text;
+            model.BezMagazynu = BezMagazynu.Checked;
+            model.IgnorujKodyOdpadow = IgnorujKodyOdpadow.Checked;
+            model.MagazynZrodlowy = MagazynZrodlowy.EditValue as Magazyn;
+            model.MagazynDocelowy = MagazynDocelowy.EditValue as Magazyn;
+            model.OddzialZrodlowy = OddzialZrodlowy.EditValue as Allemex.Kontrahenci.DefinicjaOddzialu;
+            model.OddzialDocelowy = OddzialDocelowy.EditValue as Allemex.Kontrahenci.DefinicjaOddzialu;
+            model.Seria = cmbSeria.EditValue as PMMOdpadySeria;
             model.Przelicz_Ilosc();
             model.Przelicz_Wartosc();
             model.Save();
@@ -664,6 +678,55 @@ namespace Allemex.Odpady
             this.layoutControl1.Controls.Add(this.Przycisk_Modyfikuj);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.TextVisible = false;
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Dodaj.Text = "Dodaj";
+            this.Przycisk_Modyfikuj.Text = "Modyfikuj";
+            this.Przycisk_Usun.Text = "Usuń";
+            this.Przycisk_Drukuj.Text = "Drukuj";
+            this.Przycisk_DodajZDokumentu.Text = "Dodaj z dokumentu";
+            this.Przycisk_WykryjKartyEwidencji.Text = "Wykryj karty ewidencji";
+            this.Przycisk_Pliki_Dodaj.Text = "Dodaj plik";
+            this.Przycisk_Pliki_Pobierz.Text = "Pobierz plik";
+            this.Przycisk_Pliki_Usun.Text = "Usuń plik";
+            this.BezMagazynu.Properties.Caption = "Dokument bez magazynu";
+            this.IgnorujKodyOdpadow.Properties.Caption = "Ignoruj kody odpadów";
+            this.Menu_Drukuj_Drukuj.Caption = "Drukuj";
+            this.Menu_Drukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.Menu_Drukuj_Szczegolowy.Caption = "Wydruk szczegółowy";
+            this.MenuDokumentu_PZ.Caption = "PZ";
+            this.KolumnaNazwaTowaru.Caption = "Nazwa towaru";
+            this.KolumnaKodOdpadu.Caption = "Kod odpadu";
+            this.KolumnaCenaNetto.Caption = "Cena netto";
+            this.KolumnaMasa.Caption = "Masa";
+            this.KolumnaKoszt.Caption = "Koszt";
+            this.layoutControlItem3 = this.layoutControlGroup1.AddItem("Numer", this.Numer);
+            this.layoutControlItem4 = this.layoutControlGroup1.AddItem("Seria", this.cmbSeria);
+            this.layoutControlItem5 = this.layoutControlGroup1.AddItem("Data wystawienia", this.DataWystawienia);
+            this.layoutControlItem22 = this.layoutControlGroup1.AddItem(string.Empty, this.BezMagazynu);
+            this.layoutControlItem9 = this.layoutControlGroup1.AddItem("Magazyn źródłowy", this.MagazynZrodlowy);
+            this.layoutControlItem20 = this.layoutControlGroup1.AddItem("Oddział źródłowy", this.OddzialZrodlowy);
+            this.layoutControlItem8 = this.layoutControlGroup1.AddItem("Magazyn docelowy", this.MagazynDocelowy);
+            this.layoutControlItem19 = this.layoutControlGroup1.AddItem("Oddział docelowy", this.OddzialDocelowy);
+            this.layoutControlItem18 = this.layoutControlGroup1.AddItem(string.Empty, this.IgnorujKodyOdpadow);
+            this.layoutControlItem6 = this.layoutControlGroup1.AddItem("Komentarz", this.Komentarz);
+            this.layoutControlItem7 = this.layoutControlGroup1.AddItem("Wystawił", this.Wystawil);
+            this.layoutControlItem10 = this.layoutControlGroup1.AddItem(string.Empty, this.Lista);
+            this.layoutControlItem11 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_Dodaj);
+            this.layoutControlItem24 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_Modyfikuj);
+            this.layoutControlItem12 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_Usun);
+            this.layoutControlItem23 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_DodajZDokumentu);
+            this.layoutControlItem21 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_WykryjKartyEwidencji);
+            this.layoutControlItem13 = this.layoutControlGroup1.AddItem(string.Empty, this.Pliki_Lista);
+            this.layoutControlItem15 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_Pliki_Dodaj);
+            this.layoutControlItem17 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_Pliki_Pobierz);
+            this.layoutControlItem16 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_Pliki_Usun);
+            this.layoutControlItem14 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_Drukuj);
+            this.layoutControlItem2 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_OK);
+            this.layoutControlItem1 = this.layoutControlGroup1.AddItem(string.Empty, this.Przycisk_Anuluj);
+            foreach (var item in new[] { this.layoutControlItem3, this.layoutControlItem4, this.layoutControlItem5, this.layoutControlItem9, this.layoutControlItem20, this.layoutControlItem8, this.layoutControlItem19, this.layoutControlItem6, this.layoutControlItem7 })
+                item.TextVisible = true;
 
             this.Przycisk_OK.Click += new System.EventHandler(this.Przycisk_OK_Click);
             this.Przycisk_Dodaj.Click += new System.EventHandler(this.Przycisk_Dodaj_Click);
@@ -685,6 +748,9 @@ namespace Allemex.Odpady
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(640, 760);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "PMM odpady";
             this.Load += new System.EventHandler(this.xPMMOdpady_Okno_Load);
         }
     }

@@ -326,9 +326,34 @@ namespace Allemex.Dokumenty.ZSEiE
             kot.SlownikOdpady.Add(sd);
             kot.Odpady.Add(new PPS_2_Odpad(kou, kot) { Ewidencja = sd });
         }
+        /// <summary>
+        /// Stores the protocol once it has its number, its customer and lines; otherwise says
+        /// what is missing and the window stays open.
+        /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-
+            DialogResult = DialogResult.None;
+            if (xPPS.BlokadaDocelowa(kot, kou))
+            {
+                DialogResult = DialogResult.OK;
+                return;
+            }
+            this.Validate();
+            string brak = string.IsNullOrWhiteSpace(kot.Numer) ? "Podaj numer dokumentu."
+                : kot.Kontrahent == null ? "Wybierz kontrahenta, zanim zapiszesz dokument."
+                : kot.Sprzet.Count == 0 && kot.Odpady.Count == 0 ? "Dodaj do dokumentu sprzęt lub odpady."
+                : null;
+            if (brak != null)
+            {
+                NapelnijKomunikatError(brak);
+                return;
+            }
+            if (kot.Zapisz() == true)
+            {
+                kou.CommitChanges();
+                RejestrZmian.MO_Save(kot);
+            }
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -843,8 +868,8 @@ namespace Allemex.Dokumenty.ZSEiE
             kot.Dokumenty.Add(new PPS_2_Dokument_ProtokolyOdbioru(kou, kot) { Ewidencja = sd });
         }
         /// <summary>
-        /// Saves on close unless the document is blocked. The change log is written only when the
-        /// save reports success.
+        /// Puts the document's changes in the window's unit of work on close unless the document
+        /// is blocked; only OK commits them.
         /// </summary>
         private void PPS_2_Okno_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -853,11 +878,7 @@ namespace Allemex.Dokumenty.ZSEiE
                 return;
             }
 
-            if (kot.Zapisz() == true)
-            {
-                kou.CommitChanges();
-                RejestrZmian.MO_Save(kot);
-            }
+            kot.Zapisz();
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class BaseView : Component, ISupportInitialize
     {
         private GridControl grid;
-        private int updateLock;
+        private int updateLock, dataLock;
         public string Name { get; set; }
         public object Tag { get; set; }
         public string ViewCaption { get; set; }
@@ -50,13 +50,15 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseDataSourceChanged() => DataSourceChanged?.Invoke(this, EventArgs.Empty);
         internal void RaiseLayout() => Layout?.Invoke(this, EventArgs.Empty);
 
+        /// <summary>Holds back painting only: the rows still follow the data source until EndUpdate repaints.</summary>
         public virtual void BeginUpdate() { updateLock++; }
         public virtual void EndUpdate() { if (updateLock > 0 && --updateLock == 0) RefreshData(); }
-        public virtual void BeginDataUpdate() { updateLock++; }
-        public virtual void EndDataUpdate() { if (updateLock > 0 && --updateLock == 0) RefreshData(); }
-        public void BeginInit() { BeginUpdate(); }
-        public void EndInit() { EndUpdate(); }
-        protected bool Locked => updateLock > 0;
+        public virtual void BeginDataUpdate() { dataLock++; }
+        public virtual void EndDataUpdate() { if (dataLock > 0 && --dataLock == 0) RefreshData(); }
+        public void BeginInit() { BeginDataUpdate(); }
+        public void EndInit() { EndDataUpdate(); }
+        protected bool Locked => updateLock > 0 || dataLock > 0;
+        protected bool DataLocked => dataLock > 0;
         public virtual void RefreshData() { }
         public virtual int RowCount => 0;
         public virtual object GetRow(int rowHandle) => null;

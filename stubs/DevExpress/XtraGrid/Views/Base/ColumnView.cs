@@ -47,8 +47,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Reads the grid's data source again, applies the filter and the sort, and redraws.</summary>
         public override void RefreshData()
         {
-            if (Locked) return;
+            if (DataLocked) return;
             object focusedRow = GetFocusedRow();
+            var selectedRows = selected.Where(IsValidRowHandle).Select(h => source[visible[h]]).ToList();
             var newList = GridControl?.GetList();
             bool changed = !ReferenceEquals(newList, list);
             if (changed)
@@ -68,7 +69,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 unpopulated = false;
                 if (Columns.Count == 0 && AutoPopulate) PopulateColumns();
             }
-            Rebuild(focusedRow);
+            Rebuild(focusedRow, changed ? null : selectedRows);
             if (changed) RaiseDataSourceChanged();
         }
         internal virtual bool AutoPopulate => true;
@@ -82,13 +83,13 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The data source's rows changed (added, removed, reloaded): the view reads them again.</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (refreshing || Locked || !ReferenceEquals(sender, list) || GridControl == null || GridControl.IsDisposed) return;
+            if (refreshing || DataLocked || !ReferenceEquals(sender, list) || GridControl == null || GridControl.IsDisposed) return;
             refreshing = true;
             try { RefreshData(); } finally { refreshing = false; }
         }
 
-        /// <summary>Filters and sorts the source rows; keeps the focus on the same object where it can.</summary>
-        internal void Rebuild(object keepFocusOn = null)
+        /// <summary>Filters and sorts the source rows; keeps the focus on the same object where it can, and the selection on the given rows still there.</summary>
+        internal void Rebuild(object keepFocusOn = null, List<object> keepSelected = null)
         {
             int oldHandle = focusedRowHandle;
             visible.Clear();
@@ -105,6 +106,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 visible.AddRange(sorted);
             }
             selected.RemoveWhere(h => h >= visible.Count);
+            if (keepSelected != null)
+            {
+                selected.Clear();
+                foreach (object row in keepSelected) { int h = FindHandleOf(row); if (h >= 0) selected.Add(h); }
+            }
             int newHandle = visible.Count == 0 ? GridControl.InvalidRowHandle : 0;
             if (keepFocusOn != null)
             {
@@ -113,8 +119,11 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             else if (oldHandle >= 0 && oldHandle < visible.Count) newHandle = oldHandle;
             focusedRowHandle = newHandle;
-            if (newHandle >= 0 && selected.Count == 0) selected.Add(newHandle);
-            GridControl?.Table.ShowView(this);
+            if (!Locked)
+            {
+                if (newHandle >= 0 && selected.Count == 0) selected.Add(newHandle);
+                GridControl?.Table.ShowView(this);
+            }
             if (oldHandle != newHandle) OnFocusedRowChanged(oldHandle, newHandle);
             if (sortCols.Count > 0) EndSorting?.Invoke(this, EventArgs.Empty);
         }

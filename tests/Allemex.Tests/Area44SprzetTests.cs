@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+using static Allemex.Tests.ReachdodTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The electrical equipment records (ZSEiE): the windows as the main window opens them, over a
+    /// new database of their own.
+    /// </summary>
+    public class Area44SprzetTests : KeepsXpoDefaults
+    {
+        [Fact]
+        public void EquipmentListDeletesTheSelectedDefinitionsOnly()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var nazwa in new[] { "Lodówka A", "Pralka B", "Telewizor C" }) new Sprzet(sesja) { Nazwa = nazwa }.Save();
+                ZMenu<Sprzet_Lista>("MenuSlowniki_SprzetLista_ItemClick", lista =>
+                {
+                    lista.Show();
+                    var widok = Field<GridView>(lista, "Pozycje_WidokListy");
+                    widok.ClearSelection();
+                    widok.SelectRow(widok.LocateByValue("Nazwa", "Lodówka A"));
+                    widok.SelectRow(widok.LocateByValue("Nazwa", "Telewizor C"));
+                    using (Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
+                    Assert.Equal(new[] { "Pralka B" }, Enumerable.Range(0, widok.RowCount).Select(h => ((Sprzet)widok.GetRow(h)).Nazwa));
+                });
+            });
+        }
+
+        [Fact]
+        public void OpeningBalanceOpensOnADatabaseWithNoDefaultWarehouse()
+        {
+            NaSesji(sesja => ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
+            {
+                BOSprzet nowy = null;
+                using (Gdy<BOMSprzetOkno>(okno => { nowy = okno.xModel; okno.Close(); }))
+                    Obsluz(lista, "PrzyciskWystawDokument_ItemClick");
+                Assert.NotNull(nowy);
+                Assert.Null(nowy.Oddzial);
+            }));
+        }
+
+        [Fact]
+        public void WarehouseTransferOfWasteShowsItsFieldsAndStoresThem()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" }.Save();
+                new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Hala" }.Save();
+                ZMenu<xPMMOdpady_Lista>("MenuMagazyn_PMMOdpady_ItemClick", lista =>
+                {
+                    using (Gdy<xPMMOdpady_Okno>(okno =>
+                    {
+                        var uklad = Field<DevExpress.XtraLayout.LayoutControl>(okno, "layoutControl1");
+                        Assert.All(new[] { "Numer", "MagazynZrodlowy", "MagazynDocelowy", "Lista", "Przycisk_OK" }, pole => Assert.True(uklad.Contains(Field<Control>(okno, pole))));
+                        Field<TextEdit>(okno, "Numer").Text = "PMM/1";
+                        Field<ComboBoxEdit>(okno, "MagazynZrodlowy").SelectedIndex = 0;
+                        Field<ComboBoxEdit>(okno, "MagazynDocelowy").SelectedIndex = 1;
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                });
+                var pmm = new XPCollection<xPMMOdpady>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(("PMM/1", "Hala", "Plac"), (pmm.Numer, pmm.MagazynZrodlowy.NazwaMagazynu, pmm.MagazynDocelowy.NazwaMagazynu));
+            });
+        }
+
+        [Fact]
+        public void TransferProtocolOkRefusesAProtocolWithNoCustomerAndStoresItOnceItHasOne()
+        {
+            var warstwa = NowaWarstwa();
+            OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                var pps = new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/3", DataWystawienia = new DateTime(2026, 5, 6) };
+                pps.Odpady.Add(new Allemex.Dokumenty.ZSEiE.PPS_2_Odpad(sesja) { KodOdpadu = "16 02 14", Ilosc = 2m });
+                using (var okno = new Allemex.Dokumenty.ZSEiE.PPS_2_Okno { Sesja = sesja, xModel = pps })
+                {
+                    okno.Show();
+                    var ok = Field<SimpleButton>(okno, "Przycisk_OK");
+                    Assert.Equal("Wybierz kontrahenta, zanim zapiszesz dokument.", RaportyTests.Komunikat(() => ok.PerformClick()));
+                    Assert.True(okno.Visible);
+                    Assert.Empty(new XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2>(new Session(warstwa)));
+                    pps.Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko" };
+                    ok.PerformClick();
+                }
+            });
+            var zapisany = new XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2>(new Session(warstwa)).Single();
+            Assert.Equal(("PPS/3", "Eko", 1), (zapisany.Numer, zapisany.Kontrahent.Nazwa, zapisany.Odpady.Count));
+        }
+    }
+}
