@@ -98,5 +98,95 @@ namespace Allemex.Tests
             var zapisany = new XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2>(new Session(warstwa)).Single();
             Assert.Equal(("PPS/3", "Eko", 1), (zapisany.Numer, zapisany.Kontrahent.Nazwa, zapisany.Odpady.Count));
         }
+    
+
+        [Fact]
+        public void EquipmentReleaseAddsADocumentWithItsLinesAndModifiesIt()
+        {
+            NaSesji(sesja =>
+            {
+                new Sprzet(sesja) { Nazwa = "Pralka B", KodOdpadu = "20 01 36" }.Save();
+                new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko" }.Save();
+                ZMenu<ListaWZSprzet_Okno>("MenuMagazyn_WZSprzet_ItemClick", lista =>
+                {
+                    string brak = null;
+                    using (Gdy<WZSprzet_Okno>(okno =>
+                    {
+                        using (KpoOknoTests.ZamykajKomunikaty(t => brak = brak ?? t)) Obsluz(okno, "PrzyciskDodaj_Click");
+                        Field<TextEdit>(okno, "Numer").Text = "WZ/1";
+                        Field<ComboBoxEdit>(okno, "cmbKontrahent").SelectedIndex = 0;
+                        Field<CheckEdit>(okno, "BezMagazynu").Checked = true;
+                        Field<LookUpEdit>(okno, "cmbSprzet").ItemIndex = 0;
+                        Field<SpinEdit>(okno, "Ilosc").Value = 2m;
+                        Field<SpinEdit>(okno, "CenaNetto").Value = 15m;
+                        Obsluz(okno, "PrzyciskDodaj_Click");
+                        Obsluz(okno, "PrzyciskOk_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    Assert.Equal("Wybierz sprzęt, który chcesz dodać.", brak);
+                    var wz = new XPCollection<xWZSprzet>(new Session(sesja.DataLayer)).Single();
+                    Assert.Equal(("WZ/1", "Eko", 30m), (wz.Numer, wz.Kontrahent.Nazwa, wz.WartoscNetto));
+                    Assert.Equal("Pralka B", wz.Pozycje.Single().NazwaSprzetu);
+                    using (Gdy<WZSprzet_Okno>(okno => { Field<TextEdit>(okno, "Komentarz").Text = "odbiór"; Obsluz(okno, "PrzyciskOk_Click"); }))
+                        Obsluz(lista, "WidokListy_DoubleClick");
+                    Assert.Equal("odbiór", new XPCollection<xWZSprzet>(new Session(sesja.DataLayer)).Single().Komentarz);
+                });
+            });
+        }
+
+        [Fact]
+        public void EquipmentReceiptAddsADocumentNumberedFromTheCounterWithItsLines()
+        {
+            NaSesji(sesja =>
+            {
+                new Sprzet(sesja) { Nazwa = "Lodówka A", KodTowaru = "LOD1", KodOdpadu = "16 02 14" }.Save();
+                new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" }.Save();
+                ZMenu<PW_Sprzet_Lista>("MenuMagazyn_PZSprzet_ItemClick", lista =>
+                {
+                    using (Gdy<PWSprzet_Okno>(okno =>
+                    {
+                        Field<ComboBoxEdit>(okno, "cmbMagazyn").SelectedIndex = 0;
+                        Field<LookUpEdit>(okno, "cmbSprzet").ItemIndex = 0;
+                        Field<SpinEdit>(okno, "Ilosc").Value = 3m;
+                        Field<SpinEdit>(okno, "WartoscNetto").Value = 45m;
+                        Obsluz(okno, "PrzyciskDodaj_Click");
+                        Obsluz(okno, "PrzyciskOk_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                });
+                var pz = new XPCollection<Allemex.Odpady.ZSEiE.PWSprzet>(new Session(sesja.DataLayer)).Single();
+                Assert.False(string.IsNullOrEmpty(pz.Numer));
+                Assert.Equal(("Plac", 3m, 45m), (pz.Magazyn.NazwaMagazynu, pz.IloscTowaru, pz.WartoscNetto));
+                Assert.Equal(("LOD1", "16 02 14"), (pz.Pozycje.Single().KodTowaru, pz.Pozycje.Single().RodzajOdpaduOznaczKod));
+            });
+        }
+
+        [Fact]
+        public void EquipmentSaleAddsItsLineInTheLineWindow()
+        {
+            var warstwa = NowaWarstwa();
+            var uow = new UnitOfWork(warstwa);
+            var uks = new UKS_Sprzet(uow);
+            OnSta(() =>
+            {
+                using (var okno = new UKS_Sprzet_Okno { xModel = uks })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    using (Gdy<UKS_Sprzet_Pozycja_Okno>(linia =>
+                    {
+                        var zrodlo = Field<ComboBoxEdit>(linia, "cmb_ZrodloPochodzenia");
+                        zrodlo.Properties.Items.Add(new ComboBoxPozycja(2, "Magazyn sprzętu (PUNKT)"));
+                        zrodlo.SelectedIndex = 0;
+                        Field<TextEdit>(linia, "NazwaSprzetu").Text = "Pralka";
+                        Field<TextEdit>(linia, "KodOdpadu").Text = "20 01 36";
+                        Field<SimpleButton>(linia, "Przycisk_OK").PerformClick();
+                    }))
+                        Obsluz(okno, "Przycisk_Dodaj_Click");
+                    Assert.Equal("Pralka", uks.Pozycje.Single().NazwaSprzetu);
+                    Assert.Equal(1, Field<GridView>(okno, "WidokListy").RowCount);
+                }
+            });
+        }
     }
 }

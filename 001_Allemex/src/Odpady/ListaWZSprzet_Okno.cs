@@ -96,12 +96,24 @@ namespace Allemex.Odpady
             WidokListy.RefreshData();
         }
 
+        /// <summary>Shows the document in its window, in a unit of work of its own; the list reads its rows again after.</summary>
+        private void Edytuj(Func<DevExpress.Xpo.UnitOfWork, xWZSprzet> Dokument)
+        {
+            var sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+            using (var okno = new WZSprzet_Okno { xModel = Dokument(sesja) })
+                okno.ShowDialog(this);
+            PrzyciskOdswiez_ItemClick(null, null);
+        }
+
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Edytuj(sesja => new xWZSprzet(sesja) { DataWystawienia = DateTime.Today, Nowy = true });
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is xWZSprzet xDokument)
+                Edytuj(sesja => sesja.GetObjectByKey<xWZSprzet>(xDokument.Id));
         }
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
@@ -127,6 +139,7 @@ namespace Allemex.Odpady
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            PrzyciskModyfikuj_ItemClick(sender, null);
         }
 
         /// <summary>

@@ -101,14 +101,26 @@ public class PW_Sprzet_Lista : XtraForm
         Dane.Reload();
     }
 
+    /// <summary>Shows the document in its window, in a unit of work of its own; the list reads its rows again after.</summary>
+    private void Edytuj(Func<DevExpress.Xpo.UnitOfWork, Allemex.Odpady.ZSEiE.PWSprzet> Dokument)
+    {
+        var sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+        using (var okno = new PWSprzet_Okno { xModel = Dokument(sesja) })
+            okno.ShowDialog(this);
+        Dane.Reload();
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
     {
+        Edytuj(sesja => new Allemex.Odpady.ZSEiE.PWSprzet(sesja));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
     {
+        if (WidokListy.GetFocusedRow() is Allemex.Odpady.ZSEiE.PWSprzet dokument)
+            Edytuj(sesja => sesja.GetObjectByKey<Allemex.Odpady.ZSEiE.PWSprzet>(dokument.Id));
     }
 
     /// <summary>
@@ -117,6 +129,7 @@ public class PW_Sprzet_Lista : XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void WidokListy_DoubleClick(object sender, EventArgs e)
     {
+        PrzyciskModyfikuj_ItemClick(sender, null);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

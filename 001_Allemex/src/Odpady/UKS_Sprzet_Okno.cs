@@ -319,21 +319,38 @@ namespace Allemex.Odpady
             // Called by hand so the contractor-dependent parts of the form are set up once on
             // load, not only after the user edits the field.
             Kontrahent_Szukaj_EditValueChanged(null, null);
+            Lista.DataSource = xModel.Pozycje;
+        }
+
+        /// <summary>Edits the line in the line window; a new line joins the document only on OK.</summary>
+        private bool EdytujPozycje(UKS_Sprzet_Pozycja pozycja)
+        {
+            using (var okno = new UKS_Sprzet_Pozycja_Okno { xModel = pozycja })
+                return okno.ShowDialog(this) == DialogResult.OK;
         }
 
         private void Przycisk_Dodaj_Click(object sender, System.EventArgs e)//Przycisk akcji - dodaj nowƒÖ pozycjƒô
         {
-            
+            var pozycja = new UKS_Sprzet_Pozycja(xModel.Session);
+            if (EdytujPozycje(pozycja))
+                xModel.Pozycje.Add(pozycja);
+            else
+                pozycja.Delete();
         }
 
         private void Przycisk_Modyfikuj_Click(object sender, System.EventArgs e)//Przycisk akcji - modyfikuj pozycjƒô
         {
-            
+            if (WidokListy.GetFocusedRow() is UKS_Sprzet_Pozycja pozycja && EdytujPozycje(pozycja))
+                WidokListy.RefreshData();
         }
 
         private void Przycisk_Usun_Click(object sender, System.EventArgs e)//Przycisk akcji - usu≈Ñ pozycjƒô
         {
-            
+            if (WidokListy.GetFocusedRow() is UKS_Sprzet_Pozycja pozycja && Komunikaty.PytanieTakNie("Czy na pewno chcesz usunąć wybraną pozycję z listy ?"))
+            {
+                xModel.Pozycje.Remove(pozycja);
+                pozycja.Delete();
+            }
         }
 
         private void Kontrahent_Szukaj_EditValueChanged(object sender, System.EventArgs e)//Zmiana edycji w kontrahencie

@@ -614,7 +614,7 @@ namespace Allemex.Odpady
         /// </summary>
         private bool NaMagazynie(xWZSprzetPozycja p)
         {
-            return true;
+            return p.Magazyn != null;
         }
     }
 }

@@ -41,10 +41,10 @@ namespace Allemex.Odpady.ZSEiE
 				this.Oddzial = DaneGlobalne.DefinicjaOddzialu;
 				this.Firma = DaneGlobalne.Firma;
 				this.DataWystawienia = DateTime.Now;
-				// Seria must be set before the first save, or reading Seria.Magazyn throws; no
-				// matching warehouse name leaves Magazyn null.
-				this.Magazyn = this.Session.FindObject<Magazyn>(new BinaryOperator("NazwaMagazynu", this.Seria.Magazyn, BinaryOperatorType.Equal));
-				this.Wystawil = Allemex.Dodatki.Uzytkownik.Zalogowany.Nazwa;
+				// The series' warehouse, when the document has a series naming one that exists;
+				// otherwise the warehouse chosen stays.
+				this.Magazyn = this.Session.FindObject<Magazyn>(new BinaryOperator("NazwaMagazynu", this.Seria?.Magazyn, BinaryOperatorType.Equal)) ?? this.Magazyn;
+				this.Wystawil = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
 				Numera.NowyNumerPW(this);
 				// The stored counter advances only when the assigned number equals it, so a number
 				// taken from elsewhere leaves the counter unchanged.
