@@ -130,6 +130,10 @@ namespace Allemex.Tests
                     using (Gdy<WZSprzet_Okno>(okno => { Field<TextEdit>(okno, "Komentarz").Text = "odbiór"; Obsluz(okno, "PrzyciskOk_Click"); }))
                         Obsluz(lista, "WidokListy_DoubleClick");
                     Assert.Equal("odbiór", new XPCollection<xWZSprzet>(new Session(sesja.DataLayer)).Single().Komentarz);
+                    using (Gdy<WZSprzet_Okno>(okno => Obsluz(okno, "PrzyciskOk_Click")))
+                        Obsluz(lista, "Przycisk_Dodaj_Kopia_ItemClick");
+                    var kopia = new XPCollection<xWZSprzet>(new Session(sesja.DataLayer)).Single(d => d.Id != wz.Id);
+                    Assert.Equal(("Eko", "Pralka B", DateTime.Today), (kopia.Kontrahent.Nazwa, kopia.Pozycje.Single().NazwaSprzetu, kopia.DataWystawienia));
                 });
             });
         }
@@ -162,30 +166,32 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void EquipmentSaleAddsItsLineInTheLineWindow()
+        public void EquipmentSaleAddsItsLineInTheLineWindowWithTheEquipmentPickedFromTheDefinitions()
         {
-            var warstwa = NowaWarstwa();
-            var uow = new UnitOfWork(warstwa);
-            var uks = new UKS_Sprzet(uow);
-            OnSta(() =>
+            NaSesji(sesja =>
             {
-                using (var okno = new UKS_Sprzet_Okno { xModel = uks })
+                new Sprzet(sesja) { Nazwa = "Pralka", KodOdpadu = "20 01 36", RodzajOdpadu = "Zużyte urządzenia" }.Save();
+                var uks = new UKS_Sprzet(new UnitOfWork(sesja.DataLayer));
+                OnSta(() =>
                 {
-                    okno.Show();
-                    Application.DoEvents();
-                    using (Gdy<UKS_Sprzet_Pozycja_Okno>(linia =>
+                    using (var okno = new UKS_Sprzet_Okno { xModel = uks })
                     {
-                        var zrodlo = Field<ComboBoxEdit>(linia, "cmb_ZrodloPochodzenia");
-                        zrodlo.Properties.Items.Add(new ComboBoxPozycja(2, "Magazyn sprzętu (PUNKT)"));
-                        zrodlo.SelectedIndex = 0;
-                        Field<TextEdit>(linia, "NazwaSprzetu").Text = "Pralka";
-                        Field<TextEdit>(linia, "KodOdpadu").Text = "20 01 36";
-                        Field<SimpleButton>(linia, "Przycisk_OK").PerformClick();
-                    }))
-                        Obsluz(okno, "Przycisk_Dodaj_Click");
-                    Assert.Equal("Pralka", uks.Pozycje.Single().NazwaSprzetu);
-                    Assert.Equal(1, Field<GridView>(okno, "WidokListy").RowCount);
-                }
+                        okno.Show();
+                        Application.DoEvents();
+                        using (Gdy<UKS_Sprzet_Pozycja_Okno>(linia =>
+                        {
+                            using (Gdy<Sprzet_Lista>(definicje => Field<SimpleButton>(definicje, "PrzyciskOK").PerformClick()))
+                                Obsluz(linia, "WybierzNazweSprzetu_OpenLink");
+                            var zrodlo = Field<ComboBoxEdit>(linia, "cmb_ZrodloPochodzenia");
+                            zrodlo.Properties.Items.Add(new ComboBoxPozycja(2, "Magazyn sprzętu (PUNKT)"));
+                            zrodlo.SelectedIndex = 0;
+                            Field<SimpleButton>(linia, "Przycisk_OK").PerformClick();
+                        }))
+                            Obsluz(okno, "Przycisk_Dodaj_Click");
+                        Assert.Equal(("Pralka", "20 01 36"), (uks.Pozycje.Single().NazwaSprzetu, uks.Pozycje.Single().KodOdpadu));
+                        Assert.Equal(1, Field<GridView>(okno, "WidokListy").RowCount);
+                    }
+                });
             });
         }
     }

@@ -224,8 +224,18 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>A new document copied from the focused one with its lines, dated today and not yet on stock, in its window.</summary>
         private void Przycisk_Dodaj_Kopia_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is xWZSprzet wzor)) return;
+            Edytuj(sesja =>
+            {
+                xWZSprzet kopia = Program.ZrobKopie(sesja.GetObjectByKey<xWZSprzet>(wzor.Id), true);
+                kopia.DataWystawienia = DateTime.Today;
+                kopia.Zaksiegowano = false;
+                kopia.Nowy = true;
+                return kopia;
+            });
         }
 
         protected override void Dispose(bool disposing)

@@ -197,10 +197,12 @@ namespace Allemex.Odpady
 
         private void MenuDrukuj_DrukujListe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Opcje.Drukuj(WidokListy, this.Text, @"ALLEMEX\StalyLogo.gif");
         }
 
         private void MenuDrukuj_PodgladListy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Opcje.Podglad(WidokListy, this.Text, @"ALLEMEX\StalyLogo.gif");
         }
         #endregion
 

@@ -80,6 +80,7 @@ namespace Allemex.Odpady
                 xModel.CenaNetto = Convert.ToDecimal(WartoscNetto.EditValue) / Convert.ToDecimal(Masa.EditValue);
 
             xModel.NazwaSprzetu = NazwaSprzetu.Text.ToString();
+            xModel.KodOdpadu = KodOdpaduSprawdz;
             xModel.RodzajOdpadu = RodzajOdpadu.Text.ToString();
             xModel.Masa = Convert.ToDecimal(Masa.Value);
             xModel.Wydano = Convert.ToDecimal(Wydano.Value);
@@ -126,14 +127,24 @@ namespace Allemex.Odpady
             WykryjKEO();
         }
 
+        /// <summary>The equipment definitions' list as a picker: the chosen equipment gives the line its name, waste code and kind.</summary>
         private void WybierzNazweSprzetu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            
+            using (var okno = new Sprzet_Lista())
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK || okno.xModel == null) return;
+                NazwaSprzetu.Text = okno.xModel.Nazwa;
+                if (!string.IsNullOrEmpty(okno.xModel.KodOdpadu)) KodOdpadu.Text = okno.xModel.KodOdpadu;
+                RodzajOdpadu.Text = okno.xModel.RodzajOdpadu;
+            }
         }
 
+        /// <summary>The waste catalogue as a picker, as the KPO window's: the chosen code goes to the line.</summary>
         private void WybierzKodOdpadu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            
+            using (var okno = new xKodOdpadu_Szukaj { Sesja = xModel.Session, Klasyfikacja = -1 })
+                if (okno.ShowDialog(this) == DialogResult.Yes && okno.KodOdpadu != null)
+                    KodOdpadu.Text = okno.KodOdpadu;
         }
 
         private void KodOdpaduSzukaj_EditValueChanged(object sender, EventArgs e)

@@ -544,8 +544,19 @@ namespace Allemex.Odpady
         /// Argumenty zdarzenia
         /// </para>
         /// </param>
+        /// <summary>Asks the comment (the focused document's to start with) and gives it to every selected document.</summary>
         private void MenuSpecjalne_ModyfikujKomentarz_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is xPMMOdpady wybrany)) return;
+            string komentarz = DevExpress.XtraEditors.XtraInputBox.Show("Komentarz:", "Modyfikuj komentarz", wybrany.Komentarz ?? "");
+            if (komentarz == null) return;
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is xPMMOdpady dokument)
+                {
+                    dokument.Komentarz = komentarz;
+                    dokument.Save();
+                }
+            SesjaGlowna.CommitChanges();
         }
 
         /// <summary>
