@@ -431,12 +431,12 @@ namespace Allemex.Odpady
             this.ListaWZSprzet_KolumnaMagazyn.Visible = true;
             this.WidokListy.Columns.Add(this.ListaWZSprzet_KolumnaMagazyn);
             this.ListaWZSprzet_KolumnaIlosc.Name = "ListaWZSprzet_KolumnaIlosc";
-            this.ListaWZSprzet_KolumnaIlosc.FieldName = "Ilosc";
+            this.ListaWZSprzet_KolumnaIlosc.FieldName = "IloscTowaru";
             this.ListaWZSprzet_KolumnaIlosc.Caption = "Ilość";
             this.ListaWZSprzet_KolumnaIlosc.Visible = true;
             this.WidokListy.Columns.Add(this.ListaWZSprzet_KolumnaIlosc);
             this.ListaWZSprzet_KolumnaWartosc.Name = "ListaWZSprzet_KolumnaWartosc";
-            this.ListaWZSprzet_KolumnaWartosc.FieldName = "Wartosc";
+            this.ListaWZSprzet_KolumnaWartosc.FieldName = "WartoscNetto";
             this.ListaWZSprzet_KolumnaWartosc.Caption = "Wartość";
             this.ListaWZSprzet_KolumnaWartosc.Visible = true;
             this.WidokListy.Columns.Add(this.ListaWZSprzet_KolumnaWartosc);

@@ -557,6 +557,7 @@ namespace Allemex.Odpady
                     dokument.Save();
                 }
             SesjaGlowna.CommitChanges();
+            WidokListy.RefreshData();
         }
 
         /// <summary>
