@@ -85,30 +85,41 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { (120m, 5m), (80m, 5m) }, karty.Select(k => (k.MasaOdpadow, k.MasaSprzetu)).ToArray());
             });
         }
-            [Fact]
-        public void AnnexSevenPreviewsItsFormInPolishWithGermanAndInEnglishWithTheNumberTyped()
+
+        [Fact]
+        public void AnnexSevenTakesItsRecordCardAndPreviewsItsFormInPolishWithGermanAndInEnglish()
         {
             var podglady = new List<string>();
-            NaSesji(sesja => OnSta(() => EwidencjaOdpadowTests.BezOknaGlownego(() =>
+            NaSesji(sesja =>
             {
-                using (var lista = new Zalacznik7_Lista())
+                new xKEO(sesja) { Numer = "KEO/7" }.Save();
+                OnSta(() => EwidencjaOdpadowTests.BezOknaGlownego(() =>
                 {
-                    lista.Show();
-                    Application.DoEvents();
-                    foreach (var (numer, podglad) in new[] { ("Z7/1", "MenuDrukuj_Podglad_PLDE"), ("Z7/2", "MenuDrukuj_Podglad_EN") })
+                    using (var lista = new Zalacznik7_Lista())
                     {
-                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
-                        var okno = Application.OpenForms.OfType<Zalacznik7_Okno>().Last();
-                        Field<TextEdit>(okno, "Numer").Text = numer;
-                        Field<TextEdit>(okno, "KodOdpadu_Krajowy").Text = "17 04 05";
-                        Field<DevExpress.XtraBars.BarButtonItem>(okno, podglad).PerformClick();
-                        var formularz = Application.OpenForms.Cast<Form>().Last();
-                        podglady.Add(All(formularz).OfType<TextBox>().First().Text);
-                        formularz.Close();
-                        okno.Close();
+                        lista.Show();
+                        Application.DoEvents();
+                        foreach (var (numer, podglad) in new[] { ("Z7/1", "MenuDrukuj_Podglad_PLDE"), ("Z7/2", "MenuDrukuj_Podglad_EN") })
+                        {
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                            var okno = Application.OpenForms.OfType<Zalacznik7_Okno>().Last();
+                            Field<TextEdit>(okno, "Numer").Text = numer;
+                            Field<TextEdit>(okno, "KodOdpadu_Krajowy").Text = "17 04 05";
+                            if (numer == "Z7/1")
+                                PpoOknoTests.ZDialogiem<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>(f => { Field<ListBox>(f, "Lista").SelectedIndex = 0; f.DialogResult = DialogResult.OK; },
+                                    () => Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuKartaEwidencji_KEO").PerformClick());
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, podglad).PerformClick();
+                            var formularz = Application.OpenForms.Cast<Form>().Last();
+                            podglady.Add(All(formularz).OfType<TextBox>().First().Text);
+                            formularz.Close();
+                            KontenerOknoTests.Obsluz(okno, "PrzyciskZapisz_Click");
+                        }
                     }
-                }
-            })));
+                }));
+                var zapisane = new XPCollection<Zalacznik7>(new Session(sesja.DataLayer)).OrderBy(z => z.Numer).ToList();
+                Assert.Equal(new[] { "KEO/7", null }, zapisane.Select(z => z.KartaEwidencji).ToArray());
+                Assert.Equal("KEO/7", zapisane[0].KEO.Numer);
+            });
             Assert.Contains("ANHANG VII", podglady[0]);
             Assert.Contains("nr Z7/1", podglady[0]);
             Assert.Contains("kod krajowy / nationaler Code 17 04 05", podglady[0]);

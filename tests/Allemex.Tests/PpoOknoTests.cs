@@ -101,7 +101,7 @@ namespace Allemex.Tests
         }
 
         /// <summary>While the action runs, each dialog of type T that opens is handled by obsluz.</summary>
-        static void ZDialogiem<T>(Action<T> obsluz, Action akcja) where T : Form
+        internal static void ZDialogiem<T>(Action<T> obsluz, Action akcja) where T : Form
         {
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) => { foreach (T f in Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList()) obsluz(f); };

@@ -325,7 +325,7 @@ namespace Allemex.Odpady
         /// </summary>
         [NonPersistent]
         [Delayed]
-        public string KartaEwidencji { get; }
+        public string KartaEwidencji => KEO?.Numer ?? KEZSEiE?.Numer ?? KEOP?.Numer ?? KEOK?.Numer;
 
         [DisplayName("Zużyty sprzęt")]
         public bool ZuzytySprzet { get => fZuzytySprzet; set => SetPropertyValue(nameof(ZuzytySprzet), ref fZuzytySprzet, value); }

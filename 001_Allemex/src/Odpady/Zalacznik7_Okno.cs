@@ -429,7 +429,25 @@ namespace Allemex.Odpady
             foreach (var (kontrahent, info) in new[] { (dokument.Organizator, Organizator_Info), (dokument.Odbiorca, Odbiorca_Info), (dokument.Wytworca, Wytworca_Info), (dokument.InstalacjaOdzysku, Instalacja_Info),
                 (dokument.Przewoznik_1, Przewoznik_1_Info), (dokument.Przewoznik_2, Przewoznik_2_Info), (dokument.Przewoznik_3, Przewoznik_3_Info) })
                 info.Text = kontrahent == null ? "" : kontrahent.Nazwa + "\r\n" + kontrahent.SiedzibaFirmy;
-            KartaEwidencji.Text = dokument.KEO?.Numer;
+            KartaEwidencji.Text = dokument.KartaEwidencji;
+        }
+
+        /// <summary>
+        /// A record card of its kind picked in its list (as the KPO card picks its KEO): the annex is
+        /// kept on it alone (Ustaw, after the four links are cleared) and shows its number.
+        /// </summary>
+        private void WybierzKarte<T>(Action<T> Ustaw) where T : XPBaseObject
+        {
+            T Karta = null;
+            Obsluga.WyborSlownika(typeof(T), null, ref Karta, null, null, "Numer");
+            if (Karta == null) return;
+            dokument.KEO = null;
+            dokument.KEZSEiE = null;
+            dokument.KEOP = null;
+            dokument.KEOK = null;
+            Karta = sesja.GetObjectByKey<T>(Karta.Session.GetKeyValue(Karta));
+            Ustaw(Karta);
+            KartaEwidencji.Text = dokument.KartaEwidencji;
         }
 
         /// <summary>A contractor picked in the contractors' list for a party of the record (Ustaw), shown in its box (Info).</summary>
@@ -660,9 +678,11 @@ namespace Allemex.Odpady
         }
         private void MenuKartaEwidencji_KEO_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WybierzKarte<xKEO>(k => dokument.KEO = k);
         }
         private void MenuKartaEwidencji_KEZSEiE_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WybierzKarte<KEZSEiE>(k => dokument.KEZSEiE = k);
         }
         private void Odbiorca_Szukaj_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
@@ -812,6 +832,7 @@ namespace Allemex.Odpady
         }
         private void MenuKartaEwidencji_KEOP_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WybierzKarte<Allemex.DemontazPojazdow.KEOP>(k => dokument.KEOP = k);
         }
         private void Przycisk_PrzyjmijNaEwidencje_Click(object sender, EventArgs e)
         {
@@ -836,6 +857,7 @@ namespace Allemex.Odpady
         }
         private void MenuKartaEwidencji_KEOK_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WybierzKarte<Model.KEOK>(k => dokument.KEOK = k);
         }
         /// <summary>
         /// Disposing components also disposes everything created with it: the BarManager and both
