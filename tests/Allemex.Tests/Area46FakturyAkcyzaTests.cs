@@ -198,5 +198,42 @@ namespace Allemex.Tests
                 Assert.Equal(("FV/1", -100m, -23m, 123m), (korekta.NumerDokumentuZrodlowego, korekta.RazemNetto_Korekta, korekta.RazemVAT_Korekta, korekta.PoKorekcie_WartoscBrutto));
             });
         }
+
+        [Fact]
+        public void DeliveryDocumentTakesALineThatTheExciseStatementsOfItsMonthShow()
+        {
+            NaSesji(sesja =>
+            {
+                new DokumentDostawy(new Session(sesja.DataLayer)) { Numer = "DD/1", DataWystawienia = DateTime.Today, Odbior_Miasto = "Nysa" }.Save();
+                ReachdodTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
+                {
+                    using (Gdy<DokumentDostawy_Edytuj>(okno =>
+                    {
+                        using (Gdy<DokumentDostawy_Pozycja_Okno>(pozycja =>
+                        {
+                            Field<DevExpress.XtraEditors.TextEdit>(pozycja, "NazwaWyrobu").Text = "Wegiel kamienny";
+                            Field<DevExpress.XtraEditors.TextEdit>(pozycja, "Kod_CN").Text = "2701";
+                            Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "Ilosc").EditValue = 12m;
+                            Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "WartoscZAkcyza").EditValue = 5000m;
+                            Field<DevExpress.XtraEditors.SimpleButton>(pozycja, "PrzyciskZapisz").PerformClick();
+                        }))
+                            Obsluz(okno, "Link_DodajPozycje_OpenLink");
+                        Obsluz(okno, "Przycisk_OK_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
+                });
+                ReachdodTests.ZMenu<Akcyza_Zestawienie_Okno>("MenuAkcyza_DeklaracjaAKCWW_ItemClick", okno =>
+                {
+                    Obsluz(okno, "PrzyciskOdswiez_Click");
+                    var towar = okno.Deklaracja.Pozycje.Single();
+                    Assert.Equal(("2701", 12m, 5000m), (towar.KodCN, towar.Masa, towar.Wartosc));
+                });
+                ReachdodTests.ZMenu<Akcyza_Zestawienie_Okno>("MenuAkcyza_RaportMiesieczny_Zwolnionych_ItemClick", okno =>
+                {
+                    Obsluz(okno, "PrzyciskOdswiez_Click");
+                    Assert.Equal(0, Field<GridView>(okno, "WidokListy").RowCount);
+                });
+            });
+        }
     }
 }

@@ -103,6 +103,18 @@ namespace Allemex.Akcyza
             }
 
             //Zapisanie zmian i zamknięcie okna
+            // The editors go into the line, as Load read them out of it.
+            model.NazwaWyrobu = NazwaWyrobu.Text;
+            model.KodCN = Kod_CN.Text;
+            model.Jednostka = cmb_Jednostka.Text;
+            model.Ilosc = Ilosc.Value;
+            model.Cena = Cena.Value;
+            model.WartoscBezAkcyzy = WartoscBezAkcyzy.Value;
+            model.WartoscZAkcyza = WartoscZAkcyza.Value;
+            model.WartoscOpalowa = WartoscOpalowa.Value;
+            model.GospodarstwoDomowe = GospodarstwoDomowe.Checked;
+            model.Zwolnienie = Zwolnienie.Checked;
+            model.Adnotacja = Adnotacja.RtfText;
             model.Save();
             this.DialogResult = DialogResult.OK;
             this.Close();

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
@@ -133,9 +134,16 @@ namespace Allemex.Akcyza
 						       VALUES('MMS', 'Dokumenty magazynowe', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 0, 1, 0, 1, 1, 1, 0, 1, '', 1, 1, 1)");
             }
         }
+        /// <summary>The stored settings (the first), made and saved with the default series when there are none.</summary>
         public static DokumentDostawy_Ustawienia PobierzDomyslna(Session sesja)
         {
-            return null;
+            DokumentDostawy_Ustawienia Ustawienia = new XPCollection<DokumentDostawy_Ustawienia>(sesja).FirstOrDefault();
+            if (Ustawienia == null)
+            {
+                Ustawienia = new DokumentDostawy_Ustawienia(sesja) { Nazwa = "Dokumenty dostawy", Seria = "DD", KolejnyNumer = 1, TypNumeracji = Allemex.Dodatki.TypNumeracji.Roczna };
+                Ustawienia.Save();
+            }
+            return Ustawienia;
         }
 
         public static void GenerujNumer(DokumentDostawy xDokument)

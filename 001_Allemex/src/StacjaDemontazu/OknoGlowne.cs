@@ -1184,18 +1184,23 @@ namespace StacjaDemontazu
         //--
         private void MenuAkcyza_RaportMiesieczny_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Akcyza.Akcyza_Zestawienie_Okno(Allemex.Akcyza.Akcyza_Zestawienie_Okno.Rodzaj.RaportMiesieczny));
         }
         //--
         private void MenuAkcyza_RaportMiesieczny_Zwolnionych_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Akcyza.Akcyza_Zestawienie_Okno(Allemex.Akcyza.Akcyza_Zestawienie_Okno.Rodzaj.RaportZwolnionych));
         }
         //--
         private void MenuAkcyza_DeklaracjaAKCWW_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Akcyza.Akcyza_Zestawienie_Okno(Allemex.Akcyza.Akcyza_Zestawienie_Okno.Rodzaj.DeklaracjaAKCWW));
         }
         //--
         private void MenuAkcyza_Ustawienia_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (var okno = new Allemex.Akcyza.DokumentDostawy_Ustawienia_Okno())
+                okno.ShowDialog(this);
         }
 
         //--
@@ -1311,6 +1316,7 @@ namespace StacjaDemontazu
         //--
         private void MenuAkcyza_ZestawienieDokumentow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Akcyza.Akcyza_Zestawienie_Okno(Allemex.Akcyza.Akcyza_Zestawienie_Okno.Rodzaj.ZestawienieDokumentow));
         }
         //--
         private void MenuAkcyza_KEWW_Lista_ItemClick(object sender, ItemClickEventArgs e)
