@@ -235,5 +235,64 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void TransfersJpkAndPurchaseInvoicesAreEnteredAndWritten()
+        {
+            NaSesji(sesja =>
+            {
+                new xKontrahent(new Session(sesja.DataLayer)) { Nazwa = "Firma Alfa" }.Save();
+                ReachdodTests.ZMenu<ListaPrzelewowBankowych_Okno>("GrupaKasaBank_Przelewy_LinkClicked", lista =>
+                {
+                    using (Gdy<PrzelewBankowy_Okno>(okno =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Tytulem").Text = "Zaplata FV/1";
+                        Field<DevExpress.XtraEditors.CalcEdit>(okno, "Kwota").EditValue = 246m;
+                        Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "Kontrahent").SelectedIndex = 0;
+                        Obsluz(okno, "Przycisk_OK_Click");
+                    }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                    Assert.Equal(1, Field<GridView>(lista, "WidokListy").RowCount);
+                });
+                var przelew = new XPCollection<PrzelewBankowy>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(("Zaplata FV/1", 246m, "Firma Alfa"), (przelew.Tytulem, przelew.Kwota, przelew.Kontrahent.Nazwa));
+
+                ReachdodTests.ZMenu<FakturaVATZakup_Lista>("MenuFaktury_FakturaVATZakup_Lista_ItemClick", lista =>
+                {
+                    string brak = null;
+                    using (Gdy<FakturaVATZakup_Okno>(okno =>
+                    {
+                        brak = Komunikat(() => Obsluz(okno, "PrzyciskZapisz_Click"));
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "NumerFVAT").Text = "ZK 7/2026";
+                        Obsluz(okno, "PrzyciskDodajPozycje_Click");
+                        var pozycje = Field<GridView>(okno, "PozycjeWidokListy");
+                        pozycje.SetRowCellValue(0, pozycje.Columns["NazwaTowaru"], "Olej");
+                        pozycje.SetRowCellValue(0, pozycje.Columns["CenaNetto"], 50m);
+                        Obsluz(okno, "PrzyciskZapisz_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    Assert.Equal("Dokument nie ma pozycji.", brak);
+                    Assert.Equal(1, Field<GridView>(lista, "WidokListy").RowCount);
+                });
+                var zakup = new XPCollection<FakturaVATZakup>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(("ZK 7/2026", 61.5m), (zakup.NumerFVAT, zakup.WartoscBrutto));
+                Assert.False(string.IsNullOrEmpty(zakup.Numer));
+
+                var inna = new Session(sesja.DataLayer);
+                new FakturaVAT(inna) { Numer = "FV/5", DataWystawienia = new DateTime(2026, 3, 10), DataSprzedazy = new DateTime(2026, 3, 10), RazemNetto = 100, RazemVAT = 23, RazemBrutto = 123 }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Allemex.Dodatki.JPK.JPK_Okno())
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraEditors.DateEdit>(okno, "Miesiac").DateTime = new DateTime(2026, 3, 1);
+                        Obsluz(okno, "PrzyciskGeneruj_Click");
+                        var xml = System.IO.File.ReadAllText(okno.Plik);
+                        Assert.Contains("<P_2A>FV/5</P_2A>", xml);
+                        Assert.Contains("<LiczbaFaktur>1</LiczbaFaktur>", xml);
+                    }
+                });
+            });
+        }
     }
 }

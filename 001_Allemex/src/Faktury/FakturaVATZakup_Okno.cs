@@ -496,8 +496,24 @@ namespace Allemex.Faktury
         /// </summary>
         private List<PrzelewBankowy> Przelewy { get; set; }
 
+        /// <summary>The invoice in the editors; its lines in the grid, edited in place.</summary>
         private void FakturaVATZakup_Okno_Load(object sender, EventArgs e)
         {
+            Numer.Text = xModel.Numer;
+            NumerFVAT.Text = xModel.NumerFVAT;
+            DataWystawienia.DateTime = xModel.DataWystawienia;
+            DataZakupu.DateTime = xModel.DataZakupu;
+            DataWplywu.DateTime = xModel.DataWplywu;
+            TerminPlatnosci.DateTime = xModel.TerminPlatnosci;
+            cmbKontrahent.Properties.DataSource = new XPCollection<Allemex.Kontrahenci.xKontrahent>(Sesja);
+            cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            cmbKontrahent.EditValue = xModel.Kontrahent;
+            cmbWaluta.Text = xModel.Waluta;
+            NazwaBanku.Text = xModel.NazwaBanku;
+            NumerKonta.Text = xModel.NumerRachunku;
+            Komentarz.Text = xModel.Komentarz;
+            PozycjeLista.DataSource = xModel.Pozycje;
+            RazemBrutto.Value = xModel.WartoscBrutto;
         }
 
         private void cmb_FormaPlatnosci_SelectedIndexChanged(object sender, EventArgs e)
@@ -506,40 +522,111 @@ namespace Allemex.Faktury
 
         private void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            var xKontrahent = Allemex.Odpady.SI.WybierzKontrahenta();
+            if (xKontrahent != null)
+                cmbKontrahent.EditValue = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(xKontrahent.Session.GetKeyValue(xKontrahent));
         }
 
+        /// <summary>The seller's bank account, picked in the bank accounts' list.</summary>
         private void Link_WybierzKonto_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            using (KontoBankoweListaOkno Okno = new KontoBankoweListaOkno())
+                if (Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK && Okno.xModel != null)
+                {
+                    NazwaBanku.Text = Okno.xModel.NazwaBanku;
+                    NumerKonta.Text = Okno.xModel.NumerRachunku;
+                }
         }
 
+        /// <summary>
+        /// The editors go into the invoice; an invoice without lines stays open with a message.
+        /// It is stored with its totals, and numbered (FakturaVATZakup.GenerujNumer) when no
+        /// number was typed.
+        /// </summary>
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
+            PozycjeWidokListy.CloseEditor();
+            if (xModel.Pozycje.Count == 0)
+            {
+                XtraMessageBox.Show("Dokument nie ma pozycji.", Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                return;
+            }
+            xModel.Numer = Numer.Text;
+            xModel.NumerFVAT = NumerFVAT.Text;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.DataZakupu = DataZakupu.DateTime;
+            xModel.DataWplywu = DataWplywu.DateTime;
+            xModel.TerminPlatnosci = TerminPlatnosci.DateTime;
+            xModel.Kontrahent = cmbKontrahent.EditValue as Allemex.Kontrahenci.xKontrahent;
+            xModel.Waluta = cmbWaluta.Text;
+            xModel.NazwaBanku = NazwaBanku.Text;
+            xModel.NumerRachunku = NumerKonta.Text;
+            xModel.Komentarz = Komentarz.Text;
+            Przelicz();
+            if (string.IsNullOrEmpty(xModel.Numer))
+            {
+                Sesja.CommitChanges();
+                xModel.GenerujNumer();
+            }
+            Sesja.CommitChanges();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+            Close();
         }
 
         private void PrzyciskDodajPozycje_Click(object sender, EventArgs e)
         {
+            xModel.Pozycje.Add(new FakturaVATZakup_Pozycja(Sesja) { Ilosc = 1, StawkaVAT = 23, NazwaStawkiVAT = "23", Jednostka = "szt.", DataWystawienia = DataWystawienia.DateTime });
+            PozycjeWidokListy.RefreshData();
+            PozycjeWidokListy.FocusedRowHandle = PozycjeWidokListy.RowCount - 1;
         }
 
+        /// <summary>The focused line is edited in its grid cells.</summary>
         private void PrzyciskModyfikujPozycje_Click(object sender, EventArgs e)
         {
+            if (PozycjeWidokListy.FocusedRowHandle >= 0)
+            {
+                PozycjeLista.Focus();
+                PozycjeWidokListy.ShowEditor();
+            }
         }
 
         private void PrzyciskUsunPozycje_Click(object sender, EventArgs e)
         {
-
+            if (PozycjeWidokListy.GetFocusedRow() is FakturaVATZakup_Pozycja Pozycja)
+            {
+                xModel.Pozycje.Remove(Pozycja);
+                Pozycja.Delete();
+                PozycjeWidokListy.RefreshData();
+                Przelicz();
+            }
         }
 
         /// <summary>
         /// Public so that other windows, such as an item-line editor, can ask this form to
-        /// recalculate.
+        /// recalculate. Each line's net (price x quantity), VAT and gross, rounded to grosze, then
+        /// the invoice's totals (FakturaVATZakup.Przelicz).
         /// </summary>
         public void Przelicz()
         {
+            foreach (FakturaVATZakup_Pozycja Pozycja in xModel.Pozycje)
+            {
+                Pozycja.WartoscNetto = Math.Round(Pozycja.CenaNetto * Pozycja.Ilosc, 2, MidpointRounding.AwayFromZero);
+                Pozycja.WartoscVAT = Math.Round(Pozycja.WartoscNetto * Pozycja.StawkaVAT / 100m, 2, MidpointRounding.AwayFromZero);
+                Pozycja.WartoscBrutto = Pozycja.WartoscNetto + Pozycja.WartoscVAT;
+            }
+            xModel.Przelicz();
+            RazemBrutto.Value = xModel.WartoscBrutto;
+            PozycjeWidokListy.RefreshData();
         }
 
         private void PozycjeWidokListy_DoubleClick(object sender, EventArgs e)
         {
+            PrzyciskModyfikujPozycje_Click(sender, e);
+        }
+
+        private void PozycjeWidokListy_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            Przelicz();
         }
 
         private void PrzyciskRozliczKasa_Click(object sender, EventArgs e)
@@ -630,6 +717,28 @@ namespace Allemex.Faktury
             this.PozycjeLista = new GridControl();
             this.PozycjeWidokListy = new GridView();
             this.PozycjeLista.MainView = this.PozycjeWidokListy;
+            this.PozycjeLista.ViewCollection.Add(this.PozycjeWidokListy);
+            this.PozycjeWidokListy.GridControl = this.PozycjeLista;
+            this.NazwaTowaru = new GridColumn { FieldName = "NazwaTowaru", Caption = "Nazwa", Visible = true, VisibleIndex = 0 };
+            this.Ilosc = new GridColumn { FieldName = "Ilosc", Caption = "Ilość", Visible = true, VisibleIndex = 1 };
+            this.Jednostka = new GridColumn { FieldName = "Jednostka", Caption = "J.m.", Visible = true, VisibleIndex = 2 };
+            this.CenaNetto = new GridColumn { FieldName = "CenaNetto", Caption = "Cena netto", Visible = true, VisibleIndex = 3 };
+            this.PKWIU = new GridColumn { FieldName = "StawkaVAT", Caption = "VAT %", Visible = true, VisibleIndex = 4 };
+            this.WartoscNetto = new GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true, VisibleIndex = 5 };
+            this.WartoscVAT = new GridColumn { FieldName = "WartoscVAT", Caption = "Wartość VAT", Visible = true, VisibleIndex = 6 };
+            this.WartoscBrutto = new GridColumn { FieldName = "WartoscBrutto", Caption = "Wartość brutto", Visible = true, VisibleIndex = 7 };
+            this.PozycjeWidokListy.Columns.AddRange(new[] { this.NazwaTowaru, this.Ilosc, this.Jednostka, this.CenaNetto, this.PKWIU, this.WartoscNetto, this.WartoscVAT, this.WartoscBrutto });
+            this.PozycjeWidokListy.CellValueChanged += this.PozycjeWidokListy_CellValueChanged;
+            this.Numer = new TextEdit();
+            this.NumerFVAT = new TextEdit();
+            this.DataWystawienia = new DateEdit();
+            this.DataWplywu = new DateEdit();
+            this.TerminPlatnosci = new DateEdit();
+            this.NazwaBanku = new TextEdit();
+            this.NumerKonta = new TextEdit();
+            this.Komentarz = new TextEdit();
+            this.RazemBrutto = new CalcEdit();
+            this.RazemBrutto.Properties.ReadOnly = true;
             this.PrzyciskDodajPozycje = new SimpleButton { Text = "Dodaj" };
             this.PrzyciskModyfikujPozycje = new SimpleButton { Text = "Modyfikuj" };
             this.PrzyciskUsunPozycje = new SimpleButton { Text = "Usuń" };
@@ -644,11 +753,20 @@ namespace Allemex.Faktury
             this.JPK_Procedury_Usun = new SimpleButton { Text = "Usuń procedury JPK" };
             this.PrzyciskZapisz = new SimpleButton { Text = "Zapisz" };
             this.PrzyciskAnuluj = new SimpleButton { Text = "Anuluj", DialogResult = System.Windows.Forms.DialogResult.Cancel };
+            this.layoutControl1.AddItem("Numer", this.Numer);
+            this.layoutControl1.AddItem("Numer faktury", this.NumerFVAT);
+            this.layoutControl1.AddItem("Data wystawienia", this.DataWystawienia);
+            this.layoutControl1.AddItem("Data wpływu", this.DataWplywu);
+            this.layoutControl1.AddItem("Termin płatności", this.TerminPlatnosci);
             this.layoutControl1.AddItem("Data zakupu", this.DataZakupu);
             this.layoutControl1.AddItem("Kontrahent", this.cmbKontrahent);
             this.layoutControl1.AddItem("Forma płatności", this.cmb_FormaPlatnosci);
             this.layoutControl1.AddItem("Waluta", this.cmbWaluta);
+            this.layoutControl1.AddItem("Nazwa banku", this.NazwaBanku);
+            this.layoutControl1.AddItem("Numer konta", this.NumerKonta);
+            this.layoutControl1.AddItem("Komentarz", this.Komentarz);
             this.layoutControl1.AddItem("Pozycje", this.PozycjeLista);
+            this.layoutControl1.AddItem("Razem brutto", this.RazemBrutto);
             foreach (System.Windows.Forms.Control kontrolka in new System.Windows.Forms.Control[] { this.Link_WybierzKontrahenta, this.Link_WybierzKonto, this.Grupa_Wybierz, this.Waluta_Kurs_Pobierz,
                 this.PrzyciskDodajPozycje, this.PrzyciskModyfikujPozycje, this.PrzyciskUsunPozycje, this.PrzyciskRozliczKasa, this.PrzyciskModyfikujWplateKasa, this.PrzyciskUsunWplateKasa,
                 this.Przycisk_Kasa_WskazWplate, this.PrzyciskRozliczBank, this.PrzyciskUsunWplateBank, this.BialaKsiega_Sprawdz, this.JPK_Procedury_Wybierz, this.JPK_Procedury_Usun, this.PrzyciskZapisz, this.PrzyciskAnuluj })

@@ -66,8 +66,13 @@ namespace Allemex.Faktury
             Lista.RefreshDataSource();
         }
 
+        /// <summary>The list as the grid prints it: its preview, or straight to the printer.</summary>
         public void Drukuj(bool podglad)
         {
+            if (podglad)
+                WidokListy.ShowPrintPreview();
+            else
+                WidokListy.Print();
         }
 
         private void PrzyciskPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -182,10 +187,25 @@ namespace Allemex.Faktury
 
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Edytuj(Sesja => new PrzelewBankowy(Sesja) { DataWyciagu = DateTime.Today, Waluta = "PLN" });
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is PrzelewBankowy Przelew)
+                Edytuj(Sesja => Sesja.GetObjectByKey<PrzelewBankowy>(Przelew.Id));
+        }
+
+        /// <summary>The transfer's window on the transfer made in a unit of work of its own; the list reads the stored ones again after OK.</summary>
+        private void Edytuj(Func<DevExpress.Xpo.UnitOfWork, PrzelewBankowy> Przelew)
+        {
+            var Sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+            using (PrzelewBankowy_Okno Okno = new PrzelewBankowy_Okno { Sesja = Sesja, xModel = Przelew(Sesja) })
+                if (Okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    Dane.Session.DropIdentityMap();
+                    Dane.Reload();
+                }
         }
 
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

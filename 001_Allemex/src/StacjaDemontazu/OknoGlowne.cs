@@ -1258,6 +1258,7 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_FakturaVATZakup_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Faktury.FakturaVATZakup_Lista());
         }
 
         //--
@@ -1481,6 +1482,7 @@ namespace StacjaDemontazu
         //--
         private void Link_JPK_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.JPK.JPK_Okno());
         }
         //--
         private void MenuCRM_Zamowienia_ItemClick(object sender, ItemClickEventArgs e)
