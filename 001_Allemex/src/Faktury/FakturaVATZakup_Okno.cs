@@ -616,7 +616,6 @@ namespace Allemex.Faktury
             }
             xModel.Przelicz();
             RazemBrutto.Value = xModel.WartoscBrutto;
-            PozycjeWidokListy.RefreshData();
         }
 
         private void PozycjeWidokListy_DoubleClick(object sender, EventArgs e)
@@ -627,6 +626,7 @@ namespace Allemex.Faktury
         private void PozycjeWidokListy_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             Przelicz();
+            PozycjeWidokListy.RefreshRow(e.RowHandle);
         }
 
         private void PrzyciskRozliczKasa_Click(object sender, EventArgs e)
