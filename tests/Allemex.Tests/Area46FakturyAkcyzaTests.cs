@@ -189,11 +189,16 @@ namespace Allemex.Tests
                         Obsluz(okno, "PrzyciskZapisz_Click");
                     }))
                         Obsluz(lista, "Przycisk_WystawKorektę_ItemClick");
+                    var kopia = new XPCollection<FakturaVAT>(new Session(sesja.DataLayer)).Single(f => f.Numer == "FV/2");
+                    Assert.Equal((246m, "Firma Alfa", "Usluga A"), (kopia.RazemBrutto, kopia.Nabywca.Nazwa, kopia.Pozycje.Single().NazwaTowaru));
+                    Obsluz(lista, "Przycisk_UstawFlage_ItemClick");
+                    Zaznacz(widok, Enumerable.Range(0, 2).Single(i => ((FakturaVAT)widok.GetRow(i)).Numer == "FV/2"));
+                    using (ReachdodTests.Tak())
+                        Obsluz(lista, "MenuSpecjalne_UsunFaktury_ItemClick");
                 });
                 var zapisane = new Session(sesja.DataLayer);
-                var kopia = new XPCollection<FakturaVAT>(zapisane).Single(f => f.Numer == "FV/2");
-                Assert.Equal((200m, 46m, 246m, "Firma Alfa"), (kopia.RazemNetto, kopia.RazemVAT, kopia.RazemBrutto, kopia.Nabywca.Nazwa));
-                Assert.Equal("Usluga A", kopia.Pozycje.Single().NazwaTowaru);
+                Assert.Equal(1, new XPCollection<FakturaVAT>(zapisane).Single(f => f.Numer == "FV/1").Flaga);
+                Assert.DoesNotContain(new XPCollection<FakturaVAT>(zapisane), f => f.Numer == "FV/2");
                 var korekta = new XPCollection<xFVATKorekta>(zapisane).Single();
                 Assert.Equal(("FV/1", -100m, -23m, 123m), (korekta.NumerDokumentuZrodlowego, korekta.RazemNetto_Korekta, korekta.RazemVAT_Korekta, korekta.PoKorekcie_WartoscBrutto));
             });

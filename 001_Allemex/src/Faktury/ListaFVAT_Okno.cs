@@ -328,8 +328,19 @@ namespace Allemex.Faktury
             WidokListy.RefreshData();
         }
 
+        /// <summary>Deletes every selected invoice after one question.</summary>
         private void MenuSpecjalne_UsunFaktury_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            var Faktury = WidokListy.GetSelectedRows().Select(i => WidokListy.GetRow(i)).OfType<FakturaVAT>().ToList();
+            if (Faktury.Count == 0) return;
+            if (XtraMessageBox.Show("Czy na pewno usunąć zaznaczone dokumenty (" + Faktury.Count + ")?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+            foreach (FakturaVAT faktura in Faktury)
+            {
+                faktura.Delete();
+                faktura.Session.CommitChanges();
+            }
+            PrzyciskOdswiez_ItemClick(sender, e);
+        }
 
         private void Lista_DoubleClick(object sender, EventArgs e)
         {
@@ -399,10 +410,14 @@ namespace Allemex.Faktury
         }
 
         private void MenuDrukuj_WybranaFVAT_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujWybrana(false, 0, false);
+        }
 
         private void MenuDrukuj_WybranaFVAT_Duplikat_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujWybrana(false, 0, true);
+        }
 
         private void WidokListy_CustomColumnSort(object sender, CustomColumnSortEventArgs e)
         { }
@@ -500,7 +515,9 @@ namespace Allemex.Faktury
         }
 
         private void MenuDrukuj_WybranaFVAT_PodgladDuplikatu_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujWybrana(true, 0, true);
+        }
 
         private void Przycisk_WystawKorektę_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -527,26 +544,39 @@ namespace Allemex.Faktury
         private void MenuSpecjalne_Eksport_OPTIMA_VATR_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>Flags the selected invoices (Flaga 1); Usuń flagę takes it off (0).</summary>
         private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            ZmienZaznaczone(faktura => faktura.Flaga = 1);
+        }
 
         private void Przycisk_UsunFlage_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            ZmienZaznaczone(faktura => faktura.Flaga = 0);
+        }
 
         private void MenuImportuj_FlySoft_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
         private void MenuDrukuj_Wybrana_ORYGINAL_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujWybrana(false, 1, false);
+        }
 
         private void MenuDrukuj_Wybrana_KOPIA_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujWybrana(false, 2, false);
+        }
 
         private void MenuDrukuj_WybranaPodglad_ORYGINAL_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujWybrana(true, 1, false);
+        }
 
         private void MenuDrukuj_WybranaPodglad_KOPIA_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujWybrana(true, 2, false);
+        }
 
         private void MenuImportuj_BazaDanych_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -559,8 +589,11 @@ namespace Allemex.Faktury
         private void MenuEksportuj_RewizorGT_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>Marks the selected invoices as booked.</summary>
         private void MenuSpecjalne_Zaksiegowane_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            ZmienZaznaczone(faktura => faktura.Zaksiegowano = true);
+        }
 
         private void MenuPowiazane_GenerujKPO_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -676,13 +709,26 @@ namespace Allemex.Faktury
         /// <summary>Sets or takes off the archive mark of the selected invoices, as the voucher list does with its vouchers.</summary>
         private void OznaczArchiwalne(bool Archiwalny)
         {
+            ZmienZaznaczone(faktura => faktura.Archiwalny = Archiwalny);
+        }
+
+        /// <summary>Changes each selected invoice and stores it.</summary>
+        private void ZmienZaznaczone(Action<FakturaVAT> Zmiana)
+        {
             foreach (FakturaVAT faktura in WidokListy.GetSelectedRows().Select(i => WidokListy.GetRow(i)).OfType<FakturaVAT>().ToList())
             {
-                faktura.Archiwalny = Archiwalny;
+                Zmiana(faktura);
                 faktura.Save();
                 faktura.Session.CommitChanges();
             }
             WidokListy.RefreshData();
+        }
+
+        /// <summary>Prints (or previews) the focused invoice as the given kind of copy (FakturaVAT.Drukuj).</summary>
+        private void DrukujWybrana(bool Podglad, int TypWydruku, bool Duplikat)
+        {
+            if (WidokListy.GetFocusedRow() is FakturaVAT faktura)
+                faktura.Drukuj(Podglad, TypWydruku, false, Duplikat, out WydrukFVAT _);
         }
 
         private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, ItemClickEventArgs e)

@@ -142,7 +142,9 @@ namespace Allemex.Odpady.Faktury
         // Metoda tworząca domyślne dane dla serii numeracji notatek księgowych dla bieżącego roku
         public static void UtworzDomyslne()
         {
-
+            Session Sesja = XpoDefault.Session;
+            if (new XPCollection<NotaKsiegowa_SeriaNumeracji>(Sesja).Count == 0)
+                new NotaKsiegowa_SeriaNumeracji(Sesja) { Nazwa = "Noty księgowe " + DateTime.Today.Year, Seria = "NK", KolejnyNumer = 1, TypNumeracji = TypNumeracji.Roczna, Modyfikacja = true }.Save();
         }
         #endregion
     }
