@@ -231,6 +231,39 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void NewOperatorIsStoredWithTheRightsItsTabShowsAndTestsItsMailSettings()
+        {
+            NaSesji(sesja =>
+            {
+                ZMenu<Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista>("MenuUstawienia_Operatorzy_ItemClick", lista =>
+                {
+                    bool tylkoOdczyt = false, ustawienia = false;
+                    string tekst = null;
+                    using (Gdy<Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno>(okno =>
+                    {
+                        const System.Reflection.BindingFlags Prywatne = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                        T Pole<T>(string Nazwa) => (T)typeof(Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno).GetField(Nazwa, Prywatne).GetValue(okno);
+                        void Klik(string Nazwa) => typeof(Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno).GetMethod(Nazwa, Prywatne).Invoke(okno, new object[] { null, null });
+                        Pole<DevExpress.XtraEditors.TextEdit>("Nazwa").EditValue = "ola";
+                        tylkoOdczyt = Pole<DevExpress.XtraEditors.CheckEdit>("Dostep_TylkoOdczyt").Checked;
+                        ustawienia = Pole<DevExpress.XtraEditors.CheckEdit>("Uprawnienia_BlokujUstawienia").Checked;
+                        Pole<DevExpress.XtraEditors.TextEdit>("Ustawienia_Email_SerwerSMTP").EditValue = "localhost";
+                        Pole<DevExpress.XtraEditors.SpinEdit>("Ustawienia_Email_Port").EditValue = 1m;
+                        Pole<DevExpress.XtraEditors.TextEdit>("Ustawienia_Email_AdresEmail").EditValue = "ola@test.pl";
+                        using (Odpowiadaj(f => { tekst = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f); f.DialogResult = DialogResult.OK; }))
+                            Klik("Przycisk_Email_Testuj_Click");
+                        Pole<DevExpress.XtraEditors.SimpleButton>("PrzyciskOK").PerformClick();
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    Assert.StartsWith("Nie mogę wysłać wiadomości testowej.", tekst);
+                    var ola = new XPCollection<Uzytkownik>(new Session(sesja.DataLayer)).Single(u => u.Nazwa == "ola");
+                    Assert.Equal(tylkoOdczyt, ola.Dostep_TylkoOdczyt);
+                    Assert.Equal(ustawienia, ola.Uprawnienia_BlokujUstawienia);
+                });
+            });
+        }
+
+        [Fact]
         public void MailAccountTestSaysWhyTheMessageWasNotSent()
         {
             OnSta(() =>

@@ -24,7 +24,12 @@ namespace Allemex.Dodatki
 
         private void PokazPelne()
         {
+            drzewo.ExpandAll();
         }
+
+        /// <summary>The session and receipts last shown, shown again when the number of decimal places changes.</summary>
+        private DevExpress.Xpo.Session PokazanaSesja;
+        private XPCollection<MagazynOdpady_Przyjecie> PokazaneDane;
 
         public int TypDokumentu = 0;
         public int IdDokumentu = 0;
@@ -51,6 +56,8 @@ namespace Allemex.Dodatki
 		/// </summary>
 		public void DodajDane(DevExpress.Xpo.Session Sesja, XPCollection<MagazynOdpady_Przyjecie> dane)
 		{
+			PokazanaSesja = Sesja;
+			PokazaneDane = dane;
 			List<PozycjaDrzewa> pozycje = new List<PozycjaDrzewa>();
 
 			PozycjaDrzewa pozycja;
@@ -160,6 +167,7 @@ namespace Allemex.Dodatki
 
         private void LiczbMiejsc_Zmien_Click(object sender, EventArgs e)
         {
+			if (PokazaneDane != null) DodajDane(PokazanaSesja, PokazaneDane);
 		}
 
         private void MenuWidok_PokazNieprawidlowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

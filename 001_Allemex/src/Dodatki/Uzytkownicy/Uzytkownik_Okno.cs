@@ -770,8 +770,12 @@ namespace Allemex.Dodatki.Uzytkownicy
         {
         }
 
+        /// <summary>Sends a test message with the operator's e-mail settings as entered (the address as login).</summary>
         private void Przycisk_Email_Testuj_Click(object sender, EventArgs e)
         {
+            string Adres = Ustawienia_Email_AdresEmail.Text;
+            Mail.GUI.KontoPocztowe_Okno.WyslijTest(Text, Ustawienia_Email_SerwerSMTP.Text, (int)Ustawienia_Email_Port.Value, false,
+                Adres, Ustawienia_Email_Haslo.Text, Adres, Ustawienia_Email_NazwaWyswietlana.Text);
         }
 
         /// <summary>

@@ -111,6 +111,7 @@ namespace Allemex.Dodatki.Uzytkownicy
                 ("E-mail", new[] {
                     new[] { P("Adres e-mail:", Ustawienia_Email_AdresEmail, nameof(Uzytkownik.Ustawienia_Email_AdresEmail)), P("Nazwa wyświetlana:", Ustawienia_Email_NazwaWyswietlana, nameof(Uzytkownik.Ustawienia_Email_NazwaWyswietlana)) },
                     new[] { P("Serwer SMTP:", Ustawienia_Email_SerwerSMTP, nameof(Uzytkownik.Ustawienia_Email_SerwerSMTP)), P("Port:", Ustawienia_Email_Port, nameof(Uzytkownik.Ustawienia_Email_Port)), P("Hasło:", Ustawienia_Email_Haslo, nameof(Uzytkownik.Ustawienia_Email_Haslo)) },
+                    new[] { P("", Przycisk_Email_Testuj) },
                     new[] { P("Podpis:", Ustawienia_Email_Podpis, nameof(Uzytkownik.Ustawienia_Email_Podpis)) } }),
                 ("Pieczątka i logo", new[] {
                     new[] { P("Pieczątka:", pctPieczatka, nameof(Uzytkownik.Pieczatka)), P("", pctPieczatka_Przegladaj) },
@@ -125,7 +126,7 @@ namespace Allemex.Dodatki.Uzytkownicy
             foreach (var (kontrolka, tekst) in new (Control, string)[] {
                 (PrzyciskOK, "OK"), (PrzyciskAnuluj, "Anuluj"), (pctPieczatka_Przegladaj, "Przeglądaj..."), (Link_Kasa_UsunPowiazanie, "Usuń powiązanie"),
                 (Link_Magazyn_UsunPowiazanie, "Usuń powiązanie"), (Uzytkownik_MagazynCzesci_Usun, "Usuń powiązanie"), (Link_Oddzial_UsunPowiazanie, "Usuń powiązanie"),
-                (Dokumenty_KEO_Seria_UsunPowiazanie, "Usuń powiązanie") })
+                (Dokumenty_KEO_Seria_UsunPowiazanie, "Usuń powiązanie"), (Przycisk_Email_Testuj, "Testuj") })
                 kontrolka.Text = tekst;
             Haslo.Properties.PasswordChar = Haslo_Potwierdzenie.Properties.PasswordChar = BDO_Haslo.Properties.PasswordChar = Ustawienia_Email_Haslo.Properties.PasswordChar = '*';
             nazwa1.Height = miejsce_prowadzenia.Height = Ustawienia_Email_Podpis.Height = 60;

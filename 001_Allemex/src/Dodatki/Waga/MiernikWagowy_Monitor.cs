@@ -65,9 +65,10 @@ namespace Allemex.Dodatki.Waga
             TopMost = ZawszeNaWierzchu.Checked;
         }
 
+        /// <summary>The shown reading is taken: the window closes with OK, Masa keeping the last reading.</summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-
+            DialogResult = DialogResult.OK;
         }
 
         private void MiernikWagowy_Monitor_KeyDown(object sender, KeyEventArgs e)

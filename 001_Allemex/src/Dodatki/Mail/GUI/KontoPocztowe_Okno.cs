@@ -86,22 +86,27 @@ namespace Allemex.Dodatki.Mail.GUI
 		/// <summary>Sends a test message from the account to its own address with the settings as entered, and says whether it went.</summary>
 		private void Przycisk_Test_Click(object sender, EventArgs e)
 		{
+			WyslijTest(Text, xModel.AdresSerwera, xModel.Port, xModel.RodzajSzyfrowania != Mail.ViewModel.RodzajSzyfrowania_ViewModel.None, xModel.Login, xModel.Haslo, xModel.AdresEmail, xModel.NazwaWyswietlana);
+		}
+
+		/// <summary>Sends a test message from Adres to itself through the SMTP server (with the login when one is given) and says whether it went.</summary>
+		internal static void WyslijTest(string Tytul, string Serwer, int Port, bool Ssl, string Login, string Haslo, string Adres, string Nazwa)
+		{
 			try
 			{
-				using (System.Net.Mail.MailMessage wiadomosc = new System.Net.Mail.MailMessage(new System.Net.Mail.MailAddress(xModel.AdresEmail, xModel.NazwaWyswietlana), new System.Net.Mail.MailAddress(xModel.AdresEmail)))
-				using (System.Net.Mail.SmtpClient serwer = new System.Net.Mail.SmtpClient(xModel.AdresSerwera, xModel.Port) { Timeout = 15000 })
+				using (System.Net.Mail.MailMessage wiadomosc = new System.Net.Mail.MailMessage(new System.Net.Mail.MailAddress(Adres, Nazwa), new System.Net.Mail.MailAddress(Adres)))
+				using (System.Net.Mail.SmtpClient serwer = new System.Net.Mail.SmtpClient(Serwer, Port) { Timeout = 15000, EnableSsl = Ssl })
 				{
-					wiadomosc.Subject = "Test konta " + xModel.Nazwa;
+					wiadomosc.Subject = "Test: " + Tytul;
 					wiadomosc.Body = "Wiadomość testowa.";
-					serwer.EnableSsl = xModel.RodzajSzyfrowania != Mail.ViewModel.RodzajSzyfrowania_ViewModel.None;
-					if (!string.IsNullOrEmpty(xModel.Login)) serwer.Credentials = new System.Net.NetworkCredential(xModel.Login, xModel.Haslo);
+					if (!string.IsNullOrEmpty(Login)) serwer.Credentials = new System.Net.NetworkCredential(Login, Haslo);
 					serwer.Send(wiadomosc);
 				}
-				DevExpress.XtraEditors.XtraMessageBox.Show("Wiadomość testowa została wysłana.", Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+				DevExpress.XtraEditors.XtraMessageBox.Show("Wiadomość testowa została wysłana.", Tytul, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 			}
 			catch (Exception objWyjatek)
 			{
-				DevExpress.XtraEditors.XtraMessageBox.Show("Nie mogę wysłać wiadomości testowej.\nPowód :: " + objWyjatek.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+				DevExpress.XtraEditors.XtraMessageBox.Show("Nie mogę wysłać wiadomości testowej.\nPowód :: " + objWyjatek.Message, Tytul, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
