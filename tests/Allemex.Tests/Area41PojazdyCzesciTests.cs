@@ -27,6 +27,19 @@ namespace Allemex.Tests
             ((Button)ed.AcceptButton).PerformClick();
         }, "XtraForm");
 
+        /// <summary>The preview text the print item Druk of the list (opened by the main window's Menu) shows for its first row.</summary>
+        static string Podglad<T>(string Menu, string Druk) where T : Form
+        {
+            string tekst = null;
+            ReachdodTests.ZMenu<T>(Menu, lista =>
+            {
+                lista.Show();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                tekst = Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, Druk));
+            });
+            return tekst;
+        }
+
         [Fact]
         public void VehicleTakenInIsDismantledAndItsPartsReachThePartsStock()
         {
@@ -166,24 +179,40 @@ namespace Allemex.Tests
                 var pdp = new xPDPPojazdy(sesja) { Numer = "PDP/1", Marka = "Opel", Model = "Astra" };
                 pdp.Save();
                 new xPDPPojazdy_Czesc(sesja) { Dokument = pdp, NazwaCzesci = "Alternator", IloscSztuk = 1, MasaCzesci = 6.5m }.Save();
-                ReachdodTests.ZMenu<Lista_PrzyjeciePojazdu_DZ>("GrupaEwidencjaPojazdow_PrzyjeciaPojazdowDZ_LinkClicked", lista =>
+                string pcc = Podglad<Lista_PrzyjeciePojazdu_DZ>("GrupaEwidencjaPojazdow_PrzyjeciaPojazdowDZ_LinkClicked", "MenuDrukuj_PCC_3_ItemClick");
+                Assert.Contains("Deklaracja PCC-3 - DZ/1/2026", pcc);
+                Assert.Contains("WX 98765", pcc);
+                Assert.Contains(500m.ToString("N2"), pcc);
+                Assert.Contains(12m.ToString("N2"), pcc);
+                string wydruk = Podglad<ListaPDP_Okno>("GrupaEwidencjaPojazdow_PDP_LinkClicked", "MenuDrukuj_PodgladWybranego_ItemClick");
+                Assert.Contains("Pozycja Dziennika Przyjęć w PDP PDP/1", wydruk);
+                Assert.Contains("Alternator", wydruk);
+            });
+        }
+    
+
+        [Fact]
+        public void PartsOpeningBalanceListAddsAndModifiesItsDocument()
+        {
+            NaSesji(sesja =>
+            {
+                new MagazynCzesci(sesja) { Nazwa = "Hala B" }.Save();
+                ReachdodTests.ZMenu<BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista =>
                 {
-                    lista.Show();
+                    using (Gdy<BO_Czesci_Okno>(okno =>
+                    {
+                        Field<TextEdit>(okno, "Numer").Text = "BO/1/2026";
+                        var magazyn = Field<LookUpEdit>(okno, "Magazyn");
+                        magazyn.EditValue = magazyn.Properties.GetRows()[0];
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
-                    string pcc = Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_PCC_3_ItemClick"));
-                    Assert.Contains("Deklaracja PCC-3 - DZ/1/2026", pcc);
-                    Assert.Contains("WX 98765", pcc);
-                    Assert.Contains(500m.ToString("N2"), pcc);
-                    Assert.Contains(12m.ToString("N2"), pcc);
+                    using (Gdy<BO_Czesci_Okno>(okno => { Field<TextEdit>(okno, "Numer").Text = "BO/2/2026"; Field<SimpleButton>(okno, "PrzyciskOK").PerformClick(); }))
+                        Obsluz(lista, "WidokListy_DoubleClick");
                 });
-                ReachdodTests.ZMenu<ListaPDP_Okno>("GrupaEwidencjaPojazdow_PDP_LinkClicked", lista =>
-                {
-                    lista.Show();
-                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
-                    string wydruk = Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_PodgladWybranego_ItemClick"));
-                    Assert.Contains("Pozycja Dziennika Przyjęć w PDP PDP/1", wydruk);
-                    Assert.Contains("Alternator", wydruk);
-                });
+                var bo = W<BO_Czesci>(sesja).Single();
+                Assert.Equal(("BO/2/2026", "Hala B"), (bo.Numer, bo.Magazyn.Nazwa));
             });
         }
     }

@@ -680,12 +680,22 @@ namespace Allemex.DemontazPojazdow {
             Dane.Reload();
         }
 
+        /// <summary>Opens the document in BO_Czesci_Okno in a unit of work of its own; the list reloads after OK.</summary>
+        private void Otworz(Func<DevExpress.Xpo.UnitOfWork, BO_Czesci> Dokument)
+        {
+            using (var Sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer))
+            using (var Okno = new BO_Czesci_Okno { xModel = Dokument(Sesja) })
+                if (Okno.xModel != null && Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) Dane.Reload();
+        }
+
         private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Otworz(Sesja => new BO_Czesci(Sesja));
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is BO_Czesci x) Otworz(Sesja => Sesja.GetObjectByKey<BO_Czesci>(x.Id));
         }
 
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -701,6 +711,7 @@ namespace Allemex.DemontazPojazdow {
         /// </summary>
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            PrzyciskModyfikuj_ItemClick(sender, null);
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -64,7 +64,8 @@ namespace Allemex.DemontazPojazdow
 
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-        }
+            Lista.ShowPrintPreview();
+}
 
         #endregion
 

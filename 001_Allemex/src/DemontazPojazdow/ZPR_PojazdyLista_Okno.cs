@@ -163,11 +163,19 @@ namespace Allemex.DemontazPojazdow
 
 		private void PrzyciskUstawFlage_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		}
+			// The button's tooltip names the flag (ZRU when it has none), as on the ZPO list.
+			DevExpress.Utils.ToolTipItem opis = new DevExpress.Utils.ToolTipItem { Text = "ZRU" };
+			if (e?.Item?.SuperTip?.Items.Count > 0 && e.Item.SuperTip.Items[0] is DevExpress.Utils.ToolTipItem Podpowiedz) opis.Text = Podpowiedz.Text;
+			Program.OdswiezListeWybor(this.Lista.DataSource as DevExpress.Xpo.XPCollection, opis.Text, true);
+}
 
 		private void PrzyciskUsunFlage_ItemClick(object sender, ItemClickEventArgs e)
 		{
-		}
+			// The button's tooltip names the flag (ZRU when it has none), as on the ZPO list.
+			DevExpress.Utils.ToolTipItem opis = new DevExpress.Utils.ToolTipItem { Text = "ZRU" };
+			if (e?.Item?.SuperTip?.Items.Count > 0 && e.Item.SuperTip.Items[0] is DevExpress.Utils.ToolTipItem Podpowiedz) opis.Text = Podpowiedz.Text;
+			Program.OdswiezListeWybor2(this.Lista.DataSource as DevExpress.Xpo.XPCollection, opis.Text, false);
+}
 
 		private void WidokListy_DoubleClick(object sender, System.EventArgs e)
 		{

@@ -219,13 +219,22 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         private void MenuWidok_Niepelne_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
-        }
+            // Documents without parts or without waste mass.
+            WidokListy.ActiveFilterCriteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("IloscCzesci = 0 Or MasaOdpadow = 0");
+}
 
         private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
-        }
+            var NowyOddzial = wKoddzialy_Wyszukaj_Okno.UruchomOkno(0, true, true);
+            if (NowyOddzial == null) return;
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is ZlomowanieCzesci x)
+                {
+                    x.Oddzial = x.Session.GetObjectByKey<Allemex.Kontrahenci.DefinicjaOddzialu>(NowyOddzial.Id);
+                    x.Save();
+                }
+            WidokListy.RefreshData();
+}
 
         private void MenuBDO_Wycofaj_ItemClick(object sender, ItemClickEventArgs e)
         {
