@@ -218,5 +218,37 @@ namespace Allemex.Tests
                 Assert.Equal(("DW/1", 50m, 150m), (dw.Numer, dw.IloscTowaru, dw.WartoscNetto));
             });
         }
+
+        [Fact]
+        public void Ppo2ListAddsAndModifiesAProcessingDocument()
+        {
+            NaSesji(sesja =>
+            {
+                ReachdodTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
+                {
+                    using (Gdy<xPPO2_Okno>(okno =>
+                    {
+                        Field<TextEdit>(okno, "Numer").Text = "PPO2/1";
+                        Obsluz(okno, "Przycisk_DodajPrzetworzony_Click");
+                        Obsluz(okno, "Przycisk_DodajWytworzony_Click");
+                        var dokument = ((xPPO2_Okno)okno).xModel;
+                        dokument.Przetworzone.Single().Masa = 1000;
+                        dokument.Wytworzone.Single().Masa = 800;
+                        dokument.Wytworzone.Single().SuchaMasa = 700;
+                        dokument.Wytworzone.Single().CenaNetto = 2;
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    using (Gdy<xPPO2_Okno>(okno =>
+                    {
+                        Field<TextEdit>(okno, "Numer").Text = "PPO2/2";
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    }))
+                        Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
+                });
+                var ppo = W<xPPO2>(sesja).Single();
+                Assert.Equal(("PPO2/2", 1000m, 700m, 1600m), (ppo.Numer, ppo.MasaPrzetwarzana, ppo.MasaWytworzona, ppo.Wytworzone_WartoscNetto));
+            });
+        }
     }
 }

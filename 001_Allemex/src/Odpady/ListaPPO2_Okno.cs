@@ -110,11 +110,26 @@ namespace Allemex.Odpady {
       }
     }
 
-    private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    /// <summary>A new PPO 2 in its window, in a unit of work of its own; the list is read anew after OK.</summary>
+    private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      Edytuj(new xPPO2(new DevExpress.Xpo.UnitOfWork()) { DataWystawienia = DateTime.Today });
+    }
 
-    private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      if (WidokListy.GetFocusedRow() is xPPO2 xDokument) {
+        var sesja = new DevExpress.Xpo.UnitOfWork();
+        Edytuj(sesja.GetObjectByKey<xPPO2>(xDokument.Id));
+      }
+    }
 
-    private void WidokListy_DoubleClick(object sender, EventArgs e) { }
+    private void WidokListy_DoubleClick(object sender, EventArgs e) {
+      PrzyciskModyfikuj_ItemClick(sender, null);
+    }
+
+    private void Edytuj(xPPO2 xDokument) {
+      using (var okno = new xPPO2_Okno { xModel = xDokument })
+        if (okno.ShowDialog(this) == DialogResult.OK) PrzyciskOdswiez_ItemClick(null, null);
+    }
 
     private void MenuRaporty_Raporty_PPO2_Okno_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
       Allemex.Program.OtworzOknoNaKarcie(new Raporty_PPO2_Okno());

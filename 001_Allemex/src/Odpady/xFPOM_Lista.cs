@@ -7,6 +7,7 @@ namespace Allemex.Odpady
     using DevExpress.XtraGrid.Views.Grid;
     using System;
     using System.ComponentModel;
+    using System.Linq;
     using System.Diagnostics;
     using System.Drawing;
     using System.Windows.Forms;
@@ -253,16 +254,21 @@ namespace Allemex.Odpady
 
 
         #region --- Niestandardow
+        /// <summary>The lines of the deferred (buffered) documents only.</summary>
         void MenuWidok_TylkoOdroczone_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Criteria = new DevExpress.Data.Filtering.BinaryOperator("Dokument.Bufor", true);
         }
 
         void MenuWidok_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Criteria = null;
         }
 
+        /// <summary>The lines of the documents issued today.</summary>
         void MenuWidok_Dzisiaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("DataWystawienia >= ? And DataWystawienia < ?", DateTime.Today, DateTime.Today.AddDays(1));
         }
 
         void MenuWidok_OkresCzasu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -279,10 +285,12 @@ namespace Allemex.Odpady
 
         void MenuDrukuj_DrukujListe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.Print();
         }
 
         void MenuDrukuj_PodgladWydrukuListy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Lista.ShowPrintPreview();
         }
 
         void MenuRaporty_Raport_FPOM_Pozycje_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -397,6 +405,7 @@ namespace Allemex.Odpady
 
         void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            MyFunkcje.DialogZapisz(Lista, ".xls");
         }
 
         void MenuRaporty_Raporty_FPOM_ZakupyData_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -530,8 +539,14 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>Prints the standard printout of each document of the selected lines, once a document.</summary>
         void MenuDrukuj_WybraneDokumenty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (string uuid in WidokListy.GetSelectedRows().Select(r => (WidokListy.GetRow(r) as xFPOMPozycja)?.Dokument?.UUID).Where(u => u != null).Distinct().ToList())
+            {
+                xFPOM.xvFiltrIdentyfikator = uuid;
+                new xFPOM_Wydruk().Print();
+            }
         }
 
         void MenuEksportuj_DGCS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -658,6 +673,16 @@ namespace Allemex.Odpady
             this.MenuRaporty_Raport_FPOM_Zakupy = new DevExpress.XtraBars.BarButtonItem { Caption = "Zakupy" };
             this.MenuRaporty_Raport_FPOM_Pozycje_IFS = new DevExpress.XtraBars.BarButtonItem { Caption = "Pozycje IFS" };
             this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen = new DevExpress.XtraBars.BarButtonItem { Caption = "Pozycje bez cen" };
+            this.MenuWidok = new DevExpress.XtraBars.BarSubItem { Caption = "Widok" };
+            this.MenuWidok_Wszystkie = new DevExpress.XtraBars.BarButtonItem { Caption = "Wszystkie" };
+            this.MenuWidok_Dzisiaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Dzisiaj" };
+            this.MenuWidok_TylkoOdroczone = new DevExpress.XtraBars.BarButtonItem { Caption = "Tylko odroczone" };
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem { Caption = "Drukuj" };
+            this.MenuDrukuj_PodgladWydrukuListy = new DevExpress.XtraBars.BarButtonItem { Caption = "Podgląd wydruku listy" };
+            this.MenuDrukuj_DrukujListe = new DevExpress.XtraBars.BarButtonItem { Caption = "Drukuj listę" };
+            this.MenuDrukuj_WybraneDokumenty = new DevExpress.XtraBars.BarButtonItem { Caption = "Drukuj wybrane dokumenty" };
+            this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem { Caption = "Eksportuj" };
+            this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem { Caption = "XLS" };
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -682,11 +707,17 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskOdswiez, this.PrzyciskDodaj, this.PrzyciskModyfikuj, this.PrzyciskUsun, this.MenuRaporty,
                 this.MenuRaporty_Raporty_FPOM_ZestawienieDokumentow, this.MenuRaporty_Raport_FPOM_Zakupy, this.MenuRaporty_Raport_FPOM_Pozycje_IFS, this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen });
             this.MenuRaporty.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuRaporty_Raporty_FPOM_ZestawienieDokumentow, this.MenuRaporty_Raport_FPOM_Zakupy, this.MenuRaporty_Raport_FPOM_Pozycje_IFS, this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen });
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.MenuWidok, this.MenuWidok_Wszystkie, this.MenuWidok_Dzisiaj, this.MenuWidok_TylkoOdroczone,
+                this.MenuDrukuj, this.MenuDrukuj_PodgladWydrukuListy, this.MenuDrukuj_DrukujListe, this.MenuDrukuj_WybraneDokumenty, this.MenuEksportuj, this.MenuEksportuj_XLS });
+            this.MenuWidok.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuWidok_Wszystkie, this.MenuWidok_Dzisiaj, this.MenuWidok_TylkoOdroczone });
+            this.MenuDrukuj.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuDrukuj_PodgladWydrukuListy, this.MenuDrukuj_DrukujListe, this.MenuDrukuj_WybraneDokumenty });
+            this.MenuEksportuj.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuEksportuj_XLS });
             this.bar1.BarName = "Narzędzia";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj),
-                new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty) });
+                new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj),
+                new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty) });
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.PrzyciskDodaj.ItemClick += this.PrzyciskDodaj_ItemClick;
             this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
@@ -695,6 +726,13 @@ namespace Allemex.Odpady
             this.MenuRaporty_Raport_FPOM_Zakupy.ItemClick += this.MenuRaporty_Raport_FPOM_Zakupy_ItemClick;
             this.MenuRaporty_Raport_FPOM_Pozycje_IFS.ItemClick += this.MenuRaporty_Raport_FPOM_Pozycje_IFS_ItemClick;
             this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen.ItemClick += this.MenuRaporty_Raporty_FPOM_Pozycje_BezCen_ItemClick;
+            this.MenuWidok_Wszystkie.ItemClick += this.MenuWidok_Wszystkie_ItemClick;
+            this.MenuWidok_Dzisiaj.ItemClick += this.MenuWidok_Dzisiaj_ItemClick;
+            this.MenuWidok_TylkoOdroczone.ItemClick += this.MenuWidok_TylkoOdroczone_ItemClick;
+            this.MenuDrukuj_PodgladWydrukuListy.ItemClick += this.MenuDrukuj_PodgladWydrukuListy_ItemClick;
+            this.MenuDrukuj_DrukujListe.ItemClick += this.MenuDrukuj_DrukujListe_ItemClick;
+            this.MenuDrukuj_WybraneDokumenty.ItemClick += this.MenuDrukuj_WybraneDokumenty_ItemClick;
+            this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
             foreach (DevExpress.XtraBars.BarDockControl dok in this.PaskiNarzedzi.DockControls) dok.Manager = this.PaskiNarzedzi;
             this.barDockControlTop.Dock = DockStyle.Top;
             this.barDockControlBottom.Dock = DockStyle.Bottom;

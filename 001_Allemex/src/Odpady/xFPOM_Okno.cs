@@ -399,11 +399,10 @@ namespace Allemex.Odpady
             if (e.Column == xFPOM_Okno_MasaBrutto || e.Column.FieldName == "Zanieczyszczenia")
             {
                 if (!(WidokListy.GetRow(e.RowHandle) is xFPOMPozycja wazona)) return;
-                wazona.MasaOdpadow = wazona.Zanieczyszczenia_Typ == RodzajZanieczyszczen.Procentowe
+                WidokListy.SetRowCellValue(e.RowHandle, "MasaOdpadow", wazona.Zanieczyszczenia_Typ == RodzajZanieczyszczen.Procentowe
                     ? Math.Round(wazona.MasaBrutto * (100 - wazona.Zanieczyszczenia) / 100, 2)
-                    : wazona.MasaBrutto - wazona.Zanieczyszczenia;
+                    : wazona.MasaBrutto - wazona.Zanieczyszczenia);
                 wazona.ObliczWartosci();
-                WidokListy.RefreshData();
                 return;
             }
 
