@@ -250,5 +250,30 @@ namespace Allemex.Tests
                 Assert.Equal(("PPO2/2", 1000m, 700m, 1600m), (ppo.Numer, ppo.MasaPrzetwarzana, ppo.MasaWytworzona, ppo.Wytworzone_WartoscNetto));
             });
         }
+
+        [Fact]
+        public void TicketWindowMakesItsWzOnceWithTheLinesNetMass()
+        {
+            NaSesji(sesja =>
+            {
+                var kwit = new KwitWagowy(sesja);
+                kwit.xUstawWartosciDomyslne();
+                new KwitWagowy_Pozycja(sesja) { Dokument = kwit, Lp = 1, NazwaTowaru = "Złom", KodOdpadu = "170405", Jednostka = "kg", MasaTowaru = 9000 };
+                string pierwszy = null, drugi = null;
+                OnSta(() =>
+                {
+                    using (var okno = new KwitWagowy_Okno { xModel = kwit })
+                    {
+                        okno.Show();
+                        pierwszy = RaportyTests.Komunikat(() => Obsluz(okno, "Przycisk_Generuj_WZ_Click"));
+                        drugi = RaportyTests.Komunikat(() => Obsluz(okno, "Przycisk_Generuj_WZ_Click"));
+                    }
+                });
+                var wz = W<xWZOdpady>(sesja).Single();
+                Assert.Equal("Utworzono dokument WZ " + wz.Numer + ".", pierwszy);
+                Assert.StartsWith("Kwit wagowy ma już dokument magazynowy", drugi);
+                Assert.Equal((9000m, "1/" + DateTime.Now.Year), (wz.IloscTowaru, W<KwitWagowy>(sesja).Single().Numer));
+            });
+        }
     }
 }

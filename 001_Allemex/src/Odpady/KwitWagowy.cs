@@ -797,6 +797,40 @@ namespace Allemex.Odpady
 
 
         /// <summary>
+        /// Makes the WZ waste document of the ticket: its parties, warehouse and date, a line per
+        /// ticket line with the line's net mass, numbered by its series and totalled; the ticket
+        /// then points at the document.
+        /// </summary>
+        public xWZOdpady GenerujWZ()
+        {
+            var wz = new xWZOdpady(this.Session)
+            {
+                Kontrahent = this.Kontrahent, Transportujacy = this.Transportujacy, Magazyn = this.Magazyn,
+                Oddzial = this.Oddzial, Firma = this.Firma, DataWystawienia = this.DataWystawienia,
+                UUID = Guid.NewGuid().ToString(),
+                Seria = WZOdpadySeria.PobierzDomyslna(this.Session)
+            };
+            int lp = 0;
+            foreach (var poz in this.Pozycje.OrderBy(p => p.Lp))
+                new xWZOdpadyPozycja(this.Session)
+                {
+                    Dokument = wz, Lp = ++lp, UUID = Guid.NewGuid().ToString(), UUID_Dokumentu = wz.UUID, DataWystawienia = wz.DataWystawienia,
+                    NazwaTowaru = poz.NazwaTowaru, KodOdpadu = poz.KodOdpadu, RodzajOdpadu = poz.RodzajOdpadu, Jednostka = poz.Jednostka,
+                    IloscTowaru = poz.MasaNetto, CenaNetto = poz.CenaNetto, WartoscNetto = poz.WartoscNetto,
+                    TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.KwitWagowy, IdDokumentuZrodlowego = this.Id, IdPozycjiDokumentuZrodlowego = poz.Id
+                };
+            WZOdpadySeria.GenerujNumer(wz);
+            wz.Przelicz();
+            wz.Zapisz();
+            foreach (var poz in wz.Pozycje) poz.Save();
+            this.DokumentyMagazynowy_Typ = Allemex.Dodatki.TypDokumentu.WZOdpady;
+            this.DokumentMagazynowy_Id = wz.Id;
+            this.DokumentMagazynowy_Numer = wz.Numer;
+            this.DokumentMagazynowy_Data = wz.DataWystawienia;
+            return wz;
+        }
+
+        /// <summary>
         /// Prints through a separate session supplied by the helper, not through this object's
         /// session. The ticket is reloaded there by Id, so it must already be saved or
         /// GetObjectByKey finds nothing. Passing true reloads it from the database, so unsaved

@@ -95,29 +95,7 @@ namespace Allemex.Odpady
                 MessageBox.Show("Kwit wagowy ma już dokument magazynowy " + xDokument.DokumentMagazynowy + ".", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            var wz = new xWZOdpady
-            {
-                Kontrahent = xDokument.Kontrahent, Transportujacy = xDokument.Transportujacy, Magazyn = xDokument.Magazyn,
-                Oddzial = xDokument.Oddzial, Firma = xDokument.Firma, DataWystawienia = xDokument.DataWystawienia,
-                UUID = Guid.NewGuid().ToString(),
-                Seria = WZOdpadySeria.PobierzDomyslna(xDokument.Session)
-            };
-            int lp = 0;
-            foreach (var poz in xDokument.Pozycje.OrderBy(p => p.Lp))
-                new xWZOdpadyPozycja
-                {
-                    Dokument = wz, Lp = ++lp, UUID = Guid.NewGuid().ToString(), UUID_Dokumentu = wz.UUID, DataWystawienia = wz.DataWystawienia,
-                    NazwaTowaru = poz.NazwaTowaru, KodOdpadu = poz.KodOdpadu, RodzajOdpadu = poz.RodzajOdpadu, Jednostka = poz.Jednostka,
-                    IloscTowaru = poz.MasaNetto, CenaNetto = poz.CenaNetto, WartoscNetto = poz.WartoscNetto,
-                    TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.KwitWagowy, IdDokumentuZrodlowego = xDokument.Id, IdPozycjiDokumentuZrodlowego = poz.Id
-                };
-            WZOdpadySeria.GenerujNumer(wz);
-            wz.Zapisz();
-            foreach (var poz in wz.Pozycje) poz.Save();
-            xDokument.DokumentyMagazynowy_Typ = Allemex.Dodatki.TypDokumentu.WZOdpady;
-            xDokument.DokumentMagazynowy_Id = wz.Id;
-            xDokument.DokumentMagazynowy_Numer = wz.Numer;
-            xDokument.DokumentMagazynowy_Data = wz.DataWystawienia;
+            xDokument.GenerujWZ();
             xDokument.ZapiszWykonane();
             Reload();
         }

@@ -47,6 +47,9 @@ namespace Allemex.Odpady
             this.PrzyciskModyfikuj = new DevExpress.XtraEditors.SimpleButton();
             this.Przycisk_Usun = new DevExpress.XtraEditors.SimpleButton();
             this.Przycisk_Generuj_KPO = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Generuj_WZ = new DevExpress.XtraEditors.SimpleButton();
+            this.LinkWyczyscWageBrutto = new DevExpress.XtraEditors.HyperLinkEdit { EditValue = "Wyczyść masę brutto" };
+            this.LinkWyczyscWageTara = new DevExpress.XtraEditors.HyperLinkEdit { EditValue = "Wyczyść masę tara" };
             this.Komentarz = new DevExpress.XtraEditors.MemoEdit();
             this.PrzyciskZapisz = new DevExpress.XtraEditors.SimpleButton();
             this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
@@ -87,6 +90,7 @@ namespace Allemex.Odpady
             this.PrzyciskModyfikuj.Text = "Modyfikuj";
             this.Przycisk_Usun.Text = "Usuń";
             this.Przycisk_Generuj_KPO.Text = "Generuj KPO";
+            this.Przycisk_Generuj_WZ.Text = "Generuj WZ";
             this.PrzyciskZapisz.Text = "Zapisz";
             this.PrzyciskAnuluj.Text = "Anuluj";
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -99,7 +103,9 @@ namespace Allemex.Odpady
             this.layoutControlItem13 = this.layoutControl1.AddItem("Numer rejestracyjny", this.NumerRejestracyjny);
             this.layoutControlItem43 = this.layoutControl1.AddItem("Kierowca", this.NazwaKierowcy);
             this.layoutControlItem6 = this.layoutControl1.AddItem("Masa brutto", this.MasaBrutto);
+            this.layoutControl1.AddItem("", this.LinkWyczyscWageBrutto);
             this.layoutControlItem14 = this.layoutControl1.AddItem("Masa tara", this.MasaTara);
+            this.layoutControl1.AddItem("", this.LinkWyczyscWageTara);
             this.layoutControlItem15 = this.layoutControl1.AddItem("Masa netto", this.MasaNetto);
             this.layoutControlItem16 = this.layoutControl1.AddItem("Jednostka", this.cmbJednostka);
             this.layoutControlItem10 = this.layoutControl1.AddItem("Pozycje", this.Lista);
@@ -107,6 +113,7 @@ namespace Allemex.Odpady
             this.layoutControlItem12 = this.layoutControl1.AddItem("", this.PrzyciskModyfikuj);
             this.layoutControlItem40 = this.layoutControl1.AddItem("", this.Przycisk_Usun);
             this.layoutControlItem35 = this.layoutControl1.AddItem("", this.Przycisk_Generuj_KPO);
+            this.layoutControl1.AddItem("", this.Przycisk_Generuj_WZ);
             this.layoutControlItem42 = this.layoutControl1.AddItem("Komentarz", this.Komentarz);
             this.layoutControlItem1 = this.layoutControl1.AddItem("", this.PrzyciskZapisz);
             this.layoutControlItem2 = this.layoutControl1.AddItem("", this.PrzyciskAnuluj);
@@ -128,6 +135,9 @@ namespace Allemex.Odpady
             this.PrzyciskModyfikuj.Click += this.PrzyciskModyfikuj_Click;
             this.Przycisk_Usun.Click += this.Przycisk_Usun_Click;
             this.Przycisk_Generuj_KPO.Click += this.Przycisk_Generuj_KPO_Click;
+            this.Przycisk_Generuj_WZ.Click += this.Przycisk_Generuj_WZ_Click;
+            this.LinkWyczyscWageBrutto.OpenLink += this.LinkWyczyscWageBrutto_OpenLink;
+            this.LinkWyczyscWageTara.OpenLink += this.LinkWyczyscWageTara_OpenLink;
             this.PrzyciskZapisz.Click += this.PrzyciskZapisz_Click;
             this.PrzyciskAnuluj.Click += this.PrzyciskAnuluj_Click;
             this.layoutControl1.EndUpdate();

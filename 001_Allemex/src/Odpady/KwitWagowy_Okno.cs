@@ -157,7 +157,8 @@ namespace Allemex.Odpady
 
         private void LinkWyczyscWageBrutto_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            e.Handled = true;
+            MasaBrutto.Value = 0;
         }
 
         private void LinkPobierzWageTara_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -167,7 +168,8 @@ namespace Allemex.Odpady
 
         private void LinkWyczyscWageTara_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            e.Handled = true;
+            MasaTara.Value = 0;
         }
 
         private void GenerujFPOM()
@@ -175,9 +177,18 @@ namespace Allemex.Odpady
             
         }
 
+        /// <summary>The ticket is saved, then its WZ waste document made (once: a ticket with a stock document gets no second one).</summary>
         private void GenerujWZ()
         {
-            
+            if (!Zapisz()) return;
+            if (xModel.DokumentMagazynowy != null)
+            {
+                MessageBox.Show("Kwit wagowy ma już dokument magazynowy " + xModel.DokumentMagazynowy + ".", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            var wz = xModel.GenerujWZ();
+            xModel.ZapiszWykonane();
+            MessageBox.Show("Utworzono dokument WZ " + wz.Numer + ".", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void GenerujPZ()
@@ -234,7 +245,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_Generuj_WZ_Click(object sender, EventArgs e)
         {
-
+            GenerujWZ();
         }
 
         private void Przycisk_Generuj_KPO_Click(object sender, EventArgs e)
