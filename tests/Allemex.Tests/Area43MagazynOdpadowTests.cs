@@ -213,6 +213,8 @@ namespace Allemex.Tests
                         Obsluz(okno, "PrzyciskOK_Click");
                     }))
                         Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    Assert.Equal("DW/1", widok.GetRowCellDisplayText(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(lista, "ListaDWOdpady_KolumnaNumer")));
                 });
                 var dw = W<xDWOdpady>(sesja).Single();
                 Assert.Equal(("DW/1", 50m, 150m), (dw.Numer, dw.IloscTowaru, dw.WartoscNetto));

@@ -1725,6 +1725,7 @@ namespace Allemex.Odpady
             // 
             this.ListaDWOdpady_KolumnaNumer.Caption = "Numer";
             this.ListaDWOdpady_KolumnaNumer.Name = "ListaDWOdpady_KolumnaNumer";
+            this.ListaDWOdpady_KolumnaNumer.FieldName = "Dokument.Numer";
             this.ListaDWOdpady_KolumnaNumer.Visible = true;
             this.ListaDWOdpady_KolumnaNumer.VisibleIndex = 0;
             // 
@@ -1732,6 +1733,7 @@ namespace Allemex.Odpady
             // 
             this.ListaDWOdpady_KolumnaDataWystawienia.Caption = "Data wystawienia";
             this.ListaDWOdpady_KolumnaDataWystawienia.Name = "ListaDWOdpady_KolumnaDataWystawienia";
+            this.ListaDWOdpady_KolumnaDataWystawienia.FieldName = "DataWystawienia";
             this.ListaDWOdpady_KolumnaDataWystawienia.Visible = true;
             this.ListaDWOdpady_KolumnaDataWystawienia.VisibleIndex = 1;
             // 
@@ -1739,6 +1741,7 @@ namespace Allemex.Odpady
             // 
             this.ListaDWOdpady_KolumnaKasa.Caption = "Kasa";
             this.ListaDWOdpady_KolumnaKasa.Name = "ListaDWOdpady_KolumnaKasa";
+            this.ListaDWOdpady_KolumnaKasa.FieldName = "Dokument.Kasa";
             this.ListaDWOdpady_KolumnaKasa.Visible = true;
             this.ListaDWOdpady_KolumnaKasa.VisibleIndex = 2;
             // 
@@ -1746,6 +1749,7 @@ namespace Allemex.Odpady
             // 
             this.ListaDWOdpady_KolumnaMagazyn.Caption = "Magazyn";
             this.ListaDWOdpady_KolumnaMagazyn.Name = "ListaDWOdpady_KolumnaMagazyn";
+            this.ListaDWOdpady_KolumnaMagazyn.FieldName = "Magazyn";
             this.ListaDWOdpady_KolumnaMagazyn.Visible = true;
             this.ListaDWOdpady_KolumnaMagazyn.VisibleIndex = 3;
             // 
@@ -1753,6 +1757,7 @@ namespace Allemex.Odpady
             // 
             this.ListaDWOdpady_KolumnaIlosc.Caption = "Ilość";
             this.ListaDWOdpady_KolumnaIlosc.Name = "ListaDWOdpady_KolumnaIlosc";
+            this.ListaDWOdpady_KolumnaIlosc.FieldName = "IloscTowaru";
             this.ListaDWOdpady_KolumnaIlosc.Visible = true;
             this.ListaDWOdpady_KolumnaIlosc.VisibleIndex = 4;
             // 
@@ -1760,6 +1765,7 @@ namespace Allemex.Odpady
             // 
             this.ListaDWOdpady_KolumnaWartosc.Caption = "Wartość";
             this.ListaDWOdpady_KolumnaWartosc.Name = "ListaDWOdpady_KolumnaWartosc";
+            this.ListaDWOdpady_KolumnaWartosc.FieldName = "WartoscNetto";
             this.ListaDWOdpady_KolumnaWartosc.Visible = true;
             this.ListaDWOdpady_KolumnaWartosc.VisibleIndex = 5;
             // 
@@ -1767,6 +1773,7 @@ namespace Allemex.Odpady
             // 
             this.ListaDWOdpady_KolumnaKomentarz.Caption = "Komentarz";
             this.ListaDWOdpady_KolumnaKomentarz.Name = "ListaDWOdpady_KolumnaKomentarz";
+            this.ListaDWOdpady_KolumnaKomentarz.FieldName = "Dokument.Komentarz";
             this.ListaDWOdpady_KolumnaKomentarz.Visible = true;
             this.ListaDWOdpady_KolumnaKomentarz.VisibleIndex = 6;
             // 
