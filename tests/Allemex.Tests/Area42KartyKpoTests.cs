@@ -93,6 +93,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new xKEO(sesja) { Numer = "KEO/7" }.Save();
+                new xKodOdpadu(sesja) { Kod = "170405", Rodzaj = "Żelazo i stal" }.Save();
                 OnSta(() => EwidencjaOdpadowTests.BezOknaGlownego(() =>
                 {
                     using (var lista = new Zalacznik7_Lista())
@@ -108,6 +109,14 @@ namespace Allemex.Tests
                             if (numer == "Z7/1")
                                 PpoOknoTests.ZDialogiem<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>(f => { Field<ListBox>(f, "Lista").SelectedIndex = 0; f.DialogResult = DialogResult.OK; },
                                     () => Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuKartaEwidencji_KEO").PerformClick());
+                            else
+                            {
+                                // The code from the catalogue, the process from the methods' list.
+                                PpoOknoTests.ZDialogiem<xKodOdpadu_Szukaj>(f => { f.GridView1.FocusedRowHandle = 0; f.DialogResult = DialogResult.Yes; },
+                                    () => Field<HyperLinkEdit>(okno, "Link_WybierzKodOdpadu").ShowBrowser());
+                                PpoOknoTests.ZDialogiem<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>(f => { Field<ListBox>(f, "Lista").SelectedIndex = 0; f.DialogResult = DialogResult.OK; },
+                                    () => Field<SimpleButton>(okno, "Przycisk_ProcesOdzysku_Wybierz").PerformClick());
+                            }
                             Field<DevExpress.XtraBars.BarButtonItem>(okno, podglad).PerformClick();
                             var formularz = Application.OpenForms.Cast<Form>().Last();
                             podglady.Add(All(formularz).OfType<TextBox>().First().Text);
@@ -119,11 +128,13 @@ namespace Allemex.Tests
                 var zapisane = new XPCollection<Zalacznik7>(new Session(sesja.DataLayer)).OrderBy(z => z.Numer).ToList();
                 Assert.Equal(new[] { "KEO/7", null }, zapisane.Select(z => z.KartaEwidencji).ToArray());
                 Assert.Equal("KEO/7", zapisane[0].KEO.Numer);
+                Assert.Equal(("170405", "Żelazo i stal", "R1"), (zapisane[1].KodOdpadu_Krajowy, zapisane[1].RodzajOdpadu_Krajowy, zapisane[1].ProcesOdzysku));
             });
             Assert.Contains("ANHANG VII", podglady[0]);
             Assert.Contains("nr Z7/1", podglady[0]);
             Assert.Contains("kod krajowy / nationaler Code 17 04 05", podglady[0]);
             Assert.Contains("ANNEX VII - Information accompanying shipments of waste, no. Z7/2", podglady[1]);
+            Assert.Contains("national code 170405", podglady[1]);
         }
     }
 }

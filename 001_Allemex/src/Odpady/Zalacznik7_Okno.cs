@@ -485,7 +485,8 @@ namespace Allemex.Odpady
             Przycisk_WyborKartyEwidencji.DropDownControl = MenuKartaEwidencji;
             foreach (var (kontrolka, tekst) in new (Control, string)[] { (PrzyciskZapisz, "Zapisz"), (PrzyciskAnuluj, "Anuluj"), (dropDownButton2, "Drukuj"), (Przycisk_WyborKartyEwidencji, "Karta ewidencji"),
                 (Odbiorca_Szukaj_Wybierz, "Wybierz odbiorcę"), (Wytworca_Szukaj_Wybierz, "Wybierz wytwórcę"), (Instalacja_Szukaj_Wybierz, "Wybierz instalację odzysku"), (cmbOrganizator_Wybierz, "Wybierz organizatora"),
-                (Przewoznik_1_Szukaj_Wybierz, "Wybierz przewoźnika 1"), (Przewoznik_2_Szukaj_Wybierz, "Wybierz przewoźnika 2"), (Przewoznik_3_Szukaj_Wybierz, "Wybierz przewoźnika 3") })
+                (Przewoznik_1_Szukaj_Wybierz, "Wybierz przewoźnika 1"), (Przewoznik_2_Szukaj_Wybierz, "Wybierz przewoźnika 2"), (Przewoznik_3_Szukaj_Wybierz, "Wybierz przewoźnika 3"),
+                (Link_WybierzKodOdpadu, "Szukaj w katalogu"), (NazwaOdpadow_Wybierz, "Nazwa z katalogu"), (Przycisk_ProcesOdzysku_Wybierz, "Wybierz proces"), (KartaEwidencji_UsunPowiazanie, "Usuń powiązanie z kartą") })
                 kontrolka.Text = tekst;
             PrzyciskAnuluj.Click += (s, e) => Close();
             cmb_Jednostka.Properties.Items.AddRange(new[] { "kg", "Mg" });
@@ -495,9 +496,10 @@ namespace Allemex.Odpady
             layoutControlGroup1.AddItem("Data wystawienia:", DataWystawienia);
             var zakladki = layoutControlGroup1.AddTabbedGroup();
             foreach (var (tytul, pola) in new (string, (string, Control)[])[] {
-                ("Odpad", new[] { ("Kod krajowy:", (Control)KodOdpadu_Krajowy), ("Rodzaj odpadu:", RodzajOdpadu_Krajowy), ("Kod wg katalogu WE:", KodOdpadu_KatalogWE), ("Kod OECD:", KodOdpadu_OECD),
-                    ("Kod Konwencji Bazylejskiej:", KodOdpadu_KonwencjaBazylejska), ("Nazwa odpadów:", NazwaOdpadow), ("Proces odzysku:", ProcesOdzysku), ("Ilość:", Ilosc), ("Jednostka:", cmb_Jednostka),
-                    ("Data wytworzenia:", DataWytworzenia), ("Karta ewidencji:", KartaEwidencji), ("", Przycisk_WyborKartyEwidencji), ("Komentarz:", Komentarz) }),
+                ("Odpad", new[] { ("Kod krajowy:", (Control)KodOdpadu_Krajowy), ("", Link_WybierzKodOdpadu), ("Rodzaj odpadu:", RodzajOdpadu_Krajowy), ("Kod wg katalogu WE:", KodOdpadu_KatalogWE), ("Kod OECD:", KodOdpadu_OECD),
+                    ("Kod Konwencji Bazylejskiej:", KodOdpadu_KonwencjaBazylejska), ("Nazwa odpadów:", NazwaOdpadow), ("", NazwaOdpadow_Wybierz), ("Proces odzysku:", ProcesOdzysku), ("", Przycisk_ProcesOdzysku_Wybierz),
+                    ("Ilość:", Ilosc), ("Jednostka:", cmb_Jednostka), ("Data wytworzenia:", DataWytworzenia), ("Karta ewidencji:", KartaEwidencji), ("", Przycisk_WyborKartyEwidencji), ("", KartaEwidencji_UsunPowiazanie),
+                    ("Komentarz:", Komentarz) }),
                 ("Strony", new[] { ("", (Control)cmbOrganizator_Wybierz), ("Organizator:", Organizator_Info), ("Osoba organizująca:", OsobaOrganizujaca), ("E-mail:", OsobaOrganizujaca_Email), ("Osoba kontaktowa firmy:", OsobaKontaktowa_Firma),
                     ("", Odbiorca_Szukaj_Wybierz), ("Odbiorca:", Odbiorca_Info), ("Osoba kontaktowa:", OsobaKontaktowa_Importer), ("", Wytworca_Szukaj_Wybierz), ("Wytwórca:", Wytworca_Info), ("Osoba kontaktowa:", OsobaKontaktowa_Wytworca),
                     ("", Instalacja_Szukaj_Wybierz), ("Instalacja odzysku:", Instalacja_Info), ("Osoba kontaktowa:", OsobaKontaktowa_Instalacja) }),
@@ -648,6 +650,18 @@ namespace Allemex.Odpady
         #region SZUKAJ KODU ODPADU
         private void Link_WybierzKodOdpadu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            var Kod = WybierzKodOdpadu();
+            if (Kod == null) return;
+            // The editors are bound to the record: what they show is stored.
+            KodOdpadu_Krajowy.EditValue = Kod.Kod;
+            RodzajOdpadu_Krajowy.Text = Kod.Rodzaj;
+        }
+
+        /// <summary>A code picked in the waste-code catalogue (as the KPO card's "Szukaj w katalogu" picks it), or null.</summary>
+        private xKodOdpadu WybierzKodOdpadu()
+        {
+            using (var Okno = new xKodOdpadu_Szukaj { Sesja = sesja, Zrodlo = 0, Klasyfikacja = -1, MinKod = 0, MaxKod = 0 })
+                return Okno.ShowDialog(this) == DialogResult.Yes ? sesja.FindObject<xKodOdpadu>(new DevExpress.Data.Filtering.BinaryOperator("Kod", Okno.KodOdpadu)) : null;
         }
         #endregion
         private bool ZapiszDokument()
@@ -823,6 +837,11 @@ namespace Allemex.Odpady
         }
         private void KartaEwidencji_UsunPowiazanie_Click(object sender, EventArgs e)
         {
+            dokument.KEO = null;
+            dokument.KEZSEiE = null;
+            dokument.KEOP = null;
+            dokument.KEOK = null;
+            KartaEwidencji.Text = "";
         }
         private void ZuzytySprzet_CheckedChanged(object sender, EventArgs e)
         {
@@ -837,8 +856,13 @@ namespace Allemex.Odpady
         private void Przycisk_PrzyjmijNaEwidencje_Click(object sender, EventArgs e)
         {
         }
+        /// <summary>The recovery process (a method of the dictionary, seeded when missing), as the KPO card picks its method.</summary>
         private void Przycisk_ProcesOdzysku_Wybierz_Click(object sender, EventArgs e)
         {
+            MetodaOdzysku.Utworz();
+            MetodaOdzysku Metoda = null;
+            Obsluga.WyborSlownika(typeof(MetodaOdzysku), null, ref Metoda, dokument.ProcesOdzysku, null, "PelnaNazwa");
+            if (Metoda != null) ProcesOdzysku.EditValue = Metoda.Nazwa;
         }
         private void ZuzytySprzet_Dodaj_Click(object sender, EventArgs e)
         {
@@ -852,8 +876,11 @@ namespace Allemex.Odpady
         private void ZuzytySprzet_Przypisz_KEZSEiE_Click(object sender, EventArgs e)
         {
         }
+        /// <summary>The usual description of the waste: the kind of a code picked in the catalogue.</summary>
         private void NazwaOdpadow_Wybierz_Click(object sender, EventArgs e)
         {
+            var Kod = WybierzKodOdpadu();
+            if (Kod != null) NazwaOdpadow.EditValue = Kod.Rodzaj;
         }
         private void MenuKartaEwidencji_KEOK_ItemClick(object sender, ItemClickEventArgs e)
         {
