@@ -299,5 +299,22 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void BoilerListResetsTheFeeRatesToTheOnesTheCodeHolds()
+        {
+            NaSesji(sesja =>
+            {
+                new GazyPyly_Stawka(sesja) { Rodzaj = "wegiel", RokObowiazywania = 2022, Stawka = 1m, Jednostka = "Mg" }.Save();
+                ReachdodTests.ZMenu<Kociol_5MW_Lista>("MenuOplaty_Kotly_ItemClick", lista =>
+                {
+                    using (ReachdodTests.Tak())
+                        Obsluz(lista, "MenuSpecjalne_ResetujStawki_ItemClick");
+                });
+                var stawki = new XPCollection<GazyPyly_Stawka>(new Session(sesja.DataLayer));
+                Assert.Equal(15, stawki.Count);
+                Assert.Equal(8.20m, stawki.Single(s => s.Rodzaj == "wegiel" && s.RokObowiazywania == 2022).Stawka);
+            });
+        }
     }
 }

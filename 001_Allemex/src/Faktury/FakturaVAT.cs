@@ -607,9 +607,10 @@ namespace Allemex.Faktury
         {
             return null;
         }
+        /// <summary>The contractor's unpaid balance: gross less settled, summed over the invoices bought by it.</summary>
         public static decimal WyliczZaleglosc(Session sesja, int id_kontrahenta)
         {
-            return 0;
+            return new XPCollection<FakturaVAT>(sesja).Where(f => f.Nabywca != null && f.Nabywca.Id == id_kontrahenta && f.RazemBrutto > f.KwotaRozliczona).Sum(f => f.RazemBrutto - f.KwotaRozliczona);
         }
 
         public void DrukujEksportowa2(bool podglad, bool TylkoEksport, bool Duplikat, out Allemex.Wydruki.Faktury.FakturaEksportowa_Wydruk Wydruk)

@@ -74,7 +74,7 @@ namespace Allemex.Faktury
         private string fTytulDokumentu;
         public static XPCollection<FakturaVATRRSeria> GenerujListe(Session Sesja)
         {
-            return null;
+            return new XPCollection<FakturaVATRRSeria>(Sesja);
         }
         public static void Wybierz(ComboBoxEdit Lista, int Seria)
         {

@@ -225,9 +225,12 @@ namespace Allemex.Faktury
         }
 
         // Metoda zwraca identyfikator domyslnego rejestru
+        // (the register of the default numbering, else the first stored one; 0 when there is none)
         public static int PobierzDomyslny(Session sesja)
         {
-            return 0;
+            var Rejestry = new XPCollection<RejestrBankowy>(sesja).ToList();
+            var Domyslny = Rejestry.FirstOrDefault(r => r.Typ == Dodatki.TypNumeracji.Domyslna) ?? Rejestry.FirstOrDefault();
+            return Domyslny == null ? 0 : Domyslny.Id;
         }
 
         public static XPCollection<RejestrBankowy> GenerujListe(Session Sesja)

@@ -203,8 +203,17 @@ namespace Allemex.Oplaty
                 PrzyciskModyfikuj_ItemClick(null, null);
             }
 
+            /// <summary>The boilers' fee rates (GazyPyly_Stawka) are deleted and generated again from the rates the code holds, after a question.</summary>
             private void MenuSpecjalne_ResetujStawki_ItemClick(object sender, ItemClickEventArgs e)
             {
+                if (XtraMessageBox.Show("Czy przywrócić domyślne stawki opłat?", Text, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes)
+                    return;
+                using (UnitOfWork uow = new UnitOfWork(AllemexUstawienia.DajSesje().DataLayer))
+                {
+                    uow.Delete(new XPCollection<GazyPyly_Stawka>(uow));
+                    uow.CommitChanges();
+                }
+                GazyPyly_Stawka.GenerujStawki();
             }
 
             protected override void Dispose(bool disposing)

@@ -57,9 +57,15 @@ namespace Allemex.Oplaty
             set { SetPropertyValue("RodzajTerenu", ref fRodzajTerenu, value); }
         }
 
+        /// <summary>Stores a rate of the kind of ground for the year in its own unit of work, as GazyPyly_Stawka.DodajStawke does; dane is read again.</summary>
         public static void DodajStawke(Session sesja, XPCollection<WodyOpadowe_Parking_Stawka> dane, string RodzajTerenu, int RokObowiazywania, decimal Stawka)
         {
-
+            using (UnitOfWork uaw = new UnitOfWork(sesja.DataLayer))
+            {
+                new WodyOpadowe_Parking_Stawka(uaw) { RodzajTerenu = RodzajTerenu, RokObowiazywania = RokObowiazywania, Stawka = Stawka };
+                uaw.CommitChanges();
+            }
+            dane.Reload();
         }
 
         public static void GenerujStawki() 
