@@ -41,6 +41,17 @@ namespace Allemex.Tests
             return okno;
         }
 
+        /// <summary>Opens the report from the tree, sets its toolbar editor (when given a value), refreshes and checks the window and its list.</summary>
+        static void Odswiezony<T>(string odswiez, string pole, object wartosc, Action<T, DevExpress.XtraGrid.Views.Grid.GridView> sprawdz) where T : Form
+        {
+            using (var okno = OtworzZDrzewa<T>())
+            {
+                if (wartosc != null) Field<DevExpress.XtraBars.BarEditItem>(okno, pole).EditValue = wartosc;
+                KontenerOknoTests.Obsluz(okno, odswiez);
+                sprawdz(okno, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy"));
+            }
+        }
+
         [Fact]
         public void ReportTreeListsTheReportWindowsOutsideTheReportNamespacesAndStillNoHelpers()
         {
@@ -151,12 +162,7 @@ namespace Allemex.Tests
                 Magazyn(sesja);
                 OnSta(() =>
                 {
-                    using (var okno = OtworzZDrzewa<T>())
-                    {
-                        if (magazyn != null) Field<DevExpress.XtraBars.BarEditItem>(okno, "cmbMagazyn").EditValue = magazyn;
-                        KontenerOknoTests.Obsluz(okno, odswiez);
-                        sprawdz(Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy"));
-                    }
+                    Odswiezony<T>(odswiez, "cmbMagazyn", magazyn, (okno, widok) => sprawdz(widok));
                 });
             });
         }
@@ -244,19 +250,13 @@ namespace Allemex.Tests
                 }
                 OnSta(() =>
                 {
-                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty_TowarDepozytowy_Okno>())
+                    Odswiezony<Allemex.Odpady.Raporty_TowarDepozytowy_Okno>("PrzyciskOdswiez_ItemClick", null, null, (okno, widok) =>
                     {
-                        KontenerOknoTests.Obsluz(okno, "PrzyciskOdswiez_ItemClick");
-                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
                         Assert.Equal(1, widok.RowCount);
                         Assert.Equal((150m, 300m), ((decimal)widok.GetRowCellValue(0, "IloscTowaru"), (decimal)widok.GetRowCellValue(0, "WartoscNetto")));
-                    }
-                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty_TowarDepozytowy_Kontrahenci_Okno>())
-                    {
-                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
-                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
-                        Assert.Equal(new object[] { "Alfa", "Beta" }, Enumerable.Range(0, widok.RowCount).Select(i => widok.GetRowCellValue(i, "NazwaKontrahenta")));
-                    }
+                    });
+                    Odswiezony<Allemex.Odpady.Raporty_TowarDepozytowy_Kontrahenci_Okno>("Przycisk_Odswiez_ItemClick", null, null, (okno, widok) =>
+                        Assert.Equal(new object[] { "Alfa", "Beta" }, Enumerable.Range(0, widok.RowCount).Select(i => widok.GetRowCellValue(i, "NazwaKontrahenta"))));
                 });
             });
         }
@@ -300,14 +300,11 @@ namespace Allemex.Tests
                 Fpom(sesja);
                 OnSta(() =>
                 {
-                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty.Raport_FPOM_Obroty>())
+                    Odswiezony<Allemex.Odpady.Raporty.Raport_FPOM_Obroty>("Przycisk_Odswiez_ItemClick", "DataOd", DateTime.Today.AddYears(-2), (okno, widok) =>
                     {
-                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = DateTime.Today.AddYears(-2);
-                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
-                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
                         Assert.Equal(1, widok.RowCount);
                         Assert.Equal(new object[] { "Jan Kowalski", "ABC123456", 75m }, new[] { "Kontrahent", "DowodOsobisty", "WartoscNetto" }.Select(p => widok.GetRowCellValue(0, p)));
-                    }
+                    });
                 });
             });
         }
@@ -320,16 +317,13 @@ namespace Allemex.Tests
                 Fpom(sesja);
                 OnSta(() =>
                 {
-                    using (var okno = OtworzZDrzewa<Allemex.Odpady.Raporty.Raport_FPOM_Pozycje>())
+                    Odswiezony<Allemex.Odpady.Raporty.Raport_FPOM_Pozycje>("Przycisk_Odswiez_ItemClick", "DataOd", DateTime.Today.AddDays(-7), (okno, widok) =>
                     {
-                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = DateTime.Today.AddDays(-7);
-                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
-                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
                         Assert.Equal(1, widok.RowCount);
                         Assert.Equal(new object[] { "Jan Kowalski", "ABC123456", "Zielonka", 40m, 60m }, new[] { "Dokument.Kontrahent.Nazwa", "Dokument.Kontrahent.DowodOsobisty", "Dokument.Kontrahent.Miasto", "MasaOdpadow", "WartoscNetto" }.Select(p => widok.GetRowCellValue(0, p)));
                         KontenerOknoTests.Obsluz(okno, "MenuUstawienia_Resetuj_ItemClick");
                         Assert.Equal(DateTime.Today, Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
-                    }
+                    });
                 });
             });
         }
