@@ -58,6 +58,7 @@ namespace Allemex.Tests
                         Field<TextEdit>(okno, "NumerRejestracyjny").Text = "WE 12345";
                         Field<CalcEdit>(okno, "MasaPojazdu").EditValue = 1150m;
                         Field<CalcEdit>(okno, "CenaNetto").EditValue = 0.5m;
+                        Field<CheckEdit>(okno, "Kompletny").Checked = false;
                         Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
                     }))
                         Obsluz(glowne, "PrzyciskPrzyjmijPojazd_ItemClick");
@@ -68,6 +69,8 @@ namespace Allemex.Tests
                 Assert.Equal(przyjecie.Id, pojazd.Zaswiadczenie.Id);
                 Assert.Equal(("Golf", "WE 12345", 1150m, 575m), (pojazd.Model, pojazd.NumerRejestracyjny, pojazd.MasaPojazdu, pojazd.WartoscNetto));
                 Assert.True(pojazd.Magazyn.Domyslny);
+                ReachdodTests.ZMenu<MagazynPojazdy_Czesci_Lista>("GrupaEwidencjaPojazdow_PPNK_LinkClicked", lista =>
+                    Assert.Equal("Golf", Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").GetRowCellValue(0, "Model")));
 
                 ReachdodTests.ZMenu<ListaPrzyjetychPojazdow_Okno>("PrzyciskMagazynPojazdow_ItemClick", lista =>
                 {

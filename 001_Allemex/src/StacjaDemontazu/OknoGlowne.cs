@@ -642,6 +642,9 @@ namespace StacjaDemontazu
         //--
         private void GrupaEwidencjaPojazdow_PPNK_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Lista("PPNK - przyjęcia pojazdów niekompletnych", typeof(Allemex.DemontazPojazdow.xPrzyjeciePojazdu), "Kompletny = false",
+                new[,] { { "Numer", "Numer" }, { "DataWystawienia", "Data przyjęcia" }, { "Marka", "Marka" }, { "Model", "Model" }, { "NumerVin", "Numer VIN" },
+                    { "NumerRejestracyjny", "Nr rejestracyjny" }, { "MasaPojazdu", "Masa pojazdu" }, { "WlascicielNazwa", "Właściciel" }, { "Magazyn.Nazwa", "Magazyn pojazdów" } }));
         }
         //--
         private void GrupaEwidencjaPojazdow_MagazynPojazdow_LinkClicked(object sender, NavBarLinkEventArgs e)

@@ -35,6 +35,31 @@ namespace Allemex.Odpady.DemontazPojazdow
         public MagazynPojazdy_Czesci_Lista()
         {
             InitializeComponent();
+            Kolumny(new[,] {
+                { "NazwaCzesci", "Nazwa części" }, { "RodzajCzesci", "Rodzaj części" }, { "Marka", "Marka" }, { "Model", "Model" },
+                { "RokProdukcji", "Rok produkcji" }, { "NumerRejestracyjny", "Nr rej. pojazdu" }, { "KodKreskowy", "Kod kreskowy" },
+                { "IloscPrzyjeta", "Przyjęto" }, { "IloscWydana", "Wydano" }, { "IloscSztuk", "Stan [szt.]" }, { "MasaCzesci", "Masa sztuki" },
+                { "CenaNetto", "Cena netto" }, { "Wartosc", "Wartość" }, { "DataPrzyjecia", "Data przyjęcia" } });
+        }
+
+        /// <summary>
+        /// The same list over the records of Typ that fit Kryteria, titled Tytul, in the columns Pola
+        /// (field, caption), without Usuń: PPNK, the intakes of incomplete vehicles, is one.
+        /// </summary>
+        public MagazynPojazdy_Czesci_Lista(string Tytul, Type Typ, string Kryteria, string[,] Pola)
+        {
+            InitializeComponent();
+            Text = Tytul;
+            Dane.ObjectType = Typ;
+            Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse(Kryteria);
+            PrzyciskUsun.Visibility = BarItemVisibility.Never;
+            Kolumny(Pola);
+        }
+
+        private void Kolumny(string[,] Pola)
+        {
+            for (int i = 0; i < Pola.GetLength(0); i++)
+                this.WidokListy.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Pola[i, 0], Caption = Pola[i, 1], Visible = true, VisibleIndex = i });
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
@@ -111,13 +136,6 @@ namespace Allemex.Odpady.DemontazPojazdow
             this.SuspendLayout();
 
             this.Dane.ObjectType = typeof(MagazynPojazdy_Czesci);
-            string[,] Kolumny = {
-                { "NazwaCzesci", "Nazwa części" }, { "RodzajCzesci", "Rodzaj części" }, { "Marka", "Marka" }, { "Model", "Model" },
-                { "RokProdukcji", "Rok produkcji" }, { "NumerRejestracyjny", "Nr rej. pojazdu" }, { "KodKreskowy", "Kod kreskowy" },
-                { "IloscPrzyjeta", "Przyjęto" }, { "IloscWydana", "Wydano" }, { "IloscSztuk", "Stan [szt.]" }, { "MasaCzesci", "Masa sztuki" },
-                { "CenaNetto", "Cena netto" }, { "Wartosc", "Wartość" }, { "DataPrzyjecia", "Data przyjęcia" } };
-            for (int i = 0; i < Kolumny.GetLength(0); i++)
-                this.WidokListy.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Kolumny[i, 0], Caption = Kolumny[i, 1], Visible = true, VisibleIndex = i });
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.OptionsBehavior.Editable = false;
             this.Lista.DataSource = this.Dane;
