@@ -76,6 +76,48 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WarehouseTransferOfWasteAddsAndModifiesItsLinesInTheLineWindow()
+        {
+            NaSesji(sesja =>
+            {
+                var stal = new MagazynOdpady_Towary(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", CenaNetto = 2m, Stan = 500m };
+                stal.Save();
+                var mieszany = new MagazynOdpady_Towary(sesja) { NazwaTowaru = "Złom mieszany", KodOdpadu = "17 04 07", CenaNetto = 1m, Stan = 300m };
+                mieszany.Save();
+                var komunikaty = new System.Collections.Generic.List<string>();
+                Action<xPMMOdpady_Pozycja_Okno, MagazynOdpady_Towary, decimal> linia = (okno, towar, masa) =>
+                {
+                    if (towar != null)
+                    {
+                        Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "NazwaTowaru_Szukaj").EditValue = towar.Oid;
+                        Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "NowaNazwaTowaru_Szukaj").EditValue = mieszany.Oid;
+                    }
+                    Field<CalcEdit>(okno, "Masa").Value = masa;
+                    using (KpoOknoTests.ZamykajKomunikaty(komunikaty.Add))
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    if (okno.DialogResult != DialogResult.OK) okno.Close();
+                };
+                ZMenu<xPMMOdpady_Lista>("MenuMagazyn_PMMOdpady_ItemClick", lista =>
+                {
+                    using (Gdy<xPMMOdpady_Okno>(okno =>
+                    {
+                        Field<TextEdit>(okno, "Numer").Text = "PMM/2";
+                        using (Gdy<xPMMOdpady_Pozycja_Okno>(l => linia(l, null, 5m))) Obsluz(okno, "Przycisk_Dodaj_Click");
+                        using (Gdy<xPMMOdpady_Pozycja_Okno>(l => linia(l, stal, 100m))) Obsluz(okno, "Przycisk_Dodaj_Click");
+                        Field<GridView>(okno, "WidokListy").FocusedRowHandle = 0;
+                        using (Gdy<xPMMOdpady_Pozycja_Okno>(l => linia(l, stal, 40m))) Obsluz(okno, "Przycisk_Modyfikuj_Click");
+                        Assert.Equal(1, Field<GridView>(okno, "WidokListy").RowCount);
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                });
+                Assert.Equal(new[] { "Wskaż towar, który chcesz przemieścić" }, komunikaty);
+                var pozycja = new XPCollection<xPMMOdpady>(new Session(sesja.DataLayer)).Single().Pozycje.Single();
+                Assert.Equal(("Złom stalowy", "17 04 05", "Złom mieszany", 40m, 80m), (pozycja.NazwaTowaru, pozycja.KodOdpadu, pozycja.NowaNazwaTowaru, pozycja.IloscTowaru, pozycja.WartoscNetto));
+            });
+        }
+
+        [Fact]
         public void TransferProtocolOkRefusesAProtocolWithNoCustomerAndStoresItOnceItHasOne()
         {
             var warstwa = NowaWarstwa();

@@ -267,6 +267,20 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Dodaj_Click(object sender, EventArgs e)
         {
+            var pozycja = new xPMMOdpady_Pozycja(model.Session);
+            if (EdytujPozycje(pozycja)) pozycja.Dokument = model;
+            else pozycja.Delete();
+        }
+
+        /// <summary>Shows the line in its window; true when the user accepted it.</summary>
+        private bool EdytujPozycje(xPMMOdpady_Pozycja pozycja)
+        {
+            using (var okno = new xPMMOdpady_Pozycja_Okno { xModel = pozycja })
+            {
+                bool ok = okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK;
+                WidokListy.RefreshData();
+                return ok;
+            }
         }
 
         /// <summary>
@@ -460,6 +474,7 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Modyfikuj_Click(object sender, EventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is xPMMOdpady_Pozycja pozycja) EdytujPozycje(pozycja);
         }
 
         /// <summary>
@@ -701,6 +716,8 @@ namespace Allemex.Odpady
             this.KolumnaCenaNetto.Caption = "Cena netto";
             this.KolumnaMasa.Caption = "Masa";
             this.KolumnaKoszt.Caption = "Koszt";
+            foreach (var kolumna in new[] { this.KolumnaNazwaTowaru, this.KolumnaKodOdpadu, this.KolumnaCenaNetto, this.KolumnaMasa, this.KolumnaKoszt })
+                kolumna.Visible = true;
             this.layoutControlItem3 = this.layoutControlGroup1.AddItem("Numer", this.Numer);
             this.layoutControlItem4 = this.layoutControlGroup1.AddItem("Seria", this.cmbSeria);
             this.layoutControlItem5 = this.layoutControlGroup1.AddItem("Data wystawienia", this.DataWystawienia);

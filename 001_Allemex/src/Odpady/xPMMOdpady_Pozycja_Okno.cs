@@ -128,7 +128,7 @@ namespace Allemex.Odpady
                     // The handler is detached so that assigning the stored value does not trigger
                     // a stock lookup or overwrite the code; it is reattached right after.
                     NazwaTowaru_Szukaj.EditValueChanged -= NazwaTowaru_Szukaj_EditValueChanged;
-                    NazwaTowaru_Szukaj.EditValue = xModel.OpakowanieMagazynowe;
+                    NazwaTowaru_Szukaj.EditValue = xModel.OpakowanieMagazynowe == 0 ? null : (object)xModel.OpakowanieMagazynowe;
                     NazwaTowaru_Szukaj.EditValueChanged += NazwaTowaru_Szukaj_EditValueChanged;
                 }
                 if (xModel.OpakowanieXpo2 != null)
@@ -138,7 +138,7 @@ namespace Allemex.Odpady
                 else
                 {
                     NowaNazwaTowaru_Szukaj.EditValueChanged -= NowaNazwaTowaru_Szukaj_EditValueChanged;
-                    NowaNazwaTowaru_Szukaj.EditValue = xModel.OpakowanieMagazynowe2;
+                    NowaNazwaTowaru_Szukaj.EditValue = xModel.OpakowanieMagazynowe2 == 0 ? null : (object)xModel.OpakowanieMagazynowe2;
                     NowaNazwaTowaru_Szukaj.EditValueChanged += NowaNazwaTowaru_Szukaj_EditValueChanged;
                 }
                 if (!string.IsNullOrEmpty(xModel.Jednostka))
@@ -293,8 +293,40 @@ namespace Allemex.Odpady
             }
             else
             {
+                if (xModel != null) ZapiszPozycje();
                 base.DialogResult = DialogResult.OK;
             }
+        }
+        /// <summary>Writes the editors back into the line: the goods moved from and to (by their key in the waste warehouse's goods), codes, units and quantities.</summary>
+        private void ZapiszPozycje()
+        {
+            MagazynOdpady_Towary towar = Towar(NazwaTowaru_Szukaj), nowyTowar = Towar(NowaNazwaTowaru_Szukaj);
+            xModel.OpakowanieXpo = towar;
+            xModel.OpakowanieMagazynowe = towar == null ? Przelicza.toint(NazwaTowaru_Szukaj.EditValue) : 0;
+            xModel.OpakowanieXpo2 = nowyTowar;
+            xModel.OpakowanieMagazynowe2 = nowyTowar == null ? Przelicza.toint(NowaNazwaTowaru_Szukaj.EditValue) : 0;
+            xModel.NazwaTowaru = towar?.NazwaTowaru ?? NazwaTowaru.Text;
+            if (nowyTowar != null) xModel.NowaNazwaTowaru = nowyTowar.NazwaTowaru;
+            xModel.RodzajOdpadu = RodzajOdpadu.Text;
+            xModel.NowyRodzajOdpadu = NowyRodzajOdpadu.Text;
+            xModel.KodOdpadu = Wpisany(cmbKodOdpadu.Text, KodOdpadu.Text);
+            xModel.NowyKodOdpadu = Wpisany(cmbNowyKodOdpadu.Text, NowyKodOdpadu.Text);
+            xModel.Jednostka = cmbJednostka.Text;
+            xModel.ZmienJednostke = ZmienJednostke.Checked;
+            xModel.ZmienjednostkeListaMagazynowa = ZmienJednostke.Checked ? 1 : 0;
+            xModel.JednostkaDocelowa = cmbJednostkaDocelowa.Text;
+            xModel.ZrodlowaCenaNetto = zrodlowa_cena_netto.Value;
+            if (towar != null) xModel.CenaNetto = towar.CenaNetto;
+            xModel.IloscTowaru = Masa.Value;
+            xModel.MasaWydana = IloscWydana.Value;
+        }
+        /// <summary>The code typed in the combo, else the one picked into the text field; none when both are empty.</summary>
+        private static string Wpisany(string kod, string wybrany) => !string.IsNullOrEmpty(kod) ? kod : string.IsNullOrEmpty(wybrany) ? null : wybrany;
+        /// <summary>The goods a lookup points at, in the line's own session.</summary>
+        private MagazynOdpady_Towary Towar(Allemex.Dodatki.Interfejs.dsSearchLookUpEdit lookup)
+        {
+            int oid = Przelicza.toint(lookup.EditValue);
+            return oid == 0 ? null : xModel.Session.GetObjectByKey<MagazynOdpady_Towary>(oid);
         }
         private void KodOdpadu_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
