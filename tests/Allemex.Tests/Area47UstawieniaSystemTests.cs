@@ -156,7 +156,7 @@ namespace Allemex.Tests
         public void SqlConnectionAndChosenDatabaseBecomeTheProgramsConnection()
         {
             var ustawienia = Ustawienia();
-            object polaczenie = ustawienia["UstawieniaPolaczeniaSQL"];
+            object polaczenie = ustawienia["UstawieniaPolaczeniaSQL"], profil = ustawienia["PolaczenieSQLProfile"];
             try
             {
                 OnSta(() =>
@@ -191,10 +191,13 @@ namespace Allemex.Tests
                         using (Gdy<BazaDanychSQLOkno>(w => { w.nazwa.EditValue = filia; Obsluz(w, "PrzyciskOK_Click"); }))
                             Obsluz(okno, "Ustawienia_WybierzBaze_ItemClick");
                         Assert.Equal("EUR", new XPCollection<Slownik_Waluta>(XpoDefault.Session).Single().Skrot);
+                        using (Odpowiadaj(f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "Biuro"; f.DialogResult = DialogResult.OK; }))
+                            Obsluz(okno, "MenuUstawienia_ProfileSQL_ItemClick");
+                        Assert.Equal("Biuro", ustawienia["PolaczenieSQLProfile"]);
                     }
                 });
             }
-            finally { ustawienia["UstawieniaPolaczeniaSQL"] = polaczenie; ustawienia.Save(); }
+            finally { ustawienia["UstawieniaPolaczeniaSQL"] = polaczenie; ustawienia["PolaczenieSQLProfile"] = profil; ustawienia.Save(); }
         }
 
         [Fact]

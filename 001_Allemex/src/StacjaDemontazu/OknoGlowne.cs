@@ -1481,6 +1481,11 @@ namespace StacjaDemontazu
         //--
         private void MenuUstawienia_ProfileSQL_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The name of the current connection's profile (the code keeps one), which Raport połączenia shows.
+            string Nazwa = DevExpress.XtraEditors.XtraInputBox.Show("Nazwa profilu bieżącego połączenia:", "Profile SQL", Properties.Settings.Default.PolaczenieSQLProfile);
+            if (Nazwa == null) return;
+            Properties.Settings.Default.PolaczenieSQLProfile = Nazwa.Trim();
+            Properties.Settings.Default.Save();
         }
         //--
         private void Link_JPK_OpenLink(object sender, OpenLinkEventArgs e)
