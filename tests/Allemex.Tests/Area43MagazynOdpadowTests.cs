@@ -277,5 +277,17 @@ namespace Allemex.Tests
                 Assert.Equal((9000m, "1/" + DateTime.Now.Year), (wz.IloscTowaru, W<KwitWagowy>(sesja).Single().Numer));
             });
         }
+
+        [Fact]
+        public void WasteCatalogueMarksTheCodesOfGroup20Communal()
+        {
+            NaSesji(sesja =>
+            {
+                new xKodOdpadu(sesja) { Kod = "200101", Rodzaj = "Papier" }.Save();
+                new xKodOdpadu(sesja) { Kod = "170405", Rodzaj = "Żelazo i stal" }.Save();
+                ReachdodTests.ZMenu<KatalogOdpadow_Okno>("MenuSlowniki_KatalogOdpadow_ItemClick", okno => Obsluz(okno, "MenuSpecjalne_KodyKomunalne_ItemClick"));
+                Assert.Equal(new[] { "200101" }, W<xKodOdpadu>(sesja).Where(k => k.Komunalne).Select(k => k.Kod));
+            });
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using DevExpress.XtraGrid;
@@ -181,8 +182,11 @@ namespace Allemex.Odpady
         /// </summary>
         private void Oznacz_Komunalne(string KodOdpadu, UnitOfWork Sesja)
         {
-
-
+            foreach (xKodOdpadu Kod in new XPCollection<xKodOdpadu>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("Kod = ?", KodOdpadu)))
+            {
+                Kod.Komunalne = true;
+                Kod.Save();
+            }
         }
 
         /// <summary>
@@ -215,8 +219,16 @@ namespace Allemex.Odpady
             Dane.Reload();
         }
 
+        /// <summary>The codes of the catalogue's group 20 (municipal wastes) are marked communal.</summary>
         private void MenuSpecjalne_KodyKomunalne_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            using (var Sesja = new UnitOfWork(Dane.Session.DataLayer))
+            {
+                foreach (string Kod in new XPCollection<xKodOdpadu>(Sesja).Select(k => k.Kod).Where(k => k != null && k.Replace(" ", "").StartsWith("20")).ToList())
+                    Oznacz_Komunalne(Kod, Sesja);
+                Sesja.CommitChanges();
+            }
+            Dane.Reload();
         }
 
         private void MenuSpecjalne_Importuj_BDO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
