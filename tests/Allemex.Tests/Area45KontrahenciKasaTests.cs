@@ -113,5 +113,36 @@ namespace Allemex.Tests
                 finally { Allemex.Program.OknoGlowne = oknoGlowne; }
             });
         }
+        [Fact]
+        public void ContractorListMakesACrmTaskOfTheFocusedContractorAndOrdersGetANumberAndDates()
+        {
+            WOknie(() => new Allemex.Kontrahenci.ListaKontrahentow_Okno(), (lista, widok) =>
+            {
+                var alfa = new Allemex.Kontrahenci.xKontrahent(XpoDefault.Session) { Nazwa = "Firma Alfa" };
+                alfa.Save();
+                Obsluz(lista, "Przycisk_Odswiez_ItemClick");
+                widok.FocusedRowHandle = 0;
+                Klik(lista, "MenuSpecjalne_NoweZadanie_ItemClick", d => { Field<TextEdit>(d, "Temat").Text = "Telefon"; Obsluz(d, "Przycisk_OK_Click"); });
+                var zadanie = new XPCollection<Allemex.CRM.Czynnosc>(new Session(XpoDefault.DataLayer)).Single();
+                Assert.Equal(("Telefon", "Firma Alfa", DateTime.Today), (zadanie.Temat, zadanie.Kontrahent?.Nazwa, zadanie.DataWykonania.Date));
+
+                using (var zamowienia = new Allemex.Odpady.Zamowienie_Lista())
+                {
+                    zamowienia.Show();
+                    for (int i = 0; i < 2; i++)
+                        Klik(zamowienia, "Przycisk_Dodaj_ItemClick", d =>
+                        {
+                            if (d is Allemex.Kontrahenci.Interfejs.fWybierzUczestnika wybor)
+                            {
+                                Field<ListBox>(wybor, "Lista").SelectedIndex = 0;
+                                wybor.DialogResult = DialogResult.OK;
+                            }
+                            else d.Close();
+                        });
+                    var numery = new XPCollection<Allemex.Odpady.Zamowienie>(new Session(XpoDefault.DataLayer)).Select(z => (z.Numer, z.DataRealizacji)).OrderBy(z => z.Numer);
+                    Assert.Equal(new[] { ("ZAM/0001/" + DateTime.Now.Year, DateTime.Today), ("ZAM/0002/" + DateTime.Now.Year, DateTime.Today) }, numery);
+                }
+            });
+        }
     }
 }

@@ -56,6 +56,7 @@ namespace Allemex.Kontrahenci
         /// to show or hide it, alongside the Ukryj_Specjalne flag.
         /// </summary>
         public BarSubItem MenuSpecjalne;
+        private BarButtonItem MenuSpecjalne_NoweZadanie;
         private BarButtonItem MenuSpecjalne_ZniszczDane;
         private Bar bar2;
         private BarButtonItem PrzyciskPokazFizyczne;
@@ -911,6 +912,7 @@ namespace Allemex.Kontrahenci
             this.Przycisk_PrzypiszGrupe = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne_UsunGrupe = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne_Kopiuj = new DevExpress.XtraBars.BarButtonItem();
+            this.MenuSpecjalne_NoweZadanie = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne_OdwolajGeokodowanie = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne_PrzepiszKod = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne_PrzypiszUUID = new DevExpress.XtraBars.BarButtonItem();
@@ -1056,6 +1058,7 @@ namespace Allemex.Kontrahenci
             this.Przycisk_PrzypiszGrupe,
             this.MenuSpecjalne_UsunGrupe,
             this.MenuSpecjalne_Kopiuj,
+            this.MenuSpecjalne_NoweZadanie,
             this.MenuSpecjalne_OdwolajGeokodowanie,
             this.MenuSpecjalne_PrzepiszKod,
             this.MenuSpecjalne_PrzypiszUUID,
@@ -1200,12 +1203,16 @@ namespace Allemex.Kontrahenci
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Koperty_C6),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Koperty_DL)});
             this.MenuSpecjalne.Caption = "Specjalne";
+            this.MenuSpecjalne_NoweZadanie.Caption = "Nowe zadanie CRM";
+            this.MenuSpecjalne_NoweZadanie.Name = "MenuSpecjalne_NoweZadanie";
+            this.MenuSpecjalne_NoweZadanie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_NoweZadanie_ItemClick);
             this.MenuSpecjalne.Name = "MenuSpecjalne";
             this.MenuSpecjalne.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_ZniszczDane),
             new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_PrzypiszGrupe),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_UsunGrupe),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Kopiuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_NoweZadanie),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_OdwolajGeokodowanie),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzepiszKod),
             new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_PrzypiszUUID),
@@ -1659,6 +1666,22 @@ namespace Allemex.Kontrahenci
         public xKontrahent Zaznaczony
         {
             get { return WidokListy.GetFocusedRow() as xKontrahent; }
+        }
+
+        /// <summary>
+        /// A new CRM task (activity) of the focused contractor for the signed-in operator, due
+        /// today, in the activity window; its OK stores it, and the main window's tasks panel lists it.
+        /// </summary>
+        private void MenuSpecjalne_NoweZadanie_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var Sesja = new UnitOfWork(Dane.Session.DataLayer);
+            var Zadanie = new Allemex.CRM.Czynnosc(Sesja) { DataWykonania = DateTime.Today };
+            if (Allemex.Dodatki.Uzytkownik.Zalogowany != null)
+                Zadanie.Uzytkownik = Sesja.GetObjectByKey<Allemex.Dodatki.Uzytkownik>(Allemex.Dodatki.Uzytkownik.Zalogowany.Id);
+            var Kontrahent = Zaznaczony == null ? null : Sesja.GetObjectByKey<xKontrahent>(Zaznaczony.Id);
+            using (var Okno = new Allemex.CRM.Czynnosc_Okno { Czynnosc = Zadanie, Kontrahent = Kontrahent })
+                if (Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                    Sesja.CommitChanges();
         }
 
         /// <summary>

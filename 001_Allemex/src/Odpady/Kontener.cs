@@ -345,9 +345,19 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>
+        /// The container's card: name, record number, bar code, kind, capacity and description,
+        /// shown in the preview or printed. uuid names no template here: the card has one layout.
+        /// </summary>
         public void Drukuj(bool Podglad, string uuid)
         {
-            
+            var Wydruk = new XtraReport { DisplayName = "Kontener " + Nazwa };
+            var Naglowek = new ReportHeaderBand();
+            Allemex.Wydruki.WezwanieDoZaplaty_Wydruk.Dodaj(Naglowek, "Kontener: " + Nazwa, "Numer ewidencyjny: " + ZwrocNumerEwidencyjny(NumerEwidencyjny),
+                string.IsNullOrEmpty(KodKreskowy) ? "" : "Kod kreskowy: " + KodKreskowy, Rodzaj == null ? "" : "Rodzaj: " + Rodzaj, "Pojemność: " + Pojemnosc, Opis);
+            Wydruk.Bands.Add(Naglowek);
+            if (Podglad) Wydruk.ShowPreview();
+            else Wydruk.Print();
         }
 
         #endregion

@@ -166,6 +166,12 @@ namespace Allemex.Odpady
             // The printed flag is set before any branch, so entries that return early, and the
             // missing-client warning, still mark the container as printed.
             if (!xModel.IsDataPrinted) xModel.IsDataPrinted = true;
+            // The menu's own Drukuj and Podgląd print the container's card.
+            if (e.Item == MenuDrukowanie_Drukuj || e.Item == MenuDrukowanie_Podglad)
+            {
+                xModel.Drukuj(e.Item == MenuDrukowanie_Podglad, "");
+                return;
+            }
             StringProperties xWlasnosciWydruku = null;
             Raport xWydruk = new Raport();
             List<Samochod> samochody = new List<Samochod>();
@@ -543,8 +549,12 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The bar code made from the record number (trimmed); without a record number it stays as it is.</summary>
         private void KodKreskowy_Generuj_OpenLink(object sender, OpenLinkEventArgs e)
-        { }
+        {
+            if (!string.IsNullOrWhiteSpace(NumerEwidencyjny.Text))
+                KodKreskowy.Text = Kontener.ZwrocNumerEwidencyjny(NumerEwidencyjny.Text);
+        }
 
         /// <summary>
         /// Resets the gross weight to 0 and disables the link while working, so a failed read never
@@ -724,6 +734,9 @@ namespace Allemex.Odpady
             MenuDrukowanie.AddItems(new BarItem[] { MenuDrukowanie_Drukuj, MenuDrukowanie_Podglad });
             Przycisk_Drukuj.DropDownControl = MenuDrukowanie;
             Przycisk_Drukuj.MenuManager = PaskiNarzedzi;
+            Przycisk_Drukuj.Text = "Drukowanie";
+            MenuDrukowanie_Drukuj.Caption = "Drukuj";
+            MenuDrukowanie_Podglad.Caption = "Podgląd";
 
             layoutControl1.Controls.Add(Nazwa);
             layoutControl1.Controls.Add(PrzyciskAnuluj);
@@ -783,26 +796,27 @@ namespace Allemex.Odpady
             Umiesc(layoutControlItem21, cmbMiernik, "Miernik", 0, 0, 3);
             Umiesc(layoutControlItem22, cmbMiernik_Pobierz, null, 1, 0);
             Umiesc(layoutControlItem23, Masa_Kontener, null, 0, 1, 1, 80);
-            Umiesc(layoutControlItem20, Przycisk_Drukuj, null, 0, 0);
+            Umiesc(layoutControlItem20, Przycisk_Drukuj, null, 0, 1);
             Umiesc(layoutControlItem2, PrzyciskOK, null, 2, 1);
             Umiesc(layoutControlItem1, PrzyciskAnuluj, null, 3, 1);
             Umiesc(layoutControlItem7, Lista, null, 0, 0);
             Umiesc(layoutControlItem17, Historia_Lista, null, 0, 0);
-            Umiesc(layoutControlItem19, KodKreskowy_Generuj, null, 0, 0);
+            Umiesc(layoutControlItem19, KodKreskowy_Generuj, null, 1, 3);
             layoutControlGroup2.Text = "Kontener";
-            layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem16, layoutControlItem3, layoutControlItem4, layoutControlItem18, layoutControlItem8, layoutControlItem10,
+            layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem16, layoutControlItem3, layoutControlItem4, layoutControlItem18, layoutControlItem19, layoutControlItem8, layoutControlItem10,
                 layoutControlItem6, layoutControlItem9, layoutControlItem15, layoutControlItem24, layoutControlItem25, layoutControlItem5 });
             layoutControlGroup5.Text = "Lokalizacja";
             layoutControlGroup5.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem11, layoutControlItem12, layoutControlItem13, layoutControlItem14 });
             layoutControlGroup8.Text = "Waga";
             layoutControlGroup8.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem21, layoutControlItem22, layoutControlItem23 });
             tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.LayoutControlGroup[] { layoutControlGroup2, layoutControlGroup5, layoutControlGroup8 });
-            emptySpaceItem2.Location = new System.Drawing.Point(0, 1);
-            emptySpaceItem2.Size = new System.Drawing.Size(3, 0);
+            emptySpaceItem2.Location = new System.Drawing.Point(1, 1);
+            emptySpaceItem2.Size = new System.Drawing.Size(1, 0);
             layoutControlGroup1.GroupBordersVisible = false;
-            layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { tabbedControlGroup1, emptySpaceItem2, layoutControlItem2, layoutControlItem1 });
-            layoutControl1.HiddenItems.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem7, layoutControlItem17, layoutControlItem19, layoutControlItem20 });
+            layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { tabbedControlGroup1, layoutControlItem20, emptySpaceItem2, layoutControlItem2, layoutControlItem1 });
+            layoutControl1.HiddenItems.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItem7, layoutControlItem17 });
             cmbRodzaj_Wybierz.EditValue = "Wybierz rodzaj";
+            KodKreskowy_Generuj.EditValue = "Generuj kod";
             cmbMiernik_Pobierz.EditValue = "Pobierz wagę";
             Magazyn_Info.Properties.ReadOnly = SekcjaMagazynu_Info.Properties.ReadOnly = true;
             PrzyciskOK.Text = "OK";

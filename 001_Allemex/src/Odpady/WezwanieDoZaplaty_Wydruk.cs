@@ -42,7 +42,7 @@ namespace Allemex.Wydruki
         }
 
         /// <summary>Puts the non-empty texts into the band, one under another.</summary>
-        static void Dodaj(Band Pasek, params string[] Teksty)
+        internal static void Dodaj(Band Pasek, params string[] Teksty)
         {
             float Gora = 0;
             foreach (string Tekst in Teksty.Where(t => !string.IsNullOrEmpty(t)))

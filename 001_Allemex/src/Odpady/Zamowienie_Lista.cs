@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Columns;
@@ -27,6 +28,15 @@ namespace Allemex.Odpady
 				if (xWybor.ShowDialog(this) != DialogResult.OK || xWybor.Wybrany == null)
 					return;
 				var xZamowienie = new Zamowienie(Dane.Session) { Kontrahent = xWybor.Wybrany };
+				// Reported today, to be done today, numbered in the first series (the default one
+				// made when there is none): ZAM/0001/2024.
+				xZamowienie.DataZgloszenia = DateTime.Now;
+				xZamowienie.DataRealizacji = DateTime.Today;
+				Zamowienie_SeriaNumeracji.UtworzDomyslne();
+				xZamowienie.Seria = Zamowienie_SeriaNumeracji.GenerujListe(Dane.Session).FirstOrDefault();
+				xZamowienie.Numer = "ZAM/0000/" + DateTime.Now.Year;
+				Zamowienie_SeriaNumeracji.GenerujNumer(xZamowienie);
+				xZamowienie.Seria?.Save();
 				Operator.DodajObiekt(xZamowienie, typeof(Allemex.Odpady.Zamowienie));
 				OknoNawigacja.Nawiguj(xZamowienie);
 			}

@@ -209,8 +209,20 @@ namespace Allemex.Odpady
             return result;
         }
 
+        /// <summary>
+        /// Makes the default order series when the program has none: numbered by year (the series
+        /// key is the year, the counter restarts at 1 each year), as the demand letters' default series is made.
+        /// </summary>
         public static void UtworzDomyslne()
         {
+            if (new XPCollection<Zamowienie_SeriaNumeracji>(Session.DefaultSession).Count > 0)
+                return;
+            new Zamowienie_SeriaNumeracji(Session.DefaultSession)
+            {
+                Nazwa = "Domyślna",
+                Seria = DateTime.Now.Year.ToString(),
+                TypNumeracji = Allemex.Dodatki.TypNumeracji.DoTRok,
+            }.Save();
         }
 
         /// <summary>
