@@ -166,8 +166,8 @@ namespace Allemex.Odpady
             // The printed flag is set before any branch, so entries that return early, and the
             // missing-client warning, still mark the container as printed.
             if (!xModel.IsDataPrinted) xModel.IsDataPrinted = true;
-            // The menu's own Drukuj and Podgląd print the container's card.
-            if (e.Item == MenuDrukowanie_Drukuj || e.Item == MenuDrukowanie_Podglad)
+            // The menu's own Drukuj and Podgląd, with no report tagged on them, print the container's card.
+            if ((e.Item == MenuDrukowanie_Drukuj || e.Item == MenuDrukowanie_Podglad) && e.Item.Tag == null)
             {
                 xModel.Drukuj(e.Item == MenuDrukowanie_Podglad, "");
                 return;
