@@ -123,10 +123,20 @@ namespace Allemex.Tests
                             formularz.Close();
                             KontenerOknoTests.Obsluz(okno, "PrzyciskZapisz_Click");
                         }
+                        // Wystaw kopię: the focused annex copied into a new one, without its number.
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Odswiez").PerformClick();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((Zalacznik7)widok.GetRow(i)).Numer == "Z7/1");
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_WystawKopie").PerformClick();
+                        var kopia = Application.OpenForms.OfType<Zalacznik7_Okno>().Last();
+                        Assert.Equal("", Field<TextEdit>(kopia, "Numer").Text ?? "");
+                        Field<TextEdit>(kopia, "Numer").Text = "Z7/3";
+                        KontenerOknoTests.Obsluz(kopia, "PrzyciskZapisz_Click");
                     }
                 }));
                 var zapisane = new XPCollection<Zalacznik7>(new Session(sesja.DataLayer)).OrderBy(z => z.Numer).ToList();
-                Assert.Equal(new[] { "KEO/7", null }, zapisane.Select(z => z.KartaEwidencji).ToArray());
+                Assert.Equal(new[] { "KEO/7", null, "KEO/7" }, zapisane.Select(z => z.KartaEwidencji).ToArray());
+                Assert.Equal("17 04 05", zapisane[2].KodOdpadu_Krajowy);
                 Assert.Equal("KEO/7", zapisane[0].KEO.Numer);
                 Assert.Equal(("170405", "Żelazo i stal", "R1"), (zapisane[1].KodOdpadu_Krajowy, zapisane[1].RodzajOdpadu_Krajowy, zapisane[1].ProcesOdzysku));
             });

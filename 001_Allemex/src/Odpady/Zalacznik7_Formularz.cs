@@ -24,6 +24,23 @@ namespace Allemex.Odpady
             if (rekord != null) Otworz(rekord, sesja);
         }
 
+        /// <summary>
+        /// A copy of the stored record of the given Id, dated today, in the editor: its stored values
+        /// but its key, number, UUID and register (BDO) state; nothing happens when there is none.
+        /// </summary>
+        public static void Kopiuj(int Identyfikator)
+        {
+            var sesja = Allemex.Dodatki.AplikacjaHelper.UnitOfWork;
+            var wzor = sesja.GetObjectByKey<Zalacznik7>(Identyfikator);
+            if (wzor == null) return;
+            var kopia = new Zalacznik7(sesja);
+            foreach (DevExpress.Xpo.Metadata.XPMemberInfo Pole in wzor.ClassInfo.PersistentProperties)
+                if (!Pole.IsKey && !Pole.IsReadOnly && Pole.Name != "OptimisticLockField" && Pole.Name != nameof(Zalacznik7.Numer) && Pole.Name != nameof(Zalacznik7.UUID) && !Pole.Name.StartsWith("BDO_"))
+                    Pole.SetValue(kopia, Pole.GetValue(wzor));
+            kopia.DataWystawienia = System.DateTime.Today;
+            Otworz(kopia, sesja);
+        }
+
         static void Otworz(Zalacznik7 Rekord, DevExpress.Xpo.UnitOfWork Sesja)
         {
             Allemex.Program.OtworzOknoNaKarcie(new Zalacznik7_Okno { xModel = Rekord, Sesja = Sesja });

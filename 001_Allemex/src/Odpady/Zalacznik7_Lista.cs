@@ -248,6 +248,8 @@ namespace Allemex.Odpady
 
         private void Przycisk_WystawKopie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is Zalacznik7 Wzor)
+                Allemex.Odpady.Zalacznik7_Formularz.Kopiuj(Wzor.Id);
         }
 
         private void MenuSpecjalne_GenerujUUID_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
