@@ -327,5 +327,16 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void FpomPurchasesByDateListThePeriodsLinesInDateOrder()
+        {
+            NaSesji(sesja =>
+            {
+                Fpom(sesja);
+                OnSta(() => Odswiezony<Allemex.Odpady.Raporty.Raporty_FPOM_ZakupyData>("PrzyciskOdswiez_ItemClick", "DataOd", DateTime.Today.AddYears(-2), (okno, widok) =>
+                    Assert.Equal(new object[] { 10m, 40m }, Enumerable.Range(0, widok.RowCount).Select(i => widok.GetRowCellValue(i, "MasaOdpadow")))));
+            });
+        }
     }
 }

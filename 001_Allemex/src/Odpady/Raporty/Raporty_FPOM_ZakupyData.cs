@@ -5,6 +5,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady.Raporty
@@ -78,8 +79,16 @@ namespace Allemex.Odpady.Raporty
 			this.InitializeComponent();
 		}
 
+		/// <summary>
+		/// The FPOM purchase lines of the period by date, with their document's contractor; the
+		/// footer sums the masses and net values.
+		/// </summary>
 		private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+			Lista.DataSource = new DevExpress.Xpo.XPQuery<xFPOMPozycja>(Konfiguracja.POMObjectSpace.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+				.Select(p => new { Kontrahent = p.Dokument.Kontrahent?.Nazwa, p.Dokument.DataWystawienia, p.NazwaTowaru, p.ProduktOdpadowy, p.MasaOdpadow, p.Jednostka, p.CenaNetto, p.WartoscNetto })
+				.OrderBy(p => p.DataWystawienia).ToList();
 		}
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -107,6 +116,9 @@ namespace Allemex.Odpady.Raporty
 		/// </summary>
 		private void Raporty_FPOM_ZakupyData_Load(object sender, EventArgs e)
 		{
+			// The period from the month's first day to today.
+			DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+			DataDo.EditValue = DateTime.Today;
 		}
 
 		private void Raporty_FPOM_ZakupyData_FormClosing(object sender, FormClosingEventArgs e)
@@ -146,14 +158,15 @@ namespace Allemex.Odpady.Raporty
 			this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
 			this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
 			this.Lista.MainView = this.WidokListy;
+			this.WidokListy.OptionsView.ShowFooter = true;
 			this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
 			this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "DataWystawienia", Visible = true };
 			this.colNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
 			this.colProduktOdpadowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ProduktOdpadowy", Caption = "ProduktOdpadowy", Visible = true };
-			this.colMasaOdpadow = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasaOdpadow", Caption = "MasaOdpadow", Visible = true };
+			this.colMasaOdpadow = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasaOdpadow", Caption = "MasaOdpadow", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
 			this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
 			this.colCenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "CenaNetto", Visible = true };
-			this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
+			this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
 			this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colKontrahent, this.colDataWystawienia, this.colNazwaTowaru, this.colProduktOdpadowy, this.colMasaOdpadow, this.colJednostka, this.colCenaNetto, this.colWartoscNetto });
 			this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
 			this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
