@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -80,11 +81,21 @@ namespace Allemex
             /// </summary>
             private PozycjaRaportu Znajdz(string NazwaTowaru, string KodOdpadu, string Jednostka, string NumerGrupy, string NumerRodzaju)
             {
-                return null;
+                return Raport.Find(p => p.NazwaTowaru == NazwaTowaru && p.KodOdpadu == KodOdpadu && p.Jednostka == Jednostka && p.NumerGrupy == NumerGrupy && p.NumerRodzaju == NumerRodzaju);
             }
 
             private void Raport_WartosciPrzyjecWydan_MagazynSprzetu_Load(object sender, EventArgs e)
             {
+                // The equipment warehouses, and the period from the month's first day to today.
+                cmbMagazyn.Items.AddRange(Dodatki.MagazynSprzet.Instancja.GetRepo_Magazyn());
+                DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                DataDo.EditValue = DateTime.Today;
+            }
+
+            /// <summary>The receipts of the warehouse (of all warehouses for 0) before the date.</summary>
+            private static IEnumerable<Dodatki.MagazynSprzet_Przyjecie> Przyjecia(Session sesja, DateTime Przed, int IdMagazynu)
+            {
+                return new XPQuery<Dodatki.MagazynSprzet_Przyjecie>(sesja).Where(p => p.DataPrzyjecia < Przed).ToList().Where(p => IdMagazynu == 0 || p.IdMagazynu == IdMagazynu);
             }
 
             /// <summary>
@@ -92,6 +103,44 @@ namespace Allemex
             /// </summary>
             private void GenerujRaport()
             {
+                Raport = new List<PozycjaRaportu>();
+                DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+                int IdMagazynu = (WyborMagazynu.EditValue as Dodatki.DefinicjaMagazynu)?.Id ?? 0;
+                Session sesja = XpoDefault.Session;
+                foreach (Dodatki.MagazynSprzet_Przyjecie Przyjecie in Przyjecia(sesja, Do, IdMagazynu))
+                {
+                    PozycjaRaportu Pozycja = Znajdz(Przyjecie.Opis, Przyjecie.KodOdpadu, Przyjecie.Jednostka, Przyjecie.NumerGrupy, Przyjecie.NumerRodzaju);
+                    if (Pozycja == null)
+                        Raport.Add(Pozycja = new PozycjaRaportu { NazwaTowaru = Przyjecie.Opis, KodOdpadu = Przyjecie.KodOdpadu, Jednostka = Przyjecie.Jednostka, NumerGrupy = Przyjecie.NumerGrupy, NazwaGrupy = Przyjecie.NazwaGrupy, NumerRodzaju = Przyjecie.NumerRodzaju, NazwaRodzaju = Przyjecie.NazwaRodzaju });
+                    if (Przyjecie.DataPrzyjecia >= Od)
+                    {
+                        Pozycja.Przyjeto_Ilosc += Przyjecie.Masa;
+                        Pozycja.Przyjeto_Wartosc += Przyjecie.Masa * Przyjecie.CenaNetto;
+                    }
+                    foreach (Dodatki.MagazynSprzet_Wydanie Wydanie in Przyjecie.Wydania.Where(w => w.DataWydania >= Od && w.DataWydania < Do))
+                    {
+                        Pozycja.Wydano_Ilosc += Wydanie.WydanaMasa;
+                        Pozycja.Wydano_Wartosc += Wydanie.WydanaMasa * Przyjecie.CenaNetto;
+                    }
+                }
+                foreach (PozycjaRaportu Pozycja in Raport)
+                {
+                    Pozycja.StanPoczatkowy_Ilosc = Stan_MagazynSprzetu(sesja, Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.NumerGrupy, Pozycja.NumerRodzaju, Pozycja.Jednostka, Od, IdMagazynu);
+                    Pozycja.StanPoczatkowy_Wartosc = Wartosc_MagazynSprzetu(sesja, Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.NumerGrupy, Pozycja.NumerRodzaju, Pozycja.Jednostka, Od, IdMagazynu);
+                    Pozycja.StanKoncowy_Ilosc = Stan_MagazynSprzetu(sesja, Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.NumerGrupy, Pozycja.NumerRodzaju, Pozycja.Jednostka, Do, IdMagazynu);
+                    Pozycja.StanKoncowy_Wartosc = Wartosc_MagazynSprzetu(sesja, Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.NumerGrupy, Pozycja.NumerRodzaju, Pozycja.Jednostka, Do, IdMagazynu);
+                }
+                Lista.DataSource = Raport;
+            }
+
+            /// <summary>
+            /// What of the item's receipts before the date was not issued before it, with the
+            /// receipt's net price.
+            /// </summary>
+            private static IEnumerable<(decimal Ilosc, decimal Cena)> Stan(Session sesja, string NazwaTowaru, string KodOdpadu, string NumerGrupy, string NumerRodzaju, string Jednostka, DateTime DataStanu, int IdMagazynu)
+            {
+                return Przyjecia(sesja, DataStanu, IdMagazynu).Where(p => p.Opis == NazwaTowaru && p.KodOdpadu == KodOdpadu && p.NumerGrupy == NumerGrupy && p.NumerRodzaju == NumerRodzaju && p.Jednostka == Jednostka)
+                    .Select(p => (p.Masa - p.Wydania.Where(w => w.DataWydania < DataStanu).Sum(w => w.WydanaMasa), p.CenaNetto));
             }
 
             /// <summary>
@@ -101,7 +150,7 @@ namespace Allemex
             private decimal Stan_MagazynSprzetu(Session sesja, string NazwaTowaru, string KodOdpadu, string NumerGrupy, string NumerRodzaju,
                                                 string Jednostka, DateTime DataStanu, int IdMagazynu)
             {
-                return 0;
+                return Stan(sesja, NazwaTowaru, KodOdpadu, NumerGrupy, NumerRodzaju, Jednostka, DataStanu, IdMagazynu).Sum(s => s.Ilosc);
             }
 
             /// <summary>
@@ -110,11 +159,12 @@ namespace Allemex
             private decimal Wartosc_MagazynSprzetu(Session sesja, string NazwaTowaru, string KodOdpadu, string NumerGrupy, string NumerRodzaju,
                                                    string Jednostka, DateTime DataStanu, int IdMagazynu)
             {
-                return 0;
+                return Stan(sesja, NazwaTowaru, KodOdpadu, NumerGrupy, NumerRodzaju, Jednostka, DataStanu, IdMagazynu).Sum(s => s.Ilosc * s.Cena);
             }
 
             private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
             {
+                GenerujRaport();
             }
 
             #region Menu
@@ -187,17 +237,18 @@ namespace Allemex
                 this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
                 this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
                 this.Lista.MainView = this.WidokListy;
+                this.WidokListy.OptionsView.ShowFooter = true;
                 this.kolNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
                 this.kolKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
                 this.kolJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
-                this.kolStanPoczatkowy_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy_Ilosc", Caption = "StanPoczatkowy Ilosc", Visible = true };
-                this.kolStanPoczatkowy_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy_Wartosc", Caption = "StanPoczatkowy Wartosc", Visible = true };
-                this.kolPrzyjeto_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Ilosc", Caption = "Przyjeto Ilosc", Visible = true };
-                this.kolPrzyjeto_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Wartosc", Caption = "Przyjeto Wartosc", Visible = true };
-                this.kolWydano_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Ilosc", Caption = "Wydano Ilosc", Visible = true };
-                this.kolWydano_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Wartosc", Caption = "Wydano Wartosc", Visible = true };
-                this.kolStanKoncowy_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanKoncowy_Ilosc", Caption = "StanKoncowy Ilosc", Visible = true };
-                this.kolStanKoncowy_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanKoncowy_Wartosc", Caption = "StanKoncowy Wartosc", Visible = true };
+                this.kolStanPoczatkowy_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy_Ilosc", Caption = "StanPoczatkowy Ilosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolStanPoczatkowy_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy_Wartosc", Caption = "StanPoczatkowy Wartosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolPrzyjeto_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Ilosc", Caption = "Przyjeto Ilosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolPrzyjeto_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Wartosc", Caption = "Przyjeto Wartosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolWydano_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Ilosc", Caption = "Wydano Ilosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolWydano_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Wartosc", Caption = "Wydano Wartosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolStanKoncowy_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanKoncowy_Ilosc", Caption = "StanKoncowy Ilosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolStanKoncowy_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanKoncowy_Wartosc", Caption = "StanKoncowy Wartosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
                 this.kolRodzaj = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Rodzaj", Caption = "Rodzaj", Visible = true };
                 this.kolGrupa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Grupa", Caption = "Grupa", Visible = true };
                 this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.kolNazwaTowaru, this.kolKodOdpadu, this.kolJednostka, this.kolStanPoczatkowy_Ilosc, this.kolStanPoczatkowy_Wartosc, this.kolPrzyjeto_Ilosc, this.kolPrzyjeto_Wartosc, this.kolWydano_Ilosc, this.kolWydano_Wartosc, this.kolStanKoncowy_Ilosc, this.kolStanKoncowy_Wartosc, this.kolRodzaj, this.kolGrupa });

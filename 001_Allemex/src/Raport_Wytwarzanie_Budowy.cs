@@ -25,11 +25,16 @@ namespace Allemex
 
             private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+                // The stored dispositions, read again, laid out in the pivot.
+                Dane.Reload();
+                Lista.RefreshData();
             }
 
 
             private void Drukuj(bool Podglad)
             {
+                if (Podglad) Lista.ShowPrintPreview();
+                else Lista.Print();
             }
 
             private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

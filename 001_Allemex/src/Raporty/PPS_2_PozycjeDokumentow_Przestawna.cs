@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Allemex;
@@ -61,10 +62,44 @@ namespace Allemex.Raporty
 
         private void PPS_2_PozycjeDokumentow_Przestawna_Load(object sender, EventArgs e)
         {
+            // The period from the month's first day to today.
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
+        /// <summary>
+        /// The equipment lines of the PPS-2 protocols of the period, one pivot row per line, with
+        /// the protocol's contractor, collection place, carrier and order.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Raport = new DevExpress.Xpo.XPQuery<Allemex.Dokumenty.ZSEiE.PPS_2_Sprzet>(DevExpress.Xpo.XpoDefault.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .Select(p => new PozycjaRaportu
+                {
+                    Handlowiec = p.Dokument.Kontrahent?.OpiekunHandlowy?.PelnaNazwa,
+                    Numer = p.Dokument.Numer,
+                    Kontrahent = p.Dokument.Kontrahent?.Nazwa,
+                    Kontrahent_Zbiorka = p.Dokument.KontrahentZbiorka?.Nazwa,
+                    Miasto_Zbiorka = p.Dokument.KontrahentZbiorka?.Miasto,
+                    Oddzial = p.Dokument.Oddzial?.Nazwa,
+                    NumerZlecenia = p.Dokument.NumerZlecenia,
+                    Miesiac = p.Dokument.DataWystawienia.Month,
+                    Rok = p.Dokument.DataWystawienia.Year,
+                    KodOdpadu = p.KodOdpadu,
+                    NazwaTowaru = p.NazwaTowaru,
+                    NumerGrupy = p.NumerGrupy,
+                    NumerRodzaju = p.NumerRodzaju,
+                    Transportujacy = p.Dokument.Transportujacy?.Nazwa,
+                    GrupaKontrahenta = p.Dokument.Kontrahent?.Grupa?.NazwaGrupy,
+                    Miasto = p.Dokument.Kontrahent?.Miasto,
+                    Ulica = p.Dokument.Kontrahent?.Ulica,
+                    DataOdbioru = p.Dokument.DataWystawienia,
+                    Ilosc = p.Ilosc,
+                    GrupaTowaru = p.NazwaGrupy,
+                    Komentarz = p.Dokument.Komentarz,
+                }).ToList();
+            Lista.DataSource = Raport;
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
@@ -17,10 +19,22 @@ namespace Allemex.Odpady.Raporty
 		public PZSprzetPozycje_Lista()
 		{
 			InitializeComponent();
+			// The period from the month's first day to today.
+			DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+			DataDo.EditValue = DateTime.Today;
 		}
 
+		/// <summary>
+		/// The equipment intake (PZ Sprzęt) lines of the period with their document, contractor and
+		/// cards; the footer sums mass and net value.
+		/// </summary>
 		private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+			Lista.DataSource = new DevExpress.Xpo.XPQuery<PZSprzetPozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+				.Select(p => new { p.NazwaSprzetu, p.NumerGrupy, p.NazwaGrupy, p.NumerRodzaju, p.NazwaRodzaju, p.Masa, p.Jednostka, p.CenaNetto, p.WartoscNetto, p.KodOdpadu, p.RodzajOdpadu, p.ZrodloPochodzenia_Opis,
+					Numer_DokumentuPZ = p.Dokument.Numer, NumerKEO = p.KartaEwidencji?.Numer, NumerKEZSEiE = p.KEZSEiE?.Numer, p.Dokument.DataWystawienia, Kontrahent = p.Dokument.Kontrahent?.Nazwa, TypKontrahenta = p.Dokument.Kontrahent?.Typ })
+				.OrderBy(p => p.DataWystawienia).ToList();
 		}
 
 		private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
@@ -125,14 +139,15 @@ namespace Allemex.Odpady.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.NazwaSprzetu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaSprzetu", Caption = "NazwaSprzetu", Visible = true };
             this.NumerGrupy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerGrupy", Caption = "NumerGrupy", Visible = true };
             this.NazwaGrupy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaGrupy", Caption = "NazwaGrupy", Visible = true };
             this.NumerRodzaju = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerRodzaju", Caption = "NumerRodzaju", Visible = true };
             this.NazwaRodzaju = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaRodzaju", Caption = "NazwaRodzaju", Visible = true };
-            this.Masa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true };
+            this.Masa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.CenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "CenaNetto", Visible = true };
-            this.WartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
+            this.WartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
             this.RodzajOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "RodzajOdpadu", Caption = "RodzajOdpadu", Visible = true };
             this.ZrodloPochodzenia_Opis = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ZrodloPochodzenia_Opis", Caption = "ZrodloPochodzenia Opis", Visible = true };

@@ -2,6 +2,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using System;
+using System.Linq;
 
 namespace Allemex.Odpady.Raporty
 {
@@ -80,6 +81,10 @@ namespace Allemex.Odpady.Raporty
 		/// </summary>
 		private void PZSprzet_Zakupy_Shown(object sender, EventArgs e)
 		{
+			// The stores by name, and the period from the month's first day to today.
+			repositoryItemComboBox1.Items.AddRange(new DevExpress.Xpo.XPQuery<Magazyn>(Sesja.Instancja).Select(m => m.NazwaMagazynu).ToArray());
+			DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+			DataDo.EditValue = DateTime.Today;
 		}
 
 		private void MenuDrukowanie_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -92,8 +97,18 @@ namespace Allemex.Odpady.Raporty
 		    Lista.ShowPrintPreview();
 		}
 
+		/// <summary>
+		/// The period's equipment intake lines (of the named warehouse, when one is given) summed per
+		/// equipment name and waste code; the footer sums mass and net value.
+		/// </summary>
 		private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+			string NazwaMagazynu = Convert.ToString(edtMagazyn.EditValue);
+			Lista.DataSource = new DevExpress.Xpo.XPQuery<PZSprzetPozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+				.Where(p => NazwaMagazynu == "" || p.Dokument.Magazyn?.NazwaMagazynu == NazwaMagazynu)
+				.GroupBy(p => new { p.NazwaSprzetu, p.KodOdpadu })
+				.Select(g => new { g.Key.NazwaSprzetu, g.Key.KodOdpadu, IloscTowaru = g.Sum(p => p.Masa), WartoscNetto = g.Sum(p => p.WartoscNetto) }).ToList();
 		}
 
 		/// <summary>
@@ -131,10 +146,11 @@ namespace Allemex.Odpady.Raporty
 			this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
 			this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
 			this.Lista.MainView = this.WidokListy;
+			this.WidokListy.OptionsView.ShowFooter = true;
 			this.colNazwaSprzetu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaSprzetu", Caption = "NazwaSprzetu", Visible = true };
 			this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
-			this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true };
-			this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
+			this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+			this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
 			this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNazwaSprzetu, this.colKodOdpadu, this.colIloscTowaru, this.colWartoscNetto });
 			this.Shown += this.PZSprzet_Zakupy_Shown;
 			this.MenuDrukowanie_Drukuj.ItemClick += this.MenuDrukowanie_Drukuj_ItemClick;

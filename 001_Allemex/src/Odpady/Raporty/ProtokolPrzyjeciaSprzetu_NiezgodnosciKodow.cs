@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
@@ -20,8 +21,14 @@ namespace Allemex.Odpady.Raporty
 			InitializeComponent();
 		}
 
+		/// <summary>
+		/// The equipment intake protocols whose code rows name other codes than their waste lines.
+		/// </summary>
 		private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			Lista.DataSource = new DevExpress.Xpo.XPQuery<xProtokolPrzyjeciaSprzetu>(Sesja.Instancja).ToList()
+				.Where(p => !new System.Collections.Generic.HashSet<string>(p.KodyOdpadow.Select(k => k.KodOdpadu)).SetEquals(p.Odpady.Select(o => o.KodOdpadu)))
+				.OrderBy(p => p.DataWystawienia).ToList();
 		}
 
 		private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
@@ -50,6 +57,15 @@ namespace Allemex.Odpady.Raporty
 		/// </summary>
 		private void Przycisk_Popraw_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			// The selected protocols take a code row for each code of their lines and drop the rest.
+			foreach (xProtokolPrzyjeciaSprzetu Protokol in WidokListy.GetSelectedRows().Select(WidokListy.GetRow).OfType<xProtokolPrzyjeciaSprzetu>().ToList())
+			{
+				foreach (string Kod in Protokol.Odpady.Select(o => o.KodOdpadu).Distinct().Where(k => Protokol.ZnajdzKod(k) == null).ToList())
+					new xProtokolPrzyjeciaSprzetu_PozycjaKodow(Protokol.Session) { KodOdpadu = Kod, DataWystawienia = Protokol.DataWystawienia, Dokument = Protokol };
+				Protokol.WeryfikujKody();
+				Protokol.Session.Save(Protokol.KodyOdpadow);
+			}
+			Przycisk_Odswiez_ItemClick(sender, e);
 		}
 
 		/// <summary>

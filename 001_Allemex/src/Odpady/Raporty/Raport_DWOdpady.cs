@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady.Raporty
@@ -45,11 +47,22 @@ namespace Allemex.Odpady.Raporty
             // Builds the grid, toolbar and XPView; every control field stays null until this
             // returns.
             InitializeComponent();
+            // The period from the month's first day to today.
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
+        /// <summary>
+        /// The period's DW receipt lines summed per commune, goods, waste code and unit: mass, mass
+        /// from households, properties and households; the footer sums them.
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Lista.DataSource = new DevExpress.Xpo.XPQuery<xDWOdpady_Pozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .GroupBy(p => new { p.Gmina, p.NazwaTowaru, p.KodOdpadu, p.Jednostka }).OrderBy(g => g.Key.Gmina).ThenBy(g => g.Key.KodOdpadu)
+                .Select(g => new { g.Key.NazwaTowaru, g.Key.KodOdpadu, g.Key.Jednostka, g.Key.Gmina, IloscTowaru = g.Sum(p => p.IloscTowaru), IloscDomowych = g.Sum(p => p.IloscTowaru_GospodarstwaDomowe),
+                    LiczbaNieruchomosci = g.Sum(p => p.LiczbaNieruchomosci), LiczbaGospodarstwDomowych = g.Sum(p => p.LiczbaGospodarstwDomowych) }).ToList();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -148,6 +161,9 @@ namespace Allemex.Odpady.Raporty
             this.colLiczbaGospodarstwDomowych.Caption = "LiczbaGospodarstwDomowych";
             this.colLiczbaGospodarstwDomowych.Visible = true;
             this.WidokListy.Columns.Add(this.colLiczbaGospodarstwDomowych);
+            this.WidokListy.OptionsView.ShowFooter = true;
+            foreach (var kolumna in new[] { this.colIloscTowaru, this.colIloscDomowych, this.colLiczbaNieruchomosci, this.colLiczbaGospodarstwDomowych })
+                kolumna.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.PaskiNarzedzi.Form = this;
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using System.Windows.Forms;
 
@@ -70,8 +71,17 @@ namespace Allemex.Odpady.Raporty
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The period's PW waste lines summed per branch, group, goods, waste code and unit; the
+        /// footer sums quantity and net value.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Raport = new DevExpress.Xpo.XPQuery<xPWOdpady_Pozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .GroupBy(p => new { Oddzial = p.Dokument.OddzialZrodlowy?.Nazwa, p.GrupaTowaru, p.NazwaTowaru, p.KodOdpadu, p.Jednostka })
+                .Select(g => new PozycjaRaportu { Oddzial = g.Key.Oddzial, Grupa = g.Key.GrupaTowaru, NazwaTowaru = g.Key.NazwaTowaru, KodOdpadu = g.Key.KodOdpadu, Jednostka = g.Key.Jednostka, IloscTowaru = g.Sum(p => p.IloscTowaru), WartoscNetto = g.Sum(p => p.WartoscNetto) }).ToList();
+            Lista.DataSource = Raport;
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -86,6 +96,9 @@ namespace Allemex.Odpady.Raporty
 
         private void Raport_Zakupy_PWOdpady_Load(object sender, EventArgs e)
         {
+            // The period from the month's first day to today.
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         private void Raport_Zakupy_PWOdpady_FormClosing(object sender, FormClosingEventArgs e)
@@ -192,27 +205,37 @@ namespace Allemex.Odpady.Raporty
             this.Lista.MainView = this.WidokListy;
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.Lista);
-            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.FieldName = "Grupa";
+            this.gridColumn1.Caption = "Grupa";
             this.gridColumn1.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn1);
-            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.FieldName = "NazwaTowaru";
+            this.gridColumn2.Caption = "Nazwa towaru";
             this.gridColumn2.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn2);
-            this.gridColumn3.Caption = "gridColumn3";
+            this.gridColumn3.FieldName = "KodOdpadu";
+            this.gridColumn3.Caption = "Kod odpadu";
             this.gridColumn3.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn3);
-            this.gridColumn4.Caption = "gridColumn4";
+            this.gridColumn4.FieldName = "Jednostka";
+            this.gridColumn4.Caption = "Jm.";
             this.gridColumn4.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn4);
-            this.gridColumn5.Caption = "gridColumn5";
+            this.gridColumn5.FieldName = "IloscTowaru";
+            this.gridColumn5.Caption = "Ilość";
+            this.gridColumn5.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gridColumn5.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn5);
-            this.gridColumn6.Caption = "gridColumn6";
+            this.gridColumn6.FieldName = "WartoscNetto";
+            this.gridColumn6.Caption = "Wartość netto";
+            this.gridColumn6.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gridColumn6.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn6);
-            this.gridColumn7.Caption = "gridColumn7";
+            this.gridColumn7.FieldName = "Oddzial";
+            this.gridColumn7.Caption = "Oddział";
             this.gridColumn7.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn7);
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.PaskiNarzedzi.Form = this;
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;

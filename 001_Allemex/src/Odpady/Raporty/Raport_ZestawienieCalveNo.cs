@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using System.Windows.Forms;
 
@@ -82,9 +83,18 @@ namespace Allemex.Odpady.Raporty
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The period's transfer cards handed over by the chosen contractor (all cards when none is
+        /// chosen), numbered, with their own and outside number, code and mass; the footer sums it.
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Allemex.Kontrahenci.xKontrahent Kontrahent = Wprowadzajacy.EditValue as Allemex.Kontrahenci.xKontrahent;
+            Raport = new DevExpress.Xpo.XPQuery<xKPO>(Sesja.Instancja).Where(k => k.DataWystawienia >= Od && k.DataWystawienia < Do).ToList()
+                .Where(k => Kontrahent == null || k.Przekazujacy?.Id == Kontrahent.Id).OrderBy(k => k.DataWystawienia)
+                .Select((k, i) => new PozycjaRaportu { Lp = i + 1, NumerKPO = k.Numer, NumerObcy = k.NumerObcy, DataWystawienia = k.DataWystawienia, KodOdpadu = k.KodOdpadu, Ilosc = k.MasaOdpadow }).ToList();
+            Lista.DataSource = Raport;
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -146,6 +156,13 @@ namespace Allemex.Odpady.Raporty
             this.bar1.AddItem(this.DataDo);
             this.PaskiNarzedzi.Items.Add(this.Wprowadzajacy);
             this.Wprowadzajacy.Caption = "Wprowadzajacy";
+            this.Wprowadzajacy.Edit = this.Edytor_ListaKontrahentow;
+            this.Wprowadzajacy.EditWidth = 200;
+            this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
+            this.Edytor_ListaKontrahentow.DataSource = this.Dane_Kontrahenci;
+            this.Edytor_ListaKontrahentow.DisplayMember = "Nazwa";
+            this.Edytor_ListaKontrahentow.View = this.repositoryItemGridLookUpEdit1View;
+            this.PaskiNarzedzi.RepositoryItems.Add(this.Edytor_ListaKontrahentow);
             this.bar1.AddItem(this.Wprowadzajacy);
             this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
             this.MenuEksportuj.Caption = "Eksportuj";
@@ -165,31 +182,39 @@ namespace Allemex.Odpady.Raporty
             this.colNazwa.FieldName = "Nazwa";
             this.colNazwa.Caption = "Nazwa";
             this.colNazwa.Visible = true;
-            this.WidokListy.Columns.Add(this.colNazwa);
+            this.repositoryItemGridLookUpEdit1View.Columns.Add(this.colNazwa);
             this.colNIP.FieldName = "NIP";
             this.colNIP.Caption = "NIP";
             this.colNIP.Visible = true;
-            this.WidokListy.Columns.Add(this.colNIP);
-            this.gridColumn1.Caption = "gridColumn1";
+            this.repositoryItemGridLookUpEdit1View.Columns.Add(this.colNIP);
+            this.gridColumn1.FieldName = "Lp";
+            this.gridColumn1.Caption = "Lp";
             this.gridColumn1.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn1);
-            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.FieldName = "NumerKPO";
+            this.gridColumn2.Caption = "Numer KPO";
             this.gridColumn2.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn2);
-            this.gridColumn3.Caption = "gridColumn3";
+            this.gridColumn3.FieldName = "NumerObcy";
+            this.gridColumn3.Caption = "Numer obcy";
             this.gridColumn3.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn3);
-            this.gridColumn4.Caption = "gridColumn4";
+            this.gridColumn4.FieldName = "DataWystawienia";
+            this.gridColumn4.Caption = "Data wystawienia";
             this.gridColumn4.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn4);
-            this.gridColumn5.Caption = "gridColumn5";
+            this.gridColumn5.FieldName = "KodOdpadu";
+            this.gridColumn5.Caption = "Kod odpadu";
             this.gridColumn5.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn5);
-            this.gridColumn6.Caption = "gridColumn6";
+            this.gridColumn6.FieldName = "Ilosc";
+            this.gridColumn6.Caption = "Ilość";
+            this.gridColumn6.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.gridColumn6.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn6);
             this.gridColumn7.Caption = "gridColumn7";
-            this.gridColumn7.Visible = true;
+            this.gridColumn7.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn7);
             this.PaskiNarzedzi.Form = this;
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
