@@ -373,10 +373,26 @@ namespace Allemex.Faktury
                 e.PrintDocument.PrinterSettings.PrinterName = Allemex.Dodatki.ParametryGlobalne.PobierzAktualne(this.Session).Drukarka_Faktury;
             }
         }
+        /// <summary>
+        /// The invoice's template printout (Szablony/FakturaVAT.repx over this invoice): previewed or
+        /// printed, or only built when Eksport (the caller writes it to a file).
+        /// </summary>
         public Faktura_Wydruk_Szablon Drukuj(bool Podglad, string UUID, bool Eksport)
         {
-            return null;
-
+            string PlikSzablonu = System.IO.Path.Combine(Allemex.Odpady.Faktury.Sesje.Urzad.KatalogSzablonow, "FakturaVAT.repx");
+            if (!System.IO.File.Exists(PlikSzablonu))
+                throw new System.IO.FileNotFoundException("Brak szablonu wydruku.", PlikSzablonu);
+            Faktura_Wydruk_Szablon Wydruk = new Faktura_Wydruk_Szablon();
+            Wydruk.LoadLayout(PlikSzablonu);
+            Wydruk.DataSource = new List<object> { this };
+            if (!Eksport)
+            {
+                if (Podglad)
+                    Wydruk.ShowPreviewDialog();
+                else
+                    Wydruk.Print();
+            }
+            return Wydruk;
         }
         /// <summary>
         /// Runs the template checks against blank, unsaved invoices in a new session. Any exception

@@ -24,18 +24,29 @@ namespace Allemex.Faktury
                 /// <summary>Invoices issued in the current month.</summary>
                 BiezacyMiesiac = 2,
                 /// <summary>Invoices not settled in full.</summary>
-                NiezaplaconeDoTerminu = 3
+                NiezaplaconeDoTerminu = 3,
+                /// <summary>Invoices issued in the period OkresOd..OkresDo (every invoice while none is chosen).</summary>
+                OkresCzasu = 4,
+                /// <summary>Invoices not settled in full whose payment date has not passed.</summary>
+                NierozliczoneNieprzeterminowane = 5,
+                /// <summary>Invoices with a settled amount but no settlement (payment document) of their own.</summary>
+                RozliczoneBezDokumentu = 6
             }
         }
 
         /// <summary>The filtering of the last load; the current year until a list loads.</summary>
         public static int AktualnaFiltracja { get; private set; } = (int)Filtracje.Rachunki.BiezacyRok;
 
+        /// <summary>The period of the OkresCzasu filtering (the last one chosen).</summary>
+        public static DateTime OkresOd { get; set; }
+        public static DateTime OkresDo { get; set; }
+
         /// <summary>
         /// Loads into the collection the invoices the filtering names, by issue date or by the
-        /// part of the gross total still unsettled, and remembers the filtering.
+        /// part of the gross total still unsettled, and remembers the filtering. ProForma true keeps
+        /// only the pro forma invoices (their document title names it), false leaves them out.
         /// </summary>
-        public static void PobierzDaneFaktury(XPCollection<FakturaVAT> Dane, int Filtracja)
+        public static void PobierzDaneFaktury(XPCollection<FakturaVAT> Dane, int Filtracja, bool? ProForma = null)
         {
             DateTime dzis = DateTime.Today;
             CriteriaOperator kryteria = null;
@@ -52,6 +63,21 @@ namespace Allemex.Faktury
                 case Filtracje.Rachunki.NiezaplaconeDoTerminu:
                     kryteria = CriteriaOperator.Parse("KwotaRozliczona < RazemBrutto");
                     break;
+                case Filtracje.Rachunki.OkresCzasu:
+                    if (OkresOd != default(DateTime))
+                        kryteria = CriteriaOperator.Parse("DataWystawienia >= ? And DataWystawienia <= ?", OkresOd, OkresDo);
+                    break;
+                case Filtracje.Rachunki.NierozliczoneNieprzeterminowane:
+                    kryteria = CriteriaOperator.Parse("KwotaRozliczona < RazemBrutto And TerminPlatnosci >= ?", dzis);
+                    break;
+                case Filtracje.Rachunki.RozliczoneBezDokumentu:
+                    kryteria = CriteriaOperator.Parse("KwotaRozliczona > 0 And Not [Faktura_Rozliczenia][]");
+                    break;
+            }
+            if (ProForma.HasValue)
+            {
+                CriteriaOperator proForma = CriteriaOperator.Parse("Contains([TytulDokumentu], 'pro forma')");
+                kryteria = CriteriaOperator.And(kryteria, ProForma.Value ? proForma : new UnaryOperator(UnaryOperatorType.Not, proForma));
             }
 
             AktualnaFiltracja = Filtracja;

@@ -207,21 +207,33 @@ namespace Allemex.Faktury
         private void EksportujPDF_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>Pro forma invoices: only they (true), all but they (false) or every one (null).</summary>
+        private bool? ProForma;
+
         /// <summary>
-        /// The filter items are checked in a fixed order and the first checked one wins. Neither
-        /// MenuFiltry_OkresCzasu nor MenuFiltry_ProForma has a branch of its own, so with either of
-        /// them, or nothing, checked the load falls through to Dowolne.
+        /// The filter items are checked in a fixed order and the first checked one wins; Okres
+        /// czasu loads the period last chosen. With none checked (a filter of the Specjalne menu)
+        /// the last filtering is loaded again. The pro forma choice narrows each of them.
         /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (MenuFiltry_Wszystkie.Checked == true)
-                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)dziedziny.Filtracje.Rachunki.BiezacyRok);
+                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)dziedziny.Filtracje.Rachunki.BiezacyRok, ProForma);
             else if (MenuFiltry_WszystkieNierozliczone.Checked == true)
-                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)dziedziny.Filtracje.Rachunki.NiezaplaconeDoTerminu);
+                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)dziedziny.Filtracje.Rachunki.NiezaplaconeDoTerminu, ProForma);
             else if (MenuFiltry_BiezacyMiesiac.Checked == true)
-                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)dziedziny.Filtracje.Rachunki.BiezacyMiesiac);
+                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)dziedziny.Filtracje.Rachunki.BiezacyMiesiac, ProForma);
+            else if (MenuFiltry_OkresCzasu.Checked == true)
+                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)dziedziny.Filtracje.Rachunki.OkresCzasu, ProForma);
             else
-                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)dziedziny.Filtracje.Rachunki.Dowolne);
+                dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, dziedziny.AktualnaFiltracja, ProForma);
+        }
+
+        /// <summary>Loads the filtering that no period item stands for, with every period item cleared.</summary>
+        private void PokazFiltr(dziedziny.Filtracje.Rachunki Filtracja)
+        {
+            MenuFiltry_Wszystkie.Checked = MenuFiltry_WszystkieNierozliczone.Checked = MenuFiltry_BiezacyMiesiac.Checked = MenuFiltry_OkresCzasu.Checked = false;
+            dziedziny.PobierzDaneFaktury(Baza_Wszystko.xDokumentyVat, (int)Filtracja, ProForma);
         }
 
         /// <summary>
@@ -244,16 +256,16 @@ namespace Allemex.Faktury
             }
             catch { }
 
-            // This mapping is the reverse of the one in PrzyciskOdswiez_ItemClick. Any filtering
-            // value other than the three named here checks MenuFiltry_OkresCzasu, and a later
-            // refresh with only that item checked loads with Dowolne.
+            // This mapping is the reverse of the one in PrzyciskOdswiez_ItemClick. Dowolne and a
+            // period check MenuFiltry_OkresCzasu (no period chosen: every invoice); the filters of
+            // the Specjalne menu check none, so a refresh loads them again.
             if (dziedziny.AktualnaFiltracja == (int)dziedziny.Filtracje.Rachunki.BiezacyRok)
                 MenuFiltry_Wszystkie.Checked = true;
             else if (dziedziny.AktualnaFiltracja == (int)dziedziny.Filtracje.Rachunki.NiezaplaconeDoTerminu)
                 MenuFiltry_WszystkieNierozliczone.Checked = true;
             else if (dziedziny.AktualnaFiltracja == (int)dziedziny.Filtracje.Rachunki.BiezacyMiesiac)
                 MenuFiltry_BiezacyMiesiac.Checked = true;
-            else
+            else if (dziedziny.AktualnaFiltracja == (int)dziedziny.Filtracje.Rachunki.Dowolne || dziedziny.AktualnaFiltracja == (int)dziedziny.Filtracje.Rachunki.OkresCzasu)
                 MenuFiltry_OkresCzasu.Checked = true;
         }
 
@@ -358,15 +370,20 @@ namespace Allemex.Faktury
             MenuFiltry_BiezacyMiesiac.Checked = false;
             MenuFiltry_OkresCzasu.Checked = false;
             MenuFiltry_ProForma.Checked = false;
+            ProForma = null;
             PrzyciskOdswiez_ItemClick(sender, new ItemClickEventArgs(null, null));
         }
 
+        /// <summary>Checked: only the pro forma invoices of the chosen filtering; unchecked: all of them again.</summary>
         private void MenuFiltry_ProForma_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            ProForma = MenuFiltry_ProForma.Checked ? true : (bool?)null;
+            PrzyciskOdswiez_ItemClick(sender, new ItemClickEventArgs(null, null));
+        }
 
         /// <summary>
         /// Leaves the filter items in the same state as MenuFiltry_Wszystkie_ItemClick, so the
-        /// refresh that follows loads with BiezacyRok as well.
+        /// refresh that follows loads with BiezacyRok as well, but without the pro forma invoices.
         /// </summary>
         private void MenuFiltr_WszystkieBezPF_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -375,12 +392,12 @@ namespace Allemex.Faktury
             MenuFiltry_BiezacyMiesiac.Checked = false;
             MenuFiltry_OkresCzasu.Checked = false;
             MenuFiltry_ProForma.Checked = false;
+            ProForma = false;
             PrzyciskOdswiez_ItemClick(sender, new ItemClickEventArgs(null, null));
         }
 
         /// <summary>
-        /// MenuFiltry_ProForma is left as it is here. It has no branch in the refresh, so it does
-        /// not change which filtering is loaded.
+        /// MenuFiltry_ProForma is left as it is here, so it narrows the unsettled invoices.
         /// </summary>
         private void MenuFiltry_WszystkieNierozliczone_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -391,14 +408,59 @@ namespace Allemex.Faktury
             PrzyciskOdswiez_ItemClick(sender, new ItemClickEventArgs(null, null));
         }
 
+        /// <summary>A new incoming bank transfer for the rest to pay, edited in its window; OK settles the invoice with it.</summary>
         private void MenuSpecjalne_RozliczBank_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            if (!(WidokListy.GetFocusedRow() is FakturaVAT faktura)) return;
+            UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer);
+            FakturaVAT Dokument = Sesja.GetObjectByKey<FakturaVAT>(faktura.Id);
+            PrzelewBankowy Przelew = new PrzelewBankowy(Sesja)
+            {
+                Rejestr = Sesja.GetObjectByKey<RejestrBankowy>(RejestrBankowy.PobierzDomyslny(Sesja)), Data = DateTime.Today, DataWyciagu = DateTime.Today,
+                Kontrahent = Dokument.Nabywca, Tytulem = "Zapłata za " + Dokument.Numer, Kwota = Dokument.RazemBrutto - Dokument.KwotaRozliczona,
+                Kierunek = Allemex.Dodatki.KierunekPlatnosci.Wplata, Waluta = string.IsNullOrEmpty(Dokument.Waluta) ? "PLN" : Dokument.Waluta
+            };
+            using (PrzelewBankowy_Okno Okno = new PrzelewBankowy_Okno { Sesja = Sesja, xModel = Przelew })
+                if (Okno.ShowDialog(this) == DialogResult.OK)
+                    Rozlicz(Dokument, Przelew);
+        }
 
+        /// <summary>A transfer of the bank register picked in the transfers' list settles the focused invoice.</summary>
         private void MenuSpecjalne_RozliczBank_Rejestr_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            if (!(WidokListy.GetFocusedRow() is FakturaVAT faktura)) return;
+            using (ListaPrzelewowBankowych_Okno Okno = new ListaPrzelewowBankowych_Okno { SzukanyKontrahent = faktura.Nabywca })
+                if (Okno.ShowDialog(this) == DialogResult.OK && Okno.xModel != null)
+                {
+                    UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer);
+                    Rozlicz(Sesja.GetObjectByKey<FakturaVAT>(faktura.Id), Sesja.GetObjectByKey<PrzelewBankowy>(Okno.xModel.Id));
+                }
+        }
+
+        /// <summary>
+        /// The transfer is linked to the invoice and settles it with its amount (no more than the
+        /// rest to pay), as a settlement of the invoice; the list shows the new settled amount.
+        /// </summary>
+        private void Rozlicz(FakturaVAT Dokument, PrzelewBankowy Przelew)
+        {
+            decimal Kwota = Math.Min(Przelew.Kwota, Dokument.RazemBrutto - Dokument.KwotaRozliczona);
+            Przelew.DokumentTyp = (int)Allemex.Dodatki.TypDokumentu.FVAT;
+            Przelew.DokumentId = Dokument.Id;
+            Dokument.KwotaRozliczona += Kwota;
+            Dokument.IdRejestruBankowego = Przelew.Rejestr?.Id ?? 0;
+            Dokument.DataZaplacenia = Przelew.DataWyciagu;
+            Dokument.Faktura_Rozliczenia.Add(new FakturaVATRozliczenie(Dokument.Session) { Data = Przelew.DataWyciagu, Kwota = Kwota, PozostalaKwota = Dokument.RazemBrutto - Dokument.KwotaRozliczona });
+            Przelew.Save();
+            Dokument.Save();
+            ((UnitOfWork)Dokument.Session).CommitChanges();
+            Baza_Wszystko.xDokumentyVat.Session.DropIdentityMap();
+            PrzyciskOdswiez_ItemClick(null, null);
+        }
 
         private void MenuSpecjalne_PokazRozliczoneBezDokumentu_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            PokazFiltr(dziedziny.Filtracje.Rachunki.RozliczoneBezDokumentu);
+        }
 
         private void MenuSpecjalne_UstawJakoNierozliczona_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -435,8 +497,25 @@ namespace Allemex.Faktury
             PrzyciskOdswiez_ItemClick(sender, new ItemClickEventArgs(null, null));
         }
 
+        /// <summary>The invoices issued in the period picked in the period window (cancelled: the filter stays as it was).</summary>
         private void MenuFiltry_OkresCzasu_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            using (Allemex.Odpady.ParagonOdpady_Lista_OkresCzasu Okres = new Allemex.Odpady.ParagonOdpady_Lista_OkresCzasu())
+            {
+                if (Okres.ShowDialog(this) != DialogResult.OK)
+                {
+                    MenuFiltry_OkresCzasu.Checked = !MenuFiltry_OkresCzasu.Checked;
+                    return;
+                }
+                dziedziny.OkresOd = Okres.Od;
+                dziedziny.OkresDo = Okres.Do;
+            }
+            MenuFiltry_Wszystkie.Checked = false;
+            MenuFiltry_WszystkieNierozliczone.Checked = false;
+            MenuFiltry_BiezacyMiesiac.Checked = false;
+            MenuFiltry_OkresCzasu.Checked = true;
+            PrzyciskOdswiez_ItemClick(sender, new ItemClickEventArgs(null, null));
+        }
 
         //Wystawianie dokumentu na podstawie wybranego -> DODANIE FAKTURY KORYGUJĄCEJ
         /// <summary>
@@ -533,7 +612,9 @@ namespace Allemex.Faktury
         { }
 
         private void MenuFiltry_WszystkieNierozliczone_Nieprzekroczone_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            PokazFiltr(dziedziny.Filtracje.Rachunki.NierozliczoneNieprzeterminowane);
+        }
 
         private void ListaFVAT_Okno_FormClosing(object sender, FormClosingEventArgs e)
         { }
@@ -614,13 +695,40 @@ namespace Allemex.Faktury
         }
 
         private void MenuDrukuj_Koperty_C5_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujKoperty(229, 162);
+        }
 
         private void MenuDrukuj_Koperty_C6_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujKoperty(162, 114);
+        }
 
         private void MenuDrukuj_Koperty_DL_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            DrukujKoperty(220, 110);
+        }
+
+        /// <summary>
+        /// An envelope of the given size (mm, long side first) for each buyer of the selected
+        /// invoices, with the buyer's name and address, shown in the print preview.
+        /// </summary>
+        private void DrukujKoperty(int Szerokosc, int Wysokosc)
+        {
+            var Nabywcy = WidokListy.GetSelectedRows().Select(i => WidokListy.GetRow(i)).OfType<FakturaVAT>().Select(f => f.Nabywca).Where(k => k != null).Distinct().ToList();
+            if (Nabywcy.Count == 0) return;
+            DevExpress.XtraReports.UI.XtraReport Koperty = new DevExpress.XtraReports.UI.XtraReport
+            {
+                DataSource = Nabywcy, PaperKind = DevExpress.Drawing.Printing.DXPaperKind.Custom,
+                PageWidth = (int)Math.Round(Szerokosc / 0.254), PageHeight = (int)Math.Round(Wysokosc / 0.254)
+            };
+            DevExpress.XtraReports.UI.DetailBand Koperta = new DevExpress.XtraReports.UI.DetailBand();
+            DevExpress.XtraReports.UI.XRLabel Adres = new DevExpress.XtraReports.UI.XRLabel { Multiline = true };
+            Adres.ExpressionBindings.Add(new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Nazwa] + '  ' + [PelnaUlica] + '  ' + [KodPocztowy] + ' ' + [Miasto]"));
+            Koperta.Controls.Add(Adres);
+            Koperty.Bands.Add(Koperta);
+            new DevExpress.XtraReports.UI.ReportPrintTool(Koperty).ShowPreviewDialog();
+        }
 
         private void Przycisk_DrukujListe_Poziomo_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -632,26 +740,57 @@ namespace Allemex.Faktury
             Allemex.Wydruki.Drukowanie.DrukujListe_Poziomo(true, Lista, Text, "");
         }
 
+        /// <summary>The program's WF-FAKIR export (its window: the period and the kinds of documents).</summary>
         private void MenuEksportuj_WFFakir_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            using (Allemex.Odpady.Eksport.EksportFakir_Okno Okno = new Allemex.Odpady.Eksport.EksportFakir_Okno())
+                Okno.ShowDialog(this);
+        }
 
         private void MenuSpecjalne_OPTIMA_Rozproszona_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>The template printout of each selected invoice written to a PDF file of its number in the folder the user picks.</summary>
         private void MenuEksportuj_Wybrane_PDF_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            var Faktury = WidokListy.GetSelectedRows().Select(i => WidokListy.GetRow(i)).OfType<FakturaVAT>().ToList();
+            if (Faktury.Count == 0) return;
+            using (FolderBrowserDialog OknoFolderu = new FolderBrowserDialog { Description = "Wskaż katalog dla plików PDF" })
+            {
+                if (OknoFolderu.ShowDialog(this) != DialogResult.OK) return;
+                foreach (FakturaVAT faktura in Faktury)
+                    faktura.Drukuj(false, faktura.UUID, true).ExportToPdf(Path.Combine(OknoFolderu.SelectedPath, string.Join("_", (faktura.Numer ?? faktura.Id.ToString()).Split(Path.GetInvalidFileNameChars())) + ".pdf"));
+                XtraMessageBox.Show("Zapisano pliki PDF: " + Faktury.Count + ".", Text);
+            }
+        }
 
+        /// <summary>The cost group picked in the groups' window is given to the selected invoices.</summary>
         private void MenuSpecjalne_PrzypiszGrupe_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            if (WidokListy.GetSelectedRows().Length == 0) return;
+            Allemex.Dodatki.GrupaKosztow Grupa = Allemex.Odpady.xGrupaKosztow.WybierzGrupeKosztow(Baza_Wszystko.xDokumentyVat.Session);
+            if (Grupa != null)
+                ZmienZaznaczone(faktura => faktura.Grupa = faktura.Session.GetObjectByKey<Allemex.Dodatki.GrupaKosztow>(Grupa.Id));
+        }
 
         private void MenuEksportuj_RAMZES_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>The gross and VAT in PLN of the selected invoices: their totals at the invoice's rate (none: 1).</summary>
         private void MenuSpecjalne_Przelicz_WartoscPLN_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            ZmienZaznaczone(faktura =>
+            {
+                decimal Kurs = faktura.Waluta_Kurs == 0 ? 1 : faktura.Waluta_Kurs;
+                faktura.WartoscBrutto_PLN = Math.Round(faktura.RazemBrutto * Kurs, 2, MidpointRounding.AwayFromZero);
+                faktura.WartoscVAT_PLN = Math.Round(faktura.RazemVAT * Kurs, 2, MidpointRounding.AwayFromZero);
+            });
+        }
 
         private void MenuSpecjalne_PrzeliczIlosc_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            ZmienZaznaczone(faktura => faktura.WyliczIlosci());
+        }
 
         private void MenuImportuj_InsertGT_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -683,7 +822,9 @@ namespace Allemex.Faktury
         }
 
         private void MenuEksportuj_FAKIR_PrzedzialCzasu_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            MenuEksportuj_WFFakir_ItemClick(sender, e);
+        }
 
         private void MenuImportuj_MSSQL_ItemClick(object sender, ItemClickEventArgs e)
         { }
@@ -703,8 +844,17 @@ namespace Allemex.Faktury
         private void MenuEksportuj_KAPER_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>Takes reverse charge off the selected invoices; their VAT and gross are their lines' sums again.</summary>
         private void MenuSpecjalne_CofnijOdwrotneObciazenie_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            ZmienZaznaczone(faktura =>
+            {
+                faktura.OdwrotneObciazenie = false;
+                faktura.RazemNetto = faktura.Pozycje.Sum(p => p.WartoscNetto);
+                faktura.RazemVAT = faktura.Pozycje.Sum(p => p.WartoscVAT);
+                faktura.RazemBrutto = faktura.Pozycje.Sum(p => p.WartoscBrutto);
+            });
+        }
 
         /// <summary>Sets or takes off the archive mark of the selected invoices, as the voucher list does with its vouchers.</summary>
         private void OznaczArchiwalne(bool Archiwalny)

@@ -42,7 +42,8 @@ namespace Allemex.Oplaty
             using (UnitOfWork Sesja = new UnitOfWork(Kasa.Dane.GlowneDane()))
             {
                 MiejsceKorzystania_Dodaj Okno = new MiejsceKorzystania_Dodaj();
-                Okno.ShowDialog();
+                if (Okno.ShowDialog() == DialogResult.OK)
+                    Dane.Reload();
                 WidokListy.RefreshData();
             }
         }
@@ -56,7 +57,7 @@ namespace Allemex.Oplaty
             using (UnitOfWork Sesja = new UnitOfWork(Kasa.Dane.GlowneDane()))
             {
                 MiejsceKorzystania_Modyfikuj Okno = new MiejsceKorzystania_Modyfikuj();
-                Okno.Wybor = (DevExpress.Xpo.XPCollection<Allemex.Oplaty.MiejsceKorzystania>)Lista.DataSource;
+                Okno.Wybor = this.Dane;
                 Okno.WybierzWskazanyElement(WidokListy.FocusedRowHandle);
                 Okno.ShowDialog();
             }
@@ -71,15 +72,12 @@ namespace Allemex.Oplaty
             {
                 using (UnitOfWork Sesja = new UnitOfWork(Kasa.Dane.GlowneDane()))
                 {
-                   XPCollection<Allemex.Oplaty.MiejsceKorzystania> Dane = (XPCollection<Allemex.Oplaty.MiejsceKorzystania>)Lista.DataSource;
-
-
                     int NumerWiersza = WidokListy.FocusedRowHandle;
 
                     // The row is looked up by its Id cell rather than by position, so sorting or
                     // filtering in the grid does not change which place is chosen.
                     int NrGrid = (int)this.WidokListy.GetRowCellValue(NumerWiersza, "Id");
-                    var wynik = (from q in Dane
+                    var wynik = (from q in Dane.Cast<MiejsceKorzystania>()
                                  where q.Id == NrGrid
                                  select q);
                     if (wynik != null)
@@ -87,8 +85,9 @@ namespace Allemex.Oplaty
                         try
                         {
                             MiejsceKorzystania Usuwany = wynik.First<MiejsceKorzystania>();
-                            Sesja.Delete(Usuwany);
+                            Sesja.Delete(Sesja.GetObjectByKey<MiejsceKorzystania>(Usuwany.Id));
                             Sesja.CommitChanges();
+                            Dane.Reload();
                         }
                         catch
                         {
@@ -160,7 +159,7 @@ namespace Allemex.Oplaty
             int NumerWiersza = WidokListy.FocusedRowHandle;
 
             int NrGrid = (int)this.WidokListy.GetRowCellValue(NumerWiersza, "Id");
-            var wynik = (from q in Dane
+            var wynik = (from q in Dane.Cast<MiejsceKorzystania>()
                          where q.Id == NrGrid
                          select q);
             if (wynik != null)

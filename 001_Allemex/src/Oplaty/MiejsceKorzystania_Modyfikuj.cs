@@ -8,14 +8,14 @@ namespace Allemex.Oplaty
     /// </summary>
     public class MiejsceKorzystania_Modyfikuj : MiejsceKorzystania_Dodaj
     {
-        public XPCollection<MiejsceKorzystania> Wybor { get; set; }
+        public XPBaseCollection Wybor { get; set; }
 
         /// <summary>Edits the place at the given index of Wybor; nothing when it is out of range.</summary>
         public void WybierzWskazanyElement(int Indeks)
         {
             if (Wybor == null || Indeks < 0 || Indeks >= Wybor.Count)
                 return;
-            Miejsce = Wybor[Indeks];
+            Miejsce = (MiejsceKorzystania)((System.Collections.IList)Wybor)[Indeks];
             Wypelnij(Miejsce);
         }
     }

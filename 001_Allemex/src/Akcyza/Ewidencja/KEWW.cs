@@ -77,8 +77,18 @@ namespace Allemex.Akcyza.Ewidencja
         public static void UtworzDomyslne()
         {
         }
+        /// <summary>
+        /// The register's lines of the year from the delivery documents: one a document, by date, its
+        /// quantity with excise and exempt (the exemption's right as the legal basis).
+        /// </summary>
         public List<PozycjaRaportu> GenerujEwidencje() {
-            return null;
+            int lp = 1;
+            return new XPCollection<Allemex.Akcyza.DokumentDostawy>(Session, CriteriaOperator.Parse("DataWystawienia >= ? And DataWystawienia < ?", new DateTime(Rok, 1, 1), new DateTime(Rok + 1, 1, 1)))
+                .OrderBy(d => d.DataWystawienia).ThenBy(d => d.Numer).Select(d => new PozycjaRaportu {
+                    Lp = lp++, DataSprzedazy = d.DataWystawienia, DataWydania = d.DataWysylki, Numer = d.Numer, Odbiorca = d.Kontrahent?.Nazwa ?? (d.Odbior_KodPocztowy + " " + d.Odbior_Miasto).Trim(),
+                    IloscZAkcyza = d.Pozycje.Where(p => !p.Zwolnienie).Sum(p => p.Ilosc), IloscBezAkcyzy = d.Pozycje.Where(p => p.Zwolnienie).Sum(p => p.Ilosc),
+                    PodstawaPrawna = string.Join(", ", d.Pozycje.Where(p => p.Zwolnienie).Select(p => p.UprawnienieDoZwolnienia).Where(u => !string.IsNullOrEmpty(u)).Distinct()), Uwagi = d.Uwagi
+                }).ToList();
         }
         public class PozycjaRaportu {
             public Int32 Lp { get; set; }

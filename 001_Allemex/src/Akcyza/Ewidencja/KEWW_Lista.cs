@@ -53,10 +53,12 @@ namespace Allemex.Akcyza.Ewidencja
             Dane.Reload();
         }
 
-        /// <summary>Opens the focused register as its printout's preview.</summary>
+        /// <summary>Opens the focused register, with the year's delivery documents as its lines, as its printout's preview.</summary>
         private void Przycisk_Otworz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            (WidokListy.GetFocusedRow() as KEWW)?.Drukuj(true, WidokListy);
+            if (!(WidokListy.GetFocusedRow() is KEWW Ewidencja)) return;
+            Ewidencja.Raport = Ewidencja.GenerujEwidencje();
+            Ewidencja.Drukuj(true, WidokListy);
         }
 
         /// <summary>Adds a register of the current year under the number the user gives (none given: nothing is added).</summary>
