@@ -42,29 +42,29 @@ namespace Allemex.Kasa
         public xRejestrKasowy WybranyRejestr { get { return this.private_WybranyRejestr; } set { this.private_WybranyRejestr = value; } }
 
         /// <summary>
-        /// A new register, named by the user (the register has no editor window of its own); an
-        /// empty or cancelled name adds nothing.
+        /// A new register, edited in its window (RejestrKasowy_Okno); an empty name or Anuluj adds
+        /// nothing.
         /// </summary>
         public void DodajRejestr()
             {
-            string Nazwa = DevExpress.XtraEditors.XtraInputBox.Show("Nazwa rejestru kasowego:", "Nowy rejestr kasowy", "");
-            if (string.IsNullOrWhiteSpace(Nazwa))
-                return;
-            this.WybranyRejestr = new xRejestrKasowy(Dane.Session) { Nazwa = Nazwa.Trim() };
-            this.WybranyRejestr.Save();
+            xRejestrKasowy Rejestr = new xRejestrKasowy(Dane.Session);
+            if (EdytujRejestr(Rejestr))
+                this.WybranyRejestr = Rejestr;
             }
 
-        /// <summary>Renames the focused register.</summary>
+        /// <summary>Edits the focused register in its window.</summary>
         public void ModyfikujRejestr()
             {
             if (!(WidokListy.GetFocusedRow() is xRejestrKasowy Rejestr))
                 return;
-            string Nazwa = DevExpress.XtraEditors.XtraInputBox.Show("Nazwa rejestru kasowego:", "Modyfikacja rejestru kasowego", Rejestr.Nazwa);
-            if (string.IsNullOrWhiteSpace(Nazwa))
-                return;
-            Rejestr.Nazwa = Nazwa.Trim();
-            Rejestr.Save();
-            Otworz();
+            if (EdytujRejestr(Rejestr))
+                Otworz();
+            }
+
+        private bool EdytujRejestr(xRejestrKasowy Rejestr)
+            {
+            using (RejestrKasowy_Okno Okno = new RejestrKasowy_Okno { xModel = Rejestr })
+                return Okno.ShowDialog(this) == DialogResult.OK && Okno.Zapisz();
             }
 
         private void PrzyciskDodaj_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

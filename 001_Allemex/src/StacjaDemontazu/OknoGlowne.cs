@@ -777,6 +777,7 @@ namespace StacjaDemontazu
         //--
         private void GrupaKasaBank_RejestryBankowe_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Faktury.RejestrBankowy_Lista());
         }
         //--
         private void MenuUstawienia_Dokumenty_FVAT_Jednostki_ItemClick(object sender, ItemClickEventArgs e)
