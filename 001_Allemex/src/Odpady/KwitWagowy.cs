@@ -830,6 +830,66 @@ namespace Allemex.Odpady
             return wz;
         }
 
+        /// <summary>An object of the ticket read in another session (null stays null).</summary>
+        T W<T>(Session s, T o) where T : XPBaseObject => o == null ? null : (T)s.GetObjectByKey(o.GetType(), o.Session.GetKeyValue(o));
+
+        /// <summary>
+        /// A new FPOM of the ticket in the given session (typed number, saved in its window): the
+        /// ticket's contractor, warehouse, branch, date, vehicle and masses, a line per ticket line
+        /// (gross = net + impurities, waste mass = net, price and value).
+        /// </summary>
+        public xFPOM NowyFPOM(Session s)
+        {
+            var fpom = new xFPOM(s) { Kontrahent = W(s, Kontrahent), Magazyn = W(s, Magazyn), Oddzial = W(s, Oddzial), Firma = W(s, Firma), DataWystawienia = DataWystawienia.Date, NumerRejestracyjny = NumerRejestracyjny, IloscBrutto = MasaBrutto, Tara = MasaTara, IloscNetto = MasaNetto, Bufor = true };
+            foreach (var poz in Pozycje.OrderBy(p => p.Lp))
+                new xFPOMPozycja(s)
+                {
+                    Dokument = fpom, Kontrahent = fpom.Kontrahent, Magazyn = fpom.Magazyn, Oddzial = fpom.Oddzial, DataWystawienia = fpom.DataWystawienia, Towar = W(s, poz.TowarArt),
+                    NazwaTowaru = poz.NazwaTowaru, KodTowaru = poz.KodTowaru, KodOdpadu = poz.KodOdpadu, RodzajOdpadu = poz.RodzajOdpadu, Jednostka = poz.Jednostka,
+                    MasaBrutto = poz.MasaNetto + poz.Zanieczyszczenie, Zanieczyszczenia = poz.Zanieczyszczenie, Zanieczyszczenia_Typ = Allemex.Dodatki.RodzajZanieczyszczen.Ilosciowe,
+                    MasaOdpadow = poz.MasaNetto, CenaNetto = poz.CenaNetto
+                }.ObliczWartosci();
+            return fpom;
+        }
+
+        /// <summary>A new PZ waste receipt of the ticket in the given session (numbered when its window saves it): parties, warehouse, vehicle, driver and a line per ticket line with its net mass.</summary>
+        public xPZOdpady NowyPZ(Session s)
+        {
+            var pz = new xPZOdpady(s)
+            {
+                Kontrahent = W(s, Kontrahent), Transportujacy = W(s, Transportujacy), Magazyn = W(s, Magazyn), Oddzial = W(s, Oddzial), DataWystawienia = DataWystawienia.Date,
+                NumerRejestracyjnyPojazdu = NumerRejestracyjny, Pojazd = Pojazd, NazwaKierowcy = NazwaKierowcy, PeselKierowcy = PeselKierowcy, DowodKierowcy = DowodKierowcy,
+                Komentarz = Komentarz, DokumentZrodlowy = Id
+            };
+            int lp = 0;
+            foreach (var poz in Pozycje.OrderBy(p => p.Lp))
+                pz.Pozycje.Add(new xPZOdpadyPozycja(s)
+                {
+                    Lp = ++lp, NazwaTowaru = poz.NazwaTowaru, KodTowaru = poz.KodTowaru, KodOdpadu = poz.KodOdpadu, Jednostka = poz.Jednostka, IloscBrutto = poz.MasaNetto + poz.Zanieczyszczenie,
+                    Zanieczyszczenia = poz.Zanieczyszczenie, Zanieczyszczenia_Typ = Allemex.Dodatki.RodzajZanieczyszczen.Ilosciowe, IloscTowaru = poz.MasaNetto, CenaNetto = poz.CenaNetto, WartoscNetto = poz.WartoscNetto
+                });
+            return pz;
+        }
+
+        /// <summary>A new DW waste document of the ticket in the given session: warehouse, branch, date, the ticket as its source, a line per ticket line with its net mass.</summary>
+        public xDWOdpady NowyDW(Session s)
+        {
+            var dw = new xDWOdpady(s) { Magazyn = W(s, Magazyn), Oddzial = W(s, Oddzial), Firma = W(s, Firma), DataWystawienia = DataWystawienia.Date, Komentarz = Komentarz, DokumentZrodlowy_Typ = Allemex.Dodatki.TypDokumentu.KwitWagowy, DokumentZrodlowy = Id };
+            foreach (var poz in Pozycje.OrderBy(p => p.Lp))
+                new xDWOdpady_Pozycja(s) { Dokument = dw, NazwaTowaru = poz.NazwaTowaru, KodOdpadu = poz.KodOdpadu, RodzajOdpadu = poz.RodzajOdpadu, Jednostka = poz.Jednostka, IloscTowaru = poz.MasaNetto, CenaNetto = poz.CenaNetto, Kierowca = NazwaKierowcy, NumerRejestracyjny = NumerRejestracyjny };
+            return dw;
+        }
+
+        /// <summary>A new equipment receipt (PZ Sprzęt) of the ticket in the given session: warehouse, branch, a line per ticket line (goods and waste code, net mass as quantity, value).</summary>
+        public Allemex.Odpady.ZSEiE.PWSprzet NowyPZSprzet(Session s)
+        {
+            var pz = new Allemex.Odpady.ZSEiE.PWSprzet(s) { Magazyn = W(s, Magazyn), Oddzial = W(s, Oddzial), DataWystawienia = DataWystawienia.Date, Komentarz = Komentarz };
+            foreach (var poz in Pozycje.OrderBy(p => p.Lp))
+                pz.Pozycje.Add(new Allemex.Odpady.ZSEiE.PWSprzet_Pozycja(s) { KodTowaru = poz.KodTowaru, RodzajOdpadu = poz.RodzajOdpadu, RodzajOdpaduOznaczKod = poz.KodOdpadu, Ilosc = poz.MasaNetto, WartoscNetto = poz.WartoscNetto });
+            pz.Przelicz();
+            return pz;
+        }
+
         /// <summary>
         /// Prints through a separate session supplied by the helper, not through this object's
         /// session. The ticket is reloaded there by Id, so it must already be saved or

@@ -48,14 +48,27 @@ namespace Allemex.Odpady
         public bool Modyfikuj { get; set; }
 
         public bool Zapisano { get; set; }
+        /// <summary>Prints (Drukuj) or previews (Podgląd) the stored ticket on the ticket printer, as the list's label; an unsaved ticket is saved first.</summary>
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            if ((xModel.Id == 0 || xModel.IsChanged) && !Zapisz()) return;
+            Drukuj(e.Item == MenuDrukuj_Podglad);
         }
 
+        /// <summary>The stored ticket on the ticket printer; printing totals and stores it in a session of its own, so the window's ticket is read again after.</summary>
+        void Drukuj(bool Podglad)
+        {
+            KwitWagowy.SprawdzWydruki();
+            try { xModel.Drukuj(Podglad, xModel.UUID); }
+            finally { xModel.Reload(); }
+        }
+
+        /// <summary>Saves the ticket, prints it and closes the window.</summary>
         private void WydrukZapis_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            if (!Zapisz()) return;
+            Drukuj(false);
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -74,6 +87,10 @@ namespace Allemex.Odpady
             cmb_Magazyn.SelectedItem = xModel.Magazyn;
             NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
             NazwaKierowcy.Text = xModel.NazwaKierowcy;
+            PeselKierowcy.Text = xModel.PeselKierowcy;
+            DowodKierowcy.Text = xModel.DowodKierowcy;
+            cmbTransportujacy.Properties.DataSource = KontrahentSzukaj.Properties.DataSource;
+            cmbTransportujacy.EditValue = xModel.Transportujacy?.Oid;
             MasaBrutto.Value = xModel.MasaBrutto;
             MasaTara.Value = xModel.MasaTara;
             cmbJednostka.Text = xModel.Jednostka;
@@ -94,6 +111,8 @@ namespace Allemex.Odpady
             xModel.Magazyn = cmb_Magazyn.SelectedItem as Magazyn;
             xModel.NumerRejestracyjny = NumerRejestracyjny.Text;
             xModel.NazwaKierowcy = NazwaKierowcy.Text;
+            xModel.PeselKierowcy = PeselKierowcy.Text;
+            xModel.DowodKierowcy = DowodKierowcy.Text;
             xModel.MasaBrutto = MasaBrutto.Value;
             xModel.MasaTara = MasaTara.Value;
             xModel.Jednostka = cmbJednostka.Text;
@@ -101,6 +120,7 @@ namespace Allemex.Odpady
             foreach (var pozycja in usuniete) pozycja.Delete();
             xModel.Przelicz();
             xModel.ZapiszWykonane();
+            Numer.Text = xModel.Numer;
             Zapisano = true;
             return true;
         }
@@ -174,18 +194,40 @@ namespace Allemex.Odpady
 
         private void GenerujFPOM()
         {
-            
+            Generuj(s => xModel.NowyFPOM(s), d => new xFPOM_Okno { Sesja = (UnitOfWork)d.Session, xModel = d, TrybZapisu = Allemex.Dodatki.Interfejs.dsTrybiZapisu.Nowy }, Allemex.Dodatki.TypDokumentu.FPOM, d => d.Numer, d => d.DataWystawienia);
+        }
+
+        /// <summary>The ticket is saved; false (and a message) when it already has a stock document: a ticket gets one only.</summary>
+        bool ZapiszBezDokumentu()
+        {
+            if (!Zapisz()) return false;
+            if (xModel.DokumentMagazynowy == null) return true;
+            MessageBox.Show("Kwit wagowy ma już dokument magazynowy " + xModel.DokumentMagazynowy + ".", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return false;
+        }
+
+        /// <summary>
+        /// The ticket is saved, then the document made from it is opened in its window over a unit
+        /// of work of its own; once that window has stored it, the ticket points at it.
+        /// </summary>
+        void Generuj<T>(Func<UnitOfWork, T> Utworz, Func<T, Form> Okno, Allemex.Dodatki.TypDokumentu Typ, Func<T, string> NumerDokumentu, Func<T, DateTime> Data) where T : XPBaseObject
+        {
+            if (!ZapiszBezDokumentu()) return;
+            var sesja = new UnitOfWork(xModel.Session.DataLayer);
+            T dokument = Utworz(sesja);
+            using (var okno = Okno(dokument)) okno.ShowDialog(this);
+            if (sesja.IsNewObject(dokument)) return;
+            xModel.DokumentyMagazynowy_Typ = Typ;
+            xModel.DokumentMagazynowy_Id = (int)sesja.GetKeyValue(dokument);
+            xModel.DokumentMagazynowy_Numer = NumerDokumentu(dokument);
+            xModel.DokumentMagazynowy_Data = Data(dokument);
+            xModel.ZapiszWykonane();
         }
 
         /// <summary>The ticket is saved, then its WZ waste document made (once: a ticket with a stock document gets no second one).</summary>
         private void GenerujWZ()
         {
-            if (!Zapisz()) return;
-            if (xModel.DokumentMagazynowy != null)
-            {
-                MessageBox.Show("Kwit wagowy ma już dokument magazynowy " + xModel.DokumentMagazynowy + ".", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
+            if (!ZapiszBezDokumentu()) return;
             var wz = xModel.GenerujWZ();
             xModel.ZapiszWykonane();
             MessageBox.Show("Utworzono dokument WZ " + wz.Numer + ".", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -193,10 +235,13 @@ namespace Allemex.Odpady
 
         private void GenerujPZ()
         {
-            
+            Generuj(s => xModel.NowyPZ(s), d => new xPZOdpady_Okno { Sesja = (UnitOfWork)d.Session, xModel = d, Size = new System.Drawing.Size(900, 720), StartPosition = FormStartPosition.CenterParent }, Allemex.Dodatki.TypDokumentu.PZOdpady, d => d.NumerPelny, d => d.DataWystawienia);
         }
 
-        private void GenerujPZSprzet() { }
+        private void GenerujPZSprzet()
+        {
+            Generuj(s => xModel.NowyPZSprzet(s), d => new PWSprzet_Okno { xModel = d }, Allemex.Dodatki.TypDokumentu.PZSprzet, d => d.Numer, d => d.DataWystawienia);
+        }
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
             PrzyciskModyfikuj_Click(sender, e);
@@ -225,7 +270,7 @@ namespace Allemex.Odpady
 
         private void Przycisk_Generuj_FPOM_Click(object sender, EventArgs e)
         {
-            
+            GenerujFPOM();
         }
 
         private void KwitWagowy_Okno_KeyDown(object sender, KeyEventArgs e)
@@ -278,14 +323,18 @@ namespace Allemex.Odpady
             xModel.ZapiszWykonane();
         }
 
+        /// <summary>The carrier picked in the look-up goes on the ticket; its name and address are shown.</summary>
         private void cmbTransportujacy_EditValueChanged(object sender, EventArgs e)
         {
-            
+            xModel.Transportujacy = cmbTransportujacy.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            Transportujacy_Info.Text = xModel.Transportujacy == null ? "" : xModel.Transportujacy.Nazwa + Environment.NewLine + xModel.Transportujacy.KodPocztowy + " " + xModel.Transportujacy.Miasto + ", " + xModel.Transportujacy.Ulica;
         }
 
+        /// <summary>The carrier picked in the contractor picker is chosen in the carrier look-up.</summary>
         private void Transportujacy_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            Allemex.Kontrahenci.xKontrahent wybrany = SI.WybierzKontrahenta();
+            if (wybrany != null) cmbTransportujacy.EditValue = wybrany.Oid;
         }
 
         /// <summary>The lines removed in the window, deleted when the ticket is saved.</summary>
@@ -303,9 +352,14 @@ namespace Allemex.Odpady
             WyliczTare();
         }
 
+        /// <summary>The driver picked in the contractor picker: name, PESEL and identity card go on the ticket.</summary>
         private void Link_WybierzKierowce_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            Allemex.Kontrahenci.xKontrahent kierowca = SI.WybierzKontrahenta();
+            if (kierowca == null) return;
+            NazwaKierowcy.Text = kierowca.Nazwa;
+            PeselKierowcy.Text = kierowca.Pesel;
+            DowodKierowcy.Text = kierowca.DowodOsobisty;
         }
 
         private void DataWystawienia_EditValueChanged(object sender, EventArgs e)
@@ -314,11 +368,11 @@ namespace Allemex.Odpady
         }
         private void GenerujDW()
         {
-
+            Generuj(s => xModel.NowyDW(s), d => new xDWOdpady_Okno { xModel = d }, Allemex.Dodatki.TypDokumentu.DWOdpady, d => d.Numer, d => d.DataWystawienia);
         }
         private void Przycisk_GenerujDW_Click(object sender, EventArgs e)
         {
-           
+            GenerujDW();
         }
 
         private void OddzielneWazenia_CheckedChanged(object sender, EventArgs e)
@@ -331,9 +385,18 @@ namespace Allemex.Odpady
     
         }
 
+        /// <summary>A KPO card picked from the cards gets the saved ticket as its source document; the ticket is marked as having a KPO.</summary>
         private void Przycisk_PrzypiszKPO_Click(object sender, EventArgs e)
         {
-
+            xKPO kpo = null;
+            Obsluga.WyborSlownika(typeof(xKPO), null, ref kpo, null, null, "Numer");
+            if (kpo == null || !Zapisz()) return;
+            kpo.IdDokumentuZrodlowego = xModel.Id;
+            kpo.TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.KwitWagowy;
+            kpo.Save();
+            (kpo.Session as UnitOfWork)?.CommitChanges();
+            xModel.KPO = true;
+            xModel.ZapiszWykonane();
         }
 
         private void PrzyciskAnuluj_Click(object sender, EventArgs e)
@@ -343,12 +406,12 @@ namespace Allemex.Odpady
 
         private void MenuPZ_xPZOdpady_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            GenerujPZ();
         }
 
         private void MenuPZ_PZSprzet_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            GenerujPZSprzet();
         }
     }
 }
