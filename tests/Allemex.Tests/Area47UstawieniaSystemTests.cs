@@ -20,7 +20,7 @@ namespace Allemex.Tests
     public class Area47UstawieniaSystemTests : KeepsXpoDefaults
     {
         /// <summary>Answers the modal windows as they come, one answer each, in order.</summary>
-        static Timer Odpowiadaj(params Action<Form>[] Odpowiedzi)
+        internal static Timer Odpowiadaj(params Action<Form>[] Odpowiedzi)
         {
             var kolejka = new Queue<Action<Form>>(Odpowiedzi);
             Form ostatnie = null;

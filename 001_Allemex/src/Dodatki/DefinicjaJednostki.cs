@@ -63,8 +63,17 @@ namespace Allemex.Dodatki
         }
 
 
+        /// <summary>
+        /// A database without units gets those the program's documents use: kilogram, megagram
+        /// (1000 kg, the waste records' unit) and piece (no mass); kilogram is the default one.
+        /// </summary>
         public static void UtworzDomyslne()
         {
+            if (new XPCollection<DefinicjaJednostki>(Session.DefaultSession).Count > 0)
+                return;
+            new DefinicjaJednostki(Session.DefaultSession) { Nazwa = "kilogram", Symbol = "kg", PrzelicznikKg = 1 }.Save();
+            new DefinicjaJednostki(Session.DefaultSession) { Nazwa = "megagram", Symbol = "Mg", PrzelicznikKg = 1000, Domyslna = false }.Save();
+            new DefinicjaJednostki(Session.DefaultSession) { Nazwa = "sztuka", Symbol = "szt.", Domyslna = false }.Save();
         }
 
         public static decimal PobierzPrzelicznik(UnitOfWork Sesja, string Symbol)

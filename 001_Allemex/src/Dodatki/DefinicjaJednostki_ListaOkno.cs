@@ -54,6 +54,7 @@ namespace Allemex.Dodatki
         /// </summary>
         private void DefinicjaJednostki_ListaOkno_Shown(object sender, EventArgs e)
         {
+            DefinicjaJednostki.UtworzDomyslne();
             Otworz();
         }
 

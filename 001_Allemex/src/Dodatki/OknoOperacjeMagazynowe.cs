@@ -160,9 +160,26 @@ namespace Allemex.Dodatki
             }
         }
 
+        /// <summary>
+        /// Opens the document that made the focused receipt (a KPO card, a PPO 2) in its window, in
+        /// a unit of work of its own; when the window stores it (OK), the receipts are shown again.
+        /// </summary>
         private void Przycisk_OtworzDokument_Click(object sender, EventArgs e)
         {
-			
+			if (!(drzewo.GetDataRecordByNode(drzewo.FocusedNode) is PozycjaDrzewa pozycja)) return;
+			MagazynOdpady_Przyjecie przyjecie = PokazanaSesja.GetObjectByKey<MagazynOdpady_Przyjecie>(pozycja.IdPozycjiDokumentu);
+			if (przyjecie == null) return;
+			UnitOfWork sesja = new UnitOfWork(PokazanaSesja.DataLayer);
+			Form okno;
+			if (przyjecie.TypDokumentu == (int)Allemex.Dodatki.TypDokumentu.KPO)
+				okno = new Allemex.Odpady.xKPO_Okno { Sesja = sesja, xModel = sesja.GetObjectByKey<Allemex.Odpady.xKPO>(przyjecie.DokumentId) };
+			else if (przyjecie.TypDokumentu == (int)Allemex.Dodatki.TypDokumentu.PPO2)
+				okno = new Allemex.Odpady.xPPO2_Okno { xModel = sesja.GetObjectByKey<Allemex.Odpady.xPPO2>(przyjecie.DokumentId) };
+			else return;
+			using (okno)
+				if (okno.ShowDialog(this) != DialogResult.OK) return;
+			PokazaneDane.Reload();
+			DodajDane(PokazanaSesja, PokazaneDane);
         }
 
         private void LiczbMiejsc_Zmien_Click(object sender, EventArgs e)

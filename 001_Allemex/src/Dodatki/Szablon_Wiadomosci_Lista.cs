@@ -58,37 +58,10 @@ namespace Allemex.Dodatki {
         }
 
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, ItemClickEventArgs e) {
-            ProfilSQL Profil = ProfilSQL.Pobierz(XtraInputBox.Show("Podaj ciąg połączenia z bazą danych:", "Import danych", ""));
-            // A null or empty input aborts the import.
-            if(Profil == null || Profil.CiagPolaczenia.Length == 0) return;
-            if(WT.Narzedzia.Komunikat("[3481021/O] Czy na pewno zaimportować wszytkie dane?", "Import danych", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
-            // Import runs on the UI thread, so the form is blocked until it ends.
-            this.Enabled = false;
-            this.UseWaitCursor = true;
-            try {
-                // Pobieranie danych:
-                using(UnitOfWork Zrodlo = new UnitOfWork(XpoDefault.GetDataLayer(Profil.CiagPolaczenia, AutoCreateOption.None)))
-                using(UnitOfWork Sesja = new UnitOfWork()) {
-                    XPCollection<Szablon_Wiadomosci> Lista = Szablon_Wiadomosci.GenerujListe(Sesja);
-                    foreach(Szablon_Wiadomosci importowany in Szablon_Wiadomosci.GenerujListe(Zrodlo)) {
-                        // An existing template with the same subject is overwritten; otherwise a
-                        // new one is added.
-                        Szablon_Wiadomosci Pozycja = Lista.FirstOrDefault(p => p.Temat == importowany.Temat) ?? new Szablon_Wiadomosci(Sesja);
-                        // Copies everything except the key, including Domyslny, so a second
-                        // default can arrive.
-                        foreach(XP.Metadata.XPMemberInfo P in importowany.ClassInfo.PersistentProperties) if(!P.IsKey) P.SetValue(Pozycja, P.GetValue(importowany));
-                    }
-                    // A single commit, so an exception before it saves nothing.
-                    Sesja.CommitChanges();
-                }
-            } catch(Exception Blad) {
-                WT.Narzedzia.Komunikat("Import danych nie powiódł się.\n" + Blad.Message, "Import danych", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            } finally {
-                this.Enabled = true;
-                this.UseWaitCursor = false;
-                // Reloads even after a failure so the grid matches the database.
-                Dane.Reload();
-            }
+            // An existing template with the same subject is overwritten (Domyslny too, so a second
+            // default can arrive); otherwise a new one is added. Reloads even after a failure so the
+            // grid matches the database.
+            if(ImportZBazy.Importuj<Szablon_Wiadomosci>(this, p => p.Temat)) Dane.Reload();
         }
 
     }

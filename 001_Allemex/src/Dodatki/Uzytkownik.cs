@@ -962,9 +962,10 @@ namespace Allemex.Dodatki
             }
         }
 
+        /// <summary>True when the database holds an active operator, one that can be signed in.</summary>
         public static bool CzyMozliweLogowanie()
         {
-            return true;
+            return new XPCollection<Uzytkownik>(Session.DefaultSession, new DevExpress.Data.Filtering.BinaryOperator(nameof(NieAktywny), false)).Count > 0;
         }
 
         [DisplayName("Uprawnienia_ProtokolProdukcji_WersjaPelna")]

@@ -174,9 +174,17 @@ namespace Allemex.Dodatki
         /// </summary>
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
+            Przycisk_Otworz_ItemClick(null, null);
         }
+        /// <summary>Shows the focused message's full text (its short text when it has none) and marks it read.</summary>
         private void Przycisk_Otworz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is Wiadomosc w)) return;
+            using (var okno = new Interfejs.dsJEditorText_Okno { Text = w.Temat, Tekst = string.IsNullOrEmpty(w.TrescPelna) ? w.Tresc : w.TrescPelna })
+                okno.ShowDialog(this);
+            w.Przeczytana = true;
+            w.Save();
+            WidokListy.RefreshData();
         }
     }
 }

@@ -1063,6 +1063,7 @@ namespace StacjaDemontazu
         //--
         private void MenuSlowniki_Waluty_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Slowniki.Slownik_Waluta.UtworzDomyslne();
             Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.Slowniki.Slownik_Lista("Waluty", typeof(Allemex.Dodatki.Slowniki.Slownik_Waluta), ("Skrot", "Skrót"), ("Nazwa", "Nazwa")));
         }
         //--
@@ -1458,6 +1459,12 @@ namespace StacjaDemontazu
         //--
         private void Przycisk_Wyloguj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // With no active operator nobody could sign in again: the operator stays.
+            if (!Allemex.Dodatki.Uzytkownik.CzyMozliweLogowanie())
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Brak aktywnych operatorów: dodaj operatora (Ustawienia → Operatorzy).", "Logowanie", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             Allemex.Dodatki.Moduly.IdOperatora = -1;
             Allemex.Dodatki.Moduly.NazwaUzytkownika = "";
             Zaloguj();

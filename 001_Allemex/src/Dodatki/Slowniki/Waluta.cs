@@ -57,11 +57,14 @@ namespace Allemex.Dodatki.Slowniki
 
 
         /// <summary>
-        /// Does nothing; default currencies are not created here.
+        /// A database without the base currency gets it: PLN, which the rate look-ups and reports
+        /// find by its symbol (ZnajdzPoKodzie).
         /// </summary>
         public static void UtworzDomyslne()
         {
-
+            if (Session.DefaultSession.FindObject<Slownik_Waluta>(new BinaryOperator("Skrot", "PLN")) != null)
+                return;
+            new Slownik_Waluta(Session.DefaultSession) { Skrot = "PLN", Nazwa = "złoty polski" }.Save();
         }
 
 

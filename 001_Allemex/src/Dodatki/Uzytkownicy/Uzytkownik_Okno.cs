@@ -766,8 +766,15 @@ namespace Allemex.Dodatki.Uzytkownicy
         {
         }
 
+        /// <summary>
+        /// Deletes the operator's stored BDO tokens (after a question) in the window's unit of work,
+        /// so they are gone once OK stores the operator; the register itself is not called.
+        /// </summary>
         private void TokenyBDO_Wyczysc_Click(object sender, EventArgs e)
         {
+            if (xModel.TokenyBDO.Count == 0 || XtraMessageBox.Show("Czy usunąć zapisane tokeny BDO operatora?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            Sesja.Delete(xModel.TokenyBDO);
+            TokenyBDO_Lista.RefreshDataSource();
         }
 
         /// <summary>Sends a test message with the operator's e-mail settings as entered (the address as login).</summary>

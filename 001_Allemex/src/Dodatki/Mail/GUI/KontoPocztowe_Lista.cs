@@ -99,9 +99,10 @@ namespace Allemex.Dodatki.Mail.GUI
 			DialogResult = System.Windows.Forms.DialogResult.OK;
 		}
 
+		/// <summary>The accounts of another database: one of the same name as a stored account overwrites it, another is added.</summary>
 		private void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			
+			if (ImportZBazy.Importuj<KontoPocztowe>(this, k => k.Nazwa)) Dane.Reload();
 		}
 
 		/// <summary>The account editor on a new account (x null) or on x, in a unit of work of its own.</summary>
