@@ -324,10 +324,11 @@ namespace Allemex.Tests
                     }))
                         UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskDodaj").PerformClick();
                     var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
-                    Assert.Equal(1, widok.RowCount);
-                    Assert.Equal("t", widok.GetRowCellDisplayText(0, "Symbol"));
+                    // Beside the default units a new database gets (kg, Mg, szt.).
+                    Assert.Equal(4, widok.RowCount);
+                    Assert.Contains("t", Enumerable.Range(0, widok.RowCount).Select(i => widok.GetRowCellDisplayText(i, "Symbol")));
                 }
-                Assert.Equal(1000m, new XPCollection<DefinicjaJednostki>(new Session(sesja.DataLayer)).Single().PrzelicznikKg);
+                Assert.Equal(1000m, new XPCollection<DefinicjaJednostki>(new Session(sesja.DataLayer)).Single(j => j.Symbol == "t").PrzelicznikKg);
             }));
         }
 
