@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using System.Diagnostics;
+using System.Linq;
 
 namespace Allemex.DemontazPojazdow
 {
@@ -208,6 +209,7 @@ namespace Allemex.DemontazPojazdow
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Edytor_Tekst;
         private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit Edytor_Wartosc;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraEditors.LabelControl KosztyWysylki_Opis;
         #endregion
         #region Konstruktor
         /// <summary>
@@ -236,7 +238,95 @@ namespace Allemex.DemontazPojazdow
         // Formularz
         private void Aukcja_Okno_Load(object sender, EventArgs e)
         {
-           
+            // The choices come from the listing's session: accounts, templates, after-sale terms,
+            // shipping profiles, durations (the default ones made once) and voivodeships.
+            DevExpress.Xpo.Session Sesja = xModel.Session;
+            Images = new Hashtable();
+            Allemex.Allegro.CzasTrwaniaAukcji.UtworzDomyslne();
+            Wypelnij(cmbKontoAllegro, new DevExpress.Xpo.XPCollection<Allemex.Allegro.KontoAllegro>(Sesja), xModel.Konto);
+            Wypelnij(cmbSzablon, new DevExpress.Xpo.XPCollection<Allemex.Allegro.Edytor.SzablonAukcji>(Sesja), xModel.SzablonAukcji);
+            Wypelnij(cmbWarukiPoSprzedazy, new DevExpress.Xpo.XPCollection<Allemex.Allegro.WarunkiPoSprzedazy>(Sesja), xModel.WarunkiPoSprzedazy);
+            Wypelnij(cmbKosztWysylki, Allemex.Allegro.Model.KosztWysylki.GenerujListe(Sesja), xModel.KosztWysylki);
+            Wypelnij(cmb_CzasTrwaniaAukcji, Allemex.Allegro.CzasTrwaniaAukcji.GenerujListe(Sesja), null);
+            Allemex.Allegro.CzasTrwaniaAukcji.Wybierz(cmb_CzasTrwaniaAukcji, xModel.CzasTrwania);
+            var Wojewodztwa = Allemex.Dodatki.Slowniki.Wojewodztwo.GenerujListe(Sesja);
+            Wypelnij(cmb_Wojewodztwo, Wojewodztwa, Wojewodztwa.Cast<Allemex.Dodatki.Slowniki.Wojewodztwo>().FirstOrDefault(w => w.Nr == xModel.Wojewodztwo));
+            foreach (Allemex.Allegro.CzasWysylki Czas in Enum.GetValues(typeof(Allemex.Allegro.CzasWysylki)))
+                CzasWysylki.Properties.Items.Add(new ImageComboBoxItem(Czas.ToString().Replace('_', ' '), Czas));
+            CzasWysylki.EditValue = xModel.CzasWysylki;
+
+            Tytul.Text = xModel.Tytul;
+            NumerAukcji.Text = xModel.NumerAukcji;
+            Kategoria.Text = xModel.Kategoria == 0 ? "" : xModel.Kategoria.ToString();
+            Wystawiajacy.Text = xModel.Wystawiajacy;
+            IloscSztuk.EditValue = Math.Max(xModel.LiczbaSztuk, 1);
+            Cena_KupTeraz.EditValue = xModel.CenaKupTeraz;
+            Charakterystyka.Text = xModel.Charakterystyka;
+            Miasto.Text = xModel.Miasto;
+            KodPocztowy.Text = xModel.KodPocztowy;
+            KontoBankowe.Text = xModel.KontoBankowe;
+            DrugieKontoBankowe.Text = xModel.DrugieKontoBankowe;
+            WysylkaZagranice.Checked = xModel.WysylkaZagranice;
+            Miniatura.Checked = xModel.Miniatura;
+            Zapakowano.Checked = xModel.Zapakowano;
+            Zapakowano_Data.EditValue = xModel.Zapakowano == true ? (object)xModel.Zapakowano_Data : null;
+            Wyslano.Checked = xModel.Wyslano;
+            Wyslano_Data.EditValue = xModel.Wyslano == true ? (object)xModel.Wyslano_Data : null;
+            Lista_Zdjecia.DataSource = xModel.Zdjecia;
+            Lista.DataSource = xModel.TrescAukcji?.Sekcje;
+            PokazKosztyWysylki();
+            Wczytano = true;
+        }
+
+        /// <summary>Set once Load has filled the editors: from then on a picked account or shipping profile fills the listing.</summary>
+        private bool Wczytano;
+
+        /// <summary>Puts the records into the combo's list and selects Wybrany among them (none when it is not there).</summary>
+        private static void Wypelnij(ComboBoxEdit Lista, IEnumerable Elementy, object Wybrany)
+        {
+            foreach (object Element in Elementy)
+            {
+                Lista.Properties.Items.Add(Element);
+                if (Wybrany != null && Element == Wybrany) Lista.SelectedItem = Element;
+            }
+        }
+
+        /// <summary>Writes the editors into the listing and its part (the part's name, make, model, year, bar code and place go with it).</summary>
+        private void ZapiszDoModelu()
+        {
+            xModel.Tytul = Tytul.Text.Trim();
+            xModel.NumerAukcji = NumerAukcji.Text.Trim();
+            xModel.Kategoria = int.TryParse(Kategoria.Text, out int Numer) ? Numer : 0;
+            xModel.Konto = cmbKontoAllegro.SelectedItem as Allemex.Allegro.KontoAllegro;
+            xModel.Wystawiajacy = Wystawiajacy.Text;
+            xModel.SzablonAukcji = cmbSzablon.SelectedItem as Allemex.Allegro.Edytor.SzablonAukcji;
+            xModel.LiczbaSztuk = Convert.ToInt32(IloscSztuk.EditValue);
+            xModel.CzasTrwania = (cmb_CzasTrwaniaAukcji.SelectedItem as Allemex.Allegro.CzasTrwaniaAukcji)?.Identyfikator ?? 0;
+            xModel.CenaKupTeraz = Convert.ToDecimal(Cena_KupTeraz.EditValue);
+            xModel.Charakterystyka = Charakterystyka.Text;
+            xModel.Wojewodztwo = (cmb_Wojewodztwo.SelectedItem as Allemex.Dodatki.Slowniki.Wojewodztwo)?.Nr ?? 0;
+            xModel.Miasto = Miasto.Text;
+            xModel.KodPocztowy = KodPocztowy.Text;
+            xModel.KontoBankowe = KontoBankowe.Text;
+            xModel.DrugieKontoBankowe = DrugieKontoBankowe.Text;
+            xModel.WarunkiPoSprzedazy = cmbWarukiPoSprzedazy.SelectedItem as Allemex.Allegro.WarunkiPoSprzedazy;
+            xModel.CzasWysylki = CzasWysylki.EditValue is Allemex.Allegro.CzasWysylki Czas ? Czas : Allemex.Allegro.CzasWysylki.Brak;
+            xModel.WysylkaZagranice = WysylkaZagranice.Checked;
+            xModel.Miniatura = Miniatura.Checked;
+            xModel.Zapakowano = Zapakowano.Checked;
+            xModel.Zapakowano_Data = Zapakowano_Data.EditValue is DateTime Zapakowana ? Zapakowana : DateTime.MinValue;
+            xModel.Wyslano = Wyslano.Checked;
+            xModel.Wyslano_Data = Wyslano_Data.EditValue is DateTime Wyslana ? Wyslana : DateTime.MinValue;
+            xModel.IloscZdjec = xModel.Zdjecia.Count;
+            xModel.NazwaCzesci = xCzesc.NazwaCzesci;
+            xModel.Marka = xCzesc.Marka;
+            xModel.Model = xCzesc.Model;
+            xModel.Rocznik = xCzesc.RokProdukcji;
+            xModel.KodKreskowy = xCzesc.KodKreskowy;
+            xModel.MiejsceNaMagazynie = xCzesc.Polozenie;
+            if (xModel.DataWystawienia == DateTime.MinValue) xModel.DataWystawienia = DateTime.Now;
+            xModel.Aktualizacja = DateTime.Now;
+            xCzesc.Aukcja = xModel;
         }
         
         private void Tytul_EditValueChanged(object sender, EventArgs e)
@@ -259,9 +349,33 @@ namespace Allemex.DemontazPojazdow
         {
           
         }
+        /// <summary>
+        /// The picked shipping profile becomes the listing's: its costs (the members of the same
+        /// name: personal pick-up, first and next parcel and pieces of each carrier) are copied in.
+        /// </summary>
         private void PrzypiszKosztyWysylki()
         {
-           
+            var Profil = cmbKosztWysylki.SelectedItem as Allemex.Allegro.Model.KosztWysylki;
+            xModel.KosztWysylki = Profil;
+            if (Profil == null) return;
+            foreach (DevExpress.Xpo.Metadata.XPMemberInfo Pole in Profil.ClassInfo.PersistentProperties)
+            {
+                var Cel = xModel.ClassInfo.FindMember(Pole.Name);
+                if (Pole.IsKey || Pole.Name == "Nazwa" || Pole.Name == "Domyslny" || Cel == null || Cel.MemberType != Pole.MemberType) continue;
+                Cel.SetValue(xModel, Pole.GetValue(Profil));
+            }
+            PokazKosztyWysylki();
+        }
+
+        /// <summary>The listing's shipping costs (those set) as lines in the costs group.</summary>
+        private void PokazKosztyWysylki()
+        {
+            var Wiersze = new List<string>();
+            if (xModel.OdbiorOsobisty) Wiersze.Add("Odbiór osobisty");
+            foreach (DevExpress.Xpo.Metadata.XPMemberInfo Pole in xModel.ClassInfo.PersistentProperties)
+                if (Pole.Name.EndsWith("Paczka") && Pole.MemberType == typeof(decimal) && (decimal)Pole.GetValue(xModel) != 0)
+                    Wiersze.Add(Pole.Name.Replace('_', ' ') + ": " + ((decimal)Pole.GetValue(xModel)).ToString("N2"));
+            KosztyWysylki_Opis.Text = Wiersze.Count == 0 ? "Brak kosztów wysyłki" : string.Join(Environment.NewLine, Wiersze);
         }
         /// <summary>
         /// Przycisk_OK gets no DialogResult in InitializeComponent, unlike Przycisk_Anuluj. A modal
@@ -270,26 +384,73 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-           
+            if (!SprawdzDane()) return;
+            ZapiszDoModelu();
+            DialogResult = DialogResult.OK;
         }
 
+        /// <summary>
+        /// The listing as it will read: its title, part, price and pieces, then its template's
+        /// sections with the template variables (%TYTUL%, %NAZWA%, ...) put in, then its
+        /// characteristics.
+        /// </summary>
         private void Przycisk_PodgladAukcji_Click(object sender, EventArgs e)
         {
-           
+            ZapiszDoModelu();
+            var Zmienne = new Dictionary<string, string> {
+                { "%ID%", xModel.Id.ToString() }, { "%NAZWA%", xModel.NazwaCzesci }, { "%MARKA%", xModel.Marka }, { "%MODEL%", xModel.Model },
+                { "%ROKPRODUKCJI%", xModel.Rocznik.ToString() }, { "%RODZAJ%", xCzesc.RodzajCzesci }, { "%CENA%", xModel.CenaKupTeraz.ToString("N2") },
+                { "%TYTUL%", xModel.Tytul }, { "%CHARAKTERYSTYKA%", xModel.Charakterystyka }, { "%KODKRESKOWY%", xModel.KodKreskowy },
+                { "%POLOZENIE_MAGAZYN%", xModel.MiejsceNaMagazynie }, { "%TELEFON%", xModel.Konto?.TelefonKontaktowy }, { "%ADRES_EMAIL%", xModel.Konto?.AdresEmail } };
+            var Tekst = new System.Text.StringBuilder();
+            Tekst.AppendLine(xModel.Tytul).AppendLine();
+            Tekst.AppendLine("Część: " + xModel.NazwaCzesci + ", " + xModel.Marka + " " + xModel.Model + (xModel.Rocznik > 0 ? " (" + xModel.Rocznik + ")" : ""));
+            Tekst.AppendLine("Cena Kup Teraz: " + xModel.CenaKupTeraz.ToString("N2") + " zł, sztuk: " + xModel.LiczbaSztuk).AppendLine();
+            if (xModel.SzablonAukcji != null)
+                foreach (var Sekcja in xModel.SzablonAukcji.Sekcje.OrderBy(s => s.Kolejnosc))
+                    foreach (string Tresc in new[] { Sekcja.Tekst_1, Sekcja.Tekst_2 })
+                        if (!string.IsNullOrEmpty(Tresc))
+                            Tekst.AppendLine(Zmienne.Aggregate(Tresc, (t, z) => t.Replace(z.Key, z.Value ?? "")));
+            if (!string.IsNullOrEmpty(xModel.Charakterystyka)) Tekst.AppendLine().AppendLine(xModel.Charakterystyka);
+            using (var Okno = new XtraForm { Text = "Podgląd aukcji", ClientSize = new System.Drawing.Size(640, 480), StartPosition = FormStartPosition.CenterParent })
+            {
+                var Zamknij = new SimpleButton { Text = "Zamknij", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+                Okno.Controls.Add(new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Text = Tekst.ToString(), Name = "Podglad" });
+                Okno.Controls.Add(Zamknij);
+                Okno.CancelButton = Zamknij;
+                Okno.ShowDialog(this);
+            }
         }
 
+        /// <summary>Adds the picked picture files to the listing's photos, after the ones it has.</summary>
         private void Przycisk_Dodaj_Click(object sender, EventArgs e)
         {
-            
-        }
-        public bool SprawdzDane()
-        {
-           return true;
+            using (var Dialog = new OpenFileDialog { Title = "Dodaj zdjęcia", Filter = "Zdjęcia|*.jpg;*.jpeg;*.png;*.bmp;*.gif|Wszystkie pliki|*.*", Multiselect = true })
+            {
+                if (Dialog.ShowDialog(this) != DialogResult.OK) return;
+                foreach (string Plik in Dialog.FileNames)
+                    xModel.Zdjecia.Add(new Allemex.Allegro.Zdjecie(xModel.Session) { Folder = System.IO.Path.GetDirectoryName(Plik), Nazwa = System.IO.Path.GetFileName(Plik), Kolejnosc = xModel.Zdjecia.Count + 1, Avatar = xModel.Zdjecia.Count == 0, WysylajAllegro = true });
+            }
+            Lista_Zdjecia.RefreshDataSource();
         }
 
+        /// <summary>A listing needs its title, its part and its price.</summary>
+        public bool SprawdzDane()
+        {
+            string Blad = Tytul.Text.Trim().Length == 0 ? "Podaj tytuł aukcji." : xCzesc == null ? "Aukcja nie ma części z magazynu części." : Convert.ToDecimal(Cena_KupTeraz.EditValue) <= 0 ? "Podaj cenę Kup Teraz." : null;
+            if (Blad == null) return true;
+            XtraMessageBox.Show(Blad, "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
+
+        /// <summary>Stores the listing (with its photos and its part's link) now; the window stays open.</summary>
         private void Przycisk_Zapisz_Click(object sender, EventArgs e)
         {
-           
+            if (!SprawdzDane()) return;
+            ZapiszDoModelu();
+            xModel.Save();
+            xCzesc.Save();
+            if (xModel.Session is DevExpress.Xpo.UnitOfWork Sesja) Sesja.CommitChanges();
         }
 
         /// <summary>
@@ -299,12 +460,22 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private void WidokListy_Zdjecia_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
         {
-           
+            // The photo's picture (read once into Images, by its file) and its size in pixels.
+            if (!e.IsGetData || !(e.Row is Allemex.Allegro.Zdjecie Zdjecie)) return;
+            string Plik = System.IO.Path.Combine(Zdjecie.Folder ?? "", Zdjecie.Nazwa ?? "");
+            if (!Images.ContainsKey(Plik))
+                Images[Plik] = System.IO.File.Exists(Plik) ? System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(Plik))) : null;
+            var Obraz = Images[Plik] as System.Drawing.Image;
+            e.Value = e.Column == Image1 ? (object)Obraz : Obraz == null ? "brak pliku" : Obraz.Width + " x " + Obraz.Height;
         }
 
         private void Przycisk_Usun_Click(object sender, EventArgs e)
         {
-           
+            if (!(WidokListy_Zdjecia.GetFocusedRow() is Allemex.Allegro.Zdjecie Zdjecie)) return;
+            if (XtraMessageBox.Show("Czy usunąć zdjęcie " + Zdjecie.Nazwa + " z aukcji?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            xModel.Zdjecia.Remove(Zdjecie);
+            Zdjecie.Delete();
+            Lista_Zdjecia.RefreshDataSource();
         }
         private void Wyszukiwarka_Szukaj_Click(object sender, EventArgs e)
         {
@@ -328,23 +499,29 @@ namespace Allemex.DemontazPojazdow
 
         private void cmbKontoAllegro_SelectedIndexChanged(object sender, EventArgs e)
         {
-           
+            // A picked account gives the listing its seller, place and bank accounts.
+            if (!Wczytano || !(cmbKontoAllegro.SelectedItem is Allemex.Allegro.KontoAllegro Konto)) return;
+            Wystawiajacy.Text = Konto.Login;
+            Miasto.Text = Konto.Miasto;
+            KodPocztowy.Text = Konto.KodPocztowy;
+            KontoBankowe.Text = Konto.KontoBankowe;
+            DrugieKontoBankowe.Text = Konto.DrugieKontoBankowe;
+            if (Konto.WarunkiPoSprzedazy != null) cmbWarukiPoSprzedazy.SelectedItem = Konto.WarunkiPoSprzedazy;
         }
 
         private void Zapakowano_CheckedChanged(object sender, EventArgs e)
         {
-           
-
+            Zapakowano_Data.EditValue = Zapakowano.Checked ? (object)DateTime.Today : null;
         }
 
         private void Wyslano_CheckedChanged(object sender, EventArgs e)
         {
-           
+            Wyslano_Data.EditValue = Wyslano.Checked ? (object)DateTime.Today : null;
         }
 
         private void MenuKontekstowe_KopiujNazwe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            if (WidokListy_Zdjecia.GetFocusedRow() is Allemex.Allegro.Zdjecie Zdjecie) Clipboard.SetText(Zdjecie.Nazwa);
         }
 
         private void MenuKontekstowe_Otworz_MSPaint_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -358,22 +535,28 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private void WidokListy_Zdjecia_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
-            
+            if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
+                MenuKontekstowe.ShowPopup(Lista_Zdjecia.PointToScreen(e.Point));
         }
 
         private void MenuKontekstowe_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
+            // The pictures are read from their files again.
+            Images.Clear();
+            Lista_Zdjecia.RefreshDataSource();
         }
 
         private void MenuKontekstowe_Miniatura_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
+            // The focused photo becomes the listing's thumbnail, the only one.
+            if (!(WidokListy_Zdjecia.GetFocusedRow() is Allemex.Allegro.Zdjecie Wybrane)) return;
+            foreach (Allemex.Allegro.Zdjecie Zdjecie in xModel.Zdjecia) Zdjecie.Avatar = Zdjecie == Wybrane;
+            Lista_Zdjecia.RefreshDataSource();
         }
 
         private void cmbKosztWysylki_SelectedIndexChanged(object sender, EventArgs e)
         {
-            
+            if (Wczytano) PrzypiszKosztyWysylki();
         }
 
         private void Przycisk_PrzeslijZdjecia_Click(object sender, EventArgs e)
@@ -421,6 +604,25 @@ namespace Allemex.DemontazPojazdow
         /// would let it spread under the dock areas. Every event handler in this class is
         /// subscribed here, so renaming a handler means changing its subscription too.
         /// </summary>
+        /// <summary>Puts an editor with its caption into a layout group: under the group's items, or right of Obok.</summary>
+        private static DevExpress.XtraLayout.LayoutControlItem Pole(DevExpress.XtraLayout.LayoutControlGroup Grupa, DevExpress.XtraLayout.LayoutControlItem Element, Control Edytor, string Opis, DevExpress.XtraLayout.BaseLayoutItem Obok)
+        {
+            Element.Control = Edytor;
+            Element.Text = Opis ?? "";
+            Element.TextVisible = Opis != null;
+            if (Obok == null) Grupa.AddItem(Element); else Grupa.AddItem(Element, Obok, DevExpress.XtraLayout.Utils.InsertType.Right);
+            return Element;
+        }
+
+        private static void Kolumna(DevExpress.XtraGrid.Columns.GridColumn Kolumna, string Pole, string Opis, int Indeks, DevExpress.Data.UnboundColumnType Typ)
+        {
+            Kolumna.FieldName = Pole;
+            Kolumna.Caption = Opis;
+            Kolumna.UnboundType = Typ;
+            Kolumna.Visible = true;
+            Kolumna.VisibleIndex = Indeks;
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -631,6 +833,72 @@ namespace Allemex.DemontazPojazdow
             // layoutControl2
             // 
             this.layoutControl2.Root = this.Root;
+            this.layoutControl2.Height = 120;
+            this.KosztyWysylki_Opis = new DevExpress.XtraEditors.LabelControl { AutoSize = false, Height = 100, Name = "KosztyWysylki_Opis" };
+            this.layoutControl2.Controls.Add(this.KosztyWysylki_Opis);
+            this.Root.AddItem(this.Grupa_KosztyWysylki);
+            this.Grupa_KosztyWysylki.Text = "Koszty wysyłki";
+            this.Grupa_KosztyWysylki.AddItem(new DevExpress.XtraLayout.LayoutControlItem { Control = this.KosztyWysylki_Opis, TextVisible = false });
+            // 
+            // Układ: zakładki Aukcja, Wysyłka i płatność, Zdjęcia, Treść aukcji, Parametry, Wyszukiwarka; pod nimi przyciski
+            // 
+            this.layoutControlGroup1.AddItem(this.tabbedControlGroup1);
+            this.tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.LayoutControlGroup[] { this.layoutControlGroup2, this.layoutControlGroup4, this.layoutControlGroup5, this.layoutControlGroup9, this.layoutControlGroup13, this.layoutControlGroup11 });
+            this.layoutControlGroup2.Text = "Aukcja";
+            Pole(this.layoutControlGroup2, this.Tytul_Opis, this.Tytul, "Tytuł", null);
+            Pole(this.layoutControlGroup2, this.layoutControlItem40, this.NumerAukcji, "Numer aukcji", null);
+            Pole(this.layoutControlGroup2, this.layoutControlItem4, this.Wybierz_kategorie, null, Pole(this.layoutControlGroup2, this.layoutControlItem3, this.Kategoria, "Kategoria", null));
+            Pole(this.layoutControlGroup2, this.layoutControlItem7, this.Przycisk_UsunZUlubionych, null, Pole(this.layoutControlGroup2, this.layoutControlItem6, this.Przycisk_DodajDoUlubionych, null, Pole(this.layoutControlGroup2, this.layoutControlItem5, this.Ulubione, "Ulubione kategorie", null)));
+            Pole(this.layoutControlGroup2, this.layoutControlItem39, this.cmbKontoAllegro, "Konto Allegro", null);
+            Pole(this.layoutControlGroup2, this.layoutControlItem46, this.Wystawiajacy, "Wystawiający", null);
+            Pole(this.layoutControlGroup2, this.layoutControlItem12, this.cmbSzablon, "Szablon aukcji", null);
+            Pole(this.layoutControlGroup2, this.layoutControlItem9, this.cmb_CzasTrwaniaAukcji, "Czas trwania", Pole(this.layoutControlGroup2, this.layoutControlItem8, this.IloscSztuk, "Ilość sztuk", null));
+            Pole(this.layoutControlGroup2, this.layoutControlItem10, this.Cena_KupTeraz, "Cena Kup Teraz", null);
+            Pole(this.layoutControlGroup2, this.layoutControlItem27, this.Charakterystyka, "Charakterystyka", null);
+            this.layoutControlGroup4.Text = "Wysyłka i płatność";
+            Pole(this.layoutControlGroup4, this.Wojewodztwo_Opis, this.cmb_Wojewodztwo, "Województwo", null);
+            Pole(this.layoutControlGroup4, this.layoutControlItem14, this.KodPocztowy, "Kod pocztowy", Pole(this.layoutControlGroup4, this.Miasto_Opis, this.Miasto, "Miasto", null));
+            Pole(this.layoutControlGroup4, this.layoutControlItem15, this.KontoBankowe, "Konto bankowe", null);
+            Pole(this.layoutControlGroup4, this.layoutControlItem16, this.DrugieKontoBankowe, "Drugie konto bankowe", null);
+            Pole(this.layoutControlGroup4, this.layoutControlItem55, this.cmbWarukiPoSprzedazy, "Warunki po sprzedaży", null);
+            Pole(this.layoutControlGroup4, this.layoutControlItem17, this.cmbKosztWysylki, "Koszt wysyłki", null);
+            Pole(this.layoutControlGroup4, this.layoutControlItem18, this.layoutControl2, null, null);
+            Pole(this.layoutControlGroup4, this.layoutControlItem36, this.WysylkaZagranice, null, Pole(this.layoutControlGroup4, this.layoutControlItem47, this.CzasWysylki, "Czas wysyłki", null));
+            Pole(this.layoutControlGroup4, this.layoutControlItem50, this.Zapakowano_Data, null, Pole(this.layoutControlGroup4, this.layoutControlItem49, this.Zapakowano, null, null));
+            Pole(this.layoutControlGroup4, this.layoutControlItem52, this.Wyslano_Data, null, Pole(this.layoutControlGroup4, this.layoutControlItem51, this.Wyslano, null, null));
+            this.layoutControlGroup5.Text = "Zdjęcia";
+            Pole(this.layoutControlGroup5, this.layoutControlItem38, this.Miniatura, null, Pole(this.layoutControlGroup5, this.layoutControlItem33, this.Przycisk_Usun, null, Pole(this.layoutControlGroup5, this.layoutControlItem32, this.Przycisk_Dodaj, null, null)));
+            Pole(this.layoutControlGroup5, this.layoutControlItem34, this.Lista_Zdjecia, null, null);
+            Pole(this.layoutControlGroup5, this.layoutControlItem48, this.Przycisk_Zdjecia_Wyslij, null, Pole(this.layoutControlGroup5, this.layoutControlItem19, this.Przycisk_PobierzZdjecia, null, Pole(this.layoutControlGroup5, this.layoutControlItem11, this.Przycisk_PrzeslijZdjecia, null, null)));
+            this.layoutControlGroup9.Text = "Treść aukcji";
+            Pole(this.layoutControlGroup9, this.layoutControlItem29, this.Lista, null, null);
+            this.layoutControlGroup13.Text = "Parametry";
+            Pole(this.layoutControlGroup13, this.layoutControlItem13, this.Parametry_Lista, null, null);
+            this.layoutControlGroup11.Text = "Wyszukiwarka";
+            Pole(this.layoutControlGroup11, this.layoutControlItem42, this.Wyszukiwarka_Szukaj, null, Pole(this.layoutControlGroup11, this.layoutControlItem41, this.Wyszukiwarka_Tekst, "Szukaj", null));
+            Pole(this.layoutControlGroup11, this.layoutControlItem43, this.Wyszukiwarka_Lista, null, null);
+            Pole(this.layoutControlGroup11, this.layoutControlItem44, this.Link_Allegro, null, null);
+            Pole(this.layoutControlGroup1, this.layoutControlItem2, this.Przycisk_Anuluj, null, Pole(this.layoutControlGroup1, this.layoutControlItem1, this.Przycisk_OK, null, this.layoutControlGroup1.AddItem(this.emptySpaceItem2, Pole(this.layoutControlGroup1, this.layoutControlItem35, this.Przycisk_Zapisz, null, Pole(this.layoutControlGroup1, this.layoutControlItem31, this.Przycisk_PodgladAukcji, null, null)), DevExpress.XtraLayout.Utils.InsertType.Right)));
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Zapisz.Text = "Zapisz";
+            this.Przycisk_PodgladAukcji.Text = "Podgląd aukcji";
+            this.Przycisk_Dodaj.Text = "Dodaj zdjęcia";
+            this.Przycisk_Usun.Text = "Usuń zdjęcie";
+            this.Przycisk_PrzeslijZdjecia.Text = "Prześlij zdjęcia do przetworzenia";
+            this.Przycisk_PobierzZdjecia.Text = "Pobierz przetworzone zdjęcia";
+            this.Przycisk_Zdjecia_Wyslij.Text = "Wyślij zdjęcia (FTP)";
+            this.Przycisk_DodajDoUlubionych.Text = "Dodaj do ulubionych";
+            this.Przycisk_UsunZUlubionych.Text = "Usuń z ulubionych";
+            this.Wyszukiwarka_Szukaj.Text = "Szukaj";
+            this.Wybierz_kategorie.Text = "Wybierz kategorię";
+            this.Link_Allegro.Text = "Aukcja w serwisie allegro.pl";
+            this.Miniatura.Text = "Miniatura";
+            this.WysylkaZagranice.Text = "Wysyłka za granicę";
+            this.Zapakowano.Text = "Zapakowano";
+            this.Wyslano.Text = "Wysłano";
+            this.IloscSztuk.Properties.MinValue = 1;
+            this.IloscSztuk.Properties.MaxValue = 1000;
             // 
             // Ulubione
             // 
@@ -652,6 +920,14 @@ namespace Allemex.DemontazPojazdow
             this.Image1,
             this.colRozmiar});
             this.Image1.ColumnEdit = this.repositoryItemPictureEdit1;
+            this.WidokListy_Zdjecia.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3 });
+            this.WidokListy_Zdjecia.RowHeight = 64;
+            Kolumna(this.Image1, "Image1", "Zdjęcie", 0, DevExpress.Data.UnboundColumnType.Object);
+            Kolumna(this.colRozmiar, "Rozmiar", "Rozmiar", 1, DevExpress.Data.UnboundColumnType.String);
+            Kolumna(this.gridColumn1, "Nazwa", "Plik", 2, DevExpress.Data.UnboundColumnType.Bound);
+            Kolumna(this.gridColumn2, "Kolejnosc", "Kolejność", 3, DevExpress.Data.UnboundColumnType.Bound);
+            Kolumna(this.gridColumn3, "Avatar", "Miniatura", 4, DevExpress.Data.UnboundColumnType.Bound);
+            this.WidokListy_Zdjecia.OptionsBehavior.Editable = false;
             this.WidokListy_Zdjecia.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.WidokListy_Zdjecia_CustomUnboundColumnData);
             this.WidokListy_Zdjecia.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.WidokListy_Zdjecia_PopupMenuShowing);
             this.Wyszukiwarka_Lista.MainView = this.Wyszukiwarka_WidokListy;
@@ -724,6 +1000,9 @@ namespace Allemex.DemontazPojazdow
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(820, 640);
+            this.Text = "Aukcja";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Load += new System.EventHandler(this.Aukcja_Okno_Load);
             this.layoutControl1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -1252,6 +1252,7 @@ namespace StacjaDemontazu
         //--
         private void MenuAllegro_Aukcja_Lista_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.DemontazPojazdow.Allegro.Aukcja_Lista());
         }
 
         //--
