@@ -117,6 +117,7 @@ namespace Allemex.DemontazPojazdow
             okno.Waluta.EditValue = Program.Domyslna_Waluta;
             okno.KursWaluty.EditValue = 1.0M;
             okno.Wzorzec = null;
+            okno.FormClosed += (o, a) => Dane.Reload();
             okno.Show();
         }
 
@@ -129,6 +130,7 @@ namespace Allemex.DemontazPojazdow
             okno.Dokument=dokument;
             okno.Waluta.EditValue=dokument.Waluta;
             okno.KursWaluty.EditValue=dokument.KursWaluty;
+            okno.FormClosed += (o, a) => Dane.Reload();
             okno.Show();
         }
 
@@ -191,6 +193,7 @@ namespace Allemex.DemontazPojazdow
                 okno.Dokument=dokument as WZCzesci;
                 okno.Waluta.EditValue=Program.Domyslna_Waluta;
                 okno.KursWaluty.EditValue=1.0M;
+                okno.FormClosed += (o, a) => Dane.Reload();
                 okno.Show();
             }
         }
