@@ -37,5 +37,17 @@ namespace Allemex.DemontazPojazdow
             Okno.Controls.AddRange(new Control[] { PrzyciskOK, PrzyciskAnuluj });
             Okno.StartPosition = FormStartPosition.CenterParent;
         }
+
+        /// <summary>A dialog of the given fields under their captions, OK and Anuluj; true on OK.</summary>
+        public static bool EdytujPola(IWin32Window Wlasciciel, string Tytul, Control[] Pola, string[] Etykiety)
+        {
+            using (var Okno = new DevExpress.XtraEditors.XtraForm { Text = Tytul })
+            {
+                var OK = new DevExpress.XtraEditors.SimpleButton { DialogResult = DialogResult.OK };
+                UlozPola(Okno, Pola, Etykiety, OK, new DevExpress.XtraEditors.SimpleButton());
+                Okno.AcceptButton = OK;
+                return Okno.ShowDialog(Wlasciciel) == DialogResult.OK;
+            }
+        }
     }
 }

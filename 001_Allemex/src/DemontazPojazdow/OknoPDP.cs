@@ -545,13 +545,7 @@ namespace Allemex.DemontazPojazdow
         /// <summary>A dialog of the given fields under their captions, OK and Anuluj; true on OK.</summary>
         private bool Edytuj(string Tytul, Control[] Pola, string[] Etykiety)
         {
-            using (XtraForm Okno = new XtraForm { Text = Tytul })
-            {
-                SimpleButton OK = new SimpleButton { DialogResult = DialogResult.OK };
-                LayoutUtil.UlozPola(Okno, Pola, Etykiety, OK, new SimpleButton());
-                Okno.AcceptButton = OK;
-                return Okno.ShowDialog(this) == DialogResult.OK;
-            }
+            return LayoutUtil.EdytujPola(this, Tytul, Pola, Etykiety);
         }
 
         /// <summary>The part line's name, kind, quantity, unit mass and net price; its mass is quantity times unit mass.</summary>

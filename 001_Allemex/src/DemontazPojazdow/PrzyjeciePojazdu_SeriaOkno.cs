@@ -96,11 +96,40 @@ namespace Allemex.DemontazPojazdow
         // Event handler dla przycisku OK
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            xModel.Nazwa = Opis.Text;
+            xModel.Kompletny_Seria = SeriaKompletny.Text;
+            xModel.Kompletny_KolejnyNumer = (int)KolejnyNumerKompletny.Value;
+            xModel.NieKompletny_Seria = SeriaNieKompletny.Text;
+            xModel.NieKompletny_KolejnyNumer = (int)KolejnyNumerNieKompletny.Value;
+            xModel.UzywajKompletnych = UzywajKompletnych.Checked;
+            xModel.Typ = int.TryParse(Typ.Text, out int Rodzaj) ? Rodzaj : 0;
+            xModel.RejestrKsiegowy = RejestrKsiegowy.Text;
+            xModel.Konto_WN = Konto_WN.Text;
+            xModel.Konto_MA = Konto_MA.Text;
+            xModel.Konto_WN2 = Konto_WN2.Text;
+            xModel.Konto_MA2 = Konto_MA2.Text;
+            xModel.KodTowaru = KodTowaru.Text;
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = DialogResult.OK;
         }
 
         // Event handler dla załadowania okna
         private void PrzyjeciePojazdu_SeriaOkno_Load(object sender, EventArgs e)
         {
+            Opis.Text = xModel.Nazwa;
+            SeriaKompletny.Text = xModel.Kompletny_Seria;
+            KolejnyNumerKompletny.Value = xModel.Kompletny_KolejnyNumer;
+            SeriaNieKompletny.Text = xModel.NieKompletny_Seria;
+            KolejnyNumerNieKompletny.Value = xModel.NieKompletny_KolejnyNumer;
+            UzywajKompletnych.Checked = xModel.UzywajKompletnych;
+            Typ.Text = xModel.Typ.ToString();
+            RejestrKsiegowy.Text = xModel.RejestrKsiegowy;
+            Konto_WN.Text = xModel.Konto_WN;
+            Konto_MA.Text = xModel.Konto_MA;
+            Konto_WN2.Text = xModel.Konto_WN2;
+            Konto_MA2.Text = xModel.Konto_MA2;
+            KodTowaru.Text = xModel.KodTowaru;
         }
 
         protected override void Dispose(bool disposing)
@@ -235,6 +264,22 @@ namespace Allemex.DemontazPojazdow
             layoutControlItem14.Name = "layoutControlItem14";
             layoutControlItem15.Control = Typ;
             layoutControlItem15.Name = "layoutControlItem15";
+            layoutControlItem3.Text = "Opis";
+            layoutControlItem4.Text = "Seria";
+            layoutControlItem5.Text = "Ostatni numer";
+            layoutControlItem6.Text = "Seria";
+            layoutControlItem7.Text = "Ostatni numer";
+            UzywajKompletnych.Text = "Numeruj w serii pojazdów kompletnych";
+            layoutControlItem15.Text = "Typ";
+            layoutControlItem9.Text = "Rejestr księgowy";
+            layoutControlItem10.Text = "Konto WN";
+            layoutControlItem11.Text = "Konto MA";
+            layoutControlItem13.Text = "Konto WN (2)";
+            layoutControlItem14.Text = "Konto MA (2)";
+            layoutControlItem12.Text = "Kod towaru";
+            layoutControlGroup2.Text = "Pojazdy kompletne";
+            layoutControlGroup3.Text = "Pojazdy niekompletne";
+            layoutControlGroup4.Text = "Księgowanie";
 
             emptySpaceItem1.Name = "emptySpaceItem1";
             emptySpaceItem2.Name = "emptySpaceItem2";

@@ -201,6 +201,22 @@ namespace Allemex.DemontazPojazdow
                }
 
                /// <summary>
+               /// The next intake number of the series: the complete-vehicle series and counter
+               /// (for an incomplete vehicle too when UzywajKompletnych), else the incomplete one;
+               /// the counter moves on to the number issued.
+               /// </summary>
+               public string NastepnyNumer(bool Kompletny)
+               {
+                       if (Kompletny || UzywajKompletnych)
+                       {
+                               Kompletny_KolejnyNumer += 1;
+                               return Kompletny_Seria + Kompletny_KolejnyNumer;
+                       }
+                       NieKompletny_KolejnyNumer += 1;
+                       return NieKompletny_Seria + NieKompletny_KolejnyNumer;
+               }
+
+               /// <summary>
                /// Returns every settings row through the given session, or null if building the
                /// collection throws; callers that iterate the result directly will then fail in
                /// their own try.

@@ -1101,6 +1101,12 @@ namespace Allemex.DemontazPojazdow
             if (string.IsNullOrEmpty(Jednostka)) Jednostka = "kg";
             if (string.IsNullOrEmpty(UUID)) UUID = Guid.NewGuid().ToString();
             if (string.IsNullOrEmpty(Utworzyl)) Utworzyl = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
+            // An intake without a typed number takes the next one of its warehouse's series.
+            if (string.IsNullOrWhiteSpace(Numer) && Magazyn?.SeriaNumeracji != null)
+            {
+                Numer = Magazyn.SeriaNumeracji.NastepnyNumer(Kompletny);
+                Magazyn.SeriaNumeracji.Save();
+            }
             Save();
 
             xMagazynSamochodow Pojazd = Session.FindObject<xMagazynSamochodow>(DevExpress.Xpo.PersistentCriteriaEvaluationBehavior.InTransaction, new DevExpress.Data.Filtering.BinaryOperator("Zaswiadczenie", this))

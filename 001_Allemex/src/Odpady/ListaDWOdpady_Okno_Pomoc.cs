@@ -309,6 +309,12 @@ namespace Allemex.Odpady
             this.Tryb = Tryb;
             Lista.DataSource = new XPCollection<Allemex.Dodatki.MagazynOdpady_OperacjaRW>(new UnitOfWork());
         }
+
+        /// <summary>Shows the given operations (another warehouse's stock entries of a document).</summary>
+        public void Otworz(System.Collections.IList Operacje)
+        {
+            Lista.DataSource = Operacje;
+        }
     }
 
     /// <summary>Picks a branch.</summary>

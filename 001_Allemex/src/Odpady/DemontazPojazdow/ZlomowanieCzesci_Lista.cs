@@ -81,9 +81,13 @@ namespace Allemex.Odpady.DemontazPojazdow
         private DevExpress.XtraBars.BarButtonItem MenuBDO_Wyslij;
         private DevExpress.XtraGrid.Columns.GridColumn colBDO_Przeslij;
 
+        /// <summary>The grid's layout as the window starts with it, which Resetuj brings back.</summary>
+        private readonly System.IO.MemoryStream WygladStartowy = new System.IO.MemoryStream();
+
         public ZlomowanieCzesci_Lista()
         {
             InitializeComponent();
+            WidokListy.SaveLayoutToStream(WygladStartowy);
         }
 
         /// <summary>Opens the document in its window (ZlomowanieCzesci_Okno) in a unit of work of its own; the list reloads after OK.</summary>
@@ -133,7 +137,8 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         private void MenuUstawienia_Resetuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            WygladStartowy.Position = 0;
+            WidokListy.RestoreLayoutFromStream(WygladStartowy);
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
@@ -194,7 +199,14 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         private void MenuWyswietl_OperacjeMagazynowe_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            // The parts stock entries the focused document made (source kind 14, a scrapping).
+            if (!(WidokListy.GetFocusedRow() is ZlomowanieCzesci x)) return;
+            using (var xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno())
+            {
+                xLista.Otworz(new DevExpress.Xpo.XPCollection<MagazynCzesci_Zapis>(x.Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("ZrodloDokumentu = 14 And ZrodloDokumentu_Id = ?", x.Id)));
+                xLista.ClientSize = new System.Drawing.Size(900, 400);
+                xLista.ShowDialog(this);
+            }
         }
 
         private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
