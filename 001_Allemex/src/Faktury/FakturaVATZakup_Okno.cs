@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using System.Linq;
 
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
@@ -496,6 +497,11 @@ namespace Allemex.Faktury
         /// </summary>
         private List<PrzelewBankowy> Przelewy { get; set; }
 
+        /// <summary>
+        /// Cash payouts (KW) settling the invoice, listed on the cash tab.
+        /// </summary>
+        private List<DokumentKasowy> Wyplaty { get; set; }
+
         /// <summary>The invoice in the editors; its lines in the grid, edited in place.</summary>
         private void FakturaVATZakup_Okno_Load(object sender, EventArgs e)
         {
@@ -514,6 +520,27 @@ namespace Allemex.Faktury
             Komentarz.Text = xModel.Komentarz;
             PozycjeLista.DataSource = xModel.Pozycje;
             RazemBrutto.Value = xModel.WartoscBrutto;
+            Grupa_Info.Text = xModel.GrupaKosztow?.Info;
+            JPK_Procedury.Text = xModel.JPK_Procedury;
+            cmbKasa.Properties.Items.AddRange(new XPCollection<xRejestrKasowy>(Sesja).ToArray());
+            cmbKasa.SelectedItem = xModel.Kasa ?? cmbKasa.Properties.Items.Cast<object>().FirstOrDefault();
+            cmbRejestrBankowy.Properties.Items.AddRange(new XPCollection<RejestrBankowy>(Sesja).ToArray());
+            cmbRejestrBankowy.SelectedItem = xModel.RejestrBankowy ?? Sesja.GetObjectByKey<RejestrBankowy>(RejestrBankowy.PobierzDomyslny(Sesja));
+            int Typ = (int)Allemex.Dodatki.TypDokumentu.FVAT_Zakup;
+            Wyplaty = Sesja.IsNewObject(xModel) ? new List<DokumentKasowy>() : new XPCollection<DokumentKasowy>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdDokumentu = ? And TypDokumentu = ?", xModel.Id, Typ)).ToList();
+            Przelewy = Sesja.IsNewObject(xModel) ? new List<PrzelewBankowy>() : new XPCollection<PrzelewBankowy>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And DokumentTyp = ?", xModel.Id, Typ)).ToList();
+            KasaLista.DataSource = Wyplaty;
+            BankLista.DataSource = Przelewy;
+            PokazRozliczenie();
+        }
+
+        /// <summary>The settled amount and the rest to pay.</summary>
+        private void PokazRozliczenie()
+        {
+            WartoscRozliczona.Value = xModel.KwotaRozliczona;
+            WartoscPozostala.Value = xModel.WartoscBrutto - xModel.KwotaRozliczona;
+            KasaWidokListy.RefreshData();
+            BankWidokListy.RefreshData();
         }
 
         private void cmb_FormaPlatnosci_SelectedIndexChanged(object sender, EventArgs e)
@@ -562,12 +589,18 @@ namespace Allemex.Faktury
             xModel.NazwaBanku = NazwaBanku.Text;
             xModel.NumerRachunku = NumerKonta.Text;
             xModel.Komentarz = Komentarz.Text;
+            xModel.Kasa = cmbKasa.SelectedItem as xRejestrKasowy;
+            xModel.RejestrBankowy = cmbRejestrBankowy.SelectedItem as RejestrBankowy;
             Przelicz();
             if (string.IsNullOrEmpty(xModel.Numer))
             {
                 Sesja.CommitChanges();
                 xModel.GenerujNumer();
             }
+            Sesja.CommitChanges();
+            // The payments are linked to the invoice once it has its key.
+            Wyplaty.ForEach(w => w.IdDokumentu = xModel.Id);
+            Przelewy.ForEach(p => p.DokumentId = xModel.Id);
             Sesja.CommitChanges();
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
@@ -616,6 +649,7 @@ namespace Allemex.Faktury
             }
             xModel.Przelicz();
             RazemBrutto.Value = xModel.WartoscBrutto;
+            PokazRozliczenie();
         }
 
         private void PozycjeWidokListy_DoubleClick(object sender, EventArgs e)
@@ -629,39 +663,115 @@ namespace Allemex.Faktury
             PozycjeWidokListy.RefreshRow(e.RowHandle);
         }
 
+        /// <summary>The amount asked in the amount window (the rest to pay offered); null when cancelled or not above zero.</summary>
+        private decimal? PodajKwote(decimal Kwota)
+        {
+            using (KwotaOkno Okno = new KwotaOkno())
+            {
+                Okno.do_rozliczenia.Value = xModel.WartoscBrutto - xModel.KwotaRozliczona;
+                Okno.kwota.Value = Kwota;
+                if (Okno.ShowDialog(this) != System.Windows.Forms.DialogResult.OK || Okno.kwota.Value <= 0) return null;
+                return Okno.kwota.Value;
+            }
+        }
+
+        /// <summary>A cash payout (KW) of the chosen register for the amount given settles the invoice.</summary>
         private void PrzyciskRozliczKasa_Click(object sender, EventArgs e)
         {
-
+            decimal? Kwota = PodajKwote(xModel.WartoscBrutto - xModel.KwotaRozliczona);
+            if (Kwota == null) return;
+            DokumentKasowy KW = new DokumentKasowy(Sesja)
+            {
+                Kasa = cmbKasa.SelectedItem as xRejestrKasowy, TypWpisu = (int)DokumentKasowyTypWpisuEnum.dktwWyplata, DataWystawienia = DateTime.Today,
+                Kontrahent = cmbKontrahent.EditValue as Allemex.Kontrahenci.xKontrahent, Tytulem = "Zapłata za " + NumerFVAT.Text, Wyplata = Kwota.Value,
+                TypDokumentu = (int)Allemex.Dodatki.TypDokumentu.FVAT_Zakup, IdDokumentu = xModel.Id
+            };
+            KW.NadajNumer();
+            Wyplaty.Add(KW);
+            xModel.KwotaRozliczona += Kwota.Value;
+            PokazRozliczenie();
         }
 
+        /// <summary>The focused payout is dropped and the invoice is that much less settled.</summary>
         private void PrzyciskUsunWplateKasa_Click(object sender, EventArgs e)
         {
+            if (!(KasaWidokListy.GetFocusedRow() is DokumentKasowy KW)) return;
+            Wyplaty.Remove(KW);
+            xModel.KwotaRozliczona -= KW.Wyplata;
+            KW.Delete();
+            PokazRozliczenie();
         }
 
+        /// <summary>An outgoing transfer of the chosen bank register, edited in its window, settles the invoice.</summary>
         private void PrzyciskRozliczBank_Click(object sender, EventArgs e)
         {
+            NestedUnitOfWork Zmiany = (NestedUnitOfWork)Sesja.BeginNestedUnitOfWork();
+            PrzelewBankowy Przelew = new PrzelewBankowy(Zmiany)
+            {
+                Rejestr = Zmiany.GetNestedObject(cmbRejestrBankowy.SelectedItem as RejestrBankowy), Data = DateTime.Today, DataWyciagu = DateTime.Today,
+                Kontrahent = Zmiany.GetNestedObject(cmbKontrahent.EditValue as Allemex.Kontrahenci.xKontrahent), Tytulem = "Zapłata za " + NumerFVAT.Text,
+                Kwota = xModel.WartoscBrutto - xModel.KwotaRozliczona, Kierunek = Allemex.Dodatki.KierunekPlatnosci.Wyplata,
+                Waluta = string.IsNullOrEmpty(cmbWaluta.Text) ? "PLN" : cmbWaluta.Text, DokumentTyp = (int)Allemex.Dodatki.TypDokumentu.FVAT_Zakup, DokumentId = xModel.Id
+            };
+            using (PrzelewBankowy_Okno Okno = new PrzelewBankowy_Okno { Sesja = Zmiany, xModel = Przelew })
+                if (Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                {
+                    Przelewy.Add(Zmiany.GetParentObject(Przelew));
+                    xModel.KwotaRozliczona += Przelew.Kwota;
+                    PokazRozliczenie();
+                }
         }
 
+        /// <summary>The focused transfer is dropped and the invoice is that much less settled.</summary>
         private void PrzyciskUsunWplateBank_Click(object sender, EventArgs e)
         {
+            if (!(BankWidokListy.GetFocusedRow() is PrzelewBankowy Przelew)) return;
+            Przelewy.Remove(Przelew);
+            xModel.KwotaRozliczona -= Przelew.Kwota;
+            Przelew.Delete();
+            PokazRozliczenie();
         }
 
+        /// <summary>The focused payout takes the amount given again; the settled amount follows.</summary>
         private void PrzyciskModyfikujWplateKasa_Click(object sender, EventArgs e)
         {
-
+            if (!(KasaWidokListy.GetFocusedRow() is DokumentKasowy KW)) return;
+            decimal? Kwota = PodajKwote(KW.Wyplata);
+            if (Kwota == null) return;
+            xModel.KwotaRozliczona += Kwota.Value - KW.Wyplata;
+            KW.Wyplata = Kwota.Value;
+            PokazRozliczenie();
         }
 
         private void cmbKontrahent_EditValueChanged(object sender, EventArgs e)
         {
         }
 
+        /// <summary>A payout (KW) already in the cash register, named by its number and settling nothing yet, settles the invoice.</summary>
         private void Przycisk_Kasa_WskazWplate_Click(object sender, EventArgs e)
         {
+            string Numer = XtraInputBox.Show("Numer dokumentu KW:", "Wskaż wypłatę", "");
+            if (string.IsNullOrWhiteSpace(Numer)) return;
+            DokumentKasowy KW = new XPCollection<DokumentKasowy>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("Numer = ? And TypWpisu = ? And IdDokumentu = 0", Numer.Trim(), (int)DokumentKasowyTypWpisuEnum.dktwWyplata)).FirstOrDefault();
+            if (KW == null)
+            {
+                XtraMessageBox.Show("Nie znaleziono nierozliczonej wypłaty " + Numer.Trim() + ".", Text);
+                return;
+            }
+            KW.TypDokumentu = (int)Allemex.Dodatki.TypDokumentu.FVAT_Zakup;
+            KW.IdDokumentu = xModel.Id;
+            Wyplaty.Add(KW);
+            xModel.KwotaRozliczona += KW.Wyplata;
+            PokazRozliczenie();
         }
 
+        /// <summary>The cost group picked in the groups' window.</summary>
         private void Grupa_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            Allemex.Dodatki.GrupaKosztow Grupa = Allemex.Odpady.xGrupaKosztow.WybierzGrupeKosztow(Sesja);
+            if (Grupa == null) return;
+            xModel.GrupaKosztow = Grupa;
+            Grupa_Info.Text = Grupa.Info;
         }
 
         private void cmbWaluta_SelectedIndexChanged(object sender, EventArgs e)
@@ -677,13 +787,23 @@ namespace Allemex.Faktury
 
         }
 
+        /// <summary>A JPK procedure picked in its list is added to the invoice's marks (once).</summary>
         private void JPK_Procedury_Wybierz_Click(object sender, EventArgs e)
         {
-
+            using (Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Lista Okno = new Allemex.Dodatki.Slowniki.GUI.JPK_ProceduraVAT_Lista())
+            {
+                if (Okno.ShowDialog(this) != System.Windows.Forms.DialogResult.OK || Okno.Wybrana == null) return;
+                var Procedury = (xModel.JPK_Procedury ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).ToList();
+                if (!Procedury.Contains(Okno.Wybrana.Skrot)) Procedury.Add(Okno.Wybrana.Skrot);
+                xModel.JPK_Procedury = string.Join(",", Procedury);
+                JPK_Procedury.Text = xModel.JPK_Procedury;
+            }
         }
 
         private void JPK_Procedury_Usun_Click(object sender, EventArgs e)
         {
+            xModel.JPK_Procedury = "";
+            JPK_Procedury.Text = "";
         }
 
         private void DataZakupu_EditValueChanged(object sender, EventArgs e)
@@ -739,6 +859,33 @@ namespace Allemex.Faktury
             this.Komentarz = new TextEdit();
             this.RazemBrutto = new CalcEdit();
             this.RazemBrutto.Properties.ReadOnly = true;
+            this.Grupa_Info = new TextEdit();
+            this.Grupa_Info.Properties.ReadOnly = true;
+            this.JPK_Procedury = new TextEdit();
+            this.JPK_Procedury.Properties.ReadOnly = true;
+            this.cmbKasa = new ComboBoxEdit();
+            this.cmbRejestrBankowy = new ComboBoxEdit();
+            this.WartoscRozliczona = new CalcEdit();
+            this.WartoscRozliczona.Properties.ReadOnly = true;
+            this.WartoscPozostala = new CalcEdit();
+            this.WartoscPozostala.Properties.ReadOnly = true;
+            this.KasaLista = new GridControl();
+            this.KasaWidokListy = new GridView { GridControl = this.KasaLista };
+            this.KasaLista.MainView = this.KasaWidokListy;
+            this.NumerKW = new GridColumn { FieldName = "Numer", Caption = "KW", Visible = true, VisibleIndex = 0 };
+            this.DataWystawieniaKW = new GridColumn { FieldName = "DataWystawienia", Caption = "Data", Visible = true, VisibleIndex = 1 };
+            this.KwotaKW = new GridColumn { FieldName = "Wyplata", Caption = "Kwota", Visible = true, VisibleIndex = 2 };
+            this.KasaWidokListy.Columns.AddRange(new[] { this.NumerKW, this.DataWystawieniaKW, this.KwotaKW });
+            this.KasaWidokListy.OptionsBehavior.Editable = false;
+            this.BankLista = new GridControl();
+            this.BankWidokListy = new GridView { GridControl = this.BankLista };
+            this.BankLista.MainView = this.BankWidokListy;
+            this.NumerBank = new GridColumn { FieldName = "Numer", Caption = "Numer", Visible = true, VisibleIndex = 0 };
+            this.NumerWyciaguBank = new GridColumn { FieldName = "NumerWyciagu", Caption = "Wyciąg", Visible = true, VisibleIndex = 1 };
+            this.DataWyciaguBank = new GridColumn { FieldName = "DataWyciagu", Caption = "Data wyciągu", Visible = true, VisibleIndex = 2 };
+            this.KwotaBank = new GridColumn { FieldName = "Kwota", Caption = "Kwota", Visible = true, VisibleIndex = 3 };
+            this.BankWidokListy.Columns.AddRange(new[] { this.NumerBank, this.NumerWyciaguBank, this.DataWyciaguBank, this.KwotaBank });
+            this.BankWidokListy.OptionsBehavior.Editable = false;
             this.PrzyciskDodajPozycje = new SimpleButton { Text = "Dodaj" };
             this.PrzyciskModyfikujPozycje = new SimpleButton { Text = "Modyfikuj" };
             this.PrzyciskUsunPozycje = new SimpleButton { Text = "Usuń" };
@@ -767,6 +914,14 @@ namespace Allemex.Faktury
             this.layoutControl1.AddItem("Komentarz", this.Komentarz);
             this.layoutControl1.AddItem("Pozycje", this.PozycjeLista);
             this.layoutControl1.AddItem("Razem brutto", this.RazemBrutto);
+            this.layoutControl1.AddItem("Grupa", this.Grupa_Info);
+            this.layoutControl1.AddItem("JPK (procedury)", this.JPK_Procedury);
+            this.layoutControl1.AddItem("Kasa", this.cmbKasa);
+            this.layoutControl1.AddItem("Wypłaty (KW)", this.KasaLista);
+            this.layoutControl1.AddItem("Rejestr bankowy", this.cmbRejestrBankowy);
+            this.layoutControl1.AddItem("Przelewy", this.BankLista);
+            this.layoutControl1.AddItem("Rozliczono", this.WartoscRozliczona);
+            this.layoutControl1.AddItem("Pozostało", this.WartoscPozostala);
             foreach (System.Windows.Forms.Control kontrolka in new System.Windows.Forms.Control[] { this.Link_WybierzKontrahenta, this.Link_WybierzKonto, this.Grupa_Wybierz, this.Waluta_Kurs_Pobierz,
                 this.PrzyciskDodajPozycje, this.PrzyciskModyfikujPozycje, this.PrzyciskUsunPozycje, this.PrzyciskRozliczKasa, this.PrzyciskModyfikujWplateKasa, this.PrzyciskUsunWplateKasa,
                 this.Przycisk_Kasa_WskazWplate, this.PrzyciskRozliczBank, this.PrzyciskUsunWplateBank, this.BialaKsiega_Sprawdz, this.JPK_Procedury_Wybierz, this.JPK_Procedury_Usun, this.PrzyciskZapisz, this.PrzyciskAnuluj })

@@ -30,6 +30,7 @@ namespace Allemex.Faktury
         private void FakturaVAT_Okno_Shown(object sender, EventArgs e)
         {
             Numer.Text = xModel.Numer;
+            TytulDokumentu.Text = xModel.TytulDokumentu;
             cmbSeria.Properties.Items.AddRange(FakturaVATSeria.GenerujListe(Sesja).ToArray());
             cmbSeria.SelectedItem = xModel.Seria;
             DataWystawienia.DateTime = xModel.DataWystawienia == DateTime.MinValue ? DateTime.Today : xModel.DataWystawienia;
@@ -96,6 +97,7 @@ namespace Allemex.Faktury
         {
             WidokListy.CloseEditor();
             xModel.Numer = Numer.Text;
+            xModel.TytulDokumentu = TytulDokumentu.Text;
             xModel.Seria = cmbSeria.SelectedItem as FakturaVATSeria;
             xModel.DataWystawienia = DataWystawienia.DateTime;
             xModel.DataSprzedazy = DataSprzedazy.DateTime;
@@ -133,6 +135,7 @@ namespace Allemex.Faktury
         private DateEdit DataSprzedazy;
         private ComboBoxEdit cmbNabywca;
         private TextEdit FormaPlatnosci;
+        private TextEdit TytulDokumentu;
         private DateEdit TerminPlatnosci;
         private MemoEdit Komentarz;
         private HyperLinkEdit Link_DodajPozycje;
@@ -156,6 +159,7 @@ namespace Allemex.Faktury
             DataSprzedazy = new DateEdit();
             cmbNabywca = new ComboBoxEdit();
             FormaPlatnosci = new TextEdit();
+            TytulDokumentu = new TextEdit();
             TerminPlatnosci = new DateEdit();
             Komentarz = new MemoEdit();
             Link_DodajPozycje = new HyperLinkEdit { Text = "Dodaj pozycję" };
@@ -179,6 +183,7 @@ namespace Allemex.Faktury
             PrzyciskAnuluj = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
 
             layoutControl1.AddItem("Numer", Numer);
+            layoutControl1.AddItem("Tytuł dokumentu", TytulDokumentu);
             layoutControl1.AddItem("Seria", cmbSeria);
             layoutControl1.AddItem("Data wystawienia", DataWystawienia);
             layoutControl1.AddItem("Data sprzedaży", DataSprzedazy);

@@ -106,6 +106,17 @@ namespace Allemex.Faktury
         /// </summary>
         private void FakturaWE_Ustawienia_Load(object sender, EventArgs e)
         {
+            Sesja = new UnitOfWork(XpoDefault.DataLayer);
+            Dane = new XPCollection(Sesja, typeof(FakturaWE_SeriaNumeracji));
+            Lista.DataSource = Dane;
+            FakturaWE_DrukujKurs.Checked = Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_DrukujKurs;
+            FakturaWE_DrukujKomentarz.Checked = Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_DrukujKomentarz;
+            FakturaWE_DrukujLogo.Checked = Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_DrukujLogo;
+            FakturaWE_KontoWN.Text = Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_KontoWN;
+            FakturaWE_KontoMA.Text = Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_KontoMA;
+            FakturaWE_CenaNetto_Precyzja.Value = Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_CenaNetto_Precyzja;
+            FakturaWE_Drukowanie_IloscKopii.Value = Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_Drukowanie_IloscKopii;
+            FakturaWE_DomyslnySzablon.Text = Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_DomyslnySzablon;
         }
 
         /// <summary>
@@ -113,6 +124,17 @@ namespace Allemex.Faktury
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            WidokListy.CloseEditor();
+            Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_DrukujKurs = FakturaWE_DrukujKurs.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_DrukujKomentarz = FakturaWE_DrukujKomentarz.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_DrukujLogo = FakturaWE_DrukujLogo.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_KontoWN = FakturaWE_KontoWN.Text;
+            Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_KontoMA = FakturaWE_KontoMA.Text;
+            Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_CenaNetto_Precyzja = (int)FakturaWE_CenaNetto_Precyzja.Value;
+            Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_Drukowanie_IloscKopii = (int)FakturaWE_Drukowanie_IloscKopii.Value;
+            Allemex.Dodatki.KonfiguracjaUstawien.FakturaWE_DomyslnySzablon = FakturaWE_DomyslnySzablon.Text;
+            Sesja.CommitChanges();
+            FindForm()?.Close();
         }
 
         /// <summary>
@@ -120,6 +142,7 @@ namespace Allemex.Faktury
         /// </summary>
         private void WidokListy_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            (WidokListy.GetRow(e.RowHandle) as FakturaWE_SeriaNumeracji)?.Save();
         }
 
         /// <summary>
@@ -127,6 +150,10 @@ namespace Allemex.Faktury
         /// </summary>
         private void Przycisk_SerieNumeracji_Dodaj_Click(object sender, EventArgs e)
         {
+            Dane.Add(new FakturaWE_SeriaNumeracji(Sesja) { Nazwa = "Faktura WE", Seria = "FWE/{Nr}/{Rok}" });
+            WidokListy.RefreshData();
+            WidokListy.FocusedRowHandle = WidokListy.RowCount - 1;
+            Przycisk_SerieNumeracji_Modyfikuj_Click(sender, e);
         }
 
         /// <summary>
@@ -134,6 +161,9 @@ namespace Allemex.Faktury
         /// </summary>
         private void Przycisk_SerieNumeracji_Modyfikuj_Click(object sender, EventArgs e)
         {
+            if (WidokListy.FocusedRowHandle < 0) return;
+            Lista.Focus();
+            WidokListy.ShowEditor();
         }
 
         /// <summary>
@@ -141,6 +171,11 @@ namespace Allemex.Faktury
         /// </summary>
         private void Przycisk_SerieNumeracji_Usun_Click(object sender, EventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is FakturaWE_SeriaNumeracji Seria)) return;
+            if (XtraMessageBox.Show("Czy na pewno usunąć serię " + Seria.Nazwa + "?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            Dane.Remove(Seria);
+            Seria.Delete();
+            WidokListy.RefreshData();
         }
 
         /// <summary>
@@ -209,6 +244,11 @@ namespace Allemex.Faktury
             this.Lista.Name = "Lista";
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.GridControl = this.Lista;
+            this.colNazwa = new GridColumn { FieldName = "Nazwa", Caption = "Nazwa", Visible = true, VisibleIndex = 0 };
+            this.colSeria = new GridColumn { FieldName = "Seria", Caption = "Seria", Visible = true, VisibleIndex = 1 };
+            this.colKolejnyNumer = new GridColumn { FieldName = "KolejnyNumer", Caption = "Kolejny numer", Visible = true, VisibleIndex = 2 };
+            this.WidokListy.Columns.AddRange(new[] { this.colNazwa, this.colSeria, this.colKolejnyNumer });
+            this.WidokListy.CellValueChanged += new CellValueChangedEventHandler(this.WidokListy_CellValueChanged);
             this.layoutControl1.Controls.Add(this.Lista);
             this.FakturaWE_DrukujKurs.Name = "FakturaWE_DrukujKurs";
             this.FakturaWE_DrukujKurs.Text = "FakturaWE DrukujKurs";

@@ -807,7 +807,7 @@ namespace Allemex.Faktury
                 FakturaVAT Zrodlo = Sesja.GetObjectByKey<FakturaVAT>(faktura.Id);
                 FakturaVAT Kopia = new FakturaVAT(Sesja)
                 {
-                    Kopia = true, Seria = Zrodlo.Seria, Nabywca = Zrodlo.Nabywca, Odbiorca = Zrodlo.Odbiorca, Sprzedawca = Zrodlo.Sprzedawca,
+                    Kopia = true, Seria = Zrodlo.Seria, TytulDokumentu = Zrodlo.TytulDokumentu, Nabywca = Zrodlo.Nabywca, Odbiorca = Zrodlo.Odbiorca, Sprzedawca = Zrodlo.Sprzedawca,
                     FormaPlatnosci = Zrodlo.FormaPlatnosci, Komentarz = Zrodlo.Komentarz, DataWystawienia = DateTime.Today, DataSprzedazy = DateTime.Today, TerminPlatnosci = DateTime.Today.AddDays(Zrodlo.LiczbaDni)
                 };
                 foreach (FakturaVATPozycja p in Zrodlo.Pozycje)

@@ -25,6 +25,16 @@ namespace Allemex.Dodatki.Slowniki.GUI
             InitializeComponent();
         }
 
+        /// <summary>The procedure picked with Wybierz (the list opened to pick one).</summary>
+        public JPK_ProceduraVAT Wybrana { get; private set; }
+
+        private void Przycisk_Wybierz_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(WidokListy.GetFocusedRow() is JPK_ProceduraVAT Procedura)) return;
+            Wybrana = Procedura;
+            DialogResult = DialogResult.OK;
+        }
+
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
             Dane.Reload();
@@ -83,7 +93,7 @@ namespace Allemex.Dodatki.Slowniki.GUI
             Bar bar1 = new Bar(PaskiNarzedzi, "Menu") { DockStyle = BarDockStyle.Top };
             foreach (var (Nazwa, Tekst, Obsluga) in new (string, string, ItemClickEventHandler)[] {
                 ("Przycisk_Odswiez", "Odśwież", Przycisk_Odswiez_ItemClick), ("Przycisk_Dodaj", "Dodaj", Przycisk_Dodaj_ItemClick),
-                ("Przycisk_Modyfikuj", "Modyfikuj", Przycisk_Modyfikuj_ItemClick), ("Przycisk_Usun", "Usuń", Przycisk_Usun_ItemClick) })
+                ("Przycisk_Modyfikuj", "Modyfikuj", Przycisk_Modyfikuj_ItemClick), ("Przycisk_Usun", "Usuń", Przycisk_Usun_ItemClick), ("Przycisk_Wybierz", "Wybierz", Przycisk_Wybierz_ItemClick) })
             {
                 BarButtonItem Przycisk = new BarButtonItem(PaskiNarzedzi, Tekst) { Name = Nazwa };
                 Przycisk.ItemClick += Obsluga;
