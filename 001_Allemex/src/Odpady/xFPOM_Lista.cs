@@ -271,16 +271,23 @@ namespace Allemex.Odpady
             Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("DataWystawienia >= ? And DataWystawienia < ?", DateTime.Today, DateTime.Today.AddDays(1));
         }
 
+        /// <summary>The lines of the documents issued in the current month.</summary>
         void MenuWidok_OkresCzasu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Criteria = new DevExpress.Data.Filtering.BinaryOperator("DataWystawienia", new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), DevExpress.Data.Filtering.BinaryOperatorType.GreaterOrEqual);
         }
 
+        /// <summary>The lines of the documents of a contractor picked in the contractor picker.</summary>
         void MenuWidok_Kontrahent_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Kontrahenci.xKontrahent kontrahent = SI.WybierzKontrahenta();
+            if (kontrahent != null) Dane.Criteria = new DevExpress.Data.Filtering.BinaryOperator("Dokument.Kontrahent.Oid", kontrahent.Oid);
         }
 
+        /// <summary>The lines that name a waste product.</summary>
         void MenuWidok_ProduktOdpadowy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Criteria = new DevExpress.Data.Filtering.NotOperator(new DevExpress.Data.Filtering.NullOperator("ProduktOdpadowy")) & new DevExpress.Data.Filtering.BinaryOperator("ProduktOdpadowy", "", DevExpress.Data.Filtering.BinaryOperatorType.NotEqual);
         }
 
         void MenuDrukuj_DrukujListe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -295,6 +302,7 @@ namespace Allemex.Odpady
 
         void MenuRaporty_Raport_FPOM_Pozycje_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raporty.Raport_FPOM_Pozycje());
         }
 
         void MenuRaporty_Raporty_FPOM_ZestawienieDokumentow_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -302,8 +310,10 @@ namespace Allemex.Odpady
             Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raporty.Raporty_FPOM_ZestawienieDokumentow());
         }
 
+        /// <summary>The lines of the documents that carry PCC tax.</summary>
         void MenuWidok_PCC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Criteria = new DevExpress.Data.Filtering.BinaryOperator("Dokument.WartoscPodatku", 0m, DevExpress.Data.Filtering.BinaryOperatorType.Greater);
         }
 
         void MenuImportuj_WindowsMobile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -335,13 +345,30 @@ namespace Allemex.Odpady
             PrzyciskModyfikuj_ItemClick(sender, null);
         }
 
+        /// <summary>The lines of a goods card picked from the goods.</summary>
         void MenuWidok_Towar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Towar towar = null;
+            Obsluga.WyborSlownika(typeof(Towar), null, ref towar, null, null, "NazwaTowaru");
+            if (towar != null) Dane.Criteria = new DevExpress.Data.Filtering.BinaryOperator("Towar.Oid", towar.Oid);
         }
 
         #endregion
 
 
+
+        /// <summary>The documents of the selected lines, each once, read in the given unit of work.</summary>
+        System.Collections.Generic.List<xFPOM> Wybrane(UnitOfWork sesja) =>
+            WidokListy.GetSelectedRows().Select(r => (WidokListy.GetRow(r) as xFPOMPozycja)?.Dokument?.Id).Where(id => id != null).Distinct().Select(id => sesja.GetObjectByKey<xFPOM>(id.Value)).ToList();
+
+        /// <summary>Each selected document is changed as given and stored in a unit of work of its own; the list is read again.</summary>
+        void Zmien(Action<xFPOM> Zmiana)
+        {
+            var sesja = new UnitOfWork();
+            foreach (xFPOM dokument in Wybrane(sesja)) { Zmiana(dokument); dokument.Save(); foreach (xFPOMPozycja p in dokument.Pozycje) p.Save(); }
+            sesja.CommitChanges();
+            PrzyciskOdswiez_ItemClick(null, null);
+        }
 
         void xFPOM_Lista_Load(object sender, System.EventArgs e)
         {
@@ -386,12 +413,16 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The branch picked goes on the selected documents and their lines.</summary>
         void MenuSpecjalne_PrzyspiszOddzial_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Kontrahenci.DefinicjaOddzialu oddzial = wKoddzialy_Wyszukaj_Okno.UruchomOkno(0, true, true);
+            if (oddzial != null) Zmien(d => { d.Oddzial = d.Session.GetObjectByKey<Allemex.Kontrahenci.DefinicjaOddzialu>(oddzial.Session.GetKeyValue(oddzial)); foreach (xFPOMPozycja p in d.Pozycje) p.Oddzial = d.Oddzial; });
         }
 
         void MenuRaporty_Raport_FPOM_Pozycje_Dokumenty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raporty.Raport_FPOM_Pozycje_Dokumenty());
         }
 
         void MenuSpecjalne_PCC3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -410,6 +441,7 @@ namespace Allemex.Odpady
 
         void MenuRaporty_Raporty_FPOM_ZakupyData_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raporty.Raporty_FPOM_ZakupyData());
         }
 
         void MenuSpecjalne_PrzeliczPCC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -422,22 +454,29 @@ namespace Allemex.Odpady
 
         void MenuRaporty_Raport_FPOM_Obroty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.Raporty.Raport_FPOM_Obroty());
         }
 
         void MenuEksportuj_Wybrane_SymfoniaFKPremium_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
         }
 
+        /// <summary>The selected documents are linked to a KEO card picked from the cards.</summary>
         void MenuSpecjalne_PrzypiszKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            xKEO karta = null;
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref karta);
+            if (karta != null) Zmien(d => d.KEO = karta.Id);
         }
 
         void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
         }
 
+        /// <summary>The selected documents lose their KEO card link.</summary>
         void MenuSpecjalne_UsunPowiazanieKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.KEO = 0);
         }
 
         void MenuSpecjalne_PrzywrocDomyslneUstawienia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -466,8 +505,10 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The selected documents are locked, and unlocked by Odblokuj.</summary>
         void MenuSpecjalne_Zablokuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Zablokowany = true);
         }
 
         void WidokListy_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
@@ -511,16 +552,20 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The selected documents are cancelled; Cofnij anulowanie takes it back.</summary>
         void Przycisk_AnulujDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Anulowany = true);
         }
 
         void WidokListy_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
         }
 
+        /// <summary>The selected documents are marked: PCC declaration sent.</summary>
         void MenuSpecjalne_UstawFlage_PCC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Flaga_WyslanoDeklaracjePCC = true);
         }
 
         void MenuEksportuj_Symfonia_DBF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -553,8 +598,10 @@ namespace Allemex.Odpady
         { 
         }
 
+        /// <summary>Picker mode: the focused line's document is chosen.</summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            DialogResult = DialogResult.OK;
         }
 
         private void MenuEksportuj_RewizorGT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -573,8 +620,12 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The cost group picked goes on the selected documents.</summary>
         private void MenuSpecjalne_PrzypiszGrupeKosztow_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            GrupaKosztow grupa = null;
+            Obsluga.WyborSlownika(typeof(GrupaKosztow), null, ref grupa);
+            if (grupa != null) Zmien(d => d.Grupa = d.Session.GetObjectByKey<GrupaKosztow>(grupa.Session.GetKeyValue(grupa)));
         }
 
         private void MenuEksportuj_WFKAPER_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -587,10 +638,16 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_CofnijAnulowanie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Anulowany = false);
         }
 
+        /// <summary>The selected documents are deleted after asking (xFPOM.Usun refuses cancelled and booked ones).</summary>
         private void MenuSpecjalne_UsunWybrane_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (dsMsg.Pytanie("Czy usunąć wybrane dokumenty?") != DialogResult.Yes) return;
+            var sesja = new UnitOfWork();
+            foreach (xFPOM dokument in Wybrane(sesja)) if (dokument.Usun()) sesja.CommitChanges();
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         private void MenuEksportuj_Rachmistrz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -601,8 +658,10 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The selected documents are marked: PCC paid.</summary>
         private void MenuSpecjalne_Oznacz_PCC_Zaplacono_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Flaga_ZaplaconoPCC = true);
         }
 
         private void WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
@@ -623,26 +682,35 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_OdblokujWybrane_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Zablokowany = false);
         }
 
+        /// <summary>The selected documents are marked booked.</summary>
         private void MenuSpecjalne_Zaksiegowane_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Zaksiegowano = true);
         }
 
+        /// <summary>The selected documents go to the archive, and back by Archiwum → Usuń.</summary>
         private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Archiwalny = true);
         }
 
         private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => d.Archiwalny = false);
         }
 
         private void MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => { d.BezMagazynu = true; foreach (xFPOMPozycja p in d.Pozycje) p.BezMagazynu = true; });
         }
 
+        /// <summary>The selected documents take (Wywołaj) or lose (Odwołaj) their effect on the warehouse.</summary>
         private void MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(d => { d.BezMagazynu = false; foreach (xFPOMPozycja p in d.Pozycje) p.BezMagazynu = false; });
         }
 
         protected override void Dispose(bool disposing)
@@ -683,6 +751,32 @@ namespace Allemex.Odpady
             this.MenuDrukuj_WybraneDokumenty = new DevExpress.XtraBars.BarButtonItem { Caption = "Drukuj wybrane dokumenty" };
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem { Caption = "Eksportuj" };
             this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem { Caption = "XLS" };
+            this.MenuWidok_OkresCzasu = new DevExpress.XtraBars.BarButtonItem { Caption = "Bieżący miesiąc" };
+            this.MenuWidok_Kontrahent = new DevExpress.XtraBars.BarButtonItem { Caption = "Kontrahent" };
+            this.MenuWidok_Towar = new DevExpress.XtraBars.BarButtonItem { Caption = "Towar" };
+            this.MenuWidok_ProduktOdpadowy = new DevExpress.XtraBars.BarButtonItem { Caption = "Z produktem odpadowym" };
+            this.MenuWidok_PCC = new DevExpress.XtraBars.BarButtonItem { Caption = "Z podatkiem PCC" };
+            this.MenuRaporty_Raport_FPOM_Pozycje = new DevExpress.XtraBars.BarButtonItem { Caption = "Pozycje" };
+            this.MenuRaporty_Raport_FPOM_Pozycje_Dokumenty = new DevExpress.XtraBars.BarButtonItem { Caption = "Pozycje dokumentów" };
+            this.MenuRaporty_Raporty_FPOM_ZakupyData = new DevExpress.XtraBars.BarButtonItem { Caption = "Zakupy według daty" };
+            this.MenuRaporty_Raport_FPOM_Obroty = new DevExpress.XtraBars.BarButtonItem { Caption = "Obroty" };
+            this.MenuSpecjalne = new DevExpress.XtraBars.BarSubItem { Caption = "Specjalne" };
+            this.MenuSpecjalne_PrzyspiszOddzial = new DevExpress.XtraBars.BarButtonItem { Caption = "Przypisz oddział" };
+            this.MenuSpecjalne_PrzypiszGrupeKosztow = new DevExpress.XtraBars.BarButtonItem { Caption = "Przypisz grupę kosztów" };
+            this.MenuSpecjalne_PrzypiszKEO = new DevExpress.XtraBars.BarButtonItem { Caption = "Przypisz KEO" };
+            this.MenuSpecjalne_UsunPowiazanieKEO = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń powiązanie KEO" };
+            this.MenuSpecjalne_Zablokuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Zablokuj" };
+            this.MenuSpecjalne_OdblokujWybrane = new DevExpress.XtraBars.BarButtonItem { Caption = "Odblokuj" };
+            this.Przycisk_AnulujDokument = new DevExpress.XtraBars.BarButtonItem { Caption = "Anuluj dokument" };
+            this.MenuSpecjalne_CofnijAnulowanie = new DevExpress.XtraBars.BarButtonItem { Caption = "Cofnij anulowanie" };
+            this.MenuSpecjalne_UstawFlage_PCC = new DevExpress.XtraBars.BarButtonItem { Caption = "Oznacz: wysłano deklarację PCC" };
+            this.MenuSpecjalne_Oznacz_PCC_Zaplacono = new DevExpress.XtraBars.BarButtonItem { Caption = "Oznacz: zapłacono PCC" };
+            this.MenuSpecjalne_Zaksiegowane_Oznacz = new DevExpress.XtraBars.BarButtonItem { Caption = "Oznacz jako zaksięgowane" };
+            this.MenuSpecjalne_Archiwum_Oznacz = new DevExpress.XtraBars.BarButtonItem { Caption = "Archiwum → Przenieś" };
+            this.MenuSpecjalne_Archiwum_Usun = new DevExpress.XtraBars.BarButtonItem { Caption = "Archiwum → Usuń" };
+            this.MenuSpecjalne_SkutekMagazynowy_Wywolaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Skutek magazynowy → Wywołaj" };
+            this.MenuSpecjalne_SkutekMagazynowy_Odwolaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Skutek magazynowy → Odwołaj" };
+            this.MenuSpecjalne_UsunWybrane = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń wybrane" };
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -712,12 +806,33 @@ namespace Allemex.Odpady
             this.MenuWidok.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuWidok_Wszystkie, this.MenuWidok_Dzisiaj, this.MenuWidok_TylkoOdroczone });
             this.MenuDrukuj.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuDrukuj_PodgladWydrukuListy, this.MenuDrukuj_DrukujListe, this.MenuDrukuj_WybraneDokumenty });
             this.MenuEksportuj.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuEksportuj_XLS });
+            var dodatkowe = new (DevExpress.XtraBars.BarSubItem Menu, DevExpress.XtraBars.BarButtonItem Pozycja, DevExpress.XtraBars.ItemClickEventHandler Obsluga)[] {
+                (this.MenuWidok, this.MenuWidok_OkresCzasu, this.MenuWidok_OkresCzasu_ItemClick), (this.MenuWidok, this.MenuWidok_Kontrahent, this.MenuWidok_Kontrahent_ItemClick),
+                (this.MenuWidok, this.MenuWidok_Towar, this.MenuWidok_Towar_ItemClick), (this.MenuWidok, this.MenuWidok_ProduktOdpadowy, this.MenuWidok_ProduktOdpadowy_ItemClick),
+                (this.MenuWidok, this.MenuWidok_PCC, this.MenuWidok_PCC_ItemClick),
+                (this.MenuRaporty, this.MenuRaporty_Raport_FPOM_Pozycje, this.MenuRaporty_Raport_FPOM_Pozycje_ItemClick), (this.MenuRaporty, this.MenuRaporty_Raport_FPOM_Pozycje_Dokumenty, this.MenuRaporty_Raport_FPOM_Pozycje_Dokumenty_ItemClick),
+                (this.MenuRaporty, this.MenuRaporty_Raporty_FPOM_ZakupyData, this.MenuRaporty_Raporty_FPOM_ZakupyData_ItemClick), (this.MenuRaporty, this.MenuRaporty_Raport_FPOM_Obroty, this.MenuRaporty_Raport_FPOM_Obroty_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_PrzyspiszOddzial, this.MenuSpecjalne_PrzyspiszOddzial_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_PrzypiszGrupeKosztow, this.MenuSpecjalne_PrzypiszGrupeKosztow_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_PrzypiszKEO, this.MenuSpecjalne_PrzypiszKEO_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_UsunPowiazanieKEO, this.MenuSpecjalne_UsunPowiazanieKEO_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_Zablokuj, this.MenuSpecjalne_Zablokuj_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_OdblokujWybrane, this.MenuSpecjalne_OdblokujWybrane_ItemClick),
+                (this.MenuSpecjalne, this.Przycisk_AnulujDokument, this.Przycisk_AnulujDokument_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_CofnijAnulowanie, this.MenuSpecjalne_CofnijAnulowanie_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_UstawFlage_PCC, this.MenuSpecjalne_UstawFlage_PCC_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_Oznacz_PCC_Zaplacono, this.MenuSpecjalne_Oznacz_PCC_Zaplacono_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_Zaksiegowane_Oznacz, this.MenuSpecjalne_Zaksiegowane_Oznacz_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_Archiwum_Oznacz, this.MenuSpecjalne_Archiwum_Oznacz_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_Archiwum_Usun, this.MenuSpecjalne_Archiwum_Usun_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Wywolaj, this.MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_UsunWybrane, this.MenuSpecjalne_UsunWybrane_ItemClick) };
+            this.PaskiNarzedzi.Items.Add(this.MenuSpecjalne);
+            foreach (var (menu, pozycja, obsluga) in dodatkowe)
+            {
+                this.PaskiNarzedzi.Items.Add(pozycja);
+                menu.AddItems(new DevExpress.XtraBars.BarItem[] { pozycja });
+                pozycja.ItemClick += obsluga;
+            }
             this.bar1.BarName = "Narzędzia";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj),
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj),
-                new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty) });
+                new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne) });
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.PrzyciskDodaj.ItemClick += this.PrzyciskDodaj_ItemClick;
             this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
