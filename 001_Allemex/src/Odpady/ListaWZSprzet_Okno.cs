@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 
 using DevExpress.XtraLayout;
 using DevExpress.Xpo.DB;
@@ -202,6 +203,11 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_PrzypiszZrodloPochodzenia_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The source picked from the waste sources goes on every line of the selected documents.
+            ZrodloPochodzeniaOdpadu zrodlo = null;
+            Obsluga.WyborSlownika(typeof(ZrodloPochodzeniaOdpadu), null, ref zrodlo);
+            if (zrodlo != null)
+                DlaZaznaczonych(d => { foreach (xWZSprzetPozycja p in d.Pozycje) p.ZrodloPochodzenia = zrodlo.Id; });
         }
 
         private void MenuPowiazane_GenerujFVAT_ItemClick(object sender, ItemClickEventArgs e)
@@ -210,18 +216,68 @@ namespace Allemex.Odpady
 
         private void MenuPowiazane_GenerujKPO_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // A transfer card (KPO) of the focused document's parties and equipment lines, in its
+            // window; once stored there, the document is marked as having its KPO.
+            if (!(WidokListy.GetFocusedRow() is xWZSprzet wz)) return;
+            var sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+            if (xKPO.ZnajdzDokumenty(sesja, wz.Id, (int)Allemex.Dodatki.TypDokumentu.WZSprzet).Count > 0)
+            {
+                Komunikaty.Informacja("Dokument " + wz.Numer + " ma już kartę przekazania odpadu.");
+                return;
+            }
+            xWZSprzet dokument = sesja.GetObjectByKey<xWZSprzet>(wz.Id);
+            var karta = new xKPO(sesja) { Kontrahent = dokument.Kontrahent, Transportujacy = dokument.Transportujacy, Oddzial = dokument.Oddzial, DataWystawienia = dokument.DataWystawienia, KodOdpadu = dokument.Pozycje.Select(p => p.KodOdpadu).FirstOrDefault(), IdDokumentuZrodlowego = dokument.Id, TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.WZSprzet };
+            foreach (xWZSprzetPozycja p in dokument.Pozycje)
+                karta.Sprzet.Add(new xKPO_Sprzet(sesja) { NazwaSprzetu = p.NazwaSprzetu, KodOdpadu = p.KodOdpadu, NumerGrupy = p.NumerGrupy, NazwaGrupy = p.NazwaGrupy, NumerRodzaju = p.NumerRodzaju, NazwaRodzaju = p.NazwaRodzaju, MasaKg = p.IloscTowaru, Masa = p.IloscTowaru / 1000, CenaNetto = p.CenaNetto, ZrodloPochodzenia = p.ZrodloPochodzenia });
+            karta.Przelicz();
+            using (var okno = new xKPO_Okno { Sesja = sesja, xModel = karta })
+                if (okno.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
+            dokument.KPO = true;
+            dokument.Save();
+            sesja.CommitChanges();
+            PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         private void MenuSpecjalne_PrzypiszGrupe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Each line takes the goods group and kind of the equipment definition of its name.
+            DlaZaznaczonych(d =>
+            {
+                foreach (xWZSprzetPozycja p in d.Pozycje)
+                {
+                    Sprzet definicja = d.Session.FindObject<Sprzet>(new DevExpress.Data.Filtering.BinaryOperator("Nazwa", p.NazwaSprzetu));
+                    if (definicja == null) continue;
+                    p.GrupaTowaru = definicja.GrupaTowaru;
+                    p.NumerGrupy = definicja.NumerGrupy;
+                    p.NazwaGrupy = definicja.NazwaGrupy;
+                    p.NumerRodzaju = definicja.NumerRodzaju;
+                    p.NazwaRodzaju = definicja.NazwaRodzaju;
+                }
+            });
         }
 
         private void MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.WywolajSkutekMagazynowy());
         }
 
         private void MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.OdwolajSkutekMagazynowy());
+        }
+
+        /// <summary>Runs the change on each selected document and stores them; the list is read again.</summary>
+        private void DlaZaznaczonych(Action<xWZSprzet> Zmiana)
+        {
+            foreach (int Pozycja in WidokListy.GetSelectedRows())
+            {
+                var xDokument = (xWZSprzet)WidokListy.GetRow(Pozycja);
+                Zmiana(xDokument);
+                foreach (xWZSprzetPozycja p in xDokument.Pozycje) p.Save();
+                xDokument.Save();
+            }
+            Dane.Session.CommitTransaction();
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         /// <summary>A new document copied from the focused one with its lines, dated today and not yet on stock, in its window.</summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using DevExpress;
 using Allemex.Baza;
 using Allemex.Dodatki;
@@ -122,6 +123,37 @@ namespace Allemex.Odpady
         /// <summary>
         /// Konstruktor okna
         /// </summary>
+        /// <summary>
+        /// Runs the job on each selected shift and stores them; the messages of the shifts it
+        /// refused are shown together.
+        /// </summary>
+        private void DlaZaznaczonych(Func<xPMMOdpady, Allemex.Dodatki.ViewModel.Blad_ViewModel> Zadanie)
+        {
+            var bledy = new System.Collections.Generic.List<string>();
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is xPMMOdpady dokument)
+                {
+                    var wynik = Zadanie(dokument);
+                    if (wynik != null && !wynik.Powodzenie) bledy.Add(wynik.Komunikat);
+                    else dokument.Save();
+                }
+            SesjaGlowna.CommitChanges();
+            Dane.Reload();
+            if (bledy.Count > 0) Komunikaty.Blad(string.Join(Environment.NewLine, bledy));
+        }
+
+        /// <summary>The receipts of the focused shift's source or target warehouse, with what was issued from them.</summary>
+        private void PokazHistorie(Func<xPMMOdpady, Magazyn> Magazyn)
+        {
+            Magazyn magazyn = WidokListy.GetFocusedRow() is xPMMOdpady wybrany ? Magazyn(wybrany) : null;
+            if (magazyn == null) return;
+            using (var okno = new Allemex.Dodatki.OknoOperacjeMagazynowe { Text = "Historia magazynu " + magazyn.NazwaMagazynu })
+            {
+                okno.DodajDane(SesjaGlowna, new DevExpress.Xpo.XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(SesjaGlowna, new DevExpress.Data.Filtering.BinaryOperator("IdMagazynu", magazyn.Id)));
+                okno.ShowDialog(this);
+            }
+        }
+
         public xPMMOdpady_Lista()
         {
             // Sets Dane.Session to SesjaGlowna before Lista.DataSource is set, so the collection
@@ -277,6 +309,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_HistoriaZrodlowego_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PokazHistorie(d => d.MagazynZrodlowy);
         }
 
         /// <summary>
@@ -294,6 +327,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_HistoriaDocelowego_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PokazHistorie(d => d.MagazynDocelowy);
         }
 
         /// <summary>
@@ -334,6 +368,19 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_PrzeliczKosztMagazynowy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Each line's price becomes the cost its stock issues took it out at; the value follows.
+            DlaZaznaczonych(d =>
+            {
+                foreach (xPMMOdpady_Pozycja p in d.Pozycje)
+                {
+                    var wydania = new DevExpress.Xpo.XPCollection<Allemex.Dodatki.MagazynOdpady_Wydanie>(SesjaGlowna, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ? And IdPozycjiDokumentu = ?", d.Id, (int)Allemex.Dodatki.TypDokumentu.PMMOdpady, p.Id)).ToList();
+                    if (wydania.Count == 0 || p.IloscTowaru == 0) continue;
+                    p.WartoscNetto = wydania.Sum(w => w.Wartosc);
+                    p.CenaNetto = Math.Round(p.WartoscNetto / p.IloscTowaru, 4);
+                }
+                d.Przelicz_Wartosc();
+                return null;
+            });
         }
 
         /// <summary>
@@ -512,6 +559,15 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_KEO_UsunPowiazanie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d =>
+            {
+                foreach (xPMMOdpady_Pozycja p in d.Pozycje)
+                {
+                    p.KartaZrodlowa = null;
+                    p.KartaDocelowa = null;
+                }
+                return null;
+            });
         }
 
         /// <summary>
@@ -529,6 +585,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_ZweryfikujMagazyn_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.SprawdzMagazyn());
         }
 
         /// <summary>
@@ -575,6 +632,11 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d =>
+            {
+                d.BezMagazynu = true;
+                return d.WycofajSkutekMagazynowy();
+            });
         }
 
         /// <summary>
@@ -592,6 +654,7 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.ZapiszMagazyn(true));
         }
 
         /// <summary>

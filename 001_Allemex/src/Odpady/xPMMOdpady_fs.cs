@@ -454,17 +454,93 @@ namespace Allemex.Odpady
             // collection gives 0.
             WartoscNetto = Pozycje.Sum(p => p.WartoscNetto);
         }
+        /// <summary>
+        /// Writes the shift's stock effect (WywolajSkutek also for a document marked without one):
+        /// each line leaves the source warehouse, taken from its receipts of the same goods and
+        /// code oldest first at their prices, and is received into the target warehouse as the new
+        /// goods (name, code, unit) at the cost it left with. An effect already written is
+        /// withdrawn first. Stays in the session; the caller commits.
+        /// </summary>
         public Allemex.Dodatki.ViewModel.Blad_ViewModel ZapiszMagazyn(bool WywolajSkutek = false)
         {
-            return null;
-        }
-        public Blad_ViewModel SprawdzMagazyn()
-        {
-            return null;
+            if (WywolajSkutek) BezMagazynu = false;
+            if (BezMagazynu) return new Blad_ViewModel(true, "Dokument " + Numer + " nie wywołuje skutku magazynowego.");
+            Blad_ViewModel sprawdzenie = SprawdzMagazyn();
+            if (!sprawdzenie.Powodzenie) return sprawdzenie;
+            WycofajSkutekMagazynowy();
+            foreach (xPMMOdpady_Pozycja p in Pozycje)
+            {
+                decimal doWydania = p.IloscTowaru, koszt = 0;
+                foreach (MagazynOdpady_Przyjecie przyjecie in PrzyjeciaTowaru(MagazynZrodlowy, p.NazwaTowaru, p.KodOdpadu).Where(z => z.PozostalaMasa > 0))
+                {
+                    if (doWydania <= 0) break;
+                    decimal masa = Math.Min(doWydania, przyjecie.PozostalaMasa);
+                    new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = przyjecie, IdMagazynu = MagazynZrodlowy.Id, DokumentId = Id, TypDokumentu = TypPMM, IdPozycjiDokumentu = p.Id, DataWydania = DataWystawienia, WydanaMasa = masa, CenaNetto = przyjecie.CenaNetto, KodOdpadu = p.KodOdpadu, NazwaDocelowa = p.NowaNazwaTowaru }.Save();
+                    koszt += masa * przyjecie.CenaNetto;
+                    doWydania -= masa;
+                }
+                new MagazynOdpady_Przyjecie(Session)
+                {
+                    IdMagazynu = MagazynDocelowy.Id, DokumentId = Id, TypDokumentu = TypPMM, IdPozycjiDokumentu = p.Id, DataUtworzenia = DateTime.Now, DataPrzyjecia = DataWystawienia,
+                    NazwaTowaru = string.IsNullOrEmpty(p.NowaNazwaTowaru) ? p.NazwaTowaru : p.NowaNazwaTowaru, KodOdpadu = string.IsNullOrEmpty(p.NowyKodOdpadu) ? p.KodOdpadu : p.NowyKodOdpadu,
+                    Jednostka = p.ZmienJednostke ? p.JednostkaDocelowa : p.Jednostka, Masa = p.IloscTowaru, CenaNetto = p.IloscTowaru == 0 ? 0 : Math.Round(koszt / p.IloscTowaru, 4)
+                }.Save();
+            }
+            Save();
+            return new Blad_ViewModel(true, "");
         }
 
+        /// <summary>
+        /// Whether the shift can be put on stock: both warehouses given and, unless the effect is
+        /// already written, each line's quantity lying in the source warehouse (its receipts of that
+        /// goods and code less their issues).
+        /// </summary>
+        public Blad_ViewModel SprawdzMagazyn()
+        {
+            if (MagazynZrodlowy == null || MagazynDocelowy == null)
+                return new Blad_ViewModel(false, "Dokument " + Numer + ": wskaż magazyn źródłowy i docelowy.");
+            foreach (var towar in Pozycje.GroupBy(p => new { p.NazwaTowaru, p.KodOdpadu }))
+            {
+                decimal stan = PrzyjeciaTowaru(MagazynZrodlowy, towar.Key.NazwaTowaru, towar.Key.KodOdpadu).Sum(z => z.PozostalaMasa + z.Wydania.Where(w => w.DokumentId == Id && w.TypDokumentu == TypPMM).Sum(w => w.WydanaMasa));
+                if (stan < towar.Sum(p => p.IloscTowaru))
+                    return new Blad_ViewModel(false, "Dokument " + Numer + ": w magazynie " + MagazynZrodlowy.NazwaMagazynu + " jest " + stan + " towaru " + towar.Key.NazwaTowaru + " (" + towar.Key.KodOdpadu + "), a przemieszczasz " + towar.Sum(p => p.IloscTowaru) + ".");
+            }
+            return new Blad_ViewModel(true, "");
+        }
+
+        /// <summary>The document kind under which a shift's receipts and issues are kept.</summary>
+        const int TypPMM = (int)Allemex.Dodatki.TypDokumentu.PMMOdpady;
+
+        /// <summary>The receipts of a goods item and waste code in a warehouse, oldest first.</summary>
+        IEnumerable<MagazynOdpady_Przyjecie> PrzyjeciaTowaru(Magazyn Magazyn, string NazwaTowaru, string KodOdpadu)
+        {
+            return new DevExpress.Xpo.XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdMagazynu = ? And NazwaTowaru = ? And KodOdpadu = ?", Magazyn.Id, NazwaTowaru, KodOdpadu))
+                .Where(z => !(z.DokumentId == Id && z.TypDokumentu == TypPMM)).OrderBy(z => z.DataPrzyjecia).ThenBy(z => z.Id);
+        }
+
+        /// <summary>The receipts the shift's stock effect wrote into its target warehouse.</summary>
+        [DevExpress.Xpo.NonPersistent]
+        public List<MagazynOdpady_Przyjecie> PrzyjeciaMagazynowe => new DevExpress.Xpo.XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, TypPMM)).ToList();
+
+        /// <summary>
+        /// Brings every shift of the database in line with its lines: its quantity and value summed
+        /// again, and marked invalid when its written stock effect (the receipts in its target
+        /// warehouse) no longer holds what its lines move.
+        /// </summary>
         public static void Synchronizuj()
         {
+            using (var sesja = new DevExpress.Xpo.UnitOfWork())
+            {
+                foreach (xPMMOdpady dokument in new DevExpress.Xpo.XPCollection<xPMMOdpady>(sesja))
+                {
+                    dokument.Przelicz_Ilosc();
+                    dokument.Przelicz_Wartosc();
+                    var przyjecia = dokument.PrzyjeciaMagazynowe;
+                    dokument.Nieprawidlowy = !dokument.BezMagazynu && przyjecia.Count > 0 && przyjecia.Sum(z => z.Masa) != dokument.IloscTowaru;
+                    dokument.Save();
+                }
+                sesja.CommitChanges();
+            }
         }
 
         public static void SprawdzWydruki()
@@ -482,9 +558,16 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>
+        /// Withdraws the shift's stock effect: its issues from the source warehouse and its
+        /// receipts into the target one are deleted (in the session; the caller commits).
+        /// </summary>
         public Blad_ViewModel WycofajSkutekMagazynowy()
         {
-            return null;
+            var kryterium = DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, TypPMM);
+            Session.Delete(new DevExpress.Xpo.XPCollection<MagazynOdpady_Wydanie>(Session, kryterium).ToList());
+            Session.Delete(PrzyjeciaMagazynowe);
+            return new Blad_ViewModel(true, "");
         }
         
         bool CzyUwzglednicPozycje(Allemex.Dodatki.MagazynOdpady_Wydanie p)

@@ -157,6 +157,38 @@ namespace Allemex.Odpady
         public static void SprawdzWydruki()
         {
         }
+
+        /// <summary>
+        /// Puts the document on stock: each line leaves the document's warehouse as an outside
+        /// issue of its quantity at its source net price (its stock cost), and the document is
+        /// marked posted. A document without a warehouse, marked without stock effect or already
+        /// posted is left as it is.
+        /// </summary>
+        public void WywolajSkutekMagazynowy()
+        {
+            if (Magazyn == null || BezMagazynu || Zaksiegowano) return;
+            foreach (xWZSprzetPozycja p in Pozycje)
+            {
+                new Allemex.Dodatki.MagazynSprzet_Wydanie(Session) { IdMagazynu = Magazyn.Id, DokumentId = Id, TypDokumentu = (int)Allemex.Dodatki.TypDokumentu.WZSprzet, IdPozycjiDokumentu = p.Id, DataWydania = DataWystawienia, WydanaMasa = p.IloscTowaru, CenaNetto = p.ZrodlowaCenaNetto }.Save();
+                p.Magazyn = Magazyn;
+                p.KosztMagazynowy = p.IloscTowaru * p.ZrodlowaCenaNetto;
+            }
+            Zaksiegowano = true;
+            Przelicz();
+        }
+
+        /// <summary>Takes the document off stock: its issues are deleted, its lines lie in no warehouse and it is no longer posted.</summary>
+        public void OdwolajSkutekMagazynowy()
+        {
+            Session.Delete(new XPCollection<Allemex.Dodatki.MagazynSprzet_Wydanie>(Session, CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, (int)Allemex.Dodatki.TypDokumentu.WZSprzet)).ToList());
+            foreach (xWZSprzetPozycja p in Pozycje)
+            {
+                p.Magazyn = null;
+                p.KosztMagazynowy = 0;
+            }
+            Zaksiegowano = false;
+            Przelicz();
+        }
         
         /// <summary>Przelicza wartości na zakładce "Podsumowanie".</summary>
         public void Przelicz()

@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using Allemex.Dodatki;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+using static Allemex.Tests.ReachdodTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// The menus of the equipment and waste shift lists (WZ Sprzęt, PMM Odpady) as the main window
+    /// opens them, over a new database of their own.
+    /// </summary>
+    public class Area44_ZSEiEListyTests : KeepsXpoDefaults
+    {
+        static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));
+
+        static void Zaznacz(GridView widok, string Pole, object Wartosc)
+        {
+            widok.ClearSelection();
+            widok.FocusedRowHandle = widok.LocateByValue(Pole, Wartosc);
+            widok.SelectRow(widok.FocusedRowHandle);
+        }
+
+        [Fact]
+        public void WasteShiftStockEffectMovesTheLinesFromTheSourceWarehouseAndIsWithdrawn()
+        {
+            NaSesji(sesja =>
+            {
+                var plac = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" };
+                var hala = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Hala" };
+                plac.Save(); hala.Save();
+                new MagazynOdpady_Przyjecie(sesja) { IdMagazynu = plac.Id, NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", Masa = 100m, CenaNetto = 2m, DataPrzyjecia = new DateTime(2026, 1, 2) }.Save();
+                foreach (var (numer, masa) in new[] { ("PMM/1", 40m), ("PMM/2", 80m) })
+                {
+                    var pmm = new xPMMOdpady(sesja) { Numer = numer, DataWystawienia = new DateTime(2026, 1, 5), MagazynZrodlowy = plac, MagazynDocelowy = hala };
+                    pmm.Pozycje.Add(new xPMMOdpady_Pozycja(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", NowaNazwaTowaru = "Złom mieszany", IloscTowaru = masa });
+                    pmm.Save();
+                }
+                ZMenu<xPMMOdpady_Lista>("MenuMagazyn_PMMOdpady_ItemClick", lista =>
+                {
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Zaznacz(widok, "Numer", "PMM/1");
+                    Obsluz(lista, "MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick");
+                    var przyjecie = W<MagazynOdpady_Przyjecie>(sesja).Single(z => z.IdMagazynu == hala.Id);
+                    Assert.Equal(("Złom mieszany", 40m, 2m), (przyjecie.NazwaTowaru, przyjecie.Masa, przyjecie.CenaNetto));
+                    Assert.Equal(60m, W<MagazynOdpady_Przyjecie>(sesja).Single(z => z.IdMagazynu == plac.Id).PozostalaMasa);
+                    Zaznacz(widok, "Numer", "PMM/2");
+                    string blad = RaportyTests.Komunikat(() => Obsluz(lista, "MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick"));
+                    Assert.Contains("jest 60 towaru Złom stalowy", blad);
+                    Assert.Single(W<MagazynOdpady_Przyjecie>(sesja), z => z.IdMagazynu == hala.Id);
+                    Zaznacz(widok, "Numer", "PMM/1");
+                    Obsluz(lista, "MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick");
+                    Assert.Empty(W<MagazynOdpady_Przyjecie>(sesja).Where(z => z.IdMagazynu == hala.Id));
+                    Assert.Equal(100m, W<MagazynOdpady_Przyjecie>(sesja).Single().PozostalaMasa);
+                });
+            });
+        }
+
+        [Fact]
+        public void EquipmentReleaseListPostsGroupsSourcesAndMakesTheTransferCard()
+        {
+            NaSesji(sesja =>
+            {
+                var plac = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" };
+                plac.Save();
+                new Sprzet(sesja) { Nazwa = "Pralka B", KodOdpadu = "20 01 36", NumerGrupy = "4", NazwaGrupy = "Duże urządzenia" }.Save();
+                new ZrodloPochodzeniaOdpadu(sesja) { Kod = "GD", ZrodloPochodzenia = "Gospodarstwa domowe" }.Save();
+                var eko = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko" };
+                var wz = new xWZSprzet(sesja) { Numer = "WZ/1", DataWystawienia = new DateTime(2026, 2, 3), Magazyn = plac, Kontrahent = eko };
+                wz.Pozycje.Add(new xWZSprzetPozycja(sesja) { NazwaSprzetu = "Pralka B", KodOdpadu = "20 01 36", IloscTowaru = 60m, ZrodlowaCenaNetto = 0.5m, CenaNetto = 1m, WartoscNetto = 60m });
+                wz.Save();
+                ZMenu<ListaWZSprzet_Okno>("MenuMagazyn_WZSprzet_ItemClick", lista =>
+                {
+                    Zaznacz(Field<GridView>(lista, "WidokListy"), "Numer", "WZ/1");
+                    Obsluz(lista, "MenuSpecjalne_PrzypiszGrupe_ItemClick");
+                    using (Gdy<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>(okno => { Field<System.Windows.Forms.ListBox>(okno, "Lista").SelectedIndex = 0; okno.DialogResult = System.Windows.Forms.DialogResult.OK; }))
+                        Obsluz(lista, "MenuSpecjalne_PrzypiszZrodloPochodzenia_ItemClick");
+                    Obsluz(lista, "MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick");
+                    var zapisany = W<xWZSprzet>(sesja).Single();
+                    var linia = zapisany.Pozycje.Single();
+                    Assert.Equal(("4", "Duże urządzenia", "Plac", 30m, true), (linia.NumerGrupy, linia.NazwaGrupy, linia.Magazyn?.NazwaMagazynu, zapisany.KosztMagazynowy, zapisany.Zaksiegowano));
+                    Assert.Equal("GD Gospodarstwa domowe", ZrodloPochodzeniaOdpadu.PobierzNazwe(zapisany.Session, linia.ZrodloPochodzenia));
+                    Assert.Equal((60m, 0.5m), (W<MagazynSprzet_Wydanie>(sesja).Single().WydanaMasa, W<MagazynSprzet_Wydanie>(sesja).Single().CenaNetto));
+                    xKPO karta = null;
+                    using (Gdy<xKPO_Okno>(okno => { karta = okno.xModel; okno.Close(); }))
+                        Obsluz(lista, "MenuPowiazane_GenerujKPO_ItemClick");
+                    Assert.Equal(("Eko", "20 01 36", "Pralka B", 60m), (karta.Kontrahent.Nazwa, karta.KodOdpadu, karta.Sprzet.Single().NazwaSprzetu, karta.Sprzet.Single().MasaKg));
+                    Assert.Empty(W<xKPO>(sesja));
+                    Assert.False(W<xWZSprzet>(sesja).Single().KPO);
+                    Obsluz(lista, "MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick");
+                    Assert.Empty(W<MagazynSprzet_Wydanie>(sesja));
+                    Assert.Null(W<xWZSprzet>(sesja).Single().Pozycje.Single().Magazyn);
+                });
+            });
+        }
+    }
+}
