@@ -86,9 +86,10 @@ namespace Allemex.Tests
                     Assert.Equal(("4", "Duże urządzenia", "Plac", 30m, true), (linia.NumerGrupy, linia.NazwaGrupy, linia.Magazyn?.NazwaMagazynu, zapisany.KosztMagazynowy, zapisany.Zaksiegowano));
                     Assert.Equal("GD Gospodarstwa domowe", ZrodloPochodzeniaOdpadu.PobierzNazwe(zapisany.Session, linia.ZrodloPochodzenia));
                     Assert.Equal((60m, 0.5m), (W<MagazynSprzet_Wydanie>(sesja).Single().WydanaMasa, W<MagazynSprzet_Wydanie>(sesja).Single().CenaNetto));
-                    xKPO karta = null;
-                    using (Gdy<xKPO_Okno>(okno => { karta = okno.xModel; okno.Close(); }))
-                        Obsluz(lista, "MenuPowiazane_GenerujKPO_ItemClick");
+                    Obsluz(lista, "MenuPowiazane_GenerujKPO_ItemClick");
+                    var okno = System.Windows.Forms.Application.OpenForms.OfType<xKPO_Okno>().Last();
+                    xKPO karta = okno.xModel;
+                    okno.Close();
                     Assert.Equal(("Eko", "20 01 36", "Pralka B", 60m), (karta.Kontrahent.Nazwa, karta.KodOdpadu, karta.Sprzet.Single().NazwaSprzetu, karta.Sprzet.Single().MasaKg));
                     Assert.Empty(W<xKPO>(sesja));
                     Assert.False(W<xWZSprzet>(sesja).Single().KPO);

@@ -217,7 +217,7 @@ namespace Allemex.Odpady
         private void MenuPowiazane_GenerujKPO_ItemClick(object sender, ItemClickEventArgs e)
         {
             // A transfer card (KPO) of the focused document's parties and equipment lines, in its
-            // window; once stored there, the document is marked as having its KPO.
+            // window; on a tab; once stored there, the document is marked as having its KPO.
             if (!(WidokListy.GetFocusedRow() is xWZSprzet wz)) return;
             var sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
             if (xKPO.ZnajdzDokumenty(sesja, wz.Id, (int)Allemex.Dodatki.TypDokumentu.WZSprzet).Count > 0)
@@ -226,16 +226,20 @@ namespace Allemex.Odpady
                 return;
             }
             xWZSprzet dokument = sesja.GetObjectByKey<xWZSprzet>(wz.Id);
-            var karta = new xKPO(sesja) { Kontrahent = dokument.Kontrahent, Transportujacy = dokument.Transportujacy, Oddzial = dokument.Oddzial, DataWystawienia = dokument.DataWystawienia, KodOdpadu = dokument.Pozycje.Select(p => p.KodOdpadu).FirstOrDefault(), IdDokumentuZrodlowego = dokument.Id, TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.WZSprzet };
+            var karta = new xKPO(sesja) { Kontrahent = dokument.Kontrahent, KontrahentSouD = dokument.Kontrahent, IdKontrahenta = dokument.Kontrahent?.Id ?? 0, Transportujacy = dokument.Transportujacy, Oddzial = dokument.Oddzial, DataWystawienia = dokument.DataWystawienia, KodOdpadu = dokument.Pozycje.Select(p => p.KodOdpadu).FirstOrDefault(), IdDokumentuZrodlowego = dokument.Id, TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.WZSprzet };
             foreach (xWZSprzetPozycja p in dokument.Pozycje)
                 karta.Sprzet.Add(new xKPO_Sprzet(sesja) { NazwaSprzetu = p.NazwaSprzetu, KodOdpadu = p.KodOdpadu, NumerGrupy = p.NumerGrupy, NazwaGrupy = p.NazwaGrupy, NumerRodzaju = p.NumerRodzaju, NazwaRodzaju = p.NazwaRodzaju, MasaKg = p.IloscTowaru, Masa = p.IloscTowaru / 1000, CenaNetto = p.CenaNetto, ZrodloPochodzenia = p.ZrodloPochodzenia });
             karta.Przelicz();
-            using (var okno = new xKPO_Okno { Sesja = sesja, xModel = karta })
-                if (okno.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
-            dokument.KPO = true;
-            dokument.Save();
-            sesja.CommitChanges();
-            PrzyciskOdswiez_ItemClick(sender, e);
+            var okno = new xKPO_Okno { Sesja = sesja, xModel = karta };
+            okno.FormClosed += (s, a) =>
+            {
+                if (okno.DialogResult != System.Windows.Forms.DialogResult.OK) return;
+                dokument.KPO = true;
+                dokument.Save();
+                sesja.CommitChanges();
+                PrzyciskOdswiez_ItemClick(null, null);
+            };
+            Program.OtworzOknoNaKarcie(okno);
         }
 
         private void MenuSpecjalne_PrzypiszGrupe_ItemClick(object sender, ItemClickEventArgs e)
