@@ -99,5 +99,26 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void EquipmentReceiptListPreviewsTheSelectedReceiptFromItsPrintSubmenu()
+        {
+            NaSesji(sesja =>
+            {
+                var pz = new Allemex.Odpady.ZSEiE.PWSprzet(sesja) { Numer = "PZ/7", DataWystawienia = new DateTime(2026, 3, 4) };
+                pz.Pozycje.Add(new Allemex.Odpady.ZSEiE.PWSprzet_Pozycja(sesja) { KodTowaru = "LOD1", Ilosc = 2m, WartoscNetto = 20m });
+                pz.Save();
+                ZMenu<PW_Sprzet_Lista>("MenuMagazyn_PZSprzet_ItemClick", lista =>
+                {
+                    Zaznacz(Field<GridView>(lista, "WidokListy"), "Numer", "PZ/7");
+                    var podglad = Field<DevExpress.XtraBars.BarSubItem>(lista, "MenuDrukuj_Wybrane_Podglad").ItemLinks[0].Item;
+                    Assert.Equal("Dokument PZ", podglad.Caption);
+                    Assert.Null(RaportyTests.Komunikat(() => podglad.PerformClick()));
+                    var okno = System.Windows.Forms.Application.OpenForms.OfType<Allemex.Odpady.ZSEiE.frmRaportPodglad>().Single();
+                    Assert.Equal(pz.Id, okno.IdDokument);
+                    okno.Close();
+                });
+            });
+        }
     }
 }

@@ -85,14 +85,24 @@ public class PW_Sprzet_Lista : XtraForm
     public PW_Sprzet_Lista()
     {
         InitializeComponent();
+        foreach (BarSubItem menu in new[] { MenuDrukuj_Wybrane_Drukuj, MenuDrukuj_Wybrane_Podglad })
+        {
+            var pozycja = new BarButtonItem { Caption = "Dokument PZ", Tag = menu };
+            pozycja.ItemClick += Wydruk_ItemClick;
+            menu.AddItem(pozycja);
+        }
     }
 
     /// <summary>
-    /// Wydruk_ItemClick is not attached to any bar item in InitializeComponent.
+    /// The items of the Drukuj wybrane / Podgląd wybranych submenus (made by the constructor):
+    /// each selected receipt is printed or previewed.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
     {
+        bool podglad = e?.Item?.Tag == MenuDrukuj_Wybrane_Podglad;
+        foreach (int wiersz in WidokListy.GetSelectedRows())
+            (WidokListy.GetRow(wiersz) as Allemex.Odpady.ZSEiE.PWSprzet)?.Drukuj(podglad, "");
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

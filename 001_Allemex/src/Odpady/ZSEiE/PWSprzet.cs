@@ -174,7 +174,7 @@ namespace Allemex.Odpady.ZSEiE
 				PWSprzet obj = this;
 				PWSprzet_Sprzet_Raport prezentacja = new PWSprzet_Sprzet_Raport();
 				prezentacja.Dane = obj;
-				prezentacja.Parameters["Parameter1"].Value = DaneGlobalne.DefinicjaOddzialu.Skrot;
+				prezentacja.Parameters["Parameter1"].Value = DaneGlobalne.DefinicjaOddzialu?.Skrot;
 				prezentacja.Parameters["IloscKopii"].Value = DB.IloscKopiiPW;
 				prezentacja.FillDataSource();
 				prezentacja.Parameters["BrakPodgladu"].Value = Podglad;
