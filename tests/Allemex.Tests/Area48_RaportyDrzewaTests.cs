@@ -98,5 +98,37 @@ namespace Allemex.Tests
                         .Select(p => Pole(wiersze.Single(), p))));
             });
         }
+
+        /// <summary>This month's PZ lines of Złom (1000 kg for 800, 500 kg for 500) and WZ lines to Huta and Stal (300 kg each, cost 200).</summary>
+        static void PzIWz(Session sesja)
+        {
+            foreach (var (ilosc, wartosc) in new[] { (1000m, 800m), (500m, 500m) })
+            {
+                var pz = new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = DateTime.Today };
+                pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", Jednostka = "kg", IloscTowaru = ilosc, WartoscNetto = wartosc });
+                pz.Save();
+            }
+            foreach (var kontrahent in new[] { "Stal", "Huta" })
+            {
+                var wz = new Allemex.Odpady.xWZOdpady(sesja) { DataWystawienia = DateTime.Today, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = kontrahent } };
+                wz.Pozycje.Add(new Allemex.Odpady.xWZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 300m, CenaNetto = 1m, WartoscNetto = 300m, KosztMagazynowy = 200m });
+                wz.Save();
+            }
+        }
+
+        [Fact]
+        public void PurchasePricesProfitAndIssuesPerContractorComputeFromThePeriodsPzAndWzLines()
+        {
+            NaSesji(sesja =>
+            {
+                PzIWz(sesja);
+                Raport<Allemex.Raporty.RaportOdpady_SredniaCenaZakupuTowaru_Okno>("Przycisk_UtworzRaport_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal((1500m, 1300m, 0.87m), ((decimal)Pole(wiersze.Single(), "IloscTowaru"), (decimal)Pole(wiersze.Single(), "WartoscNetto"), (decimal)Pole(wiersze.Single(), "CenaSrednia"))));
+                Raport<Allemex.Raporty.Raport_PozycjeWZ_Zysk>("PrzyciskOdswiez_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal((600m, 200m, 33.33m), ((decimal)Pole(wiersze.Single(), "Ilosc"), (decimal)Pole(wiersze.Single(), "Zysk"), (decimal)Pole(wiersze.Single(), "Marza"))));
+                Raport<Allemex.Raporty.Raport_Magazyn_Wydania_Kontrahenci>("PrzyciskOdswiez_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal(new object[] { ("Huta", 300m), ("Stal", 300m) }, wiersze.Select(w => (object)((string)Pole(w, "Kontrahent"), (decimal)Pole(w, "Masa")))));
+            });
+        }
     }
 }

@@ -8,6 +8,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using DevExpress.Xpo;
 using System.Data.OleDb;
 using System.Windows.Forms;
 
@@ -57,22 +59,43 @@ namespace Allemex.Raporty
 
         Allemex.Dodatki.PozycjaRaportu ZnajdzPozycje(string NazwaTowaru, string Jednostka)
         {
-            return null;
+            return Raport.Find(p => p.NazwaTowaru == NazwaTowaru && p.Jednostka == Jednostka);
         }
 
         private void RaportOdpady_SredniaCenaZakupuTowaru_Okno_Load(object sender, EventArgs e)
         {
-
+            // The stores by name, and the period from the month's first day to today.
+            Edytor_Magazyn.Items.AddRange(new XPQuery<Allemex.Odpady.Magazyn>(Allemex.Odpady.Sesja.Instancja).Select(m => m.NazwaMagazynu).ToArray());
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
+        /// <summary>
+        /// The period's PZ lines (of the chosen store, when one is chosen) summed per goods and
+        /// unit, with the average purchase price: net value over quantity.
+        /// </summary>
         private void Przycisk_UtworzRaport_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Raport = new List<Allemex.Dodatki.PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            string NazwaMagazynu = Convert.ToString(cmbMagazyn.EditValue);
+            foreach (Allemex.Odpady.xPZOdpadyPozycja Linia in new XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList())
+            {
+                if (NazwaMagazynu != "" && Linia.Dokument.Magazyn?.NazwaMagazynu != NazwaMagazynu) continue;
+                Allemex.Dodatki.PozycjaRaportu Pozycja = ZnajdzPozycje(Linia.NazwaTowaru, Linia.Jednostka);
+                if (Pozycja == null) Raport.Add(Pozycja = new Allemex.Dodatki.PozycjaRaportu { NazwaTowaru = Linia.NazwaTowaru, Jednostka = Linia.Jednostka });
+                Pozycja.LiczbaDokumentow++;
+                Pozycja.IloscTowaru += Linia.IloscTowaru;
+                Pozycja.WartoscNetto += Linia.WartoscNetto;
+                Pozycja.CenaSrednia = Pozycja.IloscTowaru == 0 ? 0 : Math.Round(Pozycja.WartoscNetto / Pozycja.IloscTowaru, 2);
+            }
+            Lista.DataSource = Raport;
         }
 
         public void Drukuj(bool podglad)
         {
-
+            if (podglad) Lista.ShowPrintPreview();
+            else Lista.Print();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -125,14 +148,15 @@ namespace Allemex.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.WidokListy.OptionsView.ShowFooter = true;
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Nazwa towaru", ColumnEdit = this.repositoryItemMemoEdit1, Visible = true };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jm.", Visible = true };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "LiczbaDokumentow", Caption = "Liczba pozycji", Visible = true };
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaSrednia", Caption = "Średnia cena zakupu", Visible = true };
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = false };
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = false };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn6, this.gridColumn7, this.gridColumn8 });
             this.Load += this.RaportOdpady_SredniaCenaZakupuTowaru_Okno_Load;
             this.Przycisk_UtworzRaport.ItemClick += this.Przycisk_UtworzRaport_ItemClick;

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
@@ -76,6 +78,9 @@ namespace Allemex.Raporty
         public Raport_Magazyn_Wydania_Kontrahenci()
         {
             InitializeComponent();
+            // The period from the month's first day to today.
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         /// <summary>
@@ -84,6 +89,13 @@ namespace Allemex.Raporty
         /// </summary>
         public void UtworzRaport()
         {
+            // The period's WZ waste lines summed per contractor, issue date, code, goods, store and unit.
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Raport = new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .GroupBy(p => new { Kontrahent = p.Dokument.Kontrahent?.Nazwa, p.Dokument.DataWystawienia.Date, p.KodOdpadu, p.NazwaTowaru, Magazyn = p.Dokument.Magazyn?.NazwaMagazynu, p.Jednostka })
+                .OrderBy(g => g.Key.Kontrahent).ThenBy(g => g.Key.Date)
+                .Select(g => new PozycjaRaportu { Kontrahent = g.Key.Kontrahent, Data = g.Key.Date, KodOdpadu = g.Key.KodOdpadu, NazwaTowaru = g.Key.NazwaTowaru, Magazyn = g.Key.Magazyn, Jednostka = g.Key.Jednostka, Masa = g.Sum(p => p.IloscTowaru) }).ToList();
+            Lista.DataSource = Raport;
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -137,13 +149,14 @@ namespace Allemex.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.kolKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
-            this.kolKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
+            this.kolKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", ColumnEdit = this.MemoKodOdpadu, Visible = true };
             this.kolNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
-            this.kolNazwaMagazynu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaMagazynu", Caption = "NazwaMagazynu", Visible = true };
-            this.kolDataWydania = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWydania", Caption = "DataWydania", Visible = true };
+            this.kolNazwaMagazynu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Magazyn", Caption = "NazwaMagazynu", Visible = true };
+            this.kolDataWydania = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Data", Caption = "DataWydania", Visible = true };
             this.kolJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
-            this.kolMasa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true };
+            this.kolMasa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.kolKontrahent, this.kolKodOdpadu, this.kolNazwaTowaru, this.kolNazwaMagazynu, this.kolDataWydania, this.kolJednostka, this.kolMasa });
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;

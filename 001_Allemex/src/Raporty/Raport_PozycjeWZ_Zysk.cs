@@ -97,8 +97,25 @@ namespace Allemex.Raporty
         }
 
 
+        /// <summary>
+        /// The period's WZ waste lines summed per goods, code, sale price and unit, with their
+        /// warehouse cost, the profit (net value less cost) and the margin in percent of the value.
+        /// </summary>
         private void UtworzRaport()
         {
+            Raport = new List<PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            foreach (Allemex.Odpady.xWZOdpadyPozycja Linia in new XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList())
+            {
+                PozycjaRaportu Pozycja = Znajdz(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.CenaNetto, Linia.Jednostka);
+                if (Pozycja == null) Raport.Add(Pozycja = new PozycjaRaportu { NazwaTowaru = Linia.NazwaTowaru, GrupaTowaru = Linia.GrupaTowaru, KodOdpadu = Linia.KodOdpadu, CenaNetto = Linia.CenaNetto, Jednostka = Linia.Jednostka });
+                Pozycja.Ilosc += Linia.IloscTowaru;
+                Pozycja.WartoscNetto += Linia.WartoscNetto;
+                Pozycja.KosztMagazynowy += Linia.KosztMagazynowy;
+                Pozycja.Zysk = Pozycja.WartoscNetto - Pozycja.KosztMagazynowy;
+                Pozycja.Marza = Pozycja.WartoscNetto == 0 ? 0 : Math.Round(Pozycja.Zysk / Pozycja.WartoscNetto * 100, 2);
+            }
+            Lista.DataSource = Raport;
         }
 
         #region Metody formatki
@@ -120,8 +137,8 @@ namespace Allemex.Raporty
 
         private void Raport_PozycjeWZ_Zysk_Load(object sender, EventArgs e)
         {
-          
-           
+            // The dates kept for this window, else today.
+            Allemex.Odpady.Konfiguracja.RegistryLoad(this.Name, DataOd, DataDo);
             // Stays false until Load has run, so anything checking it can tell the form has
             // finished loading.
             Zapisuj = true;            
@@ -135,9 +152,15 @@ namespace Allemex.Raporty
             
         }
 
+        /// <summary>The period back to today and the list's columns back to their first order.</summary>
         private void MenuUstawienia_Resetuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-           
+            DataOd.EditValue = DataDo.EditValue = DateTime.Today;
+            for (int i = 0; i < WidokListy.Columns.Count; i++)
+            {
+                WidokListy.Columns[i].Visible = true;
+                WidokListy.Columns[i].VisibleIndex = i;
+            }
         }
 
         #endregion
