@@ -130,5 +130,37 @@ namespace Allemex.Tests
                     Assert.Equal(new object[] { ("Huta", 300m), ("Stal", 300m) }, wiersze.Select(w => (object)((string)Pole(w, "Kontrahent"), (decimal)Pole(w, "Masa")))));
             });
         }
+
+        [Fact]
+        public void DuplicatedBarcodesWzEquipmentLinesAndDwPivotComputeFromTheirRecords()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var (nazwa, kod) in new[] { ("Pralka", "590001"), ("Lodówka", "590002"), ("Suszarka", "590001") })
+                    new Allemex.Odpady.Sprzet(sesja) { Nazwa = nazwa, KodKreskowy = kod }.Save();
+                var wz = new Allemex.Odpady.xWZSprzet(sesja) { Numer = "WZS/1", DataWystawienia = DateTime.Today, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Huta" } };
+                wz.Save();
+                new Allemex.Odpady.xWZSprzetPozycja(sesja) { Dokument = wz, NazwaSprzetu = "Pralka", IloscTowaru = 70m, WartoscNetto = 35m }.Save();
+                foreach (var ilosc in new[] { 100m, 50m })
+                {
+                    var dw = new Allemex.Odpady.xDWOdpady(sesja) { DataWystawienia = DateTime.Today };
+                    dw.Save();
+                    new Allemex.Odpady.xDWOdpady_Pozycja(sesja) { Dokument = dw, Gmina = "Zielonka", NazwaTowaru = "Gruz", KodOdpadu = "17 01 07", Jednostka = "kg", IloscTowaru = ilosc }.Save();
+                }
+                Raport<Allemex.Raporty.Raport_ZdublowaneKodyKreskowe>("Przycisk_UtworzRaport_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal(new object[] { "Pralka", "Suszarka" }, wiersze.Select(w => Pole(w, "Nazwa")).OrderBy(n => n)));
+                Raport<Allemex.Raporty.Raport_WZSprzetPozycja>("Przycisk_Odswiez_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal(("WZS/1", "Huta", 70m), ((string)Pole(wiersze.Single(), "Numer"), (string)Pole(wiersze.Single(), "Kontrahent"), (decimal)Pole(wiersze.Single(), "IloscTowaru"))));
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.Raport_PrzyjeciaDW_TabelaPrzestawna>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "PrzyciskOdswiez_ItemClick");
+                        var wiersz = ((System.Collections.IEnumerable)Field<object>(okno, "Raport")).Cast<object>().Single();
+                        Assert.Equal(("Zielonka", 0.15m), ((string)Pole(wiersz, "Gmina"), (decimal)Pole(wiersz, "Ilosc_Mg")));
+                    }
+                });
+            });
+        }
     }
 }

@@ -4,7 +4,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -72,6 +74,9 @@ namespace Allemex.Raporty
         public Raport_PrzyjeciaDW_TabelaPrzestawna()
         {
             InitializeComponent();
+            // The period from the month's first day to today.
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         /// <summary>
@@ -83,16 +88,29 @@ namespace Allemex.Raporty
 
             foreach (PozycjaRaportu p in Raport)
             {
-
+                if (p.Gmina == Gmina && p.NazwaTowaru == NazwaTowaru && p.KodOdpadu == KodOdpadu && p.Jednostka == Jednostka && p.Instalacja == Instalacja)
+                    return p;
             }
             return null;
 
         }
 
+        /// <summary>
+        /// The period's DW receipt lines summed per commune, goods, code, unit and target
+        /// installation, into the pivot.
+        /// </summary>
         private void GenerujRaport()
         {
-            
-
+            Raport = new List<PozycjaRaportu>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            foreach (xDWOdpady_Pozycja Linia in new DevExpress.Xpo.XPQuery<xDWOdpady_Pozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList())
+            {
+                string Instalacja = Linia.InstalacjaDocelowa?.Nazwa;
+                PozycjaRaportu Pozycja = Znajdz(Linia.Gmina, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Instalacja);
+                if (Pozycja == null) Raport.Add(Pozycja = new PozycjaRaportu { Gmina = Linia.Gmina, NazwaTowaru = Linia.NazwaTowaru, KodOdpadu = Linia.KodOdpadu, Jednostka = Linia.Jednostka, Instalacja = Instalacja });
+                Pozycja.Ilosc_kg += Linia.IloscTowaru;
+            }
+            Lista.DataSource = Raport;
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)

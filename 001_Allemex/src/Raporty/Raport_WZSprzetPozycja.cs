@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -25,18 +26,37 @@ namespace Allemex.Raporty
 
         private void Raport_WZSprzetPozycja_Load(object sender, EventArgs e)
         {
+            // The dates kept for this window, else today.
+            Allemex.Odpady.Konfiguracja.RegistryLoad(this.Name, DataOd, DataDo);
+            Zapisuj = true;
         }
 
+        /// <summary>
+        /// The WZ equipment lines of the period with their document's number, contractor and
+        /// store; the footer sums quantity, value and warehouse cost.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Lista.DataSource = new XPQuery<Allemex.Odpady.xWZSprzetPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .Select(p => new { Magazyn = (p.Magazyn ?? p.Dokument.Magazyn)?.NazwaMagazynu, p.Dokument.DataWystawienia, p.NazwaSprzetu, p.KodOdpadu, p.Jednostka, p.NumerGrupy, p.NazwaGrupy, p.NumerRodzaju, p.NazwaRodzaju,
+                    p.ZrodlowaCenaNetto, p.CenaNetto, p.IloscTowaru, p.WartoscNetto, p.KosztMagazynowy, p.Dokument.Numer, Kontrahent = p.Dokument.Kontrahent?.Nazwa })
+                .OrderBy(p => p.DataWystawienia).ToList();
         }
 
         private void Raport_WZSprzetPozycja_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
 
+        /// <summary>The period back to today and the list's columns back to their first order.</summary>
         private void MenuUstawienia_Resetuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DataOd.EditValue = DataDo.EditValue = DateTime.Today;
+            for (int i = 0; i < WidokListy.Columns.Count; i++)
+            {
+                WidokListy.Columns[i].Visible = true;
+                WidokListy.Columns[i].VisibleIndex = i;
+            }
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -195,6 +215,7 @@ namespace Allemex.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.colMagazyn = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Magazyn", Caption = "Magazyn", Visible = true };
             this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "DataWystawienia", Visible = true };
             this.colNazwaSprzetu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaSprzetu", Caption = "NazwaSprzetu", Visible = true };
@@ -206,9 +227,9 @@ namespace Allemex.Raporty
             this.colNazwaRodzaju = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaRodzaju", Caption = "NazwaRodzaju", Visible = true };
             this.colZrodlowaCenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ZrodlowaCenaNetto", Caption = "ZrodlowaCenaNetto", Visible = true };
             this.colCenaNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CenaNetto", Caption = "CenaNetto", Visible = true };
-            this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true };
-            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true };
-            this.colKosztMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KosztMagazynowy", Caption = "KosztMagazynowy", Visible = true };
+            this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.colKosztMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KosztMagazynowy", Caption = "KosztMagazynowy", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Numer", Caption = "Numer", Visible = true };
             this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colMagazyn, this.colDataWystawienia, this.colNazwaSprzetu, this.colKodOdpadu, this.colJednostka, this.colNumerGrupy, this.colNazwaGrupy, this.colNumerRodzaju, this.colNazwaRodzaju, this.colZrodlowaCenaNetto, this.colCenaNetto, this.colIloscTowaru, this.colWartoscNetto, this.colKosztMagazynowy, this.colNumer, this.colKontrahent });
