@@ -162,5 +162,21 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void FpomLinesWithDocumentsListThePeriodsLinesAndTakeTheKeoCardOfTheirCodeAndYear()
+        {
+            NaSesji(sesja =>
+            {
+                var fpom = new Allemex.Odpady.xFPOM(sesja) { DataWystawienia = DateTime.Today, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan" } };
+                fpom.Save();
+                foreach (var kod in new[] { "17 04 05", "17 04 02" })
+                    new Allemex.Odpady.xFPOMPozycja(sesja) { Dokument = fpom, NazwaTowaru = "Złom", KodOdpadu = kod, MasaOdpadow = 10m }.Save();
+                foreach (var (numer, rok) in new[] { ("KEO/1", DateTime.Today.Year - 1), ("KEO/2", DateTime.Today.Year) })
+                    new Allemex.Odpady.xKEO(sesja) { Numer = numer, KodOdpadu = "17 04 05", RokKalendarzowy = rok.ToString() }.Save();
+                Raport<Allemex.Odpady.Raporty.Raport_FPOM_Pozycje_Dokumenty>("Przycisk_AutomatyczniePrzypiszKEO_ItemClick", okno => KontenerOknoTests.Obsluz(okno, "PrzyciskOdswiez_ItemClick"), (okno, wiersze) =>
+                    Assert.Equal(new[] { ("17 04 05", "KEO/2"), ("17 04 02", null) }, wiersze.Cast<Allemex.Odpady.xFPOMPozycja>().Select(p => (p.KodOdpadu, p.KEO?.Numer))));
+            });
+        }
     }
 }

@@ -32,6 +32,18 @@ namespace Allemex.Odpady
           edytor.EditValue = klucz?.GetValue(edytor.Name) is string data && DateTime.TryParse(data, out DateTime zapisana) ? zapisana : DateTime.Today;
     }
 
+    /// <summary>A report's Resetuj: its dates back to today and its list's columns shown in their first order.</summary>
+    public static void Resetuj(DevExpress.XtraGrid.Views.Grid.GridView Widok, params BarEditItem[] Daty)
+    {
+      foreach (BarEditItem data in Daty)
+        data.EditValue = DateTime.Today;
+      for (int i = 0; i < Widok.Columns.Count; i++)
+      {
+        Widok.Columns[i].Visible = true;
+        Widok.Columns[i].VisibleIndex = i;
+      }
+    }
+
     /// <summary>
     /// Gives the report its parameters (by name; a parameter the report lacks is added) and
     /// previews or prints it; a layout address, when given, is loaded first.

@@ -114,12 +114,7 @@ namespace Allemex.Odpady.Raporty
         /// <summary>The period back to today and the list's columns back to their first order.</summary>
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            DataOd.EditValue = DataDo.EditValue = DateTime.Today;
-            for (int i = 0; i < WidokListy.Columns.Count; i++)
-            {
-                WidokListy.Columns[i].Visible = true;
-                WidokListy.Columns[i].VisibleIndex = i;
-            }
+            Konfiguracja.Resetuj(WidokListy, DataOd, DataDo);
         }
 
         protected override void Dispose(bool disposing)

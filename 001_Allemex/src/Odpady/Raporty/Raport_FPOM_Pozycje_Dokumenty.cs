@@ -2,6 +2,7 @@ using DevExpress.Data;
 using DevExpress.Xpo;
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady.Raporty
@@ -72,9 +73,15 @@ namespace Allemex.Odpady.Raporty
             InitializeComponent();
         }
       
+        /// <summary>
+        /// The FPOM lines of the period with their document, contractor and KEO card; the footer
+        /// sums mass and net value.
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Lista.DataSource = new XPQuery<xFPOMPozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .OrderBy(p => p.Dokument.DataWystawienia).ToList();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -105,7 +112,9 @@ namespace Allemex.Odpady.Raporty
 
         private void Raport_FPOM_Pozycje_Dokumenty_Load(object sender, EventArgs e)
         {
-            
+            // The dates kept for this window, else today.
+            Konfiguracja.RegistryLoad(this.Name, DataOd, DataDo);
+            Zapisuj = true;
         }
 
         private void WidokListy_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
@@ -115,7 +124,7 @@ namespace Allemex.Odpady.Raporty
 
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
+            Konfiguracja.Resetuj(WidokListy, DataOd, DataDo);
         }
 
         private void MenuBDO_UaktualnijWybranePozycje_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -123,9 +132,21 @@ namespace Allemex.Odpady.Raporty
 
         }
 
+        /// <summary>
+        /// Each listed line takes the active KEO card of its waste code and of its document's year,
+        /// when one exists; the list is read again.
+        /// </summary>
         private void Przycisk_AutomatyczniePrzypiszKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
+            var Karty = new XPQuery<xKEO>(Sesja.Instancja).Where(k => !k.Nieaktywna && !k.Archiwalna).ToList();
+            foreach (xFPOMPozycja Linia in (Lista.DataSource as System.Collections.IEnumerable)?.OfType<xFPOMPozycja>().ToList() ?? new System.Collections.Generic.List<xFPOMPozycja>())
+            {
+                xKEO Karta = Karty.FirstOrDefault(k => k.KodOdpadu == Linia.KodOdpadu && k.RokKalendarzowy == Linia.Dokument.DataWystawienia.Year.ToString());
+                if (Karta == null) continue;
+                Linia.KEO = Karta;
+                Linia.Save();
+            }
+            PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         /// <summary>
@@ -246,11 +267,11 @@ namespace Allemex.Odpady.Raporty
             this.Lista.DataSource = this.Dane;
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.Lista);
-            this.colDokument_Numer.FieldName = "Dokument_Numer";
+            this.colDokument_Numer.FieldName = "Dokument.Numer";
             this.colDokument_Numer.Caption = "Dokument_Numer";
             this.colDokument_Numer.Visible = true;
             this.WidokListy.Columns.Add(this.colDokument_Numer);
-            this.colDataWystawienia.FieldName = "DataWystawienia";
+            this.colDataWystawienia.FieldName = "Dokument.DataWystawienia";
             this.colDataWystawienia.Caption = "DataWystawienia";
             this.colDataWystawienia.Visible = true;
             this.WidokListy.Columns.Add(this.colDataWystawienia);
@@ -265,6 +286,7 @@ namespace Allemex.Odpady.Raporty
             this.colMasaOdpadow.FieldName = "MasaOdpadow";
             this.colMasaOdpadow.Caption = "MasaOdpadow";
             this.colMasaOdpadow.Visible = true;
+            this.colMasaOdpadow.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.WidokListy.Columns.Add(this.colMasaOdpadow);
             this.colCenaNetto.FieldName = "CenaNetto";
             this.colCenaNetto.Caption = "CenaNetto";
@@ -273,15 +295,19 @@ namespace Allemex.Odpady.Raporty
             this.colWartoscNetto.FieldName = "WartoscNetto";
             this.colWartoscNetto.Caption = "WartoscNetto";
             this.colWartoscNetto.Visible = true;
+            this.colWartoscNetto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.WidokListy.Columns.Add(this.colWartoscNetto);
             this.colJednostka.FieldName = "Jednostka";
             this.colJednostka.Caption = "Jednostka";
             this.colJednostka.Visible = true;
             this.WidokListy.Columns.Add(this.colJednostka);
-            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.FieldName = "Dokument.Kontrahent.Nazwa";
+            this.gridColumn2.Caption = "Kontrahent";
             this.gridColumn2.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn2);
-            this.gridColumn3.Caption = "gridColumn3";
+            this.gridColumn3.FieldName = "KEO.Numer";
+            this.gridColumn3.Caption = "KEO";
             this.gridColumn3.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn3);
             this.colBDO_KEO_Pozycja.FieldName = "BDO_KEO_Pozycja";
@@ -289,26 +315,26 @@ namespace Allemex.Odpady.Raporty
             this.colBDO_KEO_Pozycja.Visible = true;
             this.WidokListy.Columns.Add(this.colBDO_KEO_Pozycja);
             this.gridColumn4.Caption = "gridColumn4";
-            this.gridColumn4.Visible = true;
+            this.gridColumn4.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn4);
             this.gridColumn5.Caption = "gridColumn5";
-            this.gridColumn5.Visible = true;
+            this.gridColumn5.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn5);
             this.gridColumn6.Caption = "gridColumn6";
-            this.gridColumn6.Visible = true;
+            this.gridColumn6.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn6);
             this.gridColumn1.Caption = "gridColumn1";
-            this.gridColumn1.Visible = true;
+            this.gridColumn1.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn1);
             this.gridColumn7.Caption = "gridColumn7";
-            this.gridColumn7.Visible = true;
+            this.gridColumn7.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn7);
             this.colProduktOdpadowy.FieldName = "ProduktOdpadowy";
             this.colProduktOdpadowy.Caption = "ProduktOdpadowy";
             this.colProduktOdpadowy.Visible = true;
             this.WidokListy.Columns.Add(this.colProduktOdpadowy);
             this.gridColumn8.Caption = "gridColumn8";
-            this.gridColumn8.Visible = true;
+            this.gridColumn8.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn8);
             this.gridColumn9.Caption = "gridColumn9";
             this.gridColumn9.Visible = true;
