@@ -81,6 +81,9 @@ namespace Allemex.Raporty
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         private System.ComponentModel.IContainer components;
