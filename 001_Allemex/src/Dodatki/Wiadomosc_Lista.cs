@@ -71,6 +71,7 @@ namespace Allemex.Dodatki
             this.SuspendLayout();
             this.Lista.Name = "Lista";
             this.WidokListy.Name = "WidokListy";
+            this.WidokListy.OptionsBehavior.Editable = false;
             this.bar1.BarName = "bar1";
             this.colTemat.Name = "colTemat";
             this.colTemat.FieldName = "Temat";

@@ -69,6 +69,7 @@ namespace StacjaDemontazu
         private DevExpress.XtraBars.BarButtonItem PrzyciskMagazynPojazdow;
         private DevExpress.XtraBars.BarButtonItem PrzyciskDemontazPojazdow;
         private DevExpress.XtraBars.BarButtonItem PrzyciskEmail;
+        private DevExpress.XtraBars.BarButtonItem Przycisk_Wiadomosci;
         private DevExpress.XtraNavBar.NavBarGroup GrupaKasaBank;
         private DevExpress.XtraNavBar.NavBarItem GrupaKasaBank_RejestryKasowe;
         private DevExpress.XtraNavBar.NavBarItem GrupaKasaBank_ListaKP;
@@ -1707,6 +1708,7 @@ namespace StacjaDemontazu
             this.PrzyciskMagazynPojazdow = new DevExpress.XtraBars.BarButtonItem();
             this.PrzyciskDemontazPojazdow = new DevExpress.XtraBars.BarButtonItem();
             this.PrzyciskEmail = new DevExpress.XtraBars.BarButtonItem();
+            this.Przycisk_Wiadomosci = new DevExpress.XtraBars.BarButtonItem();
             this.GrupaKasaBank = new DevExpress.XtraNavBar.NavBarGroup();
             this.GrupaKasaBank_RejestryKasowe = new DevExpress.XtraNavBar.NavBarItem();
             this.GrupaKasaBank_ListaKP = new DevExpress.XtraNavBar.NavBarItem();
@@ -2011,6 +2013,7 @@ namespace StacjaDemontazu
                         this.PrzyciskMagazynPojazdow,
                         this.PrzyciskDemontazPojazdow,
                         this.PrzyciskEmail,
+                        this.Przycisk_Wiadomosci,
                         this.barSubItem4,
                         this.barSubItem5,
                         this.MenuUstawienia_ZdalnaKopia_SerwerFTP,
@@ -2213,7 +2216,8 @@ namespace StacjaDemontazu
                         new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDemontazPojazdow),
                         new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskMagazynCzesci),
                         new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskMagazynOdpadow),
-                        new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskEmail)});
+                        new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskEmail),
+                        new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Wiadomosci)});
             this.bar1.Text = "Narzędzia";
             //
             // bar2
@@ -2400,6 +2404,12 @@ namespace StacjaDemontazu
             this.PrzyciskEmail.Caption = "E-mail";
             this.PrzyciskEmail.Name = "PrzyciskEmail";
             this.PrzyciskEmail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskEmail_ItemClick);
+            //
+            // Przycisk_Wiadomosci
+            //
+            this.Przycisk_Wiadomosci.Caption = "Wiadomości";
+            this.Przycisk_Wiadomosci.Name = "Przycisk_Wiadomosci";
+            this.Przycisk_Wiadomosci.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Przycisk_Wiadomosci_ItemClick);
             //
             // barSubItem4
             //

@@ -107,7 +107,8 @@ namespace Allemex.Dodatki.Uzytkownicy
                 ("BDO", new[] {
                     new[] { Z(BDO_KontoTestowe, "Konto testowe"), P("Numer rejestrowy BDO:", NumerRejestrowy_BDO, nameof(Uzytkownik.BDO_NumerRejestrowy)) },
                     new[] { P("Nazwa użytkownika:", BDO_NazwaUzytkownika, nameof(Uzytkownik.BDO_NazwaUzytkownika)), P("Hasło:", BDO_Haslo, nameof(Uzytkownik.BDO_Haslo)) },
-                    new[] { P("UUID firmy:", BDO_Firma_UUID, nameof(Uzytkownik.BDO_Firma_UUID)) } }),
+                    new[] { P("UUID firmy:", BDO_Firma_UUID, nameof(Uzytkownik.BDO_Firma_UUID)) },
+                    new[] { P("Tokeny BDO:", TokenyBDO_Lista), P("", Przycisk_Powiaz), P("", TokenyBDO_Wyczysc) } }),
                 ("E-mail", new[] {
                     new[] { P("Adres e-mail:", Ustawienia_Email_AdresEmail, nameof(Uzytkownik.Ustawienia_Email_AdresEmail)), P("Nazwa wyświetlana:", Ustawienia_Email_NazwaWyswietlana, nameof(Uzytkownik.Ustawienia_Email_NazwaWyswietlana)) },
                     new[] { P("Serwer SMTP:", Ustawienia_Email_SerwerSMTP, nameof(Uzytkownik.Ustawienia_Email_SerwerSMTP)), P("Port:", Ustawienia_Email_Port, nameof(Uzytkownik.Ustawienia_Email_Port)), P("Hasło:", Ustawienia_Email_Haslo, nameof(Uzytkownik.Ustawienia_Email_Haslo)) },
@@ -126,8 +127,12 @@ namespace Allemex.Dodatki.Uzytkownicy
             foreach (var (kontrolka, tekst) in new (Control, string)[] {
                 (PrzyciskOK, "OK"), (PrzyciskAnuluj, "Anuluj"), (pctPieczatka_Przegladaj, "Przeglądaj..."), (Link_Kasa_UsunPowiazanie, "Usuń powiązanie"),
                 (Link_Magazyn_UsunPowiazanie, "Usuń powiązanie"), (Uzytkownik_MagazynCzesci_Usun, "Usuń powiązanie"), (Link_Oddzial_UsunPowiazanie, "Usuń powiązanie"),
-                (Dokumenty_KEO_Seria_UsunPowiazanie, "Usuń powiązanie"), (Przycisk_Email_Testuj, "Testuj") })
+                (Dokumenty_KEO_Seria_UsunPowiazanie, "Usuń powiązanie"), (Przycisk_Email_Testuj, "Testuj"), (Przycisk_Powiaz, "Powiąż"), (TokenyBDO_Wyczysc, "Wyczyść") })
                 kontrolka.Text = tekst;
+            // The operator's stored tokens: place of business, expiry and status.
+            foreach (var (kolumna, pole, tytul) in new[] { (gridColumn1, nameof(Uzytkownik_TokenBDO.MiejsceDzialalanosci_Nazwa), "Miejsce działalności"), (gridColumn2, nameof(Uzytkownik_TokenBDO.BDO_TokenDostepowy_DataWaznosci), "Ważny do"), (gridColumn3, nameof(Uzytkownik_TokenBDO.BDO_TokenDostepowy_Info), "Status") })
+            { kolumna.FieldName = pole; kolumna.Caption = tytul; kolumna.Visible = true; }
+            TokenyBDO_Lista.Height = 150;
             Haslo.Properties.PasswordChar = Haslo_Potwierdzenie.Properties.PasswordChar = BDO_Haslo.Properties.PasswordChar = Ustawienia_Email_Haslo.Properties.PasswordChar = '*';
             nazwa1.Height = miejsce_prowadzenia.Height = Ustawienia_Email_Podpis.Height = 60;
             pctPieczatka.Height = PodgladLoga.Height = 120;

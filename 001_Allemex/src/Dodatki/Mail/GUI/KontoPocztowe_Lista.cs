@@ -205,7 +205,7 @@ namespace Allemex.Dodatki.Mail.GUI
 			this.MenuImportuj.Name = "MenuImportuj";
 			this.MenuImportuj.Caption = "Importuj";
 			this.MenuImportuj_WybranaBaza.Name = "MenuImportuj_WybranaBaza";
-			this.MenuImportuj_WybranaBaza.Caption = "Importuj WybranaBaza";
+			this.MenuImportuj_WybranaBaza.Caption = "Z wybranej bazy danych";
 			this.Lista.MainView = this.WidokListy;
 			this.WidokListy.Columns.Add(this.colNazwa);
 			this.WidokListy.Columns.Add(this.colAdresSerwera);
@@ -227,7 +227,7 @@ namespace Allemex.Dodatki.Mail.GUI
 			this.PaskiNarzedzi.Items.Add(this.MenuImportuj);
 			this.bar1.AddItem(this.MenuImportuj);
 			this.PaskiNarzedzi.Items.Add(this.MenuImportuj_WybranaBaza);
-			this.bar1.AddItem(this.MenuImportuj_WybranaBaza);
+			this.MenuImportuj.AddItem(this.MenuImportuj_WybranaBaza);
 			this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.layoutControl1.Controls.Add(this.Przycisk_OK);
 			this.Kontener_OK.Control = this.Przycisk_OK;
