@@ -54,5 +54,43 @@ namespace Allemex.Tests
                 Assert.Equal(aukcja.Id, W<MagazynPojazdy_Czesci>(sesja).Single().Aukcja.Id);
             });
         }
+
+        [Fact]
+        public void ListingWindowMarksTheThumbnailRemovesAPhotoAndPreviewsTheTemplateText()
+        {
+            NaSesji(sesja =>
+            {
+                var czesc = new MagazynPojazdy_Czesci(sesja) { NazwaCzesci = "Rozrusznik", Marka = "Opel", IloscPrzyjeta = 1 };
+                var szablon = new Allemex.Allegro.Edytor.SzablonAukcji(sesja) { Nazwa = "Części" };
+                new Allemex.Allegro.Edytor.SzablonAukcji_Sekcja(sesja) { Szablon = szablon, Tekst_1 = "Sprzedam %NAZWA% do %MARKA%" }.Save();
+                var aukcja = new Aukcja(sesja) { Tytul = "Rozrusznik Opel", CenaKupTeraz = 80m, SzablonAukcji = szablon };
+                aukcja.Zdjecia.Add(new Allemex.Allegro.Zdjecie(sesja) { Nazwa = "a.jpg", Kolejnosc = 1, Avatar = true });
+                aukcja.Zdjecia.Add(new Allemex.Allegro.Zdjecie(sesja) { Nazwa = "b.jpg", Kolejnosc = 2 });
+                czesc.Aukcja = aukcja;
+                czesc.Save();
+                aukcja.Save();
+                foreach (var z in aukcja.Zdjecia) z.Save();
+                string podglad = null;
+                ReachdodTests.ZMenu<Aukcja_Lista>("MenuAllegro_Aukcja_Lista_ItemClick", lista =>
+                {
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    using (Gdy<Aukcja_Okno>(okno =>
+                    {
+                        var zdjecia = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy_Zdjecia");
+                        zdjecia.FocusedRowHandle = 1;
+                        Obsluz(okno, "MenuKontekstowe_Miniatura_ItemClick");
+                        zdjecia.FocusedRowHandle = 0;
+                        using (ReachdodTests.Tak()) Obsluz(okno, "Przycisk_Usun_Click");
+                        using (Gdy<XtraForm>(p => { podglad = p.Controls.Find("Podglad", false).Single().Text; p.Close(); }, "XtraForm"))
+                            Obsluz(okno, "Przycisk_PodgladAukcji_Click");
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }))
+                        Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
+                });
+                Assert.Contains("Sprzedam Rozrusznik do Opel", podglad);
+                var zdjecie = W<Aukcja>(sesja).Single().Zdjecia.Single();
+                Assert.Equal(("b.jpg", true), (zdjecie.Nazwa, zdjecie.Avatar));
+            });
+        }
     }
 }

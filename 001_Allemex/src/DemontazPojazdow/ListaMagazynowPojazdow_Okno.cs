@@ -105,7 +105,7 @@ namespace Allemex.DemontazPojazdow
             Szablony.Listy.UstawParametryListy(PaskiNarzedzi, Lista, WidokListy, PrzyciskOdswiez, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun);
             Szablony.Listy.BuduujeKolumne(WidokListy, "Nazwa", "Nazwa magazynu", 200);
             Szablony.Listy.BuduujeKolumne(WidokListy, "Opis", "Opis magazynu", 200);
-            Szablony.Listy.BuduujeKolumne(WidokListy, "Domyslny", "Domomyślny", 200);                
+            Szablony.Listy.BuduujeKolumne(WidokListy, "Domyslny", "Domyślny", 200);                
             Szablony.Listy.StawiajKursorNaTej_Rekordzie(typeof(MagazynPojazdow), WidokListy, Lista, PrzyciskOdswiez, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, PrzyciskOK);                     
         }
 
