@@ -160,8 +160,12 @@ namespace Allemex.Akcyza
 				Lista.EditValue = null;
 		}
 
+		/// <summary>The certificate's number from its series: the series' text and its next number.</summary>
 		public static void GenerujNumer(SwiadectwoJakosciPaliwStalych xDokument)
 		{
+			if (xDokument?.Seria == null)
+				return;
+			xDokument.Numer = xDokument.Seria.Seria + xDokument.Seria.KolejnyNumer;
 		}
 
 		public static void UtworzDomyslne()

@@ -63,8 +63,12 @@ namespace Allemex.Dokumenty
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
+        /// <summary>The issuer picked in the contractors' list.</summary>
         private void link_wybierz_wystawiajacego_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            var xKontrahent = Allemex.Odpady.SI.WybierzKontrahenta();
+            if (xKontrahent != null)
+                wystawiajacy.Text = xKontrahent.Nazwa;
         }
 
         private void cmbFormaPlatnosci_SelectedIndexChanged(object sender, EventArgs e)

@@ -235,10 +235,37 @@ namespace Allemex.Faktury
 
         private void FakturaVATZakup_Seria_Okno_Load(object sender, EventArgs e)
         {
+            TypNumeracji.Properties.Items.AddRange(Enum.GetValues(typeof(Allemex.Dodatki.TypNumeracji)));
+            Nazwa.Text = xModel.Nazwa;
+            Schemat.Text = xModel.Seria;
+            KolejnyNumer.Value = xModel.KolejnyNumer;
+            TypNumeracji.SelectedItem = (Allemex.Dodatki.TypNumeracji)xModel.TypNumeracji;
+            RejestrKsiegowy.Text = xModel.RejestrKsiegowy;
+            Konto_WN.Text = xModel.Konto_WN;
+            Konto_MA.Text = xModel.Konto_MA;
+            KontoMA_VAT.Text = xModel.KontoMA_VAT;
+            KontoWN_VAT.Text = xModel.KontoWN_VAT;
+            KontoVAT_Stawki.Text = xModel.KontoVAT_Stawki;
         }
 
+        /// <summary>The editors go into the series, which is stored in Sesja.</summary>
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
+            xModel.Nazwa = Nazwa.Text;
+            xModel.Seria = Schemat.Text;
+            xModel.KolejnyNumer = (int)KolejnyNumer.Value;
+            if (TypNumeracji.SelectedItem is Allemex.Dodatki.TypNumeracji Typ)
+                xModel.TypNumeracji = (int)Typ;
+            xModel.RejestrKsiegowy = RejestrKsiegowy.Text;
+            xModel.Konto_WN = Konto_WN.Text;
+            xModel.Konto_MA = Konto_MA.Text;
+            xModel.KontoMA_VAT = KontoMA_VAT.Text;
+            xModel.KontoWN_VAT = KontoWN_VAT.Text;
+            xModel.KontoVAT_Stawki = KontoVAT_Stawki.Text;
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+            Close();
         }
     }
 }

@@ -379,20 +379,7 @@ namespace Allemex.Faktury
         /// </summary>
         public Faktura_Wydruk_Szablon Drukuj(bool Podglad, string UUID, bool Eksport)
         {
-            string PlikSzablonu = System.IO.Path.Combine(Allemex.Odpady.Faktury.Sesje.Urzad.KatalogSzablonow, "FakturaVAT.repx");
-            if (!System.IO.File.Exists(PlikSzablonu))
-                throw new System.IO.FileNotFoundException("Brak szablonu wydruku.", PlikSzablonu);
-            Faktura_Wydruk_Szablon Wydruk = new Faktura_Wydruk_Szablon();
-            Wydruk.LoadLayout(PlikSzablonu);
-            Wydruk.DataSource = new List<object> { this };
-            if (!Eksport)
-            {
-                if (Podglad)
-                    Wydruk.ShowPreviewDialog();
-                else
-                    Wydruk.Print();
-            }
-            return Wydruk;
+            return Allemex.Odpady.Faktury.Drukowanie.Wydruk(new Faktura_Wydruk_Szablon(), "FakturaVAT.repx", this, Podglad, Eksport);
         }
         /// <summary>
         /// Runs the template checks against blank, unsaved invoices in a new session. Any exception

@@ -37,5 +37,26 @@ namespace Allemex.Odpady.Faktury
             else
                 raport.Print();
         }
+
+        /// <summary>
+        /// A document's template printout: the layout Szablon of the templates' folder over the
+        /// document, previewed or printed, or only built when Eksport (the caller writes it out).
+        /// </summary>
+        public static T Wydruk<T>(T Raport, string Szablon, object Dokument, bool Podglad, bool Eksport) where T : XtraReport
+        {
+            string PlikSzablonu = Path.Combine(Sesje.Urzad.KatalogSzablonow, Szablon);
+            if (!File.Exists(PlikSzablonu))
+                throw new FileNotFoundException("Brak szablonu wydruku.", PlikSzablonu);
+            Raport.LoadLayout(PlikSzablonu);
+            Raport.DataSource = new List<object> { Dokument };
+            if (!Eksport)
+            {
+                if (Podglad)
+                    Raport.ShowPreviewDialog();
+                else
+                    Raport.Print();
+            }
+            return Raport;
+        }
     }
 }

@@ -139,12 +139,14 @@ namespace Allemex.Odpady.Faktury
         // Drukuj (overload 1)
         public void Drukuj(bool Podglad, string uuid)
         {
+            Drukuj(Podglad, false, uuid);
         }
 
-        // Drukuj (overload 2)
+        // Drukuj (overload 2): the correction's template printout (Szablony/FakturaWE_Korekta.repx),
+        // previewed or printed, or only built for the e-mail (Eksportuj).
         public DevExpress.XtraReports.UI.XtraReport Drukuj(bool Podglad, bool Eksportuj, string UUID)
         {
-            return null;
+            return Drukowanie.Wydruk(new XtraReport(), "FakturaWE_Korekta.repx", this, Podglad, Eksportuj);
         }
 
         /// <summary>
@@ -771,6 +773,11 @@ namespace Allemex.Odpady.Faktury
         /// </summary>
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is FakturaWE_Korekta Korekta)) return;
+            UnitOfWork Sesja = new UnitOfWork(Dane.Session.DataLayer);
+            using (FakturaWE_Korekta_Okno Okno = new FakturaWE_Korekta_Okno { Sesja = Sesja, xModel = Sesja.GetObjectByKey<FakturaWE_Korekta>(Korekta.Id), Nowa = false })
+                if (Okno.ShowDialog(this) == DialogResult.OK)
+                    Przycisk_Odswiez_ItemClick(null, null);
         }
 
         /// <summary>
@@ -815,6 +822,12 @@ namespace Allemex.Odpady.Faktury
         /// </summary>
         private void MenuWidok_OkresCzasu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            using (ParagonOdpady_Lista_OkresCzasu Okres = new ParagonOdpady_Lista_OkresCzasu())
+                if (Okres.ShowDialog(this) == DialogResult.OK)
+                {
+                    Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("DataWystawienia >= ? And DataWystawienia <= ?", Okres.Od, Okres.Do);
+                    Przycisk_Odswiez_ItemClick(null, null);
+                }
         }
 
         // Sprzątanie

@@ -38,6 +38,7 @@ namespace Allemex.Odpady.Faktury
         public FakturaWE_Korekta_Okno()
         {
             InitializeComponent();
+            WidokListy.CellValueChanged += WidokListy_CellValueChanged;
         }
 
         /// <summary>
@@ -96,7 +97,8 @@ namespace Allemex.Odpady.Faktury
             RazemZwrot.EditValue = Zrodlo_Podsumowanie.Sum(p => p.Brutto);
         }
 
-        private void FakturaWE_Korekta_Okno_Load(object sender, EventArgs e)
+        /// <summary>A new correction of Korygowany with its lines as they stand.</summary>
+        private void Utworz()
         {
             // Builds the correction in the window's unit of work, copying header data from the
             // corrected invoice. Korygowany and Sesja must be set before the form loads.
@@ -144,6 +146,20 @@ namespace Allemex.Odpady.Faktury
                         }
                     );
             }
+        }
+
+        private void FakturaWE_Korekta_Okno_Load(object sender, EventArgs e)
+        {
+            // A stored correction (Nowa false) is shown as it is, over the invoice it corrects.
+            if (Nowa)
+                Utworz();
+            else
+            {
+                Korygowany = xModel.Faktura;
+                Lista.DataSource = xModel.Pozycje;
+            }
+            Numer.Text = xModel.Numer;
+            DataWystawienia.DateTime = xModel.DataWystawienia;
             WidokListy.BestFitColumns();
             Lista.Refresh();
 
@@ -198,8 +214,20 @@ namespace Allemex.Odpady.Faktury
             }
         }
 
+        /// <summary>The focused line's new quantity is edited in its cell; the differences and totals follow.</summary>
         private void Przycisk_Modyfikuj_Click(object sender, EventArgs e)
         {
+            if (WidokListy.FocusedRowHandle < 0) return;
+            Lista.Focus();
+            WidokListy.FocusedColumn = colNowaIlosc;
+            WidokListy.ShowEditor();
+        }
+
+        private void WidokListy_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            GenerujPozycje();
+            NowaFaktura.PodsumujFakturęWE_Korekta(xModel, Lista_PodsumowanieVAT);
+            Przelicz();
         }
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
@@ -209,8 +237,10 @@ namespace Allemex.Odpady.Faktury
             if(Numer.Text.Trim().Length==0 || Numer.Text=="b/d")
             {
                 _Faktura.NadajNumerNaPodstawieZasad();
+                Numer.Text = _Faktura.Numer;
                 return;
             }
+            _Faktura.Numer = Numer.Text;
             _Faktura.DataWystawienia = DataWystawienia.DateTime;
             // The sale date is always set equal to the issue date.
             _Faktura.DataWykonania = DataWystawienia.DateTime;

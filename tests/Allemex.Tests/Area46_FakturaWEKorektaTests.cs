@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using Allemex.Faktury;
+using Allemex.Kontrahenci;
+using Allemex.Odpady.Faktury;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>Faktury → Faktura WE korekta: the period filter, Modyfikuj on a stored correction and its printout.</summary>
+    public class Area46_FakturaWEKorektaTests : KeepsXpoDefaults
+    {
+        [Fact]
+        public void ModifyOpensTheStoredCorrectionStoresTheNewQuantityAndThePeriodFilterKeepsIt()
+        {
+            NaSesji(sesja =>
+            {
+                var inna = new Session(sesja.DataLayer);
+                var nabywca = new xKontrahent(inna) { Nazwa = "Firma Gamma" };
+                var faktura = new FakturaWE(inna) { Numer = "WE/1", DataWystawienia = new DateTime(2026, 4, 2), Kontrahent = nabywca };
+                faktura.Pozycje.Add(new FakturaWE_Pozycja(inna) { Lp = 1, Nazwa = "Olej", Ilosc = 10, CenaNetto = 5, WartoscStawkiVAT = 23, NazwaStawkiVAT = "23" });
+                var korekta = new FakturaWE_Korekta(inna) { Numer = "KWE/1", DataWystawienia = new DateTime(2026, 4, 20), Faktura = faktura, Nabywca = nabywca, NrKorygowany = "WE/1" };
+                korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 1, NazwaTowaru = "Olej", Ilosc = 10, NowaIlosc = 10, CenaNetto = 5, NowaWartoscStawkiVAT = 23 });
+                nabywca.Save(); faktura.Save(); korekta.Save();
+                ReachdodTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
+                {
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    using (Gdy<Allemex.Odpady.ParagonOdpady_Lista_OkresCzasu>(o =>
+                    {
+                        Field<DevExpress.XtraEditors.DateEdit>(o, "DataOd").DateTime = new DateTime(2026, 5, 1);
+                        Field<DevExpress.XtraEditors.DateEdit>(o, "DataDo").DateTime = new DateTime(2026, 5, 31);
+                        o.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    }))
+                        Obsluz(lista, "MenuWidok_OkresCzasu_ItemClick");
+                    Assert.Equal(0, widok.RowCount);
+                    using (Gdy<Allemex.Odpady.ParagonOdpady_Lista_OkresCzasu>(o =>
+                    {
+                        Field<DevExpress.XtraEditors.DateEdit>(o, "DataOd").DateTime = new DateTime(2026, 4, 1);
+                        Field<DevExpress.XtraEditors.DateEdit>(o, "DataDo").DateTime = new DateTime(2026, 4, 30);
+                        o.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    }))
+                        Obsluz(lista, "MenuWidok_OkresCzasu_ItemClick");
+                    Assert.Equal(1, widok.RowCount);
+                    widok.FocusedRowHandle = 0;
+                    widok.SelectRow(0);
+                    string numer = null;
+                    using (Gdy<FakturaWE_Korekta_Okno>(okno =>
+                    {
+                        numer = Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text;
+                        var pozycje = Field<GridView>(okno, "WidokListy");
+                        pozycje.SetRowCellValue(0, pozycje.Columns["NowaIlosc"], 4m);
+                        Obsluz(okno, "Przycisk_OK_Click");
+                    }))
+                        Obsluz(lista, "Przycisk_Modyfikuj_ItemClick");
+                    Assert.Equal("KWE/1", numer);
+                    Assert.Contains("Olej: było 10", Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_PodgladWydruku_ItemClick")));
+                });
+                var zapisana = new XPCollection<FakturaWE_Korekta>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal((4m, 6m), (zapisana.Pozycje.Single().NowaIlosc, zapisana.Pozycje.Single().Korekta_Ilosc));
+            });
+        }
+    }
+}
