@@ -129,11 +129,14 @@ namespace Allemex.Tests
                         Obsluz(pozycja, "PrzyciskOK_Click");
                     }))
                         Obsluz(okno, "PrzyciskDodaj_Click");
+                    // Without a number the document is refused.
+                    Assert.Equal("Brak numeru dokumentu.", RaportyTests.Komunikat(() => Obsluz(okno, "PrzyciskOK_Click")));
                     Field<TextEdit>(okno, "numer").Text = "UKS/1";
                     Obsluz(okno, "PrzyciskOK_Click");
                 });
                 var linia = W<xUKS_Pozycja>(sesja).Single();
                 Assert.Equal((180m, "UKS/1"), (linia.WartoscNetto, linia.Dokument.Numer));
+                Assert.Equal((120m, 180m), (linia.Dokument.Masa, linia.Dokument.Wartosc));
             });
         }
 

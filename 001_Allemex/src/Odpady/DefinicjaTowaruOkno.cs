@@ -371,9 +371,10 @@ namespace Allemex.Odpady
         /// e.Item identifies the bar item that was clicked, so this one handler can serve several
         /// entries of the print and preview menus.
         /// </summary>
+        /// <summary>Prints (Drukuj) or previews (Podgląd) the goods card (Towar.Drukuj).</summary>
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            model?.Drukuj(e.Item == MenuDrukowanie_Podglad, model.UUID);
         } // of menu
 
         private void DefinicjaTowaruOkno_Load(object sender, EventArgs e)
@@ -777,6 +778,18 @@ namespace Allemex.Odpady
             this.Przycisk_KodyOdpadow_Usun.Text = "Usuń";
             this.Przycisk_KodyOdpadow_Usun.Click += new System.EventHandler(this.Przycisk_KodyOdpadow_Usun_Click);
             Siatka("Dodatkowe kody odpadów", this.Lista_KodyOdpadow, this.WidokListy_KodyOdpadow, 312, this.Przycisk_KodyOdpadow_Dodaj, this.Przycisk_KodyOdpadow_Usun);
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager { Form = this };
+            this.MenuDrukowanie = new DevExpress.XtraBars.PopupMenu(this.PaskiNarzedzi);
+            this.MenuDrukowanie_Drukuj = new DevExpress.XtraBars.BarSubItem { Caption = "Drukuj" };
+            this.MenuDrukowanie_Podglad = new DevExpress.XtraBars.BarSubItem { Caption = "Podgląd" };
+            foreach (DevExpress.XtraBars.BarSubItem pozycja in new[] { this.MenuDrukowanie_Drukuj, this.MenuDrukowanie_Podglad })
+            {
+                this.PaskiNarzedzi.Items.Add(pozycja);
+                this.MenuDrukowanie.ItemLinks.Add(pozycja);
+                pozycja.ItemClick += this.Wydruk_ItemClick;
+            }
+            this.Przycisk_Drukuj = new DevExpress.XtraEditors.DropDownButton { Text = "Drukuj", DropDownControl = this.MenuDrukowanie, Location = new System.Drawing.Point(503, 472), Size = new System.Drawing.Size(85, 23) };
+            this.Controls.Add(this.Przycisk_Drukuj);
             this.PrzyciskOK.Text = "OK";
             this.PrzyciskOK.Location = new System.Drawing.Point(594, 472);
             this.PrzyciskOK.Size = new System.Drawing.Size(85, 23);

@@ -637,8 +637,18 @@ namespace Allemex.Odpady
             UstawKursor(this.Cursor = Cursors.Default);
         }
 
+        /// <summary>The documents of the selected lines lose their effect on the warehouse: they and their lines are marked without warehouse.</summary>
         private void MenuSpecjalne_OdwolajSkutek_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+        	var sesja = new UnitOfWork();
+        	foreach (int id in WidokListy.GetSelectedRows().Select(w => (WidokListy.GetRow(w) as xDWOdpady_Pozycja)?.Dokument?.Id).Where(i => i != null).Select(i => i.Value).Distinct().ToList())
+        	{
+        	    var dokument = sesja.GetObjectByKey<xDWOdpady>(id);
+        	    dokument.BezMagazynu = true;
+        	    foreach (xDWOdpady_Pozycja pozycja in dokument.Pozycje) pozycja.BezMagazynu = true;
+        	}
+        	sesja.CommitChanges();
+        	PrzyciskOdswiez_ItemClick(null, null);
         }
 
         /// <summary>

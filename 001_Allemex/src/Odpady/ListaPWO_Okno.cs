@@ -147,6 +147,18 @@ namespace Allemex.Odpady
 				if (okno.ShowDialog(this) == DialogResult.OK) PrzyciskOdswiez_ItemClick(null, null);
 		}
 
+		/// <summary>Each selected document is changed as given and stored; the list is shown anew.</summary>
+		private void Zmien(Action<xPWO> Zmiana)
+		{
+			foreach (int wiersz in WidokListy.GetSelectedRows())
+				if (WidokListy.GetRow(wiersz) is xPWO xDokument)
+				{
+					Zmiana(xDokument);
+					xDokument.Save();
+				}
+			WidokListy.RefreshData();
+		}
+
 		public void UsunDokument()
 		{
 			if (WidokListy.GetFocusedRow() is xPWO xDokument && okDialog.Okno_PytanieTak("USUNĄĆ DOKUMENT ?", "Czy na pewno usunąć dokument " + xDokument.Numer + " ?"))
@@ -196,8 +208,10 @@ namespace Allemex.Odpady
 		{
 		}
 
+		/// <summary>The documents issued today (Wszystkie shows all again).</summary>
 		private void MenuWyswietl_Data_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("DataWystawienia >= ? And DataWystawienia < ?", DateTime.Today, DateTime.Today.AddDays(1));
 		}
 
 		private void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -227,8 +241,11 @@ namespace Allemex.Odpady
 			DialogResult = DialogResult.OK;
 		}
 
+		/// <summary>The branch picked goes on the selected documents.</summary>
 		private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Allemex.Kontrahenci.DefinicjaOddzialu oddzial = wKoddzialy_Wyszukaj_Okno.UruchomOkno(0, true, true);
+			if (oddzial != null) Zmien(d => d.Oddzial = d.Session.GetObjectByKey<Allemex.Kontrahenci.DefinicjaOddzialu>(oddzial.Session.GetKeyValue(oddzial)));
 		}
 
 		private void WidokListy_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
@@ -273,16 +290,28 @@ namespace Allemex.Odpady
 			PrzyciskOdswiez_ItemClick(sender, e);
 		}
 
+		/// <summary>A new PWO in its window with the focused one's warehouse, branch, installation, waste, goods, price and cause, dated today.</summary>
 		private void Przycisk_Dodaj_Kopia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (!(WidokListy.GetFocusedRow() is xPWO wzor)) return;
+			Edytuj(new xPWO(Dane.Session)
+			{
+				Seria = wzor.Seria, Magazyn = wzor.Magazyn, Oddzial = wzor.Oddzial, Instalacja = wzor.Instalacja, KodOdpadu = wzor.KodOdpadu, RodzajOdpadu = wzor.RodzajOdpadu, NazwaTowaru = wzor.NazwaTowaru,
+				Jednostka = wzor.Jednostka, CenaNetto = wzor.CenaNetto, PowodPowstania = wzor.PowodPowstania, Komentarz = wzor.Komentarz, DataWystawienia = DateTime.Today
+			});
 		}
 
+		/// <summary>The installation picked goes on the selected documents; Anuluj powiązanie takes it off.</summary>
 		private void MenuSpecjalne_Instalacja_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Instalacja instalacja = null;
+			Obsluga.WyborSlownika(typeof(Instalacja), null, ref instalacja);
+			if (instalacja != null) Zmien(d => d.Instalacja = d.Session.GetObjectByKey<Instalacja>(instalacja.Session.GetKeyValue(instalacja)));
 		}
 
 		private void MenuSpecjalne_Anuluj_PowiazanieInstalacja_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zmien(d => { d.Instalacja = null; d.Wytwarzanie_Instalacja = false; });
 		}
 
 		private void MenuSpecjalne_AktualizujOddzialy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -293,20 +322,28 @@ namespace Allemex.Odpady
 		{
 		}
 
+		/// <summary>The selected documents take their effect on the warehouse.</summary>
 		private void MenuSpecjalne_Magazyn_WywolajSkutek_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zmien(d => d.BezMagazynu = false);
 		}
 
+		/// <summary>The KEO card picked goes on the selected documents.</summary>
 		private void MenuSpecjalne_PrzypiszKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			xKEO karta = null;
+			Obsluga.WyborSlownika(typeof(xKEO), null, ref karta);
+			if (karta != null) Zmien(d => d.KEO = d.Session.GetObjectByKey<xKEO>(karta.Id));
 		}
 
 		private void MenuBDO_Wyslij_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 		}
 
+		/// <summary>The selected documents are marked as wastes made by their installation.</summary>
 		private void MenuSpecjalne_WytwarzanieInstalacja_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zmien(d => d.Wytwarzanie_Instalacja = true);
 		}
 
 		private void MenuImportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -475,15 +475,24 @@ namespace Allemex.Odpady
 
         public void Drukuj(bool Podglad, String UUID)
         {
-
+            Drukuj(Podglad);
         }
 
         public static void SprawdzWydruki()
         {
         }
 
+        /// <summary>
+        /// Prints (or previews) the receipt: its number, date, buyer and payment, one row a line
+        /// (goods, pieces, price, VAT rate, VAT, sum) and the totals.
+        /// </summary>
         public void Drukuj(bool podglad)
         {
+            var wiersze = new List<string[]> { new[] { "Towar", "Ilość", "Cena", "Stawka VAT", "VAT", "Suma" } };
+            wiersze.AddRange(Pozycje.Select(p => new[] { p.NazwaTowaru, p.IloscSztuk.ToString(), p.Cena.ToString("N2"), p.NazwaStawki, p.WartoscVAT.ToString("N2"), p.Suma.ToString("N2") }));
+            wiersze.Add(new[] { "Razem", "", "", "", WartoscVAT.ToString("N2"), WartoscBrutto.ToString("N2") });
+            WydrukDokumentuMagazynowego.Drukuj(podglad, "Paragon " + Numer, new[] { "Data wystawienia: " + DataWystawienia.ToShortDateString(),
+                Kontrahent == null ? "" : "Nabywca: " + Kontrahent.Nazwa, "Forma płatności: " + FormaPlatnosci_Nazwa }, wiersze);
         }
 
         public bool Zapisz()

@@ -844,9 +844,17 @@ namespace Allemex.Odpady
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>
+        /// Prints (or previews) the goods card: its name, codes, unit, VAT rate and prices, then its
+        /// extra prices and the prices agreed with contractors.
+        /// </summary>
         public void Drukuj(bool Podglad, string uuid)
         {
-            
+            var wiersze = new List<string[]> { new[] { "Cena", "Kontrahent", "Kwota" } };
+            wiersze.AddRange(CenyDodatkowe.Select(c => new[] { c.Nazwa, "", c.Cena.ToString("N2") }));
+            wiersze.AddRange(CenyKontrahentow.Select(c => new[] { c.OpisCeny, c.Kontrahent?.Nazwa, c.Cena.ToString("N2") }));
+            WydrukDokumentuMagazynowego.Drukuj(Podglad, "Towar " + NazwaTowaru, new[] { "Kod towaru: " + KodTowaru, "Kod odpadu: " + KodOdpadu + " " + RodzajOdpadu,
+                "Jednostka: " + Jednostka, "Stawka VAT: " + NazwaStawkiVAT, "Cena zakupu netto: " + CenaNetto.ToString("N2"), "Cena sprzedaży: " + CenaSprzedazy.ToString("N2"), "Kod kreskowy: " + KodKreskowy }, wiersze);
         }
 
         #region "Associations - 1:wiele"

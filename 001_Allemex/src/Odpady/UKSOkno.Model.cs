@@ -18,6 +18,13 @@ namespace Allemex.Odpady
         [Persistent("data_ceny")]
         public DateTime Data_Ceny { get; set; }
 
+        /// <summary>The waste mass and value of the document, as the UKS list's columns name them.</summary>
+        [NonPersistent]
+        public decimal Masa => MasaOdpadow;
+
+        [NonPersistent]
+        public decimal Wartosc => WartoscOdpadow;
+
         /// <summary>
         /// Recalculates the sale price of the lines of this product for the customer. The prices
         /// come from the price lists of the central program's server, which is not reachable here.

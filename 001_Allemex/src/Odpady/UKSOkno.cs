@@ -303,7 +303,7 @@ namespace Allemex.Odpady
             xModel.BezKasy = BezKasy.Checked;
             xModel.BezMagazynu = BezMagazynu.Checked;
             xModel.BDO_Przeslij = BDO_Przeslij.Checked;
-            xModel.Save();
+            if (!xModel.Zapisz()) return false;
             Sesja.CommitChanges();
             return true;
         }

@@ -520,8 +520,21 @@ namespace Allemex.Odpady
         {
             
         }
+        /// <summary>
+        /// Stores the document once it has a number (as the purchase document wants one; a message
+        /// says it is missing), with its lines' mass and net value summed into the header.
+        /// </summary>
         public bool Zapisz()
         {
+            Numer = (Numer ?? "").Trim();
+            if (Numer.Length == 0)
+            {
+                iMessageBox.Show("Brak numeru dokumentu.");
+                return false;
+            }
+            MasaOdpadow = Pozycje.Sum(p => p.MasaOdpadow);
+            WartoscOdpadow = Pozycje.Sum(p => p.WartoscNetto);
+            Save();
             return true;
         }
         public void Drukuj(Boolean podglad)

@@ -438,6 +438,9 @@ namespace Allemex.Odpady
 			this.Przycisk_Cennik.Text = "Cennik";
 			this.WidokListy_Towary.GridControl = this.Lista_Towary;
 			this.Lista_Towary.MainView = this.WidokListy_Towary;
+			foreach (var (pole, opis) in new[] { ("NazwaTowaru", "Towar"), ("KodOdpadu", "Kod odpadu"), ("CenaNetto", "Cena netto") })
+				this.WidokListy_Towary.Columns.AddVisible(pole, opis);
+			this.WidokListy_Towary.OptionsBehavior.Editable = false;
 			this.kolNazwaTowaru.FieldName = "NazwaTowaru";
 			this.kolNazwaTowaru.Caption = "Nazwa towaru";
 			this.kolKodOdpadu.FieldName = "KodOdpadu";

@@ -52,6 +52,7 @@ namespace Allemex.Odpady
 			DowodKierowcy.Text = xDokument.DowodKierowcy;
 			ListaPozycji.DataSource = xDokument.Pozycje;
 			Pliki_Lista.DataSource = xDokument.PlikiZLokalizacji;
+			Lista_Towary.DataSource = new XPCollection<Towar>(xSesja);
 			new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, null);
 		}
 
@@ -406,12 +407,24 @@ namespace Allemex.Odpady
 			}
 		}
 
+		/// <summary>The focused attached file is copied to a place the user picks.</summary>
 		private void Przycisk_Pliki_Pobierz_Click(object sender, EventArgs e)
 		{
+			PlikiZLokalizacji xPlik = Pliki_WidokListy.GetFocusedRow() as PlikiZLokalizacji;
+			if (xPlik == null) return;
+			using (SaveFileDialog dialog = new SaveFileDialog { FileName = xPlik.Nazwa })
+				if (dialog.ShowDialog(this) == DialogResult.OK) System.IO.File.Copy(xPlik.Lokalizacja, dialog.FileName, true);
 		}
 
+		/// <summary>A file the user picks is attached to the document by its name and location.</summary>
 		private void Przycisk_Pliki_Dodaj_Click(object sender, EventArgs e)
 		{
+			using (OpenFileDialog dialog = new OpenFileDialog())
+			{
+				if (dialog.ShowDialog(this) != DialogResult.OK) return;
+				this.xDokument.PlikiZLokalizacji.Add(new PlikiZLokalizacji(xSesja) { Nazwa = System.IO.Path.GetFileName(dialog.FileName), Lokalizacja = dialog.FileName, DataDodania = DateTime.Now });
+				this.xDokument.BylaModyfikowana = true;
+			}
 		}
 
 		private void Przycisk_Pliki_Usun_Click(object sender, EventArgs e)
@@ -447,14 +460,31 @@ namespace Allemex.Odpady
 
 		}
 
+		/// <summary>Each line of a goods card takes the net price agreed with the document's contractor (else the card's price); the document is counted anew.</summary>
 		private void Przycisk_Cennik_Click(object sender, EventArgs e)
 		{
-
+			if (xDokument.Kontrahent == null) { XtraMessageBox.Show("Wybierz kontrahenta dokumentu.", "Cennik", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+			foreach (xPZOdpadyPozycja xPozycja in xDokument.Pozycje)
+			{
+				Towar towar = xSesja.GetObjectByKey<Towar>(xPozycja.Towar_Id);
+				if (towar != null) xPozycja.CenaNetto = towar.ZnajdzCeneKontrahenta(xDokument.Kontrahent.Id);
+			}
+			xDokument.BylaModyfikowana = true;
+			LinkPrzeliczCeny_OpenLink(sender, null);
 		}
 
+		/// <summary>The double-clicked goods become a new line (name, codes, unit, the contractor's price), completed in the line window.</summary>
 		private void WidokListy_Towary_DoubleClick(object sender, EventArgs e)
 		{
-			
+			Towar towar = WidokListy_Towary.GetFocusedRow() as Towar;
+			if (towar == null) return;
+			xPZOdpadyPozycja xPozycja = new xPZOdpadyPozycja(xSesja)
+			{
+				Nowa = true, Lp = xDokument.Pozycje.Count + 1, Towar_Id = towar.Id, NazwaTowaru = towar.NazwaTowaru, KodTowaru = towar.KodTowaru, KodOdpadu = towar.KodOdpadu,
+				Jednostka = string.IsNullOrEmpty(towar.Jednostka) ? "kg" : towar.Jednostka, CenaNetto = xDokument.Kontrahent == null ? towar.CenaNetto : towar.ZnajdzCeneKontrahenta(xDokument.Kontrahent.Id)
+			};
+			if (!EdytujPozycje(xPozycja))
+				xPozycja.Delete();
 		}
 
 		private void WidokListyPozycji_ShownEditor(object sender, EventArgs e)
