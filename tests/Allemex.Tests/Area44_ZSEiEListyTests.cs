@@ -120,5 +120,51 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void EquipmentReceiptTakesTheNextNumberOfTheDefaultSeriesChosenInItsWindow()
+        {
+            NaSesji(sesja =>
+            {
+                new Sprzet(sesja) { Nazwa = "Lodówka A", KodTowaru = "LOD1", KodOdpadu = "16 02 14" }.Save();
+                ZMenu<PW_Sprzet_Lista>("MenuMagazyn_PZSprzet_ItemClick", lista =>
+                {
+                    foreach (int i in new[] { 1, 2 })
+                        using (Gdy<PWSprzet_Okno>(okno =>
+                        {
+                            Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbSeria").SelectedIndex = 0;
+                            Obsluz(okno, "PrzyciskOk_Click");
+                        }))
+                            Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                });
+                Assert.Equal(new[] { "PZS/1/" + DateTime.Now.Year, "PZS/2/" + DateTime.Now.Year }, W<Allemex.Odpady.ZSEiE.PWSprzet>(sesja).Select(d => d.Numer).OrderBy(n => n));
+            });
+        }
+
+        [Fact]
+        public void EquipmentOpeningBalancePreviewsItsLines()
+        {
+            NaSesji(sesja =>
+            {
+                var bo = new BOSprzet(sesja) { Numer = "BO/1", DataWystawienia = new DateTime(2026, 1, 1), WartoscNetto = 30m };
+                bo.Pozycje.Add(new BOSprzet_Pozycja(sesja) { Opis = "Pralka B", KodOdpadu = "20 01 36", IloscTowaru = 60m, CenaNetto = 0.5m, WartoscNetto = 30m });
+                bo.Save();
+                string tekst = null;
+                OnSta(() =>
+                {
+                    using (Gdy<udrukiBO>(okno =>
+                    {
+                        var podglad = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Count > 0 && f.Controls[0] is System.Windows.Forms.TextBox);
+                        tekst = podglad.Controls[0].Text;
+                        podglad.Close();
+                        okno.Close();
+                    }))
+                        BOMSprzetOkno.PodgladKartyPrzyjeciaOdpadu(bo, "Karta przyjęcia odpadu do magazynu");
+                });
+                Assert.Contains("Bilans otwarcia sprzętu BO/1", tekst);
+                Assert.Contains("Pralka B", tekst);
+                Assert.Contains("60.00", tekst);
+            });
+        }
     }
 }

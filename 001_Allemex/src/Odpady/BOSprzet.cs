@@ -148,7 +148,13 @@ namespace Allemex.Odpady
             }
             catch { return false; }
         }
-        public void Drukuj(bool podglad) { }
+        /// <summary>Prints (or previews) the balance: its number, date and warehouse, one row a line, the totals.</summary>
+        public void Drukuj(bool podglad)
+        {
+            WydrukDokumentuMagazynowego.Drukuj(podglad, "Bilans otwarcia sprzętu " + Numer, DataWystawienia, null, Magazyn?.NazwaMagazynu,
+                Pozycje.Select(p => (p.Opis, p.KodOdpadu, p.IloscTowaru, p.Jednostka, p.CenaNetto, p.WartoscNetto)),
+                Pozycje.Sum(p => p.IloscTowaru), WartoscNetto, 0, WartoscNetto);
+        }
     }
 
     /// <summary>

@@ -35,6 +35,7 @@ namespace Allemex.Odpady
         private void PWSprzet_Okno_Load(object sender, EventArgs e)
         {
             Wczytaj(xModel.Session, xModel.Numer, xModel.DataWystawienia, xModel.Komentarz, xModel.Oddzial, xModel.Magazyn);
+            PWSprzet_SeriaNumeracji.UtworzDomyslne();
             Combo.Wypelnij(cmbSeria, PWSprzet_SeriaNumeracji.GenerujListe(xModel.Session), s => s.Id == xModel.Seria?.Id);
             ListaPozycji.DataSource = xModel.Pozycje;
         }

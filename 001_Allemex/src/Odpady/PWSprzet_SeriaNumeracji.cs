@@ -109,13 +109,25 @@ namespace Allemex.Odpady
             return this.Nazwa;
         }
 
+        /// <summary>
+        /// Sets Numer from the document's series unless its numbering (Typ) is manual, the next
+        /// number of the series in the document's period.
+        /// </summary>
         public static void GenerujNumer(PWSprzet xDokument)
         {
+            var generatorNumeru = new GeneratorNumeru();
+            generatorNumeru.PodajSesje(xDokument.Session);
+            PWSprzet_SeriaNumeracji Seria = xDokument.Seria;
+            if ((Allemex.Dodatki.TypNumeracji)Seria.Typ != Allemex.Dodatki.TypNumeracji.Reczna)
+                xDokument.Numer = generatorNumeru.PobierzNumerYMD(Seria.Seria, xDokument.DataWystawienia, (Allemex.Dodatki.TypNumeracji)Seria.Typ, "Numer");
         }
 
+        /// <summary>A database without series gets the default one: PZS, numbered within the year.</summary>
         public static void UtworzDomyslne()
         {
             var sesja = Allemex.Ksiegowosc.DodatkoweFunkcje.UtworzSesjePomocnicza();
+            if (new XPCollection<PWSprzet_SeriaNumeracji>(sesja).Count > 0) return;
+            new PWSprzet_SeriaNumeracji(sesja) { Nazwa = "Domyślna", Seria = "PZS", Typ = (int)Allemex.Dodatki.TypNumeracji.Roczna }.Save();
         }
 
         /// <summary>

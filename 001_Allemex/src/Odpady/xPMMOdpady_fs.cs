@@ -471,13 +471,13 @@ namespace Allemex.Odpady
             foreach (xPMMOdpady_Pozycja p in Pozycje)
             {
                 decimal doWydania = p.IloscTowaru, koszt = 0;
-                foreach (MagazynOdpady_Przyjecie przyjecie in PrzyjeciaTowaru(MagazynZrodlowy, p.NazwaTowaru, p.KodOdpadu).Where(z => z.PozostalaMasa > 0))
+                foreach (MagazynOdpady_Przyjecie przyjecie in PrzyjeciaTowaru(MagazynZrodlowy, p.NazwaTowaru, p.KodOdpadu).ToList())
                 {
-                    if (doWydania <= 0) break;
-                    decimal masa = Math.Min(doWydania, przyjecie.PozostalaMasa);
+                    decimal masa = Math.Min(doWydania, przyjecie.Masa - przyjecie.Wydania.Where(w => !w.IsDeleted).Sum(w => w.WydanaMasa));
+                    if (masa <= 0) continue;
                     new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = przyjecie, IdMagazynu = MagazynZrodlowy.Id, DokumentId = Id, TypDokumentu = TypPMM, IdPozycjiDokumentu = p.Id, DataWydania = DataWystawienia, WydanaMasa = masa, CenaNetto = przyjecie.CenaNetto, KodOdpadu = p.KodOdpadu, NazwaDocelowa = p.NowaNazwaTowaru }.Save();
                     koszt += masa * przyjecie.CenaNetto;
-                    doWydania -= masa;
+                    if ((doWydania -= masa) == 0) break;
                 }
                 new MagazynOdpady_Przyjecie(Session)
                 {
@@ -501,7 +501,7 @@ namespace Allemex.Odpady
                 return new Blad_ViewModel(false, "Dokument " + Numer + ": wskaż magazyn źródłowy i docelowy.");
             foreach (var towar in Pozycje.GroupBy(p => new { p.NazwaTowaru, p.KodOdpadu }))
             {
-                decimal stan = PrzyjeciaTowaru(MagazynZrodlowy, towar.Key.NazwaTowaru, towar.Key.KodOdpadu).Sum(z => z.PozostalaMasa + z.Wydania.Where(w => w.DokumentId == Id && w.TypDokumentu == TypPMM).Sum(w => w.WydanaMasa));
+                decimal stan = PrzyjeciaTowaru(MagazynZrodlowy, towar.Key.NazwaTowaru, towar.Key.KodOdpadu).Sum(z => z.Masa - z.Wydania.Where(w => !w.IsDeleted && !(w.DokumentId == Id && w.TypDokumentu == TypPMM)).Sum(w => w.WydanaMasa));
                 if (stan < towar.Sum(p => p.IloscTowaru))
                     return new Blad_ViewModel(false, "Dokument " + Numer + ": w magazynie " + MagazynZrodlowy.NazwaMagazynu + " jest " + stan + " towaru " + towar.Key.NazwaTowaru + " (" + towar.Key.KodOdpadu + "), a przemieszczasz " + towar.Sum(p => p.IloscTowaru) + ".");
             }

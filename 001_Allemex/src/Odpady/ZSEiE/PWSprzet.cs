@@ -45,7 +45,12 @@ namespace Allemex.Odpady.ZSEiE
 				// otherwise the warehouse chosen stays.
 				this.Magazyn = this.Session.FindObject<Magazyn>(new BinaryOperator("NazwaMagazynu", this.Seria?.Magazyn, BinaryOperatorType.Equal)) ?? this.Magazyn;
 				this.Wystawil = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
-				Numera.NowyNumerPW(this);
+				// A document of a series with a symbol takes the series' next number, else the
+				// stored counter's.
+				if (!string.IsNullOrEmpty(this.Seria?.Seria))
+					PWSprzet_SeriaNumeracji.GenerujNumer(this);
+				else
+					Numera.NowyNumerPW(this);
 				// The stored counter advances only when the assigned number equals it, so a number
 				// taken from elsewhere leaves the counter unchanged.
 				if (DB.Numer_PWSprzet.ToString() == this.Numer)
