@@ -77,6 +77,36 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void CostGroupsAreImportedFromTheGivenDatabaseUnderTheirParents()
+        {
+            string zrodlo = MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "", "", "Filia");
+            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer(zrodlo, AutoCreateOption.DatabaseAndSchema)))
+            {
+                var koszty = new GrupaKosztow(uow) { Nazwa = "Koszty", Kod = "K2" };
+                new GrupaKosztow(uow) { Nazwa = "Transport", GrupaNadrzedna = koszty };
+                uow.CommitChanges();
+            }
+            NaSesji(sesja =>
+            {
+                new GrupaKosztow(sesja) { Nazwa = "Koszty", Kod = "K1" }.Save();
+                OnSta(() =>
+                {
+                    using (Gdy<GrupaKosztow_Wybor>(okno =>
+                    {
+                        using (Area47UstawieniaSystemTests.Odpowiadaj(f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = zrodlo; f.DialogResult = DialogResult.OK; }, f => f.DialogResult = DialogResult.Yes))
+                            Obsluz(okno, "MenuImporuj_WybranaBaza_ItemClick");
+                        okno.DialogResult = DialogResult.Cancel;
+                    }))
+                        Allemex.Odpady.xGrupaKosztow.WybierzGrupeKosztow(sesja);
+                });
+                var grupy = W<GrupaKosztow>(sesja);
+                Assert.Equal(2, grupy.Count);
+                Assert.Equal("K2", grupy.Single(g => g.Nazwa == "Koszty").Kod);
+                Assert.Equal("Koszty", grupy.Single(g => g.Nazwa == "Transport").GrupaNadrzedna.Nazwa);
+            });
+        }
+
+        [Fact]
         public void StockOperationsWindowOpensTheFocusedReceiptsDocument()
         {
             NaSesji(sesja =>

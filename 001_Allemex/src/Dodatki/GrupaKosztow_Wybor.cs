@@ -180,6 +180,10 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuImporuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // The groups of another database: one of the same name as a stored group overwrites it, another is added under its parent's copy.
+            if (!ImportZBazy.Importuj<GrupaKosztow>(this, g => g.Nazwa)) return;
+            Dane.Reload();
+            Drzewo.RefreshDataSource();
         }
 
         #endregion
@@ -260,6 +264,7 @@ namespace Allemex.Dodatki
             this.layoutControl1.Name = "layoutControl1";
             this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
             this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.Przycisk_OK.Name = "Przycisk_OK";
             this.Przycisk_OK.Text = "OK";
             this.Menu_Drzewo_DodajGlowna.Name = "Menu_Drzewo_DodajGlowna";
@@ -272,7 +277,7 @@ namespace Allemex.Dodatki
             this.MenuImportuj.Name = "MenuImportuj";
             this.MenuImportuj.Caption = "Importuj";
             this.MenuImporuj_WybranaBaza.Name = "MenuImporuj_WybranaBaza";
-            this.MenuImporuj_WybranaBaza.Caption = "Imporuj WybranaBaza";
+            this.MenuImporuj_WybranaBaza.Caption = "Z wybranej bazy danych";
             this.Drzewo.Columns.Add(this.colNazwa);
             this.Drzewo.Columns.Add(this.colKod);
             this.PaskiNarzedzi.Form = this;
@@ -288,7 +293,7 @@ namespace Allemex.Dodatki
             this.PaskiNarzedzi.Items.Add(this.MenuImportuj);
             this.bar1.AddItem(this.MenuImportuj);
             this.PaskiNarzedzi.Items.Add(this.MenuImporuj_WybranaBaza);
-            this.bar1.AddItem(this.MenuImporuj_WybranaBaza);
+            this.MenuImportuj.AddItem(this.MenuImporuj_WybranaBaza);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Controls.Add(this.Drzewo);
             this.layoutControlItem1.Control = this.Drzewo;

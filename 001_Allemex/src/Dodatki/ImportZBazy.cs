@@ -29,10 +29,13 @@ namespace Allemex.Dodatki {
                 using(UnitOfWork Zrodlo = new UnitOfWork(XpoDefault.GetDataLayer(Profil.CiagPolaczenia, AutoCreateOption.None)))
                 using(UnitOfWork Sesja = new UnitOfWork()) {
                     var Lista = new XPCollection<T>(Sesja).ToList();
-                    foreach(T importowany in new XPCollection<T>(Zrodlo)) {
-                        T Pozycja = Lista.FirstOrDefault(p => Klucz(p) == Klucz(importowany)) ?? (T)Activator.CreateInstance(typeof(T), Sesja);
-                        foreach(DevExpress.Xpo.Metadata.XPMemberInfo P in importowany.ClassInfo.PersistentProperties) if(!P.IsKey) P.SetValue(Pozycja, P.GetValue(importowany));
-                    }
+                    var Pary = new System.Collections.Generic.Dictionary<T, T>();
+                    foreach(T importowany in new XPCollection<T>(Zrodlo))
+                        Pary[importowany] = Lista.FirstOrDefault(p => Klucz(p) == Klucz(importowany)) ?? (T)Activator.CreateInstance(typeof(T), Sesja);
+                    // A reference to another record of the list (a parent group) points at that record's copy.
+                    foreach(var Para in Pary)
+                        foreach(DevExpress.Xpo.Metadata.XPMemberInfo P in Para.Key.ClassInfo.PersistentProperties)
+                            if(!P.IsKey) P.SetValue(Para.Value, P.GetValue(Para.Key) is T Powiazany ? Pary[Powiazany] : P.GetValue(Para.Key));
                     Sesja.CommitChanges();
                 }
             } catch(Exception Blad) {

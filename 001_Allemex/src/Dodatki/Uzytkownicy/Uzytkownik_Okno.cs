@@ -808,9 +808,10 @@ namespace Allemex.Dodatki.Uzytkownicy
             TokenyBDO_WidokListy.ClearSelection();
         }
 
+        /// <summary>A right click on the tokens shows their menu (Odśwież, Kopiuj).</summary>
         private void TokenyBDO_WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
-
+            MenuKontekstowe.ShowPopup(TokenyBDO_Lista.PointToScreen(e.Point));
         }
 
 
