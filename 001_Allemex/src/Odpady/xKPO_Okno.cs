@@ -1113,9 +1113,16 @@ namespace Allemex.Odpady
             Przycisk_Odpady_Dodaj.Enabled = false;
         }
 
+        /// <summary>The focused waste line edited in its window (xKPO_Odpady_Okno), with the card's code, kind, date and kind of card; OK recounts the card's mass.</summary>
         private void Przycisk_Odpady_Modyfikuj_Click(object sender, EventArgs e)
         {
-
+            if (!(WidokListy_Odpady.GetFocusedRow() is xKPO_Odpady Pozycja)) return;
+            using (var okno = new xKPO_Odpady_Okno { xModel = Pozycja, Dokument_KodOdpadu = _dokument.KodOdpadu, Dokument_RodzajOdpadu = _dokument.RodzajOdpadu, Dokument_DataWystawienia = _dokument.DataWystawienia, Dokument_Typ = _dokument.Rodzaj })
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    _dokument.Przelicz();
+                    Lista_Odpady.RefreshDataSource();
+                }
         }
 
         private void Przycisk_Odpady_Usun_Click(object sender, EventArgs e)

@@ -25,7 +25,7 @@ namespace Allemex.Odpady
         {
             foreach (var (kontrolka, tekst) in new (Control, string)[] {
                 (Przycisk_OK, "OK"), (Przycisk_Anuluj, "Anuluj"), (Przycisk_Drukuj, "Drukuj"), (KartaEwidencji_Wybierz, "Karta ewidencji"),
-                (Przycisk_Odpady_Dodaj, "Dodaj"), (Przycisk_Odpady_Usun, "Usuń"), (Przycisk_Sprzet_Dodaj, "Dodaj"), (Przycisk_Sprzet_Usun, "Usuń"),
+                (Przycisk_Odpady_Dodaj, "Dodaj"), (Przycisk_Odpady_Modyfikuj, "Modyfikuj"), (Przycisk_Odpady_Usun, "Usuń"), (Przycisk_Sprzet_Dodaj, "Dodaj"), (Przycisk_Sprzet_Usun, "Usuń"),
                 (KodOdpadu_Wybierz, "Szukaj w katalogu"), (Link_Kontrahent_Wybierz, "Wybierz z listy"), (Link_Transportujacy_Wybierz, "Wybierz z listy"),
                 (Link_Oddzial_UsunPowiazanie, "Usuń powiązanie"), (cmbInstalacja_Wybierz, "Wybierz z listy"), (BezMagazynu, "Bez magazynu"),
                 (OdpadyKomunalne, "Odpady komunalne"), (KodOdpadu_Ex, "Kod określony we własnym zakresie"),
@@ -102,7 +102,7 @@ namespace Allemex.Odpady
                     new[] { ("Instalacja:", (Control)cmbInstalacja), ("", cmbInstalacja_Wybierz) },
                     new[] { ("Metoda:", (Control)PrzyciskWybierzMetode), ("", NazwaMetody) } }),
                 (Zakladki.AddTabPage(Zakladka_Odpady), null, new[] {
-                    new[] { ("Towar:", (Control)cmbTowar_Odpad), ("Ilość:", IloscTowaru_Odpad), ("Jm:", cmb_Jednostka_Odpad), ("", Przycisk_Odpady_Dodaj), ("", Przycisk_Odpady_Usun) },
+                    new[] { ("Towar:", (Control)cmbTowar_Odpad), ("Ilość:", IloscTowaru_Odpad), ("Jm:", cmb_Jednostka_Odpad), ("", Przycisk_Odpady_Dodaj), ("", Przycisk_Odpady_Modyfikuj), ("", Przycisk_Odpady_Usun) },
                     new[] { ("", (Control)Lista_Odpady) } }),
                 (Zakladki.AddTabPage(Zakladka_Sprzet), null, new[] {
                     new[] { ("Sprzęt:", (Control)cmbTowar_Sprzet), ("Ilość:", IloscTowaru_Sprzet), ("Jm:", cmb_Jednostka_Sprzet), ("", Przycisk_Sprzet_Dodaj), ("", Przycisk_Sprzet_Usun) },

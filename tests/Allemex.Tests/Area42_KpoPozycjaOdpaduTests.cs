@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>The KPO card's waste line edited in its window (xKPO_Odpady_Okno) from the card's Modyfikuj.</summary>
+    public class Area42_KpoPozycjaOdpaduTests
+    {
+        [Fact]
+        public void ModyfikujEditsTheFocusedWasteLineAndOkStoresItOnTheCard()
+        {
+            var komunikaty = new List<string>();
+            NaSesji(sesja =>
+            {
+                var warstwa = sesja.DataLayer;
+                using (var uow = new UnitOfWork(warstwa))
+                {
+                    new xKodOdpadu(uow) { Kod = "150101", Rodzaj = "Opakowania z papieru i tektury" };
+                    new xKEO(uow) { Numer = "KEO/1/2026", KodOdpadu = "150101" };
+                    uow.CommitChanges();
+                }
+                OnSta(() =>
+                {
+                    var sesjaKarty = new UnitOfWork(warstwa);
+                    var karta = KpoOknoTests.NowaKarta(sesjaKarty);
+                    karta.KodOdpadu = "150101";
+                    karta.NazwaMetody = "R12";
+                    karta.Odpady.Add(new xKPO_Odpady(sesjaKarty) { NazwaTowaru = "Tektura", MasaOdpadow = 100m, Jednostka = "kg" });
+                    using (KpoOknoTests.ZamykajKomunikaty(komunikaty.Add))
+                    using (var okno = new xKPO_Okno { Sesja = sesjaKarty, xModel = karta })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        // First an impurity share above 100% (refused, the window stays), then a good one.
+                        PpoOknoTests.ZDialogiem<xKPO_Odpady_Okno>(f =>
+                        {
+                            Field<CalcEdit>(f, "MasaOdpadow").Value = 250m;
+                            Field<CalcEdit>(f, "CenaNetto").Value = 2m;
+                            Field<TextEdit>(f, "NumerFVAT").Text = "FV/9";
+                            var zanieczyszczenia = Field<CalcEdit>(f, "Zanieczyszczenia");
+                            zanieczyszczenia.Value = zanieczyszczenia.Value == 0m ? 150m : 5m;
+                            Field<SimpleButton>(f, "Przycisk_OK").PerformClick();
+                        }, () => Field<SimpleButton>(okno, "Przycisk_Odpady_Modyfikuj").PerformClick());
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }
+                });
+                var pozycja = new XPCollection<xKPO_Odpady>(new Session(warstwa)).Single();
+                Assert.Equal((250m, 500m, "FV/9", 5m, "KEO/1/2026", "Opakowania z papieru i tektury"),
+                    (pozycja.MasaOdpadow, pozycja.WartoscNetto, pozycja.NumerFVAT, pozycja.Zanieczyszczenia, pozycja.KartaEwidencji, pozycja.RodzajOdpadu));
+                Assert.Equal(250m, pozycja.Dokument.MasaOdpadow);
+            });
+            Assert.Contains(komunikaty, k => k.StartsWith("Zawartość zanieczyszczeń"));
+        }
+    }
+}
