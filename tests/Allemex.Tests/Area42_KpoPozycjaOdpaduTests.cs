@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The KPO card's waste line edited in its window (xKPO_Odpady_Okno) from the card's Modyfikuj.</summary>
+    /// <summary>The KPO card's waste and equipment lines edited in their windows (xKPO_Odpady_Okno, xKPO_Sprzet_Okno) from the card's Modyfikuj.</summary>
     public class Area42_KpoPozycjaOdpaduTests
     {
         [Fact]
@@ -56,6 +56,40 @@ namespace Allemex.Tests
                 Assert.Equal(250m, pozycja.Dokument.MasaOdpadow);
             });
             Assert.Contains(komunikaty, k => k.StartsWith("Zawartość zanieczyszczeń"));
+        }
+        [Fact]
+        public void EquipmentModyfikujKeepsTheStoredLineAndOkStoresItsChanges()
+        {
+            NaSesji(sesja =>
+            {
+                var warstwa = sesja.DataLayer;
+                using (var uow = new UnitOfWork(warstwa)) { new xKodOdpadu(uow) { Kod = "160214", Rodzaj = "Zużyte urządzenia" }; uow.CommitChanges(); }
+                OnSta(() =>
+                {
+                    var sesjaKarty = new UnitOfWork(warstwa);
+                    var karta = KpoOknoTests.NowaKarta(sesjaKarty);
+                    karta.KodOdpadu = "160214";
+                    karta.NazwaMetody = "R12";
+                    karta.Sprzet.Add(new xKPO_Sprzet(sesjaKarty) { NazwaSprzetu = "Pralka", KodOdpadu = "160214", NazwaGrupy = "Wielkogabarytowe", IloscSztuk = 2, Masa = 5m, Jednostka = "kg" });
+                    using (KpoOknoTests.ZamykajKomunikaty())
+                    using (var okno = new xKPO_Okno { Sesja = sesjaKarty, xModel = karta })
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraLayout.TabbedControlGroup>(okno, "Zakladki").SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(okno, "Zakladka_Sprzet");
+                        Application.DoEvents();
+                        PpoOknoTests.ZDialogiem<xKPO_Sprzet_Okno>(f =>
+                        {
+                            Assert.Equal((5m, "Pralka"), (Field<CalcEdit>(f, "Masa").Value, Field<TextEdit>(f, "NazwaSprzetu").Text));
+                            Field<CalcEdit>(f, "Masa").Value = 7m;
+                            Field<SimpleButton>(f, "Przycisk_OK").PerformClick();
+                        }, () => Field<SimpleButton>(okno, "Przycisk_Sprzet_Modyfikuj").PerformClick());
+                        Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }
+                });
+                var pozycja = new XPCollection<xKPO_Sprzet>(new Session(warstwa)).Single();
+                Assert.Equal((7m, 2, "Wielkogabarytowe"), (pozycja.Masa, pozycja.IloscSztuk, pozycja.NazwaGrupy));
+                Assert.Equal(7m, pozycja.Dokument.MasaSprzetu);
+            });
         }
     }
 }

@@ -1190,9 +1190,16 @@ namespace Allemex.Odpady
             Przycisk_Sprzet_Dodaj.Enabled = false;
         }
 
+        /// <summary>The focused equipment line edited in its window (xKPO_Sprzet_Okno), with the card's date, code and warehouse; OK recounts the card's masses.</summary>
         private void Przycisk_Sprzet_Modyfikuj_Click(object sender, EventArgs e)
         {
-
+            if (!(WidokListy_Sprzet.GetFocusedRow() is xKPO_Sprzet Pozycja)) return;
+            using (var okno = new xKPO_Sprzet_Okno { xModel = Pozycja, Dokument_DataWystawienia = _dokument.DataWystawienia, Dokument_KodOdpadu = _dokument.KodOdpadu, Dokument_Magazyn = _dokument.Magazyn })
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    _dokument.Przelicz();
+                    Lista_Sprzet.RefreshDataSource();
+                }
         }
 
         private void Przycisk_Sprzet_Usun_Click(object sender, EventArgs e)
@@ -1202,7 +1209,7 @@ namespace Allemex.Odpady
 
         private void WidokListy_Sprzet_DoubleClick(object sender, EventArgs e)
         {
-
+            Przycisk_Sprzet_Modyfikuj.PerformClick();
         }
 
         private void WidokListy_Sprzet_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)

@@ -25,7 +25,7 @@ namespace Allemex.Odpady
         {
             foreach (var (kontrolka, tekst) in new (Control, string)[] {
                 (Przycisk_OK, "OK"), (Przycisk_Anuluj, "Anuluj"), (Przycisk_Drukuj, "Drukuj"), (KartaEwidencji_Wybierz, "Karta ewidencji"),
-                (Przycisk_Odpady_Dodaj, "Dodaj"), (Przycisk_Odpady_Modyfikuj, "Modyfikuj"), (Przycisk_Odpady_Usun, "Usuń"), (Przycisk_Sprzet_Dodaj, "Dodaj"), (Przycisk_Sprzet_Usun, "Usuń"),
+                (Przycisk_Odpady_Dodaj, "Dodaj"), (Przycisk_Odpady_Modyfikuj, "Modyfikuj"), (Przycisk_Odpady_Usun, "Usuń"), (Przycisk_Sprzet_Dodaj, "Dodaj"), (Przycisk_Sprzet_Modyfikuj, "Modyfikuj"), (Przycisk_Sprzet_Usun, "Usuń"),
                 (KodOdpadu_Wybierz, "Szukaj w katalogu"), (Link_Kontrahent_Wybierz, "Wybierz z listy"), (Link_Transportujacy_Wybierz, "Wybierz z listy"),
                 (Link_Oddzial_UsunPowiazanie, "Usuń powiązanie"), (cmbInstalacja_Wybierz, "Wybierz z listy"), (BezMagazynu, "Bez magazynu"),
                 (OdpadyKomunalne, "Odpady komunalne"), (KodOdpadu_Ex, "Kod określony we własnym zakresie"),
@@ -80,6 +80,10 @@ namespace Allemex.Odpady
                 for (int i = 0; i < kolumny.Length; i += 2)
                     widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = kolumny[i], Caption = kolumny[i + 1], Visible = true, VisibleIndex = i / 2 });
             WidokListy_Odpady.OptionsBehavior.Editable = WidokListy_Sprzet.OptionsBehavior.Editable = false;
+            // A line added turns its Dodaj and Modyfikuj off; other goods or another quantity turn them on for the next line.
+            foreach (var (edytor, przyciski) in new (BaseEdit, SimpleButton[])[] { (cmbTowar_Odpad, new[] { Przycisk_Odpady_Dodaj, Przycisk_Odpady_Modyfikuj }), (IloscTowaru_Odpad, new[] { Przycisk_Odpady_Dodaj, Przycisk_Odpady_Modyfikuj }),
+                (cmbTowar_Sprzet, new[] { Przycisk_Sprzet_Dodaj, Przycisk_Sprzet_Modyfikuj }), (IloscTowaru_Sprzet, new[] { Przycisk_Sprzet_Dodaj, Przycisk_Sprzet_Modyfikuj }) })
+                edytor.EditValueChanged += (s, e) => { foreach (var przycisk in przyciski) przycisk.Enabled = true; };
             cmbOddzial.EditValueChanged += cmbOddzial_EditValueChanged;
             cmbMagazyn.SelectedIndexChanged += (s, e) => _dokument.Magazyn = cmbMagazyn.SelectedItem as Magazyn;
             cmbInstalacja.EditValueChanged += cmbInstalacja_EditValueChanged;
@@ -105,7 +109,7 @@ namespace Allemex.Odpady
                     new[] { ("Towar:", (Control)cmbTowar_Odpad), ("Ilość:", IloscTowaru_Odpad), ("Jm:", cmb_Jednostka_Odpad), ("", Przycisk_Odpady_Dodaj), ("", Przycisk_Odpady_Modyfikuj), ("", Przycisk_Odpady_Usun) },
                     new[] { ("", (Control)Lista_Odpady) } }),
                 (Zakladki.AddTabPage(Zakladka_Sprzet), null, new[] {
-                    new[] { ("Sprzęt:", (Control)cmbTowar_Sprzet), ("Ilość:", IloscTowaru_Sprzet), ("Jm:", cmb_Jednostka_Sprzet), ("", Przycisk_Sprzet_Dodaj), ("", Przycisk_Sprzet_Usun) },
+                    new[] { ("Sprzęt:", (Control)cmbTowar_Sprzet), ("Ilość:", IloscTowaru_Sprzet), ("Jm:", cmb_Jednostka_Sprzet), ("", Przycisk_Sprzet_Dodaj), ("", Przycisk_Sprzet_Modyfikuj), ("", Przycisk_Sprzet_Usun) },
                     new[] { ("", (Control)Lista_Sprzet) } }),
                 (Zakladki.AddTabPage("Uwagi"), null, new[] { new[] { ("Komentarz:", (Control)Komentarz) }, new[] { ("Notatka:", (Control)Notatka) } }),
                 (Zakladki.AddTabPage("BDO"), null, new[] {

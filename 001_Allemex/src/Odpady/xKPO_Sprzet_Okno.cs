@@ -199,8 +199,38 @@ namespace Allemex.Odpady
             {
                 // Setting DialogResult closes a modal form; the warning branches leave
                 // DialogResult as None so the dialog stays open.
+                ZapiszPozycje();
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
+        }
+        /// <summary>The editors written back into the line (its name, code, group and kind, dates, unit, pieces, masses, prices and notes).</summary>
+        void ZapiszPozycje()
+        {
+            if (xModel == null) return;
+            xModel.NazwaSprzetu = NazwaSprzetu.Text;
+            xModel.RodzajOdpadu = RodzajOdpadu_Info.Text;
+            xModel.KodOdpadu = Convert.ToString(cmbKodOdpadu.EditValue);
+            xModel.NumerGrupy = NumerGrupy.Text;
+            xModel.NazwaGrupy = NazwaGrupy.Text;
+            xModel.NumerRodzaju = NumerRodzaju.Text;
+            xModel.NazwaRodzaju = NazwaRodzaju.Text;
+            xModel.PKWUiU = PKWUiU.Text;
+            xModel.ZrodloPochodzenia = Math.Max(ZrodloPochodzenia.SelectedIndex, 0);
+            xModel.Data = Data.DateTime;
+            xModel.DataWytworzenia = DataWytworzenia.DateTime;
+            xModel.Jednostka = Jednostka.Text;
+            xModel.IloscSztuk = (int)IloscSztuk.Value;
+            xModel.Masa = Masa.Value;
+            xModel.MasaWydana = MasaWydana.Value;
+            xModel.Zanieczyszczenia = Zanieczyszczenia.Value;
+            xModel.CenaNetto = CenaNetto.Value;
+            xModel.WartoscNetto = WartoscNetto.Value;
+            xModel.CenaZrodlowa = CenaZrodlowa.Value;
+            xModel.Prowizja = Prowizja.Checked;
+            xModel.SprawozdaniaZSEiE_Pomin = SprawozdaniaZSEiE_Pomin.Checked;
+            xModel.KwitWagowy_Numer = KwitWagowy_Numer.Text;
+            xModel.BDO_Komentarz_Ewidencja = BDO_Komentarz_Ewidencja.Text;
+            if (cmbKontrahent.EditValue is int Id) xModel.XpoKontrahent = xModel.Session.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Id);
         }
         private void xKPO_Sprzet_Okno_Load(object sender, System.EventArgs e)
         {
@@ -252,6 +282,10 @@ namespace Allemex.Odpady
                 {
                     cmbNumerRejestracyjny.Text = xModel.NumerEwidencyjny.ToString();
                 }
+                NumerGrupy.Text = xModel.NumerGrupy;
+                NazwaGrupy.Text = xModel.NazwaGrupy;
+                NumerRodzaju.Text = xModel.NumerRodzaju;
+                NazwaRodzaju.Text = xModel.NazwaRodzaju;
                 cmbKodOdpadu.EditValue = xModel.KodOdpadu;
                 PKWUiU.Text = xModel.PKWUiU;
                 KartaEwidencji_Komentarz.Text = xModel.KartaEwidencji_Komentarz;
@@ -278,17 +312,14 @@ namespace Allemex.Odpady
                 cmbNumerRejestracyjny.Text = Przelicza.NumerDokumentu("BO", Program.ustawienia.BO_Matryca, Przelicza.toint(Program.ustawienia.BO_NumerAutomatyczny), true, EwidencjaOdpadow.opt.KwitWagowy, Dokument_DataWystawienia);
                 ZrodloPochodzenia.SelectedIndex = 0;
                 Jednostka.SelectedIndex = 0;
+                // A new line starts with one piece (its mass worked out from it), the PKWiU code,
+                // the comment and the first waste code; a stored line keeps its own.
+                IloscSztuk.Value = 1.0M;
+                DataWytworzenia.EditValue = Dokument_DataWystawienia;
+                Komentarz.Text = "Odbiory selektywne odpadu na zasadzie wzajemności";
+                PKWUiU.Text = "95.12.80.0";
+                cmbKodOdpadu.SelectedIndex = 0;
             }
-            // These assignments run for both new and existing lines, so they overwrite values just
-            // loaded from xModel: quantity becomes 1, the PKWiU code and comment return to fixed
-            // text, and the waste code combo returns to its first item.
-            IloscSztuk.Value = 1.0M;
-            // This also fires IloscSztuk_EditValueChanged, so Masa is recalculated from one piece
-            // and the stored mass is replaced.
-            DataWytworzenia.EditValue = Dokument_DataWystawienia;
-            Komentarz.Text = "Odbiory selektywne odpadu na zasadzie wzajemności";
-            PKWUiU.Text = "95.12.80.0";
-            cmbKodOdpadu.SelectedIndex = 0;
             // The ZSEiE report skip box is checked for every mode except 1.
             SprawozdaniaZSEiE_Pomin.Checked = (Formatowanie != 1);
             Wprowadzajacy_Info.Text = Program.ustawienia.UzytkownikFirma;
@@ -495,14 +526,14 @@ namespace Allemex.Odpady
         private void cmbKodOdpadu_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             string kodOdpadu = Convert.ToString(cmbKodOdpadu.EditValue);
-            // An unknown code leaves the group and kind fields showing their previous values.
+            // An unknown code leaves the group and kind fields showing their previous values, and so does a part the catalogue leaves empty.
             Allemex.Odpady_BDO_Stare.xODPAD xODPADNowy = EwidencjaOdpadow.KlasyfikacjaOdpowdowList().FirstOrDefault((Allemex.Odpady_BDO_Stare.xODPAD p) => p.KodOdpadu == kodOdpadu);
             if (xODPADNowy != null)
             {
-                NazwaGrupy.Text = xODPADNowy.NazwaGrupy.ToString();
-                NazwaRodzaju.Text = xODPADNowy.NazwaRodzaju.ToString();
-                NumerGrupy.Text = xODPADNowy.NumerGrupy.ToString();
-                NumerRodzaju.Text = xODPADNowy.NumerRodzaju.ToString();
+                NazwaGrupy.Text = xODPADNowy.NazwaGrupy ?? NazwaGrupy.Text;
+                NazwaRodzaju.Text = xODPADNowy.NazwaRodzaju ?? NazwaRodzaju.Text;
+                NumerGrupy.Text = xODPADNowy.NumerGrupy ?? NumerGrupy.Text;
+                NumerRodzaju.Text = xODPADNowy.NumerRodzaju ?? NumerRodzaju.Text;
             }
         }
         private void Przycisk_Dostepnosc_KartaEwidencji_Click(object sender, System.EventArgs e)
