@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The KPO card's waste and equipment lines edited in their windows (xKPO_Odpady_Okno, xKPO_Sprzet_Okno) from the card's Modyfikuj.</summary>
+    /// <summary>The KPO card (xKPO_Okno): its waste and equipment lines edited in their windows (xKPO_Odpady_Okno, xKPO_Sprzet_Okno) from Modyfikuj; Dodaj nowego contractor.</summary>
     public class Area42_KpoPozycjaOdpaduTests
     {
         [Fact]
@@ -89,6 +89,32 @@ namespace Allemex.Tests
                 var pozycja = new XPCollection<xKPO_Sprzet>(new Session(warstwa)).Single();
                 Assert.Equal((7m, 2, "Wielkogabarytowe"), (pozycja.Masa, pozycja.IloscSztuk, pozycja.NazwaGrupy));
                 Assert.Equal(7m, pozycja.Dokument.MasaSprzetu);
+            });
+        }
+        [Fact]
+        public void DodajNowegoEntersAContractorAndMakesItTheCardsContractorOrCarrier()
+        {
+            NaSesji(sesja =>
+            {
+                var warstwa = sesja.DataLayer;
+                OnSta(() =>
+                {
+                    var sesjaKarty = new UnitOfWork(warstwa);
+                    var karta = KpoOknoTests.NowaKarta(sesjaKarty);
+                    using (var okno = new xKPO_Okno { Sesja = sesjaKarty, xModel = karta })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        foreach (var (link, nazwa) in new[] { ("Link_DodajKontrahenta", "Odbiorca"), ("Link_DodajTransportujacego", "Przewoźnik"), ("Link_DodajKontrahenta", null) })
+                            PpoOknoTests.ZDialogiem<xKontrahent_Zmien>(f =>
+                            {
+                                Field<TextEdit>(f, "Nazwa").Text = nazwa;
+                                All(f).OfType<SimpleButton>().Single(b => b.Text == (nazwa == null ? "Anuluj" : "OK")).PerformClick();
+                            }, () => Field<HyperLinkEdit>(okno, link).ShowBrowser());
+                        Assert.Equal(("Odbiorca", "Przewoźnik"), (karta.KontrahentSouD?.Nazwa, karta.KontrahentNaDok?.Nazwa));
+                    }
+                });
+                Assert.Equal(new[] { "Odbiorca", "Przewoźnik" }, new XPCollection<Allemex.Kontrahenci.xKontrahent>(new Session(warstwa)).Select(k => k.Nazwa).OrderBy(n => n).ToArray());
             });
         }
     }

@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo.DB;
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;
@@ -128,7 +129,8 @@ namespace Allemex.Odpady
                 this.Dane = new DevExpress.Xpo.XPCollection(
                     AplikacjaHelper.UnitOfWork,
                     typeof(Zalacznik7),
-                    (DevExpress.Data.Filtering.CriteriaOperator)null,
+                    // Bieżące: the annexes not marked archival; Wszystkie: every annex.
+                    MenuWidok_Biezace.Down ? DevExpress.Data.Filtering.CriteriaOperator.Parse("Archiwalny = false") : null,
                     new SortProperty("Przywoz_Data", DevExpress.Xpo.DB.SortingDirection.Ascending)
                 );
                 this.Lista.DataSource = Dane;
@@ -308,8 +310,23 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The selected annexes without a record card take the latest KEO card of their national code.</summary>
         private void MenuSpecjalne_WykryjKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (var Zalacznik in Zaznaczone().Where(z => z.KEO == null && z.KEZSEiE == null && z.KEOP == null && z.KEOK == null))
+                Zalacznik.KEO = xKEO.ZnajdzPoKodzie(Zalacznik.Session, Zalacznik.KodOdpadu_Krajowy);
+            ZapiszZaznaczone();
+        }
+
+        /// <summary>The annexes of the selected rows.</summary>
+        System.Collections.Generic.List<Zalacznik7> Zaznaczone() => WidokListy.GetSelectedRows().Select(w => WidokListy.GetRow(w) as Zalacznik7).Where(z => z != null).ToList();
+
+        /// <summary>The selected annexes stored and the list read again.</summary>
+        void ZapiszZaznaczone()
+        {
+            foreach (var Zalacznik in Zaznaczone()) Zalacznik.Save();
+            AplikacjaHelper.UnitOfWork.CommitChanges();
+            Odswiez();
         }
 
         private void MenuBDO_Wycofaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -421,12 +438,18 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The selected annexes marked archival (the Bieżące view leaves them out).</summary>
         private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (var Zalacznik in Zaznaczone()) Zalacznik.Archiwalny = true;
+            ZapiszZaznaczone();
         }
 
+        /// <summary>The selected annexes' archival mark taken off.</summary>
         private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            foreach (var Zalacznik in Zaznaczone()) Zalacznik.Archiwalny = false;
+            ZapiszZaznaczone();
         }
 
         /// <summary>
@@ -437,12 +460,14 @@ namespace Allemex.Odpady
         {
             MenuWidok_Wszystkie.Down = true;
             MenuWidok_Biezace.Down = false;
+            Odswiez();
         }
 
         private void MenuWidok_Biezace_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             MenuWidok_Biezace.Down = true;
             MenuWidok_Wszystkie.Down = false;
+            Odswiez();
         }
 
         protected override void Dispose(bool disposing)

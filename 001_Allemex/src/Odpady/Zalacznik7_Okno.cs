@@ -644,8 +644,12 @@ namespace Allemex.Odpady
                 Przewoznik_3_Info.Document.AppendText("e-mail: " + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
             }
         }
+        /// <summary>An annex without a record card takes the latest KEO card of its national code.</summary>
         private void WykryjKEO()
         {
+            if (dokument.KEO != null || dokument.KEZSEiE != null || dokument.KEOP != null || dokument.KEOK != null) return;
+            dokument.KEO = xKEO.ZnajdzPoKodzie(sesja, dokument.KodOdpadu_Krajowy);
+            KartaEwidencji.Text = dokument.KartaEwidencji;
         }
         #region SZUKAJ KODU ODPADU
         private void Link_WybierzKodOdpadu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -664,8 +668,10 @@ namespace Allemex.Odpady
                 return Okno.ShowDialog(this) == DialogResult.Yes ? sesja.FindObject<xKodOdpadu>(new DevExpress.Data.Filtering.BinaryOperator("Kod", Okno.KodOdpadu)) : null;
         }
         #endregion
+        /// <summary>The annex made ready for storing: without a record card it takes the KEO card of its code.</summary>
         private bool ZapiszDokument()
         {
+            WykryjKEO();
             return true;
         }
         /// <summary>The record's number, date and kind of waste back from the editors.</summary>

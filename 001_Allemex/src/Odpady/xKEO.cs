@@ -538,6 +538,14 @@ namespace Allemex.Odpady
             return MoznaUsunac || (PozycjeUzytkownika.Count == 0 && Session.FindObject<xKPO_Odpady>(new DevExpress.Data.Filtering.BinaryOperator("KEO", this)) == null);
         }
 
+        /// <summary>The latest KEO card (by year, then the newest) of the waste code, spaces ignored; null for an empty code or none.</summary>
+        public static xKEO ZnajdzPoKodzie(Session Sesja, string KodOdpadu)
+        {
+            string kod = (KodOdpadu ?? "").Replace(" ", "");
+            if (kod.Length == 0) return null;
+            return new XPCollection<xKEO>(Sesja).Where(k => (k.KodOdpadu ?? "").Replace(" ", "") == kod).OrderByDescending(k => k.Rok).ThenByDescending(k => k.Id).FirstOrDefault();
+        }
+
         /// <summary>
         /// The mass available on the card: the opening balance plus what was received and generated,
         /// less what was processed and transferred, by the register's totals and by the card's

@@ -457,9 +457,8 @@ namespace Allemex.Odpady {
 
         /// <summary>A line without a record card takes the latest KEO card of its waste code (spaces ignored).</summary>
         public void Wykryj_KEO() {
-            string kod = (cmbKodOdpadu.Text ?? "").Replace(" ", "");
-            if (wybraneKEO != null || wybraneKEOK != null || kod.Length == 0) return;
-            wybraneKEO = new XPCollection<xKEO>(xModel.Session).Where(k => (k.KodOdpadu ?? "").Replace(" ", "") == kod).OrderByDescending(k => k.Rok).ThenByDescending(k => k.Id).FirstOrDefault();
+            if (wybraneKEO != null || wybraneKEOK != null) return;
+            wybraneKEO = xKEO.ZnajdzPoKodzie(xModel.Session, cmbKodOdpadu.Text);
             PokazKarte();
         }
 

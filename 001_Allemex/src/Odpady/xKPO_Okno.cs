@@ -1237,14 +1237,44 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>A new contractor (Dodaj nowego) becomes the card's contractor.</summary>
         private void Link_DodajKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            if (!(DodajKontrahenta() is int Id)) return;
+            Przypisz_Kontrahenta(Id);
+            cmbKontrahent.EditValue = Id;
         }
 
+        /// <summary>A new contractor (Dodaj nowego) becomes the card's carrier.</summary>
         private void Link_DodajTransportujacego_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            if (!(DodajKontrahenta() is int Id)) return;
+            Przypisz_Transportujacego(Id);
+            cmbTransportujacy.EditValue = Id;
+        }
 
+        /// <summary>
+        /// A new contractor entered in the contractor window, as the contractors' list adds one:
+        /// stored first (so the window finds it by its Id), taken off again when the window is
+        /// cancelled; its Id, or null.
+        /// </summary>
+        int? DodajKontrahenta()
+        {
+            using (var Sesja = new UnitOfWork(_sesja.DataLayer))
+            {
+                var Nowy = new xKontrahent(Sesja);
+                Sesja.CommitChanges();
+                using (var Okno = new xKontrahent_Zmien { IdKontrahenta = Nowy.Id, Sesja = Sesja })
+                    if (Okno.ShowDialog(this) != DialogResult.OK)
+                    {
+                        Nowy.Delete();
+                        Sesja.CommitChanges();
+                        return null;
+                    }
+                Sesja.CommitChanges();
+                Dane_Kontrahenci.Reload();
+                return Nowy.Id;
+            }
         }
 
         private void cmbInstalacja_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)

@@ -26,7 +26,7 @@ namespace Allemex.Odpady
             foreach (var (kontrolka, tekst) in new (Control, string)[] {
                 (Przycisk_OK, "OK"), (Przycisk_Anuluj, "Anuluj"), (Przycisk_Drukuj, "Drukuj"), (KartaEwidencji_Wybierz, "Karta ewidencji"),
                 (Przycisk_Odpady_Dodaj, "Dodaj"), (Przycisk_Odpady_Modyfikuj, "Modyfikuj"), (Przycisk_Odpady_Usun, "Usuń"), (Przycisk_Sprzet_Dodaj, "Dodaj"), (Przycisk_Sprzet_Modyfikuj, "Modyfikuj"), (Przycisk_Sprzet_Usun, "Usuń"),
-                (KodOdpadu_Wybierz, "Szukaj w katalogu"), (Link_Kontrahent_Wybierz, "Wybierz z listy"), (Link_Transportujacy_Wybierz, "Wybierz z listy"),
+                (KodOdpadu_Wybierz, "Szukaj w katalogu"), (Link_Kontrahent_Wybierz, "Wybierz z listy"), (Link_Transportujacy_Wybierz, "Wybierz z listy"), (Link_DodajKontrahenta, "Dodaj nowego"), (Link_DodajTransportujacego, "Dodaj nowego"),
                 (Link_Oddzial_UsunPowiazanie, "Usuń powiązanie"), (cmbInstalacja_Wybierz, "Wybierz z listy"), (BezMagazynu, "Bez magazynu"),
                 (OdpadyKomunalne, "Odpady komunalne"), (KodOdpadu_Ex, "Kod określony we własnym zakresie"),
                 (Przycisk_BDO_Zaplanuj, "Zaplanuj transport"), (Przycisk_BDO_Zatwierdz, "Zatwierdź"), (Przycisk_PotwierdzTransport, "Potwierdź transport"), (BDO_Status_Odswiez, "Odśwież status") })
@@ -95,9 +95,9 @@ namespace Allemex.Odpady
                     new[] { ("Magazyn:", (Control)cmbMagazyn), ("", BezMagazynu), ("", OdpadyKomunalne) } }),
                 (Grupa_Kontrahent, "Kontrahent", new[] {
                     new[] { ("Miejsce / oddział:", (Control)cmbOddzial), ("", Link_Oddzial_UsunPowiazanie) },
-                    new[] { ("Kontrahent:", (Control)cmbKontrahent), ("", Link_Kontrahent_Wybierz) },
+                    new[] { ("Kontrahent:", (Control)cmbKontrahent), ("", Link_Kontrahent_Wybierz), ("", Link_DodajKontrahenta) },
                     new[] { ("Miejsce działalności:", (Control)cmbKontrahent_Oddzial) },
-                    new[] { ("Transportujący:", (Control)cmbTransportujacy), ("", Link_Transportujacy_Wybierz) } }),
+                    new[] { ("Transportujący:", (Control)cmbTransportujacy), ("", Link_Transportujacy_Wybierz), ("", Link_DodajTransportujacego) } }),
                 (Grupa_KodOdpadu, "Odpad", new[] {
                     new[] { ("Kod odpadu:", (Control)KodOdpadu_Szukaj), ("", KodOdpadu_Wybierz) },
                     new[] { ("", (Control)KodOdpadu_Info) },
