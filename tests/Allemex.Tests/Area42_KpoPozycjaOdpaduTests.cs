@@ -70,7 +70,7 @@ namespace Allemex.Tests
                     var karta = KpoOknoTests.NowaKarta(sesjaKarty);
                     karta.KodOdpadu = "160214";
                     karta.NazwaMetody = "R12";
-                    karta.Sprzet.Add(new xKPO_Sprzet(sesjaKarty) { NazwaSprzetu = "Pralka", KodOdpadu = "160214", NazwaGrupy = "Wielkogabarytowe", IloscSztuk = 2, Masa = 5m, Jednostka = "kg" });
+                    karta.Sprzet.Add(new xKPO_Sprzet(sesjaKarty) { NazwaSprzetu = "Pralka", KodOdpadu = "160214", NazwaGrupy = "Wielkogabarytowe", IloscSztuk = 2, Masa = 5m, CenaNetto = 3m, Jednostka = "kg" });
                     using (KpoOknoTests.ZamykajKomunikaty())
                     using (var okno = new xKPO_Okno { Sesja = sesjaKarty, xModel = karta })
                     {
@@ -87,7 +87,7 @@ namespace Allemex.Tests
                     }
                 });
                 var pozycja = new XPCollection<xKPO_Sprzet>(new Session(warstwa)).Single();
-                Assert.Equal((7m, 2, "Wielkogabarytowe"), (pozycja.Masa, pozycja.IloscSztuk, pozycja.NazwaGrupy));
+                Assert.Equal((7m, 2, "Wielkogabarytowe", 3m), (pozycja.Masa, pozycja.IloscSztuk, pozycja.NazwaGrupy, pozycja.CenaNetto));
                 Assert.Equal(7m, pozycja.Dokument.MasaSprzetu);
             });
         }

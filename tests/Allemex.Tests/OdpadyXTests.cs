@@ -586,13 +586,13 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void EquipmentLineWindowShowsTheLinePricesOnePieceAndClassifiesTheCode()
+        public void EquipmentLineWindowShowsTheStoredLineWithItsPricesAndClassifiesTheCode()
         {
             var sesja = NowaDomyslnaSesja();
             new xKodOdpadu(sesja) { Kod = "20 01 23*", Grupa = "20", NazwaGrupy = "Odpady komunalne", PodGrupa = "20 01", NazwaPodGrupy = "Selektywnie zbierane" }.Save();
             var towar = new MagazynOdpady_Towary(sesja) { NazwaTowaru = "Lodówka", KodOdpadu = "20 01 23*", CenaNetto = 100m };
             towar.Save();
-            var linia = new xKPO_Sprzet(sesja) { NazwaSprzetu = "Lodówka Polar", RodzajOdpadu = "Urządzenia zawierające freony", Towar = towar, IloscSztuk = 3, Jednostka = "Mg" };
+            var linia = new xKPO_Sprzet(sesja) { NazwaSprzetu = "Lodówka Polar", RodzajOdpadu = "Urządzenia zawierające freony", Towar = towar, IloscSztuk = 3, Masa = 0.021m, Jednostka = "Mg" };
             UiTest.OnSta(() =>
             {
                 using (var okno = new xKPO_Sprzet_Okno { xModel = linia, Dokument_DataWystawienia = new DateTime(2024, 5, 2), Dokument_KodOdpadu = "20 01 23*" })
@@ -600,8 +600,8 @@ namespace Allemex.Tests
                     okno.Show();
                     Assert.Equal("Lodówka Polar", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "NazwaSprzetu").Text);
                     Assert.Equal("20 01 23*", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KodOdpadu_Info").Text);
-                    Assert.Equal(0.007m, UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "Masa").Value);
-                    Assert.Equal(0.70m, UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "WartoscNetto").Value);
+                    Assert.Equal((3m, 0.021m), (UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "IloscSztuk").Value, UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "Masa").Value));
+                    Assert.Equal(2.10m, UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "WartoscNetto").Value);
                     Assert.Equal("Odpady komunalne", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "NazwaGrupy").Text);
                     Assert.Equal("Selektywnie zbierane", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "NazwaRodzaju").Text);
                     UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();

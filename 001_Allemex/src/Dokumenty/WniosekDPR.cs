@@ -98,8 +98,21 @@ namespace Allemex.Dokumenty
         {
         }
 
+        /// <summary>
+        /// Prints (or previews) the application: its number, date, kind, parties and period, then
+        /// one row a line (code, kind, KPO, quantity, requested mass, process), with the totals.
+        /// </summary>
         public void Drukuj(bool Podglad, string UUID)
         {
+            string Tytul = "Wniosek o wystawienie DPR " + (string.IsNullOrEmpty(NumerWniosku) ? Id.ToString() : NumerWniosku);
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Data wniosku: " + DataWniosku.ToShortDateString() + ", rodzaj: " + Typ,
+                "Wnioskujący: " + Wnioskujacy?.Nazwa, "Adresat: " + Adresat?.Nazwa, "Recykler: " + Recykler?.Nazwa,
+                "Przekazanie odpadów: " + DataPrzekazaniaOdpadow.ToShortDateString() + " - " + DataPrzekazaniaOdpadow_Do.ToShortDateString(), Komentarz);
+            wydruk.DodajWiersz("Kod odpadu", "Rodzaj odpadu", "Numer KPO", "Ilość", "Masa wnioskowana", "Proces");
+            foreach (WniosekDPR_Pozycja p in Pozycje) wydruk.DodajWiersz(p.KodOdpadu, p.RodzajOdpadu, p.NumerKPO, p.IloscOdpadu.ToString("N3") + " " + p.Jednostka, p.MasaWnioskowana.ToString("N3"), p.Proces);
+            wydruk.DodajWiersz("Razem", "", "", IloscOdpadow_kg.ToString("N3") + " kg (" + IloscOdpadow_Mg.ToString("N4") + " Mg)", "", "");
+            if (Podglad) wydruk.ShowPreviewDialog(); else wydruk.Print();
         }
 
         /// <summary>

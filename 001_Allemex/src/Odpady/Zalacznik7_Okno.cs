@@ -426,6 +426,9 @@ namespace Allemex.Odpady
                 (OsobaKontaktowa_przewoznik1, "OsobaKontaktowa_Przewoznik1"), (OsobaKontaktowa_przewoznik2, "OsobaKontaktowa_Przewoznik2"), (OsobaKontaktowa_przewoznik3, "OsobaKontaktowa_Przewoznik3"), (Komentarz, "Komentarz") })
                 pole.DataBindings.Add("EditValue", dokument, wlasciwosc, true, DataSourceUpdateMode.OnPropertyChanged);
             RodzajOdpadu_Krajowy.Text = dokument.RodzajOdpadu_Krajowy;
+            ZuzytySprzet.Checked = dokument.ZuzytySprzet;
+            ZuzytySprzet_Lista.DataSource = dokument.GrupySprzetu;
+            ZuzytySprzet_CheckedChanged(null, EventArgs.Empty);
             foreach (var (kontrahent, info) in new[] { (dokument.Organizator, Organizator_Info), (dokument.Odbiorca, Odbiorca_Info), (dokument.Wytworca, Wytworca_Info), (dokument.InstalacjaOdzysku, Instalacja_Info),
                 (dokument.Przewoznik_1, Przewoznik_1_Info), (dokument.Przewoznik_2, Przewoznik_2_Info), (dokument.Przewoznik_3, Przewoznik_3_Info) })
                 info.Text = kontrahent == null ? "" : kontrahent.Nazwa + "\r\n" + kontrahent.SiedzibaFirmy;
@@ -486,8 +489,13 @@ namespace Allemex.Odpady
             foreach (var (kontrolka, tekst) in new (Control, string)[] { (PrzyciskZapisz, "Zapisz"), (PrzyciskAnuluj, "Anuluj"), (dropDownButton2, "Drukuj"), (Przycisk_WyborKartyEwidencji, "Karta ewidencji"),
                 (Odbiorca_Szukaj_Wybierz, "Wybierz odbiorcę"), (Wytworca_Szukaj_Wybierz, "Wybierz wytwórcę"), (Instalacja_Szukaj_Wybierz, "Wybierz instalację odzysku"), (cmbOrganizator_Wybierz, "Wybierz organizatora"),
                 (Przewoznik_1_Szukaj_Wybierz, "Wybierz przewoźnika 1"), (Przewoznik_2_Szukaj_Wybierz, "Wybierz przewoźnika 2"), (Przewoznik_3_Szukaj_Wybierz, "Wybierz przewoźnika 3"),
-                (Link_WybierzKodOdpadu, "Szukaj w katalogu"), (NazwaOdpadow_Wybierz, "Nazwa z katalogu"), (Przycisk_ProcesOdzysku_Wybierz, "Wybierz proces"), (KartaEwidencji_UsunPowiazanie, "Usuń powiązanie z kartą") })
+                (Link_WybierzKodOdpadu, "Szukaj w katalogu"), (NazwaOdpadow_Wybierz, "Nazwa z katalogu"), (Przycisk_ProcesOdzysku_Wybierz, "Wybierz proces"), (KartaEwidencji_UsunPowiazanie, "Usuń powiązanie z kartą"),
+                (ZuzytySprzet, "Zużyty sprzęt"), (ZuzytySprzet_Dodaj, "Dodaj"), (ZuzytySprzet_Modyfikuj, "Modyfikuj"), (ZuzytySprzet_Usun, "Usuń"), (ZuzytySprzet_Przypisz_KEZSEiE, "Przypisz KEZSEiE") })
                 kontrolka.Text = tekst;
+            // The equipment lines: the equipment, its group, its mass (typed in the list) and its KEZSEiE card.
+            foreach (var (pole, tytul) in new[] { ("NazwaSprzetu", "Sprzęt"), ("NazwaGrupy", "Grupa"), ("Masa", "Masa"), ("KEZSEiE.Numer", "KEZSEiE") })
+                ZuzytySprzet_WidokListy.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = pole, Caption = tytul, Visible = true, VisibleIndex = ZuzytySprzet_WidokListy.Columns.Count, OptionsColumn = { AllowEdit = pole == "Masa" } });
+            ZuzytySprzet_Lista.Height = 200;
             PrzyciskAnuluj.Click += (s, e) => Close();
             cmb_Jednostka.Properties.Items.AddRange(new[] { "kg", "Mg" });
             RodzajOdpadu_Krajowy.Height = Komentarz.Height = 50;
@@ -507,7 +515,8 @@ namespace Allemex.Odpady
                     ("", Przewoznik_1_Szukaj_Wybierz), ("Przewoźnik 1:", Przewoznik_1_Info), ("Środki transportu:", Przewoznik_1_SrodkiTrancportu), ("Data przekazania:", Przewoznik_1_DataPrzekazania), ("Osoba kontaktowa:", OsobaKontaktowa_przewoznik1),
                     ("", Przewoznik_2_Szukaj_Wybierz), ("Przewoźnik 2:", Przewoznik_2_Info), ("Środki transportu:", Przewoznik_2_SrodkiTrancportu), ("Data przekazania:", Przewoznik_2_DataPrzekazania), ("Osoba kontaktowa:", OsobaKontaktowa_przewoznik2),
                     ("", Przewoznik_3_Szukaj_Wybierz), ("Przewoźnik 3:", Przewoznik_3_Info), ("Środki transportu:", Przewoznik_3_SrodkiTrancportu), ("Data przekazania:", Przewoznik_3_DataPrzekazania), ("Osoba kontaktowa:", OsobaKontaktowa_przewoznik3) }),
-                ("Państwa", new[] { ("Państwo wywozu:", (Control)Panstwo_Wywoz), ("Państwa tranzytu:", Panstwa_Tranzyt), ("Państwo przywozu:", Panstwo_Przywoz) }) })
+                ("Państwa", new[] { ("Państwo wywozu:", (Control)Panstwo_Wywoz), ("Państwa tranzytu:", Panstwa_Tranzyt), ("Państwo przywozu:", Panstwo_Przywoz) }),
+                ("Zużyty sprzęt", new[] { ("", (Control)ZuzytySprzet), ("", ZuzytySprzet_Dodaj), ("", ZuzytySprzet_Modyfikuj), ("", ZuzytySprzet_Usun), ("", ZuzytySprzet_Przypisz_KEZSEiE), ("", ZuzytySprzet_Lista) }) })
             {
                 var zakladka = zakladki.AddTabPage(tytul);
                 foreach (var (etykieta, pole) in pola)
@@ -849,8 +858,12 @@ namespace Allemex.Odpady
             dokument.KEOK = null;
             KartaEwidencji.Text = "";
         }
+        /// <summary>The annex carries waste equipment (its lines) or not: the lines' list and buttons follow.</summary>
         private void ZuzytySprzet_CheckedChanged(object sender, EventArgs e)
         {
+            dokument.ZuzytySprzet = ZuzytySprzet.Checked;
+            foreach (Control kontrolka in new Control[] { ZuzytySprzet_Dodaj, ZuzytySprzet_Modyfikuj, ZuzytySprzet_Usun, ZuzytySprzet_Przypisz_KEZSEiE, ZuzytySprzet_Lista })
+                kontrolka.Enabled = ZuzytySprzet.Checked;
         }
         private void ZuzytySprzet_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
@@ -870,17 +883,47 @@ namespace Allemex.Odpady
             Obsluga.WyborSlownika(typeof(MetodaOdzysku), null, ref Metoda, dokument.ProcesOdzysku, null, "PelnaNazwa");
             if (Metoda != null) ProcesOdzysku.EditValue = Metoda.Nazwa;
         }
+        /// <summary>A new equipment line: the equipment, group and mass of a definition picked (Słowniki → Sprzęt lista).</summary>
         private void ZuzytySprzet_Dodaj_Click(object sender, EventArgs e)
         {
+            var Pozycja = new Model.Zalacznik7_ZuzytySprzet(sesja);
+            if (!WybierzSprzet(Pozycja)) { Pozycja.Delete(); return; }
+            dokument.GrupySprzetu.Add(Pozycja);
+            ZuzytySprzet_Lista.RefreshDataSource();
         }
+        /// <summary>The focused line takes the equipment and group of another definition picked (its mass stays).</summary>
         private void ZuzytySprzet_Modyfikuj_Click(object sender, EventArgs e)
         {
+            if (ZuzytySprzet_WidokListy.GetFocusedRow() is Model.Zalacznik7_ZuzytySprzet Pozycja && WybierzSprzet(Pozycja, Pozycja.Masa))
+                ZuzytySprzet_Lista.RefreshDataSource();
+        }
+        /// <summary>The equipment definition picked for the line: its name, group and (unless given) mass; false when none is picked.</summary>
+        private bool WybierzSprzet(Model.Zalacznik7_ZuzytySprzet Pozycja, decimal? Masa = null)
+        {
+            Sprzet Wzor = null;
+            Obsluga.WyborSlownika(typeof(Sprzet), null, ref Wzor, Pozycja.NazwaSprzetu, null, "Nazwa");
+            if (Wzor == null) return false;
+            Pozycja.NazwaSprzetu = Wzor.Nazwa;
+            Pozycja.NazwaGrupy = Wzor.NazwaGrupy;
+            Pozycja.Masa = Masa ?? Wzor.Masa;
+            return true;
         }
         private void ZuzytySprzet_Usun_Click(object sender, EventArgs e)
         {
+            if (!(ZuzytySprzet_WidokListy.GetFocusedRow() is Model.Zalacznik7_ZuzytySprzet Pozycja)) return;
+            if (MessageBox.Show("Czy na pewno usunąć wybraną pozycję?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            Pozycja.Delete();
+            ZuzytySprzet_Lista.RefreshDataSource();
         }
+        /// <summary>The focused line is kept on a KEZSEiE card picked in its list.</summary>
         private void ZuzytySprzet_Przypisz_KEZSEiE_Click(object sender, EventArgs e)
         {
+            if (!(ZuzytySprzet_WidokListy.GetFocusedRow() is Model.Zalacznik7_ZuzytySprzet Pozycja)) return;
+            KEZSEiE Karta = null;
+            Obsluga.WyborSlownika(typeof(KEZSEiE), null, ref Karta, null, null, "Numer");
+            if (Karta == null) return;
+            Pozycja.KEZSEiE = sesja.GetObjectByKey<KEZSEiE>(Karta.Id);
+            ZuzytySprzet_Lista.RefreshDataSource();
         }
         /// <summary>The usual description of the waste: the kind of a code picked in the catalogue.</summary>
         private void NazwaOdpadow_Wybierz_Click(object sender, EventArgs e)

@@ -1109,7 +1109,6 @@ namespace Allemex.Odpady
 
             SprawdzDziennikiPrzyDodawaniuPozycji(ilPozycja);
 
-            Przycisk_Odpady_Modyfikuj.Enabled = false;
             Przycisk_Odpady_Dodaj.Enabled = false;
         }
 
@@ -1186,7 +1185,6 @@ namespace Allemex.Odpady
                 return;
             }
 
-            Przycisk_Sprzet_Modyfikuj.Enabled = false;
             Przycisk_Sprzet_Dodaj.Enabled = false;
         }
 

@@ -80,10 +80,9 @@ namespace Allemex.Odpady
                 for (int i = 0; i < kolumny.Length; i += 2)
                     widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = kolumny[i], Caption = kolumny[i + 1], Visible = true, VisibleIndex = i / 2 });
             WidokListy_Odpady.OptionsBehavior.Editable = WidokListy_Sprzet.OptionsBehavior.Editable = false;
-            // A line added turns its Dodaj and Modyfikuj off; other goods or another quantity turn them on for the next line.
-            foreach (var (edytor, przyciski) in new (BaseEdit, SimpleButton[])[] { (cmbTowar_Odpad, new[] { Przycisk_Odpady_Dodaj, Przycisk_Odpady_Modyfikuj }), (IloscTowaru_Odpad, new[] { Przycisk_Odpady_Dodaj, Przycisk_Odpady_Modyfikuj }),
-                (cmbTowar_Sprzet, new[] { Przycisk_Sprzet_Dodaj, Przycisk_Sprzet_Modyfikuj }), (IloscTowaru_Sprzet, new[] { Przycisk_Sprzet_Dodaj, Przycisk_Sprzet_Modyfikuj }) })
-                edytor.EditValueChanged += (s, e) => { foreach (var przycisk in przyciski) przycisk.Enabled = true; };
+            // A line added turns its Dodaj off; other goods or another quantity turn it on for the next line.
+            foreach (var (edytor, przycisk) in new (BaseEdit, SimpleButton)[] { (cmbTowar_Odpad, Przycisk_Odpady_Dodaj), (IloscTowaru_Odpad, Przycisk_Odpady_Dodaj), (cmbTowar_Sprzet, Przycisk_Sprzet_Dodaj), (IloscTowaru_Sprzet, Przycisk_Sprzet_Dodaj) })
+                edytor.EditValueChanged += (s, e) => przycisk.Enabled = true;
             cmbOddzial.EditValueChanged += cmbOddzial_EditValueChanged;
             cmbMagazyn.SelectedIndexChanged += (s, e) => _dokument.Magazyn = cmbMagazyn.SelectedItem as Magazyn;
             cmbInstalacja.EditValueChanged += cmbInstalacja_EditValueChanged;

@@ -223,9 +223,10 @@ namespace Allemex.Odpady
             xModel.Masa = Masa.Value;
             xModel.MasaWydana = MasaWydana.Value;
             xModel.Zanieczyszczenia = Zanieczyszczenia.Value;
-            xModel.CenaNetto = CenaNetto.Value;
-            xModel.WartoscNetto = WartoscNetto.Value;
-            xModel.CenaZrodlowa = CenaZrodlowa.Value;
+            // Without goods the prices hold decimal.MinValue (not worked out): the line keeps its own.
+            if (CenaNetto.Value != decimal.MinValue) xModel.CenaNetto = CenaNetto.Value;
+            if (WartoscNetto.Value != decimal.MinValue) xModel.WartoscNetto = WartoscNetto.Value;
+            if (CenaZrodlowa.Value != decimal.MinValue) xModel.CenaZrodlowa = CenaZrodlowa.Value;
             xModel.Prowizja = Prowizja.Checked;
             xModel.SprawozdaniaZSEiE_Pomin = SprawozdaniaZSEiE_Pomin.Checked;
             xModel.KwitWagowy_Numer = KwitWagowy_Numer.Text;

@@ -78,6 +78,13 @@ namespace Allemex.Odpady.GUI
             Karta.RodzajOdpadu = Convert.ToString(PoleRodzajOdpadu.EditValue);
             Karta.Komentarz = Convert.ToString(PoleKomentarz.EditValue);
             if (Karta.DataWystawienia == DateTime.MinValue) Karta.DataWystawienia = DateTime.Today;
+            // A card without a number takes the next one of its series (the default one, made on first use).
+            if (Karta.Numer == "")
+            {
+                if (new XPCollection<xKEO_SeriaDokumentow>(Sesja.Instancja).Count == 0) xKEO_SeriaDokumentow.UtworzDomyslne();
+                Karta.Seria = Karta.Seria ?? Karta.Session.GetObjectByKey<xKEO_SeriaDokumentow>(xKEO_SeriaDokumentow.PobierzDomyslna().Id);
+                xKEO_SeriaDokumentow.GenerujNumer(Karta);
+            }
             Karta.Save();
             if (Karta.Session is UnitOfWork uow) uow.CommitChanges();
             Zapisano = true;
