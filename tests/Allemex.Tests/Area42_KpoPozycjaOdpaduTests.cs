@@ -117,5 +117,29 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { "Odbiorca", "Przewoźnik" }, new XPCollection<Allemex.Kontrahenci.xKontrahent>(new Session(warstwa)).Select(k => k.Nazwa).OrderBy(n => n).ToArray());
             });
         }
+        [Fact]
+        public void StandardPrintoutsPreviewTheCardsWarehouseDocuments()
+        {
+            var podglady = new List<string>();
+            NaSesji(sesja => OnSta(() =>
+            {
+                var sesjaKarty = new UnitOfWork(sesja.DataLayer);
+                var karta = KpoOknoTests.NowaKarta(sesjaKarty);
+                karta.Odpady.Add(new xKPO_Odpady(sesjaKarty) { NazwaTowaru = "Tektura", KodOdpadu = "150101", MasaOdpadow = 100m, Jednostka = "kg" });
+                using (var okno = new xKPO_Okno { Sesja = sesjaKarty, xModel = karta })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    foreach (var dokument in new[] { "Dokument PZ", "Dokument WZ" })
+                    {
+                        var element = (DevExpress.XtraBars.BarButtonItem)Field<DevExpress.XtraBars.BarSubItem>(okno, "MenuDrukuj_Standard_Podglad").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Single(l => l.Item.Caption == dokument).Item;
+                        podglady.Add(Area46FakturyAkcyzaTests.Podglad(() => element.PerformClick()));
+                    }
+                }
+            }));
+            Assert.Contains("PZ PZ/KPO/1", podglady[0]);
+            Assert.Contains("Tektura", podglady[0]);
+            Assert.Contains("WZ WZ/KPO/1", podglady[1]);
+        }
     }
 }

@@ -107,13 +107,16 @@ namespace Allemex.Dokumenty
             string Tytul = "Wniosek o wystawienie DPR " + (string.IsNullOrEmpty(NumerWniosku) ? Id.ToString() : NumerWniosku);
             var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
             wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Data wniosku: " + DataWniosku.ToShortDateString() + ", rodzaj: " + Typ,
-                "Wnioskujący: " + Wnioskujacy?.Nazwa, "Adresat: " + Adresat?.Nazwa, "Recykler: " + Recykler?.Nazwa,
-                "Przekazanie odpadów: " + DataPrzekazaniaOdpadow.ToShortDateString() + " - " + DataPrzekazaniaOdpadow_Do.ToShortDateString(), Komentarz);
+                "Kontrahent: " + Kontrahent?.Nazwa, "Wnioskujący: " + Wnioskujacy?.Nazwa, "Adresat: " + Adresat?.Nazwa, "Recykler: " + Recykler?.Nazwa,
+                "Przekazanie odpadów: " + Data(DataPrzekazaniaOdpadow) + " - " + Data(DataPrzekazaniaOdpadow_Do), Komentarz);
             wydruk.DodajWiersz("Kod odpadu", "Rodzaj odpadu", "Numer KPO", "Ilość", "Masa wnioskowana", "Proces");
             foreach (WniosekDPR_Pozycja p in Pozycje) wydruk.DodajWiersz(p.KodOdpadu, p.RodzajOdpadu, p.NumerKPO, p.IloscOdpadu.ToString("N3") + " " + p.Jednostka, p.MasaWnioskowana.ToString("N3"), p.Proces);
             wydruk.DodajWiersz("Razem", "", "", IloscOdpadow_kg.ToString("N3") + " kg (" + IloscOdpadow_Mg.ToString("N4") + " Mg)", "", "");
             if (Podglad) wydruk.ShowPreviewDialog(); else wydruk.Print();
         }
+
+        /// <summary>A date as printed; a date never set prints empty.</summary>
+        static string Data(DateTime Wartosc) => Wartosc == DateTime.MinValue ? "" : Wartosc.ToShortDateString();
 
         /// <summary>
         /// Aggregated: positions belong to this application and are deleted together with it.

@@ -951,13 +951,34 @@ namespace Allemex.Odpady
 
 
 
+        /// <summary>The card's issue (WZ) warehouse document printed or previewed.</summary>
         public void Drukuj_WZ(bool Podglad, string uuid)
         {
-
+            DrukujDokumentMagazynowy("WZ", Podglad);
         }
 
+        /// <summary>The card's receipt (PZ) warehouse document printed or previewed.</summary>
         public void Drukuj_PZ(bool Podglad, string uuid)
         {
+            DrukujDokumentMagazynowy("PZ", Podglad);
+        }
+
+        /// <summary>
+        /// The card's warehouse document of that kind (PZ, WZ): its number (the card's one, else the
+        /// kind and the card's number), date, warehouse, contractor and card, then one row a waste
+        /// line (goods, code, mass, unit) and an equipment line, with the mass total.
+        /// </summary>
+        void DrukujDokumentMagazynowy(string Rodzaj, bool Podglad)
+        {
+            string Tytul = Rodzaj + " " + (string.IsNullOrEmpty(DokumentMagazynowy_Numer) ? Rodzaj + "/" + Numer : DokumentMagazynowy_Numer);
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Data: " + DataWystawienia.ToShortDateString(), "Magazyn: " + Magazyn?.NazwaMagazynu,
+                "Kontrahent: " + KontrahentSouD?.Nazwa, "Karta przekazania odpadu: " + Numer);
+            wydruk.DodajWiersz("Towar / sprzęt", "Kod odpadu", "Masa", "Jm");
+            foreach (xKPO_Odpady p in Odpady) wydruk.DodajWiersz(p.NazwaTowaru, p.KodOdpadu, p.MasaOdpadow.ToString("N3"), p.Jednostka);
+            foreach (xKPO_Sprzet p in Sprzet) wydruk.DodajWiersz(p.NazwaSprzetu, p.KodOdpadu, p.Masa.ToString("N3"), p.Jednostka);
+            wydruk.DodajWiersz("Razem", "", (Odpady.Sum(p => p.MasaOdpadow) + Sprzet.Sum(p => p.Masa)).ToString("N3"), "");
+            if (Podglad) wydruk.ShowPreviewDialog(); else wydruk.Print();
         }
         #endregion
         #region Inne wydruki

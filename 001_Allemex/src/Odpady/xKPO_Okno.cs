@@ -487,10 +487,12 @@ namespace Allemex.Odpady
 
         private void Wydruk_Magazyn_WZ_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xModel.Drukuj_WZ(e.Item.Tag is true, Guid.NewGuid().ToString());
         }
 
         private void Wydruk_Magazyn_PZ_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xModel.Drukuj_PZ(e.Item.Tag is true, Guid.NewGuid().ToString());
         }
 
         void GenerujMenu_WZ()

@@ -40,11 +40,12 @@ namespace Allemex.Odpady
             MenuDrukuj_Drukuj.Tag = "Standard";
             MenuDrukuj_Drukuj.ItemClick += Wydruk_ItemClick;
             MenuDrukuj_PodgladWydruku.ItemClick += (s, e) => xModel.Drukuj_Standard1(true, false);
-            // The standard printouts, each in the preview and the print submenu (Tag: preview or not),
+            // The standard printouts and the card's warehouse documents, each in the preview and the print submenu (Tag: preview or not),
             // and the templates chosen in the template window (KPO_WyborSzablonu_Okno).
             foreach (var (menu, podglad) in new[] { (MenuDrukuj_Standard_Podglad, true), (MenuDrukuj_Standard_Drukuj, false) })
                 foreach (var (tekst, obsluga) in new (string, ItemClickEventHandler)[] { ("Standardowa", Wydruk_Standard1_ItemClick), ("Pozioma", Wydruk_Pozioma_ItemClick),
-                    ("Zbiorcza", Wydruk_Zbiorcza_ItemClick), ("ZSEiE", Wydruk_ZSEiE_ItemClick), ("Podsumowanie", Wydruk_Podsumowanie_ItemClick), ("Dwie karty", Wydruk_2Karty_ItemClick) })
+                    ("Zbiorcza", Wydruk_Zbiorcza_ItemClick), ("ZSEiE", Wydruk_ZSEiE_ItemClick), ("Podsumowanie", Wydruk_Podsumowanie_ItemClick), ("Dwie karty", Wydruk_2Karty_ItemClick),
+                    ("Dokument PZ", Wydruk_Magazyn_PZ_ItemClick), ("Dokument WZ", Wydruk_Magazyn_WZ_ItemClick) })
                 {
                     var element = new BarButtonItem { Caption = tekst, Tag = podglad };
                     element.ItemClick += obsluga;

@@ -243,6 +243,10 @@ namespace Allemex.Odpady
                 Jednostka.EditValue = xModel.Jednostka;
                 NazwaSprzetu.Text = xModel.NazwaSprzetu;
                 RodzajOdpadu_Info.Text = xModel.RodzajOdpadu;
+                NumerGrupy.Text = xModel.NumerGrupy;
+                NazwaGrupy.Text = xModel.NazwaGrupy;
+                NumerRodzaju.Text = xModel.NumerRodzaju;
+                NazwaRodzaju.Text = xModel.NazwaRodzaju;
                 IloscSztuk.Value = xModel.IloscSztuk;
                 Masa.Value = xModel.Masa;
                 MasaWydana.Value = xModel.MasaWydana;
@@ -283,10 +287,6 @@ namespace Allemex.Odpady
                 {
                     cmbNumerRejestracyjny.Text = xModel.NumerEwidencyjny.ToString();
                 }
-                NumerGrupy.Text = xModel.NumerGrupy;
-                NazwaGrupy.Text = xModel.NazwaGrupy;
-                NumerRodzaju.Text = xModel.NumerRodzaju;
-                NazwaRodzaju.Text = xModel.NazwaRodzaju;
                 cmbKodOdpadu.EditValue = xModel.KodOdpadu;
                 PKWUiU.Text = xModel.PKWUiU;
                 KartaEwidencji_Komentarz.Text = xModel.KartaEwidencji_Komentarz;
