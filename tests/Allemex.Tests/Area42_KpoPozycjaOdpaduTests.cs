@@ -137,9 +137,9 @@ namespace Allemex.Tests
                     }
                 }
             }));
-            Assert.Contains("PZ PZ/KPO/1", podglady[0]);
+            Assert.StartsWith("PZ/KPO/1", podglady[0]);
             Assert.Contains("Tektura", podglady[0]);
-            Assert.Contains("WZ WZ/KPO/1", podglady[1]);
+            Assert.StartsWith("WZ/KPO/1", podglady[1]);
         }
     }
 }

@@ -159,19 +159,28 @@ public class KEZSEiE_Lista : Allemex.Dodatki.Interfejs.dsXtraForm
     }
 
     /// <summary>
-    /// Wykonywane przy kliknięciu przycisku modyfikacji.
+    /// Wykonywane przy kliknięciu przycisku modyfikacji: the focused card in its window (KEZSEiE_Karta), as the KEO list opens its cards.
     /// </summary>
-    private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void PrzyciskModyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        if (xModel == null) return;
+        Allemex.Odpady.GUI.KEZSEiE_Karta.PokazKarte(xModel);
+        Przycisk_Odswiez_ItemClick(sender, e);
+    }
 
     /// <summary>
-    /// Wykonywane przy kliknięciu przycisku dodawania.
+    /// Wykonywane przy kliknięciu przycisku dodawania: a new card of the list's branch in its window, stored when saved there.
     /// </summary>
-    private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void PrzyciskDodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        Allemex.Odpady.GUI.KEZSEiE_Karta.PokazKarte(new KEZSEiE(Dane.Session) { Oddzial = Filtr_Oddzial == null ? null : Dane.Session.GetObjectByKey<Kontrahenci.DefinicjaOddzialu>(Dane.Session.GetKeyValue(Filtr_Oddzial)) });
+        Przycisk_Odswiez_ItemClick(sender, e);
+    }
 
     /// <summary>
     /// Wykonywane przy kliknięciu myszy dwukrotnym.
     /// </summary>
-    private void WidokListy_DoubleClick(object sender, EventArgs e) { }
+    private void WidokListy_DoubleClick(object sender, EventArgs e) => PrzyciskModyfikuj_ItemClick(sender, null);
 
     /// <summary>
     /// Wykonywane przy kliknięciu przycisku usuwania.

@@ -964,13 +964,13 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// The card's warehouse document of that kind (PZ, WZ): its number (the card's one, else the
-        /// kind and the card's number), date, warehouse, contractor and card, then one row a waste
-        /// line (goods, code, mass, unit) and an equipment line, with the mass total.
+        /// The card's warehouse document of that kind (PZ, WZ): its number (the card's one when it is
+        /// of that kind, else the kind and the card's number), date, warehouse, contractor and card,
+        /// then one row a waste line (goods, code, mass, unit) and an equipment line, with the mass total.
         /// </summary>
         void DrukujDokumentMagazynowy(string Rodzaj, bool Podglad)
         {
-            string Tytul = Rodzaj + " " + (string.IsNullOrEmpty(DokumentMagazynowy_Numer) ? Rodzaj + "/" + Numer : DokumentMagazynowy_Numer);
+            string Tytul = DokumentMagazynowy_Numer != null && DokumentMagazynowy_Numer.StartsWith(Rodzaj + "/") ? DokumentMagazynowy_Numer : Rodzaj + "/" + Numer;
             var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
             wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Data: " + DataWystawienia.ToShortDateString(), "Magazyn: " + Magazyn?.NazwaMagazynu,
                 "Kontrahent: " + KontrahentSouD?.Nazwa, "Karta przekazania odpadu: " + Numer);
