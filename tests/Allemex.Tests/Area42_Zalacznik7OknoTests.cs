@@ -8,7 +8,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Annex 7 window (Zalacznik7_Okno): the Zużyty sprzęt tab's lines, and the save taking the KEO card of the code.</summary>
+    /// <summary>Annex 7 window (Zalacznik7_Okno): the Zużyty sprzęt tab's lines, the save taking the KEO card of the code, Przyjmij na ewidencję.</summary>
     public class Area42_Zalacznik7OknoTests
     {
         static void Wybierz(int Indeks, System.Action akcja) =>
@@ -53,6 +53,39 @@ namespace Allemex.Tests
                 var linie = zalacznik.GrupySprzetu.OrderBy(l => l.Id).Select(l => (l.NazwaSprzetu, l.NazwaGrupy, l.Masa, l.KEZSEiE?.Numer)).ToArray();
                 Assert.Equal(new[] { ("Pralka", "Wielkogabarytowe", 40m, "KEZSEiE/1"), ("Lodówka", "Chłodzące", 40m, (string)null) }, linie);
             });
+        }
+        [Fact]
+        public void PrzyjmijNaEwidencjeEntersTheAnnexQuantityOnItsKeoCardOnce()
+        {
+            var komunikaty = new System.Collections.Generic.List<string>();
+            NaSesji(sesja =>
+            {
+                using (var uow = new UnitOfWork(sesja.DataLayer)) { new xKEO(uow) { Numer = "KEO/4", KodOdpadu = "170405" }; uow.CommitChanges(); }
+                OnSta(() => EwidencjaOdpadowTests.BezOknaGlownego(() =>
+                {
+                    using (KpoOknoTests.ZamykajKomunikaty(komunikaty.Add))
+                    using (var lista = new Zalacznik7_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                        var okno = Application.OpenForms.OfType<Zalacznik7_Okno>().Last();
+                        Field<TextEdit>(okno, "Numer").Text = "Z7/8";
+                        Field<TextEdit>(okno, "KodOdpadu_Krajowy").Text = "17 04 05";
+                        Field<Zalacznik7>(okno, "dokument").Ilosc = 2m;
+                        Field<Zalacznik7>(okno, "dokument").Jednostka = "Mg";
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_PrzyjmijNaEwidencje_Click");
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_PrzyjmijNaEwidencje_Click");
+                        KontenerOknoTests.Obsluz(okno, "PrzyciskZapisz_Click");
+                    }
+                }));
+                var keo = new XPCollection<xKEO>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(new[] { (2000m, "Z7/8") }, keo.PozycjeUzytkownika.Select(p => (p.Przyjecie_Masa, p.Przyjecie_NumerKPO)).ToArray());
+                keo.KEO_WyliczDostepnaMase();
+                Assert.Equal(2000m, keo.DostepnaMasa);
+                Assert.True(new XPCollection<Zalacznik7>(new Session(sesja.DataLayer)).Single().BDO_Ewidencja_Przyjeto);
+            });
+            Assert.Equal(new[] { "Załącznik przyjęto już na ewidencję." }, komunikaty.ToArray());
         }
     }
 }

@@ -489,7 +489,7 @@ namespace Allemex.Odpady
             foreach (var (kontrolka, tekst) in new (Control, string)[] { (PrzyciskZapisz, "Zapisz"), (PrzyciskAnuluj, "Anuluj"), (dropDownButton2, "Drukuj"), (Przycisk_WyborKartyEwidencji, "Karta ewidencji"),
                 (Odbiorca_Szukaj_Wybierz, "Wybierz odbiorcę"), (Wytworca_Szukaj_Wybierz, "Wybierz wytwórcę"), (Instalacja_Szukaj_Wybierz, "Wybierz instalację odzysku"), (cmbOrganizator_Wybierz, "Wybierz organizatora"),
                 (Przewoznik_1_Szukaj_Wybierz, "Wybierz przewoźnika 1"), (Przewoznik_2_Szukaj_Wybierz, "Wybierz przewoźnika 2"), (Przewoznik_3_Szukaj_Wybierz, "Wybierz przewoźnika 3"),
-                (Link_WybierzKodOdpadu, "Szukaj w katalogu"), (NazwaOdpadow_Wybierz, "Nazwa z katalogu"), (Przycisk_ProcesOdzysku_Wybierz, "Wybierz proces"), (KartaEwidencji_UsunPowiazanie, "Usuń powiązanie z kartą"),
+                (Link_WybierzKodOdpadu, "Szukaj w katalogu"), (NazwaOdpadow_Wybierz, "Nazwa z katalogu"), (Przycisk_ProcesOdzysku_Wybierz, "Wybierz proces"), (KartaEwidencji_UsunPowiazanie, "Usuń powiązanie z kartą"), (Przycisk_PrzyjmijNaEwidencje, "Przyjmij na ewidencję"),
                 (ZuzytySprzet, "Zużyty sprzęt"), (ZuzytySprzet_Dodaj, "Dodaj"), (ZuzytySprzet_Modyfikuj, "Modyfikuj"), (ZuzytySprzet_Usun, "Usuń"), (ZuzytySprzet_Przypisz_KEZSEiE, "Przypisz KEZSEiE") })
                 kontrolka.Text = tekst;
             // The equipment lines: the equipment, its group, its mass (typed in the list) and its KEZSEiE card.
@@ -506,7 +506,7 @@ namespace Allemex.Odpady
             foreach (var (tytul, pola) in new (string, (string, Control)[])[] {
                 ("Odpad", new[] { ("Kod krajowy:", (Control)KodOdpadu_Krajowy), ("", Link_WybierzKodOdpadu), ("Rodzaj odpadu:", RodzajOdpadu_Krajowy), ("Kod wg katalogu WE:", KodOdpadu_KatalogWE), ("Kod OECD:", KodOdpadu_OECD),
                     ("Kod Konwencji Bazylejskiej:", KodOdpadu_KonwencjaBazylejska), ("Nazwa odpadów:", NazwaOdpadow), ("", NazwaOdpadow_Wybierz), ("Proces odzysku:", ProcesOdzysku), ("", Przycisk_ProcesOdzysku_Wybierz),
-                    ("Ilość:", Ilosc), ("Jednostka:", cmb_Jednostka), ("Data wytworzenia:", DataWytworzenia), ("Karta ewidencji:", KartaEwidencji), ("", Przycisk_WyborKartyEwidencji), ("", KartaEwidencji_UsunPowiazanie),
+                    ("Ilość:", Ilosc), ("Jednostka:", cmb_Jednostka), ("Data wytworzenia:", DataWytworzenia), ("Karta ewidencji:", KartaEwidencji), ("", Przycisk_WyborKartyEwidencji), ("", KartaEwidencji_UsunPowiazanie), ("", Przycisk_PrzyjmijNaEwidencje),
                     ("Komentarz:", Komentarz) }),
                 ("Strony", new[] { ("", (Control)cmbOrganizator_Wybierz), ("Organizator:", Organizator_Info), ("Osoba organizująca:", OsobaOrganizujaca), ("E-mail:", OsobaOrganizujaca_Email), ("Osoba kontaktowa firmy:", OsobaKontaktowa_Firma),
                     ("", Odbiorca_Szukaj_Wybierz), ("Odbiorca:", Odbiorca_Info), ("Osoba kontaktowa:", OsobaKontaktowa_Importer), ("", Wytworca_Szukaj_Wybierz), ("Wytwórca:", Wytworca_Info), ("Osoba kontaktowa:", OsobaKontaktowa_Wytworca),
@@ -872,8 +872,24 @@ namespace Allemex.Odpady
         {
             WybierzKarte<Allemex.DemontazPojazdow.KEOP>(k => dokument.KEOP = k);
         }
+        /// <summary>
+        /// The annex's waste taken into its KEO card (the one of its code when it has none) as an own
+        /// entry received (its quantity in kg, dated the actual shipment, else the annex), once: the
+        /// annex is marked taken in; both are stored with the annex.
+        /// </summary>
         private void Przycisk_PrzyjmijNaEwidencje_Click(object sender, EventArgs e)
         {
+            WykryjKEO();
+            if (dokument.KEO == null || dokument.BDO_Ewidencja_Przyjeto)
+            {
+                MessageBox.Show(dokument.KEO == null ? "Załącznik nie ma karty ewidencji odpadu (KEO)." : "Załącznik przyjęto już na ewidencję.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            PrzepiszNaglowek();
+            DateTime Data = dokument.RzeczywistaDataPrzemieszczenia == DateTime.MinValue ? dokument.DataWystawienia : dokument.RzeczywistaDataPrzemieszczenia;
+            dokument.KEO.PozycjeUzytkownika.Add(new xKEO_PozycjaUzytkownika(sesja) { DataPozycji = Data, Miesiac = Data.Month, KodOdpadu = dokument.KEO.KodOdpadu, RodzajOdpadu = dokument.KEO.RodzajOdpadu,
+                Przyjecie_Masa = dokument.Jednostka == "Mg" ? dokument.Ilosc * 1000m : dokument.Ilosc, Przyjecie_NumerKPO = dokument.Numer });
+            dokument.BDO_Ewidencja_Przyjeto = true;
         }
         /// <summary>The recovery process (a method of the dictionary, seeded when missing), as the KPO card picks its method.</summary>
         private void Przycisk_ProcesOdzysku_Wybierz_Click(object sender, EventArgs e)
