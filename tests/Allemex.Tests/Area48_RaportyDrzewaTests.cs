@@ -178,5 +178,28 @@ namespace Allemex.Tests
                     Assert.Equal(new[] { ("17 04 05", "KEO/2"), ("17 04 02", null) }, wiersze.Cast<Allemex.Odpady.xFPOMPozycja>().Select(p => (p.KodOdpadu, p.KEO?.Numer))));
             });
         }
+
+        [Fact]
+        public void WeighingTicketBalanceGivesReceivedIssuedAndBalancePerTicketLine()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var (typ, masa) in new[] { (Allemex.Dodatki.TypDokumentu.PZOdpady, 1000m), (Allemex.Dodatki.TypDokumentu.WZOdpady, 400m) })
+                {
+                    var kwit = new Allemex.Odpady.KwitWagowy(sesja) { Numer = "KW/" + masa, DataWystawienia = DateTime.Today, TypDokumentu = (int)typ };
+                    kwit.Save();
+                    new Allemex.Odpady.KwitWagowy_Pozycja(sesja) { Dokument = kwit, NazwaTowaru = "Złom", KodOdpadu = "17 04 05", MasaTowaru = masa }.Save();
+                }
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.KWAG_RaportBilansowyPrzestawna>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "PrzyciskOdswiez_ItemClick");
+                        var wiersze = ((System.Collections.IEnumerable)Field<object>(okno, "Raport")).Cast<object>();
+                        Assert.Equal(new object[] { ("KW/1000", 1000m, 0m, 1000m), ("KW/400", 0m, 400m, -400m) }, wiersze.Select(w => (object)((string)Pole(w, "Numer"), (decimal)Pole(w, "Przyjeto"), (decimal)Pole(w, "Wydano"), (decimal)Pole(w, "BilansIlosci"))).OrderBy(w => w.ToString()));
+                    }
+                });
+            });
+        }
     }
 }

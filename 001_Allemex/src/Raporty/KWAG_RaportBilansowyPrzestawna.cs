@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
@@ -30,7 +31,10 @@ namespace Allemex.Raporty
 
         private void KWAG_RaportBilansowyPrzestawna_Load(object sender, EventArgs e)
         {
-            
+            // The period from the month's first day to today.
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
+
             // The report is filled as soon as the form loads, and the refresh button repeats the
             // same call.
             GenerujRaport();
@@ -40,8 +44,30 @@ namespace Allemex.Raporty
         /// Fills the grid for the period from DataOd to DataDo; both Load and Odśwież go through
         /// here.
         /// </summary>
+        /// <summary>
+        /// The weighing ticket lines of the period, one pivot row each: received or issued mass
+        /// (tickets for a WZ or RW issue) and its balance, per contractor, code and goods.
+        /// </summary>
         private void GenerujRaport()
         {
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            // Issue tickets (for a WZ or RW) count as issued, every other ticket as received.
+            var Wydania = new[] { TypDokumentu.WZOdpady, TypDokumentu.RWOdpady, TypDokumentu.WZSprzet, TypDokumentu.RWSprzet }.Select(t => (int)t).ToList();
+            Raport = new DevExpress.Xpo.XPQuery<Allemex.Odpady.KwitWagowy_Pozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList().Select(p =>
+            {
+                Allemex.Odpady.KwitWagowy Kwit = p.Dokument;
+                decimal Masa = p.MasaTowaru != 0 ? p.MasaTowaru : p.IloscTowaru;
+                bool Wydanie = Wydania.Contains(Kwit.TypDokumentu);
+                return new PR
+                {
+                    Kontrahent = Kwit.Kontrahent?.Nazwa, KodOdpadu = p.KodOdpadu, NazwaTowaru = p.NazwaTowaru, Jednostka = p.Jednostka, Data = Kwit.DataWystawienia.Date, Godzina = Kwit.DataWystawienia.ToString("HH:mm"),
+                    Numer = Kwit.Numer, NumerDostawy = Kwit.NumerDostawy, Pojazd = Kwit.NumerRejestracyjny, Brutto = p.MasaBrutto, Tara = p.MasaTara, Netto = Masa, Gmina = Kwit.Gmina?.Nazwa, Magazyn = Kwit.Magazyn?.NazwaMagazynu,
+                    Przyjeto = Wydanie ? 0 : Masa, Wydano = Wydanie ? Masa : 0, BilansIlosci = Wydanie ? -Masa : Masa, Sektor = Kwit.Kontrahent?.Grupa?.NazwaGrupy, TypKontrahenta = Kwit.Kontrahent?.Typ.ToString(),
+                    Transportujacy = Kwit.Transportujacy?.Nazwa, TypTransportujacego = Kwit.Transportujacy?.Typ.ToString(), Transportujacy_Ulica = Kwit.Transportujacy?.Ulica, Transportujacy_Miasto = Kwit.Transportujacy?.Miasto,
+                    Transportujacy_NrDomu = Kwit.Transportujacy?.NumerDomu, Transportujacy_NrLokalu = Kwit.Transportujacy?.NumerLokalu, TypKwituWagowego = Kwit.TypDokumentu_Opis, Kontener = (p.Kontener ?? Kwit.Kontener)?.Nazwa,
+                };
+            }).ToList();
+            Lista.DataSource = Raport;
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -221,16 +247,30 @@ namespace Allemex.Raporty
             }
         }
 
+        /// <summary>The pivot's printout, with the company's header and footer, written to a file the user picks, then opened.</summary>
+        private void EksportujZNaglowkiem(SelectCs.TypPliku Typ, Action<WydrukListyUniwersalnyPoziomy, string> Eksport)
+        {
+            string nazwapliku = SelectCs.WybierzPlik(this, Polecenia_dodatkowe.KatalogRAPORTU, Typ);
+            if (nazwapliku.Length > 0)
+            {
+                Eksport(ZwrocWydruk_TabelaPrzestawna(false, Lista, "", ""), nazwapliku);
+                System.Diagnostics.Process.Start(nazwapliku);
+            }
+        }
+
         private void MenuEksportuj_XLS_Naglowek_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            EksportujZNaglowkiem(SelectCs.TypPliku.Plik_XLS, (w, plik) => w.ExportToXls(plik));
         }
 
         private void MenuEksportuj_XLSX_Naglowek_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            EksportujZNaglowkiem(SelectCs.TypPliku.Plik_XLSX, (w, plik) => w.ExportToXlsx(plik));
         }
 
         private void MenuEksportuj_PDF_Naglowek_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            EksportujZNaglowkiem(SelectCs.TypPliku.Plik_PDF, (w, plik) => w.ExportToPdf(plik));
         }
 
 
@@ -269,6 +309,7 @@ namespace Allemex.Raporty
             public string TypKwituWagowego { get; set; }
             public string NumerDostawy { get; set; }
             public string Kontener { get; set; }
+            public string Godzina { get; set; }
         }
         
         #region Kod generowany przez projektanta składników
@@ -621,6 +662,22 @@ namespace Allemex.Raporty
             this.pivotGridField8,
             this.pivotGridField9});
             this.Lista.Name = "Lista";
+            foreach (var (pole, nazwa, opis, obszar) in new (PivotGridField, string, string, PivotArea)[] {
+                (this.kolKontrahent, "Kontrahent", "Kontrahent", PivotArea.RowArea), (this.kolKodOdpadu, "KodOdpadu", "Kod odpadu", PivotArea.RowArea), (this.kolNazwaTowaru, "NazwaTowaru", "Nazwa towaru", PivotArea.RowArea),
+                (this.kolPrzyjeto, "Przyjeto", "Przyjęto", PivotArea.DataArea), (this.kolWydano, "Wydano", "Wydano", PivotArea.DataArea), (this.kolBilansIlosci, "BilansIlosci", "Bilans", PivotArea.DataArea),
+                (this.kolData, "Data", "Data", PivotArea.FilterArea), (this.kolNumer, "Numer", "Numer", PivotArea.FilterArea), (this.kolPojazd, "Pojazd", "Pojazd", PivotArea.FilterArea),
+                (this.kolBrutto, "Brutto", "Brutto", PivotArea.FilterArea), (this.kolNetto, "Netto", "Netto", PivotArea.FilterArea), (this.kolTara, "Tara", "Tara", PivotArea.FilterArea),
+                (this.kolGodzina, "Godzina", "Godzina", PivotArea.FilterArea), (this.kolGmina, "Gmina", "Gmina", PivotArea.FilterArea), (this.kolSektor, "Sektor", "Sektor", PivotArea.FilterArea),
+                (this.kolTransportujacy, "Transportujacy", "Transportujący", PivotArea.FilterArea), (this.kolTypKontrahenta, "TypKontrahenta", "Typ kontrahenta", PivotArea.FilterArea), (this.kolTypTransportujacego, "TypTransportujacego", "Typ transportującego", PivotArea.FilterArea),
+                (this.pivotGridField1, "Transportujacy_Ulica", "Ulica transportującego", PivotArea.FilterArea), (this.pivotGridField2, "Transportujacy_Miasto", "Miasto transportującego", PivotArea.FilterArea),
+                (this.pivotGridField3, "Transportujacy_NrDomu", "Nr domu transportującego", PivotArea.FilterArea), (this.pivotGridField4, "Transportujacy_NrLokalu", "Nr lokalu transportującego", PivotArea.FilterArea),
+                (this.pivotGridField5, "TypKwituWagowego", "Typ kwitu wagowego", PivotArea.FilterArea), (this.pivotGridField6, "NumerDostawy", "Numer dostawy", PivotArea.FilterArea), (this.pivotGridField7, "Kontener", "Kontener", PivotArea.FilterArea),
+                (this.pivotGridField8, "Magazyn", "Magazyn", PivotArea.FilterArea), (this.pivotGridField9, "Jednostka", "Jednostka", PivotArea.FilterArea) })
+            {
+                pole.FieldName = nazwa;
+                pole.Caption = opis;
+                pole.Area = obszar;
+            }
             this.Lista.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemMemoEdit1});
             // 
