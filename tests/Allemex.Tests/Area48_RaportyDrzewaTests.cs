@@ -201,5 +201,39 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void Pps3CollectionAndLinesListTheProtocolsEquipmentOfThePeriod()
+        {
+            NaSesji(sesja =>
+            {
+                var protokol = new Allemex.Odpady.ZSEiE.PPS_3(sesja) { Numer = "PPS/1", DataWystawienia = DateTime.Today, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Sklep" } };
+                protokol.Save();
+                foreach (var masa in new[] { 30m, 20m })
+                    new Allemex.Odpady.ZSEiE.PPS_3_Sprzet(sesja) { Dokument = protokol, NazwaTowaru = "Pralka", NumerGrupy = "2", NumerRodzaju = "2.1", KodOdpadu = "20 01 36", Ilosc = masa }.Save();
+                Raport<Allemex.Raporty.Raport_ZbieranieSprzetu_PPS_3>("Przycisk_Odswiez_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal(("Pralka", 50m), ((string)Pole(wiersze.Single(), "NazwaSprzetu"), (decimal)Pole(wiersze.Single(), "MasaSprzetu"))));
+                Raport<Allemex.Raporty.PPS_3_PozycjeDokumentow>("Przycisk_Odswiez_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal(new object[] { ("PPS/1", "Sklep", 20m), ("PPS/1", "Sklep", 30m) }, wiersze.Select(w => (object)((string)Pole(w, "Numer"), (string)Pole(w, "Przekazujacy"), (decimal)Pole(w, "Masa"))).OrderBy(w => w.ToString())));
+            });
+        }
+
+        [Fact]
+        public void PriceLevelStockAndEstimatedProcessingComputeFromThePeriodsPzAndWzLines()
+        {
+            NaSesji(sesja =>
+            {
+                PzIWz(sesja);
+                var pz = new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = DateTime.Today };
+                var pozycja = new Allemex.Odpady.xPZOdpadyPozycja(sesja) { NazwaTowaru = "Kable", Jednostka = "kg", IloscTowaru = 200m, CenaNetto = 0.8m };
+                pz.Pozycje.Add(pozycja);
+                pz.Save();
+                new Allemex.Odpady.xPZOdpadyPozycja_Przetwarzanie(sesja) { Pozycja = pozycja, NazwaTowaru = "Miedź", KodOdpadu = "17 04 01", UdzialProcentowy = 40m }.Save();
+                Raport<Allemex.Raporty.Raport_PZOdpady_SzacowanePrzetwarzanie>("Przycisk_Odswiez_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal(("Miedź", 200m, 80m), ((string)Pole(wiersze.Single(), "NazwaTowaru"), (decimal)Pole(wiersze.Single(), "IloscTowaru"), (decimal)Pole(wiersze.Single(), "IloscSzacunkowa"))));
+                Raport<Allemex.Raporty.RaportMagazynowyCena_Okno>("RaportMagazynowyCena_Okno_Shown", null, (okno, wiersze) =>
+                    Assert.Equal(new object[] { ("Kable", 0.8m, 200m, 0m, 200m) }, wiersze.Where(w => (string)Pole(w, "NazwaTowaru") == "Kable").Select(w => (object)((string)Pole(w, "NazwaTowaru"), (decimal)Pole(w, "CenaPrzyjecia"), (decimal)Pole(w, "Przyjeto"), (decimal)Pole(w, "Wydano"), (decimal)Pole(w, "Stan")))));
+            });
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -200,12 +201,32 @@ namespace Allemex.Raporty
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The equipment lines of the PPS-3 protocols of the period, one row each, with the
+        /// protocol's contractor, carrier, order and the line's KPO card.
+        /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Raport = new DevExpress.Xpo.XPQuery<Allemex.Odpady.ZSEiE.PPS_3_Sprzet>(DevExpress.Xpo.XpoDefault.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .Select(p => new PozycjaRaportu
+                {
+                    IdPozycji = p.Id, Numer = p.Dokument.Numer, DataWystawienia = p.Dokument.DataWystawienia, KwitWagowy = p.Dokument.NumerKwituWagowego, NumerRejestracyjny = p.Dokument.NumerRejestracyjny,
+                    Przekazujacy = p.Dokument.Kontrahent?.Nazwa, NIP = p.Dokument.Kontrahent?.NIP, Miejscowosc = p.Dokument.Kontrahent?.Miasto, Ulica = p.Dokument.Kontrahent?.Ulica,
+                    Opiekun = p.Dokument.Kontrahent?.OpiekunHandlowy?.PelnaNazwa, Fakturujacy = p.Dokument.Fakturujacy?.Nazwa, Zleceniodawca = p.Dokument.Zleceniodawca?.Nazwa, Transportujacy = p.Dokument.Transportujacy?.Nazwa,
+                    NazwaTowaru = p.NazwaTowaru, NazwaHandlowa = p.NazwaHandlowa, KodOdpadu = p.KodOdpadu, NrGrupy = p.NumerGrupy, NrRodzaju = p.NumerRodzaju, Masa = p.Ilosc, IloscSztuk = p.IloscSztuk,
+                    CenaZakupu = p.StawkaZakupu, CenaSprzedazy = p.StawkaSprzedazy, WartoscZakupu = p.WartoscZakupu, WartoscSprzedazy = p.WartoscSprzedazy, KosztKg = p.KosztKg, KosztOdbioru = p.KosztOdbioru,
+                    Niekompletne = p.Niekompletny ? "Tak" : "Nie", Bezplatne = p.OdbiorBezplatny ? "Tak" : "Nie", Magazyn = p.Magazyn?.NazwaMagazynu, KartaEwidencji = p.KartaEwidencji,
+                    Zbierajacy = p.Dokument.Zbierajacy ? "Tak" : "Nie", EkoMaster = p.Dokument.EkoMaster ? "Tak" : "Nie", KPO = p.KPO?.Numer, KPO_IdDokumentu = p.KPO?.Id ?? 0, KPO_IdPozycji = p.PozycjaKPO?.Id ?? 0,
+                    Komentarz = p.Dokument.Komentarz, Reklamacja = p.Reklamacja, BDO_Potwierdzone = p.Dokument.BDO_Potwierdzone, ZlecenieOdbioru = p.Dokument.NumerZlecenia, ZrodloPochodzenia_Opis = p.ZrodloPochodzenia_Opis,
+                }).OrderBy(p => p.DataWystawienia).ToList();
+            Lista.DataSource = Raport;
         }
 
         private void PPS_3_PozycjeDokumentow_Load(object sender, EventArgs e)
         {
+            // The dates kept for this window, else today.
+            Allemex.Odpady.Konfiguracja.RegistryLoad(this.Name, DataOd, DataDo);
         }
 
         private void PPS_3_PozycjeDokumentow_FormClosing(object sender, FormClosingEventArgs e)
@@ -215,7 +236,7 @@ namespace Allemex.Raporty
 
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Allemex.Odpady.Konfiguracja.Resetuj(WidokListy, DataOd, DataDo);
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

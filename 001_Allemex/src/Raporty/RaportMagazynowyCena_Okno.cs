@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Drawing;
@@ -71,18 +72,50 @@ namespace Allemex.Raporty
         public RaportMagazynowyCena_Okno()
         {
             InitializeComponent();
-        }
-
-        public void GenerujRaport()
-        {
+            // The stores by name.
+            Edytor_Magazyn.Items.AddRange(new DevExpress.Xpo.XPQuery<Allemex.Odpady.Magazyn>(Allemex.Odpady.Sesja.Instancja).Select(m => m.NazwaMagazynu).ToArray());
         }
 
         /// <summary>
-        /// Always returns true, whatever arguments are passed.
+        /// The period's receipts (PZ) and issues (WZ) of the chosen store per goods and receipt
+        /// price, the issues also per sale price, with values, stock at the price and profit.
         /// </summary>
+        public void GenerujRaport()
+        {
+            lista_pozycji = new List<PozycjaRaportuCena>();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            string NazwaMagazynu = Convert.ToString(cmbMagazyn.EditValue);
+            // Receipts per receipt price: the period's PZ lines of the store.
+            foreach (Allemex.Odpady.xPZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .Where(p => NazwaMagazynu == "" || p.Dokument.Magazyn?.NazwaMagazynu == NazwaMagazynu))
+                Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.CenaNetto, 0).Przyjeto += Linia.IloscTowaru;
+            // Issues per receipt (source) price and sale price: the period's WZ lines of the store.
+            foreach (Allemex.Odpady.xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .Where(p => NazwaMagazynu == "" || p.Dokument.Magazyn?.NazwaMagazynu == NazwaMagazynu))
+                Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.CenaZrodlowa, Linia.CenaNetto).Wydano += Linia.IloscTowaru;
+            // The stock of each goods at a receipt price (received less issued at it) stands on its first row.
+            foreach (PozycjaRaportuCena Pozycja in lista_pozycji.ToList())
+                if (!UstawionoStanMagazynowy(Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.CenaPrzyjecia, lista_pozycji.TakeWhile(p => p != Pozycja).ToList()))
+                {
+                    var Poziom = lista_pozycji.Where(p => p.NazwaTowaru == Pozycja.NazwaTowaru && p.KodOdpadu == Pozycja.KodOdpadu && p.CenaPrzyjecia == Pozycja.CenaPrzyjecia);
+                    Pozycja.Stan = Poziom.Sum(p => p.Przyjeto) - Poziom.Sum(p => p.Wydano);
+                }
+            Lista.DataSource = lista_pozycji.OrderBy(p => p.NazwaTowaru).ThenBy(p => p.CenaPrzyjecia).ToList();
+        }
+
+        /// <summary>The row of the goods and code at the receipt and sale price, added when missing.</summary>
+        private PozycjaRaportuCena Pozycja(string NazwaTowaru, string KodOdpadu, string Jednostka, decimal CenaPrzyjecia, decimal CenaWydania)
+        {
+            PozycjaRaportuCena Pozycja = PozycjaRaportuCena.ZnajdzPozycje(lista_pozycji, NazwaTowaru, KodOdpadu, Jednostka, CenaPrzyjecia, CenaWydania);
+            if (Pozycja == null)
+                lista_pozycji.Add(Pozycja = new PozycjaRaportuCena { NazwaTowaru = NazwaTowaru, KodOdpadu = KodOdpadu, Jednostka = Jednostka, CenaPrzyjecia = CenaPrzyjecia, CenaWydania = CenaWydania });
+            return Pozycja;
+        }
+
+        /// <summary>Whether the list holds a row of the goods at the receipt price, which then holds that price's stock.</summary>
         public bool UstawionoStanMagazynowy(string nazwa_towaru, string kod_odpadu, decimal cena_przyjecia, List<PozycjaRaportuCena> lista)
         {
-            return true;
+            return lista.Any(p => p.NazwaTowaru == nazwa_towaru && p.KodOdpadu == kod_odpadu && p.CenaPrzyjecia == cena_przyjecia);
         }
 
         /// <summary>
@@ -338,7 +371,7 @@ namespace Allemex.Raporty
             this.RaportyR2_KolumnaKodOdpadu.Visible = true;
             this.RaportyR2_KolumnaKodOdpadu.VisibleIndex = 1;
             this.RaportyR2_KolumnaCena.Caption = "Cena";
-            this.RaportyR2_KolumnaCena.FieldName = "Cena";
+            this.RaportyR2_KolumnaCena.FieldName = "CenaPrzyjecia";
             this.RaportyR2_KolumnaCena.Visible = true;
             this.RaportyR2_KolumnaCena.VisibleIndex = 2;
             this.RaportyR2_KolumnaPrzyjeto.Caption = "Przyjeto";
@@ -366,15 +399,15 @@ namespace Allemex.Raporty
             this.RaportyR2_KolumnaStan.Visible = true;
             this.RaportyR2_KolumnaStan.VisibleIndex = 8;
             this.RaportyR2_KolumnaStanWartosc.Caption = "Stan wartosc";
-            this.RaportyR2_KolumnaStanWartosc.FieldName = "StanWartosc";
+            this.RaportyR2_KolumnaStanWartosc.FieldName = "WartoscStanu";
             this.RaportyR2_KolumnaStanWartosc.Visible = true;
             this.RaportyR2_KolumnaStanWartosc.VisibleIndex = 9;
-            this.gridColumn1.Caption = "Grid column 1";
-            this.gridColumn1.FieldName = "gridColumn1";
+            this.gridColumn1.Caption = "Jednostka";
+            this.gridColumn1.FieldName = "Jednostka";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 10;
-            this.gridColumn2.Caption = "Grid column 2";
-            this.gridColumn2.FieldName = "gridColumn2";
+            this.gridColumn2.Caption = "Zysk";
+            this.gridColumn2.FieldName = "Zysk";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 11;
             this.colGrupa.Caption = "Grupa";

@@ -44,10 +44,11 @@ namespace Allemex.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
-            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.WidokListy.OptionsView.ShowFooter = true;
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Nazwa towaru", Visible = true };
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Przyjęto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscSzacunkowa", Caption = "Szacowana ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn4, this.gridColumn2, this.gridColumn3 });
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
