@@ -213,6 +213,8 @@ namespace Allemex.Tests
                     new Allemex.Odpady.ZSEiE.PPS_3_Sprzet(sesja) { Dokument = protokol, NazwaTowaru = "Pralka", NumerGrupy = "2", NumerRodzaju = "2.1", KodOdpadu = "20 01 36", Ilosc = masa }.Save();
                 Raport<Allemex.Raporty.Raport_ZbieranieSprzetu_PPS_3>("Przycisk_Odswiez_ItemClick", null, (okno, wiersze) =>
                     Assert.Equal(("Pralka", 50m), ((string)Pole(wiersze.Single(), "NazwaSprzetu"), (decimal)Pole(wiersze.Single(), "MasaSprzetu"))));
+                Raport<Allemex.Odpady.Raport_ZbieranieSprzetu_PPS>("Przycisk_Odswiez_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal(new[] { 20m, 30m }, wiersze.Cast<Allemex.Odpady.ZSEiE.PPS_3_Sprzet>().Select(p => p.Ilosc).OrderBy(m => m)));
                 Raport<Allemex.Raporty.PPS_3_PozycjeDokumentow>("Przycisk_Odswiez_ItemClick", null, (okno, wiersze) =>
                     Assert.Equal(new object[] { ("PPS/1", "Sklep", 20m), ("PPS/1", "Sklep", 30m) }, wiersze.Select(w => (object)((string)Pole(w, "Numer"), (string)Pole(w, "Przekazujacy"), (decimal)Pole(w, "Masa"))).OrderBy(w => w.ToString())));
             });

@@ -1,5 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
+using System;
+using System.Linq;
 
 namespace Allemex.Odpady
 {
@@ -47,14 +49,24 @@ namespace Allemex.Odpady
         public Raport_ZbieranieSprzetu_PPS()
         {
             InitializeComponent();
+            // The period from the month's first day to today.
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         void Otworz()
         {
         }
 
+        /// <summary>
+        /// The equipment lines collected on the PPS protocols of the period, with group, kind and
+        /// code; the footer sums the mass.
+        /// </summary>
         void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Lista.DataSource = new XPQuery<Allemex.Odpady.ZSEiE.PPS_3_Sprzet>(XpoDefault.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .OrderBy(p => p.Dokument.DataWystawienia).ToList();
         }
 
         void Przycisk_GenerujKPO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -143,12 +155,38 @@ namespace Allemex.Odpady
             this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
             this.MenuDrukuj_PodgladWydruku.Name = "MenuDrukuj_PodgladWydruku";
             this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.FieldName = "NazwaTowaru";
+            this.gridColumn1.Caption = "Nazwa sprzętu";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.ColumnEdit = this.Edytor_Memo;
             this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.FieldName = "NumerGrupy";
+            this.gridColumn2.Caption = "Numer grupy";
+            this.gridColumn2.Visible = true;
             this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.FieldName = "NazwaGrupy";
+            this.gridColumn3.Caption = "Nazwa grupy";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.ColumnEdit = this.Edytor_Memo;
             this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.FieldName = "NumerRodzaju";
+            this.gridColumn4.Caption = "Numer rodzaju";
+            this.gridColumn4.Visible = true;
             this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.FieldName = "NazwaRodzaju";
+            this.gridColumn5.Caption = "Nazwa rodzaju";
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.ColumnEdit = this.Edytor_Memo;
             this.Raport_ZbieranieSprzetu_PDS_Masa.Name = "Raport_ZbieranieSprzetu_PDS_Masa";
+            this.Raport_ZbieranieSprzetu_PDS_Masa.FieldName = "Ilosc";
+            this.Raport_ZbieranieSprzetu_PDS_Masa.Caption = "Masa";
+            this.Raport_ZbieranieSprzetu_PDS_Masa.Visible = true;
+            this.Raport_ZbieranieSprzetu_PDS_Masa.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.gridColumn6.Name = "gridColumn6";
+            this.gridColumn6.FieldName = "KodOdpadu";
+            this.gridColumn6.Caption = "Kod odpadu";
+            this.gridColumn6.Visible = true;
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.Raport_ZbieranieSprzetu_PDS_Masa, this.gridColumn6 });
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.Name = "WidokListy";
