@@ -95,9 +95,9 @@ namespace Allemex.Tests
                     {
                         using (Area47UstawieniaSystemTests.Odpowiadaj(f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = zrodlo; f.DialogResult = DialogResult.OK; }, f => f.DialogResult = DialogResult.Yes))
                             Obsluz(okno, "MenuImporuj_WybranaBaza_ItemClick");
-                        okno.DialogResult = DialogResult.Cancel;
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Anuluj").PerformClick();
                     }))
-                        Allemex.Odpady.xGrupaKosztow.WybierzGrupeKosztow(sesja);
+                        Assert.Null(Allemex.Odpady.xGrupaKosztow.WybierzGrupeKosztow(sesja));
                 });
                 var grupy = W<GrupaKosztow>(sesja);
                 Assert.Equal(2, grupy.Count);

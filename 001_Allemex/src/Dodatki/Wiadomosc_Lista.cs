@@ -159,11 +159,14 @@ namespace Allemex.Dodatki
         /// </summary>
         private void WidokListy_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
+            // Unread messages stand out in bold.
+            if (WidokListy.GetRow(e.RowHandle) is Wiadomosc w && !w.Przeczytana) e.Appearance.FontStyleDelta = System.Drawing.FontStyle.Bold;
         }
         private void Przycisk_OznaczPrzeczytane_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (int wiersz in WidokListy.GetSelectedRows())
                 if (WidokListy.GetRow(wiersz) is Wiadomosc w) { w.Przeczytana = true; w.Save(); }
+            WidokListy.RefreshData();
         }
         private void Przycisk_OtworzStrone_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

@@ -1453,6 +1453,8 @@ namespace Allemex.Dodatki.Uzytkownicy
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuTokeny_Kopiuj)});
             this.MenuTokeny_Odswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuTokeny_Odswiez_ItemClick);
             this.MenuTokeny_Kopiuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuTokeny_Kopiuj_ItemClick);
+            this.MenuTokeny_Odswiez.Caption = "Odśwież";
+            this.MenuTokeny_Kopiuj.Caption = "Kopiuj";
 
             this.TokenyBDO_Lista.MainView = this.TokenyBDO_WidokListy;
             this.TokenyBDO_Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.TokenyBDO_WidokListy });
