@@ -237,5 +237,27 @@ namespace Allemex.Tests
                     Assert.Equal(new object[] { ("Kable", 0.8m, 200m, 0m, 200m) }, wiersze.Where(w => (string)Pole(w, "NazwaTowaru") == "Kable").Select(w => (object)((string)Pole(w, "NazwaTowaru"), (decimal)Pole(w, "CenaPrzyjecia"), (decimal)Pole(w, "Przyjeto"), (decimal)Pole(w, "Wydano"), (decimal)Pole(w, "Stan")))));
             });
         }
+
+        [Fact]
+        public void FpomFromNaturalPersonsAndSalesProtocolsListTheirRecords()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var (kontrahent, masa) in new[] { (new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan", DowodOsobisty = "ABC123456" }, 40m), (new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Huta", NIP = "1234567890" }, 500m) })
+                {
+                    var fpom = new Allemex.Odpady.xFPOM(sesja) { DataWystawienia = DateTime.Today, Kontrahent = kontrahent };
+                    fpom.Save();
+                    new Allemex.Odpady.xFPOMPozycja(sesja) { Dokument = fpom, NazwaTowaru = "Złom", MasaOdpadow = masa }.Save();
+                }
+                var protokol = new Allemex.Odpady.ProtokolSprzedazyBS(sesja) { Numer = "PS/1", DataUtworzenia = DateTime.Today };
+                protokol.Save();
+                foreach (var masa in new[] { 100m, 50m })
+                    new Allemex.Odpady.ProtokolSprzedazyBS_PozycjaKW(sesja) { Dokument = protokol, NazwaMagazynu = "Plac", MasaTowaru = masa, WartoscNetto = masa * 2 }.Save();
+                Raport<Allemex.Raporty.RaportZakupowFPOM_Fizyczne_Okno>("PrzyciskGenerujRaport_Click", null, (okno, wiersze) =>
+                    Assert.Equal(("Złom", 40m), ((string)Pole(wiersze.Single(), "NazwaTowaru"), (decimal)Pole(wiersze.Single(), "Ilosc"))));
+                Raport<Allemex.Raporty.Raport_ProtokolSprzedazyBS_Zestawienie>("PrzyciskOdswiez_ItemClick", null, (okno, wiersze) =>
+                    Assert.Equal(("PS/1", "Plac", 150m, 300m), ((string)Pole(wiersze.Single(), "NumerDokumentu"), (string)Pole(wiersze.Single(), "Magazyn"), (decimal)Pole(wiersze.Single(), "Masa"), (decimal)Pole(wiersze.Single(), "Wartosc"))));
+            });
+        }
     }
 }

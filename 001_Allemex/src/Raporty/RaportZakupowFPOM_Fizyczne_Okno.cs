@@ -5,6 +5,7 @@ namespace Allemex.Raporty
     using DevExpress.XtraEditors;
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.ComponentModel;
     using System.Windows.Forms;
 
@@ -140,8 +141,19 @@ namespace Allemex.Raporty
         /// <summary>
         /// Metoda generuje raporty Zakupow.
         /// </summary>
+        /// <summary>
+        /// The FPOM purchase lines of the period bought from natural persons, with their document
+        /// number, quantity, price and value; razem_wartosc sums the values.
+        /// </summary>
         public void GenerujRaport()
         {
+            DateTime Od = data_od.DateTime.Date, Do = data_do.DateTime.Date.AddDays(1);
+            // A natural person is a contractor with a PESEL or an ID card number (as Kontrahenci → Osoba fizyczna filters).
+            Raport = new DevExpress.Xpo.XPQuery<Allemex.Odpady.xFPOMPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .Where(p => !string.IsNullOrEmpty(p.Dokument.Kontrahent?.Pesel) || !string.IsNullOrEmpty(p.Dokument.Kontrahent?.DowodOsobisty)).OrderBy(p => p.Dokument.DataWystawienia)
+                .Select(p => new PozycjaRaportu { Numer = p.Dokument.Numer, NazwaTowaru = p.NazwaTowaru, Ilosc = p.MasaOdpadow, Cena = p.CenaNetto, Wartosc = p.WartoscNetto }).ToList();
+            razem_wartosc = Raport.Sum(p => p.Wartosc);
+            Lista.DataSource = Raport;
         }
 
         /// <summary>
@@ -178,6 +190,8 @@ namespace Allemex.Raporty
         /// </summary>
         public void Drukuj(bool podglad)
         {
+            if (podglad) Lista.ShowPrintPreview();
+            else Lista.Print();
         }
 
         /// <summary>
@@ -208,6 +222,8 @@ namespace Allemex.Raporty
         /// </summary>
         private void RaportZakupowFPOM_Fizyczne_Okno_Shown(object sender, EventArgs e)
         {
+            // The report of today.
+            data_od.EditValue = data_do.EditValue = DateTime.Today;
         }
 
         /// <summary>
@@ -338,12 +354,15 @@ namespace Allemex.Raporty
             this.KolumnaIlosc.FieldName = "Ilosc";
             this.KolumnaIlosc.Name = "KolumnaIlosc";
             this.KolumnaIlosc.Visible = true;
+            this.KolumnaIlosc.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gridColumn5.FieldName = "Cena";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.KolumnaWartosc.FieldName = "Wartosc";
             this.KolumnaWartosc.Name = "KolumnaWartosc";
             this.KolumnaWartosc.Visible = true;
+            this.KolumnaWartosc.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.WidokListy.OptionsView.ShowFooter = true;
 
             // gridView2
             this.gridView2.GridControl = this.Lista;

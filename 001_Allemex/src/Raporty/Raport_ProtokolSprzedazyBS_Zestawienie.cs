@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -112,16 +113,30 @@ namespace Allemex.Raporty
 
             foreach (PozycjaRaportu p in Raport)
             {
-                
+                if (p.Magazyn == Magazyn && p.NumerDokumentu == NumerDok)
+                    return p;
             }
             return null;
 
         }
 
+        /// <summary>
+        /// The sales protocols, one row per protocol and warehouse of its lines, with the lines'
+        /// mass and net value.
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
-
+            List<PozycjaRaportu> Raport = new List<PozycjaRaportu>();
+            foreach (Allemex.Odpady.ProtokolSprzedazyBS_PozycjaKW Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.ProtokolSprzedazyBS_PozycjaKW>(Sesja.Instancja).ToList().Where(p => p.Dokument != null))
+            {
+                string Magazyn = Linia.Magazyn?.NazwaMagazynu ?? Linia.NazwaMagazynu;
+                PozycjaRaportu Pozycja = Znajdz(Raport, Magazyn, Linia.Dokument.Numer);
+                if (Pozycja == null)
+                    Raport.Add(Pozycja = new PozycjaRaportu { Data = Linia.Dokument.DataUtworzenia, NumerDokumentu = Linia.Dokument.Numer, Kontrahent = Linia.Dokument.Kontrahent?.Nazwa, Magazyn = Magazyn, Notatki = Linia.Dokument.Uwagi });
+                Pozycja.Masa += Linia.MasaTowaru;
+                Pozycja.Wartosc += Linia.WartoscNetto;
+            }
+            Lista.DataSource = Raport.OrderBy(p => p.Data).ToList();
         }
 
         /// <summary>
