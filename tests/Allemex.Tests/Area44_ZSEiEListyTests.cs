@@ -166,5 +166,70 @@ namespace Allemex.Tests
                 Assert.Contains("60.00", tekst);
             });
         }
+
+        [Fact]
+        public void WasteShiftWindowTakesThePzLinesFindsTheirRecordCardsAndDropsAFile()
+        {
+            NaSesji(sesja =>
+            {
+                var pz = new xPZOdpady(sesja) { NumerPelny = "PZ/1" };
+                pz.Pozycje.Add(new xPZOdpadyPozycja(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", IloscTowaru = 100m, CenaNetto = 2m, WartoscNetto = 200m, Jednostka = "kg" });
+                pz.Save();
+                new xKEO(sesja) { Numer = "KEO/1", KodOdpadu = "17 04 05" }.Save();
+                ZMenu<xPMMOdpady_Lista>("MenuMagazyn_PMMOdpady_ItemClick", lista =>
+                {
+                    using (Gdy<xPMMOdpady_Okno>(okno =>
+                    {
+                        using (Gdy<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>(w => { Field<System.Windows.Forms.ListBox>(w, "Lista").SelectedIndex = 0; w.DialogResult = System.Windows.Forms.DialogResult.OK; }))
+                            Obsluz(okno, "MenuDokumentu_PZ_ItemClick");
+                        Obsluz(okno, "Przycisk_WykryjKartyEwidencji_Click");
+                        foreach (var nazwa in new[] { "a.pdf", "b.pdf" })
+                            okno.xModel.PlikiZLokalizacji.Add(new PlikiZLokalizacji(okno.xModel.Session) { Nazwa = nazwa });
+                        Field<GridView>(okno, "Pliki_WidokListy").FocusedRowHandle = 0;
+                        using (Tak()) Obsluz(okno, "Przycisk_Pliki_Usun_Click");
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }))
+                        Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                });
+                var pmm = W<xPMMOdpady>(sesja).Single();
+                var linia = pmm.Pozycje.Single();
+                Assert.Equal(("Złom stalowy", 100m, 200m, "KEO/1", "KEO/1"), (linia.NazwaTowaru, linia.IloscTowaru, pmm.WartoscNetto, linia.KartaZrodlowa?.Numer, linia.KartaDocelowa?.Numer));
+                Assert.Equal("b.pdf", pmm.PlikiZLokalizacji.Single().Nazwa);
+            });
+        }
+
+        [Fact]
+        public void EquipmentSaleLineKeepsTheRecordCardsPickedThroughItsMenu()
+        {
+            NaSesji(sesja =>
+            {
+                new xKEO(sesja) { Numer = "KEO/7", KodOdpadu = "20 01 36" }.Save();
+                new KEZSEiE(sesja) { Numer = "KEZ/3" }.Save();
+                var uks = new UKS_Sprzet(new UnitOfWork(sesja.DataLayer));
+                OnSta(() =>
+                {
+                    using (var okno = new UKS_Sprzet_Okno { xModel = uks })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        using (Gdy<UKS_Sprzet_Pozycja_Okno>(linia =>
+                        {
+                            foreach (var menu in new[] { "Menu_KartyEwidencji_KEO_ItemClick", "Menu_KartyEwidencji_KEZSEiE_ItemClick" })
+                                using (Gdy<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>(w => { Field<System.Windows.Forms.ListBox>(w, "Lista").SelectedIndex = 0; w.DialogResult = System.Windows.Forms.DialogResult.OK; }))
+                                    Obsluz(linia, menu);
+                            Assert.Equal("KEZ/3", Field<DevExpress.XtraEditors.TextEdit>(linia, "KartaEwidencji").Text);
+                            Field<DevExpress.XtraEditors.TextEdit>(linia, "KodOdpadu").Text = "20 01 36";
+                            var zrodlo = Field<DevExpress.XtraEditors.ComboBoxEdit>(linia, "cmb_ZrodloPochodzenia");
+                            zrodlo.Properties.Items.Add(new ComboBoxPozycja(2, "Magazyn sprzętu (PUNKT)"));
+                            zrodlo.SelectedIndex = 0;
+                            Field<DevExpress.XtraEditors.SimpleButton>(linia, "Przycisk_OK").PerformClick();
+                        }))
+                            Obsluz(okno, "Przycisk_Dodaj_Click");
+                    }
+                });
+                var pozycja = uks.Pozycje.Single();
+                Assert.Equal(("KEO/7", "KEZ/3"), (pozycja.KEO?.Numer, pozycja.KEZSEiE?.Numer));
+            });
+        }
     }
 }

@@ -4,7 +4,7 @@ using DevExpress.Xpo;
 namespace Allemex.Odpady
 {
 	/// <summary>
-	/// A file attached to a PZ waste document, kept by its location (path) and name.
+	/// A file attached to a PZ waste document or a PMM waste shift, kept by its location (path) and name.
 	/// </summary>
 	[OptimisticLocking(true)]
 	public class PlikiZLokalizacji : XPLiteObject
@@ -28,5 +28,10 @@ namespace Allemex.Odpady
 		[Association("xPZOdpady-PlikiZLokalizacji")]
 		public xPZOdpady Dokument { get => fDokument; set => SetPropertyValue(nameof(Dokument), ref fDokument, value); }
 		xPZOdpady fDokument;
+
+		/// <summary>The PMM waste shift the file is attached to.</summary>
+		[Association("xPMMOdpady-PlikiZLokalizacji")]
+		public xPMMOdpady DokumentPMM { get => fDokumentPMM; set => SetPropertyValue(nameof(DokumentPMM), ref fDokumentPMM, value); }
+		xPMMOdpady fDokumentPMM;
 	}
 }

@@ -102,6 +102,10 @@ namespace Allemex.Odpady
             }
             else { xModel.ZrodloPochodzenia = 0; }
 
+            // The record cards picked through the Karty ewidencji menu, in the item's session.
+            if (kartaKEO != null) xModel.KEO = xModel.Session.GetObjectByKey<xKEO>(kartaKEO.Id);
+            if (kartaKEZSEiE != null) xModel.KEZSEiE = xModel.Session.GetObjectByKey<KEZSEiE>(kartaKEZSEiE.Id);
+
             // Set explicitly so a DialogResult.None left by an earlier failed attempt does not
             // keep the form open.
             this.DialogResult = DialogResult.OK;
@@ -124,6 +128,7 @@ namespace Allemex.Odpady
                     cmb_Jednostka.SelectedIndex = i;
             }
 
+            KartaEwidencji.Text = xModel.KEZSEiE?.Numer ?? xModel.KEO?.Numer;
             WykryjKEO();
         }
 
@@ -608,14 +613,22 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The record cards picked for the line; they go on it when OK stores it.</summary>
+        xKEO kartaKEO;
+        KEZSEiE kartaKEZSEiE;
+
         private void Menu_KartyEwidencji_KEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            // The KEO card picked from the cards; its number is shown.
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref kartaKEO, null, null, "Numer");
+            if (kartaKEO != null) KartaEwidencji.Text = kartaKEO.Numer;
         }
 
         private void Menu_KartyEwidencji_KEZSEiE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            // The equipment record card (KEZSEiE) picked from the cards; its number is shown.
+            Obsluga.WyborSlownika(typeof(KEZSEiE), null, ref kartaKEZSEiE, null, null, "Numer");
+            if (kartaKEZSEiE != null) KartaEwidencji.Text = kartaKEZSEiE.Numer;
         }
 
         private void cmbTowar_EditValueChanged(object sender, EventArgs e)

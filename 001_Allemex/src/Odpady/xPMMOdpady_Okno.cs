@@ -198,6 +198,7 @@ namespace Allemex.Odpady
             Combo.Wypelnij(OddzialDocelowy, Allemex.Kontrahenci.DefinicjaOddzialu.GenerujListe(model.Session), o => o.Id == model.OddzialDocelowy?.Id);
             Combo.Wypelnij(cmbSeria, new XPCollection<PMMOdpadySeria>(model.Session), s => s.Id == model.Seria?.Id);
             Lista.DataSource = model.Pozycje;
+            Pliki_Lista.DataSource = model.PlikiZLokalizacji;
         }
 
         /// <summary>
@@ -389,6 +390,12 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Pliki_Dodaj_Click(object sender, EventArgs e)
         {
+            // The file picked stays where it is; the shift keeps its name and location.
+            using (var okno = new System.Windows.Forms.OpenFileDialog { Title = "Dodaj plik do dokumentu" })
+            {
+                if (okno.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
+                model.PlikiZLokalizacji.Add(new PlikiZLokalizacji(model.Session) { Nazwa = System.IO.Path.GetFileName(okno.FileName), Lokalizacja = okno.FileName, DataDodania = DateTime.Now });
+            }
         }
 
         /// <summary>
@@ -406,6 +413,12 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Pliki_Usun_Click(object sender, EventArgs e)
         {
+            if (!(Pliki_WidokListy.GetFocusedRow() is PlikiZLokalizacji plik)) return;
+            // No is the default button, so pressing Enter in the dialog keeps the file.
+            if (System.Windows.Forms.MessageBox.Show("Czy na pewno chcesz usunąć wybrany plik z dokumentu ?", "Usuwanie pliku z dokumentu",
+                System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes) return;
+            model.PlikiZLokalizacji.Remove(plik);
+            plik.Delete();
         }
 
         /// <summary>
@@ -423,6 +436,16 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_Pliki_Pobierz_Click(object sender, EventArgs e)
         {
+            // A copy of the focused file is saved where the user says.
+            if (!(Pliki_WidokListy.GetFocusedRow() is PlikiZLokalizacji plik)) return;
+            if (!System.IO.File.Exists(plik.Lokalizacja))
+            {
+                Komunikaty.Blad("Nie znaleziono pliku " + plik.Lokalizacja + ".");
+                return;
+            }
+            using (var okno = new System.Windows.Forms.SaveFileDialog { Title = "Pobierz plik", FileName = plik.Nazwa })
+                if (okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                    System.IO.File.Copy(plik.Lokalizacja, okno.FileName, true);
         }
 
         /// <summary>
@@ -438,8 +461,22 @@ namespace Allemex.Odpady
         /// Argumenty zdarzenia
         /// </para>
         /// </param>
+        /// <summary>The KEO card (not archival) of the waste code, null when there is none.</summary>
+        private xKEO KartaEwidencji(string KodOdpadu)
+        {
+            return string.IsNullOrEmpty(KodOdpadu) ? null : model.Session.FindObject<xKEO>(DevExpress.Data.Filtering.CriteriaOperator.Parse("KodOdpadu = ? And Archiwalna = false", KodOdpadu));
+        }
+
         private void Przycisk_WykryjKartyEwidencji_Click(object sender, EventArgs e)
         {
+            // Each line takes the KEO cards (not archival) of its waste code: the moved goods' one and
+            // the code it becomes.
+            foreach (xPMMOdpady_Pozycja p in model.Pozycje)
+            {
+                p.KartaZrodlowa = KartaEwidencji(p.KodOdpadu) ?? p.KartaZrodlowa;
+                p.KartaDocelowa = KartaEwidencji(string.IsNullOrEmpty(p.NowyKodOdpadu) ? p.KodOdpadu : p.NowyKodOdpadu) ?? p.KartaDocelowa;
+            }
+            WidokListy.RefreshData();
         }
 
         /// <summary>
@@ -457,6 +494,21 @@ namespace Allemex.Odpady
         /// </param>
         private void MenuDokumentu_PZ_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // The lines of a PZ waste document picked from the list become lines of the shift, each
+            // remembering the PZ line it came from.
+            xPZOdpady pz = null;
+            Obsluga.WyborSlownika(typeof(xPZOdpady), null, ref pz, null, null, "NumerPelny");
+            if (pz == null) return;
+            foreach (xPZOdpadyPozycja p in Session.DefaultSession.GetObjectByKey<xPZOdpady>(pz.Id).Pozycje)
+                model.Pozycje.Add(new xPMMOdpady_Pozycja(model.Session)
+                {
+                    DataWystawienia = model.DataWystawienia, NazwaTowaru = p.NazwaTowaru, KodOdpadu = p.KodOdpadu, Jednostka = p.Jednostka,
+                    IloscTowaru = p.IloscTowaru, CenaNetto = p.CenaNetto, WartoscNetto = p.WartoscNetto, ZrodlowaCenaNetto = p.CenaNetto,
+                    TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.PZOdpady, IdDokumentuZrodlowego = pz.Id, IdPozycjiDokumentuZrodlowego = p.Id, DokumentZrodlowy = pz.NumerPelny
+                });
+            model.Przelicz_Ilosc();
+            model.Przelicz_Wartosc();
+            WidokListy.RefreshData();
         }
 
         /// <summary>
@@ -642,6 +694,12 @@ namespace Allemex.Odpady
             this.KolumnaCenaNetto.FieldName = "CenaNetto";
             this.KolumnaMasa.FieldName = "Masa";
             this.KolumnaKoszt.FieldName = "Koszt";
+            this.gridColumn36.FieldName = "Nazwa";
+            this.gridColumn36.Caption = "Plik";
+            this.gridColumn37.FieldName = "Lokalizacja";
+            this.gridColumn37.Caption = "Lokalizacja";
+            this.gridColumn38.FieldName = "DataDodania";
+            this.gridColumn38.Caption = "Data dodania";
             this.Lista.MainView = this.WidokListy;
             this.Lista.ViewCollection.Add(this.WidokListy);
             this.WidokListy.GridControl = this.Lista;
@@ -716,7 +774,7 @@ namespace Allemex.Odpady
             this.KolumnaCenaNetto.Caption = "Cena netto";
             this.KolumnaMasa.Caption = "Masa";
             this.KolumnaKoszt.Caption = "Koszt";
-            foreach (var kolumna in new[] { this.KolumnaNazwaTowaru, this.KolumnaKodOdpadu, this.KolumnaCenaNetto, this.KolumnaMasa, this.KolumnaKoszt })
+            foreach (var kolumna in new[] { this.KolumnaNazwaTowaru, this.KolumnaKodOdpadu, this.KolumnaCenaNetto, this.KolumnaMasa, this.KolumnaKoszt, this.gridColumn36, this.gridColumn37, this.gridColumn38 })
                 kolumna.Visible = true;
             this.layoutControlItem3 = this.layoutControlGroup1.AddItem("Numer", this.Numer);
             this.layoutControlItem4 = this.layoutControlGroup1.AddItem("Seria", this.cmbSeria);

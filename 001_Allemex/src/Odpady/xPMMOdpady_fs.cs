@@ -67,6 +67,14 @@ namespace Allemex.Odpady
             get { return GetCollection<xPMMOdpady_Pozycja>("Pozycje"); }
         }
 
+        /// <summary>Files attached to the shift, each by its location.</summary>
+        [DevExpress.Xpo.Association("xPMMOdpady-PlikiZLokalizacji")]
+        [DevExpress.Xpo.Aggregated]
+        public DevExpress.Xpo.XPCollection<PlikiZLokalizacji> PlikiZLokalizacji
+        {
+            get { return GetCollection<PlikiZLokalizacji>(nameof(PlikiZLokalizacji)); }
+        }
+
         /// <summary>
         /// Not stored in the database; it lives only as long as this object instance and starts out
         /// null.
