@@ -231,5 +231,29 @@ namespace Allemex.Tests
                 Assert.Equal(("KEO/7", "KEZ/3"), (pozycja.KEO?.Numer, pozycja.KEZSEiE?.Numer));
             });
         }
+
+        [Fact]
+        public void EquipmentSaleListPreviewsThePcc3ReturnOfTheSelectedSale()
+        {
+            NaSesji(sesja =>
+            {
+                var uks = new UKS_Sprzet(sesja) { Numer = "UKS/5", DataWystawienia = new DateTime(2026, 4, 2), WartoscPodatku = 0.6m, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan Nowak" } };
+                uks.Pozycje.Add(new UKS_Sprzet_Pozycja(sesja) { NazwaSprzetu = "Pralka", KodOdpadu = "20 01 36", Masa = 60m, WartoscNetto = 30m });
+                uks.Save();
+                string tekst = null;
+                OnSta(() =>
+                {
+                    var lista = new UKS_Sprzet_Lista();
+                    lista.Show();
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    widok.SelectRow(widok.LocateByValue("Numer", "UKS/5"));
+                    tekst = Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_Wybrane_PCC3_ItemClick"));
+                    lista.Close();
+                });
+                Assert.Contains("Deklaracja PCC-3 - UKS/5", tekst);
+                Assert.Contains("Sprzedający: Jan Nowak", tekst);
+                Assert.Contains("Pralka", tekst);
+            });
+        }
     }
 }

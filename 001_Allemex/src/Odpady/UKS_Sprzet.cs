@@ -333,8 +333,24 @@ namespace Allemex.Odpady
 			}
 		}
 
+		/// <summary>
+		/// Previews the PCC-3 return of the purchase: the company filing it, the seller and the
+		/// contract's date, one row an equipment line, the tax base and the tax.
+		/// </summary>
 		public void DrukujPCC()
 		{
+			Przelicz();
+			var Firma = Allemex.Odpady.ZSEiE.DaneGlobalne.Firma;
+			string Tytul = "Deklaracja PCC-3 - " + Numer;
+			var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+			wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Składający: " + Firma?.Nazwa,
+				"Sprzedający: " + Kontrahent?.Nazwa, "Umowa z dnia: " + DataWystawienia.ToShortDateString());
+			wydruk.DodajWiersz("Sprzęt", "Kod odpadu", "Masa", "Wartość");
+			foreach (UKS_Sprzet_Pozycja Linia in Pozycje)
+				wydruk.DodajWiersz(Linia.NazwaSprzetu, Linia.KodOdpadu, Linia.Masa.ToString("N2"), Linia.WartoscNetto.ToString("N2"));
+			wydruk.DodajWiersz("Podstawa opodatkowania", "", "", WartoscNetto.ToString("N2"));
+			wydruk.DodajWiersz("Podatek", "", "", WartoscPodatku.ToString("N2"));
+			wydruk.ShowPreviewDialog();
 		}
 
 		public bool Zapisz()

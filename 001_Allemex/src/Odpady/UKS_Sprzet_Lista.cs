@@ -191,8 +191,11 @@ namespace Allemex.Odpady
 
         #region Wydruki
 
+        /// <summary>The PCC-3 return of each selected purchase, previewed.</summary>
         private void MenuDrukuj_Wybrane_PCC3_ItemClick(object sender, ItemClickEventArgs e)
         {
+            foreach (int Wiersz in WidokListy.GetSelectedRows())
+                (WidokListy.GetRow(Wiersz) as UKS_Sprzet)?.DrukujPCC();
         }
 
         private void MenuDrukuj_DrukujListe_ItemClick(object sender, ItemClickEventArgs e)
