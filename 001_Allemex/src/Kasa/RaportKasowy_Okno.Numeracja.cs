@@ -48,8 +48,7 @@ namespace Allemex.Kasa
         /// <summary>Shows the next free number of the chosen register's reports.</summary>
         void KolejnyNumer_Odswiez()
         {
-            xRejestrKasowy kasa = cmbKasa.EditValue as xRejestrKasowy;
-            KolejnyNumer.Value = kasa == null ? 1 : new XPQuery<RejestrKasowy_Raport>(kasa.Session).Where(p => p.Kasa == kasa).Select(p => p.KolejnyNumer).ToList().DefaultIfEmpty(0).Max() + 1;
+            KolejnyNumer.Value = RejestrKasowy_Raport.KolejnyWolnyNumer(cmbKasa.EditValue as xRejestrKasowy);
         }
 
         /// <summary>Gives the shown report the next number and stores it with its physical report.</summary>
@@ -60,15 +59,7 @@ namespace Allemex.Kasa
                 FormKontrolkaUser.Show("Najpierw wyświetl raport, który ma zostać zapisany.");
                 return;
             }
-            Raport.KolejnyNumer = (int)KolejnyNumer.Value;
-            Raport.RejestrKasowy.SymbolNumeracji = "RK";
-            Raport.RejestrKasowy.NumerKolejny = Raport.KolejnyNumer;
-            Raport.RejestrKasowy.SeriaNumeracji = Raport.DataDo.Year.ToString();
-            Raport.Numer = Raport.RejestrKasowy.SymbolNumeracji + "/" + Raport.RejestrKasowy.NumerKolejny + "/" + Raport.RejestrKasowy.SeriaNumeracji;
-            Raport.RejestrKasowy.Numer = Raport.Numer;
-            Raport.RejestrKasowy.KolejnyNumer = Raport.KolejnyNumer;
-            Raport.RejestrKasowy.Fizyczne_Przesuwajace_Aktualizuj();
-            Raport.Save();
+            Raport.NadajNumer((int)KolejnyNumer.Value);
             Numer.Text = Raport.Numer;
         }
 

@@ -149,6 +149,24 @@ namespace Allemex.Kasa {
             return Kontener.Raport;
         }
 
+        /// <summary>The next free number of the register's reports.</summary>
+        public static int KolejnyWolnyNumer(xRejestrKasowy kasa) {
+            return kasa == null ? 1 : new XPQuery<RejestrKasowy_Raport>(kasa.Session).Where(p => p.Kasa == kasa).Select(p => p.KolejnyNumer).ToList().DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>Gives the report the number RK/kolejny/year and stores it with its physical report.</summary>
+        public void NadajNumer(int kolejny) {
+            KolejnyNumer = kolejny;
+            RejestrKasowy.SymbolNumeracji = "RK";
+            RejestrKasowy.NumerKolejny = KolejnyNumer;
+            RejestrKasowy.SeriaNumeracji = DataDo.Year.ToString();
+            Numer = RejestrKasowy.SymbolNumeracji + "/" + RejestrKasowy.NumerKolejny + "/" + RejestrKasowy.SeriaNumeracji;
+            RejestrKasowy.Numer = Numer;
+            RejestrKasowy.KolejnyNumer = KolejnyNumer;
+            RejestrKasowy.Fizyczne_Przesuwajace_Aktualizuj();
+            Save();
+        }
+
         /// <summary>Adds the page footer with the page number of the printout.</summary>
         public void Dodaj_StopkiPageBy_Drukowanie() {
             var raport = Wydruk();

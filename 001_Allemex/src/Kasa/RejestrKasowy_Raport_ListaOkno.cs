@@ -32,8 +32,13 @@ namespace Allemex.Kasa
             Dane.Reload();
         }
 
+        /// <summary>The focused report in full (every cash document, numbered) in RaportKasowy2_Okno.</summary>
         private void Przycisk_OtworzRaport_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is RejestrKasowy_Raport Wybrany)) return;
+            using (var Okno = new RaportKasowy2_Okno { Raport = Wybrany })
+                Okno.Otworz();
+            Dane.Reload();
         }
 
         /// <summary>The focused report in the report window, on its register and period.</summary>

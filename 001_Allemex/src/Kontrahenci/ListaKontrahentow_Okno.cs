@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -360,8 +361,12 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>The personal data of the selected contractors (PESEL, ID card, phones, e-mails, street and numbers) wiped after a question; their names stay for the documents.</summary>
         private void MenuSpecjalne_ZniszczDane_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (Wybrani().Count == 0) return;
+            if (XtraMessageBox.Show("Czy na pewno zniszczyć dane osobowe zaznaczonych kontrahentów?", "Pytanie", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes) return;
+            ZmienWybranych(k => { k.Pesel = null; k.DowodOsobisty = null; k.PESEL_Wlasciciela = null; k.Telefon = null; k.Fax = null; k.AdresEmail = null; k.DodatkowyAdresEmail = null; k.Ulica = null; k.NumerDomu = null; k.NumerLokalu = null; });
         }
 
         /// <summary>A natural person is known by a PESEL or an ID card number (as PeselNip and DowodRegon put them first).</summary>
@@ -429,16 +434,20 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>Envelopes of the selected contractors, by size.</summary>
         private void MenuDrukuj_Koperty_C5_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xKontrahent.DrukujKoperty(this, Wybrani(), 902, 638);
         }
 
         private void MenuDrukuj_Koperty_C6_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xKontrahent.DrukujKoperty(this, Wybrani(), 638, 449);
         }
 
         private void MenuDrukuj_Koperty_DL_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xKontrahent.DrukujKoperty(this, Wybrani(), 866, 433);
 		}
 
 		private void MenuImportuj_Optima_ItemClick(object sender, ItemClickEventArgs e)
@@ -558,8 +567,12 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>A copy of the focused contractor (xKontrahent.UtworzKopie).</summary>
         private void MenuSpecjalne_Kopiuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (Zaznaczony == null) return;
+            xKontrahent.UtworzKopie(Zaznaczony.Id);
+            Dane.Reload();
         }
 
         private void MenuImportuj_SOVA_ItemClick(object sender, ItemClickEventArgs e)
@@ -570,8 +583,10 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>The stored coordinates of the selected contractors cleared.</summary>
         private void MenuSpecjalne_OdwolajGeokodowanie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k => { k.GPS_Lat = null; k.GPS_Lon = null; });
         }
 
         private void MenuImportuj_SymfoniaStart_F2_ItemClick(object sender, ItemClickEventArgs e)
@@ -582,12 +597,21 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>A new UUID for each listed contractor without one.</summary>
         private void MenuSpecjalne_PrzypiszUUID_ItemClick(object sender, ItemClickEventArgs e)
         {
+            foreach (xKontrahent Kontrahent in Dane.Cast<xKontrahent>().Where(k => string.IsNullOrEmpty(k.UUID)).ToList())
+            {
+                Kontrahent.UUID = Guid.NewGuid().ToString();
+                Kontrahent.Save();
+            }
+            Dane.Reload();
         }
 
+        /// <summary>Dashes taken out of the NIP and PESEL of the selected contractors.</summary>
         private void MenuSpecjalne_UsunKreski_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k => { k.NIP = k.NIP?.Replace("-", ""); k.Pesel = k.Pesel?.Replace("-", ""); });
         }
 
         private void MenuEksportuj_RewizorGT_ItemClick(object sender, ItemClickEventArgs e)
@@ -602,8 +626,15 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>Each listed contractor without a short name gets its name as one.</summary>
         private void MenuSpecjalne_Importuj_NazwaSkrocona_ItemClick(object sender, ItemClickEventArgs e)
         {
+            foreach (xKontrahent Kontrahent in Dane.Cast<xKontrahent>().Where(k => string.IsNullOrEmpty(k.NazwaSkrocona)).ToList())
+            {
+                Kontrahent.NazwaSkrocona = Kontrahent.Nazwa;
+                Kontrahent.Save();
+            }
+            Dane.Reload();
         }
 
         private void MenuSpecjalne_Geokoduj_ItemClick(object sender, ItemClickEventArgs e)
@@ -644,16 +675,23 @@ namespace Allemex.Kontrahenci
             Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
+        /// <summary>The focused contractor is no longer a branch of its head office (Nadrzedny).</summary>
         private void MenuSpecjalne_Rozlacz_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (Zaznaczony == null) return;
+            Zaznaczony.Nadrzedny = null;
+            Zaznaczony.Save();
+            Dane.Reload();
         }
 
         private void MenuSpecjalne_UsunZbednych_ItemClick(object sender, ItemClickEventArgs e)
         {
         }
 
+        /// <summary>Spaces taken out of the NIP, PESEL and postcode of the selected contractors.</summary>
         private void MenuSpecjalne_UsunSpacje_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k => { k.NIP = k.NIP?.Replace(" ", ""); k.Pesel = k.Pesel?.Replace(" ", ""); k.KodPocztowy = k.KodPocztowy?.Replace(" ", ""); });
         }
 
         private void MenuSpecjalne_UaktualnijHandlowcow_ItemClick(object sender, ItemClickEventArgs e)
@@ -666,10 +704,12 @@ namespace Allemex.Kontrahenci
 
         private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k => k.Flaga = 1);
         }
 
         private void Przycisk_UsunFlage_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k => k.Flaga = 0);
         }
 
         /// <summary>
@@ -684,16 +724,30 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>Each selected contractor gets a place of business at its own address.</summary>
         private void MenuSpecjalne_PrzypiszMiejsceProwadzenia_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k => k.DodajMiejsceDzialalnosci(k));
         }
 
         private void MenuImportuj_MDB_2_ItemClick(object sender, ItemClickEventArgs e)
         {
         }
 
+        /// <summary>Each selected branch takes its head office's (Nadrzedny) NIP, name and address as its seat.</summary>
         private void MenuSpecjalne_PrzypiszDaneCentrali_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k =>
+            {
+                if (k.Nadrzedny == null) return;
+                k.NIP = k.Nadrzedny.NIP;
+                k.Siedziba_Nazwa = k.Nadrzedny.Nazwa;
+                k.Siedziba_Ulica = k.Nadrzedny.Ulica;
+                k.Siedziba_NrDomu = k.Nadrzedny.NumerDomu;
+                k.Siedziba_NrLokalu = k.Nadrzedny.NumerLokalu;
+                k.Siedziba_KodPocztowy = k.Nadrzedny.KodPocztowy;
+                k.Siedziba_Miasto = k.Nadrzedny.Miasto;
+            });
         }
 
         private void MenuImportuj_FakturyExpress_ItemClick(object sender, ItemClickEventArgs e)
@@ -803,12 +857,22 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>The focused contractor's link to the BDO register (its BDO ids and verification) dropped; its BDO number stays.</summary>
         private void BDO_UsunPowiazanie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (Zaznaczony == null) return;
+            Zaznaczony.BDO_UUID = null;
+            Zaznaczony.Bdo_UID = null;
+            Zaznaczony.BDO_Zweryfikowany = false;
+            Zaznaczony.BDO_DataWeryfikacji = DateTime.MinValue;
+            Zaznaczony.Save();
+            Dane.Reload();
         }
 
+        /// <summary>Only the contractors without an e-mail address.</summary>
         private void MenuSpecjalne_BezEmail_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("IsNullOrEmpty([AdresEmail])");
         }
 
         private void ListaKontrahentow_Okno_Load(object sender, EventArgs e)
@@ -1666,6 +1730,25 @@ namespace Allemex.Kontrahenci
         public xKontrahent Zaznaczony
         {
             get { return WidokListy.GetFocusedRow() as xKontrahent; }
+        }
+
+        /// <summary>The selected contractors (the focused one when none is selected).</summary>
+        private System.Collections.Generic.List<xKontrahent> Wybrani()
+        {
+            var Wynik = WidokListy.GetSelectedRows().Select(r => WidokListy.GetRow(r)).OfType<xKontrahent>().ToList();
+            if (Wynik.Count == 0 && Zaznaczony != null) Wynik.Add(Zaznaczony);
+            return Wynik;
+        }
+
+        /// <summary>Changes each selected contractor, stores it and reloads the list.</summary>
+        private void ZmienWybranych(Action<xKontrahent> Zmiana)
+        {
+            foreach (xKontrahent Kontrahent in Wybrani())
+            {
+                Zmiana(Kontrahent);
+                Kontrahent.Save();
+            }
+            Dane.Reload();
         }
 
         /// <summary>

@@ -406,8 +406,49 @@ namespace Allemex.Kontrahenci
             return null;
         }
 
+        /// <summary>A new contractor holding the stored values of the given one but its key and UUID.</summary>
         public static void UtworzKopie(int IdKontrahenta)
         {
+            xKontrahent Wzor = Session.DefaultSession.GetObjectByKey<xKontrahent>(IdKontrahenta);
+            if (Wzor == null) return;
+            xKontrahent Kopia = Program.ZrobKopie(Wzor, false);
+            Kopia.UUID = null;
+            Kopia.Save();
+        }
+
+        /// <summary>A place of business of this contractor at the address (street, numbers, town, postcode) of the given one.</summary>
+        public xKontrahent_MiejsceDzialalnosci DodajMiejsceDzialalnosci(xKontrahent Adres)
+        {
+            xKontrahent_MiejsceDzialalnosci adres = new xKontrahent_MiejsceDzialalnosci(Session);
+            adres.Ulica = Adres.Ulica;
+            adres.NrLokalu = Adres.NumerLokalu;
+            adres.NrDomu = Adres.NumerDomu;
+            adres.Miejscowosc = Adres.Miasto;
+            adres.KodPocztowy = Adres.KodPocztowy;
+            adres.Kontrahent = this;
+            adres.Save();
+            return adres;
+        }
+
+        /// <summary>A preview of envelopes (width x height in hundredths of an inch), one a contractor: name, street and town.</summary>
+        public static void DrukujKoperty(IWin32Window Wlasciciel, IEnumerable<xKontrahent> Kontrahenci, int Szerokosc, int Wysokosc)
+        {
+            var koperty = new DevExpress.XtraReports.UI.XtraReport { PaperKind = DevExpress.Drawing.Printing.DXPaperKind.Custom, PageWidth = Szerokosc, PageHeight = Wysokosc, Landscape = false };
+            var pasmo = new DevExpress.XtraReports.UI.DetailBand { HeightF = Wysokosc / 2f };
+            koperty.Bands.Add(pasmo);
+            foreach (xKontrahent kontrahent in Kontrahenci)
+            {
+                pasmo.Controls.Add(new DevExpress.XtraReports.UI.XRLabel
+                {
+                    Multiline = true,
+                    LeftF = Szerokosc / 2f,
+                    TopF = Wysokosc / 3f,
+                    WidthF = Szerokosc / 2f - 20,
+                    Text = kontrahent.Nazwa + "\r\n" + kontrahent.Ulica + " " + kontrahent.NumerDomu + "\r\n" + kontrahent.KodPocztowy + " " + kontrahent.Miejscowosc
+                });
+                pasmo.Controls.Add(new DevExpress.XtraReports.UI.XRPageBreak());
+            }
+            new DevExpress.XtraReports.UI.ReportPrintTool(koperty).ShowPreviewDialog(Wlasciciel);
         }
 
         /// <summary>
@@ -548,14 +589,7 @@ namespace Allemex.Kontrahenci
             kontrahent.Blokady.Add(blokada);
 
             #region Adres
-            xKontrahent_MiejsceDzialalnosci adres = new xKontrahent_MiejsceDzialalnosci();
-            adres.Ulica = importowany.Ulica;
-            adres.NrLokalu = importowany.NumerLokalu;
-            adres.NrDomu = importowany.NumerDomu;
-            adres.Miejscowosc = importowany.Miasto;
-            adres.KodPocztowy = importowany.KodPocztowy;
-            adres.Kontrahent = kontrahent;
-            adres.Save();
+            kontrahent.DodajMiejsceDzialalnosci(importowany);
             #endregion
 
             // Only account number, SWIFT and currency are copied for each bank account. Any other

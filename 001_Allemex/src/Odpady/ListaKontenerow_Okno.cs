@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 
 
@@ -228,6 +229,9 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            // As a picker the focused container is the answer (xModel).
+            if (xModel != null)
+                DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -252,10 +256,36 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var NowyOddzial = wKoddzialy_Wyszukaj_Okno.UruchomOkno(0, true, true);
+            if (NowyOddzial == null) return;
+            ZmienWybrane(x => x.Oddzial = x.Session.GetObjectByKey<Allemex.Kontrahenci.DefinicjaOddzialu>(NowyOddzial.Id));
         }
 
+        /// <summary>The selected containers go to the contractor picked.</summary>
         private void MenuSpecjalne_PrzypiszKontrahenta_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Kontrahenci.xKontrahent Kontrahent = SI.WybierzKontrahenta();
+            if (Kontrahent == null) return;
+            ZmienWybrane(x => x.Kontrahent = x.Session.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Kontrahent.Id));
+        }
+
+        /// <summary>Changes each selected container, stores it and reloads the list.</summary>
+        private void ZmienWybrane(Action<Kontener> Zmiana)
+        {
+            foreach (Kontener x in Wybrane())
+            {
+                Zmiana(x);
+                x.Save();
+            }
+            Dane.Reload();
+        }
+
+        /// <summary>The selected containers (the focused one when none is selected).</summary>
+        private System.Collections.Generic.List<Kontener> Wybrane()
+        {
+            var Wynik = WidokListy.GetSelectedRows().Select(r => WidokListy.GetRow(r)).OfType<Kontener>().ToList();
+            if (Wynik.Count == 0 && xModel != null) Wynik.Add(xModel);
+            return Wynik;
         }
 
         /// <summary>
@@ -281,6 +311,10 @@ namespace Allemex.Odpady
         /// </summary>
         private void Przycisk_Kopia_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The copy is saved, then the whole list is reloaded so it appears.
+            if (xModel == null) return;
+            Allemex.Program.ZrobKopie(xModel, false).Save();
+            Dane.Reload();
         }
 
         /// <summary>
@@ -320,6 +354,13 @@ namespace Allemex.Odpady
             colNumerEwidencyjny = new DevExpress.XtraGrid.Columns.GridColumn();
             colPojemnosc = new DevExpress.XtraGrid.Columns.GridColumn();
             colWystawiony = new DevExpress.XtraGrid.Columns.GridColumn();
+            Przycisk_Kopia = new DevExpress.XtraBars.BarButtonItem();
+            gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+            MenuSpecjalne_PrzypiszKontrahenta = new DevExpress.XtraBars.BarButtonItem();
+            MenuSpecjalne_PrzypiszOddzial = new DevExpress.XtraBars.BarButtonItem();
+            PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
+            PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
 
             PaskiNarzedzi.Bars.AddRange(new DevExpress.XtraBars.Bar[] { bar1 });
             PaskiNarzedzi.DockControls.Add(barDockControlTop);
@@ -327,7 +368,7 @@ namespace Allemex.Odpady
             PaskiNarzedzi.DockControls.Add(barDockControlLeft);
             PaskiNarzedzi.DockControls.Add(barDockControlRight);
             PaskiNarzedzi.Form = this;
-            PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, Przycisk_Odswiez, MenuDrukowanie, MenuDrukowanie_Drukuj, MenuDrukowanie_Podglad });
+            PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, Przycisk_Odswiez, MenuDrukowanie, MenuDrukowanie_Drukuj, MenuDrukowanie_Podglad, Przycisk_Kopia, barSubItem1, MenuSpecjalne_PrzypiszKontrahenta, MenuSpecjalne_PrzypiszOddzial });
             PaskiNarzedzi.MainMenu = bar1;
             bar1.BarName = "Kontenery";
             bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
@@ -335,8 +376,33 @@ namespace Allemex.Odpady
                 new DevExpress.XtraBars.LinkPersistInfo(PrzyciskDodaj),
                 new DevExpress.XtraBars.LinkPersistInfo(PrzyciskModyfikuj),
                 new DevExpress.XtraBars.LinkPersistInfo(PrzyciskUsun),
+                new DevExpress.XtraBars.LinkPersistInfo(Przycisk_Kopia),
                 new DevExpress.XtraBars.LinkPersistInfo(Przycisk_Odswiez, true),
-                new DevExpress.XtraBars.LinkPersistInfo(MenuDrukowanie, true) });
+                new DevExpress.XtraBars.LinkPersistInfo(MenuDrukowanie, true),
+                new DevExpress.XtraBars.LinkPersistInfo(barSubItem1) });
+            Przycisk_Kopia.Caption = "Kopia";
+            Przycisk_Kopia.Name = "Przycisk_Kopia";
+            Przycisk_Kopia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(Przycisk_Kopia_ItemClick);
+            barSubItem1.Caption = "Specjalne";
+            barSubItem1.Name = "barSubItem1";
+            barSubItem1.AddItems(new DevExpress.XtraBars.BarItem[] { MenuSpecjalne_PrzypiszKontrahenta, MenuSpecjalne_PrzypiszOddzial });
+            MenuSpecjalne_PrzypiszKontrahenta.Caption = "Przypisz kontrahenta";
+            MenuSpecjalne_PrzypiszKontrahenta.Name = "MenuSpecjalne_PrzypiszKontrahenta";
+            MenuSpecjalne_PrzypiszKontrahenta.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(MenuSpecjalne_PrzypiszKontrahenta_ItemClick);
+            MenuSpecjalne_PrzypiszOddzial.Caption = "Przypisz oddział";
+            MenuSpecjalne_PrzypiszOddzial.Name = "MenuSpecjalne_PrzypiszOddzial";
+            MenuSpecjalne_PrzypiszOddzial.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(MenuSpecjalne_PrzypiszOddzial_ItemClick);
+            PrzyciskOK.Name = "PrzyciskOK";
+            PrzyciskOK.Text = "OK";
+            PrzyciskOK.Dock = System.Windows.Forms.DockStyle.Right;
+            PrzyciskOK.Click += new System.EventHandler(PrzyciskOK_Click);
+            PrzyciskAnuluj.Name = "PrzyciskAnuluj";
+            PrzyciskAnuluj.Text = "Anuluj";
+            PrzyciskAnuluj.Dock = System.Windows.Forms.DockStyle.Right;
+            PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            var Przyciski = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Bottom, Height = 28 };
+            Przyciski.Controls.Add(PrzyciskOK);
+            Przyciski.Controls.Add(PrzyciskAnuluj);
             bar1.Text = "Kontenery";
             PrzyciskDodaj.Caption = "Dodaj";
             PrzyciskDodaj.Name = "PrzyciskDodaj";
@@ -368,7 +434,7 @@ namespace Allemex.Odpady
             Lista.MainView = WidokListy;
             Lista.Name = "Lista";
             Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { WidokListy });
-            WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colNazwa, colNumerEwidencyjny, colPojemnosc, colWystawiony });
+            WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colNazwa, colNumerEwidencyjny, colPojemnosc, colWystawiony, gridColumn1 });
             WidokListy.GridControl = Lista;
             WidokListy.Name = "WidokListy";
             WidokListy.OptionsBehavior.Editable = false;
@@ -389,9 +455,15 @@ namespace Allemex.Odpady
             colWystawiony.FieldName = "Wystawiony";
             colWystawiony.Visible = true;
             colWystawiony.VisibleIndex = 3;
+            gridColumn1.Caption = "Kontrahent";
+            gridColumn1.FieldName = "Kontrahent.Nazwa";
+            gridColumn1.Visible = true;
+            gridColumn1.VisibleIndex = 4;
 
             ClientSize = new System.Drawing.Size(820, 511);
             Controls.Add(Lista);
+            Controls.Add(Przyciski);
+            CancelButton = PrzyciskAnuluj;
             Controls.Add(barDockControlLeft);
             Controls.Add(barDockControlRight);
             Controls.Add(barDockControlBottom);

@@ -270,7 +270,11 @@ namespace Allemex.Odpady {
         
         public DevExpress.Xpo.UnitOfWork Sesja { get; set; }
         
+        /// <summary>The container picked in the containers' list.</summary>
         private void PrzyciskWybierzKontener_Click(object sender, System.EventArgs e) {
+            using (ListaKontenerow_Okno Lista = new ListaKontenerow_Okno())
+                if (Lista.ShowDialog(this) == System.Windows.Forms.DialogResult.OK && Lista.xModel != null)
+                    cmbKontener.EditValue = Lista.xModel.Oid;
         }
 
         public bool ZapiszDokument() {

@@ -91,6 +91,7 @@ namespace Allemex.Odpady
         {
             try
             {
+                xModel?.Przelicz();
                 Sesja.CommitChanges();
                 return true;
             }

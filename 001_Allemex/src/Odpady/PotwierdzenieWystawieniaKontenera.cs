@@ -201,9 +201,8 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// The tare, gross and net weights are each stored on their own. WagaNetto is never derived
-        /// here, so nothing keeps it equal to WagaBrutto minus WagaTara. For example, 1200 gross
-        /// with 300 tare should give 900 net only if the caller sets it.
+        /// The tare, gross and net weights are each stored on their own; Przelicz makes WagaNetto
+        /// WagaBrutto minus WagaTara (1200 gross with 300 tare give 900 net).
         /// </summary>
         private decimal waga_tara;
         [Persistent("waga_tara")]
@@ -343,7 +342,7 @@ namespace Allemex.Odpady
 
         public void Przelicz()
         {
-            
+            WagaNetto = WagaBrutto - WagaTara;
         }
 
         #endregion

@@ -1284,6 +1284,12 @@ namespace StacjaDemontazu
         //--
         private void Link_PanelKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            // The contractor's documents of the period (Raport_DokumentyDlaKontrahenta), on the
+            // focused CRM task's contractor when it names one.
+            var Okno = new Allemex.Raporty.Raport_DokumentyDlaKontrahenta { Text = "Panel kontrahenta" };
+            if (CRM_WidokListy_Zadania.GetFocusedRow() is Allemex.CRM.Czynnosc Zadanie && Zadanie.Kontrahent != null)
+                Okno.IdKontrahenta = Zadanie.Kontrahent.Id;
+            Allemex.Program.OtworzOknoNaKarcie(Okno);
         }
         //--
         private void MenuFaktury_WezwaniaDoZaplaty_ItemClick(object sender, ItemClickEventArgs e)
@@ -3509,6 +3515,8 @@ namespace StacjaDemontazu
             this.dockPanel2.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
             this.dockPanel2.ID = new System.Guid("a1b2c3d4-0001-4000-8000-000000000005");
             this.dockPanel2.Name = "dockPanel2";
+            this.dockPanel2.OriginalSize = new System.Drawing.Size(230, 300);
+            this.dockPanel2.Size = new System.Drawing.Size(230, 300);
             this.dockPanel2.Text = "Zadania CRM";
             //
             // dockPanel2_Container

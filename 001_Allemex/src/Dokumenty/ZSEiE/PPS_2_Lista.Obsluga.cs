@@ -171,22 +171,7 @@ namespace Allemex.Dokumenty.ZSEiE
 		/// </summary>
 		private void DrukujKoperty(int Szerokosc, int Wysokosc)
 		{
-			XtraReport koperty = new XtraReport { PaperKind = DevExpress.Drawing.Printing.DXPaperKind.Custom, PageWidth = Szerokosc, PageHeight = Wysokosc, Landscape = false };
-			DetailBand pasmo = new DetailBand { HeightF = Wysokosc / 2f };
-			koperty.Bands.Add(pasmo);
-			foreach (Allemex.Kontrahenci.xKontrahent kontrahent in this.Zaznaczone().Select(d => d.Kontrahent).Where(k => k != null).Distinct())
-			{
-				pasmo.Controls.Add(new XRLabel
-				{
-					Multiline = true,
-					LeftF = Szerokosc / 2f,
-					TopF = Wysokosc / 3f,
-					WidthF = Szerokosc / 2f - 20,
-					Text = kontrahent.Nazwa + "\r\n" + kontrahent.Ulica + " " + kontrahent.NumerDomu + "\r\n" + kontrahent.KodPocztowy + " " + kontrahent.Miejscowosc
-				});
-				pasmo.Controls.Add(new XRPageBreak());
-			}
-			new ReportPrintTool(koperty).ShowPreviewDialog(this);
+			Allemex.Kontrahenci.xKontrahent.DrukujKoperty(this, this.Zaznaczone().Select(d => d.Kontrahent).Where(k => k != null).Distinct(), Szerokosc, Wysokosc);
 		}
 
 		private void MenuDrukuj_Koperty_C5_ItemClick(object sender, ItemClickEventArgs e)
