@@ -40,6 +40,16 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void BankAccountListShowsTheAccountItAdds()
+        {
+            WOknie(() => new KontoBankoweListaOkno(), (lista, widok) =>
+            {
+                Klik(lista, "Przycisk_Dodaj_ItemClick", d => { Field<TextEdit>(d, "PoleNazwa").Text = "Konto glowne"; Obsluz(d, "PrzyciskOK_Click"); });
+                Assert.Equal(1, widok.RowCount);
+            });
+        }
+
+        [Fact]
         public void CashRegisterWindowStoresTheRegistersFieldsAndNothingWithoutAName()
         {
             WOknie(() => new ListaRejestrowKasowych_Okno(), (lista, widok) =>

@@ -143,7 +143,7 @@ namespace Allemex.CRM
             }
             // Four lines are shown: name, street with house number, postal code with city, and the
             // tax number.
-            this.Kontrahent_Info.Lines = new string[] { this.Kontrahent.Nazwa, this.Kontrahent.Ulica + " " + this.Kontrahent.NumerDomu, this.Kontrahent.KodPocztowy + " " + this.Kontrahent.Miasto, "NIP: " + this.Kontrahent.PeselNip };
+            this.Kontrahent_Info.Lines = new string[] { this.Kontrahent.Nazwa, this.Kontrahent.Ulica + " " + this.Kontrahent.NumerDomu, this.Kontrahent.KodPocztowy + " " + this.Kontrahent.Miasto, this.Kontrahent.PeselNip };
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -113,6 +113,7 @@ namespace Allemex.Faktury
                 while (DialogResult.OK == okno.ShowDialog()
                     && EdytorObiektu.Zapisz(xKontoBankowe) == EdytorObiektu.Rezultat.Blad);
             }
+            this.WidokListy.OdswiezIZnajdz(xKontoBankowe);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

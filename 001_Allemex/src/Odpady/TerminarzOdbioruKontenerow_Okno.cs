@@ -380,6 +380,7 @@ namespace Allemex.Odpady
                 case 1:
                     Allemex.Opcje.EdytorTerminarza.Save(ref Kalendarz);
                     Allemex.Opcje.EdytorTerminarza.Sesja.CommitChanges();
+                    Przycisk_Odswiez_ItemClick(null, null);
                     break;
             }
         }
