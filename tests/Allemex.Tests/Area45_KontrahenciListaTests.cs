@@ -34,12 +34,15 @@ namespace Allemex.Tests
                     Wskaz(widok, "Oddzial");
                     Obsluz(lista, Pozycja);
                 }
+                Wskaz(widok, "Oddzial");
+                Klik(lista, "MenuSpecjalne_PrzypiszWojewodztwo_ItemClick", d => { var l = Field<ListBox>(d, "Lista"); l.SelectedItem = l.Items.Cast<object>().First(w => l.GetItemText(w) == "mazowieckie"); d.DialogResult = DialogResult.OK; });
                 Obsluz(lista, "MenuSpecjalne_Importuj_NazwaSkrocona_ItemClick");
                 Wskaz(widok, "Centrala");
                 Obsluz(lista, "MenuSpecjalne_Kopiuj_ItemClick");
                 var zapisani = new XPCollection<xKontrahent>(new Session(XpoDefault.DataLayer)).ToList();
                 var o = zapisani.Single(k => k.Nazwa == "Oddzial");
                 Assert.Equal((1, "80010112345", "5260250274", "Centrala", "Warszawa", null, null, null, "Oddzial"), (o.Flaga, o.Pesel, o.NIP, o.Siedziba_Nazwa, o.Siedziba_Miasto, o.BDO_UUID, o.GPS_Lat, o.Nadrzedny, o.NazwaSkrocona));
+                Assert.Equal("mazowieckie", o.Wojewodztwo);
                 Assert.Equal(new[] { ("Centrala", "526-025-02-74", 0), ("Centrala", "526-025-02-74", 0) }, zapisani.Where(k => k.Nazwa == "Centrala").Select(k => (k.Nazwa, k.NIP, k.Flaga)));
                 Obsluz(lista, "MenuSpecjalne_BezEmail_ItemClick");
                 Assert.Equal(3, widok.RowCount);

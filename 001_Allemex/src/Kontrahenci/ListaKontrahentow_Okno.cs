@@ -833,8 +833,14 @@ namespace Allemex.Kontrahenci
             Dane.Reload();
         }
 
+        /// <summary>The province picked in the provinces' dictionary goes to the selected contractors.</summary>
         private void MenuSpecjalne_PrzypiszWojewodztwo_ItemClick(object sender, ItemClickEventArgs e)
         {
+            string Wojewodztwo = null;
+            Allemex.Dodatki.Slowniki.Wojewodztwo.UtworzWojewodztwa();
+            Allemex.Odpady.Obsluga.WyborSlownika(typeof(Allemex.Dodatki.Slowniki.Wojewodztwo), Zaznaczony?.Wojewodztwo, ref Wojewodztwo);
+            if (string.IsNullOrEmpty(Wojewodztwo)) return;
+            ZmienWybranych(k => k.Wojewodztwo = Wojewodztwo);
         }
 
         private void MenuImportuj_MSExcel_ItemClick(object sender, ItemClickEventArgs e)

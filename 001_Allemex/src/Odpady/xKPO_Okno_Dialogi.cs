@@ -132,6 +132,7 @@ namespace Allemex.Odpady
             Controls.Add(anuluj);
             Shown += (s, e) =>
             {
+                Allemex.Dodatki.Slowniki.Wojewodztwo.UtworzWojewodztwa();
                 foreach (var w in new XPCollection<Allemex.Dodatki.Slowniki.Wojewodztwo>(Sesja)) Wojewodztwo.Properties.Items.Add(w.Nazwa);
                 Grupa.Properties.Items.Add("");
                 foreach (var g in new XPCollection<Allemex.Kontrahenci.GrupaKontrahentow>(Sesja)) Grupa.Properties.Items.Add(g);
