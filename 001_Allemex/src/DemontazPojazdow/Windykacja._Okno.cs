@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml.Xsl;
 using System.Data.SqlClient;
 
@@ -292,8 +293,12 @@ namespace Allemex.DemontazPojazdow
 		{
 		}
 		
+		/// <summary>The branch picked goes to the selected entries.</summary>
 		private void MenuSpecjalne_PrzypiszOddzial_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			var NowyOddzial = Allemex.Odpady.wKoddzialy_Wyszukaj_Okno.UruchomOkno(0, true, true);
+			if (NowyOddzial == null) return;
+			Zaznaczone(x => x.Oddzial = x.Session.GetObjectByKey<Allemex.Kontrahenci.DefinicjaOddzialu>(NowyOddzial.Id));
 		}
 
 		private void MenuSpecjalne_Automatycznie_KartyEwidencji_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -325,8 +330,10 @@ namespace Allemex.DemontazPojazdow
 		{
 		}
 		
+		/// <summary>The part lines without mass taken off the selected entries.</summary>
 		private void MenuBDO_UsunZerowe_Czesci_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x => { foreach (var Czesc in x.Czesci.Where(c => c.MasaCzesci == 0).ToList()) Czesc.Delete(); });
 		}
 
 		private void MenuSpecjalne_SprawdzMasyBDO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -343,9 +350,10 @@ namespace Allemex.DemontazPojazdow
 
 		}
 
+		/// <summary>The selected entries' stored BDO card ids (wastes and parts) dropped.</summary>
 		private void MenuBDO_UsunIdentyfikatory_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-
+			Zaznaczone(x => { x.BDO_UUID = null; x.BDO_UUID_Czesci = null; });
 		}
 
 		private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -358,9 +366,10 @@ namespace Allemex.DemontazPojazdow
 			Zaznaczone(x => x.Archiwalny = false);
 		}
 
+		/// <summary>The waste lines without mass taken off the selected entries.</summary>
 		private void MenuSpecjalne_UsunPozycjeZerowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-
+			Zaznaczone(x => { foreach (var Odpad in x.Odpady.Where(o => o.MasaOdpadow == 0).ToList()) Odpad.Delete(); });
 		}
 
 		private void MenuSpecjalne_ZamienOdpad_Czesci_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
