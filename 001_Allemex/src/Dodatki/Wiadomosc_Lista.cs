@@ -116,6 +116,7 @@ namespace Allemex.Dodatki
             this.WidokListy.DoubleClick += this.WidokListy_DoubleClick;
             this.Przycisk_Otworz.ItemClick += this.Przycisk_Otworz_ItemClick;
             this.Name = "Wiadomosc_Lista";
+            this.Text = "Wiadomości";
             this.ResumeLayout(false);
         }
 

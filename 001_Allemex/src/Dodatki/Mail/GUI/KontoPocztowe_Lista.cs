@@ -252,6 +252,7 @@ namespace Allemex.Dodatki.Mail.GUI
 			this.Przycisk_OK.Click += this.Przycisk_OK_Click;
 			this.MenuImportuj_WybranaBaza.ItemClick += this.MenuImportuj_WybranaBaza_ItemClick;
 			this.Name = "KontoPocztowe_Lista";
+			this.Text = "Konta pocztowe";
 			this.ResumeLayout(false);
 		}
 		#endregion
