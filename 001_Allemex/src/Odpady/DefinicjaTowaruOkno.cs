@@ -347,6 +347,14 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            Zapisz();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        /// <summary>What the editors show goes on the goods card, which is stored.</summary>
+        private void Zapisz()
+        {
             model.NazwaTowaru = NazwaTowaru.Text;
             model.KodTowaru = kod_towaru.Text;
             model.KodPKWIU = kod_pkwiu.Text;
@@ -363,18 +371,18 @@ namespace Allemex.Odpady
             model.Nieaktywny = Nieaktywny.Checked;
             if (GrupaKosztow_Info.Tag is GrupaKosztow wybrana) model.GrupaKosztow = wybrana;
             model.Save();
-            this.DialogResult = DialogResult.OK;
-            this.Close();
         }
 
         /// <summary>
         /// e.Item identifies the bar item that was clicked, so this one handler can serve several
         /// entries of the print and preview menus.
         /// </summary>
-        /// <summary>Prints (Drukuj) or previews (Podgląd) the goods card (Towar.Drukuj).</summary>
+        /// <summary>The goods card is stored as the window shows it, then printed (Drukuj) or previewed (Podgląd) (Towar.Drukuj).</summary>
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            model?.Drukuj(e.Item == MenuDrukowanie_Podglad, model.UUID);
+            if (model == null) return;
+            Zapisz();
+            model.Drukuj(e.Item == MenuDrukowanie_Podglad, model.UUID);
         } // of menu
 
         private void DefinicjaTowaruOkno_Load(object sender, EventArgs e)

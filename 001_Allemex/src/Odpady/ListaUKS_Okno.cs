@@ -224,9 +224,12 @@ namespace Allemex.Odpady
             
         }
 
+        /// <summary>The selected documents are linked to a KEO card picked from the cards.</summary>
         private void MenuSpecjalne_PrzypiszKEO_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            xKEO karta = null;
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref karta);
+            if (karta != null) Zmien(d => d.IdKeo = karta.Id);
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -376,9 +379,10 @@ namespace Allemex.Odpady
             WidokListy.RefreshData();
         }
 
+        /// <summary>The selected documents lose their KEO card link.</summary>
         private void MenuSpecjalne_UsunPowiazaneKEO_ItemClick(object sender, ItemClickEventArgs e)
         {
-            
+            Zmien(d => d.IdKeo = 0);
         }
 
         private void MenuBDO_Wyslij_ItemClick(object sender, ItemClickEventArgs e)
@@ -423,18 +427,25 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_Archiwum_Oznacz_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Zmien(d => d.Archiwalny = true);
+        }
+
+        /// <summary>The selected documents leave the archive.</summary>
+        private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Zmien(d => d.Archiwalny = false);
+        }
+
+        /// <summary>Each selected document is changed as given and stored; the list is shown anew.</summary>
+        private void Zmien(Action<xUKS> Zmiana)
+        {
             foreach (int wiersz in WidokListy.GetSelectedRows())
                 if (WidokListy.GetRow(wiersz) is xUKS xDokument)
                 {
-                    xDokument.Archiwalny = true;
+                    Zmiana(xDokument);
                     xDokument.Save();
                 }
             WidokListy.RefreshData();
-        }
-
-        private void MenuSpecjalne_Archiwum_Usun_ItemClick(object sender, ItemClickEventArgs e)
-        {
-           
         }
 
         private void MenuWidok_Biezace_ItemClick(object sender, ItemClickEventArgs e)

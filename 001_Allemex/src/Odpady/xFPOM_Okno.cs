@@ -350,7 +350,7 @@ namespace Allemex.Odpady
             DataWystawienia.DateTime = xModel.DataWystawienia;
             xFPOM_SeriaDokumentow seria = SeriaNumeracji.SelectedItem as xFPOM_SeriaDokumentow;
             if (string.IsNullOrEmpty(xModel.Numer) && seria != null)
-                xModel.Numer = (seria.KolejnyNumer + 1) + "/" + seria.Seria + "/" + xModel.DataWystawienia.Year;
+                xModel.Numer = NumerZSerii(seria);
             Numer.Text = xModel.Numer;
             NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
             Wystawil.Text = string.IsNullOrEmpty(xModel.Wystawil) ? ObslugaModeli.PobierzWystawil(Sesja) : xModel.Wystawil;
@@ -377,8 +377,13 @@ namespace Allemex.Odpady
             WidokListy.RefreshData();
         }
 
+        /// <summary>The focused line, while not yet stored (the goods being added), is dropped.</summary>
         void Link_AnulujTowar_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is xFPOMPozycja pozycja) || !Sesja.IsNewObject(pozycja)) return;
+            xModel.Pozycje.Remove(pozycja);
+            pozycja.Delete();
+            WidokListy.RefreshData();
         }
 
         /// <summary>
@@ -645,9 +650,14 @@ namespace Allemex.Odpady
             return;
         }
 
+        /// <summary>The document takes the next number of the series chosen (next number/series/year).</summary>
         void Link_ZmienNumerDokumentu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            if (SeriaNumeracji.SelectedItem is xFPOM_SeriaDokumentow seria)
+                Numer.Text = NumerZSerii(seria);
         }
+
+        string NumerZSerii(xFPOM_SeriaDokumentow seria) => (seria.KolejnyNumer + 1) + "/" + seria.Seria + "/" + DataWystawienia.DateTime.Year;
 
         void Link_KopiujKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
@@ -672,8 +682,14 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The document's contractor in its data window (as the contractor list modifies one); the look-up shows it anew.</summary>
         void Link_ModyfikujKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            if (xModel.Kontrahent == null) return;
+            using (var okno = new xKontrahent_Zmien { IdKontrahenta = xModel.Kontrahent.Id, Sesja = Session.DefaultSession })
+                if (okno.ShowDialog(this) != DialogResult.OK) return;
+            xModel.Kontrahent.Reload();
+            cmbKontrahent_EditValueChanged(sender, e);
         }
 
         /// <summary>
