@@ -255,5 +255,28 @@ namespace Allemex.Tests
                 Assert.Contains("Pralka", tekst);
             });
         }
+
+        [Fact]
+        public void EquipmentSaleListShowsADocumentStoredMeanwhileOnRefreshAndAllOfThemWithNoEquipmentGroup()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    var lista = new UKS_Sprzet_Lista();
+                    lista.Show();
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    Assert.Equal(0, widok.RowCount);
+                    var inna = new UnitOfWork(sesja.DataLayer);
+                    new UKS_Sprzet(inna) { Numer = "UKS/9", DataWystawienia = DateTime.Today }.Save();
+                    inna.CommitChanges();
+                    Obsluz(lista, "Przycisk_Odswiez_ItemClick");
+                    Assert.Equal(1, widok.RowCount);
+                    RaportyTests.Komunikat(() => Obsluz(lista, "MenuWyswietl_Wszystkie_ItemClick"));
+                    Assert.Equal("UKS/9", ((UKS_Sprzet)widok.GetRow(0)).Numer);
+                    lista.Close();
+                });
+            });
+        }
     }
 }

@@ -86,6 +86,8 @@ namespace Allemex.Odpady
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The documents are read again, so those stored meanwhile (a new one too) show.
+            Dane.Reload();
             WidokListy.RefreshData();
         }
 
@@ -105,7 +107,7 @@ namespace Allemex.Odpady
             Okno.Pole_DataWystawienia.EditValue = Okno.Pole_DataSprzedazy.EditValue = Okno.Pole_DataOperacji.EditValue = DateTime.Now;
             if (Okno.ShowDialog() == DialogResult.OK)
             {
-                WidokListy.RefreshData();
+                Przycisk_Odswiez_ItemClick(sender, e);
             }
             // The dialog is disposed whether or not the user confirmed it.
             Okno.Dispose();
@@ -212,8 +214,8 @@ namespace Allemex.Odpady
         #region Wyświetl
         private void MenuWyswietl_Wszystkie_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Looks up the equipment group with code "U". If it does not exist, Grupa is null and
-            // reading Grupa.Id below throws.
+            // Looks up the equipment group with code "U"; without it only the documents with no
+            // group are shown.
             KEZSEiE_GrupaSprzetu Grupa = Session.DefaultSession.FindObject<KEZSEiE_GrupaSprzetu>(
                 new BinaryOperator("Kod", "U"));
             
@@ -223,7 +225,7 @@ namespace Allemex.Odpady
                 new GroupOperator(
                     Filtr.CriteriaOddzialu("Oddzial"),
                     new GroupOperator(GroupOperatorType.Or,
-                        new BinaryOperator("Grupa_Sprzetu_Row", Grupa.Id),
+                        new BinaryOperator("Grupa_Sprzetu_Row", Grupa?.Id ?? 0),
                         new NullOperator("Grupa_Sprzetu_Row"))))
             {Sorting = new SortingCollection { new SortProperty("Numer", DevExpress.Xpo.DB.SortingDirection.Descending)}};
             // Rebinding replaces the collection that Usun and PrzypiszMetode later reload.
