@@ -1158,7 +1158,7 @@ namespace Allemex.Odpady
 
         private void TypPrzekazania_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            if (TypPrzekazania.EditValue is Allemex.Dodatki.TypPrzekazania Cel) _dokument.TypPrzekazania = Cel;
         }
 
         /// <summary>
@@ -1227,14 +1227,35 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>A waste line made of each weighing of the card that has none yet (its ticket number, code, registration, mass for the card and unit), with the card's goods and record cards; the card recounts its mass.</summary>
         private void Przycisk_Odpady_UtworzPozycje_Click(object sender, EventArgs e)
         {
-
+            foreach (var w in WazeniaBezPozycji(_dokument.Odpady.Select(p => p.KwitWagowy_Numer)))
+                _dokument.Odpady.Add(new xKPO_Odpady(_sesja) { KwitWagowy_Numer = w.Numer, Towar = _dokument.Towar, NazwaTowaru = _dokument.Towar?.NazwaTowaru, KodOdpadu = w.KodOdpadu ?? _dokument.KodOdpadu,
+                    NumerRejestracyjny = w.NumerRejestracyjny, MasaOdpadow = w.MasaKPO, Jednostka = w.Jednostka ?? cmb_Jednostka_Odpad.Text, Data = _dokument.DataWystawienia, KEO = _dokument.KEO, KEZSEiE = _dokument.KEZSEiE });
+            _dokument.Przelicz();
+            Lista_Odpady.RefreshDataSource();
         }
 
+        /// <summary>An equipment line made of each weighing of the card that has none yet (as the waste lines, with the equipment chosen in the tab when there is one).</summary>
         private void Przycisk_Sprzet_UtworzPozycje_Click(object sender, EventArgs e)
         {
+            var Wzor = cmbTowar_Sprzet.EditValue == null ? null : _sesja.GetObjectByKey<Sprzet>(cmbTowar_Sprzet.EditValue);
+            foreach (var w in WazeniaBezPozycji(_dokument.Sprzet.Select(p => p.KwitWagowy_Numer)))
+                _dokument.Sprzet.Add(new xKPO_Sprzet(_sesja) { KwitWagowy_Numer = w.Numer, NazwaSprzetu = Wzor?.Nazwa, NumerGrupy = Wzor?.NumerGrupy, NazwaGrupy = Wzor?.NazwaGrupy, NumerRodzaju = Wzor?.NumerRodzaju, NazwaRodzaju = Wzor?.NazwaRodzaju,
+                    KodOdpadu = w.KodOdpadu ?? Wzor?.KodOdpadu ?? _dokument.KodOdpadu, NumerRejestracyjny = w.NumerRejestracyjny, Masa = w.MasaKPO, Jednostka = w.Jednostka ?? cmb_Jednostka_Sprzet.Text, Data = _dokument.DataWystawienia, KEO = _dokument.KEO, KEZSEiE = _dokument.KEZSEiE });
+            _dokument.Przelicz();
+            Lista_Sprzet.RefreshDataSource();
+        }
 
+        /// <summary>The card's weighings whose ticket number no line of the list carries; a card without weighings (or all of them on lines) is told so and gives none.</summary>
+        List<Wazenie> WazeniaBezPozycji(IEnumerable<string> NumeryPozycji)
+        {
+            var Numery = new HashSet<string>(NumeryPozycji.Where(n => n != null));
+            var Wazenia = _dokument.Wazenia.Where(w => !Numery.Contains(w.Numer)).ToList();
+            if (Wazenia.Count == 0)
+                MessageBox.Show("Karta nie ma ważeń bez pozycji.\nPozycje nie zostaną utworzone", PytanieZFunkcji.xNazwa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return Wazenia;
         }
 
         /// <summary>A new contractor (Dodaj nowego) becomes the card's contractor.</summary>
@@ -1284,9 +1305,10 @@ namespace Allemex.Odpady
             if (Wybrana != null) cmbInstalacja.EditValue = _sesja.GetObjectByKey<Instalacja>(Wybrana.Id);
         }
 
+        /// <summary>The card's transfer purpose cleared (none).</summary>
         private void Link_Anuluj_CelPrzekazanai_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            TypPrzekazania.EditValue = _dokument.TypPrzekazania = Allemex.Dodatki.TypPrzekazania.Brak;
         }
 
         private void Menu_KartaEwidencji_UsunPowiazanie_ItemClick(object sender, ItemClickEventArgs e)
@@ -1308,24 +1330,43 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>A file the user picks is attached to the card (its name and contents, stored with the card).</summary>
         private void Przycisk_Pliki_Dodaj_Click(object sender, EventArgs e)
         {
-
+            using (var dialog = new OpenFileDialog())
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                var Plik = new xPlikPDF(_sesja) { Nazwa_Pliku = System.IO.Path.GetFileName(dialog.FileName), Dane = System.IO.File.ReadAllBytes(dialog.FileName) };
+                _dokument.Prace_PlikiPDF.Add(new xKPO_PlikPDF(_sesja) { xPlik_PDF = Plik });
+                Pliki_Lista.RefreshDataSource();
+            }
         }
 
+        /// <summary>The focused attached file is written to a place the user picks.</summary>
         private void Przycisk_Pliki_Pobierz_Click(object sender, EventArgs e)
         {
-
+            if (!(Pliki_WidokListy.GetFocusedRow() is xKPO_PlikPDF Plik) || Plik.xPlik_PDF == null) return;
+            using (var dialog = new SaveFileDialog { FileName = Plik.xPlik_PDF.Nazwa_Pliku })
+                if (dialog.ShowDialog(this) == DialogResult.OK) System.IO.File.WriteAllBytes(dialog.FileName, Plik.xPlik_PDF.Dane ?? new byte[0]);
         }
 
+        /// <summary>The focused weighing is taken off the card after asking (the weighing itself stays); the card keeps the change until it is saved.</summary>
         private void Przycisk_Wazenia_Usun_Click(object sender, EventArgs e)
         {
-
+            if (!(WidokListy_Wazenia.GetFocusedRow() is Wazenie Pozycja)) return;
+            if (MessageBox.Show("Czy na pewno usunąć ważenie " + Pozycja.Numer + " z karty?", PytanieZFunkcji.xNazwa, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            _dokument.Wazenia.Remove(Pozycja);
+            Lista_Wazenia.RefreshDataSource();
         }
 
+        /// <summary>The installation the municipal service is given in, picked from the installations: its number and name become the card's service information, and the card is marked as such a service.</summary>
         private void SwiadczenieUslug_Info_Wybierz_Click(object sender, EventArgs e)
         {
-
+            Instalacja Wybrana = null;
+            Obsluga.WyborSlownika(typeof(Instalacja), null, ref Wybrana, null, null, "Nazwa");
+            if (Wybrana == null) return;
+            SwiadczenieUslug_Info.EditValue = _dokument.SwiadczenieUslug_Info = string.Join(" ", new[] { Wybrana.Numer, Wybrana.Nazwa }.Where(t => !string.IsNullOrEmpty(t)));
+            SwiadczenieUslug.EditValue = _dokument.SwiadczenieUslug = true;
         }
 
 #region DODATKI
@@ -1592,9 +1633,20 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>The card's equipment lines are moved to a KEZSEiE record card the user picks (the card's own by default); the card keeps it as its equipment record card.</summary>
         private void Przycisk_Przenies_ZSEiE_Click(object sender, EventArgs e)
         {
-
+            if (_dokument.Sprzet.Count == 0)
+            {
+                MessageBox.Show("Karta nie ma pozycji sprzętu", PytanieZFunkcji.xNazwa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            KEZSEiE Karta = null;
+            Obsluga.WyborSlownika(typeof(KEZSEiE), null, ref Karta, _dokument.KEZSEiE?.Numer, null, "Numer");
+            if (Karta == null) return;
+            _dokument.KEZSEiE = _sesja.GetObjectByKey<KEZSEiE>(Karta.Id);
+            foreach (xKPO_Sprzet Pozycja in _dokument.Sprzet) Pozycja.KEZSEiE = _dokument.KEZSEiE;
+            Lista_Sprzet.RefreshDataSource();
         }
 
         private void BDO_Ewidencja_Przyjeto_UUID_Obiekt_Click(object sender, EventArgs e)

@@ -29,7 +29,9 @@ namespace Allemex.Odpady
                 (KodOdpadu_Wybierz, "Szukaj w katalogu"), (Link_Kontrahent_Wybierz, "Wybierz z listy"), (Link_Transportujacy_Wybierz, "Wybierz z listy"), (Link_DodajKontrahenta, "Dodaj nowego"), (Link_DodajTransportujacego, "Dodaj nowego"),
                 (Link_Oddzial_UsunPowiazanie, "Usuń powiązanie"), (cmbInstalacja_Wybierz, "Wybierz z listy"), (BezMagazynu, "Bez magazynu"),
                 (OdpadyKomunalne, "Odpady komunalne"), (KodOdpadu_Ex, "Kod określony we własnym zakresie"),
-                (Przycisk_BDO_Zaplanuj, "Zaplanuj transport"), (Przycisk_BDO_Zatwierdz, "Zatwierdź"), (Przycisk_PotwierdzTransport, "Potwierdź transport"), (BDO_Status_Odswiez, "Odśwież status") })
+                (Przycisk_BDO_Zaplanuj, "Zaplanuj transport"),
+                (Przycisk_Odpady_UtworzPozycje, "Utwórz pozycje"), (Przycisk_Sprzet_UtworzPozycje, "Utwórz pozycje"), (Przycisk_Przenies_ZSEiE, "Przenieś do KEZSEiE"), (Link_Anuluj_CelPrzekazanai, "Anuluj"),
+                (SwiadczenieUslug, "Świadczenie usług gminie"), (SwiadczenieUslug_Info_Wybierz, "Wybierz instalację"), (Przycisk_Pliki_Dodaj, "Dodaj plik"), (Przycisk_Pliki_Pobierz, "Pobierz plik"), (Przycisk_Wazenia_Usun, "Usuń ważenie"), (Przycisk_BDO_Zatwierdz, "Zatwierdź"), (Przycisk_PotwierdzTransport, "Potwierdź transport"), (BDO_Status_Odswiez, "Odśwież status") })
                 kontrolka.Text = tekst;
             foreach (var (element, tekst) in new (BarItem, string)[] {
                 (Menu_KartaEwidencji_KEO, "KEO"), (Menu_KartaEwidencji_KEZSEiE, "KEZSEiE"), (Menu_KartaEwidencji_KEOP, "KEOP"), (Menu_KartaEwidencji_KEOK, "KEOK"),
@@ -64,7 +66,7 @@ namespace Allemex.Odpady
             cmb_Jednostka_Sprzet.Properties.Items.AddRange(new[] { "kg", "Mg", "szt." });
             cmb_Jednostka_Odpad.SelectedIndex = cmb_Jednostka_Sprzet.SelectedIndex = 0;
             KodOdpadu_Info.Height = 40;
-            Lista_Odpady.Height = Lista_Sprzet.Height = 200;
+            Lista_Odpady.Height = Lista_Sprzet.Height = Pliki_Lista.Height = Lista_Wazenia.Height = 200;
             Komentarz.Height = Notatka.Height = 80;
             Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
             Dane_Towary.ObjectType = typeof(Towar);
@@ -75,12 +77,16 @@ namespace Allemex.Odpady
                 lista.Properties.ValueMember = "Id";
                 lista.Properties.DisplayMember = pole;
             }
+            foreach (Allemex.Dodatki.TypPrzekazania Cel in Enum.GetValues(typeof(Allemex.Dodatki.TypPrzekazania)))
+                TypPrzekazania.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Cel.GetDescription(), Cel));
             foreach (var (widok, kolumny) in new[] {
+                (Pliki_WidokListy, new[] { "xPlik_PDF.Nazwa_Pliku", "Plik" }),
+                (WidokListy_Wazenia, new[] { "Numer", "Numer", "Data", "Data", "NumerRejestracyjny", "Nr rejestracyjny", "KodOdpadu", "Kod odpadu", "MasaKPO", "Masa (KPO)", "Jednostka", "Jm" }),
                 (WidokListy_Odpady, new[] { "NazwaTowaru", "Towar", "KodOdpadu", "Kod odpadu", "MasaOdpadow", "Masa", "Jednostka", "Jm", "KartaEwidencji", "Karta ewidencji" }),
                 (WidokListy_Sprzet, new[] { "NazwaGrupy", "Grupa", "NazwaRodzaju", "Rodzaj", "KodOdpadu", "Kod odpadu", "Masa", "Masa", "Jednostka", "Jm" }) })
                 for (int i = 0; i < kolumny.Length; i += 2)
                     widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = kolumny[i], Caption = kolumny[i + 1], Visible = true, VisibleIndex = i / 2 });
-            WidokListy_Odpady.OptionsBehavior.Editable = WidokListy_Sprzet.OptionsBehavior.Editable = false;
+            WidokListy_Odpady.OptionsBehavior.Editable = WidokListy_Sprzet.OptionsBehavior.Editable = Pliki_WidokListy.OptionsBehavior.Editable = WidokListy_Wazenia.OptionsBehavior.Editable = false;
             // A line added turns its Dodaj off; other goods or another quantity turn it on for the next line.
             foreach (var (edytor, przycisk) in new (BaseEdit, SimpleButton)[] { (cmbTowar_Odpad, Przycisk_Odpady_Dodaj), (IloscTowaru_Odpad, Przycisk_Odpady_Dodaj), (cmbTowar_Sprzet, Przycisk_Sprzet_Dodaj), (IloscTowaru_Sprzet, Przycisk_Sprzet_Dodaj) })
                 edytor.EditValueChanged += (s, e) => przycisk.Enabled = true;
@@ -104,13 +110,19 @@ namespace Allemex.Odpady
                     new[] { ("", (Control)KodOdpadu_Ex), ("", KodOdpadu_Ex_Opis) },
                     new[] { ("Karta ewidencji:", (Control)KartaEwidencji), ("", KartaEwidencji_Wybierz) },
                     new[] { ("Instalacja:", (Control)cmbInstalacja), ("", cmbInstalacja_Wybierz) },
-                    new[] { ("Metoda:", (Control)PrzyciskWybierzMetode), ("", NazwaMetody) } }),
+                    new[] { ("Metoda:", (Control)PrzyciskWybierzMetode), ("", NazwaMetody) },
+                    new[] { ("Cel przekazania:", (Control)TypPrzekazania), ("", Link_Anuluj_CelPrzekazanai) },
+                    new[] { ("", (Control)SwiadczenieUslug), ("Informacja:", SwiadczenieUslug_Info), ("", SwiadczenieUslug_Info_Wybierz) } }),
                 (Zakladki.AddTabPage(Zakladka_Odpady), null, new[] {
                     new[] { ("Towar:", (Control)cmbTowar_Odpad), ("Ilość:", IloscTowaru_Odpad), ("Jm:", cmb_Jednostka_Odpad), ("", Przycisk_Odpady_Dodaj), ("", Przycisk_Odpady_Modyfikuj), ("", Przycisk_Odpady_Usun) },
-                    new[] { ("", (Control)Lista_Odpady) } }),
+                    new[] { ("", (Control)Lista_Odpady) },
+                    new[] { ("", (Control)Przycisk_Odpady_UtworzPozycje) } }),
                 (Zakladki.AddTabPage(Zakladka_Sprzet), null, new[] {
                     new[] { ("Sprzęt:", (Control)cmbTowar_Sprzet), ("Ilość:", IloscTowaru_Sprzet), ("Jm:", cmb_Jednostka_Sprzet), ("", Przycisk_Sprzet_Dodaj), ("", Przycisk_Sprzet_Modyfikuj), ("", Przycisk_Sprzet_Usun) },
-                    new[] { ("", (Control)Lista_Sprzet) } }),
+                    new[] { ("", (Control)Lista_Sprzet) },
+                    new[] { ("", (Control)Przycisk_Sprzet_UtworzPozycje), ("", Przycisk_Przenies_ZSEiE) } }),
+                (Zakladki.AddTabPage("Ważenia"), null, new[] { new[] { ("", (Control)Lista_Wazenia) }, new[] { ("", (Control)Przycisk_Wazenia_Usun) } }),
+                (Zakladki.AddTabPage("Pliki"), null, new[] { new[] { ("", (Control)Pliki_Lista) }, new[] { ("", (Control)Przycisk_Pliki_Dodaj), ("", Przycisk_Pliki_Pobierz) } }),
                 (Zakladki.AddTabPage("Uwagi"), null, new[] { new[] { ("Komentarz:", (Control)Komentarz) }, new[] { ("Notatka:", (Control)Notatka) } }),
                 (Zakladki.AddTabPage("BDO"), null, new[] {
                     new[] { ("Status:", (Control)BDO_Status), ("Identyfikator:", BDO_UUID) },
@@ -150,7 +162,7 @@ namespace Allemex.Odpady
         /// <summary>The editors show the card (the lists, the program's warehouses with the default one made when there is none and chosen for a card without one, code, record card, method and kind from the card, the rest bound to it).</summary>
         void PokazDokument()
         {
-            foreach (var (pole, wlasciwosc) in new (Control, string)[] { (Numer, "Numer"), (DataWystawienia, "DataWystawienia"), (BezMagazynu, "BezMagazynu"), (OdpadyKomunalne, "OdpadyKomunalne"), (Komentarz, "Komentarz"), (Notatka, "Notatka"), (cmbKontrahent_Oddzial, "KontrahentSouD_MiejsceDzialalnosci") })
+            foreach (var (pole, wlasciwosc) in new (Control, string)[] { (Numer, "Numer"), (DataWystawienia, "DataWystawienia"), (BezMagazynu, "BezMagazynu"), (OdpadyKomunalne, "OdpadyKomunalne"), (Komentarz, "Komentarz"), (Notatka, "Notatka"), (SwiadczenieUslug, "SwiadczenieUslug"), (SwiadczenieUslug_Info, "SwiadczenieUslug_Info"), (cmbKontrahent_Oddzial, "KontrahentSouD_MiejsceDzialalnosci") })
                 pole.DataBindings.Add("EditValue", _dokument, wlasciwosc, true, DataSourceUpdateMode.OnPropertyChanged);
             cmbKontrahent.DataBindings.Add("EditValue", _dokument, "IdKontrahenta", true, DataSourceUpdateMode.Never);
             cmbTransportujacy.DataBindings.Add("EditValue", _dokument, "IdTransportujacy", true, DataSourceUpdateMode.Never);
@@ -162,6 +174,9 @@ namespace Allemex.Odpady
             cmbInstalacja.Properties.Items.AddRange(new XPCollection<Instalacja>(_sesja).ToArray());
             cmbInstalacja.EditValue = _dokument.Instalacja_ID == null ? null : _sesja.GetObjectByKey<Instalacja>(_dokument.Instalacja_ID.Value);
             TypDokumentu.SelectedIndex = _dokument.Rodzaj;
+            TypPrzekazania.EditValue = _dokument.TypPrzekazania;
+            Lista_Wazenia.DataSource = _dokument.Wazenia;
+            Pliki_Lista.DataSource = _dokument.Prace_PlikiPDF;
             // The series the card is numbered in on its first save (the default one unless another is picked).
             xKPO_SeriaDokumentow.UtworzDomyslne();
             cmbSeria.Properties.Items.AddRange(xKPO_SeriaDokumentow.GenerujListe(_sesja).ToArray());
