@@ -259,5 +259,25 @@ namespace Allemex.Tests
                     Assert.Equal(("PS/1", "Plac", 150m, 300m), ((string)Pole(wiersze.Single(), "NumerDokumentu"), (string)Pole(wiersze.Single(), "Magazyn"), (decimal)Pole(wiersze.Single(), "Masa"), (decimal)Pole(wiersze.Single(), "Wartosc"))));
             });
         }
+
+        [Fact]
+        public void CollectedEquipmentPerContractorListsTheTransferCardsEquipmentOfThePeriod()
+        {
+            NaSesji(sesja =>
+            {
+                var karta = new Allemex.Odpady.xKPO(sesja) { Numer = "KPO/7", DataWystawienia = DateTime.Today, Przekazujacy = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Sklep RTV", Miasto = "Marki" } };
+                karta.Save();
+                new Allemex.Odpady.xKPO_Sprzet(sesja) { Dokument = karta, NumerGrupy = "4", NumerRodzaju = "4.2", Masa = 250m }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.Raporty_ZbieranieSprzetu_Kontrahenci>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var wiersz = ((System.Collections.IEnumerable)Field<object>(okno, "raport")).Cast<object>().Single();
+                        Assert.Equal(("Sklep RTV", "KPO/7", 0.25m), ((string)Pole(wiersz, "Kontrahent"), (string)Pole(wiersz, "Numer"), (decimal)Pole(wiersz, "MasaZebranaMg")));
+                    }
+                });
+            });
+        }
     }
 }

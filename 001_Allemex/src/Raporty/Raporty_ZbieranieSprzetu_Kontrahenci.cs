@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Allemex.Raporty
@@ -57,13 +58,33 @@ namespace Allemex.Raporty
 
         public bool Protokoly { get; set; }
 
-        private void Otworz()
+        /// <summary>
+        /// The equipment collected in the period, one pivot row per line: of the PPS-3 protocols
+        /// (Protokoly), else of the transfer cards, with the contractor who handed it over.
+        /// </summary>
+        /// <summary>A row of collected equipment of the contractor.</summary>
+        private static PozycjaRaportu Pozycja(Allemex.Kontrahenci.xKontrahent Kontrahent, Allemex.Kontrahenci.xKontrahent Zleceniodawca, DateTime Data, string NumerGrupy, string NumerRodzaju, decimal Masa,
+            string Numer, string NumerObcy, string Oddzial, string NumerZlecenia, string KodOdpadu, string NazwaTowaru, string Notatka)
         {
+            return new PozycjaRaportu
+            {
+                Handlowiec = Kontrahent?.OpiekunHandlowy?.PelnaNazwa, Kontrahent = Kontrahent?.Nazwa, Zleceniodawca = Zleceniodawca?.Nazwa, GrupaKontrahenta = Kontrahent?.Grupa?.NazwaGrupy, Miasto = Kontrahent?.Miasto, Ulica = Kontrahent?.Ulica,
+                DataOdbioru = Data, NumerGrupy = NumerGrupy, NumerRodzaju = NumerRodzaju, MasaZebrana = Masa, Numer = Numer, NumerObcy = NumerObcy, Oddzial = Oddzial, NumerZlecenia = NumerZlecenia, KodOdpadu = KodOdpadu, NazwaTowaru = NazwaTowaru, Notatka = Notatka
+            };
         }
 
-        /// <summary>
-        /// Refresh, print and print-preview all call Otworz.
-        /// </summary>
+        private void Otworz()
+        {
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            if (Protokoly)
+                raport = new DevExpress.Xpo.XPQuery<Allemex.Odpady.ZSEiE.PPS_3_Sprzet>(DevExpress.Xpo.XpoDefault.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                    .Select(p => Pozycja(p.Dokument.Kontrahent, p.Dokument.Zleceniodawca, p.Dokument.DataWystawienia, p.NumerGrupy, p.NumerRodzaju, p.Ilosc, p.Dokument.Numer, p.Dokument.NumerObcy, p.Dokument.Oddzial?.Nazwa, p.Dokument.NumerZlecenia, p.KodOdpadu, p.NazwaTowaru, p.Dokument.Komentarz)).ToList();
+            else
+                raport = new DevExpress.Xpo.XPQuery<Allemex.Odpady.xKPO_Sprzet>(DevExpress.Xpo.XpoDefault.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                    .Select(p => Pozycja(p.Dokument.Przekazujacy ?? p.Dokument.Kontrahent, null, p.Dokument.DataWystawienia, p.NumerGrupy, p.NumerRodzaju, p.Masa, p.Dokument.Numer, p.Dokument.NumerObcy, null, null, p.Dokument.KodOdpadu, p.OpisTowaru, p.Komentarz)).ToList();
+            Lista.DataSource = raport;
+        }
+
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Otworz();
@@ -71,16 +92,18 @@ namespace Allemex.Raporty
 
         private void Drukuj(bool podglad)
         {
+            if (podglad) Lista.ShowPrintPreview();
+            else Lista.Print();
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Otworz();
+            Drukuj(false);
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.Otworz();
+            Drukuj(true);
         }
 
         private void Raporty_ZbieranieSprzetu_Kontrahenci_FormClosing(object sender, FormClosingEventArgs e)
@@ -122,7 +145,9 @@ namespace Allemex.Raporty
 
         private void Raporty_ZbieranieSprzetu_Kontrahenci_Load(object sender, EventArgs e)
         {
-
+            // The period from the month's first day to today.
+            DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DataDo.EditValue = DateTime.Today;
         }
 
         /// <summary>
