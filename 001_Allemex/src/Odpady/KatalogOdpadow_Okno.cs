@@ -98,8 +98,10 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>Picker mode: the focused code (xModel) is chosen.</summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void Przycisk_Rozwin_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

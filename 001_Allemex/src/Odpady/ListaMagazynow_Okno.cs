@@ -76,8 +76,10 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>Picker mode: the focused warehouse is chosen.</summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

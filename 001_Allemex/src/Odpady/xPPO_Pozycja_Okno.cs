@@ -575,9 +575,11 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The net price worked out from the line's net value and quantity (value / quantity, to grosze).</summary>
         private void Link_WyliczCene_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            if (IloscTowaru.Value != 0)
+                CenaNetto.EditValue = decimal.Round(WartoscNetto.Value / IloscTowaru.Value, 2, MidpointRounding.AwayFromZero);
         }
 
         private void cmbKodOdpadu_SelectedIndexChanged(object sender, EventArgs e)
