@@ -29,8 +29,11 @@ namespace Allemex.Dodatki
 
         public override void AfterConstruction() { }
 
+        /// <summary>Whether a document may bear the date: false when it falls within an active blocked period.</summary>
         public static bool SprawdzDate(Session Sesja, DateTime Data)
         {
+            foreach (OkresBlokowania okres in new XPCollection<OkresBlokowania>(Sesja))
+                if (okres.Aktywny && Data.Date >= okres.DataOd.Date && Data.Date <= okres.DataDo.Date) return false;
             return true;
         }
 
