@@ -114,6 +114,9 @@ namespace Allemex.Akcyza
                 Dokument.Odbior_Miasto = Odbior_Miasto.Text;
                 Dokument.Odbior_KodPocztowy = Odbior_KodPocztowy.Text;
                 Dokument.Uwagi = Uwagi.Text;
+                // With no number typed, the document is numbered from the delivery documents' series.
+                if (string.IsNullOrWhiteSpace(Dokument.Numer))
+                    DokumentDostawy_Ustawienia.GenerujNumer(Dokument);
                 Dane = Dokument;
                 Zapisuj = false;
             }

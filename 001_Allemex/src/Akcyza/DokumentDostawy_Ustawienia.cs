@@ -146,9 +146,24 @@ namespace Allemex.Akcyza
             return Ustawienia;
         }
 
+        /// <summary>
+        /// The document's number from the stored series: series, next number and the period of its
+        /// numbering (e.g. DD/3/2026 for a yearly one); the next number moves on.
+        /// </summary>
         public static void GenerujNumer(DokumentDostawy xDokument)
         {
-            return;
+            DokumentDostawy_Ustawienia Ustawienia = PobierzDomyslna(xDokument.Session);
+            string Okres;
+            switch (Ustawienia.TypNumeracji)
+            {
+                case Allemex.Dodatki.TypNumeracji.Dzienna: Okres = "/" + xDokument.DataWystawienia.ToString("dd/MM/yyyy"); break;
+                case Allemex.Dodatki.TypNumeracji.Miesieczna: Okres = "/" + xDokument.DataWystawienia.ToString("MM/yyyy"); break;
+                case Allemex.Dodatki.TypNumeracji.Roczna: Okres = "/" + xDokument.DataWystawienia.ToString("yyyy"); break;
+                default: Okres = ""; break;
+            }
+            xDokument.Numer = Ustawienia.Seria + "/" + Ustawienia.KolejnyNumer + Okres;
+            Ustawienia.KolejnyNumer++;
+            Ustawienia.Save();
         }
     }
 }

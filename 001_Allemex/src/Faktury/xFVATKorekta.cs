@@ -631,12 +631,13 @@ namespace Allemex.Faktury
         }
 
         /// <summary>
-        /// Podglad and Eksportuj choose between showing a preview and exporting. The report is
-        /// returned so the caller controls its lifetime.
+        /// Podglad and Eksportuj choose between showing a preview and exporting. The report (the
+        /// template Szablony/FakturaVAT_Korekta.repx over the correction) is returned so the caller
+        /// controls its lifetime.
         /// </summary>
         public XtraReport Drukuj(bool Podglad, bool Eksportuj, string UUID)
         {
-            return null;
+            return Allemex.Odpady.Faktury.Drukowanie.Wydruk(new XtraReport(), "FakturaVAT_Korekta.repx", this, Podglad, Eksportuj);
         }
     }
 }

@@ -44,13 +44,24 @@ namespace Allemex.Faktury
             PrzyciskOdswiez_ItemClick(sender, e);
         }
 
+        /// <summary>The focused correction's printout (Drukuj) or its preview (Podgląd).</summary>
+        private void PrzyciskDrukuj_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            (WidokListy.GetFocusedRow() as xFVATKorekta)?.Drukuj(false, false, null);
+        }
+
+        private void PrzyciskPodglad_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            (WidokListy.GetFocusedRow() as xFVATKorekta)?.Drukuj(true, false, null);
+        }
+
         private GridView WidokListy;
 
         private void InitializeComponent()
         {
             Dane = new XPCollection<xFVATKorekta>(XpoDefault.Session);
             WidokListy = ProstaLista.Zbuduj(this, Dane, new (string, ItemClickEventHandler)[] {
-                ("Odśwież", PrzyciskOdswiez_ItemClick), ("Modyfikuj", PrzyciskModyfikuj_ItemClick), ("Usuń", PrzyciskUsun_ItemClick) },
+                ("Odśwież", PrzyciskOdswiez_ItemClick), ("Modyfikuj", PrzyciskModyfikuj_ItemClick), ("Usuń", PrzyciskUsun_ItemClick), ("Drukuj", PrzyciskDrukuj_ItemClick), ("Podgląd", PrzyciskPodglad_ItemClick) },
                 new[] { "Numer", "DataWystawienia", "NumerDokumentuZrodlowego", "Nabywca_NazwaKontrahenta", "PowodKorekty", "RazemNetto_Korekta", "RazemVAT_Korekta", "RazemBrutto_Korekta", "PoKorekcie_WartoscBrutto" },
                 new[] { "Numer", "Data wystawienia", "Faktura korygowana", "Nabywca", "Powód korekty", "Korekta netto", "Korekta VAT", "Korekta brutto", "Brutto po korekcie" }, PrzyciskModyfikuj_ItemClick);
             Text = "Faktury korygujące";
