@@ -469,8 +469,14 @@ namespace Allemex.Odpady
             if (karta != null) Zmien(d => d.KEO = karta.Id);
         }
 
+        /// <summary>The waste warehouse's stock operations, as the other document lists show them.</summary>
         void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            using (var xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno())
+            {
+                xLista.Otworz(1);
+                xLista.ShowDialog();
+            }
         }
 
         /// <summary>The selected documents lose their KEO card link.</summary>
@@ -777,6 +783,7 @@ namespace Allemex.Odpady
             this.MenuSpecjalne_SkutekMagazynowy_Wywolaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Skutek magazynowy → Wywołaj" };
             this.MenuSpecjalne_SkutekMagazynowy_Odwolaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Skutek magazynowy → Odwołaj" };
             this.MenuSpecjalne_UsunWybrane = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń wybrane" };
+            this.MenuSpecjalne_OperacjeMagazynowe = new DevExpress.XtraBars.BarButtonItem { Caption = "Operacje magazynowe" };
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -819,7 +826,8 @@ namespace Allemex.Odpady
                 (this.MenuSpecjalne, this.MenuSpecjalne_UstawFlage_PCC, this.MenuSpecjalne_UstawFlage_PCC_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_Oznacz_PCC_Zaplacono, this.MenuSpecjalne_Oznacz_PCC_Zaplacono_ItemClick),
                 (this.MenuSpecjalne, this.MenuSpecjalne_Zaksiegowane_Oznacz, this.MenuSpecjalne_Zaksiegowane_Oznacz_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_Archiwum_Oznacz, this.MenuSpecjalne_Archiwum_Oznacz_ItemClick),
                 (this.MenuSpecjalne, this.MenuSpecjalne_Archiwum_Usun, this.MenuSpecjalne_Archiwum_Usun_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Wywolaj, this.MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick),
-                (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_UsunWybrane, this.MenuSpecjalne_UsunWybrane_ItemClick) };
+                (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_UsunWybrane, this.MenuSpecjalne_UsunWybrane_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_OperacjeMagazynowe, this.MenuSpecjalne_OperacjeMagazynowe_ItemClick) };
             this.PaskiNarzedzi.Items.Add(this.MenuSpecjalne);
             foreach (var (menu, pozycja, obsluga) in dodatkowe)
             {
