@@ -488,6 +488,8 @@ namespace Allemex.Odpady
         /// </param>
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var dokument = WidokListy.GetFocusedRow() as xPMMOdpady;
+            dokument?.DrukujSzablon((bool)e.Item.Tag, dokument.Oddzial?.Id.ToString());
         }
 
         /// <summary>
@@ -984,6 +986,13 @@ namespace Allemex.Odpady
             this.MenuDrukuj_PodgladWydrukuListy.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_PodgladWydrukuListy_ItemClick);
             this.MenuDrukuj_WybraneDokumenty.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_WybraneDokumenty_ItemClick);
             this.MenuDrukuj_WybraneDokumenty_Szczegolowy.ItemClick += new ItemClickEventHandler(this.MenuDrukuj_WybraneDokumenty_Szczegolowy_ItemClick);
+            // Szablony: the template xPMMWZ of the focused document, previewed or printed (Tag).
+            foreach (var (tekst, podglad) in new[] { ("Podgląd", true), ("Drukuj", false) })
+            {
+                var element = new DevExpress.XtraBars.BarButtonItem { Caption = tekst, Tag = podglad };
+                element.ItemClick += new ItemClickEventHandler(this.Wydruk_ItemClick);
+                this.MenuDrukuj_Szablony.ItemLinks.Add(element);
+            }
             this.MenuSpecjalne_HistoriaZrodlowego.ItemClick += new ItemClickEventHandler(this.MenuSpecjalne_HistoriaZrodlowego_ItemClick);
             this.MenuSpecjalne_HistoriaDocelowego.ItemClick += new ItemClickEventHandler(this.MenuSpecjalne_HistoriaDocelowego_ItemClick);
             this.MenuSpecjalne_PrzeliczDokument.ItemClick += new ItemClickEventHandler(this.MenuSpecjalne_PrzeliczDokument_ItemClick);

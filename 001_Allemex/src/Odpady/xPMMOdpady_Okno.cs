@@ -216,6 +216,7 @@ namespace Allemex.Odpady
         /// </param>
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            model.DrukujSzablon((bool)e.Item.Tag, model.Oddzial?.Id.ToString());
         }
 
         /// <summary>
@@ -680,7 +681,9 @@ namespace Allemex.Odpady
             this.Menu_Drukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Drukuj_Drukuj),
                 new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Drukuj_PodgladWydruku),
-                new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Drukuj_Szczegolowy)});
+                new DevExpress.XtraBars.LinkPersistInfo(this.Menu_Drukuj_Szczegolowy),
+                new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukowanie_Podglad),
+                new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukowanie_Drukuj)});
             this.MenuDokumenty.Manager = this.PaskiNarzedzi;
             this.MenuDokumenty.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuDokumentu_PZ)});
@@ -769,6 +772,8 @@ namespace Allemex.Odpady
             this.Menu_Drukuj_PodgladWydruku.Caption = "Podgląd wydruku";
             this.Menu_Drukuj_Szczegolowy.Caption = "Wydruk szczegółowy";
             this.MenuDokumentu_PZ.Caption = "PZ";
+            this.MenuDrukowanie_Podglad.Caption = "Szablony - podgląd";
+            this.MenuDrukowanie_Drukuj.Caption = "Szablony - drukuj";
             this.KolumnaNazwaTowaru.Caption = "Nazwa towaru";
             this.KolumnaKodOdpadu.Caption = "Kod odpadu";
             this.KolumnaCenaNetto.Caption = "Cena netto";
@@ -816,6 +821,13 @@ namespace Allemex.Odpady
             this.Menu_Drukuj_PodgladWydruku.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_Drukuj_PodgladWydruku_ItemClick);
             this.Menu_Drukuj_Szczegolowy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Menu_Drukuj_Szczegolowy_ItemClick);
             this.MenuDokumentu_PZ.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuDokumentu_PZ_ItemClick);
+            // Each Drukowanie submenu holds the template xPMMWZ; its Tag says whether it is previewed.
+            foreach (var (menu, podglad) in new[] { (this.MenuDrukowanie_Podglad, true), (this.MenuDrukowanie_Drukuj, false) })
+            {
+                var element = new DevExpress.XtraBars.BarButtonItem { Caption = "xPMMWZ", Tag = podglad };
+                element.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+                menu.ItemLinks.Add(element);
+            }
 
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.barDockControlLeft);

@@ -43,13 +43,16 @@ namespace Allemex.Odpady
 
         public SzablonDokumentu SzablonSkladowy { get; set; }
 
+        /// <summary>The document the layouts are printed over (their data).</summary>
+        public object Dokument { get; set; }
+
         /// <summary>The layout file of the shared template (0) or of a template definition.</summary>
         public string Plik(int idSzablonu)
         {
-            return Path.Combine(Application.StartupPath, "Szablony", idSzablonu == 0 ? Kod + ".repx" : Kod + "_" + idSzablonu + ".repx");
+            return Path.Combine(Faktury.Sesje.Urzad.KatalogSzablonow, idSzablonu == 0 ? Kod + ".repx" : Kod + "_" + idSzablonu + ".repx");
         }
 
-        /// <summary>One report per existing layout: the shared one and the one of ParametryOperacyjne.Id_szablonu; each is previewed or printed.</summary>
+        /// <summary>One report per existing layout over Dokument: the shared one and the one of ParametryOperacyjne.Id_szablonu; each is previewed or printed.</summary>
         public List<XtraReport> StworzRaporty(bool podglad)
         {
             var raporty = new List<XtraReport>();
@@ -57,6 +60,7 @@ namespace Allemex.Odpady
             {
                 var raport = new XtraReport();
                 raport.LoadLayout(Plik(id));
+                raport.DataSource = new List<object> { Dokument };
                 if (podglad)
                     raport.ShowPreview();
                 else

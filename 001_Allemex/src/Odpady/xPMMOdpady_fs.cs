@@ -252,6 +252,7 @@ namespace Allemex.Odpady
                 return;
             }
             DostepneWalutyIChoosenOne.UpewnijSieCoZFiltrami();
+            Szablon.apmmWZ.Dokument = Szablon.apPMMWZ_Szczegolowy.Dokument = this;
             Kontrahenci.DefinicjaOddzialu tmpOddzial = GetNaglowek().ZlozOddzial();
           
             // Hints are set for both the full and the short template code, so either layout can be
