@@ -246,6 +246,8 @@ namespace Allemex.Odpady
             model.MagazynDocelowy = MagazynDocelowy.EditValue as Magazyn;
             model.OddzialZrodlowy = OddzialZrodlowy.EditValue as Allemex.Kontrahenci.DefinicjaOddzialu;
             model.OddzialDocelowy = OddzialDocelowy.EditValue as Allemex.Kontrahenci.DefinicjaOddzialu;
+            // The transfer is issued by its source branch (the branch its printouts are made for).
+            model.Oddzial = model.OddzialZrodlowy;
             model.Seria = cmbSeria.EditValue as PMMOdpadySeria;
             model.Przelicz_Ilosc();
             model.Przelicz_Wartosc();
