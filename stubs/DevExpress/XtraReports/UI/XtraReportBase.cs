@@ -85,12 +85,14 @@ namespace DevExpress.XtraReports.UI
                 }
             }
             if (n > 0 && rows != null) CloseGroups(groups, 0, groupRows, data, rows[n - 1]);
-            data.Row = outerRow;
+            // the footers' bound fields show the last row, as a footer under the rows does
+            data.Row = n > 0 && rows != null ? rows[n - 1] : outerRow;
             data.GroupRows = rows;
             PrintGroups(BandKind.GroupFooter, data, true, groups);
             Print(BandKind.ReportFooter, data);
             Print(BandKind.PageFooter, data);
             Print(BandKind.BottomMargin, data);
+            data.Row = outerRow;
             data.AllRows = outerAll;
         }
 
