@@ -39,12 +39,7 @@ namespace Allemex.Odpady
         private void Link_WybierzKodOdpadu_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             e.Handled = true;
-            using (var katalog = new KatalogOdpadow_Okno())
-            {
-                if (katalog.ShowDialog(this) != DialogResult.OK || katalog.xModel == null) return;
-                KodOdpadu.Text = katalog.xModel.Kod;
-                RodzajOdpadu.Text = katalog.xModel.Rodzaj;
-            }
+            WybierzKodOdpadu(KodOdpadu, RodzajOdpadu);
         }
 
         private void PrzyciskOK_Click(object sender, EventArgs e)

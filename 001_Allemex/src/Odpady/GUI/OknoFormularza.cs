@@ -48,6 +48,17 @@ namespace Allemex.Odpady
             y += 30;
         }
 
+        /// <summary>The code and kind of the waste the user picks in the waste catalogue go into the two editors (nothing when cancelled).</summary>
+        protected void WybierzKodOdpadu(Control Kod, Control Rodzaj)
+        {
+            using (var katalog = new KatalogOdpadow_Okno())
+            {
+                if (katalog.ShowDialog(this) != DialogResult.OK || katalog.xModel == null) return;
+                Kod.Text = katalog.xModel.Kod;
+                Rodzaj.Text = katalog.xModel.Rodzaj;
+            }
+        }
+
         /// <summary>Ends the form: OK (wired to its handler) and Anuluj, the size, name and title.</summary>
         protected void Zakoncz(EventHandler OK, string Nazwa, string Tytul, int Szerokosc = 504)
         {
