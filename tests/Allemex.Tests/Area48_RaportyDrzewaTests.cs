@@ -279,5 +279,25 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void DailyTurnoverSumsTheDaysPurchasesPerGoodsAndPerContractorAndItsSalesPerContractor()
+        {
+            NaSesji(sesja =>
+            {
+                PzIWz(sesja);
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.DziennyRaportObrotow_Okno>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var zakupy = ((System.Collections.IEnumerable)Field<object>(okno, "Zakupy_Raport")).Cast<object>().Single();
+                        Assert.Equal(("Złom", 1500m), ((string)Pole(zakupy, "NazwaTowaru"), (decimal)Pole(zakupy, "IloscPrzyjeta")));
+                        var sprzedaz = ((System.Collections.IEnumerable)Field<object>(okno, "Sprzedaz_Kontrahentow")).Cast<object>();
+                        Assert.Equal(new object[] { ("Huta", 300m), ("Stal", 300m) }, sprzedaz.Select(w => (object)((string)Pole(w, "Kontrahent"), (decimal)Pole(w, "IloscPrzyjeta"))).OrderBy(w => w.ToString()));
+                    }
+                });
+            });
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
@@ -28,6 +29,7 @@ namespace Allemex.Raporty
         public DziennyRaportObrotow_Okno()
         {
             InitializeComponent();
+            Data.EditValue = DateTime.Today;
         }
 
 
@@ -61,7 +63,7 @@ namespace Allemex.Raporty
 
         private static PozycjaZakupowKontrahenta Znajdz(List<PozycjaZakupowKontrahenta> Lista, string kontrahent)
         {
-            return null;
+            return Lista.Find(p => p.Kontrahent == kontrahent);
         }
 
         /// <summary>
@@ -70,27 +72,55 @@ namespace Allemex.Raporty
         /// </summary>
         public static string PobierzKontrahenta(Session Sesja, int DokumentId, int Typ)
         {
+            // The contractor of the PZ or WZ waste document of that id.
+            if (Typ == (int)Allemex.Dodatki.TypDokumentu.PZOdpady) return Sesja.GetObjectByKey<Allemex.Odpady.xPZOdpady>(DokumentId)?.Kontrahent?.Nazwa;
+            if (Typ == (int)Allemex.Dodatki.TypDokumentu.WZOdpady) return Sesja.GetObjectByKey<Allemex.Odpady.xWZOdpady>(DokumentId)?.Kontrahent?.Nazwa;
             return null;
         }
 
         private void Data_EditValueChanged(object sender, EventArgs e)
         {
-
+            Otworz();
         }
 
         private void Otworz()
         {
-            
+            // The day's purchases (PZ lines) per goods, then per contractor, and the day's sales per contractor.
+            DateTime Dzien = Convert.ToDateTime(Data.EditValue).Date;
+            Zakupy_Raport = new DevExpress.Xpo.XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Dzien && p.Dokument.DataWystawienia < Dzien.AddDays(1)).ToList()
+                .GroupBy(p => p.NazwaTowaru).Select(g => new PozycjaRaportu { NazwaTowaru = g.Key, IloscPrzyjeta = g.Sum(p => p.IloscTowaru) }).ToList();
+            Zakupy_Lista.DataSource = Zakupy_Raport;
+            Otworz_ZakupyKontrahentow();
+            Otworz_SprzedazKontrahentow();
+        }
+
+        /// <summary>Adds the quantity of the goods to the contractor's row and to its line of that goods.</summary>
+        private static void Dodaj(List<PozycjaZakupowKontrahenta> Lista, string Kontrahent, string NazwaTowaru, decimal Ilosc)
+        {
+            PozycjaZakupowKontrahenta Pozycja = Znajdz(Lista, Kontrahent);
+            if (Pozycja == null) Lista.Add(Pozycja = new PozycjaZakupowKontrahenta { Kontrahent = Kontrahent, Zakupy = new List<PozycjaRaportu>() });
+            Pozycja.IloscPrzyjeta += Ilosc;
+            PozycjaRaportu Towar = Pozycja.Zakupy.Find(p => p.NazwaTowaru == NazwaTowaru);
+            if (Towar == null) Pozycja.Zakupy.Add(Towar = new PozycjaRaportu { NazwaTowaru = NazwaTowaru });
+            Towar.IloscPrzyjeta += Ilosc;
         }
 
         private void Otworz_ZakupyKontrahentow()
         {
-        
+            DateTime Dzien = Convert.ToDateTime(Data.EditValue).Date;
+            Zakupy_Kontrahentow = new List<PozycjaZakupowKontrahenta>();
+            foreach (Allemex.Odpady.xPZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Dzien && p.Dokument.DataWystawienia < Dzien.AddDays(1)).ToList())
+                Dodaj(Zakupy_Kontrahentow, PobierzKontrahenta(Linia.Session, Linia.Dokument.Id, (int)Allemex.Dodatki.TypDokumentu.PZOdpady), Linia.NazwaTowaru, Linia.IloscTowaru);
+            ZakupyKontrahentow_Lista.DataSource = Zakupy_Kontrahentow;
         }
 
         private void Otworz_SprzedazKontrahentow()
         {
-        
+            DateTime Dzien = Convert.ToDateTime(Data.EditValue).Date;
+            Sprzedaz_Kontrahentow = new List<PozycjaZakupowKontrahenta>();
+            foreach (Allemex.Odpady.xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Dzien && p.Dokument.DataWystawienia < Dzien.AddDays(1)).ToList())
+                Dodaj(Sprzedaz_Kontrahentow, PobierzKontrahenta(Linia.Session, Linia.Dokument.Id, (int)Allemex.Dodatki.TypDokumentu.WZOdpady), Linia.NazwaTowaru, Linia.IloscTowaru);
+            SprzedazKontrahentow_Lista.DataSource = Sprzedaz_Kontrahentow;
         }
 
         /// <summary>
@@ -99,7 +129,8 @@ namespace Allemex.Raporty
         /// </summary>
         private void Drukuj(bool podglad)
         {
-          
+            if (podglad) Zakupy_Lista.ShowPrintPreview();
+            else Zakupy_Lista.Print();
         }
         #endregion
 

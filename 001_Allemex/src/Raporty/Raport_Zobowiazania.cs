@@ -283,6 +283,8 @@ namespace Allemex.Raporty
 
         private void Drukuj(bool Podglad)
         {
+            if (Podglad) Lista.ShowPrintPreview();
+            else Lista.Print();
         }
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
