@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
+using System.Linq;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -146,11 +147,14 @@ namespace Allemex.Faktury
                 {
                     // The first statement marks the chosen row and the second clears the flag on
                     // every other row, so only one account stays default.
-                    Komendy.DoDarSQLite(
+                    var konta = new DevExpress.Xpo.XPCollection<KontoBankowe>(model.Session).ToList();
+                    FlagiDomyslne(konta, true);
+                    if (Komendy.DoDarSQLite(
                         Program.ŚcieżkaBazyDanychMagazynu,
                         $"UPDATE ObiektyDB_KONTABANK SET CzyDomyslne = 1 WHERE Oid = {model.Id};",
                         $"UPDATE ObiektyDB_KONTABANK SET CzyDomyslne = 0 WHERE CzyDomyslne = 1 AND Oid != {model.Id};"
-                    );
+                    ))
+                        FlagiDomyslne(konta, false);
 
                     // The reload is needed because the update went through SQL, not through the
                     // objects shown in the grid. It also puts the focus back on the chosen
@@ -160,6 +164,29 @@ namespace Allemex.Faktury
             }
         }
         #endregion
+
+        /// <summary>
+        /// Magazyn.db keeps the accounts' default flag in ObiektyDB_KONTABANK (Oid = the account's
+        /// Id), made when missing: with doBazy each account's flag is written there, else each
+        /// account takes its flag back from there and is saved.
+        /// </summary>
+        private static void FlagiDomyslne(System.Collections.Generic.List<KontoBankowe> konta, bool doBazy)
+        {
+            using (var polaczenie = new System.Data.SQLite.SQLiteConnection(new System.Data.SQLite.SQLiteConnectionStringBuilder { DataSource = Program.ŚcieżkaBazyDanychMagazynu }.ConnectionString))
+            {
+                polaczenie.Open();
+                if (doBazy)
+                    using (var cmd = new System.Data.SQLite.SQLiteCommand("CREATE TABLE IF NOT EXISTS ObiektyDB_KONTABANK (Oid INTEGER PRIMARY KEY, CzyDomyslne INTEGER NOT NULL DEFAULT 0)", polaczenie)) cmd.ExecuteNonQuery();
+                foreach (KontoBankowe konto in konta)
+                    using (var cmd = new System.Data.SQLite.SQLiteCommand(doBazy ? "INSERT OR REPLACE INTO ObiektyDB_KONTABANK (Oid, CzyDomyslne) VALUES (@oid, @domyslne)" : "SELECT CzyDomyslne FROM ObiektyDB_KONTABANK WHERE Oid = @oid", polaczenie))
+                    {
+                        cmd.Parameters.AddWithValue("@oid", konto.Id);
+                        cmd.Parameters.AddWithValue("@domyslne", konto.Domyslne ? 1 : 0);
+                        if (doBazy) cmd.ExecuteNonQuery();
+                        else { konto.Domyslne = Convert.ToInt32(cmd.ExecuteScalar()) == 1; konto.Save(); }
+                    }
+            }
+        }
 
         /// <summary>
         /// Double-click goes through the Wybierz button, so both ways of choosing set DialogResult

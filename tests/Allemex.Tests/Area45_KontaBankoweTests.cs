@@ -1,0 +1,37 @@
+using System.IO;
+using System.Linq;
+using DevExpress.Xpo;
+using Allemex.Faktury;
+using Xunit;
+using static Allemex.Tests.ReachkonTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>Bank accounts' "Ustaw jako domyślne" (issue 45), as the account list runs it.</summary>
+    public class Area45_KontaBankoweTests
+    {
+        [Fact]
+        public void SetAsDefaultMovesTheDefaultFlagToTheFocusedAccountThroughMagazynDb()
+        {
+            string plik = Path.Combine(Path.GetTempPath(), "Magazyn-" + System.Guid.NewGuid().ToString("N") + ".db");
+            string dawny = Program.ŚcieżkaBazyDanychMagazynu;
+            Program.ŚcieżkaBazyDanychMagazynu = plik;
+            try
+            {
+                WOknie(() => new KontoBankoweListaOkno(), (lista, widok) =>
+                {
+                    new KontoBankowe(XpoDefault.Session) { Nazwa = "Konto A", Domyslne = true }.Save();
+                    new KontoBankowe(XpoDefault.Session) { Nazwa = "Konto B" }.Save();
+                    Obsluz(lista, "Przycisk_Odswiez_ItemClick");
+                    widok.ClearSelection();
+                    widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).First(i => ((KontoBankowe)widok.GetRow(i)).Nazwa == "Konto B");
+                    widok.SelectRow(widok.FocusedRowHandle);
+                    Klik(lista, "Przycisk_Domyslne_ItemClick", Tak);
+                    var konta = new XPCollection<KontoBankowe>(new Session(XpoDefault.DataLayer)).ToDictionary(k => k.Nazwa, k => k.Domyslne);
+                    Assert.Equal((false, true), (konta["Konto A"], konta["Konto B"]));
+                });
+            }
+            finally { Program.ŚcieżkaBazyDanychMagazynu = dawny; File.Delete(plik); }
+        }
+    }
+}
