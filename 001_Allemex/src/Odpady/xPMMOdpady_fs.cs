@@ -552,8 +552,10 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>Creates the folder of the template printouts (Szablon.apmmWZ) when missing.</summary>
         public static void SprawdzWydruki()
         {
+            System.IO.Directory.CreateDirectory(Faktury.Sesje.Urzad.KatalogSzablonow);
         }
 
         public void Drukuj_Szczegolowy(bool podglad)

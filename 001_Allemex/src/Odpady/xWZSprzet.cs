@@ -103,8 +103,18 @@ namespace Allemex.Odpady
         {
         }
         
+        /// <summary>Brings every stored release in line with its lines: its net value and stock cost summed again (Przelicz).</summary>
         public static void Popraw()
         {
+            using (var sesja = new UnitOfWork())
+            {
+                foreach (xWZSprzet dokument in new XPCollection<xWZSprzet>(sesja))
+                {
+                    dokument.Przelicz();
+                    dokument.Save();
+                }
+                sesja.CommitChanges();
+            }
         }
         
         /// <summary>
@@ -154,8 +164,10 @@ namespace Allemex.Odpady
             Allemex.Dodatki.DrukowanieDokumentow.DrukujSzablon(this, Session as UnitOfWork, UUID, Podglad);
         }
         
+        /// <summary>Creates the folder of the printout templates (DrukujSzablon) when missing.</summary>
         public static void SprawdzWydruki()
         {
+            System.IO.Directory.CreateDirectory(Allemex.Odpady.Faktury.Sesje.Urzad.KatalogSzablonow);
         }
 
         /// <summary>

@@ -60,6 +60,23 @@ namespace DevExpress.XtraLayout
         public void BeginInit() => BeginUpdate();
         public void EndInit() => EndUpdate();
         public event EventHandler HideCustomization;
+        /// <summary>The customization form: the layout's items with their text, each checked while shown; unchecking hides it. Closing the form (Zamknij) raises HideCustomization.</summary>
+        public void ShowCustomizationForm()
+        {
+            var items = AllItems().OfType<LayoutControlItem>().ToList();
+            using (var form = new Form { Text = "Dostosuj", Size = new Size(320, 480), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false })
+            {
+                var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+                foreach (var i in items) list.Items.Add(new[] { i.Text, i.Control?.Name, i.Control?.Text, i.Name }.FirstOrDefault(t => !string.IsNullOrEmpty(t)) ?? "", i.Visible);
+                list.ItemCheck += (s, e) => items[e.Index].Visibility = e.NewValue == CheckState.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
+                var close = new Button { Text = "Zamknij", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                form.Controls.Add(list);
+                form.Controls.Add(close);
+                form.CancelButton = close;
+                form.ShowDialog(FindForm());
+            }
+            HideCustomization?.Invoke(this, EventArgs.Empty);
+        }
         public void BestFit() => Arrange();
         public void SaveLayoutToXml(string path) { }
         public void RestoreLayoutFromXml(string path) { }

@@ -981,7 +981,7 @@ namespace Allemex.Dokumenty.ZSEiE
 
         private void Przycisk_Dostosuj_Click(object sender, EventArgs e)
         {
-
+            WygladOkna.ShowCustomizationForm();
         }
 
         /// <summary>

@@ -263,8 +263,10 @@ namespace Allemex.Dokumenty.ZSEiE
             get { return GetCollection<PPS_2_Protokol_Opakowanie>("Opakowania"); }
         }
 
+        /// <summary>Creates the folder of the printout templates when missing, as the PMM equipment document does for its printouts.</summary>
         public static void SprawdzWydruki()
         {
+            System.IO.Directory.CreateDirectory(Allemex.Odpady.Faktury.Sesje.Urzad.KatalogSzablonow);
         }
     }
 }
