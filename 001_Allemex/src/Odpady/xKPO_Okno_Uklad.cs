@@ -71,6 +71,10 @@ namespace Allemex.Odpady
             Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
             Dane_Towary.ObjectType = typeof(Towar);
             Dane_Sprzet.ObjectType = typeof(Sprzet);
+            // The commune served: one of the dictionary's communes the register knows (its identifier kept, with its name).
+            Dane_Gminy.ObjectType = typeof(Allemex.Dodatki.Slowniki.Gmina);
+            SwiadczenieUslug_Gmina.Properties.ValueMember = "BDO_Identyfikator";
+            SwiadczenieUslug_Gmina.Properties.DisplayMember = "Nazwa";
             foreach (var (lista, zrodlo, pole) in new[] { (cmbKontrahent, Dane_Kontrahenci, "Nazwa"), (cmbTransportujacy, Dane_Kontrahenci, "Nazwa"), (cmbTowar_Odpad, Dane_Towary, "NazwaTowaru"), (cmbTowar_Sprzet, Dane_Sprzet, "Nazwa") })
             {
                 lista.Properties.DataSource = zrodlo;
@@ -112,7 +116,8 @@ namespace Allemex.Odpady
                     new[] { ("Instalacja:", (Control)cmbInstalacja), ("", cmbInstalacja_Wybierz) },
                     new[] { ("Metoda:", (Control)PrzyciskWybierzMetode), ("", NazwaMetody) },
                     new[] { ("Cel przekazania:", (Control)TypPrzekazania), ("", Link_Anuluj_CelPrzekazanai) },
-                    new[] { ("", (Control)SwiadczenieUslug), ("Informacja:", SwiadczenieUslug_Info), ("", SwiadczenieUslug_Info_Wybierz) } }),
+                    new[] { ("", (Control)SwiadczenieUslug), ("Informacja:", SwiadczenieUslug_Info), ("", SwiadczenieUslug_Info_Wybierz) },
+                    new[] { ("Gmina:", (Control)SwiadczenieUslug_Gmina) } }),
                 (Zakladki.AddTabPage(Zakladka_Odpady), null, new[] {
                     new[] { ("Towar:", (Control)cmbTowar_Odpad), ("Ilość:", IloscTowaru_Odpad), ("Jm:", cmb_Jednostka_Odpad), ("", Przycisk_Odpady_Dodaj), ("", Przycisk_Odpady_Modyfikuj), ("", Przycisk_Odpady_Usun) },
                     new[] { ("", (Control)Lista_Odpady) },
@@ -162,11 +167,13 @@ namespace Allemex.Odpady
         /// <summary>The editors show the card (the lists, the program's warehouses with the default one made when there is none and chosen for a card without one, code, record card, method and kind from the card, the rest bound to it).</summary>
         void PokazDokument()
         {
-            foreach (var (pole, wlasciwosc) in new (Control, string)[] { (Numer, "Numer"), (DataWystawienia, "DataWystawienia"), (BezMagazynu, "BezMagazynu"), (OdpadyKomunalne, "OdpadyKomunalne"), (Komentarz, "Komentarz"), (Notatka, "Notatka"), (SwiadczenieUslug, "SwiadczenieUslug"), (SwiadczenieUslug_Info, "SwiadczenieUslug_Info"), (cmbKontrahent_Oddzial, "KontrahentSouD_MiejsceDzialalnosci") })
+            foreach (var (pole, wlasciwosc) in new (Control, string)[] { (Numer, "Numer"), (DataWystawienia, "DataWystawienia"), (BezMagazynu, "BezMagazynu"), (OdpadyKomunalne, "OdpadyKomunalne"), (Komentarz, "Komentarz"), (Notatka, "Notatka"), (SwiadczenieUslug, "SwiadczenieUslug"), (SwiadczenieUslug_Info, "SwiadczenieUslug_Info"), (SwiadczenieUslug_Gmina, "SwiadczenieUslug_Gmina_Id"), (cmbKontrahent_Oddzial, "KontrahentSouD_MiejsceDzialalnosci") })
                 pole.DataBindings.Add("EditValue", _dokument, wlasciwosc, true, DataSourceUpdateMode.OnPropertyChanged);
             cmbKontrahent.DataBindings.Add("EditValue", _dokument, "IdKontrahenta", true, DataSourceUpdateMode.Never);
             cmbTransportujacy.DataBindings.Add("EditValue", _dokument, "IdTransportujacy", true, DataSourceUpdateMode.Never);
-            Dane_Kontrahenci.Session = Dane_Towary.Session = _sesja;
+            Dane_Kontrahenci.Session = Dane_Towary.Session = Dane_Gminy.Session = _sesja;
+            SwiadczenieUslug_Gmina.Properties.DataSource = Dane_Gminy;
+            SwiadczenieUslug_Gmina.EditValueChanged += (s, e) => _dokument.SwiadczenieUslug_Gmina_Nazwa = (SwiadczenieUslug_Gmina.GetSelectedDataRow() as Allemex.Dodatki.Slowniki.Gmina)?.Nazwa;
             Magazyn.UtworzDomyslne();
             var Magazyny = Magazyn.GenerujListe(_sesja).ToArray();
             cmbMagazyn.Properties.Items.AddRange(Magazyny);

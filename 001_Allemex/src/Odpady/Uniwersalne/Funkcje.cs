@@ -27,12 +27,17 @@ namespace Allemex.Odpady.Uniwersalne
         public static class InstalacjeDocelowe
         {
             /// <summary>
-            /// The target installation the user picks from those of the session, Zaznaczona (if
-            /// given) chosen at the start; null when none.
+            /// The target installation the user picks in the target installations list (where they
+            /// are also added, changed and removed), Zaznaczona (if given) chosen at the start; it
+            /// is returned in Sesja; null when none or cancelled.
             /// </summary>
             public static InstalacjaDocelowa Wybierz(Session Sesja, InstalacjaDocelowa Zaznaczona)
             {
-                return OknoWyboru.Wybierz("Wybierz instalację docelową", new XPCollection<InstalacjaDocelowa>(Sesja).ToList(), Zaznaczona) as InstalacjaDocelowa;
+                using (var Lista = new InstalacjaDocelowa_Lista { WybranaInstalacja = Zaznaczona })
+                {
+                    if (Lista.ShowDialog(Form.ActiveForm) != DialogResult.OK || Lista.WybranaInstalacja == null) return null;
+                    return Sesja.GetObjectByKey<InstalacjaDocelowa>(Lista.WybranaInstalacja.Id);
+                }
             }
         }
 
