@@ -192,39 +192,59 @@ namespace Allemex.Odpady
 
         private void PrzyciskUsunDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            // The selected documents, after one question; each is deleted in its own session.
+            var wybrane = WidokListy.GetSelectedRows().Select(w => WidokListy.GetRow(w)).OfType<xPNS>().ToList();
+            if (wybrane.Count == 0 || !Komunikaty.PytanieTakNie("Czy na pewno usunąć zaznaczone dokumenty PNS (" + wybrane.Count + ") ?")) return;
+            foreach (xPNS Dokument in wybrane) Dokument.Delete();
+            this.Odswiez();
         }
 
         private void Lista_DoubleClick(object sender, EventArgs e)
         {
+            PrzyciskModyfikujDokument_ItemClick(sender, null);
         }
 
         private void MenuDrukuj_Lista_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
+        }
+
+        /// <summary>The receipts of the focused document's equipment (its group and kind) in its target or source warehouse.</summary>
+        private void PokazHistorie(Func<xPNS, Magazyn> Magazyn)
+        {
+            if (!(WidokListy.GetFocusedRow() is xPNS Dokument)) return;
+            using (var okno = new WidokOperacjiMagazynowych_Sprzet_Okno(Magazyn(Dokument), Dokument.NazwaSprzetu, Dokument.NumerGrupy, Dokument.NumerRodzaju))
+                okno.ShowDialog(this);
         }
 
         private void MenuWyswietl_HistoriaOperacjiMagazynowych_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            PokazHistorie(d => d.MagazynDocelowy);
         }
 
         private void MenuWyswietl_HistoriaOperacjiMagazynowych_Zrodlowy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            PokazHistorie(d => d.MagazynZrodlowy);
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLS(Lista);
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_XLSX(Lista);
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Allemex.Dodatki.Narzedzia.Eksportuj_PDF(Lista);
         }
 
         private void ListaPNS_Okno_Load(object sender, EventArgs e)
@@ -233,6 +253,9 @@ namespace Allemex.Odpady
 
         private void MenuUstawienia_Reset_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ClearGrouping();
+            WidokListy.ClearColumnsFilter();
+            WidokListy.ClearSorting();
         }
 
         private void ListaPNS_Okno_FormClosing(object sender, FormClosingEventArgs e)
@@ -241,6 +264,19 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_PrzypiszZrodlo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // The equipment origin picked from the origins list goes on the selected documents.
+            var wybrane = WidokListy.GetSelectedRows().Select(w => WidokListy.GetRow(w)).OfType<xPNS>().ToList();
+            if (wybrane.Count == 0) return;
+            var zrodlo = new ComboBoxEdit();
+            EwidencjaOdpadow.KPO_Zrodlo_PoulozenieSprzetu_OgladajAktualizuj(zrodlo);
+            zrodlo.SelectedIndex = wybrane[0].ZrodloPochodzenia;
+            if (XtraInputBox.Show(new XtraInputBoxArgs { Owner = this, Caption = "Przypisz źródło", Prompt = "Źródło pochodzenia sprzętu", Editor = zrodlo }) == null || zrodlo.SelectedIndex < 0) return;
+            foreach (xPNS Dokument in wybrane)
+            {
+                Dokument.ZrodloPochodzenia = zrodlo.SelectedIndex;
+                Dokument.Save();
+            }
+            this.Odswiez();
         }
 
         private void WidokListy_RowStyle(object sender, RowStyleEventArgs e)
@@ -249,10 +285,12 @@ namespace Allemex.Odpady
 
         private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xPNS));
         }
 
         private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xPNS), false);
         }
 
         /// <summary>

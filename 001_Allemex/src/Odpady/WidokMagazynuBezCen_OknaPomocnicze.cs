@@ -120,8 +120,12 @@ namespace Allemex.Odpady
     public class WidokOperacjiMagazynowych_Sprzet_Okno : ListaOperacjiMagazynowych_Okno
     {
         public WidokOperacjiMagazynowych_Sprzet_Okno(Magazyn Magazyn, Sprzet Sprzet)
-            : base("Operacje magazynowe - " + Sprzet?.Nazwa, typeof(Dodatki.MagazynSprzet_Przyjecie),
-                  CriteriaOperator.And(new BinaryOperator("NumerGrupy", Sprzet?.NumerGrupy), new BinaryOperator("NumerRodzaju", Sprzet?.NumerRodzaju),
+            : this(Magazyn, Sprzet?.Nazwa, Sprzet?.NumerGrupy, Sprzet?.NumerRodzaju) { }
+
+        /// <summary>The same, for equipment a document names by its group and kind (the PNS list's histories).</summary>
+        public WidokOperacjiMagazynowych_Sprzet_Okno(Magazyn Magazyn, string Nazwa, string NumerGrupy, string NumerRodzaju)
+            : base("Operacje magazynowe - " + Nazwa, typeof(Dodatki.MagazynSprzet_Przyjecie),
+                  CriteriaOperator.And(new BinaryOperator("NumerGrupy", NumerGrupy), new BinaryOperator("NumerRodzaju", NumerRodzaju),
                       Magazyn == null ? null : new BinaryOperator("IdMagazynu", Magazyn.Id))) { }
     }
 }

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
@@ -83,15 +84,22 @@ namespace Allemex.Odpady.SerieDokumentow
 	    }
 		public static DevExpress.Xpo.XPCollection<PNS_SeriaDokumentow> GenerujListe(Session Sesja)
 		{
-			return null;
+			return new DevExpress.Xpo.XPCollection<PNS_SeriaDokumentow>(Sesja);
 		}
 
+		/// <summary>Adds the series (by Id, from a session of their own) to the list and selects the given one.</summary>
 		public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, PNS_SeriaDokumentow Seria)
 		{
+			Wybierz(Lista, Seria == null ? 0 : Seria.Id);
 		}
 
 		public static void Wybierz(DevExpress.XtraEditors.ComboBoxEdit Lista, int Seria)
 		{
+			foreach (var f in GenerujListe(Ogolne.Narzedzia.NowaSesja()).OrderBy(p => p.Id))
+			{
+				if (f.Id == Seria) Lista.SelectedItem = f;
+				Lista.Properties.Items.Add(f);
+			}
 		}
     }
 }
