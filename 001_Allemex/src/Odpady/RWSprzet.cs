@@ -479,13 +479,13 @@ namespace Allemex.Odpady
 		}
 
 		/// <summary>
-		/// Prints or previews using the report layout linked to the numbering series;
-		/// SeriaNumeracji must be set. The UUID parameter is not read.
+		/// Prints or previews using the report layout linked to the numbering series (a document
+		/// without a series has none). The UUID parameter is not read.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Drukuj(bool Podglad, string UUID)
 		{
-			Allemex.Modele.Syfon.Wydruki wydruki = Session.DefaultSession.GetObjectByKey<Allemex.Modele.Syfon.Wydruki>(this.SeriaNumeracji.InformacjeDodatkowe1);
+			Allemex.Modele.Syfon.Wydruki wydruki = this.SeriaNumeracji == null ? null : Session.DefaultSession.GetObjectByKey<Allemex.Modele.Syfon.Wydruki>(this.SeriaNumeracji.InformacjeDodatkowe1);
 			// A layout record with no PDF link and a single-space name counts as not configured
 			// and is the only case that shows a message; the other early returns below leave
 			// silently.

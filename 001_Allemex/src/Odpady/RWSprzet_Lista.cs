@@ -98,7 +98,9 @@ namespace Allemex.Odpady
         /// </summary>
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            // The selected documents, each on its series' printout.
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                (WidokListy.GetRow(wiersz) as RWSprzet)?.Drukuj(false, "");
         }
         #endregion
 
@@ -108,8 +110,10 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // A new document issues from the default warehouse (made when there is no warehouse yet).
+            Magazyn.UtworzDomyslne();
             DevExpress.Xpo.UnitOfWork sesja = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
-            Edytuj(sesja, new RWSprzet(sesja) { DataWystawienia = DateTime.Today, Nowy = true });
+            Edytuj(sesja, new RWSprzet(sesja) { DataWystawienia = DateTime.Today, Nowy = true, Magazyn = Magazyn.PobierzDomyslny(sesja) });
         }
         #endregion
 
@@ -204,7 +208,13 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            // The stock issues made by the focused document.
+            if (!(WidokListy.GetFocusedRow() is RWSprzet wybrany)) return;
+            using (var xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno())
+            {
+                xLista.Otworz(wybrany.Wydania);
+                xLista.ShowDialog(this);
+            }
         }
         #endregion
 
@@ -284,12 +294,26 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuSpecjalne_Powiaz_KEO_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            // The record card picked goes on every line of the focused document.
+            if (!(WidokListy.GetFocusedRow() is RWSprzet wybrany)) return;
+            xKEO Karta = null;
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref Karta, null, null, "Numer");
+            if (Karta != null) UstawKEO(wybrany, wybrany.Session.GetObjectByKey<xKEO>(Karta.Id));
         }
 
         private void MenuSpecjalne_Odwiaz_KEO_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (WidokListy.GetFocusedRow() is RWSprzet wybrany) UstawKEO(wybrany, null);
+        }
 
+        /// <summary>Gives the document's lines the card (none with null) and stores them.</summary>
+        private void UstawKEO(RWSprzet Dokument, xKEO Karta)
+        {
+            foreach (RWSprzet_Pozycja pozycja in Dokument.Pozycje)
+            {
+                pozycja.KEO = Karta;
+                pozycja.Save();
+            }
         }
 
         /// <summary>
@@ -476,6 +500,7 @@ namespace Allemex.Odpady
             this.MenuEksportuj_DOCX.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuEksportuj_DOCX_ItemClick);
             this.MenuSpecjalne_Powiaz_KEO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Powiaz_KEO_ItemClick);
             this.MenuSpecjalne_Odwiaz_KEO.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuSpecjalne_Odwiaz_KEO_ItemClick);
+            this.MenuDrukuj_Wybrane.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.Controls.Add(this.Lista);
             this.Controls.Add(this.barDockControlTop);

@@ -8,6 +8,7 @@ namespace Allemex.Odpady
     using DevExpress.XtraLayout;
     using System;
     using System.Diagnostics;
+    using System.Linq;
     /// <summary>
     /// Okno dodawania oraz modyfikacji operacji magazynowych
     /// </summary>
@@ -143,15 +144,45 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_Dodaj_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-
+            // The equipment picked in the definitions list becomes a line of quantity 1 (edited in the grid).
+            using (var okno = new Sprzet_Lista())
+            {
+                if (okno.ShowDialog(this) != System.Windows.Forms.DialogResult.OK || okno.xModel == null) return;
+                Sprzet sprzet = okno.xModel;
+                xModel.Pozycje.Add(new RWSprzet_Pozycja(xModel.Session)
+                {
+                    NazwaTowaru = sprzet.Nazwa, KodOdpadu = sprzet.KodOdpadu, Jednostka = sprzet.Jednostka,
+                    NumerGrupy = sprzet.NumerGrupy, NazwaGrupy = sprzet.NazwaGrupy, NumerRodzaju = sprzet.NumerRodzaju, NazwaRodzaju = sprzet.NazwaRodzaju,
+                    CenaNetto = sprzet.CenaNetto, IloscTowaru = 1m
+                });
+            }
         }
 
         /// <summary>
-        /// Returns true on every call, so PrzyciskOK_Click and any other caller always see the save
-        /// as successful.
+        /// Reads the header from the fields and gives each line the document's warehouse, date,
+        /// its number and its cost (quantity × price), then the totals; false, with a message,
+        /// when no warehouse is chosen, as the balance window does.
         /// </summary>
         private bool ZapiszDokument()
         {
+            xModel.SeriaNumeracji = SeriaNumeracji.SelectedItem as RWSprzet_Seria;
+            xModel.Oddzial = cmbOddzial.SelectedItem as Kontrahenci.DefinicjaOddzialu;
+            xModel.Magazyn = cmbMagazyn.SelectedItem as Magazyn;
+            if (xModel.Magazyn == null)
+            {
+                Komunikaty.Blad("Brak wybranego magazynu, z którego chcesz wydać sprzęt.");
+                return false;
+            }
+            int lp = 0;
+            foreach (RWSprzet_Pozycja pozycja in xModel.Pozycje)
+            {
+                pozycja.Lp = ++lp;
+                pozycja.Magazyn = xModel.Magazyn;
+                pozycja.DataWystawienia = xModel.DataWystawienia;
+                pozycja.KosztMagazynowy = pozycja.IloscTowaru * pozycja.CenaNetto;
+            }
+            xModel.KosztMagazynowy = xModel.Pozycje.Sum(p => p.KosztMagazynowy);
+            xModel.IloscTowaru = xModel.Pozycje.Sum(p => p.IloscTowaru);
             return true;
         }
 
@@ -207,7 +238,18 @@ namespace Allemex.Odpady
         /// </summary>
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            xModel.Drukuj(e?.Item == MenuDrukuj_Podglad, xModel.UUID);
+        }
 
+        /// <summary>The generated documents to the folder the user picks, by the export given; a failure is shown.</summary>
+        private void Eksportuj(Action<string, bool> Eksport)
+        {
+            using (var folder = new System.Windows.Forms.FolderBrowserDialog { Description = "Wybierz folder docelowy eksportu" })
+            {
+                if (folder.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
+                try { Eksport(folder.SelectedPath, true); }
+                catch (Exception ex) { Komunikaty.BladTechniczny(ex); }
+            }
         }
 
         /// <summary>
@@ -215,7 +257,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuEksportuj_Wygenerowane_CSV_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Eksportuj(xModel.Eksportuj_CSV);
         }
 
         /// <summary>
@@ -223,7 +265,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuEksportuj_Wygenerowane_XML_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            Eksportuj(xModel.Eksportuj_XML);
         }
         #endregion
 
@@ -236,6 +278,9 @@ namespace Allemex.Odpady
             DataWystawienia.DateTime = xModel.DataWystawienia;
             Komentarz.Text = xModel.Komentarz;
             PrzekazanieOddzial.Checked = xModel.PrzekazanieOddzial;
+            Combo.Wypelnij(SeriaNumeracji, new DevExpress.Xpo.XPCollection<RWSprzet_Seria>(xModel.Session), s => s.Id == xModel.SeriaNumeracji?.Id);
+            Combo.Wypelnij(cmbOddzial, Kontrahenci.DefinicjaOddzialu.GenerujListe(xModel.Session), o => o.Id == xModel.Oddzial?.Id);
+            Combo.Wypelnij(cmbMagazyn, Magazyn.GenerujListe(xModel.Session), m => m.Id == xModel.Magazyn?.Id);
             Lista.DataSource = xModel.Pozycje;
         }
 
@@ -264,6 +309,25 @@ namespace Allemex.Odpady
 		    Link_Dodaj = new HyperLinkEdit { Name = "Link_Dodaj", EditValue = "Dodaj", Dock = System.Windows.Forms.DockStyle.Top };
 		    Link_Usun = new HyperLinkEdit { Name = "Link_Usun", EditValue = "Usuń", Dock = System.Windows.Forms.DockStyle.Top };
 		    Link_KEO = new HyperLinkEdit { Name = "Link_KEO", EditValue = "KEO", Dock = System.Windows.Forms.DockStyle.Top };
+		    SeriaNumeracji = new ComboBoxEdit { Name = "SeriaNumeracji", Dock = System.Windows.Forms.DockStyle.Top };
+		    cmbOddzial = new ComboBoxEdit { Name = "cmbOddzial", Dock = System.Windows.Forms.DockStyle.Top };
+		    cmbMagazyn = new ComboBoxEdit { Name = "cmbMagazyn", Dock = System.Windows.Forms.DockStyle.Top };
+		    PaskiNarzedzi = new BarManager(components) { Form = this };
+		    MenuDrukuj_Drukuj = new BarSubItem { Name = "MenuDrukuj_Drukuj", Caption = "Drukuj" };
+		    MenuDrukuj_Podglad = new BarSubItem { Name = "MenuDrukuj_Podglad", Caption = "Podgląd wydruku" };
+		    MenuEksportuj_Wygenerowane_CSV = new BarButtonItem { Name = "MenuEksportuj_Wygenerowane_CSV", Caption = "Wygenerowane do CSV" };
+		    MenuEksportuj_Wygenerowane_XML = new BarButtonItem { Name = "MenuEksportuj_Wygenerowane_XML", Caption = "Wygenerowane do XML" };
+		    PaskiNarzedzi.Items.AddRange(new BarItem[] { MenuDrukuj_Drukuj, MenuDrukuj_Podglad, MenuEksportuj_Wygenerowane_CSV, MenuEksportuj_Wygenerowane_XML });
+		    MenuDrukuj = new PopupMenu(components) { Manager = PaskiNarzedzi };
+		    MenuDrukuj.AddItems(new BarItem[] { MenuDrukuj_Drukuj, MenuDrukuj_Podglad });
+		    MenuEksportuj = new PopupMenu(components) { Manager = PaskiNarzedzi };
+		    MenuEksportuj.AddItems(new BarItem[] { MenuEksportuj_Wygenerowane_CSV, MenuEksportuj_Wygenerowane_XML });
+		    MenuDrukuj_Drukuj.ItemClick += Wydruk_ItemClick;
+		    MenuDrukuj_Podglad.ItemClick += Wydruk_ItemClick;
+		    MenuEksportuj_Wygenerowane_CSV.ItemClick += MenuEksportuj_Wygenerowane_CSV_ItemClick;
+		    MenuEksportuj_Wygenerowane_XML.ItemClick += MenuEksportuj_Wygenerowane_XML_ItemClick;
+		    dropDownButton1 = new DropDownButton { Name = "dropDownButton1", Text = "Drukuj", DropDownControl = MenuDrukuj, Dock = System.Windows.Forms.DockStyle.Bottom };
+		    dropDownButton2 = new DropDownButton { Name = "dropDownButton2", Text = "Eksportuj", DropDownControl = MenuEksportuj, Dock = System.Windows.Forms.DockStyle.Bottom };
 		    Lista = new DevExpress.XtraGrid.GridControl { Name = "Lista", Dock = System.Windows.Forms.DockStyle.Fill };
 		    WidokListy = new GridView { Name = "WidokListy", GridControl = Lista };
 		    WidokListy.Columns.AddRange(new[] {
@@ -273,7 +337,8 @@ namespace Allemex.Odpady
 		        colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true },
 		        colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true },
 		        colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Ilość", Visible = true },
-		        colKosztMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KosztMagazynowy", Caption = "Koszt magazynowy", Visible = true } });
+		        colKosztMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KosztMagazynowy", Caption = "Koszt magazynowy", Visible = true },
+		        colKEO = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KEO.Numer", Caption = "KEO", Visible = true } });
 		    WidokListy.CellValueChanged += WidokListy_CellValueChanged;
 		    WidokListy.RowStyle += WidokListy_RowStyle;
 		    Lista.MainView = WidokListy;
@@ -283,7 +348,7 @@ namespace Allemex.Odpady
 		    Link_Dodaj.OpenLink += Link_Dodaj_OpenLink;
 		    Link_Usun.OpenLink += Link_Usun_OpenLink;
 		    Link_KEO.OpenLink += Link_KEO_OpenLink;
-		    Controls.AddRange(new System.Windows.Forms.Control[] { Lista, PrzyciskOK, PrzyciskAnuluj, Link_KEO, Link_Usun, Link_Dodaj, PrzekazanieOddzial, Komentarz, DataWystawienia, Numer });
+		    Controls.AddRange(new System.Windows.Forms.Control[] { Lista, PrzyciskOK, PrzyciskAnuluj, dropDownButton1, dropDownButton2, Link_KEO, Link_Usun, Link_Dodaj, PrzekazanieOddzial, Komentarz, cmbMagazyn, cmbOddzial, SeriaNumeracji, DataWystawienia, Numer });
 		    CancelButton = PrzyciskAnuluj;
 		    ClientSize = new System.Drawing.Size(800, 520);
 		    Name = "RWSprzet_Okno";
@@ -298,7 +363,13 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_KEO_OpenLink(object sender, OpenLinkEventArgs e)
         {
-            
+            // The record card picked goes on the focused line (shown in its KEO column).
+            if (!(WidokListy.GetFocusedRow() is RWSprzet_Pozycja pozycja)) return;
+            xKEO Karta = null;
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref Karta, null, null, "Numer");
+            if (Karta == null) return;
+            pozycja.KEO = xModel.Session.GetObjectByKey<xKEO>(Karta.Id);
+            WidokListy.RefreshData();
         }
     }
 }
