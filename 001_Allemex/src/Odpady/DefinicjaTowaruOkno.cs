@@ -411,6 +411,7 @@ namespace Allemex.Odpady
             Lista.DataSource = model.CenyDodatkowe;
             Lista_CenyKontrahentow.DataSource = model.CenyKontrahentow;
             Lista_KodyOdpadow.DataSource = model.KodyOdpadow;
+            Lista_Odpady.DataSource = model.Odpady;
         }
 
         /// <summary>
@@ -512,14 +513,40 @@ namespace Allemex.Odpady
                 return katalog.ShowDialog(this) == DialogResult.OK ? katalog.xModel : null;
         }
 
+        /// <summary>A waste the goods give: the code picked in the catalogue, with its share of the goods' mass.</summary>
         private void Przycisk_Dodaj_Odpad_Click(object sender, EventArgs e)
-        { }
+        {
+            xKodOdpadu kod = WybierzKodOdpadu();
+            if (kod == null) return;
+            var odpad = new Towar_Odpad(model.Session) { NazwaTowaru = model.NazwaTowaru, KodOdpadu = kod.Kod, RodzajOdpadu = kod.Rodzaj, Jednostka = model.Jednostka, IloscProcentowa = 100 };
+            if (!UdzialOdpadu(odpad)) { odpad.Delete(); return; }
+            model.Odpady.Add(odpad);
+            odpad.Save();
+            Lista_Odpady.RefreshDataSource();
+        }
 
         private void Przycisk_Modyfikuj_Odpad_Click(object sender, EventArgs e)
-        { }
+        {
+            if (WidokListy_Odpady.GetFocusedRow() is Towar_Odpad odpad && UdzialOdpadu(odpad)) odpad.Save();
+            Lista_Odpady.RefreshDataSource();
+        }
 
         private void Przycisk_Usun_Odpad_Click(object sender, EventArgs e)
-        { }
+        {
+            if (!(WidokListy_Odpady.GetFocusedRow() is Towar_Odpad odpad)) return;
+            model.Odpady.Remove(odpad);
+            odpad.Delete();
+            Lista_Odpady.RefreshDataSource();
+        }
+
+        /// <summary>Asks the waste's share [%] of the goods' mass; false when cancelled or not a number.</summary>
+        private bool UdzialOdpadu(Towar_Odpad odpad)
+        {
+            string udzial = XtraInputBox.Show("Udział odpadu " + odpad.KodOdpadu + " [%]:", "Odpad towaru", odpad.IloscProcentowa.ToString());
+            if (!decimal.TryParse(udzial, out decimal procent)) return false;
+            odpad.IloscProcentowa = procent;
+            return true;
+        }
 
         private void NazwaStawkiVAT_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -786,6 +813,19 @@ namespace Allemex.Odpady
             this.Przycisk_KodyOdpadow_Usun.Text = "Usuń";
             this.Przycisk_KodyOdpadow_Usun.Click += new System.EventHandler(this.Przycisk_KodyOdpadow_Usun_Click);
             Siatka("Dodatkowe kody odpadów", this.Lista_KodyOdpadow, this.WidokListy_KodyOdpadow, 312, this.Przycisk_KodyOdpadow_Dodaj, this.Przycisk_KodyOdpadow_Usun);
+            this.Lista_Odpady = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy_Odpady = new DevExpress.XtraGrid.Views.Grid.GridView();
+            Kolumna(this.WidokListy_Odpady, this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn(), "KodOdpadu", "Kod odpadu");
+            Kolumna(this.WidokListy_Odpady, this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn(), "RodzajOdpadu", "Rodzaj odpadu");
+            Kolumna(this.WidokListy_Odpady, this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn(), "IloscProcentowa", "Udział [%]");
+            Kolumna(this.WidokListy_Odpady, this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn(), "Jednostka", "Jm");
+            this.Przycisk_Dodaj_Odpad = new DevExpress.XtraEditors.SimpleButton { Text = "Dodaj" };
+            this.Przycisk_Dodaj_Odpad.Click += new System.EventHandler(this.Przycisk_Dodaj_Odpad_Click);
+            this.Przycisk_Modyfikuj_Odpad = new DevExpress.XtraEditors.SimpleButton { Text = "Modyfikuj" };
+            this.Przycisk_Modyfikuj_Odpad.Click += new System.EventHandler(this.Przycisk_Modyfikuj_Odpad_Click);
+            this.Przycisk_Usun_Odpad = new DevExpress.XtraEditors.SimpleButton { Text = "Usuń" };
+            this.Przycisk_Usun_Odpad.Click += new System.EventHandler(this.Przycisk_Usun_Odpad_Click);
+            Siatka("Odpady z towaru", this.Lista_Odpady, this.WidokListy_Odpady, 462, this.Przycisk_Dodaj_Odpad, this.Przycisk_Modyfikuj_Odpad, this.Przycisk_Usun_Odpad);
             this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager { Form = this };
             this.MenuDrukowanie = new DevExpress.XtraBars.PopupMenu(this.PaskiNarzedzi);
             this.MenuDrukowanie_Drukuj = new DevExpress.XtraBars.BarSubItem { Caption = "Drukuj" };
@@ -796,21 +836,21 @@ namespace Allemex.Odpady
                 this.MenuDrukowanie.ItemLinks.Add(pozycja);
                 pozycja.ItemClick += this.Wydruk_ItemClick;
             }
-            this.Przycisk_Drukuj = new DevExpress.XtraEditors.DropDownButton { Text = "Drukuj", DropDownControl = this.MenuDrukowanie, Location = new System.Drawing.Point(503, 472), Size = new System.Drawing.Size(85, 23) };
+            this.Przycisk_Drukuj = new DevExpress.XtraEditors.DropDownButton { Text = "Drukuj", DropDownControl = this.MenuDrukowanie, Location = new System.Drawing.Point(503, 622), Size = new System.Drawing.Size(85, 23) };
             this.Controls.Add(this.Przycisk_Drukuj);
             this.PrzyciskOK.Text = "OK";
-            this.PrzyciskOK.Location = new System.Drawing.Point(594, 472);
+            this.PrzyciskOK.Location = new System.Drawing.Point(594, 622);
             this.PrzyciskOK.Size = new System.Drawing.Size(85, 23);
             this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
             this.PrzyciskAnuluj.Text = "Anuluj";
             this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.PrzyciskAnuluj.Location = new System.Drawing.Point(685, 472);
+            this.PrzyciskAnuluj.Location = new System.Drawing.Point(685, 622);
             this.PrzyciskAnuluj.Size = new System.Drawing.Size(85, 23);
             this.Controls.Add(this.PrzyciskOK);
             this.Controls.Add(this.PrzyciskAnuluj);
             this.AcceptButton = this.PrzyciskOK;
             this.CancelButton = this.PrzyciskAnuluj;
-            this.ClientSize = new System.Drawing.Size(784, 507);
+            this.ClientSize = new System.Drawing.Size(784, 657);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

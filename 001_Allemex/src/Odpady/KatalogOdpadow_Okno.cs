@@ -197,7 +197,11 @@ namespace Allemex.Odpady
         /// </summary>
         private void Oznacz_Biodegradowalne(string KodOdpadu, UnitOfWork Sesja)
         {
-
+            foreach (xKodOdpadu Kod in new XPCollection<xKodOdpadu>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("Kod = ?", KodOdpadu)))
+            {
+                Kod.Biodegradowalne = true;
+                Kod.Save();
+            }
         }
 
         /// <summary>Marks the focused code as a favourite (or not) and stores it.</summary>
@@ -221,13 +225,20 @@ namespace Allemex.Odpady
             Dane.Reload();
         }
 
-        /// <summary>The codes of the catalogue's group 20 (municipal wastes) are marked communal.</summary>
+        /// <summary>
+        /// The codes of the catalogue's group 20 (municipal wastes) are marked communal, and those
+        /// of them whose kind names them biodegradable ("ulegające biodegradacji") biodegradable.
+        /// </summary>
         private void MenuSpecjalne_KodyKomunalne_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             using (var Sesja = new UnitOfWork(Dane.Session.DataLayer))
             {
-                foreach (string Kod in new XPCollection<xKodOdpadu>(Sesja).Select(k => k.Kod).Where(k => k != null && k.Replace(" ", "").StartsWith("20")).ToList())
-                    Oznacz_Komunalne(Kod, Sesja);
+                foreach (xKodOdpadu Kod in new XPCollection<xKodOdpadu>(Sesja).Where(k => k.Kod != null && k.Kod.Replace(" ", "").StartsWith("20")).ToList())
+                {
+                    Oznacz_Komunalne(Kod.Kod, Sesja);
+                    if (System.Text.RegularExpressions.Regex.IsMatch(Kod.Rodzaj ?? "", @"(?<!nie)ulegające biodegradacji", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                        Oznacz_Biodegradowalne(Kod.Kod, Sesja);
+                }
                 Sesja.CommitChanges();
             }
             Dane.Reload();

@@ -86,15 +86,30 @@ namespace Allemex.Odpady
         public ListaDWOdpady_Okno()
         {
             InitializeComponent();
+            foreach (string wariant in new[] { "Drukuj", "Podgląd" })
+            {
+                var pozycja = new DevExpress.XtraBars.BarButtonItem { Caption = wariant, Tag = wariant };
+                pozycja.ItemClick += Wydruk_ItemClick;
+                PaskiNarzedzi.Items.Add(pozycja);
+                MenuDrukuj_Wybrany.AddItem(pozycja);
+            }
         }
 
+        /// <summary>
+        /// Drukuj → Wybrany → Drukuj / Podgląd: the loading and transfer cards (BDO_Zaladunek,
+        /// BDO_Przekazanie) of each document whose lines are selected.
+        /// </summary>
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            bool podglad = (string)e.Item.Tag == "Podgląd";
+            foreach (xDWOdpady xDokument in WidokListy.GetSelectedRows().Select(w => (WidokListy.GetRow(w) as xDWOdpady_Pozycja)?.Dokument).Where(d => d != null).Distinct())
+                foreach (DevExpress.XtraReports.UI.XtraReport wydruk in new DevExpress.XtraReports.UI.XtraReport[] { new BDO_Zaladunek(xDokument), new BDO_Przekazanie(xDokument) })
+                    if (podglad) wydruk.ShowPreview(); else wydruk.Print();
         }
 
         public void Otworz()
         {
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -218,7 +218,11 @@ namespace Allemex.Odpady {
 
     private void ListaPPO2_Okno_Load(object sender, EventArgs e) { }
 
-    private void Przycisk_OK_Click(object sender, EventArgs e) { }
+    /// <summary>Picker OK: the focused document is the one chosen.</summary>
+    private void Przycisk_OK_Click(object sender, EventArgs e) {
+      xModel = WidokListy.GetFocusedRow() as xPPO2;
+      DialogResult = DialogResult.OK;
+    }
 
     /// <summary>
     /// Closing the window rolls back any transaction still active in Baza, so changes that were not

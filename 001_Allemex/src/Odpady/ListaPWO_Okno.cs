@@ -121,6 +121,7 @@ namespace Allemex.Odpady
 		public ListaPWO_Okno()
 		{
 			InitializeComponent();
+			WidokListy.SaveLayoutToStream(WygladStartowy);
 		}
 
 		/// <summary>
@@ -252,9 +253,14 @@ namespace Allemex.Odpady
 		{
 		}
 
+		/// <summary>The grid's layout as the window first showed it.</summary>
 		private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			WygladStartowy.Position = 0;
+			WidokListy.RestoreLayoutFromStream(WygladStartowy);
 		}
+
+		private readonly System.IO.MemoryStream WygladStartowy = new System.IO.MemoryStream();
 
 		private void MenuWyswietl_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
@@ -279,8 +285,12 @@ namespace Allemex.Odpady
 	Config.UstawFlageZaznaczonych(Dane, WidokListy, typeof(xPWO), false);
 }
 
+		/// <summary>The goods group picked goes on the selected documents.</summary>
 		private void MenuSpecjalne_PrzyspiszGrupe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			GrupaTowaru grupa = null;
+			Obsluga.WyborSlownika(typeof(GrupaTowaru), null, ref grupa, null, null, "Nazwa");
+			if (grupa != null) Zmien(d => d.NazwaGrupy = grupa.Nazwa);
 		}
 
 		private void MenuImportuj_SAGE_FORTE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -314,8 +324,10 @@ namespace Allemex.Odpady
 			Zmien(d => { d.Instalacja = null; d.Wytwarzanie_Instalacja = false; });
 		}
 
+		/// <summary>The selected documents take the branch of their warehouse (where it has one).</summary>
 		private void MenuSpecjalne_AktualizujOddzialy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zmien(d => { if (d.Magazyn?.Oddzial != null) d.Oddzial = d.Magazyn.Oddzial; });
 		}
 
 		private void MenuBDO_Wycofaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -43,6 +43,7 @@ namespace Allemex.Odpady
 
         public void Otworz()
         {
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -887,7 +887,7 @@ namespace Allemex.Odpady
         public XPCollection<Towar_Odpad> Odpady
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return GetCollection<Towar_Odpad>(nameof(Odpady)); }
         }
 
         /// <summary>

@@ -619,9 +619,10 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The line's quantity is the quantity issued from its linked record card (Wydano).</summary>
         private void IloscTowaru_Pobierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            
+            if (IloscWydana.Value != 0) IloscTowaru.EditValue = IloscWydana.Value;
         }
 
         private void BDO_Ewidencja_Przyjeto_UUID_Obiekt_Click(object sender, EventArgs e)

@@ -268,11 +268,10 @@ namespace Allemex.Odpady
             xModel.KodOd_pelny = cmbKodOdpadu.Text.ToString();
 
             String[] Odpady = new String[2];
-            // Split yields the code and the kind; a text with no comma leaves one element and the
-            // next index throws.
+            // Split yields the code and the kind; a code typed without ",kind" keeps no kind.
             Odpady = xModel.KodOd_pelny.Split(',');
             xModel.KodOdpadu = Odpady[0];
-            xModel.RodzajOdpadu = Odpady[1];
+            xModel.RodzajOdpadu = Odpady.Length > 1 ? Odpady[1] : "";
 
             var Towary = cmbTowar.Selections;
 
