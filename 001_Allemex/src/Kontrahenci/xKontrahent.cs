@@ -407,13 +407,14 @@ namespace Allemex.Kontrahenci
         }
 
         /// <summary>A new contractor holding the stored values of the given one but its key and UUID.</summary>
-        public static void UtworzKopie(int IdKontrahenta)
+        public static xKontrahent UtworzKopie(int IdKontrahenta)
         {
             xKontrahent Wzor = Session.DefaultSession.GetObjectByKey<xKontrahent>(IdKontrahenta);
-            if (Wzor == null) return;
+            if (Wzor == null) return null;
             xKontrahent Kopia = Program.ZrobKopie(Wzor, false);
             Kopia.UUID = null;
             Kopia.Save();
+            return Kopia;
         }
 
         /// <summary>A place of business of this contractor at the address (street, numbers, town, postcode) of the given one.</summary>

@@ -823,10 +823,7 @@ namespace Allemex.Odpady
             wz.Przelicz();
             wz.Zapisz();
             foreach (var poz in wz.Pozycje) poz.Save();
-            this.DokumentyMagazynowy_Typ = Allemex.Dodatki.TypDokumentu.WZOdpady;
-            this.DokumentMagazynowy_Id = wz.Id;
-            this.DokumentMagazynowy_Numer = wz.Numer;
-            this.DokumentMagazynowy_Data = wz.DataWystawienia;
+            this.UstawDokumentMagazynowy(Allemex.Dodatki.TypDokumentu.WZOdpady, wz.Id, wz.Numer, wz.DataWystawienia);
             return wz;
         }
 

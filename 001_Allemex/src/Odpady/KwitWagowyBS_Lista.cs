@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -139,9 +140,35 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>
+        /// The focused ticket in its description window (as Otwórz describes a new one), its number
+        /// and weighed waste shown; OK stores the contractor, vehicle, driver, order and remarks typed.
+        /// </summary>
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
-            
+            if (!(WidokListy.GetFocusedRow() is KwitWagowyBS kwit)) return;
+            using (var f = new KwitWagowyBS_Opisany())
+            {
+                f.txtNumerWazenia.Text = kwit.Numer;
+                f.txtNumerWazenia.Enabled = false;
+                f.lewdKontrahent.EditValue = kwit.Kontrahent;
+                f.NumerRejestracyjnyTextEdit.Text = kwit.NumerRejestracyjny;
+                f.Kierowca_ImieTextEdit.Text = kwit.Kierowca_Imie;
+                f.Kierowca_NazwiskoTextEdit.Text = kwit.Kierowca_Nazwisko;
+                f.NumerZleceniaTextEdit.Text = kwit.NumerZlecenia;
+                f.txtUwagi.Text = kwit.Uwagi;
+                f.Odpad = kwit.Pozycje.Select(p => p.Odpad).FirstOrDefault(o => o != null);
+                f.lewdOdpad.Enabled = false;
+                if (f.ShowDialog(this) != DialogResult.OK) return;
+                kwit.Kontrahent = f.lewdKontrahent.EditValue as xKontrahent;
+                kwit.NumerRejestracyjny = f.NumerRejestracyjnyTextEdit.Text;
+                kwit.Kierowca_Imie = f.Kierowca_ImieTextEdit.Text;
+                kwit.Kierowca_Nazwisko = f.Kierowca_NazwiskoTextEdit.Text;
+                kwit.NumerZlecenia = f.NumerZleceniaTextEdit.Text;
+                kwit.Uwagi = f.txtUwagi.Text;
+                kwit.Save();
+            }
+            PrzyciskOdswiez_ItemClick(sender, null);
         }
 
         private void MenuWidok_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

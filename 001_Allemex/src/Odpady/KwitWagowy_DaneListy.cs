@@ -142,6 +142,15 @@ namespace Allemex.Odpady
         public xKPO xJestPowiazanyZkpo => xKPO.ZnajdzDokumenty(Session, Id, (int)Allemex.Dodatki.TypDokumentu.KwitWagowy).FirstOrDefault();
 
         /// <summary>Stores the ticket with its lines; in a unit of work the changes are committed.</summary>
+        /// <summary>The ticket points at the stock document made from it: its kind, key, number and date.</summary>
+        public void UstawDokumentMagazynowy(Allemex.Dodatki.TypDokumentu Typ, int Id, string Numer, DateTime Data)
+        {
+            DokumentyMagazynowy_Typ = Typ;
+            DokumentMagazynowy_Id = Id;
+            DokumentMagazynowy_Numer = Numer;
+            DokumentMagazynowy_Data = Data;
+        }
+
         public void ZapiszWykonane()
         {
             Save();

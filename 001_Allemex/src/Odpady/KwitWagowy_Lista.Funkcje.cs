@@ -101,6 +101,31 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
+        /// Makes the equipment receipt (PZ Sprzęt) of each selected ticket without a stock document,
+        /// stored and numbered as its window stores one (PWSprzet.Zapisz); the ticket then points at
+        /// it and is marked processed (Przetworzony). The numbers made are shown.
+        /// </summary>
+        private void PrzetworzZSEiE()
+        {
+            WidokDrzewa.PostEditor(); WidokDrzewa.UpdateCurrentNode();
+            var numery = new List<string>();
+            foreach (var wybrany in WidokDrzewa.GetSelectedObjects<KwitWagowy>().Where(k => k.DokumentMagazynowy == null))
+            {
+                var sesja = new UnitOfWork(wybrany.Session.DataLayer);
+                var kwit = sesja.GetObjectByKey<KwitWagowy>(wybrany.Id);
+                var pz = kwit.NowyPZSprzet(sesja);
+                pz.Zapisz();
+                sesja.CommitChanges();
+                kwit.UstawDokumentMagazynowy(Allemex.Dodatki.TypDokumentu.PZSprzet, pz.Id, pz.Numer, pz.DataWystawienia);
+                kwit.Przetworzony = true;
+                kwit.ZapiszWykonane();
+                numery.Add(pz.Numer);
+            }
+            Reload();
+            if (numery.Count > 0) MessageBox.Show("Utworzono dokumenty PZ Sprzęt: " + string.Join(", ", numery) + ".", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
         /// Writes the selected tickets' lines for the Symfonia accounting import: date, ticket
         /// number, the contractor's NIP and name, the goods code and name, net mass, unit, net
         /// price and value.

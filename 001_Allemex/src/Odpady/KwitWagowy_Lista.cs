@@ -329,6 +329,7 @@ namespace Allemex.Odpady
         [DebuggerStepThrough]
         private void Przycisk_PrzetworzZSEiE_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PrzetworzZSEiE();
         }
 
 

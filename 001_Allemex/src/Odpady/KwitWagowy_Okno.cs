@@ -217,10 +217,7 @@ namespace Allemex.Odpady
             T dokument = Utworz(sesja);
             using (var okno = Okno(dokument)) okno.ShowDialog(this);
             if (sesja.IsNewObject(dokument)) return;
-            xModel.DokumentyMagazynowy_Typ = Typ;
-            xModel.DokumentMagazynowy_Id = (int)sesja.GetKeyValue(dokument);
-            xModel.DokumentMagazynowy_Numer = NumerDokumentu(dokument);
-            xModel.DokumentMagazynowy_Data = Data(dokument);
+            xModel.UstawDokumentMagazynowy(Typ, (int)sesja.GetKeyValue(dokument), NumerDokumentu(dokument), Data(dokument));
             xModel.ZapiszWykonane();
         }
 

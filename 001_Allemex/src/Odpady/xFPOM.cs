@@ -838,6 +838,28 @@ namespace Allemex.Odpady
     }
 
     /// <summary>
+    /// The cash payout (KW) of this purchase, as a purchase invoice is settled in cash: its value
+    /// paid to its contractor from its cash register, numbered in the register. None, the reason
+    /// shown, without a register or when the document has its payout already (ZnajdzWyplate).
+    /// </summary>
+    public Allemex.Kasa.DokumentKasowy WystawKW()
+    {
+      if (this.Kasa == null || Allemex.Kasa.DokumentKasowy.ZnajdzWyplate(this.Session, this.Id, (int) Allemex.Dodatki.TypDokumentu.FPOM) != null)
+      {
+        iMessageBox.Show("Dokument " + this.Numer + (this.Kasa == null ? ": brak kasy." : " ma już dokument KW."));
+        return null;
+      }
+      Allemex.Kasa.DokumentKasowy kw = new Allemex.Kasa.DokumentKasowy(this.Session)
+      {
+        Kasa = this.Kasa, TypWpisu = (int) Allemex.Kasa.DokumentKasowyTypWpisuEnum.dktwWyplata, DataWystawienia = DateTime.Today, Kontrahent = this.Kontrahent,
+        Tytulem = "Zapłata za " + this.Numer, Wyplata = this.WartoscOdpadow, TypDokumentu = (int) Allemex.Dodatki.TypDokumentu.FPOM, IdDokumentu = this.Id
+      };
+      kw.NadajNumer();
+      kw.Save();
+      return kw;
+    }
+
+    /// <summary>
     /// Only opens a transaction on the session and always reports success. Nothing is changed on
     /// the document.
     /// </summary>

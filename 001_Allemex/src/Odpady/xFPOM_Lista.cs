@@ -207,7 +207,11 @@ namespace Allemex.Odpady
             // above. It must run before any of them is touched, including the sort and style
             // handlers, which reference columns by field.
             InitializeComponent();
+            using (var uklad = new System.IO.MemoryStream()) { WidokListy.SaveLayoutToStream(uklad); UkladDomyslny = uklad.ToArray(); }
         }
+
+        /// <summary>The column layout InitializeComponent builds, for Przywróć domyślne ustawienia.</summary>
+        readonly byte[] UkladDomyslny;
 
         #region Operacje na liscie
 
@@ -370,8 +374,10 @@ namespace Allemex.Odpady
             PrzyciskOdswiez_ItemClick(null, null);
         }
 
+        /// <summary>The OK and Cancel buttons show only when the list is opened as a picker (a dialog).</summary>
         void xFPOM_Lista_Load(object sender, System.EventArgs e)
         {
+            layoutControl1.Visible = Modal;
         }
 
         void xFPOM_Lista_FormClosing(object sender, FormClosingEventArgs e)
@@ -448,8 +454,11 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The lines whose waste product or goods name holds the text asked for.</summary>
         void Przycisk_SzukajProduktu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            string tekst = DevExpress.XtraEditors.XtraInputBox.Show("Produkt (fragment nazwy):", "Szukaj produktu", "");
+            if (!string.IsNullOrEmpty(tekst)) Dane.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("Contains(ProduktOdpadowy, ?) Or Contains(NazwaTowaru, ?)", tekst, tekst);
         }
 
         void MenuRaporty_Raport_FPOM_Obroty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -485,8 +494,10 @@ namespace Allemex.Odpady
             Zmien(d => d.KEO = 0);
         }
 
+        /// <summary>The columns as the list first showed them (order, widths, sorting, grouping).</summary>
         void MenuSpecjalne_PrzywrocDomyslneUstawienia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            using (var uklad = new System.IO.MemoryStream(UkladDomyslny)) WidokListy.RestoreLayoutFromStream(uklad);
         }
 
         void MenuRaporty_Raport_FPOM_Pozycje_IFS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -507,8 +518,13 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>Each selected document gets its cash payout (xFPOM.WystawKW); the numbers made are shown.</summary>
         void MenuSpecjalne_GenerujKW_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            var sesja = new UnitOfWork();
+            var numery = Wybrane(sesja).Select(d => d.WystawKW()).Where(kw => kw != null).Select(kw => kw.Numer).ToList();
+            sesja.CommitChanges();
+            if (numery.Count > 0) iMessageBox.Show("Wystawiono: " + string.Join(", ", numery));
         }
 
         /// <summary>The selected documents are locked, and unlocked by Odblokuj.</summary>
@@ -604,10 +620,11 @@ namespace Allemex.Odpady
         { 
         }
 
-        /// <summary>Picker mode: the focused line's document is chosen.</summary>
+        /// <summary>Picker mode: the focused line's document is chosen (xModel).</summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
+            xModel = (WidokListy.GetFocusedRow() as xFPOMPozycja)?.Dokument;
+            if (xModel != null) DialogResult = DialogResult.OK;
         }
 
         private void MenuEksportuj_RewizorGT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -784,6 +801,16 @@ namespace Allemex.Odpady
             this.MenuSpecjalne_SkutekMagazynowy_Odwolaj = new DevExpress.XtraBars.BarButtonItem { Caption = "Skutek magazynowy → Odwołaj" };
             this.MenuSpecjalne_UsunWybrane = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń wybrane" };
             this.MenuSpecjalne_OperacjeMagazynowe = new DevExpress.XtraBars.BarButtonItem { Caption = "Operacje magazynowe" };
+            this.MenuSpecjalne_GenerujKW = new DevExpress.XtraBars.BarButtonItem { Caption = "Generuj KW" };
+            this.MenuSpecjalne_PrzywrocDomyslneUstawienia = new DevExpress.XtraBars.BarButtonItem { Caption = "Przywróć domyślne ustawienia" };
+            this.Przycisk_SzukajProduktu = new DevExpress.XtraBars.BarButtonItem { Caption = "Szukaj produktu" };
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Name = "layoutControl1", Dock = DockStyle.Bottom, Height = 44 };
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup { GroupBordersVisible = false, TextVisible = false };
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskOK", Text = "OK" };
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", DialogResult = DialogResult.Cancel };
+            this.Kontener_Pusty = new DevExpress.XtraLayout.EmptySpaceItem { Location = new Point(0, 0), Size = new Size(400, 30) };
+            this.Kontener_OK = new DevExpress.XtraLayout.LayoutControlItem { Control = this.PrzyciskOK, TextVisible = false, Location = new Point(400, 0), Size = new Size(100, 30) };
+            this.Kontener_Anuluj = new DevExpress.XtraLayout.LayoutControlItem { Control = this.PrzyciskAnuluj, TextVisible = false, Location = new Point(500, 0), Size = new Size(100, 30) };
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -827,7 +854,8 @@ namespace Allemex.Odpady
                 (this.MenuSpecjalne, this.MenuSpecjalne_Zaksiegowane_Oznacz, this.MenuSpecjalne_Zaksiegowane_Oznacz_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_Archiwum_Oznacz, this.MenuSpecjalne_Archiwum_Oznacz_ItemClick),
                 (this.MenuSpecjalne, this.MenuSpecjalne_Archiwum_Usun, this.MenuSpecjalne_Archiwum_Usun_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Wywolaj, this.MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick),
                 (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_UsunWybrane, this.MenuSpecjalne_UsunWybrane_ItemClick),
-                (this.MenuSpecjalne, this.MenuSpecjalne_OperacjeMagazynowe, this.MenuSpecjalne_OperacjeMagazynowe_ItemClick) };
+                (this.MenuSpecjalne, this.MenuSpecjalne_OperacjeMagazynowe, this.MenuSpecjalne_OperacjeMagazynowe_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_GenerujKW, this.MenuSpecjalne_GenerujKW_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_PrzywrocDomyslneUstawienia, this.MenuSpecjalne_PrzywrocDomyslneUstawienia_ItemClick) };
             this.PaskiNarzedzi.Items.Add(this.MenuSpecjalne);
             foreach (var (menu, pozycja, obsluga) in dodatkowe)
             {
@@ -840,7 +868,10 @@ namespace Allemex.Odpady
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj),
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj),
-                new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne) });
+                new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuRaporty), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne),
+                new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_SzukajProduktu) });
+            this.PaskiNarzedzi.Items.Add(this.Przycisk_SzukajProduktu);
+            this.Przycisk_SzukajProduktu.ItemClick += this.Przycisk_SzukajProduktu_ItemClick;
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.PrzyciskDodaj.ItemClick += this.PrzyciskDodaj_ItemClick;
             this.PrzyciskModyfikuj.ItemClick += this.PrzyciskModyfikuj_ItemClick;
@@ -876,6 +907,14 @@ namespace Allemex.Odpady
             this.WidokListy.CustomColumnSort += this.WidokListy_CustomColumnSort;
             this.WidokListy.RowStyle += this.WidokListy_RowStyle;
             this.Controls.Add(this.Lista);
+            // OK and Anuluj of the picker mode, under the list.
+            this.layoutControl1.Controls.Add(this.PrzyciskOK);
+            this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.Kontener_Pusty, this.Kontener_OK, this.Kontener_Anuluj });
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.PrzyciskOK.Click += this.PrzyciskOK_Click;
+            this.Controls.Add(this.layoutControl1);
+            this.Load += this.xFPOM_Lista_Load;
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);

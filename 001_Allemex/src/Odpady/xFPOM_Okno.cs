@@ -318,8 +318,15 @@ namespace Allemex.Odpady
             WidokListy.FocusedRowHandle = xModel.Pozycje.Count - 1;
         }
 
+        /// <summary>
+        /// The contractor's latest stored deferred (Bufor) document other than this one, to be loaded
+        /// by Załaduj odroczony (DokumentBufor; 0 and the button off when there is none).
+        /// </summary>
         void ZnajdzOdroczony()
         {
+            DokumentBufor = xModel.Kontrahent == null ? 0 : new XPCollection<xFPOM>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("Bufor = true And Kontrahent.Oid = ?", xModel.Kontrahent.Oid))
+                .Where(d => d != xModel).Select(d => d.Id).DefaultIfEmpty(0).Max();
+            PrzyciskZaladujOdroczony.Enabled = DokumentBufor != 0;
         }
 
         /// <summary>
@@ -334,12 +341,14 @@ namespace Allemex.Odpady
             Lista_Towary.DataSource = new XPCollection<Towar>(Sesja);
             Lista.DataSource = xModel.Pozycje;
             var serie = new XPCollection<xFPOM_SeriaDokumentow>(Sesja).ToList();
+            SeriaNumeracji.Properties.Items.Clear();
             SeriaNumeracji.Properties.Items.AddRange(serie.ToArray());
             // Loading is no change of series: the save mode is off meanwhile, so nothing is recounted.
             dsTrybiZapisu tryb = TrybZapisu;
             TrybZapisu = dsTrybiZapisu.Wylaczony;
             SeriaNumeracji.SelectedItem = xModel.Seria ?? serie.FirstOrDefault(x => x.Domyslna) ?? serie.FirstOrDefault();
             TrybZapisu = tryb;
+            foreach (var lista in new[] { Magazyn, Kasa, cmbOddzial }) lista.Properties.Items.Clear();
             Magazyn.Properties.Items.AddRange(new XPCollection<Magazyn>(Sesja).ToArray());
             Magazyn.SelectedItem = xModel.Magazyn;
             Kasa.Properties.Items.AddRange(new XPCollection<Allemex.Kasa.xRejestrKasowy>(Sesja).ToArray());
@@ -355,6 +364,7 @@ namespace Allemex.Odpady
             NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
             Wystawil.Text = string.IsNullOrEmpty(xModel.Wystawil) ? ObslugaModeli.PobierzWystawil(Sesja) : xModel.Wystawil;
             ZrodloPochodzenia.Text = xModel.ZrodloPochodzenia;
+            Kategoria.Text = xModel.Grupa?.ToString();
             PozycjaKsiegowa.Text = xModel.PozycjaKsiegowa;
             Uwagi.Text = xModel.Uwagi;
             BezMagazynu.Checked = xModel.BezMagazynu;
@@ -366,6 +376,7 @@ namespace Allemex.Odpady
             Tara.Value = xModel.Tara;
             IloscNetto.Value = xModel.IloscNetto;
             Text = "FPOM " + xModel.Numer;
+            ZnajdzOdroczony();
         }
 
 
@@ -515,8 +526,19 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The contractor's deferred document (ZnajdzOdroczony) is shown to go on with in place of the new one, which is dropped.</summary>
         void PrzyciskZaladujOdroczony_Click(object sender, EventArgs e)
         {
+            xFPOM odroczony = Sesja.GetObjectByKey<xFPOM>(DokumentBufor);
+            if (odroczony == null) return;
+            if (Sesja.IsNewObject(xModel))
+            {
+                foreach (xFPOMPozycja pozycja in xModel.Pozycje.ToList()) pozycja.Delete();
+                xModel.Delete();
+            }
+            xModel = odroczony;
+            TrybZapisu = dsTrybiZapisu.Modyfikuj;
+            xFPOM_Okno_Shown(sender, e);
         }
 
         void xFPOM_Okno_KeyUp(object sender, KeyEventArgs e)
@@ -659,8 +681,19 @@ namespace Allemex.Odpady
 
         string NumerZSerii(xFPOM_SeriaDokumentow seria) => (seria.KolejnyNumer + 1) + "/" + seria.Seria + "/" + DataWystawienia.DateTime.Year;
 
+        /// <summary>
+        /// A copy of the document's contractor (as the contractor list copies one), filled in its data
+        /// window, becomes the document's contractor; cancelled, the copy is not kept.
+        /// </summary>
         void Link_KopiujKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            if (xModel.Kontrahent == null) return;
+            Allemex.Kontrahenci.xKontrahent kopia = Allemex.Kontrahenci.xKontrahent.UtworzKopie(xModel.Kontrahent.Id);
+            if (kopia == null) return;
+            using (var okno = new xKontrahent_Zmien { IdKontrahenta = kopia.Id, Sesja = Session.DefaultSession })
+                if (okno.ShowDialog(this) != DialogResult.OK) { kopia.Delete(); return; }
+            cmbKontrahent.Properties.DataSource = new XPCollection<Allemex.Kontrahenci.xKontrahent>(Sesja);
+            cmbKontrahent.EditValue = kopia.Oid;
         }
 
         void PrzyciskAnuluj_Click(object sender, EventArgs e)
@@ -705,14 +738,33 @@ namespace Allemex.Odpady
         {
             xModel.Kontrahent = cmbKontrahent.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
             Kontrahent_Info.Text = xModel.Kontrahent == null ? "" : xModel.Kontrahent.Nazwa + Environment.NewLine + xModel.Kontrahent.KodPocztowy + " " + xModel.Kontrahent.Miasto + ", " + xModel.Kontrahent.Ulica;
+            ZnajdzOdroczony();
         }
 
+        /// <summary>The cash register chosen is topped up: a cash receipt (KP) of it, filled and stored in its window.</summary>
         void Link_ZasilKase_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            using (var okno = new Allemex.Kasa.KPOkno { Kasa = Kasa.SelectedItem as Allemex.Kasa.xRejestrKasowy })
+                okno.ShowDialog(this);
         }
 
+        /// <summary>
+        /// The transport cost is spread over the lines by their masses: each line's net price is lowered
+        /// by the cost per unit of mass (cost / all lines' mass), so the lines' value falls by the cost.
+        /// </summary>
         void KosztTransportu_PrzeliczCeny_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            WidokListy.CloseEditor();
+            decimal masa = xModel.Pozycje.Sum(p => p.MasaOdpadow);
+            if (masa == 0 || KosztTransportu.Value == 0) return;
+            decimal naJednostke = Math.Round(KosztTransportu.Value / masa, 4, MidpointRounding.AwayFromZero);
+            foreach (xFPOMPozycja pozycja in xModel.Pozycje)
+            {
+                pozycja.CenaNetto -= naJednostke;
+                pozycja.ObliczWartosci();
+            }
+            Zmodyfikowano = true;
+            WidokListy.RefreshData();
         }
 
         void IloscBrutto_EditValueChanged(object sender, EventArgs e)
@@ -876,8 +928,14 @@ namespace Allemex.Odpady
             cmbFormaPlatnosci.SelectedIndex = 0;
         }
 
+        /// <summary>The document's cost category (its cost group, as the list's Przypisz grupę kosztów) picked from the cost groups.</summary>
         void Kategoria_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            GrupaKosztow grupa = null;
+            Obsluga.WyborSlownika(typeof(GrupaKosztow), null, ref grupa);
+            if (grupa == null) return;
+            xModel.Grupa = Sesja.GetObjectByKey<GrupaKosztow>(grupa.Session.GetKeyValue(grupa));
+            Kategoria.Text = xModel.Grupa?.ToString();
         }
 
         /// <summary>
