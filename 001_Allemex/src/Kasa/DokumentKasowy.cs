@@ -601,8 +601,14 @@ namespace Allemex.Kasa
             }
         }
 
+        /// <summary>The voucher printout (Raport_KwitKasowy) of this voucher, previewed or printed.</summary>
         public void Drukuj_KW(bool podglad)
         {
+            Allemex.Kasa.Raporty.Raport_KwitKasowy Raport = new Allemex.Kasa.Raporty.Raport_KwitKasowy(new List<DokumentKasowy> { this });
+            if (podglad)
+                Raport.ShowPreview();
+            else
+                Raport.Print();
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.XtraBars;
 using DevExpress.Xpo;
 using System.Windows.Forms;
@@ -27,8 +28,8 @@ namespace Allemex.Kasa
         {
             InitializeComponent();
 
-            xModel = new DokumentKasowy();
             Sesja = new UnitOfWork();
+            xModel = new DokumentKasowy(Sesja);
 
             DataWystawienia.DateTime = DateTime.Now;
             Numer.Enabled = false;
@@ -76,24 +77,103 @@ namespace Allemex.Kasa
         /// </summary>
         public int IdKontrahenta { get; set; } = 0;
 
+        /// <summary>
+        /// Offers the registers (the document's, the given one or the first), the contractors and
+        /// the cost groups; shows the payout and its lines. A new payout of a source document
+        /// starts from the amount and title the caller put in the editors.
+        /// </summary>
         private void KWOkno_Load(object sender, EventArgs e)
         {
+            bool Nowy = Sesja.IsNewObject(xModel);
+            cmbKontrahent.Properties.DataSource = new XPCollection<Allemex.Kontrahenci.xKontrahent>(Sesja);
+            cmbKontrahent.EditValue = xModel.Kontrahent?.Oid ?? Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(IdKontrahenta)?.Oid;
+            cmbGrupa.Properties.Items.AddRange(new XPCollection<Allemex.Dodatki.GrupaKosztow>(Sesja).ToArray());
+            cmbGrupa.SelectedItem = xModel.Grupa ?? Sesja.GetObjectByKey<Allemex.Dodatki.GrupaKosztow>(Grupa);
+            Lista.DataSource = xModel.Pozycje;
+            if (!Nowy)
+            {
+                DataWystawienia.DateTime = xModel.DataWystawienia;
+                Tytulem.Text = xModel.Tytulem;
+                Odebral.Text = xModel.Odebral;
+                Kwota.Value = xModel.Wyplata;
+            }
+            KwotaStartowa = Kwota.Value;
+            Kwota.Enabled = Dostep_Kwota && xModel.Pozycje.Count == 0;
+            Tytulem.Enabled = Dostep_Tytulem;
+            cmbKasa.Properties.Items.AddRange(new XPCollection<xRejestrKasowy>(Sesja).ToArray());
+            xRejestrKasowy Wybrany = xModel.Kasa ?? (Rejestr == null ? null : Sesja.GetObjectByKey<xRejestrKasowy>(Rejestr.Oid));
+            cmbKasa.SelectedItem = Wybrany ?? (cmbKasa.Properties.Items.Count > 0 ? cmbKasa.Properties.Items[0] : null);
+            Numer.Text = xModel.Numer;
+            if (Wylacz && xModel.Archiwalny)
+                WylaczKontrolki();
         }
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PrzepiszDoModelu();
+            Drukuj(e.Item == MenuDrukuj_Podglad);
         }
+        /// <summary>An archived payout is only shown: its editors and line buttons are read-only.</summary>
         private void WylaczKontrolki()
         {
+            cmbKasa.Enabled = false;
+            DataWystawienia.Enabled = false;
+            Numer.Enabled = false;
+            TypDokumentu.Enabled = false;
+            cmbKontrahent.Enabled = false;
+            Link_WybierzKontrahenta.Enabled = false;
+            cmbGrupa.Enabled = false;
+            Odebral.Enabled = false;
+            Tytulem.Enabled = false;
+            Kwota.Enabled = false;
+            Przycisk_Dodaj.Enabled = Przycisk_Modyfikuj.Enabled = Przycisk_Usun.Enabled = false;
         }
         private void TypDokumentu_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
+        /// <summary>
+        /// Stores the payout with what is typed; it needs a register, which numbers it (a stored
+        /// payout keeps its number while it stays in its register and year).
+        /// </summary>
         private bool ZapiszDokument()
         {
+            if (Rejestr == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Wybierz rejestr kasowy.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            bool Numeruj = string.IsNullOrEmpty(xModel.Numer) || xModel.Kasa != Rejestr || xModel.DataWystawienia.Year != DataWystawienia.DateTime.Year;
+            PrzepiszDoModelu();
+            if (Numeruj) xModel.NadajNumer();
+            Numer.Text = xModel.Numer;
+            xModel.Save();
+            Sesja.CommitChanges();
             return true;
+        }
+        /// <summary>
+        /// Puts the editors into the payout: with lines its amount is their sum, else the amount
+        /// typed; a payout of a source document names that document.
+        /// </summary>
+        private void PrzepiszDoModelu()
+        {
+            xModel.Kasa = Rejestr;
+            xModel.TypWpisu = (int)DokumentKasowyTypWpisuEnum.dktwWyplata;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.Tytulem = Tytulem.Text;
+            xModel.Odebral = Odebral.Text;
+            xModel.Grupa = cmbGrupa.SelectedItem as Allemex.Dodatki.GrupaKosztow;
+            if (DokumentZrodlowy != 0)
+            {
+                xModel.IdDokumentu = DokumentZrodlowy;
+                xModel.TypDokumentu = TypDokumentuZrodlowego;
+            }
+            if (xModel.Pozycje.Count > 0) xModel.PrzeliczWyplaty();
+            else xModel.Wyplata = Kwota.Value;
         }
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            if (!ZapiszDokument()) return;
+            DialogResult = DialogResult.OK;
+            Close();
         }
         /// <summary>
         /// A single entry point for both print paths. When podglad is true it previews, otherwise
@@ -101,27 +181,76 @@ namespace Allemex.Kasa
         /// </summary>
         private void Drukuj(bool podglad)
         {
+            xModel.Drukuj_KW(podglad);
         }
         private void KWOkno_KeyDown(object sender, KeyEventArgs e)
         {
         }
+        /// <summary>The register chosen numbers a new payout.</summary>
         private void cmbKasa_SelectedIndexChanged(object sender, EventArgs e)
         {
+            Rejestr = cmbKasa.SelectedItem as xRejestrKasowy;
+            if (!Sesja.IsNewObject(xModel)) return;
+            xModel.Kasa = Rejestr;
+            xModel.TypWpisu = (int)DokumentKasowyTypWpisuEnum.dktwWyplata;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.NadajNumer();
+            Numer.Text = xModel.Numer;
         }
+        /// <summary>The contractor picked goes on the payout; its name and address are shown.</summary>
         private void cmbKontrahent_EditValueChanged(object sender, EventArgs e)
         {
+            xModel.Kontrahent = cmbKontrahent.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            Kontrahent_Info.Text = xModel.Kontrahent == null ? "" : xModel.Kontrahent.Nazwa + Environment.NewLine + xModel.Kontrahent.KodPocztowy + " " + xModel.Kontrahent.Miasto + ", " + xModel.Kontrahent.Ulica;
         }
         private void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            using (Allemex.Kontrahenci.ListaKontrahentow_Okno Lista = new Allemex.Kontrahenci.ListaKontrahentow_Okno { Wybor = true })
+                if (Lista.ShowDialog(this) == DialogResult.OK && Lista.Zaznaczony != null)
+                    cmbKontrahent.EditValue = Lista.Zaznaczony.Oid;
         }
+        /// <summary>The amount of a line, asked in the amount window; null when cancelled or not above zero.</summary>
+        private decimal? PodajKwote(decimal Kwota)
+        {
+            using (KwotaOkno Okno = new KwotaOkno())
+            {
+                Okno.do_rozliczenia.Value = KwotaStartowa;
+                Okno.kwota.Value = Kwota;
+                if (Okno.ShowDialog(this) != DialogResult.OK || Okno.kwota.Value <= 0) return null;
+                return Okno.kwota.Value;
+            }
+        }
+        /// <summary>The lines' sum is the payout's amount, typed no more while there are lines.</summary>
+        private void PrzeliczPozycje()
+        {
+            xModel.PrzeliczWyplaty();
+            Kwota.Value = xModel.Wyplata;
+            Kwota.Enabled = Dostep_Kwota && xModel.Pozycje.Count == 0;
+            Lista.RefreshDataSource();
+        }
+        /// <summary>A line of the amount asked, under the payout's title and date (and its source document).</summary>
         private void Przycisk_Dodaj_Click(object sender, EventArgs e)
         {
+            decimal? Wyplata = PodajKwote(xModel.Pozycje.Count == 0 ? Kwota.Value : 0);
+            if (Wyplata == null) return;
+            xModel.Pozycje.Add(new DokumentKasowy_Pozycja(Sesja) { Wyplata = Wyplata.Value, Tytulem = Tytulem.Text, DataWystawienia = DataWystawienia.DateTime, IdDokumentu = DokumentZrodlowy, TypDokumentu = TypDokumentuZrodlowego });
+            PrzeliczPozycje();
         }
+        /// <summary>The focused line takes the amount asked again.</summary>
         private void Przycisk_Modyfikuj_Click(object sender, EventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is DokumentKasowy_Pozycja Pozycja)) return;
+            decimal? Wyplata = PodajKwote(Pozycja.Wyplata);
+            if (Wyplata == null) return;
+            Pozycja.Wyplata = Wyplata.Value;
+            PrzeliczPozycje();
         }
         private void Przycisk_Usun_Click(object sender, EventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is DokumentKasowy_Pozycja Pozycja)) return;
+            xModel.Pozycje.Remove(Pozycja);
+            Pozycja.Delete();
+            PrzeliczPozycje();
         }
 
         #region Dispose
@@ -196,6 +325,7 @@ namespace Allemex.Kasa
             this.layoutControl1.Controls.Add(this.PrzyciskOK);
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
             this.Numer.Name = "Numer";
             this.layoutControl1.Controls.Add(this.Numer);
@@ -212,18 +342,27 @@ namespace Allemex.Kasa
             this.Lista.Name = "Lista";
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.GridControl = this.Lista;
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Data", FieldName = "DataWystawienia", Visible = true, VisibleIndex = 0 };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tytułem", FieldName = "Tytulem", Visible = true, VisibleIndex = 1 };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Wypłata", FieldName = "Wyplata", Visible = true, VisibleIndex = 2 };
+            this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3 });
+            this.WidokListy.OptionsBehavior.Editable = false;
             this.layoutControl1.Controls.Add(this.Lista);
             this.cmbGrupa.Name = "cmbGrupa";
             this.layoutControl1.Controls.Add(this.cmbGrupa);
             this.Kontrahent_Info.Name = "Kontrahent_Info";
             this.layoutControl1.Controls.Add(this.Kontrahent_Info);
             this.cmbKontrahent.Name = "cmbKontrahent";
+            this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            this.cmbKontrahent.Properties.ValueMember = "Oid";
             this.cmbKontrahent.EditValueChanged += new System.EventHandler(this.cmbKontrahent_EditValueChanged);
             this.layoutControl1.Controls.Add(this.cmbKontrahent);
             this.Link_WybierzKontrahenta.Name = "Link_WybierzKontrahenta";
+            this.Link_WybierzKontrahenta.Text = "Wybierz kontrahenta";
             this.Link_WybierzKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WybierzKontrahenta_OpenLink);
             this.layoutControl1.Controls.Add(this.Link_WybierzKontrahenta);
             this.Przycisk_Drukuj.Name = "Przycisk_Drukuj";
+            this.Przycisk_Drukuj.Text = "Drukuj";
             this.layoutControl1.Controls.Add(this.Przycisk_Drukuj);
             this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
             this.Przycisk_Modyfikuj.Text = "Modyfikuj";
@@ -234,7 +373,7 @@ namespace Allemex.Kasa
             this.Przycisk_Dodaj.Click += new System.EventHandler(this.Przycisk_Dodaj_Click);
             this.layoutControl1.Controls.Add(this.Przycisk_Dodaj);
             this.Przycisk_Usun.Name = "Przycisk_Usun";
-            this.Przycisk_Usun.Text = "Usun";
+            this.Przycisk_Usun.Text = "Usuń";
             this.Przycisk_Usun.Click += new System.EventHandler(this.Przycisk_Usun_Click);
             this.layoutControl1.Controls.Add(this.Przycisk_Usun);
             this.Odebral.Name = "Odebral";
@@ -243,29 +382,29 @@ namespace Allemex.Kasa
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
             this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.layoutControlItem1,
-            this.layoutControlItem2,
-            this.layoutControlItem3,
-            this.layoutControlItem4,
-            this.layoutControlItem6,
-            this.layoutControlItem8,
-            this.layoutControlItem7,
             this.layoutControlItem12,
-            this.layoutControlItem13,
-            this.layoutControlItem11,
-            this.layoutControlItem14,
+            this.layoutControlItem4,
+            this.layoutControlItem1,
             this.layoutControlItem15,
             this.layoutControlItem16,
-            this.layoutControlItem17,
-            this.layoutControlItem5,
+            this.layoutControlItem14,
+            this.layoutControlItem18,
+            this.layoutControlItem7,
+            this.layoutControlItem6,
+            this.layoutControlItem11,
+            this.layoutControlItem8,
+            this.layoutControlItem13,
             this.layoutControlItem9,
+            this.layoutControlItem5,
             this.layoutControlItem10,
-            this.layoutControlItem18});
+            this.layoutControlItem17,
+            this.layoutControlItem2,
+            this.layoutControlItem3});
             this.layoutControlGroup1.Name = "Root";
             this.layoutControlGroup1.TextVisible = false;
             this.layoutControlItem1.Control = this.DataWystawienia;
             this.layoutControlItem1.Name = "layoutControlItem1";
-            this.layoutControlItem1.Text = "DataWystawienia";
+            this.layoutControlItem1.Text = "Data wystawienia";
             this.layoutControlItem2.Control = this.PrzyciskOK;
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.TextVisible = false;
@@ -280,31 +419,31 @@ namespace Allemex.Kasa
             this.layoutControlItem6.Text = "Kwota";
             this.layoutControlItem8.Control = this.TypDokumentu;
             this.layoutControlItem8.Name = "layoutControlItem8";
-            this.layoutControlItem8.Text = "TypDokumentu";
+            this.layoutControlItem8.Text = "Typ dokumentu";
             this.layoutControlItem7.Control = this.Tytulem;
             this.layoutControlItem7.Name = "layoutControlItem7";
-            this.layoutControlItem7.Text = "Tytulem";
+            this.layoutControlItem7.Text = "Tytułem";
             this.layoutControlItem12.Control = this.cmbKasa;
             this.layoutControlItem12.Name = "layoutControlItem12";
-            this.layoutControlItem12.Text = "cmbKasa";
+            this.layoutControlItem12.Text = "Kasa";
             this.layoutControlItem13.Control = this.Lista;
             this.layoutControlItem13.Name = "layoutControlItem13";
             this.layoutControlItem13.TextVisible = false;
             this.layoutControlItem11.Control = this.cmbGrupa;
             this.layoutControlItem11.Name = "layoutControlItem11";
-            this.layoutControlItem11.Text = "cmbGrupa";
+            this.layoutControlItem11.Text = "Grupa kosztów";
             this.layoutControlItem14.Control = this.Kontrahent_Info;
             this.layoutControlItem14.Name = "layoutControlItem14";
-            this.layoutControlItem14.Text = "Kontrahent Info";
+            this.layoutControlItem14.Text = "Dane kontrahenta";
             this.layoutControlItem15.Control = this.cmbKontrahent;
             this.layoutControlItem15.Name = "layoutControlItem15";
-            this.layoutControlItem15.Text = "cmbKontrahent";
+            this.layoutControlItem15.Text = "Kontrahent";
             this.layoutControlItem16.Control = this.Link_WybierzKontrahenta;
             this.layoutControlItem16.Name = "layoutControlItem16";
-            this.layoutControlItem16.Text = "Link WybierzKontrahenta";
+            this.layoutControlItem16.Text = "";
             this.layoutControlItem17.Control = this.Przycisk_Drukuj;
             this.layoutControlItem17.Name = "layoutControlItem17";
-            this.layoutControlItem17.Text = "Przycisk Drukuj";
+            this.layoutControlItem17.Text = "";
             this.layoutControlItem5.Control = this.Przycisk_Modyfikuj;
             this.layoutControlItem5.Name = "layoutControlItem5";
             this.layoutControlItem5.TextVisible = false;
@@ -316,13 +455,24 @@ namespace Allemex.Kasa
             this.layoutControlItem10.TextVisible = false;
             this.layoutControlItem18.Control = this.Odebral;
             this.layoutControlItem18.Name = "layoutControlItem18";
-            this.layoutControlItem18.Text = "Odebral";
-            this.ClientSize = new System.Drawing.Size(520, 600);
+            this.layoutControlItem18.Text = "Odebrał";
+            this.ClientSize = new System.Drawing.Size(520, 820);
             this.Controls.Add(this.layoutControl1);
             this.Name = "KWOkno";
             this.Text = "Dokument KW - wypłata gotówki";
             this.Load += new System.EventHandler(this.KWOkno_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KWOkno_KeyDown);
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.PaskiNarzedzi.Form = this;
+            this.MenuDrukuj = new DevExpress.XtraBars.PopupMenu(this.PaskiNarzedzi);
+            this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarSubItem { Caption = "Drukuj", Name = "MenuDrukuj_Drukuj" };
+            this.MenuDrukuj_Drukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+            this.MenuDrukuj_Podglad = new DevExpress.XtraBars.BarSubItem { Caption = "Podgląd", Name = "MenuDrukuj_Podglad" };
+            this.MenuDrukuj_Podglad.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.MenuDrukuj_Drukuj, this.MenuDrukuj_Podglad });
+            this.MenuDrukuj.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuDrukuj_Drukuj, this.MenuDrukuj_Podglad });
+            this.Przycisk_Drukuj.DropDownControl = this.MenuDrukuj;
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -282,8 +282,22 @@ namespace Allemex.Odpady
 
 		#region ... Dokument kasowy ...
 
+		/// <summary>
+		/// The PZ's cash payout (KW) in the KW window: the stored payout of this PZ, else a new one of
+		/// its register to its contractor, over its gross value; the PZ is saved first.
+		/// </summary>
 		private void LinkOtworzDokumentKasowy_OpenLink(object sender, OpenLinkEventArgs e)
 		{
+			if ((xDokument.Id == 0 || xDokument.BylaModyfikowana) && !ZapiszDokument()) return;
+			using (var okno = new Allemex.Kasa.KWOkno { Rejestr = xDokument.Kasa, DokumentZrodlowy = xDokument.Id, TypDokumentuZrodlowego = (int)TypDokumentu.PZOdpady, IdKontrahenta = xDokument.Kontrahent.Id })
+			{
+				Allemex.Kasa.DokumentKasowy KW = Allemex.Kasa.DokumentKasowy.ZnajdzWyplate(okno.Sesja, xDokument.Id, (int)TypDokumentu.PZOdpady);
+				if (KW != null)
+					okno.xModel = okno.Sesja.GetObjectByKey<Allemex.Kasa.DokumentKasowy>(KW.Id);
+				okno.Kwota.Value = xDokument.WartoscBrutto;
+				okno.Tytulem.Text = "Zapłata za " + xDokument.NumerPelny;
+				okno.ShowDialog(this);
+			}
 		}
 
 		#endregion
