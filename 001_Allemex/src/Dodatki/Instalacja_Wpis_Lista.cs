@@ -81,26 +81,31 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Eksport.Eksportuj_XLS(Lista);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuEksportuj_XLSX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Eksport.Eksportuj_XLSX(Lista);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuEksportuj_DOC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Eksport.Eksportuj_DOC(Lista);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuEksportuj_DOCX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Eksport.Eksportuj_DOCX(Lista);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuEksportuj_PDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Eksport.Eksportuj_PDF(Lista);
         }
 
         #endregion
@@ -113,6 +118,8 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
+            WidokListy.RefreshData();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -188,6 +195,8 @@ namespace Allemex.Dodatki
             this.colCzas.FieldName = "Czas";
             this.colCzas.Caption = "Czas";
             this.colCzas.Visible = true;
+            this.Dane.ObjectType = typeof(Instalacja_Wpis);
+            this.Lista.DataSource = this.Dane;
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.Columns.Add(this.colKolejnyNumer);
             this.WidokListy.Columns.Add(this.colMasa);

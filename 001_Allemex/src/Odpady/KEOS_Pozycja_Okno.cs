@@ -256,8 +256,18 @@ namespace Allemex.Odpady
       {
       }
 
+      /// <summary>
+      /// The entity holding the land, picked in the contractor list as the KPO card picks its
+      /// contractor: the entry keeps it and its name is shown.
+      /// </summary>
       private void LinkWybierzKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
       {
+         using (var okno = new xKontrahent_Wybierz { Text = "Wybór kontrahenta", PowodOtwarciaOkna = GlobalEnums.PowodOtwarciaOkna.KONTRAHENT, Sesja = Pozycja.Session })
+         {
+            if (okno.ShowDialog(this) != DialogResult.OK) return;
+            Pozycja.Kontrahent = Pozycja.Session.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>((int)okno.GridView1.GetRowCellValue(okno.GridView1.FocusedRowHandle, "Id"));
+         }
+         Kontrahent_Info.Text = Pozycja.Kontrahent?.Nazwa;
       }
 
       /// <summary>
@@ -314,8 +324,14 @@ namespace Allemex.Odpady
          }
       }
 
+      /// <summary>The KPO card the sludge was handed over on, picked from the cards: the entry keeps it and its number.</summary>
       private void LinkWybierzKPO_OpenLink(object sender, OpenLinkEventArgs e)
       {
+         xKPO Karta = null;
+         Obsluga.WyborSlownika(typeof(xKPO), null, ref Karta, null, null, "Numer");
+         if (Karta == null) return;
+         Pozycja.KPO = Pozycja.Session.GetObjectByKey<xKPO>(Karta.Id);
+         NumerKPO.EditValue = Pozycja.NumerKPO = Karta.Numer;
       }
 
       protected override void Dispose(bool disposing)
