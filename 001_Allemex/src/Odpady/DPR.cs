@@ -909,10 +909,22 @@ namespace Allemex.Odpady
 			}
 		}
 
+		/// <summary>
+		/// The document's copy named Przeznaczenie (e.g. the target copy), as the DPR application
+		/// prints: number, date, parties and decision, then its received lines and their totals;
+		/// previewed or printed.
+		/// </summary>
 		public void Drukuj(bool Podglad, string UUID, string Oznaczenie, string Przeznaczenie)
 		{
-
-        }
+			string Tytul = (Rodzaj == Allemex.Dodatki.TypDokumentu.DPO ? "Dokument DPO " : "Dokument DPR ") + (string.IsNullOrEmpty(Oznaczenie) ? UUID : Oznaczenie);
+			var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+			wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, Przeznaczenie, "Data wystawienia: " + DataWystawienia.ToShortDateString(),
+				"Kontrahent: " + Kontrahent?.Nazwa, "Wprowadzający: " + Wprowadzajacy?.Nazwa, "Decyzja: " + Decyzja, Komentarz);
+			wydruk.DodajWiersz("Kod odpadu", "Rodzaj odpadu", "Numer KPO", "Masa [Mg]", "Zanieczyszczenia [Mg]", "Zanieczyszczenia [%]", "Masa wnioskowana [Mg]", "Proces");
+			foreach (DPRPozycjaPrzyjecie p in Przyjecia) wydruk.DodajWiersz(p.KodOdpadu, p.RodzajOdpadu, p.NumerKPO, p.MasaMg.ToString("N4"), p.MasaZanieczyszczen.ToString("N4"), p.ProcentZanieczyszczen.ToString("N2"), p.MasaWnioskowana.ToString("N4"), p.Proces);
+			wydruk.DodajWiersz("Razem", "", "", Przyjecia.Sum(p => p.MasaMg).ToString("N4"), Przyjecia.Sum(p => p.MasaZanieczyszczen).ToString("N4"), "", Przyjecia.Sum(p => p.MasaWnioskowana).ToString("N4"), "");
+			if (Podglad) wydruk.ShowPreviewDialog(); else wydruk.Print();
+		}
 		
 		public void Przelicz()
 		{

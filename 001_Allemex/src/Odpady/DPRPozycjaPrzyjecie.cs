@@ -104,8 +104,7 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Stored as entered; nothing here derives it from MasaZanieczyszczen and MasaMg, so the
-        /// two can disagree unless the caller keeps them in step.
+        /// Stored as entered; Przelicz derives it from MasaZanieczyszczen and MasaMg.
         /// </summary>
         [DisplayName("Procent zanieczyszczeń [%]")]
         public decimal ProcentZanieczyszczen
@@ -178,12 +177,12 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Recalculation entry point; it currently leaves every value unchanged.
+        /// The line's impurity share in percent of its mass, rounded to 2 places (0 without mass), as
+        /// the document's Przelicz computes its own.
         /// </summary>
         public void Przelicz()
         {
-
-
+            ProcentZanieczyszczen = MasaMg != 0 ? System.Math.Round(MasaZanieczyszczen / MasaMg * 100, 2) : 0;
         }
     }
 }

@@ -75,16 +75,17 @@ namespace Allemex.Odpady
                 Lista.EditValue = Lista.Properties.Items.OfType<DPRSeria>().FirstOrDefault(p => p.Id == xSeria.Id);
         }
 
-        /// <summary>
-        /// Returns null, so callers must handle a missing list.
-        /// </summary>
+        /// <summary>The series stored in the session.</summary>
         public static XPCollection<DPRSeria> GenerujListe(DevExpress.Xpo.Session sesja)
         {
-            return null;
+            return new XPCollection<DPRSeria>(sesja);
         }
 
+        /// <summary>Without any series, the default one (DPR, from 1) is stored in the default session.</summary>
         public static void UtworzDomyslne()
         {
+            if (GenerujListe(Session.DefaultSession).Count > 0) return;
+            new DPRSeria(Session.DefaultSession) { Seria = "DPR", Nazwa = "Domyślna seria DPR", KolejnyNumer = 1, TypNumeracji = TypNumeracji.Roczna }.Save();
         }
 
         /// <summary>
