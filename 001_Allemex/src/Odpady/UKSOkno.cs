@@ -384,9 +384,10 @@ namespace Allemex.Odpady
                 Grupa_Info.EditValue = xModel.GrupaKosztow.Info;
             }
         }
+        /// <summary>The PCC-3 return of the purchase in its preview (xUKS.DrukujPCC).</summary>
         private void Przycisk_PCC3_Click(object sender, EventArgs e)
         {
-
+            xModel.DrukujPCC(false);
         }
         private void UKSOkno_KeyUp(object sender, KeyEventArgs e)
         {

@@ -561,9 +561,23 @@ namespace Allemex.Odpady
         }
         #endregion
         #region PCC
+        /// <summary>
+        /// Previews the PCC-3 return (or its correction) of the purchase: the company filing it, the
+        /// seller and the date, one row a line, the tax base and the tax (as UKS_Sprzet.DrukujPCC).
+        /// </summary>
         public void DrukujPCC(bool Korekta)
         {
-           
+            var Firma = Allemex.Odpady.ZSEiE.DaneGlobalne.Firma;
+            string Tytul = (Korekta ? "Korekta deklaracji PCC-3 - " : "Deklaracja PCC-3 - ") + Numer;
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Składający: " + Firma?.Nazwa,
+                "Sprzedający: " + Kontrahent?.Nazwa, "Umowa z dnia: " + DataWystawienia.ToShortDateString());
+            wydruk.DodajWiersz("Towar", "Kod odpadu", "Masa", "Wartość");
+            foreach (xUKS_Pozycja Linia in Pozycje)
+                wydruk.DodajWiersz(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.MasaOdpadow.ToString("N2"), Linia.WartoscNetto.ToString("N2"));
+            wydruk.DodajWiersz("Podstawa opodatkowania", "", "", Pozycje.Sum(p => p.WartoscNetto).ToString("N2"));
+            wydruk.DodajWiersz("Podatek", "", "", WartoscPodatku.ToString("N2"));
+            wydruk.ShowPreviewDialog();
         }
         #endregion
         #region zmniejszanie cen

@@ -381,6 +381,7 @@ namespace Allemex.Odpady
 			this.BezMagazynu = new DevExpress.XtraEditors.CheckEdit();
 			this.cmbSposobPlatnosci = new DevExpress.XtraEditors.ComboBoxEdit();
 			this.LinkOtworzDokumentKasowy = new DevExpress.XtraEditors.HyperLinkEdit();
+			this.Transport_NrFaktury = new DevExpress.XtraEditors.TextEdit();
 			this.Transport_NrFaktury_Wybierz = new DevExpress.XtraEditors.HyperLinkEdit();
 			this.Lista_Towary = new DevExpress.XtraGrid.GridControl();
 			this.WidokListy_Towary = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -530,6 +531,7 @@ namespace Allemex.Odpady
 			this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.BezMagazynu);
 			this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.cmbSposobPlatnosci) { Text = "Sposób płatności" };
 			this.Kontener_DokumentKW_Link = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.LinkOtworzDokumentKasowy);
+			this.layoutControlItem51 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Transport_NrFaktury) { Text = "Nr faktury transportu" };
 			this.layoutControlItem52 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Transport_NrFaktury_Wybierz);
 			this.Kontener_Towary = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Lista_Towary);
 			this.layoutControlItem54 = new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, this.Przycisk_Cennik);

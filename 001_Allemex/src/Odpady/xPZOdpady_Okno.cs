@@ -50,6 +50,7 @@ namespace Allemex.Odpady
 			NazwaKierowcy.Text = xDokument.NazwaKierowcy;
 			PeselKierowcy.Text = xDokument.PeselKierowcy;
 			DowodKierowcy.Text = xDokument.DowodKierowcy;
+			Transport_NrFaktury.Text = xDokument.Transport_NrFaktury;
 			ListaPozycji.DataSource = xDokument.Pozycje;
 			Pliki_Lista.DataSource = xDokument.PlikiZLokalizacji;
 			Lista_Towary.DataSource = new XPCollection<Towar>(xSesja);
@@ -169,6 +170,7 @@ namespace Allemex.Odpady
 			xDokument.NazwaKierowcy = NazwaKierowcy.Text;
 			xDokument.PeselKierowcy = PeselKierowcy.Text;
 			xDokument.DowodKierowcy = DowodKierowcy.Text;
+			xDokument.Transport_NrFaktury = Transport_NrFaktury.Text;
 			if (string.IsNullOrEmpty(xDokument.Numer))
 			{
 				PZOdpady_SeriaDokumentow Seria = cmbSeria.SelectedItem as PZOdpady_SeriaDokumentow;
@@ -466,12 +468,15 @@ namespace Allemex.Odpady
 
 		private void Przycisk_Dodaj_Zamowienie_Click(object sender, EventArgs e)
 		{
-
+			MenuDokument_Zamowienie_ItemClick(sender, null);
 		}
 
+		/// <summary>The number of the invoice picked (of all invoices) is the transport's invoice number.</summary>
 		private void Transport_NrFaktury_Wybierz_OpenLink(object sender, OpenLinkEventArgs e)
 		{
-
+			Allemex.Faktury.FakturaVAT faktura = null;
+			Obsluga.WyborSlownika(typeof(Allemex.Faktury.FakturaVAT), null, ref faktura, null, null, "Numer");
+			if (faktura != null) Transport_NrFaktury.Text = faktura.Numer;
 		}
 
 		/// <summary>Each line of a goods card takes the net price agreed with the document's contractor (else the card's price); the document is counted anew.</summary>
@@ -523,16 +528,55 @@ namespace Allemex.Odpady
 
 		#region ... FAKTURA PRO FORMA ...
 
+		/// <summary>The lines of a pro forma invoice (its title names it) of the document's contractor become the document's lines.</summary>
 		private void MenuDokument_FPOM_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			if (xDokument.Kontrahent == null) { XtraMessageBox.Show("Wybierz kontrahenta dokumentu.", "Faktura pro forma", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+			var faktury = new XPCollection<Allemex.Faktury.FakturaVAT>(xSesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("Contains([TytulDokumentu], 'pro forma') And Nabywca = ?", xDokument.Kontrahent));
+			Allemex.Faktury.FakturaVAT faktura = Wybierz("Faktury pro forma kontrahenta", "Numer", faktury);
+			if (faktura == null) return;
+			foreach (Allemex.Faktury.FakturaVATPozycja p in faktura.Pozycje)
+				DodajPozycje(p.NazwaTowaru, p.KodOdpadu, p.JM, p.Ilosc, p.CenaNetto, x => { x.StawkaVAT = p.StawkaVAT; x.NazwaStawkiVAT = p.NazwaStawkiVAT; });
 		}
 
 		#endregion 
 
 		#region ... Zamówienie ...
 
+		/// <summary>The waste lines of an order of the document's contractor become the document's lines, each remembering its order line.</summary>
 		private void MenuDokument_Zamowienie_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			if (xDokument.Kontrahent == null) { XtraMessageBox.Show("Wybierz kontrahenta dokumentu.", "Zamówienie", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+			var zamowienia = new XPCollection<Zamowienie>(xSesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("Kontrahent = ? And Not Anulowane", xDokument.Kontrahent));
+			Zamowienie zamowienie = Wybierz("Zamówienia kontrahenta", "Numer", zamowienia);
+			if (zamowienie == null) return;
+			foreach (Zamowienie_Odpad p in zamowienie.Odpady)
+				DodajPozycje(p.NazwaTowaru, p.KodOdpadu, p.Jednostka, p.Ilosc, p.CenaNetto, x =>
+				{
+					x.Zamowienie_UUID = zamowienie.UUID; x.Zamowienie_Numer = zamowienie.Numer; x.Zamowienie_Data = zamowienie.DataZgloszenia;
+					x.Zamowienie_CenaNetto = p.CenaNetto; x.Zamowienie_Pozycja_UUID = p.UUID;
+				});
+		}
+
+		/// <summary>The item picked in the list picker (null when cancelled or none).</summary>
+		private T Wybierz<T>(string Tytul, string PoleNazwy, IEnumerable<T> Pozycje) where T : class
+		{
+			using (var okno = new Allemex.Kontrahenci.Interfejs.OknoWyboruZListy(Tytul, PoleNazwy, Pozycje.Cast<object>().ToArray()))
+				return okno.ShowDialog(this) == DialogResult.OK ? okno.Wybrany<T>() : null;
+		}
+
+		/// <summary>A line of another document becomes a new line of this one (at its price; Dodatkowo fills what else it carries); the document is counted anew.</summary>
+		private void DodajPozycje(string Nazwa, string KodOdpadu, string Jednostka, decimal Ilosc, decimal CenaNetto, Action<xPZOdpadyPozycja> Dodatkowo)
+		{
+			var xPozycja = new xPZOdpadyPozycja(xSesja)
+			{
+				Nowa = true, Lp = xDokument.Pozycje.Count + 1, NazwaTowaru = Nazwa, KodOdpadu = KodOdpadu,
+				Jednostka = string.IsNullOrEmpty(Jednostka) ? "kg" : Jednostka, IloscTowaru = Ilosc, CenaNetto = CenaNetto
+			};
+			Dodatkowo(xPozycja);
+			xDokument.Pozycje.Add(xPozycja);
+			xDokument.BylaModyfikowana = true;
+			LinkPrzeliczCeny_OpenLink(this, null);
 		}
 
 		#endregion
