@@ -384,10 +384,10 @@ namespace Allemex.Odpady
                 Grupa_Info.EditValue = xModel.GrupaKosztow.Info;
             }
         }
-        /// <summary>The PCC-3 return of the purchase in its preview (xUKS.DrukujPCC).</summary>
+        /// <summary>The document is stored as the window shows it, then its PCC-3 return is previewed (xUKS.DrukujPCC).</summary>
         private void Przycisk_PCC3_Click(object sender, EventArgs e)
         {
-            xModel.DrukujPCC(false);
+            if (ZapiszDokument()) xModel.DrukujPCC(false);
         }
         private void UKSOkno_KeyUp(object sender, KeyEventArgs e)
         {
