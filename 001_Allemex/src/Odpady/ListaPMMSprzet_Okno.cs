@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -32,11 +33,50 @@ namespace Allemex.Odpady
         //-------------------------------------------------------------------------
         public void WystawDokument()
         {
-            
+            Edytuj(sesja => new xPMMSprzet(sesja) { DataWystawienia = DateTime.Today });
         }
 
         private void ModyfikujDokument()
         {
+            if (WidokListy.GetFocusedRow() is xPMMSprzet xDokument)
+                Edytuj(sesja => sesja.GetObjectByKey<xPMMSprzet>(xDokument.Id));
+        }
+
+        /// <summary>The document in its window, in a unit of work of its own; the list is read again after.</summary>
+        private void Edytuj(Func<UnitOfWork, xPMMSprzet> Dokument)
+        {
+            var sesja = new UnitOfWork(Dane.Session.DataLayer);
+            using (var okno = new PMMSprzet_Okno { xModel = Dokument(sesja) })
+                okno.ShowDialog(this);
+            PrzyciskOdswiez_ItemClick(null, null);
+        }
+
+        /// <summary>Runs the change on each selected document and stores them; failures are told together, the list is read again.</summary>
+        private void DlaZaznaczonych(Func<xPMMSprzet, Allemex.Dodatki.ViewModel.Blad_ViewModel> Zmiana)
+        {
+            var bledy = new List<string>();
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is xPMMSprzet xDokument)
+                {
+                    var wynik = Zmiana(xDokument);
+                    if (!wynik.Powodzenie) bledy.Add(wynik.Komunikat);
+                    else xDokument.Save();
+                }
+            Dane.Session.CommitTransaction();
+            PrzyciskOdswiez_ItemClick(null, null);
+            if (bledy.Count > 0) Komunikaty.Blad(string.Join(Environment.NewLine, bledy));
+        }
+
+        /// <summary>The receipts of the focused shift's source or target warehouse, with what was issued from them.</summary>
+        private void PokazHistorie(Func<xPMMSprzet, Magazyn> Magazyn)
+        {
+            Magazyn magazyn = WidokListy.GetFocusedRow() is xPMMSprzet wybrany ? Magazyn(wybrany) : null;
+            if (magazyn == null) return;
+            using (var okno = new Allemex.Dodatki.OknoOperacjeMagazynoweSprzet { Text = "Historia magazynu " + magazyn.NazwaMagazynu, id_magazynu = magazyn.Id })
+            {
+                okno.DodajDane(Dane.Session, new XPCollection<Allemex.Dodatki.MagazynSprzet_Przyjecie>(Dane.Session, new DevExpress.Data.Filtering.BinaryOperator("IdMagazynu", magazyn.Id)));
+                okno.ShowDialog(this);
+            }
         }
 
       //-------------------------------------------------------------------------
@@ -52,11 +92,21 @@ namespace Allemex.Odpady
 
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Dane.Reload();
         }
 
+        /// <summary>After a confirmation the selected documents are deleted with their lines and their stock effect.</summary>
         private void PrzyciskUsunDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            if (WidokListy.GetSelectedRows().Length == 0 || !okDialog.Okno_PytanieTak("USUNĄĆ DOKUMENTY ?", "Czy na pewno usunąć wybrane dokumenty ?")) return;
+            foreach (xPMMSprzet xDokument in WidokListy.GetSelectedRows().Select(WidokListy.GetRow).OfType<xPMMSprzet>().ToList())
+            {
+                xDokument.WycofajSkutekMagazynowy();
+                Dane.Session.Delete(xDokument.Pozycje.ToList());
+                xDokument.Delete();
+            }
+            Dane.Session.CommitTransaction();
+            PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         private void PrzyciskModyfikujDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -69,18 +119,18 @@ namespace Allemex.Odpady
        
         private void Lista_DoubleClick(object sender, EventArgs e)
         {
-
+            ModyfikujDokument();
         }
 
    
         private void PrzyciskDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
+            (WidokListy.GetFocusedRow() as xPMMSprzet)?.Drukuj(false, "");
         }
 
         private void PrzyciskPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-          
+            (WidokListy.GetFocusedRow() as xPMMSprzet)?.Drukuj(true, "");
         }
         /// <summary>
         /// Only KolumnaMasaSprzetu has SortMode Custom, so this handler sorts only that column.
@@ -113,18 +163,22 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => { d.WycofajSkutekMagazynowy(); return new Allemex.Dodatki.ViewModel.Blad_ViewModel(true, ""); });
         }
 
         private void MenuWidok_HistoriaZrodlowego_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            PokazHistorie(d => d.MagazynZrodlowy);
         }
 
         private void MenuWidok_HistoriaDocelowego_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            PokazHistorie(d => d.MagazynDocelowy);
         }
 
         private void MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.WywolajSkutekMagazynowy());
         }
 
         private void WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
@@ -207,7 +261,7 @@ namespace Allemex.Odpady
             this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBezMagazynu = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components) { ObjectType = typeof(xPMMSprzet) };
             ((System.ComponentModel.ISupportInitialize)(this.PaskiNarzedzi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MenuKontekstowe)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Lista)).BeginInit();
@@ -340,32 +394,43 @@ namespace Allemex.Odpady
             this.WidokListy.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.WidokListy_PopupMenuShowing);
             // kolumny
             this.KolumnaNumer.Caption = "Numer";
+            this.KolumnaNumer.FieldName = "Numer";
             this.KolumnaNumer.Name = "KolumnaNumer";
             this.KolumnaNumer.Visible = true;
             this.KolumnaNumer.VisibleIndex = 0;
             this.KolumnaDataWystawienia.Caption = "Data wystawienia";
+            this.KolumnaDataWystawienia.FieldName = "DataWystawienia";
             this.KolumnaDataWystawienia.Name = "KolumnaDataWystawienia";
             this.KolumnaDataWystawienia.Visible = true;
             this.KolumnaDataWystawienia.VisibleIndex = 1;
+            this.gridColumn1.Caption = "Magazyn źródłowy";
+            this.gridColumn1.FieldName = "MagazynZrodlowy.NazwaMagazynu";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 2;
+            this.gridColumn2.Caption = "Magazyn docelowy";
+            this.gridColumn2.FieldName = "MagazynDocelowy.NazwaMagazynu";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 3;
             this.KolumnaMasaSprzetu.Caption = "Masa sprzętu";
+            this.KolumnaMasaSprzetu.FieldName = "Masa";
             this.KolumnaMasaSprzetu.Name = "KolumnaMasaSprzetu";
             this.KolumnaMasaSprzetu.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
             this.KolumnaMasaSprzetu.Visible = true;
             this.KolumnaMasaSprzetu.VisibleIndex = 4;
+            this.gridColumn4.Caption = "Wartość netto";
+            this.gridColumn4.FieldName = "WartoscNetto";
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.VisibleIndex = 5;
             this.colKomentarz.Caption = "Komentarz";
+            this.colKomentarz.FieldName = "Komentarz";
             this.colKomentarz.Name = "colKomentarz";
             this.colKomentarz.Visible = true;
             this.colKomentarz.VisibleIndex = 6;
             this.colBezMagazynu.Caption = "Bez magazynu";
+            this.colBezMagazynu.FieldName = "BezMagazynu";
             this.colBezMagazynu.Name = "colBezMagazynu";
             this.colBezMagazynu.Visible = true;
             this.colBezMagazynu.VisibleIndex = 7;

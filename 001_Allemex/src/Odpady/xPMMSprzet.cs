@@ -119,6 +119,70 @@ namespace Allemex.Odpady
             return new Blad_ViewModel();
         }
 
+        /// <summary>The document kind under which a shift's receipts and issues are kept.</summary>
+        const int TypPMM = (int)Allemex.Dodatki.TypDokumentu.PMMSprzet;
+
+        /// <summary>
+        /// Moves the lines between the warehouses: each leaves the source warehouse as issues of the
+        /// oldest receipts of its equipment (description and waste code) that still hold some, and
+        /// comes into the target warehouse as one receipt at their average price. Refused, with
+        /// nothing written, when a warehouse is missing or the source holds less than the lines
+        /// move; a document without stock effect is left as it is. The caller commits.
+        /// </summary>
+        public Blad_ViewModel WywolajSkutekMagazynowy()
+        {
+            if (BezMagazynu) return new Blad_ViewModel(true, "Dokument " + Numer + " nie wywołuje skutku magazynowego.");
+            if (MagazynZrodlowy == null || MagazynDocelowy == null)
+                return new Blad_ViewModel(false, "Dokument " + Numer + ": wskaż magazyn źródłowy i docelowy.");
+            foreach (var sprzet in Pozycje.GroupBy(p => new { p.Opis, p.KodOdpadu }))
+            {
+                decimal stan = PrzyjeciaSprzetu(sprzet.Key.Opis, sprzet.Key.KodOdpadu).Sum(Pozostalo);
+                if (stan < sprzet.Sum(p => p.Masa))
+                    return new Blad_ViewModel(false, "Dokument " + Numer + ": w magazynie " + MagazynZrodlowy.NazwaMagazynu + " jest " + stan + " sprzętu " + sprzet.Key.Opis + " (" + sprzet.Key.KodOdpadu + "), a przemieszczasz " + sprzet.Sum(p => p.Masa) + ".");
+            }
+            WycofajSkutekMagazynowy();
+            foreach (xPMMSprzet_Pozycja p in Pozycje)
+            {
+                decimal doWydania = p.Masa, koszt = 0;
+                foreach (MagazynSprzet_Przyjecie przyjecie in PrzyjeciaSprzetu(p.Opis, p.KodOdpadu))
+                {
+                    decimal masa = Math.Min(doWydania, Pozostalo(przyjecie));
+                    if (masa <= 0) continue;
+                    new MagazynSprzet_Wydanie(Session) { MagazynSprzet_Przyjecie = przyjecie, IdMagazynu = MagazynZrodlowy.Id, DokumentId = Id, TypDokumentu = TypPMM, IdPozycjiDokumentu = p.Id, DataWydania = DataWystawienia, WydanaMasa = masa, CenaNetto = przyjecie.CenaNetto }.Save();
+                    koszt += masa * przyjecie.CenaNetto;
+                    if ((doWydania -= masa) == 0) break;
+                }
+                new MagazynSprzet_Przyjecie(Session)
+                {
+                    IdMagazynu = MagazynDocelowy.Id, DokumentId = Id, TypDokumentu = TypPMM, IdPozycjiDokumentu = p.Id, DataUtworzenia = DateTime.Now, DataPrzyjecia = DataWystawienia,
+                    Opis = string.IsNullOrEmpty(p.NowaNazwaTowaru) ? p.Opis : p.NowaNazwaTowaru, NumerGrupy = p.NumerGrupy, NazwaGrupy = p.NazwaGrupy, NumerRodzaju = p.NumerRodzaju, NazwaRodzaju = p.NazwaRodzaju,
+                    KodOdpadu = p.KodOdpadu, RodzajOdpadu = p.RodzajOdpadu, Jednostka = p.ZmienJednostke ? p.JednostkaDocelowa : p.Jednostka, Masa = p.Masa, CenaNetto = p.Masa == 0 ? 0 : Math.Round(koszt / p.Masa, 4)
+                }.Save();
+            }
+            return new Blad_ViewModel(true, "");
+        }
+
+        /// <summary>Withdraws the stock effect: the shift's issues from the source and its receipts in the target are deleted (the caller commits).</summary>
+        public void WycofajSkutekMagazynowy()
+        {
+            var kryterium = DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, TypPMM);
+            Session.Delete(new XPCollection<MagazynSprzet_Wydanie>(Session, kryterium).ToList());
+            Session.Delete(new XPCollection<MagazynSprzet_Przyjecie>(Session, kryterium).ToList());
+        }
+
+        /// <summary>The source warehouse's receipts of the equipment (other than this shift's own), oldest first.</summary>
+        List<MagazynSprzet_Przyjecie> PrzyjeciaSprzetu(string Opis, string KodOdpadu)
+        {
+            return new XPCollection<MagazynSprzet_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdMagazynu = ? And Opis = ? And KodOdpadu = ?", MagazynZrodlowy.Id, Opis, KodOdpadu))
+                .Where(z => !(z.DokumentId == Id && z.TypDokumentu == TypPMM)).OrderBy(z => z.DataPrzyjecia).ThenBy(z => z.Id).ToList();
+        }
+
+        /// <summary>What a receipt still holds, leaving out this shift's own issues.</summary>
+        decimal Pozostalo(MagazynSprzet_Przyjecie Przyjecie)
+        {
+            return Przyjecie.Masa - Przyjecie.Wydania.Where(w => !w.IsDeleted && !(w.DokumentId == Id && w.TypDokumentu == TypPMM)).Sum(w => w.WydanaMasa);
+        }
+
         /// <summary>
         /// Creates the output folder if needed; CreateDirectory also creates any missing parent
         /// folders.
