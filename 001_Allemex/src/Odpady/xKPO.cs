@@ -303,13 +303,13 @@ namespace Allemex.Odpady
         /// memory.
         /// </summary>
         [Delayed, NonPersistent]
-        public List<KPO_PozycjaDrukowana> Pozycje { get => null; }
+        public List<KPO_PozycjaDrukowana> Pozycje { get => GenerujPozycje(); }
 
 
         [NonPersistent, Delayed]
-        public List<KPO_PozycjaDrukowana> PozycjeSprzetu { get => null; }
+        public List<KPO_PozycjaDrukowana> PozycjeSprzetu { get => GenerujZSEiE(); }
         [Delayed, NonPersistent]
-        public List<KPO_PozycjaDrukowana> PozycjeMagazynowe { get => null; }
+        public List<KPO_PozycjaDrukowana> PozycjeMagazynowe { get => Generuj_PozycjeMagazynowe(); }
         /// <summary>
         /// These lists hold only in-memory state. They are not saved and start empty on every load.
         /// </summary>
@@ -875,10 +875,10 @@ namespace Allemex.Odpady
         #endregion
         #region Inne operacje
 
+        /// <summary>Whether the card is tied to a record card (KEO, KEZSEiE, KEOK or KEOP), as its Karta ewidencji menu links it.</summary>
         public bool CzyPowiazanaZEwidencja()
         {
-            return true;
-
+            return KEO != null || KEZSEiE != null || KEOK != null || KEOP != null;
         }
         /// <summary>
         /// With the default AktualizujPozycje = true, the call also covers the positions, not only
@@ -888,17 +888,23 @@ namespace Allemex.Odpady
         {
             return null;
         }
+        /// <summary>The transfer purpose picked from the purposes (the card's one chosen at the start); cancelling keeps it.</summary>
         public void WybierzCelPrzekazania()
         {
-
+            var Cele = Enum.GetValues(typeof(TypPrzekazania)).Cast<TypPrzekazania>().ToList();
+            if (Uniwersalne.OknoWyboru.Wybierz("Wybierz cel przekazania", Cele, TypPrzekazania) is TypPrzekazania Cel) TypPrzekazania = Cel;
         }
         public Dodatki.ViewModel.Blad_ViewModel BDO_Wycofaj()
         {
             return null;
         }
+        /// <summary>The vehicle registration number of the card and its lines written as a plate: capitals without spaces or dashes.</summary>
         public void PoprawNumerRejestracyjny()
         {
-
+            string Popraw(string Numer) => Numer == null ? null : new string(Numer.Where(char.IsLetterOrDigit).ToArray()).ToUpperInvariant();
+            NumerRejestracyjny = Popraw(NumerRejestracyjny);
+            foreach (xKPO_Odpady p in Odpady) p.NumerRejestracyjny = Popraw(p.NumerRejestracyjny);
+            foreach (xKPO_Sprzet p in Sprzet) p.NumerRejestracyjny = Popraw(p.NumerRejestracyjny);
         }
         #endregion
         #endregion
@@ -910,7 +916,9 @@ namespace Allemex.Odpady
         /// </summary>
         public static bool CzyMoznaUsunac(DevExpress.Xpo.Session Sesja, int Id)
         {
-            return true;
+            // As an FPOM tied to a register record: a card sent to the register can go only once withdrawn or rejected there.
+            xKPO Karta = Sesja.GetObjectByKey<xKPO>(Id);
+            return Karta == null || string.IsNullOrEmpty(Karta.BDO_UUID) || Karta.BDO_Status == Dodatki.BDO.ViewModel.StatusKPO.WITHDRAWN || Karta.BDO_Status == Dodatki.BDO.ViewModel.StatusKPO.REJECTED;
         }
         
         public static void Popraw()
@@ -999,17 +1007,27 @@ namespace Allemex.Odpady
             return new List<Allemex.Odpady.xKPO>(new XPCollection<Allemex.Odpady.xKPO>(Sesja, CriteriaOperator.Parse("[IdDokumentuZrodlowego] = ? and [TypDokumentuZrodlowego] = ?", IdDokumentu, TypDokumentu)));
         }
 
+        /// <summary>The printed row of a line: the card's date, the line's quantity, vehicle, goods, unit, prices and description.</summary>
+        KPO_PozycjaDrukowana PozycjaDrukowana(decimal Ilosc, string NumerRejestracyjny, string Nazwa, string Jednostka, decimal CenaNetto, decimal KosztMagazynowy, decimal WartoscNetto, string Opis) => new KPO_PozycjaDrukowana
+        {
+            Data = DataWystawienia, Data_Format = DataWystawienia.ToShortDateString(), Ilosc = Ilosc, Ilosc_Format = Ilosc.ToString("N3"), NumerRejestracyjny = NumerRejestracyjny ?? this.NumerRejestracyjny,
+            NazwaTowaru = Nazwa, Jednostka = Jednostka, CenaNetto = CenaNetto, KosztMagazynowy = KosztMagazynowy, WartoscNetto = WartoscNetto, DaneTowaru = Opis
+        };
+
+        /// <summary>The equipment lines as printed (the equipment card ZSEiE): pieces of each kind.</summary>
         private List<Allemex.Dodatki.KPO_PozycjaDrukowana> GenerujZSEiE()
         {
-            return null;
+            return Sprzet.Select(p => PozycjaDrukowana(p.IloscSztuk, p.NumerRejestracyjny, p.NazwaSprzetu ?? p.NazwaRodzaju, "szt.", p.CenaNetto, p.KosztMagazynowy, p.WartoscNetto, p.OpisTowaru)).ToList();
         }
+        /// <summary>The waste lines as printed: their mass.</summary>
         private List<Allemex.Dodatki.KPO_PozycjaDrukowana> GenerujPozycje()
         {
-            return null;
+            return Odpady.Select(p => PozycjaDrukowana(p.MasaOdpadow, p.NumerRejestracyjny, p.NazwaTowaru, p.Jednostka, p.CenaNetto, p.KosztMagazynowy, p.WartoscNetto, p.OpisTowaru)).ToList();
         }
+        /// <summary>The lines of the card's warehouse document: waste lines by mass, then equipment lines by mass.</summary>
         private List<Allemex.Dodatki.KPO_PozycjaDrukowana> Generuj_PozycjeMagazynowe()
         {
-            return null;
+            return GenerujPozycje().Concat(Sprzet.Select(p => PozycjaDrukowana(p.Masa, p.NumerRejestracyjny, p.NazwaSprzetu ?? p.NazwaRodzaju, p.Jednostka, p.CenaNetto, p.KosztMagazynowy, p.WartoscNetto, p.OpisTowaru))).ToList();
         }
 
 
