@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using System.Xml.Serialization;
@@ -129,7 +130,10 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static XPCollection<GrupaKosztow> GenerujListe(Session sesja)
         {
-            return null;
+            // The stored groups by name, as Urzadzenie.GenerujListe gives the devices.
+            XPCollection<GrupaKosztow> Result = sesja == null ? null : new XPCollection<GrupaKosztow>(sesja);
+            Result?.Sorting.Add(new SortProperty(nameof(Nazwa), SortingDirection.Ascending));
+            return Result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -141,6 +145,9 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Wybierz(ComboBoxEdit Lista, GrupaKosztow Grupa)
         {
+            // The combo's item that is the group itself; none clears the choice (-1).
+            if (Lista != null)
+                Lista.SelectedIndex = Lista.Properties.Items.Cast<GrupaKosztow>().ToList().FindIndex(p => p == Grupa);
         }
 
         /// <summary>
@@ -149,6 +156,8 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Wybierz(ComboBoxEdit Lista, int Grupa)
         {
+            if (Lista != null)
+                Lista.SelectedIndex = Lista.Properties.Items.Cast<GrupaKosztow>().ToList().FindIndex(p => p.Id == Grupa);
         }
         #endregion
     }

@@ -44,16 +44,31 @@ namespace Allemex.Dodatki
         /// </summary>
         public UnitOfWork Sesja { get; set; }
 
+        /// <summary>A file picked on disk: its path is kept, its name shown.</summary>
         private void NazwaPliku_Wybierz_Click(object sender, EventArgs e)
         {
+            using (OpenFileDialog okno = new OpenFileDialog())
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK) return;
+                SciezkaZrodlowa = okno.FileName;
+                NazwaPliku.Text = System.IO.Path.GetFileName(okno.FileName);
+            }
         }
 
+        /// <summary>The file's name and description go into the record, which is stored.</summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            xModel.NazwaPliku = NazwaPliku.Text;
+            xModel.Opis = Opis.Text;
+            xModel.Save();
+            Sesja?.CommitChanges();
+            DialogResult = DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -76,6 +91,7 @@ namespace Allemex.Dodatki
             this.Przycisk_OK.Text = "OK";
             this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
             this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
             this.NazwaPliku.Name = "NazwaPliku";
             this.NazwaPliku_Wybierz.Name = "NazwaPliku_Wybierz";
             this.NazwaPliku_Wybierz.Text = "NazwaPliku Wybierz";

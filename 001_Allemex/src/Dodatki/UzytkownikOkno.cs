@@ -54,71 +54,37 @@ namespace Allemex.Dodatki
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton();
-            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton();
-            this.pelna_nazwa = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.haslo = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.nazwa = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.potwierdzenie_hasla = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
-            this.typ = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.PrzyciskPomoc = new DevExpress.XtraEditors.SimpleButton();
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(230, 170) };
+            this.PrzyciskOK = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskOK", Text = "OK", Location = new System.Drawing.Point(140, 170) };
+            this.PrzyciskPomoc = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskPomoc", Text = "Pomoc", Location = new System.Drawing.Point(12, 170) };
+            this.nazwa = new DevExpress.XtraEditors.TextEdit { Name = "nazwa" };
+            this.pelna_nazwa = new DevExpress.XtraEditors.TextEdit { Name = "pelna_nazwa" };
+            this.haslo = new DevExpress.XtraEditors.TextEdit { Name = "haslo" };
+            this.potwierdzenie_hasla = new DevExpress.XtraEditors.TextEdit { Name = "potwierdzenie_hasla" };
+            this.typ = new DevExpress.XtraEditors.ComboBoxEdit { Name = "typ" };
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl { Text = "Nazwa:" };
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl { Text = "Pełna nazwa:" };
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl { Text = "Hasło:" };
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl { Text = "Potwierdzenie hasła:" };
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl { Text = "Typ:" };
+            this.haslo.Properties.PasswordChar = this.potwierdzenie_hasla.Properties.PasswordChar = '*';
             this.SuspendLayout();
-            this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
-            this.PrzyciskAnuluj.Text = "Anuluj";
-            this.PrzyciskOK.Name = "PrzyciskOK";
-            this.PrzyciskOK.Text = "OK";
-            this.pelna_nazwa.Name = "pelna_nazwa";
-            this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Text = "labelControl3";
-            this.haslo.Name = "haslo";
-            this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Text = "labelControl2";
-            this.nazwa.Name = "nazwa";
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Text = "labelControl1";
-            this.potwierdzenie_hasla.Name = "potwierdzenie_hasla";
-            this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Text = "labelControl4";
-            this.typ.Name = "typ";
-            this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Text = "labelControl5";
-            this.PrzyciskPomoc.Name = "PrzyciskPomoc";
-            this.PrzyciskPomoc.Text = "Pomoc";
-            this.PrzyciskAnuluj.Dock = System.Windows.Forms.DockStyle.Top;
-            this.PrzyciskOK.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pelna_nazwa.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labelControl3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.haslo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labelControl2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.nazwa.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labelControl1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.potwierdzenie_hasla.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labelControl4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.typ.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labelControl5.Dock = System.Windows.Forms.DockStyle.Top;
-            this.PrzyciskPomoc.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.PrzyciskAnuluj);
-            this.Controls.Add(this.PrzyciskOK);
-            this.Controls.Add(this.pelna_nazwa);
-            this.Controls.Add(this.labelControl3);
-            this.Controls.Add(this.haslo);
-            this.Controls.Add(this.labelControl2);
-            this.Controls.Add(this.nazwa);
-            this.Controls.Add(this.labelControl1);
-            this.Controls.Add(this.potwierdzenie_hasla);
-            this.Controls.Add(this.labelControl4);
-            this.Controls.Add(this.typ);
-            this.Controls.Add(this.labelControl5);
-            this.Controls.Add(this.PrzyciskPomoc);
-            this.Load += new System.EventHandler(this.UzytkownikOkno_Load);
+            var wiersze = new (Control Etykieta, Control Pole)[] { (labelControl1, nazwa), (labelControl3, pelna_nazwa), (labelControl2, haslo), (labelControl4, potwierdzenie_hasla), (labelControl5, typ) };
+            for (int i = 0; i < wiersze.Length; i++)
+            {
+                wiersze[i].Etykieta.SetBounds(12, 15 + i * 30, 120, 20);
+                wiersze[i].Pole.SetBounds(140, 12 + i * 30, 170, 22);
+                this.Controls.Add(wiersze[i].Etykieta);
+                this.Controls.Add(wiersze[i].Pole);
+            }
+            this.Controls.AddRange(new Control[] { this.PrzyciskOK, this.PrzyciskAnuluj, this.PrzyciskPomoc });
             this.PrzyciskOK.Click += this.PrzyciskOK_Click;
             this.PrzyciskPomoc.Click += this.PrzyciskPomoc_Click;
+            this.Load += this.UzytkownikOkno_Load;
+            this.CancelButton = this.PrzyciskAnuluj;
+            this.ClientSize = new System.Drawing.Size(330, 210);
             this.Name = "UzytkownikOkno";
+            this.Text = "Operator";
             this.ResumeLayout(false);
         }
 
@@ -141,11 +107,31 @@ namespace Allemex.Dodatki
         private DevExpress.XtraEditors.SimpleButton PrzyciskPomoc;
 
         #endregion
+        /// <summary>The operator of Id (a new one for an Id that is stored nowhere), in a unit of work of its own.</summary>
         private void UzytkownikOkno_Load(object sender, System.EventArgs e)
         {
+            var sesja = new UnitOfWork();
+            uzytkownik = sesja.GetObjectByKey<Uzytkownik>(Id) ?? new Uzytkownik(sesja);
+            nazwa.Text = uzytkownik.Nazwa;
+            pelna_nazwa.Text = uzytkownik.PelnaNazwa;
+            haslo.Text = potwierdzenie_hasla.Text = uzytkownik.Haslo;
         }
+
+        /// <summary>Stores the login, full name and password, once the password and its confirmation agree (as Uzytkownik_Okno does).</summary>
         private void PrzyciskOK_Click(object sender, System.EventArgs e)
         {
+            if (haslo.Text != potwierdzenie_hasla.Text)
+            {
+                XtraMessageBox.Show("Hasło i jego potwierdzenie różnią się.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            uzytkownik.Nazwa = nazwa.Text;
+            uzytkownik.PelnaNazwa = pelna_nazwa.Text;
+            uzytkownik.Haslo = haslo.Text;
+            uzytkownik.Save();
+            ((UnitOfWork)uzytkownik.Session).CommitChanges();
+            Id = uzytkownik.Id;
+            DialogResult = DialogResult.OK;
         }
         private void PrzyciskPomoc_Click(object sender, System.EventArgs e)
         {

@@ -609,7 +609,9 @@ namespace Allemex.Faktury
         }
 
         private void MenuRaporty_Raport_FVAT_PozycjeTowary_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Raporty.Raport_FVAT_Dokumenty(true));
+        }
 
         private void MenuFiltry_WszystkieNierozliczone_Nieprzekroczone_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -795,8 +797,12 @@ namespace Allemex.Faktury
         private void MenuImportuj_InsertGT_ItemClick(object sender, ItemClickEventArgs e)
         { }
 
+        /// <summary>The WZ waste documents that name the focused invoice's number.</summary>
         private void MenuPowiazane_WZOdpady_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            if (WidokListy.GetFocusedRow() is FakturaVAT faktura)
+                Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xWZOdpady_Lista(faktura.Numer ?? ""));
+        }
 
         /// <summary>A new invoice with the focused one's buyer, payment and lines, numbered and dated anew.</summary>
         private void Przycisk_Kopia_ItemClick(object sender, ItemClickEventArgs e)

@@ -1,6 +1,7 @@
 namespace Allemex.Oplaty
 {
     using System;
+    using System.Linq;
     using System.Windows.Forms;
     using DevExpress.Xpo;
     using DevExpress.Data.Filtering;
@@ -158,9 +159,11 @@ namespace Allemex.Oplaty
             
         }
 
+        /// <summary>Selects the vehicle among the combo's items (the same object, as Urzadzenie.Wybierz); none clears the choice.</summary>
         public static void Wybierz(ComboBoxEdit Lista, Pojazd Pojazd)
         {
-            
+            if (Lista != null)
+                Lista.SelectedIndex = Lista.Properties.Items.Cast<Pojazd>().ToList().FindIndex(p => p == Pojazd);
         }
 
         public override string ToString()

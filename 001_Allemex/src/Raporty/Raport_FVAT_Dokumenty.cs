@@ -46,7 +46,7 @@ namespace Allemex.Raporty
     {
         #region Klasy wewnetrzne
         /// <summary>
-        /// One VAT invoice entry as a flat grid row; no grouping is done.
+        /// One VAT invoice entry as a flat grid row, or (by goods) one goods' sum.
         /// </summary>
         private class PozycjaRaportu
         {
@@ -66,7 +66,7 @@ namespace Allemex.Raporty
             { get; set; }
 
             /// <summary>
-            /// The query returns no unit, so Jednostka is never filled.
+            /// The documents' query returns no unit: only the goods rows fill Jednostka.
             /// </summary>
             public string Jednostka
             { get; set; }
@@ -109,6 +109,24 @@ namespace Allemex.Raporty
             InitializeComponent();
         }
 
+        /// <summary>True for "Pozycje według towarów": the program's own invoice lines summed by goods.</summary>
+        private readonly bool WedlugTowarow;
+
+        /// <summary>With wedlugTowarow, one row per goods name, unit and waste code of the period's VAT invoices (no date or number).</summary>
+        public Raport_FVAT_Dokumenty(bool wedlugTowarow) : this()
+        {
+            WedlugTowarow = wedlugTowarow;
+            if (!wedlugTowarow) return;
+            Text = "Pozycje według towarów";
+            colData.Visible = colNumer.Visible = false;
+        }
+
+        /// <summary>The lines of the VAT invoices issued from od to do_ (whole days), summed by goods name, unit and waste code.</summary>
+        private static List<PozycjaRaportu> PozycjeWedlugTowarow(DateTime od, DateTime do_) =>
+            new DevExpress.Xpo.XPQuery<Allemex.Faktury.FakturaVATPozycja>(new DevExpress.Xpo.UnitOfWork()).Where(p => p.FakturaVAT.DataWystawienia >= od && p.FakturaVAT.DataWystawienia < do_.AddDays(1)).ToList()
+                .GroupBy(p => new { p.NazwaTowaru, p.JM, p.KodOdpadu }).OrderBy(g => g.Key.NazwaTowaru)
+                .Select(g => new PozycjaRaportu { NazwaTowaru = g.Key.NazwaTowaru, Jednostka = g.Key.JM, KodOdpadu = g.Key.KodOdpadu, IloscTowaru = g.Sum(p => p.Ilosc), WartoscNetto = g.Sum(p => p.WartoscNetto) }).ToList();
+
         // Odswiezenie
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -118,6 +136,11 @@ namespace Allemex.Raporty
 
             DateTime DataOD = ((DateTime)DataOd.EditValue).Date;
             DateTime DataDO = ((DateTime)DataDo.EditValue).Date;
+            if (WedlugTowarow)
+            {
+                Pokaz(PozycjeWedlugTowarow(DataOD, DataDO));
+                return;
+            }
 
             string zapytanie = "SELECT BufferOut.DataDokumentu, BufferOut.NumerPelny, Zapisy.WartoscNetto, Zapisy.Ilosc, Zapisy.NazwaZapisuKSH, Dane.Kod FROM BufferOut ";
             zapytanie += "INNER JOIN Zapisy ON BufferOut.NumerPelny=Zapisy.KSH_Numer INNER JOIN Dane ON Zapisy.IdDane=Dane.IdDane ";
@@ -151,7 +174,13 @@ namespace Allemex.Raporty
 
                 Raport.Add(pr);
             }
+            Pokaz(Raport);
+        }
 
+        /// <summary>Shows the rows, with their net total in the value column's caption.</summary>
+        private void Pokaz(List<PozycjaRaportu> pozycje)
+        {
+            Raport = pozycje;
             // The sum is taken from the raw values, with signs kept, and shown with two decimals
             // in the column caption, because the grid has no footer total.
             decimal RazemNetto = Raport.Sum(p => p.WartoscNetto);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Allemex.Dodatki;
@@ -208,8 +209,33 @@ namespace Allemex.Raporty // Valrivo
 
         #region "Pobranie danych"
 
+        /// <summary>
+        /// The period's sales: the lines of the WZ waste documents and of the Faktura WE invoices
+        /// issued in it, summed by goods, waste code and unit (a Faktura WE line has no code).
+        /// </summary>
         private void PobierzDane()
         {
+            System.DateTime Od = System.Convert.ToDateTime(DataOd.EditValue).Date, Do = System.Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            var Sesja = new DevExpress.Xpo.UnitOfWork();
+            Raport = new List<PozycjaRaportu>();
+            foreach (var p in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Sesja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList())
+                Dodaj(p.KodOdpadu, p.NazwaTowaru, p.Jednostka, p.IloscTowaru, p.WartoscNetto, p.WartoscNetto + System.Math.Round(p.WartoscNetto * p.WartoscStawkiVAT / 100, 2, System.MidpointRounding.AwayFromZero), p.KosztMagazynowy);
+            foreach (var p in new DevExpress.Xpo.XPQuery<Allemex.Faktury.FakturaWE_Pozycja>(Sesja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList())
+                Dodaj(null, p.Nazwa, p.Jednostka, p.Ilosc, p.WartoscNetto, p.WartoscBrutto, p.KosztMagazynowy);
+            Lista.DataSource = null;
+            Lista.DataSource = Raport;
+        }
+
+        /// <summary>Adds a line's quantity and values to its goods' row (made when there is none).</summary>
+        private void Dodaj(string KodOdpadu, string NazwaTowaru, string Jednostka, decimal Ilosc, decimal WartoscNetto, decimal WartoscBrutto, decimal KosztMagazynowy)
+        {
+            PozycjaRaportu pozycja = Znajdz(KodOdpadu, NazwaTowaru, Jednostka);
+            if (pozycja == null)
+                Raport.Add(pozycja = new PozycjaRaportu { KodOdpadu = KodOdpadu, NazwaTowaru = NazwaTowaru, Jednostka = Jednostka });
+            pozycja.Ilosc += Ilosc;
+            pozycja.WartoscNetto += WartoscNetto;
+            pozycja.WartoscBrutto += WartoscBrutto;
+            pozycja.KosztMagazynowy += KosztMagazynowy;
         }
 
         #endregion

@@ -40,8 +40,21 @@ namespace Allemex.Dodatki.Interfejs
     InitializeComponent();
 }
 
+        /// <summary>The list shows the columns by name, the visible ones ticked.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Lista.DataSource = Kolumny;
+            for (int i = 0; i < Kolumny.Count; i++)
+                if (Kolumny[i].Widoczna) WidokListy.SelectRow(i);
+        }
+
+        /// <summary>The ticked columns become visible, the others hidden.</summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            for (int i = 0; i < Kolumny.Count; i++)
+                Kolumny[i].Widoczna = WidokListy.IsRowSelected(i);
+            DialogResult = DialogResult.OK;
         }
         #region "Designer generated code"
 
@@ -49,6 +62,8 @@ namespace Allemex.Dodatki.Interfejs
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
 
         //Required by the Windows Form Designer
@@ -76,11 +91,15 @@ namespace Allemex.Dodatki.Interfejs
             this.Przycisk_OK.Text = "OK";
             this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
             this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
             this.Lista.Name = "Lista";
             this.WidokListy.Name = "WidokListy";
             this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.FieldName = "gridColumn1";
-            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.FieldName = "Nazwa";
+            this.gridColumn1.Caption = "Kolumna";
+            this.WidokListy.OptionsSelection.MultiSelect = true;
+            this.WidokListy.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+            this.WidokListy.OptionsBehavior.Editable = false;
             this.gridColumn1.Visible = true;
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.Columns.Add(this.gridColumn1);
@@ -99,7 +118,9 @@ namespace Allemex.Dodatki.Interfejs
             this.layoutControl1.Root.AddItem(this.layoutControlItem3);
             this.Controls.Add(this.layoutControl1);
             this.Przycisk_OK.Click += this.Przycisk_OK_Click;
-            this.Name = "DefinicjaKolumny";
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.Name = "dsXtraForm_WyborKolumn";
+            this.Text = "Wybór kolumn";
             this.ResumeLayout(false);
         }
 

@@ -6,8 +6,11 @@ namespace Allemex.Odpady
     /// <summary>The waste issue documents (WZ Odpady), newest first.</summary>
     public class xWZOdpady_Lista : ListaDokumentowMagazynu_Okno<xWZOdpady>
     {
-        public xWZOdpady_Lista()
-            : base("Dokumenty WZ odpadów", q => q.OrderByDescending(p => p.DataWystawienia).ThenByDescending(p => p.Id),
+        public xWZOdpady_Lista() : this(null) { }
+
+        /// <summary>With an invoice's number: only the WZ documents that name it (NumerFVAT).</summary>
+        public xWZOdpady_Lista(string numerFVAT)
+            : base(numerFVAT == null ? "Dokumenty WZ odpadów" : "Dokumenty WZ odpadów faktury " + numerFVAT, q => q.Where(p => numerFVAT == null || p.NumerFVAT == numerFVAT).OrderByDescending(p => p.DataWystawienia).ThenByDescending(p => p.Id),
                   ("Numer", "Numer"), ("DataWystawienia", "Data wystawienia"), ("Kontrahent.Nazwa", "Kontrahent"), ("Magazyn", "Magazyn"), ("IloscTowaru", "Ilość"), ("WartoscNetto", "Wartość netto"), ("WartoscBrutto", "Wartość brutto"), ("Komentarz", "Komentarz"))
         {
         }

@@ -25,7 +25,7 @@ namespace Allemex.Odpady.Akcyza.Dokumenty {
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
 
-        public SwiadectwoJakosciPaliw_Seria_Okno() { }
+        public SwiadectwoJakosciPaliw_Seria_Okno() { InitializeComponent(); }
 
         #region Właściwości sesji i modelu
 
@@ -42,20 +42,56 @@ namespace Allemex.Odpady.Akcyza.Dokumenty {
 
         #region Mechanizm formularza
 
-        private void SwiadectwoJakosciPaliw_Seria_Okno_Okno_Load(System.Object sender, System.EventArgs e) { }
+        private void SwiadectwoJakosciPaliw_Seria_Okno_Okno_Load(System.Object sender, System.EventArgs e)
+        {
+            Nazwa.Text = xModel.Nazwa;
+            Seria.Text = xModel.Seria;
+            KolejnyNumer.Value = xModel.KolejnyNumer;
+            cmbTypNumeracji.EditValue = xModel.TypNumeracji;
+        }
 
         /// <summary>
         /// Confirms the dialog; cancelling goes through the separate button.
         /// </summary>
-        private void Przycisk_OK_Click(System.Object sender, System.EventArgs e) { }
+        private void Przycisk_OK_Click(System.Object sender, System.EventArgs e)
+        {
+            xModel.Nazwa = Nazwa.Text;
+            xModel.Seria = Seria.Text;
+            xModel.KolejnyNumer = (int)KolejnyNumer.Value;
+            if (cmbTypNumeracji.EditValue is Allemex.Dodatki.TypNumeracji typ) xModel.TypNumeracji = typ;
+            xModel.Save();
+            Sesja?.CommitChanges();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
 
         #endregion
 
         #region Kod fabryczny
 
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
+        }
 
-        private void InitializeComponent() { }
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            Nazwa = new DevExpress.XtraEditors.TextEdit { Name = "Nazwa", Dock = System.Windows.Forms.DockStyle.Top };
+            Seria = new DevExpress.XtraEditors.TextEdit { Name = "Seria", Dock = System.Windows.Forms.DockStyle.Top };
+            KolejnyNumer = new DevExpress.XtraEditors.SpinEdit { Name = "KolejnyNumer", Dock = System.Windows.Forms.DockStyle.Top };
+            cmbTypNumeracji = new DevExpress.XtraEditors.ImageComboBoxEdit { Name = "cmbTypNumeracji", Dock = System.Windows.Forms.DockStyle.Top };
+            cmbTypNumeracji.Properties.Items.AddEnum(typeof(Allemex.Dodatki.TypNumeracji));
+            Przycisk_OK = new DevExpress.XtraEditors.SimpleButton { Name = "Przycisk_OK", Text = "OK", Dock = System.Windows.Forms.DockStyle.Bottom };
+            Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton { Name = "Przycisk_Anuluj", Text = "Anuluj", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.Cancel };
+            Przycisk_OK.Click += Przycisk_OK_Click;
+            Controls.AddRange(new System.Windows.Forms.Control[] { Przycisk_OK, Przycisk_Anuluj, cmbTypNumeracji, KolejnyNumer, Seria, Nazwa });
+            CancelButton = Przycisk_Anuluj;
+            ClientSize = new System.Drawing.Size(360, 180);
+            Name = "SwiadectwoJakosciPaliw_Seria_Okno";
+            Text = "Seria numeracji świadectw jakości";
+            Load += SwiadectwoJakosciPaliw_Seria_Okno_Okno_Load;
+        }
 
         #endregion
 
