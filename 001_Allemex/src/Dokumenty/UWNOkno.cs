@@ -164,23 +164,96 @@ namespace Allemex.Dokumenty
         /// </summary>
         public void PokazAneksy()
         {
+            ListaAneksow.DataSource = null;
+            ListaAneksow.DataSource = Dokument.Aneksy;
         }
         /// <summary>
         /// Refreshes the list of invoices linked to the current contract.
         /// </summary>
         public void PokazListeFVAT()
         {
+            Lista.DataSource = null;
+            Lista.DataSource = Dokument.Pozycje;
         }
+
+        /// <summary>The series of the contract number (none with IdSerii 0).</summary>
+        UmowaWywozuNieczystosciSeria Seria => IdSerii == 0 ? null : Dokument.Session.GetObjectByKey<UmowaWywozuNieczystosciSeria>(IdSerii);
+
+        /// <summary>The fields into the contract; false, with a message, without a contractor.</summary>
+        private bool PrzepiszPola()
+        {
+            if (!(cmbKontrahent.GetSelectedDataRow() is Allemex.Kontrahenci.xKontrahent kontrahent))
+            {
+                Allemex.Odpady.Komunikaty.Blad("Wybierz kontrahenta, z którym zawierasz umowę.");
+                return false;
+            }
+            Dokument.IdKontrahenta = kontrahent.Id;
+            Dokument.NazwaKontrahenta = kontrahent.Nazwa;
+            Dokument.Ulica = kontrahent.Ulica;
+            Dokument.Miasto = kontrahent.Miasto;
+            Dokument.KodPocztowy = kontrahent.KodPocztowy;
+            Dokument.IdSerii = IdSerii;
+            Dokument.Numer = numer.Text.Trim();
+            Dokument.DataWystawienia = data_wystawienia.DateTime;
+            Dokument.DataZakonczenia = data_zakonczenia.DateTime;
+            Dokument.NazwaUslugi = nazwa_uslugi.Text;
+            Dokument.PKWIU = pkwiu.Text;
+            Dokument.CenaNetto = cena_netto.Value;
+            Dokument.LiczbaOsob = Convert.ToInt32(liczba_osob.Value);
+            Dokument.StawkaVAT = stawka_vat.Value;
+            Dokument.Komentarz = Komentarz.Text;
+            Dokument.Rozwiazana = Rozwiazana.Checked ? 1 : 0;
+            // A contract without a number takes the next one of its series (series/number/year).
+            if (Dokument.Numer.Length == 0 && Seria is UmowaWywozuNieczystosciSeria seria)
+            {
+                Dokument.Numer = seria.Seria + "/" + seria.KolejnyNumer + "/" + Dokument.DataWystawienia.Year;
+                seria.KolejnyNumer++;
+                seria.Save();
+                numer.Text = Dokument.Numer;
+            }
+            return true;
+        }
+
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            if (!PrzepiszPola()) return;
+            Dokument.Save();
+            Id = Dokument.Id;
+            DialogResult = DialogResult.OK;
         }
         
         private void UWNOkno_Load(object sender, EventArgs e)
         {
+            // The contract given, else the one of Id, else a new one from today.
+            DevExpress.Xpo.Session sesja = Dokument?.Session ?? DevExpress.Xpo.Session.DefaultSession;
+            if (Dokument == null && Id > 0) Dokument = sesja.GetObjectByKey<UmowaWywozuNieczystosci>(Id);
+            if (Dokument == null) Dokument = new UmowaWywozuNieczystosci(sesja) { DataWystawienia = DateTime.Today, DataZakonczenia = DateTime.Today.AddYears(1) };
+            Kontrahenci.Session = sesja;
+            Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
+            cmbKontrahent.Properties.DataSource = Kontrahenci;
+            cmbKontrahent.Properties.ValueMember = "Id";
+            cmbKontrahent.Properties.DisplayMember = "Nazwa";
+            cmbKontrahent.EditValue = Dokument.IdKontrahenta == 0 ? null : (object)Dokument.IdKontrahenta;
+            IdSerii = Dokument.IdSerii;
+            Link_WybierzSerie.EditValue = Seria?.Seria ?? "Wybierz serię";
+            numer.Text = Dokument.Numer;
+            data_wystawienia.DateTime = Dokument.DataWystawienia;
+            data_zakonczenia.DateTime = Dokument.DataZakonczenia;
+            nazwa_uslugi.Text = Dokument.NazwaUslugi;
+            pkwiu.Text = Dokument.PKWIU;
+            cena_netto.Value = Dokument.CenaNetto;
+            liczba_osob.Value = Dokument.LiczbaOsob;
+            stawka_vat.Value = Dokument.StawkaVAT;
+            Komentarz.Text = Dokument.Komentarz;
+            Rozwiazana.Checked = Dokument.Rozwiazana != 0;
+            PokazAneksy();
+            PokazListeFVAT();
         }
 
         private void PrzyciskOdswiez_Click(object sender, EventArgs e)
         {
+            PokazAneksy();
+            PokazListeFVAT();
         }
 
         private void PrzyciskWystawFVAT_Click(object sender, EventArgs e)
@@ -203,20 +276,74 @@ namespace Allemex.Dokumenty
         {
         }
 
+        /// <summary>The annex's number, date, new price and new number of persons in a small window; true on OK.</summary>
+        private bool EdytujAneks(UWNAneks Aneks)
+        {
+            using (var okno = new DevExpress.XtraEditors.XtraForm { Name = "UWNAneks_Okno", Text = "Aneks do umowy " + Dokument.Numer, ClientSize = new System.Drawing.Size(360, 170), StartPosition = FormStartPosition.CenterParent })
+            {
+                var pola = new (string, Control)[]
+                {
+                    ("Numer", new DevExpress.XtraEditors.TextEdit { Name = "Numer", EditValue = Aneks.Numer }),
+                    ("Data aneksu", new DevExpress.XtraEditors.DateEdit { Name = "DataAneksu", DateTime = Aneks.DataAneksu == DateTime.MinValue ? DateTime.Today : Aneks.DataAneksu }),
+                    ("Nowa cena netto", new DevExpress.XtraEditors.CalcEdit { Name = "NowaCena", Value = Aneks.NowaCena }),
+                    ("Nowa liczba osób", new DevExpress.XtraEditors.SpinEdit { Name = "NowaLiczbaOsob", Value = Aneks.NowaLiczbaOsob })
+                };
+                var uklad = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+                for (int i = 0; i < pola.Length; i++)
+                {
+                    pola[i].Item2.Dock = DockStyle.Fill;
+                    uklad.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = pola[i].Item1, AutoSize = true }, 0, i);
+                    uklad.Controls.Add(pola[i].Item2, 1, i);
+                }
+                var ok = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskOK", Text = "OK", DialogResult = DialogResult.OK };
+                var anuluj = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", DialogResult = DialogResult.Cancel };
+                uklad.Controls.Add(ok, 0, pola.Length);
+                uklad.Controls.Add(anuluj, 1, pola.Length);
+                okno.Controls.Add(uklad);
+                okno.AcceptButton = ok;
+                okno.CancelButton = anuluj;
+                if (okno.ShowDialog(this) != DialogResult.OK) return false;
+                Aneks.Numer = pola[0].Item2.Text.Trim();
+                Aneks.DataAneksu = ((DevExpress.XtraEditors.DateEdit)pola[1].Item2).DateTime;
+                Aneks.NowaCena = ((DevExpress.XtraEditors.CalcEdit)pola[2].Item2).Value;
+                Aneks.NowaLiczbaOsob = Convert.ToInt32(((DevExpress.XtraEditors.SpinEdit)pola[3].Item2).Value);
+                return true;
+            }
+        }
+
         private void PrzyciskNowyAneks_Click(object sender, EventArgs e)
         {
+            // A new contract is stored first, so that its annex has a contract to belong to.
+            if (Dokument.Session.IsNewObject(Dokument))
+            {
+                if (!PrzepiszPola()) return;
+                Dokument.Save();
+            }
+            var aneks = new UWNAneks(Dokument.Session);
+            if (EdytujAneks(aneks) && Dokument.ZapiszNowyAneks(aneks)) PokazAneksy();
         }
 
         private void PrzyciskUsunAneks_Click(object sender, EventArgs e)
         {
+            if (WidokListyAneksow.GetFocusedRow() is UWNAneks aneks && Allemex.Odpady.Komunikaty.PytanieTakNie("Czy na pewno usunąć aneks " + aneks.Numer + " ?"))
+            {
+                aneks.Delete();
+                PokazAneksy();
+            }
         }
 
         private void Przycisk_DrukujAneks_Click(object sender, EventArgs e)
         {
+            (WidokListyAneksow.GetFocusedRow() as UWNAneks)?.Drukuj(true);
         }
 
         private void PrzyciskModyfikujAneks_Click(object sender, EventArgs e)
         {
+            if (WidokListyAneksow.GetFocusedRow() is UWNAneks aneks && EdytujAneks(aneks))
+            {
+                aneks.Save();
+                PokazAneksy();
+            }
         }
 
         /// <summary>
@@ -225,6 +352,12 @@ namespace Allemex.Dokumenty
         /// </summary>
         private void Link_WybierzSerie_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            using (var okno = new UWNSeriaOkno { Id = IdSerii })
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK) return;
+                IdSerii = okno.Id;
+                Link_WybierzSerie.EditValue = Seria?.Seria;
+            }
         }
 
         /// <summary>
@@ -237,10 +370,16 @@ namespace Allemex.Dokumenty
 
         private void Link_DodajKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            Allemex.Kontrahenci.xKontrahent nowy = Allemex.Odpady.SI.DodajKontrahenta();
+            if (nowy == null) return;
+            Kontrahenci.Reload();
+            cmbKontrahent.EditValue = nowy.Id;
         }
 
         private void LinkWybierzKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            Allemex.Kontrahenci.xKontrahent wybrany = Allemex.Odpady.SI.WybierzKontrahenta();
+            if (wybrany != null) cmbKontrahent.EditValue = wybrany.Id;
         }
 
         /// <summary>
@@ -249,6 +388,8 @@ namespace Allemex.Dokumenty
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
 
         
@@ -327,6 +468,7 @@ namespace Allemex.Dokumenty
             this.layoutControl1.Controls.Add(this.PrzyciskOK);
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.layoutControl1.Controls.Add(this.PrzyciskAnuluj);
             this.data_wystawienia.Name = "data_wystawienia";
             this.layoutControl1.Controls.Add(this.data_wystawienia);
@@ -347,6 +489,14 @@ namespace Allemex.Dokumenty
             this.Lista.Name = "Lista";
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.Columns.AddRange(new[] {
+                this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Name = "gridColumn1", FieldName = "NumerFVAT", Caption = "Numer faktury", Visible = true },
+                this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Name = "gridColumn2", FieldName = "DataWystawienia", Caption = "Data wystawienia", Visible = true },
+                this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Name = "gridColumn3", FieldName = "TerminPlatnosci", Caption = "Termin płatności", Visible = true },
+                this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { Name = "gridColumn4", FieldName = "FormaPlatnosci", Caption = "Forma płatności", Visible = true },
+                this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn { Name = "gridColumn5", FieldName = "LiczbaDni", Caption = "Liczba dni", Visible = true },
+                this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn { Name = "gridColumn6", FieldName = "NazwaKontrahenta", Caption = "Kontrahent", Visible = true } });
             this.layoutControl1.Controls.Add(this.Lista);
             this.PrzyciskWystawFVAT.Name = "PrzyciskWystawFVAT";
             this.PrzyciskWystawFVAT.Text = "WystawFVAT";
@@ -379,6 +529,12 @@ namespace Allemex.Dokumenty
             this.ListaAneksow.Name = "ListaAneksow";
             this.ListaAneksow.MainView = this.WidokListyAneksow;
             this.WidokListyAneksow.GridControl = this.ListaAneksow;
+            this.WidokListyAneksow.OptionsBehavior.Editable = false;
+            this.WidokListyAneksow.Columns.AddRange(new[] {
+                this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colNumer", FieldName = "Numer", Caption = "Numer", Visible = true },
+                this.colDataAneksu = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colDataAneksu", FieldName = "DataAneksu", Caption = "Data aneksu", Visible = true },
+                this.colNowaCena = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colNowaCena", FieldName = "NowaCena", Caption = "Nowa cena", Visible = true },
+                this.colNowaLiczbaOsob = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colNowaLiczbaOsob", FieldName = "NowaLiczbaOsob", Caption = "Nowa liczba osób", Visible = true } });
             this.layoutControl1.Controls.Add(this.ListaAneksow);
             this.PrzyciskUsunAneks.Name = "PrzyciskUsunAneks";
             this.PrzyciskUsunAneks.Text = "UsunAneks";

@@ -34,8 +34,17 @@ namespace Allemex.Dokumenty
             InitializeComponent();
         }
 
+        /// <summary>The series of Id (a new one, numbered from 1, with Id 0).</summary>
+        UmowaWywozuNieczystosciSeria Seria;
+
         private void UWNSeriaOkno_Load(object sender, EventArgs e)
         {
+            id = Id;
+            Seria = (id == 0 ? null : DevExpress.Xpo.Session.DefaultSession.GetObjectByKey<UmowaWywozuNieczystosciSeria>(id))
+                ?? new UmowaWywozuNieczystosciSeria { KolejnyNumer = 1 };
+            seria.Text = Seria.Seria;
+            opis.Text = Seria.Opis;
+            kolejny_numer.Value = Seria.KolejnyNumer;
         }
 
         /// <summary>
@@ -43,10 +52,18 @@ namespace Allemex.Dokumenty
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            Seria.Seria = seria.Text.Trim();
+            Seria.Opis = opis.Text;
+            Seria.KolejnyNumer = Convert.ToInt32(kolejny_numer.Value);
+            Seria.Save();
+            Id = Seria.Id;
+            DialogResult = DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -90,6 +107,7 @@ namespace Allemex.Dokumenty
             layoutControl1.Controls.Add(this.opis);
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             layoutControl1.Controls.Add(this.PrzyciskAnuluj);
             this.PrzyciskOK.Name = "PrzyciskOK";
             this.PrzyciskOK.Text = "OK";

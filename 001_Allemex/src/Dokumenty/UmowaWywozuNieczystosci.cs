@@ -17,7 +17,7 @@ namespace Allemex.Dokumenty
         {
 		}
 		
-        public UmowaWywozuNieczystosci(Session session)
+        public UmowaWywozuNieczystosci(Session session) : base(session)
         {
 		}
 		
@@ -271,10 +271,14 @@ namespace Allemex.Dokumenty
 		
 		
 		/// <summary>
-		/// Currently always reports success.
+		/// Stores the annex as this contract's (numbered by the count of its annexes when it has no
+		/// number); true when stored.
 		/// </summary>
 		public bool ZapiszNowyAneks(UWNAneks nowy_aneks)
 		{
+			nowy_aneks.Umowa = this;
+			if (string.IsNullOrEmpty(nowy_aneks.Numer)) nowy_aneks.Numer = Convert.ToString(Aneksy.Count);
+			nowy_aneks.Save();
 			return true;
 		}
 		
@@ -321,12 +325,12 @@ namespace Allemex.Dokumenty
 		/// Aggregated makes the items part of the contract, so XPO saves and deletes them together
 		/// with it.
 		/// </summary>
-		[Aggregated]
+		[Aggregated, Association("UWN-Pozycje", typeof(UmowaWywozuNieczystosciPozycja))]
 		public XPCollection Pozycje
 		{ 
 			get 
 			{ 
-				return null;
+				return GetCollection(nameof(Pozycje));
 			}
 		}		
 		
@@ -336,12 +340,12 @@ namespace Allemex.Dokumenty
 		/// <summary>
 		/// Aggregated in the same way as Pozycje.
 		/// </summary>
-		[Aggregated]
+		[Aggregated, Association("UWN-Aneksy", typeof(UWNAneks))]
 		public XPCollection Aneksy
 		{ 
 			get 
 			{
-				return null;
+				return GetCollection(nameof(Aneksy));
 			}
 		}		
 	}
@@ -364,6 +368,15 @@ namespace Allemex.Dokumenty
 		    set { SetPropertyValue(nameof(Id), ref fId, value); }
 		}
 		private int fId;	
+
+		/// <summary>The contract the invoice was issued for.</summary>
+		[Persistent("umowa_id"), Association("UWN-Pozycje")]
+		public UmowaWywozuNieczystosci Umowa
+		{
+		    get { return fUmowa; }
+		    set { SetPropertyValue(nameof(Umowa), ref fUmowa, value); }
+		}
+		private UmowaWywozuNieczystosci fUmowa;
 
 		[Persistent("id_fvat")]
 		public int IdFVAT
@@ -442,6 +455,60 @@ namespace Allemex.Dokumenty
 	[Persistent("dokumenty_uwn_aneksy")]
 	public class UWNAneks : XPBaseObject
 	{
+		public UWNAneks() { }
+		public UWNAneks(Session session) : base(session) { }
+
+		[Persistent("id"), Key(true)]
+		public int Id
+		{
+		    get { return fId; }
+		    set { SetPropertyValue(nameof(Id), ref fId, value); }
+		}
+		private int fId;
+
+		/// <summary>The contract the annex changes.</summary>
+		[Persistent("umowa_id"), Association("UWN-Aneksy")]
+		public UmowaWywozuNieczystosci Umowa
+		{
+		    get { return fUmowa; }
+		    set { SetPropertyValue(nameof(Umowa), ref fUmowa, value); }
+		}
+		private UmowaWywozuNieczystosci fUmowa;
+
+		[Persistent("numer"), Size(255)]
+		public string Numer
+		{
+		    get { return fNumer; }
+		    set { SetPropertyValue(nameof(Numer), ref fNumer, value); }
+		}
+		private string fNumer;
+
+		[Persistent("data_aneksu")]
+		public DateTime DataAneksu
+		{
+		    get { return fDataAneksu; }
+		    set { SetPropertyValue(nameof(DataAneksu), ref fDataAneksu, value); }
+		}
+		private DateTime fDataAneksu;
+
+		/// <summary>The contract's net price from the annex's date.</summary>
+		[Persistent("nowa_cena")]
+		public decimal NowaCena
+		{
+		    get { return fNowaCena; }
+		    set { SetPropertyValue(nameof(NowaCena), ref fNowaCena, value); }
+		}
+		private decimal fNowaCena;
+
+		/// <summary>The contract's number of persons from the annex's date.</summary>
+		[Persistent("nowa_liczba_osob")]
+		public int NowaLiczbaOsob
+		{
+		    get { return fNowaLiczbaOsob; }
+		    set { SetPropertyValue(nameof(NowaLiczbaOsob), ref fNowaLiczbaOsob, value); }
+		}
+		private int fNowaLiczbaOsob;
+
 		[NonPersistent]
 		public decimal WartoscBrutto
 		{
@@ -457,6 +524,16 @@ namespace Allemex.Dokumenty
 		/// </summary>
 		public void Drukuj(bool podglad)
 		{
+			// The plain printout: the annex's number, date and contract, then what it changes.
+			var wydruk = new DevExpress.XtraReports.UI.XtraReport { DisplayName = "Aneks nr " + Numer + " do umowy " + Umowa?.Numer };
+			var naglowek = new DevExpress.XtraReports.UI.ReportHeaderBand { HeightF = 130 };
+			string[] wiersze = { wydruk.DisplayName, "z dnia " + DataAneksu.ToString("dd.MM.yyyy"), "Odbiorca: " + Umowa?.NazwaKontrahenta,
+				"Nowa cena netto: " + NowaCena.ToString("0.00"), "Nowa liczba osób: " + NowaLiczbaOsob };
+			for (int i = 0; i < wiersze.Length; i++)
+				naglowek.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Text = wiersze[i], TopF = i * 25, WidthF = 650, HeightF = 25 });
+			wydruk.Bands.Add(naglowek);
+			var narzedzie = new DevExpress.XtraReports.UI.ReportPrintTool(wydruk);
+			if (podglad) narzedzie.ShowPreviewDialog(); else narzedzie.Print();
 		}
 	}
 	
