@@ -64,13 +64,22 @@ namespace Allemex.Odpady.ZSEiE {
             InitializeComponent();
         }
 
+        /// <summary>The stock receipts of the focused line's waste (its goods name and code) in every warehouse, with what was issued from them.</summary>
         private void MenuWidok_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            if (!(WidokListy.GetFocusedRow() is PPS_2_Protokol_Odpad pozycja))
+                return;
+            using (var okno = new Allemex.Dodatki.OknoOperacjeMagazynowe { Text = "Operacje magazynowe - " + pozycja.NazwaTowaru, nazwa_towaru = pozycja.NazwaTowaru, kod_odpadu = pozycja.KodOdpadu }) {
+                okno.DodajDane(Dane.Session, new XPCollection<MagazynOdpady_Przyjecie>(Dane.Session, CriteriaOperator.Parse("NazwaTowaru = ? And KodOdpadu = ?", pozycja.NazwaTowaru, pozycja.KodOdpadu)));
+                okno.ShowDialog(this);
+            }
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Opcje.Drukuj(WidokListy, "Odpady z dokumentów PPS-2", @"ALLEMEX\StalyLogo.gif");
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            Opcje.Podglad(WidokListy, "Odpady z dokumentów PPS-2", @"ALLEMEX\StalyLogo.gif");
         }
 
         /// <summary>
@@ -90,7 +99,18 @@ namespace Allemex.Odpady.ZSEiE {
         }
 
     
+        /// <summary>Each selected line takes the group of the goods definition of its name; lines without one are left as they are.</summary>
         private void MenuSpecjalne_PrzypiszGrupeTowaru_ItemClick(object sender, ItemClickEventArgs e) {
+            foreach (int wiersz in WidokListy.GetSelectedRows()) {
+                if (!(WidokListy.GetRow(wiersz) is PPS_2_Protokol_Odpad p))
+                    continue;
+                Towar towar = p.Session.FindObject<Towar>(new BinaryOperator("NazwaTowaru", p.NazwaTowaru));
+                if (towar == null)
+                    continue;
+                p.GrupaTowaru = towar.Grupa;
+                p.Save();
+            }
+            WidokListy.RefreshData();
         }
     }
 }

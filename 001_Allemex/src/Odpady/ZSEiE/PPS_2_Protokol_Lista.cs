@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -172,7 +173,43 @@ namespace Allemex.Odpady.ZSEiE {
             }
         }
 
+        /// <summary>
+        /// A new protocol of a PPS-2 document picked among those no protocol holds yet: its parties,
+        /// order, weighing ticket, total mass and comments, and its equipment and waste lines; the
+        /// list is read again.
+        /// </summary>
         private void Przycisk_Utworz_PPS2_ItemClick(object sender, ItemClickEventArgs e) {
+            Session sesja = Dane.Session;
+            var zajete = new XPCollection<Allemex.Dokumenty.ZSEiE.PPS_2_Protokol>(sesja).Where(p => p.Dokument != null).Select(p => p.Dokument.Id).ToList();
+            object[] dokumenty = new XPCollection<PPS_2>(sesja).Where(d => !zajete.Contains(d.Id)).ToArray();
+            if (dokumenty.Length == 0) {
+                Komunikat.Wiadomosc("Nie ma dokumentów PPS-2 bez protokołu.");
+                return;
+            }
+            PPS_2 pps;
+            using (var okno = new Allemex.Kontrahenci.Interfejs.OknoWyboruZListy("Wybierz dokument PPS-2", "Numer", dokumenty)) {
+                if (okno.ShowDialog(this) != DialogResult.OK || okno.Wybrany<PPS_2>() == null)
+                    return;
+                pps = okno.Wybrany<PPS_2>();
+            }
+            var protokol = new Allemex.Dokumenty.ZSEiE.PPS_2_Protokol(sesja) {
+                Dokument = pps, DataUtworzenia = DateTime.Now, DataWystawienia = DateTime.Today, NumerDokumentu = pps.Numer, Kontrahent = pps.Kontrahent, Transportujacy = pps.Transportujacy,
+                Spedytor = pps.Spedytor, NumerZlecenia = pps.NumerZlecenia, KwitWagowy_Numer = pps.NumerKwituWagowego, Masa_Razem = pps.MasaRazemKg, Uwagi = pps.Uwagi
+            };
+            foreach (PPS_2_Sprzet s in pps.Sprzet)
+                protokol.Sprzet.Add(new PPS_2_Protokol_Sprzet(sesja) {
+                    NazwaTowaru = s.NazwaTowaru, KodOdpadu = s.KodOdpadu, RodzajOdpadu = s.RodzajOdpadu, Ilosc = s.Ilosc, IloscSztuk = s.IloscSztuk, Jednostka = s.Jednostka, ZrodloPochodzenia = s.ZrodloPochodzenia,
+                    GrupaTowaru = s.GrupaTowaru, NumerGrupy = s.NumerGrupy, NazwaGrupy = s.NazwaGrupy, NumerRodzaju = s.NumerRodzaju, NazwaRodzaju = s.NazwaRodzaju, NumerRejestracyjny = s.NumerRejestracyjny, Uwagi = s.Uwagi, RodzajTransportu = s.RodzajTransportu
+                });
+            foreach (PPS_2_Odpad o in pps.Odpady)
+                protokol.Odpady.Add(new PPS_2_Protokol_Odpad(sesja) {
+                    KEO = o.KEO, NazwaTowaru = o.NazwaTowaru, KodOdpadu = o.KodOdpadu, RodzajOdpadu = o.RodzajOdpadu, Ilosc = o.Ilosc, Jednostka = o.Jednostka, GrupaTowaru = o.GrupaTowaru, Uwagi = o.Uwagi, RodzajTransportu = o.RodzajTransportu
+                });
+            protokol.Save();
+            foreach (XPBaseObject pozycja in protokol.Sprzet.Cast<XPBaseObject>().Concat(protokol.Odpady))
+                pozycja.Save();
+            (sesja as UnitOfWork)?.CommitChanges();
+            Przycisk_Odswiez_ItemClick(sender, e);
         }
 
         /// <summary>
@@ -189,7 +226,19 @@ namespace Allemex.Odpady.ZSEiE {
             }
         }
 
+        /// <summary>After a confirmation the selected protocols are deleted, with their lines.</summary>
         private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e) {
+            var wybrane = WidokListy.GetSelectedRows().Select(WidokListy.GetRow).OfType<Allemex.Dokumenty.ZSEiE.PPS_2_Protokol>().ToList();
+            if (wybrane.Count == 0) {
+                Komunikat.Wiadomosc("Nie mam żadnych danych do usunięcia (Brak wybranego dokumentu).");
+                return;
+            }
+            if (!Dialogi.PytanieTN("Czy usunąć wybrane protokoły (" + wybrane.Count + ")?"))
+                return;
+            foreach (var protokol in wybrane)
+                protokol.Delete();
+            (Dane.Session as UnitOfWork)?.CommitChanges();
+            Przycisk_Odswiez_ItemClick(sender, e);
         }
 
         /// <summary>

@@ -27,9 +27,16 @@ namespace Allemex.Odpady.ZSEiE
       Przycisk_Odswiez.PerformClick();
     }
 
+    /// <summary>The stock receipts of the focused line's equipment (its name and waste code) in every warehouse, with their issues.</summary>
     private void MenuWidok_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-
+      if (!(WidokListy.GetFocusedRow() is PPS_2_Protokol_Sprzet pozycja))
+        return;
+      using (var okno = new Allemex.Dodatki.OknoOperacjeMagazynoweSprzet { Text = "Operacje magazynowe - " + pozycja.NazwaTowaru, nazwa_towaru = pozycja.NazwaTowaru, KodOdpadu = pozycja.KodOdpadu })
+      {
+        okno.DodajDane(Dane.Session, new XPCollection<Allemex.Dodatki.MagazynSprzet_Przyjecie>(Dane.Session, CriteriaOperator.Parse("Opis = ? And KodOdpadu = ?", pozycja.NazwaTowaru, pozycja.KodOdpadu)));
+        okno.ShowDialog(this);
+      }
     }
 
     private void PPS_2_Sprzet_Lista_Load(object sender, EventArgs e)
@@ -80,20 +87,36 @@ namespace Allemex.Odpady.ZSEiE
 
     }
 
+    /// <summary>Each selected line takes the goods group and kind of the equipment definition of its name; lines without one are left as they are.</summary>
     private void MenuSpecjalne_PrzypiszGrupe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-
+      foreach (int wiersz in WidokListy.GetSelectedRows())
+      {
+        if (!(WidokListy.GetRow(wiersz) is PPS_2_Protokol_Sprzet p))
+          continue;
+        Sprzet definicja = p.Session.FindObject<Sprzet>(new BinaryOperator("Nazwa", p.NazwaTowaru));
+        if (definicja == null)
+          continue;
+        p.GrupaTowaru = definicja.GrupaTowaru;
+        p.NumerGrupy = definicja.NumerGrupy;
+        p.NazwaGrupy = definicja.NazwaGrupy;
+        p.NumerRodzaju = definicja.NumerRodzaju;
+        p.NazwaRodzaju = definicja.NazwaRodzaju;
+        p.Save();
+      }
+      WidokListy.RefreshData();
     }
 
+    /// <summary>The lines of the protocols issued from Data od to Data do (whole days; an empty date leaves that end open).</summary>
     private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-      string Filtr = "";
+      CriteriaOperator Filtr = null;
       if (DataOd.EditValue != null)
-        Filtr = string.Format("{0} AND CONVERT(DW.data, DATE) >= #{1}# ", Filtr, Funkcje.DoSQLDate((DateTime)DataOd.EditValue, false));
+        Filtr = CriteriaOperator.And(Filtr, new BinaryOperator("Dokument.DataWystawienia", ((DateTime)DataOd.EditValue).Date, BinaryOperatorType.GreaterOrEqual));
       if (DataDo.EditValue != null)
-        Filtr = string.Format("{0} AND CONVERT(DW.data, DATE) <= #{1}# ", Filtr, Funkcje.DoSQLDate((DateTime)DataDo.EditValue, false));
+        Filtr = CriteriaOperator.And(Filtr, new BinaryOperator("Dokument.DataWystawienia", ((DateTime)DataDo.EditValue).Date.AddDays(1), BinaryOperatorType.Less));
 
-      Dane.Criteria = CriteriaOperator.Parse("Dokument.Rok || '/' || Dokument.Miesiac || '/' || Dokument.Numer = ?", Filtr);
+      Dane.Criteria = Filtr;
       Lista.DataSource = Dane;
     }
   }
