@@ -653,8 +653,52 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>
+        /// The duplicate picked in the contractor picker is merged into the focused contractor:
+        /// whatever refers to the duplicate refers to the focused one, then the duplicate is deleted.
+        /// </summary>
         private void MenuSpecjalne_Scal_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xKontrahent Docelowy = Zaznaczony;
+            if (Docelowy == null) return;
+            using (ListaKontrahentow_Okno Lista = new ListaKontrahentow_Okno { Wybor = true })
+            {
+                if (Lista.ShowDialog(this) != System.Windows.Forms.DialogResult.OK || Lista.Zaznaczony == null || Lista.Zaznaczony.Id == Docelowy.Id) return;
+                xKontrahent Duplikat = Docelowy.Session.GetObjectByKey<xKontrahent>(Lista.Zaznaczony.Id);
+                if (XtraMessageBox.Show("Czy na pewno scalić kontrahenta " + Duplikat.Nazwa + " z kontrahentem " + Docelowy.Nazwa + "?", "Pytanie", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes) return;
+                foreach (var Odwolanie in Odwolania(Docelowy.Session).Where(o => o.IdKontrahenta == Duplikat.Id).ToList())
+                {
+                    Odwolanie.Pole.SetValue(Odwolanie.Obiekt, Odwolanie.Pole.MemberType == typeof(int) ? (object)Docelowy.Id : Docelowy);
+                    Odwolanie.Obiekt.Save();
+                }
+                Duplikat.Delete();
+            }
+            Dane.Reload();
+        }
+
+        /// <summary>
+        /// Each stored object of the program's classes (once, under its own class) with its member
+        /// that names a contractor: a reference to one, or an int contractor id (IdKontrahenta,
+        /// KontrahentId, ...), and that contractor's id.
+        /// </summary>
+        private static System.Collections.Generic.List<(XPBaseObject Obiekt, DevExpress.Xpo.Metadata.XPMemberInfo Pole, int IdKontrahenta)> Odwolania(Session Sesja)
+        {
+            var Wynik = new System.Collections.Generic.List<(XPBaseObject, DevExpress.Xpo.Metadata.XPMemberInfo, int)>();
+            foreach (Type Typ in typeof(xKontrahent).Assembly.GetTypes().Where(t => typeof(XPBaseObject).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters))
+            {
+                var Klasa = Sesja.GetClassInfo(Typ);
+                var Pola = Klasa.PersistentProperties.Where(m => typeof(xKontrahent).IsAssignableFrom(m.MemberType)
+                    || (m.MemberType == typeof(int) && m.Name.Contains("Kontrahent") && m.Name.Contains("Id") && Typ != typeof(xKontrahent))).ToList();
+                if (Pola.Count == 0) continue;
+                foreach (XPBaseObject Obiekt in Sesja.GetObjects(Klasa, null).Cast<XPBaseObject>().Where(o => o.GetType() == Typ))
+                    foreach (var Pole in Pola)
+                    {
+                        object Wartosc = Pole.GetValue(Obiekt);
+                        int Id = Wartosc is xKontrahent Kontrahent ? Kontrahent.Id : Wartosc is int Liczba ? Liczba : 0;
+                        if (Id > 0 && !ReferenceEquals(Wartosc, Obiekt)) Wynik.Add((Obiekt, Pole, Id));
+                    }
+            }
+            return Wynik;
         }
 
         private void MenuImportuj_CDNXL_Historia_ItemClick(object sender, ItemClickEventArgs e)
@@ -684,8 +728,16 @@ namespace Allemex.Kontrahenci
             Dane.Reload();
         }
 
+        /// <summary>The listed contractors that nothing refers to are deleted.</summary>
         private void MenuSpecjalne_UsunZbednych_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var Uzywani = new System.Collections.Generic.HashSet<int>(Odwolania(Dane.Session).Select(o => o.IdKontrahenta));
+            var Zbedni = Dane.Cast<xKontrahent>().Where(k => !Uzywani.Contains(k.Id)).ToList();
+            if (Zbedni.Count == 0) return;
+            if (XtraMessageBox.Show("Czy na pewno usunąć kontrahentów, do których nic się nie odwołuje (" + Zbedni.Count + ")?", "Pytanie", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes) return;
+            foreach (xKontrahent Kontrahent in Zbedni)
+                Kontrahent.Delete();
+            Dane.Reload();
         }
 
         /// <summary>Spaces taken out of the NIP, PESEL and postcode of the selected contractors.</summary>
@@ -694,8 +746,14 @@ namespace Allemex.Kontrahenci
             ZmienWybranych(k => { k.NIP = k.NIP?.Replace(" ", ""); k.Pesel = k.Pesel?.Replace(" ", ""); k.KodPocztowy = k.KodPocztowy?.Replace(" ", ""); });
         }
 
+        /// <summary>The user picked in the users' list becomes the sales carer (OpiekunHandlowy) of the selected contractors.</summary>
         private void MenuSpecjalne_UaktualnijHandlowcow_ItemClick(object sender, ItemClickEventArgs e)
         {
+            using (Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista Okno = new Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista())
+            {
+                if (Okno.ShowDialog(this) != System.Windows.Forms.DialogResult.OK || Okno.WybranyUzytkownik == null) return;
+                ZmienWybranych(k => k.OpiekunHandlowy = k.Session.GetObjectByKey<Allemex.Dodatki.Uzytkownik>(Okno.WybranyUzytkownik.Session.GetKeyValue(Okno.WybranyUzytkownik)));
+            }
         }
 
         private void MenuImportuj_CSV_DABKOMP_ItemClick(object sender, ItemClickEventArgs e)
@@ -801,8 +859,12 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>A message to the selected contractors with an e-mail address, all of them chosen, in the e-mail window.</summary>
         private void MenuSpecjalne_Wyslij_Mailing_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var Adresaci = Wybrani().Where(k => !string.IsNullOrEmpty(k.AdresEmail)).Select(k => new Allemex.Dodatki.AdresEmail_ViewModel { Nazwa = k.Nazwa, Adres = k.AdresEmail }).ToList();
+            if (Adresaci.Count == 0) return;
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Dodatki.WiadomoscEmail_Okno { Adresaci = Adresaci, WszyscyAdresaci = true });
         }
 
         private void MenuImportuj_OsobyFizyczne_ItemClick(object sender, ItemClickEventArgs e)
