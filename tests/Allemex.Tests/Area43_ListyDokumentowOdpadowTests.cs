@@ -13,7 +13,7 @@ namespace Allemex.Tests
     /// <summary>
     /// Issue 43, windows other than FPOM: the goods window's wastes, the catalogue's municipal and
     /// biodegradable codes, the PWO list's Specjalne and Resetuj, the DW list's printout of the
-    /// selected documents, the PPO line's quantity from its card and the WZ line's code without kind.
+    /// selected documents, the PPO line's quantity from its card and the WZ line's code without kind and contractor's price.
     /// </summary>
     public class Area43_ListyDokumentowOdpadowTests : KeepsXpoDefaults
     {
@@ -165,6 +165,39 @@ namespace Allemex.Tests
                         Obsluz(lista, "PrzyciskDodaj_ItemClick");
                 });
                 Assert.Equal("170405", W<xWZOdpady>(sesja).Single().Pozycje.Single().KodOdpadu);
+            });
+        }
+
+        [Fact]
+        public void WzLineTakesThePriceAgreedWithTheDocumentsContractor()
+        {
+            NaSesji(sesja =>
+            {
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Huta Beta" };
+                kontrahent.Save();
+                var towar = new Towar(sesja) { NazwaTowaru = "Złom stali", KodOdpadu = "170405", CenaNetto = 0.5m };
+                towar.Save();
+                new Towar_CenaKontrahenta(sesja) { Towar = towar, Kontrahent = kontrahent, Cena = 0.9m, OpisCeny = "Umowa" }.Save();
+                decimal cena = 0;
+                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                {
+                    using (Gdy<xWZOdpadyPozycja_Okno>(pozycja =>
+                    {
+                        Field<TextEdit>(pozycja, "NazwaTowaru").Text = "Złom stali";
+                        Obsluz(pozycja, "MenuTowar_CenyKontrahenta_ItemClick");
+                        cena = Field<CalcEdit>(pozycja, "CenaNetto").Value;
+                        pozycja.Close();
+                    }))
+                    using (Gdy<xWZOdpady_Okno>(okno =>
+                    {
+                        var wybor = Field<ComboBoxEdit>(okno, "cmbKontrahent");
+                        wybor.SelectedItem = wybor.Properties.Items.Cast<Allemex.Kontrahenci.xKontrahent>().Single();
+                        Obsluz(okno, "PrzyciskDodaj_Click");
+                        okno.Close();
+                    }))
+                        Obsluz(lista, "PrzyciskDodaj_ItemClick");
+                });
+                Assert.Equal(0.9m, cena);
             });
         }
     }

@@ -474,8 +474,12 @@ namespace Allemex.Odpady
             CenaNetto.Value = cmbTowar.Towar().Cena;
         }
 
+        /// <summary>The net price agreed with the document's contractor for the goods of the line's name (else the goods' price).</summary>
         private void MenuTowar_CenyKontrahenta_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Odpady.Towar towar = new DevExpress.Xpo.XPCollection<Allemex.Odpady.Towar>(xModel.Session, new DevExpress.Data.Filtering.BinaryOperator("NazwaTowaru", NazwaTowaru.Text)).FirstOrDefault();
+            if (towar == null || xModel.Dokument?.Kontrahent == null) { FormKomunikat.Message("Wybierz kontrahenta dokumentu i towar z cennika."); return; }
+            CenaNetto.Value = towar.ZnajdzCeneKontrahenta(xModel.Dokument.Kontrahent.Id);
         }
 
         private void IloscTowaru_Pobierz_OpenLink(object sender, OpenLinkEventArgs e)
