@@ -104,16 +104,40 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The KPO card picked is linked to the selected weighings.</summary>
         private void Przycisk_PrzypiszKPO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            xKPO kpo = null;
+            Obsluga.WyborSlownika(typeof(xKPO), null, ref kpo, null, null, "Numer");
+            if (kpo != null) Zmien(w => w.KPO = w.Session.GetObjectByKey<xKPO>(kpo.Session.GetKeyValue(kpo)));
         }
 
         private void Przycisk_UsunPowiazanie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(w => w.KPO = null);
         }
 
+        /// <summary>Each selected weighing without a card gets a new KPO card of its waste (kind from the catalogue), net mass and date, linked to it.</summary>
         private void Przycisk_GenerujKPO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Zmien(w =>
+            {
+                if (w.KPO != null) return;
+                w.KPO = new xKPO(w.Session) { KodOdpadu = w.KodOdpadu, RodzajOdpadu = xKodOdpadu.Find_ByKod(w.Session, w.KodOdpadu)?.Rodzaj, MasaOdpadow = w.MasaNetto, DataWystawienia = w.Data };
+                w.KPO.Save();
+            });
+        }
+
+        /// <summary>Each selected weighing is changed as given and stored; the list is read anew.</summary>
+        private void Zmien(Action<Wazenie> Zmiana)
+        {
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is Wazenie wazenie)
+                {
+                    Zmiana(wazenie);
+                    wazenie.Save();
+                }
+            Przycisk_Odswiez_ItemClick(null, null);
         }
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
@@ -121,8 +145,14 @@ namespace Allemex.Odpady
             Przycisk_Modyfikuj_ItemClick(sender, null);
         }
 
+        /// <summary>A portion of the focused weighing in the split window; its OK stores it.</summary>
         private void Przycisk_Podziel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is Wazenie wybrane)) return;
+            UnitOfWork sesja = new UnitOfWork(Dane.Session.DataLayer);
+            using (var okno = new GUI.Wazenia.PodzialWazenia_Okno { Sesja = sesja, xModel = sesja.GetObjectByKey<Wazenie>(wybrane.Id) })
+                if (okno.ShowDialog(this) == DialogResult.OK) sesja.CommitChanges();
+            Przycisk_Odswiez_ItemClick(null, null);
         }
 
         protected override void Dispose(bool disposing)
