@@ -23,8 +23,26 @@ namespace Allemex.Dodatki
         {
         }
 
+        /// <summary>
+        /// Prints (or previews) the document on the stored template of UUID (Ustawienia → Wydruki)
+        /// when it holds a layout, else on the templates' folder layout named after the document's
+        /// class (e.g. Szablony/xWZSprzet.repx).
+        /// </summary>
         public static void DrukujSzablon(this object xObiekt, UnitOfWork Sesja, string UUID, bool Podglad)
         {
+            MagazynWydrukow Szablon = string.IsNullOrEmpty(UUID) || Sesja == null ? null : Sesja.FindObject<MagazynWydrukow>(DevExpress.Data.Filtering.CriteriaOperator.Parse("UUID = ?", UUID));
+            if (Szablon?.Dane == null || Szablon.Dane.Length == 0)
+            {
+                Allemex.Odpady.Faktury.Drukowanie.Wydruk(new XtraReport(), xObiekt.GetType().Name + ".repx", xObiekt, Podglad, false);
+                return;
+            }
+            XtraReport Raport = new XtraReport();
+            Raport.LoadLayout(new System.IO.MemoryStream(Szablon.Dane));
+            Raport.DataSource = new System.Collections.Generic.List<object> { xObiekt };
+            if (Podglad)
+                Raport.ShowPreviewDialog();
+            else
+                Raport.Print();
         }
 
         public static byte[] EksportujSzablon(this object xObiekt, UnitOfWork Sesja, string UUID)
