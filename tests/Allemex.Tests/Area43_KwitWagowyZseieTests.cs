@@ -38,7 +38,7 @@ namespace Allemex.Tests
                 var odczyt = new Session(sesja.DataLayer);
                 var pz = new XPCollection<Allemex.Odpady.ZSEiE.PWSprzet>(odczyt).Single();
                 Assert.Equal("Utworzono dokumenty PZ Sprzęt: " + pz.Numer + ".", tekst);
-                Assert.Equal(("16 02 14", 500m), (pz.Pozycje.Single().RodzajOdpaduOznaczKod, pz.Pozycje.Single().Ilosc));
+                Assert.Equal(("16 02 14", 500m, 500m), (pz.Pozycje.Single().RodzajOdpaduOznaczKod, pz.Pozycje.Single().Ilosc, pz.IloscTowaru));
                 var kwity = new XPCollection<KwitWagowy>(odczyt).ToDictionary(k => k.Numer);
                 Assert.Equal((pz.Id, pz.Numer, true), (kwity["KW/1"].DokumentMagazynowy_Id, kwity["KW/1"].DokumentMagazynowy_Numer, kwity["KW/1"].Przetworzony));
                 Assert.Equal(("WZ/9", false), (kwity["KW/2"].DokumentMagazynowy_Numer, kwity["KW/2"].Przetworzony));

@@ -883,6 +883,7 @@ namespace Allemex.Odpady
             var pz = new Allemex.Odpady.ZSEiE.PWSprzet(s) { Magazyn = W(s, Magazyn), Oddzial = W(s, Oddzial), DataWystawienia = DataWystawienia.Date, Komentarz = Komentarz };
             foreach (var poz in Pozycje.OrderBy(p => p.Lp))
                 pz.Pozycje.Add(new Allemex.Odpady.ZSEiE.PWSprzet_Pozycja(s) { KodTowaru = poz.KodTowaru, RodzajOdpadu = poz.RodzajOdpadu, RodzajOdpaduOznaczKod = poz.KodOdpadu, Ilosc = poz.MasaNetto, WartoscNetto = poz.WartoscNetto });
+            pz.IloscTowaru = pz.Pozycje.Sum(p => p.Ilosc);
             pz.Przelicz();
             return pz;
         }

@@ -103,7 +103,7 @@ namespace Allemex.Odpady
         /// <summary>
         /// Makes the equipment receipt (PZ Sprzęt) of each selected ticket without a stock document,
         /// stored and numbered as its window stores one (PWSprzet.Zapisz); the ticket then points at
-        /// it and is marked processed (Przetworzony). The numbers made are shown.
+        /// it and is marked processed (Przetworzony). The numbers made are shown (or that none was).
         /// </summary>
         private void PrzetworzZSEiE()
         {
@@ -122,7 +122,7 @@ namespace Allemex.Odpady
                 numery.Add(pz.Numer);
             }
             Reload();
-            if (numery.Count > 0) MessageBox.Show("Utworzono dokumenty PZ Sprzęt: " + string.Join(", ", numery) + ".", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(numery.Count > 0 ? "Utworzono dokumenty PZ Sprzęt: " + string.Join(", ", numery) + "." : "Wybrane kwity wagowe mają już dokumenty magazynowe.", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>

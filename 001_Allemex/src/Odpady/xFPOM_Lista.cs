@@ -494,7 +494,7 @@ namespace Allemex.Odpady
             Zmien(d => d.KEO = 0);
         }
 
-        /// <summary>The columns as the list first showed them (order, widths, sorting, grouping).</summary>
+        /// <summary>The columns as the list first showed them (order, visibility, widths).</summary>
         void MenuSpecjalne_PrzywrocDomyslneUstawienia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             using (var uklad = new System.IO.MemoryStream(UkladDomyslny)) WidokListy.RestoreLayoutFromStream(uklad);
@@ -643,11 +643,10 @@ namespace Allemex.Odpady
         {
         }
 
-        /// <summary>The cost group picked goes on the selected documents.</summary>
+        /// <summary>The cost group picked in the cost groups' window goes on the selected documents.</summary>
         private void MenuSpecjalne_PrzypiszGrupeKosztow_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            GrupaKosztow grupa = null;
-            Obsluga.WyborSlownika(typeof(GrupaKosztow), null, ref grupa);
+            GrupaKosztow grupa = xGrupaKosztow.WybierzGrupeKosztow(Session.DefaultSession);
             if (grupa != null) Zmien(d => d.Grupa = d.Session.GetObjectByKey<GrupaKosztow>(grupa.Session.GetKeyValue(grupa)));
         }
 

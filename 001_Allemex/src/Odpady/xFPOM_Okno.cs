@@ -364,7 +364,7 @@ namespace Allemex.Odpady
             NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
             Wystawil.Text = string.IsNullOrEmpty(xModel.Wystawil) ? ObslugaModeli.PobierzWystawil(Sesja) : xModel.Wystawil;
             ZrodloPochodzenia.Text = xModel.ZrodloPochodzenia;
-            Kategoria.Text = xModel.Grupa?.ToString();
+            Kategoria.Text = xModel.Grupa?.Info;
             PozycjaKsiegowa.Text = xModel.PozycjaKsiegowa;
             Uwagi.Text = xModel.Uwagi;
             BezMagazynu.Checked = xModel.BezMagazynu;
@@ -928,14 +928,13 @@ namespace Allemex.Odpady
             cmbFormaPlatnosci.SelectedIndex = 0;
         }
 
-        /// <summary>The document's cost category (its cost group, as the list's Przypisz grupę kosztów) picked from the cost groups.</summary>
+        /// <summary>The document's cost category (its cost group) picked in the cost groups' window, as a purchase invoice's.</summary>
         void Kategoria_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            GrupaKosztow grupa = null;
-            Obsluga.WyborSlownika(typeof(GrupaKosztow), null, ref grupa);
+            GrupaKosztow grupa = xGrupaKosztow.WybierzGrupeKosztow(Sesja);
             if (grupa == null) return;
-            xModel.Grupa = Sesja.GetObjectByKey<GrupaKosztow>(grupa.Session.GetKeyValue(grupa));
-            Kategoria.Text = xModel.Grupa?.ToString();
+            xModel.Grupa = grupa;
+            Kategoria.Text = grupa.Info;
         }
 
         /// <summary>
