@@ -33,7 +33,7 @@ namespace Allemex.Tests
                             using (Gdy<Sprzet_Lista>(definicje => Field<SimpleButton>(definicje, "PrzyciskOK").PerformClick()))
                                 Obsluz(okno, "Link_Dodaj_OpenLink");
                             Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").SetRowCellValue(0, "IloscTowaru", 4m);
-                            using (Gdy<Form>(komunikat => { blad = (string)komunikat.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(komunikat); komunikat.Close(); }, "MessageBox"))
+                            using (Gdy<Form>(komunikat => { blad = Area44_UWNOknoTests.Tekst(komunikat); komunikat.Close(); }, "MessageBox"))
                                 Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
                             Assert.True(okno.Visible);
                             Field<ComboBoxEdit>(okno, "cmbMagazyn").SelectedIndex = 0;

@@ -14,7 +14,8 @@ namespace Allemex.Tests
     /// <summary>The collection contract window (opened by nothing in the program) over a new database.</summary>
     public class Area44_UWNOknoTests : KeepsXpoDefaults
     {
-        static string Tekst(Form komunikat) => (string)komunikat.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(komunikat);
+        /// <summary>The text of a message box.</summary>
+        internal static string Tekst(Form komunikat) => (string)komunikat.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(komunikat);
 
         [Fact]
         public void ContractIsStoredWithItsContractorNumberedInItsSeriesAndKeepsItsAnnex()

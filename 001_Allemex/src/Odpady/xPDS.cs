@@ -194,7 +194,7 @@ namespace Allemex.Odpady
             if (edycja && !Nowy)
             {
                 this.DataModyfikacji = DateTime.Now;
-                this.Zmodyfikowal = Allemex.Dodatki.Uzytkownik.Zalogowany.Nazwa;
+                this.Zmodyfikowal = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
             }
         }
 
@@ -264,8 +264,17 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>Stores the document with its lines (committed when its session is a unit of work); true when stored.</summary>
         public bool Zapisz()
         {
+            if (Session.IsNewObject(this))
+            {
+                DataUtworzenia = DateTime.Now;
+                Utworzyl = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
+            }
+            foreach (xPDS_Odpad pozycja in Odpady) pozycja.DataWystawienia = DataWystawienia;
+            Save();
+            (Session as UnitOfWork)?.CommitChanges();
             return true;
         }
 
@@ -275,12 +284,19 @@ namespace Allemex.Odpady
             raporty.WyswietlRW(this, podglad);
         }
 
+        /// <summary>The issue (RW) of the dismantled equipment from the source warehouse, as a plain warehouse printout.</summary>
         public void DrukujRW(bool podglad)
         {
+            WydrukDokumentuMagazynowego.Drukuj(podglad, "RW sprzętu do demontażu " + Numer, DataWystawienia, Wprowadzajacy?.Nazwa, MagazynZrodlowy,
+                new[] { (NazwaSprzetu, KodOdpadu, MasaSprzetu, Jednostka, CenaZrodlowa, WartoscNetto) }, MasaSprzetu, WartoscNetto, 0m, WartoscNetto);
         }
 
+        /// <summary>The receipt (PW) of the waste of the dismantling into the target warehouse, as a plain warehouse printout.</summary>
         public void DrukujPW(bool podglad)
         {
+            var pozycje = Odpady.Select(p => (p.NazwaTowaru, p.KodOdpadu, p.IloscTowaruKg, p.Jednostka, p.CenaNetto, Wartosc: p.IloscTowaruKg * p.CenaNetto)).ToList();
+            decimal wartosc = pozycje.Sum(p => p.Wartosc);
+            WydrukDokumentuMagazynowego.Drukuj(podglad, "PW odpadów z demontażu " + Numer, DataWystawienia, Wprowadzajacy?.Nazwa, MagazynDocelowy, pozycje, MasaOdpadow, wartosc, 0m, wartosc);
         }
 
         /// <summary>
