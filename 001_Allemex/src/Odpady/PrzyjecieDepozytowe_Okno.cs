@@ -210,8 +210,14 @@ namespace Allemex.Odpady
             this.DialogResult = DialogResult.OK;
         }
 
+        /// <summary>The driver picked among the contractors: name, PESEL and identity card.</summary>
         private void Link_WybierzKierowce_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            Allemex.Kontrahenci.xKontrahent kierowca = SI.WybierzKontrahenta();
+            if (kierowca == null) return;
+            NazwaKierowcy.Text = kierowca.Nazwa;
+            PeselKierowcy.Text = kierowca.Pesel;
+            DowodKierowcy.Text = kierowca.DowodOsobisty;
         }
 
         private void PrzyjecieDepozytowe_Okno_Shown(object sender, EventArgs e)
