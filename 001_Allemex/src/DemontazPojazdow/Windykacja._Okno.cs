@@ -177,12 +177,41 @@ namespace Allemex.DemontazPojazdow
 		#region Menu Specjalne
 		//==========================================================================================================
 
+		/// <summary>The parts stock rows the entry's parts were booked to (xPDPPojazdy.ZapiszMagazyn).</summary>
+		private static XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci> ZapisyMagazynu(xPDPPojazdy x)
+		{
+			return new XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(x.Session,
+				DevExpress.Data.Filtering.CriteriaOperator.Parse("IdDokumentu = ? And TypDokumentu = ?", x.Id, xPDPPojazdy.TypDokumentu_PDP));
+		}
+
+		/// <summary>The parts stock rows of the selected entries take their part lines' prices again.</summary>
 		private void MenuSpecjalne_UaktualnijCeny_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x =>
+			{
+				foreach (var Zapis in ZapisyMagazynu(x))
+				{
+					xPDPPojazdy_Czesc Czesc = x.Czesci.FirstOrDefault(c => c.Id == Zapis.IdPozycjiDokumentu);
+					if (Czesc == null) continue;
+					Zapis.CenaNetto = Czesc.CenaNetto;
+					Zapis.CenaBrutto = Czesc.CenaBrutto;
+					Zapis.CenaKatalogowa = Czesc.CenaKatalogowa;
+					Zapis.WartoscNetto = Czesc.CenaNetto * Czesc.IloscSztuk;
+					Zapis.Save();
+				}
+			});
 		}
 		
+		/// <summary>The parts stock rows the focused entry made, as the scrapping list shows its own.</summary>
 		private void MenuSpecjalne_PokazOperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (!(WidokListy.GetFocusedRow() is xPDPPojazdy x)) return;
+			using (var xLista = new Allemex.Odpady.ListaOperacjiMagazynowychDoDokumentow_Okno())
+			{
+				xLista.Otworz(ZapisyMagazynu(x));
+				xLista.ClientSize = new System.Drawing.Size(900, 400);
+				xLista.ShowDialog(this);
+			}
 		}
 
 		//==========================================================================================================
@@ -289,8 +318,17 @@ namespace Allemex.DemontazPojazdow
 		{
 		}
 		
+		/// <summary>The parts stock rows of the selected entries take their vehicle's registration number again.</summary>
 		private void MenuSpecjalne_UaktualnijNumerRejestracyjny_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x =>
+			{
+				foreach (var Zapis in ZapisyMagazynu(x))
+				{
+					Zapis.NumerRejestracyjny = x.Pojazd?.NumerRejestracyjny;
+					Zapis.Save();
+				}
+			});
 		}
 		
 		/// <summary>The branch picked goes to the selected entries.</summary>
