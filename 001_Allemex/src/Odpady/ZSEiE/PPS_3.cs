@@ -561,38 +561,74 @@ namespace Allemex.Odpady.ZSEiE
         /// </summary>
         PPS_3_PozycjaPodsumowania Znajdz(string KodOdpadu, string Jednostka, string Magazyn)
         {
-            return null;
+            return Podsumowanie.FirstOrDefault(p => p.KodOdpadu == KodOdpadu && p.Jednostka == Jednostka && p.Magazyn == Magazyn);
         }
 
+        /// <summary>
+        /// Rebuilds the summary: one row a waste code, unit and warehouse, summing the quantities of
+        /// the waste and equipment lines; the document's quantities (equipment, waste, both) are
+        /// summed again.
+        /// </summary>
         public void GenerujPodsumowanie()
         {
-            
+            Podsumowanie = new List<PPS_3_PozycjaPodsumowania>();
+            var pozycje = Odpady.Select(o => (o.KodOdpadu, o.RodzajOdpadu, o.Jednostka, o.Magazyn, o.KPO, o.Ilosc))
+                .Concat(Sprzet.Select(s => (s.KodOdpadu, s.RodzajOdpadu, s.Jednostka, s.Magazyn, s.KPO, s.Ilosc)));
+            foreach (var p in pozycje)
+            {
+                PPS_3_PozycjaPodsumowania wiersz = Znajdz(p.KodOdpadu, p.Jednostka, p.Magazyn?.NazwaMagazynu);
+                if (wiersz == null)
+                    Podsumowanie.Add(wiersz = new PPS_3_PozycjaPodsumowania { KodOdpadu = p.KodOdpadu, RodzajOdpadu = p.RodzajOdpadu, Jednostka = p.Jednostka, Magazyn = p.Magazyn?.NazwaMagazynu, KPO = p.KPO?.Numer });
+                wiersz.Ilosc += p.Ilosc;
+            }
+            IloscTowaru_ZSEiE = Sprzet.Sum(s => s.Ilosc);
+            IloscTowaru_Odpady = Odpady.Sum(o => o.Ilosc);
+            IloscTowaru = IloscTowaru_ZSEiE + IloscTowaru_Odpady;
         }
         /// <summary>
-        /// Returns true, and the line stays in the Odpady collection.
+        /// Takes the line off the document; a stored line's id is kept in Odpady_Usuniete. Returns true.
         /// </summary>
         public bool UsunPozycje_Odpad(PPS_3_Odpad Pozycja)
         {
+            if (Pozycja.Id > 0)
+                (Odpady_Usuniete = Odpady_Usuniete ?? new List<int>()).Add(Pozycja.Id);
+            Odpady.Remove(Pozycja);
             return true;
         }
         /// <summary>
-        /// Returns true, and the line stays in the Sprzet collection.
+        /// Takes the line off the document; a stored line's id is kept in Sprzet_Usuniete. Returns true.
         /// </summary>
         public bool UsunPozycje_Sprzet(PPS_3_Sprzet Pozycja)
         {
+            if (Pozycja.Id > 0)
+                (Sprzet_Usuniete = Sprzet_Usuniete ?? new List<int>()).Add(Pozycja.Id);
+            Sprzet.Remove(Pozycja);
             return true;
         }
 
+        /// <summary>The next number of the document's series (PPS_3_SeriaNumeracji.GenerujNumer).</summary>
         public static void GenerujNumer(PPS_3 xDokument)
         {
-           
+            PPS_3_SeriaNumeracji.GenerujNumer(xDokument);
         }
         /// <summary>
-        /// Returns true without calling Save or CommitChanges, so nothing is written here.
+        /// Stores the document: a document without a number takes the next one of its series, the
+        /// summary and quantities are made again, the lines are saved and then the document, with
+        /// its creation and modification dates. The caller commits. Returns true.
         /// </summary>
         public bool Zapisz()
         {
-           
+            if (string.IsNullOrEmpty(Numer))
+                GenerujNumer(this);
+            GenerujPodsumowanie();
+            foreach (PPS_3_Sprzet s in Sprzet)
+                s.Save();
+            foreach (PPS_3_Odpad o in Odpady)
+                o.Save();
+            if (DataUtworzenia == DateTime.MinValue)
+                DataUtworzenia = DateTime.Now;
+            DataModyfikacji = DateTime.Now;
+            Save();
             return true;
         }
 
@@ -613,23 +649,39 @@ namespace Allemex.Odpady.ZSEiE
 
        
 
+        /// <summary>The weighing ticket of the document: its ticket number, then the lines with their quantities.</summary>
         public void Drukuj_KwitWagowy(Boolean Podglad, string UUID)
         {
-         
+            Wydruk("Kwit wagowy " + NumerKwituWagowego + " do dokumentu " + Numer, null, Podglad);
         }
 
+        /// <summary>The document: its number, date and parties, then the equipment and waste lines and the total.</summary>
         public void Drukuj(bool Podglad, string UUID)
         {
-          
+            Wydruk("Protokół przyjęcia " + Numer, null, Podglad);
+        }
+
+        /// <summary>A list printout of the document under the title (and the extra text when given), previewed or printed.</summary>
+        void Wydruk(string Tytul, string Dodatkowe, bool Podglad)
+        {
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, new[] { Tytul, "Data wystawienia: " + DataWystawienia.ToShortDateString(),
+                "Kontrahent: " + Kontrahent?.Nazwa, "Transportujący: " + Transportujacy?.Nazwa + ", pojazd: " + NumerRejestracyjny, Komentarz, Dodatkowe }.Where(t => !string.IsNullOrEmpty(t)));
+            wydruk.DodajWiersz("Nazwa", "Kod odpadu", "Rodzaj odpadu", "Ilość", "Jedn.");
+            foreach (PPS_3_Sprzet s in Sprzet) wydruk.DodajWiersz(s.NazwaTowaru, s.KodOdpadu, s.RodzajOdpadu, s.Ilosc.ToString("N3"), s.Jednostka);
+            foreach (PPS_3_Odpad o in Odpady) wydruk.DodajWiersz(o.NazwaTowaru, o.KodOdpadu, o.RodzajOdpadu, o.Ilosc.ToString("N3"), o.Jednostka);
+            wydruk.DodajWiersz("Razem", "", "", (Sprzet.Sum(s => s.Ilosc) + Odpady.Sum(o => o.Ilosc)).ToString("N3"), "");
+            if (Podglad) wydruk.ShowPreviewDialog(); else wydruk.Print();
         }
 
         public static void SprawdzWydruki()
         {
           
         }
+        /// <summary>The destruction protocol of the document's lines, with the extra text given.</summary>
         public void Drukuj_ProtokolZniszczenia(bool podglad, string Dodatkowe)
         {
-          
+            Wydruk("Protokół zniszczenia do dokumentu " + Numer, Dodatkowe, podglad);
         }
 
 

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -158,36 +159,88 @@ public class PPS_3_Lista : dsXtraForm
   /// </summary>
   public PPS_3_Lista() => this.InitializeComponent();
 
+  /// <summary>The document in its window, in a unit of work of its own; the list is read again after.</summary>
+  private void Edytuj(Func<UnitOfWork, PPS_3> Dokument)
+  {
+    UnitOfWork sesja = new UnitOfWork(this.Dane.Session.DataLayer);
+    using (PPS_3_Okno okno = new PPS_3_Okno { xModel = Dokument(sesja) })
+      okno.ShowDialog(this);
+    this.Dane.Reload();
+  }
+
+  /// <summary>The selected documents.</summary>
+  private List<PPS_3> Zaznaczone() => this.WidokListy.GetSelectedRows().Select(this.WidokListy.GetRow).OfType<PPS_3>().ToList();
+
+  /// <summary>Stores what was changed or deleted and reads the list again.</summary>
+  private void Zapisz()
+  {
+    (this.Dane.Session as UnitOfWork)?.CommitChanges();
+    this.Dane.Reload();
+  }
+
+  /// <summary>Sets a field on each selected document and stores them.</summary>
+  private void DlaZaznaczonych(Action<PPS_3> Zmiana)
+  {
+    foreach (PPS_3 dokument in this.Zaznaczone())
+    {
+      Zmiana(dokument);
+      dokument.Save();
+    }
+    this.Zapisz();
+  }
+
+  /// <summary>An object of the list's session picked from all of its kind (by the field shown); null when none is picked.</summary>
+  private T Wybierz<T>(string Tytul, string Pole) where T : class
+  {
+    using (var okno = new Allemex.Kontrahenci.Interfejs.OknoWyboruZListy(Tytul, Pole, new XPCollection<T>(this.Dane.Session).Cast<object>().ToArray()))
+      return okno.ShowDialog(this) == DialogResult.OK ? okno.Wybrany<T>() : null;
+  }
+
   private void Wydruk_KwitWagowy_ItemClick(object sender, ItemClickEventArgs e)
   {
+    (this.WidokListy.GetFocusedRow() as PPS_3)?.Drukuj_KwitWagowy(true, "");
   }
 
   private void Wydruk_Dokument_ItemClick(object sender, ItemClickEventArgs e)
   {
+    (this.WidokListy.GetFocusedRow() as PPS_3)?.Drukuj(true, "");
   }
 
   private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.Edytuj(sesja => new PPS_3(sesja) { DataWystawienia = DateTime.Today });
   }
 
   private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
   {
+    if (this.WidokListy.GetFocusedRow() is PPS_3 dokument)
+      this.Edytuj(sesja => sesja.GetObjectByKey<PPS_3>(dokument.Id));
   }
 
   private void Przycisk_Usun_ItemClick(object sender, ItemClickEventArgs e)
   {
+    // After a question the selected documents are deleted, with their lines.
+    List<PPS_3> wybrane = this.Zaznaczone();
+    if (wybrane.Count == 0 || !Komunikat.Show("Czy usunąć wybrane dokumenty (" + wybrane.Count + ")?", "Pytanie", "Tak", "Nie"))
+      return;
+    foreach (PPS_3 dokument in wybrane)
+      dokument.Delete();
+    this.Zapisz();
   }
 
   private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.DlaZaznaczonych(d => d.Flaga = 1);
   }
 
   private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.Dane.Reload();
   }
 
   private void Przycisk_UsunFlage_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.DlaZaznaczonych(d => d.Flaga = 0);
   }
 
   private void MenuWyswietl_HistoriaMagazynu_Sprzet_ItemClick(
@@ -206,10 +259,17 @@ public class PPS_3_Lista : dsXtraForm
     object sender,
     ItemClickEventArgs e)
   {
+    // The default series of the documents, made when missing, in its window; stored on OK.
+    using (UnitOfWork sesja = new UnitOfWork(this.Dane.Session.DataLayer))
+    using (PPS_3_SeriaNumeracji_Okno okno = new PPS_3_SeriaNumeracji_Okno { Seria = PPS_3_SeriaNumeracji.PobierzDomyslna(sesja) })
+      if (okno.ShowDialog(this) == DialogResult.OK)
+        sesja.CommitChanges();
   }
 
+  /// <summary>The documents are read in the program's open session.</summary>
   private void PPS_3_Lista_Load(object sender, EventArgs e)
   {
+    this.Dane.Session = Glowny.Xsesja;
   }
 
   private void PPS_3_Lista_FormClosing(object sender, FormClosingEventArgs e)
@@ -218,10 +278,14 @@ public class PPS_3_Lista : dsXtraForm
 
   private void MenuUstawienia_Resetuj_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.WidokListy.ClearGrouping();
+    this.WidokListy.ClearColumnsFilter();
+    this.WidokListy.ClearSorting();
   }
 
   private void WidokListy_DoubleClick(object sender, EventArgs e)
   {
+    this.Przycisk_Modyfikuj_ItemClick(sender, null);
   }
 
   private void MenuSpecjalne_ZbiorczaKPO_Wybrane_ItemClick(object sender, ItemClickEventArgs e)
@@ -230,26 +294,42 @@ public class PPS_3_Lista : dsXtraForm
 
   private void Przycisk_WystawKopie_ItemClick(object sender, ItemClickEventArgs e)
   {
+    // A new document of the focused one's parties and lines, dated today and without a number, in its window.
+    if (!(this.WidokListy.GetFocusedRow() is PPS_3 wzor))
+      return;
+    this.Edytuj(sesja =>
+    {
+      PPS_3 kopia = Program.ZrobKopie(sesja.GetObjectByKey<PPS_3>(wzor.Id), true);
+      kopia.Numer = null;
+      kopia.DataWystawienia = DateTime.Today;
+      kopia.DataUtworzenia = DateTime.MinValue;
+      return kopia;
+    });
   }
 
   private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
   {
+    Opcje.Drukuj(this.WidokListy, "Protokoły przyjęcia PPS-3", @"ALLEMEX\StalyLogo.gif");
   }
 
   private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
   {
+    Opcje.Podglad(this.WidokListy, "Protokoły przyjęcia PPS-3", @"ALLEMEX\StalyLogo.gif");
   }
 
   private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
   {
+    Opcje.EksportDoExcela(this.WidokListy, "", 0, "xls");
   }
 
   private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
   {
+    Opcje.EksportDoExcela(this.WidokListy, "", 0, "xlsx");
   }
 
   private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
   {
+    Opcje.EksportDoPdf(this.WidokListy);
   }
 
   private void WidokListy_RowStyle(object sender, RowStyleEventArgs e)
@@ -258,6 +338,10 @@ public class PPS_3_Lista : dsXtraForm
 
   private void MenuSpecjalne_PrzypiszFakture_ItemClick(object sender, ItemClickEventArgs e)
   {
+    // The invoice number typed goes onto the selected documents.
+    string numer = XtraInputBox.Show("Numer faktury:", "Przypisz ręcznie fakturę", "");
+    if (numer != null)
+      this.DlaZaznaczonych(d => d.NumerFVAT = numer);
   }
 
   private void WidokListy_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
@@ -266,22 +350,27 @@ public class PPS_3_Lista : dsXtraForm
 
   private void Przycisk_KPO_Tak_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.DlaZaznaczonych(d => d.BrakKPO = false);
   }
 
   private void Przycisk_KPO_Nie_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.DlaZaznaczonych(d => d.BrakKPO = true);
   }
 
   private void MenuSpecjalne_Zbierajacy_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.DlaZaznaczonych(d => d.Zbierajacy = true);
   }
 
   private void MenuSpecjalne_Niezbierajacy_ItemClick(object sender, ItemClickEventArgs e)
   {
+    this.DlaZaznaczonych(d => d.Zbierajacy = false);
   }
 
   private void MenuDrukuj_Koperty_C5_ItemClick(object sender, ItemClickEventArgs e)
   {
+    Allemex.Kontrahenci.xKontrahent.DrukujKoperty(this, this.Zaznaczone().Select(d => d.Kontrahent).Where(k => k != null).Distinct(), 902, 638);
   }
 
   private void WidokListy_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
@@ -292,6 +381,10 @@ public class PPS_3_Lista : dsXtraForm
     object sender,
     ItemClickEventArgs e)
   {
+    // A pick-up order chosen from the list is linked to the selected documents, and they to it.
+    ZlecenieOdbioru zlecenie = Wybierz<ZlecenieOdbioru>("Wybierz zlecenie odbioru", "Numer");
+    if (zlecenie != null)
+      this.DlaZaznaczonych(d => { d.ZlecenieOdbioru = zlecenie; zlecenie.Protokol = d; zlecenie.Save(); });
   }
 
   private void MenuSpecjalne_UaktualnijTyp_ItemClick(object sender, ItemClickEventArgs e)
@@ -302,12 +395,24 @@ public class PPS_3_Lista : dsXtraForm
     object sender,
     ItemClickEventArgs e)
   {
+    this.DlaZaznaczonych(d =>
+    {
+      if (d.ZlecenieOdbioru?.Protokol == d)
+      {
+        d.ZlecenieOdbioru.Protokol = null;
+        d.ZlecenieOdbioru.Save();
+      }
+      d.ZlecenieOdbioru = null;
+    });
   }
 
   private void MenuSpecjalne_PrzypiszTramsportujacego_ItemClick(
     object sender,
     ItemClickEventArgs e)
   {
+    Allemex.Kontrahenci.xKontrahent transportujacy = Wybierz<Allemex.Kontrahenci.xKontrahent>("Wybierz transportującego", "Nazwa");
+    if (transportujacy != null)
+      this.DlaZaznaczonych(d => d.Transportujacy = transportujacy);
   }
 
   private void MenuBDO_Wyslij_ItemClick(object sender, ItemClickEventArgs e)
@@ -595,6 +700,8 @@ public class PPS_3_Lista : dsXtraForm
     this.barDockControlTop.Manager = this.PaskiNarzedzi;
     this.Dane.DeleteObjectOnRemove = true;
     this.Dane.Session = (Session) null;
+    this.Dane.ObjectType = typeof(PPS_3);
+    this.Lista.DataSource = this.Dane;
     this.Lista.Dock = DockStyle.Fill;
     this.Lista.EmbeddedNavigator.Buttons.Append.Visible = false;
     this.Lista.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
