@@ -62,6 +62,14 @@ namespace Allemex.Tests
                         using (Gdy<Form>(f => f.DialogResult = DialogResult.Yes, "MessageBox"))
                             Obsluz(lista, "Przycisk_Usun_ItemClick");
                         Assert.Single(new XPCollection<PPS_3>(new Session(sesja.DataLayer)));
+
+                        widok.FocusedRowHandle = 0;
+                        widok.SelectRow(0);
+                        Obsluz(lista, "MenuSpecjalne_ZbiorczaKPO_Wybrane_ItemClick");
+                        var karta = new XPCollection<xKPO>(new Session(sesja.DataLayer)).Single();
+                        Assert.Equal(("Pralka B", 60m), (karta.Sprzet.Single().NazwaSprzetu, karta.Sprzet.Single().MasaKg));
+                        Assert.Equal("Eko", karta.KontrahentSouD.Nazwa);
+                        Assert.True(new XPCollection<PPS_3>(new Session(sesja.DataLayer)).Single().UtworzonoKPO);
                     }
                 });
             });

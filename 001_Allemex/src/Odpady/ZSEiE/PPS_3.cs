@@ -633,18 +633,49 @@ namespace Allemex.Odpady.ZSEiE
         }
 
         /// <summary>
-        /// Looks up a transfer card by waste code in the list given. Returns null.
+        /// Looks up a transfer card by waste code in the list given (its own code or one of its lines'); null when none has it.
         /// </summary>
         static xKPO Znajdz_KPO(List<xKPO> dokumenty, string KodOdpadu)
         {
             // znajdźw wskazanym dokumencie kartę o wskazanym kodzie
 
-            return null;
+            return dokumenty.FirstOrDefault(k => k.KodOdpadu == KodOdpadu || k.CzyZawieraKodOdpadu(KodOdpadu));
         }
 
+        /// <summary>
+        /// Gives each line without a transfer card (KPO) one: with ZbiorczaKPO the one card of the
+        /// document (the first a line already has, else a new one), otherwise the card of its waste
+        /// code (one a line already has, else a new one). A new card takes the document's parties
+        /// and date; each line goes onto its card as an equipment or waste line. KartyPrzekazania
+        /// holds the cards and the document is marked as having them. The caller stores.
+        /// </summary>
         public void GenerujKPO()
         {
-         
+            List<xKPO> karty = Odpady.Select(o => o.KPO).Concat(Sprzet.Select(s => s.KPO)).Where(k => k != null).Distinct().ToList();
+            xKPO Karta(string KodOdpadu)
+            {
+                xKPO karta = ZbiorczaKPO ? karty.FirstOrDefault() : Znajdz_KPO(karty, KodOdpadu);
+                if (karta == null)
+                    karty.Add(karta = new xKPO(Session) { Kontrahent = Kontrahent, KontrahentSouD = Kontrahent, IdKontrahenta = Kontrahent?.Id ?? 0, Transportujacy = Transportujacy, Oddzial = Oddzial, DataWystawienia = DataWystawienia, KodOdpadu = KodOdpadu });
+                return karta;
+            }
+            foreach (PPS_3_Sprzet s in Sprzet.Where(p => p.KPO == null))
+            {
+                s.KPO = Karta(s.KodOdpadu);
+                s.KPO.Sprzet.Add(new xKPO_Sprzet(Session) { NazwaSprzetu = s.NazwaTowaru, KodOdpadu = s.KodOdpadu, RodzajOdpadu = s.RodzajOdpadu, Jednostka = s.Jednostka, NumerGrupy = s.NumerGrupy, NazwaGrupy = s.NazwaGrupy, NumerRodzaju = s.NumerRodzaju, NazwaRodzaju = s.NazwaRodzaju, MasaKg = s.Ilosc, Masa = s.Ilosc / 1000 });
+            }
+            foreach (PPS_3_Odpad o in Odpady.Where(p => p.KPO == null))
+            {
+                o.KPO = Karta(o.KodOdpadu);
+                o.KPO.Odpady.Add(new xKPO_Odpady(Session) { NazwaTowaru = o.NazwaTowaru, KodOdpadu = o.KodOdpadu, RodzajOdpadu = o.RodzajOdpadu, Jednostka = o.Jednostka, MasaOdpadow = o.Ilosc });
+            }
+            foreach (xKPO karta in karty)
+            {
+                karta.Przelicz();
+                karta.Save();
+            }
+            KartyPrzekazania = karty;
+            UtworzonoKPO = karty.Count > 0;
         }
 
        

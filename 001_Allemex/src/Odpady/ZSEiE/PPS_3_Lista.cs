@@ -290,6 +290,14 @@ public class PPS_3_Lista : dsXtraForm
 
   private void MenuSpecjalne_ZbiorczaKPO_Wybrane_ItemClick(object sender, ItemClickEventArgs e)
   {
+    // The selected documents' lines go on one shared transfer card each.
+    this.DlaZaznaczonych(d =>
+    {
+      d.ZbiorczaKPO = true;
+      d.GenerujKPO();
+      foreach (XPBaseObject pozycja in d.Sprzet.Cast<XPBaseObject>().Concat(d.Odpady))
+        pozycja.Save();
+    });
   }
 
   private void Przycisk_WystawKopie_ItemClick(object sender, ItemClickEventArgs e)
