@@ -25,6 +25,7 @@ namespace Allemex.Tests
             {
                 new Sprzet(sesja) { Nazwa = "Pralka B", KodOdpadu = "20 01 36", Jednostka = "kg" }.Save();
                 new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko" }.Save();
+                new Allemex.Dodatki.MagazynSprzet_Przyjecie(sesja) { IdMagazynu = 1, Opis = "Pralka B", KodOdpadu = "20 01 36", Masa = 80m, DataPrzyjecia = new DateTime(2026, 3, 2) }.Save();
                 OnSta(() =>
                 {
                     using (var lista = new PPS_3_Lista())
@@ -70,6 +71,11 @@ namespace Allemex.Tests
                         Assert.Equal(("Pralka B", 60m), (karta.Sprzet.Single().NazwaSprzetu, karta.Sprzet.Single().MasaKg));
                         Assert.Equal("Eko", karta.KontrahentSouD.Nazwa);
                         Assert.True(new XPCollection<PPS_3>(new Session(sesja.DataLayer)).Single().UtworzonoKPO);
+
+                        DevExpress.XtraTreeList.TreeList drzewo = null;
+                        using (Gdy<Allemex.Dodatki.OknoOperacjeMagazynoweSprzet>(okno => { drzewo = Field<DevExpress.XtraTreeList.TreeList>(okno, "drzewo"); okno.Close(); }))
+                            Obsluz(lista, "MenuWyswietl_HistoriaMagazynu_Sprzet_ItemClick");
+                        Assert.Equal(80m, drzewo.Nodes.Single().GetValue("Przyjeto"));
                     }
                 });
             });

@@ -243,16 +243,34 @@ public class PPS_3_Lista : dsXtraForm
     this.DlaZaznaczonych(d => d.Flaga = 0);
   }
 
+  /// <summary>The stock receipts (with their issues) of the equipment on the selected documents' lines.</summary>
   private void MenuWyswietl_HistoriaMagazynu_Sprzet_ItemClick(
     object sender,
     ItemClickEventArgs e)
   {
+    object[] nazwy = this.Zaznaczone().SelectMany(d => d.Sprzet).Select(s => (object)s.NazwaTowaru).Distinct().ToArray();
+    if (nazwy.Length == 0)
+      return;
+    using (OknoOperacjeMagazynoweSprzet okno = new OknoOperacjeMagazynoweSprzet { Text = "Historia magazynu sprzętu" })
+    {
+      okno.DodajDane(this.Dane.Session, new XPCollection<MagazynSprzet_Przyjecie>(this.Dane.Session, new DevExpress.Data.Filtering.InOperator("Opis", nazwy)));
+      okno.ShowDialog(this);
+    }
   }
 
+  /// <summary>The stock receipts (with what was issued from them) of the waste on the selected documents' lines.</summary>
   private void MenuWyswietl_HistoriaMagazynu_Odpady_ItemClick(
     object sender,
     ItemClickEventArgs e)
   {
+    object[] nazwy = this.Zaznaczone().SelectMany(d => d.Odpady).Select(o => (object)o.NazwaTowaru).Distinct().ToArray();
+    if (nazwy.Length == 0)
+      return;
+    using (OknoOperacjeMagazynowe okno = new OknoOperacjeMagazynowe { Text = "Historia magazynu odpadów" })
+    {
+      okno.DodajDane(this.Dane.Session, new XPCollection<MagazynOdpady_Przyjecie>(this.Dane.Session, new DevExpress.Data.Filtering.InOperator("NazwaTowaru", nazwy)));
+      okno.ShowDialog(this);
+    }
   }
 
   private void MenuUstawienia_UstawieniaDokumentow_ItemClick(
