@@ -837,6 +837,9 @@ namespace Allemex.Odpady
       return true;
     }
 
+    /// <summary>A document's number in the series: the given number, the series' symbol and the year (5/FP/2026).</summary>
+    public static string NumerWSerii(xFPOM_SeriaDokumentow Seria, int Kolejny, int Rok) => Kolejny + "/" + Seria.Seria + "/" + Rok;
+
     /// <summary>
     /// The cash payout (KW) of this purchase, as a purchase invoice is settled in cash: its value
     /// paid to its contractor from its cash register, numbered in the register. None, the reason

@@ -215,9 +215,11 @@ namespace Allemex.Odpady
 
         #region Operacje na liscie
 
+        /// <summary>The lines read again, and their documents too (changed in other units of work: numbers, marks).</summary>
         void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Dane.Reload();
+            foreach (xFPOM dokument in Dane.Cast<xFPOMPozycja>().Select(p => p.Dokument).Where(d => d != null).Distinct().ToList()) dokument.Reload();
             WidokListy.RefreshData();
         }
 
@@ -566,8 +568,25 @@ namespace Allemex.Odpady
             e.HighPriority = true;
         }
 
+        /// <summary>
+        /// After asking, the documents of the focused document's series and year are numbered anew in
+        /// the order of their dates (1/series/year on, as a new one is numbered); in the current year
+        /// the series goes on after the last of them.
+        /// </summary>
         void MenuSpecjalne_Przenumeruj_Seria_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            xFPOM wybrany = (WidokListy.GetFocusedRow() as xFPOMPozycja)?.Dokument;
+            if (wybrany == null) return;
+            if (wybrany.Seria == null) { iMessageBox.Show("Dokument " + wybrany.Numer + " nie ma serii."); return; }
+            int rok = wybrany.DataWystawienia.Year;
+            if (dsMsg.Pytanie("Czy przenumerować dokumenty serii " + wybrany.Seria.Seria + " z roku " + rok + "?") != DialogResult.Yes) return;
+            var sesja = new UnitOfWork();
+            xFPOM_SeriaDokumentow seria = sesja.GetObjectByKey<xFPOM_SeriaDokumentow>(wybrany.Seria.Id);
+            var dokumenty = new XPCollection<xFPOM>(sesja).Where(d => d.Seria == seria && d.DataWystawienia.Year == rok).OrderBy(d => d.DataWystawienia).ThenBy(d => d.Counter).ToList();
+            for (int i = 0; i < dokumenty.Count; i++) { dokumenty[i].Numer = xFPOM.NumerWSerii(seria, i + 1, rok); dokumenty[i].Save(); }
+            if (rok == DateTime.Today.Year) { seria.KolejnyNumer = dokumenty.Count; seria.Save(); }
+            sesja.CommitChanges();
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         void MenuEksportuj_PCC3_XML_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -801,6 +820,7 @@ namespace Allemex.Odpady
             this.MenuSpecjalne_UsunWybrane = new DevExpress.XtraBars.BarButtonItem { Caption = "Usuń wybrane" };
             this.MenuSpecjalne_OperacjeMagazynowe = new DevExpress.XtraBars.BarButtonItem { Caption = "Operacje magazynowe" };
             this.MenuSpecjalne_GenerujKW = new DevExpress.XtraBars.BarButtonItem { Caption = "Generuj KW" };
+            this.MenuSpecjalne_Przenumeruj_Seria = new DevExpress.XtraBars.BarButtonItem { Caption = "Przenumeruj serię" };
             this.MenuSpecjalne_PrzywrocDomyslneUstawienia = new DevExpress.XtraBars.BarButtonItem { Caption = "Przywróć domyślne ustawienia" };
             this.Przycisk_SzukajProduktu = new DevExpress.XtraBars.BarButtonItem { Caption = "Szukaj produktu" };
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Name = "layoutControl1", Dock = DockStyle.Bottom, Height = 44 };
@@ -854,7 +874,8 @@ namespace Allemex.Odpady
                 (this.MenuSpecjalne, this.MenuSpecjalne_Archiwum_Usun, this.MenuSpecjalne_Archiwum_Usun_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Wywolaj, this.MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick),
                 (this.MenuSpecjalne, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj, this.MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_UsunWybrane, this.MenuSpecjalne_UsunWybrane_ItemClick),
                 (this.MenuSpecjalne, this.MenuSpecjalne_OperacjeMagazynowe, this.MenuSpecjalne_OperacjeMagazynowe_ItemClick),
-                (this.MenuSpecjalne, this.MenuSpecjalne_GenerujKW, this.MenuSpecjalne_GenerujKW_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_PrzywrocDomyslneUstawienia, this.MenuSpecjalne_PrzywrocDomyslneUstawienia_ItemClick) };
+                (this.MenuSpecjalne, this.MenuSpecjalne_GenerujKW, this.MenuSpecjalne_GenerujKW_ItemClick), (this.MenuSpecjalne, this.MenuSpecjalne_Przenumeruj_Seria, this.MenuSpecjalne_Przenumeruj_Seria_ItemClick),
+                (this.MenuSpecjalne, this.MenuSpecjalne_PrzywrocDomyslneUstawienia, this.MenuSpecjalne_PrzywrocDomyslneUstawienia_ItemClick) };
             this.PaskiNarzedzi.Items.Add(this.MenuSpecjalne);
             foreach (var (menu, pozycja, obsluga) in dodatkowe)
             {

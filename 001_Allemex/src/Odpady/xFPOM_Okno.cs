@@ -679,7 +679,7 @@ namespace Allemex.Odpady
                 Numer.Text = NumerZSerii(seria);
         }
 
-        string NumerZSerii(xFPOM_SeriaDokumentow seria) => (seria.KolejnyNumer + 1) + "/" + seria.Seria + "/" + DataWystawienia.DateTime.Year;
+        string NumerZSerii(xFPOM_SeriaDokumentow seria) => xFPOM.NumerWSerii(seria, seria.KolejnyNumer + 1, DataWystawienia.DateTime.Year);
 
         /// <summary>
         /// A copy of the document's contractor (as the contractor list copies one), filled in its data
