@@ -24,6 +24,7 @@ namespace Allemex.Tests
             {
                 var eko = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko", Miasto = "Gdańsk" };
                 eko.Save();
+                new Allemex.Odpady.Towar(sesja) { NazwaTowaru = "Wywóz nieczystości ciekłych", KodPKWIU = "37.00.11" }.Save();
                 string blad = null;
                 OnSta(() =>
                 {
@@ -36,6 +37,8 @@ namespace Allemex.Tests
                         Assert.True(okno.Visible);
                         Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = eko.Id;
                         Field<CalcEdit>(okno, "cena_netto").Value = 30m;
+                        using (Odpowiadaj(f => { All(f).OfType<ListBox>().Single().SelectedIndex = 0; f.DialogResult = DialogResult.OK; }))
+                            Obsluz(okno, "link_nazwa_uslugi_LinkClicked");
                         using (Odpowiadaj(f => { Field<TextEdit>(f, "seria").Text = "UWN"; Field<SimpleButton>(f, "PrzyciskOK").PerformClick(); }))
                             Obsluz(okno, "Link_WybierzSerie_OpenLink");
                         using (Odpowiadaj(f => { All(f).OfType<TextEdit>().First(p => p.Name == "Numer").Text = "A1"; All(f).OfType<CalcEdit>().Single().Value = 35m; f.DialogResult = DialogResult.OK; }))
@@ -55,6 +58,7 @@ namespace Allemex.Tests
                 Assert.Contains("Wybierz kontrahenta", blad);
                 var zapisana = new XPCollection<UmowaWywozuNieczystosci>(new Session(sesja.DataLayer)).Single();
                 Assert.Equal(("Eko", "Gdańsk", 30m), (zapisana.NazwaKontrahenta, zapisana.Miasto, zapisana.CenaNetto));
+                Assert.Equal(("Wywóz nieczystości ciekłych", "37.00.11"), (zapisana.NazwaUslugi, zapisana.PKWIU));
                 var aneks = zapisana.Aneksy.Cast<UWNAneks>().Single();
                 Assert.Equal(("A1", 35m), (aneks.Numer, aneks.NowaCena));
                 Assert.Equal(2, new XPCollection<UmowaWywozuNieczystosciSeria>(new Session(sesja.DataLayer)).Single().KolejnyNumer);

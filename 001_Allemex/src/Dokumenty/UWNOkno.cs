@@ -260,12 +260,25 @@ namespace Allemex.Dokumenty
         {
         }
 
+        /// <summary>The service picked in the goods catalogue (null when none is picked).</summary>
+        private Allemex.Odpady.Towar WybierzUsluge()
+        {
+            Allemex.Odpady.Towar Wybrany = null;
+            Allemex.Odpady.Obsluga.WyborSlownika(typeof(Allemex.Odpady.Towar), null, ref Wybrany, nazwa_uslugi.Text, null, "NazwaTowaru");
+            return Wybrany;
+        }
+
         private void link_nazwa_uslugi_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            // The service's name, with its PKWiU when the catalogue holds one.
+            if (!(WybierzUsluge() is Allemex.Odpady.Towar usluga)) return;
+            nazwa_uslugi.Text = usluga.NazwaTowaru;
+            if (!string.IsNullOrEmpty(usluga.KodPKWIU)) pkwiu.Text = usluga.KodPKWIU;
         }
 
         private void link_pkwiu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (WybierzUsluge() is Allemex.Odpady.Towar usluga) pkwiu.Text = usluga.KodPKWIU;
         }
 
         private void cena_netto_Click(object sender, EventArgs e)
