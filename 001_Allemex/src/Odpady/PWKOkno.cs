@@ -291,6 +291,8 @@ namespace Allemex.Odpady {
             // The lines read once (Pozycje is rebuilt from the store on each read); lines added here join this list.
             PozycjeOkna = xModel?.Pozycje;
             Lista.DataSource = PozycjeOkna;
+            Numer.Text = xModel?.Numer;
+            DataWstawienia.DateTime = xModel == null || xModel.DataWstawienia == System.DateTime.MinValue ? System.DateTime.Today : xModel.DataWstawienia;
         }
 
         private XPCollection<PWK_Pozycja> PozycjeOkna;
@@ -472,6 +474,8 @@ namespace Allemex.Odpady {
             this.Pojazd_NumerRejestracyjny = new DevExpress.XtraEditors.TextEdit();
             this.Kontener_Info = new DevExpress.XtraEditors.TextEdit();
             this.Pojazd_Nazwa = new DevExpress.XtraEditors.TextEdit();
+            this.Numer = new DevExpress.XtraEditors.TextEdit { Name = "Numer", Enabled = false };
+            this.DataWstawienia = new DevExpress.XtraEditors.DateEdit { Name = "DataWstawienia" };
             this.LinkWybierzKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
             this.Link_DodajKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
             this.Link_WybierzSamochod = new DevExpress.XtraEditors.HyperLinkEdit();
@@ -577,7 +581,7 @@ namespace Allemex.Odpady {
             foreach (System.Windows.Forms.Control kontrolka in new System.Windows.Forms.Control[] {
                 this.PrzyciskAnuluj, this.PrzyciskOK, this.Przycisk_Drukowanie, this.Lista, this.Przycisk_Usun, this.Przycisk_Modyfikuj, this.Przycisk_Dodaj,
                 this.Pojazd_NumerRejestracyjny, this.Link_WybierzKierowce, this.cmbKierowca, this.Pojazd_Nazwa, this.Link_WybierzSamochod, this.cmbPojazd,
-                this.Kontener_Info, this.PrzyciskWybierzKontener, this.cmbKontener, this.Link_DodajKontrahenta, this.LinkWybierzKontrahenta, this.cmbKontrahent })
+                this.Kontener_Info, this.PrzyciskWybierzKontener, this.cmbKontener, this.Link_DodajKontrahenta, this.LinkWybierzKontrahenta, this.cmbKontrahent, this.DataWstawienia, this.Numer })
             {
                 kontrolka.Dock = System.Windows.Forms.DockStyle.Top;
                 this.Controls.Add(kontrolka);

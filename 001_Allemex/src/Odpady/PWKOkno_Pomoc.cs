@@ -2,6 +2,7 @@
 // dictionaries its new contractor takes its defaults from, the contractor picker it opens, and its
 // own save, run and add steps that the given file calls but does not hold.
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using Allemex.Kontrahenci;
@@ -92,6 +93,17 @@ namespace Allemex.Odpady
             try
             {
                 xModel?.Przelicz();
+                if (xModel != null)
+                {
+                    // A new confirmation takes the issue date shown and the next number of its series
+                    // (the first one, made as "PWK/" when there is none).
+                    xModel.DataWstawienia = DataWstawienia.DateTime;
+                    if (string.IsNullOrEmpty(xModel.Numer))
+                    {
+                        xModel.Seria = xModel.Seria ?? SeriaPWK.GenerujListe(Sesja).FirstOrDefault() ?? new SeriaPWK(Sesja) { Seria = "PWK/" };
+                        SeriaPWK.GenerujNumer(xModel);
+                    }
+                }
                 Sesja.CommitChanges();
                 return true;
             }
