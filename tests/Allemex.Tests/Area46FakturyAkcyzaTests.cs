@@ -30,7 +30,7 @@ namespace Allemex.Tests
         }
 
         /// <summary>The text of the message box the action shows (answered OK), while another modal window is open.</summary>
-        static string Komunikat(Action akcja)
+        internal static string Komunikat(Action akcja)
         {
             string tekst = null;
             using (Gdy<Form>(f => { tekst = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f); f.DialogResult = DialogResult.OK; }, "MessageBox"))

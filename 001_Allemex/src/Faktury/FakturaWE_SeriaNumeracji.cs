@@ -25,6 +25,17 @@ namespace Allemex.Faktury
 		public string Seria { get { return fSeria; } set { SetPropertyValue("Seria", ref fSeria, value); } }
 		public int KolejnyNumer { get { return fKolejnyNumer; } set { SetPropertyValue("KolejnyNumer", ref fKolejnyNumer, value); } }
 
+		/// <summary>
+		/// The series' next number: the pattern with {Nr} the next number and {Rok} the year of the
+		/// given date ("FWE/{Nr}/{Rok}" gives FWE/1/2026); the series then moves past it.
+		/// </summary>
+		public string GenerujNumer(System.DateTime Data)
+		{
+			string Numer = (string.IsNullOrEmpty(Seria) ? "{Nr}/{Rok}" : Seria).Replace("{Nr}", KolejnyNumer.ToString()).Replace("{Rok}", Data.Year.ToString());
+			KolejnyNumer++;
+			return Numer;
+		}
+
 		public override string ToString() => Nazwa;
 	}
 }

@@ -1026,6 +1026,7 @@ namespace StacjaDemontazu
         //--
         private void MenuFaktury_FakturaWE_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Faktury.FakturaWE_Lista());
         }
 
         //--
