@@ -250,7 +250,7 @@ namespace Allemex.Raporty
 
         private void MenuUstawienia_ResetujListe_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Allemex.Odpady.Konfiguracja.Resetuj(WidokListy);
         }
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)

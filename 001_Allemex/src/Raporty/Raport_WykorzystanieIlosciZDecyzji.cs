@@ -274,7 +274,8 @@ namespace Allemex.Raporty
 
         private void Specjalne_PrzywrocDomyslneUstawieniaWidokuListy_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Allemex.Odpady.Konfiguracja.Resetuj(WidokListy);
+            WidokListy.ActiveFilterString = "";
         }
 
         private void Przelacznik_Toggled(object sender, EventArgs e)
@@ -302,24 +303,33 @@ namespace Allemex.Raporty
             }
         }
         
+        // The Wyświetl items show the rows whose used amount is above the decision's amount: of
+        // production, recovery, disposal, any of them, or every row.
+        const string PrzekroczoneWytwarzanie = "[Wytworzono] > [Wytworzenie]", PrzekroczonyOdzysk = "[Odzyskano] > [Odzysk]", PrzekroczoneUnieszkodliwianie = "[Unieszkodliwiono] > [Unieszkodliwianie]";
+
         private void MenuWyswietl_PrzekraczajaceWytwarzanie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ActiveFilterString = PrzekroczoneWytwarzanie;
         }
 
         private void MenuWyswietl_PrzekraczajaceOdzysk_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ActiveFilterString = PrzekroczonyOdzysk;
         }
 
         private void MenuWyswietl_PrzekraczajaceUnieszkodliwianie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ActiveFilterString = PrzekroczoneUnieszkodliwianie;
         }
 
         private void MenuWyswietl_PrzekraczajaceDowolne_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ActiveFilterString = PrzekroczoneWytwarzanie + " Or " + PrzekroczonyOdzysk + " Or " + PrzekroczoneUnieszkodliwianie;
         }
 
         private void MenuWyswietl_WszystkiePozycje_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ActiveFilterString = "";
         }
 
         private void WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)

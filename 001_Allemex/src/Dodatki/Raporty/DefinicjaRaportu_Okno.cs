@@ -72,7 +72,16 @@ namespace Allemex.Dodatki.Raporty
         /// <returns>Informacja czy analizowane zapytanie jest prawidłowe.</returns>
         public bool SprawdzNiedozwolone(string AnalizowaneZapytanie, List<string> Elementy)
         {
-            return true;
+            // A report only reads: statements that change the data, the database's structure or
+            // its rights are not allowed, as whole words in any letter case.
+            int Znalezione = 0;
+            foreach (string Element in new[] { "INSERT", "UPDATE", "DELETE", "MERGE", "DROP", "ALTER", "CREATE", "TRUNCATE", "EXEC", "EXECUTE", "GRANT", "REVOKE" })
+                if (System.Text.RegularExpressions.Regex.IsMatch(AnalizowaneZapytanie ?? "", @"\b" + Element + @"\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                {
+                    Znalezione++;
+                    Elementy.Add(Element);
+                }
+            return Znalezione == 0;
         }
 
         private void DefinicjaRaportu_Okno_Load(object sender, EventArgs e)
@@ -86,6 +95,12 @@ namespace Allemex.Dodatki.Raporty
         /// <summary>Sprawdza poprawność formularza edycji i zapisuje go do modelu lub tworzy nowy model.</summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            Niedozwolone.Clear();
+            if (!SprawdzNiedozwolone(xModel.Zapytanie, Niedozwolone))
+            {
+                XtraMessageBox.Show("Zapytanie zawiera niedozwolone elementy SQL: " + string.Join(", ", Niedozwolone) + ".", "Wymagana kontrola", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             xModel.Save();
             Sesja.CommitChanges();
             DialogResult = DialogResult.OK;

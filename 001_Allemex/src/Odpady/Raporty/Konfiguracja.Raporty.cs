@@ -32,6 +32,17 @@ namespace Allemex.Odpady
           edytor.EditValue = klucz?.GetValue(edytor.Name) is string data && DateTime.TryParse(data, out DateTime zapisana) ? zapisana : DateTime.Today;
     }
 
+    /// <summary>
+    /// The order of two document numbers ("12/WZ/2026"): by their leading number, then as text, so
+    /// that 2 comes before 10.
+    /// </summary>
+    public static int PorownajNumery(string Pierwszy, string Drugi)
+    {
+      int Liczba(string n) => int.TryParse(new string((n ?? "").TakeWhile(char.IsDigit).ToArray()), out int l) ? l : int.MaxValue;
+      int Wynik = Liczba(Pierwszy).CompareTo(Liczba(Drugi));
+      return Wynik != 0 ? Wynik : string.CompareOrdinal(Pierwszy, Drugi);
+    }
+
     /// <summary>A report's Resetuj: its dates back to today and its list's columns shown in their first order.</summary>
     public static void Resetuj(DevExpress.XtraGrid.Views.Grid.GridView Widok, params BarEditItem[] Daty)
     {

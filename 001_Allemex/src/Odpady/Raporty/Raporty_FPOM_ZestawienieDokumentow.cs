@@ -51,7 +51,7 @@ namespace Allemex.Odpady.Raporty
     {
       public int Compare(string pierwszy, string drugi)
       {
-        return 0;
+        return Konfiguracja.PorownajNumery(pierwszy, drugi);
       }
     }
 
@@ -119,6 +119,8 @@ namespace Allemex.Odpady.Raporty
         if (!pozycja.Dokumenty.Contains(p.Numer)) pozycja.Dokumenty.Add(p.Numer);
         if (!pozycja.Dokumenty.Contains(p.NumerWtornyUslugi)) pozycja.Dokumenty.Add(p.NumerWtornyUslugi);
       }
+      foreach (PozycjaRaportu pozycja in raport)
+        pozycja.Dokumenty?.Sort(new SortowanieNumerow());
       Lista.DataSource = raport;
       WaitingBox.Hide(this);
     }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
@@ -38,6 +40,8 @@ namespace Allemex.Odpady.Raporty
         public Raporty_WZOdpady_Roznice()
         {
             InitializeComponent();
+            Data.EditValue = DateTime.Today;
+            Konfiguracja.EwidencjaXLSX(MenuEksportuj, Lista);
         }
 
         /// <summary>
@@ -46,12 +50,31 @@ namespace Allemex.Odpady.Raporty
         List<PozycjaRaportu> raport;
         private PozycjaRaportu Znajdz(int Dzien)
         {
-            return null;
+            return raport.Find(p => p.Dzien == Dzien);
         }
 
+        /// <summary>
+        /// A row per day of the date's month: the WZ documents issued from its first day to the date,
+        /// in the order of their numbers, and their net amounts summed (as the FPOM documents'
+        /// statement does).
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            DateTime Dzien = (Data.EditValue as DateTime? ?? DateTime.Today).Date, Od = new DateTime(Dzien.Year, Dzien.Month, 1), Do = Dzien.AddDays(1);
+            raport = Enumerable.Range(1, DateTime.DaysInMonth(Dzien.Year, Dzien.Month))
+                .Select(d => new PozycjaRaportu { Dzien = d, Miesiac = Dzien.Month, Dokumenty = new List<DaneDokumentu>() }).ToList();
+            foreach (xWZOdpady Dokument in new DevExpress.Xpo.XPQuery<xWZOdpady>(Sesja.Instancja).Where(w => w.DataWystawienia >= Od && w.DataWystawienia < Do).ToList())
+            {
+                PozycjaRaportu Pozycja = Znajdz(Dokument.DataWystawienia.Day);
+                Pozycja.Dokumenty.Add(new DaneDokumentu { Numer = Dokument.Numer, Kwota = Dokument.WartoscNetto });
+                Pozycja.Kwota += Dokument.WartoscNetto;
+            }
+            foreach (PozycjaRaportu Pozycja in raport)
+            {
+                Pozycja.Dokumenty.Sort(new SortowanieNumerow());
+                Pozycja.Numer = string.Join(", ", Pozycja.Dokumenty.Select(d => d.Numer));
+            }
+            Lista.DataSource = raport;
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -119,6 +142,12 @@ namespace Allemex.Odpady.Raporty
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj)});
 
             this.Data.Edit = this.repositoryItemDateEdit1;
+            this.Data.Caption = "Data";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
+            this.MenuDrukuj.Caption = "Drukuj";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
+            this.MenuDrukuj_Drukuj.Caption = "Drukuj";
+            this.MenuEksportuj.Caption = "Eksportuj";
             this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku),
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj)});
@@ -147,6 +176,12 @@ namespace Allemex.Odpady.Raporty
                 this.gridColumn3,
                 this.gridColumn4});
             this.WidokListy.GridControl = this.Lista;
+            foreach (var (Kolumna, Pole, Opis) in new[] { (this.gridColumn1, "Data", "Data"), (this.gridColumn2, "Numer", "Dokumenty"), (this.gridColumn3, "Kwota", "Kwota netto"), (this.gridColumn4, "Uwagi", "Uwagi") })
+            {
+                Kolumna.FieldName = Pole;
+                Kolumna.Caption = Opis;
+                Kolumna.Visible = true;
+            }
 
             this.Controls.Add(this.Lista);
             this.Controls.Add(this.barDockControlLeft);
@@ -164,7 +199,7 @@ namespace Allemex.Odpady.Raporty
         {
             public int Compare(DaneDokumentu pierwszy, DaneDokumentu drugi)
             {
-                return 0;
+                return Konfiguracja.PorownajNumery(pierwszy.Numer, drugi.Numer);
             }
         }
 

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Report jobs of issue 48 filled late: the WZ differences statement of the report tree, the
+    /// decision-use report's Wyświetl filters and the report generator's refusal of queries that
+    /// change data.
+    /// </summary>
+    public class Area48_RaportyUzupelnioneTests
+    {
+        static object Pole(object wiersz, string nazwa) => wiersz.GetType().GetProperty(nazwa).GetValue(wiersz);
+
+        [Fact]
+        public void WzDifferencesListTheMonthsDocumentsPerDayInNumberOrderWithTheirSum()
+        {
+            NaSesji(sesja =>
+            {
+                DateTime dzien = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                foreach (var (numer, data, wartosc) in new[] { ("10/WZ", dzien, 100m), ("2/WZ", dzien, 50.5m), ("3/WZ", dzien.AddMonths(-1), 70m) })
+                    new Allemex.Odpady.xWZOdpady(sesja) { Numer = numer, DataWystawienia = data, WartoscNetto = wartosc }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Odpady.Raporty.Raporty_WZOdpady_Roznice>())
+                    {
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "Data").EditValue = dzien;
+                        KontenerOknoTests.Obsluz(okno, "PrzyciskOdswiez_ItemClick");
+                        var lista = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        var wiersze = Enumerable.Range(0, lista.RowCount).Select(lista.GetRow).ToArray();
+                        Assert.Equal(DateTime.DaysInMonth(dzien.Year, dzien.Month), wiersze.Length);
+                        Assert.Equal(("2/WZ, 10/WZ", 150.5m), ((string)Pole(wiersze[0], "Numer"), (decimal)Pole(wiersze[0], "Kwota")));
+                        Assert.All(wiersze.Skip(1), w => Assert.Equal(0m, (decimal)Pole(w, "Kwota")));
+                        Assert.Equal("Numer", lista.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(k => k.Caption == "Dokumenty").FieldName);
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void DecisionUseFiltersShowTheRowsAboveTheirDecisionsAmountAndAllAgain()
+        {
+            OnSta(() =>
+            {
+                using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.Raport_WykorzystanieIlosciZDecyzji>())
+                {
+                    Allemex.Raporty.Raport_WykorzystanieIlosciZDecyzji.PozycjaRaportu Wiersz(string kod, decimal odzysk, decimal odzyskano) =>
+                        new Allemex.Raporty.Raport_WykorzystanieIlosciZDecyzji.PozycjaRaportu { KodOdpadu = kod, Odzysk = odzysk, Odzyskano = odzyskano };
+                    var lista = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource = new List<Allemex.Raporty.Raport_WykorzystanieIlosciZDecyzji.PozycjaRaportu> { Wiersz("17 04 05", 10m, 12m), Wiersz("17 04 02", 10m, 4m) };
+                    string[] Kody() => Enumerable.Range(0, lista.RowCount).Select(i => (string)Pole(lista.GetRow(i), "KodOdpadu")).ToArray();
+                    KontenerOknoTests.Obsluz(okno, "MenuWyswietl_PrzekraczajaceOdzysk_ItemClick");
+                    Assert.Equal(new[] { "17 04 05" }, Kody());
+                    KontenerOknoTests.Obsluz(okno, "MenuWyswietl_PrzekraczajaceWytwarzanie_ItemClick");
+                    Assert.Empty(Kody());
+                    KontenerOknoTests.Obsluz(okno, "MenuWyswietl_PrzekraczajaceDowolne_ItemClick");
+                    Assert.Equal(new[] { "17 04 05" }, Kody());
+                    KontenerOknoTests.Obsluz(okno, "MenuWyswietl_WszystkiePozycje_ItemClick");
+                    Assert.Equal(2, Kody().Length);
+                }
+            });
+        }
+
+        [Fact]
+        public void ReportGeneratorOkRefusesAQueryThatChangesDataAndStoresAReadingOne()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var komunikaty = new List<string>();
+                foreach (var zapytanie in new[] { "SELECT Nazwa FROM Kontrahent; delete FROM Kontrahent", "SELECT Nazwa, DataUsuniecia FROM Kontrahent" })
+                    using (var uow = new UnitOfWork(sesja.DataLayer))
+                    using (var okno = new Allemex.Dodatki.Raporty.DefinicjaRaportu_Okno { Sesja = uow, xModel = new Allemex.Dodatki.Raporty.DefinicjaRaportu(uow) { Nazwa = "Kontrahenci" } })
+                    using (KpoOknoTests.ZamykajKomunikaty(komunikaty.Add))
+                    {
+                        okno.Show();
+                        okno.xModel.Zapytanie = zapytanie;
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_OK_Click");
+                        for (int i = 0; i < 20 && komunikaty.Count == 0 && okno.DialogResult != DialogResult.OK; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                    }
+                Assert.Equal(new[] { "Zapytanie zawiera niedozwolone elementy SQL: DELETE." }, komunikaty);
+                Assert.Equal(new[] { "SELECT Nazwa, DataUsuniecia FROM Kontrahent" }, new XPCollection<Allemex.Dodatki.Raporty.DefinicjaRaportu>(new Session(sesja.DataLayer)).Select(d => d.Zapytanie));
+            }));
+        }
+    }
+}
