@@ -86,5 +86,77 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { "SELECT Nazwa, DataUsuniecia FROM Kontrahent" }, new XPCollection<Allemex.Dodatki.Raporty.DefinicjaRaportu>(new Session(sesja.DataLayer)).Select(d => d.Zapytanie));
             }));
         }
+
+        [Fact]
+        public void ElektroEkoStatementSumsEquipmentPerBranchGroupAndKindFromHouseholdsAndFirms()
+        {
+            NaSesji(sesja =>
+            {
+                DateTime Od = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                var oddzial = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Centrala" };
+                var osoba = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan", Pesel = "80010112345" };
+                var firma = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Elektro" };
+                foreach (var (data, kto, masa) in new[] { (Od.AddDays(-1), firma, 40m), (Od, osoba, 30m), (Od, firma, 25m) })
+                {
+                    var pz = new Allemex.Odpady.PZSprzet(sesja) { Numer = "PZS/" + masa, DataWystawienia = data, Kontrahent = kto, Oddzial = oddzial };
+                    pz.Save();
+                    new Allemex.Odpady.PZSprzetPozycja(sesja) { Dokument = pz, NazwaSprzetu = "Lodówka", NumerGrupy = "1", NumerRodzaju = "A1", Masa = masa }.Save();
+                }
+                var wz = new Allemex.Odpady.xWZSprzet(sesja) { Numer = "WZS/1", DataWystawienia = Od, Kontrahent = firma, Oddzial = oddzial };
+                wz.Save();
+                new Allemex.Odpady.xWZSprzetPozycja(sesja) { Dokument = wz, NazwaSprzetu = "Lodówka", NumerGrupy = "1", NumerRodzaju = "A1", IloscTowaru = 50m }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.SprawozdanieElektroEko_1_Okno>())
+                    {
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = Od;
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = DateTime.Today;
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var lista = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        var w = lista.GetRow(0);
+                        Assert.Equal(1, lista.RowCount);
+                        Assert.Equal(("Centrala", 40m, 30m, 25m, 50m, 45m, 2), ((string)Pole(w, "NazwaOddzialu"), (decimal)Pole(w, "PoczatekWaga"), (decimal)Pole(w, "PrzyjetoDomWaga"),
+                            (decimal)Pole(w, "PrzyjetoFirmyWaga"), (decimal)Pole(w, "WydanoFirmyWaga"), (decimal)Pole(w, "KoniecWaga"), (int)Pole(w, "KoniecIlosc")));
+                    }
+                });
+            });
+        }
+
+        [Fact]
+        public void KeoEquipmentReportAndFpomLinesManualKeoUseTheCardsLines()
+        {
+            NaSesji(sesja =>
+            {
+                var keo = new Allemex.Odpady.xKEO(sesja) { Numer = "KEO/7", KodOdpadu = "20 01 23*", RokKalendarzowy = DateTime.Today.Year.ToString() };
+                keo.Save();
+                foreach (var (rodzaj, masa) in new[] { (Allemex.Odpady.xKPO.RodzajDokumnetu_Przyjecie, 0.5m), (Allemex.Odpady.xKPO.RodzajDokumnetu_Przyjecie, 0.25m), (Allemex.Odpady.xKPO.RodzajDokumnetu_0_Przetworzone, 0.5m) })
+                {
+                    var kpo = new Allemex.Odpady.xKPO(sesja) { Numer = "KPO/" + masa, DataWystawienia = DateTime.Today, Rodzaj = rodzaj, KEO = keo };
+                    kpo.Save();
+                    new Allemex.Odpady.xKPO_Sprzet(sesja) { Dokument = kpo, NumerGrupy = "1", NazwaGrupy = "Duże", NumerRodzaju = "A1", NazwaRodzaju = "Lodówki", Masa = masa }.Save();
+                }
+                var fpom = new Allemex.Odpady.xFPOM(sesja) { DataWystawienia = DateTime.Today };
+                fpom.Save();
+                new Allemex.Odpady.xFPOMPozycja(sesja) { Dokument = fpom, NazwaTowaru = "Lodówka", KodOdpadu = "16 02 11*", MasaOdpadow = 1m }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Allemex.Raporty.Raport_KEO_Sprzet { KEO = keo })
+                    {
+                        okno.Show();
+                        KontenerOknoTests.Obsluz(okno, "PrzyciskOdswiez_ItemClick");
+                        var w = okno.Raport.Single();
+                        Assert.Equal(("1 - Duże", 0.75m, 0.5m), (w.Grupa, w.Przyjeto, w.WydanoKPO));
+                    }
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Odpady.Raporty.Raport_FPOM_Pozycje_Dokumenty>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "PrzyciskOdswiez_ItemClick");
+                        PpoOknoTests.ZDialogiem<Allemex.Kontrahenci.Interfejs.OknoWyboruZListy>(f => { Field<ListBox>(f, "Lista").SelectedIndex = 0; f.DialogResult = DialogResult.OK; },
+                            () => KontenerOknoTests.Obsluz(okno, "Przycisk_PrzypiszKEO_ItemClick"));
+                        var lista = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal("KEO/7", ((Allemex.Odpady.xFPOMPozycja)lista.GetRow(0)).KEO?.Numer);
+                    }
+                });
+            });
+        }
     }
 }

@@ -121,8 +121,24 @@ namespace Allemex.Raporty // Ochrona_Środowiska
         #endregion
         #region "Zdarzenia inne"
 
+        /// <summary>
+        /// The equipment lines of KPO cards kept on this card (the line's card, else its KPO's), per
+        /// group and kind: received on intake and collection cards, issued on transfer cards (as the
+        /// KPO report per branch tells them). No window makes a WKPO card, so WydanoWKPO stays 0.
+        /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Raport = new List<PozycjaRaportu>();
+            foreach (xKPO_Sprzet Linia in new DevExpress.Xpo.XPCollection<xKPO_Sprzet>(KEO.Session))
+            {
+                if (Linia.Dokument == null || (Linia.KEO ?? Linia.Dokument.KEO)?.Id != KEO.Id) continue;
+                PozycjaRaportu Pozycja = Znajdz(Linia.NumerGrupy, Linia.NumerRodzaju);
+                if (Pozycja == null)
+                    Raport.Add(Pozycja = new PozycjaRaportu { NumerGrupy = Linia.NumerGrupy, NazwaGrupy = Linia.NazwaGrupy, NumerRodzaju = Linia.NumerRodzaju, NazwaRodzaju = Linia.NazwaRodzaju });
+                if (Linia.Dokument.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone) Pozycja.WydanoKPO += Linia.Masa;
+                else Pozycja.Przyjeto += Linia.Masa;
+            }
+            Lista.DataSource = Raport;
         }
 
         #endregion

@@ -40,10 +40,49 @@ namespace Allemex.Raporty
 
 		private void SprawozdanieElektroEko_1_Load(object sender, EventArgs e)
 		{
+			// The period from the month's first day to today.
+			DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+			DataDo.EditValue = DateTime.Today;
 		}
 
+		/// <summary>
+		/// Equipment per branch, group and kind: the stock before the period (PZ Sprzęt lines less WZ
+		/// Sprzęt lines), the period's receipts and transfers split between households (a contractor
+		/// with a PESEL or an ID card, as the FPOM natural persons' report tells them) and firms, and
+		/// the closing stock. A PZ line is one piece of its mass, a WZ line one piece of its quantity.
+		/// </summary>
 		private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+			this.raport = new List<SprawozdanieElektroEko_1_Okno.PozycjaRaportu>();
+			bool Dom(Allemex.Kontrahenci.xKontrahent k) => !string.IsNullOrEmpty(k?.Pesel) || !string.IsNullOrEmpty(k?.DowodOsobisty);
+			SprawozdanieElektroEko_1_Okno.PozycjaRaportu Wiersz(Allemex.Kontrahenci.DefinicjaOddzialu oddzial, string grupa, string rodzaj)
+			{
+				SprawozdanieElektroEko_1_Okno.PozycjaRaportu p = this.ZnajdzOddzial(oddzial?.Id ?? 0, grupa, rodzaj);
+				if (p == null)
+					this.raport.Add(p = new SprawozdanieElektroEko_1_Okno.PozycjaRaportu { IdOddzialu = oddzial?.Id ?? 0, NazwaOddzialu = oddzial?.Nazwa, NumerGrupy = grupa, NumerRodzaju = rodzaj });
+				return p;
+			}
+			foreach (Allemex.Odpady.PZSprzetPozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.PZSprzetPozycja>(Allemex.Odpady.Sesja.Instancja).Where(l => l.Dokument != null && l.Dokument.DataWystawienia < Do).ToList())
+			{
+				SprawozdanieElektroEko_1_Okno.PozycjaRaportu p = Wiersz(l.Dokument.Oddzial, l.NumerGrupy, l.NumerRodzaju);
+				if (l.Dokument.DataWystawienia < Od) { p.PoczatekIlosc++; p.PoczatekWaga += l.Masa; }
+				else if (Dom(l.Dokument.Kontrahent)) { p.PrzyjetoDomIlosc++; p.PrzyjetoDomWaga += l.Masa; }
+				else { p.PrzyjetoFirmyIlosc++; p.PrzyjetoFirmyWaga += l.Masa; }
+			}
+			foreach (Allemex.Odpady.xWZSprzetPozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZSprzetPozycja>(Allemex.Odpady.Sesja.Instancja).Where(l => l.Dokument != null && l.Dokument.DataWystawienia < Do).ToList())
+			{
+				SprawozdanieElektroEko_1_Okno.PozycjaRaportu p = Wiersz(l.Dokument.Oddzial, l.NumerGrupy, l.NumerRodzaju);
+				if (l.Dokument.DataWystawienia < Od) { p.PoczatekIlosc--; p.PoczatekWaga -= l.IloscTowaru; }
+				else if (Dom(l.Dokument.Kontrahent)) { p.WydanoDomIlosc++; p.WydanoDomWaga += l.IloscTowaru; }
+				else { p.WydanoFirmyIlosc++; p.WydanoFirmyWaga += l.IloscTowaru; }
+			}
+			foreach (SprawozdanieElektroEko_1_Okno.PozycjaRaportu p in this.raport)
+			{
+				p.KoniecIlosc = p.PoczatekIlosc + p.PrzyjetoDomIlosc + p.PrzyjetoFirmyIlosc - p.WydanoDomIlosc - p.WydanoFirmyIlosc;
+				p.KoniecWaga = p.PoczatekWaga + p.PrzyjetoDomWaga + p.PrzyjetoFirmyWaga - p.WydanoDomWaga - p.WydanoFirmyWaga;
+			}
+			this.Lista.DataSource = this.raport;
 		}
 
 		private string PobierzZapytanie()

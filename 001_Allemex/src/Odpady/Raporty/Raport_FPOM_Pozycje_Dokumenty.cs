@@ -104,10 +104,20 @@ namespace Allemex.Odpady.Raporty
          
         }
 
+        /// <summary>The selected lines take the KEO card picked from the cards; the list is read again.</summary>
         private void Przycisk_PrzypiszKEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
-
+            var Linie = WidokListy.GetSelectedRows().Select(WidokListy.GetRow).OfType<xFPOMPozycja>().ToList();
+            if (Linie.Count == 0) return;
+            xKEO Karta = null;
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref Karta, null, null, "Numer");
+            if (Karta == null) return;
+            foreach (xFPOMPozycja Linia in Linie)
+            {
+                Linia.KEO = Linia.Session.GetObjectByKey<xKEO>(Karta.Id);
+                Linia.Save();
+            }
+            PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         private void Raport_FPOM_Pozycje_Dokumenty_Load(object sender, EventArgs e)
