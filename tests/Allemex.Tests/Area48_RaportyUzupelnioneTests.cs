@@ -158,5 +158,18 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void EquipmentReceiptsReportExportsItsListToDocInTheReportsFolder()
+        {
+            OnSta(() =>
+            {
+                string plik = Allemex.Odpady.Opakowania.KatalogRaportow + "Raport_przyjec_i_wydan_sprzetu.doc";
+                if (System.IO.File.Exists(plik)) System.IO.File.Delete(plik);
+                using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Odpady.Raport_Przyjec_Sprzetu>())
+                    KontenerOknoTests.Obsluz(okno, "MenuEksportuj_DOC_ItemClick");
+                Assert.True(System.IO.File.Exists(plik));
+            });
+        }
     }
 }

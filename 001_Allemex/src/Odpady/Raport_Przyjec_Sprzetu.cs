@@ -292,6 +292,7 @@ namespace Allemex.Odpady
 
 		private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Lista.Print();
 		}
 
 		private void Raport_Przyjec_Sprzetu_Shown(object sender, EventArgs e)
@@ -303,8 +304,11 @@ namespace Allemex.Odpady
 		{
 		}
 
+		/// <summary>As the PDF export, into the reports' folder; the DOC file holds RTF content.</summary>
 		private void MenuEksportuj_DOC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (Opakowania.KatalogRaportow == null) return;
+			Lista.ExportToRtf(Opakowania.KatalogRaportow + @"Raport_przyjec_i_wydan_sprzetu.doc");
 		}
 
 		private void MenuEksportuj_DOCX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
