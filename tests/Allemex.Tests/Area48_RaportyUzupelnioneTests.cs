@@ -171,5 +171,28 @@ namespace Allemex.Tests
                 Assert.True(System.IO.File.Exists(plik));
             });
         }
+
+        [Fact]
+        public void WeighingBalancePivotKeepsItsLayoutByNameAndLaysItselfOutAsKept()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                string nazwa = "Uklad" + Guid.NewGuid().ToString("N");
+                using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.KWAG_RaportBilansowyPrzestawna>())
+                {
+                    var pole = Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista").Fields["Kontrahent"];
+                    var obszar = pole.Area;
+                    Field<DevExpress.XtraBars.BarCheckItem>(okno, "chkNowy").Checked = true;
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "NazwaNowegoRaportu").EditValue = nazwa;
+                    pole.Area = DevExpress.XtraPivotGrid.PivotArea.FilterArea;
+                    KontenerOknoTests.Obsluz(okno, "PrzyciskZapiszRaport_ItemClick");
+                    pole.Area = obszar;
+                    KontenerOknoTests.Obsluz(okno, "PrzyciskWczytajZapisanyRaport_ItemClick");
+                    Assert.Equal(DevExpress.XtraPivotGrid.PivotArea.FilterArea, pole.Area);
+                    Assert.Contains(nazwa, Field<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(okno, "cmbZapisaneRaporty").Items.Cast<object>());
+                    System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "Layout", "KWAG_RaportBilansowyPrzestawna", nazwa + ".xml"));
+                }
+            }));
+        }
     }
 }

@@ -34,6 +34,7 @@ namespace Allemex.Raporty
             // The period from the month's first day to today.
             DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             DataDo.EditValue = DateTime.Today;
+            WczytajListeUkladow();
 
             // The report is filled as soon as the form loads, and the refresh button repeats the
             // same call.
@@ -161,14 +162,33 @@ namespace Allemex.Raporty
             Lista.CollapseAll();
         }
 
-        private void PrzyciskZapiszRaport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
+        /// <summary>The kept layouts of the report, an XML file a name, in the program's Layout folder.</summary>
+        static string KatalogUkladow => Path.Combine(Application.StartupPath, "Layout", "KWAG_RaportBilansowyPrzestawna");
 
+        /// <summary>Zapisane raporty offers the names of the kept layouts.</summary>
+        private void WczytajListeUkladow()
+        {
+            cmbZapisaneRaporty.Items.Clear();
+            if (Directory.Exists(KatalogUkladow))
+                cmbZapisaneRaporty.Items.AddRange(Directory.GetFiles(KatalogUkladow, "*.xml").Select(Path.GetFileNameWithoutExtension).OrderBy(n => n).ToArray());
         }
 
+        /// <summary>Keeps the pivot's layout under the new name typed (Nowy), else over the kept one chosen.</summary>
+        private void PrzyciskZapiszRaport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            string Nazwa = Convert.ToString(chkNowy.Checked ? NazwaNowegoRaportu.EditValue : ZapisaneRaporty.EditValue).Trim();
+            if (Nazwa == "") return;
+            Directory.CreateDirectory(KatalogUkladow);
+            Lista.SaveLayoutToXml(Path.Combine(KatalogUkladow, Nazwa + ".xml"));
+            WczytajListeUkladow();
+            ZapisaneRaporty.EditValue = Nazwa;
+        }
+
+        /// <summary>Lays the pivot out as the kept layout chosen in Zapisane raporty.</summary>
         private void PrzyciskWczytajZapisanyRaport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            string Plik = Path.Combine(KatalogUkladow, Convert.ToString(ZapisaneRaporty.EditValue) + ".xml");
+            if (File.Exists(Plik)) Lista.RestoreLayoutFromXml(Plik);
         }
 
 

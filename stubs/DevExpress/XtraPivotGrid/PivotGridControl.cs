@@ -219,8 +219,25 @@ namespace DevExpress.XtraPivotGrid
                 graph.DrawString(string.Join("; ", row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value, CultureInfo.CurrentCulture))), new System.Drawing.RectangleF(0, y, 600, 20));
             }
         }
-        public void SaveLayoutToXml(string xmlFile) { }
-        public void RestoreLayoutFromXml(string xmlFile) { }
+        /// <summary>Writes where each field stands (its area, place there and whether shown) to the file.</summary>
+        public void SaveLayoutToXml(string xmlFile)
+        {
+            new System.Xml.Linq.XElement("layout", Fields.Select(f => new System.Xml.Linq.XElement("field", new System.Xml.Linq.XAttribute("name", f.FieldName),
+                new System.Xml.Linq.XAttribute("area", f.Area), new System.Xml.Linq.XAttribute("index", f.AreaIndex), new System.Xml.Linq.XAttribute("visible", f.Visible)))).Save(xmlFile);
+        }
+        /// <summary>Puts the fields the file names where it says and lays the rows out again.</summary>
+        public void RestoreLayoutFromXml(string xmlFile)
+        {
+            foreach (System.Xml.Linq.XElement e in System.Xml.Linq.XElement.Load(xmlFile).Elements("field"))
+            {
+                PivotGridField f = Fields[(string)e.Attribute("name")];
+                if (f == null) continue;
+                f.Area = (PivotArea)Enum.Parse(typeof(PivotArea), (string)e.Attribute("area"));
+                f.AreaIndex = (int)e.Attribute("index");
+                f.Visible = (bool)e.Attribute("visible");
+            }
+            RefreshData();
+        }
     }
 
     /// <summary>The fields of a pivot grid.</summary>

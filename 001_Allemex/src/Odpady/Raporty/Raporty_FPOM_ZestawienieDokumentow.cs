@@ -119,8 +119,6 @@ namespace Allemex.Odpady.Raporty
         if (!pozycja.Dokumenty.Contains(p.Numer)) pozycja.Dokumenty.Add(p.Numer);
         if (!pozycja.Dokumenty.Contains(p.NumerWtornyUslugi)) pozycja.Dokumenty.Add(p.NumerWtornyUslugi);
       }
-      foreach (PozycjaRaportu pozycja in raport)
-        pozycja.Dokumenty?.Sort(new SortowanieNumerow());
       Lista.DataSource = raport;
       WaitingBox.Hide(this);
     }
