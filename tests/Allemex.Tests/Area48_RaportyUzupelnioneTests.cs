@@ -194,5 +194,20 @@ namespace Allemex.Tests
                 }
             }));
         }
+
+        [Fact]
+        public void QuarterlyMunicipalReportOffersTheCommunesOfTheDictionary()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var nazwa in new[] { "Zielonka", "Marki" })
+                    new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = nazwa }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Odpady.SprawozdanieKwartalne_OdpadyKomunalne_Okno>())
+                        Assert.Equal(new object[] { "Marki", "Zielonka" }, Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbGmina").Properties.Items.Cast<object>());
+                });
+            });
+        }
     }
 }

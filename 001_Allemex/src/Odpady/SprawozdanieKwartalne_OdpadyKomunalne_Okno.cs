@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DevExpress.Xpo;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -25,7 +26,7 @@ namespace Allemex.Odpady
 
         private void SprawozdanieKwartalne_OdpadyKomunalne_Okno_Load(object sender, EventArgs e)
         {
-
+            cmbGmina.Properties.Items.AddRange(GenerujListeGmin(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje()).ToArray());
         }
         
         List<Pozycja_Dzial_2> PozycjeDzialu2;
@@ -182,16 +183,23 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The names of the communes of the dictionary (Słowniki → Gminy lista), in order.</summary>
         private List<string> GenerujListeGmin(Session Sesja)
         {
-            return null;
+            return new XPQuery<Gmina>(Sesja).Select(g => g.Nazwa).ToList().OrderBy(n => n).ToList();
         }
 
         /// <summary>
-        /// Wired to the Click event of Przycisk_ListaGmin in InitializeComponent.
+        /// Wired to the Click event of Przycisk_ListaGmin in InitializeComponent: opens the commune
+        /// dictionary, then reads the names again and keeps the one chosen.
         /// </summary>
         private void Przycisk_ListaGmin_Click(object sender, EventArgs e)
         {
+            using (Gmina_Lista Okno = new Gmina_Lista()) Okno.ShowDialog(this);
+            string Wybrana = cmbGmina.Text;
+            cmbGmina.Properties.Items.Clear();
+            cmbGmina.Properties.Items.AddRange(GenerujListeGmin(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje()).ToArray());
+            cmbGmina.Text = Wybrana;
         }
 
         /// <summary>
