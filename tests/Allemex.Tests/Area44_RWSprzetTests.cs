@@ -49,5 +49,31 @@ namespace Allemex.Tests
                 Assert.Equal(("Pralka", "20 01 36", "Plac", 1), (pozycja.NazwaTowaru, pozycja.KodOdpadu, pozycja.Magazyn.NazwaMagazynu, pozycja.Lp));
             });
         }
+
+        [Fact]
+        public void EquipmentRwListLinksTheFocusedDocumentsLinesToAPickedKeoCardAndUnlinksThem()
+        {
+            NaSesji(sesja =>
+            {
+                new xKEO(sesja) { Numer = "KEO/7" }.Save();
+                var rw = new RWSprzet(sesja) { Numer = "RW/1" };
+                rw.Pozycje.Add(new RWSprzet_Pozycja(sesja) { NazwaTowaru = "Pralka" });
+                rw.Pozycje.Add(new RWSprzet_Pozycja(sesja) { NazwaTowaru = "Lodówka" });
+                rw.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new RWSprzet_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        using (Area47UstawieniaSystemTests.Odpowiadaj(f => { All(f).OfType<ListBox>().Single().SelectedIndex = 0; f.DialogResult = DialogResult.OK; }))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuSpecjalne_Powiaz_KEO").PerformClick();
+                        Assert.All(new XPCollection<RWSprzet_Pozycja>(new Session(sesja.DataLayer)), p => Assert.Equal("KEO/7", p.KEO?.Numer));
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuSpecjalne_Odwiaz_KEO").PerformClick();
+                    }
+                });
+                Assert.All(new XPCollection<RWSprzet_Pozycja>(new Session(sesja.DataLayer)), p => Assert.Null(p.KEO));
+            });
+        }
     }
 }
