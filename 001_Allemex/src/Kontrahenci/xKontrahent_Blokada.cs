@@ -110,13 +110,24 @@ namespace Allemex.Kontrahenci
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		/// <summary>A new block is active from now, made by the signed-in user.</summary>
 		public override void AfterConstruction()
 		{
+			base.AfterConstruction();
+			UUID = Guid.NewGuid().ToString();
+			DataUtworzenia = DateTime.Now;
+			Aktywna = true;
+			Utworzyl_Nazwa = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
+			Utworzyl_Id = Allemex.Dodatki.Uzytkownik.Zalogowany?.Id ?? 0;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		/// <summary>A block saved inactive keeps the date it was deactivated.</summary>
 		protected override void OnSaving()
 		{
+			base.OnSaving();
+			if (!Aktywna && DataDezaktywacji == DateTime.MinValue)
+				DataDezaktywacji = DateTime.Now;
 		}
 	}
 	// end
