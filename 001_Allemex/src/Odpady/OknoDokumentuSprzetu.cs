@@ -29,12 +29,7 @@ namespace Allemex.Odpady
         /// <summary>Builds the window: the grid with its columns (field, caption), then the fields (caption, control) one under another.</summary>
         protected void Uloz(string Tytul, (string, string)[] Kolumny, params (string, Control)[] Pola)
         {
-            ListaPozycji.MainView = WidokListy;
-            ListaPozycji.ViewCollection.Add(WidokListy);
-            WidokListy.GridControl = ListaPozycji;
-            WidokListy.OptionsBehavior.Editable = false;
-            foreach (var (pole, tytul) in Kolumny)
-                WidokListy.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = pole, Caption = tytul, Visible = true });
+            UstawSiatke(ListaPozycji, WidokListy, Kolumny);
             var uklad = new DevExpress.XtraLayout.LayoutControl { Root = new DevExpress.XtraLayout.LayoutControlGroup { TextVisible = false }, Dock = DockStyle.Fill };
             foreach (var (tytul, pole) in Pola)
                 uklad.AddItem(tytul, pole).TextVisible = tytul.Length > 0;
@@ -44,6 +39,17 @@ namespace Allemex.Odpady
             Controls.Add(uklad);
             StartPosition = FormStartPosition.CenterParent;
             Text = Tytul;
+        }
+
+        /// <summary>Sets the grid's only view with its read-only columns (field, caption).</summary>
+        internal static void UstawSiatke(DevExpress.XtraGrid.GridControl Siatka, DevExpress.XtraGrid.Views.Grid.GridView Widok, params (string, string)[] Kolumny)
+        {
+            Siatka.MainView = Widok;
+            Siatka.ViewCollection.Add(Widok);
+            Widok.GridControl = Siatka;
+            Widok.OptionsBehavior.Editable = false;
+            foreach (var (pole, tytul) in Kolumny)
+                Widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = pole, Caption = tytul, Visible = true });
         }
 
         /// <summary>Fills the shared fields from the document and the lists (branches, warehouses, equipment) from its session.</summary>

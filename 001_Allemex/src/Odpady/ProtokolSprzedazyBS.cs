@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.Data.Filtering;
@@ -162,9 +163,16 @@ namespace Allemex.Odpady
             return ilosc;
         }
 
+        /// <summary>The protocol: number, date and parties, then its lines with their quantities and the total; previewed or printed.</summary>
         public void Drukuj(bool Podglad, Session sesja)
         {
-            return;
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = "Protokół sprzedaży " + Numer };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, new[] { "Protokół sprzedaży " + Numer, "Data: " + DataUtworzenia.ToShortDateString(),
+                "Kontrahent: " + (Kontrahent_Faktura ?? Kontrahent)?.Nazwa, "Transportujący: " + Transportujacy?.Nazwa, "Miejsce przeznaczenia: " + MiejscePrzeznaczenia, Komentarz }.Where(t => !string.IsNullOrEmpty(t)));
+            wydruk.DodajWiersz("Nazwa towaru", "Kod odpadu", "Magazyn", "Ilość", "Jedn.");
+            foreach (ProtokolSprzedazyBS_PozycjaKW p in PozycjeKW) wydruk.DodajWiersz(p.NazwaTowaru, p.KodOdpadu, p.NazwaMagazynu, p.MasaTowaru.ToString("N3"), p.Jednostka);
+            wydruk.DodajWiersz("Razem", "", "", PozycjeKW.Sum(p => p.MasaTowaru).ToString("N3"), "");
+            if (Podglad) wydruk.ShowPreviewDialog(); else wydruk.Print();
         }
 
 

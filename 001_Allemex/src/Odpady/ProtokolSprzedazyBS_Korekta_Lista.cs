@@ -101,11 +101,11 @@ namespace Allemex.Odpady
 
         private void Specjalne_OperacjeMagazynowe_Odpady_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Allemex.LogistykaMagazynow.lacz_joined.UruchomOpMag(Allemex.LogistykaMagazynow.lacz_joined.xOpMagTyp.Odpady);
         }
         private void Specjalne_OperacjeMagazynowe_Sprzet_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Allemex.LogistykaMagazynow.lacz_joined.UruchomOpMag(Allemex.LogistykaMagazynow.lacz_joined.xOpMagTyp.Sprzet);
         }
 
 
@@ -114,17 +114,19 @@ namespace Allemex.Odpady
         /// </summary>
         private void WidokListy_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
-
+            MenuKontekstowe.ShowPopup(MousePosition);
         }
 
         private void MenuDrukuj_Wybrany_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            foreach (var Korekta in Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<ProtokolSprzedazyBS_Korekta>(WidokListy))
+                Korekta.Wydruk(Korekta);
         }
 
         private void MenuDrukuj_Wybrany_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            foreach (var Korekta in Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<ProtokolSprzedazyBS_Korekta>(WidokListy))
+                Korekta.Wydruk(Korekta, false);
         }
 
         private void MenuDrukuj_Lista_Podglad_ItemClick(object sender, ItemClickEventArgs e)
@@ -139,7 +141,7 @@ namespace Allemex.Odpady
 
         private void MenuRaporty_PozycjeDokumentow_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            new Allemex.Raporty.Raport_ProtokolSprzedazyBS_Korekta_Pozycje().Show();
         }
 
         /// <summary>
@@ -147,7 +149,11 @@ namespace Allemex.Odpady
         /// </summary>
         private void Specjalne_WywolajSkutekMagazynowy_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            if (!(WidokListy.GetFocusedRow() is ProtokolSprzedazyBS_Korekta wybrana)) return;
+            wybrana.SkutekMagazynowy = true;
+            wybrana.ZapiszMagazyn();
+            wybrana.Save();
+            Dane.Reload();
         }
         /// <summary>
         /// Dispose the components only when disposing is true. Managed objects must not be touched
@@ -155,7 +161,11 @@ namespace Allemex.Odpady
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
         #region Kod wygenerowany przez Projektanta formularzy systemu Windows
 

@@ -5,47 +5,17 @@ namespace Allemex.Odpady
         /// <summary>
         /// Aktualna sesja XPO.
         /// </summary>
-        public DevExpress.Xpo.UnitOfWork Sesja
-        {
-            get
-            {
-                return null;
-            }
-            set
-            {
-
-            }
-        }
+        public DevExpress.Xpo.UnitOfWork Sesja { get; set; }
 
         /// <summary>
         /// Dane do obróbki.
         /// </summary>
-        public ProtokolSprzedazyBS xModel
-        {
-            get
-            {
-                return null;
-            }
-            set
-            {
-
-            }
-        }
+        public ProtokolSprzedazyBS xModel { get; set; }
 
         /// <summary>
         /// Czy użytkownik został autoryzowany przez kod?
         /// </summary>
-        public bool AutoryzowanoKodem
-        {
-            get
-            {
-                return true;
-            }
-            set
-            {
-
-            }
-        }
+        public bool AutoryzowanoKodem { get; set; } = true;
 
         /// <summary>
         /// Required designer variable.
@@ -58,7 +28,11 @@ namespace Allemex.Odpady
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #region Windows Form Designer generated code
@@ -69,8 +43,116 @@ namespace Allemex.Odpady
         /// </summary>
         private void InitializeComponent()
         {
-
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Root = new DevExpress.XtraLayout.LayoutControlGroup { TextVisible = false }, Dock = System.Windows.Forms.DockStyle.Fill, Name = "layoutControl1" };
+            this.cmbSeria = new DevExpress.XtraEditors.ComboBoxEdit { Name = "cmbSeria" };
+            this.Numer = new DevExpress.XtraEditors.TextEdit { Name = "Numer" };
+            this.DataUtworzenia = new DevExpress.XtraEditors.DateEdit { Name = "DataUtworzenia" };
+            this.cmbStatus = new DevExpress.XtraEditors.ImageComboBoxEdit { Name = "cmbStatus" };
+            this.cmbStatus.Properties.Items.AddEnum(typeof(Status_PS_BS));
+            this.cmbOddzial = new DevExpress.XtraEditors.ComboBoxEdit { Name = "cmbOddzial" };
+            this.DokumentZrodlowy_Numer = new DevExpress.XtraEditors.TextEdit { Name = "DokumentZrodlowy_Numer" };
+            this.DokumentZrodlowy_Data = new DevExpress.XtraEditors.DateEdit { Name = "DokumentZrodlowy_Data" };
+            this.NumerZlecenia = new DevExpress.XtraEditors.TextEdit { Name = "NumerZlecenia" };
+            this.Komentarz = new DevExpress.XtraEditors.TextEdit { Name = "Komentarz" };
+            this.KontrahentFaktura_Szukaj = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit { Name = "KontrahentFaktura_Szukaj" };
+            this.KontrahentFaktura_Info = new DevExpress.XtraRichEdit.RichEditControl { Name = "KontrahentFaktura_Info", Height = 60 };
+            this.Link_WyczyscKontrahentaFaktura = new DevExpress.XtraEditors.HyperLinkEdit { Name = "Link_WyczyscKontrahentaFaktura", Text = "Wyczyść" };
+            this.Transportujacy_Szukaj = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit { Name = "Transportujacy_Szukaj" };
+            this.Transportujacy_Info = new DevExpress.XtraRichEdit.RichEditControl { Name = "Transportujacy_Info", Height = 60 };
+            this.Link_WyczyscTransportujacego = new DevExpress.XtraEditors.HyperLinkEdit { Name = "Link_WyczyscTransportujacego", Text = "Wyczyść" };
+            this.MiejscePrzeznaczenia_Szukaj = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit { Name = "MiejscePrzeznaczenia_Szukaj" };
+            this.MiejscePrzeznaczenia_Info = new DevExpress.XtraRichEdit.RichEditControl { Name = "MiejscePrzeznaczenia_Info", Height = 60 };
+            this.Link_WyczyscMiejscePrzeznaczenia = new DevExpress.XtraEditors.HyperLinkEdit { Name = "Link_WyczyscMiejscePrzeznaczenia", Text = "Wyczyść" };
+            this.chk_SkutekMagazynowy = new DevExpress.XtraEditors.CheckEdit { Name = "chk_SkutekMagazynowy" };
+            this.chk_SkutekMagazynowy.Properties.Caption = "Skutek magazynowy";
+            this.chk_ZbiorczaKPO = new DevExpress.XtraEditors.CheckEdit { Name = "chk_ZbiorczaKPO" };
+            this.chk_ZbiorczaKPO.Properties.Caption = "Zbiorcza KPO";
+            this.ListaPozycjiKW = new DevExpress.XtraGrid.GridControl { Name = "ListaPozycjiKW", Height = 160 };
+            this.WidokListyPozycjiKW = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "WidokListyPozycjiKW" };
+            this.cmbTowar = new DevExpress.XtraEditors.LookUpEdit { Name = "cmbTowar" };
+            this.Ilosc = new DevExpress.XtraEditors.SpinEdit { Name = "Ilosc" };
+            this.cmbMagazynPozycji = new DevExpress.XtraEditors.ComboBoxEdit { Name = "cmbMagazynPozycji" };
+            this.PrzyciskDodajPozycje = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskDodajPozycje", Text = "Dodaj" };
+            this.PrzyciskModyfikujPozycje = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskModyfikujPozycje", Text = "Modyfikuj" };
+            this.PrzyciskUsunPozycje = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskUsunPozycje", Text = "Usuń" };
+            this.ListaPozycjiRozchod = new DevExpress.XtraGrid.GridControl { Name = "ListaPozycjiRozchod", Height = 160 };
+            this.WidokListyPozycjiRozchod = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "WidokListyPozycjiRozchod" };
+            this.PrzyciskSprawdzStanMagazynowy = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskSprawdzStanMagazynowy", Text = "Sprawdź stan magazynowy" };
+            this.PrzyciskZatwierdzRozchod = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskZatwierdzRozchod", Text = "Zatwierdź rozchód" };
+            this.chk_ZatwierdzonyRozchod = new DevExpress.XtraEditors.CheckEdit { Name = "chk_ZatwierdzonyRozchod", Enabled = false };
+            this.chk_ZatwierdzonyRozchod.Properties.Caption = "Rozchód zatwierdzony";
+            this.Rozchod_Zatwierdzil = new DevExpress.XtraEditors.TextEdit { Name = "Rozchod_Zatwierdzil", Enabled = false };
+            this.Rozchod_DataZatwierdzenia = new DevExpress.XtraEditors.DateEdit { Name = "Rozchod_DataZatwierdzenia", Enabled = false };
+            this.PrzyciskGenerujRW = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskGenerujRW", Text = "Generuj RW" };
+            this.PrzyciskGenerujPW = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskGenerujPW", Text = "Generuj PW" };
+            this.PrzyciskWydruk = new DevExpress.XtraEditors.DropDownButton { Name = "PrzyciskWydruk", Text = "Wydruk" };
+            this.PrzyciskZapisz = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskZapisz", Text = "Zapisz" };
+            this.PrzyciskAnuluj = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj" };
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+            this.PrzyciskPodgladWydruku = new DevExpress.XtraBars.BarButtonItem { Caption = "Podgląd wydruku", Name = "PrzyciskPodgladWydruku" };
+            this.PrzyciskDrukuj = new DevExpress.XtraBars.BarButtonItem { Caption = "Drukuj", Name = "PrzyciskDrukuj" };
+            this.MenuDrukuj = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskPodgladWydruku, this.PrzyciskDrukuj });
+            this.MenuDrukuj.AddItem(this.PrzyciskPodgladWydruku);
+            this.MenuDrukuj.AddItem(this.PrzyciskDrukuj);
+            this.PrzyciskWydruk.DropDownControl = this.MenuDrukuj;
+            // 
+            // siatki
+            // 
+            OknoDokumentuSprzetu.UstawSiatke(this.ListaPozycjiKW, this.WidokListyPozycjiKW, ("NazwaTowaru", "Nazwa towaru"), ("KodTowaru", "Kod towaru"), ("KodOdpadu", "Kod odpadu"), ("Jednostka", "Jedn."), ("MasaTowaru", "Ilość"), ("NazwaMagazynu", "Magazyn"), ("ZuzytySprzet", "Zużyty sprzęt"));
+            OknoDokumentuSprzetu.UstawSiatke(this.ListaPozycjiRozchod, this.WidokListyPozycjiRozchod, ("NazwaTowaru", "Nazwa towaru"), ("KodOdpadu", "Kod odpadu"), ("MasaTowaru", "Ilość"), ("Jednostka", "Jedn."), ("NazwaMagazynu", "Magazyn"),
+                ("DostepnaMasaTowaru", "Dostępna ilość"), ("ZatwierdzonaMasaTowaru", "Zatwierdzona ilość"), ("NumerRW", "RW"), ("NumerPW", "PW"));
+            // 
+            // zdarzenia
+            // 
+            this.PrzyciskZapisz.Click += new System.EventHandler(this.PrzyciskZapisz_Click);
+            this.PrzyciskAnuluj.Click += new System.EventHandler(this.PrzyciskAnuluj_Click);
+            this.PrzyciskDodajPozycje.Click += new System.EventHandler(this.PrzyciskDodajPozycje_Click);
+            this.PrzyciskModyfikujPozycje.Click += new System.EventHandler(this.PrzyciskModyfikujPozycje_Click);
+            this.PrzyciskUsunPozycje.Click += new System.EventHandler(this.PrzyciskUsunPozycje_Click);
+            this.PrzyciskSprawdzStanMagazynowy.Click += new System.EventHandler(this.PrzyciskSprawdzStanMagazynowy_Click);
+            this.PrzyciskZatwierdzRozchod.Click += new System.EventHandler(this.PrzyciskZatwierdzRozchod_Click);
+            this.PrzyciskGenerujRW.Click += new System.EventHandler(this.PrzyciskGenerujRW_Click);
+            this.PrzyciskGenerujPW.Click += new System.EventHandler(this.PrzyciskGenerujPW_Click);
+            this.PrzyciskPodgladWydruku.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPodgladWydruku_ItemClick);
+            this.PrzyciskDrukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskDrukuj_ItemClick);
+            this.KontrahentFaktura_Szukaj.EditValueChanged += new System.EventHandler(this.KontrahentFaktura_Szukaj_EditValueChanged);
+            this.Transportujacy_Szukaj.EditValueChanged += new System.EventHandler(this.Transportujacy_Szukaj_EditValueChanged);
+            this.MiejscePrzeznaczenia_Szukaj.EditValueChanged += new System.EventHandler(this.MiejscePrzeznaczenia_Szukaj_EditValueChanged);
+            this.Link_WyczyscKontrahentaFaktura.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WyczyscKontrahentaFaktura_OpenLink);
+            this.Link_WyczyscTransportujacego.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WyczyscTransportujacego_OpenLink);
+            this.Link_WyczyscMiejscePrzeznaczenia.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.Link_WyczyscMiejscePrzeznaczenia_OpenLink);
+            this.chk_SkutekMagazynowy.CheckedChanged += new System.EventHandler(this.chk_SkutekMagazynowy_CheckedChanged);
+            this.cmbStatus.SelectedIndexChanged += new System.EventHandler(this.cmbStatus_SelectedIndexChanged);
+            this.Load += new System.EventHandler(this.ProtokolSprzedazyBS_Okno_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProtokolSprzedazyBS_Okno_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ProtokolSprzedazyBS_Okno_FormClosing);
+            // 
+            // układ
+            // 
+            foreach (var (tytul, pole) in new (string, System.Windows.Forms.Control)[] {
+                ("Seria", cmbSeria), ("Numer", Numer), ("Data utworzenia", DataUtworzenia), ("Status", cmbStatus), ("Oddział", cmbOddzial),
+                ("Rozch. wew.: numer", DokumentZrodlowy_Numer), ("Rozch. wew.: data", DokumentZrodlowy_Data), ("Numer zlecenia", NumerZlecenia), ("Komentarz", Komentarz),
+                ("Kontrahent (faktura)", KontrahentFaktura_Szukaj), ("", KontrahentFaktura_Info), ("", Link_WyczyscKontrahentaFaktura),
+                ("Transportujący", Transportujacy_Szukaj), ("", Transportujacy_Info), ("", Link_WyczyscTransportujacego),
+                ("Miejsce przeznaczenia", MiejscePrzeznaczenia_Szukaj), ("", MiejscePrzeznaczenia_Info), ("", Link_WyczyscMiejscePrzeznaczenia),
+                ("", chk_SkutekMagazynowy), ("", chk_ZbiorczaKPO), ("", ListaPozycjiKW), ("Towar", cmbTowar), ("Ilość", Ilosc), ("Magazyn", cmbMagazynPozycji),
+                ("", PrzyciskDodajPozycje), ("", PrzyciskModyfikujPozycje), ("", PrzyciskUsunPozycje),
+                ("", ListaPozycjiRozchod), ("", PrzyciskSprawdzStanMagazynowy), ("", PrzyciskZatwierdzRozchod), ("", chk_ZatwierdzonyRozchod), ("Zatwierdził", Rozchod_Zatwierdzil),
+                ("Data zatwierdzenia", Rozchod_DataZatwierdzenia), ("", PrzyciskGenerujRW), ("", PrzyciskGenerujPW), ("", PrzyciskWydruk), ("", PrzyciskZapisz), ("", PrzyciskAnuluj) })
+                this.layoutControl1.AddItem(tytul, pole).TextVisible = tytul.Length > 0;
+            // 
+            // ProtokolSprzedazyBS_Okno
+            // 
+            this.ClientSize = new System.Drawing.Size(900, 960);
+            this.Controls.Add(this.layoutControl1);
+            this.KeyPreview = true;
+            this.Name = "ProtokolSprzedazyBS_Okno";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Protokół sprzedaży";
         }
+
 
         #endregion
 
@@ -298,6 +380,9 @@ namespace Allemex.Odpady
         private DevExpress.XtraEditors.ComboBoxEdit cmbOddzial;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem41;
         private DevExpress.XtraEditors.TextEdit Komentarz;
+        private DevExpress.XtraEditors.LookUpEdit cmbTowar;
+        private DevExpress.XtraEditors.SpinEdit Ilosc;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbMagazynPozycji;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem42;
     }
 }

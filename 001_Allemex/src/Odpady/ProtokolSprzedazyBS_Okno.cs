@@ -6,6 +6,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady
@@ -21,7 +22,7 @@ namespace Allemex.Odpady
         /// </summary>
         public ProtokolSprzedazyBS_Okno()
         {
-
+            InitializeComponent();
         }
 
         /// <summary>
@@ -29,7 +30,25 @@ namespace Allemex.Odpady
         /// </summary>
         private void ProtokolSprzedazyBS_Okno_Load(object sender, EventArgs e)
         {
-
+            UstawZrodlaDanychDlaGridow();
+            Combo.Wypelnij(cmbSeria, ProtokolSprzedazyBS_Seria.GenenerujListe(Sesja), s => s.Id == (xModel.Seria ?? ProtokolSprzedazyBS_Seria.PobierzDomyslna(Sesja))?.Id);
+            Combo.Wypelnij(cmbOddzial, Allemex.Kontrahenci.DefinicjaOddzialu.GenerujListe(Sesja), o => o.Id == xModel.Oddzial?.Id);
+            Combo.Wypelnij(cmbMagazynPozycji, Magazyn.GenerujListe(Sesja), m => false);
+            Numer.Text = xModel.Numer;
+            DataUtworzenia.EditValue = xModel.DataUtworzenia == DateTime.MinValue ? DateTime.Now : xModel.DataUtworzenia;
+            cmbStatus.EditValue = xModel.Status;
+            DokumentZrodlowy_Numer.Text = xModel.DokumentZrodlowy_Numer;
+            DokumentZrodlowy_Data.EditValue = xModel.DokumentZrodlowy_Data == DateTime.MinValue ? (object)null : xModel.DokumentZrodlowy_Data;
+            NumerZlecenia.Text = xModel.NumerZlecenia;
+            Komentarz.Text = xModel.Komentarz;
+            MiejscePrzeznaczenia_Info.Text = xModel.MiejscePrzeznaczenia;
+            KontrahentFaktura_Szukaj.EditValue = xModel.Kontrahent_Faktura;
+            Transportujacy_Szukaj.EditValue = xModel.Transportujacy;
+            chk_SkutekMagazynowy.Checked = xModel.SkutekMagazynowy;
+            chk_ZbiorczaKPO.Checked = xModel.Zbiorcza_KPO;
+            PokazZatwierdzenie();
+            if (xModel.Dokument_Zatwierdzony) Zablokuj_DokumentZamkniety();
+            else if (xModel.Rozchod_Zatwierdzony) Zablokuj_ZatwierdzonyRozchod();
         }
 
         /// <summary>
@@ -37,7 +56,16 @@ namespace Allemex.Odpady
         /// </summary>
         private void UstawZrodlaDanychDlaGridow()
         {
-
+            DaneKontrahenci = new DevExpress.Xpo.XPCollection(Sesja, typeof(Allemex.Kontrahenci.xKontrahent));
+            foreach (var Szukaj in new[] { KontrahentFaktura_Szukaj, Transportujacy_Szukaj, MiejscePrzeznaczenia_Szukaj })
+            {
+                Szukaj.Properties.DataSource = DaneKontrahenci;
+                Szukaj.Properties.DisplayMember = "Nazwa";
+            }
+            cmbTowar.Properties.DataSource = new DevExpress.Xpo.XPCollection<Towar>(Sesja);
+            cmbTowar.Properties.DisplayMember = "NazwaTowaru";
+            ListaPozycjiKW.DataSource = xModel.PozycjeKW;
+            ListaPozycjiRozchod.DataSource = xModel.PozycjeKW;
         }
         #endregion
 
@@ -47,7 +75,10 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskAnuluj_Click(object sender, EventArgs e)
         {
-
+            Sesja.RollbackTransaction();
+            Sesja.RevertChanges();
+            DialogResult = DialogResult.Cancel;
+            Close();
         }
 
         /// <summary>
@@ -55,7 +86,28 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
-
+            if (ZweryfikowanoPozycje() == false) return;
+            xModel.Seria = cmbSeria.SelectedItem as ProtokolSprzedazyBS_Seria;
+            xModel.Numer = Numer.Text.Trim();
+            xModel.DataUtworzenia = (DateTime)DataUtworzenia.EditValue;
+            xModel.Status = cmbStatus.EditValue is Status_PS_BS Status ? Status : Status_PS_BS.Otwarty;
+            xModel.Oddzial = cmbOddzial.SelectedItem as Allemex.Kontrahenci.DefinicjaOddzialu;
+            xModel.DokumentZrodlowy_Numer = DokumentZrodlowy_Numer.Text;
+            xModel.DokumentZrodlowy_Data = DokumentZrodlowy_Data.EditValue is DateTime Data ? Data : DateTime.MinValue;
+            xModel.NumerZlecenia = NumerZlecenia.Text;
+            xModel.Komentarz = Komentarz.Text;
+            xModel.MiejscePrzeznaczenia = MiejscePrzeznaczenia_Info.Text;
+            xModel.Kontrahent_Faktura = KontrahentFaktura_Szukaj.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            xModel.Transportujacy = Transportujacy_Szukaj.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            xModel.SkutekMagazynowy = chk_SkutekMagazynowy.Checked;
+            xModel.Zbiorcza_KPO = chk_ZbiorczaKPO.Checked;
+            xModel.Ilosc_Razem = xModel.PozycjeKW.Sum(p => p.MasaTowaru);
+            ProtokolSprzedazyBS_Seria.GenerujNumer(xModel);
+            foreach (ProtokolSprzedazyBS_PozycjaKW Pozycja in xModel.PozycjeKW) Pozycja.Save();
+            xModel.Save();
+            Sesja.CommitChanges();
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
         /// <summary>
@@ -63,7 +115,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void ProtokolSprzedazyBS_Okno_KeyDown(object sender, KeyEventArgs e)
         {
-
+            if (e.KeyCode == Keys.Escape) PrzyciskAnuluj_Click(sender, e);
         }
 
         /// <summary>
@@ -81,7 +133,9 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskSprawdzStanMagazynowy_Click(object sender, EventArgs e)
         {
-
+            foreach (ProtokolSprzedazyBS_PozycjaKW Pozycja in xModel.PozycjeKW.Where(p => p.Magazyn != null))
+                Pozycja.DostepnaMasaTowaru = Allemex.Dodatki.MagazynOdpady_Przyjecie.SprawdzStan(Sesja, Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.Jednostka, Pozycja.Magazyn.Id, (DateTime)DataUtworzenia.EditValue);
+            WidokListyPozycjiRozchod.RefreshData();
         }
 
         /// <summary>
@@ -105,7 +159,8 @@ namespace Allemex.Odpady
         /// </summary>
         private void Zablokuj_ZatwierdzonyRozchod()
         {
-
+            foreach (Control Pole in new Control[] { PrzyciskDodajPozycje, PrzyciskModyfikujPozycje, PrzyciskUsunPozycje, PrzyciskZatwierdzRozchod, PrzyciskSprawdzStanMagazynowy })
+                Pole.Enabled = false;
         }
 
         /// <summary>
@@ -113,7 +168,9 @@ namespace Allemex.Odpady
         /// </summary>
         private void Zablokuj_DokumentZamkniety()
         {
-
+            Zablokuj_ZatwierdzonyRozchod();
+            foreach (Control Pole in new Control[] { PrzyciskGenerujRW, PrzyciskGenerujPW, PrzyciskZapisz })
+                Pole.Enabled = false;
         }
 
         /// <summary>
@@ -121,7 +178,8 @@ namespace Allemex.Odpady
         /// </summary>
         private void Odblokuj_ZatwierdzonyRozchod()
         {
-
+            foreach (Control Pole in new Control[] { PrzyciskDodajPozycje, PrzyciskModyfikujPozycje, PrzyciskUsunPozycje, PrzyciskZatwierdzRozchod, PrzyciskSprawdzStanMagazynowy })
+                Pole.Enabled = true;
         }
 
         /// <summary>
@@ -129,7 +187,9 @@ namespace Allemex.Odpady
         /// </summary>
         private void Odblokuj_DokumentZamkniety()
         {
-
+            foreach (Control Pole in new Control[] { PrzyciskGenerujRW, PrzyciskGenerujPW, PrzyciskZapisz })
+                Pole.Enabled = true;
+            if (xModel.Rozchod_Zatwierdzony == false) Odblokuj_ZatwierdzonyRozchod();
         }
 
         /// <summary>
@@ -137,7 +197,11 @@ namespace Allemex.Odpady
         /// </summary>
         private void OznaczPozycjeRW_WZ()
         {
-
+            foreach (ProtokolSprzedazyBS_PozycjaKW Pozycja in xModel.PozycjeKW)
+            {
+                Pozycja.RW = Pozycja.ZatwierdzonaMasaTowaru > 0 && Pozycja.Magazyn != null;
+                Pozycja.WZ = Pozycja.ZatwierdzonaMasaTowaru > 0;
+            }
         }
 
         /// <summary>
@@ -146,6 +210,14 @@ namespace Allemex.Odpady
         /// </summary>
         private bool ZweryfikowanoPozycje()
 		{
+            foreach (ProtokolSprzedazyBS_PozycjaKW Pozycja in xModel.PozycjeKW)
+            {
+                if (string.IsNullOrEmpty(Pozycja.NazwaTowaru) || Pozycja.MasaTowaru <= 0)
+                {
+                    Komunikaty.Informacja("Pozycja '" + Pozycja.NazwaTowaru + "' nie ma towaru lub ilości większej od zera !\n\nNaciśnij OK aby przejść dalej.");
+                    return false;
+                }
+            }
             return true;
         }
 
@@ -163,7 +235,16 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskZatwierdzRozchod_Click(object sender, EventArgs e)
         {
-
+            if (ZweryfikowanoPozycje() == false) return;
+            foreach (ProtokolSprzedazyBS_PozycjaKW Pozycja in xModel.PozycjeKW.Where(p => p.ZatwierdzonaMasaTowaru == 0))
+                Pozycja.ZatwierdzonaMasaTowaru = Pozycja.MasaTowaru;
+            OznaczPozycjeRW_WZ();
+            xModel.Rozchod_Zatwierdzony = true;
+            xModel.Rozchod_Zatwierdzajacy = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
+            xModel.Rozchod_DataZatwierdzenia = DateTime.Now;
+            PokazZatwierdzenie();
+            Zablokuj_ZatwierdzonyRozchod();
+            WidokListyPozycjiRozchod.RefreshData();
         }
 
         /// <summary>
@@ -171,7 +252,27 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskGenerujRW_Click(object sender, EventArgs e)
         {
-            
+            var Pozycje = xModel.PozycjeKW.Where(p => p.RW && p.DokumentRW == null).ToList();
+            if (Pozycje.Count == 0)
+            {
+                Komunikaty.Informacja("Brak zatwierdzonych pozycji bez dokumentu RW !");
+                return;
+            }
+            foreach (var Grupa in Pozycje.GroupBy(p => p.Magazyn))
+            {
+                var RW = new xRWOdpady(Sesja) { UUID = Guid.NewGuid().ToString(), UUID_WZ = xModel.UUID, Magazyn = Grupa.Key, DataWystawienia = (DateTime)DataUtworzenia.EditValue,
+                    Numer = "RW/" + (string.IsNullOrEmpty(xModel.Numer) ? Numer.Text : xModel.Numer), Komentarz = "Protokół sprzedaży " + Numer.Text, Wystawil = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa };
+                foreach (ProtokolSprzedazyBS_PozycjaKW Pozycja in Grupa)
+                {
+                    RW.Pozycje.Add(new xRWOdpady_Pozycja(Sesja) { Magazyn = Pozycja.Magazyn, DataWystawienia = RW.DataWystawienia, NazwaTowaru = Pozycja.NazwaTowaru, KodOdpadu = Pozycja.KodOdpadu,
+                        RodzajOdpadu = Pozycja.RodzajOdpadu, IndeksMagazynowy = Pozycja.KodTowaru, Jednostka = Pozycja.Jednostka, IloscTowaru = Pozycja.ZatwierdzonaMasaTowaru });
+                    Pozycja.DokumentRW = RW;
+                }
+                RW.IloscTowaru = Grupa.Sum(p => p.ZatwierdzonaMasaTowaru);
+                RW.Save();
+            }
+            xModel.JestRW = true;
+            WidokListyPozycjiRozchod.RefreshData();
         }
 
         /// <summary>
@@ -188,7 +289,8 @@ namespace Allemex.Odpady
         /// </summary>
         private void chk_SkutekMagazynowy_CheckedChanged(object sender, EventArgs e)
         {
-
+            foreach (Control Pole in new Control[] { KontrahentFaktura_Szukaj, Transportujacy_Szukaj, MiejscePrzeznaczenia_Szukaj, DataUtworzenia })
+                Pole.Enabled = chk_SkutekMagazynowy.Checked;
         }
 
         /// <summary>
@@ -196,7 +298,15 @@ namespace Allemex.Odpady
         /// </summary>
         private void cmbStatus_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            if (xModel == null) return;
+            bool Zamkniety = cmbStatus.EditValue is Status_PS_BS Status && Status == Status_PS_BS.Zamkniety;
+            if (Zamkniety == xModel.Dokument_Zatwierdzony) return;
+            xModel.Dokument_Zatwierdzony = Zamkniety;
+            xModel.Dokument_Zatwierdzajacy = Zamkniety ? Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa : null;
+            xModel.Dokument_DataZatwierdzenia = Zamkniety ? DateTime.Now : DateTime.MinValue;
+            if (Zamkniety) Zablokuj_DokumentZamkniety();
+            else Odblokuj_DokumentZamkniety();
+            PrzyciskZapisz.Enabled = true;
         }
 
         /// <summary>
@@ -217,7 +327,26 @@ namespace Allemex.Odpady
         #endregion
         private void PrzyciskGenerujPW_Click(object sender, EventArgs e)
         {
-
+            var Pozycje = xModel.PozycjeKW.Where(p => p.DokumentRW != null && p.DokumentPW == null).ToList();
+            if (Pozycje.Count == 0)
+            {
+                Komunikaty.Informacja("Brak pozycji z dokumentem RW bez dokumentu PW !");
+                return;
+            }
+            var PW = new xPWOdpady(Sesja) { UUID = Guid.NewGuid().ToString(), UUID_WZ = xModel.UUID, Magazyn = xModel.WZ_Magazyn_CentralnyLubObrot ?? Pozycje[0].Magazyn, DataWystawienia = (DateTime)DataUtworzenia.EditValue,
+                Komentarz = "Protokół sprzedaży " + Numer.Text, Wystawil = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa, Seria = PWOdpadySeria.GenerujSerie(Sesja).FirstOrDefault() };
+            foreach (ProtokolSprzedazyBS_PozycjaKW Pozycja in Pozycje)
+            {
+                PW.Pozycje.Add(new xPWOdpady_Pozycja(Sesja) { Magazyn = PW.Magazyn, DataWystawienia = PW.DataWystawienia, NazwaTowaru = Pozycja.NazwaTowaru, KodOdpadu = Pozycja.KodOdpadu,
+                    RodzajOdpadu = Pozycja.RodzajOdpadu, IndeksMagazynowy = Pozycja.KodTowaru, Jednostka = Pozycja.Jednostka, IloscTowaru = Pozycja.ZatwierdzonaMasaTowaru });
+                Pozycja.DokumentPW = PW;
+                Pozycja.PW = true;
+            }
+            PW.IloscTowaru = Pozycje.Sum(p => p.ZatwierdzonaMasaTowaru);
+            PWOdpadySeria.GenerujNumer(PW);
+            PW.Save();
+            xModel.JestPW = true;
+            WidokListyPozycjiRozchod.RefreshData();
         }
 
         /// <summary>
@@ -225,7 +354,8 @@ namespace Allemex.Odpady
         /// </summary>
         private void KontrahentFaktura_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
-
+            var Kontrahent = KontrahentFaktura_Szukaj.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            KontrahentFaktura_Info.Text = Kontrahent?.DisplayText ?? "";
         }
 
         /// <summary>
@@ -233,7 +363,33 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_WyczyscKontrahentaFaktura_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            KontrahentFaktura_Szukaj.EditValue = null;
+        }
 
+        /// <summary>Shows who confirmed the issue and when.</summary>
+        private void PokazZatwierdzenie()
+        {
+            chk_ZatwierdzonyRozchod.Checked = xModel.Rozchod_Zatwierdzony;
+            Rozchod_Zatwierdzil.Text = xModel.Rozchod_Zatwierdzajacy;
+            Rozchod_DataZatwierdzenia.EditValue = xModel.Rozchod_Zatwierdzony ? (object)xModel.Rozchod_DataZatwierdzenia : null;
+        }
+
+        /// <summary>The line takes the picked goods (when given), the quantity and the warehouse of the editors.</summary>
+        private void UstawPozycje(ProtokolSprzedazyBS_PozycjaKW Pozycja, Towar Towar)
+        {
+            if (Towar != null)
+            {
+                Pozycja.NazwaTowaru = Towar.NazwaTowaru;
+                Pozycja.KodTowaru = Towar.KodTowaru;
+                Pozycja.KodOdpadu = Towar.KodOdpadu;
+                Pozycja.RodzajOdpadu = Towar.RodzajOdpadu;
+                Pozycja.Jednostka = Towar.Jednostka;
+                Pozycja.CenaNetto = Towar.CenaSprzedazy;
+            }
+            Pozycja.MasaTowaru = Ilosc.Value;
+            Pozycja.WartoscNetto = Math.Round(Pozycja.MasaTowaru * Pozycja.CenaNetto, 2);
+            Pozycja.Magazyn = cmbMagazynPozycji.SelectedItem as Magazyn ?? Towar?.Magazyn ?? Pozycja.Magazyn;
+            Pozycja.NazwaMagazynu = Pozycja.Magazyn?.NazwaMagazynu;
         }
 
         #region Drukuj
@@ -242,7 +398,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            xModel.Drukuj(true, Sesja);
         }
 
         /// <summary>
@@ -250,7 +406,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            xModel.Drukuj(false, Sesja);
         }
 		#endregion
 
@@ -261,7 +417,14 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskDodajPozycje_Click(object sender, EventArgs e)
         {
-
+            if (!(cmbTowar.GetSelectedDataRow() is Towar Towar))
+            {
+                Komunikaty.Blad("Wybierz towar, który chcesz dodać.");
+                return;
+            }
+            var Pozycja = new ProtokolSprzedazyBS_PozycjaKW(Sesja) { UUID = Guid.NewGuid().ToString() };
+            UstawPozycje(Pozycja, Towar);
+            xModel.PozycjeKW.Add(Pozycja);
         }
 
         /// <summary>
@@ -269,7 +432,13 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskModyfikujPozycje_Click(object sender, EventArgs e)
         {
-
+            if (!(WidokListyPozycjiKW.GetFocusedRow() is ProtokolSprzedazyBS_PozycjaKW Pozycja))
+            {
+                Komunikaty.Informacja("Nie zaznaczono pozycji !");
+                return;
+            }
+            UstawPozycje(Pozycja, cmbTowar.GetSelectedDataRow() as Towar);
+            WidokListyPozycjiKW.RefreshData();
         }
 
         /// <summary>
@@ -277,7 +446,12 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskUsunPozycje_Click(object sender, EventArgs e)
         {
-
+            if (WidokListyPozycjiKW.GetFocusedRow() is ProtokolSprzedazyBS_PozycjaKW Pozycja && Komunikaty.PytanieTakNie("Czy na pewno chcesz usunąć wybraną pozycję z listy ?"))
+            {
+                if (Pozycja.Id > 0) xModel.DoUsuniecia.Add(Pozycja.Id);
+                xModel.PozycjeKW.Remove(Pozycja);
+                Pozycja.Delete();
+            }
         }
 		#endregion
 
@@ -288,7 +462,8 @@ namespace Allemex.Odpady
         /// </summary>
         private void Transportujacy_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
-
+            var Kontrahent = Transportujacy_Szukaj.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            Transportujacy_Info.Text = Kontrahent?.DisplayText ?? "";
         }
 
         /// <summary>
@@ -296,7 +471,7 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_WyczyscTransportujacego_OpenLink(object sender, OpenLinkEventArgs e)
         {
-
+            Transportujacy_Szukaj.EditValue = null;
         }
 		#endregion
 
@@ -307,7 +482,8 @@ namespace Allemex.Odpady
         /// </summary>
         private void MiejscePrzeznaczenia_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
-
+            if (MiejscePrzeznaczenia_Szukaj.GetSelectedDataRow() is Allemex.Kontrahenci.xKontrahent Kontrahent)
+                MiejscePrzeznaczenia_Info.Text = Kontrahent.DisplayText;
         }
 
         /// <summary>
@@ -315,7 +491,8 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_WyczyscMiejscePrzeznaczenia_OpenLink(object sender, OpenLinkEventArgs e)
         {
-
+            MiejscePrzeznaczenia_Szukaj.EditValue = null;
+            MiejscePrzeznaczenia_Info.Text = "";
         }
 		#endregion
 	}

@@ -354,7 +354,7 @@ namespace Allemex.Odpady
         public decimal DostepnaMasaTowaru
         {
             get { return fDostepnaMasaTowaru; }
-            set { }
+            set { fDostepnaMasaTowaru = value; }
         }
         [NonPersistent]
         public decimal Ilosc_RW
