@@ -273,6 +273,34 @@ namespace Allemex.Odpady
                 this.gridColumn22,
                 this.colOpisTowaru});
             this.WidokListy.Name = "WidokListy";
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.OptionsSelection.MultiSelect = true;
+            // The KPO cards' waste lines (Dane) and the columns that show them.
+            this.Dane.ObjectType = typeof(xKPO_Odpady);
+            foreach (var (kolumna, pole, napis) in new[] {
+                (this.KPOLista_PozycjeKPOOdpady_Okno_Numer, "Dokument.Numer", "Numer KPO"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_DataWystawienia, "Dokument.DataWystawienia", "Data wystawienia"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_KodOdpadu, "KodOdpadu", "Kod odpadu"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_NazwaTowaru, "NazwaTowaru", "Towar"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_NumerFVAT, "NumerFVAT", "Numer FVAT"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_CenaNetto, "CenaNetto", "Cena netto"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_MasaOdpadow, "MasaOdpadow", "Masa"),
+                (this.KPOLista_PozycjeKPOOdpady_Jednostka, "Jednostka", "Jm"),
+                (this.colWartoscNetto, "WartoscNetto", "Wartość netto"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_KartaEwidencji, "KartaEwidencji", "Karta ewidencji"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_Kontrahent, "Dokument.KontrahentSouD.Nazwa", "Kontrahent"),
+                (this.KPOLista_PozycjeKPOOdpady_Okno_Magazyn, "Magazyn_Nazwa", "Magazyn"),
+                (this.colNumerRejestracyjny, "NumerRejestracyjny", "Nr rejestracyjny"),
+                (this.colKwitWagowy_Numer, "KwitWagowy_Numer", "Kwit wagowy"),
+                (this.colZrodlowaGrupaSprzetu, "ZrodlowaGrupaSprzetu", "Grupa ZSEiE"),
+                (this.gridColumn1, "GrupaTowaru", "Grupa towaru"),
+                (this.colOpisTowaru, "OpisTowaru", "Opis towaru") })
+            {
+                kolumna.FieldName = pole;
+                kolumna.Caption = napis;
+                kolumna.Visible = true;
+                kolumna.VisibleIndex = this.WidokListy.VisibleColumns.Count;
+            }
             //-----------------------------------------
             // gridView2
             //-----------------------------------------
@@ -322,6 +350,7 @@ namespace Allemex.Odpady
                 new DevExpress.XtraBars.LinkPersistInfo(this.DataDo),
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskPokazWszystkie),
                 new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskPokaz_BezNumeruFVAT),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1),
                 new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_OtworzDokument),
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj),
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj),
@@ -348,6 +377,8 @@ namespace Allemex.Odpady
             this.PrzyciskPokazWszystkie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPokazWszystkie_ItemClick);
             this.PrzyciskPokaz_BezNumeruFVAT.Caption = "Pokaż bez numeru FVAT";
             this.PrzyciskPokaz_BezNumeruFVAT.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPokaz_BezNumeruFVAT_ItemClick);
+            this.barButtonItem1.Caption = "Przypisz FVAT";
+            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPrzypiszFVAT_ItemClick);
             this.MenuDrukuj.Caption = "Drukuj";
             this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj),

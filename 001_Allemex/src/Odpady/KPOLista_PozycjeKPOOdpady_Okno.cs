@@ -1,5 +1,6 @@
 using DevExpress.XtraBars;
 using System;
+using System.Linq;
 using System.Diagnostics;
 using System.Windows.Forms;
 
@@ -72,28 +73,61 @@ namespace Allemex.Odpady
                 }
             }
         //================================================================================================================
+        /// <summary>The lines of the cards issued between Od and Do (both days whole).</summary>
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            Pokaz(null);
             }
         //================================================================================================================
         private void PrzyciskPokazWszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            Dane.Criteria = null;
+            Dane.Reload();
             }
         //================================================================================================================
+        /// <summary>The invoice number typed is given to the selected lines, which are stored.</summary>
         private void PrzyciskPrzypiszFVAT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            if (Zaznaczone().Length == 0) return;
+            string Numer = XtraInputBox.Show("Numer faktury VAT:", "Przypisz FVAT", "");
+            if (string.IsNullOrWhiteSpace(Numer)) return;
+            Przypisz(p => p.NumerFVAT = Numer.Trim());
             }
         //================================================================================================================
         private void PrzyciskPokaz_BezNumeruFVAT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            Pokaz(CriteriaOperator.Parse("[NumerFVAT] is null or [NumerFVAT] = ''"));
+            }
+        //================================================================================================================
+        /// <summary>The lines of the period (see Odśwież), narrowed by Warunek when given.</summary>
+        void Pokaz(CriteriaOperator Warunek)
+            {
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Dane.Criteria = CriteriaOperator.And(CriteriaOperator.Parse("[Dokument.DataWystawienia] >= ? and [Dokument.DataWystawienia] < ?", Od, Do), Warunek);
+            Dane.Reload();
+            }
+        //================================================================================================================
+        xKPO_Odpady[] Zaznaczone() => WidokListy.GetSelectedRows().Select(h => WidokListy.GetRow(h)).OfType<xKPO_Odpady>().ToArray();
+        //================================================================================================================
+        /// <summary>Zmiana applied to every selected line, each stored, and the list shown again.</summary>
+        void Przypisz(Action<xKPO_Odpady> Zmiana)
+            {
+            foreach (xKPO_Odpady Pozycja in Zaznaczone())
+                {
+                Zmiana(Pozycja);
+                Pozycja.Save();
+                }
+            WidokListy.RefreshData();
             }
         //================================================================================================================
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            WidokListy.Print();
             }
         //================================================================================================================
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            WidokListy.ShowPrintPreview();
             }
         //================================================================================================================
         private void KPOLista_PozycjeKPOOdpady_Okno_Shown(object sender, EventArgs e)
@@ -131,16 +165,32 @@ namespace Allemex.Odpady
             this.DialogResult = DialogResult.OK;
             }
         //================================================================================================================
+        /// <summary>A goods group of the dictionary given to the selected lines.</summary>
         private void MenuSpecjalne_PrzypiszGrupe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            if (Zaznaczone().Length == 0) return;
+            GrupaTowaru Grupa = null;
+            Obsluga.WyborSlownika(typeof(GrupaTowaru), null, ref Grupa, null, null, "Nazwa");
+            if (Grupa != null) Przypisz(p => p.GrupaTowaru = Grupa.Nazwa);
             }
         //================================================================================================================
+        /// <summary>An equipment group (of the equipment definitions) given to the selected lines as their source ZSEiE group, as the line window picks it.</summary>
         private void MenuSpecjalne_PrzypiszGrupeZSEiE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            if (Zaznaczone().Length == 0) return;
+            var Grupy = new XPCollection<Sprzet>(Dane.Session).Select(s => s.NazwaGrupy).Where(g => !string.IsNullOrEmpty(g)).Distinct().OrderBy(g => g).ToArray();
+            using (var Okno = new Allemex.Kontrahenci.Interfejs.OknoWyboruZListy("Wybierz grupę sprzętu", "", Grupy))
+                if (Okno.ShowDialog(this) == DialogResult.OK && Okno.Wybrany<string>() != null) Przypisz(p => p.ZrodlowaGrupaSprzetu = Okno.Wybrany<string>());
             }
         //================================================================================================================
+        /// <summary>The focused line's KPO card in its editor on a tab, as the RIPOK list opens it; the list is read again when it is stored.</summary>
         private void Przycisk_OtworzDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            if (!(WidokListy.GetFocusedRow() is xKPO_Odpady Pozycja) || Pozycja.Dokument == null) return;
+            var sesja = new UnitOfWork(Dane.Session.DataLayer);
+            var okno = new xKPO_Okno { Sesja = sesja, xModel = sesja.GetObjectByKey<xKPO>(Pozycja.Dokument.Id) };
+            okno.FormClosed += (s, a) => { if (okno.DialogResult == DialogResult.OK) Dane.Reload(); };
+            Allemex.Program.OtworzOknoNaKarcie(okno);
             }
         //================================================================================================================
 

@@ -1,4 +1,5 @@
-using System;
+﻿using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 
@@ -148,6 +149,7 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PozycjeKPOSprzetOkno()
         {
+            InitializeComponent();
         }
         #endregion
 
@@ -157,6 +159,7 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Pokaz(CriteriaOperator.Parse("[Dokument.DataWystawienia] >= ? and [Dokument.DataWystawienia] < ?", Convert.ToDateTime(DataOd.EditValue).Date, Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1)));
         }
 
         #region Właściwości
@@ -168,11 +171,12 @@ namespace Allemex.Odpady
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return oay;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                oay = value;
             }
         }
         #endregion
@@ -183,16 +187,22 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void PrzyciskPrzypiszZrodlo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (Zaznaczone().Length == 0) return;
+            var Zrodla = Enum.GetValues(typeof(PDS_Pozycja_ZrodloPochodzenia_ViewModel)).Cast<PDS_Pozycja_ZrodloPochodzenia_ViewModel>().ToList();
+            if (Allemex.Odpady.Uniwersalne.OknoWyboru.Wybierz("Wybierz źródło pochodzenia", Zrodla, null) is PDS_Pozycja_ZrodloPochodzenia_ViewModel Zrodlo)
+                Przypisz(p => p.ZrodloPochodzenia = (int)Zrodlo);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
         }
 
         /// <summary>
@@ -229,6 +239,8 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WidokListy_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
+            if (WidokListy.GetRow(e.RowHandle) is xKPO_Sprzet Pozycja && Config.ZestawID != -1 && (Pozycja.Flaga & (1 << Config.ZestawID)) != 0)
+                e.Appearance.BackColor = Config.KolorFlagiInfo;
         }
 
         /// <summary>
@@ -237,11 +249,17 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Przycisk_UstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Config.ZestawID = Allemex.Dodatki.Interfejs.ZestawIDHelper.PobierzLubWybierz(Config.ZestawID, Dane, WidokListy.SelectedRowsCount);
+            if (Config.ZestawID == -1) return;
+            Allemex.Dodatki.Interfejs.ObslugaFlag.UstawFlage_1Rekord(Dane, Config.ZestawID, WidokListy.SelectedRowsIntCollection(), typeof(xKPO_Sprzet), WidokListy);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Config.ZestawID = Allemex.Dodatki.Interfejs.ZestawIDHelper.PobierzLubWybierz(Config.ZestawID, Dane, WidokListy.SelectedRowsCount);
+            if (Config.ZestawID == -1) return;
+            Allemex.Dodatki.Interfejs.ObslugaFlag.UstawFlage_1Rekord(Dane, Config.ZestawID, WidokListy.SelectedRowsIntCollection(), typeof(xKPO_Sprzet), WidokListy, false);
         }
 
         /// <summary>
@@ -250,6 +268,10 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuEwidencja_PrzypiszKEZSEiE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (Zaznaczone().Length == 0) return;
+            KEZSEiE Karta = null;
+            Obsluga.WyborSlownika(typeof(KEZSEiE), null, ref Karta, null, null, "Numer");
+            if (Karta != null) Przypisz(p => p.KEZSEiE = p.Session.GetObjectByKey<KEZSEiE>(Karta.Id));
         }
 
         /// <summary>
@@ -259,16 +281,21 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuWyswietl_BledneKartyEwidencji_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Pokaz(CriteriaOperator.Parse("[KEZSEiE] is not null and [KEZSEiE.KodOdpadu] <> [KodOdpadu]"));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuWidok_Wszystko_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Pokaz(null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void PozycjeKPOSprzetOkno_Load(object sender, EventArgs e)
         {
+            DataDo.EditValue = DateTime.Today;
+            DataOd.EditValue = DateTime.Today.AddMonths(-1);
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         /// <summary>
@@ -277,6 +304,9 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            xModel = WidokListy.GetFocusedRow() as xKPO_Sprzet;
+            Zapisuj = true;
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -285,14 +315,162 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuSpecjalne_Przypisz_GrupeTowaru_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (Zaznaczone().Length == 0) return;
+            GrupaTowaru Grupa = null;
+            Obsluga.WyborSlownika(typeof(GrupaTowaru), null, ref Grupa, null, null, "Nazwa");
+            if (Grupa != null) Przypisz(p => p.GrupaTowaru = Grupa.Nazwa);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
+        /// <summary>The equipment lines meeting Warunek (every line without one).</summary>
+        void Pokaz(CriteriaOperator Warunek)
+        {
+            Dane.Criteria = Warunek;
+            Dane.Reload();
+        }
+
+        xKPO_Sprzet[] Zaznaczone() => WidokListy.GetSelectedRows().Select(h => WidokListy.GetRow(h)).OfType<xKPO_Sprzet>().ToArray();
+
+        /// <summary>Zmiana applied to every selected line, each stored, and the list shown again.</summary>
+        void Przypisz(Action<xKPO_Sprzet> Zmiana)
+        {
+            foreach (xKPO_Sprzet Pozycja in Zaznaczone())
+            {
+                Zmiana(Pozycja);
+                Pozycja.Save();
+            }
+            WidokListy.RefreshData();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.PaskiNarzedzi = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.Lista = new DevExpress.XtraGrid.GridControl();
+            this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Przycisk_OK = new DevExpress.XtraEditors.SimpleButton();
+            this.Przycisk_Anuluj = new DevExpress.XtraEditors.SimpleButton();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem { Caption = "Od", Edit = this.repositoryItemDateEdit1 };
+            this.DataDo = new DevExpress.XtraBars.BarEditItem { Caption = "Do", Edit = this.repositoryItemDateEdit2 };
+            this.SuspendLayout();
+            this.Dane.ObjectType = typeof(xKPO_Sprzet);
+            this.Lista.DataSource = this.Dane;
+            this.Lista.MainView = this.WidokListy;
+            this.WidokListy.GridControl = this.Lista;
+            this.WidokListy.Name = "WidokListy";
+            this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.OptionsSelection.MultiSelect = true;
+            this.WidokListy.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.WidokListy_RowStyle);
+            // The KPO cards' equipment lines and the columns that show them.
+            DevExpress.XtraGrid.Columns.GridColumn Kolumna(string Pole, string Napis)
+            {
+                var kolumna = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Pole, Caption = Napis, Visible = true, VisibleIndex = this.WidokListy.Columns.Count };
+                this.WidokListy.Columns.Add(kolumna);
+                return kolumna;
+            }
+            this.PozycjeKPOSprzetOkno_NumerKPO = Kolumna("Dokument.Numer", "Numer KPO");
+            this.PozycjeKPOSprzetOkno_DataWystawienia = Kolumna("Dokument.DataWystawienia", "Data wystawienia");
+            this.PozycjeKPOSprzetOkno_Kontrahent = Kolumna("Dokument.KontrahentSouD.Nazwa", "Kontrahent");
+            this.PozycjeKPOSprzetOkno_Nazwa = Kolumna("NazwaSprzetu", "Sprzęt");
+            this.PozycjeKPOSprzetOkno_NumerGrupy = Kolumna("NumerGrupy", "Nr grupy");
+            this.PozycjeKPOSprzetOkno_NazwaGrupy = Kolumna("NazwaGrupy", "Grupa");
+            this.PozycjeKPOSprzetOkno_NumerRodzaju = Kolumna("NumerRodzaju", "Nr rodzaju");
+            this.PozycjeKPOSprzetOkno_NazwaRodzaju = Kolumna("NazwaRodzaju", "Rodzaj");
+            this.PozycjeKPOSprzetOkno_KodOdpadu = Kolumna("KodOdpadu", "Kod odpadu");
+            this.PozycjeKPOSprzetOkno_Masa = Kolumna("Masa", "Masa");
+            this.colJednostka = Kolumna("Jednostka", "Jm");
+            this.colCenaNetto = Kolumna("CenaNetto", "Cena netto");
+            this.PozycjeKPOSprzetOkno_WartoscNetto = Kolumna("WartoscNetto", "Wartość netto");
+            this.PozycjeKPOSprzetOkno_ZrodloPochodzenia = Kolumna("ZrodloPochodzenia_Opis", "Źródło pochodzenia");
+            this.colKartaEwidencji_KodOdpadu = Kolumna("KartaEwidencji_KodOdpadu", "Kod karty ewidencji");
+            this.colGrupaTowaru = Kolumna("GrupaTowaru", "Grupa towaru");
+            this.colNumerRejestracyjny = Kolumna("NumerRejestracyjny", "Nr rejestracyjny");
+            this.colKwitWagowy_Numer = Kolumna("KwitWagowy_Numer", "Kwit wagowy");
+            this.PaskiNarzedzi.Form = this;
+            this.PaskiNarzedzi.Bars.Add(this.bar1);
+            this.bar1.BarName = "Narzędzia";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.Text = "Narzędzia";
+            // The toolbar: each item wired to its handler of the same name, the submenus holding theirs.
+            BarButtonItem Przycisk(string Napis, ItemClickEventHandler Obsluga)
+            {
+                var element = new BarButtonItem { Caption = Napis };
+                element.ItemClick += Obsluga;
+                this.PaskiNarzedzi.Items.Add(element);
+                return element;
+            }
+            BarSubItem Menu(string Napis, params BarItem[] Elementy)
+            {
+                var menu = new BarSubItem { Caption = Napis };
+                foreach (var element in Elementy) menu.AddItem(element);
+                this.PaskiNarzedzi.Items.Add(menu);
+                return menu;
+            }
+            this.PrzyciskOdswiez = Przycisk("Odśwież", this.PrzyciskOdswiez_ItemClick);
+            this.MenuWidok_Wszystko = Przycisk("Wszystko", this.MenuWidok_Wszystko_ItemClick);
+            this.MenuWyswietl_BledneKartyEwidencji = Przycisk("Błędne karty ewidencji", this.MenuWyswietl_BledneKartyEwidencji_ItemClick);
+            this.barSubItem1 = Menu("Widok", this.MenuWidok_Wszystko, this.MenuWyswietl_BledneKartyEwidencji);
+            this.PrzyciskPrzypiszZrodlo = Przycisk("Przypisz źródło", this.PrzyciskPrzypiszZrodlo_ItemClick);
+            this.Przycisk_UstawFlage = Przycisk("Ustaw flagę", this.Przycisk_UstawFlage_ItemClick);
+            this.Przycisk_UsunFlage = Przycisk("Usuń flagę", this.Przycisk_UsunFlage_ItemClick);
+            this.MenuDrukuj_Drukuj = Przycisk("Drukuj", this.MenuDrukuj_Drukuj_ItemClick);
+            this.MenuDrukuj_PodgladWydruku = Przycisk("Podgląd wydruku", this.MenuDrukuj_PodgladWydruku_ItemClick);
+            this.MenuDrukuj = Menu("Drukuj", this.MenuDrukuj_Drukuj, this.MenuDrukuj_PodgladWydruku);
+            this.MenuEksportuj = Menu("Eksportuj");
+            this.MenuEwidencja_PrzypiszKEZSEiE = Przycisk("Przypisz KEZSEiE", this.MenuEwidencja_PrzypiszKEZSEiE_ItemClick);
+            this.MenuEwidencja = Menu("Ewidencja", this.MenuEwidencja_PrzypiszKEZSEiE);
+            this.MenuSpecjalne_Przypisz_GrupeTowaru = Przycisk("Przypisz grupę towaru", this.MenuSpecjalne_Przypisz_GrupeTowaru_ItemClick);
+            this.barSubItem2 = Menu("Specjalne", this.MenuSpecjalne_Przypisz_GrupeTowaru);
+            this.MenuUstawienia_Resetuj = Przycisk("Resetuj", this.MenuUstawienia_Resetuj_ItemClick);
+            this.MenuUstawienia = Menu("Ustawienia", this.MenuUstawienia_Resetuj);
+            this.PaskiNarzedzi.Items.Add(this.DataOd);
+            this.PaskiNarzedzi.Items.Add(this.DataDo);
+            foreach (BarItem element in new BarItem[] { this.PrzyciskOdswiez, this.DataOd, this.DataDo, this.barSubItem1, this.PrzyciskPrzypiszZrodlo, this.Przycisk_UstawFlage, this.Przycisk_UsunFlage,
+                this.MenuDrukuj, this.MenuEksportuj, this.MenuEwidencja, this.barSubItem2, this.MenuUstawienia })
+                this.bar1.AddItem(element);
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(this.MenuEksportuj, this.Lista);
+            this.Przycisk_OK.Name = "Przycisk_OK";
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_OK.Click += new System.EventHandler(this.Przycisk_OK_Click);
+            this.Przycisk_Anuluj.Name = "Przycisk_Anuluj";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
+            this.layoutControl1.Dock = DockStyle.Fill;
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControl1.Controls.Add(this.Lista);
+            this.layoutControl1.Controls.Add(this.Przycisk_OK);
+            this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
+            this.layoutControlItem1 = this.layoutControlGroup1.AddItem("", this.Lista);
+            this.layoutControlItem1.TextVisible = false;
+            this.layoutControlItem1.Size = new System.Drawing.Size(780, 400);
+            this.Kontener_Pusty = new DevExpress.XtraLayout.EmptySpaceItem { Location = new System.Drawing.Point(0, 400), Size = new System.Drawing.Size(560, 26) };
+            this.layoutControlGroup1.AddItem(this.Kontener_Pusty);
+            this.Kontener_OK = this.layoutControlGroup1.AddItem("", this.Przycisk_OK);
+            this.Kontener_OK.TextVisible = false;
+            this.Kontener_Anuluj = this.layoutControlGroup1.AddItem("", this.Przycisk_Anuluj);
+            this.Kontener_Anuluj.TextVisible = false;
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl { Dock = DockStyle.Top, Manager = this.PaskiNarzedzi };
+            this.PaskiNarzedzi.DockControls.Add(this.barDockControlTop);
+            this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.barDockControlTop);
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(800, 480);
+            this.Name = "PozycjeKPOSprzetOkno";
+            this.Text = "Pozycje KPO - sprzęt";
+            this.Load += new System.EventHandler(this.PozycjeKPOSprzetOkno_Load);
+            this.ResumeLayout(false);
         }
     }
 }

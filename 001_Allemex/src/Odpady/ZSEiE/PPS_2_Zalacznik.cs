@@ -303,6 +303,17 @@ namespace Allemex.Odpady.ZSEiE
         /// </summary>
         public void Kontrahent_ZapiszDane()
         {
+            if (Kontrahent == null) return;
+            Kontrahent_Nazwa = Kontrahent.Nazwa;
+            Kontrahent_NazwaSkrocona = Kontrahent.NazwaSkrocona;
+            Kontrahent_KodKontrahenta = Kontrahent.KodKontrahenta;
+            Kontrahent_Ulica = Kontrahent.Ulica;
+            Kontrahent_NumerDomu = Kontrahent.NumerDomu;
+            Kontrahent_NumerLokalu = Kontrahent.NumerLokalu;
+            Kontrahent_Miasto = Kontrahent.Miasto;
+            Kontrahent_KodPocztowy = Kontrahent.KodPocztowy;
+            Kontrahent_NIP = Kontrahent.NIP;
+            Kontrahent_REGON = Kontrahent.REGON;
         }
 
         [NonPersistent]
@@ -320,9 +331,29 @@ namespace Allemex.Odpady.ZSEiE
 
         }
 
+        /// <summary>
+        /// The attachment printed as the program's other documents print in their plainest form:
+        /// number, date, contractor and invoicing party, a row for each line and the totals; saved as
+        /// a PDF in the reports' folder (Eksportuj), shown in the preview (Podglad), else printed.
+        /// </summary>
         public XtraReport Drukuj(bool Podglad, bool Eksportuj, string UUID)
         {
-            return null;
+            string Tytul = "Załącznik do faktury z PPS KS2 " + (string.IsNullOrEmpty(Numer) ? UUID : Numer);
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, "Data wystawienia: " + DataWystawienia.ToShortDateString(),
+                "Kontrahent: " + (Kontrahent_Nazwa ?? Kontrahent?.Nazwa), "Fakturujący: " + (Fakturujacy_Nazwa ?? Fakturujacy?.Nazwa), Uwagi);
+            wydruk.DodajWiersz("Lp", "Towar", "Kod odpadu", "Ilość", "Jm", "Netto", "VAT", "Brutto");
+            foreach (PPS_2_Zalacznik_Pozycja p in Pozycje.OrderBy(p => p.Lp))
+                wydruk.DodajWiersz(p.Lp.ToString(), p.NazwaTowaru, p.KodOdpadu, p.IloscTowaru.ToString("N3"), p.Jednostka, p.WartoscNetto_Klient.ToString("N2"), p.StawkaVAT_Nazwa, p.WartoscBrutto_Klient.ToString("N2"));
+            wydruk.DodajWiersz("Razem", "", "", "", "", WartoscNetto_Klient.ToString("N2"), "", WartoscBrutto_Klient.ToString("N2"));
+            if (Eksportuj)
+            {
+                System.IO.Directory.CreateDirectory(GlownyDodatek.Folder_RaportyOdpady);
+                wydruk.ExportToPdf(System.IO.Path.Combine(GlownyDodatek.Folder_RaportyOdpady, "PPS2 " + Base.ProgramInfo.BezZnakow(Numer ?? Id.ToString()) + ".pdf"));
+            }
+            else if (Podglad) wydruk.ShowPreviewDialog();
+            else wydruk.Print();
+            return wydruk;
         }
 
         /// <summary>

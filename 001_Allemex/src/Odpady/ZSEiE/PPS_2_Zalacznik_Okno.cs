@@ -154,8 +154,10 @@ namespace Allemex.Odpady.ZSEiE
             Fakturujacy_Info.Text = xModel.Fakturujacy_Info;
         }
 
+        /// <summary>Drukuj prints the attachment, Podgląd wydruku previews it.</summary>
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xModel.Drukuj(e?.Item == MenuDrukuj_Podglad, false, xModel.Id.ToString());
         }
 
         private void Przycisk_OK_Click(object sender, EventArgs e)

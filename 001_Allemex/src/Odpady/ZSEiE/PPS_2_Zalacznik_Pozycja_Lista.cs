@@ -66,7 +66,11 @@ namespace Allemex.Odpady.ZSEiE
             InitializeComponent();
         }
 
+        /// <summary>The lines of the attachments issued between Data Od and Data Do (both days whole), one row each.</summary>
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e) {
+            var Pozycje = new XPCollection<PPS_2_Zalacznik_Pozycja>(Dane.Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("[Dokument.DataWystawienia] >= ? and [Dokument.DataWystawienia] < ?",
+                Convert.ToDateTime(DataOd.EditValue).Date, Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1)));
+            Lista.DataSource = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(Pozycje, p => new PPS_2_Zalacznik_Pozycja_ViewModel(p)));
         }
 
         /// <summary>

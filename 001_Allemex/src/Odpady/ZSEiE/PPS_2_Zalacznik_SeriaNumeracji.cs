@@ -31,8 +31,11 @@ namespace Allemex.Odpady.ZSEiE
             return new XPCollection<PPS_2_Zalacznik_SeriaNumeracji>(Sesja);
         }
 
+        /// <summary>Without any series, the default one (PPS2/ZAL, yearly, from 1) is stored in the default session.</summary>
         public static void UtworzDomyslne()
         {
+            if (GenerujListe(Session.DefaultSession).Count > 0) return;
+            Session.DefaultSession.Save(new PPS_2_Zalacznik_SeriaNumeracji { Nazwa = "Domyślna seria", Seria = "PPS2/ZAL", KolejnyNumer = 1, Typ = TypNumeracji.Roczna });
         }
 
         /// <summary>
@@ -54,8 +57,20 @@ namespace Allemex.Odpady.ZSEiE
             return Nazwa;
         }
 
+        /// <summary>
+        /// The document takes its series' next number (the default series when it has none), as an
+        /// annex 7 does: series "PPS2/ZAL" at 7 gives "PPS2/ZAL/0007/" and the year; the series moves on.
+        /// </summary>
         public static void GenerujNumer(PPS_2_Zalacznik xDokument)
         {
+            if (xDokument.Seria == null)
+            {
+                UtworzDomyslne();
+                xDokument.Seria = GenerujListe(xDokument.Session).FirstOrDefault();
+            }
+            xDokument.Numer = xDokument.Seria.Seria + "/" + string.Format("{0:0000}", xDokument.Seria.KolejnyNumer) + "/" + xDokument.DataWystawienia.Year;
+            xDokument.Seria.KolejnyNumer++;
+            xDokument.Seria.Save();
         }
 
         int fId;
