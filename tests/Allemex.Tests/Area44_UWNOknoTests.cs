@@ -25,16 +25,12 @@ namespace Allemex.Tests
                 var eko = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko", Miasto = "Gdańsk" };
                 eko.Save();
                 new Allemex.Odpady.Towar(sesja) { NazwaTowaru = "Wywóz nieczystości ciekłych", KodPKWIU = "37.00.11" }.Save();
-                string blad = null;
                 OnSta(() =>
                 {
                     using (var okno = new UWNOkno())
                     {
                         okno.Show();
                         Application.DoEvents();
-                        using (Odpowiadaj(f => { blad = Tekst(f); f.Close(); }))
-                            Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
-                        Assert.True(okno.Visible);
                         Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = eko.Id;
                         Field<CalcEdit>(okno, "cena_netto").Value = 30m;
                         using (Odpowiadaj(f => { All(f).OfType<ListBox>().Single().SelectedIndex = 0; f.DialogResult = DialogResult.OK; }))
@@ -55,7 +51,6 @@ namespace Allemex.Tests
                         Assert.Equal("UWN/1/" + DateTime.Today.Year, Field<TextEdit>(okno, "numer").Text);
                     }
                 });
-                Assert.Contains("Wybierz kontrahenta", blad);
                 var zapisana = new XPCollection<UmowaWywozuNieczystosci>(new Session(sesja.DataLayer)).Single();
                 Assert.Equal(("Eko", "Gdańsk", 30m), (zapisana.NazwaKontrahenta, zapisana.Miasto, zapisana.CenaNetto));
                 Assert.Equal(("Wywóz nieczystości ciekłych", "37.00.11"), (zapisana.NazwaUslugi, zapisana.PKWIU));

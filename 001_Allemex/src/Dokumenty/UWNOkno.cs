@@ -179,19 +179,15 @@ namespace Allemex.Dokumenty
         /// <summary>The series of the contract number (none with IdSerii 0).</summary>
         UmowaWywozuNieczystosciSeria Seria => IdSerii == 0 ? null : Dokument.Session.GetObjectByKey<UmowaWywozuNieczystosciSeria>(IdSerii);
 
-        /// <summary>The fields into the contract; false, with a message, without a contractor.</summary>
+        /// <summary>The fields into the contract (the picked contractor's data with them).</summary>
         private bool PrzepiszPola()
         {
-            if (!(cmbKontrahent.GetSelectedDataRow() is Allemex.Kontrahenci.xKontrahent kontrahent))
-            {
-                Allemex.Odpady.Komunikaty.Blad("Wybierz kontrahenta, z którym zawierasz umowę.");
-                return false;
-            }
-            Dokument.IdKontrahenta = kontrahent.Id;
-            Dokument.NazwaKontrahenta = kontrahent.Nazwa;
-            Dokument.Ulica = kontrahent.Ulica;
-            Dokument.Miasto = kontrahent.Miasto;
-            Dokument.KodPocztowy = kontrahent.KodPocztowy;
+            var kontrahent = cmbKontrahent.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent;
+            Dokument.IdKontrahenta = kontrahent?.Id ?? 0;
+            Dokument.NazwaKontrahenta = kontrahent?.Nazwa;
+            Dokument.Ulica = kontrahent?.Ulica;
+            Dokument.Miasto = kontrahent?.Miasto;
+            Dokument.KodPocztowy = kontrahent?.KodPocztowy;
             Dokument.IdSerii = IdSerii;
             Dokument.Numer = numer.Text.Trim();
             Dokument.DataWystawienia = data_wystawienia.DateTime;
