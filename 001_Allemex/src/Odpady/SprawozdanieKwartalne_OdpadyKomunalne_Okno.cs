@@ -509,6 +509,38 @@ namespace Allemex.Odpady
                 this.Przycisk_GenerujPodgladWydruku,
                 this.Przycisk_GenerujPodgladWydruku_Edycja});
             this.MenuGeneruj.Manager = this.barManager1;
+            // The layout items hold the editors, in the groups of the report period, the commune and its share, as in the 2016 report's window.
+            this.layoutControlItem1.Control = this.Rok;
+            this.layoutControlItem1.Text = "Rok";
+            this.layoutControlItem2.Control = this.cmb_Kwartaly;
+            this.layoutControlItem2.Text = "Kwartał";
+            this.layoutControlGroup3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem2 });
+            this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem1, this.layoutControlGroup3 });
+            this.layoutControlGroup2.Text = "Okres sprawozdawczy";
+            this.layoutControlItem5.Control = this.cmbGmina;
+            this.layoutControlItem5.Text = "Gmina";
+            this.layoutControlItem6.Control = this.Przycisk_ListaGmin;
+            this.layoutControlItem6.TextVisible = false;
+            this.Przycisk_ListaGmin.Text = "...";
+            this.layoutControlItem8.Control = this.Udzial;
+            this.layoutControlItem8.Text = "Udział";
+            this.layoutControlItem7.Control = this.GminaInfo;
+            this.layoutControlItem7.TextVisible = false;
+            this.Grupa_Gmina.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem5, this.layoutControlItem6, this.layoutControlItem8, this.layoutControlItem7 });
+            this.Grupa_Gmina.Text = "Gmina";
+            this.layoutControlItem9.Control = this.cmbRodzajUdzialu;
+            this.layoutControlItem9.Text = "Rodzaj udziału";
+            this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem9 });
+            this.layoutControlItem10.Control = this.PrzyciskGenerujDrop;
+            this.layoutControlItem10.TextVisible = false;
+            this.PrzyciskGenerujDrop.Text = "Generuj...";
+            this.layoutControlItem4.Control = this.PrzyciskAnuluj;
+            this.layoutControlItem4.TextVisible = false;
+            this.PrzyciskAnuluj.Text = "Anuluj";
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlGroup2, this.Grupa_Gmina, this.layoutControlGroup4, this.layoutControlItem10, this.layoutControlItem4 });
+            this.Przycisk_GenerujPodgladWydruku.Caption = "Generuj podgląd wydruku...";
+            this.Przycisk_GenerujPodgladWydruku_Edycja.Caption = "Generuj podgląd edycyjny wydruku...";
+            this.Text = "Sprawozdanie kwartalne - odpady komunalne";
             // 
             // SprawozdanieKwartalne_OdpadyKomunalne_Okno
             // 
