@@ -187,8 +187,12 @@ namespace Allemex.Odpady
             MetodyPomocnicze.KopiujWartoscGridDoSchowekSys(WidokListy);
         }
 
+        /// <summary>The selected documents get the KEO card picked as their source card.</summary>
         private void Przycisk_PrzypiszKEO_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xKEO Karta = null;
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref Karta, null, null, "Numer");
+            if (Karta != null) DlaZaznaczonych(d => d.KEO = Karta);
         }
 
         /// <summary>
@@ -236,40 +240,84 @@ namespace Allemex.Odpady
             instrukcja.Przelicz_KosztMagazynowy_KPO(NumerDokumentu);
         }
 
+        /// <summary>The selected documents lose their source KEO card.</summary>
         private void Przycisk_UsunPowiazaniaKEO_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.KEO = null);
         }
 
+        /// <summary>Every document is listed again.</summary>
         private void MenuWyswietl_Wszystkie_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.Criteria = null;
+            MetodyPomocnicze.OdswiezListe(Lista, Dane);
         }
 
+        /// <summary>The selected documents' stock effect (their equipment issues) is withdrawn.</summary>
         private void MenuSpecjalne_OdwolajSkutek_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.OdwolajSkutek());
         }
 
+        /// <summary>The focused document gets the number typed.</summary>
         private void MenuSpecjalne_ZmienNumer_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is xWKPO_Sprzet xDokument)) return;
+            string Numer = DevExpress.XtraEditors.XtraInputBox.Show("Nowy numer dokumentu:", "Zmień numer", xDokument.Numer);
+            if (!string.IsNullOrWhiteSpace(Numer)) DlaZaznaczonych(d => { if (d == xDokument) d.Numer = Numer.Trim(); });
         }
 
         private void MenuWidok_OperacjeMagazynowe_Docelowe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PokazOperacje(d => d.MagazynDocelowy);
         }
 
         private void MenuWidok_OperacjeMagazynowe_Zrodlowe_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PokazOperacje(d => d.MagazynZrodlowy);
         }
 
+        /// <summary>The selected documents get the KEZSEiE card picked as their source card.</summary>
         private void Przycisk_PrzypiszZrodlowaKEZSEiE_ItemClick(object sender, ItemClickEventArgs e)
         {
+            KEZSEiE Karta = null;
+            Obsluga.WyborSlownika(typeof(KEZSEiE), null, ref Karta, null, null, "Numer");
+            if (Karta != null) DlaZaznaczonych(d => d.KEZSEiE_Zrodlowa = Karta);
         }
 
         private void MenuKartyEwidencji_UsunPowiazanie_Zrodlowa_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.KEZSEiE_Zrodlowa = null);
         }
 
         private void MenuKartyEwidencji_UsunPowiazanie_Docelowa_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DlaZaznaczonych(d => d.KEZSEiE = null);
+        }
+
+        /// <summary>Changes each selected document, stores it and shows the list again.</summary>
+        private void DlaZaznaczonych(Action<xWKPO_Sprzet> Zmiana)
+        {
+            foreach (int row in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(row) is xWKPO_Sprzet xDokument)
+                {
+                    Zmiana(xDokument);
+                    xDokument.Save();
+                }
+            if (Dane.Session is DevExpress.Xpo.UnitOfWork Jednostka) Jednostka.CommitChanges();
+            MetodyPomocnicze.OdswiezListe(Lista, Dane);
+        }
+
+        /// <summary>The receipts of the focused document's source or target warehouse, with what was issued from them.</summary>
+        private void PokazOperacje(Func<xWKPO_Sprzet, Magazyn> Magazyn)
+        {
+            Magazyn magazyn = WidokListy.GetFocusedRow() is xWKPO_Sprzet xDokument ? Magazyn(xDokument) : null;
+            if (magazyn == null) return;
+            using (var okno = new Allemex.Dodatki.OknoOperacjeMagazynoweSprzet { Text = "Operacje magazynu " + magazyn.NazwaMagazynu, id_magazynu = magazyn.Id })
+            {
+                okno.DodajDane(Dane.Session, new DevExpress.Xpo.XPCollection<Allemex.Dodatki.MagazynSprzet_Przyjecie>(Dane.Session, new DevExpress.Data.Filtering.BinaryOperator("IdMagazynu", magazyn.Id)));
+                okno.ShowDialog(this);
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -130,51 +130,118 @@ namespace Allemex.Odpady
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return oax;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                oax = value;
             }
         }
     #endregion
+        /// <summary>The line in the editors; the equipment definitions to pick from, the codes (the document's first), origins and units.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Pozycja_WKPO_SprzetOkno_Load(object sender, EventArgs e)
         {
+            Dane_Towary.Session = oax.Session;
+            Dane_Towary.ObjectType = typeof(Sprzet);
+            cmbTowar.Properties.DataSource = Dane_Towary;
+            cmbKodOdpadu.Properties.Items.Clear();
+            foreach (string Kod in new[] { kod_odpadu_dokumentu, oax.KodOdpadu })
+                if (!string.IsNullOrEmpty(Kod) && !cmbKodOdpadu.Properties.Items.Contains(Kod)) cmbKodOdpadu.Properties.Items.Add(Kod);
+            ZrodloPochodzenia.Properties.Items.Clear();
+            ZrodloPochodzenia.Properties.Items.AddRange(Enum.GetNames(typeof(Allemex.Odpady.ZrodloPochodzenia)));
+            cmbJednostka.Properties.Items.Clear();
+            cmbJednostka.Properties.Items.AddRange(new[] { "kg", "Mg", "szt." });
+            NazwaSprzetu.Text = oax.NazwaSprzetu;
+            KodOdpadu.Text = oax.KodOdpadu;
+            cmbKodOdpadu.Text = oax.KodOdpadu;
+            RodzajOdpadu.Text = oax.RodzajOdpadu;
+            NumerGrupy.Text = oax.NumerGrupy;
+            NazwaGrupy.Text = oax.NazwaGrupy;
+            NumerRodzaju.Text = oax.NumerRodzaju;
+            NazwaRodzaju.Text = oax.NazwaRodzaju;
+            ZrodloPochodzenia.SelectedIndex = oax.ZrodloPochodzenia;
+            NumerRejestracyjny.Text = oax.NumerRejestracyjny;
+            cmbJednostka.Text = oax.Jednostka;
+            Masa.Value = oax.MasaOdpadow;
         }
 
+        /// <summary>The editors go back into the line; its value is its mass at the equipment's price.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            oax.NazwaSprzetu = NazwaSprzetu.Text;
+            oax.KodOdpadu = KodOdpadu.Text;
+            oax.RodzajOdpadu = RodzajOdpadu.Text;
+            oax.NumerGrupy = NumerGrupy.Text;
+            oax.NazwaGrupy = NazwaGrupy.Text;
+            oax.NumerRodzaju = NumerRodzaju.Text;
+            oax.NazwaRodzaju = NazwaRodzaju.Text;
+            oax.ZrodloPochodzenia = Math.Max(0, ZrodloPochodzenia.SelectedIndex);
+            oax.NumerRejestracyjny = NumerRejestracyjny.Text;
+            oax.Jednostka = cmbJednostka.Text;
+            oax.MasaOdpadow = Masa.Value;
+            oax.IloscSztuk = Math.Max(oax.IloscSztuk, 1);
+            oax.WartoscNetto = oax.MasaOdpadow * oax.CenaNetto;
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
+        /// <summary>The vehicle registration number picked among the fleet's vehicles.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Link_WybierzNumer_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            string Numer = null;
+            Obsluga.WyborSlownika(typeof(Allemex.Odpady.Model.Pojazd_Tabor), NumerRejestracyjny.Text, ref Numer, null, null, "NumerRejestracyjny");
+            if (Numer != null) NumerRejestracyjny.Text = Numer;
         }
 
+        /// <summary>What the source warehouse holds of the line's equipment group and kind on the line's day.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Link_SprawdzDostepnosc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            if (oax.MagazynZrodlowy == null) return;
+            MagazynDostepnosc.Value = Allemex.Dodatki.MagazynSprzet_Przyjecie.SprawdzStan(oax.Session, NazwaSprzetu.Text, NumerGrupy.Text, NumerRodzaju.Text, KodOdpadu.Text, oax.MagazynZrodlowy.Id, oax.DataWystawienia == DateTime.MinValue ? DateTime.Today : oax.DataWystawienia);
         }
 
+        /// <summary>The equipment picked among the definitions fills the line.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Link_WybierzSprzet_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            Sprzet Wybrany = null;
+            Obsluga.WyborSlownika(typeof(Sprzet), null, ref Wybrany, null, null, "Nazwa");
+            if (Wybrany != null) cmbTowar.EditValue = oax.Session.GetObjectByKey<Sprzet>(Wybrany.Id);
         }
 
         /// <summary>
         /// Runs whenever the chosen goods change, including changes made from code, not only by the
-        /// user.
+        /// user: the equipment's name, code, group, kind, origin, unit and price go into the line.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void cmbTowar_EditValueChanged(object sender, EventArgs e)
         {
+            if (!(cmbTowar.EditValue is Sprzet Towar)) return;
+            NazwaSprzetu.Text = Towar.Nazwa;
+            if (!string.IsNullOrEmpty(Towar.KodOdpadu) && !cmbKodOdpadu.Properties.Items.Contains(Towar.KodOdpadu)) cmbKodOdpadu.Properties.Items.Add(Towar.KodOdpadu);
+            cmbKodOdpadu.Text = KodOdpadu.Text = Towar.KodOdpadu;
+            RodzajOdpadu.Text = Towar.RodzajOdpadu;
+            NumerGrupy.Text = Towar.NumerGrupy;
+            NazwaGrupy.Text = Towar.NazwaGrupy;
+            NumerRodzaju.Text = Towar.NumerRodzaju;
+            NazwaRodzaju.Text = Towar.NazwaRodzaju;
+            ZrodloPochodzenia.SelectedIndex = Towar.ZrodloPochodzenia;
+            cmbJednostka.Text = Towar.Jednostka;
+            oax.CenaNetto = Towar.CenaNetto;
         }
 
+        /// <summary>A code chosen: the line's code and its kind from the catalogue.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void cmbKodOdpadu_SelectedIndexChanged(object sender, EventArgs e)
         {
+            KodOdpadu.Text = cmbKodOdpadu.Text;
+            var Kod = xKodOdpadu.Find_ByKod(oax.Session, cmbKodOdpadu.Text);
+            if (Kod != null) RodzajOdpadu.Text = Kod.Rodzaj;
         }
         /// <summary>
         /// Form disposal; the designer components container belongs to this form and is released
@@ -183,6 +250,8 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()

@@ -135,49 +135,136 @@ namespace Allemex.Odpady
         // Model danych formularza
         public xWKPO_Sprzet xModel { get; set; }
 
+        /// <summary>A new line in the line window (the document's code offered, its source warehouse checked); on OK it joins the document.</summary>
         private void PrzyciskDodaj_Click(object sender, EventArgs e)
         {
-
+            var Pozycja = new xWKPO_Sprzet_Pozycja(xModel.Session) { KodOdpadu = KodOdpadu.Text, RodzajOdpadu = RodzajOdpadu.Text, MagazynZrodlowy = cmbMagazynZrodlowy.SelectedItem as Magazyn };
+            if (EdytujPozycje(Pozycja)) xModel.Pozycje.Add(Pozycja);
         }
 
-        private void WKPO_SprzetOkno_Load(object sender, EventArgs e)
+        /// <summary>Opens the line in its window with the document's waste code and date; true on OK.</summary>
+        private bool EdytujPozycje(xWKPO_Sprzet_Pozycja Pozycja)
         {
-
-
-        }
-
-        private void PrzyciskUsun_Click(object sender, EventArgs e)
-        {
-
+            if (DataWystawienia.EditValue is DateTime Data) Pozycja.DataWystawienia = Data;
+            using (var okno = new Pozycja_WKPO_SprzetOkno { kod_odpadu_dokumentu = KodOdpadu.Text, xModel = Pozycja })
+            {
+                bool ok = okno.ShowDialog(this) == DialogResult.OK;
+                Lista.RefreshDataSource();
+                return ok;
+            }
         }
 
         /// <summary>
-        /// Returns true on every call as shown, so any caller that branches on the result always
-        /// takes the success path.
+        /// The document in the editors: a new one (none given) in its own unit of work with the
+        /// default series; the series, branches and warehouses to choose from.
+        /// </summary>
+        private void WKPO_SprzetOkno_Load(object sender, EventArgs e)
+        {
+            if (xModel == null)
+                xModel = new xWKPO_Sprzet(Sesja = Sesja ?? new UnitOfWork(XpoDefault.DataLayer)) { DataWystawienia = DateTime.Today };
+            if (xWKPO_Sprzet_SeriaDokumentow.GenerujListe(xModel.Session).Count == 0) xWKPO_Sprzet_SeriaDokumentow.UtworzDomyslne();
+            Combo.Wypelnij(cmbSeria, xWKPO_Sprzet_SeriaDokumentow.GenerujListe(xModel.Session), s => s.Id == xModel.Seria_Id);
+            if (cmbSeria.SelectedItem == null && cmbSeria.Properties.Items.Count > 0) cmbSeria.SelectedIndex = 0;
+            Combo.Wypelnij(cmbOddzial, Allemex.Kontrahenci.DefinicjaOddzialu.GenerujListe(xModel.Session), o => o.Id == xModel.Oddzial?.Id);
+            Combo.Wypelnij(cmbMagazynZrodlowy, Magazyn.GenerujListe(xModel.Session), m => m.Id == xModel.MagazynZrodlowy?.Id);
+            Combo.Wypelnij(cmbMagazynDocelowy, Magazyn.GenerujListe(xModel.Session), m => m.Id == xModel.MagazynDocelowy?.Id);
+            zrodlo_pochodzenia.Properties.Items.Clear();
+            zrodlo_pochodzenia.Properties.Items.AddRange(Enum.GetNames(typeof(ZrodloPochodzenia)));
+            zrodlo_pochodzenia.SelectedIndex = xModel.ZrodloPochodzenia;
+            Numer.Text = xModel.Numer;
+            DataWystawienia.EditValue = xModel.DataWystawienia == DateTime.MinValue ? DateTime.Today : xModel.DataWystawienia;
+            KodOdpadu.Text = xModel.KodOdpadu;
+            RodzajOdpadu.Text = xModel.RodzajOdpadu;
+            miejsce_przeznaczenia.Text = xModel.MiejscePrzeznaczenia;
+            Komentarz.Text = xModel.Komentarz;
+            PokazKarty();
+            Lista.DataSource = xModel.Pozycje;
+        }
+
+        /// <summary>The source card (KEO, else the source KEZSEiE) and the target KEZSEiE as shown.</summary>
+        private void PokazKarty()
+        {
+            ZrodlowaKartaEwidencji.Text = xModel.KEO?.Numer ?? xModel.KEZSEiE_Zrodlowa?.Numer ?? "";
+            DocelowaKartaZSEiE.Text = xModel.KEZSEiE?.Numer ?? "";
+        }
+
+        /// <summary>After a confirmation the focused line leaves the document.</summary>
+        private void PrzyciskUsun_Click(object sender, EventArgs e)
+        {
+            if (!(WidokListy.GetFocusedRow() is xWKPO_Sprzet_Pozycja Pozycja)) return;
+            if (DarDialogBox.PokazPytanieTakNie("Czy na pewno usunąć pozycję " + Pozycja.NazwaSprzetu + "?") != DialogResult.Yes) return;
+            xModel.Pozycje.Remove(Pozycja);
+            Pozycja.Delete();
+            Lista.RefreshDataSource();
+        }
+
+        /// <summary>
+        /// The editors go back into the document, which stores itself with its lines (numbered in
+        /// the series chosen when it has no number); false, with the reason shown, when it could not.
         /// </summary>
         public bool ZapiszDokument()
         {
-            return true;
+            xModel.Seria = cmbSeria.SelectedItem as xWKPO_Sprzet_SeriaDokumentow;
+            xModel.Numer = string.IsNullOrWhiteSpace(Numer.Text) ? null : Numer.Text.Trim();
+            xModel.DataWystawienia = DataWystawienia.EditValue is DateTime Data ? Data : DateTime.Today;
+            xModel.Oddzial = cmbOddzial.SelectedItem as Allemex.Kontrahenci.DefinicjaOddzialu;
+            xModel.MagazynZrodlowy = cmbMagazynZrodlowy.SelectedItem as Magazyn;
+            xModel.MagazynDocelowy = cmbMagazynDocelowy.SelectedItem as Magazyn;
+            xModel.ZrodloPochodzenia = Math.Max(0, zrodlo_pochodzenia.SelectedIndex);
+            xModel.KodOdpadu = KodOdpadu.Text;
+            xModel.RodzajOdpadu = RodzajOdpadu.Text;
+            xModel.MiejscePrzeznaczenia = miejsce_przeznaczenia.Text;
+            xModel.Komentarz = Komentarz.Text;
+            if (xModel.Zapisz())
+            {
+                Numer.Text = xModel.Numer;
+                return true;
+            }
+            DarDialogBox.PokazDialog(this, "Nie zapisano dokumentu: " + xModel.Blad, DarDialogBox.TypDialogu.Warning);
+            return false;
         }
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-
+            if (!ZapiszDokument()) return;
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
+        /// <summary>The source KEO card picked among the record cards.</summary>
         private void LinkWybierzKEO_Click(object sender, EventArgs e)
         {
-               
+            xKEO Karta = null;
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref Karta, null, null, "Numer");
+            if (Karta == null) return;
+            xModel.KEO = xModel.Session.GetObjectByKey<xKEO>(Karta.Id);
+            PokazKarty();
         }
 
+        /// <summary>The target KEZSEiE card picked among the ZSEiE record cards.</summary>
         private void LinkWybierzKEZSEiE_Click(object sender, EventArgs e)
         {
-
+            KEZSEiE Karta = WybierzKEZSEiE();
+            if (Karta == null) return;
+            xModel.KEZSEiE = Karta;
+            PokazKarty();
         }
 
+        /// <summary>A ZSEiE record card picked in the list, in the document's session; null when none.</summary>
+        private KEZSEiE WybierzKEZSEiE()
+        {
+            KEZSEiE Karta = null;
+            Obsluga.WyborSlownika(typeof(KEZSEiE), null, ref Karta, null, null, "Numer");
+            return Karta == null ? null : xModel.Session.GetObjectByKey<KEZSEiE>(Karta.Id);
+        }
+
+        /// <summary>Stores the document and prints it.</summary>
         private void PrzyciskZapiszDrukuj_Click(object sender, EventArgs e)
         {
-
+            if (!ZapiszDokument()) return;
+            xModel.Drukuj(false);
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
         private void PrzyciskPomoc_Click(object sender, EventArgs e)
@@ -185,37 +272,48 @@ namespace Allemex.Odpady
 
         }
 
-        /// <summary>
-        /// Handles OpenLink rather than Click, so it runs when the hyperlink itself is activated.
-        /// </summary>
+        /// <summary>Handles OpenLink rather than Click: the source KEO card is taken off the document.</summary>
         private void Link_UsunPowiazanie_KEO_OpenLink(object sender, OpenLinkEventArgs e)
         {
-      
+            xModel.KEO = null;
+            PokazKarty();
         }
 
+        /// <summary>The waste code picked in the catalogue's search (as the KPO card picks it).</summary>
         private void Link_WybierzKodOdpadu_OpenLink(object sender, OpenLinkEventArgs e)
         {
- 
+            var ilForm = new xKodOdpadu_Szukaj { Sesja = xModel.Session, Zrodlo = 0, Klasyfikacja = -1 };
+            if (ilForm.ShowDialog(this) == DialogResult.Yes)
+                KodOdpadu_Szukaj.Text = ilForm.KodOdpadu;
         }
 
+        /// <summary>A code typed that the catalogue holds becomes the document's code and kind, and its record card is looked for.</summary>
         private void KodOdpadu_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
-  
+            var ilKod = string.IsNullOrWhiteSpace(KodOdpadu_Szukaj.Text) ? null : xKodOdpadu.Find_ByKod(xModel.Session, KodOdpadu_Szukaj.Text.Trim());
+            if (ilKod == null) return;
+            KodOdpadu.Text = ilKod.Kod;
+            RodzajOdpadu.Text = ilKod.Rodzaj;
+            WykryjEwidencje();
         }
 
         private void Przycisk_Modyfikuj_Click(object sender, EventArgs e)
         {
-
+            if (WidokListy.GetFocusedRow() is xWKPO_Sprzet_Pozycja Pozycja) EdytujPozycje(Pozycja);
         }
 
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
-
+            Przycisk_Modyfikuj_Click(sender, e);
         }
 
+        /// <summary>A document without a source card takes the KEO card of its waste code and year, when there is one.</summary>
         private void WykryjEwidencje()
         {
-
+            if (xModel.KEO != null || string.IsNullOrEmpty(KodOdpadu.Text)) return;
+            int Rok = DataWystawienia.EditValue is DateTime Data ? Data.Year : DateTime.Today.Year;
+            xModel.KEO = xModel.Session.FindObject<xKEO>(DevExpress.Data.Filtering.CriteriaOperator.Parse("KodOdpadu = ? And RokKalendarzowy = ?", KodOdpadu.Text, Rok.ToString()));
+            PokazKarty();
         }
 
         /// <summary>
@@ -229,37 +327,44 @@ namespace Allemex.Odpady
 
         private void PrzyciskWybierzKarteDocelowa_Click(object sender, EventArgs e)
         {
- 
+            LinkWybierzKEZSEiE_Click(sender, e);
         }
 
         private void Menu_KEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            LinkWybierzKEO_Click(sender, e);
         }
 
+        /// <summary>The source card is a ZSEiE record card picked in the list.</summary>
         private void Menu_KEZSEiE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            KEZSEiE Karta = WybierzKEZSEiE();
+            if (Karta == null) return;
+            xModel.KEZSEiE_Zrodlowa = Karta;
+            PokazKarty();
         }
 
         private void PrzyciskWyczyscKarteZrodlowa_Click(object sender, EventArgs e)
         {
-     
+            xModel.KEO = null;
+            xModel.KEZSEiE_Zrodlowa = null;
+            PokazKarty();
         }
 
         private void PrzyciskWyczyscKarteDocelowa_Click(object sender, EventArgs e)
         {
-    
+            xModel.KEZSEiE = null;
+            PokazKarty();
         }
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-      
+            xModel.Drukuj(true);
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-   
+            xModel.Drukuj(false);
         }
 
         protected override void Dispose(bool disposing)

@@ -330,23 +330,72 @@ namespace Allemex.Odpady
             set { SetPropertyValue<int>("Typ", ref fTyp, value); }
         }
 
+        /// <summary>Fix-up of the stored documents: one without a year takes its date's, one without a mass the sum of its lines'.</summary>
         public static void Popraw()
         {
+            Session Sesja = Allemex.Odpady.Komputer.xSesja;
+            foreach (xWKPO_Sprzet d in new XPCollection<xWKPO_Sprzet>(Sesja))
+            {
+                if (string.IsNullOrEmpty(d.RokKalendarzowy) && d.DataWystawienia != DateTime.MinValue) d.Rok = d.DataWystawienia.Year;
+                if (d.MasaOdpadow == 0) d.MasaOdpadow = System.Linq.Enumerable.Sum(d.Pozycje, p => p.MasaOdpadow);
+                d.Save();
+            }
+            if (Sesja is UnitOfWork Jednostka) Jednostka.CommitChanges();
         }
 
         /// <summary>
-        /// Always returns true and saves nothing; callers cannot tell a failure from this result.
+        /// Stores the document with its lines: one without a number is numbered in its series, its
+        /// mass and value are the sums of its lines', and the lines take its date and warehouses. A
+        /// unit of work is committed. False (the reason in Blad) when it could not be stored.
         /// </summary>
         public bool Zapisz() {
-            return true;
+            try
+            {
+                if (string.IsNullOrEmpty(Numer)) xWKPO_Sprzet_SeriaDokumentow.GenerujNumer(this);
+                if (DataWystawienia != DateTime.MinValue) Rok = DataWystawienia.Year;
+                MasaOdpadow = 0; WartoscNetto = 0;
+                foreach (xWKPO_Sprzet_Pozycja p in Pozycje)
+                {
+                    p.DataWystawienia = DataWystawienia;
+                    p.MagazynZrodlowy = MagazynZrodlowy;
+                    p.MagazynDocelowy = MagazynDocelowy;
+                    MasaOdpadow += p.MasaOdpadow;
+                    WartoscNetto += p.WartoscNetto;
+                }
+                Save();
+                foreach (xWKPO_Sprzet_Pozycja p in Pozycje) p.Save();
+                if (Session is UnitOfWork Jednostka) Jednostka.CommitChanges();
+                Nowy = false;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Blad = ex.Message;
+                return false;
+            }
         }
 
+        /// <summary>Prints (or previews) the document: its number, date, warehouses, cards and code, then its lines and the total mass.</summary>
         public void Drukuj(bool podglad)
         {
+            var wiersze = new List<string[]> { new[] { "Nazwa sprzętu", "Kod odpadu", "Ilość sztuk", "Masa", "Jedn." } };
+            foreach (xWKPO_Sprzet_Pozycja p in Pozycje)
+                wiersze.Add(new[] { p.NazwaSprzetu, p.KodOdpadu, p.IloscSztuk.ToString(), p.MasaOdpadow.ToString("N3"), p.Jednostka });
+            wiersze.Add(new[] { "Razem", "", "", MasaOdpadow.ToString("N3"), "" });
+            WydrukDokumentuMagazynowego.Drukuj(podglad, "Przekazanie sprzętu " + Numer, new[] { "Data wystawienia: " + DataWystawienia.ToShortDateString(),
+                "Magazyn źródłowy: " + MagazynZrodlowy + ", docelowy: " + MagazynDocelowy, "KEO: " + KEO?.Numer + ", KEZSEiE: " + KEZSEiE?.Numer,
+                "Kod odpadu: " + KodOdpadu + " " + RodzajOdpadu, "Miejsce przeznaczenia: " + MiejscePrzeznaczenia }, wiersze);
         }
 
+        /// <summary>Whether the equipment issue is this document's (its stock effect).</summary>
         private bool JestWydaniemDokumentu(MagazynSprzet_Wydanie p) {
-            return true;
+            return p.DokumentId == Id && p.TypDokumentu == (int)TypDokumentu.WKPO;
+        }
+
+        /// <summary>Withdraws the document's stock effect: its equipment issues are deleted (the caller commits).</summary>
+        public void OdwolajSkutek()
+        {
+            Session.Delete(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(new XPCollection<MagazynSprzet_Wydanie>(Session), JestWydaniemDokumentu)));
         }
     }
 }

@@ -98,9 +98,13 @@ namespace Allemex.Odpady
         {
             // Each delete removes a row only when both Id and Typ match. A row with a matching Id
             // but another Typ stays and can then clash with the save below.
-            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=0 AND Id=1");
-            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=1 AND Id=2");
-            Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=2 AND Id=3");
+            // The deletes have rows to take off only when series are stored already.
+            if (new XPCollection<xWKPO_Sprzet_SeriaDokumentow>(Session.DefaultSession).Count > 0)
+            {
+                Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=0 AND Id=1");
+                Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=1 AND Id=2");
+                Sesja.Instancja.ExecuteQuery("DELETE FROM dokumenty_wkpo_sprzet_ustawienia WHERE Typ=2 AND Id=3");
+            }
             // Identity is off so the fixed Ids 1 to 3 set below are stored as given.
             Sesja.UseIdentityForKeyProperty = false;
             // id=1
