@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -109,33 +110,81 @@ namespace Allemex.Odpady
         }
 
 
+        /// <summary>After a confirmation the focused document is deleted with its lines.</summary>
         private void UsunDokument()
         {
+            if (!(WidokListy.GetFocusedRow() is xKPOEXP xDokument)) return;
+            if (DarDialogBox.PokazPytanieTakNie("Czy na pewno usunąć dokument nr " + xDokument.Numer + "?") != DialogResult.Yes) return;
+            Dane.Session.Delete(xDokument.Odpady.ToList());
+            Dane.Session.Delete(xDokument.Sprzet.ToList());
+            xDokument.Delete();
+            if (Dane.Session is UnitOfWork Jednostka) Jednostka.CommitChanges();
+            Odswiez();
         }
+
+        /// <summary>The focused document in its window.</summary>
         private void ModyfikujDokument()
         {
-           
+            if (!(WidokListy.GetFocusedRow() is xKPOEXP xDokument)) return;
+            MetodyPomocnicze.OtworzOknoEdytujDialog(new KPOEXP_Okno { xModel = xDokument }, xDokument, lista, Dane);
+            Odswiez();
         }
 
-         public void WystawDokument()
+        /// <summary>A new document of today in this list's warehouse, in its window.</summary>
+        public void WystawDokument()
         {
-            
+            Wystaw(new xKPOEXP(Dane.Session) { DataWystawienia = DateTime.Today });
         }
 
-     
+        /// <summary>The new document, in the list's warehouse, edited in its window; the list is read again after OK.</summary>
+        private void Wystaw(xKPOEXP xDokument)
+        {
+            if (NazwaMagazynu != null) xDokument.Magazyn = Dane.Session.FindObject<Magazyn>(new DevExpress.Data.Filtering.BinaryOperator("NazwaMagazynu", NazwaMagazynu));
+            MetodyPomocnicze.OtworzOknoDodajDialog(new KPOEXP_Okno { xModel = xDokument }, lista, Dane);
+            Odswiez();
+        }
+
+        /// <summary>Shows this warehouse's documents that meet the condition (all with none), newest first.</summary>
+        private void Pokaz(DevExpress.Data.Filtering.CriteriaOperator Warunek)
+        {
+            Dane.Session = SOM2010.Sesja;
+            Dane.Filter = DevExpress.Data.Filtering.CriteriaOperator.And(new DevExpress.Data.Filtering.OperandProperty(xKPOEXP.Właściwość_Magazyn) == NazwaMagazynu, Warunek);
+            Odswiez();
+        }
+
+        /// <summary>The documents read again, with their number in the status bar.</summary>
+        private void Odswiez()
+        {
+            Dane.Reload();
+            lista.RefreshDataSource();
+            LiczbaDokumentowTekst.Caption = "Liczba dokumentów: " + Dane.Count;
+        }
+
+        /// <summary>The selected documents get the flag (1) or lose it (0).</summary>
+        private void UstawFlage(int Flaga)
+        {
+            foreach (int wiersz in WidokListy.GetSelectedRows())
+                if (WidokListy.GetRow(wiersz) is xKPOEXP xDokument)
+                {
+                    xDokument.Flaga = Flaga;
+                    xDokument.Save();
+                }
+            if (Dane.Session is UnitOfWork Jednostka) Jednostka.CommitChanges();
+            lista.RefreshDataSource();
+        }
 
         private void PrzyciskWystawDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            WystawDokument();
         }
         private void PrzyciskUsunDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            UsunDokument();
         }
 
         private void PrzyciskModyfikujDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            ModyfikujDokument();
         }
 
         private void lista_KeyDown(object sender, KeyEventArgs e)
@@ -145,7 +194,7 @@ namespace Allemex.Odpady
 
         private void lista_DoubleClick(object sender, EventArgs e)
         {
-
+            ModyfikujDokument();
         }
 
         private void WidokListy_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
@@ -155,71 +204,100 @@ namespace Allemex.Odpady
       
         private void MenuWyswietlPrzyjecia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Pokaz(new DevExpress.Data.Filtering.BinaryOperator("Typ", 0));
         }
 
         private void MenuWyswietlPrzekazania_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Pokaz(new DevExpress.Data.Filtering.BinaryOperator("Typ", 1));
         }
 
         private void MenuWyswietlWszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Pokaz(null);
         }
 
         private void PrzyciskOdśwież_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Odswiez();
         }
 
+        /// <summary>Today's documents.</summary>
         private void MenuWyswietlData_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
-              
+            Pokaz(DevExpress.Data.Filtering.CriteriaOperator.Parse("DataWystawienia >= ? And DataWystawienia < ?", DateTime.Today, DateTime.Today.AddDays(1)));
         }
 
+        /// <summary>The focused document's printout.</summary>
         public void Drukuj(bool podglad)
         {
+            (WidokListy.GetFocusedRow() as xKPOEXP)?.Drukuj(podglad);
         }
 
         private void PrzyciskPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Drukuj(true);
         }
 
         private void PrzyciskDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Drukuj(false);
         }
 
+        /// <summary>A new document of today with the focused one's type, parties, waste, mass, KEO card and comment.</summary>
         private void PrzyciskWystawKopie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is xKPOEXP d)) return;
+            Wystaw(new xKPOEXP(Dane.Session) { DataWystawienia = DateTime.Today, Typ = d.Typ, Przekazujacy = d.Przekazujacy, Przejmujacy = d.Przejmujacy, Transportujacy = d.Transportujacy,
+                KodOdpadu = d.KodOdpadu, RodzajOdpadu = d.RodzajOdpadu, MasaOdpadow = d.MasaOdpadow, KEO = d.KEO, Komentarz = d.Komentarz, Oddzial = d.Oddzial });
         }
 
+        /// <summary>The stock entries (waste receipts) of the focused document.</summary>
         private void MenuSpecjalne_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is xKPOEXP xDokument)) return;
+            using (var xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno())
+            {
+                xLista.Otworz(new XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(Dane.Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", xDokument.Id, (int)Allemex.Dodatki.TypDokumentu.KPOEXP)));
+                xLista.ShowDialog(this);
+            }
         }
 
+        /// <summary>The RW operations on waste, as the PWO list shows them.</summary>
         private void MenuSpecjalne_OperacjeRWOdpady_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            using (var xLista = new ListaOperacjiMagazynowychDoDokumentow_Okno())
+            {
+                xLista.Otworz(1);
+                xLista.ShowDialog(this);
+            }
         }
 
         private void PrzyciskUstawFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            UstawFlage(1);
         }
 
         private void PrzyciskUsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            UstawFlage(0);
         }
 
+        /// <summary>A flagged document's row is shown in the flag's colour.</summary>
         private void WidokListy_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
+            if (WidokListy.GetRow(e.RowHandle) is xKPOEXP xDokument && xDokument.Flaga != 0)
+                e.Appearance.BackColor = Color.FromArgb(255, 200, 200);
         }
 
         private void ListaKPOEXP_Okno_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
 
+        /// <summary>A list that no display method filled yet shows its warehouse's documents.</summary>
         private void ListaKPOEXP_Okno_Shown(object sender, EventArgs e)
         {
+            if (ReferenceEquals(Dane.Filter, null)) WyswietlWszystkie();
         }
 
         //-------------------------------------------------------------------------
@@ -499,55 +577,67 @@ namespace Allemex.Odpady
             // kolumny
             this.ListaKPOEXP_KolumnaNumer.Caption = "Numer";
             this.ListaKPOEXP_KolumnaNumer.Name = "ListaKPOEXP_KolumnaNumer";
+            this.ListaKPOEXP_KolumnaNumer.FieldName = "Numer";
             this.ListaKPOEXP_KolumnaNumer.Visible = true;
             this.ListaKPOEXP_KolumnaNumer.VisibleIndex = 0;
             this.ListaKPOEXP_KolumnaMagazyn.Caption = "Magazyn";
             this.ListaKPOEXP_KolumnaMagazyn.Name = "ListaKPOEXP_KolumnaMagazyn";
+            this.ListaKPOEXP_KolumnaMagazyn.FieldName = "Magazyn";
             this.ListaKPOEXP_KolumnaMagazyn.Visible = true;
             this.ListaKPOEXP_KolumnaMagazyn.VisibleIndex = 1;
             this.ListaKPOEXP_KolumnaDataWystawienia.Caption = "Data wystawienia";
-            this.ListaKPOEXP_KolumnaDataWystawienia.FieldName = "Data";
+            this.ListaKPOEXP_KolumnaDataWystawienia.FieldName = "DataWystawienia";
             this.ListaKPOEXP_KolumnaDataWystawienia.Name = "ListaKPOEXP_KolumnaDataWystawienia";
             this.ListaKPOEXP_KolumnaDataWystawienia.Visible = true;
             this.ListaKPOEXP_KolumnaDataWystawienia.VisibleIndex = 2;
             this.ListaKPOEXP_KolumnaNumerPowiazanego.Caption = "Numer powiązanego";
             this.ListaKPOEXP_KolumnaNumerPowiazanego.Name = "ListaKPOEXP_KolumnaNumerPowiazanego";
+            this.ListaKPOEXP_KolumnaNumerPowiazanego.FieldName = "NumerObcy";
             this.ListaKPOEXP_KolumnaNumerPowiazanego.Visible = true;
             this.ListaKPOEXP_KolumnaNumerPowiazanego.VisibleIndex = 3;
             this.ListaKPOEXP_KolumnaFVAT.Caption = "FVAT";
             this.ListaKPOEXP_KolumnaFVAT.Name = "ListaKPOEXP_KolumnaFVAT";
+            this.ListaKPOEXP_KolumnaFVAT.FieldName = "NumerFVAT";
             this.ListaKPOEXP_KolumnaFVAT.Visible = true;
             this.ListaKPOEXP_KolumnaFVAT.VisibleIndex = 4;
             this.ListaKPOEXP_KolumnaKodOdpadu.Caption = "Kod odpadu";
             this.ListaKPOEXP_KolumnaKodOdpadu.Name = "ListaKPOEXP_KolumnaKodOdpadu";
+            this.ListaKPOEXP_KolumnaKodOdpadu.FieldName = "KodOdpadu";
             this.ListaKPOEXP_KolumnaKodOdpadu.Visible = true;
             this.ListaKPOEXP_KolumnaKodOdpadu.VisibleIndex = 5;
             this.ListaKPOEXP_KolumnaMasaPrzyjetych.Caption = "Masa przyjętych";
             this.ListaKPOEXP_KolumnaMasaPrzyjetych.Name = "ListaKPOEXP_KolumnaMasaPrzyjetych";
+            this.ListaKPOEXP_KolumnaMasaPrzyjetych.FieldName = "Masa_Przyjeto";
             this.ListaKPOEXP_KolumnaMasaPrzyjetych.Visible = true;
             this.ListaKPOEXP_KolumnaMasaPrzyjetych.VisibleIndex = 6;
             this.ListaKPOEXP_KolumnaMasaPrzekazanych.Caption = "Masa przekazanych";
             this.ListaKPOEXP_KolumnaMasaPrzekazanych.Name = "ListaKPOEXP_KolumnaMasaPrzekazanych";
+            this.ListaKPOEXP_KolumnaMasaPrzekazanych.FieldName = "Masa_Przekazano";
             this.ListaKPOEXP_KolumnaMasaPrzekazanych.Visible = true;
             this.ListaKPOEXP_KolumnaMasaPrzekazanych.VisibleIndex = 7;
             this.ListaKPOEXP_KolumnaWartosc.Caption = "Wartość";
             this.ListaKPOEXP_KolumnaWartosc.Name = "ListaKPOEXP_KolumnaWartosc";
+            this.ListaKPOEXP_KolumnaWartosc.FieldName = "WartoscNetto";
             this.ListaKPOEXP_KolumnaWartosc.Visible = true;
             this.ListaKPOEXP_KolumnaWartosc.VisibleIndex = 8;
             this.ListaKPOEXP_KolumnaPrzekazujacy.Caption = "Przekazujący";
             this.ListaKPOEXP_KolumnaPrzekazujacy.Name = "ListaKPOEXP_KolumnaPrzekazujacy";
+            this.ListaKPOEXP_KolumnaPrzekazujacy.FieldName = "Przekazujacy";
             this.ListaKPOEXP_KolumnaPrzekazujacy.Visible = true;
             this.ListaKPOEXP_KolumnaPrzekazujacy.VisibleIndex = 9;
             this.ListaKPOEXP_Przejmujacy.Caption = "Przejmujący";
             this.ListaKPOEXP_Przejmujacy.Name = "ListaKPOEXP_Przejmujacy";
+            this.ListaKPOEXP_Przejmujacy.FieldName = "Przejmujacy";
             this.ListaKPOEXP_Przejmujacy.Visible = true;
             this.ListaKPOEXP_Przejmujacy.VisibleIndex = 10;
             this.ListaKPOEXP_KolumnaTransportujacy.Caption = "Transportujący";
             this.ListaKPOEXP_KolumnaTransportujacy.Name = "ListaKPOEXP_KolumnaTransportujacy";
+            this.ListaKPOEXP_KolumnaTransportujacy.FieldName = "Transportujacy";
             this.ListaKPOEXP_KolumnaTransportujacy.Visible = true;
             this.ListaKPOEXP_KolumnaTransportujacy.VisibleIndex = 11;
             this.ListaKPOEXP_KolumnaKosztMagazynowy.Caption = "Koszt magazynowy";
             this.ListaKPOEXP_KolumnaKosztMagazynowy.Name = "ListaKPOEXP_KolumnaKosztMagazynowy";
+            this.ListaKPOEXP_KolumnaKosztMagazynowy.FieldName = "KosztMagazynowy";
             this.ListaKPOEXP_KolumnaKosztMagazynowy.Visible = true;
             this.ListaKPOEXP_KolumnaKosztMagazynowy.VisibleIndex = 12;
             // ListaKPOEXP_Okno

@@ -82,26 +82,69 @@ namespace Allemex.Odpady
 
     public override void AfterConstruction() => base.AfterConstruction();
 
+    /// <summary>A document with lines weighs what its waste and equipment lines weigh together.</summary>
     public void Przelicz()
     {
+      if (Odpady.Count + Sprzet.Count > 0)
+        MasaOdpadow = Masa;
     }
 
-    public bool Zapisz() => true;
+    /// <summary>
+    /// Stores the document with its lines (its year from its date, its mass from its lines); a unit
+    /// of work is committed. False, with the reason shown, when it could not be stored.
+    /// </summary>
+    public bool Zapisz()
+    {
+      try
+      {
+        if (DataWystawienia != DateTime.MinValue)
+          RokKalendarzowy = DataWystawienia.Year.ToString();
+        Przelicz();
+        Save();
+        Session.Save(Odpady);
+        Session.Save(Sprzet);
+        if (Session is UnitOfWork jednostka)
+          jednostka.CommitChanges();
+        return true;
+      }
+      catch (Exception ex)
+      {
+        Komunikaty.Blad("Nie zapisano dokumentu " + Numer + ": " + ex.Message);
+        return false;
+      }
+    }
 
+    /// <summary>Prints (or previews) the document: its parties, code, mass and KEO card, then its waste and equipment lines.</summary>
     public void Drukuj(bool podglad)
     {
+      var wiersze = new List<string[]> { new[] { "Nazwa", "Kod odpadu", "Masa", "Jedn." } };
+      wiersze.AddRange(Odpady.Select(p => new[] { p.NazwaTowaru, p.KodOdpadu, p.MasaOdpadow.ToString("N3"), p.Jednostka }));
+      wiersze.AddRange(Sprzet.Select(p => new[] { p.OpisTowaru, p.KodOdpadu, p.Masa.ToString("N3"), p.Jednostka }));
+      wiersze.Add(new[] { "Razem", "", MasaOdpadow.ToString("N3"), "" });
+      WydrukDokumentuMagazynowego.Drukuj(podglad, "KPO " + Numer, new[] { "Data wystawienia: " + DataWystawienia.ToShortDateString(),
+        "Przekazujący: " + Przekazujacy?.Nazwa, "Przejmujący: " + Przejmujacy?.Nazwa, "Transportujący: " + Transportujacy?.Nazwa,
+        "Kod odpadu: " + KodOdpadu + " " + RodzajOdpadu, "KEO: " + KEO?.Numer, "Komentarz: " + Komentarz }, wiersze);
     }
 
+    /// <summary>The document's waste lines as a warehouse document (receipt or issue by its type).</summary>
     public void Drukuj_Magazyn_Odpady(bool podglad)
     {
+      WydrukDokumentuMagazynowego.Drukuj(podglad, (Typ == 0 ? "PZ " : "WZ ") + Numer, DataWystawienia, (Typ == 0 ? Przekazujacy : Przejmujacy)?.Nazwa, Magazyn?.NazwaMagazynu,
+        Odpady.Select(p => (p.NazwaTowaru, p.KodOdpadu, p.MasaOdpadow, p.Jednostka, p.CenaNetto, p.WartoscNetto)), Odpady.Sum(p => p.MasaOdpadow), Odpady.Sum(p => p.WartoscNetto), 0, Odpady.Sum(p => p.WartoscNetto));
     }
 
+    /// <summary>The document's equipment lines as a warehouse document (receipt or issue by its type).</summary>
     public void Drukuj_Magazyn_Sprzet(bool podglad)
     {
+      WydrukDokumentuMagazynowego.Drukuj(podglad, (Typ == 0 ? "PZ sprzętu " : "WZ sprzętu ") + Numer, DataWystawienia, (Typ == 0 ? Przekazujacy : Przejmujacy)?.Nazwa, Magazyn?.NazwaMagazynu,
+        Sprzet.Select(p => (p.OpisTowaru, p.KodOdpadu, p.Masa, p.Jednostka, p.CenaNetto, p.WartoscNetto)), Sprzet.Sum(p => p.Masa), Sprzet.Sum(p => p.WartoscNetto), 0, Sprzet.Sum(p => p.WartoscNetto));
     }
 
+    /// <summary>Fix-up of the stored documents: each takes its year from its date and its mass from its lines.</summary>
     public static void Popraw()
     {
+      foreach (xKPOEXP dokument in new XPCollection<xKPOEXP>(SOM2010.Sesja).ToList())
+        dokument.Zapisz();
     }
 
     /// <summary>
