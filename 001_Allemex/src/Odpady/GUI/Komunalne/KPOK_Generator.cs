@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -170,13 +171,70 @@ namespace Allemex.Odpady.GUI.Komunalne
 
         }
 
+        /// <summary>
+        /// The choices in a unit of work of the window's own: contractors, vehicles, the waste
+        /// catalogue, branches, communes and the card's kind; the transport planned for today.
+        /// </summary>
         private void KPOK_Generator_Load(object sender, EventArgs e)
         {
+            Sesja = new UnitOfWork(XpoDefault.DataLayer);
+            foreach (var lista in new[] { cmbKontrahent, cmbTransportujacy })
+            {
+                lista.Properties.DataSource = new XPCollection<xKontrahent>(Sesja);
+                lista.Properties.DisplayMember = "Nazwa";
+            }
+            Dane_Pojazdy.Session = Sesja;
+            Dane_Pojazdy.ObjectType = typeof(Allemex.Odpady.Model.Pojazd_Tabor);
+            Pojazdy_Lista.DataSource = Dane_Pojazdy;
+            Dane_KatalogOdpadow.Session = Sesja;
+            Dane_KatalogOdpadow.ObjectType = typeof(xKodOdpadu);
+            KodyOdpadow_Lista.DataSource = Dane_KatalogOdpadow;
+            Combo.Wypelnij(cmbOddzial, DefinicjaOddzialu.GenerujListe(Sesja), o => false);
+            Combo.Wypelnij(cmbGmina, Allemex.Dodatki.Slowniki.Gmina.GenerujListe(Sesja), g => false);
+            foreach (TypKPO typ in Enum.GetValues(typeof(TypKPO)))
+                cmbTyp.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(typ.ToString(), typ, -1));
+            cmbTyp.EditValue = TypKPO.Przekazanie;
+            PlanowanaDataTransportu.EditValue = DateTime.Today;
         }
 
+        /// <summary>
+        /// A municipal waste transfer card (KPOK) of the chosen kind, branch, receiver (and its
+        /// place of business), carrier, commune, focused vehicle and waste code, planned date, mass
+        /// and notes is stored; approved and confirmed now, and tied to its KEOK card, when those settings are ticked.
+        /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-
+            DateTime Data = PlanowanaDataTransportu.EditValue is DateTime d ? d : DateTime.Today;
+            var Karta = new KPOK(Sesja)
+            {
+                Typ = cmbTyp.EditValue is TypKPO typ ? typ : TypKPO.Przekazanie,
+                Oddzial = cmbOddzial.SelectedItem as DefinicjaOddzialu,
+                NieruchomosciNiezamieszkane = NieruchomosciNiezamieszkane.Checked,
+                Rok = Data.Year,
+                Przejmujacy = Przejmujacy,
+                Przejmujacy_Adres = cmbKontrahent_Adres.SelectedItem as xKontrahent_MiejsceDzialalnosci
+                    ?? (cmbKontrahent_Adres.EditValue is int IdAdresu ? Sesja.GetObjectByKey<xKontrahent_MiejsceDzialalnosci>(IdAdresu) : null),
+                Transportujacy = Transportujacy,
+                Gmina = cmbGmina.SelectedItem as Allemex.Dodatki.Slowniki.Gmina,
+                ObszarGminy = ObszarGminy.Text,
+                KodEx = Ustawienia_KodEx.Checked,
+                KodExRodzajOdpadu = Ustawienia_KodEx.Checked ? Ustawienia_KodEx_Opis.Text : null,
+                Kod_Odpadu = KodyOdpadow_WidokListy.GetFocusedRow() as xKodOdpadu,
+                NumerRejestracyjny = (Pojazdy_WidokListy.GetFocusedRow() as Allemex.Odpady.Model.Pojazd_Tabor)?.NumerRejestracyjny,
+                DataUtworzenia = DateTime.Now,
+                PlanowanaDataTransportu = Data,
+                MasaOdpadow = MasaOdpadow.Value,
+                Uwagi = InformacjeDodatkowe.Text,
+            };
+            if (Ustawienia_Zatwierdz.Checked) Karta.DataZatwierdzenia = DateTime.Now;
+            if (Ustawienia_GenerujPotwierdzenie.Checked) Karta.DataWygenerowaniaPotwierdzenia = DateTime.Now;
+            // The municipal record card (KEOK) of the card's code and year, when one is kept.
+            if (Ustawienia_KEOK_WiazAutomatycznie.Checked && Karta.Kod_Odpadu != null)
+                Karta.KEOK = Sesja.FindObject<KEOK>(CriteriaOperator.Parse("KodOdpadu = ? And Rok = ?", Karta.Kod_Odpadu, Karta.Rok));
+            Karta.Save();
+            Sesja.CommitChanges();
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
 
@@ -187,7 +245,8 @@ namespace Allemex.Odpady.GUI.Komunalne
             // editor, into null. The field therefore never holds a stale company after the editor
             // is emptied.
             Przejmujacy = cmbKontrahent.EditValue as xKontrahent;
-
+            // Its places of business are offered as the receiving address.
+            Combo.Wypelnij(cmbKontrahent_Adres, Przejmujacy == null ? new xKontrahent_MiejsceDzialalnosci[0] : new XPCollection<xKontrahent_MiejsceDzialalnosci>(Sesja, new BinaryOperator("Kontrahent", Przejmujacy)).ToArray(), a => false);
         }
 
         private void cmbTransportujacy_EditValueChanged(object sender, EventArgs e)
@@ -432,6 +491,47 @@ namespace Allemex.Odpady.GUI.Komunalne
             this.cmbTransportujacy.EditValueChanged += new System.EventHandler(this.cmbTransportujacy_EditValueChanged);
             this.cmbGmina.SelectedIndexChanged += new System.EventHandler(this.cmbGmina_SelectedIndexChanged);
 
+            this.Przycisk_OK.Text = "OK";
+            this.Przycisk_Anuluj.Text = "Anuluj";
+            this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmbKontrahent_Wybierz.Text = "Wybierz";
+            this.cmbTransportujacy_Wybierz.Text = "Wybierz";
+            this.Przycisk_Pojazdy_Lista.Text = "Lista pojazdów";
+            this.Przycisk_KatalogOdpadow.Text = "Katalog odpadów";
+            this.NieruchomosciNiezamieszkane.Properties.Caption = "Nieruchomości niezamieszkane";
+            this.Ustawienia_KodEx.Properties.Caption = "Kod ex";
+            this.Ustawienia_KEOK_WiazAutomatycznie.Properties.Caption = "Wiąż z KEOK automatycznie";
+            this.Ustawienia_Zatwierdz.Properties.Caption = "Zatwierdź kartę";
+            this.Ustawienia_GenerujPotwierdzenie.Properties.Caption = "Generuj potwierdzenie";
+            this.Ustawienia_KodEx_Opis.Enabled = false;
+            this.ObszarGminy.Properties.Items.AddRange(new[] { "miejski", "wiejski" });
+            this.gridColumn1.FieldName = "Kod"; this.gridColumn1.Caption = "Kod odpadu"; this.gridColumn1.Visible = true;
+            this.KodyOdpadow_WidokListy.Columns.Add(this.gridColumn1);
+            this.KodyOdpadow_WidokListy.GridControl = this.KodyOdpadow_Lista;
+            this.KodyOdpadow_Lista.MainView = this.KodyOdpadow_WidokListy;
+            this.gridColumn2.FieldName = "NumerRejestracyjny"; this.gridColumn2.Caption = "Numer rejestracyjny"; this.gridColumn2.Visible = true;
+            this.Pojazdy_WidokListy.Columns.Add(this.gridColumn2);
+            this.Pojazdy_WidokListy.GridControl = this.Pojazdy_Lista;
+            this.Pojazdy_Lista.MainView = this.Pojazdy_WidokListy;
+            this.colNazwa1.FieldName = "Nazwa"; this.colNazwa1.Visible = true;
+            this.gridView2.Columns.Add(this.colNazwa1);
+            this.cmbKontrahent.Properties.PopupView = this.gridView2;
+            this.colNazwa2.FieldName = "Nazwa"; this.colNazwa2.Visible = true;
+            this.gridView3.Columns.Add(this.colNazwa2);
+            this.cmbTransportujacy.Properties.PopupView = this.gridView3;
+            foreach (var (opis, pole) in new (string, System.Windows.Forms.Control)[] { ("Rodzaj karty", this.cmbTyp), ("Oddział", this.cmbOddzial),
+                ("Planowana data transportu", this.PlanowanaDataTransportu), ("Przejmujący", this.cmbKontrahent), ("", this.cmbKontrahent_Wybierz),
+                ("Adres przejmującego", this.cmbKontrahent_Adres), ("", this.Kontrahent_Info), ("Transportujący", this.cmbTransportujacy), ("", this.cmbTransportujacy_Wybierz),
+                ("", this.Transportujacy_Info), ("Pojazd", this.Pojazdy_Lista), ("", this.Przycisk_Pojazdy_Lista), ("Kod odpadu", this.KodyOdpadow_Lista),
+                ("", this.Przycisk_KatalogOdpadow), ("Gmina", this.cmbGmina), ("Obszar gminy", this.ObszarGminy), ("Masa odpadów [Mg]", this.MasaOdpadow),
+                ("", this.NieruchomosciNiezamieszkane), ("", this.Ustawienia_KodEx), ("Rodzaj odpadu (kod ex)", this.Ustawienia_KodEx_Opis),
+                ("", this.Ustawienia_KEOK_WiazAutomatycznie), ("", this.Ustawienia_Zatwierdz), ("", this.Ustawienia_GenerujPotwierdzenie),
+                ("Informacje dodatkowe", this.InformacjeDodatkowe), ("", this.Przycisk_OK), ("", this.Przycisk_Anuluj) })
+                new DevExpress.XtraLayout.LayoutControlItem(this.layoutControl1, pole) { Text = opis };
+            this.AcceptButton = this.Przycisk_OK;
+            this.CancelButton = this.Przycisk_Anuluj;
+            this.ClientSize = new System.Drawing.Size(720, 860);
+            this.Text = "Generator kart przekazania odpadów komunalnych (KPOK)";
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.layoutControl1);
             this.Name = "KPOK_Generator";
