@@ -91,9 +91,18 @@ namespace Allemex.Odpady
             return wynik;
         }
 
+        /// <summary>
+        /// Picks the active equipment permit with the latest issue date (as Decyzja.WybierzDecyzje
+        /// picks a waste one); null when there is none or it cannot be read.
+        /// </summary>
         public static DecyzjaSprzet WybierzDecyzje(Session sesja)
         {
-            return null;
+            try
+            {
+                return System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OrderByDescending(
+                    new XPCollection<DecyzjaSprzet>(sesja, new BinaryOperator(nameof(Aktywna), true)), p => p.DataWydania));
+            }
+            catch { return null; }
         }
     }
 
