@@ -78,8 +78,10 @@ namespace Allemex.Odpady.GUI
         {
         }
 
+        /// <summary>Drukuj prints, Podgląd previews the protocol (ProtokolPrzerobu.Drukuj).</summary>
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
+            xModel.Drukuj(e.Item == MenuDrukowanie_Podglad, xModel.UUID);
         }
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
