@@ -170,6 +170,8 @@ namespace Allemex.Odpady
             // Lista
             // 
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Dane.ObjectType = typeof(Allemex.Odpady.Kontener_Historia);
+            this.Lista.DataSource = this.Dane;
             this.Lista.MainView = this.WidokListy;
             this.Lista.MenuManager = this.PaskiNarzedzi;
             this.Lista.Name = "Lista";

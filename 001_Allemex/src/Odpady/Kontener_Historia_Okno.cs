@@ -3,6 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using Allemex.Dodatki;
 using DevExpress.Data;
+using DevExpress.Data.Filtering;
 
 namespace Allemex.Odpady
 {
@@ -16,8 +17,16 @@ namespace Allemex.Odpady
             InitializeComponent();
         }
 
+        /// <summary>Shows the containers' history entries whose activity date falls within Od..Do (an empty date leaves that end open).</summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            CriteriaOperator filtr = null;
+            if (DataOd.EditValue is System.DateTime)
+                filtr = CriteriaOperator.And(filtr, new BinaryOperator("DataCzynnosci", ((System.DateTime)DataOd.EditValue).Date, BinaryOperatorType.GreaterOrEqual));
+            if (DataDo.EditValue is System.DateTime)
+                filtr = CriteriaOperator.And(filtr, new BinaryOperator("DataCzynnosci", ((System.DateTime)DataDo.EditValue).Date.AddDays(1), BinaryOperatorType.Less));
+            Dane.Criteria = filtr;
+            Dane.Reload();
         }
     }
 }

@@ -54,9 +54,16 @@ namespace Allemex.Odpady
             Dane.Reload();
         }
 
+        /// <summary>The waste lines selected in the grid; OK closes the window with them, as the contractor list's picker does.</summary>
+        public List<Zamowienie_Odpad> Wybrane
+        {
+            get { return WidokListy.GetSelectedRows().Select(r => WidokListy.GetRow(r)).OfType<Zamowienie_Odpad>().ToList(); }
+        }
+
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-            
+            if (Wybrane.Count > 0)
+                DialogResult = DialogResult.OK;
         }
 
         private void MenuWidok_Wszystkie_ItemClick(object sender, ItemClickEventArgs e)
