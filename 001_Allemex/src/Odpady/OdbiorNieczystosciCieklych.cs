@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace Allemex.Odpady
@@ -11,6 +12,8 @@ namespace Allemex.Odpady
 	{
 		public OdbiorNieczystosciCieklych(Session session) : base(session) { }
 		public OdbiorNieczystosciCieklych() : base(Session.DefaultSession) { }
+		/// <summary>A new collection is dated today.</summary>
+		public override void AfterConstruction() { base.AfterConstruction(); DataWystawienia = DateTime.Today; }
 
 		int fId;
 		[Key(true)]
@@ -18,6 +21,52 @@ namespace Allemex.Odpady
 		{
 			get { return fId; }
 			set { SetPropertyValue<int>("Id", ref fId, value); }
+		}
+
+		// The collection's fields that its list shows.
+		string fNumer;
+		[Size(255)]
+		public string Numer
+		{
+			get { return fNumer; }
+			set { SetPropertyValue<string>("Numer", ref fNumer, value); }
+		}
+
+		DateTime fDataWystawienia;
+		public DateTime DataWystawienia
+		{
+			get { return fDataWystawienia; }
+			set { SetPropertyValue<DateTime>("DataWystawienia", ref fDataWystawienia, value); }
+		}
+
+		decimal fOdebranaIlosc;
+		public decimal OdebranaIlosc
+		{
+			get { return fOdebranaIlosc; }
+			set { SetPropertyValue<decimal>("OdebranaIlosc", ref fOdebranaIlosc, value); }
+		}
+
+		decimal fPrzekazanaIlosc;
+		public decimal PrzekazanaIlosc
+		{
+			get { return fPrzekazanaIlosc; }
+			set { SetPropertyValue<decimal>("PrzekazanaIlosc", ref fPrzekazanaIlosc, value); }
+		}
+
+		string fGmina;
+		[Size(255)]
+		public string Gmina
+		{
+			get { return fGmina; }
+			set { SetPropertyValue<string>("Gmina", ref fGmina, value); }
+		}
+
+		string fWojewodztwo;
+		[Size(255)]
+		public string Wojewodztwo
+		{
+			get { return fWojewodztwo; }
+			set { SetPropertyValue<string>("Wojewodztwo", ref fWojewodztwo, value); }
 		}
 
 		[Association("OdbiorNieczystosciCieklych-OdbiorNieczystosciCieklych_Pozycja"), Aggregated]

@@ -34,6 +34,10 @@ namespace Allemex.Odpady
         public OdbiorNieczystosciCieklych_Lista()
         {
             InitializeComponent();
+            // The list reads the collections of liquid waste from the program's data.
+            Dane.ObjectType = typeof(OdbiorNieczystosciCieklych);
+            Dane.LoadingEnabled = true;
+            Lista.DataSource = Dane;
         }
 
         #endregion
@@ -42,18 +46,24 @@ namespace Allemex.Odpady
 
         void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.DemontazPojazdow.Szablony.Okienka.OdswiezForm(Dane, Lista, PrzyciskOdswiez, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, null, null, null, null, WidokListy);
         }
 
         void PrzyciskDodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // No editor window exists for a collection: the dictionaries' edit window edits it.
+            Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, typeof(OdbiorNieczystosciCieklych), Dane.Session.DataLayer, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun);
+            PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.DemontazPojazdow.Szablony.Okienka.TworzOkienkoEdycyjne(Dane.Session, WidokListy, typeof(OdbiorNieczystosciCieklych), Dane.Session.DataLayer, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, null);
         }
 
         void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Allemex.DemontazPojazdow.Szablony.Okienka.UsunObiekt(Dane.Session, Lista, PrzyciskOdswiez, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskUsun, null);
         }
 
         /// <summary>
@@ -75,22 +85,27 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.Print();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)
         {
+            WidokListy.ShowPrintPreview();
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            MyFunkcje.DialogZapisz(Lista, ".xls");
         }
 
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            MyFunkcje.DialogZapisz(Lista, ".xlsx");
         }
 
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
+            MyFunkcje.DialogZapisz(Lista, ".pdf");
         }
     }
 }
