@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
+using System.Linq;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -176,7 +177,8 @@ namespace Allemex.Odpady
 
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            // The protocol's printout is the register's (ProtokolPrzekazania_OF.Drukuj, by its BDO identifier).
+            xModel.Drukuj(e.Item == MenuDrukowanie_Podglad, xModel.BDO_UUID);
         }
 
 
@@ -353,7 +355,10 @@ namespace Allemex.Odpady
 
         private void Kontrahent_Wybierz_OpenLink(object sender, OpenLinkEventArgs e)
         {
-
+            var Kontrahent = WybierzZeSlownika<xKontrahent>("Nazwa");
+            if (Kontrahent == null) return;
+            cmbKontrahent.EditValue = Kontrahent.Id;
+            Kontrahent_Info.Text = Kontrahent.DisplayText;
         }
 
         public string KartaEwidencji_KodOdpadu { get; set; }
@@ -391,7 +396,9 @@ namespace Allemex.Odpady
 
         private void Link_WybierzTowar_OpenLink(object sender, OpenLinkEventArgs e)
         {
-
+            // The goods of the equipment groups, as the goods field lists them.
+            var Wybrany = WybierzZeSlownika<Allemex.Odpady.Model.Widok_KEZSEiE_GrupaSprzetu>("Grupa");
+            if (Wybrany != null) cmbTowar.EditValue = Wybrany.Id;
         }
 
 
@@ -400,7 +407,11 @@ namespace Allemex.Odpady
 
         private void MenuKartaEwidencji_KEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            var Karta = WybierzZeSlownika<xKEO>("Numer");
+            if (Karta == null) return;
+            xModel.KEO = Karta;
+            xModel.KEOK = null;
+            KartaEwidencji.Text = xModel.KartaEwidencji;
         }
 
         private void MenuKartaEwidencji_KEZSEiE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -530,17 +541,37 @@ namespace Allemex.Odpady
 
         private void ZrodlowaGrupaSprzetu_Usun_Click(object sender, EventArgs e)
         {
-
+            xModel.ZrodlowaGrupaSprzetu = null;
+            ZrodlowaGrupaSprzetu.Text = "";
         }
 
         private void ZrodlowaGrupaSprzetu_Wybierz_Click(object sender, EventArgs e)
         {
+            // The groups of the KEZSEiE equipment cards, by name (as the protocol keeps it).
+            var Grupy = new XPCollection<Allemex.Odpady.Model.KEZSEiE_GrupaSprzetu>(xModel.Session).Select(g => g.NazwaGrupy).Where(g => !string.IsNullOrEmpty(g)).Distinct().OrderBy(g => g).ToArray();
+            using (var Okno = new Allemex.Kontrahenci.Interfejs.OknoWyboruZListy("Wybierz grupę sprzętu", "", Grupy))
+                if (Okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    xModel.ZrodlowaGrupaSprzetu = Okno.Wybrany<string>();
+                    ZrodlowaGrupaSprzetu.Text = xModel.ZrodlowaGrupaSprzetu;
+                }
+        }
 
+        /// <summary>A record of the dictionary picked in its list (by the field shown), in the window's session; null when none.</summary>
+        T WybierzZeSlownika<T>(string PoleOpisu) where T : XPBaseObject
+        {
+            T Wybrany = null;
+            Obsluga.WyborSlownika(typeof(T), null, ref Wybrany, null, null, PoleOpisu);
+            return Wybrany == null ? null : xModel.Session.GetObjectByKey<T>(Wybrany.Session.GetKeyValue(Wybrany));
         }
 
         private void MenuKartaEwidencji_KEOK_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            var Karta = WybierzZeSlownika<Allemex.Odpady.Model.KEOK>("Numer");
+            if (Karta == null) return;
+            xModel.KEOK = Karta;
+            xModel.KEO = null;
+            KartaEwidencji.Text = "K" + Karta.Numer + "/" + Karta.Rok;
         }
 
         protected override void Dispose(bool disposing)
