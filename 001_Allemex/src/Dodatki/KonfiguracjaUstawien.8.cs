@@ -184,81 +184,99 @@ namespace Allemex.Dodatki
         public static bool KPOK_ImportBDO_TypPrzyjecia_TypKontrahenta { get { return _YesWare.GetValue<bool>("KPOK_ImportBDO_TypPrzyjecia_TypKontrahenta", true); } set { _YesWare.SetValue("KPOK_ImportBDO_TypPrzyjecia_TypKontrahenta", value); } }
 
 		/// <summary>
-		/// Looks up a setting record by name. The overload taking a UnitOfWork lets the lookup run
-		/// inside the caller's unit of work. As written it returns null for every name, so callers
-		/// must handle a null result.
+		/// The stored record of the setting of that name (in any module); null when it was never saved.
+		/// The overload taking a UnitOfWork looks it up inside the caller's unit of work.
 		/// </summary>
 		public static KonfiguracjaUstawien PobierzUstawienie(UnitOfWork Sesja, string Nazwa)
 		{	
-			return null;
+			return Sesja.FindObject<KonfiguracjaUstawien>(DevExpress.Data.Filtering.CriteriaOperator.Parse("NazwaUstawienia = ?", Nazwa));
 		}
 
 		public static KonfiguracjaUstawien PobierzUstawienie(string Nazwa)
 		{	
-			return null;
+			return PobierzUstawienie(new UnitOfWork(XpoDefault.DataLayer), Nazwa);
 		}
 
 
 		/// <summary>
 		/// The int and bool overloads differ only in the type of the last argument. A literal such
 		/// as 0 or false decides which overload is called, and so whether a number or a yes/no
-		/// value is stored.
+		/// value is stored. Each stores a new record of the setting and returns it.
 		/// </summary>
 		public static KonfiguracjaUstawien UtworzUstawienie(string Nazwa, string Opis, string Modul, string WartoscString, int WartoscInt)
 		{
-			return null;
+			using (UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer))
+			{
+				KonfiguracjaUstawien Ustawienie = new KonfiguracjaUstawien(Sesja) { NazwaUstawienia = Nazwa, OpisUstawienia = Opis, Modul = Modul, WartoscString = WartoscString, WartoscInt = WartoscInt };
+				Sesja.CommitChanges();
+				return Ustawienie;
+			}
 		}
 		
 		public static KonfiguracjaUstawien UtworzUstawienie(string Nazwa, string Opis, string Modul, string WartoscString, bool WartoscBool)
 		{
-			return null;
+			using (UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer))
+			{
+				KonfiguracjaUstawien Ustawienie = UtworzUstawienie(Sesja, Nazwa, Opis, Modul, WartoscString, WartoscBool);
+				Sesja.CommitChanges();
+				return Ustawienie;
+			}
 		}
 		
 		/// <summary>
-		/// This overload takes a Session instead of a UnitOfWork, so any XPO session may be passed.
-		/// As written it returns null, like the other overloads.
+		/// This overload takes a Session instead of a UnitOfWork, so any XPO session may be passed;
+		/// the record is saved in it.
 		/// </summary>
 		public static KonfiguracjaUstawien UtworzUstawienie(Session sesja, string Nazwa, string Opis, string Modul, string WartoscString, bool WartoscBool)
 		{
-			return null;
+			KonfiguracjaUstawien Ustawienie = new KonfiguracjaUstawien(sesja) { NazwaUstawienia = Nazwa, OpisUstawienia = Opis, Modul = Modul, WartoscString = WartoscString, WartoscBool = WartoscBool };
+			Ustawienie.Save();
+			return Ustawienie;
 		}
 
 
 		/// <summary>
-		/// As written the body does nothing, so a value passed here is not kept.
+		/// Keeps the text in the setting of that name, making its record the first time.
 		/// </summary>
 		public static void ZapiszWartoscString(UnitOfWork sesja, string Nazwa, string Wartosc)
 		{
+			KonfiguracjaUstawien Ustawienie = PobierzUstawienie(sesja, Nazwa) ?? new KonfiguracjaUstawien(sesja) { NazwaUstawienia = Nazwa };
+			Ustawienie.WartoscString = Wartosc;
+			Ustawienie.Save();
 		}
 
 
 		public static void ZapiszWartoscBool(UnitOfWork sesja, string Nazwa, bool Wartosc)
 		{
+			KonfiguracjaUstawien Ustawienie = PobierzUstawienie(sesja, Nazwa) ?? new KonfiguracjaUstawien(sesja) { NazwaUstawienia = Nazwa };
+			Ustawienie.WartoscBool = Wartosc;
+			Ustawienie.Save();
 		}
 
 		/// <summary>
 		/// Without a session argument, this overload cannot join a unit of work the caller has
-		/// open.
+		/// open: it stores the value in a unit of work of its own.
 		/// </summary>
 		public static void ZapiszWartoscBool(string Nazwa, bool Wartosc)
 		{
+			using (UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer))
+			{
+				ZapiszWartoscBool(Sesja, Nazwa, Wartosc);
+				Sesja.CommitChanges();
+			}
 		}
 
 		/// <summary>
-		/// As written this returns true for any name, including an empty or unknown one. Callers
-		/// cannot tell a stored true from a missing record.
+		/// The stored yes/no of the setting; true (the settings' default) when it was never saved.
 		/// </summary>
 		public static bool PobierzWartoscBool(string Nazwa)
 		{
-			return true;
+			return PobierzWartoscBool(new UnitOfWork(XpoDefault.DataLayer), Nazwa);
 		}
 
-		/// <summary>
-		/// Same result as the overload without a session: true for every name.
-		/// </summary>
 		public static bool PobierzWartoscBool(UnitOfWork sesja, string Nazwa)
 		{
-			return true;
+			return PobierzUstawienie(sesja, Nazwa)?.WartoscBool ?? true;
 		}
 	}
 }
