@@ -38,26 +38,42 @@ namespace Allemex.Kasa
 			InitializeComponent();
 		}
 
-		/// <summary>
-		/// Returns null whatever was set, so callers cannot read the edited report back from here.
-		/// </summary>
+		/// <summary>The cash report the window edits.</summary>
 		public RaportKasowy Raport
 		{
 			get
 			{
-				return null;
+				return _Raport;
 			}
 			set
 			{
+				_Raport = value;
 			}
 		}
 
 		private void RaportKasowyOkno_Shown(object sender, EventArgs e)
 		{
+			if (_Raport == null) return;
+			RejestrKasowy_Info.Text = _Raport.SymbolKasy;
+			Numer.Text = _Raport.Numer;
+			DataOtwarcia.EditValue = _Raport.DataOtwarcia == DateTime.MinValue ? DateTime.Today : _Raport.DataOtwarcia;
+			DataZamkniecia.EditValue = _Raport.DataZamkniecia == DateTime.MinValue ? DateTime.Today : _Raport.DataZamkniecia;
+			SeriaNumeracji_Info.Text = _Raport.SeriaNumeracji;
+			SymbolNumeracji_Info.Text = _Raport.SymbolNumeracji;
+			KolejnyNumer.Value = _Raport.KolejnyNumer;
 		}
 
+		/// <summary>The report's register, picked in the registers' list as Lista KW picks it.</summary>
 		private void Link_WybierzRejestrKasowy_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
 		{
+			using (var Okno = new ListaRejestrowKasowych_Okno())
+			{
+				Okno.WybranyRejestr = null;
+				if (Okno.ShowDialog() != DialogResult.OK || Okno.WybranyRejestr == null) return;
+				_Raport.Kasa = Okno.WybranyRejestr.Oid;
+				_Raport.SymbolKasy = Okno.WybranyRejestr.Nazwa;
+				RejestrKasowy_Info.Text = _Raport.SymbolKasy;
+			}
 		}
 
 		/// <summary>
@@ -65,6 +81,12 @@ namespace Allemex.Kasa
 		/// </summary>
 		private void PrzyciskOK_Click(object sender, EventArgs e)
 		{
+			_Raport.Numer = Numer.Text;
+			_Raport.DataOtwarcia = DataOtwarcia.DateTime.Date;
+			_Raport.DataZamkniecia = DataZamkniecia.DateTime.Date;
+			_Raport.KolejnyNumer = (int)KolejnyNumer.Value;
+			_Raport.Save();
+			DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>

@@ -67,6 +67,7 @@ namespace Allemex.Kasa
                 wl_okno.Opcje_Dodanie();
                 wl_okno.ShowDialog();
 			}
+            Dane.Reload();
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)

@@ -64,6 +64,8 @@ namespace Allemex.Odpady
         /// </summary>
         public void Otworz()
         {
+            lista_obiektow.ObjectType = typeof(EtykietaKalendarzaKontenerow);
+            lista_obiektow.Reload();
         }
 
         /// <summary>
@@ -71,6 +73,14 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskDodajEtykiete_ItemClick(object sender, ItemClickEventArgs e)
         {
+            string nazwa = XtraInputBox.Show("Nazwa etykiety:", Text, "");
+            if (string.IsNullOrWhiteSpace(nazwa)) return;
+            using (var kolor = new System.Windows.Forms.ColorDialog())
+            {
+                if (kolor.ShowDialog(this) != DialogResult.OK) return;
+                new EtykietaKalendarzaKontenerow(lista_obiektow.Session) { Nazwa = nazwa.Trim(), Kolor = kolor.Color.ToArgb() }.Save();
+            }
+            Otworz();
         }
         /// <summary>
         /// Clean up any resources being used.
