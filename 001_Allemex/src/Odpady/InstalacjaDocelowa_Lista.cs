@@ -88,6 +88,8 @@ namespace Allemex.Odpady {
         }
 
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            // The installations of another database: one of the same name as a stored one overwrites it.
+            if (Allemex.Dodatki.ImportZBazy.Importuj<InstalacjaDocelowa>(this, i => i.Nazwa)) Dane.Reload();
         }
     }
 }
