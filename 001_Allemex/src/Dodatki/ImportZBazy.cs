@@ -33,9 +33,12 @@ namespace Allemex.Dodatki {
                     foreach(T importowany in new XPCollection<T>(Zrodlo))
                         Pary[importowany] = Lista.FirstOrDefault(p => Klucz(p) == Klucz(importowany)) ?? (T)Activator.CreateInstance(typeof(T), Sesja);
                     // A reference to another record of the list (a parent group) points at that record's copy.
-                    foreach(var Para in Pary)
+                    // Saved explicitly: a record of plain properties is not marked changed by their setters.
+                    foreach(var Para in Pary) {
                         foreach(DevExpress.Xpo.Metadata.XPMemberInfo P in Para.Key.ClassInfo.PersistentProperties)
                             if(!P.IsKey) P.SetValue(Para.Value, P.GetValue(Para.Key) is T Powiazany ? Pary[Powiazany] : P.GetValue(Para.Key));
+                        Para.Value.Save();
+                    }
                     Sesja.CommitChanges();
                 }
             } catch(Exception Blad) {

@@ -195,7 +195,14 @@ namespace Allemex.Odpady {
 
 
 
+        /// <summary>The series picked with OK: the focused one (none when no row is focused).</summary>
+        public xKPO_SeriaDokumentow xModel;
+
+        /// <summary>Keeps the focused series and closes the hosting form with OK.</summary>
         private void PrzyciskOK_Click(object sender, EventArgs e) {
+            xModel = WidokListy.GetFocusedRow() as xKPO_SeriaDokumentow;
+            Form Okno = FindForm();
+            if (Okno != null) Okno.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

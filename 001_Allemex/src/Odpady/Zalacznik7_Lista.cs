@@ -308,6 +308,8 @@ namespace Allemex.Odpady
 
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // The annexes of another database: one of the same number as a stored one overwrites it.
+            if (Allemex.Dodatki.ImportZBazy.Importuj<Zalacznik7>(this, z => z.Numer)) Odswiez();
         }
 
         /// <summary>The selected annexes without a record card take the latest KEO card of their national code.</summary>

@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>Annex 7 list (Zalacznik7_Lista): Importuj → Wybrana baza copies another database's annexes, keyed by number.</summary>
+    public class Area42_Zalacznik7ImportTests : KeepsXpoDefaults
+    {
+        [Fact]
+        public void AnnexesAreImportedFromTheGivenDatabaseOverwritingThoseOfTheSameNumber()
+        {
+            string zrodlo = MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "", "", "Filia");
+            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer(zrodlo, AutoCreateOption.DatabaseAndSchema)))
+            {
+                new Zalacznik7(uow) { Numer = "Z7/1", KodOdpadu_Krajowy = "17 04 05" };
+                new Zalacznik7(uow) { Numer = "Z7/2", KodOdpadu_Krajowy = "20 03 01" };
+                uow.CommitChanges();
+            }
+            NaSesji(sesja =>
+            {
+                new Zalacznik7(sesja) { Numer = "Z7/1", KodOdpadu_Krajowy = "16 01 17" }.Save();
+                int wiersze = -1;
+                OnSta(() => EwidencjaOdpadowTests.BezOknaGlownego(() =>
+                {
+                    using (var lista = new Zalacznik7_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        // A mistaken (empty) connection string imports nothing.
+                        using (Area47UstawieniaSystemTests.Odpowiadaj(f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = ""; f.DialogResult = DialogResult.OK; }))
+                            Obsluz(lista, "MenuImportuj_WybranaBaza_ItemClick");
+                        Assert.Single(new XPCollection<Zalacznik7>(new Session(sesja.DataLayer)));
+                        using (Area47UstawieniaSystemTests.Odpowiadaj(f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = zrodlo; f.DialogResult = DialogResult.OK; }, f => f.DialogResult = DialogResult.Yes))
+                            Obsluz(lista, "MenuImportuj_WybranaBaza_ItemClick");
+                        wiersze = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount;
+                    }
+                }));
+                Assert.Equal(2, wiersze);
+                Assert.Equal(new[] { "Z7/1 17 04 05", "Z7/2 20 03 01" }, new XPCollection<Zalacznik7>(new Session(sesja.DataLayer)).Select(z => z.Numer + " " + z.KodOdpadu_Krajowy).OrderBy(t => t));
+            });
+        }
+
+        [Fact]
+        public void KpoSeriesPanelsOkClosesItsHostWithOk()
+        {
+            NaSesji(sesja =>
+            {
+                DialogResult wynik = DialogResult.None;
+                OnSta(() =>
+                {
+                    using (var okno = new Form())
+                    {
+                        var panel = new KPOSeriaListaOkno();
+                        okno.Controls.Add(panel);
+                        okno.Show();
+                        Field<DevExpress.XtraEditors.SimpleButton>(panel, "PrzyciskOK").PerformClick();
+                        wynik = okno.DialogResult;
+                    }
+                });
+                Assert.Equal(DialogResult.OK, wynik);
+            });
+        }
+    }
+}
