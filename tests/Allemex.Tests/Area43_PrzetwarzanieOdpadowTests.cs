@@ -41,5 +41,30 @@ namespace Allemex.Tests
             }
             finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
         }
+
+        [Fact]
+        public void WindowShowsTheHeaderAndOkStoresItNumberedInItsSeries()
+        {
+            OnSta(() =>
+            {
+                var warstwa = NowaWarstwa();
+                var uow = new UnitOfWork(warstwa);
+                var seria = new PrzetwarzanieOdpadow_SeriaNumeracji(uow) { Nazwa = "Seria", Seria = "PO/", KolejnyNumer = 4 };
+                uow.CommitChanges();
+                var dokument = new PrzetwarzanieOdpadow(uow) { Seria = seria, Komentarz = "partia 1", DataWystawienia = new DateTime(2024, 3, 1) };
+                using (var okno = new PrzetwarzanieOdpadow_Okno { Sesja = uow, xModel = dokument })
+                {
+                    okno.Show();
+                    var komentarz = Field<DevExpress.XtraEditors.TextEdit>(okno, "Komentarz");
+                    Assert.Equal("partia 1", komentarz.Text);
+                    komentarz.Text = "partia 2";
+                    okno.GetType().GetMethod("Przycisk_OK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, EventArgs.Empty });
+                }
+                var zapisany = new UnitOfWork(warstwa).FindObject<PrzetwarzanieOdpadow>(null);
+                Assert.Equal("PO/4", zapisany.Numer);
+                Assert.Equal("partia 2", zapisany.Komentarz);
+                Assert.Equal(new DateTime(2024, 3, 1), zapisany.DataWystawienia);
+            });
+        }
     }
 }

@@ -44,6 +44,7 @@ namespace Allemex.Tests
                 var uow = new UnitOfWork(warstwa);
                 using (var okno = new PrzetwarzanieOdpadow_Okno { Sesja = uow, xModel = Dokument(uow) })
                 {
+                    okno.Show();
                     Kliknij(okno, "Przycisk_OK_Click");
                     Assert.Equal(DialogResult.OK, okno.DialogResult);
                 }

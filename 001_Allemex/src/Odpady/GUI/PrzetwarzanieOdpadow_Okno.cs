@@ -73,13 +73,51 @@ namespace Allemex.Odpady.GUI
 
         #endregion
 
+        /// <summary>The document's header in its editors (the session's series, warehouses and branches in the lists) and its lines in the grids.</summary>
         private void PrzetwarzanieOdpadow_Okno_Load(object sender, EventArgs e)
-        {}
+        {
+            cmbSeria.Properties.Items.AddRange(PrzetwarzanieOdpadow_SeriaNumeracji.GenenerujListe(_sesja).ToArray());
+            PrzetwarzanieOdpadow_SeriaNumeracji.Wybierz(cmbSeria, _model.Seria);
+            cmbMagazynZrodlowy.Properties.Items.AddRange(new XPCollection<Magazyn>(_sesja).ToArray());
+            cmbMagazynZrodlowy.SelectedItem = _model.MagazynZrodlowy;
+            cmbMagazynDocelowy.Properties.Items.AddRange(new XPCollection<Magazyn>(_sesja).ToArray());
+            cmbMagazynDocelowy.SelectedItem = _model.MagazynDocelowy;
+            cmbOddzial.Properties.Items.AddRange(new XPCollection<Allemex.Kontrahenci.DefinicjaOddzialu>(_sesja).ToArray());
+            cmbOddzial.SelectedItem = _model.Oddzial;
+            Numer.Text = _model.Numer;
+            DataWystawienia.EditValue = _model.DataWystawienia;
+            DataPrzetworzenia.EditValue = _model.DataPrzetworzenia;
+            Komentarz.Text = _model.Komentarz;
+            BezMagazynu.Checked = _model.BezMagazynu;
+            BDO_Przeslij.Checked = _model.BDO_Przeslij;
+            BezEwidencji.Checked = _model.BezEwidencji;
+            KosztMagazynowy.Value = _model.KosztMagazynowy;
+            WartoscNetto.Value = _model.WartoscNetto;
+            MetodaPrzetwarzania_Info.Text = _model.xMetodaPrzetwarzania?.DisplayName;
+            Przetwarzane_Lista.DataSource = _model.PozycjeZrodlowe;
+            Wytworzone_Lista.DataSource = _model.PozycjeDocelowe;
+        }
 
+        /// <summary>The editors' values into the document; without a number it takes the next one of its series.</summary>
         private bool ZapiszDokument()
         {
+            _model.Seria = cmbSeria.SelectedItem as PrzetwarzanieOdpadow_SeriaNumeracji;
+            _model.Numer = Numer.Text;
+            _model.DataWystawienia = DataWystawienia.DateTime;
+            _model.DataPrzetworzenia = DataPrzetworzenia.DateTime;
+            _model.MagazynZrodlowy = cmbMagazynZrodlowy.SelectedItem as Magazyn;
+            _model.MagazynDocelowy = cmbMagazynDocelowy.SelectedItem as Magazyn;
+            _model.Oddzial = cmbOddzial.SelectedItem as Allemex.Kontrahenci.DefinicjaOddzialu;
+            _model.Komentarz = Komentarz.Text;
+            _model.BezMagazynu = BezMagazynu.Checked;
+            _model.BDO_Przeslij = BDO_Przeslij.Checked;
+            _model.BezEwidencji = BezEwidencji.Checked;
+            _model.KosztMagazynowy = KosztMagazynowy.Value;
+            _model.WartoscNetto = WartoscNetto.Value;
+            if (string.IsNullOrEmpty(_model.Numer))
+                SeriaNumeracji.GenerujNumer(_model);
             return true;
-        }   
+        }
         
         /// <summary>
         /// The session is committed only when ZapiszDokument returns true. Otherwise the form stays
