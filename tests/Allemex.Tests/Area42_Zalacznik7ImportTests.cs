@@ -48,11 +48,14 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void KpoSeriesPanelsOkClosesItsHostWithOk()
+        public void KpoSeriesPanelListsTheStoredSeriesAndOkPicksTheFocusedOne()
         {
             NaSesji(sesja =>
             {
+                new xKPO_SeriaDokumentow(sesja) { Nazwa = "KPO" }.Save();
+                new xKPO_SeriaDokumentow(sesja) { Nazwa = "KPO/P" }.Save();
                 DialogResult wynik = DialogResult.None;
+                string wybrana = null;
                 OnSta(() =>
                 {
                     using (var okno = new Form())
@@ -60,11 +63,13 @@ namespace Allemex.Tests
                         var panel = new KPOSeriaListaOkno();
                         okno.Controls.Add(panel);
                         okno.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "WidokListy");
+                        widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((xKPO_SeriaDokumentow)widok.GetRow(i)).Nazwa == "KPO/P");
                         Field<DevExpress.XtraEditors.SimpleButton>(panel, "PrzyciskOK").PerformClick();
-                        wynik = okno.DialogResult;
+                        (wynik, wybrana) = (okno.DialogResult, panel.xModel?.Nazwa);
                     }
                 });
-                Assert.Equal(DialogResult.OK, wynik);
+                Assert.Equal((DialogResult.OK, "KPO/P"), (wynik, wybrana));
             });
         }
     }

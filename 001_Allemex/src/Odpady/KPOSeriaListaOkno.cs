@@ -287,7 +287,7 @@ namespace Allemex.Odpady {
             this.PrzyciskDodajSerie = new DevExpress.XtraEditors.SimpleButton();
             this.Przycisk_Importuj = new DevExpress.XtraEditors.SimpleButton();
             this.Lista = new DevExpress.XtraGrid.GridControl();
-            this.Dane = new DevExpress.Xpo.XPCollection(this.components);
+            this.Dane = new DevExpress.Xpo.XPCollection(this.components) { ObjectType = typeof(xKPO_SeriaDokumentow) };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
