@@ -889,8 +889,25 @@ namespace Allemex.Odpady
         }
 
         //INSTANCE
+        /// <summary>
+        /// The document's copy named Przeznaczenie (e.g. the target copy): number, date, parties and
+        /// decision, then its received lines and the multi-material and other recovery amounts;
+        /// previewed or printed.
+        /// </summary>
         public void Drukuj(bool Podglad, string UUID, string Oznaczenie, string Przeznaczenie)
         {
+            string Tytul = "Dokument DPO " + (string.IsNullOrEmpty(Oznaczenie) ? UUID : Oznaczenie);
+            var wydruk = new Allemex.Wydruki.WydrukListyUniwersalny { DisplayName = Tytul };
+            wydruk.DrukujPrzegladTablicyNaglowek.Text = string.Join(Environment.NewLine, Tytul, Przeznaczenie, "Data wystawienia: " + DataWystawienia.ToShortDateString(),
+                "Kontrahent: " + Kontrahent?.Nazwa, "Wprowadzający: " + Wprowadzajacy?.Nazwa, "Decyzja: " + Decyzja, Komentarz);
+            wydruk.DodajWiersz("Kod odpadu", "Rodzaj odpadu", "Numer KPO", "Ilość", "Jednostka", "Proces");
+            foreach (DPOPozycjaPrzyjecie p in Przyjecia) wydruk.DodajWiersz(p.KodOdpadu, p.RodzajOdpadu, p.NumerKPO, p.Ilosc.ToString("N4"), p.Jednostka, p.Proces);
+            wydruk.DodajWiersz("Odpady", "Przyjęte", "Recykling materiału", "Inne formy recyklingu", "Łączny recykling", "Współspalarnie", "Spalarnie", "Inny odzysk", "Łączny odzysk");
+            wydruk.DodajWiersz("Wielomateriałowe " + Wielomaterialowe_Nazwa, Wielomaterialowe_Przyjete.ToString("N4"), Wielomaterialowe_RecyklingMaterialu.ToString("N4"), Wielomaterialowe_InneFormyRecyklingu.ToString("N4"), Wielomaterialowe_LacznyRecykling.ToString("N4"),
+                Wielomaterialowe_Wspolspalarnie.ToString("N4"), Wielomaterialowe_Spalarnie.ToString("N4"), Wielomaterialowe_InnyOdzysk.ToString("N4"), Wielomaterialowe_LacznyOdzysk.ToString("N4"));
+            wydruk.DodajWiersz("Pozostałe", Pozostale_Przyjete.ToString("N4"), Pozostale_RecyklingMaterialu.ToString("N4"), Pozostale_InneFormyRecyklingu.ToString("N4"), Pozostale_LacznyRecykling.ToString("N4"),
+                Pozostale_Wspolspalarnie.ToString("N4"), Pozostale_Spalarnie.ToString("N4"), Pozostale_InnyOdzysk.ToString("N4"), Pozostale_LacznyOdzysk.ToString("N4"));
+            if (Podglad) wydruk.ShowPreviewDialog(); else wydruk.Print();
         }
         #endregion
         #endregion

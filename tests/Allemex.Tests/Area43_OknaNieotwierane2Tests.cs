@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using Xunit;
+using static Allemex.Tests.UiTest;
+using static Allemex.Tests.KontenerOknoTests;
+
+namespace Allemex.Tests
+{
+    /// <summary>Waste windows nothing opens (issue 43), second part: each opened through its own code.</summary>
+    public class Area43_OknaNieotwierane2Tests : KeepsXpoDefaults
+    {
+        [Fact]
+        public void DpoPodgladPreviewsTheDocumentWithItsLines()
+        {
+            NaSesji(sesja =>
+            {
+                string tekst = null;
+                OnSta(() =>
+                {
+                    var uow = new UnitOfWork(sesja.DataLayer);
+                    var dpo = new DPO(uow) { Numer = "DPO/7/2026", Decyzja = "D-12", Wielomaterialowe_Przyjete = 2.5m };
+                    dpo.Przyjecia.Add(new DPOPozycjaPrzyjecie(uow) { KodOdpadu = "15 01 02", NumerKPO = "KPO/3", Ilosc = 1.25m });
+                    using (var okno = new DPO_Okno { DPO = dpo })
+                    {
+                        using (Gdy<Form>(p => { tekst = p.Controls[0].Text; p.Close(); }))
+                            okno.WydrukujEgzemplarzDocelowy(PodgladWydruku: true);
+                    }
+                });
+                Assert.Contains("Dokument DPO DPO/7/2026", tekst);
+                Assert.Contains("Egzemplarz docelowy", tekst);
+                Assert.Contains("KPO/3", tekst);
+                Assert.Contains("2,5000", tekst.Replace(".", ","));
+            });
+        }
+    }
+}
