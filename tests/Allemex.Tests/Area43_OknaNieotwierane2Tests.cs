@@ -33,5 +33,25 @@ namespace Allemex.Tests
                 Assert.Contains("2,5000", tekst.Replace(".", ","));
             });
         }
+
+        [Fact]
+        public void RwWydrukPodgladPreviewsTheRw()
+        {
+            string tekst = null;
+            OnSta(() =>
+            {
+                var sesja = new UnitOfWork(NowaWarstwa());
+                var model = new xRWOdpady_ViewModel { Sesja = sesja, RWOdpadyIDRodz = 9, RWDataWystawienia = new System.DateTime(2026, 3, 2), TrybCzasowy = true, RWOdpadyRecNum = 41 };
+                using (var okno = new Allemex.Magazyn.RWOdpadyOkno { Sesja = sesja, xModel = model })
+                {
+                    okno.Show();
+                    var podglad = new DevExpress.XtraBars.ItemClickEventArgs(Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuDrukuj_Std_Podglad"), null);
+                    using (Gdy<Form>(p => { tekst = p.Text; p.Close(); }))
+                        okno.GetType().GetMethod("Wydruk_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, podglad });
+                }
+            });
+            // The RW layout (WydrukOperacjeRWOdpady) has no bands yet: the preview opens, empty.
+            Assert.NotNull(tekst);
+        }
     }
 }

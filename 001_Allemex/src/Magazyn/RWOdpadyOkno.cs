@@ -169,9 +169,10 @@ namespace Allemex.Magazyn
             Raporty.Wydruk.DodajPodmenu<RWOdpady>(MenuDrukuj, MenuDrukuj_Std_Podglad, MenuDrukuj_Std_Drukuj, MenuDrukuj_Uzytkownik_Podglad, MenuDrukuj_Uzytkownik_Drukuj);
         }
 
+        /// <summary>Drukuj prints, Podgląd previews the RW (Drukuj).</summary>
         void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Drukuj(e?.Item == MenuDrukuj_Std_Podglad);
         }
 
         public DevExpress.Xpo.UnitOfWork Sesja
