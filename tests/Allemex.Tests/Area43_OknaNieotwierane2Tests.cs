@@ -53,5 +53,27 @@ namespace Allemex.Tests
             // The RW layout (WydrukOperacjeRWOdpady) has no bands yet: the preview opens, empty.
             Assert.NotNull(tekst);
         }
+
+        [Fact]
+        public void PwSeriaZapiszStoresTheSeries()
+        {
+            NaSesji(sesja =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var seria = new PWOdpadySeria(uow) { Seria = "PW", KolejnyNumer = 3 };
+                OnSta(() =>
+                {
+                    using (var okno = new PWOdpadyUstawienia_Seria_Okno { Sesja = uow, xModel = seria })
+                    {
+                        okno.Show();
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Seria").Text = "PWO";
+                        Field<DevExpress.XtraEditors.SpinEdit>(okno, "KolejnyNumer").Value = 7;
+                        Field<DevExpress.XtraEditors.TextEdit>(okno, "Konto_WN").Text = "330";
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    }
+                });
+                Assert.Equal(("PWO", 7, "330"), (seria.Seria, seria.KolejnyNumer, seria.Konto_WN));
+            });
+        }
     }
 }

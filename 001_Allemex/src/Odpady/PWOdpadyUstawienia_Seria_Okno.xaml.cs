@@ -41,6 +41,7 @@ namespace Allemex.Odpady
 
         public PWOdpadyUstawienia_Seria_Okno()
         {
+            InitializeComponent();
         }
 
         /// <summary>
@@ -57,10 +58,51 @@ namespace Allemex.Odpady
 
         private void PWOdpadyUstawienia_Seria_Okno_Load(object sender, EventArgs e)
         {
+            Seria.Text = xModel.Seria;
+            Opis.Text = xModel.Opis;
+            KolejnyNumer.Value = xModel.KolejnyNumer;
+            cmbTypNumeracji.EditValue = (Allemex.Dodatki.TypNumeracji)xModel.TypNumeracji;
+            memoEdit1.Text = xModel.TypNumeracji_Opis;
+            RejestrKsiegowy.Text = xModel.RejestrKsiegowy;
+            Konto_WN.Text = xModel.Konto_WN;
+            Konto_MA.Text = xModel.Konto_MA;
         }
 
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
+            xModel.Seria = Seria.Text;
+            xModel.Opis = Opis.Text;
+            xModel.KolejnyNumer = (int)KolejnyNumer.Value;
+            if (cmbTypNumeracji.EditValue is Allemex.Dodatki.TypNumeracji typ) xModel.TypNumeracji = (int)typ;
+            xModel.RejestrKsiegowy = RejestrKsiegowy.Text;
+            xModel.Konto_WN = Konto_WN.Text;
+            xModel.Konto_MA = Konto_MA.Text;
+            xModel.Save();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            Seria = new TextEdit { Name = "Seria", Dock = System.Windows.Forms.DockStyle.Top };
+            Opis = new TextEdit { Name = "Opis", Dock = System.Windows.Forms.DockStyle.Top };
+            KolejnyNumer = new SpinEdit { Name = "KolejnyNumer", Dock = System.Windows.Forms.DockStyle.Top };
+            cmbTypNumeracji = new ComboBoxEdit { Name = "cmbTypNumeracji", Dock = System.Windows.Forms.DockStyle.Top };
+            foreach (object typ in Enum.GetValues(typeof(Allemex.Dodatki.TypNumeracji))) cmbTypNumeracji.Properties.Items.Add(typ);
+            memoEdit1 = new MemoEdit { Name = "memoEdit1", Dock = System.Windows.Forms.DockStyle.Top };
+            memoEdit1.Properties.ReadOnly = true;
+            RejestrKsiegowy = new TextEdit { Name = "RejestrKsiegowy", Dock = System.Windows.Forms.DockStyle.Top };
+            Konto_WN = new TextEdit { Name = "Konto_WN", Dock = System.Windows.Forms.DockStyle.Top };
+            Konto_MA = new TextEdit { Name = "Konto_MA", Dock = System.Windows.Forms.DockStyle.Top };
+            PrzyciskZapisz = new SimpleButton { Name = "PrzyciskZapisz", Text = "Zapisz", Dock = System.Windows.Forms.DockStyle.Bottom };
+            PrzyciskAnuluj = new SimpleButton { Name = "PrzyciskAnuluj", Text = "Anuluj", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.Cancel };
+            PrzyciskZapisz.Click += PrzyciskZapisz_Click;
+            Controls.AddRange(new System.Windows.Forms.Control[] { PrzyciskZapisz, PrzyciskAnuluj, Konto_MA, Konto_WN, RejestrKsiegowy, memoEdit1, cmbTypNumeracji, KolejnyNumer, Opis, Seria });
+            CancelButton = PrzyciskAnuluj;
+            ClientSize = new System.Drawing.Size(360, 300);
+            Name = "PWOdpadyUstawienia_Seria_Okno";
+            Text = "Seria numeracji";
+            Load += PWOdpadyUstawienia_Seria_Okno_Load;
         }
     }
 }
