@@ -20,7 +20,7 @@ namespace Allemex.Faktury
 
         public override string ToString()
         {
-            return null;
+            return string.IsNullOrEmpty(Opis) ? Seria : Seria + " - " + Opis;
         }
         /// <summary>
         /// Key(true) lets XPO generate the id when the record is first saved, so new records should
@@ -76,9 +76,13 @@ namespace Allemex.Faktury
         {
             return new XPCollection<FakturaVATRRSeria>(Sesja);
         }
+        /// <summary>Selects in the combo the series whose Id is Seria (none when it lists no such series).</summary>
         public static void Wybierz(ComboBoxEdit Lista, int Seria)
         {
-            return;
+            Lista.SelectedItem = null;
+            foreach (object Element in Lista.Properties.Items)
+                if (Element is FakturaVATRRSeria xSeria && xSeria.Id == Seria)
+                    Lista.SelectedItem = xSeria;
         }
         /// <summary>
         /// A parameterless constructor binds the object to XPO's default session.
@@ -86,5 +90,6 @@ namespace Allemex.Faktury
         public FakturaVATRRSeria()
         {
         }
+        public FakturaVATRRSeria(Session session) : base(session) { }
     }
 }

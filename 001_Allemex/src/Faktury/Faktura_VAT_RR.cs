@@ -19,6 +19,9 @@ namespace Allemex.Faktury
     [Persistent("dokumenty_faktura_vat_rr")]
     public class FakturaVATRR : XPBaseObject
     {
+        public FakturaVATRR() { }
+        public FakturaVATRR(Session session) : base(session) { }
+
         [Persistent("id")]
         [Key(true)]
         public int Id { get; set; }
@@ -328,6 +331,7 @@ namespace Allemex.Faktury
                                         // A null net price is passed as 0; null unit and VAT rate
                                         // name as empty strings.
                                         element_import_pozycja.GenerujPozycje(pojedyncza_pozycja.NazwaTowaru, pojedyncza_pozycja.CenaNetto, pojedyncza_pozycja.Ilosc, pojedyncza_pozycja.StawkaVAT, pojedyncza_pozycja.NazwaStawkiVAT ?? "", pojedyncza_pozycja.JM ?? "");
+                                        element_import_pozycja.Faktura = element_import;
 
                                         // Every branch sets the same dates; they replace the
                                         // current time that GenerujPozycje set, so the line
@@ -406,11 +410,15 @@ namespace Allemex.Faktury
         }
 
         /// <summary>
-        /// Always returns null; no rate is looked up.
+        /// The invoice's summary row of one VAT rate: its lines of that rate summed; null when no
+        /// line has it.
         /// </summary>
         public FakturaVATPozycjaStawkaVAT ZnajdzPozycjeVAT(decimal stawka)
         {
-            return null;
+            var Linie = Pozycje.Cast<FakturaVATRRPozycja>().Where(p => p.WartoscStawkiVat == stawka).ToList();
+            if (Linie.Count == 0)
+                return null;
+            return new FakturaVATPozycjaStawkaVAT { Stawka = stawka, NazwaStawki = Linie[0].NazwaStawkiVat, Netto = Linie.Sum(p => p.WartoscNetto), VAT = Linie.Sum(p => p.WartoscVAT), Brutto = Linie.Sum(p => p.WartoscBrutto) };
         }
 
         [Persistent("komentarz")]
@@ -484,10 +492,11 @@ namespace Allemex.Faktury
         public Allemex.Kontrahenci.xKontrahent Sprzedawca { get; set; }
 
         /// <summary>
-        /// Aggregated, so line items are treated as owned by the invoice.
+        /// Aggregated, so line items are treated as owned by the invoice: the lines whose Faktura
+        /// is this invoice.
         /// </summary>
-        [Aggregated]
-        public XPCollection Pozycje { get; }
+        [Association("FakturaVATRR-FakturaVATRRPozycja", typeof(FakturaVATRRPozycja)), Aggregated]
+        public XPCollection Pozycje => GetCollection(nameof(Pozycje));
     }
 
     /// <summary>
@@ -496,8 +505,16 @@ namespace Allemex.Faktury
     [Persistent("pozycje_faktura_vat_rr")]
     public class FakturaVATRRPozycja : XPBaseObject
     {
+        public FakturaVATRRPozycja() { }
+        public FakturaVATRRPozycja(Session session) : base(session) { }
+
         [Key(true)]
         public int Id { get; set; }
+
+        /// <summary>The RR invoice the line belongs to.</summary>
+        [Persistent("id_faktury")]
+        [Association("FakturaVATRR-FakturaVATRRPozycja")]
+        public FakturaVATRR Faktura { get; set; }
 
         /// <summary>
         /// Fills a line from a source line. The real quantity goes into IloscP and the conversion
