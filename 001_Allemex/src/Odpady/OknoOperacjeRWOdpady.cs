@@ -72,10 +72,11 @@ Raport = (from o in new XPCollection<OperacjaRWOdpady>(Session.DefaultSession)
 let p = info.PersistentProperties.Cast<XPMemberInfo>().Select(m => m.GetValue(o)).ToArray()
 select new PozycjaListy
 {
-// Indices 0, 3, 5, 7 and 8 map to ID, issued quantity, the Towar reference, issue price and
-// receipt price; a row without a Towar gets an empty name.
+// Indices 0, 3, 4, 5, 7 and 8 map to ID, issued quantity, waste code, the Towar reference, issue
+// price and receipt price; a row without a Towar gets an empty name.
 ID = Convert.ToInt32(p[0]),
 NazwaTowaru = (p[5] as Towar)?.NazwaTowaru??"",
+KodOdpadu = Convert.ToString(p[4]),
 CenaPrzyjecia = Convert.ToDecimal(p[8]),
 CenaWydania= Convert.ToDecimal(p[7]),
 IloscWydana = Convert.ToDecimal(p[3]),

@@ -56,6 +56,23 @@ namespace Allemex.Wydruki
 		/// the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent() {
+            this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.TytulWydruku = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.PieczatkaFirmy = new DevExpress.XtraReports.UI.XRLabel();
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.xrLabel30 = new DevExpress.XtraReports.UI.XRLabel();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            // One line per issue operation: goods, waste code, issued quantity, receipt and issue price and value.
+            this.TytulWydruku.Text = "Operacje wydania odpadów (RW)";
+            this.xrLabel30.Text = "[NazwaTowaru]  [KodOdpadu]  ilość wydana: [IloscWydana]  cena przyjęcia: [CenaPrzyjecia]  wartość przyjęcia: [WartoscPrzyjecia]  cena wydania: [CenaWydania]  wartość wydania: [WartoscWydania]";
+            this.xrPageInfo1.PageInfo = DevExpress.XtraPrinting.PageInfo.NumberOfTotal;
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.PieczatkaFirmy, this.TytulWydruku });
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel30 });
+            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrPageInfo1 });
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.PageHeader, this.Detail, this.PageFooter, this.bottomMarginBand1 });
 		}
 		#endregion
 	}
