@@ -80,6 +80,13 @@ namespace Allemex.Odpady {
 
     public ListaPPO2_Okno() {
       InitializeComponent();
+      // Drukuj → Drukuj wybrany dokument / Podgląd wybranego dokumentu: the standard printout.
+      foreach (var menu in new[] { MenuDrukuj_WybranyDokument, MenuPodglad_WybranyDokument }) {
+        var pozycja = new DevExpress.XtraBars.BarButtonItem { Caption = "Standardowy", Tag = menu == MenuPodglad_WybranyDokument };
+        pozycja.ItemClick += Wydruk_ItemClick;
+        PaskiNarzedzi.Items.Add(pozycja);
+        menu.AddItem(pozycja);
+      }
     }
 
     /// <summary>
@@ -96,7 +103,11 @@ namespace Allemex.Odpady {
       }
     }
 
-    private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    /// <summary>Prints (Tag false) or previews (Tag true) each selected document.</summary>
+    private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      foreach (xPPO2 xDokument in WidokListy.GetSelectedRows().Select(w => WidokListy.GetRow(w)).OfType<xPPO2>().ToList())
+        xDokument.Drukuj((bool)e.Item.Tag);
+    }
 
     private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
       Dane.Reload();

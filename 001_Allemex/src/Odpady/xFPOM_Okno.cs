@@ -771,8 +771,10 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The window's layout customization: each field of the layout shown or hidden.</summary>
         void Przycisk_DostosujWyglad_Click(object sender, EventArgs e)
         {
+            layoutControl1.ShowCustomizationForm();
         }
 
         /// <summary>

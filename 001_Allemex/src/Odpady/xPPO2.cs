@@ -343,6 +343,22 @@ namespace Allemex.Odpady
             MasaPrzetwarzana = Przetworzone.Sum(pozycja => pozycja.Masa);
         }
 
+        /// <summary>
+        /// Prints (or previews) the document: number, date, warehouses, process and masses, then its
+        /// processed lines and its produced lines with their totals.
+        /// </summary>
+        public void Drukuj(bool Podglad)
+        {
+            var wiersze = new List<string[]> { new[] { "Przetworzone", "Kod odpadu", "Masa", "Jedn.", "Karta ewidencji", "Koszt magazynowy" } };
+            wiersze.AddRange(Przetworzone.Select(p => new[] { p.NazwaTowaru, p.KodOdpadu, p.Masa.ToString("N4"), p.Jednostka, p.KartaEwidencji, p.KosztMagazynowy.ToString("N2") }));
+            wiersze.Add(new[] { "Wytworzone", "Kod odpadu", "Masa", "Jedn.", "Cena netto", "Wartość netto" });
+            wiersze.AddRange(Wytworzone.Select(p => new[] { p.NazwaTowaru, p.KodOdpadu, p.Masa.ToString("N4"), p.Jednostka, p.CenaNetto.ToString("N2"), p.WartoscNetto.ToString("N2") }));
+            wiersze.Add(new[] { "Razem", "", MasaWytworzona.ToString("N4"), "", "", Wytworzone_WartoscNetto.ToString("N2") });
+            WydrukDokumentuMagazynowego.Drukuj(Podglad, "PPO 2 " + Numer, new[] { "Data wystawienia: " + DataWystawienia.ToShortDateString(),
+                "Magazyn źródłowy: " + MagazynZrodlowy, "Magazyn docelowy: " + MagazynDocelowy, "Proces: " + Proces + " " + MetodaPrzetwarzania,
+                "Masa przetwarzana: " + MasaPrzetwarzana.ToString("N4"), "Masa wytworzona: " + MasaWytworzona.ToString("N4"), Komentarz }, wiersze);
+        }
+
         /// <summary>Gives the goods receipt the document processes (Zrodlo); false when there is none.</summary>
         public bool CzyIstniejePZ(out xPZOdpady xPZ)
         {
