@@ -121,8 +121,10 @@ namespace Allemex.Odpady
             this.Cursor = Cursors.Default;
         }
 
+        /// <summary>Shows the list as a dialog (as the BO waste list opens); with OK the focused installation is in xModel.</summary>
         public void Otworz()
         {
+            ShowDialog();
         }
 
         public void Usun()

@@ -141,8 +141,12 @@ namespace Allemex.Odpady
             {
             }
         //================================================================================================================
+        /// <summary>The list's view back to its default, as the PPS 3 list resets it: no grouping, column filter or sorting.</summary>
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
+            WidokListy.ClearGrouping();
+            WidokListy.ClearColumnsFilter();
+            WidokListy.ClearSorting();
             }
         //================================================================================================================
         private void KPOLista_PozycjeKPOOdpady_Okno_Load(object sender, EventArgs e)

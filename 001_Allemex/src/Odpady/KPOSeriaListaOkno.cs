@@ -156,7 +156,9 @@ namespace Allemex.Odpady {
             InitializeComponent();
         }
 
+        /// <summary>Shows the default waste code of the KPO cards (the one kept by Wybierz; none when its id is 0).</summary>
         private void KPOSeriaListaOkno_Load(object sender, EventArgs e) {
+            KPO_DomyslnyKodOdpadu.Text = DefaultKodOdpadu.DefaultKodOdpaduId == 0 ? "" : Dane.Session.GetObjectByKey<xKodOdpadu>(DefaultKodOdpadu.DefaultKodOdpaduId)?.Kod;
         }
 
         /// <summary>
@@ -251,7 +253,16 @@ namespace Allemex.Odpady {
 
         }
 
+        /// <summary>
+        /// The default waste code of the KPO cards picked in the catalogue, as the KPO card picks its
+        /// code: its id kept (as Wyczyść clears it) and its code shown.
+        /// </summary>
         private void KodOdpadu_Wybierz_OpenLink(object sender, OpenLinkEventArgs e) {
+            using (var ilForm = new xKodOdpadu_Szukaj { Sesja = Dane.Session, Zrodlo = 0, Klasyfikacja = -1 }) {
+                if (ilForm.ShowDialog(this) != DialogResult.Yes || !(xKodOdpadu.Find_ByKod(Dane.Session, ilForm.KodOdpadu) is xKodOdpadu Kod)) return;
+                DefaultKodOdpadu.DefaultKodOdpaduId = Kod.Id;
+                KPO_DomyslnyKodOdpadu.Text = Kod.Kod;
+            }
         }
 
         /// <summary>

@@ -138,6 +138,8 @@ namespace Allemex.Odpady
             this.Oddzial = new CheckEdit();
             this.przycisk_ok = new SimpleButton();
             this.przycisk_anuluj = new SimpleButton();
+            this.Link_WybierzKontrahenta = new HyperLinkEdit { Text = "Wybierz z listy" };
+            this.Link_WybierzKontrahenta.OpenLink += new OpenLinkEventHandler(this.Link_WybierzKontrahenta_OpenLink);
             this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
             this.cmbKontrahent.Properties.DataSource = this.Dane_Kontrahenci;
             this.cmbKontrahent.Properties.ValueMember = "Oid";
@@ -157,7 +159,7 @@ namespace Allemex.Odpady
                 ("Seria przyjęcia:", seria_przyjecie), ("Kolejny numer przyjęcia:", kolejny_numer_przyjecie), ("Typ numeracji:", TypNumeracji),
                 ("Wydanie - rejestr księgowy:", Wydanie_RejestrKsiegowy), ("Wydanie - konto WN:", Wydanie_Konto_WN), ("Wydanie - konto MA:", Wydanie_Konto_MA),
                 ("Wydanie - konto WN 2:", Wydanie_Konto_WN2), ("Wydanie - konto MA 2:", Wydanie_Konto_MA2), ("Przyjęcie - rejestr księgowy:", Przyjecie_RejestrKsiegowy),
-                ("Przyjęcie - konto WN:", Przyjecie_Konto_WN), ("Przyjęcie - konto MA:", Przyjecie_Konto_MA), ("Kontrahent:", cmbKontrahent),
+                ("Przyjęcie - konto WN:", Przyjecie_Konto_WN), ("Przyjęcie - konto MA:", Przyjecie_Konto_MA), ("Kontrahent:", cmbKontrahent), ("", Link_WybierzKontrahenta),
                 ("", Domyslna), ("", Oddzial), ("", przycisk_ok), ("", przycisk_anuluj) })
             {
                 this.layoutControl1.Controls.Add(pole);
@@ -242,9 +244,12 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>The series' contractor picked in the contractors' list (as the KPO card picks its contractor), shown in the look-up.</summary>
         private void Link_WybierzKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
         {
-
+            using (var ilDlg = new xKontrahent_Wybierz { Text = "Wybór kontrahenta", Sesja = Sesja })
+                if (ilDlg.ShowDialog(this) == DialogResult.OK && ilDlg.GridView1.GetFocusedRow() is Allemex.Kontrahenci.xKontrahent Wybrany)
+                    cmbKontrahent.EditValue = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Wybrany.Id).Oid;
         }
     }
 }

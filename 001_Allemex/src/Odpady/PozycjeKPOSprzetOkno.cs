@@ -230,6 +230,9 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            WidokListy.ClearGrouping();
+            WidokListy.ClearColumnsFilter();
+            WidokListy.ClearSorting();
         }
 
         /// <summary>

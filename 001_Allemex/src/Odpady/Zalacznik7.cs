@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace Allemex.Odpady
@@ -55,8 +56,14 @@ namespace Allemex.Odpady
 
         #region KEZSEiE_UsunPozycje
 
+        /// <summary>
+        /// Removes one equipment line by its Id written as text, as the KPOK card removes its
+        /// lines: the Id is kept in KEZSEiE_Usuniete (started when empty) even when no line matches.
+        /// </summary>
         public void KEZSEiE_UsunPozycje(string IdPozycji)
         {
+            (KEZSEiE_Usuniete = KEZSEiE_Usuniete ?? new List<string>()).Add(IdPozycji);
+            GrupySprzetu.FirstOrDefault(p => p.Id.ToString() == IdPozycji)?.Delete();
         }
 
         #endregion

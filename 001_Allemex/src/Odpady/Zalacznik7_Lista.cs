@@ -431,13 +431,31 @@ namespace Allemex.Odpady
 
         private void WidokListy_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
-            // Hides the caption of the grid's own row menu.
+            // Hides the caption of the grid's own row menu; the row's menu (PPO) is shown.
             if (e.MenuType == GridMenuType.Row)
+            {
                 e.Menu.ShowCaption = false;
+                MenuKontekstowe.ShowPopup(System.Windows.Forms.Control.MousePosition);
+            }
         }
 
+        /// <summary>
+        /// A new PPO document of today (as Ewidencja odpadów → PPO opens one) made from the focused
+        /// annex: its waste code and kind, quantity and unit, recovery (R) or disposal (D) process,
+        /// record card and comment, the annex as its source document.
+        /// </summary>
         private void MenuKontekstowe_PPO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is Zalacznik7 Wzor)) return;
+            var sesja = new UnitOfWork();
+            var Zalacznik = sesja.GetObjectByKey<Zalacznik7>(Wzor.Id);
+            string Proces = Zalacznik.ProcesOdzysku?.Trim();
+            var Dokument = new xPPO(sesja) { DataWystawienia = DateTime.Today, KodOdpadu = Zalacznik.KodOdpadu_Krajowy, RodzajOdpadu = Zalacznik.RodzajOdpadu_Krajowy,
+                IloscTowaru = Zalacznik.Ilosc, Jednostka = Zalacznik.Jednostka, KEO = Zalacznik.KEO, KEZSEiE = Zalacznik.KEZSEiE, KEOP = Zalacznik.KEOP, KEOK = Zalacznik.KEOK,
+                Komentarz = Zalacznik.Komentarz, IdDokumentuZrodlowego = Zalacznik.Id, TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.Zalacznik7 };
+            if (Proces != null && Proces.StartsWith("D")) Dokument.ProcesD = Proces;
+            else Dokument.ProcesR = Proces;
+            using (var okno = new xPPO_Okno { Sesja = sesja, xModel = Dokument }) okno.ShowDialog(this);
         }
 
         /// <summary>The selected annexes marked archival (the Bieżące view leaves them out).</summary>

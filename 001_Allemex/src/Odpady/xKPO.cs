@@ -940,10 +940,28 @@ namespace Allemex.Odpady
             MasaSprzetu = Sprzet.Sum(p => p.Masa);
         }
 
+        /// <summary>
+        /// Stores the card with its lines, as the card window and the KPO EXP document store theirs:
+        /// a card without a number takes its series' next, its masses are its lines'; a unit of work
+        /// is committed. False, with the reason shown, when it could not be stored.
+        /// </summary>
         public bool Zapisz()
 		{
-            return true;
-
+            try
+            {
+                xKPO_SeriaDokumentow.GenerujNumer(this);
+                Przelicz();
+                Save();
+                Session.Save(Odpady);
+                Session.Save(Sprzet);
+                if (Session is UnitOfWork jednostka) jednostka.CommitChanges();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Komunikaty.Blad("Nie zapisano karty " + Numer + ": " + ex.Message);
+                return false;
+            }
         }
 
 

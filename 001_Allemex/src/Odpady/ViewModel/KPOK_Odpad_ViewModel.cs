@@ -8,8 +8,7 @@ namespace Allemex.Odpady.ViewModel {
     /// </summary>
     public class KPOK_Odpad_ViewModel {
 
-        public KPOK_Odpad_ViewModel(KPOK_Odpad xModel) {
-        }
+        public KPOK_Odpad_ViewModel(KPOK_Odpad xModel) => PrzepiszDane(xModel);
 
         public bool Nowa { get; set; }
 
@@ -25,7 +24,15 @@ namespace Allemex.Odpady.ViewModel {
 
         public decimal CenaNetto { get; set; }
 
+        /// <summary>Copies the waste line's data, as the KPO lines' view models copy theirs; xModel must not be null.</summary>
         public void PrzepiszDane(KPOK_Odpad xModel) {
+            Nowa = xModel.Nowa;
+            Id = xModel.Id;
+            UUID = xModel.UUID;
+            Masa = xModel.Masa;
+            MasaKg = xModel.MasaKg;
+            NazwaTowaru = xModel.NazwaTowaru;
+            CenaNetto = xModel.CenaNetto;
         }
     }
 }

@@ -7,10 +7,21 @@ namespace Allemex.Odpady.ViewModel {
     /// </summary>
     public class KPOK_ZuzytySprzet_ViewModel {
 
-        public KPOK_ZuzytySprzet_ViewModel(KPOK_ZuzytySprzet xModel) {
-        }
+        public KPOK_ZuzytySprzet_ViewModel(KPOK_ZuzytySprzet xModel) => PrzepiszDane(xModel);
 
+        /// <summary>Copies the equipment line's data, as the KPO lines' view models copy theirs; xModel must not be null.</summary>
         public void PrzepiszDane(KPOK_ZuzytySprzet xModel) {
+            Nowa = xModel.Nowa;
+            Id = xModel.Id;
+            UUID = xModel.UUID;
+            Masa = xModel.Masa;
+            MasaKg = xModel.MasaKg;
+            BDO_KEZSEiE_UUID = xModel.BDO_KEZSEiE_UUID;
+            NazwaGrupy = xModel.NazwaGrupy;
+            NazwaSprzetu = xModel.NazwaSprzetu;
+            CenaNetto = xModel.CenaNetto;
+            NumerRodzaju = xModel.NumerRodzaju;
+            NazwaRodzaju = xModel.NazwaRodzaju;
         }
 
         public bool Nowa { get; set; }
