@@ -69,8 +69,35 @@ namespace Allemex.Odpady
                 .OrderBy(p => p.Dokument.DataWystawienia).ToList();
         }
 
+        /// <summary>The PPS-3 protocols of the selected lines get their transfer cards (GenerujKPO).</summary>
         void Przycisk_GenerujKPO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            GenerujKPO(WidokListy.GetSelectedRows().Select(WidokListy.GetRow).OfType<ZSEiE.PPS_3_Sprzet>());
+            Przycisk_Odswiez_ItemClick(sender, e);
+        }
+
+        /// <summary>
+        /// Each protocol of the lines given gets the transfer cards of its lines without one
+        /// (PPS_3.GenerujKPO, as the PPS-3 list's); lines and protocols are stored and the number of
+        /// lines given a card is shown. Without lines nothing is made.
+        /// </summary>
+        internal static void GenerujKPO(System.Collections.Generic.IEnumerable<ZSEiE.PPS_3_Sprzet> Linie)
+        {
+            var Dokumenty = Linie.Select(p => p.Dokument).Where(d => d != null).Distinct().ToList();
+            if (Dokumenty.Count == 0)
+            {
+                XtraMessageBox.Show("Zaznacz pozycje, dla których utworzyć KPO.", "Generuj KPO");
+                return;
+            }
+            int Bez = Dokumenty.Sum(d => d.Sprzet.Count(p => p.KPO == null) + d.Odpady.Count(p => p.KPO == null));
+            foreach (ZSEiE.PPS_3 d in Dokumenty)
+            {
+                d.GenerujKPO();
+                foreach (XPBaseObject pozycja in d.Sprzet.Cast<XPBaseObject>().Concat(d.Odpady))
+                    pozycja.Save();
+                d.Save();
+            }
+            XtraMessageBox.Show("Utworzono KPO dla pozycji: " + Bez + ".", "Generuj KPO");
         }
 
         void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

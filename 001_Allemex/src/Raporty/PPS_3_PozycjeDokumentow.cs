@@ -271,8 +271,39 @@ namespace Allemex.Raporty
             Lista.ShowPrintPreview();
         }
 
+        /// <summary>
+        /// Brings the transfer cards of the selected lines in step with the lines: each line's equipment
+        /// line on its KPO card (the one it is linked to, else the card's line made from it, else an
+        /// unlinked one of the same name and code, else a new one) takes the line's name, code, group,
+        /// kind, unit and mass and is linked to it; the card's mass is recomputed. Lines without a card
+        /// are counted and left.
+        /// </summary>
         private void MenuSpecjalne_AktualizujKPO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            var Sesja = DevExpress.Xpo.XpoDefault.Session;
+            var Linie = WidokListy.GetSelectedRows().Select(WidokListy.GetRow).OfType<PozycjaRaportu>().Select(r => Sesja.GetObjectByKey<Allemex.Odpady.ZSEiE.PPS_3_Sprzet>(r.IdPozycji)).Where(p => p != null).ToList();
+            if (Linie.Count == 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Zaznacz pozycje, których KPO zaktualizować.", "Aktualizuj KPO");
+                return;
+            }
+            foreach (var p in Linie.Where(l => l.KPO != null))
+            {
+                Allemex.Odpady.xKPO_Sprzet k = p.PozycjaKPO ?? p.KPO.Sprzet.FirstOrDefault(s => s.IdPozycjiDokumentuZrodlowego == p.Id)
+                    ?? p.KPO.Sprzet.FirstOrDefault(s => s.IdPozycjiDokumentuZrodlowego == 0 && s.NazwaSprzetu == p.NazwaTowaru && s.KodOdpadu == p.KodOdpadu);
+                if (k == null) p.KPO.Sprzet.Add(k = new Allemex.Odpady.xKPO_Sprzet(Sesja));
+                k.NazwaSprzetu = p.NazwaTowaru; k.KodOdpadu = p.KodOdpadu; k.RodzajOdpadu = p.RodzajOdpadu; k.Jednostka = p.Jednostka; k.IloscSztuk = p.IloscSztuk;
+                k.NumerGrupy = p.NumerGrupy; k.NazwaGrupy = p.NazwaGrupy; k.NumerRodzaju = p.NumerRodzaju; k.NazwaRodzaju = p.NazwaRodzaju;
+                k.MasaKg = p.Ilosc; k.Masa = p.Ilosc / 1000; k.IdPozycjiDokumentuZrodlowego = p.Id;
+                k.Save();
+                p.PozycjaKPO = k;
+                p.Save();
+                p.KPO.Przelicz();
+                p.KPO.Save();
+            }
+            int BezKPO = Linie.Count(l => l.KPO == null);
+            DevExpress.XtraEditors.XtraMessageBox.Show("Zaktualizowano KPO pozycji: " + (Linie.Count - BezKPO) + (BezKPO > 0 ? ", bez KPO: " + BezKPO : "") + ".", "Aktualizuj KPO");
+            Przycisk_Odswiez_ItemClick(sender, e);
         }
 
         protected override void Dispose(bool disposing)

@@ -216,9 +216,17 @@ namespace Allemex.Raporty
             this.Text = "Zbieranie sprzętu (PPS-3)";
         }
 
+        /// <summary>
+        /// The PPS-3 protocols of the period's lines summed in the selected rows get their transfer
+        /// cards (as the collected equipment report's Generuj KPO); the report is then refreshed.
+        /// </summary>
         private void Przycisk_GenenerujKPO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-           
+            var Wiersze = WidokListy.GetSelectedRows().Select(WidokListy.GetRow).OfType<PozycjaRaportu>().ToList();
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            Allemex.Odpady.Raport_ZbieranieSprzetu_PPS.GenerujKPO(new DevExpress.Xpo.XPQuery<Allemex.Odpady.ZSEiE.PPS_3_Sprzet>(DevExpress.Xpo.XpoDefault.Session).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+                .Where(p => Wiersze.Any(w => w.NazwaSprzetu == p.NazwaTowaru && w.NumerGrupy == p.NumerGrupy && w.NazwaGrupy == p.NazwaGrupy && w.NumerRodzaju == p.NumerRodzaju && w.NazwaRodzaju == p.NazwaRodzaju && w.KodOdpadu == p.KodOdpadu)));
+            Przycisk_Odswiez_ItemClick(sender, e);
         }
     }
 }

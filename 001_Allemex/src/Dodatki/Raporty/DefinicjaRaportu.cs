@@ -190,20 +190,43 @@ namespace Allemex.Dodatki.Raporty
             get { return GetCollection<DefinicjaRaportu_Uzytkownik>(nameof(Uzytkownicy)); }
         }
 
+        /// <summary>Keeps where the pivot table's fields stand in the definition (Ustawienia_PivotGrid); the caller stores it.</summary>
         public void ZapiszUstawienia_PivotGrid(DevExpress.XtraPivotGrid.PivotGridControl WidokListy)
         {
+            PrzezPlik(Plik => { WidokListy.SaveLayoutToXml(Plik); Ustawienia_PivotGrid = System.IO.File.ReadAllBytes(Plik); });
         }
 
+        /// <summary>Lays the pivot table's fields out as the definition keeps them; without a kept layout it stays as it is.</summary>
         public void ZaladujUstawienia_PivotGrid(DevExpress.XtraPivotGrid.PivotGridControl WidokListy)
         {
+            if (Ustawienia_PivotGrid != null)
+                PrzezPlik(Plik => { System.IO.File.WriteAllBytes(Plik, Ustawienia_PivotGrid); WidokListy.RestoreLayoutFromXml(Plik); });
         }
 
+        /// <summary>Keeps the list's layout (columns, order, sorting) in the definition (Ustawienia_GridView); the caller stores it.</summary>
         public void ZapiszUstawienia_GridView(DevExpress.XtraGrid.Views.Grid.GridView WidokListy)
         {
+            using (var Uklad = new System.IO.MemoryStream())
+            {
+                WidokListy.SaveLayoutToStream(Uklad);
+                Ustawienia_GridView = Uklad.ToArray();
+            }
         }
 
+        /// <summary>Lays the list out as the definition keeps it; without a kept layout it stays as it is.</summary>
         public void ZaladujUstawienia_GridView(DevExpress.XtraGrid.Views.Grid.GridView WidokListy)
         {
+            if (Ustawienia_GridView != null)
+                using (var Uklad = new System.IO.MemoryStream(Ustawienia_GridView))
+                    WidokListy.RestoreLayoutFromStream(Uklad);
+        }
+
+        /// <summary>The pivot table's layout passes through a file of its own, removed afterwards.</summary>
+        static void PrzezPlik(Action<string> Dzialanie)
+        {
+            string Plik = System.IO.Path.GetTempFileName();
+            try { Dzialanie(Plik); }
+            finally { System.IO.File.Delete(Plik); }
         }
     }
 

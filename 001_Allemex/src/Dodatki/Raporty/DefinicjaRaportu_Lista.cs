@@ -84,7 +84,8 @@ namespace Allemex.Dodatki.Raporty
         /// <summary>
         /// Runs the focused definition's query on the program's database and shows its rows on a tab
         /// named after the definition, in a pivot table or a list laid out as the definition keeps
-        /// them. A query that fails (no database server) stops here with its error.
+        /// them; closing the tab keeps its layout in the definition. A query that fails (no database
+        /// server) stops here with its error.
         /// </summary>
         private void Generuj(bool Przestawna)
         {
@@ -96,6 +97,7 @@ namespace Allemex.Dodatki.Raporty
                 DevExpress.XtraPivotGrid.PivotGridControl Tabela = new DevExpress.XtraPivotGrid.PivotGridControl { Dock = DockStyle.Fill, DataSource = Wynik };
                 Tabela.RetrieveFields();
                 x.ZaladujUstawienia_PivotGrid(Tabela);
+                Okno.FormClosed += (s, e) => { x.ZapiszUstawienia_PivotGrid(Tabela); x.Save(); };
                 Okno.Controls.Add(Tabela);
             }
             else
@@ -104,6 +106,7 @@ namespace Allemex.Dodatki.Raporty
                 DevExpress.XtraGrid.GridControl Siatka = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill, MainView = Widok, DataSource = Wynik };
                 Widok.PopulateColumns();
                 x.ZaladujUstawienia_GridView(Widok);
+                Okno.FormClosed += (s, e) => { x.ZapiszUstawienia_GridView(Widok); x.Save(); };
                 Okno.Controls.Add(Siatka);
             }
             Allemex.Program.OtworzOknoNaKarcie(Okno);
