@@ -10,7 +10,8 @@ namespace Allemex.Faktury
     /// <summary>
     /// The WE invoices (Faktury → Faktura WE): each added and changed in FakturaWE_Okno, in a unit
     /// of work of its own; printed on its printout; Ustawienia shows the settings and numbering
-    /// series (FakturaWE_Ustawienia).
+    /// series (FakturaWE_Ustawienia); Wystaw korektę opens a
+    /// correction of the focused one (FakturaWE_Korekta_Okno).
     /// </summary>
     public class FakturaWE_Lista : XtraForm
     {
@@ -56,6 +57,24 @@ namespace Allemex.Faktury
             PrzyciskOdswiez_ItemClick(sender, e);
         }
 
+        /// <summary>
+        /// A correction of the focused invoice (as the VAT list's Wystaw korektę): its window makes
+        /// it from the invoice's lines in a unit of work of its own; its OK stores it. The correction
+        /// names the invoice's buyer, so an invoice without one is refused with a message.
+        /// </summary>
+        private void PrzyciskKorekta_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(WidokListy.GetFocusedRow() is FakturaWE Faktura)) return;
+            if (Faktura.Kontrahent == null)
+            {
+                XtraMessageBox.Show("Faktura " + Faktura.Numer + " nie ma nabywcy: wybierz go w fakturze (Modyfikuj).", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            UnitOfWork Sesja = new UnitOfWork(XpoDefault.DataLayer);
+            using (var Okno = new Allemex.Odpady.Faktury.FakturaWE_Korekta_Okno { Sesja = Sesja, Korygowany = Sesja.GetObjectByKey<FakturaWE>(Faktura.Id), Nowa = true })
+                Okno.ShowDialog(this);
+        }
+
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
             (WidokListy.GetFocusedRow() as FakturaWE)?.Drukuj(false, 0);
@@ -82,7 +101,7 @@ namespace Allemex.Faktury
         {
             Dane = new XPCollection<FakturaWE>(XpoDefault.Session);
             WidokListy = ProstaLista.Zbuduj(this, Dane, new (string, ItemClickEventHandler)[] {
-                ("Odśwież", PrzyciskOdswiez_ItemClick), ("Dodaj", PrzyciskDodaj_ItemClick), ("Modyfikuj", PrzyciskModyfikuj_ItemClick), ("Usuń", PrzyciskUsun_ItemClick),
+                ("Odśwież", PrzyciskOdswiez_ItemClick), ("Dodaj", PrzyciskDodaj_ItemClick), ("Modyfikuj", PrzyciskModyfikuj_ItemClick), ("Usuń", PrzyciskUsun_ItemClick), ("Wystaw korektę", PrzyciskKorekta_ItemClick),
                 ("Drukuj", MenuDrukuj_Drukuj_ItemClick), ("Podgląd wydruku", MenuDrukuj_PodgladWydruku_ItemClick), ("Ustawienia", MenuUstawienia_ItemClick) },
                 new[] { "Numer", "DataWystawienia", "DataSprzedazy", "Kontrahent.Nazwa", "TerminPlatnosci", "WartoscNetto", "WartoscBrutto", "Waluta" },
                 new[] { "Numer", "Data wystawienia", "Data sprzedaży", "Nabywca", "Termin płatności", "Wartość netto", "Wartość brutto", "Waluta" }, PrzyciskModyfikuj_ItemClick);

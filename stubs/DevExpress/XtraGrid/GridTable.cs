@@ -166,6 +166,8 @@ namespace DevExpress.XtraGrid
         protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e)
         {
             base.OnCellValuePushed(e);
+            // A rebuild (the view refreshed from its own CellValueChanged) ends the edit again: that value is in already.
+            if (syncing) return;
             var v = View; var c = ColumnAt(e.ColumnIndex);
             if (v == null || c == null) return;
             object value = e.Value;

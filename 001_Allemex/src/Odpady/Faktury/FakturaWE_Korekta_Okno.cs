@@ -126,6 +126,7 @@ namespace Allemex.Odpady.Faktury
                 xModel.Pozycje.Add
                     (new FakturaWE_Korekta_Pozycja(Sesja)
                         {
+                            Lp = p.Lp,
                             NazwaTowaru = p.Nazwa,
                             Jednostka = p.Jednostka,
                             NazwaStawkiVAT = p.NazwaStawkiVAT,

@@ -124,18 +124,18 @@ namespace Allemex.Odpady.Faktury
 			// 
 			// layoutControl1
 			// 
-			this.layoutControl1.Controls.Add(this.Numer);
-			this.layoutControl1.Controls.Add(this.DataWystawienia);
-			this.layoutControl1.Controls.Add(this.cmbFormaPlatnosci);
-			this.layoutControl1.Controls.Add(this.Nabywca_Info);
-			this.layoutControl1.Controls.Add(this.Lista);
-			this.layoutControl1.Controls.Add(this.Przycisk_Modyfikuj);
-			this.layoutControl1.Controls.Add(this.Przycisk_Usun);
-			this.layoutControl1.Controls.Add(this.Lista_PodsumowanieVAT);
-			this.layoutControl1.Controls.Add(this.RazemZwrot);
-			this.layoutControl1.Controls.Add(this.dropDownButton1);
-			this.layoutControl1.Controls.Add(this.dropDownButton2);
-			this.layoutControl1.Controls.Add(this.Przycisk_OK);
+			this.layoutControl1.AddItem("Numer", this.Numer);
+			this.layoutControl1.AddItem("Data wystawienia", this.DataWystawienia);
+			this.layoutControl1.AddItem("Forma płatności", this.cmbFormaPlatnosci);
+			this.layoutControl1.AddItem("Nabywca", this.Nabywca_Info);
+			this.layoutControl1.AddItem("Pozycje", this.Lista);
+			this.layoutControl1.AddItem("", this.Przycisk_Modyfikuj);
+			this.layoutControl1.AddItem("", this.Przycisk_Usun);
+			this.layoutControl1.AddItem("Podsumowanie VAT", this.Lista_PodsumowanieVAT);
+			this.layoutControl1.AddItem("Razem zwrot", this.RazemZwrot);
+			this.layoutControl1.AddItem("", this.dropDownButton1);
+			this.layoutControl1.AddItem("", this.dropDownButton2);
+			this.layoutControl1.AddItem("", this.Przycisk_OK);
 			this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.layoutControl1.Name = "layoutControl1";
 			// 
