@@ -159,8 +159,10 @@ namespace Allemex.Odpady
         }
 
 
+        /// <summary>Another database's goods groups (a group of the same name overwritten, a subgroup kept under its group's copy); the tree is read anew.</summary>
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (Allemex.Dodatki.ImportZBazy.Importuj<GrupaTowaru>(this, g => g.Nazwa)) PrzyciskOdswiez_ItemClick(null, null);
         }
 
         protected override void Dispose(bool disposing)
