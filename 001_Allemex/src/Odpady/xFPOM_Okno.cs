@@ -767,8 +767,10 @@ namespace Allemex.Odpady
             WidokListy.RefreshData();
         }
 
+        /// <summary>The net quantity is the gross less the tare (as the weighing ticket's).</summary>
         void IloscBrutto_EditValueChanged(object sender, EventArgs e)
         {
+            IloscNetto.Value = IloscBrutto.Value - Tara.Value;
         }
 
         /// <summary>The window's layout customization: each field of the layout shown or hidden.</summary>
