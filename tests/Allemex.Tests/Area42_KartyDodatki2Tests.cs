@@ -119,5 +119,25 @@ namespace Allemex.Tests
                 Assert.Equal(4, zapisana.Seria.Wydania_KolejnyNumer);
             });
         }
+            [Fact]
+        public void KpoPoprawStoresEveryCardAgainNumberingThoseWithoutOneAndSummingTheirLines()
+        {
+            NaSesji(sesja =>
+            {
+                using (var uow = new UnitOfWork(sesja.DataLayer))
+                {
+                    var seria = new xKPO_SeriaDokumentow(uow) { Nazwa = "KPO", Wydania_Seria = "KPO", Wydania_KolejnyNumer = 1, TypNumeracji = (int)Allemex.Dodatki.TypNumeracji.Roczna };
+                    foreach (var (numer, masa) in new[] { ((string)null, 70m), ("7/KPO/2025", 30m) })
+                    {
+                        var karta = new xKPO(uow) { Numer = numer, Seria = seria, Rodzaj = xKPO.RodzajDokumnetu_0_Przetworzone, DataWystawienia = new DateTime(2026, 5, 4) };
+                        karta.Odpady.Add(new xKPO_Odpady(uow) { NazwaTowaru = "Złom", MasaOdpadow = masa });
+                    }
+                    uow.CommitChanges();
+                }
+                xKPO.Popraw();
+                var karty = new XPCollection<xKPO>(new Session(sesja.DataLayer)).Select(k => (k.Numer, k.MasaOdpadow)).OrderBy(k => k.Numer).ToArray();
+                Assert.Equal(new[] { ("1/KPO/2026", 70m), ("7/KPO/2025", 30m) }, karty);
+            });
+        }
     }
 }

@@ -921,9 +921,14 @@ namespace Allemex.Odpady
             return Karta == null || string.IsNullOrEmpty(Karta.BDO_UUID) || Karta.BDO_Status == Dodatki.BDO.ViewModel.StatusKPO.WITHDRAWN || Karta.BDO_Status == Dodatki.BDO.ViewModel.StatusKPO.REJECTED;
         }
         
+        /// <summary>
+        /// Every card stored again through Zapisz, as the KPO EXP documents' Popraw stores theirs: a
+        /// card stored without a number takes its series' next, its masses are its lines'.
+        /// </summary>
         public static void Popraw()
         {
-
+            using (var Sesja = new UnitOfWork())
+                foreach (xKPO Karta in new XPCollection<xKPO>(Sesja).ToList()) Karta.Zapisz();
         }
         public void UsunPozycje(xKPO_Odpady Pozycja)
         {
