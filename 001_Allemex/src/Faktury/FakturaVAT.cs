@@ -42,6 +42,24 @@ namespace Allemex.Faktury
             base.AfterConstruction();
         }
 
+        /// <summary>
+        /// A new invoice of the source document given to its buyer (dated today, the buyer's payment form and days),
+        /// its lines added by Pozycje, issued in the invoice's window in a unit of work of its own; the stored
+        /// invoice, or null when the window is closed without storing it.
+        /// </summary>
+        public static FakturaVAT Wystaw(IDataLayer Dane, xKontrahent Nabywca, int IdDokumentu, int TypDokumentu, Action<FakturaVAT> Pozycje, IWin32Window Wlasciciel)
+        {
+            var Sesja = new UnitOfWork(Dane);
+            xKontrahent Kupujacy = Nabywca == null ? null : Sesja.GetObjectByKey<xKontrahent>(Nabywca.Id);
+            var Faktura = new FakturaVAT(Sesja) { Nabywca = Kupujacy, Odbiorca = Kupujacy, DataWystawienia = DateTime.Today, DataSprzedazy = DateTime.Today, FormaPlatnosci = Kupujacy?.FormaPlatnosci_Nazwa ?? "", LiczbaDni = Kupujacy?.FormaPlatnosci_Dni ?? 0, IdDokumentuZrodlowego = IdDokumentu, TypDokumentuZrodlowego = TypDokumentu };
+            Faktura.TerminPlatnosci = Faktura.DataWystawienia.AddDays(Faktura.LiczbaDni);
+            Pozycje(Faktura);
+            int Lp = 0;
+            foreach (FakturaVATPozycja Pozycja in Faktura.Pozycje) Pozycja.Lp = ++Lp;
+            using (var Okno = new FakturaVAT_Okno { Sesja = Sesja, xModel = Faktura })
+                return Okno.ShowDialog(Wlasciciel) == DialogResult.OK ? Faktura : null;
+        }
+
         [NonPersistent, Delayed]
         public bool Kopia
         {

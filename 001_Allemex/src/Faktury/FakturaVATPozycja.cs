@@ -212,7 +212,16 @@ namespace Allemex.Faktury {
             }
         }
 
+        /// <summary>The line of the goods named, at the net price, quantity, rate, unit and PKWiU given; its values follow.</summary>
         public void GenerujPozycje(string nazwa, decimal cena, decimal ilosc_towaru, decimal stawka, string nazwa_stawki, string jednostka, string pkwiu) {
+            NazwaTowaru = nazwa;
+            CenaNetto = cena;
+            Ilosc = ilosc_towaru;
+            WartoscStawkiVat = stawka;
+            NazwaStawkiVat = nazwa_stawki;
+            JM = jednostka;
+            PKWIU = pkwiu;
+            AktualizujWartosci();
         }
 
         public void GenerujPozycje(string nazwa, decimal cena, decimal ilosc_towaru, decimal stawka, string nazwa_stawki, string jednostka, string pkwiu, int typ) {

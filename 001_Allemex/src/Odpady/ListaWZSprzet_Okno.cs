@@ -212,6 +212,28 @@ namespace Allemex.Odpady
 
         private void MenuPowiazane_GenerujFVAT_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // An invoice to the focused document's contractor of its lines (the PKWiU and VAT rate, from
+            // the rates' dictionary, of the equipment definition of the line's name; else the invoice
+            // window's 23%), in its window; once stored there, the document carries the invoice's
+            // number and date.
+            if (!(WidokListy.GetFocusedRow() is xWZSprzet wz)) return;
+            var faktura = Allemex.Faktury.FakturaVAT.Wystaw(Dane.Session.DataLayer, wz.Kontrahent, wz.Id, (int)Allemex.Dodatki.TypDokumentu.WZSprzet, f =>
+            {
+                foreach (xWZSprzetPozycja p in wz.Pozycje)
+                {
+                    Sprzet definicja = wz.Session.FindObject<Sprzet>(new DevExpress.Data.Filtering.BinaryOperator("Nazwa", p.NazwaSprzetu));
+                    var stawka = string.IsNullOrEmpty(definicja?.NazwaStawkiVAT) ? null : wz.Session.FindObject<Allemex.Dodatki.StawkaVAT>(new DevExpress.Data.Filtering.BinaryOperator("Nazwa", definicja.NazwaStawkiVAT));
+                    var pozycja = new Allemex.Faktury.FakturaVATPozycja(f.Session);
+                    pozycja.GenerujPozycje(p.NazwaSprzetu, p.CenaNetto, p.IloscTowaru, stawka?.Wartosc ?? 23m, stawka?.Nazwa ?? "23", p.Jednostka, definicja?.KodPKWIU);
+                    f.Pozycje.Add(pozycja);
+                }
+            }, this);
+            if (faktura == null) return;
+            wz.NumerFVAT = faktura.Numer;
+            wz.DataFaktury = faktura.DataWystawienia;
+            wz.Save();
+            Dane.Session.CommitTransaction();
+            PrzyciskOdswiez_ItemClick(null, null);
         }
 
         private void MenuPowiazane_GenerujKPO_ItemClick(object sender, ItemClickEventArgs e)
