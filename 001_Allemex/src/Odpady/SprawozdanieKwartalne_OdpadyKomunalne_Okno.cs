@@ -10,19 +10,12 @@ using DevExpress.XtraReports.UI;
 
 namespace Allemex.Odpady
 {
-    public class SprawozdanieKwartalne_OdpadyKomunalne_Okno : DevExpress.XtraEditors.XtraForm
+    public class SprawozdanieKwartalne_OdpadyKomunalne_Okno : Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_Okno
     {
         public SprawozdanieKwartalne_OdpadyKomunalne_Okno()
         {
             InitializeComponent();
         }
-
-        /// <summary>
-        /// DataOd and DataDo are public, so the caller can set the reporting range before the
-        /// window is shown.
-        /// </summary>
-        public DateTime DataOd { get; set; }
-        public DateTime DataDo { get; set; }
 
         private void SprawozdanieKwartalne_OdpadyKomunalne_Okno_Load(object sender, EventArgs e)
         {
@@ -30,158 +23,8 @@ namespace Allemex.Odpady
         }
         
         List<Pozycja_Dzial_2> PozycjeDzialu2;
-
-        //========= Zmienne na potrzeby wyliczen ==============
-        public decimal Miasto_Odebrane; //MZA1
-        public decimal Wies_Odebrane; //WZA1
-        public decimal Miasto_Skladowane; //MZA1.2
-        public decimal Wies_Skladowane; //WZA1.2
-        public decimal Miasto_Inne; //MZA1.1
-        public decimal Wies_Inne; //WZA1.1
-        public decimal UlegajaceBiodegradacji; //U_ROP
-        //Do obliczenia MBMR
-        decimal OUBR; //Masa odpadow komunalnych od mieszkancow (19) do wyliczenia wedlug wzoru
-        decimal M_OUBR; //Masa odpadów komunalnych wykazanych w dziale 2 sprawozdania KEO 
-        decimal M_MR; //Masa odpadów komunalnych przekazanych w roku sprawozdawczym do instalacji odzysku lub instalacji przetwarzania odpadów, w których poddano je jednym lub więcej procesom recyklingu
-        decimal M_WR; //Masa odpadów komunalnych przekazanych w roku sprawozdawczym do instalacji odzysku lub instalacji przetwarzania odpadów, w których poddano je – innymi niż R4 – metodom recyklingu: organicznemu, nieorganicznemu, w celu recyklingu na potrzeby wypełniania.
-        decimal U_M; //Masa (15) Masy odpadów komunalnych ulegających biodegradacji
-        decimal U_W; //Masa (15) Masy odpadów komunalnych ulegających biodegradacji
-        decimal PR; //Poziom recyklingu, przygotowania do ponownego użycia i odzysku odpadów komunalnych
-        decimal M_BR; //BMW - Masa odpadów komunalnych ulegających biodegradacji przekazanych do składowania
-
-        //Do obliczenia PMTS
         List<Pozycja_Dzial_2> PozycjeDzialy3_A;
         List<Pozycja_Dzial_2> PozycjeDzialy3_B;
-        decimal M_O; //(18) Masa (14) ze stacji MBU, przekazana do instalacji w sposób inny niż składowanie, do 31 grudnia 2025 r.
-        decimal UM_PMTS; //udział gminy w ponoszeniu kosztów utrzymania odpowiedniego funkcjonowania RIPOK w poszczególnych latach w sposób określony w art. 4 ust. 1 pkt 4 lit. c i pkt 5 ustawy z dnia 29 listopada 2018 roku o zmianie ustawy o utrzymaniu czystości i porządku w gminach oraz ustawy o odpadach (Dz. U. poz. 2245),
-        decimal MR_PMTS;//Masa przyjętych odpadów komunalnych (kod 20 03 01), poddanych jednemu lub więcej procesom recyklingu (R 2-R 11) w roku kalendarzowym poprzedzającym wejście w życie ustawy o zmianie ustawy o utrzymaniu czystości i porządku w gminach oraz o zmianie niektórych innych ustaw oraz odpadów innych niż komunalne wytwarzanych na terenie gminy,
-        decimal MW_PMTS;//Suma mas przyjętych odpadów suchej frakcji wyselekcjonowanej poddanych jednemu lub więcej procesom recyklingu i ponownego użycia (R 2-R 11) w roku kalendarzowym poprzedzającym wejście w życie ustawy o zmianie ustawy o utrzymaniu czystości i porządku w gminach oraz niektórych innych ustaw i odpadów innych niż komunalne, wytwarzanych na terenie kraju
-
-        List<Pozycja_Dzial_5> PozycjeDzialu5;
-
-        //do obliczenia BR
-        decimal MR_BR;//Masa przyjętych odpadów komunalnych (kod 20 03 01), poddanych jednemu lub więcej procesom recyklingu (R 2-R 11) w roku kalendarzowym poprzedzającym rok, za który wyliczany jest poziom,
-        decimal MW_BR;//Suma mas przyjętych odpadów suchej frakcji wyselekcjonowanej poddanych jednemu lub więcej procesom recyklingu i ponownego użycia (R 2-R 11) w roku kalendarzowym poprzedzającym wejście w życie ustawy o zmianie ustawy o utrzymaniu czystości i porządku w gminach oraz niektórych innych ustaw i odpadów innych niż komunalne, wytwarzanych na terenie kraju
-
-        List<Pozycja_Dzial_6> PozycjeDzialu6;
-
-        /// <summary>
-        /// One row of division 2: an installation, a waste code, its kind, a mass, and the handling
-        /// method. The DodajPozycje parameters map onto these properties one to one.
-        /// </summary>
-        private class Pozycja_Dzial_2
-        {
-            string instalacja;
-            public string Instalacja
-            {
-                get { return instalacja; }
-                set { instalacja = value; }
-            }
-            string kodOdpadu;
-            public string KodOdpadu
-            {
-                get { return kodOdpadu; }
-                set { kodOdpadu = value; }
-            }
-            string rodzajOdpadu;
-            public string RodzajOdpadu
-            {
-                get { return rodzajOdpadu; }
-                set { rodzajOdpadu = value; }
-            }
-            decimal masa;
-            public decimal Masa
-            {
-                get { return masa; }
-                set { masa = value; }
-            }
-            string sposobZagospodarowania;
-            public string SposobZagospodarowania
-            {
-                get { return sposobZagospodarowania; }
-                set { sposobZagospodarowania = value; }
-            }
-        }
-        /// <summary>
-        /// One row of division 5. It adds the recycled and prepared-for-reuse masses to the
-        /// collected mass.
-        /// </summary>
-        private class Pozycja_Dzial_5
-        {
-            string kodOdpadu;
-            public string KodOdpadu
-            {
-                get { return kodOdpadu; }
-                set { kodOdpadu = value; }
-            }
-            string rodzajOdpadu;
-            public string RodzajOdpadu
-            {
-                get { return rodzajOdpadu; }
-                set { rodzajOdpadu = value; }
-            }
-            private decimal masaOdebranych;
-            public decimal MasaOdebranych
-            {
-                get { return masaOdebranych; }
-                set { masaOdebranych = value; }
-            }
-            private decimal masaPoddanaRecyklingowi;
-            public decimal MasaPoddanaRecyklingowi
-            {
-                get { return masaPoddanaRecyklingowi; }
-                set { masaPoddanaRecyklingowi = value; }
-            }
-            private decimal masaPrzygotowanychDoPonownegoUzycia;
-            public decimal MasaPrzygotowanychDoPonownegoUzycia
-            {
-                get { return masaPrzygotowanychDoPonownegoUzycia; }
-                set { masaPrzygotowanychDoPonownegoUzycia = value; }
-            }
-        }
-        /// <summary>
-        /// One row of division 6. It extends the division 5 shape with a mass recovered by other
-        /// methods.
-        /// </summary>
-        private class Pozycja_Dzial_6
-        {
-            string kodOdpadu;
-            public string KodOdpadu
-            {
-                get { return kodOdpadu; }
-                set { kodOdpadu = value; }
-            }
-            string rodzajOdpadu;
-            public string RodzajOdpadu
-            {
-                get { return rodzajOdpadu; }
-                set { rodzajOdpadu = value; }
-            }
-            decimal masaOdebranych;
-            public decimal MasaOdebranych
-            {
-                get { return masaOdebranych; }
-                set { masaOdebranych = value; }
-            }
-            decimal masaPoddanychRecyklingowi;
-            public decimal MasaPoddanychRecyklingowi
-            {
-                get { return masaPoddanychRecyklingowi; }
-                set { masaPoddanychRecyklingowi = value; }
-            }
-            decimal masaPrzygotowanychDoPonownegoUzycia;
-            public decimal MasaPrzygotowanychDoPonownegoUzycia
-            {
-                get { return masaPrzygotowanychDoPonownegoUzycia; }
-                set { masaPrzygotowanychDoPonownegoUzycia = value; }
-            }
-            decimal masaPoddanychOdzyskowi_InnymiMetodami;
-            public decimal MasaPoddanychOdzyskowi_InnymiMetodami
-            {
-                get { return masaPoddanychOdzyskowi_InnymiMetodami; }
-                set { masaPoddanychOdzyskowi_InnymiMetodami = value; }
-            }
-        }
 
         /// <summary>The names of the communes of the dictionary (Słowniki → Gminy lista), in order.</summary>
         private List<string> GenerujListeGmin(Session Sesja)
@@ -203,131 +46,82 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Appends a row built from its arguments to the list passed in. The session is passed so
-        /// the waste code can be resolved against stored data.
+        /// Adds the mass to the row of the same code, installation and method of the list passed
+        /// in, or appends a new row; the session resolves the kind of waste of the code.
         /// </summary>
         private void DodajPozycje(Session sesja, List<Pozycja_Dzial_2> Lista, string KodOdpadu, string Instalacja, string Metoda, decimal Masa)
         {
-
+            var Pozycja = Lista.FirstOrDefault(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.SposobZagospodarowania == Metoda);
+            if (Pozycja == null)
+            {
+                Pozycja = new Pozycja_Dzial_2 { KodOdpadu = KodOdpadu, RodzajOdpadu = RodzajOdpadu(sesja, KodOdpadu), Instalacja = Instalacja, SposobZagospodarowania = Metoda };
+                Lista.Add(Pozycja);
+            }
+            Pozycja.Masa = Pozycja.Masa + Masa;
         }
 
-        private void DodajPozycjeDzial5(Session sesja, List<Pozycja_Dzial_5> Lista, string KodOdpadu, decimal MasaOdebranych, decimal MasaPoddanaRecyklingowi, decimal MasaPrzygotowanychDoPonownegoUzycia)
-        {
-
-        }
-
-        private void DodajPozycjeDzial6(Session sesja, List<Pozycja_Dzial_6> Lista, string KodOdpadu, decimal MasaOdebranych, decimal MasaPoddanychRecyklingowi, decimal MasaPrzygotowanychDoPonownegoUzycia, decimal MasaPoddanychOdzyskowi_InnymiMetodami)
-        {
-
-        }
-
+        /// <summary>Section 2: the waste handed over in the quarter, a row per code, installation and process (mass in Mg).</summary>
         public void GenerujPozycjeDzialu2_KEO()
         {
-
-        }
-        public void GenerujPozycjeDzialu3_KEO()
-        {
-
-        }
-        public void GenerujPozycjeDzialu5_KEO()
-        {
-
-        }
-        public void GenerujPozycjeDzialu6_KEO()
-        {
-
+            PozycjeDzialu2 = new List<Pozycja_Dzial_2>();
+            foreach (var Odpad in OdpadyOkresu(DataOd, DataDo))
+                DodajPozycje(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje(), PozycjeDzialu2, Odpad.Kod, Odpad.Dokument?.Instalacja?.Nazwa, Odpad.Proces, Odpad.MasaOdpadowMg);
         }
 
         /// <summary>
-        /// Edycja selects between the printable report and the editable one. The two menu handlers
-        /// are its callers.
+        /// Section 3: the biodegradable waste handed over in the quarter, A to landfill (D5), B to
+        /// the other processes.
+        /// </summary>
+        public void GenerujPozycjeDzialu3_KEO()
+        {
+            PozycjeDzialy3_A = new List<Pozycja_Dzial_2>();
+            PozycjeDzialy3_B = new List<Pozycja_Dzial_2>();
+            foreach (var Odpad in OdpadyOkresu(DataOd, DataDo).Where(o => UlegaBiodegradacji((o.Kod ?? "").Replace(" ", ""))))
+                DodajPozycje(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje(), Odpad.Proces == "D5" ? PozycjeDzialy3_A : PozycjeDzialy3_B, Odpad.Kod, Odpad.Dokument?.Instalacja?.Nazwa, Odpad.Proces, Odpad.MasaOdpadowMg);
+        }
+
+        /// <summary>
+        /// The report of the quarter picked for the commune chosen: sections 2, 3, 5 and 6 from the
+        /// quarter's lines of the year's KEO card, the year's levels (recycling of paper, metals,
+        /// plastics and glass, of the other waste, the limit of landfilled biodegradable waste) and
+        /// the commune's share, counted by the shared methods against the year's waste handed over;
+        /// shown in the print preview of Szablony\Komunalne\SprawozdanieKwartalne_OdpadyKomunalne.repx
+        /// beside the program, or in the report's designer when Edycja.
         /// </summary>
         public void GenerujSprawozdanie(bool Edycja)
         {
-          
+            int RokSprawozdania = Convert.ToInt32(Rok.Value);
+            GenerujPozycjeDzialu2_KEO();
+            GenerujPozycjeDzialu3_KEO();
+            GenerujPozycjeDzialu5_KEO();
+            GenerujPozycjeDzialu6_KEO();
+            // The year's totals the levels are counted against. The cards do not tell town from
+            // village, so the whole mass stands in the town's fields.
+            List<xKPO_Odpady> OdpadyRoku = OdpadyOkresu(new DateTime(RokSprawozdania, 1, 1), new DateTime(RokSprawozdania + 1, 1, 1));
+            Miasto_Odebrane = OdpadyRoku.Sum(o => o.MasaOdpadow);
+            Miasto_Skladowane = OdpadyRoku.Where(o => o.Proces == "D5").Sum(o => o.MasaOdpadow);
+            Miasto_Inne = Miasto_Odebrane - Miasto_Skladowane;
+            Wies_Odebrane = Wies_Skladowane = Wies_Inne = 0;
+            UlegajaceBiodegradacji = OdpadyRoku.Where(o => UlegaBiodegradacji((o.Kod ?? "").Replace(" ", ""))).Sum(o => o.MasaOdpadow);
+            Pobierz_MR_WR_KEO();
+            var Sprawozdanie = new
+            {
+                Rok = RokSprawozdania, Kwartal = cmb_Kwartaly.Text, GminaNazwa = cmbGmina.Text, NazwaPodmiotu = Allemex.Odpady.Konfiguracja.AktualnaFirma?.Nazwa,
+                Udzial = ObliczUdzial_PMTS(WybranaGmina), PoziomRecyklingu_PMTS = Oblicz_PoziomRecyklingu_PMTS(), PoziomRecyklingu_BR = Oblicz_PoziomRecyklingu_BR(),
+                PoziomOgraniczenia = ObliczPoziomOgraniczenia(), Dzial_2 = PozycjeDzialu2, Dzial_3A = PozycjeDzialy3_A, Dzial_3B = PozycjeDzialy3_B, Dzial_5 = PozycjeDzialu5, Dzial_6 = PozycjeDzialu6
+            };
+            XtraReport Wydruk = new XtraReport();
+            Wydruk.LoadLayout(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Szablony", "Komunalne", "SprawozdanieKwartalne_OdpadyKomunalne.repx"));
+            Wydruk.DataSource = new[] { Sprawozdanie }.ToList();
+            if (Edycja) Wydruk.ShowDesignerDialog();
+            else Wydruk.ShowPreviewDialog();
         }
 
-        /// <summary>
-        /// There are two overloads, one keyed by a process code string and one by a numeric
-        /// transfer type. Both answer whether the item counts as recycling.
-        /// </summary>
-        public bool Recykling(string Proces)
+        /// <summary>The quarter picked sets the report period (DataOd, DataDo) in the year of Rok.</summary>
+        private void cmb_Kwartaly_SelectedIndexChanged(object sender, EventArgs e)
         {
-            return true;
-		}
-        public bool Recykling(int TypPrzekazania)
-        {
-            return true;
-		}
-        public bool Odzysk(int TypPrzekazania)
-        {
-            return true;
-		}
-        public bool UlegaBiodegradacji(String KodOdpadu)
-        {
-            return true;
-		}
-
-        public void Pobierz_MR_WR_KEO()
-        {
-           
-		}
-
-        public decimal Pobierz_M_SR_Kod(string KodOdpadu)
-        {
-            return 0;
+            UstawOkres(cmb_Kwartaly.SelectedIndex);
         }
-
-        public decimal Pobierz_U_S(string KodOdpadu)
-        {
-            return 0;
-        }
-
-        public void Pobierz_M_BR()
-        {
-
-        }
-
-        /// <summary>
-        /// The value returned here is -1, which lies outside any real reduction level. Callers can
-        /// therefore tell it apart from a computed result.
-        /// </summary>
-        public decimal ObliczPoziomOgraniczenia()
-        {
-            return -1;
-        }
-
-        public void Pobierz_M_O()
-        {
-           
-        }
-
-        public void Oblicz_MW_PMTS()
-        {
-
-		}
-
-        public void Pobierz_MR_PMTS()
-        {
-		}
-
-        public decimal Oblicz_PoziomRecyklingu_PMTS()
-        {
-            return 0;
-        }
-
-        public void Pobierz_MR_BR()
-        {
-		}
-
-        public void Pobierz_MW_BR()
-        {
-        }
-
-        public decimal Oblicz_PoziomRecyklingu_BR()
-        {
-            return 0;
-		}
 
         /// <summary>
         /// Wired to the SelectedIndexChanged event of cmbGmina in InitializeComponent.
@@ -335,15 +129,6 @@ namespace Allemex.Odpady
         private void cmbGmina_SelectedIndexChanged(object sender, EventArgs e)
         {
 		}
-
-        /// <summary>
-        /// Returns the municipality's share for the PMTS calculation. That share is the UM_PMTS
-        /// field described above.
-        /// </summary>
-        public decimal ObliczUdzial_PMTS(Gmina Gmina)
-        {
-            return 0;
-        }
 
         /// <summary>
         /// Wired to the SelectedIndexChanged event of cmbRodzajUdzialu in InitializeComponent.
@@ -452,6 +237,11 @@ namespace Allemex.Odpady
             // 
             this.cmbGmina.SelectedIndexChanged += new EventHandler(this.cmbGmina_SelectedIndexChanged);
             // 
+            // cmb_Kwartaly
+            // 
+            this.cmb_Kwartaly.Properties.Items.AddRange(new object[] { "I kwartał", "II kwartał", "III kwartał", "IV kwartał" });
+            this.cmb_Kwartaly.SelectedIndexChanged += new EventHandler(this.cmb_Kwartaly_SelectedIndexChanged);
+            // 
             // Przycisk_ListaGmin
             // 
             this.Przycisk_ListaGmin.Click += new EventHandler(this.Przycisk_ListaGmin_Click);
@@ -557,7 +347,6 @@ namespace Allemex.Odpady
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
         private DevExpress.XtraEditors.ComboBoxEdit cmb_Kwartaly;
-        private DevExpress.XtraEditors.SpinEdit Rok;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
@@ -565,11 +354,9 @@ namespace Allemex.Odpady
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
         private DevExpress.XtraLayout.LayoutControlGroup Grupa_Gmina;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbGmina;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
         private DevExpress.XtraEditors.SimpleButton Przycisk_ListaGmin;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private DevExpress.XtraEditors.CalcEdit Udzial;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
         private DevExpress.XtraRichEdit.RichEditControl GminaInfo;
