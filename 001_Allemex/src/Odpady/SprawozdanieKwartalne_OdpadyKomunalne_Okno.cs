@@ -19,6 +19,8 @@ namespace Allemex.Odpady
 
         private void SprawozdanieKwartalne_OdpadyKomunalne_Okno_Load(object sender, EventArgs e)
         {
+            // The report is of the current year until another is set.
+            if (Rok.Value == 0) Rok.Value = DateTime.Today.Year;
             cmbGmina.Properties.Items.AddRange(GenerujListeGmin(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje()).ToArray());
         }
         
@@ -65,7 +67,7 @@ namespace Allemex.Odpady
         {
             PozycjeDzialu2 = new List<Pozycja_Dzial_2>();
             foreach (var Odpad in OdpadyOkresu(DataOd, DataDo))
-                DodajPozycje(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje(), PozycjeDzialu2, Odpad.Kod, Odpad.Dokument?.Instalacja?.Nazwa, Odpad.Proces, Odpad.MasaOdpadowMg);
+                DodajPozycje(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje(), PozycjeDzialu2, Odpad.Kod, Instalacja(Odpad), Proces(Odpad), Odpad.MasaOdpadowMg);
         }
 
         /// <summary>
@@ -77,7 +79,7 @@ namespace Allemex.Odpady
             PozycjeDzialy3_A = new List<Pozycja_Dzial_2>();
             PozycjeDzialy3_B = new List<Pozycja_Dzial_2>();
             foreach (var Odpad in OdpadyOkresu(DataOd, DataDo).Where(o => UlegaBiodegradacji((o.Kod ?? "").Replace(" ", ""))))
-                DodajPozycje(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje(), Odpad.Proces == "D5" ? PozycjeDzialy3_A : PozycjeDzialy3_B, Odpad.Kod, Odpad.Dokument?.Instalacja?.Nazwa, Odpad.Proces, Odpad.MasaOdpadowMg);
+                DodajPozycje(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje(), Proces(Odpad) == "D5" ? PozycjeDzialy3_A : PozycjeDzialy3_B, Odpad.Kod, Instalacja(Odpad), Proces(Odpad), Odpad.MasaOdpadowMg);
         }
 
         /// <summary>
@@ -99,7 +101,7 @@ namespace Allemex.Odpady
             // village, so the whole mass stands in the town's fields.
             List<xKPO_Odpady> OdpadyRoku = OdpadyOkresu(new DateTime(RokSprawozdania, 1, 1), new DateTime(RokSprawozdania + 1, 1, 1));
             Miasto_Odebrane = OdpadyRoku.Sum(o => o.MasaOdpadow);
-            Miasto_Skladowane = OdpadyRoku.Where(o => o.Proces == "D5").Sum(o => o.MasaOdpadow);
+            Miasto_Skladowane = OdpadyRoku.Where(o => Proces(o) == "D5").Sum(o => o.MasaOdpadow);
             Miasto_Inne = Miasto_Odebrane - Miasto_Skladowane;
             Wies_Odebrane = Wies_Skladowane = Wies_Inne = 0;
             UlegajaceBiodegradacji = OdpadyRoku.Where(o => UlegaBiodegradacji((o.Kod ?? "").Replace(" ", ""))).Sum(o => o.MasaOdpadow);

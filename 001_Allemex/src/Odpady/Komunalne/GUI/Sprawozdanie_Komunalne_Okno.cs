@@ -158,18 +158,35 @@ namespace Allemex.Odpady.Komunalne.GUI
 
         /// <summary>
         /// The waste handed over from Od up to Do: the produced-waste lines of the year's KEO
-        /// card, as the Pobierz_ methods take the card.
+        /// card, as the Pobierz_ methods take the card, and the lines of the transfer cards on
+        /// which the company hands its waste over (lines entered on a card keep no circulation of
+        /// their own).
         /// </summary>
         protected List<xKPO_Odpady> OdpadyOkresu(DateTime Od, DateTime Do)
         {
             var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo == null) return new List<xKPO_Odpady>();
-            return new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Obieg == xKPO_Odpady.enmObieg.Wytworzenie && k.Data >= Od && k.Data < Do).ToList();
+            return new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && Przekazany(k) && k.Data >= Od && k.Data < Do).ToList();
         }
+
+        /// <summary>Handed over: a produced-waste line, or a line of a card on which the company hands its waste over.</summary>
+        protected static bool Przekazany(xKPO_Odpady Odpad) => Odpad.Obieg == xKPO_Odpady.enmObieg.Wytworzenie || Odpad.Dokument != null && Odpad.Dokument.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone;
+
+        /// <summary>The installation the line's waste went to: the one named on its transfer card.</summary>
+        protected static string Instalacja(xKPO_Odpady Odpad) => Odpad.Dokument?.Instalacja_NazwaPelna ?? Odpad.Dokument?.Instalacja?.Nazwa;
+
+        /// <summary>The line's process, else the method chosen on its transfer card.</summary>
+        protected static string Proces(xKPO_Odpady Odpad) => string.IsNullOrEmpty(Odpad.Proces) ? Odpad.Dokument?.NazwaMetody : Odpad.Proces;
+
+        /// <summary>Recycled: the line's kind of hand-over (Recykling), else its transfer card's purpose.</summary>
+        protected bool Recyklowany(xKPO_Odpady Odpad) => Recykling(Odpad.TypPrzekazania) || Odpad.Dokument?.TypPrzekazania == Allemex.Dodatki.TypPrzekazania.Recykling;
+
+        /// <summary>Recovered by other methods: the line's kind of hand-over (Odzysk), else its transfer card's purpose.</summary>
+        protected bool OdzyskanyInaczej(xKPO_Odpady Odpad) => Odzysk(Odpad.TypPrzekazania) || Odpad.Dokument?.TypPrzekazania == Allemex.Dodatki.TypPrzekazania.OdzyskInnyNizRecykling;
 
         /// <summary>
         /// Section 5: paper, metals, plastics and glass handed over in the period, a row per code
-        /// (mass in Mg), the recycled part by the kind of hand-over (Recykling). The cards name no
+        /// (mass in Mg), the recycled part by the kind of hand-over (Recyklowany). The cards name no
         /// preparation for re-use, so that column counts none.
         /// </summary>
         public void GenerujPozycjeDzialu5_KEO()
@@ -178,14 +195,14 @@ namespace Allemex.Odpady.Komunalne.GUI
             List<string> Kody = Allemex.Odpady.Komunalne.Model.OP.OP_PMT_Document.OP_Kody().Concat(new[] { "150107", "200102" }).ToList();
             foreach (var Odpad in OdpadyOkresu(dataOd, dataDo).Where(o => Kody.Contains((o.Kod ?? "").Replace(" ", ""))))
             {
-                DodajPozycjeDzial5(Baza.PobierzSesje(), PozycjeDzialu5, Odpad.Kod, Odpad.MasaOdpadowMg, Recykling(Odpad.TypPrzekazania) ? Odpad.MasaOdpadowMg : 0, 0);
+                DodajPozycjeDzial5(Baza.PobierzSesje(), PozycjeDzialu5, Odpad.Kod, Odpad.MasaOdpadowMg, Recyklowany(Odpad) ? Odpad.MasaOdpadowMg : 0, 0);
             }
         }
 
         /// <summary>
         /// Section 6: construction and demolition waste other than hazardous (group 17, no "*")
-        /// handed over in the period, a row per code, its recycled part (Recykling) and the part
-        /// recovered by other methods (Odzysk).
+        /// handed over in the period, a row per code, its recycled part (Recyklowany) and the part
+        /// recovered by other methods (OdzyskanyInaczej).
         /// </summary>
         public void GenerujPozycjeDzialu6_KEO()
         {
@@ -193,7 +210,7 @@ namespace Allemex.Odpady.Komunalne.GUI
             foreach (var Odpad in OdpadyOkresu(dataOd, dataDo).Where(o => (o.Kod ?? "").StartsWith("17") && !o.Kod.Contains("*")))
             {
                 decimal Masa = Odpad.MasaOdpadowMg;
-                DodajPozycjeDzial6(Baza.PobierzSesje(), PozycjeDzialu6, Odpad.Kod, Masa, Recykling(Odpad.TypPrzekazania) ? Masa : 0, 0, Odzysk(Odpad.TypPrzekazania) ? Masa : 0);
+                DodajPozycjeDzial6(Baza.PobierzSesje(), PozycjeDzialu6, Odpad.Kod, Masa, Recyklowany(Odpad) ? Masa : 0, 0, OdzyskanyInaczej(Odpad) ? Masa : 0);
             }
         }
 
@@ -284,10 +301,10 @@ namespace Allemex.Odpady.Komunalne.GUI
             var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(kk => kk.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(kk => kk.KEO.Id == keo.Id && kk.Obieg == xKPO_Odpady.enmObieg.Wytworzenie);
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(kk => kk.KEO.Id == keo.Id && Przekazany(kk));
                 foreach (var Odpad in Odpady)
                 {
-                    if (Recykling(Odpad.Proces))
+                    if (Recykling(Proces(Odpad)))
                     {
                         // This code list splits the recycled mass in two. Listed codes go to MR,
                         // every other recycled code goes to MR1, so each record counts once.
@@ -376,7 +393,7 @@ namespace Allemex.Odpady.Komunalne.GUI
 
                 // Every record of the year processed with R3 is summed, whatever KodOdpadu is
                 // passed in.
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Proces == "R3");
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && Proces(k) == "R3");
                 foreach (var Odpad in Odpady)
                 {
                     Suma = Suma + Odpad.MasaOdpadow;
@@ -415,7 +432,7 @@ namespace Allemex.Odpady.Komunalne.GUI
             {
                 // Only records processed with D5 count toward M_BR. A year without a KEO record
                 // gives 0.
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Proces == "D5");
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && Proces(k) == "D5");
                 foreach (var Odpad in Odpady)
                 {
                     M_BR = M_BR + Odpad.MasaOdpadow;
@@ -475,10 +492,10 @@ namespace Allemex.Odpady.Komunalne.GUI
             var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Obieg == xKPO_Odpady.enmObieg.Wytworzenie).ToList();
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && Przekazany(k)).ToList();
                 foreach (var Odpad in Odpady)
                 {
-                    if (Recykling(Odpad.Proces))
+                    if (Recykling(Proces(Odpad)))
                     {
                         if ((Odpad.Kod == "191206")
                             ||
@@ -537,10 +554,10 @@ namespace Allemex.Odpady.Komunalne.GUI
             var keo = new XPQuery<xKEO>(Baza.PobierzSesje()).Where(k => k.Rok == Convert.ToInt32(Rok.Value)).FirstOrDefault();
             if (keo != null)
             {
-                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && k.Obieg == xKPO_Odpady.enmObieg.Wytworzenie).ToList();
+                var Odpady = new XPQuery<xKPO_Odpady>(Baza.PobierzSesje()).Where(k => k.KEO.Id == keo.Id && Przekazany(k)).ToList();
                 foreach (var Odpad in Odpady)
                 {
-                    if (Recykling(Odpad.Proces))
+                    if (Recykling(Proces(Odpad)))
                     {
                         // The empty branch is deliberate. Codes on the list belong to MR_PMTS, and
                         // only the other recycled codes go to MR_BR. The two lists must stay
