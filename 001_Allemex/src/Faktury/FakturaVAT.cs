@@ -624,9 +624,15 @@ namespace Allemex.Faktury
                 new Allemex.Faktury.WydrukFVAT(this, null, podglad, TypWydruku, TylkoEksport);
         }
 
+        /// <summary>The invoice's lines as printed lines, in their order (Lp).</summary>
         private List<Pozycja_ViewModel> GenerujPozycje()
         {
-            return null;
+            return Pozycje.OrderBy(p => p.Lp).Select(p => new Pozycja_ViewModel
+            {
+                Lp = p.Lp, Nazwa = p.NazwaTowaru, KodOdpadu = p.KodOdpadu, Ilosc = p.Ilosc, Ilosc_Format = p.Ilosc.ToString("N3"), Jednostka = p.JM,
+                CenaNetto = p.CenaNetto, CenaNetto_Format = p.CenaNetto.ToString("N2"), CenaBrutto = p.CenaBrutto, WartoscNetto = p.WartoscNetto,
+                WartoscVAT = p.WartoscVAT, WartoscBrutto = p.WartoscBrutto, NazwaStawkiVAT = p.NazwaStawkiVat, Kontrahent = Nabywca?.Nazwa
+            }).ToList();
         }
         /// <summary>The contractor's unpaid balance: gross less settled, summed over the invoices bought by it.</summary>
         public static decimal WyliczZaleglosc(Session sesja, int id_kontrahenta)

@@ -136,12 +136,29 @@ namespace Allemex.Faktury {
         public FakturaVATPozycja(Session session) : base(session) { }
 
         public override void AfterConstruction() {
+            base.AfterConstruction();
         }
 
+        /// <summary>
+        /// Fills the line (as the RR line's GenerujPozycje): goods, net price, quantity, rate and
+        /// unit, dated now, gross price at the rate; its values are worked out.
+        /// </summary>
         public void GenerujPozycje(string nazwa, decimal cena, decimal ilosc_towaru, decimal stawka, string nazwa_stawki, string jednostka) {
+            DataWystawienia = DateTime.Now;
+            DataSprzedazy = DataWystawienia;
+            NazwaTowaru = nazwa;
+            CenaNetto = cena;
+            CenaBrutto = Math.Round(cena * (1 + stawka / 100m), 2, MidpointRounding.AwayFromZero);
+            Ilosc = ilosc_towaru;
+            WartoscStawkiVat = stawka;
+            NazwaStawkiVat = nazwa_stawki;
+            JM = jednostka;
+            Przelicz();
         }
 
+        /// <summary>The line's values from its price, quantity and rate (AktualizujWartosci).</summary>
         public void Przelicz() {
+            AktualizujWartosci();
         }
 
         /// <summary>The line's name (the product name it was issued under).</summary>
@@ -212,19 +229,16 @@ namespace Allemex.Faktury {
             }
         }
 
-        /// <summary>The line of the goods named, at the net price, quantity, rate, unit and PKWiU given; its values follow.</summary>
+        /// <summary>The line as GenerujPozycje, with its PKWiU code.</summary>
         public void GenerujPozycje(string nazwa, decimal cena, decimal ilosc_towaru, decimal stawka, string nazwa_stawki, string jednostka, string pkwiu) {
-            NazwaTowaru = nazwa;
-            CenaNetto = cena;
-            Ilosc = ilosc_towaru;
-            WartoscStawkiVat = stawka;
-            NazwaStawkiVat = nazwa_stawki;
-            JM = jednostka;
+            GenerujPozycje(nazwa, cena, ilosc_towaru, stawka, nazwa_stawki, jednostka);
             PKWIU = pkwiu;
-            AktualizujWartosci();
         }
 
+        /// <summary>The line as GenerujPozycje, with its PKWiU code and its kind (TypPozycji).</summary>
         public void GenerujPozycje(string nazwa, decimal cena, decimal ilosc_towaru, decimal stawka, string nazwa_stawki, string jednostka, string pkwiu, int typ) {
+            GenerujPozycje(nazwa, cena, ilosc_towaru, stawka, nazwa_stawki, jednostka, pkwiu);
+            TypPozycji = typ;
         }
 
         /// <summary>

@@ -672,8 +672,12 @@ namespace Allemex.Faktury
 		{
 			FunkcjeWplywowe.DrukujDokument(this);
 		}
+		/// <summary>Stores the invoice with its totals worked out again; its unit of work is committed.</summary>
 		public bool Zapisz()
 		{
+			Przelicz();
+			Save();
+			(Session as UnitOfWork)?.CommitChanges();
 			return true;
 		}
 		public static void SprawdzWydruki()
@@ -682,13 +686,23 @@ namespace Allemex.Faktury
 		private void Wydruk_PrintingSystem_StartPrint(object sender, PrintDocumentEventArgs e)
 		{
 		}
+		/// <summary>The invoice's printout, previewed or printed, or only built when Eksportuj (the caller writes it out).</summary>
 		public XtraReport Drukuj(bool Podglad, bool Eksportuj, string UUID)
 		{
-			return null;
+			XtraReport Raport = new WydrukFakturyWE(this, false);
+			if (!Eksportuj)
+			{
+				if (Podglad)
+					Raport.ShowPreview();
+				else
+					Raport.Print();
+			}
+			return Raport;
 		}
+		/// <summary>Whether the stock issue is one of this invoice's (its document and kind).</summary>
 		private bool SprawdzWydanie(Allemex.Dodatki.MagazynOdpady_Wydanie p)
 		{
-			return true;
+			return p.DokumentId == Id && p.TypDokumentu == (int)(Typ == 2 ? Allemex.Dodatki.TypDokumentu.FakturaWE_ProForma : Allemex.Dodatki.TypDokumentu.FakturaWE);
 		}
 	}
 }

@@ -117,8 +117,7 @@ namespace Allemex.Faktury
             }
             xModel.Numer = string.IsNullOrWhiteSpace(Numer.Text) ? xModel.Seria.GenerujNumer(xModel.DataWystawienia) : Numer.Text;
             Przelicz();
-            xModel.Save();
-            Sesja.CommitChanges();
+            xModel.Zapisz();
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -201,11 +201,17 @@ namespace Allemex.Faktury
 
         #region Metody / ItemClick
 
+        /// <summary>The focused invoice's printout (as Drukuj).</summary>
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            PrzyciskDrukuj_ItemClick(sender, e);
+        }
 
+        /// <summary>The selected invoices' printouts to PDF (as Wybrane do PDF).</summary>
         private void EksportujPDF_ItemClick(object sender, ItemClickEventArgs e)
-        { }
+        {
+            MenuEksportuj_Wybrane_PDF_ItemClick(sender, e);
+        }
 
         /// <summary>Pro forma invoices: only they (true), all but they (false) or every one (null).</summary>
         private bool? ProForma;

@@ -208,9 +208,10 @@ namespace Allemex.Faktury
         /// This is static and takes only the id of the source document, so it can be called before
         /// any correction object exists.
         /// </summary>
+        /// <summary>Whether a correction of the source invoice (its Id) is stored.</summary>
         public static bool CzyIstnieje(int DokumentZrodlowy)
         {
-            return true;
+            return Session.DefaultSession.FindObject<xFVATKorekta>(DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentZrodlowy = ?", DokumentZrodlowy)) != null;
         }
         public int TypKorekty
         {
