@@ -254,6 +254,27 @@ namespace Allemex.Dokumenty
 
         private void PrzyciskWystawFVAT_Click(object sender, EventArgs e)
         {
+            // An invoice of the contract's service to its contractor, at the price and number of persons
+            // of the annex in force (a contract without persons is invoiced as one service), in the
+            // invoice's window; once stored there, it is listed among the contract's invoices.
+            if (!PrzepiszPola()) return;
+            if (Dokument.Session.IsNewObject(Dokument)) Dokument.Save();
+            UWNAneks aneks = Dokument.AktualnyAneks;
+            int osoby = aneks?.NowaLiczbaOsob ?? Dokument.LiczbaOsob;
+            var kontrahent = Dokument.Session.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Dokument.IdKontrahenta);
+            var faktura = Allemex.Faktury.FakturaVAT.Wystaw(Dokument.Session.DataLayer, kontrahent, 0, 0, f =>
+            {
+                var pozycja = new Allemex.Faktury.FakturaVATPozycja(f.Session);
+                pozycja.GenerujPozycje(Dokument.NazwaUslugi, aneks?.NowaCena ?? Dokument.CenaNetto, osoby > 0 ? osoby : 1, Dokument.StawkaVAT, Dokument.StawkaVAT.ToString("0.##"), "szt.", Dokument.PKWIU);
+                f.Pozycje.Add(pozycja);
+            }, this);
+            if (faktura == null) return;
+            new UmowaWywozuNieczystosciPozycja(Dokument.Session)
+            {
+                Umowa = Dokument, IdFVAT = faktura.Id, NumerFVAT = faktura.Numer, DataWystawienia = faktura.DataWystawienia, TerminPlatnosci = faktura.TerminPlatnosci,
+                FormaPlatnosci = faktura.FormaPlatnosci, LiczbaDni = faktura.LiczbaDni, IdKontrahenta = faktura.Nabywca?.Id ?? 0, NazwaKontrahenta = faktura.Nabywca?.Nazwa
+            }.Save();
+            PokazListeFVAT();
         }
 
         /// <summary>The service picked in the goods catalogue (null when none is picked).</summary>
@@ -375,6 +396,8 @@ namespace Allemex.Dokumenty
         /// </summary>
         private void KontrahentSzukaj_EditValueChanged(object sender, EventArgs e)
         {
+            // The picked contractor's details, read only, beside the pick (as the PZS window shows them).
+            KontrahentInfo.RtfText = (cmbKontrahent.GetSelectedDataRow() as Allemex.Kontrahenci.xKontrahent)?.ToRTF(true) ?? "";
         }
 
         private void Link_DodajKontrahenta_OpenLink(object sender, OpenLinkEventArgs e)
@@ -468,6 +491,8 @@ namespace Allemex.Dokumenty
             this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem27 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem28 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.KontrahentInfo = new DevExpress.XtraRichEdit.RichEditControl();
+            this.layoutControlItem29 = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
             this.SuspendLayout();
@@ -574,6 +599,10 @@ namespace Allemex.Dokumenty
             this.LinkWybierzKontrahenta.Name = "LinkWybierzKontrahenta";
             this.LinkWybierzKontrahenta.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.LinkWybierzKontrahenta_OpenLink);
             this.layoutControl1.Controls.Add(this.LinkWybierzKontrahenta);
+            this.KontrahentInfo.Name = "KontrahentInfo";
+            this.KontrahentInfo.ReadOnly = true;
+            this.KontrahentInfo.Size = new System.Drawing.Size(600, 80);
+            this.layoutControl1.Controls.Add(this.KontrahentInfo);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
@@ -605,7 +634,8 @@ namespace Allemex.Dokumenty
             this.layoutControlItem3,
             this.layoutControlItem11,
             this.layoutControlItem27,
-            this.layoutControlItem28});
+            this.layoutControlItem28,
+            this.layoutControlItem29});
             this.layoutControlGroup1.Name = "Root";
             this.layoutControlGroup1.TextVisible = false;
             this.layoutControlItem1.Control = this.PrzyciskOK;
@@ -692,6 +722,9 @@ namespace Allemex.Dokumenty
             this.layoutControlItem28.Control = this.LinkWybierzKontrahenta;
             this.layoutControlItem28.Name = "layoutControlItem28";
             this.layoutControlItem28.Text = "LinkWybierzKontrahenta";
+            this.layoutControlItem29.Control = this.KontrahentInfo;
+            this.layoutControlItem29.Name = "layoutControlItem29";
+            this.layoutControlItem29.TextVisible = false;
             this.ClientSize = new System.Drawing.Size(800, 640);
             this.Controls.Add(this.layoutControl1);
             this.Name = "UWNOkno";

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using DevExpress.Xpo;
 
 namespace Allemex.Dokumenty
@@ -301,12 +302,13 @@ namespace Allemex.Dokumenty
 		}
 		
 		
+		/// <summary>The annex in force today: the latest one dated no later than today (none: null).</summary>
 		[NonPersistent]
 		public UWNAneks AktualnyAneks
 		{
 			get
 			{ 
-				return null;
+				return Aneksy.Cast<UWNAneks>().Where(a => a.DataAneksu <= DateTime.Today).OrderBy(a => a.DataAneksu).LastOrDefault();
 			}
 		}
 
@@ -357,6 +359,9 @@ namespace Allemex.Dokumenty
 	public partial class UmowaWywozuNieczystosciPozycja : XPBaseObject
 	{
 		DateTime data_wystawienia, termin_platnosci;
+
+		public UmowaWywozuNieczystosciPozycja() { }
+		public UmowaWywozuNieczystosciPozycja(Session session) : base(session) { }
 		
 		/// <summary>
 		/// Generated key, as on the contract.
