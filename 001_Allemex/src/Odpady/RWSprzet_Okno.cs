@@ -179,11 +179,17 @@ namespace Allemex.Odpady
                 pozycja.Lp = ++lp;
                 pozycja.Magazyn = xModel.Magazyn;
                 pozycja.DataWystawienia = xModel.DataWystawienia;
-                pozycja.KosztMagazynowy = pozycja.IloscTowaru * pozycja.CenaNetto;
+                Przelicz(pozycja);
             }
+            return true;
+        }
+
+        /// <summary>The line's cost (quantity × price), then the document's cost and quantity.</summary>
+        private void Przelicz(RWSprzet_Pozycja pozycja)
+        {
+            pozycja.KosztMagazynowy = pozycja.IloscTowaru * pozycja.CenaNetto;
             xModel.KosztMagazynowy = xModel.Pozycje.Sum(p => p.KosztMagazynowy);
             xModel.IloscTowaru = xModel.Pozycje.Sum(p => p.IloscTowaru);
-            return true;
         }
 
         /// <summary>
@@ -220,7 +226,10 @@ namespace Allemex.Odpady
         /// </summary>
         private void WidokListy_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-
+            // A changed quantity or price shows the line's cost at once.
+            if (!(WidokListy.GetRow(e.RowHandle) is RWSprzet_Pozycja pozycja)) return;
+            Przelicz(pozycja);
+            WidokListy.RefreshRow(e.RowHandle);
         }
 
         /// <summary>
