@@ -139,5 +139,30 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { ("1/KPO/2026", 70m), ("7/KPO/2025", 30m) }, karty);
             });
         }
+            [Fact]
+        public void KpoCardLineUsunTakesTheLineOffAndSumsTheCardMassAgain()
+        {
+            var warstwa = KpoOknoTests.MagazynFirmy();
+            OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                using (var okno = new xKPO_Okno { Sesja = sesja, xModel = KpoOknoTests.NowaKarta(sesja) })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    foreach (var ilosc in new[] { 120m, 30m })
+                    {
+                        Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTowar_Odpad").EditValue = new XPCollection<Towar>(sesja).Single().Id;
+                        Field<CalcEdit>(okno, "IloscTowaru_Odpad").Value = ilosc;
+                        Field<SimpleButton>(okno, "Przycisk_Odpady_Dodaj").PerformClick();
+                    }
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy_Odpady");
+                    widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((xKPO_Odpady)widok.GetRow(i)).MasaOdpadow == 120m);
+                    using (KontenerOknoTests.Gdy<Form>(pytanie => pytanie.DialogResult = DialogResult.Yes, "MessageBox"))
+                        Field<SimpleButton>(okno, "Przycisk_Odpady_Usun").PerformClick();
+                    Assert.Equal((30m, 1, 1), (okno.xModel.MasaOdpadow, okno.xModel.Odpady.Count, okno.xModel.DoUsuniecia_Odpady.Count));
+                }
+            });
+        }
     }
 }

@@ -930,13 +930,21 @@ namespace Allemex.Odpady
             using (var Sesja = new UnitOfWork())
                 foreach (xKPO Karta in new XPCollection<xKPO>(Sesja).ToList()) Karta.Zapisz();
         }
+        /// <summary>Takes a waste line off the card (its Id kept in DoUsuniecia_Odpady, started when empty, as the KPOK card keeps its removed lines) and sums the card's masses again.</summary>
         public void UsunPozycje(xKPO_Odpady Pozycja)
         {
-            return ;   
+            if (Pozycja == null) return;
+            (DoUsuniecia_Odpady = DoUsuniecia_Odpady ?? new List<int>()).Add(Pozycja.Id);
+            Pozycja.Delete();
+            Przelicz();
         }
+        /// <summary>Takes an equipment line off the card (its Id kept in DoUsuniecia_Sprzet) and sums the card's masses again.</summary>
         public void UsunPozycje(xKPO_Sprzet Pozycja)
         {
-            return;  
+            if (Pozycja == null) return;
+            (DoUsuniecia_Sprzet = DoUsuniecia_Sprzet ?? new List<int>()).Add(Pozycja.Id);
+            Pozycja.Delete();
+            Przelicz();
         }
         /// <summary>The card's masses: of its waste lines (as the RIPOK list and the KEO card read them) and of its equipment lines.</summary>
         public void Przelicz()

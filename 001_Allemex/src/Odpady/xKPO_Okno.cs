@@ -1131,12 +1131,13 @@ namespace Allemex.Odpady
             UsunPozycje(WidokListy_Odpady.GetFocusedRow() as XPBaseObject, Lista_Odpady);
         }
 
-        /// <summary>Deletes the focused line of the card after asking; the card keeps the change until it is saved.</summary>
+        /// <summary>Takes the focused line off the card after asking (its masses summed again); the card keeps the change until it is saved.</summary>
         private void UsunPozycje(XPBaseObject Pozycja, GridControl Lista)
         {
             if (Pozycja == null) return;
             if (MessageBox.Show("Czy na pewno usunąć wybraną pozycję?", PytanieZFunkcji.xNazwa, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
-            Pozycja.Delete();
+            if (Pozycja is xKPO_Odpady Odpad) xModel.UsunPozycje(Odpad);
+            else xModel.UsunPozycje((xKPO_Sprzet)Pozycja);
             Lista.RefreshDataSource();
         }
 
