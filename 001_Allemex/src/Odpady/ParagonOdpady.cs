@@ -345,8 +345,15 @@ namespace Allemex.Odpady
             return true;
         }
 
+        /// <summary>The receipt's totals: its lines' quantities, net, VAT and gross values and stock cost summed.</summary>
         public void Przelicz()
         {
+            var pozycje = Pozycje.Where(p => !p.IsDeleted).ToList();
+            IloscTowaru = pozycje.Sum(p => p.IloscTowaru);
+            WartoscNetto = pozycje.Sum(p => p.WartoscNetto);
+            WartoscVAT = pozycje.Sum(p => p.WartoscVAT);
+            WartoscBrutto = pozycje.Sum(p => p.WartoscBrutto);
+            KosztMagazynowy = pozycje.Sum(p => p.KosztMagazynowy);
         }
        
 

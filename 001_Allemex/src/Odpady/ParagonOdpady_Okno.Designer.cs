@@ -19,6 +19,9 @@ namespace Allemex.Odpady
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.SzukajKontrahenta = new Allemex.Dodatki.Interfejs.dsSearchLookUpEdit();
             this.WybierzKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.Numer = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_Seria = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.DataWystawienia = new DevExpress.XtraEditors.DateEdit();
             this.cmb_Magazyn = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmb_Kasa = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbOddzial = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -66,6 +69,9 @@ namespace Allemex.Odpady
             this.layoutControl1.Dock = DockStyle.Fill;
             this.layoutControl1.HideCustomization += new EventHandler(this.layoutControl1_HideCustomization);
             this.layoutControlGroup3 = this.layoutControlGroup1.AddGroup("Sprzedaż");
+            this.layoutControlGroup3.AddItem("Numer", this.Numer);
+            this.layoutControlGroup3.AddItem("Seria", this.cmb_Seria);
+            this.layoutControlGroup3.AddItem("Data wystawienia", this.DataWystawienia);
             this.layoutControlGroup3.AddItem("Kontrahent", this.SzukajKontrahenta);
             this.layoutControlGroup3.AddItem("Kontrahent", this.WybierzKontrahenta);
             this.layoutControlGroup3.AddItem("Magazyn", this.cmb_Magazyn);

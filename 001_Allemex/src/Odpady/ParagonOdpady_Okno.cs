@@ -208,6 +208,12 @@ namespace Allemex.Odpady
             WidokListy.Appearance.HeaderPanel.BackColor = Color.Transparent;
             WidokListy.Appearance.HeaderPanel.ForeColor = Konfiguracja.Wyglad.Odwrocony_Tekst;
 
+            // The series, warehouses, cash registers and branches to choose from, for the defaults below.
+            cmb_Seria.Properties.Items.AddRange(new XPCollection<ParagonOdpady_SeriaNumeracji>().ToArray());
+            cmb_Magazyn.Properties.Items.AddRange(new XPCollection<Magazyn>().ToArray());
+            cmb_Kasa.Properties.Items.AddRange(new XPCollection<Allemex.Kasa.xRejestrKasowy>().ToArray());
+            cmbOddzial.Properties.Items.AddRange(new XPCollection<Allemex.Kontrahenci.DefinicjaOddzialu>().ToArray());
+
             // With the SQL app database, the station's warehouse is preselected and the warehouse
             // effect is turned on only when the settings tie the warehouse to the document and a
             // warehouse index is set (>= 0). Without that database, the effect is forced on and
@@ -299,6 +305,19 @@ namespace Allemex.Odpady
                 xModel = (ParagonOdpady)xModel.GetSession(Baza.Common.BazaOdpadow.DataLayer);
             }
 
+            // A stored receipt shows its number, series, date, warehouse, register and branch; a new one takes the defaults chosen.
+            Numer.Text = xModel.Numer;
+            DataWystawienia.DateTime = xModel.DataWystawienia;
+            cmb_Seria.SelectedItem = cmb_Seria.Properties.Items.OfType<ParagonOdpady_SeriaNumeracji>().FirstOrDefault(s => s.Id == xModel.Seria?.Id);
+            if (!Objects.IsNew(xModel))
+            {
+                cmb_Magazyn.SelectedItem = cmb_Magazyn.Properties.Items.OfType<Magazyn>().FirstOrDefault(m => m.Id == xModel.Magazyn?.Id);
+                cmb_Kasa.SelectedItem = cmb_Kasa.Properties.Items.OfType<Allemex.Kasa.xRejestrKasowy>().FirstOrDefault(k => k.Id == xModel.Kasa?.Id);
+                cmbOddzial.SelectedItem = cmbOddzial.Properties.Items.OfType<Allemex.Kontrahenci.DefinicjaOddzialu>().FirstOrDefault(o => o.Id == xModel.Oddzial?.Id);
+                SkutekMagazynowy.Checked = xModel.SkutekMagazynowy;
+            }
+            ZapiszNaglowek();
+
             Przycisk_Modyfikuj.Visible = !Objects.IsNew(xModel);
             Przycisk_Usun.Visible = !Objects.IsNew(xModel);
             Przycisk_DrukujFiskalny.Visible = false;
@@ -385,8 +404,22 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>The number, series, date, warehouse, register and branch chosen (read in the receipt's session) and the warehouse effect go on the receipt.</summary>
+        void ZapiszNaglowek()
+        {
+            xModel.Numer = Numer.Text;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.Seria = (cmb_Seria.SelectedItem as ParagonOdpady_SeriaNumeracji)?.GetSession(xModel.Session) as ParagonOdpady_SeriaNumeracji;
+            xModel.Magazyn = (cmb_Magazyn.SelectedItem as Magazyn)?.GetSession(xModel.Session) as Magazyn;
+            xModel.Kasa = (cmb_Kasa.SelectedItem as Allemex.Kasa.xRejestrKasowy)?.GetSession(xModel.Session) as Allemex.Kasa.xRejestrKasowy;
+            xModel.Oddzial = (cmbOddzial.SelectedItem as Allemex.Kontrahenci.DefinicjaOddzialu)?.GetSession(xModel.Session) as Allemex.Kontrahenci.DefinicjaOddzialu;
+            xModel.SkutekMagazynowy = SkutekMagazynowy.Checked;
+        }
+
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            ZapiszNaglowek();
+            xModel.Przelicz();
             // Sets the shared flag to "OK" so code that checks it after the window closes can tell
             // it was confirmed.
             Stałe.Link_Badz = "OK";
