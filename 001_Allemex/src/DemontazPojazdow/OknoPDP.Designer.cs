@@ -28,6 +28,7 @@ namespace Allemex.DemontazPojazdow
             this.OknoPDP_MasaSztuki = new DevExpress.XtraGrid.Columns.GridColumn();
             this.OknoPDP_MasaCzesci = new DevExpress.XtraGrid.Columns.GridColumn();
             this.OknoPDP_CenaNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.OknoPDP_CenaKatalogowa = new DevExpress.XtraGrid.Columns.GridColumn();
             this.Odpady_Lista = new DevExpress.XtraGrid.GridControl();
             this.Odpady_WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -79,8 +80,10 @@ namespace Allemex.DemontazPojazdow
             this.OknoPDP_MasaCzesci.OptionsColumn.AllowEdit = false;
             this.OknoPDP_CenaNetto.Caption = "Cena netto";
             this.OknoPDP_CenaNetto.FieldName = "CenaNetto";
+            this.OknoPDP_CenaKatalogowa.Caption = "Cena katalogowa";
+            this.OknoPDP_CenaKatalogowa.FieldName = "CenaKatalogowa";
             int i = 0;
-            foreach (DevExpress.XtraGrid.Columns.GridColumn k in new[] { this.OknoPDP_NazwaCzesci, this.OknoPDP_RodzajCzesci, this.OknoPDP_IloscSztuk, this.OknoPDP_MasaSztuki, this.OknoPDP_MasaCzesci, this.OknoPDP_CenaNetto, this.gridColumn5, this.gridColumn6 })
+            foreach (DevExpress.XtraGrid.Columns.GridColumn k in new[] { this.OknoPDP_NazwaCzesci, this.OknoPDP_RodzajCzesci, this.OknoPDP_IloscSztuk, this.OknoPDP_MasaSztuki, this.OknoPDP_MasaCzesci, this.OknoPDP_CenaNetto, this.OknoPDP_CenaKatalogowa, this.gridColumn5, this.gridColumn6 })
             { k.Visible = k != this.gridColumn5 && k != this.gridColumn6; k.VisibleIndex = k.Visible ? i++ : -1; this.Czesci_WidokListy.Columns.Add(k); }
             this.Czesci_WidokListy.GridControl = this.Czesci_Lista;
             this.Czesci_WidokListy.OptionsBehavior.Editable = false;

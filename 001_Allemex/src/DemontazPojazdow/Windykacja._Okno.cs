@@ -94,7 +94,11 @@ namespace Allemex.DemontazPojazdow
             // collection declared in the designer file are only assigned there, so any code placed
             // before it would see those fields as null.
             InitializeComponent();
+            WidokListy.SaveLayoutToStream(WygladStartowy);
         }
+
+		/// <summary>The grid's layout as the window starts with it, which Resetuj brings back.</summary>
+		private readonly System.IO.MemoryStream WygladStartowy = new System.IO.MemoryStream();
 
 		#endregion
 
@@ -266,6 +270,8 @@ namespace Allemex.DemontazPojazdow
 		
 		private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			WygladStartowy.Position = 0;
+			WidokListy.RestoreLayoutFromStream(WygladStartowy);
 		}
 		
 		private void MenuSpecjalne_UtworzSchematy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -314,8 +320,24 @@ namespace Allemex.DemontazPojazdow
 			Zaznaczone(x => x.Flaga = 0);
 		}
 		
+		/// <summary>
+		/// The part lines of the selected entries take their catalogue price again from the parts
+		/// catalogue (DefinicjaCzesci of the part's name, the one of the vehicle's make and model first);
+		/// a part the catalogue lacks keeps its price.
+		/// </summary>
 		private void MenuSpecjalne_PonownieWylicz_CenaKatalogowa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x =>
+			{
+				foreach (xPDPPojazdy_Czesc Czesc in x.Czesci)
+				{
+					DefinicjaCzesci Definicja = new XPCollection<DefinicjaCzesci>(x.Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("Not Usuniete And NazwaCzesci = ?", Czesc.NazwaCzesci))
+						.OrderByDescending(d => (d.Marka == Czesc.Marka ? 2 : 0) + (d.Model == Czesc.Model ? 1 : 0)).FirstOrDefault();
+					if (Definicja == null) continue;
+					Czesc.CenaKatalogowa = Definicja.CenaNetto;
+					Czesc.Save();
+				}
+			});
 		}
 		
 		/// <summary>The parts stock rows of the selected entries take their vehicle's registration number again.</summary>
@@ -339,16 +361,33 @@ namespace Allemex.DemontazPojazdow
 			Zaznaczone(x => x.Oddzial = x.Session.GetObjectByKey<Allemex.Kontrahenci.DefinicjaOddzialu>(NowyOddzial.Id));
 		}
 
+		/// <summary>Each selected entry without a record card takes the latest KEO card of its vehicle's waste code (as an annex finds its card).</summary>
 		private void MenuSpecjalne_Automatycznie_KartyEwidencji_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x => x.KEO = x.KEO ?? Allemex.Odpady.xKEO.ZnajdzPoKodzie(x.Session, x.Pojazd?.KodOdpadu));
 		}
 
 		private void WidokListy_KeyDown(object sender, KeyEventArgs e)
 		{
 		}
 		
+		/// <summary>
+		/// The parts stock rows of the selected entries count their issued pieces (and mass) again from
+		/// the sales and scrappings made of them, so that what is left (IloscSztuk) is true.
+		/// </summary>
 		private void MenuSpecjalne_PrzeliczPozostaleIlosc_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x =>
+			{
+				foreach (var Zapis in ZapisyMagazynu(x))
+				{
+					var Wydania = new XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci_Wydanie>(x.Session, new DevExpress.Data.Filtering.BinaryOperator("Czesc", Zapis));
+					var Zlomowania = new XPCollection<Allemex.Odpady.DemontazPojazdow.ZlomowanieCzesci>(x.Session, new DevExpress.Data.Filtering.BinaryOperator("Czesc", Zapis));
+					Zapis.IloscWydana = Wydania.Sum(w => w.IloscWydana) + Zlomowania.Sum(z => z.IloscCzesci);
+					Zapis.IloscWydana_Masa = Wydania.Sum(w => w.IloscWydana_Masa);
+					Zapis.Save();
+				}
+			});
 		}
 		
 		private void MenuWidok_BezKEO_Niepodlegajace_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -191,13 +191,14 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)] set { SetPropertyValue(nameof(BDO_Przeslij), ref fBDO_Przeslij, value); }
         }
 
+        /// <summary>The number of the entry's KEO record card (empty without one).</summary>
         [Delayed]
         [NonPersistent]
         public string KartaEwidencji
         {
             get 
             {
-                return null;
+                return KEO?.Numer;
             }
         }
 
