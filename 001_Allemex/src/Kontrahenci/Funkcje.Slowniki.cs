@@ -28,7 +28,8 @@ namespace Allemex.Kontrahenci
             InitializeComponent();
         }
 
-        public Slownik_Samochod xModel { get; }
+        /// <summary>The vehicle focused in the list, which Wybierz returns.</summary>
+        public Slownik_Samochod xModel => WidokListy.GetFocusedRow() as Slownik_Samochod;
 
         public void Otworz()
         {

@@ -301,7 +301,14 @@ namespace Allemex.Odpady {
             xModel.Drukuj(false);
         }
         
+        /// <summary>The vehicle picked in the cars' dictionary (Samochody - słownik): its registration number and name go on the confirmation.</summary>
         private void Link_WybierzSamochod_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
+            using (var Wybor = new Allemex.Kontrahenci.Slownik_Samochod_Lista())
+            {
+                if (Wybor.ShowDialog(this) != DialogResult.OK || Wybor.xModel == null) return;
+                xModel.NumerRejestracyjny = Pojazd_NumerRejestracyjny.Text = Wybor.xModel.Numer;
+                xModel.Pojazd_Nazwa = Pojazd_Nazwa.Text = Wybor.xModel.Nazwa;
+            }
         }
 
         private void cmbKontrahent_EditValueChanged(object sender, System.EventArgs e) {
