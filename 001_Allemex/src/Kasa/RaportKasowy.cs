@@ -222,31 +222,30 @@ namespace Allemex.Kasa
         }
 
         /// <summary>
-        /// Returns false for every number and date given.
+        /// Whether the report holds an entry of the number written on the date.
         /// </summary>
         public bool Znajdz_Zapis(string Numer, DateTime Data)
         {
-            
-            return false;
+            return Pozycje.Any(p => p.NumerZapisu == Numer && p.DataWpisu.Date == Data.Date);
         }
 
         /// <summary>
-        /// Returns null for every date and register, so callers must handle no report being found.
+        /// The register's (Kasa) report whose days, opening to closing, hold the date; null when
+        /// there is none, so callers must handle no report being found.
         /// </summary>
         static public RaportKasowy Znajdz(DateTime Data, int fKasa)
         {
-            
-            return null;
+            return Znajdz(Data, fKasa, Session.DefaultSession);
         }
 
         /// <summary>
-        /// Takes an explicit session, so a report it returns would belong to that session and not
+        /// Takes an explicit session, so a report it returns belongs to that session and not
         /// the default one.
         /// </summary>
         static public RaportKasowy Znajdz(DateTime Data, int fKasa, Session sesja)
         {
-            
-            return null;
+            return new XPCollection<RaportKasowy>(sesja, new DevExpress.Data.Filtering.BinaryOperator("Kasa", fKasa))
+                .FirstOrDefault(r => r.DataOtwarcia.Date <= Data.Date && Data.Date <= r.DataZamkniecia.Date);
         }
         
         

@@ -110,9 +110,17 @@ namespace Allemex.Odpady {
     private void ListaPWK_Okno_FormClosing(object sender, FormClosingEventArgs e) { }
 
     /// <summary>
-    /// Menu entry under MenuPowiazane that opens the goods receipt linked to the pickup document.
+    /// Menu entry under MenuPowiazane that opens the goods receipt linked to the pickup document:
+    /// the PZ Odpady whose UUID the focused confirmation keeps (DokumentMagazynowy_UUID), in its window.
     /// </summary>
-    private void MenuPowiazane_PZ_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
+    private void MenuPowiazane_PZ_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+      if(!(WidokListy.GetFocusedRow() is PotwierdzenieWystawieniaKontenera xDokument) || string.IsNullOrEmpty(xDokument.DokumentMagazynowy_UUID)) return;
+      var uow = new DevExpress.Xpo.UnitOfWork(Dane.Session.DataLayer);
+      var pz = uow.FindObject<xPZOdpady>(new DevExpress.Data.Filtering.BinaryOperator("UUID", xDokument.DokumentMagazynowy_UUID));
+      if(pz == null) return;
+      using(var okno = new xPZOdpady_Okno { Sesja = uow, xModel = pz, Size = new System.Drawing.Size(900, 720), StartPosition = FormStartPosition.CenterParent })
+        okno.ShowDialog(this);
+    }
 
     private void Przycisk_UsunFlage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {

@@ -251,8 +251,13 @@ namespace Allemex.Odpady
         {
         }
 
+        /// <summary>Prints (or previews) the order: its number, date, contractor and warehouse, then its waste and equipment lines with the totals (as a PZ prints).</summary>
         public void Drukuj(bool Podglad, string UUID)
 		{
+            var Pozycje = Odpady.Select(p => (p.NazwaTowaru ?? p.RodzajOdpadu, p.KodOdpadu, p.Ilosc, p.Jednostka, p.CenaNetto, p.WartoscNetto))
+                .Concat(Sprzet.Select(p => (p.NazwaTowaru ?? p.RodzajOdpadu, p.KodOdpadu, p.Ilosc, p.Jednostka, p.CenaNetto, p.WartoscNetto))).ToList();
+            WydrukDokumentuMagazynowego.Drukuj(Podglad, "Zamówienie " + Numer, DataZgloszenia, Kontrahent?.Nazwa, Magazyn, Pozycje,
+                Pozycje.Sum(p => p.Item3), WartoscNetto, WartoscBrutto - WartoscNetto, WartoscBrutto);
         }		
 
         /// <summary>The receiver the order is for: its contractor.</summary>
