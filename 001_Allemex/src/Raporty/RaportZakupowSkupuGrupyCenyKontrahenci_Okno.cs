@@ -5,6 +5,7 @@ namespace Allemex.Raporty
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
+    using System.Linq;
 
     using DevExpress.XtraEditors;
     using System.Windows.Forms;
@@ -234,6 +235,11 @@ namespace Allemex.Raporty
         /// </summary>
         private void PrzyciskTypRaportuDzienny_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // A daily report covers one day: the end date follows the start date and is hidden.
+            PrzyciskTypRaportuDzienny.Checked = true;
+            PrzyciskTypRaportuOkresowy.Checked = false;
+            data_do.EditValue = data_od.EditValue;
+            data_do.Visible = false;
         }
 
         /// <summary>
@@ -241,6 +247,9 @@ namespace Allemex.Raporty
         /// </summary>
         private void PrzyciskTypRaportuOkresowy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            PrzyciskTypRaportuDzienny.Checked = false;
+            PrzyciskTypRaportuOkresowy.Checked = true;
+            data_do.Visible = true;
         }
 
         /// <summary>
@@ -266,6 +275,43 @@ namespace Allemex.Raporty
         /// </summary>
         private void GenerujRaport()
         {
+            // The purchases (FPOM lines) of the day or period and warehouse (none: all), summed per
+            // goods, code, unit and price: all of them, and apart those from firms and from natural
+            // persons (a seller with a PESEL or an ID card number, as the FPOM natural persons'
+            // report takes them); then the cash registers. A period ending before it starts is refused.
+            DateTime Od = data_od.DateTime.Date, Do = PrzyciskTypRaportuDzienny.Checked ? Od : data_do.DateTime.Date;
+            if (Do < Od)
+            {
+                ToastDialogBox.ShowWarning("Data początkowa nie może być późniejsza niż data końcowa.\nPopraw wpisaną w filtrze zawartość pola daty lub wprowadź datę ręcznie.", "Niepoprawny zakres dat");
+                return;
+            }
+            Odpady = new List<PozycjaZakupow>();
+            Odpady_Firmy = new List<PozycjaZakupow>();
+            Odpady_Fizyczne = new List<PozycjaZakupow>();
+            foreach (Allemex.Odpady.xFPOMPozycja p in Zakupy(Od, Do, Convert.ToInt32(cmbMagazyn.EditValue)))
+            {
+                bool Fizyczna = !string.IsNullOrEmpty(p.Dokument.Kontrahent?.Pesel) || !string.IsNullOrEmpty(p.Dokument.Kontrahent?.DowodOsobisty);
+                foreach (List<PozycjaZakupow> Dane in new[] { Odpady, Fizyczna ? Odpady_Fizyczne : Odpady_Firmy })
+                {
+                    PozycjaZakupow Pozycja = ZnajdzPozycje(Dane, p.NazwaTowaru, p.KodOdpadu, p.Jednostka, p.CenaNetto);
+                    if (Pozycja == null)
+                        Dane.Add(Pozycja = new PozycjaZakupow { NazwaTowaru = p.NazwaTowaru, GrupaTowaru = p.Towar?.Grupa, KodOdpadu = p.KodOdpadu, Jednostka = p.Jednostka, Cena = p.CenaNetto });
+                    Pozycja.Przyjeto += p.MasaOdpadow;
+                    Pozycja.WartoscPrzyjecia += p.WartoscNetto;
+                }
+            }
+            ListaOdpady.DataSource = Odpady;
+            ListaOdpadyFirmy.DataSource = Odpady_Firmy;
+            ListaOdpadyFizyczne.DataSource = Odpady_Fizyczne;
+            GenerujStanKasy();
+        }
+
+        /// <summary>The purchase lines (FPOM) dated from Od to Do inclusive, of the warehouse numbered Magazyn (0: any).</summary>
+        internal static List<Allemex.Odpady.xFPOMPozycja> Zakupy(DateTime Od, DateTime Do, int Magazyn)
+        {
+            DateTime Koniec = Do.Date.AddDays(1);
+            return new DevExpress.Xpo.XPQuery<Allemex.Odpady.xFPOMPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Koniec).ToList()
+                .Where(p => Magazyn == 0 || p.Dokument.Magazyn?.Id == Magazyn).ToList();
         }
 
         /// <summary>
@@ -288,6 +334,10 @@ namespace Allemex.Raporty
         /// </summary>
         private void GenerujStanKasy()
         {
+            // The cash registers of the start date, read as the purchase reports r10 read them.
+            Kasy = RaportyWydruki.SpecKasoweWydruki(data_od.DateTime, false).Select(kasa => new PozycjaKasy
+                { Nazwa = kasa.Nazwa, Opis = kasa.Opis, StanKasy = kasa.StanKasy, StanZPoprzedniegoDnia = kasa.StanDzienPoprzedni, Przyjeto = kasa.Przychody, Wydano = kasa.Rozchody }).ToList();
+            ListaKasy.DataSource = Kasy;
         }
 
         /// <summary>
@@ -295,6 +345,17 @@ namespace Allemex.Raporty
         /// </summary>
         public void Drukuj(bool podglad)
         {
+            // All the purchases and the cash registers, under the day or period (as the r10 reports print them).
+            if (Odpady == null)
+            {
+                ToastDialogBox.ShowWarning("Nie wygenerowano danych do wydruku.\nWciśnij przycisk \"Generuj\"", "Wydruk raportu");
+                return;
+            }
+            RaportR10_Zakupow wydruk = new RaportR10_Zakupow(Odpady, Kasy, data_od.DateTime, data_do.DateTime, PrzyciskTypRaportuDzienny.Checked);
+            if (podglad)
+                wydruk.Pokaz();
+            else
+                wydruk.Drukuj();
         }
 
         /// <summary>
@@ -325,6 +386,10 @@ namespace Allemex.Raporty
         /// </summary>
         private void RaportZakupowSkupuGrupyCenyKontrahenci_Okno_Load(object sender, EventArgs e)
         {
+            // The warehouses to choose from; a daily report of today.
+            cmbMagazyn.Properties.Items.AddRange(MagazynHelper.ListaMagazynow());
+            data_od.EditValue = DateTime.Today;
+            PrzyciskTypRaportuDzienny_ItemClick(sender, null);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
@@ -111,20 +112,49 @@ namespace Allemex.Raporty
             InitializeComponent();
         }
 
+        // Przełączenie formularza na raport typu "Dzienny": the end date follows the start date and is hidden.
         private void PrzyciskTypRaportuDzienny_ItemClick(object sender, ItemClickEventArgs e)
         {  
+            PrzyciskTypRaportuDzienny.Checked = true;
+            PrzyciskTypRaportuOkresowy.Checked = false;
+            DataDo.EditValue = DataOd.EditValue;
+            DataDo.Visibility = BarItemVisibility.Never;
         }
 
+        // Przełączenie formularza na raport typu "Okresowy".
         private void PrzyciskTypRaportuOkresowy_ItemClick(object sender, ItemClickEventArgs e)
         {
+            PrzyciskTypRaportuDzienny.Checked = false;
+            PrzyciskTypRaportuOkresowy.Checked = true;
+            DataDo.Visibility = BarItemVisibility.Always;
         }
 
+        /// <summary>The cash registers of the start date, read as the purchase reports r10 read them (RaportyWydruki).</summary>
         private void GenerujStanKasy()
         {  
+            kasy = RaportyWydruki.SpecKasoweWydruki(Convert.ToDateTime(DataOd.EditValue), false).Select(kasa => new PozycjaKasy
+                { Nazwa = kasa.Nazwa, Opis = kasa.Opis, StanKasy = kasa.StanKasy, StanZPoprzedniegoDnia = kasa.StanDzienPoprzedni, Przyjeto = kasa.Przychody, Wydano = kasa.Rozchody }).ToList();
+            ListaKasy.DataSource = kasy;
         }
 
+        /// <summary>
+        /// The purchases (FPOM lines) of the day or period and of the chosen warehouse (none: all),
+        /// summed per goods, group, waste code, unit and price; then the cash registers. A period
+        /// ending before it starts is refused.
+        /// </summary>
         private void GenerujRaport()
         {   
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(PrzyciskTypRaportuDzienny.Checked ? DataOd.EditValue : DataDo.EditValue).Date;
+            if (Do < Od)
+            {
+                ToastDialogBox.ShowWarning("Data początkowa nie może być późniejsza niż data końcowa.\nPopraw wpisaną w filtrze zawartość pola daty lub wprowadź datę ręcznie.", "Niepoprawny zakres dat");
+                return;
+            }
+            odpady = RaportZakupowSkupuGrupyCenyKontrahenci_Okno.Zakupy(Od, Do, Convert.ToInt32(cmbMagazyn.EditValue)).GroupBy(p => new { p.NazwaTowaru, Grupa = p.Towar?.Grupa, p.KodOdpadu, p.Jednostka, p.CenaNetto })
+                .Select(g => new PozycjaZakupow { NazwaTowaru = g.Key.NazwaTowaru, GrupaTowaru = g.Key.Grupa, KodOdpadu = g.Key.KodOdpadu, Jednostka = g.Key.Jednostka, Cena = g.Key.CenaNetto, Przyjeto = g.Sum(p => p.MasaOdpadow), WartoscPrzyjecia = g.Sum(p => p.WartoscNetto) })
+                .OrderBy(p => p.NazwaTowaru).ThenBy(p => p.Cena).ToList();
+            ListaOdpady.DataSource = odpady;
+            GenerujStanKasy();
         }
         
         private void RaportZakupowSkupuGrupyCeny_Load(object sender, EventArgs e)
@@ -145,8 +175,19 @@ namespace Allemex.Raporty
         /// podglad true opens the print preview, false prints straight away; the Drukuj and Podgląd
         /// wydruku buttons call it with these two values.
         /// </summary>
+        /// <summary>The purchases and cash registers printed or previewed under the day or period (as the r10 reports print them).</summary>
         public void Drukuj(bool podglad)
         {
+            if (odpady == null)
+            {
+                ToastDialogBox.ShowWarning("Nie wygenerowano danych do wydruku.\nWciśnij przycisk \"Generuj\"", "Wydruk raportu");
+                return;
+            }
+            RaportR10_Zakupow wydruk = new RaportR10_Zakupow(odpady, kasy, Convert.ToDateTime(DataOd.EditValue), Convert.ToDateTime(DataDo.EditValue), PrzyciskTypRaportuDzienny.Checked);
+            if (podglad)
+                wydruk.Pokaz();
+            else
+                wydruk.Drukuj();
         }
 
         private void PrzyciskDrukuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -163,8 +204,12 @@ namespace Allemex.Raporty
         {
         }
 
+        /// <summary>The warehouses to choose from; a daily report of today.</summary>
         private void RaportZakupowSkupuGrupyCeny_Okno_Load(object sender, EventArgs e)
         {
+            Edytor_Magazyn.Items.AddRange(MagazynHelper.ListaMagazynow());
+            DataOd.EditValue = DateTime.Today;
+            PrzyciskTypRaportuDzienny_ItemClick(sender, null);
         }
 
         private void PrzyciskTypRaportuDzienny_CheckedChanged(object sender, ItemClickEventArgs e)

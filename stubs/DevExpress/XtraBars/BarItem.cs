@@ -115,7 +115,8 @@ namespace DevExpress.XtraBars
             if (!(v is ToolStripControlHost)) v.Text = text;
             v.ToolTipText = !string.IsNullOrEmpty(Hint) ? Hint : SuperTip?.ToString();
             v.Enabled = enabled;
-            v.Available = ShownAtRuntime && (link == null || link.Visible);
+            bool shown = ShownAtRuntime && (link == null || link.Visible);
+            if (v.Available != shown) { v.Available = shown; v.Owner?.PerformLayout(); }
             var img = Glyph;
             if (img != null && !(v is ToolStripControlHost)) v.Image = img;
             var style = link != null && link.PaintStyle != BarItemPaintStyle.Standard ? link.PaintStyle : PaintStyle;
