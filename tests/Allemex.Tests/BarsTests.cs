@@ -175,6 +175,7 @@ namespace Allemex.Tests
                     Application.DoEvents();
                     var magazyny = Field<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(okno, "Edytor_Magazyn");
                     var cmbMagazyn = Field<BarEditItem>(okno, "cmbMagazyn");
+                    magazyny.Items.Clear();
                     magazyny.Items.AddRange(new object[] { "Główny", "Oddział" });
                     var combo = All(okno).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripControlHost>())
                         .Select(h => h.Control).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single();
