@@ -42,7 +42,7 @@ namespace Allemex.Akcyza {
         /// <summary>
         /// XPO calls this only for newly created objects, not ones loaded from the database.
         /// </summary>
-        public override void AfterConstruction() { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
 
         /// <summary>
         /// A certificate needs its name, its number and its supplier; the missing ones are named in

@@ -172,6 +172,7 @@ namespace Allemex.Akcyza
             : base(session) { }
         public override void AfterConstruction()
         {
+            base.AfterConstruction();
         }
     }
 

@@ -83,7 +83,7 @@ namespace Allemex.Akcyza
         public override void AfterConstruction() { base.AfterConstruction(); }
         public override string ToString()
         {
-            return "";
+            return Nazwa;
         }
         public static XPCollection<DokumentDostawy_Ustawienia> GenerujListe(Session Sesja)
         {

@@ -41,6 +41,7 @@ namespace Allemex.Akcyza
 
 		public override void AfterConstruction()
 		{
+			base.AfterConstruction();
 		}
 
 		/// <summary>

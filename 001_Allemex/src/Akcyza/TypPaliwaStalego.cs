@@ -32,6 +32,7 @@ namespace Allemex.Akcyza
 		/// </summary>
 		public override void AfterConstruction()
 		{
+			base.AfterConstruction();
 		}
 
 		public static void UtworzDomyslne()

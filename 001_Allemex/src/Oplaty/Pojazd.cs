@@ -26,7 +26,7 @@ namespace Allemex.Oplaty
 
         public Pojazd(Session session) : base(session) { }
 
-        public override void AfterConstruction() { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
 
         int fOId;
         /// <summary>
@@ -166,9 +166,10 @@ namespace Allemex.Oplaty
                 Lista.SelectedIndex = Lista.Properties.Items.Cast<Pojazd>().ToList().FindIndex(p => p == Pojazd);
         }
 
+        /// <summary>The vehicle as lists and combos show it: its name and registration number.</summary>
         public override string ToString()
         {
-            return null;
+            return string.IsNullOrEmpty(NumerRejestracyjny) ? Nazwa : Nazwa + " " + NumerRejestracyjny;
         }
     }
 }

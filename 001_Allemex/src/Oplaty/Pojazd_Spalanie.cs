@@ -24,7 +24,7 @@ namespace Allemex.Oplaty
         public Pojazd_Spalanie(Session session) : base(session)
         {
         }
-        public override void AfterConstruction() { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
         /// <summary>
         /// Key(true) lets XPO generate the value when the object is saved. The value is stored in
         /// column OID.

@@ -19,7 +19,7 @@ namespace Allemex.Oplaty
         /// </summary>
         public WodyOpadowe_Parking_Stawka() { }
 
-        public override void AfterConstruction() { }
+        public override void AfterConstruction() { base.AfterConstruction(); }
 
         int fId;
         /// <summary>
