@@ -260,8 +260,18 @@ namespace Allemex.Odpady
             this.Przelicz();
         }
 
+        /// <summary>Works every stored document's masses and value out again from its lines and stores them.</summary>
         public static void Popraw()
         {
+            using (var sesja = new UnitOfWork())
+            {
+                foreach (xPDS dokument in new XPCollection<xPDS>(sesja))
+                {
+                    dokument.Przelicz();
+                    dokument.Save();
+                }
+                sesja.CommitChanges();
+            }
         }
 
         /// <summary>Stores the document with its lines (committed when its session is a unit of work); true when stored.</summary>
