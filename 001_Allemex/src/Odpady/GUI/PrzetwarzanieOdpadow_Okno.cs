@@ -168,8 +168,8 @@ namespace Allemex.Odpady.GUI
         private void Przycisk_WytworzoneDodaj_Click(object sender, EventArgs e)
         {
             var DlgPolozenie = "PrzetwarzanieOdpadow_PozycjeDocelowe_SrodowiskoDocelowe_Lista";
-            // The new target reaches the model only after OK. On Cancel it is never added.
-            var pozycja = new PrzetwarzanieOdpadow_PozycjaDocelowa();
+            // The new target, made in the document's session, reaches the model only after OK. On Cancel it is dropped.
+            var pozycja = new PrzetwarzanieOdpadow_PozycjaDocelowa(_sesja);
             System.Diagnostics.Debug.WriteLine("PrOd_Okno, Przycisk_WytworzoneDodaj_Click - pozycja, Oid: " + Convert.ToString(pozycja.Oid) + ", XPClassInfo: " + Convert.ToString(pozycja.ClassInfo));
             var P = new PrzetwarzanieOdpadow_PozycjaDocelowa_Okno(_sesja, pozycja);
             P.TrybPracy = Funkcje.TTrybPracyOkna.trybWyboru;
@@ -218,6 +218,7 @@ namespace Allemex.Odpady.GUI
                  _sesja.CommitChanges();
             }
             }
+            else pozycja.Delete();
 
             P.Dispose();
         }
@@ -290,7 +291,8 @@ namespace Allemex.Odpady.GUI
         private void Przycisk_PrzetwarzaneDodaj_Click(object sender, EventArgs e)
         {
             var DlgPolozenie = "PrzetwarzanieOdpadow_PozycjeZrodlowe_SrodowiskoDocelowe_Lista";
-            var pozycja = new PrzetwarzanieOdpadow_PozycjaZrodlowa();
+            // The new line is made in the document's session; on Cancel it is dropped.
+            var pozycja = new PrzetwarzanieOdpadow_PozycjaZrodlowa(_sesja);
             var P = new PrzetwarzanieOdpadow_PozycjaZrodlowa_Okno(_sesja, pozycja);
             P.TrybPracy = Funkcje.TTrybPracyOkna.trybWyboru;
             P.wDlgPolozeniePola = DlgPolozenie;
@@ -342,6 +344,7 @@ namespace Allemex.Odpady.GUI
                     _sesja.CommitChanges();
                 }
             }
+            else pozycja.Delete();
 
             P.Dispose();
         }
