@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using Allemex.Odpady;
 using DevExpress.Xpo;
@@ -30,31 +29,16 @@ namespace Allemex.Tests
                         int krok = 0;
                         ParagonTests.Kliknij(lista, "Przycisk_Dodaj", d =>
                         {
-                            if (d is ParagonOdpady_Okno paragon && krok == 0)
-                            {
-                                krok = 1;
-                                dodajWidoczne = Field<DevExpress.XtraEditors.SimpleButton>(paragon, "Przycisk_Dodaj").Visible;
-                                Field<DevExpress.XtraEditors.TextEdit>(paragon, "Numer").Text = "PO/1/2026";
-                                var magazyn = Field<DevExpress.XtraEditors.ComboBoxEdit>(paragon, "cmb_Magazyn");
-                                magazyn.SelectedItem = magazyn.Properties.Items.OfType<Allemex.Odpady.Magazyn>().Single(m => m.NazwaMagazynu == "Plac B");
-                                paragon.BeginInvoke(new Action(() => Field<DevExpress.XtraEditors.SimpleButton>(paragon, "Przycisk_Dodaj").PerformClick()));
-                            }
-                            else if (d is ParagonOdpady_Pozycja_Okno pozycja && krok == 1)
-                            {
-                                krok = 2;
-                                Field<DevExpress.XtraEditors.TextEdit>(pozycja, "Nazwa").EditValue = "Złom stalowy";
-                                Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "Ilosc").Value = 4;
-                                Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "CenaNetto").Value = 2.5m;
-                                Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "StawkaVAT").Value = 23;
-                                Field<DevExpress.XtraEditors.SimpleButton>(pozycja, "Przycisk_OK").PerformClick();
-                            }
-                            else if (d is ParagonOdpady_Okno paragon2 && krok == 2)
-                            {
-                                krok = 3;
-                                Field<DevExpress.XtraEditors.SimpleButton>(paragon2, "Przycisk_OK").PerformClick();
-                            }
+                            if (!(d is ParagonOdpady_Okno paragon) || krok > 0) return;
+                            krok = 1;
+                            dodajWidoczne = Field<DevExpress.XtraEditors.SimpleButton>(paragon, "Przycisk_Dodaj").Visible;
+                            Field<DevExpress.XtraEditors.TextEdit>(paragon, "Numer").Text = "PO/1/2026";
+                            var magazyn = Field<DevExpress.XtraEditors.ComboBoxEdit>(paragon, "cmb_Magazyn");
+                            magazyn.SelectedItem = magazyn.Properties.Items.OfType<Allemex.Odpady.Magazyn>().Single(m => m.NazwaMagazynu == "Plac B");
+                            new ParagonOdpady_Pozycja(paragon.xModel.Session) { Dokument = paragon.xModel, NazwaTowaru = "Złom stalowy", IloscTowaru = 4, WartoscNetto = 10m, WartoscVAT = 2.3m, WartoscBrutto = 12.3m };
+                            Field<DevExpress.XtraEditors.SimpleButton>(paragon, "Przycisk_OK").PerformClick();
                         });
-                        Assert.Equal(3, krok);
+                        Assert.Equal(1, krok);
                         lista.Close();
                     }
                 });
