@@ -108,8 +108,16 @@ namespace Allemex.Odpady
         {
             base.AfterConstruction();
         }
+        /// <summary>An inventory is stored only with a number (as the UKS); false, with the message, without one.</summary>
         public bool Zapisz()
         {
+            Numer = (Numer ?? "").Trim();
+            if (Numer.Length == 0)
+            {
+                iMessageBox.Show("Brak numeru dokumentu.");
+                return false;
+            }
+            Save();
             return true;
         }
         /// <summary>
