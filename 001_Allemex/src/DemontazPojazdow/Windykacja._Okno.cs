@@ -274,8 +274,24 @@ namespace Allemex.DemontazPojazdow
 			WidokListy.RestoreLayoutFromStream(WygladStartowy);
 		}
 		
+		/// <summary>
+		/// A dismantling scheme (Słowniki → Schematy demontażu) of each selected entry's vehicle: its make,
+		/// model and year, its waste lines (mass and price per kg) and part lines (pieces, mass, place and
+		/// the price per kg their value gives).
+		/// </summary>
 		private void MenuSpecjalne_UtworzSchematy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			foreach (int wiersz in WidokListy.GetSelectedRows())
+			{
+				if (!(WidokListy.GetRow(wiersz) is xPDPPojazdy x)) continue;
+				var Schemat = new SchematDemontazu(x.Session) { Nazwa = (x.Marka + " " + x.Model).Trim(), Marka = x.Marka, Model = x.Model, RokProdukcji = x.RokProdukcji, UUID = Guid.NewGuid().ToString() };
+				foreach (xPDPPojazdy_Odpad Odpad in x.Odpady)
+					Schemat.Odpady.Add(new SchematDemontazu_Pozycja(x.Session) { NazwaTowaru = Odpad.NazwaOdpadu, KodOdpadu = Odpad.KodOdpadu, RodzajOdpadu = Odpad.RodzajOdpadu, Ilosc = Odpad.MasaOdpadow, CenaKg = Odpad.CenaNetto });
+				foreach (xPDPPojazdy_Czesc Czesc in x.Czesci)
+					Schemat.Czesci.Add(new SchematDemontazu_Czesc(x.Session) { Nazwa = Czesc.NazwaCzesci, Rodzaj = Czesc.RodzajCzesci, IloscSztuk = Czesc.IloscSztuk, Ilosc = Czesc.MasaCzesci, Polozenie = Czesc.Polozenie, CenaKg = Czesc.MasaCzesci == 0 ? 0 : Czesc.WartoscNetto / Czesc.MasaCzesci });
+				Schemat.Save();
+				foreach (XPBaseObject Linia in Schemat.Odpady.Cast<XPBaseObject>().Concat(Schemat.Czesci)) Linia.Save();
+			}
 		}
 		
 		private void MenuWidok_OkresCzasu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
