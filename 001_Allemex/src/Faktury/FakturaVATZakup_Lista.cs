@@ -22,9 +22,7 @@ namespace Allemex.Faktury
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Dane.Session.DropIdentityMap();
-            Dane.Reload();
-            WidokListy.RefreshData();
+            ProstaLista.Odswiez(Dane, WidokListy);
         }
 
         /// <summary>Opens the invoice's window on the document made in a unit of work of its own; once stored the list reads its invoices again.</summary>
@@ -49,10 +47,8 @@ namespace Allemex.Faktury
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (!(WidokListy.GetFocusedRow() is FakturaVATZakup Faktura)) return;
-            if (XtraMessageBox.Show("Czy na pewno usunąć fakturę " + Faktura.Numer + "?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            Faktura.Delete();
-            PrzyciskOdswiez_ItemClick(sender, e);
+            if (WidokListy.GetFocusedRow() is FakturaVATZakup Faktura && ProstaLista.Usun(Faktura, "Czy na pewno usunąć fakturę " + Faktura.Numer + "?", "Pytanie"))
+                PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         private GridView WidokListy;

@@ -43,5 +43,21 @@ namespace Allemex.Faktury
             Okno.ClientSize = new System.Drawing.Size(1024, 600);
             return WidokListy;
         }
+
+        /// <summary>Reads the list's collection again (its objects too, not the ones already loaded) and shows it.</summary>
+        public static void Odswiez(DevExpress.Xpo.XPBaseCollection Dane, GridView WidokListy)
+        {
+            Dane.Session.DropIdentityMap();
+            Dane.Reload();
+            WidokListy.RefreshData();
+        }
+
+        /// <summary>Deletes the object when the question (Nie by default) is answered Tak; true when deleted.</summary>
+        public static bool Usun(DevExpress.Xpo.XPBaseObject Obiekt, string Pytanie, string Tytul)
+        {
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(Pytanie, Tytul, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return false;
+            Obiekt.Delete();
+            return true;
+        }
     }
 }

@@ -22,9 +22,7 @@ namespace Allemex.Faktury
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Dane.Session.DropIdentityMap();
-            Dane.Reload();
-            WidokListy.RefreshData();
+            ProstaLista.Odswiez(Dane, WidokListy);
         }
 
         /// <summary>Opens the register's window on the register made in a unit of work of its own; once stored the list reads its registers again.</summary>
@@ -49,10 +47,8 @@ namespace Allemex.Faktury
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (!(WidokListy.GetFocusedRow() is RejestrBankowy Rejestr)) return;
-            if (XtraMessageBox.Show("Czy chcesz usunąć wskazany rejestr " + Rejestr.Nazwa + "?", "Usuwanie wskazanego rejestru", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            Rejestr.Delete();
-            PrzyciskOdswiez_ItemClick(sender, e);
+            if (WidokListy.GetFocusedRow() is RejestrBankowy Rejestr && ProstaLista.Usun(Rejestr, "Czy chcesz usunąć wskazany rejestr " + Rejestr.Nazwa + "?", "Usuwanie wskazanego rejestru"))
+                PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         private GridView WidokListy;

@@ -22,9 +22,7 @@ namespace Allemex.Faktury
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Dane.Session.DropIdentityMap();
-            Dane.Reload();
-            WidokListy.RefreshData();
+            ProstaLista.Odswiez(Dane, WidokListy);
         }
 
         private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -38,10 +36,8 @@ namespace Allemex.Faktury
 
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (!(WidokListy.GetFocusedRow() is xFVATKorekta Korekta)) return;
-            if (XtraMessageBox.Show("Czy na pewno usunąć korektę " + Korekta.Numer + "?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
-            Korekta.Delete();
-            PrzyciskOdswiez_ItemClick(sender, e);
+            if (WidokListy.GetFocusedRow() is xFVATKorekta Korekta && ProstaLista.Usun(Korekta, "Czy na pewno usunąć korektę " + Korekta.Numer + "?", "Pytanie"))
+                PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         /// <summary>The focused correction's printout (Drukuj) or its preview (Podgląd).</summary>

@@ -25,9 +25,7 @@ namespace Allemex.DemontazPojazdow.Allegro
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Dane.Session.DropIdentityMap();
-            Dane.Reload();
-            WidokListy.RefreshData();
+            Allemex.Faktury.ProstaLista.Odswiez(Dane, WidokListy);
         }
 
         /// <summary>Opens the listing of the part in its window; its OK stores both, and the list reads the listings again.</summary>
