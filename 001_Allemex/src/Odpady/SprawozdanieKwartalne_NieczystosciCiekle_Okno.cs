@@ -101,8 +101,18 @@ namespace Allemex.Odpady
       DialogResult = DialogResult.OK;
     }
 
+    /// <summary>
+    /// Opens the commune dictionary (Słowniki → Gminy lista), where communes are added or changed;
+    /// its names are then offered in the commune list, the one chosen kept.
+    /// </summary>
     private void Link_WybierzGmine_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
     {
+      e.Handled = true;
+      using (Allemex.Dodatki.Slowniki.Gmina_Lista Okno = new Allemex.Dodatki.Slowniki.Gmina_Lista()) Okno.ShowDialog(this);
+      string Wybrana = cmb_Gmina.Text;
+      cmb_Gmina.Properties.Items.Clear();
+      cmb_Gmina.Properties.Items.AddRange(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Select(new DevExpress.Xpo.XPQuery<Allemex.Dodatki.Slowniki.Gmina>(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje()), g => g.Nazwa), n => n)));
+      cmb_Gmina.Text = Wybrana;
     }
 
     private void cmb_Gmina_SelectedIndexChanged(object sender, EventArgs e)

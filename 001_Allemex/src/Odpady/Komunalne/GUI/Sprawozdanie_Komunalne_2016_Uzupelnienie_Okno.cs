@@ -472,9 +472,10 @@ namespace Allemex.Odpady.Komunalne.GUI
             }
         }
         //-----------------------------------------------------------------------------------------
+        /// <summary>The header's editors (period kind, year, commune) read-only when Warunek holds, editable otherwise.</summary>
         private void ZablokujModyfikacjeNaglowka(Boolean Warunek)
         {
-
+            cmbOkres.Properties.ReadOnly = Rok.Properties.ReadOnly = cmbGmina.Properties.ReadOnly = Warunek;
         }
         //-----------------------------------------------------------------------------------------
         #endregion
