@@ -136,12 +136,10 @@ namespace Allemex.Dokumenty
 		}
 		
     
-		/// <summary>
-		/// Currently returns 0 for any contractor id.
-		/// </summary>
+		/// <summary>The contractor's unpaid balance over its VAT invoices (gross less settled).</summary>
 		public static decimal WyliczZaleglosc(int id_kontrahenta)
 		{
-			return 0;
+			return Allemex.Faktury.FakturaVAT.WyliczZaleglosc(Session.DefaultSession, id_kontrahenta);
 		}		
 					
 
@@ -156,9 +154,10 @@ namespace Allemex.Dokumenty
 			return pozycje;
 		}
 
+		/// <summary>The number of the contractor's VAT invoices not settled in full.</summary>
 		public static int PrzeliczZalegleFaktury(int id_kontrahenta)
 		{
-			return 0;
+			return new XPCollection<Allemex.Faktury.FakturaVAT>(Session.DefaultSession).Count(f => f.Nabywca != null && f.Nabywca.Id == id_kontrahenta && f.RazemBrutto > f.KwotaRozliczona);
 		}
 		
 		/// <summary>
@@ -318,7 +317,7 @@ namespace Allemex.Dokumenty
 		{
 			get
 			{ 
-				return 0;
+				return Aneksy.Count;
 			}
 		}
 
@@ -552,7 +551,7 @@ namespace Allemex.Dokumenty
 	{
 		public override string ToString()
 		{
-			return null;
+			return Seria;
 		}
 		
 		
