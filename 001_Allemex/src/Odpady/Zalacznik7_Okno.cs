@@ -22,6 +22,7 @@ using Allemex.Dodatki.Interfejs;
 using Allemex.Dodatki.Model;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady
@@ -411,6 +412,9 @@ namespace Allemex.Odpady
         private void Zalacznik7_Okno_Load(object sender, EventArgs e)
         {
             AktywujPrzyciski();
+            // The user's templates of the annex, in both submenus of Wydruki użytkownika.
+            foreach (var menu in new[] { MenuDrukuj_WydrukiUzytkownika_Podglad, MenuDrukuj_WydrukiUzytkownika_Drukuj })
+                Allemex.Dodatki.MagazynWydrukow.GenerujMenu(sesja, menu, Allemex.Dodatki.TypDokumentu.Zalacznik7, false, Wydruk_ItemClick);
             Numer.Text = dokument.Numer;
             DataWystawienia.DateTime = dokument.DataWystawienia;
             // The other editors are bound to the record; the parties are shown in their boxes.
@@ -482,6 +486,10 @@ namespace Allemex.Odpady
                 if (obsluga != null) MenuDrukuj.ItemLinks.Add(element);
             }
             MenuDrukuj.ItemLinks.Add(MenuDrukuj_WydrukiUzytkownika);
+            MenuDrukuj_WydrukiUzytkownika_Podglad.Caption = "Podgląd";
+            MenuDrukuj_WydrukiUzytkownika_Drukuj.Caption = "Drukuj";
+            MenuDrukuj_WydrukiUzytkownika.ItemLinks.Add(MenuDrukuj_WydrukiUzytkownika_Podglad);
+            MenuDrukuj_WydrukiUzytkownika.ItemLinks.Add(MenuDrukuj_WydrukiUzytkownika_Drukuj);
             foreach (BarItem element in new BarItem[] { MenuKartaEwidencji_KEO, MenuKartaEwidencji_KEZSEiE, MenuKartaEwidencji_KEOP, MenuKartaEwidencji_KEOK })
                 MenuKartaEwidencji.ItemLinks.Add(element);
             dropDownButton2.DropDownControl = MenuDrukuj;
@@ -532,8 +540,16 @@ namespace Allemex.Odpady
             }
             Text = "Załącznik 7";
         }
+        /// <summary>
+        /// The annex previewed (the Podgląd submenu) or printed on the user's template of the item's
+        /// name (Ustawienia → Wydruki, type Załącznik VII).
+        /// </summary>
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var Szablon = Allemex.Dodatki.MagazynWydrukow.GenerujListe(sesja, Allemex.Dodatki.TypDokumentu.Zalacznik7).FirstOrDefault(w => w.Nazwa == e.Item.Caption);
+            if (Szablon == null) return;
+            PrzepiszNaglowek();
+            Allemex.Dodatki.DrukowanieDokumentow.DrukujSzablon(dokument, sesja, Szablon.UUID, MenuDrukuj_WydrukiUzytkownika_Podglad.ItemLinks.Cast<BarItemLink>().Any(l => l.Item == e.Item));
         }
         /// <summary>
         /// Rebuilds the recipient panel from the lookup's focused grid row, not from EditValue
