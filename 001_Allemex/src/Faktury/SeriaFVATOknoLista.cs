@@ -349,9 +349,15 @@ namespace Allemex.Faktury
             FVAT_DrukujZaleglosc.Visible = false;
         }
 
+        /// <summary>The panel in a window of its own (as the other settings panels); Zamknij closes it.</summary>
         public void Otworz()
         {
-            
+            using (XtraForm Okno = new XtraForm { Text = "Serie i wydruki faktur VAT", ClientSize = new Size(800, 640), StartPosition = FormStartPosition.CenterParent })
+            {
+                Dock = DockStyle.Fill;
+                Okno.Controls.Add(this);
+                Okno.ShowDialog();
+            }
         }
 
         private void PrzyciskDodaj_Click(object sender, EventArgs e)
