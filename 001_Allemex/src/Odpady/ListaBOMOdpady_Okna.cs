@@ -92,7 +92,7 @@ namespace Allemex.Odpady
             if ((e.Column.FieldName == "Masa" || e.Column.FieldName == "CenaNetto") && WidokPozycji.GetRow(e.RowHandle) is BOOdpady_Pozycja pozycja)
             {
                 PrzeliczPozycje(pozycja);
-                WidokPozycji.RefreshData();
+                WidokPozycji.RefreshRow(e.RowHandle);
             }
         }
 
