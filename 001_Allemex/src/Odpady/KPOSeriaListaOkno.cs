@@ -156,9 +156,47 @@ namespace Allemex.Odpady {
             InitializeComponent();
         }
 
-        /// <summary>Shows the default waste code of the KPO cards (the one kept by Wybierz; none when its id is 0).</summary>
+        /// <summary>
+        /// Shows the default waste code of the KPO cards (the one kept by Wybierz; none when its id is
+        /// 0) and the KPO settings in the editors of their names, as the WE invoices' settings panel
+        /// shows its own; the default card kind is one of the card's kinds.
+        /// </summary>
         private void KPOSeriaListaOkno_Load(object sender, EventArgs e) {
             KPO_DomyslnyKodOdpadu.Text = DefaultKodOdpadu.DefaultKodOdpaduId == 0 ? "" : Dane.Session.GetObjectByKey<xKodOdpadu>(DefaultKodOdpadu.DefaultKodOdpaduId)?.Kod;
+            KPO_DomyslnyTypDokumentu.Properties.Items.AddRange(xKPO_Okno.Rodzaje);
+            KPO_IloscWydrukow.Value = Allemex.Dodatki.KonfiguracjaUstawien.KPO_IloscWydrukow;
+            KPO_DrukujKomentarz.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_DrukujKomentarz;
+            KPO_NieDrukujZer.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_NieDrukujZer;
+            KPO_NiePrzenos_Do_ZakladuPrzetwarzania.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_NiePrzenos_Do_ZakladuPrzetwarzania;
+            KPO_NiedrukujWniosku.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_NiedrukujWniosku;
+            KPO_DrukujSpecyfikacjeSprzetu_OddzielnaStrona.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_DrukujSpecyfikacjeSprzetu_OddzielnaStrona;
+            KPO_DrukujKodKreskowy.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_DrukujKodKreskowy;
+            KPO_BezTransportujacego.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BezTransportujacego;
+            KPO_PrzekroczenieMasy_Ostrzegaj.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_PrzekroczenieMasy_Ostrzegaj;
+            KPO_PrzekroczenieMasy_Ilosc.Value = Allemex.Dodatki.KonfiguracjaUstawien.KPO_PrzekroczenieMasy_Ilosc;
+            KPO_BezMagazynu.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BezMagazynu;
+            KPO_KazdaPozycjaWydaje.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_KazdaPozycjaWydaje;
+            KPO_Drukuj_PozycjeOddzielnie.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_Drukuj_PozycjeOddzielnie;
+            KPO_AutomatycznieWykrywajKEO.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_AutomatycznieWykrywajKEO;
+            KPO_Drukowanie_PrzyjecieTylkoNumerObcy.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_Drukowanie_PrzyjecieTylkoNumerObcy;
+            KPO_DomyslnyTypDokumentu.SelectedIndex = Allemex.Dodatki.KonfiguracjaUstawien.KPO_DomyslnyTypDokumentu;
+            KPO_Drukuj_DomyslnyKomentarz.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_Drukuj_DomyslnyKomentarz;
+            KPO_DomyslnyKomentarz.Text = Allemex.Dodatki.KonfiguracjaUstawien.KPO_DomyslnyKomentarz;
+            KPO_NieBlokujCen.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_NieBlokujCen;
+            KPO_DrukujSkanPieczatki.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_DrukujSkanPieczatki;
+            KPO_Magazyn_DrukujOpisy.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_Magazyn_DrukujOpisy;
+            KPO_TransportujeOdbiorca.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_TransportujeOdbiorca;
+            KPO_Pozycje_AutomatycznyWyborMiejsca.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_Pozycje_AutomatycznyWyborMiejsca;
+            KPO_DomyslnaJednostka_ZSEiE.Text = Allemex.Dodatki.KonfiguracjaUstawien.KPO_DomyslnaJednostka_ZSEiE;
+            KPO_IgnorujKontekst.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_IgnorujKontekst;
+            KPO_PowiadamiajNadawce.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_PowiadamiajNadawce;
+            KPO_BDO_Ewidencja_PozycjeDokumentu.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Ewidencja_PozycjeDokumentu;
+            KPO_BDO_Import_AutomatycznePWO.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO;
+            KPO_BDO_Import_AutomatycznyTowar.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznyTowar;
+            KPO_BDO_Import_AutomatycznePWO_KazdePrzekazanie.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO_KazdePrzekazanie;
+            KPO_BDO_Import_AutomatycznePWO_WygenerowaniePotwierdzenia.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO_WygenerowaniePotwierdzenia;
+            KPO_BDO_Import_AutomatycznePWO_IloscDni.Value = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO_IloscDni;
+            KPO_BDO_Import_AutomatycznePWO_RzeczywistyTransport.Checked = Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO_RzeczywistyTransport;
         }
 
         /// <summary>
@@ -200,8 +238,41 @@ namespace Allemex.Odpady {
         /// <summary>The series picked with OK: the focused one (none when no row is focused).</summary>
         public xKPO_SeriaDokumentow xModel;
 
-        /// <summary>Keeps the focused series and closes the hosting form with OK.</summary>
+        /// <summary>Stores the KPO settings of the editors, keeps the focused series and closes the hosting form with OK.</summary>
         private void PrzyciskOK_Click(object sender, EventArgs e) {
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_IloscWydrukow = (int)KPO_IloscWydrukow.Value;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_DrukujKomentarz = KPO_DrukujKomentarz.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_NieDrukujZer = KPO_NieDrukujZer.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_NiePrzenos_Do_ZakladuPrzetwarzania = KPO_NiePrzenos_Do_ZakladuPrzetwarzania.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_NiedrukujWniosku = KPO_NiedrukujWniosku.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_DrukujSpecyfikacjeSprzetu_OddzielnaStrona = KPO_DrukujSpecyfikacjeSprzetu_OddzielnaStrona.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_DrukujKodKreskowy = KPO_DrukujKodKreskowy.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BezTransportujacego = KPO_BezTransportujacego.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_PrzekroczenieMasy_Ostrzegaj = KPO_PrzekroczenieMasy_Ostrzegaj.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_PrzekroczenieMasy_Ilosc = (int)KPO_PrzekroczenieMasy_Ilosc.Value;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BezMagazynu = KPO_BezMagazynu.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_KazdaPozycjaWydaje = KPO_KazdaPozycjaWydaje.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_Drukuj_PozycjeOddzielnie = KPO_Drukuj_PozycjeOddzielnie.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_AutomatycznieWykrywajKEO = KPO_AutomatycznieWykrywajKEO.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_Drukowanie_PrzyjecieTylkoNumerObcy = KPO_Drukowanie_PrzyjecieTylkoNumerObcy.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_DomyslnyTypDokumentu = KPO_DomyslnyTypDokumentu.SelectedIndex;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_Drukuj_DomyslnyKomentarz = KPO_Drukuj_DomyslnyKomentarz.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_DomyslnyKomentarz = KPO_DomyslnyKomentarz.Text;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_NieBlokujCen = KPO_NieBlokujCen.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_DrukujSkanPieczatki = KPO_DrukujSkanPieczatki.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_Magazyn_DrukujOpisy = KPO_Magazyn_DrukujOpisy.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_TransportujeOdbiorca = KPO_TransportujeOdbiorca.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_Pozycje_AutomatycznyWyborMiejsca = KPO_Pozycje_AutomatycznyWyborMiejsca.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_DomyslnaJednostka_ZSEiE = KPO_DomyslnaJednostka_ZSEiE.Text;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_IgnorujKontekst = KPO_IgnorujKontekst.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_PowiadamiajNadawce = KPO_PowiadamiajNadawce.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Ewidencja_PozycjeDokumentu = KPO_BDO_Ewidencja_PozycjeDokumentu.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO = KPO_BDO_Import_AutomatycznePWO.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznyTowar = KPO_BDO_Import_AutomatycznyTowar.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO_KazdePrzekazanie = KPO_BDO_Import_AutomatycznePWO_KazdePrzekazanie.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO_WygenerowaniePotwierdzenia = KPO_BDO_Import_AutomatycznePWO_WygenerowaniePotwierdzenia.Checked;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO_IloscDni = (int)KPO_BDO_Import_AutomatycznePWO_IloscDni.Value;
+            Allemex.Dodatki.KonfiguracjaUstawien.KPO_BDO_Import_AutomatycznePWO_RzeczywistyTransport = KPO_BDO_Import_AutomatycznePWO_RzeczywistyTransport.Checked;
             xModel = WidokListy.GetFocusedRow() as xKPO_SeriaDokumentow;
             Form Okno = FindForm();
             if (Okno != null) Okno.DialogResult = DialogResult.OK;

@@ -18,7 +18,7 @@ namespace Allemex.Odpady
     public partial class xKPO_Okno
     {
         /// <summary>The card's kinds in the order of their numbers (xKPO.Rodzaj).</summary>
-        static readonly string[] Rodzaje = { "Przekazanie", "Przyjęcie", "Odbiór", "Przyjęcie złomu" };
+        internal static readonly string[] Rodzaje = { "Przekazanie", "Przyjęcie", "Odbiór", "Przyjęcie złomu" };
 
         /// <summary>Places the editors in rows of the group (each row's items side by side, widths in proportion) and gives the captions.</summary>
         void UlozKontrolki()
