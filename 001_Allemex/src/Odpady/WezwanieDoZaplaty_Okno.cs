@@ -138,7 +138,7 @@ namespace Allemex.Odpady
         /// <summary>Shows the letter's contractor in its box and its data in the panel beside.</summary>
         private void PokazKontrahenta()
         {
-            cmbKontrahent.EditValue = xModel.Kontrahent;
+            cmbKontrahent.EditValue = xModel.Kontrahent?.Id;
             Allemex.Kontrahenci.xKontrahent.PokazDane(xModel.Kontrahent, KontrahentInfo);
         }
 
@@ -181,6 +181,10 @@ namespace Allemex.Odpady
 
         private void KontrahentSzukaj_EditValueChanged(object sender, EventArgs e)
         {
+            // A contractor picked in the box becomes the letter's (read in its unit of work).
+            if (!(cmbKontrahent.EditValue is int Id) || xModel == null || xModel.Kontrahent?.Id == Id) return;
+            xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Id);
+            PokazKontrahenta();
         }
 
         /// <summary>The account to pay into, picked from the bank accounts.</summary>
@@ -457,7 +461,10 @@ namespace Allemex.Odpady
             dsSearchLookUpEdit1View.Columns.AddRange(new GridColumn[] { colKodKontrahenta, colNazwa, colMiasto, colUlica, colNIP });
             dsSearchLookUpEdit1View.OptionsSelection.EnableAppearanceFocusedCell = false;
             dsSearchLookUpEdit1View.OptionsView.ShowGroupPanel = false;
+            Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
             cmbKontrahent.Properties.DataSource = Dane_Kontrahenci;
+            cmbKontrahent.Properties.ValueMember = "Id";
+            cmbKontrahent.Properties.DisplayMember = "Nazwa";
             cmbKontrahent.Properties.PopupView = dsSearchLookUpEdit1View;
             cmbKontrahent.EditValueChanged += KontrahentSzukaj_EditValueChanged;
 
