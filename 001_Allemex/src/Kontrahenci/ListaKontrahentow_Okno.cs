@@ -1832,7 +1832,10 @@ namespace Allemex.Kontrahenci
             var Kontrahent = Zaznaczony == null ? null : Sesja.GetObjectByKey<xKontrahent>(Zaznaczony.Id);
             using (var Okno = new Allemex.CRM.Czynnosc_Okno { Czynnosc = Zadanie, Kontrahent = Kontrahent })
                 if (Okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                {
                     Sesja.CommitChanges();
+                    (Allemex.Program.OknoGlowne as StacjaDemontazu.OknoGlowne)?.PokazZadaniaCRM();
+                }
         }
 
         /// <summary>

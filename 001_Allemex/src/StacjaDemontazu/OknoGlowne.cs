@@ -1271,7 +1271,7 @@ namespace StacjaDemontazu
 
         //--
         /// <summary>The CRM tasks (activities) of the program's database in the tasks panel, by the day they are due.</summary>
-        private void PokazZadaniaCRM()
+        internal void PokazZadaniaCRM()
         {
             CRM_Lista_Zadania.DataSource = new DevExpress.Xpo.XPCollection<Allemex.CRM.Czynnosc>(DevExpress.Xpo.Session.DefaultSession, null, new DevExpress.Xpo.SortProperty("DataWykonania", DevExpress.Xpo.DB.SortingDirection.Ascending));
         }
