@@ -474,6 +474,8 @@ namespace Allemex.Kasa
                 }
             }
 
+            // The rows numbered in the order shown (Lp), as the full report numbers them.
+            for (int i = 0; i < PozycjeRaportu.Count; i++) PozycjeRaportu[i].Lp = i + 1;
             Lista.DataSource = PozycjeRaportu;
 
             SaldoPoczatkowe.Text = Raport.SaldoPoczatkowe.ToString("0.00");
