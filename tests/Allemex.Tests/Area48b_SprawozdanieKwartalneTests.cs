@@ -26,6 +26,9 @@ namespace Allemex.Tests
                         Field<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").Value = 2026;
                         Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbGmina").Text = "Marki";
                         Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_Kwartaly").SelectedIndex = 0;
+                        // A share weighted by the population is not typed: the share editor locks.
+                        Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbRodzajUdzialu").SelectedIndex = 3;
+                        Assert.True(Field<DevExpress.XtraEditors.CalcEdit>(okno, "Udzial").Properties.ReadOnly);
                         string podglad = null;
                         var zegar = new Timer { Interval = 50 };
                         zegar.Tick += (s, e) => { var f = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Modal); if (f != null) { podglad = f.Controls[0].Text; f.Close(); } };

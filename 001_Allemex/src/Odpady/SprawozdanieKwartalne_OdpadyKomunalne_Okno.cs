@@ -133,13 +133,6 @@ namespace Allemex.Odpady
 		}
 
         /// <summary>
-        /// Wired to the SelectedIndexChanged event of cmbRodzajUdzialu in InitializeComponent.
-        /// </summary>
-        private void cmbRodzajUdzialu_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        /// <summary>
         /// Handler for the print-preview entry in MenuGeneruj. The separate _Edycja handler is the
         /// editable variant, which matches the bool parameter of GenerujSprawozdanie.
         /// </summary>
@@ -250,6 +243,8 @@ namespace Allemex.Odpady
             // 
             // cmbRodzajUdzialu
             // 
+            this.cmbRodzajUdzialu.Properties.Items.AddRange(new object[] { "Ważony czterema parametrami - bez ustaleń", "Ważony czterema parametrami", "Ważony trzema parametrami - bez ustaleń",
+                "Waga liczby ludności", "Indywidualny", "Inny (określony przez gminę)" });
             this.cmbRodzajUdzialu.SelectedIndexChanged += new EventHandler(this.cmbRodzajUdzialu_SelectedIndexChanged);
             // 
             // PrzyciskGenerujDrop
@@ -364,7 +359,6 @@ namespace Allemex.Odpady
         private DevExpress.XtraRichEdit.RichEditControl GminaInfo;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbRodzajUdzialu;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;

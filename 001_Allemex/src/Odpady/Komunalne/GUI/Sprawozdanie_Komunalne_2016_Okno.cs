@@ -39,7 +39,6 @@ namespace Allemex.Odpady.Komunalne.GUI
         private DevExpress.XtraRichEdit.RichEditControl GminaInfo;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbRodzajUdzialu;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
         private DevExpress.XtraEditors.DropDownButton PrzyciskGenerujDrop;
@@ -132,27 +131,6 @@ namespace Allemex.Odpady.Komunalne.GUI
 
         private void cmbGmina_SelectedIndexChanged(object sender, EventArgs e)
         {
-        }
-
-        /// <summary>
-        /// Zmiana wartości kwalifikatora udziału RR
-        /// </summary>
-        private void cmbRodzajUdzialu_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // The cases match the combo item texts exactly, so renaming an item breaks this
-            // switch. "Indywidualny" and any unmatched text leave ReadOnly as it was.
-            switch (cmbRodzajUdzialu.Text)
-            {
-                case "Ważony czterema parametrami":
-                case "Waga liczby ludności":
-                    Udzial.Properties.ReadOnly = true;
-                    break;
-                case "Ważony czterema parametrami - bez ustaleń":
-                case "Ważony trzema parametrami - bez ustaleń":
-                case "Inny (określony przez gminę)":
-                    Udzial.Properties.ReadOnly = false;
-                    break;
-            }
         }
 
         private void Przycisk_GenerujPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -74,6 +74,7 @@ namespace Allemex.Odpady.Komunalne.GUI
         protected DevExpress.XtraEditors.SpinEdit Rok;
         protected DevExpress.XtraEditors.CalcEdit Udzial;
         protected DevExpress.XtraEditors.ComboBoxEdit cmbGmina;
+        protected DevExpress.XtraEditors.ComboBoxEdit cmbRodzajUdzialu;
 
         /// <summary>The commune chosen: the list's item, or the dictionary's commune of the name typed.</summary>
         protected Gmina WybranaGmina => cmbGmina.SelectedItem as Gmina ?? new XPQuery<Gmina>(Baza.PobierzSesje()).FirstOrDefault(g => g.Nazwa == cmbGmina.Text);
@@ -642,6 +643,27 @@ namespace Allemex.Odpady.Komunalne.GUI
             // The share is taken straight from the Udzial editor. The Gmina argument does not
             // affect the result.
             return Udzial.Value;
+        }
+
+        /// <summary>
+        /// Zmiana wartości kwalifikatora udziału RR
+        /// </summary>
+        protected void cmbRodzajUdzialu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The cases match the combo item texts exactly, so renaming an item breaks this
+            // switch. "Indywidualny" and any unmatched text leave ReadOnly as it was.
+            switch (cmbRodzajUdzialu.Text)
+            {
+                case "Ważony czterema parametrami":
+                case "Waga liczby ludności":
+                    Udzial.Properties.ReadOnly = true;
+                    break;
+                case "Ważony czterema parametrami - bez ustaleń":
+                case "Ważony trzema parametrami - bez ustaleń":
+                case "Inny (określony przez gminę)":
+                    Udzial.Properties.ReadOnly = false;
+                    break;
+            }
         }
 
         /// <summary>The period of the quarter picked (0 to 3, 4 the whole year) in the year of the Rok editor.</summary>
