@@ -170,7 +170,6 @@ namespace Allemex.Dokumenty.ZSEiE
             // Buttons
             // 
             this.Przycisk_OK.Text = "OK";
-            this.Przycisk_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Przycisk_OK.Click += new System.EventHandler(this.Przycisk_OK_Click);
             this.Przycisk_Anuluj.Text = "Anuluj";
             this.Przycisk_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
