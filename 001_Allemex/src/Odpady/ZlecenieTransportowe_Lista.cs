@@ -256,8 +256,38 @@ namespace Allemex.Odpady
 			}
 		}
 
+        /// <summary>
+        /// The focused order's PPS protocol (its Protokol): a new protocol from the order (its
+        /// realisation date, number, carrier, registration and branch, its first pick-up's contractor
+        /// and ordering party), opened in the protocol window; stored there, it is the protocol of the
+        /// order and of its pick-ups. An order that has its protocol gets no second one.
+        /// </summary>
         private void Przycisk_Generuj_PPS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(WidokListy.GetFocusedRow() is ZlecenieTransportowe Wybrane)) return;
+            if (Wybrane.Protokol != null)
+            {
+                XtraMessageBox.Show(this, "Zlecenie " + Wybrane.Numer + " ma już protokół PPS " + Wybrane.Protokol.Numer + ".", "Generuj PPS", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            UnitOfWork Sesja = new UnitOfWork(Wybrane.Session.DataLayer);
+            ZlecenieTransportowe Zlecenie = Sesja.GetObjectByKey<ZlecenieTransportowe>(Wybrane.Id);
+            ZlecenieOdbioru Odbior = Zlecenie.Zlecenia.Count > 0 ? Zlecenie.Zlecenia[0] : null;
+            var Protokol = new Allemex.Odpady.ZSEiE.PPS_3(Sesja)
+            {
+                DataWystawienia = Zlecenie.DataRealizacji == DateTime.MinValue ? DateTime.Today : Zlecenie.DataRealizacji,
+                NumerZlecenia = Zlecenie.Numer,
+                Transportujacy = Zlecenie.Przewoznik,
+                NumerRejestracyjny = Zlecenie.NumerRejestracyjny,
+                Oddzial = Zlecenie.Oddzial,
+                Kontrahent = Odbior?.Kontrahent,
+                Zleceniodawca = Odbior?.Zleceniodawca,
+            };
+            Zlecenie.Protokol = Protokol;
+            foreach (ZlecenieOdbioru Pozycja in Zlecenie.Zlecenia) Pozycja.Protokol = Protokol;
+            using (var Okno = new Allemex.Odpady.ZSEiE.PPS_3_Okno { xModel = Protokol })
+                Okno.ShowDialog(this);
+            Przycisk_Odswiez_ItemClick(this, null);
         }
 
         private void Przycisk_UstawFlage_ItemClick(object sender, ItemClickEventArgs e)
