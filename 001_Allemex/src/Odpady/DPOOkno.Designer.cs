@@ -102,6 +102,19 @@ namespace Allemex.Odpady
             // PaskiNarzedzi
             this.PaskiNarzedzi.Form = this;
 
+            // dropDownButton1: Drukuj and Podgląd of the document's target copy (as the DPO list prints it)
+            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.PaskiNarzedzi);
+            this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Drukuj") { Name = "MenuDrukuj" };
+            this.MenuPodglad = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Podgląd") { Name = "MenuPodglad" };
+            foreach (DevExpress.XtraBars.BarSubItem Menu in new[] { this.MenuDrukuj, this.MenuPodglad })
+            {
+                var Egzemplarz = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Egzemplarz docelowy") { Tag = Menu == this.MenuPodglad };
+                Egzemplarz.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Wydruk_ItemClick);
+                Menu.AddItem(Egzemplarz);
+            }
+            this.popupMenu1.AddItems(new DevExpress.XtraBars.BarItem[] { this.MenuDrukuj, this.MenuPodglad });
+            this.dropDownButton1 = new DevExpress.XtraEditors.DropDownButton { Name = "dropDownButton1", Text = "Drukuj", DropDownControl = this.popupMenu1 };
+
             // Dane_Kontrahenci: the contractors the search field is matched against
             this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
 
@@ -379,6 +392,7 @@ namespace Allemex.Odpady
             this.layoutControl1.AddItem("", this.PrzyciskDodaj);
             this.layoutControl1.AddItem("", this.PrzyciskModyfikuj);
             this.layoutControl1.AddItem("", this.PrzyciskUsun);
+            this.layoutControl1.AddItem("", this.dropDownButton1);
             this.layoutControl1.AddItem("", this.PrzyciskOK);
             this.layoutControl1.AddItem("", this.PryzciskAnuluj);
 

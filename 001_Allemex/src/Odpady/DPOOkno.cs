@@ -59,10 +59,11 @@ namespace Allemex.Odpady
             InitializeComponent();
 
         }
+        /// <summary>Prints (or, from Podgląd, previews) the document's copy the item names, as the DPO list prints its target copy.</summary>
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 
         {
-
+            xModel.Drukuj(e.Item.Tag is bool Podglad && Podglad, xModel.Id.ToString(), xModel.Numer, e.Item.Caption);
         }
 
 
