@@ -144,7 +144,7 @@ namespace Allemex.Odpady
     public DevExpress.XtraEditors.LabelControl labelGrupaSprzetu = new DevExpress.XtraEditors.LabelControl { Text = "Grupa sprzętu" };
 
     /// <summary>The equipment group (or kind of product made of waste, as the caller names it in labelGrupaSprzetu) the line gets its kind from, the KEO card it is linked with, and the link picking a waste code in the catalogue.</summary>
-    private DevExpress.XtraEditors.ComboBoxEdit cmbGrupaSprzetu;
+    private DevExpress.XtraEditors.ImageComboBoxEdit cmbGrupaSprzetu;
     private DevExpress.XtraLayout.LayoutControlItem layoutGrupaSprzetu;
     private DevExpress.XtraEditors.HyperLinkEdit cmbKodOdpadu_Wybierz;
     private DevExpress.XtraLayout.LayoutControlItem layoutKodOdpadu_Wybierz;
@@ -174,8 +174,7 @@ namespace Allemex.Odpady
       PrzetwarzanieOdpadow_Pozycja_Edycja.WypelnijListy(Sesja, DaneTowary, cmbTowar, cmbKodOdpadu, cmbMagazyn, cmbJednostka, cmbGrupaSprzetu);
       layoutGrupaSprzetu.Text = labelGrupaSprzetu.Text + ":";
       PrzetwarzanieOdpadow_Pozycja_Edycja.WybierzTowar(cmbTowar, DaneTowary, xModel.KodTowaru, xModel.NazwaTowaru);
-      foreach (KEZSEiE_GrupaSprzetu grupa in cmbGrupaSprzetu.Properties.Items)
-        if (grupa.Id == xGrupaSprzetu?.Id) cmbGrupaSprzetu.SelectedItem = grupa;
+      PrzetwarzanieOdpadow_Pozycja_Edycja.ZaznaczGrupe(cmbGrupaSprzetu, xGrupaSprzetu);
       cmbJednostka.EditValue = string.IsNullOrEmpty(xModel.Jednostka) ? PrzetwarzanieOdpadow_Pozycja_Edycja.Jednostki[0] : xModel.Jednostka;
       PrzetwarzanieOdpadow_Pozycja_Edycja.Pokaz(xModel, (cmbKodOdpadu, "KodOdpadu"), (RodzajOdpadu, "RodzajOdpadu"), (NazwaTowaru, "NazwaTowaru"), (Proces, "Proces"), (IloscTowaru, "Ilosc"), (CenaNetto, "CenaNetto"), (WartoscNetto, "WartoscNetto"),
         (Zawartosc_SN, "Zawartosc_SN"), (Zawartosc_PB, "Zawartosc_PB"), (Zawartosc_ZN, "Zawartosc_ZN"), (Zawartosc_FE, "Zawartosc_FE"), (Zawartosc_AL, "Zawartosc_AL"), (ZawartoscCU, "Zawartosc_CU"));
@@ -303,7 +302,7 @@ namespace Allemex.Odpady
       this.KodOdpadu = new DevExpress.XtraEditors.TextEdit();
       this.cmbKodOdpadu_Wybierz = new DevExpress.XtraEditors.HyperLinkEdit();
       this.RodzajOdpadu = new DevExpress.XtraEditors.MemoEdit();
-      this.cmbGrupaSprzetu = new DevExpress.XtraEditors.ComboBoxEdit();
+      this.cmbGrupaSprzetu = new DevExpress.XtraEditors.ImageComboBoxEdit();
       this.cmbMagazyn = new DevExpress.XtraEditors.ComboBoxEdit();
       this.IloscTowaru = new DevExpress.XtraEditors.CalcEdit();
       this.IloscTowaru_Pobierz = new DevExpress.XtraEditors.HyperLinkEdit();
@@ -409,7 +408,7 @@ namespace Allemex.Odpady
       this.PrzyciskZapisz.Click += new System.EventHandler(this.PrzyciskZapisz_Click);
       this.Controls.Add(this.layoutControl1);
       this.CancelButton = this.PrzyciskAnuluj;
-      this.ClientSize = new System.Drawing.Size(760, 660);
+      this.ClientSize = new System.Drawing.Size(760, 480);
       this.Name = "PrzetwarzanieOdpadow_PozycjaDocelowa_Okno";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
       this.Text = "Pozycja wytworzona";
@@ -420,7 +419,7 @@ namespace Allemex.Odpady
     /// <summary>A group chosen gives the line its default waste code.</summary>
     private void cmbGrupaSprzetu_SelectedIndexChanged(object sender, EventArgs e)
     {
-      var grupa = cmbGrupaSprzetu.SelectedItem as KEZSEiE_GrupaSprzetu;
+      var grupa = cmbGrupaSprzetu.EditValue as KEZSEiE_GrupaSprzetu;
       if (grupa?.DomyslnyKodOdpadu?.Kod != null) cmbKodOdpadu.EditValue = grupa.DomyslnyKodOdpadu.Kod.Kod;
     }
     /// <summary>

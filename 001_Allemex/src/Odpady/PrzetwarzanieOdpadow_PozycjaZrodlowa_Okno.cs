@@ -154,7 +154,7 @@ namespace Allemex.Odpady
         public DevExpress.XtraEditors.LabelControl labelGrupaSprzetu = new DevExpress.XtraEditors.LabelControl { Text = "Grupa sprzętu" };
 
         /// <summary>The equipment group the line gets its kind from (caption: labelGrupaSprzetu), the KEO card it is linked with, and the link picking a waste code in the catalogue.</summary>
-        private ComboBoxEdit cmbGrupaSprzetu;
+        private ImageComboBoxEdit cmbGrupaSprzetu;
         private LayoutControlItem layoutGrupaSprzetu;
         private HyperLinkEdit cmbKodOdpadu_Wybierz;
         private xKEO karta;
@@ -181,7 +181,7 @@ namespace Allemex.Odpady
             PrzetwarzanieOdpadow_Pozycja_Edycja.WypelnijListy(Sesja, DaneTowary, cmbTowar, cmbKodOdpadu, cmbMagazyn, cmbJednostka, cmbGrupaSprzetu);
             layoutGrupaSprzetu.Text = labelGrupaSprzetu.Text + ":";
             PrzetwarzanieOdpadow_Pozycja_Edycja.WybierzTowar(cmbTowar, DaneTowary, Pozycja.KodTowaru, Pozycja.NazwaTowaru);
-            cmbGrupaSprzetu.SelectedItem = cmbGrupaSprzetu.Properties.Items.OfType<KEZSEiE_GrupaSprzetu>().FirstOrDefault(g => g.Id == xGrupaSprzetu?.Id);
+            PrzetwarzanieOdpadow_Pozycja_Edycja.ZaznaczGrupe(cmbGrupaSprzetu, xGrupaSprzetu);
             cmbJednostka.EditValue = string.IsNullOrEmpty(Pozycja.Jednostka) ? "kg" : Pozycja.Jednostka;
             PrzetwarzanieOdpadow_Pozycja_Edycja.Pokaz(Pozycja, (cmbKodOdpadu, "KodOdpadu"), (NazwaTowaru, "NazwaTowaru"), (RodzajOdpadu, "RodzajOdpadu"), (IloscTowaru, "Ilosc"), (CenaNetto, "CenaNetto"), (WartoscNetto, "WartoscNetto"),
                 (ZawartoscCU, "Zawartosc_CU"), (Zawartosc_AL, "Zawartosc_AL"), (Zawartosc_FE, "Zawartosc_FE"), (Zawartosc_ZN, "Zawartosc_ZN"), (Zawartosc_PB, "Zawartosc_PB"), (Zawartosc_SN, "Zawartosc_SN"), (NumerDokZrodlowego, "Numer_DokumentuZrodlowego"));
@@ -309,7 +309,7 @@ namespace Allemex.Odpady
             cmbKodOdpadu_Wybierz = new HyperLinkEdit { Text = "Wybierz kod odpadu" };
             KodOdpadu = new TextEdit();
             RodzajOdpadu = new MemoEdit { Height = 40 };
-            cmbGrupaSprzetu = new ComboBoxEdit();
+            cmbGrupaSprzetu = new ImageComboBoxEdit();
             cmbMagazyn = new ComboBoxEdit();
             Dostepnosc = new CalcEdit();
             Dostepnosc_Sprawdz = new HyperLinkEdit { Text = "Sprawdź dostępność" };
@@ -401,7 +401,7 @@ namespace Allemex.Odpady
             PrzyciskZapisz.Click += PrzyciskZapisz_Click;
             Controls.Add(layoutControl1);
             CancelButton = PrzyciskAnuluj;
-            ClientSize = new System.Drawing.Size(760, 700);
+            ClientSize = new System.Drawing.Size(760, 440);
             Name = "PrzetwarzanieOdpadow_PozycjaZrodlowa_Okno";
             StartPosition = FormStartPosition.CenterParent;
             Text = "Pozycja przetwarzana";
@@ -413,7 +413,7 @@ namespace Allemex.Odpady
         /// <summary>A group chosen gives the line its default waste code.</summary>
         private void cmbGrupaSprzetu_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var Kod = (cmbGrupaSprzetu.SelectedItem as KEZSEiE_GrupaSprzetu)?.DomyslnyKodOdpadu?.Kod?.Kod;
+            var Kod = (cmbGrupaSprzetu.EditValue as KEZSEiE_GrupaSprzetu)?.DomyslnyKodOdpadu?.Kod?.Kod;
             if (!string.IsNullOrEmpty(Kod)) cmbKodOdpadu.EditValue = Kod;
         }
     }

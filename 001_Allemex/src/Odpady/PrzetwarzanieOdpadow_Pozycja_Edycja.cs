@@ -40,7 +40,7 @@ namespace Allemex.Odpady
         }
 
         /// <summary>The window's lists from the line's session: goods, the catalogue's waste codes, warehouses, units, and the equipment groups with a default code.</summary>
-        public static void WypelnijListy(Session Sesja, XPCollection DaneTowary, Allemex.Dodatki.Interfejs.dsSearchLookUpEdit Towar, ComboBoxEdit Kody, ComboBoxEdit Magazyny, ComboBoxEdit Jednostka, ComboBoxEdit Grupy)
+        public static void WypelnijListy(Session Sesja, XPCollection DaneTowary, Allemex.Dodatki.Interfejs.dsSearchLookUpEdit Towar, ComboBoxEdit Kody, ComboBoxEdit Magazyny, ComboBoxEdit Jednostka, ImageComboBoxEdit Grupy)
         {
             Towar.Properties.DataSource = DaneTowary;
             Towar.Properties.ValueMember = "Id";
@@ -48,7 +48,8 @@ namespace Allemex.Odpady
             Kody.Properties.Items.AddRange(new XPCollection<xKodOdpadu>(Sesja).Select(k => k.Kod).ToArray());
             Magazyny.Properties.Items.AddRange(Magazyn.GenerujListe(Sesja).ToArray());
             Jednostka.Properties.Items.AddRange(Jednostki);
-            Grupy.Properties.Items.AddRange(new XPCollection<KEZSEiE_GrupaSprzetu>(Sesja).Where(g => g.DomyslnyKodOdpadu != null).ToArray());
+            foreach (var Grupa in new XPCollection<KEZSEiE_GrupaSprzetu>(Sesja).Where(g => g.DomyslnyKodOdpadu != null))
+                Grupy.Properties.Items.Add(new ImageComboBoxItem((Grupa.Kod + " " + Grupa.NazwaGrupy).Trim() + ": " + Grupa.DomyslnyKodOdpadu.Kod?.KodNazwaTowaru_Opis, Grupa));
         }
 
         /// <summary>The line's stored fields into the editors named after them.</summary>
@@ -114,18 +115,22 @@ namespace Allemex.Odpady
         }
 
         /// <summary>The equipment group of the chosen one, else the one whose default or subordinate code is the line's code (as the processing window finds a line's group).</summary>
-        public static KEZSEiE_GrupaSprzetu Grupa(ComboBoxEdit Grupy, string Kod) =>
-            Grupy.SelectedItem as KEZSEiE_GrupaSprzetu
-            ?? Grupy.Properties.Items.OfType<KEZSEiE_GrupaSprzetu>().FirstOrDefault(g => g.DomyslnyKodOdpadu.Kod?.Kod == Kod || g.PodrzedneKodOdpadu.Any(k => k.Kod?.Kod == Kod));
+        public static KEZSEiE_GrupaSprzetu Grupa(ImageComboBoxEdit Grupy, string Kod) =>
+            Grupy.EditValue as KEZSEiE_GrupaSprzetu
+            ?? Grupy.Properties.Items.Cast<ImageComboBoxItem>().Select(i => i.Value).OfType<KEZSEiE_GrupaSprzetu>().FirstOrDefault(g => g.DomyslnyKodOdpadu.Kod?.Kod == Kod || g.PodrzedneKodOdpadu.Any(k => k.Kod?.Kod == Kod));
 
         /// <summary>The line's group (see Grupa); without one the user is told to choose it (Opis: the group's caption) and null comes back.</summary>
-        public static KEZSEiE_GrupaSprzetu WymaganaGrupa(Form Okno, ComboBoxEdit Grupy, string Kod, string Opis)
+        public static KEZSEiE_GrupaSprzetu WymaganaGrupa(Form Okno, ImageComboBoxEdit Grupy, string Kod, string Opis)
         {
             var Wynik = Grupa(Grupy, Kod);
             if (Wynik == null)
                 XtraMessageBox.Show(Okno, "Wybierz: " + Opis + " (jej domyślny kod odpadu nada pozycji rodzaj).", Okno.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return Wynik;
         }
+
+        /// <summary>The group given (the processing window's guess for a line it modifies) chosen in the list.</summary>
+        public static void ZaznaczGrupe(ImageComboBoxEdit Grupy, KEZSEiE_GrupaSprzetu Grupa) =>
+            Grupy.EditValue = Grupy.Properties.Items.Cast<ImageComboBoxItem>().Select(i => i.Value).OfType<KEZSEiE_GrupaSprzetu>().FirstOrDefault(g => g.Id == Grupa?.Id);
 
         /// <summary>The price from the line's net value and quantity (value / quantity, to grosze); none for no quantity.</summary>
         public static void WyliczCene(CalcEdit Ilosc, CalcEdit Wartosc, SpinEdit Cena)

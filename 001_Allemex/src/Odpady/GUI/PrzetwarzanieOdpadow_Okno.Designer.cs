@@ -599,7 +599,9 @@ namespace Allemex.Odpady.GUI
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
+            this.ClientSize = new System.Drawing.Size(1000, 760);
             this.Name = "PrzetwarzanieOdpadow_Okno";
+            this.Text = "Przetwarzanie odpadów";
             this.Load += new System.EventHandler(this.PrzetwarzanieOdpadow_Okno_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PrzetwarzanieOdpadow_Okno_FormClosing);
             this.ResumeLayout(false);

@@ -14,5 +14,7 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
         internal override object ItemValue(object item) => item is ImageComboBoxItem i ? i.Value : item;
         internal override string ItemText(object item) => item is ImageComboBoxItem i ? i.Description : Convert.ToString(item);
+        // While focused too, the box shows the chosen item's description, not its value.
+        public override string GetEditText(object value) => GetDisplayText(value);
     }
 }
