@@ -498,6 +498,12 @@ namespace Allemex.Odpady.GUI
             this.layoutControlItem39.Control = this.Przycisk_WyliczCeneSrednia;
             this.layoutControlItem25.Control = this.WartoscNetto;
             this.layoutControlItem26.Control = this.Przycisk_Drukowanie;
+            // the header's captions
+            foreach (var (Element, Tekst) in new (DevExpress.XtraLayout.LayoutControlItem, string)[] {
+                (this.layoutControlItem1, "Seria:"), (this.layoutControlItem2, "Numer:"), (this.layoutControlItem3, "Data wystawienia:"), (this.layoutControlItem4, "Data przetworzenia:"),
+                (this.layoutControlItem5, "Magazyn docelowy:"), (this.layoutControlItem6, "Magazyn źródłowy:"), (this.layoutControlItem10, "Oddział:"), (this.layoutControlItem9, "Komentarz:"),
+                (this.layoutControlItem24, "Koszt magazynowy:"), (this.layoutControlItem25, "Wartość netto:"), (this.layoutControlItem14, "Metoda przetwarzania:") })
+                Element.Text = Tekst;
             this.layoutControlItem27.Control = this.Pliki_Lista;
             this.layoutControlItem28.Control = this.Przycisk_Pliki_Dodaj;
             this.layoutControlItem29.Control = this.Przycisk_Pliki_Usun;
