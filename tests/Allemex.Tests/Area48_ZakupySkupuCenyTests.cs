@@ -42,6 +42,9 @@ namespace Allemex.Tests
                     {
                         using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.RaportZakupowSkupuGrupyCenyKontrahenci_Okno>())
                         {
+                            Field<DevExpress.XtraEditors.DateEdit>(okno, "data_od").EditValue = DateTime.Today.AddDays(-1);
+                            Assert.Equal(DateTime.Today.AddDays(-1), Field<DevExpress.XtraEditors.DateEdit>(okno, "data_do").EditValue);
+                            Field<DevExpress.XtraEditors.DateEdit>(okno, "data_od").EditValue = DateTime.Today;
                             KontenerOknoTests.Obsluz(okno, "PrzyciskGenerujRaport_ItemClick");
                             Assert.Equal(new object[] { ("Złom", 0.8m, 140m, 112m) }, Wiersze(okno, "WidokListyOdpady"));
                             Assert.Equal(new object[] { ("Złom", 0.8m, 100m, 80m) }, Wiersze(okno, "WidokListyFirmy"));

@@ -327,6 +327,9 @@ namespace Allemex.Raporty
         /// </summary>
         private void data_od_TextChanged(object sender, EventArgs e)
         {
+            // In a daily report the hidden end date follows the start date.
+            if (PrzyciskTypRaportuDzienny.Checked)
+                data_do.EditValue = data_od.EditValue;
         }
 
         /// <summary>
