@@ -115,10 +115,11 @@ namespace Allemex.Odpady
                 Pozycje_WidokListy.BeginUpdate();
                 try
                 {
-                    // Removing a row drops it from the selection, so index 0 moves on to the next
-                    // selected row. The loop ends when nothing is selected.
+                    // Each selected definition is deleted and its row removed, which drops it from the
+                    // selection, so index 0 moves on to the next one. The loop ends when nothing is selected.
                     while ((p = (Sprzet)Pozycje_WidokListy.GetSelectedRow(0)) != null)
                     {
+                        p.Delete();
                         Dane.Remove(p);
                     }
                 }
