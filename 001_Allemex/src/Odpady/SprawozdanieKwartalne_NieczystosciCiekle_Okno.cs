@@ -111,7 +111,7 @@ namespace Allemex.Odpady
       using (Allemex.Dodatki.Slowniki.Gmina_Lista Okno = new Allemex.Dodatki.Slowniki.Gmina_Lista()) Okno.ShowDialog(this);
       string Wybrana = cmb_Gmina.Text;
       cmb_Gmina.Properties.Items.Clear();
-      cmb_Gmina.Properties.Items.AddRange(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Select(new DevExpress.Xpo.XPQuery<Allemex.Dodatki.Slowniki.Gmina>(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje()), g => g.Nazwa), n => n)));
+      cmb_Gmina.Properties.Items.AddRange(SprawozdanieKwartalne_OdpadyKomunalne_Okno.GenerujListeGmin(Allemex.Odpady.Komunalne.GUI.Baza.PobierzSesje()).ToArray());
       cmb_Gmina.Text = Wybrana;
     }
 

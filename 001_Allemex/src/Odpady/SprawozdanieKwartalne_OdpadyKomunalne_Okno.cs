@@ -29,7 +29,7 @@ namespace Allemex.Odpady
         List<Pozycja_Dzial_2> PozycjeDzialy3_B;
 
         /// <summary>The names of the communes of the dictionary (Słowniki → Gminy lista), in order.</summary>
-        private List<string> GenerujListeGmin(Session Sesja)
+        internal static List<string> GenerujListeGmin(Session Sesja)
         {
             return new XPQuery<Gmina>(Sesja).Select(g => g.Nazwa).ToList().OrderBy(n => n).ToList();
         }
