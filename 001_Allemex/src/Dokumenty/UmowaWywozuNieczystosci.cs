@@ -144,20 +144,18 @@ namespace Allemex.Dokumenty
 					
 
 		/// <summary>
-		/// Always returns a new list, empty at present and never null, so callers can iterate it
-		/// without a null check.
+		/// The items of the contractor's arrears: its VAT invoices not settled in full, oldest
+		/// first (a new list, empty when there are none).
 		/// </summary>
 		public static ArrayList GenerujPozycjeZaleglosci(int id_kontrahenta)
 		{
-			ArrayList pozycje = new ArrayList();		
-			
-			return pozycje;
+			return new ArrayList(new XPCollection<Allemex.Faktury.FakturaVAT>(Session.DefaultSession).Where(f => f.Nabywca != null && f.Nabywca.Id == id_kontrahenta && f.RazemBrutto > f.KwotaRozliczona).OrderBy(f => f.DataWystawienia).ToList());
 		}
 
 		/// <summary>The number of the contractor's VAT invoices not settled in full.</summary>
 		public static int PrzeliczZalegleFaktury(int id_kontrahenta)
 		{
-			return new XPCollection<Allemex.Faktury.FakturaVAT>(Session.DefaultSession).Count(f => f.Nabywca != null && f.Nabywca.Id == id_kontrahenta && f.RazemBrutto > f.KwotaRozliczona);
+			return GenerujPozycjeZaleglosci(id_kontrahenta).Count;
 		}
 		
 		/// <summary>
@@ -237,23 +235,37 @@ namespace Allemex.Dokumenty
 		}			
 		
 		/// <summary>
-		/// Computed on read and never saved. It has no setter.
+		/// The gross value the contract invoices now (as its Wystaw FVAT): the price and number of
+		/// persons of the annex in force, else its own, at its VAT rate. Never saved.
 		/// </summary>
 		[NonPersistent]
 		public decimal WartoscBrutto
 		{ 
 			get
 			{ 
-				return 0; 
+				UWNAneks aneks = AktualnyAneks;
+				return Brutto(aneks?.NowaCena ?? CenaNetto, aneks?.NowaLiczbaOsob ?? LiczbaOsob, StawkaVAT);
 			}
 		}			
 
+		/// <summary>
+		/// The gross of a service at the net price for the persons (none: one service) and rate,
+		/// each value rounded to the grosz as an invoice line's.
+		/// </summary>
+		internal static decimal Brutto(decimal cena, int osoby, decimal stawka)
+		{
+			decimal netto = Math.Round(cena * (osoby > 0 ? osoby : 1), 2, MidpointRounding.AwayFromZero);
+			return netto + Math.Round(netto * stawka / 100m, 2, MidpointRounding.AwayFromZero);
+		}
+
+		/// <summary>The contract's state: terminated (Rozwiazana), ended (past its end date) or in force.</summary>
 		[NonPersistent]
 		public string Status
 		{ 
 			get
 			{
-				return null; 
+				if (Rozwiazana != 0) return "Rozwiązana";
+				return DataZakonczenia != DateTime.MinValue && DataZakonczenia < DateTime.Today ? "Zakończona" : "Aktywna";
 			}
 		}			
 
@@ -513,12 +525,13 @@ namespace Allemex.Dokumenty
 		}
 		private int fNowaLiczbaOsob;
 
+		/// <summary>The gross value of the service at the annex's price and persons, at the contract's VAT rate.</summary>
 		[NonPersistent]
 		public decimal WartoscBrutto
 		{
 			get 
 			{
-				return 0;
+				return UmowaWywozuNieczystosci.Brutto(NowaCena, NowaLiczbaOsob, Umowa?.StawkaVAT ?? 0);
 			}
 		}		
 				
