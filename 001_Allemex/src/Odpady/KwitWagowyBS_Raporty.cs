@@ -5,18 +5,19 @@ namespace Allemex.Odpady
 {
     /// <summary>
     /// The printout of a BS weighbridge ticket over dsKwitWagowyBS: the ticket's header (the Raport
-    /// table) on top and one line per weighed item (the Pozycje table). The language versions differ
-    /// only in their captions.
+    /// table's row) on top and under it one line per weighed item (the Pozycje table, a detail report
+    /// over the same data set). The language versions differ only in their captions.
     /// </summary>
     public abstract class RaportWaga : XtraReport
     {
         public XRLabel xrLabelNumerStrony;
         protected XRLabel xrLabelAnulowany;
+        private readonly DetailReportBand Linie = new DetailReportBand { DataMember = "Pozycje" };
 
         protected RaportWaga(string Tytul, string Kontrahent, string Pojazd, string Kierowca, string Brutto, string Tara, string Netto, string Zanieczyszczenia, string Odpad, string Waga, string Anulowany)
         {
-            DataMember = "Pozycje";
-            var naglowek = new ReportHeaderBand { HeightF = 190 };
+            DataMember = "Raport";
+            var naglowek = new DetailBand { HeightF = 190 };
             float y = 0;
             XRLabel Etykieta(Band Pasmo, string Tekst, string Wyrazenie, float X, float Szerokosc)
             {
@@ -48,7 +49,15 @@ namespace Allemex.Odpady
             y = 0;
             xrLabelNumerStrony = Etykieta(stopka, "", "[Raport.NumerStrony]", 500, 150);
 
-            Bands.AddRange(new Band[] { naglowek, pozycje, stopka });
+            Linie.Bands.Add(pozycje);
+            Bands.AddRange(new Band[] { naglowek, Linie, stopka });
+        }
+
+        /// <summary>The weighed items are read from the data set the ticket is printed over.</summary>
+        protected override void OnBeforePrint(System.ComponentModel.CancelEventArgs e)
+        {
+            Linie.DataSource = DataSource;
+            base.OnBeforePrint(e);
         }
 
         /// <summary>The printer the ticket is printed on; empty for the default one.</summary>
