@@ -431,6 +431,9 @@ namespace Allemex.Odpady
                 pole.DataBindings.Add("EditValue", dokument, wlasciwosc, true, DataSourceUpdateMode.OnPropertyChanged);
             RodzajOdpadu_Krajowy.Text = dokument.RodzajOdpadu_Krajowy;
             ZuzytySprzet.Checked = dokument.ZuzytySprzet;
+            EwidencjaOdpadow.KPO_Zrodlo_PoulozenieSprzetu_OgladajAktualizuj(ZrodloPochodzenia);
+            ZrodloPochodzenia.SelectedIndex = dokument.ZrodloPochodzenia;
+            (NumerGrupy.Text, NazwaGrupy.Text, NumerRodzaju.Text, NazwaRodzaju.Text) = (dokument.NumerGrupy, dokument.NazwaGrupy, dokument.NumerRodzaju, dokument.NazwaRodzaju);
             ZuzytySprzet_Lista.DataSource = dokument.GrupySprzetu;
             ZuzytySprzet_CheckedChanged(null, EventArgs.Empty);
             foreach (var (kontrahent, info) in new[] { (dokument.Organizator, Organizator_Info), (dokument.Odbiorca, Odbiorca_Info), (dokument.Wytworca, Wytworca_Info), (dokument.InstalacjaOdzysku, Instalacja_Info),
@@ -498,7 +501,7 @@ namespace Allemex.Odpady
                 (Odbiorca_Szukaj_Wybierz, "Wybierz odbiorcę"), (Wytworca_Szukaj_Wybierz, "Wybierz wytwórcę"), (Instalacja_Szukaj_Wybierz, "Wybierz instalację odzysku"), (cmbOrganizator_Wybierz, "Wybierz organizatora"),
                 (Przewoznik_1_Szukaj_Wybierz, "Wybierz przewoźnika 1"), (Przewoznik_2_Szukaj_Wybierz, "Wybierz przewoźnika 2"), (Przewoznik_3_Szukaj_Wybierz, "Wybierz przewoźnika 3"),
                 (Link_WybierzKodOdpadu, "Szukaj w katalogu"), (NazwaOdpadow_Wybierz, "Nazwa z katalogu"), (Przycisk_ProcesOdzysku_Wybierz, "Wybierz proces"), (KartaEwidencji_UsunPowiazanie, "Usuń powiązanie z kartą"), (Przycisk_PrzyjmijNaEwidencje, "Przyjmij na ewidencję"),
-                (ZuzytySprzet, "Zużyty sprzęt"), (ZuzytySprzet_Dodaj, "Dodaj"), (ZuzytySprzet_Modyfikuj, "Modyfikuj"), (ZuzytySprzet_Usun, "Usuń"), (ZuzytySprzet_Przypisz_KEZSEiE, "Przypisz KEZSEiE") })
+                (ZuzytySprzet, "Zużyty sprzęt"), (ZuzytySprzet_Wybierz, "Wybierz sprzęt"), (ZuzytySprzet_Dodaj, "Dodaj"), (ZuzytySprzet_Modyfikuj, "Modyfikuj"), (ZuzytySprzet_Usun, "Usuń"), (ZuzytySprzet_Przypisz_KEZSEiE, "Przypisz KEZSEiE") })
                 kontrolka.Text = tekst;
             // The equipment lines: the equipment, its group, its mass (typed in the list) and its KEZSEiE card.
             foreach (var (pole, tytul) in new[] { ("NazwaSprzetu", "Sprzęt"), ("NazwaGrupy", "Grupa"), ("Masa", "Masa"), ("KEZSEiE.Numer", "KEZSEiE") })
@@ -524,7 +527,8 @@ namespace Allemex.Odpady
                     ("", Przewoznik_2_Szukaj_Wybierz), ("Przewoźnik 2:", Przewoznik_2_Info), ("Środki transportu:", Przewoznik_2_SrodkiTrancportu), ("Data przekazania:", Przewoznik_2_DataPrzekazania), ("Osoba kontaktowa:", OsobaKontaktowa_przewoznik2),
                     ("", Przewoznik_3_Szukaj_Wybierz), ("Przewoźnik 3:", Przewoznik_3_Info), ("Środki transportu:", Przewoznik_3_SrodkiTrancportu), ("Data przekazania:", Przewoznik_3_DataPrzekazania), ("Osoba kontaktowa:", OsobaKontaktowa_przewoznik3) }),
                 ("Państwa", new[] { ("Państwo wywozu:", (Control)Panstwo_Wywoz), ("Państwa tranzytu:", Panstwa_Tranzyt), ("Państwo przywozu:", Panstwo_Przywoz) }),
-                ("Zużyty sprzęt", new[] { ("", (Control)ZuzytySprzet), ("", ZuzytySprzet_Dodaj), ("", ZuzytySprzet_Modyfikuj), ("", ZuzytySprzet_Usun), ("", ZuzytySprzet_Przypisz_KEZSEiE), ("", ZuzytySprzet_Lista) }) })
+                ("Zużyty sprzęt", new[] { ("", (Control)ZuzytySprzet), ("", ZuzytySprzet_Wybierz), ("Numer grupy:", NumerGrupy), ("Nazwa grupy:", NazwaGrupy), ("Numer rodzaju:", NumerRodzaju),
+                    ("Nazwa rodzaju:", NazwaRodzaju), ("Źródło pochodzenia:", ZrodloPochodzenia), ("", ZuzytySprzet_Dodaj), ("", ZuzytySprzet_Modyfikuj), ("", ZuzytySprzet_Usun), ("", ZuzytySprzet_Przypisz_KEZSEiE), ("", ZuzytySprzet_Lista) }) })
             {
                 var zakladka = zakladki.AddTabPage(tytul);
                 foreach (var (etykieta, pole) in pola)
@@ -705,6 +709,8 @@ namespace Allemex.Odpady
             dokument.Numer = Numer.Text;
             dokument.DataWystawienia = DataWystawienia.DateTime;
             dokument.RodzajOdpadu_Krajowy = RodzajOdpadu_Krajowy.Text;
+            (dokument.NumerGrupy, dokument.NazwaGrupy, dokument.NumerRodzaju, dokument.NazwaRodzaju) = (NumerGrupy.Text, NazwaGrupy.Text, NumerRodzaju.Text, NazwaRodzaju.Text);
+            dokument.ZrodloPochodzenia = Math.Max(ZrodloPochodzenia.SelectedIndex, 0);
         }
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
@@ -878,11 +884,20 @@ namespace Allemex.Odpady
         private void ZuzytySprzet_CheckedChanged(object sender, EventArgs e)
         {
             dokument.ZuzytySprzet = ZuzytySprzet.Checked;
-            foreach (Control kontrolka in new Control[] { ZuzytySprzet_Dodaj, ZuzytySprzet_Modyfikuj, ZuzytySprzet_Usun, ZuzytySprzet_Przypisz_KEZSEiE, ZuzytySprzet_Lista })
+            foreach (Control kontrolka in new Control[] { ZuzytySprzet_Wybierz, NumerGrupy, NazwaGrupy, NumerRodzaju, NazwaRodzaju, ZrodloPochodzenia, ZuzytySprzet_Dodaj, ZuzytySprzet_Modyfikuj, ZuzytySprzet_Usun, ZuzytySprzet_Przypisz_KEZSEiE, ZuzytySprzet_Lista })
                 kontrolka.Enabled = ZuzytySprzet.Checked;
         }
+        /// <summary>The annex's equipment group, kind and origin: those of a definition picked (Słowniki → Sprzęt lista), as its lines take theirs.</summary>
         private void ZuzytySprzet_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            Sprzet Wzor = null;
+            Obsluga.WyborSlownika(typeof(Sprzet), null, ref Wzor, null, null, "Nazwa");
+            if (Wzor == null) return;
+            NumerGrupy.EditValue = Wzor.NumerGrupy;
+            NazwaGrupy.EditValue = Wzor.NazwaGrupy;
+            NumerRodzaju.EditValue = Wzor.NumerRodzaju;
+            NazwaRodzaju.EditValue = Wzor.NazwaRodzaju;
+            ZrodloPochodzenia.SelectedIndex = Wzor.ZrodloPochodzenia;
         }
         private void MenuKartaEwidencji_KEOP_ItemClick(object sender, ItemClickEventArgs e)
         {
