@@ -80,6 +80,8 @@ namespace Allemex.Odpady {
 
     public ListaPPO2_Okno() {
       InitializeComponent();
+      // Eksportuj → Lista: the list as shown, to a file of the format picked.
+      Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj_Lista, Lista);
       // Drukuj → Drukuj wybrany dokument / Podgląd wybranego dokumentu: the standard printout.
       foreach (var menu in new[] { MenuDrukuj_WybranyDokument, MenuPodglad_WybranyDokument }) {
         var pozycja = new DevExpress.XtraBars.BarButtonItem { Caption = "Standardowy", Tag = menu == MenuPodglad_WybranyDokument };

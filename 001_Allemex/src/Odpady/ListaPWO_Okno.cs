@@ -121,6 +121,8 @@ namespace Allemex.Odpady
 		public ListaPWO_Okno()
 		{
 			InitializeComponent();
+			// Eksportuj → Lista: the list as shown, to a file of the format picked.
+			Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj_Lista, Lista);
 			WidokListy.SaveLayoutToStream(WygladStartowy);
 		}
 

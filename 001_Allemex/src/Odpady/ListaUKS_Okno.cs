@@ -105,6 +105,8 @@ namespace Allemex.Odpady
         public ListaUKS_Okno()
         {
             InitializeComponent();
+            // Eksportuj → Lista: the list as shown, to a file of the format picked.
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj_Lista, Lista);
         }
 
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)

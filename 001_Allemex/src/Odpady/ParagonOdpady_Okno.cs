@@ -208,7 +208,8 @@ namespace Allemex.Odpady
             WidokListy.Appearance.HeaderPanel.BackColor = Color.Transparent;
             WidokListy.Appearance.HeaderPanel.ForeColor = Konfiguracja.Wyglad.Odwrocony_Tekst;
 
-            // The series, warehouses, cash registers and branches to choose from, for the defaults below.
+            // The series, warehouses, cash registers and branches to choose from, for the defaults below (a database without series gets the default one).
+            ParagonOdpady_SeriaNumeracji.UtworzDomyslna(Session.DefaultSession);
             cmb_Seria.Properties.Items.AddRange(new XPCollection<ParagonOdpady_SeriaNumeracji>().ToArray());
             cmb_Magazyn.Properties.Items.AddRange(new XPCollection<Magazyn>().ToArray());
             cmb_Kasa.Properties.Items.AddRange(new XPCollection<Allemex.Kasa.xRejestrKasowy>().ToArray());
@@ -308,7 +309,8 @@ namespace Allemex.Odpady
             // A stored receipt shows its number, series, date, warehouse, register and branch; a new one takes the defaults chosen.
             Numer.Text = xModel.Numer;
             DataWystawienia.DateTime = xModel.DataWystawienia;
-            cmb_Seria.SelectedItem = cmb_Seria.Properties.Items.OfType<ParagonOdpady_SeriaNumeracji>().FirstOrDefault(s => s.Id == xModel.Seria?.Id);
+            cmb_Seria.SelectedItem = cmb_Seria.Properties.Items.OfType<ParagonOdpady_SeriaNumeracji>().FirstOrDefault(s => s.Id == xModel.Seria?.Id)
+                ?? (Objects.IsNew(xModel) ? cmb_Seria.Properties.Items.OfType<ParagonOdpady_SeriaNumeracji>().FirstOrDefault() : null);
             if (!Objects.IsNew(xModel))
             {
                 cmb_Magazyn.SelectedItem = cmb_Magazyn.Properties.Items.OfType<Magazyn>().FirstOrDefault(m => m.Id == xModel.Magazyn?.Id);
@@ -419,6 +421,9 @@ namespace Allemex.Odpady
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
             ZapiszNaglowek();
+            // A receipt without a typed number takes its series' next one.
+            if (string.IsNullOrEmpty(xModel.Numer) && xModel.Seria != null)
+                ParagonOdpady_SeriaNumeracji.GenerujNumer(xModel);
             xModel.Przelicz();
             // Sets the shared flag to "OK" so code that checks it after the window closes can tell
             // it was confirmed.

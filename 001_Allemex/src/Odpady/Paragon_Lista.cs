@@ -63,6 +63,8 @@ namespace Allemex.Odpady
         {
             InitializeComponent();
             WidokListy.OptionsBehavior.Editable = false;
+            // Eksportuj → Lista: the list as shown, to a file of the format picked.
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj_Lista, Lista);
         }
 
         void Odswiez()
