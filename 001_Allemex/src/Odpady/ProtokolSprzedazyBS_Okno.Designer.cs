@@ -80,6 +80,8 @@ namespace Allemex.Odpady
             this.WidokListyPozycjiRozchod = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "WidokListyPozycjiRozchod" };
             this.PrzyciskSprawdzStanMagazynowy = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskSprawdzStanMagazynowy", Text = "Sprawdź stan magazynowy" };
             this.PrzyciskZatwierdzRozchod = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskZatwierdzRozchod", Text = "Zatwierdź rozchód" };
+            this.PrzyciskPrzypiszPozycjeSkladowe = new DevExpress.XtraEditors.SimpleButton { Name = "PrzyciskPrzypiszPozycjeSkladowe", Text = "Przypisz zużyty sprzęt" };
+            this.WidokListyPozycjeSkladowe = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "WidokListyPozycjeSkladowe" };
             this.chk_ZatwierdzonyRozchod = new DevExpress.XtraEditors.CheckEdit { Name = "chk_ZatwierdzonyRozchod", Enabled = false };
             this.chk_ZatwierdzonyRozchod.Properties.Caption = "Rozchód zatwierdzony";
             this.Rozchod_Zatwierdzil = new DevExpress.XtraEditors.TextEdit { Name = "Rozchod_Zatwierdzil", Enabled = false };
@@ -103,6 +105,11 @@ namespace Allemex.Odpady
             OknoDokumentuSprzetu.UstawSiatke(this.ListaPozycjiKW, this.WidokListyPozycjiKW, ("NazwaTowaru", "Nazwa towaru"), ("KodTowaru", "Kod towaru"), ("KodOdpadu", "Kod odpadu"), ("Jednostka", "Jedn."), ("MasaTowaru", "Ilość"), ("NazwaMagazynu", "Magazyn"), ("ZuzytySprzet", "Zużyty sprzęt"));
             OknoDokumentuSprzetu.UstawSiatke(this.ListaPozycjiRozchod, this.WidokListyPozycjiRozchod, ("NazwaTowaru", "Nazwa towaru"), ("KodOdpadu", "Kod odpadu"), ("MasaTowaru", "Ilość"), ("Jednostka", "Jedn."), ("NazwaMagazynu", "Magazyn"),
                 ("DostepnaMasaTowaru", "Dostępna ilość"), ("ZatwierdzonaMasaTowaru", "Zatwierdzona ilość"), ("NumerRW", "RW"), ("NumerPW", "PW"));
+            // the used equipment assigned to a line: its component lines, a level under the line
+            this.ListaPozycjiRozchod.LevelTree.Nodes.Add("PozycjeSkladowe", this.WidokListyPozycjeSkladowe);
+            this.ListaPozycjiRozchod.ViewCollection.Add(this.WidokListyPozycjeSkladowe);
+            foreach (var (pole, tytul) in new[] { ("NazwaTowaru", "Nazwa towaru"), ("KodOdpadu", "Kod odpadu"), ("RodzajSprzetu", "Rodzaj sprzętu"), ("MasaTowaru", "Ilość"), ("NazwaMagazynu", "Magazyn") })
+                this.WidokListyPozycjeSkladowe.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = pole, Caption = tytul, Visible = true });
             // 
             // zdarzenia
             // 
@@ -113,6 +120,7 @@ namespace Allemex.Odpady
             this.PrzyciskUsunPozycje.Click += new System.EventHandler(this.PrzyciskUsunPozycje_Click);
             this.PrzyciskSprawdzStanMagazynowy.Click += new System.EventHandler(this.PrzyciskSprawdzStanMagazynowy_Click);
             this.PrzyciskZatwierdzRozchod.Click += new System.EventHandler(this.PrzyciskZatwierdzRozchod_Click);
+            this.PrzyciskPrzypiszPozycjeSkladowe.Click += new System.EventHandler(this.PrzyciskPrzypiszPozycjeSkladowe_Click);
             this.PrzyciskGenerujRW.Click += new System.EventHandler(this.PrzyciskGenerujRW_Click);
             this.PrzyciskGenerujPW.Click += new System.EventHandler(this.PrzyciskGenerujPW_Click);
             this.PrzyciskPodgladWydruku.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPodgladWydruku_ItemClick);
@@ -139,7 +147,7 @@ namespace Allemex.Odpady
                 ("Miejsce przeznaczenia", MiejscePrzeznaczenia_Szukaj), ("", MiejscePrzeznaczenia_Info), ("", Link_WyczyscMiejscePrzeznaczenia),
                 ("", chk_SkutekMagazynowy), ("", chk_ZbiorczaKPO), ("", ListaPozycjiKW), ("Towar", cmbTowar), ("Ilość", Ilosc), ("Magazyn", cmbMagazynPozycji),
                 ("", PrzyciskDodajPozycje), ("", PrzyciskModyfikujPozycje), ("", PrzyciskUsunPozycje),
-                ("", ListaPozycjiRozchod), ("", PrzyciskSprawdzStanMagazynowy), ("", PrzyciskZatwierdzRozchod), ("", chk_ZatwierdzonyRozchod), ("Zatwierdził", Rozchod_Zatwierdzil),
+                ("", ListaPozycjiRozchod), ("", PrzyciskSprawdzStanMagazynowy), ("", PrzyciskPrzypiszPozycjeSkladowe), ("", PrzyciskZatwierdzRozchod), ("", chk_ZatwierdzonyRozchod), ("Zatwierdził", Rozchod_Zatwierdzil),
                 ("Data zatwierdzenia", Rozchod_DataZatwierdzenia), ("", PrzyciskGenerujRW), ("", PrzyciskGenerujPW), ("", PrzyciskWydruk), ("", PrzyciskZapisz), ("", PrzyciskAnuluj) })
                 this.layoutControl1.AddItem(tytul, pole).TextVisible = tytul.Length > 0;
             // 

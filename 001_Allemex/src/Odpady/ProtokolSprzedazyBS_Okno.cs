@@ -148,10 +148,28 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// Obsługa przycisku przypisania Zużytego Sprzętu do towaru.
+        /// The focused issue line gets a component line (PozycjeSkladowe) of the used equipment picked
+        /// among the equipment definitions: its name, codes, group and kind, the quantity typed (else
+        /// what of the line no component holds yet) and the warehouse chosen (else the line's).
         /// </summary>
         private void PrzyciskPrzypiszPozycjeSkladowe_Click(object sender, EventArgs e)
         {
-
+            if (!(WidokListyPozycjiRozchod.GetFocusedRow() is ProtokolSprzedazyBS_PozycjaKW Pozycja))
+            {
+                Komunikaty.Informacja("Nie zaznaczono pozycji !");
+                return;
+            }
+            Sprzet Wzor = null;
+            Obsluga.WyborSlownika(typeof(Sprzet), null, ref Wzor, null, null, "Nazwa");
+            if (Wzor == null) return;
+            var Skladowa = new ProtokolSprzedazyBS_PozycjaKW(Sesja) { UUID = Guid.NewGuid().ToString(), ZuzytySprzet = true, NazwaTowaru = Wzor.Nazwa, KodTowaru = Wzor.KodTowaru,
+                KodOdpadu = Wzor.KodOdpadu, RodzajOdpadu = Wzor.RodzajOdpadu, NumerGrupy = Wzor.NumerGrupy, NazwaGrupy = Wzor.NazwaGrupy, NumerRodzaju = Wzor.NumerRodzaju,
+                NazwaRodzaju = Wzor.NazwaRodzaju, Jednostka = Wzor.Jednostka ?? Pozycja.Jednostka, Magazyn = cmbMagazynPozycji.SelectedItem as Magazyn ?? Pozycja.Magazyn,
+                MasaTowaru = Ilosc.Value > 0 ? Ilosc.Value : Pozycja.MasaTowaru - Pozycja.PozycjeSkladowe.Sum(p => p.MasaTowaru) };
+            Skladowa.NazwaMagazynu = Skladowa.Magazyn?.NazwaMagazynu;
+            Pozycja.PozycjeSkladowe.Add(Skladowa);
+            Pozycja.ZuzytySprzet = true;
+            WidokListyPozycjiKW.RefreshData();
         }
 
         /// <summary>
