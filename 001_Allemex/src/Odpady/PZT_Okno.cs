@@ -204,9 +204,16 @@ public class PZT_Okno : XtraForm
 	    InitializeComponent();
 	}
 
+	/// <summary>
+	/// A confirmed document (Zatwierdzony) is shown, not edited: its editors, line buttons and Zapisz
+	/// are off.
+	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void Zablokuj()
 	{
+	    foreach (System.Windows.Forms.Control Pole in new System.Windows.Forms.Control[] { Numer, DataWystawienia, NumerRejestracyjny, MasaPojazdu_PierwszeWazenie, MasaPojazdu_DrugieWazenie,
+	        chk_BezKasy, chk_BezMagazynu, SzukajKontrahenta, PrzyciskDodaj, PrzyciskModyfikuj, PrzyciskZapisz })
+	        Pole.Enabled = false;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -220,6 +227,7 @@ public class PZT_Okno : XtraForm
 	    chk_BezKasy.Checked = Dokument.BezKasy;
 	    chk_BezMagazynu.Checked = Dokument.BezMagazynu;
 	    Lista.DataSource = Dokument.Pozycje;
+	    if (Dokument.Zatwierdzony) Zablokuj();
 	}
 
 	/// <summary>
