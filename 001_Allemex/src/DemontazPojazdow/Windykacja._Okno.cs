@@ -241,8 +241,14 @@ namespace Allemex.DemontazPojazdow
 			Zaznaczone(x => x.KEO = null);
 		}
 		
+		/// <summary>The processing method picked (odzysk, recykling, ...) goes to the selected entries.</summary>
 		private void MenuSpecjalne_PrzypiszMetode_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			var Metody = new ImageComboBoxEdit();
+			foreach (Allemex.Dodatki.MetodaPrzetwarzania Metoda in Enum.GetValues(typeof(Allemex.Dodatki.MetodaPrzetwarzania)))
+				Metody.Properties.Items.Add(new ImageComboBoxItem(Allemex.Odpady.OpisEnum.GetDescription(Metoda), Metoda));
+			if (!(XtraInputBox.Show(new XtraInputBoxArgs { Owner = this, Caption = "Przypisz metodę", Prompt = "Metoda przetwarzania:", Editor = Metody }) is Allemex.Dodatki.MetodaPrzetwarzania Wybrana)) return;
+			Zaznaczone(x => x.MetodaPrzetwarzania = (int)Wybrana);
 		}
 
 		/// <summary>
@@ -411,8 +417,17 @@ namespace Allemex.DemontazPojazdow
 			WidokListy.ActiveFilterCriteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("KEO Is Null AND PodlegajacyUstawie = False");
 		}
 
+		/// <summary>
+		/// The waste and part lines of the selected entries that differ from their entry in being subject to the act
+		/// (PodlegajacyUstawie, which a new line takes from its entry) take the entry's again.
+		/// </summary>
 		private void MenuSpecjalne_PodlegajacyUstawie_Rozne_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			Zaznaczone(x =>
+			{
+				foreach (var Odpad in x.Odpady.Where(o => o.PodlegajacyUstawie != x.PodlegajacyUstawie)) { Odpad.PodlegajacyUstawie = x.PodlegajacyUstawie; Odpad.Save(); }
+				foreach (var Czesc in x.Czesci.Where(c => c.PodlegajacyUstawie != x.PodlegajacyUstawie)) { Czesc.PodlegajacyUstawie = x.PodlegajacyUstawie; Czesc.Save(); }
+			});
 		}
 		
 		private void MenuBDO_Wycofaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -118,7 +118,7 @@ namespace Allemex.DemontazPojazdow
         {
             get 
             {
-                return null;
+                return PodlegajacyUstawie ? "Tak" : "Nie";
             }
         }
 

@@ -282,6 +282,8 @@ namespace Allemex.Kasa
 			SaldoPoczatkowe.Text = Raport.SaldoPoczatkowe.ToString("0.00");
 			SaldoKoncowe.Text = Raport.SaldoKoncowe.ToString("0.00");
 			KolejnyNumer.Value = RejestrKasowy_Raport.KolejnyWolnyNumer(Kasa);
+			Raport.UstawNumer((int)KolejnyNumer.Value);
+			Numer.Text = Raport.Numer;
 		}
 
 		/// <summary>Numbers the shown report with the next number of its register and stores it.</summary>

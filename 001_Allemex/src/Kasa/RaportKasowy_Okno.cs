@@ -143,9 +143,9 @@ namespace Allemex.Kasa
                 Edytor_Kasa.Items.Add(kasa);
             }
 
-            KolejnyNumer_Odswiez();
-
             if (Kasa != null && (Kasa.RodzajRejestru == 0)) cmbKasa.EditValue = Kasa;
+
+            KolejnyNumer_Odswiez();
         }
         public void Eksportuj_SymfoniaFKPremium2008()
         {
@@ -371,6 +371,7 @@ namespace Allemex.Kasa
 
             Raport = new RejestrKasowy_Raport(new PrintPreviewDocumentContainer(), Kasa);
             Raport.Fizyczne_Przesuwajace_Utworz((DateTime)DataOd.EditValue, (DateTime)DataDo.EditValue);
+            Raport.UstawNumer((int)KolejnyNumer.Value);
 
             Numer.Text = Raport.RejestrKasowy.SymbolNumeracji + "/" + Raport.RejestrKasowy.NumerKolejny + "/" + Raport.RejestrKasowy.SeriaNumeracji;
 

@@ -156,6 +156,13 @@ namespace Allemex.Kasa {
 
         /// <summary>Gives the report the number RK/kolejny/year and stores it with its physical report.</summary>
         public void NadajNumer(int kolejny) {
+            UstawNumer(kolejny);
+            RejestrKasowy.Fizyczne_Przesuwajace_Aktualizuj();
+            Save();
+        }
+
+        /// <summary>The report's number RK/kolejny/year (of the period's end), as it is shown before it is stored.</summary>
+        public void UstawNumer(int kolejny) {
             KolejnyNumer = kolejny;
             RejestrKasowy.SymbolNumeracji = "RK";
             RejestrKasowy.NumerKolejny = KolejnyNumer;
@@ -163,8 +170,6 @@ namespace Allemex.Kasa {
             Numer = RejestrKasowy.SymbolNumeracji + "/" + RejestrKasowy.NumerKolejny + "/" + RejestrKasowy.SeriaNumeracji;
             RejestrKasowy.Numer = Numer;
             RejestrKasowy.KolejnyNumer = KolejnyNumer;
-            RejestrKasowy.Fizyczne_Przesuwajace_Aktualizuj();
-            Save();
         }
 
         /// <summary>Adds the page footer with the page number of the printout.</summary>

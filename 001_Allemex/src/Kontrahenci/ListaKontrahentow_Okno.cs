@@ -369,8 +369,17 @@ namespace Allemex.Kontrahenci
             ZmienWybranych(k => { k.Pesel = null; k.DowodOsobisty = null; k.PESEL_Wlasciciela = null; k.Telefon = null; k.Fax = null; k.AdresEmail = null; k.DodatkowyAdresEmail = null; k.Ulica = null; k.NumerDomu = null; k.NumerLokalu = null; });
         }
 
-        /// <summary>A natural person is known by a PESEL or an ID card number (as PeselNip and DowodRegon put them first).</summary>
-        private const string OsobaFizyczna = "Not IsNullOrEmpty([Pesel]) Or Not IsNullOrEmpty([DowodOsobisty])";
+        /// <summary>
+        /// The contractor's type (Typ) of a natural person and of a firm: the cash report gives its rows of sales to
+        /// natural persons the type 2, a firm is the other kind (0: no type given).
+        /// </summary>
+        private const int TypFirma = 1, TypOsobaFizyczna = 2;
+
+        /// <summary>
+        /// A natural person is one of that type, or one of no firm type known by a PESEL or an ID card number (as
+        /// PeselNip and DowodRegon put them first).
+        /// </summary>
+        private static readonly string OsobaFizyczna = "[Typ] = " + TypOsobaFizyczna + " Or ([Typ] <> " + TypFirma + " And (Not IsNullOrEmpty([Pesel]) Or Not IsNullOrEmpty([DowodOsobisty])))";
 
         private void PrzyciskPokazFizyczne_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -593,8 +602,19 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>
+        /// Each selected contractor without a code, or with a code another contractor has, gets the next free code
+        /// Z1, Z2, ... (as the contractor's card is given its code when stored: Kontrahent.Zapisz).
+        /// </summary>
         private void MenuSpecjalne_PrzepiszKod_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var Wszyscy = new XPCollection<xKontrahent>(Dane.Session).ToList();
+            int Ostatni = Wszyscy.Select(k => k.KodKontrahenta ?? "").Where(k => k.Length > 1 && k[0] == 'Z' && k.Substring(1).All(char.IsDigit)).Select(k => int.Parse(k.Substring(1))).DefaultIfEmpty(0).Max();
+            ZmienWybranych(k =>
+            {
+                if (!string.IsNullOrEmpty(k.KodKontrahenta) && !Wszyscy.Any(i => i != k && i.KodKontrahenta == k.KodKontrahenta)) return;
+                k.KodKontrahenta = "Z" + ++Ostatni;
+            });
         }
 
         /// <summary>A new UUID for each listed contractor without one.</summary>
@@ -816,8 +836,10 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>The selected contractors become firms (Typ), whatever personal numbers they hold.</summary>
         private void MenuSpecjalne_ZmienTyp_Firma_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k => k.Typ = TypFirma);
         }
 
         private void MenuImportuj_InsertGT_KodyKontrahentow_ItemClick(object sender, ItemClickEventArgs e)
@@ -871,8 +893,10 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>The selected contractors become natural persons (Typ).</summary>
         private void MenuSpecjalne_OsobaFizyczna_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k => k.Typ = TypOsobaFizyczna);
         }
 
         private void MenuImportuj_CDNXL_AdresyArchiwalne_ItemClick(object sender, ItemClickEventArgs e)
@@ -909,8 +933,15 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>Each selected contractor with a seat address (Siedziba) gets a place of business there, under the seat's name.</summary>
         private void MenuSpecjalne_PrzypiszMiejsceProwadzenia_2_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ZmienWybranych(k =>
+            {
+                if (string.IsNullOrEmpty(k.Siedziba_Ulica) && string.IsNullOrEmpty(k.Siedziba_Miasto)) return;
+                new xKontrahent_MiejsceDzialalnosci(k.Session) { Kontrahent = k, Nazwa = k.Siedziba_Nazwa, Ulica = k.Siedziba_Ulica, NrDomu = k.Siedziba_NrDomu, NrLokalu = k.Siedziba_NrLokalu,
+                    KodPocztowy = k.Siedziba_KodPocztowy, Miejscowosc = k.Siedziba_Miasto }.Save();
+            });
         }
 
         private void MenuImportuj_CDNXL_NumeryBDO_ItemClick(object sender, ItemClickEventArgs e)

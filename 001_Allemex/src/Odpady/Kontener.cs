@@ -331,9 +331,11 @@ namespace Allemex.Odpady
 
         #region Analizy
 
+        /// <summary>The container changes its status: one placed at a customer (Wystawiony) is back in the warehouse, and the other way.</summary>
         public void ZmienStatus()
         {
-
+            Wystawiony = !Wystawiony;
+            Save();
         }
 
         #endregion
