@@ -30,6 +30,11 @@ namespace Allemex
             {
                 try
                 {
+                    // Per buyer: the gross of his invoices issued up to the date, what of it is settled, and the rest.
+                    DateTime Do = Convert.ToDateTime(Data.EditValue).Date.AddDays(1);
+                    Raport = new DevExpress.Xpo.XPQuery<Allemex.Faktury.FakturaVAT>(Allemex.Odpady.Sesja.Instancja).Where(f => f.Nabywca != null && f.DataWystawienia < Do).ToList()
+                        .GroupBy(f => f.Nabywca).Select(g => new PozycjaRaportu { Kontrahent = g.Key.Nazwa, Naleznosci = g.Sum(f => f.RazemBrutto), Wplaty = g.Sum(f => f.KwotaRozliczona) }).ToList();
+                    Lista.DataSource = Raport;
                 }
                 catch (Exception exp)
                 {
@@ -213,6 +218,8 @@ namespace Allemex
                 this.colKontrahent.Caption = "Kontrahent";
                 this.colKontrahent.FieldName = "Kontrahent";
                 this.colKontrahent.Name = "colKontrahent";
+                this.colKontrahent.Visible = true;
+                this.colKontrahent.VisibleIndex = 0;
                 this.colKontrahent.OptionsColumn.AllowEdit = false;
                 this.colKontrahent.SortIndex = 0;
                 this.colKontrahent.SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
@@ -223,6 +230,8 @@ namespace Allemex
                 this.colNaleznosci.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 this.colNaleznosci.FieldName = "Naleznosci";
                 this.colNaleznosci.Name = "colNaleznosci";
+                this.colNaleznosci.Visible = true;
+                this.colNaleznosci.VisibleIndex = 1;
                 this.colNaleznosci.OptionsColumn.AllowEdit = false;
                 this.colNaleznosci.SummaryItem.DisplayFormat = "{0:c2}";
                 this.colNaleznosci.SummaryItem.FieldName = "Naleznosci";
@@ -236,6 +245,8 @@ namespace Allemex
                 this.colWplaty.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 this.colWplaty.FieldName = "Wplaty";
                 this.colWplaty.Name = "colWplaty";
+                this.colWplaty.Visible = true;
+                this.colWplaty.VisibleIndex = 2;
                 this.colWplaty.OptionsColumn.AllowEdit = false;
                 this.colWplaty.SummaryItem.DisplayFormat = "{0:c2}";
                 this.colWplaty.SummaryItem.FieldName = "Wplaty";
@@ -247,6 +258,8 @@ namespace Allemex
                 this.colSaldo.Caption = "Saldo";
                 this.colSaldo.FieldName = "Wyliczone";
                 this.colSaldo.Name = "colSaldo";
+                this.colSaldo.Visible = true;
+                this.colSaldo.VisibleIndex = 3;
                 this.colSaldo.OptionsColumn.AllowEdit = false;
                 this.colSaldo.Width = 130;
                 // Raport_WiarygodnoscPlatnicza

@@ -353,6 +353,13 @@ namespace Allemex.Dodatki
 
         public decimal KPO { get; set; }
 
+        /// <summary>A buyer's invoiced gross, what of it is settled, and the rest, read by the payment reliability report.</summary>
+        public decimal Naleznosci { get; set; }
+
+        public decimal Wplaty { get; set; }
+
+        public decimal Wyliczone => Naleznosci - Wplaty;
+
         public decimal CenaSrednia { get; set; }
 
         public string FormaPlatnosci { get; set; }

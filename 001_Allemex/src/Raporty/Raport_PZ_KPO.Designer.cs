@@ -48,6 +48,13 @@ namespace Allemex.Raporty
             this.PaskiNarzedzi.Form = this;
             this.PaskiNarzedzi.Bars.Add(this.bar2);
             this.bar2.BarName = "bar2";
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.DataOd = new DevExpress.XtraBars.BarEditItem { Name = "DataOd", Caption = "Data od", Edit = this.repositoryItemDateEdit1, EditWidth = 100 };
+            this.DataDo = new DevExpress.XtraBars.BarEditItem { Name = "DataDo", Caption = "Data do", Edit = this.repositoryItemDateEdit2, EditWidth = 100 };
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.DataOd, this.DataDo });
+            this.bar2.AddItem(this.DataOd);
+            this.bar2.AddItem(this.DataDo);
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
             this.Przycisk_Odswiez.Caption = "Odśwież";
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
@@ -99,12 +106,12 @@ namespace Allemex.Raporty
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.FieldName = "gridColumn1";
             this.gridColumn1.Caption = "gridColumn1";
-            this.gridColumn1.Visible = true;
+            this.gridColumn1.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn1);
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.FieldName = "gridColumn2";
             this.gridColumn2.Caption = "gridColumn2";
-            this.gridColumn2.Visible = true;
+            this.gridColumn2.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn2);
             this.Controls.Add(this.Lista);
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;

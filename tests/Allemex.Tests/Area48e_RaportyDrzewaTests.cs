@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>
+    /// Report tree windows swept as a new user (issue 48): the payment reliability report and the
+    /// PZ / KPO report compute from the records, opened from the report tree.
+    /// </summary>
+    public class Area48e_RaportyDrzewaTests
+    {
+        static object[] Wiersze(Form okno)
+        {
+            var lista = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+            return Enumerable.Range(0, lista.RowCount).Select(lista.GetRow).ToArray();
+        }
+
+        static object Pole(object wiersz, string nazwa) => wiersz.GetType().GetProperty(nazwa).GetValue(wiersz);
+
+        [Fact]
+        public void PaymentReliabilityAndPzKpoReportsSumTheRecordsUpToTheDateAndOfThePeriod()
+        {
+            NaSesji(sesja =>
+            {
+                var alfa = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Alfa" };
+                foreach (var (brutto, zaplacono, data) in new[] { (123m, 23m, DateTime.Today), (50m, 50m, DateTime.Today.AddDays(-3)), (70m, 0m, DateTime.Today.AddDays(5)) })
+                    new Allemex.Faktury.FakturaVAT(sesja) { Nabywca = alfa, RazemBrutto = brutto, KwotaRozliczona = zaplacono, DataWystawienia = data }.Save();
+                foreach (var (ilosc, data) in new[] { (1200m, DateTime.Today), (500m, DateTime.Today.AddYears(-1)) })
+                {
+                    var pz = new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = data, Kontrahent = alfa };
+                    pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", IloscTowaru = ilosc });
+                    pz.Save();
+                }
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.Raport_WiarygodnoscPlatnicza>())
+                    {
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "Data").EditValue = DateTime.Today;
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var wiersz = Wiersze(okno).Single();
+                        Assert.Equal(new object[] { "Alfa", 173m, 73m, 100m }, new[] { "Kontrahent", "Naleznosci", "Wplaty", "Wyliczone" }.Select(p => Pole(wiersz, p)));
+                        Assert.Equal(4, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").VisibleColumns.Count);
+                    }
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.Raport_PZ_KPO>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        Assert.Equal(1200m, Pole(Wiersze(okno).Single(), "PZ"));
+                        Assert.DoesNotContain(Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").VisibleColumns, c => c.Caption.StartsWith("gridColumn"));
+                    }
+                });
+            });
+        }
+    }
+}
