@@ -22,7 +22,12 @@ namespace Allemex
             {
                 // Required for Windows Form Designer support
                 InitializeComponent();
-                
+                // Eksportuj offers the grid's export formats; Drukuj its preview and print, as the PZ / KPO report's.
+                Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
+                DevExpress.XtraBars.BarButtonItem Podglad = new DevExpress.XtraBars.BarButtonItem(PaskiNarzedzi, "Podgląd wydruku"), Drukuj = new DevExpress.XtraBars.BarButtonItem(PaskiNarzedzi, "Drukuj");
+                Podglad.ItemClick += (s, e) => Lista.ShowPrintPreview();
+                Drukuj.ItemClick += (s, e) => Lista.Print();
+                MenuDrukuj.AddItems(new DevExpress.XtraBars.BarItem[] { Podglad, Drukuj });
             }
 
 
@@ -209,6 +214,7 @@ namespace Allemex
                 this.WidokListy.OptionsSelection.EnableAppearanceFocusedCell = false;
                 this.WidokListy.OptionsSelection.EnableAppearanceFocusedRow = false;
                 this.WidokListy.OptionsSelection.MultiSelect = true;
+                this.WidokListy.OptionsView.ShowFooter = true;
                 this.WidokListy.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.RowSelect;
                 this.WidokListy.PaintStyleName = "MixedXP";
                 this.WidokListy.PreviewIndent = 0;
