@@ -213,8 +213,11 @@ namespace Allemex.Odpady {
         #endregion
 
         #region Drukuj
+        /// <summary>The receipt (PW) with its lines as a plain warehouse printout (as the PW of a dismantling, xPDS.DrukujPW).</summary>
         public void Drukuj(Boolean Podglad, string UUID)
         {
+            var Linie = Pozycje.Select(p => (p.NazwaTowaru, p.KodOdpadu, p.IloscTowaru, p.Jednostka, p.CenaNetto, p.WartoscNetto)).ToList();
+            WydrukDokumentuMagazynowego.Drukuj(Podglad, "PW odpadów " + Numer, DataWystawienia, null, Magazyn, Linie, IloscTowaru, WartoscNetto, 0m, WartoscNetto);
         }
         #endregion
 

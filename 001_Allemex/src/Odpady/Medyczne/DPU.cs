@@ -96,7 +96,11 @@ namespace Allemex.Odpady.Medyczne {
 		#region Paczkowanie
 
 
+		/// <summary>Gives the document's containers their ordinal numbers (Lp) 1, 2, ... in their order.</summary>
 		public void NumerujPojemniki() {
+			int Lp = 0;
+			foreach (DPU_Pojemnik Pojemnik in Pojemniki)
+				Pojemnik.Lp = ++Lp;
 		}
 
 
