@@ -115,7 +115,7 @@ namespace Allemex.Dokumenty.ZSEiE
             // 
             // Look-ups: contractors, dictionaries of the lines
             // 
-            this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Dokumenty.ZSEiE.PPS_2_Slownik_Kontrahent);
+            this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
             this.Slownik_Sprzet.ObjectType = typeof(Allemex.Dokumenty.ZSEiE.PPS_2_SlownikSprzet);
             this.Slownik_Odpady.ObjectType = typeof(Allemex.Dokumenty.ZSEiE.PPS_2_SlownikOdpady);
             this.Kontrahent_Szukaj.Properties.DisplayMember = "Nazwa";

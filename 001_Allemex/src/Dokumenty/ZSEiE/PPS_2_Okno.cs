@@ -148,11 +148,14 @@ namespace Allemex.Dokumenty.ZSEiE
             Szukaj_Odpady.Properties.DataSource = Slownik_Odpady;
             Szukaj_Sprzet.Properties.DataSource = Slownik_Sprzet;
 
+            Dane_Kontrahenci.Session = kou;
             Kontrahent_Szukaj.Properties.DataSource = Dane_Kontrahenci;
             PowiazDane();
             cmbOddzial.SelectedIndex = 0;
             // Applies the currently selected series after the branch index is set.
             Serie_Wybrano(cmbSeria.EditValue);
+            // A stored protocol shows its contractor again.
+            Kontrahent_Szukaj.EditValue = kot.Kontrahent?.Id;
 
             // Restores the stored layout of each search lookup; null means nothing was stored for
             // that control name.
@@ -619,28 +622,29 @@ namespace Allemex.Dokumenty.ZSEiE
 
             ds.PrzypiszRys();
 
-            PPS_2_Slownik_Kontrahent po = (PPS_2_Slownik_Kontrahent)Kontrahent_Szukaj.GetRow();
+            Allemex.Kontrahenci.xKontrahent po = (Allemex.Kontrahenci.xKontrahent)Kontrahent_Szukaj.GetRow();
             if (po != null)
             {
-                cmbAdres.Properties.DataSource = po.Zasob.Adresy;
+                PPS_2_Slownik_Zasob_Kontrahent Zasob = new PPS_2_Slownik_Zasob_Kontrahent(po);
+                cmbAdres.Properties.DataSource = Zasob.Adresy;
                 // Uses the customer's own address when its key is not at index 0; otherwise the
                 // default identifier is used.
-                if (cmbAdres.Properties.GetIndexByKeyValue(po.Zasob.AdresID) != 0)
+                if (cmbAdres.Properties.GetIndexByKeyValue(Zasob.AdresID) != 0)
                 {
-                    cmbAdres.EditValue = po.Zasob.AdresID;
+                    cmbAdres.EditValue = Zasob.AdresID;
                 }
                 else
                 {
                     cmbAdres.EditValue = GlobalSetup.DB_Identyfikator0;
                 } 
-                if (po.Zasob.Adresy.Count >= 0)
+                if (Zasob.Adresy.Count >= 0)
                 {
                     cmbAdres.ItemIndex = 0;
                 }
                 cmbAdres.Update();
 
-                // The numbering series follows the customer's own series.
-                cmbSeria.EditValue = po.Seria_ID;
+                // The numbering series follows the default PPS series.
+                cmbSeria.EditValue = Zasob.SeriaID;
                 kot.Kontrahent = po;
                 // The collective party is cleared when it is the same record as the customer, so
                 // the two roles never hold the same party.
@@ -997,7 +1001,7 @@ namespace Allemex.Dokumenty.ZSEiE
             ds.PrzypiszRys();
             if (KontrahentZbiorka_Szukaj.EditValue != null)
             {
-                kot.KontrahentZbiorka = (PPS_2_Slownik_Kontrahent)KontrahentZbiorka_Szukaj.GetRow();
+                kot.KontrahentZbiorka = (Allemex.Kontrahenci.xKontrahent)KontrahentZbiorka_Szukaj.GetRow();
                 kot.KontrahentZbiorka_Info = kot.KontrahentZbiorka.DisplayText;             
             }
             else
