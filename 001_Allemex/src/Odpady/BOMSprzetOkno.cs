@@ -164,7 +164,7 @@ namespace Allemex.Odpady
 
             // The position is created in this form's session before the dialog opens. If the
             // dialog is cancelled, it is never added to xModel.Pozycja.
-            okno.Pozycja = new BOSprzet_Pozycja(this.sesja);
+            okno.Pozycja = new BOSprzet_Pozycja(this.sesja) { tmp_xobject = this.xModel };
 
             if (okno.ShowDialog() == DialogResult.OK)
             {
@@ -193,6 +193,7 @@ namespace Allemex.Odpady
             {
                 BOMSprzetPozycjaOkno okno = new BOMSprzetPozycjaOkno();
                 okno.Pozycja = (BOSprzet_Pozycja)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle);
+                okno.Pozycja.tmp_xobject = this.xModel;
                 if (okno.ShowDialog() == DialogResult.OK)
                 {
                     this.Refresh();
@@ -291,6 +292,7 @@ namespace Allemex.Odpady
                 var stan = Allemex.Dodatki.MagazynSprzet_Przyjecie.StanMagazynu_Pozycji_SkladaSie((Magazyn)this.xModel.MagazynSprzetu, p.numer_towaru, this.xModel.DataWystawienia, this.xModel);
                 p.tmp_StanSkladaSie_NaDzienDokumentu = stan;
             }
+            this.xModel.Przelicz();
 
             return true;
         }
@@ -315,7 +317,7 @@ namespace Allemex.Odpady
                         stan = "DODANIE";
                     }
                     Pomoc.Log(" do rejestru BO - " + stan + " ," + "ID:" + this.xModel.Oid + " " + this.xModel.Numer);
-                    this.Close();
+                    this.DialogResult = DialogResult.OK;
                 }
             }
         }
@@ -458,7 +460,7 @@ namespace Allemex.Odpady
                         {
                             try
                             {
-                                wartosc = wartosc + Math.Round(Convert.ToDecimal(pozycja.IloscSztuk), (int)doJakiegoMiejsca);
+                                wartosc = wartosc + Math.Round(Convert.ToDecimal(pozycja.IloscTowaru), (int)doJakiegoMiejsca);
                             }
                             catch
                             {
@@ -715,19 +717,19 @@ namespace Allemex.Odpady
                 this.gridColumn1 });
             this.WidokListy.OptionsView.ShowFooter = true;
             this.WidokListy.OptionsBehavior.Editable = false;
-            this.BOMOkno_Sprzet_KolumnaSztuki.FieldName = "ilosc_sztuk";
+            this.BOMOkno_Sprzet_KolumnaSztuki.FieldName = "IloscTowaru";
             this.BOMOkno_Sprzet_KolumnaSztuki.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "ilosc_sztuk", "{0}") });
+                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "IloscTowaru", "{0}") });
             this.BOMOkno_Sprzet_KolumnaSztuki.Visible = true;
             this.BOMOkno_Sprzet_KolumnaSztuki.VisibleIndex = 0;
-            this.BOMOkno_Sprzet_KolumnaCenaNetto.FieldName = "cena_netto";
+            this.BOMOkno_Sprzet_KolumnaCenaNetto.FieldName = "CenaNetto";
             this.BOMOkno_Sprzet_KolumnaCenaNetto.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "cena_netto", "{0}") });
+                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "CenaNetto", "{0}") });
             this.BOMOkno_Sprzet_KolumnaCenaNetto.Visible = true;
             this.BOMOkno_Sprzet_KolumnaCenaNetto.VisibleIndex = 1;
-            this.BOMOkno_Sprzet_KolumnaWartosc.FieldName = "wartosc";
+            this.BOMOkno_Sprzet_KolumnaWartosc.FieldName = "WartoscNetto";
             this.BOMOkno_Sprzet_KolumnaWartosc.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "wartosc", "{0}") });
+                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "WartoscNetto", "{0}") });
             this.BOMOkno_Sprzet_KolumnaWartosc.Visible = true;
             this.BOMOkno_Sprzet_KolumnaWartosc.VisibleIndex = 2;
             this.WidokListy.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.WidokListy_CustomSummaryCalculate);
@@ -795,6 +797,7 @@ namespace Allemex.Odpady
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
+            this.ClientSize = new System.Drawing.Size(640, 720);
             this.Name = "BOMSprzetOkno";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Load += new System.EventHandler(this.BOMSprzetOkno_Load);

@@ -263,6 +263,7 @@ namespace Allemex.Odpady
                     // dozbieraj informacje o pozycji 
                     //////////////////////////                    
 
+                    this.Pozycja.IloscTowaru = _zmienna1a;
                     this.Pozycja.CenaNetto = Convert.ToDecimal(this.CenaNetto.EditValue);
                     this.Pozycja.WartoscNetto = Convert.ToDecimal(this.wartosc.EditValue);
 
@@ -623,6 +624,7 @@ namespace Allemex.Odpady
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
+            this.ClientSize = new System.Drawing.Size(640, 720);
             this.Name = "BOMSprzetPozycjaOkno";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Load += new System.EventHandler(this.BOMSprzetPozycjaOkno_Load);

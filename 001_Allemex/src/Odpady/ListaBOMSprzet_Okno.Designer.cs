@@ -148,7 +148,7 @@ namespace Allemex.Odpady
             this.ListaBOMSprzet_KolumnaDataWystawienia.FieldName = "DataWystawienia";
             this.ListaBOMSprzet_KolumnaDataWystawienia.Visible = true;
             this.ListaBOMSprzet_KolumnaMagazyn.Caption = "Magazyn";
-            this.ListaBOMSprzet_KolumnaMagazyn.FieldName = "Magazyn.Id";
+            this.ListaBOMSprzet_KolumnaMagazyn.FieldName = "Magazyn.NazwaMagazynu";
             this.ListaBOMSprzet_KolumnaMagazyn.Visible = true;
             this.ListaBOMSprzet_KolumnaOddzial.Caption = "Oddział";
             this.ListaBOMSprzet_KolumnaOddzial.FieldName = "Oddzial.Nazwa";
@@ -169,6 +169,7 @@ namespace Allemex.Odpady
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
+            this.ClientSize = new System.Drawing.Size(800, 500);
             this.Name = "ListaBOMSprzet_Okno";
             this.Text = "Bilans otwarcia - sprzęt";
             this.Load += new System.EventHandler(this.ListaBOMSprzet_Okno_Load);
