@@ -134,6 +134,47 @@ namespace Allemex.Odpady
             WartoscPrzychodu = Pozycje.Where(w => w.TypOperacji == 1).Sum(p => p.WartoscNetto);
             WartoscRozchodu = Pozycje.Where(w => w.TypOperacji == -1).Sum(p => p.KosztMagazynowy);
         }
+        /// <summary>
+        /// The stored inventory's effect in its warehouse, in place of the one it had (as a KPO card's): a surplus
+        /// line (+) is received at its net price (its receipt kept and updated), a shortage line (-) is issued from
+        /// the warehouse's receipts of its goods and waste code, oldest first, as far as they hold; an inventory
+        /// without a warehouse has none.
+        /// </summary>
+        public void UstawSkutekMagazynowy()
+        {
+            int Typ = (int)Allemex.Dodatki.TypDokumentu.Inwentaryzacja;
+            List<Inwentaryzacja_Pozycja> Linie = Magazyn == null ? new List<Inwentaryzacja_Pozycja>() : Pozycje.Where(p => p.IloscTowaru > 0).ToList();
+            var Dokument = DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ);
+            Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, Dokument).ToList());
+            Session.Delete(new XPCollection<MagazynOdpady_Przyjecie>(Session, Dokument).Where(p => !Linie.Any(l => l.Id == p.IdPozycjiDokumentu && l.TypOperacji == 1)).ToList());
+            foreach (Inwentaryzacja_Pozycja Pozycja in Linie.Where(p => p.TypOperacji == 1))
+            {
+                MagazynOdpady_Przyjecie Przyjecie = MagazynOdpady_Przyjecie.ZnajdzDlaPozycji(Session, Id, Pozycja.Id, Typ)
+                    ?? new MagazynOdpady_Przyjecie(Session) { DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ };
+                Przyjecie.IdMagazynu = Magazyn.Id;
+                Przyjecie.Numer = Numer;
+                Przyjecie.DataPrzyjecia = DataWystawienia;
+                Przyjecie.NazwaTowaru = Pozycja.NazwaTowaru;
+                Przyjecie.KodOdpadu = Pozycja.KodOdpadu;
+                Przyjecie.RodzajOdpadu = Pozycja.RodzajOdpadu;
+                Przyjecie.Masa = Pozycja.IloscTowaru;
+                Przyjecie.Jednostka = Pozycja.Jednostka;
+                Przyjecie.CenaNetto = Pozycja.CenaNetto;
+                Przyjecie.Save();
+            }
+            foreach (Inwentaryzacja_Pozycja Pozycja in Linie.Where(p => p.TypOperacji == -1))
+            {
+                decimal Reszta = Pozycja.IloscTowaru;
+                var Zrodla = new XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru));
+                foreach (MagazynOdpady_Przyjecie Zrodlo in Zrodla.OrderBy(p => p.DataPrzyjecia).ToList())
+                {
+                    decimal Ilosc = Math.Min(Reszta, Zrodlo.Masa - Zrodlo.Wydania.Where(w => !w.IsDeleted).Sum(w => w.WydanaMasa));
+                    if (Ilosc <= 0) continue;
+                    new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu }.Save();
+                    if ((Reszta -= Ilosc) == 0) break;
+                }
+            }
+        }
         public static void SprawdzWydruki()
         {
         }

@@ -9,7 +9,7 @@ namespace Allemex.Odpady
     /// <summary>
     /// The inventory document window the inventory list opens: a new document (adding) or the
     /// given one (editing), its number, date, warehouse and comment, and its stock lines: for each
-    /// waste the book stock and the counted stock; OK counts the lines' differences and saves it.
+    /// waste the book stock and the counted stock; OK counts the lines' differences, saves it and sets its effect in the warehouse.
     /// </summary>
     public class Inwentaryzacja_PK_Okno : XtraForm
     {
@@ -80,6 +80,9 @@ namespace Allemex.Odpady
             if (!xModel.Zapisz()) return;
             xModel.Save();
             if (xModel.Session is UnitOfWork uow) uow.CommitChanges();
+            // Stored, it takes its effect in the warehouse (its lines' receipts and issues).
+            xModel.UstawSkutekMagazynowy();
+            if (xModel.Session is UnitOfWork uow2) uow2.CommitChanges();
             DialogResult = DialogResult.OK;
             Close();
         }
