@@ -53,5 +53,33 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void DailyTurnoverByDocumentsListsTheChosenDaysPzAndWzLines()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var (ilosc, data) in new[] { (1200m, DateTime.Today), (500m, DateTime.Today.AddDays(-1)) })
+                {
+                    var pz = new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = data };
+                    pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", Jednostka = "kg", IloscTowaru = ilosc, CenaNetto = 0.8m });
+                    pz.Save();
+                }
+                var wz = new Allemex.Odpady.xWZOdpady(sesja) { DataWystawienia = DateTime.Today };
+                wz.Pozycje.Add(new Allemex.Odpady.xWZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", Jednostka = "kg", IloscTowaru = 800m, CenaNetto = 1.2m });
+                wz.Save();
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.DziennyRaportObrotow_Dokumenty_Okno>())
+                    {
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var zakupy = (System.Collections.IList)Field<DevExpress.XtraVerticalGrid.VGridControl>(okno, "ZakupyKontrahentow_Lista").DataSource;
+                        var sprzedaz = (System.Collections.IList)Field<DevExpress.XtraVerticalGrid.VGridControl>(okno, "SprzedazKontrahentow_Lista").DataSource;
+                        Assert.Equal((1200m, 0.8m), ((decimal)Pole(zakupy.Cast<object>().Single(), "IloscTowaru"), (decimal)Pole(zakupy[0], "CenaNetto")));
+                        Assert.Equal(800m, Pole(sprzedaz.Cast<object>().Single(), "IloscTowaru"));
+                    }
+                });
+            });
+        }
     }
 }

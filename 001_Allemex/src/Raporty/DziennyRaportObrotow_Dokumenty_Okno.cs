@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Allemex.Ustawienia;
 using DevExpress.XtraPrinting;
@@ -84,6 +85,11 @@ namespace Allemex.Raporty
             // The chosen day, from its midnight to the next one.
             DataOd = ((DateTime)Data.EditValue).Date;
             DataDo = DataOd.AddDays(1);
+            // The day's receipt (PZ) and issue (WZ) lines: goods, unit, quantity and net price.
+            ZakupyKontrahentow_Lista.DataSource = new XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= DataOd && p.Dokument.DataWystawienia < DataDo).ToList()
+                .Select(p => new PozycjaRaportu { NazwaTowaru = p.NazwaTowaru, Jednostka = p.Jednostka, IloscTowaru = p.IloscTowaru, CenaNetto = p.CenaNetto }).ToList();
+            SprzedazKontrahentow_Lista.DataSource = new XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= DataOd && p.Dokument.DataWystawienia < DataDo).ToList()
+                .Select(p => new PozycjaRaportu { NazwaTowaru = p.NazwaTowaru, Jednostka = p.Jednostka, IloscTowaru = p.IloscTowaru, CenaNetto = p.CenaNetto }).ToList();
         }
 
         #endregion
