@@ -368,9 +368,20 @@ namespace Allemex.Kontrahenci
         {
         }
 
+        /// <summary>
+        /// An error object naming the documents that use the place of business (address) of the given Id, as
+        /// CzyMoznaUsunac names what holds the contractor, or null when nothing stored refers to it.
+        /// </summary>
         public Blad_ViewModel CzyMoznaUsunacAdres(int Id)
         {
-            return null;
+            xKontrahent_MiejsceDzialalnosci Adres = Session.GetObjectByKey<xKontrahent_MiejsceDzialalnosci>(Id);
+            if (Adres == null) return null;
+            var Dokumenty = new System.Collections.Generic.List<string>();
+            foreach (Type Typ in typeof(xKontrahent).Assembly.GetTypes().Where(t => typeof(XPBaseObject).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters))
+                foreach (var Pole in Session.GetClassInfo(Typ).PersistentProperties.Where(m => m.MemberType == typeof(xKontrahent_MiejsceDzialalnosci)))
+                    if (Session.FindObject(Typ, new BinaryOperator(Pole.Name, Adres)) != null && !Dokumenty.Contains(Typ.Name)) Dokumenty.Add(Typ.Name);
+            if (Dokumenty.Count == 0) return null;
+            return new Blad_ViewModel { Komunikat = "Nie można usunąć adresu z Id = " + Id + ". Podany adres jest w:\n\n" + string.Join("\n", Dokumenty) };
         }
 
         /// <summary>
