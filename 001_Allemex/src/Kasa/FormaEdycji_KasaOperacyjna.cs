@@ -78,6 +78,19 @@ namespace Allemex.Kasa
             DataWystawienia.DateTime = xModel.DataWystawienia == DateTime.MinValue ? DateTime.Now : xModel.DataWystawienia;
             Tytulem.Text = xModel.Tytulem;
             Kwota.Value = xModel.Kwota;
+            // A new voucher shows the number it gets, as the receipt window shows its own, again when its register changes.
+            if (!xModel.Session.IsNewObject(xModel)) return;
+            cmbKasa.SelectedIndexChanged += (s, a) => PokazNumer();
+            PokazNumer();
+        }
+
+        private void PokazNumer()
+        {
+            if (!(cmbKasa.SelectedItem is xRejestrKasowy Kasa)) return;
+            xModel.Kasa = Kasa;
+            xModel.DataWystawienia = DataWystawienia.DateTime;
+            xModel.NadajNumer();
+            Numer.Text = xModel.Numer;
         }
 
         private void Przycisk_OK_Click(object sender, EventArgs e)

@@ -75,9 +75,12 @@ namespace Allemex.Kasa
 
         #region Wczytywanie formy
 
-        /// <summary>Offers the cash registers, the given one (or the first) chosen, which numbers the receipt.</summary>
+        /// <summary>Offers the contractors and the cash registers, the given one (or the first) chosen, which numbers the receipt.</summary>
         private void KPOkno_Load(object sender, EventArgs e)
         {
+            cmbKontrahent.Properties.DataSource = new XPCollection<Allemex.Kontrahenci.xKontrahent>(Sesja);
+            cmbKontrahent.Properties.ValueMember = "Id";
+            cmbKontrahent.Properties.DisplayMember = "Nazwa";
             foreach (xRejestrKasowy Rejestr in new XPCollection<xRejestrKasowy>(Sesja))
                 cmbKasa.Properties.Items.Add(Rejestr);
             if (cmbKasa.Properties.Items.Count == 0)
@@ -169,14 +172,15 @@ namespace Allemex.Kasa
         {
             using (Allemex.Kontrahenci.ListaKontrahentow_Okno Lista = new Allemex.Kontrahenci.ListaKontrahentow_Okno { Wybor = true })
                 if (Lista.ShowDialog(this) == DialogResult.OK && Lista.Zaznaczony != null)
-                {
-                    xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Lista.Zaznaczony.Id);
-                    Kontrahent_Info.Text = Lista.Zaznaczony.Nazwa;
-                }
+                    cmbKontrahent.EditValue = Lista.Zaznaczony.Id;
         }
 
+        /// <summary>The contractor picked in the box (or by Wybierz kontrahenta) becomes the receipt's, read in its unit of work.</summary>
         private void cmbKontrahent_EditValueChanged(object sender, EventArgs e)
         {
+            if (!(cmbKontrahent.EditValue is int Id) || xModel.Kontrahent?.Id == Id) return;
+            xModel.Kontrahent = Sesja.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(Id);
+            Kontrahent_Info.Text = xModel.Kontrahent?.Nazwa;
         }
         #endregion
 
