@@ -64,7 +64,7 @@ namespace Allemex.Odpady
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
             var sesja = new UnitOfWork();
-            OtworzKarte(sesja, new KPO_RIPOK(sesja) { KPO = new xKPO(sesja) });
+            OtworzKarte(sesja, new KPO_RIPOK(sesja) { KPO = new xKPO(sesja) }, true);
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -81,12 +81,17 @@ namespace Allemex.Odpady
         /// stores the card (OK), the entry takes the card's date, number, contractor, waste code and
         /// kind and the mass of its lines, is stored, and the list is read again.
         /// </summary>
-        void OtworzKarte(UnitOfWork sesja, KPO_RIPOK karta)
+        void OtworzKarte(UnitOfWork sesja, KPO_RIPOK karta, bool Nowa = false)
         {
             var okno = new xKPO_Okno { Sesja = sesja, xModel = karta.KPO };
             okno.FormClosed += (s, a) =>
             {
-                if (okno.DialogResult != System.Windows.Forms.DialogResult.OK) return;
+                if (okno.DialogResult != System.Windows.Forms.DialogResult.OK)
+                {
+                    // A new card cancelled after the editor stored it on the way (its code search commits first) is taken off again.
+                    if (Nowa && !karta.IsNewObject) { karta.KPO?.Delete(); karta.Delete(); sesja.CommitChanges(); Przycisk_Odswiez_ItemClick(null, null); }
+                    return;
+                }
                 xKPO kpo = karta.KPO;
                 karta.DataWystawienia = karta.DataWystawieniaKPO = kpo.DataWystawienia;
                 karta.NumerKPO = kpo.Numer;

@@ -1554,6 +1554,7 @@ namespace Allemex.Odpady
             {
                 // Assumes the focused row holds an int "Id". A null value would throw on the cast.
                 Przypisz_Kontrahenta((int)ilDlg.GridView1.GetRowCellValue(ilDlg.GridView1.FocusedRowHandle, "Id"));
+                cmbKontrahent.EditValue = _dokument.IdKontrahenta;
             }
             else if (ILD == DialogResult.No)
             {
@@ -1595,17 +1596,16 @@ namespace Allemex.Odpady
 
             dsXtraForm.BringCurrentFormToFront();
 
-            // This picker accepts a transporter on Yes, while the contractor picker above accepts
-            // on OK.
-            if (ILD == DialogResult.Yes)
+            if (ILD == DialogResult.OK)
             {
                 Przypisz_Transportujacego((int)ilDlg.GridView1.GetRowCellValue(ilDlg.GridView1.FocusedRowHandle, "Id"));
+                cmbTransportujacy.EditValue = _dokument.IdTransportujacy;
             }
             else if (ILD == DialogResult.No)
             {
-                if (_dokument.KontrahentSouD == null)
+                if (_dokument.KontrahentNaDok == null)
                 {
-                    MessageBox.Show("Karta nie ma jeszcze kontrahenta: wybierz go z listy (Wybierz), potem można zmienić jego dane.", PytanieZFunkcji.xNazwa, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("Karta nie ma jeszcze transportującego: wybierz go z listy (Wybierz), potem można zmienić jego dane.", PytanieZFunkcji.xNazwa, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 var ilChange = new xKontrahent_Zmien();

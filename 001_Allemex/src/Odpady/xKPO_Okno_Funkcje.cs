@@ -26,6 +26,7 @@ namespace Allemex.Odpady
                 return;
             }
             _dokument.KodOdpadu = ilKod.Kod;
+            _dokument.RodzajOdpadu = ilKod.Rodzaj;
             KodOdpadu_Info.Text = ilKod.Kod + " " + ilKod.Rodzaj;
             if (ZWyszukiwania && KodOdpadu_Szukaj.Text != ilKod.Kod)
                 KodOdpadu_Szukaj.Text = ilKod.Kod;

@@ -1,0 +1,51 @@
+using System.Linq;
+using System.Windows.Forms;
+using Allemex.Odpady;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using Xunit;
+using static Allemex.Tests.UiTest;
+
+namespace Allemex.Tests
+{
+    /// <summary>The KPO card from the RIPOK list, as a new user meets it: picks shown, kind of the code, a cancelled new card gone.</summary>
+    public class Area42d_KpoKartaTests
+    {
+        [Fact]
+        public void PickedContractorAndCarrierShowOnTheCardAndACancelledNewCardLeavesNoEntry()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Odbiorca" }.Save();
+                new xKodOdpadu(sesja) { Kod = "16 01 03", Rodzaj = "Zużyte opony" }.Save();
+                OnSta(() => EwidencjaOdpadowTests.BezOknaGlownego(() =>
+                {
+                    using (var lista = new KPO_RIPOK_Lista())
+                    using (var odpowiedz = new Timer { Interval = 100 })
+                    {
+                        odpowiedz.Tick += (s, e) =>
+                        {
+                            if (Application.OpenForms.OfType<xKontrahent_Wybierz>().FirstOrDefault() is xKontrahent_Wybierz dialog && dialog.GridView1.RowCount > 0)
+                            { dialog.GridView1.FocusedRowHandle = 0; dialog.DialogResult = DialogResult.OK; }
+                        };
+                        odpowiedz.Start();
+                        lista.Show();
+                        Application.DoEvents();
+                        KontenerOknoTests.Obsluz(lista, "Przycisk_Dodaj_ItemClick");
+                        var karta = Application.OpenForms.OfType<xKPO_Okno>().Last();
+                        Field<TextEdit>(karta, "KodOdpadu_Szukaj").Text = "16 01 03";
+                        karta.Sesja.CommitChanges();
+                        Field<HyperLinkEdit>(karta, "Link_Kontrahent_Wybierz").ShowBrowser();
+                        Field<HyperLinkEdit>(karta, "Link_Transportujacy_Wybierz").ShowBrowser();
+                        Assert.Equal(("Odbiorca", "Odbiorca"), (karta.xModel.KontrahentNaDok?.Nazwa, karta.xModel.KontrahentSouD?.Nazwa));
+                        Assert.Equal(karta.xModel.IdKontrahenta, Field<Control>(karta, "cmbKontrahent").GetType().GetProperty("EditValue").GetValue(Field<Control>(karta, "cmbKontrahent")));
+                        Assert.Equal("Zużyte opony", karta.xModel.RodzajOdpadu);
+                        karta.DialogResult = DialogResult.Cancel;
+                        karta.Close();
+                        Assert.Empty(new XPCollection<KPO_RIPOK>(new Session(XpoDefault.DataLayer)));
+                    }
+                }));
+            });
+        }
+    }
+}
