@@ -13,7 +13,7 @@ namespace Allemex.Tests
         static T Pole<T>(object okno, string nazwa) => (T)typeof(Allemex.Dokumenty.ZSEiE.PPS_2_Okno).GetField(nazwa, Prywatne).GetValue(okno);
 
         [Fact]
-        public void ProtocolTakesTheContractorPickedFromTheContractorsAndShowsItAgainWhenReopened()
+        public void ProtocolTakesTheContractorPickedFromTheContractorsAndShowsItAndItsDataAgainWhenReopened()
         {
             NaSesji(sesja =>
             {
@@ -36,12 +36,12 @@ namespace Allemex.Tests
 
                         string pokazany = null;
                         using (var okno = new Allemex.Odpady.PPS_2_Edytor())
-                        using (Gdy<Allemex.Odpady.PPS_2_Edytor>(o => { pokazany = Pole<GridLookUpEdit>(o, "Kontrahent_Szukaj").Text; o.Close(); }))
+                        using (Gdy<Allemex.Odpady.PPS_2_Edytor>(o => { pokazany = Pole<GridLookUpEdit>(o, "Kontrahent_Szukaj").Text + " / " + Pole<MemoEdit>(o, "Kontrahent_Info").Text.Split('\n')[0].Trim(); o.Close(); }))
                         {
                             okno.Podglad = okno.UnitOfWork.GetObjectByKey<Allemex.Dokumenty.ZSEiE.PPS_2>(pps.Id);
                             okno.ShowDialog();
                         }
-                        Assert.Equal("Elektro Odbior", pokazany);
+                        Assert.Equal("Elektro Odbior / Warszawa", pokazany);
                     }
                 });
             });

@@ -664,6 +664,8 @@ namespace Allemex.Dokumenty.ZSEiE
                                                                                     kot.Kontrahent_PESEL + Environment.NewLine +
                                                                                     kot.Kontrahent_REGON + Environment.NewLine +
                                                                                     kot.Kontrahent_Telefon, Kontrahent_Info.Width).Height + 8);
+                // The memo shows those seven lines.
+                Kontrahent_Info.Text = string.Join(Environment.NewLine, kot.Kontrahent_Miasto, kot.Kontrahent_Adres, kot.Kontrahent_KodPocztowy, kot.Kontrahent_NIP, kot.Kontrahent_PESEL, kot.Kontrahent_REGON, kot.Kontrahent_Telefon);
 
                 RejestrZmian.MO_Save(po);
             }
