@@ -476,7 +476,7 @@ namespace Allemex.Magazyn
 
             ((Allemex.Odpady.xRWOdpady_ViewModel)xModel).RWOdpady_Pozycje_ViewModel.ReadOnly = true;
 
-            Raport = new Wydruki.WydrukOperacjeRWOdpady();
+            Raport = new Wydruki.WydrukRWOdpady2();
             Zbior.Tables.Add(null, "KopiaRWOdpady");
             Zbior.Tables[0].Columns.Add("Numer");
             Zbior.Tables[0].Columns.Add("DataWystawienia");
