@@ -171,7 +171,7 @@ namespace Allemex.Odpady.Komunalne.GUI
         }
 
         /// <summary>Handed over: a produced-waste line, or a line of a card on which the company hands its waste over.</summary>
-        protected static bool Przekazany(xKPO_Odpady Odpad) => Odpad.Obieg == xKPO_Odpady.enmObieg.Wytworzenie || Odpad.Dokument != null && Odpad.Dokument.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone;
+        internal static bool Przekazany(xKPO_Odpady Odpad) => Odpad.Obieg == xKPO_Odpady.enmObieg.Wytworzenie || Odpad.Dokument != null && Odpad.Dokument.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone;
 
         /// <summary>The installation the line's waste went to: the one named on its transfer card (full name, else short name).</summary>
         protected static string Instalacja(xKPO_Odpady Odpad) => new[] { Odpad.Dokument?.Instalacja_NazwaPelna, Odpad.Dokument?.Instalacja_NazwaSkrócona, Odpad.Dokument?.Instalacja?.Nazwa }.FirstOrDefault(n => !string.IsNullOrEmpty(n));

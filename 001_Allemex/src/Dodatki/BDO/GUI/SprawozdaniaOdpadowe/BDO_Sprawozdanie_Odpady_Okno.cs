@@ -901,7 +901,8 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         /// <summary>
         /// Fills the sections that the program's own records give, for the report's year: section
         /// XII (waste collected) from the lines of the year's waste receipts (PZ), section XI (waste
-        /// produced) from the produced waste lines of the year's transfer cards; each a row of the
+        /// produced) from the year's handed-over card lines (as the municipal reports take them:
+        /// produced-waste lines and the lines of cards on which the company hands its waste over); each a row of the
         /// first place of business of section I (none when it has none) with the mass in Mg of
         /// each waste code. The rows of those sections made before are replaced.
         /// </summary>
@@ -919,7 +920,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
             foreach (BDO_Sprawozdanie_Odpady_Dzial_XI Stary in sprawozdanie.Dzial_XI.ToList()) Stary.Delete();
             BDO_Sprawozdanie_Odpady_Dzial_XI Wytwarzanie = new BDO_Sprawozdanie_Odpady_Dzial_XI(sesja) { MiejsceDzialalnosci = Miejsce, Ustawienia_Wytwarzanie_PozaInstalacjami = true };
-            foreach (var Kod in new XPQuery<Allemex.Odpady.xKPO_Odpady>(sesja).Where(p => p.Obieg == Allemex.Odpady.xKPO_Odpady.enmObieg.Wytworzenie && p.Data >= Od && p.Data < Do).ToList().GroupBy(p => p.KodOdpadu))
+            foreach (var Kod in new XPQuery<Allemex.Odpady.xKPO_Odpady>(sesja).Where(p => p.Data >= Od && p.Data < Do).ToList().Where(Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_Okno.Przekazany).GroupBy(p => p.KodOdpadu))
                 Wytwarzanie.Wytworzone_PozaInstalacjami.Add(new BDO_Sprawozdanie_Odpady_Dzial_XI_PozaInstalacjami(sesja) { KodOdpadu_Kod = Kod.Key, KodOdpadu_Rodzaj = Kod.First().RodzajOdpadu, MasaOdpadow = Kod.Sum(p => MasaMg(p.MasaOdpadow, p.Jednostka)) });
             sprawozdanie.Dzial_XI.Add(Wytwarzanie);
             Pokaz();
