@@ -81,5 +81,28 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void PwoReportListsThePeriodsPwoDocumentsWithTheirSourceAndSums()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var (ilosc, data) in new[] { (300m, DateTime.Today), (50m, DateTime.Today), (70m, DateTime.Today.AddYears(-1)) })
+                    new Allemex.Odpady.xPWO(sesja) { DataWystawienia = data, ZrodloPowstania = "Budowa", KodOdpadu = "17 01 07", NazwaTowaru = "Gruz", Jednostka = "kg", CenaNetto = 0.1m, Ilosc = ilosc, WartoscNetto = ilosc / 10 }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Odpady.Raporty.Raporty_PWO>())
+                    {
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = DateTime.Today.AddDays(-1);
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = DateTime.Today;
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(new object[] { 300m, 50m }, Wiersze(okno).Select(w => Pole(w, "IloscTowaru")));
+                        Assert.Equal(("Budowa", 350m), (widok.GetRowCellValue(0, "Zrodlo"), (decimal)widok.Columns["IloscTowaru"].SummaryItem.SummaryValue));
+                        Assert.DoesNotContain(widok.VisibleColumns, c => c.Caption.StartsWith("gridColumn"));
+                    }
+                });
+            });
+        }
     }
 }

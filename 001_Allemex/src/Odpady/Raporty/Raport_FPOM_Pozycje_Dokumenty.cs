@@ -347,10 +347,10 @@ namespace Allemex.Odpady.Raporty
             this.gridColumn8.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn8);
             this.gridColumn9.Caption = "gridColumn9";
-            this.gridColumn9.Visible = true;
+            this.gridColumn9.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn9);
             this.gridColumn10.Caption = "gridColumn10";
-            this.gridColumn10.Visible = true;
+            this.gridColumn10.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn10);
             this.PaskiNarzedzi.Form = this;
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -77,6 +78,12 @@ namespace Allemex.Odpady.Raporty
             // Dropping the rows of an earlier range first keeps two date ranges from mixing in one
             // list.
             Raport.Clear();
+            // One row per PWO document of the period: its source, code, kind, goods, unit, price, quantity and value.
+            System.DateTime Od = System.Convert.ToDateTime(DataOd.EditValue).Date, Do = System.Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            foreach (xPWO Dokument in new DevExpress.Xpo.XPQuery<xPWO>(Sesja.Instancja).Where(d => d.DataWystawienia >= Od && d.DataWystawienia < Do).OrderBy(d => d.DataWystawienia).ToList())
+                Raport.Add(new PozycjaRaportu { Zrodlo = Dokument.ZrodloPowstania, KodOdpadu = Dokument.KodOdpadu, RodzajOdpadu = Dokument.RodzajOdpadu, NazwaTowaru = Dokument.NazwaTowaru, Jednostka = Dokument.Jednostka, CenaNetto = Dokument.CenaNetto, IloscTowaru = Dokument.Ilosc, WartoscNetto = Dokument.WartoscNetto });
+            Lista.DataSource = Raport;
+            Lista.RefreshDataSource();
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -114,23 +121,23 @@ namespace Allemex.Odpady.Raporty
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.PaskiNarzedzi.Items.Add(this.DataOd);
-            this.DataOd.Caption = "DataOd";
+            this.DataOd.Caption = "Od";
             this.DataOd.Edit = this.repositoryItemDateEdit1;
             this.DataOd.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataOd);
             this.PaskiNarzedzi.Items.Add(this.DataDo);
-            this.DataDo.Caption = "DataDo";
+            this.DataDo.Caption = "Do";
             this.DataDo.Edit = this.repositoryItemDateEdit2;
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.bar1.AddItem(this.Przycisk_Odswiez);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
             this.MenuDrukuj.Caption = "Drukuj";
             this.bar1.AddItem(this.MenuDrukuj);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_PodgladWydruku);
-            this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
             this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Drukuj);
             this.MenuDrukuj_Drukuj.Caption = "Drukuj";
@@ -139,37 +146,48 @@ namespace Allemex.Odpady.Raporty
             this.MenuEksportuj.Caption = "Eksportuj";
             this.bar1.AddItem(this.MenuEksportuj);
             this.Lista.MainView = this.WidokListy;
+            this.WidokListy.OptionsView.ShowFooter = true;
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.Lista);
-            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.Caption = "Źródło";
+            this.gridColumn1.FieldName = "Zrodlo";
             this.gridColumn1.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn1);
-            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.Caption = "Kod odpadu";
+            this.gridColumn2.FieldName = "KodOdpadu";
             this.gridColumn2.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn2);
-            this.gridColumn3.Caption = "gridColumn3";
+            this.gridColumn3.Caption = "Rodzaj odpadu";
+            this.gridColumn3.FieldName = "RodzajOdpadu";
             this.gridColumn3.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn3);
-            this.gridColumn4.Caption = "gridColumn4";
+            this.gridColumn4.Caption = "Nazwa towaru";
+            this.gridColumn4.FieldName = "NazwaTowaru";
             this.gridColumn4.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn4);
-            this.gridColumn5.Caption = "gridColumn5";
+            this.gridColumn5.Caption = "Jednostka";
+            this.gridColumn5.FieldName = "Jednostka";
             this.gridColumn5.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn5);
-            this.gridColumn6.Caption = "gridColumn6";
+            this.gridColumn6.Caption = "Cena netto";
+            this.gridColumn6.FieldName = "CenaNetto";
             this.gridColumn6.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn6);
-            this.Kolumna_IloscTowaru.Caption = "Kolumna_IloscTowaru";
+            this.Kolumna_IloscTowaru.Caption = "Ilość";
+            this.Kolumna_IloscTowaru.FieldName = "IloscTowaru";
+            this.Kolumna_IloscTowaru.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.Kolumna_IloscTowaru.Visible = true;
             this.WidokListy.Columns.Add(this.Kolumna_IloscTowaru);
-            this.Kolumna_WartoscNetto.Caption = "Kolumna_WartoscNetto";
+            this.Kolumna_WartoscNetto.Caption = "Wartość netto";
+            this.Kolumna_WartoscNetto.FieldName = "WartoscNetto";
+            this.Kolumna_WartoscNetto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.Kolumna_WartoscNetto.Visible = true;
             this.WidokListy.Columns.Add(this.Kolumna_WartoscNetto);
             this.PaskiNarzedzi.Form = this;
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
-            this.Text = "Raporty_PWO";
+            this.Text = "Raport PWO";
         }
     }
 }
