@@ -9,26 +9,26 @@ namespace Allemex.Odpady
     public static class Zalacznik7_Formularz
     {
         /// <summary>A new record of the kind (Zalacznik7_Typ), dated today.</summary>
-        public static void Dodaj(int Typ)
+        public static void Dodaj(int Typ, System.Action PoZamknieciu = null)
         {
             var sesja = Allemex.Dodatki.AplikacjaHelper.UnitOfWork;
             var rekord = new Zalacznik7(sesja) { Typ = (Zalacznik7_Typ)Typ, DataWystawienia = System.DateTime.Today };
-            Otworz(rekord, sesja);
+            Otworz(rekord, sesja, PoZamknieciu);
         }
 
         /// <summary>The stored record of the given Id; nothing happens when there is none.</summary>
-        public static void Modyfikuj(int Identyfikator)
+        public static void Modyfikuj(int Identyfikator, System.Action PoZamknieciu = null)
         {
             var sesja = Allemex.Dodatki.AplikacjaHelper.UnitOfWork;
             var rekord = sesja.GetObjectByKey<Zalacznik7>(Identyfikator);
-            if (rekord != null) Otworz(rekord, sesja);
+            if (rekord != null) Otworz(rekord, sesja, PoZamknieciu);
         }
 
         /// <summary>
         /// A copy of the stored record of the given Id, dated today, in the editor: its stored values
         /// but its key, number, UUID and register (BDO) state; nothing happens when there is none.
         /// </summary>
-        public static void Kopiuj(int Identyfikator)
+        public static void Kopiuj(int Identyfikator, System.Action PoZamknieciu = null)
         {
             var sesja = Allemex.Dodatki.AplikacjaHelper.UnitOfWork;
             var wzor = sesja.GetObjectByKey<Zalacznik7>(Identyfikator);
@@ -38,12 +38,15 @@ namespace Allemex.Odpady
                 if (!Pole.IsKey && !Pole.IsReadOnly && Pole.Name != "OptimisticLockField" && Pole.Name != nameof(Zalacznik7.Numer) && Pole.Name != nameof(Zalacznik7.UUID) && !Pole.Name.StartsWith("BDO_"))
                     Pole.SetValue(kopia, Pole.GetValue(wzor));
             kopia.DataWystawienia = System.DateTime.Today;
-            Otworz(kopia, sesja);
+            Otworz(kopia, sesja, PoZamknieciu);
         }
 
-        static void Otworz(Zalacznik7 Rekord, DevExpress.Xpo.UnitOfWork Sesja)
+        /// <summary>The editor on a tab; PoZamknieciu (the list's refresh) runs when it closes.</summary>
+        static void Otworz(Zalacznik7 Rekord, DevExpress.Xpo.UnitOfWork Sesja, System.Action PoZamknieciu)
         {
-            Allemex.Program.OtworzOknoNaKarcie(new Zalacznik7_Okno { xModel = Rekord, Sesja = Sesja });
+            var okno = new Zalacznik7_Okno { xModel = Rekord, Sesja = Sesja };
+            if (PoZamknieciu != null) okno.FormClosed += (s, e) => PoZamknieciu();
+            Allemex.Program.OtworzOknoNaKarcie(okno);
         }
     }
 

@@ -113,6 +113,12 @@ namespace Allemex.Odpady
         /// while building it is swallowed, leaving the previous DataSource in place, and the
         /// finally block always restores the cursor.
         /// </summary>
+        /// <summary>The list read again after its editor closed, unless the list is closed by then.</summary>
+        private void OdswiezOtwarta()
+        {
+            if (!IsDisposed) Odswiez();
+        }
+
         private void Odswiez()
         {
             try
@@ -151,13 +157,13 @@ namespace Allemex.Odpady
         private void Przycisk_Dodaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (e.Item.Enabled == true)
-                Allemex.Odpady.Zalacznik7_Formularz.Dodaj(0);
+                Allemex.Odpady.Zalacznik7_Formularz.Dodaj(0, OdswiezOtwarta);
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (e.Item.Enabled == true)
-                Allemex.Odpady.Zalacznik7_Formularz.Modyfikuj((int)WidokListy.GetRowCellValue(WidokListy.FocusedRowHandle, "Identyfikator"));
+                Allemex.Odpady.Zalacznik7_Formularz.Modyfikuj((int)WidokListy.GetRowCellValue(WidokListy.FocusedRowHandle, "Identyfikator"), OdswiezOtwarta);
         }
 
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -251,7 +257,7 @@ namespace Allemex.Odpady
         private void Przycisk_WystawKopie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (WidokListy.GetFocusedRow() is Zalacznik7 Wzor)
-                Allemex.Odpady.Zalacznik7_Formularz.Kopiuj(Wzor.Id);
+                Allemex.Odpady.Zalacznik7_Formularz.Kopiuj(Wzor.Id, OdswiezOtwarta);
         }
 
         private void MenuSpecjalne_GenerujUUID_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
