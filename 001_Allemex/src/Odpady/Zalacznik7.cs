@@ -363,23 +363,23 @@ namespace Allemex.Odpady
 
         [NonPersistent]
         [Delayed]
-        public string Organizator_Nazwa { get; }
+        public string Organizator_Nazwa => Organizator?.Nazwa;
 
         [NonPersistent]
         [Delayed]
-        public string Organizator_Adres { get; }
+        public string Organizator_Adres => Organizator == null ? null : (Organizator.Adres + ", " + Organizator.KodPocztowy + " " + Organizator.Miasto).Trim(' ', ',');
 
         [NonPersistent]
         [Delayed]
-        public string Organizator_Telefon { get; }
+        public string Organizator_Telefon => Organizator?.Telefon;
 
         [NonPersistent]
         [Delayed]
-        public string Organizator_Faks { get; }
+        public string Organizator_Faks => Organizator?.Fax;
 
         [NonPersistent]
         [Delayed]
-        public string Organizator_Email { get; }
+        public string Organizator_Email => Organizator?.AdresEmail;
 
         [NonPersistent]
         [Delayed]
@@ -387,11 +387,11 @@ namespace Allemex.Odpady
 
         [NonPersistent]
         [Delayed]
-        public string Ilosc_Format { get; }
+        public string Ilosc_Format => Ilosc.ToString("N3");
 
         [NonPersistent]
         [Delayed]
-        public string DataPrzemieszczenia { get; }
+        public string DataPrzemieszczenia => RzeczywistaDataPrzemieszczenia == DateTime.MinValue ? "" : RzeczywistaDataPrzemieszczenia.ToShortDateString() + (RzeczywistaDataPrzemieszczenia_Do > RzeczywistaDataPrzemieszczenia ? " - " + RzeczywistaDataPrzemieszczenia_Do.ToShortDateString() : "");
 
         #endregion
 
