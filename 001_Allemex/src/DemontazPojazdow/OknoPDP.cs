@@ -189,6 +189,9 @@ namespace Allemex.DemontazPojazdow
 
         private void OknoPDP_Load(object sender, EventArgs e)
         {
+            // OK writes the box back into the entry, so an entry opened again shows its own.
+            PodlegajacyUstawie.Checked = pdp.PodlegajacyUstawie;
+
             #region PDP na podstawie pojazdu
 
             if (pdp.Pojazd != null)
