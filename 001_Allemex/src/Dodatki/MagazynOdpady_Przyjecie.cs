@@ -358,6 +358,43 @@ namespace Allemex.Dodatki {
                 .Where(p => p.DokumentId == Dokument && p.IdPozycjiDokumentu == Pozycja && p.TypDokumentu == (int)Typ).FirstOrDefault();
         }
 
+        /// <summary>
+        /// Stores the receipt of a document line (the one stored for it, else a new one) with the line's warehouse,
+        /// number, date, goods, waste code and kind, mass, unit, net price and contractor.
+        /// </summary>
+        public static void ZapiszDlaPozycji(Session sesja, int Typ, int Dokument, int Pozycja, int IdMagazynu, string Numer, DateTime Data,
+            string NazwaTowaru, string KodOdpadu, string RodzajOdpadu, decimal Masa, string Jednostka, decimal CenaNetto, string Kontrahent) {
+            MagazynOdpady_Przyjecie Przyjecie = ZnajdzDlaPozycji(sesja, Dokument, Pozycja, Typ)
+                ?? new MagazynOdpady_Przyjecie(sesja) { DokumentId = Dokument, IdPozycjiDokumentu = Pozycja, TypDokumentu = Typ };
+            Przyjecie.IdMagazynu = IdMagazynu;
+            Przyjecie.Numer = Numer;
+            Przyjecie.DataPrzyjecia = Data;
+            Przyjecie.NazwaTowaru = NazwaTowaru;
+            Przyjecie.KodOdpadu = KodOdpadu;
+            Przyjecie.RodzajOdpadu = RodzajOdpadu;
+            Przyjecie.Masa = Masa;
+            Przyjecie.Jednostka = Jednostka;
+            Przyjecie.CenaNetto = CenaNetto;
+            Przyjecie.Kontrahent = Kontrahent;
+            Przyjecie.Save();
+        }
+
+        /// <summary>
+        /// Issues the mass from the receipts given, in their order, as far as each still holds: each part is the issue
+        /// that Wydanie makes of the receipt and its mass (stored here). Returns the cost of what was issued.
+        /// </summary>
+        public static decimal Wydaj(IEnumerable<MagazynOdpady_Przyjecie> Przyjecia, decimal Masa, Func<MagazynOdpady_Przyjecie, decimal, MagazynOdpady_Wydanie> Wydanie) {
+            decimal Koszt = 0;
+            foreach (MagazynOdpady_Przyjecie Przyjecie in Przyjecia.ToList()) {
+                decimal Ilosc = Math.Min(Masa, Przyjecie.Masa - Przyjecie.Wydania.Where(w => !w.IsDeleted).Sum(w => w.WydanaMasa));
+                if (Ilosc <= 0) continue;
+                Wydanie(Przyjecie, Ilosc).Save();
+                Koszt += Ilosc * Przyjecie.CenaNetto;
+                if ((Masa -= Ilosc) == 0) break;
+            }
+            return Koszt;
+        }
+
         public static decimal SprawdzStan(Session sesja, String NazwaTowaru, String KodOdpadu, String Jednostka, Int32 IdMagazynu, DateTime DataStanu) {
             try {
                 return sesja.Query<MagazynOdpady_Przyjecie>()

@@ -148,32 +148,11 @@ namespace Allemex.Odpady
             Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, Dokument).ToList());
             Session.Delete(new XPCollection<MagazynOdpady_Przyjecie>(Session, Dokument).Where(p => !Linie.Any(l => l.Id == p.IdPozycjiDokumentu && l.TypOperacji == 1)).ToList());
             foreach (Inwentaryzacja_Pozycja Pozycja in Linie.Where(p => p.TypOperacji == 1))
-            {
-                MagazynOdpady_Przyjecie Przyjecie = MagazynOdpady_Przyjecie.ZnajdzDlaPozycji(Session, Id, Pozycja.Id, Typ)
-                    ?? new MagazynOdpady_Przyjecie(Session) { DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ };
-                Przyjecie.IdMagazynu = Magazyn.Id;
-                Przyjecie.Numer = Numer;
-                Przyjecie.DataPrzyjecia = DataWystawienia;
-                Przyjecie.NazwaTowaru = Pozycja.NazwaTowaru;
-                Przyjecie.KodOdpadu = Pozycja.KodOdpadu;
-                Przyjecie.RodzajOdpadu = Pozycja.RodzajOdpadu;
-                Przyjecie.Masa = Pozycja.IloscTowaru;
-                Przyjecie.Jednostka = Pozycja.Jednostka;
-                Przyjecie.CenaNetto = Pozycja.CenaNetto;
-                Przyjecie.Save();
-            }
+                MagazynOdpady_Przyjecie.ZapiszDlaPozycji(Session, Typ, Id, Pozycja.Id, Magazyn.Id, Numer, DataWystawienia, Pozycja.NazwaTowaru, Pozycja.KodOdpadu,
+                    Pozycja.RodzajOdpadu, Pozycja.IloscTowaru, Pozycja.Jednostka, Pozycja.CenaNetto, null);
             foreach (Inwentaryzacja_Pozycja Pozycja in Linie.Where(p => p.TypOperacji == -1))
-            {
-                decimal Reszta = Pozycja.IloscTowaru;
-                var Zrodla = new XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru));
-                foreach (MagazynOdpady_Przyjecie Zrodlo in Zrodla.OrderBy(p => p.DataPrzyjecia).ToList())
-                {
-                    decimal Ilosc = Math.Min(Reszta, Zrodlo.Masa - Zrodlo.Wydania.Where(w => !w.IsDeleted).Sum(w => w.WydanaMasa));
-                    if (Ilosc <= 0) continue;
-                    new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu }.Save();
-                    if ((Reszta -= Ilosc) == 0) break;
-                }
-            }
+                MagazynOdpady_Przyjecie.Wydaj(new XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru)).OrderBy(p => p.DataPrzyjecia), Pozycja.IloscTowaru,
+                    (Zrodlo, Ilosc) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu });
         }
         public static void SprawdzWydruki()
         {

@@ -1434,29 +1434,12 @@ namespace Allemex.Odpady
             {
                 if (!Wydanie)
                 {
-                    MagazynOdpady_Przyjecie Przyjecie = MagazynOdpady_Przyjecie.ZnajdzDlaPozycji(Session, Id, Pozycja.Id, Typ)
-                        ?? new MagazynOdpady_Przyjecie(Session) { DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ };
-                    Przyjecie.IdMagazynu = Magazyn.Id;
-                    Przyjecie.Numer = Numer;
-                    Przyjecie.DataPrzyjecia = DataWystawienia;
-                    Przyjecie.NazwaTowaru = Pozycja.NazwaTowaru;
-                    Przyjecie.KodOdpadu = Pozycja.KodOdpadu;
-                    Przyjecie.RodzajOdpadu = Pozycja.RodzajOdpadu;
-                    Przyjecie.Masa = Pozycja.MasaOdpadow;
-                    Przyjecie.Jednostka = Pozycja.Jednostka;
-                    Przyjecie.CenaNetto = Pozycja.CenaNetto;
-                    Przyjecie.Kontrahent = KontrahentSouD?.Nazwa;
-                    Przyjecie.Save();
+                    MagazynOdpady_Przyjecie.ZapiszDlaPozycji(Session, Typ, Id, Pozycja.Id, Magazyn.Id, Numer, DataWystawienia, Pozycja.NazwaTowaru, Pozycja.KodOdpadu,
+                        Pozycja.RodzajOdpadu, Pozycja.MasaOdpadow, Pozycja.Jednostka, Pozycja.CenaNetto, KontrahentSouD?.Nazwa);
                     continue;
                 }
-                decimal Reszta = Pozycja.MasaOdpadow;
-                foreach (MagazynOdpady_Przyjecie Przyjecie in new XPCollection<MagazynOdpady_Przyjecie>(Session, CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru)).OrderBy(p => p.DataPrzyjecia).ToList())
-                {
-                    decimal Ilosc = Math.Min(Reszta, Przyjecie.Masa - Przyjecie.Wydania.Where(w => !w.IsDeleted).Sum(w => w.WydanaMasa));
-                    if (Ilosc <= 0) continue;
-                    new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Przyjecie, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Przyjecie.CenaNetto, KodOdpadu = Pozycja.KodOdpadu, Kontrahent = KontrahentSouD?.Nazwa }.Save();
-                    if ((Reszta -= Ilosc) == 0) break;
-                }
+                MagazynOdpady_Przyjecie.Wydaj(new XPCollection<MagazynOdpady_Przyjecie>(Session, CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru)).OrderBy(p => p.DataPrzyjecia), Pozycja.MasaOdpadow,
+                    (Przyjecie, Ilosc) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Przyjecie, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Przyjecie.CenaNetto, KodOdpadu = Pozycja.KodOdpadu, Kontrahent = KontrahentSouD?.Nazwa });
             }
         }
 

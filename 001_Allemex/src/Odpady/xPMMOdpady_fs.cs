@@ -479,15 +479,8 @@ namespace Allemex.Odpady
             WycofajSkutekMagazynowy();
             foreach (xPMMOdpady_Pozycja p in Pozycje)
             {
-                decimal doWydania = p.IloscTowaru, koszt = 0;
-                foreach (MagazynOdpady_Przyjecie przyjecie in PrzyjeciaTowaru(MagazynZrodlowy, p.NazwaTowaru, p.KodOdpadu).ToList())
-                {
-                    decimal masa = Math.Min(doWydania, przyjecie.Masa - przyjecie.Wydania.Where(w => !w.IsDeleted).Sum(w => w.WydanaMasa));
-                    if (masa <= 0) continue;
-                    new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = przyjecie, IdMagazynu = MagazynZrodlowy.Id, DokumentId = Id, TypDokumentu = TypPMM, IdPozycjiDokumentu = p.Id, DataWydania = DataWystawienia, WydanaMasa = masa, CenaNetto = przyjecie.CenaNetto, KodOdpadu = p.KodOdpadu, NazwaDocelowa = p.NowaNazwaTowaru }.Save();
-                    koszt += masa * przyjecie.CenaNetto;
-                    if ((doWydania -= masa) == 0) break;
-                }
+                decimal koszt = MagazynOdpady_Przyjecie.Wydaj(PrzyjeciaTowaru(MagazynZrodlowy, p.NazwaTowaru, p.KodOdpadu), p.IloscTowaru,
+                    (przyjecie, masa) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = przyjecie, IdMagazynu = MagazynZrodlowy.Id, DokumentId = Id, TypDokumentu = TypPMM, IdPozycjiDokumentu = p.Id, DataWydania = DataWystawienia, WydanaMasa = masa, CenaNetto = przyjecie.CenaNetto, KodOdpadu = p.KodOdpadu, NazwaDocelowa = p.NowaNazwaTowaru });
                 new MagazynOdpady_Przyjecie(Session)
                 {
                     IdMagazynu = MagazynDocelowy.Id, DokumentId = Id, TypDokumentu = TypPMM, IdPozycjiDokumentu = p.Id, DataUtworzenia = DateTime.Now, DataPrzyjecia = DataWystawienia,
