@@ -104,5 +104,17 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void AReportWithoutATitleIsNamedOnItsTabAsOnItsNode()
+        {
+            OnSta(() =>
+            {
+                using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Odpady.Raporty.Raporty_WZOdpady_Roznice>())
+                    Assert.Equal("Raporty_WZOdpady_Roznice", okno.Text);
+                using (var okno = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.Raport_PZ_KPO>())
+                    Assert.Equal("PZ - KPO", okno.Text);
+            });
+        }
     }
 }

@@ -1220,7 +1220,10 @@ namespace StacjaDemontazu
             // A click on a report's node opens that report on a tab; group nodes only expand.
             ElementDrzewa Element = Raporty_Drzewo.GetDataRecordByNode(Raporty_Drzewo.FocusedNode) as ElementDrzewa;
             if (Element?.Klasa == null) return;
-            Allemex.Program.OtworzOknoNaKarcie((Form)Activator.CreateInstance(Element.Klasa));
+            Form Okno = (Form)Activator.CreateInstance(Element.Klasa);
+            // A report whose designer gives it no title is named on its tab as on its node.
+            if (string.IsNullOrEmpty(Okno.Text)) Okno.Text = Element.NazwaWezla;
+            Allemex.Program.OtworzOknoNaKarcie(Okno);
         }
 
         /// <summary>
