@@ -240,8 +240,13 @@ namespace Allemex.Kasa
 		/// <summary>A report opened from the list is shown at once.</summary>
 		private void RaportKasowy2_Okno_Shown(object sender, EventArgs e)
 		{
-			if (Raport != null)
-				Przycisk_PokazRaport_ItemClick(null, null);
+			// A stored report is shown again under its own number; Zapisz raport stores it anew with the next one.
+			var Zapisany = Raport;
+			if (Zapisany == null) return;
+			Przycisk_PokazRaport_ItemClick(null, null);
+			if (string.IsNullOrEmpty(Zapisany.Numer)) return;
+			Raport?.UstawNumer(Zapisany.KolejnyNumer);
+			Numer.Text = Raport?.Numer;
 		}
 
 		private void RaportKasowy2_Okno_FormClosing(object sender, FormClosingEventArgs e)
@@ -449,8 +454,8 @@ namespace Allemex.Kasa
 		    this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
 		    this.PaskiNarzedzi.Bars.Add(this.bar1);
 		    this.PaskiNarzedzi.Form = this;
-		    this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.MenuEksportuj_CDNOPTIMA_Rozproszona, this.Przycisk_PokazRaport, this.Przycisk_ZapiszRaport, this.barSubItem1, this.MenuDrukuj_Podglad, this.MenuDrukuj_Drukuj, this.MenuEksportuj, this.cmbKasa, this.DataOd, this.DataDo });
 		    this.PaskiNarzedzi.MainMenu = this.bar1;
+		    this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.MenuEksportuj_CDNOPTIMA_Rozproszona, this.Przycisk_PokazRaport, this.Przycisk_ZapiszRaport, this.barSubItem1, this.MenuDrukuj_Podglad, this.MenuDrukuj_Drukuj, this.MenuEksportuj, this.cmbKasa, this.DataOd, this.DataDo });
 		    this.bar1.BarName = "Menu";
 		    this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
 		    this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.cmbKasa), new DevExpress.XtraBars.LinkPersistInfo(this.DataOd), new DevExpress.XtraBars.LinkPersistInfo(this.DataDo), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_PokazRaport), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_ZapiszRaport), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj) });

@@ -1,4 +1,4 @@
-using DevExpress.XtraEditors;
+﻿using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using Allemex.Dodatki;
 using System;
@@ -259,9 +259,17 @@ namespace Allemex.Odpady
 
         }
 
+        /// <summary>Each line's days past its payment date up to the letter's date and the interest on what is left at the yearly rate.</summary>
         private void Przycisk_PrzeliczOdsetki_Click(object sender, EventArgs e)
         {
+            foreach (WezwanieDoZaplaty_Pozycja Pozycja in xModel.Pozycje)
+            {
+                Pozycja.LiczbaDni = Math.Max(0, (DataWystawienia.DateTime.Date - Pozycja.DataPlatnosci.Date).Days);
+                Pozycja.Odsetki = Math.Round(Pozycja.PozostaloDoZaplaty * StawkaOdsetek.Value / 100 * Pozycja.LiczbaDni / 365, 2);
+            }
             xModel.Przelicz();
+            xModel.RazemZOdsetkami = xModel.RazemPozostalo + xModel.OdsetkiRazem;
+            WidokListy.RefreshData();
         }
 
         private void Przycisk_Modyfikuj_Click(object sender, EventArgs e)
