@@ -47,5 +47,35 @@ namespace Allemex.Tests
                 }));
             });
         }
+            [Fact]
+        public void UsunInTheRipokListDeletesTheCardWithItsLinesSoItsRecordCardNoLongerCountsThem()
+        {
+            NaSesji(sesja =>
+            {
+                var keo = new xKEO(sesja) { Numer = "1/2026" };
+                var kpo = new xKPO(sesja) { Numer = "1/KPO/2026" };
+                kpo.Odpady.Add(new xKPO_Odpady(sesja) { KEO = keo, MasaOdpadow = 1500m });
+                new KPO_RIPOK(sesja) { KPO = kpo }.Save();
+                kpo.Save();
+                OnSta(() => EwidencjaOdpadowTests.BezOknaGlownego(() =>
+                {
+                    using (var lista = new KPO_RIPOK_Lista())
+                    using (var tak = new Timer { Interval = 100 })
+                    {
+                        tak.Tick += (s, e) =>
+                        {
+                            if (Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox")) is Form f1) { f1.DialogResult = DialogResult.Yes; f1.Close(); }
+                        };
+                        tak.Start();
+                        lista.Show();
+                        Application.DoEvents();
+                        KontenerOknoTests.Obsluz(lista, "Przycisk_Usun_ItemClick");
+                    }
+                }));
+                var odczyt = new Session(XpoDefault.DataLayer);
+                Assert.Empty(new XPCollection<xKPO>(odczyt));
+                Assert.Empty(odczyt.GetObjectByKey<xKEO>(keo.Id).PozycjeKPO());
+            });
+        }
     }
 }

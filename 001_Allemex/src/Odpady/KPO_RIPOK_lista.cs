@@ -110,6 +110,8 @@ namespace Allemex.Odpady
         {
             if (WidokListy.GetFocusedRow() is KPO_RIPOK karta && XtraMessageBox.Show("Czy na pewno usunąć kartę ?", "Pytanie", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
+                // The card goes with its entry (its lines with it, so its record cards no longer count them), unless the register holds it.
+                if (karta.KPO != null && xKPO.CzyMoznaUsunac(karta.Session, karta.KPO.Id)) karta.KPO.Delete();
                 karta.Delete();
                 Przycisk_Odswiez_ItemClick(sender, e);
             }
