@@ -168,7 +168,7 @@ namespace Allemex.Tests
                     {
                         PokazanaLista(okno);
                         Assert.NotNull(Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").Edit);
-                        Assert.Contains(All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text == "PodgladWydruku");
+                        Assert.Contains(All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text == "Podgląd wydruku");
                     }
             });
         }
@@ -183,7 +183,7 @@ namespace Allemex.Tests
                     var widok = PokazanaLista(okno);
                     Assert.Equal("Email_Adres", widok.Columns["Email_Adres"].FieldName);
                     var pozycje = All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)).Select(i => i.Text).ToList();
-                    Assert.Contains("WyslijEmail", pozycje);
+                    Assert.Contains("Wyślij e-mail", pozycje);
                     Assert.Contains("Drukuj", pozycje);
                 }
                 using (var okno = new RWSprzet_Lista())

@@ -784,11 +784,11 @@ namespace Allemex.DemontazPojazdow {
             this.Dane = new DevExpress.Xpo.XPCollection(typeof(BO_Czesci));
             this.SuspendLayout();
             this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colNumer", FieldName = "Numer", Caption = "Numer", Visible = true };
-            this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colDataWystawienia", FieldName = "DataWystawienia", Caption = "DataWystawienia", Visible = true };
+            this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colDataWystawienia", FieldName = "DataWystawienia", Caption = "Data wystawienia", Visible = true };
             this.kolMagazyn = new DevExpress.XtraGrid.Columns.GridColumn { Name = "kolMagazyn", FieldName = "Magazyn", Caption = "Magazyn", Visible = true };
             this.kolOddzial = new DevExpress.XtraGrid.Columns.GridColumn { Name = "kolOddzial", FieldName = "Oddzial", Caption = "Oddzial", Visible = true };
-            this.colIloscCzesci = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colIloscCzesci", FieldName = "IloscCzesci", Caption = "IloscCzesci", Visible = true };
-            this.colMasaCzesci = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colMasaCzesci", FieldName = "MasaCzesci", Caption = "MasaCzesci", Visible = true };
+            this.colIloscCzesci = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colIloscCzesci", FieldName = "IloscCzesci", Caption = "Ilość części", Visible = true };
+            this.colMasaCzesci = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colMasaCzesci", FieldName = "MasaCzesci", Caption = "Masa części", Visible = true };
             this.WidokListy.Columns.AddRange(new[] { this.colNumer, this.colDataWystawienia, this.kolMagazyn, this.kolOddzial, this.colIloscCzesci, this.colMasaCzesci });
             this.Lista.MainView = this.WidokListy;
             this.Lista.DataSource = this.Dane;

@@ -185,7 +185,7 @@ namespace Allemex.Dodatki
             this.MenuEksportuj_PDF.Caption = "Eksportuj PDF";
             this.colKolejnyNumer.Name = "colKolejnyNumer";
             this.colKolejnyNumer.FieldName = "KolejnyNumer";
-            this.colKolejnyNumer.Caption = "KolejnyNumer";
+            this.colKolejnyNumer.Caption = "Kolejny numer";
             this.colKolejnyNumer.Visible = true;
             this.colMasa.Name = "colMasa";
             this.colMasa.FieldName = "Masa";

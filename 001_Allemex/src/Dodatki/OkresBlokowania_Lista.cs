@@ -169,11 +169,11 @@ namespace Allemex.Dodatki
             this.colAktywny.Visible = true;
             this.colDataOd.Name = "colDataOd";
             this.colDataOd.FieldName = "DataOd";
-            this.colDataOd.Caption = "DataOd";
+            this.colDataOd.Caption = "Data od";
             this.colDataOd.Visible = true;
             this.colDataDo.Name = "colDataDo";
             this.colDataDo.FieldName = "DataDo";
-            this.colDataDo.Caption = "DataDo";
+            this.colDataDo.Caption = "Data do";
             this.colDataDo.Visible = true;
             this.colKomentarz.Name = "colKomentarz";
             this.colKomentarz.FieldName = "Komentarz";
@@ -181,11 +181,11 @@ namespace Allemex.Dodatki
             this.colKomentarz.Visible = true;
             this.colDataUtworzenia.Name = "colDataUtworzenia";
             this.colDataUtworzenia.FieldName = "DataUtworzenia";
-            this.colDataUtworzenia.Caption = "DataUtworzenia";
+            this.colDataUtworzenia.Caption = "Data utworzenia";
             this.colDataUtworzenia.Visible = true;
             this.colDataModyfikacji.Name = "colDataModyfikacji";
             this.colDataModyfikacji.FieldName = "DataModyfikacji";
-            this.colDataModyfikacji.Caption = "DataModyfikacji";
+            this.colDataModyfikacji.Caption = "Data modyfikacji";
             this.colDataModyfikacji.Visible = true;
             this.colUtworzyl.Name = "colUtworzyl";
             this.colUtworzyl.FieldName = "Utworzyl";

@@ -83,14 +83,14 @@ namespace Allemex.Dodatki
             this.colLink.Visible = true;
             this.colDataPublikacji.Name = "colDataPublikacji";
             this.colDataPublikacji.FieldName = "DataPublikacji";
-            this.colDataPublikacji.Caption = "DataPublikacji";
+            this.colDataPublikacji.Caption = "Data publikacji";
             this.colDataPublikacji.Visible = true;
             this.Przycisk_Odbierz.Name = "Przycisk_Odbierz";
             this.Przycisk_Odbierz.Caption = "Odbierz";
             this.Przycisk_OznaczPrzeczytane.Name = "Przycisk_OznaczPrzeczytane";
-            this.Przycisk_OznaczPrzeczytane.Caption = "OznaczPrzeczytane";
+            this.Przycisk_OznaczPrzeczytane.Caption = "Oznacz jako przeczytane";
             this.Przycisk_OtworzStrone.Name = "Przycisk_OtworzStrone";
-            this.Przycisk_OtworzStrone.Caption = "OtworzStrone";
+            this.Przycisk_OtworzStrone.Caption = "Otwórz stronę";
             this.Przycisk_Otworz.Name = "Przycisk_Otworz";
             this.Przycisk_Otworz.Caption = "Otworz";
             this.Lista.MainView = this.WidokListy;

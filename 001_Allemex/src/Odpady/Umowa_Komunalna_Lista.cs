@@ -230,7 +230,7 @@ namespace Allemex.Odpady
             this.colAktywna.Visible = true;
             this.colAktywna.VisibleIndex = 1;
             this.colDataZawarcia.Name = "colDataZawarcia";
-            this.colDataZawarcia.Caption = "DataZawarcia";
+            this.colDataZawarcia.Caption = "Data zawarcia";
             this.colDataZawarcia.FieldName = "DataZawarcia";
             this.colDataZawarcia.Visible = true;
             this.colDataZawarcia.VisibleIndex = 2;
@@ -245,12 +245,12 @@ namespace Allemex.Odpady
             this.colObowiazywanie_Do.Visible = true;
             this.colObowiazywanie_Do.VisibleIndex = 4;
             this.colNieczystosciCiekle.Name = "colNieczystosciCiekle";
-            this.colNieczystosciCiekle.Caption = "NieczystosciCiekle";
+            this.colNieczystosciCiekle.Caption = "Nieczystości ciekłe";
             this.colNieczystosciCiekle.FieldName = "NieczystosciCiekle";
             this.colNieczystosciCiekle.Visible = true;
             this.colNieczystosciCiekle.VisibleIndex = 5;
             this.colOdpadyKomunalne.Name = "colOdpadyKomunalne";
-            this.colOdpadyKomunalne.Caption = "OdpadyKomunalne";
+            this.colOdpadyKomunalne.Caption = "Odpady komunalne";
             this.colOdpadyKomunalne.FieldName = "OdpadyKomunalne";
             this.colOdpadyKomunalne.Visible = true;
             this.colOdpadyKomunalne.VisibleIndex = 6;

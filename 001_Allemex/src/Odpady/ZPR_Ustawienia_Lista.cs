@@ -133,12 +133,12 @@ namespace Allemex.Odpady
             this.colNazwa.Visible = true;
             this.colNazwa.VisibleIndex = 0;
             this.colSeriaZPR.Name = "colSeriaZPR";
-            this.colSeriaZPR.Caption = "SeriaZPR";
+            this.colSeriaZPR.Caption = "Seria ZPR";
             this.colSeriaZPR.FieldName = "SeriaZPR";
             this.colSeriaZPR.Visible = true;
             this.colSeriaZPR.VisibleIndex = 1;
             this.colSeriaZPO.Name = "colSeriaZPO";
-            this.colSeriaZPO.Caption = "SeriaZPO";
+            this.colSeriaZPO.Caption = "Seria ZPO";
             this.colSeriaZPO.FieldName = "SeriaZPO";
             this.colSeriaZPO.Visible = true;
             this.colSeriaZPO.VisibleIndex = 2;

@@ -161,10 +161,10 @@ namespace Allemex.Terminarze
 		    this.PrzyciskOdswiez.Caption = "Odswiez";
 		    this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
 		    this.PrzyciskOdswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);
-		    this.PrzyciskPokazDzisiaj.Caption = "PokazDzisiaj";
+		    this.PrzyciskPokazDzisiaj.Caption = "Pokaż dzisiaj";
 		    this.PrzyciskPokazDzisiaj.Name = "PrzyciskPokazDzisiaj";
 		    this.PrzyciskPokazDzisiaj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskPokazDzisiaj_ItemClick);
-		    this.MenuWidok.Caption = "MenuWidok";
+		    this.MenuWidok.Caption = "Widok";
 		    this.MenuWidok.Name = "MenuWidok";
 		    this.MenuWidok_Dzien.Caption = "Dzien";
 		    this.MenuWidok_Dzien.Name = "MenuWidok_Dzien";
@@ -175,12 +175,12 @@ namespace Allemex.Terminarze
 		    this.MenuWidok_Miesiac.Caption = "Miesiac";
 		    this.MenuWidok_Miesiac.Name = "MenuWidok_Miesiac";
 		    this.MenuWidok_Miesiac.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuWidok_Miesiac_ItemClick);
-		    this.MenuWidok_LiniaCzasu.Caption = "LiniaCzasu";
+		    this.MenuWidok_LiniaCzasu.Caption = "Linia czasu";
 		    this.MenuWidok_LiniaCzasu.Name = "MenuWidok_LiniaCzasu";
 		    this.MenuWidok_LiniaCzasu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MenuWidok_LiniaCzasu_ItemClick);
 		    this.barStaticItem1.Caption = "barStaticItem1";
 		    this.barStaticItem1.Name = "barStaticItem1";
-		    this.PrzyciskNowyTermin.Caption = "NowyTermin";
+		    this.PrzyciskNowyTermin.Caption = "Nowy termin";
 		    this.PrzyciskNowyTermin.Name = "PrzyciskNowyTermin";
 		    this.PrzyciskNowyTermin.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskNowyTermin_ItemClick);
 		    this.ClientSize = new System.Drawing.Size(900, 640);

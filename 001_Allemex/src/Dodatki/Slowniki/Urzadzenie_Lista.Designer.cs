@@ -106,7 +106,7 @@ namespace Allemex.Dodatki.Slowniki
 			this.MenuEksportuj.Caption = "Eksportuj";
 			this.colKosztMH.Name = "colKosztMH";
 			this.colKosztMH.FieldName = "KosztMH";
-			this.colKosztMH.Caption = "KosztMH";
+			this.colKosztMH.Caption = "Koszt MH";
 			this.colKosztMH.Visible = true;
 			this.Lista.MainView = this.WidokListy;
 			this.WidokListy.Columns.Add(this.colNazwa);

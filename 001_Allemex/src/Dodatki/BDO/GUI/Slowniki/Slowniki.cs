@@ -222,7 +222,7 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
             this.colWojewodztwo.Visible = true;
             this.colRodzajGminy.Name = "colRodzajGminy";
             this.colRodzajGminy.FieldName = "RodzajGminy";
-            this.colRodzajGminy.Caption = "RodzajGminy";
+            this.colRodzajGminy.Caption = "Rodzaj gminy";
             this.colRodzajGminy.Visible = true;
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.Columns.Add(this.colNazwa);
