@@ -127,7 +127,8 @@ namespace Allemex.DemontazPojazdow
         {
             get 
             {
-                return 0;
+                // The vehicle's mass less the wastes and parts taken from it, as the entry's window shows it.
+                return Pojazd == null ? 0 : Pojazd.MasaPojazdu - MasaOdpadow - MasaCzesci;
             }
         }
 
