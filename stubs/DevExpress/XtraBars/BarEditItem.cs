@@ -56,6 +56,7 @@ namespace DevExpress.XtraBars
                 line.Controls.Add(label);
                 shown = line;
             }
+            shown.MinimumSize = shown.Size;
             var host = new ToolStripControlHost(shown) { AutoSize = false, Size = shown.Size, Margin = new Padding(2, 1, 2, 1) };
             PutValue(host, editValue);
             Hook(editor, host);
