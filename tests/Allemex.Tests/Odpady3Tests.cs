@@ -86,7 +86,7 @@ namespace Allemex.Tests
                     Assert.Equal(new[] { "Kontrahent", "Pesel", "DowodOsobisty", "Miasto", "WartoscNetto" }, kolumny);
                     var napisy = All(okno).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).Select(i => i.Text).ToList();
                     Assert.Contains("Odswiez", napisy);
-                    Assert.Contains("PodgladWydruku", napisy);
+                    Assert.Contains("Podgląd wydruku", napisy);
                     Assert.Equal(System.DateTime.Today, Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
                     okno.Close();
                 }

@@ -88,7 +88,7 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colNumer);
             this.colKodOdpadu.Name = "colKodOdpadu";
             this.colKodOdpadu.FieldName = "KodOdpadu";
-            this.colKodOdpadu.Caption = "KodOdpadu";
+            this.colKodOdpadu.Caption = "Kod odpadu";
             this.colKodOdpadu.Visible = true;
             this.WidokListy.Columns.Add(this.colKodOdpadu);
             this.colPrzejmujacy.Name = "colPrzejmujacy";
@@ -98,7 +98,7 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colPrzejmujacy);
             this.colDataWystawienia.Name = "colDataWystawienia";
             this.colDataWystawienia.FieldName = "DataWystawienia";
-            this.colDataWystawienia.Caption = "DataWystawienia";
+            this.colDataWystawienia.Caption = "Data wystawienia";
             this.colDataWystawienia.Visible = true;
             this.WidokListy.Columns.Add(this.colDataWystawienia);
             this.colPrzekazujacy.Name = "colPrzekazujacy";
@@ -113,12 +113,12 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colIlosc);
             this.colMasaOdpadow.Name = "colMasaOdpadow";
             this.colMasaOdpadow.FieldName = "MasaOdpadow";
-            this.colMasaOdpadow.Caption = "MasaOdpadow";
+            this.colMasaOdpadow.Caption = "Masa odpadów";
             this.colMasaOdpadow.Visible = true;
             this.WidokListy.Columns.Add(this.colMasaOdpadow);
             this.colMasaSprzetu.Name = "colMasaSprzetu";
             this.colMasaSprzetu.FieldName = "MasaSprzetu";
-            this.colMasaSprzetu.Caption = "MasaSprzetu";
+            this.colMasaSprzetu.Caption = "Masa sprzętu";
             this.colMasaSprzetu.Visible = true;
             this.WidokListy.Columns.Add(this.colMasaSprzetu);
             this.colOddzial.Name = "colOddzial";

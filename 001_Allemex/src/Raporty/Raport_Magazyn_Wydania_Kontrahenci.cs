@@ -154,10 +154,10 @@ namespace Allemex.Raporty
             this.Lista.MainView = this.WidokListy;
             this.WidokListy.OptionsView.ShowFooter = true;
             this.kolKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
-            this.kolKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", ColumnEdit = this.MemoKodOdpadu, Visible = true };
-            this.kolNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
-            this.kolNazwaMagazynu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Magazyn", Caption = "NazwaMagazynu", Visible = true };
-            this.kolDataWydania = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Data", Caption = "DataWydania", Visible = true };
+            this.kolKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", ColumnEdit = this.MemoKodOdpadu, Visible = true };
+            this.kolNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Nazwa towaru", Visible = true };
+            this.kolNazwaMagazynu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Magazyn", Caption = "Nazwa magazynu", Visible = true };
+            this.kolDataWydania = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Data", Caption = "Data wydania", Visible = true };
             this.kolJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
             this.kolMasa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.kolKontrahent, this.kolKodOdpadu, this.kolNazwaTowaru, this.kolNazwaMagazynu, this.kolDataWydania, this.kolJednostka, this.kolMasa });

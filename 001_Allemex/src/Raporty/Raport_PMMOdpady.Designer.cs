@@ -46,10 +46,10 @@ namespace Allemex.Raporty
             this.Lista = new DevExpress.XtraGrid.GridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
             this.Lista.MainView = this.WidokListy;
-            this.Raport_PMMOdpady_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "NazwaTowaru", Visible = true };
-            this.Raport_PMMOdpady_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
-            this.Raport_PMMOdpady_NowaNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NowaNazwaTowaru", Caption = "NowaNazwaTowaru", Visible = true };
-            this.Raport_PMMOdpady_NowyKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NowyKodOdpadu", Caption = "NowyKodOdpadu", Visible = true };
+            this.Raport_PMMOdpady_NazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaTowaru", Caption = "Nazwa towaru", Visible = true };
+            this.Raport_PMMOdpady_KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true };
+            this.Raport_PMMOdpady_NowaNazwaTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NowaNazwaTowaru", Caption = "Nowa nazwa towaru", Visible = true };
+            this.Raport_PMMOdpady_NowyKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NowyKodOdpadu", Caption = "Nowy kod odpadu", Visible = true };
             this.Raport_PMMOdpady_Masa = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Masa", Caption = "Masa", Visible = true };
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.Raport_PMMOdpady_NazwaTowaru, this.Raport_PMMOdpady_KodOdpadu, this.Raport_PMMOdpady_NowaNazwaTowaru, this.Raport_PMMOdpady_NowyKodOdpadu, this.Raport_PMMOdpady_Masa });
             this.PrzyciskGenerujRaport.ItemClick += this.PrzyciskGenerujRaport_ItemClick;

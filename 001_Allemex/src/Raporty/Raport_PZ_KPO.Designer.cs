@@ -88,7 +88,7 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colKontrahent);
             this.colKodOdpadu.Name = "colKodOdpadu";
             this.colKodOdpadu.FieldName = "KodOdpadu";
-            this.colKodOdpadu.Caption = "KodOdpadu";
+            this.colKodOdpadu.Caption = "Kod odpadu";
             this.colKodOdpadu.Visible = true;
             this.WidokListy.Columns.Add(this.colKodOdpadu);
             this.colPZ.Name = "colPZ";

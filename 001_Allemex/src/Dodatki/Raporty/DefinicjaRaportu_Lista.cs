@@ -167,11 +167,11 @@ namespace Allemex.Dodatki.Raporty
             this.colId.Visible = true;
             this.colDataUtworzenia.Name = "colDataUtworzenia";
             this.colDataUtworzenia.FieldName = "DataUtworzenia";
-            this.colDataUtworzenia.Caption = "DataUtworzenia";
+            this.colDataUtworzenia.Caption = "Data utworzenia";
             this.colDataUtworzenia.Visible = true;
             this.colDataModyfikacji.Name = "colDataModyfikacji";
             this.colDataModyfikacji.FieldName = "DataModyfikacji";
-            this.colDataModyfikacji.Caption = "DataModyfikacji";
+            this.colDataModyfikacji.Caption = "Data modyfikacji";
             this.colDataModyfikacji.Visible = true;
             this.colNazwa.Name = "colNazwa";
             this.colNazwa.FieldName = "Nazwa";

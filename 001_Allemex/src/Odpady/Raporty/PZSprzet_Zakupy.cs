@@ -147,10 +147,10 @@ namespace Allemex.Odpady.Raporty
 			this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = this.Lista };
 			this.Lista.MainView = this.WidokListy;
 			this.WidokListy.OptionsView.ShowFooter = true;
-			this.colNazwaSprzetu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaSprzetu", Caption = "NazwaSprzetu", Visible = true };
-			this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "KodOdpadu", Visible = true };
-			this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "IloscTowaru", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
-			this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "WartoscNetto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+			this.colNazwaSprzetu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NazwaSprzetu", Caption = "Nazwa sprzętu", Visible = true };
+			this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true };
+			this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IloscTowaru", Caption = "Ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+			this.colWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "WartoscNetto", Caption = "Wartość netto", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
 			this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colNazwaSprzetu, this.colKodOdpadu, this.colIloscTowaru, this.colWartoscNetto });
 			this.Shown += this.PZSprzet_Zakupy_Shown;
 			this.MenuDrukowanie_Drukuj.ItemClick += this.MenuDrukowanie_Drukuj_ItemClick;

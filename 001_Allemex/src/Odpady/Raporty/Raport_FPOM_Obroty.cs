@@ -101,13 +101,13 @@ namespace Allemex.Odpady.Raporty
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.PaskiNarzedzi.Items.Add(this.DataOd);
-            this.DataOd.Caption = "DataOd";
+            this.DataOd.Caption = "Data od";
             this.DataOd.Name = "DataOd";
             this.DataOd.Edit = this.repositoryItemDateEdit1;
             this.DataOd.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataOd);
             this.PaskiNarzedzi.Items.Add(this.DataDo);
-            this.DataDo.Caption = "DataDo";
+            this.DataDo.Caption = "Data do";
             this.DataDo.Name = "DataDo";
             this.DataDo.Edit = this.repositoryItemDateEdit2;
             this.DataDo.EditValue = System.DateTime.Today;
@@ -122,7 +122,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuDrukuj_Drukuj.Caption = "Drukuj";
             this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_PodgladWydruku);
-            this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
             this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku);
             this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
             this.MenuEksportuj.Caption = "Eksportuj";
@@ -140,7 +140,7 @@ namespace Allemex.Odpady.Raporty
             this.colPesel.Visible = true;
             this.WidokListy.Columns.Add(this.colPesel);
             this.colDowodOsobisty.FieldName = "DowodOsobisty";
-            this.colDowodOsobisty.Caption = "DowodOsobisty";
+            this.colDowodOsobisty.Caption = "Dowód osobisty";
             this.colDowodOsobisty.Visible = true;
             this.WidokListy.Columns.Add(this.colDowodOsobisty);
             this.colMiasto.FieldName = "Miasto";
@@ -148,7 +148,7 @@ namespace Allemex.Odpady.Raporty
             this.colMiasto.Visible = true;
             this.WidokListy.Columns.Add(this.colMiasto);
             this.colWartoscNetto.FieldName = "WartoscNetto";
-            this.colWartoscNetto.Caption = "WartoscNetto";
+            this.colWartoscNetto.Caption = "Wartość netto";
             this.colWartoscNetto.Visible = true;
             this.colWartoscNetto.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.WidokListy.OptionsView.ShowFooter = true;

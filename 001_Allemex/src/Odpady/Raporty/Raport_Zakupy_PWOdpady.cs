@@ -166,12 +166,12 @@ namespace Allemex.Odpady.Raporty
             this.Przycisk_Odswiez.Caption = "Odswiez";
             this.bar1.AddItem(this.Przycisk_Odswiez);
             this.PaskiNarzedzi.Items.Add(this.DataOd);
-            this.DataOd.Caption = "DataOd";
+            this.DataOd.Caption = "Data od";
             this.DataOd.Edit = this.repositoryItemDateEdit1;
             this.DataOd.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataOd);
             this.PaskiNarzedzi.Items.Add(this.DataDo);
-            this.DataDo.Caption = "DataDo";
+            this.DataDo.Caption = "Data do";
             this.DataDo.Edit = this.repositoryItemDateEdit2;
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
@@ -179,7 +179,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuDrukuj.Caption = "Drukuj";
             this.bar1.AddItem(this.MenuDrukuj);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_PodgladWydruku);
-            this.MenuDrukuj_PodgladWydruku.Caption = "PodgladWydruku";
+            this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
             this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Drukuj);
             this.MenuDrukuj_Drukuj.Caption = "Drukuj";

@@ -153,12 +153,12 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
             this.Dane = new DevExpress.Xpo.XPCollection();
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.PaskiNarzedzi.Items.Add(this.DataOd);
-            this.DataOd.Caption = "DataOd";
+            this.DataOd.Caption = "Data od";
             this.DataOd.Edit = this.repositoryItemDateEdit1;
             this.DataOd.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataOd);
             this.PaskiNarzedzi.Items.Add(this.DataDo);
-            this.DataDo.Caption = "DataDo";
+            this.DataDo.Caption = "Data do";
             this.DataDo.Edit = this.repositoryItemDateEdit2;
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
