@@ -130,11 +130,12 @@ namespace Allemex.Odpady
         }
         /// <summary>
         /// Sets the header net value to the sum of line values, for example lines of 10.50 and 4.25
-        /// give 14.75. With no lines the sum is 0. Masa is not recalculated here.
+        /// give 14.75. With no lines the sum is 0. Masa is the sum of the lines' masses.
         /// </summary>
         public void Przelicz() 
         {
             this.WartoscNetto = this.Pozycje.Sum(p => p.WartoscNetto);
+            this.Masa = this.Pozycje.Sum(p => p.IloscTowaru);
         }
         public bool Zapisz()
         {

@@ -17,8 +17,8 @@ namespace DevExpress.Data
         public bool TotalValueReady { get; set; }
         /// <summary>The running total by another name (the code sets either).</summary>
         public object CustomValue { get => TotalValue; set => TotalValue = value; }
-        /// <summary>The running total, DBNull until one is set.</summary>
-        public object SummaryValue => TotalValue ?? DBNull.Value;
+        /// <summary>The running total: like TotalValue, null until one is set.</summary>
+        public object SummaryValue => TotalValue;
         public object FieldValue { get; set; }
         public int GroupRowHandle { get; set; }
         public int GroupLevel { get; set; }
