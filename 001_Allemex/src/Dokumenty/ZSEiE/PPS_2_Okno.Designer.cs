@@ -186,6 +186,7 @@ namespace Allemex.Dokumenty.ZSEiE
             this.LayoutOkna.AddItem("Data wystawienia:", this.DataWystawienia);
             this.LayoutOkna.AddItem("Oddział:", this.cmbOddzial);
             this.LayoutOkna.AddItem("Seria:", this.cmbSeria);
+            this.cmbSeria.EditValueChanged += new System.EventHandler(this.cmbSeria_EditValueChanged);
             this.LayoutOkna.AddItem("Status:", this.Status);
             this.LayoutOkna.AddItem("Wystawiający:", this.Wystawiajacy);
             this.LayoutOkna.AddItem("Numer zlecenia:", this.NumerZlecenia);

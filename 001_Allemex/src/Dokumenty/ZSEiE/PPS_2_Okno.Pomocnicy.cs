@@ -102,12 +102,19 @@ namespace Allemex.Dokumenty.ZSEiE
             }
         }
 
-        /// <summary>Makes the series of the given Id the document's numbering series (none for an unknown Id).</summary>
-        void Serie_Wybrano(object Seria_ID)
+        /// <summary>
+        /// Makes the picked series the document's numbering series. A series handed by its Id is
+        /// shown (and so picked) as that series; Id 0 shows the document's own.
+        /// </summary>
+        void Serie_Wybrano(object Seria)
         {
-            if (Seria_ID is int id && id != GlobalSetup.DB_Identyfikator0)
-                kot.Seria = kou.GetObjectByKey<PPS_2_SeriaNumeracji>(id);
+            if (Seria is int id)
+                cmbSeria.EditValue = id == GlobalSetup.DB_Identyfikator0 ? kot.Seria : kou.GetObjectByKey<PPS_2_SeriaNumeracji>(id);
+            else if (Seria is PPS_2_SeriaNumeracji s)
+                kot.Seria = s;
         }
+
+        void cmbSeria_EditValueChanged(object sender, EventArgs e) => Serie_Wybrano(cmbSeria.EditValue);
     }
 
     /// <summary>Suspends and resumes the layout of a window around a change.</summary>

@@ -152,6 +152,9 @@ namespace Allemex.Dokumenty.ZSEiE
             Kontrahent_Szukaj.Properties.DataSource = Dane_Kontrahenci;
             PowiazDane();
             cmbOddzial.SelectedIndex = 0;
+            // The series box lists the protocols' series and shows the document's.
+            cmbSeria.Properties.Items.AddRange(PPS_2_SeriaNumeracji.GenerujListe(kou).ToArray());
+            PPS_2_SeriaNumeracji.Wybierz(cmbSeria, kot.Seria);
             // Applies the currently selected series after the branch index is set.
             Serie_Wybrano(cmbSeria.EditValue);
             // A stored protocol shows its contractor again.
