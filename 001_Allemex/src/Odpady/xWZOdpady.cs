@@ -995,11 +995,18 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Always reports success (true), so callers cannot tell a failed warehouse write from this
-        /// result.
+        /// Writes the document's stock effect (its issues written before withdrawn first): each line leaves the
+        /// warehouse from its receipts of the same goods and waste code, oldest first, as far as they hold, and its
+        /// warehouse cost is what it took at their net prices; the document's is the lines' sum. Stays in the session.
         /// </summary>
         public bool ZapiszMagazyn()
         {
+            int Typ = (int)Allemex.Dodatki.TypDokumentu.WZOdpady;
+            Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)).ToList());
+            foreach (xWZOdpadyPozycja Pozycja in Magazyn == null ? new List<xWZOdpadyPozycja>() : Pozycje.ToList())
+                Pozycja.KosztMagazynowy = MagazynOdpady_Przyjecie.Wydaj(new XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru)).OrderBy(p => p.DataPrzyjecia), Pozycja.IloscTowaru,
+                    (Zrodlo, Ilosc) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu, Kontrahent = Kontrahent?.Nazwa });
+            KosztMagazynowy = Pozycje.Sum(p => p.KosztMagazynowy);
             return true;
         }
 

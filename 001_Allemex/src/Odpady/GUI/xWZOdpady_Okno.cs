@@ -112,6 +112,7 @@ namespace Allemex.Odpady
             }
             xModel.DataModyfikacji = DateTime.Now;
             xModel.Przelicz();
+            xModel.ZapiszMagazyn();
             xModel.Zapisz();
             Sesja.CommitChanges();
             DialogResult = DialogResult.OK;
