@@ -379,6 +379,11 @@ namespace Allemex.Dodatki {
             Przyjecie.Save();
         }
 
+        /// <summary>The receipts of a goods item and waste code in a warehouse, oldest first.</summary>
+        public static IEnumerable<MagazynOdpady_Przyjecie> PrzyjeciaTowaru(Session sesja, int IdMagazynu, string NazwaTowaru, string KodOdpadu) {
+            return new XPCollection<MagazynOdpady_Przyjecie>(sesja, CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", IdMagazynu, KodOdpadu, NazwaTowaru)).OrderBy(p => p.DataPrzyjecia);
+        }
+
         /// <summary>
         /// Issues the mass from the receipts given, in their order, as far as each still holds: each part is the issue
         /// that Wydanie makes of the receipt and its mass (stored here). Returns the cost of what was issued.

@@ -151,7 +151,7 @@ namespace Allemex.Odpady
                 MagazynOdpady_Przyjecie.ZapiszDlaPozycji(Session, Typ, Id, Pozycja.Id, Magazyn.Id, Numer, DataWystawienia, Pozycja.NazwaTowaru, Pozycja.KodOdpadu,
                     Pozycja.RodzajOdpadu, Pozycja.IloscTowaru, Pozycja.Jednostka, Pozycja.CenaNetto, null);
             foreach (Inwentaryzacja_Pozycja Pozycja in Linie.Where(p => p.TypOperacji == -1))
-                MagazynOdpady_Przyjecie.Wydaj(new XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru)).OrderBy(p => p.DataPrzyjecia), Pozycja.IloscTowaru,
+                MagazynOdpady_Przyjecie.Wydaj(MagazynOdpady_Przyjecie.PrzyjeciaTowaru(Session, Magazyn.Id, Pozycja.NazwaTowaru, Pozycja.KodOdpadu), Pozycja.IloscTowaru,
                     (Zrodlo, Ilosc) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu });
         }
         public static void SprawdzWydruki()

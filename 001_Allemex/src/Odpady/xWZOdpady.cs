@@ -1004,7 +1004,7 @@ namespace Allemex.Odpady
             int Typ = (int)Allemex.Dodatki.TypDokumentu.WZOdpady;
             Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)).ToList());
             foreach (xWZOdpadyPozycja Pozycja in Magazyn == null ? new List<xWZOdpadyPozycja>() : Pozycje.ToList())
-                Pozycja.KosztMagazynowy = MagazynOdpady_Przyjecie.Wydaj(new XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", Magazyn.Id, Pozycja.KodOdpadu, Pozycja.NazwaTowaru)).OrderBy(p => p.DataPrzyjecia), Pozycja.IloscTowaru,
+                Pozycja.KosztMagazynowy = MagazynOdpady_Przyjecie.Wydaj(MagazynOdpady_Przyjecie.PrzyjeciaTowaru(Session, Magazyn.Id, Pozycja.NazwaTowaru, Pozycja.KodOdpadu), Pozycja.IloscTowaru,
                     (Zrodlo, Ilosc) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu, Kontrahent = Kontrahent?.Nazwa });
             KosztMagazynowy = Pozycje.Sum(p => p.KosztMagazynowy);
             return true;
