@@ -718,20 +718,27 @@ namespace Allemex.Odpady
             this.WidokListy.OptionsView.ShowFooter = true;
             this.WidokListy.OptionsBehavior.Editable = false;
             this.BOMOkno_Sprzet_KolumnaSztuki.FieldName = "IloscTowaru";
+            this.BOMOkno_Sprzet_KolumnaSztuki.Caption = "Ilość";
             this.BOMOkno_Sprzet_KolumnaSztuki.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
                 new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "IloscTowaru", "{0}") });
             this.BOMOkno_Sprzet_KolumnaSztuki.Visible = true;
             this.BOMOkno_Sprzet_KolumnaSztuki.VisibleIndex = 0;
             this.BOMOkno_Sprzet_KolumnaCenaNetto.FieldName = "CenaNetto";
+            this.BOMOkno_Sprzet_KolumnaCenaNetto.Caption = "Cena netto";
             this.BOMOkno_Sprzet_KolumnaCenaNetto.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
                 new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "CenaNetto", "{0}") });
             this.BOMOkno_Sprzet_KolumnaCenaNetto.Visible = true;
             this.BOMOkno_Sprzet_KolumnaCenaNetto.VisibleIndex = 1;
             this.BOMOkno_Sprzet_KolumnaWartosc.FieldName = "WartoscNetto";
+            this.BOMOkno_Sprzet_KolumnaWartosc.Caption = "Wartość netto";
             this.BOMOkno_Sprzet_KolumnaWartosc.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
                 new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "WartoscNetto", "{0}") });
             this.BOMOkno_Sprzet_KolumnaWartosc.Visible = true;
             this.BOMOkno_Sprzet_KolumnaWartosc.VisibleIndex = 2;
+            this.BOMOkno_Sprzet_KodOdpadu.Caption = "Kod odpadu";
+            this.BOMOkno_Sprzet_KodOdpadu.FieldName = "KodOdpadu";
+            this.BOMOkno_Sprzet_KodOdpadu.Visible = true;
+            this.BOMOkno_Sprzet_KodOdpadu.VisibleIndex = 0;
             this.WidokListy.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.WidokListy_CustomSummaryCalculate);
             this.WidokListy.DoubleClick += new System.EventHandler(this.WidokListy_DoubleClick);
 

@@ -266,6 +266,8 @@ namespace Allemex.Odpady
                     this.Pozycja.IloscTowaru = _zmienna1a;
                     this.Pozycja.CenaNetto = Convert.ToDecimal(this.CenaNetto.EditValue);
                     this.Pozycja.WartoscNetto = Convert.ToDecimal(this.wartosc.EditValue);
+                    this.Pozycja.KodOdpadu = this.cmbKodOdpadu.Text;
+                    this.Pozycja.RodzajOdpadu = this.RodzajOdpadu.Text;
 
 
 
@@ -383,6 +385,13 @@ namespace Allemex.Odpady
             else
             {
                 ATUstawBilansKartoteki.BilansowanyDokument_Pobierz_StringUwaga(this.Pozycja.numer_towaru, this.cmbTowar);
+            }
+
+            // The item's own code (filled on picking it above) gives way to the line's stored one.
+            if (!string.IsNullOrEmpty(this.Pozycja.KodOdpadu))
+            {
+                this.cmbKodOdpadu.EditValue = this.Pozycja.KodOdpadu;
+                this.RodzajOdpadu.Text = this.Pozycja.RodzajOdpadu;
             }
 
             Pomoc.Fonty ko = new Pomoc.Fonty();

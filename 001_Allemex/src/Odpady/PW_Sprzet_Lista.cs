@@ -343,10 +343,14 @@ public class PW_Sprzet_Lista : XtraForm
         colDataWystawienia.Visible = true;
         colDataWystawienia.VisibleIndex = 1;
 
+        gridColumn1.Caption = "Magazyn";
+        gridColumn1.FieldName = "Magazyn.NazwaMagazynu";
         gridColumn1.Name = "gridColumn1";
         gridColumn1.Visible = true;
         gridColumn1.VisibleIndex = 2;
 
+        gridColumn3.Caption = "Oddział";
+        gridColumn3.FieldName = "Oddzial.Nazwa";
         gridColumn3.Name = "gridColumn3";
         gridColumn3.Visible = true;
         gridColumn3.VisibleIndex = 3;
