@@ -152,8 +152,8 @@ namespace Allemex.Odpady
 		/// <summary>
 		/// Stores the document: it wants a contractor and lines; the fields are taken from the
 		/// window, a new document is numbered from the chosen series (GenerujNumer), the lines are
-		/// repriced and take the document's warehouse and date, the totals are summed, and the
-		/// unit of work is committed.
+		/// repriced and take the document's warehouse and date, the totals are summed, the
+		/// unit of work is committed and the lines are received in the warehouse (ZapiszMagazyn).
 		/// </summary>
 		public bool ZapiszDokument()
 		{
@@ -187,6 +187,9 @@ namespace Allemex.Odpady
 			new UstawDaneKontrolekPodsumowania_Odpady().Ustaw(this.xDokument, WidokListyPozycji, WidokListyPodsumowanie, null);
 			xDokument.IloscTowaru = xDokument.Pozycje.Sum(p => p.IloscTowaru);
 			xDokument.Save();
+			xSesja.CommitChanges();
+			// Stored (its lines have their ids), it takes its receipts in the warehouse.
+			xDokument.ZapiszMagazyn();
 			xSesja.CommitChanges();
 			xDokument.BylaModyfikowana = false;
 			Numer.Text = xDokument.NumerPelny;
