@@ -798,8 +798,8 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// Makes the WZ waste document of the ticket: its parties, warehouse and date, a line per
-        /// ticket line with the line's net mass, numbered by its series and totalled; the ticket
-        /// then points at the document.
+        /// ticket line with the line's net mass, numbered by its series and totalled, with its
+        /// stock effect (xWZOdpady.ZapiszMagazyn); the ticket then points at the document.
         /// </summary>
         public xWZOdpady GenerujWZ()
         {
@@ -823,6 +823,10 @@ namespace Allemex.Odpady
             wz.Przelicz();
             wz.Zapisz();
             foreach (var poz in wz.Pozycje) poz.Save();
+            // Stored (the WZ and its lines have their ids), it takes its stock effect as the WZ window's OK writes it.
+            if (Session is UnitOfWork uow) uow.CommitChanges();
+            wz.ZapiszMagazyn();
+            wz.Zapisz();
             this.UstawDokumentMagazynowy(Allemex.Dodatki.TypDokumentu.WZOdpady, wz.Id, wz.Numer, wz.DataWystawienia);
             return wz;
         }
