@@ -388,6 +388,20 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>
+        /// Takes the processed lines kept in stock out of the source warehouse (the document's issues written
+        /// before withdrawn first): each from the receipts of its goods and waste code, oldest first, as far as
+        /// they hold; its warehouse cost is what it took at their net prices.
+        /// </summary>
+        public void UstawSkutekMagazynowy_Wydanie()
+        {
+            int Typ = (int)Allemex.Dodatki.TypDokumentu.PPO2;
+            Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)).ToList());
+            foreach (xPPO2_PozycjaZrodlowa Pozycja in MagazynZrodlowy == null ? new List<xPPO2_PozycjaZrodlowa>() : Przetworzone.Where(p => !p.BezMagazynu).ToList())
+                Pozycja.KosztMagazynowy = MagazynOdpady_Przyjecie.Wydaj(MagazynOdpady_Przyjecie.PrzyjeciaTowaru(Session, MagazynZrodlowy.Id, Pozycja.NazwaTowaru, Pozycja.KodOdpadu), Pozycja.Masa,
+                    (Zrodlo, Ilosc) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = MagazynZrodlowy.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu });
+        }
+
         /// <summary>Calls the products' stock receipts off: the receipts of the document's lines are deleted.</summary>
         public void OdwolajSkutekMagazynowy_Przyjecie()
         {

@@ -95,6 +95,10 @@ namespace Allemex.Odpady
             xModel.Wytworzone_WartoscNetto = xModel.Wytworzone.Sum(p => p.WartoscNetto);
             xModel.Save();
             (xModel.Session as UnitOfWork)?.CommitChanges();
+            // Keyed now, the document takes its processed lines out of the source warehouse and its products into the target one.
+            xModel.UstawSkutekMagazynowy_Wydanie();
+            xModel.UstawSkutekMagazynowy_Przyjecie();
+            (xModel.Session as UnitOfWork)?.CommitChanges();
             DialogResult = DialogResult.OK;
         }
 
