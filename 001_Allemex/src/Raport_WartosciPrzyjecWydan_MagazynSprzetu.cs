@@ -227,7 +227,7 @@ namespace Allemex
                 this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
                 this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.cmbMagazyn, this.repositoryItemDateEdit1, this.repositoryItemDateEdit2 });
                 this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
-                this.bar1.AddItem(this.WyborMagazynu = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.cmbMagazyn) { Caption = "Wybor Magazynu", EditWidth = 100 });
+                this.bar1.AddItem(this.WyborMagazynu = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.cmbMagazyn) { Caption = "Magazyn:", EditWidth = 100 });
                 this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
                 this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
                 this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
@@ -243,10 +243,10 @@ namespace Allemex
                 this.kolJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
                 this.kolStanPoczatkowy_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy_Ilosc", Caption = "Stan początkowy: ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
                 this.kolStanPoczatkowy_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanPoczatkowy_Wartosc", Caption = "Stan początkowy: wartość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
-                this.kolPrzyjeto_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Ilosc", Caption = "Przyjeto Ilosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
-                this.kolPrzyjeto_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Wartosc", Caption = "Przyjeto Wartosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
-                this.kolWydano_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Ilosc", Caption = "Wydano Ilosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
-                this.kolWydano_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Wartosc", Caption = "Wydano Wartosc", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolPrzyjeto_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Ilosc", Caption = "Przyjęto: ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolPrzyjeto_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Przyjeto_Wartosc", Caption = "Przyjęto: wartość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolWydano_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Ilosc", Caption = "Wydano: ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
+                this.kolWydano_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Wydano_Wartosc", Caption = "Wydano: wartość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
                 this.kolStanKoncowy_Ilosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanKoncowy_Ilosc", Caption = "Stan końcowy: ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
                 this.kolStanKoncowy_Wartosc = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StanKoncowy_Wartosc", Caption = "Stan końcowy: wartość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
                 this.kolRodzaj = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Rodzaj", Caption = "Rodzaj", Visible = true };

@@ -85,7 +85,7 @@ namespace Allemex.Tests
                     var kolumny = ((GridView)lista.MainView).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.FieldName);
                     Assert.Equal(new[] { "Kontrahent", "Pesel", "DowodOsobisty", "Miasto", "WartoscNetto" }, kolumny);
                     var napisy = All(okno).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).Select(i => i.Text).ToList();
-                    Assert.Contains("Odswiez", napisy);
+                    Assert.Contains("Odśwież", napisy);
                     Assert.Contains("Podgląd wydruku", napisy);
                     Assert.Equal(System.DateTime.Today, Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
                     okno.Close();

@@ -171,7 +171,7 @@ namespace Allemex.Odpady
             this.DataOd.Name = "DataOd";
             this.DataDo.Caption = "Data do";
             this.DataDo.Name = "DataDo";
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
             this.Przycisk_GenerujKPO.Caption = "Generuj KPO";
             this.Przycisk_GenerujKPO.Name = "Przycisk_GenerujKPO";

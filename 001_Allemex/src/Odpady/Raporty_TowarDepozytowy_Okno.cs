@@ -115,7 +115,7 @@ namespace Allemex.Odpady
             this.DataDo.Edit = this.repositoryItemDateEdit1;
             this.DataDo.Caption = "Data do";
             this.DataDo.Name = "DataDo";
-            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
             this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
             this.MenuDrukuj.Caption = "Drukuj";
             this.MenuDrukuj.Name = "MenuDrukuj";

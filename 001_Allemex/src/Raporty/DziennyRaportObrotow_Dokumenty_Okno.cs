@@ -151,7 +151,7 @@ namespace Allemex.Raporty
             this.Data.EditValueChanged += this.Data_EditValueChanged;
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.layoutControl1, this.barDockControlTop, this.barDockControlBottom, this.barDockControlLeft, this.barDockControlRight });
-            this.Text = "Dzienny raport obrotow dokumenty";
+            this.Text = "Dzienny raport obrotów - dokumenty";
         }
     }
 }

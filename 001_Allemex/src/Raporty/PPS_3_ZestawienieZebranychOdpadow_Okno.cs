@@ -343,11 +343,11 @@ namespace Allemex.Raporty
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca.FieldName = "Zleceniodawca";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Zleceniodawca.VisibleIndex = 2;
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.Caption = "Ilosc";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.Caption = "Ilość";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.FieldName = "IloscZebrana";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_Ilosc.VisibleIndex = 3;
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.Caption = "Ilosc mg";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.Caption = "Ilość [Mg]";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.FieldName = "IloscZebranaMg";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranychOdpadow_Okno_IloscMg.VisibleIndex = 4;
@@ -362,7 +362,7 @@ namespace Allemex.Raporty
             this.MenuEksportuj_XLSX.ItemClick += this.MenuEksportuj_XLSX_ItemClick;
             this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Lista, this.barDockControlTop, this.barDockControlBottom, this.barDockControlLeft, this.barDockControlRight });
-            this.Text = "PPS 3 zestawienie zebranych odpadow";
+            this.Text = "PPS 3 zestawienie zebranych odpadów";
         }
 
         protected override void Dispose(bool disposing)

@@ -451,7 +451,7 @@ namespace Allemex.Raporty
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_NumerGrupy.FieldName = "NumerGrupy";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_NumerGrupy.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_NumerGrupy.VisibleIndex = 0;
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_NazwaSprzetu.Caption = "Nazwa sprzetu";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_NazwaSprzetu.Caption = "Nazwa sprzętu";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_NazwaSprzetu.FieldName = "NazwaSprzetu";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_NazwaSprzetu.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_NazwaSprzetu.VisibleIndex = 1;
@@ -471,7 +471,7 @@ namespace Allemex.Raporty
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Zleceniodawca.FieldName = "Zleceniodawca";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Zleceniodawca.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Zleceniodawca.VisibleIndex = 5;
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Przekazujacy.Caption = "Przekazujacy";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Przekazujacy.Caption = "Przekazujący";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Przekazujacy.FieldName = "Przekazujacy";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Przekazujacy.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Przekazujacy.VisibleIndex = 6;
@@ -479,15 +479,15 @@ namespace Allemex.Raporty
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_EkoMaster.FieldName = "EkoMaster";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_EkoMaster.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_EkoMaster.VisibleIndex = 7;
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Ilosc.Caption = "Ilosc";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Ilosc.Caption = "Ilość";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Ilosc.FieldName = "IloscZebrana";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Ilosc.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_Ilosc.VisibleIndex = 8;
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_ZrodloPochodzenia.Caption = "Zrodlo pochodzenia";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_ZrodloPochodzenia.Caption = "Źródło pochodzenia";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_ZrodloPochodzenia.FieldName = "ZrodloPochodzenia";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_ZrodloPochodzenia.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_ZrodloPochodzenia.VisibleIndex = 9;
-            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.Caption = "Ilosc mg";
+            this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.Caption = "Ilość [Mg]";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.FieldName = "IloscZebranaMg";
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.Visible = true;
             this.ProtokolPrzyjeciaSprzetu_ZestawienieZebranych_KPO_Okno_IloscMg.VisibleIndex = 10;

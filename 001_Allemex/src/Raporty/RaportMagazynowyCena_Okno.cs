@@ -344,9 +344,9 @@ namespace Allemex.Raporty
             this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Pionowo_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Pionowo_Podglad), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Poziomo_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Poziomo_Podglad) });
             this.MenuDrukuj.Caption = "Drukuj";
             this.MenuDrukuj_Pionowo_Drukuj.Caption = "Pionowo drukuj";
-            this.MenuDrukuj_Pionowo_Podglad.Caption = "Pionowo podglad";
+            this.MenuDrukuj_Pionowo_Podglad.Caption = "Pionowo podgląd";
             this.MenuDrukuj_Poziomo_Drukuj.Caption = "Poziomo drukuj";
-            this.MenuDrukuj_Poziomo_Podglad.Caption = "Poziomo podglad";
+            this.MenuDrukuj_Poziomo_Podglad.Caption = "Poziomo podgląd";
             this.DataOd.Caption = "Data od";
             this.DataOd.Edit = this.repositoryItemDateEdit1;
             this.DataOd.EditValue = System.DateTime.Today;
@@ -354,7 +354,7 @@ namespace Allemex.Raporty
             this.DataDo.Edit = this.repositoryItemDateEdit2;
             this.DataDo.EditValue = System.DateTime.Today;
             this.Przycisk_Odswiez.Caption = "Odśwież";
-            this.cmbMagazyn.Caption = "Cmb magazyn";
+            this.cmbMagazyn.Caption = "Magazyn";
             this.cmbMagazyn.Edit = this.Edytor_Magazyn;
             this.MenuEksportuj.Caption = "Eksportuj";
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -374,7 +374,7 @@ namespace Allemex.Raporty
             this.RaportyR2_KolumnaCena.FieldName = "CenaPrzyjecia";
             this.RaportyR2_KolumnaCena.Visible = true;
             this.RaportyR2_KolumnaCena.VisibleIndex = 2;
-            this.RaportyR2_KolumnaPrzyjeto.Caption = "Przyjeto";
+            this.RaportyR2_KolumnaPrzyjeto.Caption = "Przyjęto";
             this.RaportyR2_KolumnaPrzyjeto.FieldName = "Przyjeto";
             this.RaportyR2_KolumnaPrzyjeto.Visible = true;
             this.RaportyR2_KolumnaPrzyjeto.VisibleIndex = 3;
@@ -386,11 +386,11 @@ namespace Allemex.Raporty
             this.RaportyR2_KolumnaWydano.FieldName = "Wydano";
             this.RaportyR2_KolumnaWydano.Visible = true;
             this.RaportyR2_KolumnaWydano.VisibleIndex = 5;
-            this.RaportyR2_KolumnaWartoscPrzyjecia.Caption = "Wartosc przyjecia";
+            this.RaportyR2_KolumnaWartoscPrzyjecia.Caption = "Wartość przyjęcia";
             this.RaportyR2_KolumnaWartoscPrzyjecia.FieldName = "WartoscPrzyjecia";
             this.RaportyR2_KolumnaWartoscPrzyjecia.Visible = true;
             this.RaportyR2_KolumnaWartoscPrzyjecia.VisibleIndex = 6;
-            this.RaportyR2_KolumnaWartoscWydania.Caption = "Wartosc wydania";
+            this.RaportyR2_KolumnaWartoscWydania.Caption = "Wartość wydania";
             this.RaportyR2_KolumnaWartoscWydania.FieldName = "WartoscWydania";
             this.RaportyR2_KolumnaWartoscWydania.Visible = true;
             this.RaportyR2_KolumnaWartoscWydania.VisibleIndex = 7;
@@ -398,7 +398,7 @@ namespace Allemex.Raporty
             this.RaportyR2_KolumnaStan.FieldName = "Stan";
             this.RaportyR2_KolumnaStan.Visible = true;
             this.RaportyR2_KolumnaStan.VisibleIndex = 8;
-            this.RaportyR2_KolumnaStanWartosc.Caption = "Stan wartosc";
+            this.RaportyR2_KolumnaStanWartosc.Caption = "Wartość stanu";
             this.RaportyR2_KolumnaStanWartosc.FieldName = "WartoscStanu";
             this.RaportyR2_KolumnaStanWartosc.Visible = true;
             this.RaportyR2_KolumnaStanWartosc.VisibleIndex = 9;

@@ -93,7 +93,7 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colKodOdpadu);
             this.colPrzejmujacy.Name = "colPrzejmujacy";
             this.colPrzejmujacy.FieldName = "Przejmujacy";
-            this.colPrzejmujacy.Caption = "Przejmujacy";
+            this.colPrzejmujacy.Caption = "Przejmujący";
             this.colPrzejmujacy.Visible = true;
             this.WidokListy.Columns.Add(this.colPrzejmujacy);
             this.colDataWystawienia.Name = "colDataWystawienia";
@@ -103,12 +103,12 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colDataWystawienia);
             this.colPrzekazujacy.Name = "colPrzekazujacy";
             this.colPrzekazujacy.FieldName = "Przekazujacy";
-            this.colPrzekazujacy.Caption = "Przekazujacy";
+            this.colPrzekazujacy.Caption = "Przekazujący";
             this.colPrzekazujacy.Visible = true;
             this.WidokListy.Columns.Add(this.colPrzekazujacy);
             this.colIlosc.Name = "colIlosc";
             this.colIlosc.FieldName = "Ilosc";
-            this.colIlosc.Caption = "Ilosc";
+            this.colIlosc.Caption = "Ilość";
             this.colIlosc.Visible = true;
             this.WidokListy.Columns.Add(this.colIlosc);
             this.colMasaOdpadow.Name = "colMasaOdpadow";
@@ -123,7 +123,7 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colMasaSprzetu);
             this.colOddzial.Name = "colOddzial";
             this.colOddzial.FieldName = "Oddzial";
-            this.colOddzial.Caption = "Oddzial";
+            this.colOddzial.Caption = "Oddział";
             this.colOddzial.Visible = true;
             this.WidokListy.Columns.Add(this.colOddzial);
             this.Controls.Add(this.Lista);

@@ -265,7 +265,7 @@ namespace Allemex.Raporty // Ochrona_Środowiska
             this.MenuDrukuj_PodgladWydruku.Caption = "Podgląd wydruku";
             this.MenuDrukuj_Drukuj.Caption = "Drukuj";
             this.MenuSpecjalne.Caption = "Specjalne";
-            this.MenuSpecjalne_PrzywrocUstawieniaWidokuListy.Caption = "Przywroc ustawienia widoku listy";
+            this.MenuSpecjalne_PrzywrocUstawieniaWidokuListy.Caption = "Przywróć ustawienia widoku listy";
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Lista.MainView = this.WidokListy;
             this.Lista.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.WidokListy });
@@ -287,7 +287,7 @@ namespace Allemex.Raporty // Ochrona_Środowiska
             this.NazwaRodzaju.FieldName = "NazwaRodzaju";
             this.NazwaRodzaju.Visible = true;
             this.NazwaRodzaju.VisibleIndex = 3;
-            this.Przyjeto.Caption = "Przyjeto";
+            this.Przyjeto.Caption = "Przyjęto";
             this.Przyjeto.FieldName = "Przyjeto";
             this.Przyjeto.Visible = true;
             this.Przyjeto.VisibleIndex = 4;
@@ -317,7 +317,7 @@ namespace Allemex.Raporty // Ochrona_Środowiska
             this.FormClosing += this.Raport_KEO_Sprzet_FormClosing;
             this.MenuSpecjalne_PrzywrocUstawieniaWidokuListy.ItemClick += this.MenuSpecjalne_PrzywrocUstawieniaWidokuListy_ItemClick;
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Lista, this.barDockControlTop, this.barDockControlBottom, this.barDockControlLeft, this.barDockControlRight });
-            this.Text = "Raport KEO sprzet";
+            this.Text = "Raport KEO sprzęt";
         }
 
         protected override void Dispose(bool disposing)

@@ -84,7 +84,7 @@ namespace Allemex.Raporty
             this.WidokListy.GridControl = this.Lista;
             this.colOddzial.Name = "colOddzial";
             this.colOddzial.FieldName = "Oddzial";
-            this.colOddzial.Caption = "Oddzial";
+            this.colOddzial.Caption = "Oddział";
             this.colOddzial.Visible = true;
             this.WidokListy.Columns.Add(this.colOddzial);
             this.colDataWystawienia.Name = "colDataWystawienia";
@@ -144,7 +144,7 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colWartoscWCenieZmienionej);
             this.colRoznica.Name = "colRoznica";
             this.colRoznica.FieldName = "Roznica";
-            this.colRoznica.Caption = "Roznica";
+            this.colRoznica.Caption = "Różnica";
             this.colRoznica.Visible = true;
             this.WidokListy.Columns.Add(this.colRoznica);
             this.colRoznicaRzeczywista.Name = "colRoznicaRzeczywista";

@@ -88,7 +88,7 @@ namespace Allemex.Raporty
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.FieldName = "gridColumn1";
             this.gridColumn1.Caption = "gridColumn1";
-            this.gridColumn1.Visible = true;
+            this.gridColumn1.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn1);
             this.colMagazyn.Name = "colMagazyn";
             this.colMagazyn.FieldName = "Magazyn";
@@ -97,7 +97,7 @@ namespace Allemex.Raporty
             this.WidokListy.Columns.Add(this.colMagazyn);
             this.colOddzial.Name = "colOddzial";
             this.colOddzial.FieldName = "Oddzial";
-            this.colOddzial.Caption = "Oddzial";
+            this.colOddzial.Caption = "Oddział";
             this.colOddzial.Visible = true;
             this.WidokListy.Columns.Add(this.colOddzial);
             this.colDataWystawienia.Name = "colDataWystawienia";
@@ -145,7 +145,7 @@ namespace Allemex.Raporty
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.FieldName = "gridColumn2";
             this.gridColumn2.Caption = "gridColumn2";
-            this.gridColumn2.Visible = true;
+            this.gridColumn2.Visible = false;
             this.WidokListy.Columns.Add(this.gridColumn2);
             this.Controls.Add(this.Lista);
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;

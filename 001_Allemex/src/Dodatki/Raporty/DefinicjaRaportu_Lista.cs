@@ -222,6 +222,7 @@ namespace Allemex.Dodatki.Raporty
             this.MenuGenerujRaport_Pivot.ItemClick += this.MenuGenerujRaport_Pivot_ItemClick;
             this.MenuGenerujRaport_Grid.ItemClick += this.MenuGenerujRaport_Grid_ItemClick;
             this.Name = "DefinicjaRaportu_Lista";
+            this.Text = "Generator raportów";
             this.ResumeLayout(false);
         }
     }

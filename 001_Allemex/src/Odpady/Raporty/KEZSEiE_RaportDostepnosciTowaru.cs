@@ -178,7 +178,7 @@ namespace Allemex.Odpady.Raporty
             this.bar1.AddItem(this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem(this.PaskiNarzedzi, "Eksportuj"));
             this.MenuDrukuj.AddItem(this.MenuDrukuj_Drukuj = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Drukuj"));
             this.MenuDrukuj.AddItem(this.MenuDrukuj_PodgladWydruku = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Podgląd wydruku"));
-            this.bar1.AddItem(this.Ustawienia_WybranyRok = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemCheckEdit1) { Caption = "Wybrany Rok", EditWidth = 100 });
+            this.bar1.AddItem(this.Ustawienia_WybranyRok = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemCheckEdit1) { Caption = "Wybrany rok", EditWidth = 100 });
             this.bar1.AddItem(this.Ustawienia_Rok = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemSpinEdit1) { Caption = "Rok", EditWidth = 100 });
             this.Lista = new DevExpress.XtraPivotGrid.PivotGridControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.pivotGridField1 = new DevExpress.XtraPivotGrid.PivotGridField();

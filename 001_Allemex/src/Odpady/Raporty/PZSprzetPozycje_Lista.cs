@@ -151,7 +151,7 @@ namespace Allemex.Odpady.Raporty
             this.KodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KodOdpadu", Caption = "Kod odpadu", Visible = true };
             this.RodzajOdpadu = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "RodzajOdpadu", Caption = "Rodzaj odpadu", Visible = true };
             this.ZrodloPochodzenia_Opis = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ZrodloPochodzenia_Opis", Caption = "Źródło pochodzenia", Visible = true };
-            this.Numer_DokumentuPZ = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Numer_DokumentuPZ", Caption = "Numer DokumentuPZ", Visible = true };
+            this.Numer_DokumentuPZ = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Numer_DokumentuPZ", Caption = "Numer dokumentu PZ", Visible = true };
             this.NumerKEO = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerKEO", Caption = "Numer KEO", Visible = true };
             this.NumerKEZSEiE = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumerKEZSEiE", Caption = "Numer KEZSEiE", Visible = true };
             this.DataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "Data wystawienia", Visible = true };

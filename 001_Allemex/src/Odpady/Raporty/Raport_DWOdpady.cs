@@ -111,7 +111,7 @@ namespace Allemex.Odpady.Raporty
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
             this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
-            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
             this.bar1.AddItem(this.PrzyciskOdswiez);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
             this.MenuDrukuj.Caption = "Drukuj";
@@ -168,7 +168,7 @@ namespace Allemex.Odpady.Raporty
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
             this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
-            this.Text = "Raport_DWOdpady";
+            this.Text = "Raport DW odpadów";
         }
     }
 }

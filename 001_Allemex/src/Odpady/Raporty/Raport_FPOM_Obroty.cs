@@ -113,7 +113,7 @@ namespace Allemex.Odpady.Raporty
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.bar1.AddItem(this.Przycisk_Odswiez);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
             this.MenuDrukuj.Caption = "Drukuj";
@@ -158,7 +158,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
             this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
             this.Load += this.Raport_FPOM_Obroty_Load;
-            this.Text = "Raport_FPOM_Obroty";
+            this.Text = "Raport FPOM - obroty";
         }
     }
 }

@@ -235,7 +235,7 @@ namespace Allemex.Odpady.Raporty
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
             this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
-            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
             this.bar1.AddItem(this.PrzyciskOdswiez);
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj);
             this.MenuDrukuj.Caption = "Drukuj";
@@ -278,7 +278,7 @@ namespace Allemex.Odpady.Raporty
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.Lista);
             this.colDokument_Numer.FieldName = "Dokument.Numer";
-            this.colDokument_Numer.Caption = "Dokument_Numer";
+            this.colDokument_Numer.Caption = "Numer dokumentu";
             this.colDokument_Numer.Visible = true;
             this.WidokListy.Columns.Add(this.colDokument_Numer);
             this.colDataWystawienia.FieldName = "Dokument.DataWystawienia";
@@ -321,7 +321,7 @@ namespace Allemex.Odpady.Raporty
             this.gridColumn3.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn3);
             this.colBDO_KEO_Pozycja.FieldName = "BDO_KEO_Pozycja";
-            this.colBDO_KEO_Pozycja.Caption = "BDO_KEO_Pozycja";
+            this.colBDO_KEO_Pozycja.Caption = "Identyfikator pozycji KEO";
             this.colBDO_KEO_Pozycja.Visible = true;
             this.WidokListy.Columns.Add(this.colBDO_KEO_Pozycja);
             this.gridColumn4.Caption = "gridColumn4";
@@ -365,7 +365,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuBDO_UaktualnijWybranePozycje.ItemClick += this.MenuBDO_UaktualnijWybranePozycje_ItemClick;
             this.Przycisk_AutomatyczniePrzypiszKEO.ItemClick += this.Przycisk_AutomatyczniePrzypiszKEO_ItemClick;
             this.MenuBDO_Wycofaj.ItemClick += this.MenuBDO_Wycofaj_ItemClick;
-            this.Text = "Raport_FPOM_Pozycje_Dokumenty";
+            this.Text = "FPOM - pozycje dokumentów";
         }
     }
 }

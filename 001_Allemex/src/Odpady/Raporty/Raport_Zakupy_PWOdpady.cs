@@ -163,7 +163,7 @@ namespace Allemex.Odpady.Raporty
             var MenuEksportuj_PDF = new DevExpress.XtraBars.BarButtonItem();
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.bar1.AddItem(this.Przycisk_Odswiez);
             this.PaskiNarzedzi.Items.Add(this.DataOd);
             this.DataOd.Caption = "Data od";
@@ -247,7 +247,7 @@ namespace Allemex.Odpady.Raporty
             MenuEksportuj_DOC.ItemClick += this.MenuEksportuj_DOC_ItemClick;
             MenuEksportuj_DOCX.ItemClick += this.MenuEksportuj_DOCX_ItemClick;
             MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
-            this.Text = "Raport_Zakupy_PWOdpady";
+            this.Text = "Raport zakupów PW odpadów";
         }
     }
 }

@@ -142,7 +142,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuEksportuj_PDF = new DevExpress.XtraBars.BarButtonItem();
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
-            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
             this.bar1.AddItem(this.PrzyciskOdswiez);
             this.PaskiNarzedzi.Items.Add(this.DataOd);
             this.DataOd.Caption = "Data od";
@@ -155,7 +155,7 @@ namespace Allemex.Odpady.Raporty
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
             this.PaskiNarzedzi.Items.Add(this.Wprowadzajacy);
-            this.Wprowadzajacy.Caption = "Wprowadzajacy";
+            this.Wprowadzajacy.Caption = "Wprowadzający";
             this.Wprowadzajacy.Edit = this.Edytor_ListaKontrahentow;
             this.Wprowadzajacy.EditWidth = 200;
             this.Dane_Kontrahenci.ObjectType = typeof(Allemex.Kontrahenci.xKontrahent);
@@ -221,7 +221,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
             this.MenuEksportuj_XLS.ItemClick += this.MenuEksportuj_XLS_ItemClick;
             this.MenuEksportuj_XLSX.ItemClick += this.MenuEksportuj_XLSX_ItemClick;
-            this.Text = "Raport_ZestawienieCalveNo";
+            this.Text = "Zestawienie CalveNo";
         }
     }
 }

@@ -163,7 +163,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
             this.DataDo.EditValue = System.DateTime.Today;
             this.bar1.AddItem(this.DataDo);
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.bar1.AddItem(this.Przycisk_Odswiez);
             this.PaskiNarzedzi.Items.Add(this.MenuEksportuj);
             this.MenuEksportuj.Caption = "Eksportuj";
@@ -197,7 +197,7 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.Load += this.BDO_Raport_KEZSEiE_PrzekazanieZaklad_Load;
             this.FormClosing += this.BDO_Raport_KEZSEiE_PrzekazanieZaklad_FormClosing;
-            this.Text = "BDO_Raport_KEZSEiE_PrzekazanieZaklad";
+            this.Text = "BDO - KEZSEiE: przekazanie do zakładu";
         }
     }
 }
