@@ -293,6 +293,26 @@ namespace Allemex.Odpady {
             Lista.DataSource = PozycjeOkna;
             Numer.Text = xModel?.Numer;
             DataWstawienia.DateTime = xModel == null || xModel.DataWstawienia == System.DateTime.MinValue ? System.DateTime.Today : xModel.DataWstawienia;
+            if (xModel == null) return;
+            // the stored contractor and container in their look-ups (each shows its data as when picked)
+            if (xModel.Kontrahent != null) cmbKontrahent.EditValue = xModel.Kontrahent.Oid;
+            if (xModel.Kontener != null) cmbKontener.EditValue = xModel.Kontener.Oid;
+            // the stored fields, each in its box (a date never set stays empty)
+            PrzewidywanaDataOdbioru.EditValue = xModel.PrzewidywanaDataOdbioru == System.DateTime.MinValue ? null : (object)xModel.PrzewidywanaDataOdbioru;
+            DataOdbioru.EditValue = xModel.DataOdbioru == System.DateTime.MinValue ? null : (object)xModel.DataOdbioru;
+            Odebrano.Checked = xModel.Odebrany;
+            GotowyDoOdebrania.Checked = xModel.GotowyDoOdebrania;
+            Ulica.Text = xModel.Ulica;
+            NumerLokalu.Text = xModel.NumerLokalu;
+            KodPocztowy.Text = xModel.KodPocztowy;
+            Miasto.Text = xModel.Miasto;
+            Pojazd_NumerRejestracyjny.Text = xModel.NumerRejestracyjny;
+            Pojazd_Nazwa.Text = xModel.Pojazd_Nazwa;
+            Kierowca.Text = xModel.DaneKierowcy;
+            WagaBrutto.Value = xModel.WagaBrutto;
+            WagaTara.Value = xModel.WagaTara;
+            WagaNetto.Value = xModel.WagaNetto;
+            Notatka.Text = xModel.Notatka;
         }
 
         private XPCollection<PWK_Pozycja> PozycjeOkna;
@@ -505,12 +525,16 @@ namespace Allemex.Odpady {
             this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
 
             // the confirmation's lines
+            this.gridColumn2.Caption = "Nazwa towaru";
             this.gridColumn2.VisibleIndex = 0;
             this.gridColumn2.FieldName = "NazwaTowaru";
+            this.gridColumn3.Caption = "Kod odpadu";
             this.gridColumn3.VisibleIndex = 1;
             this.gridColumn3.FieldName = "KodOdpadu";
+            this.gridColumn4.Caption = "Ilość";
             this.gridColumn4.VisibleIndex = 2;
             this.gridColumn4.FieldName = "Ilosc";
+            this.gridColumn5.Caption = "Wartość netto";
             this.gridColumn5.VisibleIndex = 3;
             this.gridColumn5.FieldName = "WartoscNetto";
             this.WidokListy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5 });
@@ -584,16 +608,66 @@ namespace Allemex.Odpady {
             this.Przycisk_Drukowanie.Text = "Drukowanie";
             this.Przycisk_Drukowanie.DropDownControl = this.MenuDrukuj;
 
-            // PWKOkno
-            foreach (System.Windows.Forms.Control kontrolka in new System.Windows.Forms.Control[] {
-                this.PrzyciskAnuluj, this.PrzyciskOK, this.Przycisk_Drukowanie, this.Lista, this.Przycisk_Usun, this.Przycisk_Modyfikuj, this.Przycisk_Dodaj,
-                this.Pojazd_NumerRejestracyjny, this.Link_WybierzKierowce, this.cmbKierowca, this.Pojazd_Nazwa, this.Link_WybierzSamochod, this.cmbPojazd,
-                this.Kontener_Info, this.PrzyciskWybierzKontener, this.cmbKontener, this.Link_DodajKontrahenta, this.LinkWybierzKontrahenta, this.cmbKontrahent, this.DataWstawienia, this.Numer })
-            {
-                kontrolka.Dock = System.Windows.Forms.DockStyle.Top;
-                this.Controls.Add(kontrolka);
-            }
-            this.ClientSize = new System.Drawing.Size(640, 600);
+            // the fields each with its caption, in a layout as the KP/KW windows lay theirs out
+            this.DataOdbioru = new DevExpress.XtraEditors.DateEdit { Name = "DataOdbioru" };
+            this.PrzewidywanaDataOdbioru = new DevExpress.XtraEditors.DateEdit { Name = "PrzewidywanaDataOdbioru" };
+            this.Odebrano = new DevExpress.XtraEditors.CheckEdit { Name = "Odebrano", Text = "Odebrano" };
+            this.GotowyDoOdebrania = new DevExpress.XtraEditors.CheckEdit { Name = "GotowyDoOdebrania", Text = "Gotowy do odebrania" };
+            this.Ulica = new DevExpress.XtraEditors.TextEdit { Name = "Ulica" };
+            this.NumerLokalu = new DevExpress.XtraEditors.TextEdit { Name = "NumerLokalu" };
+            this.KodPocztowy = new DevExpress.XtraEditors.TextEdit { Name = "KodPocztowy" };
+            this.Miasto = new DevExpress.XtraEditors.TextEdit { Name = "Miasto" };
+            this.Kierowca = new DevExpress.XtraEditors.TextEdit { Name = "Kierowca" };
+            this.WagaBrutto = new DevExpress.XtraEditors.CalcEdit { Name = "WagaBrutto" };
+            this.WagaTara = new DevExpress.XtraEditors.CalcEdit { Name = "WagaTara" };
+            this.WagaNetto = new DevExpress.XtraEditors.CalcEdit { Name = "WagaNetto", Enabled = false };
+            this.Notatka = new DevExpress.XtraEditors.MemoEdit { Name = "Notatka", Height = 80 };
+            this.Lista.Height = 200;
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Name = "layoutControl1", Dock = System.Windows.Forms.DockStyle.Fill };
+            this.layoutControlGroup1 = this.layoutControl1.Root;
+            this.layoutControlGroup2 = this.layoutControlGroup1.AddGroup("Dokument");
+            this.layoutControlItem14 = this.layoutControlGroup2.AddItem("Numer", this.Numer);
+            this.layoutControlItem6 = this.layoutControlGroup2.AddItem("Data wstawienia", this.DataWstawienia);
+            this.layoutControlItem18 = this.layoutControlGroup2.AddItem("Przewidywana data odbioru", this.PrzewidywanaDataOdbioru);
+            this.layoutControlItem7 = this.layoutControlGroup2.AddItem("Data odbioru", this.DataOdbioru);
+            this.layoutControlItem36 = this.layoutControlGroup2.AddItem("", this.GotowyDoOdebrania);
+            this.layoutControlItem15 = this.layoutControlGroup2.AddItem("", this.Odebrano);
+            this.layoutControlItem5 = this.layoutControlGroup2.AddItem("Kontrahent", this.cmbKontrahent);
+            this.layoutControlItem24 = this.layoutControlGroup2.AddItem("", this.LinkWybierzKontrahenta);
+            this.layoutControlItem13 = this.layoutControlGroup2.AddItem("", this.Link_DodajKontrahenta, this.layoutControlItem24, DevExpress.XtraLayout.Utils.InsertType.Right);
+            this.tabbedControlGroup1 = this.layoutControlGroup1.AddTabbedGroup();
+            this.layoutControlGroup6 = this.tabbedControlGroup1.AddTabPage("Pozycje");
+            this.layoutControlItem31 = this.layoutControlGroup6.AddItem("", this.Lista);
+            this.layoutControlItem28 = this.layoutControlGroup6.AddItem("", this.Przycisk_Dodaj);
+            this.layoutControlItem29 = this.layoutControlGroup6.AddItem("", this.Przycisk_Modyfikuj);
+            this.layoutControlItem30 = this.layoutControlGroup6.AddItem("", this.Przycisk_Usun);
+            this.layoutControlGroup5 = this.tabbedControlGroup1.AddTabPage("Miejsce wstawienia");
+            this.layoutControlItem20 = this.layoutControlGroup5.AddItem("Ulica", this.Ulica);
+            this.layoutControlItem23 = this.layoutControlGroup5.AddItem("Numer lokalu", this.NumerLokalu);
+            this.layoutControlItem21 = this.layoutControlGroup5.AddItem("Kod pocztowy", this.KodPocztowy);
+            this.layoutControlItem22 = this.layoutControlGroup5.AddItem("Miasto", this.Miasto);
+            this.layoutControlGroup4 = this.tabbedControlGroup1.AddTabPage("Kontener i transport");
+            this.layoutControlItem4 = this.layoutControlGroup4.AddItem("Kontener", this.cmbKontener);
+            this.layoutControlItem3 = this.layoutControlGroup4.AddItem("", this.PrzyciskWybierzKontener);
+            this.layoutControlItem26 = this.layoutControlGroup4.AddItem("Dane kontenera", this.Kontener_Info);
+            this.layoutControlItem34 = this.layoutControlGroup4.AddItem("Pojazd", this.cmbPojazd);
+            this.Link_WybierzSamochod_Kontener = this.layoutControlGroup4.AddItem("", this.Link_WybierzSamochod);
+            this.layoutControlItem11 = this.layoutControlGroup4.AddItem("Nr rejestracyjny", this.Pojazd_NumerRejestracyjny);
+            this.layoutControlItem32 = this.layoutControlGroup4.AddItem("Nazwa pojazdu", this.Pojazd_Nazwa);
+            this.layoutControlItem33 = this.layoutControlGroup4.AddItem("Kierowca", this.cmbKierowca);
+            this.layoutControlItem17 = this.layoutControlGroup4.AddItem("", this.Link_WybierzKierowce);
+            this.layoutControlItem12 = this.layoutControlGroup4.AddItem("Dane kierowcy", this.Kierowca);
+            this.layoutControlGroup3 = this.tabbedControlGroup1.AddTabPage("Ważenie i uwagi");
+            this.layoutControlItem9 = this.layoutControlGroup3.AddItem("Waga brutto", this.WagaBrutto);
+            this.layoutControlItem8 = this.layoutControlGroup3.AddItem("Waga tara", this.WagaTara);
+            this.layoutControlItem35 = this.layoutControlGroup3.AddItem("Waga netto", this.WagaNetto);
+            this.layoutControlItem10 = this.layoutControlGroup3.AddItem("Notatka", this.Notatka);
+            // Drukowanie, OK and Anuluj share the last row
+            this.layoutControlItem37 = this.layoutControlGroup1.AddItem("", this.Przycisk_Drukowanie);
+            this.layoutControlItem1 = this.layoutControlGroup1.AddItem("", this.PrzyciskOK, this.layoutControlItem37, DevExpress.XtraLayout.Utils.InsertType.Right);
+            this.layoutControlItem2 = this.layoutControlGroup1.AddItem("", this.PrzyciskAnuluj, this.layoutControlItem1, DevExpress.XtraLayout.Utils.InsertType.Right);
+            this.Controls.Add(this.layoutControl1);
+            this.ClientSize = new System.Drawing.Size(640, 700);
             this.Name = "PWKOkno";
             this.Text = "Potwierdzenie wystawienia kontenera";
             this.Load += new System.EventHandler(this.PWKOkno_Load);

@@ -92,9 +92,22 @@ namespace Allemex.Odpady
         {
             try
             {
-                xModel?.Przelicz();
                 if (xModel != null)
                 {
+                    // what the window's boxes hold, before the net weight is worked out from them
+                    xModel.PrzewidywanaDataOdbioru = PrzewidywanaDataOdbioru.DateTime;
+                    xModel.DataOdbioru = DataOdbioru.DateTime;
+                    xModel.Odebrany = Odebrano.Checked;
+                    xModel.GotowyDoOdebrania = GotowyDoOdebrania.Checked;
+                    xModel.Ulica = Ulica.Text;
+                    xModel.NumerLokalu = NumerLokalu.Text;
+                    xModel.KodPocztowy = KodPocztowy.Text;
+                    xModel.Miasto = Miasto.Text;
+                    xModel.DaneKierowcy = Kierowca.Text;
+                    xModel.WagaBrutto = WagaBrutto.Value;
+                    xModel.WagaTara = WagaTara.Value;
+                    xModel.Notatka = Notatka.Text;
+                    xModel.Przelicz();
                     // A new confirmation takes the issue date shown and the next number of its series
                     // (the first one, made as "PWK/" when there is none).
                     xModel.DataWstawienia = DataWstawienia.DateTime;
