@@ -51,7 +51,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void FpomLinesWithoutPricesReportOpensOnTodayAndItsRefreshFailsCastingTheViewRecordsToLines()
+        public void FpomLinesWithoutPricesReportOpensOnTodayAndSumsThePeriodsLines()
         {
             var sesja = NowaDomyslnaSesja();
             new Allemex.Odpady.xFPOMPozycja(sesja) { NazwaTowaru = "Złom stalowy", DataWystawienia = DateTime.Today, WartoscNetto = 100m }.Save();
@@ -63,9 +63,8 @@ namespace Allemex.Tests
                     Assert.Equal(DateTime.Today, Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue);
                     Assert.Equal(DateTime.Today, Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue);
                     var odswiez = typeof(Raporty_FPOM_Pozycje_BezCen).GetMethod("PrzyciskOdswiez_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic);
-                    var blad = Assert.Throws<TargetInvocationException>(() => odswiez.Invoke(okno, new object[] { null, null }));
-                    Assert.IsType<InvalidCastException>(blad.InnerException);
-                    Assert.Equal(1, Field<DevExpress.Xpo.XPView>(okno, "Dane").Count);
+                    odswiez.Invoke(okno, new object[] { null, null });
+                    Assert.Equal((1, 100m), (Field<DevExpress.Xpo.XPView>(okno, "Dane").Count, Field<decimal>(okno, "Suma")));
                     okno.Close();
                 }
             });

@@ -530,6 +530,8 @@ namespace Allemex.Odpady
     public override void AfterConstruction()
     {
       base.AfterConstruction();
+      // A new document starts in state '0', one of the states the FPOM documents' summary lists.
+      StanDokumentu = "0";
     }
 
     /// <summary>

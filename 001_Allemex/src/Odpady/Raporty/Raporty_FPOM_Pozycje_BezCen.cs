@@ -58,7 +58,7 @@ namespace Allemex.Odpady.Raporty
       // throws.
       Dane.FilterString = "Data>=#" + ((DateTime)DataOd.EditValue).Date.ToString("yyyyMMdd") + " 00:00:00# and Data<=#" + ((DateTime)DataDo.EditValue).Date.ToString("yyyyMMdd") + " 23:59:59#";
       // Computed over the filtered collection before the grid is rebound.
-      Suma = Dane.Cast<xFPOMPozycja>().ToList().Sum(p => p.Wyliczenia(0.0m)["Wartosc_Powiazan"]);
+      Suma = Dane.Cast<DevExpress.Xpo.ViewRecord>().Select(r => (xFPOMPozycja)r.GetObjectInstance()).ToList().Sum(p => p.Wyliczenia(0.0m)["Wartosc_Powiazan"]);
       Lista.DataSource = Dane;
       Lista.RefreshDataSource();
       WaitingBox.Hide(this);

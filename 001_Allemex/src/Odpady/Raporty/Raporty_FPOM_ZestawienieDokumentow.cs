@@ -119,6 +119,9 @@ namespace Allemex.Odpady.Raporty
         if (!pozycja.Dokumenty.Contains(p.Numer)) pozycja.Dokumenty.Add(p.Numer);
         if (!pozycja.Dokumenty.Contains(p.NumerWtornyUslugi)) pozycja.Dokumenty.Add(p.NumerWtornyUslugi);
       }
+      // The day's numbers in their order, shown in the Numer column (as the WZ differences report does).
+      foreach (PozycjaRaportu pozycja in raport.Where(p => p.Dokumenty != null))
+        pozycja.Numer = string.Join(", ", pozycja.Dokumenty.Where(n => !string.IsNullOrEmpty(n)).OrderBy(n => n, new SortowanieNumerow()));
       Lista.DataSource = raport;
       WaitingBox.Hide(this);
     }
