@@ -16,11 +16,12 @@ namespace Allemex.Odpady
         /// Lists the entries of the dictionary Slownik (an XPO class, read through the default
         /// session) by their PoleOpisu (their text when none is named), with the entry shown as
         /// Wartosc (else Opis) selected. On OK the entry goes into Wybrany (its text when Wybrany
-        /// is text) and its text is returned; on Cancel Opis comes back and Wybrany stays.
+        /// is text) and its text is returned; on Cancel Opis comes back and Wybrany stays. Filtr, when
+        /// given, keeps only the entries it matches.
         /// </summary>
-        public static object WyborSlownika<T>(Type Slownik, object Opis, ref T Wybrany, object Wartosc = null, string PoleWartosci = null, string PoleOpisu = null)
+        public static object WyborSlownika<T>(Type Slownik, object Opis, ref T Wybrany, object Wartosc = null, string PoleWartosci = null, string PoleOpisu = null, DevExpress.Data.Filtering.CriteriaOperator Filtr = null)
         {
-            object[] Pozycje = new XPCollection(Session.DefaultSession, Slownik).Cast<object>().ToArray();
+            object[] Pozycje = new XPCollection(Session.DefaultSession, Slownik, Filtr).Cast<object>().ToArray();
             using (OknoWyboruSlownika Okno = new OknoWyboruSlownika(Pozycje, PoleOpisu ?? ""))
             {
                 Okno.Zaznacz(Convert.ToString(Wartosc ?? Opis));

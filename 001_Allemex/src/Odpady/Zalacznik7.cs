@@ -393,6 +393,12 @@ namespace Allemex.Odpady
         [Delayed]
         public string DataPrzemieszczenia => RzeczywistaDataPrzemieszczenia == DateTime.MinValue ? "" : RzeczywistaDataPrzemieszczenia.ToShortDateString() + (RzeczywistaDataPrzemieszczenia_Do > RzeczywistaDataPrzemieszczenia ? " - " + RzeczywistaDataPrzemieszczenia_Do.ToShortDateString() : "");
 
+        /// <summary>The carriers' transfer dates as printed: blank while not entered, as DataPrzemieszczenia.</summary>
+        static string DataWydruku(DateTime Data) => Data == DateTime.MinValue ? "" : Data.ToShortDateString();
+        [NonPersistent] public string Przewoznik_1_Data => DataWydruku(Przewoznik_1_DataPrzekazania);
+        [NonPersistent] public string Przewoznik_2_Data => DataWydruku(Przewoznik_2_DataPrzekazania);
+        [NonPersistent] public string Przewoznik_3_Data => DataWydruku(Przewoznik_3_DataPrzekazania);
+
         #endregion
 
         #region Drukuj

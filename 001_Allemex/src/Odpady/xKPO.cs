@@ -955,14 +955,15 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// Stores the card with its lines, as the card window and the KPO EXP document store theirs:
-        /// a card without a number takes its series' next, its masses are its lines'; a unit of work
-        /// is committed. False, with the reason shown, when it could not be stored.
+        /// a card without a number takes its series' next, its year is its date's, its masses are its
+        /// lines'; a unit of work is committed. False, with the reason shown, when it could not be stored.
         /// </summary>
         public bool Zapisz()
 		{
             try
             {
                 xKPO_SeriaDokumentow.GenerujNumer(this);
+                RokKalendarzowy = DataWystawienia.Year.ToString();
                 Przelicz();
                 Save();
                 Session.Save(Odpady);

@@ -874,8 +874,9 @@ namespace Allemex.Odpady
             _dokument.IdWystawcaDokumentuMagazynowego = _dokument.IdWystawcaDokumentuMagazynowego == 0 ? _dokument.xWystawca()?.Id ?? 0 :
                 _dokument.IdWystawcaDokumentuMagazynowego;
 
-            // A card without a number takes the next one of its series.
+            // A card without a number takes the next one of its series; its year is its date's.
             xKPO_SeriaDokumentow.GenerujNumer(_dokument);
+            _dokument.RokKalendarzowy = _dokument.DataWystawienia.Year.ToString();
 
             // The document is saved and reloaded before its items and warehouse records are
             // written, so those steps read the stored state. The same save, reload and
@@ -1377,9 +1378,11 @@ namespace Allemex.Odpady
         /// </summary>
         private void Menu_KartaEwidencji_KEO_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The record card picked by the user; the card keeps it and gets its register entry.
+            // The record card picked by the user among the cards of the card's waste code (spaces
+            // ignored, as xKEO.ZnajdzPoKodzie finds one); the card keeps it and gets its register entry.
             xKEO Karta = null;
-            Obsluga.WyborSlownika(typeof(xKEO), null, ref Karta, null, null, "Numer");
+            string Kod = (_dokument.KodOdpadu ?? "").Replace(" ", "");
+            Obsluga.WyborSlownika(typeof(xKEO), null, ref Karta, null, null, "Numer", Kod.Length == 0 ? null : DevExpress.Data.Filtering.CriteriaOperator.Parse("Replace([KodOdpadu], ' ', '') = ?", Kod));
             if (Karta == null) return;
             _dokument.KEO = _sesja.GetObjectByKey<xKEO>(Karta.Id);
             KartaEwidencji.Text = _dokument.KEO.Numer;
