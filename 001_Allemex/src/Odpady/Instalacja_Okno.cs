@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using Allemex.Dodatki;
 using System;
+using System.Linq;
 
 namespace Allemex.Odpady
 {
@@ -48,6 +49,9 @@ namespace Allemex.Odpady
             Adres_Ulica.Text = xModel.Adres_Ulica;
             Adres_KodPocztowy.Text = xModel.Adres_KodPocztowy;
             Adres_Miasto.Text = xModel.Adres_Miasto;
+            // The branches of Słowniki → Oddziały firmy, the installation's chosen.
+            cmbOddzial.Properties.Items.AddRange(new DevExpress.Xpo.XPCollection<Kontrahenci.DefinicjaOddzialu>(xModel.Session).ToArray());
+            cmbOddzial.SelectedItem = xModel.Oddzial;
             Wspolrzedne_X.EditValue = xModel.Wspolrzedne_X;
             Wspolrzedne_Y.EditValue = xModel.Wspolrzedne_Y;
             Decyzja_IloscDopuszczona.Value = xModel.Decyzja_IloscDopuszczona;
@@ -103,9 +107,9 @@ namespace Allemex.Odpady
             // throws FormatException.
             xModel.Wspolrzedne_X = Convert.ToDouble(Wspolrzedne_X.EditValue).ToString();
             xModel.Wspolrzedne_Y = Convert.ToDouble(Wspolrzedne_Y.EditValue).ToString();
+            xModel.Oddzial = cmbOddzial.SelectedItem as Kontrahenci.DefinicjaOddzialu;
             // Combo positions map to stored ids starting at 1, so the item order must match the
             // ids. With nothing selected, -1 + 1 stores 0.
-            xModel.Oddzial = xModel.Session.GetObjectByKey<Kontrahenci.DefinicjaOddzialu>(cmbOddzial.SelectedIndex + 1);
             xModel.RodzajInstalacji = (RodzajInstalacji.SelectedIndex + 1).ToString();
             xModel.TypPrzetwarzania = (cmbTypPrzetwarzania.SelectedIndex + 1).ToString();
 

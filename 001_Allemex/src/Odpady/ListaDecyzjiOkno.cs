@@ -106,16 +106,6 @@ namespace Allemex.Odpady
             OdswiezDane();
         }
 
-        /// <summary>Imports the decisions of another database; without a chosen database nothing is imported.</summary>
-        public void ImportujWybranaBaza(Session Zrodlo)
-        {
-            if (Zrodlo == null) { XtraMessageBox.Show("Nie wybrano bazy danych do importu decyzji.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
-            foreach (Decyzja d in Decyzja.GenerujListe(Zrodlo))
-                if (Dane.Session.FindObject<Decyzja>(CriteriaOperator.Parse("ZnakDecyzji = ?", d.ZnakDecyzji)) == null)
-                    new Decyzja(Dane.Session) { ZnakDecyzji = d.ZnakDecyzji, DataWydania = d.DataWydania, TerminWaznosci = d.TerminWaznosci, TypDecyzji = d.TypDecyzji, Aktywna = d.Aktywna, OrganWydajacy = d.OrganWydajacy, Komentarz = d.Komentarz }.Save();
-            OdswiezDane();
-        }
-
         /// <summary>Reads the decisions again from the database.</summary>
         public void OdswiezDane()
         {
@@ -153,13 +143,10 @@ namespace Allemex.Odpady
             WCentrum.Formatka_ListaDecyzji_Okno.EdytujDecyzje();
         }
 
-        /// <summary>
-        /// Passes null to the import; the chosen database comes from the shared instance's own
-        /// handling.
-        /// </summary>
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, ItemClickEventArgs e)
         {
-            WCentrum.Formatka_ListaDecyzji_Okno.ImportujWybranaBaza(null);
+            // The decisions of another database, given by its connection string: one of the same sign overwrites it.
+            if (Allemex.Dodatki.ImportZBazy.Importuj<Decyzja>(this, d => d.ZnakDecyzji)) OdswiezDane();
         }
 
         /// <summary>
@@ -273,7 +260,7 @@ namespace Allemex.Odpady
             this.gridColumn6.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn6);
             this.gridColumn7.Name = "gridColumn7";
-            this.gridColumn7.FieldName = "AktywnaOpis";
+            this.gridColumn7.FieldName = "Aktywna";
             this.gridColumn7.Caption = "Aktywna";
             this.gridColumn7.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn7);

@@ -379,7 +379,7 @@ namespace Allemex.Odpady
 
         [NonPersistent]
         [Delayed]
-        public string Organizator_Email => Organizator?.AdresEmail;
+        public string Organizator_Email => string.IsNullOrEmpty(OsobaOrganizujaca_Email) ? Organizator?.AdresEmail : OsobaOrganizujaca_Email;
 
         [NonPersistent]
         [Delayed]

@@ -697,9 +697,10 @@ namespace Allemex.Odpady
                 return Okno.ShowDialog(this) == DialogResult.Yes ? sesja.FindObject<xKodOdpadu>(new DevExpress.Data.Filtering.BinaryOperator("Kod", Okno.KodOdpadu)) : null;
         }
         #endregion
-        /// <summary>The annex made ready for storing: without a record card it takes the KEO card of its code.</summary>
+        /// <summary>The annex made ready for storing: without a number it takes the next one of its series, without a record card the KEO card of its code.</summary>
         private bool ZapiszDokument()
         {
+            if (string.IsNullOrEmpty(dokument.Numer)) Zalacznik7_Seria.GenerujNumer(dokument);
             WykryjKEO();
             return true;
         }
