@@ -389,6 +389,7 @@ namespace Allemex.Odpady
         {
             if (model == null) return;
             this.Text = "Towar: " + model.NazwaTowaru;
+            Allemex.Dodatki.Slownik_Jednostka.UtworzDomyslne();
             foreach (Allemex.Dodatki.Slownik_Jednostka j in Allemex.Dodatki.Slownik_Jednostka.GenerujListe(model.Session))
                 Jednostka.Properties.Items.Add(j.Nazwa);
             foreach (Allemex.Dodatki.StawkaVAT v in new XPCollection<Allemex.Dodatki.StawkaVAT>(model.Session))

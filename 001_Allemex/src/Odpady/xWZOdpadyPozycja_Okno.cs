@@ -129,19 +129,32 @@ namespace Allemex.Odpady
                 cmbTowar.DataSource = Dane_Towary;
                 cmbTowar.LookupColumns.AddRange(this.cmbTowar_WidokListy);
                 cmbTowar.MenuManager = PaskiNarzedzi;
+                // The units of the units dictionary (its defaults made in a new database).
+                Slownik_Jednostka.UtworzDomyslne();
+                cmbJednostka.Properties.Items.AddRange(Slownik_Jednostka.GenerujSymbole(xModel.Session));
 
+                if (string.IsNullOrEmpty(xModel.KodOdpadu) == false)
+                    cmbKodOdpadu.Text = xModel.KodOdpadu + "," + xModel.RodzajOdpadu;
+                PlaciNabywca.Checked = xModel.PlaciNabywca;
                 // For new lines the editors are reset: quantity and net price start at 0 and the
                 // source price comes from the product.
                 if (xModel.Status != DaneStatus.Edit)
                 {
-                    if (string.IsNullOrEmpty(xModel.KodOdpadu) == false)
-                        cmbKodOdpadu.Text = xModel.KodOdpadu + "," + xModel.RodzajOdpadu;
-                    PlaciNabywca.Checked = xModel.PlaciNabywca;
                     cmbTowar.Text = xModel.Towar.Kod;
                     cmbJednostka.Text = xModel.Towar.Jednostka;
                     IloscTowaru.EditValue = 0;
                     CenaNetto.EditValue = 0;
                     CenaZrodlowa.EditValue = xModel.Towar.Cena;
+                }
+                else
+                {
+                    // A changed line shows what it holds.
+                    NazwaTowaru.Text = xModel.NazwaTowaru;
+                    cmbJednostka.Text = xModel.Jednostka;
+                    IloscTowaru.EditValue = xModel.IloscTowaru;
+                    CenaNetto.EditValue = xModel.CenaNetto;
+                    CenaZrodlowa.EditValue = xModel.CenaZrodlowa;
+                    StawkaVAT.EditValue = xModel.WartoscStawkiVAT / 100m;
                 }
 
                 // With this setting empty, the product text is cleared for new lines so the user
@@ -278,7 +291,8 @@ namespace Allemex.Odpady
             // An edited line may hold only one product; new lines take the first selected one.
             if (xModel.Status == DaneStatus.Edit && Towary.Count > 1) { FormKomunikat.Message("Do modyfikowanej pozycji można przypisać tylko jeden towar!"); return; }
 
-            int VAT = 0;
+            // The rate typed (0.23 gives 23) unless a picked goods item gives its own.
+            int VAT = (int)Math.Round(StawkaVAT.Value * 100, 0);
             int idKodu = 0;
             // Starts from a new product object, so only the fields copied below reach the saved
             // line.
@@ -323,11 +337,12 @@ namespace Allemex.Odpady
 
                 // A source price of 0 or less falls back to the product list price.
                 xModel.CenaZrodlowa = xModel.CenaZrodlowa <= 0 ? Towar.Cena : xModel.CenaZrodlowa;
-                xModel.WartoscStawkiVAT = VAT;
                 
                 // Only the first selected product is stored on the line.
                 break;
             }
+            xModel.WartoscStawkiVAT = VAT;
+            xModel.NazwaStawkiVAT = VAT + "%";
 
             if (!string.IsNullOrEmpty(xModel.NazwaTowaru))
             {
@@ -347,6 +362,12 @@ namespace Allemex.Odpady
                 DarConfirm.Info("Nie wszystkie pola zostały wypełnione ! Wypełnij pole lub wybierz towar z magazynu !");
                 return;
             }
+        }
+
+        /// <summary>The source price is typed when the buyer pays; else it follows the goods' list price.</summary>
+        private void PlaciNabywca_CheckedChanged(object sender, EventArgs e)
+        {
+            CenaZrodlowa.Enabled = PlaciNabywca.Checked;
         }
 
         private void CenaNetto_EditValueChanged(object sender, EventArgs e)
@@ -877,6 +898,7 @@ namespace Allemex.Odpady
             this.PlaciNabywca.Properties.Caption = "Płaci nabywca";
             this.PlaciNabywca.StyleController = this.layoutControl1;
             this.PlaciNabywca.TabIndex = 6;
+            this.PlaciNabywca.CheckedChanged += new EventHandler(this.PlaciNabywca_CheckedChanged);
             // 
             // NazwaTowaru
             // 

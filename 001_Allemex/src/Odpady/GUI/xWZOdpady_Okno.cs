@@ -77,8 +77,10 @@ namespace Allemex.Odpady
             Lista.RefreshDataSource();
         }
 
+        /// <summary>The line in its window, which reads its goods item: a line without one gets an empty one (in its unit), as the window's save gives it.</summary>
         private bool EdytujPozycje(xWZOdpadyPozycja pozycja)
         {
+            if (pozycja.Towar == null) pozycja.Towar = new xTOWMaster { Jednostka = pozycja.Jednostka };
             using (var okno = new xWZOdpadyPozycja_Okno { xModel = pozycja })
                 return okno.ShowDialog(this) == DialogResult.OK;
         }
