@@ -675,7 +675,7 @@ namespace Allemex.Odpady
     }
 
     /// <summary>
-    /// Deletion withdraws the document from the registry, deletes it, and commits the session's
+    /// Deletion withdraws the document from the registry, deletes its stock receipts and it, and commits the session's
     /// transaction in that order. Any exception rolls back and returns false.
     /// </summary>
     public bool Usun()
@@ -692,6 +692,8 @@ namespace Allemex.Odpady
         // The result of the withdrawal is not checked. A registry error does not stop the local
         // delete.
         this.BDO_Wycofaj();
+        this.BezMagazynu = true;
+        this.ZapiszDoMagazynu();
         this.Delete();
         this.Session.CommitTransaction();
       }
@@ -833,9 +835,21 @@ namespace Allemex.Odpady
       return true;
     }
 
+    /// <summary>
+    /// The stored purchase's receipts in the warehouse (as an inventory's surplus): each line kept in stock is
+    /// received into its warehouse (else the document's) at its net price, its receipt kept and updated; the
+    /// receipts of lines gone or taken out of stock are deleted. A document not yet keyed (new, before its unit
+    /// of work is committed) is left for its window to write once it is.
+    /// </summary>
     public bool ZapiszDoMagazynu()
     {
-      // Always succeeds, so Zapisz never stops at this step.
+      if (Id == 0) return true;
+      int Typ = (int)Allemex.Dodatki.TypDokumentu.FPOM;
+      List<xFPOMPozycja> Linie = BezMagazynu ? new List<xFPOMPozycja>() : Pozycje.Where(p => !p.BezMagazynu && (p.Magazyn ?? Magazyn) != null).ToList();
+      Session.Delete(new XPCollection<MagazynOdpady_Przyjecie>(Session, CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)).Where(p => !Linie.Any(l => l.Id == p.IdPozycjiDokumentu)).ToList());
+      foreach (xFPOMPozycja Pozycja in Linie)
+        MagazynOdpady_Przyjecie.ZapiszDlaPozycji(Session, Typ, Id, Pozycja.Id, (Pozycja.Magazyn ?? Magazyn).Id, Numer, DataWystawienia, Pozycja.NazwaTowaru, Pozycja.KodOdpadu,
+          Pozycja.RodzajOdpadu, Pozycja.MasaOdpadow, Pozycja.Jednostka, Pozycja.CenaNetto, Kontrahent?.Nazwa);
       return true;
     }
 

@@ -745,13 +745,13 @@ namespace Allemex.Odpady
 
         private void MenuSpecjalne_SkutekMagazynowy_Odwolaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Zmien(d => { d.BezMagazynu = true; foreach (xFPOMPozycja p in d.Pozycje) p.BezMagazynu = true; });
+            Zmien(d => { d.BezMagazynu = true; foreach (xFPOMPozycja p in d.Pozycje) p.BezMagazynu = true; d.ZapiszDoMagazynu(); });
         }
 
         /// <summary>The selected documents take (Wywołaj) or lose (Odwołaj) their effect on the warehouse.</summary>
         private void MenuSpecjalne_SkutekMagazynowy_Wywolaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Zmien(d => { d.BezMagazynu = false; foreach (xFPOMPozycja p in d.Pozycje) p.BezMagazynu = false; });
+            Zmien(d => { d.BezMagazynu = false; foreach (xFPOMPozycja p in d.Pozycje) p.BezMagazynu = false; d.ZapiszDoMagazynu(); });
         }
 
         protected override void Dispose(bool disposing)

@@ -464,7 +464,7 @@ namespace Allemex.Odpady
         /// <summary>
         /// Puts what the window shows on the document, saves it (ZapiszDokument: it wants lines, a
         /// contractor and a number, counts the lines and the total, and moves the series on) and
-        /// commits its unit of work; the window then closes.
+        /// commits its unit of work, then writes its receipts in the warehouse (ZapiszDoMagazynu); the window then closes.
         /// </summary>
         void PrzyciskOK_Click(object sender, EventArgs e)
         {
@@ -494,6 +494,9 @@ namespace Allemex.Odpady
                 pozycja.DataWystawienia = xModel.DataWystawienia;
             }
             if (!xModel.ZapiszDokument()) return;
+            Sesja.CommitChanges();
+            // Keyed now, a new document writes its receipts too.
+            xModel.ZapiszDoMagazynu();
             Sesja.CommitChanges();
             TrybZapisu = dsTrybiZapisu.Wylaczony;
             this.DialogResult = DialogResult.OK;
@@ -1390,11 +1393,11 @@ namespace Allemex.Odpady
             this.colNazwaTowaru.Name = "colNazwaTowaru";
             this.colNazwaTowaru.Visible = true;
             this.colNazwaTowaru.VisibleIndex = 0;
-            this.colKodTowaru.FieldName = "Kod";
+            this.colKodTowaru.FieldName = "KodTowaru";
             this.colKodTowaru.Name = "colKodTowaru";
             this.colKodTowaru.Visible = true;
             this.colKodTowaru.VisibleIndex = 1;
-            this.colKodOdpadu.FieldName = "KodOdpadu.Kod";
+            this.colKodOdpadu.FieldName = "KodOdpadu";
             this.colKodOdpadu.Name = "colKodOdpadu";
             this.colKodOdpadu.Visible = true;
             this.colKodOdpadu.VisibleIndex = 2;
