@@ -229,6 +229,9 @@ namespace Allemex.Raporty
 
 		private void Raport_ProtokolSprzedazyBS_OpisyPozycji_Load(object sender, EventArgs e)
 		{
+			// The default range starts on the first day of the previous month and ends today.
+			this.DataOd.EditValue = new DateTime(DateTime.Now.AddMonths(-1).Year, DateTime.Now.AddMonths(-1).Month, 1);
+			this.DataDo.EditValue = DateTime.Now;
 		}
 
 		/// <summary>

@@ -127,6 +127,9 @@ namespace Allemex.Raporty
 
 		private void Raport_ProtokolSprzedazyBS_Pozycje_Load(object sender, EventArgs e)
 		{
+			// The default range starts on the first day of the previous month and ends today.
+			this.DataOd.EditValue = new DateTime(DateTime.Now.AddMonths(-1).Year, DateTime.Now.AddMonths(-1).Month, 1);
+			this.DataDo.EditValue = DateTime.Now;
 		}
 
 		private void MenuEksportuj_XLS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -88,7 +88,9 @@ namespace Allemex.Raporty
 
         private void Raport_ProtokolSprzedazyBS_Zestawienie_Load(object sender, EventArgs e)
         {
-            
+            // The default range starts on the first day of the previous month and ends today.
+            this.DataOd.EditValue = new DateTime(DateTime.Now.AddMonths(-1).Year, DateTime.Now.AddMonths(-1).Month, 1);
+            this.DataDo.EditValue = DateTime.Now;
         }
 
     
@@ -121,13 +123,14 @@ namespace Allemex.Raporty
         }
 
         /// <summary>
-        /// The sales protocols, one row per protocol and warehouse of its lines, with the lines'
-        /// mass and net value.
+        /// The sales protocols made in the period, one row per protocol and warehouse of its lines,
+        /// with the lines' mass and net value.
         /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
             List<PozycjaRaportu> Raport = new List<PozycjaRaportu>();
-            foreach (Allemex.Odpady.ProtokolSprzedazyBS_PozycjaKW Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.ProtokolSprzedazyBS_PozycjaKW>(Sesja.Instancja).ToList().Where(p => p.Dokument != null))
+            DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
+            foreach (Allemex.Odpady.ProtokolSprzedazyBS_PozycjaKW Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.ProtokolSprzedazyBS_PozycjaKW>(Sesja.Instancja).ToList().Where(p => p.Dokument != null && p.Dokument.DataUtworzenia >= Od && p.Dokument.DataUtworzenia < Do))
             {
                 string Magazyn = Linia.Magazyn?.NazwaMagazynu ?? Linia.NazwaMagazynu;
                 PozycjaRaportu Pozycja = Znajdz(Raport, Magazyn, Linia.Dokument.Numer);
