@@ -25,10 +25,11 @@ namespace Allemex.Tests
                 zapisany.NadajNumer(1);
                 OnSta(() =>
                 {
-                    using (var okno = new RaportKasowy_Okno { Raport = zapisany })
+                    using (var okno = new RaportKasowy_Okno())
                     {
                         okno.Show();
                         Application.DoEvents();
+                        Field<DevExpress.XtraBars.BarEditItem>(okno, "cmbKasa").EditValue = kasa;
                         Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 2, 1);
                         Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 2, 28);
                         Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_PokazRaport").PerformClick();

@@ -10,11 +10,11 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The full cash report of a stored report (issue 45): its own number and the register's next one to store.</summary>
+    /// <summary>The full cash report of a stored report (issue 45): its own number, which it is stored under again.</summary>
     public class Area45e_RaportKasowyPelnyNumerTests
     {
         [Fact]
-        public void StoredReportShowsItsOwnNumberAndTheNextOneToStore()
+        public void StoredReportShowsItsOwnNumberToStoreAgain()
         {
             WOknie(() => new RejestrKasowy_Raport_ListaOkno(), (lista, widok) =>
             {
@@ -32,7 +32,7 @@ namespace Allemex.Tests
                     kolejny = Field<SpinEdit>(d, "KolejnyNumer").Value.ToString();
                     d.Close();
                 });
-                Assert.Equal(("RK/1/" + DateTime.Today.Year, "2"), (numer, kolejny));
+                Assert.Equal(("RK/1/" + DateTime.Today.Year, "1"), (numer, kolejny));
             });
         }
     }

@@ -240,14 +240,14 @@ namespace Allemex.Kasa
 		/// <summary>A report opened from the list is shown at once.</summary>
 		private void RaportKasowy2_Okno_Shown(object sender, EventArgs e)
 		{
-			// A stored report is shown again under its own number; Zapisz raport stores it anew with the next one.
-			var Zapisany = Raport;
+			// A stored report is shown again under its own number, which Zapisz raport keeps.
+			Zapisany = Raport;
 			if (Zapisany == null) return;
 			Przycisk_PokazRaport_ItemClick(null, null);
-			if (string.IsNullOrEmpty(Zapisany.Numer)) return;
-			Raport?.UstawNumer(Zapisany.KolejnyNumer);
-			Numer.Text = Raport?.Numer;
 		}
+
+		/// <summary>The stored report shown: the one opened from the list, then the one stored here.</summary>
+		private RejestrKasowy_Raport Zapisany;
 
 		private void RaportKasowy2_Okno_FormClosing(object sender, FormClosingEventArgs e)
 		{
@@ -271,7 +271,7 @@ namespace Allemex.Kasa
 				return;
 			}
 			Raport = new RejestrKasowy_Raport(new PrintPreviewDocumentContainer(), Kasa);
-			Raport.Fizyczne_Przesuwajace_Utworz(Convert.ToDateTime(DataOd.EditValue), Convert.ToDateTime(DataDo.EditValue));
+			Raport.Fizyczne_Przesuwajace_Utworz(Convert.ToDateTime(DataOd.EditValue), Convert.ToDateTime(DataDo.EditValue), Zapisany);
 			lista_pozycji = Raport.DokumentyRaportu.Select((q, i) => new PozycjaRaportu
 			{
 				Lp = i + 1,
@@ -286,7 +286,7 @@ namespace Allemex.Kasa
 			Lista.DataSource = lista_pozycji;
 			SaldoPoczatkowe.Text = Raport.SaldoPoczatkowe.ToString("0.00");
 			SaldoKoncowe.Text = Raport.SaldoKoncowe.ToString("0.00");
-			KolejnyNumer.Value = RejestrKasowy_Raport.KolejnyWolnyNumer(Kasa);
+			KolejnyNumer.Value = RejestrKasowy_Raport.NumerPrzebudowanego(Zapisany, Kasa, RejestrKasowy_Raport.KolejnyWolnyNumer(Kasa));
 			Raport.UstawNumer((int)KolejnyNumer.Value);
 			Numer.Text = Raport.Numer;
 		}
@@ -299,9 +299,8 @@ namespace Allemex.Kasa
 				FormKontrolkaUser.Show("Najpierw wyświetl raport, który ma zostać zapisany.");
 				return;
 			}
-			Raport.NadajNumer((int)KolejnyNumer.Value);
+			Zapisany = Raport.ZapiszZamiast((int)KolejnyNumer.Value, Zapisany);
 			Numer.Text = Raport.Numer;
-			KolejnyNumer.Value = RejestrKasowy_Raport.KolejnyWolnyNumer(Raport.Kasa);
 		}
 
 		/// <summary>The registers the signed-in user may use; the given report's register and period, else the month so far.</summary>

@@ -45,6 +45,9 @@ namespace Allemex.Kasa
             grupujParagony = Ustawienia_GrupujParagony.Checked;
         }
 
+        /// <summary>The stored report shown: the one opened from the list, then the one stored here.</summary>
+        RejestrKasowy_Raport Zapisany;
+
         /// <summary>Shows the next free number of the chosen register's reports.</summary>
         void KolejnyNumer_Odswiez()
         {
@@ -59,7 +62,7 @@ namespace Allemex.Kasa
                 FormKontrolkaUser.Show("Najpierw wyświetl raport, który ma zostać zapisany.");
                 return;
             }
-            Raport.NadajNumer((int)KolejnyNumer.Value);
+            Zapisany = Raport.ZapiszZamiast((int)KolejnyNumer.Value, Zapisany);
             Numer.Text = Raport.Numer;
         }
 

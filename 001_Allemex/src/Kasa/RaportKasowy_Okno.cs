@@ -132,6 +132,8 @@ namespace Allemex.Kasa
 		
 		void RaportKasowy_Okno_Shown(object sender, EventArgs e)
 		{
+            // the stored report the window was opened on (Modyfikuj wpis): rebuilt, it keeps its number
+            Zapisany = Raport;
             CzytajParametry();
 
             // Only registers with RodzajRejestru 0 that the logged-in user may access are offered;
@@ -146,6 +148,8 @@ namespace Allemex.Kasa
             if (Kasa != null && (Kasa.RodzajRejestru == 0)) cmbKasa.EditValue = Kasa;
 
             KolejnyNumer_Odswiez();
+            KolejnyNumer.Value = RejestrKasowy_Raport.NumerPrzebudowanego(Zapisany, Kasa, (int)KolejnyNumer.Value);
+            Numer.Text = Zapisany?.Numer;
         }
         public void Eksportuj_SymfoniaFKPremium2008()
         {
@@ -370,7 +374,8 @@ namespace Allemex.Kasa
             }
 
             Raport = new RejestrKasowy_Raport(new PrintPreviewDocumentContainer(), Kasa);
-            Raport.Fizyczne_Przesuwajace_Utworz((DateTime)DataOd.EditValue, (DateTime)DataDo.EditValue);
+            Raport.Fizyczne_Przesuwajace_Utworz((DateTime)DataOd.EditValue, (DateTime)DataDo.EditValue, Zapisany);
+            KolejnyNumer.Value = RejestrKasowy_Raport.NumerPrzebudowanego(Zapisany, Kasa, (int)KolejnyNumer.Value);
             Raport.UstawNumer((int)KolejnyNumer.Value);
 
             Numer.Text = Raport.RejestrKasowy.SymbolNumeracji + "/" + Raport.RejestrKasowy.NumerKolejny + "/" + Raport.RejestrKasowy.SeriaNumeracji;
@@ -993,6 +998,7 @@ namespace Allemex.Kasa
             this.cmbKasa.EditWidth = 150;
             this.cmbKasa.Id = 11;
             this.cmbKasa.Name = "cmbKasa";
+            this.cmbKasa.EditValueChanged += (s, e) => KolejnyNumer_Odswiez();
             // 
             // Edytor_Kasa
             // 

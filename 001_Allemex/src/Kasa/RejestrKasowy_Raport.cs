@@ -114,9 +114,10 @@ namespace Allemex.Kasa {
 
         /// <summary>
         /// Creates the physical report of the range: one entry per cash document of the register
-        /// that is not cancelled, the opening balance, and the stored reports the range holds.
+        /// that is not cancelled, the opening balance, and the stored reports the range holds
+        /// (but the stored report this one rebuilds).
         /// </summary>
-        public void Fizyczne_Przesuwajace_Utworz(DateTime DataOd, DateTime DataDo) {
+        public void Fizyczne_Przesuwajace_Utworz(DateTime DataOd, DateTime DataDo, RejestrKasowy_Raport Przebudowany = null) {
             this.DataOd = DataOd.Date;
             this.DataDo = DataDo.Date.AddDays(1).AddTicks(-1);
             var dokumenty = new XPQuery<DokumentKasowy>(Session).Where(p => p.Kasa == Kasa && !p.Anulowany).ToList();
@@ -126,7 +127,8 @@ namespace Allemex.Kasa {
             foreach (var dokument in dokumenty.Where(p => p.DataWystawienia >= this.DataOd && p.DataWystawienia <= this.DataDo).OrderBy(p => p.DataWystawienia))
                 RaportKasowy.Pozycje.Add(new RaportKasowy_Zapis(Session) { NumerZapisu = dokument.Numer, DataWpisu = dokument.DataWystawienia, Kwota = dokument.Kwota, TypWpisu = dokument.TypWpisu, SymbolDokumentu = dokument.Tytulem, Kontrahent = dokument.Kontrahent });
 
-            var zapisane = new XPQuery<RejestrKasowy_Raport>(Session).Where(p => p.Kasa == Kasa && p.DataOd >= this.DataOd && p.DataDo <= this.DataDo && p.RaportKasowy != null).OrderBy(p => p.DataDo).ToList();
+            int pomijany = Przebudowany?.Id ?? 0;
+            var zapisane = new XPQuery<RejestrKasowy_Raport>(Session).Where(p => p.Kasa == Kasa && p.DataOd >= this.DataOd && p.DataDo <= this.DataDo && p.RaportKasowy != null && p.Id != pomijany).OrderBy(p => p.DataDo).ToList();
             OstatniRaport = zapisane.LastOrDefault();
             FizyczneRaporty = zapisane.Take(Math.Max(0, zapisane.Count - 1)).ToList();
         }
@@ -159,6 +161,24 @@ namespace Allemex.Kasa {
             UstawNumer(kolejny);
             RejestrKasowy.Fizyczne_Przesuwajace_Aktualizuj();
             Save();
+        }
+
+        /// <summary>
+        /// The stored report a window rebuilds (opened from the list) keeps its own number on its
+        /// register; else the number shown stays (the next free one, or as typed).
+        /// </summary>
+        public static int NumerPrzebudowanego(RejestrKasowy_Raport Zapisany, xRejestrKasowy kasa, int pokazany) {
+            return Zapisany != null && Zapisany.KolejnyNumer > 0 && Zapisany.Kasa?.Oid == kasa?.Oid ? Zapisany.KolejnyNumer : pokazany;
+        }
+
+        /// <summary>
+        /// Numbers and stores the report in place of the stored one it rebuilds (deleted, when
+        /// it is another report of the same register); returns the report now stored.
+        /// </summary>
+        public RejestrKasowy_Raport ZapiszZamiast(int kolejny, RejestrKasowy_Raport Zapisany) {
+            NadajNumer(kolejny);
+            if (Zapisany != null && Zapisany != this && Zapisany.Kasa?.Oid == Kasa?.Oid) Zapisany.Delete();
+            return this;
         }
 
         /// <summary>The report's number RK/kolejny/year (of the period's end), as it is shown before it is stored.</summary>
