@@ -75,7 +75,7 @@ namespace Allemex.Odpady.Raporty
         {
             // Per item, waste code and unit of the chosen warehouse (all when none is chosen): the
             // stock before the period (PZ receipts less WZ issues), the period's receipts, and the
-            // stock at its end; values at the documents' net values.
+            // stock at its end; receipts at their net values, issues at their warehouse cost.
             raport = new List<Allemex.Dodatki.PozycjaRaportu>();
             DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
             string NazwaMagazynu = Convert.ToString(cmbMagazyn.EditValue);
@@ -92,7 +92,7 @@ namespace Allemex.Odpady.Raporty
             foreach (xPZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<xPZOdpadyPozycja>(Sesja.Instancja).Where(l => l.Dokument.DataWystawienia < Do).ToList())
                 Dodaj(Linia.Dokument.DataWystawienia, Linia.Dokument.Magazyn, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.GrupaTowaru, Linia.IloscTowaru, Linia.WartoscNetto);
             foreach (xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<xWZOdpadyPozycja>(Sesja.Instancja).Where(l => l.Dokument.DataWystawienia < Do).ToList())
-                Dodaj(Linia.Dokument.DataWystawienia, Linia.Dokument.Magazyn, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.GrupaTowaru, -Linia.IloscTowaru, -Linia.WartoscNetto);
+                Dodaj(Linia.Dokument.DataWystawienia, Linia.Dokument.Magazyn, Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.GrupaTowaru, -Linia.IloscTowaru, -Linia.KosztMagazynowy);
             Lista.DataSource = raport;
         }
 
