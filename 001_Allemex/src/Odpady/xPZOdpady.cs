@@ -382,12 +382,12 @@ namespace Allemex.Odpady
 		/// <summary>
 		/// Writes the receipt's stock effect in place of the one it had (as a KPO card's): each line is received in the
 		/// document's warehouse at its net price (its receipt kept and updated); a receipt kept off the warehouse, or
-		/// without one, has none. Stays in the session.
+		/// without one, or deleted, has none. Stays in the session.
 		/// </summary>
 		public bool ZapiszMagazyn()
 		{
 			int Typ = (int)Allemex.Dodatki.TypDokumentu.PZOdpady;
-			List<xPZOdpadyPozycja> Linie = BezMagazynu || Magazyn == null ? new List<xPZOdpadyPozycja>() : System.Linq.Enumerable.ToList(Pozycje);
+			List<xPZOdpadyPozycja> Linie = BezMagazynu || Magazyn == null || IsDeleted ? new List<xPZOdpadyPozycja>() : System.Linq.Enumerable.ToList(Pozycje);
 			Session.Delete(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(new XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)),
 				p => !Linie.Exists(l => l.Id == p.IdPozycjiDokumentu))));
 			foreach (xPZOdpadyPozycja Pozycja in Linie)

@@ -997,13 +997,14 @@ namespace Allemex.Odpady
         /// <summary>
         /// Writes the document's stock effect (its issues written before withdrawn first): each line leaves the
         /// warehouse from its receipts of the same goods and waste code, oldest first, as far as they hold, and its
-        /// warehouse cost is what it took at their net prices; the document's is the lines' sum. Stays in the session.
+        /// warehouse cost is what it took at their net prices; the document's is the lines' sum (a deleted one issues
+        /// nothing). Stays in the session.
         /// </summary>
         public bool ZapiszMagazyn()
         {
             int Typ = (int)Allemex.Dodatki.TypDokumentu.WZOdpady;
             Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)).ToList());
-            foreach (xWZOdpadyPozycja Pozycja in Magazyn == null ? new List<xWZOdpadyPozycja>() : Pozycje.ToList())
+            foreach (xWZOdpadyPozycja Pozycja in Magazyn == null || IsDeleted ? new List<xWZOdpadyPozycja>() : Pozycje.ToList())
                 Pozycja.KosztMagazynowy = MagazynOdpady_Przyjecie.Wydaj(MagazynOdpady_Przyjecie.PrzyjeciaTowaru(Session, Magazyn.Id, Pozycja.NazwaTowaru, Pozycja.KodOdpadu), Pozycja.IloscTowaru,
                     (Zrodlo, Ilosc) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = Magazyn.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu, Kontrahent = Kontrahent?.Nazwa });
             KosztMagazynowy = Pozycje.Sum(p => p.KosztMagazynowy);

@@ -35,6 +35,9 @@ namespace Allemex.Odpady
         /// <summary>The document's number, as the delete question names it.</summary>
         protected abstract string Numer(T dokument);
 
+        /// <summary>Writes the stock effect of the document (of a deleted one: withdrawn).</summary>
+        protected abstract void ZapiszMagazyn(T dokument);
+
         private void InitializeComponent()
         {
             this.PaskiNarzedzi = new BarManager();
@@ -87,13 +90,15 @@ namespace Allemex.Odpady
             Odswiez();
         }
 
-        /// <summary>Deletes the focused document with its lines, after a question.</summary>
+        /// <summary>Deletes the focused document with its lines and its stock effect, after a question.</summary>
         protected void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (Dokument == null || Okna.Tak(this, "Czy na pewno usunąć dokument " + Numer(Dokument) + "?") != DialogResult.Yes) return;
             using (var sesja = new UnitOfWork())
             {
-                sesja.GetObjectByKey<T>(Dokument.Session.GetKeyValue(Dokument))?.Delete();
+                T usuwany = sesja.GetObjectByKey<T>(Dokument.Session.GetKeyValue(Dokument));
+                usuwany?.Delete();
+                if (usuwany != null) ZapiszMagazyn(usuwany);
                 sesja.CommitChanges();
             }
             Odswiez();

@@ -25,5 +25,7 @@ namespace Allemex.Odpady
         protected override void Drukuj(xPZOdpady dokument, bool podglad) => dokument.Drukuj(podglad, dokument.UUID);
 
         protected override string Numer(xPZOdpady dokument) => "PZ " + dokument.NumerPelny;
+
+        protected override void ZapiszMagazyn(xPZOdpady dokument) => dokument.ZapiszMagazyn();
     }
 }

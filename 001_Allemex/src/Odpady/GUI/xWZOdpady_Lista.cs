@@ -28,5 +28,7 @@ namespace Allemex.Odpady
         protected override void Drukuj(xWZOdpady dokument, bool podglad) => dokument.Drukuj(podglad, dokument.UUID);
 
         protected override string Numer(xWZOdpady dokument) => "WZ " + dokument.Numer;
+
+        protected override void ZapiszMagazyn(xWZOdpady dokument) => dokument.ZapiszMagazyn();
     }
 }
