@@ -14,7 +14,7 @@ namespace Allemex.Tests
     public class Area42g_KpoKartaTests
     {
         [Fact]
-        public void TheKeoPickerListsTheCardsOfTheWasteCodeAndTheHorizontalPrintoutTitlesTheYear()
+        public void TheKeoPickerListsTheCardsOfTheWasteCodeAndThePrintoutsTitleTheYearAndTheDate()
         {
             var lista = new List<string>();
             string podglad = null;
@@ -57,15 +57,19 @@ namespace Allemex.Tests
                         Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
                         Assert.Equal(DialogResult.OK, okno.DialogResult);
                     }
-                    new XPCollection<xKPO>(new Session(warstwa)).Single().Drukuj(true, "Pozioma", false);
-                    var formularz = Application.OpenForms.Cast<Form>().Last();
-                    podglad = All(formularz).OfType<TextBox>().First().Text;
-                    formularz.Close();
+                    foreach (var wariant in new[] { "Pozioma", "Zbiorcza" })
+                    {
+                        new XPCollection<xKPO>(new Session(warstwa)).Single().Drukuj(true, wariant, false);
+                        var formularz = Application.OpenForms.Cast<Form>().Last();
+                        podglad += All(formularz).OfType<TextBox>().First().Text;
+                        formularz.Close();
+                    }
                 });
             });
             Assert.Equal(new[] { "KEO/1" }, lista.ToArray());
             Assert.Equal("KEO/1", new XPCollection<xKPO>(new Session(warstwa)).Single().KEO.Numer);
             Assert.Contains("KARTA PRZEKAZANIA ODPADU nr KPO/1, rok " + DateTime.Today.Year + Environment.NewLine, podglad);
+            Assert.Contains("(zbiorcza) nr KPO/1 z dnia " + DateTime.Today.ToShortDateString() + Environment.NewLine, podglad);
         }
 
         [Fact]

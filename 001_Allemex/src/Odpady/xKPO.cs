@@ -1149,11 +1149,13 @@ namespace Allemex.Odpady
         /// <summary>
         /// Szablon is the report to fill. Podglad and Eksportuj choose between preview and export.
         /// A template without data of its own prints the card (its fields, and its lines as the
-        /// detail member Odpady).
+        /// detail member Odpady); the date it shows (DataWydruku_Format) is the card's, as its
+        /// printed lines show it.
         /// </summary>
         public DevExpress.XtraReports.UI.XtraReport Drukuj_Dokument(bool Podglad, DevExpress.XtraReports.UI.XtraReport Szablon, bool Eksportuj)
         {
             if (Szablon == null) return null;
+            DataWydruku_Format = DataWystawienia.ToShortDateString();
             if (Szablon.DataSource == null) Szablon.DataSource = new List<xKPO> { this };
             return Wyslij(Szablon, Podglad, Eksportuj);
         }
