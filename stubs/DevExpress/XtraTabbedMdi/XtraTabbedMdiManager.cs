@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress type DevExpress.XtraTabbedMdi.XtraTabbedMdiManager: shows the MDI children of its form as a strip of tabs; a tab brings its window to the front, children open maximized.
+// Stand-in for the DevExpress type DevExpress.XtraTabbedMdi.XtraTabbedMdiManager: shows the MDI children of its form as a strip of tabs; a tab brings its window to the front, children open maximized, each tab follows its window's title, hidden windows have none.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -29,9 +29,11 @@ namespace DevExpress.XtraTabbedMdi
         {
             var child = mdiParent.ActiveMdiChild;
             if (child != null && child.WindowState != FormWindowState.Maximized && child.FormBorderStyle != FormBorderStyle.FixedDialog) child.WindowState = FormWindowState.Maximized;
-            if (child != null) { child.FormClosed -= OnChildClosed; child.FormClosed += OnChildClosed; }
+            if (child != null) { child.FormClosed -= OnChildClosed; child.FormClosed += OnChildClosed; child.TextChanged -= OnChildText; child.TextChanged += OnChildText; child.VisibleChanged -= OnChildText; child.VisibleChanged += OnChildText; child.FormClosing -= OnChildText; child.FormClosing += OnChildText; }
             Refresh();
         }
+        // A tab shows its window's title as it is now, also after the window shows another document; a window hidden (also on closing) has no tab.
+        void OnChildText(object sender, EventArgs e) { if (mdiParent != null && !mdiParent.IsDisposed && mdiParent.IsHandleCreated) mdiParent.BeginInvoke((Action)Refresh); }
         void OnChildClosed(object sender, FormClosedEventArgs e) { if (mdiParent != null && !mdiParent.IsDisposed) mdiParent.BeginInvoke((Action)Refresh); }
         // One tab per open MDI child, the active one checked.
         void Refresh()
@@ -39,7 +41,7 @@ namespace DevExpress.XtraTabbedMdi
             tabs.Items.Clear();
             foreach (var child in mdiParent.MdiChildren)
             {
-                if (child.IsDisposed) continue;
+                if (child.IsDisposed || !child.Visible) continue;
                 var tab = new ToolStripButton(child.Text) { Checked = child == mdiParent.ActiveMdiChild, Tag = child };
                 tab.Click += (s, e) => ((Form)((ToolStripItem)s).Tag).Activate();
                 tabs.Items.Add(tab);
