@@ -212,6 +212,8 @@ namespace Allemex.Odpady
 					MagazynSprzetu_Okno.WidokListy.RefreshData();
 					MagazynSprzetu_Okno.Text = "Operacje magazynowe - Dokument: " + bOMSprzet.Numer + " z dnia: " + MyFunkcje.DateToStr(bOMSprzet.DataWystawienia);
 					new MagazynSprzetu(SesjaGlowna).IDDokumentu = bOMSprzet.Id;
+					// A tab of the main window, as this list is.
+					MagazynSprzetu_Okno.MdiParent = this.MdiParent;
 					MagazynSprzetu_Okno.Show();
 				}
 				catch

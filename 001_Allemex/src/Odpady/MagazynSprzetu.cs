@@ -35,7 +35,7 @@ namespace Allemex.Odpady
 
     /// <summary>
     /// Lists the warehouse operations of the document chosen last (MagazynSprzetu.IDDokumentu)
-    /// each time it is shown, on a tab of the main window; closing only hides it, so its owner can show it again.
+    /// each time it is shown (on a tab beside its list's); closing only hides it, so its owner can show it again.
     /// </summary>
     public class MagazynSprzetu_Okno : DevExpress.XtraEditors.XtraForm
     {
@@ -49,8 +49,6 @@ namespace Allemex.Odpady
             this.WidokListy.OptionsBehavior.Editable = false;
             foreach (var (pole, tytul) in new[] { ("DataPrzyjecia", "Data przyjęcia"), ("Opis", "Opis"), ("KodOdpadu", "Kod odpadu"), ("Masa", "Masa"), ("CenaNetto", "Cena netto") })
                 this.WidokListy.Columns.AddVisible(pole, tytul);
-            // A tab of the main window, as the list that shows it; its title names the document shown.
-            this.MdiParent = Allemex.Program.OknoGlowne;
             this.Lista.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.Lista);
             this.VisibleChanged += (s, e) => { if (this.Visible) this.Lista.DataSource = MagazynSprzetu.Wybrany?.Operacje; };
