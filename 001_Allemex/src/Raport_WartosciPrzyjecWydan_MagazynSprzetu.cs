@@ -260,6 +260,7 @@ namespace Allemex
                 foreach (var (format, obsluga) in new (string, DevExpress.XtraBars.ItemClickEventHandler)[] { ("XLS", MenuEksportuj_XLS_ItemClick), ("XLSX", MenuEksportuj_XLSX_ItemClick), ("DOC", MenuEksportuj_DOC_ItemClick), ("DOCX", MenuEksportuj_DOCX_ItemClick), ("PDF", MenuEksportuj_PDF_ItemClick) })
                     this.MenuEksportuj.AddItem(new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "do pliku " + format)).Item.ItemClick += obsluga;
                 this.Name = "Raport_WartosciPrzyjecWydan_MagazynSprzetu";
+                this.Text = "Wartości przyjęć i wydań - magazyn sprzętu";
             }
 
             /// <summary>

@@ -39,12 +39,14 @@ namespace Allemex.Tests
                     typeof(Allemex.Odpady.Raport_ZbieranieSprzetu_PPS), typeof(Allemex.Odpady.Raporty_TowarDepozytowy_Okno), typeof(Allemex.Raporty.Raport_WartosciPrzyjecWydan_MagazynSprzetu),
                     typeof(Allemex.Raporty.RaportMagazynowyCena_Okno), typeof(Allemex.Raporty.Raport_DuplikatyKPO), typeof(Allemex.Raporty.Raport_PZT_Sprzedaz_Okno), typeof(Allemex.Raporty.Raport_RWOdpady_Pozycje),
                     typeof(Allemex.Raporty.PPS_3_ZestawienieZebranychOdpadow_Okno), typeof(Allemex.Raporty.PPS_3_ZestawienieZebranych_KPO_Okno), typeof(Allemex.Raporty.DziennyRaportObrotow_Dokumenty_Okno),
-                    typeof(Allemex.Raporty.RaportMagazynowy_Std3_Okno) })
+                    typeof(Allemex.Raporty.RaportMagazynowy_Std3_Okno),
+                    typeof(Allemex.Raporty.Raport_DokumentyDlaKontrahenta), typeof(Allemex.Odpady.Raporty.Raporty_PZOdpady_Pozycje), typeof(Allemex.Raporty.Raport_WZOdpady_Bilans) })
                 {
                     var otworz = typeof(Area48RaportyTests).GetMethod("OtworzZDrzewa", BindingFlags.Static | BindingFlags.NonPublic).MakeGenericMethod(typ);
-                    // A window without a title of its own is named on its tab by its tree node.
+                    // Each has a title of its own (the tree names a window without one by its class).
                     string tytul;
                     using (var wlasne = (Form)System.Activator.CreateInstance(typ)) tytul = wlasne.Text;
+                    Assert.NotEmpty(tytul);
                     using (var okno = (Form)otworz.Invoke(null, null))
                     {
                         Assert.DoesNotContain(Pola<DevExpress.XtraGrid.Views.Grid.GridView>(okno).SelectMany(w => w.VisibleColumns), c => string.IsNullOrEmpty(c.FieldName));

@@ -202,6 +202,7 @@ namespace Allemex.Raporty
             this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage2 });
             this.Controls.Add(this.xtraTabControl1);
             this.Name = "DziennyRaportObrotow_Okno";
+            this.Text = "Dzienny raport obrotów";
         }
 
         /// <summary>

@@ -331,6 +331,7 @@ namespace Allemex.Raporty
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "RaportMagazynowy_Std3_Okno";
+            this.Text = "Raport magazynowy 3";
         }
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)

@@ -164,6 +164,7 @@ namespace Allemex.Raporty
             this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "RaportOdpady_SredniaCenaZakupuTowaru_Okno";
+            this.Text = "Średnia cena zakupu towaru";
         }
     }
 }

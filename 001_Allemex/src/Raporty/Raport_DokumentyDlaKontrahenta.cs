@@ -374,21 +374,22 @@ namespace Allemex.Raporty
             this.ListaKPO.MainView = this.WidokListyKPO;
             zakladki.TabPages.Add("KPO").Controls.Add(this.ListaKPO);
             foreach (var (Widok, Pola) in new[] {
-                (this.WidokListyDokKasowych, "DataWystawienia Numer Tytulem Wplata+ Wyplata+"),
-                (this.WidokListyFVAT, "Numer DataWystawienia DataSprzedazy TerminPlatnosci FormaPlatnosci RazemNetto+ RazemVAT+ RazemBrutto+ KwotaRozliczona+ KwotaPozostala+"),
-                (this.WidokListyWZ, "Numer DataWystawienia IloscTowaru+ WartoscNetto+ KosztMagazynowy+"),
-                (this.WidokListyPZ, "Numer DataWystawienia IloscTowaru+ WartoscNetto+ WartoscVAT+ WartoscBrutto+ SposobPlatnosci_Opis"),
-                (this.WidokListyFPOM, "DataWystawienia Numer MasaOdpadow+ WartoscOdpadow+ WartoscPodatku+"),
-                (this.WidokListyKPO, "Numer DataWystawienia KodOdpadu MasaOdpadow+ WartoscNetto+") })
+                (this.WidokListyDokKasowych, "DataWystawienia=Data wystawienia;Numer=Numer;Tytulem=Tytułem;Wplata+=Wpłata;Wyplata+=Wypłata"),
+                (this.WidokListyFVAT, "Numer=Numer;DataWystawienia=Data wystawienia;DataSprzedazy=Data sprzedaży;TerminPlatnosci=Termin płatności;FormaPlatnosci=Forma płatności;RazemNetto+=Razem netto;RazemVAT+=Razem VAT;RazemBrutto+=Razem brutto;KwotaRozliczona+=Kwota rozliczona;KwotaPozostala+=Kwota pozostała"),
+                (this.WidokListyWZ, "Numer=Numer;DataWystawienia=Data wystawienia;IloscTowaru+=Ilość;WartoscNetto+=Wartość netto;KosztMagazynowy+=Koszt magazynowy"),
+                (this.WidokListyPZ, "Numer=Numer;DataWystawienia=Data wystawienia;IloscTowaru+=Ilość;WartoscNetto+=Wartość netto;WartoscVAT+=Wartość VAT;WartoscBrutto+=Wartość brutto;SposobPlatnosci_Opis=Forma płatności"),
+                (this.WidokListyFPOM, "DataWystawienia=Data wystawienia;Numer=Numer;MasaOdpadow+=Masa odpadów;WartoscOdpadow+=Wartość odpadów;WartoscPodatku+=Wartość podatku"),
+                (this.WidokListyKPO, "Numer=Numer;DataWystawienia=Data wystawienia;KodOdpadu=Kod odpadu;MasaOdpadow+=Masa odpadów;WartoscNetto+=Wartość netto") })
             {
-                // a field marked + is summed in the footer
-                foreach (var Pole in Pola.Split(' '))
-                    Widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Pole.TrimEnd('+'), Caption = Pole.TrimEnd('+'), Visible = true, VisibleIndex = Widok.Columns.Count,
+                // field=caption; a field marked + is summed in the footer
+                foreach (var (Pole, Podpis) in Pola.Split(';').Select(p => (p.Split('=')[0], p.Split('=')[1])))
+                    Widok.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Pole.TrimEnd('+'), Caption = Podpis, Visible = true, VisibleIndex = Widok.Columns.Count,
                         SummaryItem = { SummaryType = Pole.EndsWith("+") ? DevExpress.Data.SummaryItemType.Sum : DevExpress.Data.SummaryItemType.None } });
                 Widok.OptionsView.ShowFooter = true;
             }
             this.Controls.Add(zakladki);
             this.Name = "Raport_DokumentyDlaKontrahenta";
+            this.Text = "Dokumenty dla kontrahenta";
         }
     }
 }

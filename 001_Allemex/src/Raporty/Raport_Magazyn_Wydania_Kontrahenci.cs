@@ -168,6 +168,7 @@ namespace Allemex.Raporty
             this.Menu_WidokListy_Zwin.ItemClick += this.Menu_WidokListy_Zwin_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "Raport_Magazyn_Wydania_Kontrahenci";
+            this.Text = "Magazyn - wydania kontrahentom";
         }
     }
 }

@@ -57,6 +57,7 @@ namespace Allemex.Raporty
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "Raport_PMMOdpady";
+            this.Text = "Raport PMM odpadów";
         }
 
         #endregion

@@ -55,6 +55,7 @@ namespace Allemex.Raporty
             this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "Raport_PZOdpady_SzacowanePrzetwarzanie";
+            this.Text = "PZ odpadów - szacowane przetwarzanie";
         }
 
         #endregion

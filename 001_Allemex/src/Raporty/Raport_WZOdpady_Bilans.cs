@@ -173,6 +173,7 @@ namespace Allemex.Raporty
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "Raport_WZOdpady_Bilans";
+            this.Text = "WZ odpadów - bilans";
         }
 
         /// <summary>

@@ -242,6 +242,7 @@ namespace Allemex.Raporty
             this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "Raport_WZSprzetPozycja";
+            this.Text = "WZ sprzętu - pozycje";
         }
     }
 }

@@ -194,6 +194,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "KEZSEiE_RaportDostepnosciTowaru";
+            this.Text = "KEZSEiE - dostępność towaru";
         }
 		#endregion
 	}

@@ -167,6 +167,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuDrukuj_Drukuj.ItemClick += this.MenuDrukuj_Drukuj_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "PZSprzetPozycje_Lista";
+            this.Text = "PZ sprzętu - pozycje";
         }
 		#endregion
 	}

@@ -158,6 +158,7 @@ namespace Allemex.Odpady.Raporty
 			this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
 			this.Controls.Add(this.Lista);
 			this.Name = "PZSprzet_Zakupy";
+			this.Text = "PZ sprzętu - zakupy";
 		}
 		#endregion
 	}

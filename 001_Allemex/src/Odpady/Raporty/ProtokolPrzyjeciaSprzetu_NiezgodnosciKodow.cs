@@ -157,6 +157,7 @@ namespace Allemex.Odpady.Raporty
             this.Przycisk_Popraw.ItemClick += this.Przycisk_Popraw_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "ProtokolPrzyjeciaSprzetu_NiezgodnosciKodow";
+            this.Text = "Protokoły przyjęcia sprzętu - niezgodności kodów";
         }
 		#endregion
 	}

@@ -176,6 +176,7 @@ namespace Allemex.Odpady.Raporty
 			this.FormClosing += this.Raporty_FPOM_ZakupyData_FormClosing;
 			this.Controls.Add(this.Lista);
 			this.Name = "Raporty_FPOM_ZakupyData";
+			this.Text = "FPOM - zakupy według dat";
 		}
 		#endregion
 	}

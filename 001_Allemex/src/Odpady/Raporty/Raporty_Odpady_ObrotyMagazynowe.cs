@@ -198,6 +198,7 @@ namespace Allemex.Odpady.Raporty
             this.FormClosing += this.Raporty_Odpady_ObrotyMagazynowe_FormClosing;
             this.Controls.Add(this.Lista);
             this.Name = "Raporty_Odpady_ObrotyMagazynowe";
+            this.Text = "Odpady - obroty magazynowe";
         }
     }
 }

@@ -159,6 +159,7 @@ namespace Allemex.Odpady.Raporty
             this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "Raporty_PZOdpady_Pozycje";
+            this.Text = "PZ odpadów - pozycje";
         }
     }
 }

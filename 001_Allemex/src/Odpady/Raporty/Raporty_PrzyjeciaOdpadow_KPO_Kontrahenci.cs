@@ -185,6 +185,7 @@ private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
             this.FormClosing += this.Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci_FormClosing;
             this.Controls.Add(this.Lista);
             this.Name = "Raporty_PrzyjeciaOdpadow_KPO_Kontrahenci";
+            this.Text = "Przyjęcia odpadów (KPO) - kontrahenci";
         }
     }
 }

@@ -136,6 +136,7 @@ namespace Allemex.Odpady.Akcyza.Raporty {
             this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;
             this.Controls.Add(this.Lista);
             this.Name = "Raport_DowodDostawy_Sprzedaz";
+            this.Text = "Dowody dostawy - sprzedaż";
         }
 
         #endregion
