@@ -14,6 +14,8 @@ namespace DevExpress.XtraEditors
             get => EditValue is DateTime d ? d : (EditValue is string s && DateTime.TryParse(s, out var p) ? p : Properties.NullDate is DateTime n ? n : DateTime.MinValue);
             set => EditValue = value;
         }
+        // DateTime.MinValue is the project's "no date": the box shows it as empty, the value stays.
+        public override string DisplayText => EditValue is DateTime d && d == DateTime.MinValue ? Properties.GetDisplayText(null) : base.DisplayText;
         // Typed text is read by the edit mask first, then as any date.
         protected override void OnTextTyped(string text)
         {

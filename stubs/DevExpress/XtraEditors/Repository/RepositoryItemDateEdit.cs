@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors.Repository
             base.Assign(item);
             if (item is RepositoryItemDateEdit d) { NullDate = d.NullDate; MinValue = d.MinValue; MaxValue = d.MaxValue; }
         }
-        public override string GetEditText(object value) => value is DateTime d && !string.IsNullOrEmpty(Mask.EditMask) && Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTime ? d.ToString(Mask.EditMask) : base.GetEditText(value);
+        public override string GetEditText(object value) => value is DateTime m && m == DateTime.MinValue ? base.GetEditText(null) : value is DateTime d && !string.IsNullOrEmpty(Mask.EditMask) && Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTime ? d.ToString(Mask.EditMask) : base.GetEditText(value);
         public override string GetDisplayText(DevExpress.Utils.FormatInfo format, object editValue)
         {
             if (editValue is DateTime d && NullDate is DateTime n && d == n) editValue = null;
