@@ -429,7 +429,13 @@ namespace Allemex.Raporty
         /// </summary>
         public void GenerujRaportOdpady()
         {
-            PozycjaRaportuCena pzy;
+            RMStdPozycja WierszOdpadu(Magazynier pozycja)
+            {
+                var Wiersz = ZnajdzPozycje(pozycja.Pozycja.KodEwidencyjny_Odpadu, pozycja.OpisPodstawowy, pozycja.Pozycja.NazwaJednostki);
+                if (Wiersz == null)
+                    odpady.Add(Wiersz = new RMStdPozycja { KodOdpadu = pozycja.Pozycja.KodEwidencyjny_Odpadu, NazwaTowaru = pozycja.OpisPodstawowy, Jednostka = pozycja.Pozycja.NazwaJednostki });
+                return Wiersz;
+            }
 
             string magazyn_wybrany = cmbMagazyn.EditValue.ToString() == "*** Upoważnione magazyny ***" ? null : cmbMagazyn.EditValue.ToString();
 
@@ -438,7 +444,6 @@ namespace Allemex.Raporty
             var Raport_Magazynowy_Wydania = new Magazyniery(cmbMagazyn.EditValue == "Wszystkie magazyny" ? new List<int> { -1 } : StdMagazyn.PobierzTablicęDlaMagazynu(cmbMagazyn.EditValue.ToString()), DataOd.EditValue != null ? Convert.ToDateTime(DataOd.EditValue) : DateTime.MinValue, DataDo.EditValue != null ? Convert.ToDateTime(DataDo.EditValue) : DateTime.Now.AddDays(1), false, magazyn: magazyn_wybrany);
             var Raport_Magazynowy_Zasoby = new Magazyniery(new List<int> { sys.spis.IDM_Aktywnego }, Convert.ToDateTime(DataOd.EditValue), Convert.ToDateTime(DataOd.EditValue).AddDays(1), sys.spis.Exclusive);
 
-            var przyjecia = new List<PozycjaRaportuCena>();
 
             // Resets waste rows so repeated runs do not add onto the previous report.
             odpady.Clear();
@@ -473,18 +478,11 @@ namespace Allemex.Raporty
 
                 if (pozycja.Pozycja.TypTowaru == 1) continue;
 
-                pzy = PozycjaRaportuCena.ZnajdzPozycje(przyjecia, pozycja.OpisPodstawowy, pozycja.Pozycja.KodEwidencyjny_Odpadu, pozycja.Pozycja.NazwaJednostki, pozycja.Pozycja.CenaPrzyjecia, pozycja.Pozycja.CenaWydania);
-                if (pzy == null)
-                {
-                    pzy = new PozycjaRaportuCena();
-
-                }
-                pzy.NazwaTowaru = pozycja.OpisPodstawowy;
-                pzy.KodOdpadu = pozycja.Pozycja.KodEwidencyjny_Odpadu;
-                pzy.Jednostka = pozycja.Pozycja.NazwaJednostki;
+                // The waste row of the goods, code and unit (as the opening stock and the
+                // equipment tab's receipts find theirs), so the receipt shows in the list.
+                var pzy = WierszOdpadu(pozycja);
                 pzy.Przyjeto += pozycja.Ilosci.Sa ? pozycja.Ilosci.Kwota : pozycja.Numer.Kwota;
-                pzy.CenaPrzyjecia = pozycja.Pozycja.CenaPrzyjecia;
-                pzy.CenaWydania = pozycja.Pozycja.CenaWydania;
+                pzy.WartoscPrzyjecia += pozycja.Ceny.Wartosc;
 
 
                 StanMagazynowyJednostkowy stanJednostkowy;
@@ -509,12 +507,7 @@ namespace Allemex.Raporty
                
                 }
 
-                pzy = PozycjaRaportuCena.ZnajdzPozycje(przyjecia, pozycja.OpisPodstawowy, pozycja.Pozycja.KodEwidencyjny_Odpadu, pozycja.Pozycja.NazwaJednostki, pozycja.Pozycja.CenaPrzyjecia, pozycja.Pozycja.CenaWydania);
-                if (pzy == null)
-                    {
-                    pzy = new PozycjaRaportuCena();
-
-                }
+                var pzy = WierszOdpadu(pozycja);
                 pzy.Wydano += pozycja.Ilosci.Sa ? pozycja.Ilosci.Kwota : pozycja.Numer.Kwota;
 
                 StanMagazynowyJednostkowy stanJednostkowy;
