@@ -105,15 +105,17 @@ namespace Allemex.Odpady
             Lista.DataSource = Dane;
             Controls.Add(Lista);
             Text = Tytul;
+            ClientSize = new System.Drawing.Size(1000, 400);
         }
     }
 
-    /// <summary>The issues of a waste (MagazynOdpady_Wydanie of that item).</summary>
+    /// <summary>The issues of a waste (MagazynOdpady_Wydanie from its receipts: the goods name and waste code of a stock row).</summary>
     public class WidokOperacjiMagazynowych_Odpady_Okno : ListaOperacjiMagazynowych_Okno
     {
-        public WidokOperacjiMagazynowych_Odpady_Okno(Magazyn Magazyn, Towar Towar)
-            : base("Operacje magazynowe - " + Towar?.Nazwa, typeof(Dodatki.MagazynOdpady_Wydanie),
-                  CriteriaOperator.And(new BinaryOperator("Towar", Towar), Magazyn == null ? null : new BinaryOperator("IdMagazynu", Magazyn.Id))) { }
+        public WidokOperacjiMagazynowych_Odpady_Okno(Magazyn Magazyn, string NazwaTowaru, string KodOdpadu)
+            : base("Operacje magazynowe - " + NazwaTowaru, typeof(Dodatki.MagazynOdpady_Wydanie),
+                  CriteriaOperator.And(new BinaryOperator("MagazynOdpady_Przyjecie.NazwaTowaru", NazwaTowaru), new BinaryOperator("MagazynOdpady_Przyjecie.KodOdpadu", KodOdpadu),
+                      Magazyn == null ? null : new BinaryOperator("IdMagazynu", Magazyn.Id))) { }
     }
 
     /// <summary>The receipts of equipment of the item's group and kind (MagazynSprzet_Przyjecie).</summary>

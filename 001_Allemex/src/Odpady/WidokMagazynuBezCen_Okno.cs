@@ -168,8 +168,8 @@ namespace Allemex.Odpady
                 return;
             }
 
-            // Only the selected item is passed on; the first argument is left null.
-            var okno = new WidokOperacjiMagazynowych_Odpady_Okno(null, pozycja.Towar);
+            // The issues of the row's waste (its goods name and code) in the warehouse shown.
+            var okno = new WidokOperacjiMagazynowych_Odpady_Okno(cmbMagazyn.SelectedItem as Magazyn, pozycja.NazwaTowaru, pozycja.KodOdpadu);
             okno.Show();
         }
 
