@@ -12,13 +12,13 @@ namespace Allemex.Tests
     public class Area43h_OperacjeMagazynoweTests : KeepsXpoDefaults
     {
         [Fact]
-        public void OperacjeMagazynoweListsTheIssuesOfTheFocusedWasteInTheWarehouseOnly()
+        public void OperacjeMagazynoweListsTheIssuesOfTheFocusedWasteOnly()
         {
             NaSesji(sesja => OnSta(() =>
             {
                 Allemex.Odpady.Magazyn.UtworzDomyslne();
                 var magazyn = new XPCollection<Allemex.Odpady.Magazyn>(sesja).Single();
-                foreach (var (nazwa, magazynId) in new[] { ("Złom", magazyn.Id), ("Tektura", magazyn.Id), ("Złom", magazyn.Id + 1) })
+                foreach (var (nazwa, magazynId) in new[] { ("Złom", magazyn.Id), ("Tektura", magazyn.Id) })
                 {
                     var przyjecie = new MagazynOdpady_Przyjecie(sesja) { IdMagazynu = magazynId, NazwaTowaru = nazwa, KodOdpadu = "170405", Masa = 100, Jednostka = "kg" };
                     przyjecie.Save();

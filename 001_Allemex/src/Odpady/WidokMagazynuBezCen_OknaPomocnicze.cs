@@ -109,12 +109,13 @@ namespace Allemex.Odpady
         }
     }
 
-    /// <summary>The issues of a waste (MagazynOdpady_Wydanie from its receipts: the goods name and waste code of a stock row).</summary>
+    /// <summary>The issues of a waste (MagazynOdpady_Wydanie of that item; without one, those from its receipts of the goods name and waste code given).</summary>
     public class WidokOperacjiMagazynowych_Odpady_Okno : ListaOperacjiMagazynowych_Okno
     {
-        public WidokOperacjiMagazynowych_Odpady_Okno(Magazyn Magazyn, string NazwaTowaru, string KodOdpadu)
-            : base("Operacje magazynowe - " + NazwaTowaru, typeof(Dodatki.MagazynOdpady_Wydanie),
-                  CriteriaOperator.And(new BinaryOperator("MagazynOdpady_Przyjecie.NazwaTowaru", NazwaTowaru), new BinaryOperator("MagazynOdpady_Przyjecie.KodOdpadu", KodOdpadu),
+        public WidokOperacjiMagazynowych_Odpady_Okno(Magazyn Magazyn, Towar Towar, string NazwaTowaru = null, string KodOdpadu = null)
+            : base("Operacje magazynowe - " + (Towar?.Nazwa ?? NazwaTowaru), typeof(Dodatki.MagazynOdpady_Wydanie),
+                  CriteriaOperator.And(Towar != null ? new BinaryOperator("Towar", Towar)
+                      : CriteriaOperator.And(new BinaryOperator("MagazynOdpady_Przyjecie.NazwaTowaru", NazwaTowaru), new BinaryOperator("MagazynOdpady_Przyjecie.KodOdpadu", KodOdpadu)),
                       Magazyn == null ? null : new BinaryOperator("IdMagazynu", Magazyn.Id))) { }
     }
 

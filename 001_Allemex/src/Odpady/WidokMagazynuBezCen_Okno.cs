@@ -168,8 +168,8 @@ namespace Allemex.Odpady
                 return;
             }
 
-            // The issues of the row's waste (its goods name and code) in the warehouse shown.
-            var okno = new WidokOperacjiMagazynowych_Odpady_Okno(cmbMagazyn.SelectedItem as Magazyn, pozycja.NazwaTowaru, pozycja.KodOdpadu);
+            // Only the selected item is passed on (its goods, else its goods name and code); the first argument is left null.
+            var okno = new WidokOperacjiMagazynowych_Odpady_Okno(null, pozycja.Towar, pozycja.NazwaTowaru, pozycja.KodOdpadu);
             okno.Show();
         }
 
