@@ -15,7 +15,7 @@ namespace Allemex.Tests
         static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));
 
         [Fact]
-        public void Ppo2OkTakesTheProcessedWasteFromTheSourceWarehouseAndItsProductsIntoTheTarget()
+        public void Ppo2OkTakesTheProcessedWasteFromTheSourceWarehouseAndItsProductsIntoTheTargetAndUsunWithdrawsThem()
         {
             NaSesji(sesja =>
             {
@@ -44,10 +44,13 @@ namespace Allemex.Tests
                     }))
                         Obsluz(lista, "PrzyciskDodaj_ItemClick");
                     Obsluz(lista, "MenuSpecjalne_WywolajSkutekMagazynowy_ItemClick");
+                    Assert.Equal(200m, W<MagazynOdpady_Wydanie>(sesja).Single(w => w.TypDokumentu == (int)TypDokumentu.PPO2).WydanaMasa);
+                    Assert.Equal(180m, W<MagazynOdpady_Przyjecie>(sesja).Single(p => p.IdMagazynu == b.Id).Masa);
+                    Assert.Equal(200m, W<xPPO2_PozycjaZrodlowa>(sesja).Single().KosztMagazynowy);
+                    RaportyTests.Komunikat(() => Obsluz(lista, "PrzyciskUsun_ItemClick"));
                 });
-                Assert.Equal(200m, W<MagazynOdpady_Wydanie>(sesja).Single(w => w.TypDokumentu == (int)TypDokumentu.PPO2).WydanaMasa);
-                Assert.Equal(180m, W<MagazynOdpady_Przyjecie>(sesja).Single(p => p.IdMagazynu == b.Id).Masa);
-                Assert.Equal(200m, W<xPPO2_PozycjaZrodlowa>(sesja).Single().KosztMagazynowy);
+                Assert.Empty(W<MagazynOdpady_Wydanie>(sesja));
+                Assert.Empty(W<MagazynOdpady_Przyjecie>(sesja).Where(p => p.IdMagazynu == b.Id));
             });
         }
     }

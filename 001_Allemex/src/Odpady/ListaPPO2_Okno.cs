@@ -118,6 +118,8 @@ namespace Allemex.Odpady {
 
     private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
       if(WidokListy.GetFocusedRow() is xPPO2 xDokument && XtraMessageBox.Show("Czy na pewno usunąć dokument ?", Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+        xDokument.OdwolajSkutekMagazynowy_Wydanie();
+        xDokument.OdwolajSkutekMagazynowy_Przyjecie();
         xDokument.Delete();
         PrzyciskOdswiez_ItemClick(sender, e);
       }

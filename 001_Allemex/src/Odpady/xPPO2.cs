@@ -396,10 +396,16 @@ namespace Allemex.Odpady
         public void UstawSkutekMagazynowy_Wydanie()
         {
             int Typ = (int)Allemex.Dodatki.TypDokumentu.PPO2;
-            Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)).ToList());
+            OdwolajSkutekMagazynowy_Wydanie();
             foreach (xPPO2_PozycjaZrodlowa Pozycja in MagazynZrodlowy == null ? new List<xPPO2_PozycjaZrodlowa>() : Przetworzone.Where(p => !p.BezMagazynu).ToList())
                 Pozycja.KosztMagazynowy = MagazynOdpady_Przyjecie.Wydaj(MagazynOdpady_Przyjecie.PrzyjeciaTowaru(Session, MagazynZrodlowy.Id, Pozycja.NazwaTowaru, Pozycja.KodOdpadu), Pozycja.Masa,
                     (Zrodlo, Ilosc) => new MagazynOdpady_Wydanie(Session) { MagazynOdpady_Przyjecie = Zrodlo, IdMagazynu = MagazynZrodlowy.Id, DokumentId = Id, IdPozycjiDokumentu = Pozycja.Id, TypDokumentu = Typ, DataWydania = DataWystawienia, WydanaMasa = Ilosc, CenaNetto = Zrodlo.CenaNetto, KodOdpadu = Pozycja.KodOdpadu });
+        }
+
+        /// <summary>Calls the processed lines' stock issues off: the document's issues are deleted.</summary>
+        public void OdwolajSkutekMagazynowy_Wydanie()
+        {
+            Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, (int)Allemex.Dodatki.TypDokumentu.PPO2)).ToList());
         }
 
         /// <summary>Calls the products' stock receipts off: the receipts of the document's lines are deleted.</summary>
