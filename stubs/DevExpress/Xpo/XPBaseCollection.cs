@@ -82,8 +82,31 @@ namespace DevExpress.Xpo
         public bool IsLoaded => loaded;
         public object Tag { get; set; }
 
-        public event ListChangedEventHandler ListChanged;
         public event XPCollectionChangedEventHandler CollectionChanged;
+
+        // While something listens to the list (a grid over it), a change of one of its loaded objects is told as ItemChanged.
+        private ListChangedEventHandler listChanged;
+        private readonly HashSet<XPBaseObject> followed = new HashSet<XPBaseObject>();
+        public event ListChangedEventHandler ListChanged
+        {
+            add { listChanged += value; Follow(); }
+            remove { listChanged -= value; Follow(); }
+        }
+
+        private void Follow()
+        {
+            if (listChanged == null && followed.Count == 0) return;
+            var now = new HashSet<XPBaseObject>(listChanged == null ? Enumerable.Empty<XPBaseObject>() : items.OfType<XPBaseObject>());
+            foreach (var o in followed.Where(o => !now.Contains(o)).ToList()) { o.Changed -= ItemChanged; followed.Remove(o); }
+            foreach (var o in now) if (followed.Add(o)) o.Changed += ItemChanged;
+        }
+
+        private void ItemChanged(object sender, ObjectChangeEventArgs e)
+        {
+            if (e.Reason != ObjectChangeReason.PropertyChanged) return;
+            int index = VisibleOf(items).ToList().IndexOf(sender);
+            if (index >= 0) listChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.ItemChanged, index));
+        }
 
         private void Reset()
         {
@@ -91,7 +114,7 @@ namespace DevExpress.Xpo
             RaiseReset();
         }
 
-        internal void RaiseReset() => ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
+        internal void RaiseReset() => listChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
 
         public virtual void Reload() { ownAdded.Clear(); loaded = false; Load(); RaiseReset(); }
         public void Load() => EnsureLoaded();
@@ -110,6 +133,7 @@ namespace DevExpress.Xpo
                 items = LoadAssociation();
                 stamp = Session.ChangeStamp;
                 loaded = true;
+                Follow();
                 return;
             }
             if (loaded) return;
@@ -118,6 +142,7 @@ namespace DevExpress.Xpo
             var list = Session.Select(objectClassInfo, criteria, sorting, skip, top).Cast<object>().ToList();
             foreach (var o in ownAdded) if (!list.Contains(o)) list.Add(o);
             items = list;
+            Follow();
         }
 
         private List<object> LoadAssociation()
@@ -144,7 +169,8 @@ namespace DevExpress.Xpo
         }
 
         /// <summary>The loaded objects that fit the filter; an object deleted since loading leaves the collection (unless SelectDeleted).</summary>
-        protected IEnumerable<object> Visible => (SelectDeleted ? Items : Items.Where(o => !(o is XPBaseObject x && x.IsDeleted))).Where(o => ReferenceEquals(filter, null) || Session.Fits(filter, o));
+        protected IEnumerable<object> Visible => VisibleOf(Items);
+        private IEnumerable<object> VisibleOf(List<object> all) => (SelectDeleted ? all : all.Where(o => !(o is XPBaseObject x && x.IsDeleted))).Where(o => ReferenceEquals(filter, null) || Session.Fits(filter, o));
 
         public int Count => Visible.Count();
 
@@ -168,11 +194,12 @@ namespace DevExpress.Xpo
                 ownAdded.Add(newObject);
                 if (OwnerMember != null && back != null && back.IsCollection && back.GetValue(newObject) is XPBaseCollection other && !other.items.Contains(Owner))
                 {
-                    other.EnsureLoaded(); other.items.Add(Owner); other.RaiseReset();
+                    other.EnsureLoaded(); other.items.Add(Owner); other.Follow(); other.RaiseReset();
                 }
             }
             int index = Visible.ToList().IndexOf(newObject);
-            ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+            Follow();
+            listChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.ItemAdded, index));
             CollectionChanged?.Invoke(this, new XPCollectionChangedEventArgs(XPCollectionChangedType.AfterAdd, newObject, index));
             return index;
         }
@@ -189,11 +216,12 @@ namespace DevExpress.Xpo
             if (OwnerMember != null && back != null)
             {
                 if (!back.IsCollection) { if (ReferenceEquals(back.GetValue(theObject), Owner)) back.SetValue(theObject, null); }
-                else if (back.GetValue(theObject) is XPBaseCollection other) { other.items.Remove(Owner); other.RaiseReset(); }
+                else if (back.GetValue(theObject) is XPBaseCollection other) { other.items.Remove(Owner); other.Follow(); other.RaiseReset(); }
                 stamp = Session.ChangeStamp;
             }
             if (DeleteObjectOnRemove || OwnerMember != null && OwnerMember.IsAggregated) Session.Delete(theObject);
-            ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
+            Follow();
+            listChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
             CollectionChanged?.Invoke(this, new XPCollectionChangedEventArgs(XPCollectionChangedType.AfterRemove, theObject, index));
             return true;
         }

@@ -91,6 +91,11 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        public void ShowRow(ColumnView view, int rowHandle)
+        {
+            if (IsShown(view) && rowHandle >= 0 && rowHandle < RowCount) InvalidateRow(rowHandle);
+        }
+
         public void FocusRow(ColumnView view, int rowHandle)
         {
             if (!IsShown(view)) return;

@@ -80,10 +80,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (disposing && list is IBindingList bl) bl.ListChanged -= OnListChanged;
             base.Dispose(disposing);
         }
-        /// <summary>The data source's rows changed (added, removed, reloaded): the view reads them again.</summary>
+        /// <summary>The data source's rows changed (added, removed, reloaded): the view reads them again; a row's values changed: where the rows are neither sorted nor filtered, that row (and the footer) is drawn again.</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (refreshing || DataLocked || !ReferenceEquals(sender, list) || GridControl == null || GridControl.IsDisposed) return;
+            if (e.ListChangedType == ListChangedType.ItemChanged && SortedColumns().Count == 0 && BuildFilter() == null)
+            {
+                if (!Locked) { GridControl.Table.ShowRow(this, visible.IndexOf(e.NewIndex)); GridControl.UpdateFooter(this); }
+                return;
+            }
             refreshing = true;
             try { RefreshData(); } finally { refreshing = false; }
         }
