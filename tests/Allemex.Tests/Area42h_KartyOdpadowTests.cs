@@ -94,5 +94,48 @@ namespace Allemex.Tests
                 Assert.Equal(("Baza Warszawa", true), (new XPCollection<Instalacja>(new Session(sesja.DataLayer)).Single().Oddzial?.Nazwa, pokazany.Contains("Baza Warszawa")));
             });
         }
+            [Fact]
+        public void DprRequestAndRipokListsExportTheirRowsAndTheRequestPicksItsContractorByName()
+        {
+            string plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            string[] kolumny = null, ripok = null;
+            bool edytowalna = true;
+            NaSesji(sesja =>
+            {
+                new Allemex.Dokumenty.WniosekDPR(sesja) { NumerWniosku = "W/4/2026" }.Save();
+                new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Stahlwerk GmbH" }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new Allemex.Dokumenty.WniosekDPR_Lista())
+                    using (var karty = new KPO_RIPOK_Lista())
+                    using (var wybor = new Allemex.Kontrahenci.Forms.Kontrahent("Kontrahenci", new UnitOfWork(sesja.DataLayer), false))
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        ripok = Field<DevExpress.XtraBars.BarSubItem>(karty, "MenuEksportuj").ItemLinks.Select(l => l.Item.Caption).ToArray();
+                        var zegar = new Timer { Interval = 200 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != lista && f.Modal);
+                            if (dialog == null) return;
+                            zegar.Stop();
+                            All(dialog).OfType<ComboBox>().First(c => c.Name == "fileNameComboBox" || c.DropDownStyle == ComboBoxStyle.DropDown).Text = plik;
+                            All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraBars.BarSubItem>(lista, "MenuEksportuj").ItemLinks.Select(l => l.Item).Single(i => i.Caption.Contains("CSV")).PerformClick();
+                        zegar.Dispose();
+                        wybor.Show();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(wybor, "WidokListy");
+                        kolumny = widok.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(k => k.Visible).Select(k => k.FieldName).ToArray();
+                        edytowalna = widok.OptionsBehavior.Editable;
+                    }
+                });
+            });
+            Assert.Contains("W/4/2026", System.IO.File.ReadAllText(plik));
+            System.IO.File.Delete(plik);
+            Assert.Contains(ripok, c => c.Contains("CSV"));
+            Assert.Equal("Nazwa NIP Miasto Ulica False", string.Join(" ", kolumny) + " " + edytowalna);
+        }
     }
 }

@@ -51,6 +51,9 @@ namespace Allemex.Dokumenty
         public WniosekDPR_Lista()
         {
             InitializeComponent();
+            Text = "Wniosek DPODPR";
+            // Eksportuj: the list's rows to an XLS, XLSX, PDF, DOC or DOCX file, as the other lists export.
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
 

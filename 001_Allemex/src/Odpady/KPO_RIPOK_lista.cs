@@ -52,6 +52,8 @@ namespace Allemex.Odpady
             // Must run first so the grid, bars and data collection fields exist before anything
             // else uses them.
             this.InitializeComponent();
+            // Eksportuj: the list's rows to an XLS, XLSX, PDF, DOC or DOCX file, as the other lists export.
+            Allemex.Dodatki.Eksport.Eksportuj_UtworzMenu(MenuEksportuj, Lista);
         }
 
 

@@ -27,6 +27,11 @@ namespace Allemex.Kontrahenci.Forms
             this.Sesja = Sesja;
             Text = "Kontrahenci";
             Lista.MainView = WidokListy;
+            // Sized for the contractors' name, tax number and address, as the KPO card's picker shows them.
+            ClientSize = new System.Drawing.Size(640, 420);
+            WidokListy.OptionsBehavior.Editable = false;
+            foreach (var Pole in new[] { "Nazwa", "NIP", "Miasto", "Ulica" })
+                WidokListy.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Pole, Caption = Pole, Visible = true, VisibleIndex = WidokListy.Columns.Count });
             Lista.Dock = DockStyle.Fill;
             SimpleButton Wybierz = new SimpleButton { Text = "Wybierz", Dock = DockStyle.Bottom };
             Wybierz.Click += (s, e) => Wybierz_Click();
