@@ -137,5 +137,23 @@ namespace Allemex.Tests
             Assert.Contains(ripok, c => c.Contains("CSV"));
             Assert.Equal("Nazwa NIP Miasto Ulica False", string.Join(" ", kolumny) + " " + edytowalna);
         }
+            [Fact]
+        public void KpoSummaryPrintoutShowsTheCardsDateAndMass()
+        {
+            string tekst = null;
+            NaSesji(sesja =>
+            {
+                var karta = new xKPO(sesja) { Numer = "1/KPO/2026", DataWystawienia = new DateTime(2026, 12, 15), MasaOdpadow = 1500m };
+                OnSta(() =>
+                {
+                    karta.Drukuj(true, "Podsumowanie", false);
+                    var podglad = Application.OpenForms.Cast<Form>().Last();
+                    tekst = All(podglad).OfType<TextBox>().First().Text;
+                    podglad.Close();
+                });
+            });
+            Assert.Contains("1/KPO/2026   15.12.2026", tekst);
+            Assert.Contains("1500", tekst);
+        }
     }
 }

@@ -22,7 +22,7 @@ namespace Allemex.Odpady
         internal static XtraReport Utworz(DateTime Data, List<xKPO> Dokumenty)
         {
             var linia = new XRLabel { WidthF = 650, HeightF = 25 };
-            linia.ExpressionBindings.Add(new ExpressionBinding("Text", "[Numer] + '   ' + [DataWystawienia] + '   ' + [KodOdpadu] + '   ' + [Masa]"));
+            linia.ExpressionBindings.Add(new ExpressionBinding("Text", "[Numer] + '   ' + FormatString('{0:dd.MM.yyyy}', [DataWystawienia]) + '   ' + [KodOdpadu] + '   ' + [MasaOdpadow]"));
             var szczegoly = new DetailBand { HeightF = 25 };
             szczegoly.Controls.Add(linia);
             var wydruk = new XtraReport { DisplayName = "Podsumowanie KPO " + Data.ToString("dd.MM.yyyy"), DataSource = Dokumenty };
