@@ -37,7 +37,7 @@ namespace Allemex.Tests
                 Na(lista, widok, "MenuSpecjalne_OsobaFizyczna_ItemClick", "Alfa");
                 Na(lista, widok, "MenuSpecjalne_PrzypiszMiejsceProwadzenia_2_ItemClick", "Alfa", "Beta");
                 var zapisani = new XPCollection<xKontrahent>(new Session(XpoDefault.DataLayer)).OrderBy(k => k.Nazwa).ToList();
-                Assert.Equal(new[] { ("Alfa", "Z7", 2, 0), ("Beta", "Z8", 0, 1), ("Jan Kowalski", "Z9", 1, 0) }, zapisani.Select(k => (k.Nazwa, k.KodKontrahenta, k.Typ, k.MiejscaDzialalnosci.Count)));
+                Assert.Equal(new[] { ("Alfa", "Z7", true, 0), ("Beta", "Z8", false, 1), ("Jan Kowalski", "Z9", false, 0) }, zapisani.Select(k => (k.Nazwa, k.KodKontrahenta, k.Finalny, k.MiejscaDzialalnosci.Count)));
                 Assert.Equal("Warszawa", zapisani[1].MiejscaDzialalnosci.Single().Miejscowosc);
                 Obsluz(lista, "PrzyciskPokazFizyczne_ItemClick");
                 Assert.Equal("Alfa", (widok.GetRow(0) as xKontrahent).Nazwa);

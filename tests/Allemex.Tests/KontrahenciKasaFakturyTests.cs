@@ -27,7 +27,7 @@ namespace Allemex.Tests
             WOknie(() => new Allemex.Kontrahenci.ListaKontrahentow_Okno(), (lista, widok) =>
             {
                 foreach (var (Nazwa, Pesel) in new[] { ("Metalex Sp. z o.o.", ""), ("Jan Kowalski", "80010112345"), ("Auto-Złom Nowak", null) })
-                    new Allemex.Kontrahenci.xKontrahent(XpoDefault.Session) { Nazwa = Nazwa, Pesel = Pesel }.Save();
+                    new Allemex.Kontrahenci.xKontrahent(XpoDefault.Session) { Nazwa = Nazwa, Pesel = Pesel, Finalny = !string.IsNullOrEmpty(Pesel) }.Save();
                 Obsluz(lista, "Przycisk_Odswiez_ItemClick");
                 var licznik = Field<DevExpress.XtraBars.BarStaticItem>(lista, "LiczbaKontrahentowTekst");
                 Assert.Equal("Kontrahentów: 3", licznik.Caption);

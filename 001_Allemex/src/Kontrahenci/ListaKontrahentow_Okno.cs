@@ -370,16 +370,17 @@ namespace Allemex.Kontrahenci
         }
 
         /// <summary>
-        /// The contractor's type (Typ) of a natural person and of a firm: the cash report gives its rows of sales to
-        /// natural persons the type 2, a firm is the other kind (0: no type given).
+        /// A natural person is a final buyer (Finalny: the buyers the waste receipt window offers, as the accounting
+        /// program's flag of that name marks a buyer who runs no business). The contractor's kind (Typ) is no person or
+        /// firm: that window offers the ordinary kind only (KontrahentBizneset.Kontrahent), so marking keeps it at that.
         /// </summary>
-        private const int TypFirma = 1, TypOsobaFizyczna = 2;
+        private static readonly string OsobaFizyczna = "[Finalny] = True";
 
-        /// <summary>
-        /// A natural person is one of that type, or one of no firm type known by a PESEL or an ID card number (as
-        /// PeselNip and DowodRegon put them first).
-        /// </summary>
-        private static readonly string OsobaFizyczna = "[Typ] = " + TypOsobaFizyczna + " Or ([Typ] <> " + TypFirma + " And (Not IsNullOrEmpty([Pesel]) Or Not IsNullOrEmpty([DowodOsobisty])))";
+        /// <summary>The selected contractors become natural persons (final buyers) or firms, of the ordinary kind.</summary>
+        private void OznaczOsobyFizyczne(bool Osoby)
+        {
+            ZmienWybranych(k => { k.Typ = (int)KontrahentBizneset.Kontrahent; k.Finalny = Osoby; });
+        }
 
         private void PrzyciskPokazFizyczne_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -836,10 +837,10 @@ namespace Allemex.Kontrahenci
         {
         }
 
-        /// <summary>The selected contractors become firms (Typ), whatever personal numbers they hold.</summary>
+        /// <summary>The selected contractors become firms, whatever personal numbers they hold.</summary>
         private void MenuSpecjalne_ZmienTyp_Firma_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ZmienWybranych(k => k.Typ = TypFirma);
+            OznaczOsobyFizyczne(false);
         }
 
         private void MenuImportuj_InsertGT_KodyKontrahentow_ItemClick(object sender, ItemClickEventArgs e)
@@ -893,10 +894,10 @@ namespace Allemex.Kontrahenci
         {
         }
 
-        /// <summary>The selected contractors become natural persons (Typ).</summary>
+        /// <summary>The selected contractors become natural persons: final buyers, offered by the waste receipt window.</summary>
         private void MenuSpecjalne_OsobaFizyczna_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ZmienWybranych(k => k.Typ = TypOsobaFizyczna);
+            OznaczOsobyFizyczne(true);
         }
 
         private void MenuImportuj_CDNXL_AdresyArchiwalne_ItemClick(object sender, ItemClickEventArgs e)
