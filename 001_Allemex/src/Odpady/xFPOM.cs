@@ -619,7 +619,8 @@ namespace Allemex.Odpady
     }
 
     /// <summary>
-    /// Recomputes every line and then sums them into WartoscOdpadow as net plus VAT per line. For
+    /// Recomputes every line and then sums them into WartoscOdpadow as net plus VAT per line (and
+    /// their masses into MasaOdpadow). For
     /// example, lines of 100.00 + 23.00 and 50.00 + 0.00 give 173.00. The total is zeroed first, so
     /// calling this twice gives the same result.
     /// </summary>
@@ -638,6 +639,7 @@ namespace Allemex.Odpady
         pozycje.ObliczWartosci();
         this.WartoscOdpadow = this.WartoscOdpadow + (pozycje.WartoscNettoBIP + pozycje.WartoscVat);
       }
+      this.MasaOdpadow = this.Pozycje.Sum(p => p.MasaOdpadow);
       // Called last so that the words match the newly summed total.
       this.Przelicz();
     }
