@@ -133,7 +133,7 @@ namespace Allemex.Tests
                         var widok = PokazanaLista(okno);
                         Assert.Equal(1, widok.RowCount);
                         Assert.Equal("ZPR", widok.GetRowCellValue(0, "SeriaZPR"));
-                        Assert.Contains(All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text == "Usun");
+                        Assert.Contains(All(okno).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => Items(t.Items)), i => i.Text == "Usuń");
                     }
                 });
             });

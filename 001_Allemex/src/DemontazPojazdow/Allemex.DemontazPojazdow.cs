@@ -786,7 +786,7 @@ namespace Allemex.DemontazPojazdow {
             this.colNumer = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colNumer", FieldName = "Numer", Caption = "Numer", Visible = true };
             this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colDataWystawienia", FieldName = "DataWystawienia", Caption = "Data wystawienia", Visible = true };
             this.kolMagazyn = new DevExpress.XtraGrid.Columns.GridColumn { Name = "kolMagazyn", FieldName = "Magazyn", Caption = "Magazyn", Visible = true };
-            this.kolOddzial = new DevExpress.XtraGrid.Columns.GridColumn { Name = "kolOddzial", FieldName = "Oddzial", Caption = "Oddzial", Visible = true };
+            this.kolOddzial = new DevExpress.XtraGrid.Columns.GridColumn { Name = "kolOddzial", FieldName = "Oddzial", Caption = "Oddział", Visible = true };
             this.colIloscCzesci = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colIloscCzesci", FieldName = "IloscCzesci", Caption = "Ilość części", Visible = true };
             this.colMasaCzesci = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colMasaCzesci", FieldName = "MasaCzesci", Caption = "Masa części", Visible = true };
             this.WidokListy.Columns.AddRange(new[] { this.colNumer, this.colDataWystawienia, this.kolMagazyn, this.kolOddzial, this.colIloscCzesci, this.colMasaCzesci });

@@ -301,11 +301,11 @@ namespace Allemex.Dodatki
             this.layoutControl1.Root.AddItem(this.layoutControlItem1);
             this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
             this.layoutControlItem2.Control = this.Przycisk_Anuluj;
-            this.layoutControlItem2.Text = "Przycisk_Anuluj";
+            this.layoutControlItem2.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem2);
             this.layoutControl1.Controls.Add(this.Przycisk_OK);
             this.layoutControlItem3.Control = this.Przycisk_OK;
-            this.layoutControlItem3.Text = "Przycisk_OK";
+            this.layoutControlItem3.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem3);
             this.Controls.Add(this.layoutControl1);
             this.Drzewo.MouseClick += this.Drzewo_MouseClick;

@@ -166,7 +166,7 @@ namespace Allemex.Dodatki
             this.SuspendLayout();
             this.bar1.BarName = "bar1";
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.Przycisk_Importuj.Name = "Przycisk_Importuj";
             this.Przycisk_Importuj.Caption = "Importuj";
             this.Lista.Name = "Lista";

@@ -142,13 +142,13 @@ namespace Allemex.Dodatki
             this.SuspendLayout();
             this.bar1.BarName = "bar1";
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.Przycisk_Dodaj.Name = "Przycisk_Dodaj";
             this.Przycisk_Dodaj.Caption = "Dodaj";
             this.Przycisk_Modyfikuj.Name = "Przycisk_Modyfikuj";
             this.Przycisk_Modyfikuj.Caption = "Modyfikuj";
             this.Przycisk_Usun.Name = "Przycisk_Usun";
-            this.Przycisk_Usun.Caption = "Usun";
+            this.Przycisk_Usun.Caption = "Usuń";
             this.Lista.Name = "Lista";
             this.WidokListy.Name = "WidokListy";
             this.MenuEksportuj.Name = "MenuEksportuj";

@@ -537,7 +537,7 @@ namespace Allemex.Dokumenty
             this.PrzyciskWystawFVAT.Click += new System.EventHandler(this.PrzyciskWystawFVAT_Click);
             this.layoutControl1.Controls.Add(this.PrzyciskWystawFVAT);
             this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
-            this.PrzyciskOdswiez.Text = "Odswiez";
+            this.PrzyciskOdswiez.Text = "Odśwież";
             this.PrzyciskOdswiez.Click += new System.EventHandler(this.PrzyciskOdswiez_Click);
             this.layoutControl1.Controls.Add(this.PrzyciskOdswiez);
             this.simpleButton2.Name = "simpleButton2";

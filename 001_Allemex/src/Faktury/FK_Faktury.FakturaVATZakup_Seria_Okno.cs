@@ -194,11 +194,11 @@ namespace Allemex.Faktury
             this.layoutControlItem2.Text = "Nazwa";
             this.layoutControlItem3.Control = this.PrzyciskAnuluj;
             this.layoutControlItem3.Name = "layoutControlItem3";
-            this.layoutControlItem3.Text = "PrzyciskAnuluj";
+            this.layoutControlItem3.TextVisible = false;
             this.layoutControlItem3.TextVisible = false;
             this.layoutControlItem4.Control = this.PrzyciskZapisz;
             this.layoutControlItem4.Name = "layoutControlItem4";
-            this.layoutControlItem4.Text = "PrzyciskZapisz";
+            this.layoutControlItem4.TextVisible = false;
             this.layoutControlItem4.TextVisible = false;
             this.layoutControlItem5.Control = this.TypNumeracji;
             this.layoutControlItem5.Name = "layoutControlItem5";

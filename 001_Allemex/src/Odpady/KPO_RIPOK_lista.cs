@@ -157,7 +157,7 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.bar1.BarName = "bar1";
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Odswiez);
             this.bar1.AddItem(this.Przycisk_Odswiez);
             this.Przycisk_Dodaj.Name = "Przycisk_Dodaj";
@@ -169,7 +169,7 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Modyfikuj);
             this.bar1.AddItem(this.Przycisk_Modyfikuj);
             this.Przycisk_Usun.Name = "Przycisk_Usun";
-            this.Przycisk_Usun.Caption = "Usun";
+            this.Przycisk_Usun.Caption = "Usuń";
             this.PaskiNarzedzi.Items.Add(this.Przycisk_Usun);
             this.bar1.AddItem(this.Przycisk_Usun);
             this.MenuEksportuj.Name = "MenuEksportuj";

@@ -209,7 +209,7 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.Items.Add(this.PrzyciskModyfikuj);
             this.bar1.AddItem(this.PrzyciskModyfikuj);
             this.PrzyciskUsun.Name = "PrzyciskUsun";
-            this.PrzyciskUsun.Caption = "Usun";
+            this.PrzyciskUsun.Caption = "Usuń";
             this.PaskiNarzedzi.Items.Add(this.PrzyciskUsun);
             this.bar1.AddItem(this.PrzyciskUsun);
             this.MenuImportuj.Name = "MenuImportuj";
@@ -221,7 +221,7 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.Items.Add(this.MenuImportuj_WybranaBaza);
             this.MenuImportuj.AddItem(this.MenuImportuj_WybranaBaza);
             this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
-            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
             this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
             this.bar1.AddItem(this.PrzyciskOdswiez);
             this.Lista.Name = "Lista";

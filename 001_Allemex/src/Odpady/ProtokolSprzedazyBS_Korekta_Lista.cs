@@ -211,7 +211,7 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.Bars.Add(this.bar1);
             this.bar1.BarName = "bar1";
             this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
-            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
             this.PaskiNarzedzi.Items.Add(this.PrzyciskOdswiez);
             this.bar1.AddItem(this.PrzyciskOdswiez);
             this.PrzyciskOtworz.Name = "PrzyciskOtworz";
@@ -219,7 +219,7 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.Items.Add(this.PrzyciskOtworz);
             this.bar1.AddItem(this.PrzyciskOtworz);
             this.PrzyciskUsun.Name = "PrzyciskUsun";
-            this.PrzyciskUsun.Caption = "Usun";
+            this.PrzyciskUsun.Caption = "Usuń";
             this.PaskiNarzedzi.Items.Add(this.PrzyciskUsun);
             this.bar1.AddItem(this.PrzyciskUsun);
             this.MenuSpecjalne.Name = "MenuSpecjalne";
@@ -251,11 +251,11 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Lista);
             this.MenuDrukuj.AddItem(this.MenuDrukuj_Lista);
             this.MenuDrukuj_Wybrany_Podglad.Name = "MenuDrukuj_Wybrany_Podglad";
-            this.MenuDrukuj_Wybrany_Podglad.Caption = "Podglad";
+            this.MenuDrukuj_Wybrany_Podglad.Caption = "Podgląd";
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Wybrany_Podglad);
             this.MenuDrukuj_Wybrany.AddItem(this.MenuDrukuj_Wybrany_Podglad);
             this.MenuDrukuj_Lista_Podglad.Name = "MenuDrukuj_Lista_Podglad";
-            this.MenuDrukuj_Lista_Podglad.Caption = "Podglad";
+            this.MenuDrukuj_Lista_Podglad.Caption = "Podgląd";
             this.PaskiNarzedzi.Items.Add(this.MenuDrukuj_Lista_Podglad);
             this.MenuDrukuj_Lista.AddItem(this.MenuDrukuj_Lista_Podglad);
             this.MenuDrukuj_Wybrany_Drukuj.Name = "MenuDrukuj_Wybrany_Drukuj";

@@ -390,11 +390,11 @@ namespace Allemex.Odpady
             this.MenuSpecjalne.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_OperacjeMagazynowe), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Powiaz_KEO), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Odwiaz_KEO) });
             this.PrzyciskDodaj.Caption = "Dodaj";
             this.PrzyciskDodaj.Name = "PrzyciskDodaj";
-            this.PrzyciskUsun.Caption = "Usun";
+            this.PrzyciskUsun.Caption = "Usuń";
             this.PrzyciskUsun.Name = "PrzyciskUsun";
             this.PrzyciskModyfikuj.Caption = "Modyfikuj";
             this.PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
-            this.Przycisk_Odswiez.Caption = "Odswiez";
+            this.Przycisk_Odswiez.Caption = "Odśwież";
             this.Przycisk_Odswiez.Name = "Przycisk_Odswiez";
             this.MenuEksportuj.Caption = "Eksportuj";
             this.MenuEksportuj.Name = "MenuEksportuj";
@@ -463,7 +463,7 @@ namespace Allemex.Odpady
             this.colZaksiegowano.Visible = true;
             this.colZaksiegowano.VisibleIndex = 5;
             this.colOddzial.Name = "colOddzial";
-            this.colOddzial.Caption = "Oddzial";
+            this.colOddzial.Caption = "Oddział";
             this.colOddzial.FieldName = "Oddzial";
             this.colOddzial.Visible = true;
             this.colOddzial.VisibleIndex = 6;

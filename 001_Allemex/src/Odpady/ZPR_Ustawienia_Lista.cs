@@ -119,13 +119,13 @@ namespace Allemex.Odpady
             this.bar1.BarName = "Menu";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun) });
-            this.PrzyciskOdswiez.Caption = "Odswiez";
+            this.PrzyciskOdswiez.Caption = "Odśwież";
             this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
             this.PrzyciskDodaj.Caption = "Dodaj";
             this.PrzyciskDodaj.Name = "PrzyciskDodaj";
             this.PrzyciskModyfikuj.Caption = "Modyfikuj";
             this.PrzyciskModyfikuj.Name = "PrzyciskModyfikuj";
-            this.PrzyciskUsun.Caption = "Usun";
+            this.PrzyciskUsun.Caption = "Usuń";
             this.PrzyciskUsun.Name = "PrzyciskUsun";
             this.colNazwa.Name = "colNazwa";
             this.colNazwa.Caption = "Nazwa";

@@ -158,7 +158,7 @@ namespace Allemex.Terminarze
 		    this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
 		    this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskOdswiez), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskPokazDzisiaj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok), new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskNowyTermin) });
 		    this.MenuWidok.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_Dzien), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_Tydzien), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_Miesiac), new DevExpress.XtraBars.LinkPersistInfo(this.MenuWidok_LiniaCzasu) });
-		    this.PrzyciskOdswiez.Caption = "Odswiez";
+		    this.PrzyciskOdswiez.Caption = "Odśwież";
 		    this.PrzyciskOdswiez.Name = "PrzyciskOdswiez";
 		    this.PrzyciskOdswiez.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PrzyciskOdswiez_ItemClick);
 		    this.PrzyciskPokazDzisiaj.Caption = "Pokaż dzisiaj";

@@ -107,15 +107,15 @@ namespace Allemex.Dodatki.Interfejs
             this.layoutControl1.Root.AddItem(this.layoutControlItem2);
             this.layoutControl1.Controls.Add(this.Przycisk_OK);
             this.layoutControlItem1.Control = this.Przycisk_OK;
-            this.layoutControlItem1.Text = "Przycisk_OK";
+            this.layoutControlItem1.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem1);
             this.layoutControl1.Controls.Add(this.Przycisk_Kopiuj_Schowek);
             this.layoutControlItem3.Control = this.Przycisk_Kopiuj_Schowek;
-            this.layoutControlItem3.Text = "Przycisk_Kopiuj_Schowek";
+            this.layoutControlItem3.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem3);
             this.layoutControl1.Controls.Add(this.Przycisk_PokazObiekt);
             this.Kontener_Przycisk_PokazObiekt.Control = this.Przycisk_PokazObiekt;
-            this.Kontener_Przycisk_PokazObiekt.Text = "Przycisk_PokazObiekt";
+            this.Kontener_Przycisk_PokazObiekt.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.Kontener_Przycisk_PokazObiekt);
             this.layoutControl1.Controls.Add(this.AdresEmail);
             this.layoutControlItem4.Control = this.AdresEmail;
@@ -127,7 +127,7 @@ namespace Allemex.Dodatki.Interfejs
             this.layoutControl1.Root.AddItem(this.layoutControlItem5);
             this.layoutControl1.Controls.Add(this.Przycisk_Wyslij);
             this.layoutControlItem6.Control = this.Przycisk_Wyslij;
-            this.layoutControlItem6.Text = "Przycisk_Wyslij";
+            this.layoutControlItem6.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem6);
             this.Controls.Add(this.layoutControl1);
             this.Przycisk_Wyslij.Click += this.Przycisk_Wyslij_Click;

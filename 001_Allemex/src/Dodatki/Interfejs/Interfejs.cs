@@ -136,11 +136,11 @@ namespace Allemex.Dodatki.Interfejs
             this.layoutControl1.Root.AddItem(this.Kontener_OK);
             this.layoutControl1.Controls.Add(this.Przycisk_OK);
             this.Kontener_Anuluj.Control = this.Przycisk_OK;
-            this.Kontener_Anuluj.Text = "Przycisk_OK";
+            this.Kontener_Anuluj.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.Kontener_Anuluj);
             this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
             this.layoutControlItem2.Control = this.Przycisk_Anuluj;
-            this.layoutControlItem2.Text = "Przycisk_Anuluj";
+            this.layoutControlItem2.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem2);
             this.Controls.Add(this.layoutControl1);
             this.Name = "WartoscNumeryczna_Okno";

@@ -106,11 +106,11 @@ namespace Allemex.Dodatki.Interfejs
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Controls.Add(this.Przycisk_OK);
             this.layoutControlItem2.Control = this.Przycisk_OK;
-            this.layoutControlItem2.Text = "Przycisk_OK";
+            this.layoutControlItem2.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem2);
             this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
             this.layoutControlItem1.Control = this.Przycisk_Anuluj;
-            this.layoutControlItem1.Text = "Przycisk_Anuluj";
+            this.layoutControlItem1.TextVisible = false;
             this.layoutControl1.Root.AddItem(this.layoutControlItem1);
             this.layoutControl1.Controls.Add(this.Lista);
             this.layoutControlItem3.Control = this.Lista;

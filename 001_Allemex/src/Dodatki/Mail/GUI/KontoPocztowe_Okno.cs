@@ -180,15 +180,15 @@ namespace Allemex.Dodatki.Mail.GUI
 			this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.layoutControl1.Controls.Add(this.Przycisk_OK);
 			this.Kontener_OK.Control = this.Przycisk_OK;
-			this.Kontener_OK.Text = "Przycisk_OK";
+			this.Kontener_OK.TextVisible = false;
 			this.layoutControl1.Root.AddItem(this.Kontener_OK);
 			this.layoutControl1.Controls.Add(this.Przycisk_Anuluj);
 			this.Kontener_Anuluj.Control = this.Przycisk_Anuluj;
-			this.Kontener_Anuluj.Text = "Przycisk_Anuluj";
+			this.Kontener_Anuluj.TextVisible = false;
 			this.layoutControl1.Root.AddItem(this.Kontener_Anuluj);
 			this.layoutControl1.Controls.Add(this.Przycisk_Test);
 			this.layoutControlItem1.Control = this.Przycisk_Test;
-			this.layoutControlItem1.Text = "Przycisk_Test";
+			this.layoutControlItem1.TextVisible = false;
 			this.layoutControl1.Root.AddItem(this.layoutControlItem1);
 			this.layoutControl1.Controls.Add(this.RodzajSzyfrowania);
 			this.layoutControlItem2.Control = this.RodzajSzyfrowania;
