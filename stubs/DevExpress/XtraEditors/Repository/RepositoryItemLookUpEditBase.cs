@@ -44,7 +44,8 @@ namespace DevExpress.XtraEditors.Repository
                 if (row == null) return null;
                 if (row is DataRow dr) { row = dr.Table.Columns.Contains(part) ? dr[part] : null; continue; }
                 var p = TypeDescriptor.GetProperties(row).Find(part, true);
-                row = p?.GetValue(row);
+                // A member named "ToString" (the waste receipt's contractor box) shows the row's own text.
+                row = p != null ? p.GetValue(row) : part == "ToString" ? row.ToString() : null;
             }
             return row is DBNull ? null : row;
         }
