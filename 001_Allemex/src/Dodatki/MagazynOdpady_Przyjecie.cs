@@ -379,6 +379,13 @@ namespace Allemex.Dodatki {
             Przyjecie.Save();
         }
 
+        /// <summary>Deletes a document's receipts but those of the given lines (the lines it receives now).</summary>
+        public static void UsunPozaPozycjami(Session sesja, int Typ, int Dokument, IEnumerable<int> Pozycje) {
+            List<int> Zostaja = Pozycje.ToList();
+            sesja.Delete(new XPCollection<MagazynOdpady_Przyjecie>(sesja, CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Dokument, Typ))
+                .Where(p => !Zostaja.Contains(p.IdPozycjiDokumentu)).ToList());
+        }
+
         /// <summary>The receipts of a goods item and waste code in a warehouse, oldest first.</summary>
         public static IEnumerable<MagazynOdpady_Przyjecie> PrzyjeciaTowaru(Session sesja, int IdMagazynu, string NazwaTowaru, string KodOdpadu) {
             return new XPCollection<MagazynOdpady_Przyjecie>(sesja, CriteriaOperator.Parse("IdMagazynu = ? And KodOdpadu = ? And NazwaTowaru = ?", IdMagazynu, KodOdpadu, NazwaTowaru)).OrderBy(p => p.DataPrzyjecia);

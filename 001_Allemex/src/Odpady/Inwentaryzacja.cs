@@ -146,7 +146,7 @@ namespace Allemex.Odpady
             List<Inwentaryzacja_Pozycja> Linie = Magazyn == null ? new List<Inwentaryzacja_Pozycja>() : Pozycje.Where(p => p.IloscTowaru > 0).ToList();
             var Dokument = DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ);
             Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, Dokument).ToList());
-            Session.Delete(new XPCollection<MagazynOdpady_Przyjecie>(Session, Dokument).Where(p => !Linie.Any(l => l.Id == p.IdPozycjiDokumentu && l.TypOperacji == 1)).ToList());
+            MagazynOdpady_Przyjecie.UsunPozaPozycjami(Session, Typ, Id, Linie.Where(l => l.TypOperacji == 1).Select(l => l.Id));
             foreach (Inwentaryzacja_Pozycja Pozycja in Linie.Where(p => p.TypOperacji == 1))
                 MagazynOdpady_Przyjecie.ZapiszDlaPozycji(Session, Typ, Id, Pozycja.Id, Magazyn.Id, Numer, DataWystawienia, Pozycja.NazwaTowaru, Pozycja.KodOdpadu,
                     Pozycja.RodzajOdpadu, Pozycja.IloscTowaru, Pozycja.Jednostka, Pozycja.CenaNetto, null);

@@ -848,7 +848,7 @@ namespace Allemex.Odpady
       if (Id == 0) return true;
       int Typ = (int)Allemex.Dodatki.TypDokumentu.FPOM;
       List<xFPOMPozycja> Linie = BezMagazynu ? new List<xFPOMPozycja>() : Pozycje.Where(p => !p.BezMagazynu && (p.Magazyn ?? Magazyn) != null).ToList();
-      Session.Delete(new XPCollection<MagazynOdpady_Przyjecie>(Session, CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)).Where(p => !Linie.Any(l => l.Id == p.IdPozycjiDokumentu)).ToList());
+      MagazynOdpady_Przyjecie.UsunPozaPozycjami(Session, Typ, Id, Linie.Select(l => l.Id));
       foreach (xFPOMPozycja Pozycja in Linie)
         MagazynOdpady_Przyjecie.ZapiszDlaPozycji(Session, Typ, Id, Pozycja.Id, (Pozycja.Magazyn ?? Magazyn).Id, Numer, DataWystawienia, Pozycja.NazwaTowaru, Pozycja.KodOdpadu,
           Pozycja.RodzajOdpadu, Pozycja.MasaOdpadow, Pozycja.Jednostka, Pozycja.CenaNetto, Kontrahent?.Nazwa);

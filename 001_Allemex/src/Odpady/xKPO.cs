@@ -1431,7 +1431,7 @@ namespace Allemex.Odpady
             List<xKPO_Odpady> Linie = Odpady.ToList();
             CriteriaOperator Karty = CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ);
             Session.Delete(new XPCollection<MagazynOdpady_Wydanie>(Session, Karty).ToList());
-            Session.Delete(new XPCollection<MagazynOdpady_Przyjecie>(Session, Karty).Where(p => !WMagazynie || Wydanie || !Linie.Any(l => l.Id == p.IdPozycjiDokumentu)).ToList());
+            MagazynOdpady_Przyjecie.UsunPozaPozycjami(Session, Typ, Id, WMagazynie && !Wydanie ? Linie.Select(l => l.Id) : new int[0]);
             if (!WMagazynie) return;
             foreach (xKPO_Odpady Pozycja in Linie)
             {

@@ -388,8 +388,7 @@ namespace Allemex.Odpady
 		{
 			int Typ = (int)Allemex.Dodatki.TypDokumentu.PZOdpady;
 			List<xPZOdpadyPozycja> Linie = BezMagazynu || Magazyn == null || IsDeleted ? new List<xPZOdpadyPozycja>() : System.Linq.Enumerable.ToList(Pozycje);
-			Session.Delete(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(new XPCollection<MagazynOdpady_Przyjecie>(Session, DevExpress.Data.Filtering.CriteriaOperator.Parse("DokumentId = ? And TypDokumentu = ?", Id, Typ)),
-				p => !Linie.Exists(l => l.Id == p.IdPozycjiDokumentu))));
+			MagazynOdpady_Przyjecie.UsunPozaPozycjami(Session, Typ, Id, Linie.ConvertAll(l => l.Id));
 			foreach (xPZOdpadyPozycja Pozycja in Linie)
 				MagazynOdpady_Przyjecie.ZapiszDlaPozycji(Session, Typ, Id, Pozycja.Id, Magazyn.Id, NumerPelny, DataWystawienia, Pozycja.NazwaTowaru, Pozycja.KodOdpadu,
 					null, Pozycja.IloscTowaru, Pozycja.Jednostka, Pozycja.CenaNetto, Kontrahent?.Nazwa);
