@@ -164,15 +164,36 @@ namespace Allemex.Odpady
 			// Do not place any code here.
 		}
 
+		/// <summary>
+		/// The document's stored totals (masses, impurity share, requested mass) brought in line with
+		/// its received lines; the change stays pending in the document's session.
+		/// </summary>
 		public void Sprawdz()
 		{
-			
-
-
+			Razem_MasaOdpadow = Przyjecia.Sum(p => p.MasaMg);
+			Razem_MasaZanieczyszczen = Przyjecia.Sum(p => p.MasaZanieczyszczen);
+			// Rounded to 2 places and forced to 0 when no mass was received, so an empty or
+			// all-zero document never divides by zero. Example: 0.35 Mg of contamination in 12.5
+			// Mg received gives 2.80.
+			ProcentZanieczyszczen = Razem_MasaOdpadow != 0 ? Math.Round(Razem_MasaZanieczyszczen / Razem_MasaOdpadow * 100, 2) : 0;
+			Razem_MasaWnioskowana = Przyjecia.Sum(p => p.MasaWnioskowana);
 		}
 
+		/// <summary>
+		/// Every stored document checked before printing, as the DPO documents are (DPO.SprawdzWydruki):
+		/// its totals follow its lines; committed in one unit of work.
+		/// </summary>
 		public static void SprawdzWydruki()
 		{
+			using (var Sesja = new UnitOfWork())
+			{
+				foreach (DPR d in new XPCollection<DPR>(Sesja).ToList())
+				{
+					d.Sprawdz();
+					d.Save();
+				}
+				Sesja.CommitChanges();
+			}
 		}
 
 		/// <summary>
@@ -931,13 +952,7 @@ namespace Allemex.Odpady
 			// Recomputes the stored totals from the received lines and then saves, so the
 			// persisted sums only match the lines after this runs. Editing lines without calling
 			// it leaves the totals stale.
-			Razem_MasaOdpadow = Przyjecia.Sum(p => p.MasaMg);
-			Razem_MasaZanieczyszczen = Przyjecia.Sum(p => p.MasaZanieczyszczen);
-			// Rounded to 2 places and forced to 0 when no mass was received, so an empty or
-			// all-zero document never divides by zero. Example: 0.35 Mg of contamination in 12.5
-			// Mg received gives 2.80.
-			ProcentZanieczyszczen = Razem_MasaOdpadow != 0 ? Math.Round(Razem_MasaZanieczyszczen / Razem_MasaOdpadow * 100, 2) : 0;
-			Razem_MasaWnioskowana = Przyjecia.Sum(p => p.MasaWnioskowana);
+			Sprawdz();
 
 			// Save commits through the object's session; with optimistic locking on, a concurrent
 			// change to the same row makes the save fail rather than overwrite it.

@@ -422,8 +422,29 @@ namespace Allemex.Odpady
 
         #region Popraw
 
+        /// <summary>
+        /// Brings every stored annex to what its window gives it when saved, as the KPO cards' Popraw
+        /// stores each card again: one without a number takes the next of its series, one without a
+        /// record card the KEO card of its code; committed in one unit of work.
+        /// </summary>
         public static void Popraw()
         {
+            using (var Sesja = new UnitOfWork())
+            {
+                foreach (Zalacznik7 Zalacznik in new XPCollection<Zalacznik7>(Sesja).ToList())
+                {
+                    if (string.IsNullOrEmpty(Zalacznik.Numer)) Zalacznik7_Seria.GenerujNumer(Zalacznik);
+                    Zalacznik.WykryjKEO();
+                    Zalacznik.Save();
+                }
+                Sesja.CommitChanges();
+            }
+        }
+
+        /// <summary>An annex without a record card takes the latest KEO card of its national code.</summary>
+        public void WykryjKEO()
+        {
+            if (KEO == null && KEZSEiE == null && KEOP == null && KEOK == null) KEO = xKEO.ZnajdzPoKodzie(Session, KodOdpadu_Krajowy);
         }
 
         #endregion

@@ -673,11 +673,10 @@ namespace Allemex.Odpady
                 Przewoznik_3_Info.Document.AppendText("e-mail: " + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
             }
         }
-        /// <summary>An annex without a record card takes the latest KEO card of its national code.</summary>
+        /// <summary>An annex without a record card takes the latest KEO card of its national code, shown.</summary>
         private void WykryjKEO()
         {
-            if (dokument.KEO != null || dokument.KEZSEiE != null || dokument.KEOP != null || dokument.KEOK != null) return;
-            dokument.KEO = xKEO.ZnajdzPoKodzie(sesja, dokument.KodOdpadu_Krajowy);
+            dokument.WykryjKEO();
             KartaEwidencji.Text = dokument.KartaEwidencji;
         }
         #region SZUKAJ KODU ODPADU
