@@ -395,6 +395,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             // An editor with a text of its own (look-ups, image combos) shows the value as it would.
             var edit = column.ColumnEdit;
+            // A date equal to its date editor's NullDate (DateTime.MinValue by default, as in a column without an editor) shows empty; the value stays.
+            if (v is DateTime pusta && (edit == null || edit is DevExpress.XtraEditors.Repository.RepositoryItemDateEdit) && pusta == ((edit as DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)?.NullDate as DateTime? ?? DateTime.MinValue)) return "";
             if (edit != null && OwnDisplayText(edit.GetType()))
                 return edit.GetDisplayText(string.IsNullOrEmpty(column.DisplayFormat.FormatString) ? edit.DisplayFormat : column.DisplayFormat, v);
             if (v == null || v == DBNull.Value) return "";
