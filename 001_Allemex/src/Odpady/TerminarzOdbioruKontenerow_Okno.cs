@@ -332,9 +332,10 @@ namespace Allemex.Odpady
             }
         }
 
+        /// <summary>Trasa → Zaplanuj trasę: the program's routes (Trasa_Lista), where a route is added, changed and shown on the map.</summary>
         private void PrzyciskZaplanujTrase_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            
+            Allemex.Program.OtworzOknoNaKarcie(new Trasa_Lista());
         }
 
         private void PrzyciskLokalizuj_Targeo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -23,6 +23,8 @@ namespace Allemex.Odpady
 
         void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            // A new route is planned now (the list's Plan column).
+            if (xModel.Id == 0) xModel.DataUtworzenia = DateTime.Now;
             xModel.DataWyjazdu = DataWyjazdu.DateTime;
             xModel.Komentarz = Komentarz.Text;
             xModel.Save();
