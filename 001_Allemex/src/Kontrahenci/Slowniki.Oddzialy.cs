@@ -88,6 +88,7 @@ namespace Allemex.Kontrahenci
                 PrzygotujDane_Wpis(importowany);
                 Dane.Session.Save(importowany);
                 importowany.Zapisz();
+                PrzyciskOdswiez_ItemClick(sender, e);
                 return;
             }
         }
@@ -122,6 +123,7 @@ namespace Allemex.Kontrahenci
                     // warns that linked documents are removed permanently.
                     oddzial.Usun();
                     Dane.Session.Delete(oddzial);
+                    PrzyciskOdswiez_ItemClick(sender, e);
                 }
             }
         }

@@ -32,15 +32,17 @@ namespace Allemex.Odpady.ZSEiE
 
 		/// <summary>
 		/// Only a new document (Id 0) gets branch, company, issue time, warehouse, issuer and
-		/// number; later saves keep them and just retotal.
+		/// number; later saves keep them and just retotal. A branch or date already set on the
+		/// document (picked in its window) stays.
 		/// </summary>
 		public bool Zapisz()
 		{
 			if (this.Id == 0)
 			{
-				this.Oddzial = DaneGlobalne.DefinicjaOddzialu;
+				this.Oddzial = this.Oddzial ?? DaneGlobalne.DefinicjaOddzialu;
 				this.Firma = DaneGlobalne.Firma;
-				this.DataWystawienia = DateTime.Now;
+				if (this.DataWystawienia == DateTime.MinValue)
+					this.DataWystawienia = DateTime.Now;
 				// The series' warehouse, when the document has a series naming one that exists;
 				// otherwise the warehouse chosen stays.
 				this.Magazyn = this.Session.FindObject<Magazyn>(new BinaryOperator("NazwaMagazynu", this.Seria?.Magazyn, BinaryOperatorType.Equal)) ?? this.Magazyn;
