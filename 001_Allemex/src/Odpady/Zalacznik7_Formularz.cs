@@ -41,10 +41,15 @@ namespace Allemex.Odpady
             Otworz(kopia, sesja, PoZamknieciu);
         }
 
-        /// <summary>The editor on a tab; PoZamknieciu (the list's refresh) runs when it closes.</summary>
+        /// <summary>
+        /// The editor on a tab; PoZamknieciu (the list's refresh) runs when it closes. What it left
+        /// unsaved (closed by Anuluj or its tab) is dropped from the shared unit of work and the record
+        /// reads its stored values again, so the next save elsewhere does not store it.
+        /// </summary>
         static void Otworz(Zalacznik7 Rekord, DevExpress.Xpo.UnitOfWork Sesja, System.Action PoZamknieciu)
         {
             var okno = new Zalacznik7_Okno { xModel = Rekord, Sesja = Sesja };
+            okno.FormClosed += (s, e) => { Sesja.RollbackTransaction(); Sesja.Reload(Rekord); };
             if (PoZamknieciu != null) okno.FormClosed += (s, e) => PoZamknieciu();
             Allemex.Program.OtworzOknoNaKarcie(okno);
         }
