@@ -113,8 +113,7 @@ namespace Allemex.Tests
             {
                 using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
                 {
-                    var towar = new Allemex.Ewidencja_KPO.EwidencjaKPO_Towar(uow) { KodOdpadu = "16 01 03", Nazwa = "Zużyte opony", Masa = 1200m };
-                    new Allemex.Ewidencja_KPO.EwidencjaKPO(uow) { Numer = "KPO/7/2026", Towar = towar, MasaDoDPR = 800m };
+                    new Allemex.Odpady.xKPO(uow) { Numer = "KPO/7/2026", KodOdpadu = "16 01 03", RodzajOdpadu = "Zużyte opony", MasaOdpadow = 800m };
                     uow.CommitChanges();
                 }
                 OnSta(() =>

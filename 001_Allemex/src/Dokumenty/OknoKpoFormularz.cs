@@ -31,8 +31,8 @@ namespace Allemex.Dokumenty
     }
 
     /// <summary>
-    /// KPO card picker: lists the cards of the caller's session; the ticked ones are in xLista once
-    /// "OK" closes it (PrzyciskOk), nothing when it is closed otherwise.
+    /// KPO card picker: lists the stored KPO cards (xKPO) of the caller's session; the records' entries
+    /// of the ticked ones are in xLista once "OK" closes it (PrzyciskOk), nothing when it is closed otherwise.
     /// </summary>
     public class OknoKpoFormularz : XtraForm
     {
@@ -46,7 +46,8 @@ namespace Allemex.Dokumenty
         {
             this.Profil = Profil;
             Text = "Karty przekazania odpadów";
-            foreach (EwidencjaKPO k in new XPCollection<EwidencjaKPO>(Sesja)) Karty.Items.Add(k);
+            Karty.DisplayMember = "Numer";
+            foreach (Allemex.Odpady.xKPO k in new XPCollection<Allemex.Odpady.xKPO>(Sesja)) Karty.Items.Add(k);
             SimpleButton Ok = new SimpleButton { Text = "OK", Dock = DockStyle.Bottom };
             Ok.Click += (s, e) => Zatwierdz();
             Controls.Add(Karty);
@@ -57,7 +58,7 @@ namespace Allemex.Dokumenty
         public void Zatwierdz()
         {
             xLista.Clear();
-            xLista.AddRange(Karty.CheckedItems.Cast<EwidencjaKPO>());
+            xLista.AddRange(Karty.CheckedItems.Cast<Allemex.Odpady.xKPO>().Select(EwidencjaKPO.Z));
             PrzyciskOk = true;
             DialogResult = DialogResult.OK;
             Close();

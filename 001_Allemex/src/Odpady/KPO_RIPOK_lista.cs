@@ -65,8 +65,14 @@ namespace Allemex.Odpady
 
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            NowaKarta(() => Przycisk_Odswiez_ItemClick(null, null));
+        }
+
+        /// <summary>A new KPO card with its entry of the list (the main window's second KPO link makes one too); Odswiez reads a list again when the card is stored.</summary>
+        public static void NowaKarta(Action Odswiez = null)
+        {
             var sesja = new UnitOfWork();
-            OtworzKarte(sesja, new KPO_RIPOK(sesja) { KPO = new xKPO(sesja) }, true);
+            OtworzKarte(sesja, new KPO_RIPOK(sesja) { KPO = new xKPO(sesja) }, Odswiez, true);
         }
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, ItemClickEventArgs e)
@@ -75,7 +81,7 @@ namespace Allemex.Odpady
             var sesja = new UnitOfWork();
             var karta = sesja.GetObjectByKey<KPO_RIPOK>(wybrana.Id);
             karta.KPO = karta.KPO ?? new xKPO(sesja);
-            OtworzKarte(sesja, karta);
+            OtworzKarte(sesja, karta, () => Przycisk_Odswiez_ItemClick(null, null));
         }
 
         /// <summary>
@@ -83,7 +89,7 @@ namespace Allemex.Odpady
         /// stores the card (OK), the entry takes the card's date, number, contractor, waste code and
         /// kind and the mass of its lines, is stored, and the list is read again.
         /// </summary>
-        void OtworzKarte(UnitOfWork sesja, KPO_RIPOK karta, bool Nowa = false)
+        static void OtworzKarte(UnitOfWork sesja, KPO_RIPOK karta, Action Odswiez, bool Nowa = false)
         {
             var okno = new xKPO_Okno { Sesja = sesja, xModel = karta.KPO };
             okno.FormClosed += (s, a) =>
@@ -91,7 +97,7 @@ namespace Allemex.Odpady
                 if (okno.DialogResult != System.Windows.Forms.DialogResult.OK)
                 {
                     // A new card cancelled after the editor stored it on the way (its code search commits first) is taken off again.
-                    if (Nowa && !karta.IsNewObject) { karta.KPO?.Delete(); karta.Delete(); sesja.CommitChanges(); Przycisk_Odswiez_ItemClick(null, null); }
+                    if (Nowa && !karta.IsNewObject) { karta.KPO?.Delete(); karta.Delete(); sesja.CommitChanges(); Odswiez?.Invoke(); }
                     return;
                 }
                 xKPO kpo = karta.KPO;
@@ -103,7 +109,7 @@ namespace Allemex.Odpady
                 karta.IloscKPO = System.Linq.Enumerable.Sum(kpo.Odpady, p => p.MasaOdpadow);
                 karta.Save();
                 sesja.CommitChanges();
-                Przycisk_Odswiez_ItemClick(null, null);
+                Odswiez?.Invoke();
             };
             Allemex.Program.OtworzOknoNaKarcie(okno);
         }

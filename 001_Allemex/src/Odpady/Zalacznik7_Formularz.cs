@@ -1,3 +1,4 @@
+using System.Linq;
 using Allemex.Odpady.ViewModel;
 
 namespace Allemex.Odpady
@@ -58,10 +59,12 @@ namespace Allemex.Odpady
     /// <summary>Prints a record of the annex 7 list.</summary>
     public static class Zalacznik7_ModololListy_Drukuj
     {
-        /// <summary>Prints the record of the given Id (the record's own printout; the layout name picks none other).</summary>
+        /// <summary>Previews the record of the given Id on the user's template of the name (Ustawienia → Wydruki, type Załącznik VII), as the annex window prints on it.</summary>
         public static void Drukuj(int Identyfikator, string Nazwa)
         {
-            Allemex.Dodatki.AplikacjaHelper.UnitOfWork.GetObjectByKey<Zalacznik7>(Identyfikator)?.Drukuj(false, 0);
+            var sesja = Allemex.Dodatki.AplikacjaHelper.UnitOfWork;
+            var Szablon = Allemex.Dodatki.MagazynWydrukow.GenerujListe(sesja, Allemex.Dodatki.TypDokumentu.Zalacznik7).FirstOrDefault(w => w.Nazwa == Nazwa);
+            if (Szablon != null) Allemex.Dodatki.DrukowanieDokumentow.DrukujSzablon(sesja.GetObjectByKey<Zalacznik7>(Identyfikator), sesja, Szablon.UUID, true);
         }
     }
 }

@@ -197,6 +197,8 @@ namespace Allemex.Odpady
             // as Zalacznik7_Grupa or Zalacznik7_PanstwoPrzywozu, so each reads its own stored
             // settings.
             Allemex.Dodatki.Parametry.Szablony.PobierzBaze(this, "Zalacznik7");
+            // Drukuj → Szablony: the user's templates of the annex (Ustawienia → Wydruki, type Załącznik VII), as the annex window lists them.
+            Allemex.Dodatki.MagazynWydrukow.GenerujMenu(AplikacjaHelper.UnitOfWork, MenuDrukuj_Szablony, Allemex.Dodatki.TypDokumentu.Zalacznik7, true, Wydruk_ItemClick);
             Allemex.Dodatki.Parametry.Operacje.PobierzBaze(this, "Zalacznik7");
             Allemex.Dodatki.Parametry.Grupy.PobierzBaze(this, "Zalacznik7_Grupa");
             Allemex.Dodatki.Parametry.Gospodarka.PobierzBaze(this, "Zalacznik7_Gospodarka");
@@ -228,9 +230,8 @@ namespace Allemex.Odpady
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             int id = (int)WidokListy.GetRowCellValue(WidokListy.FocusedRowHandle, "Identyfikator");
-            // The report name comes from the clicked item's Tag, so every item wired to this
-            // handler must carry a string Tag; otherwise a null name is passed on.
-            string nazwa = (string)e.Item.Tag;
+            // The template's name is the clicked item's caption, as the shared template menu gives it.
+            string nazwa = e.Item.Caption;
 
             Zalacznik7_ModololListy_Drukuj.Drukuj(id, nazwa);
         }

@@ -1129,9 +1129,8 @@ namespace StacjaDemontazu
         //--
         private void Przycisk_KPO_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            // A new KPO card, in its own unit of work.
-            var sesja = new DevExpress.Xpo.UnitOfWork();
-            Allemex.Program.OtworzOknoNaKarcie(new Allemex.Odpady.xKPO_Okno { Sesja = sesja, xModel = new Allemex.Odpady.xKPO(sesja) });
+            // A new KPO card, as the KPO list (Ewidencja odpadów → KPO) adds one: stored, it is listed there.
+            Allemex.Odpady.KPO_RIPOK_Lista.NowaKarta();
         }
 
         //--
