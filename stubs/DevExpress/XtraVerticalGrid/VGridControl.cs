@@ -47,9 +47,13 @@ namespace DevExpress.XtraVerticalGrid
             foreach (var p in props)
             {
                 int r = table.Rows.Add(records.Select(rec => { try { return (object)Convert.ToString(p.GetValue(rec)); } catch (Exception) { return ""; } }).ToArray());
-                table.Rows[r].HeaderCell.Value = p.DisplayName;
+                table.Rows[r].HeaderCell.Value = RowCaption(p);
             }
         }
+
+        /// <summary>A row made from a field is captioned, as the library captions it, by the field's display name, else by its name split into words ("CenaNetto" reads "Cena Netto").</summary>
+        static string RowCaption(PropertyDescriptor p) =>
+            p.DisplayName != p.Name ? p.DisplayName : System.Text.RegularExpressions.Regex.Replace(p.Name, "(?<=[a-ząćęłńóśźż0-9])(?=[A-ZĄĆĘŁŃÓŚŹŻ])", " ");
     }
     public class VGridOptionsBehavior
     {
