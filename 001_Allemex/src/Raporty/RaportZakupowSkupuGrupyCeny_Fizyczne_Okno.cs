@@ -507,6 +507,8 @@ ORDER BY
 
         private void RaportZakupowSkupuGrupyCeny_Fizyczne_Okno_Shown(object sender, EventArgs e)
         {
+            // The report of today, as the FPOM purchases from natural persons.
+            data_od.EditValue = data_do.EditValue = DateTime.Today;
         }
 
         private void cmbTypRaportu_EditValueChanged(object sender, EventArgs e)

@@ -308,6 +308,9 @@ namespace Allemex.Raporty
 
 		private void Raport_PrzyjeciaWydania_Ilosci_Load(object sender, EventArgs e)
 		{
+			// The period from the month's first day to today, as the KPO receipts and issues report.
+			this.DataOd.EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+			this.DataDo.EditValue = DateTime.Today;
 		}
 
 		/// <summary>
