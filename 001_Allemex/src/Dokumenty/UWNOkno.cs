@@ -541,10 +541,8 @@ namespace Allemex.Dokumenty
             this.PrzyciskOdswiez.Click += new System.EventHandler(this.PrzyciskOdswiez_Click);
             this.layoutControl1.Controls.Add(this.PrzyciskOdswiez);
             this.simpleButton2.Name = "simpleButton2";
-            this.simpleButton2.Text = "simpleButton2";
             this.layoutControl1.Controls.Add(this.simpleButton2);
             this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Text = "simpleButton1";
             this.layoutControl1.Controls.Add(this.simpleButton1);
             this.link_nazwa_uslugi.Name = "link_nazwa_uslugi";
             this.link_nazwa_uslugi.Text = "nazwa uslugi";
@@ -677,9 +675,11 @@ namespace Allemex.Dokumenty
             this.layoutControlItem15.Control = this.simpleButton2;
             this.layoutControlItem15.Name = "layoutControlItem15";
             this.layoutControlItem15.TextVisible = false;
+            this.layoutControlItem15.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             this.layoutControlItem16.Control = this.simpleButton1;
             this.layoutControlItem16.Name = "layoutControlItem16";
             this.layoutControlItem16.TextVisible = false;
+            this.layoutControlItem16.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             this.layoutControlItem17.Control = this.link_nazwa_uslugi;
             this.layoutControlItem17.Name = "layoutControlItem17";
             this.layoutControlItem17.TextVisible = false;

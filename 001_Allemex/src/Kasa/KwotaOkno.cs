@@ -70,16 +70,17 @@ namespace Allemex.Kasa
 		    this.SuspendLayout();
 		    this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
 		    this.PrzyciskAnuluj.Text = "Anuluj";
+		    this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 		    layoutControl1.Controls.Add(this.PrzyciskAnuluj);
 		    this.PrzyciskOK.Name = "PrzyciskOK";
 		    this.PrzyciskOK.Text = "OK";
 		    this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
 		    layoutControl1.Controls.Add(this.PrzyciskOK);
 		    this.labelControl1.Name = "labelControl1";
-		    this.labelControl1.Text = "labelControl1";
+		    this.labelControl1.Text = "Do rozliczenia";
 		    layoutControl1.Controls.Add(this.labelControl1);
 		    this.labelControl2.Name = "labelControl2";
-		    this.labelControl2.Text = "labelControl2";
+		    this.labelControl2.Text = "Kwota";
 		    layoutControl1.Controls.Add(this.labelControl2);
 		    this.do_rozliczenia.Name = "do_rozliczenia";
 		    layoutControl1.Controls.Add(this.do_rozliczenia);
@@ -89,12 +90,12 @@ namespace Allemex.Kasa
 		    layoutControl1.Name = "layoutControl1";
 		    layoutControl1.Root = layoutControlGroup1;
 		    layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-		    kontener_PrzyciskAnuluj,
-		    kontener_PrzyciskOK,
 		    kontener_labelControl1,
-		    kontener_labelControl2,
 		    kontener_do_rozliczenia,
-		    kontener_kwota});
+		    kontener_labelControl2,
+		    kontener_kwota,
+		    kontener_PrzyciskAnuluj,
+		    kontener_PrzyciskOK});
 		    layoutControlGroup1.Name = "Root";
 		    layoutControlGroup1.TextVisible = false;
 		    kontener_PrzyciskAnuluj.Control = this.PrzyciskAnuluj;
@@ -111,10 +112,10 @@ namespace Allemex.Kasa
 		    kontener_labelControl2.TextVisible = false;
 		    kontener_do_rozliczenia.Control = this.do_rozliczenia;
 		    kontener_do_rozliczenia.Name = "kontener_do_rozliczenia";
-		    kontener_do_rozliczenia.Text = "do rozliczenia";
+		    kontener_do_rozliczenia.TextVisible = false;
 		    kontener_kwota.Control = this.kwota;
 		    kontener_kwota.Name = "kontener_kwota";
-		    kontener_kwota.Text = "kwota";
+		    kontener_kwota.TextVisible = false;
 		    this.ClientSize = new System.Drawing.Size(360, 200);
 		    this.Controls.Add(layoutControl1);
 		    this.Name = "KwotaOkno";

@@ -40,7 +40,6 @@ namespace Allemex.Odpady
             this.colSkutekMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn();
             this.MenuKontekstowe = new DevExpress.XtraBars.PopupMenu(this.components);
             this.colZbiorcza_KPO = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
             this.MenuDrukuj = new DevExpress.XtraBars.BarSubItem();
             this.MenuDrukuj_Wybrany = new DevExpress.XtraBars.BarSubItem();
             this.MenuDrukuj_Wybrany_Podglad = new DevExpress.XtraBars.BarButtonItem();
@@ -175,10 +174,6 @@ namespace Allemex.Odpady
             this.Przycisk_UsunFlage.Caption = "Usuń flagę";
             this.PaskiNarzedzi.Items.Add(this.Przycisk_UsunFlage);
             this.bar1.AddItem(this.Przycisk_UsunFlage);
-            this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem1.Caption = "barButtonItem1";
-            this.PaskiNarzedzi.Items.Add(this.barButtonItem1);
-            this.bar1.AddItem(this.barButtonItem1);
             this.MenuKontekstowe.Manager = this.PaskiNarzedzi;
             this.MenuKontekstowe.AddItem(this.PrzyciskModyfikuj);
             this.MenuKontekstowe.AddItem(this.PrzyciskKoryguj);

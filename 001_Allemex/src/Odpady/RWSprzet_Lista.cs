@@ -368,7 +368,6 @@ namespace Allemex.Odpady
             this.MenuEksportuj_DOCX = new DevExpress.XtraBars.BarButtonItem();
             this.MenuSpecjalne_Powiaz_KEO = new DevExpress.XtraBars.BarButtonItem();
             this.colIloscTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
             this.MenuDrukuj_Wybrane = new DevExpress.XtraBars.BarSubItem();
             this.MenuSpecjalne_Odwiaz_KEO = new DevExpress.XtraBars.BarButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.Dane)).BeginInit();
@@ -380,11 +379,11 @@ namespace Allemex.Odpady
             this.PaskiNarzedzi.DockControls.Add(this.barDockControlLeft);
             this.PaskiNarzedzi.DockControls.Add(this.barDockControlRight);
             this.PaskiNarzedzi.Form = this;
-            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskDodaj, this.PrzyciskUsun, this.PrzyciskModyfikuj, this.Przycisk_Odswiez, this.MenuEksportuj, this.MenuEksportuj_XLS, this.MenuEksportuj_XLSX, this.MenuEksportuj_PDF, this.MenuEksportuj_RewizorGT, this.MenuDrukuj, this.MenuDrukuj_Drukuj, this.MenuDrukuj_PodgladWydruku, this.MenuSpecjalne, this.MenuSpecjalne_OperacjeMagazynowe, this.Przycisk_UstawFlage, this.Przycisk_UsunFlage, this.MenuEksportuj_DOC, this.MenuEksportuj_DOCX, this.MenuSpecjalne_Powiaz_KEO, this.barSubItem1, this.MenuDrukuj_Wybrane, this.MenuSpecjalne_Odwiaz_KEO });
+            this.PaskiNarzedzi.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.PrzyciskDodaj, this.PrzyciskUsun, this.PrzyciskModyfikuj, this.Przycisk_Odswiez, this.MenuEksportuj, this.MenuEksportuj_XLS, this.MenuEksportuj_XLSX, this.MenuEksportuj_PDF, this.MenuEksportuj_RewizorGT, this.MenuDrukuj, this.MenuDrukuj_Drukuj, this.MenuDrukuj_PodgladWydruku, this.MenuSpecjalne, this.MenuSpecjalne_OperacjeMagazynowe, this.Przycisk_UstawFlage, this.Przycisk_UsunFlage, this.MenuEksportuj_DOC, this.MenuEksportuj_DOCX, this.MenuSpecjalne_Powiaz_KEO, this.MenuDrukuj_Wybrane, this.MenuSpecjalne_Odwiaz_KEO });
             this.PaskiNarzedzi.MainMenu = this.bar1;
             this.bar1.BarName = "Menu";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UstawFlage), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UsunFlage), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1) });
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskDodaj), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskUsun), new DevExpress.XtraBars.LinkPersistInfo(this.PrzyciskModyfikuj), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_Odswiez), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UstawFlage), new DevExpress.XtraBars.LinkPersistInfo(this.Przycisk_UsunFlage) });
             this.MenuEksportuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLS), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLSX), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_PDF), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_RewizorGT), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_DOC), new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_DOCX) });
             this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku), new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Wybrane) });
             this.MenuSpecjalne.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_OperacjeMagazynowe), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Powiaz_KEO), new DevExpress.XtraBars.LinkPersistInfo(this.MenuSpecjalne_Odwiaz_KEO) });
@@ -426,8 +425,6 @@ namespace Allemex.Odpady
             this.MenuEksportuj_DOCX.Name = "MenuEksportuj_DOCX";
             this.MenuSpecjalne_Powiaz_KEO.Caption = "Powiaz KEO";
             this.MenuSpecjalne_Powiaz_KEO.Name = "MenuSpecjalne_Powiaz_KEO";
-            this.barSubItem1.Caption = "barSubItem1";
-            this.barSubItem1.Name = "barSubItem1";
             this.MenuDrukuj_Wybrane.Caption = "Wybrane";
             this.MenuDrukuj_Wybrane.Name = "MenuDrukuj_Wybrane";
             this.MenuSpecjalne_Odwiaz_KEO.Caption = "Odwiaz KEO";

@@ -42,8 +42,6 @@ namespace Allemex.Raporty
             this.colKodOdpadu = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPZ = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colKPO = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
             this.PaskiNarzedzi.Form = this;
             this.PaskiNarzedzi.Bars.Add(this.bar2);
@@ -103,16 +101,6 @@ namespace Allemex.Raporty
             this.colKPO.Visible = true;
             this.colKPO.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.WidokListy.Columns.Add(this.colKPO);
-            this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.FieldName = "gridColumn1";
-            this.gridColumn1.Caption = "gridColumn1";
-            this.gridColumn1.Visible = false;
-            this.WidokListy.Columns.Add(this.gridColumn1);
-            this.gridColumn2.Name = "gridColumn2";
-            this.gridColumn2.FieldName = "gridColumn2";
-            this.gridColumn2.Caption = "gridColumn2";
-            this.gridColumn2.Visible = false;
-            this.WidokListy.Columns.Add(this.gridColumn2);
             this.Controls.Add(this.Lista);
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.MenuDrukuj_Podglad.ItemClick += this.MenuDrukuj_Podglad_ItemClick;

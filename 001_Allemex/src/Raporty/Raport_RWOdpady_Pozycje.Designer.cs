@@ -38,7 +38,6 @@ namespace Allemex.Raporty
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
             this.Lista = new DevExpress.XtraGrid.GridControl();
             this.WidokListy = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colMagazyn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colOddzial = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -49,7 +48,6 @@ namespace Allemex.Raporty
             this.colKosztMagazynowy = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colOpisPozycji = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colGrupaTowaru = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
             this.PaskiNarzedzi.Form = this;
             this.PaskiNarzedzi.Bars.Add(this.bar1);
@@ -85,11 +83,6 @@ namespace Allemex.Raporty
             this.WidokListy.Name = "WidokListy";
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.OptionsView.ShowFooter = true;
-            this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.FieldName = "gridColumn1";
-            this.gridColumn1.Caption = "gridColumn1";
-            this.gridColumn1.Visible = false;
-            this.WidokListy.Columns.Add(this.gridColumn1);
             this.colMagazyn.Name = "colMagazyn";
             this.colMagazyn.FieldName = "Magazyn";
             this.colMagazyn.Caption = "Magazyn";
@@ -142,11 +135,6 @@ namespace Allemex.Raporty
             this.colGrupaTowaru.Caption = "Grupa towaru";
             this.colGrupaTowaru.Visible = true;
             this.WidokListy.Columns.Add(this.colGrupaTowaru);
-            this.gridColumn2.Name = "gridColumn2";
-            this.gridColumn2.FieldName = "gridColumn2";
-            this.gridColumn2.Caption = "gridColumn2";
-            this.gridColumn2.Visible = false;
-            this.WidokListy.Columns.Add(this.gridColumn2);
             this.Controls.Add(this.Lista);
             this.Przycisk_Odswiez.ItemClick += this.Przycisk_Odswiez_ItemClick;
             this.MenuDrukuj_PodgladWydruku.ItemClick += this.MenuDrukuj_PodgladWydruku_ItemClick;

@@ -135,7 +135,6 @@ namespace Allemex.Odpady.Raporty
             this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.MenuEksportuj = new DevExpress.XtraBars.BarSubItem();
             this.MenuEksportuj_XLS = new DevExpress.XtraBars.BarButtonItem();
             this.MenuEksportuj_XLSX = new DevExpress.XtraBars.BarButtonItem();
@@ -213,9 +212,6 @@ namespace Allemex.Odpady.Raporty
             this.WidokListy.OptionsView.ShowFooter = true;
             this.gridColumn6.Visible = true;
             this.WidokListy.Columns.Add(this.gridColumn6);
-            this.gridColumn7.Caption = "gridColumn7";
-            this.gridColumn7.Visible = false;
-            this.WidokListy.Columns.Add(this.gridColumn7);
             this.PaskiNarzedzi.Form = this;
             this.PrzyciskOdswiez.ItemClick += this.PrzyciskOdswiez_ItemClick;
             this.MenuEksportuj_PDF.ItemClick += this.MenuEksportuj_PDF_ItemClick;
