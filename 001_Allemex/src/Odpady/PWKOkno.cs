@@ -292,6 +292,8 @@ namespace Allemex.Odpady {
             PozycjeOkna = xModel?.Pozycje;
             Lista.DataSource = PozycjeOkna;
             Numer.Text = xModel?.Numer;
+            SeriaPWK.Wybierz(cmbSeria, xModel?.Seria);
+            if (xModel?.Seria != null) cmbSeria.EditValue = xModel.Seria.Seria;
             DataWstawienia.DateTime = xModel == null || xModel.DataWstawienia == System.DateTime.MinValue ? System.DateTime.Today : xModel.DataWstawienia;
             if (xModel == null) return;
             // the stored contractor and container in their look-ups (each shows its data as when picked)
@@ -341,10 +343,8 @@ namespace Allemex.Odpady {
                 // line then throws.
                 xModel.Kontrahent = (Allemex.Kontrahenci.xKontrahent)Sesja.GetObjectByKey(typeof(Allemex.Kontrahenci.xKontrahent), cmbKontrahent.Value);
 
-                // The contractor's name and address are written into the registration-number box,
-                // the same box the driver lookup writes to, so whichever of the two changed last
-                // decides its text.
-                Pojazd_NumerRejestracyjny.Text = xModel.Kontrahent.Nazwa + "\r\n\r\n" +
+                // The contractor's name and address are shown in its information box.
+                KontrahentInfo.Text = xModel.Kontrahent.Nazwa + "\r\n\r\n" +
                                                  xModel.Kontrahent.Ulica + " " + xModel.Kontrahent.NumerDomu + " " + xModel.Kontrahent.NumerLokalu + ", " +
                                                  xModel.Kontrahent.KodPocztowy + " " + xModel.Kontrahent.Miasto;
             }
@@ -469,11 +469,11 @@ namespace Allemex.Odpady {
             // this box.
             if (cmbKierowca.Value > -9999)
             {
-                // Drivers are Kontrahent rows; the chosen one only fills the text box and is not
-                // stored on the model.
+                // Drivers are Kontrahent rows; the chosen one's name and address fill the driver's
+                // data box (stored as DaneKierowcy on OK).
                 Allemex.Kontrahenci.xKontrahent Kierowca = (Allemex.Kontrahenci.xKontrahent)Sesja.GetObjectByKey(typeof(Allemex.Kontrahenci.xKontrahent), cmbKierowca.Value);
 
-                Pojazd_NumerRejestracyjny.Text = Kierowca.Nazwa + "\r\n\r\n" +
+                this.Kierowca.Text = Kierowca.Nazwa + "\r\n\r\n" +
                                                  Kierowca.Ulica + " " + Kierowca.NumerDomu + " " + Kierowca.NumerLokalu + ", " +
                                                  Kierowca.KodPocztowy + " " + Kierowca.Miasto;
             }
@@ -502,6 +502,8 @@ namespace Allemex.Odpady {
             this.Kontener_Info = new DevExpress.XtraEditors.TextEdit();
             this.Pojazd_Nazwa = new DevExpress.XtraEditors.TextEdit();
             this.Numer = new DevExpress.XtraEditors.TextEdit { Name = "Numer", Enabled = false };
+            this.cmbSeria = new DevExpress.XtraEditors.ComboBoxEdit { Name = "cmbSeria" };
+            this.KontrahentInfo = new DevExpress.XtraRichEdit.RichEditControl { Name = "KontrahentInfo", ReadOnly = true, Height = 60 };
             this.DataWstawienia = new DevExpress.XtraEditors.DateEdit { Name = "DataWstawienia" };
             this.LinkWybierzKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
             this.Link_DodajKontrahenta = new DevExpress.XtraEditors.HyperLinkEdit();
@@ -626,6 +628,7 @@ namespace Allemex.Odpady {
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Name = "layoutControl1", Dock = System.Windows.Forms.DockStyle.Fill };
             this.layoutControlGroup1 = this.layoutControl1.Root;
             this.layoutControlGroup2 = this.layoutControlGroup1.AddGroup("Dokument");
+            this.layoutControlItem25 = this.layoutControlGroup2.AddItem("Seria", this.cmbSeria);
             this.layoutControlItem14 = this.layoutControlGroup2.AddItem("Numer", this.Numer);
             this.layoutControlItem6 = this.layoutControlGroup2.AddItem("Data wstawienia", this.DataWstawienia);
             this.layoutControlItem18 = this.layoutControlGroup2.AddItem("Przewidywana data odbioru", this.PrzewidywanaDataOdbioru);
@@ -635,6 +638,7 @@ namespace Allemex.Odpady {
             this.layoutControlItem5 = this.layoutControlGroup2.AddItem("Kontrahent", this.cmbKontrahent);
             this.layoutControlItem24 = this.layoutControlGroup2.AddItem("", this.LinkWybierzKontrahenta);
             this.layoutControlItem13 = this.layoutControlGroup2.AddItem("", this.Link_DodajKontrahenta, this.layoutControlItem24, DevExpress.XtraLayout.Utils.InsertType.Right);
+            this.layoutControlItem27 = this.layoutControlGroup2.AddItem("Dane kontrahenta", this.KontrahentInfo);
             this.tabbedControlGroup1 = this.layoutControlGroup1.AddTabbedGroup();
             this.layoutControlGroup6 = this.tabbedControlGroup1.AddTabPage("Pozycje");
             this.layoutControlItem31 = this.layoutControlGroup6.AddItem("", this.Lista);

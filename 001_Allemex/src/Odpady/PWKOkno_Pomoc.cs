@@ -104,16 +104,20 @@ namespace Allemex.Odpady
                     xModel.KodPocztowy = KodPocztowy.Text;
                     xModel.Miasto = Miasto.Text;
                     xModel.DaneKierowcy = Kierowca.Text;
+                    xModel.NumerRejestracyjny = Pojazd_NumerRejestracyjny.Text;
+                    xModel.Pojazd_Nazwa = Pojazd_Nazwa.Text;
                     xModel.WagaBrutto = WagaBrutto.Value;
                     xModel.WagaTara = WagaTara.Value;
                     xModel.Notatka = Notatka.Text;
                     xModel.Przelicz();
-                    // A new confirmation takes the issue date shown and the next number of its series
-                    // (the first one, made as "PWK/" when there is none).
+                    // A new confirmation takes the issue date shown and the next number of the series
+                    // chosen in the Seria box (else the first one, made as "PWK/" of the type that box
+                    // lists when there is none).
                     xModel.DataWstawienia = DataWstawienia.DateTime;
                     if (string.IsNullOrEmpty(xModel.Numer))
                     {
-                        xModel.Seria = xModel.Seria ?? SeriaPWK.GenerujListe(Sesja).FirstOrDefault() ?? new SeriaPWK(Sesja) { Seria = "PWK/" };
+                        var seria = SeriaPWK.GenerujListe(Sesja).FirstOrDefault(s => !string.IsNullOrEmpty(cmbSeria.Text) && s.Seria == cmbSeria.Text);
+                        xModel.Seria = seria ?? xModel.Seria ?? SeriaPWK.GenerujListe(Sesja).FirstOrDefault() ?? new SeriaPWK(Sesja) { Seria = "PWK/", Typ = 2 };
                         SeriaPWK.GenerujNumer(xModel);
                     }
                 }
