@@ -137,7 +137,7 @@ namespace Allemex.Tests
                     okno.Show();
                     Application.DoEvents();
                     Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
-                    Assert.Equal("Eko-Trans\r\n\r\nPolna 3 , 45-001 Opole", Field<DevExpress.XtraEditors.TextEdit>(okno, "Pojazd_NumerRejestracyjny").Text);
+                    Assert.Equal("Eko-Trans\r\n\r\nPolna 3 , 45-001 Opole", Field<DevExpress.XtraRichEdit.RichEditControl>(okno, "KontrahentInfo").Text);
                     Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontener").EditValue = kontener.Oid;
                     Assert.Equal("KP-7\r\n\r\nWłaściciel: Gmina\r\n\r\n" + 6.5m.ToString("n2") + "x" + 2m.ToString("n2") + "x" + 1.5m.ToString("n2"), Field<DevExpress.XtraEditors.TextEdit>(okno, "Kontener_Info").Text);
                     Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
