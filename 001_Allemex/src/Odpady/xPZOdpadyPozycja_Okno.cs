@@ -42,7 +42,7 @@ namespace Allemex.Odpady
 			StawkaVAT.Value = xModel.StawkaVAT;
 		}
 
-		/// <summary>The goods picked give the line its name, goods and waste codes, unit and net price.</summary>
+		/// <summary>The goods picked give the line its name, goods and waste codes, unit, net price and VAT rate.</summary>
 		private void cmbTowar_EditValueChanged(object sender, EventArgs e)
 		{
 			Towar towar = cmbTowar.GetSelectedDataRow() as Towar;
@@ -51,6 +51,7 @@ namespace Allemex.Odpady
 			KodOdpadu.Text = towar.KodOdpadu;
 			Jednostka.Text = string.IsNullOrEmpty(towar.Jednostka) ? Jednostka.Text : towar.Jednostka;
 			CenaNetto.Value = towar.CenaNetto;
+			StawkaVAT.Value = towar.WartoscStawkiVAT;
 			xModel.Towar_Id = towar.Id;
 			xModel.KodTowaru = towar.KodTowaru;
 		}

@@ -495,7 +495,7 @@ namespace Allemex.Odpady
 			LinkPrzeliczCeny_OpenLink(sender, null);
 		}
 
-		/// <summary>The double-clicked goods become a new line (name, codes, unit, the contractor's price), completed in the line window.</summary>
+		/// <summary>The double-clicked goods become a new line (name, codes, unit, VAT rate, the contractor's price), completed in the line window.</summary>
 		private void WidokListy_Towary_DoubleClick(object sender, EventArgs e)
 		{
 			Towar towar = WidokListy_Towary.GetFocusedRow() as Towar;
@@ -503,7 +503,7 @@ namespace Allemex.Odpady
 			xPZOdpadyPozycja xPozycja = new xPZOdpadyPozycja(xSesja)
 			{
 				Nowa = true, Lp = xDokument.Pozycje.Count + 1, Towar_Id = towar.Id, NazwaTowaru = towar.NazwaTowaru, KodTowaru = towar.KodTowaru, KodOdpadu = towar.KodOdpadu,
-				Jednostka = string.IsNullOrEmpty(towar.Jednostka) ? "kg" : towar.Jednostka, CenaNetto = xDokument.Kontrahent == null ? towar.CenaNetto : towar.ZnajdzCeneKontrahenta(xDokument.Kontrahent.Id)
+				Jednostka = string.IsNullOrEmpty(towar.Jednostka) ? "kg" : towar.Jednostka, StawkaVAT = towar.WartoscStawkiVAT, CenaNetto = xDokument.Kontrahent == null ? towar.CenaNetto : towar.ZnajdzCeneKontrahenta(xDokument.Kontrahent.Id)
 			};
 			if (!EdytujPozycje(xPozycja))
 				xPozycja.Delete();
