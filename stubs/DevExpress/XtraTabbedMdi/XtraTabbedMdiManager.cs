@@ -35,9 +35,10 @@ namespace DevExpress.XtraTabbedMdi
         // A tab shows its window's title as it is now, also after the window shows another document; a window hidden (also on closing) has no tab.
         void OnChildText(object sender, EventArgs e) { if (mdiParent != null && !mdiParent.IsDisposed && mdiParent.IsHandleCreated) mdiParent.BeginInvoke((Action)Refresh); }
         void OnChildClosed(object sender, FormClosedEventArgs e) { if (mdiParent != null && !mdiParent.IsDisposed) mdiParent.BeginInvoke((Action)Refresh); }
-        // One tab per open MDI child, the active one checked.
+        // One tab per open MDI child, the active one checked; the overflow list closes first (a tab picked from it is cleared with the rest).
         void Refresh()
         {
+            tabs.OverflowButton.HideDropDown();
             tabs.Items.Clear();
             foreach (var child in mdiParent.MdiChildren)
             {
