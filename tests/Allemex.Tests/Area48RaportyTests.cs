@@ -147,7 +147,7 @@ namespace Allemex.Tests
             var pw = new Allemex.Odpady.xPWOdpady(sesja) { DataWystawienia = DateTime.Today, Magazyn = glowny };
             pw.Pozycje.Add(new Allemex.Odpady.xPWOdpady_Pozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 100m, WartoscNetto = 50m });
             var wz = new Allemex.Odpady.xWZOdpady(sesja) { DataWystawienia = DateTime.Today, Magazyn = glowny, Kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Huta" } };
-            wz.Pozycje.Add(new Allemex.Odpady.xWZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 800m, CenaNetto = 1m, WartoscNetto = 800m, NazwaStawkiVAT = "23%", WartoscStawkiVAT = 23m });
+            wz.Pozycje.Add(new Allemex.Odpady.xWZOdpadyPozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 800m, CenaNetto = 1m, WartoscNetto = 800m, KosztMagazynowy = 400m, NazwaStawkiVAT = "23%", WartoscStawkiVAT = 23m });
             var rw = new Allemex.Odpady.xRWOdpady(sesja) { DataWystawienia = DateTime.Today, Magazyn = glowny };
             rw.Pozycje.Add(new Allemex.Odpady.xRWOdpady_Pozycja(sesja) { NazwaTowaru = "Złom", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 200m, KosztMagazynowy = 90m, OpisPozycji = "Do sortowni" });
             sesja.Save(new object[] { glowny, drugi });
@@ -168,12 +168,12 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void WarehouseReportStd3SumsTheStockBeforeThePeriodAndItsReceiptsAndIssuesPerDocumentKind()
+        public void WarehouseReportStd3SumsTheStockBeforeThePeriodAndItsReceiptsAndIssuesPerDocumentKindIssuesAtWarehouseCost()
         {
             Raport<Allemex.Raporty.RaportMagazynowy_Std3_Okno>("Przycisk_Odswiez_ItemClick", "Główny", widok =>
             {
                 Assert.Equal(1, widok.RowCount);
-                Assert.Equal(new object[] { 500m, 1500m, 100m, 800m, 200m, 1100m, 250m },
+                Assert.Equal(new object[] { 500m, 1500m, 100m, 800m, 200m, 1100m, 560m },
                     new[] { "StanPoczatkowy", "Przyjeto", "Przyjeto_PW", "Wydano", "Wydano_RW", "Stan", "WartoscStanu" }.Select(p => widok.GetRowCellValue(0, p)));
             });
         }

@@ -206,7 +206,7 @@ namespace Allemex.Raporty
         /// <summary>
         /// Per item, waste code and unit of the chosen warehouse (all when none is chosen): the stock
         /// before the period, the period's PZ and PW receipts and WZ and RW issues, and the stock at
-        /// its end; values at the documents' net values.
+        /// its end; receipts at their net values, issues at their warehouse cost.
         /// </summary>
         void GenerujRaport()
         {
@@ -229,9 +229,9 @@ namespace Allemex.Raporty
             foreach (Allemex.Odpady.xPWOdpady_Pozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xPWOdpady_Pozycja>(Sesja).ToList())
                 Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, l.IloscTowaru, l.WartoscNetto, p => { p.Przyjeto_PW += l.IloscTowaru; p.WartoscPrzyjecia_PW += l.WartoscNetto; });
             foreach (Allemex.Odpady.xWZOdpadyPozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Sesja).ToList())
-                Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, -l.IloscTowaru, -l.WartoscNetto, p => { p.Wydano += l.IloscTowaru; p.WartoscWydania += l.WartoscNetto; });
+                Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, -l.IloscTowaru, -l.KosztMagazynowy, p => { p.Wydano += l.IloscTowaru; p.WartoscWydania += l.KosztMagazynowy; });
             foreach (Allemex.Odpady.xRWOdpady_Pozycja l in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xRWOdpady_Pozycja>(Sesja).ToList())
-                Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, -l.IloscTowaru, -l.WartoscNetto, p => { p.Wydano_RW += l.IloscTowaru; p.WartoscWydania_RW += l.WartoscNetto; });
+                Dodaj(l.Dokument.DataWystawienia, l.Dokument.Magazyn, l.NazwaTowaru, l.KodOdpadu, l.Jednostka, l.GrupaTowaru, -l.IloscTowaru, -l.KosztMagazynowy, p => { p.Wydano_RW += l.IloscTowaru; p.WartoscWydania_RW += l.KosztMagazynowy; });
             Lista.DataSource = Raport;
         }
 
