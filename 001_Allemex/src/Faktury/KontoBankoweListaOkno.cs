@@ -139,12 +139,12 @@ namespace Allemex.Faktury
             if (this.WidokListy.SelectedRowsCount == 1)
             {
                 var model = (KontoBankowe)WidokListy.PobierzObiektDanychZaznaczonegoWiersza();
-                model.Domyslne = true;
 
                 string komunikat = $"Chcesz ustawić następujący obiekt jako domyślny ?\n\nNazwa: {model.Nazwa}";
 
                 if (XtraMessageBox.Show(komunikat, "Ustawienie obiektu jako domyślny", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    model.Domyslne = true;
                     // The first statement marks the chosen row and the second clears the flag on
                     // every other row, so only one account stays default.
                     var konta = new DevExpress.Xpo.XPCollection<KontoBankowe>(model.Session).ToList();
