@@ -174,10 +174,10 @@ namespace Allemex.Odpady.Komunalne.GUI
         internal static bool Przekazany(xKPO_Odpady Odpad) => Odpad.Obieg == xKPO_Odpady.enmObieg.Wytworzenie || Odpad.Dokument != null && Odpad.Dokument.Rodzaj == xKPO.RodzajDokumnetu_0_Przetworzone;
 
         /// <summary>The installation the line's waste went to: the one named on its transfer card (full name, else short name).</summary>
-        protected static string Instalacja(xKPO_Odpady Odpad) => new[] { Odpad.Dokument?.Instalacja_NazwaPelna, Odpad.Dokument?.Instalacja_NazwaSkrócona, Odpad.Dokument?.Instalacja?.Nazwa }.FirstOrDefault(n => !string.IsNullOrEmpty(n));
+        protected internal static string Instalacja(xKPO_Odpady Odpad) => new[] { Odpad.Dokument?.Instalacja_NazwaPelna, Odpad.Dokument?.Instalacja_NazwaSkrócona, Odpad.Dokument?.Instalacja?.Nazwa }.FirstOrDefault(n => !string.IsNullOrEmpty(n));
 
         /// <summary>The line's process, else the method chosen on its transfer card.</summary>
-        protected static string Proces(xKPO_Odpady Odpad) => string.IsNullOrEmpty(Odpad.Proces) ? Odpad.Dokument?.NazwaMetody : Odpad.Proces;
+        protected internal static string Proces(xKPO_Odpady Odpad) => string.IsNullOrEmpty(Odpad.Proces) ? Odpad.Dokument?.NazwaMetody : Odpad.Proces;
 
         /// <summary>Recycled: the line's kind of hand-over (Recykling), else its transfer card's purpose.</summary>
         protected bool Recyklowany(xKPO_Odpady Odpad) => Recykling(Odpad.TypPrzekazania) || Odpad.Dokument?.TypPrzekazania == Allemex.Dodatki.TypPrzekazania.Recykling;
