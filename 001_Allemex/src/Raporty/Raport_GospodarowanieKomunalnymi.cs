@@ -139,8 +139,8 @@ namespace Allemex.Raporty
             this.cmbKwartal = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox { TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor };
             this.cmbKwartal.Items.AddRange(new object[] { "I kwartał", "II kwartał", "III kwartał", "IV kwartał" });
             this.PaskiNarzedzi.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit1, this.repositoryItemDateEdit2, this.Rok, this.cmbKwartal });
-            this.bar1.AddItem(this.WyborRoku = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.Rok) { Caption = "Rok:", EditWidth = 60, EditValue = DateTime.Today.Year });
-            this.bar1.AddItem(this.WyborKwartalu = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.cmbKwartal) { Caption = "Kwartał:", EditWidth = 90 });
+            this.bar1.AddItem(this.WyborRoku = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.Rok) { Caption = "Rok:", EditWidth = 80, EditValue = DateTime.Today.Year });
+            this.bar1.AddItem(this.WyborKwartalu = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.cmbKwartal) { Caption = "Kwartał:", EditWidth = 100 });
             this.bar1.AddItem(this.DataOd = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit1) { Caption = "Od:", EditWidth = 100 });
             this.bar1.AddItem(this.DataDo = new DevExpress.XtraBars.BarEditItem(this.PaskiNarzedzi, this.repositoryItemDateEdit2) { Caption = "Do:", EditWidth = 100 });
             this.bar1.AddItem(this.PrzyciskOdswiez = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, "Odśwież"));
