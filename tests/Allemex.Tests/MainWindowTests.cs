@@ -187,9 +187,8 @@ namespace Allemex.Tests
                     zamknij();
                     zegar.Dispose();
                     Application.ThreadException -= zapisz;
-                    // Besides, the waste warehouse view's: the missing waste service leaves its list of warehouses null, which its Load reads unchecked;
-                    // and the text editor's: Mono's WebBrowser has no engine here, so its HTML editor finds no document.
-                    Assert.All(bledy, b => Assert.True(b is DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException || (b is ArgumentNullException && b.StackTrace.Contains("WidokMagazynu_Okno_Load"))
+                    // Besides, the text editor's: Mono's WebBrowser has no engine here, so its HTML editor finds no document.
+                    Assert.All(bledy, b => Assert.True(b is DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException
                         || (b is NullReferenceException && b.StackTrace.Contains("dsHTMLEdit.set_TrescHTML")), b.ToString()));
                     Assert.Contains(typeof(Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno), otwarte);
                     Assert.Contains(typeof(Allemex.Faktury.ListaPrzelewowBankowych_Okno), otwarte);

@@ -128,20 +128,20 @@ namespace Allemex.Odpady.WidokGlowny
 
     /// <summary>
     /// Stands in for that program's data provider: it asks the waste service at
-    /// xKonfiguracja.OdpadyIS_PolaczenieURL. The service is not reachable here: the lists come
-    /// back null and the calls as failed.
+    /// xKonfiguracja.OdpadyIS_PolaczenieURL. The service is not reachable here: the calls come back
+    /// as failed, the lists null (the warehouses none).
     /// </summary>
     public class DostawcaDanych
     {
         /// <summary>The address as given, with http:// when it names no scheme.</summary>
         public string TworzAdresUrl(string Adres) => Adres.Contains("://") ? Adres : "http://" + Adres.TrimStart('/');
 
-        /// <summary>The list the path gives (warehouses "magazyny/pokaz", daily rates "wagi/pobierz"); null when it cannot be fetched.</summary>
+        /// <summary>The list the path gives (warehouses "magazyny/pokaz", daily rates "wagi/pobierz"); when it cannot be fetched: rates null, warehouses none.</summary>
         public object PobierzStatus(string Sciezka)
         {
             switch (Sciezka)
             {
-                case "magazyny/pokaz": return Wyslij<List<Allemex.Dodatki.Magazyn_ViewModel>>(Sciezka, null).Data;
+                case "magazyny/pokaz": return Wyslij<List<Allemex.Dodatki.Magazyn_ViewModel>>(Sciezka, null).Data ?? new List<Allemex.Dodatki.Magazyn_ViewModel>();
                 case "wagi/pobierz": return Wyslij<List<Allemex.Dodatki.DziennieStawki_ViewModel>>(Sciezka, null).Data;
                 default: return null;
             }
