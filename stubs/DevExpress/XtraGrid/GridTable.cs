@@ -16,6 +16,7 @@ namespace DevExpress.XtraGrid
         private readonly GridControl grid;
         private List<GridColumn> columns = new List<GridColumn>();
         private bool syncing;
+        private bool pushing;
 
         public GridTable(GridControl grid)
         {
@@ -40,6 +41,8 @@ namespace DevExpress.XtraGrid
         public void ShowView(ColumnView view)
         {
             if (!IsShown(view) || grid.Updating || IsDisposed || grid.IsDisposed) return;
+            // A value being pushed (an edit ending) changed the rows: they are laid out again once the table has ended that edit, or it goes on with a cell of a row it no longer holds.
+            if (pushing) { BeginInvoke(new Action(() => ShowView(view))); return; }
             syncing = true;
             try
             {
@@ -182,7 +185,8 @@ namespace DevExpress.XtraGrid
                 if (s.Length == 0) value = null;
                 else try { value = t.IsEnum ? Enum.Parse(t, s) : Convert.ChangeType(s, t); } catch (Exception) { return; }
             }
-            v.CellEditedByUser(e.RowIndex, c, value);
+            pushing = true;
+            try { v.CellEditedByUser(e.RowIndex, c, value); } finally { pushing = false; }
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
