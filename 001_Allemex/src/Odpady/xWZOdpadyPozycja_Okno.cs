@@ -58,6 +58,8 @@ namespace Allemex.Odpady
             try
             {
                 if (cmbTowar.EditValue == null) return;
+                // The picked goods item is the line's, which the editors below are filled from.
+                if (cmbTowar.EditValue is xTOWMaster wybrany) xModel.Towar = wybrany;
 
                 // The description is only filled when empty, so text the user typed is kept.
                 if (cmbTowar.Selections.Count == 0) { Opis.Text = ""; }
@@ -91,9 +93,12 @@ namespace Allemex.Odpady
 
                 // The code is only shown if it is already a list item, so the combo never holds a
                 // value that cannot be split back.
+                // Shown as the goods' own, the code doesn't pick the goods anew (which cleared the pick).
+                kodZTowaru = true;
                 if (!String.IsNullOrEmpty(xModel.Towar.KodOdpadu))
                     if (cmbKodOdpadu.Properties.Items.Contains(xModel.Towar.KodOdpadu + "," + xModel.Towar.RodzajOdpadu))
                         cmbKodOdpadu.Text = xModel.Towar.KodOdpadu + "," + xModel.Towar.RodzajOdpadu;
+                kodZTowaru = false;
             }
             catch { }
         }
@@ -417,8 +422,12 @@ namespace Allemex.Odpady
             catch { }
         }
 
+        /// <summary>Set while the picked goods show their waste code.</summary>
+        private bool kodZTowaru;
+
         private void cmbKodOdpadu_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (kodZTowaru) return;
             try
             {
                 cmbTowar.Text = null;
@@ -807,6 +816,7 @@ namespace Allemex.Odpady
             // cmbTowar
             // 
             this.cmbTowar.Name = "cmbTowar";
+            this.cmbTowar.Properties.DisplayMember = "Kod";
             this.cmbTowar.StyleController = this.layoutControl1;
             this.cmbTowar.TabIndex = 1;
             this.cmbTowar.EditValueChanged += new EventHandler(this.cmbTowar_EditValueChanged);

@@ -16,39 +16,40 @@ namespace Allemex.Odpady
         Edit
     }
 
-    /// <summary>A goods item of the goods master (table xTowary) the waste issue lines sell.</summary>
-    [Persistent("xTowary")]
+    /// <summary>A goods item the waste issue lines sell: the program's goods (Towar, Słowniki → Definicje towarów) read under the goods master's names.</summary>
+    [Persistent("definicje_towaru")]
     public class xTOWMaster : XPLiteObject
     {
         public xTOWMaster() { }
         public xTOWMaster(Session session) : base(session) { }
 
         int foid;
-        [Key(true), Persistent("xTowary_OID")]
+        [Key(true), Persistent("id")]
         public int oid { get => foid; set => SetPropertyValue(nameof(oid), ref foid, value); }
 
         string fKod;
-        [Size(50)]
+        [Size(50), Persistent("kod_towaru")]
         public string Kod { get => fKod; set => SetPropertyValue(nameof(Kod), ref fKod, value); }
 
         string fNazwaTowaru;
-        [Size(255)]
+        [Size(255), Persistent("nazwa_towaru")]
         public string NazwaTowaru { get => fNazwaTowaru; set => SetPropertyValue(nameof(NazwaTowaru), ref fNazwaTowaru, value); }
 
         string fKodOdpadu;
-        [Size(20)]
+        [Size(20), Persistent("kod_odpadu")]
         public string KodOdpadu { get => fKodOdpadu; set => SetPropertyValue(nameof(KodOdpadu), ref fKodOdpadu, value); }
 
         string fRodzajOdpadu;
-        [Size(512)]
+        [Size(512), Persistent("rodzaj_odpadu")]
         public string RodzajOdpadu { get => fRodzajOdpadu; set => SetPropertyValue(nameof(RodzajOdpadu), ref fRodzajOdpadu, value); }
 
         /// <summary>The VAT rate in whole percent (23).</summary>
         int fVat;
+        [Persistent("WartoscStawkiVAT")]
         public int Vat { get => fVat; set => SetPropertyValue(nameof(Vat), ref fVat, value); }
 
         string fPKWiUCode;
-        [Size(50)]
+        [Size(50), Persistent("kod_pkwiu")]
         public string PKWiUCode { get => fPKWiUCode; set => SetPropertyValue(nameof(PKWiUCode), ref fPKWiUCode, value); }
 
         string fJednostka;
@@ -56,19 +57,21 @@ namespace Allemex.Odpady
         public string Jednostka { get => fJednostka; set => SetPropertyValue(nameof(Jednostka), ref fJednostka, value); }
 
         string fCN;
-        [Size(20)]
+        [Size(20), Persistent("KodCN")]
         public string CN { get => fCN; set => SetPropertyValue(nameof(CN), ref fCN, value); }
 
         string fGTU;
         [Size(10)]
         public string GTU { get => fGTU; set => SetPropertyValue(nameof(GTU), ref fGTU, value); }
 
-        /// <summary>The list price.</summary>
+        /// <summary>The list (sale) price.</summary>
         decimal fCena;
+        [Persistent("CenaSprzedazy")]
         public decimal Cena { get => fCena; set => SetPropertyValue(nameof(Cena), ref fCena, value); }
 
-        /// <summary>0 or none: active.</summary>
+        /// <summary>0 or none: active (the goods' Nieaktywny).</summary>
         int fStatus;
+        [Persistent("Nieaktywny")]
         public int Status { get => fStatus; set => SetPropertyValue(nameof(Status), ref fStatus, value); }
 
         /// <summary>The stock of the goods item in the waste warehouses (its goods of the same id).</summary>
