@@ -234,8 +234,9 @@ namespace Allemex.Odpady
         /// </param>
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-            // The editors go back into the shift, its totals are summed from its lines, and the
-            // shift's unit of work is committed.
+            // The editors go back into the shift, its totals are summed from its lines, the
+            // shift's unit of work is committed and, stored with both warehouses, it takes its
+            // stock effect (ZapiszMagazyn); one it can't take is told and the window stays open.
             model.Numer = Numer.Text;
             model.DataWystawienia = DataWystawienia.DateTime;
             model.Komentarz = Komentarz.Text;
@@ -252,6 +253,9 @@ namespace Allemex.Odpady
             model.Przelicz_Ilosc();
             model.Przelicz_Wartosc();
             model.Save();
+            (model.Session as UnitOfWork)?.CommitChanges();
+            var skutek = model.MagazynZrodlowy == null || model.MagazynDocelowy == null ? null : model.ZapiszMagazyn();
+            if (skutek?.Powodzenie == false) { Komunikaty.Blad(skutek.Komunikat); return; }
             (model.Session as UnitOfWork)?.CommitChanges();
             DialogResult = System.Windows.Forms.DialogResult.OK;
         }
