@@ -7,9 +7,10 @@ using DevExpress.XtraEditors;
 namespace Allemex.Odpady
 {
     /// <summary>
-    /// A PWO document (waste generated), one waste a document: number, date, warehouse, waste code
-    /// (picked in the waste catalogue) and kind, goods name, quantity, unit, net price (value =
-    /// quantity × price), reason and comment. OK writes it and saves it in its session.
+    /// A PWO document (waste generated), one waste a document: series, number, date, warehouse, waste
+    /// code (picked in the waste catalogue) and kind, goods name, quantity, unit, net price (value =
+    /// quantity × price), reason and comment. OK writes it (one without a number takes its series'
+    /// next one) and saves it in its session.
     /// </summary>
     public class xPWO_Okno : OknoFormularza
     {
@@ -17,7 +18,7 @@ namespace Allemex.Odpady
 
         private TextEdit Numer, KodOdpadu, NazwaTowaru, Jednostka, PowodPowstania;
         private DateEdit DataWystawienia;
-        private ComboBoxEdit cmbMagazyn;
+        private ComboBoxEdit cmbSeria, cmbMagazyn;
         private HyperLinkEdit Link_WybierzKodOdpadu;
         private MemoEdit RodzajOdpadu, Komentarz;
         private CalcEdit Ilosc, CenaNetto;
@@ -29,6 +30,11 @@ namespace Allemex.Odpady
 
         private void xPWO_Okno_Load(object sender, EventArgs e)
         {
+            // A database without PWO series gets the default one first, so that the list offers it.
+            if (PWO_SeriaDokumentow.GenerujListe(xModel.Session).Count == 0) PWO_SeriaDokumentow.UtworzDomyslne();
+            cmbSeria.Properties.Items.AddRange(PWO_SeriaDokumentow.GenerujListe(xModel.Session).ToArray());
+            cmbSeria.SelectedItem = PWO_SeriaDokumentow.GenerujListe(xModel.Session).FirstOrDefault(s => s.Domyslna);
+            if (xModel.Seria != null) PWO_SeriaDokumentow.Wybierz(cmbSeria, xModel.Seria);
             cmbMagazyn.Properties.Items.AddRange(new XPCollection<Magazyn>(xModel.Session).ToArray());
             cmbMagazyn.SelectedItem = xModel.Magazyn ?? new XPCollection<Magazyn>(xModel.Session).FirstOrDefault(m => m.Domyslny);
             Numer.Text = xModel.Numer;
@@ -51,7 +57,13 @@ namespace Allemex.Odpady
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            xModel.Seria = cmbSeria.SelectedItem as PWO_SeriaDokumentow;
             xModel.Numer = Numer.Text;
+            if (xModel.Numer == "" && xModel.Seria != null)
+            {
+                xModel.DataUtworzenia = DateTime.Now;
+                PWO_SeriaDokumentow.GenerujNumer(xModel);
+            }
             xModel.DataWystawienia = DataWystawienia.DateTime;
             xModel.Magazyn = cmbMagazyn.SelectedItem as Magazyn;
             xModel.KodOdpadu = KodOdpadu.Text;
@@ -70,6 +82,7 @@ namespace Allemex.Odpady
 
         private void InitializeComponent()
         {
+            this.cmbSeria = new ComboBoxEdit();
             this.Numer = new TextEdit();
             this.DataWystawienia = new DateEdit();
             this.cmbMagazyn = new ComboBoxEdit();
@@ -83,6 +96,7 @@ namespace Allemex.Odpady
             this.PowodPowstania = new TextEdit();
             this.Komentarz = new MemoEdit();
             this.SuspendLayout();
+            Pole("Seria", this.cmbSeria);
             Pole("Numer", this.Numer);
             Pole("Data wystawienia", this.DataWystawienia);
             Pole("Magazyn", this.cmbMagazyn);
