@@ -89,10 +89,16 @@ namespace Allemex.Raporty
             foreach (Allemex.Odpady.xPZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xPZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
                 .Where(p => NazwaMagazynu == "" || p.Dokument.Magazyn?.NazwaMagazynu == NazwaMagazynu))
                 Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.CenaNetto, 0).Przyjeto += Linia.IloscTowaru;
-            // Issues per receipt (source) price and sale price: the period's WZ lines of the store.
+            // Issues per receipt price and sale price: the period's WZ lines of the store, each at the
+            // prices of the receipts its stock issues took (its source price when it took none).
+            int Typ = (int)Allemex.Dodatki.TypDokumentu.WZOdpady;
             foreach (Allemex.Odpady.xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
                 .Where(p => NazwaMagazynu == "" || p.Dokument.Magazyn?.NazwaMagazynu == NazwaMagazynu))
-                Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.CenaZrodlowa, Linia.CenaNetto).Wydano += Linia.IloscTowaru;
+            {
+                var Wydania = new DevExpress.Xpo.XPQuery<Allemex.Dodatki.MagazynOdpady_Wydanie>(Allemex.Odpady.Sesja.Instancja).Where(w => w.TypDokumentu == Typ && w.IdPozycjiDokumentu == Linia.Id).ToList();
+                if (Wydania.Count == 0) Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.CenaZrodlowa, Linia.CenaNetto).Wydano += Linia.IloscTowaru;
+                foreach (var Wydanie in Wydania) Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Wydanie.CenaNetto, Linia.CenaNetto).Wydano += Wydanie.WydanaMasa;
+            }
             // The stock of each goods at a receipt price (received less issued at it) stands on its first row.
             foreach (PozycjaRaportuCena Pozycja in lista_pozycji.ToList())
                 if (!UstawionoStanMagazynowy(Pozycja.NazwaTowaru, Pozycja.KodOdpadu, Pozycja.CenaPrzyjecia, lista_pozycji.TakeWhile(p => p != Pozycja).ToList()))
