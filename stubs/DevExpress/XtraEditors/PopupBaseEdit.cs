@@ -47,9 +47,14 @@ namespace DevExpress.XtraEditors
             if (content == null) return;
             content.Font = Font;
             content.Width = Math.Max(content.Width, Width);
-            dropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
+            dropDown = new PopupDropDown { AutoClose = true, Padding = Padding.Empty };
             dropDown.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = content.Size, Margin = Padding.Empty, Padding = Padding.Empty });
-            dropDown.Closed += (s, e) => Closed?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal));
+            dropDown.Closed += (s, e) =>
+            {
+                // Closed from its own list (pick, Enter, Escape): the keys go to the editor again, not to the hidden list.
+                if (content.ContainsFocus) { FindForm()?.Activate(); Box.Focus(); }
+                Closed?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal));
+            };
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.RaisePopup(this, EventArgs.Empty);
             dropDown.Show(this, new Point(0, Height));
@@ -67,5 +72,15 @@ namespace DevExpress.XtraEditors
             Box.Focus();
         }
         public virtual void ClosePopup() => dropDown?.Close();
+        // A pop-up once closed gives the keyboard back to the form, so the next box gets the keys typed
+        // (Windows Forms under Mono keeps a drop-down closed by Close() as the keyboard's target, as if a menu were still open).
+        class PopupDropDown : ToolStripDropDown
+        {
+            protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+            {
+                OnItemClicked(new ToolStripItemClickedEventArgs(null));
+                base.OnClosed(e);
+            }
+        }
     }
 }
