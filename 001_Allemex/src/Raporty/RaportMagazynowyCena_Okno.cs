@@ -92,11 +92,12 @@ namespace Allemex.Raporty
             // Issues per receipt price and sale price: the period's WZ lines of the store, each at the
             // prices of the receipts its stock issues took (its source price when it took none).
             int Typ = (int)Allemex.Dodatki.TypDokumentu.WZOdpady;
+            var WydaniaPozycji = new DevExpress.Xpo.XPQuery<Allemex.Dodatki.MagazynOdpady_Wydanie>(Allemex.Odpady.Sesja.Instancja).Where(w => w.TypDokumentu == Typ).ToList().ToLookup(w => w.IdPozycjiDokumentu);
             foreach (Allemex.Odpady.xWZOdpadyPozycja Linia in new DevExpress.Xpo.XPQuery<Allemex.Odpady.xWZOdpadyPozycja>(Allemex.Odpady.Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
                 .Where(p => NazwaMagazynu == "" || p.Dokument.Magazyn?.NazwaMagazynu == NazwaMagazynu))
             {
-                var Wydania = new DevExpress.Xpo.XPQuery<Allemex.Dodatki.MagazynOdpady_Wydanie>(Allemex.Odpady.Sesja.Instancja).Where(w => w.TypDokumentu == Typ && w.IdPozycjiDokumentu == Linia.Id).ToList();
-                if (Wydania.Count == 0) Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.CenaZrodlowa, Linia.CenaNetto).Wydano += Linia.IloscTowaru;
+                var Wydania = WydaniaPozycji[Linia.Id];
+                if (!Wydania.Any()) Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Linia.CenaZrodlowa, Linia.CenaNetto).Wydano += Linia.IloscTowaru;
                 foreach (var Wydanie in Wydania) Pozycja(Linia.NazwaTowaru, Linia.KodOdpadu, Linia.Jednostka, Wydanie.CenaNetto, Linia.CenaNetto).Wydano += Wydanie.WydanaMasa;
             }
             // The stock of each goods at a receipt price (received less issued at it) stands on its first row.
