@@ -31,9 +31,10 @@ namespace Allemex.Odpady
         private void xPWO_Okno_Load(object sender, EventArgs e)
         {
             // A database without PWO series gets the default one first, so that the list offers it.
-            if (PWO_SeriaDokumentow.GenerujListe(xModel.Session).Count == 0) PWO_SeriaDokumentow.UtworzDomyslne();
-            cmbSeria.Properties.Items.AddRange(PWO_SeriaDokumentow.GenerujListe(xModel.Session).ToArray());
-            cmbSeria.SelectedItem = PWO_SeriaDokumentow.GenerujListe(xModel.Session).FirstOrDefault(s => s.Domyslna);
+            var Serie = PWO_SeriaDokumentow.GenerujListe(xModel.Session);
+            if (Serie.Count == 0) { PWO_SeriaDokumentow.UtworzDomyslne(); Serie = PWO_SeriaDokumentow.GenerujListe(xModel.Session); }
+            cmbSeria.Properties.Items.AddRange(Serie.ToArray());
+            cmbSeria.SelectedItem = Serie.FirstOrDefault(s => s.Domyslna);
             if (xModel.Seria != null) PWO_SeriaDokumentow.Wybierz(cmbSeria, xModel.Seria);
             cmbMagazyn.Properties.Items.AddRange(new XPCollection<Magazyn>(xModel.Session).ToArray());
             cmbMagazyn.SelectedItem = xModel.Magazyn ?? new XPCollection<Magazyn>(xModel.Session).FirstOrDefault(m => m.Domyslny);
