@@ -11,7 +11,7 @@ namespace Allemex.Tests
 {
     /// <summary>
     /// The PZ waste receipt window (issue 43), as its list opens it, over a store of its own: a line
-    /// from its goods list and the contractor's price list.
+    /// from its goods list (with the card's VAT rate) and the contractor's price list.
     /// </summary>
     public class Area43_PzOknoTests : KeepsXpoDefaults
     {
@@ -22,7 +22,7 @@ namespace Allemex.Tests
             {
                 var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Firma Alfa" };
                 kontrahent.Save();
-                var towar = new Towar(sesja) { NazwaTowaru = "Złom stali", KodOdpadu = "170405", CenaNetto = 0.5m };
+                var towar = new Towar(sesja) { NazwaTowaru = "Złom stali", KodOdpadu = "170405", CenaNetto = 0.5m, NazwaStawkiVAT = "23%", WartoscStawkiVAT = 23m };
                 towar.Save();
                 new Towar_CenaKontrahenta(sesja) { Towar = towar, Kontrahent = kontrahent, Cena = 0.8m, OpisCeny = "Umowa" }.Save();
                 OnSta(() =>
@@ -39,7 +39,7 @@ namespace Allemex.Tests
                         }))
                             Obsluz(okno, "WidokListy_Towary_DoubleClick");
                         var pozycja = pz.Pozycje.Single();
-                        Assert.Equal(("Złom stali", 1000m, 0.8m), (pozycja.NazwaTowaru, pozycja.IloscTowaru, pozycja.CenaNetto));
+                        Assert.Equal(("Złom stali", 1000m, 0.8m, 23m), (pozycja.NazwaTowaru, pozycja.IloscTowaru, pozycja.CenaNetto, pozycja.StawkaVAT));
                         pozycja.CenaNetto = 2m;
                         Obsluz(okno, "Przycisk_Cennik_Click");
                         Assert.Equal((0.8m, 800m), (pozycja.CenaNetto, pozycja.WartoscNetto));
