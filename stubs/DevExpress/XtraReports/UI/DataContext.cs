@@ -82,11 +82,19 @@ namespace DevExpress.XtraReports.UI
             if (cf != null && cf.Expression != "[" + field + "]") return cf.Evaluate(this);
             if (Row != null)
             {
-                var v = Field(Row, field);
+                var v = (dot >= 0 ? Path(Row, member) : null) ?? Field(Row, field);
                 if (v != null) return v;
             }
             var p = Report?.Parameters.Find(field);
             return p?.Value;
+        }
+
+        /// <summary>An object row's value along a property path ("Kontrahent.Nazwa"), as the library reads it; null where a step is missing.</summary>
+        static object Path(object row, string member)
+        {
+            foreach (var step in member.Split('.'))
+                row = row == null || row is DataRow || row is DataRowView ? null : Field(row, step);
+            return row;
         }
 
         public static object Field(object row, string field)
