@@ -300,7 +300,7 @@ namespace Allemex.Odpady
         [DevExpress.Xpo.NonPersistent]
         public string Wydruk_Nazwa => "paragon " + Numer;
 
-        /// <summary>Prints the printout through Drukuj (whose given body prints nothing).</summary>
+        /// <summary>Prints the printout through Drukuj.</summary>
         public void Wydruk(Wydruki Rodzaj) { Drukuj(false, Rodzaj.ToString()); }
 
         /// <summary>Previews the printout through Drukuj.</summary>
@@ -364,7 +364,16 @@ namespace Allemex.Odpady
 
         public static void SprawdzWydruki() { }
 
-        public void Drukuj(bool Podglad, string UUID) { }
+        /// <summary>
+        /// Prints (or previews) the printout named (Wydruki): the receipt as the warehouse documents print, its
+        /// date, buyer, warehouse, lines and totals. The RW printout (its stock releases, which no code makes) prints nothing.
+        /// </summary>
+        public void Drukuj(bool Podglad, string UUID)
+        {
+            if (UUID != nameof(Wydruki.Paragon)) return;
+            WydrukDokumentuMagazynowego.Drukuj(Podglad, "Paragon " + Numer, DataWystawienia, Kontrahent?.Nazwa ?? KontrahentNazwa, Magazyn,
+                Pozycje.Select(p => (p.NazwaTowaru, p.KodOdpadu, p.IloscTowaru, p.Jednostka, p.CenaNetto, p.WartoscNetto)), IloscTowaru, WartoscNetto, WartoscVAT, WartoscBrutto);
+        }
 
         private bool led(Allemex.Dodatki.MagazynOdpady_Wydanie p)
         {
