@@ -80,9 +80,10 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                var stal = new MagazynOdpady_Towary(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", CenaNetto = 2m, Stan = 500m };
+                var stal = new MagazynOdpady_Towary(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", CenaNetto = 2m };
                 stal.Save();
-                var mieszany = new MagazynOdpady_Towary(sesja) { NazwaTowaru = "Złom mieszany", KodOdpadu = "17 04 07", CenaNetto = 1m, Stan = 300m };
+                new Allemex.Dodatki.MagazynOdpady_Przyjecie(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", Masa = 500m }.Save();
+                var mieszany = new MagazynOdpady_Towary(sesja) { NazwaTowaru = "Złom mieszany", KodOdpadu = "17 04 07", CenaNetto = 1m };
                 mieszany.Save();
                 var komunikaty = new System.Collections.Generic.List<string>();
                 Action<xPMMOdpady_Pozycja_Okno, MagazynOdpady_Towary, decimal> linia = (okno, towar, masa) =>

@@ -549,9 +549,11 @@ namespace Allemex.Tests
         public void WasteTransferLineWindowShowsTheStockOfTheChosenGoodsAndAcceptsAMoveWithinIt()
         {
             var sesja = NowaDomyslnaSesja();
-            var zrodlowy = new MagazynOdpady_Towary(sesja) { IdTowaru = 7, NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", Stan = 500m };
+            var zrodlowy = new MagazynOdpady_Towary(sesja) { IdTowaru = 7, NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05" };
             zrodlowy.Save();
-            new MagazynOdpady_Towary(sesja) { IdTowaru = 7, IdMagazynu = 2, Stan = 900m }.Save();
+            new MagazynOdpady_Towary(sesja) { IdTowaru = 7, IdMagazynu = 2, NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05" }.Save();
+            new D.MagazynOdpady_Przyjecie(sesja) { NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", Masa = 500m }.Save();
+            new D.MagazynOdpady_Przyjecie(sesja) { IdMagazynu = 2, NazwaTowaru = "Złom stalowy", KodOdpadu = "17 04 05", Masa = 900m }.Save();
             var docelowy = new MagazynOdpady_Towary(sesja) { IdTowaru = 8, NazwaTowaru = "Złom mieszany", KodOdpadu = "17 04 07" };
             docelowy.Save();
             var pozycja = new xPMMOdpady_Pozycja(sesja) { IloscTowaru = 200m, Jednostka = "kg", OpakowanieXpo = zrodlowy, OpakowanieXpo2 = docelowy };

@@ -282,6 +282,8 @@ namespace Allemex.Dodatki {
             if (IdentyfikatorZewnetrzny == null || IdentyfikatorZewnetrzny == string.Empty) {
                 IdentyfikatorZewnetrzny = MagazynOdpady_Przyjecie.Utworz_IdentyfikatorZewnetrzny(Session);
             }
+            // The warehouse's goods list holds each goods item (name and waste code) it receives.
+            Allemex.Odpady.MagazynOdpady_Towary.Przyjmij(Session, IdMagazynu, NazwaTowaru, KodOdpadu);
         }
 
         protected override void OnSaved() {

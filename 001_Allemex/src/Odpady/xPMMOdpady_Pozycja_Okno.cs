@@ -360,7 +360,7 @@ namespace Allemex.Odpady
             this.layoutControl1 = new LayoutControl();
             this.layoutControlGroup1 = this.layoutControl1.Root;
             this.layoutControlGroup3 = new LayoutControlGroup();
-            this.Towary = new DevExpress.Xpo.XPCollection(Sesja.Instancja, typeof(MagazynOdpady_Towary));
+            this.Towary = new DevExpress.Xpo.XPCollection(Sesja.Instancja, typeof(MagazynOdpady_Towary), CriteriaOperator.Parse("IdMagazynu = ?", Program.ustawienia.sys_odpady_Magazyn_Id));
             this.NazwaTowaru = new TextEdit();
             this.RodzajOdpadu = new MemoEdit();
             this.KodOdpadu = new TextEdit();

@@ -59,12 +59,20 @@ namespace Allemex.Odpady
             set { SetPropertyValue<decimal>("CenaNetto", ref fCenaNetto, value); }
         }
 
-        /// <summary>The stock in kg.</summary>
-        decimal fStan;
-        public decimal Stan
+        /// <summary>The stock in kg: what remains of the warehouse's receipts of the goods item's name and waste code.</summary>
+        [NonPersistent]
+        public decimal Stan => Allemex.Dodatki.MagazynOdpady_Przyjecie.PrzyjeciaTowaru(Session, IdMagazynu, NazwaTowaru, KodOdpadu).Sum(p => p.PozostalaMasa);
+
+        /// <summary>
+        /// Makes the warehouse's goods item of that name and waste code when the warehouse first
+        /// receives it (its IdTowaru, goods code and price from the goods definition of that name, if any).
+        /// </summary>
+        public static void Przyjmij(Session sesja, int IdMagazynu, string NazwaTowaru, string KodOdpadu)
         {
-            get { return fStan; }
-            set { SetPropertyValue<decimal>("Stan", ref fStan, value); }
+            if (sesja.FindObject<MagazynOdpady_Towary>(PersistentCriteriaEvaluationBehavior.InTransaction, CriteriaOperator.Parse("IdMagazynu = ? And NazwaTowaru = ? And KodOdpadu = ?", IdMagazynu, NazwaTowaru, KodOdpadu)) != null)
+                return;
+            Towar towar = sesja.FindObject<Towar>(CriteriaOperator.Parse("NazwaTowaru = ?", NazwaTowaru));
+            new MagazynOdpady_Towary(sesja) { IdMagazynu = IdMagazynu, NazwaTowaru = NazwaTowaru, KodOdpadu = KodOdpadu, IdTowaru = towar?.Id ?? 0, KodTowaru = towar?.KodTowaru, CenaNetto = towar?.CenaNetto ?? 0 }.Save();
         }
 
         /// <summary>The stock (kg) of a goods item in a warehouse of the program's database.</summary>

@@ -35,8 +35,8 @@ namespace Allemex
         /// <summary>The unit a waste line takes when it names none.</summary>
         public string sys_odpady_jednostki_list { get; set; } = "kg";
 
-        /// <summary>The station's waste warehouse, whose goods' stock the waste windows read.</summary>
-        public int sys_odpady_Magazyn_Id { get; set; }
+        /// <summary>The station's waste warehouse (the default one; none: 0), whose goods' stock the waste windows read.</summary>
+        public int sys_odpady_Magazyn_Id => Allemex.Odpady.Magazyn.PobierzDomyslny(Allemex.Odpady.Sesja.Instancja)?.Id ?? 0;
 
         /// <summary>The number templates and next numbers of the record cards (KEO) and intake receipts (BO), and the next weighing ticket number.</summary>
         public string KEO_Matryca { get; set; }
