@@ -506,6 +506,8 @@ namespace Allemex.Odpady
 			this.cmbKontrahent.Properties.PopupView = this.searchLookUpEdit1View;
 			this.cmbKontrahent.Properties.DisplayMember = "Nazwa";
 			this.cmbKontrahent.Properties.ValueMember = "Oid";
+			this.TransportujacySzukaj.Properties.DisplayMember = "Nazwa";
+			this.TransportujacySzukaj.Properties.ValueMember = "Oid";
 			this.Numer.Properties.ReadOnly = true;
 			this.KontrahentInfo.ReadOnly = true;
 			this.KontrahentInfo.Height = 40;

@@ -35,6 +35,8 @@ namespace Allemex.Odpady
 				PZOdpady_SeriaDokumentow.NowaDomyslna().Save();
 			cmbKontrahent.Properties.DataSource = new XPCollection<xKontrahent>(xSesja);
 			cmbKontrahent.EditValue = xDokument.Kontrahent?.Oid;
+			TransportujacySzukaj.Properties.DataSource = cmbKontrahent.Properties.DataSource;
+			TransportujacySzukaj.EditValue = xDokument.Transportujacy?.Oid;
 			cmbSeria.Properties.Items.AddRange(PZOdpady_SeriaDokumentow.GenerujListe(xSesja).ToArray());
 			PZOdpady_SeriaDokumentow.Wybierz(cmbSeria, xDokument.Seria ?? PZOdpady_SeriaDokumentow.PobierzDomyslna(xSesja));
 			Numer.Text = xDokument.NumerPelny;
@@ -114,10 +116,11 @@ namespace Allemex.Odpady
 
 
 		/// <summary>
-		/// Po wybraniu transportującego
+		/// Po wybraniu transportującego: the carrier picked among the contractors goes on the document.
 		/// </summary>
 		private void TransportujacySzukaj_EditValueChanged(object sender, EventArgs e)
 		{
+			xDokument.Transportujacy = TransportujacySzukaj.GetSelectedDataRow() as xKontrahent;
 		}
 
 		private void LinkWybierzTransportujacego_OpenLink(object sender, OpenLinkEventArgs e)
