@@ -10,11 +10,11 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Waste origin sources (Słowniki → Źródła pochodzenia odpadów, issue 43): Importuj → Wybrana baza copies another database's sources, one of the same name overwritten.</summary>
+    /// <summary>Waste origin sources (Słowniki → Źródła pochodzenia odpadów, issue 43): Importuj → Wybrana baza copies another database's sources, one of the same code overwritten (as its text file import keys them).</summary>
     public class Area43p_ZrodlaPochodzeniaImportTests : KeepsXpoDefaults
     {
         [Fact]
-        public void SourcesAreImportedFromTheGivenDatabaseOverwritingThoseOfTheSameName()
+        public void SourcesAreImportedFromTheGivenDatabaseOverwritingThoseOfTheSameCode()
         {
             string zrodlo = MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "", "", "Filia");
             using (var uow = new UnitOfWork(XpoDefault.GetDataLayer(zrodlo, AutoCreateOption.DatabaseAndSchema)))
@@ -25,7 +25,7 @@ namespace Allemex.Tests
             }
             NaSesji(sesja =>
             {
-                new ZrodloPochodzeniaOdpadu(sesja) { ZrodloPochodzenia = "Demontaż", Kod = "stary" }.Save();
+                new ZrodloPochodzeniaOdpadu(sesja) { ZrodloPochodzenia = "Stary", Kod = "D1" }.Save();
                 int wiersze = -1;
                 OnSta(() =>
                 {

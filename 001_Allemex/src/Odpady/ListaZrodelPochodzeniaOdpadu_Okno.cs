@@ -63,7 +63,7 @@ namespace Allemex.Odpady
 
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (Allemex.Dodatki.ImportZBazy.Importuj<ZrodloPochodzeniaOdpadu>(this, z => z.ZrodloPochodzenia)) PrzyciskOdswiez_ItemClick(sender, e);
+            if (Allemex.Dodatki.ImportZBazy.Importuj<ZrodloPochodzeniaOdpadu>(this, z => z.Kod)) PrzyciskOdswiez_ItemClick(sender, e);
         }
 
         private void ListaZrodelPochodzeniaOdpadu_Okno_Shown(object sender, EventArgs e)
