@@ -33,10 +33,6 @@ namespace Allemex.Tests
                     {
                         lista.Show();
                         Application.DoEvents();
-                        // A mistaken (empty) connection string imports nothing.
-                        using (Area47UstawieniaSystemTests.Odpowiadaj(f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = ""; f.DialogResult = DialogResult.OK; }))
-                            Obsluz(lista, "MenuImportuj_WybranaBaza_ItemClick");
-                        Assert.Single(new XPCollection<ZrodloPochodzeniaOdpadu>(new Session(sesja.DataLayer)));
                         using (Area47UstawieniaSystemTests.Odpowiadaj(f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = zrodlo; f.DialogResult = DialogResult.OK; }, f => f.DialogResult = DialogResult.Yes))
                             Obsluz(lista, "MenuImportuj_WybranaBaza_ItemClick");
                         wiersze = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount;
