@@ -74,10 +74,10 @@ namespace Allemex.Odpady
         [Persistent("Nieaktywny")]
         public int Status { get => fStatus; set => SetPropertyValue(nameof(Status), ref fStatus, value); }
 
-        /// <summary>The stock of the goods item in the waste warehouses: what remains of their receipts of its name and waste code (as a WZ issues it).</summary>
+        /// <summary>The stock of the goods item in the waste warehouses: their goods items of its name and waste code (as a WZ issues it).</summary>
         public decimal Stan()
         {
-            return new XPCollection<Magazyn>(Session).Sum(m => Allemex.Dodatki.MagazynOdpady_Przyjecie.PrzyjeciaTowaru(Session, m.Id, NazwaTowaru, KodOdpadu).Sum(p => p.PozostalaMasa));
+            return new XPCollection<MagazynOdpady_Towary>(Session, CriteriaOperator.Parse("NazwaTowaru = ? And KodOdpadu = ?", NazwaTowaru, KodOdpadu)).Sum(t => t.Stan);
         }
     }
 
