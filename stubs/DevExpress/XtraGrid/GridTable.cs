@@ -269,6 +269,8 @@ namespace DevExpress.XtraGrid
             {
                 if (!MultiSelect || !Rows[h.RowIndex].Selected) PlaceFocusFromUser(h.RowIndex, h.ColumnIndex);
             }
+            // A click on a row's indicator focuses that row (the table only selects it).
+            if (e.Button == MouseButtons.Left && h.Type == DataGridViewHitTestType.RowHeader && View != null && h.RowIndex >= 0) PlaceFocusFromUser(h.RowIndex, CurrentCell?.ColumnIndex ?? 0);
             base.OnMouseDown(e);
             View?.RaiseMouseDown(e);
             if (e.Button == MouseButtons.Right && View is GridView gv)
