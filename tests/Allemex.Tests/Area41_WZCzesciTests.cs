@@ -12,7 +12,8 @@ namespace Allemex.Tests
 {
     /// <summary>
     /// Issue 41: a parts WZ (Części → WZ części lista → Dodaj) takes its lines from the parts stock in
-    /// its window, each piece leaving the stock, over a database of its own, as the program connects.
+    /// its window, each piece leaving the stock, and is stored with its lines' values and the parts' cost
+    /// (issue 58), over a database of its own, as the program connects.
     /// </summary>
     public class Area41_WZCzesciTests : KeepsXpoDefaults
     {
@@ -44,6 +45,8 @@ namespace Allemex.Tests
                 var pozycja = W<MagazynPojazdy_Czesci_Wydanie>(sesja).Single();
                 Assert.Equal(("WZC/1/2026", "Alternator", 1, 6.5m), (pozycja.FkFaIdWz.Numer, pozycja.Czesc.NazwaCzesci, pozycja.IloscWydana, pozycja.IloscWydana_Masa));
                 Assert.Equal(0, W<MagazynPojazdy_Czesci>(sesja).Single().IloscSztuk);
+                var wz = W<WZCzesci>(sesja).Single();
+                Assert.Equal((150m, 34.5m, 184.5m, 150m), (wz.WartoscNetto, wz.WartoscVAT, wz.WartoscBrutto, wz.KosztMagazynowy));
             });
         }
     }

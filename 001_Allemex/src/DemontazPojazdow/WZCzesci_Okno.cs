@@ -7,7 +7,8 @@ namespace Allemex.DemontazPojazdow
     /// <summary>
     /// Edits a part issue document of the vehicle warehouse: number, date, currency and its rate,
     /// comment, and its lines (MagazynPojazdy_Czesci_Wydanie pointing at it through FkFaIdWz), each
-    /// one piece of a part picked from the parts stock and taken off it; OK saves it.
+    /// one piece of a part picked from the parts stock and taken off it; OK saves it with its values
+    /// (the lines' net sum, VAT at the station's rate, gross) and its stock cost.
     /// </summary>
     public class WZCzesci_Okno : XtraForm
     {
@@ -95,13 +96,19 @@ namespace Allemex.DemontazPojazdow
             dokument.Waluta = Convert.ToString(Waluta.EditValue);
             dokument.KursWaluty = KursWaluty.Value;
             dokument.Komentarz = Convert.ToString(Komentarz.EditValue);
-            dokument.Save();
+            decimal netto = 0;
             foreach (var pozycja in Pozycje)
             {
                 pozycja.NumerDokumentu = dokument.Numer;
                 pozycja.DataWydania = dokument.Data;
                 pozycja.Save();
+                netto += pozycja.CenaNetto * pozycja.IloscWydana;
             }
+            dokument.WartoscNetto = netto;
+            dokument.WartoscVAT = Math.Round(netto * Program.Konfiguracja.VatStawka / 100m, 2);
+            dokument.WartoscBrutto = netto + dokument.WartoscVAT;
+            dokument.PrzeliczKosztyPozycjiOgolem();
+            dokument.Save();
             DialogResult = DialogResult.OK;
             Close();
         }

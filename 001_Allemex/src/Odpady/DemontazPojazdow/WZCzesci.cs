@@ -95,6 +95,28 @@ namespace Allemex.Odpady.DemontazPojazdow
             set { SetPropertyValue(nameof(KosztMagazynowy), ref fKosztMagazynowy, value); }
         }
 
+        /// <summary>The document's net, VAT and gross values: its lines' sums (WZCzesci_Okno sets them on OK).</summary>
+        decimal fWartoscNetto;
+        public decimal WartoscNetto
+        {
+            get { return fWartoscNetto; }
+            set { SetPropertyValue(nameof(WartoscNetto), ref fWartoscNetto, value); }
+        }
+
+        decimal fWartoscVAT;
+        public decimal WartoscVAT
+        {
+            get { return fWartoscVAT; }
+            set { SetPropertyValue(nameof(WartoscVAT), ref fWartoscVAT, value); }
+        }
+
+        decimal fWartoscBrutto;
+        public decimal WartoscBrutto
+        {
+            get { return fWartoscBrutto; }
+            set { SetPropertyValue(nameof(WartoscBrutto), ref fWartoscBrutto, value); }
+        }
+
         /// <summary>The dismantled vehicle the parts come from.</summary>
         xBOMMagazynu fFkBomIdPojazdu;
         public xBOMMagazynu FkBomIdPojazdu
@@ -125,12 +147,13 @@ namespace Allemex.Odpady.DemontazPojazdow
 
         /// <summary>
         /// Sets the document's stock cost to the sum over its issued lines of the issued mass
-        /// times the product's price.
+        /// times the product's price, or, for a line of a part picked from the parts stock (no
+        /// product), the pieces issued times the part's net price.
         /// </summary>
         public void PrzeliczKosztyPozycjiOgolem()
         {
             KosztMagazynowy = new XPCollection<MagazynPojazdy_Czesci_Wydanie>(Session, new DevExpress.Data.Filtering.BinaryOperator("FkFaIdWz", this))
-                .Sum(pozycja => pozycja.IloscWydana_Masa * (pozycja.FkBomIdProdukt?.Cena ?? 0m));
+                .Sum(pozycja => pozycja.FkBomIdProdukt != null ? pozycja.IloscWydana_Masa * pozycja.FkBomIdProdukt.Cena : pozycja.IloscWydana * (pozycja.Czesc?.CenaNetto ?? 0m));
         }
     }
 
