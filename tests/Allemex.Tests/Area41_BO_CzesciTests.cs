@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Issue 41: Magazyn → BO części: the document's window adds, modifies and removes its lines, over a database of its own.</summary>
+    /// <summary>Issue 41: Magazyn → BO części: the document's window adds, modifies and removes its lines, which its OK books to the parts stock (issue 58), over a database of its own.</summary>
     public class Area41_BO_CzesciTests : KeepsXpoDefaults
     {
         static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));
@@ -47,6 +47,8 @@ namespace Allemex.Tests
                 var linia = bo.Pozycje.Single();
                 Assert.Equal(("BO/1/2026", 2, 13m), (bo.Numer, bo.IloscCzesci, bo.MasaCzesci));
                 Assert.Equal(("Alternator 90A", "Astra", "590123", 300m), (linia.NazwaCzesci, linia.ModelPojazdu, linia.KodKreskowy, linia.WartoscNetto));
+                var czesc = W<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(sesja).Single();
+                Assert.Equal(("Alternator 90A", "Astra", 2, 150m), (czesc.NazwaCzesci, czesc.Model, czesc.IloscSztuk, czesc.CenaNetto));
             });
         }
     }

@@ -8,8 +8,9 @@ namespace Allemex.DemontazPojazdow
     /// <summary>
     /// The header of a parts opening-balance document (BO_Czesci) in its own unit of work: number, date,
     /// parts warehouse and branch, and its lines (the parts, added, modified and removed in a small
-    /// line window). OK recomputes it (Przelicz), stores it and, with a warehouse and a series,
-    /// posts its lines to the stock (ZapiszMagazyn).
+    /// line window). OK recomputes it (Przelicz), stores it, books its lines to the parts stock
+    /// (ZapiszMagazynCzesci) and, with a warehouse and a series, posts them to the series' stock
+    /// (ZapiszMagazyn).
     /// </summary>
     public class BO_Czesci_Okno : XtraForm
     {
@@ -95,8 +96,10 @@ namespace Allemex.DemontazPojazdow
             xModel.Oddzial = Oddzial.EditValue as Allemex.Kontrahenci.DefinicjaOddzialu;
             xModel.Przelicz();
             xModel.Save();
-            if (xModel.Magazyn != null && xModel.Seria != null) xModel.ZapiszMagazyn(xModel.Session);
             if (xModel.Session is UnitOfWork Sesja) Sesja.CommitChanges();
+            xModel.ZapiszMagazynCzesci();
+            if (xModel.Magazyn != null && xModel.Seria != null) xModel.ZapiszMagazyn(xModel.Session);
+            if (xModel.Session is UnitOfWork Sesja2) Sesja2.CommitChanges();
             DialogResult = DialogResult.OK;
         }
 

@@ -392,6 +392,30 @@ namespace Allemex.DemontazPojazdow
         [NonPersistent]
         public System.Collections.Generic.List<int> DoUsuniecia { get; set; }
 
+        /// <summary>The parts stock rows (MagazynPojazdy_Czesci) of a BO's lines carry this document type (a PDP's, xPDPPojazdy.TypDokumentu_PDP).</summary>
+        public const int TypDokumentu_BO = 2;
+
+        /// <summary>
+        /// Books the document's lines to the parts stock that Magazyn części lists, where the PDP books its
+        /// parts: one MagazynPojazdy_Czesci a line (received pieces, name, kind, vehicle, prices, mass, place,
+        /// in the document's warehouse on its date), the rows of lines gone deleted unless something was
+        /// issued from them. The document and its lines must be stored (their keys).
+        /// </summary>
+        public void ZapiszMagazynCzesci()
+        {
+            MagazynPojazdy_Czesci.Zaksieguj(Session, Id, TypDokumentu_BO, Pozycje, (Czesc, Zapis) =>
+            {
+                Zapis.Magazyn = Magazyn?.Id ?? 0;
+                Zapis.DataPrzyjecia = DataWystawienia;
+                Zapis.RokProdukcji = Czesc.RokProdukcji;
+                Zapis.Marka = Czesc.MarkaPojazdu;
+                Zapis.Model = Czesc.ModelPojazdu;
+                Zapis.Typ = Czesc.TypPojazdu;
+                Zapis.Kategoria = Czesc.KategoriaPojazdu;
+                Zapis.Polozenie = Czesc.Polozenie;
+            });
+        }
+
         /// <summary>
         /// Posts every line of the document into warehouse stock. It uses Magazyn and Seria
         /// directly, so both must be set. It always returns true.
@@ -493,7 +517,7 @@ namespace Allemex.DemontazPojazdow
     // ------------------------------------------------------------------------------------------
     
     [OptimisticLocking(true)]
-    public class BO_Czesci_Pozycja : DevExpress.Xpo.XPLiteObject
+    public class BO_Czesci_Pozycja : DevExpress.Xpo.XPLiteObject, IPozycjaCzesci
     {
         public BO_Czesci_Pozycja(DevExpress.Xpo.Session session) : base(session)
         {

@@ -495,16 +495,9 @@ namespace Allemex.DemontazPojazdow
         {
             try
             {
-                var Zapisy = new XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(PersistentCriteriaEvaluationBehavior.InTransaction, Session,
-                    DevExpress.Data.Filtering.CriteriaOperator.Parse("IdDokumentu = ? And TypDokumentu = ?", Id, TypDokumentu_PDP));
-                var Pozostale = new List<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(Zapisy);
-                foreach (xPDPPojazdy_Czesc Czesc in Czesci)
+                Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci.Zaksieguj(Session, Id, TypDokumentu_PDP, Czesci.Where(c => !c.BezMagazynu && !BezMagazynu), (Czesc, Zapis) =>
                 {
-                    if (Czesc.BezMagazynu || BezMagazynu) continue;
                     Czesc.Save();
-                    var Zapis = Pozostale.Find(z => z.IdPozycjiDokumentu == Czesc.Id);
-                    if (Zapis != null) Pozostale.Remove(Zapis);
-                    else Zapis = new Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci(Session) { IdDokumentu = Id, TypDokumentu = TypDokumentu_PDP, IdPozycjiDokumentu = Czesc.Id, Wprowadzil = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa };
                     Zapis.Magazyn = Czesc.Magazyn?.Id ?? MagazynCzesci?.Id ?? 0;
                     Zapis.Polka = Czesc.Polka;
                     Zapis.DataPrzyjecia = DataWystawienia == DateTime.MinValue ? DateTime.Today : DataWystawienia;
@@ -515,27 +508,12 @@ namespace Allemex.DemontazPojazdow
                     Zapis.Kategoria = Czesc.Kategoria ?? Pojazd?.Kategoria ?? Kategoria;
                     Zapis.NumerRejestracyjny = Pojazd?.NumerRejestracyjny;
                     Zapis.Zaswiadczenie = Pojazd?.Zaswiadczenie?.Numer;
-                    Zapis.NazwaCzesci = Czesc.NazwaCzesci;
-                    Zapis.RodzajCzesci = Czesc.RodzajCzesci;
-                    Zapis.TypCzesci = Czesc.TypCzesci;
-                    Zapis.IloscPrzyjeta = Czesc.IloscSztuk;
-                    Zapis.CenaNetto = Czesc.CenaNetto;
                     Zapis.CenaBrutto = Czesc.CenaBrutto;
-                    Zapis.CenaKatalogowa = Czesc.CenaKatalogowa;
-                    Zapis.WartoscNetto = Czesc.CenaNetto * Czesc.IloscSztuk;
-                    Zapis.MasaCzesci = Czesc.MasaSztuki;
-                    Zapis.Uwagi = Czesc.Uwagi;
-                    Zapis.RodzajPaliwa = Czesc.RodzajPaliwa;
                     Zapis.Kolor = Czesc.Kolor;
                     Zapis.MocKM = Czesc.MocKM;
                     Zapis.PojemnoscSilnika_Opis = Czesc.PojemnoscSilnika_Opis;
                     Zapis.NumerSeryjny = Czesc.NumerSeryjny;
-                    Zapis.KodKreskowy = Czesc.KodKreskowy;
-                    Zapis.Zmodyfikowal = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
-                    Zapis.Save();
-                }
-                foreach (var Zapis in Pozostale)
-                    if (Zapis.IloscWydana == 0) Zapis.Delete();
+                });
                 return true;
             }
             catch (Exception ex)

@@ -13,7 +13,7 @@ using Allemex.Odpady.DemontazPojazdow;
 /// </summary>
 [OptimisticLocking(true)]
 [Persistent("pozycje_pdp_pojazdy_czesci")]
-public class xPDPPojazdy_Czesc : XPLiteObject
+public class xPDPPojazdy_Czesc : XPLiteObject, IPozycjaCzesci
 {
     #region Constructors
     /// <summary>

@@ -69,6 +69,40 @@ namespace Allemex.Odpady.DemontazPojazdow
         public MagazynPojazdy_Czesci(Session session) : base(session) { }
         public override void AfterConstruction() { base.AfterConstruction(); }
 
+        /// <summary>
+        /// Books a document's part lines to the parts stock (the PDP's parts, the BO's lines): one row a line,
+        /// found by the document (IdDokumentu, TypDokumentu) and the line's key (IdPozycjiDokumentu) or made,
+        /// given the line's part, pieces, prices and mass, then the rest by Wypelnij, and saved; the document's
+        /// rows of lines gone are deleted, unless something was already issued from them.
+        /// </summary>
+        public static void Zaksieguj<T>(Session Sesja, int IdDokumentu, int TypDokumentu, System.Collections.Generic.IEnumerable<T> Pozycje, Action<T, MagazynPojazdy_Czesci> Wypelnij) where T : IPozycjaCzesci
+        {
+            var Pozostale = new XPCollection<MagazynPojazdy_Czesci>(PersistentCriteriaEvaluationBehavior.InTransaction, Sesja,
+                DevExpress.Data.Filtering.CriteriaOperator.Parse("IdDokumentu = ? And TypDokumentu = ?", IdDokumentu, TypDokumentu)).ToList();
+            foreach (T Czesc in Pozycje)
+            {
+                var Zapis = Pozostale.Find(z => z.IdPozycjiDokumentu == Czesc.Id);
+                if (Zapis != null) Pozostale.Remove(Zapis);
+                else Zapis = new MagazynPojazdy_Czesci(Sesja) { IdDokumentu = IdDokumentu, TypDokumentu = TypDokumentu, IdPozycjiDokumentu = Czesc.Id, Wprowadzil = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa };
+                Zapis.NazwaCzesci = Czesc.NazwaCzesci;
+                Zapis.RodzajCzesci = Czesc.RodzajCzesci;
+                Zapis.TypCzesci = Czesc.TypCzesci;
+                Zapis.IloscPrzyjeta = Czesc.IloscSztuk;
+                Zapis.CenaNetto = Czesc.CenaNetto;
+                Zapis.CenaKatalogowa = Czesc.CenaKatalogowa;
+                Zapis.WartoscNetto = Czesc.CenaNetto * Czesc.IloscSztuk;
+                Zapis.MasaCzesci = Czesc.MasaSztuki;
+                Zapis.Uwagi = Czesc.Uwagi;
+                Zapis.RodzajPaliwa = Czesc.RodzajPaliwa;
+                Zapis.KodKreskowy = Czesc.KodKreskowy;
+                Wypelnij(Czesc, Zapis);
+                Zapis.Zmodyfikowal = Allemex.Dodatki.Uzytkownik.Zalogowany?.Nazwa;
+                Zapis.Save();
+            }
+            foreach (var Zapis in Pozostale)
+                if (Zapis.IloscWydana == 0) Zapis.Delete();
+        }
+
         [Key(true)]
         public int Id
         {
@@ -861,5 +895,21 @@ namespace Allemex.Odpady.DemontazPojazdow
                     UoW.RollbackTransaction();
             }
         }
+    }
+
+    /// <summary>A document's part line as the parts stock takes it (MagazynPojazdy_Czesci.Zaksieguj): a PDP's part, a BO's line.</summary>
+    public interface IPozycjaCzesci
+    {
+        int Id { get; }
+        string NazwaCzesci { get; }
+        string RodzajCzesci { get; }
+        int TypCzesci { get; }
+        int IloscSztuk { get; }
+        decimal CenaNetto { get; }
+        decimal CenaKatalogowa { get; }
+        decimal MasaSztuki { get; }
+        string Uwagi { get; }
+        string RodzajPaliwa { get; }
+        string KodKreskowy { get; }
     }
 }
