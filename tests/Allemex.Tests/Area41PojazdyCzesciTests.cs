@@ -13,14 +13,15 @@ namespace Allemex.Tests
 {
     /// <summary>
     /// Issue 41: a vehicle taken in from the main window, dismantled into parts and a waste in its PDP
-    /// window, its parts in the parts stock, sold and scrapped; over a database of its own, as the program connects.
+    /// window, its parts in the parts stock, sold and scrapped, the intake and the wastes in their reports; over a
+    /// database of its own, as the program connects.
     /// </summary>
     public class Area41PojazdyCzesciTests : KeepsXpoDefaults
     {
         static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));
 
         /// <summary>Fills a line editor of the PDP window (its editors in order) and presses its OK.</summary>
-        static Timer Linia(params object[] Wartosci) => Gdy<XtraForm>(ed =>
+        internal static Timer Linia(params object[] Wartosci) => Gdy<XtraForm>(ed =>
         {
             var pola = ed.Controls.OfType<BaseEdit>().ToList();
             for (int i = 0; i < Wartosci.Length; i++) pola[i].EditValue = Wartosci[i];
@@ -108,6 +109,20 @@ namespace Allemex.Tests
                         raport.Show();
                         Obsluz(raport, "PrzyciskOdswiez_ItemClick");
                         Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy").RowCount);
+                    }
+                    using (var raport = new Allemex.DemontazPojazdow.Raporty.Raport_WytworzoneOdpady())
+                    {
+                        raport.Show();
+                        Obsluz(raport, "PrzyciskOdswiez_ItemClick");
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(raport, "WidokListy");
+                        Assert.Equal(("Akumulator", 15m), ((string)widok.GetRowCellValue(0, "NazwaOdpadu"), Convert.ToDecimal(widok.GetRowCellValue(0, "MasaOdpadow"))));
+                    }
+                    using (var raport = new Allemex.DemontazPojazdow.Raporty.PrzyjeciaPojazdow_Kategorie())
+                    {
+                        raport.Show();
+                        Obsluz(raport, "PrzyciskOdswiez_ItemClick");
+                        var tabela = Field<DevExpress.XtraPivotGrid.PivotGridControl>(raport, "Lista");
+                        Assert.Equal(("Golf", "Nie", "1150"), (tabela.GetCellText(2, 0), tabela.GetCellText(5, 0), tabela.GetCellText(7, 0)));
                     }
                 });
             });

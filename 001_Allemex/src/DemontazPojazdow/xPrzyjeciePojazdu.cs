@@ -681,7 +681,7 @@ namespace Allemex.DemontazPojazdow
         [Delayed]
         public string Kompletny_Opis
         {
-            get { return null; }
+            get { return Kompletny ? "Tak" : "Nie"; }
         }
 
         string fZnakPanstwa;

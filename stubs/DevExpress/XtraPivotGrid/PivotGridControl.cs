@@ -29,7 +29,19 @@ namespace DevExpress.XtraPivotGrid
         }
 
         public PivotGridFieldCollection Fields { get; }
-        public object DataSource { get => dataSource; set { dataSource = value; RefreshData(); } }
+        /// <summary>The rows laid out; a list that tells its changes (a reloaded collection) is laid out again.</summary>
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is IBindingList old) old.ListChanged -= SourceListChanged;
+                dataSource = value;
+                if (dataSource is IBindingList list) list.ListChanged += SourceListChanged;
+                RefreshData();
+            }
+        }
+        private void SourceListChanged(object sender, ListChangedEventArgs e) => RefreshData();
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; RefreshData(); } }
         public object MenuManager { get; set; }
         public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();

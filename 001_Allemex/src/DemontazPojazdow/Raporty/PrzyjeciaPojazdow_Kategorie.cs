@@ -72,11 +72,13 @@ namespace Allemex.DemontazPojazdow.Raporty
         }
 
         /// <summary>
-        /// Wired to the Odśwież button. DataOd and DataDo are the only range inputs on the toolbar,
-        /// so any date filtering on Dane has to read them here.
+        /// Wired to the Odśwież button: the vehicle intakes (xPrzyjeciePojazdu) issued between DataOd and
+        /// DataDo, their masses summed per category, make, model, year, waste code and completeness.
         /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Dane.ObjectType = typeof(xPrzyjeciePojazdu);
+            Dane.Criteria = Allemex.Odpady.DemontazPojazdow.Raport_PDPCzesci.Okres("DataWystawienia", DataOd, DataDo);
             Dane.Reload();
         }
 
@@ -185,13 +187,23 @@ namespace Allemex.DemontazPojazdow.Raporty
             // pola
             // 
             this.fieldKategoria.Name = "fieldKategoria";
+            this.fieldKategoria.FieldName = "Kategoria";
             this.fieldMarka.Name = "fieldMarka";
+            this.fieldMarka.FieldName = "Marka";
             this.fieldModel.Name = "fieldModel";
+            this.fieldModel.FieldName = "Model";
             this.fieldRokProdukcji.Name = "fieldRokProdukcji";
+            this.fieldRokProdukcji.FieldName = "RokProdukcji";
             this.fieldMasaWlasna.Name = "fieldMasaWlasna";
+            this.fieldMasaWlasna.FieldName = "MasaWlasna";
+            this.fieldMasaWlasna.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
             this.fieldMasaPojazdu.Name = "fieldMasaPojazdu";
+            this.fieldMasaPojazdu.FieldName = "MasaPojazdu";
+            this.fieldMasaPojazdu.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
             this.fieldKodOdpadu.Name = "fieldKodOdpadu";
+            this.fieldKodOdpadu.FieldName = "KodOdpadu";
             this.fieldKompletnyOpis.Name = "fieldKompletnyOpis";
+            this.fieldKompletnyOpis.FieldName = "Kompletny_Opis";
             // 
             // PaskiNarzedzi
             // 

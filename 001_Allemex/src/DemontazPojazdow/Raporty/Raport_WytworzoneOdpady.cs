@@ -49,12 +49,14 @@ namespace Allemex.DemontazPojazdow.Raporty
         }
 
         /// <summary>
-        /// Wired to Odśwież. DataOd and DataDo are the range inputs available on the toolbar for
-        /// limiting what Dane returns.
+        /// Wired to Odśwież: the wastes of the PDP entries issued between DataOd and DataDo (their
+        /// waste lines, xPDPPojazdy_Odpad), mass and value summed per name, code, unit and price.
         /// </summary>
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Dane.Reload();
+            Dane = Allemex.Odpady.DemontazPojazdow.Raport_PDPCzesci.PozycjePDP(typeof(xPDPPojazdy_Odpad), DataOd, DataDo, new[] { "NazwaOdpadu", "KodOdpadu", "Jednostka", "CenaNetto" }, "MasaOdpadow");
+            Dane.AddProperty("WartoscNetto", "Sum([WartoscNetto])");
+            Lista.DataSource = Dane;
         }
 
         private void MenuDrukuj_PodgladWydruku_ItemClick(object sender, ItemClickEventArgs e)

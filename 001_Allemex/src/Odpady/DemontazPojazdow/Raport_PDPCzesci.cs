@@ -43,18 +43,21 @@ namespace Allemex.Odpady.DemontazPojazdow
             InitializeComponent();
         }
 
+        /// <summary>The records whose date Pole lies between the dates of Od and Do (this year to today when not given).</summary>
+        internal static DevExpress.Data.Filtering.CriteriaOperator Okres(string Pole, DevExpress.XtraBars.BarEditItem Od, DevExpress.XtraBars.BarEditItem Do)
+        {
+            if (Od.EditValue == null) Od.EditValue = new DateTime(DateTime.Today.Year, 1, 1);
+            if (Do.EditValue == null) Do.EditValue = DateTime.Today;
+            return DevExpress.Data.Filtering.CriteriaOperator.Parse(Pole + " >= ? And " + Pole + " < ?", Convert.ToDateTime(Od.EditValue).Date, Convert.ToDateTime(Do.EditValue).Date.AddDays(1));
+        }
+
         /// <summary>
         /// The lines of type Typ of the PDP entries issued between the dates of Od and Do (this year to
         /// today when not given), summed: the members Grupy group them, Suma is added up.
         /// </summary>
         internal static DevExpress.Xpo.XPView PozycjePDP(Type Typ, DevExpress.XtraBars.BarEditItem Od, DevExpress.XtraBars.BarEditItem Do, string[] Grupy, string Suma)
         {
-            if (Od.EditValue == null) Od.EditValue = new DateTime(DateTime.Today.Year, 1, 1);
-            if (Do.EditValue == null) Do.EditValue = DateTime.Today;
-            var Widok = new DevExpress.Xpo.XPView(DevExpress.Xpo.XpoDefault.Session, Typ)
-            {
-                Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("Dokument.DataWystawienia >= ? And Dokument.DataWystawienia < ?", Convert.ToDateTime(Od.EditValue).Date, Convert.ToDateTime(Do.EditValue).Date.AddDays(1))
-            };
+            var Widok = new DevExpress.Xpo.XPView(DevExpress.Xpo.XpoDefault.Session, Typ) { Criteria = Okres("Dokument.DataWystawienia", Od, Do) };
             foreach (string Pole in Grupy) Widok.AddProperty(Pole, Pole, true);
             Widok.AddProperty(Suma, "Sum([" + Suma + "])");
             return Widok;
