@@ -153,12 +153,17 @@ namespace Allemex.Tests
                 ZMenu<ListaPrzyjetychPojazdow_Okno>("GrupaEwidencjaPojazdow_MagazynPojazdow_LinkClicked", lista =>
                 {
                     Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
-                    using (Gdy<OknoPDP>(okno => Field<SimpleButton>(okno, "PrzyciskOK").PerformClick()))
+                    using (Gdy<OknoPDP>(okno =>
+                    {
+                        using (Area41PojazdyCzesciTests.Linia("Alternator", "Silnik", 1, 6.5m, 150m)) Obsluz(okno, "PrzyciskDodaj_Czesci_Click");
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }, "OknoPDP"))
                         Obsluz(lista, "PrzyciskDemontuj_ItemClick");
                     using (Gdy<ListaDemontazu_Okno>(okno =>
                     {
                         Field<SimpleButton>(okno, "Przycisk_Dodaj").PerformClick();
-                        var czesc = okno.xModel.Czesci.Single();
+                        Assert.Equal(("Alternator", true), okno.xModel.Czesci.Select(c => (c.NazwaCzesci, c.Zdemontowana)).First());
+                        var czesc = okno.xModel.Czesci.Single(c => !c.Zdemontowana);
                         czesc.NazwaCzesci = "Lusterko lewe";
                         Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();
                     }))
@@ -168,7 +173,7 @@ namespace Allemex.Tests
                     Assert.Equal(pojazd.Id, lista.xModel.Id);
                 });
                 Assert.Equal(pojazd.Id, W<xPDPPojazdy>(sesja).Single().Pojazd.Id);
-                Assert.Equal("Lusterko lewe", W<xMagazynSamochodow>(sesja).Single().Czesci.Single().NazwaCzesci);
+                Assert.Equal(new[] { "Alternator", "Lusterko lewe" }, W<xMagazynSamochodow>(sesja).Single().Czesci.Select(c => c.NazwaCzesci).OrderBy(n => n));
             });
         }
 

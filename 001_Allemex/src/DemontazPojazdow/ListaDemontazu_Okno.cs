@@ -80,11 +80,23 @@ namespace Allemex.DemontazPojazdow
 
         // *** Wszystkie zdarzenia w oknie ***
 
-        /// <summary>Lists the vehicle's parts (xModel.Czesci); a part's warehouse is picked among the parts warehouses.</summary>
+        /// <summary>
+        /// Lists the vehicle's parts (xModel.Czesci); a part's warehouse is picked among the parts warehouses.
+        /// The parts its PDP booked to the parts stock (MagazynPojazdy_Czesci of the PDP) are on it as
+        /// dismantled, with their pieces and warehouse (one of the same name already there is ticked).
+        /// </summary>
         private void ListaDemontazu_Okno_Load(object sender, EventArgs e)
         {
             foreach (MagazynCzesci Magazyn in MagazynCzesci.GenerujListe(Sesja))
                 Edytor_Magazyn.Items.Add(Magazyn);
+            var pdp = xPDPPojazdy.Znajdz_Dokument(Sesja, xModel.Id);
+            if (pdp != null)
+                foreach (var Czesc in new XPCollection<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(Sesja, DevExpress.Data.Filtering.CriteriaOperator.Parse("IdDokumentu = ? And TypDokumentu = ?", pdp.Id, xPDPPojazdy.TypDokumentu_PDP)))
+                {
+                    var Linia = System.Linq.Enumerable.FirstOrDefault(xModel.Czesci, c => c.NazwaCzesci == Czesc.NazwaCzesci);
+                    if (Linia == null) xModel.Czesci.Add(Linia = new xMagazynPojazdow_Czesc(Sesja) { NazwaCzesci = Czesc.NazwaCzesci, IloscSztuk = Czesc.IloscPrzyjeta, Magazyn = Sesja.GetObjectByKey<MagazynCzesci>(Czesc.Magazyn) });
+                    Linia.Zdemontowana = true;
+                }
             Lista.DataSource = xModel.Czesci;
         }
 
