@@ -449,7 +449,8 @@ namespace Allemex.Odpady
         /// <summary>
         /// A new PPO document of today (as Ewidencja odpadów → PPO opens one) made from the focused
         /// annex: its waste code and kind, quantity and unit, recovery (R) or disposal (D) process,
-        /// record card and comment, the annex as its source document.
+        /// record card and comment, the annex as its source document (the intake's, PPONumer, which
+        /// the window's OK reads).
         /// </summary>
         private void MenuKontekstowe_PPO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -459,7 +460,7 @@ namespace Allemex.Odpady
             string Proces = Zalacznik.ProcesOdzysku?.Trim();
             var Dokument = new xPPO(sesja) { DataWystawienia = DateTime.Today, KodOdpadu = Zalacznik.KodOdpadu_Krajowy, RodzajOdpadu = Zalacznik.RodzajOdpadu_Krajowy,
                 IloscTowaru = Zalacznik.Ilosc, Jednostka = Zalacznik.Jednostka, KEO = Zalacznik.KEO, KEZSEiE = Zalacznik.KEZSEiE, KEOP = Zalacznik.KEOP, KEOK = Zalacznik.KEOK,
-                Komentarz = Zalacznik.Komentarz, IdDokumentuZrodlowego = Zalacznik.Id, TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.Zalacznik7 };
+                Komentarz = Zalacznik.Komentarz, IdDokumentuZrodlowego = Zalacznik.Id, TypDokumentuZrodlowego = (int)Allemex.Dodatki.TypDokumentu.Zalacznik7, PPONumer = Zalacznik.Id };
             if (Proces != null && Proces.StartsWith("D")) Dokument.ProcesD = Proces;
             else Dokument.ProcesR = Proces;
             using (var okno = new xPPO_Okno { Sesja = sesja, xModel = Dokument }) okno.ShowDialog(this);

@@ -142,7 +142,8 @@ namespace Allemex.Odpady
         /// <summary>
         /// Before the given Load the editors show the document (its Load reads the code's text box);
         /// after it the series and warehouse lists hold the session's ones with the document's
-        /// chosen, the list shows its lines and the buttons follow them.
+        /// chosen, an annex it is made from shows as its source document, the list shows its lines
+        /// and the buttons follow them.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -150,6 +151,7 @@ namespace Allemex.Odpady
             KodOdpadu.Text = xModel.KodOdpadu; RodzajOdpadu.Text = xModel.RodzajOdpadu; KartaEwidencji.Text = xModel.KartaEwidencji;
             base.OnLoad(e);
             Numer.Text = xModel.Numer; BDO_Przeslij.Checked = xModel.BDO_Przeslij;
+            if (xModel.TypDokumentuZrodlowego == (int)Allemex.Dodatki.TypDokumentu.Zalacznik7) DokumentZrodlowy.Text = Sesja.GetObjectByKey<Zalacznik7>(xModel.IdDokumentuZrodlowego)?.Numer;
             cmbSeria.Properties.Items.AddRange(PPO_SeriaDokumentow.GenerujListe(Sesja).ToArray());
             PPO_SeriaDokumentow.Wybierz(cmbSeria, xModel.Seria);
             foreach (DevExpress.XtraEditors.ComboBoxEdit c in new[] { cmbMagazynZrodlowy, cmbMagazynDocelowy }) c.Properties.Items.AddRange(new XPCollection<Magazyn>(Sesja).ToArray());
