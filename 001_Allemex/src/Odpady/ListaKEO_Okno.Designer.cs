@@ -331,7 +331,7 @@ namespace Allemex.Odpady
             this.ListaKEO_KolumnaRodzajOdpadu.Visible = true;
             this.ListaKEO_KolumnaRodzajOdpadu.VisibleIndex = 4;
             this.ListaKEO_KolumnaDostepnaMasa.FieldName = "DostepnaMasa";
-            this.ListaKEO_KolumnaDostepnaMasa.Caption = "Dostępna masa [Mg]";
+            this.ListaKEO_KolumnaDostepnaMasa.Caption = "Dostępna masa [kg]";
             this.ListaKEO_KolumnaDostepnaMasa.Visible = true;
             this.ListaKEO_KolumnaDostepnaMasa.VisibleIndex = 5;
             this.colBDO_Numer.FieldName = "BDO_Numer";
