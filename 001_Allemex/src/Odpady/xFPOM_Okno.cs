@@ -468,6 +468,20 @@ namespace Allemex.Odpady
         /// </summary>
         void PrzyciskOK_Click(object sender, EventArgs e)
         {
+            PrzepiszDane();
+            if (!xModel.ZapiszDokument()) return;
+            Sesja.CommitChanges();
+            // Keyed now, a new document writes its receipts too.
+            xModel.ZapiszDoMagazynu();
+            Sesja.CommitChanges();
+            TrybZapisu = dsTrybiZapisu.Wylaczony;
+            this.DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        /// <summary>Puts what the window shows (header editors, the line being edited) on the document and its lines.</summary>
+        void PrzepiszDane()
+        {
             WidokListy.CloseEditor();
             xModel.Numer = Numer.Text;
             xModel.DataWystawienia = DataWystawienia.DateTime;
@@ -493,14 +507,6 @@ namespace Allemex.Odpady
                 pozycja.Kontrahent = xModel.Kontrahent;
                 pozycja.DataWystawienia = xModel.DataWystawienia;
             }
-            if (!xModel.ZapiszDokument()) return;
-            Sesja.CommitChanges();
-            // Keyed now, a new document writes its receipts too.
-            xModel.ZapiszDoMagazynu();
-            Sesja.CommitChanges();
-            TrybZapisu = dsTrybiZapisu.Wylaczony;
-            this.DialogResult = DialogResult.OK;
-            Close();
         }
 
         void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -911,11 +917,11 @@ namespace Allemex.Odpady
             }
         }
 
-        /// <summary>The standard printout of this document (the stored one of its identifier; none before it is saved).</summary>
+        /// <summary>The standard printout of this document as the window shows it, with its lines (stored or not).</summary>
         xFPOM_Wydruk Wydruk()
         {
-            xFPOM.xvFiltrIdentyfikator = xModel.UUID ?? Guid.Empty.ToString();
-            return new xFPOM_Wydruk();
+            PrzepiszDane();
+            return new xFPOM_Wydruk(xModel);
         }
 
         /// <summary>
@@ -944,10 +950,7 @@ namespace Allemex.Odpady
             Kategoria.Text = grupa.Info;
         }
 
-        /// <summary>
-        /// Sets the static filter on xFPOM before the report is created, so the preview is built
-        /// with it.
-        /// </summary>
+        /// <summary>Previews the standard printout of this document.</summary>
         void MenuDrukuj_Standardowy_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
             Wydruk().ShowPreviewDialog();

@@ -247,24 +247,47 @@ namespace Allemex.Odpady
         public override string ToString() => Nazwa;
     }
 
-    /// <summary>The standard printout of the purchases: number, date, supplier and value of each one of the identifier chosen (xFPOM.xvFiltrIdentyfikator).</summary>
+    /// <summary>
+    /// The standard printout of the purchases: number, date and supplier of each document, then its
+    /// lines (goods, waste code, mass, unit, net price and value) and their totals. Over the documents
+    /// given (a window's own one, stored or not), else the stored ones of the identifier chosen
+    /// (xFPOM.xvFiltrIdentyfikator).
+    /// </summary>
     public class xFPOM_Wydruk : XtraReport
     {
-        public xFPOM_Wydruk()
+        public xFPOM_Wydruk() : this(new XPCollection<xFPOM>(new UnitOfWork(), string.IsNullOrEmpty(xFPOM.xvFiltrIdentyfikator) ? null : CriteriaOperator.Parse("UUID = ?", xFPOM.xvFiltrIdentyfikator)))
+        {
+        }
+
+        public xFPOM_Wydruk(object Dokumenty)
         {
             var naglowek = new ReportHeaderBand { HeightF = 30 };
             naglowek.Controls.Add(new XRLabel { Text = "Dokumenty zakupu odpadów", LocationF = new PointF(0, 0), SizeF = new SizeF(600, 25), Font = new Font("Arial", 12, FontStyle.Bold) });
-            var pozycje = new DetailBand { HeightF = 20 };
+            var pozycje = new DetailReportBand { DataMember = nameof(xFPOM.Pozycje) };
+            var razem = new ReportFooterBand { HeightF = 20 };
+            razem.Controls.Add(new XRLabel { Text = "Razem", LocationF = new PointF(0, 0), SizeF = new SizeF(95, 20) });
+            pozycje.Bands.AddRange(new Band[] { Wiersz(null, "NazwaTowaru", "KodOdpadu", "MasaOdpadow", "Jednostka", "CenaNetto", "WartoscNetto"), Wiersz(razem, null, null, "MasaOdpadow", null, null, "WartoscNetto") });
+            Bands.AddRange(new Band[] { naglowek, Wiersz(null, "Numer", "DataWystawienia", "Kontrahent.Nazwa"), pozycje });
+            DataSource = Dokumenty;
+        }
+
+        /// <summary>A row of the fields named, side by side (a detail band when none is given); in a footer each field is the sum of its rows, none leaves its place empty.</summary>
+        static Band Wiersz(Band Pasek, params string[] Pola)
+        {
+            Pasek = Pasek ?? new DetailBand { HeightF = 20 };
             float x = 0;
-            foreach (string pole in new[] { "Numer", "DataWystawienia", "Kontrahent.Nazwa", "WartoscOdpadow" })
+            foreach (string pole in Pola)
             {
-                var wartosc = new XRLabel { LocationF = new PointF(x, 0), SizeF = new SizeF(160, 20) };
-                wartosc.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "[" + pole + "]"));
-                pozycje.Controls.Add(wartosc);
-                x += 165;
+                if (pole != null)
+                {
+                    var wartosc = new XRLabel { LocationF = new PointF(x, 0), SizeF = new SizeF(95, 20) };
+                    if (Pasek is ReportFooterBand) { wartosc.Summary = new XRSummary(SummaryRunning.Report, SummaryFunc.Sum, "{0:N2}"); wartosc.DataBindings.Add("Text", null, pole); }
+                    else wartosc.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "[" + pole + "]"));
+                    Pasek.Controls.Add(wartosc);
+                }
+                x += 100;
             }
-            Bands.AddRange(new Band[] { naglowek, pozycje });
-            DataSource = new XPCollection<xFPOM>(new UnitOfWork(), string.IsNullOrEmpty(xFPOM.xvFiltrIdentyfikator) ? null : CriteriaOperator.Parse("UUID = ?", xFPOM.xvFiltrIdentyfikator));
+            return Pasek;
         }
     }
 }
