@@ -137,9 +137,10 @@ namespace Allemex.Raporty
         {
             // The three ? placeholders take, in order, the two dates and the user ID. Both dates
             // are cut to midnight, so a DataDo of 15:30 becomes the start of that day. Rows are
-            // limited to the signed-in user. The WarunekDodatkowy text is appended after the
+            // limited to the signed-in user (with nobody signed in, to the cards entered so, whose
+            // user ID is 0). The WarunekDodatkowy text is appended after the
             // closing parenthesis, so it must continue the expression from there.
-            Dane.Criteria = CriteriaOperator.Parse($"((DataWystawienia >= ?) AND (DataWystawienia <= ?)) AND (Uzytkownik_ID = ?){WarunekDodatkowy()}", Convert.ToDateTime(DataOd.EditValue).Date, Convert.ToDateTime(DataDo.EditValue).Date, Program.Uzytkownik.Id);
+            Dane.Criteria = CriteriaOperator.Parse($"((DataWystawienia >= ?) AND (DataWystawienia <= ?)) AND (Uzytkownik_ID = ?){WarunekDodatkowy()}", Convert.ToDateTime(DataOd.EditValue).Date, Convert.ToDateTime(DataDo.EditValue).Date, Program.Uzytkownik?.Id ?? 0);
 
             // Orders the rows by issue date, oldest first.
             Dane.Sorting = new SortingCollection(new SortProperty("DataWystawienia", SortingDirection.Ascending));

@@ -134,16 +134,15 @@ namespace Allemex.Raporty
                     // the code at "111".
                     var Obszar = KodKrajowy != "111" && KodKrajowy != "123" ? "Powiat " + gm.NazwaPowiatu : "";
                     var DataStr = Allemex.Dat.Format_Daty_Stringa(pozycja.Miesiac, "m");
-                    // Uzytkownik must be non-null for every record, since NIP1 and Nazwa are read
-                    // from it directly.
+                    // A card entered with nobody signed in has no operator: its NIP and name stay empty.
                     Raport.Add(new PozycjaRaportu()
                     {
                         Gmina = gm?.NazwaGminy,
                         Obszar = Obszar,
                         Sciezka = Glowny,
                         MiesiacAsText = DataStr,
-                        NIP = pozycja.Uzytkownik.NIP1,
-                        NazwaOperatora = pozycja.Uzytkownik.Nazwa,
+                        NIP = pozycja.Uzytkownik?.NIP1,
+                        NazwaOperatora = pozycja.Uzytkownik?.Nazwa,
                         Przekazacz = pozycja.ProducentOdpadow as xKontrahent,
                         NazwaOdpadu = default,
                         KodOdpadu = default,
