@@ -113,14 +113,17 @@ namespace Allemex.Tests
         [Fact]
         public void MunicipalReportCountsTheYearsRecordedCommunalWasteAndPreviewsIt()
         {
-            NaSesji(sesja => OnSta(() =>
+            NaSesji(sesja =>
             {
                 var karta = new Allemex.Odpady.xKEO(sesja);
                 karta.Save();
-                new Allemex.Odpady.xKPO_Odpady(sesja) { KodOdpadu = "200301", OpisOdpadu = "odpad komunalny", OpodatkWyznJest = true, MasaOdpadow = 2500m, Data = new DateTime(2026, 3, 2), KEO = karta }.Save();
-                using (var okno = new Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno())
+                // The catalogue marks the codes municipal (and biodegradable): the report's classes of the card lines.
+                new Allemex.Odpady.xKodOdpadu(sesja) { Kod = "20 03 01", Komunalne = true }.Save();
+                new Allemex.Odpady.xKodOdpadu(sesja) { Kod = "20 02 01", Komunalne = true, Biodegradowalne = true }.Save();
+                new Allemex.Odpady.xKPO_Odpady(sesja) { KodOdpadu = "20 03 01", OpodatkWyznJest = true, MasaOdpadow = 2500m, Data = new DateTime(2026, 3, 2), KEO = karta }.Save();
+                new Allemex.Odpady.xKPO_Odpady(sesja) { KodOdpadu = "20 02 01", MasaOdpadow = 1000m, Data = new DateTime(2026, 3, 3), KEO = karta }.Save();
+                ReachdodTests.ZMenu<Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno>("Przycisk_Sprawozdanie_Komunalne_2016_Okno_ItemClick", okno =>
                 {
-                    okno.Show();
                     Field<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").Value = 2026;
                     Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbGmina").Text = "Radom";
                     Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmb_Kwartaly").SelectedIndex = 0;
@@ -132,9 +135,11 @@ namespace Allemex.Tests
                     zegar.Dispose();
                     Assert.Contains("za rok 2026, gmina Radom", podglad);
                     Assert.Contains("0 200301: 2.5", podglad);
+                    Assert.Contains("0 200399: 1", podglad);
+                    Assert.Contains("0 200201: 1", podglad);
                     Assert.Contains("Poziom recyklingu papieru, metali, tworzyw sztucznych i szkła: ", podglad);
-                }
-            }));
+                });
+            });
         }
 
         [Fact]

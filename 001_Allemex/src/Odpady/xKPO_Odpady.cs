@@ -486,10 +486,20 @@ namespace Allemex.Odpady
             return Wynik;
         }
 
-        string fOpisOdpadu;
-        /// <summary>The class of the line's waste on the municipal reports ("odpad komunalny", "bio", "inny niż komunalny").</summary>
-        [Size(255)]
-        public string OpisOdpadu { get { return fOpisOdpadu; } set { fOpisOdpadu = value; } }
+        /// <summary>
+        /// The class of the line's waste on the municipal reports, as the waste catalogue marks its code
+        /// (Komunalne, Biodegradowalne): "bio", "odpad komunalny" or "inny niż komunalny"; null for a code not in the catalogue.
+        /// </summary>
+        [NonPersistent]
+        public string OpisOdpadu
+        {
+            get
+            {
+                xKodOdpadu Kod = xKodOdpadu.Find_ByKod(Session, KodOdpadu);
+                if (Kod == null) return null;
+                return !Kod.Komunalne ? "inny niż komunalny" : Kod.Biodegradowalne ? "bio" : "odpad komunalny";
+            }
+        }
 
         bool fOpodatkWyznJest;
         /// <summary>Whether the line's waste counts as the mixed municipal waste (200301) of the municipal reports; otherwise as 200399.</summary>
