@@ -16,7 +16,7 @@ namespace Allemex.Tests
     public class Area43_PzOknoTests : KeepsXpoDefaults
     {
         [Fact]
-        public void DoubleClickedGoodsBecomeALineAtTheContractorsPriceWhichCennikRestores()
+        public void DoubleClickedGoodsBecomeALineAtTheContractorsPriceWhichCennikRestoresWithTheGoodsProcessingShares()
         {
             NaSesji(sesja =>
             {
@@ -25,6 +25,7 @@ namespace Allemex.Tests
                 var towar = new Towar(sesja) { NazwaTowaru = "Złom stali", KodOdpadu = "170405", CenaNetto = 0.5m, NazwaStawkiVAT = "23%", WartoscStawkiVAT = 23m };
                 towar.Save();
                 new Towar_CenaKontrahenta(sesja) { Towar = towar, Kontrahent = kontrahent, Cena = 0.8m, OpisCeny = "Umowa" }.Save();
+                new Towar_Odpad(sesja) { Towar = towar, NazwaTowaru = "Złom stali", KodOdpadu = "17 04 05", IloscProcentowa = 40m }.Save();
                 OnSta(() =>
                 {
                     var uow = new UnitOfWork(sesja.DataLayer);
@@ -43,6 +44,14 @@ namespace Allemex.Tests
                         pozycja.CenaNetto = 2m;
                         Obsluz(okno, "Przycisk_Cennik_Click");
                         Assert.Equal((0.8m, 800m), (pozycja.CenaNetto, pozycja.WartoscNetto));
+                        uow.CommitChanges();
+                    }
+                    // The estimated processing report takes the line's shares of the goods' wastes.
+                    using (var raport = Area48RaportyTests.OtworzZDrzewa<Allemex.Raporty.Raport_PZOdpady_SzacowanePrzetwarzanie>())
+                    {
+                        Obsluz(raport, "Przycisk_Odswiez_ItemClick");
+                        var wiersz = ((System.Collections.Generic.List<Allemex.Dodatki.PozycjaRaportu>)Field<DevExpress.XtraGrid.GridControl>(raport, "Lista").DataSource).Single();
+                        Assert.Equal(("17 04 05", 1000m, 400m), (wiersz.KodOdpadu, wiersz.IloscTowaru, wiersz.IloscSzacunkowa));
                     }
                 });
             });

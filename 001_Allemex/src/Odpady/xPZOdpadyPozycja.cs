@@ -418,6 +418,17 @@ namespace Allemex.Odpady
         public XPCollection<xPZOdpadyPozycja_Przetwarzanie> Przetwarzanie { get { return GetCollection<xPZOdpadyPozycja_Przetwarzanie>("Przetwarzanie"); } }
 
         /// <summary>
+        /// The wastes the line's goods give (the goods card's "Odpady z towaru": code, kind and share of
+        /// the mass) become the line's processing shares under the goods' name, in place of those it had.
+        /// </summary>
+        public void UstawPrzetwarzanie(Towar Towar)
+        {
+            foreach (xPZOdpadyPozycja_Przetwarzanie Udzial in new System.Collections.Generic.List<xPZOdpadyPozycja_Przetwarzanie>(Przetwarzanie)) Przetwarzanie.Remove(Udzial);
+            foreach (Towar_Odpad Odpad in Towar.Odpady)
+                Przetwarzanie.Add(new xPZOdpadyPozycja_Przetwarzanie(Session) { NazwaTowaru = Towar.NazwaTowaru, KodOdpadu = Odpad.KodOdpadu, RodzajOdpadu = Odpad.RodzajOdpadu, UdzialProcentowy = Odpad.IloscProcentowa });
+        }
+
+        /// <summary>
         /// The document's quantity is the sum of its lines' quantities.
         /// </summary>
         public static void PrzeliczIloscWDokumenciePozycyjnym_KW_OdpadyWytworzone(xPZOdpady Dokument)

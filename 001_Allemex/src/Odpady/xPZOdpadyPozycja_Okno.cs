@@ -42,7 +42,7 @@ namespace Allemex.Odpady
 			StawkaVAT.Value = xModel.StawkaVAT;
 		}
 
-		/// <summary>The goods picked give the line its name, goods and waste codes, unit, net price and VAT rate.</summary>
+		/// <summary>The goods picked give the line its name, goods and waste codes, unit, net price, VAT rate and processing shares.</summary>
 		private void cmbTowar_EditValueChanged(object sender, EventArgs e)
 		{
 			Towar towar = cmbTowar.GetSelectedDataRow() as Towar;
@@ -54,6 +54,7 @@ namespace Allemex.Odpady
 			StawkaVAT.Value = towar.WartoscStawkiVAT;
 			xModel.Towar_Id = towar.Id;
 			xModel.KodTowaru = towar.KodTowaru;
+			xModel.UstawPrzetwarzanie(towar);
 		}
 
 		private void PrzyciskOK_Click(object sender, EventArgs e)

@@ -498,7 +498,7 @@ namespace Allemex.Odpady
 			LinkPrzeliczCeny_OpenLink(sender, null);
 		}
 
-		/// <summary>The double-clicked goods become a new line (name, codes, unit, VAT rate, the contractor's price), completed in the line window.</summary>
+		/// <summary>The double-clicked goods become a new line (name, codes, unit, VAT rate, the contractor's price, processing shares), completed in the line window.</summary>
 		private void WidokListy_Towary_DoubleClick(object sender, EventArgs e)
 		{
 			Towar towar = WidokListy_Towary.GetFocusedRow() as Towar;
@@ -508,6 +508,7 @@ namespace Allemex.Odpady
 				Nowa = true, Lp = xDokument.Pozycje.Count + 1, Towar_Id = towar.Id, NazwaTowaru = towar.NazwaTowaru, KodTowaru = towar.KodTowaru, KodOdpadu = towar.KodOdpadu,
 				Jednostka = string.IsNullOrEmpty(towar.Jednostka) ? "kg" : towar.Jednostka, StawkaVAT = towar.WartoscStawkiVAT, CenaNetto = xDokument.Kontrahent == null ? towar.CenaNetto : towar.ZnajdzCeneKontrahenta(xDokument.Kontrahent.Id)
 			};
+			xPozycja.UstawPrzetwarzanie(towar);
 			if (!EdytujPozycje(xPozycja))
 				xPozycja.Delete();
 		}
