@@ -114,7 +114,7 @@ namespace Allemex
 			  }
 
 			  /// <summary>The document of an operation as shown: its kind and id (WZSprzet/3; the kind as a number when unknown).</summary>
-			  private static string NazwaDokumentu(int Typ, int Id)
+			  internal static string NazwaDokumentu(int Typ, int Id)
 			  {
 				 return (Enum.IsDefined(typeof(Allemex.Dodatki.TypDokumentu), Typ) ? ((Allemex.Dodatki.TypDokumentu)Typ).ToString() : Typ.ToString()) + "/" + Id;
 			  }

@@ -1072,20 +1072,23 @@ namespace Allemex.Tests
                 uow.CommitChanges();
                 var luty = new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { IdMagazynu = plac.Id, DataPrzyjecia = new DateTime(2026, 2, 10), Masa = 100m, CenaNetto = 2m };
                 new Allemex.Dodatki.MagazynSprzet_Wydanie(uow) { DataWydania = new DateTime(2026, 2, 20), WydanaMasa = 20m, MagazynSprzet_Przyjecie = luty };
-                var marzec = new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { IdMagazynu = plac.Id, DataPrzyjecia = new DateTime(2026, 3, 5), Masa = 50m, CenaNetto = 3m };
-                new Allemex.Dodatki.MagazynSprzet_Wydanie(uow) { DataWydania = new DateTime(2026, 3, 6), WydanaMasa = 10m, MagazynSprzet_Przyjecie = marzec };
+                var marzec = new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { IdMagazynu = plac.Id, DataPrzyjecia = new DateTime(2026, 3, 5), Masa = 50m, CenaNetto = 3m, TypDokumentu = (int)Allemex.Dodatki.TypDokumentu.PMMSprzet, DokumentId = 5 };
+                new Allemex.Dodatki.MagazynSprzet_Wydanie(uow) { DataWydania = new DateTime(2026, 3, 6), WydanaMasa = 10m, MagazynSprzet_Przyjecie = marzec, TypDokumentu = (int)Allemex.Dodatki.TypDokumentu.WZSprzet, DokumentId = 7 };
                 new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { IdMagazynu = plac.Id + 1, DataPrzyjecia = new DateTime(2026, 3, 5), Masa = 500m, CenaNetto = 1m };
             }, () =>
             {
-                using (var okno = new Raport_ZestawienieWartosciMagazynu())
+                using (var okno = Area48RaportyTests.OtworzZDrzewa<Raport_ZestawienieWartosciMagazynu>())
                 {
-                    okno.Show();
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "Magazyn").EditValue = Field<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(okno, "cmbMagazyn").Items.Cast<object>().Single();
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
                     Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
                     Assert.Equal(280m.ToString("N2"), Field<DevExpress.XtraEditors.CalcEdit>(okno, "WartoscMagazynuOdpadow").EditValue);
                     Assert.Equal(120m.ToString("N2"), Field<DevExpress.XtraEditors.CalcEdit>(okno, "PoczatkowaIlosc").EditValue);
+                    // The grid lists the period's receipt and the issue taken from it, one row per document.
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(new[] { "Przyjęcie sprzętu PMMSprzet/5 150 50", "Wydanie sprzętu WZSprzet/7 30 10" },
+                        Enumerable.Range(0, widok.RowCount).Select(r => string.Join(" ", widok.GetRowCellValue(r, "TypDokumentu"), widok.GetRowCellValue(r, "NumerDokumentu"), widok.GetRowCellValue(r, "WartoscDokumentu"), widok.GetRowCellValue(r, "Ilosc"))));
                 }
             });
         }

@@ -51,15 +51,16 @@ namespace Allemex.Dodatki
             return Przyjecia.Select(p =>
             {
                 decimal Ilosc = p.Masa - (StanPoczatkowy ? p.Wydania.Where(w => w.DataWydania < Od.Date).Sum(w => w.WydanaMasa) : 0);
-                return new StanMagazynu { IloscStanu = Ilosc, WartoscStanu = Ilosc * p.CenaNetto };
+                return new StanMagazynu { IloscStanu = Ilosc, WartoscStanu = Ilosc * p.CenaNetto, Przyjecie = p };
             }).ToList();
         }
 
-        /// <summary>A quantity of the stock and its value.</summary>
+        /// <summary>A quantity of the stock and its value, and the receipt it is of.</summary>
         public class StanMagazynu
         {
             public decimal IloscStanu { get; set; }
             public decimal WartoscStanu { get; set; }
+            public MagazynSprzet_Przyjecie Przyjecie { get; set; }
         }
     }
 }

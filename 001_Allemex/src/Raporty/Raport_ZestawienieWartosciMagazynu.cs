@@ -77,9 +77,20 @@ namespace Allemex.Raporty
             BarTool.Wczytaj(PaskiNarzedzi, this.Name);
         }
 
+        /// <summary>The report's row of that document (null when it has none yet).</summary>
         private PozycjaRaportu Znajdz(string NumerDokumentu, DateTime DataWystawienia, string TypDokumentu)
         {
-            return null;
+            return Raport.Find(p => p.NumerDokumentu == NumerDokumentu && p.DataWystawienia == DataWystawienia && p.TypDokumentu == TypDokumentu);
+        }
+
+        /// <summary>Adds the value and quantity to the row of the document (kind and id, as the warehouse operations show it), made when it has none.</summary>
+        private void Dodaj(string TypOperacji, int TypDokumentu, int IdDokumentu, DateTime Data, decimal Wartosc, decimal Ilosc)
+        {
+            string Numer = OknoOperacjeMagazynoweSprzet.NazwaDokumentu(TypDokumentu, IdDokumentu);
+            PozycjaRaportu Pozycja = Znajdz(Numer, Data.Date, TypOperacji);
+            if (Pozycja == null) Raport.Add(Pozycja = new PozycjaRaportu { NumerDokumentu = Numer, DataWystawienia = Data.Date, TypDokumentu = TypOperacji });
+            Pozycja.WartoscDokumentu += Wartosc;
+            Pozycja.Ilosc += Ilosc;
         }
 
         private void Raport_ZestawienieWartosciMagazynu_Load(object sender, EventArgs e)
@@ -91,8 +102,8 @@ namespace Allemex.Raporty
 
         /// <summary>
         /// Rebuilds the stock value and stock quantity of the chosen warehouse for the period from
-        /// DataOd to DataDo and writes both into the two calc editors; Raport is reset but never
-        /// filled here, so the grid is not repopulated.
+        /// DataOd to DataDo and writes both into the two calc editors; the grid lists the documents
+        /// of the receipts and issues counted, one row each.
         /// </summary>
         private void GenerujRaport()
         {
@@ -153,6 +164,13 @@ namespace Allemex.Raporty
             // The quantity goes into PoczatkowaIlosc even though the figure is the closing
             // quantity for the period.
             PoczatkowaIlosc.EditValue = IloscMagazynuOdpadow_Text;
+
+            foreach (var Stan in PowUzupelnieniu)
+                Dodaj("Przyjęcie sprzętu", Stan.Przyjecie.TypDokumentu, Stan.Przyjecie.DokumentId, Stan.Przyjecie.DataPrzyjecia, Stan.WartoscStanu, Stan.IloscStanu);
+            foreach (var Przyjecie in Rozchody)
+                foreach (var Wydanie in Przyjecie.Wydania)
+                    Dodaj("Wydanie sprzętu", Wydanie.TypDokumentu, Wydanie.DokumentId, Wydanie.DataWydania, Wydanie.WydanaMasa * Przyjecie.KosztPrzyjeciaPozycja, Wydanie.WydanaMasa);
+            Lista.DataSource = Raport;
         }
 
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
