@@ -170,7 +170,7 @@ namespace Allemex.Tests
                             Obsluz(okno, "Ustawienia_PolaczenieSQL_ItemClick");
                         Assert.Equal(filia, BazaDanychPolaczenie.xpo_baza);
                         Assert.Contains(filia, (string)ustawienia["UstawieniaPolaczeniaSQL"]);
-                        Assert.Empty(new XPCollection<Slownik_Waluta>(XpoDefault.Session));
+                        Assert.Empty(Slownik_Waluta.GenerujListe(XpoDefault.Session));
                         new Slownik_Waluta(XpoDefault.Session) { Skrot = "EUR" }.Save();
                         // Wybierz bazę: an empty name is refused; another name connects to that database on the same server.
                         using (Gdy<BazaDanychSQLOkno>(w =>
@@ -187,10 +187,10 @@ namespace Allemex.Tests
                             Obsluz(okno, "Ustawienia_WybierzBaze_ItemClick");
                         Assert.Equal("Druga", BazaDanychPolaczenie.xpo_baza);
                         Assert.Equal("srv-" + filia, BazaDanychPolaczenie.xpo_adres_sql);
-                        Assert.Empty(new XPCollection<Slownik_Waluta>(XpoDefault.Session));
+                        Assert.Empty(Slownik_Waluta.GenerujListe(XpoDefault.Session));
                         using (Gdy<BazaDanychSQLOkno>(w => { w.nazwa.EditValue = filia; Obsluz(w, "PrzyciskOK_Click"); }))
                             Obsluz(okno, "Ustawienia_WybierzBaze_ItemClick");
-                        Assert.Equal("EUR", new XPCollection<Slownik_Waluta>(XpoDefault.Session).Single().Skrot);
+                        Assert.Equal("EUR", Slownik_Waluta.GenerujListe(XpoDefault.Session).Single().Skrot);
                         using (Odpowiadaj(f => { All(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "Biuro"; f.DialogResult = DialogResult.OK; }))
                             Obsluz(okno, "MenuUstawienia_ProfileSQL_ItemClick");
                         Assert.Equal("Biuro", ustawienia["PolaczenieSQLProfile"]);

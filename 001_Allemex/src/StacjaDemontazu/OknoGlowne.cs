@@ -488,6 +488,9 @@ namespace StacjaDemontazu
             Profil.BazaDanych = Wartosc("initial catalog");
             Allemex.Dodatki.BazaDanychPolaczenie.CiagPolaczenia = Profil.CiagPolaczenia;
             Allemex.Dodatki.BazaDanychPolaczenie.XPOPolacz();
+            // A new database has the base currency and the units before any window reads them.
+            Allemex.Dodatki.Slowniki.Slownik_Waluta.UtworzDomyslne();
+            Allemex.Dodatki.DefinicjaJednostki.UtworzDomyslne();
             Allemex.Dodatki.BazaDanychPolaczenie.BazaDanych = Profil.BazaDanych;
             Allemex.Dodatki.BazaDanychPolaczenie.xpo_adres_sql = Wartosc("data source");
             Allemex.Dodatki.BazaDanychPolaczenie.xpo_baza = Profil.BazaDanych;
