@@ -618,6 +618,7 @@ namespace Allemex.Tests
                             var pola = All(karta).Where(c => !string.IsNullOrEmpty(c.Name)).ToDictionary(c => c.Name);
                             pola["PoleNazwa"].Text = "Lodowka";
                             pola["PoleKododpadu"].Text = "16 02 14";
+                            pola["PoleKodkreskowy"].Text = "5901234123457";
                             ((DevExpress.XtraEditors.CalcEdit)pola["PoleCenaNetto"]).Value = decimal.Parse(cena);
                             ((DevExpress.XtraEditors.ComboBoxEdit)pola["PoleZrodloPochodzenia"]).SelectedIndex = 2;
                             ((DevExpress.XtraEditors.SimpleButton)pola["PrzyciskOK"]).PerformClick();
@@ -630,7 +631,7 @@ namespace Allemex.Tests
                     }
                 });
                 var karty = new XPCollection<Sprzet>(new Session(sesja.DataLayer)).ToList();
-                Assert.Equal(new object[] { "Lodowka", "16 02 14", 15m, "Magazyn sprzętu (PUNKT)" }, new object[] { karty.Single().Nazwa, karty[0].KodOdpadu, karty[0].CenaNetto, karty[0].ZrodloPochodzenia_Opis });
+                Assert.Equal(new object[] { "Lodowka", "16 02 14", "5901234123457", 15m, "Magazyn sprzętu (PUNKT)" }, new object[] { karty.Single().Nazwa, karty[0].KodOdpadu, karty[0].KodKreskowy, karty[0].CenaNetto, karty[0].ZrodloPochodzenia_Opis });
             });
         }
 

@@ -362,7 +362,7 @@ namespace Allemex.Odpady
         public System.DateTime ZrodloPochodzenia_DataWaznosci { get => fZrodloPochodzenia_DataWaznosci; set => SetPropertyValue(nameof(ZrodloPochodzenia_DataWaznosci), ref fZrodloPochodzenia_DataWaznosci, value); }
 
         /// <summary>
-        /// The equipment goods card: its name, codes, waste classification, origin, price, PKWiU,
+        /// The equipment goods card: its name, codes (goods, bar code), waste classification, origin, price, PKWiU,
         /// goods group, VAT, unit and inactive flag in their editors, written to the card on OK, which
         /// gives 0 for a new card (to be saved and added to the list) and 1 for a stored one (to be
         /// saved); Anuluj gives -1, and with Transakcja the stored card's edits are undone.
@@ -373,7 +373,7 @@ namespace Allemex.Odpady
             {
                 var teksty = new (string Etykieta, string Wartosc, System.Action<string> Zapisz)[]
                 {
-                    ("Nazwa", Nazwa, v => Nazwa = v), ("Kod towaru", KodTowaru, v => KodTowaru = v),
+                    ("Nazwa", Nazwa, v => Nazwa = v), ("Kod towaru", KodTowaru, v => KodTowaru = v), ("Kod kreskowy", KodKreskowy, v => KodKreskowy = v),
                     ("Kod odpadu", KodOdpadu, v => KodOdpadu = v), ("Rodzaj odpadu", RodzajOdpadu, v => RodzajOdpadu = v),
                     ("Numer grupy", NumerGrupy, v => NumerGrupy = v), ("Nazwa grupy", NazwaGrupy, v => NazwaGrupy = v),
                     ("Numer rodzaju", NumerRodzaju, v => NumerRodzaju = v), ("Nazwa rodzaju", NazwaRodzaju, v => NazwaRodzaju = v),
