@@ -150,6 +150,7 @@ namespace Allemex.Odpady
 			this.WidokListy.OptionsView.ShowGroupPanel = false;
 			this.WidokListy.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.WidokListy_RowStyle);
 			this.WidokListy.DoubleClick += new System.EventHandler(this.WidokListy_DoubleClick);
+			this.WidokListy.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.WidokListy_FocusedRowChanged);
 			// 
 			// colTyp_Opis
 			// 

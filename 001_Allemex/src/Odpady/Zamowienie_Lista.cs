@@ -15,8 +15,8 @@ namespace Allemex.Odpady
 		public Zamowienie_Lista() { InitializeComponent(); }
 
 		/// <summary>
-		/// Handlers act on this order, which is set only when the list refreshes. After the user
-		/// moves focus it can differ from the focused row.
+		/// Handlers act on this order: the focused row, set when the list refreshes and when the
+		/// focus moves.
 		/// </summary>
 		public Zamowienie xModel { get; set; }
 		
@@ -132,6 +132,8 @@ namespace Allemex.Odpady
 
 			OknoPowiazania.UstawPoKolumnieStatus(xModel, Colors.Kontrahent.Nieokreslony);
 		}
+
+		void WidokListy_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) { xModel = WidokListy.GetFocusedRow() as Zamowienie; }
 
 		void WidokListy_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e) { OknoPowiazania.PodswietlStatusWWidokuListy(WidokListy, e); }
 

@@ -128,11 +128,19 @@ namespace Allemex.Odpady
             if (flaga != Colors.Kontrahent.Brak && flaga >= od) e.Appearance.BackColor = Colors.Kolor(flaga);
         }
 
-        /// <summary>Opens a window listing the documents of a type linked to a document.</summary>
-        public static Form UruchomOkno(Type typ, IEnumerable dokumenty, string catalogKey = null, string description = null)
+        /// <summary>
+        /// Opens a window listing the documents of a type linked to a document, in the columns of
+        /// the type's fields named (captioned by their display names).
+        /// </summary>
+        public static Form UruchomOkno(Type typ, IEnumerable dokumenty, string catalogKey = null, string description = null, string[] kolumny = null)
         {
             var forma = new XtraForm { Text = description ?? typ.Name, Name = catalogKey ?? typ.Name, Width = 700, Height = 400 };
             var siatka = new GridControl { Dock = DockStyle.Fill };
+            var widok = new GridView(siatka);
+            widok.OptionsBehavior.Editable = false;
+            siatka.MainView = widok;
+            foreach (string pole in kolumny ?? new string[0])
+                widok.Columns.AddVisible(pole, typ.GetProperty(pole)?.GetCustomAttributes(typeof(DisplayNameAttribute), true).Cast<DisplayNameAttribute>().FirstOrDefault()?.DisplayName ?? pole);
             siatka.DataSource = dokumenty.Cast<object>().ToList();
             forma.Controls.Add(siatka);
             forma.Show();
@@ -171,7 +179,8 @@ namespace Allemex.Odpady
             }
             zamowienie.Przelicz();
             zamowienie.Save();
-            return OknoPowiazania.UruchomOkno(typeof(Zamowienie_Odpad), zamowienie.Odpady, description: "Rozliczenie zamówienia " + zamowienie.Numer);
+            return OknoPowiazania.UruchomOkno(typeof(Zamowienie_Odpad), zamowienie.Odpady, description: "Rozliczenie zamówienia " + zamowienie.Numer,
+                kolumny: new[] { "NazwaTowaru", "KodOdpadu", "Jednostka", "Ilosc", "IloscZrealizowana" });
         }
     }
 }
