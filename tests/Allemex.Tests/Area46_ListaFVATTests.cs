@@ -70,5 +70,26 @@ namespace Allemex.Tests
                 Assert.Contains("Firma Alfa  Polna  90-001 Lodz", Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_Koperty_DL_ItemClick")));
             });
         }
+
+        [Fact]
+        public void BankRegisterSettlementClosesThePickerShowingTheServersErrorAndSettlesWithThePickedTransfer()
+        {
+            ZFakturami((sesja, lista, widok) =>
+            {
+                new PrzelewBankowy(new Session(sesja.DataLayer)) { Tytulem = "Zaplata FV/2", Kwota = 80m, DataWyciagu = DateTime.Today }.Save();
+                Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuFiltry_WszystkieNierozliczone").PerformClick();
+                widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((FakturaVAT)widok.GetRow(i)).Numer == "FV/2");
+                string blad = null;
+                using (Gdy<ListaPrzelewowBankowych_Okno>(o =>
+                {
+                    Field<GridView>(o, "WidokListy").FocusedRowHandle = 0;
+                    blad = Area46FakturyAkcyzaTests.Komunikat(() => Field<DevExpress.XtraEditors.SimpleButton>(o, "Przycisk_OK").PerformClick());
+                }))
+                    Obsluz(lista, "MenuSpecjalne_RozliczBank_Rejestr_ItemClick");
+                Assert.Contains("Unable to open database", blad);
+                var faktura = new XPCollection<FakturaVAT>(new Session(sesja.DataLayer)).Single(f => f.Numer == "FV/2");
+                Assert.Equal((130m, 80m), (faktura.KwotaRozliczona, faktura.Faktura_Rozliczenia.Single().Kwota));
+            });
+        }
     }
 }

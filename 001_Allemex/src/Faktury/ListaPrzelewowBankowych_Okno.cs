@@ -140,8 +140,16 @@ namespace Allemex.Faktury
 
         private void ListaPrzelewowBankowych_Okno_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Runs on every close, including Anuluj, and rewrites NULL columns in the database.
-            PrzelewBankowy.Popraw();
+            // Runs on every close, including Anuluj, and rewrites NULL columns in the database;
+            // its error is shown and the window still closes.
+            try
+            {
+                PrzelewBankowy.Popraw();
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Błąd bazy danych", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
