@@ -50,11 +50,13 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void CashRegisterWindowStoresTheRegistersFieldsAndNothingWithoutAName()
+        public void CashRegisterWindowStoresTheRegistersFieldsAndStaysOpenRefusingAnEmptyName()
         {
             WOknie(() => new ListaRejestrowKasowych_Okno(), (lista, widok) =>
             {
-                Klik(lista, "PrzyciskDodaj_ItemClick_1", d => d.DialogResult = DialogResult.OK);
+                (DialogResult, string) odmowa = default;
+                Klik(lista, "PrzyciskDodaj_ItemClick_1", d => { Obsluz(d, "PrzyciskOK_Click"); odmowa = (d.DialogResult, Field<TextEdit>(d, "Nazwa").ErrorText); d.DialogResult = DialogResult.Cancel; });
+                Assert.Equal((DialogResult.None, "Podaj nazwę rejestru"), odmowa);
                 Klik(lista, "PrzyciskDodaj_ItemClick_1", d =>
                 {
                     Field<TextEdit>(d, "Nazwa").Text = "Kasa EUR";
@@ -62,7 +64,7 @@ namespace Allemex.Tests
                     Field<TextEdit>(d, "Waluta").Text = "EUR";
                     Field<CalcEdit>(d, "Kurs").Value = 4.3m;
                     Field<TextEdit>(d, "Kasjer").Text = "Anna Nowak";
-                    d.DialogResult = DialogResult.OK;
+                    Obsluz(d, "PrzyciskOK_Click");
                 });
                 var k = new XPCollection<xRejestrKasowy>(new Session(XpoDefault.DataLayer)).Single();
                 Assert.Equal(("Kasa EUR", (int)RodzajKasyEnum.rkEurowa, "EUR", 4.3m, "Anna Nowak"), (k.Nazwa, k.Typ, k.Waluta, k.Kurs, k.Kasjer));

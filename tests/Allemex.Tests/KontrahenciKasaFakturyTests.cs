@@ -52,7 +52,7 @@ namespace Allemex.Tests
         {
             WOknie(() => new Allemex.Kasa.ListaRejestrowKasowych_Okno(), (lista, widok) =>
             {
-                Klik(lista, "PrzyciskDodaj_ItemClick_1", Wpisz("Kasa główna"));
+                Klik(lista, "PrzyciskDodaj_ItemClick_1", d => { All(d).OfType<TextEdit>().First().Text = "Kasa główna"; Obsluz(d, "PrzyciskOK_Click"); });
                 Assert.Equal("Kasa główna", new XPCollection<Allemex.Kasa.xRejestrKasowy>(new Session(XpoDefault.DataLayer)).Single().Nazwa);
                 string Rok = DateTime.Now.Year.ToString();
                 foreach (var (Kwota, Numer) in new[] { (1250.50m, "KP/0001/" + Rok), (300m, "KP/0002/" + Rok) })

@@ -64,7 +64,7 @@ namespace Allemex.Kasa
         private bool EdytujRejestr(xRejestrKasowy Rejestr)
             {
             using (RejestrKasowy_Okno Okno = new RejestrKasowy_Okno { xModel = Rejestr })
-                return Okno.ShowDialog(this) == DialogResult.OK && Okno.Zapisz();
+                return Okno.ShowDialog(this) == DialogResult.OK;
             }
 
         private void PrzyciskDodaj_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -7,8 +7,8 @@ namespace Allemex.Kasa
     /// <summary>
     /// A cash register (Rejestry kasowe → Dodaj, Modyfikuj): its name, kind (złotowa / eurowa),
     /// register kind (0 for a cash register), currency, rate, how amounts are converted, cashier
-    /// and the number of the cash report it was last moved from (the list's columns). The list
-    /// writes the editors into the register with Zapisz when the window returns OK.
+    /// and the number of the cash report it was last moved from (the list's columns). OK writes
+    /// the editors into the register with Zapisz; an empty name keeps the window open with its refusal.
     /// </summary>
     public class RejestrKasowy_Okno : XtraForm
     {
@@ -38,7 +38,8 @@ namespace Allemex.Kasa
             WalutaPorownaj = new CheckEdit { Text = "Kwoty w złotych dzielone przez kurs" };
             Kasjer = new TextEdit();
             OryginalnyNumerRaportuKasowego = new TextEdit();
-            PrzyciskOK = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK };
+            PrzyciskOK = new SimpleButton { Text = "OK" };
+            PrzyciskOK.Click += PrzyciskOK_Click;
             PrzyciskAnuluj = new SimpleButton { Text = "Anuluj", DialogResult = DialogResult.Cancel };
             layoutControl1.AddItem("Nazwa", Nazwa);
             layoutControl1.AddItem("Rodzaj kasy", Typ);
@@ -69,6 +70,17 @@ namespace Allemex.Kasa
             WalutaPorownaj.Checked = xModel.WalutaPorównağ;
             Kasjer.Text = xModel.Kasjer;
             OryginalnyNumerRaportuKasowego.Text = xModel.OregnalnyNumerRaportuKasowego;
+        }
+
+        private void PrzyciskOK_Click(object sender, EventArgs e)
+        {
+            if (Zapisz())
+                DialogResult = DialogResult.OK;
+            else
+            {
+                Nazwa.ErrorText = "Podaj nazwę rejestru";
+                Nazwa.Focus();
+            }
         }
 
         /// <summary>
