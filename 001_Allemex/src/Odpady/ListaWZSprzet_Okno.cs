@@ -315,6 +315,7 @@ namespace Allemex.Odpady
                 xWZSprzet kopia = Program.ZrobKopie(sesja.GetObjectByKey<xWZSprzet>(wzor.Id), true);
                 kopia.DataWystawienia = DateTime.Today;
                 kopia.Zaksiegowano = false;
+                foreach (xWZSprzetPozycja p in kopia.Pozycje) { p.Magazyn = null; p.KosztMagazynowy = 0; }
                 kopia.Nowy = true;
                 return kopia;
             });

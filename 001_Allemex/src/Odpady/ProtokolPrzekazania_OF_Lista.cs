@@ -114,7 +114,7 @@ namespace Allemex.Odpady
 
     private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-      UsunZaznaczenie();
+      WidokListy_DoubleClick(sender, e);
     }
 
     private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -95,7 +95,7 @@ namespace Allemex.Raporty
                     Miasto = p.Dokument.Kontrahent?.Miasto,
                     Ulica = p.Dokument.Kontrahent?.Ulica,
                     DataOdbioru = p.Dokument.DataWystawienia,
-                    Ilosc = p.Ilosc,
+                    Ilosc = p.Ilosc / 1000M,
                     GrupaTowaru = p.NazwaGrupy,
                     Komentarz = p.Dokument.Komentarz,
                 }).ToList();

@@ -366,7 +366,7 @@ namespace Allemex.Dokumenty.ZSEiE
                     // Rows are grouped by waste code, unit and storage together, so the same code
                     // in two units or two stores gives separate rows. Waste and equipment with the
                     // same key merge into one row.
-                    PPS_2_PozycjaPodsumowania pozycja = this.Znajdz(pps_2_odpad.xKPO_Odpady.KodOdpadu, pps_2_odpad.Jednostka, pps_2_odpad.Magazyn?.NazwaMagazynu);
+                    PPS_2_PozycjaPodsumowania pozycja = this.Znajdz(pps_2_odpad.xKPO_Odpady?.KodOdpadu ?? pps_2_odpad.KodOdpadu, pps_2_odpad.Jednostka, pps_2_odpad.Magazyn?.NazwaMagazynu);
                     if (pozycja != null)
                     {
                         pozycja.Masa += pps_2_odpad.Masa;
@@ -382,7 +382,7 @@ namespace Allemex.Dokumenty.ZSEiE
                 foreach (PPS_2_Sprzet pps_2_sprzet in this.Sprzet)
                 {
                     pps_2_sprzet.PoprawnoscWartosci(ref flagArray);
-                    PPS_2_PozycjaPodsumowania pozycja = this.Znajdz(pps_2_sprzet.xKPO_Sprzet.KodOdpadu, pps_2_sprzet.Jednostka, pps_2_sprzet.Magazyn?.NazwaMagazynu);
+                    PPS_2_PozycjaPodsumowania pozycja = this.Znajdz(pps_2_sprzet.xKPO_Sprzet?.KodOdpadu ?? pps_2_sprzet.KodOdpadu, pps_2_sprzet.Jednostka, pps_2_sprzet.Magazyn?.NazwaMagazynu);
                     if (pozycja != null)
                     {
                         pozycja.Masa += pps_2_sprzet.Masa;

@@ -150,6 +150,7 @@ namespace Allemex.Dokumenty.ZSEiE
 
             Dane_Kontrahenci.Session = kou;
             Kontrahent_Szukaj.Properties.DataSource = Dane_Kontrahenci;
+            kot.Przelicz();
             PowiazDane();
             cmbOddzial.SelectedIndex = 0;
             // The series box lists the protocols' series and shows the document's.
@@ -333,7 +334,8 @@ namespace Allemex.Dokumenty.ZSEiE
             kot.Odpady.Add(new PPS_2_Odpad(kou, kot) { Ewidencja = sd });
         }
         /// <summary>
-        /// Stores the protocol once it has its number, its customer and lines; otherwise says
+        /// Stores the protocol, its summary and mass totals worked out (Przelicz), once it has its
+        /// number, its customer and lines; otherwise says
         /// what is missing and the window stays open.
         /// </summary>
         private void Przycisk_OK_Click(object sender, EventArgs e)
@@ -354,6 +356,7 @@ namespace Allemex.Dokumenty.ZSEiE
                 NapelnijKomunikatError(brak);
                 return;
             }
+            kot.Przelicz();
             if (kot.Zapisz() == true)
             {
                 kou.CommitChanges();
