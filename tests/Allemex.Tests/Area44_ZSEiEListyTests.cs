@@ -150,17 +150,16 @@ namespace Allemex.Tests
                 bo.Pozycje.Add(new BOSprzet_Pozycja(sesja) { Opis = "Pralka B", KodOdpadu = "20 01 36", IloscTowaru = 60m, CenaNetto = 0.5m, WartoscNetto = 30m });
                 bo.Save();
                 string tekst = null;
-                OnSta(() =>
+                bool pudelko = true;
+                ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
                 {
-                    using (Gdy<udrukiBO>(okno =>
-                    {
-                        var podglad = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Count > 0 && f.Controls[0] is System.Windows.Forms.TextBox);
-                        tekst = podglad.Controls[0].Text;
-                        podglad.Close();
-                        okno.Close();
-                    }))
-                        BOMSprzetOkno.PodgladKartyPrzyjeciaOdpadu(bo, "Karta przyjęcia odpadu do magazynu");
+                    Obsluz(lista, "MenuDrukuj_PodgladWydruku_ItemClick");
+                    pudelko = System.Windows.Forms.Application.OpenForms.OfType<udrukiBO>().Any();
+                    var podglad = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Count > 0 && f.Controls[0] is System.Windows.Forms.TextBox);
+                    tekst = podglad.Controls[0].Text;
+                    podglad.Close();
                 });
+                Assert.False(pudelko);
                 Assert.Contains("Bilans otwarcia sprzętu BO/1", tekst);
                 Assert.Contains("Pralka B", tekst);
                 Assert.Contains("60.00", tekst);

@@ -46,8 +46,11 @@ namespace Allemex.Tests
                     pz.Save();
                     new Allemex.Odpady.PZSprzetPozycja(sesja) { Dokument = pz, NazwaSprzetu = "Lodówka", KodOdpadu = "20 01 23*", Masa = masa, WartoscNetto = masa * 2 }.Save();
                 }
+                var pw = new Allemex.Odpady.ZSEiE.PWSprzet(sesja) { Numer = "PZ/7", DataWystawienia = DateTime.Today, Magazyn = magazyn };
+                pw.Save();
+                new Allemex.Odpady.ZSEiE.PWSprzet_Pozycja(sesja) { Dokument = pw, RodzajOdpaduOznaczKod = "16 02 14", Ilosc = 4m, WartoscNetto = 50m }.Save();
                 Raport<Allemex.Odpady.Raporty.PZSprzetPozycje_Lista>("PrzyciskOdswiez_ItemClick", null, (okno, wiersze) =>
-                    Assert.Equal(new object[] { "PZS/120", "PZS/30" }, wiersze.Select(w => Pole(w, "Numer_DokumentuPZ")).OrderBy(n => n)));
+                    Assert.Equal(new object[] { ("PZ/7", "16 02 14", 4m), ("PZS/120", "20 01 23*", 120m), ("PZS/30", "20 01 23*", 30m) }, wiersze.Select(w => (object)((string)Pole(w, "Numer_DokumentuPZ"), (string)Pole(w, "KodOdpadu"), (decimal)Pole(w, "Masa"))).OrderBy(n => n.ToString())));
                 Raport<Allemex.Odpady.Raporty.PZSprzet_Zakupy>("Przycisk_Odswiez_ItemClick", okno => Field<DevExpress.XtraBars.BarEditItem>(okno, "edtMagazyn").EditValue = "Sprzęt", (okno, wiersze) =>
                     Assert.Equal((150m, 300m), ((decimal)Pole(wiersze.Single(), "IloscTowaru"), (decimal)Pole(wiersze.Single(), "WartoscNetto"))));
             });

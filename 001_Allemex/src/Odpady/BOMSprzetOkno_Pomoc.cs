@@ -86,7 +86,7 @@ namespace Allemex.Odpady
         {
             this.Dokument = Dokument;
             this.Text = "Wydruk " + Dokument.Numer;
-            this.Load += (s, e) => this.Dokument.Drukuj(true);
+            this.Load += (s, e) => { this.Dokument.Drukuj(true); this.BeginInvoke(new System.Action(this.Close)); };
         }
 
         public void Drukuj()

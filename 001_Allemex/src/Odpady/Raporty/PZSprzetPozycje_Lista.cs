@@ -25,15 +25,19 @@ namespace Allemex.Odpady.Raporty
 		}
 
 		/// <summary>
-		/// The equipment intake (PZ Sprzęt) lines of the period with their document, contractor and
-		/// cards; the footer sums mass and net value.
+		/// The equipment intake lines of the period (an order's PZ and Magazyn → PZ Sprzęt) with their
+		/// document, contractor and cards; the footer sums mass and net value.
 		/// </summary>
 		private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
 			Lista.DataSource = new DevExpress.Xpo.XPQuery<PZSprzetPozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
-				.Select(p => new { p.NazwaSprzetu, p.NumerGrupy, p.NazwaGrupy, p.NumerRodzaju, p.NazwaRodzaju, p.Masa, p.Jednostka, p.CenaNetto, p.WartoscNetto, p.KodOdpadu, p.RodzajOdpadu, p.ZrodloPochodzenia_Opis,
+				.Select(p => new { p.NazwaSprzetu, p.NumerGrupy, p.NazwaGrupy, p.NumerRodzaju, p.NazwaRodzaju, p.Masa, p.Jednostka, CenaNetto = (decimal?)p.CenaNetto, p.WartoscNetto, p.KodOdpadu, p.RodzajOdpadu, p.ZrodloPochodzenia_Opis,
 					Numer_DokumentuPZ = p.Dokument.Numer, NumerKEO = p.KartaEwidencji?.Numer, NumerKEZSEiE = p.KEZSEiE?.Numer, p.Dokument.DataWystawienia, Kontrahent = p.Dokument.Kontrahent?.Nazwa, TypKontrahenta = p.Dokument.Kontrahent?.Typ })
+				// The lines of Magazyn → PZ Sprzęt (PWSprzet), under the columns they hold: waste code and kind, quantity, value, document.
+				.Concat(new DevExpress.Xpo.XPQuery<ZSEiE.PWSprzet_Pozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
+				.Select(p => new { NazwaSprzetu = (string)null, NumerGrupy = (string)null, NazwaGrupy = (string)null, NumerRodzaju = (string)null, NazwaRodzaju = (string)null, Masa = p.Ilosc, Jednostka = (string)null, CenaNetto = (decimal?)null, p.WartoscNetto, KodOdpadu = p.RodzajOdpaduOznaczKod, p.RodzajOdpadu, ZrodloPochodzenia_Opis = (string)null,
+					Numer_DokumentuPZ = p.Dokument.Numer, NumerKEO = (string)null, NumerKEZSEiE = (string)null, p.Dokument.DataWystawienia, Kontrahent = (string)null, TypKontrahenta = (int?)null }))
 				.OrderBy(p => p.DataWystawienia).ToList();
 		}
 
