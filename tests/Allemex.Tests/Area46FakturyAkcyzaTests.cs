@@ -273,6 +273,7 @@ namespace Allemex.Tests
                         var pozycje = Field<GridView>(okno, "PozycjeWidokListy");
                         pozycje.SetRowCellValue(0, pozycje.Columns["NazwaTowaru"], "Olej");
                         pozycje.SetRowCellValue(0, pozycje.Columns["CenaNetto"], 50m);
+                        pozycje.SetRowCellValue(0, pozycje.Columns["StawkaVAT"], 8m);
                         Obsluz(okno, "PrzyciskZapisz_Click");
                     }))
                         Obsluz(lista, "PrzyciskDodaj_ItemClick");
@@ -280,22 +281,23 @@ namespace Allemex.Tests
                     Assert.Equal(1, Field<GridView>(lista, "WidokListy").RowCount);
                 });
                 var zakup = new XPCollection<FakturaVATZakup>(new Session(sesja.DataLayer)).Single();
-                Assert.Equal(("ZK 7/2026", 61.5m), (zakup.NumerFVAT, zakup.WartoscBrutto));
+                Assert.Equal(("ZK 7/2026", 54m, "8"), (zakup.NumerFVAT, zakup.WartoscBrutto, zakup.PodsumowanieVAT.Single().Stawka));
                 Assert.False(string.IsNullOrEmpty(zakup.Numer));
 
                 var inna = new Session(sesja.DataLayer);
-                new FakturaVAT(inna) { Numer = "FV/5", DataWystawienia = new DateTime(2026, 3, 10), DataSprzedazy = new DateTime(2026, 3, 10), RazemNetto = 100, RazemVAT = 23, RazemBrutto = 123 }.Save();
-                OnSta(() =>
+                var fv = new FakturaVAT(inna) { Numer = "FV/5", DataWystawienia = new DateTime(2026, 3, 10), DataSprzedazy = new DateTime(2026, 3, 10), RazemNetto = 150, RazemVAT = 27, RazemBrutto = 177, Nabywca = new xKontrahent(inna) { Nazwa = "Beta", NIP = "7010002137" } };
+                fv.Pozycje.Add(new FakturaVATPozycja(inna) { WartoscStawkiVat = 23, WartoscNetto = 100, WartoscVAT = 23 });
+                fv.Pozycje.Add(new FakturaVATPozycja(inna) { WartoscStawkiVat = 8, WartoscNetto = 50, WartoscVAT = 4 });
+                fv.Nabywca.Save();
+                fv.Save();
+                ReachdodTests.ZMenu<Allemex.Dodatki.JPK.JPK_Okno>("Link_JPK_OpenLink", okno =>
                 {
-                    using (var okno = new Allemex.Dodatki.JPK.JPK_Okno())
-                    {
-                        okno.Show();
-                        Field<DevExpress.XtraEditors.DateEdit>(okno, "Miesiac").DateTime = new DateTime(2026, 3, 1);
-                        Obsluz(okno, "PrzyciskGeneruj_Click");
-                        var xml = System.IO.File.ReadAllText(okno.Plik);
-                        Assert.Contains("<P_2A>FV/5</P_2A>", xml);
-                        Assert.Contains("<LiczbaFaktur>1</LiczbaFaktur>", xml);
-                    }
+                    Field<DevExpress.XtraEditors.DateEdit>(okno, "Miesiac").DateTime = new DateTime(2026, 3, 1);
+                    Obsluz(okno, "PrzyciskGeneruj_Click");
+                    var xml = System.IO.File.ReadAllText(okno.Plik);
+                    foreach (string pole in new[] { "<P_2A>FV/5</P_2A>", "<P_5B>7010002137</P_5B>", "<P_13_1>100</P_13_1>", "<P_14_2>4</P_14_2>", "<LiczbaFaktur>1</LiczbaFaktur>" })
+                        Assert.Contains(pole, xml);
+                    Assert.DoesNotContain("P_22A", xml);
                 });
             });
         }

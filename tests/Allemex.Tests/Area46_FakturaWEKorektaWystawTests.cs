@@ -43,6 +43,7 @@ namespace Allemex.Tests
                 var zapisana = new XPCollection<FakturaWE_Korekta>(new Session(sesja.DataLayer)).Single();
                 Assert.Equal(("KWE/5", "WE/9", "Firma Delta"), (zapisana.Numer, zapisana.Faktura.Numer, zapisana.Nabywca.Nazwa));
                 Assert.Equal((80m, 20m), (zapisana.Pozycje.Single().NowaIlosc, zapisana.Pozycje.Single().Korekta_Ilosc));
+                Assert.Equal((400m, 92m, 492m), (zapisana.WartoscNetto, zapisana.WartoscVAT, zapisana.WartoscBrutto));
             });
         }
     }

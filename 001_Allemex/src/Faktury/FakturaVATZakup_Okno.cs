@@ -659,6 +659,9 @@ namespace Allemex.Faktury
 
         private void PozycjeWidokListy_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            // A changed rate renames the line's rate (the VAT summary groups by name and rate).
+            if (e.Column.FieldName == "StawkaVAT" && PozycjeWidokListy.GetRow(e.RowHandle) is FakturaVATZakup_Pozycja Pozycja)
+                Pozycja.NazwaStawkiVAT = Pozycja.StawkaVAT.ToString("0.##");
             Przelicz();
             PozycjeWidokListy.RefreshRow(e.RowHandle);
         }

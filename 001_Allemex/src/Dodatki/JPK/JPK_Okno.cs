@@ -34,9 +34,16 @@ namespace Allemex.Dodatki.JPK
                 KodWaluty = TKodWaluty.PLN, P_1 = f.DataWystawienia, P_2A = f.Numer,
                 P_3A = f.Nabywca?.Nazwa, P_3B = f.Nabywca == null ? null : (f.Nabywca.Ulica + " " + f.Nabywca.KodPocztowy + " " + f.Nabywca.Miasto).Trim(),
                 P_6 = f.DataSprzedazy, P_6Specified = f.DataSprzedazy.Date != f.DataWystawienia.Date,
-                P_13_1 = f.RazemNetto, P_14_1 = f.RazemVAT, P_15 = f.RazemBrutto, RodzajFaktury = JPKFakturaRodzajFaktury.VAT
+                P_5B = f.Nabywca?.NIP,
+                P_13_1 = Netto(f, 23), P_14_1 = VAT(f, 23), P_13_2 = Netto(f, 8), P_14_2 = VAT(f, 8), P_13_3 = Netto(f, 5), P_14_3 = VAT(f, 5),
+                P_13_6 = Netto(f, 0), P_13_6Specified = f.Pozycje.Any(p => p.StawkaVAT == 0),
+                P_15 = f.RazemBrutto, RodzajFaktury = JPKFakturaRodzajFaktury.VAT
             }).ToArray();
         }
+
+        /// <summary>The net and the VAT of the invoice's lines at the rate (23, 8, 5 or 0 %).</summary>
+        private static decimal Netto(FakturaVAT f, decimal Stawka) => f.Pozycje.Where(p => p.StawkaVAT == Stawka).Sum(p => p.WartoscNetto);
+        private static decimal VAT(FakturaVAT f, decimal Stawka) => f.Pozycje.Where(p => p.StawkaVAT == Stawka).Sum(p => p.WartoscVAT);
 
         private void PrzyciskGeneruj_Click(object sender, EventArgs e)
         {

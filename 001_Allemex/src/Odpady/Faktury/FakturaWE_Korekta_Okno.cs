@@ -84,7 +84,8 @@ namespace Allemex.Odpady.Faktury
         }
 
         /// <summary>
-        /// Copies the gross total of the VAT summary into the document and the refund field. It
+        /// Copies the net, VAT and gross totals of the VAT summary into the document, and the gross
+        /// into the refund field. It
         /// does nothing until the summary grid has a data source of summary items, so an early call
         /// leaves both unchanged.
         /// </summary>
@@ -93,6 +94,8 @@ namespace Allemex.Odpady.Faktury
             var Zrodlo_Podsumowanie = Lista_PodsumowanieVAT.DataSource as IEnumerable<Allemex.Dodatki.PozycjaPodsumowaniaVAT>;
             if (Zrodlo_Podsumowanie == null)
                 return;
+            _Faktura.WartoscNetto = Zrodlo_Podsumowanie.Sum(p => p.Netto);
+            _Faktura.WartoscVAT = Zrodlo_Podsumowanie.Sum(p => p.VAT);
             _Faktura.WartoscBrutto = Zrodlo_Podsumowanie.Sum(p => p.Brutto);
             RazemZwrot.EditValue = Zrodlo_Podsumowanie.Sum(p => p.Brutto);
         }

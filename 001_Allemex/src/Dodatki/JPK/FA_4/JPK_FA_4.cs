@@ -186,8 +186,7 @@ namespace Allemex.Dodatki.JPK.FA_4 {
         private bool p_22Field;
         
         /// <summary>
-        /// P_22A has no Specified companion, so a date is always written. An unassigned value is
-        /// written as DateTime.MinValue, i.e. 0001-01-01, even when P_22 is false.
+        /// P_22A has no Specified companion: it is written only with P_22 (ShouldSerializeP_22A).
         /// </summary>
         private System.DateTime p_22AField;
         
@@ -812,6 +811,11 @@ namespace Allemex.Dodatki.JPK.FA_4 {
             set {
                 this.p_22AField = value;
             }
+        }
+        
+        /// <summary>XmlSerializer writes P_22A only while P_22 is true.</summary>
+        public bool ShouldSerializeP_22A() {
+            return this.p_22Field;
         }
         
         /// <remarks/>
