@@ -210,6 +210,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new DokumentDostawy(new Session(sesja.DataLayer)) { Numer = "DD/1", DataWystawienia = DateTime.Today, Odbior_Miasto = "Nysa" }.Save();
+                new ZwolnienieOdAkcyzy(new Session(sesja.DataLayer)) { Nazwa = "Cele opalowe" }.Save();
                 ReachdodTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
                 {
                     using (Gdy<DokumentDostawy_Edytuj>(okno =>
@@ -220,6 +221,11 @@ namespace Allemex.Tests
                             Field<DevExpress.XtraEditors.TextEdit>(pozycja, "Kod_CN").Text = "2701";
                             Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "Ilosc").EditValue = 12m;
                             Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "WartoscZAkcyza").EditValue = 5000m;
+                            Field<DevExpress.XtraEditors.CalcEdit>(pozycja, "WartoscOpalowa").EditValue = 50m;
+                            Field<DevExpress.XtraEditors.CheckEdit>(pozycja, "Zwolnienie").Checked = true;
+                            var zwolnienie = Field<DevExpress.XtraEditors.ComboBoxEdit>(pozycja, "cmb_Zwolnienie");
+                            zwolnienie.SelectedIndex = 0;
+                            Assert.Equal("Cele opalowe", zwolnienie.Text);
                             Field<DevExpress.XtraEditors.SimpleButton>(pozycja, "PrzyciskZapisz").PerformClick();
                         }))
                             Obsluz(okno, "Link_DodajPozycje_OpenLink");
@@ -231,13 +237,14 @@ namespace Allemex.Tests
                 {
                     Obsluz(okno, "PrzyciskOdswiez_Click");
                     var towar = okno.Deklaracja.Pozycje.Single();
-                    Assert.Equal(("2701", 12m, 5000m), (towar.KodCN, towar.Masa, towar.Wartosc));
+                    Assert.Equal(("2701", 12m, 5000m, 50m), (towar.KodCN, towar.Masa, towar.Wartosc, towar.WartoscOpalowa));
                 });
                 ReachdodTests.ZMenu<Akcyza_Zestawienie_Okno>("MenuAkcyza_RaportMiesieczny_Zwolnionych_ItemClick", okno =>
                 {
                     Obsluz(okno, "PrzyciskOdswiez_Click");
-                    Assert.Equal(0, Field<GridView>(okno, "WidokListy").RowCount);
+                    Assert.Equal(1, Field<GridView>(okno, "WidokListy").RowCount);
                 });
+                Assert.Equal("Cele opalowe", new Session(sesja.DataLayer).GetObjectByKey<ZwolnienieOdAkcyzy>(new XPCollection<DokumentDostawy_Pozycja>(new Session(sesja.DataLayer)).Single().Zwolnienie_Id).Nazwa);
             });
         }
 

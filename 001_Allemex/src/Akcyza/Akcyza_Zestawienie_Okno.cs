@@ -15,8 +15,8 @@ namespace Allemex.Akcyza
     /// <summary>
     /// The excise statements of a period (a month by default), read from the delivery documents
     /// issued in it: the monthly report (every delivery line), the report of the exempt lines, the
-    /// AKC-WW declaration's goods (Dokument_AKC_WW: the lines summed by product and CN code) and
-    /// the list of documents. Drukuj previews the list.
+    /// AKC-WW declaration's goods (Dokument_AKC_WW: the lines summed by product, CN code and
+    /// calorific value) and the list of documents. Drukuj previews the list.
     /// </summary>
     public class Akcyza_Zestawienie_Okno : XtraForm
     {
@@ -33,6 +33,7 @@ namespace Allemex.Akcyza
             public string Jednostka { get; set; }
             public decimal Ilosc { get; set; }
             public decimal WartoscZAkcyza { get; set; }
+            public decimal WartoscOpalowa { get; set; }
             public bool Zwolnienie { get; set; }
         }
 
@@ -63,7 +64,7 @@ namespace Allemex.Akcyza
             return Dokumenty().SelectMany(d => d.Pozycje.Cast<DokumentDostawy_Pozycja>().OrderBy(p => p.LP).Select(p => new Wiersz
             {
                 Numer = d.Numer, DataWystawienia = d.DataWystawienia, Odbiorca = (d.Odbior_KodPocztowy + " " + d.Odbior_Miasto).Trim(),
-                NazwaWyrobu = p.NazwaWyrobu, KodCN = p.KodCN, Jednostka = p.Jednostka, Ilosc = p.Ilosc, WartoscZAkcyza = p.WartoscZAkcyza, Zwolnienie = p.Zwolnienie
+                NazwaWyrobu = p.NazwaWyrobu, KodCN = p.KodCN, Jednostka = p.Jednostka, Ilosc = p.Ilosc, WartoscZAkcyza = p.WartoscZAkcyza, WartoscOpalowa = p.WartoscOpalowa, Zwolnienie = p.Zwolnienie
             })).ToList();
         }
 
@@ -82,9 +83,9 @@ namespace Allemex.Akcyza
                     Deklaracja = new Dokument_AKC_WW
                     {
                         Cel_Zlozenie = true, RodzajOkresu = 1, Rok = Od.DateTime.Year.ToString(), Okres = Od.DateTime.Month.ToString("00"), DataCzynnosci = DateTime.Today,
-                        Pozycje = Linie.GroupBy(w => new { w.NazwaWyrobu, w.KodCN, w.Jednostka }).Select(g => new Dokument_AKC_WW.Tow
+                        Pozycje = Linie.GroupBy(w => new { w.NazwaWyrobu, w.KodCN, w.Jednostka, w.WartoscOpalowa }).Select(g => new Dokument_AKC_WW.Tow
                         {
-                            Nazwa = g.Key.NazwaWyrobu, KodCN = g.Key.KodCN, Jednostka = g.Key.Jednostka, Masa = g.Sum(w => w.Ilosc), Wartosc = g.Sum(w => w.WartoscZAkcyza)
+                            Nazwa = g.Key.NazwaWyrobu, KodCN = g.Key.KodCN, Jednostka = g.Key.Jednostka, Masa = g.Sum(w => w.Ilosc), Wartosc = g.Sum(w => w.WartoscZAkcyza), WartoscOpalowa = g.Key.WartoscOpalowa
                         }).ToList(),
                         Zwolnienia = Linie.Where(w => w.Zwolnienie).Sum(w => w.Ilosc)
                     };

@@ -79,7 +79,7 @@ namespace Allemex.Akcyza
             this.WartoscOpalowa = new DevExpress.XtraEditors.CalcEdit();
             this.GospodarstwoDomowe = new DevExpress.XtraEditors.CheckEdit();
             this.Zwolnienie = new DevExpress.XtraEditors.CheckEdit();
-            this.cmb_Zwolnienie = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_Zwolnienie = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.DodajZwolnienie = new DevExpress.XtraEditors.HyperLinkEdit();
             this.Adnotacja = new DevExpress.XtraRichEdit.RichEditControl();
             this.PrzyciskZapisz = new DevExpress.XtraEditors.SimpleButton();

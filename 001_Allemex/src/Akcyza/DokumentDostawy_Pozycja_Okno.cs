@@ -31,6 +31,9 @@ namespace Allemex.Akcyza
             NazwaWyrobu.Text = model.NazwaWyrobu.Trim();
             Kod_CN.Text = model.KodCN.Trim();
             cmb_Jednostka.Text = model.Jednostka.Trim();
+            // The exemptions by name, each standing for its Id.
+            foreach (ZwolnienieOdAkcyzy z in new DevExpress.Xpo.XPCollection<ZwolnienieOdAkcyzy>(model.Session))
+                cmb_Zwolnienie.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(z.Nazwa, z.Id));
             cmb_Zwolnienie.EditValue = model.Zwolnienie_Id;
             
             Ilosc.EditValue = model.Ilosc;
@@ -208,7 +211,7 @@ namespace Allemex.Akcyza
 
         private void cmb_Zwolnienie_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            model.Zwolnienie_Id = cmb_Zwolnienie.EditValue as int?;
         }
     }
 }

@@ -71,6 +71,8 @@ namespace Allemex.Oplaty
         }
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // The entries dated from Od to Do (whole days).
+            Dane.Criteria = CriteriaOperator.Parse("Data >= ? And Data < ?", Convert.ToDateTime(DataOd.EditValue).Date, Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1));
             Dane.Reload();
         }
         /// <summary>

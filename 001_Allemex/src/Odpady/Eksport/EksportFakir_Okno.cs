@@ -152,7 +152,8 @@ namespace Allemex.Odpady.Eksport
         }
 
         /// <summary>
-        /// Writes the file of the period and closes the window; both buttons close it.
+        /// Writes the file of the period and closes the window, also when the file can't be
+        /// written (its error is shown); both buttons close it.
         /// </summary>
         private void Przycisk_Eksport_Click(object sender, EventArgs e)
         {
@@ -163,6 +164,7 @@ namespace Allemex.Odpady.Eksport
             catch (Exception Wyjatek)
             {
                 XtraMessageBox.Show(this, "Nie zapisano pliku eksportu.\n" + Wyjatek.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                Close();
                 return;
             }
             XtraMessageBox.Show(this, "Zapisano plik " + PlikXML, Text);
