@@ -229,6 +229,8 @@ namespace Allemex.Tests
                             Field<DevExpress.XtraEditors.SimpleButton>(pozycja, "PrzyciskZapisz").PerformClick();
                         }))
                             Obsluz(okno, "Link_DodajPozycje_OpenLink");
+                        using (Gdy<DokumentDostawy_Pozycja_Okno>(pozycja => Field<DevExpress.XtraEditors.SimpleButton>(pozycja, "PrzyciskZapisz").PerformClick()))
+                            Obsluz(okno, "Link_ModyfikujPozycje_OpenLink");
                         Obsluz(okno, "Przycisk_OK_Click");
                     }))
                         Obsluz(lista, "PrzyciskModyfikuj_ItemClick");

@@ -35,6 +35,7 @@ namespace Allemex.Akcyza
             foreach (ZwolnienieOdAkcyzy z in new DevExpress.Xpo.XPCollection<ZwolnienieOdAkcyzy>(model.Session))
                 cmb_Zwolnienie.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(z.Nazwa, z.Id));
             cmb_Zwolnienie.EditValue = model.Zwolnienie_Id;
+            Zwolnienie.Checked = model.Zwolnienie;
             
             Ilosc.EditValue = model.Ilosc;
             WartoscBezAkcyzy.EditValue = model.WartoscBezAkcyzy;
