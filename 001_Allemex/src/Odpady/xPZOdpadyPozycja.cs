@@ -419,11 +419,11 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// The wastes the line's goods give (the goods card's "Odpady z towaru": code, kind and share of
-        /// the mass) become the line's processing shares under the goods' name, in place of those it had.
+        /// the mass) become the line's processing shares under the goods' name; those it had are deleted.
         /// </summary>
         public void UstawPrzetwarzanie(Towar Towar)
         {
-            foreach (xPZOdpadyPozycja_Przetwarzanie Udzial in new System.Collections.Generic.List<xPZOdpadyPozycja_Przetwarzanie>(Przetwarzanie)) Przetwarzanie.Remove(Udzial);
+            foreach (xPZOdpadyPozycja_Przetwarzanie Udzial in new System.Collections.Generic.List<xPZOdpadyPozycja_Przetwarzanie>(Przetwarzanie)) { Przetwarzanie.Remove(Udzial); Udzial.Delete(); }
             foreach (Towar_Odpad Odpad in Towar.Odpady)
                 Przetwarzanie.Add(new xPZOdpadyPozycja_Przetwarzanie(Session) { NazwaTowaru = Towar.NazwaTowaru, KodOdpadu = Odpad.KodOdpadu, RodzajOdpadu = Odpad.RodzajOdpadu, UdzialProcentowy = Odpad.IloscProcentowa });
         }
