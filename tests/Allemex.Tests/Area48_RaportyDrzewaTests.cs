@@ -48,9 +48,14 @@ namespace Allemex.Tests
                 }
                 var pw = new Allemex.Odpady.ZSEiE.PWSprzet(sesja) { Numer = "PZ/7", DataWystawienia = DateTime.Today, Magazyn = magazyn };
                 pw.Save();
-                new Allemex.Odpady.ZSEiE.PWSprzet_Pozycja(sesja) { Dokument = pw, RodzajOdpaduOznaczKod = "16 02 14", Ilosc = 4m, WartoscNetto = 50m }.Save();
+                new Allemex.Odpady.ZSEiE.PWSprzet_Pozycja(sesja) { Dokument = pw, KodTowaru = "LOD1", GrupaTowaru = "AGD", RodzajOdpaduOznaczKod = "16 02 14", Ilosc = 4m, WartoscNetto = 50m }.Save();
+                new Allemex.Odpady.Sprzet(sesja) { KodTowaru = "LOD1", Jednostka = "szt" }.Save();
                 Raport<Allemex.Odpady.Raporty.PZSprzetPozycje_Lista>("PrzyciskOdswiez_ItemClick", null, (okno, wiersze) =>
-                    Assert.Equal(new object[] { ("PZ/7", "16 02 14", 4m), ("PZS/120", "20 01 23*", 120m), ("PZS/30", "20 01 23*", 30m) }, wiersze.Select(w => (object)((string)Pole(w, "Numer_DokumentuPZ"), (string)Pole(w, "KodOdpadu"), (decimal)Pole(w, "Masa"))).OrderBy(n => n.ToString())));
+                {
+                    Assert.Equal(new[] { "PZ/7 16 02 14 LOD1 AGD  4 szt", "PZS/120 20 01 23* Lodówka  120  ", "PZS/30 20 01 23* Lodówka  30  " },
+                        wiersze.Select(w => string.Join(" ", new[] { "Numer_DokumentuPZ", "KodOdpadu", "NazwaSprzetu", "NazwaGrupy", "Masa", "Ilosc", "Jednostka" }.Select(n => Pole(w, n)))).OrderBy(n => n));
+                    Assert.Equal((150m, 4m), ((decimal)Field<DevExpress.XtraGrid.Columns.GridColumn>(okno, "Masa").SummaryItem.SummaryValue, (decimal)Field<DevExpress.XtraGrid.Columns.GridColumn>(okno, "gridColumn1").SummaryItem.SummaryValue));
+                });
                 Raport<Allemex.Odpady.Raporty.PZSprzet_Zakupy>("Przycisk_Odswiez_ItemClick", okno => Field<DevExpress.XtraBars.BarEditItem>(okno, "edtMagazyn").EditValue = "Sprzęt", (okno, wiersze) =>
                     Assert.Equal((150m, 300m), ((decimal)Pole(wiersze.Single(), "IloscTowaru"), (decimal)Pole(wiersze.Single(), "WartoscNetto"))));
             });

@@ -26,17 +26,19 @@ namespace Allemex.Odpady.Raporty
 
 		/// <summary>
 		/// The equipment intake lines of the period (an order's PZ and Magazyn → PZ Sprzęt) with their
-		/// document, contractor and cards; the footer sums mass and net value.
+		/// document, contractor and cards; the footer sums mass, quantity and net value.
 		/// </summary>
 		private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			DateTime Od = Convert.ToDateTime(DataOd.EditValue).Date, Do = Convert.ToDateTime(DataDo.EditValue).Date.AddDays(1);
 			Lista.DataSource = new DevExpress.Xpo.XPQuery<PZSprzetPozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
-				.Select(p => new { p.NazwaSprzetu, p.NumerGrupy, p.NazwaGrupy, p.NumerRodzaju, p.NazwaRodzaju, p.Masa, p.Jednostka, CenaNetto = (decimal?)p.CenaNetto, p.WartoscNetto, p.KodOdpadu, p.RodzajOdpadu, p.ZrodloPochodzenia_Opis,
+				.Select(p => new { p.NazwaSprzetu, p.NumerGrupy, p.NazwaGrupy, p.NumerRodzaju, p.NazwaRodzaju, Masa = (decimal?)p.Masa, Ilosc = (decimal?)null, p.Jednostka, CenaNetto = (decimal?)p.CenaNetto, p.WartoscNetto, p.KodOdpadu, p.RodzajOdpadu, p.ZrodloPochodzenia_Opis,
 					Numer_DokumentuPZ = p.Dokument.Numer, NumerKEO = p.KartaEwidencji?.Numer, NumerKEZSEiE = p.KEZSEiE?.Numer, p.Dokument.DataWystawienia, Kontrahent = p.Dokument.Kontrahent?.Nazwa, TypKontrahenta = p.Dokument.Kontrahent?.Typ })
-				// The lines of Magazyn → PZ Sprzęt (PWSprzet), under the columns they hold: waste code and kind, quantity, value, document.
+				// The lines of Magazyn → PZ Sprzęt (PWSprzet), under the columns they hold: goods code and group, quantity (not a mass) in
+				// the unit of the goods' equipment definition, waste code and kind, value, document.
 				.Concat(new DevExpress.Xpo.XPQuery<ZSEiE.PWSprzet_Pozycja>(Sesja.Instancja).Where(p => p.Dokument.DataWystawienia >= Od && p.Dokument.DataWystawienia < Do).ToList()
-				.Select(p => new { NazwaSprzetu = (string)null, NumerGrupy = (string)null, NazwaGrupy = (string)null, NumerRodzaju = (string)null, NazwaRodzaju = (string)null, Masa = p.Ilosc, Jednostka = (string)null, CenaNetto = (decimal?)null, p.WartoscNetto, KodOdpadu = p.RodzajOdpaduOznaczKod, p.RodzajOdpadu, ZrodloPochodzenia_Opis = (string)null,
+				.Select(p => new { NazwaSprzetu = p.KodTowaru, NumerGrupy = (string)null, NazwaGrupy = p.GrupaTowaru, NumerRodzaju = (string)null, NazwaRodzaju = (string)null, Masa = (decimal?)null, Ilosc = (decimal?)p.Ilosc,
+					Jednostka = Sesja.Instancja.FindObject<Sprzet>(new DevExpress.Data.Filtering.BinaryOperator("KodTowaru", p.KodTowaru))?.Jednostka, CenaNetto = (decimal?)null, p.WartoscNetto, KodOdpadu = p.RodzajOdpaduOznaczKod, p.RodzajOdpadu, ZrodloPochodzenia_Opis = (string)null,
 					Numer_DokumentuPZ = p.Dokument.Numer, NumerKEO = (string)null, NumerKEZSEiE = (string)null, p.Dokument.DataWystawienia, Kontrahent = (string)null, TypKontrahenta = (int?)null }))
 				.OrderBy(p => p.DataWystawienia).ToList();
 		}
@@ -161,7 +163,7 @@ namespace Allemex.Odpady.Raporty
             this.DataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DataWystawienia", Caption = "Data wystawienia", Visible = true };
             this.colKontrahent = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kontrahent", Caption = "Kontrahent", Visible = true };
             this.colTypKontrahenta = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TypKontrahenta", Caption = "Typ kontrahenta", Visible = true };
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilosc", Caption = "Ilość", Visible = true, SummaryItem = { SummaryType = DevExpress.Data.SummaryItemType.Sum } };
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
             this.colJednostka = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Jednostka", Caption = "Jednostka", Visible = true };
             this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { Visible = true };
