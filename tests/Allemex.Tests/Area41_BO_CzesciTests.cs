@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Issue 41: Magazyn → BO części: the document's window adds, modifies and removes its lines, which its OK books to the parts stock (issue 58), over a database of its own.</summary>
+    /// <summary>Issue 41: Magazyn → BO części: the document's window adds, modifies and removes its lines, which its OK books to the parts stock (issue 58) and the list's Usuń takes out of it with the document (issue 66), over a database of its own.</summary>
     public class Area41_BO_CzesciTests : KeepsXpoDefaults
     {
         static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));
@@ -23,7 +23,7 @@ namespace Allemex.Tests
         }, "XtraForm");
 
         [Fact]
-        public void OpeningBalanceWindowTakesItsLinesAndTotalsThem()
+        public void OpeningBalanceWindowTakesItsLinesAndTotalsThemAndUsunTakesItsParts()
         {
             NaSesji(sesja =>
             {
@@ -49,6 +49,8 @@ namespace Allemex.Tests
                 Assert.Equal(("Alternator 90A", "Astra", "590123", 300m), (linia.NazwaCzesci, linia.ModelPojazdu, linia.KodKreskowy, linia.WartoscNetto));
                 var czesc = W<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(sesja).Single();
                 Assert.Equal(("Alternator 90A", "Astra", 2, 150m), (czesc.NazwaCzesci, czesc.Model, czesc.IloscSztuk, czesc.CenaNetto));
+                ReachdodTests.ZMenu<BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista => { using (ReachdodTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick"); });
+                Assert.Equal((0, 0), (W<BO_Czesci>(sesja).Count, W<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(sesja).Count));
             });
         }
     }

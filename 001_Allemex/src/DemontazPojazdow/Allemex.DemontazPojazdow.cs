@@ -701,6 +701,8 @@ namespace Allemex.DemontazPojazdow {
         private void PrzyciskUsun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (!(WidokListy.GetFocusedRow() is BO_Czesci x) || DevExpress.XtraEditors.XtraMessageBox.Show("Czy usunąć dokument " + x.Numer + "?", "Potwierdź", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes) return;
+            // With no lines left, the booking takes the document's parts out of the parts stock (those nothing was issued from).
+            MagazynPojazdy_Czesci.Zaksieguj(x.Session, x.Id, BO_Czesci.TypDokumentu_BO, new BO_Czesci_Pozycja[0], null);
             x.Delete();
             Dane.Reload();
         }
