@@ -1,3 +1,7 @@
+// Stand-ins for the report reads of two databases that are not here: the central catalogue's
+// tables (KatalogBazy, Baza.Db; PPS_2_Protokol_Raport_Przestawna) and the ERP's stored report
+// queries (XPGradedRaportSQL, Baza.Raport; its PW breakdown RozbiciePW for Raport_PWO_Przestawna).
+// Each read fails with no connection.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,8 +10,8 @@ using System.Data.SqlClient;
 namespace Allemex.Raporty
 {
     /// <summary>
-    /// The report queries the report windows run on the program's database (Baza.Raport), each a
-    /// stored procedure taking the period as parameters.
+    /// The report queries the report windows run (Baza.Raport), each a stored procedure taking the
+    /// period as parameters.
     /// </summary>
     public static class Baza
     {

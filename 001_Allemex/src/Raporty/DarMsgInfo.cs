@@ -1,3 +1,6 @@
+// The reports' messages and read errors, and a stand-in for the statement builder of the central
+// catalogue (Katalog_QueryBuilder, for PPS_2_Protokol_Raport_Przestawna): the catalogue is on a
+// server that is not here.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

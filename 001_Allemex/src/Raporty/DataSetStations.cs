@@ -1,3 +1,6 @@
+// Stand-in for the stations' typed data set (DataSetStations, its table Raport_PDP and adapter,
+// read by Raport_PDPCzesci_WartosciCzesci): its database is not here, so the fill fails with no
+// connection.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -95,7 +95,9 @@ namespace Allemex.Raporty
         }
 
         /// <summary>
-        /// The lines of the PD/UKS receipt documents (receipts into the internal type F document)
+        /// Stands in for the report's statement on another program's database that is not here (its
+        /// tables edn_ZZWG and KONTRAHENCI, as Raport_OdwrotneObciazenie's given statement reads them):
+        /// the lines of the PD/UKS receipt documents (receipts into the internal type F document)
         /// of the period, with their contractor; the period comes as @DataOd and @DataDo.
         /// </summary>
         private string PobierzZapytanieSql()

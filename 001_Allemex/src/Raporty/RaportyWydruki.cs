@@ -1,3 +1,7 @@
+// Stand-in for the terminal's report printouts (its tables wydruki_raportu_paragony and
+// wydruki_raportu_kasa, which RaportZakupowSkupuGrupyCeny_Fizyczne_Okno reads): the r10 goods and
+// the cash registers of the day are asked of a database that is not here, so each read fails and
+// its error is shown.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +10,7 @@ using DevExpress.Xpo.DB;
 namespace Allemex.Raporty
 {
     /// <summary>
-    /// The data of the purchase reports (r10), read by the program's stored procedures on its
+    /// The data of the purchase reports (r10), read by stored procedures on the program's
     /// session: the goods of the day or period and the cash registers of the day.
     /// </summary>
     public static class RaportyWydruki

@@ -1,3 +1,6 @@
+// Stand-in for the typed data set of another program's database: its report procedures and their
+// rows (DokumentMAGId, Id_Symbol, Mag_Symbol, DokumentHandlowyId belong to no class of this
+// program's store). That database is not here, so each query fails with no connection.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,7 +9,7 @@ using System.Data.SqlClient;
 namespace Allemex.Raporty.dsAllemexTableAdapters
 {
     /// <summary>
-    /// The report queries of the program's database, each a stored procedure taking the period
+    /// The report queries of that database, each a stored procedure taking the period
     /// (@DataOd, @DataDo) and run on the program's SQL connection; the rows come back typed.
     /// </summary>
     public class TablesTableAdapter : IDisposable
