@@ -294,7 +294,7 @@ namespace Allemex.Tests
                 Assert.False(string.IsNullOrEmpty(zakup.Numer));
 
                 var inna = new Session(sesja.DataLayer);
-                var fv = new FakturaVAT(inna) { Numer = "FV/5", DataWystawienia = new DateTime(2026, 3, 10), DataSprzedazy = new DateTime(2026, 3, 10), RazemNetto = 150, RazemVAT = 27, RazemBrutto = 177, Nabywca = new xKontrahent(inna) { Nazwa = "Beta", NIP = "7010002137" } };
+                var fv = new FakturaVAT(inna) { Numer = "FV/5", DataWystawienia = new DateTime(2026, 3, 10), DataSprzedazy = new DateTime(2026, 3, 10), RazemNetto = 150, RazemVAT = 27, RazemBrutto = 177, Nabywca = new xKontrahent(inna) { Nazwa = "Beta", NIP = "7010002137", Ulica = "Piotrkowska", NumerDomu = "10", NumerLokalu = "2", KodPocztowy = "90-001", Miasto = "Lodz" } };
                 fv.Pozycje.Add(new FakturaVATPozycja(inna) { WartoscStawkiVat = 23, WartoscNetto = 100, WartoscVAT = 23 });
                 fv.Pozycje.Add(new FakturaVATPozycja(inna) { WartoscStawkiVat = 8, WartoscNetto = 50, WartoscVAT = 4 });
                 fv.Nabywca.Save();
@@ -304,7 +304,7 @@ namespace Allemex.Tests
                     Field<DevExpress.XtraEditors.DateEdit>(okno, "Miesiac").DateTime = new DateTime(2026, 3, 1);
                     Obsluz(okno, "PrzyciskGeneruj_Click");
                     var xml = System.IO.File.ReadAllText(okno.Plik);
-                    foreach (string pole in new[] { "<P_2A>FV/5</P_2A>", "<P_5B>7010002137</P_5B>", "<P_13_1>100</P_13_1>", "<P_14_2>4</P_14_2>", "<LiczbaFaktur>1</LiczbaFaktur>" })
+                    foreach (string pole in new[] { "<P_2A>FV/5</P_2A>", "<P_3B>Piotrkowska 10/2 90-001 Lodz</P_3B>", "<P_5B>7010002137</P_5B>", "<P_13_1>100</P_13_1>", "<P_14_2>4</P_14_2>", "<LiczbaFaktur>1</LiczbaFaktur>" })
                         Assert.Contains(pole, xml);
                     Assert.DoesNotContain("P_22A", xml);
                 });

@@ -10,7 +10,8 @@ namespace Allemex.Tests
 {
     /// <summary>
     /// The KPO reports of the report tree (issue 61) over a card entered with nobody signed in
-    /// (log-in is off by default): the monthly summary and the transfer purpose list show it.
+    /// (log-in is off by default): the monthly summary and the transfer purpose list show it, the
+    /// summary's row with the line's waste name, code and mass in Mg.
     /// </summary>
     public class Area61_KpoBezOperatoraTests : KeepsXpoDefaults
     {
@@ -22,7 +23,7 @@ namespace Allemex.Tests
             {
                 var karta = new xKPO(sesja) { KodOdpadu = "20 03 01", MasaOdpadow = 300m, DataWystawienia = DateTime.Today };
                 karta.Save();
-                new xKPO_Odpady(sesja) { Dokument = karta, Data = DateTime.Today, Miejsce_Gmina = "Kórnik" }.Save();
+                new xKPO_Odpady(sesja) { Dokument = karta, Data = DateTime.Today, Miejsce_Gmina = "Kórnik", KodOdpadu = "20 03 01", NazwaTowaru = "Odpady zmieszane", MasaOdpadow = 300m }.Save();
                 OnSta(() =>
                 {
                     using (var okno = Area48RaportyTests.OtworzZDrzewa<Raport_KPO_ZestawienieMiesieczne>())
@@ -30,6 +31,7 @@ namespace Allemex.Tests
                         KontenerOknoTests.Obsluz(okno, "Przycisk_Odswiez_ItemClick");
                         var wiersz = ((System.Collections.IEnumerable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista").DataSource).Cast<object>().Single();
                         Assert.Null(wiersz.GetType().GetProperty("NazwaOperatora").GetValue(wiersz));
+                        Assert.Equal(("Odpady zmieszane", "20 03 01", 0.3m), ((string)Wartosc(wiersz, "NazwaOdpadu"), (string)Wartosc(wiersz, "KodOdpadu"), (decimal)Wartosc(wiersz, "MasaOdpadowMg")));
                     }
                     using (var okno = Area48RaportyTests.OtworzZDrzewa<RaportKPO_CelPrzekazania>())
                     {
@@ -40,5 +42,7 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        static object Wartosc(object wiersz, string pole) => wiersz.GetType().GetProperty(pole).GetValue(wiersz);
     }
 }

@@ -32,7 +32,7 @@ namespace Allemex.Dodatki.JPK
             return Dokumenty.OrderBy(f => f.DataWystawienia).ThenBy(f => f.Numer).Select(f => new JPKFaktura
             {
                 KodWaluty = TKodWaluty.PLN, P_1 = f.DataWystawienia, P_2A = f.Numer,
-                P_3A = f.Nabywca?.Nazwa, P_3B = f.Nabywca == null ? null : (f.Nabywca.Ulica + " " + f.Nabywca.KodPocztowy + " " + f.Nabywca.Miasto).Trim(),
+                P_3A = f.Nabywca?.Nazwa, P_3B = f.Nabywca == null ? null : (f.Nabywca.PelnaUlica + " " + f.Nabywca.KodPocztowy + " " + f.Nabywca.Miasto).Trim(),
                 P_6 = f.DataSprzedazy, P_6Specified = f.DataSprzedazy.Date != f.DataWystawienia.Date,
                 P_5B = f.Nabywca?.NIP,
                 P_13_1 = Netto(f, 23), P_14_1 = VAT(f, 23), P_13_2 = Netto(f, 8), P_14_2 = VAT(f, 8), P_13_3 = Netto(f, 5), P_14_3 = VAT(f, 5),
