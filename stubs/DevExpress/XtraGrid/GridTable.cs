@@ -74,7 +74,7 @@ namespace DevExpress.XtraGrid
                     DefaultCellStyle.WrapMode = gv.OptionsView.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.False;
                     AutoSizeRowsMode = gv.OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
                 }
-                RowCount = columns.Count == 0 ? 0 : view.RowCount;
+                RowCount = columns.Count == 0 ? 0 : view.RowCount + (gv != null && gv.ShowsNewItemRow ? 1 : 0);
                 if (gv != null && gv.OptionsFind.AlwaysVisible && !grid.FindBox.Visible) grid.FindBox.Visible = true;
                 grid.UpdateFooter(view);
                 grid.LayoutFilterRow(view, columns);
@@ -89,7 +89,9 @@ namespace DevExpress.XtraGrid
         {
             if (rowHandle >= 0 && rowHandle < RowCount && ColumnCount > 0)
             {
-                int col = CurrentCell != null && CurrentCell.ColumnIndex < ColumnCount ? CurrentCell.ColumnIndex : 0;
+                // The view's focused column, where it is shown (the rows laid out again put the table's current cell on the first column).
+                int col = columns.IndexOf(View?.FocusedColumn);
+                if (col < 0) col = CurrentCell != null && CurrentCell.ColumnIndex < ColumnCount ? CurrentCell.ColumnIndex : 0;
                 try { CurrentCell = this[col, rowHandle]; } catch (InvalidOperationException) { }
             }
         }
@@ -160,6 +162,9 @@ namespace DevExpress.XtraGrid
             return info;
         }
 
+        /// <summary>The table's row after the view's rows, where the view shows a new item row.</summary>
+        private bool IsNewItemRow(int index) => View is GridView gv && gv.ShowsNewItemRow && index >= gv.RowCount;
+
         private GridColumn ColumnAt(int index) => index >= 0 && index < columns.Count ? columns[index] : null;
 
         protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
@@ -186,7 +191,8 @@ namespace DevExpress.XtraGrid
                 else try { value = t.IsEnum ? Enum.Parse(t, s) : Convert.ChangeType(s, t); } catch (Exception) { return; }
             }
             pushing = true;
-            try { v.CellEditedByUser(e.RowIndex, c, value); } finally { pushing = false; }
+            // A value typed in the new item row adds the row it goes to.
+            try { v.CellEditedByUser(IsNewItemRow(e.RowIndex) ? v.AddNewRowFromTable() : e.RowIndex, c, value); } finally { pushing = false; }
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
@@ -201,7 +207,7 @@ namespace DevExpress.XtraGrid
             if (syncing || View == null || CurrentCell == null || !IsHandleCreated || !Visible) return;
             var v = View;
             v.FocusedColumn = ColumnAt(CurrentCell.ColumnIndex);
-            v.FocusRowFromTable(CurrentCell.RowIndex);
+            v.FocusRowFromTable(IsNewItemRow(CurrentCell.RowIndex) ? GridControl.NewItemRowHandle : CurrentCell.RowIndex);
         }
 
         protected override void OnSelectionChanged(EventArgs e)
@@ -214,7 +220,7 @@ namespace DevExpress.XtraGrid
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
-            if (!(View is GridView gv) || e.RowIndex < 0) return;
+            if (!(View is GridView gv) || e.RowIndex < 0 || IsNewItemRow(e.RowIndex)) return;
             var c = ColumnAt(e.ColumnIndex);
             // The view's and the column's appearances, then what the code's handlers set.
             Apply(e.CellStyle, gv.Appearance.Row);

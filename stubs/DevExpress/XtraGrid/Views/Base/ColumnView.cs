@@ -296,7 +296,7 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 int old = focusedRowHandle;
-                if (value != GridControl.InvalidRowHandle && !IsValidRowHandle(value))
+                if (value != GridControl.InvalidRowHandle && value != GridControl.NewItemRowHandle && !IsValidRowHandle(value))
                     value = visible.Count == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(value, visible.Count - 1));
                 if (old == value) return;
                 focusedRowHandle = value;
@@ -490,6 +490,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list is IBindingList bl && bl.AllowNew) bl.AddNew();
             RefreshData();
             MoveLast();
+        }
+        internal bool CanAddRows => list is IBindingList bl && bl.AllowNew && !list.IsReadOnly && !list.IsFixedSize;
+        /// <summary>A value typed in the new item row: a new row of the data source, focused; its handle.</summary>
+        internal int AddNewRowFromTable()
+        {
+            object row = ((IBindingList)list).AddNew();
+            RefreshData();
+            FocusRowFromTable(FindRow(row));
+            return FocusedRowHandle;
         }
         public void DeleteRow(int rowHandle)
         {

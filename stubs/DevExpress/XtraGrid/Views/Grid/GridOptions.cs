@@ -57,7 +57,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowChildrenInGroupPanel { get; set; }
         public bool ShowNewItemRow { get; set; }
         public bool WaitAnimationOptions { get; set; }
-        public object NewItemRowPosition { get; set; }
+        private NewItemRowPosition newItemRowPosition; public NewItemRowPosition NewItemRowPosition { get => newItemRowPosition; set { newItemRowPosition = value; Changed?.Invoke(); } }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public GroupDrawMode GroupDrawMode { get; set; }
         public object ShowFilterPanelMode { get; set; }
@@ -113,6 +113,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
     public enum GroupDrawMode { Default, Standard, Office }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    /// <summary>Where an editable view shows its row for adding a row (the table shows it under the rows, for Top as for Bottom).</summary>
+    public enum NewItemRowPosition { None, Top, Bottom }
     public class GridOptionsPrint
     {
         public bool AutoWidth { get; set; } = true;

@@ -51,6 +51,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn[] GroupedColumns => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToArray();
 
         internal override bool MultiSelectEnabled => OptionsSelection.MultiSelect;
+        /// <summary>The table shows the new item row: the view is editable, has a position for it and its data source takes new rows.</summary>
+        internal bool ShowsNewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && CanAddRows;
         internal override bool AutoPopulate => OptionsBehavior.AutoPopulateColumns;
         public override bool IsEditing => false;
 
