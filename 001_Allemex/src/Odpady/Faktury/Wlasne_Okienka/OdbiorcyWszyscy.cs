@@ -72,6 +72,11 @@ namespace Allemex.Odpady.Faktury.Wlasne_Okienka
             this.WidokListy});
             this.WidokListy.GridControl = this.Lista;
             this.WidokListy.OptionsBehavior.Editable = false;
+            this.WidokListy.Columns.AddRange(new[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Kod", FieldName = "KodE", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Nazwa", FieldName = "Nazwa", Visible = true, VisibleIndex = 1 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "NIP", FieldName = "NIP", Visible = true, VisibleIndex = 2 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Miasto", FieldName = "Miasto", Visible = true, VisibleIndex = 3 }});
             this.WidokListy.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.WidokListy_FocusedRowChanged);
             // 
             // Lista_Kontakty
@@ -82,6 +87,13 @@ namespace Allemex.Odpady.Faktury.Wlasne_Okienka
             this.Lista_Kontakty.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.WidokListy_Kontakty});
             this.WidokListy_Kontakty.GridControl = this.Lista_Kontakty;
+            this.WidokListy_Kontakty.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.WidokListy_Kontakty.Columns.AddRange(new[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Osoba kontaktowa", FieldName = "OsobaKontaktowa", Visible = true, VisibleIndex = 0 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Adres e-mail", FieldName = "AdresEmail", Visible = true, VisibleIndex = 1 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Telefon komórkowy", FieldName = "TelefonKomorkowy", Visible = true, VisibleIndex = 2 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Powiadamiaj", FieldName = "Powiadamiaj", Visible = true, VisibleIndex = 3 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "E-faktura PDF", FieldName = "OdbiorcaEfakturyPDF", Visible = true, VisibleIndex = 4 }});
             // 
             // Przycisk_OK
             // 
