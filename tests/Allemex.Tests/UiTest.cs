@@ -26,6 +26,8 @@ namespace Allemex.Tests
             // The user's settings, layouts and local files too (Mono reads these folders from XDG_*).
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", System.IO.Path.Combine(folder, "data"));
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", System.IO.Path.Combine(folder, "config"));
+            // Mono's file dialogs open on the desktop folder and stop on a message where it is missing (a new machine's HOME has none).
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "Desktop")).FullName);
             EventHandler usun = (s, e) => { if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true); };
             AppDomain.CurrentDomain.DomainUnload += usun;
             AppDomain.CurrentDomain.ProcessExit += usun;
