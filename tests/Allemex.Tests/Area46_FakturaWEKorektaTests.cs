@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Faktury → Faktura WE korekta: the period filter, Modyfikuj on a stored correction and its printout.</summary>
+    /// <summary>Faktury → Faktura WE korekta: the period filter, Modyfikuj on a stored correction, its line's Modyfikuj and its printout.</summary>
     public class Area46_FakturaWEKorektaTests : KeepsXpoDefaults
     {
         [Fact]
@@ -51,8 +51,14 @@ namespace Allemex.Tests
                     using (Gdy<FakturaWE_Korekta_Okno>(okno =>
                     {
                         numer = Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text;
-                        var pozycje = Field<GridView>(okno, "WidokListy");
-                        pozycje.SetRowCellValue(0, pozycje.Columns["NowaIlosc"], 4m);
+                        // Modyfikuj opens the editor of the line's new quantity, whatever cell was current: the value typed goes there and the totals follow.
+                        var tabela = Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                        tabela.CurrentCell = tabela[0, 0];
+                        Obsluz(okno, "Przycisk_Modyfikuj_Click");
+                        Assert.Equal(("Nowa ilość", true), (tabela.Columns[tabela.CurrentCell.ColumnIndex].HeaderText, tabela.IsCurrentCellInEditMode));
+                        tabela.EditingControl.Text = "4";
+                        tabela.EndEdit();
+                        Assert.Equal(36.9m, Convert.ToDecimal(Field<DevExpress.XtraEditors.CalcEdit>(okno, "RazemZwrot").EditValue));
                         Obsluz(okno, "Przycisk_OK_Click");
                     }))
                         Obsluz(lista, "Przycisk_Modyfikuj_ItemClick");

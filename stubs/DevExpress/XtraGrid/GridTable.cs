@@ -108,6 +108,14 @@ namespace DevExpress.XtraGrid
             try { PlaceFocus(rowHandle); } finally { syncing = false; }
         }
 
+        public void ShowEditor(ColumnView view)
+        {
+            if (!IsShown(view) || view.FocusedRowHandle < 0) return;
+            FocusRow(view, view.FocusedRowHandle);
+            Focus();
+            if (CurrentCell != null && !CurrentCell.ReadOnly) BeginEdit(true);
+        }
+
         public void ShowSelection(ColumnView view, IEnumerable<int> handles)
         {
             if (!IsShown(view)) return;
@@ -206,7 +214,7 @@ namespace DevExpress.XtraGrid
             base.OnCurrentCellChanged(e);
             if (syncing || View == null || CurrentCell == null || !IsHandleCreated || !Visible) return;
             var v = View;
-            v.FocusedColumn = ColumnAt(CurrentCell.ColumnIndex);
+            v.FocusColumnFromTable(ColumnAt(CurrentCell.ColumnIndex));
             v.FocusRowFromTable(IsNewItemRow(CurrentCell.RowIndex) ? GridControl.NewItemRowHandle : CurrentCell.RowIndex);
         }
 

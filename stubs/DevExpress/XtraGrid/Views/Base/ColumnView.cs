@@ -318,7 +318,19 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn FocusedColumn
         {
             get => focusedColumn ?? VisibleColumns.FirstOrDefault();
-            set { var old = focusedColumn; focusedColumn = value; if (old != value) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(old, value)); }
+            set
+            {
+                var old = focusedColumn; focusedColumn = value;
+                if (old == value) return;
+                // Focus moved by the code moves the table's current cell to that column too.
+                if (!focusFromTable) GridControl?.Table.FocusRow(this, focusedRowHandle);
+                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(old, value));
+            }
+        }
+        internal void FocusColumnFromTable(GridColumn column)
+        {
+            focusFromTable = true;
+            try { FocusedColumn = column; } finally { focusFromTable = false; }
         }
         public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
 
@@ -512,7 +524,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool UpdateCurrentRow() { return true; }
         public void CloseEditor() { }
         public bool PostEditor() { return true; }
-        public void ShowEditor() { }
+        /// <summary>Opens the editor of the focused row's focused column, as a cell clicked twice does.</summary>
+        public void ShowEditor() { GridControl?.Table.ShowEditor(this); }
         public void HideEditor() { }
         public void CancelUpdateCurrentRow() { }
         public void RefreshRow(int rowHandle) { GridControl?.Table.Invalidate(); }
