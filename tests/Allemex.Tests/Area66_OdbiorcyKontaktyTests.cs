@@ -14,11 +14,11 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Faktura WE korekta → Wyślij do nabywcy with a buyer without e-mail: Yes opens the buyers' window, where a contact typed in the new row of the buyer's contacts is stored by OK, and the next Wyślij goes on to the sending.</summary>
+    /// <summary>Faktura WE korekta → Wyślij do nabywcy with a buyer without e-mail: Yes opens the buyers' window, where a contact typed in the new row of the buyer's contacts is stored by OK, and the next Wyślij sends the correction's PDF to it through the mail server of the program's settings.</summary>
     public class Area66_OdbiorcyKontaktyTests : KeepsXpoDefaults
     {
         [Fact]
-        public void AContactTypedInTheBuyersWindowIsStoredByOkAndTheNextSendFindsIt()
+        public void AContactTypedInTheBuyersWindowIsStoredByOkAndTheNextSendMailsItThePdf()
         {
             NaSesji(sesja =>
             {
@@ -30,7 +30,14 @@ namespace Allemex.Tests
                 var korekta = new FakturaWE_Korekta(inna) { Numer = "KWE/3", DataWystawienia = DateTime.Today, Faktura = faktura, Nabywca = nabywca, NrKorygowany = "WE/3" };
                 korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 1, NazwaTowaru = "Olej", Ilosc = 10, NowaIlosc = 8, CenaNetto = 5, NowaWartoscStawkiVAT = 23 });
                 nabywca.Save(); faktura.Save(); korekta.Save();
-                Exception wysylka = null;
+                // A mail server on this machine, named in the program's settings, takes one message.
+                var serwer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                serwer.Start();
+                string ini = Application.StartupPath + @"\Konfiguracja\program.ini";
+                Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_serwer", "localhost");
+                Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_port", ((System.Net.IPEndPoint)serwer.LocalEndpoint).Port.ToString());
+                Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_od", "biuro@firma.pl");
+                var poczta = System.Threading.Tasks.Task.Run(() => Odbierz(serwer));
                 ReachdodTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
@@ -51,17 +58,42 @@ namespace Allemex.Tests
                             Field<DevExpress.XtraEditors.SimpleButton>(odbiorcy, "Przycisk_OK").PerformClick();
                         }))
                             Obsluz(okno, "Wyslij_Uzytkownika_ItemClick");
-                        // The address is found: the next Wyślij asks nothing and sends (to no mail server here).
-                        try { Obsluz(okno, "Wyslij_Uzytkownika_ItemClick"); }
-                        catch (System.Reflection.TargetInvocationException e) { wysylka = e.InnerException; }
+                        // The address is found: the next Wyślij asks nothing and sends the correction's PDF.
+                        Obsluz(okno, "Wyslij_Uzytkownika_ItemClick");
+                        Assert.True(okno.xModel.Email_Wyslano);
                         okno.Close();
                     }))
                         Obsluz(lista, "Przycisk_Modyfikuj_ItemClick");
                 });
-                Assert.IsType<ArgumentException>(wysylka);
+                serwer.Stop();
+                string list = poczta.Result;
+                Assert.Contains("RCPT TO:<biuro@delta.pl>", list);
+                var zalacznik = System.Text.RegularExpressions.Regex.Match(list, @"filename=""?Korekta_\d+\.pdf""?\r\n(.*\r\n)*?\r\n(?<pdf>(.+\r\n)+?)\r\n--");
+                Assert.Contains("KWE/3", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(zalacznik.Groups["pdf"].Value.Replace("\r\n", ""))));
                 var kontakt = new XPCollection<Kontrahent_Kontakt>(new Session(sesja.DataLayer)).Single();
                 Assert.Equal(("biuro@delta.pl", "Firma Delta"), (kontakt.AdresEmail, kontakt.Kontrahent.Nazwa));
             });
+        }
+
+        /// <summary>Answers one client as a mail server does and returns what it sent.</summary>
+        private static string Odbierz(System.Net.Sockets.TcpListener serwer)
+        {
+            using (var klient = serwer.AcceptTcpClient())
+            using (var strumien = klient.GetStream())
+            using (var czytnik = new System.IO.StreamReader(strumien))
+            using (var pisarz = new System.IO.StreamWriter(strumien) { NewLine = "\r\n", AutoFlush = true })
+            {
+                var list = new System.Text.StringBuilder();
+                pisarz.WriteLine("220 localhost");
+                for (string linia; (linia = czytnik.ReadLine()) != null && !linia.StartsWith("QUIT");)
+                {
+                    list.Append(linia).Append("\r\n");
+                    if (linia.StartsWith("DATA")) { pisarz.WriteLine("354 dalej"); while ((linia = czytnik.ReadLine()) != null && linia != ".") list.Append(linia).Append("\r\n"); }
+                    pisarz.WriteLine("250 OK");
+                }
+                pisarz.WriteLine("221 koniec");
+                return list.ToString();
+            }
         }
     }
 }

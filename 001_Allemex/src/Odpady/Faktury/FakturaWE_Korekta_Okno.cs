@@ -304,6 +304,7 @@ namespace Allemex.Odpady.Faktury
                 foreach (var Kontakt in xModel.Nabywca.Kontakty.Where(k => !string.IsNullOrWhiteSpace(k.AdresEmail)))
                     Wiadomosc.To.Add(Kontakt.AdresEmail);
                 Wiadomosc.Subject = "Korekta faktury " + xModel.Numer;
+                Wiadomosc.Body = "W załączniku korekta faktury " + xModel.Numer + " do faktury " + xModel.NrKorygowany + ".";
                 Wiadomosc.Attachments.Add(new System.Net.Mail.Attachment(Plik));
                 int Port;
                 int.TryParse(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_port"), out Port);
