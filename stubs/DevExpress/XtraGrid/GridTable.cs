@@ -110,8 +110,8 @@ namespace DevExpress.XtraGrid
 
         public void ShowEditor(ColumnView view)
         {
+            // The current cell is the view's focused row and column already: the view's focus setters place it.
             if (!IsShown(view) || view.FocusedRowHandle < 0) return;
-            FocusRow(view, view.FocusedRowHandle);
             Focus();
             if (CurrentCell != null && !CurrentCell.ReadOnly) BeginEdit(true);
         }
