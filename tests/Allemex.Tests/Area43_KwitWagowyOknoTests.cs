@@ -84,7 +84,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void TicketKeepsTheCarrierAndDriverShownInItsWindow()
+        public void TicketKeepsTheCarrierAndDriverShownInItsWindowAndNumbersAnAddedLineAfterTheLast()
         {
             NaSesji(sesja =>
             {
@@ -98,11 +98,13 @@ namespace Allemex.Tests
                         okno.Show();
                         Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTransportujacy").EditValue = przewoznik.Oid;
                         Field<TextEdit>(okno, "PeselKierowcy").Text = "80010112345";
+                        Obsluz(okno, "PrzyciskDodaj_Click");
                         Obsluz(okno, "PrzyciskZapisz_Click");
                     }
                 });
                 var zapisany = W<KwitWagowy>(sesja).Single();
                 Assert.Equal(("Trans Beta", "80010112345"), (zapisany.Transportujacy?.Nazwa, zapisany.PeselKierowcy));
+                Assert.Equal(new[] { 1, 2 }, zapisany.Pozycje.Select(p => p.Lp).OrderBy(l => l));
             });
         }
     }

@@ -238,7 +238,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void ContainerKindAddedFromItsListIsStoredUnderTheNameTyped()
+        public void ContainerKindAddedFromItsListIsFocusedAndARenamedKindIsStored()
         {
             NaSesjiProgramu(sesja => OnSta(() =>
             {
@@ -246,20 +246,16 @@ namespace Allemex.Tests
                 {
                     lista.Show();
                     System.Windows.Forms.Application.DoEvents();
-                    var zegar = new System.Windows.Forms.Timer { Interval = 50 };
-                    zegar.Tick += (s, e) =>
+                    void Wpisz(string Nazwa, string Przycisk)
                     {
-                        var okno = System.Windows.Forms.Application.OpenForms.OfType<RodzajKontenera_Okno>().FirstOrDefault();
-                        if (okno == null || !okno.Visible) return;
-                        zegar.Stop();
-                        okno.Nazwa.Text = " KP-7 ";
-                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
-                    };
-                    zegar.Start();
-                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
-                    zegar.Dispose();
+                        using (KontenerOknoTests.Gdy<RodzajKontenera_Okno>(okno => { okno.Nazwa.Text = Nazwa; Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick(); }))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, Przycisk).PerformClick();
+                    }
+                    Wpisz("KP-7", "Przycisk_Dodaj");
+                    Assert.Equal("KP-7", lista.xModel.Nazwa);
+                    Wpisz("KP-7 hakowy", "Przycisk_Modyfikuj");
                 }
-                Assert.Equal("KP-7", new XPCollection<RodzajKontenera>(new Session(sesja.DataLayer)).Single().Nazwa);
+                Assert.Equal("KP-7 hakowy", new XPCollection<RodzajKontenera>(new Session(sesja.DataLayer)).Single().Nazwa);
             }));
         }
 

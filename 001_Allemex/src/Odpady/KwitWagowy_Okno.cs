@@ -147,7 +147,7 @@ namespace Allemex.Odpady
         /// <summary>A new line of the ticket, in the ticket's unit, to be filled in the list.</summary>
         private void PrzyciskDodaj_Click(object sender, EventArgs e)
         {
-            new KwitWagowy_Pozycja(xModel.Session) { Dokument = xModel, Lp = xModel.Pozycje.Count + 1, Jednostka = cmbJednostka.Text };
+            new KwitWagowy_Pozycja(xModel.Session) { Lp = xModel.Pozycje.Count + 1, Dokument = xModel, Jednostka = cmbJednostka.Text };
             WidokListy.RefreshData();
             WidokListy.FocusedRowHandle = xModel.Pozycje.Count - 1;
             PrzyciskModyfikuj_Click(sender, e);

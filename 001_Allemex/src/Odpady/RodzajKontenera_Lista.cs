@@ -125,8 +125,9 @@ namespace Allemex.Odpady
                 {
                     // Saved in the list's own session, the same one the grid reads from.
                     Dane.Session.Save(Okno.xModel);
-                    // A grid without a data source is rebound. Otherwise RefreshDataSource makes
-                    // the new row appear.
+                    // Dane is read again, so that it holds the new row. A grid without a data
+                    // source is rebound; otherwise RefreshDataSource makes the new row appear.
+                    Dane.Reload();
                     if (WidokListy.DataSource == null)
                         Lista.DataSource = Dane;
                     else

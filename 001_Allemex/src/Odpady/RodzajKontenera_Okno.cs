@@ -9,7 +9,7 @@ namespace Allemex.Odpady
     /// <summary>
     /// Edit dialog of a container kind (RodzajKontenera): its name. The list sets Sesja (its own
     /// session) and, to edit or delete, xModel before showing it; without xModel the dialog makes
-    /// a new kind in Sesja, which the list saves after OK.
+    /// a new kind in Sesja. OK stores the kind.
     /// </summary>
     public class RodzajKontenera_Okno : XtraForm
     {
@@ -59,6 +59,7 @@ namespace Allemex.Odpady
                 return;
             }
             xModel.Nazwa = Nazwa.Text.Trim();
+            xModel.Save();
             DialogResult = DialogResult.OK;
         }
 
