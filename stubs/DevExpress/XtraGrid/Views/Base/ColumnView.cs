@@ -267,7 +267,14 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void BeginSort() { BeginDataUpdate(); }
         public void EndSort() { EndDataUpdate(); }
-        public void ShowFilterEditor(GridColumn column) { }
+        /// <summary>A small dialog with the view's filter text, started on the column's field when there is no filter; OK applies the text typed (an empty one clears the filter).</summary>
+        public void ShowFilterEditor(GridColumn column)
+        {
+            string text = ActiveFilterString;
+            if (text == "" && column != null) text = "[" + column.FieldName + "] ";
+            var args = new DevExpress.XtraEditors.XtraInputBoxArgs { Owner = GridControl?.FindForm(), Caption = "Filtr", Prompt = "Warunek filtru:", DefaultResponse = text };
+            if (DevExpress.XtraEditors.XtraInputBox.Show(args) is string typed) ActiveFilterString = typed;
+        }
         public void ShowFilterPopup(GridColumn column) { }
 
         // ---- Row handles and values ---------------------------------------------------------
