@@ -24,7 +24,7 @@ namespace Allemex.Tests
                 var faktura = new FakturaWE(inna) { Numer = "WE/1", DataWystawienia = new DateTime(2026, 4, 2), Kontrahent = nabywca };
                 faktura.Pozycje.Add(new FakturaWE_Pozycja(inna) { Lp = 1, Nazwa = "Olej", Ilosc = 10, CenaNetto = 5, WartoscStawkiVAT = 23, NazwaStawkiVAT = "23" });
                 var korekta = new FakturaWE_Korekta(inna) { Numer = "KWE/1", DataWystawienia = new DateTime(2026, 4, 20), Faktura = faktura, Nabywca = nabywca, NrKorygowany = "WE/1" };
-                korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 1, NazwaTowaru = "Olej", Ilosc = 10, NowaIlosc = 10, CenaNetto = 5, NowaWartoscStawkiVAT = 23 });
+                korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 1, NazwaTowaru = "Olej", Ilosc = 10, NowaIlosc = 10, CenaNetto = 5, NowaWartoscStawkiVAT = 23, WartoscNetto = 50, WartoscVAT = 11.5m });
                 nabywca.Save(); faktura.Save(); korekta.Save();
                 ReachdodTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
                 {
@@ -63,7 +63,9 @@ namespace Allemex.Tests
                     }))
                         Obsluz(lista, "Przycisk_Modyfikuj_ItemClick");
                     Assert.Equal("KWE/1", numer);
-                    Assert.Contains("Olej: było 10", Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_PodgladWydruku_ItemClick")));
+                    var wydruk = Area46FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "MenuDrukuj_PodgladWydruku_ItemClick"));
+                    Assert.Contains("Olej: było 10", wydruk);
+                    Assert.Contains("Brutto przed korektą 61.5, po korekcie 24.6, różnica -36.9", wydruk);
                 });
                 var zapisana = new XPCollection<FakturaWE_Korekta>(new Session(sesja.DataLayer)).Single();
                 Assert.Equal((4m, 6m), (zapisana.Pozycje.Single().NowaIlosc, zapisana.Pozycje.Single().Korekta_Ilosc));

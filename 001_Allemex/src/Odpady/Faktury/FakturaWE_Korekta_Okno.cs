@@ -84,20 +84,18 @@ namespace Allemex.Odpady.Faktury
         }
 
         /// <summary>
-        /// Copies the net, VAT and gross totals of the VAT summary into the document, and the gross
-        /// into the refund field. It
-        /// does nothing until the summary grid has a data source of summary items, so an early call
-        /// leaves both unchanged.
+        /// Works out the document's totals (the correction's net, VAT and gross, the totals before
+        /// and after it, and the difference) and puts the correction's gross into the refund field.
+        /// It does nothing until the summary grid has a data source of summary items, so an early
+        /// call leaves both unchanged.
         /// </summary>
         void Przelicz()
         {
             var Zrodlo_Podsumowanie = Lista_PodsumowanieVAT.DataSource as IEnumerable<Allemex.Dodatki.PozycjaPodsumowaniaVAT>;
             if (Zrodlo_Podsumowanie == null)
                 return;
-            _Faktura.WartoscNetto = Zrodlo_Podsumowanie.Sum(p => p.Netto);
-            _Faktura.WartoscVAT = Zrodlo_Podsumowanie.Sum(p => p.VAT);
-            _Faktura.WartoscBrutto = Zrodlo_Podsumowanie.Sum(p => p.Brutto);
-            RazemZwrot.EditValue = Zrodlo_Podsumowanie.Sum(p => p.Brutto);
+            _Faktura.PrzeliczDokument();
+            RazemZwrot.EditValue = _Faktura.WartoscBrutto;
         }
 
         /// <summary>A new correction of Korygowany with its lines as they stand.</summary>
