@@ -14,7 +14,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Faktura WE korekta → Wyślij do nabywcy with a buyer without e-mail: Yes opens the buyers' window, where a contact typed in the new row of the buyer's contacts is stored by OK, and the next Wyślij sends the correction's PDF to it through the mail server of the program's settings.</summary>
+    /// <summary>Faktura WE korekta → Wyślij do nabywcy with a buyer without e-mail: Yes opens the buyers' window, where a contact typed in the new row of the buyer's contacts is stored by OK, and the next Wyślij sends the correction's PDF to it through the mail server of the program's settings; to a contact without e-mail it sends nothing.</summary>
     public class Area66_OdbiorcyKontaktyTests : KeepsXpoDefaults
     {
         [Fact]
@@ -58,6 +58,11 @@ namespace Allemex.Tests
                             Field<DevExpress.XtraEditors.SimpleButton>(odbiorcy, "Przycisk_OK").PerformClick();
                         }))
                             Obsluz(okno, "Wyslij_Uzytkownika_ItemClick");
+                        // A contact without an e-mail also ends the offer: Wyślij then sends nothing, says why and leaves the correction unsent.
+                        okno.xModel.Nabywca.Kontakty.Single().AdresEmail = null;
+                        Assert.Equal("A recipient must be specified.", Assert.Throws<System.Reflection.TargetInvocationException>(() => Obsluz(okno, "Wyslij_Uzytkownika_ItemClick")).InnerException.Message);
+                        Assert.False(okno.xModel.Email_Wyslano);
+                        okno.xModel.Nabywca.Kontakty.Single().AdresEmail = "biuro@delta.pl";
                         // The address is found: the next Wyślij asks nothing and sends the correction's PDF.
                         Obsluz(okno, "Wyslij_Uzytkownika_ItemClick");
                         Assert.True(okno.xModel.Email_Wyslano);

@@ -287,7 +287,8 @@ namespace Allemex.Odpady.Faktury
         /// <summary>
         /// Sends the printout as a PDF file to the buyer's contacts that have an e-mail address,
         /// through the mail server of the program's settings (Konfiguracja\program.ini, section
-        /// login), and marks the correction as sent. A missing printout sends nothing.
+        /// login), and marks the correction as sent. A missing printout sends nothing; with no such
+        /// contact nothing is sent and the error of a mail with no recipient is raised.
         /// </summary>
         void Wyslij(DevExpress.XtraReports.UI.XtraReport Wydruk)
         {
@@ -301,6 +302,8 @@ namespace Allemex.Odpady.Faktury
                 Wiadomosc.From = new System.Net.Mail.MailAddress(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_od"));
                 foreach (var Kontakt in xModel.Nabywca.Kontakty.Where(k => !string.IsNullOrWhiteSpace(k.AdresEmail)))
                     Wiadomosc.To.Add(Kontakt.AdresEmail);
+                if (Wiadomosc.To.Count == 0)
+                    throw new InvalidOperationException("A recipient must be specified.");
                 Wiadomosc.Subject = "Korekta faktury " + xModel.Numer;
                 Wiadomosc.Body = "W załączniku korekta faktury " + xModel.Numer + " do faktury " + xModel.NrKorygowany + ".";
                 Wiadomosc.Attachments.Add(new System.Net.Mail.Attachment(Plik));
