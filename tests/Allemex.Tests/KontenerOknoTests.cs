@@ -106,19 +106,27 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void KindPickerTakesTheKindNamedInTheComboAndCancelRestoresTheContainersKind()
+        public void KindPickerGivesTheFocusedKindAndCancelRestoresTheContainersKindOrNone()
         {
             NaSesji(sesja =>
             {
-                var kp7 = new RodzajKontenera(sesja) { Nazwa = "KP7" };
+                new RodzajKontenera(sesja) { Nazwa = "KP7" }.Save();
                 new RodzajKontenera(sesja) { Nazwa = "KP10" }.Save();
-                var kontener = new Kontener(sesja) { Rodzaj = kp7 };
+                var kontener = new Kontener(sesja);
                 kontener.Save();
                 WOknie(sesja, kontener, (okno, model) =>
                 {
                     var rodzaj = Field<ComboBoxEdit>(okno, "cmbRodzaj");
-                    rodzaj.Text = "KP10";
-                    using (Gdy<RodzajKontenera_Lista>(w => w.DialogResult = DialogResult.OK))
+                    using (Gdy<RodzajKontenera_Lista>(w => w.DialogResult = DialogResult.Cancel))
+                        Obsluz(okno, "cmbRodzaj_Wybierz_OpenLink");
+                    Assert.Null(model.Rodzaj);
+                    Assert.Equal("", rodzaj.Text);
+                    using (Gdy<RodzajKontenera_Lista>(w =>
+                    {
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(w, "WidokListy");
+                        widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((RodzajKontenera)widok.GetRow(i)).Nazwa == "KP10");
+                        Obsluz(w, "Przycisk_OK_Click");
+                    }))
                         Obsluz(okno, "cmbRodzaj_Wybierz_OpenLink");
                     Assert.Equal("KP10", model.Rodzaj.Nazwa);
                     rodzaj.Text = "KP7";

@@ -532,7 +532,8 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// The kind dictionary is opened on Globalne.Sesja, not the form's session. On Cancel, the
-        /// text is restored from xModel.Rodzaj, which must then be set.
+        /// text is restored from xModel.Rodzaj (empty when the container has no kind); on OK, the
+        /// picked kind's name goes into the combo.
         /// </summary>
         private void cmbRodzaj_Wybierz_OpenLink(object sender, OpenLinkEventArgs e)
         {
@@ -540,9 +541,10 @@ namespace Allemex.Odpady
             var xwin = new RodzajKontenera_Lista();
             xwin.Sesja = Globalne.Sesja;
             if (xwin.ShowDialog() == DialogResult.Cancel)
-                cmbRodzaj.Text = xModel.Rodzaj.Nazwa.Trim();
+                cmbRodzaj.Text = xModel.Rodzaj?.Nazwa.Trim();
             else
             {
+                cmbRodzaj.Text = xwin.xModel.Nazwa;
                 // InTransaction evaluation also finds kinds created but not yet committed in this
                 // session. The result is null when no kind has exactly the combo's text.
                 xModel.Rodzaj = Sesja.FindObject<RodzajKontenera>(PersistentCriteriaEvaluationBehavior.InTransaction, CriteriaOperator.Parse("Nazwa = ?", cmbRodzaj.Text));
