@@ -14,7 +14,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Faktura WE korekta → Wyślij do nabywcy with a buyer without e-mail: Yes opens the buyers' window, where a contact typed in the new row of the buyer's contacts is stored by OK, and the next Wyślij sends the correction's PDF to it through the mail server of the program's settings; to a contact without e-mail it sends nothing.</summary>
+    /// <summary>Faktura WE korekta → Wyślij do nabywcy with a buyer without e-mail: Yes opens the buyers' window, where a contact typed in the new row of the buyer's contacts is stored by OK, and the next Wyślij sends the correction's PDF to it through the mail server of the program's settings, again when sent again; to a contact without e-mail it sends nothing.</summary>
     public class Area66_OdbiorcyKontaktyTests : KeepsXpoDefaults
     {
         [Fact]
@@ -30,14 +30,14 @@ namespace Allemex.Tests
                 var korekta = new FakturaWE_Korekta(inna) { Numer = "KWE/3", DataWystawienia = DateTime.Today, Faktura = faktura, Nabywca = nabywca, NrKorygowany = "WE/3" };
                 korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 1, NazwaTowaru = "Olej", Ilosc = 10, NowaIlosc = 8, CenaNetto = 5, NowaWartoscStawkiVAT = 23 });
                 nabywca.Save(); faktura.Save(); korekta.Save();
-                // A mail server on this machine, named in the program's settings, takes one message.
+                // A mail server on this machine, named in the program's settings, takes two messages.
                 var serwer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
                 serwer.Start();
                 string ini = Application.StartupPath + @"\Konfiguracja\program.ini";
                 Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_serwer", "localhost");
                 Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_port", ((System.Net.IPEndPoint)serwer.LocalEndpoint).Port.ToString());
                 Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_od", "biuro@firma.pl");
-                var poczta = System.Threading.Tasks.Task.Run(() => Odbierz(serwer));
+                var poczta = System.Threading.Tasks.Task.Run(() => Odbierz(serwer) + Odbierz(serwer));
                 ReachdodTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
@@ -66,13 +66,15 @@ namespace Allemex.Tests
                         // The address is found: the next Wyślij asks nothing and sends the correction's PDF.
                         Obsluz(okno, "Wyslij_Uzytkownika_ItemClick");
                         Assert.True(okno.xModel.Email_Wyslano);
+                        // The attachment's file is released: the same correction is sent again.
+                        Obsluz(okno, "Wyslij_Uzytkownika_ItemClick");
                         okno.Close();
                     }))
                         Obsluz(lista, "Przycisk_Modyfikuj_ItemClick");
                 });
                 serwer.Stop();
                 string list = poczta.Result;
-                Assert.Contains("RCPT TO:<biuro@delta.pl>", list);
+                Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(list, "RCPT TO:<biuro@delta.pl>").Count);
                 var zalacznik = System.Text.RegularExpressions.Regex.Match(list, @"filename=""?Korekta_\d+\.pdf""?\r\n(.*\r\n)*?\r\n(?<pdf>(.+\r\n)+?)\r\n--");
                 Assert.Contains("KWE/3", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(zalacznik.Groups["pdf"].Value.Replace("\r\n", ""))));
                 var kontakt = new XPCollection<Kontrahent_Kontakt>(new Session(sesja.DataLayer)).Single();

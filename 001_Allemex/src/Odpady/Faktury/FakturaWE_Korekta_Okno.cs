@@ -297,6 +297,8 @@ namespace Allemex.Odpady.Faktury
             string Ustawienia = Application.StartupPath + @"\Konfiguracja\program.ini";
             string Plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Korekta_" + xModel.Id + ".pdf");
             Wydruk.ExportToPdf(Plik);
+            // The attachment reads a stream of its own, closed once the mail is sent or has failed.
+            using (var Zalacznik = System.IO.File.OpenRead(Plik))
             using (var Wiadomosc = new System.Net.Mail.MailMessage())
             {
                 Wiadomosc.From = new System.Net.Mail.MailAddress(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_od"));
@@ -306,7 +308,7 @@ namespace Allemex.Odpady.Faktury
                     throw new InvalidOperationException("A recipient must be specified.");
                 Wiadomosc.Subject = "Korekta faktury " + xModel.Numer;
                 Wiadomosc.Body = "W załączniku korekta faktury " + xModel.Numer + " do faktury " + xModel.NrKorygowany + ".";
-                Wiadomosc.Attachments.Add(new System.Net.Mail.Attachment(Plik));
+                Wiadomosc.Attachments.Add(new System.Net.Mail.Attachment(Zalacznik, System.IO.Path.GetFileName(Plik)));
                 int Port;
                 int.TryParse(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_port"), out Port);
                 using (var Serwer = new System.Net.Mail.SmtpClient(Allemex.Dodatki.UstawieniaProgramu.Pobierz_Dane(Ustawienia, "login", "poczta_serwer"), Port))
