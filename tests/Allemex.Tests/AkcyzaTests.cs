@@ -122,6 +122,31 @@ namespace Allemex.Tests
             finally { XpoDefault.DataLayer = before; XpoDefault.Session = beforeSession; }
         }
         [Fact]
+        public void CertificateKeepsTheShownSeriesAndItsStoredFuelTypeAndDateWhenConfirmed()
+        {
+            var sesja = new UnitOfWork(NowaWarstwa());
+            new SwiadectwoJakosciPaliw_SeriaNumeracji(sesja) { Seria = "SJ" }.Save();
+            var zapisane = new SwiadectwoJakosciPaliwStalych(sesja) { Numer = "SJ / 3", DataWystawienia = new DateTime(2026, 3, 2), RodzajPaliwaStalego = "Pellet", SystemCertyfikacji = "ISO" };
+            zapisane.Save();
+            sesja.CommitChanges();
+            var nowe = new SwiadectwoJakosciPaliwStalych(sesja);
+            UiTest.OnSta(() =>
+            {
+                foreach (var model in new[] { nowe, zapisane })
+                    using (var okno = new SwiadectwoJakosciPaliw_Okno { Sesja = sesja, xModel = model })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        if (model == nowe) UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "7";
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    }
+            });
+            Assert.Equal("SJ / 7", nowe.Numer);
+            Assert.Equal("Pellet", zapisane.RodzajPaliwaStalego);
+            Assert.Equal("ISO", zapisane.SystemCertyfikacji);
+            Assert.Equal(new DateTime(2026, 3, 2), zapisane.DataWystawienia);
+        }
+        [Fact]
         public void ExciseRegisterListShowsTheRegistersAndItsPrintoutStaysBehindTheOdbcLicence()
         {
             var before = XpoDefault.DataLayer;

@@ -40,9 +40,9 @@ namespace Allemex.Akcyza
            
             try
             {
-                // The format depends on the model's Seria, not on the combo text: with a series
-                // set, "ABC" and "12" give "ABC / 12"; without one, only the number is stored.
-                if (xModel.Seria != null) xModel.Numer = cmbSeria.Text + " / " + Numer.Text;
+                // The format depends on the series combo text: with a series shown, "ABC" and
+                // "12" give "ABC / 12"; without one, only the number is stored.
+                if (!string.IsNullOrWhiteSpace(cmbSeria.Text)) xModel.Numer = cmbSeria.Text + " / " + Numer.Text;
                 else
                 {
                     xModel.Numer = Numer.Text;
@@ -164,6 +164,14 @@ namespace Allemex.Akcyza
             // With no value chosen, both lookups default to the Id of their first data source row.
             if (cmbWartosc_Przedsiebiorcy.EditValue == null) cmbWartosc_Przedsiebiorcy.EditValue = cmbWartosc_Przedsiebiorcy.Properties.GetDataSourceValue("Id", 0);
             if (cmbWymagania_Jakosciowe.EditValue == null) cmbWymagania_Jakosciowe.EditValue = cmbWymagania_Jakosciowe.Properties.GetDataSourceValue("Id", 0);
+
+            // A saved certificate shows its stored date, fuel type and certification text.
+            if (xModel.Id > 0)
+            {
+                DataWystawienia.EditValue = model.DataWystawienia;
+                RodzajPaliwaStalego.Text = model.RodzajPaliwaStalego;
+                SystemCertyfikacji.Text = model.SystemCertyfikacji;
+            }
         }
 
         private void Wydruk_ItemClick(object sender, ItemClickEventArgs e)
