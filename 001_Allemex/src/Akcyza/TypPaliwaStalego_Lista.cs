@@ -100,9 +100,9 @@ namespace Allemex.Akcyza
 			TypPaliwaStalego_Podglad xContainer = new TypPaliwaStalego_Podglad();
 			xModel = new TypPaliwaStalego();
 			xContainer.xModel = xModel;
-			// After a new object is saved, the grid is only redrawn and Dane is not reloaded.
+			// After a new object is saved, Dane is reloaded so the new row appears.
 			if (xContainer.ShowDialog() == DialogResult.OK)
-				Lista.RefreshDataSource();
+				Dane.Reload();
 		}
 
 		private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
