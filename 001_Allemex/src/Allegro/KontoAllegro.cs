@@ -330,9 +330,9 @@ namespace Allemex.Allegro
                 if (xModel != null && element.Id == xModel.Id)
                 {
 
-                    // The passed instance is assigned, not the matching list element, so the
-                    // selected object may be a different instance from the one held in Items.
-                    Lista.SelectedItem = xModel;
+                    // The matching list element is assigned, so the selected object is the
+                    // instance held in Items.
+                    Lista.SelectedItem = element;
                     break;
                 }
             }
