@@ -989,9 +989,8 @@ namespace Allemex.Allegro.Model
                 Usuwane.Add(146828);
 
             }
-            // Courier parcel. Note that the pieces entry here uses 150574 as fieldsValueId and
-            // 150587 as sellFormFieldId, the reverse of the pairing the other branches use for
-            // 150574.
+            // Courier parcel. Its pieces entry goes to the pieces field 150574 that the other
+            // branches use, in value slot 150574, not in the courier selector's slot 150587.
             if (this.PrzesylkaKurierska >= 0)
             {
 
@@ -1009,7 +1008,7 @@ namespace Allemex.Allegro.Model
 
                 pozycja = new FieldsValue();
                 pozycja.fieldsValueId = 150574;
-                pozycja.sellFormFieldId = 150587;
+                pozycja.sellFormFieldId = 150574;
                 pozycja.sellFormIntegerValue = this.PrzesylkaKurierska_IloscSztuk;
                 pozycje.Add(pozycja);
 
@@ -1752,9 +1751,9 @@ namespace Allemex.Allegro.Model
         }
 
         /// <summary>
-        /// Without a -1 default, this option starts enabled at price 0 in GenerujKosztyWysylki.
+        /// The -1 default leaves this option off in GenerujKosztyWysylki until a price is set.
         /// </summary>
-        decimal fAllegroKurierInPost_Pobranie;
+        decimal fAllegroKurierInPost_Pobranie = -1m;
 
         public decimal AllegroKurierInPost_Pobranie
         {
