@@ -15,13 +15,13 @@ namespace Allemex.Allegro.ViewModel
         /// <summary>
         /// Utworzenie formularza pozakupowego.
         /// </summary>
-        [Description("Anulowanie formularza pozakupowego (transakcji)")]
+        [Description("Utworzenie formularza pozakupowego (transakcji)")]
         UtworzenieFomularzaPozakupowego = 2,
         /// <summary>
         ///  Anulowanie formularza pozakupowego - dane błędne.
         /// </summary>
         [Description("Anulowanie formularza pozakupowego (transakcji)")]
-        AnulowanieFomularzaPozakupowego = 2,
+        AnulowanieFomularzaPozakupowego = 3,
         /// <summary>
         ///  Zakończenie (opłacenie) transakcji.
         /// </summary>
