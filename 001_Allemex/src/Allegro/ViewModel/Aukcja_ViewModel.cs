@@ -92,6 +92,8 @@ namespace Allemex.Allegro.ViewModel {
 		public int IloscSprzedana {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set;
 		}
 
 		public int IloscNaMagazynie {
