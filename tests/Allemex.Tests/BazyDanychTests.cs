@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using Allemex.BazyDanych;
 using Xunit;
 
@@ -14,6 +17,20 @@ namespace Allemex.Tests
         {
             var baza = new BazaMDB();
             Assert.Throws<COMException>(() => baza.Utworz("nowa_baza.mdb"));
+        }
+
+        [Fact]
+        public void CompactingThatFailsLeavesTheFileWhereItWas()
+        {
+            var plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".mdb");
+            File.WriteAllText(plik, "dane");
+            UiTest.OnSta(() =>
+            {
+                using (KontenerOknoTests.Gdy<Form>(f => f.DialogResult = DialogResult.OK, "MessageBox"))
+                    Assert.ThrowsAny<Exception>(() => new BazaMDB().KompaktujBaze(plik));
+            });
+            Assert.Equal("dane", File.ReadAllText(plik));
+            File.Delete(plik);
         }
     }
 }

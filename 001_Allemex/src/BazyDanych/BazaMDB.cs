@@ -28,13 +28,14 @@ namespace Allemex.BazyDanych
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void KompaktujBaze(string nazwa_pliku)
         {
+            string str = null;
             try
             {
                 // The file is closed first because an open file cannot be moved or compacted.
                 this.Zamknij();
                 // The temporary name is unique by tick count. It is a relative path, so the copy
                 // lands in the current working directory.
-                string str = DateTime.Now.Ticks + ".mdb";
+                str = DateTime.Now.Ticks + ".mdb";
                 File.Move(nazwa_pliku, "Tymczasowy_" + str);
                 dynamic silnik = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
                 // The temporary copy is compacted into a new file at the original path, which the
@@ -46,6 +47,11 @@ namespace Allemex.BazyDanych
             catch (Exception exception)
             {
                 XtraMessageBox.Show(null, "Wystąpił błąd podczas Kompakt/Napraw bazy danych: " + exception.Message, "Krytyczny Błąd", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                // The temporary copy is moved back when no file was written at the original path.
+                if ((str != null) && File.Exists("Tymczasowy_" + str) && !File.Exists(nazwa_pliku))
+                {
+                    File.Move("Tymczasowy_" + str, nazwa_pliku);
+                }
             }
             finally
             {
