@@ -192,6 +192,7 @@ namespace Allemex.CRM
             this.WidokListy_Czynnosci.Appearance.GroupRow.Options.UseFont = true;
             this.gridColumn2.Caption = "Data";
             this.gridColumn2.FieldName = "DataWykonania";
+            this.gridColumn2.GroupIndex = 0;
             this.gridColumn2.GroupInterval = DevExpress.XtraGrid.ColumnGroupInterval.Date;
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.ReadOnly = true;
