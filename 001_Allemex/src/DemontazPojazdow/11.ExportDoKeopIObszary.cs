@@ -178,7 +178,6 @@ namespace Allemex.DemontazPojazdow
                             }
                         case 1:
                             {
-                                num2 = caseInsensitiveComparer.Compare(strArrays[i], strArrays1[i]);
                                 break;
                             }
                         case 2:
