@@ -21,7 +21,7 @@ namespace Allemex.DemontazPojazdow.Allegro
         /// <summary>
         /// Modify commits its copied session only while this is true.
         /// </summary>
-        private bool Zapisuj = false;
+        private bool Zapisuj = true;
 
         private System.ComponentModel.IContainer components = null;
         private BarManager PaskiNarzedzi;
