@@ -733,6 +733,42 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AuctionPurchaseFormEditedFromTheListIsStoredWithTheStatusItShows()
+        {
+            NowaDomyslnaBaza();
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                new Allemex.Allegro.Aukcja_Formularz(uow) { Oferta_Tytul = "Lampa", Status = 3 };
+                uow.CommitChanges();
+            }
+            string status = null;
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.DemontazPojazdow.Allegro.Aukcja_Formularz_Lista())
+                using (KontenerOknoTests.Gdy<Allemex.DemontazPojazdow.Allegro.Aukcja_Formularz_Okno>(okno =>
+                {
+                    status = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbStatus").Text;
+                    var notatka = Field<DevExpress.XtraEditors.MemoEdit>(okno, "Notatka");
+                    notatka.Focus();
+                    notatka.Text = "Zapłacono";
+                    var ok = Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK");
+                    ok.Focus();
+                    ok.PerformClick();
+                }))
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Modyfikuj").PerformClick();
+                }
+            });
+            var zapisany = new DevExpress.Xpo.XPCollection<Allemex.Allegro.Aukcja_Formularz>(new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer)).Single();
+            Assert.Equal(Allemex.Allegro.Aukcja_Formularz.StatusFormularza_Zafakturowany, status);
+            Assert.Equal("Zapłacono", zapisany.Notatka);
+            Assert.Equal(3, zapisany.Status);
+        }
+
+        [Fact]
         public void ReceivedVehiclesListShowsTheStoredVehiclesWithTheirRemainingValue()
         {
             NowaDomyslnaBaza();

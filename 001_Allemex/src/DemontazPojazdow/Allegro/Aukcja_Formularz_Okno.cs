@@ -174,9 +174,10 @@ namespace Allemex.DemontazPojazdow.Allegro
                 this.KosztDostawy.DataBindings.Add("EditValue", this.xModel, "KosztDostawy");
                 this.FormaPlatnosci.DataBindings.Add("Text", this.xModel, "FormaPlatnosci");
                 this.PayU_StatusTransakcji.DataBindings.Add("EditValue", this.xModel, "PayU_StatusTransakcji");
-                // The PayU field shows only when the payment form equals "PayU", ignoring case. It
+                // The PayU field shows only when the payment form equals "PayU", ignoring case and
+                // surrounding spaces. It
                 // is decided once here and does not change when FormaPlatnosci is edited later.
-                this.layoutControlItem21.Visibility = ((!string.IsNullOrEmpty(FormaPlatnosci.Text) && FormaPlatnosci.Text.Equals("PayU", StringComparison.InvariantCultureIgnoreCase)) ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
+                this.layoutControlItem21.Visibility = ((!string.IsNullOrEmpty(FormaPlatnosci.Text) && FormaPlatnosci.Text.Trim().Equals("PayU", StringComparison.InvariantCultureIgnoreCase)) ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
                 this.PayU_DataTransakcji.DataBindings.Add("EditValue", this.xModel, "PayU_DataTransakcji");
                 this.PayU_DataZakonczenia.DataBindings.Add("EditValue", this.xModel, "PayU_DataZakonczenia");
                 this.PayU_DataAnulowania.DataBindings.Add("EditValue", this.xModel, "PayU_DataAnulowania");
@@ -209,6 +210,7 @@ namespace Allemex.DemontazPojazdow.Allegro
             cmbStatus.Properties.Items.Add(Allemex.Allegro.Aukcja_Formularz.StatusFormularza_Zakonczony);
             cmbStatus.Properties.Items.Add(Allemex.Allegro.Aukcja_Formularz.StatusFormularza_Zafakturowany);
             cmbStatus.Properties.Items.Add(Allemex.Allegro.Aukcja_Formularz.StatusFormularza_Zrealizowany);
+            cmbStatus.DataBindings["SelectedIndex"].ReadValue();
 
             // The save-contractor button shows only when no contractor is linked yet. A null
             // xModel throws here.
@@ -444,6 +446,8 @@ namespace Allemex.DemontazPojazdow.Allegro
             this.layoutControl1.Root = this.layoutControlGroup1;
 
             this.Przycisk_OK.Click += new EventHandler(this.Przycisk_OK_Click);
+            this.Przycisk_Anuluj.DialogResult = DialogResult.Cancel;
+            this.CancelButton = this.Przycisk_Anuluj;
             this.Przycisk_ZapiszKontrahenta.Click += new EventHandler(this.Przycisk_ZapiszKontrahenta_Click);
             this.Przycisk_ZapiszDane.Click += new EventHandler(this.Przycisk_ZapiszDane_Click);
 
