@@ -52,6 +52,21 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PartDefinitionWindowShowsThePricesOfAPartWithoutPricesBlank()
+        {
+            OnSta(() =>
+            {
+                var uow = new DevExpress.Xpo.UnitOfWork(NowaWarstwa());
+                using (var okno = new DefinicjaCzesciOkno { Sesja = uow, xModel = new DefinicjaCzesci(uow) })
+                {
+                    okno.Show();
+                    Assert.Equal("", Field<DevExpress.XtraEditors.CalcEdit>(okno, "CenaNetto").EditValue);
+                    Assert.Equal("", Field<DevExpress.XtraEditors.CalcEdit>(okno, "CenaBrutto").EditValue);
+                }
+            });
+        }
+
+        [Fact]
         public void PartDefinitionWindowNumbersTheNewPartAfterTheHighestInternalNumber()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");

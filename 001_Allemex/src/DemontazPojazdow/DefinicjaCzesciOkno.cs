@@ -20,6 +20,7 @@ namespace Allemex.DemontazPojazdow
     {
         private DefinicjaCzesci _xModel;
         private UnitOfWork _sesja;
+        private bool _przeliczanieCen;
 
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
@@ -332,6 +333,7 @@ namespace Allemex.DemontazPojazdow
                 // Rolls back the session that owns the model, so a partially written part is not
                 // left pending in it.
                 xModel.Session.RollbackTransaction();
+                DialogResult = DialogResult.None;
 
                 Util.KomunikatBlad("Błąd 'DefinicjaCzesciOkno'", ex.ToString());
             }
@@ -381,8 +383,10 @@ namespace Allemex.DemontazPojazdow
             // Zero amounts are shown as empty text, so an untouched field looks blank rather than
             // "0". Saving turns blank back into 0.
             MasaCzesci.EditValue = (xModel.MasaCzesci == 0) ? "" : xModel.MasaCzesci;
+            _przeliczanieCen = true;
             CenaNetto.EditValue = (xModel.CenaNetto == 0) ? "" : xModel.CenaNetto;
             CenaBrutto.EditValue = (xModel.CenaBrutto == 0) ? "" : xModel.CenaBrutto;
+            _przeliczanieCen = false;
             Link_RodzajCzesci.EditValue = xModel.RodzajCzesci;
             Link_WybierzNazwe.EditValue = xModel.NazwaCzesci;
             NazwaCzesci.EditValue = xModel.NazwaCzesci;
@@ -453,7 +457,7 @@ namespace Allemex.DemontazPojazdow
         }
 
         /// <summary>
-        /// Runs on every text change. It searches waste entries whose TagInformation contains the
+        /// Runs when Enter is pressed in the search box. It searches waste entries whose TagInformation contains the
         /// typed text with the dots removed, so "16.01" is matched as "1601". An empty box matches
         /// every non-archived entry.
         /// </summary>
@@ -504,6 +508,12 @@ namespace Allemex.DemontazPojazdow
                     KodOdpadu.EditValue = wybrany.KodOdpadu;
                 }
             }
+        }
+
+        private void KodOdpadu_Szukaj_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                KodOdpadu_Szukaj_TextChanged(sender, e);
         }
 
         /// <summary>
@@ -609,12 +619,14 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private void CenaBrutto_EditValueChanged(object sender, EventArgs e)
         {
+            if (_przeliczanieCen) return;
+            _przeliczanieCen = true;
             decimal.TryParse(CenaBrutto.EditValue?.ToString().Replace(".", ","), out var cenaBrutto);
 
             if (decimal.TryParse(cenaBrutto.ToString(), out decimal brutto))
             {
-                // Setting CenaNetto raises its own change handler, which recomputes CenaBrutto
-                // from the new net value. Because of this, the two fields always push values into
+                // Setting CenaNetto raises its own change handler, which returns at once while
+                // this update is in progress, so the two fields do not push values back into
                 // each other.
                 CenaNetto.EditValue = brutto / (Program.Konfiguracja.VatStawka / 100.00m + 1.00m);
             }
@@ -622,6 +634,7 @@ namespace Allemex.DemontazPojazdow
             {
                 CenaNetto.EditValue = 0.00m;
             }
+            _przeliczanieCen = false;
         }
 
         /// <summary>
@@ -630,6 +643,8 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private void CenaNetto_EditValueChanged(object sender, EventArgs e)
         {
+            if (_przeliczanieCen) return;
+            _przeliczanieCen = true;
             decimal.TryParse(CenaNetto.EditValue?.ToString().Replace(".", ","), out var cenaNetto);
 
             if (decimal.TryParse(cenaNetto.ToString(), out decimal netto))
@@ -640,6 +655,7 @@ namespace Allemex.DemontazPojazdow
             {
                 CenaBrutto.EditValue = 0.00m;
             }
+            _przeliczanieCen = false;
         }
 
         /// <summary>
@@ -846,7 +862,7 @@ namespace Allemex.DemontazPojazdow
             this.Kategoria_Wybierz.OpenLink += new OpenLinkEventHandler(this.Kategoria_Wybierz_OpenLink);
             this.Polozenie_Wybierz.EditValue = "Wybierz";
             this.Polozenie_Wybierz.OpenLink += new OpenLinkEventHandler(this.Polozenie_Wybierz_OpenLink);
-            this.KodOdpadu_Szukaj.TextChanged += new System.EventHandler(this.KodOdpadu_Szukaj_TextChanged);
+            this.KodOdpadu_Szukaj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KodOdpadu_Szukaj_KeyDown);
             this.CenaBrutto.EditValueChanged += new System.EventHandler(this.CenaBrutto_EditValueChanged);
             this.CenaBrutto.Click += new System.EventHandler(this.CenaBrutto_Click);
             this.CenaNetto.EditValueChanged += new System.EventHandler(this.CenaNetto_EditValueChanged);
