@@ -152,11 +152,25 @@ namespace Allemex.DemontazPojazdow
             // nothing is received for that tab either.
             if (WidokListyWyslane.RowCount > 0)
             {
-                Synchronizuj();
+                try
+                {
+                    Synchronizuj();
+                }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             if (KatalogPojazdow_Wyslane_WidokListy.RowCount > 0)
             {
-                Synchronizuj_KatalogPojazdow();
+                try
+                {
+                    Synchronizuj_KatalogPojazdow();
+                }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
