@@ -189,6 +189,7 @@ namespace Allemex.DemontazPojazdow
 
         private void MenuBDO_Importuj_ItemClick(object sender, ItemClickEventArgs e)
         {
+            dsOverlayTextPainter.Spinner Czekaj = null;
             try
             {
                 // This return happens before the menu items are disabled, so the finally block
@@ -202,7 +203,7 @@ namespace Allemex.DemontazPojazdow
 
                 int[] Wybrane = WidokListy.GetSelectedRows();
 
-                dsOverlayTextPainter.Spinner Czekaj = dsOverlayTextPainter.PokazSpinner(string.Format("Pobieranie danych KEP - proszę czekać..."));
+                Czekaj = dsOverlayTextPainter.PokazSpinner(string.Format("Pobieranie danych KEP - proszę czekać..."));
 
                 List<KEP_Odpad> odpady_obiekty = new List<KEP_Odpad>();
                 // The registry identifier is prefixed with the numeric value of dsDostawca.BDO and
@@ -229,9 +230,10 @@ namespace Allemex.DemontazPojazdow
                     odpady_obiekty.Add(karta);
                 }
 
-                // The spinner is closed only on the normal path. If a registry call throws,
-                // control skips this line and goes straight to the error handler.
+                // The spinner is closed here on the normal path. If a registry call throws,
+                // control skips this line and the finally block closes the spinner.
                 Czekaj.Close();
+                Czekaj = null;
 
                 KEOP_Karta okno = new KEOP_Karta();
                 // Every fetched card is passed to one KEOP_Karta window in add mode. That window
@@ -254,11 +256,13 @@ namespace Allemex.DemontazPojazdow
                 MenuBDO_ImportujZawartosc.Enabled = true;
                 MenuBDO_Importuj.Enabled = true;
                 MenuBDO_Importuj_Podsumowania.Enabled = true;
+                if (Czekaj != null) Czekaj.Close();
             }
         }
 
         private void MenuBDO_ImportujZawartosc_ItemClick(object sender, ItemClickEventArgs e)
         {
+            dsOverlayTextPainter.Spinner Czekaj = null;
             try
             {
                 if (WidokListy.SelectedRowsCount == 0) return;
@@ -267,7 +271,7 @@ namespace Allemex.DemontazPojazdow
                 MenuBDO_Importuj_Podsumowania.Enabled = false;
                 int[] Wybrane = WidokListy.GetSelectedRows();
 
-                dsOverlayTextPainter.Spinner Czekaj = dsOverlayTextPainter.PokazSpinner(string.Format("Pobieranie danych KEP - proszę czekać..."));
+                Czekaj = dsOverlayTextPainter.PokazSpinner(string.Format("Pobieranie danych KEP - proszę czekać..."));
 
                 List<KEP_Odpad> odpady_obiekty = new List<KEP_Odpad>();
                 string idOdpady = ((int)dsDostawca.BDO).ToString() + ":";
@@ -288,6 +292,7 @@ namespace Allemex.DemontazPojazdow
                 }
 
                 Czekaj.Close();
+                Czekaj = null;
 
                 KEOP_Karta okno = new KEOP_Karta();
                 okno.UstawTrybPracy(Rekord.Dodaj, odpady_obiekty);
@@ -307,6 +312,7 @@ namespace Allemex.DemontazPojazdow
                 MenuBDO_ImportujZawartosc.Enabled = true;
                 MenuBDO_Importuj.Enabled = true;
                 MenuBDO_Importuj_Podsumowania.Enabled = true;
+                if (Czekaj != null) Czekaj.Close();
             }
         }
 
@@ -382,6 +388,7 @@ namespace Allemex.DemontazPojazdow
 
         private void MenuBDO_Importuj_Podsumowania_ItemClick(object sender, ItemClickEventArgs e)
         {
+            dsOverlayTextPainter.Spinner Czekaj = null;
             try
             {
                 if (WidokListy.SelectedRowsCount == 0) return;
@@ -391,7 +398,7 @@ namespace Allemex.DemontazPojazdow
 
                 int[] Wybrane = WidokListy.GetSelectedRows();
 
-                dsOverlayTextPainter.Spinner Czekaj = dsOverlayTextPainter.PokazSpinner(string.Format("Pobieranie danych KEP - proszę czekać..."));
+                Czekaj = dsOverlayTextPainter.PokazSpinner(string.Format("Pobieranie danych KEP - proszę czekać..."));
 
                 List<KEP_Odpad> odpady_obiekty = new List<KEP_Odpad>();
                 string idOdpady = ((int)dsDostawca.BDO).ToString() + ":";
@@ -449,6 +456,7 @@ namespace Allemex.DemontazPojazdow
                 }
 
                 Czekaj.Close();
+                Czekaj = null;
 
                 KEOP_Karta okno = new KEOP_Karta();
                 okno.UstawTrybPracy(Rekord.Dodaj, odpady_obiekty);
@@ -469,6 +477,7 @@ namespace Allemex.DemontazPojazdow
                 MenuBDO_ImportujZawartosc.Enabled = true;
                 MenuBDO_Importuj.Enabled = true;
                 MenuBDO_Importuj_Podsumowania.Enabled = true;
+                if (Czekaj != null) Czekaj.Close();
             }
         }
 
