@@ -105,14 +105,15 @@ namespace Allemex.DemontazPojazdow
 
         #region Obsługa wybór rodzajów części
         /// <summary>
-        /// OK only closes the window. The selection is exposed through RodzajCzesci, not through
-        /// xModel or DialogResult.
+        /// OK closes the window with an OK result. The selection is exposed through RodzajCzesci,
+        /// not through xModel.
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
             if (Dane.Count <= 0)
                 return;
 
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
