@@ -351,7 +351,7 @@ namespace Allemex.DemontazPojazdow
 					this.iSesja.CommitChanges();
 					PrzyciskOdswiez_ItemClick(sender, e);
 				}
-				catch (Exception) { }
+				catch (Exception err) { XtraMessageBox.Show(err.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
 			}
 			else XtraMessageBox.Show(PodajJezyk.Tekst("Lista_DostawaTowaru_Nie_Wybrano_Faktury"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
@@ -384,7 +384,7 @@ namespace Allemex.DemontazPojazdow
 					this.iSesja.CommitChanges();
 					PrzyciskOdswiez_ItemClick(sender, e);
 				}
-				catch (Exception) { }
+				catch (Exception err) { XtraMessageBox.Show(err.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
 			}
 			else XtraMessageBox.Show(PodajJezyk.Tekst("Lista_DostawaTowaru_Nie_Wybrano_Faktury"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
