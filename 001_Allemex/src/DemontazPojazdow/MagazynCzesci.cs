@@ -226,7 +226,7 @@ namespace Allemex.DemontazPojazdow
                             // later rolled back. It is only written when the evaluated counter
                             // text parses as an integer; otherwise the update is skipped but the
                             // commit and disconnect still run.
-                            wSQL = "update [definicje_magazynow_czesci] set [KolejnyKodKreskowy] = " + WartoscLicznika + " where [Id] =" + Id2;
+                            wSQL = "update [definicje_magazynow_czesci] set [KolejnyKodKreskowy] = " + (WartoscLicznika + 1) + " where [Id] =" + Id2;
                             Sesja2.ExecuteNonQuery(wSQL);
                         }
                         Sesja2.CommitTransaction();
@@ -235,7 +235,7 @@ namespace Allemex.DemontazPojazdow
                         Sesja2 = null;
 
                         // Przypisuję licznik do odpowiedniejcy kolumny
-                        KolejnyNumer = Magazyn.KolejnyKodKreskowy;
+                        KolejnyNumer = int.TryParse(Licznik, out WartoscLicznika) ? WartoscLicznika : Magazyn.KolejnyKodKreskowy;
 
                         // The nine-zero format pads to at least nine digits; larger values are
                         // printed in full, not truncated.
@@ -816,13 +816,22 @@ namespace Allemex.DemontazPojazdow
         }
 
         /// <summary>
-        /// Creation goes through the default session while the lookup uses the session passed in,
-        /// so an unsaved new series is not found there and null can be returned.
+        /// A missing default series is created unsaved in the session passed in, and the lookup
+        /// includes unsaved objects of that session.
         /// </summary>
         public static BO_Czesci_SeriaNumeracji PobierzDomyslna(Session sesja)
         {
-            UtworzDomyslne();
-            return sesja.FindObject<BO_Czesci_SeriaNumeracji>(new BinaryOperator("Domyslna", true, BinaryOperatorType.Equal));
+            if (sesja == Sesja.DefaultSession)
+                UtworzDomyslne();
+            BO_Czesci_SeriaNumeracji o = sesja.FindObject<BO_Czesci_SeriaNumeracji>(PersistentCriteriaEvaluationBehavior.InTransaction, new BinaryOperator("Domyslna", true, BinaryOperatorType.Equal));
+            if (o == null)
+            {
+                o = new BO_Czesci_SeriaNumeracji(sesja);
+                o.Domyslna = true;
+                o.KolejnyNumer = 1;
+                o.Seria = "BO_Czesci Default";
+            }
+            return o;
         }
     }
 
