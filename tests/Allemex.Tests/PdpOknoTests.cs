@@ -74,6 +74,7 @@ namespace Allemex.Tests
                         Assert.Equal("Pozycja Dziennika Przyjęć w PDP " + pdp.Id + " - Fiat  (przyjęty " + new DateTime(2023, 2, 1).ToShortDateString() + ")", okno.Text);
                         Assert.Equal("3/2023/INW/2:2", Tekst(okno, "Numer"));
                         Assert.Equal("16 01 06", Tekst(okno, "cmbKEO"));
+                        Assert.Equal(0m.ToString("N3") + " kg", Tekst(okno, "Etykieta_MasaPojazdu"));
                     }
                 });
             }

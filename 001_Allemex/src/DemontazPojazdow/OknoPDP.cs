@@ -354,9 +354,9 @@ namespace Allemex.DemontazPojazdow
             
             #region wartość demontażu
 
-            // This region reads pojazd, so it relies on one of the regions above having left a
-            // vehicle in it.
-            Etykieta_MasaPojazdu.Text = pojazd.MasaPojazdu.ToString("N3") + " kg";
+            // This region reads pojazd, which is null for a simplified PZD; its mass then counts
+            // as zero.
+            Etykieta_MasaPojazdu.Text = (pojazd?.MasaPojazdu ?? 0).ToString("N3") + " kg";
             // Each mass label shows the _Pominiete figure first and the full figure "z elementami"
             // in parentheses.
             Etykieta_MasaOdpadow.Text = pdp.MasaOdpadow_Pominiete.ToString("N3") + " kg (" + pdp.MasaOdpadow.ToString("N3") + " z elementami)";
@@ -364,9 +364,9 @@ namespace Allemex.DemontazPojazdow
 
             // The difference uses only the _Pominiete masses: 1000 − 600 − 250 = 150 kg. It goes
             // negative when the recovered masses exceed the vehicle mass.
-            Etykieta_RoznicaMas.Text = (pojazd.MasaPojazdu - pdp.MasaOdpadow_Pominiete - pdp.MasaCzesci_Pominiete).ToString("N3") + " kg";
+            Etykieta_RoznicaMas.Text = ((pojazd?.MasaPojazdu ?? 0) - pdp.MasaOdpadow_Pominiete - pdp.MasaCzesci_Pominiete).ToString("N3") + " kg";
 
-            if (pojazd.Klasyfikacja?.CenaKg != null)
+            if (pojazd?.Klasyfikacja?.CenaKg != null)
             {
                 // Decimal.Parse uses the current culture's separators and throws FormatException
                 // on text it cannot read.
@@ -383,7 +383,7 @@ namespace Allemex.DemontazPojazdow
 
             // Example: with a price of 1.20 per kg and parts mass 0, a vehicle of 850 kg is valued
             // at 1020.00. With parts mass 400 it is valued at 480.00.
-            MasaPojazdu = (pdp.MasaCzesci_Pominiete  > 0 ? pdp.MasaCzesci_Pominiete : pojazd.MasaPojazdu);
+            MasaPojazdu = (pdp.MasaCzesci_Pominiete  > 0 ? pdp.MasaCzesci_Pominiete : (pojazd?.MasaPojazdu ?? 0));
 
             Etykieta_WartoscPojazdu.Text = "= " + (CenaKg * MasaPojazdu).ToString("C2");
 
