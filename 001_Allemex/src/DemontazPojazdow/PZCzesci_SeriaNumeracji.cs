@@ -112,7 +112,7 @@ namespace Allemex.DemontazPojazdow
                         int dl = param.Length + (seria.Seria).Length;
                         if (xDokument.Oid == -1)
                         {
-                            XPCollection<PZCzesci> da = new XPCollection<PZCzesci>(xDokument.Session, CriteriaOperator.Parse("DataWystawienia >= ? and DataWystawienia <= ? and Numer like ?", new DateTime(xDokument.Data.Year, 1, 1, 0, 0, 0), new DateTime(xDokument.Data.Year, 12, 31, 0, 0, 0), seria.Seria + " %" + param));
+                            XPCollection<PZCzesci> da = new XPCollection<PZCzesci>(xDokument.Session, CriteriaOperator.Parse("DataWystawienia >= ? and DataWystawienia < ? and Numer like ?", new DateTime(xDokument.Data.Year, 1, 1, 0, 0, 0), new DateTime(xDokument.Data.Year + 1, 1, 1, 0, 0, 0), seria.Seria + " %" + param));
                             seria.KolejnyNumer = 0;
                             foreach (PZCzesci p in da)
                             {
@@ -191,6 +191,7 @@ namespace Allemex.DemontazPojazdow
             if (SerieNum == null)
             {
                 Session sesja = Session.DefaultSession;
+                sesja.BeginTransaction();
                 PZCzesci_SeriaNumeracji nowa = new PZCzesci_SeriaNumeracji(sesja);
                 nowa.Nazwa = "pz";
                 nowa.Seria = "0";
