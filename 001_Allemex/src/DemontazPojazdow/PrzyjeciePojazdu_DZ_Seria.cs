@@ -122,22 +122,16 @@ namespace Allemex.DemontazPojazdow
         }
 
         /// <summary>
-        /// Creates two series with the same code "pz" each time it runs; FindObject by code then
-        /// matches only one of them.
+        /// Creates one default series with the code "pz".
         /// </summary>
         public static void UtworzDomyslne()
         {
             Session sesja = Session.DefaultSession;
+            sesja.BeginTransaction();
             PrzyjeciePojazdu_DZ_Seria nowa = new PrzyjeciePojazdu_DZ_Seria(sesja);
             nowa.Nazwa = "pz";
             nowa.Seria = "pz";
             nowa.KolejnyNumer = 0;
-            nowa.TypNumeracji = 0;
-            nowa.Save();
-
-            nowa = new PrzyjeciePojazdu_DZ_Seria(sesja);
-            nowa.Nazwa = "pz";
-            nowa.Seria = "pz";
             nowa.TypNumeracji = 0;
             nowa.Save();
 
