@@ -83,13 +83,15 @@ namespace Allemex.DemontazPojazdow.Raporty
                 string SQL_Zapotrzebowanie = "SELECT datalta.MagazynPojazdy_Czesci_WydanieDetail.NazwaCzesci AS Nazwa, logistic.CzescJednostki, SUM(datalta.MagazynPojazdy_Czesci_WydanieDetail.Ilosc) AS [Ilosc],  datalta.MagazynPojazdy_Czesci_WydanieDetail.CenaBrutto, datalta.MagazynPojazdy_Czesci_WydanieDetail.CenaNetto,  SUM(datalta.MagazynPojazdy_Czesci_WydanieDetail.Ilosc) * datalta.MagazynPojazdy_Czesci_WydanieDetail.CenaNetto AS WartoscNetto,  datalta.MagazynPojazdy_Czesci_WydanieDetail.Producent, datalta.MagazynPojazdy_Czesci_WydanieDetail.ModelPojazdu, datalta.MagazynPojazdy_Czesci_WydanieDetail.Marka " + 
                                          "FROM         datalta.MagazynPojazdy_Czesci INNER JOIN  datalta.MagazynPojazdy_Czesci_Wydanie ON datalta.MagazynPojazdy_Czesci_WydanieDetail.Oid = datalta.MagazynPojazdy_Czesci_Wydanie.Siedziba "+
                                          "WHERE datalta.MagazynPojazdy_Czesci.Przyjecie = @Przyjecie " +
-                 "GROUP BY datalta.MagazynPojazdy_Czesci_WydanieDetail.NazwaCzesci, datalta.MagazynPojazdy_Czesci_WydanieDetail.CenaBrutto, datalta.MagazynPojazdy_Czesci_WydanieDetail.CenaNetto, datalta.MagazynPojazdy_Czesci_WydanieDetail.ModelPojazdu, datalta.MagazynPojazdy_Czesci_WydanieDetail.Marka, datalta.MagazynPojazdy_Czesci_WydanieDetail.Producent ";
+                 "GROUP BY datalta.MagazynPojazdy_Czesci_WydanieDetail.NazwaCzesci, logistic.CzescJednostki, datalta.MagazynPojazdy_Czesci_WydanieDetail.CenaBrutto, datalta.MagazynPojazdy_Czesci_WydanieDetail.CenaNetto, datalta.MagazynPojazdy_Czesci_WydanieDetail.ModelPojazdu, datalta.MagazynPojazdy_Czesci_WydanieDetail.Marka, datalta.MagazynPojazdy_Czesci_WydanieDetail.Producent ";
 
                 SqlCommand Bufor = new SqlCommand(SQL_Zapotrzebowanie, assembly.DatabaseLink);
                 // The key is sent as text, so the database compares Przyjecie against a string
                 // parameter.
                 Bufor.Parameters.AddWithValue("@Przyjecie", xPrzyjecie.Oid.ToString());
                 SqlDataReader Wynik = Bufor.ExecuteReader();
+                try
+                {
 
                 if (Wynik != null)
                 {
@@ -117,6 +119,16 @@ namespace Allemex.DemontazPojazdow.Raporty
                     }
                 }
                 
+                }
+                finally
+                {
+                    if (Wynik != null)
+                    {
+                        Wynik.Close();
+                    }
+                    Bufor.Dispose();
+                }
+
                 // Column FieldNames in WidokListy must match the PozycjaRaportu property names
                 // (NazwaCzesci, Ilosc, CenaBrutto, CenaNetto, WartoscNetto, MarkaPojazdu,
                 // ModelPojazdu) or those cells stay empty.
