@@ -157,8 +157,12 @@ namespace Allemex.DemontazPojazdow
                 // unchanged.
                 Lista1979.DataSource = pojazdy_1979;
             }
-            catch
+            catch (Exception blad)
             {
+                // An empty DataSet is a register that could not be read; its list stays empty.
+                if (dane.Tables.Count > 0)
+                    Programy.pokazOkno<Logi.Okno_Logow>("Ooj! Jaki¹œ b³¹d.\n" + blad.ToString()
+                        + "!", WindowPosition.Center, Logi.TypKomunikatu.Ostrzezenie);
             }
         }
 
@@ -218,8 +222,12 @@ namespace Allemex.DemontazPojazdow
                 }
                 Lista1980.DataSource = pojazdy_1980;
             }
-            catch
+            catch (Exception blad)
             {
+                // An empty DataSet is a register that could not be read; its list stays empty.
+                if (dane.Tables.Count > 0)
+                    Programy.pokazOkno<Logi.Okno_Logow>("Ooj! Jaki¹œ b³¹d.\n" + blad.ToString()
+                        + "!", WindowPosition.Center, Logi.TypKomunikatu.Ostrzezenie);
             }
         }
 
