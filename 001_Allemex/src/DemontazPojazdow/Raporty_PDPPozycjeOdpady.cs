@@ -87,6 +87,7 @@ namespace Allemex.DemontazPojazdow
             // waste mass. KodTowaru and NazwaTowaru hold the waste code and name, and Ilosc the
             // entry mass.
             Dane = new XPCollection(PDP.Sesja, typeof(DaneWspolneDokumentu_Pozycje));
+            Dane.LoadingEnabled = false;
             PDP.LogiRef = Application.StartupPath + @"\RaportyJS.txt";
             PDP.ZapytanieSelect("SELECT Ewidencja.DATARAPORTU,Ewidencja.DATALIKWIDACJI,Ewidencja.LFZ,Ewidencja.NumerID, " +
                 "EwidencjaMoje.DataPrzyjecia, EwidencjaMoje.DataLikwidacji,Ewidencja.KartaDemontazu_PozycjeOdpady," +
@@ -226,7 +227,7 @@ namespace Allemex.DemontazPojazdow
             {
 
                 DataOd.EditValue = PDP.P6ToData("01/01/" + (DateTime.Now.Year - 1));
-                DataDo.EditValue = PDP.P6ToData("01/12/" + (DateTime.Now.Year - 1));
+                DataDo.EditValue = PDP.P6ToData("31/12/" + (DateTime.Now.Year - 1));
                 PrzyciskOdswiez_ItemClick(this, null);
                 PrzyciskOdswiez.PerformClick();
 
