@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
@@ -125,9 +126,8 @@ namespace Allemex.DemontazPojazdow
         /// <summary>
         /// Rebuilds the combined list from scratch. A vehicle counts when its DataLikwidacji lies
         /// in the chosen range (both ends inclusive) and its acceptance date is after the fixed
-        /// cutoff. The range values are inserted as text between # delimiters, so their
-        /// current-culture form must be readable as a date. A null date or a failing query throws
-        /// before the try block.
+        /// cutoff. The range values are inserted as text between # delimiters in month/day/year
+        /// order; a null date is read as 01/01/0001.
         /// </summary>
         public void GenerujWszystkie()
         {
@@ -141,8 +141,8 @@ namespace Allemex.DemontazPojazdow
                 " FROM EwidencjaMoje" +
                 " WHERE " +
                 "(" +
-                "(EwidencjaMoje.DataLikwidacji >= #" + DataOd.EditValue.ToString() + "#)" +
-                " AND (EwidencjaMoje.DataLikwidacji <= #" + DataDo.EditValue.ToString() + "#)" +
+                "(EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
+                " AND (EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
                 " AND (EwidencjaMoje.DataPrzyjecia>#1/1/2016#)" +
                 ")";
             PDP.ZapytanieSelect(sqlSelect);
@@ -157,7 +157,7 @@ namespace Allemex.DemontazPojazdow
                     // These are unboxing casts: RokProdukcji must come back as Int32 and the mass
                     // columns as Decimal. A null year, or a column of another type, throws
                     // InvalidCastException. The catch then ends the pass without binding, so the
-                    // grid keeps its previous list.
+                    // grid keeps its previous list, and shows the error in the log window.
                     int PK= (int)dane.Tables[0].Rows[i]["RokProdukcji"];
                     int Rok = PK;
                     PozycjaRaportu szukany = Znajdz(pojazdy_wszystkie, Marka, Rok);
@@ -203,6 +203,10 @@ namespace Allemex.DemontazPojazdow
             }
             catch(Exception bladgenerujwszystkie)
             {
+                // An empty DataSet is a register that could not be read; its list stays empty.
+                if (dane.Tables.Count > 0)
+                    Programy.pokazOkno<Logi.Okno_Logow>("Ooj! Jaki¹œ b³¹d.\n" + bladgenerujwszystkie.ToString()
+                        + "!", WindowPosition.Center, Logi.TypKomunikatu.Ostrzezenie);
             }
         }
 
@@ -221,8 +225,8 @@ namespace Allemex.DemontazPojazdow
                 " FROM EwidencjaMoje" +
                 " WHERE " +
                 "(" +
-                "(EwidencjaMoje.DataLikwidacji >= #" + DataOd.EditValue.ToString() + "#)" +
-                " AND (EwidencjaMoje.DataLikwidacji <= #" + DataDo.EditValue.ToString() + "#)" +
+                "(EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
+                " AND (EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
                 "AND (EwidencjaMoje.DataPrzyjecia>#1/1/2016#)" +
                 ")";
             PDP.ZapytanieSelect(sqlSelect);
@@ -265,8 +269,12 @@ namespace Allemex.DemontazPojazdow
                 }
                 Lista1979.DataSource = pojazdy_1979;
             }
-            catch
+            catch (Exception blad1979)
             {
+                // An empty DataSet is a register that could not be read; its list stays empty.
+                if (dane.Tables.Count > 0)
+                    Programy.pokazOkno<Logi.Okno_Logow>("Ooj! Jaki¹œ b³¹d.\n" + blad1979.ToString()
+                        + "!", WindowPosition.Center, Logi.TypKomunikatu.Ostrzezenie);
             }
         }
 
@@ -285,8 +293,8 @@ namespace Allemex.DemontazPojazdow
                 " FROM EwidencjaMoje" +
                 " WHERE " +
                 "(" +
-                "(EwidencjaMoje.DataLikwidacji >= #" + DataOd.EditValue.ToString() + "#)" +
-                " AND (EwidencjaMoje.DataLikwidacji <= #" + DataDo.EditValue.ToString() + "#)" +
+                "(EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
+                " AND (EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
                 " AND (EwidencjaMoje.DataPrzyjecia>#1/1/2016#)" +
                 ")";
             PDP.ZapytanieSelect(sqlSelect);
@@ -329,8 +337,12 @@ namespace Allemex.DemontazPojazdow
                 }
                 Lista1980.DataSource = pojazdy_1980;
             }
-            catch
+            catch (Exception blad1980)
             {
+                // An empty DataSet is a register that could not be read; its list stays empty.
+                if (dane.Tables.Count > 0)
+                    Programy.pokazOkno<Logi.Okno_Logow>("Ooj! Jaki¹œ b³¹d.\n" + blad1980.ToString()
+                        + "!", WindowPosition.Center, Logi.TypKomunikatu.Ostrzezenie);
             }
         }
 
