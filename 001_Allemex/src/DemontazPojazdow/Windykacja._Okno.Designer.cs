@@ -62,6 +62,11 @@ namespace Allemex.DemontazPojazdow
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		#region Kod generowany przez Projektanta formularzy systemu Windows
