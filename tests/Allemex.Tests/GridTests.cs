@@ -81,6 +81,24 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void CategoryPickerReturnsTheCategoryPickedAfterTheUserSortsByAColumn()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.DemontazPojazdow.WyborKategoriiPojazdu_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = (GridView)Field<GridControl>(okno, "Lista").MainView;
+                    widok.Columns.ColumnByFieldName("Kategoria").SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                    widok.FocusedRowHandle = 0;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal("T", okno.Kategoria);
+                }
+            });
+        }
+
+        [Fact]
         public void CategoryPickerKeepsTheRowFocusedBeforeItOpens()
         {
             OnSta(() =>

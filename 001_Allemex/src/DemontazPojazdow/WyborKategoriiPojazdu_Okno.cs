@@ -37,8 +37,8 @@ namespace Allemex.DemontazPojazdow
         }
 
         /// <summary>
-        /// Rows are read back by grid row handle, which matches the list index only while the view
-        /// is not sorted or filtered.
+        /// Rows are read back by mapping the grid row handle to its data source index, so sorting
+        /// or filtering the view does not change which entry is returned.
         /// </summary>
         private ArrayList lista_kategorii;
 
@@ -101,9 +101,9 @@ namespace Allemex.DemontazPojazdow
             // indexing it throws.
             int jakie_wybrane = ((GridView)Lista.MainView).GetSelectedRows()[0];
 
-            // The row handle is used as an index into lista_kategorii, so sorting the grid by a
-            // column header would return the wrong category.
-            Kategoria = ((PozycjaListy)this.lista_kategorii[jakie_wybrane]).Kategoria;
+            // The row handle is mapped to its index in lista_kategorii, so sorting or filtering the
+            // grid by a column header still returns the chosen category.
+            Kategoria = ((PozycjaListy)this.lista_kategorii[((GridView)Lista.MainView).GetDataSourceRowIndex(jakie_wybrane)]).Kategoria;
 
             this.DialogResult = DialogResult.OK;
         }
