@@ -437,6 +437,25 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void RecoveryReportLineTakesAMassTypedWithACommaUnderThePolishCulture()
+        {
+            OnSta(() =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+                using (var okno = new ZPR_PojazdyPozycja_Okno())
+                {
+                    okno.Pozycja = new ZPR_PojazdyPozycja { Masa = 1.5m, Metoda = "04 02" };
+                    okno.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.CalcEdit>(okno, "masa").EditValue = "2,5";
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    Assert.Equal(2.5m, okno.Pozycja.Masa);
+                    Assert.Equal("Redukcja wagowa odpadu (R12)", okno.Pozycja.Metoda);
+                }
+            });
+        }
+
+        [Fact]
         public void RegisterReportsOpenOnTheYearThreeYearsBackAndStayEmptyWithoutTheRegisterFile()
         {
             Assert.Equal(new DateTime(2023, 12, 31), PDP.P6ToData("2023/12/31"));

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors.Repository;
 using Allemex;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
+using System.Globalization;
 using DevExpress.XtraRichEdit.API.Native;
 
 namespace Allemex.DemontazPojazdow
@@ -33,6 +34,7 @@ namespace Allemex.DemontazPojazdow
         public ZPR_PojazdyPozycja_Okno()
         {
             InitializeComponent();
+            TworzMetody();
 
             LayoutUtil.Ustaw(this);
         }
@@ -60,7 +62,7 @@ namespace Allemex.DemontazPojazdow
                     // Convert.ToDecimal throws on text it cannot parse; the catch then keeps
                     // whatever fields were already assigned, so a bad mass can leave the code and
                     // method unchanged.
-                    kar.Masa = Convert.ToDecimal(masa.EditValue);
+                    kar.Masa = Convert.ToDecimal(masa.EditValue, CultureInfo.InvariantCulture);
                     kar.KodUnieszkodliwiania = Link_WybierzKodOdpadu.Text;
                     // Stores the combo's displayed text, while the setter and WybierzMetodeOdzysku
                     // match on the code, so a value read back here may not reselect on the next
@@ -98,6 +100,15 @@ namespace Allemex.DemontazPojazdow
 
         private void PrzyciskOK_Click(object sender, System.EventArgs e)
         {
+            try
+            {
+                Convert.ToDecimal(masa.EditValue, CultureInfo.InvariantCulture);
+            }
+            catch (Exception)
+            {
+                masa.Focus();
+                return;
+            }
             this.kar = this.Pozycja;
             this.DialogResult = DialogResult.OK;
         }
@@ -107,16 +118,18 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private void ZPR_PojazdyPozycja_Okno_Shown(object sender, EventArgs e)
         {
-            TworzMetody();
-            // Runs on Shown, after the Pozycja setter; it rebuilds the list and always selects "03
-            // 05", replacing any method chosen from the item.
-            WybierzMetodeOdzysku("03 05");
+            if (MetodaOdzysku.Properties.Items.Count == 0)
+                TworzMetody();
+            // Runs on Shown, after the Pozycja setter; it selects "03 05" only when the item did
+            // not select a method.
+            if (MetodaOdzysku.SelectedIndex < 0)
+                WybierzMetodeOdzysku("03 05");
         }
 
         private void masa_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            // Commas become dots while typing, so "1,5" becomes "1.5"; whether that parses depends
-            // on the current culture in Convert.ToDecimal.
+            // Commas become dots while typing, so "1,5" becomes "1.5"; the getter parses it with the
+            // invariant culture.
             string s = Convert.ToString(e.NewValue);
             s = s.Replace(",", ".");
             e.NewValue = s;
