@@ -344,11 +344,12 @@ namespace Allemex.DemontazPojazdow
                /// </summary>
                public static void GenerujNumer(xPrzyjeciePojazdu xDokument)
        {
+           PrzyjeciePojazdu_Seria seria = null;
            try
            {
                                // When no settings row exists this is null, and the increment below
                                // throws into the catch, so no number is advanced.
-                               PrzyjeciePojazdu_Seria seria = PobierzDomyslna(xKonfiguracja.SesjaXPO);
+                               seria = PobierzDomyslna(xKonfiguracja.SesjaXPO);
 
                                if (xDokument.Kompletny) seria.Kompletny_KolejnyNumer += 1;
                                else seria.NieKompletny_KolejnyNumer += 1;
@@ -362,6 +363,9 @@ namespace Allemex.DemontazPojazdow
            catch (Exception exc)
            {
                                WyjatkiManager.Rejestruj (exc);
+
+                               seria?.Reload();
+                               throw;
            }
        }
    }
