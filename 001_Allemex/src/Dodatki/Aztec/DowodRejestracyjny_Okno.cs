@@ -259,6 +259,8 @@ namespace Allemex.Dodatki.Aztec
 			// Nodes are added between BeginUnboundLoad and EndUnboundLoad. Both the message branch
 			// and the fetch branch reach the end call.
 			Drzewo.BeginUnboundLoad();
+			try
+			{
 
 			// Every top-level JSON child is attached under this one root node.
 			var nadrzedny = Drzewo.AppendNode(new object[] { "Rootnode", null }, null) as TreeListNode;
@@ -289,8 +291,16 @@ namespace Allemex.Dodatki.Aztec
 					DodajWezel(nadrzedny, node);
 				}
 			}
-
-			Drzewo.EndUnboundLoad();
+			}
+			catch (Exception ex)
+			{
+				LogOut.Log(ex.Message, true);
+				AllemexDialog.Bląd(ex, ex.Message);
+			}
+			finally
+			{
+				Drzewo.EndUnboundLoad();
+			}
 		}
 
 		//-----------------------------------------
