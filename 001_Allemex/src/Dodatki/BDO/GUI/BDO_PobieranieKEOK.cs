@@ -120,9 +120,9 @@ namespace Allemex.Dodatki.BDO.GUI
 
                 var responseInneOddzialy = Api.Stacja.BDO_KEOK_GET(IdentyfikatorOddzialu);
 
-                // Keeps only records whose KodTerytGmina equals the commune box text exactly, so
-                // the box must hold the code as the service returns it.
-                List<KEOK_ViewModel> DanePom = (responseInneOddzialy ?? []).Where(a => a.KodTerytGmina == SymbolGminy).ToList();
+                // With a commune entered, keeps only records whose KodTerytGmina equals the commune
+                // box text exactly, so the box must hold the code as the service returns it.
+                List<KEOK_ViewModel> DanePom = (responseInneOddzialy ?? []).Where(a => string.IsNullOrEmpty(SymbolGminy) || a.KodTerytGmina == SymbolGminy).ToList();
 
                 AddToXDane(DanePom);
 
