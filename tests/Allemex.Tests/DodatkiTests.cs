@@ -934,6 +934,23 @@ namespace Allemex.Tests
     
 
         [Fact]
+        public void WasteCollectionCardsPrintoutsOfAllResultsBeforeAnySearchFetchNothing()
+        {
+            UiTest.OnSta(() =>
+            {
+                using (var okno = new Allemex.Dodatki.BDO.GUI.BDO_PobieranieKPOK { Kontekst = new Allemex.Dodatki.Karta.Klient.Kontekst() })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    using (KontenerOknoTests.Gdy<Form>(pytanie => pytanie.DialogResult = DialogResult.Yes))
+                        KontenerOknoTests.Obsluz(okno, "Przycisk_PobierzWydruk_Click");
+                    Assert.Empty(okno.Wybrane);
+                }
+            });
+        }
+    
+
+        [Fact]
         public void KeoOpeningBalanceRenumbersTheYearsActiveCardsOfEachSeriesByDate()
         {
             var przed = XpoDefault.Session;

@@ -343,7 +343,7 @@ namespace Allemex.Dodatki.BDO.GUI
                                               MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (Wynik == DialogResult.Yes)
                 {
-                    foreach (KPOK_ViewModel vKPO in Dane)
+                    foreach (KPOK_ViewModel vKPO in Dane ?? new List<KPOK_ViewModel>())
                     {
                         ListaNumerów.Add(vKPO.DataStamp);
                         this.Wybrane.Add(vKPO);
@@ -386,7 +386,7 @@ namespace Allemex.Dodatki.BDO.GUI
                                               MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (Wynik == DialogResult.Yes)
                 {
-                    foreach (KPOK_ViewModel vKPO in Dane)
+                    foreach (KPOK_ViewModel vKPO in Dane ?? new List<KPOK_ViewModel>())
                     {
                         ListaNumerów.Add(vKPO.DocumentObjectId);
                         this.Wybrane.Add(vKPO);
@@ -434,8 +434,8 @@ namespace Allemex.Dodatki.BDO.GUI
                     var rezultat = DodatekBDO.PobieranieKPOK.PobierzWydrukiKPO(vKPO.DocumentObjectId,
                                                                                cmbPodTyp.SelectedItem.ToString(),
                                                                                ext);
-                    DodatekBDO.PobieranieKPOK.ObrobWydrukuKPO(vKPO.ZaszyteDokumenty, 
-                                                              vKPO, 
+                    DodatekBDO.PobieranieKPOK.ObrobWydrukuKPO(rezultat.Wynik?.ZaszyteDokumenty, 
+                                                              rezultat.Wynik, 
                                                               AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPO.Opcje.UkradWydrukKPOPoPobraniu, 
                                                               AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu, 
                                                               AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty);
@@ -467,7 +467,7 @@ namespace Allemex.Dodatki.BDO.GUI
                                               MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (Wynik == DialogResult.Yes)
                 {
-                    foreach (KPOK_ViewModel vKPO in Dane)
+                    foreach (KPOK_ViewModel vKPO in Dane ?? new List<KPOK_ViewModel>())
                     {
                         ListaNumerów.Add(vKPO.DocumentObjectId);
                         this.Wybrane.Add(vKPO);
