@@ -65,10 +65,12 @@ namespace Allemex.Dodatki.BDO.GUI
         {
             // A client is built on every search from Token and KontoTestowe, which the caller sets
             // before showing the form.
+            try
+            {
             var apiKlient = DodatekBDO.BDOApi(Token, KontoTestowe);
             // The phrase starts as Szukany, set on load, and may be edited in the bar before
             // searching.
-            List<Kontrahent_ModelPrzegladowy> Rejestr = await apiKlient.GetRejestrAsync(SzukanyTekst.EditValue.ToString());
+            List<Kontrahent_ModelPrzegladowy> Rejestr = await apiKlient.GetRejestrAsync(Convert.ToString(SzukanyTekst.EditValue));
             // Only name, NIP and register number are kept; NumerWRejestrze becomes Rejestr.
             this.Dane= Rejestr.Select(s => new Kontrahent_ViewModel()
             {
@@ -77,6 +79,11 @@ namespace Allemex.Dodatki.BDO.GUI
                 Rejestr=s.NumerWRejestrze
             }).ToList();
             Lista.DataSource = this.Dane;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         /// Kliknięcie na OK
