@@ -92,9 +92,14 @@ namespace Allemex.Dodatki.BDO.GUI
         /// Kliknięcie na OK
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
-            // Returns every row bound to the grid, not just the selection; it is null if no search
-            // has run.
-            xModel = (List<Kontrahent_MiejsceDzialanosci_ViewModel>)Lista.DataSource;
+            // Returns only the rows selected in the grid; the list is empty if nothing is selected.
+            xModel = new List<Kontrahent_MiejsceDzialanosci_ViewModel>();
+            foreach (int uchwyt in WidokListy.GetSelectedRows())
+            {
+                var wiersz = WidokListy.GetRow(uchwyt) as Kontrahent_MiejsceDzialanosci_ViewModel;
+                if (wiersz != null)
+                    xModel.Add(wiersz);
+            }
             Close();
         }
 
