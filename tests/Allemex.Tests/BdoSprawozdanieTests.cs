@@ -166,6 +166,46 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AddingSectionNineProcessingOpensTheDialogOfTheGroupsRowAndStoresItsQuantity()
+        {
+            NaSesji(() =>
+            {
+                using (var uow = new UnitOfWork())
+                {
+                    var grupa = new BDO_Sprawozdanie_Odpady_GrupaSprzetu(uow) { NumerGrupy = "1", Wartosc = 1 };
+                    uow.FindObject<BDO_Sprawozdanie_Odpady>(CriteriaOperator.Parse("Rok = ?", 2025)).Dzial_IX_Przetwarzanie.Add(new BDO_Sprawozdanie_Odpady_Dzial_IX_Przetwarzanie(uow) { GrupaSprzetu = grupa });
+                    uow.CommitChanges();
+                }
+                NaOknie(okno => Kliknij(okno, "Dział IX - przetwarzanie", "Dzial_IX_Przetwarzanie_Dodaj", dialog =>
+                {
+                    ((BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly)dialog).xModel.Zatowarzanie = 7m;
+                    ((Button)dialog.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                }));
+                Assert.Equal(7m, Zapisane().Dzial_IX_Przetwarzanie.Single().Zatowarzanie);
+            });
+        }
+
+        [Fact]
+        public void DeletingTheFirstProcessingRowOfSectionNineZeroesItsQuantities()
+        {
+            NaSesji(() =>
+            {
+                using (var uow = new UnitOfWork())
+                {
+                    uow.FindObject<BDO_Sprawozdanie_Odpady>(CriteriaOperator.Parse("Rok = ?", 2025)).Dzial_IX_Przetwarzanie.Add(new BDO_Sprawozdanie_Odpady_Dzial_IX_Przetwarzanie(uow) { Zatowarzanie = 5m, ObchodzilSie_ODPADY = 2m });
+                    uow.CommitChanges();
+                }
+                NaOknie(okno =>
+                {
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Dzial_IX_Przetwarzanie_WidokListy").FocusedRowHandle = 0;
+                    Kliknij(okno, "Dział IX - przetwarzanie", "Dzial_IX_Przetwarzanie_Usun", dialog => { });
+                });
+                var wiersz = Zapisane().Dzial_IX_Przetwarzanie.Single();
+                Assert.Equal((0m, 0m), (wiersz.Zatowarzanie, wiersz.ObchodzilSie_ODPADY));
+            });
+        }
+
+        [Fact]
         public void ImportFromTheRegisterSaysItCannotBeReachedAndKeepsTheRows()
         {
             NaSesji(() =>

@@ -611,9 +611,9 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         {
             for (int i = 1; i <= 6; i++)
             {
-                // The Any test uses the loop index i itself, not the mapped group value used by
-                // the switch below.
-                if (!this.xModel.Dzial_IX_Przetwarzanie.Any(x => x.GrupaSprzetu.Wartosc == i))
+                // The Any test uses the same mapped group value as the switch below, so the
+                // dialog opens only for a row that exists.
+                if (this.xModel.Dzial_IX_Przetwarzanie.Any(x => x.GrupaSprzetu.Wartosc == (i <= 2 ? i : i + 1)))
                 {
                     // Selects grid row i-1 so the user can see which group the dialog belongs to.
                     // This relies on the grid listing the groups in the same order as the loop.
@@ -711,12 +711,12 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         }
 
         /// <summary>
-        /// GetRowHandle on a focused handle returns the same handle; the row object is passed to
+        /// The focused row handle is used directly; the row object is passed to
         /// the dialog and edited in place without an explicit save.
         /// </summary>
         private void Dzial_IX_Przetwarzanie_Modyfikuj_Click(object sender, EventArgs e)
         {
-            int handle = this.Dzial_IX_Przetwarzanie_WidokListy.GetRowHandle(this.Dzial_IX_Przetwarzanie_WidokListy.FocusedRowHandle);
+            int handle = this.Dzial_IX_Przetwarzanie_WidokListy.FocusedRowHandle;
             BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly okno = new BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly(sesja)
             {
                 xModel = (BDO_Sprawozdanie_Odpady_Dzial_IX_Przetwarzanie) this.Dzial_IX_Przetwarzanie_WidokListy.GetRow(handle)
@@ -726,15 +726,16 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
 
         /// <summary>
         /// "Deleting" a section IX row only zeroes its four quantities, so the fixed group row
-        /// itself stays. The loop runs as many times as the first selected handle's value, always
-        /// clearing the row at that handle, and moves the selection one row down each pass.
+        /// itself stays. The loop clears each selected row in turn and moves the selection one row
+        /// down each pass.
         /// </summary>
         private void Dzial_IX_Przetwarzanie_Usun_Click(object sender, EventArgs e)
         {
-            int handle = this.Dzial_IX_Przetwarzanie_WidokListy.GetSelectedRows()[0];
-            int num = handle;
-            for (int index = 1; index <= num; index++)
+            int[] wiersze = this.Dzial_IX_Przetwarzanie_WidokListy.GetSelectedRows();
+            int num = wiersze.Length;
+            for (int index = 0; index < num; index++)
             {
+                int handle = wiersze[index];
                 BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly okno = new BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly(sesja)
                 {
                     xModel = (BDO_Sprawozdanie_Odpady_Dzial_IX_Przetwarzanie)this.Dzial_IX_Przetwarzanie_WidokListy.GetRow(handle)
@@ -757,7 +758,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         {
             for (int i = 1; i <= 6; i++)
             {
-                if (!this.xModel.Dzial_IX_Zbieranie.Any(x => x.GrupaSprzetu.Wartosc == i))
+                if (this.xModel.Dzial_IX_Zbieranie.Any(x => x.GrupaSprzetu.Wartosc == (i <= 2 ? i : i + 1)))
                 {
                     this.Dzial_IX_Zbieranie_WidokListy.ClearSelection();
                     this.Dzial_IX_Zbieranie_WidokListy.SelectRow(i - 1);
@@ -880,10 +881,11 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         /// </summary>
         private void Dzial_IX_Zbieranie_Usun_Click(object sender, EventArgs e)
         {
-            int handle = this.Dzial_IX_Zbieranie_WidokListy.GetSelectedRows()[0];
-            int num = handle;
-            for (int index = 1; index <= num; index++)
+            int[] wiersze = this.Dzial_IX_Zbieranie_WidokListy.GetSelectedRows();
+            int num = wiersze.Length;
+            for (int index = 0; index < num; index++)
             {
+                int handle = wiersze[index];
                 BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD sprawozdanie_Odpady_Dzial_IX_MPD = (BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD)this.Dzial_IX_Zbieranie_WidokListy.GetRow(handle);
                 BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly = new BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly(sesja);
                 sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly.xModel = sprawozdanie_Odpady_Dzial_IX_MPD;
@@ -1159,7 +1161,9 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
             doc.LoadHtml(html);
 
-            this.TokenDostepowy.Text = string.Join("", doc.DocumentNode.SelectNodes("//h1").Select(x => x.InnerText));
+            HtmlNodeCollection naglowki = doc.DocumentNode.SelectNodes("//h1");
+            if (naglowki != null)
+                this.TokenDostepowy.Text = string.Join("", naglowki.Select(x => x.InnerText));
 
             sprawozdanie.FirmaRepoziomID = dane.BDO_Firma_Repoziom.Id;
 
@@ -1322,8 +1326,8 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         }
 
         /// <summary>
-        /// Visibility follows the authorisation checkbox, not this checkbox's own state. Token and
-        /// authorisation fields are shown first and hidden again unless Pelnomocnictwo_Aktywne is
+        /// Visibility follows this checkbox's own state. Token and
+        /// authorisation fields are shown first and hidden again unless Ustawienia_BDO_Wyslij is
         /// checked.
         /// </summary>
         private void Ustawienia_BDO_Wyslij_CheckedChanged(object sender, EventArgs e)
@@ -1332,7 +1336,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
             this.TokenDostepowy.Visible = true;
             this.layoutControlItem95.Visibility = LayoutVisibility.Always;
             this.layoutControlItem4.Visibility = LayoutVisibility.Always;
-            if (this.Pelnomocnictwo_Aktywne.Checked) return;
+            if (this.Ustawienia_BDO_Wyslij.Checked) return;
             this.Pelnomocnictwo_Aktywne.Visible = false;
             this.TokenDostepowy.Visible = false;
             this.layoutControlItem95.Visibility = LayoutVisibility.Never;
