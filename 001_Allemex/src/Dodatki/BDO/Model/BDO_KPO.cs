@@ -129,7 +129,7 @@ namespace Allemex.Dodatki.BDO.Model
         public BDO_Kontrahent Transportujacy
         {
             get { return fTransportujacy; }
-            set { fTransportujacy = value; }
+            set { SetPropertyValue(nameof(Transportujacy), ref fTransportujacy, value); }
         }
 
         BDO_Kontrahent fPrzejmujacy;
@@ -236,7 +236,7 @@ namespace Allemex.Dodatki.BDO.Model
         public DateTime PlanowanaDataTransportu
         {
             get { return fPlanowanaDataTransportu; }
-            set { fPlanowanaDataTransportu = value; }
+            set { SetPropertyValue(nameof(PlanowanaDataTransportu), ref fPlanowanaDataTransportu, value); }
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace Allemex.Dodatki.BDO.Model
         public decimal MasaOdpadow
         {
             get { return fMasaOdpadow; }
-            set { fMasaOdpadow = value; }
+            set { SetPropertyValue(nameof(MasaOdpadow), ref fMasaOdpadow, value); }
         }
 
         DateTime fDataZatwierdzenia;
@@ -288,7 +288,7 @@ namespace Allemex.Dodatki.BDO.Model
         public int Proces_Id
         {
             get { return fProces_Id; }
-            set { fProces_Id = value; }
+            set { SetPropertyValue(nameof(Proces_Id), ref fProces_Id, value); }
         }
 
         string fUzytkownikGenerujacyPotwierdzenie;
