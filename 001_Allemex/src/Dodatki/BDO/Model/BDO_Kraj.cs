@@ -145,11 +145,11 @@ namespace Allemex.Dodatki.BDO.Model
                         nowy.Kod = kod;
                         nowy.Nazwa = kraj;
                         var tmp_ret = nowy.ZapiszIZweryfikuj();
-                        if (!tmp_ret.Blad)
+                        if (tmp_ret.Blad)
                         {
                             ret.Blad = true;
-                            ret.Info += tmp_ret.Info;
                         };
+                        ret.Info += tmp_ret.Info;
                     }
                     return ret;
                 }
