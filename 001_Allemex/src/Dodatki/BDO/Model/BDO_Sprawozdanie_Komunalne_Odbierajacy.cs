@@ -236,8 +236,8 @@ namespace Allemex.Dodatki.BDO.Model
             
             var json_RejestracjaUzytkownika_ViewModel = new
             {
-                username = Newtonsoft.Json.JsonConvert.SerializeObject(Dodatki_Ustawienia.Instance.BDO_Login),
-                password = Newtonsoft.Json.JsonConvert.SerializeObject(Dodatki_Ustawienia.Instance.BDO_Haslo)
+                username = Dodatki_Ustawienia.Instance.BDO_Login,
+                password = Dodatki_Ustawienia.Instance.BDO_Haslo
             };
 
             var json_RejestracjaUzytkownika = Newtonsoft.Json.JsonConvert.SerializeObject(json_RejestracjaUzytkownika_ViewModel);
@@ -260,29 +260,31 @@ namespace Allemex.Dodatki.BDO.Model
 
             // GetResponse throws a WebException for 4xx and 5xx replies. The error below is
             // therefore returned only for other non-200 statuses, such as 201.
-            var response = (HttpWebResponse)request.GetResponse();
-            if (response.StatusCode.Equals(HttpStatusCode.OK))
+            using (var response = (HttpWebResponse)request.GetResponse())
             {
-                Stream stream1 = response.GetResponseStream();
-                StreamReader sr1 = new StreamReader(stream1);
-                odpowiedz = sr1.ReadToEnd();
+                if (response.StatusCode.Equals(HttpStatusCode.OK))
+                {
+                    Stream stream1 = response.GetResponseStream();
+                    StreamReader sr1 = new StreamReader(stream1);
+                    odpowiedz = sr1.ReadToEnd();
 
-                var token = JsonConvert.DeserializeObject<Allemex.Dodatki.BDO.ViewModel.BDOAuthToken_ViewModel>(odpowiedz);
+                    var token = JsonConvert.DeserializeObject<Allemex.Dodatki.BDO.ViewModel.BDOAuthToken_ViewModel>(odpowiedz);
 
-                fTokenDostepowy = token.token;
-                // Writes to the fields directly, then Save persists the token and its timestamp
-                // together.
-                fTokenDostepowy_DataWaznosci = DateTime.Now;
-                Save();
+                    fTokenDostepowy = token.token;
+                    // Writes to the fields directly, then Save persists the token and its timestamp
+                    // together.
+                    fTokenDostepowy_DataWaznosci = DateTime.Now;
+                    Save();
 
-                return null;
+                    return null;
+                }
+
+                return new Blad_ViewModel{
+                    KodBledu = (int)response.StatusCode,
+                    KodBledu_Przyczyna = response.StatusCode.ToString(),
+                    KodBledu_Opis = "Nie udało się pobrać tokena"
+                };
             }
-
-            return new Blad_ViewModel{
-                KodBledu = (int)response.StatusCode,
-                KodBledu_Przyczyna = response.StatusCode.ToString(),
-                KodBledu_Opis = "Nie udało się pobrać tokena"
-            };
         }
 
         /// <summary>
@@ -362,26 +364,28 @@ namespace Allemex.Dodatki.BDO.Model
 
             string odpowiedz = "{ \"Odpowiedz_Code\":400, \"Odpowiedz_Przyczyna\":\"Brak odpowiedzi BDO\",\"Odpowiedz_Opis\":\"Nie udało się uzyskać odpowiedzi z serwera BDO\", \"Odpowiedz_Dane\":null }";
 
-            var response = (HttpWebResponse)request.GetResponse();
-            if (response.StatusCode.Equals(HttpStatusCode.OK))
+            using (var response = (HttpWebResponse)request.GetResponse())
             {
-                Stream stream1 = response.GetResponseStream();
-                StreamReader sr1 = new StreamReader(stream1);
-                odpowiedz = sr1.ReadToEnd();
+                if (response.StatusCode.Equals(HttpStatusCode.OK))
+                {
+                    Stream stream1 = response.GetResponseStream();
+                    StreamReader sr1 = new StreamReader(stream1);
+                    odpowiedz = sr1.ReadToEnd();
 
-                // The record id is taken from the Location header of the create response.
-                fUUID = response.Headers["Location"].Split('/')[4];
-                Save();
+                    // The record id is taken from the Location header of the create response.
+                    fUUID = response.Headers["Location"].Split('/')[4];
+                    Save();
 
-                return null;
+                    return null;
+                }
+
+                return new Blad_ViewModel
+                {
+                    KodBledu = (int)response.StatusCode,
+                    KodBledu_Przyczyna = response.StatusCode.ToString(),
+                    KodBledu_Opis = "Nie udało się pobrać numeru"
+                };
             }
-
-            return new Blad_ViewModel
-            {
-                KodBledu = (int)response.StatusCode,
-                KodBledu_Przyczyna = response.StatusCode.ToString(),
-                KodBledu_Opis = "Nie udało się pobrać numeru"
-            };
         }
 
         /// <summary>
@@ -403,44 +407,46 @@ namespace Allemex.Dodatki.BDO.Model
 
             string odpowiedz = "{ \"Odpowiedz_Code\":400, \"Odpowiedz_Przyczyna\":\"Brak odpowiedzi BDO\",\"Odpowiedz_Opis\":\"Nie udało się uzyskać odpowiedzi z serwera BDO\", \"Odpowiedz_Dane\":null }";
 
-            var response = (HttpWebResponse)request.GetResponse();
-            if (response.StatusCode.Equals(HttpStatusCode.OK))
+            using (var response = (HttpWebResponse)request.GetResponse())
             {
-                Stream stream1 = response.GetResponseStream();
-                StreamReader sr1 = new StreamReader(stream1);
-                odpowiedz = sr1.ReadToEnd();
-
-                var raport = JsonConvert.DeserializeObject<Allemex.Dodatki.BDO.ViewModel.BDO_Sprawozdanie_Komunalne_ViewModel>(odpowiedz);
-                // Any other status, or a missing number, is reported as error 405, even though the
-                // HTTP call succeeded.
-                if (raport.recordNumber != null && raport.recordData.formStatusName == "UTWORZONY")
+                if (response.StatusCode.Equals(HttpStatusCode.OK))
                 {
-                    fNumer = raport.recordNumber;
-                    fStatus_Nazwa = raport.recordData.formStatusName;
-                    WersjaRaportu = raport.recordState.version;
-                    // The registry date is converted to local time before it is stored.
-                    DataZlozenia = raport.recordState.date.ToLocalTime();
-                    Save();
+                    Stream stream1 = response.GetResponseStream();
+                    StreamReader sr1 = new StreamReader(stream1);
+                    odpowiedz = sr1.ReadToEnd();
 
-                    return null;                    
-                }
-                else
-                {
-                    return new Blad_ViewModel
+                    var raport = JsonConvert.DeserializeObject<Allemex.Dodatki.BDO.ViewModel.BDO_Sprawozdanie_Komunalne_ViewModel>(odpowiedz);
+                    // Any other status, or a missing number, is reported as error 405, even though the
+                    // HTTP call succeeded.
+                    if (raport.recordNumber != null && raport.recordData.formStatusName == "UTWORZONY")
                     {
-                        KodBledu = 405,
-                        KodBledu_Przyczyna = "Numer",
-                        KodBledu_Opis = "Nie udało się pobrać numeru sprawozdania"
-                    };
-                }
-            }
+                        fNumer = raport.recordNumber;
+                        fStatus_Nazwa = raport.recordData.formStatusName;
+                        WersjaRaportu = raport.recordState.version;
+                        // The registry date is converted to local time before it is stored.
+                        DataZlozenia = raport.recordState.date.ToLocalTime();
+                        Save();
 
-            return new Blad_ViewModel
-            {
-                KodBledu = (int)response.StatusCode,
-                KodBledu_Przyczyna = response.StatusCode.ToString(),
-                KodBledu_Opis = "Nie udało się uzyskać dostępu"
-            };
+                        return null;                    
+                    }
+                    else
+                    {
+                        return new Blad_ViewModel
+                        {
+                            KodBledu = 405,
+                            KodBledu_Przyczyna = "Numer",
+                            KodBledu_Opis = "Nie udało się pobrać numeru sprawozdania"
+                        };
+                    }
+                }
+
+                return new Blad_ViewModel
+                {
+                    KodBledu = (int)response.StatusCode,
+                    KodBledu_Przyczyna = response.StatusCode.ToString(),
+                    KodBledu_Opis = "Nie udało się uzyskać dostępu"
+                };
+            }
         }
 
         /// <summary>
@@ -489,18 +495,20 @@ namespace Allemex.Dodatki.BDO.Model
 
             string odpowiedz = "{ \"Odpowiedz_Code\":400, \"Odpowiedz_Przyczyna\":\"Nie udało się uzyskać opwuedzi z serwera BDO\",\"Odpowiedz_Opis\":\"Nie udało się pobrać tokena\", \"Odpowiedz_Dane\":null }";
 
-            var response = (HttpWebResponse)request.GetResponse();
-            if (response.StatusCode.Equals(HttpStatusCode.OK))
+            using (var response = (HttpWebResponse)request.GetResponse())
             {
-                return null;
-            }
+                if (response.StatusCode.Equals(HttpStatusCode.OK))
+                {
+                    return null;
+                }
 
-            return new Blad_ViewModel
-            {
-                KodBledu = (int)response.StatusCode,
-                KodBledu_Przyczyna = response.StatusCode.ToString(),
-                KodBledu_Opis = "Nie udało się pobrać numeru"
-            };
+                return new Blad_ViewModel
+                {
+                    KodBledu = (int)response.StatusCode,
+                    KodBledu_Przyczyna = response.StatusCode.ToString(),
+                    KodBledu_Opis = "Nie udało się pobrać numeru"
+                };
+            }
         }
 
         /// <summary>
@@ -557,22 +565,24 @@ namespace Allemex.Dodatki.BDO.Model
 
             string odpowiedz = "{ \"Odpowiedz_Code\":400, \"Odpowiedz_Przyczyna\":\"Nie udało się uzyskać opwuedzi z serwera BDO\",\"Odpowiedz_Opis\":\"Nie udało się pobrać tokena\", \"Odpowiedz_Dane\":null }";
 
-            var response = (HttpWebResponse)request.GetResponse();
-            if (response.StatusCode.Equals(HttpStatusCode.OK))
+            using (var response = (HttpWebResponse)request.GetResponse())
             {
-                Stream stream1 = response.GetResponseStream();
-                StreamReader sr1 = new StreamReader(stream1);
-                odpowiedz = sr1.ReadToEnd();
+                if (response.StatusCode.Equals(HttpStatusCode.OK))
+                {
+                    Stream stream1 = response.GetResponseStream();
+                    StreamReader sr1 = new StreamReader(stream1);
+                    odpowiedz = sr1.ReadToEnd();
 
-                return null;
+                    return null;
+                }
+
+                return new Blad_ViewModel
+                {
+                    KodBledu = (int)response.StatusCode,
+                    KodBledu_Przyczyna = response.StatusCode.ToString(),
+                    KodBledu_Opis = "Nie udało się pobrać numeru"
+                };
             }
-
-            return new Blad_ViewModel
-            {
-                KodBledu = (int)response.StatusCode,
-                KodBledu_Przyczyna = response.StatusCode.ToString(),
-                KodBledu_Opis = "Nie udało się pobrać numeru"
-            };
         }
     }
 }
