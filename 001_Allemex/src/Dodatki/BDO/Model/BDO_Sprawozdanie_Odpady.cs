@@ -1305,7 +1305,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
                     if (instalacjaDane != null)
                     {
                         // PKD codes containing a dot are preferred. When there are none, the chain
@@ -1637,8 +1637,7 @@ namespace Allemex.Dodatki.BDO.Model
 
                     //Tworzenie obiektu programu ochrony
                     var vPojazd = pojazd;
-                    // Recycler entries have no vehicle reference. Masa must parse, because an
-                    // empty string throws here.
+                    // Recycler entries have no vehicle reference. An empty Masa counts as 0.
                     var daneStacji = new BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Recykling(this.Session)
                     {
                         UUID = vPojazd.Uuid,
@@ -1668,7 +1667,7 @@ namespace Allemex.Dodatki.BDO.Model
                     var daneStacji_Stan = new BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP(this.Session)
                     {
                         Kod = vPojazd.Kod_Mz,
-                        Ilosc = decimal.Parse(vPojazd.Masa)
+                        Ilosc = String.IsNullOrEmpty(vPojazd.Masa) ? 0 : decimal.Parse(vPojazd.Masa)
                     };
 
                     daneStacji.StanPoczatkowy.Add(daneStacji_Stan);
@@ -1722,7 +1721,7 @@ namespace Allemex.Dodatki.BDO.Model
 
                     //Tworzenie obiektu programu ochrony
                     var vPojazd = pojazd;
-                    // Same rule as for recyclers: Masa is parsed without an empty check.
+                    // Same rule as for recyclers: an empty Masa counts as 0.
                     var daneStacji = new BDO_Sprawozdanie_Odpady_Dzial_VIII_SDP_Przejmujacy(this.Session)
                     {
                         UUID = vPojazd.Uuid,
@@ -1752,7 +1751,7 @@ namespace Allemex.Dodatki.BDO.Model
                     var daneStacji_Stan = new BDO_Sprawozdanie_Odpady_Dzial_III_Wytworzone_SDP(this.Session)
                     {
                         Kod = vPojazd.Kod_Mz,
-                        Ilosc = decimal.Parse(vPojazd.Masa)
+                        Ilosc = String.IsNullOrEmpty(vPojazd.Masa) ? 0 : decimal.Parse(vPojazd.Masa)
                     };
 
                     daneStacji.StanPoczatkowy.Add(daneStacji_Stan);
@@ -1814,6 +1813,8 @@ namespace Allemex.Dodatki.BDO.Model
 
                             daneStacji.StanKoncowy.Add(daneStacji_Stan_Nadawa);
                         }
+
+                        daneMPD.PrzekazaneOdpady_Kraj.Add(daneStacji);
                     }
                     else
                     {
