@@ -462,7 +462,7 @@ namespace Allemex.Dodatki.BDO.Model
             get { return fStacjaDemontazu; }
             set
             {
-                fStacjaDemontazu = value;
+                SetPropertyValue("StacjaDemontazu", ref fStacjaDemontazu, value);
             }
         }
 
