@@ -82,7 +82,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                 // Blocks the calling thread until the request completes. When this is called from
                 // the UI thread, the window does not respond until then. Every method in this
                 // class waits the same way.
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -96,8 +96,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
