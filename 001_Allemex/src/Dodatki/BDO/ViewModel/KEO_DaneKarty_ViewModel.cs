@@ -59,7 +59,7 @@ namespace Allemex.Dodatki.BDO.ViewModel
         /// <summary>
         /// Opis rozszerzenia kodu odpadu
         /// </summary>
-        public bool wasteCodeExtendedDescription { get; set; }
+        public string wasteCodeExtendedDescription { get; set; }
 
         /// <summary>
         /// Reklasyfikacja odpadu niebezpiecznego
