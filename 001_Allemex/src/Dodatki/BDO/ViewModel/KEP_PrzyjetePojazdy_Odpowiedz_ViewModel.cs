@@ -11,22 +11,22 @@ namespace Allemex.Dodatki.BDO.ViewModel
     public class KEP_PrzyjetePojazdy_Odpowiedz_ViewModel
     {
         [Required(ErrorMessage = "Nie określono masy pojazdów wstępnie przyjętych")]
-        [Range(0, 0, ErrorMessage = "Nieprawidłowa masa pojazdów wstępnie przyjętych")]
+        [Range(0, double.MaxValue, ErrorMessage = "Nieprawidłowa masa pojazdów wstępnie przyjętych")]
         [DataType(DataType.Text)]
         public decimal initialVehiclesMass { get; set; }
 
         [Required(ErrorMessage = "Nie określono liczby pojazdów wstępnie przyjętych")]
-        [Range(0, 0, ErrorMessage = "Nieprawidłowa liczba pojazdów wstępnie przyjętych")]
+        [Range(0, double.MaxValue, ErrorMessage = "Nieprawidłowa liczba pojazdów wstępnie przyjętych")]
         [DataType(DataType.Text)]
         public decimal initialVehiclesCount { get; set; }
 
         [Required(ErrorMessage = "Nie określono masy pojazdów ostatecznie przyjętych")]
-        [Range(0, 0, ErrorMessage = "Nieprawidłowa masa pojazdów ostatecznie przyjętych")]
+        [Range(0, double.MaxValue, ErrorMessage = "Nieprawidłowa masa pojazdów ostatecznie przyjętych")]
         [DataType(DataType.Text)]
         public decimal vehiclesMassSummary { get; set; }
 
         [Required(ErrorMessage = "Nie określono liczby pojazdów ostatecznie przyjętych")]
-        [Range(0, 0, ErrorMessage = "Nieprawidłowa liczba pojazdów ostatecznie przyjętych")]
+        [Range(0, double.MaxValue, ErrorMessage = "Nieprawidłowa liczba pojazdów ostatecznie przyjętych")]
         [DataType(DataType.Text)]
         public decimal vehiclesCountSummary { get; set; }
 
