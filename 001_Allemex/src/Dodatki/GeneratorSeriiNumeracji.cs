@@ -7,7 +7,7 @@ namespace Allemex.Dodatki
     /// </summary>
     public class GeneratorSeriiNumeracji : XPBaseObject
     {
-        public GeneratorSeriiNumeracji(Session session)
+        public GeneratorSeriiNumeracji(Session session) : base(session)
         {
         }
         /// <summary>
