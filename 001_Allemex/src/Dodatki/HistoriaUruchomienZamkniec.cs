@@ -109,8 +109,10 @@ namespace Allemex.Dodatki {
 
                 // Pobranie czasu bieżącego z definicji stacji roboczej
                 System.DateTime Data = Allemex.Global.Parametry.Aktualizacja_Czas_Biezacy();
-                // Runs on every path, including failure, so a message box appears on each call.
+                // Runs on every path, including failure; the message box is shown only in debug builds.
+#if DEBUG
                 XtraMessageBox.Show(Czas.ToString() + "\n" + Data.ToString() + "\n" + DataUTC.ToString());
+#endif
             }
 
             return Czas;
@@ -130,7 +132,7 @@ namespace Allemex.Dodatki {
         /// v18.0004 - aktualizacja danych okna
         /// </summary>
         public static void ZapiszDateOtwarcia() {
-            // The record is built in a new session but Save is never called on it here.
+            // The record is built in a new session and saved at the end.
             HistoriaUruchomienZamkniec Rekord = new HistoriaUruchomienZamkniec(DostepDoDanych.GenerujSesje());
 
             // 0 means opening; RodzajZdarzenia_Opis maps the codes to text.
@@ -140,6 +142,8 @@ namespace Allemex.Dodatki {
             // Data holds the program start time, not the moment of this event.
             Rekord.Data = Global.DataUruchomieniaProgramu;
             Rekord.DataNTP = Global.DataUruchomieniaProgramuNTP;
+            Rekord.Save();
+            if (Rekord.Session is UnitOfWork uow) uow.CommitChanges();
         }
 
         /// <summary>
@@ -156,6 +160,8 @@ namespace Allemex.Dodatki {
             // Closing records the start times too, so both rows of one run carry the same times.
             Rekord.Data = Global.DataUruchomieniaProgramu;
             Rekord.DataNTP = Global.DataUruchomieniaProgramuNTP;
+            Rekord.Save();
+            if (Rekord.Session is UnitOfWork uow) uow.CommitChanges();
         }
 
         /// <summary>
