@@ -68,6 +68,7 @@ namespace Allemex.Dodatki.Interfejs
         {
             xtraListaPowiadomien.Polecenia.Przerwano = true;
             xtraListaPowiadomien.Polecenia.WykonujeOperacje = false;
+            e.Handled = true;
         }
 
         protected override void Dispose(bool disposing)
