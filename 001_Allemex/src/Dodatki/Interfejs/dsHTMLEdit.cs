@@ -22,6 +22,7 @@ namespace Allemex.Dodatki.Interfejs
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private EventHandler TextChangedEvent;
         bool fPowieksz = false;
+        bool fLadowanie = false;
         string Tresc;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -285,7 +286,7 @@ namespace Allemex.Dodatki.Interfejs
         {
             // Only edits made while the text tab is selected are pushed back into the document,
             // and they replace the body with plain text.
-            if (Zakladki.SelectedTabPage == Zakladka_Tekst)
+            if (Zakladki.SelectedTabPage == Zakladka_Tekst && !fLadowanie)
                 TrescDokumentu = TrescTekstowa.Text;
             TextChangedEvent?.Invoke(this, e);
         }
@@ -293,7 +294,17 @@ namespace Allemex.Dodatki.Interfejs
         {
             // Opening the text tab loads the body's plain text into the memo.
             if (e.Page == Zakladka_Tekst)
-                TrescTekstowa.Text = TrescDokumentu;
+            {
+                fLadowanie = true;
+                try
+                {
+                    TrescTekstowa.Text = TrescDokumentu;
+                }
+                finally
+                {
+                    fLadowanie = false;
+                }
+            }
         }
         private void Polecenie_WstawZmienna_Click(object sender, EventArgs e)
         {
