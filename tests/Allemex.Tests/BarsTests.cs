@@ -143,7 +143,7 @@ namespace Allemex.Tests
                 var layout = new DevExpress.XtraLayout.LayoutControl();
                 var wGrupie = new TextBox { Tag = false };
                 var naZakladce = new TextBox { Tag = true, Enabled = false };
-                var wykluczona = new TextBox { Tag = false };
+                var wykluczona = new TextBox { Tag = false, Name = "Uwagi_Edit" };
                 var bezTagu = new TextBox();
                 var grupa = layout.Root.AddGroup("Dane");
                 grupa.AddItem("Nazwa", wGrupie);
@@ -159,8 +159,8 @@ namespace Allemex.Tests
                 Assert.False(wykluczona.Enabled);
 
                 wykluczona.Enabled = true;
-                // Wykluczone names tag values: controls whose Tag reads "False" are left alone
-                Allemex.Dodatki.Interfejs.dsLayout.WylaczKontrolki(layout, new List<string> { "False" });
+                // Wykluczone names controls: the control named Uwagi_Edit is left alone
+                Allemex.Dodatki.Interfejs.dsLayout.WylaczKontrolki(layout, new List<string> { "Uwagi_Edit" });
                 Assert.True(wykluczona.Enabled);
             });
         }

@@ -63,7 +63,7 @@ namespace Allemex.Dodatki.Interfejs
             if (Element is LayoutControlItem co)
             {
                 // Controls without a bool Tag are left as they are.
-                if (co.Control != null && co.Control.Tag is bool && (Wykluczone == null || Wykluczone.Count(p=> p == co.Control.Tag.ToString())==0))
+                if (co.Control != null && co.Control.Tag is bool && (Wykluczone == null || Wykluczone.Count(p=> p == co.Control.Name)==0))
                 {
                     co.Control.Enabled = (bool)co.Control.Tag;
                 }
