@@ -465,7 +465,7 @@ namespace Allemex.Dodatki {
                 && p.KodOdpadu == KodOdpadu
                 && p.Jednostka == Jednostka
                 && p.IdMagazynu == IdMagazynu
-                && p.DataPrzyjecia == DataStanu.Date
+                && p.DataPrzyjecia.Date == DataStanu.Date
                 && p.TypDokumentu == (int)Allemex.Dodatki.TypDokumentu.MagazynowaFaktura)
                 .Sum(p => (decimal?)p.Masa ?? 0);
         }
@@ -506,7 +506,7 @@ namespace Allemex.Dodatki {
 
                 List<MagazynOdpady_Przyjecie> _przyjecia = Sesja
                     .Query<MagazynOdpady_Przyjecie>()
-                    .Where(p => p.NazwaTowaru == q.NazwaTowaru && p.KodOdpadu == q.KodOdpadu && p.Jednostka == q.Jednostka && p.IdMagazynu == IdMagazynu && p.DataPrzyjecia <= DataStanu.Date)
+                    .Where(p => p.NazwaTowaru == q.NazwaTowaru && p.KodOdpadu == q.KodOdpadu && p.Jednostka == q.Jednostka && p.IdMagazynu == IdMagazynu && p.DataPrzyjecia.Date <= DataStanu.Date)
                     .OrderBy(p => p.DataPrzyjecia).ToList();
 
                 decimal _sumaCen = 0;
