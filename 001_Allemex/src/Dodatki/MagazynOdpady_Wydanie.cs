@@ -246,6 +246,7 @@ namespace Allemex.Dodatki
                             collection[i].Save();
                             break;
                     }
+                    ((UnitOfWork)collection.Session).CommitChanges();
                 }
             }
         }
