@@ -295,7 +295,7 @@ namespace Allemex.Dodatki
             // The date is passed as text in a fixed format that includes milliseconds. Comparison
             // against data_przyjecia and data_wydania therefore depends on the database reading
             // that format.
-            return Convert.ToDecimal(Session.ExecuteScalar(@"SELECT coalesce((SELECT SUM(p.masa) FROM magazyn_sprzet p JOIN grupa g ON (g.numer = numer_grupy) JOIN rodzaj_towaru r ON (r.numer = g.numer AND r.numer_rodzaju = numer_rodzaju) WHERE p.id_magazynu = 1 AND p.wyslano != 3 AND p.data_przyjecia <= @Data AND kod_odpadu = r.kod_odpadu AND numer_grupy = @NumerGrupy AND numer_rodzaju = @NumerRodzaju),0) - coalesce((SELECT SUM(w.wydana_masa) FROM magazyn_sprzet_wydania w JOIN magazyn_sprzet p ON (p.id = w.id_pozycji) WHERE p.id_magazynu = 1 AND w.wyslano != 3 AND w.data_wydania <= @Data AND numer_grupy = @NumerGrupy AND numer_rodzaju = @NumerRodzaju),0)",
+            return Convert.ToDecimal(Session.ExecuteScalar(@"SELECT coalesce((SELECT SUM(p.masa) FROM magazyn_sprzet p JOIN grupa g ON (g.numer = p.numer_grupy) JOIN rodzaj_towaru r ON (r.numer = g.numer AND r.numer_rodzaju = p.numer_rodzaju) WHERE p.id_magazynu = 1 AND p.wyslano != 3 AND p.data_przyjecia <= @Data AND p.kod_odpadu = r.kod_odpadu AND p.numer_grupy = @NumerGrupy AND p.numer_rodzaju = @NumerRodzaju),0) - coalesce((SELECT SUM(w.wydana_masa) FROM magazyn_sprzet_wydania w JOIN magazyn_sprzet p ON (p.id = w.id_pozycji) WHERE p.id_magazynu = 1 AND w.wyslano != 3 AND w.data_wydania <= @Data AND p.numer_grupy = @NumerGrupy AND p.numer_rodzaju = @NumerRodzaju),0)",
                 new string[] { "Data", "NumerGrupy", "NumerRodzaju" },
                 new object[] { Data.ToString("yyyy-MM-dd HH:mm:ss.fff"), NumerGrupy, NumerRodzaju }));
         }
@@ -339,9 +339,9 @@ namespace Allemex.Dodatki
                 UOW.ExecuteScalar("delete from magazyn_sprzet_wydania where typ_dokumentu == " + (int)MagazynSprzet_DokumentNagl.TypDokumentu.WydaniaZew);
 
                 UOW.ExecuteScalar("update magazyn_sprzet set nazwa_grupy = (select nazwa from grupa where numer = numer_grupy)");
-                UOW.ExecuteScalar("update magazyn_sprzet set nazwa_rodzaju = (select nazwa from rodzaj_towaru where numer = numer_grupy and numer_rodzaju = numer_rodzaju)");
-                UOW.ExecuteScalar("update magazyn_sprzet set kod_odpadu = (select kod_odpadu from rodzaj_towaru where numer = numer_grupy and numer_rodzaju = numer_rodzaju)");
-                UOW.ExecuteScalar("update magazyn_sprzet set jednostka = (select jednostka from rodzaj_towaru where numer = numer_grupy and numer_rodzaju = numer_rodzaju)");
+                UOW.ExecuteScalar("update magazyn_sprzet set nazwa_rodzaju = (select nazwa from rodzaj_towaru where numer = magazyn_sprzet.numer_grupy and numer_rodzaju = magazyn_sprzet.numer_rodzaju)");
+                UOW.ExecuteScalar("update magazyn_sprzet set kod_odpadu = (select kod_odpadu from rodzaj_towaru where numer = magazyn_sprzet.numer_grupy and numer_rodzaju = magazyn_sprzet.numer_rodzaju)");
+                UOW.ExecuteScalar("update magazyn_sprzet set jednostka = (select jednostka from rodzaj_towaru where numer = magazyn_sprzet.numer_grupy and numer_rodzaju = magazyn_sprzet.numer_rodzaju)");
             }
         }
 
@@ -714,7 +714,7 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
 
                     if (Mod != null)
                     {
-                        Result.Add(new StanMagazynuSprzet_ViewModel { NazwaSprzetu = Mod.NazwaSprzetu, KodOdpadu = Mod.KodOdpadu, Jednostka = Mod.Jednostka, NumerGrupy = Mod.NumerGrupy, NumerRodzaju = Mod.NumerRodzaju, CenaNettoKg = Mod.CenaNettoKg, Masa = Mod.Masa, MasaRW = (decimal)TMP.Ruchy(IdMagazynu, DateTime.MinValue, DataStanu, W.NumerGrupy, W.NumerRodzaju).Where(w => w.TypDokumentu == 64 || w.TypDokumentu == 70).Sum(w => w.WagaNetto) });
+                        Mod.MasaRW = (decimal)TMP.Ruchy(IdMagazynu, DateTime.MinValue, DataStanu, W.NumerGrupy, W.NumerRodzaju).Where(w => w.TypDokumentu == 64 || w.TypDokumentu == 70).Sum(w => w.WagaNetto);
                     }
                 }
             }
