@@ -219,7 +219,7 @@ namespace Allemex.Dodatki
             foreach (MagazynWydrukow w in tmpWydruki)
             {
                 if (Podglad)
-                    DodajPolecenie(w.Nazwa, Menu, false, false, Funkcja);
+                    DodajPolecenie(w.Nazwa, Menu, true, Funkcja);
                 else
                 {
                     // With Zapisz, the Tag holds both "Podglad" and "Zapisz". Without it, only
