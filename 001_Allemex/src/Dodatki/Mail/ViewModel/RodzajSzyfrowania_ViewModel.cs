@@ -34,10 +34,10 @@ namespace Allemex.Dodatki.Mail.ViewModel
 		/// </summary>
 		StartTls = 3,
 		/// <summary>
-		/// This shares its description with StartTls, so a list built from descriptions shows two
-		/// identical entries.
+		/// Its description differs from StartTls, so a list built from descriptions shows distinct
+		/// entries.
 		/// </summary>
-		[Description("TLS po nawiązaniu połączenia")]
+		[Description("TLS po nawiązaniu połączenia, jeżeli serwer umożliwia to")]
 		/// <summary>
 		/// Dane szyfrowane za pomocą TLS po nawiązaniu połączenia, jeżeli serwer umożliwia to.
 		/// </summary>
