@@ -111,7 +111,7 @@ namespace Allemex.Dodatki
                     if (z.HasChildren) Drzewo_WybierzPoID(Drzewo, z, ID);
                     // This check ends the loop at every level once a deeper call has focused a
                     // match, so the search stops at the first hit.
-                    if (Drzewo.FocusedNode != null) break;
+                    if (Drzewo.FocusedNode != null && Equals(Drzewo.FocusedNode.GetValue("ID"), ID)) break;
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace Allemex.Dodatki
         {
             using (MD5CryptoServiceProvider md5CryptoService = new MD5CryptoServiceProvider())
             {
-                using (FileStream objFs = new FileStream(Sciezka, FileMode.Open))
+                using (FileStream objFs = new FileStream(Sciezka, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     StringBuilder hashCode = new StringBuilder(32);
                     Byte[] computedHash = md5CryptoService.ComputeHash(objFs);
@@ -299,7 +299,7 @@ namespace Allemex.Dodatki
             {
                 if (e.Control && e.KeyCode == Keys.C)
                 {
-                    string _wardosc = WidokListy.FocusedColumn == null ? "" : WidokListy.GetFocusedRowCellValue(WidokListy.FocusedColumn).ToString();
+                    string _wardosc = WidokListy.FocusedColumn == null ? "" : WidokListy.GetFocusedRowCellValue(WidokListy.FocusedColumn)?.ToString() ?? "";
                     System.Windows.Forms.Clipboard.SetText(_wardosc);
                     e.Handled = true;
                 }
@@ -470,8 +470,9 @@ namespace Allemex.Dodatki
         public static byte[] Obraz_TablicaBajtow(Image Obraz)
         {
             var stream = new MemoryStream();
-            // RawFormat keeps the image in the encoding it was loaded with.
-            Obraz.Save(stream, Obraz.RawFormat);
+            // RawFormat keeps the image in the encoding it was loaded with. Images made in memory
+            // are saved as PNG.
+            Obraz.Save(stream, Obraz.RawFormat.Guid == System.Drawing.Imaging.ImageFormat.MemoryBmp.Guid ? System.Drawing.Imaging.ImageFormat.Png : Obraz.RawFormat);
             var returnImage = stream.ToArray();
             stream.Dispose();
 
@@ -482,7 +483,8 @@ namespace Allemex.Dodatki
         {
             // Null input gives null rather than an exception.
             if (Dane == null) return null;
-            using (var stream = new MemoryStream(Dane))
+            // The stream stays open because the image reads from it for its whole lifetime.
+            var stream = new MemoryStream(Dane);
             {
                 Image returnImage = Image.FromStream(stream);
                 return returnImage;
@@ -706,6 +708,12 @@ namespace Allemex.Dodatki
                             // target folder are skipped.
                             if (_nazwa != null && LezyWFolderze(SciezkaDocelowa, SciezkaDocelowa + _nazwa))
                             {
+                                if (theEntry.IsDirectory)
+                                {
+                                    Directory.CreateDirectory(Path.GetFullPath(SciezkaDocelowa + _nazwa));
+                                    continue;
+                                }
+                                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(SciezkaDocelowa + _nazwa)));
                                 using (FileStream streamWriter = File.Create(SciezkaDocelowa + theEntry.Name))
                                 {
                                     // Copies the current entry in 2048-byte chunks. A read of 0
@@ -1171,7 +1179,7 @@ namespace Allemex.Dodatki
         {
             // The dashed forms hold ten digits in 3-3-2-2 or 3-2-2-3 groups. The dashes are
             // removed before the digits are weighed.
-            Regex NIPRegex = new Regex("^((\\d{9})|(\\d{3}-\\d{3}-\\d{2}-\\d{2})|(\\d{3}-\\d{2}-\\d{2}-\\d{3}))$");
+            Regex NIPRegex = new Regex("^((\\d{10})|(\\d{3}-\\d{3}-\\d{2}-\\d{2})|(\\d{3}-\\d{2}-\\d{2}-\\d{3}))$");
             if (!NIPRegex.IsMatch(NIP)) return false;
 
             // Weights for the first nine digits. The tenth digit is the check digit.
@@ -1241,6 +1249,7 @@ namespace Allemex.Dodatki
                 case "2402 2091":
                 case "2402 2099":
                 case "24022011":
+                case "2402 2011":
                 case "2202 9982":
                 case "2202 9990":
                 case "2203 0099":
