@@ -71,6 +71,10 @@ namespace Allemex.Dodatki
         {
 
             PrzyciskPobierz.Enabled = true;
+            if (e.Error != null)
+            {
+                MessageBox.Show("Pobieranie aktualizacji nie powiodło się: " + e.Error.Message, "Komunikat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void klient_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
