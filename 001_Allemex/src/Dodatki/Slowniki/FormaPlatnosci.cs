@@ -225,7 +225,7 @@ namespace Allemex.Dodatki.Slowniki
                 // danych.
                 foreach (FormaPlatnosci i in Lista.Properties.Items)
                 {
-                    if (i.TypPlatnosci.Id.ToString()== FormaPlatnosci.PobierzDomyslna())
+                    if (i.Domyslna)
                     {
                         Lista.EditValue = i.Id.ToString();
                         return;
