@@ -746,6 +746,21 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PaymentFormDeletedFromItsListIsGoneFromTheDatabase()
+        {
+            UiTest.NaSesji(sesja =>
+            {
+                new Allemex.Dodatki.Slowniki.FormaPlatnosci(sesja) { Nazwa = "Gotówka" }.Save();
+                ReachdodTests.ZMenu<Allemex.Dodatki.Slowniki.FormaPlatnosciListaOkno>("MenuUstawienia_Dokumenty_FVAT_FormyPlatnosci_ItemClick", okno =>
+                {
+                    UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").FocusedRowHandle = 0;
+                    UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Usun").PerformClick();
+                });
+                Assert.Empty(new XPCollection<Allemex.Dodatki.Slowniki.FormaPlatnosci>(new Session(sesja.DataLayer)));
+            });
+        }
+
+        [Fact]
         public void PaymentFormDialogSavesNameTypeAndDaysOfTheForm()
         {
             UiTest.OnSta(() =>

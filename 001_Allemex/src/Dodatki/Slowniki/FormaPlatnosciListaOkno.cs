@@ -87,7 +87,8 @@ namespace Allemex.Dodatki.Slowniki
         {
             // A double-click acts the same as the Wybierz button and closes the window with the
             // focused row.
-            PrzyciskWybierz_Click(this, e);
+            if (WidokListy.GetFocusedRow() is FormaPlatnosci)
+                PrzyciskWybierz_Click(this, e);
         }
 
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
@@ -149,7 +150,10 @@ namespace Allemex.Dodatki.Slowniki
             try
             {
                 // Only the focused row is deleted, even though the grid allows multi-select.
+                XPBaseObject obiekt = WidokListy.GetFocusedRow() as XPBaseObject;
                 WidokListy.DeleteRow(WidokListy.FocusedRowHandle);
+                if (obiekt != null)
+                    obiekt.Delete();
             }
             catch (Exception ex)
             {
