@@ -61,6 +61,7 @@ namespace Allemex.Dodatki.Slowniki.GUI
 
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (this.xModel == null) return;
             using (UnitOfWork nestedUOW = new UnitOfWork(this.xModel.Session.DataLayer))
             {
                 Slownik_Dzial_Okno dialog = new Slownik_Dzial_Okno();
@@ -78,7 +79,9 @@ namespace Allemex.Dodatki.Slowniki.GUI
 
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Guid key = (Guid)this.WidokListy.GetFocusedRowPrimaryKey();
+            object focusedKey = this.WidokListy.GetFocusedRowPrimaryKey();
+            if (this.xModel == null || focusedKey == null) return;
+            Guid key = (Guid)focusedKey;
 
             if (XtraMessageBox.Show("Czy chcesz usunąć pozydję " + this.WidokListy.GetFocusedRowCellDisplayText("Nazwa") + "?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
 
