@@ -513,6 +513,35 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void SectionWindowSortedByNameReplacesTheFocusedSubsection()
+        {
+            UiTest.NaSesji(baza => UiTest.OnSta(() =>
+            {
+                using (var sesja = new UnitOfWork(baza.DataLayer))
+                using (var okno = new Allemex.Dodatki.Slowniki.GUI.Slownik_Dzial_Okno { Sesja = sesja })
+                {
+                    okno.xModel = new Allemex.Dodatki.Slowniki.Model.Slownik_Dzial(sesja) { Nazwa = "Demontaz" };
+                    okno.xModel.xSlZmienny.Add(new Allemex.Dodatki.Slowniki.Model.Slownik_Dzial(sesja) { Nazwa = "Zbiornik" });
+                    okno.xModel.xSlZmienny.Add(new Allemex.Dodatki.Slowniki.Model.Slownik_Dzial(sesja) { Nazwa = "Bateria" });
+                    new Allemex.Dodatki.Slowniki.Model.Slownik_Dzial(sesja) { Nazwa = "Nowy" };
+                    sesja.CommitChanges();
+                    okno.Show();
+                    var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Proces_WidokListy");
+                    UiTest.Field<DevExpress.XtraGrid.Columns.GridColumn>(okno, "colNazwa").SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+                    widok.FocusedRowHandle = 0;
+                    using (Area47UstawieniaSystemTests.Odpowiadaj(f =>
+                    {
+                        var lista = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "WidokListy");
+                        lista.FocusedRowHandle = Enumerable.Range(0, lista.RowCount).Single(i => ((Allemex.Dodatki.Slowniki.Model.Slownik_Dzial)lista.GetRow(i)).Nazwa == "Nowy");
+                        ((Button)f.Controls.Find("Przycisk_OK", true).Single()).PerformClick();
+                    }))
+                        ((Button)okno.Controls.Find("Przycisk_Modyfikuj", true).Single()).PerformClick();
+                    Assert.Equal(new[] { "Nowy", "Zbiornik" }, okno.xModel.xSlZmienny.Select(d => d.Nazwa).OrderBy(n => n));
+                }
+            }));
+        }
+
+        [Fact]
         public void PrintoutStoreWindowListsTheDocumentTypes()
         {
             UiTest.OnSta(() =>

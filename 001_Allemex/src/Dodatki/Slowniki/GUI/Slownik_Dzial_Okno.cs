@@ -72,9 +72,9 @@ namespace Allemex.Dodatki.Slowniki.GUI
                     {
                         Slownik_Dzial wybor = this.Sesja.GetObjectByKey<Slownik_Dzial>(lista.xModel.Oid);
 
-                        // The focused row handle is used as the collection index. This matches
-                        // only while the grid is neither sorted nor filtered.
-                        if(wybor != null)  this.xModel.xSlZmienny[this.Proces_WidokListy.FocusedRowHandle] = wybor;
+                        // The focused row's entry is removed and the picked one added, so sorting
+                        // and filtering of the grid do not affect which entry is replaced.
+                        if(wybor != null)  { this.xModel.xSlZmienny.Remove((Slownik_Dzial)this.Proces_WidokListy.GetFocusedRow()); this.xModel.xSlZmienny.Add(wybor); }
                     }
                 }
             }
