@@ -391,6 +391,23 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void MunicipalityAddCancelledStoresNoBlankMunicipalityWithTheNextOne()
+        {
+            UiTest.NaSesji(sesja => UiTest.OnSta(() =>
+            {
+                using (var lista = new Allemex.Dodatki.Slowniki.Gmina_Lista())
+                {
+                    lista.Show();
+                    using (Area47UstawieniaSystemTests.Odpowiadaj(f => f.DialogResult = DialogResult.Cancel))
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                    using (Area47UstawieniaSystemTests.Odpowiadaj(f => { ((Allemex.Dodatki.Slowniki.Gmina)((Allemex.Dodatki.Interfejs.Przegladanie_Pojedyncze_Ekran)f).xModel.xObiekt).Nazwa = "Ryki"; ((Button)f.Controls.Find("Przycisk_OK", true).Single()).PerformClick(); }))
+                        UiTest.Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
+                }
+                Assert.Equal(new[] { "Ryki" }, new XPCollection<Allemex.Dodatki.Slowniki.Gmina>(new Session(sesja.DataLayer)).Select(g => g.Nazwa));
+            }));
+        }
+
+        [Fact]
         public void MunicipalityDataFileGivesTheFiguresOfItsNamedFields()
         {
             var plik = new Allemex.Dodatki.Slowniki.Iqua2024(null).UzyskajPlik(new Allemex.Dodatki.BDO.Model.BDO_UrzadGminy(new Session(XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema))) { TrescPliku = "Liczba mieszkańców miasta: 12 345\nLiczba mieszkańców wsie; 2 001,5" });

@@ -120,6 +120,10 @@ namespace Allemex.Dodatki.Slowniki
 
                     Przycisk_Odswiez.PerformClick();
                 }
+                else
+                {
+                    gmina.Delete();
+                }
             }
         }
 
