@@ -45,6 +45,7 @@ namespace Allemex.Dodatki.Slowniki
                 this.Cursor = Cursors.WaitCursor;
                 this.Dane.LoadingEnabled = true;
                 this.Dane.Criteria = CriteriaOperator.Parse(xModel);
+                this.Dane.Reload();
                 WidokListy.BestFitColumns();
                 this.Cursor = Cursors.Default;
             }
@@ -202,13 +203,13 @@ namespace Allemex.Dodatki.Slowniki
             try
             {
                 UnitOfWork xSesja = new UnitOfWork(Komunikacja.Dane.DataLayer);
-                // All existing rows are removed and committed before the source is read. If the
-                // fetch or an insert fails, the table is left empty or only partly filled.
-                xSesja.ExecuteNonQuery("delete from Komentarz where 1=1");
-                xSesja.CommitTransaction();
-
                 List<ElzabSoftOmega.Zapytanie<string>> zapytanie = ElzabSoftOmega.OMEGA.API.Pobierz_Dane<string>(
                             ElzabSoftOmega.Jezyk.Polski, "KomentarzPrzyImportowaniuZOmegi");
+
+                // All existing rows are removed and committed after the source is read. If an
+                // insert fails, the table is left empty or only partly filled.
+                xSesja.ExecuteNonQuery("delete from Komentarz where 1=1");
+                xSesja.CommitTransaction();
 
                 // Ids are copied from the source identifiers. A duplicate identifier fails its
                 // insert and ends in the error message.
