@@ -224,9 +224,9 @@ namespace Allemex.Dodatki.Slowniki
         }
 
         /// <summary>
-        /// Backfills rates from the first day of the month six months ago up to now, stepping 10
-        /// days at a time per currency. Each call fetches a three-day window, so some days between
-        /// steps are not requested. Returns at once when there is no internet.
+        /// Backfills rates from the first day of the month six months ago up to now, stepping 3
+        /// days at a time per currency. Each call fetches a three-day window, so every day between
+        /// steps is requested. Returns at once when there is no internet.
         /// </summary>
         public static void PobierzKursy()
         {
@@ -253,7 +253,7 @@ namespace Allemex.Dodatki.Slowniki
                     xWaluta.Pobierz(dataDzienny);
                 }
 
-                dataDzienny = dataDzienny.AddDays(10);
+                dataDzienny = dataDzienny.AddDays(3);
                 // The month shown is the next window's start, taken after the step.
                 PosFenvoto.Panels.Komunikaty.Wyswietlaj($"Obsługa kursów walut. Miesiąc: {dataDzienny:yyyy-MM}", LogLevel.Info, LogType.Server, false);
                 ilosc += 10;
@@ -277,14 +277,15 @@ namespace Allemex.Dodatki.Slowniki
                     GC.Collect(GC.MaxGeneration, GCCollectionMode.Forced);
                     uow?.Dispose();
                     uow = new UnitOfWork();
-                    // Symbols are reloaded from the new unit of work. The last batch after the
-                    // loop ends is never flushed.
+                    // Symbols are reloaded from the new unit of work. The last batch is flushed
+                    // after the loop ends.
                     listaWalut = GenerujListe(uow).Select(p => p.Skrot).ToList();
                     System.Threading.Thread.Sleep(TimeSpan.FromSeconds(5));
                     GC.GetTotalMemory(true);
                     GC.WaitForFullGCComplete();
                 }
             }
+            uow.FlushChanges();
         }
 
     }
