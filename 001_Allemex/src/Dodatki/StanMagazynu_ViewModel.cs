@@ -95,7 +95,7 @@ public class StanMagazynuOdpady_ViewModel : Allemex.Odpady.Stan_ViewModel
 
             // Receipts and issues are summed per item in separate CTEs and left-joined, so every
             // catalogue item appears even with no movement; COALESCE turns missing sums into 0.
-            // Both sums use the :magazyn parameter, so the caller must bind it to one warehouse.
+            // Both sums use this model's MagazynId, so they are limited to one warehouse.
             string sql =
             $"WITH " +
             $"przyjecia AS ( " +
@@ -105,7 +105,7 @@ public class StanMagazynuOdpady_ViewModel : Allemex.Odpady.Stan_ViewModel
             $"    FROM " +
             $"        cd_ewidencja ce " +
             $"    WHERE " +
-            $"        ce.id_magazynu = :magazyn " +
+            $"        ce.id_magazynu = {MagazynId} " +
             $"    GROUP BY " +
             $"        ce.id_kartoteki " +
             $"), " +
@@ -116,7 +116,7 @@ public class StanMagazynuOdpady_ViewModel : Allemex.Odpady.Stan_ViewModel
             $"    FROM " +
             $"        cd_rozchod cr " +
             $"    WHERE " +
-            $"        cr.id_magazynu = :magazyn " +
+            $"        cr.id_magazynu = {MagazynId} " +
             $"    GROUP BY " +
             $"        cr.id_kartoteki " +
             $") " +
@@ -129,7 +129,7 @@ public class StanMagazynuOdpady_ViewModel : Allemex.Odpady.Stan_ViewModel
             $"    (SELECT Nazwa FROM gr_ProduktRodzaj WHERE gr_ProduktRodzaj.Oid = ok.grupa3) AS RodzajOdpadu, " +
             $"    (SELECT Nazwa FROM gr_ProduktRodzaj WHERE gr_ProduktRodzaj.Oid = ok.grupa2) AS GrupaTowaru, " +
             $"    ok.cena_netto_zakupu_kg AS CenaNettoKg, " +
-            $"    (SELECT SUM(ce.ilosc) FROM cd_ewidencja ce  WHERE ce.id_kartoteki = ok.Oid AND ce.id_magazynu = :magazyn) as stan, " +
+            $"    (SELECT SUM(ce.ilosc) FROM cd_ewidencja ce  WHERE ce.id_kartoteki = ok.Oid AND ce.id_magazynu = {MagazynId}) as stan, " +
             $"    COALESCE(p.przyjeto, 0) AS Przyjeto, " +
             $"    COALESCE(w.wydano, 0) AS Wydano " +
             $"FROM  " +
