@@ -401,10 +401,9 @@ namespace Allemex.Dodatki
         [System.ComponentModel.Description("Przetwarzanie mechaniczno-biologiczne")]
         PrzetwarzanieMechanicznoBiologiczne = 5,
         /// <summary>
-        /// Fermentacja carries the same Description text as Kompostowanie, so a description-based
-        /// lookup from text to value cannot separate the two.
+        /// Fermentacja has its own Description text, distinct from Kompostowanie.
         /// </summary>
-        [System.ComponentModel.Description("Kompostowanie")]
+        [System.ComponentModel.Description("Fermentacja")]
         Fermentacja = 6,
         [System.ComponentModel.Description("Inne biologiczne procesy przekształcania")]
         InneBilogiczneProcesyProcesy = 7,
