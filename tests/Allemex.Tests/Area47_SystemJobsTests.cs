@@ -49,6 +49,49 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void OperatorWindowKeepsThePartsWarehouseAndItsLinkDropsTheCashDesk()
+        {
+            NaSesji(sesja =>
+            {
+                var magazyn = new Allemex.Kontrahenci.Magazyn(sesja) { NazwaMagazynu = "Części" };
+                magazyn.Save();
+                var kasa = new Allemex.Kasa.xRejestrKasowy(sesja) { Nazwa = "K1" };
+                kasa.Save();
+                new Uzytkownik(sesja) { Nazwa = "jan", MagazynCzesci = magazyn.Id.ToString(), DomyslnaKasa = kasa.Oid.ToString() }.Save();
+                ZMenu<Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista>("MenuUstawienia_Operatorzy_ItemClick", lista =>
+                {
+                    lista.Show();
+                    using (Gdy<Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno>(okno =>
+                    {
+                        T Pole<T>(string Nazwa) => (T)typeof(Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno).GetField(Nazwa, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(okno);
+                        Pole<DevExpress.XtraEditors.HyperLinkEdit>("Link_Kasa_UsunPowiazanie").ShowBrowser();
+                        Pole<DevExpress.XtraEditors.SimpleButton>("PrzyciskOK").PerformClick();
+                    }))
+                        Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
+                });
+                var jan = W<Uzytkownik>(sesja).Single();
+                Assert.Equal(magazyn.Id.ToString(), jan.MagazynCzesci);
+                Assert.Null(jan.DomyslnaKasa);
+            });
+        }
+
+        [Fact]
+        public void OperatorListDeletesTheFocusedOperator()
+        {
+            NaSesji(sesja =>
+            {
+                new Uzytkownik(sesja) { Nazwa = "jan" }.Save();
+                ZMenu<Allemex.Dodatki.Uzytkownicy.Uzytkownik_Lista>("MenuUstawienia_Operatorzy_ItemClick", lista =>
+                {
+                    lista.Show();
+                    using (Gdy<Allemex.Dodatki.Uzytkownicy.Uzytkownik_Okno>(okno => okno.Close()))
+                        Obsluz(lista, "PrzyciskUsun_ItemClick");
+                });
+                Assert.Empty(W<Uzytkownik>(sesja));
+            });
+        }
+
+        [Fact]
         public void MailAccountsAreImportedFromTheGivenDatabase()
         {
             string zrodlo = MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "", "", "Filia");

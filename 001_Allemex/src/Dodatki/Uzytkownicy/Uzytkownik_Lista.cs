@@ -90,16 +90,10 @@ namespace Allemex.Dodatki.Uzytkownicy
                 XtraMessageBox.Show("Nie wybrano żadnego pola.");
             else
             {
-                // Opens the same editor as Modyfikuj, loaded with the focused row.
-                Uzytkownicy.Uzytkownik_Edytor okno = new Uzytkownicy.Uzytkownik_Edytor();
-                okno.WczytajDane((Uzytkownik)this.WidokListy.GetFocusedRow());
-                okno.ShowDialog();
-                //jezeli wybrano OK
-                if (okno.DialogResult == System.Windows.Forms.DialogResult.OK)
-                {
-                    //przeladowanie grida aby pojawily sie zmiany
-                    Dane.Reload();
-                }
+                // Deletes the focused row through the session of the collection.
+                Dane.Session.Delete((Uzytkownik)this.WidokListy.GetFocusedRow());
+                //przeladowanie grida aby pojawily sie zmiany
+                Dane.Reload();
             }
         }
 
