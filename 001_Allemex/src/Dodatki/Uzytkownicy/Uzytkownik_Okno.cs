@@ -170,6 +170,9 @@ namespace Allemex.Dodatki.Uzytkownicy
             zc = xModel.Oddzial;
             Wybierz(DomyslnyOddzial, (zc == null || zc == "" ? 0 : int.Parse(zc)));
 
+            zc = xModel.MagazynCzesci;
+            Wybierz(Uzytkownik_MagazynCzesci, (zc == null || zc == "" ? 0 : int.Parse(zc)));
+
             zc = xModel.Dokumenty_PZSprzet_Seria;
             Wybierz(Dokumenty_PZSprzet_Seria, (zc == null || zc == "" ? 0 : int.Parse(zc)));
 
@@ -692,22 +695,23 @@ namespace Allemex.Dodatki.Uzytkownicy
 
 
         /// <summary>
-        /// Choosing Id 0 selects the blank item where the list has one, so OK then saves null. In a
-        /// list without an Id 0 item, the selection stays as it was.
+        /// Choosing Id 0 selects the blank item where the list has one, so OK then saves null. The
+        /// branch, cash desk and warehouse lists have none, so their links clear the selection,
+        /// which OK saves as null too.
         /// </summary>
         private void Link_Oddzial_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            Wybierz(DomyslnyOddzial, 0);
+            DomyslnyOddzial.SelectedItem = null;
         }
 
         private void Link_Kasa_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            Wybierz(Uzytkownik_DomyslnaKasa, 0);
+            Uzytkownik_DomyslnaKasa.SelectedItem = null;
         }
 
         private void Link_Magazyn_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            Wybierz(Uzytkownik_DomyslnyMagazyn, 0);
+            Uzytkownik_DomyslnyMagazyn.SelectedItem = null;
         }
 
         private void Dokumenty_KEO_Seria_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
