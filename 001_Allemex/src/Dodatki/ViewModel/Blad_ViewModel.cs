@@ -131,7 +131,7 @@ namespace Allemex.Dodatki.ViewModel
                         // With no resolver, LoadXml does not fetch external DTDs or entities.
                         doc.XmlResolver = null;
                         doc.LoadXml(vDane);
-                        var json = JsonConvert.SerializeXmlNode(doc);
+                        var json = JsonConvert.SerializeXmlNode(doc.DocumentElement, Newtonsoft.Json.Formatting.None, true);
 
                         // Strips the attribute "@" and text "#" prefixes SerializeXmlNode adds, so
                         // property names can match Kod/Opis; backslashes are removed as well.
@@ -179,8 +179,10 @@ namespace Allemex.Dodatki.ViewModel
 
                             // The lambda runs once per entry whose Kod is "BLAD" or whose Opis
                             // mentions "RESPONSE", and each run replaces Szczegoly with the other
-                            // entries, reparsed from JSON.
-                            Szczegoly = JsonConvert.DeserializeObject<List<Blad_Element_ViewModel>>(JSON).Where(p => (!string.IsNullOrEmpty(p.Kod) && p.Kod.ToUpper() == "BLAD") || (!string.IsNullOrEmpty(p.Opis) && p.Opis.ToUpper().Contains("RESPONSE"))).ForEach(p =>
+                            // entries, taken from the parsed list.
+                            Szczegoly = JsonConvert.DeserializeObject<List<Blad_Element_ViewModel>>(JSON);
+                            var vLista = Szczegoly;
+                            vLista.Where(p => (!string.IsNullOrEmpty(p.Kod) && p.Kod.ToUpper() == "BLAD") || (!string.IsNullOrEmpty(p.Opis) && p.Opis.ToUpper().Contains("RESPONSE"))).ForEach(p =>
                             {
                                 if (JSON.Contains("(")) if (JSON.Substring(JSON.IndexOf("("), 1) == "(")
                                     {
@@ -190,7 +192,7 @@ namespace Allemex.Dodatki.ViewModel
                                         JSON = JSON.Replace("]", "}");
                                         JSON = JSON.Substring(JSON.IndexOf("["));
                                     }
-                                Szczegoly = JsonConvert.DeserializeObject<List<Blad_Element_ViewModel>>(JSON).Where(j => string.IsNullOrEmpty(j.Kod) || j.Kod.ToUpper() != "BLAD").Where(j => string.IsNullOrEmpty(j.Kod) || j.Kod.ToUpper() != "BLAD" || (string.IsNullOrEmpty(j.Opis) && !j.Opis.ToUpper().Contains("RESPONSE"))).ToList();
+                                Szczegoly = vLista.Where(j => string.IsNullOrEmpty(j.Kod) || j.Kod.ToUpper() != "BLAD").Where(j => string.IsNullOrEmpty(j.Kod) || j.Kod.ToUpper() != "BLAD" || (string.IsNullOrEmpty(j.Opis) && !j.Opis.ToUpper().Contains("RESPONSE"))).ToList();
                             }, mode: Zenrizo.Abstract.Entities.ParallelMode.WaitForFinish);                          
                         }
                         catch
