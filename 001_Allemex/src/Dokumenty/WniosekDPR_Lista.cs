@@ -122,14 +122,17 @@ namespace Allemex.Dokumenty
 
             int[] RLista = WidokListy.GetSelectedRows();
             int wId;
+            List<int> IdLista = new List<int>();
+            foreach (int Rzad in RLista)
+                IdLista.Add(Convert.ToInt32(WidokListy.GetRowCellValue(Rzad, "Id")));
 
             // Batches grid refreshes while the rows are deleted so the view does not redraw once
             // per row.
             WidokListy.BeginDataUpdate();
-            foreach (int Rzad in RLista)
+            foreach (int IdRzadu in IdLista)
             {
                 WidokListy.LayoutChanged();
-                wId = Convert.ToInt32(WidokListy.GetRowCellValue(Rzad, "Id"));                
+                wId = IdRzadu;
                 foreach (WniosekDPR xItem in Dane)
                 {
                     if (xItem.Id == wId)
