@@ -275,7 +275,8 @@ namespace Allemex.Faktury
             else
             {
                 // When the document has no series, a series "1" is created and saved, then added
-                // to the cached list so later look-ups find it; the number is then always "1".
+                // to the cached list so later look-ups find it and given to the document; this
+                // first number is "1".
                 FakturaVATSeria Serie = new FakturaVATSeria();
                 Serie.Seria = "1";
                 Serie.Opis = "Automatyczna seria";
@@ -283,6 +284,7 @@ namespace Allemex.Faktury
                 Serie.TypDokumentu = 1;
                 Serie.Save();
                 Kolekcje.fv_Ustawienia.AddObject(Serie);
+                xDokument.Seria = Serie;
 
                 OstatniNumer = 1;
                 f = "1";
