@@ -364,23 +364,24 @@ namespace Allemex.Faktury
         /// </summary>
         public void Przelicz()
         {
-            // Totals are reset first so that repeated calls do not add onto previous sums. The
-            // fields are written directly, bypassing SetPropertyValue, so no change notifications
+            // Sums start at zero so that repeated calls do not add onto previous sums. The
+            // totals are assigned through their properties, so change notifications
             // are raised for them.
-            fWartoscNetto = 0; fWartoscVAT = 0; fWartoscBrutto = 0; fWartoscBrutto_PLN = 0;
+            decimal netto = 0, vat = 0, brutto = 0;
             foreach (FakturaVATZakup_Pozycja pozycja in Pozycje)
             {
                 // Items flagged NieZliczajDoDokumentu remain on the invoice but are left out of
                 // every total.
                 if (!pozycja.NieZliczajDoDokumentu)
                 {
-                    fWartoscNetto = fWartoscNetto + pozycja.WartoscNetto;
-                    fWartoscVAT = fWartoscVAT + pozycja.WartoscVAT;
-                    fWartoscBrutto = fWartoscBrutto + pozycja.WartoscBrutto;
+                    netto = netto + pozycja.WartoscNetto;
+                    vat = vat + pozycja.WartoscVAT;
+                    brutto = brutto + pozycja.WartoscBrutto;
                 }
             }
             // Example: a gross total of 100.00 at a rate of 4.30 gives 430.00 in PLN.
-            fWartoscBrutto_PLN = fWartoscBrutto * fWaluta_Kurs;
+            WartoscNetto = netto; WartoscVAT = vat; WartoscBrutto = brutto;
+            WartoscBrutto_PLN = brutto * fWaluta_Kurs;
             Save();
         }
 
