@@ -288,10 +288,10 @@ namespace Allemex.Faktury
             {
                 case 1: // podatkowe
                     // The two ? placeholders bind in order: DokumentId first, then Rejestr.
-                    i_dane.Filter = CriteriaOperator.Parse("(DokumentTyp = 1) AND (DokumentId = ?) AND (id_rejestru = ?)", DokumentId, Rejestr);
+                    i_dane.Filter = CriteriaOperator.Parse("(DokumentTyp = 1) AND (DokumentId = ?) AND (Rejestr = ?)", DokumentId, Rejestr);
                     break;
                 case 2: // niepodatkowe
-                    i_dane.Filter = CriteriaOperator.Parse("(DokumentTyp = 2) AND (DokumentId = ?) AND (id_rejestru = ?)", DokumentId, Rejestr);
+                    i_dane.Filter = CriteriaOperator.Parse("(DokumentTyp = 2) AND (DokumentId = ?) AND (Rejestr = ?)", DokumentId, Rejestr);
                     break;
                 default:
                     ;
