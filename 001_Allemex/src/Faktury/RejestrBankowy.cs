@@ -141,7 +141,7 @@ namespace Allemex.Faktury
             // Documents of every stray register are moved to this one.
             RejestrBankowy poprawny = (RejestrBankowy)Sesje.GlownaSesjaRobocza.GetObjectByKey(typeof(RejestrBankowy), domyslna);
 
-            foreach (RejestrBankowy o in lista_obiektow)
+            foreach (RejestrBankowy o in lista_obiektow.ToList())
             {
                 // Przenies wszystkie dokumenty z niepoprawnie dodanych wpisow
                 if ((o.ToString() == "? ?") && (o != poprawny))
