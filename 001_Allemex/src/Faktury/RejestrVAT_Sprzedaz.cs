@@ -133,6 +133,7 @@ namespace Allemex.Faktury
                 // sale date after the issue-date fallback.
                 DataTable dt = Baza.PobierzDane("SELECT * FROM rejestr_vat_sprzedaz", this, Globalne.Ustawienia.ConnectionString);
                 int lp = 0;
+                List<string> bledneStawki = new List<string>();
 
                 foreach (DataRow r in dt.Rows)
                 {
@@ -168,8 +169,9 @@ namespace Allemex.Faktury
                     if (!string.IsNullOrEmpty(jsonStawki))
                     {
                         // A null result or unparsable JSON leaves an empty list. The invoice is
-                        // still listed, with all totals at zero.
-                        try { stawki = JsonConvert.DeserializeObject<List<FakturaVATPozycjaStawkaVAT>>(jsonStawki) ?? new List<FakturaVATPozycjaStawkaVAT>(); } catch { }
+                        // still listed, with all totals at zero; unparsable ones are named in a
+                        // warning once the list is shown.
+                        try { stawki = JsonConvert.DeserializeObject<List<FakturaVATPozycjaStawkaVAT>>(jsonStawki) ?? new List<FakturaVATPozycjaStawkaVAT>(); } catch { bledneStawki.Add(pr.Numer); }
                     }
                     pr.Stawki = stawki;
 
@@ -196,6 +198,9 @@ namespace Allemex.Faktury
                 // keeping the old one.
                 Lista.DataSource = null;
                 Lista.DataSource = Raport;
+
+                if (bledneStawki.Count > 0)
+                    Wiadomosc.Przeslij("Nie udało się odczytać stawek VAT dla faktur: " + string.Join(", ", bledneStawki) + ".\nIch wartości w rejestrze wynoszą zero.", "Uwaga", this, Wiadomosc.Typy.Ok, Wiadomosc.Ikony.Info);
             }
             catch (Exception ex)
             {
