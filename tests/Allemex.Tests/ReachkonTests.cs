@@ -226,6 +226,7 @@ namespace Allemex.Tests
                     int przed = Liczba<Allemex.Faktury.FakturaVATSeria>();
                     Klik(panel, "PrzyciskDodaj_Click", d => { Field<ComboBoxEdit>(d, "typ_dokumentu").Text = "Faktura VAT"; Obsluz(d, "PrzyciskOK_Click"); });
                     Assert.Equal(przed + 1, Liczba<Allemex.Faktury.FakturaVATSeria>());
+                    Assert.Equal(0, Liczba<Allemex.Faktury.KontoBilansowe>());
                     var widok = Field<GridView>(panel, "WidokListy");
                     widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((Allemex.Faktury.FakturaVATSeria)widok.GetRow(i)).Seria == null);
                     Klik(panel, "PrzyciskUsun_Click", Tak);

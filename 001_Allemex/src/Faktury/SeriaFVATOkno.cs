@@ -88,11 +88,13 @@ namespace Allemex.Faktury
             // With DeleteOnClear off, clearing this list does not delete the accounts in it.
             lista.DeleteOnClear = false;
             lista.AutoRefresh = false;
-            // An unknown number yields a new KontoBilansowe in Sesja with only Numer set. It is
+            // An unknown non-empty number yields a new KontoBilansowe in Sesja with only Numer set. It is
             // stored only if that session is committed. The same lookup repeats for both MA
             // accounts below.
             if (lista.Count > 0)
                 konto = lista[0];
+            else if (numer == "")
+                konto = null;
             else
             {
                 konto = new KontoBilansowe(fsesja);
@@ -110,6 +112,8 @@ namespace Allemex.Faktury
             lista.AutoRefresh = false;
             if (lista.Count > 0)
                 konto = lista[0];
+            else if (numer == "")
+                konto = null;
             else
             {
                 konto = new KontoBilansowe(fsesja);
@@ -127,6 +131,8 @@ namespace Allemex.Faktury
             lista.AutoRefresh = false;
             if (lista.Count > 0)
                 konto = lista[0];
+            else if (numer == "")
+                konto = null;
             else
             {
                 konto = new KontoBilansowe(fsesja);
