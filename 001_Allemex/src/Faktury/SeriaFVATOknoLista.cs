@@ -247,6 +247,7 @@ namespace Allemex.Faktury
                 if (v.Widoczny)
                     ListaFVAT_Drukowanie_UkladStrony.Properties.Items.Add(new ElementListy(v.Nazwa, v.Id));
             raporty.Dispose();
+            ListaFVAT_Drukowanie_UkladStrony.SelectedIndex = Parametr.Pobierz("FVAT_Drukowanie_UkladStrony", 0);
 
             // This first binding shows the series as they are before PopulujSerieFVAT. The grid is
             // rebound to a fresh collection once they are populated.
