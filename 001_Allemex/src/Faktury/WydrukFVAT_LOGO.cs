@@ -13,8 +13,8 @@ namespace Allemex.Faktury
     public class WydrukFVAT_Logo : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Holds the components created in InitializeComponent; the Dispose(bool) override replaces
-        /// the XtraReport disposal path for this report.
+        /// Holds the components created in InitializeComponent; the Dispose(bool) override releases
+        /// them before the XtraReport disposal path runs for this report.
         /// </summary>
         private IContainer components;
         private DetailBand Detail;
@@ -279,6 +279,11 @@ namespace Allemex.Faktury
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
