@@ -12,8 +12,8 @@ namespace Allemex.Faktury
     public class WydrukFVAT_Wplaty : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Holds the components created in InitializeComponent; the Dispose(bool) override replaces
-        /// the XtraReport disposal path for this report.
+        /// Holds the components created in InitializeComponent; the Dispose(bool) override disposes
+        /// them and then passes on to the XtraReport disposal path for this report.
         /// </summary>
         private IContainer components;
         private DetailBand Detail;
@@ -162,6 +162,11 @@ namespace Allemex.Faktury
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
