@@ -41,5 +41,18 @@ namespace Allemex.Tests
             Assert.Equal(8M, linia.Suma);
             Assert.Equal(1, linia.StawkaVat);
         }
+
+        [Fact]
+        public void SavedReceiptIsReadBackWithItsPaymentAndBuyer()
+        {
+            new Paragon_ViewModel { KartaPlatnicza = false, FormaPlatnosci = "Gotówka", NIP = "5260250274", NrKarty = "4321" }.Zapisz();
+
+            var wczytany = new Paragon_ViewModel();
+            wczytany.Wczytaj();
+            Assert.False(wczytany.KartaPlatnicza);
+            Assert.Equal("Gotówka", wczytany.FormaPlatnosci);
+            Assert.Equal("5260250274", wczytany.NIP);
+            Assert.Equal("4321", wczytany.NrKarty);
+        }
     }
 }

@@ -80,6 +80,11 @@ namespace Allemex.Fiskalna
                 this.Suma = x.Suma;
                 this.Zaplacono = x.Zaplacono;
                 this.Komunikat = x.Komunikat;
+                this.KartaPlatnicza = x.KartaPlatnicza;
+                this.FormaPlatnosci = x.FormaPlatnosci;
+                this.NIP = x.NIP;
+                this.NrKarty = x.NrKarty;
+                this.Nr = x.Nr;
                 // Loaded items are copied one by one and added to the existing list.
                 foreach (var item in x.Towary)
                 {
