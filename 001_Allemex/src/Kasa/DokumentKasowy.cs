@@ -362,7 +362,8 @@ namespace Allemex.Kasa
         public static DokumentKasowy ZnajdzZbiorczyDokument(Session Sesja, DateTime Data, xRejestrKasowy Kasa)
         {
             return Sesja.FindObject<DokumentKasowy>(PersistentCriteriaEvaluationBehavior.InTransaction, new GroupOperator(
-                new BinaryOperator("Data", Data), 
+                new BinaryOperator("DataWystawienia", Data.Date, BinaryOperatorType.GreaterOrEqual), 
+                new BinaryOperator("DataWystawienia", Data.Date.AddDays(1), BinaryOperatorType.Less), 
                 new BinaryOperator("TypWpisu", (int)DokumentKasowyTypWpisuEnum.dktwWplata), 
                 new BinaryOperator("DokumentZbiorczy", true),
                 new FunctionOperator(FunctionOperatorType.IsNullOrEmpty, new OperandProperty("TypDokumentu")),                
@@ -454,7 +455,7 @@ namespace Allemex.Kasa
             XPCollection<DokumentKasowy> xpc = null;
             using (UnitOfWork uow = new UnitOfWork(Sesja.DataLayer))
             {
-                xpc = new XPCollection<DokumentKasowy>(uow, new GroupOperator(new BinaryOperator("IdDokumentu", IdDokumentu), new BinaryOperator("TypDokumentu", TypDokumentu), new BinaryOperator("Kasa.Oid", Kasa.Oid)));
+                xpc = new XPCollection<DokumentKasowy>(Sesja, new GroupOperator(new BinaryOperator("IdDokumentu", IdDokumentu), new BinaryOperator("TypDokumentu", TypDokumentu), new BinaryOperator("Kasa.Oid", Kasa.Oid)));
             }
             return xpc;
         }
@@ -573,14 +574,14 @@ namespace Allemex.Kasa
             {
                 // Needs Kontrahent and Kasa set. The amounts are formatted as Polish currency
                 // regardless of the register currency. The body text shows Kwota, while the
-                // separate amount argument is always Wplata.
+                // separate amount argument is always Wyplata.
                 Allemex.Dodatki.dm.PokazFormularzNETDokument(
                     Podglad,
                     this.Kontrahent.NazwaSkrocona + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine + "Nr dok: " + this.Numer + Environment.NewLine + "Kwota: " + this.Kwota.ToString("C", CultureInfo.CreateSpecificCulture("pl-PL")) + Environment.NewLine + "Kasjer: " + this.Kasa.Kasjer,
                     xUstawienia.UstawieniaFolderBazowy() + @"\Kasa\Formularze\WydrukKwitow\Kwit_Pokwitowanie_KLIENT_D.rtf",
                     "Eksport_WydrukWplatWyplat_Pozycja",
                     this.UUID, "", 0,
-                    this.Wplata.ToString("C", CultureInfo.CreateSpecificCulture("pl-PL")),
+                    this.Wyplata.ToString("C", CultureInfo.CreateSpecificCulture("pl-PL")),
                     this.NazwaKontrahenta, 0, 0, null, null
                 );
             }
