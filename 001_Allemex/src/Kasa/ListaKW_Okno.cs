@@ -322,11 +322,12 @@ namespace Allemex.Kasa
                 "Usuwanie dokumentów",
                 System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
-                    for (int i = 0; i < WidokListy.GetSelectedRows().Length; i++)
+                    DokumentKasowy[] Wybrane = Array.ConvertAll(WidokListy.GetSelectedRows(), r => WidokListy.GetRow(r) as DokumentKasowy);
+                    for (int i = 0; i < Wybrane.Length; i++)
                         {
                         // Rows that are not a DokumentKasowy, such as group rows, give null and
                         // are skipped.
-                        xModel = (WidokListy.GetRow(WidokListy.GetSelectedRows()[i]) as DokumentKasowy);
+                        xModel = Wybrane[i];
                         if (xModel != null)
                             {
                             // XPO marks the object deleted. The following Save writes the deletion
@@ -351,9 +352,10 @@ namespace Allemex.Kasa
                 "Usuwanie dokumentu",
                 System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
-                    for (int i = 0; i < WidokListy.GetSelectedRows().Length; i++)
+                    DokumentKasowy[] Wybrane = Array.ConvertAll(WidokListy.GetSelectedRows(), r => WidokListy.GetRow(r) as DokumentKasowy);
+                    for (int i = 0; i < Wybrane.Length; i++)
                         {
-                        xModel = (WidokListy.GetRow(WidokListy.GetSelectedRows()[i]) as DokumentKasowy);
+                        xModel = Wybrane[i];
                         if (xModel != null)
                             {
                             xModel.Delete();
