@@ -40,6 +40,51 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void CashReportsWindowSortsByTheForeignNumberWhenOneIsMissing()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NowaWarstwa());
+            try
+            {
+                new RaportKasowy(XpoDefault.Session) { Numer = "RK 7/2026", NumerObcy = "B/2" }.Save();
+                new RaportKasowy(XpoDefault.Session) { Numer = "RK 8/2026" }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new RaportyKasowe_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        Field<DevExpress.XtraGrid.Columns.GridColumn>(okno, "colNumerObcy").SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+                        Assert.Equal("RK 8/2026", ((RaportKasowy)Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").GetRow(0)).Numer);
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; }
+        }
+
+        [Fact]
+        public void CashReportWindowAsksForTheReportBeforePreviewingIt()
+        {
+            var before = XpoDefault.Session;
+            XpoDefault.Session = new Session(NowaWarstwa());
+            try
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new RaportKasowy_Okno())
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        using (ReachdodTests.Tak())
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuDrukuj_PodgladWydruku").PerformClick();
+                        Assert.Null(okno.Raport);
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; }
+        }
+
+        [Fact]
         public void CashReportWindowSumsTheRegistersDocumentsAndNumbersTheSavedReport()
         {
             var before = XpoDefault.Session;

@@ -123,6 +123,12 @@ namespace Allemex.Kasa
 		/// </summary>
 		void Drukuj(bool podglad)
 		{
+            if (Raport == null)
+            {
+                FormKontrolkaUser.Show("Najpierw wyświetl raport.");
+                return;
+            }
+
             Raport.Dodaj_StopkiPageBy_Drukowanie();
             Raport.RejestrKasowy.Fizyczne_Przesuwajace_Aktualizuj();
 
@@ -265,7 +271,7 @@ namespace Allemex.Kasa
                                 Kod = p.KodKontrahenta;
                             }
                             
-                            if (Kod != null && Kod != "-1")
+                            if (!string.IsNullOrEmpty(Kod) && Kod != "-1")
                             {
                                 sw.WriteLine(Kod + ";"
                                 + Nazwa.Trim() + ";"
@@ -471,7 +477,9 @@ namespace Allemex.Kasa
                             Tytulem = r.Last().Tytulem,
 
                             Wplata = kwota_Wplata,
-                            Wyplata = kwota_Wyplata
+                            Wyplata = kwota_Wyplata,
+
+                            SprzedazFizyczne = r.Last().SprzedazFizyczne
                         });
                     }
                     // After merging, the rows are sorted by plain string comparison of Numer,
