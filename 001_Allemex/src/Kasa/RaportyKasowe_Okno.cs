@@ -198,8 +198,8 @@ namespace Allemex.Kasa
         {
 			if(e.Column.FieldName!="NumerObcy") return;
 
-            string wl_numer1 = Obroty.NumerBez(e.Value1.ToString()),
-                wl_numer2 = Obroty.NumerBez(e.Value2.ToString());
+            string wl_numer1 = Obroty.NumerBez(Convert.ToString(e.Value1)),
+                wl_numer2 = Obroty.NumerBez(Convert.ToString(e.Value2));
 
 			if(Obroty.Sortuj_NrPaliwowe) { wl_numer1=Obroty.Sortuj_NrPaliwowe_Skroc(wl_numer1); wl_numer2=Obroty.Sortuj_NrPaliwowe_Skroc(wl_numer2); }
             
