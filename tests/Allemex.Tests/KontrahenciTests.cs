@@ -248,6 +248,21 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void ContractorWithPeselOrIdCardButNoNipOrRegonShowsTheNumbers()
+        {
+            var k = new Allemex.Kontrahenci.Kontrahent { Pesel = "85010112345", DowodOsobisty = "ABC123456" };
+            Assert.Contains("PESEL: 85010112345", k.PeselNip);
+            Assert.Contains("Dowód: ABC123456", k.DowodRegon);
+        }
+
+        [Fact]
+        public void BranchFullAddressEndsWithItsStreetHouseAndFlatNumber()
+        {
+            var o = new DefinicjaOddzialu(new Session(NowaWarstwa())) { Nazwa = "Baza", NIP = "", REGON = "", KodPocztowy = "45-001", Miasto = "Opole", Ulica = "Leśna", NumerDomu = "7", NumerLokalu = "2" };
+            Assert.Equal("Baza 45-001 Opole ul. Leśna 7/2", o.PelnyAdres);
+        }
+
+        [Fact]
         public void BranchSavedWithItsPkdCodeAndDeletedWithThem()
         {
             var layer = NowaWarstwa();

@@ -567,10 +567,9 @@ namespace Allemex.Kontrahenci
                 tAdres += fKodPocztowy == "" ? "" : " " + fKodPocztowy;
                 tAdres += fMiasto == "" ? "" : " " + fMiasto;
 
-                // The street part is added only when at least one of street, house number or flat
-                // number is an empty string. When all three are filled in, the result ends at the
-                // city.
-                if (fUlica == "" || fNumerDomu == "" | fNumerLokalu == "")
+                // The street part is added when at least one of street, house number or flat
+                // number is not an empty string.
+                if (fUlica != "" || fNumerDomu != "" || fNumerLokalu != "")
                 {
                     tAdres += fUlica == "" ? "" : " ul. " + fUlica;
                     tAdres += fNumerDomu == "" ? "" : " " + fNumerDomu;
