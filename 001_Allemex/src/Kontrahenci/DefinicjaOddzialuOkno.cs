@@ -418,7 +418,7 @@ namespace Allemex.Kontrahenci
             {
                 DrzewoPodmiotuOgloszeniowego xListaPKD = Modul_Prilezo.GUS_PKD_Pobierz(ulica.Text, NumerDomu.Text, miasto.Text, kod_pocztowy.Text);
                 // Only the first entity and its first activity are read.
-                if (xListaPKD.Podmioty.Count > 0)
+                if (xListaPKD.Podmioty.Count > 0 && xListaPKD.Podmioty[0].Dzialalnosci.Any() && xListaPKD.Podmioty[0].Dzialalnosci[0].Pkds.Any())
                 {
                     string xPKDsTxt = "";
                     string xPKDsRodzajTxt = "";
