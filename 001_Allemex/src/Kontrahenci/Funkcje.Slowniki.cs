@@ -113,7 +113,8 @@ namespace Allemex.Kontrahenci
 
                 if (importowany == null)
                 {
-                    Dane.Session.CommitTransaction();
+                    if (Dane.Session.InTransaction)
+                        Dane.Session.CommitTransaction();
                     return;
                 }
 
