@@ -502,9 +502,8 @@ namespace Allemex.Kontrahenci
                 }
                 else
                 {
-                    // Throws NullReferenceException when NIP is null but Pesel is not, because
-                    // NIP.Equals is called on null.
-                    if (NIP.Equals("") & Pesel.Equals(""))
+                    // A null NIP counts as empty here.
+                    if (string.IsNullOrEmpty(NIP) & Pesel.Equals(""))
                     {
                         return "";
                     }
@@ -527,7 +526,7 @@ namespace Allemex.Kontrahenci
         {
             get {
                 // Same pattern as PeselNip: when DowodOsobisty is null, REGON alone decides, and a
-                // null REGON with a non-null DowodOsobisty throws.
+                // null REGON counts as empty.
                 if (DowodOsobisty == null)
                 {
                     if (string.IsNullOrEmpty(REGON))
@@ -547,7 +546,7 @@ namespace Allemex.Kontrahenci
                 }
                 else
                 {
-                    if (REGON.Equals("") & DowodOsobisty.Equals(""))
+                    if (string.IsNullOrEmpty(REGON) & DowodOsobisty.Equals(""))
                     {
                         return "";
                     }
@@ -923,7 +922,7 @@ namespace Allemex.Kontrahenci
                         {
                             // Takes the text between the first and second 'Z'; for example, "Z41"
                             // gives 41 and the new code "Z42". A non-numeric remainder throws, and
-                            // the catch then reports success.
+                            // the catch then reports failure.
                             int nowy_kod = Convert.ToInt32(kod_.ToString().Split('Z')[1]);
                             kontrahent.KodKontrahenta = "Z" + (nowy_kod + 1);
                         }
@@ -981,28 +980,28 @@ namespace Allemex.Kontrahenci
                     // is not saved.
                     zapytanie_zapisz.Parameters["@Miasto_Urzad"].Value = kontrahent.Miasto;
                     zapytanie_zapisz.Parameters["@Miasto_Nazwa"].Value = kontrahent.Miasto;
-                    zapytanie_zapisz.Parameters["@Gmina"].Value = kontrahent.Gmina;
+                    zapytanie_zapisz.Parameters["@Gmina"].Value = kontrahent.Gmina ?? "";
                     zapytanie_zapisz.Parameters["@Powiat"].Value = kontrahent.Powiat;
                     zapytanie_zapisz.Parameters["@Wojewodztwo"].Value = kontrahent.Wojewodztwo;
                     zapytanie_zapisz.Parameters["@MiejscePrzeznaczeniaOdpadow"].Value = kontrahent.MiejscePrzeznaczeniaOdpadow;
 
                     zapytanie_zapisz.Parameters["@Miasto_Dzielnica"].Value = "";
-                    zapytanie_zapisz.Parameters["@Miasto_Ulica"].Value = kontrahent.Ulica;
+                    zapytanie_zapisz.Parameters["@Miasto_Ulica"].Value = kontrahent.Ulica ?? "";
                     // NumerLokalu goes into both the house number column and the flat number
                     // column.
-                    zapytanie_zapisz.Parameters["@Miasto_NrDomu"].Value = kontrahent.NumerLokalu;
-                    zapytanie_zapisz.Parameters["@Miasto_NrLokalu"].Value = kontrahent.NumerLokalu;
+                    zapytanie_zapisz.Parameters["@Miasto_NrDomu"].Value = kontrahent.NumerLokalu ?? "";
+                    zapytanie_zapisz.Parameters["@Miasto_NrLokalu"].Value = kontrahent.NumerLokalu ?? "";
                     zapytanie_zapisz.Parameters["@Miasto_KodPocztowy"].Value = kontrahent.KodPocztowy;
                     // Phone and fax are packed as "tel|fax|".
                     zapytanie_zapisz.Parameters["@Miasto_NrTelFax"].Value = kontrahent.Telefon+"|"+kontrahent.Fax+"|";
                     zapytanie_zapisz.Parameters["@Miasto_Mail"].Value = kontrahent.AdresEmail;
                     zapytanie_zapisz.Parameters["@Miasto_Www"].Value = kontrahent.StronaWWW;
                     zapytanie_zapisz.Parameters["@Nr_Regon"].Value = kontrahent.REGON;
-                    zapytanie_zapisz.Parameters["@Nr_Pesel"].Value = kontrahent.Pesel;
-                    zapytanie_zapisz.Parameters["@NrDowodu"].Value = kontrahent.DowodOsobisty;
+                    zapytanie_zapisz.Parameters["@Nr_Pesel"].Value = kontrahent.Pesel ?? "";
+                    zapytanie_zapisz.Parameters["@NrDowodu"].Value = kontrahent.DowodOsobisty ?? "";
                     zapytanie_zapisz.Parameters["@Nr_Nip"].Value = kontrahent.NIP;
-                    // NrWpisuDzialalnosci receives the NIP, not NumerRejestrowy.
-                    zapytanie_zapisz.Parameters["@NrWpisuDzialalnosci"].Value = kontrahent.NIP;
+                    // NrWpisuDzialalnosci receives NumerRejestrowy.
+                    zapytanie_zapisz.Parameters["@NrWpisuDzialalnosci"].Value = kontrahent.NumerRejestrowy ?? "";
                     zapytanie_zapisz.Parameters["@DodatkowaId"].Value = kontrahent.Typ;
                     zapytanie_zapisz.Parameters["@GrupaKontrId"].Value = kontrahent.IdGrupy;
                     // Account_id, IdBank, IdRabatu and FirmaWymarla are always written with fixed
@@ -1016,17 +1015,16 @@ namespace Allemex.Kontrahenci
                     zapytanie_zapisz.Parameters["@Uwaga"].Value = kontrahent.Notatka;
 
                     // IsNullable does not change what is sent; the values set above go through as
-                    // they are. These calls throw when the property is null, and the save then
-                    // still returns true.
-                    if (kontrahent.Ulica.Trim().Equals(""))
+                    // they are.
+                    if ((kontrahent.Ulica ?? "").Trim().Equals(""))
                         zapytanie_zapisz.Parameters["@Miasto_Dzielnica"].IsNullable = true;
-                    if (kontrahent.NumerLokalu.Trim().Equals(""))
+                    if ((kontrahent.NumerLokalu ?? "").Trim().Equals(""))
                         zapytanie_zapisz.Parameters["@Miasto_NrLokalu"].IsNullable = true;
-                    if (kontrahent.Gmina.Trim().Equals(""))
+                    if ((kontrahent.Gmina ?? "").Trim().Equals(""))
                         zapytanie_zapisz.Parameters["@Miasto_Www"].IsNullable = true;
-                    if (kontrahent.Pesel.Trim().Equals(""))
+                    if ((kontrahent.Pesel ?? "").Trim().Equals(""))
                         zapytanie_zapisz.Parameters["@Nr_Pesel"].IsNullable = true;
-                    if (kontrahent.DowodOsobisty.Trim().Equals(""))
+                    if ((kontrahent.DowodOsobisty ?? "").Trim().Equals(""))
                         zapytanie_zapisz.Parameters["@NrDowodu"].IsNullable = true;
 
                     // 0 rows updated means no card has this Id, so a new Id is taken from
@@ -1055,9 +1053,9 @@ namespace Allemex.Kontrahenci
             }
             catch (Exception)
             {
+                return false;
             }
-            // Returns true even when an exception was swallowed; false comes only from a code
-            // clash with PomijajIstniejacych off.
+            // False comes from an exception or from a code clash with PomijajIstniejacych off.
             return true;
         }
 
