@@ -104,9 +104,9 @@ namespace Allemex.Kontrahenci
             // emptySpaceItem2
             // 
             this.emptySpaceItem2.AllowHotTrack = false;
-            this.emptySpaceItem2.Location = new System.Drawing.Point(0, 36);
+            this.emptySpaceItem2.Location = new System.Drawing.Point(28, 71);
             this.emptySpaceItem2.Name = "emptySpaceItem2";
-            this.emptySpaceItem2.Size = new System.Drawing.Size(364, 35);
+            this.emptySpaceItem2.Size = new System.Drawing.Size(284, 20);
             this.emptySpaceItem2.TextSize = new System.Drawing.Size(0, 0);
             // 
             // layoutControlGroup1
