@@ -96,6 +96,7 @@ namespace Allemex.Kontrahenci
             // Saving before the refresh and restoring after it must bracket RefreshData, or the
             // header state is lost.
             StanNaglowka.Zapisz(WidokListy);
+            Dane.Reload();
             WidokListy.RefreshData();
             StanNaglowka.Przywroc(WidokListy);
 
