@@ -217,7 +217,7 @@ namespace Allemex.Kontrahenci
             {
                 foreach (Slownik_Samochod element in selekcja)
                 {
-                    if (element.Numer == numer.Numer)
+                    if (element.Id == numer.Id)
                     {
                         continue;
                     }
