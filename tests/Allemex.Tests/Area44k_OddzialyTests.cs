@@ -27,5 +27,27 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void StartTimesAssignedToTwoManufacturingBranchesAreStoredAndDiffer()
+        {
+            NaSesji(sesja =>
+            {
+                new DefinicjaOddzialu(sesja) { Nazwa = "A", RodzajDzialalnosci = 207 }.Save();
+                new DefinicjaOddzialu(sesja) { Nazwa = "B", RodzajDzialalnosci = 207 }.Save();
+                ReachdodTests.ZMenu<ListaOddzialowOkno>("MenuSlowniki_OddzialyFirmy_ItemClick", lista =>
+                {
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        widok.FocusedRowHandle = i;
+                        using (Area47UstawieniaSystemTests.Odpowiadaj(f => f.DialogResult = DialogResult.Yes, f => f.DialogResult = DialogResult.OK))
+                            Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuSpecjalne_Przypisz_DataRozpoczenia").PerformClick();
+                    }
+                });
+                var godziny = new DevExpress.Xpo.XPCollection<DefinicjaOddzialu>(new DevExpress.Xpo.Session(sesja.DataLayer)).Select(o => o.GodzinaRozpoczeciaPracyBDO.ToString("HH:mm")).OrderBy(g => g);
+                Assert.Equal(new[] { "07:30", "07:45" }, godziny);
+            });
+        }
     }
 }

@@ -270,8 +270,13 @@ namespace Allemex.Kontrahenci
                     return;
                 }
 
-                // Expects exactly one assigned code to be marked active. First throws if none is.
-                DefinicjaOddzialu_PKD xKodPKD = wskaznik.BDO_Przypisane_Kody_PKD.First(p => p.Aktywny == true);
+                // Uses the assigned code marked active. Without one the user is told and nothing changes.
+                DefinicjaOddzialu_PKD xKodPKD = wskaznik.BDO_Przypisane_Kody_PKD.FirstOrDefault(p => p.Aktywny == true);
+                if (xKodPKD == null)
+                {
+                    MessageBox.Show(this, "Brak aktywnego kodu PKD w oddziale!", "PKD", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
 
                 // The active code must exist in the BDO dictionary as KodZOpisem, so the search
                 // window can open on it.
@@ -311,6 +316,7 @@ namespace Allemex.Kontrahenci
                     // Sets RodzajDzialalnosci to 207. The start-time search below looks only at
                     // branches with this same value.
                     wskaznik.RodzajDzialalnosci = 207;
+                    Dane.Session.Save(wskaznik);
                     MessageBox.Show(this, "Operacja zakończona sukcesem!", "Rodzaj działalności", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
@@ -342,10 +348,11 @@ namespace Allemex.Kontrahenci
                         xMinuty = 0;
                         xGodziny++;
                     }
-                    // Reaching 15:00 restarts the search at 07:30.
+                    // Reaching 15:00 means every slot is taken, so the user is told and nothing is assigned.
                     if (xGodziny >= 15)
                     {
-                        xGodziny = 7; xMinuty = 30;
+                        MessageBox.Show(this, "Brak wolnej godziny rozpoczęcia pracy!", "Data rozpoczęcia pracy", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
                     }
                 }
 
@@ -359,6 +366,7 @@ namespace Allemex.Kontrahenci
                     // Stored on the same 1970-01-01 date the search compares against. A different
                     // date would make the slot look free to the next search.
                     wskaznik.GodzinaRozpoczeciaPracyBDO = new DateTime(1970, 1, 1, xGodziny, xMinuty, 0);
+                    Dane.Session.Save(wskaznik);
                     MessageBox.Show(this, "Operacja zakończona sukcesem!", "Data rozpoczęcia pracy", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
