@@ -195,7 +195,7 @@ namespace Allemex.Tests
         {
             WithSession(sesja =>
             {
-                var zrodlo = new xKontrahent(sesja) { KodKontrahenta = "K9", Nazwa = "Zbiórka", Ulica = "Leśna", NumerDomu = "7", Miasto = "Opole", KodPocztowy = "45-001", NIP = "999" };
+                var zrodlo = new xKontrahent(sesja) { KodKontrahenta = "K9", Nazwa = "Zbiórka", Ulica = "Leśna", NumerDomu = "7", Miasto = "Opole", KodPocztowy = "45-001", NIP = "999", Pesel = "85010112345" };
                 zrodlo.Save();
                 new Kontrahent_KontoBankowe(sesja) { xKontrahent = zrodlo, NumeryKont = "PL61109010140000071219812874", SWIFTBIC = "WBKPPLPP", Waluta = "PLN" }.Save();
 
@@ -203,6 +203,7 @@ namespace Allemex.Tests
                 Assert.NotSame(zrodlo, kopia);
                 Assert.Equal("Zbiórka", kopia.Nazwa);
                 Assert.Equal("999", kopia.NIP);
+                Assert.Equal("85010112345", kopia.Pesel);
                 var konto = Assert.Single(kopia.KontaBankowe);
                 Assert.Equal("WBKPPLPP", konto.SWIFTBIC);
                 var blokada = Assert.Single(kopia.Blokady);

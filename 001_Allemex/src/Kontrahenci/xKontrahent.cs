@@ -566,6 +566,7 @@ namespace Allemex.Kontrahenci
             kontrahent.KodPocztowy = importowany.KodPocztowy;
             kontrahent.Poczta = importowany.Poczta;
             kontrahent.NIP = importowany.NIP;
+            kontrahent.Pesel = importowany.Pesel;
             kontrahent.REGON = importowany.REGON;
             kontrahent.Miasto = importowany.Miasto;
             kontrahent.Telefon = importowany.Telefon;
