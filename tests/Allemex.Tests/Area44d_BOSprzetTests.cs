@@ -47,5 +47,27 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void ALineWhoseDialogIsCancelledIsNotStored()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" }.Save();
+                ReachdodTests.ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
+                {
+                    using (Gdy<BOMSprzetOkno>(okno =>
+                    {
+                        using (Gdy<BOMSprzetPozycjaOkno>(linia => linia.DialogResult = System.Windows.Forms.DialogResult.Cancel))
+                            Field<SimpleButton>(okno, "PrzyciskDodaj").PerformClick();
+                        Field<TextEdit>(okno, "Numer").Text = "BO/1";
+                        Field<ComboBoxEdit>(okno, "cmbMagazyn").SelectedIndex = 0;
+                        Field<SimpleButton>(okno, "PrzyciskOk").PerformClick();
+                    }))
+                        Obsluz(lista, "PrzyciskWystawDokument_ItemClick");
+                });
+                Assert.Empty(new DevExpress.Xpo.XPCollection<BOSprzet_Pozycja>(new DevExpress.Xpo.Session(sesja.DataLayer)));
+            });
+        }
     }
 }

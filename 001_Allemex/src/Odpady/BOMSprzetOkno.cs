@@ -166,7 +166,11 @@ namespace Allemex.Odpady
             // dialog is cancelled, it is never added to xModel.Pozycja.
             okno.Pozycja = new BOSprzet_Pozycja(this.sesja) { tmp_xobject = this.xModel };
 
-            if (okno.ShowDialog() == DialogResult.OK)
+            if (okno.ShowDialog() != DialogResult.OK)
+            {
+                okno.Pozycja.Delete();
+            }
+            else
             {
                 // Oblicz numer nowej pozycji
                 int nowyNumer = 1;
@@ -228,7 +232,12 @@ namespace Allemex.Odpady
 
             // zapisz dane 
             this.xModel.Numer = this.Numer.Text.Trim();
-            // This direct cast throws if the date editor is empty, because EditValue is then null.
+            // An empty date editor stops the save, because EditValue is then null.
+            if ((this.DataWystawienia.EditValue == null) || (this.DataWystawienia.EditValue == DBNull.Value))
+            {
+                Komunikaty.Blad("Brak daty wystawienia dokumentu.");
+                return false;
+            }
             this.xModel.DataWystawienia = (DateTime)this.DataWystawienia.EditValue;
             this.xModel.BezMagazynu = this.BezMagazynu.Checked;
 
