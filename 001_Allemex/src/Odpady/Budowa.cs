@@ -294,8 +294,10 @@ namespace Allemex.Odpady
         public static void Popraw()
 		{
             Session Sesja = new Session();
-            // Enumerating the null returned by GenerujListe throws NullReferenceException.
-            foreach (Budowa Budowa in GenerujListe(Sesja))
+            // GenerujListe may return null, in which case there is nothing to enumerate.
+            XPCollection<Budowa> Lista = GenerujListe(Sesja);
+            if (Lista != null)
+            foreach (Budowa Budowa in Lista)
 			{
             }
         }
