@@ -640,6 +640,25 @@ namespace Allemex.Tests
             });
         }
         [Fact]
+        public void BuildingSitesListStoresAnAddedSiteWithItsSettingsThoughClosedWithoutOk()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var okno = new Budowa_ListaOkno { xModel = new Budowa(sesja) })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        using (KontenerOknoTests.Gdy<BudowaOkno>(b => { Field<TextEdit>(b, "KodBudowy").Text = "B2"; Field<SimpleButton>(b, "PrzyciskOK").PerformClick(); }))
+                            Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Dodaj").PerformClick();
+                        okno.Close();
+                    }
+                });
+                Assert.NotNull(new XPCollection<Budowa>(new Session(sesja.DataLayer)).Single(b => b.KodBudowy == "B2").Ustawienia);
+            });
+        }
+        [Fact]
         public void KpoSettingsPanelAddsASeriesThroughItsEditorAndStoresItOnOk()
         {
             NaSesji(sesja =>

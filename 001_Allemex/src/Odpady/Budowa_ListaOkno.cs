@@ -117,9 +117,11 @@ namespace Allemex.Odpady
             if (oknowyb.ShowDialog() == DialogResult.OK)
             {
                 // The settings object is attached only when the type name is exactly "Budowa".
-                // Unlike modify and delete, adding calls no Zapisz here.
+                // Like modify and delete, adding saves straight after OK.
                 if (budowa.XPObjectType.ObjectTypeName.Equals("Budowa"))
                     budowa.Ustawienia = new Budowa_Ustawienia(niw.Session);
+                Dane.Add(budowa);
+                Zapisz(niw);
                 WidokListy.RefreshData();
                 WidokListy.FocusedRowHandle = GridControl.AutoFilterRowHandle;
             }
