@@ -68,12 +68,16 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ((DPO2)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Drukuj(false, false, @"");
+            DPO2 _Wiersz = WidokListy.GetRow(WidokListy.FocusedRowHandle) as DPO2;
+            if (_Wiersz != null)
+                _Wiersz.Drukuj(false, false, @"");
         }
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ((DPO2)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Drukuj(true, false, @"");
+            DPO2 _Wiersz = WidokListy.GetRow(WidokListy.FocusedRowHandle) as DPO2;
+            if (_Wiersz != null)
+                _Wiersz.Drukuj(true, false, @"");
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
@@ -101,7 +105,9 @@ namespace Allemex.Odpady
 
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ((DPO2)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Drukuj(false, true, @"Przekaz odpady do ODPOWIEDNIEGO ZAKŁADU");
+            DPO2 _Wiersz = WidokListy.GetRow(WidokListy.FocusedRowHandle) as DPO2;
+            if (_Wiersz != null)
+                _Wiersz.Drukuj(false, true, @"Przekaz odpady do ODPOWIEDNIEGO ZAKŁADU");
         }
     }
 }
