@@ -239,18 +239,19 @@ namespace Allemex.Odpady
                 if (xDokument.DataWystawienia != null)
                 {
                     DateTime d = Convert.ToDateTime(xDokument.DataWystawienia);
-                    // The month has no leading zero, and KolejnyNumer is not part of the text.
-                    // Example: the default series "SER/" issued in month 3 gives "DW/SER//3/"
-                    // followed by the four-digit year. The double slash comes from the trailing
-                    // slash in that default.
-                    xDokument.Numer = "DW/" + s.Seria + "/" + d.Month.ToString() + "/" + d.Year.ToString();
+                    // The month has no leading zero, and KolejnyNumer follows the series.
+                    // Example: the default series "SER/" with counter 10000000 issued in month 3
+                    // gives "DW/SER//10000000/3/" followed by the four-digit year. The double slash
+                    // comes from the trailing slash in that default.
+                    xDokument.Numer = "DW/" + s.Seria + "/" + KolejnyNumer.ToString() + "/" + d.Month.ToString() + "/" + d.Year.ToString();
                 }
                 // A failure anywhere in this block, including s being null for an unknown Id, is
-                // discarded, so the caller gets no sign of it.
+                // passed on to the caller.
                 xDokument.Save();
             }
             catch
             {
+                throw;
             }
         }
 
