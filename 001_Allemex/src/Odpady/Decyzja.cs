@@ -141,7 +141,7 @@ namespace Allemex.Odpady
 		public static XPCollection<Decyzja>GenerujListe(Session Sesja)
 		{
 			XPQuery<Decyzja> decyzje = new XPQuery<Decyzja>(Sesja);
-			XPCollection<Decyzja> lista = new XPCollection<Decyzja>(Sesja);
+			XPCollection<Decyzja> lista = new XPCollection<Decyzja>(Sesja, false);
 			lista.Sorting.Add(new SortProperty("Oddzial.Miasto", DevExpress.Xpo.DB.SortingDirection.Ascending));
 
 			var wynik = from de in decyzje
