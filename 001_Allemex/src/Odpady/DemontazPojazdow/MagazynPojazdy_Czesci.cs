@@ -597,8 +597,8 @@ namespace Allemex.Odpady.DemontazPojazdow
         [NonPersistent] public MagazynPojazdy_Czesci_Cechy Cecha51 => PobierzCeche(51);
 
         /// <summary>
-        /// Prints the custom layout, with name, make and model trimmed and upper-cased. These three
-        /// fields must not be null, because Trim and ToUpper would throw.
+        /// Prints the custom layout, with name, make and model trimmed and upper-cased. Any of these
+        /// three fields that is null prints as empty text.
         /// </summary>
         public void DrukujEtykiete()
         {
@@ -629,9 +629,9 @@ namespace Allemex.Odpady.DemontazPojazdow
                 foto = OZdjecie.NazwaPliku.Replace("/misc", "miniatury");
 
             Wydruki_LabelWriter450Duo OWydruki = new Wydruki_LabelWriter450Duo();
-            OWydruki.NazwaCzesci = NazwaCzesci.Trim().ToUpper();
-            OWydruki.MarkaPojazdu = Marka.ToUpper().Trim();
-            OWydruki.ModelPojazdu = Model.ToUpper().Trim();
+            OWydruki.NazwaCzesci = (NazwaCzesci ?? "").Trim().ToUpper();
+            OWydruki.MarkaPojazdu = (Marka ?? "").ToUpper().Trim();
+            OWydruki.ModelPojazdu = (Model ?? "").ToUpper().Trim();
             OWydruki.ZdjecieLokalne = foto;
             OWydruki.ZdjecieSciezka = NazwaPliku;
             // File export stays off for every printout from this class, as required by the comment
