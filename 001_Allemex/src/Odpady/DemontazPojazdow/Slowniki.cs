@@ -181,7 +181,10 @@ namespace Allemex.Odpady.DemontazPojazdow
             // Only the absence of any default triggers creation. UtworzDomyslne works in its own
             // unit of work and commits there, not in Sesja.
             if (magazyny.Where(p => p.Domyslny == true).Count() == 0)
+            {
                 UtworzDomyslne();
+                magazyny = new XPCollection<MagazynPojazdow>(Sesja);
+            }
             return magazyny;
         }
 
