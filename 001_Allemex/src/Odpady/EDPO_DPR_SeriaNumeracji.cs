@@ -120,9 +120,11 @@ namespace Allemex.Odpady
             // Series are deleted before reports are unlinked in SQL; both are committed together
             // by the second commit.
             XPCollection<EDPO_DPR_SeriaNumeracji> SeriaOS = new XPCollection<EDPO_DPR_SeriaNumeracji>(Sesja, CriteriaOperator.Parse("Nazwa = 'EDPO_DPR_OS'"));
-            foreach (EDPO_DPR_SeriaNumeracji xSeria in SeriaOS)
+            var ListaOS = SeriaOS.ToList();
+            foreach (EDPO_DPR_SeriaNumeracji xSeria in ListaOS)
                 xSeria.Delete();
-            Sesja.ExecuteNonQuery("Update EDPO_DPR SET Seria = NULL WHERE Seria = 'EDPO_DPR_OS'");
+            foreach (EDPO_DPR_SeriaNumeracji xSeria in ListaOS)
+                Sesja.ExecuteNonQuery("Update EDPO_DPR SET Seria = NULL WHERE Seria = " + xSeria.Id);
             Sesja.CommitTransaction();
             #endregion
         }
