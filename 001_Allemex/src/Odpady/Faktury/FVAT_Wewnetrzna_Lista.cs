@@ -376,6 +376,7 @@ namespace Allemex.Odpady.Faktury
                 }
                 catch (Exception Wyjatek)
                 {
+                    Sesje.Dokumenty.RollbackTransaction();
                     Formularze.BladDanych(Wyjatek, this);
                 }
 
