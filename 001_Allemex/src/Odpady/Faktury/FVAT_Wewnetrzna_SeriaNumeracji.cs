@@ -171,11 +171,11 @@ namespace Allemex.Odpady.Faktury
         }
 
         /// <summary>
-        /// Runs on the default XPO session, which the using block disposes of at the end.
+        /// Runs on the default XPO session, which is left open for later use.
         /// </summary>
         public static void UtworzDomyslne()
         {
-            using (var Sesja = DevExpress.Xpo.XpoDefault.Session)
+            var Sesja = DevExpress.Xpo.XpoDefault.Session;
             {
                 // On first run this creates the default "VA-" series, plus a history series that
                 // continues the last number found among existing invoices.
@@ -214,11 +214,12 @@ namespace Allemex.Odpady.Faktury
                 else
                 {
                     // When a default series already exists but "VAW-" does not, history series
-                    // that have advanced past 1 are removed and a fresh "VAW-" series is added.
+                    // that have advanced past 1 are taken out of the list (their rows stay, as
+                    // invoices refer to them) and a fresh "VAW-" series is added.
                     if (!new XPCollection<FVAT_Wewnetrzna_SeriaNumeracji>(Sesja).Any(pp => pp.Seria == "VAW-"))
                     {
                         var HistoriaNumerow = new XPCollection(Sesja, typeof(FVAT_Wewnetrzna_SeriaNumeracji), DevExpress.Data.Filtering.CriteriaOperator.Parse("[Typ] == ? && [KolejnyNumer] > 1", TypNumeracji.HistoriaNumeracji));
-                        foreach (FVAT_Wewnetrzna_SeriaNumeracji Historia in HistoriaNumerow)
+                        foreach (FVAT_Wewnetrzna_SeriaNumeracji Historia in HistoriaNumerow.Cast<FVAT_Wewnetrzna_SeriaNumeracji>().ToList())
                         {
                             HistoriaNumerow.Remove(Historia);
                         }
