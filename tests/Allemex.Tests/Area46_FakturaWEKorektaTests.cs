@@ -71,5 +71,35 @@ namespace Allemex.Tests
                 Assert.Equal((4m, 6m), (zapisana.Pozycje.Single().NowaIlosc, zapisana.Pozycje.Single().Korekta_Ilosc));
             });
         }
+
+        [Fact]
+        public void UsunStoresTheTotalOfTheLinesLeft()
+        {
+            NaSesji(sesja =>
+            {
+                var inna = new Session(sesja.DataLayer);
+                var nabywca = new xKontrahent(inna) { Nazwa = "Firma Gamma" };
+                var faktura = new FakturaWE(inna) { Numer = "WE/2", DataWystawienia = DateTime.Today, Kontrahent = nabywca };
+                faktura.Pozycje.Add(new FakturaWE_Pozycja(inna) { Lp = 1, Nazwa = "Olej", Ilosc = 10, CenaNetto = 5, WartoscStawkiVAT = 23, NazwaStawkiVAT = "23" });
+                faktura.Pozycje.Add(new FakturaWE_Pozycja(inna) { Lp = 2, Nazwa = "Smar", Ilosc = 2, CenaNetto = 10, WartoscStawkiVAT = 23, NazwaStawkiVAT = "23" });
+                var korekta = new FakturaWE_Korekta(inna) { Numer = "KWE/2", DataWystawienia = DateTime.Today, Faktura = faktura, Nabywca = nabywca, NrKorygowany = "WE/2" };
+                korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 1, NazwaTowaru = "Olej", Ilosc = 10, NowaIlosc = 4, CenaNetto = 5, NowaWartoscStawkiVAT = 23 });
+                korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 2, NazwaTowaru = "Smar", Ilosc = 2, NowaIlosc = 1, CenaNetto = 10, NowaWartoscStawkiVAT = 23 });
+                nabywca.Save(); faktura.Save(); korekta.Save();
+                ReachdodTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
+                {
+                    Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    Field<GridView>(lista, "WidokListy").SelectRow(0);
+                    using (Gdy<FakturaWE_Korekta_Okno>(okno =>
+                    {
+                        Field<GridView>(okno, "WidokListy").FocusedRowHandle = 1;
+                        Obsluz(okno, "Przycisk_Usun_Click");
+                        Obsluz(okno, "Przycisk_OK_Click");
+                    }))
+                        Obsluz(lista, "Przycisk_Modyfikuj_ItemClick");
+                });
+                Assert.Equal(36.9m, new XPCollection<FakturaWE_Korekta>(new Session(sesja.DataLayer)).Single().WartoscBrutto);
+            });
+        }
     }
 }

@@ -282,6 +282,8 @@ namespace Allemex.Odpady.Faktury
             _Faktura.Pozycje.Remove(Pozycja);
             Nowa = true;
             Lista.RefreshDataSource();
+            NowaFaktura.PodsumujFakturęWE_Korekta(xModel, Lista_PodsumowanieVAT);
+            Przelicz();
         }
 
         /// <summary>
