@@ -149,6 +149,7 @@ namespace Allemex.Odpady.Faktury
             // 
             this.Dane_Serie.ObjectType = typeof(Allemex.Odpady.Faktury.FakturaWE_Korekta_SeriaNumeracji);
             this.Dane_Serie.Session = this.Sesja;
+            this.Dane_Serie.DeleteObjectOnRemove = true;
             // 
             // Sesja
             // 
