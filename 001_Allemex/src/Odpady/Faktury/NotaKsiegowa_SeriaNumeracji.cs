@@ -115,8 +115,8 @@ namespace Allemex.Odpady.Faktury
             {
                 tmpLista.Items.Add(item);
 
-                // Matching by Equals; when several items match, the last one is selected.
-                if (item.Equals(xSeria) == true) Lista.SelectedIndex = tmpLista.Items.Count - 1;
+                // Matching by Id; when several items match, the last one is selected.
+                if ((xSeria != null) && (item.Id == xSeria.Id)) Lista.SelectedIndex = tmpLista.Items.Count - 1;
             }
 
             // Falls back to the first series when xSeria is null or not found; an empty list
