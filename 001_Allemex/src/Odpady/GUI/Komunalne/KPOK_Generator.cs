@@ -333,8 +333,8 @@ namespace Allemex.Odpady.GUI.Komunalne
         private void cmbTransportujacy_Wybierz_Click(object sender, EventArgs e)
         {
 
-            // The same contractor tree as for the receiving company, but here the chosen element
-            // is used directly as the company.
+            // The same contractor tree as for the receiving company. The company is the chosen
+            // contractor or that of the chosen place of business.
             Allemex.Kontrahenci.GUI.DrzewoKontrahentow drzewoKontrahentow = new Allemex.Kontrahenci.GUI.DrzewoKontrahentow();
             drzewoKontrahentow.Pozwol_Wybierac = true;
 
@@ -342,7 +342,8 @@ namespace Allemex.Odpady.GUI.Komunalne
             {
                 // This assignment also raises EditValueChanged, so Transportujacy is refreshed
                 // with it.
-                cmbTransportujacy.EditValue = (xKontrahent)drzewoKontrahentow.Wybrany_Element;
+                object wybrany = drzewoKontrahentow.Wybrany_Element;
+                cmbTransportujacy.EditValue = wybrany is xKontrahent_MiejsceDzialalnosci miejsce ? miejsce.Kontrahent : wybrany as xKontrahent;
 
             };
 
