@@ -255,11 +255,10 @@ namespace Allemex.Odpady.GUI
                 {
                     //Zmiana rodzaju odpadu
                     var KGO = _sesja.FindObject<KEZSEiE_GrupaSprzetu>(CriteriaOperator.Parse("Oid = ?", P.xGrupaSprzetu.Oid));
-                    // The focused row handle is used as an index into PozycjeDocelowe. This holds
-                    // only while the grid shows the collection in its own order, unsorted and
-                    // ungrouped.
-                    _model.PozycjeDocelowe[Wytworzone_WidokListy.FocusedRowHandle].Rodzaj = KGO.DomyslnyKodOdpadu.Kod;
-                    _model.PozycjeDocelowe[Wytworzone_WidokListy.FocusedRowHandle].RodzajOdpadu = KGO.DomyslnyKodOdpadu;
+                    // The focused row object is updated directly, so sorting or grouping the grid
+                    // does not change which item is edited.
+                    pozycja.Rodzaj = KGO.DomyslnyKodOdpadu.Kod;
+                    pozycja.RodzajOdpadu = KGO.DomyslnyKodOdpadu;
 
                     Wytworzone_WidokListy.RefreshData();
                     Wytworzone_WidokListy_DoubleClick(null, null);
@@ -377,10 +376,9 @@ namespace Allemex.Odpady.GUI
                 {
                     //Zmiana rodzaju odpadu
                     var KGO = _sesja.FindObject<KEZSEiE_GrupaSprzetu>(CriteriaOperator.Parse("Oid = ?", P.xGrupaSprzetu.Oid));
-                    // Same index rule: the row handle must equal the item's position in
-                    // PozycjeZrodlowe.
-                    _model.PozycjeZrodlowe[Przetwarzane_WidokListy.FocusedRowHandle].Rodzaj = KGO.DomyslnyKodOdpadu.Kod;
-                    _model.PozycjeZrodlowe[Przetwarzane_WidokListy.FocusedRowHandle].RodzajOdpadu = KGO.DomyslnyKodOdpadu;
+                    // Same rule: the focused row object is updated directly.
+                    pozycja.Rodzaj = KGO.DomyslnyKodOdpadu.Kod;
+                    pozycja.RodzajOdpadu = KGO.DomyslnyKodOdpadu;
 
                     Przetwarzane_WidokListy.RefreshData();
                     Przetwarzane_WidokListy_DoubleClick(null, null);
@@ -770,8 +768,8 @@ namespace Allemex.Odpady.GUI
                         }
                         
                         //Sprawdzenie czy istnieje pozycja z takim samym rodzajem odpadu
-                        var czyIstnieje = _model.PozycjeDocelowe.Where(w => w.Rodzaj == _model.PozycjeZrodlowe[i].Rodzaj && w.OutputId != null).ToList();
-                        // After the subtraction, the first target of the same Rodzaj that has an
+                        var czyIstnieje = _model.PozycjeDocelowe.Where(w => w.Rodzaj == _model.PozycjeZrodlowe[i].Rodzaj && w.OutputId != null && w != czyIstniejeZMagazynem[0]).ToList();
+                        // After the subtraction, the first other target of the same Rodzaj that has an
                         // OutputId is also zeroed. Its former value is added to usunietaWartosc.
                         if(czyIstnieje.Count > 0)
                         {
