@@ -268,10 +268,9 @@ namespace Allemex.Odpady.GUI.Raporty.BDO
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             { 
-            
-            
+                MsgBox.BOX(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
