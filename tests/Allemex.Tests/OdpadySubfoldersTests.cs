@@ -498,6 +498,27 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WeighingPortionTrimmedPastZeroIsRefused()
+        {
+            NowaDomyslnaSesja();
+            using (var uow = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                var wazenie = new Allemex.Odpady.Wazenie(uow) { MasaNetto = 10m };
+                wazenie.PodzialyWazenia.Add(new Allemex.Odpady.PodzialWazenia(uow) { MasaNetto = 9.99m });
+                OnSta(() =>
+                {
+                    using (var okno = new Allemex.Odpady.GUI.Wazenia.PodzialWazenia_Okno { Sesja = uow, xModel = wazenie })
+                    {
+                        okno.Show();
+                        Field<CalcEdit>(okno, "Nowa_MasaNetto").Value = 0.23m;
+                        Assert.Equal("Masa netto musi być większa od 0", Area46FakturyAkcyzaTests.Komunikat(() => Field<SimpleButton>(okno, "Przycisk_OK").PerformClick()));
+                    }
+                });
+                Assert.Equal(new[] { 9.99m }, wazenie.PodzialyWazenia.Select(p => p.MasaNetto));
+            }
+        }
+
+        [Fact]
         public void WeInvoiceCorrectionListOpensWithItsColumnsAndToolbarOverTheStoredCorrections()
         {
             var sesja = NowaDomyslnaSesja();

@@ -68,8 +68,6 @@ namespace Allemex.Odpady.GUI.Wazenia
                 return;
             }
 
-            PodzialWazenia item = new PodzialWazenia(Sesja);
-            
             // Masa netto
             decimal _masa = (decimal)Nowa_MasaNetto.Value;
             byte _powtorzenia = 0;
@@ -85,6 +83,14 @@ namespace Allemex.Odpady.GUI.Wazenia
                 if (_powtorzenia == byte.MaxValue)
                     break;
             }
+
+            if (_masa <= 0)
+            {
+                XtraMessageBox.Show("Masa netto musi być większa od 0", "Ostrzeżenie", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            PodzialWazenia item = new PodzialWazenia(Sesja);
 
             item.MasaNetto = _masa;
             
@@ -136,6 +142,10 @@ namespace Allemex.Odpady.GUI.Wazenia
         {
             // Prefills the remaining free mass, clamped at 0 when the portions already reach or
             // exceed the total.
+            MasaNetto.Value = xModel.MasaNetto;
+            Masa_Kontrahent.Value = xModel.Masa_Kontrahent;
+            Zanieczyszczenia.Value = xModel.Zanieczyszczenia;
+
             decimal Masa_Wolna = xModel.MasaNetto - xModel.PodzialyWazenia.Sum(x => x.MasaNetto);
             Nowa_MasaNetto.Value = Masa_Wolna > 0 ? Masa_Wolna : 0;
 
