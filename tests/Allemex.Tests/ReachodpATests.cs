@@ -281,6 +281,35 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void GoodsGroupWindowKeepsTheParentOfTheGroupItOpensOnOk()
+        {
+            NaSesji(sesja =>
+            {
+                var metale = new GrupaTowaru(sesja) { Nazwa = "Metale" };
+                metale.Save();
+                var stal = new GrupaTowaru(sesja) { Nazwa = "Stal" };
+                stal.Save();
+                var zlom = new GrupaTowaru(sesja) { Nazwa = "Złom", Nadrzedna = stal };
+                zlom.Save();
+                OnSta(() =>
+                {
+                    foreach (var grupa in new[] { metale, zlom })
+                    {
+                        var uow = new UnitOfWork(sesja.DataLayer);
+                        using (var okno = new GrupaTowaru_Okno { Sesja = uow })
+                        {
+                            okno.xModel = uow.GetObjectByKey<GrupaTowaru>(grupa.Id);
+                            okno.Show();
+                            KontenerOknoTests.Obsluz(okno, "PrzyciskOK_Click");
+                        }
+                    }
+                });
+                var zapisane = new XPCollection<GrupaTowaru>(new Session(sesja.DataLayer));
+                Assert.Equal(new[] { "Metale ", "Stal ", "Złom Stal" }, zapisane.Select(g => g.Nazwa + " " + g.Nadrzedna?.Nazwa).OrderBy(t => t));
+            });
+        }
+
+        [Fact]
         public void PpoListReportItemsOpenTheirReportWindows()
         {
             var oknoGlowne = Allemex.Program.OknoGlowne;

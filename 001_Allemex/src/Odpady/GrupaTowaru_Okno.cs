@@ -92,16 +92,18 @@ namespace Allemex.Odpady
             // again by Id.
             XPCollection<GrupaTowaru> grupy = GrupaTowaru.GenerujListe(null);
             cmbGrupaNadrzedna.Properties.Items.Clear();
+            cmbGrupaNadrzedna.Properties.Items.Add("(Bez grupy nadrzędnej)");
             object[] values = grupy.AsEnumerable().ToArray();
             foreach (GrupaTowaru grupa2 in values)
             {
                 cmbGrupaNadrzedna.Properties.Items.Add(grupa2);
             }
 
-            // Placed after the groups, so SelectedIndex 0 picks the first group, or the
-            // placeholder when no groups exist.
-            cmbGrupaNadrzedna.Properties.Items.Add("(Bez grupy nadrzędnej)");
+            // The placeholder is placed before the groups, so SelectedIndex 0 picks it; the stored
+            // parent of the model, if any, is then selected again.
             cmbGrupaNadrzedna.SelectedIndex = 0;
+            if (fModel != null && fModel.Nadrzedna != null)
+                GrupaTowaru.Wybierz(cmbGrupaNadrzedna, fModel.Nadrzedna);
         }
 
         private void PrzyciskOK_Click(object sender, EventArgs e)
