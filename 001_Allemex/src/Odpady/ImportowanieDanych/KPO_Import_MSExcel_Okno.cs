@@ -112,9 +112,8 @@ namespace Allemex.Odpady.ImportowanieDanych
             List<KPO_PoleImportowane> xLista = (List<KPO_PoleImportowane>)Lista.DataSource;
 
             KPO_PoleImportowane Pozycja = new KPO_PoleImportowane();
-            // Column numbers come from the list length, so after a delete a new entry can reuse a
-            // number still held by another entry.
-            Pozycja.Kolejnosc = xLista.Count + 1;
+            // Column numbers follow the highest number already in use, so entries never share one.
+            Pozycja.Kolejnosc = xLista.Select(p => p.Kolejnosc).DefaultIfEmpty(0).Max() + 1;
             Pozycja.Nazwa = "";
             Pozycja.Szukaj = true;
 
@@ -525,6 +524,7 @@ namespace Allemex.Odpady.ImportowanieDanych
             this.layoutControlItem7,
             this.emptySpaceItem2,
             this.layoutControlItem5,
+            this.layoutControlItem9,
             this.layoutControlItem10,
             this.layoutControlGroup2});
             this.layoutControlGroup1.Name = "layoutControlGroup1";
