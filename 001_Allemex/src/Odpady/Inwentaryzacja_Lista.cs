@@ -61,6 +61,7 @@ namespace Allemex.Odpady
             // Switching auto width back on undoes any manual column widths before the view
             // re-reads its rows.
             WidokListy.OptionsView.ColumnAutoWidth = true;
+            Dane.Reload();
             WidokListy.RefreshData();
         }
 
