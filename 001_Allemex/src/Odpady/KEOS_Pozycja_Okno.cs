@@ -138,10 +138,16 @@ namespace Allemex.Odpady
 
 
          // An Id of 0 counts as not yet stored, the same as null. In that case the entry is taken
-         // from the session lookup and committed before anything binds to it.
+         // from the session lookup, or created when none matches, and committed before anything
+         // binds to it.
          if (Pozycja == null || Pozycja.Id==0)
          {
             Pozycja = XP.Session.FindObject<KEOS_Pozycja_2>(XP.Bin.Csto(sKEOS.zNowySkrot));
+            if (Pozycja == null)
+            {
+               Pozycja = new KEOS_Pozycja_2(XP.Session);
+               Pozycja.Utworz();
+            }
             XP.Commit();
          }
          // An approved entry opens with the whole form disabled, so it can only be viewed.
@@ -186,12 +192,15 @@ namespace Allemex.Odpady
             Kontrahent_Szukaj.dsTabelaTenAttrKontrahent = KEOS_Pozycja_2.zBase64ZmienKontrahenta;
             Pozycja.DeBaza(Kontrahent_Szukaj.dsInicjujEdytor());
 
-            // In 2020 this requires Pozycja.Kontrahent to be set.
-            Dzialka_Szukaj.dsTabela = Pozycja.Kontrahent.Posiadacze2020;
-            Dzialka_Szukaj.dsProponujKey = true;
-            Dzialka_Szukaj.dsTabelaTen = Pozycja;
-            Dzialka_Szukaj.dsTabelaTenAttrKontrahent = KEOS_Pozycja_2.zBase64ZmienPosiadacza;
-            Pozycja.DeBaza(Dzialka_Szukaj.dsInicjujEdytor());
+            // In 2020 the plot lookup is bound only when Pozycja.Kontrahent is set.
+            if (Pozycja.Kontrahent != null)
+            {
+               Dzialka_Szukaj.dsTabela = Pozycja.Kontrahent.Posiadacze2020;
+               Dzialka_Szukaj.dsProponujKey = true;
+               Dzialka_Szukaj.dsTabelaTen = Pozycja;
+               Dzialka_Szukaj.dsTabelaTenAttrKontrahent = KEOS_Pozycja_2.zBase64ZmienPosiadacza;
+               Pozycja.DeBaza(Dzialka_Szukaj.dsInicjujEdytor());
+            }
 
          }
          else
