@@ -374,6 +374,17 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void KeosDefaultSeriesOfANewYearIsSeededBesideLastYears()
+        {
+            NaSesji(sesja =>
+            {
+                XpoDefault.Session = new UnitOfWork(sesja.DataLayer);
+                new KEOS_SeriaNumeracji(sesja) { Nazwa = "Grunty rekultywowane " + (DateTime.Today.Year - 1) }.Save();
+                Assert.EndsWith(DateTime.Today.Year.ToString(), KEOS_SeriaNumeracji.PobierzDomyslna(sesja).Nazwa);
+            });
+        }
+
+        [Fact]
         public void KpoExportListShowsTheCardsOfItsWarehouseNewestFirst()
         {
             NaSesji(sesja =>

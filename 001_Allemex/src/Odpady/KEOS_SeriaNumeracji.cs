@@ -96,8 +96,8 @@ namespace Allemex.Odpady
       {
          XPCollection<KEOS_SeriaNumeracji> NumerySerii = new XPCollection<KEOS_SeriaNumeracji>(sesja);
 
-         // Seeding happens only when the series table is empty.
-         if (NumerySerii.Count == 0)
+         // Seeding happens when no series name contains the current DataLata() text.
+         if (!NumerySerii.Any(s => s.Nazwa != null && s.Nazwa.Contains($"{PrineRen.Biblioteka.DataLata()}")))
          {
             
             KEOS_SeriaNumeracji Nowy = new KEOS_SeriaNumeracji();
