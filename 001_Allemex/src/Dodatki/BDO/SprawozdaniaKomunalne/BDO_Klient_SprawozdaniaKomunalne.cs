@@ -144,7 +144,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -156,8 +156,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     {
                         Zwroc.Blad = true;
 
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -191,7 +191,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -202,8 +202,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
                     }
                 }
@@ -233,7 +233,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -244,8 +244,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -281,7 +281,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -292,8 +292,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -328,7 +328,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -339,8 +339,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -376,7 +376,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -387,8 +387,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -427,7 +427,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -438,8 +438,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -472,7 +472,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -483,8 +483,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -523,7 +523,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -534,8 +534,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -572,7 +572,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -583,8 +583,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -622,7 +622,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -633,8 +633,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -672,7 +672,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -683,8 +683,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -721,7 +721,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -732,8 +732,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -771,7 +771,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -782,8 +782,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -818,7 +818,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -829,8 +829,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -867,7 +867,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -878,8 +878,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -917,7 +917,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -928,8 +928,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -967,7 +967,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ZapytanieRest.Wait();
+                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -978,8 +978,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException;
-                        var x2 = x1.Content;
+                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
+                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
                         Zwroc.Wiadomosc = x2;
 
                     }
