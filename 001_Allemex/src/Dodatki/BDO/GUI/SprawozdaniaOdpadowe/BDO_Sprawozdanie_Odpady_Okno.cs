@@ -868,7 +868,7 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         /// </summary>
         private void Dzial_IX_Zbieranie_Modyfikuj_Click(object sender, EventArgs e)
         {
-            int handle = this.Dzial_IX_Zbieranie_WidokListy.GetRowHandle(this.Dzial_IX_Zbieranie_WidokListy.FocusedRowHandle);
+            int handle = this.Dzial_IX_Zbieranie_WidokListy.FocusedRowHandle;
             BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD sprawozdanie_Odpady_Dzial_IX_MPD = (BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD)this.Dzial_IX_Zbieranie_WidokListy.GetRow(handle);
             BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly = new BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly(sesja);
             sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly.xModel = sprawozdanie_Odpady_Dzial_IX_MPD;
