@@ -1428,7 +1428,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
 
                     if (instalacjaDane != null)
                     {
@@ -1448,11 +1448,12 @@ namespace Allemex.Dodatki.BDO.Model
 
 
                     //Pobierz stan początkowy części
+                    var masa_czesci = String.IsNullOrEmpty(vPojazd.Masa) ? 0 : decimal.Parse(vPojazd.Masa);
                     var daneStacji_Stan = this.Session
                         .Query<BDO_Odpad>()
                         .Where(p => p.Kod == vPojazd.Kod)
                         .Where(p => (vPojazd.Mp != null && p.Masa >= decimal.Parse(vPojazd.Mp)) || p.Masa == 1 || p.Kod == "16 01 21")
-                        .OrderBy(p => Math.Abs(p.Masa - decimal.Parse(vPojazd.Masa)))
+                        .OrderBy(p => Math.Abs(p.Masa - masa_czesci))
                         .ThenBy(p => Guid.NewGuid())
                         .FirstOrDefault();
 
@@ -1464,7 +1465,7 @@ namespace Allemex.Dodatki.BDO.Model
                             daneStacji.StanPoczatkowyCzesci.Add(new BDO_Sprawozdanie_Odpady_Dzial_III_Przetwarzane_SDP(this.Session)
                             {
                                 Odpad = daneStacji_Stan,
-                                Masa = decimal.Parse(vPojazd.Masa)
+                                Masa = masa_czesci
                             });
 
                         decimal masa_Mz = String.IsNullOrEmpty(vPojazd.Mz) ? 0 : decimal.Parse(vPojazd.Mz);
@@ -1560,7 +1561,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
                     if (instalacjaDane != null)
                     {
                         var filtr = instalacjaDane.PKD.Where(p => p.PKD.Kod.Contains("."));
@@ -1645,7 +1646,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
                     if (instalacjaDane != null)
                     {
                         var filtr = instalacjaDane.PKD.Where(p => p.PKD.Kod.Contains("."));
@@ -1729,7 +1730,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
                     if (instalacjaDane != null)
                     {
                         var filtr = instalacjaDane.PKD.Where(p => p.PKD.Kod.Contains("."));
