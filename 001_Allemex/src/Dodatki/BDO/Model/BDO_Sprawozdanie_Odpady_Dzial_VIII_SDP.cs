@@ -47,7 +47,7 @@ namespace Allemex.Dodatki.BDO.Model
             get { return fSprawozdanie; }
             set
             {
-                fSprawozdanie = value;
+                SetPropertyValue("Sprawozdanie", ref fSprawozdanie, value);
             }
         }
 
@@ -620,7 +620,7 @@ namespace Allemex.Dodatki.BDO.Model
             get { return fStacjaDemontazu; }
             set
             {
-                fStacjaDemontazu = value;
+                SetPropertyValue("StacjaDemontazu", ref fStacjaDemontazu, value);
             }
         }
 
