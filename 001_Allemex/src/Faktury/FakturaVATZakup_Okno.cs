@@ -819,6 +819,9 @@ namespace Allemex.Faktury
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
         }
 
         /// <summary>
