@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
@@ -98,13 +99,12 @@ namespace Allemex.DemontazPojazdow
             pojazdy_1979 = new List<PozycjaRaportu>();
             PDP.LogiRef = Application.StartupPath + @"\RaportyJS.txt";
             string Odpad="BDO";
-            // The range values are inserted as text between # delimiters, so their current-culture
-            // string form has to be one the database reads as a date. The query is built and run
-            // before the try block, so an empty date or a failing query reaches the caller.
+            // The range values are inserted as text between # delimiters in month/day/year order.
+            // The query is built and run before the try block; an empty date is read as 01/01/0001.
             string sqlSelect = "SELECT Ewidencja.DATARAPORTU,Ewidencja.DATALIKWIDACJI,Ewidencja.LFZ,Ewidencja.NumerID, " +
                 "EwidencjaMoje.DataPrzyjecia, EwidencjaMoje.DataLikwidacji, Ewidencja.KartaDemontazu_PozycjeOdpady, " +
                 "EwidencjaMoje.RodzajOdpadu FROM Ewidencja INNER JOIN EwidencjaMoje ON Ewidencja.NumerID=EwidencjaMoje.ID " +
-                "WHERE (EwidencjaMoje.DataLikwidacji >= #" + DataOd.EditValue.ToString() + "# AND EwidencjaMoje.DataLikwidacji <= #" + DataDo.EditValue.ToString() + "#) AND ";
+                "WHERE (EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "# AND EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#) AND ";
             sqlSelect += "EwidencjaMoje.DataPrzyjecia>#1/1/2016#";
             PDP.ZapytanieSelect(sqlSelect);
             DataSet dane = new DataSet();
@@ -178,7 +178,7 @@ namespace Allemex.DemontazPojazdow
             string sqlSelect = "SELECT Ewidencja.DATARAPORTU,Ewidencja.DATALIKWIDACJI,Ewidencja.LFZ,Ewidencja.NumerID, " +
                 "EwidencjaMoje.DataPrzyjecia, EwidencjaMoje.DataLikwidacji,Ewidencja.KartaDemontazu_PozycjeOdpady, " +
                 "EwidencjaMoje.RodzajOdpadu FROM Ewidencja INNER JOIN EwidencjaMoje ON Ewidencja.NumerID=EwidencjaMoje.ID " +
-                "WHERE (EwidencjaMoje.DataLikwidacji >= #" + DataOd.EditValue.ToString() + "# AND EwidencjaMoje.DataLikwidacji <= #" + DataDo.EditValue.ToString() + "#) AND ";
+                "WHERE (EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "# AND EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#) AND ";
             sqlSelect += "EwidencjaMoje.DataPrzyjecia>#1/1/2016#";
             PDP.ZapytanieSelect(sqlSelect);
             DataSet dane = new DataSet();
