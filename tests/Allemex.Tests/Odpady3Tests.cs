@@ -205,6 +205,41 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void MunicipalCardGeneratorTakesTheTransporterOfAPlaceAndTheReceiverPickedAsAContractor()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var firma = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Eko-Transport" };
+            firma.Save();
+            var miejsce = new Allemex.Kontrahenci.xKontrahent_MiejsceDzialalnosci(sesja) { Kontrahent = firma, Nazwa = "Baza Kielce" };
+            miejsce.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.GUI.Komunalne.KPOK_Generator())
+                {
+                    okno.Show();
+                    foreach (var (przycisk, wybor) in new[] { ("cmbTransportujacy_Wybierz", (object)miejsce), ("cmbKontrahent_Wybierz", firma) })
+                    {
+                        var zegar = new Timer { Interval = 50 };
+                        zegar.Tick += (s, e) =>
+                        {
+                            var drzewo = Application.OpenForms.OfType<Allemex.Kontrahenci.GUI.DrzewoKontrahentow>().FirstOrDefault();
+                            if (drzewo == null) return;
+                            zegar.Stop();
+                            All(drzewo).OfType<ListBox>().Single().SelectedItem = wybor;
+                            All(drzewo).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                        };
+                        zegar.Start();
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, przycisk).PerformClick();
+                        zegar.Dispose();
+                    }
+                    Assert.Same(firma, Field<Allemex.Kontrahenci.xKontrahent>(okno, "Transportujacy"));
+                    Assert.Same(firma, Field<Allemex.Kontrahenci.xKontrahent>(okno, "Przejmujacy"));
+                    okno.Close();
+                }
+            });
+        }
+
+        [Fact]
         public void FpomDocumentsSummaryTotalsEachDayOfTheMonthUpToTheChosenDate()
         {
             var sesja = NowaDomyslnaSesja();

@@ -303,15 +303,17 @@ namespace Allemex.Odpady.GUI.Komunalne
         private void cmbKontrahent_Wybierz_Click(object sender, EventArgs e)
         {
 
-            // The contractor tree is opened in selection mode. It returns a place of business
-            // rather than a bare company.
+            // The contractor tree is opened in selection mode. It returns a company or one of its
+            // places of business.
             Allemex.Kontrahenci.GUI.DrzewoKontrahentow drzewoKontrahentow = new Allemex.Kontrahenci.GUI.DrzewoKontrahentow();
             drzewoKontrahentow.Pozwol_Wybierac = true;
 
             if (drzewoKontrahentow.ShowDialog() == DialogResult.OK)
             {
                 // A null selection is allowed and changes nothing.
-                xKontrahent_MiejsceDzialalnosci wybrany = (xKontrahent_MiejsceDzialalnosci)drzewoKontrahentow.Wybrany_Element;
+                xKontrahent_MiejsceDzialalnosci wybrany = drzewoKontrahentow.Wybrany_Element as xKontrahent_MiejsceDzialalnosci;
+                if (drzewoKontrahentow.Wybrany_Element is xKontrahent kontrahent)
+                    cmbKontrahent.EditValue = kontrahent;
 
                 if (wybrany != null)
                 {
