@@ -195,18 +195,18 @@ namespace Allemex.Odpady
                 if (xDokument.DataWystawienia != null)
                 {
                     DateTime d = Convert.ToDateTime(xDokument.DataWystawienia);
-                    // The month has no leading zero, and KolejnyNumer is not part of the text.
-                    // Example: series "SER" issued in month 11 gives "KE/SER/11/" followed by the
-                    // four-digit year.
-                    xDokument.Numer = "KE/" + s.Seria + "/" + d.Month.ToString() + "/" + d.Year.ToString();
+                    // The month has no leading zero, and KolejnyNumer follows the series.
+                    // Example: series "SER" with counter 15 issued in month 11 gives "KE/SER/15/11/"
+                    // followed by the four-digit year.
+                    xDokument.Numer = "KE/" + s.Seria + "/" + KolejnyNumer.ToString() + "/" + d.Month.ToString() + "/" + d.Year.ToString();
                 }
                 // A failure anywhere in this block, including s being null for an unknown Id, is
-                // discarded.
+                // passed on to the caller.
                 xDokument.Save();
             }
             catch
             {
-                
+                throw;
             }
         }
 
