@@ -499,7 +499,7 @@ namespace Allemex.Allegro.Model
                 SetPropertyValue<int>(nameof(PaczkomatyInpost_IloscSztuk), ref fPaczkomatyInpost_IloscSztuk, value);
             }
         }
-        decimal fPaczkomatInPostPobranie_PierwszaPaczka;
+        decimal fPaczkomatInPostPobranie_PierwszaPaczka = -1m;
         [DisplayName("PaczkomatInPostPobranie_PierwszaPaczka")]
         public decimal PaczkomatInPostPobranie_PierwszaPaczka
         {
@@ -538,7 +538,7 @@ namespace Allemex.Allegro.Model
                 SetPropertyValue<int>(nameof(PaczkomatInPostPobranie_IloscSztuk), ref fPaczkomatInPostPobranie_IloscSztuk, value);
             }
         }
-        decimal fPaczkomatyInpost_Przedplata_PierwszaPaczka;
+        decimal fPaczkomatyInpost_Przedplata_PierwszaPaczka = -1m;
         [DisplayName("PaczkomatyInpost_Przedplata_PierwszaPaczka")]
         public decimal PaczkomatyInpost_Przedplata_PierwszaPaczka
         {
@@ -1072,8 +1072,8 @@ namespace Allemex.Allegro.Model
                 Usuwane.Add(150577);
 
             }
-            // Cash-on-delivery locker. It reads the PaczkomatInPostPobranie_* properties, which
-            // have no -1 default, so a new record starts with this option enabled at price 0.
+            // Cash-on-delivery locker. It reads the PaczkomatInPostPobranie_* properties; the -1
+            // default leaves it off in a new record until a price is set.
             if (this.PaczkomatInPostPobranie_PierwszaPaczka >= 0)
             {
                 pozycja = new FieldsValue();
@@ -1117,8 +1117,8 @@ namespace Allemex.Allegro.Model
                 Usuwane.Add(150580);
 
             }
-            // Prepaid locker. This branch also has no -1 default behind it, so it starts enabled
-            // at 0, like the branch above.
+            // Prepaid locker. Its -1 default also leaves it off until a price is set, like the
+            // branch above.
             if (this.PaczkomatyInpost_Przedplata_PierwszaPaczka >= 0)
             {
                 pozycja = new FieldsValue();
