@@ -702,26 +702,31 @@ namespace Allemex.Dodatki.Uzytkownicy
         private void Link_Oddzial_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             DomyslnyOddzial.SelectedItem = null;
+            e.Handled = true;
         }
 
         private void Link_Kasa_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             Uzytkownik_DomyslnaKasa.SelectedItem = null;
+            e.Handled = true;
         }
 
         private void Link_Magazyn_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             Uzytkownik_DomyslnyMagazyn.SelectedItem = null;
+            e.Handled = true;
         }
 
         private void Dokumenty_KEO_Seria_UsunPowiazanie_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             Wybierz(Dokumenty_KEO_Seria, 0);
+            e.Handled = true;
         }
 
         private void Uzytkownik_MagazynCzesci_Usun_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             Wybierz(Uzytkownik_MagazynCzesci, 0);
+            e.Handled = true;
         }
 
         /// <summary>
