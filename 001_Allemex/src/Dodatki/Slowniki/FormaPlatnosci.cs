@@ -58,8 +58,7 @@ namespace Allemex.Dodatki.Slowniki
         /// </summary>
         public static string PobierzDomyslna()
         {
-            // This overload ignores any stored data and always returns null. The string-based
-            // Wybierz overloads compare against its result.
+            // This overload ignores any stored data and always returns null.
             return null;
         }
         /// <summary>
@@ -169,7 +168,7 @@ namespace Allemex.Dodatki.Slowniki
                 // danych.
                 foreach (FormaPlatnosci i in Lista.Properties.Items)
                 {
-                    if (i.Id.ToString() == FormaPlatnosci.PobierzDomyslna())
+                    if (i.Domyslna)
                     {
                         Lista.EditValue = i.Id.ToString();
                         return;
