@@ -293,6 +293,8 @@ namespace Allemex.Kontrahenci
                         xKodPKD.PKD_Kod = xKod.KodZOpisem;
                         wskaznik.Ustawienia.ustKod_PKD_Krajowy = xKod.KodZOpisem;
                         wskaznik.Ustawienia.ustKod_PKD_Krajowy_Opis = xKod.Opis;
+                        Dane.Session.Save(xKodPKD);
+                        Dane.Session.Save(wskaznik);
 
                         MessageBox.Show(this, "Operacja zakończona sukcesem!", "PKD", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
