@@ -177,7 +177,8 @@ namespace Allemex.Kontrahenci
 
                 if (importowany == null)
                 {
-                    Dane.Session.CommitTransaction();
+                    if (Dane.Session.InTransaction)
+                        Dane.Session.CommitTransaction();
                     return;
                 }
 
