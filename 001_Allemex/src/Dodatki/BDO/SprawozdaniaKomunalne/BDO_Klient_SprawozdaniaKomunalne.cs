@@ -16,6 +16,16 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
     /// </summary>
     public static class BDO_Klient_SprawozdaniaKomunalne
     {
+        /// <summary>
+        /// The text of a failed request: the service's reply body when Refit raised an ApiException
+        /// (itself or wrapped), else the exception's own message, as when the host can't be reached.
+        /// </summary>
+        static string TrescBledu(AggregateException blad)
+        {
+            var x1 = (blad.InnerExceptions[0] as Refit.ApiException) ?? (blad.InnerExceptions[0].InnerException as Refit.ApiException);
+            return x1 != null ? x1.Content : blad.InnerExceptions[0].Message;
+        }
+
         public static string PobierzAdresUslugi(bool KontoTestowe)
         {
             String Zwroc = "";
@@ -96,8 +106,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -156,8 +165,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     {
                         Zwroc.Blad = true;
 
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -202,8 +210,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
                     }
                 }
@@ -244,8 +251,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -292,8 +298,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -339,8 +344,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -387,8 +391,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -438,8 +441,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -483,8 +485,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -534,8 +535,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -583,8 +583,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -633,8 +632,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -683,8 +681,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -732,8 +729,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -782,8 +778,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -829,8 +824,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -878,8 +872,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -928,8 +921,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
@@ -978,8 +970,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                     catch
                     {
                         Zwroc.Blad = true;
-                        var x1 = (ZapytanieRest.Exception.InnerExceptions[0] as Refit.ApiException) ?? (ZapytanieRest.Exception.InnerExceptions[0].InnerException as Refit.ApiException);
-                        var x2 = x1 != null ? x1.Content : ZapytanieRest.Exception.InnerExceptions[0].Message;
+                        var x2 = TrescBledu(ZapytanieRest.Exception);
                         Zwroc.Wiadomosc = x2;
 
                     }
