@@ -79,6 +79,12 @@ namespace Allemex.DemontazPojazdow
             }
         }
 
+        /// <summary>A date for a #...# literal of the register's queries: month/day/year, whatever the culture.</summary>
+        public static string DataSQL(object Data)
+        {
+            return Convert.ToDateTime(Data).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
         /// <summary>A date written day/month/year ("01/12/2025") or year/month/day ("2025/12/31").</summary>
         public static DateTime P6ToData(string Tekst)
         {

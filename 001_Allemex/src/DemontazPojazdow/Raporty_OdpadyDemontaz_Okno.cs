@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
@@ -104,7 +103,7 @@ namespace Allemex.DemontazPojazdow
             string sqlSelect = "SELECT Ewidencja.DATARAPORTU,Ewidencja.DATALIKWIDACJI,Ewidencja.LFZ,Ewidencja.NumerID, " +
                 "EwidencjaMoje.DataPrzyjecia, EwidencjaMoje.DataLikwidacji, Ewidencja.KartaDemontazu_PozycjeOdpady, " +
                 "EwidencjaMoje.RodzajOdpadu FROM Ewidencja INNER JOIN EwidencjaMoje ON Ewidencja.NumerID=EwidencjaMoje.ID " +
-                "WHERE (EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "# AND EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#) AND ";
+                "WHERE (EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "# AND EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#) AND ";
             sqlSelect += "EwidencjaMoje.DataPrzyjecia>#1/1/2016#";
             PDP.ZapytanieSelect(sqlSelect);
             DataSet dane = new DataSet();
@@ -178,7 +177,7 @@ namespace Allemex.DemontazPojazdow
             string sqlSelect = "SELECT Ewidencja.DATARAPORTU,Ewidencja.DATALIKWIDACJI,Ewidencja.LFZ,Ewidencja.NumerID, " +
                 "EwidencjaMoje.DataPrzyjecia, EwidencjaMoje.DataLikwidacji,Ewidencja.KartaDemontazu_PozycjeOdpady, " +
                 "EwidencjaMoje.RodzajOdpadu FROM Ewidencja INNER JOIN EwidencjaMoje ON Ewidencja.NumerID=EwidencjaMoje.ID " +
-                "WHERE (EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "# AND EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#) AND ";
+                "WHERE (EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "# AND EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#) AND ";
             sqlSelect += "EwidencjaMoje.DataPrzyjecia>#1/1/2016#";
             PDP.ZapytanieSelect(sqlSelect);
             DataSet dane = new DataSet();

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
@@ -96,8 +95,8 @@ namespace Allemex.DemontazPojazdow
                 "Ewidencja.BDO_UUID, EwidencjaMoje.MasaRzeczywista, EwidencjaMoje.MasaGabarytowa,EwidencjaMoje.MasaOdpadow "+
                 " FROM Ewidencja INNER JOIN EwidencjaMoje ON Ewidencja.NumerID=EwidencjaMoje.ID " +
                 "WHERE (" +
-                "(EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
-                " AND (EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
+                "(EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "#)" +
+                " AND (EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#)" +
                 ")" +
                 " ORDER BY EwidencjaMoje.DataLikwidacji DESC");
             DataSet Raport = new DataSet();

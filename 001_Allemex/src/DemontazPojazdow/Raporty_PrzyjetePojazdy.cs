@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
@@ -141,8 +140,8 @@ namespace Allemex.DemontazPojazdow
                 " FROM EwidencjaMoje" +
                 " WHERE " +
                 "(" +
-                "(EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
-                " AND (EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
+                "(EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "#)" +
+                " AND (EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#)" +
                 " AND (EwidencjaMoje.DataPrzyjecia>#1/1/2016#)" +
                 ")";
             PDP.ZapytanieSelect(sqlSelect);
@@ -225,8 +224,8 @@ namespace Allemex.DemontazPojazdow
                 " FROM EwidencjaMoje" +
                 " WHERE " +
                 "(" +
-                "(EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
-                " AND (EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
+                "(EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "#)" +
+                " AND (EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#)" +
                 "AND (EwidencjaMoje.DataPrzyjecia>#1/1/2016#)" +
                 ")";
             PDP.ZapytanieSelect(sqlSelect);
@@ -293,8 +292,8 @@ namespace Allemex.DemontazPojazdow
                 " FROM EwidencjaMoje" +
                 " WHERE " +
                 "(" +
-                "(EwidencjaMoje.DataLikwidacji >= #" + Convert.ToDateTime(DataOd.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
-                " AND (EwidencjaMoje.DataLikwidacji <= #" + Convert.ToDateTime(DataDo.EditValue).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#)" +
+                "(EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "#)" +
+                " AND (EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#)" +
                 " AND (EwidencjaMoje.DataPrzyjecia>#1/1/2016#)" +
                 ")";
             PDP.ZapytanieSelect(sqlSelect);
