@@ -124,7 +124,7 @@ namespace Allemex.Odpady
             foreach (EDPO_DPR_SeriaNumeracji xSeria in ListaOS)
                 xSeria.Delete();
             foreach (EDPO_DPR_SeriaNumeracji xSeria in ListaOS)
-                Sesja.ExecuteNonQuery("Update EDPO_DPR SET Seria = NULL WHERE Seria = " + xSeria.Id);
+                Sesja.ExecuteNonQuery("Update EDPO_DPR SET Seria = NULL WHERE Seria = @p0", new[] { "p0" }, new object[] { xSeria.Id });
             Sesja.CommitTransaction();
             #endregion
         }
