@@ -787,11 +787,10 @@ namespace Allemex.Odpady
             }
 
             // Produced and processed entries are summed over every equipment row of the card, not
-            // only the matching one. The card-wide total therefore goes into the stock of each
-            // waste code asked for.
+            // only the matching one. Only entries with the requested waste code go into its stock.
             foreach (KEZSEiE_Sprzet ken in KartaEwidencji.Sprzet)
             {
-                foreach (KEZSEiE_XXX epro in ken.OdpadyWytworzone)
+                foreach (KEZSEiE_XXX epro in ken.OdpadyWytworzone.Where(p => p.KodOdpadu == KodOdpadu))
                 {
                     Ilosc2 = 0;
                     Ilosc += epro.Ilosc;
@@ -812,17 +811,17 @@ namespace Allemex.Odpady
                         }
                     }
 
-                    // The produced-waste balance is subtracted after the opening Ilosc was added,
-                    // so only the net change of this entry moves the stock. Opening 10, Dodaj 4
-                    // and Odejmij 1 give Ilosc2 = 3, so the total first rises by 10 and then falls
+                    // The produced-waste balance is added after the opening Ilosc was added, so
+                    // the net change of this entry moves the stock. Opening 10, Dodaj 4 and
+                    // Odejmij 1 give Ilosc2 = 3, so the total first rises by 10 and then rises
                     // by 3.
-                    Ilosc -= Ilosc2;
+                    Ilosc += Ilosc2;
                 }
 
             }
             foreach (KEZSEiE_Sprzet ken2 in KartaEwidencji.Sprzet)
             {
-                foreach (KEZSEiE_XXX epro2 in ken2.OdpadyPrzetworzone)
+                foreach (KEZSEiE_XXX epro2 in ken2.OdpadyPrzetworzone.Where(p => p.KodOdpadu == KodOdpadu))
                 {
 
                     decimal Ilosc2_1 = 0;
@@ -839,9 +838,9 @@ namespace Allemex.Odpady
                         }
                     }
 
-                    // Ilosc2_1 only ever decreases, so this subtraction raises Ilosc. Processed
-                    // outputs therefore count as additions to the stock figure, not as removals.
-                    Ilosc -= Ilosc2_1;
+                    // Ilosc2_1 only ever decreases, so this addition lowers Ilosc. Processed
+                    // outputs therefore count as removals from the stock figure.
+                    Ilosc += Ilosc2_1;
                 }
             }
 
