@@ -165,7 +165,7 @@ namespace Allemex.Odpady
                     // Selected row handles are turned into Oids before any deletion starts,
                     // because deleting rows changes the grid's row handles while the loop is
                     // running.
-                    ZaznaczoneWiersze[i] = (int)(WidokListy.GetRowCellValue(Tablica[i], WidokListy.Columns["Oid"]));
+                    ZaznaczoneWiersze[i] = (int)(WidokListy.GetRowCellValue(Tablica[i], "Oid"));
                 }
                 // Aktualizuję zmiany w bazie danych
                 TransakcjeLista.ReloadS(Session);
@@ -460,18 +460,18 @@ namespace Allemex.Odpady
 
                                     foreach (var zawartosc in cala_ogromna_tablica_ar)
                                     {
-                                        // Every field is trimmed and joined with a single space
-                                        // into one string, so the semicolons between fields are
-                                        // not kept here.
-                                        tablica_1_rodz_odp_2_zezwolenie_ar[2] = tablica_1_rodz_odp_2_zezwolenie_ar[2] + ' ' + zawartosc.Trim();
+                                        // Every field is trimmed and joined with a semicolon
+                                        // into one string, so the separators between fields are
+                                        // kept here.
+                                        tablica_1_rodz_odp_2_zezwolenie_ar[2] = tablica_1_rodz_odp_2_zezwolenie_ar[2] + ';' + zawartosc.Trim();
                                     }
 
                                     int indeks_do_usuniecia_rodz_odp_2_zezwolenie_ar = 0;
-                                    // Splitting the space-joined string on semicolons gives back
-                                    // one element, because the separators were dropped above.
-                                    // Example: "a; b;c" becomes " a b c", which splits into a
-                                    // single element.
-                                    cala_ogromna_tablica_ar = tablica_1_rodz_odp_2_zezwolenie_ar[2].Split(';');
+                                    // The leading semicolon is skipped and the joined string is
+                                    // split back into its fields.
+                                    // Example: "a; b;c" becomes ";a;b;c", which splits into
+                                    // "a", "b" and "c".
+                                    cala_ogromna_tablica_ar = tablica_1_rodz_odp_2_zezwolenie_ar[2].Substring(1).Split(';');
 
                                     wiersz = tablica_1_rodz_odp_2_zezwolenie_ar[0];
                                     foreach (var zawartosc in cala_ogromna_tablica_ar)
