@@ -52,6 +52,7 @@ namespace Allemex.Odpady.Komunalne.GUI {
 			IEnumerable<Model.Sprawozdanie_Komunalne_2016_Uzupelnienie_2d> sprawozdania2d
 				=from s in session.Query<Model.Sprawozdanie_Komunalne_2016_Uzupelnienie_2d>() 
 				  where true
+				  orderby s.Rok descending, s.Polrocze descending
 				  select s;
 			if (!sprawozdania2d.Any()) {
 				// Musi istnieć sprawozdanie 2d
