@@ -337,8 +337,13 @@ namespace Allemex.Odpady.Komunalne.GUI
                 WaitForm.CloseWaitForm();
                 return;
             }
-            // The municipality must already be selected with an int EditValue, or this cast
-            // throws.
+            // The municipality must already be selected with an int EditValue before the cast.
+            if (!(cmbGmina.EditValue is int))
+            {
+                WaitForm.CloseWaitForm();
+                XtraMessageBox.Show("Wybierz gminę");
+                return;
+            }
             int IdGminy = (int)cmbGmina.EditValue;
             // The rollback discards uncommitted changes in the session, so the commit at the end
             // saves only the rows created here.
@@ -362,7 +367,17 @@ namespace Allemex.Odpady.Komunalne.GUI
             // The value is the quarter number (1 to 4) or the month number (1 to 12), matching the
             // EXTRACT used in the query.
             parametry["okres"] = cmbOkres.SelectedIndex == 0 ? xModel.Kwartal : xModel.Miesiac;
-            DataTable dt = BazaDanych.PobierzTabele(TrescZapytania1, parametry);
+            DataTable dt;
+            try
+            {
+                dt = BazaDanych.PobierzTabele(TrescZapytania1, parametry);
+            }
+            catch (Exception xe)
+            {
+                WaitForm.CloseWaitForm();
+                XtraMessageBox.Show("Błąd przetwarzania danych " + xe.Message);
+                return;
+            }
 
             // With no rows, nothing is created and the user is told that no waste with these codes
             // occurred in the period.
