@@ -199,7 +199,7 @@ namespace Allemex.Odpady.Komunalne.Model
             string Metoda;
 
             KodOdpadu = "200108"; Instalacja = ""; Metoda = "";
-            SprawozdanieKomunalne_2016_2A xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda).FirstOrDefault();
+            SprawozdanieKomunalne_2016_2A xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda && p.Polrocze == Polrocze).FirstOrDefault();
             if (xPozycja == null)
             {
                 xPozycja = new SprawozdanieKomunalne_2016_2A(xSession.Session);
@@ -213,15 +213,14 @@ namespace Allemex.Odpady.Komunalne.Model
                 xPozycja.Save();
                 Dzial_2A.Add(xPozycja);
             }
-            // Rows 200108 and 200303 are counted from the same code list, so both receive the same
-            // total.
-            xPozycja.Masa = xKPO_Odpady.ZliczEwidencja(true, xSession.Session, KodyKomunalne, OdData, DoData);
+            // Rows 200108 and 200303 are each counted from their own code only.
+            xPozycja.Masa = xKPO_Odpady.ZliczEwidencja(true, xSession.Session, new List<string>() { KodOdpadu }, OdData, DoData);
             xPozycja.Save();
 
             KodOdpadu = "200303";
             Instalacja = "";
             Metoda = "";
-            xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda).FirstOrDefault();
+            xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda && p.Polrocze == Polrocze).FirstOrDefault();
             if (xPozycja == null)
             {
                 xPozycja = new SprawozdanieKomunalne_2016_2A(xSession.Session);
@@ -235,7 +234,7 @@ namespace Allemex.Odpady.Komunalne.Model
                 xPozycja.Save();
                 Dzial_2A.Add(xPozycja);
             }
-            xPozycja.Masa = xKPO_Odpady.ZliczEwidencja(true, xSession.Session, KodyKomunalne, OdData, DoData);
+            xPozycja.Masa = xKPO_Odpady.ZliczEwidencja(true, xSession.Session, new List<string>() { KodOdpadu }, OdData, DoData);
             xPozycja.Save();
 
             // From here on only codes with OpodatkWyznJest true feed row 200301.
@@ -244,7 +243,7 @@ namespace Allemex.Odpady.Komunalne.Model
             KodOdpadu = "200301";
             Instalacja = "";
             Metoda = "";
-            xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda).FirstOrDefault();
+            xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda && p.Polrocze == Polrocze).FirstOrDefault();
             if (xPozycja == null)
             {
                 xPozycja = new SprawozdanieKomunalne_2016_2A(xSession.Session);
@@ -267,7 +266,7 @@ namespace Allemex.Odpady.Komunalne.Model
             KodOdpadu = "200399";
             Instalacja = "";
             Metoda = "";
-            xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda).FirstOrDefault();
+            xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda && p.Polrocze == Polrocze).FirstOrDefault();
             if (xPozycja == null)
             {
                 xPozycja = new SprawozdanieKomunalne_2016_2A(xSession.Session);
@@ -291,7 +290,7 @@ namespace Allemex.Odpady.Komunalne.Model
             KodOdpadu = "200201";
             Instalacja = "";
             Metoda = "";
-            xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda).FirstOrDefault();
+            xPozycja = Dzial_2A.Where(p => p.KodOdpadu == KodOdpadu && p.Instalacja == Instalacja && p.Metoda == Metoda && p.Polrocze == Polrocze).FirstOrDefault();
             if (xPozycja == null)
             {
                 xPozycja = new SprawozdanieKomunalne_2016_2A(xSession.Session);
