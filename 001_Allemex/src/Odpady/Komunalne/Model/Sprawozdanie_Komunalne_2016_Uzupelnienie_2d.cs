@@ -104,7 +104,7 @@ namespace Allemex.Odpady.Komunalne.Model
                     CriteriaOperator xWarunekZrodlo = new BinaryOperator("GUID_Zrodlo", xPozycja.GUID, BinaryOperatorType.Equal);
                     CriteriaOperator xWarunek = GroupOperator.Or(xWarunekGUID, xWarunekZrodlo);
                     XPCollection<Sprawozdanie_Komunalne_2016_Uzupelnienie_2e> xExists = new XPCollection<Sprawozdanie_Komunalne_2016_Uzupelnienie_2e>(Sesja, xWarunek);
-                    if (xExists.Count == 0)
+                    if (xExists.Count == 0 && ListaKodow.Contains(xPozycja.KodOdpadu))
                     {
                         // The copy keeps the source GUID, which is what the duplicate check above
                         // looks for.
@@ -163,7 +163,7 @@ namespace Allemex.Odpady.Komunalne.Model
                     // Duplicate check on GUID or GUID_Zrodlo across all 4be items, as in the 2e
                     // case.
                     XPCollection<Sprawozdanie_Komunalne_2016_Uzupelnienie_4be> xExists = new XPCollection<Sprawozdanie_Komunalne_2016_Uzupelnienie_4be>(Sesja, xWarunek);
-                    if (xExists.Count == 0)
+                    if (xExists.Count == 0 && ListaKodow.Contains(xPozycja.KodOdpadu))
                     {
                         Sprawozdanie_Komunalne_2016_Uzupelnienie_4be xNowaPozycja = new Sprawozdanie_Komunalne_2016_Uzupelnienie_4be(Sesja);
                         xNowaPozycja.GUID = xPozycja.GUID;
