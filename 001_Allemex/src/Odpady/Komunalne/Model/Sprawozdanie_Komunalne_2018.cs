@@ -20,7 +20,7 @@ public class Sprawozdanie_Komunalne_2018
     /// <summary>
     /// Converts a quantity to megagrams rounded to 2 places. "Mg" or a blank unit keeps the value
     /// as is, and "kg" is divided by 1000, so 1234.5 kg gives 1.23 Mg. Any other unit gives 0. A
-    /// null unit passes the blank test, then throws on Equals.
+    /// null unit counts as blank.
     /// </summary>
     private decimal MasaMg(decimal Ilosc, string Jednostka)
     {
@@ -29,10 +29,10 @@ public class Sprawozdanie_Komunalne_2018
         if (string.IsNullOrWhiteSpace(Jednostka))
             Masa = Ilosc;
 
-        if (Jednostka.Equals("Mg", StringComparison.CurrentCultureIgnoreCase))
+        if (string.Equals(Jednostka, "Mg", StringComparison.CurrentCultureIgnoreCase))
             Masa = Ilosc;
 
-        if (Jednostka.Equals("kg", StringComparison.CurrentCultureIgnoreCase))
+        if (string.Equals(Jednostka, "kg", StringComparison.CurrentCultureIgnoreCase))
             Masa = Ilosc / 1000;
 
         // Math.Round uses banker's rounding by default, so 0.125 gives 0.12 and 0.135 gives 0.14.
@@ -519,9 +519,8 @@ public class Sprawozdanie_Komunalne_2018
             case 2:
                 break;
             case 3:
-                // Unlike case 1, the additions below also run on a row that was just created with
-                // Masa. A new row therefore ends up holding 2 × Masa in both columns, for example
-                // 1.5 becomes 3.0.
+                // As in case 1, the additions below run only on a row that already existed, since
+                // a new row is created with Masa in both columns.
                 pozycja_6 = Lista.Where(p => p.Kod_Odpadu.Equals(KodOdpadu)).FirstOrDefault(p => p.Rodzaj.Equals(RodzajOdpadu));
 
                 if (pozycja_6 == null)
@@ -541,9 +540,11 @@ public class Sprawozdanie_Komunalne_2018
 
                     Lista.Add(pozycja_6);
                 }
-
-                pozycja_6.Masa_Odpadow_Komunalnych += Masa;
-                pozycja_6.Masa_Odpadow_Przekazanych_Recykling += Masa;
+                else
+                {
+                    pozycja_6.Masa_Odpadow_Komunalnych += Masa;
+                    pozycja_6.Masa_Odpadow_Przekazanych_Recykling += Masa;
+                }
 
                 pozycja_6.Save();
 
@@ -660,28 +661,24 @@ public class Sprawozdanie_Komunalne_2018
                 bool czyDodano = false;
                 var pozycja = Lista.FirstOrDefault(p => p.Kod_Odpadu.Equals(KodOdpadu));
 
-                // When Lista is empty no row is created and pozycja stays null, so a type-3
-                // transfer into an empty list is dropped without any change.
-                if (Lista.Count() > 0)
+                // A row is created whenever no row has this code, including when Lista is empty.
+                if (pozycja.IsNull())
                 {
-                    if (pozycja.IsNull())
+                    pozycja = new SprawozdanieKomunalne_2018_6()
                     {
-                        pozycja = new SprawozdanieKomunalne_2018_6()
-                        {
-                            Kod_Odpadu = KodOdpadu,
-                            Rodzaj = Rodzaj_Odpadow,
-                            Masa_Odpadow_Komunalnych = Masa,
-                            Masa_Odpadow_Przekazanych_Recykling = Masa,
-                            Metoda_Unieszkodliwiania_Term_Przeksztalcenia = "",
-                            Nazwa_instalacji_Recykling = "",
-                            Instalacja_Adres_Recykling = ""
-                        };
+                        Kod_Odpadu = KodOdpadu,
+                        Rodzaj = Rodzaj_Odpadow,
+                        Masa_Odpadow_Komunalnych = Masa,
+                        Masa_Odpadow_Przekazanych_Recykling = Masa,
+                        Metoda_Unieszkodliwiania_Term_Przeksztalcenia = "",
+                        Nazwa_instalacji_Recykling = "",
+                        Instalacja_Adres_Recykling = ""
+                    };
 
-                        pozycja.Save();
+                    pozycja.Save();
 
-                        Lista.Add(pozycja);
-                        czyDodano = true;
-                    }
+                    Lista.Add(pozycja);
+                    czyDodano = true;
                 }
 
                 // Only an existing row is increased. A row created just above already holds Masa
