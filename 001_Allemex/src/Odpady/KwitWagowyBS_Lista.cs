@@ -256,11 +256,13 @@ namespace Allemex.Odpady
                         try
                         {
                             // The ticket is saved first so that the position saved below refers to
-                            // a stored ticket. A failed save is not reported to the user.
+                            // a stored ticket. A failed save is reported and nothing more is created.
                             kn.Save();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            DevExpress.XtraEditors.XtraMessageBox.Show("Nie udało się zapisać kwitu: " + ex.Message);
+                            return;
                         }
 
                         // The list is refreshed before the position is created, so a freshly shown
@@ -278,8 +280,9 @@ namespace Allemex.Odpady
                         {
                             kwp.Save();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            DevExpress.XtraEditors.XtraMessageBox.Show("Nie udało się zapisać pozycji kwitu " + kn.Numer + ": " + ex.Message);
                         }
                     }
                 }
