@@ -156,6 +156,7 @@ namespace Allemex.Odpady
 					if (item.Id == bOMSprzet.Id)
 					{
 						item.Delete();
+						break;
 					}
 				}
 				SesjaGlowna.CommitChanges();
