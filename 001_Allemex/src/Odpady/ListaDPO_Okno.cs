@@ -99,7 +99,7 @@ namespace Allemex.Odpady
 			DPO dPO = (DPO)WidokListy.GetRow(WidokListy.FocusedRowHandle);
 			try
 			{
-				foreach (DPO item in Dane)
+				foreach (DPO item in new System.Collections.ArrayList(Dane))
 				{
 					if (item.Id == dPO.Id)
 					{
