@@ -123,7 +123,7 @@ namespace Allemex.Odpady
 			DPR dPR = (DPR)WidokListy.GetRow(WidokListy.FocusedRowHandle);
 			try
 			{
-				foreach (DPR item in Dane)
+				foreach (DPR item in new System.Collections.ArrayList(Dane))
 				{
 					if (item.Id == dPR.Id)
 					{
