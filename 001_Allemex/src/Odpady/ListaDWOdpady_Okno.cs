@@ -403,9 +403,9 @@ namespace Allemex.Odpady
             }
             if (n != 0)
                 return;
-            // Trim plus the ignore-case flag makes " abc" and "ABC" compare as 0. This line
-            // assumes neither value is null, which holds because nulls were handled above.
-            e.Result = string.Compare(e.Value1.ToString().Trim(), e.Value2.ToString().Trim(), true);
+            // Trim plus the ignore-case flag makes " abc" and "ABC" compare as 0. Convert.ToString
+            // turns a null value into an empty string.
+            e.Result = string.Compare(Convert.ToString(e.Value1).Trim(), Convert.ToString(e.Value2).Trim(), true);
         }
 
         private void MenuWyswietl_OperacjeMagazynowe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -674,6 +674,9 @@ namespace Allemex.Odpady
         {
             xDWOdpady_Pozycja Doc_WZ = (xDWOdpady_Pozycja)WidokListy.GetFocusedRow();
 
+            if (Doc_WZ == null)
+                return;
+
             if (Doc_WZ.DokMagazynowy_ID > 0)
             {
                 if (okDialog.Okno_PytanieTak("Czy usunąć dowiązanie ?", "Czy chcesz usunąć dowiązanie do dokumentu Magazynowego ?"))
@@ -743,9 +746,10 @@ namespace Allemex.Odpady
                     return;
                 }
 
-                // This local collection shadows the form's Dane field. It loads every record
-                // sharing the focused row's DokBDO_ID, so all of them get the new branch.
-                XPCollection Dane = new XPCollection(XPO_Manager.Pobierz_UnitOfWork(xwGlowna.xSesjaDanych), typeof(xDWOdpady_Pozycja), new BinaryOperator(xDWOdpady_Pozycja.FieldName(p => p.DokBDO_ID), Doc_WZ.DokBDO_ID));
+                // This local collection shadows the form's Dane field. With a BDO link it loads
+                // every record sharing the focused row's DokBDO_ID, so all of them get the new
+                // branch. Without a link it loads only the focused row.
+                XPCollection Dane = new XPCollection(XPO_Manager.Pobierz_UnitOfWork(xwGlowna.xSesjaDanych), typeof(xDWOdpady_Pozycja), Doc_WZ.DokBDO_ID > -1 ? new BinaryOperator(xDWOdpady_Pozycja.FieldName(p => p.DokBDO_ID), Doc_WZ.DokBDO_ID) : new BinaryOperator(xDWOdpady_Pozycja.FieldName(p => p.Indeks), Doc_WZ.Indeks));
 
                 foreach (xDWOdpady_Pozycja e1 in Dane)
                 {
