@@ -1034,6 +1034,7 @@ namespace Allemex.Odpady
                     if (xZaznaczony == null) continue;
 
                     xKEO xObiekt = (xKEO)xZaznaczony;
+                    if ((Odpowiedz == "Tylko bieżącego roku") && (xObiekt.Rok != DateTime.Today.Year)) continue;
                     // Apart from "Wszystkie", every answer limits the update to documents whose
                     // state is not approved.
                     if ((Odpowiedz == "Wszystkie") || (Allemex.DaneWspolne.StaleMetody.StanDokumentu_Zatwierdzony(xObiekt.InformacjaStanu) == false))
