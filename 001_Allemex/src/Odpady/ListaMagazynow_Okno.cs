@@ -275,6 +275,7 @@ namespace Allemex.Odpady
             // PrzyciskAnuluj
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Text = "Anuluj";
+            this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // layoutControl1
             this.layoutControl1.Controls.Add(this.Lista);
             this.layoutControl1.Controls.Add(this.PrzyciskOK);
