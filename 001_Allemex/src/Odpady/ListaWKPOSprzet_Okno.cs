@@ -88,8 +88,10 @@ namespace Allemex.Odpady
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
             // GetFocusedRow returns null when the grid is empty or no row is focused, and the as
-            // cast then gives null, so the next line needs a focused row.
+            // cast then gives null, so nothing is done without a focused row.
             xWKPO_Sprzet xDokument = WidokListy.GetFocusedRow() as xWKPO_Sprzet;
+            if (xDokument == null)
+                return;
 
             string NumerDokumentu = xDokument.Numer;
 
