@@ -175,10 +175,11 @@ var okno = new Allemex.Odpady.ListaZrodelPowstaniaOdpadu_Okno();
 okno.DaneSesja = new DevExpress.Xpo.Session();
 okno.DaneSesja.ConnectionString = WeryfikujStringKoneksyjny.WeryfikujIDodajOpcjeKonwersji( Allemex.Oblicz.Importuj._BazaKoneksja );
 okno.DaneSesja.Connect();
-okno.ShowDialog();
-// Rows come from the picker's multi-selection read after the dialog closes, whatever its result;
+if (okno.ShowDialog() != DialogResult.OK) return;
+// Rows come from the picker's multi-selection read after the dialog closes with OK;
 // non-ZrodloPowstaniaOdpadu rows are dropped.
 var lista_z_okna = okno.WidokListy.GetSelectedRows().Select(x => okno.WidokListy.GetRow(x)).Where(x => x is ZrodloPowstaniaOdpadu).Select(x => x as ZrodloPowstaniaOdpadu).ToList();
+Dane.Session.BeginTransaction();
 foreach(var importowany in lista_z_okna)
 {
 // Sprawdź czy obiekt o takim kodzie już jest w bazie
