@@ -254,6 +254,7 @@ namespace Allemex.Odpady.Medyczne {
 
 		#region Kliknięcia na przyciski
 		private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+			Dane.Reload();
 			Lista.Refresh();
 			Lista.PerformLayout();
 		}
