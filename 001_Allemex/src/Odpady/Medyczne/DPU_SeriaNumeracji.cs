@@ -100,9 +100,9 @@ namespace Allemex.Odpady.Medyczne
             short xRokNumeru;
             // The number is read as ending in a 3-digit field followed by 4 characters, so the
             // check takes the 3 characters starting 7 from the end. Example: "FV/2024/001" gives
-            // "024", which parses as 24 and never equals a four-digit sale year, so any number of
-            // 7+ characters with a numeric field there stops numbering.
-            if (xNumer.Length >= 7 && short.TryParse(xNumer.Substring(xNumer.Length - 7, 3), out xRokNumeru) && xRokSprzedazy != xRokNumeru)
+            // "024", which parses as 24 and is compared with the last three digits of the sale
+            // year, so a number from another year stops numbering.
+            if (xNumer.Length >= 7 && short.TryParse(xNumer.Substring(xNumer.Length - 7, 3), out xRokNumeru) && xRokSprzedazy % 1000 != xRokNumeru)
                 MessageBox.Show("Ostatni dokument dotyczy roku " + Convert.ToString(xRokSprzedazy) + ". Proszę skorygować datę dokumentu!");
             else
             {
@@ -217,10 +217,11 @@ namespace Allemex.Odpady.Medyczne
                                 // Probes for an existing document with the same number in the same
                                 // numbering scope, excluding this document itself, and bumps the
                                 // counter until the number is free. With no ID token the text
-                                // never changes, so a taken number repeats the probe until the
-                                // counter check throws.
+                                // never changes, so a taken number throws at once.
                                 while (DM.Session.FindObject(xDokument.ClassInfo, CriteriaOperator.And(CriteriaOperator.Parse("Numer=?", xMascara), xDokument.GetKryteriumWspolnotyNumeratora(), new BinaryOperator("Id", xDokument.Id, BinaryOperatorType.NotEqual))) != null)
                                 {
+                                    if (xTokenyId.Count == 0)
+                                        throw new Exception("Numer " + xMascara + " jest już użyty.");
                                     // Stops before the increment would overflow past
                                     // Int32.MaxValue into a negative counter.
                                     if (xN.KolejnyNumer >= Int32.MaxValue)
