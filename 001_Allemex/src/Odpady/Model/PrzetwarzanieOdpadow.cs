@@ -547,10 +547,6 @@ namespace Allemex.Odpady.Model
                                                               ToString()
                                                             select s).ToList();
 
-                        // The cached stock list is replaced by the rows added in this run only,
-                        // not merged with the rows it held before.
-                        MainForm.Current.BazaDanych.singleMagazynWaga = lMagazyn_Wagi;
-
                             // One transaction entry is registered for the whole batch; its
                             // identifier becomes the description of each added row that has none.
                             Default.Transakcja tAdd = Default.Add(
@@ -584,6 +580,11 @@ namespace Allemex.Odpady.Model
                             MagWaga.DodatkoweInformacje = "Operacja_ID:" + MagWaga.Operacja_ID.ToString() + ";" + "ModulPrzetwarzanieOdpadow";
                             MagWaga.Przelicz();
                         }
+
+                        // The rows added in this run are merged into the cached stock list once
+                        // their stock is worked out, keeping the rows it held before.
+                        lMagWaga.AddRange(lMagazyn_Wagi);
+                        MainForm.Current.BazaDanych.singleMagazynWaga = lMagWaga;
                     }
 
                     // True means the items were posted, including the case where the document has
