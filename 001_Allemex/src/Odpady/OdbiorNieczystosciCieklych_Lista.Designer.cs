@@ -171,6 +171,9 @@ namespace Allemex.Odpady
             this.MenuDrukuj.Caption = "Drukuj";
             this.MenuDrukuj.Glyph = global::Allemex.Properties.Resources.p16_Drukuj;
             this.MenuDrukuj.Id = 11;
+            this.MenuDrukuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_Drukuj),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuDrukuj_PodgladWydruku)});
             this.MenuDrukuj.Name = "MenuDrukuj";
             // 
             // MenuDrukuj_Drukuj
@@ -194,6 +197,10 @@ namespace Allemex.Odpady
             this.MenuEksportuj.Caption = "Eksportuj";
             this.MenuEksportuj.Glyph = global::Allemex.Properties.Resources.p16_Eksport;
             this.MenuEksportuj.Id = 23;
+            this.MenuEksportuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLS),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_XLSX),
+            new DevExpress.XtraBars.LinkPersistInfo(this.MenuEksportuj_PDF)});
             this.MenuEksportuj.Name = "MenuEksportuj";
             // 
             // MenuEksportuj_XLS
