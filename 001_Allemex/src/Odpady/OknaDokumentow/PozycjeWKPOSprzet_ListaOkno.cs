@@ -17,6 +17,7 @@ namespace Allemex.Odpady.OknaDokumentow
     public class PozycjeWKPOSprzet_ListaOkno : DevExpress.XtraEditors.XtraForm
     {
         private bool Zapisuj;
+        private System.IO.MemoryStream UkladDomyslny;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraBars.BarManager PaskiNarzedzi;
         private DevExpress.XtraBars.Bar bar1;
@@ -165,6 +166,9 @@ namespace Allemex.Odpady.OknaDokumentow
         }
         private void PozycjeWKPOSprzet_ListaOkno_Load(object sender, EventArgs e)
         {
+            // The designer layout is kept in memory before the stored one is applied.
+            UkladDomyslny = new System.IO.MemoryStream();
+            WidokListy.SaveLayoutToStream(UkladDomyslny);
             // Reads the same registry path that FormClosing and the print handlers write.
             WidokListy.RestoreLayoutFromRegistry(SciezkiRejestru.SciezkiRejestru.AdresRejestru);
         }
@@ -174,9 +178,10 @@ namespace Allemex.Odpady.OknaDokumentow
         }
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Reads the path "null", not AdresRejestru. The layout under AdresRejestru is left as
-            // is and is overwritten on close.
-            WidokListy.RestoreLayoutFromRegistry("null");
+            // Restores the designer layout kept at Load. The layout under AdresRejestru is
+            // overwritten with it on close.
+            UkladDomyslny.Seek(0, System.IO.SeekOrigin.Begin);
+            WidokListy.RestoreLayoutFromStream(UkladDomyslny);
         }
 
         protected override void Dispose(bool disposing)
