@@ -329,6 +329,7 @@ namespace Allemex.Odpady
             xFPOM_SeriaDokumentow seria = new xFPOM_SeriaDokumentow(Sesja.Instancja);
             seria.Id = 0;
             seria.Nazwa = "FPO";
+            seria.Domyslna = true;
             seria.Save();
         }
 
