@@ -185,9 +185,9 @@ namespace Allemex.Odpady
             {
                 con.Open();
                 System.Data.SqlClient.SqlCommand com = new System.Data.SqlClient.SqlCommand("INSERT INTO pw_serianumeracji (id,seria,kolejnynumer,opis,typnumeracji,domyslna,konto_ma,konto_wn,rejestrksiegowy) VALUES (@id,@seria,@kolejnynumer,@opis,@typnumeracji,@domyslna,@konto_ma,@konto_wn,@rejestrksiegowy)", con);
-                com.Parameters.Add(new System.Data.SqlClient.SqlParameter("@id", 0));
+                com.Parameters.Add(new System.Data.SqlClient.SqlParameter("@id", (object)0));
                 com.Parameters.Add(new System.Data.SqlClient.SqlParameter("@seria", "PWO"));
-                com.Parameters.Add(new System.Data.SqlClient.SqlParameter("@kolejnynumer", 0));
+                com.Parameters.Add(new System.Data.SqlClient.SqlParameter("@kolejnynumer", (object)0));
                 com.Parameters.Add(new System.Data.SqlClient.SqlParameter("@opis", "Domyślna"));
                 com.Parameters.Add(new System.Data.SqlClient.SqlParameter("@typnumeracji", (object)1));
                 com.Parameters.Add(new System.Data.SqlClient.SqlParameter("@domyslna", (object)true));
