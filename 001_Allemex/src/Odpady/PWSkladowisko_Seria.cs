@@ -94,10 +94,10 @@ namespace Allemex.Odpady
             foreach (var rPWSkladowisko_Seria in lista)
             {
                 var idx = Lista.Properties.Items.Add(rPWSkladowisko_Seria);
-                // An item is preselected only when its Nazwa equals the passed object's Seria.
+                // An item is preselected only when its Nazwa equals the passed object's Nazwa.
                 // With several matches the last one wins. With none, the selection is left
                 // untouched.
-                if (rPWSkladowisko_Seria.Nazwa == xModel.Seria)
+                if (rPWSkladowisko_Seria.Nazwa == xModel.Nazwa)
                 {
                     Lista.SelectedIndex = idx;
                 }
