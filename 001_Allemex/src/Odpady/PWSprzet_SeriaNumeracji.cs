@@ -146,9 +146,9 @@ namespace Allemex.Odpady
             foreach (var rPWSprzet_SeriaNumeracji in lista)
             {
                 var idx = Lista.Properties.Items.Add(rPWSprzet_SeriaNumeracji);
-                // Preselection compares each Nazwa with the passed object's Seria field. The last
+                // Preselection compares each Id with the passed object's Id field. The last
                 // match wins, and with no match the previous selection stays.
-                if (rPWSprzet_SeriaNumeracji.Nazwa == Seria.Seria)
+                if (rPWSprzet_SeriaNumeracji.Id == Seria.Id)
                 {
                     Lista.SelectedIndex = idx;
                 }
