@@ -130,6 +130,20 @@ namespace Allemex.Odpady
             // The new document joins Program.CurrentUnitsOfWork. The caller must commit that same
             // unit of work to store it.
             if (Dokument == null) Dokument = new PZS(Program.CurrentUnitsOfWork); // <-- wymagane !
+            else
+            {
+                Numer.Text = Dokument.Numer;
+                DataWystawienia.DateTime = Dokument.DataWystawienia;
+                cmbKontrahent.EditValue = Dokument.Kontrahent;
+                Nazwa.Text = Dokument.NazwaSprzetu;
+                Producent.Text = Dokument.ProducentSprzetu;
+                NumerSeryjny.Text = Dokument.NumerSeryjny;
+                NumerFVAT.Text = Dokument.NumerFVAT;
+                NumerGrupy.Text = Dokument.NumerGrupy;
+                NazwaGrupy.Text = Dokument.NazwaGrupy;
+                NumerRodzaju.Text = Dokument.NumerRodzaju;
+                NazwaRodzaju.Text = Dokument.NazwaRodzaju;
+            }
         }
 
         private void Link_WybierzRodzajSprzetu_OpenLink(object sender, OpenLinkEventArgs e)
