@@ -205,7 +205,7 @@ namespace Allemex.Odpady
         {
             if (mgs.Oznaczenie != null)
             {
-                if (mgs.Oznaczenie.Oznaczenia.Count < 2)
+                if (mgs.Oznaczenie.Oznaczenia.Count == 1)
                 {
                     SprzetElektryczny_EwidencjaWszystkichOznaczen_Dane karta = new SprzetElektryczny_EwidencjaWszystkichOznaczen_Dane(mgs.Oznaczenie.Oznaczenia.Sesja);
                     karta.xModel = mgs.Oznaczenie.Oznaczenia[0];
