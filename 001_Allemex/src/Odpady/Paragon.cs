@@ -466,7 +466,7 @@ namespace Allemex.Odpady
             // after items are added, removed or changed and before saving. With no items, each sum
             // is 0. For example, items with Suma 10.00 and 5.50 give WartoscBrutto 15.50.
             WartoscBrutto = Pozycje.Sum(p => p.Suma);
-            this.WartoscNetto = Pozycje.Sum(p => p.Suma);
+            this.WartoscNetto = Pozycje.Sum(p => p.Suma - p.WartoscVAT);
             // Tax is summed as stored on each item, not recomputed from the gross and net totals,
             // so per-item rounding carries through. For example, item VAT values of 1.87 and 1.03
             // give 2.90.
