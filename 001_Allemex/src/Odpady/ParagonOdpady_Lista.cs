@@ -331,16 +331,14 @@ namespace Allemex.Odpady
 
         private void MenuWidok_Wszystkie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The grid's current filter is moved down to the XPCollection and the grid's own
-            // filter is cleared, so filtering happens when data is loaded rather than only in
-            // view.
-            DevExpress.Data.Filtering.CriteriaOperator krit = WidokListy.ActiveFilterCriteria;
+            // Both the grid's filter and the XPCollection's filter are cleared, so every receipt
+            // is loaded and shown.
             WidokListy.ActiveFilterCriteria = null;
             // Loading is switched off while sorting and filter change, so the collection reloads
             // once with both in place, not once for each change.
             Dane.LoadingEnabled = false;
             Dane.Sorting.Clear();
-            this.Dane.Filter = krit;
+            this.Dane.Filter = null;
             Dane.LoadingEnabled = true;
 
             this.MenuWidok.Caption = this.MenuWidok_Wszystkie.Caption;
