@@ -474,9 +474,17 @@ namespace Allemex.Odpady
             Sprzet.NumerRodzaju = NumerRodzaju;
             Sprzet.NazwaRodzaju = NazwaRodzaju;
             
-            // This kind is stored under group 20 01 0, because NumerGrupy still holds that group's
-            // values from the entries above. In UtworzRodzaje_2015 the same kind is stored under
-            // 19 10 0.
+            // These kinds are stored under group 19 10 0, as in UtworzRodzaje_2015.
+            NumerGrupy = "19 10 0";
+            NazwaGrupy = "Rozdrobnione odpady metalowe oraz zawierające metale";
+            NumerRodzaju = "19 10 01";
+            NazwaRodzaju = "Części żelazne i stalowe odpady złomu żelaznego";
+            Sprzet = new RodzajeSprzetu(Sesja);
+            Sprzet.NumerGrupy = NumerGrupy;
+            Sprzet.NazwaGrupy = NazwaGrupy;
+            Sprzet.NumerRodzaju = NumerRodzaju;
+            Sprzet.NazwaRodzaju = NazwaRodzaju;
+
             NumerRodzaju = "19 10 02";
             NazwaRodzaju = "Rurki, wałki kineskopowe i inne szkło aktywowane";
             Sprzet = new RodzajeSprzetu(Sesja);
