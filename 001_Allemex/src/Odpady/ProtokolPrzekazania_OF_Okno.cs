@@ -172,7 +172,8 @@ namespace Allemex.Odpady
 
         private void ProtokolPrzekazania_OF_Okno_Load(object sender, EventArgs e)
         {
-
+            Dane_Towary.Session = Sesja;
+            Dane_Kontrahenci.Session = Sesja;
         }
 
         private void Wydruk_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
