@@ -263,10 +263,10 @@ namespace Allemex.Odpady
                 if (fCenaNetto == value) return;
                 SetPropertyValue<decimal>("CenaNetto", ref fCenaNetto, value);
 
-                // A price change resets both net values to price times the old quantity, replacing
-                // any new net value computed earlier from a new quantity.
+                // A price change recomputes the net value from the old quantity and the new net
+                // value from the new quantity.
                 this.WartoscNetto = value * this.MasaTowaru;
-                this.WartoscNetto_Nowa = value * this.MasaTowaru;
+                this.WartoscNetto_Nowa = value * this.MasaTowaru_Nowa;
             }
         }
         public decimal WartoscNetto
