@@ -114,6 +114,7 @@ namespace Allemex.Odpady
                 // The issue is read again by key so its Odpady can be compared with the invoice
                 // lines. PozycjaRaportu does not store that reference.
                 MagazynOdpady_Wydanie Wydanie = Session.DefaultSession.GetObjectByKey<MagazynOdpady_Wydanie>(p.Id);
+                p.NowyKosztMagazynowy = 0;
                 
                 // Wylicz koszt magazynowy odejmujac ilosci z faktur sprzedazowych
                 foreach (tHarmonogramOdbioruOdpadow_Raport Faktura in RaportFaktur)
@@ -124,9 +125,8 @@ namespace Allemex.Odpady
                     {
                         if (PozycjaFaktury.Odpady.Any(x => x.Odpady == Wydanie.Odpady))
                         {
-                            // The subtraction adds to the existing value and nothing resets it
-                            // first. Pressing the button twice without reloading doubles the
-                            // result, for example -5 becomes -10.
+                            // The subtraction adds to the value, which is reset to 0 before each
+                            // recalculation, so pressing the button again gives the same result.
                             p.NowyKosztMagazynowy -= PozycjaFaktury.Odpady.Where(x => x.Odpady == Wydanie.Odpady).Sum(x => x.IloscOdebrana);
                         }
                     }
