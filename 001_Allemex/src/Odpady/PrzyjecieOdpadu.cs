@@ -214,15 +214,17 @@ namespace Allemex.Odpady
         public decimal Przelicz()
         {
 
-            UnitWork XPC = new UnitWork(AppHelper.OdpadyConnectionString);
-
-            // The query references @Id, which is filled by no parameter here.
-            List<Podsumowanie> WynikPodsumowania = (List<Podsumowanie>)XPC.ExecuteQuery("SELECT MiaraOdpadu.Jednostka as Jednostka, SUM(Poz.Ilosc) as Suma "
+            List<Podsumowanie> WynikPodsumowania;
+            using (UnitWork XPC = new UnitWork(AppHelper.OdpadyConnectionString))
+            {
+            // The query filters on this receipt's Id, given as the @Id parameter.
+            WynikPodsumowania = (List<Podsumowanie>)XPC.ExecuteQuery("SELECT MiaraOdpadu.Jednostka as Jednostka, SUM(Poz.Ilosc) as Suma "
                                     + " FROM PrzyjecieOdpadu_UstalonaTabelaOdpadow Poz "
                                     + " INNER JOIN dbo.PrzyjecieOdpadu_PozycjaOdpad PO ON Poz.PrzyjecieOdpadu_PozycjaOdpad = PO.Id INNER JOIN dbo.PrzyjecieOdpadu PRZD ON PO.PrzyjecieOdpadu = PRZD.Id "
                                     + " INNER JOIN dbo.Odpad OD ON PO.Odpad = OD.Id LEFT JOIN dbo.MiaraOdpadu MiaraOdpadu ON OD.Miara = MiaraOdpadu.Id "
                                     + " WHERE PRZD.Id = @Id"
-                                    + " GROUP by   MiaraOdpadu.Jednostka   ", typeof(Podsumowanie), false);
+                                    + " GROUP by   MiaraOdpadu.Jednostka   ", typeof(Podsumowanie), false, new[] { "Id" }, new object[] { Id });
+            }
 
             // Reset before summing so repeated calls do not accumulate.
             MasaOdpadow = 0;
@@ -245,12 +247,12 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Prints the active protocol for Polish type 0 numbering; nothing happens when none exists
-        /// or the report service returns no data.
+        /// Prints this receipt's active protocol for Polish type 0 numbering; nothing happens when
+        /// none exists or the report service returns no data.
         /// </summary>
         public void Drukuj(bool Podglad, string UUID)
         {
-            xNumerProtokolu xNP = AppHelper.OdpadySesja.FindObject<xNumerProtokolu>(CriteriaOperator.Parse("[Aktywny] = True And [Typ] = 0 And Not [Kraj] Is Null And [Kraj.Nazwa] = ?", "Polska"));
+            xNumerProtokolu xNP = AppHelper.OdpadySesja.FindObject<xNumerProtokolu>(CriteriaOperator.Parse("[Aktywny] = True And [Typ] = 0 And Not [Kraj] Is Null And [Kraj.Nazwa] = ? And [PrzyjecieOdpadu.Id] = ?", "Polska", Id));
             if (xNP != null)
             {
                 API.FRservices FR = new API.FRservices(UUID);

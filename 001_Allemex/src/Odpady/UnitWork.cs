@@ -16,16 +16,17 @@ namespace Allemex.Odpady
         public UnitWork(Session Polaczenie) : base(Polaczenie.DataLayer) { }
 
         /// <summary>
-        /// The rows of the query as a List of objects of Typ, the columns set on its properties in
-        /// their order. A failing query gives null unless RzucajWyjatki is set.
+        /// The rows of the query, run with the given named parameters, as a List of objects of Typ,
+        /// the columns set on its properties in their order. A failing query gives null unless
+        /// RzucajWyjatki is set.
         /// </summary>
-        public object ExecuteQuery(string Sql, Type Typ, bool RzucajWyjatki)
+        public object ExecuteQuery(string Sql, Type Typ, bool RzucajWyjatki, string[] NazwyParametrow, object[] WartosciParametrow)
         {
             try
             {
                 var Wlasciwosci = Typ.GetProperties();
                 var Lista = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(Typ));
-                foreach (var Wiersz in ExecuteQuery(Sql).ResultSet[0].Rows)
+                foreach (var Wiersz in ExecuteQuery(Sql, NazwyParametrow, WartosciParametrow).ResultSet[0].Rows)
                 {
                     object Obiekt = Activator.CreateInstance(Typ, true);
                     for (int i = 0; i < Wlasciwosci.Length && i < Wiersz.Values.Length; i++)
