@@ -117,9 +117,9 @@ namespace Allemex.Odpady
             var g = new Odpady.UI.Magazyn_Towary_Okno();
             g.WywolanaZ = "Inwentaryzacja";
             g.ShowDialog();
-            // Refresh only redraws the editor and does not reload Dane, so a product added in the
-            // catalogue window may stay hidden until the collection is reloaded.
-            if (g.Aktualizuj == true) cmbTowar.Refresh();
+            // Dane is reloaded first so a product added in the catalogue window appears in the
+            // lookup; Refresh then redraws the editor.
+            if (g.Aktualizuj == true) { Dane.Reload(); cmbTowar.Refresh(); }
         }
 
         private void Nazwa_EditValueChanged(object sender, EventArgs e)
