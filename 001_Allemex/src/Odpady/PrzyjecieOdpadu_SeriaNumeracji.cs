@@ -147,8 +147,7 @@ namespace Allemex.Odpady
             using (SqlConnection con = new SqlConnection(Properties.Settings.Default.dt_allemexConnectionString))
             {
                 con.Open();
-                SqlCommand com = new SqlCommand("INSERT INTO przyjecie_odpadu_serianumeracji (id,nazwa,seria,typnumeracji) VALUES (@id,@nazwa,@seria,@typnumeracji)", con);
-                com.Parameters.Add(new SqlParameter("@id", 0));
+                SqlCommand com = new SqlCommand("INSERT INTO przyjecie_odpadu_serianumeracji (nazwa,seria,typnumeracji) VALUES (@nazwa,@seria,@typnumeracji)", con);
                 com.Parameters.Add(new SqlParameter("@nazwa", "Domyślna"));
                 com.Parameters.Add(new SqlParameter("@seria", "PO"));
                 com.Parameters.Add(new SqlParameter("@typnumeracji", (int)D.TypNumeracji.Rok));
