@@ -239,13 +239,19 @@ namespace Allemex.Odpady
         /// <summary>
         /// Runs every enabled section for each ticked branch. Each branch starts with fresh
         /// Wytworzone and Przetworzone lists, but section 9 adds their rows into the same shared
-        /// installation. That installation is not reset here, so pressing the button twice adds the
-        /// masses twice.
+        /// installation. Its masses are set back to zero at the start, so pressing the button again
+        /// does not add them twice.
         /// </summary>
         private void PrzyciskGeneruj_Click (object sender,EventArgs e)
         {
 
             Bilans B=new Bilans();
+
+            foreach (var Inst in Instalacje)
+            {
+                foreach (var Poz in Inst.OdpadyPrzetworzone) Poz.Masa=0;
+                foreach (var Poz in Inst.OdpadyWytworzone) Poz.Masa=0;
+            }
 
             //_________________________________________________________________________________ 
             // dodaj dzialy
@@ -367,8 +373,10 @@ namespace Allemex.Odpady
                             }
                             else
                             {
-                                // When the pair already exists, only the negative entry is added.
-                                // The positive side is not increased by this row.
+                                // When the pair already exists, the row's mass is added to it and
+                                // a matching negative entry is added under the empty process.
+                                Pozycja_w_Bazie.Masa+=              Convert.ToDecimal(R["Masa"]);
+
                                 Pozycja_w_Bazie=new PozycjaRaportu();
                                 Pozycja_w_Bazie.KodOdpadu=          Convert.ToString(R["KodOdpadu"]);
                                 Pozycja_w_Bazie.TypProcesuR=        "";
@@ -472,6 +480,8 @@ namespace Allemex.Odpady
                             }
                             else
                             {
+                                Pozycja_w_Bazie.Masa+=              Convert.ToDecimal(R["Masa"]);
+
                                 Pozycja_w_Bazie=new PozycjaRaportu();
                                 Pozycja_w_Bazie.KodOdpadu=          Convert.ToString(R["KodOdpadu"]);
                                 Pozycja_w_Bazie.TypProcesuR=        "";
@@ -630,7 +640,7 @@ namespace Allemex.Odpady
                                 Pozycja_w_Bazie.KodOdpadu=          Convert.ToString(R["KodOdpadu"]);
                                 Pozycja_w_Bazie.TypProcesuR=        "R3";
                                 Pozycja_w_Bazie.Warunek=            Convert.ToString(R["Warunek"])+Convert.ToString(R["Rok"]);
-                                Pozycja_w_Bazie.Masa=               -1*Convert.ToDecimal(R["Masa"]); 
+                                Pozycja_w_Bazie.Masa=               Convert.ToDecimal(R["Masa"]); 
 
                                 Przetworzone.Add(Pozycja_w_Bazie);                               
                             }
