@@ -272,7 +272,11 @@ namespace Allemex.Odpady
         }
         else
         {
-          GenerujTabele_B_Centrala(Session.DefaultSession);
+          Wydruk_S1.Bands.Add(GenerujTabele_B_Centrala(Session.DefaultSession));
+          foreach (Oddzial TenOddzial in ZaznaczoneOddzialy)
+          {
+            Wydruk_S1.Bands.Add(GenerujTabele_B(Session.DefaultSession, TenOddzial));
+          }
           DebugLog.Display();
 
           DialogResult Result = Notification.Show(
