@@ -321,7 +321,11 @@ namespace Allemex.Odpady
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #region Kod generowaany przez Visual Studio
