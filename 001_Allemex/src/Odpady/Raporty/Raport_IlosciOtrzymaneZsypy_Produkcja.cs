@@ -79,8 +79,8 @@ namespace Allemex.Odpady.Raporty
             Raport = new List<PozycjaRaportu>();
 
             var CzynnosciProd = new XPCollection(Sesja.Instancja, typeof(Czynnosci), CriteriaOperator.Parse(
-                "CzyUsunieta = false And MagazynProdukcyjny is Not Null And TypCzynnosci = ? And DataZakonczenia >= ? And DataZakonczenia <= ? And Anulowany = false And CzyZatwierdzona = true",
-                (int)TypCzynnosci.ProdukcjaOdpadow, DataOd.EditValue, DataDo.EditValue));
+                "CzyUsunieta = false And MagazynProdukcyjny is Not Null And TypCzynnosci = ? And DataZakonczenia >= ? And DataZakonczenia < ? And Anulowany = false And CzyZatwierdzona = true",
+                (int)TypCzynnosci.ProdukcjaOdpadow, DataOd.EditValue, KoniecOkresu()));
 
             CzynnosciProd.Sorting.Add(new SortProperty("DataZakonczenia", DevExpress.Xpo.DB.SortingDirection.Ascending));
 
@@ -107,8 +107,8 @@ namespace Allemex.Odpady.Raporty
             // Zsyps are attached to batch rows built above; a zsyp with no matching row is not
             // shown.
             foreach (ProdukcjaOdpady_Zsyp pz in Sesja.Instancja.GetObjects(typeof(ProdukcjaOdpady_Zsyp),
-                CriteriaOperator.Parse("Produkcja.CzyUsunieta = false And Produkcja.DataZakonczenia >= ? And Produkcja.DataZakonczenia <= ? And Produkcja.CzyZatwierdzona = true And Status = ? And Anulowany = false",
-                    DataOd.EditValue, DataDo.EditValue, (int)StatusTowaru.Anulowany), 0, false))
+                CriteriaOperator.Parse("Produkcja.CzyUsunieta = false And Produkcja.DataZakonczenia >= ? And Produkcja.DataZakonczenia < ? And Produkcja.CzyZatwierdzona = true And Status <> ? And Anulowany = false",
+                    DataOd.EditValue, KoniecOkresu(), (int)StatusTowaru.Anulowany), 0, false))
             {
                 string NumerDokumentu = pz.Produkcja.Skojarzony_Wsad_DokumentZewnetrzny;
                 DateTime DataZakonczenia = pz.Produkcja.DataZakonczenia;
@@ -117,11 +117,16 @@ namespace Allemex.Odpady.Raporty
                 if (p != null)
                 {
                     p.ZsypNazwa = pz.NazwaZasypu;
-                    p.ZsypIlosc = pz.Ilosc;
+                    p.ZsypIlosc += pz.Ilosc;
                 }
             }
 
             GenerujRaport();
+        }
+
+        private object KoniecOkresu()
+        {
+            return DataDo.EditValue is DateTime ? ((DateTime)DataDo.EditValue).Date.AddDays(1) : DataDo.EditValue;
         }
 
         private void GenerujRaport()
