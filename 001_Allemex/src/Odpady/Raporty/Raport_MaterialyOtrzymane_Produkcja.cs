@@ -57,8 +57,9 @@ namespace Allemex.Odpady.Raporty
             try
             {
                 var ListaCzynnosci = new XPCollection(Sesja.Instancja, typeof(Czynnosci), CriteriaOperator.Parse(
-                    "CzyUsunieta = false And MagazynProdukcyjny is Not Null And TypCzynnosci = ? And DataZakonczenia >= ? And DataZakonczenia <= ? And Anulowany = false And CzyZatwierdzona = true",
-                    (int)TypCzynnosci.ProdukcjaOdpadow, DataOd.EditValue, DataDo.EditValue));
+                    "CzyUsunieta = false And MagazynProdukcyjny is Not Null And TypCzynnosci = ? And DataZakonczenia >= ? And DataZakonczenia < ? And Anulowany = false And CzyZatwierdzona = true",
+                    (int)TypCzynnosci.ProdukcjaOdpadow, DataOd.EditValue,
+                    DataDo.EditValue is DateTime ? (object)((DateTime)DataDo.EditValue).Date.AddDays(1) : DataDo.EditValue));
 
                 // SelectMany keeps this order, so rows appear grouped by document in order of
                 // arrival at the station.
