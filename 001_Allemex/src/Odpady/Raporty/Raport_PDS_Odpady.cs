@@ -23,6 +23,9 @@ namespace Allemex.Odpady.Raporty
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
 
+            if (DataOd.EditValue == null || DataDo.EditValue == null)
+                return;
+
             // The lower bound snaps to the first of its month.
             DateTime DataOd_Data = new DateTime(((DateTime)DataOd.EditValue).Year,
                                                 ((DateTime)DataOd.EditValue).Month, 
