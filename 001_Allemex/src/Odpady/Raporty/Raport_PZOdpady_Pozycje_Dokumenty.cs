@@ -26,6 +26,12 @@ namespace Allemex.Odpady.Raporty
     // The session is replaced before the dates are checked, so a rejected range still swaps it.
     Dane.Session = new UnitOfWork();
 
+    if (DataOd.EditValue == null || DataDo.EditValue == null)
+    {
+        MessageBox.Show("Daty są niepoprawne!", "Raporty", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+    }
+
     DateTime InicjalnaDataOd    =   ((DateTime)DataOd.EditValue).Date;
     DateTime InicjalnaDataDo    =   ((DateTime)DataDo.EditValue).Date;
 
@@ -69,11 +75,11 @@ namespace Allemex.Odpady.Raporty
         {
 
             // These columns hold objects, so their order comes from each object's Nazwa text.
-            // Every row needs a non-null Nazwa here, because ToString is called on it.
+            // A row without a Nazwa sorts as empty text.
             if (e.Column == colKontrahent || e.Column == colPlaciNabywca)
             {
 
-                e.Result = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetListSourceRowCellValue(e.ListSourceRowIndex1, e.Column.FieldName + ".Nazwa").ToString().CompareTo(((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetListSourceRowCellValue(e.ListSourceRowIndex2, e.Column.FieldName + ".Nazwa").ToString());
+                e.Result = Convert.ToString(((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetListSourceRowCellValue(e.ListSourceRowIndex1, e.Column.FieldName + ".Nazwa")).CompareTo(Convert.ToString(((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetListSourceRowCellValue(e.ListSourceRowIndex2, e.Column.FieldName + ".Nazwa")));
                 // Handled makes the grid use Result. All other columns keep the default sort.
                 e.Handled = true;
 
