@@ -49,9 +49,14 @@ namespace Allemex.Odpady.Raporty
 
             Raport = new List<StanMagazynuOdpady_ViewModel>();
 
-            // A warehouse must be selected first; with none selected Magazyn is null and the
-            // filter below throws.
+            // A warehouse must be selected first; with none selected the report is not built.
             var Magazyn = (PozycjaMenu)cmbMagazyn.EditValue;
+            if (Magazyn == null)
+            {
+                Cursor.Current = Cursors.Default;
+                XtraMessageBox.Show("Wybierz magazyn.", "Błąd");
+                return;
+            }
 
             // Only the date is filtered in the database. The warehouse, the excluded contractor
             // and CzyCentralna are filtered in memory over every row up to the chosen date.
