@@ -130,7 +130,7 @@ namespace Allemex.Odpady.Raporty
             switch (Parametry)
             {
               case "Wartosc_Sprzedazy":
-                e.CustomValue = ((decimal)e.CustomValue + Suma);
+                e.CustomValue = ((decimal)e.CustomValue);
                 break;
             }
             break;
