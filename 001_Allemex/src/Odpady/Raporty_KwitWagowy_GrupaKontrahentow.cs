@@ -209,6 +209,14 @@ namespace Allemex.Odpady
             }
 
 
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime))
+            {
+                XtraMessageBox.Show("Musisz wybrać zakres dat",
+                      @"Informacja", System.Windows.Forms.MessageBoxButtons.OK,
+                      System.Windows.Forms.MessageBoxIcon.Information);
+                return;
+            }
+
             UtworzRaport();
         }
 
