@@ -109,11 +109,11 @@ namespace Allemex.Odpady
             // row.
             if (rap.Any((PozycjaUproszczona a) => a.Typ == poz.Typ && a.NazwaTowaru == poz.NazwaTowaru))
             {
-                // A repeat row adds Masa * Zanieczyszczenie / 100 to the stored contamination. For
-                // example, stored Masa 100 and an incoming row with Masa 50 and Zanieczyszczenie 4
+                // A repeat row adds its Zanieczyszczenie, already a mass, to the stored contamination. For
+                // example, stored Masa 100 and an incoming row with Masa 50 and Zanieczyszczenie 2
                 // add 2 to the stored contamination, and the stored mass becomes 150. The first
                 // row of a key keeps its Zanieczyszczenie unchanged.
-                rap.First((PozycjaUproszczona a) => a.Typ == poz.Typ && a.NazwaTowaru == poz.NazwaTowaru).Zanieczyszczenie += pozycja.Masa * poz.Zanieczyszczenie / 100.ToDecimal();
+                rap.First((PozycjaUproszczona a) => a.Typ == poz.Typ && a.NazwaTowaru == poz.NazwaTowaru).Zanieczyszczenie += poz.Zanieczyszczenie;
                 rap.First((PozycjaUproszczona a) => a.Typ == poz.Typ && a.NazwaTowaru == poz.NazwaTowaru).Masa += pozycja.Masa;
             }
             else
