@@ -42,13 +42,13 @@ namespace Allemex.Odpady
 			public string NazwaMagazynuDocelowego { get; set; }
 
 			/// <summary>
-			/// The TypProcesu grid column binds to this property, so it always shows the D value.
+			/// The TypProcesu grid column binds to this property, so it shows the D value, or the R value when D is empty.
 			/// </summary>
 			public string TypProcesu
 			{
 				get
 				{
-					return TypProcesuD;
+					return string.IsNullOrEmpty(TypProcesuD) ? TypProcesuR : TypProcesuD;
 				}
 			}
 		}
