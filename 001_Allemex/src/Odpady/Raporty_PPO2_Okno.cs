@@ -92,10 +92,9 @@ namespace Allemex.Odpady
 			//wkladanie wiersza do raportu
 			//przetworzone
             Raport_Przetworzone = new List<PozycjaRaportu>();
-            // DISTINCT applies to the whole selected row, so two WMD rows of one event with the
-            // same code and mass count once. For example, masses 2.5 and 2.5 under one code add up
-            // to 2.5, not 5.0.
-            string UsunniesieniePowtorzenWyswietlania = "SELECT DISTINCT Zdarzenia.Id";
+            // Every WMD row of an event counts, so two WMD rows of one event with the same code
+            // and mass both add up. For example, masses 2.5 and 2.5 under one code add up to 5.0.
+            string UsunniesieniePowtorzenWyswietlania = "SELECT Zdarzenia.Id";
             string PolaWyswietlane = ", Zdarzenia.Data, Instalacje.Nazwa, Instalacje.Odpady, Instalacje.Numer, " +
                 "Magazyny.JakToStan, WMD.MasaDoPrzetworzenia, WMD.KodPrzetwarzany";
             // The WHERE condition WMD.Zdarzenie = Zdarzenia.Id makes the WMD link an inner match.
@@ -126,15 +125,16 @@ namespace Allemex.Odpady
                         pozycjap.KodOdpadu = wiersz[7] as string;
                         Raport_Przetworzone.Add(pozycjap);
                     }
-                    // A DBNull mass throws InvalidCastException here.
-                    pozycjap.Masa += (decimal)wiersz[6];
+                    // A DBNull mass adds nothing.
+                    if (wiersz[6] != DBNull.Value)
+                        pozycjap.Masa += (decimal)wiersz[6];
                 }
             Przetworzone_Lista.DataSource = Raport_Przetworzone;
             //Wytworzone
             Raport_Wytworzone = new List<PozycjaRaportu>();
             // The produced side mirrors the processed one, but it joins WMD on MagazynDocelowy and
             // keeps warehouses with JakToStan 'D'.
-            UsunniesieniePowtorzenWyswietlania = "SELECT DISTINCT Zdarzenia.Id";
+            UsunniesieniePowtorzenWyswietlania = "SELECT Zdarzenia.Id";
             PolaWyswietlane = ", Zdarzenia.Data, Instalacje.Nazwa, Instalacje.Odpady, Instalacje.Numer, " +
                  "Magazyny.JakToStan, WMD.MasaWytworzona, WMD.KodWytworzony								            ";
             ReszitkaSzukania = " FROM Zdarzenia LEFT JOIN Instalacje ON Zdarzenia.Instalacja = Instalacje.Id" +
@@ -156,7 +156,8 @@ namespace Allemex.Odpady
                         pozycjaw.KodOdpadu = wiersz[7] as string;
                         Raport_Wytworzone.Add(pozycjaw);
                     }
-                    pozycjaw.Masa += (decimal)wiersz[6];
+                    if (wiersz[6] != DBNull.Value)
+                        pozycjaw.Masa += (decimal)wiersz[6];
                 }
             Przetworzone_Lista.DataSource = Raport_Przetworzone;
 			Wytworzone_Lista.DataSource = Raport_Wytworzone;
