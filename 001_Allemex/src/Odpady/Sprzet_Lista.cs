@@ -271,6 +271,9 @@ namespace Allemex.Odpady
 
                 DataSet Rekordy2 = new DataSet();
                 Rekordy2.ReadXmlSchema(xml_utf);
+                xml_utf.Close();
+                xml_file.Position = 0;
+                xml_utf = XmlReader.Create(xml_file, xml_Settings);
                 Rekordy2.ReadXml(xml_utf);
 
                 // Each child row is attached to the parent found by its Sprzet.kod column, and
