@@ -103,8 +103,8 @@ namespace Allemex.Odpady
                     N.PCMiejscowosc = PrzekazaniePomiedzyMenu.xKlienci.Miasto;
                     N.PCAdres = PrzekazaniePomiedzyMenu.xKlienci.Adres;
                     // Removes the 10-character prefix. A selected client with Uwagi shorter than
-                    // 10 characters throws here.
-                    int ile = Program.Menu.SprawdzDefinicje(Program.Opcje.DefinicjeSprzetu_DomyslnyMagazyn, PrzekazaniePomiedzyMenu.xKlienci.Uwagi.Remove(0, 10), ref PrzekazaniePomiedzyMenu);
+                    // 10 characters or missing gives an empty string.
+                    int ile = Program.Menu.SprawdzDefinicje(Program.Opcje.DefinicjeSprzetu_DomyslnyMagazyn, (PrzekazaniePomiedzyMenu.xKlienci.Uwagi != null && PrzekazaniePomiedzyMenu.xKlienci.Uwagi.Length >= 10 ? PrzekazaniePomiedzyMenu.xKlienci.Uwagi.Remove(0, 10) : ""), ref PrzekazaniePomiedzyMenu);
                     N.PCPojemnosc = ile;
                     N.Uwagi = PrzekazaniePomiedzyMenu.xKlienci.Uwagi;
 
@@ -285,7 +285,7 @@ namespace Allemex.Odpady
                     N.PCKod = PrzekazaniePomiedzyMenu.xKlienci.Kod;
                     N.PCMiejscowosc = PrzekazaniePomiedzyMenu.xKlienci.Miasto;
                     N.PCAdres = PrzekazaniePomiedzyMenu.xKlienci.Adres;
-                    int ile = Program.Menu.SprawdzDefinicje(Program.Opcje.DefinicjeSprzetu_DomyslnyMagazyn, PrzekazaniePomiedzyMenu.xKlienci.Uwagi.Remove(0, 10), ref PrzekazaniePomiedzyMenu);
+                    int ile = Program.Menu.SprawdzDefinicje(Program.Opcje.DefinicjeSprzetu_DomyslnyMagazyn, (PrzekazaniePomiedzyMenu.xKlienci.Uwagi != null && PrzekazaniePomiedzyMenu.xKlienci.Uwagi.Length >= 10 ? PrzekazaniePomiedzyMenu.xKlienci.Uwagi.Remove(0, 10) : ""), ref PrzekazaniePomiedzyMenu);
                     N.PCPojemnosc = ile;
                     N.Uwagi = PrzekazaniePomiedzyMenu.xKlienci.Uwagi;
 
