@@ -104,13 +104,13 @@ namespace Allemex.Odpady
             // weeks. Czestotliwosc 0 throws DivideByZeroException here.
             int LiczbaTygodniZPrzyszlo = ((int)Math.Floor(DataDoSprawdzenia.Date.Subtract(DataRozpoczecia.Date).TotalDays / 7) / Czestotliwosc) * Czestotliwosc;
             bool ZmianaWypadaWTymTygodniu = false;
-            ZmianaWypadaWTymTygodniu = DataDoSprawdzenia.Date == DataDoSprawdzenia.Date.FirstDateInWeek();
-            while (ZmianaWypadaWTymTygodniu == false)
+            ZmianaWypadaWTymTygodniu = DataDoSprawdzenia.Date == DataRozpoczecia.Date;
+            while (ZmianaWypadaWTymTygodniu == false && NajblizszyPrzyszlyTerminNaOdbior <= DataDoSprawdzenia)
             {
                 NajblizszyPrzyszlyTerminNaOdbior = DataRozpoczecia.AddDays(LiczbaTygodniZPrzyszlo * 7);
                 if ((int)NajblizszyPrzyszlyTerminNaOdbior.DayOfWeek == NumerDniaTygodnia)
                 {
-                    ZmianaWypadaWTymTygodniu = (DataDoSprawdzenia.Date - NajblizszyPrzyszlyTerminNaOdbior.Date.FirstDateInWeek()).TotalDays <= 7;
+                    ZmianaWypadaWTymTygodniu = DataDoSprawdzenia.Date == NajblizszyPrzyszlyTerminNaOdbior.Date;
 
 
                 }
