@@ -44,7 +44,8 @@ namespace Allemex.Odpady
             if (xModel.Pozycja.Count(r => r.EditStatus != EditStatus.Deleted) < 1)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Przyjƒôcie zewnƒôtrzne nie mo≈ºe byƒá puste!\nWybierz seriƒô, dodaj pozycjƒô, potem zapisuj przyjƒôcie.", "B≈ÇƒÖd");
-                xModel.MyUnitOfWork.RollbackTransaction();
+                if (xModel.MyUnitOfWork.InTransaction)
+                    xModel.MyUnitOfWork.RollbackTransaction();
                 this.DialogResult = DialogResult.None;
                 return;
             }
