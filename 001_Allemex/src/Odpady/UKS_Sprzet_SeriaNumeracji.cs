@@ -135,8 +135,7 @@ namespace Allemex.Odpady
             using (SqlConnection con = new SqlConnection(Properties.Settings.Default.dt_allemexConnectionString))
             {
                 con.Open();
-                SqlCommand com = new SqlCommand("INSERT INTO uks_sprzet_serianumeracji (id,opis,seria,typnumeracji,domyslna,kontown_1,kontoma_1,kontown_2,kontoma_2) VALUES (@id,@opis,@seria,@typnumeracji,@domyslna,@kontownn_1,@kontoma_1,@kontownn_2,@kontoma_2)", con);
-                com.Parameters.Add(new SqlParameter("@id", 0));
+                SqlCommand com = new SqlCommand("INSERT INTO uks_sprzet_serianumeracji (opis,seria,typnumeracji,domyslna,kontown_1,kontoma_1,kontown_2,kontoma_2) VALUES (@opis,@seria,@typnumeracji,@domyslna,@kontownn_1,@kontoma_1,@kontownn_2,@kontoma_2)", con);
                 com.Parameters.Add(new SqlParameter("@opis", "Domyślna"));
                 com.Parameters.Add(new SqlParameter("@seria", "UKSP"));
                 com.Parameters.Add(new SqlParameter("@typnumeracji", (int)D.TypNumeracji.Miesiac));
