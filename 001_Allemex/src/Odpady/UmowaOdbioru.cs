@@ -190,10 +190,6 @@ namespace Allemex.Odpady
                         if (kodOk || nazwaOk || string.IsNullOrEmpty(szNazwa) && string.IsNullOrEmpty(szKod)) 
                         { 
                             paszportPasuje = true;
-                            // This writes the query code into the tracked line while matching,
-                            // before the search has finished. The change is saved if the session
-                            // later commits this object.
-                            if (kodOk && !string.IsNullOrEmpty(szKod)) { p.KodOdpadu = szKod; }
                         }
                     }
                     else
@@ -229,9 +225,9 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Returns the first contract of this customer found by the session. The Aktywna flag is
-        /// not checked, and the order among several contracts is not set. A null Kontrahent throws,
-        /// and the catch turns that into null.
+        /// Returns an active contract of this customer if there is one, otherwise the first
+        /// contract found by the session. The order among several matching contracts is not set.
+        /// A null Kontrahent throws, and the catch turns that into null.
         /// </summary>
         public static UmowaOdbioru ZnajdzUmowe(Session sesja, xKontrahent Kontrahent)
         {
@@ -240,7 +236,8 @@ namespace Allemex.Odpady
                 // This filters through the referenced customer's ID_Kontrahent field rather than
                 // the object reference.
                 CriteriaOperator filter = new BinaryOperator("Kontrahent.Id", Kontrahent.Id);
-                return sesja.FindObject<UmowaOdbioru>(filter);
+                UmowaOdbioru aktywna = sesja.FindObject<UmowaOdbioru>(new GroupOperator(GroupOperatorType.And, filter, new BinaryOperator("Aktywna", true)));
+                return aktywna ?? sesja.FindObject<UmowaOdbioru>(filter);
             }
             catch { return null; }
         }

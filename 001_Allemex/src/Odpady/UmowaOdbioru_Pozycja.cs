@@ -22,8 +22,7 @@ namespace Allemex.Odpady
         private string fKodOdpadu;
         /// <summary>
         /// Used to tell waste lines from service lines: subscription, container, password or PAKIET
-        /// markers, or the value "T", move a line to the name-only path. PobierzPozycje may
-        /// overwrite this field with the matched query code.
+        /// markers, or the value "T", move a line to the name-only path.
         /// </summary>
         [Size(255)]
         public string KodOdpadu { get { return fKodOdpadu; } set { SetPropertyValue<string>("KodOdpadu", ref fKodOdpadu, value); } }
