@@ -72,8 +72,8 @@ namespace Allemex.Odpady
 
         private void Umowa_Komunalna_Okno_Load(object sender, EventArgs e)
         {
-            // Runs on every Load and overwrites any commune text set before the form was shown.
-            Gmina.Text = "Gmina Przykładowa";
+            // Runs on every Load and shows a prompt only while the commune field is empty.
+            Gmina.Properties.NullValuePrompt = "Gmina Przykładowa";
             Numer.Text = Dokument.Numer;
         }
 
