@@ -43,11 +43,12 @@ namespace Allemex.Odpady.Ustawienia
 
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
+            // IsFloatValue false keeps the spinner integral. Text that is not a whole number makes
+            // Convert throw, before anything is written to xModel.
+            int kolejnyNumer = Convert.ToInt32(this.KolejnyNumer.Text);
             xModel.Nazwa = this.Nazwa.Text;
             xModel.Seria = this.Seria.Text;
-            // IsFloatValue false keeps the spinner integral. Text that is not a whole number makes
-            // Convert throw, and by then Nazwa and Seria are already on xModel.
-            xModel.KolejnyNumer = Convert.ToInt32(this.KolejnyNumer.Text);
+            xModel.KolejnyNumer = kolejnyNumer;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
