@@ -66,9 +66,9 @@ namespace Allemex.Odpady
             // Loading is switched on here, so the collection is fetched only when the user asks
             // for a refresh.
             Dane.LoadingEnabled = true;
-            // If rows are already loaded, Reload drops the cached objects and queries again, so
-            // edits made by others show up. An empty collection goes through Load instead.
-            if (Dane.Count > 0)
+            // If the collection is already loaded, Reload drops the cached objects and queries again, so
+            // edits made by others show up. A collection not yet loaded goes through Load instead.
+            if (Dane.IsLoaded)
                 Dane.Reload();
             else
                 Dane.Load();
