@@ -543,11 +543,12 @@ namespace Allemex.Odpady
             RazemBrutto = Pozycje.Sum(p => p.KwotaBrutto);
             RazemNetto = Pozycje.Sum(p => p.KwotaNetto);
             RazemPozostalo = Pozycje.Sum(p => p.PozostaloDoZaplaty);
-            // StawkaOdsetek, RazemZOdsetkami and the two KwotaSlownie texts are not touched here,
+            // StawkaOdsetek and the two KwotaSlownie texts are not touched here,
             // so after a change to line items they keep their old values until set elsewhere.
-            // Example: items with Odsetki 12.50 and 7.50 give OdsetkiRazem 20.00, while
-            // RazemZOdsetkami stays as it was.
+            // Example: items with Odsetki 12.50 and 7.50 give OdsetkiRazem 20.00, and
+            // RazemZOdsetkami becomes RazemPozostalo plus 20.00.
             OdsetkiRazem = Pozycje.Sum(p => p.Odsetki);
+            RazemZOdsetkami = RazemPozostalo + OdsetkiRazem;
         }
     }
 }
