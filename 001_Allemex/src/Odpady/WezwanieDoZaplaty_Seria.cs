@@ -66,7 +66,7 @@ namespace Allemex.Odpady
 
         public static void UtworzDomyslne()
         {
-            if (BAZA.Sesja.Query<WezwanieDoZaplaty_Seria>().Where(p => p.Nazwa.Trim().ToUpper() == "DOMYSLNA" && p.Seria.Trim().ToUpper() == "DOMYSLNA").Count() == 0)
+            if (BAZA.Sesja.Query<WezwanieDoZaplaty_Seria>().Where(p => p.Nazwa.Trim().ToUpper() == "DOMYŚLNA" && p.Seria.Trim().ToUpper() == "DOMYŚLNA").Count() == 0)
             {
                 var Seria = new WezwanieDoZaplaty_Seria();
                 Seria.Nazwa = "Domyślna";
