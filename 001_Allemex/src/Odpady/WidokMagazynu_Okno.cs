@@ -946,6 +946,9 @@ namespace Allemex.Odpady
         /// </summary>
         private void Przycisk_Inwentaryzacja_Click(object sender, EventArgs e)
         {
+            if (this.cmbMagazyn.SelectedItem == null)
+                return;
+
             using (WaitDialogForm fOczekiwanie = new WaitDialogForm("Proszę czekać, trwa załadowanie aktualnego stanu magazynu...", "Proszę czekać"))
             {
                 CallResult<List<MagazynInwentaryzacja_ViewModel>> pobranieInwentaryzacji;
@@ -966,9 +969,14 @@ namespace Allemex.Odpady
                     if(pobranieInwentaryzacji.Data.Count != 0 )
                     {
                         // Takes the focused row of the grid for the active tab. The row must
-                        // derive from Stan_ViewModel, and the next line reads it without a null
-                        // check.
+                        // derive from Stan_ViewModel. With no focused row, the user is told and
+                        // nothing is opened.
                         var wybranyTowar = (Stan_ViewModel)((this.Zakladki.SelectedTabPageIndex == 0)?this.WidokListyTowarow:this.WidokListySprzetu).GetRow(((this.Zakladki.SelectedTabPageIndex == 0) ? this.WidokListyTowarow : this.WidokListySprzetu).FocusedRowHandle);
+                        if (wybranyTowar == null)
+                        {
+                            XtraMessageBox.Show("Nie wybrano żadnego towaru do inwentaryzacji.", "Błąd wyboru towaru", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         var widok = new MagazynInwentaryzacja_Okno(this.WorkerArguments.User, (Dodatki.Magazyn_ViewModel)this.cmbMagazyn.SelectedItem ,wybranyTowar.TowarUID, wybranyTowar.NazwaOdpadu, pobranieInwentaryzacji.Data, this.Zakladki.SelectedTabPageIndex == 0);
                         widok.Show();
                     } else
