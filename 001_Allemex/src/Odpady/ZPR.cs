@@ -216,7 +216,7 @@ namespace Allemex.Odpady
 
             if (wzorzec.Contains("{DD}"))
                 wzorzec = wzorzec.Replace("{DD}", "dd");
-            Numer = DataWystawienia.ToString(wzorzec);
+            Numer = DataWystawienia.ToString(wzorzec, System.Globalization.CultureInfo.InvariantCulture);
 
         }
 
