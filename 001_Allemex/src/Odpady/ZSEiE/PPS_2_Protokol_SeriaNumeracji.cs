@@ -246,9 +246,10 @@ namespace Allemex.Odpady.ZSEiE {
 
                 // Numer is the bare counter as text, without the Seria prefix. Example:
                 // KolejnyNumer 7 gives Numer "7" and stores 8. If Save throws, the message is
-                // shown, the document keeps "7", and the series in memory still holds 8.
+                // shown, the document gets back its previous Numer, and the series in memory holds 7 again.
                 if (dSeria != null) {
                     // Przypisanie kolejnego numeru
+                    string poprzedniNumer = xDokument.Numer;
                     xDokument.Numer = Convert.ToString(dSeria.KolejnyNumer);
 
                     // Dodaj 1, by ustawić właściwy numer nastepnego dokumentu
@@ -260,6 +261,9 @@ namespace Allemex.Odpady.ZSEiE {
                         catch (Exception v) {
                             // Komunikat o bledzie
                             Komunikat.Wiadomosc("Problem z zapisem numeru. Błąd " + v + ". (Operację przerwano)");
+                            // Cofnij nadany numer
+                            xDokument.Numer = poprzedniNumer;
+                            dSeria.KolejnyNumer = (dSeria.KolejnyNumer - 1);
                         }
                     
                 }
