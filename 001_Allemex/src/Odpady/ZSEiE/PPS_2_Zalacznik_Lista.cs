@@ -187,10 +187,13 @@ namespace Allemex.Odpady.ZSEiE
                      ,
                     KontrahenciXPO.NAZWA_POLA_Kod, KontrahenciXPO.NAZWA_POLA_INFO, false);
                     // The payer description built from the transaction type is prefixed to the
-                    // stored text and written back before the dialog opens; each edit prepends it
-                    // again, so the text grows on repeated edits.
-                    Fakturujacy_Info += DlgEditPPS_2_Zalacznik.xModel.Fakturujacy_Info;
-                    xPPS.Fakturujacy_Info = Fakturujacy_Info;
+                    // stored text and written back before the dialog opens, only when the stored
+                    // text does not already start with it.
+                    if (!(DlgEditPPS_2_Zalacznik.xModel.Fakturujacy_Info ?? "").StartsWith(Fakturujacy_Info))
+                    {
+                        Fakturujacy_Info += DlgEditPPS_2_Zalacznik.xModel.Fakturujacy_Info;
+                        xPPS.Fakturujacy_Info = Fakturujacy_Info;
+                    }
 
                     if (DlgEditPPS_2_Zalacznik.ShowDialog() == DialogResult.OK)
                     {
@@ -303,10 +306,7 @@ namespace Allemex.Odpady.ZSEiE
 
         private void PPS_2_Zalacznik_Lista_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing disposes the shared main connection's data layers before saving layout and
-            // column widths.
-            GeneralProperties.MainDatabaseConnection.DataLayer.Dispose();
-            GeneralProperties.MainDatabaseConnection.DataAccessLayer.Dispose();
+            // Closing saves layout and column widths; the shared main connection stays open.
             GlownyModul.SaveFormVisualProperties(sender, e);
             GlownyModul.Rozmiar_Kolumny(WidokListy);
         }
