@@ -267,7 +267,7 @@ namespace Allemex.Odpady.ZSEiE
             {
                 xModel.Kontrahent = (KontrahenciXPO)Kontrahent_Szukaj.EditValue;            
 
-                xModel.Kontrahent_Opis = GlownyModul.PobierzOpisWybranychDanychZNazwa(GlownyModul.Parametr_Kontrahent, null, KontrahenciXPO.NAZWA_POLA_PUNKT_PRZYJECIA);               
+                xModel.Kontrahent_Opis = GlownyModul.PobierzOpisWybranychDanych(GlownyModul.Parametr_Kontrahent, _Kontrahent: xModel.Kontrahent);               
                 Kontrahent_Info.Text = GlownyModul.PobierzOpisWybranychDanych(GlownyModul.Parametr_Kontrahent, _Kontrahent: xModel.Kontrahent);
             }
         }
