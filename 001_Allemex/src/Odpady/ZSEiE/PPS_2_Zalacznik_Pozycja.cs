@@ -44,9 +44,9 @@ namespace Allemex.Odpady.ZSEiE
         }
 
         /// <summary>
-        /// Aggregated association: deleting the parent document deletes its items too.
+        /// Association with the parent document; cascading deletion of items belongs on the document's collection side.
         /// </summary>
-        [Association("PPS_2_Zalacznik-PPS_2_Zalacznik_Pozycja"), Aggregated()]
+        [Association("PPS_2_Zalacznik-PPS_2_Zalacznik_Pozycja")]
         public PPS_2_Zalacznik Dokument
         {
             get { return fDokument; }
