@@ -110,12 +110,15 @@ namespace Allemex.Odpady.ZSEiE
                 Boolean chkPlik = File.Exists(saveFileDialog1.FileName);
                 if (chkPlik == true) {
                     try {
-                        ProcesBiblGdrAdv.Start();
+                        Boolean uruchomiony = ProcesBiblGdrAdv.Start();
                         // WaitForExit runs on the UI thread, so the window stays unresponsive
                         // until the viewer closes. File.Delete must follow it, because the viewer
-                        // may still hold the file open.
-                        ProcesBiblGdrAdv.WaitForExit();
-                        File.Delete(saveFileDialog1.FileName);
+                        // may still hold the file open. When the file goes to a viewer that is
+                        // already running, no process is attached and the file is kept.
+                        if (uruchomiony) {
+                            ProcesBiblGdrAdv.WaitForExit();
+                            File.Delete(saveFileDialog1.FileName);
+                        }
                         ProcesBiblGdrAdv.Close();
                         ProcesBiblGdrAdv.Dispose();
                     }
@@ -170,9 +173,10 @@ namespace Allemex.Odpady.ZSEiE
                 Boolean chkPlik = File.Exists(saveFileDialog1.FileName);
                 if (chkPlik == true) {
                     try {
-                        ProcesBiblGdrAdv.Start();
-                        ProcesBiblGdrAdv.WaitForExit();
-                        File.Delete(saveFileDialog1.FileName);
+                        if (ProcesBiblGdrAdv.Start()) {
+                            ProcesBiblGdrAdv.WaitForExit();
+                            File.Delete(saveFileDialog1.FileName);
+                        }
                         ProcesBiblGdrAdv.Close();
                         ProcesBiblGdrAdv.Dispose();
                     }
@@ -225,9 +229,10 @@ namespace Allemex.Odpady.ZSEiE
                 Boolean chkPlik = File.Exists(saveFileDialog1.FileName);
                 if (chkPlik == true) {
                     try {
-                        ProcesBiblGdrAdv.Start();
-                        ProcesBiblGdrAdv.WaitForExit();
-                        File.Delete(saveFileDialog1.FileName);
+                        if (ProcesBiblGdrAdv.Start()) {
+                            ProcesBiblGdrAdv.WaitForExit();
+                            File.Delete(saveFileDialog1.FileName);
+                        }
                         ProcesBiblGdrAdv.Close();
                         ProcesBiblGdrAdv.Dispose();
                     }
