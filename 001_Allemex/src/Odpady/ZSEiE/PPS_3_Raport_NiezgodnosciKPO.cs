@@ -46,8 +46,12 @@ namespace Allemex.Odpady.ZSEiE
 
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            DateTime dataOd = (DateTime)DataOd.EditValue;
-            DateTime dataDo = (DateTime)DataDo.EditValue;
+            DateTime? wartoscOd = DataOd.EditValue as DateTime?;
+            DateTime? wartoscDo = DataDo.EditValue as DateTime?;
+            if (wartoscOd == null || wartoscDo == null)
+                return;
+            DateTime dataOd = wartoscOd.Value;
+            DateTime dataDo = wartoscDo.Value;
 
             // A new list on every refresh replaces the previous results instead of appending to
             // them.
