@@ -3,6 +3,7 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Allemex.Odpady
@@ -112,7 +113,7 @@ namespace Allemex.Odpady
                                                                      FROM ODPADYCX o
                                                                      WHERE 
                                                                         o.OczyszczalniaKeos='{Oczyszczalnia.Ado()["Oid"].Value}' AND 
-                                                                        o.DataDostarczeniaOdpadw BETWEEN #{poczatekRoku.Date}# AND #{poczatekRoku.Date.AddYears(1) - TimeSpan.FromDays(1)}# AND
+                                                                        o.DataDostarczeniaOdpadw BETWEEN #{poczatekRoku.Date.ToString("MM'/'dd'/'yyyy", CultureInfo.InvariantCulture)}# AND #{(poczatekRoku.Date.AddYears(1) - TimeSpan.FromDays(1)).ToString("MM'/'dd'/'yyyy", CultureInfo.InvariantCulture)}# AND
                                                                         o._czyDokument=FALSE AND o.DokumentPrzychodowy=FALSE"); //SQL ACCES
 
             // Each row needs a non-null Posiadacz. Its name, NIP/PESEL, city id and street are
