@@ -8,7 +8,7 @@ namespace Allemex.Odpady.ZZSEE.SprawozdanieKwartalne
         /// <summary>
         /// ArrayList is untyped, so anything read back from it must be cast to the group type.
         /// </summary>
-        private ArrayList lista_grup;
+        private ArrayList lista_grup = new ArrayList();
 
 
 
