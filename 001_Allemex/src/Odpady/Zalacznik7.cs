@@ -278,7 +278,7 @@ namespace Allemex.Odpady
         private bool fInstalacja;
         public bool Instalacja
         {
-            get => true;
+            get => fInstalacja;
             set
             {
                 SetPropertyValue(nameof(Instalacja), ref fInstalacja, value);
