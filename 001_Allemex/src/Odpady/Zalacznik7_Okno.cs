@@ -377,8 +377,8 @@ namespace Allemex.Odpady
             // For "Wewnętrzny", links 0 and 1 are shown and links 2 to 4 are hidden.
             if (dokument.Typ.ToString() == "Wewnętrzny")
             {
-                // If any index here is out of range, the catch below runs instead and hides links
-                // 0 to 3.
+                // If any index here is out of range, the catch below runs instead and hides
+                // whichever of links 0 to 3 exist.
                 try
                 {
                     this.MenuDrukuj.ItemLinks[0].Visible = true;
@@ -387,7 +387,7 @@ namespace Allemex.Odpady
                     this.MenuDrukuj.ItemLinks[3].Visible = false;
                     this.MenuDrukuj.ItemLinks[4].Visible = false;
                 }
-                catch { this.MenuDrukuj.ItemLinks[0].Visible = false; this.MenuDrukuj.ItemLinks[1].Visible = false; this.MenuDrukuj.ItemLinks[2].Visible = false; this.MenuDrukuj.ItemLinks[3].Visible = false; }
+                catch { for (int i = 0; i < 4 && i < this.MenuDrukuj.ItemLinks.Count; i++) this.MenuDrukuj.ItemLinks[i].Visible = false; }
             }
             else
             {
@@ -396,13 +396,13 @@ namespace Allemex.Odpady
                 try
                 {
                     // If any index here is out of range, the catch below runs instead and hides
-                    // links 0 to 3.
+                    // whichever of links 0 to 3 exist.
                     this.MenuDrukuj.ItemLinks[0].Visible = false;
                     this.MenuDrukuj.ItemLinks[1].Visible = false;
                     this.MenuDrukuj.ItemLinks[2].Visible = true;
                     this.MenuDrukuj.ItemLinks[3].Visible = true;
                 }
-                catch { this.MenuDrukuj.ItemLinks[0].Visible = false; this.MenuDrukuj.ItemLinks[1].Visible = false; this.MenuDrukuj.ItemLinks[2].Visible = false; this.MenuDrukuj.ItemLinks[3].Visible = false; }
+                catch { for (int i = 0; i < 4 && i < this.MenuDrukuj.ItemLinks.Count; i++) this.MenuDrukuj.ItemLinks[i].Visible = false; }
             }
         }
         /// <summary>
@@ -557,9 +557,9 @@ namespace Allemex.Odpady
         }
         /// <summary>
         /// Rebuilds the recipient panel from the lookup's focused grid row, not from EditValue
-        /// itself, so it relies on the focused row being the row just chosen. Each column (Nazwa,
-        /// KodPocztowy, Miasto, Ulica, NumerLokalu, TelefonStacjonarny, Faks, E-Mail) has ToString
-        /// called on it, so each must yield a non-null value.
+        /// itself, so it relies on the focused row being the row just chosen. Nazwa, KodPocztowy,
+        /// Miasto, Ulica and NumerLokalu have ToString called on them, so each must yield a non-null
+        /// value; an empty TelefonStacjonarny, Faks or E-Mail gives an empty line value.
         /// </summary>
         private void Odbiorca_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
@@ -574,9 +574,9 @@ namespace Allemex.Odpady
                 Odbiorca_Info.Document.AppendText(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
                 Odbiorca_Info.Document.AppendText(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
                 Odbiorca_Info.Document.AppendText(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
-                Odbiorca_Info.Document.AppendText("Nr.Tel. " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
-                Odbiorca_Info.Document.AppendText("Nr.Fax. " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
-                Odbiorca_Info.Document.AppendText("e-mail: " + Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+                Odbiorca_Info.Document.AppendText("Nr.Tel. " + Convert.ToString(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny")) + "\r\n");
+                Odbiorca_Info.Document.AppendText("Nr.Fax. " + Convert.ToString(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("Faks")) + "\r\n");
+                Odbiorca_Info.Document.AppendText("e-mail: " + Convert.ToString(Odbiorca_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail")) + "\r\n");
             }
         }
         /// <summary>
@@ -614,9 +614,9 @@ namespace Allemex.Odpady
                 Wytworca_Info.Document.AppendText(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
                 Wytworca_Info.Document.AppendText(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
                 Wytworca_Info.Document.AppendText(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
-                Wytworca_Info.Document.AppendText("Nr.Tel. " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
-                Wytworca_Info.Document.AppendText("Nr.Fax. " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
-                Wytworca_Info.Document.AppendText("e-mail: " + Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+                Wytworca_Info.Document.AppendText("Nr.Tel. " + Convert.ToString(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny")) + "\r\n");
+                Wytworca_Info.Document.AppendText("Nr.Fax. " + Convert.ToString(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("Faks")) + "\r\n");
+                Wytworca_Info.Document.AppendText("e-mail: " + Convert.ToString(Wytworca_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail")) + "\r\n");
             }
         }
         /// <summary>
@@ -633,9 +633,9 @@ namespace Allemex.Odpady
                 Przewoznik_1_Info.Document.AppendText(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
                 Przewoznik_1_Info.Document.AppendText(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
                 Przewoznik_1_Info.Document.AppendText(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
-                Przewoznik_1_Info.Document.AppendText("TEL :" + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
-                Przewoznik_1_Info.Document.AppendText("FAKS :" + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
-                Przewoznik_1_Info.Document.AppendText("e-mail: " + Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+                Przewoznik_1_Info.Document.AppendText("TEL :" + Convert.ToString(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny")) + "\r\n");
+                Przewoznik_1_Info.Document.AppendText("FAKS :" + Convert.ToString(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("Faks")) + "\r\n");
+                Przewoznik_1_Info.Document.AppendText("e-mail: " + Convert.ToString(Przewoznik_1_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail")) + "\r\n");
             }
         }
         /// <summary>
@@ -651,9 +651,9 @@ namespace Allemex.Odpady
                 Przewoznik_2_Info.Document.AppendText(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
                 Przewoznik_2_Info.Document.AppendText(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
                 Przewoznik_2_Info.Document.AppendText(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
-                Przewoznik_2_Info.Document.AppendText("TEL :" + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
-                Przewoznik_2_Info.Document.AppendText("FAKS :" + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
-                Przewoznik_2_Info.Document.AppendText("e-mail: " + Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+                Przewoznik_2_Info.Document.AppendText("TEL :" + Convert.ToString(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny")) + "\r\n");
+                Przewoznik_2_Info.Document.AppendText("FAKS :" + Convert.ToString(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("Faks")) + "\r\n");
+                Przewoznik_2_Info.Document.AppendText("e-mail: " + Convert.ToString(Przewoznik_2_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail")) + "\r\n");
             }
         }
         /// <summary>
@@ -668,9 +668,9 @@ namespace Allemex.Odpady
                 Przewoznik_3_Info.Document.AppendText(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
                 Przewoznik_3_Info.Document.AppendText(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
                 Przewoznik_3_Info.Document.AppendText(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
-                Przewoznik_3_Info.Document.AppendText("TEL :" + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
-                Przewoznik_3_Info.Document.AppendText("FAKS :" + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
-                Przewoznik_3_Info.Document.AppendText("e-mail: " + Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+                Przewoznik_3_Info.Document.AppendText("TEL :" + Convert.ToString(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny")) + "\r\n");
+                Przewoznik_3_Info.Document.AppendText("FAKS :" + Convert.ToString(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("Faks")) + "\r\n");
+                Przewoznik_3_Info.Document.AppendText("e-mail: " + Convert.ToString(Przewoznik_3_Szukaj.dsGridView.GetFocusedRowCellValue("E-Mail")) + "\r\n");
             }
         }
         /// <summary>An annex without a record card takes the latest KEO card of its national code, shown.</summary>
@@ -780,8 +780,9 @@ namespace Allemex.Odpady
             dokument.Drukuj(true, 1);
         }
         /// <summary>
-        /// Organiser panel. It uses the recipient layout plus one closing register line. Every
-        /// column read must be non-null, since ToString is called on each.
+        /// Organiser panel. It uses the recipient layout plus one closing register line. The
+        /// address columns must be non-null, since ToString is called on them; an empty phone, fax
+        /// or e-mail gives an empty line value.
         /// </summary>
         private void cmbOrganizator_EditValueChanged(object sender, EventArgs e)
         {
@@ -792,9 +793,9 @@ namespace Allemex.Odpady
                 Organizator_Info.Document.AppendText(cmbOrganizator.dsGridView.GetFocusedRowCellValue("Nazwa").ToString() + "\r\n");
                 Organizator_Info.Document.AppendText(cmbOrganizator.dsGridView.GetFocusedRowCellValue("KodPocztowy").ToString() + " " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("Miasto").ToString() + "\r\n");
                 Organizator_Info.Document.AppendText(cmbOrganizator.dsGridView.GetFocusedRowCellValue("Ulica").ToString() + " " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("NumerLokalu").ToString() + "\r\n");
-                Organizator_Info.Document.AppendText("Nr.Tel. " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny").ToString() + "\r\n");
-                Organizator_Info.Document.AppendText("Nr.Fax. " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("Faks").ToString() + "\r\n");
-                Organizator_Info.Document.AppendText("e-mail: " + cmbOrganizator.dsGridView.GetFocusedRowCellValue("E-Mail").ToString() + "\r\n");
+                Organizator_Info.Document.AppendText("Nr.Tel. " + Convert.ToString(cmbOrganizator.dsGridView.GetFocusedRowCellValue("TelefonStacjonarny")) + "\r\n");
+                Organizator_Info.Document.AppendText("Nr.Fax. " + Convert.ToString(cmbOrganizator.dsGridView.GetFocusedRowCellValue("Faks")) + "\r\n");
+                Organizator_Info.Document.AppendText("e-mail: " + Convert.ToString(cmbOrganizator.dsGridView.GetFocusedRowCellValue("E-Mail")) + "\r\n");
                 // Added without a trailing line break, so this fixed text is always the last line
                 // of the panel.
                 Organizator_Info.Document.AppendText("w rejestrze BDO XXXX");
