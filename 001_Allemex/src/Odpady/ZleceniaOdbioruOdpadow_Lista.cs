@@ -29,16 +29,17 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Marks each selected order as finished, posts it to the web service and then saves it
-        /// locally.
+        /// Marks each selected order as finished, posts it to the web service and saves it locally
+        /// when the service accepts it; otherwise its status is put back and the error shown.
         /// </summary>
         private void PrzyciskZamknijZlecenie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (ZlecenieOdDostawcy zlecenie in WidokListy.GetSelectedRows().Select(wiersz => WidokListy.GetRow(wiersz)).Cast<ZlecenieOdDostawcy>())
             {
+                var poprzedniStatus = zlecenie.Status;
                 zlecenie.Status = StatusyZamowien.Zakonczone;
                 // The token is the aToken stored under key 10; if there is none, an empty unsaved
-                // one is created, which leaves the header built from null values.
+                // one is created, and no Authorization header is set from its null values.
                 aToken token = MainForm.DaneFirmy.GetObjectByKey<aToken>(10);
                 if (token == null)
                     token = new aToken(MainForm.DaneFirmy);
@@ -49,15 +50,22 @@ namespace Allemex.Odpady
 
 
                     // Send the order as JSON with the token as the Authorization header.
-                    httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue(token.TokenType, token.AccessToken);
+                    if (!string.IsNullOrEmpty(token.TokenType))
+                        httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue(token.TokenType, token.AccessToken);
                     HttpContent c = new StringContent(JsonConvert.SerializeObject(zlecenie), Encoding.UTF8, "application/json");
 
                     // Blocking call on the UI thread; the form waits for each order in turn.
                     var response = httpClient.PostAsync("api/ZleceniaOdbioruOdpadow/ZmienStatusZlecenia", c).GetAwaiter().GetResult();
                     string responseBody = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
 
-                    // Saved whatever the response, because the status code is never checked.
-                    zlecenie.Save();
+                    // Saved only when the web service accepted the status change.
+                    if (response.IsSuccessStatusCode)
+                        zlecenie.Save();
+                    else
+                    {
+                        zlecenie.Status = poprzedniStatus;
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Nie udało się zmienić statusu zlecenia: " + response.StatusCode);
+                    }
                     MainForm.OddajTokenSerwisOdpady();
                 }
             }
