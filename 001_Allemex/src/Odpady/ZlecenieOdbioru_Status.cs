@@ -54,36 +54,41 @@ namespace Allemex.Odpady
 		{
 			// Each check below queries the working session by name, so a status with a renamed
 			// entry gets a new default added beside it.
-			XPLinqSlim<ZlecenieOdbioru_Status> ltwStatus = new XPLinqSlim<ZlecenieOdbioru_Status>(Sesje.SesjaRobocza());
+			Session SesjaRobocza = Sesje.SesjaRobocza();
+			XPLinqSlim<ZlecenieOdbioru_Status> ltwStatus = new XPLinqSlim<ZlecenieOdbioru_Status>(SesjaRobocza);
 
 			if (!ltwStatus.Any(st => st.Nazwa == "Otwarte"))
 			{
 				// Defaults are identified by Nazwa, not by Typ; Typ 1 to 4 is assigned in the
 				// order open, closed, picked up, cancelled.
-				ZlecenieOdbioru_Status Status = new ZlecenieOdbioru_Status();
+				ZlecenieOdbioru_Status Status = new ZlecenieOdbioru_Status(SesjaRobocza);
 				Status.Nazwa = "Otwarte";
 				Status.Typ = 1;
+				Status.Save();
 			}
 
 			if (!ltwStatus.Any(st => st.Nazwa == "Zamknięte"))
 			{
-				ZlecenieOdbioru_Status Status = new ZlecenieOdbioru_Status();
+				ZlecenieOdbioru_Status Status = new ZlecenieOdbioru_Status(SesjaRobocza);
 				Status.Nazwa = "Zamknięte";
 				Status.Typ = 2;
+				Status.Save();
 			}
 
 			if (!ltwStatus.Any(st => st.Nazwa == "Odebrane"))
 			{
-				ZlecenieOdbioru_Status Status = new ZlecenieOdbioru_Status();
+				ZlecenieOdbioru_Status Status = new ZlecenieOdbioru_Status(SesjaRobocza);
 				Status.Nazwa = "Odebrane";
 				Status.Typ = 3;
+				Status.Save();
 			}
 
 			if (!ltwStatus.Any(st => st.Nazwa == "Anulowane"))
 			{
-				ZlecenieOdbioru_Status Status = new ZlecenieOdbioru_Status();
+				ZlecenieOdbioru_Status Status = new ZlecenieOdbioru_Status(SesjaRobocza);
 				Status.Nazwa = "Anulowane";
 				Status.Typ = 4;
+				Status.Save();
 			}
 		}
 	}
