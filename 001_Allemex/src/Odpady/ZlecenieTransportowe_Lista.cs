@@ -248,11 +248,17 @@ namespace Allemex.Odpady
 			if (e.Column.FieldName == "Numer")
 			{
 				e.Handled = true;
-				// Numbers are compared only by their fourth '/'-separated segment, as strings.
-				// Value2 is compared against Value1, so ascending order actually runs descending.
-				// A number with fewer than four segments throws an index error. Because it is a
-				// text comparison, "10" sorts before "9".
-				e.Result = String.Compare(e.Value2.ToString().Split('/')[3], e.Value1.ToString().Split('/')[3]);
+				// Numbers are compared only by their fourth '/'-separated segment, numerically when
+				// both segments are numbers and as text otherwise. A missing segment counts as empty.
+				string[] n1 = e.Value1.ToString().Split('/');
+				string[] n2 = e.Value2.ToString().Split('/');
+				string s1 = n1.Length > 3 ? n1[3] : "";
+				string s2 = n2.Length > 3 ? n2[3] : "";
+				int l1, l2;
+				if (int.TryParse(s1, out l1) && int.TryParse(s2, out l2))
+					e.Result = l1.CompareTo(l2);
+				else
+					e.Result = String.Compare(s1, s2);
 			}
 		}
 
@@ -396,9 +402,9 @@ namespace Allemex.Odpady
                 Projekt.Seria = Zlecenie.Seria;
 
 
-                // Each linked pickup order is duplicated as a new record. Both its first and
-                // second transport now point at the copy, whatever each one pointed at in the
-                // source.
+                // Each linked pickup order is duplicated as a new record. Its first transport now
+                // points at the copy; its second transport points at the copy only when it pointed
+                // at the source order.
                 foreach(ZlecenieOdbioru Odbior in Zlecenie.Zlecenia)
                 {
                     ZlecenieOdbioru NowyOdbior = new ZlecenieOdbioru(Program.ProgramBazaDanych);
@@ -431,7 +437,7 @@ namespace Allemex.Odpady
                     NowyOdbior.TransportDrugi_Przewoznik = Odbior.TransportDrugi_Przewoznik;
                     NowyOdbior.TransportDrugi_RodzajSamochodu = Odbior.TransportDrugi_RodzajSamochodu;
                     NowyOdbior.TransportDrugi_RodzajTransportu = Odbior.TransportDrugi_RodzajTransportu;
-                    NowyOdbior.TransportDrugi_ZlecenieTransportu = Projekt;
+                    NowyOdbior.TransportDrugi_ZlecenieTransportu = Odbior.TransportDrugi_ZlecenieTransportu == Zlecenie ? Projekt : Odbior.TransportDrugi_ZlecenieTransportu;
                     NowyOdbior.TransportPierwszy_DataRealizacji = Odbior.TransportPierwszy_DataRealizacji;
                     NowyOdbior.TransportPierwszy_Przewoznik = Odbior.TransportPierwszy_Przewoznik;
                     NowyOdbior.TransportPierwszy_RodzajSamochodu = Odbior.TransportPierwszy_RodzajSamochodu;
