@@ -79,7 +79,7 @@ namespace Allemex.Odpady {
         // The raised counter is stored only when the caller commits the session.
         xLista[0].KolejnyNumer = xLista[0].KolejnyNumer + 1;
       }
-      catch {
+      catch (ArgumentOutOfRangeException) {
         // Used when there is no series at all or no default one.
         xDokument.Numer = "ZT/001/" + System.DateTime.Now.Year;
       }
