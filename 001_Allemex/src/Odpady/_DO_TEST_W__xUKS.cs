@@ -64,8 +64,8 @@ namespace Allemex.Odpady
         {
 			// A new document takes its default series, company stamp and warehouse from Settings
 			// and is saved at once, so it gets a generated Id straight away. Przelicz and the item
-			// rows depend on that Id.
-			if (Id == 0)
+			// rows depend on that Id. A row being loaded keeps what is stored.
+			if (Id == 0 && !Session.IsObjectsLoading)
             {
 				// The default series decides the numbering for the document. Changing it after
 				// items exist does not renumber anything here.
@@ -495,7 +495,7 @@ namespace Allemex.Odpady
         {
             // Items are matched by Id, not by reference. This lets a copy of the row loaded
             // elsewhere still find its counterpart in this collection.
-            foreach (xUKS_Pozycja kpt in GetCollection("Pozycje"))
+            foreach (xUKS_Pozycja kpt in GetCollection<xUKS_Pozycja>("Pozycje").ToList())
             {
                 if (kpt.Id == Pozycja.Id)
                 {
