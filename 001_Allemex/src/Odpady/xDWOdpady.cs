@@ -428,7 +428,7 @@ namespace Allemex.Odpady
     public bool Zapisz()
     {
       // Tasks started for immediate sending with the new send mode are collected here and awaited
-      // after the document is saved.
+      // before the document's last save.
       List<Task> _Do_Synchronizwacji = new List<Task>();
 
       // czy jest odbiorca
@@ -586,14 +586,11 @@ namespace Allemex.Odpady
                       aPozycja.BDO_BLAD_Formularz = ex.Message;
                     }
 
-                    // An item is written in its own unit of work only when it carries no error
+                    // An item is saved in its document's session only when it carries no error
                     // text.
                     if ((aPozycja.BDO_BLAD_Formularz == null) || (aPozycja.BDO_BLAD_Formularz == ""))
                     {
-                      using (UnitOfWork quow = new UnitOfWork())
-                      {
-                        quow.Save(aPozycja);
-                      }
+                      aPozycja.Save();
                     }
                   };
 
@@ -614,9 +611,9 @@ namespace Allemex.Odpady
             }
           }
 
-          this.Save();
-
           System.Threading.Tasks.Task.WaitAll(_Do_Synchronizwacji.ToArray());
+
+          this.Save();
         }
       }
 
@@ -690,9 +687,9 @@ namespace Allemex.Odpady
             string sInfo = Zaladunek.Tag.ToString().Replace("xLayout-", "");
             Zaladunek.LoadLayoutFromXml(Allemex.Dodatki.Narzedzia.Serwer.CheckTag(Zaladunek, sInfo));
           }
-          // Reports are shown or printed only for interactive calls without a UUID, and only for
-          // print definitions that pass validation. Both reports follow the same option.
-          if (UUID == null && this.Firma.DefinicjaWydruku != null)
+          // Reports are shown or printed only for print definitions that pass validation. Both
+          // reports follow the same option.
+          if (this.Firma.DefinicjaWydruku != null)
           {
             foreach (var def in this.Firma.DefinicjaWydruku.Where(walidujDefinicje))
             {
@@ -827,10 +824,8 @@ namespace Allemex.Odpady
                 }
                 else
                 {
-                  // On a non-error reply the overall status is still set to BLAD, and the item is
-                  // marked "ERROR" until a usable identifier is parsed from the reply.
-                  sOdpowiedz.status = Blad_Status.BLAD;
-
+                  // On a non-error reply the item is marked "ERROR" until a usable identifier is
+                  // parsed from the reply.
                   aPozycja.BDO_ID_Zaladunek = "ERROR";
 
                   try
@@ -879,29 +874,29 @@ namespace Allemex.Odpady
                   {
                   }
 
-                  if (aPozycja.BDO_BLAD_Formularz != null)
+                  if (aPozycja.BDO_ID_Zaladunek == "ERROR")
                   {
-                    if (aPozycja.BDO_BLAD_Formularz != "" && aPozycja.BDO_BLAD_Formularz.EndsWith("MASA"))
+                    if (aPozycja.BDO_BLAD_Formularz != null)
                     {
-                      aPozycja.BDO_BLAD_Formularz = aPozycja.BDO_BLAD_Formularz.Substring(0, aPozycja.BDO_BLAD_Formularz.Length - 13);
-                    }
+                      if (aPozycja.BDO_BLAD_Formularz != "" && aPozycja.BDO_BLAD_Formularz.EndsWith("MASA"))
+                      {
+                        aPozycja.BDO_BLAD_Formularz = aPozycja.BDO_BLAD_Formularz.Substring(0, aPozycja.BDO_BLAD_Formularz.Length - 13);
+                      }
 
-                    // Every item that reaches this branch ends with a non-empty error text ending
-                    // in " [ zapis 1 ]", so the save below it never runs for this path.
-                    aPozycja.BDO_BLAD_Formularz = aPozycja.BDO_BLAD_Formularz + " [ zapis 1 ]";
-                  }
-                  else
-                  {
-                    aPozycja.BDO_BLAD_Formularz = " [ zapis 1 ]";
+                      // An item without a parsed identifier ends with a non-empty error text ending
+                      // in " [ zapis 1 ]", so the save below it does not run for it.
+                      aPozycja.BDO_BLAD_Formularz = aPozycja.BDO_BLAD_Formularz + " [ zapis 1 ]";
+                    }
+                    else
+                    {
+                      aPozycja.BDO_BLAD_Formularz = " [ zapis 1 ]";
+                    }
                   }
                 }
 
                 if ((aPozycja.BDO_BLAD_Formularz == null) || (aPozycja.BDO_BLAD_Formularz == ""))
                 {
-                  using (UnitOfWork quow = new UnitOfWork())
-                  {
-                    quow.Save(aPozycja);
-                  }
+                  aPozycja.Save();
                 }
               }
             ));
@@ -1068,7 +1063,7 @@ namespace Allemex.Odpady
         // saved.
         System.Threading.Tasks.Task.WhenAll(lista).Wait();
 
-        uow.Save(this);
+        this.Save();
 
         return sOdpowiedz;
       }
