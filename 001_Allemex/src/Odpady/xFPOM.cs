@@ -775,8 +775,8 @@ namespace Allemex.Odpady
 
     /// <summary>
     /// Checks run in this order: lines, supplier, then a trimmed non-empty number. Each failure
-    /// shows a message and returns false without saving. ZmniejszCeny2 runs after the checks, so it
-    /// may drop lines the user entered, and it saves before Zapisz.
+    /// shows a message and returns false without saving. PrzeliczCeny runs after the checks and
+    /// recalculates the totals before Zapisz.
     /// </summary>
     public bool ZapiszDokument()
     {
@@ -801,7 +801,7 @@ namespace Allemex.Odpady
       if (!this.UsunPozycjeZNieaktywnyx())
         return false;
       this.Przelicz();
-      this.ZmniejszCeny2();
+      this.PrzeliczCeny();
       return this.Zapisz();
     }
 
