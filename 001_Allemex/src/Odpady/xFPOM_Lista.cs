@@ -400,8 +400,8 @@ namespace Allemex.Odpady
 
                 string Column1 = "";
                 string Column2 = "";
-                Column1 = v.GetRowCellDisplayText(e.ListSourceRowIndex1, xFPOM_Lista_Kontrahent);
-                Column2 = v.GetRowCellDisplayText(e.ListSourceRowIndex2, xFPOM_Lista_Kontrahent);
+                Column1 = xFPOM_Lista_Kontrahent.RealColumnEdit.GetDisplayText(v.GetListSourceRowCellValue(e.ListSourceRowIndex1, xFPOM_Lista_Kontrahent));
+                Column2 = xFPOM_Lista_Kontrahent.RealColumnEdit.GetDisplayText(v.GetListSourceRowCellValue(e.ListSourceRowIndex2, xFPOM_Lista_Kontrahent));
                 // Comparer.Default compares two strings with the current culture's rules, so the
                 // order follows the Windows regional settings. Two rows with identical display
                 // text compare as 0 and keep no guaranteed order between them.
@@ -414,8 +414,8 @@ namespace Allemex.Odpady
             {
                 string Column1 = "";
                 string Column2 = "";
-                Column1 = v.GetRowCellDisplayText(e.ListSourceRowIndex1, colProduktOdpadowy);
-                Column2 = v.GetRowCellDisplayText(e.ListSourceRowIndex2, colProduktOdpadowy);
+                Column1 = colProduktOdpadowy.RealColumnEdit.GetDisplayText(v.GetListSourceRowCellValue(e.ListSourceRowIndex1, colProduktOdpadowy));
+                Column2 = colProduktOdpadowy.RealColumnEdit.GetDisplayText(v.GetListSourceRowCellValue(e.ListSourceRowIndex2, colProduktOdpadowy));
                 e.Result = System.Collections.Comparer.Default.Compare(Column1, Column2);
                 e.Handled = true;
             }
