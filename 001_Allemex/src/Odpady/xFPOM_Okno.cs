@@ -591,6 +591,7 @@ namespace Allemex.Odpady
                             if (Sesja.IsObjectToSave(xModel))
                                 Sesja.RollbackTransaction();
 
+                            TrybZapisu = dsTrybiZapisu.Wylaczony;
                             Close();
                         }
                         break;
@@ -800,12 +801,11 @@ namespace Allemex.Odpady
             {
                 switch (vFieldName)
                 {
-                    // The mass footer adds up both the waste masses and the net masses. For
-                    // example, waste masses of 2 and 3 with net masses of 1 and 1 show 7.
+                    // The mass footer adds up the waste masses. For example, waste masses of 2
+                    // and 3 show 5.
                     case "MasaOdpadow":
                         decimal cBrutto = Kolekcja.Cast<xPozycjaDokumentuOdpadowego>().Select(x => x.MasaOdpadow).Sum();
-                        decimal cNetto = Kolekcja.Cast<xPozycjaDokumentuOdpadowego>().Select(x => x.MasaNetto).Sum();
-                        e.CustomValue = cBrutto + cNetto;
+                        e.CustomValue = cBrutto;
                         break;
                     // The price footer is a plain sum of the unit prices, not a sum of values. For
                     // example, rows priced 10 and 20 show 30 whatever their masses are.
