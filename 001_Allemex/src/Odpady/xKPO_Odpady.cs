@@ -144,7 +144,7 @@ namespace Allemex.Odpady
         [Size(1024)]
         [Delayed]
         [DisplayName("Nr pojemnika")]
-        public string NumerPojemnika { get; set; }
+        public string NumerPojemnika { get { return (string)GetDelayedPropertyValue("NumerPojemnika"); } set { SetDelayedPropertyValue("NumerPojemnika", value); } }
         decimal fKomunalne_Przekazane_Skladowanie;
         [DisplayName("Komunalne_Przekazane_Skladowanie")]
         public decimal Komunalne_Przekazane_Skladowanie { get { return fKomunalne_Przekazane_Skladowanie; } set { fKomunalne_Przekazane_Skladowanie = value; } }
