@@ -31,13 +31,13 @@ namespace Allemex.Odpady
         {
             base.AfterConstruction();
             // XPO calls AfterConstruction only for objects created in code, not for ones loaded
-            // from the database, so loaded records keep Nowy = true while newly created ones get
-            // false.
-            Nowy = false;
+            // from the database, so loaded records keep Nowy = false while newly created ones get
+            // true.
+            Nowy = true;
         }
 
         [NonPersistent]
-        public bool Nowy { get; set; } = true;
+        public bool Nowy { get; set; } = false;
 
         [Key(true)]
         public int Id { get; set; } = 0;
