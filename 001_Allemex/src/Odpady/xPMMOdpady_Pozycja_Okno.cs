@@ -154,8 +154,12 @@ namespace Allemex.Odpady
                 // Stock is read from the configured waste warehouse for the goods' IdTowaru
                 // column.
                 StanTowaru.EditValue = MagazynOdpady_Towary.GetStanTowaru(Przelicza.toint(NazwaTowaru_Szukaj.GetColumnValue("IdTowaru")), Program.ustawienia.sys_odpady_Magazyn_Id);
+                cmbKodOdpadu.SelectedIndexChanged -= cmbKodOdpadu_SelectedIndexChanged;
+                cmbNowyKodOdpadu.SelectedIndexChanged -= cmbNowyKodOdpadu_SelectedIndexChanged;
                 cmbKodOdpadu.Text = xModel.KodOdpadu;
                 cmbNowyKodOdpadu.Text = xModel.NowyKodOdpadu;
+                cmbKodOdpadu.SelectedIndexChanged += cmbKodOdpadu_SelectedIndexChanged;
+                cmbNowyKodOdpadu.SelectedIndexChanged += cmbNowyKodOdpadu_SelectedIndexChanged;
                 switch (Formatowanie)
                 {
                     case 1:
@@ -210,7 +214,7 @@ namespace Allemex.Odpady
             if (base.Visible)
             {
                 StanTowaru.EditValue = MagazynOdpady_Towary.GetStanTowaru(Przelicza.toint(NazwaTowaru_Szukaj.GetColumnValue("IdTowaru")), Program.ustawienia.sys_odpady_Magazyn_Id);
-                cmbKodOdpadu.Text = NazwaTowaru_Szukaj.GetColumnValue("KodOdpadu").ToString();
+                cmbKodOdpadu.Text = Convert.ToString(NazwaTowaru_Szukaj.GetColumnValue("KodOdpadu"));
             }
         }
         private void NowaNazwaTowaru_Szukaj_EditValueChanged(object sender, System.EventArgs e)
@@ -249,9 +253,12 @@ namespace Allemex.Odpady
                     break;
             }
             // The factor is 1 for both units, so it does not depend on the selection; the return
-            // value is discarded and the call runs only for its side effects. A null goods value
-            // makes ToString throw.
-            Wystawianie.Dostepnosc(Wystawianie.xMagazynOdpady, cmbJednostka.SelectedIndex == 0, (cmbJednostka.SelectedIndex == 0) ? 1 : 1000, NazwaTowaru_Szukaj.EditValue.ToString());
+            // value is discarded and the call runs only for its side effects. It is skipped when
+            // no goods item is selected.
+            if (NazwaTowaru_Szukaj.EditValue != null)
+            {
+                Wystawianie.Dostepnosc(Wystawianie.xMagazynOdpady, cmbJednostka.SelectedIndex == 0, (cmbJednostka.SelectedIndex == 0) ? 1 : 1000, NazwaTowaru_Szukaj.EditValue.ToString());
+            }
         }
         private void cmbJednostka_SelectedIndexChanged(object sender, System.EventArgs e)
         {
