@@ -63,7 +63,7 @@ namespace Allemex.Odpady
 				return this.fSeria;
 			}
 			set {
-				this.fSeria = value;
+				SetPropertyValue("Seria", ref fSeria, value);
             }
 		}
 		/// <summary>
@@ -79,7 +79,7 @@ namespace Allemex.Odpady
 				return this.fRokKalendarzowy;
 			}
 			set {
-				this.fRokKalendarzowy = value;
+				SetPropertyValue("RokKalendarzowy", ref fRokKalendarzowy, value);
             }
 		}
 		private string fNumer;
@@ -89,7 +89,7 @@ namespace Allemex.Odpady
 				return this.fNumer;
 			}
 			set {
-				this.fNumer = value;
+				SetPropertyValue("Numer", ref fNumer, value);
             }
 		}
 		/// <summary>
@@ -102,7 +102,7 @@ namespace Allemex.Odpady
 				return this.fDataWystawienia;
 			}
 			set {
-				this.fDataWystawienia = value;
+				SetPropertyValue("DataWystawienia", ref fDataWystawienia, value);
             }
 		}
 		private DefinicjaOddzialu fOddzial;
@@ -112,7 +112,7 @@ namespace Allemex.Odpady
 				return this.fOddzial;
 			}
 			set {
-				this.fOddzial = value;
+				SetPropertyValue("Oddzial", ref fOddzial, value);
             }
 		}
 		private string fMiejscePrzeznaczenia;
@@ -123,7 +123,7 @@ namespace Allemex.Odpady
 				return this.fMiejscePrzeznaczenia;
 			}
 			set {
-				this.fMiejscePrzeznaczenia = value;
+				SetPropertyValue("MiejscePrzeznaczenia", ref fMiejscePrzeznaczenia, value);
             }
 		}
 		private string fKodOdpadu;
@@ -134,7 +134,7 @@ namespace Allemex.Odpady
 				return this.fKodOdpadu;
 			}
 			set {
-				this.fKodOdpadu = value;
+				SetPropertyValue("KodOdpadu", ref fKodOdpadu, value);
             }
 		}
 		private string fRodzajOdpadu;
@@ -145,7 +145,7 @@ namespace Allemex.Odpady
 				return this.fRodzajOdpadu;
 			}
 			set {
-				this.fRodzajOdpadu = value;
+				SetPropertyValue("RodzajOdpadu", ref fRodzajOdpadu, value);
             }
 		}
 		private decimal fMasaOdpadow;
@@ -155,7 +155,7 @@ namespace Allemex.Odpady
 				return this.fMasaOdpadow;
 			}
 			set {
-				this.fMasaOdpadow = value;
+				SetPropertyValue("MasaOdpadow", ref fMasaOdpadow, value);
             }
 		}
 		private decimal fWartoscNetto;
@@ -165,7 +165,7 @@ namespace Allemex.Odpady
 				return this.fWartoscNetto;
 			}
 			set {
-				this.fWartoscNetto = value;
+				SetPropertyValue("WartoscNetto", ref fWartoscNetto, value);
             }
 		}
 		private string fKomentarz;
@@ -175,7 +175,7 @@ namespace Allemex.Odpady
 				return this.fKomentarz;
 			}
 			set {
-				this.fKomentarz = value;
+				SetPropertyValue("Komentarz", ref fKomentarz, value);
             }
 		}
 		/// <summary>
@@ -188,7 +188,7 @@ namespace Allemex.Odpady
 				return this.fZrodloPochodzenia;
 			}
 			set {
-				this.fZrodloPochodzenia = value;
+				SetPropertyValue("ZrodloPochodzenia", ref fZrodloPochodzenia, value);
             }
 		}
 		private string fNotatka;
@@ -198,7 +198,7 @@ namespace Allemex.Odpady
 				return this.fNotatka;
 			}
 			set {
-				this.fNotatka = value;
+				SetPropertyValue("Notatka", ref fNotatka, value);
             }
 		}
 		private int fFlaga;
@@ -207,7 +207,7 @@ namespace Allemex.Odpady
                 return this.fFlaga;
             }
             set {
-                this.fFlaga = value;
+                SetPropertyValue("Flaga", ref fFlaga, value);
             }
         }
         /// <summary>
@@ -238,7 +238,7 @@ namespace Allemex.Odpady
 				return this.fKEO;
 			}
 			set {
-				this.fKEO = value;
+				SetPropertyValue("KEO", ref fKEO, value);
             }
 		}
 		private KEZSEiE fKEZSEiE;
@@ -249,7 +249,7 @@ namespace Allemex.Odpady
 				return this.fKEZSEiE;
 			}
 			set {
-				this.fKEZSEiE = value;
+				SetPropertyValue("KEZSEiE", ref fKEZSEiE, value);
             }
 		}
 		private KEZSEiE fKEZSEiE_Zrodlowa;
@@ -262,7 +262,7 @@ namespace Allemex.Odpady
 				return this.fKEZSEiE_Zrodlowa;
 			}
 			set {
-				this.fKEZSEiE_Zrodlowa = value;
+				SetPropertyValue("KEZSEiE_Zrodlowa", ref fKEZSEiE_Zrodlowa, value);
             }
 		}
 		private Magazyn fMagazynZrodlowy;
@@ -272,7 +272,7 @@ namespace Allemex.Odpady
 				return this.fMagazynZrodlowy;
 			}
 			set {
-				this.fMagazynZrodlowy = value;
+				SetPropertyValue("MagazynZrodlowy", ref fMagazynZrodlowy, value);
             }
 		}
 		private Magazyn fMagazynDocelowy;
@@ -282,7 +282,7 @@ namespace Allemex.Odpady
 				return this.fMagazynDocelowy;
 			}
 			set {
-				this.fMagazynDocelowy = value;
+				SetPropertyValue("MagazynDocelowy", ref fMagazynDocelowy, value);
             }
 		}
 		private bool fBezMagazynu;
@@ -291,7 +291,7 @@ namespace Allemex.Odpady
 				return this.fBezMagazynu;
 			}
 			set {
-				this.fBezMagazynu = value;
+				SetPropertyValue("BezMagazynu", ref fBezMagazynu, value);
             }
 		}
         /// <summary>
