@@ -254,12 +254,14 @@ namespace Allemex.Odpady {
         /// The KPO, KEO and KEZSEiE links are plain integer ids rather than associations. XPO does
         /// not enforce them, and 0 is the value of a row that has no link set.
         /// </summary>
+        [DevExpress.Xpo.NonPersistent]
         public int fIdKPO;
         public int IdKPO
         {
             get { return fIdKPO; }
             set { SetPropertyValue("IdKPO", ref fIdKPO, value); }
         }
+        [DevExpress.Xpo.NonPersistent]
         public int fIdPozycjiKPO;
         public int IdPozycjiKPO
         {
