@@ -150,7 +150,7 @@ namespace Allemex.Oplaty
             //Przeslij dane
             nowe_okno.Dane = xNowy;
             // The dialog is shown modally with this form as owner.
-            nowe_okno.MdiParent = this.MdiParent;
+            nowe_okno.Owner = this;
             //Wyswietl okno
             if (nowe_okno.ShowDialog(this) == DialogResult.OK)
             {
@@ -192,7 +192,7 @@ namespace Allemex.Oplaty
                 Pojazd_Modyfikuj nowe_okno = new Pojazd_Modyfikuj();
                 //Przeslij dane
                 nowe_okno.Dane = xDane;
-                nowe_okno.MdiParent = this.MdiParent;
+                nowe_okno.Owner = this;
                 //Wyswietl okno
                 if (nowe_okno.ShowDialog(this) == DialogResult.OK)
                 {
@@ -287,7 +287,7 @@ namespace Allemex.Oplaty
         private void MenuImportuj_WybranaBaza_ItemClick(object sender, ItemClickEventArgs e)
         {
             //Sporządź listę pojazdów znajdujących się w programie
-            XPCollection xListaData = new XPCollection(typeof(Pojazd));
+            XPCollection xListaData = new XPCollection(Dane.Session, typeof(Pojazd));
             // Vehicles already in the database are loaded once; rows added during this import are
             // not in this list, so a number that appears twice in the file creates two vehicles.
             xListaData.Load();
@@ -311,7 +311,7 @@ namespace Allemex.Oplaty
                     //Sprawdź czy pojazd jest już w bazie, 
                     //jeśli tak zrób update, 
                     //jeśli nie utwórz nowy obiekt
-                    string nrrej = worksheet.Cells[i, 1].Value.TextValue;
+                    string nrrej = worksheet.Cells[i, 1].Value.TextValue ?? "";
                     // The lookup trims the cell text, but the number stored below is the untrimmed
                     // text.
                     Pojazd uu = xListaData.Find<Pojazd>(p => p.NumerRejestracyjny == nrrej.Trim()); ;

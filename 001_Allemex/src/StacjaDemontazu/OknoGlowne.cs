@@ -922,8 +922,7 @@ namespace StacjaDemontazu
         //-- Opłaty: each fee list opens as a tab, the vehicle list as a window of its own.
         private void MenuOplaty_Pojazdy_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The vehicle list shows its vehicle window as a dialog handed its own MdiParent, which
-            // only a window of its own (no tab) can do.
+            // The vehicle list shows its vehicle window as a dialog it owns.
             new Allemex.Oplaty.ListaPojazdow().Show(this);
         }
         private void MenuOplaty_Spalanie_ItemClick(object sender, ItemClickEventArgs e)
