@@ -60,12 +60,16 @@ namespace Allemex.Oplaty
                 XtraMessageBox.Show("Wybierz paliwo!", "Uwaga", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
+            if (Data.EditValue == null)
+            {
+                XtraMessageBox.Show("Wybierz datę!", "Uwaga", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                return;
+            }
 
             // The picker's value is the vehicle Id (ValueMember), so the object is fetched by key.
             uwj.Pojazd = Dane.Session.GetObjectByKey<Pojazd>(cmbPojazd.EditValue);
             uwj.Komentarz = Komentarz.Text;
-            // Unboxing cast: the date editor must hold a value, or this throws before anything is
-            // saved.
+            // The date editor holds a value here, checked above.
             uwj.Data = (DateTime)Data.EditValue;
             uwj.Ilosc = (decimal)Ilosc.Value;
             uwj.IloscKM = (decimal)IloscKM.Value;
