@@ -32,7 +32,7 @@ namespace Allemex.Oplaty
 
         /// <summary>
         /// An exact RokObowiazywania match wins and ends the search. Otherwise the result depends
-        /// on the order of Stawki. For example, rates for 2019 and 2020 asked for 2022 give the
+        /// on the latest earlier RokObowiazywania. For example, rates for 2019 and 2020 asked for 2022 give the
         /// 2020 rate. Returns null for no rates or if anything throws.
         /// </summary>
         public RodzajSilnika_Stawka ZnajdzStawke(int Rok)
@@ -55,7 +55,7 @@ namespace Allemex.Oplaty
                             break;
                         }
                         else
-                            if ((Convert.ToDecimal(Rok) - stawka.RokObowiazywania < Convert.ToDecimal(Rok) - k) && Decimal.Compare(stawka.RokObowiazywania, Convert.ToDecimal(Rok)) == -1)
+                            if ((Wynik == null || Decimal.Compare(stawka.RokObowiazywania, Wynik.RokObowiazywania) > 0) && Decimal.Compare(stawka.RokObowiazywania, Convert.ToDecimal(Rok)) == -1)
                             {
                                 Wynik = stawka;
                                 z = true;
