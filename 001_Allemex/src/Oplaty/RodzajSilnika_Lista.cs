@@ -73,6 +73,12 @@ namespace Allemex.Oplaty
         {
             // The setter runs here too, so focus is re-located to the chosen row. An empty list
             // yields null.
+            if (WidokListy.FocusedRowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                this.DialogResult = DialogResult.None;
+                return;
+            }
+
             if (WidokListy.RowCount > 0)
                 RodzajSilnika = (RodzajSilnika)WidokListy.GetRow(WidokListy.FocusedRowHandle);
             else
