@@ -169,8 +169,6 @@ namespace Allemex.Oplaty
                         Gminy.Add(new Tabela_A_Gmina(parking.Miejsce.Ulica_Gmina.Nazwa));
                     else
                         Gminy.Remove(Gmina);
-
-                    DodajTabele = true;
                 }
             }
 
@@ -233,6 +231,7 @@ namespace Allemex.Oplaty
                                                                 // rate of 0.02 then gives a value of 730.
                                                                 decimal Ilosc = Powierzchnia * Wielkosc * Roczna;
 
+                                                                Gmina.Ilosc += Ilosc;
                                                                 Wartosc = NormaJakosci * Ilosc;
                                                             }
                                                             break;
