@@ -94,6 +94,8 @@ namespace Allemex.Oplaty
         /// </summary>
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (this.WidokListy.GetSelectedRows().Length == 0)
+                return;
             WodyOpadowe_Parking_Okno Formularz = new WodyOpadowe_Parking_Okno();
             int RecordHandle = this.WidokListy.GetSelectedRows()[0];
             WodyOpadowe_Parking Parking = (WodyOpadowe_Parking)this.WidokListy.GetRow(RecordHandle);
@@ -118,6 +120,8 @@ namespace Allemex.Oplaty
         /// </summary>
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (this.WidokListy.GetSelectedRows().Length == 0)
+                return;
             if (XtraMessageBox.Show("Czy na pewno usunąć ten parking?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 this.WidokListy.OptionsBehavior.Editable = false;
