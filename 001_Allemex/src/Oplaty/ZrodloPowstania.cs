@@ -158,6 +158,8 @@ namespace Allemex.Oplaty
             // Only rows whose Typ matches are priced; the empty list assigned above is replaced
             // here.
             Gminy = Oplaty.Tabela_A_Gmina.Where(p => p.Typ == typ).ToList();
+            foreach (var w in Gminy)
+                typeof(Tabela_A_Gmina).GetProperty($"Pole{17 + rok - 2021}").SetValue(w, 0m);
 
             foreach (var zrodlo in Zrodla)
             {
@@ -195,9 +197,10 @@ namespace Allemex.Oplaty
                             }
                             // The result column is offset by the same year rule, starting at
                             // Pole17 for 2021. The sum is divided by 12, so 1200 becomes 100. If
-                            // several sources match the same row, the value is overwritten each
-                            // time, while the total still adds every match.
-                            typeof(Tabela_A_Gmina).GetProperty($"Pole{17 + rok - 2021}").SetValue(wiersz, sum / 12);
+                            // several sources match the same row, each match is added to the row
+                            // value, as it is to the total.
+                            var kolumna = typeof(Tabela_A_Gmina).GetProperty($"Pole{17 + rok - 2021}");
+                            kolumna.SetValue(wiersz, (decimal)kolumna.GetValue(wiersz) + sum / 12);
                             WartoscRazem += sum / 12;
                         }
                         else
