@@ -49,10 +49,10 @@ namespace Allemex.Raporty
 
         private void Data_EditValueChanged(object sender, EventArgs e)
         {
-            // The unboxing cast throws when the date editor is cleared and EditValue is null. A
+            // When the date editor is cleared and EditValue is null, no refresh runs. A
             // refresh runs only when the chosen date differs from DataOd, so picking the same date
             // again does not reload the lists.
-            if((DateTime)Data.EditValue != DataOd) Przycisk_Odswiez_ItemClick(this, new ItemClickEventArgs(Przycisk_Odswiez, null));
+            if(Data.EditValue != null && (DateTime)Data.EditValue != DataOd) Przycisk_Odswiez_ItemClick(this, new ItemClickEventArgs(Przycisk_Odswiez, null));
         }
 
         #endregion
