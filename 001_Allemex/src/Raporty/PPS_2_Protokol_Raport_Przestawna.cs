@@ -77,8 +77,9 @@ namespace Allemex.Raporty
                     Raport.Add(Pozycja);
                 }
 
-                // The grid is rebound to the same list after it is refilled, so it reads the new
-                // contents.
+                // The binding is cleared and the grid rebound to the same list after it is refilled,
+                // so it reads the new contents.
+                Lista.DataSource = null;
                 Lista.DataSource = Raport;
 
                 // Column widths are fitted only after the data is bound. Doing it earlier would
