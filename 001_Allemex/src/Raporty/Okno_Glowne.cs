@@ -38,13 +38,16 @@ namespace Allemex.Raporty
             GetTabelaSiatka = new GridControl();
         }
 
-        /// <summary>Runs the statement on the program's database and puts its rows into GetTabela as a table.</summary>
-        public static void Zapytanie(string Sql)
+        /// <summary>Runs the statement, with the parameters given, on the program's database and puts its rows into GetTabela as a table.</summary>
+        public static void Zapytanie(string Sql, params SqlParameter[] Parametry)
         {
             DataTable Wynik = new DataTable(NazwaTabeli);
             using (SqlCommand Polecenie = new SqlCommand(Sql, Komendy.polaczenieSQL))
             using (SqlDataAdapter Adapter = new SqlDataAdapter(Polecenie))
+            {
+                Polecenie.Parameters.AddRange(Parametry);
                 Adapter.Fill(Wynik);
+            }
             if (!string.IsNullOrEmpty(Filtr))
                 Wynik = new DataView(Wynik) { RowFilter = Filtr }.ToTable(NazwaTabeli);
             GetTabela.DataSource = Wynik;

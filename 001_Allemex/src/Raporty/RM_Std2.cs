@@ -180,8 +180,10 @@ namespace Allemex.Raporty
                 Okno_Glowne.Zapytanie("SELECT sum(Edit_Sprzet.Ilosc) AS Stan, Edit_StdTypSprzet.NazwaRodzaju, Edit_StdTypSprzet.Opis,Edit_StdTypSprzet.KodOdpadu,Edit_StdTypSprzet.Jednostka  " +
                                         "FROM Edit_StdTypSprzet INNER JOIN Edit_Sprzet ON Edit_StdTypSprzet.Id_TypSprzetu=Edit_Sprzet.SprzetId " +
                                     "WHERE " + So + "AND Edit_Sprzet.DataKupna<'" + DataD + "' " +
+                                    "AND NOT (Edit_Sprzet.Status=2 AND Edit_Sprzet.DataSprzedazy<@DataD) " +
                                     "GROUP BY Edit_StdTypSprzet.NazwaRodzaju,Edit_StdTypSprzet.Opis,Edit_StdTypSprzet.KodOdpadu,Edit_StdTypSprzet.Jednostka " +
-                                    "ORDER BY Edit_StdTypSprzet.NazwaRodzaju,Edit_StdTypSprzet.Opis,Edit_StdTypSprzet.KodOdpadu");
+                                    "ORDER BY Edit_StdTypSprzet.NazwaRodzaju,Edit_StdTypSprzet.Opis,Edit_StdTypSprzet.KodOdpadu",
+                                    new System.Data.SqlClient.SqlParameter("@DataD", DataD));
                 
                 Siatka.DataSource = LIsta.DataSource;
                 for (int i = 0; i < ((DataTable)LIsta.DataSource).Rows.Count; i++)
