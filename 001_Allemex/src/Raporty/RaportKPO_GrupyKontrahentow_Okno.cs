@@ -759,7 +759,7 @@ namespace Allemex.Raporty
 			}
 			catch (Exception c)
 			{
-				string z = c.Message;
+				Allemex.ModalMessageBox.Show("Nie udało się wygenerować raportu.\n" + c.Message, "Raport", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -906,7 +906,7 @@ namespace Allemex.Raporty
 
 										decimal ilosc_dec = 0;
 										string kod_ksh = "_";
-										string DataPlatnosci2 = dr["DataPlatnosci2"].ToString();
+										string DataPlatnosci2 = test.Columns.Contains("DataPlatnosci2") ? dr["DataPlatnosci2"].ToString() : "";
 										string[] s1;
 
 										if (Allemex.Opcje.Ustawienia.KPOWer002)
@@ -1343,7 +1343,7 @@ namespace Allemex.Raporty
 			}
 			catch (Exception c)
 			{
-				string z = c.Message;
+				Allemex.ModalMessageBox.Show("Nie udało się wygenerować raportu.\n" + c.Message, "Raport", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
