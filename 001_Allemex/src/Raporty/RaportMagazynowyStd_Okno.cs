@@ -243,9 +243,8 @@ namespace Allemex.Raporty
                     }
                     else
                     {
-                        // Opening stock is assigned, not added, so for duplicate keys the last
-                        // record wins.
-                        Pozycjaa.StanPoczatkowy = pozycja.StanPoczatkowy.Kwota;
+                        // Added, so duplicate keys sum their opening values.
+                        Pozycjaa.StanPoczatkowy += pozycja.StanPoczatkowy.Kwota;
 
                     }
                 }
@@ -463,8 +462,8 @@ namespace Allemex.Raporty
                 }
                 else
                 {
-                    // Assigned rather than added, so duplicate keys keep the last opening value.
-                    Pozycja.StanPoczatkowy = pozycja.StanPoczatkowy.Kwota;
+                    // Added, so duplicate keys sum their opening values.
+                    Pozycja.StanPoczatkowy += pozycja.StanPoczatkowy.Kwota;
 
                 }
 
