@@ -228,6 +228,7 @@ namespace Allemex.Raporty
                 if (Raport.Exists(x => x.NazwaTowaru == p.Nazwa && x.KodOdpadu == p.Kod && x.Jednostka == p.Jednostka.Nazwa))
                 {
                     pr = ZnajdzPozycje(p.Nazwa, p.Kod, p.Jednostka.Nazwa);
+                    continue;
                 }
                 else
                 {
