@@ -48,13 +48,13 @@ namespace Allemex.Raporty
         private string ZapytanieSQL_BezMagazynu = "SELECT " +
             "Produkty.Nazwa AS NazwaTowaru, Produkty.Kod AS KodTowaru, Jednostki.Nazwa AS Jednostka, " +
             "`PZ Pozycje`.Opis, `PZ Pozycje`.IloscBrutto AS Masa, `PZ Pozycje`.Wartosc AS WartoscPrzyjeta, " +
-            "`READ WZ`.FmtIndex AS 'Id WZ', `READ WZ`.Opis AS 'Opis WZ', `READ WZ`.IloscBrutto AS 'Wydano', " +
+            "`READ WZ`.`Id WZ` AS 'Id WZ', `READ WZ`.Opis AS 'Opis WZ', `READ WZ`.IloscBrutto AS 'Wydano', " +
             "`READ WZ`.Wartosc AS WartoscWydana " +
             "FROM((((`PZ Pozycje`INNER JOIN PZ ON`PZ Pozycje`.parentFmtOID = PZ.FmtOID) INNER JOIN Produkty ON `PZ Pozycje`.Produkt = Produkty.FmtIndex) INNER JOIN " +
             "Jednostki ON Produkty.Jednostka = Jednostki.FmtIndex) LEFT JOIN" +
 
             "(Select `WZ Pozycje`.pseudoFmtIndex As 'Id pozycji', `WZ Pozycje`.Opis As Opis, `WZ Pozycje`.IloscBrutto, `WZ Pozycje`.Wartosc, WZ.FmtIndex As 'Id WZ', `WZ Pozycje`.Punkt As 'Id punktu PZ'" +
-            " From `WZ Pozycje` Inner Join WZ On WZ.FmtOid = `WZ Pozycje`.parentFmtOID) AS `READ WZ` ON 'READ WZ'.'Id punktu PZ' = `PZ Pozycje`.pseudoFmtIndex" +
+            " From `WZ Pozycje` Inner Join WZ On WZ.FmtOid = `WZ Pozycje`.parentFmtOID) AS `READ WZ` ON `READ WZ`.`Id punktu PZ` = `PZ Pozycje`.pseudoFmtIndex" +
 
             " WHERE `PZ Pozycje`.rowOptLockIndex = 0 And PZ.DataPrzyjecia >= ? AND PZ.DataPrzyjecia <= ?";
 
@@ -64,13 +64,13 @@ namespace Allemex.Raporty
         private string ZapytanieSQL_Magazyn = "SELECT " +
             "Produkty.Nazwa AS NazwaTowaru, Produkty.Kod AS KodTowaru, Jednostki.Nazwa AS Jednostka, " +
             "`PZ Pozycje`.Opis, `PZ Pozycje`.IloscBrutto AS Masa, `PZ Pozycje`.Wartosc AS WartoscPrzyjeta, " +
-            "`READ WZ`.FmtIndex AS 'Id WZ', `READ WZ`.Opis AS 'Opis WZ', `READ WZ`.IloscBrutto AS 'Wydano', " +
+            "`READ WZ`.`Id WZ` AS 'Id WZ', `READ WZ`.Opis AS 'Opis WZ', `READ WZ`.IloscBrutto AS 'Wydano', " +
             "`READ WZ`.Wartosc AS WartoscWydana " +
             "FROM((((`PZ Pozycje`INNER JOIN PZ ON`PZ Pozycje`.parentFmtOID = PZ.FmtOID) INNER JOIN Produkty ON `PZ Pozycje`.Produkt = Produkty.FmtIndex) INNER JOIN " +
             "Jednostki ON Produkty.Jednostka = Jednostki.FmtIndex) LEFT JOIN" +
 
             "(Select `WZ Pozycje`.pseudoFmtIndex As 'Id pozycji', `WZ Pozycje`.Opis As Opis, `WZ Pozycje`.IloscBrutto, `WZ Pozycje`.Wartosc, WZ.FmtIndex As 'Id WZ', `WZ Pozycje`.Punkt As 'Id punktu PZ', Magazyny.FmtIndex as 'Id mg'" +
-            " From `WZ Pozycje` Inner Join WZ On WZ.FmtOid = `WZ Pozycje`.parentFmtOID Inner Join Magazyny On Magazyny.FmtIndex = WZ.Magazyn) AS `READ WZ` ON 'READ WZ'.'Id punktu PZ' = `PZ Pozycje`.pseudoFmtIndex" +
+            " From `WZ Pozycje` Inner Join WZ On WZ.FmtOid = `WZ Pozycje`.parentFmtOID Inner Join Magazyny On Magazyny.FmtIndex = WZ.Magazyn) AS `READ WZ` ON `READ WZ`.`Id punktu PZ` = `PZ Pozycje`.pseudoFmtIndex" +
 
             " WHERE `PZ Pozycje`.rowOptLockIndex = 0 And PZ.DataPrzyjecia >= ? AND PZ.DataPrzyjecia <= ? AND (PZ.Magazyn = 0 OR PZ.Magazyn = ?)";
 
@@ -192,10 +192,10 @@ namespace Allemex.Raporty
                         zakup.NazwaTowaru = (string)Wiersz[0];
                         zakup.KodOdpadu = (string)Wiersz[1];
                         zakup.Jednostka = (string)Wiersz[2];
-                        // A line with nothing issued gets price 0 and therefore value 0.
-                        zakup.CenaSrednia = Srednie_Ilosc.Ilosc == 0 || IloscWydana == 0 ? 0 : Srednie_Wartosc.Srednia;
+                        // The price is the unit net price of this receipt line.
+                        zakup.CenaSrednia = CenaNetto;
                         zakup.StanBiezacy = IloscPrzyjeta - IloscWydana;
-                        zakup.WartoscNetto = Srednie_Ilosc.Ilosc == 0 || IloscWydana == 0 ? 0 : Srednie_Wartosc.Srednia * (IloscPrzyjeta - IloscWydana);
+                        zakup.WartoscNetto = CenaNetto * (IloscPrzyjeta - IloscWydana);
                         zakup.WartoscNetto_Srednie = 0;
 
                         List<PozycjaRaportu_Zakupy> pozycjaRaportu_Zakupies = new List<PozycjaRaportu_Zakupy>();
@@ -228,8 +228,8 @@ namespace Allemex.Raporty
                 foreach (PozycjaRaportu p in lista1)
                 {
                     PozycjaRaportu tymczasowa;
-                    // Merging is by name and waste code only; on a match the price of the last
-                    // merged line replaces the earlier one.
+                    // Merging is by name and waste code only; on a match the price becomes the
+                    // average of the merged lines weighted by received mass.
                     if ((tymczasowa = Raport.Find(x => x.NazwaTowaru == p.NazwaTowaru && x.KodOdpadu == p.KodOdpadu)) == null)
                     {
                         Raport.Add(p);
@@ -237,11 +237,17 @@ namespace Allemex.Raporty
                     else
                     {
                         tymczasowa.StanBiezacy += p.StanBiezacy;
-                        tymczasowa.CenaSrednia = p.CenaSrednia;
                         foreach (PozycjaRaportu_Zakupy pr in p.Pozycje)
                         {
                             tymczasowa.Pozycje.Add(pr);
                         }
+                        decimal masa = 0, wartosc = 0;
+                        foreach (PozycjaRaportu_Zakupy pr in tymczasowa.Pozycje)
+                        {
+                            masa += pr.Masa;
+                            wartosc += pr.Masa * pr.CenaNetto;
+                        }
+                        tymczasowa.CenaSrednia = masa == 0 ? 0 : wartosc / masa;
                         tymczasowa.WartoscNetto = tymczasowa.StanBiezacy * tymczasowa.CenaSrednia;
                     }
                 }
@@ -253,7 +259,7 @@ namespace Allemex.Raporty
                     PozycjaRaportu tymczasowa;
                     if ((tymczasowa = Raport.Find(x => x.NazwaTowaru == p.NazwaTowaru && x.KodOdpadu == p.KodOdpadu)) != null)
                     {
-                        tymczasowa.StanBiezacy -= p.StanBiezacy;
+                        tymczasowa.StanBiezacy += p.StanBiezacy;
 
                         if (tymczasowa.StanBiezacy < 0)
                             tymczasowa.StanBiezacy = 0;
