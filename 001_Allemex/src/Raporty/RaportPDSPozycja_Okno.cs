@@ -50,7 +50,7 @@ namespace Allemex.Raporty
                 // message and leave the code unchanged.
                 if (okno.Wskazanie.Klasa > 4)
                 {
-                    KodOdpadu.EditValue = okno.Opis.Numer;
+                    KodOdpadu.EditValue = okno.Wskazanie.Numer;
                 }
                 else
                 {
