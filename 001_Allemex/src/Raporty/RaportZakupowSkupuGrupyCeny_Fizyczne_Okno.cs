@@ -518,7 +518,19 @@ ORDER BY
 
         private void MenuUstawienia_Resetuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            InitializeComponent();
+            BeginInvoke(new Action(() =>
+            {
+                FormClosing -= RaportZakupowSkupuGrupyCeny_Fizyczne_Okno_FormClosing;
+                Load -= RaportZakupowSkupuGrupyCeny_Load;
+                Shown -= RaportZakupowSkupuGrupyCeny_Fizyczne_Okno_Shown;
+                foreach (Control c in new Control[] { layoutControl1, barDockControlLeft, barDockControlRight, barDockControlBottom, barDockControlTop })
+                {
+                    Controls.Remove(c);
+                    c.Dispose();
+                }
+                components?.Dispose();
+                InitializeComponent();
+            }));
         }
 
         protected override void Dispose(bool disposing)
