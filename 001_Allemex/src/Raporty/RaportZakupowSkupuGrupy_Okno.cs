@@ -315,6 +315,8 @@ namespace Allemex.Raporty
             // warehouse.
             GenerujRaport();
             GenerujStanKasy();
+            if (PrzyciskTypRaportuOkresowy.Checked && Convert.ToDateTime(DataDo.EditValue) < Convert.ToDateTime(DataOd.EditValue))
+                return;
             Drukuj(true);
         }
 
