@@ -107,6 +107,15 @@ namespace Allemex.Raporty
             Kontener_DataDo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         }
 
+        // Przełączenie formularza na raport typu "Okresowy":
+        private void OkresRaportowania_Okresowy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            OkresRaportowania_Dzienny.Down = false;
+            OkresRaportowania_Okresowy.Down = true;
+
+            Kontener_DataDo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+        }
+
         // Generowanie danych do raportu "Stany na dzień i zmiany w stanach materiałów".
         private void GenerujRaport()
         {
@@ -360,6 +369,7 @@ namespace Allemex.Raporty
             this.OkresRaportowania_Okresowy.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
             this.OkresRaportowania_Okresowy.Caption = "Okresowy";
             this.OkresRaportowania_Okresowy.GroupIndex = 1;
+            this.OkresRaportowania_Okresowy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OkresRaportowania_Okresowy_ItemClick);
             // 
             // PrzyciskTypRaportuDzienny
             // 
