@@ -230,29 +230,26 @@ namespace Allemex.Raporty
                 {
                     /// Pobranie planowanej liczby towarow do wlasciwej listy
                     int LiczbaTowarow = Raport[IndeksPozycjaRaportu].Pozycje.Count;
-                    // While fewer than ten goods are held, every entry becomes a new slot, even
-                    // when the name repeats.
-                    if (LiczbaTowarow < 10)
+                    // An entry whose name matches a held slot is merged into it, for example a
+                    // second entry named like slot 2 makes its quantity 2. A new name takes a new
+                    // slot while fewer than ten goods are held; otherwise it is dropped.
+                    bool Scalono = false;
+                    for (int j = 0; j < LiczbaTowarow; j++)
+                    {
+                        if (Raport[IndeksPozycjaRaportu].Pozycje[j].NazwaTowaru.Equals(NazwaTowaru))
+                        {
+                            // The quantity string is parsed with the current culture and
+                            // written back without a format, so it stays a whole count such as
+                            // "3".
+                            Raport[IndeksPozycjaRaportu].Pozycje[j].Ilosc = (Convert.ToDecimal(Raport[IndeksPozycjaRaportu].Pozycje[j].Ilosc) + 1).ToString();
+                            Raport[IndeksPozycjaRaportu].Pozycje[j].Wartosc = (Convert.ToDecimal(Raport[IndeksPozycjaRaportu].Pozycje[j].Wartosc) + WartoscNetto).ToString("f2");
+                            Scalono = true;
+                            break;
+                        }
+                    }
+                    if (!Scalono && LiczbaTowarow < 10)
                     {
                         Raport[IndeksPozycjaRaportu].Pozycje.Add(new Pozycja { NazwaTowaru = NazwaTowaru, Wartosc = WartoscNetto.ToString("f2"), Ilosc = "1" });
-                    }
-                    else
-                    {
-                        // Only once ten slots are full are further entries with a matching name
-                        // merged, for example a third entry named like slot 2 makes its quantity
-                        // 2. Entries whose name matches no slot are dropped.
-                        for (int j = 0; j < LiczbaTowarow; j++)
-                        {
-                            if (Raport[IndeksPozycjaRaportu].Pozycje[j].NazwaTowaru.Equals(NazwaTowaru))
-                            {
-                                // The quantity string is parsed with the current culture and
-                                // written back without a format, so it stays a whole count such as
-                                // "3".
-                                Raport[IndeksPozycjaRaportu].Pozycje[j].Ilosc = (Convert.ToDecimal(Raport[IndeksPozycjaRaportu].Pozycje[j].Ilosc) + 1).ToString();
-                                Raport[IndeksPozycjaRaportu].Pozycje[j].Wartosc = (Convert.ToDecimal(Raport[IndeksPozycjaRaportu].Pozycje[j].Wartosc) + WartoscNetto).ToString("f2");
-                                break;
-                            }
-                        }
                     }
                 }
                 else
