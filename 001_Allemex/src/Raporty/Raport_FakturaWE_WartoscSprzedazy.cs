@@ -119,7 +119,7 @@ namespace Allemex.Raporty
         {
             WidokListy.OptionsPrint.AutoWidth = false;
             WidokListy.OptionsPrint.UsePrintStyles = true;
-            Lista.PrintDialog();
+            Lista.ShowPrintPreview();
         }
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
