@@ -299,6 +299,13 @@ namespace Allemex.Raporty
                 WidokListy.ExportToDocx(SFD1.FileName);
         }
 
+        private DevExpress.XtraBars.BarButtonItem NowaPozycjaEksportu(string Opis, ItemClickEventHandler Obsluga)
+        {
+            DevExpress.XtraBars.BarButtonItem Pozycja = new DevExpress.XtraBars.BarButtonItem(this.PaskiNarzedzi, Opis);
+            Pozycja.ItemClick += Obsluga;
+            return Pozycja;
+        }
+
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
             String SFD = Komendy.WczytajParametr("OstatnioWybranyKatalog", Application.StartupPath + "\\");
@@ -452,6 +459,12 @@ namespace Allemex.Raporty
             // 
             this.MenuEksportuj.Caption = "Eksportuj";
             this.MenuEksportuj.Id = 4;
+            this.MenuEksportuj.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(NowaPozycjaEksportu("XLS", this.MenuEksportuj_XLS_ItemClick)),
+                new DevExpress.XtraBars.LinkPersistInfo(NowaPozycjaEksportu("XLSX", this.MenuEksportuj_XLSX_ItemClick)),
+                new DevExpress.XtraBars.LinkPersistInfo(NowaPozycjaEksportu("DOC", this.MenuEksportuj_DOC_ItemClick)),
+                new DevExpress.XtraBars.LinkPersistInfo(NowaPozycjaEksportu("DOCX", this.MenuEksportuj_DOCX_ItemClick)),
+                new DevExpress.XtraBars.LinkPersistInfo(NowaPozycjaEksportu("PDF", this.MenuEksportuj_PDF_ItemClick)) });
             this.MenuEksportuj.Name = "MenuEksportuj";
             // 
             // MenuDrukuj
