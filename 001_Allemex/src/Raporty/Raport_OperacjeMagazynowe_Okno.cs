@@ -152,12 +152,12 @@ namespace Allemex.Raporty
                 cmbCenaZakupu.Items.AddRange(GenerujListeCenZakupu((DateTime)DataOd.EditValue, (DateTime)DataDo.EditValue, ((DaneTowary)TowarLista.EditValue).Nazwa, ((DaneTowary)TowarLista.EditValue).KodS, JednostkiLista.EditValue.ToString(), Convert.ToInt32(MagazynLista.EditValue)));
 
                 // A price is selected automatically only when exactly one exists. With zero or
-                // several prices the filter falls back to "WSZYSTKIE", and this replaces whatever
-                // price was chosen before.
-                if (cmbCenaZakupu.Items.Count != 1)
-                    CenaZakupuLista.EditValue = "WSZYSTKIE";
-                else
+                // several prices a chosen price is kept if it is still in the list, otherwise the
+                // filter falls back to "WSZYSTKIE".
+                if (cmbCenaZakupu.Items.Count == 1)
                     CenaZakupuLista.EditValue = Convert.ToDecimal(cmbCenaZakupu.Items[0]);
+                else if (!cmbCenaZakupu.Items.Contains(CenaZakupuLista.EditValue))
+                    CenaZakupuLista.EditValue = "WSZYSTKIE";
             }
 
             // 0 when no product is chosen. That 0 is then used as IdTowaru in both queries below.
@@ -177,7 +177,7 @@ namespace Allemex.Raporty
             else
                 kolJednostka.FilterInfo = new ColumnFilterInfo(String.Format(""));
             
-            Przyjecia = new DevExpress.Xpo.XPCollection(Program.XP.Session(), typeof(Ruch), DevExpress.Data.Filtering.CriteriaOperator.Parse("IdTowaru = ? and TypKontrahenta = ? and DataOperacji >= ? and DataOperacji <= ?", NrId, TypKontrahenta.Zesrodowiska, ((DateTime)DataOd.EditValue).Date, ((DateTime)DataDo.EditValue).Date.AddDays(1.0)));
+            Przyjecia = new DevExpress.Xpo.XPCollection(Program.XP.Session(), typeof(Ruch), DevExpress.Data.Filtering.CriteriaOperator.Parse("IdTowaru = ? and TypKontrahenta = ? and DataOperacji >= ? and DataOperacji < ?", NrId, TypKontrahenta.Zesrodowiska, ((DateTime)DataOd.EditValue).Date, ((DateTime)DataDo.EditValue).Date.AddDays(1.0)));
             Przyjecia.Sorting.Add(new DevExpress.Xpo.SortProperty("DataOperacji", DevExpress.Xpo.DB.SortingDirection.Ascending));
             // The criteria are written with plain names and then renamed to the _Kosz fields by
             // text replacement. Replace changes every occurrence, so both date bounds are renamed.
@@ -191,7 +191,7 @@ namespace Allemex.Raporty
 
 
             // Unlike receipts, issues also exclude cancelled documents (Anulowany = 0).
-            Wydania = new DevExpress.Xpo.XPCollection(Program.XP.Session(), typeof(Wydanie), DevExpress.Data.Filtering.CriteriaOperator.Parse("IdTowaru = ? and TypKontrahenta = ? and Anulowany = 0 and DataOperacji >= ? and DataOperacji <= ?", NrId, (int)TypKontrahenta.Zesrodowiska, ((DateTime)DataOd.EditValue).Date, ((DateTime)DataDo.EditValue).Date.AddDays(1.0)));
+            Wydania = new DevExpress.Xpo.XPCollection(Program.XP.Session(), typeof(Wydanie), DevExpress.Data.Filtering.CriteriaOperator.Parse("IdTowaru = ? and TypKontrahenta = ? and Anulowany = 0 and DataOperacji >= ? and DataOperacji < ?", NrId, (int)TypKontrahenta.Zesrodowiska, ((DateTime)DataOd.EditValue).Date, ((DateTime)DataDo.EditValue).Date.AddDays(1.0)));
             Wydania.Sorting.Add(new DevExpress.Xpo.SortProperty("DataOperacji", DevExpress.Xpo.DB.SortingDirection.Ascending));
             Wydania.CriteriaString = Wydania.CriteriaString.Replace("IdTowaru", "IdTowaru_Kosz");
             Wydania.CriteriaString = Wydania.CriteriaString.Replace("TypKontrahenta", "TypKontrahenta_Kosz");
