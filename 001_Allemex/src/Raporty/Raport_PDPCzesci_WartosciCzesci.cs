@@ -64,9 +64,9 @@ namespace Allemex.Raporty
 
         private void Przycisk_GenerujRaport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Raport is kept between runs. Only the returned and withdrawn figures are reset here,
-            // while Demontowane and WartoscDemontowane keep adding to existing rows.
+            // Raport is emptied at the start of each run, so every run builds its rows afresh.
             Raport.ForEach(p => { p.Zwrocono = p.Wycofano = p.WartoscZwrocono = p.WartoscWycofano = (decimal)0.00; });
+            Raport.Clear();
 
             DataSetStations nowe_dane = new DataSetStations();
             DataSetStationsTableAdapters.Raport_PDPTableAdapter raport_PDPTableAdapter = new DataSetStationsTableAdapters.Raport_PDPTableAdapter();
@@ -97,14 +97,11 @@ namespace Allemex.Raporty
                     Indeks = Szukaj(WierszTabeli.NazwaNaPozycji, Math.Abs(WierszTabeli.Netto / (WierszTabeli.Ilosc + WierszTabeli.IloscAnulowanych)));
                     if (Indeks >= 0)
                     {
-                        // When merging into an existing row, returned and withdrawn counts are set
-                        // to zero and are not recounted. They are gathered only when a row is
+                        // When merging into an existing row, returned and withdrawn counts are kept
+                        // as they are. They are gathered only when a row is
                         // first created.
                         Raport[Indeks].Demontowane = Raport[Indeks].Demontowane + WierszTabeli.Ilosc;
                         Raport[Indeks].WartoscDemontowane = Raport[Indeks].WartoscDemontowane + WierszTabeli.Netto;
-
-                        Raport[Indeks].Zwrocono = (decimal)0.00;
-                        Raport[Indeks].Wycofano = (decimal)0.00;
                     }
                     else
                     {
