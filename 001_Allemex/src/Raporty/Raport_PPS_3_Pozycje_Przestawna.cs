@@ -41,16 +41,25 @@ namespace Allemex.Raporty
         /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (DataOd.EditValue == null || DataDo.EditValue == null)
+                return;
+
             // Waiting On
             WaitingHelper.WaitingOn(PaskiNarzedzi.Form);
+            try
+            {
 
             // Both date editors must hold a value, because a null EditValue makes ToString throw.
             // The dates are passed as strings formatted by the current culture.
             Raport = new UniwersalnyRaport(DataOd.EditValue.ToString(), DataDo.EditValue.ToString()).RaportPozycje();
+            }
+            finally
+            {
             Lista.DataSource = Raport;
            
             // Waiting Off
             WaitingHelper.WaitingOff();
+            }
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
