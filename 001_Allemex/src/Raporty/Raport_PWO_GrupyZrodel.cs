@@ -93,7 +93,8 @@ namespace Allemex.Raporty
                                 RodzajOdpadu = Rozbicie.BazaOdpady.BoNazwa,
 
                                 NazwaZrodla = Rozbicie.PW.MagRodzFolder.OpisTabeli,
-                                KodZrodla = Rozbicie.PW.MagRodzFolder.KodTabeli
+                                KodZrodla = Rozbicie.PW.MagRodzFolder.KodTabeli,
+                                GrupaZrodla = tabelatyp.OpisTabeli
                             });
                         }
                     }
