@@ -103,11 +103,10 @@ namespace Allemex.Raporty
             Dm.Open();
             SQLiteCommand Polecenie = new SQLiteCommand(sqlQUERY, Dm);
             Polecenie.Parameters.AddWithValue("@KontoSklep", Fasada.Konfig.KontoSklep);
-            // BETWEEN is inclusive, so the range is widened by one day on each side: 2024-03-01 to
-            // 2024-03-31 is sent as 20240229 and 20240401, which also takes in those two boundary
-            // days.
-            Polecenie.Parameters.AddWithValue("@Od", Od.AddDays(-1).ToString("yyyyMMdd"));
-            Polecenie.Parameters.AddWithValue("@Do", Do.AddDays(1).ToString("yyyyMMdd"));
+            // BETWEEN is inclusive, so the selected dates are sent as they are: 2024-03-01 to
+            // 2024-03-31 is sent as 20240301 and 20240331, and both boundary days are included.
+            Polecenie.Parameters.AddWithValue("@Od", Od.ToString("yyyyMMdd"));
+            Polecenie.Parameters.AddWithValue("@Do", Do.ToString("yyyyMMdd"));
             SQLiteDataAdapter AdapterDanych = new SQLiteDataAdapter(Polecenie);
             DataTable dataTable1 = new DataTable();
             // Any query error is swallowed and the grid is bound to an empty table, so a failed
@@ -140,6 +139,8 @@ namespace Allemex.Raporty
         }
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (DataDo.EditValue == null || DataOd.EditValue == null)
+                return;
             WidokListy.OptionsPrint.AutoWidth = true;
             WidokListy.OptionsPrint.UsePrintStyles = true;
             Lista.ShowRibbonPrintPreview();
@@ -150,6 +151,8 @@ namespace Allemex.Raporty
         }
         private void MenuEksportuj_XLSX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (DataDo.EditValue == null || DataOd.EditValue == null)
+                return;
             WidokListy.OptionsPrint.AutoWidth = true;
             WidokListy.OptionsPrint.UsePrintStyles = true;
             // The file name encodes the selected range, so exporting the same range again
@@ -160,6 +163,8 @@ namespace Allemex.Raporty
         }
         private void MenuEksportuj_DOC_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (DataDo.EditValue == null || DataOd.EditValue == null)
+                return;
             WidokListy.OptionsPrint.AutoWidth = true;
             WidokListy.OptionsPrint.UsePrintStyles = true;
             // The "[" argument is used as the column separator, so the .doc and .docx files are
@@ -170,6 +175,8 @@ namespace Allemex.Raporty
         }
         private void MenuEksportuj_DOCX_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (DataDo.EditValue == null || DataOd.EditValue == null)
+                return;
             WidokListy.OptionsPrint.AutoWidth = true;
             WidokListy.OptionsPrint.UsePrintStyles = true;
             Lista.ExportToText(Raport_Wynik.Sciezka + "Raport_" + ((DateTime)DataOd.EditValue).ToString("yyyyMMdd") + "_" + ((DateTime)DataDo.EditValue).ToString("yyyyMMdd") +  ".docx", "[");
@@ -178,6 +185,8 @@ namespace Allemex.Raporty
         }
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (DataDo.EditValue == null || DataOd.EditValue == null)
+                return;
             WidokListy.OptionsPrint.AutoWidth = true;
             WidokListy.OptionsPrint.UsePrintStyles = true;
             // Only PDF export skips the result window; the file is written and nothing is shown.
