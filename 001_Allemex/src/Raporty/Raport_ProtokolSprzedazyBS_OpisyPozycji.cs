@@ -159,12 +159,11 @@ namespace Allemex.Raporty
 								// Policz dla danego dokumentu
 								for (int x = 1; x <= 12; x++)
 								{
-									// Pass x takes items from months 1 to x. An item dated in
-									// March therefore counts in passes 3 to 12, adding 10 to the
-									// count and ten times its value to the sum. Only items with
+									// Pass x takes items dated in month x, so each item counts
+									// once in the count and once in the sum. Only items with
 									// Ilosc above 0 count.
-									_PPS_1_Ilosc_Razem += PPS_1_T.PPS_1_Przychodzace.Towary.Where(Query => Query.Ilosc > 0 && Query.Data.Month <= x && Query.Data.Year == _RokDanych).Count();
-									_PPS_1_Ilosc_Razem_Wartosc += PPS_1_T.PPS_1_Przychodzace.Towary.Where(Query => Query.Ilosc > 0 && Query.Data.Month <= x && Query.Data.Year == _RokDanych).Sum(Query => Query.Wartość_Towaru);
+									_PPS_1_Ilosc_Razem += PPS_1_T.PPS_1_Przychodzace.Towary.Where(Query => Query.Ilosc > 0 && Query.Data.Month == x && Query.Data.Year == _RokDanych).Count();
+									_PPS_1_Ilosc_Razem_Wartosc += PPS_1_T.PPS_1_Przychodzace.Towary.Where(Query => Query.Ilosc > 0 && Query.Data.Month == x && Query.Data.Year == _RokDanych).Sum(Query => Query.Wartość_Towaru);
 								}
 
 								NowyWiersz.Pod_Ilosc_Razem = _PPS_1_Ilosc_Razem;
@@ -236,8 +235,8 @@ namespace Allemex.Raporty
 
 		/// <summary>
 		/// Sorts protocol numbers by value after removing "-PN/P", so "12-PN/P" comes before
-		/// "100-PN/P", the reverse of text order. Whatever remains must parse as a decimal in the
-		/// current culture, or Decimal.Parse throws.
+		/// "100-PN/P", the reverse of text order. Numbers that do not parse as a decimal in the
+		/// current culture sort after the numeric ones, by text.
 		/// </summary>
 		private void WidokListy_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
 		{
@@ -245,11 +244,22 @@ namespace Allemex.Raporty
 			{
 				// A negative source index means a row outside the data source; it sorts as
 				// 999999999, after every real number below that.
-				decimal firstValue = e.ListSourceRowIndex1 < 0 ? 999999999 : Decimal.Parse(Convert.ToString(e.Value1).Replace("-PN/P", "")),
-						secondValue = e.ListSourceRowIndex2 < 0 ? 999999999 : Decimal.Parse(Convert.ToString(e.Value2).Replace("-PN/P", ""));
-				e.Result = Decimal.Compare(firstValue, secondValue);
+				decimal firstValue = 999999999, secondValue = 999999999;
+				bool firstOk = e.ListSourceRowIndex1 < 0 || ParsujNumer(e.Value1, out firstValue);
+				bool secondOk = e.ListSourceRowIndex2 < 0 || ParsujNumer(e.Value2, out secondValue);
+				if (firstOk && secondOk)
+					e.Result = Decimal.Compare(firstValue, secondValue);
+				else if (firstOk != secondOk)
+					e.Result = firstOk ? -1 : 1;
+				else
+					e.Result = String.Compare(Convert.ToString(e.Value1), Convert.ToString(e.Value2));
 				e.Handled = true;
 			}
+		}
+
+		private static bool ParsujNumer(object wartosc, out decimal liczba)
+		{
+			return Decimal.TryParse(Convert.ToString(wartosc).Replace("-PN/P", ""), out liczba);
 		}
 
 		#region Windows Form Designer generated code
