@@ -232,18 +232,29 @@ namespace Allemex.Raporty
 
 		/// <summary>
 		/// Same numeric sort as in the items report: "-PN/P" is removed and the rest is parsed as a
-		/// decimal. Anything else left in the number makes Decimal.Parse throw.
+		/// decimal. Numbers that do not parse sort after the numeric ones, by text.
 		/// </summary>
 		private void WidokListy_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
 		{
 			if (e.Column.FieldName == "Numer_Dokumentu")
 			{
 				// Rows outside the data source sort as 999999999.
-				decimal firstValue = e.ListSourceRowIndex1 < 0 ? 999999999 : Decimal.Parse(Convert.ToString(e.Value1).Replace("-PN/P", "")),
-						secondValue = e.ListSourceRowIndex2 < 0 ? 999999999 : Decimal.Parse(Convert.ToString(e.Value2).Replace("-PN/P", ""));
-				e.Result = Decimal.Compare(firstValue, secondValue);
+				decimal firstValue = 999999999, secondValue = 999999999;
+				bool firstOk = e.ListSourceRowIndex1 < 0 || ParsujNumer(e.Value1, out firstValue);
+				bool secondOk = e.ListSourceRowIndex2 < 0 || ParsujNumer(e.Value2, out secondValue);
+				if (firstOk && secondOk)
+					e.Result = Decimal.Compare(firstValue, secondValue);
+				else if (firstOk != secondOk)
+					e.Result = firstOk ? -1 : 1;
+				else
+					e.Result = String.Compare(Convert.ToString(e.Value1), Convert.ToString(e.Value2));
 				e.Handled = true;
 			}
+		}
+
+		private static bool ParsujNumer(object wartosc, out decimal liczba)
+		{
+			return Decimal.TryParse(Convert.ToString(wartosc).Replace("-PN/P", ""), out liczba);
 		}
 
 		#region Windows Form Designer generated code
