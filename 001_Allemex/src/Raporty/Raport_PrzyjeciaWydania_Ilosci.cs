@@ -55,7 +55,7 @@ namespace Allemex.Raporty
 			// End date with the time dropped, so a whole end day compares as its midnight.
 			DateTime d3 = new DateTime(dateTime2.Year, dateTime2.Month, dateTime2.Day);
 			string text = string.Empty;
-			if (this.cmb_WybierzMagazyn.SelectedItem != null)
+			if (this.cmb_WybierzMagazyn.SelectedItem != null && !this.chk_BezPodzialuNaMagazyn.Checked)
 			{
 				text = " WHERE ZakadowyNrMagazynu = @NrMagazynu";
 			}
@@ -69,7 +69,7 @@ namespace Allemex.Raporty
 				str = string.IsNullOrEmpty(text) ? " WHERE ewidencja_bdo=1 " : " AND ewidencja_bdo=1 ";
 			}
 			// The second SELECT lists the latest confirmed stock row per warehouse, product,
-			// group, code and unit up to d2; its rows carry TylkoStan = 1 and zero quantity.
+			// group, code and unit up to d2; its rows carry TylkoStan = 1 and the stock quantity.
 			string cmdText = string.Concat(new string[]
 			{
 				"SELECT PrzyjeciaWydania.ZakadowyNrMagazynu AS Magazyn , PrzyjeciaWydania.DataQQQQMMDD AS Data , TowaryAkcyza.NazwaRodzajuTowaruPodAkcyza AS NazwaTowaru , PrzyjeciaWydania.GrupaOdpadow AS GrupaTowaru , PrzyjeciaWydania.KodOdpadow AS KodOdpadu , PrzyjeciaWydania.Ilosc AS Ilosc , PrzyjeciaWydania.Jednostka AS JM , 0 AS TylkoStan FROM PrzyjeciaWydania INNER JOIN TowaryAkcyza ON PrzyjeciaWydania.idTowariAkcyza = TowaryAkcyza.id",
@@ -89,7 +89,7 @@ namespace Allemex.Raporty
 				Environment.NewLine,
 				"StanMagazynu.NrRodzaju AS KodOdpadu , ",
 				Environment.NewLine,
-				"0 AS ILOSC , ",
+				"StanMagazynu.Ilosc AS ILOSC , ",
 				Environment.NewLine,
 				"StanMagazynu.Jednostka AS JM , ",
 				Environment.NewLine,
@@ -143,7 +143,7 @@ namespace Allemex.Raporty
 			{
 				bd.UpdateLiteDatabase();
 				SQLiteCommand sqlite = bd.GetSQLITE(cmdText);
-				if (this.cmb_WybierzMagazyn.SelectedItem != null)
+				if (this.cmb_WybierzMagazyn.SelectedItem != null && !this.chk_BezPodzialuNaMagazyn.Checked)
 				{
 					sqlite.Parameters.AddWithValue("@NrMagazynu", value.Trim());
 				}
@@ -250,14 +250,14 @@ namespace Allemex.Raporty
 			wartosciWydruku.DrukujDatyCzas = false;
 			wartosciWydruku.Naglowek1 = "RAPORT Z PRZYJĘĆ I WYDAŃ";
 			wartosciWydruku.Naglowek2 = "Na dzień: " + Methods.WyswietlDate(Convert.ToDateTime(this.DataDo.EditValue));
-			if (this.chk_BezPodzialuNaMagazyn.Checked)
+			if (this.chk_BezPodzialuNaMagazyn.Checked || this.cmb_WybierzMagazyn.SelectedItem == null)
 			{
 				wartosciWydruku.Naglowek3 = "Bez podziału na magazyny";
 			}
 			else
 			{
 				// Header shows the warehouse number and the part after the first '-'; a selected
-				// item without '-' throws, and no selection throws as well.
+				// item without '-' throws.
 				wartosciWydruku.Naglowek3 = "Magazyn: " + (this.cmb_WybierzMagazyn.SelectedItem.ToString().Split(new char[]
 				{
 					'-'
@@ -284,7 +284,7 @@ namespace Allemex.Raporty
 			wartosciWydruku.DrukujDatyCzas = false;
 			wartosciWydruku.Naglowek1 = "RAPORT Z PRZYJĘĆ I WYDAŃ";
 			wartosciWydruku.Naglowek2 = "Na dzień: " + Methods.WyswietlDate(Convert.ToDateTime(this.DataDo.EditValue));
-			if (this.chk_BezPodzialuNaMagazyn.Checked)
+			if (this.chk_BezPodzialuNaMagazyn.Checked || this.cmb_WybierzMagazyn.SelectedItem == null)
 			{
 				wartosciWydruku.Naglowek3 = "Bez podziału na magazyny";
 			}
