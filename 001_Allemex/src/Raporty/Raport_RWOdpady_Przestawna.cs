@@ -186,16 +186,20 @@ namespace Allemex.Raporty
             fieldIloscTowaru1.Appearance.Cell.Font = new Font(fieldIloscTowaru1.Appearance.Cell.Font, FontStyle.Bold);
 
             Lista.BeginUpdate();
+            try
+            {
+                // The dates go to the API as EditValue.ToString(), so their text form follows the
+                // current culture.
+                Lista.DataSource = Neo.ApiClient.ApiClient.Magazyn.PobierzRWOdpady(_App.Id_Firma, DataOd.EditValue.ToString(), DataDo.EditValue.ToString());
+            }
+            finally
+            {
+                // EndUpdate runs even if the request throws, so the pivot is not left locked for
+                // updates.
+                Lista.EndUpdate();
 
-            // The dates go to the API as EditValue.ToString(), so their text form follows the
-            // current culture.
-            Lista.DataSource = Neo.ApiClient.ApiClient.Magazyn.PobierzRWOdpady(_App.Id_Firma, DataOd.EditValue.ToString(), DataDo.EditValue.ToString());
-
-            // If the request throws, EndUpdate is never reached and the pivot stays locked for
-            // updates.
-            Lista.EndUpdate();
-
-            Cursor = Cursors.Arrow;
+                Cursor = Cursors.Arrow;
+            }
         }
 
         private void MenuDrukuj_Drukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
