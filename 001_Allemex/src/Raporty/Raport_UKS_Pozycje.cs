@@ -97,9 +97,10 @@ namespace Allemex.Raporty
                 Cursor.Current = Cursors.WaitCursor;
 
                 #region Preload PunktWDB
-                // Both date bounds are inclusive. ToDictionary throws on a repeated ID, and with
-                // only a finally here the exception leaves the method.
-                var zbiorPunktow = DaneSql.Sesja.Query<Omega.PunktRzut>().Where(t => t.DataZmiany >= (DateTime)DataOd.EditValue && t.DataZmiany <= (DateTime)DataDo.EditValue).ToDictionary(t => t.ID.ToString(), t => t);
+                // The range runs from DataOd to the end of the DataDo day. ToDictionary throws on a
+                // repeated ID, and with only a finally here the exception leaves the method.
+                var dataDoKoniec = ((DateTime)DataDo.EditValue).Date.AddDays(1);
+                var zbiorPunktow = DaneSql.Sesja.Query<Omega.PunktRzut>().Where(t => t.DataZmiany >= (DateTime)DataOd.EditValue && t.DataZmiany < dataDoKoniec).ToDictionary(t => t.ID.ToString(), t => t);
                 #endregion
                 #region PreLoad Drzew
                 // Only codes with accepted status are kept. The list serves both as the point
