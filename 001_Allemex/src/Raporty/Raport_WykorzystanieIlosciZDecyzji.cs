@@ -23,6 +23,7 @@ namespace Allemex.Raporty
     public class Raport_WykorzystanieIlosciZDecyzji : XtraForm
     {
         bool ZapiszUstawieniaListy = false;
+        private GridColumn WybranaKolumna;
         public List<PozycjaRaportu> Raport;
 
         private System.ComponentModel.IContainer components = null;
@@ -139,7 +140,7 @@ namespace Allemex.Raporty
                 foreach (string Kod in KodyOdpadow)
                 {
                     // Bierzemy wszystkie pozycje z danym Kodem Odpadu
-                    List<Allemex.Odpady.PozycjaDecyzji> Pozycje = OperacjeNaBazie.WyszukajListe<Allemex.Odpady.PozycjaDecyzji>(new OperacjaSQL("SELECT RowID, KodOdpadu, Typ, Ilosc, Jedn FROM PozycjeDecyzji WHERE KodOdpadu = '" + Kod.Replace("'", "''") + "' AND IdRekordu = " + Convert.ToString(IdDecyzji) + " AND Typ <> 3 AND PozycjaWitrynaId IN (SELECT RowID FROM Witryna Where Typy Like '%O%')"));
+                    List<Allemex.Odpady.PozycjaDecyzji> Pozycje = OperacjeNaBazie.WyszukajListe<Allemex.Odpady.PozycjaDecyzji>(new OperacjaSQL("SELECT RowID, KodOdpadu, Typ, Ilosc, Jedn, Proces FROM PozycjeDecyzji WHERE KodOdpadu = '" + Kod.Replace("'", "''") + "' AND IdRekordu = " + Convert.ToString(IdDecyzji) + " AND Typ <> 3 AND PozycjaWitrynaId IN (SELECT RowID FROM Witryna Where Typy Like '%O%')"));
                     foreach (Allemex.Odpady.PozycjaDecyzji poz in Pozycje)
                     {
                         PozycjaRaportu NowaPozycja = null;
@@ -290,7 +291,7 @@ namespace Allemex.Raporty
         {
             foreach (PozycjaRaportu p in Raport)
             {
-                if (p.Odzysk >= p.Zbieranie)
+                if (p.Zbieranie > p.Odzysk + p.Unieszkodliwianie)
                 {
                     p.PrzekroczonyPoziom = true;
                     continue;
@@ -339,6 +340,7 @@ namespace Allemex.Raporty
                 // The cast assumes that the menu for GridMenuType.Column is a GridViewColumnMenu.
                 // Otherwise menu would be null and the next line would throw.
                 GridViewColumnMenu menu = (e.Menu as GridViewColumnMenu);
+                WybranaKolumna = e.HitInfo.Column;
                 // The built-in column menu items are removed so that only the rename entry is
                 // offered.
                 menu.Items.Clear();
@@ -350,8 +352,16 @@ namespace Allemex.Raporty
 
         private void PrzyciskZmienNazweWybranejKolumny_ItemClick(object sender, ItemClickEventArgs e)
         {
-            WidokListy.OptionsMenu.ShowGroupSortSummaryItems = true;
-            WidokListy.ShowEditForm();
+            GridColumn Kolumna = WybranaKolumna ?? WidokListy.FocusedColumn;
+            if (Kolumna == null)
+            {
+                return;
+            }
+            string Nazwa = XtraInputBox.Show("Nowa nazwa kolumny:", "Zmień nazwę wybranej kolumny", Kolumna.Caption);
+            if (!string.IsNullOrEmpty(Nazwa))
+            {
+                Kolumna.Caption = Nazwa;
+            }
         }
 
         /// <summary>
