@@ -108,9 +108,9 @@ namespace Allemex.Raporty
             // An empty start date becomes 1 January 1900, so leaving the field blank behaves like
             // "from the earliest possible date" rather than failing the cast.
             DateTime DataStart = DataOd.EditValue == null ? new DateTime(1900, 1, 1) : (DateTime)DataOd.EditValue;
-            // An empty end date also becomes 1 January 1900, not today. With the end field blank,
-            // the range collapses to that single early day.
-            DateTime DataKoniec = DataDo.EditValue == null ? new DateTime(1900, 1, 1) : (DateTime)DataDo.EditValue;
+            // An empty end date becomes today, so leaving the field blank runs the report up to
+            // the current day.
+            DateTime DataKoniec = DataDo.EditValue == null ? DateTime.Today : (DateTime)DataDo.EditValue;
             // The combo box items are KontaktPara objects, so EditValue is cast back to that type
             // to get the chosen vehicle.
             KontaktPara Pojazd = (KontaktPara)cmbPojazd.EditValue;
