@@ -135,10 +135,10 @@ namespace Allemex.Raporty
             DevExpress.XtraReports.UI.ReportHeaderBand Raport_Naglowek = new DevExpress.XtraReports.UI.ReportHeaderBand();
             Raport_Naglowek.Controls.Add(ZdefiniujEtykiete("Uwagi: Wartość netto określana jest przy założeniu, że odpady nie należą do odzysku", FontStyle.Bold, 9, 50, 59, 200, 20));
             Raport_Naglowek.Controls.Add(ZdefiniujEtykiete("Podsumowanie wielkości zebranego sprzętu od kontrahentów", FontStyle.Bold, 12, 0, 20, 350, 20));
-            // DataOd, DataDo and TypKontrahenta must hold a value here, because ToString is called
-            // on them directly. The Shown handler fills all three before the user can print.
-            Raport_Naglowek.Controls.Add(ZdefiniujEtykiete("za okres " + DataOd.EditValue.ToString() + " - " + DataDo.EditValue.ToString(), FontStyle.Regular, 9, 0, 30, 350, 20));
-            Raport_Naglowek.Controls.Add(ZdefiniujEtykiete("Typ kontrahenta: " + TypKontrahenta.EditValue.ToString(), FontStyle.Regular, 9, 0, 40, 350, 20));
+            // DataOd, DataDo and TypKontrahenta may be empty here; an empty value prints as an
+            // empty string. The Shown handler fills all three before the user can print.
+            Raport_Naglowek.Controls.Add(ZdefiniujEtykiete("za okres " + Convert.ToString(DataOd.EditValue) + " - " + Convert.ToString(DataDo.EditValue), FontStyle.Regular, 9, 0, 30, 350, 20));
+            Raport_Naglowek.Controls.Add(ZdefiniujEtykiete("Typ kontrahenta: " + Convert.ToString(TypKontrahenta.EditValue), FontStyle.Regular, 9, 0, 40, 350, 20));
             Raport_Naglowek.Controls.Add(ZdefiniujEtykiete(Program.Uzytkownik_Nazwisko + " " + Program.Uzytkownik_Imie, FontStyle.Regular, 9, 615, 15, 130, 20));
             Raport_Naglowek.Controls.Add(ZdefiniujEtykiete(DateTime.Now.ToString(), FontStyle.Regular, 9, 615, 32, 130, 20));
             // When no group is selected, the label ends with an empty name rather than a
