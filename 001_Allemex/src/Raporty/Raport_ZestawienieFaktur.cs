@@ -27,7 +27,7 @@ namespace Allemex.Raporty
         }
 
         /// <summary>
-        /// Runs the sales query with fixed flags and discards the result, so calling it does not
+        /// Runs the sales query with the current filter flags and discards the result, so calling it does not
         /// change the grid.
         /// </summary>
         private void GenerujRaport()
@@ -36,9 +36,17 @@ namespace Allemex.Raporty
             {
                 using (var dsAllemex = new dsAllemexTableAdapters.TablesTableAdapter())
                 {
-                    // The fixed arguments here are five booleans, while the refresh handler passes
-                    // eight filter flags to the same call.
-                    var dtZestawienieFaktur = dsAllemex.GetRaportFakturSprzedazy(DataOd.EditValue != null ? (DateTime)DataOd.EditValue : DateTime.Now,DataDo.EditValue != null ? (DateTime)DataDo.EditValue : DateTime.Now, false, false, false, false, true);
+                    // The eight filter flags here are the same as those the refresh handler passes
+                    // to this call.
+                    var dtZestawienieFaktur = dsAllemex.GetRaportFakturSprzedazy(DataOd.EditValue != null ? (DateTime)DataOd.EditValue : DateTime.Now,DataDo.EditValue != null ? (DateTime)DataDo.EditValue : DateTime.Now,
+                                                                                 Convert.ToBoolean(chk_Zakup.CheckState),
+                                                                                 Convert.ToBoolean(chk_Wewnetrzna.CheckState),
+                                                                                 Convert.ToBoolean(chk_WE.CheckState),
+                                                                                 Convert.ToBoolean(chk_Walutowa.CheckState),
+                                                                                 Convert.ToBoolean(chk_Eksportowa.CheckState),
+                                                                                 Convert.ToBoolean(chk_Zaliczkowa.CheckState),
+                                                                                 Convert.ToBoolean(chk_ProForma.CheckState),
+                                                                                 Convert.ToBoolean(chk_Faktura.CheckState));
                 }
             }
             catch (Exception err)
