@@ -186,9 +186,11 @@ namespace Allemex.Raporty
             bool JestOk = false;
             int IdDokumentu;
             var Se = Fasada.Metadane.Sesja;
-            // The focused row's Id_WZ is unboxed straight to int, so a grid with no focused row
-            // throws here.
-            DocumentObject Dokument = (DocumentObject)Se.FindObject(typeof(DocumentObject), CriteriaOperator.Parse("KGO=?", (int)WidokListy.GetFocusedRowCellValue("Id_WZ")));
+            // With no focused row there is no Id_WZ, so the method returns without generating.
+            object IdWZ = WidokListy.GetFocusedRowCellValue("Id_WZ");
+            if (IdWZ == null)
+                return;
+            DocumentObject Dokument = (DocumentObject)Se.FindObject(typeof(DocumentObject), CriteriaOperator.Parse("KGO=?", (int)IdWZ));
             IdDokumentu = Dokument.KGO;
             if (IdDokumentu == 0)
                 return;
