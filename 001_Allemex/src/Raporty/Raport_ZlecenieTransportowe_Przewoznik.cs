@@ -121,8 +121,8 @@ namespace Allemex.Raporty
         /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Dane_Kontrahenci is disposed at the end of every refresh but not cleared, so later
-            // refreshes reuse the disposed collection rather than creating a new one.
+            // Dane_Kontrahenci is disposed and cleared at the end of every refresh, so each
+            // refresh creates a new collection.
             if(Dane_Kontrahenci == null)
                 Dane_Kontrahenci = new XPCollection(Sesja, typeof(xKontrahent));
 
@@ -139,7 +139,10 @@ namespace Allemex.Raporty
                            }).ToList();
 
             if(Dane_Kontrahenci != null)
+            {
                 Dane_Kontrahenci.Dispose();
+                Dane_Kontrahenci = null;
+            }
 
             // A synthetic first row with no Kod acts as the select-all choice; code reading the
             // selection must skip it.
@@ -204,7 +207,11 @@ namespace Allemex.Raporty
                     decimal Suma = WidokListy.MakCzytajGrupowanaWartoscSumy(e);
                     // Wylicz procent udziału sumy w ogólnej grupie
                     if(((BandedGridColumn)sm.Tag).FieldName != "Masa_Brutto")
-                        Suma /= (decimal)WidokListy.Columns["Masa_Brutto"].SummaryItem.SummaryValue;
+                    {
+                        object SumaOgolem = WidokListy.Columns["Masa_Brutto"].SummaryItem.SummaryValue;
+                        decimal Dzielnik = (SumaOgolem == null || SumaOgolem is DBNull) ? 0M : Convert.ToDecimal(SumaOgolem);
+                        Suma = Dzielnik != 0M ? Suma / Dzielnik : 0M;
+                    }
                     e.CustomValue = Suma;
                 }
             }
