@@ -92,15 +92,14 @@ namespace Allemex.Raporty
             if(Dane != null)
                 Dane.Dispose();
 
-            // The database filter keeps documents due from 30 days ago onward; the first branch,
-            // due within the next 30 days, lies inside the second, so the result is everything
-            // with TerminPlatnosci at or after today minus 30 days.
-            Dane = new XPCollection(Sesja, typeof(ToDoDokument), new GroupOperator(GroupOperatorType.Or,
+            // The database filter keeps documents due from the start of the period onward, or all
+            // documents when all periods are requested; the date range is then checked below.
+            Dane = new XPCollection(Sesja, typeof(ToDoDokument), (bool)BezOkresu.EditValue ? null : new GroupOperator(GroupOperatorType.Or,
                 new GroupOperator(GroupOperatorType.And,
                     new BinaryOperator("TerminPlatnosci", DateTime.Now, BinaryOperatorType.GreaterOrEqual),
                     new BinaryOperator("TerminPlatnosci", DateTime.Now.AddDays(30), BinaryOperatorType.LessOrEqual)
                 ),
-                new BinaryOperator("TerminPlatnosci", DateTime.Now.AddDays(-30), BinaryOperatorType.GreaterOrEqual)
+                new BinaryOperator("TerminPlatnosci", (DateTime)DataOd.EditValue, BinaryOperatorType.GreaterOrEqual)
                 ));
             
             List<ToDoDokument> Dokumenty = new List<ToDoDokument>();
