@@ -734,11 +734,11 @@ namespace Allemex.Ustawienia
 
         /// <summary>
         /// Opens a new session on every read and goes through Pobierz, so an empty table makes this
-        /// throw a NullReferenceException when Dane is read on the null result. The same holds for
-        /// every static property below that calls Pobierz.
+        /// return an empty string. Every static property below that calls Pobierz also handles
+        /// the null result.
         /// </summary>
         [NonPersistent(), Delayed()]
-        public static string DaneFirmy { get { return Pobierz((new Xpo.Sesja()).Open()).Dane; } }
+        public static string DaneFirmy { get { return Pobierz((new Xpo.Sesja()).Open())?.Dane ?? ""; } }
         /// <summary>
         /// Takes line 1 of the Dane text through Global.RozdzielWiersz, which relies on Nazwa being
         /// the first part passed to StringPlus in Dane. Reordering the parts of Dane changes what
@@ -761,9 +761,9 @@ namespace Allemex.Ustawienia
         [NonPersistent()]
         public string DaneFirmyOddzial { get { return Dane + (DaneOddzialu == "" || DaneOddzialu == null ? "" : "  /  " + Global.RozdzielWiersz(DaneOddzialu, 1)); } }
         [NonPersistent()]
-        public static string DaneFirmy_Oddzial { get { ; return Pobierz((new Xpo.Sesja()).Open()).DaneFirmyOddzial; } }
+        public static string DaneFirmy_Oddzial { get { ; return Pobierz((new Xpo.Sesja()).Open())?.DaneFirmyOddzial ?? ""; } }
         [NonPersistent()]
-        public static string DaneFirmy_Telefon { get { return Pobierz((new Xpo.Sesja()).Open()).Telefon; } }
+        public static string DaneFirmy_Telefon { get { return Pobierz((new Xpo.Sesja()).Open())?.Telefon; } }
 
         /// <summary>
         /// Each line is added only when its guard field is non-empty, with null counted as empty
@@ -773,6 +773,7 @@ namespace Allemex.Ustawienia
         /// </summary>
         [NonPersistent()]
         public static string DaneFirmyHTML { get { xPieczatka Pieczatka = Pobierz((new Xpo.Sesja()).Open());
+                                                    if (Pieczatka == null) return "";
                                                     return Pieczatka.Nazwa + 
                                                            ((Pieczatka.Ulica ?? "") != "" ? "<br>" + Pieczatka.PelnaUlica : "") +
                                                            ((Pieczatka.KodPocztowy ?? "") != "" ? "<br>" + Pieczatka.KodPocztowy + " " + Pieczatka.Miasto : "") +
@@ -792,7 +793,7 @@ namespace Allemex.Ustawienia
         }
 
         [NonPersistent()]
-        public static string MiejscePrzeznaczenia { get { return Pobierz((new Xpo.Sesja()).Open()).AdresMiejscaDzialalnosci; } }
+        public static string MiejscePrzeznaczenia { get { return Pobierz((new Xpo.Sesja()).Open())?.AdresMiejscaDzialalnosci ?? ""; } }
         /// <summary>
         /// Same name and address text as Dane, without the tax and registry parts.
         /// </summary>
