@@ -52,6 +52,14 @@ namespace Allemex.Wydruki
             this.TytulWydruku = new XRLabel();
             this.topMarginBand1 = new TopMarginBand();
             this.bottomMarginBand1 = new BottomMarginBand();
+            this.TytulWydruku.TopF = this.PieczatkaFirmy.BottomF;
+            this.xrLine1.TopF = this.TytulWydruku.BottomF;
+            this.PageHeader.Controls.AddRange(new XRControl[] {
+                this.PieczatkaFirmy,
+                this.TytulWydruku,
+                this.xrLine1,
+                this.xrLabel30});
+            this.PageFooter.Controls.Add(this.xrPageInfo1);
             this.Bands.AddRange(new Band[] {
                 this.Detail,
                 this.PageHeader,
