@@ -68,6 +68,7 @@ namespace Allemex.Wydruki
 
         public WydrukUKS()
         {
+            InitializeComponent();
         }
 
         private void PrintingSystem_StartPrint(object sender, DevExpress.XtraPrinting.PrintDocumentEventArgs e)
