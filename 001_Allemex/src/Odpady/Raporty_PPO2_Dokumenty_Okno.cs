@@ -140,15 +140,17 @@ namespace Allemex.Odpady
 				foreach (DataRow wiersz in dt.Rows)
 				{
 					// Columns are read by position, so they must follow the SELECT order. Id must
-					// arrive as decimal before it is narrowed to int. A DBNull mass throws
-					// InvalidCastException, while string fields turn DBNull into null.
+					// arrive as decimal before it is narrowed to int. A DBNull mass stays 0,
+					// and string fields turn DBNull into null.
 					var pozycja = new PozycjaRaportu();
 					pozycja.KodPrzetwarzany = wiersz[5] as string;
 					pozycja.DataWystawienia = (DateTime)wiersz[1];
 					pozycja.Id = (int)((decimal)wiersz[0]);
 					pozycja.KodWytworzony = wiersz[7] as string;
-					pozycja.MasaDoPrzetworzenia = (decimal)wiersz[8];
-					pozycja.MasaWytworzona = (decimal)wiersz[9];
+					if (wiersz[8] != DBNull.Value)
+						pozycja.MasaDoPrzetworzenia = (decimal)wiersz[8];
+					if (wiersz[9] != DBNull.Value)
+						pozycja.MasaWytworzona = (decimal)wiersz[9];
 					pozycja.NazwaInstalacji = wiersz[3] as string;
 					pozycja.Numer = wiersz[2] as string;
 					pozycja.TowarPrzetwarzany = wiersz[6] as string;
