@@ -154,7 +154,7 @@ namespace Allemex.Tests
                     okno.UtworzUproszczony(raport, new Raporty_KwitWagowy_PozycjeDokumentow.PozycjaUproszczona { Typ = 2, NazwaTowaru = "Kable", Nazwa = "C", Masa = 10, Zanieczyszczenie = 0 });
                     Assert.Equal(2, raport.Count);
                     var zlom = raport[0];
-                    Assert.Equal(("A", 150m, 3m), (zlom.Nazwa, zlom.Masa, zlom.Zanieczyszczenie));
+                    Assert.Equal(("A", 150m, 5m), (zlom.Nazwa, zlom.Masa, zlom.Zanieczyszczenie));
                 }
             });
         }
