@@ -265,8 +265,8 @@ namespace Allemex.Tests
             var sesja = NowaSesja();
             var miejsce = new UmowaOdbioru(sesja) { Numer = "U/9", PierwszyOdbiorWDniu = new DateTime(2026, 1, 5), NumerDniaTygodnia = 1, ZmianaCoTygodni = 2 };
             string dzien;
-            Assert.Equal(new DateTime(2026, 1, 14, 10, 0, 0), Trasa.SprawdzOdbior(sesja, miejsce, new DateTime(2026, 1, 14, 10, 0, 0), out dzien));
-            Assert.Equal("Środa", dzien);
+            Assert.Equal(new DateTime(2026, 1, 19), Trasa.SprawdzOdbior(sesja, miejsce, new DateTime(2026, 1, 14, 10, 0, 0), out dzien));
+            Assert.Equal("Poniedziałek", dzien);
             Assert.False(Trasa.SprawdzDate(new DateTime(2026, 1, 6), 1, 2, new DateTime(2026, 1, 14)));
             Assert.Equal(new DateTime(2026, 1, 12), new DateTime(2026, 1, 18, 23, 0, 0).FirstDateInWeek());
         }
