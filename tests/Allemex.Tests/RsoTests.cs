@@ -56,6 +56,41 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void GeneratingAgainGivesTheSameInstallationMasses()
+        {
+            var before = XpoDefault.Session;
+            var beforeLayer = XpoDefault.DataLayer;
+            XpoDefault.DataLayer = NowaWarstwa();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try
+            {
+                var sesja = XpoDefault.Session;
+                var oddzial = new DefinicjaOddzialu(sesja) { Nazwa = "Baza", Domyslny = true };
+                oddzial.Save();
+                var karta = new xKEO(sesja) { Numer = "KEO/1", KodOdpadu = "150101", Oddzial = oddzial };
+                karta.Save();
+                new xKPO_Odpady(sesja) { KEO = karta, KodOdpadu = "150101", Proces = "R3", MasaOdpadow = 2000, Data = new DateTime(DateTime.Now.Year - 1, 3, 1), Obieg = xKPO_Odpady.enmObieg.Przyjecie }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new RSOOkno())
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Field<DevExpress.XtraEditors.RadioGroup>(okno, "typ_raportu").SelectedIndex = 2;
+                        Field<DevExpress.XtraEditors.RadioGroup>(okno, "UzywanieDecyzji").SelectedIndex = 1;
+                        Field<DevExpress.XtraEditors.CheckEdit>(okno, "Dzial2").Checked = true;
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskGeneruj").PerformClick();
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskGeneruj").PerformClick();
+                        var instalacja = Field<IList>(okno, "Instalacje")[0];
+                        var przetworzone = ((IEnumerable)instalacja.GetType().GetField("OdpadyPrzetworzone").GetValue(instalacja)).Cast<object>();
+                        Assert.Equal(2m, (decimal)Wartosc(przetworzone.Single(p => (string)Wartosc(p, "KodOdpadu") == "150101" && (string)Wartosc(p, "Metoda") == "R3"), "Masa"));
+                    }
+                });
+            }
+            finally { XpoDefault.Session = before; XpoDefault.DataLayer = beforeLayer; }
+        }
+
+        [Fact]
         public void WithDecisionsSection7CountsThePartsForReuseOfTheBranchsDismantlingOfCodesItsActiveDecisionsList()
         {
             var before = XpoDefault.Session;
