@@ -62,6 +62,22 @@ namespace Allemex.Tests
             Assert.Equal(120m, pozycja.CenaNetto);
             Assert.Equal("15 01 01", pozycja.KodOdpadu);
         }
+
+        [Fact]
+        public void CustomerWithAnOldInactiveContractIsPricedByTheActiveOne()
+        {
+            var sesja = NowaSesja();
+            var klient = new xKontrahent(sesja);
+            klient.Save();
+            foreach (var (numer, aktywna, cena) in new[] { ("U/1", false, 100m), ("U/2", true, 120m) })
+            {
+                var umowa = new UmowaOdbioru(sesja) { Numer = numer, Kontrahent = klient, Aktywna = aktywna };
+                umowa.Pozycje.Add(new UmowaOdbioru_Pozycja(sesja) { NazwaTowaru = "Opakowania z papieru", KodOdpadu = "15 01 01", CenaNetto = cena });
+                umowa.Save();
+                foreach (UmowaOdbioru_Pozycja p in umowa.Pozycje) p.Save();
+            }
+            Assert.Equal(120m, UmowaOdbioru.PobierzCene(new Session(sesja.DataLayer), klient, "", "15 01 01", "Mg"));
+        }
     
         [Fact]
         public void ReportNumberComesFromItsSeriesPatternAndDate()
