@@ -64,5 +64,29 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void WasteTabSumsTheOpeningStockOfTwoReceiptsOfTheSameWaste()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                int magazyn = new SpisMagazynu().IDM_Aktywnego;
+                new MagazynOdpady_Przyjecie(uow) { IdMagazynu = magazyn, KodOdpadu = "77 01 02", NazwaTowaru = "Złom RMS 2", Masa = 10, Jednostka = "kg", DataPrzyjecia = new DateTime(2026, 2, 1) };
+                new MagazynOdpady_Przyjecie(uow) { IdMagazynu = magazyn, KodOdpadu = "77 01 02", NazwaTowaru = "Złom RMS 2", Masa = 5, Jednostka = "kg", DataPrzyjecia = new DateTime(2026, 2, 5) };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new RaportMagazynowyStd_Okno())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UtworzRaport").PerformClick();
+
+                    var wiersz = ((List<RMStdPozycja>)Field<DevExpress.XtraGrid.GridControl>(okno, "ListaOdpady").DataSource).Single(o => o.KodOdpadu == "77 01 02");
+                    Assert.Equal(15, wiersz.StanPoczatkowy);
+                }
+            });
+        }
     }
 }
