@@ -530,6 +530,29 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AveragePurchasePriceReportCountsTheReceiptsOfTwoLikeNamedProductsOnce()
+        {
+            NaWlasnejBazie(uow =>
+            {
+                new Allemex.Dodatki.Slowniki.Slownik_Waluta(uow) { Skrot = "PLN" };
+                var mg = new Allemex.Dodatki.Jednostka(uow) { Nazwa = "Mg" };
+                var pz = new Allemex.Dodatki.PZ(uow);
+                foreach (var ilosc in new[] { 10m, 30m })
+                    new Allemex.Dodatki.PZ_Pozycja(uow) { PZ_ = pz, Produkt = new Allemex.Dodatki.Produkt(uow) { Nazwa = "Złom stalowy", Kod = "17 04 05", Jednostka = mg }, IloscBrutto = ilosc, Wartosc = ilosc * 10m };
+            }, () =>
+            {
+                using (var okno = new RaportOdpady_SredniaCenaZakupu_Okno())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UtworzRaport").PerformClick();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal(40m, widok.GetRowCellValue(0, "IloscPrzyjeta"));
+                }
+            });
+        }
+
+        [Fact]
         public void PurchaseReportsR10OfferTheWarehousesAndReportTheMissingServerWhenGenerating()
         {
             NaWlasnejBazie(uow => new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Plac" }, () =>
