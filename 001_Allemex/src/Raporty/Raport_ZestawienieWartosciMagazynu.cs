@@ -118,6 +118,7 @@ namespace Allemex.Raporty
                 return;
             }
 
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             // The same stock query runs twice and differs only in its last flag; the true result
             // feeds the opening value and quantity, the false result feeds the receipts.
             var PoUzupelnieniu = MagazynSprzet.Instancja.StanOdpadyZSEiE(Magazyn, (DateTime)DataOd.EditValue, (DateTime)DataDo.EditValue, true);
