@@ -75,8 +75,8 @@ namespace Allemex.Raporty
             {
                 Przycisk_Odswiez.Enabled = false;
 
-                // Both date editors must hold a value, or the cast throws. There is no catch here,
-                // so the exception escapes, though finally still re-enables the button.
+                // With either date editor empty nothing is queried; finally re-enables the button.
+                if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
                 DateTime DOD = (DateTime)DataOd.EditValue;
                 DateTime DDO = (DateTime)DataDo.EditValue;
 
