@@ -56,6 +56,7 @@ namespace Allemex.Odpady.ZSEiE
     // EVENTY
     private void Przycisk_Odswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+      if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
       // Builds one row per protocol, pickup data and goods name, with the date cut to a calendar
       // day. Transport-fee and "cena+vat" positions are dropped in the join, so they never enter
       // the sums. KodOdpadu is the last six characters of the goods name, e.g. "Lodówka 160214"
