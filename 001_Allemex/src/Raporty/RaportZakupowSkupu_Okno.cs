@@ -237,9 +237,10 @@ namespace Allemex.Raporty
 
         private void PrzyciskPodgladWydruku_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Preview regenerates the data first, so a bad date range leaves the earlier data and
-            // the preview still opens if the grid had been filled before.
+            // Preview regenerates the data first; a bad date range opens no preview.
             GenerujRaport();
+            if (OkresRaportowania_Okresowy.Down && Convert.ToDateTime(data_do.EditValue) < Convert.ToDateTime(data_od.EditValue))
+                return;
             Drukuj(true);
         }
 
