@@ -48,8 +48,8 @@ namespace Allemex.Raporty
             Raport = new List<PozycjaRaportu> { };
             Raport.Clear();
 
-            // Both casts throw if a date editor has no value, since EditValue is then not a
-            // DateTime.
+            // With either date editor empty nothing is read.
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             var DataOd_ = (DateTime)DataOd.EditValue;
             var DataDo_ = (DateTime)DataDo.EditValue;
 
