@@ -76,6 +76,7 @@ namespace Allemex.Raporty
                 return;
             }
   
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             var DataOd_ = (DateTime)DataOd.EditValue;
             var DataDo_ = (DateTime)DataDo.EditValue;
 
