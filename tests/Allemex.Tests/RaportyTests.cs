@@ -753,7 +753,7 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void SaleProtocolLineDescriptionsGiveTheFirstLineOfASourceTheSourcesCumulativeMonthlyTotals()
+        public void SaleProtocolLineDescriptionsGiveTheFirstLineOfASourceTheSourcesTotalsOfTheYear()
         {
             NaWlasnejBazie(uow =>
             {
@@ -771,8 +771,8 @@ namespace Allemex.Tests
                     Assert.Equal(1, widok.RowCount);
                     Assert.Equal("7-PN/P", widok.GetRowCellValue(0, "Numer_Dokumentu"));
                     Assert.Equal(40m, widok.GetRowCellValue(0, "Wartosc_Towaru"));
-                    Assert.Equal(10m, widok.GetRowCellValue(0, "Ilosc_Razem"));
-                    Assert.Equal(200m, widok.GetRowCellValue(0, "Ilosc_Razem_Wartosc"));
+                    Assert.Equal(1m, widok.GetRowCellValue(0, "Ilosc_Razem"));
+                    Assert.Equal(20m, widok.GetRowCellValue(0, "Ilosc_Razem_Wartosc"));
                 }
             });
         }
