@@ -570,12 +570,12 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void PayablesReportListsTheDocumentsDueThisYearUpToTodayOrAnyRecentOnesWithoutAPeriod()
+        public void PayablesReportListsTheDocumentsDueThisYearUpToTodayOrAllOfThemWithoutAPeriod()
         {
             NaWlasnejBazie(uow =>
             {
                 new ToDoDokument(uow) { Numer = "DZIS", TerminPlatnosci = DateTime.Today, RazemBrutto = 500m, KwotaRozliczona = 120m };
-                new ToDoDokument(uow) { Numer = "ZALEGLY", TerminPlatnosci = DateTime.Today.AddDays(-40) };
+                new ToDoDokument(uow) { Numer = "ZALEGLY", TerminPlatnosci = new DateTime(DateTime.Today.Year - 1, 12, 1) };
                 new ToDoDokument(uow) { Numer = "PRZYSZLY", TerminPlatnosci = DateTime.Today.AddDays(10) };
             }, () =>
             {
@@ -588,7 +588,7 @@ namespace Allemex.Tests
                     Assert.Equal(380m, widok.GetRowCellValue(0, "KwotaPozostala"));
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "BezOkresu").EditValue = true;
                     Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
-                    Assert.Equal(2, widok.RowCount);
+                    Assert.Equal(3, widok.RowCount);
                 }
             });
         }
