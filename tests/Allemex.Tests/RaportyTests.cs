@@ -114,6 +114,33 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void ReceiptsAndIssuesReportShowsTheConfirmedStockQuantity()
+        {
+            Allemex.Program.plikIni.WriteValue("DOSTEP DO MODULOW", "ZGODNOSC_Z_BDO", "1");
+            Allemex.Program.plikIni.WriteValue("RAPORT PRZYJECIA WYDANIA", "UWZGLEDNIJ_BRAK_PROWADZENIA_EWIDENCJI_ZGODNIE_Z_BDO", "1");
+            using (var bd = new Allemex.Dane.bd("System.Data.SQLite"))
+            {
+                bd.UpdateLiteDatabase();
+                bd.GetSQLITE("DELETE FROM StanMagazynu WHERE NrRodzaju = '99 99 98'; INSERT OR REPLACE INTO TowaryAkcyza VALUES (9901, 'Olej testowy');" +
+                    "INSERT INTO StanMagazynu (NrMagazynu, TowarAkcyzaId, NrGrupyRodzajow, NrRodzaju, Jednostka, Potwierdzony, DataQQQQMMDD, GodzinaQQQQMMDDTHHMMSS, Ilosc) VALUES " +
+                    "('M1', 9901, 'G', '99 99 98', 'MG', 1, '20260228', '2026-02-28T10:00:00', 12)").ExecuteNonQuery();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new Raport_PrzyjeciaWydania_Ilosci())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 3, 31);
+                    Field<DevExpress.XtraEditors.CheckEdit>(okno, "chk_BezPodzialuNaMagazyn").Checked = true;
+                    var wiersz = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource).Cast<object>()
+                        .Single(w => (string)w.GetType().GetProperty("KodOdpadu").GetValue(w) == "99 99 98");
+                    Assert.Equal(12m, wiersz.GetType().GetProperty("Stan").GetValue(wiersz));
+                }
+            });
+        }
+
+        [Fact]
         public void DecisionUsageReportOffersTheRenameEntryOnAColumnHeader()
         {
             OnSta(() =>
