@@ -161,6 +161,31 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void DecisionUsageReportMarksARecoveryLineWhoseCollectionExceedsItsPermittedMass()
+        {
+            using (var bd = new Allemex.Dane.bd("System.Data.SQLite"))
+            {
+                bd.UpdateLiteDatabase();
+                bd.GetSQLITE("DELETE FROM PozycjeDecyzji WHERE IdRekordu = 9901; INSERT OR REPLACE INTO Witryna VALUES (9901, 'O');" +
+                    "INSERT INTO PozycjeDecyzji (IdRekordu, PozycjaWitrynaId, KodOdpadu, Typ, Ilosc, Jedn, Proces) VALUES " +
+                    "(9901, 9901, '99 99 97', 1, 10, 'Mg', 'R3'), (9901, 9901, '99 99 97', 2, 15, 'Mg', NULL)").ExecuteNonQuery();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new Raport_WykorzystanieIlosciZDecyzji())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "Dec").EditValue = 9901L;
+                    Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_UtworzRaport").PerformClick();
+                    var wiersz = Assert.Single(okno.Raport);
+                    Assert.Equal(15m, wiersz.Zbieranie);
+                    Assert.True(wiersz.PrzekroczonyPoziom);
+                    Assert.StartsWith("R3/", wiersz.Odzysk_Metoda_Decyzja);
+                }
+            });
+        }
+
+        [Fact]
         public void AcceptedWasteReportClosesItselfForACompanyNotWorkingInBoMode()
         {
             OnSta(() =>
