@@ -188,11 +188,11 @@ namespace Allemex.Tests
 
             var wiersze = WodyOpadowe_Parking.GenerujTabele(new XPCollection<WodyOpadowe_Parking>(new Session(sesja.DataLayer)), 0, 2023, out var gminy, out var razem);
 
-            Assert.Equal(new[] { "Kutno", "Nieznana" }, gminy.Select(g => g.Nazwa).ToArray());
+            Assert.Equal(new[] { "Kutno" }, gminy.Select(g => g.Nazwa).ToArray());
             Assert.Equal(1460M, Math.Round(gminy[0].Wartosc, 2));
-            Assert.Equal(0M, gminy[1].Wartosc);
+            Assert.Equal(73000M, Math.Round(gminy[0].Ilosc, 2));
             Assert.Equal(1460M, Math.Round(razem, 2));
-            Assert.Equal(6, wiersze.Length);
+            Assert.Equal(5, wiersze.Length);
             Assert.Equal("Kutno", wiersze[4].Cells[0].Text);
         }
 
