@@ -102,6 +102,8 @@ namespace Allemex.Oplaty
         /// </summary>
         private void Przycisk_Modyfikuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetSelectedRows().Length == 0)
+                return;
             {
                 Scieki_Odbiornik_Okno Formularz = new Scieki_Odbiornik_Okno();
                 int RecordHandle = WidokListy.GetSelectedRows()[0];
@@ -142,6 +144,8 @@ namespace Allemex.Oplaty
         /// </summary>
         private void Przycisk_Usun_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (WidokListy.GetSelectedRows().Length == 0)
+                return;
             {
                 if (XtraMessageBox.Show("Czy na pewno usunąć odbiorcę ścieków \"" + WidokListy.GetFocusedRowCellValue("Nazwa") + "\"?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
