@@ -263,8 +263,10 @@ namespace Allemex.DemontazPojazdow
 
         private void PrzyciskModyfikuj_Click(object sender, EventArgs e)
         {
-            // Throws when no row is selected, even though the action always ends with a message
-            // and changes nothing.
+            // Does nothing when no row is selected; otherwise it always ends with a message and
+            // changes nothing.
+            if (((GridView)Lista.MainView).GetSelectedRows().Length == 0)
+                return;
             int jakie_wybrane = ((GridView)Lista.MainView).GetSelectedRows()[0];
 
             xWZCzesciPozycja Pozycja = (xWZCzesciPozycja)WidokListy.GetRow(jakie_wybrane);
