@@ -47,7 +47,7 @@ namespace Allemex.Tests
             magazyn.Save();
             var produkcja = Produkcja(sesja, "PR/7/2026", new DateTime(2026, 5, 6), magazyn);
             new ProdukcjaOdpady_Wsad(sesja) { Produkcja = produkcja, DokumentZewnetrzny = "WZ 15/2026", RzeczywistaIlosc = 200.004m }.Save();
-            new ProdukcjaOdpady_Zsyp(sesja) { Produkcja = produkcja, NazwaZasypu = "Granulat Cu", Ilosc = 50m, Status = (int)StatusTowaru.Anulowany }.Save();
+            new ProdukcjaOdpady_Zsyp(sesja) { Produkcja = produkcja, NazwaZasypu = "Granulat Cu", Ilosc = 50m, Status = (int)StatusTowaru.Aktywny }.Save();
             Assert.Equal("WZ 15/2026", produkcja.Skojarzony_Wsad_DokumentZewnetrzny);
 
             OnSta(() =>
