@@ -68,6 +68,32 @@ namespace Allemex.Tests
             });
         }
         [Fact]
+        public void PouredOutQuantitiesReportAddsUpTheZsypsOfABatchEndingLateOnTheLastDay()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var magazyn = new Magazyn(sesja) { NazwaMagazynu = "Produkcja" };
+            magazyn.Save();
+            var produkcja = Produkcja(sesja, "PR/8/2026", new DateTime(2026, 5, 31, 15, 30, 0), magazyn);
+            new ProdukcjaOdpady_Wsad(sesja) { Produkcja = produkcja, DokumentZewnetrzny = "WZ 16/2026", RzeczywistaIlosc = 200m }.Save();
+            new ProdukcjaOdpady_Zsyp(sesja) { Produkcja = produkcja, NazwaZasypu = "Granulat Cu", Ilosc = 30m }.Save();
+            new ProdukcjaOdpady_Zsyp(sesja) { Produkcja = produkcja, NazwaZasypu = "Granulat Cu", Ilosc = 20m }.Save();
+
+            OnSta(() =>
+            {
+                using (var okno = new Raport_IlosciOtrzymaneZsypy_Produkcja())
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 5, 1);
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "DataDo").EditValue = new DateTime(2026, 5, 31);
+                    Odswiez(okno, "PrzyciskOdswiez_ItemClick");
+                    var wiersz = Assert.Single(((IEnumerable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(okno, "Lista").DataSource).Cast<object>());
+                    Assert.Equal(50m, Pole(wiersz, "ZsypIlosc"));
+                    Assert.Equal(25m, Pole(wiersz, "ZsypProcent"));
+                    okno.Close();
+                }
+            });
+        }
+        [Fact]
         public void WasteCardStockIsOpeningBalancePlusReceivedLessProcessedAndHandedOver()
         {
             var sesja = NowaDomyslnaSesja();
