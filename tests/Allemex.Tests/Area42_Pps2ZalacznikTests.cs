@@ -50,5 +50,25 @@ namespace Allemex.Tests
             Assert.Contains("Lodówka", tekst);
             Assert.Contains(123m.ToString("N2"), tekst);
         }
+
+        [Fact]
+        public void DeletingOneLineKeepsTheAttachmentAndItsOtherLines()
+        {
+            NaSesji(sesja =>
+            {
+                var zalacznik = new PPS_2_Zalacznik(sesja) { Numer = "PPS2/ZAL/0001/2026" };
+                zalacznik.Save();
+                var lodowka = new PPS_2_Zalacznik_Pozycja(sesja) { Dokument = zalacznik, Lp = 1, NazwaTowaru = "Lodówka" };
+                var pralka = new PPS_2_Zalacznik_Pozycja(sesja) { Dokument = zalacznik, Lp = 2, NazwaTowaru = "Pralka" };
+                lodowka.Save();
+                pralka.Save();
+
+                lodowka.Delete();
+
+                var odczyt = new Session(sesja.DataLayer);
+                Assert.Equal("PPS2/ZAL/0001/2026", Assert.Single(new XPCollection<PPS_2_Zalacznik>(odczyt)).Numer);
+                Assert.Equal("Pralka", Assert.Single(new XPCollection<PPS_2_Zalacznik_Pozycja>(odczyt)).NazwaTowaru);
+            });
+        }
     }
 }
