@@ -1129,6 +1129,22 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void MunicipalReport2016CollectedRowsOf200108And200303CountOnlyTheirOwnCode()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Allemex.Odpady.xKodOdpadu(sesja) { Kod = "200108", Komunalne = true, Biodegradowalne = true }.Save();
+            new Allemex.Odpady.xKodOdpadu(sesja) { Kod = "200303", Komunalne = true }.Save();
+            var karta = new Allemex.Odpady.xKEO(sesja);
+            karta.Save();
+            new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = karta, KodOdpadu = "200108", MasaOdpadow = 1000m, Data = new DateTime(2018, 3, 1) }.Save();
+            new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = karta, KodOdpadu = "200303", MasaOdpadow = 500m, Data = new DateTime(2018, 4, 1) }.Save();
+            var sprawozdanie = new SprawozdanieKomunalne_2016 { Rok = 2018, Polrocze = 0, Dzial_2A = new System.Collections.Generic.List<SprawozdanieKomunalne_2016_2A>() };
+            sprawozdanie.GenerujPozycje_2A();
+            Assert.Equal(1m, sprawozdanie.Dzial_2A.Single(p => p.KodOdpadu == "200108").Masa);
+            Assert.Equal(0.5m, sprawozdanie.Dzial_2A.Single(p => p.KodOdpadu == "200303").Masa);
+        }
+
+        [Fact]
         public void MunicipalReport2016SplitsTheCardsReceivedMassesByCode()
         {
             var sesja = NowaDomyslnaSesja();
