@@ -894,6 +894,31 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void ProcessingDocumentsStockAfterAMovementCountsTheMovementsOfAllEarlierDocuments()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var plac = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" };
+            var hala = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Hala" };
+            plac.Save(); hala.Save();
+            Allemex.Odpady.Model.Magazyn_Waga ostatni = null;
+            foreach (var (numer, kod, magazyn, masa, docelowa) in new[] { ("PO/1", "19 12 02", hala, 200, true), ("PO/2", "17 04 05", plac, 500, false), ("PO/3", "19 12 02", hala, 100, true) })
+            {
+                var wazenie = new Allemex.Odpady.Wazenie(sesja) { MasaNetto = masa };
+                wazenie.Save();
+                var dokument = new Allemex.Odpady.Model.PrzetwarzanieOdpadow(sesja) { Numer = numer };
+                dokument.Save();
+                if (docelowa)
+                    new Allemex.Odpady.Model.PrzetwarzanieOdpadow_PozycjaDocelowa(sesja) { Dokument = dokument, KodOdpadu = kod, NazwaTowaru = "Stal", Magazyn = magazyn, IdWagi = wazenie.Id, Ilosc = masa / 1000m }.Save();
+                else
+                    new Allemex.Odpady.Model.PrzetwarzanieOdpadow_PozycjaZrodlowa(sesja) { Dokument = dokument, KodOdpadu = kod, NazwaTowaru = "Złom", Magazyn = magazyn, IdWagi = wazenie.Id, Ilosc = masa / 1000m }.Save();
+                Assert.True(dokument.ZapiszMagazyn());
+                ostatni = new XPCollection<Allemex.Odpady.Model.Magazyn_Waga>(new Session(XpoDefault.DataLayer)).OrderBy(r => r.Id).Last();
+            }
+            // 200 kg moved into the hall by PO/1 and 100 kg by PO/3.
+            Assert.Equal(300m, ostatni.StanPoOperacji);
+        }
+
+        [Fact]
         public void ProcessingCodeIsR12OnlyWhenTheBranchsOwnStampCountsItsCostsAsWasteCosts()
         {
             var sesja = NowaDomyslnaSesja();
