@@ -172,10 +172,9 @@ namespace Allemex.Odpady
     { }
 
     /// <summary>
-    /// Aggregated means the row belongs to its header and is deleted together with it. The
-    /// association name must match the one on EDPO_DPR.Pozycje exactly.
+    /// The row's header; the header's Pozycje collection owns the rows. The association name
+    /// must match the one on EDPO_DPR.Pozycje exactly.
     /// </summary>
-    [Aggregated]
     [Association("EDPO_DPR-EDPO_DPR_Pozycja")]
     public EDPO_DPR Naglowek
     {
