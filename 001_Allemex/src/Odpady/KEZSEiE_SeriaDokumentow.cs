@@ -170,17 +170,24 @@ namespace Allemex.Odpady
         public static void GenerujNumer(KEZSEiE xDokument)
         {
             // The counter is read and then written back as two separate statements in the same
-            // session. The value written is the one read plus one.
+            // session. The value written is the one read plus one, and only while the counter
+            // still holds the value read; otherwise it is read again.
             Session sesja = Ogolne.Narzedzia.NowaSesja();
             Int32 IdSeriaDokumentow = (Int32)xDokument.SeriaDokumentu;
-            Int32 KolejnyNumer = Convert.ToInt32(sesja.ExecuteScalar("SELECT kolejny_numer FROM dokumenty_keoagd_ustawienia WHERE Id = @p0",
-                new QueryParameterCollection(new OperandValue(IdSeriaDokumentow))));
+            object Wartosc = sesja.ExecuteScalar("SELECT kolejny_numer FROM dokumenty_keoagd_ustawienia WHERE Id = @p0",
+                new QueryParameterCollection(new OperandValue(IdSeriaDokumentow)));
+            Int32 KolejnyNumer = Convert.ToInt32(Wartosc);
             try
             {
                 // If the update throws, the error is discarded and the counter keeps its old
                 // value. The number is still built below.
-                sesja.ExecuteNonQuery("UPDATE dokumenty_keoagd_ustawienia SET kolejny_numer = @p0 WHERE Id = @p1",
-                    new QueryParameterCollection(new OperandValue(KolejnyNumer + 1), new OperandValue(IdSeriaDokumentow)));
+                while (Wartosc != null && sesja.ExecuteNonQuery("UPDATE dokumenty_keoagd_ustawienia SET kolejny_numer = @p0 WHERE Id = @p1 AND kolejny_numer = @p2",
+                    new QueryParameterCollection(new OperandValue(KolejnyNumer + 1), new OperandValue(IdSeriaDokumentow), new OperandValue(KolejnyNumer))) == 0)
+                {
+                    Wartosc = sesja.ExecuteScalar("SELECT kolejny_numer FROM dokumenty_keoagd_ustawienia WHERE Id = @p0",
+                        new QueryParameterCollection(new OperandValue(IdSeriaDokumentow)));
+                    KolejnyNumer = Convert.ToInt32(Wartosc);
+                }
             }
             catch
             {
@@ -224,9 +231,10 @@ namespace Allemex.Odpady
                 KEZSEiE_SeriaDokumentow nowy = new KEZSEiE_SeriaDokumentow(Sesja.Narzedzia.NowaSesja());
                 nowy.Nazwa = "Domyślna seria dokumentu";
                 nowy.Seria = "SER";
-                // Counting starts at 10000000. Domyslna stays false and Typ stays 0, because
-                // neither is set here.
+                // Counting starts at 10000000. Domyslna is set to true and Typ stays 0, because
+                // it is not set here.
                 nowy.KolejnyNumer = 10000000;
+                nowy.Domyslna = true;
                 nowy.Save();
             }
         }
