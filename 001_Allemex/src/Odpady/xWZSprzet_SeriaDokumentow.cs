@@ -42,7 +42,7 @@ namespace Allemex.Odpady
                 con.Open();
                 SqlCommand com = new SqlCommand("INSERT INTO dokumenty_wz_sprzet_ustawienia (seria,kolejny_numer,opis,domyslna,konto_ma,konto_wn,rejestrksiegowy,typ) VALUES (@seria,@kolejny_numer,@opis,@domyslna,@konto_ma,@konto_wn,@rejestrksiegowy,@typ)", con);
                 com.Parameters.Add(new SqlParameter("@seria", "WZ-SPRZE"));
-                com.Parameters.Add(new SqlParameter("@kolejny_numer", 0));
+                com.Parameters.Add(new SqlParameter("@kolejny_numer", (object)0));
                 com.Parameters.Add(new SqlParameter("@opis", "Domyślna"));
                 com.Parameters.Add(new SqlParameter("@domyslna", 1));
                 com.Parameters.Add(new SqlParameter("@konto_ma", "400/2"));
