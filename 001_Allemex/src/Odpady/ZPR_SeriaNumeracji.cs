@@ -52,7 +52,7 @@ namespace Allemex.Odpady
             {
                 con.Open();
                 SqlCommand com = new SqlCommand("INSERT INTO symfonia_zpr_serianumeracji (id,nazwa,seriazpr,seriazpo) VALUES (@id,@nazwa,@seriazpr,@seriazpo)", con);
-                com.Parameters.Add(new SqlParameter("@id", 0));
+                com.Parameters.Add(new SqlParameter("@id", (object)0));
                 com.Parameters.Add(new SqlParameter("@nazwa", "Domyślna"));
                 com.Parameters.Add(new SqlParameter("@seriazpr", "ZPR"));
                 com.Parameters.Add(new SqlParameter("@seriazpo", "ZPO"));
