@@ -215,17 +215,24 @@ namespace Allemex.Odpady
         public static void GenerujNumer(xDWOdpady xDokument)
         {
             // The counter is read and then written back as two separate statements in the same
-            // session. The value written is the one read plus one.
+            // session. The value written is the one read plus one, and only while the counter
+            // still holds the value read; otherwise it is read again.
             Session sesja = Ogolne.Narzedzia.NowaSesja();
             Int32 IdSeriaDokumentow = xDokument.Seria.Id;
-            Int32 KolejnyNumer = Convert.ToInt32(sesja.ExecuteScalar("SELECT kolejny_numer FROM dokumenty_dw_odpady_ustawienia WHERE Id = @p0",
-                new QueryParameterCollection(new OperandValue(IdSeriaDokumentow))));
+            object Wartosc = sesja.ExecuteScalar("SELECT kolejny_numer FROM dokumenty_dw_odpady_ustawienia WHERE Id = @p0",
+                new QueryParameterCollection(new OperandValue(IdSeriaDokumentow)));
+            Int32 KolejnyNumer = Convert.ToInt32(Wartosc);
             try
             {
                 // If the update throws, the error is discarded and the counter keeps its old
                 // value. The number is still built below.
-                sesja.ExecuteNonQuery("UPDATE dokumenty_dw_odpady_ustawienia SET kolejny_numer = @p0 WHERE Id = @p1",
-                    new QueryParameterCollection(new OperandValue(KolejnyNumer + 1), new OperandValue(IdSeriaDokumentow)));
+                while (Wartosc != null && sesja.ExecuteNonQuery("UPDATE dokumenty_dw_odpady_ustawienia SET kolejny_numer = @p0 WHERE Id = @p1 AND kolejny_numer = @p2",
+                    new QueryParameterCollection(new OperandValue(KolejnyNumer + 1), new OperandValue(IdSeriaDokumentow), new OperandValue(KolejnyNumer))) == 0)
+                {
+                    Wartosc = sesja.ExecuteScalar("SELECT kolejny_numer FROM dokumenty_dw_odpady_ustawienia WHERE Id = @p0",
+                        new QueryParameterCollection(new OperandValue(IdSeriaDokumentow)));
+                    KolejnyNumer = Convert.ToInt32(Wartosc);
+                }
             }
             catch
             {
