@@ -98,6 +98,11 @@ namespace Allemex.Akcyza.Slowniki
 		
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 		
 		private void InitializeComponent()
