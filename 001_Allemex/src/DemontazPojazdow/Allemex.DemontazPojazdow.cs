@@ -757,6 +757,11 @@ namespace Allemex.DemontazPojazdow {
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
