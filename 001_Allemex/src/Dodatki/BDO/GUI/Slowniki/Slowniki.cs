@@ -74,6 +74,11 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -181,6 +186,11 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -323,6 +333,11 @@ namespace Allemex.Dodatki.BDO.GUI.Slowniki
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
