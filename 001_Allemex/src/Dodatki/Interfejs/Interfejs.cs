@@ -103,6 +103,11 @@ namespace Allemex.Dodatki.Interfejs
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         //Required by the Windows Form Designer
