@@ -123,6 +123,11 @@ namespace Allemex.Dodatki.Raporty
         /// <summary>Zwalnia zasoby używane podczas tworzenia pola formy.</summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
