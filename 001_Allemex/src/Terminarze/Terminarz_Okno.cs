@@ -107,6 +107,11 @@ namespace Allemex.Terminarze
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}				
 		
 		private void InitializeComponent()
