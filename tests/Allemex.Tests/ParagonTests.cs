@@ -311,5 +311,17 @@ namespace Allemex.Tests
                 Assert.Equal(new object[] { 10000u, 100m }, new object[] { paragon.Suma, paragon.WartoscBrutto });
             });
         }
+
+        [Fact]
+        public void ReceiptTotalsGiveTheNetValueWithoutTheVATOfItsLines()
+        {
+            NaSesji(sesja =>
+            {
+                var paragon = new Paragon(sesja) { Numer = "PAR/8", DataWystawienia = DateTime.Today };
+                new Paragon_Pozycja(sesja) { Dokument = paragon, NazwaTowaru = "Lusterko", IloscSztuk = 1, Cena = 123m, Suma = 123m, StawkaVat = 23 };
+                paragon.Przelicz();
+                Assert.Equal(new[] { 100m, 23m, 123m }, new[] { paragon.WartoscNetto, paragon.WartoscVAT, paragon.WartoscBrutto });
+            });
+        }
     }
 }
