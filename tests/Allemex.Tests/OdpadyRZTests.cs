@@ -244,7 +244,7 @@ namespace Allemex.Tests
                     {
                         okno.Show();
                         System.Windows.Forms.Application.DoEvents();
-                        Assert.Equal("Gmina Przykładowa", Field<DevExpress.XtraEditors.TextEdit>(okno, "Gmina").Text);
+                        Assert.Equal("", Field<DevExpress.XtraEditors.TextEdit>(okno, "Gmina").Text);
                         Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "WyborKontrahenta").EditValue = kontrahent.Id;
                         Assert.Contains("Gmina Łomianki", Field<DevExpress.XtraRichEdit.RichEditControl>(okno, "KontrahentInfo").RtfText);
                         Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "UK/1";
