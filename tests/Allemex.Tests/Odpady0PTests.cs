@@ -312,6 +312,18 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AStoredUksPurchaseIsReadBackAsStoredWithoutANewOne()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Ustawienia.UKSSeria(sesja) { Seria = "UKS", Domyslna = true }.Save();
+                var d = new xUKS(sesja); d.Numer = "U/1"; d.DataWystawienia = new DateTime(2024, 3, 10); d.Save();
+                Assert.Equal(new DateTime(2024, 3, 10), new Session(sesja.DataLayer).GetObjectByKey<xUKS>(d.Id).DataWystawienia);
+                Assert.Equal(new[] { "U/1" }, new XPCollection<xUKS>(new Session(sesja.DataLayer)).Select(u => u.Numer));
+            });
+        }
+
+        [Fact]
         public void TransferProtocolNamesItsRecordCard()
         {
             NaSesji(sesja =>
