@@ -33,5 +33,27 @@ namespace Allemex.Tests
                 Assert.Equal((11.37m, 1741.37m), (wezwanie.OdsetkiRazem, wezwanie.RazemZOdsetkami));
             }));
         }
+
+        [Fact]
+        public void RemovingALineTakesItOffTheTotalWithInterest()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var uow = new UnitOfWork(sesja.DataLayer);
+                var wezwanie = new WezwanieDoZaplaty(uow) { DataWystawienia = new DateTime(2026, 12, 15), RazemZOdsetkami = 1741.37m };
+                wezwanie.Pozycje.Add(new WezwanieDoZaplaty_Pozycja(uow) { NumerFaktury = "FV/1", KwotaBrutto = 1230, PozostaloDoZaplaty = 1230, Odsetki = 11.37m });
+                var druga = new WezwanieDoZaplaty_Pozycja(uow) { NumerFaktury = "FV/2", KwotaBrutto = 500, PozostaloDoZaplaty = 500 };
+                wezwanie.Pozycje.Add(druga);
+                using (var okno = new WezwanieDoZaplaty_Okno { Sesja = uow, xModel = wezwanie })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                    widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(w => widok.GetRow(w) == druga);
+                    Klik(okno, "PrzyciskUsun_Click", Tak);
+                }
+                Assert.Equal((1230m, 1241.37m), (wezwanie.RazemPozostalo, wezwanie.RazemZOdsetkami));
+            }));
+        }
     }
 }
