@@ -48,5 +48,26 @@ namespace Allemex.Tests
                 Assert.Equal(protokol.Id, new XPCollection<ZlecenieOdbioru>(odczyt).Single().Protokol.Id);
             });
         }
+
+        [Fact]
+        public void SortingByNumberOrdersTheFourthPartAsANumberAndKeepsShorterNumbers()
+        {
+            NaSesji(sesja =>
+            {
+                foreach (var numer in new[] { "ZT/1/2026/10", "ZT/7/2026", "ZT/1/2026/2" })
+                    new ZlecenieTransportowe(sesja) { Numer = numer }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ZlecenieTransportowe_Lista())
+                    {
+                        lista.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(lista, "Lista").MainView;
+                        Field<DevExpress.XtraGrid.Columns.GridColumn>(lista, "colNumer").SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+                        Assert.Equal(new[] { "ZT/7/2026", "ZT/1/2026/2", "ZT/1/2026/10" }, Enumerable.Range(0, widok.RowCount).Select(w => (string)widok.GetRowCellValue(w, "Numer")));
+                    }
+                });
+            });
+        }
     }
 }
