@@ -51,11 +51,12 @@ namespace Allemex.Odpady
 
         /// <summary>
         /// Loads non-archived waste warehouse issues whose issue date lies between DataOd and
-        /// DataDo, both ends inclusive, and rebuilds Raport from scratch. Both date fields must
-        /// hold a DateTime, because the cast throws on null.
+        /// DataDo, both ends inclusive, and rebuilds Raport from scratch. With either date field
+        /// empty nothing is loaded.
         /// </summary>
         private void PobierzDane()
         {
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             // Pobierz operacje z Magazynu Odpadow w datach podanych w dlg
             XPCollection<MagazynOdpady_Wydanie> Dane = new XPCollection<MagazynOdpady_Wydanie>(Session.DefaultSession,
                 new GroupOperator(
