@@ -60,6 +60,7 @@ namespace Allemex.Odpady.Raporty {
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
 
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) { MessageBox.Show("Dates are incorrect!", "Raporty", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             DateTime date_od = ((DateTime)DataOd.EditValue).Date;
             DateTime date_do = ((DateTime)DataDo.EditValue).Date;
 
