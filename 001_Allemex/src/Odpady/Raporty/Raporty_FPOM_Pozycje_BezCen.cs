@@ -52,10 +52,10 @@ namespace Allemex.Odpady.Raporty
 
     private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
     {
+      if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
       WaitingBox.Show(this);
       // Only the date parts are used. The range runs from 00:00:00 on DataOd to 23:59:59 on
-      // DataDo, so both end days are included. Both editors must hold a DateTime or the cast
-      // throws.
+      // DataDo, so both end days are included.
       Dane.FilterString = "Data>=#" + ((DateTime)DataOd.EditValue).Date.ToString("yyyyMMdd") + " 00:00:00# and Data<=#" + ((DateTime)DataDo.EditValue).Date.ToString("yyyyMMdd") + " 23:59:59#";
       // Computed over the filtered collection before the grid is rebound.
       Suma = Dane.Cast<DevExpress.Xpo.ViewRecord>().Select(r => (xFPOMPozycja)r.GetObjectInstance()).ToList().Sum(p => p.Wyliczenia(0.0m)["Wartosc_Powiazan"]);
