@@ -139,6 +139,7 @@ namespace Allemex.Raporty
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             if (TowarLista.EditValue == null)
             {
                 CenaZakupuLista.EditValue = "WSZYSTKIE";
