@@ -64,6 +64,7 @@ namespace Allemex.Raporty
 
         private void Przycisk_GenerujRaport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             // Raport is emptied at the start of each run, so every run builds its rows afresh.
             Raport.ForEach(p => { p.Zwrocono = p.Wycofano = p.WartoscZwrocono = p.WartoscWycofano = (decimal)0.00; });
             Raport.Clear();
