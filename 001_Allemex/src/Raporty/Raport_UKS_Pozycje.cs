@@ -80,6 +80,7 @@ namespace Allemex.Raporty
         /// </summary>
         public void UtworzRaport()
         {
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             try
             {
                 #region Sprawdź program powodziowy
