@@ -68,10 +68,11 @@ namespace Allemex.Raporty
         }
         /// <summary>
         /// Rebuilds the whole list on every call, so the grid never keeps rows from an earlier
-        /// range. Both date editors must hold a DateTime; the casts throw if either is empty.
+        /// range. With either date editor empty nothing is rebuilt.
         /// </summary>
         private void GenerujRaport()
         {
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             DateTime Od = (DateTime)DataOd.EditValue;
             DateTime Do = (DateTime)DataDo.EditValue;
             BindingSource ds = new BindingSource();
