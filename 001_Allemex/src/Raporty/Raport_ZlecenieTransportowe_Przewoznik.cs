@@ -121,6 +121,7 @@ namespace Allemex.Raporty
         /// </summary>
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             // Dane_Kontrahenci is disposed and cleared at the end of every refresh, so each
             // refresh creates a new collection.
             if(Dane_Kontrahenci == null)
