@@ -85,6 +85,7 @@ namespace Allemex.Raporty
         /// </summary>
         public void UtworzRaport()
         {
+            if (!(bool)BezOkresu.EditValue && (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime))) return;
             // Modyfikuj stays false while the list is rebuilt and is set back to true only at the
             // end.
             Modyfikuj = false;
