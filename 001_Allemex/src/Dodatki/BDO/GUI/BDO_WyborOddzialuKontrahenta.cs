@@ -93,13 +93,7 @@ namespace Allemex.Dodatki.BDO.GUI
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
             // Returns only the rows selected in the grid; the list is empty if nothing is selected.
-            xModel = new List<Kontrahent_MiejsceDzialanosci_ViewModel>();
-            foreach (int uchwyt in WidokListy.GetSelectedRows())
-            {
-                var wiersz = WidokListy.GetRow(uchwyt) as Kontrahent_MiejsceDzialanosci_ViewModel;
-                if (wiersz != null)
-                    xModel.Add(wiersz);
-            }
+            xModel = Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<Kontrahent_MiejsceDzialanosci_ViewModel>(WidokListy);
             Close();
         }
 
