@@ -322,19 +322,14 @@ namespace Allemex.Kasa
                 "Usuwanie dokumentów",
                 System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
-                    DokumentKasowy[] Wybrane = Array.ConvertAll(WidokListy.GetSelectedRows(), r => WidokListy.GetRow(r) as DokumentKasowy);
-                    for (int i = 0; i < Wybrane.Length; i++)
+                    // Rows that are not a DokumentKasowy, such as group rows, are skipped.
+                    foreach (DokumentKasowy Wybrany in Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<DokumentKasowy>(WidokListy))
                         {
-                        // Rows that are not a DokumentKasowy, such as group rows, give null and
-                        // are skipped.
-                        xModel = Wybrane[i];
-                        if (xModel != null)
-                            {
-                            // XPO marks the object deleted. The following Save writes the deletion
-                            // to the database.
-                            xModel.Delete();
-                            xModel.Save();
-                            }
+                        xModel = Wybrany;
+                        // XPO marks the object deleted. The following Save writes the deletion
+                        // to the database.
+                        xModel.Delete();
+                        xModel.Save();
                         }
                     Otworz();
                     }
@@ -352,15 +347,11 @@ namespace Allemex.Kasa
                 "Usuwanie dokumentu",
                 System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
-                    DokumentKasowy[] Wybrane = Array.ConvertAll(WidokListy.GetSelectedRows(), r => WidokListy.GetRow(r) as DokumentKasowy);
-                    for (int i = 0; i < Wybrane.Length; i++)
+                    foreach (DokumentKasowy Wybrany in Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<DokumentKasowy>(WidokListy))
                         {
-                        xModel = Wybrane[i];
-                        if (xModel != null)
-                            {
-                            xModel.Delete();
-                            xModel.Save();
-                            }
+                        xModel = Wybrany;
+                        xModel.Delete();
+                        xModel.Save();
                         }
                     Otworz();
                     }
