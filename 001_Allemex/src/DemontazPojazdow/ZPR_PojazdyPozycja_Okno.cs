@@ -118,8 +118,6 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private void ZPR_PojazdyPozycja_Okno_Shown(object sender, EventArgs e)
         {
-            if (MetodaOdzysku.Properties.Items.Count == 0)
-                TworzMetody();
             // Runs on Shown, after the Pozycja setter; it selects "03 05" only when the item did
             // not select a method.
             if (MetodaOdzysku.SelectedIndex < 0)
