@@ -219,7 +219,8 @@ namespace Allemex.DemontazPojazdow
                     {
                         Sesja Sesja2 = new Sesja();
                         int WartoscLicznika;
-                        if (int.TryParse(Licznik, out WartoscLicznika))
+                        bool jest = int.TryParse(Licznik, out WartoscLicznika);
+                        if (jest)
                         {
                             // The counter is written through a separate session with its own
                             // commit, so the stored value changes even if the caller's session is
@@ -235,7 +236,7 @@ namespace Allemex.DemontazPojazdow
                         Sesja2 = null;
 
                         // Przypisuję licznik do odpowiedniejcy kolumny
-                        KolejnyNumer = int.TryParse(Licznik, out WartoscLicznika) ? WartoscLicznika : Magazyn.KolejnyKodKreskowy;
+                        KolejnyNumer = jest ? WartoscLicznika : Magazyn.KolejnyKodKreskowy;
 
                         // The nine-zero format pads to at least nine digits; larger values are
                         // printed in full, not truncated.
