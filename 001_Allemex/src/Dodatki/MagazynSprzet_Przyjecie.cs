@@ -701,22 +701,6 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
 
                     GNR.Add(R.NumerGrupy + R.NumerRodzaju);
                 }
-
-                // Wydania
-
-                var Wydania = (from p in Ruchy
-                               where p.TypDokumentu == 64 || p.TypDokumentu == 70
-                               select p).ToList();
-
-                foreach (var W in Wydania)
-                {
-                    var Mod = Result.Where(w => w.NumerGrupy == W.NumerGrupy && w.NumerRodzaju == W.NumerRodzaju).FirstOrDefault();
-
-                    if (Mod != null)
-                    {
-                        Mod.MasaRW = (decimal)TMP.Ruchy(IdMagazynu, DateTime.MinValue, DataStanu, W.NumerGrupy, W.NumerRodzaju).Where(w => w.TypDokumentu == 64 || w.TypDokumentu == 70).Sum(w => w.WagaNetto);
-                    }
-                }
             }
 
             return Result;
