@@ -143,7 +143,6 @@ namespace Allemex.Dodatki {
             Rekord.Data = Global.DataUruchomieniaProgramu;
             Rekord.DataNTP = Global.DataUruchomieniaProgramuNTP;
             Rekord.Save();
-            if (Rekord.Session is UnitOfWork uow) uow.CommitChanges();
         }
 
         /// <summary>
@@ -161,7 +160,6 @@ namespace Allemex.Dodatki {
             Rekord.Data = Global.DataUruchomieniaProgramu;
             Rekord.DataNTP = Global.DataUruchomieniaProgramuNTP;
             Rekord.Save();
-            if (Rekord.Session is UnitOfWork uow) uow.CommitChanges();
         }
 
         /// <summary>
