@@ -453,10 +453,7 @@ namespace Allemex.Kasa
         {
             Session Sesja = new Session(Session.DefaultSession.DataLayer);
             XPCollection<DokumentKasowy> xpc = null;
-            using (UnitOfWork uow = new UnitOfWork(Sesja.DataLayer))
-            {
-                xpc = new XPCollection<DokumentKasowy>(Sesja, new GroupOperator(new BinaryOperator("IdDokumentu", IdDokumentu), new BinaryOperator("TypDokumentu", TypDokumentu), new BinaryOperator("Kasa.Oid", Kasa.Oid)));
-            }
+            xpc = new XPCollection<DokumentKasowy>(Sesja, new GroupOperator(new BinaryOperator("IdDokumentu", IdDokumentu), new BinaryOperator("TypDokumentu", TypDokumentu), new BinaryOperator("Kasa.Oid", Kasa.Oid)));
             return xpc;
         }
 
