@@ -197,7 +197,6 @@ namespace Allemex.Faktury
             // These settings are stored as list positions, so reordering the combo items changes
             // what saved values mean.
             fvat_sposob_przeliczania_podsumowania.SelectedIndex = Parametr.Pobierz("FVAT_Podsumowanie", 0);
-            ListaFVAT_Drukowanie_UkladStrony.SelectedIndex = Parametr.Pobierz("FVAT_Drukowanie_UkladStrony", 0);
             FVAT_Drukowanie_Eksportowa.SelectedIndex = Parametr.Pobierz("FVAT_Drukowanie_Eksportowa", 0);
 
             // FromArgb(int) reads the value as 0xAARRGGBB. The default 255 gives alpha 0, red 0,
