@@ -1215,6 +1215,15 @@ namespace Allemex.Dodatki.BDO.Model
         }
 
         /// <summary>
+        /// The first installation of section I whose BDO installation has the UUID of the given
+        /// place of business; null when there is none or the place is null.
+        /// </summary>
+        private BDO_Sprawozdanie_Odpady_MPD_Instalacja InstalacjaDzialuI(BDO_Sprawozdanie_Odpady_MPD mpd)
+        {
+            return this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && mpd != null && p.Instalacja.UUID == mpd.UUID).FirstOrDefault();
+        }
+
+        /// <summary>
         /// Dział VIII
         /// </summary>
         /// <returns></returns>
@@ -1305,7 +1314,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = InstalacjaDzialuI(daneStacji.MPD);
                     if (instalacjaDane != null)
                     {
                         // PKD codes containing a dot are preferred. When there are none, the chain
@@ -1428,7 +1437,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = InstalacjaDzialuI(daneStacji.MPD);
 
                     if (instalacjaDane != null)
                     {
@@ -1561,7 +1570,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = InstalacjaDzialuI(daneStacji.MPD);
                     if (instalacjaDane != null)
                     {
                         var filtr = instalacjaDane.PKD.Where(p => p.PKD.Kod.Contains("."));
@@ -1646,7 +1655,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = InstalacjaDzialuI(daneStacji.MPD);
                     if (instalacjaDane != null)
                     {
                         var filtr = instalacjaDane.PKD.Where(p => p.PKD.Kod.Contains("."));
@@ -1730,7 +1739,7 @@ namespace Allemex.Dodatki.BDO.Model
                     };
 
                     //Znajdź pierwszą wartość z działu I pasującą do filtrów
-                    var instalacjaDane = this.Dzial_I.SelectMany(p => p.Instalacje).Where(p => p.Instalacja != null && daneStacji.MPD != null && p.Instalacja.UUID == daneStacji.MPD.UUID).FirstOrDefault();
+                    var instalacjaDane = InstalacjaDzialuI(daneStacji.MPD);
                     if (instalacjaDane != null)
                     {
                         var filtr = instalacjaDane.PKD.Where(p => p.PKD.Kod.Contains("."));
