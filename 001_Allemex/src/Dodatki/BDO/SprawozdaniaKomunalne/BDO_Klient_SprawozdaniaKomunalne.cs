@@ -26,6 +26,15 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
             return x1 != null ? x1.Content : blad.InnerExceptions[0].Message;
         }
 
+        /// <summary>
+        /// Waits until the request has finished, whether it succeeded or failed; a failure does not
+        /// throw here but is read afterwards from the task's Status and Exception.
+        /// </summary>
+        static void Czekaj(System.Threading.Tasks.Task Zadanie)
+        {
+            Zadanie.ContinueWith(t => { }).Wait();
+        }
+
         public static string PobierzAdresUslugi(bool KontoTestowe)
         {
             String Zwroc = "";
@@ -92,7 +101,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
                 // Blocks the calling thread until the request completes. When this is called from
                 // the UI thread, the window does not respond until then. Every method in this
                 // class waits the same way.
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -153,7 +162,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -199,7 +208,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -240,7 +249,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -287,7 +296,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -333,7 +342,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -380,7 +389,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -430,7 +439,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -474,7 +483,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -524,7 +533,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -572,7 +581,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -621,7 +630,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -670,7 +679,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -718,7 +727,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -767,7 +776,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -813,7 +822,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -861,7 +870,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -910,7 +919,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
@@ -959,7 +968,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
 
             try
             {
-                ((System.Threading.Tasks.Task)ZapytanieRest).ContinueWith(t => { }).Wait();
+                Czekaj(ZapytanieRest);
 
                 if (ZapytanieRest.Status == System.Threading.Tasks.TaskStatus.Faulted)
                 {
