@@ -121,7 +121,6 @@ namespace Allemex.Dokumenty
                 return;
 
             int[] RLista = WidokListy.GetSelectedRows();
-            int wId;
             List<int> IdLista = new List<int>();
             foreach (int Rzad in RLista)
                 IdLista.Add(Convert.ToInt32(WidokListy.GetRowCellValue(Rzad, "Id")));
@@ -129,10 +128,9 @@ namespace Allemex.Dokumenty
             // Batches grid refreshes while the rows are deleted so the view does not redraw once
             // per row.
             WidokListy.BeginDataUpdate();
-            foreach (int IdRzadu in IdLista)
+            foreach (int wId in IdLista)
             {
                 WidokListy.LayoutChanged();
-                wId = IdRzadu;
                 foreach (WniosekDPR xItem in Dane)
                 {
                     if (xItem.Id == wId)
