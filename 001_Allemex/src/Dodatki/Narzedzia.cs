@@ -484,11 +484,7 @@ namespace Allemex.Dodatki
             // Null input gives null rather than an exception.
             if (Dane == null) return null;
             // The stream stays open because the image reads from it for its whole lifetime.
-            var stream = new MemoryStream(Dane);
-            {
-                Image returnImage = Image.FromStream(stream);
-                return returnImage;
-            }
+            return Image.FromStream(new MemoryStream(Dane));
         }
 
         #endregion
@@ -708,12 +704,13 @@ namespace Allemex.Dodatki
                             // target folder are skipped.
                             if (_nazwa != null && LezyWFolderze(SciezkaDocelowa, SciezkaDocelowa + _nazwa))
                             {
+                                string _pelnaSciezka = Path.GetFullPath(SciezkaDocelowa + _nazwa);
                                 if (theEntry.IsDirectory)
                                 {
-                                    Directory.CreateDirectory(Path.GetFullPath(SciezkaDocelowa + _nazwa));
+                                    Directory.CreateDirectory(_pelnaSciezka);
                                     continue;
                                 }
-                                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(SciezkaDocelowa + _nazwa)));
+                                Directory.CreateDirectory(Path.GetDirectoryName(_pelnaSciezka));
                                 using (FileStream streamWriter = File.Create(SciezkaDocelowa + theEntry.Name))
                                 {
                                     // Copies the current entry in 2048-byte chunks. A read of 0
