@@ -732,10 +732,8 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         private void Dzial_IX_Przetwarzanie_Usun_Click(object sender, EventArgs e)
         {
             int[] wiersze = this.Dzial_IX_Przetwarzanie_WidokListy.GetSelectedRows();
-            int num = wiersze.Length;
-            for (int index = 0; index < num; index++)
+            foreach (int handle in wiersze)
             {
-                int handle = wiersze[index];
                 BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly okno = new BDO_Sprawozdanie_Odpady_Dzial_IX_PrzetwarzanieSzczegoly(sesja)
                 {
                     xModel = (BDO_Sprawozdanie_Odpady_Dzial_IX_Przetwarzanie)this.Dzial_IX_Przetwarzanie_WidokListy.GetRow(handle)
@@ -882,10 +880,8 @@ namespace Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe
         private void Dzial_IX_Zbieranie_Usun_Click(object sender, EventArgs e)
         {
             int[] wiersze = this.Dzial_IX_Zbieranie_WidokListy.GetSelectedRows();
-            int num = wiersze.Length;
-            for (int index = 0; index < num; index++)
+            foreach (int handle in wiersze)
             {
-                int handle = wiersze[index];
                 BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD sprawozdanie_Odpady_Dzial_IX_MPD = (BDO_Sprawozdanie_Odpady_Dzial_IX_Zbieranie_MPD)this.Dzial_IX_Zbieranie_WidokListy.GetRow(handle);
                 BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly = new BDO_Sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly(sesja);
                 sprawozdanie_Odpady_Dzial_IX_ZbieranieSzczegoly.xModel = sprawozdanie_Odpady_Dzial_IX_MPD;
