@@ -268,7 +268,7 @@ namespace Allemex.Odpady.ZSEiE
                 xModel.Kontrahent = (KontrahenciXPO)Kontrahent_Szukaj.EditValue;            
 
                 xModel.Kontrahent_Opis = GlownyModul.PobierzOpisWybranychDanych(GlownyModul.Parametr_Kontrahent, _Kontrahent: xModel.Kontrahent);               
-                Kontrahent_Info.Text = GlownyModul.PobierzOpisWybranychDanych(GlownyModul.Parametr_Kontrahent, _Kontrahent: xModel.Kontrahent);
+                Kontrahent_Info.Text = xModel.Kontrahent_Opis;
             }
         }
 
