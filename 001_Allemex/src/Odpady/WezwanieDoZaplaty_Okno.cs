@@ -268,7 +268,6 @@ namespace Allemex.Odpady
                 Pozycja.Odsetki = Math.Round(Pozycja.PozostaloDoZaplaty * StawkaOdsetek.Value / 100 * Pozycja.LiczbaDni / 365, 2);
             }
             xModel.Przelicz();
-            xModel.RazemZOdsetkami = xModel.RazemPozostalo + xModel.OdsetkiRazem;
             WidokListy.RefreshData();
         }
 
