@@ -126,14 +126,6 @@ namespace Allemex.Odpady.Raporty
                 break;
             }
             break;
-          case CustomSummaryProcess.Finalize:
-            switch (Parametry)
-            {
-              case "Wartosc_Sprzedazy":
-                e.CustomValue = ((decimal)e.CustomValue);
-                break;
-            }
-            break;
         }
       }
     }
