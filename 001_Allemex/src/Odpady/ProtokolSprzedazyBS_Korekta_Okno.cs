@@ -339,17 +339,9 @@ namespace Allemex.Odpady
 
             if (Globalne.Pytanie("Czy usunąć zaznaczone pozycje ?", true) != DialogResult.Yes) return;
 
-            List<ProtokolSprzedazyBS_Korekta_Pozycja> zaznaczone = new List<ProtokolSprzedazyBS_Korekta_Pozycja>();
-            foreach (int i in indeksy)
-            {
-                // Rows with an invalid handle are skipped; each remaining selected row is deleted,
-                // and the deletion becomes permanent only on commit.
-                if (i != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
-                {
-                    zaznaczone.Add((ProtokolSprzedazyBS_Korekta_Pozycja)WidokListy.GetRow(i));
-                }
-            }
-            foreach (ProtokolSprzedazyBS_Korekta_Pozycja poz in zaznaczone) poz.Delete();
+            // Each selected position is deleted (all are collected first); the deletion becomes
+            // permanent only on commit.
+            Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<ProtokolSprzedazyBS_Korekta_Pozycja>(WidokListy, poz => poz.Delete());
         }
         #endregion
 
