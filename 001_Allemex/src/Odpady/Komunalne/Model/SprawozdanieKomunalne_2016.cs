@@ -193,7 +193,7 @@ namespace Allemex.Odpady.Komunalne.Model
                 OdData = new DateTime(Rok, 7, 1);
                 DoData = new DateTime(Rok, 12, 31);
             }
-            List<string> KodyKomunalne = xSession.Session.Query<xKPO_Odpady>().Where(p => p.OpisOdpadu == "odpad komunalny" || p.OpisOdpadu == "bio").Select(p => p.OdpadyPozycje_Kod).ToList<string>();
+            List<string> KodyKomunalne;
             string KodOdpadu;
             string Instalacja;
             string Metoda;
