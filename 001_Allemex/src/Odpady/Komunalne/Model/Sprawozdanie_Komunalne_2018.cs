@@ -656,9 +656,6 @@ public class Sprawozdanie_Komunalne_2018
 
                 break;
             case 3:
-                // czyDodano records that the row was created with Masa already in place, so the
-                // increment block must skip it.
-                bool czyDodano = false;
                 var pozycja = Lista.FirstOrDefault(p => p.Kod_Odpadu.Equals(KodOdpadu));
 
                 // A row is created whenever no row has this code, including when Lista is empty.
@@ -678,13 +675,11 @@ public class Sprawozdanie_Komunalne_2018
                     pozycja.Save();
 
                     Lista.Add(pozycja);
-                    czyDodano = true;
                 }
-
-                // Only an existing row is increased. A row created just above already holds Masa
-                // in both columns.
-                if (czyDodano == false && pozycja.IsNotNull())
+                else
                 {
+                    // Only an existing row is increased; a new row is created with Masa in both
+                    // columns.
                     pozycja.Masa_Odpadow_Komunalnych += Masa;
                     pozycja.Masa_Odpadow_Przekazanych_Recykling += Masa;
                     pozycja.Save();
