@@ -417,14 +417,14 @@ namespace Allemex.Magazyn
         private void MenuEksportuj_PozycjeDodane_ItemClick(object sender, ItemClickEventArgs e)
         {
             System.Text.StringBuilder Wynik_CSV = new System.Text.StringBuilder();
-            Allemex.ePP.eppCSV.Generuj(Sesja, (List<xRWOdpady_Pozycja_ViewModel>)WidokListy.GetSelectedRows().Select((indeks) => WidokListy.GetRow(indeks) as xRWOdpady_Pozycja_ViewModel).ToList(), Wynik_CSV);
+            Allemex.ePP.eppCSV.Generuj(Sesja, Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<xRWOdpady_Pozycja_ViewModel>(WidokListy), Wynik_CSV);
             File.WriteAllText(String.Concat(xModel.TrybCzasowy ? xModel.RWOdpadyRecNum.ToString() : xModel.RWSeriaNumerPelnyXYYYY, "_Dodane.csv"), Wynik_CSV.ToString());
         }
 
         private void MenuEksportuj_PozycjeWygenerowane_ItemClick(object sender, ItemClickEventArgs e)
         {
             System.Text.StringBuilder Wynik_CSV = new System.Text.StringBuilder();
-            Allemex.ePP.eppCSV.Generuj(Sesja, (List<xRWOdpady_Pozycja_ViewModel>)WidokListy.GetSelectedRows().Select((indeks) => WidokListy.GetRow(indeks) as xRWOdpady_Pozycja_ViewModel).ToList(), Wynik_CSV);
+            Allemex.ePP.eppCSV.Generuj(Sesja, Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<xRWOdpady_Pozycja_ViewModel>(WidokListy), Wynik_CSV);
             File.WriteAllText(String.Concat(xModel.TrybCzasowy ? xModel.RWOdpadyRecNum.ToString() : xModel.RWSeriaNumerPelnyXYYYY, "_Wygenerowane.csv"), Wynik_CSV.ToString());
         }
 
@@ -441,7 +441,7 @@ namespace Allemex.Magazyn
         private void MenuEksportuj_PozycjeWygenerowane_CSV_ItemClick(object sender, ItemClickEventArgs e)
         {
             System.Text.StringBuilder Wynik_CSV = new System.Text.StringBuilder();
-            Allemex.ePP.eppCSV.Generuj(Sesja, (List<xRWOdpady_Pozycja_ViewModel>)WidokListy.GetSelectedRows().Select((indeks) => WidokListy.GetRow(indeks) as xRWOdpady_Pozycja_ViewModel).ToList(), Wynik_CSV);
+            Allemex.ePP.eppCSV.Generuj(Sesja, Allemex.Frad.RaportyFinansowo_Ksiegowe._PobierzZaznaczone<xRWOdpady_Pozycja_ViewModel>(WidokListy), Wynik_CSV);
             File.WriteAllText(String.Concat(xModel.TrybCzasowy ? xModel.RWOdpadyRecNum.ToString() : xModel.RWSeriaNumerPelnyXYYYY, "_Wygenerowane.csv"), Wynik_CSV.ToString());
         }
 
