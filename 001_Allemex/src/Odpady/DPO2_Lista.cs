@@ -68,16 +68,12 @@ namespace Allemex.Odpady
         /// </summary>
         private void MenuDrukuj_Drukuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DPO2 _Wiersz = WidokListy.GetRow(WidokListy.FocusedRowHandle) as DPO2;
-            if (_Wiersz != null)
-                _Wiersz.Drukuj(false, false, @"");
+            (WidokListy.GetFocusedRow() as DPO2)?.Drukuj(false, false, @"");
         }
 
         private void MenuDrukuj_Podglad_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DPO2 _Wiersz = WidokListy.GetRow(WidokListy.FocusedRowHandle) as DPO2;
-            if (_Wiersz != null)
-                _Wiersz.Drukuj(true, false, @"");
+            (WidokListy.GetFocusedRow() as DPO2)?.Drukuj(true, false, @"");
         }
 
         private void MenuEksportuj_XLS_ItemClick(object sender, ItemClickEventArgs e)
@@ -105,9 +101,7 @@ namespace Allemex.Odpady
 
         private void MenuEksportuj_PDF_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DPO2 _Wiersz = WidokListy.GetRow(WidokListy.FocusedRowHandle) as DPO2;
-            if (_Wiersz != null)
-                _Wiersz.Drukuj(false, true, @"Przekaz odpady do ODPOWIEDNIEGO ZAKŁADU");
+            (WidokListy.GetFocusedRow() as DPO2)?.Drukuj(false, true, @"Przekaz odpady do ODPOWIEDNIEGO ZAKŁADU");
         }
     }
 }
