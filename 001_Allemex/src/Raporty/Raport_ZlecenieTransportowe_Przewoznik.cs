@@ -210,7 +210,7 @@ namespace Allemex.Raporty
                     if(((BandedGridColumn)sm.Tag).FieldName != "Masa_Brutto")
                     {
                         object SumaOgolem = WidokListy.Columns["Masa_Brutto"].SummaryItem.SummaryValue;
-                        decimal Dzielnik = (SumaOgolem == null || SumaOgolem is DBNull) ? 0M : Convert.ToDecimal(SumaOgolem);
+                        decimal Dzielnik = SumaOgolem.ObjToDecimal();
                         Suma = Dzielnik != 0M ? Suma / Dzielnik : 0M;
                     }
                     e.CustomValue = Suma;
