@@ -66,7 +66,6 @@ namespace Allemex.Raporty
         {
             if (!(DataOd.EditValue is DateTime) || !(DataDo.EditValue is DateTime)) return;
             // Raport is emptied at the start of each run, so every run builds its rows afresh.
-            Raport.ForEach(p => { p.Zwrocono = p.Wycofano = p.WartoscZwrocono = p.WartoscWycofano = (decimal)0.00; });
             Raport.Clear();
 
             DataSetStations nowe_dane = new DataSetStations();
