@@ -245,8 +245,8 @@ namespace Allemex.Raporty
 				// A negative source index means a row outside the data source; it sorts as
 				// 999999999, after every real number below that.
 				decimal firstValue = 999999999, secondValue = 999999999;
-				bool firstOk = e.ListSourceRowIndex1 < 0 || ParsujNumer(e.Value1, out firstValue);
-				bool secondOk = e.ListSourceRowIndex2 < 0 || ParsujNumer(e.Value2, out secondValue);
+				bool firstOk = e.ListSourceRowIndex1 < 0 || Raport_ProtokolSprzedazyBS_Pozycje.ParsujNumer(e.Value1, out firstValue);
+				bool secondOk = e.ListSourceRowIndex2 < 0 || Raport_ProtokolSprzedazyBS_Pozycje.ParsujNumer(e.Value2, out secondValue);
 				if (firstOk && secondOk)
 					e.Result = Decimal.Compare(firstValue, secondValue);
 				else if (firstOk != secondOk)
@@ -255,11 +255,6 @@ namespace Allemex.Raporty
 					e.Result = String.Compare(Convert.ToString(e.Value1), Convert.ToString(e.Value2));
 				e.Handled = true;
 			}
-		}
-
-		private static bool ParsujNumer(object wartosc, out decimal liczba)
-		{
-			return Decimal.TryParse(Convert.ToString(wartosc).Replace("-PN/P", ""), out liczba);
 		}
 
 		#region Windows Form Designer generated code

@@ -252,7 +252,7 @@ namespace Allemex.Raporty
 			}
 		}
 
-		private static bool ParsujNumer(object wartosc, out decimal liczba)
+		internal static bool ParsujNumer(object wartosc, out decimal liczba)
 		{
 			return Decimal.TryParse(Convert.ToString(wartosc).Replace("-PN/P", ""), out liczba);
 		}
