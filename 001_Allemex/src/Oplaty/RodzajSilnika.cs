@@ -31,9 +31,9 @@ namespace Allemex.Oplaty
         }
 
         /// <summary>
-        /// An exact RokObowiazywania match wins and ends the search. Otherwise the result depends
-        /// on the latest earlier RokObowiazywania. For example, rates for 2019 and 2020 asked for 2022 give the
-        /// 2020 rate. Returns null for no rates or if anything throws.
+        /// An exact RokObowiazywania match wins and ends the search. Otherwise the rate with the
+        /// latest earlier RokObowiazywania is returned. For example, rates for 2019 and 2020 asked for 2022 give the
+        /// 2020 rate. Returns null for no rates, for rates all after Rok, or if anything throws.
         /// </summary>
         public RodzajSilnika_Stawka ZnajdzStawke(int Rok)
         {
@@ -41,31 +41,17 @@ namespace Allemex.Oplaty
 
             try
             {
-                if (Stawki.Count > 0)
-                {
-                    // This is the year of the first entry in collection order, not necessarily the
-                    // smallest, and it stays fixed for the whole loop.
-                    decimal k = Stawki[0].RokObowiazywania;
-                    bool z = false;
-
-                    foreach (RodzajSilnika_Stawka stawka in Stawki)
-                        if (Decimal.Compare(stawka.RokObowiazywania, Convert.ToDecimal(Rok)) == 0)
-                        {
+                foreach (RodzajSilnika_Stawka stawka in Stawki)
+                    if (Decimal.Compare(stawka.RokObowiazywania, Convert.ToDecimal(Rok)) == 0)
+                    {
+                        Wynik = stawka;
+                        break;
+                    }
+                    else
+                        // Only a strictly later year replaces the current candidate, so on a tie
+                        // the first such rate in collection order is kept.
+                        if ((Wynik == null || Decimal.Compare(stawka.RokObowiazywania, Wynik.RokObowiazywania) > 0) && Decimal.Compare(stawka.RokObowiazywania, Convert.ToDecimal(Rok)) == -1)
                             Wynik = stawka;
-                            break;
-                        }
-                        else
-                            if ((Wynik == null || Decimal.Compare(stawka.RokObowiazywania, Wynik.RokObowiazywania) > 0) && Decimal.Compare(stawka.RokObowiazywania, Convert.ToDecimal(Rok)) == -1)
-                            {
-                                Wynik = stawka;
-                                z = true;
-                            }
-                            else
-                                if (!z && Decimal.Compare(k, Convert.ToDecimal(Rok)) == -1)
-                                {
-                                    Wynik = stawka;
-                                }
-                }
             }
             catch { }
 
