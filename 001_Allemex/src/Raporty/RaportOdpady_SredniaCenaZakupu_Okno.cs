@@ -222,25 +222,21 @@ namespace Allemex.Raporty
             DevExpress.Xpo.XPCollection<Dodatki.WZ_Pozycja> WszystkieWZ = new DevExpress.Xpo.XPCollection<Dodatki.WZ_Pozycja>();
             foreach (Dodatki.Produkt p in Produkty)
             {
-                PozycjaRaportu pr = new PozycjaRaportu();
-                // Products with the same name, code and unit name share one row, so their
-                // quantities and values accumulate together.
+                // Products with the same name, code and unit name share one row. The lines below
+                // match by those three values, so the first such product's row already holds
+                // them all and later ones are skipped.
                 if (Raport.Exists(x => x.NazwaTowaru == p.Nazwa && x.KodOdpadu == p.Kod && x.Jednostka == p.Jednostka.Nazwa))
-                {
-                    pr = ZnajdzPozycje(p.Nazwa, p.Kod, p.Jednostka.Nazwa);
                     continue;
-                }
-                else
-                {
-                    pr.NazwaTowaru = p.Nazwa;
-                    pr.KodOdpadu = p.Kod;
-                    pr.Jednostka = p.Jednostka.Nazwa;
-                    pr.IloscPrzyjeta = 0;
-                    pr.IloscWydana = 0;
-                    pr.SredniaCena = 0;
-                    pr.Wartosc = 0;
-                    Raport.Add(pr);
-                }
+
+                PozycjaRaportu pr = new PozycjaRaportu();
+                pr.NazwaTowaru = p.Nazwa;
+                pr.KodOdpadu = p.Kod;
+                pr.Jednostka = p.Jednostka.Nazwa;
+                pr.IloscPrzyjeta = 0;
+                pr.IloscWydana = 0;
+                pr.SredniaCena = 0;
+                pr.Wartosc = 0;
+                Raport.Add(pr);
 
                 // Issue lines are compared by product name, code and unit name rather than by
                 // product identity, consistent with the row key.
