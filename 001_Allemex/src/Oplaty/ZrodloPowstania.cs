@@ -158,8 +158,12 @@ namespace Allemex.Oplaty
             // Only rows whose Typ matches are priced; the empty list assigned above is replaced
             // here.
             Gminy = Oplaty.Tabela_A_Gmina.Where(p => p.Typ == typ).ToList();
+            // The year's result column. GetProperty returns null rather than throwing for a year
+            // with no such column, so the first SetValue below throws, as before, only when there
+            // is a row.
+            var kolumna = typeof(Tabela_A_Gmina).GetProperty($"Pole{17 + rok - 2021}");
             foreach (var w in Gminy)
-                typeof(Tabela_A_Gmina).GetProperty($"Pole{17 + rok - 2021}").SetValue(w, 0m);
+                kolumna.SetValue(w, 0m);
 
             foreach (var zrodlo in Zrodla)
             {
@@ -199,7 +203,6 @@ namespace Allemex.Oplaty
                             // Pole17 for 2021. The sum is divided by 12, so 1200 becomes 100. If
                             // several sources match the same row, each match is added to the row
                             // value, as it is to the total.
-                            var kolumna = typeof(Tabela_A_Gmina).GetProperty($"Pole{17 + rok - 2021}");
                             kolumna.SetValue(wiersz, (decimal)kolumna.GetValue(wiersz) + sum / 12);
                             WartoscRazem += sum / 12;
                         }
