@@ -442,6 +442,7 @@ namespace Allemex.Wydruki
 
         public Wydruk_PCC3_A()
 {
+    InitializeComponent();
 }
 
 protected override void Dispose(bool disposing)
