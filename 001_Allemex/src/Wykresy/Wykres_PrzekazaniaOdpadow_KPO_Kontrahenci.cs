@@ -108,6 +108,15 @@ namespace Allemex.Wykresy
             Otworz();
         }
 
+        private void Lista_CustomFieldSort(object sender, PivotGridCustomFieldSortEventArgs e)
+        {
+            if (e.Field != pivotGridField3) return;
+            int m1 = Convert.ToInt32(e.GetListSourceColumnValue(e.ListSourceRowIndex1, "Miesiac_Id"));
+            int m2 = Convert.ToInt32(e.GetListSourceColumnValue(e.ListSourceRowIndex2, "Miesiac_Id"));
+            e.Result = m1.CompareTo(m2);
+            e.Handled = true;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -165,6 +174,7 @@ namespace Allemex.Wykresy
                 this.pivotGridField4,
                 this.pivotGridField5 });
             this.Lista.Name = "Lista";
+            this.Lista.CustomFieldSort += new PivotGridCustomFieldSortEventHandler(this.Lista_CustomFieldSort);
             // 
             // pivotGridField1
             // 
@@ -189,6 +199,7 @@ namespace Allemex.Wykresy
             this.pivotGridField3.Caption = "Miesiąc";
             this.pivotGridField3.FieldName = "Miesiac";
             this.pivotGridField3.Name = "pivotGridField3";
+            this.pivotGridField3.SortMode = PivotSortMode.Custom;
             // 
             // pivotGridField4
             // 

@@ -110,8 +110,7 @@ namespace DevExpress.XtraPivotGrid
                     for (int i = 0; i < keys.Count; i++)
                     {
                         int r;
-                        var e = new PivotGridCustomFieldSortEventArgs(keys[i], a.Key[i], b.Key[i]);
-                        if (keys[i].SortMode == PivotSortMode.Custom && CustomFieldSort != null) { CustomFieldSort(this, e); r = e.Handled ? e.Result : DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues(a.Key[i], b.Key[i]); }
+                        if (keys[i].SortMode == PivotSortMode.Custom && CustomFieldSort != null) { var e = new PivotGridCustomFieldSortEventArgs(keys[i], a.Key[i], b.Key[i], list, list.IndexOf(a.Rows[0]), list.IndexOf(b.Rows[0])); CustomFieldSort(this, e); r = e.Handled ? e.Result : DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues(a.Key[i], b.Key[i]); }
                         else r = DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues(a.Key[i], b.Key[i]);
                         if (keys[i].SortOrder == DevExpress.Data.PivotGrid.PivotSortOrder.Descending) r = -r;
                         if (r != 0) return r;

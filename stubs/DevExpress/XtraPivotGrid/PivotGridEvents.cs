@@ -26,10 +26,15 @@ namespace DevExpress.XtraPivotGrid
 
     public class PivotGridCustomFieldSortEventArgs : EventArgs
     {
-        public PivotGridCustomFieldSortEventArgs(PivotGridField field, object value1, object value2) { Field = field; Value1 = value1; Value2 = value2; }
+        private readonly System.Collections.IList source;
+        public PivotGridCustomFieldSortEventArgs(PivotGridField field, object value1, object value2, System.Collections.IList source = null, int row1 = -1, int row2 = -1) { Field = field; Value1 = value1; Value2 = value2; this.source = source; ListSourceRowIndex1 = row1; ListSourceRowIndex2 = row2; }
         public PivotGridField Field { get; }
         public object Value1 { get; }
         public object Value2 { get; }
+        /// <summary>The data source rows of the two compared values (the first row of each value's group).</summary>
+        public int ListSourceRowIndex1 { get; }
+        public int ListSourceRowIndex2 { get; }
+        public object GetListSourceColumnValue(int listSourceRowIndex, string columnName) => DevExpress.XtraGrid.Views.Base.RowValues.Get(source[listSourceRowIndex], columnName);
         public int Result { get; set; }
         public bool Handled { get; set; }
         public DevExpress.Data.PivotGrid.PivotSortOrder SortOrder => Field?.SortOrder ?? DevExpress.Data.PivotGrid.PivotSortOrder.Ascending;
