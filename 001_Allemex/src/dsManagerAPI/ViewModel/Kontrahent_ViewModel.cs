@@ -144,7 +144,7 @@ namespace dsManagerAPI.ViewModel
         /// <summary>
         /// Pole przechowywujące informacje o tym, czy dany kontrahent jest transportującym
         /// </summary>
-        public bool Transportujacy { get => true; set => _transportujacy = value; }
+        public bool Transportujacy { get => _transportujacy; set => _transportujacy = value; }
         /// <summary>
         /// Pole będące listą adresów kontrahenta
         /// </summary>
