@@ -280,7 +280,7 @@ namespace ReportDesignExternalTool.Services
         /// <summary>
         /// The control is placed in a band inside a report with the saved unit and page settings,
         /// so measurements and rendering see the same context as in the designer; the report is
-        /// never disposed here, and callers dispose only the control.
+        /// disposed together with the control, so callers dispose only the control.
         /// </summary>
         XRControl RestoreControl(ControlStateInfo controlState, bool applyStyle)
         {
@@ -298,6 +298,9 @@ namespace ReportDesignExternalTool.Services
             XRControl control = RestoreControlCore(controlState.ControlState, applyStyle);
             band.Controls.Add(control);
             report.Bands.Add(band);
+            EventHandler onDisposed = null;
+            onDisposed = (s, e) => { control.Disposed -= onDisposed; report.Dispose(); };
+            control.Disposed += onDisposed;
             return control;
         }
 
