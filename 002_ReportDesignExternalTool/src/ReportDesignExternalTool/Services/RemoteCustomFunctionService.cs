@@ -37,9 +37,9 @@ namespace ReportDesignExternalTool.Services {
         public List<CustomFunctionInfo> LoadCustomFunctions() {
             log.Info("On LoadCustomFunctions");
             // Loading runs once: after the first call the cached lists are reused. If the project
-            // has no custom functions, the list stays empty and every call scans the solution
-            // again, registering the aggregates again too.
-            if (!customFunctions.Any()) {
+            // has neither custom functions nor aggregates, both lists stay empty and every call
+            // scans the solution again.
+            if (!customFunctions.Any() && !customAggregates.Any()) {
                 LoadFunctionsCore();
             }
             log.Info($"On LoadCustomFunctions: {customFunctions.Count} custom functions loaded.");
