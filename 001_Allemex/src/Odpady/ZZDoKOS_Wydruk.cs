@@ -553,6 +553,7 @@ namespace Allemex.Odpady
 
         public ZZDoKOS_Wydruk()
         {
+            InitializeComponent();
         }
         
         /// <summary>

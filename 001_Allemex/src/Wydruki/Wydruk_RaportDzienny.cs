@@ -41,6 +41,7 @@ namespace Allemex.Wydruki
 
         public Wydruk_RaportDzienny()
 {
+    InitializeComponent();
 }
 
 protected override void Dispose(bool disposing)

@@ -328,6 +328,7 @@ namespace Allemex.Wydruki
 		
 		public Zalacznik7_Wydruk()
 		{
+			InitializeComponent();
 		}
 		
 		private void Zalacznik7_Wydruk_BeforePrint(object sender, CancelEventArgs e)
