@@ -94,23 +94,24 @@ namespace DevExpress.XtraPivotGrid
             var data = InArea(PivotArea.DataArea);
             foreach (var f in keys.Concat(data)) table.Columns.Add(f.Name ?? f.FieldName, f.Caption ?? f.FieldName);
             if (list == null || table.Columns.Count == 0) return;
-            var groups = new Dictionary<string, (object[] Key, List<object> Rows)>();
+            var groups = new Dictionary<string, (object[] Key, List<object> Rows, int First)>();
             var order = new List<string>();
-            foreach (object row in list)
+            for (int n = 0; n < list.Count; n++)
             {
+                object row = list[n];
                 var key = keys.Select(f => DevExpress.XtraGrid.Views.Base.RowValues.Get(row, f.FieldName)).ToArray();
                 string k = string.Join("\u0001", key.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)));
-                if (!groups.TryGetValue(k, out var g)) { g = (key, new List<object>()); groups[k] = g; order.Add(k); }
+                if (!groups.TryGetValue(k, out var g)) { g = (key, new List<object>(), n); groups[k] = g; order.Add(k); }
                 g.Rows.Add(row);
             }
-            IEnumerable<(object[] Key, List<object> Rows)> lines = order.Select(k => groups[k]);
+            IEnumerable<(object[] Key, List<object> Rows, int First)> lines = order.Select(k => groups[k]);
             if (keys.Count > 0)
-                lines = lines.OrderBy(l => l, Comparer<(object[] Key, List<object> Rows)>.Create((a, b) =>
+                lines = lines.OrderBy(l => l, Comparer<(object[] Key, List<object> Rows, int First)>.Create((a, b) =>
                 {
                     for (int i = 0; i < keys.Count; i++)
                     {
                         int r;
-                        if (keys[i].SortMode == PivotSortMode.Custom && CustomFieldSort != null) { var e = new PivotGridCustomFieldSortEventArgs(keys[i], a.Key[i], b.Key[i], list, list.IndexOf(a.Rows[0]), list.IndexOf(b.Rows[0])); CustomFieldSort(this, e); r = e.Handled ? e.Result : DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues(a.Key[i], b.Key[i]); }
+                        if (keys[i].SortMode == PivotSortMode.Custom && CustomFieldSort != null) { var e = new PivotGridCustomFieldSortEventArgs(keys[i], a.Key[i], b.Key[i], list, a.First, b.First); CustomFieldSort(this, e); r = e.Handled ? e.Result : DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues(a.Key[i], b.Key[i]); }
                         else r = DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues(a.Key[i], b.Key[i]);
                         if (keys[i].SortOrder == DevExpress.Data.PivotGrid.PivotSortOrder.Descending) r = -r;
                         if (r != 0) return r;

@@ -27,7 +27,7 @@ namespace DevExpress.XtraPivotGrid
     public class PivotGridCustomFieldSortEventArgs : EventArgs
     {
         private readonly System.Collections.IList source;
-        public PivotGridCustomFieldSortEventArgs(PivotGridField field, object value1, object value2, System.Collections.IList source = null, int row1 = -1, int row2 = -1) { Field = field; Value1 = value1; Value2 = value2; this.source = source; ListSourceRowIndex1 = row1; ListSourceRowIndex2 = row2; }
+        public PivotGridCustomFieldSortEventArgs(PivotGridField field, object value1, object value2, System.Collections.IList source, int row1, int row2) { Field = field; Value1 = value1; Value2 = value2; this.source = source; ListSourceRowIndex1 = row1; ListSourceRowIndex2 = row2; }
         public PivotGridField Field { get; }
         public object Value1 { get; }
         public object Value2 { get; }
