@@ -155,7 +155,7 @@ namespace Allemex.Tests
                     Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     using (Gdy<OknoPDP>(okno =>
                     {
-                        using (Area41PojazdyCzesciTests.Linia("Alternator", "Silnik", 1, 6.5m, 150m)) Obsluz(okno, "PrzyciskDodaj_Czesci_Click");
+                        using (PojazdyCzesciTests.Linia("Alternator", "Silnik", 1, 6.5m, 150m)) Obsluz(okno, "PrzyciskDodaj_Czesci_Click");
                         Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
                     }, "OknoPDP"))
                         Obsluz(lista, "PrzyciskDemontuj_ItemClick");

@@ -398,9 +398,9 @@ namespace Allemex.Tests
                 using (var lista = new Allemex.Dodatki.Slowniki.Gmina_Lista())
                 {
                     lista.Show();
-                    using (Area47UstawieniaSystemTests.Odpowiadaj(f => f.DialogResult = DialogResult.Cancel))
+                    using (UstawieniaSystemTests.Odpowiadaj(f => f.DialogResult = DialogResult.Cancel))
                         UiTest.Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
-                    using (Area47UstawieniaSystemTests.Odpowiadaj(f => { ((Allemex.Dodatki.Slowniki.Gmina)((Allemex.Dodatki.Interfejs.Przegladanie_Pojedyncze_Ekran)f).xModel.xObiekt).Nazwa = "Ryki"; ((Button)f.Controls.Find("Przycisk_OK", true).Single()).PerformClick(); }))
+                    using (UstawieniaSystemTests.Odpowiadaj(f => { ((Allemex.Dodatki.Slowniki.Gmina)((Allemex.Dodatki.Interfejs.Przegladanie_Pojedyncze_Ekran)f).xModel.xObiekt).Nazwa = "Ryki"; ((Button)f.Controls.Find("Przycisk_OK", true).Single()).PerformClick(); }))
                         UiTest.Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
                 }
                 Assert.Equal(new[] { "Ryki" }, new XPCollection<Allemex.Dodatki.Slowniki.Gmina>(new Session(sesja.DataLayer)).Select(g => g.Nazwa));
@@ -546,7 +546,7 @@ namespace Allemex.Tests
                     var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "Proces_WidokListy");
                     UiTest.Field<DevExpress.XtraGrid.Columns.GridColumn>(okno, "colNazwa").SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
                     widok.FocusedRowHandle = 0;
-                    using (Area47UstawieniaSystemTests.Odpowiadaj(f =>
+                    using (UstawieniaSystemTests.Odpowiadaj(f =>
                     {
                         var lista = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "WidokListy");
                         lista.FocusedRowHandle = Enumerable.Range(0, lista.RowCount).Single(i => ((Allemex.Dodatki.Slowniki.Model.Slownik_Dzial)lista.GetRow(i)).Nazwa == "Nowy");

@@ -66,7 +66,7 @@ namespace Allemex.Tests
                 using (var lista = new Slownik_RodzajSamochodu_Lista())
                 {
                     lista.Show();
-                    using (Area47UstawieniaSystemTests.Odpowiadaj(f => { Field<TextEdit>(f, "Nazwa").Text = "Wywrotka"; Field<SimpleButton>(f, "Przycisk_OK").PerformClick(); }))
+                    using (UstawieniaSystemTests.Odpowiadaj(f => { Field<TextEdit>(f, "Nazwa").Text = "Wywrotka"; Field<SimpleButton>(f, "Przycisk_OK").PerformClick(); }))
                         Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Dodaj").PerformClick();
                     Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)Field<GridControl>(lista, "Lista").MainView).RowCount);
                 }

@@ -511,7 +511,7 @@ namespace Allemex.Tests
                     {
                         okno.Show();
                         Field<CalcEdit>(okno, "Nowa_MasaNetto").Value = 0.23m;
-                        Assert.Equal("Masa netto musi być większa od 0", Area46FakturyAkcyzaTests.Komunikat(() => Field<SimpleButton>(okno, "Przycisk_OK").PerformClick()));
+                        Assert.Equal("Masa netto musi być większa od 0", FakturyAkcyzaTests.Komunikat(() => Field<SimpleButton>(okno, "Przycisk_OK").PerformClick()));
                     }
                 });
                 Assert.Equal(new[] { 9.99m }, wazenie.PodzialyWazenia.Select(p => p.MasaNetto));

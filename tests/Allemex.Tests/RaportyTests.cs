@@ -1152,7 +1152,7 @@ namespace Allemex.Tests
                 new Allemex.Dodatki.MagazynSprzet_Przyjecie(uow) { IdMagazynu = plac.Id + 1, DataPrzyjecia = new DateTime(2026, 3, 5), Masa = 500m, CenaNetto = 1m };
             }, () =>
             {
-                using (var okno = Area48RaportyTests.OtworzZDrzewa<Raport_ZestawienieWartosciMagazynu>())
+                using (var okno = DrzewoRaportowTests.OtworzZDrzewa<Raport_ZestawienieWartosciMagazynu>())
                 {
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "Magazyn").EditValue = Field<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(okno, "cmbMagazyn").Items.Cast<object>().Single();
                     Field<DevExpress.XtraBars.BarEditItem>(okno, "DataOd").EditValue = new DateTime(2026, 3, 1);
