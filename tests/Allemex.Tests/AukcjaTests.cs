@@ -12,7 +12,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Issue 41: Aukcje → Aukcje lista lists the listings and edits each in Aukcja_Okno (a new one for
+    /// Aukcje → Aukcje lista lists the listings and edits each in Aukcja_Okno (a new one for
     /// a part picked from the parts stock), over a database of its own, as the program connects.
     /// </summary>
     public class AukcjaTests : KeepsXpoDefaults

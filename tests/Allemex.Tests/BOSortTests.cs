@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The waste opening balance's window (issue 43) with its lines sorted by waste code, as the user types a code that moves the line.</summary>
+    /// <summary>The waste opening balance's window with its lines sorted by waste code, as the user types a code that moves the line.</summary>
     public class BOSortTests : KeepsXpoDefaults
     {
         [Fact]

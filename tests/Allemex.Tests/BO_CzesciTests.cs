@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Issue 41: Magazyn → BO części: the document's window adds, modifies and removes its lines, which its OK books to the parts stock (issue 58) and the list's Usuń takes out of it with the document (issue 66), over a database of its own.</summary>
+    /// <summary>Magazyn → BO części: the document's window adds, modifies and removes its lines, which its OK books to the parts stock and the list's Usuń takes out of it with the document, over a database of its own.</summary>
     public class BO_CzesciTests : KeepsXpoDefaults
     {
         static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));

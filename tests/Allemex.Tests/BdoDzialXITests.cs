@@ -5,7 +5,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Annual BDO report (issue 48): section XI from the waste lines of the year's cards the company hands its waste over on.</summary>
+    /// <summary>Annual BDO report: section XI from the waste lines of the year's cards the company hands its waste over on.</summary>
     public class BdoDzialXITests
     {
         [Fact]

@@ -13,7 +13,7 @@ using static Allemex.Tests.ReachdodTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The vehicle and parts jobs of the main window's Pojazdy/Części groups (issue 34), each list
+    /// The vehicle and parts jobs of the main window's Pojazdy/Części groups, each list
     /// opened by its main-window link over a store of its own.
     /// </summary>
     public class DemontazCzesciTests

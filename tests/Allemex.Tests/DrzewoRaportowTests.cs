@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Reports and statements (issue 48): the report windows reached through the main window's
+    /// Reports and statements: the report windows reached through the main window's
     /// report tree, and what they compute from the program's own records.
     /// </summary>
     public class DrzewoRaportowTests

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Daily turnover by documents (issue 48): its vertical lists caption the lines of a PZ line as the
+    /// Daily turnover by documents: its vertical lists caption the lines of a PZ line as the
     /// library captions rows it makes from the fields (words, not the field names glued).
     /// </summary>
     public class DziennyRaportObrotowTests

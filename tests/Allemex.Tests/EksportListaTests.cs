@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Eksportuj → Lista of the PPO 2 list (issue 43), opened from the main window over a store of its own:
+    /// Eksportuj → Lista of the PPO 2 list, opened from the main window over a store of its own:
     /// the list as shown goes to the file picked in the save dialog.
     /// </summary>
     public class EksportListaTests : KeepsXpoDefaults

@@ -15,7 +15,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Invoices, fees and excise (issue 46), run as the program reaches them: the main window's item
+    /// Invoices, fees and excise, run as the program reaches them: the main window's item
     /// opens the list over a store of its own.
     /// </summary>
     public class FakturyAkcyzaTests : KeepsXpoDefaults

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The FPOM window (issue 43), as its list opens a new document: Dostosuj wygląd shows the
+    /// The FPOM window, as its list opens a new document: Dostosuj wygląd shows the
     /// layout's fields, and one unticked there is hidden in the window; the gross quantity gives the net one.
     /// </summary>
     public class FpomDostosujTests : KeepsXpoDefaults

@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The FPOM list's Specjalne → Generuj KW (issue 43), opened from the main menu over a store of its own:
+    /// The FPOM list's Specjalne → Generuj KW, opened from the main menu over a store of its own:
     /// the cash payout of the selected document, once a document.
     /// </summary>
     public class FpomKasaTests : KeepsXpoDefaults

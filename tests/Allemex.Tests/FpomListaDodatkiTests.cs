@@ -6,7 +6,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The FPOM list's further Specjalne items (issue 43), opened from the main menu over a store of its own.
+    /// The FPOM list's further Specjalne items, opened from the main menu over a store of its own.
     /// </summary>
     public class FpomListaDodatkiTests : KeepsXpoDefaults
     {

@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The FPOM list (issue 43), opened from the main menu over a store of its own: its Widok
+    /// The FPOM list, opened from the main menu over a store of its own: its Widok
     /// filters and the Specjalne marks of the selected documents, read back from the store.
     /// </summary>
     public class FpomListaTests : KeepsXpoDefaults

@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The FPOM purchase's receipts in the waste warehouse, as its window stores it (issue 43).</summary>
+    /// <summary>The FPOM purchase's receipts in the waste warehouse, as its window stores it.</summary>
     public class FpomMagazynTests : KeepsXpoDefaults
     {
         [Fact]

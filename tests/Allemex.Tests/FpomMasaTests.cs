@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The FPOM purchase's header mass, as its window stores it (issue 43).</summary>
+    /// <summary>The FPOM purchase's header mass, as its window stores it.</summary>
     public class FpomMasaTests : KeepsXpoDefaults
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The FPOM window (issue 43), as its list opens a new document over a store of its own: the
+    /// The FPOM window, as its list opens a new document over a store of its own: the
     /// transport cost spread over the line prices, and the contractor's deferred document loaded.
     /// </summary>
     public class FpomOknoDodatkiTests : KeepsXpoDefaults

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The FPOM list's Specjalne → Przenumeruj serię (issue 43), opened from the main menu over a store of
+    /// The FPOM list's Specjalne → Przenumeruj serię, opened from the main menu over a store of
     /// its own: the focused document's series and year numbered anew in date order.
     /// </summary>
     public class FpomPrzenumerujTests : KeepsXpoDefaults

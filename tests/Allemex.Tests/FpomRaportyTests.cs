@@ -6,7 +6,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// FPOM documents' summary tried as a new user (issue 48): a document stored as the FPOM window
+    /// FPOM documents' summary tried as a new user: a document stored as the FPOM window
     /// stores it shows on its day with its number.
     /// </summary>
     public class FpomRaportyTests

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The FPOM window (issue 43), opened from the FPOM list of the main menu: Wydruki →
+    /// The FPOM window, opened from the FPOM list of the main menu: Wydruki →
     /// Standardowy → Podgląd shows the window's document, not stored yet, with its number,
     /// contractor, lines and their totals.
     /// </summary>

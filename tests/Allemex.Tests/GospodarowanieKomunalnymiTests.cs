@@ -6,7 +6,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Municipal waste management report (issue 48): what it sums from the KPO card lines.</summary>
+    /// <summary>Municipal waste management report: what it sums from the KPO card lines.</summary>
     public class GospodarowanieKomunalnymiTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Goods group tree (GrupaTowaru_Lista, issue 43): Importuj → Z wybranej bazy danych copies another database's groups, keyed by name.</summary>
+    /// <summary>Goods group tree (GrupaTowaru_Lista): Importuj → Z wybranej bazy danych copies another database's groups, keyed by name.</summary>
     public class GrupaTowaruImportTests : KeepsXpoDefaults
     {
         [Fact]

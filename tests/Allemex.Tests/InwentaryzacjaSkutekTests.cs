@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The inventory's effect in its warehouse (issue 43), from Magazyn → Inwentaryzacja → Dodaj over a store of
+    /// The inventory's effect in its warehouse, from Magazyn → Inwentaryzacja → Dodaj over a store of
     /// its own: a surplus is received at its price, a shortage issued from the warehouse's receipt of its goods.
     /// </summary>
     public class InwentaryzacjaSkutekTests : KeepsXpoDefaults

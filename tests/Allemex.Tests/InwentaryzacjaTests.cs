@@ -6,7 +6,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The inventory window (issue 43), from the main window's Magazyn → Inwentaryzacja → Dodaj: OK without a number is refused, with one it stores the inventory.</summary>
+    /// <summary>The inventory window, from the main window's Magazyn → Inwentaryzacja → Dodaj: OK without a number is refused, with one it stores the inventory.</summary>
     public class InwentaryzacjaTests : KeepsXpoDefaults
     {
         [Fact]

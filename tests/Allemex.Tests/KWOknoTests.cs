@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The KW window (issue 45), as the PZ window's "Otwórz dokument kasowy" opens it.</summary>
+    /// <summary>The KW window, as the PZ window's "Otwórz dokument kasowy" opens it.</summary>
     public class KWOknoTests : KeepsXpoDefaults
     {
         [Fact]

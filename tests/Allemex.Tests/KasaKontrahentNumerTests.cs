@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Cash vouchers (issue 45): the receipt's contractor box, and a new payout's number shown before it is stored.</summary>
+    /// <summary>Cash vouchers: the receipt's contractor box, and a new payout's number shown before it is stored.</summary>
     public class KasaKontrahentNumerTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The waste catalogue as a picker (issue 43): the goods window's Wybierz kod odpadu takes the
+    /// The waste catalogue as a picker: the goods window's Wybierz kod odpadu takes the
     /// code focused in the catalogue on its OK.
     /// </summary>
     public class KatalogOdpadowTests : KeepsXpoDefaults

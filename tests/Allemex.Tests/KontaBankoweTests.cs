@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Bank accounts' "Ustaw jako domyślne" (issue 45), as the account list runs it.</summary>
+    /// <summary>Bank accounts' "Ustaw jako domyślne", as the account list runs it.</summary>
     public class KontaBankoweTests
     {
         [Fact]

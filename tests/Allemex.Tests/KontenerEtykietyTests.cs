@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The container scheduler's labels (opened by nothing; issue 45): Dodaj Etykiete asks the name and colour and lists the label; no name adds none.</summary>
+    /// <summary>The container scheduler's labels (opened by nothing): Dodaj Etykiete asks the name and colour and lists the label; no name adds none.</summary>
     public class KontenerEtykietyTests
     {
         [Fact]

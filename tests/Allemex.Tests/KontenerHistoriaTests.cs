@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The containers' history window (opened by nothing; issue 45): Odśwież lists the entries of the chosen period.</summary>
+    /// <summary>The containers' history window (opened by nothing): Odśwież lists the entries of the chosen period.</summary>
     public class KontenerHistoriaTests
     {
         [Fact]

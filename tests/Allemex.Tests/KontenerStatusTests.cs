@@ -6,7 +6,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Kontener.ZmienStatus (issue 45): a placed container is back in the warehouse, and the other way, as stored.</summary>
+    /// <summary>Kontener.ZmienStatus: a placed container is back in the warehouse, and the other way, as stored.</summary>
     public class KontenerStatusTests
     {
         [Fact]

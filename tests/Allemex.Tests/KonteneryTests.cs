@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The container list's copy, contractor and picker jobs and the PWK window's container pick (issue 45).</summary>
+    /// <summary>The container list's copy, contractor and picker jobs and the PWK window's container pick.</summary>
     public class KonteneryTests
     {
         [Fact]

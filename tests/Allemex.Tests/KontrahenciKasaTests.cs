@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Contractors, CRM and cash (issue 45): the jobs of their windows as a user runs them.</summary>
+    /// <summary>Contractors, CRM and cash: the jobs of their windows as a user runs them.</summary>
     public class KontrahenciKasaTests
     {
         static Action<Form> Zapisz(Action<Form> wpisz = null) => d =>

@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The contractor list's Specjalne and flag items (issue 45), run on the row the user picks.</summary>
+    /// <summary>The contractor list's Specjalne and flag items, run on the row the user picks.</summary>
     public class KontrahenciListaTests
     {
         static void Wskaz(GridView widok, string Nazwa)

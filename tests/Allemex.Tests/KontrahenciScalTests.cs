@@ -8,7 +8,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The contractor list's Scal, Usuń zbędnych and Uaktualnij handlowców (issue 45), on the rows the user selects.</summary>
+    /// <summary>The contractor list's Scal, Usuń zbędnych and Uaktualnij handlowców, on the rows the user selects.</summary>
     public class KontrahenciScalTests
     {
         static int Wiersz(GridView widok, string Nazwa) => Enumerable.Range(0, widok.RowCount).Single(r => (widok.GetRow(r) as xKontrahent)?.Nazwa == Nazwa);

@@ -8,7 +8,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The contractor list's Przepisz kod, Osoba fizyczna / Zmień typ: firma and second place of business (issue 45).</summary>
+    /// <summary>The contractor list's Przepisz kod, Osoba fizyczna / Zmień typ: firma and second place of business.</summary>
     public class KontrahenciTypKodTests
     {
         static void Na(ListaKontrahentow_Okno lista, GridView widok, string Pozycja, params string[] Nazwy)

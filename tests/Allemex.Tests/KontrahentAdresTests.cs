@@ -5,7 +5,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>xKontrahent.CzyMoznaUsunacAdres (issue 45): a place of business a document uses may not be deleted.</summary>
+    /// <summary>xKontrahent.CzyMoznaUsunacAdres: a place of business a document uses may not be deleted.</summary>
     public class KontrahentAdresTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>A contractor's block (issue 45): active and dated when made, its deactivation dated when saved inactive.</summary>
+    /// <summary>A contractor's block: active and dated when made, its deactivation dated when saved inactive.</summary>
     public class KontrahentBlokadaTests
     {
         [Fact]

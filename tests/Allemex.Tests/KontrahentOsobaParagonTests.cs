@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The contractor list's Osoba fizyczna / Zmień typ: firma (issue 45) against the waste receipt window's buyers (final buyers of the ordinary kind).</summary>
+    /// <summary>The contractor list's Osoba fizyczna / Zmień typ: firma against the waste receipt window's buyers (final buyers of the ordinary kind).</summary>
     public class KontrahentOsobaParagonTests
     {
         [Fact]

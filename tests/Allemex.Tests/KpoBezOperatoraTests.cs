@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The KPO reports of the report tree (issue 61) over a card entered with nobody signed in
+    /// The KPO reports of the report tree over a card entered with nobody signed in
     /// (log-in is off by default): the monthly summary and the transfer purpose list show it, the
     /// summary's row with the line's waste name, code and mass in Mg.
     /// </summary>

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The weighing ticket window (issue 43): the documents it makes from its lines, its carrier
+    /// The weighing ticket window: the documents it makes from its lines, its carrier
     /// and driver, over a store of their own; results are read back from the store.
     /// </summary>
     public class KwitWagowyOknoTests : KeepsXpoDefaults

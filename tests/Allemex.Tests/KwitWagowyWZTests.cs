@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The WZ a weighing ticket's window makes (issue 43), over a store of its own: it takes the stock effect the WZ
+    /// The WZ a weighing ticket's window makes, over a store of its own: it takes the stock effect the WZ
     /// window's OK writes, its line issued from the warehouse's receipt at that receipt's price.
     /// </summary>
     public class KwitWagowyWZTests : KeepsXpoDefaults

@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The weighing ticket list's Przetwórz ZSEiE (issue 43), opened from the main menu over a store of
+    /// The weighing ticket list's Przetwórz ZSEiE, opened from the main menu over a store of
     /// its own: an equipment receipt of each selected ticket without a stock document.
     /// </summary>
     public class KwitWagowyZseieTests : KeepsXpoDefaults

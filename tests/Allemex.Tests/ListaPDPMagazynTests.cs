@@ -8,7 +8,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PDP list's items over the parts stock rows of the selected entry (issue 45).</summary>
+    /// <summary>The PDP list's items over the parts stock rows of the selected entry.</summary>
     public class ListaPDPMagazynTests
     {
         [Fact]

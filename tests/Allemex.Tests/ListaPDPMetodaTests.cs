@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PDP list's Przypisz metodę and Podlegający ustawie – różne (issue 45), on the selected entry.</summary>
+    /// <summary>The PDP list's Przypisz metodę and Podlegający ustawie – różne, on the selected entry.</summary>
     public class ListaPDPMetodaTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PDP list's Resetuj and its Specjalne items that compute again (issue 45).</summary>
+    /// <summary>The PDP list's Resetuj and its Specjalne items that compute again.</summary>
     public class ListaPDPPrzeliczTests
     {
         [Fact]

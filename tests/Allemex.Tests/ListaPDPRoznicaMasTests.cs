@@ -7,7 +7,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PDP list (issue 45): its Różnica mas column is the vehicle's mass less the entry's wastes and parts.</summary>
+    /// <summary>The PDP list: its Różnica mas column is the vehicle's mass less the entry's wastes and parts.</summary>
     public class ListaPDPRoznicaMasTests
     {
         [Fact]

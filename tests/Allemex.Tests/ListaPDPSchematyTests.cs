@@ -7,7 +7,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PDP list's Utwórz schematy (issue 45): the selected entry's vehicle and lines become a dismantling scheme.</summary>
+    /// <summary>The PDP list's Utwórz schematy: the selected entry's vehicle and lines become a dismantling scheme.</summary>
     public class ListaPDPSchematyTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PDP list's Specjalne / BDO items of issue 45's area, on the selected entry.</summary>
+    /// <summary>The PDP list's Specjalne / BDO items, on the selected entry.</summary>
     public class ListaPDPTests
     {
         [Fact]

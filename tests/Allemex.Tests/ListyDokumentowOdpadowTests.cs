@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Issue 43, windows other than FPOM: the goods window's wastes, the catalogue's municipal and
+    /// Waste warehouse windows other than FPOM: the goods window's wastes, the catalogue's municipal and
     /// biodegradable codes, the PWO list's Specjalne and Resetuj, the DW list's printout of the
     /// selected documents, the PPO line's quantity from its card and the WZ line's code without kind and contractor's price.
     /// </summary>

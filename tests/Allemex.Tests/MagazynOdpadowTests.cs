@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The waste warehouse documents (issue 43): goods, weighing tickets, PZ, BO, run as the program
+    /// The waste warehouse documents: goods, weighing tickets, PZ, BO, run as the program
     /// reaches them, over a store of their own; results are read back from the store.
     /// </summary>
     public class MagazynOdpadowTests : KeepsXpoDefaults

@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Report windows (issue 48): their titles, bar items and shown columns read as Polish words,
+    /// Report windows: their titles, bar items and shown columns read as Polish words,
     /// not as the names of their controls or fields.
     /// </summary>
     public class NapisyRaportowTests

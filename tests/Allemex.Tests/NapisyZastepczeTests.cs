@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Captions earlier designer code left as the designer's default names (issue 48): report columns and
+    /// Captions earlier designer code left as the designer's default names: report columns and
     /// menus that showed nothing are gone, the amount and contract series dialogs label their boxes.
     /// </summary>
     public class NapisyZastepczeTests

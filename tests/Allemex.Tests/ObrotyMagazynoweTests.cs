@@ -5,7 +5,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Waste warehouse turnover tried as a new user (issue 48): a WZ issue lowers the closing
+    /// Waste warehouse turnover tried as a new user: a WZ issue lowers the closing
     /// stock value by its warehouse cost, not by its sale value.
     /// </summary>
     public class ObrotyMagazynoweTests

@@ -11,7 +11,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Jobs of the misc files of the waste part (issue 10), run through their own code on a fresh XPO store.</summary>
+    /// <summary>Jobs of the misc files of the waste part, run through their own code on a fresh XPO store.</summary>
     public class OdpadyMiscTests
     {
         static void Kliknij(ProtokolSprzedazyBS_Lista lista, string przycisk) => Field<BarButtonItem>(lista, przycisk).PerformClick();

@@ -7,7 +7,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Waste windows nothing opens (issue 43), second part: each opened through its own code.</summary>
+    /// <summary>Waste windows nothing opens: each opened through its own code.</summary>
     public class OknaNieotwieraneOdpadyTests : KeepsXpoDefaults
     {
         [Fact]

@@ -6,7 +6,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>OknoPDP (issue 45's PDP list): an entry opened again keeps being subject to the act after OK.</summary>
+    /// <summary>OknoPDP (the PDP list's window): an entry opened again keeps being subject to the act after OK.</summary>
     public class OknoPDPUstawaTests : KeepsXpoDefaults
     {
         [Fact]

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Sales protocol reports (issue 48) open on the period from the previous month's first day to
+    /// Sales protocol reports open on the period from the previous month's first day to
     /// today, as the correction report does, and their statement lists the protocols of that period.
     /// </summary>
     public class OkresProtokolowBSTests

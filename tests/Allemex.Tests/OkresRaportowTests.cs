@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Report windows whose empty Load / Shown now set their period as their siblings do (issue 48):
+    /// Report windows whose empty Load / Shown now set their period as their siblings do:
     /// the excise receipts and issues quantities from the month's first day to today, the physical
     /// persons' purchases by goods and price of today.
     /// </summary>

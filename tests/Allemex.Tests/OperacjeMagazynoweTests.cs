@@ -8,7 +8,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The waste warehouse view's (bez cen) Operacje magazynowe, as a new user reaches it (issue 43).</summary>
+    /// <summary>The waste warehouse view's (bez cen) Operacje magazynowe, as a new user reaches it.</summary>
     public class OperacjeMagazynoweTests : KeepsXpoDefaults
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachkonTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PWK window (issue 45): the picked contractor shows in its data box and the picked driver in
+    /// The PWK window: the picked contractor shows in its data box and the picked driver in
     /// the driver's box, the registration number typed is kept; the Seria box lists the series the
     /// first confirmation made, and the next one is numbered in it.
     /// </summary>

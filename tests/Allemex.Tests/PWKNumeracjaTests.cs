@@ -8,7 +8,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PWK window's number and issue date (issue 45), as the PWK list adds confirmations.</summary>
+    /// <summary>The PWK window's number and issue date, as the PWK list adds confirmations.</summary>
     public class PWKNumeracjaTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PWK window (issue 45): each field under its caption; what is typed is stored and shown again with the contractor.</summary>
+    /// <summary>The PWK window: each field under its caption; what is typed is stored and shown again with the contractor.</summary>
     public class PWKOknoTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PWK list's Powiązane → PZ (issue 45): the PZ Odpady the confirmation is linked to opens in its window.</summary>
+    /// <summary>The PWK list's Powiązane → PZ: the PZ Odpady the confirmation is linked to opens in its window.</summary>
     public class PWKPowiazanePZTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PWK window's Wybierz samochód (issue 45): the car picked in the cars' dictionary goes on the confirmation.</summary>
+    /// <summary>The PWK window's Wybierz samochód: the car picked in the cars' dictionary goes on the confirmation.</summary>
     public class PWKSamochodTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The waste receipt window (issue 43), from its list's Dodaj: a new receipt offers the
+    /// The waste receipt window, from its list's Dodaj: a new receipt offers the
     /// warehouses (the first taken), so it takes lines, and OK stores the number and warehouse chosen and
     /// the lines' totals.
     /// </summary>

@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Waste receipt numbering (issue 43), from Magazyn → Paragon Odpady's Dodaj over a store of its own: a new
+    /// Waste receipt numbering, from Magazyn → Paragon Odpady's Dodaj over a store of its own: a new
     /// receipt is offered the default series, and one stored without a typed number takes the series' next.
     /// </summary>
     public class ParagonOdpadyNumeracjaTests : KeepsXpoDefaults

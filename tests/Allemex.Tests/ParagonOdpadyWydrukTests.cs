@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The waste receipts' list (issue 43), as Magazyn → Paragon Odpady opens it: Drukuj → Podgląd
+    /// The waste receipts' list, as Magazyn → Paragon Odpady opens it: Drukuj → Podgląd
     /// wydruku previews the focused receipt with its warehouse, lines and totals.
     /// </summary>
     public class ParagonOdpadyWydrukTests : KeepsXpoDefaults

@@ -12,7 +12,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PMM waste shift window (issue 43), from Magazyn → PMM Odpady: OK takes the shift's stock
+    /// The PMM waste shift window, from Magazyn → PMM Odpady: OK takes the shift's stock
     /// effect, and one the source warehouse can't give is told and kept open.
     /// </summary>
     public class PmmSkutekTests : KeepsXpoDefaults

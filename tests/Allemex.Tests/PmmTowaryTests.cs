@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PMM waste line window (issue 43), from Magazyn → PMM Odpady: its goods are those the default warehouse
+    /// The PMM waste line window, from Magazyn → PMM Odpady: its goods are those the default warehouse
     /// received (a PZ), with what remains of them, and the document's OK moves the line's mass to the target warehouse.
     /// </summary>
     public class PmmTowaryTests : KeepsXpoDefaults

@@ -12,7 +12,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Issue 41: a vehicle taken in from the main window, dismantled into parts and a waste in its PDP
+    /// A vehicle taken in from the main window, dismantled into parts and a waste in its PDP
     /// window, its parts in the parts stock, sold and scrapped, the intake and the wastes in their reports; over a
     /// database of its own, as the program connects.
     /// </summary>

@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PPO 2 processing document's stock effect, entered through its list (issue 43).</summary>
+    /// <summary>The PPO 2 processing document's stock effect, entered through its list.</summary>
     public class Ppo2MagazynTests : KeepsXpoDefaults
     {
         static XPCollection<T> W<T>(Session sesja) => new XPCollection<T>(new Session(sesja.DataLayer));

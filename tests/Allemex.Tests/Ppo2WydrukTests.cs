@@ -8,7 +8,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PPO 2 list (issue 43), as the main window's PPO 2 link opens it: Drukuj → Podgląd
+    /// The PPO 2 list, as the main window's PPO 2 link opens it: Drukuj → Podgląd
     /// wybranego dokumentu → Standardowy previews the focused document with its lines.
     /// </summary>
     public class Ppo2WydrukTests : KeepsXpoDefaults

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The PPO line window (issue 43): Wylicz cenę works the net price out of the typed value and quantity.</summary>
+    /// <summary>The PPO line window: Wylicz cenę works the net price out of the typed value and quantity.</summary>
     public class PpoPozycjaTests : KeepsXpoDefaults
     {
         [Fact]

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The processing protocol window (issue 43), which nothing opens: Drukuj → Podgląd previews the protocol.</summary>
+    /// <summary>The processing protocol window, which nothing opens: Drukuj → Podgląd previews the protocol.</summary>
     public class ProtokolPrzerobuTests : KeepsXpoDefaults
     {
         [Fact]

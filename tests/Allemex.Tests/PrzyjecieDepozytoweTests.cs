@@ -7,7 +7,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The deposit intake window (issue 43), which nothing opens: Wybierz kierowcę takes the driver picked.</summary>
+    /// <summary>The deposit intake window, which nothing opens: Wybierz kierowcę takes the driver picked.</summary>
     public class PrzyjecieDepozytoweTests : KeepsXpoDefaults
     {
         [Fact]

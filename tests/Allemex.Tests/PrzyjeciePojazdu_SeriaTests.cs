@@ -8,7 +8,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Issue 41: the intake series window stores its series; an intake with no typed number takes the next one of its warehouse's series.</summary>
+    /// <summary>The intake series window stores its series; an intake with no typed number takes the next one of its warehouse's series.</summary>
     public class PrzyjeciePojazdu_SeriaTests : KeepsXpoDefaults
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PWO and DW Odpady lists (issue 43), opened from the main window over a store of their
+    /// The PWO and DW Odpady lists, opened from the main window over a store of their
     /// own: their Specjalne items over the selected documents.
     /// </summary>
     public class PwoDwListyTests : KeepsXpoDefaults

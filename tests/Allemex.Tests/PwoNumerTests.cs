@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PWO window (issue 43), from Ewidencja odpadów → PWO: a PWO stored without a number takes
+    /// The PWO window, from Ewidencja odpadów → PWO: a PWO stored without a number takes
     /// the next one of its series (the default series, made in a new database); a typed one is kept.
     /// </summary>
     public class PwoNumerTests : KeepsXpoDefaults

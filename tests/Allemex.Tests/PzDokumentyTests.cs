@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PZ waste receipt window (issue 43): Dodaj z dokumentu takes the lines of an order and of
+    /// The PZ waste receipt window: Dodaj z dokumentu takes the lines of an order and of
     /// a pro forma invoice of the contractor; Wybierz fakturę gives the transport's invoice number.
     /// </summary>
     public class PzDokumentyTests : KeepsXpoDefaults

@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PZ waste receipt's stock effect (issue 43), from the main window's Magazyn → PZ Odpady over a store of its
+    /// The PZ waste receipt's stock effect, from the main window's Magazyn → PZ Odpady over a store of its
     /// own: each stored line is one receipt in the document's warehouse at its net price, kept (not doubled) on re-save.
     /// </summary>
     public class PzMagazynTests : KeepsXpoDefaults

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PZ waste receipt window (issue 43), as its list opens it, over a store of its own: a line
+    /// The PZ waste receipt window, as its list opens it, over a store of its own: a line
     /// from its goods list (with the card's VAT rate) and the contractor's price list.
     /// </summary>
     public class PzOknoTests : KeepsXpoDefaults

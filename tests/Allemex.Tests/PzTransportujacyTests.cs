@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The PZ waste receipt (issue 43), from Magazyn → PZ Odpady's Dodaj: the carrier picked in
+    /// The PZ waste receipt, from Magazyn → PZ Odpady's Dodaj: the carrier picked in
     /// Transportujący among the contractors is stored with the receipt and shown when it is reopened.
     /// </summary>
     public class PzTransportujacyTests : KeepsXpoDefaults

@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Cash report window (issue 45): Pokaż raport numbers its rows.</summary>
+    /// <summary>Cash report window: Pokaż raport numbers its rows.</summary>
     public class RaportKasowyLpTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Modyfikuj wpis on a stored cash report (issue 45): rebuilt and stored again, it keeps its number; the next report takes the next one.</summary>
+    /// <summary>Modyfikuj wpis on a stored cash report: rebuilt and stored again, it keeps its number; the next report takes the next one.</summary>
     public class RaportKasowyModyfikujTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Cash report window (issue 45): Pokaż raport shows the number the report gets when stored, as a new voucher shows its own.</summary>
+    /// <summary>Cash report window: Pokaż raport shows the number the report gets when stored, as a new voucher shows its own.</summary>
     public class RaportKasowyNumerTests
     {
         [Fact]

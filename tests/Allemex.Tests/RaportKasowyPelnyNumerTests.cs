@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The full cash report of a stored report (issue 45): its own number, which it is stored under again.</summary>
+    /// <summary>The full cash report of a stored report: its own number, which it is stored under again.</summary>
     public class RaportKasowyPelnyNumerTests
     {
         [Fact]

@@ -11,7 +11,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The full cash report (Raporty kasowe → Drukuj raport pełny, RaportKasowy2_Okno) of issue 45.</summary>
+    /// <summary>The full cash report (Raporty kasowe → Drukuj raport pełny, RaportKasowy2_Okno).</summary>
     public class RaportKasowyPelnyTests
     {
         [Fact]

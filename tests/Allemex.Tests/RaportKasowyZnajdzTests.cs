@@ -6,7 +6,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>Finding a register's cash report by date, and an entry in it (issue 45).</summary>
+    /// <summary>Finding a register's cash report by date, and an entry in it.</summary>
     public class RaportKasowyZnajdzTests : KeepsXpoDefaults
     {
         [Fact]

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The price-level warehouse report from the tree (issue 48): a WZ line's issue stands at the
+    /// The price-level warehouse report from the tree: a WZ line's issue stands at the
     /// price of the receipt its stock issue took, not at the source price typed on the line.
     /// </summary>
     public class RaportMagazynowyCenaTests : KeepsXpoDefaults

@@ -10,7 +10,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Warehouse report tried as a new user (issue 48): the waste tab lists the period's receipts
+    /// Warehouse report tried as a new user: the waste tab lists the period's receipts
     /// and issues of the stock, not only the opening stock.
     /// </summary>
     public class RaportMagazynowyStdPrzychodyRozchodyTests

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Report tree windows swept as a new user (issue 48): the payment reliability report and the
+    /// Report tree windows swept as a new user: the payment reliability report and the
     /// PZ / KPO report compute from the records, opened from the report tree.
     /// </summary>
     public class RaportyDrzewaObrotyPlatnosciTests

@@ -8,7 +8,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Reports of the main window's report tree (issue 48) that now compute from the program's
+    /// Reports of the main window's report tree that now compute from the program's
     /// own records: each is opened from the tree, its period or filter set, refreshed, and its
     /// rows checked.
     /// </summary>

@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The cash reports' list (opened by nothing; issue 45): Dodaj stores the report header typed in its window and lists it.</summary>
+    /// <summary>The cash reports' list (opened by nothing): Dodaj stores the report header typed in its window and lists it.</summary>
     public class RaportyKasoweTests
     {
         static TextEdit Pole(RaportKasowyOkno okno, string nazwa) => (TextEdit)typeof(RaportKasowyOkno).GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(okno);

@@ -11,7 +11,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Bank registers and a cash register's own window (issue 45), as their lists run them.</summary>
+    /// <summary>Bank registers and a cash register's own window, as their lists run them.</summary>
     public class RejestryTests
     {
         [Fact]

@@ -12,7 +12,7 @@ using static Allemex.Tests.ReachdodTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Issue 47's remaining jobs as the program reaches them: the operator's BDO tokens cleared,
+    /// The remaining settings and system jobs as the program reaches them: the operator's BDO tokens cleared,
     /// mail accounts imported from another database, the stock operation's document opened, a
     /// message read, the default units and currency, and Wyloguj with nobody to sign in.
     /// </summary>

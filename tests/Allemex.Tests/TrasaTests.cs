@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The routes (Trasa), reached from the container schedule's Zaplanuj trasę (issue 43).</summary>
+    /// <summary>The routes (Trasa), reached from the container schedule's Zaplanuj trasę.</summary>
     public class TrasaTests : KeepsXpoDefaults
     {
         [Fact]

@@ -8,7 +8,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The UKS window's PCC-3 button (issue 43): the document is stored and its PCC-3 return previewed.</summary>
+    /// <summary>The UKS window's PCC-3 button: the document is stored and its PCC-3 return previewed.</summary>
     public class UksPccTests : KeepsXpoDefaults
     {
         [Fact]

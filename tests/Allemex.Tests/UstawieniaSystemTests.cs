@@ -14,7 +14,7 @@ using static Allemex.Tests.ReachdodTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Issue 47's area as the program reaches it: the log-in and the operator's locks, the settings
+    /// Settings and system windows as the program reaches them: the log-in and the operator's locks, the settings
     /// the main window keeps, and the dictionaries opened from its menu.
     /// </summary>
     public class UstawieniaSystemTests : KeepsXpoDefaults

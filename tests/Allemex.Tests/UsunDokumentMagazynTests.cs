@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Usuń of the waste PZ and WZ lists (issue 43), over a store of their own: a deleted document takes its stock
+    /// Usuń of the waste PZ and WZ lists, over a store of their own: a deleted document takes its stock
     /// effect with it (the WZ's issue, the PZ's receipt).
     /// </summary>
     public class UsunDokumentMagazynTests : KeepsXpoDefaults

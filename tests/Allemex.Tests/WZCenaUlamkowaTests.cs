@@ -6,7 +6,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The WZ waste line (issue 43), from Magazyn → WZ Odpady → Dodaj → Dodaj: a price typed with a fraction is kept as
+    /// The WZ waste line, from Magazyn → WZ Odpady → Dodaj → Dodaj: a price typed with a fraction is kept as
     /// typed (a new line sets its price as a whole 0, and "1,5" became 2).
     /// </summary>
     public class WZCenaUlamkowaTests : KeepsXpoDefaults

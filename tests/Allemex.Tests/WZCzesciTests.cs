@@ -11,9 +11,9 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Issue 41: a parts WZ (Części → WZ części lista → Dodaj) takes its lines from the parts stock in
-    /// its window, each piece leaving the stock, and is stored with its lines' values and the parts' cost
-    /// (issue 58), over a database of its own, as the program connects.
+    /// A parts WZ (Części → WZ części lista → Dodaj) takes its lines from the parts stock in
+    /// its window, each piece leaving the stock, and is stored with its lines' values and the parts' cost,
+    /// over a database of its own, as the program connects.
     /// </summary>
     public class WZCzesciTests : KeepsXpoDefaults
     {

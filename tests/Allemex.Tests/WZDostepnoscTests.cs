@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The WZ waste line window (issue 43), from Magazyn → WZ Odpady: Dostępność of the picked goods item is what
+    /// The WZ waste line window, from Magazyn → WZ Odpady: Dostępność of the picked goods item is what
     /// remains of its PZ receipts, less what a stored WZ issued (Sprawdź stan).
     /// </summary>
     public class WZDostepnoscTests : KeepsXpoDefaults

@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The WZ waste document's stock effect (issue 43), from Magazyn → WZ Odpady over a store of its own: its line
+    /// The WZ waste document's stock effect, from Magazyn → WZ Odpady over a store of its own: its line
     /// is issued from the warehouse's receipt and costs the issued mass at the receipt's net price.
     /// </summary>
     public class WZOdpadyKosztTests : KeepsXpoDefaults

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The WZ waste line window (issue 43), from Magazyn → WZ Odpady over a store of its own: a new line lists the
+    /// The WZ waste line window, from Magazyn → WZ Odpady over a store of its own: a new line lists the
     /// units of Słowniki and keeps the VAT rate typed; Modyfikuj shows the stored line, whose change is kept.
     /// </summary>
     public class WZPozycjaTests : KeepsXpoDefaults

@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The WZ waste line window (issue 43), from Magazyn → WZ Odpady: its goods picker and waste
+    /// The WZ waste line window, from Magazyn → WZ Odpady: its goods picker and waste
     /// code list read the goods entered in Słowniki → Definicje towarów.
     /// </summary>
     public class WZTowarTests : KeepsXpoDefaults

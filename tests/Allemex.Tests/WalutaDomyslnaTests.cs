@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// A new database (issue 61): connected to, it has the base currency PLN and the units kg, Mg and
+    /// A new database: connected to, it has the base currency PLN and the units kg, Mg and
     /// szt., so the average purchase price report opened from the tree offers its warehouses and
     /// builds with no "no PLN currency" message.
     /// </summary>

@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The weighings list (issue 43), which no menu, button or link opens, shown as its own code
+    /// The weighings list, which no menu, button or link opens, shown as its own code
     /// makes it: a weighing is split, linked to a KPO card picked and unlinked; another gets a new card.
     /// </summary>
     public class WazenieListaTests : KeepsXpoDefaults

@@ -8,7 +8,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Payment demand window (issue 45): its contractor box lists the contractors, shows the letter's and takes a pick.</summary>
+    /// <summary>Payment demand window: its contractor box lists the contractors, shows the letter's and takes a pick.</summary>
     public class WezwanieKontrahentTests
     {
         [Fact]

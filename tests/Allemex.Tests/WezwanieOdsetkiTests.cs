@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Payment demand window (issue 45): Przelicz odsetki counts each line's days overdue and its interest.</summary>
+    /// <summary>Payment demand window: Przelicz odsetki counts each line's days overdue and its interest.</summary>
     public class WezwanieOdsetkiTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.ReachdodTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// A list opened from the main window (issue 61): a click on a row's indicator focuses that row,
+    /// A list opened from the main window: a click on a row's indicator focuses that row,
     /// so Modyfikuj opens the record the user pointed at.
     /// </summary>
     public class WskaznikWierszaTests : KeepsXpoDefaults

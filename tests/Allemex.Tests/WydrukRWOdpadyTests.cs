@@ -11,7 +11,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The RW waste issue window's printout (issue 43), its own layout `WydrukRWOdpady2`, from the window's
+    /// The RW waste issue window's printout, its own layout `WydrukRWOdpady2`, from the window's
     /// Drukuj → Podgląd (the window is opened by nothing, so on a new RW of its own unit of work).
     /// </summary>
     public class WydrukRWOdpadyTests

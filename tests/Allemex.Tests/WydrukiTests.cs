@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The receipt and goods card printouts (issue 43), from the windows the program opens over a
+    /// The receipt and goods card printouts, from the windows the program opens over a
     /// store of their own: their previews list the document's lines.
     /// </summary>
     public class WydrukiTests : KeepsXpoDefaults

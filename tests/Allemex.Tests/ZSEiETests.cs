@@ -12,7 +12,7 @@ using static Allemex.Tests.ReachdodTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Equipment records (issue 58, items 5-8): PPOF's protocols, the PPS-2 pivot report, WZ Sprzęt's copy.</summary>
+    /// <summary>Equipment records: PPOF's protocols, the PPS-2 pivot report, WZ Sprzęt's copy.</summary>
     public class ZSEiETests : KeepsXpoDefaults
     {
         const System.Reflection.BindingFlags Prywatne = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;

@@ -9,7 +9,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>CRM task (issue 45): a task made from the contractor list shows at once in the main window's tasks panel.</summary>
+    /// <summary>CRM task: a task made from the contractor list shows at once in the main window's tasks panel.</summary>
     public class ZadanieCRMTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The order's printout (issue 45): its preview lists the order's waste and equipment lines with the totals.</summary>
+    /// <summary>The order's printout: its preview lists the order's waste and equipment lines with the totals.</summary>
     public class ZamowienieDrukujTests : KeepsXpoDefaults
     {
         [Fact]

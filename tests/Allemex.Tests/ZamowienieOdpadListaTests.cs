@@ -8,7 +8,7 @@ using static Allemex.Tests.ReachkonTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>The orders' waste-line list (opened by nothing; issue 45): OK returns the chosen lines, and only when one is chosen.</summary>
+    /// <summary>The orders' waste-line list (opened by nothing): OK returns the chosen lines, and only when one is chosen.</summary>
     public class ZamowienieOdpadListaTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using static Allemex.Tests.UiTest;
 
 namespace Allemex.Tests
 {
-    /// <summary>The orders list (issue 60): its buttons act on the order clicked, and Zrealizuj shows that order's lines.</summary>
+    /// <summary>The orders list: its buttons act on the order clicked, and Zrealizuj shows that order's lines.</summary>
     public class ZamowienieRozliczenieTests : KeepsXpoDefaults
     {
         [Fact]

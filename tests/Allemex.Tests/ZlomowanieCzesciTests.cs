@@ -9,7 +9,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Issue 41: the parts scrapping list's Resetuj brings back the grid's starting layout and Operacje magazynowe shows the focused document's parts stock entries.</summary>
+    /// <summary>The parts scrapping list's Resetuj brings back the grid's starting layout and Operacje magazynowe shows the focused document's parts stock entries.</summary>
     public class ZlomowanieCzesciTests : KeepsXpoDefaults
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Allemex.Tests.KontenerOknoTests;
 
 namespace Allemex.Tests
 {
-    /// <summary>Waste origin sources (Słowniki → Źródła pochodzenia odpadów, issue 43): Importuj → Wybrana baza copies another database's sources, one of the same code overwritten (as its text file import keys them).</summary>
+    /// <summary>Waste origin sources (Słowniki → Źródła pochodzenia odpadów): Importuj → Wybrana baza copies another database's sources, one of the same code overwritten (as its text file import keys them).</summary>
     public class ZrodlaPochodzeniaImportTests : KeepsXpoDefaults
     {
         [Fact]
