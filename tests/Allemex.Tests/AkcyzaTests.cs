@@ -211,7 +211,7 @@ namespace Allemex.Tests
     
         /// <summary>Opens a list through the main window's item; each modal window it opens meanwhile is answered by the next answer.</summary>
         static void ZMenu<T>(string pozycja, Action<T, Action<Action<System.Windows.Forms.Form>, string>> body) where T : System.Windows.Forms.Form =>
-            ReachdodTests.ZMenu<T>(pozycja, okno => body(okno, (odpowiedz, przycisk) =>
+            ListyDodatkiDemontazTests.ZMenu<T>(pozycja, okno => body(okno, (odpowiedz, przycisk) =>
             {
                 var zegar = new System.Windows.Forms.Timer { Interval = 100 };
                 zegar.Tick += (s, e) =>

@@ -27,7 +27,7 @@ namespace Allemex.Tests
                 new MagazynPojazdy_Czesci(sesja) { NazwaCzesci = "Alternator", Marka = "Opel", Model = "Astra", IloscPrzyjeta = 1 }.Save();
                 new KosztWysylki(sesja) { Nazwa = "Kurier", PrzesylkaKurierska_PierwszaPaczka = 15m, OdbiorOsobisty = true }.Save();
                 var komunikaty = new System.Collections.Generic.List<string>();
-                ReachdodTests.ZMenu<Aukcja_Lista>("MenuAllegro_Aukcja_Lista_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Aukcja_Lista>("MenuAllegro_Aukcja_Lista_ItemClick", lista =>
                 {
                     using (KpoOknoTests.ZamykajKomunikaty(komunikaty.Add))
                     using (Gdy<Aukcja_Okno>(okno =>
@@ -71,7 +71,7 @@ namespace Allemex.Tests
                 aukcja.Save();
                 foreach (var z in aukcja.Zdjecia) z.Save();
                 string podglad = null;
-                ReachdodTests.ZMenu<Aukcja_Lista>("MenuAllegro_Aukcja_Lista_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Aukcja_Lista>("MenuAllegro_Aukcja_Lista_ItemClick", lista =>
                 {
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     using (Gdy<Aukcja_Okno>(okno =>
@@ -80,7 +80,7 @@ namespace Allemex.Tests
                         zdjecia.FocusedRowHandle = 1;
                         Obsluz(okno, "MenuKontekstowe_Miniatura_ItemClick");
                         zdjecia.FocusedRowHandle = 0;
-                        using (ReachdodTests.Tak()) Obsluz(okno, "Przycisk_Usun_Click");
+                        using (ListyDodatkiDemontazTests.Tak()) Obsluz(okno, "Przycisk_Usun_Click");
                         using (Gdy<XtraForm>(p => { podglad = p.Controls.Find("Podglad", false).Single().Text; p.Close(); }, "XtraForm"))
                             Obsluz(okno, "Przycisk_PodgladAukcji_Click");
                         Field<SimpleButton>(okno, "Przycisk_OK").PerformClick();

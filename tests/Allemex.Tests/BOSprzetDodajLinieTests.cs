@@ -17,7 +17,7 @@ namespace Allemex.Tests
             {
                 new Towar(sesja) { KodTowaru = "T1", NazwaTowaru = "Lodówka", Grupa = "Sprzęt AGD", KodOdpadu = "16 02 14", Jednostka = "szt" }.Save();
                 new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" }.Save();
-                ReachdodTests.ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
                 {
                     int wysokosc = 0, linie = 0;
                     object[] komorki = null;
@@ -54,7 +54,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" }.Save();
-                ReachdodTests.ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
                 {
                     using (Gdy<BOMSprzetOkno>(okno =>
                     {

@@ -17,7 +17,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac", Domyslny = true }.Save();
-                ReachdodTests.ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
                 {
                     object wSiatce = null, wOknie = null;
                     using (Gdy<BOMSprzetOkno>(okno =>

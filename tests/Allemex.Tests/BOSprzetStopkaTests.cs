@@ -17,7 +17,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac", Domyslny = true }.Save();
-                ReachdodTests.ZMenu<Allemex.Odpady.ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Odpady.ListaBOMSprzet_Okno>("MenuMagazyn_BOSprzet_ItemClick", lista =>
                 {
                     decimal[] stopka = null;
                     using (Gdy<Allemex.Odpady.BOMSprzetOkno>(okno =>

@@ -27,7 +27,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista =>
                 {
                     using (Gdy<BO_Czesci_Okno>(okno =>
                     {
@@ -49,7 +49,7 @@ namespace Allemex.Tests
                 Assert.Equal(("Alternator 90A", "Astra", "590123", 300m), (linia.NazwaCzesci, linia.ModelPojazdu, linia.KodKreskowy, linia.WartoscNetto));
                 var czesc = W<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(sesja).Single();
                 Assert.Equal(("Alternator 90A", "Astra", 2, 150m), (czesc.NazwaCzesci, czesc.Model, czesc.IloscSztuk, czesc.CenaNetto));
-                ReachdodTests.ZMenu<BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista => { using (ReachdodTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick"); });
+                ListyDodatkiDemontazTests.ZMenu<BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista => { using (ListyDodatkiDemontazTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick"); });
                 Assert.Equal((0, 0), (W<BO_Czesci>(sesja).Count, W<Allemex.Odpady.DemontazPojazdow.MagazynPojazdy_Czesci>(sesja).Count));
             });
         }

@@ -20,7 +20,7 @@ namespace Allemex.Tests
                     kpo.Save();
                     new Allemex.Odpady.xKPO_Odpady(sesja) { Dokument = kpo, Data = data, KodOdpadu = kod, MasaOdpadow = 1500m, Jednostka = "kg" }.Save();
                 }
-                ReachdodTests.ZMenu<Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno>("MenuSprawozdania_BDO_ItemClick", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno>("MenuSprawozdania_BDO_ItemClick", okno =>
                 {
                     KontenerOknoTests.Obsluz(okno, "Przycisk_UtworzSprawozdanie_Click");
                     var wytworzone = okno.xModel.Dzial_XI.Single().Wytworzone_PozaInstalacjami.Single();

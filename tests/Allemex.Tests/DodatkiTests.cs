@@ -797,7 +797,7 @@ namespace Allemex.Tests
             UiTest.NaSesji(sesja =>
             {
                 new Allemex.Dodatki.Slowniki.FormaPlatnosci(sesja) { Nazwa = "Gotówka" }.Save();
-                ReachdodTests.ZMenu<Allemex.Dodatki.Slowniki.FormaPlatnosciListaOkno>("MenuUstawienia_Dokumenty_FVAT_FormyPlatnosci_ItemClick", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Dodatki.Slowniki.FormaPlatnosciListaOkno>("MenuUstawienia_Dokumenty_FVAT_FormyPlatnosci_ItemClick", okno =>
                 {
                     UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").FocusedRowHandle = 0;
                     UiTest.Field<DevExpress.XtraBars.BarButtonItem>(okno, "Przycisk_Usun").PerformClick();

@@ -17,7 +17,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new DokumentDostawy_Ustawienia(new Session(sesja.DataLayer)) { Nazwa = "Dostawy", Seria = "DD", KolejnyNumer = 7, TypNumeracji = Allemex.Dodatki.TypNumeracji.Roczna }.Save();
-                ReachdodTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
                 {
                     foreach (string miasto in new[] { "Nysa", "Opole" })
                         using (Gdy<DokumentDostawy_Edytuj>(okno =>

@@ -19,7 +19,7 @@ namespace Allemex.Tests
                 var wz = new xWZSprzet(inna) { Numer = "WZS/7" };
                 wz.Pozycje.Add(new xWZSprzetPozycja(inna) { NazwaSprzetu = "Lodówka", KodOdpadu = "16 02 11", IloscTowaru = 2, Jednostka = "szt.", CenaNetto = 10, WartoscNetto = 20 });
                 wz.Save();
-                ReachdodTests.ZMenu<ListaWZSprzet_Okno>("MenuMagazyn_WZSprzet_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaWZSprzet_Okno>("MenuMagazyn_WZSprzet_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = 0;

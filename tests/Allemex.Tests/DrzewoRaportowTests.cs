@@ -74,7 +74,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 foreach (var nazwa in new[] { "Zielonka", "Albertowo" }) new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = nazwa }.Save();
-                ReachdodTests.ZMenu<Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno>("Przycisk_Sprawozdanie_Komunalne_2016_Okno_ItemClick", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno>("Przycisk_Sprawozdanie_Komunalne_2016_Okno_ItemClick", okno =>
                 {
                     Application.DoEvents();
                     var gminy = Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbGmina");
@@ -95,7 +95,7 @@ namespace Allemex.Tests
                 var pz = new Allemex.Odpady.xPZOdpady(sesja) { DataWystawienia = new DateTime(DateTime.Today.Year - 1, 5, 1) };
                 pz.Pozycje.Add(new Allemex.Odpady.xPZOdpadyPozycja(sesja) { KodOdpadu = "17 04 05", NazwaTowaru = "Złom", IloscTowaru = 1200m, Jednostka = "kg" });
                 pz.Save();
-                ReachdodTests.ZMenu<Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno>("MenuSprawozdania_BDO_ItemClick", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Dodatki.BDO.GUI.SprawozdaniaOdpadowe.BDO_Sprawozdanie_Odpady_Okno>("MenuSprawozdania_BDO_ItemClick", okno =>
                 {
                     KontenerOknoTests.Obsluz(okno, "Przycisk_UtworzSprawozdanie_Click");
                     object edytowany = null;
@@ -274,7 +274,7 @@ namespace Allemex.Tests
                     var zapisane = new XPCollection<Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Komunalne_Odbierajacy>(new Session(sesja.DataLayer));
                     Assert.Equal(("S/2", DateTime.Today.Year - 1), (zapisane.Single().Numer, zapisane.Single().Rok));
                     Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
-                    using (ReachdodTests.Tak()) KontenerOknoTests.Obsluz(lista, "Przycisk_Usun_ItemClick");
+                    using (ListyDodatkiDemontazTests.Tak()) KontenerOknoTests.Obsluz(lista, "Przycisk_Usun_ItemClick");
                     Assert.Empty(new XPCollection<Allemex.Dodatki.BDO.Model.BDO_Sprawozdanie_Komunalne_Odbierajacy>(new Session(sesja.DataLayer)));
                 }
             }));

@@ -21,7 +21,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new xPPO2(sesja) { Numer = "PPO2/7", DataWystawienia = DateTime.Today }.Save();
-                ReachdodTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
                 {
                     var pozycje = Field<BarSubItem>(lista, "MenuEksportuj_Lista").ItemLinks.Cast<BarItemLink>().Select(l => l.Item).ToList();
                     var zegar = new Timer { Interval = 200 };

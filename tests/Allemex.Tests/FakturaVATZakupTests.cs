@@ -25,7 +25,7 @@ namespace Allemex.Tests
                 new RejestrBankowy(inna) { Nazwa = "Bank" }.Save();
                 new Allemex.Dodatki.Slowniki.Model.JPK_ProceduraVAT(inna) { Skrot = "TP" }.Save();
                 new Allemex.Dodatki.GrupaKosztow(inna) { Nazwa = "Paliwo" }.Save();
-                ReachdodTests.ZMenu<FakturaVATZakup_Lista>("MenuFaktury_FakturaVATZakup_Lista_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<FakturaVATZakup_Lista>("MenuFaktury_FakturaVATZakup_Lista_ItemClick", lista =>
                 {
                     using (Gdy<FakturaVATZakup_Okno>(okno =>
                     {

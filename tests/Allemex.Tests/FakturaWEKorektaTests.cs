@@ -26,7 +26,7 @@ namespace Allemex.Tests
                 var korekta = new FakturaWE_Korekta(inna) { Numer = "KWE/1", DataWystawienia = new DateTime(2026, 4, 20), Faktura = faktura, Nabywca = nabywca, NrKorygowany = "WE/1" };
                 korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 1, NazwaTowaru = "Olej", Ilosc = 10, NowaIlosc = 10, CenaNetto = 5, NowaWartoscStawkiVAT = 23, WartoscNetto = 50, WartoscVAT = 11.5m });
                 nabywca.Save(); faktura.Save(); korekta.Save();
-                ReachdodTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     using (Gdy<Allemex.Odpady.ParagonOdpady_Lista_OkresCzasu>(o =>
@@ -86,7 +86,7 @@ namespace Allemex.Tests
                 korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 1, NazwaTowaru = "Olej", Ilosc = 10, NowaIlosc = 4, CenaNetto = 5, NowaWartoscStawkiVAT = 23 });
                 korekta.Pozycje.Add(new FakturaWE_Korekta_Pozycja(inna) { Lp = 2, NazwaTowaru = "Smar", Ilosc = 2, NowaIlosc = 1, CenaNetto = 10, NowaWartoscStawkiVAT = 23 });
                 nabywca.Save(); faktura.Save(); korekta.Save();
-                ReachdodTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
                 {
                     Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     Field<GridView>(lista, "WidokListy").SelectRow(0);

@@ -25,7 +25,7 @@ namespace Allemex.Tests
                 faktura.Pozycje.Add(new FakturaWE_Pozycja(inna) { Lp = 1, Nazwa = "Miedz", Ilosc = 100, CenaNetto = 20, WartoscNetto = 2000, WartoscStawkiVAT = 23, NazwaStawkiVAT = "23" });
                 nabywca.Save(); faktura.Save();
                 new FakturaWE(inna) { Numer = "WE/10" }.Save();
-                ReachdodTests.ZMenu<FakturaWE_Lista>("MenuFaktury_FakturaWE_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<FakturaWE_Lista>("MenuFaktury_FakturaWE_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => (string)widok.GetRowCellValue(i, "Numer") == "WE/10");

@@ -36,7 +36,7 @@ namespace Allemex.Tests
             {
                 new FakturaWE_SeriaNumeracji(new Session(sesja.DataLayer)) { Nazwa = "WE", Seria = "FWE/{Nr}/{Rok}" }.Save();
                 string rok = DateTime.Today.Year.ToString();
-                ReachdodTests.ZMenu<FakturaWE_Lista>("MenuFaktury_FakturaWE_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<FakturaWE_Lista>("MenuFaktury_FakturaWE_ItemClick", lista =>
                 {
                     Dodaj(lista, "", "Aluminium", 500m, 4.2m, "Dokument nie ma pozycji.");
                     Dodaj(lista, "WE/R/7", "Miedz", 100m, 20m);

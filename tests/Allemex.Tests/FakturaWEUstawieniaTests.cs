@@ -32,7 +32,7 @@ namespace Allemex.Tests
                         widok.CloseEditor();
                         widok.SetRowCellValue(0, widok.Columns["Seria"], "WE/{Nr}");
                         widok.FocusedRowHandle = 1;
-                        using (ReachdodTests.Tak())
+                        using (ListyDodatkiDemontazTests.Tak())
                             Obsluz(panel, "Przycisk_SerieNumeracji_Usun_Click");
                         Field<DevExpress.XtraEditors.TextEdit>(panel, "FakturaWE_KontoWN").Text = "201-1";
                         Obsluz(panel, "PrzyciskOK_Click");

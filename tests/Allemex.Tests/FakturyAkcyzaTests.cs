@@ -53,7 +53,7 @@ namespace Allemex.Tests
                 var inna = new Session(sesja.DataLayer);
                 new FVAT_Wewnetrzna(inna) { Numer = "FW/1", NumerFVAT = "FV 1" }.Save();
                 new FVAT_Wewnetrzna(inna) { Numer = "FW/2", NumerFVAT = "FV 2" }.Save();
-                ReachdodTests.ZMenu<FVAT_Wewnetrzna_Lista>("MenuFaktury_FVATWewnetrzna_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<FVAT_Wewnetrzna_Lista>("MenuFaktury_FVATWewnetrzna_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     Obsluz(lista, "PrzyciskOdswiez_ItemClick");
@@ -64,7 +64,7 @@ namespace Allemex.Tests
                     Assert.Contains("FV 9", Enumerable.Range(0, widok.RowCount).Select(i => ((FVAT_Wewnetrzna)widok.GetRow(i)).NumerFVAT));
 
                     Zaznacz(widok, Enumerable.Range(0, widok.RowCount).Single(i => ((FVAT_Wewnetrzna)widok.GetRow(i)).Numer == "FW/2"));
-                    using (ReachdodTests.Tak())
+                    using (ListyDodatkiDemontazTests.Tak())
                         Obsluz(lista, "PrzyciskUsun_ItemClick");
                     Assert.Equal(1, widok.RowCount);
                 });
@@ -78,7 +78,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new xKontrahent(new Session(sesja.DataLayer)) { Nazwa = "Firma Alfa" }.Save();
-                ReachdodTests.ZMenu<NotaKsiegowa_Lista>("MenuFaktury_NotaKsiegowa_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<NotaKsiegowa_Lista>("MenuFaktury_NotaKsiegowa_ItemClick", lista =>
                 {
                     using (Gdy<NotaKsiegowa_Edycja>(okno =>
                     {
@@ -105,7 +105,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new DokumentDostawy(new Session(sesja.DataLayer)) { Numer = "DD/1", DataWystawienia = new DateTime(2026, 5, 4), Odbior_Miasto = "Nysa", Odbior_KodPocztowy = "48-300" }.Save();
-                ReachdodTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
                 {
                     var tekst = Podglad(() => Obsluz(lista, "MenuDrukuj_SzablonPelny_Podglad_ItemClick"));
                     Assert.Contains("DD/1  " + new DateTime(2026, 5, 4).ToString("d") + "  48-300 Nysa", tekst);
@@ -121,7 +121,7 @@ namespace Allemex.Tests
                 var inna = new Session(sesja.DataLayer);
                 new MiejsceKorzystania(inna) { Nazwa = "Zaklad Lodz" }.Save();
                 new Scieki_Odbiornik(inna) { Nazwa = "Szambo S1" }.Save();
-                ReachdodTests.ZMenu<WodyOpadowe_Parking_Lista>("MenuOplaty_WodyOpadowe_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<WodyOpadowe_Parking_Lista>("MenuOplaty_WodyOpadowe_ItemClick", lista =>
                 {
                     using (Gdy<WodyOpadowe_Parking_Okno>(okno =>
                     {
@@ -157,7 +157,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new xKontrahent(new Session(sesja.DataLayer)) { Nazwa = "Firma Alfa" }.Save();
-                ReachdodTests.ZMenu<ListaFVAT_Okno>("MenuFaktury_FakturyVAT_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaFVAT_Okno>("MenuFaktury_FakturyVAT_ItemClick", lista =>
                 {
                     string brak = null;
                     using (Gdy<FakturaVAT_Okno>(okno =>
@@ -193,7 +193,7 @@ namespace Allemex.Tests
                     Assert.Equal((246m, "Firma Alfa", "Usluga A"), (kopia.RazemBrutto, kopia.Nabywca.Nazwa, kopia.Pozycje.Single().NazwaTowaru));
                     Obsluz(lista, "Przycisk_UstawFlage_ItemClick");
                     Zaznacz(widok, Enumerable.Range(0, 2).Single(i => ((FakturaVAT)widok.GetRow(i)).Numer == "FV/2"));
-                    using (ReachdodTests.Tak())
+                    using (ListyDodatkiDemontazTests.Tak())
                         Obsluz(lista, "MenuSpecjalne_UsunFaktury_ItemClick");
                 });
                 var zapisane = new Session(sesja.DataLayer);
@@ -211,7 +211,7 @@ namespace Allemex.Tests
             {
                 new DokumentDostawy(new Session(sesja.DataLayer)) { Numer = "DD/1", DataWystawienia = DateTime.Today, Odbior_Miasto = "Nysa" }.Save();
                 new ZwolnienieOdAkcyzy(new Session(sesja.DataLayer)) { Nazwa = "Cele opalowe" }.Save();
-                ReachdodTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<DokumentDostawy_Lista>("MenuAkcyza_DokumentDostawy_Lista_ItemClick", lista =>
                 {
                     using (Gdy<DokumentDostawy_Edytuj>(okno =>
                     {
@@ -235,13 +235,13 @@ namespace Allemex.Tests
                     }))
                         Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
                 });
-                ReachdodTests.ZMenu<Akcyza_Zestawienie_Okno>("MenuAkcyza_DeklaracjaAKCWW_ItemClick", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Akcyza_Zestawienie_Okno>("MenuAkcyza_DeklaracjaAKCWW_ItemClick", okno =>
                 {
                     Obsluz(okno, "PrzyciskOdswiez_Click");
                     var towar = okno.Deklaracja.Pozycje.Single();
                     Assert.Equal(("2701", 12m, 5000m, 50m), (towar.KodCN, towar.Masa, towar.Wartosc, towar.WartoscOpalowa));
                 });
-                ReachdodTests.ZMenu<Akcyza_Zestawienie_Okno>("MenuAkcyza_RaportMiesieczny_Zwolnionych_ItemClick", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Akcyza_Zestawienie_Okno>("MenuAkcyza_RaportMiesieczny_Zwolnionych_ItemClick", okno =>
                 {
                     Obsluz(okno, "PrzyciskOdswiez_Click");
                     Assert.Equal(1, Field<GridView>(okno, "WidokListy").RowCount);
@@ -256,7 +256,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new xKontrahent(new Session(sesja.DataLayer)) { Nazwa = "Firma Alfa" }.Save();
-                ReachdodTests.ZMenu<ListaPrzelewowBankowych_Okno>("GrupaKasaBank_Przelewy_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPrzelewowBankowych_Okno>("GrupaKasaBank_Przelewy_LinkClicked", lista =>
                 {
                     using (Gdy<PrzelewBankowy_Okno>(okno =>
                     {
@@ -271,7 +271,7 @@ namespace Allemex.Tests
                 var przelew = new XPCollection<PrzelewBankowy>(new Session(sesja.DataLayer)).Single();
                 Assert.Equal(("Zaplata FV/1", 246m, "Firma Alfa"), (przelew.Tytulem, przelew.Kwota, przelew.Kontrahent.Nazwa));
 
-                ReachdodTests.ZMenu<FakturaVATZakup_Lista>("MenuFaktury_FakturaVATZakup_Lista_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<FakturaVATZakup_Lista>("MenuFaktury_FakturaVATZakup_Lista_ItemClick", lista =>
                 {
                     string brak = null;
                     using (Gdy<FakturaVATZakup_Okno>(okno =>
@@ -299,7 +299,7 @@ namespace Allemex.Tests
                 fv.Pozycje.Add(new FakturaVATPozycja(inna) { WartoscStawkiVat = 8, WartoscNetto = 50, WartoscVAT = 4 });
                 fv.Nabywca.Save();
                 fv.Save();
-                ReachdodTests.ZMenu<Allemex.Dodatki.JPK.JPK_Okno>("Link_JPK_OpenLink", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Dodatki.JPK.JPK_Okno>("Link_JPK_OpenLink", okno =>
                 {
                     Field<DevExpress.XtraEditors.DateEdit>(okno, "Miesiac").DateTime = new DateTime(2026, 3, 1);
                     Obsluz(okno, "PrzyciskGeneruj_Click");
@@ -317,9 +317,9 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new GazyPyly_Stawka(sesja) { Rodzaj = "wegiel", RokObowiazywania = 2022, Stawka = 1m, Jednostka = "Mg" }.Save();
-                ReachdodTests.ZMenu<Kociol_5MW_Lista>("MenuOplaty_Kotly_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Kociol_5MW_Lista>("MenuOplaty_Kotly_ItemClick", lista =>
                 {
-                    using (ReachdodTests.Tak())
+                    using (ListyDodatkiDemontazTests.Tak())
                         Obsluz(lista, "MenuSpecjalne_ResetujStawki_ItemClick");
                 });
                 var stawki = new XPCollection<GazyPyly_Stawka>(new Session(sesja.DataLayer));

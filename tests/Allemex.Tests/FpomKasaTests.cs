@@ -35,7 +35,7 @@ namespace Allemex.Tests
                 new xFPOMPozycja(sesja) { Dokument = dokument, DataWystawienia = DateTime.Today, NazwaTowaru = "Złom", MasaOdpadow = 480 };
                 dokument.Save();
                 dokument.Pozycje.Single().Save();
-                ReachdodTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
                 {
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = 0;

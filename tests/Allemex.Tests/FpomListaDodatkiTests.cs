@@ -16,7 +16,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new Allemex.Dodatki.MagazynOdpady_OperacjaRW(sesja).Save();
-                ReachdodTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
                 {
                     int wiersze = -1;
                     using (Gdy<ListaOperacjiMagazynowychDoDokumentow_Okno>(okno => { wiersze = Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView.RowCount; okno.Close(); }))

@@ -26,7 +26,7 @@ namespace Allemex.Tests
                     dokument.Save();
                     dokument.Pozycje.Single().Save();
                 }
-                ReachdodTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
                 {
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
                     Obsluz(lista, "MenuWidok_OkresCzasu_ItemClick");

@@ -30,7 +30,7 @@ namespace Allemex.Tests
                     dokument.Save();
                     dokument.Pozycje.Single().Save();
                 }
-                ReachdodTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
                 {
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).First(r => ((xFPOMPozycja)widok.GetRow(r)).Dokument.Numer == "7/FP/" + rok);

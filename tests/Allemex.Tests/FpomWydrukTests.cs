@@ -24,7 +24,7 @@ namespace Allemex.Tests
                 var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Beta Recykling" };
                 kontrahent.Save();
                 string tekst = null;
-                ReachdodTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xFPOM_Lista>("MenuMagazyn_FPOM_ItemClick", lista =>
                 {
                     using (Gdy<xFPOM_Okno>(okno =>
                     {

@@ -40,7 +40,7 @@ namespace Allemex.Tests
                                 }
                             var wiersze = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
                             wiersze.FocusedRowHandle = 0;
-                            using (ReachdodTests.Tak()) KontenerOknoTests.Obsluz(lista, "Przycisk_Usun_ItemClick");
+                            using (ListyDodatkiDemontazTests.Tak()) KontenerOknoTests.Obsluz(lista, "Przycisk_Usun_ItemClick");
                             wiersze.FocusedRowHandle = 0;
                             Field<DevExpress.XtraEditors.SimpleButton>(lista, "Przycisk_OK").PerformClick();
                         }))

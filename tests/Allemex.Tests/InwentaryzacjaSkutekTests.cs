@@ -23,7 +23,7 @@ namespace Allemex.Tests
                 plac.Save();
                 var pz = new MagazynOdpady_Przyjecie(sesja) { IdMagazynu = plac.Id, NazwaTowaru = "Złom", KodOdpadu = "170405", Masa = 50, CenaNetto = 2, DataPrzyjecia = DateTime.Today.AddDays(-3), TypDokumentu = (int)TypDokumentu.PZOdpady };
                 pz.Save();
-                ReachdodTests.ZMenu<Inwentaryzacja_Lista>("MenuMagazyn_Inwentaryzacja_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Inwentaryzacja_Lista>("MenuMagazyn_Inwentaryzacja_ItemClick", lista =>
                 {
                     using (KontenerOknoTests.Gdy<Inwentaryzacja_PK_Okno>(okno =>
                     {

@@ -16,7 +16,7 @@ namespace Allemex.Tests
             {
                 string komunikat = null;
                 int zapisane = -1;
-                ReachdodTests.ZMenu<Inwentaryzacja_Lista>("MenuMagazyn_Inwentaryzacja_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Inwentaryzacja_Lista>("MenuMagazyn_Inwentaryzacja_ItemClick", lista =>
                 {
                     lista.Show();
                     using (KontenerOknoTests.Gdy<Inwentaryzacja_PK_Okno>(okno =>

@@ -75,7 +75,7 @@ namespace Allemex.Tests
                     {
                         okno.Show();
                         Application.DoEvents();
-                        using (ReachdodTests.Tak())
+                        using (ListyDodatkiDemontazTests.Tak())
                             Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuDrukuj_PodgladWydruku").PerformClick();
                         Assert.Null(okno.Raport);
                     }

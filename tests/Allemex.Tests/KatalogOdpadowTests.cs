@@ -23,7 +23,7 @@ namespace Allemex.Tests
                 new Towar(sesja) { NazwaTowaru = "Złom stali" }.Save();
                 new xKodOdpadu(sesja) { Kod = "170405", Rodzaj = "Żelazo i stal" }.Save();
                 string kod = null;
-                ReachdodTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
                 {
                     using (Gdy<KatalogOdpadow_Okno>(katalog =>
                     {

@@ -22,7 +22,7 @@ namespace Allemex.Tests
                 var karta = new xKPO(sesja) { Numer = "2/KPO/2026", Rodzaj = xKPO.RodzajDokumnetu_0_Przetworzone };
                 karta.Save();
                 new xKPO_Odpady(sesja) { Dokument = karta, KEO = keo, MasaOdpadow = 500m }.Save();
-                ReachdodTests.ZMenu<ListaKEO_Okno>("GrupaEwidencjaOdpadow_KEO_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaKEO_Okno>("GrupaEwidencjaOdpadow_KEO_LinkClicked", lista =>
                 {
                     Application.DoEvents();
                     Field<GridView>(lista, "WidokListy").SelectRow(0);

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using Allemex.Faktury;
 using Xunit;
-using static Allemex.Tests.ReachkonTests;
+using static Allemex.Tests.KontrahenciFakturyKasaOknaTests;
 
 namespace Allemex.Tests
 {

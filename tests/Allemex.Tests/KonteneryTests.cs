@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Allemex.Odpady;
 using Xunit;
 using static Allemex.Tests.UiTest;
-using static Allemex.Tests.ReachkonTests;
+using static Allemex.Tests.KontrahenciFakturyKasaOknaTests;
 
 namespace Allemex.Tests
 {

@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Xunit;
 using static Allemex.Tests.UiTest;
-using static Allemex.Tests.ReachkonTests;
+using static Allemex.Tests.KontrahenciFakturyKasaOknaTests;
 
 namespace Allemex.Tests
 {

@@ -16,13 +16,13 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<xKPO_Okno>("Przycisk_KPO_LinkClicked", karta =>
+                ListyDodatkiDemontazTests.ZMenu<xKPO_Okno>("Przycisk_KPO_LinkClicked", karta =>
                 {
                     karta.xModel.Numer = "KPO/7";
                     karta.DialogResult = DialogResult.OK;
                     karta.Close();
                 });
-                ReachdodTests.ZMenu<KPO_RIPOK_Lista>("GrupaEwidencjaOdpadow_KPO_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<KPO_RIPOK_Lista>("GrupaEwidencjaOdpadow_KPO_LinkClicked", lista =>
                 {
                     lista.Show();
                     Application.DoEvents();

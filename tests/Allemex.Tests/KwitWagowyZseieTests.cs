@@ -28,7 +28,7 @@ namespace Allemex.Tests
                 var zrobiony = new KwitWagowy(sesja) { Numer = "KW/2", UUID = "KW/2", DataWystawienia = DateTime.Today, DokumentMagazynowy_Id = 9, DokumentMagazynowy_Numer = "WZ/9" };
                 zrobiony.Save();
                 string tekst = null;
-                ReachdodTests.ZMenu<KwitWagowy_Lista>("MenuMagazyn_KwitWagowy_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<KwitWagowy_Lista>("MenuMagazyn_KwitWagowy_ItemClick", lista =>
                 {
                     var drzewo = Field<TreeList>(lista, "WidokDrzewa");
                     foreach (var n in drzewo.GetNodeList()) drzewo.SelectNode(n);

@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using static Allemex.Tests.UiTest;
 using static Allemex.Tests.KontenerOknoTests;
-using static Allemex.Tests.ReachdodTests;
+using static Allemex.Tests.ListyDodatkiDemontazTests;
 
 namespace Allemex.Tests
 {

@@ -27,7 +27,7 @@ namespace Allemex.Tests
                 marzec.Save(); kwiecien.Save();
                 new Allemex.Odpady.xWZOdpady(inna) { Numer = "WZ/1", NumerFVAT = "FV/1" }.Save();
                 new Allemex.Odpady.xWZOdpady(inna) { Numer = "WZ/2", NumerFVAT = "FV/2" }.Save();
-                ReachdodTests.ZMenu<ListaFVAT_Okno>("MenuFaktury_FakturyVAT_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaFVAT_Okno>("MenuFaktury_FakturyVAT_ItemClick", lista =>
                 {
                     Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuRaporty_Raport_FVAT_PozycjeTowary").PerformClick();
                     using (var raport = Application.OpenForms.OfType<Allemex.Raporty.Raport_FVAT_Dokumenty>().Last())

@@ -22,7 +22,7 @@ namespace Allemex.Tests
             alfa.Save();
             new FakturaVAT(inna) { Numer = "PF/1", TytulDokumentu = "Faktura pro forma", DataWystawienia = new DateTime(2025, 1, 10), TerminPlatnosci = DateTime.Today.AddDays(5), RazemBrutto = 100, Nabywca = alfa }.Save();
             new FakturaVAT(inna) { Numer = "FV/2", DataWystawienia = new DateTime(2025, 3, 5), TerminPlatnosci = new DateTime(2025, 3, 20), RazemBrutto = 200, KwotaRozliczona = 50, Nabywca = alfa }.Save();
-            ReachdodTests.ZMenu<ListaFVAT_Okno>("MenuFaktury_FakturyVAT_ItemClick", lista => body(sesja, lista, Field<GridView>(lista, "WidokListy")));
+            ListyDodatkiDemontazTests.ZMenu<ListaFVAT_Okno>("MenuFaktury_FakturyVAT_ItemClick", lista => body(sesja, lista, Field<GridView>(lista, "WidokListy")));
         });
 
         [Fact]

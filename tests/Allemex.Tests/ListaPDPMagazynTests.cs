@@ -4,7 +4,7 @@ using Allemex.DemontazPojazdow;
 using Allemex.Odpady.DemontazPojazdow;
 using Xunit;
 using static Allemex.Tests.UiTest;
-using static Allemex.Tests.ReachkonTests;
+using static Allemex.Tests.KontrahenciFakturyKasaOknaTests;
 
 namespace Allemex.Tests
 {

@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 using Allemex.DemontazPojazdow;
 using Xunit;
 using static Allemex.Tests.UiTest;
-using static Allemex.Tests.ReachkonTests;
+using static Allemex.Tests.KontrahenciFakturyKasaOknaTests;
 
 namespace Allemex.Tests
 {

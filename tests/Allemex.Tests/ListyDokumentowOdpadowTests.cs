@@ -26,7 +26,7 @@ namespace Allemex.Tests
             {
                 new Towar(sesja) { NazwaTowaru = "Kable miedziane", Jednostka = "kg" }.Save();
                 new xKodOdpadu(sesja) { Kod = "170411", Rodzaj = "Kable" }.Save();
-                ReachdodTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
                 {
                     using (Gdy<KatalogOdpadow_Okno>(katalog =>
                     {
@@ -58,7 +58,7 @@ namespace Allemex.Tests
                 new xKodOdpadu(sesja) { Kod = "200201", Rodzaj = "Odpady ulegające biodegradacji" }.Save();
                 new xKodOdpadu(sesja) { Kod = "200202", Rodzaj = "Gleba i ziemia, w tym kamienie" }.Save();
                 new xKodOdpadu(sesja) { Kod = "020103", Rodzaj = "Odpadowa masa roślinna ulegające biodegradacji" }.Save();
-                ReachdodTests.ZMenu<KatalogOdpadow_Okno>("MenuSlowniki_KatalogOdpadow_ItemClick", katalog => Obsluz(katalog, "MenuSpecjalne_KodyKomunalne_ItemClick"));
+                ListyDodatkiDemontazTests.ZMenu<KatalogOdpadow_Okno>("MenuSlowniki_KatalogOdpadow_ItemClick", katalog => Obsluz(katalog, "MenuSpecjalne_KodyKomunalne_ItemClick"));
                 Assert.Equal(new[] { ("020103", false, false), ("200201", true, true), ("200202", true, false) },
                     W<xKodOdpadu>(sesja).OrderBy(k => k.Kod).Select(k => (k.Kod, k.Komunalne, k.Biodegradowalne)));
             });
@@ -75,7 +75,7 @@ namespace Allemex.Tests
                 magazyn.Save();
                 new GrupaTowaru(sesja) { Nazwa = "Metale" }.Save();
                 new xPWO(sesja) { Numer = "PWO/1", Magazyn = magazyn, KodOdpadu = "170405", DataWystawienia = DateTime.Today }.Save();
-                ReachdodTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
                 {
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = 0;
@@ -103,7 +103,7 @@ namespace Allemex.Tests
                 dw.Save();
                 dw.Pozycje.Single().Save();
                 string podglady = null;
-                ReachdodTests.ZMenu<ListaDWOdpady_Okno>("MenuMagazyn_DWOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaDWOdpady_Okno>("MenuMagazyn_DWOdpady_ItemClick", lista =>
                 {
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = 0;
@@ -145,7 +145,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xWZOdpadyPozycja_Okno>(pozycja =>
                     {
@@ -179,7 +179,7 @@ namespace Allemex.Tests
                 towar.Save();
                 new Towar_CenaKontrahenta(sesja) { Towar = towar, Kontrahent = kontrahent, Cena = 0.9m, OpisCeny = "Umowa" }.Save();
                 decimal cena = 0;
-                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xWZOdpadyPozycja_Okno>(pozycja =>
                     {

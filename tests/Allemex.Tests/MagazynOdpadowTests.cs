@@ -24,7 +24,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new Towar(sesja) { NazwaTowaru = "Nowy towar" }.Save();
-                ReachdodTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
                 {
                     using (Gdy<DefinicjaTowaruCenaOkno>(cena =>
                     {
@@ -74,14 +74,14 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
                 {
                     new xPZOdpady(sesja) { Numer = "1", NumerPelny = "001/PZ-O", DataWystawienia = DateTime.Today }.Save();
                     lista.Show();
                     Assert.Equal(0, lista.WidokListy.RowCount);
                     Obsluz(lista, "PrzyciskOdswiez_ItemClick");
                     Assert.Equal(1, lista.WidokListy.RowCount);
-                    using (ReachdodTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
+                    using (ListyDodatkiDemontazTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
                     Assert.Equal(0, lista.WidokListy.RowCount);
                 });
                 Assert.Empty(W<xPZOdpady>(sesja));
@@ -117,7 +117,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 Dana.WyswietlWszystkieDokumentyUKS = Dana.WyswietlFiltrowaneDokumentyUKS = false;
-                ReachdodTests.ZMenu<ListaUKS_Okno>("MenuMagazyn_ListaUKS_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaUKS_Okno>("MenuMagazyn_ListaUKS_ItemClick", lista =>
                 {
                     lista.WystawDokument();
                     var okno = Application.OpenForms.OfType<UKSOkno>().Last();
@@ -145,7 +145,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xWZOdpadyPozycja_Okno>(pozycja =>
                     {
@@ -177,7 +177,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
                 {
                     using (Gdy<xPWO_Okno>(okno =>
                     {
@@ -204,7 +204,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<ListaDWOdpady_Okno>("MenuMagazyn_DWOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaDWOdpady_Okno>("MenuMagazyn_DWOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xDWOdpady_Okno>(okno =>
                     {
@@ -229,7 +229,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
                 {
                     using (Gdy<xPPO2_Okno>(okno =>
                     {
@@ -288,7 +288,7 @@ namespace Allemex.Tests
             {
                 new xKodOdpadu(sesja) { Kod = "200101", Rodzaj = "Papier" }.Save();
                 new xKodOdpadu(sesja) { Kod = "170405", Rodzaj = "Żelazo i stal" }.Save();
-                ReachdodTests.ZMenu<KatalogOdpadow_Okno>("MenuSlowniki_KatalogOdpadow_ItemClick", okno => Obsluz(okno, "MenuSpecjalne_KodyKomunalne_ItemClick"));
+                ListyDodatkiDemontazTests.ZMenu<KatalogOdpadow_Okno>("MenuSlowniki_KatalogOdpadow_ItemClick", okno => Obsluz(okno, "MenuSpecjalne_KodyKomunalne_ItemClick"));
                 Assert.Equal(new[] { "200101" }, W<xKodOdpadu>(sesja).Where(k => k.Komunalne).Select(k => k.Kod));
             });
         }

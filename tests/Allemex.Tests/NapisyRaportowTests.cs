@@ -62,7 +62,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista>("Link_GeneratorRaportow_OpenLink", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Dodatki.Raporty.DefinicjaRaportu_Lista>("Link_GeneratorRaportow_OpenLink", lista =>
                 {
                     using (KontenerOknoTests.Gdy<Allemex.Dodatki.Raporty.DefinicjaRaportu_Okno>(okno =>
                     {

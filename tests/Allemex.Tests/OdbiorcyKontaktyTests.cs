@@ -38,14 +38,14 @@ namespace Allemex.Tests
                 Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_port", ((System.Net.IPEndPoint)serwer.LocalEndpoint).Port.ToString());
                 Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, "login", "poczta_od", "biuro@firma.pl");
                 var poczta = System.Threading.Tasks.Task.Run(() => Odbierz(serwer) + Odbierz(serwer));
-                ReachdodTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<FakturaWE_Korekta_Lista>("MenuFaktury_FakturaWE_Korekta_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = 0;
                     widok.SelectRow(0);
                     using (Gdy<FakturaWE_Korekta_Okno>(okno =>
                     {
-                        using (ReachdodTests.Tak())
+                        using (ListyDodatkiDemontazTests.Tak())
                         using (Gdy<OdbiorcyWszyscy>(odbiorcy =>
                         {
                             Assert.Equal("Firma Delta", (Field<GridView>(odbiorcy, "WidokListy").GetFocusedRow() as xKontrahent)?.Nazwa);

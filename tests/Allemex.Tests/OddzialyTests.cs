@@ -15,7 +15,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<ListaOddzialowOkno>("MenuSlowniki_OddzialyFirmy_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaOddzialowOkno>("MenuSlowniki_OddzialyFirmy_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     using (UstawieniaSystemTests.Odpowiadaj(f => { f.Controls.Find("Nazwa", true).Single().Text = "Południe"; ((Button)f.Controls.Find("Przycisk_OK", true).Single()).PerformClick(); }))
@@ -35,7 +35,7 @@ namespace Allemex.Tests
             {
                 new DefinicjaOddzialu(sesja) { Nazwa = "A", RodzajDzialalnosci = 207 }.Save();
                 new DefinicjaOddzialu(sesja) { Nazwa = "B", RodzajDzialalnosci = 207 }.Save();
-                ReachdodTests.ZMenu<ListaOddzialowOkno>("MenuSlowniki_OddzialyFirmy_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaOddzialowOkno>("MenuSlowniki_OddzialyFirmy_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     for (int i = 0; i < 2; i++)

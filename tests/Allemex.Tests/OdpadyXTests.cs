@@ -180,7 +180,7 @@ namespace Allemex.Tests
             UiTest.NaSesji(sesja =>
             {
                 var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Recykling" }; kontrahent.Save();
-                ReachdodTests.ZMenu<xPZOdpady_Okno>("GrupaMagazyn_PZOdpady_LinkClicked", okno =>
+                ListyDodatkiDemontazTests.ZMenu<xPZOdpady_Okno>("GrupaMagazyn_PZOdpady_LinkClicked", okno =>
                 {
                     UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
                     foreach (var (nazwa, ilosc, cena) in new[] { ("Złom stalowy", 1200m, 0.65m), ("Złom miedzi", 150m, 28m) })
@@ -205,7 +205,7 @@ namespace Allemex.Tests
                     Assert.True(okno.ZapiszDokument());
                     okno.DialogResult = System.Windows.Forms.DialogResult.OK;
                 });
-                ReachdodTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
                     Assert.Equal("001/PZ-O/" + DateTime.Today.ToString("MM") + "/" + DateTime.Today.Year, ((xPZOdpady)lista.WidokListy.GetRow(0)).NumerPelny));
                 var pz = new XPCollection<xPZOdpady>(new Session(sesja.DataLayer)).Single();
                 Assert.Equal(("Recykling", 4980m, 6125.40m, 1350m), (pz.Kontrahent.Nazwa, pz.WartoscNetto, pz.WartoscBrutto, pz.IloscTowaru));

@@ -18,7 +18,7 @@ namespace Allemex.Tests
                 var magazyn = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac" };
                 var oddzial = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Centrala" };
                 new Allemex.Odpady.ZSEiE.PWSprzet(sesja) { Numer = "PZS/1", DataWystawienia = new DateTime(2026, 3, 1), Magazyn = magazyn, Oddzial = oddzial }.Save();
-                ReachdodTests.ZMenu<PW_Sprzet_Lista>("MenuMagazyn_PZSprzet_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<PW_Sprzet_Lista>("MenuMagazyn_PZSprzet_ItemClick", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     Assert.Equal(("Magazyn", "Plac", "Oddział", "Centrala"), (Field<DevExpress.XtraGrid.Columns.GridColumn>(lista, "gridColumn1").Caption, widok.GetRowCellDisplayText(0, "Magazyn.NazwaMagazynu"), Field<DevExpress.XtraGrid.Columns.GridColumn>(lista, "gridColumn3").Caption, widok.GetRowCellDisplayText(0, "Oddzial.Nazwa")));

@@ -19,7 +19,7 @@ namespace Allemex.Tests
             {
                 new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Centrala" }.Save();
                 new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Południe" }.Save();
-                ReachdodTests.ZMenu<PW_Sprzet_Lista>("MenuMagazyn_PZSprzet_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<PW_Sprzet_Lista>("MenuMagazyn_PZSprzet_ItemClick", lista =>
                 {
                     using (Gdy<PWSprzet_Okno>(okno =>
                     {

@@ -20,7 +20,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac A" }.Save();
-                ReachdodTests.ZMenu<ParagonOdpady_Lista>("MenuMagazyn_ParagonOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ParagonOdpady_Lista>("MenuMagazyn_ParagonOdpady_ItemClick", lista =>
                 {
                     foreach (string numer in new[] { "", "RĘCZNY/1", "" })
                     {

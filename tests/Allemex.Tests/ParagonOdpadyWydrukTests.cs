@@ -25,7 +25,7 @@ namespace Allemex.Tests
                 paragon.Save();
                 new ParagonOdpady_Pozycja(sesja) { Dokument = paragon, NazwaTowaru = "Złom stali", KodOdpadu = "17 04 05", Jednostka = "kg", IloscTowaru = 50, CenaNetto = 2, WartoscNetto = 100 }.Save();
                 string tekst = null;
-                ReachdodTests.ZMenu<ParagonOdpady_Lista>("MenuMagazyn_ParagonOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ParagonOdpady_Lista>("MenuMagazyn_ParagonOdpady_ItemClick", lista =>
                 {
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     Obsluz(lista, "MenuDrukuj_PodgladWydruku_ItemClick");

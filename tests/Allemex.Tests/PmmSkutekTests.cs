@@ -32,7 +32,7 @@ namespace Allemex.Tests
                 pmm.Pozycje.Add(new xPMMOdpady_Pozycja(sesja) { NazwaTowaru = "Zlom", KodOdpadu = "170405", IloscTowaru = 150m });
                 pmm.Save();
                 string blad = null;
-                ReachdodTests.ZMenu<xPMMOdpady_Lista>("MenuMagazyn_PMMOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xPMMOdpady_Lista>("MenuMagazyn_PMMOdpady_ItemClick", lista =>
                 {
                     Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     using (Gdy<xPMMOdpady_Okno>(okno =>

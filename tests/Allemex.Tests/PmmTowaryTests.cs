@@ -31,7 +31,7 @@ namespace Allemex.Tests
                 pz.Pozycje.Single().Save();
                 pz.ZapiszMagazyn();
                 decimal stan = 0;
-                ReachdodTests.ZMenu<xPMMOdpady_Lista>("MenuMagazyn_PMMOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xPMMOdpady_Lista>("MenuMagazyn_PMMOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xPMMOdpady_Okno>(okno =>
                     {

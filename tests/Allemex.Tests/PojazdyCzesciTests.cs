@@ -32,7 +32,7 @@ namespace Allemex.Tests
         static string Podglad<T>(string Menu, string Druk) where T : Form
         {
             string tekst = null;
-            ReachdodTests.ZMenu<T>(Menu, lista =>
+            ListyDodatkiDemontazTests.ZMenu<T>(Menu, lista =>
             {
                 lista.Show();
                 Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
@@ -70,10 +70,10 @@ namespace Allemex.Tests
                 Assert.Equal(przyjecie.Id, pojazd.Zaswiadczenie.Id);
                 Assert.Equal(("Golf", "WE 12345", 1150m, 575m), (pojazd.Model, pojazd.NumerRejestracyjny, pojazd.MasaPojazdu, pojazd.WartoscNetto));
                 Assert.True(pojazd.Magazyn.Domyslny);
-                ReachdodTests.ZMenu<MagazynPojazdy_Czesci_Lista>("GrupaEwidencjaPojazdow_PPNK_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<MagazynPojazdy_Czesci_Lista>("GrupaEwidencjaPojazdow_PPNK_LinkClicked", lista =>
                     Assert.Equal("Golf", Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").GetRowCellValue(0, "Model")));
 
-                ReachdodTests.ZMenu<ListaPrzyjetychPojazdow_Okno>("PrzyciskMagazynPojazdow_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPrzyjetychPojazdow_Okno>("PrzyciskMagazynPojazdow_ItemClick", lista =>
                 {
                     lista.Show();
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
@@ -93,7 +93,7 @@ namespace Allemex.Tests
                 var czesci = W<MagazynPojazdy_Czesci>(sesja).OrderBy(c => c.NazwaCzesci).ToList();
                 Assert.Equal(new[] { ("Alternator", 1, "Golf"), ("Rozrusznik", 2, "Golf") }, czesci.Select(c => (c.NazwaCzesci, c.IloscSztuk, c.Model)));
 
-                ReachdodTests.ZMenu<MagazynPojazdy_Czesci_Lista>("PrzyciskMagazynCzesci_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<MagazynPojazdy_Czesci_Lista>("PrzyciskMagazynCzesci_ItemClick", lista =>
                     Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount));
                 OnSta(() =>
                 {
@@ -136,17 +136,17 @@ namespace Allemex.Tests
                 var czesc = new MagazynPojazdy_Czesci(sesja) { NazwaCzesci = "Alternator", IloscPrzyjeta = 1 };
                 czesc.Save();
                 new MagazynPojazdy_Czesci_Wydanie(sesja) { Typ = 1 }.Save();
-                ReachdodTests.ZMenu<PZCzesci_Lista>("MenuMagazyn_PZCzesci_Lista_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<PZCzesci_Lista>("MenuMagazyn_PZCzesci_Lista_ItemClick", lista =>
                 {
                     var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
                     widok.FocusedRowHandle = 0;
-                    using (ReachdodTests.Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
+                    using (ListyDodatkiDemontazTests.Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
                     using (Gdy<PZCzesci_Okno>(okno => Field<SimpleButton>(okno, "Przycisk_OK").PerformClick()))
                     using (Gdy<MagazynPojazdy_Czesci_Lista>(wybor => Field<SimpleButton>(wybor, "Przycisk_OK").PerformClick()))
                         Obsluz(lista, "Przycisk_Dodaj_ItemClick");
                     Assert.Equal(0, W<MagazynPojazdy_Czesci>(sesja).Single().IloscSztuk);
                     widok.FocusedRowHandle = 0;
-                    using (ReachdodTests.Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
+                    using (ListyDodatkiDemontazTests.Tak()) Obsluz(lista, "Przycisk_Usun_ItemClick");
                 });
                 Assert.Empty(W<MagazynPojazdy_Czesci_Wydanie>(sesja));
                 Assert.Equal(1, W<MagazynPojazdy_Czesci>(sesja).Single().IloscSztuk);
@@ -162,7 +162,7 @@ namespace Allemex.Tests
                 var czesc = new MagazynPojazdy_Czesci(sesja) { NazwaCzesci = "Rozrusznik", IloscPrzyjeta = 2, MasaCzesci = 4m, CenaNetto = 80m };
                 czesc.Save();
                 var komunikaty = new System.Collections.Generic.List<string>();
-                ReachdodTests.ZMenu<ZlomowanieCzesci_Lista>("GrupaCzesci_ZlomowanieCzesci_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ZlomowanieCzesci_Lista>("GrupaCzesci_ZlomowanieCzesci_LinkClicked", lista =>
                 {
                     using (KpoOknoTests.ZamykajKomunikaty(komunikaty.Add))
                     using (Gdy<ZlomowanieCzesci_Okno>(okno =>
@@ -215,7 +215,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new MagazynCzesci(sesja) { Nazwa = "Hala B" }.Save();
-                ReachdodTests.ZMenu<BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<BO_Czesci_Lista>("MenuMagazyn_BO_Czesci_ItemClick", lista =>
                 {
                     using (Gdy<BO_Czesci_Okno>(okno =>
                     {

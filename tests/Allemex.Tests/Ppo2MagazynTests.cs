@@ -23,7 +23,7 @@ namespace Allemex.Tests
                 var b = new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac B" };
                 a.Save(); b.Save();
                 new MagazynOdpady_Przyjecie(sesja) { IdMagazynu = a.Id, NazwaTowaru = "Złom", KodOdpadu = "170405", Masa = 500, CenaNetto = 1, Jednostka = "kg" }.Save();
-                ReachdodTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
                 {
                     using (Gdy<xPPO2_Okno>(okno =>
                     {

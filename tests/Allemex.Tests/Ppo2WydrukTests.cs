@@ -24,7 +24,7 @@ namespace Allemex.Tests
                 ppo.Przelicz();
                 ppo.Save();
                 string tekst = null;
-                ReachdodTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPPO2_Okno>("GrupaPrzetwarzanieOdpadow_PPO2_LinkClicked", lista =>
                 {
                     lista.Show();
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;

@@ -23,7 +23,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new xPWO(sesja) { Numer = "PWO/1", KodOdpadu = "170405", RodzajOdpadu = "Żelazo i stal", CenaNetto = 0.5m, BezMagazynu = true, DataWystawienia = DateTime.Today }.Save();
-                ReachdodTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
                 {
                     Obsluz(lista, "MenuSpecjalne_Magazyn_WywolajSkutek_ItemClick");
                     using (Gdy<xPWO_Okno>(okno =>
@@ -46,7 +46,7 @@ namespace Allemex.Tests
                 new xDWOdpady_Pozycja(sesja) { Dokument = dw, DataWystawienia = DateTime.Today, KodOdpadu = "170405", IloscTowaru = 50 };
                 dw.Save();
                 dw.Pozycje.Single().Save();
-                ReachdodTests.ZMenu<ListaDWOdpady_Okno>("MenuMagazyn_DWOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaDWOdpady_Okno>("MenuMagazyn_DWOdpady_ItemClick", lista =>
                 {
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     Obsluz(lista, "MenuSpecjalne_OdwolajSkutek_ItemClick");

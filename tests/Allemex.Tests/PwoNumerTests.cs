@@ -19,7 +19,7 @@ namespace Allemex.Tests
         {
             NaSesji(sesja =>
             {
-                ReachdodTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ListaPWO_Okno>("GrupaEwidencjaOdpadow_PWO_LinkClicked", lista =>
                 {
                     foreach (var numer in new[] { "", "", "X/1" })
                         using (Gdy<xPWO_Okno>(okno =>

@@ -24,7 +24,7 @@ namespace Allemex.Tests
                 new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac A", Domyslny = true }.Save();
                 var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Recykling" };
                 kontrahent.Save();
-                ReachdodTests.ZMenu<xPZOdpady_Okno>("GrupaMagazyn_PZOdpady_LinkClicked", okno =>
+                ListyDodatkiDemontazTests.ZMenu<xPZOdpady_Okno>("GrupaMagazyn_PZOdpady_LinkClicked", okno =>
                 {
                     Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbKontrahent").EditValue = kontrahent.Oid;
                     using (Gdy<xPZOdpadyPozycja_Okno>(linia =>

@@ -22,7 +22,7 @@ namespace Allemex.Tests
                 foreach (string nazwa in new[] { "Firma Alfa", "Trans-Pol" }) new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = nazwa }.Save();
                 var kontrahenci = new XPCollection<Allemex.Kontrahenci.xKontrahent>(sesja).ToDictionary(k => k.Nazwa, k => k.Oid);
                 object pokazany = null;
-                ReachdodTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xPZOdpady_Okno>(okno =>
                     {

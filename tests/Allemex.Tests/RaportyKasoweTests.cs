@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 using Allemex.Kasa;
 using Xunit;
 using static Allemex.Tests.UiTest;
-using static Allemex.Tests.ReachkonTests;
+using static Allemex.Tests.KontrahenciFakturyKasaOknaTests;
 
 namespace Allemex.Tests
 {

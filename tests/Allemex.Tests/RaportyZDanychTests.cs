@@ -122,7 +122,7 @@ namespace Allemex.Tests
                 new Allemex.Odpady.xKodOdpadu(sesja) { Kod = "20 02 01", Komunalne = true, Biodegradowalne = true }.Save();
                 new Allemex.Odpady.xKPO_Odpady(sesja) { KodOdpadu = "20 03 01", OpodatkWyznJest = true, MasaOdpadow = 2500m, Data = new DateTime(2026, 3, 2), KEO = karta }.Save();
                 new Allemex.Odpady.xKPO_Odpady(sesja) { KodOdpadu = "20 02 01", MasaOdpadow = 1000m, Data = new DateTime(2026, 3, 3), KEO = karta }.Save();
-                ReachdodTests.ZMenu<Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno>("Przycisk_Sprawozdanie_Komunalne_2016_Okno_ItemClick", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Odpady.Komunalne.GUI.Sprawozdanie_Komunalne_2016_Okno>("Przycisk_Sprawozdanie_Komunalne_2016_Okno_ItemClick", okno =>
                 {
                     Field<DevExpress.XtraEditors.SpinEdit>(okno, "Rok").Value = 2026;
                     Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbGmina").Text = "Radom";

@@ -23,7 +23,7 @@ namespace Allemex.Tests
                 pojazd.Save();
                 new Pojazd_Spalanie(inna) { Pojazd = pojazd, Data = new DateTime(2026, 5, 4), Ilosc = 45 }.Save();
                 new Pojazd_Spalanie(inna) { Pojazd = pojazd, Data = new DateTime(2026, 6, 10), Ilosc = 33 }.Save();
-                ReachdodTests.ZMenu<Pojazd_Spalanie_ListaPozycji>("MenuOplaty_Spalanie_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Pojazd_Spalanie_ListaPozycji>("MenuOplaty_Spalanie_ItemClick", lista =>
                 {
                     Field<DevExpress.XtraBars.BarEditItem>(lista, "DataOd").EditValue = new DateTime(2026, 6, 1);
                     Field<DevExpress.XtraBars.BarEditItem>(lista, "DataDo").EditValue = new DateTime(2026, 6, 30);
@@ -40,7 +40,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 new FakturaVAT(new Session(sesja.DataLayer)) { Numer = "FV/1", DataWystawienia = DateTime.Today }.Save();
-                ReachdodTests.ZMenu<Allemex.Odpady.Eksport.EksportFakir_Okno>("MenuEksportuj_WFFAKIR_ItemClick", okno =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Odpady.Eksport.EksportFakir_Okno>("MenuEksportuj_WFFAKIR_ItemClick", okno =>
                 {
                     Assert.StartsWith("Nie zapisano pliku eksportu.", FakturyAkcyzaTests.Komunikat(() => Obsluz(okno, "Przycisk_Eksport_Click")));
                     Assert.True(okno.IsDisposed);

@@ -9,7 +9,7 @@ using DevExpress.XtraBars;
 using Xunit;
 using static Allemex.Tests.UiTest;
 using static Allemex.Tests.KontenerOknoTests;
-using static Allemex.Tests.ReachdodTests;
+using static Allemex.Tests.ListyDodatkiDemontazTests;
 
 namespace Allemex.Tests
 {

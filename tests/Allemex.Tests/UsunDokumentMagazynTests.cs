@@ -33,18 +33,18 @@ namespace Allemex.Tests
                 wz.Pozycje.Single().Save();
                 wz.ZapiszMagazyn();
                 Assert.Equal(300m, new XPCollection<MagazynOdpady_Wydanie>(sesja).Single().WydanaMasa);
-                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     lista.Show();
-                    using (ReachdodTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
+                    using (ListyDodatkiDemontazTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
                 });
                 var odczyt = new Session(sesja.DataLayer);
                 Assert.Empty(new XPCollection<MagazynOdpady_Wydanie>(odczyt));
                 Assert.Equal(1000m, new XPCollection<MagazynOdpady_Przyjecie>(odczyt).Single().Masa);
-                ReachdodTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xPZOdpady_Lista>("MenuMagazyn_PZOdpady_ItemClick", lista =>
                 {
                     lista.Show();
-                    using (ReachdodTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
+                    using (ListyDodatkiDemontazTests.Tak()) Obsluz(lista, "PrzyciskUsun_ItemClick");
                 });
                 Assert.Empty(new XPCollection<MagazynOdpady_Przyjecie>(new Session(sesja.DataLayer)));
             });

@@ -17,7 +17,7 @@ namespace Allemex.Tests
             NaSesji(sesja =>
             {
                 decimal? wartosc = null;
-                ReachdodTests.ZMenu<Allemex.Odpady.xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Allemex.Odpady.xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     using (Gdy<Allemex.Odpady.xWZOdpadyPozycja_Okno>(pozycja =>
                     {

@@ -26,7 +26,7 @@ namespace Allemex.Tests
             {
                 new MagazynPojazdy_Czesci(sesja) { NazwaCzesci = "Alternator", IloscPrzyjeta = 1, MasaCzesci = 6.5m, CenaNetto = 150m }.Save();
                 var komunikaty = new System.Collections.Generic.List<string>();
-                ReachdodTests.ZMenu<WZCzesci_ListaOkno>("GrupaCzesci_WZCzesciLista_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<WZCzesci_ListaOkno>("GrupaCzesci_WZCzesciLista_LinkClicked", lista =>
                 {
                     Obsluz(lista, "PrzyciskDodaj_ItemClick");
                     using (var okno = Application.OpenForms.OfType<WZCzesci_Okno>().Last())

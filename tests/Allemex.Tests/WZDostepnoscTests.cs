@@ -29,7 +29,7 @@ namespace Allemex.Tests
                 pz.Pozycje.Single().Save();
                 pz.ZapiszMagazyn();
                 var pokazane = new List<string>();
-                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     foreach (decimal ilosc in new[] { 300m, 0m })
                         using (Gdy<xWZOdpady_Okno>(okno =>

@@ -25,7 +25,7 @@ namespace Allemex.Tests
                 plac.Save();
                 var pz = new MagazynOdpady_Przyjecie(sesja) { IdMagazynu = plac.Id, NazwaTowaru = "Złom stali", KodOdpadu = "170405", Masa = 1000, CenaNetto = 2, DataPrzyjecia = DateTime.Today.AddDays(-3), TypDokumentu = (int)TypDokumentu.PZOdpady };
                 pz.Save();
-                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xWZOdpadyPozycja_Okno>(pozycja =>
                     {

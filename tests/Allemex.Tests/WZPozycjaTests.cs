@@ -23,7 +23,7 @@ namespace Allemex.Tests
                 new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac A", Domyslny = true }.Save();
                 new Allemex.Dodatki.Slownik_Jednostka(sesja) { Nazwa = "Mg" }.Save();
                 decimal pokazana = 0;
-                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xWZOdpady_Okno>(okno =>
                     {

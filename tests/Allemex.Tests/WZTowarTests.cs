@@ -22,7 +22,7 @@ namespace Allemex.Tests
                 new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac A", Domyslny = true }.Save();
                 var towar = new Towar(sesja) { NazwaTowaru = "Zlom stali", KodTowaru = "ZS", KodOdpadu = "170405", RodzajOdpadu = "Zelazo i stal", Jednostka = "kg", WartoscStawkiVAT = 23m, CenaSprzedazy = 3m };
                 towar.Save();
-                ReachdodTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xWZOdpady_Lista>("MenuMagazyn_WZOdpady_ItemClick", lista =>
                 {
                     using (Gdy<xWZOdpady_Okno>(okno =>
                     {

@@ -4,7 +4,7 @@ using DevExpress.Xpo;
 using Allemex.Dodatki.Interfejs;
 using Xunit;
 using static Allemex.Tests.UiTest;
-using static Allemex.Tests.ReachkonTests;
+using static Allemex.Tests.KontrahenciFakturyKasaOknaTests;
 
 namespace Allemex.Tests
 {

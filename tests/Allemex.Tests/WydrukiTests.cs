@@ -38,13 +38,13 @@ namespace Allemex.Tests
                 towar.Save();
                 new Towar_CenaKontrahenta(sesja) { Towar = towar, Cena = 0.8m, OpisCeny = "Umowa roczna" }.Save();
                 string podgladParagonu = null, podgladTowaru = null;
-                ReachdodTests.ZMenu<Paragon_Lista>("GrupaCzesci_Paragony_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<Paragon_Lista>("GrupaCzesci_Paragony_LinkClicked", lista =>
                 {
                     lista.Show();
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     podgladParagonu = Podglad(() => Obsluz(lista, "MenuDrukuj_PodgladWydruku_ItemClick"));
                 });
-                ReachdodTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<KatalogTowarow_Okno>("MenuSlowniki_DefinicjeTowarow_ItemClick", lista =>
                 {
                     using (Gdy<DefinicjaTowaruOkno>(okno =>
                     {

@@ -34,7 +34,7 @@ namespace Allemex.Tests
                         widok.FocusedRowHandle = 0;
                         using (Gdy<PPS_3_Okno>(okno => { pokazany = okno.xModel.Transportujacy?.Nazwa; Obsluz(okno, "PrzyciskOk_Click"); }))
                             Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Generuj_PPS").PerformClick();
-                        using (ReachdodTests.Tak())
+                        using (ListyDodatkiDemontazTests.Tak())
                             Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Generuj_PPS").PerformClick();
                     }
                 });

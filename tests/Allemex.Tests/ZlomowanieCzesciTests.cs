@@ -23,7 +23,7 @@ namespace Allemex.Tests
                 dokument.Save();
                 new ZlomowanieCzesci(sesja) { Numer = "ZC/2/2026" }.Save();
                 new MagazynCzesci_Zapis(sesja) { ZrodloDokumentu = 14, ZrodloDokumentu_Id = dokument.Id, Nazwa = "Rozrusznik", IloscNaMagazynie = 1 }.Save();
-                ReachdodTests.ZMenu<ZlomowanieCzesci_Lista>("GrupaCzesci_ZlomowanieCzesci_LinkClicked", lista =>
+                ListyDodatkiDemontazTests.ZMenu<ZlomowanieCzesci_Lista>("GrupaCzesci_ZlomowanieCzesci_LinkClicked", lista =>
                 {
                     var widok = Field<GridView>(lista, "WidokListy");
                     var kolumna = widok.Columns.First(k => k.Visible);

@@ -19,7 +19,7 @@ namespace Allemex.Tests
                 var korekta = new xFVATKorekta(inna) { Numer = "KOR/1", NumerDokumentuZrodlowego = "FV/1", Nabywca_NazwaKontrahenta = "Firma Alfa" };
                 korekta.Pozycje.Add(new xFVATKorekta_Pozycja(inna) { NazwaTowaru = "Usluga A", Ilosc = 2, Nowa_Ilosc = -1, JM = "szt." });
                 korekta.Save();
-                ReachdodTests.ZMenu<xFVATKorekta_Lista>("MenuFaktury_FakturyKorygujace_ItemClick", lista =>
+                ListyDodatkiDemontazTests.ZMenu<xFVATKorekta_Lista>("MenuFaktury_FakturyKorygujace_ItemClick", lista =>
                 {
                     Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
                     var tekst = FakturyAkcyzaTests.Podglad(() => Obsluz(lista, "PrzyciskPodglad_ItemClick"));

@@ -20,7 +20,7 @@ namespace Allemex.Tests
     /// The waste part's documents and dictionaries (Odpady, files 0-P): saved and found through XPO
     /// on the program's session.
     /// </summary>
-    public class Odpady1Tests
+    public class OdpadyDokumentySlownikiTests
     {
         [Fact]
         public void DefaultWarehouseIsCreatedOnceAndListsKeepOnlyActiveOnesByName()

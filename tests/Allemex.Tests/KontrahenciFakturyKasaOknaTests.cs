@@ -14,7 +14,7 @@ namespace Allemex.Tests
     /// Jobs of the contractor, invoice, cash, excise, document and fee windows as their lists and
     /// buttons run them, over a store of their own; results are checked in that store.
     /// </summary>
-    public class ReachkonTests
+    public class KontrahenciFakturyKasaOknaTests
     {
         internal static void Obsluz(object okno, string handler) =>
             okno.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(okno, new object[] { null, null });

@@ -9,7 +9,7 @@ namespace Allemex.Tests
     /// <summary>
     /// The DZ vehicle intake (PrzyjeciePojazdu_DZ) and its list: totals, numbering and the list's jobs.
     /// </summary>
-    public class DemontazOutTests : KeepsXpoDefaults
+    public class PrzyjeciePojazduDZTests : KeepsXpoDefaults
     {
         /// <summary>A new empty store made XPO's default, as the program's windows reach it.</summary>
         static IDataLayer NowaDomyslnaBaza()

@@ -12,7 +12,7 @@ namespace Allemex.Tests
     /// the report tree opens it.
     /// </summary>
     [Collection("Reports UI")]
-    public class RaportyOutTests
+    public class RaportyOkresZDrzewaTests
     {
         [Fact]
         public void PurchaseReportReportsTheMissingLocalDatabaseAndItsPreviewSaysThereAreNoResults()

@@ -12,7 +12,7 @@ namespace Allemex.Tests
     /// The list jobs wired in the Odpady windows (A-O part): opened as the main menu opens them, over
     /// a store of their own; results are checked in that store.
     /// </summary>
-    public class ReachodpATests
+    public class OdpadyListyAdoOTests
     {
         /// <summary>Runs the action while every modal window other than the list gets the answer.</summary>
         static void Odpowiadajac(DialogResult Odpowiedz, Form Okno, Action Akcja)

@@ -18,7 +18,7 @@ namespace Allemex.Tests
     /// The waste part's subfolders (reports, dismantling, settings): their windows open with the
     /// controls their code works on.
     /// </summary>
-    public class Odpady3Tests : KeepsXpoDefaults
+    public class OdpadyRaportyDemontazUstawieniaTests : KeepsXpoDefaults
     {
         static Session NowaDomyslnaSesja()
         {

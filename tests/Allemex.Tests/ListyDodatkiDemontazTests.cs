@@ -14,7 +14,7 @@ namespace Allemex.Tests
     /// The list jobs of Dodatki, DemontazPojazdow, Allegro and Odpady/DemontazPojazdow, run as the
     /// program reaches them (a main-window item opens the list on a tab), over a store of their own.
     /// </summary>
-    public class ReachdodTests
+    public class ListyDodatkiDemontazTests
     {
         /// <summary>Answers Yes to the question box once it is shown.</summary>
         internal static Timer Tak()

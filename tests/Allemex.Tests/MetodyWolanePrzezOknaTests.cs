@@ -14,7 +14,7 @@ namespace Allemex.Tests
     /// Methods the first commit left empty that the program's windows call: each runs through the
     /// window or helper that calls it.
     /// </summary>
-    public class EmptyMethodsTests : KeepsXpoDefaults
+    public class MetodyWolanePrzezOknaTests : KeepsXpoDefaults
     {
         [Fact]
         public void AccountingNoteSavedWithoutANumberTakesTheNextNumberOfItsSeries()

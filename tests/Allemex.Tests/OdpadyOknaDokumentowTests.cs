@@ -17,7 +17,7 @@ namespace Allemex.Tests
     /// Jobs of the waste part's top-level files 0-P brought in this session, run through their own
     /// code on a fresh XPO store.
     /// </summary>
-    public class Odpady0PTests
+    public class OdpadyOknaDokumentowTests
     {
         [Fact]
         public void WasteReceiptNumbersRunOnWithinTheYearOfTheirSeries()

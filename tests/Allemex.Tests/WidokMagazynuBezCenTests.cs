@@ -14,7 +14,7 @@ namespace Allemex.Tests
     /// Windows brought in late: the warehouse view without prices (opened from the main window's
     /// link), its operations and turnover report.
     /// </summary>
-    public class OdpadyMiscOutTests : KeepsXpoDefaults
+    public class WidokMagazynuBezCenTests : KeepsXpoDefaults
     {
         static Session NowaBaza()
         {

@@ -13,7 +13,7 @@ namespace Allemex.Tests
     /// Classes whose members were empty shells: the WE invoice correction (and its list) and the
     /// vehicle intake record now keep what is set, through XPO.
     /// </summary>
-    public class ShellsTests : KeepsXpoDefaults
+    public class FakturaWEKorektaPrzyjeciePojazduTests : KeepsXpoDefaults
     {
         static void NowaBaza()
         {

@@ -10,7 +10,7 @@ namespace Allemex.Tests
     /// Members the first commit left empty, now holding their values: the jobs that read back what
     /// a window wrote.
     /// </summary>
-    public class HollowMembersTests : KeepsXpoDefaults
+    public class UprawnieniaCertyfikatJakosciTests : KeepsXpoDefaults
     {
         [Fact]
         public void UserWindowsOkStoresTheRightsAndTheMainWindowsCheckReadsThem()

@@ -14,7 +14,7 @@ namespace Allemex.Tests
     /// The jobs of the Odpady windows P-Z and x* as their menus and buttons run them (list add,
     /// modify, delete, refresh and the editors they open), over a store of their own.
     /// </summary>
-    public class ReachodpBTests
+    public class OdpadyListyPdoZTests
     {
         /// <summary>Acts on the first modal window other than the given one once it is shown.</summary>
         static Timer Gdy(Form okno, Action<Form> akcja)

@@ -12,7 +12,7 @@ namespace Allemex.Tests
     /// The report windows reached from the program's start: the main window's report tree lists
     /// each report window, a click on its node opens it; and the jobs their handlers now run.
     /// </summary>
-    public class ReachrapTests
+    public class DrzewoRaportowOknaTests
     {
         static object Wywolaj(object okno, string metoda, params object[] argumenty) =>
             okno.GetType().GetMethod(metoda, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, argumenty);

@@ -18,7 +18,7 @@ namespace Allemex.Tests
     /// Windows of the waste part's subfolders brought in late: the processing protocol window
     /// (Odpady/GUI/ProtokolPrzerobu_Okno), run through its own handlers on a fresh XPO store.
     /// </summary>
-    public class OdpadySubfoldersOutTests : KeepsXpoDefaults
+    public class ProtokolPrzerobuOknoTests : KeepsXpoDefaults
     {
         static UnitOfWork NowaSesja()
         {

@@ -13,7 +13,7 @@ namespace Allemex.Tests
     /// The waste part's documents and dictionaries (Odpady, files R-Z and x*): saved and found
     /// through XPO on a session of their own store.
     /// </summary>
-    public class Odpady2Tests
+    public class OdpadyUmowyZprWezwaniaTests
     {
         static Session NowaSesja() => new Session(NowaWarstwa());
 
