@@ -10,8 +10,8 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Classes whose members were empty shells: the WE invoice correction (and its list) and the
-    /// vehicle intake record now keep what is set, through XPO.
+    /// The WE invoice correction (and its list) and the
+    /// vehicle intake record keep what is set, through XPO.
     /// </summary>
     public class FakturaWEKorektaPrzyjeciePojazduTests : KeepsXpoDefaults
     {

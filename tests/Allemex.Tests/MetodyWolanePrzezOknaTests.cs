@@ -11,7 +11,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Methods the first commit left empty that the program's windows call: each runs through the
+    /// Methods that the program's windows call: each runs through the
     /// window or helper that calls it.
     /// </summary>
     public class MetodyWolanePrzezOknaTests : KeepsXpoDefaults

@@ -14,7 +14,7 @@ namespace Allemex.Tests
     using Magazyn = Allemex.Odpady.Magazyn;
 
     /// <summary>
-    /// Jobs of the waste part's top-level files 0-P brought in this session, run through their own
+    /// Jobs of the waste part's top-level files 0-P, run through their own
     /// code on a fresh XPO store.
     /// </summary>
     public class OdpadyOknaDokumentowTests

@@ -15,7 +15,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Windows of the waste part's subfolders brought in late: the processing protocol window
+    /// Windows of the waste part's subfolders: the processing protocol window
     /// (Odpady/GUI/ProtokolPrzerobu_Okno), run through its own handlers on a fresh XPO store.
     /// </summary>
     public class ProtokolPrzerobuOknoTests : KeepsXpoDefaults

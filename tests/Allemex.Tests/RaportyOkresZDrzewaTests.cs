@@ -8,7 +8,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// The report windows brought into the build last (Raporty): each one asked for a period the way
+    /// Report windows of Raporty: each one asked for a period the way
     /// the report tree opens it.
     /// </summary>
     [Collection("Reports UI")]

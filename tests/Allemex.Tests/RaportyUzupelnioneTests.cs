@@ -9,7 +9,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Report jobs filled late: the WZ differences statement of the report tree, the
+    /// Report jobs: the WZ differences statement of the report tree, the
     /// decision-use report's Wyświetl filters and the report generator's refusal of queries that
     /// change data.
     /// </summary>

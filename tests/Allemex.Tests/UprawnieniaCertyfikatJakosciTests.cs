@@ -7,7 +7,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Members the first commit left empty, now holding their values: the jobs that read back what
+    /// Members holding their values: the jobs that read back what
     /// a window wrote.
     /// </summary>
     public class UprawnieniaCertyfikatJakosciTests : KeepsXpoDefaults

@@ -11,7 +11,7 @@ using static Allemex.Tests.UiTest;
 namespace Allemex.Tests
 {
     /// <summary>
-    /// Windows brought in late: the warehouse view without prices (opened from the main window's
+    /// Windows: the warehouse view without prices (opened from the main window's
     /// link), its operations and turnover report.
     /// </summary>
     public class WidokMagazynuBezCenTests : KeepsXpoDefaults
