@@ -597,8 +597,8 @@ namespace DevExpress.Xpo
         public void RegisterObject(object theObject) => Save(theObject);
         public string GetNewGuid() => Guid.NewGuid().ToString();
         public object GetGCRecord(object gcRecord) => gcRecord;
-        public IDataLayer GetDataLayer() => DataLayer ?? (Connect0());
-        private IDataLayer Connect0() { Connect(); return DataLayer; }
+        public IDataLayer GetDataLayer() => DataLayer ?? (ConnectedDataLayer());
+        private IDataLayer ConnectedDataLayer() { Connect(); return DataLayer; }
 
         /// <summary>The number the store gives a persistent class (its object type record).</summary>
         public int GetIdForObjectType(Type type, bool createIfNotExists) => Store.ObjectTypeId(type?.FullName);
