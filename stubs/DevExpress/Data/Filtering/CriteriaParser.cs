@@ -309,8 +309,7 @@ namespace DevExpress.Data.Filtering
             }
             if (Enum.TryParse<FunctionOperatorType>(name, true, out var type) && type != FunctionOperatorType.Custom && type != FunctionOperatorType.None)
                 return new FunctionOperator(type, args);
-            var custom = new FunctionOperator(FunctionOperatorType.Custom, new CriteriaOperator[] { new OperandValue(name) }.Concat(args));
-            return custom;
+            return new FunctionOperator(FunctionOperatorType.Custom, new CriteriaOperator[] { new OperandValue(name) }.Concat(args));
         }
 
         private static List<Tok> Lex(string s)
