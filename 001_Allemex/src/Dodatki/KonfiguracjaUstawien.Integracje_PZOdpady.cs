@@ -9,7 +9,7 @@ namespace Allemex.Dodatki
         /// Static properties are not mapped by XPO, so these settings never become columns of the
         /// KonfiguracjaUstawien table. NonPersistent and Delayed repeat that for XPO's metadata
         /// scan. NoInlining keeps every accessor a real call, so callers always go through these
-        /// bodies. Each value is held for the process by _YesWare (as in part 6): a value written
+        /// bodies. Each value is held for the process by _YesWare (as in KonfiguracjaUstawien.Faktury_Przetwarzanie.cs): a value written
         /// here is read back, and until then the getter gives its default.
         /// </summary>
         [NonPersistent, Delayed]
