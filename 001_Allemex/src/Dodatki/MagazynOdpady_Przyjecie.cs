@@ -357,7 +357,7 @@ namespace Allemex.Dodatki {
 
         public static MagazynOdpady_Przyjecie ZnajdzDlaPozycji(Session sesja, int Dokument, int Pozycja, int Typ) {
             return sesja.Query<MagazynOdpady_Przyjecie>()
-                .Where(p => p.DokumentId == Dokument && p.IdPozycjiDokumentu == Pozycja && p.TypDokumentu == (int)Typ).FirstOrDefault();
+                .Where(p => p.DokumentId == Dokument && p.IdPozycjiDokumentu == Pozycja && p.TypDokumentu == Typ).FirstOrDefault();
         }
 
         /// <summary>

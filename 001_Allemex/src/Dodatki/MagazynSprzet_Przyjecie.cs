@@ -551,7 +551,7 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
                          where p.NumerGrupy == Grupa && p.NumerRodzaju == Rodzaj
                          select p.WagaWydana).Sum();
 
-                return (decimal)(A - B);
+                return A - B;
             }
         }
 
@@ -572,7 +572,7 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
                          where p.NumerGrupy == Grupa && p.NumerRodzaju == Rodzaj
                          select p.WagaWydana).Sum();
 
-                return (decimal)(A - B);
+                return A - B;
             }
         }
 
@@ -594,7 +594,7 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
                          where p.NumerGrupy == Grupa && p.NumerRodzaju == Rodzaj
                          select p.WagaWydana).Sum();
 
-                return (decimal)(A - B);
+                return A - B;
             }
         }
 
@@ -615,7 +615,7 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
                          where p.NumerGrupy == Grupa && p.NumerRodzaju == Rodzaj
                          select p.WagaWydana).Sum();
 
-                return (decimal)(A - B);
+                return A - B;
             }
         }
 
@@ -696,7 +696,7 @@ end;", Ilosc, 0, _IdPozycjiDokumentu, _NumerGrupy, _NumerRodzaju, _TypDokumentu,
                         NumerRodzaju = R.NumerRodzaju,
                         CenaNettoKg = R.CenaNettoKg,
                         Masa = S,
-                        MasaRW = (decimal)TMP.Ruchy(IdMagazynu, DateTime.MinValue, DataStanu, R.NumerGrupy, R.NumerRodzaju).Where(w => w.TypDokumentu == 64 || w.TypDokumentu == 70).Sum(w => w.WagaNetto)
+                        MasaRW = TMP.Ruchy(IdMagazynu, DateTime.MinValue, DataStanu, R.NumerGrupy, R.NumerRodzaju).Where(w => w.TypDokumentu == 64 || w.TypDokumentu == 70).Sum(w => w.WagaNetto)
                     });
 
                     GNR.Add(R.NumerGrupy + R.NumerRodzaju);

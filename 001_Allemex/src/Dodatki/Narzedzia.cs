@@ -835,7 +835,7 @@ namespace Allemex.Dodatki
             // StawkaVAT is a fraction, so 100 at 0.23 gives 123.
             switch (StawkaVAT)
             {
-                default: return (WartoscNetto + (WartoscNetto * (decimal)StawkaVAT));
+                default: return (WartoscNetto + (WartoscNetto * StawkaVAT));
             }
         }
 
@@ -1184,7 +1184,7 @@ namespace Allemex.Dodatki
             NIP = NIP.Replace("-", "");
 
             int _wynik = 0;
-            for (int i = 0; i < _mnozniki.Length; ++i) _wynik += (int)(NIP[i] - '0') * _mnozniki[i];
+            for (int i = 0; i < _mnozniki.Length; ++i) _wynik += (NIP[i] - '0') * _mnozniki[i];
 
             // The check digit must equal the weighted sum mod 11, and a remainder of 10 never
             // matches. For 123-456-32-18 the sum is 6+10+21+8+15+24+15+12+7 = 118, 118 % 11 = 8,

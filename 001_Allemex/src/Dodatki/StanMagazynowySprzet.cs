@@ -38,86 +38,86 @@ namespace Allemex.Dodatki
         #region PROPERTIES
         public int Id
         {
-            get { return (int)id; }
-            set { id = (int)value; }
+            get { return id; }
+            set { id = value; }
         }
 
         public int IdMagazynu
         {
-            get { return (int)id_magazynu; }
-            set { id_magazynu = (int)value; }
+            get { return id_magazynu; }
+            set { id_magazynu = value; }
         }
 
         public int DokumentId
         {
-            get { return (int)dokument_id; }
-            set { dokument_id = (int)value; }
+            get { return dokument_id; }
+            set { dokument_id = value; }
         }
 
         public int TypDokumentu
         {
-            get { return (int)typ_dokumentu; }
-            set { typ_dokumentu = (int)value; }
+            get { return typ_dokumentu; }
+            set { typ_dokumentu = value; }
         }
 
         public int IdPozycjiDokumentu
         {
-            get { return (int)id_pozycji_dokumentu; }
-            set { id_pozycji_dokumentu = (int)value; }
+            get { return id_pozycji_dokumentu; }
+            set { id_pozycji_dokumentu = value; }
         }
 
         public DateTime DataPrzyjecia
         {
-            get { return (DateTime)data_przyjecia; }
-            set { data_przyjecia = (DateTime)value; }
+            get { return data_przyjecia; }
+            set { data_przyjecia = value; }
         }
         
         public string NumerGrupy
         {
-            get { return (string)numer_grupy; }
-            set { numer_grupy = (string)value; }
+            get { return numer_grupy; }
+            set { numer_grupy = value; }
         }
 
         public string NazwaGrupy
         {
-            get { return (string)nazwa_grupy; }
-            set { nazwa_grupy = (string)value; }
+            get { return nazwa_grupy; }
+            set { nazwa_grupy = value; }
         }
 
         public string NumerRodzaju
         {
-            get { return (string)numer_rodzaju; }
-            set { numer_rodzaju = (string)value; }
+            get { return numer_rodzaju; }
+            set { numer_rodzaju = value; }
         }
 
         public string NazwaRodzaju
         {
-            get { return (string)nazwa_rodzaju; }
-            set { nazwa_rodzaju = (string)value; }
+            get { return nazwa_rodzaju; }
+            set { nazwa_rodzaju = value; }
         }
 
         public string KodOdpadu
         {
-            get { return (string)kod_odpadu; }
-            set { kod_odpadu = (string)value; }
+            get { return kod_odpadu; }
+            set { kod_odpadu = value; }
         }
 
         public string RodzajOdpadu
         {
-            get { return (string)rodzaj_odpadu; }
-            set { rodzaj_odpadu = (string)value; }
+            get { return rodzaj_odpadu; }
+            set { rodzaj_odpadu = value; }
         }
 
         public string Opis
         {
-            get { return (string)opis; }
-            set { opis = (string)value; }
+            get { return opis; }
+            set { opis = value; }
         }
 
         public decimal CenaNetto
         {
-            get { return (decimal)cena_netto; }
-            set { cena_netto = (decimal)value; }
+            get { return cena_netto; }
+            set { cena_netto = value; }
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal CenaNettoKg
         {
-            get { return (decimal)(cena_netto * 1000); }
+            get { return cena_netto * 1000; }
         }
 
         /// <summary>
@@ -134,19 +134,19 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal CenaNettoMg
         {
-            get { return (decimal)(cena_netto / 1000); }
+            get { return cena_netto / 1000; }
         }
 
         public decimal Masa
         {
-            get { return (decimal)masa; }
-            set { masa = (decimal)value; }
+            get { return masa; }
+            set { masa = value; }
         }
 
         public decimal MasaZdjeta
         {
-            get { return (decimal)masa_zdjeta; }
-            set { masa_zdjeta = (decimal)value; }
+            get { return masa_zdjeta; }
+            set { masa_zdjeta = value; }
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal BiezacyStan
         {
-            get { return (decimal)(Masa - MasaZdjeta); }
+            get { return Masa - MasaZdjeta; }
         }        
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal BiezacyStanMg
         {
-            get { return (decimal)(BiezacyStan / 1000); }
+            get { return BiezacyStan / 1000; }
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal Wartosc
         {
-            get { return (decimal)(BiezacyStan * CenaNetto); }
+            get { return BiezacyStan * CenaNetto; }
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal WartoscKg
         {
-            get { return (decimal)(BiezacyStan * CenaNettoKg); }
+            get { return BiezacyStan * CenaNettoKg; }
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal WartoscMg
         {
-            get { return (decimal)(BiezacyStan * CenaNettoMg); }
+            get { return BiezacyStan * CenaNettoMg; }
         }
 
         /// <summary>
@@ -199,8 +199,8 @@ namespace Allemex.Dodatki
         /// </summary>
         public decimal WartoscStanu
         {
-            get { return (decimal)wartosc_stanu; }
-            set { wartosc_stanu = (decimal)value; }
+            get { return wartosc_stanu; }
+            set { wartosc_stanu = value; }
         }
         #endregion
 

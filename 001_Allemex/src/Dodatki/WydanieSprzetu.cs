@@ -35,92 +35,92 @@ namespace Allemex.Dodatki
         #region PROPERTIES
         public int IdPozycjiMagazynu
         {
-            get { return (int)id_pozycji; }
-            set { id_pozycji = (int)value; }
+            get { return id_pozycji; }
+            set { id_pozycji = value; }
         }
 
         public int IdMagazynu
         {
-            get { return (int)id_magazynu; }
-            set { id_magazynu = (int)value; }
+            get { return id_magazynu; }
+            set { id_magazynu = value; }
         }
 
         public int DokumentId
         {
-            get { return (int)dokument_id; }
-            set { dokument_id = (int)value; }
+            get { return dokument_id; }
+            set { dokument_id = value; }
         }
 
         public int IdPozycjiDokumentu
         {
-            get { return (int)id_pozycji_dokumentu; }
-            set { id_pozycji_dokumentu = (int)value; }
+            get { return id_pozycji_dokumentu; }
+            set { id_pozycji_dokumentu = value; }
         }
 
         public int TypDokumentu
         {
-            get { return (int)typ_dokumentu; }
-            set { typ_dokumentu = (int)value; }
+            get { return typ_dokumentu; }
+            set { typ_dokumentu = value; }
         }
 
         public DateTime DataWydania
         {
-            get { return (DateTime)data_wydania; }
-            set { data_wydania = (DateTime)value; }
+            get { return data_wydania; }
+            set { data_wydania = value; }
         }
 
         public decimal WydanaMasa
         {
-            get { return (decimal)wydana_masa; }
-            set { wydana_masa = (decimal)value; }
+            get { return wydana_masa; }
+            set { wydana_masa = value; }
         }
 
         public decimal CenaNetto
         {
-            get { return (decimal)cena_netto; }
-            set { cena_netto = (decimal)value; }
+            get { return cena_netto; }
+            set { cena_netto = value; }
         }
 
         public string NumerGrupy
         {
-            get { return (string)numer_grupy; }
-            set { numer_grupy = (string)value; }
+            get { return numer_grupy; }
+            set { numer_grupy = value; }
         }
 
         public string NazwaGrupy
         {
-            get { return (string)nazwa_grupy; }
-            set { nazwa_grupy = (string)value; }
+            get { return nazwa_grupy; }
+            set { nazwa_grupy = value; }
         }
 
         public string NumerRodzaju
         {
-            get { return (string)numer_rodzaju; }
-            set { numer_rodzaju = (string)value; }
+            get { return numer_rodzaju; }
+            set { numer_rodzaju = value; }
         }
 
         public string NazwaRodzaju
         {
-            get { return (string)nazwa_rodzaju; }
-            set { nazwa_rodzaju = (string)value; }
+            get { return nazwa_rodzaju; }
+            set { nazwa_rodzaju = value; }
         }
 
         public string Opis
         {
-            get { return (string)opis; }
-            set { opis = (string)value; }
+            get { return opis; }
+            set { opis = value; }
         }
 
         public string KodOdpadu
         {
-            get { return (string)kod_odpadu; }
-            set { kod_odpadu = (string)value; }
+            get { return kod_odpadu; }
+            set { kod_odpadu = value; }
         }
 
         public string RodzajOdpadu
         {
-            get { return (string)rodzaj_odpadu; }
-            set { rodzaj_odpadu = (string)value; }
+            get { return rodzaj_odpadu; }
+            set { rodzaj_odpadu = value; }
         }
         #endregion
 

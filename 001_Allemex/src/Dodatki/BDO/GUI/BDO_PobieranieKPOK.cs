@@ -280,7 +280,7 @@ namespace Allemex.Dodatki.BDO.GUI
             // b" as the second. An empty box sends null, not an array with one empty entry.
             string[] KodyOdpadow = string.IsNullOrEmpty(KodOdpadu.Text) ? null : KodOdpadu.Text.Split(';');
             // The as-cast yields null when Kontekst is of another type.
-            Kontekst ext = this.Kontekst as Kontekst;
+            Kontekst ext = this.Kontekst;
             var result = DodatekBDO.PobieranieKPOK.PobierzKPOWidok(StronaPaginacji,
                                                   LimitProcent,
                                                   cmbTypOkresu.SelectedItem.ToString(),
@@ -356,7 +356,7 @@ namespace Allemex.Dodatki.BDO.GUI
             }
             foreach (string item in ListaNumerów)
             {
-                Kontekst ext = this.Kontekst as Kontekst;
+                Kontekst ext = this.Kontekst;
 
                 var rezultat = DodatekBDO.PobieranieKPOK.PobierzPotwierdzenieKPO(item, ext);
             }
@@ -399,7 +399,7 @@ namespace Allemex.Dodatki.BDO.GUI
             }
             foreach (int iddok in ListaNumerów)
             {
-                Kontekst ext = this.Kontekst as Kontekst;
+                Kontekst ext = this.Kontekst;
                 var rezultat = DodatekBDO.PobieranieKPOK.PobierzWydrukiKPO(iddok, cmbPodTyp.SelectedItem.ToString(), ext);
                 // Processes the documents of the freshly fetched card, not those of the grid row.
                 DodatekBDO.PobieranieKPOK.ObrobWydrukuKPO(rezultat.Wynik.ZaszyteDokumenty, rezultat.Wynik, true, AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniu, AllemexShared.Ustawienia.OpcjeKarty.PobieranieKPOK.Plik.UkradWydrukKPOPoPobraniuPusty);
@@ -430,7 +430,7 @@ namespace Allemex.Dodatki.BDO.GUI
             {
                 foreach (KPOK_ViewModel vKPO in Wybrane)
                 {
-                    Kontekst ext = this.Kontekst as Kontekst;
+                    Kontekst ext = this.Kontekst;
                     var rezultat = DodatekBDO.PobieranieKPOK.PobierzWydrukiKPO(vKPO.DocumentObjectId,
                                                                                cmbPodTyp.SelectedItem.ToString(),
                                                                                ext);
@@ -481,7 +481,7 @@ namespace Allemex.Dodatki.BDO.GUI
 
             foreach (int iddok in ListaNumerów)
             {
-                Kontekst ext = this.Kontekst as Kontekst;
+                Kontekst ext = this.Kontekst;
                 var rezultat = DodatekBDO.PobieranieKPOK.PobierzWydrukiKPO(iddok,
                                                                            cmbPodTyp.SelectedItem.ToString(),
                                                                            ext);

@@ -1909,8 +1909,8 @@ namespace Allemex.Dodatki.BDO.Model
                     {
                         Odpad = this.Session.FindObject<BDO_Odpad>(p => p.UUID == odpad.OdpadId.UUID),
                         Ilosc = odpad.Ilosc,
-                        Rodzaj = this.Session.FindObject<SprawozdanieOdpadowe_Dzial_IX_RodzajWpisu>(p => p.ID == (int)odpad.Rodzaj),
-                        Magazynowanie = this.Session.FindObject<SprawozdanieOdpadowe_Dzial_IX_EtapMagazynowania>(p => p.ID == (int)odpad.Magazynowanie)
+                        Rodzaj = this.Session.FindObject<SprawozdanieOdpadowe_Dzial_IX_RodzajWpisu>(p => p.ID == odpad.Rodzaj),
+                        Magazynowanie = this.Session.FindObject<SprawozdanieOdpadowe_Dzial_IX_EtapMagazynowania>(p => p.ID == odpad.Magazynowanie)
                     };
 
                     daneMPD.Odpady.Add(pozycja);
