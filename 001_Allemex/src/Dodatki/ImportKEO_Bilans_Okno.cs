@@ -79,7 +79,7 @@ namespace Allemex.Dodatki
             using (AllemexKEO.Program.Okno_Czekaj Okno = new AllemexKEO.Program.Okno_Czekaj("PRZENUMEROWUJĘ KSIĘGI KEO NA NOWY ROK"))
             {
                 // Renumbers the cards for the year in Rok, passing false as the second argument.
-                AllemexKEO.Program.Klasy.OperacjeMagazynowe.PrzenumerujKEO((int)Rok.Value + 0, false);
+                AllemexKEO.Program.Klasy.OperacjeMagazynowe.PrzenumerujKEO((int)Rok.Value, false);
             }
         }
 
