@@ -21,206 +21,206 @@ namespace Allemex.Dodatki.BDO.ViewModel
         #region KPO_Przejmujacy_ElementListy_ViewModel Properties
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool fnw;
+        private bool _isUsed;
         public System.Boolean IsUsed
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fnw; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fnw = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _isUsed; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _isUsed = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fnx;
+        private string _wasteCode;
         public System.String WasteCode
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fnx; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fnx = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _wasteCode; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _wasteCode = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int fny;
+        private int _wasteCodeId;
         /// <summary>
         /// The only member with a lower-case name. Bindings and reflection that look up members by
         /// name must use this exact casing. It is a non-nullable int, so an unset id reads as 0.
         /// </summary>
         public System.Int32 wasteCodeId
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get => fny;
-            [MethodImpl(MethodImplOptions.NoInlining)] set => fny = value;
+            [MethodImpl(MethodImplOptions.NoInlining)] get => _wasteCodeId;
+            [MethodImpl(MethodImplOptions.NoInlining)] set => _wasteCodeId = value;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fnz;
+        private string _wasteCodeDescription;
         public string WasteCodeDescription
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fnz; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fnz = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _wasteCodeDescription; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _wasteCodeDescription = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string foa;
+        private string _kpoId;
         public System.String KpoId
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return foa; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { foa = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _kpoId; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _kpoId = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fob;
+        private string _nip;
         public System.String Nip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fob; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fob = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _nip; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _nip = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string foc;
+        private string _nameOrFirstNameAndLastName;
         /// <summary>
         /// One field holds either a company name or a person's full name. Nothing here records
         /// which kind the text is.
         /// </summary>
         public string NameOrFirstNameAndLastName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return foc; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { foc = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _nameOrFirstNameAndLastName; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _nameOrFirstNameAndLastName = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fod;
+        private string _cardNumber;
         public string CardNumber
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fod; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fod = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _cardNumber; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _cardNumber = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string foe;
+        private string _identificationNumber;
         public string IdentificationNumber
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return foe; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { foe = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _identificationNumber; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _identificationNumber = value; }
         }
 
         /// <summary>
         /// Non-nullable, so an unconfirmed card reads as DateTime.MinValue here too, not null.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime fof;
+        private DateTime _receiveConfirmationTime;
         public DateTime ReceiveConfirmationTime
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fof; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fof = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _receiveConfirmationTime; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _receiveConfirmationTime = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fog;
+        private string _addressHtml;
         /// <summary>
         /// Display markup, kept separately from Street, Locality and PostalCode. Editing those
         /// fields does not update this one.
         /// </summary>
         public string AddressHtml
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fog; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fog = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _addressHtml; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _addressHtml = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string foh;
+        private string _terytPk;
         public string TerytPk
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return foh; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { foh = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _terytPk; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _terytPk = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string foi;
+        private string _buildingNumber;
         public string BuildingNumber
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return foi; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { foi = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _buildingNumber; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _buildingNumber = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string foj;
+        private string _localNumber;
         public string LocalNumber
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return foj; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { foj = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _localNumber; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _localNumber = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fok;
+        private string _postalCode;
         public string PostalCode
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fok; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fok = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _postalCode; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _postalCode = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool fol;
+        private bool _hasNoBuildingNumber;
         /// <summary>
         /// Not tied to BuildingNumber. Both can be set at once, and nothing here enforces that only
         /// one is used.
         /// </summary>
         public System.Boolean HasNoBuildingNumber
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fol; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fol = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _hasNoBuildingNumber; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _hasNoBuildingNumber = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool fom;
+        private bool _foreignCompany;
         /// <summary>
         /// Not linked to the address fields. A foreign row may still carry a postal code or
         /// TerytPk, and CountryId may stay null.
         /// </summary>
         public System.Boolean ForeignCompany
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fom; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fom = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _foreignCompany; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _foreignCompany = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int? fon;
+        private int? _countryId;
         public int? CountryId
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fon; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fon = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _countryId; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _countryId = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string foo;
+        private string _countryName;
         public string CountryName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return foo; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { foo = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _countryName; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _countryName = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fop;
+        private string _locality;
         public string Locality
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fop; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fop = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _locality; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _locality = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string foq;
+        private string _street;
         public string Street
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return foq; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { foq = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _street; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _street = value; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal fos;
+        private decimal _wasteMass;
         /// <summary>
         /// Decimal default is 0, so a row whose mass was never filled cannot be told apart from one
         /// that really has zero mass.
         /// </summary>
         public decimal WasteMass
         {
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return fos; }
-            [MethodImpl(MethodImplOptions.NoInlining)] set { fos = value; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return _wasteMass; }
+            [MethodImpl(MethodImplOptions.NoInlining)] set { _wasteMass = value; }
         }
 
 
