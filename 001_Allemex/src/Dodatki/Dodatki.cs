@@ -238,10 +238,10 @@ namespace Allemex.Dodatki
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static xNIP Pobierz(string NIP)
         {
-            xNIP xx = new xNIP();
-            var klk = NIP.Where(w => "0123456789".Contains(w)).ToArray();
-            xx.Numer = new string(klk);
-            return xx;
+            xNIP wynik = new xNIP();
+            var cyfry = NIP.Where(w => "0123456789".Contains(w)).ToArray();
+            wynik.Numer = new string(cyfry);
+            return wynik;
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string kodKraju;
