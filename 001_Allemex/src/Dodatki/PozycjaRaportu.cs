@@ -424,7 +424,7 @@ namespace Allemex.Dodatki
         public decimal Wydano { get; set; }
 
         /// <summary>
-        /// Mixes sources on purpose: received per KPO minus issued per WZ. For example, PrzyjetoKPO
+        /// Mixes sources: received per KPO minus issued per WZ. For example, PrzyjetoKPO
         /// 1200 and WydanoWZ 800 give 400. It goes negative when WZ issues exceed KPO receipts.
         /// </summary>
         public decimal Pozostalo => this.PrzyjetoKPO - this.WydanoWZ;
