@@ -243,14 +243,12 @@ namespace Allemex.Dodatki
         /// </summary>
         public static decimal SprawdzDostepnosc(string NumerGrupy, string NumerRodzaju, string Opis, string KodOdpadu, int IdMagazynu, DateTime DataPrzyjecia)
         {
-            decimal ilosc = 0;            
-            return ilosc;
+            return 0;
         }
 
         public static decimal SprawdzDostepnosc_Cena(string NumerGrupy, string NumerRodzaju, string Opis, string KodOdpadu, int IdMagazynu, DateTime DataPrzyjecia, decimal CenaZakupu)
         {
-            decimal ilosc = 0;            
-            return ilosc;
+            return 0;
         }
 
         /// <summary>
@@ -259,100 +257,82 @@ namespace Allemex.Dodatki
         /// </summary>
         public static ArrayList UtworzListeStanow(string NumerGrupy, string NumerRodzaju, string Opis, string KodOdpadu, int IdMagazynu, DateTime DataPrzyjecia)
         {
-            ArrayList lista = new ArrayList();
-            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeStanow(string numer_grupy, string numer_rodzaju, string KodOdpadu, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeStanow(string numer_grupy, string numer_rodzaju, string opis, string KodOdpadu, decimal cena_netto, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();
-            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeStanow(string numer_grupy, string numer_rodzaju, string opis, string KodOdpadu, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeStanow(DateTime data_przyjecia, string numer_grupy, string numer_rodzaju, string opis, string KodOdpadu, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         public static decimal SprawdzDostepnosc(string numer_grupy, string numer_rodzaju, int id_magazynu)
         {
-            decimal ilosc = 0;
-            return ilosc;
+            return 0;
         }
 
         public static decimal SprawdzDostepnosc(string numer_grupy, string numer_rodzaju, string opis, int id_magazynu)
         {
-            decimal ilosc = 0;
-            return ilosc;
+            return 0;
         }
 
         public static decimal SprawdzDostepnosc(string numer_grupy, string numer_rodzaju, string opis, DateTime data, int id_magazynu)
         {
-            decimal ilosc = 0;
-            return ilosc;
+            return 0;
         }
 
         public static decimal SprawdzDostepnosc(string numer_grupy, string numer_rodzaju, decimal cena_netto, string opis, int id_magazynu)
         {
-            decimal ilosc = 0;
-            return ilosc;
+            return 0;
         }
 
         public static decimal SprawdzDostepnosc_DataCena(string numer_grupy, string numer_rodzaju, string opis, decimal cena_netto, string data, int id_magazynu)
         {
-            decimal ilosc = 0;
-            return ilosc;
+            return 0;
         }
 
         public static decimal SprawdzDostepnosc(string numer_grupy, string numer_rodzaju, string opis, decimal cena_netto, DateTime data, int id_magazynu)
         {
-            decimal ilosc = 0;
-            return ilosc;
+            return 0;
         }
 
         public static ArrayList UtworzListeStanow_Data_CenaZrodlowa(DateTime data, decimal cena_zrodlowa, string numer_grupy, string numer_rodzaju, string KodOdpadu, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeStanow(int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeStanow_Grupy(int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeStanow_GrupyBezCen(int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeStanow_GrupyBezCenData(int id_magazynu, DateTime data_przyjecia)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         /// <summary>
@@ -360,28 +340,22 @@ namespace Allemex.Dodatki
         /// </summary>
         public static ArrayList UtworzListeWydan(decimal masa_do_wydania, string numer_grupy, string numer_rodzaju, string KodOdpadu, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();
-            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeWydan_Data_CenaZrodlowa(DateTime data, decimal cena_zrodlowa, decimal masa_do_wydania, string NumerGrupy, string NumerRodzaju, string KodOdpadu, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();
-            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeWydan(decimal masa_do_wydania, string numer_grupy, string numer_rodzaju, string opis, string KodOdpadu, decimal cena_netto, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         public static ArrayList UtworzListeWydan(DateTime data_wydania, decimal masa_do_wydania, string numer_grupy, string numer_rodzaju, string opis, string KodOdpadu, int id_magazynu)
         {
-            ArrayList lista = new ArrayList();            
-            return lista;
+            return new ArrayList();
         }
 
         /// <summary>
@@ -416,8 +390,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public static StanMagazynowySprzet ZnajdzStan(decimal cena, string grupa, string rodzaj, string opis, ArrayList lista)
         {
-            StanMagazynowySprzet stan = null;            
-            return stan;
+            return null;
         }        
 
         /// <summary>
@@ -436,20 +409,17 @@ namespace Allemex.Dodatki
         /// </summary>
         public static decimal SprawdzStanData(string numer_grupy, string numer_rodzaju, string opis, int id_magazynu, DateTime data)
         {
-            decimal stan = 0;
-            return stan;
+            return 0;
         }
 
         public static decimal SprawdzStanData(string numer_grupy, string numer_rodzaju, string opis, decimal cena_netto, int id_magazynu, string data)
         {
-            decimal stan = 0;            
-            return stan;
+            return 0;
         }
 
         public static decimal SprawdzStanData(string numer_grupy, string numer_rodzaju, int id_magazynu, string data)
         {
-            decimal stan = 0;
-            return stan;
+            return 0;
         }
         #endregion
 

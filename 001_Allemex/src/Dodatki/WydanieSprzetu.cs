@@ -158,8 +158,7 @@ namespace Allemex.Dodatki
         /// </summary>
         public static decimal WyliczKosztMagazynowy(int id_magazynu, int dokument_id, int id_pozycji_dokumentu, int typ_dokumentu)
         {
-            decimal koszt = 0;
-            return koszt;
+            return 0;
         }
         #endregion
     }

@@ -206,8 +206,7 @@ namespace Allemex.Dodatki.BialaKsiega
             // A null array throws ArgumentNullException, and an empty one gives an empty string.
             // Invalid UTF-8 sequences become U+FFFD instead of throwing, and a leading byte order
             // mark stays in the result as U+FEFF.
-            string zwrot = System.Text.Encoding.UTF8.GetString(Dane);
-            return zwrot;
+            return System.Text.Encoding.UTF8.GetString(Dane);
         }
 
         /// <summary>

@@ -312,8 +312,7 @@ namespace Allemex.Dodatki.Slowniki
         /// </summary>
         public static XPCollection<Gmina> GenerujListe(Session Sesja)
         {
-            XPCollection<Gmina> dane = new XPCollection<Gmina>(Sesja, CriteriaOperator.TrueCriteria, new SortProperty("Nazwa", DevExpress.Xpo.DB.SortingDirection.Ascending));
-            return dane;
+            return new XPCollection<Gmina>(Sesja, CriteriaOperator.TrueCriteria, new SortProperty("Nazwa", DevExpress.Xpo.DB.SortingDirection.Ascending));
         }
 
         public static List<String> GenerujListe_Nazwy(Session Sesja)

@@ -61,8 +61,7 @@ namespace Allemex.Dodatki.BDO.Model
         /// </summary>
         public static XPCollection<BDO_UrzadMarszalkowski> GenerujListe(Session Sesja)
         {
-            XPCollection<BDO_UrzadMarszalkowski> _Lista = new XPCollection<BDO_UrzadMarszalkowski>(Sesja);
-            return _Lista;
+            return new XPCollection<BDO_UrzadMarszalkowski>(Sesja);
         }
 
         /// <summary>
