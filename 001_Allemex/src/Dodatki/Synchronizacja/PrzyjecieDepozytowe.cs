@@ -63,8 +63,8 @@ namespace Allemex.Dodatki.Synchronizacja
       {
         Misc.Stardp_UstawStatusSynchronizacji(MethodInfo.GetCurrentMethod().DeclaringType.Namespace);
         StanMagazynowyConnection Polaczenie = new StanMagazynowyConnection();
-        bool flag = StanMagazynowyConnection.Stworz(ref Polaczenie);
-        if (flag)
+        bool polaczono = StanMagazynowyConnection.Stworz(ref Polaczenie);
+        if (polaczono)
         {
           SqlCommand sqlCommand = new SqlCommand();
           sqlCommand.Connection = Polaczenie.Pole;
@@ -72,8 +72,8 @@ namespace Allemex.Dodatki.Synchronizacja
           sqlCommand.CommandTimeout = 60;
           sqlCommand.CommandType = CommandType.Text;
           sqlCommand.CommandText = "SELECT t.name FROM sys.tables t WHERE t.name='PRZYJECIE_DEPOZYTOWE'";
-          bool flag2 = sqlCommand.ExecuteScalar() == null;
-          if (flag2)
+          bool brakTabeli = sqlCommand.ExecuteScalar() == null;
+          if (brakTabeli)
           {
             // The foreign keys require KONTRAHENT and MSW_ODDZIAL to exist, and IdKontrahenta must
             // match an existing contractor when rows are saved.
@@ -134,9 +134,9 @@ namespace Allemex.Dodatki.Synchronizacja
       sqlCommand.Parameters.Add(sqlParameter);
       this.DodajParametry(sqlCommand);
       sqlCommand.CommandText = "SELECT COUNT(1) FROM PRZYJECIE_DEPOZYTOWE WHERE Id=@Id";
-      int num = Misc.Stardp_ClpToInt(sqlCommand.ExecuteScalar());
-      bool flag = num == 0;
-      if (flag)
+      int liczbaWierszy = Misc.Stardp_ClpToInt(sqlCommand.ExecuteScalar());
+      bool brakWiersza = liczbaWierszy == 0;
+      if (brakWiersza)
       {
         sqlCommand.CommandText = "INSERT INTO PRZYJECIE_DEPOZYTOWE (Id,Numer,DataWystawienia,IdKontrahenta,Komentarz,IloscTowaru,WartoscNetto,NazwaKierowcy,PeselKierowcy,DowodKierowcy,Pojazd,NumerRejestracyjnyPojazdu,WartoscBrutto,WartoscVAT,WartoscNetto_Rozliczone,IloscTowaru_Rozliczone,NazwaKontrahenta,Rozliczone,UUID_Oddzialu,czas_zapisu) VALUES (@Id, @Numer, @DataWystawienia, @IdKontrahenta, @Komentarz, @IloscTowaru, @WartoscNetto, @NazwaKierowcy, @PeselKierowcy, @DowodKierowcy, @Pojazd, @NumerRejestracyjnyPojazdu, @WartoscBrutto, @WartoscVAT, @WartoscNetto_Rozliczone, @IloscTowaru_Rozliczone, @NazwaKontrahenta, @Rozliczone, @UUID_Oddzialu, GETDATE())";
         sqlCommand.UpdatedRowSource = UpdateRowSource.None;

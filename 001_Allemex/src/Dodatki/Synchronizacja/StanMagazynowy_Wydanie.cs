@@ -61,8 +61,8 @@ namespace Allemex.Dodatki.Synchronizacja
     public void Importuj(string tekst)
     {
       // A null text leaves IdPozycji unchanged instead of resetting it to zero.
-      bool flag = tekst == null;
-      if (!flag)
+      bool brakTekstu = tekst == null;
+      if (!brakTekstu)
       {
         int value;
         try
@@ -87,9 +87,9 @@ namespace Allemex.Dodatki.Synchronizacja
       try
       {
         StanMagazynowyConnection Polaczenie = new StanMagazynowyConnection();
-        bool flag = StanMagazynowyConnection.Stworz(ref Polaczenie);
+        bool polaczono = StanMagazynowyConnection.Stworz(ref Polaczenie);
         // When Stworz reports failure nothing is updated and no message is shown.
-        if (flag)
+        if (polaczono)
         {
           SqlCommand sqlCommand = new SqlCommand();
           sqlCommand.Connection = Polaczenie.Pole;
@@ -140,8 +140,8 @@ namespace Allemex.Dodatki.Synchronizacja
       try
       {
         StanMagazynowyConnection Polaczenie = new StanMagazynowyConnection();
-        bool flag = StanMagazynowyConnection.Stworz(ref Polaczenie);
-        if (flag)
+        bool polaczono = StanMagazynowyConnection.Stworz(ref Polaczenie);
+        if (polaczono)
         {
           SqlCommand sqlCommand = new SqlCommand();
           sqlCommand.Connection = Polaczenie.Pole;
@@ -151,8 +151,8 @@ namespace Allemex.Dodatki.Synchronizacja
           sqlCommand.CommandText = "SELECT t.name FROM sys.tables t WHERE t.name='WYDANIE'";
           // ExecuteScalar returns null when the query yields no row, which is how a missing table
           // is detected.
-          bool flag2 = sqlCommand.ExecuteScalar() == null;
-          if (flag2)
+          bool brakTabeli = sqlCommand.ExecuteScalar() == null;
+          if (brakTabeli)
           {
             // The foreign keys require MSW_POZYCJA, MSW_ODDZIAL and MSW_POZYCJA_ODDZIALU to exist
             // already, or this statement fails.
@@ -210,8 +210,8 @@ namespace Allemex.Dodatki.Synchronizacja
       try
       {
         StanMagazynowyConnection Polaczenie = new StanMagazynowyConnection();
-        bool flag = StanMagazynowyConnection.Stworz(ref Polaczenie);
-        if (flag)
+        bool polaczono = StanMagazynowyConnection.Stworz(ref Polaczenie);
+        if (polaczono)
         {
           SqlCommand sqlCommand = new SqlCommand();
           sqlCommand.Connection = Polaczenie.Pole;
@@ -230,9 +230,9 @@ namespace Allemex.Dodatki.Synchronizacja
           this.DodajParametry(sqlCommand);
           sqlCommand.CommandText = "SELECT COUNT(1) FROM WYDANIE WHERE Id=@Id";
           // A count of 0 means no row exists with this Id, so the record is inserted.
-          int num = Misc.Stardp_ClpToInt(sqlCommand.ExecuteScalar());
-          bool flag2 = num == 0;
-          if (flag2)
+          int liczbaWierszy = Misc.Stardp_ClpToInt(sqlCommand.ExecuteScalar());
+          bool brakWiersza = liczbaWierszy == 0;
+          if (brakWiersza)
           {
             sqlCommand.CommandText = "INSERT INTO WYDANIE (Id,IdPozycji,UUID_Oddzialu,IdPozycjiOddzialu,DataWydania,CenaWydania,IloscWydana,TypDokumentu,CenaZrodlowa,NazwaDocelowa,KodOdpadu,NazwaZrodlowa,ZrodlowyKodOdpadu,Kontrahent,UUID_Pozycji,czas_zapisu) VALUES (@Id, @IdPozycji, @UUID_Oddzialu, @IdPozycjiOddzialu, @DataWydania, @CenaWydania, @IloscWydana, @TypDokumentu, @CenaZrodlowa, @NazwaDocelowa, @KodOdpadu, @NazwaZrodlowa, @ZrodlowyKodOdpadu, @Kontrahent, @UUID_Pozycji, GETDATE())";
             sqlCommand.UpdatedRowSource = UpdateRowSource.None;
@@ -244,8 +244,8 @@ namespace Allemex.Dodatki.Synchronizacja
             object czasZapisu = sqlCommand.ExecuteScalar();
             // A row that already has czas_zapisu is left as it is, so only a row never saved
             // through this path is overwritten here.
-            bool flag3 = czasZapisu == null || czasZapisu == DBNull.Value;
-            if (flag3)
+            bool bezCzasuZapisu = czasZapisu == null || czasZapisu == DBNull.Value;
+            if (bezCzasuZapisu)
             {
               sqlCommand.CommandText = "UPDATE WYDANIE SET IdPozycji=@IdPozycji,UUID_Oddzialu=@UUID_Oddzialu,IdPozycjiOddzialu=@IdPozycjiOddzialu,DataWydania=@DataWydania,CenaWydania=@CenaWydania,IloscWydana=@IloscWydana,TypDokumentu=@TypDokumentu,CenaZrodlowa=@CenaZrodlowa,NazwaDocelowa=@NazwaDocelowa,KodOdpadu=@KodOdpadu,NazwaZrodlowa=@NazwaZrodlowa,ZrodlowyKodOdpadu=@ZrodlowyKodOdpadu,Kontrahent=@Kontrahent,UUID_Pozycji=@UUID_Pozycji,czas_zapisu=GETDATE() WHERE Id=@Id";
               sqlCommand.UpdatedRowSource = UpdateRowSource.None;
@@ -294,9 +294,9 @@ namespace Allemex.Dodatki.Synchronizacja
       sqlCommand.Parameters.Add(sqlParameter);
       this.DodajParametry(sqlCommand);
       sqlCommand.CommandText = "SELECT COUNT(1) FROM WYDANIE WHERE Id=@Id";
-      int num = Misc.Stardp_ClpToInt(sqlCommand.ExecuteScalar());
-      bool flag = num == 0;
-      if (flag)
+      int liczbaWierszy = Misc.Stardp_ClpToInt(sqlCommand.ExecuteScalar());
+      bool brakWiersza = liczbaWierszy == 0;
+      if (brakWiersza)
       {
         // The count and the insert are separate statements, so two writers with the same Id can
         // both see 0 and the second insert is rejected by the primary key.
