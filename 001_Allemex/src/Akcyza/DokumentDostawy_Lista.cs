@@ -234,7 +234,7 @@ namespace Allemex.Akcyza
             Info.Text = "Trwa tworzenie raportu ...";
             Application.DoEvents();
             // Odwołanie do źródła danych.
-            XPCollection Lista_Z_Wybranymi = (XPCollection)Dane;
+            XPCollection Lista_Z_Wybranymi = Dane;
             Lista_Z_Wybranymi.Sorting.Clear();
 
             // Filtrujemy dane na postawie sortowania widoku.
@@ -339,7 +339,7 @@ namespace Allemex.Akcyza
                     Info.Text = "Trwa tworzenie raportu ...";
                     Application.DoEvents();
                     // Odwołanie do źródła danych.
-                    XPCollection Lista_Z_Wybranymi = (XPCollection)Dane;
+                    XPCollection Lista_Z_Wybranymi = Dane;
                     Lista_Z_Wybranymi.Sorting.Clear();
 
                     // Filtrujemy dane na postawie sortowania widoku.
@@ -372,7 +372,7 @@ namespace Allemex.Akcyza
                 Info.Text = "Trwa tworzenie raportu ...";
                 Application.DoEvents();
                 // Odwołanie do źródła danych.
-                XPCollection Lista_Z_Wybranymi = (XPCollection)Dane;
+                XPCollection Lista_Z_Wybranymi = Dane;
                 Lista_Z_Wybranymi.Sorting.Clear();
 
                 // Filtrujemy dane na postawie sortowania widoku.
@@ -404,7 +404,7 @@ namespace Allemex.Akcyza
             Info.Text = "Trwa tworzenie raportu ...";
             Application.DoEvents();
             // Odwołanie do źródła danych.
-            XPCollection Lista_Z_Wybranymi = (XPCollection)Dane;
+            XPCollection Lista_Z_Wybranymi = Dane;
             Lista_Z_Wybranymi.Sorting.Clear();
            
             // Filtrujemy dane na postawie sortowania widoku.
@@ -452,7 +452,7 @@ namespace Allemex.Akcyza
             Info.Text = "Trwa tworzenie raportu ...";
             Application.DoEvents();
             // Odwołanie do źródła danych.
-            XPCollection Lista_Z_Wybranymi = (XPCollection)Dane;
+            XPCollection Lista_Z_Wybranymi = Dane;
             Lista_Z_Wybranymi.Sorting.Clear();
 
             // Filtrujemy dane na postawie sortowania widoku.
@@ -518,7 +518,7 @@ namespace Allemex.Akcyza
             Info.Text = "Trwa tworzenie raportu ...";
             Application.DoEvents();
             // Odwołanie do źródła danych.
-            XPCollection Lista_Z_Wybranymi = (XPCollection)Dane;
+            XPCollection Lista_Z_Wybranymi = Dane;
             Lista_Z_Wybranymi.Sorting.Clear();
 
             // Filtrujemy dane na postawie sortowania widoku.

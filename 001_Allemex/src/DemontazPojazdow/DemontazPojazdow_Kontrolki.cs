@@ -112,7 +112,7 @@ namespace Allemex.DemontazPojazdow
             Dane.Reload();
 
             WZCzesci_Okno okno = new WZCzesci_Okno();
-            okno.Dokument = dokument as WZCzesci;
+            okno.Dokument = dokument;
             // A new document starts in the default currency with an exchange rate of 1.
             okno.Waluta.EditValue = Program.Domyslna_Waluta;
             okno.KursWaluty.EditValue = 1.0M;
@@ -190,7 +190,7 @@ namespace Allemex.DemontazPojazdow
                 if (dokument==null)
                     return;
                 WZCzesci_Okno okno=new WZCzesci_Okno();
-                okno.Dokument=dokument as WZCzesci;
+                okno.Dokument=dokument;
                 okno.Waluta.EditValue=Program.Domyslna_Waluta;
                 okno.KursWaluty.EditValue=1.0M;
                 okno.FormClosed += (o, a) => Dane.Reload();
@@ -1221,13 +1221,13 @@ namespace Allemex.DemontazPojazdow
                 // The first selected row wins over the focused row. It is looked up again by its
                 // LP through ZnajdzWiersz. GetSelectedRows returns ints, so the else branch is not
                 // reached.
-                ZPO_PojazdyDokument dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle) as ZPO_PojazdyDokument;
+                ZPO_PojazdyDokument dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle);
                 foreach(object o in this.WidokListy.GetSelectedRows())
                 {
                     if (o is Int32)
                     {
                         int i=Convert.ToInt32(this.WidokListy.GetRowCellValue((int)o, this.ZPO_PojazdyLista_Okno_Numer));
-                        dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.ZnajdzWiersz(i)) as ZPO_PojazdyDokument;
+                        dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.ZnajdzWiersz(i));
                         break;
                     }
                     else
@@ -1313,13 +1313,13 @@ namespace Allemex.DemontazPojazdow
         
         private void PrzyciskModyfikuj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ZPO_PojazdyDokument dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle) as ZPO_PojazdyDokument;
+            ZPO_PojazdyDokument dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle);
             foreach(object o in this.WidokListy.GetSelectedRows())
             {
                 if (o is Int32)
                 {
                     int i=Convert.ToInt32(this.WidokListy.GetRowCellValue((int)o, this.ZPO_PojazdyLista_Okno_Numer));
-                    dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.ZnajdzWiersz(i)) as ZPO_PojazdyDokument;
+                    dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.ZnajdzWiersz(i));
                     break;
                 }
                 else
@@ -1375,13 +1375,13 @@ namespace Allemex.DemontazPojazdow
         
         private void WidokListy_DoubleClick(object sender, EventArgs e)
         {
-            ZPO_PojazdyDokument dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle) as ZPO_PojazdyDokument;
+            ZPO_PojazdyDokument dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle);
             foreach(object o in this.WidokListy.GetSelectedRows())
             {
                 if (o is Int32)
                 {
                     int i=Convert.ToInt32(this.WidokListy.GetRowCellValue((int)o, this.ZPO_PojazdyLista_Okno_Numer));
-                    dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.ZnajdzWiersz(i)) as ZPO_PojazdyDokument;
+                    dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.ZnajdzWiersz(i));
                     break;
                 }
                 else
@@ -1432,13 +1432,13 @@ namespace Allemex.DemontazPojazdow
         
         private void PrzyciskUsun_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ZPO_PojazdyDokument dokument=((ZPO_PojazdyDokument)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle) as ZPO_PojazdyDokument);
+            ZPO_PojazdyDokument dokument=((ZPO_PojazdyDokument)this.WidokListy.GetRow(this.WidokListy.FocusedRowHandle));
             foreach(object o in this.WidokListy.GetSelectedRows())
             {
                 if (o is Int32)
                 {
                     int i=Convert.ToInt32(this.WidokListy.GetRowCellValue((int)o, this.ZPO_PojazdyLista_Okno_Numer));
-                    dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.ZnajdzWiersz(i)) as ZPO_PojazdyDokument;
+                    dokument=(ZPO_PojazdyDokument)this.WidokListy.GetRow(this.ZnajdzWiersz(i));
                     break;
                 }
                 else

@@ -154,7 +154,7 @@ namespace Allemex.DemontazPojazdow
             for (int i = 0; i < lista_slownik.Count; i++)
             {
                 PozycjaD P;
-                P = (PozycjaD)lista_slownik[i];
+                P = lista_slownik[i];
                 
                 // After a click the field holds every code joined by ", ", for example "16 01 17,
                 // 16 01 18, ...", and that text is what the getter saves as the code.
@@ -179,7 +179,7 @@ namespace Allemex.DemontazPojazdow
             PozycjaD P = null;
             for (int i = 0; i < lista_slownik.Count; i++)
             {
-                P = (PozycjaD)lista_slownik[i];
+                P = lista_slownik[i];
                 // Only an exact match on the code with its spaces, such as "16 01 20", is found;
                 // partial text finds nothing.
                 if (KodOdpadu_Szukaj.Text == P.Nazwa)

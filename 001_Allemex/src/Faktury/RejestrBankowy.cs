@@ -216,7 +216,7 @@ namespace Allemex.Faktury
         {
             // With false, an object already in the session cache is returned without reloading. An
             // unknown Id gives an empty string.
-            RejestrBankowy r = sesja.GetObjectByKey<RejestrBankowy>(IdRejestru, false) as RejestrBankowy;
+            RejestrBankowy r = sesja.GetObjectByKey<RejestrBankowy>(IdRejestru, false);
 
             if (r != null)
                 return r.ToString();

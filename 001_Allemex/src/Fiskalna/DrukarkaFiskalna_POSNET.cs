@@ -286,7 +286,7 @@ namespace Allemex.Fiskalna
                 case 'A':
                 case 'a':
                     {
-                        Port.Write(((char)'1').ToString());
+                        Port.Write('1'.ToString());
                         znak = '-';
                         break;
                     }
@@ -294,7 +294,7 @@ namespace Allemex.Fiskalna
                 case 'B':
                 case 'b':
                     {
-                        Port.Write(((char)'2').ToString());
+                        Port.Write('2'.ToString());
                         znak = '|';
                         break;
                     }
@@ -302,7 +302,7 @@ namespace Allemex.Fiskalna
                 case 'C':
                 case 'c':
                     {
-                        Port.Write(((char)'3').ToString());
+                        Port.Write('3'.ToString());
                         znak = '_';
                         break;
                     }
@@ -310,7 +310,7 @@ namespace Allemex.Fiskalna
                 case 'D':
                 case 'd':
                     {
-                        Port.Write(((char)'4').ToString());
+                        Port.Write('4'.ToString());
                         znak = '*';
                         break;
                     }

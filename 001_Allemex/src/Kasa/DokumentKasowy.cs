@@ -625,7 +625,7 @@ namespace Allemex.Kasa
             adapter.Fill(Rows);
             conn.Dispose();
 
-            DataTable DokumentKasowyDataTable = (DataTable)Rows.Tables[0];
+            DataTable DokumentKasowyDataTable = Rows.Tables[0];
             
             using (UnitOfWork uow = new UnitOfWork(Sesja.DataLayer))
             {

@@ -124,7 +124,7 @@ namespace Allemex.Kontrahenci
             XPCollection<GrupaKontrahentow> Grupy = new XPCollection<GrupaKontrahentow>(Sesja);
 
             // Only ids of 2 and up are listed, so the group with id 1 never appears in the list.
-            Grupy.Filter = new DevExpress.Data.Filtering.BinaryOperator(nameof(GrupaKontrahentow.Id), (int)1, DevExpress.Data.Filtering.BinaryOperatorType.Greater);
+            Grupy.Filter = new DevExpress.Data.Filtering.BinaryOperator(nameof(GrupaKontrahentow.Id), 1, DevExpress.Data.Filtering.BinaryOperatorType.Greater);
 
             return Grupy;
         }

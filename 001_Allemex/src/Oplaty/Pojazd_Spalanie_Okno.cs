@@ -71,8 +71,8 @@ namespace Allemex.Oplaty
             uwj.Komentarz = Komentarz.Text;
             // The date editor holds a value here, checked above.
             uwj.Data = (DateTime)Data.EditValue;
-            uwj.Ilosc = (decimal)Ilosc.Value;
-            uwj.IloscKM = (decimal)IloscKM.Value;
+            uwj.Ilosc = Ilosc.Value;
+            uwj.IloscKM = IloscKM.Value;
             uwj.NumerFaktury = NumerFaktury.Text;
             // Save comes before DialogResult, so a save that throws never marks the dialog as
             // accepted.

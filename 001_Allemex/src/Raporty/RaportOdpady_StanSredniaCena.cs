@@ -189,9 +189,9 @@ namespace Allemex.Raporty
                     if (IloscPrzyjeta > 0)
                     {
                         PozycjaRaportu zakup = new PozycjaRaportu();
-                        zakup.NazwaTowaru = (string)Wiersz[0];
-                        zakup.KodOdpadu = (string)Wiersz[1];
-                        zakup.Jednostka = (string)Wiersz[2];
+                        zakup.NazwaTowaru = Wiersz[0];
+                        zakup.KodOdpadu = Wiersz[1];
+                        zakup.Jednostka = Wiersz[2];
                         // The price is the unit net price of this receipt line.
                         zakup.CenaSrednia = CenaNetto;
                         zakup.StanBiezacy = IloscPrzyjeta - IloscWydana;
@@ -207,9 +207,9 @@ namespace Allemex.Raporty
                     else if (IloscWydana > 0)
                     {
                         PozycjaRaportu zakup = new PozycjaRaportu();
-                        zakup.NazwaTowaru = (string)Wiersz[0];
-                        zakup.KodOdpadu = (string)Wiersz[1];
-                        zakup.Jednostka = (string)Wiersz[2];
+                        zakup.NazwaTowaru = Wiersz[0];
+                        zakup.KodOdpadu = Wiersz[1];
+                        zakup.Jednostka = Wiersz[2];
                         zakup.CenaSrednia = Srednie_Ilosc.Ilosc == 0 ? 0 : Srednie_Wartosc.Srednia;
                         zakup.StanBiezacy =  IloscPrzyjeta - IloscWydana;
                         zakup.WartoscNetto_Srednie = Srednie_Ilosc.Ilosc == 0 ? 0 : Srednie_Wartosc.Srednia * (IloscPrzyjeta - IloscWydana);

@@ -315,14 +315,14 @@ namespace Allemex.Raporty
             decimal value = 0;
             using (var UoW = new UnitOfWork())
             {
-                var Lata = Allemex.Suma.Lata(((DateTime)DataOd).Year, ((DateTime)DataDo).Year);
+                var Lata = Allemex.Suma.Lata(DataOd.Year, DataDo.Year);
                 
-                foreach (var wg2001 in Allemex.Odpady.xKPO_Odpady.Dane(UoW, Data1: ((DateTime)DataOd), Data2: ((DateTime)DataDo).AddDays(+1), KodOdpadu: KodOdpadu))
+                foreach (var wg2001 in Allemex.Odpady.xKPO_Odpady.Dane(UoW, Data1: DataOd, Data2: DataDo.AddDays(+1), KodOdpadu: KodOdpadu))
                 {
                     // Counts only recovery records that have an installation, and Instalacja is
                     // tested before InstalacjaGminny is read. Only the month number is compared
                     // with DataOd, not the year.
-                    if (wg2001.SposobZagospodarowania.Odzysk && wg2001.Instalacja != null && Allemex.Dat.Miesiac(wg2001.Miesiac) == Allemex.Dat.Miesiac(((DateTime)DataOd)))
+                    if (wg2001.SposobZagospodarowania.Odzysk && wg2001.Instalacja != null && Allemex.Dat.Miesiac(wg2001.Miesiac) == Allemex.Dat.Miesiac(DataOd))
                     {
                         if (wg2001.Instalacja.InstalacjaGminny)
                         {
@@ -358,7 +358,7 @@ namespace Allemex.Raporty
                             {
                                 // The commune is matched to a detail row by its national code
                                 // against KOD_GMINY.
-                                if (gmina.KodGminyKrajowy == sl.KOD_GMINY && Allemex.Dat.Rok(sl.Miesiac) == Allemex.Dat.Rok((DateTime)DataOd) - 1)
+                                if (gmina.KodGminyKrajowy == sl.KOD_GMINY && Allemex.Dat.Rok(sl.Miesiac) == Allemex.Dat.Rok(DataOd) - 1)
                                 {
                                     foreach (var item4 in sl.Pozostaloscdos2001)
                                     {
@@ -383,7 +383,7 @@ namespace Allemex.Raporty
         {
             using (var UoW = new UnitOfWork())
             {
-                var Rejestr = xKEO_Rejestr.Dane(UoW, OdDaty: (DateTime)DataOd, DoDaty: ((DateTime)DataDo).AddDays(1));
+                var Rejestr = xKEO_Rejestr.Dane(UoW, OdDaty: DataOd, DoDaty: DataDo.AddDays(1));
                 foreach (var karta in Rejestr)
                 {
                     if (karta.Odbiorca == null || karta.UdzialProcentowy_ == 0m)
@@ -430,11 +430,11 @@ namespace Allemex.Raporty
                                                             if (Recykling(Cel.SposobKodKreskowy))
                                                             {
                                                                 M_MR += procent.MasaOdpadowMg;                                                                
-                                                                if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataOd).Month)
+                                                                if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataOd.Month)
                                                                 {
                                                                     M_MR += procent.MasaOdpadowMg;
                                                                 }
-                                                                else if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataDo).Month)
+                                                                else if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataDo.Month)
                                                                 {
                                                                     M_MR += procent.MasaOdpadowMg;
                                                                 }
@@ -442,11 +442,11 @@ namespace Allemex.Raporty
                                                             else if (!Odzysk(Cel.SposobKodKreskowy))
                                                             {
                                                                 M_WR += procent.MasaOdpadowMg;                                                                
-                                                                if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataOd).Month)
+                                                                if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataOd.Month)
                                                                 {
                                                                     M_WR += procent.MasaOdpadowMg;
                                                                 }
-                                                                else if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataDo).Month)
+                                                                else if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataDo.Month)
                                                                 {
                                                                     M_WR += procent.MasaOdpadowMg;
                                                                 }
@@ -459,11 +459,11 @@ namespace Allemex.Raporty
                                                             if (Recykling(Cel.SposobKodKreskowy))
                                                             {
                                                                 M_MR += procent.MasaOdpadowMg;                                                                
-                                                                if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataOd).Month)
+                                                                if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataOd.Month)
                                                                 {
                                                                     M_MR += procent.MasaOdpadowMg;
                                                                 }
-                                                                else if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataDo).Month)
+                                                                else if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataDo.Month)
                                                                 {
                                                                     M_MR += procent.MasaOdpadowMg;
                                                                 }
@@ -471,11 +471,11 @@ namespace Allemex.Raporty
                                                             else if (!Odzysk(Cel.SposobKodKreskowy))
                                                             {
                                                                 M_WR += procent.MasaOdpadowMg;                                                                
-                                                                if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataOd).Month)
+                                                                if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataOd.Month)
                                                                 {
                                                                     M_WR += procent.MasaOdpadowMg;
                                                                 }
-                                                                else if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataDo).Month)
+                                                                else if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataDo.Month)
                                                                 {
                                                                     M_WR += procent.MasaOdpadowMg;
                                                                 }
@@ -541,7 +541,7 @@ namespace Allemex.Raporty
         {
             using (var UoW = new UnitOfWork())
             {
-                foreach (var PozostaloscSrodki in xKPO_Odpady.Dane(UoW, Data2: ((DateTime)DataDo).AddDays(+1), OdW2001: true, GodneZawartosci: true))
+                foreach (var PozostaloscSrodki in xKPO_Odpady.Dane(UoW, Data2: DataDo.AddDays(+1), OdW2001: true, GodneZawartosci: true))
                 {
                     var T = PozostaloscSrodki.Pozostalosc_python.Split(',');
                     foreach (var item in T)
@@ -617,11 +617,11 @@ namespace Allemex.Raporty
                                                 {
                                                     // Kontrahent wyselekcjonowany
                                                     M_O += Odpad.MasaOdpadowMg;                                                    
-                                                    if (Allemex.Dat.Miesiac(Odpad.Miesiac) == ((DateTime)DataOd).Month)
+                                                    if (Allemex.Dat.Miesiac(Odpad.Miesiac) == DataOd.Month)
                                                     {
                                                         M_O += Odpad.MasaOdpadowMg;
                                                     }
-                                                    else if (Allemex.Dat.Miesiac(Odpad.Miesiac) == ((DateTime)DataDo).Month)
+                                                    else if (Allemex.Dat.Miesiac(Odpad.Miesiac) == DataDo.Month)
                                                     {
                                                         M_O += Odpad.MasaOdpadowMg;
                                                     }
@@ -639,11 +639,11 @@ namespace Allemex.Raporty
                                                     M_OUBR += Odpad.MasaOdpadowMg;
                                                     GminaNow.MW += Odpad.MasaOdpadowMg;
                                                     
-                                                    if (Allemex.Dat.Miesiac(Odpad.Miesiac) == ((DateTime)DataOd).Month)
+                                                    if (Allemex.Dat.Miesiac(Odpad.Miesiac) == DataOd.Month)
                                                     {
                                                         M_OUBR += Odpad.MasaOdpadowMg;
                                                     }
-                                                    else if (Allemex.Dat.Miesiac(Odpad.Miesiac) == ((DateTime)DataDo).Month)
+                                                    else if (Allemex.Dat.Miesiac(Odpad.Miesiac) == DataDo.Month)
                                                     {
                                                         M_OUBR += Odpad.MasaOdpadowMg;
                                                     }
@@ -692,70 +692,70 @@ namespace Allemex.Raporty
                     Rap.Gmina = gmina.NazwaGminy_;                    
                     // When DataOd and DataDo fall in the same month, this first branch wins and
                     // the DataDo branch is never reached.
-                    if (Allemex.Dat.Miesiac(gmina.Miesiac) == ((DateTime)DataOd).Month)
+                    if (Allemex.Dat.Miesiac(gmina.Miesiac) == DataOd.Month)
                     {
                         Rap.KW_1_BIO = Pobierz_M_SR_Kod("20 02 01") + Pobierz_U_S("20 02 01");
                         Rap.KW_1_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_U_S("15 01 01") + (Pobierz_M_SR_Kod("15 01 02") + Pobierz_U_S("15 01 02") + (Pobierz_M_SR_Kod("15 01 05") + Pobierz_U_S("15 01 05")) + Pobierz_M_SR_Kod("15 01 07") + Pobierz_U_S("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_U_S("15 01 04") + Pobierz_M_SR_Kod("15 01 09") + Pobierz_U_S("15 01 09"));
                         Rap.KW_1_BUD = Pobierz_M_SR_Kod("17 01 01") + Pobierz_U_S("17 01 01");
                     }
-                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == ((DateTime)DataDo).Month)
+                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == DataDo.Month)
                     {
                         Rap.KW_1_BIO = Pobierz_M_SR_Kod("20 02 01");
                         Rap.KW_1_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_M_SR_Kod("15 01 02") + Pobierz_M_SR_Kod("15 01 05") + Pobierz_M_SR_Kod("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_M_SR_Kod("15 01 09");
                         Rap.KW_1_BUD = Pobierz_M_SR_Kod("17 01 01");
                     }
 
-                    if (Allemex.Dat.Miesiac(gmina.Miesiac) == ((DateTime)DataOd).Month)
+                    if (Allemex.Dat.Miesiac(gmina.Miesiac) == DataOd.Month)
                     {
                         Rap.KW_2_BIO = Pobierz_M_SR_Kod("20 02 01") + Pobierz_U_S("20 02 01");
                         Rap.KW_2_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_U_S("15 01 01") + (Pobierz_M_SR_Kod("15 01 02") + Pobierz_U_S("15 01 02") + (Pobierz_M_SR_Kod("15 01 05") + Pobierz_U_S("15 01 05")) + Pobierz_M_SR_Kod("15 01 07") + Pobierz_U_S("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_U_S("15 01 04") + Pobierz_M_SR_Kod("15 01 09") + Pobierz_U_S("15 01 09"));
                         Rap.KW_2_BUD = Pobierz_M_SR_Kod("17 01 01") + Pobierz_U_S("17 01 01");
                     }
-                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(((DateTime)DataOd).AddMonths(1)))
+                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(DataOd.AddMonths(1)))
                     {
                         Rap.KW_2_BIO = Pobierz_M_SR_Kod("20 02 01");
                         Rap.KW_2_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_M_SR_Kod("15 01 02") + Pobierz_M_SR_Kod("15 01 05") + Pobierz_M_SR_Kod("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_M_SR_Kod("15 01 09");
                         Rap.KW_2_BUD = Pobierz_M_SR_Kod("17 01 01");
                     }
-                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == ((DateTime)DataDo).Month)
+                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == DataDo.Month)
                     {
                         Rap.KW_2_BIO = Pobierz_U_S("20 02 01");
                         Rap.KW_2_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_U_S("15 01 01") + (Pobierz_M_SR_Kod("15 01 02") + Pobierz_U_S("15 01 02") + (Pobierz_M_SR_Kod("15 01 05") + Pobierz_U_S("15 01 05")) + Pobierz_M_SR_Kod("15 01 07") + Pobierz_U_S("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_U_S("15 01 04") + Pobierz_M_SR_Kod("15 01 09") + Pobierz_U_S("15 01 09"));
                         Rap.KW_2_BUD = Pobierz_U_S("17 01 01");
                     }
 
-                    if (Allemex.Dat.Miesiac(gmina.Miesiac) == ((DateTime)DataOd).Month)
+                    if (Allemex.Dat.Miesiac(gmina.Miesiac) == DataOd.Month)
                     {
                         Rap.KW_3_BIO = Pobierz_M_SR_Kod("20 02 01") + Pobierz_U_S("20 02 01");
                         Rap.KW_3_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_U_S("15 01 01") + (Pobierz_M_SR_Kod("15 01 02") + Pobierz_U_S("15 01 02") + (Pobierz_M_SR_Kod("15 01 05") + Pobierz_U_S("15 01 05")) + Pobierz_M_SR_Kod("15 01 07") + Pobierz_U_S("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_U_S("15 01 04") + Pobierz_M_SR_Kod("15 01 09") + Pobierz_U_S("15 01 09"));
                         Rap.KW_3_BUD = Pobierz_M_SR_Kod("17 01 01") + Pobierz_U_S("17 01 01");
                     }
-                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(((DateTime)DataOd).AddMonths(1)))
+                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(DataOd.AddMonths(1)))
                     {
                         Rap.KW_3_BIO = Pobierz_M_SR_Kod("20 02 01");
                         Rap.KW_3_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_M_SR_Kod("15 01 02") + Pobierz_M_SR_Kod("15 01 05") + Pobierz_M_SR_Kod("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_M_SR_Kod("15 01 09");
                         Rap.KW_3_BUD = Pobierz_M_SR_Kod("17 01 01");
                     }
-                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(((DateTime)DataOd).AddMonths(2)))
+                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(DataOd.AddMonths(2)))
                     {
                         Rap.KW_3_BIO = Pobierz_U_S("20 02 01");
                         Rap.KW_3_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_U_S("15 01 01") + (Pobierz_M_SR_Kod("15 01 02") + Pobierz_U_S("15 01 02") + (Pobierz_M_SR_Kod("15 01 05") + Pobierz_U_S("15 01 05")) + Pobierz_M_SR_Kod("15 01 07") + Pobierz_U_S("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_U_S("15 01 04") + Pobierz_M_SR_Kod("15 01 09") + Pobierz_U_S("15 01 09"));
                         Rap.KW_3_BUD = Pobierz_U_S("17 01 01");
                     }
 
-                    if (Allemex.Dat.Miesiac(gmina.Miesiac) == ((DateTime)DataOd).Month)
+                    if (Allemex.Dat.Miesiac(gmina.Miesiac) == DataOd.Month)
                     {
                         Rap.KW_4_BIO = Pobierz_M_SR_Kod("20 02 01") + Pobierz_U_S("20 02 01");
                         Rap.KW_4_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_U_S("15 01 01") + (Pobierz_M_SR_Kod("15 01 02") + Pobierz_U_S("15 01 02") + (Pobierz_M_SR_Kod("15 01 05") + Pobierz_U_S("15 01 05")) + Pobierz_M_SR_Kod("15 01 07") + Pobierz_U_S("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_U_S("15 01 04") + Pobierz_M_SR_Kod("15 01 09") + Pobierz_U_S("15 01 09"));
                         Rap.KW_4_BUD = Pobierz_M_SR_Kod("17 01 01") + Pobierz_U_S("17 01 01");
                     }
-                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(((DateTime)DataOd).AddMonths(1)))
+                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(DataOd.AddMonths(1)))
                     {
                         Rap.KW_4_BIO = Pobierz_M_SR_Kod("20 02 01");
                         Rap.KW_4_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_M_SR_Kod("15 01 02") + Pobierz_M_SR_Kod("15 01 05") + Pobierz_M_SR_Kod("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_M_SR_Kod("15 01 09");
                         Rap.KW_4_BUD = Pobierz_M_SR_Kod("17 01 01");
                     }
-                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(((DateTime)DataOd).AddMonths(2)))
+                    else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(DataOd.AddMonths(2)))
                     {
                         Rap.KW_4_BIO = Pobierz_M_SR_Kod("20 02 01");
                         Rap.KW_4_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_U_S("15 01 01") + (Pobierz_M_SR_Kod("15 01 02") + Pobierz_U_S("15 01 02") + (Pobierz_M_SR_Kod("15 01 05") + Pobierz_U_S("15 01 05")) + Pobierz_M_SR_Kod("15 01 07") + Pobierz_U_S("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_U_S("15 01 04") + Pobierz_M_SR_Kod("15 01 09") + Pobierz_U_S("15 01 09"));
@@ -876,11 +876,11 @@ namespace Allemex.Raporty
                                         {
                                             MR_PMTS += procent.MasaOdpadowMg;
                                             
-                                            if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataOd).Month)
+                                            if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataOd.Month)
                                             {
                                                 MR_PMTS += procent.MasaOdpadowMg;
                                             }
-                                            else if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataDo).Month)
+                                            else if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataDo.Month)
                                             {
                                                 MR_PMTS += procent.MasaOdpadowMg;
                                             }
@@ -889,11 +889,11 @@ namespace Allemex.Raporty
                                         {
                                             MR_PMTS += procent.MasaOdpadowMg;
                                             
-                                            if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataOd).Month)
+                                            if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataOd.Month)
                                             {
                                                 MR_PMTS += procent.MasaOdpadowMg;
                                             }
-                                            else if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataDo).Month)
+                                            else if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataDo.Month)
                                             {
                                                 MR_PMTS += procent.MasaOdpadowMg;
                                             }
@@ -906,11 +906,11 @@ namespace Allemex.Raporty
                                     {
                                         MR_PMTS += Cel.MasaOdpadowMg;
 
-                                        if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataOd).Month)
+                                        if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataOd.Month)
                                         {
                                             MR_PMTS += Cel.MasaOdpadowMg;
                                         }
-                                        else if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataDo).Month)
+                                        else if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataDo.Month)
                                         {
                                             MR_PMTS += Cel.MasaOdpadowMg;
                                         }
@@ -919,11 +919,11 @@ namespace Allemex.Raporty
                                     {
                                         MR_PMTS += Cel.MasaOdpadowMg;
                                         
-                                        if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataOd).Month)
+                                        if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataOd.Month)
                                         {
                                             MR_PMTS += Cel.MasaOdpadowMg;
                                         }
-                                        else if (Allemex.Dat.Miesiac(Cel.Miesiac) == ((DateTime)DataDo).Month)
+                                        else if (Allemex.Dat.Miesiac(Cel.Miesiac) == DataDo.Month)
                                         {
                                             MR_PMTS += Cel.MasaOdpadowMg;
                                         }
@@ -968,11 +968,11 @@ namespace Allemex.Raporty
                                 {
                                     MR_BR = MR_BR + item.MasaOdpadowMg;
                                     
-                                    if (Allemex.Dat.Miesiac(UtylizacjaOdpadow.Miesiac) == ((DateTime)DataOd).Month)
+                                    if (Allemex.Dat.Miesiac(UtylizacjaOdpadow.Miesiac) == DataOd.Month)
                                     {
                                         MR_BR = MR_BR + item.MasaOdpadowMg;
                                     }
-                                    else if (Allemex.Dat.Miesiac(UtylizacjaOdpadow.Miesiac) == ((DateTime)DataDo).Month)
+                                    else if (Allemex.Dat.Miesiac(UtylizacjaOdpadow.Miesiac) == DataDo.Month)
                                     {
                                         MR_BR = MR_BR + item.MasaOdpadowMg;
                                     }
@@ -1017,12 +1017,12 @@ namespace Allemex.Raporty
             {
                 var Now = DateTime.Now;
                 DataOd = new DateTime(Now.Year, Now.Month, 1);
-                DataDo = Allemex.Dat.Otworz_Ostatni((DateTime)DataOd);
+                DataDo = Allemex.Dat.Otworz_Ostatni(DataOd);
             }
             else if (DataOd == DataDo)
             {
-                DataOd = new DateTime(((DateTime)DataOd).Year, ((DateTime)DataOd).Month, 1);
-                DataDo = Allemex.Dat.Otworz_Ostatni((DateTime)DataOd);
+                DataOd = new DateTime(DataOd.Year, DataOd.Month, 1);
+                DataDo = Allemex.Dat.Otworz_Ostatni(DataOd);
             }
 
             PobierzKwartalne_Master();

@@ -155,7 +155,7 @@ namespace Allemex.Raporty
             if (e.IsTotalSummary == false)
                 return;
 
-            switch ((string)summary.FieldName)
+            switch (summary.FieldName)
             {
                 default:
                     break;
