@@ -82,9 +82,7 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private PozycjaRaportu Znajdz(List<PozycjaRaportu> lista,string NazwaTowaru,string KodOdpadu)
         {
-            PozycjaRaportu wynik;
-            wynik = lista.Find(p => p.NazwaTowaru == NazwaTowaru && p.KodOdpadu == KodOdpadu);
-            return wynik;
+            return lista.Find(p => p.NazwaTowaru == NazwaTowaru && p.KodOdpadu == KodOdpadu);
         }
 
         /// <summary>

@@ -117,9 +117,7 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         private static PozycjaRaportu Znajdz(List<PozycjaRaportu> lista,string marka,int rok)
         {
-            PozycjaRaportu wynik = null;
-            wynik = lista.Find(p => p.Marka == marka  && p.RokProdukcji == rok);
-            return wynik;
+            return lista.Find(p => p.Marka == marka  && p.RokProdukcji == rok);
         }
 
         /// <summary>

@@ -156,9 +156,7 @@ namespace Allemex.Oplaty
         [NonPersistent]
         public string Adres { 
             get {
-              string Wynik;  
-              Wynik = this.Nazwa + "; " +this.Ulica+ "; "+ this.KodPocztowy + " "+this.Miejscowosc;
-              return Wynik;
+              return this.Nazwa + "; " +this.Ulica+ "; "+ this.KodPocztowy + " "+this.Miejscowosc;
             }
             
         }
@@ -272,9 +270,7 @@ namespace Allemex.Oplaty
         /// from null parts.
         /// </summary>
         public String Adres { get {
-                String Wynik;
-                Wynik = this.Nazwa + "; " + this.Ulica + "; " + this.KodPocztowy + " " + this.Miejscowosc;
-                return Wynik;
+                return this.Nazwa + "; " + this.Ulica + "; " + this.KodPocztowy + " " + this.Miejscowosc;
             } }
 
     }

@@ -301,9 +301,7 @@ namespace Allemex.Raporty
         /// </summary>
         public decimal ObliczPoziomOgraniczeniaBIO()
         {
-            decimal value;
-            value = this.M_OUBR == 0m ? 0 : this.OUBR / this.M_OUBR * 100;
-            return value;
+            return this.M_OUBR == 0m ? 0 : this.OUBR / this.M_OUBR * 100;
         }
 
         /// <summary>
@@ -560,9 +558,7 @@ namespace Allemex.Raporty
         /// </summary>
         public decimal Oblicz_PoziomRecyklingu_PMTS()
         {
-            decimal value;
-            value = UM_PMTS == 0m ? 0 : MR_PMTS / UM_PMTS * 100;
-            return value;
+            return UM_PMTS == 0m ? 0 : MR_PMTS / UM_PMTS * 100;
         }
 
         /// <summary>
@@ -941,9 +937,7 @@ namespace Allemex.Raporty
         /// </summary>
         public decimal Oblicz_PoziomRecyklingu_BR()
         {
-            decimal value;
-            value = M_BR == 0m ? 0 : MR_BR == 0m ? 0 : MR_BR / M_BR * 100;
-            return value;
+            return M_BR == 0m ? 0 : MR_BR == 0m ? 0 : MR_BR / M_BR * 100;
         }
 
         /// <summary>
