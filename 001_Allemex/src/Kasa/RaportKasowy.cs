@@ -205,11 +205,11 @@ namespace Allemex.Kasa
 
         /// <summary>Sum of the report's payments in.</summary>
         [NonPersistent]
-        public decimal Wplatomierz => Pozycje.Where(p => p.TypWpisu == 0).Sum(p => p.Kwota);
+        public decimal Wplatomierz => Pozycje.Where(p => p.TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWplata).Sum(p => p.Kwota);
 
         /// <summary>Sum of the report's payments out.</summary>
         [NonPersistent]
-        public decimal Wyplatomierz => Pozycje.Where(p => p.TypWpisu == 1).Sum(p => p.Kwota);
+        public decimal Wyplatomierz => Pozycje.Where(p => p.TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWyplata).Sum(p => p.Kwota);
 
         /// <summary>
         /// Stores the physical report with its entries before it is printed, its description

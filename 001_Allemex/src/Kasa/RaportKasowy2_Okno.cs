@@ -280,8 +280,8 @@ namespace Allemex.Kasa
 				Kontrahent = q.Kontrahent?.Nazwa ?? "",
 				NIP = q.Kontrahent?.NIP ?? "",
 				Tytulem = q.SymbolDokumentu,
-				Wplata = q.TypWpisu == 0 ? q.Kwota : 0,
-				Wyplata = q.TypWpisu == 1 ? q.Kwota : 0
+				Wplata = q.TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWplata ? q.Kwota : 0,
+				Wyplata = q.TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWyplata ? q.Kwota : 0
 			}).ToList();
 			Lista.DataSource = lista_pozycji;
 			SaldoPoczatkowe.Text = Raport.SaldoPoczatkowe.ToString("0.00");

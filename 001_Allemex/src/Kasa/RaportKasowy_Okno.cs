@@ -418,8 +418,8 @@ namespace Allemex.Kasa
                                          TypKontrahenta = q.Kontrahent != null ? (int)q.Kontrahent.Typ : 0, //typ kontrahenta lub brak
                                          Tytulem = q.SymbolDokumentu,
 
-                                         Wplata = q.TypWpisu == 0 ? q.Kwota : 0,
-                                         Wyplata = q.TypWpisu == 1 ? q.Kwota : 0,
+                                         Wplata = q.TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWplata ? q.Kwota : 0,
+                                         Wyplata = q.TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWyplata ? q.Kwota : 0,
 
                                          SprzedazFizyczne = false
                                      }));

@@ -9,8 +9,8 @@ namespace Allemex.Baza
         {
             switch (TypWpisu)
             {
-                case 0: return "Wpłata";
-                case 1: return "Wypłata";
+                case (int)Allemex.Kasa.DokumentKasowyTypWpisuEnum.dktwWplata: return "Wpłata";
+                case (int)Allemex.Kasa.DokumentKasowyTypWpisuEnum.dktwWyplata: return "Wypłata";
                 default: return "";
             }
         }

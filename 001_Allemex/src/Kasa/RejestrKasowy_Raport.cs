@@ -110,7 +110,7 @@ namespace Allemex.Kasa {
         public decimal SaldoPoczatkowe { get; private set; }
 
         [NonPersistent]
-        public decimal SaldoKoncowe => SaldoPoczatkowe + DokumentyRaportu.Sum(p => p.TypWpisu == 0 ? p.Kwota : -p.Kwota);
+        public decimal SaldoKoncowe => SaldoPoczatkowe + DokumentyRaportu.Sum(p => p.TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWplata ? p.Kwota : -p.Kwota);
 
         /// <summary>
         /// Creates the physical report of the range: one entry per cash document of the register
@@ -121,7 +121,7 @@ namespace Allemex.Kasa {
             this.DataOd = DataOd.Date;
             this.DataDo = DataDo.Date.AddDays(1).AddTicks(-1);
             var dokumenty = new XPQuery<DokumentKasowy>(Session).Where(p => p.Kasa == Kasa && !p.Anulowany).ToList();
-            SaldoPoczatkowe = dokumenty.Where(p => p.DataWystawienia < this.DataOd).Sum(p => p.TypWpisu == 0 ? p.Kwota : -p.Kwota);
+            SaldoPoczatkowe = dokumenty.Where(p => p.DataWystawienia < this.DataOd).Sum(p => p.TypWpisu == (int)DokumentKasowyTypWpisuEnum.dktwWplata ? p.Kwota : -p.Kwota);
 
             RaportKasowy = new RaportKasowy(Session) { Kasa = Kasa.Id, SymbolKasy = Kasa.Nazwa, DataOtwarcia = this.DataOd, DataZamkniecia = this.DataDo };
             foreach (var dokument in dokumenty.Where(p => p.DataWystawienia >= this.DataOd && p.DataWystawienia <= this.DataDo).OrderBy(p => p.DataWystawienia))
