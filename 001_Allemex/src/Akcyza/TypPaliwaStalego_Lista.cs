@@ -22,7 +22,7 @@ namespace Allemex.Akcyza
 	public class TypPaliwaStalego_Lista : DevExpress.XtraEditors.XtraForm
 	{
 		#region(deklaracje)
-		TypPaliwaStalego upv;
+		TypPaliwaStalego model;
 		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraLayout.LayoutControl layoutControl1;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
@@ -65,8 +65,8 @@ namespace Allemex.Akcyza
 		/// </summary>
 		public TypPaliwaStalego xModel
 		{
-			get { return upv; }
-			set { upv = value; }
+			get { return model; }
+			set { model = value; }
 		}
 		#endregion
 

@@ -17,8 +17,8 @@ namespace Allemex.DemontazPojazdow
     {
     public class PrzyjeciePojazdu_SeriaOkno : XtraForm
     {
-        private PrzyjeciePojazdu_Seria jwe;
-        private UnitOfWork jwf;
+        private PrzyjeciePojazdu_Seria model;
+        private UnitOfWork sesja;
         private IContainer components;
         /// <summary>
         /// OK carries no DialogResult, so a click or Enter (it is the AcceptButton) does not close
@@ -80,8 +80,8 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         public PrzyjeciePojazdu_Seria xModel
         {
-            get { return jwe; }
-            set { jwe = value; }
+            get { return model; }
+            set { model = value; }
         }
 
         /// <summary>
@@ -89,8 +89,8 @@ namespace Allemex.DemontazPojazdow
         /// </summary>
         public UnitOfWork Sesja
         {
-            get { return jwf; }
-            set { jwf = value; }
+            get { return sesja; }
+            set { sesja = value; }
         }
 
         // Event handler dla przycisku OK

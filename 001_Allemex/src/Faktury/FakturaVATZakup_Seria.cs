@@ -153,10 +153,10 @@ namespace Allemex.Faktury
             {
                 for (int Idx = 0; Idx < Lista.Properties.Items.Count; Idx++)
                 {
-                    ImageComboBoxItem giim = Lista.Properties.Items[Idx] as ImageComboBoxItem;
+                    ImageComboBoxItem pozycja = Lista.Properties.Items[Idx] as ImageComboBoxItem;
                     // Assumes every item is an ImageComboBoxItem holding an int Value; any other
                     // item type would throw here.
-                    if (Seria.Id == (int)giim.Value)
+                    if (Seria.Id == (int)pozycja.Value)
                     {
                         Lista.SelectedIndex = Idx;
                         break;

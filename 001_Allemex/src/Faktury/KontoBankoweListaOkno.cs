@@ -15,7 +15,7 @@ namespace Allemex.Faktury
     public class KontoBankoweListaOkno : DevExpress.XtraEditors.XtraForm
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private KontoBankowe iuj;
+        private KontoBankowe model;
 
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
@@ -63,12 +63,12 @@ namespace Allemex.Faktury
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.iuj;
+                return this.model;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.iuj = value;
+                this.model = value;
             }
         }
 

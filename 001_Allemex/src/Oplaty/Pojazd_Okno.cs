@@ -9,7 +9,7 @@ namespace Allemex.Oplaty
     /// </summary>
     public class Pojazd_Okno : XtraForm
     {
-        private Pojazd uwj;
+        private Pojazd dokument;
         private TextEdit Nazwa;
         private TextEdit NumerRejestracyjny;
         private MemoEdit Komentarz;
@@ -22,14 +22,14 @@ namespace Allemex.Oplaty
         }
         public Pojazd Dokument
         {
-            get { return uwj; }
-            set { uwj = value; }
+            get { return dokument; }
+            set { dokument = value; }
         }
         private void Pojazd_Okno_Load(object sender, EventArgs e)
         {
-            Nazwa.Text = uwj.Nazwa;
-            NumerRejestracyjny.Text = uwj.NumerRejestracyjny;
-            Komentarz.Text = uwj.Komentarz;
+            Nazwa.Text = dokument.Nazwa;
+            NumerRejestracyjny.Text = dokument.NumerRejestracyjny;
+            Komentarz.Text = dokument.Komentarz;
         }
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
@@ -39,10 +39,10 @@ namespace Allemex.Oplaty
                 XtraMessageBox.Show("Podaj nazwę pojazdu!", "Uwaga", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
-            uwj.Nazwa = Nazwa.Text;
-            uwj.NumerRejestracyjny = NumerRejestracyjny.Text;
-            uwj.Komentarz = Komentarz.Text;
-            uwj.Save();
+            dokument.Nazwa = Nazwa.Text;
+            dokument.NumerRejestracyjny = NumerRejestracyjny.Text;
+            dokument.Komentarz = Komentarz.Text;
+            dokument.Save();
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }

@@ -11,7 +11,7 @@ namespace Allemex.Oplaty
     /// </summary>
     public class Pojazd_Spalanie_Ignorowane_Okno : XtraForm
     {
-        private Pojazd_Spalanie_Ignorowane uwi;
+        private Pojazd_Spalanie_Ignorowane ignorowany;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
@@ -30,13 +30,13 @@ namespace Allemex.Oplaty
         }
         public Pojazd_Spalanie_Ignorowane Ignorowany
         {
-            get { return uwi; }
-            set { uwi = value; }
+            get { return ignorowany; }
+            set { ignorowany = value; }
         }
         private void Pojazd_Spalanie_Ignorowane_Okno_Load(object sender, EventArgs e)
         {
             // Throws if Ignorowany was never set.
-            Nazwa.EditValue = uwi.Nazwa;
+            Nazwa.EditValue = ignorowany.Nazwa;
         }
         private void PrzyciskZapisz_Click(object sender, EventArgs e)
         {
@@ -44,8 +44,8 @@ namespace Allemex.Oplaty
             // handler writes Nazwa and saves.
             this.DialogResult = DialogResult.OK;
             // A TextEdit holds a string or null, so the cast accepts an empty field.
-            uwi.Nazwa = (string)Nazwa.EditValue;
-            uwi.Save();
+            ignorowany.Nazwa = (string)Nazwa.EditValue;
+            ignorowany.Save();
             this.Close();
         }
         protected override void Dispose(bool disposing)

@@ -11,8 +11,8 @@ namespace Allemex.Oplaty
     /// </summary>
     public class Pojazd_Spalanie_Okno : XtraForm
     {
-        private Pojazd_Spalanie uwj;
-        private bool uwk;
+        private Pojazd_Spalanie dokument;
+        private bool dlaPojazdu;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
@@ -44,13 +44,13 @@ namespace Allemex.Oplaty
         }
         public Pojazd_Spalanie Dokument
         {
-            get { return uwj; }
-            set { uwj = value; }
+            get { return dokument; }
+            set { dokument = value; }
         }
         public bool DlaPojazdu
         {
-            get { return uwk; }
-            set { uwk = value; }
+            get { return dlaPojazdu; }
+            set { dlaPojazdu = value; }
         }
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
@@ -67,30 +67,30 @@ namespace Allemex.Oplaty
             }
 
             // The picker's value is the vehicle Id (ValueMember), so the object is fetched by key.
-            uwj.Pojazd = Dane.Session.GetObjectByKey<Pojazd>(cmbPojazd.EditValue);
-            uwj.Komentarz = Komentarz.Text;
+            dokument.Pojazd = Dane.Session.GetObjectByKey<Pojazd>(cmbPojazd.EditValue);
+            dokument.Komentarz = Komentarz.Text;
             // The date editor holds a value here, checked above.
-            uwj.Data = (DateTime)Data.EditValue;
-            uwj.Ilosc = Ilosc.Value;
-            uwj.IloscKM = IloscKM.Value;
-            uwj.NumerFaktury = NumerFaktury.Text;
+            dokument.Data = (DateTime)Data.EditValue;
+            dokument.Ilosc = Ilosc.Value;
+            dokument.IloscKM = IloscKM.Value;
+            dokument.NumerFaktury = NumerFaktury.Text;
             // Save comes before DialogResult, so a save that throws never marks the dialog as
             // accepted.
-            uwj.Save();
+            dokument.Save();
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
         private void Pojazd_Spalanie_Okno_Load(object sender, EventArgs e)
         {
-            Komentarz.Text = uwj.Komentarz;
-            Data.EditValue = uwj.Data;
-            IloscKM.Value = uwj.IloscKM;
-            Ilosc.Value = uwj.Ilosc;
-            NumerFaktury.Text = uwj.NumerFaktury;
+            Komentarz.Text = dokument.Komentarz;
+            Data.EditValue = dokument.Data;
+            IloscKM.Value = dokument.IloscKM;
+            Ilosc.Value = dokument.Ilosc;
+            NumerFaktury.Text = dokument.NumerFaktury;
             // Reload before setting the picker, so the Id can be resolved to a name.
             Dane.Reload();
             // Boxed to object so the conditional can yield either the Id or null.
-            cmbPojazd.EditValue = uwj.Pojazd != null ? (object)uwj.Pojazd.Id : null;
+            cmbPojazd.EditValue = dokument.Pojazd != null ? (object)dokument.Pojazd.Id : null;
 
             // One flag shows or hides both the picker and the add-vehicle link.
             if (this.DlaPojazdu)
