@@ -47,12 +47,12 @@ namespace Allemex.Dokumenty.ZSEiE
 
         /// <summary>Every line of the document has its dictionary entry (equipment and waste).</summary>
         bool KontrolaUrzadzenia(bool Zapisanie) =>
-            kot.Sprzet.All(s => s.Ewidencja != null) && kot.Odpady.All(o => o.Ewidencja != null);
+            model.Sprzet.All(s => s.Ewidencja != null) && model.Odpady.All(o => o.Ewidencja != null);
 
         /// <summary>Lines are added only while the document is on no transfer protocol yet.</summary>
         bool KontrolawProtokole()
         {
-            if (kot.Protokoly.Count == 0)
+            if (model.Protokoly.Count == 0)
                 return true;
             NapelnijKomunikatError("Dokument jest już ujęty w protokole przekazania.");
             return false;
@@ -75,14 +75,14 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         void PowiazDane()
         {
-            Lista_Sprzet.DataSource = kot.Sprzet;
-            Lista_Odpady.DataSource = kot.Odpady;
-            Lista_Protokoly.DataSource = kot.Dokumenty;
-            Lista_Podsumowanie.DataSource = kot.Podsumowanie;
-            Lista_KPO.DataSource = kot.KartyPozycji().Select(k => new PPS_2_KPO_Lista { KPO = k }).ToList();
+            Lista_Sprzet.DataSource = model.Sprzet;
+            Lista_Odpady.DataSource = model.Odpady;
+            Lista_Protokoly.DataSource = model.Dokumenty;
+            Lista_Podsumowanie.DataSource = model.Podsumowanie;
+            Lista_KPO.DataSource = model.KartyPozycji().Select(k => new PPS_2_KPO_Lista { KPO = k }).ToList();
             // The warehouses and the vehicles' registration numbers (first none) the lines' editors offer.
-            object[] Magazyny = new XPCollection<Allemex.Odpady.Magazyn>(kou).Select(m => (object)m.NazwaMagazynu).ToArray();
-            object[] Pojazdy = new[] { "" }.Concat(new XPCollection<xKontrahent_Pojazd>(kou).Select(p => p.NumerRejestracyjny)).Distinct().ToArray();
+            object[] Magazyny = new XPCollection<Allemex.Odpady.Magazyn>(sesja).Select(m => (object)m.NazwaMagazynu).ToArray();
+            object[] Pojazdy = new[] { "" }.Concat(new XPCollection<xKontrahent_Pojazd>(sesja).Select(p => p.NumerRejestracyjny)).Distinct().ToArray();
             foreach (DevExpress.XtraEditors.Repository.RepositoryItemComboBox Edytor in new[] { Edytor_Sprzet_Magazyn, Edytor_Odpady_Magazyn })
             {
                 Edytor.Items.Clear();
@@ -98,7 +98,7 @@ namespace Allemex.Dokumenty.ZSEiE
                 Tuple.Create((BaseEdit)Transportujacy_Info, "Transportujacy_Info"), Tuple.Create((BaseEdit)Spedytor_Info, "Spedytor_Info"), Tuple.Create((BaseEdit)KontrahentZbiorka_Info, "KontrahentZbiorka_Info") })
             {
                 Pole.Item1.DataBindings.Clear();
-                Pole.Item1.DataBindings.Add("EditValue", kot, Pole.Item2, true, DataSourceUpdateMode.OnPropertyChanged);
+                Pole.Item1.DataBindings.Add("EditValue", model, Pole.Item2, true, DataSourceUpdateMode.OnPropertyChanged);
             }
         }
 
@@ -109,9 +109,9 @@ namespace Allemex.Dokumenty.ZSEiE
         void Serie_Wybrano(object Seria)
         {
             if (Seria is int id)
-                cmbSeria.EditValue = id == GlobalSetup.DB_Identyfikator0 ? kot.Seria : kou.GetObjectByKey<PPS_2_SeriaNumeracji>(id);
+                cmbSeria.EditValue = id == GlobalSetup.DB_Identyfikator0 ? model.Seria : sesja.GetObjectByKey<PPS_2_SeriaNumeracji>(id);
             else if (Seria is PPS_2_SeriaNumeracji s)
-                kot.Seria = s;
+                model.Seria = s;
         }
 
         void cmbSeria_EditValueChanged(object sender, EventArgs e) => Serie_Wybrano(cmbSeria.EditValue);

@@ -33,14 +33,14 @@ namespace Allemex.Dokumenty.ZSEiE
         /// Document edited by this form; must be assigned through xModel before the form loads.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        PPS_2 kot;
+        PPS_2 model;
 
         /// <summary>
         /// Unit of work holding all document changes; must be assigned through Sesja before the
         /// form loads.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        UnitOfWork kou;
+        UnitOfWork sesja;
 
         /// <summary>
         /// Passed to every KontrolaUrzadzenia call; this form never changes it, so those checks
@@ -62,8 +62,8 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         public PPS_2 xModel
         {
-            get { return kot; }
-            set { kot = value; }
+            get { return model; }
+            set { model = value; }
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         public UnitOfWork Sesja
         {
-            get { return kou; }
-            set { kou = value; }
+            get { return sesja; }
+            set { sesja = value; }
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Allemex.Dokumenty.ZSEiE
 
             // The transaction starts on load, so every later edit in this form belongs to it; the
             // flag comes from the parallel-access permission.
-            kou.BeginTransaction(GlobalSystemSetup.MaDostepDo(GlobalSystemSetup.uprawnienie_Parallel));
+            sesja.BeginTransaction(GlobalSystemSetup.MaDostepDo(GlobalSystemSetup.uprawnienie_Parallel));
 
             PPS_2_SeriaNumeracji Seria;
 
@@ -96,20 +96,20 @@ namespace Allemex.Dokumenty.ZSEiE
 
             // Each missing series is created with a fixed format: 1 for PPS, 2 for KPO, 3 for KPK.
             // An existing series is kept unchanged.
-            if (kot.Sposob_NumeracjiPPS == null)
+            if (model.Sposob_NumeracjiPPS == null)
             {
-                kot.Sposob_NumeracjiPPS = new PPS_2_SeriaNumeracji(kou);
-                kot.Sposob_NumeracjiPPS.Numeracja_Format = 1;
+                model.Sposob_NumeracjiPPS = new PPS_2_SeriaNumeracji(sesja);
+                model.Sposob_NumeracjiPPS.Numeracja_Format = 1;
             }
-            if (kot.Sposob_NumeracjiKPO == null)
+            if (model.Sposob_NumeracjiKPO == null)
             {
-                kot.Sposob_NumeracjiKPO = new PPS_2_SeriaNumeracji(kou);
-                kot.Sposob_NumeracjiKPO.Numeracja_Format = 2;
+                model.Sposob_NumeracjiKPO = new PPS_2_SeriaNumeracji(sesja);
+                model.Sposob_NumeracjiKPO.Numeracja_Format = 2;
             }
-            if (kot.Sposob_NumeracjiKPK == null)
+            if (model.Sposob_NumeracjiKPK == null)
             {
-                kot.Sposob_NumeracjiKPK = new PPS_2_SeriaNumeracji(kou);
-                kot.Sposob_NumeracjiKPK.Numeracja_Format = 3;
+                model.Sposob_NumeracjiKPK = new PPS_2_SeriaNumeracji(sesja);
+                model.Sposob_NumeracjiKPK.Numeracja_Format = 3;
             }
 
             #endregion
@@ -124,23 +124,23 @@ namespace Allemex.Dokumenty.ZSEiE
             }
             cmbOddzial.SelectedIndex = 0;
 
-            if (kot.Sposob_NumeracjiPPS == null)
+            if (model.Sposob_NumeracjiPPS == null)
             {
-                Seria = new PPS_2_SeriaNumeracji(kou);
+                Seria = new PPS_2_SeriaNumeracji(sesja);
                 Seria.Numeracja_Format = 1;
-                kot.Sposob_NumeracjiPPS = Seria;
+                model.Sposob_NumeracjiPPS = Seria;
             }
-            if (kot.Sposob_NumeracjiKPO == null)
+            if (model.Sposob_NumeracjiKPO == null)
             {
-                Seria = new PPS_2_SeriaNumeracji(kou);
+                Seria = new PPS_2_SeriaNumeracji(sesja);
                 Seria.Numeracja_Format = 2;
-                kot.Sposob_NumeracjiKPO = Seria;
+                model.Sposob_NumeracjiKPO = Seria;
             }
-            if (kot.Sposob_NumeracjiKPK == null)
+            if (model.Sposob_NumeracjiKPK == null)
             {
-                Seria = new PPS_2_SeriaNumeracji(kou);
+                Seria = new PPS_2_SeriaNumeracji(sesja);
                 Seria.Numeracja_Format = 3;
-                kot.Sposob_NumeracjiKPK = Seria;
+                model.Sposob_NumeracjiKPK = Seria;
             }
 
             // Lookup sources are bound here rather than in the designer, after the transaction has
@@ -148,27 +148,27 @@ namespace Allemex.Dokumenty.ZSEiE
             Szukaj_Odpady.Properties.DataSource = Slownik_Odpady;
             Szukaj_Sprzet.Properties.DataSource = Slownik_Sprzet;
 
-            Dane_Kontrahenci.Session = kou;
+            Dane_Kontrahenci.Session = sesja;
             Kontrahent_Szukaj.Properties.DataSource = Dane_Kontrahenci;
-            kot.Przelicz();
+            model.Przelicz();
             PowiazDane();
             cmbOddzial.SelectedIndex = 0;
             // The series box lists the protocols' series and shows the document's.
-            cmbSeria.Properties.Items.AddRange(PPS_2_SeriaNumeracji.GenerujListe(kou).ToArray());
-            PPS_2_SeriaNumeracji.Wybierz(cmbSeria, kot.Seria);
+            cmbSeria.Properties.Items.AddRange(PPS_2_SeriaNumeracji.GenerujListe(sesja).ToArray());
+            PPS_2_SeriaNumeracji.Wybierz(cmbSeria, model.Seria);
             // Applies the currently selected series after the branch index is set.
             Serie_Wybrano(cmbSeria.EditValue);
             // A stored protocol shows its contractor again.
-            Kontrahent_Szukaj.EditValue = kot.Kontrahent?.Id;
+            Kontrahent_Szukaj.EditValue = model.Kontrahent?.Id;
 
             // Restores the stored layout of each search lookup; null means nothing was stored for
             // that control name.
-            FormUstawienia FormUst = kot.XtraForm_SearchLookUpEdit_Ustawienia_Get(Transportujacy_Szukaj.Name);
+            FormUstawienia FormUst = model.XtraForm_SearchLookUpEdit_Ustawienia_Get(Transportujacy_Szukaj.Name);
             if (FormUst != null)
             {
                 FormUst.Przywroc(Transportujacy_Szukaj);
             }
-            FormUst = kot.XtraForm_SearchLookUpEdit_Ustawienia_Get(cmbFakturujacy.Name);
+            FormUst = model.XtraForm_SearchLookUpEdit_Ustawienia_Get(cmbFakturujacy.Name);
             if (FormUst != null)
             {
                 FormUst.Przywroc(cmbFakturujacy);
@@ -184,7 +184,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void WidokListy_Odpady_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -227,7 +227,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void WidokListy_Sprzet_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -265,7 +265,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Sprzet_Dodaj_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -278,7 +278,7 @@ namespace Allemex.Dokumenty.ZSEiE
             }
             ds.ZakonczRys();
 
-            PPS_2_SlownikSprzet sd = new PPS_2_SlownikSprzet(kou)
+            PPS_2_SlownikSprzet sd = new PPS_2_SlownikSprzet(sesja)
             {
                 Nazwa = Sprzet_InneMaszyny,
                 KodOdpadu = "XYZ",
@@ -296,8 +296,8 @@ namespace Allemex.Dokumenty.ZSEiE
 
             // The entry is added to the document dictionary before the line that references it is
             // created.
-            kot.SlownikSprzet.Add(sd);
-            kot.Sprzet.Add(new PPS_2_Sprzet(kou, kot) { Ewidencja = sd });
+            model.SlownikSprzet.Add(sd);
+            model.Sprzet.Add(new PPS_2_Sprzet(sesja, model) { Ewidencja = sd });
         }
         /// <summary>
         /// Waste counterpart of adding equipment, with the same placeholder codes and the same copy
@@ -305,7 +305,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Odpady_Dodaj_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -317,7 +317,7 @@ namespace Allemex.Dokumenty.ZSEiE
             }
             ds.ZakonczRys();
 
-            PPS_2_SlownikOdpady sd = new PPS_2_SlownikOdpady(kou)
+            PPS_2_SlownikOdpady sd = new PPS_2_SlownikOdpady(sesja)
             {
                 Nazwa = Odpady_InneMaszyny,
                 KodOdpadu = "XYZ",
@@ -330,8 +330,8 @@ namespace Allemex.Dokumenty.ZSEiE
                 sd.SklepQuadeTecOIS_ProduktKod = sd.SklepQuadeTecOIS_Produkt;
             }
 
-            kot.SlownikOdpady.Add(sd);
-            kot.Odpady.Add(new PPS_2_Odpad(kou, kot) { Ewidencja = sd });
+            model.SlownikOdpady.Add(sd);
+            model.Odpady.Add(new PPS_2_Odpad(sesja, model) { Ewidencja = sd });
         }
         /// <summary>
         /// Stores the protocol, its summary and mass totals worked out (Przelicz), once it has its
@@ -341,26 +341,26 @@ namespace Allemex.Dokumenty.ZSEiE
         private void Przycisk_OK_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.None;
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 DialogResult = DialogResult.OK;
                 return;
             }
             this.Validate();
-            string brak = string.IsNullOrWhiteSpace(kot.Numer) ? "Podaj numer dokumentu."
-                : kot.Kontrahent == null ? "Wybierz kontrahenta, zanim zapiszesz dokument."
-                : kot.Sprzet.Count == 0 && kot.Odpady.Count == 0 ? "Dodaj do dokumentu sprzęt lub odpady."
+            string brak = string.IsNullOrWhiteSpace(model.Numer) ? "Podaj numer dokumentu."
+                : model.Kontrahent == null ? "Wybierz kontrahenta, zanim zapiszesz dokument."
+                : model.Sprzet.Count == 0 && model.Odpady.Count == 0 ? "Dodaj do dokumentu sprzęt lub odpady."
                 : null;
             if (brak != null)
             {
                 NapelnijKomunikatError(brak);
                 return;
             }
-            kot.Przelicz();
-            if (kot.Zapisz() == true)
+            model.Przelicz();
+            if (model.Zapisz() == true)
             {
-                kou.CommitChanges();
-                RejestrZmian.MO_Save(kot);
+                sesja.CommitChanges();
+                RejestrZmian.MO_Save(model);
             }
             DialogResult = DialogResult.OK;
         }
@@ -390,9 +390,9 @@ namespace Allemex.Dokumenty.ZSEiE
 
                         string KodOdpadu;
                         string RodzajTransportu;
-                        for (int i = 0; i < kot.Sprzet.Count; i++)
+                        for (int i = 0; i < model.Sprzet.Count; i++)
                         {
-                            KodOdpadu = kot.Sprzet[i].Ewidencja.KodOdpadu;
+                            KodOdpadu = model.Sprzet[i].Ewidencja.KodOdpadu;
                             // A null code becomes "", so the operator compares with an empty
                             // string instead of holding a null operand.
                             if (KodOdpadu == null)
@@ -400,7 +400,7 @@ namespace Allemex.Dokumenty.ZSEiE
                                 KodOdpadu = "";
                             }
 
-                            RodzajTransportu = kot.Sprzet[i].Ewidencja.TankowanieNRD;
+                            RodzajTransportu = model.Sprzet[i].Ewidencja.TankowanieNRD;
                             if (RodzajTransportu == null)
                             {
                                 RodzajTransportu = "";
@@ -426,7 +426,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Sprzet_Usun_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -457,7 +457,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Odpady_Usun_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -486,7 +486,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Odpady_Modyfikuj_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -512,13 +512,13 @@ namespace Allemex.Dokumenty.ZSEiE
             Edytor_Odpady_Jednostka.EditValue = Edytor_Odpady_Jednostka.Items[0];
             Edytor_Odpady_Magazyn.EditValue = Edytor_Odpady_Magazyn.Items[0];
 
-            PPS_2_SlownikOdpady n = new PPS_2_SlownikOdpady(kou);
+            PPS_2_SlownikOdpady n = new PPS_2_SlownikOdpady(sesja);
 
             // Copies the key values from the current entry into the new one before the line is
             // switched over.
             ZnaczenieKluczePrzesylaneDoSlownika(n, rO.Ewidencja);
 
-            kot.SlownikOdpady.Add(n);
+            model.SlownikOdpady.Add(n);
             rO.Ewidencja = n;
 
             WidokListy_Odpady.EndUpdate();
@@ -529,7 +529,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Sprzet_Modyfikuj_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -545,11 +545,11 @@ namespace Allemex.Dokumenty.ZSEiE
 
             PPS_2_Sprzet rS = (PPS_2_Sprzet)WidokListy_Sprzet.GetRow(WidokListy_Sprzet.FocusedRowHandle);
 
-            PPS_2_SlownikSprzet n = new PPS_2_SlownikSprzet(kou);
+            PPS_2_SlownikSprzet n = new PPS_2_SlownikSprzet(sesja);
 
             ZnaczenieKluczePrzesylaneDoSlownika(n, rS.Ewidencja);
 
-            kot.SlownikSprzet.Add(n);
+            model.SlownikSprzet.Add(n);
             rS.Ewidencja = n;
         }
 
@@ -565,7 +565,7 @@ namespace Allemex.Dokumenty.ZSEiE
             // disposed before returning.
             UnitOfWork OdpadyKEO = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(
                            GlobalSetup.dbSlownikOdpady,
-                           typeof(Allemex.Odpady.xKEO), kou.PoolingEnabled);
+                           typeof(Allemex.Odpady.xKEO), sesja.PoolingEnabled);
 
             object maxDataKarty = null; ;
 
@@ -596,7 +596,7 @@ namespace Allemex.Dokumenty.ZSEiE
         {
             UnitOfWork OdpadyKEO = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(
                            GlobalSetup.dbSlownikOdpady,
-                           typeof(Allemex.Odpady.KEZSEiE), kou.PoolingEnabled);
+                           typeof(Allemex.Odpady.KEZSEiE), sesja.PoolingEnabled);
 
             object maxDataKarty = OdpadyKEO.Evaluate<Allemex.Odpady.KEZSEiE>(CriteriaOperator.Parse("MAX(DataKarty)"),
                                                                 CriteriaOperator.And(
@@ -621,7 +621,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Kontrahent_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -651,27 +651,27 @@ namespace Allemex.Dokumenty.ZSEiE
 
                 // The numbering series follows the default PPS series.
                 cmbSeria.EditValue = Zasob.SeriaID;
-                kot.Kontrahent = po;
+                model.Kontrahent = po;
                 // The collective party is cleared when it is the same record as the customer, so
                 // the two roles never hold the same party.
-                if (kot.KontrahentZbiorka == po)
+                if (model.KontrahentZbiorka == po)
                 {
-                    kot.KontrahentZbiorka = null;
+                    model.KontrahentZbiorka = null;
                     KontrahentZbiorka_Szukaj.EditValue = null;
                 }
 
                 // Height fits seven lines of customer data plus 8 px. For example, seven lines of
                 // 13 px give 91 + 8 = 99 px.
                 Kontrahent_Info.Height = (int)(Kontrahent_Info.Font.MeasureString(
-                                                                                    kot.Kontrahent_Miasto + Environment.NewLine +
-                                                                                    kot.Kontrahent_Adres + Environment.NewLine +
-                                                                                    kot.Kontrahent_KodPocztowy + Environment.NewLine +
-                                                                                    kot.Kontrahent_NIP + Environment.NewLine +
-                                                                                    kot.Kontrahent_PESEL + Environment.NewLine +
-                                                                                    kot.Kontrahent_REGON + Environment.NewLine +
-                                                                                    kot.Kontrahent_Telefon, Kontrahent_Info.Width).Height + 8);
+                                                                                    model.Kontrahent_Miasto + Environment.NewLine +
+                                                                                    model.Kontrahent_Adres + Environment.NewLine +
+                                                                                    model.Kontrahent_KodPocztowy + Environment.NewLine +
+                                                                                    model.Kontrahent_NIP + Environment.NewLine +
+                                                                                    model.Kontrahent_PESEL + Environment.NewLine +
+                                                                                    model.Kontrahent_REGON + Environment.NewLine +
+                                                                                    model.Kontrahent_Telefon, Kontrahent_Info.Width).Height + 8);
                 // The memo shows those seven lines.
-                Kontrahent_Info.Text = string.Join(Environment.NewLine, kot.Kontrahent_Miasto, kot.Kontrahent_Adres, kot.Kontrahent_KodPocztowy, kot.Kontrahent_NIP, kot.Kontrahent_PESEL, kot.Kontrahent_REGON, kot.Kontrahent_Telefon);
+                Kontrahent_Info.Text = string.Join(Environment.NewLine, model.Kontrahent_Miasto, model.Kontrahent_Adres, model.Kontrahent_KodPocztowy, model.Kontrahent_NIP, model.Kontrahent_PESEL, model.Kontrahent_REGON, model.Kontrahent_Telefon);
 
                 RejestrZmian.MO_Save(po);
             }
@@ -689,7 +689,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -705,28 +705,28 @@ namespace Allemex.Dokumenty.ZSEiE
 
             // The customer is created in its own session on the customer dictionary database and
             // saved there at once.
-            UnitOfWork KontrahenciKontrolki_kon = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(GlobalSetup.dbSlownikKontrahenci, typeof(Allemex.Kontrahenci.xKontrahent), kou.PoolingEnabled);
+            UnitOfWork KontrahenciKontrolki_kon = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(GlobalSetup.dbSlownikKontrahenci, typeof(Allemex.Kontrahenci.xKontrahent), sesja.PoolingEnabled);
             PPS_2_Slownik_Kontrahent p = new PPS_2_Slownik_Kontrahent(KontrahenciKontrolki_kon);
 
-            p.Nazwa = kot.KontrahentInfo_Nazwa;
-            p.NIP = kot.KontrahentInfo_NIP;
-            p.Nr = kot.KontrahentInfo_Dowod;
-            p.Regon = kot.KontrahentInfo_REGON;
-            p.Pesel = kot.KontrahentInfo_PESEL;
-            p.Telefon1 = kot.KontrahentInfo_Telefon;
+            p.Nazwa = model.KontrahentInfo_Nazwa;
+            p.NIP = model.KontrahentInfo_NIP;
+            p.Nr = model.KontrahentInfo_Dowod;
+            p.Regon = model.KontrahentInfo_REGON;
+            p.Pesel = model.KontrahentInfo_PESEL;
+            p.Telefon1 = model.KontrahentInfo_Telefon;
             // The series is taken from the new record's own resource.
             p.Seria_ID = p.Zasob.SeriaID;
-            p.Zasob.Miasto = kot.KontrahentInfo_Miasto;
-            p.Zasob.KodPocztowy = kot.KontrahentInfo_KodPocztowy;
-            p.Zasob.Przedrostek = kot.KontrahentInfo_Przedrostek;
-            p.Zasob.Ulica = kot.KontrahentInfo_Ulica;
-            p.Zasob.Dom = kot.KontrahentInfo_Dom;
-            p.Zasob.Lokal = kot.KontrahentInfo_Lokal;
-            p.Zasob.Email = kot.KontrahentInfo_AdresEmail;
+            p.Zasob.Miasto = model.KontrahentInfo_Miasto;
+            p.Zasob.KodPocztowy = model.KontrahentInfo_KodPocztowy;
+            p.Zasob.Przedrostek = model.KontrahentInfo_Przedrostek;
+            p.Zasob.Ulica = model.KontrahentInfo_Ulica;
+            p.Zasob.Dom = model.KontrahentInfo_Dom;
+            p.Zasob.Lokal = model.KontrahentInfo_Lokal;
+            p.Zasob.Email = model.KontrahentInfo_AdresEmail;
 
             p.Save();
 
-            kot.Kontrahent = p;
+            model.Kontrahent = p;
             cmbSeria.EditValue = p.Seria_ID;
             // Rebinding the source makes the newly saved customer appear in the lookup.
             Kontrahent_Szukaj.Properties.DataSource = Dane_Kontrahenci;
@@ -747,7 +747,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Transportujacy_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -756,16 +756,16 @@ namespace Allemex.Dokumenty.ZSEiE
 
             if (Transportujacy_Szukaj.EditValue != null)
             {
-                kot.Transportujacy = (PPS_2_Slownik_Transport)Transportujacy_Szukaj.GetRow();
-                kot.Transportujacy_Info = kot.Transportujacy.DisplayText;
-                kot.TransportKoszt = "";
+                model.Transportujacy = (PPS_2_Slownik_Transport)Transportujacy_Szukaj.GetRow();
+                model.Transportujacy_Info = model.Transportujacy.DisplayText;
+                model.TransportKoszt = "";
 
-                RejestrZmian.MO_Save(kot.Transportujacy);
+                RejestrZmian.MO_Save(model.Transportujacy);
             }
             else
             {
-                kot.Transportujacy_Info = "";
-                kot.TransportKoszt = "";
+                model.Transportujacy_Info = "";
+                model.TransportKoszt = "";
             }
 
             ds.ZakonczRys();
@@ -776,7 +776,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_WybierzTransportujacego_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -790,17 +790,17 @@ namespace Allemex.Dokumenty.ZSEiE
             UnitOfWork TransporterKolki_kon = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(
                            GlobalSetup.dbSlownikOdpady,
                            typeof(Odpady.DaneTransporterzy),
-                           kou.PoolingEnabled);
+                           sesja.PoolingEnabled);
 
             PPS_2_Slownik_Transport t = new PPS_2_Slownik_Transport(TransporterKolki_kon);
 
-            t.Nazwa = kot.TransINFONazwa;
+            t.Nazwa = model.TransINFONazwa;
 
             t.Save();
             
-            kot.Transportujacy = t;
-            kot.Transportujacy_Info = t.DisplayText;
-            kot.TransportKoszt = "";
+            model.Transportujacy = t;
+            model.Transportujacy_Info = t.DisplayText;
+            model.TransportKoszt = "";
 
             RejestrZmian.MO_Save(t);
 
@@ -815,7 +815,7 @@ namespace Allemex.Dokumenty.ZSEiE
         {
             if (e.KeyCode == Keys.F6)
             {
-                kot.Numer = PPS_2.FormatujNumer(Sesja, kot);
+                model.Numer = PPS_2.FormatujNumer(Sesja, model);
             }
         }
 
@@ -845,7 +845,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Protokoly_Dodaj_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -858,26 +858,26 @@ namespace Allemex.Dokumenty.ZSEiE
             ds.ZakonczRys();
 
             // Only dates are compared, so any time of day on a boundary date is accepted.
-            if (kot.DataWystawienia.Date < PPS_2.DataKPO.Date)
+            if (model.DataWystawienia.Date < PPS_2.DataKPO.Date)
             {
                 InformacjaPrzyZapisie = $"Dodawanie protokołów odbioru odpadów medycznych na KPO jest dostępne od dnia : {PPS_2.DataOdKPO}";
                 return;
             }
-            if (kot.DataWystawienia.Date > PPS_2.DataKPO_Disp.Date)
+            if (model.DataWystawienia.Date > PPS_2.DataKPO_Disp.Date)
             {
                 InformacjaPrzyZapisie = $"Dodawanie protokołów odbioru odpadów medycznych na KPO jest dostępne do dnia : {PPS_2.DataDoKPO}";
                 return;
             }
 
-            Allemex.Dokumenty.xPPS_2_ProtokolyOdbioru sd = new Allemex.Dokumenty.xPPS_2_ProtokolyOdbioru(kou)
+            Allemex.Dokumenty.xPPS_2_ProtokolyOdbioru sd = new Allemex.Dokumenty.xPPS_2_ProtokolyOdbioru(sesja)
             {
                 Nazwa = "Protokoły odbioru odpadów medycznych",
                 KodOdpadu = "18 01 03",
             };
-            kot.SlownikPPS.Add(sd);
+            model.SlownikPPS.Add(sd);
 
             // The dictionary entry is added before the document line that references it.
-            kot.Dokumenty.Add(new PPS_2_Dokument_ProtokolyOdbioru(kou, kot) { Ewidencja = sd });
+            model.Dokumenty.Add(new PPS_2_Dokument_ProtokolyOdbioru(sesja, model) { Ewidencja = sd });
         }
         /// <summary>
         /// Puts the document's changes in the window's unit of work on close unless the document
@@ -885,12 +885,12 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void PPS_2_Okno_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
 
-            kot.Zapisz();
+            model.Zapisz();
         }
 
         /// <summary>
@@ -898,7 +898,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_TypKEZSEiE_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -923,10 +923,10 @@ namespace Allemex.Dokumenty.ZSEiE
                     return;
                 }
 
-                PPS_2_Okno_Pozycja_Sprzet dsd = new PPS_2_Okno_Pozycja_Sprzet();
-                dsd.xSprzet = sprzet;
-                MDIWspolne.UstawWlasciciela(this, dsd);
-                dsd.Show();
+                PPS_2_Okno_Pozycja_Sprzet oknoSprzetu = new PPS_2_Okno_Pozycja_Sprzet();
+                oknoSprzetu.xSprzet = sprzet;
+                MDIWspolne.UstawWlasciciela(this, oknoSprzetu);
+                oknoSprzetu.Show();
             }
         }
         /// <summary>
@@ -934,7 +934,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_TypKEO_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -957,12 +957,12 @@ namespace Allemex.Dokumenty.ZSEiE
                     return;
                 }
 
-                PPS_2_Okno_Pozycja_Sprzet dsd = new PPS_2_Okno_Pozycja_Sprzet();
-                dsd.xSprzet = sprzet;
-                MDIWspolne.UstawWlasciciela(this, dsd);
-                dsd.Lista_TypKEO.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                dsd.Lista_TypKEZSEiE.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                dsd.Show();
+                PPS_2_Okno_Pozycja_Sprzet oknoSprzetu = new PPS_2_Okno_Pozycja_Sprzet();
+                oknoSprzetu.xSprzet = sprzet;
+                MDIWspolne.UstawWlasciciela(this, oknoSprzetu);
+                oknoSprzetu.Lista_TypKEO.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                oknoSprzetu.Lista_TypKEZSEiE.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                oknoSprzetu.Show();
             }
         }
 
@@ -972,7 +972,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Spedytor_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -980,13 +980,13 @@ namespace Allemex.Dokumenty.ZSEiE
             ds.PrzypiszRys();
             if (Spedytor_Szukaj.EditValue != null)
             {
-                kot.Spedytor = (PPS_2_Slownik_Transport)Spedytor_Szukaj.GetRow();
-                kot.Spedytor_Info = kot.Spedytor.DisplayText;
-                RejestrZmian.MO_Save(kot.Spedytor);
+                model.Spedytor = (PPS_2_Slownik_Transport)Spedytor_Szukaj.GetRow();
+                model.Spedytor_Info = model.Spedytor.DisplayText;
+                RejestrZmian.MO_Save(model.Spedytor);
             }
             else
             {
-                kot.Spedytor_Info = "";
+                model.Spedytor_Info = "";
             }
             ds.ZakonczRys();
         }
@@ -1001,7 +1001,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void KontrahentZbiorka_Szukaj_EditValueChanged(object sender, EventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -1009,13 +1009,13 @@ namespace Allemex.Dokumenty.ZSEiE
             ds.PrzypiszRys();
             if (KontrahentZbiorka_Szukaj.EditValue != null)
             {
-                kot.KontrahentZbiorka = (Allemex.Kontrahenci.xKontrahent)KontrahentZbiorka_Szukaj.GetRow();
-                kot.KontrahentZbiorka_Info = kot.KontrahentZbiorka.DisplayText;             
+                model.KontrahentZbiorka = (Allemex.Kontrahenci.xKontrahent)KontrahentZbiorka_Szukaj.GetRow();
+                model.KontrahentZbiorka_Info = model.KontrahentZbiorka.DisplayText;             
             }
             else
             {
-                kot.KontrahentZbiorka = null;
-                kot.KontrahentZbiorka_Info = "";
+                model.KontrahentZbiorka = null;
+                model.KontrahentZbiorka_Info = "";
             }
             ds.ZakonczRys();
         }
@@ -1025,7 +1025,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void KontrahentZbiorka_Wybierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -1041,22 +1041,22 @@ namespace Allemex.Dokumenty.ZSEiE
             UnitOfWork KontrahenciKontrolki_kon = SqlCommonExpressionsHelperWspolny.Sesja__WyrenderujPolaczenie(
                             GlobalSetup.dbSlownikKontrahenci,
                             typeof(Allemex.Kontrahenci.xKontrahent),
-                            kou.PoolingEnabled);
+                            sesja.PoolingEnabled);
 
             PPS_2_Slownik_Kontrahent p = new PPS_2_Slownik_Kontrahent(KontrahenciKontrolki_kon);
 
-            p.Nazwa = kot.KontrahentInfo_Nazwa;
-            p.NIP = kot.KontrahentInfo_NIP;
-            p.Nr = kot.KontrahentInfo_Dowod;
-            p.Regon = kot.KontrahentInfo_REGON;
-            p.Pesel = kot.KontrahentInfo_PESEL;
-            p.Telefon1 = kot.KontrahentInfo_Telefon;
-            p.Zasob.Miasto = kot.KontrahentInfo_Miasto;
-            p.Zasob.KodPocztowy = kot.KontrahentInfo_KodPocztowy;
+            p.Nazwa = model.KontrahentInfo_Nazwa;
+            p.NIP = model.KontrahentInfo_NIP;
+            p.Nr = model.KontrahentInfo_Dowod;
+            p.Regon = model.KontrahentInfo_REGON;
+            p.Pesel = model.KontrahentInfo_PESEL;
+            p.Telefon1 = model.KontrahentInfo_Telefon;
+            p.Zasob.Miasto = model.KontrahentInfo_Miasto;
+            p.Zasob.KodPocztowy = model.KontrahentInfo_KodPocztowy;
 
             p.Save();
 
-            kot.KontrahentZbiorka = p;
+            model.KontrahentZbiorka = p;
             KontrahentZbiorka_Szukaj.Properties.DataSource = Dane_Kontrahenci;
 
             InformacjaPrzyZapisie = p.DisplayText;
@@ -1070,7 +1070,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void cmbFakturujacy_EditValueChanged(object sender, EventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -1078,14 +1078,14 @@ namespace Allemex.Dokumenty.ZSEiE
             PPS_2_Slownik_Kontrahent po = (PPS_2_Slownik_Kontrahent)cmbFakturujacy.GetRow();
             if (po != null)
             {
-                kot.Fakturujacy = po;
+                model.Fakturujacy = po;
                 RejestrZmian.MO_Save(po);
             }
         }
 
         private void cmbFakturujacy_Wybierz_EditValueChanged(object sender, EventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -1113,7 +1113,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Sprzet_Podziel_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -1204,14 +1204,14 @@ namespace Allemex.Dokumenty.ZSEiE
 
             // The first part gets its own copy of the dictionary entry, so the remainder keeps the
             // original entry.
-            PPS_2_SlownikSprzet n = new PPS_2_SlownikSprzet(kou);
+            PPS_2_SlownikSprzet n = new PPS_2_SlownikSprzet(sesja);
             ZnaczenieKluczePrzesylaneDoSlownika(n, rSn1.Ewidencja);
-            kot.SlownikSprzet.Add(n);
+            model.SlownikSprzet.Add(n);
             rSn1.Ewidencja = n;
 
             WidokListy_Sprzet.EndUpdate();
 
-            kot.Sprzet.Add(rSn2);
+            model.Sprzet.Add(rSn2);
         }
         private void WidokListy_Sprzet_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
@@ -1233,7 +1233,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void KosztTranspportu_Pobierz_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            Odpady.DaneTransporterzy Transporter = (Odpady.DaneTransporterzy)kot.Transportujacy.DecyzjaZamian_Pobierz(PPS_2_Slownik_Zasob_Kontrahent.xDecyzjaZamian);
+            Odpady.DaneTransporterzy Transporter = (Odpady.DaneTransporterzy)model.Transportujacy.DecyzjaZamian_Pobierz(PPS_2_Slownik_Zasob_Kontrahent.xDecyzjaZamian);
 
             if (Transporter == null)
             {
@@ -1261,7 +1261,7 @@ namespace Allemex.Dokumenty.ZSEiE
 
         private void Link_TypKEO_Odpady_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -1283,12 +1283,12 @@ namespace Allemex.Dokumenty.ZSEiE
                     return;
                 }
 
-                PPS_2_Okno_Pozycja_Odpady dsd = new PPS_2_Okno_Pozycja_Odpady();
-                dsd.xOdpad = odpad;
-                MDIWspolne.UstawWlasciciela(this, dsd);
-                dsd.Lista_TypKEO.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                dsd.Lista_TypKEZSEiE.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                dsd.Show();
+                PPS_2_Okno_Pozycja_Odpady oknoSprzetu = new PPS_2_Okno_Pozycja_Odpady();
+                oknoSprzetu.xOdpad = odpad;
+                MDIWspolne.UstawWlasciciela(this, oknoSprzetu);
+                oknoSprzetu.Lista_TypKEO.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                oknoSprzetu.Lista_TypKEZSEiE.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                oknoSprzetu.Show();
             }
         }
         /// <summary>
@@ -1297,7 +1297,7 @@ namespace Allemex.Dokumenty.ZSEiE
         /// </summary>
         private void Link_Odpady_Podziel_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (xPPS.BlokadaDocelowa(kot, kou))
+            if (xPPS.BlokadaDocelowa(model, sesja))
             {
                 return;
             }
@@ -1375,14 +1375,14 @@ namespace Allemex.Dokumenty.ZSEiE
 
             // The first part gets its own dictionary entry copy; the remainder is added afterwards
             // with the original entry.
-            PPS_2_SlownikOdpady n = new PPS_2_SlownikOdpady(kou);
+            PPS_2_SlownikOdpady n = new PPS_2_SlownikOdpady(sesja);
             ZnaczenieKluczePrzesylaneDoSlownika(n, rOn1.Ewidencja);
-            kot.SlownikOdpady.Add(n);
+            model.SlownikOdpady.Add(n);
             rOn1.Ewidencja = n;
 
             WidokListy_Odpady.EndUpdate();
 
-            kot.Odpady.Add(rOn2);
+            model.Odpady.Add(rOn2);
         }
     }
 }
