@@ -148,32 +148,32 @@ namespace Allemex.DemontazPojazdow
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int Compare(KEOP_Odpady pierwszy, KEOP_Odpady drugi)
         {
-            int num;
+            int wynik;
             try
             {
                 // CaseInsensitiveComparer uses the current culture. The same two codes can
                 // therefore sort differently on machines with different regional settings.
                 CaseInsensitiveComparer caseInsensitiveComparer = new CaseInsensitiveComparer();
-                int num2 = 0;
+                int porownanie = 0;
                 // Splits on "." with StringSplitOptions.None so that empty parts are kept. A
                 // trailing dot gives an empty last part, which the later checks compare against
                 // "".
                 String[] separator = { "." };
                 // Throws if either code is null. The catch below then handles the pair.
-                string[] strArrays = pierwszy.Wytwarzanie_KodOdpadu.Split(separator, StringSplitOptions.None);
-                string[] strArrays1 = drugi.Wytwarzanie_KodOdpadu.Split(separator, StringSplitOptions.None);
+                string[] czesciPierwszego = pierwszy.Wytwarzanie_KodOdpadu.Split(separator, StringSplitOptions.None);
+                string[] czesciDrugiego = drugi.Wytwarzanie_KodOdpadu.Split(separator, StringSplitOptions.None);
                 // Walks the parts of the first code only. If the second code has fewer parts,
                 // indexing it throws, and the catch falls back to comparing the whole strings.
-                for (int i = 0; i <= strArrays.Length - 1; i++)
+                for (int i = 0; i <= czesciPierwszego.Length - 1; i++)
                 {
                     // The next part is compared depending on what the previous comparison
                     // returned. A result of 0, meaning the parts so far are equal, leads to the
                     // next part being compared.
-                    switch (num2)
+                    switch (porownanie)
                     {
                         case 0:
                             {
-                                num2 = caseInsensitiveComparer.Compare(strArrays[i], strArrays1[i]);
+                                porownanie = caseInsensitiveComparer.Compare(czesciPierwszego[i], czesciDrugiego[i]);
                                 break;
                             }
                         case 1:
@@ -182,7 +182,7 @@ namespace Allemex.DemontazPojazdow
                             }
                         case 2:
                             {
-                                if (num2 != 0)
+                                if (porownanie != 0)
                                 {
                                     break;
                                 }
@@ -190,42 +190,42 @@ namespace Allemex.DemontazPojazdow
                                 // when both codes have a non-empty one; otherwise the second part
                                 // is used. Reading index 3 throws when a code has exactly three
                                 // parts, and the catch then decides the order.
-                                if (strArrays.Length <= 2 || strArrays[3] == "" || strArrays1.Length <= 2 || strArrays1[3] == "")
+                                if (czesciPierwszego.Length <= 2 || czesciPierwszego[3] == "" || czesciDrugiego.Length <= 2 || czesciDrugiego[3] == "")
                                 {
-                                    if (strArrays.Length <= 2 || strArrays[2] == "" || strArrays1.Length <= 2 || strArrays1[2] == "")
+                                    if (czesciPierwszego.Length <= 2 || czesciPierwszego[2] == "" || czesciDrugiego.Length <= 2 || czesciDrugiego[2] == "")
                                     {
-                                        num2 = caseInsensitiveComparer.Compare(strArrays[1], strArrays1[1]);
+                                        porownanie = caseInsensitiveComparer.Compare(czesciPierwszego[1], czesciDrugiego[1]);
                                     }
                                     else
                                     {
-                                        num2 = caseInsensitiveComparer.Compare(strArrays[1], strArrays1[1]);
+                                        porownanie = caseInsensitiveComparer.Compare(czesciPierwszego[1], czesciDrugiego[1]);
                                     }
                                 }
                                 else
                                 {
-                                    num2 = caseInsensitiveComparer.Compare(strArrays[3], strArrays1[3]);
+                                    porownanie = caseInsensitiveComparer.Compare(czesciPierwszego[3], czesciDrugiego[3]);
                                 }
-                                if (num2 != 0)
+                                if (porownanie != 0)
                                 {
                                     break;
                                 }
                                 // The arguments are reversed on purpose, so entries with equal
                                 // codes put the larger tonnage first. For example, 2.5 Mg sorts
                                 // before 0.8 Mg.
-                                num2 = caseInsensitiveComparer.Compare(drugi.Wytwarzanie_Masa_Mg, pierwszy.Wytwarzanie_Masa_Mg);
+                                porownanie = caseInsensitiveComparer.Compare(drugi.Wytwarzanie_Masa_Mg, pierwszy.Wytwarzanie_Masa_Mg);
                                 break;
                             }
                     }
                 }
-                num = num2;
+                wynik = porownanie;
             }
             catch
             {
                 // Fallback order: the whole code strings compared with String.CompareTo, which is
                 // culture-sensitive. If the first code is null, this throws out of Compare.
-                num = pierwszy.Wytwarzanie_KodOdpadu.CompareTo(drugi.Wytwarzanie_KodOdpadu);
+                wynik = pierwszy.Wytwarzanie_KodOdpadu.CompareTo(drugi.Wytwarzanie_KodOdpadu);
             }
-            return num;
+            return wynik;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
