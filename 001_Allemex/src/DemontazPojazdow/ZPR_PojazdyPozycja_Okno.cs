@@ -14,7 +14,7 @@ namespace Allemex.DemontazPojazdow
 {
     public class ZPR_PojazdyPozycja_Okno : DevExpress.XtraEditors.XtraForm
     {
-        private ZPR_PojazdyPozycja kar = null;
+        private ZPR_PojazdyPozycja pozycja = null;
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.LabelControl labelControl4;
@@ -48,12 +48,12 @@ namespace Allemex.DemontazPojazdow
             { 
                 // The item must be assigned before the dialog is shown, because the getter writes
                 // back into this same object and would fail on null.
-                kar = value; 
-                masa.EditValue = kar.Masa;
-                Link_WybierzKodOdpadu.Text = kar.KodUnieszkodliwiania;
+                pozycja = value; 
+                masa.EditValue = pozycja.Masa;
+                Link_WybierzKodOdpadu.Text = pozycja.KodUnieszkodliwiania;
                 // Matching uses the code stored in the item (for example "03 05"), not the display
                 // text.
-                WybierzMetodeOdzysku(kar.Metoda);
+                WybierzMetodeOdzysku(pozycja.Metoda);
             }
             get 
             {
@@ -62,17 +62,17 @@ namespace Allemex.DemontazPojazdow
                     // Convert.ToDecimal throws on text it cannot parse; the catch then keeps
                     // whatever fields were already assigned, so a bad mass can leave the code and
                     // method unchanged.
-                    kar.Masa = Convert.ToDecimal(masa.EditValue, CultureInfo.InvariantCulture);
-                    kar.KodUnieszkodliwiania = Link_WybierzKodOdpadu.Text;
+                    pozycja.Masa = Convert.ToDecimal(masa.EditValue, CultureInfo.InvariantCulture);
+                    pozycja.KodUnieszkodliwiania = Link_WybierzKodOdpadu.Text;
                     // Stores the combo's displayed text, while the setter and WybierzMetodeOdzysku
                     // match on the code, so a value read back here may not reselect on the next
                     // assignment.
-                    kar.Metoda = MetodaOdzysku.Text;
+                    pozycja.Metoda = MetodaOdzysku.Text;
                 }
                 catch (Exception)
                 {
                 }
-                return kar;
+                return pozycja;
             }
         }
 
@@ -109,7 +109,7 @@ namespace Allemex.DemontazPojazdow
                 masa.Focus();
                 return;
             }
-            this.kar = this.Pozycja;
+            this.pozycja = this.Pozycja;
             this.DialogResult = DialogResult.OK;
         }
 
